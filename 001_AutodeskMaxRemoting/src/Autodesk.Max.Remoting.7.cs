@@ -1,0 +1,1980 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+
+    // Autodesk.Max.Remoting.RFBox2
+    public class RFBox2 : Proxy, IImplementable, IFBox2, IEquatable<IFBox2>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// The wrapped object. Equality, hashing and the native pointer all come from its
+        /// Implementation, never from this wrapper.
+        /// </summary>
+        private IFBox2 impl;
+
+        /// <summary>
+        /// The sync object decides whether a call needs to be moved onto the owning thread. It is
+        /// handed to every wrapper this class creates, so all of them marshal to the same thread.
+        /// </summary>
+        public RFBox2(IFBox2 impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IFBox2 Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        /// <summary>
+        /// Hashes the wrapped Implementation, so two wrappers around the same native object give
+        /// the same hash, in line with Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        /// <summary>
+        /// Null gives false. Any other argument goes through the typed Equals below, so it is
+        /// compared by what it wraps.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IFBox2)obj);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Does nothing: the wrapper holds no resource of its own, and disposing it leaves the
+        /// wrapped object untouched.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Unwraps one level more: impl is itself an IImplementable, and its Implementation is what
+        /// native calls and comparisons use.
+        /// </summary>
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        /// <summary>
+        /// Explicit interface member, so callers reach the pointer only through an INativeObject
+        /// reference.
+        /// </summary>
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Compares the wrapped objects, not the wrappers. Two RFBox2 instances made from separate
+        /// calls are equal when they wrap the same box. The other side must implement
+        /// IImplementable.
+        /// </summary>
+        public bool Equals(IFBox2 other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Each marshalled method gets its own delegate type, so Invoke can call the private
+        /// *_ImplFBox2 method with the right signature on the owning thread.
+        /// </summary>
+        private delegate IFBox2 AssignHandler(IFBox2 r);
+
+        private delegate int ContainsHandler(IPoint2 p);
+
+        private delegate IFBox2 IncreaseByHandler(IPoint2 p);
+
+        /// <summary>
+        /// A second delegate type with a trailing underscore is needed because IncreaseBy is
+        /// overloaded. The delegate's parameter type picks the IFBox2 overload, while
+        /// IncreaseByHandler picks the IPoint2 one.
+        /// </summary>
+        private delegate IFBox2 IncreaseByHandler_(IFBox2 b);
+
+        private delegate bool IsEmptyHandler();
+
+        private delegate void SetEmptyHandler();
+
+        /// <summary>
+        /// Property access here is not marshalled; the getter and setter run on the caller's
+        /// thread. Each get returns a new RPoint2 wrapper, so compare results with Equals rather
+        /// than by reference.
+        /// </summary>
+        public IPoint2 Pmin
+        {
+            get
+            {
+                return new RPoint2(this.Impl.Pmin, base.__Sync);
+            }
+            set
+            {
+                // The value must be an RPoint2, because the cast is what unwraps it to the native
+                // point. A null value or another IPoint2 implementation throws here.
+                this.Impl.Pmin = (IPoint2)((RPoint2)value).Implementation;
+            }
+        }
+
+        public IPoint2 Pmax
+        {
+            get
+            {
+                return new RPoint2(this.Impl.Pmax, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Pmax = (IPoint2)((RPoint2)value).Implementation;
+            }
+        }
+
+        /// <summary>
+        /// Runs on the owning thread. When the caller is already on that thread, the call is
+        /// direct, which avoids a self-Invoke that could block.
+        /// </summary>
+        public bool IsEmpty
+        {
+            get
+            {
+                if (!base.InvokeRequired)
+                {
+                    return this.IsEmpty_ImplFBox2();
+                }
+                // Invoke returns object, so the boxed bool is unboxed here. The empty array
+                // matches the handler's zero parameters.
+                return (bool)base.Invoke(new IsEmptyHandler(this.IsEmpty_ImplFBox2), new object[0]);
+            }
+        }
+
+        private bool IsEmpty_ImplFBox2()
+        {
+            return this.Impl.IsEmpty;
+        }
+
+        /// <summary>
+        /// Same marshalling rule as IsEmpty, without a return value.
+        /// </summary>
+        public void SetEmpty()
+        {
+            if (base.InvokeRequired)
+            {
+                base.Invoke(new SetEmptyHandler(this.SetEmpty_ImplFBox2), new object[0]);
+            }
+            else
+            {
+                this.SetEmpty_ImplFBox2();
+            }
+        }
+
+        private void SetEmpty_ImplFBox2()
+        {
+            this.Impl.SetEmpty();
+        }
+
+        /// <summary>
+        /// The argument is unwrapped inside Assign_ImplFBox2, so the unwrap also runs on the owning
+        /// thread. A non-null result is wrapped again with the same sync; a null result stays null.
+        /// </summary>
+        public IFBox2 Assign(IFBox2 r)
+        {
+            IFBox2 box = base.InvokeRequired ? ((IFBox2)base.Invoke(new AssignHandler(this.Assign_ImplFBox2), new object[] { r })) : this.Assign_ImplFBox2(r);
+            if (box != null)
+            {
+                return new RFBox2(box, base.__Sync);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Null passes through as null. Any non-null argument must implement IImplementable,
+        /// otherwise "as" yields null and reading Implementation throws.
+        /// </summary>
+        private IFBox2 Assign_ImplFBox2(IFBox2 r)
+        {
+            return this.Impl.Assign((r != null) ? ((IFBox2)((r as IImplementable).Implementation)) : null);
+        }
+
+        /// <summary>
+        /// Grows the box to take in point p, then wraps the returned box as Assign does, keeping
+        /// null as null.
+        /// </summary>
+        public IFBox2 IncreaseBy(IPoint2 p)
+        {
+            IFBox2 box = base.InvokeRequired ? ((IFBox2)base.Invoke(new IncreaseByHandler(this.IncreaseBy_ImplFBox2), new object[] { p })) : this.IncreaseBy_ImplFBox2(p);
+            if (box != null)
+            {
+                return new RFBox2(box, base.__Sync);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Unwraps p for the native call; the null and non-wrapper cases behave as in
+        /// Assign_ImplFBox2.
+        /// </summary>
+        private IFBox2 IncreaseBy_ImplFBox2(IPoint2 p)
+        {
+            return this.Impl.IncreaseBy((p != null) ? ((IPoint2)((p as IImplementable).Implementation)) : null);
+        }
+
+        /// <summary>
+        /// Overload for a box argument. It uses IncreaseByHandler_ so that Invoke binds to the
+        /// IFBox2 version of IncreaseBy_ImplFBox2.
+        /// </summary>
+        public IFBox2 IncreaseBy(IFBox2 b)
+        {
+            IFBox2 box = base.InvokeRequired ? ((IFBox2)base.Invoke(new IncreaseByHandler_(this.IncreaseBy_ImplFBox2), new object[] { b })) : this.IncreaseBy_ImplFBox2(b);
+            if (box != null)
+            {
+                return new RFBox2(box, base.__Sync);
+            }
+            return null;
+        }
+
+        private IFBox2 IncreaseBy_ImplFBox2(IFBox2 b)
+        {
+            return this.Impl.IncreaseBy((b != null) ? ((IFBox2)((b as IImplementable).Implementation)) : null);
+        }
+
+        /// <summary>
+        /// The native int result is passed through unchanged, unboxed from Invoke when marshalled.
+        /// </summary>
+        public int Contains(IPoint2 p)
+        {
+            if (!base.InvokeRequired)
+            {
+                return this.Contains_ImplFBox2(p);
+            }
+            return (int)base.Invoke(new ContainsHandler(this.Contains_ImplFBox2), new object[] { p });
+        }
+
+        /// <summary>
+        /// Null p is forwarded as null; a non-null p must implement IImplementable.
+        /// </summary>
+        private int Contains_ImplFBox2(IPoint2 p)
+        {
+            return this.Impl.Contains((p != null) ? ((IPoint2)((p as IImplementable).Implementation)) : null);
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGenEdge
+    public class RGenEdge : Proxy, IImplementable, IGenEdge, IEquatable<IGenEdge>, IDisposable, INativeObject
+    {
+        private IGenEdge impl;
+
+        public RGenEdge(IGenEdge impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGenEdge Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGenEdge)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGenEdge other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Not marshalled: the array the wrapped edge returns is handed straight to the caller.
+        /// </summary>
+        public uint[] F
+        {
+            get
+            {
+                return this.Impl.F;
+            }
+        }
+
+        public uint[] V
+        {
+            get
+            {
+                return this.Impl.V;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGenFace
+    public class RGenFace : Proxy, IImplementable, IGenFace, IEquatable<IGenFace>, IDisposable, INativeObject
+    {
+        private IGenFace impl;
+
+        public RGenFace(IGenFace impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGenFace Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGenFace)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGenFace other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Plain forwarding, with no thread marshalling. NumVerts and Verts are set independently,
+        /// so keeping them consistent is up to the caller.
+        /// </summary>
+        public ushort NumVerts
+        {
+            get
+            {
+                return this.Impl.NumVerts;
+            }
+            set
+            {
+                this.Impl.NumVerts = value;
+            }
+        }
+
+        /// <summary>
+        /// A raw pointer forwarded as is. This wrapper does not manage its lifetime.
+        /// </summary>
+        public IntPtr Verts
+        {
+            get
+            {
+                return this.Impl.Verts;
+            }
+            set
+            {
+                this.Impl.Verts = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGenSoftSelData
+    public class RGenSoftSelData : Proxy, IImplementable, IGenSoftSelData, IEquatable<IGenSoftSelData>, IDisposable, INativeObject
+    {
+        private IGenSoftSelData impl;
+
+        public RGenSoftSelData(IGenSoftSelData impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGenSoftSelData Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGenSoftSelData)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGenSoftSelData other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// All soft-selection fields forward directly on the caller's thread; no value is checked
+        /// or clamped here.
+        /// </summary>
+        public bool UseSoftSel
+        {
+            get
+            {
+                return this.Impl.UseSoftSel;
+            }
+            set
+            {
+                this.Impl.UseSoftSel = value;
+            }
+        }
+
+        public bool UseEdgeDist
+        {
+            get
+            {
+                return this.Impl.UseEdgeDist;
+            }
+            set
+            {
+                this.Impl.UseEdgeDist = value;
+            }
+        }
+
+        public int EdgeIts
+        {
+            get
+            {
+                return this.Impl.EdgeIts;
+            }
+            set
+            {
+                this.Impl.EdgeIts = value;
+            }
+        }
+
+        public bool IgnoreBack
+        {
+            get
+            {
+                return this.Impl.IgnoreBack;
+            }
+            set
+            {
+                this.Impl.IgnoreBack = value;
+            }
+        }
+
+        public float Falloff
+        {
+            get
+            {
+                return this.Impl.Falloff;
+            }
+            set
+            {
+                this.Impl.Falloff = value;
+            }
+        }
+
+        public float Pinch
+        {
+            get
+            {
+                return this.Impl.Pinch;
+            }
+            set
+            {
+                this.Impl.Pinch = value;
+            }
+        }
+
+        public float Bubble
+        {
+            get
+            {
+                return this.Impl.Bubble;
+            }
+            set
+            {
+                this.Impl.Bubble = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGenTri
+    public class RGenTri : Proxy, IImplementable, IGenTri, IEquatable<IGenTri>, IDisposable, INativeObject
+    {
+        private IGenTri impl;
+
+        public RGenTri(IGenTri impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGenTri Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGenTri)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGenTri other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        public int V0
+        {
+            get
+            {
+                return this.Impl.V0;
+            }
+            set
+            {
+                this.Impl.V0 = value;
+            }
+        }
+
+        public int V1
+        {
+            get
+            {
+                return this.Impl.V1;
+            }
+            set
+            {
+                this.Impl.V1 = value;
+            }
+        }
+
+        public int V2
+        {
+            get
+            {
+                return this.Impl.V2;
+            }
+            set
+            {
+                this.Impl.V2 = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGenTriPoints
+    public class RGenTriPoints : Proxy, IImplementable, IGenTriPoints, IEquatable<IGenTriPoints>, IDisposable, INativeObject
+    {
+        private IGenTriPoints impl;
+
+        public RGenTriPoints(IGenTriPoints impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGenTriPoints Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGenTriPoints)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGenTriPoints other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Same pattern as RFBox2.Pmin: each get makes a new RPoint3 wrapper, and a set needs an
+        /// RPoint3, or the cast throws.
+        /// </summary>
+        public IPoint3 V0
+        {
+            get
+            {
+                return new RPoint3(this.Impl.V0, base.__Sync);
+            }
+            set
+            {
+                this.Impl.V0 = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IPoint3 V1
+        {
+            get
+            {
+                return new RPoint3(this.Impl.V1, base.__Sync);
+            }
+            set
+            {
+                this.Impl.V1 = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IPoint3 V2
+        {
+            get
+            {
+                return new RPoint3(this.Impl.V2, base.__Sync);
+            }
+            set
+            {
+                this.Impl.V2 = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGetBoundBoxRequestData
+    public class RGetBoundBoxRequestData : Proxy, IImplementable, IGetBoundBoxRequestData, IEquatable<IGetBoundBoxRequestData>, IDisposable, INativeObject
+    {
+        private IGetBoundBoxRequestData impl;
+
+        public RGetBoundBoxRequestData(IGetBoundBoxRequestData impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGetBoundBoxRequestData Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGetBoundBoxRequestData)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGetBoundBoxRequestData other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        public int T
+        {
+            get
+            {
+                return this.Impl.T;
+            }
+            set
+            {
+                this.Impl.T = value;
+            }
+        }
+
+        /// <summary>
+        /// The getter wraps the node with this object's sync. The setter accepts only an RINode,
+        /// and null throws on the cast's member access.
+        /// </summary>
+        public IINode Inode
+        {
+            get
+            {
+                return new RINode(this.Impl.Inode, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Inode = (IINode)((RINode)value).Implementation;
+            }
+        }
+
+        public IViewExp Vp
+        {
+            get
+            {
+                return new RViewExp(this.Impl.Vp, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Vp = (IViewExp)((RViewExp)value).Implementation;
+            }
+        }
+
+        public IBox3 Box
+        {
+            get
+            {
+                return new RBox3(this.Impl.Box, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Box = (IBox3)((RBox3)value).Implementation;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGetParticleDataRequest
+    public class RGetParticleDataRequest : Proxy, IImplementable, IGetParticleDataRequest, IEquatable<IGetParticleDataRequest>, IDisposable, INativeObject
+    {
+        private IGetParticleDataRequest impl;
+
+        public RGetParticleDataRequest(IGetParticleDataRequest impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGetParticleDataRequest Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGetParticleDataRequest)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGetParticleDataRequest other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        public int Index
+        {
+            get
+            {
+                return this.Impl.Index;
+            }
+            set
+            {
+                this.Impl.Index = value;
+            }
+        }
+
+        public int Count
+        {
+            get
+            {
+                return this.Impl.Count;
+            }
+            set
+            {
+                this.Impl.Count = value;
+            }
+        }
+
+        public int BornIndex
+        {
+            get
+            {
+                return this.Impl.BornIndex;
+            }
+            set
+            {
+                this.Impl.BornIndex = value;
+            }
+        }
+
+        /// <summary>
+        /// Like every object-typed property in this class, the setter requires the matching R*
+        /// wrapper type, and each get allocates a new wrapper.
+        /// </summary>
+        public IINode PGroup
+        {
+            get
+            {
+                return new RINode(this.Impl.PGroup, base.__Sync);
+            }
+            set
+            {
+                this.Impl.PGroup = (IINode)((RINode)value).Implementation;
+            }
+        }
+
+        public IPreciseTimeValue Time
+        {
+            get
+            {
+                return new RPreciseTimeValue(this.Impl.Time, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Time = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+            }
+        }
+
+        public IPreciseTimeValue Age
+        {
+            get
+            {
+                return new RPreciseTimeValue(this.Impl.Age, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Age = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+            }
+        }
+
+        public IPreciseTimeValue LifeSpan
+        {
+            get
+            {
+                return new RPreciseTimeValue(this.Impl.LifeSpan, base.__Sync);
+            }
+            set
+            {
+                this.Impl.LifeSpan = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+            }
+        }
+
+        public IPreciseTimeValue EventTime
+        {
+            get
+            {
+                return new RPreciseTimeValue(this.Impl.EventTime, base.__Sync);
+            }
+            set
+            {
+                this.Impl.EventTime = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
+            }
+        }
+
+        public IPoint3 Position
+        {
+            get
+            {
+                return new RPoint3(this.Impl.Position, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Position = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IPoint3 Speed
+        {
+            get
+            {
+                return new RPoint3(this.Impl.Speed, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Speed = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IPoint3 Acceleration
+        {
+            get
+            {
+                return new RPoint3(this.Impl.Acceleration, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Acceleration = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IQuat Orientation
+        {
+            get
+            {
+                return new RQuat(this.Impl.Orientation, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Orientation = (IQuat)((RQuat)value).Implementation;
+            }
+        }
+
+        public IAngAxis Spin
+        {
+            get
+            {
+                return new RAngAxis(this.Impl.Spin, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Spin = (IAngAxis)((RAngAxis)value).Implementation;
+            }
+        }
+
+        public IPoint3 Scale
+        {
+            get
+            {
+                return new RPoint3(this.Impl.Scale, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Scale = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public bool Selected
+        {
+            get
+            {
+                return this.Impl.Selected;
+            }
+            set
+            {
+                this.Impl.Selected = value;
+            }
+        }
+
+        /// <summary>
+        /// The setter needs an RMesh; the mesh it wraps is what gets stored in the request.
+        /// </summary>
+        public IMesh Shape
+        {
+            get
+            {
+                return new RMesh(this.Impl.Shape, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Shape = (IMesh)((RMesh)value).Implementation;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGetSubObjectRequestData
+    public class RGetSubObjectRequestData : Proxy, IImplementable, IGetSubObjectRequestData, IEquatable<IGetSubObjectRequestData>, IDisposable, INativeObject
+    {
+        private IGetSubObjectRequestData impl;
+
+        public RGetSubObjectRequestData(IGetSubObjectRequestData impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGetSubObjectRequestData Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGetSubObjectRequestData)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGetSubObjectRequestData other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The setter requires an RSubObjAxisCallback; its Implementation is what the native
+        /// request keeps.
+        /// </summary>
+        public ISubObjAxisCallback Cb
+        {
+            get
+            {
+                return new RSubObjAxisCallback(this.Impl.Cb, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Cb = (ISubObjAxisCallback)((RSubObjAxisCallback)value).Implementation;
+            }
+        }
+
+        public int T
+        {
+            get
+            {
+                return this.Impl.T;
+            }
+            set
+            {
+                this.Impl.T = value;
+            }
+        }
+
+        public IINode Node
+        {
+            get
+            {
+                return new RINode(this.Impl.Node, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Node = (IINode)((RINode)value).Implementation;
+            }
+        }
+
+        public IModContext Mc
+        {
+            get
+            {
+                return new RModContext(this.Impl.Mc, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Mc = (IModContext)((RModContext)value).Implementation;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGetTimeDataRequest
+    public class RGetTimeDataRequest : Proxy, IImplementable, IGetTimeDataRequest, IEquatable<IGetTimeDataRequest>, IDisposable, INativeObject
+    {
+        private IGetTimeDataRequest impl;
+
+        public RGetTimeDataRequest(IGetTimeDataRequest impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGetTimeDataRequest Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGetTimeDataRequest)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGetTimeDataRequest other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Plain int forwarding; no check that Start is not after Finish.
+        /// </summary>
+        public int Time
+        {
+            get
+            {
+                return this.Impl.Time;
+            }
+            set
+            {
+                this.Impl.Time = value;
+            }
+        }
+
+        public int Start
+        {
+            get
+            {
+                return this.Impl.Start;
+            }
+            set
+            {
+                this.Impl.Start = value;
+            }
+        }
+
+        public int Finish
+        {
+            get
+            {
+                return this.Impl.Finish;
+            }
+            set
+            {
+                this.Impl.Finish = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGfxPickResult
+    public class RGfxPickResult : Proxy, IImplementable, IGfxPickResult, IEquatable<IGfxPickResult>, IDisposable, INativeObject
+    {
+        private IGfxPickResult impl;
+
+        public RGfxPickResult(IGfxPickResult impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGfxPickResult Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGfxPickResult)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGfxPickResult other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Hit fields are forwarded directly, with no marshalling, so reads and writes happen on
+        /// the caller's thread.
+        /// </summary>
+        public int GotHit
+        {
+            get
+            {
+                return this.Impl.GotHit;
+            }
+            set
+            {
+                this.Impl.GotHit = value;
+            }
+        }
+
+        public uint HitEpsilon
+        {
+            get
+            {
+                return this.Impl.HitEpsilon;
+            }
+            set
+            {
+                this.Impl.HitEpsilon = value;
+            }
+        }
+
+        public uint HitDist
+        {
+            get
+            {
+                return this.Impl.HitDist;
+            }
+            set
+            {
+                this.Impl.HitDist = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RGBufData
+    public class RGBufData : Proxy, IImplementable, IGBufData, IEquatable<IGBufData>, IDisposable, INativeObject
+    {
+        private IGBufData impl;
+
+        public RGBufData(IGBufData impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IGBufData Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IGBufData)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IGBufData other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        public float Z
+        {
+            get
+            {
+                return this.Impl.Z;
+            }
+            set
+            {
+                this.Impl.Z = value;
+            }
+        }
+
+        public byte MtlId
+        {
+            get
+            {
+                return this.Impl.MtlId;
+            }
+            set
+            {
+                this.Impl.MtlId = value;
+            }
+        }
+
+        public ushort NodeId
+        {
+            get
+            {
+                return this.Impl.NodeId;
+            }
+            set
+            {
+                this.Impl.NodeId = value;
+            }
+        }
+
+        /// <summary>
+        /// Same wrapper rule as the other point properties: the setter needs an RPoint2.
+        /// </summary>
+        public IPoint2 Uv
+        {
+            get
+            {
+                return new RPoint2(this.Impl.Uv, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Uv = (IPoint2)((RPoint2)value).Implementation;
+            }
+        }
+
+        public uint Normal
+        {
+            get
+            {
+                return this.Impl.Normal;
+            }
+            set
+            {
+                this.Impl.Normal = value;
+            }
+        }
+
+        public IRealPixel Realpix
+        {
+            get
+            {
+                return new RRealPixel(this.Impl.Realpix, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Realpix = (IRealPixel)((RRealPixel)value).Implementation;
+            }
+        }
+
+        public byte Coverage
+        {
+            get
+            {
+                return this.Impl.Coverage;
+            }
+            set
+            {
+                this.Impl.Coverage = value;
+            }
+        }
+
+        public ushort RendId
+        {
+            get
+            {
+                return this.Impl.RendId;
+            }
+            set
+            {
+                this.Impl.RendId = value;
+            }
+        }
+
+        /// <summary>
+        /// Color, Transp and Weight each need an RColor24 on set, and each get returns a new
+        /// wrapper.
+        /// </summary>
+        public IColor24 Color
+        {
+            get
+            {
+                return new RColor24(this.Impl.Color, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Color = (IColor24)((RColor24)value).Implementation;
+            }
+        }
+
+        public IColor24 Transp
+        {
+            get
+            {
+                return new RColor24(this.Impl.Transp, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Transp = (IColor24)((RColor24)value).Implementation;
+            }
+        }
+
+        public IColor24 Weight
+        {
+            get
+            {
+                return new RColor24(this.Impl.Weight, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Weight = (IColor24)((RColor24)value).Implementation;
+            }
+        }
+
+        public IPoint2 Veloc
+        {
+            get
+            {
+                return new RPoint2(this.Impl.Veloc, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Veloc = (IPoint2)((RPoint2)value).Implementation;
+            }
+        }
+
+        public ushort Mask
+        {
+            get
+            {
+                return this.Impl.Mask;
+            }
+            set
+            {
+                this.Impl.Mask = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RHitTestRequestData
+    public class RHitTestRequestData : Proxy, IImplementable, IHitTestRequestData, IEquatable<IHitTestRequestData>, IDisposable, INativeObject
+    {
+        private IHitTestRequestData impl;
+
+        public RHitTestRequestData(IHitTestRequestData impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IHitTestRequestData Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IHitTestRequestData)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IHitTestRequestData other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        public int T
+        {
+            get
+            {
+                return this.Impl.T;
+            }
+            set
+            {
+                this.Impl.T = value;
+            }
+        }
+
+        public IINode Inode
+        {
+            get
+            {
+                return new RINode(this.Impl.Inode, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Inode = (IINode)((RINode)value).Implementation;
+            }
+        }
+
+        public int Type
+        {
+            get
+            {
+                return this.Impl.Type;
+            }
+            set
+            {
+                this.Impl.Type = value;
+            }
+        }
+
+        public int Crossing
+        {
+            get
+            {
+                return this.Impl.Crossing;
+            }
+            set
+            {
+                this.Impl.Crossing = value;
+            }
+        }
+
+        public int Flags
+        {
+            get
+            {
+                return this.Impl.Flags;
+            }
+            set
+            {
+                this.Impl.Flags = value;
+            }
+        }
+
+        /// <summary>
+        /// The setter needs an RIPoint2, the integer-point wrapper, not an RPoint2.
+        /// </summary>
+        public IIPoint2 P
+        {
+            get
+            {
+                return new RIPoint2(this.Impl.P, base.__Sync);
+            }
+            set
+            {
+                this.Impl.P = (IIPoint2)((RIPoint2)value).Implementation;
+            }
+        }
+
+        public IViewExp Vpt
+        {
+            get
+            {
+                return new RViewExp(this.Impl.Vpt, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Vpt = (IViewExp)((RViewExp)value).Implementation;
+            }
+        }
+
+        public IModContext Mc
+        {
+            get
+            {
+                return new RModContext(this.Impl.Mc, base.__Sync);
+            }
+            set
+            {
+                this.Impl.Mc = (IModContext)((RModContext)value).Implementation;
+            }
+        }
+
+        public int HitResult
+        {
+            get
+            {
+                return this.Impl.HitResult;
+            }
+            set
+            {
+                this.Impl.HitResult = value;
+            }
+        }
+    }
+
+
+    // Autodesk.Max.Remoting.RHSERVER
+    public class RHSERVER : Proxy, IImplementable, IHSERVER, IEquatable<IHSERVER>, IDisposable, INativeObject
+    {
+        private IHSERVER impl;
+
+        public RHSERVER(IHSERVER impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal IHSERVER Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj != null)
+            {
+                return this.Equals((IHSERVER)obj);
+            }
+            return false;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)this.impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)this.Implementation).NativePointer;
+            }
+        }
+
+        public bool Equals(IHSERVER other)
+        {
+            if (other != null)
+            {
+                return this.Implementation.Equals(((IImplementable)other).Implementation);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Read-only. The byte array from the wrapped object is returned directly.
+        /// </summary>
+        public byte[] Addr
+        {
+            get
+            {
+                return this.Impl.Addr;
+            }
+        }
+    }
+}

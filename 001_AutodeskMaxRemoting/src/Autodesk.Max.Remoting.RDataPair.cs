@@ -1,0 +1,120 @@
+using Autodesk.Max.MaxSDK;
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// Wraps an IDataPair; inherited value members come from RValue.
+	/// </summary>
+	public  class RDataPair:RValue,IDataPair{
+		internal IDataPair Impl{
+			get{
+				return (IDataPair)this.Implementation;
+			 }
+		}
+		
+		public RDataPair(IDataPair  impl, ISynchronizeInvoke sync):base(impl, sync){ }
+		
+		/// <summary>
+		/// Unlike the methods below, the paired properties touch the real object on the calling
+		/// thread without marshalling. Each read returns a fresh wrapper, so reference equality
+		/// between reads never holds.
+		/// </summary>
+		public  IValue V1{
+
+			get{
+				return  new RValue(Impl.V1, __Sync);
+			}
+
+			set {
+				// The setter only accepts an RValue; any other IValue throws an
+				// InvalidCastException, and null throws a NullReferenceException.
+				Impl.V1 = (IValue)((RValue)value).Implementation;
+			}
+		}
+
+		public  IValue V2{
+
+			get{
+				return  new RValue(Impl.V2, __Sync);
+			}
+
+			set {
+				Impl.V2 = (IValue)((RValue)value).Implementation;
+			}
+		}
+
+		public  IValue V1Name{
+
+			get{
+				return  new RValue(Impl.V1Name, __Sync);
+			}
+
+			set {
+				Impl.V1Name = (IValue)((RValue)value).Implementation;
+			}
+		}
+
+		public  IValue V2Name{
+
+			get{
+				return  new RValue(Impl.V2Name, __Sync);
+			}
+
+			set {
+				Impl.V2Name = (IValue)((RValue)value).Implementation;
+			}
+		}
+		
+		public IValue ClassOfVf(IValue  arg_list,Int32  count){
+			IValue ret;
+			if(this.InvokeRequired)
+				ret=(IValue)this.Invoke(new ClassOfVfHandler(this.ClassOfVf_ImplDataPair), new object[] { arg_list, count});
+			else
+				ret=this.ClassOfVf_ImplDataPair( arg_list, count);
+			// A null result stays null rather than becoming a wrapper around null.
+			if(ret==null)return null;
+
+			return new RValue(ret, __Sync);
+		}
+		private delegate IValue ClassOfVfHandler(IValue arg_list,Int32 count);
+		private IValue ClassOfVf_ImplDataPair(IValue arg_list,Int32 count){
+			return this.Impl.ClassOfVf(
+				((arg_list !=null)?(IValue)((arg_list as IImplementable).Implementation):null), count);
+		}
+		
+		public IValue SuperClassOfVf(IValue  arg_list,Int32  count){
+			IValue ret;
+			if(this.InvokeRequired)
+				ret=(IValue)this.Invoke(new SuperClassOfVfHandler(this.SuperClassOfVf_ImplDataPair), new object[] { arg_list, count});
+			else
+				ret=this.SuperClassOfVf_ImplDataPair( arg_list, count);
+			if(ret==null)return null;
+
+			return new RValue(ret, __Sync);
+		}
+		private delegate IValue SuperClassOfVfHandler(IValue arg_list,Int32 count);
+		private IValue SuperClassOfVf_ImplDataPair(IValue arg_list,Int32 count){
+			return this.Impl.SuperClassOfVf(
+				((arg_list !=null)?(IValue)((arg_list as IImplementable).Implementation):null), count);
+		}
+		
+		public IValue IsKindOfVf(IValue  arg_list,Int32  count){
+			IValue ret;
+			if(this.InvokeRequired)
+				ret=(IValue)this.Invoke(new IsKindOfVfHandler(this.IsKindOfVf_ImplDataPair), new object[] { arg_list, count});
+			else
+				ret=this.IsKindOfVf_ImplDataPair( arg_list, count);
+			if(ret==null)return null;
+
+			return new RValue(ret, __Sync);
+		}
+		private delegate IValue IsKindOfVfHandler(IValue arg_list,Int32 count);
+		private IValue IsKindOfVf_ImplDataPair(IValue arg_list,Int32 count){
+			return this.Impl.IsKindOfVf(
+				((arg_list !=null)?(IValue)((arg_list as IImplementable).Implementation):null), count);
+		}
+    }
+}

@@ -1,0 +1,71 @@
+using Autodesk.Max.MaxSDK;
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// Wraps an IDebuggerRuntimeError on top of the script exception wrapper.
+	/// </summary>
+	public  class RDebuggerRuntimeError:RMAXScriptException,IDebuggerRuntimeError{
+		internal IDebuggerRuntimeError Impl{
+			get{
+				return (IDebuggerRuntimeError)this.Implementation;
+			 }
+		}
+		
+		public RDebuggerRuntimeError(IDebuggerRuntimeError  impl, ISynchronizeInvoke sync):base(impl, sync){ }
+		
+
+		/// <summary>
+		/// The string fields are read and written directly on the calling thread, without Invoke.
+		/// </summary>
+		public string  Desc1{
+
+			get{
+				return Impl.Desc1;
+			}
+
+			set {
+				Impl.Desc1 = value;
+			}
+		}
+
+		public string  Desc2{
+
+			get{
+				return Impl.Desc2;
+			}
+
+			set {
+				Impl.Desc2 = value;
+			}
+		}
+
+		public  IValueHolderMember Info{
+
+			get{
+				return  new RValueHolderMember(Impl.Info, __Sync);
+			}
+
+			set {
+				// Only an RValueHolderMember is accepted here; other implementations fail the
+				// cast.
+				Impl.Info = (IValueHolderMember)((RValueHolderMember)value).Implementation;
+			}
+		}
+		
+		public void Init(String  d1,String  d2,IValue  ii){
+			if(this.InvokeRequired)
+				this.Invoke(new InitHandler(this.Init_ImplDebuggerRuntimeError), new object[] { d1, d2, ii});
+			else
+				this.Init_ImplDebuggerRuntimeError( d1, d2, ii);
+		}
+		private delegate void InitHandler(String d1,String d2,IValue ii);
+		private void Init_ImplDebuggerRuntimeError(String d1,String d2,IValue ii){
+			this.Impl.Init(d1,d2,
+				((ii !=null)?(IValue)((ii as IImplementable).Implementation):null));
+		}
+    }
+}

@@ -1,0 +1,75 @@
+using Autodesk.Max.MaxSDK;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// Wraps an IDefNoteTrack over the note track wrapper.
+	/// </summary>
+	public  class RDefNoteTrack:RNoteTrack,IDefNoteTrack{
+		internal IDefNoteTrack Impl{
+			get{
+				return (IDefNoteTrack)this.Implementation;
+			 }
+		}
+		
+		public RDefNoteTrack(IDefNoteTrack  impl, ISynchronizeInvoke sync):base(impl, sync){ }
+		
+
+		/// <summary>
+		/// Key table and name are accessed directly on the calling thread; only the methods
+		/// marshal.
+		/// </summary>
+		public  INoteKeyTab Keys{
+
+			get{
+				return  new RNoteKeyTab(Impl.Keys, __Sync);
+			}
+
+			set {
+				Impl.Keys = (INoteKeyTab)((RNoteKeyTab)value).Implementation;
+			}
+		}
+
+		public string  TrackName{
+
+			get{
+				return Impl.TrackName;
+			}
+
+			set {
+				Impl.TrackName = value;
+			}
+		}
+		
+		public IDefNoteTrack Assign(IDefNoteTrack  track){
+			IDefNoteTrack ret;
+			if(this.InvokeRequired)
+				ret=(IDefNoteTrack)this.Invoke(new AssignHandler(this.Assign_ImplDefNoteTrack), new object[] { track});
+			else
+				ret=this.Assign_ImplDefNoteTrack( track);
+			if(ret==null)return null;
+
+			// The returned track is rewrapped as a new RDefNoteTrack, never as this instance,
+			// though Equals treats both alike when they share an implementation.
+			return new RDefNoteTrack(ret, __Sync);
+		}
+		private delegate IDefNoteTrack AssignHandler(IDefNoteTrack track);
+		private IDefNoteTrack Assign_ImplDefNoteTrack(IDefNoteTrack track){
+			return this.Impl.Assign(
+				((track !=null)?(IDefNoteTrack)((track as IImplementable).Implementation):null));
+		}
+		
+		public void HoldTrack(){
+			if(this.InvokeRequired)
+				this.Invoke(new HoldTrackHandler(this.HoldTrack_ImplDefNoteTrack), new object[] { });
+			else
+				this.HoldTrack_ImplDefNoteTrack( );
+		}
+		private delegate void HoldTrackHandler();
+		private void HoldTrack_ImplDefNoteTrack(){
+			this.Impl.HoldTrack();
+		}
+    }
+}

@@ -1,0 +1,85 @@
+using Autodesk.Max.MaxSDK;
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// A root wrapper for IDefaultLight with no marshalled methods, only field-style properties.
+	/// </summary>
+	public  class RDefaultLight:Proxy,IImplementable,IDefaultLight{
+
+		private IDefaultLight impl;
+		
+
+		public RDefaultLight(IDefaultLight  impl, ISynchronizeInvoke sync):base(sync){
+			this.impl = impl;
+		}
+
+		internal IDefaultLight Impl{
+			get{
+				return this.impl;
+			}
+		}
+
+		
+		public virtual void Dispose()  {
+		}
+		
+		public   object Implementation{
+			get{
+				return((IImplementable)this.impl).Implementation;
+			}
+		}
+
+		IntPtr INativeObject.NativePointer{ get{return ((INativeObject)this.Implementation).NativePointer;}}
+
+		public override int GetHashCode() {
+			return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null)
+				return false;
+			return this.Equals((IDefaultLight)obj);
+		}
+
+		public bool Equals(IDefaultLight other) {
+			if ((object)other == null)
+				return false;
+
+			return this.Implementation.Equals(
+				((IImplementable)other).Implementation
+			);
+		}
+
+		/// <summary>
+		/// The property accessors run on the calling thread without Invoke, and each read builds a
+		/// new wrapper.
+		/// </summary>
+		public  ILightState Ls{
+
+			get{
+				return  new RLightState(Impl.Ls, __Sync);
+			}
+
+			set {
+				// Only an RLightState is accepted; other ILightState implementations fail the
+				// cast.
+				Impl.Ls = (ILightState)((RLightState)value).Implementation;
+			}
+		}
+
+		public  IMatrix3 Tm{
+
+			get{
+				return  new RMatrix3(Impl.Tm, __Sync);
+			}
+
+			set {
+				Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
+			}
+		}
+    }
+}

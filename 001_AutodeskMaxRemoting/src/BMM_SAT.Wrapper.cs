@@ -1,0 +1,56 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IBMM_SAT whose four members are raw pointers passed through unchanged, with no
+  /// synchronisation step of its own.
+  /// </summary>
+  public class RBMM_SAT : Proxy, IImplementable, IBMM_SAT, System.IEquatable<IBMM_SAT>, System.IDisposable, INativeObject {
+    private IBMM_SAT impl;
+    public RBMM_SAT(IBMM_SAT impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IBMM_SAT Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    System.IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// The hash comes from the wrapped implementation so that it agrees with Equals, which compares
+    /// implementations.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // A non-null obj of another type makes this cast throw instead of returning false.
+      return Equals((IBMM_SAT)obj);
+    }
+    public bool Equals(IBMM_SAT other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    /// <summary>
+    /// The getter and setter pass the IntPtr through as is; nothing here checks it or takes
+    /// ownership of what it points to.
+    /// </summary>
+    public System.IntPtr SatR {
+      get { return Impl.SatR; }
+      set { Impl.SatR = value; }
+    }
+    public System.IntPtr SatG {
+      get { return Impl.SatG; }
+      set { Impl.SatG = value; }
+    }
+    public System.IntPtr SatB {
+      get { return Impl.SatB; }
+      set { Impl.SatB = value; }
+    }
+    public System.IntPtr SatA {
+      get { return Impl.SatA; }
+      set { Impl.SatA = value; }
+    }
+  }
+}

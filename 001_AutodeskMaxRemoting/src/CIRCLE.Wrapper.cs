@@ -1,0 +1,49 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an ICIRCLE whose three members are plain ints.
+  /// </summary>
+  public class RCIRCLE : Proxy, IImplementable, ICIRCLE, System.IEquatable<ICIRCLE>, System.IDisposable, INativeObject {
+    private ICIRCLE impl;
+    public RCIRCLE(ICIRCLE impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal ICIRCLE Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    System.IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// Hashing follows the wrapped implementation, matching Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // The cast throws for a non-null obj that is not an ICIRCLE.
+      return Equals((ICIRCLE)obj);
+    }
+    public bool Equals(ICIRCLE other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public int X {
+      get { return Impl.X; }
+      set { Impl.X = value; }
+    }
+    public int Y {
+      get { return Impl.Y; }
+      set { Impl.Y = value; }
+    }
+    /// <summary>
+    /// Any int is passed through; nothing here rejects a negative value.
+    /// </summary>
+    public int R {
+      get { return Impl.R; }
+      set { Impl.R = value; }
+    }
+  }
+}

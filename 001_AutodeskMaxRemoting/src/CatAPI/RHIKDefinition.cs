@@ -1,0 +1,211 @@
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.CatAPI;
+
+namespace Autodesk.Max.Remoting.CatAPI 
+{
+    /// <summary>
+    /// Remote proxy over an IHIKDefinition: every mapped node is returned wrapped in a new RINode
+    /// bound to the same synchronizer, and every assignment unwraps the RINode before forwarding it
+    /// to the wrapped definition.
+    /// </summary>
+    public class RHIKDefinition : Proxy, IImplementable, IHIKDefinition, IEquatable<IHIKDefinition>, IDisposable, INativeObject
+    {
+		IHIKDefinition impl;
+
+		public RHIKDefinition(IHIKDefinition impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		internal IHIKDefinition Impl { get { return this.impl; } }
+
+		/// <summary>
+		/// Does nothing; the wrapped definition is not disposed here, so its lifetime is left to
+		/// whoever supplied it.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		/// <summary>
+		/// Identity comes from the wrapped object, so impl must itself implement IImplementable or
+		/// this cast throws.
+		/// </summary>
+		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		#region INativeObject
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+		#endregion
+
+		/// <summary>
+		/// Hashes the underlying implementation so that two proxies over the same native definition
+		/// hash alike, matching Equals.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+				return false;
+
+			// A non-null object that is not an IHIKDefinition becomes null here and compares
+			// unequal.
+			return this.Equals(obj as IHIKDefinition);
+		}
+
+		public bool Equals(IHIKDefinition other)
+		{
+			if (other == null)
+				return false;
+
+			// Compares underlying implementations, not proxies; other must implement
+			// IImplementable or the cast throws.
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		#region IHIKDefinition Members
+
+		public IINode MPelvis
+		{
+			// Each read builds a fresh RINode, so repeated reads give distinct proxy instances;
+			// compare them with Equals, not by reference.
+			get { return new RINode(this.Impl.MPelvis, base.__Sync);}
+			// Only RINode values are accepted: any other IINode, including a null assigned to a
+			// property, fails at the cast instead of being forwarded.
+			set { this.Impl.MPelvis = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftThigh
+		{
+			get { return new RINode(this.Impl.MLeftThigh, base.__Sync);}
+			set { this.Impl.MLeftThigh = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftCalf
+		{
+			get { return new RINode(this.Impl.MLeftCalf, base.__Sync);}
+			set { this.Impl.MLeftCalf = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftAnkle
+		{
+			get { return new RINode(this.Impl.MLeftAnkle, base.__Sync);}
+			set { this.Impl.MLeftAnkle = (IINode)((RINode)value).Implementation;}
+		}
+
+		/// <summary>
+		/// Array-valued mappings (toes, spine, fingers, neck) have no setter and always throw on
+		/// read.
+		/// </summary>
+		public IINode[,] MLeftToes
+		{
+			get { throw new NotSupportedException("Collections not yet implemented. ");}
+		}
+
+		public IINode MRightThigh
+		{
+			get { return new RINode(this.Impl.MRightThigh, base.__Sync);}
+			set { this.Impl.MRightThigh = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MRightCalf
+		{
+			get { return new RINode(this.Impl.MRightCalf, base.__Sync);}
+			set { this.Impl.MRightCalf = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MRightAnkle
+		{
+			get { return new RINode(this.Impl.MRightAnkle, base.__Sync);}
+			set { this.Impl.MRightAnkle = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode[,] MRightToes
+		{
+			get { throw new NotSupportedException("Collections not yet implemented. ");}
+		}
+
+		public IINode[] MSpine
+		{
+			get { throw new NotSupportedException("Collections not yet implemented. ");}
+		}
+
+		public IINode MRibcage
+		{
+			get { return new RINode(this.Impl.MRibcage, base.__Sync);}
+			set { this.Impl.MRibcage = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftCollar
+		{
+			get { return new RINode(this.Impl.MLeftCollar, base.__Sync);}
+			set { this.Impl.MLeftCollar = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftUpperArm
+		{
+			get { return new RINode(this.Impl.MLeftUpperArm, base.__Sync);}
+			set { this.Impl.MLeftUpperArm = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftForearm
+		{
+			get { return new RINode(this.Impl.MLeftForearm, base.__Sync);}
+			set { this.Impl.MLeftForearm = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MLeftPalm
+		{
+			get { return new RINode(this.Impl.MLeftPalm, base.__Sync);}
+			set { this.Impl.MLeftPalm = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode[,] MLeftFingers
+		{
+			get { throw new NotSupportedException("Collections not yet implemented. ");}
+		}
+
+		public IINode MRightCollar
+		{
+			get { return new RINode(this.Impl.MRightCollar, base.__Sync);}
+			set { this.Impl.MRightCollar = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MRightUpperArm
+		{
+			get { return new RINode(this.Impl.MRightUpperArm, base.__Sync);}
+			set { this.Impl.MRightUpperArm = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MRightForearm
+		{
+			get { return new RINode(this.Impl.MRightForearm, base.__Sync);}
+			set { this.Impl.MRightForearm = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode MRightPalm
+		{
+			get { return new RINode(this.Impl.MRightPalm, base.__Sync);}
+			set { this.Impl.MRightPalm = (IINode)((RINode)value).Implementation;}
+		}
+
+		public IINode[,] MRightFingers
+		{
+			get { throw new NotSupportedException("Collections not yet implemented. ");}
+		}
+
+		public IINode[] MNeck
+		{
+			get { throw new NotSupportedException("Collections not yet implemented. ");}
+		}
+
+		public IINode MHead
+		{
+			get { return new RINode(this.Impl.MHead, base.__Sync);}
+			set { this.Impl.MHead = (IINode)((RINode)value).Implementation;}
+		}
+
+		#endregion
+	}
+}

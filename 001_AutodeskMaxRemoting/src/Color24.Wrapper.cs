@@ -1,0 +1,49 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IColor24 with byte channels, so each channel holds 0 to 255.
+  /// </summary>
+  public class RColor24 : Proxy, IImplementable, IColor24, System.IEquatable<IColor24>, System.IDisposable, INativeObject {
+    private IColor24 impl;
+    public RColor24(IColor24 impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IColor24 Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    System.IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// The hash comes from the wrapped implementation, in step with Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // A non-null obj that is not an IColor24 makes this cast throw.
+      return Equals((IColor24)obj);
+    }
+    public bool Equals(IColor24 other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    /// <summary>
+    /// Byte channels; for example, 255 is full intensity at this depth.
+    /// </summary>
+    public byte R {
+      get { return Impl.R; }
+      set { Impl.R = value; }
+    }
+    public byte G {
+      get { return Impl.G; }
+      set { Impl.G = value; }
+    }
+    public byte B {
+      get { return Impl.B; }
+      set { Impl.B = value; }
+    }
+  }
+}

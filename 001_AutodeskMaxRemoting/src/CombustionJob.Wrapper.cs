@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an ICombustionJob; only Init can be written.
+  /// </summary>
+  public class RCombustionJob : Proxy, IImplementable, ICombustionJob, System.IEquatable<ICombustionJob>, System.IDisposable, INativeObject {
+    private ICombustionJob impl;
+    public RCombustionJob(ICombustionJob impl, ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal ICombustionJob Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// The hash is taken from the implementation so that it agrees with Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // The cast throws for a non-null obj of another type.
+      return Equals((ICombustionJob)obj);
+    }
+    public bool Equals(ICombustionJob other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public bool Init {
+      get { return Impl.Init; }
+      set { Impl.Init = value; }
+    }
+    /// <summary>
+    /// Returns the wrapped object's array with no setter.
+    /// </summary>
+    public char[] Reserved {
+      get { return Impl.Reserved; }
+    }
+  }
+}

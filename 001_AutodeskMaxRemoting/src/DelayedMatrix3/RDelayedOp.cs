@@ -1,0 +1,113 @@
+namespace Autodesk.Max.Remoting.DelayedMatrix3
+{
+    using global::Autodesk.Max;
+    using global::Autodesk.Max.DelayedMatrix3;
+
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Wraps one delayed matrix operation, made of an op code and a quaternion argument.
+    /// </summary>
+    public class RDelayedOp : Proxy, IImplementable, global::Autodesk.Max.DelayedMatrix3.IDelayedOp, IEquatable<global::Autodesk.Max.DelayedMatrix3.IDelayedOp>
+    {
+        private global::Autodesk.Max.DelayedMatrix3.IDelayedOp impl;
+
+        public RDelayedOp(global::Autodesk.Max.DelayedMatrix3.IDelayedOp impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal global::Autodesk.Max.DelayedMatrix3.IDelayedOp Impl
+        {
+            get { return this.impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((global::Autodesk.Max.DelayedMatrix3.IDelayedOp)obj);
+        }
+
+        public bool Equals(global::Autodesk.Max.DelayedMatrix3.IDelayedOp other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode Code
+        {
+            get
+            {
+                return Impl.Code;
+            }
+            set
+            {
+                Impl.Code = (Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode)value;
+            }
+        }
+
+        public IQuat Arg
+        {
+            get
+            {
+                // Each read wraps the current argument in a new RQuat bound to this wrapper's
+                // invoker.
+                return new RQuat(Impl.Arg, this.__Sync);
+            }
+            set
+            {
+                // The value assigned must be an RQuat. Another IQuat implementation throws
+                // InvalidCastException, and null throws NullReferenceException.
+                Impl.Arg = (global::Autodesk.Max.IQuat)((RQuat)value).Implementation;
+            }
+        }
+
+        /// <summary>
+        /// Determines whether this operation is functionally the same as another one... do not consider the node in the comparison...do not consider compensation status (returns true)
+        /// </summary>
+        public bool OperatorEquals(global::Autodesk.Max.DelayedMatrix3.IDelayedOp b)
+        {
+            // The comparison runs on the owning thread when a marshal is needed, and directly
+            // otherwise.
+            if (!InvokeRequired)
+                return (bool)OperatorEquals_ImplDelayedOp(b);
+            else
+                return (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplDelayedOp), new object[] { b });
+        }
+
+        private delegate bool OperatorEqualsHandler(IDelayedOp b);
+
+        private bool OperatorEquals_ImplDelayedOp(IDelayedOp b)
+        {
+            // The other operation is unwrapped only if it is IImplementable. Otherwise null is
+            // compared against.
+            return (bool)Impl.OperatorEquals(b is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.DelayedMatrix3.IDelayedOp)ret.Implementation : (global::Autodesk.Max.DelayedMatrix3.IDelayedOp)null);
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IDumpValueData; its value members are wrapped in RValue when read and
+  /// unwrapped when written.
+  /// </summary>
+  public class RDumpValueData : Proxy, IImplementable, IDumpValueData, System.IEquatable<IDumpValueData>, System.IDisposable, INativeObject {
+    private IDumpValueData impl;
+    public RDumpValueData(IDumpValueData impl, ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IDumpValueData Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// Hashing follows the implementation, in step with Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      return Equals((IDumpValueData)obj);
+    }
+    public bool Equals(IDumpValueData other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public IValue Locals {
+      // Each read makes a new RValue that shares this proxy's sync object.
+      get { return new RValue(Impl.Locals, __Sync); }
+      // The value must be an RValue, otherwise the cast throws; null throws when Implementation is
+      // read.
+      set { Impl.Locals = (IValue)((RValue)value).Implementation; }
+    }
+    public int IndentLevel {
+      get { return Impl.IndentLevel; }
+      set { Impl.IndentLevel = value; }
+    }
+    public IValue Owner {
+      get { return new RValue(Impl.Owner, __Sync); }
+      set { Impl.Owner = (IValue)((RValue)value).Implementation; }
+    }
+  }
+}

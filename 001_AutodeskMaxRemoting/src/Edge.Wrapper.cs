@@ -1,0 +1,47 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IEdge; Flags can be written, while the V and F arrays are read only.
+  /// </summary>
+  public class REdge : Proxy, IImplementable, IEdge, System.IEquatable<IEdge>, System.IDisposable, INativeObject {
+    private IEdge impl;
+    public REdge(IEdge impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IEdge Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    System.IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// Hashing follows the implementation, in step with Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // The cast throws for a non-null obj that is not an IEdge.
+      return Equals((IEdge)obj);
+    }
+    public bool Equals(IEdge other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public ushort Flags {
+      get { return Impl.Flags; }
+      set { Impl.Flags = value; }
+    }
+    /// <summary>
+    /// Returns the wrapped object's array with no setter.
+    /// </summary>
+    public uint[] V {
+      get { return Impl.V; }
+    }
+    public uint[] F {
+      get { return Impl.F; }
+    }
+  }
+}

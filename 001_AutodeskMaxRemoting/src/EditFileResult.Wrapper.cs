@@ -1,0 +1,56 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IEditFileResult whose members are three bool flags and a window handle.
+  /// </summary>
+  public class REditFileResult : Proxy, IImplementable, IEditFileResult, System.IEquatable<IEditFileResult>, System.IDisposable, INativeObject {
+    private IEditFileResult impl;
+    public REditFileResult(IEditFileResult impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IEditFileResult Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    System.IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// The hash comes from the implementation so that it agrees with Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // A non-null obj of another type makes this cast throw.
+      return Equals((IEditFileResult)obj);
+    }
+    public bool Equals(IEditFileResult other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    /// <summary>
+    /// The three flags are separate bools, and nothing here keeps them mutually exclusive.
+    /// </summary>
+    public bool FileNotFound {
+      get { return Impl.FileNotFound; }
+      set { Impl.FileNotFound = value; }
+    }
+    public bool FileAlreadyOpen {
+      get { return Impl.FileAlreadyOpen; }
+      set { Impl.FileAlreadyOpen = value; }
+    }
+    public bool FileNewOpen {
+      get { return Impl.FileNewOpen; }
+      set { Impl.FileNewOpen = value; }
+    }
+    /// <summary>
+    /// The handle is passed through unchanged; this proxy does not own it or release it.
+    /// </summary>
+    public System.IntPtr EditHwnd {
+      get { return Impl.EditHwnd; }
+      set { Impl.EditHwnd = value; }
+    }
+  }
+}

@@ -1,0 +1,87 @@
+namespace Autodesk.Max.Remoting.FPEnum
+{
+    using global::Autodesk.Max;
+    using global::Autodesk.Max.FPEnum;
+
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Wraps one name and code pair of a function-publishing enum.
+    /// </summary>
+    public class Renum_code : Proxy, IImplementable, global::Autodesk.Max.FPEnum.Ienum_code, IEquatable<global::Autodesk.Max.FPEnum.Ienum_code>
+    {
+        private global::Autodesk.Max.FPEnum.Ienum_code impl;
+
+        public Renum_code(global::Autodesk.Max.FPEnum.Ienum_code impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal global::Autodesk.Max.FPEnum.Ienum_code Impl
+        {
+            get { return this.impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((global::Autodesk.Max.FPEnum.Ienum_code)obj);
+        }
+
+        public bool Equals(global::Autodesk.Max.FPEnum.Ienum_code other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// The name is read-only here. Only the code can be changed through this wrapper.
+        /// </summary>
+        public string Name
+        {
+            get
+            {
+                return Impl.Name;
+            }
+        }
+
+        public int Code
+        {
+            get
+            {
+                return Impl.Code;
+            }
+            set
+            {
+                // The code is forwarded without checking it for uniqueness within its enum.
+                Impl.Code = (int)value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IFlectForces; its point members are wrapped in RPoint3 when read and unwrapped
+  /// when written.
+  /// </summary>
+  public class RFlectForces : Proxy, IImplementable, IFlectForces, System.IEquatable<IFlectForces>, System.IDisposable, INativeObject {
+    private IFlectForces impl;
+    public RFlectForces(IFlectForces impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IFlectForces Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    System.IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    /// <summary>
+    /// Hashing follows the implementation, matching Equals.
+    /// </summary>
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // A non-null obj that is not an IFlectForces makes this cast throw.
+      return Equals((IFlectForces)obj);
+    }
+    public bool Equals(IFlectForces other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public int T1 {
+      get { return Impl.T1; }
+      set { Impl.T1 = value; }
+    }
+    public int T2 {
+      get { return Impl.T2; }
+      set { Impl.T2 = value; }
+    }
+    public IPoint3 FlectForce {
+      // Each read makes a new RPoint3 that shares this proxy's sync object.
+      get { return new RPoint3(Impl.FlectForce, __Sync); }
+      // The value must be an RPoint3, otherwise the cast throws; null throws when Implementation
+      // is read.
+      set { Impl.FlectForce = (IPoint3)((RPoint3)value).Implementation; }
+    }
+    public IPoint3 ApplyAt {
+      get { return new RPoint3(Impl.ApplyAt, __Sync); }
+      set { Impl.ApplyAt = (IPoint3)((RPoint3)value).Implementation; }
+    }
+    public int Num {
+      get { return Impl.Num; }
+      set { Impl.Num = value; }
+    }
+  }
+}

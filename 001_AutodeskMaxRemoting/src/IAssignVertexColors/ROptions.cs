@@ -1,0 +1,162 @@
+namespace Autodesk.Max.Remoting.IAssignVertexColors
+{
+    using global::Autodesk.Max;
+    using global::Autodesk.Max.IAssignVertexColors;
+
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Wraps the vertex colour assignment options: map channel, mixing, shadows, maps, radiosity
+    /// and lighting model.
+    /// </summary>
+    public class ROptions : Proxy, IImplementable, global::Autodesk.Max.IAssignVertexColors.IOptions, IEquatable<global::Autodesk.Max.IAssignVertexColors.IOptions>
+    {
+        private global::Autodesk.Max.IAssignVertexColors.IOptions impl;
+
+        /// <summary>
+        /// The impl is kept as given, and the ROptions2 subclass relies on Implementation to reach
+        /// its richer interface.
+        /// </summary>
+        public ROptions(global::Autodesk.Max.IAssignVertexColors.IOptions impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal global::Autodesk.Max.IAssignVertexColors.IOptions Impl
+        {
+            get { return this.impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((global::Autodesk.Max.IAssignVertexColors.IOptions)obj);
+        }
+
+        public bool Equals(global::Autodesk.Max.IAssignVertexColors.IOptions other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// The map channel is forwarded as a raw int, with no bounds check in this wrapper.
+        /// </summary>
+        public int MapChannel
+        {
+            get
+            {
+                return Impl.MapChannel;
+            }
+            set
+            {
+                Impl.MapChannel = (int)value;
+            }
+        }
+
+        public bool MixVertColors
+        {
+            get
+            {
+                return Impl.MixVertColors;
+            }
+            // Each bool option is written straight to the wrapped object. No option here adjusts
+            // another, so a combination such as RadiosityOnly with UseRadiosity off is passed
+            // through as set.
+            set
+            {
+                Impl.MixVertColors = (bool)value;
+            }
+        }
+
+        public bool CastShadows
+        {
+            get
+            {
+                return Impl.CastShadows;
+            }
+            set
+            {
+                Impl.CastShadows = (bool)value;
+            }
+        }
+
+        public bool UseMaps
+        {
+            get
+            {
+                return Impl.UseMaps;
+            }
+            set
+            {
+                Impl.UseMaps = (bool)value;
+            }
+        }
+
+        public bool UseRadiosity
+        {
+            get
+            {
+                return Impl.UseRadiosity;
+            }
+            set
+            {
+                Impl.UseRadiosity = (bool)value;
+            }
+        }
+
+        public bool RadiosityOnly
+        {
+            get
+            {
+                return Impl.RadiosityOnly;
+            }
+            set
+            {
+                Impl.RadiosityOnly = (bool)value;
+            }
+        }
+
+        /// <summary>
+        /// The lighting model enum is passed through. Values outside the defined members are not
+        /// rejected.
+        /// </summary>
+        public Autodesk.Max.LightingModel.LightingModel LightingModel
+        {
+            get
+            {
+                return Impl.LightingModel;
+            }
+            set
+            {
+                Impl.LightingModel = (Autodesk.Max.LightingModel.LightingModel)value;
+            }
+        }
+    }
+}

@@ -1,0 +1,148 @@
+namespace Autodesk.Max.Remoting.IBaseGrip
+{
+    using global::Autodesk.Max;
+    using global::Autodesk.Max.IBaseGrip;
+
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Wraps one grip element value. It holds separate slots for int, float, combo and toggle
+    /// values, plus a flag word.
+    /// </summary>
+    public class RGripValue : Proxy, IImplementable, global::Autodesk.Max.IBaseGrip.IGripValue, IEquatable<global::Autodesk.Max.IBaseGrip.IGripValue>
+    {
+        private global::Autodesk.Max.IBaseGrip.IGripValue impl;
+
+        public RGripValue(global::Autodesk.Max.IBaseGrip.IGripValue impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBaseGrip.IGripValue Impl
+        {
+            get { return this.impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// The hash and Equals below go by the unwrapped grip value, so wrappers around the same
+        /// value compare equal.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((global::Autodesk.Max.IBaseGrip.IGripValue)obj);
+        }
+
+        public bool Equals(global::Autodesk.Max.IBaseGrip.IGripValue other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// The value of this grip element if it is an integer element.
+        /// </summary>
+        public int MInt
+        {
+            get
+            {
+                // Each typed member reads its own slot. Which slot is meaningful depends on the
+                // element's kind, and this wrapper does not check that.
+                return Impl.MInt;
+            }
+            set
+            {
+                Impl.MInt = (int)value;
+            }
+        }
+
+        /// <summary>
+        /// The value of this grip element if it is a float element.
+        /// </summary>
+        public float MFloat
+        {
+            get
+            {
+                return Impl.MFloat;
+            }
+            set
+            {
+                Impl.MFloat = (float)value;
+            }
+        }
+
+        /// <summary>
+        /// The value of this grip element if it is a combo element.
+        /// </summary>
+        public int MCombo
+        {
+            get
+            {
+                // The combo value is a plain int choice index. It is not checked against the
+                // number of labels available.
+                return Impl.MCombo;
+            }
+            set
+            {
+                Impl.MCombo = (int)value;
+            }
+        }
+
+        /// <summary>
+        /// The value of this grip element if it is a toggle element.
+        /// </summary>
+        public bool Mbool
+        {
+            get
+            {
+                return Impl.Mbool;
+            }
+            set
+            {
+                Impl.Mbool = (bool)value;
+            }
+        }
+
+        /// <summary>
+        /// This does not apply to all elements.
+        /// </summary>
+        public uint MFlag
+        {
+            get
+            {
+                // The flag is a raw unsigned bit field that is passed through without masking.
+                return Impl.MFlag;
+            }
+            set
+            {
+                Impl.MFlag = (uint)value;
+            }
+        }
+    }
+}

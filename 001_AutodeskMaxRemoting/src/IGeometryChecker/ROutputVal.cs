@@ -1,0 +1,79 @@
+namespace Autodesk.Max.Remoting.IGeometryChecker
+{
+    using global::Autodesk.Max;
+    using global::Autodesk.Max.IGeometryChecker;
+
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Wraps a geometry checker output value, which exposes only its index table.
+    /// </summary>
+    public class ROutputVal : Proxy, IImplementable, global::Autodesk.Max.IGeometryChecker.IOutputVal, IEquatable<global::Autodesk.Max.IGeometryChecker.IOutputVal>
+    {
+        private global::Autodesk.Max.IGeometryChecker.IOutputVal impl;
+
+        public ROutputVal(global::Autodesk.Max.IGeometryChecker.IOutputVal impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal global::Autodesk.Max.IGeometryChecker.IOutputVal Impl
+        {
+            get { return this.impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((global::Autodesk.Max.IGeometryChecker.IOutputVal)obj);
+        }
+
+        public bool Equals(global::Autodesk.Max.IGeometryChecker.IOutputVal other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public ITab<int> MIndex
+        {
+            get
+            {
+                // Each read creates a new RTab around the same table, bound to this object's
+                // invoker, so repeated reads give distinct wrappers.
+                return new RTab<int>(Impl.MIndex, this.__Sync);
+            }
+            set
+            {
+                // The value assigned must be an RTab<int>. Any other ITab<int> implementation
+                // throws InvalidCastException, and null throws NullReferenceException.
+                Impl.MIndex = (ITab<int>)((RTab<int>)value).Implementation;
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+namespace Autodesk.Max.Remoting.ILightingUnits
+{
+    using global::Autodesk.Max;
+    using global::Autodesk.Max.ILightingUnits;
+
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Wraps a lighting-units display-info object together with the invoker that the rest of the
+    /// Proxy wrappers use for thread marshalling.
+    /// </summary>
+    public class RLightDispInfo : Proxy, IImplementable, global::Autodesk.Max.ILightingUnits.ILightDispInfo, IEquatable<global::Autodesk.Max.ILightingUnits.ILightDispInfo>
+    {
+        private global::Autodesk.Max.ILightingUnits.ILightDispInfo impl;
+
+        /// <summary>
+        /// The wrapped object is stored as given. A null impl is accepted here, but it fails later
+        /// in Implementation.
+        /// </summary>
+        public RLightDispInfo(global::Autodesk.Max.ILightingUnits.ILightDispInfo impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal global::Autodesk.Max.ILightingUnits.ILightDispInfo Impl
+        {
+            get { return this.impl; }
+        }
+
+        /// <summary>
+        /// Does nothing. The wrapped object is neither released nor cleared, so disposing this
+        /// wrapper leaves the underlying object usable.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get
+            {
+                // Unwraps one level. impl must itself implement IImplementable, or this cast
+                // throws InvalidCastException.
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// The hash comes from the unwrapped object, so two wrappers around the same object hash
+        /// alike and agree with Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((global::Autodesk.Max.ILightingUnits.ILightDispInfo)obj);
+        }
+
+        public bool Equals(global::Autodesk.Max.ILightingUnits.ILightDispInfo other)
+        {
+            // Identity is decided by the unwrapped objects, not by the wrappers. The other object
+            // must also implement IImplementable.
+            if (ReferenceEquals(other, null)) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public LightingSystems LightingSystem
+        {
+            get
+            {
+                return Impl.LightingSystem;
+            }
+            set
+            {
+                // This accessor and the unit strings below read and write the wrapped object
+                // directly, on the calling thread, without going through Invoke.
+                Impl.LightingSystem = (LightingSystems)value;
+            }
+        }
+
+        public string LuminanceUnits
+        {
+            get
+            {
+                return Impl.LuminanceUnits;
+            }
+            set
+            {
+                Impl.LuminanceUnits = (string)value;
+            }
+        }
+
+        public string IlluminanceUnits
+        {
+            get
+            {
+                return Impl.IlluminanceUnits;
+            }
+            set
+            {
+                Impl.IlluminanceUnits = (string)value;
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.IPerezAllWeather
+{
+    /// <summary>
+    /// The five coefficients are plain float pass-throughs with no range checks in this wrapper.
+    /// </summary>
+    public class RPerezParams : Proxy, IImplementable, Autodesk.Max.IPerezAllWeather.IPerezParams, IEquatable<Autodesk.Max.IPerezAllWeather.IPerezParams>, IDisposable, INativeObject
+    {
+        private Autodesk.Max.IPerezAllWeather.IPerezParams impl;
+
+        public RPerezParams(Autodesk.Max.IPerezAllWeather.IPerezParams impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.IPerezAllWeather.IPerezParams Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get => ((IImplementable)impl).Implementation;
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get => ((INativeObject)this.Implementation).NativePointer;
+        }
+
+        public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((Autodesk.Max.IPerezAllWeather.IPerezParams)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IPerezAllWeather.IPerezParams other)
+        {
+            if (object.ReferenceEquals(other, null)) return false;
+            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public float A
+        {
+            get { return Impl.A; }
+            set { Impl.A = value; }
+        }
+
+        public float B
+        {
+            get { return Impl.B; }
+            set { Impl.B = value; }
+        }
+
+        public float C
+        {
+            get { return Impl.C; }
+            set { Impl.C = value; }
+        }
+
+        public float D
+        {
+            get { return Impl.D; }
+            set { Impl.D = value; }
+        }
+
+        public float E
+        {
+            get { return Impl.E; }
+            set { Impl.E = value; }
+        }
+    }
+}

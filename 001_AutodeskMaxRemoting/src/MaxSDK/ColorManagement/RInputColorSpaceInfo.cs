@@ -1,0 +1,199 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Lifetime;
+using Autodesk.Max.MaxSDK.RemotingInterface;
+using Autodesk.Max;
+using AMG = Autodesk.Max.MaxSDK.Graphics;
+using CM = Autodesk.Max.MaxSDK.ColorManagement;
+using SysInstance = System.Runtime.Remoting.RemotingServices;
+
+namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
+{
+	/// <summary>
+	/// Property accessors go straight to the wrapped object without marshalling; only the methods
+	/// below switch threads.
+	/// </summary>
+	public class RInputColorSpaceInfo : Proxy, IImplementable, CM.IInputColorSpaceInfo, IEquatable<CM.IInputColorSpaceInfo>, IDisposable, INativeObject
+	{
+		private CM.IInputColorSpaceInfo impl;
+		public RInputColorSpaceInfo(CM.IInputColorSpaceInfo impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+		internal CM.IInputColorSpaceInfo Impl
+		{
+			get { return impl; }
+		}
+		
+	#region IDisposable Members
+		public virtual void Dispose() 
+		{
+		}			
+
+	#endregion
+
+	#region IImplementable Implementation
+
+		public  object Implementation 
+		{
+			get { return ((IImplementable)impl).Implementation; }
+		}
+
+		IntPtr INativeObject.NativePointer
+		{
+			get { return ((INativeObject)Implementation).NativePointer; }
+		}
+
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null) return false;
+			return Equals((CM.IInputColorSpaceInfo)obj);
+		}
+
+		public bool Equals(CM.IInputColorSpaceInfo other)
+		{			
+			if (other == null) return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		#endregion
+
+	#region IInputColorSpaceInfo Members
+		public string ColorSpaceAssigned
+		{
+			get
+			{
+			
+				return Impl.ColorSpaceAssigned;
+			}
+			set
+			{
+			
+				Impl.ColorSpaceAssigned 	= value;
+			}
+		}
+		public string ColorSpaceRequested
+		{
+			get
+			{
+			
+				return Impl.ColorSpaceRequested;
+			}
+			set
+			{
+			
+				Impl.ColorSpaceRequested 	= value;
+			}
+		}
+		public string RuleName
+		{
+			get
+			{
+			
+				return Impl.RuleName;
+			}
+			set
+			{
+			
+				Impl.RuleName 	= value;
+			}
+		}
+		public CM.ColSpaceSource ColorSpaceRequestSource
+		{
+			get
+			{
+			
+				return Impl.ColorSpaceRequestSource;
+			}
+			set
+			{
+			
+				Impl.ColorSpaceRequestSource 	= value;
+			}
+		}
+		public CM.ColSpaceSource ColorSpaceAssignSource
+		{
+			get
+			{
+			
+				return Impl.ColorSpaceAssignSource;
+			}
+			set
+			{
+			
+				Impl.ColorSpaceAssignSource 	= value;
+			}
+		}
+		public CM.ColSpaceStatus ColorSpaceStatus
+		{
+			get
+			{
+			
+				return Impl.ColorSpaceStatus;
+			}
+			set
+			{
+			
+				Impl.ColorSpaceStatus 	= value;
+			}
+		}
+		delegate bool OperatorEqualsHandler(CM.IInputColorSpaceInfo b);
+		/// <summary>
+		/// Value comparison done by the wrapped object; Equals compares identity of the wrapped
+		/// implementation instead.
+		/// </summary>
+		public bool OperatorEquals(CM.IInputColorSpaceInfo b)
+		{
+			if (InvokeRequired)
+			{
+				return (bool)Invoke(new OperatorEqualsHandler(this.OperatorEquals_ImplInputColorSpaceInfo), new object[]{b});
+			}
+			return this.OperatorEquals_ImplInputColorSpaceInfo(b);
+		}
+		private bool OperatorEquals_ImplInputColorSpaceInfo(CM.IInputColorSpaceInfo b)
+		{
+		
+			// b is unwrapped to its implementation before the call, so it must be an
+			// IImplementable proxy; otherwise the as-cast yields null and .Implementation throws.
+			// A null b is passed through as null.
+			return Impl.OperatorEquals(b != null ? (CM.IInputColorSpaceInfo)((b as IImplementable).Implementation) : null);
+		}
+		delegate void ResetHandler();
+		public void Reset()
+		{
+			if (InvokeRequired)
+			{
+				// An empty argument array matches the parameterless delegate.
+				Invoke(new ResetHandler(this.Reset_ImplInputColorSpaceInfo), new object[]{});
+				return;
+			}
+			this.Reset_ImplInputColorSpaceInfo();
+		}
+		private void Reset_ImplInputColorSpaceInfo()
+		{
+		
+			Impl.Reset();
+		}
+		delegate void ResetAssignedHandler();
+		public void ResetAssigned()
+		{
+			if (InvokeRequired)
+			{
+				Invoke(new ResetAssignedHandler(this.ResetAssigned_ImplInputColorSpaceInfo), new object[]{});
+				return;
+			}
+			this.ResetAssigned_ImplInputColorSpaceInfo();
+		}
+		private void ResetAssigned_ImplInputColorSpaceInfo()
+		{
+		
+			Impl.ResetAssigned();
+		}
+	#endregion
+	}
+}

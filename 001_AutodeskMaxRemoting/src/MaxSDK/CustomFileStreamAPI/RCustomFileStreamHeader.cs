@@ -1,0 +1,66 @@
+namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
+    /// <summary>
+    /// Proxy for a custom file stream header. Unlike the other wrappers, its properties do not
+    /// check InvokeRequired. Every read and write runs on the caller's thread.
+    /// </summary>
+    public class RCustomFileStreamHeader : Proxy, IImplementable, Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader, System.IEquatable<Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader>, System.IDisposable, INativeObject {
+        private Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader impl;
+        public RCustomFileStreamHeader(Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Impl { get { return impl; } }
+        /// <summary>
+        /// Plain pass-through of the header's ushort version field. No range check is applied here.
+        /// </summary>
+        public ushort MVersion {
+            get {
+                return Impl.MVersion;
+            }
+            set {
+                Impl.MVersion = value;
+            }
+        }
+        /// <summary>
+        /// The flag words are forwarded as raw uint values. Combining or masking bits is left to
+        /// the caller.
+        /// </summary>
+        public uint MPrivateFlags {
+            get {
+                return Impl.MPrivateFlags;
+            }
+            set {
+                Impl.MPrivateFlags = value;
+            }
+        }
+        public uint MPublicFlags {
+            get {
+                return Impl.MPublicFlags;
+            }
+            set {
+                Impl.MPublicFlags = value;
+            }
+        }
+        /// <summary>
+        /// Does nothing, because this wrapper owns no resource of its own.
+        /// </summary>
+        public virtual void Dispose() {}
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        /// <summary>
+        /// Identity is the wrapped Implementation, matching Equals below.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj) {
+            if (obj == null)
+                return false;
+            return Equals((Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader)obj);
+        }
+        public bool Equals(Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader other) {
+            if ((object)other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

@@ -1,0 +1,93 @@
+#region Using directives
+using System;
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+using Autodesk.Max.Remoting;
+using Autodesk.Max;
+#endregion
+
+namespace Autodesk.Max.Remoting.MaxSDK.GeomBind.ISparseVertexWeights 
+{
+/// <summary><seealso cref="Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence"/></summary>
+public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence
+{
+    /// <summary>
+    /// The wrapped influence is kept as given; equality, hashing and the native pointer all go
+    /// through its Implementation, not through this wrapper.
+    /// </summary>
+    Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence impl;
+    internal Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Impl { get { return impl; } }
+    public RInfluence(Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence impl, ISynchronizeInvoke sync)
+        : base(sync)
+    {
+        this.impl = impl;
+    }
+
+    public virtual void Dispose()
+    {
+    }
+    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    #region INativeObject
+    IntPtr INativeObject.NativePointer
+    {
+        get
+        {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+    #endregion
+
+    public override int GetHashCode()
+    {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj==null) return false;
+        // The cast throws InvalidCastException when obj is not an IInfluence, so comparing with an
+        // unrelated type throws rather than returning false.
+        return Equals((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence)obj);
+    }
+
+    public bool Equals(Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence other)
+    {
+        if (other== null) return false;
+        // Two wrappers around the same underlying object compare equal. An argument that is not
+        // IImplementable makes the "as" yield null and the member access throw.
+        return Implementation.Equals((other as IImplementable).Implementation);
+    }
+
+      /// <summary>
+      /// Unlike the other wrappers, Index and Weight read and write the wrapped object directly on
+      /// the calling thread, with no Invoke to the owning thread.
+      /// </summary>
+      public uint Index
+      {
+         get
+         {
+            return Impl.Index;
+         }
+
+         set
+         {
+            Impl.Index = value;
+         }
+      }  
+  
+      public double Weight
+      {
+         get
+         {
+            return Impl.Weight;
+         }
+
+         set
+         {
+            Impl.Weight = value;
+         }
+      }  
+
+}
+}

@@ -1,0 +1,60 @@
+using Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle;
+using System.ComponentModel;
+using System;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics.HLSLMaterialHandle
+{
+    
+/// <summary>
+/// Properties go straight to the wrapped description on the calling thread, with no InvokeRequired
+/// check.
+/// </summary>
+public class RParameterDesc : Proxy, IImplementable, IParameterDesc, System.IEquatable<IParameterDesc>, IDisposable, INativeObject
+{
+    IParameterDesc impl;
+
+
+public RParameterDesc(IParameterDesc impl, ISynchronizeInvoke sync) : base(sync)
+{
+    this.impl = impl;
+}
+
+internal new IParameterDesc Impl { get { return impl; } }
+
+
+public virtual void Dispose()
+{
+}
+
+public object Implementation => ((IImplementable)impl).Implementation;
+
+IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+
+public override int GetHashCode()
+{
+    return Implementation.GetHashCode();
+}
+
+public override bool Equals(object obj)
+{
+    if (obj == null) 
+        return false;
+    return Equals((IParameterDesc)obj);
+}
+
+public bool Equals(IParameterDesc other)
+{
+    if (other == null)
+        return false;
+    return Implementation.Equals(((IImplementable)other).Implementation);
+}
+
+
+    public ParameterType ParameterType { get { return Impl.ParameterType; } set { Impl.ParameterType = value; } }
+    /// <summary>
+    /// The string is passed through unchanged in both directions, including null.
+    /// </summary>
+    public string ParameterName { get { return Impl.ParameterName; } set { Impl.ParameterName = value; } }
+}
+}

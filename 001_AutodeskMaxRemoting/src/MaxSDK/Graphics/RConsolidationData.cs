@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.MaxSDK.Graphics;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    /// <summary>
+    /// Plain data holder proxy: unlike the handle proxies its members do not check InvokeRequired,
+    /// so they run on the calling thread.
+    /// </summary>
+    public class RConsolidationData : Proxy, IImplementable, IConsolidationData {
+        private IConsolidationData impl;
+        
+        public RConsolidationData(IConsolidationData impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IConsolidationData Impl { get { return impl; } }
+        public virtual void Dispose () { 	
+        }
+        
+        /// <summary>
+        /// Identity is the innermost implementation, so two proxies around the same object compare
+        /// equal and hash alike.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        
+        public override bool Equals(Object obj){ 
+            if (obj == null)
+            {
+                return false;
+            }
+            // A non-null object that is not an IConsolidationData throws on this cast instead of
+            // returning false.
+            return Equals((IConsolidationData)obj);
+        }
+        
+        public bool Equals(IConsolidationData other)            {
+            if (other == null)
+            {
+                return false;
+            }
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        public IIConsolidationStrategy Strategy {
+            get {
+                // Always wraps, even if Strategy is null; the setter requires an
+                // RIConsolidationStrategy and throws on any other type or null.
+                return new RIConsolidationStrategy(Impl.Strategy, __Sync);
+            }
+            set {
+                Impl.Strategy = (IIConsolidationStrategy) ((RIConsolidationStrategy) value).Implementation;
+            }
+        }
+        public IIConsolidationKey Key {
+            get {
+                return new RIConsolidationKey(Impl.Key, __Sync);
+            }
+            set {
+                Impl.Key = (IIConsolidationKey) ((RIConsolidationKey) value).Implementation;
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.MaxSDK.Graphics;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    /// <summary>
+    /// Data holder proxy; members read and write the wrapped object directly without switching
+    /// threads.
+    /// </summary>
+    public class RDeviceCaps : Proxy, IImplementable, IDeviceCaps {
+        private IDeviceCaps impl;
+        
+        public RDeviceCaps(IDeviceCaps impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IDeviceCaps Impl { get { return impl; } }
+        public virtual void Dispose () { 	
+        }
+        
+        /// <summary>
+        /// Equality and hashing follow the underlying implementation, not this wrapper's reference.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        
+        public override bool Equals(Object obj){ 
+            if (obj == null)
+            {
+                return false;
+            }
+            // Comparing with an object of another type throws from this cast rather than returning
+            // false.
+            return Equals((IDeviceCaps)obj);
+        }
+        
+        public bool Equals(IDeviceCaps other)            {
+            if (other == null)
+            {
+                return false;
+            }
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        public GraphicFeatureLevel FeatureLevel {
+            get {
+                return Impl.FeatureLevel;
+            }
+            set {
+                Impl.FeatureLevel = value;
+            }
+        }
+    }
+}

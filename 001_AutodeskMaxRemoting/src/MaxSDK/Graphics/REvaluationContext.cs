@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.MaxSDK.Graphics;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    /// <summary>
+    /// Data holder proxy for an evaluation context; accessors go straight to the wrapped object on
+    /// the calling thread.
+    /// </summary>
+    public class REvaluationContext : Proxy, IImplementable, IEvaluationContext {
+        private IEvaluationContext impl;
+        
+        public REvaluationContext(IEvaluationContext impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IEvaluationContext Impl { get { return impl; } }
+        public virtual void Dispose () { 	
+        }
+        
+        /// <summary>
+        /// Proxies wrapping the same implementation are equal and share a hash code.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        
+        public override bool Equals(Object obj){ 
+            if (obj == null)
+            {
+                return false;
+            }
+            // The cast throws for objects that are not IEvaluationContext.
+            return Equals((IEvaluationContext)obj);
+        }
+        
+        public bool Equals(IEvaluationContext other)            {
+            if (other == null)
+            {
+                return false;
+            }
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        public uint ViewDirtyFlag {
+            get {
+                return Impl.ViewDirtyFlag;
+            }
+            set {
+                Impl.ViewDirtyFlag = value;
+            }
+        }
+        public FrameType FrameType {
+            get {
+                return Impl.FrameType;
+            }
+            set {
+                Impl.FrameType = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.MaxSDK.Graphics;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    /// <summary>
+    /// Data holder proxy for a locked rectangle; Pitch and PBits go straight to the wrapped object
+    /// on the calling thread.
+    /// </summary>
+    public class RLockedRect : Proxy, IImplementable, ILockedRect {
+        private ILockedRect impl;
+        
+        public RLockedRect(ILockedRect impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal ILockedRect Impl { get { return impl; } }
+        public virtual void Dispose () { 	
+        }
+        
+        /// <summary>
+        /// Equality and hashing use the underlying implementation rather than this wrapper.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        
+        public override bool Equals(Object obj){ 
+            if (obj == null)
+            {
+                return false;
+            }
+            // Throws on objects that are not ILockedRect instead of returning false.
+            return Equals((ILockedRect)obj);
+        }
+        
+        public bool Equals(ILockedRect other)            {
+            if (other == null)
+            {
+                return false;
+            }
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        public int Pitch {
+            get {
+                return Impl.Pitch;
+            }
+            set {
+                Impl.Pitch = value;
+            }
+        }
+        /// <summary>
+        /// The raw pointer is copied through unchanged; the proxy does not own or manage the memory
+        /// it points to.
+        /// </summary>
+        public nint PBits {
+            get {
+                return Impl.PBits;
+            }
+            set {
+                Impl.PBits = value;
+            }
+        }
+    }
+}

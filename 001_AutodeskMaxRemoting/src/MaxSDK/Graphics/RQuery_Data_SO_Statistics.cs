@@ -1,0 +1,60 @@
+using Autodesk.Max.MaxSDK.Graphics;
+using System.ComponentModel;
+using System;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics
+{
+    
+/// <summary>
+/// Unlike the element proxy, these accessors skip InvokeRequired and touch the wrapped object on
+/// whichever thread calls them.
+/// </summary>
+public class RQuery_Data_SO_Statistics : Proxy, IImplementable, IQuery_Data_SO_Statistics, System.IEquatable<IQuery_Data_SO_Statistics>, IDisposable, INativeObject
+{
+    IQuery_Data_SO_Statistics impl;
+
+
+public RQuery_Data_SO_Statistics(IQuery_Data_SO_Statistics impl, ISynchronizeInvoke sync) : base(sync)
+{
+    this.impl = impl;
+}
+
+internal new IQuery_Data_SO_Statistics Impl { get { return impl; } }
+
+
+public virtual void Dispose()
+{
+}
+
+public object Implementation => ((IImplementable)impl).Implementation;
+
+IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+
+public override int GetHashCode()
+{
+    return Implementation.GetHashCode();
+}
+
+public override bool Equals(object obj)
+{
+    if (obj == null) 
+        return false;
+    return Equals((IQuery_Data_SO_Statistics)obj);
+}
+
+public bool Equals(IQuery_Data_SO_Statistics other)
+{
+    if (other == null)
+        return false;
+    return Implementation.Equals(((IImplementable)other).Implementation);
+}
+
+
+    /// <summary>
+    /// Both counters are unsigned 64-bit values, passed through unchanged in both directions.
+    /// </summary>
+    public ulong NumPrimitivesWritten { get { return Impl.NumPrimitivesWritten; } set { Impl.NumPrimitivesWritten = value; } }
+    public ulong PrimitivesStorageNeeded { get { return Impl.PrimitivesStorageNeeded; } set { Impl.PrimitivesStorageNeeded = value; } }
+}
+}

@@ -1,0 +1,87 @@
+using Autodesk.Max.MaxSDK.Graphics;
+using System.ComponentModel;
+using System;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics
+{
+    
+/// <summary>
+/// The plain properties below do not marshal, but Assign does, through InvokeRequired.
+/// </summary>
+public class RRenderRegion : Proxy, IImplementable, IRenderRegion, System.IEquatable<IRenderRegion>, IDisposable, INativeObject
+{
+    IRenderRegion impl;
+
+
+public RRenderRegion(IRenderRegion impl, ISynchronizeInvoke sync) : base(sync)
+{
+    this.impl = impl;
+}
+
+internal new IRenderRegion Impl { get { return impl; } }
+
+
+public virtual void Dispose()
+{
+}
+
+public object Implementation => ((IImplementable)impl).Implementation;
+
+IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+
+public override int GetHashCode()
+{
+    return Implementation.GetHashCode();
+}
+
+public override bool Equals(object obj)
+{
+    if (obj == null) 
+        return false;
+    return Equals((IRenderRegion)obj);
+}
+
+public bool Equals(IRenderRegion other)
+{
+    if (other == null)
+        return false;
+    return Implementation.Equals(((IImplementable)other).Implementation);
+}
+
+
+    public bool MbScalingBeforeClipping { get { return Impl.MbScalingBeforeClipping; } set { Impl.MbScalingBeforeClipping = value; } }
+    /// <summary>
+    /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2: any other
+    /// IPoint2 throws InvalidCastException, and null throws NullReferenceException.
+    /// </summary>
+    public IPoint2 MScreenSpaceScale { get { return new RPoint2(Impl.MScreenSpaceScale, __Sync); } set { Impl.MScreenSpaceScale = (IPoint2)((RPoint2)value).Implementation; } }
+    /// <summary>
+    /// The setter only accepts RFBox2 instances, for the same reason as the point setters.
+    /// </summary>
+    public IFBox2 MPostRenderClippingRegion { get { return new RFBox2(Impl.MPostRenderClippingRegion, __Sync); } set { Impl.MPostRenderClippingRegion = (IFBox2)((RFBox2)value).Implementation; } }
+    public IPoint2 MScreenSpaceOffset { get { return new RPoint2(Impl.MScreenSpaceOffset, __Sync); } set { Impl.MScreenSpaceOffset = (IPoint2)((RPoint2)value).Implementation; } }
+
+    public IRenderRegion Assign(IRenderRegion from)
+    {
+        IRenderRegion ret;
+        if (this.InvokeRequired)
+        {
+            ret = (IRenderRegion)Invoke(new AssignHandler(Assign_ImplRenderRegion), new object[]{from});
+        }
+        else
+        {
+            ret = Assign_ImplRenderRegion(from);
+        }
+        // The returned region is rewrapped, so a null result stays null.
+        return ret != null ? new RRenderRegion(ret, __Sync) : null;
+    }
+
+    IRenderRegion Assign_ImplRenderRegion(IRenderRegion from)
+    {
+        return Impl.Assign(from != null ? (IRenderRegion)((from as IImplementable).Implementation) : null);
+    }
+
+    delegate IRenderRegion AssignHandler(IRenderRegion from);
+}
+}

@@ -1,0 +1,77 @@
+using Autodesk.Max.MaxSDK.Graphics;
+using System.ComponentModel;
+using System;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics
+{
+    
+/// <summary>
+/// The properties use no thread marshalling. Each read returns freshly created wrapper objects.
+/// </summary>
+public class RSimpleVertexStream : Proxy, IImplementable, ISimpleVertexStream, System.IEquatable<ISimpleVertexStream>, IDisposable, INativeObject
+{
+    ISimpleVertexStream impl;
+
+
+public RSimpleVertexStream(ISimpleVertexStream impl, ISynchronizeInvoke sync) : base(sync)
+{
+    this.impl = impl;
+}
+
+internal new ISimpleVertexStream Impl { get { return impl; } }
+
+
+public virtual void Dispose()
+{
+}
+
+public object Implementation => ((IImplementable)impl).Implementation;
+
+IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+
+public override int GetHashCode()
+{
+    return Implementation.GetHashCode();
+}
+
+public override bool Equals(object obj)
+{
+    if (obj == null) 
+        return false;
+    return Equals((ISimpleVertexStream)obj);
+}
+
+public bool Equals(ISimpleVertexStream other)
+{
+    if (other == null)
+        return false;
+    return Implementation.Equals(((IImplementable)other).Implementation);
+}
+
+
+    /// <summary>
+    /// The setter requires an RPoint3 proxy. Any other IPoint3 throws on the cast.
+    /// </summary>
+    public IPoint3 Positions { get { return new RPoint3(Impl.Positions, __Sync); } set { Impl.Positions = (IPoint3)((RPoint3)value).Implementation; } }
+    public IPoint3 Normals { get { return new RPoint3(Impl.Normals, __Sync); } set { Impl.Normals = (IPoint3)((RPoint3)value).Implementation; } }
+    public IPoint4 Colors { get { return new RPoint4(Impl.Colors, __Sync); } set { Impl.Colors = (IPoint4)((RPoint4)value).Implementation; } }
+    /// <summary>
+    /// Read-only. Each read builds a new array, so writing into the returned array never changes
+    /// the wrapped streams.
+    /// </summary>
+    public ITextureCoordStream[] TextureStreams
+    {
+        get
+        {
+            ITextureCoordStream[] streams = Impl.TextureStreams;
+            if (streams == null)
+                return null;
+            ITextureCoordStream[] ret = new ITextureCoordStream[streams.Length];
+            for (int i = 0; i < streams.Length; i++)
+                ret[i] = streams[i] != null ? new RTextureCoordStream(streams[i], __Sync) : null;
+            return ret;
+        }
+    }
+}
+}

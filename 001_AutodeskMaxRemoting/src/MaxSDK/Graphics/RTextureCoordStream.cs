@@ -1,0 +1,60 @@
+using Autodesk.Max.MaxSDK.Graphics;
+using System.ComponentModel;
+using System;
+
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics
+{
+    
+/// <summary>
+/// Accessors read and write the wrapped stream directly on the calling thread.
+/// </summary>
+public class RTextureCoordStream : Proxy, IImplementable, ITextureCoordStream, System.IEquatable<ITextureCoordStream>, IDisposable, INativeObject
+{
+    ITextureCoordStream impl;
+
+
+public RTextureCoordStream(ITextureCoordStream impl, ISynchronizeInvoke sync) : base(sync)
+{
+    this.impl = impl;
+}
+
+internal new ITextureCoordStream Impl { get { return impl; } }
+
+
+public virtual void Dispose()
+{
+}
+
+public object Implementation => ((IImplementable)impl).Implementation;
+
+IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+
+public override int GetHashCode()
+{
+    return Implementation.GetHashCode();
+}
+
+public override bool Equals(object obj)
+{
+    if (obj == null) 
+        return false;
+    return Equals((ITextureCoordStream)obj);
+}
+
+public bool Equals(ITextureCoordStream other)
+{
+    if (other == null)
+        return false;
+    return Implementation.Equals(((IImplementable)other).Implementation);
+}
+
+
+    public int Dimension { get { return Impl.Dimension; } set { Impl.Dimension = value; } }
+    /// <summary>
+    /// A raw native address, passed through unchanged. The proxy neither owns nor frees the memory,
+    /// and does not check it against Dimension.
+    /// </summary>
+    public IntPtr Data { get { return Impl.Data; } set { Impl.Data = value; } }
+}
+}

@@ -1,0 +1,187 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Graphics;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
+	/// <summary>
+	/// Wraps a display-params object so other threads can reach it. Only CleanUp is marshalled
+	/// through Invoke; every property getter and setter runs on the calling thread.
+	/// </summary>
+	public class RDisplayParams : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams, INativeObject{
+		internal Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams Impl { get; }
+		public RDisplayParams(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams impl, ISynchronizeInvoke sync) : base(sync){
+			Impl = impl;
+		}
+		
+		public virtual void Dispose(){}
+		
+		/// <summary>
+		/// Unwraps through Impl, so Impl must also implement IImplementable or this cast throws.
+		/// </summary>
+		public object Implementation { get { return ((IImplementable)Impl).Implementation; } }
+		
+		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		
+		public override int GetHashCode(){ return Implementation.GetHashCode(); }
+		/// <summary>
+		/// The cast throws InvalidCastException for any object that is not an IDisplayParams, so
+		/// Equals(object) does not simply return false for a foreign type.
+		/// </summary>
+		public override bool Equals(object obj){ if(obj == null) return false; return Equals((Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams)obj); }
+		/// <summary>
+		/// Equality and the hash code both use the unwrapped object, so two proxies around the same
+		/// native object compare equal and hash alike.
+		/// </summary>
+		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		
+		public IMatrix3 MNodeTM { 
+			// Each read builds a new RMatrix3 wrapper. Callers should compare these wrappers with
+			// Equals, not by reference.
+			get { return new RMatrix3(Impl.MNodeTM, __Sync); } 
+			// The setter accepts only an RMatrix3. Any other IMatrix3 throws InvalidCastException,
+			// and null throws NullReferenceException. The same rule holds for every wrapped-type
+			// setter below.
+			set { Impl.MNodeTM = (IMatrix3)((RMatrix3)value).Implementation; } 
+		}
+		
+		
+		public IMatrix3 MObjectTM { 
+			get { return new RMatrix3(Impl.MObjectTM, __Sync); } 
+			set { Impl.MObjectTM = (IMatrix3)((RMatrix3)value).Implementation; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams MGridGPUParams { 
+			get { return new RGridGPUParams(Impl.MGridGPUParams, __Sync); } 
+			set { Impl.MGridGPUParams = (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)((RGridGPUParams)value).Implementation; } 
+		}
+		
+		
+		public float MLevelSetSurfaceValue { 
+			get { return Impl.MLevelSetSurfaceValue; } 
+			set { Impl.MLevelSetSurfaceValue = value; } 
+		}
+		
+		
+		public int  MRayMarchingMaxIterations { 
+			get { return Impl.MRayMarchingMaxIterations; } 
+			set { Impl.MRayMarchingMaxIterations = value; } 
+		}
+		
+		
+		public float MSamplingThreshold { 
+			get { return Impl.MSamplingThreshold; } 
+			set { Impl.MSamplingThreshold = value; } 
+		}
+		
+		
+		public float MOpacityMultiplier { 
+			get { return Impl.MOpacityMultiplier; } 
+			set { Impl.MOpacityMultiplier = value; } 
+		}
+		
+		
+		public bool MbViewPointInsideVolume { 
+			get { return Impl.MbViewPointInsideVolume; } 
+			set { Impl.MbViewPointInsideVolume = value; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.DisplayType MDisplayType { 
+			get { return Impl.MDisplayType; } 
+			set { Impl.MDisplayType = value; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MDensityTransferTexture { 
+			get { return new RTextureHandle(Impl.MDensityTransferTexture, __Sync); } 
+			set { Impl.MDensityTransferTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+		}
+		
+		
+		public uint MMaxVoxelsDisplayed { 
+			get { return Impl.MMaxVoxelsDisplayed; } 
+			set { Impl.MMaxVoxelsDisplayed = value; } 
+		}
+		
+		
+		public IAColor MVoxelsColor { 
+			get { return new RAColor(Impl.MVoxelsColor, __Sync); } 
+			set { Impl.MVoxelsColor = (IAColor)((RAColor)value).Implementation; } 
+		}
+		
+		
+		public int MMaxIterations { 
+			get { return Impl.MMaxIterations; } 
+			set { Impl.MMaxIterations = value; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridColorType MGridColorType { 
+			get { return Impl.MGridColorType; } 
+			set { Impl.MGridColorType = value; } 
+		}
+		
+		
+		public IAColor MGridColor { 
+			get { return new RAColor(Impl.MGridColor, __Sync); } 
+			set { Impl.MGridColor = (IAColor)((RAColor)value).Implementation; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMap { 
+			get { return new RTextureHandle(Impl.MGridGradientMap, __Sync); } 
+			set { Impl.MGridGradientMap = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMapAlpha { 
+			get { return new RTextureHandle(Impl.MGridGradientMapAlpha, __Sync); } 
+			set { Impl.MGridGradientMapAlpha = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+		}
+		
+		
+		public float MBlackbodyIntensity { 
+			get { return Impl.MBlackbodyIntensity; } 
+			set { Impl.MBlackbodyIntensity = value; } 
+		}
+		
+		
+		public bool MBlackbodyNormalize { 
+			get { return Impl.MBlackbodyNormalize; } 
+			set { Impl.MBlackbodyNormalize = value; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.SliceAxis MSliceAxis { 
+			get { return Impl.MSliceAxis; } 
+			set { Impl.MSliceAxis = value; } 
+		}
+		
+		
+		public IMatrix3 MSliceCoordinates { 
+			get { return new RMatrix3(Impl.MSliceCoordinates, __Sync); } 
+			set { Impl.MSliceCoordinates = (IMatrix3)((RMatrix3)value).Implementation; } 
+		}
+		
+		
+		public float MSliceAxisThickness { 
+			get { return Impl.MSliceAxisThickness; } 
+			set { Impl.MSliceAxisThickness = value; } 
+		}
+		
+		
+		/// <summary>
+		/// When called off the owning thread, Invoke blocks until CleanUp has finished there. On
+		/// the owning thread it runs directly, so it never queues a call to itself.
+		/// </summary>
+		public void CleanUp(){ if(InvokeRequired) { Invoke(new CleanUpHandler(CleanUp_ImplDisplayParams)); return; } CleanUp_ImplDisplayParams();  }
+		private delegate void CleanUpHandler();
+		private void CleanUp_ImplDisplayParams(){ Impl.CleanUp(); }
+		
+		
+	}
+}

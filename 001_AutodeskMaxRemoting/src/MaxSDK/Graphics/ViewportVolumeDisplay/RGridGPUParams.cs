@@ -1,0 +1,97 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Graphics;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
+	/// <summary>
+	/// Proxy for the GPU grid params. As in RDisplayParams, only CleanUp is marshalled. Property
+	/// access stays on the caller's thread.
+	/// </summary>
+	public class RGridGPUParams : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams, INativeObject{
+		internal Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams Impl { get; }
+		public RGridGPUParams(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams impl, ISynchronizeInvoke sync) : base(sync){
+			Impl = impl;
+		}
+		
+		public virtual void Dispose(){}
+		
+		public object Implementation { get { return ((IImplementable)Impl).Implementation; } }
+		
+		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		
+		public override int GetHashCode(){ return Implementation.GetHashCode(); }
+		/// <summary>
+		/// A non-IGridGPUParams argument throws InvalidCastException instead of returning false.
+		/// </summary>
+		public override bool Equals(object obj){ if(obj == null) return false; return Equals((Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)obj); }
+		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		
+		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle M3DTexture { 
+			// Each read returns a fresh RTextureHandle around the current handle, so references
+			// taken earlier do not follow later sets.
+			get { return new RTextureHandle(Impl.M3DTexture, __Sync); } 
+			// Only an RTextureHandle is accepted here. A null value fails on the Implementation
+			// access.
+			set { Impl.M3DTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+		}
+		
+		
+		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MOctreeTexture { 
+			get { return new RTextureHandle(Impl.MOctreeTexture, __Sync); } 
+			set { Impl.MOctreeTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+		}
+		
+		
+		/// <summary>
+		/// Passes the point wrapper through unchanged. Whether the native side reads it as one
+		/// point or as an array of MNumVoxelsPositions entries is decided there.
+		/// </summary>
+		public IPoint3 MpVoxelPositions { 
+			get { return new RPoint3(Impl.MpVoxelPositions, __Sync); } 
+			set { Impl.MpVoxelPositions = (IPoint3)((RPoint3)value).Implementation; } 
+		}
+		
+		
+		public uint MNumVoxelsPositions { 
+			get { return Impl.MNumVoxelsPositions; } 
+			set { Impl.MNumVoxelsPositions = value; } 
+		}
+		
+		
+		public IPoint3 MVoxelsSize { 
+			get { return new RPoint3(Impl.MVoxelsSize, __Sync); } 
+			set { Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
+		}
+		
+		
+		public IBox3 MNodeLocalBoundingBox { 
+			get { return new RBox3(Impl.MNodeLocalBoundingBox, __Sync); } 
+			set { Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
+		}
+		
+		
+		public bool MbIsLevelSetGrid { 
+			get { return Impl.MbIsLevelSetGrid; } 
+			set { Impl.MbIsLevelSetGrid = value; } 
+		}
+		
+		
+		public float MBackgroundValue { 
+			get { return Impl.MBackgroundValue; } 
+			set { Impl.MBackgroundValue = value; } 
+		}
+		
+		
+		/// <summary>
+		/// Invoke blocks the caller until the owning thread has run the native CleanUp.
+		/// </summary>
+		public void CleanUp(){ if(InvokeRequired) { Invoke(new CleanUpHandler(CleanUp_ImplGridGPUParams)); return; } CleanUp_ImplGridGPUParams();  }
+		private delegate void CleanUpHandler();
+		private void CleanUp_ImplGridGPUParams(){ Impl.CleanUp(); }
+		
+		
+	}
+}

@@ -1,0 +1,109 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
+    /// <summary>
+    /// Wraps an RGB value. The R, G and B accessors act on the caller's thread; only MultiplyBy is
+    /// marshalled.
+    /// </summary>
+    public class RRGBValue : Proxy, IImplementable, IRGBValue {
+        private IRGBValue impl;
+        public RRGBValue(IRGBValue impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IRGBValue Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        /// <summary>
+        /// Objects that are not IRGBValue throw InvalidCastException here rather than comparing
+        /// unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((IRGBValue)obj);
+        }
+
+        public bool Equals(IRGBValue other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+#pragma warning disable
+        
+        public float R
+        {
+            get
+            {
+                return Impl.R;
+            }
+            set
+            {
+                Impl.R = value;
+            }
+        }
+
+        public float G
+        {
+            get
+            {
+                return Impl.G;
+            }
+            set
+            {
+                Impl.G = value;
+            }
+        }
+
+        public float B
+        {
+            get
+            {
+                return Impl.B;
+            }
+            set
+            {
+                Impl.B = value;
+            }
+        }
+
+        private delegate void MultiplyByHandler(float v);
+        /// <summary>
+        /// The factor is forwarded unchanged; zero or negative values are not filtered.
+        /// </summary>
+        public void MultiplyBy(float v)
+        {
+            if (InvokeRequired)
+                Invoke(new MultiplyByHandler(MultiplyBy_ImplRGBValue), v);
+            else
+                MultiplyBy_ImplRGBValue(v);
+        }
+        private void MultiplyBy_ImplRGBValue(float v)
+        {
+            Impl.MultiplyBy(v);
+        }
+
+
+#pragma warning restore
+    }
+}

@@ -1,0 +1,109 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.ISunPositioner;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
+    /// <summary>
+    /// Wraps weather measurements. Every property reads and writes the wrapped object on the
+    /// caller's thread, without marshalling.
+    /// </summary>
+    public class RWeatherMeasurements : Proxy, IImplementable, IWeatherMeasurements {
+        private IWeatherMeasurements impl;
+        public RWeatherMeasurements(IWeatherMeasurements impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IWeatherMeasurements Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        /// <summary>
+        /// Equality and hashing follow the underlying implementation, not the wrapper.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            // A non-null object of another type throws InvalidCastException instead of returning
+            // false.
+            return Equals((IWeatherMeasurements)obj);
+        }
+
+        public bool Equals(IWeatherMeasurements other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+#pragma warning disable
+        
+        public float DiffuseHorizontalIlluminance
+        {
+            get
+            {
+                return Impl.DiffuseHorizontalIlluminance;
+            }
+            set
+            {
+                Impl.DiffuseHorizontalIlluminance = value;
+            }
+        }
+
+        public float DirectNormalIlluminance
+        {
+            get
+            {
+                return Impl.DirectNormalIlluminance;
+            }
+            set
+            {
+                Impl.DirectNormalIlluminance = value;
+            }
+        }
+
+        public float DewPointTemperature
+        {
+            get
+            {
+                return Impl.DewPointTemperature;
+            }
+            set
+            {
+                Impl.DewPointTemperature = value;
+            }
+        }
+
+        /// <summary>
+        /// Declared as float, not bool; the value is forwarded as-is in both directions.
+        /// </summary>
+        public float DewPointTemperatureValid
+        {
+            get
+            {
+                return Impl.DewPointTemperatureValid;
+            }
+            set
+            {
+                Impl.DewPointTemperatureValid = value;
+            }
+        }
+
+
+#pragma warning restore
+    }
+}

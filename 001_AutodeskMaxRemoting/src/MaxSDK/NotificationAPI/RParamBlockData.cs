@@ -1,0 +1,66 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.NotificationAPI;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
+{
+    /// <summary>
+    /// Parameter block data wrapper. Unlike the other members shown, its properties call Impl
+    /// directly without Invoke.
+    /// </summary>
+    public class RParamBlockData : Proxy, IImplementable, Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData
+    {
+        private Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData impl;
+        public RParamBlockData(Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData impl, ISynchronizeInvoke sync):
+            base(sync)
+        {
+            this.impl = impl;
+        }
+        
+        internal new Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData Impl { get { return impl; } }
+        public virtual void Dispose()
+        {
+        }
+        /// <summary>
+        /// This is the inner object's implementation, not impl itself, so equality and hashing
+        /// compare the underlying objects.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        /// <summary>
+        /// The pointer is taken from the implementation, which must implement INativeObject or the
+        /// cast throws.
+        /// </summary>
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+        
+        /// <summary>
+        /// A non-null object of any other type makes the cast throw InvalidCastException instead of
+        /// returning false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData)obj);
+        }
+        
+        public bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData other)
+        {
+            if (other == null)
+                return false;
+            // The other object must implement IImplementable, or the cast throws.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        public Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType MParamBlockType { get { return Impl.MParamBlockType; } set { Impl.MParamBlockType = value; } }
+        /// <summary>
+        /// A new RArray wrapper is built on every read, sharing the synchronizer so that element
+        /// access can be marshalled.
+        /// </summary>
+        public Autodesk.Max.MaxSDK.IArray<int> MParametersIDsUpdatedInThatParamBlock { get { return new RArray<int>(Impl.MParametersIDsUpdatedInThatParamBlock, __Sync); } }
+        public Autodesk.Max.MaxSDK.IArray<string> MParametersNames { get { return new RArray<string>(Impl.MParametersNames, __Sync); } }
+    }
+}

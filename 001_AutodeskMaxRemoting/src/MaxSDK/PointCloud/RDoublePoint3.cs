@@ -1,0 +1,64 @@
+using System;
+using Autodesk.Max.MaxSDK.PointCloud;
+using Autodesk.Max.Remoting.MaxSDK.PointCloud;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
+{
+/// <summary>
+/// Coordinate accessors call Impl directly without InvokeRequired, so they run on whichever thread
+/// calls them.
+/// </summary>
+public class RDoublePoint3 : Proxy, IImplementable, IDoublePoint3
+{
+	private IDoublePoint3 impl;
+	internal IDoublePoint3 Impl => impl;
+
+	public RDoublePoint3(IDoublePoint3 impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) 
+	{
+		this.impl = impl; 
+	}
+	public object Implementation
+	{
+		get { return ((IImplementable)impl).Implementation; }
+	}
+	IntPtr INativeObject.NativePointer
+	{
+		get { return ((INativeObject)Implementation).NativePointer; }
+	}
+	public override int GetHashCode()
+	{
+		return Implementation.GetHashCode();
+	}
+	public override bool Equals(object obj)
+	{
+		if (Object.ReferenceEquals(obj, null)) return false; 
+		// Casts like the other proxies; a foreign non-null type throws instead of returning false.
+		return Equals((IDoublePoint3)obj);
+	}
+	public bool Equals(IDoublePoint3 other)
+	{
+		if (Object.ReferenceEquals(other, null)) return false;
+		return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	public virtual void Dispose()
+	{
+	}
+	public double X
+	{
+		get { return Impl.X; }
+		set { Impl.X = value; }
+	}
+	public double Y
+	{
+		get { return Impl.Y; }
+		set { Impl.Y = value; }
+	}
+	public double Z
+	{
+		get { return Impl.Z; }
+		set { Impl.Z = value; }
+	}
+}
+}

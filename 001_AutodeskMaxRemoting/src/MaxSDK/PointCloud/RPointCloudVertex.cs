@@ -1,0 +1,66 @@
+using System;
+using Autodesk.Max.MaxSDK.PointCloud;
+using Autodesk.Max.Remoting.MaxSDK.PointCloud;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
+{
+/// <summary>
+/// Vertex fields come back as new proxy objects on every read, so two reads give distinct proxies
+/// that still compare equal through Equals.
+/// </summary>
+public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
+{
+	private IPointCloudVertex impl;
+	internal IPointCloudVertex Impl => impl;
+
+	public RPointCloudVertex(IPointCloudVertex impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) 
+	{
+		this.impl = impl; 
+	}
+	public object Implementation
+	{
+		get { return ((IImplementable)impl).Implementation; }
+	}
+	IntPtr INativeObject.NativePointer
+	{
+		get { return ((INativeObject)Implementation).NativePointer; }
+	}
+	public override int GetHashCode()
+	{
+		return Implementation.GetHashCode();
+	}
+	public override bool Equals(object obj)
+	{
+		if (Object.ReferenceEquals(obj, null)) return false; 
+		return Equals((IPointCloudVertex)obj);
+	}
+	public bool Equals(IPointCloudVertex other)
+	{
+		if (Object.ReferenceEquals(other, null)) return false;
+		return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	public virtual void Dispose()
+	{
+	}
+	public IDoublePoint3 MPosition
+	{
+		get { return new RDoublePoint3(Impl.MPosition, __Sync); }
+		// The setter assumes the value is an RDoublePoint3; any other IDoublePoint3 implementation
+		// throws on the cast, and null throws too.
+		set { Impl.MPosition = (IDoublePoint3)((RDoublePoint3)value).Implementation; }
+	}
+	public IUBytePoint4 MColor
+	{
+		get { return new RUBytePoint4(Impl.MColor, __Sync); }
+		// Same rule as MPosition: only RUBytePoint4 values are accepted.
+		set { Impl.MColor = (IUBytePoint4)((RUBytePoint4)value).Implementation; }
+	}
+	public IDoublePoint3 MNormal
+	{
+		get { return new RDoublePoint3(Impl.MNormal, __Sync); }
+		set { Impl.MNormal = (IDoublePoint3)((RDoublePoint3)value).Implementation; }
+	}
+}
+}

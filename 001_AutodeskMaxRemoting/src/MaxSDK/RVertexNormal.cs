@@ -1,0 +1,164 @@
+using Autodesk.Max.MaxSDK;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.MaxSDK {
+    /// <summary>
+    /// Wraps a vertex normal. Calls made through the methods are marshalled; the property accessors
+    /// call the wrapped object directly on the caller's thread.
+    /// </summary>
+    public class RVertexNormal : Proxy, IImplementable, IVertexNormal {
+        private IVertexNormal impl;
+        public RVertexNormal(IVertexNormal impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IVertexNormal Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation
+        {
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        /// <summary>
+        /// Hashing and equality go through the underlying implementation, so two wrappers around
+        /// the same object compare equal.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            // The cast throws InvalidCastException for objects that are not IVertexNormal rather
+            // than returning false.
+            return Equals((IVertexNormal)obj);
+        }
+
+        public bool Equals(IVertexNormal other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+#pragma warning disable
+        
+        public IPoint3 Norm
+        {
+            get
+            {
+                // Each read builds a new wrapper; compare results with Equals, not by reference.
+                return new RPoint3(Impl.Norm, __Sync);
+            }
+            set
+            {
+                // Only RPoint3 values are accepted; any other IPoint3, including null, fails with
+                // a NullReferenceException at the as-cast.
+                Impl.Norm = (IPoint3)(value as RPoint3).Implementation;
+            }
+        }
+
+        public uint Smooth
+        {
+            get
+            {
+                return Impl.Smooth;
+            }
+            set
+            {
+                Impl.Smooth = value;
+            }
+        }
+
+        public IVertexNormal Next
+        {
+            get
+            {
+                // A new wrapper is built even when Impl.Next is null, so the end of the chain
+                // shows up as a wrapper, never as null here.
+                return new RVertexNormal(Impl.Next, __Sync);
+            }
+            set
+            {
+                Impl.Next = (IVertexNormal)(value as RVertexNormal).Implementation;
+            }
+        }
+
+        public bool Init
+        {
+            get
+            {
+                return Impl.Init;
+            }
+            set
+            {
+                Impl.Init = value;
+            }
+        }
+
+        private delegate IVertexNormal AssignHandler(IVertexNormal from);
+        public IVertexNormal Assign(IVertexNormal from)
+        {
+            // A null result is passed through as null, not wrapped.
+            IVertexNormal r = InvokeRequired ? (IVertexNormal)Invoke(new AssignHandler(Assign_ImplVertexNormal), from) : Assign_ImplVertexNormal(from);
+            if (r == null) return null;
+            return new RVertexNormal(r, __Sync);
+        }
+        private IVertexNormal Assign_ImplVertexNormal(IVertexNormal from)
+        {
+            // Arguments are unwrapped to their implementation before reaching the native object;
+            // null is forwarded unchanged.
+            return Impl.Assign(from != null ? (IVertexNormal)(from as IImplementable).Implementation : null);
+        }
+
+        private delegate void AddNormalHandler(IPoint3 n, uint s);
+        public void AddNormal(IPoint3 n, uint s)
+        {
+            if (InvokeRequired)
+                Invoke(new AddNormalHandler(AddNormal_ImplVertexNormal), n, s);
+            else
+                AddNormal_ImplVertexNormal(n, s);
+        }
+        private void AddNormal_ImplVertexNormal(IPoint3 n, uint s)
+        {
+            Impl.AddNormal(n != null ? (IPoint3)(n as IImplementable).Implementation : null, s);
+        }
+
+        private delegate IPoint3 GetNormalHandler(uint s);
+        public IPoint3 GetNormal(uint s)
+        {
+            IPoint3 r = InvokeRequired ? (IPoint3)Invoke(new GetNormalHandler(GetNormal_ImplVertexNormal), s) : GetNormal_ImplVertexNormal(s);
+            if (r == null) return null;
+            return new RPoint3(r, __Sync);
+        }
+        private IPoint3 GetNormal_ImplVertexNormal(uint s)
+        {
+            return Impl.GetNormal(s);
+        }
+
+        private delegate void NormalizeHandler();
+        public void Normalize()
+        {
+            if (InvokeRequired)
+                Invoke(new NormalizeHandler(Normalize_ImplVertexNormal));
+            else
+                Normalize_ImplVertexNormal();
+        }
+        private void Normalize_ImplVertexNormal()
+        {
+            Impl.Normalize();
+        }
+
+
+#pragma warning restore
+    }
+}

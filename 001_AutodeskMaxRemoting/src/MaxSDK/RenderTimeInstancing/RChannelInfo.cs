@@ -1,0 +1,107 @@
+namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
+  using Core;
+  using System;
+  using System.ComponentModel;
+  using Autodesk.Max.MaxSDK.RenderTimeInstancing;
+
+  /// <summary>
+  /// Plain data holder for one custom channel. Unlike the wrappers with delegates, its property
+  /// accessors go straight to the SDK object without switching threads.
+  /// </summary>
+  public class RChannelInfo: Proxy, IImplementable, IChannelInfo {
+    private IChannelInfo impl;
+    public RChannelInfo(IChannelInfo impl, ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+
+    internal IChannelInfo Impl {
+      get { return impl; }
+    }
+
+    /// <summary>
+    /// Empty, because this wrapper owns no resources of its own.
+    /// </summary>
+    public virtual void Dispose() {
+    }
+
+    public override int GetHashCode() {
+      // Hashing and equality follow the underlying SDK object. Two wrappers around the same object
+      // are therefore equal and hash alike.
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+      if (obj == null) return false;
+      // The cast throws InvalidCastException when obj is not an IChannelInfo.
+      return Equals((IChannelInfo)obj);
+    }
+
+    public bool Equals(IChannelInfo other) {
+      if (other == null) return false;
+      // The other side must implement IImplementable, so its underlying object can be compared.
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+
+    public object Implementation {
+      get {
+        return ((IImplementable)impl).Implementation;
+      }
+    }
+
+    nint INativeObject.NativePointer {
+      get {
+        return ((INativeObject)Implementation).NativePointer;
+      }
+    }
+
+    /// <summary>
+    /// Returns the custom channels name
+    /// </summary>
+    public string Name {
+      get {
+        return Impl.Name;
+      }
+      set {
+        Impl.Name = value;
+      }
+    }
+
+    /// <summary>
+    /// Returns the custom channels type
+    /// </summary>
+    public Autodesk.Max.MaxSDK.RenderTimeInstancing.ChannelInfo.TypeID Type {
+      get {
+        return Impl.Type;
+      }
+      set {
+        Impl.Type = value;
+      }
+    }
+
+    /// <summary>
+    /// Returns the index used to access the custom channel (ie the uniqueID
+    /// When interacting with the iii)
+    /// </summary>
+    public int ChannelID {
+      get {
+        return Impl.ChannelID;
+      }
+      set {
+        Impl.ChannelID = value;
+      }
+    }
+
+    /// <summary>
+    /// Returns the size of the custom channel in bytes
+    /// </summary>
+    public int Size {
+      get {
+        return Impl.Size;
+      }
+      set {
+        Impl.Size = value;
+      }
+    }
+
+  }
+}

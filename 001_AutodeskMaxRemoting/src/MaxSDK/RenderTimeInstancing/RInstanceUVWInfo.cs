@@ -1,0 +1,103 @@
+namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
+  using Core;
+  using System;
+  using System.ComponentModel;
+  using Autodesk.Max.MaxSDK.RenderTimeInstancing;
+
+  /// <summary>
+  /// Holds one UVW channel override. Its Value property is wrapped in an RPoint3 on every read.
+  /// </summary>
+  public class RInstanceUVWInfo: Proxy, IImplementable, IInstanceUVWInfo {
+    private IInstanceUVWInfo impl;
+    public RInstanceUVWInfo(IInstanceUVWInfo impl, ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+
+    internal IInstanceUVWInfo Impl {
+      get { return impl; }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    public override int GetHashCode() {
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+      if (obj == null) return false;
+      return Equals((IInstanceUVWInfo)obj);
+    }
+
+    public bool Equals(IInstanceUVWInfo other) {
+      if (other == null) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+
+    public object Implementation {
+      get {
+        return ((IImplementable)impl).Implementation;
+      }
+    }
+
+    nint INativeObject.NativePointer {
+      get {
+        return ((INativeObject)Implementation).NativePointer;
+      }
+    }
+
+    /// <summary>
+    /// Returns the UVW channel being overridden
+    /// </summary>
+    public int Channel {
+      get {
+        return Impl.Channel;
+      }
+      set {
+        Impl.Channel = value;
+      }
+    }
+
+    /// <summary>
+    /// Returns the value of the overridden UVW channel
+    /// </summary>
+    public Autodesk.Max.IPoint3 Value {
+      get {
+        // A new wrapper is created on each get, so two reads give distinct wrappers. Those
+        // wrappers compare equal through Equals.
+        return new RPoint3(Impl.Value, __Sync);
+      }
+      set {
+        // The setter accepts only an RPoint3. Any other IPoint3 makes the cast throw, and a null
+        // value throws as well.
+        Impl.Value = (IPoint3)((RPoint3)value).Implementation;
+      }
+    }
+
+    delegate bool OperatorEqualsHandler(IInstanceUVWInfo rhs);
+    public bool OperatorEquals(IInstanceUVWInfo rhs) {
+      if (InvokeRequired) {
+        return (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplInstanceUVWInfo), new object[]{rhs});
+      }
+      return OperatorEquals_ImplInstanceUVWInfo(rhs);
+    }
+
+    private bool OperatorEquals_ImplInstanceUVWInfo(IInstanceUVWInfo rhs) {
+      // The right-hand side is unwrapped before it is handed to the SDK comparison.
+      return Impl.OperatorEquals(rhs == null ? null : (IInstanceUVWInfo)((IImplementable)rhs).Implementation);
+    }
+
+    delegate bool OperatorNotEqualsHandler(IInstanceUVWInfo rhs);
+    public bool OperatorNotEquals(IInstanceUVWInfo rhs) {
+      if (InvokeRequired) {
+        return (bool)Invoke(new OperatorNotEqualsHandler(OperatorNotEquals_ImplInstanceUVWInfo), new object[]{rhs});
+      }
+      return OperatorNotEquals_ImplInstanceUVWInfo(rhs);
+    }
+
+    private bool OperatorNotEquals_ImplInstanceUVWInfo(IInstanceUVWInfo rhs) {
+      return Impl.OperatorNotEquals(rhs == null ? null : (IInstanceUVWInfo)((IImplementable)rhs).Implementation);
+    }
+
+  }
+}

@@ -1,0 +1,111 @@
+namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI;
+
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.RenderingAPI;
+using Autodesk.Max.Wrappers;
+
+using System.ComponentModel.Design;
+
+/// <summary>
+/// Proxy for the motion blur settings. Some members are marshalled to the owning thread, while the
+/// shutter properties call impl directly on the calling thread.
+/// </summary>
+public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
+{
+
+    internal IMotionBlurSettings Impl { get { return impl; } }
+    private IMotionBlurSettings impl;
+
+    public RMotionBlurSettings(IMotionBlurSettings impl, ISynchronizeInvoke sync):base(sync) 
+    {
+        this.impl = impl;
+    }
+
+   public virtual void Dispose() { }
+
+
+    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+    public override int GetHashCode()
+    {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj == null) return false;
+        // obj must implement IMotionBlurSettings, or the cast throws.
+        return this.Equals((IMotionBlurSettings)obj);
+    }
+
+    public bool Equals(IMotionBlurSettings other)
+    {
+        if (other == null) return false;
+
+		return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+
+	/// <summary>
+	/// Unlike the other members, this reads and writes impl on whichever thread makes the call,
+	/// without checking InvokeRequired.
+	/// </summary>
+	public	int  ShutterDuration { 
+        get { 
+            return Impl.ShutterDuration; } 
+            
+         set {  
+                Impl.ShutterDuration = (int)value;  
+            } }
+			
+
+	/// <summary>
+	/// Like ShutterDuration, this is read and written on the calling thread.
+	/// </summary>
+	public	int  ShutterOffset { 
+        get { 
+            return Impl.ShutterOffset; } 
+            
+         set {  
+                Impl.ShutterOffset = (int)value;  
+            } }
+			
+
+	public	bool  IsMotionBlurEnabled { get { 
+        // Invoke returns an object, which is unboxed back to bool here.
+        return InvokeRequired ? (bool)Invoke(new IsMotionBlurEnabledHandler(IsMotionBlurEnabled_ImplMotionBlurSettings)) : IsMotionBlurEnabled_ImplMotionBlurSettings(); } }
+
+    private delegate bool	IsMotionBlurEnabledHandler( );
+
+    private	bool	 IsMotionBlurEnabled_ImplMotionBlurSettings() { 
+       return Impl.IsMotionBlurEnabled; }
+            
+
+
+	public	bool	  OperatorEquals(IMotionBlurSettings other) { 
+        return InvokeRequired ? (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplMotionBlurSettings), other) : OperatorEquals_ImplMotionBlurSettings(other); }
+
+    private delegate bool	OperatorEqualsHandler(IMotionBlurSettings other);
+
+    private	bool	 OperatorEquals_ImplMotionBlurSettings(IMotionBlurSettings other) { 
+       // Both sides of the comparison are underlying objects: other is unwrapped first, and a null
+       // other is passed through as null.
+       return Impl.OperatorEquals(other==null ? (IMotionBlurSettings) null: (IMotionBlurSettings)((IImplementable)other).Implementation); }
+            
+
+
+	public	bool	  OperatorNotEquals(IMotionBlurSettings other) { 
+        return InvokeRequired ? (bool)Invoke(new OperatorNotEqualsHandler(OperatorNotEquals_ImplMotionBlurSettings), other) : OperatorNotEquals_ImplMotionBlurSettings(other); }
+
+    private delegate bool	OperatorNotEqualsHandler(IMotionBlurSettings other);
+
+    private	bool	 OperatorNotEquals_ImplMotionBlurSettings(IMotionBlurSettings other) { 
+       // Unwraps other the same way as OperatorEquals.
+       return Impl.OperatorNotEquals(other==null ? (IMotionBlurSettings) null: (IMotionBlurSettings)((IImplementable)other).Implementation); }
+            
+
+}

@@ -1,0 +1,108 @@
+namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI;
+
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.RenderingAPI;
+using Autodesk.Max.Wrappers;
+
+using System.ComponentModel.Design;
+
+/// <summary>
+/// Proxy for the transforms at shutter open and close. The properties run on the calling thread and
+/// the comparisons are marshalled.
+/// </summary>
+public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
+{
+
+    internal IMotionTransforms Impl { get { return impl; } }
+    private IMotionTransforms impl;
+
+    public RMotionTransforms(IMotionTransforms impl, ISynchronizeInvoke sync):base(sync) 
+    {
+        this.impl = impl;
+    }
+
+   public virtual void Dispose() { }
+
+
+    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+    public override int GetHashCode()
+    {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj == null) return false;
+        // obj must implement IMotionTransforms, or the cast throws.
+        return this.Equals((IMotionTransforms)obj);
+    }
+
+    public bool Equals(IMotionTransforms other)
+    {
+        if (other == null) return false;
+
+		return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+
+	public	IMatrix3  ShutterOpen { 
+        get { 
+            // Each read wraps the current native value in a new proxy. Reference comparisons
+            // between two reads never match.
+            return new RMatrix3(Impl.ShutterOpen,__Sync); } 
+            
+         set {  
+                // The setter needs an RMatrix3 proxy. Any other IMatrix3 fails the cast, and null
+                // throws when Implementation is read.
+                Impl.ShutterOpen = (IMatrix3)((RMatrix3)value).Implementation;  
+            } }
+			
+
+	public	IMatrix3  ShutterClose { 
+        get { 
+            return new RMatrix3(Impl.ShutterClose,__Sync); } 
+            
+         set {  
+                // Same rule as ShutterOpen: the value must be an RMatrix3.
+                Impl.ShutterClose = (IMatrix3)((RMatrix3)value).Implementation;  
+            } }
+			
+
+	public	IMotionBlurSettings  ShutterSettings { 
+        get { 
+            return new RMotionBlurSettings(Impl.ShutterSettings,__Sync); } 
+            
+         set {  
+                // The value must be an RMotionBlurSettings, and its underlying settings object is
+                // what gets stored.
+                Impl.ShutterSettings = (IMotionBlurSettings)((RMotionBlurSettings)value).Implementation;  
+            } }
+			
+
+	public	bool	  OperatorEquals(IMotionTransforms other) { 
+        return InvokeRequired ? (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplMotionTransforms), other) : OperatorEquals_ImplMotionTransforms(other); }
+
+    private delegate bool	OperatorEqualsHandler(IMotionTransforms other);
+
+    private	bool	 OperatorEquals_ImplMotionTransforms(IMotionTransforms other) { 
+       // other is unwrapped to its underlying object before the native comparison. A null other is
+       // passed through as null.
+       return Impl.OperatorEquals(other==null ? (IMotionTransforms) null: (IMotionTransforms)((IImplementable)other).Implementation); }
+            
+
+
+	public	bool	  OperatorNotEquals(IMotionTransforms other) { 
+        return InvokeRequired ? (bool)Invoke(new OperatorNotEqualsHandler(OperatorNotEquals_ImplMotionTransforms), other) : OperatorNotEquals_ImplMotionTransforms(other); }
+
+    private delegate bool	OperatorNotEqualsHandler(IMotionTransforms other);
+
+    private	bool	 OperatorNotEquals_ImplMotionTransforms(IMotionTransforms other) { 
+       return Impl.OperatorNotEquals(other==null ? (IMotionTransforms) null: (IMotionTransforms)((IImplementable)other).Implementation); }
+            
+
+}

@@ -1,0 +1,215 @@
+namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
+{
+	using System;
+    using Autodesk.Max;
+    using Autodesk.Max.IOUtil;
+    using Autodesk.Max.Wrappers;
+    using Autodesk.Max.Remoting.Util;
+
+	/// <summary>
+	/// Proxy for per-point skin data. Unlike the other proxies, these members call the wrapped
+	/// object directly on the calling thread without Invoke.
+	/// </summary>
+	public class RPointDataClass : Autodesk.Max.Remoting.Proxy,
+		 Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass
+	{
+
+		private Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass impl;
+
+		#region Constructor
+		public RPointDataClass(Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass impl, System.ComponentModel.ISynchronizeInvoke sync)
+			: base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass Impl
+		{
+			get { return this.impl; }
+		}
+
+		#endregion
+
+		#region Implementing IPointDataClass
+
+		/// <summary>
+		/// Read and written straight through, with no marshalling.
+		/// </summary>
+		public int MNumBones
+		{
+			get
+			{
+				return Impl.MNumBones;
+			}
+			set
+			{
+				Impl.MNumBones = value;
+			}
+		}
+
+		/// <summary>
+		/// Wraps even a null position, so callers never get null here; each read makes a new
+		/// wrapper.
+		/// </summary>
+		public Autodesk.Max.IPoint3 MInitialPos
+		{
+			get
+			{
+				return new RPoint3(Impl.MInitialPos, this.__Sync);
+			}
+			// Only an RPoint3 is accepted: any other IPoint3 throws InvalidCastException, and null
+			// throws NullReferenceException when Implementation is read.
+			set
+			{
+				Impl.MInitialPos = (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
+			}
+		}
+
+		/// <summary>
+		/// Each read returns a new RStrideArray wrapper bound to this proxy's sync object.
+		/// </summary>
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int> MBoneIndices
+		{
+			get
+			{
+				return new RStrideArray<int>(Impl.MBoneIndices, this.__Sync);
+			}
+			// The setter stores the unwrapped array, so value must be an RStrideArray<int>; other
+			// implementations or null throw.
+			set
+			{
+				Impl.MBoneIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
+			}
+		}
+
+		/// <summary>
+		/// The same wrapping and setter rules as MBoneIndices apply to all the stride-array
+		/// properties below.
+		/// </summary>
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float> MBoneWeights
+		{
+			get
+			{
+				return new RStrideArray<float>(Impl.MBoneWeights, this.__Sync);
+			}
+			set
+			{
+				Impl.MBoneWeights = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int> MSubCurveIndices
+		{
+			get
+			{
+				return new RStrideArray<int>(Impl.MSubCurveIndices, this.__Sync);
+			}
+			set
+			{
+				Impl.MSubCurveIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int> MSubSegIndices
+		{
+			get
+			{
+				return new RStrideArray<int>(Impl.MSubSegIndices, this.__Sync);
+			}
+			set
+			{
+				Impl.MSubSegIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)((RStrideArray<int>)value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float> MSubSegDistance
+		{
+			get
+			{
+				return new RStrideArray<float>(Impl.MSubSegDistance, this.__Sync);
+			}
+			set
+			{
+				Impl.MSubSegDistance = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3> MTangents
+		{
+			get
+			{
+				return new RStrideArray<Autodesk.Max.IPoint3>(Impl.MTangents, this.__Sync);
+			}
+			set
+			{
+				Impl.MTangents = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3> MOPoints
+		{
+			get
+			{
+				return new RStrideArray<Autodesk.Max.IPoint3>(Impl.MOPoints, this.__Sync);
+			}
+			set
+			{
+				Impl.MOPoints = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
+			}
+		}
+
+
+		#endregion
+
+		#region IDisposable Members
+		public virtual void Dispose()
+		{
+		}
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr INativeObject.NativePointer
+		{
+			get { return ((INativeObject)this.Implementation).NativePointer; }
+		}
+
+		#endregion
+
+		#region Object Equals, HashCode overrides
+
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// Throws InvalidCastException when obj is not an IPointDataClass.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if ((object)obj == null)
+				return false;
+			return this.Equals((Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass) obj);
+		}
+
+		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass other)
+		{
+			if ((object)other == null)
+				return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		#endregion
+	}
+
+}

@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.Mesh
+{
+	/// <summary>
+	/// Proxy that marshals each call onto the thread owning the sync object, then forwards it to
+	/// the wrapped object.
+	/// </summary>
+	public class RScopedLockChannels : Proxy, IImplementable, Autodesk.Max.Mesh.IScopedLockChannels, IEquatable<Autodesk.Max.Mesh.IScopedLockChannels>
+	{
+		private Autodesk.Max.Mesh.IScopedLockChannels impl;
+	
+		public RScopedLockChannels(Autodesk.Max.Mesh.IScopedLockChannels impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+	
+		internal Autodesk.Max.Mesh.IScopedLockChannels Impl {
+			get {
+				return impl;
+			}
+		}
+	
+		public virtual void Dispose() {
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+	
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+	
+		/// <summary>
+		/// Hashing and equality go by the unwrapped implementation, so two proxies over the same
+		/// object compare equal.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+	
+		public override bool Equals(object obj) {
+			if (obj == null)
+				return false;
+			// A non-null argument of another type makes this cast throw instead of returning
+			// false.
+			return Equals((Autodesk.Max.Mesh.IScopedLockChannels)obj);
+		}
+	
+		public bool Equals(Autodesk.Max.Mesh.IScopedLockChannels other) {
+			if (other == null)
+				return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		private delegate void ResetHandler();
+		public void Reset() {
+			if (InvokeRequired) {
+				// Invoke blocks until the owning thread has run the reset.
+				Invoke(new ResetHandler(Reset_ImplScopedLockChannels), new object[]{});
+			}
+			else {
+				Reset_ImplScopedLockChannels();
+				return;
+			}
+		}
+	
+		private void Reset_ImplScopedLockChannels() {
+			Impl.Reset();
+		}
+	}
+}

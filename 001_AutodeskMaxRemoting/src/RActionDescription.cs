@@ -1,0 +1,99 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over an action record of a command id and three resource ids, all plain ints forwarded
+    /// unchanged.
+    /// </summary>
+    public class RActionDescription : Proxy, IActionDescription
+    {
+        private global::Autodesk.Max.IActionDescription _impl;
+
+        public RActionDescription(global::Autodesk.Max.IActionDescription impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IActionDescription Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IActionDescription Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// A non-null object of another type makes the cast throw rather than return false.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IActionDescription)obj); }
+        #endregion
+
+        #region IActionDescription Members
+
+        /// <summary>
+        /// Equal when both proxies wrap the same implementation. The other object must be
+        /// IImplementable.
+        /// </summary>
+        public bool Equals(global::Autodesk.Max.IActionDescription other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public int MCmdID
+        { 
+            get 
+            {
+                int ret = Impl.MCmdID;
+                return ret;
+            } 
+            set { Impl.MCmdID = value; } 
+        }
+        /// <summary>
+        /// The value is stored as written. This proxy does not check that the resource exists.
+        /// </summary>
+        public int MDescriptionResourceID
+        { 
+            get 
+            {
+                int ret = Impl.MDescriptionResourceID;
+                return ret;
+            } 
+            set { Impl.MDescriptionResourceID = value; } 
+        }
+        public int MShortNameResourceID
+        { 
+            get 
+            {
+                int ret = Impl.MShortNameResourceID;
+                return ret;
+            } 
+            set { Impl.MShortNameResourceID = value; } 
+        }
+        public int MCategoryResourceID
+        { 
+            get 
+            {
+                int ret = Impl.MCategoryResourceID;
+                return ret;
+            } 
+            set { Impl.MCategoryResourceID = value; } 
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Typed view of an action predicate over the base interface-function proxy.
+/// </summary>
+public class RActionPredicate : RInterfaceFunction, IActionPredicate {
+
+    #region internal Impl
+
+    internal IActionPredicate Impl { get { return (IActionPredicate)Implementation; } }
+
+    #endregion
+    
+    #region Constructor
+
+    public RActionPredicate(IActionPredicate impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        
+    }
+    #endregion
+
+    #region public Int16 pred
+
+    /// <summary>
+    /// Read and written directly on the calling thread, with no marshalling.
+    /// </summary>
+    public Int16 Pred {
+        get {
+            
+            Int16 result = Impl.Pred;
+            return result;
+        }
+        set {
+            
+            Impl.Pred = value;
+            
+        }
+        
+    }
+    #endregion
+
+
+
+
+}
+}

@@ -1,0 +1,81 @@
+using System;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max;
+using IAdjFace = Autodesk.Max.IAdjFace;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Proxy for one adjacent-face record. It exposes only the native F array plus identity members.
+  /// </summary>
+  public class RAdjFace : Proxy, IImplementable, IAdjFace
+  {
+    private IAdjFace impl;
+    
+    public RAdjFace(IAdjFace impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+    {
+      this.impl = impl;
+    }
+    
+    internal IAdjFace Impl => impl;
+    
+    #region IDisposable Methods
+    
+    public virtual void Dispose()
+    {
+    }
+    #endregion
+    
+    #region IImplementable Methods
+    
+    /// <summary>
+    /// Yields the innermost implementation. Equality and hashing below rely on it.
+    /// </summary>
+    public object Implementation => ((IImplementable)impl).Implementation;
+
+    #endregion
+    
+    #region INativeObject Methods
+    
+    IntPtr INativeObject.NativePointer => ((INativeObject) this.Implementation).NativePointer;
+
+    #endregion
+    
+    #region Object Methods
+    
+    public override int GetHashCode()
+    {
+      return this.Implementation.GetHashCode();
+    }
+    
+    #region Equals
+    
+    public override bool Equals(object obj)
+    {
+      if (obj == null) return false;
+      // The cast throws for a non-null argument of another type.
+      return Equals((IAdjFace)obj);
+    }
+    #endregion
+    #endregion
+    
+    #region IAdjFace Methods
+    #region Equals
+    
+    public bool Equals(IAdjFace other)
+    {
+      if (other == null) return false;
+      return this.Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    #endregion
+    #region F
+    
+    /// <summary>
+    /// Returns the native array directly, without Invoke and without wrapping.
+    /// </summary>
+    public uint[] F => Impl.F;
+
+    #endregion
+    #endregion
+  }
+}

@@ -1,0 +1,115 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over decomposed transform parts. Vector and quaternion members are wrapped afresh on
+    /// each read, and the float F is passed through.
+    /// </summary>
+    public class RAffineParts : Proxy, IAffineParts
+    {
+        private global::Autodesk.Max.IAffineParts _impl;
+
+        public RAffineParts(global::Autodesk.Max.IAffineParts impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IAffineParts Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IAffineParts Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws for a non-null argument that is not an IAffineParts.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IAffineParts)obj); }
+        #endregion
+
+        #region IAffineParts Members
+
+        public bool Equals(global::Autodesk.Max.IAffineParts other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IPoint3 T
+        { 
+            get 
+            {
+                // A new RPoint3 is created on every read. Compare with Equals, not by reference.
+                return new global::Autodesk.Max.Remoting.RPoint3(Impl.T, __Sync);
+            } 
+            set 
+            {
+                // Only an RPoint3 is accepted here. Other IPoint3 types and null throw on the
+                // cast.
+                Impl.T = (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IQuat Q
+        { 
+            get 
+            {
+                return new global::Autodesk.Max.Remoting.RQuat(Impl.Q, __Sync);
+            } 
+            set 
+            {
+                // The value must be an RQuat, or the cast throws.
+                Impl.Q = (global::Autodesk.Max.IQuat) ((Remoting.RQuat)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IQuat U
+        { 
+            get 
+            {
+                // Each read returns a fresh RQuat wrapper.
+                return new global::Autodesk.Max.Remoting.RQuat(Impl.U, __Sync);
+            } 
+            set 
+            {
+                Impl.U = (global::Autodesk.Max.IQuat) ((Remoting.RQuat)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IPoint3 K
+        { 
+            get 
+            {
+                return new global::Autodesk.Max.Remoting.RPoint3(Impl.K, __Sync);
+            } 
+            set 
+            {
+                // Only an RPoint3 is accepted. Other types and null throw.
+                Impl.K = (global::Autodesk.Max.IPoint3) ((Remoting.RPoint3)value).Implementation;
+            } 
+        }
+        public float F
+        { 
+            get 
+            {
+                float ret = Impl.F;
+                return ret;
+            } 
+            set { Impl.F = value; } 
+        }
+        #endregion
+    }
+}

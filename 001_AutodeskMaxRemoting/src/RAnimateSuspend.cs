@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Wraps a suspend object so Resume runs on the owning thread; identity and hashing follow the
+    /// wrapped Implementation, not this wrapper.
+    /// </summary>
+    public class RAnimateSuspend : Proxy, IImplementable, IAnimateSuspend {
+        private IAnimateSuspend impl;
+        internal IAnimateSuspend Impl => impl;
+
+        public RAnimateSuspend(IAnimateSuspend impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation {
+            get { return ( (IImplementable)impl ).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer {
+            get { return ( (INativeObject)Implementation ).NativePointer; }
+        }
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        /// <summary>
+        /// Equality compares Implementations, so two wrappers around the same host object are
+        /// equal. A non-null argument of another type throws on the cast instead of returning
+        /// false.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null)
+                return false;
+            return Equals((IAnimateSuspend)obj);
+        }
+        public bool Equals(IAnimateSuspend other) {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        private delegate void ResumeHandler();			public void Resume() { if ( InvokeRequired ) { Invoke( new ResumeHandler( Resume_ImplAnimateSuspend ) ); return; } Resume_ImplAnimateSuspend(); }
+        private void Resume_ImplAnimateSuspend() { Impl.Resume(); }
+    }
+}

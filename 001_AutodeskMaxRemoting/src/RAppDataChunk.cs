@@ -1,0 +1,61 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Chunk proxy. Note that the plain properties below bypass InvokeRequired and touch the host
+    /// on the caller's thread.
+    /// </summary>
+    public class RAppDataChunk : Proxy, IImplementable, IAppDataChunk {
+        private IAppDataChunk impl;
+        internal IAppDataChunk Impl => impl;
+
+        public RAppDataChunk(IAppDataChunk impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation {
+            get { return ( (IImplementable)impl ).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer {
+            get { return ( (INativeObject)Implementation ).NativePointer; }
+        }
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj) {
+            if (obj == null)
+                return false;
+            return Equals((IAppDataChunk)obj);
+        }
+        public bool Equals(IAppDataChunk other) {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// ClassID is the only property re-wrapped; the others are values or arrays passed straight
+        /// through.
+        /// </summary>
+        public IClass_ID ClassID { get { return new RClass_ID(Impl.ClassID, __Sync); } set { Impl.ClassID = (IClass_ID)( (RClass_ID)value ).Implementation; } }
+
+        public SClass_ID SuperClassID { get { return Impl.SuperClassID; } set { Impl.SuperClassID = value; } }
+
+        public uint SubID { get { return Impl.SubID; } set { Impl.SubID = value; } }
+
+        public uint Length { get { return Impl.Length; } set { Impl.Length = value; } }
+
+        /// <summary>
+        /// The array is handed across as is, with no copy made here.
+        /// </summary>
+        public byte[] Data { get { return Impl.Data; } set { Impl.Data = value; } }
+
+        private delegate IOResult LoadHandler( IILoad iload );			public IOResult Load( IILoad iload ) { return InvokeRequired ? (IOResult)Invoke( new LoadHandler( Load_ImplAppDataChunk ), iload ) : Load_ImplAppDataChunk( iload ); }
+        private IOResult Load_ImplAppDataChunk( IILoad iload ) { return Impl.Load( iload != null ? (IILoad)( (IImplementable)iload ).Implementation : null ); }
+
+        private delegate IOResult SaveHandler( IISave isave );			public IOResult Save( IISave isave ) { return InvokeRequired ? (IOResult)Invoke( new SaveHandler( Save_ImplAppDataChunk ), isave ) : Save_ImplAppDataChunk( isave ); }
+        private IOResult Save_ImplAppDataChunk( IISave isave ) { return Impl.Save( isave != null ? (IISave)( (IImplementable)isave ).Implementation : null ); }
+    }
+}

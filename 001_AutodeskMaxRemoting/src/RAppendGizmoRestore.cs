@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Restore record proxy exposing the effect and node it refers to.
+    /// </summary>
+    public class RAppendGizmoRestore : RRestoreObj, IAppendGizmoRestore {
+        internal IAppendGizmoRestore Impl => (IAppendGizmoRestore)Implementation;
+
+        public RAppendGizmoRestore(IAppendGizmoRestore impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        /// <summary>
+        /// Setters accept only the matching R wrapper types; a null or foreign implementation
+        /// throws on the cast.
+        /// </summary>
+        public ISpecialFX Fx { get { return new RSpecialFX(Impl.Fx, __Sync); } set { Impl.Fx = (ISpecialFX)( (RSpecialFX)value ).Implementation; } }
+
+        public IINode Node { get { return new RINode(Impl.Node, __Sync); } set { Impl.Node = (IINode)( (RINode)value ).Implementation; } }
+
+    }
+}

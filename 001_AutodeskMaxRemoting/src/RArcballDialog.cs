@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.IDispatch;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for IArcballDialog that only carries identity; equality and hashing follow the wrapped
+	/// implementation.
+	/// </summary>
+	public class RArcballDialog : Proxy, IImplementable, IArcballDialog {
+
+		public RArcballDialog(IArcballDialog impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		/// \cond NODOC
+		private IArcballDialog impl;
+		/// \endcond
+
+		internal IArcballDialog Impl { get { return impl; } }
+
+		public virtual void Dispose() {}
+
+		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			// The cast throws for a non-null argument of another type.
+			return Equals((IArcballDialog)obj);
+		}
+		public bool Equals(IArcballDialog other) {
+			if ((object)other == null) return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+	}
+}

@@ -1,0 +1,89 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Leaf proxy around the auto-backup helper. Unlike the other members in this file,
+    /// MAutobackupInterface does not marshal to the owning thread, so it must be used from that
+    /// thread.
+    /// </summary>
+    public class RAutoBackupDisableHelper : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IAutoBackupDisableHelper
+    {
+        private Autodesk.Max.IAutoBackupDisableHelper impl;
+        
+        public RAutoBackupDisableHelper(Autodesk.Max.IAutoBackupDisableHelper impl, ISynchronizeInvoke sync) : base(sync)
+        {   
+            this.impl = impl;
+        }
+        
+        internal Autodesk.Max.IAutoBackupDisableHelper Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+
+        }
+
+        #region Implementable
+        public object Implementation 
+        {
+            get
+            {
+                return ((Autodesk.Max.IImplementable)impl).Implementation;
+            }
+            
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((Autodesk.Max.INativeObject)Implementation).NativePointer;
+            }
+        }
+
+
+
+
+        #endregion
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((Autodesk.Max.IAutoBackupDisableHelper)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IAutoBackupDisableHelper other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+    
+        
+        public Autodesk.Max.IIAutoBackup MAutobackupInterface 
+            {
+
+                get
+                {
+                    // Always wraps, even when the native value is null, so callers get a proxy
+                    // around null instead of null.
+                    return new Autodesk.Max.Remoting.RIAutoBackup(Impl.MAutobackupInterface, __Sync);
+                }
+            
+                set
+                {
+                    // The value must be an RIAutoBackup. Any other implementation throws
+                    // InvalidCastException, and null throws NullReferenceException.
+                    Impl.MAutobackupInterface = (Autodesk.Max.IIAutoBackup)((Autodesk.Max.Remoting.RIAutoBackup)value).Implementation;
+                }
+            
+        }
+    }
+    
+}

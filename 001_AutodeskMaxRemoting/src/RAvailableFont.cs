@@ -1,0 +1,67 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.IDispatch;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Font entry proxy; its properties read and write Impl directly, without marshalling.
+	/// </summary>
+	public class RAvailableFont : Proxy, IImplementable, IAvailableFont {
+
+		public RAvailableFont(IAvailableFont impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		/// \cond NODOC
+		private IAvailableFont impl;
+		/// \endcond
+
+		internal IAvailableFont Impl { get { return impl; } }
+
+		public virtual void Dispose() {}
+
+		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((IAvailableFont)obj);
+		}
+		public bool Equals(IAvailableFont other) {
+			if ((object)other == null) return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		public IBezFontInfo Info { get {
+				// A fresh RBezFontInfo wrapper is built on every read.
+				return new RBezFontInfo(Impl.Info, __Sync);
+			}
+			set {
+				// Only RBezFontInfo instances can be assigned; any other IBezFontInfo makes the
+				// cast throw.
+				Impl.Info = (IBezFontInfo)((RBezFontInfo)value).Implementation;
+			}
+		}
+		public IDllData DllData { get {
+				return new RDllData(Impl.DllData, __Sync);
+			}
+			set {
+				// The setter accepts only RDllData wrappers.
+				Impl.DllData = (IDllData)((RDllData)value).Implementation;
+			}
+		}
+		public IntPtr DllIndex { get {
+				return Impl.DllIndex;
+			}
+			set {
+				Impl.DllIndex = value;
+			}
+		}
+	}
+}

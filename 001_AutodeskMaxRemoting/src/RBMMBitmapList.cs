@@ -1,0 +1,81 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over one node of a linked bitmap list. Each read of Ptr or Next allocates a new
+    /// wrapper.
+    /// </summary>
+    public class RBMMBitmapList : Proxy, IBMMBitmapList
+    {
+        private global::Autodesk.Max.IBMMBitmapList _impl;
+
+        public RBMMBitmapList(global::Autodesk.Max.IBMMBitmapList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMMBitmapList Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMMBitmapList Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws for non-null objects of another type.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMBitmapList)obj); }
+        #endregion
+
+        #region IBMMBitmapList Members
+
+        public bool Equals(global::Autodesk.Max.IBMMBitmapList other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IBitmap Ptr
+        { 
+            get 
+            {
+                return new global::Autodesk.Max.Remoting.RBitmap(Impl.Ptr, __Sync);
+            } 
+            set 
+            {
+                Impl.Ptr = (global::Autodesk.Max.IBitmap) ((Remoting.RBitmap)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IBMMBitmapList Next
+        { 
+            get 
+            {
+                // Walking the list creates one new RBMMBitmapList per step. Nothing here checks
+                // the wrapped Next before wrapping it.
+                return new global::Autodesk.Max.Remoting.RBMMBitmapList(Impl.Next, __Sync);
+            } 
+            set 
+            {
+                // Only an RBMMBitmapList can be linked. Other types and null throw on the cast.
+                Impl.Next = (global::Autodesk.Max.IBMMBitmapList) ((Remoting.RBMMBitmapList)value).Implementation;
+            } 
+        }
+        #endregion
+    }
+}

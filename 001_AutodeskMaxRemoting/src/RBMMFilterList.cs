@@ -1,0 +1,79 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over one node of a linked filter list, mirroring the bitmap list wrapper.
+    /// </summary>
+    public class RBMMFilterList : Proxy, IBMMFilterList
+    {
+        private global::Autodesk.Max.IBMMFilterList _impl;
+
+        public RBMMFilterList(global::Autodesk.Max.IBMMFilterList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMMFilterList Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMMFilterList Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMFilterList)obj); }
+        #endregion
+
+        #region IBMMFilterList Members
+
+        public bool Equals(global::Autodesk.Max.IBMMFilterList other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IBitmapFilter Ptr
+        { 
+            get 
+            {
+                return new global::Autodesk.Max.Remoting.RBitmapFilter(Impl.Ptr, __Sync);
+            } 
+            set 
+            {
+                Impl.Ptr = (global::Autodesk.Max.IBitmapFilter) ((Remoting.RBitmapFilter)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IBMMFilterList Next
+        { 
+            get 
+            {
+                // Every step along Next builds a new RBMMFilterList wrapper.
+                return new global::Autodesk.Max.Remoting.RBMMFilterList(Impl.Next, __Sync);
+            } 
+            set 
+            {
+                // Only an RBMMFilterList is accepted. Other types and null throw.
+                Impl.Next = (global::Autodesk.Max.IBMMFilterList) ((Remoting.RBMMFilterList)value).Implementation;
+            } 
+        }
+        #endregion
+    }
+}

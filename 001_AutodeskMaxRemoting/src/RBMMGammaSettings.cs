@@ -1,0 +1,90 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over gamma settings that link a bitmap manager, a bitmap info and a bool flag.
+    /// </summary>
+    public class RBMMGammaSettings : Proxy, IBMMGammaSettings
+    {
+        private global::Autodesk.Max.IBMMGammaSettings _impl;
+
+        public RBMMGammaSettings(global::Autodesk.Max.IBMMGammaSettings impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMMGammaSettings Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMMGammaSettings Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws for a non-null object that is not an IBMMGammaSettings.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMGammaSettings)obj); }
+        #endregion
+
+        #region IBMMGammaSettings Members
+
+        public bool Equals(global::Autodesk.Max.IBMMGammaSettings other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IBitmapManager Mgr
+        { 
+            get 
+            {
+                // Each read wraps the manager in a new RBitmapManager.
+                return new global::Autodesk.Max.Remoting.RBitmapManager(Impl.Mgr, __Sync);
+            } 
+            set 
+            {
+                // Only an RBitmapManager is accepted. Other types and null fail the cast.
+                Impl.Mgr = (global::Autodesk.Max.IBitmapManager) ((Remoting.RBitmapManager)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IBitmapInfo Bi
+        { 
+            get 
+            {
+                return new global::Autodesk.Max.Remoting.RBitmapInfo(Impl.Bi, __Sync);
+            } 
+            set 
+            {
+                // The value must be an RBitmapInfo, or the cast throws.
+                Impl.Bi = (global::Autodesk.Max.IBitmapInfo) ((Remoting.RBitmapInfo)value).Implementation;
+            } 
+        }
+        public bool Out
+        { 
+            get 
+            {
+                bool ret = Impl.Out;
+                return ret;
+            } 
+            set { Impl.Out = value; } 
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for the interface object; Equals and GetHashCode defer to the wrapped implementation,
+/// keeping them consistent for dictionary use.
+/// </summary>
+public class RBMMInterface : Proxy, IImplementable, Autodesk.Max.IBMMInterface, System.IEquatable<Autodesk.Max.IBMMInterface>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.IBMMInterface impl;
+        public RBMMInterface(Autodesk.Max.IBMMInterface impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.IBMMInterface)impl;
+        }
+
+        internal Autodesk.Max.IBMMInterface Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // The cast throws on a non-null argument of an unrelated type instead of giving false.
+            return Equals((Autodesk.Max.IBMMInterface)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IBMMInterface other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

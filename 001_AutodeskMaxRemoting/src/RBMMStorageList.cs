@@ -1,0 +1,79 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over one node of a linked storage list. Reads of Ptr and Next allocate new wrappers.
+    /// </summary>
+    public class RBMMStorageList : Proxy, IBMMStorageList
+    {
+        private global::Autodesk.Max.IBMMStorageList _impl;
+
+        public RBMMStorageList(global::Autodesk.Max.IBMMStorageList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMMStorageList Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMMStorageList Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws for non-null arguments of another type.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMStorageList)obj); }
+        #endregion
+
+        #region IBMMStorageList Members
+
+        public bool Equals(global::Autodesk.Max.IBMMStorageList other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IBitmapStorage Ptr
+        { 
+            get 
+            {
+                return new global::Autodesk.Max.Remoting.RBitmapStorage(Impl.Ptr, __Sync);
+            } 
+            set 
+            {
+                Impl.Ptr = (global::Autodesk.Max.IBitmapStorage) ((Remoting.RBitmapStorage)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.IBMMStorageList Next
+        { 
+            get 
+            {
+                // Each step along the list creates a new RBMMStorageList.
+                return new global::Autodesk.Max.Remoting.RBMMStorageList(Impl.Next, __Sync);
+            } 
+            set 
+            {
+                // Only an RBMMStorageList can be assigned. Other types and null throw.
+                Impl.Next = (global::Autodesk.Max.IBMMStorageList) ((Remoting.RBMMStorageList)value).Implementation;
+            } 
+        }
+        #endregion
+    }
+}

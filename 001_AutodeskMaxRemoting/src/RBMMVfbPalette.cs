@@ -1,0 +1,87 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over a palette entry of three byte channels. Each channel is limited to 0 to 255 by
+    /// its type.
+    /// </summary>
+    public class RBMMVfbPalette : Proxy, IBMMVfbPalette
+    {
+        private global::Autodesk.Max.IBMMVfbPalette _impl;
+
+        public RBMMVfbPalette(global::Autodesk.Max.IBMMVfbPalette impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMMVfbPalette Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMMVfbPalette Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// A non-null object of another type throws on the cast.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMVfbPalette)obj); }
+        #endregion
+
+        #region IBMMVfbPalette Members
+
+        /// <summary>
+        /// Two palette proxies are equal only when they wrap the same implementation, not when
+        /// their channels match.
+        /// </summary>
+        public bool Equals(global::Autodesk.Max.IBMMVfbPalette other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public byte R
+        { 
+            get 
+            {
+                byte ret = Impl.R;
+                return ret;
+            } 
+            set { Impl.R = value; } 
+        }
+        public byte G
+        { 
+            get 
+            {
+                byte ret = Impl.G;
+                return ret;
+            } 
+            set { Impl.G = value; } 
+        }
+        public byte B
+        { 
+            get 
+            {
+                byte ret = Impl.B;
+                return ret;
+            } 
+            set { Impl.B = value; } 
+        }
+        #endregion
+    }
+}

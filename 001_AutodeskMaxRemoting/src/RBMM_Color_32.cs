@@ -1,0 +1,96 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over a four-channel byte colour with alpha. Each channel is limited to 0 to 255 by its
+    /// type.
+    /// </summary>
+    public class RBMM_Color_32 : Proxy, IBMM_Color_32
+    {
+        private global::Autodesk.Max.IBMM_Color_32 _impl;
+
+        public RBMM_Color_32(global::Autodesk.Max.IBMM_Color_32 impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMM_Color_32 Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMM_Color_32 Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMM_Color_32)obj); }
+        #endregion
+
+        #region IBMM_Color_32 Members
+
+        /// <summary>
+        /// Equality means the same wrapped implementation. Matching channel values alone do not
+        /// make two proxies equal.
+        /// </summary>
+        public bool Equals(global::Autodesk.Max.IBMM_Color_32 other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public byte R
+        { 
+            get 
+            {
+                byte ret = Impl.R;
+                return ret;
+            } 
+            set { Impl.R = value; } 
+        }
+        public byte G
+        { 
+            get 
+            {
+                byte ret = Impl.G;
+                return ret;
+            } 
+            set { Impl.G = value; } 
+        }
+        public byte B
+        { 
+            get 
+            {
+                byte ret = Impl.B;
+                return ret;
+            } 
+            set { Impl.B = value; } 
+        }
+        public byte A
+        { 
+            get 
+            {
+                byte ret = Impl.A;
+                return ret;
+            } 
+            set { Impl.A = value; } 
+        }
+        #endregion
+    }
+}

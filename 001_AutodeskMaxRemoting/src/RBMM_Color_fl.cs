@@ -1,0 +1,95 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over a four-channel float colour. Channels are stored unchecked, so values outside 0
+    /// to 1, NaN or infinity pass through.
+    /// </summary>
+    public class RBMM_Color_fl : Proxy, IBMM_Color_fl
+    {
+        private global::Autodesk.Max.IBMM_Color_fl _impl;
+
+        public RBMM_Color_fl(global::Autodesk.Max.IBMM_Color_fl impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.IBMM_Color_fl Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region IBMM_Color_fl Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws for non-null objects that are not IBMM_Color_fl.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMM_Color_fl)obj); }
+        #endregion
+
+        #region IBMM_Color_fl Members
+
+        /// <summary>
+        /// Equality is by wrapped implementation, so no float comparison of channels takes place.
+        /// </summary>
+        public bool Equals(global::Autodesk.Max.IBMM_Color_fl other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public float R
+        { 
+            get 
+            {
+                float ret = Impl.R;
+                return ret;
+            } 
+            set { Impl.R = value; } 
+        }
+        public float G
+        { 
+            get 
+            {
+                float ret = Impl.G;
+                return ret;
+            } 
+            set { Impl.G = value; } 
+        }
+        public float B
+        { 
+            get 
+            {
+                float ret = Impl.B;
+                return ret;
+            } 
+            set { Impl.B = value; } 
+        }
+        public float A
+        { 
+            get 
+            {
+                float ret = Impl.A;
+                return ret;
+            } 
+            set { Impl.A = value; } 
+        }
+        #endregion
+    }
+}

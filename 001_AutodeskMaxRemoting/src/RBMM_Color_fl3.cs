@@ -1,0 +1,119 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Graphics;
+using Autodesk.Max.MaxSDK.Util;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Colour proxy whose R, G and B go straight to the native object without marshalling, so they
+    /// must only be touched on the owning thread.
+    /// </summary>
+    public class RBMM_Color_fl3 : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IBMM_Color_fl3
+    {
+        private Autodesk.Max.IBMM_Color_fl3 impl;
+        
+        public RBMM_Color_fl3(Autodesk.Max.IBMM_Color_fl3 impl, ISynchronizeInvoke sync) : base(sync)
+        {   
+            this.impl = impl;
+        }
+        
+        internal Autodesk.Max.IBMM_Color_fl3 Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+
+        }
+
+        #region Implementable
+        public object Implementation 
+        {
+            get
+            {
+                return ((Autodesk.Max.IImplementable)impl).Implementation;
+            }
+            
+        }
+
+        IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((Autodesk.Max.INativeObject)Implementation).NativePointer;
+            }
+        }
+
+
+
+
+        #endregion
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return Equals((Autodesk.Max.IBMM_Color_fl3)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IBMM_Color_fl3 other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+    
+        
+        /// <summary>
+        /// Direct access, so a read from another thread is not synchronised with writes on the
+        /// owning thread.
+        /// </summary>
+        public float R 
+            {
+
+                get
+                {
+                    return Impl.R;
+                }
+            
+                set
+                {
+                    Impl.R = value;
+                }
+            
+        }
+        
+        public float G 
+            {
+
+                get
+                {
+                    return Impl.G;
+                }
+            
+                set
+                {
+                    Impl.G = value;
+                }
+            
+        }
+        
+        public float B 
+            {
+
+                get
+                {
+                    return Impl.B;
+                }
+            
+                set
+                {
+                    Impl.B = value;
+                }
+            
+        }
+    }
+    
+}

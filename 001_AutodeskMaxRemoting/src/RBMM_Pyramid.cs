@@ -1,0 +1,50 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Proxy around an IBMM_Pyramid; calls on it go straight to the wrapped object, and equality and
+  /// hashing follow the object returned by Implementation, so two proxies over the same native
+  /// object compare equal.
+  /// </summary>
+  public class RBMM_Pyramid : Proxy, IImplementable, IBMM_Pyramid, System.IEquatable<IBMM_Pyramid>, System.IDisposable, INativeObject {
+    private IBMM_Pyramid impl;
+    public RBMM_Pyramid(IBMM_Pyramid impl, ISynchronizeInvoke sync): base(sync) {
+      this.impl = impl;
+    }
+    internal IBMM_Pyramid Impl {
+      get { return impl; }
+    }
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (null == obj) return false;
+      // The cast throws InvalidCastException when obj is not an IBMM_Pyramid, so comparing with an
+      // unrelated type fails rather than returning false.
+      return Equals((IBMM_Pyramid)obj);
+    }
+    public bool Equals(IBMM_Pyramid other) {
+      if (null == other) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public ushort Dmax {
+      get { return Impl.Dmax; }
+      set { Impl.Dmax = value; }
+    }
+    /// <summary>
+    /// Only a getter is exposed, so the pointer can be read here but never replaced through this
+    /// proxy.
+    /// </summary>
+    public IntPtr Map {
+      get { return Impl.Map; }
+    }
+    public IntPtr Alpha {
+      get { return Impl.Alpha; }
+    }
+  }
+}

@@ -1,0 +1,52 @@
+using System;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for a font DLL record. Its only member is the Dll class descriptor.
+	/// </summary>
+	public class RBezFontDll : Proxy, IImplementable, IBezFontDll, System.IEquatable<IBezFontDll>, System.IDisposable, INativeObject {
+		private IBezFontDll impl;
+		public RBezFontDll(IBezFontDll impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal IBezFontDll Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+		}
+		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
+
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null) {
+				return false;
+			}
+			return Equals((IBezFontDll) obj);
+		}
+
+		public bool Equals(IBezFontDll other) {
+			if (other == null) {
+				return false;
+			}
+			return Implementation.Equals(((IImplementable) other).Implementation);
+		}
+
+		public IClassDesc Dll
+		{
+			get {
+				// Each read makes a new RClassDesc around the host descriptor. This holds even if
+				// the host value is null.
+				return new RClassDesc(Impl.Dll, __Sync);
+			}
+			set {
+				// Only an RClassDesc can be assigned. Any other IClassDesc, or null, throws.
+				Impl.Dll = (IClassDesc) ((RClassDesc) value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,117 @@
+using System;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for font info. Its string, flag and metric properties are read and written directly,
+	/// without going through Invoke.
+	/// </summary>
+	public class RBezFontInfo : Proxy, IImplementable, IBezFontInfo, System.IEquatable<IBezFontInfo>, System.IDisposable, INativeObject {
+		private IBezFontInfo impl;
+		public RBezFontInfo(IBezFontInfo impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal IBezFontInfo Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+		}
+		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
+
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null) {
+				return false;
+			}
+			// The cast throws InvalidCastException for an argument that is not an IBezFontInfo.
+			return Equals((IBezFontInfo) obj);
+		}
+
+		public bool Equals(IBezFontInfo other) {
+			if (other == null) {
+				return false;
+			}
+			return Implementation.Equals(((IImplementable) other).Implementation);
+		}
+
+		public string Family
+		{
+			get {
+				return Impl.Family;
+			}
+			set {
+				Impl.Family = value;
+			}
+		}
+
+		public string Name
+		{
+			get {
+				return Impl.Name;
+			}
+			set {
+				Impl.Name = value;
+			}
+		}
+
+		public string Style
+		{
+			get {
+				return Impl.Style;
+			}
+			set {
+				Impl.Style = value;
+			}
+		}
+
+		public int Type
+		{
+			get {
+				return Impl.Type;
+			}
+			set {
+				Impl.Type = value;
+			}
+		}
+
+		public uint Flags
+		{
+			get {
+				return Impl.Flags;
+			}
+			set {
+				Impl.Flags = value;
+			}
+		}
+
+		public IBezFontMetrics Metrics
+		{
+			get {
+				// Each read wraps the host metrics in a new RBezFontMetrics.
+				return new RBezFontMetrics(Impl.Metrics, __Sync);
+			}
+			set {
+				// Only an RBezFontMetrics can be assigned. Its host object is what gets stored.
+				Impl.Metrics = (IBezFontMetrics) ((RBezFontMetrics) value).Implementation;
+			}
+		}
+
+		public IBezFontInfo Assign(IBezFontInfo from) {
+			// This runs on the host thread when required. The host result is wrapped again below.
+			var result_ = InvokeRequired ? (IBezFontInfo) Invoke(new AssignHandler(Assign_ImplBezFontInfo), new object[] { from }) : Assign_ImplBezFontInfo(from);
+			// A null host result gives null rather than a proxy around null.
+			return (result_ == null) ? null : new RBezFontInfo(result_, __Sync);
+		}
+
+		private IBezFontInfo Assign_ImplBezFontInfo(IBezFontInfo from) {
+			// from is unwrapped to its host object, and a null from stays null.
+			return Impl.Assign((from != null) ? (IBezFontInfo) ((from as IImplementable)).Implementation : null);
+		}
+
+		private delegate IBezFontInfo AssignHandler(IBezFontInfo from);
+	}
+}

@@ -1,0 +1,36 @@
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for the Ex41 shape interface. It reuses the base class's marshalling and unwraps
+	/// through the inherited Implementation.
+	/// </summary>
+	public class RBezierShapeInterface_Ex41 : RBaseInterface, IBezierShapeInterface_Ex41, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject {
+		internal IBezierShapeInterface_Ex41 Impl { get { return (IBezierShapeInterface_Ex41) Implementation; } }
+
+		public RBezierShapeInterface_Ex41(IBezierShapeInterface_Ex41 impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
+		}
+
+		/// <summary>
+		/// This getter and setter run directly on the calling thread. They are not sent through
+		/// Invoke.
+		/// </summary>
+		public bool MUseAreaSelect
+		{
+			get {
+				return Impl.MUseAreaSelect;
+			}
+			set {
+				Impl.MUseAreaSelect = value;
+			}
+		}
+
+		public float MAreaSelect
+		{
+			get {
+				return Impl.MAreaSelect;
+			}
+			set {
+				Impl.MAreaSelect = value;
+			}
+		}
+	}
+}

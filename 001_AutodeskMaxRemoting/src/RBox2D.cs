@@ -1,0 +1,118 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for an IBox2D. Only SetEmpty and IncreaseBy are marshalled; the properties reach Impl
+    /// directly on the calling thread.
+    /// </summary>
+    public class RBox2D : Proxy, IImplementable, IBox2D, IEquatable<IBox2D>, IDisposable, INativeObject {
+        private IBox2D impl;
+
+        public RBox2D(IBox2D impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal IBox2D Impl => impl;
+
+        public virtual void Dispose() {
+        }
+
+        public object Implementation => ((IImplementable)impl).Implementation;
+
+        nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj == null) return false;
+            return Equals((IBox2D)obj);
+        }
+
+        /// <summary>
+        /// Identity is the innermost wrapped object, as in RBox2.
+        /// </summary>
+        public bool Equals(IBox2D other) {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public bool Empty 
+        {
+              get
+              {
+                    // This reads the box directly, without an InvokeRequired check.
+                    return Impl.Empty;
+              }
+              set
+              {
+                    Impl.Empty = value;
+              }
+        }
+
+        public IPoint2 Min 
+        {
+              get
+              {
+                    // Every read builds a new RPoint2 around the current Min. Changing that
+                    // wrapper changes the box's point only if the native property returns a
+                    // reference rather than a copy.
+                    return new RPoint2(Impl.Min, __Sync);
+              }
+              set
+              {
+                    // The value must be an RPoint2. Any other IPoint2, or null, throws on the
+                    // cast.
+                    Impl.Min = (IPoint2)((RPoint2)value).Implementation;
+              }
+        }
+
+        public IPoint2 Max 
+        {
+              get
+              {
+                    return new RPoint2(Impl.Max, __Sync);
+              }
+              set
+              {
+                    Impl.Max = (IPoint2)((RPoint2)value).Implementation;
+              }
+        }
+
+        public void SetEmpty()
+        {
+        
+            if (InvokeRequired)
+            {
+                Invoke(new SetEmptyHandler(SetEmpty_ImplBox2D), new object[] {});
+            }
+            else
+            {
+                SetEmpty_ImplBox2D();
+            }
+        }
+
+        private void SetEmpty_ImplBox2D()
+        {
+        
+              Impl.SetEmpty();
+        }
+
+        public IBox2D IncreaseBy(IPoint2 p)
+        {
+            IBox2D v = InvokeRequired ? (IBox2D)Invoke(new IncreaseByHandler(IncreaseBy_ImplBox2D), new object[] { p }) : IncreaseBy_ImplBox2D(p);
+            // The new RBox2D shares this proxy's sync object.
+            return v == null ? null : new RBox2D(v, __Sync);
+        }
+
+        private IBox2D IncreaseBy_ImplBox2D(IPoint2 p)
+        {
+              return Impl.IncreaseBy(p != null ? (IPoint2)(((IImplementable) p).Implementation) : null);
+        }
+
+        private delegate void SetEmptyHandler();
+
+        private delegate IBox2D IncreaseByHandler(IPoint2 p);
+    }
+}

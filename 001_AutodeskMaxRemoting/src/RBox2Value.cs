@@ -1,0 +1,73 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Value wrapper for an IBox2 held by the scripting runtime. Impl re-reads Implementation and
+    /// casts it, so the wrapped value must implement IBox2Value.
+    /// </summary>
+    public class RBox2Value : RValue, IBox2Value {
+        internal new IBox2Value Impl => (IBox2Value)Implementation;
+
+        public RBox2Value(IBox2Value impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        public IBox2 B 
+        {
+              get
+              {
+                    // B is read on the calling thread and wrapped each time, without Invoke.
+                    return new RBox2(Impl.B, __Sync);
+              }
+              set
+              {
+                    // The assigned box must be an RBox2, or the cast throws.
+                    Impl.B = (IBox2)((RBox2)value).Implementation;
+              }
+        }
+
+        /// <summary>
+        /// Results come back as plain RValue wrappers. Callers see an IValue even when the native
+        /// result is a more specific kind.
+        /// </summary>
+        public IValue ClassOfVf(IValue arg_list, int count)
+        {
+            IValue v = InvokeRequired ? (IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplBox2Value), new object[] { arg_list, count }) : ClassOfVf_ImplBox2Value(arg_list, count);
+            return v == null ? null : new RValue(v, __Sync);
+        }
+
+        private IValue ClassOfVf_ImplBox2Value(IValue arg_list, int count)
+        {
+              // The argument list is unwrapped to its native object, and count is forwarded
+              // unchanged. A null list stays null.
+              return Impl.ClassOfVf(arg_list != null ? (IValue)(((IImplementable) arg_list).Implementation) : null, count);
+        }
+
+        public IValue SuperClassOfVf(IValue arg_list, int count)
+        {
+            IValue v = InvokeRequired ? (IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplBox2Value), new object[] { arg_list, count }) : SuperClassOfVf_ImplBox2Value(arg_list, count);
+            return v == null ? null : new RValue(v, __Sync);
+        }
+
+        private IValue SuperClassOfVf_ImplBox2Value(IValue arg_list, int count)
+        {
+              return Impl.SuperClassOfVf(arg_list != null ? (IValue)(((IImplementable) arg_list).Implementation) : null, count);
+        }
+
+        public IValue IsKindOfVf(IValue arg_list, int count)
+        {
+            IValue v = InvokeRequired ? (IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplBox2Value), new object[] { arg_list, count }) : IsKindOfVf_ImplBox2Value(arg_list, count);
+            return v == null ? null : new RValue(v, __Sync);
+        }
+
+        private IValue IsKindOfVf_ImplBox2Value(IValue arg_list, int count)
+        {
+              return Impl.IsKindOfVf(arg_list != null ? (IValue)(((IImplementable) arg_list).Implementation) : null, count);
+        }
+
+        private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
+
+        private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
+
+        private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
+    }
+}

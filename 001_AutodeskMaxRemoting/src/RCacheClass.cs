@@ -1,0 +1,91 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Properties here are not marshalled and touch the wrapped object on the calling thread.
+	/// </summary>
+	public class RCacheClass: Proxy, IImplementable, ICacheClass, System.IEquatable<ICacheClass>, System.IDisposable, INativeObject
+	{
+		private ICacheClass impl;
+
+		public RCacheClass(ICacheClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal ICacheClass Impl
+		{
+			get
+			{
+				return impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get
+			{
+				return ((IImplementable)(object)impl).Implementation;
+			}
+		}
+
+		IntPtr INativeObject.NativePointer
+		{
+			get
+			{
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+				return false;
+			return Equals((ICacheClass)obj);
+		}
+
+		public bool Equals(ICacheClass other)
+		{
+			if ((object)other == null)
+				return false;
+			return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+		}
+
+		public IPoint3 Vel
+		{
+			get
+			{
+				// Each read returns a new RPoint3 wrapper.
+				return new RPoint3(Impl.Vel, __Sync);
+			}
+			set
+			{
+				// Only RPoint3 values are accepted. Other IPoint3 implementations fail the cast.
+				Impl.Vel = (IPoint3)((RPoint3)(object)value).Implementation;
+			}
+		}
+
+		public IPoint3 Pos
+		{
+			get
+			{
+				return new RPoint3(Impl.Pos, __Sync);
+			}
+			set
+			{
+				Impl.Pos = (IPoint3)((RPoint3)(object)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,129 @@
+using Autodesk.Max;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Plain data wrapper: the property accessors read and write the native object directly on the
+	/// calling thread, without Invoke.
+	/// </summary>
+	public  class RCandidate : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.ICandidate
+	{
+
+		private Autodesk.Max.ICandidate impl;
+
+		public RCandidate(Autodesk.Max.ICandidate impl, ISynchronizeInvoke sync)
+			:
+				base((System.ComponentModel.ISynchronizeInvoke)sync)
+		{
+			this.impl = impl;
+		}
+
+		internal Autodesk.Max.ICandidate Impl
+		{
+			get
+			{
+				return impl;
+			}
+		}
+
+		/// <summary>
+		/// Empty on purpose for this type; the wrapper owns no native resource of its own.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		public System.Object Implementation
+		{
+			get
+			{
+				return ((Autodesk.Max.IImplementable)(object)this.impl).Implementation;
+			}
+		}
+
+		System.IntPtr Autodesk.Max.INativeObject.NativePointer
+		{
+			get
+			{
+				return ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;
+			}
+		}
+
+		public override System.Int32 GetHashCode()
+		{
+			// Hashing and equality go through the native Implementation, so two wrappers around
+			// one native object are equal and hash alike.
+			return this.Implementation.GetHashCode();
+		}
+
+		public override System.Boolean Equals(System.Object obj)
+		{
+			if ((object)obj == null)
+			return false;
+			// A non-null obj that is not an ICandidate makes this cast throw instead of returning
+			// false.
+			return this.Equals((Autodesk.Max.ICandidate)obj);
+		}
+
+		public System.Boolean Equals(Autodesk.Max.ICandidate other)
+		{
+			if ((object)other == null)
+			return false;
+			return this.Implementation.Equals(((Autodesk.Max.IImplementable)(object)other).Implementation);
+		}
+
+		public Autodesk.Max.IPoint3 Pt
+		{
+			get
+			{
+				// Each read makes a new RPoint3 wrapper, so reference comparison between two reads
+				// fails; use Equals.
+				return new Autodesk.Max.Remoting.RPoint3((Autodesk.Max.IPoint3)this.Impl.Pt, this.__Sync);
+			}
+			set
+			{
+				// Only an RPoint3 is accepted; any other IPoint3, or null, makes the cast or the
+				// member access throw.
+				this.Impl.Pt = ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
+			}
+		}
+
+		public System.Int32 Type
+		{
+			get
+			{
+				return this.Impl.Type;
+			}
+			set
+			{
+				this.Impl.Type = value;
+			}
+		}
+
+		public System.Int32 Count
+		{
+			get
+			{
+				return this.Impl.Count;
+			}
+			set
+			{
+				this.Impl.Count = value;
+			}
+		}
+
+		public Autodesk.Max.IPoint3 Meshverts
+		{
+			get
+			{
+				return new Autodesk.Max.Remoting.RPoint3((Autodesk.Max.IPoint3)this.Impl.Meshverts, this.__Sync);
+			}
+			set
+			{
+				this.Impl.Meshverts = ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
+			}
+		}
+	}
+}

@@ -1,0 +1,135 @@
+using Autodesk.Max;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Data accessors go straight to the native object; only OperatorEquals is sent to the owning
+	/// thread.
+	/// </summary>
+	public  class RCapFace : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.ICapFace
+	{
+
+		private Autodesk.Max.ICapFace impl;
+
+		public RCapFace(Autodesk.Max.ICapFace impl, ISynchronizeInvoke sync)
+			:
+				base((System.ComponentModel.ISynchronizeInvoke)sync)
+		{
+			this.impl = impl;
+		}
+
+		internal Autodesk.Max.ICapFace Impl
+		{
+			get
+			{
+				return impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public System.Object Implementation
+		{
+			get
+			{
+				return ((Autodesk.Max.IImplementable)(object)this.impl).Implementation;
+			}
+		}
+
+		System.IntPtr Autodesk.Max.INativeObject.NativePointer
+		{
+			get
+			{
+				return ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;
+			}
+		}
+
+		public override System.Int32 GetHashCode()
+		{
+			return this.Implementation.GetHashCode();
+		}
+
+		public override System.Boolean Equals(System.Object obj)
+		{
+			if ((object)obj == null)
+			return false;
+			// A non-null obj of another type makes this cast throw.
+			return this.Equals((Autodesk.Max.ICapFace)obj);
+		}
+
+		public System.Boolean Equals(Autodesk.Max.ICapFace other)
+		{
+			if ((object)other == null)
+			return false;
+			// Compares native identity; OperatorEquals below asks the native side to compare
+			// instead.
+			return this.Implementation.Equals(((Autodesk.Max.IImplementable)(object)other).Implementation);
+		}
+
+		public System.Int32 Va
+		{
+			get
+			{
+				return this.Impl.Va;
+			}
+			set
+			{
+				this.Impl.Va = value;
+			}
+		}
+
+		public System.Int32 Vb
+		{
+			get
+			{
+				return this.Impl.Vb;
+			}
+			set
+			{
+				this.Impl.Vb = value;
+			}
+		}
+
+		public System.Int32 Vc
+		{
+			get
+			{
+				return this.Impl.Vc;
+			}
+			set
+			{
+				this.Impl.Vc = value;
+			}
+		}
+
+		public System.UInt32 Flags
+		{
+			get
+			{
+				return this.Impl.Flags;
+			}
+			set
+			{
+				this.Impl.Flags = value;
+			}
+		}
+
+		private delegate System.Boolean OperatorEqualsHandler(Autodesk.Max.ICapFace b);
+
+		public System.Boolean OperatorEquals(Autodesk.Max.ICapFace b)
+		{
+			return (System.Boolean)(this.InvokeRequired ? this.Invoke(new Autodesk.Max.Remoting.RCapFace.OperatorEqualsHandler(this.OperatorEquals_ImplCapFace), new object[] {b}) : this.OperatorEquals_ImplCapFace(b));
+		}
+
+		private System.Boolean OperatorEquals_ImplCapFace(Autodesk.Max.ICapFace b)
+		{
+			// The argument is unwrapped so the native comparison sees two native faces; null
+			// passes through as null.
+			return (System.Boolean)Impl.OperatorEquals((((object)b) != null ? (Autodesk.Max.ICapFace)(((Autodesk.Max.IImplementable)(object)b).Implementation) : null));
+		}
+	}
+}

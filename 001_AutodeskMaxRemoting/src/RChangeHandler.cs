@@ -1,0 +1,177 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Point;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Thread-marshalling wrapper around an IChangeHandler, where only ClassName and
+	/// IsRealDependency are sent to the owning thread.
+	/// </summary>
+	public class RChangeHandler : Proxy, IImplementable, IChangeHandler, IEquatable<IChangeHandler>, IDisposable, INativeObject
+	{
+		private IChangeHandler impl;
+		
+		public RChangeHandler(IChangeHandler impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+		
+		internal IChangeHandler Impl
+		{
+			get { return impl; }
+		}
+		
+		public virtual void Dispose()
+		{
+		}
+		
+		public object Implementation 
+		{			
+		  // Unwraps one level more, so equality, hashing and NativePointer all use the innermost
+		  // object rather than the stored impl.
+		  get { return ((IImplementable)impl).Implementation; }
+		}
+
+		IntPtr INativeObject.NativePointer 
+		{			
+		  get 
+		  { 
+			return ((INativeObject)Implementation).NativePointer;		  
+		  }
+		}
+		
+
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-null argument that is not an IChangeHandler throws InvalidCastException instead of
+		/// returning false.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if(obj == null)	return false;
+			return Equals((IChangeHandler)obj);
+		}
+
+		public bool Equals(IChangeHandler other)
+		{
+			if (other == null) return false;
+			// Two wrappers are equal when they wrap the same inner object, even if they are
+			// separate wrapper instances.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+	
+		/// <summary>
+		/// These field accessors run on the calling thread with no Invoke. Each read makes a new
+		/// wrapper, and each write throws unless the value is an RValue; a null value throws too.
+		/// </summary>
+		public IValue Fn 
+		{ 
+			get 
+			{
+				return new RValue(Impl.Fn, __Sync);
+			}
+			
+			set 
+			{
+				Impl.Fn = (IValue)((RValue)value).Implementation;
+			}
+		}	
+	
+		public IValue Attribute 
+		{ 
+			get 
+			{
+				return new RValue(Impl.Attribute, __Sync);
+			}
+			
+			set 
+			{
+				Impl.Attribute = (IValue)((RValue)value).Implementation;
+			}
+		}	
+	
+		public IValue Id 
+		{ 
+			get 
+			{
+				return new RValue(Impl.Id, __Sync);
+			}
+			
+			set 
+			{
+				Impl.Id = (IValue)((RValue)value).Implementation;
+			}
+		}	
+	
+		public IValue HandleAt 
+		{ 
+			get 
+			{
+				return new RValue(Impl.HandleAt, __Sync);
+			}
+			
+			set 
+			{
+				Impl.HandleAt = (IValue)((RValue)value).Implementation;
+			}
+		}	
+	
+		public short ParameterCount { get { return Impl.ParameterCount; } set { Impl.ParameterCount = value; } } 
+		
+		public short Flags { get { return Impl.Flags; } set { Impl.Flags = value; } } 
+		
+		/// <summary>
+		/// Setting requires an RTab&lt;IReferenceTarget&gt;, and any other ITab implementation
+		/// throws on the cast.
+		/// </summary>
+		public ITab<IReferenceTarget> Targets 
+		{ 
+			get 
+			{
+				return new RTab<IReferenceTarget>(Impl.Targets, __Sync);
+			}
+			
+			set 
+			{
+				Impl.Targets = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation;
+			}
+		}	
+		
+		delegate string ClassNameHandler();
+		
+		public string ClassName { get 
+		{	
+	        if (InvokeRequired) return (string)Invoke(new ClassNameHandler(ClassName_ImplChangeHandler));
+		    else return ClassName_ImplChangeHandler();
+		}}
+		
+		private string ClassName_ImplChangeHandler()
+		{
+			return Impl.ClassName;			
+		}
+		
+		delegate bool IsRealDependencyHandler(IReferenceTarget target);
+		
+		public bool IsRealDependency(IReferenceTarget target) 
+		{		
+	        // The argument is boxed into the object array because Invoke passes its arguments that
+	        // way; the result is unboxed back to bool.
+	        if (InvokeRequired) return (bool)Invoke(new IsRealDependencyHandler(IsRealDependency_ImplChangeHandler), new object[] { target });
+		    else return IsRealDependency_ImplChangeHandler(target);
+		}
+		
+		private bool IsRealDependency_ImplChangeHandler(IReferenceTarget target)
+		{
+			// Unwraps the target before passing it on, and lets null through unchanged.
+			return Impl.IsRealDependency(target == null ? null : (IReferenceTarget)((IImplementable)target).Implementation);			
+		}
+		
+	}
+}

@@ -1,0 +1,35 @@
+namespace Autodesk.Max.Remoting
+{
+    #region Imports
+    using System.ComponentModel;
+    #endregion
+
+    /// <summary>
+    /// Check box wrapper; unlike the methods in the stream and callback wrappers, its property goes
+    /// straight to the implementation.
+    /// </summary>
+    public class RCheckBoxControl : RRolloutControl, ICheckBoxControl
+    {
+        internal ICheckBoxControl Impl
+        {
+            get { return (ICheckBoxControl)Implementation; }
+        }
+
+        public RCheckBoxControl(ICheckBoxControl impl, ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+
+        #region Properties
+
+        public int Checked
+        {
+            // Reads and writes here are not marshalled, so they run on whatever thread the caller
+            // is on.
+            get { return Impl.Checked; }
+            set { Impl.Checked = value; }
+        }
+
+        #endregion
+    }
+}

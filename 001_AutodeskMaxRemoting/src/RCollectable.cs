@@ -1,0 +1,171 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxPlus;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for a garbage-collectable value. Methods are marshalled, but the Next/Prev/Flags
+    /// members bypass InvokeRequired.
+    /// </summary>
+    public class RCollectable : Proxy, IImplementable, ICollectable
+    {
+        private ICollectable impl;
+
+        public RCollectable(ICollectable impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+
+        internal ICollectable Impl { get { return impl; } }
+
+        public virtual void Dispose() { }
+
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((ICollectable)obj); }
+        public bool Equals(ICollectable other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+
+        public Autodesk.Max.ICollectable Next
+        {
+            // Wraps without a null check, so at the end of the list this returns a proxy around
+            // null, not null.
+            get { return (Autodesk.Max.ICollectable)new RCollectable((ICollectable)Impl.Next, __Sync); }
+            // The value must be an RCollectable. Null throws NullReferenceException.
+            set { Impl.Next = (ICollectable)((RCollectable)value).Implementation; }
+        }
+
+        public Autodesk.Max.ICollectable Prev
+        {
+            get { return (Autodesk.Max.ICollectable)new RCollectable((ICollectable)Impl.Prev, __Sync); }
+            set { Impl.Prev = (ICollectable)((RCollectable)value).Implementation; }
+        }
+
+        public byte Flags
+        {
+            // Direct read with no thread marshalling, unlike the methods below.
+            get { return (Byte)Impl.Flags; }
+            set { Impl.Flags = (Byte)value; }
+        }
+
+        public byte Flags2
+        {
+            get { return (Byte)Impl.Flags2; }
+            set { Impl.Flags2 = (Byte)value; }
+        }
+
+        public short Flags3
+        {
+            get { return (Int16)Impl.Flags3; }
+            set { Impl.Flags3 = (Int16)value; }
+        }
+
+        public void Collect()
+        {
+            // Collect and the mark methods change collector state, so they run on the owning
+            // thread through Invoke.
+            if (InvokeRequired) { Invoke(new CollectHandler(Collect_ImplCollectable), new object[0]); return; }
+            Collect_ImplCollectable();
+        }
+        void Collect_ImplCollectable() { Impl.Collect(); }
+
+        public void GcTrace()
+        {
+            if (InvokeRequired) { Invoke(new GcTraceHandler(GcTrace_ImplCollectable), new object[0]); return; }
+            GcTrace_ImplCollectable();
+        }
+        void GcTrace_ImplCollectable() { Impl.GcTrace(); }
+
+        public bool DerivesFromAnimatable
+        {
+            get { if (!InvokeRequired) return DerivesFromAnimatable_ImplCollectable(); return (bool)Invoke(new DerivesFromAnimatableHandler(DerivesFromAnimatable_ImplCollectable), new object[0]); }
+        }
+        bool DerivesFromAnimatable_ImplCollectable() { return Impl.DerivesFromAnimatable; }
+
+        public bool DerivesFromMAXWrapper
+        {
+            get { if (!InvokeRequired) return DerivesFromMAXWrapper_ImplCollectable(); return (bool)Invoke(new DerivesFromMAXWrapperHandler(DerivesFromMAXWrapper_ImplCollectable), new object[0]); }
+        }
+        bool DerivesFromMAXWrapper_ImplCollectable() { return Impl.DerivesFromMAXWrapper; }
+
+        public void MakeCollectable()
+        {
+            if (InvokeRequired) { Invoke(new MakeCollectableHandler(MakeCollectable_ImplCollectable), new object[0]); return; }
+            MakeCollectable_ImplCollectable();
+        }
+        void MakeCollectable_ImplCollectable() { Impl.MakeCollectable(); }
+
+        public int IsMarked
+        {
+            // Kept as int rather than bool to match the wrapped API. Callers test it against zero.
+            get { if (!InvokeRequired) return IsMarked_ImplCollectable(); return (int)Invoke(new IsMarkedHandler(IsMarked_ImplCollectable), new object[0]); }
+        }
+        int IsMarked_ImplCollectable() { return Impl.IsMarked; }
+
+        public int IsNotMarked
+        {
+            get { if (!InvokeRequired) return IsNotMarked_ImplCollectable(); return (int)Invoke(new IsNotMarkedHandler(IsNotMarked_ImplCollectable), new object[0]); }
+        }
+        int IsNotMarked_ImplCollectable() { return Impl.IsNotMarked; }
+
+        public int IsGarbage
+        {
+            get { if (!InvokeRequired) return IsGarbage_ImplCollectable(); return (int)Invoke(new IsGarbageHandler(IsGarbage_ImplCollectable), new object[0]); }
+        }
+        int IsGarbage_ImplCollectable() { return Impl.IsGarbage; }
+
+        public int IsPermanent
+        {
+            get { if (!InvokeRequired) return IsPermanent_ImplCollectable(); return (int)Invoke(new IsPermanentHandler(IsPermanent_ImplCollectable), new object[0]); }
+        }
+        int IsPermanent_ImplCollectable() { return Impl.IsPermanent; }
+
+        public void MarkInUse()
+        {
+            if (InvokeRequired) { Invoke(new MarkInUseHandler(MarkInUse_ImplCollectable), new object[0]); return; }
+            MarkInUse_ImplCollectable();
+        }
+        void MarkInUse_ImplCollectable() { Impl.MarkInUse(); }
+
+        public void UnmarkInUse()
+        {
+            if (InvokeRequired) { Invoke(new UnmarkInUseHandler(UnmarkInUse_ImplCollectable), new object[0]); return; }
+            UnmarkInUse_ImplCollectable();
+        }
+        void UnmarkInUse_ImplCollectable() { Impl.UnmarkInUse(); }
+
+        public int _HeapCopy
+        {
+            get { if (!InvokeRequired) return _HeapCopy_ImplCollectable(); return (int)Invoke(new _HeapCopyHandler(_HeapCopy_ImplCollectable), new object[0]); }
+        }
+        int _HeapCopy_ImplCollectable() { return Impl._HeapCopy; }
+
+        public int IsInHeap
+        {
+            get { if (!InvokeRequired) return IsInHeap_ImplCollectable(); return (int)Invoke(new IsInHeapHandler(IsInHeap_ImplCollectable), new object[0]); }
+        }
+        int IsInHeap_ImplCollectable() { return Impl.IsInHeap; }
+
+        public int IsOnStack
+        {
+            get { if (!InvokeRequired) return IsOnStack_ImplCollectable(); return (int)Invoke(new IsOnStackHandler(IsOnStack_ImplCollectable), new object[0]); }
+        }
+        int IsOnStack_ImplCollectable() { return Impl.IsOnStack; }
+
+        delegate void CollectHandler();
+        delegate bool DerivesFromAnimatableHandler();
+        delegate bool DerivesFromMAXWrapperHandler();
+        delegate void GcTraceHandler();
+        delegate int IsGarbageHandler();
+        delegate int IsInHeapHandler();
+        delegate int IsMarkedHandler();
+        delegate int IsNotMarkedHandler();
+        delegate int IsOnStackHandler();
+        delegate int IsPermanentHandler();
+        delegate void MakeCollectableHandler();
+        delegate void MarkInUseHandler();
+        delegate void UnmarkInUseHandler();
+        delegate int _HeapCopyHandler();
+    }
+}

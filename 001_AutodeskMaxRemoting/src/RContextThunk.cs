@@ -1,0 +1,45 @@
+namespace Autodesk.Max.Remoting {
+using System.ComponentModel;
+
+/// <summary>
+/// Remoting proxy for Autodesk.Max.IContextThunk
+/// </summary>
+public class RContextThunk : RThunk, IContextThunk {
+	internal new IContextThunk Impl {
+		get {
+			return (IContextThunk)Implementation;
+		}
+	}
+	/// <param name="sync">Supplies the correct thread invoker and makes this proxy SyncSafe</param>
+	public RContextThunk(IContextThunk impl, ISynchronizeInvoke sync) : base(impl, sync) {}
+
+//-- internal interface
+//-- protected override
+
+//-- public interface
+
+	public IThunk Thunk {
+	  get {
+	    // Every read wraps the thunk in a new RThunk, even if it is null; nothing is marshalled
+	    // here.
+	    return new RThunk(Impl.Thunk, __Sync);
+	  }
+	  set {
+	    // The setter accepts only an RThunk; any other IThunk, or null, throws before the
+	    // assignment.
+	    Impl.Thunk = (IThunk)((RThunk)value).Implementation;
+	  }
+	}
+	public IValue Frame {
+	  get {
+	    return new RValue(Impl.Frame, __Sync);
+	  }
+	  set {
+	    // Only an RValue is accepted; any other IValue, or null, throws.
+	    Impl.Frame = (IValue)((RValue)value).Implementation;
+	  }
+	}
+
+//-- properties
+} // RContextThunk
+}

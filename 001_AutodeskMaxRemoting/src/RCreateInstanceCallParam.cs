@@ -1,0 +1,55 @@
+using System;
+using System.ComponentModel;
+using MaxCustomControls;
+
+using Autodesk.Max;
+using Autodesk.Max.IFlexInterfaces;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Unlike the manager proxy, this class forwards its property accessors directly to Impl without
+/// marshalling through Invoke.
+/// </summary>
+public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCallParam {
+   private ICreateInstanceCallParam impl;
+   public RCreateInstanceCallParam(ICreateInstanceCallParam impl, ISynchronizeInvoke sync): base(sync) {
+    this.impl = impl;
+   }
+   internal ICreateInstanceCallParam Impl { get { return impl; } }
+   public virtual void Dispose() {
+   }
+   public object Implementation {
+    // Implementation goes through the wrapped object, so equality and hashing rest on the
+    // innermost native object and not on this wrapper.
+    get { return ((IImplementable)impl).Implementation; }
+   }
+   IntPtr INativeObject.NativePointer {
+    get { return ((INativeObject)Implementation).NativePointer; }
+   }
+   public override int GetHashCode() {
+      return Implementation.GetHashCode();
+   }
+   public override bool Equals(object obj) {
+      if (obj == null) return false;
+      // A non-null object that is not an ICreateInstanceCallParam makes this cast throw
+      // InvalidCastException instead of returning false.
+      return Equals((ICreateInstanceCallParam)obj);
+   }
+   public bool Equals(ICreateInstanceCallParam other) {
+     if (other == null) return false;
+     return Implementation.Equals(((IImplementable)other).Implementation);
+   }
+   public IntPtr Instance {
+      get { return Impl.Instance; }
+      set { Impl.Instance = value; }
+   }
+   public IClassDesc Cd {
+      get { return new RClassDesc(Impl.Cd, __Sync); }
+      // The setter requires an RClassDesc; any other IClassDesc makes the cast throw
+      // InvalidCastException, and a null value throws NullReferenceException.
+      set { Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
+   }
+}
+} /* namespace Autodesk.Max.Remoting */

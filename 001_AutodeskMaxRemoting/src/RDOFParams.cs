@@ -1,0 +1,143 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	
+	/// <summary>
+	/// Proxy for an IDOFParams. Identity, hashing and native pointer all come from the wrapped
+	/// object's Implementation, so two proxies over the same object compare equal.
+	/// </summary>
+	public class RDOFParams : Proxy, IImplementable, IDOFParams, IEquatable<IDOFParams>
+	{
+		private IDOFParams impl;
+		
+		public RDOFParams(IDOFParams impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+		
+		internal IDOFParams Impl {
+			get { return impl; }
+		}
+		
+		public virtual void Dispose()
+		{
+		}
+		
+		/// <summary>
+		/// Returns the actual instance that implements this object while
+		/// callers of this method should never have to call this method,
+		/// implementers of the interface may find it useful.
+		/// </summary>
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		#region unmanaged object
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		#endregion
+		
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if((object)obj == null)
+				return false;
+			// Throws InvalidCastException when obj is not an IDOFParams, instead of returning
+			// false.
+			return Equals((IDOFParams)obj);
+		}
+
+
+
+		public bool Equals(IDOFParams other)
+		{
+			if((object)other == null)
+				return false;
+			// The other side must implement IImplementable. Comparison is between underlying
+			// implementations, never between proxy instances.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+
+
+		/// <summary>
+		/// The array getters read straight from the wrapped object without switching threads.
+		/// </summary>
+		public bool[] Display {
+			get {
+				return Impl.Display;
+			}
+		}
+	
+	
+		public bool[] Limit {
+			get {
+				return Impl.Limit;
+			}
+		}
+	
+	
+		public float[] Min {
+			get {
+				return Impl.Min;
+			}
+		}
+	
+	
+		public float[] Max {
+			get {
+				return Impl.Max;
+			}
+		}
+	
+	
+		public float[] Curval {
+			get {
+				return Impl.Curval;
+			}
+		}
+	
+	
+		public bool[] Sel {
+			get {
+				return Impl.Sel;
+			}
+		}
+		
+		public bool EndEffector {
+			get {
+				return Impl.EndEffector;
+			}
+			set {
+				Impl.EndEffector = value;
+			}
+		}
+
+
+
+		public IMatrix3 EeTM {
+			get {
+				return new RMatrix3(Impl.EeTM, __Sync);
+			}
+			set {
+				// Throws InvalidCastException unless value is an RMatrix3 proxy. A null value
+				// throws NullReferenceException.
+				Impl.EeTM = (IMatrix3)((RMatrix3)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,97 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	
+	/// <summary>
+	/// Proxy for an IDRay. Equality, hashing and native pointer come from the wrapped object.
+	/// </summary>
+	public class RDRay : Proxy, IImplementable, IDRay, IEquatable<IDRay>
+	{
+		private IDRay impl;
+		
+		public RDRay(IDRay impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+		
+		internal IDRay Impl {
+			get { return impl; }
+		}
+		
+		public virtual void Dispose()
+		{
+		}
+		
+		/// <summary>
+		/// Returns the actual instance that implements this object while
+		/// callers of this method should never have to call this method,
+		/// implementers of the interface may find it useful.
+		/// </summary>
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		#region unmanaged object
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		#endregion
+		
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if((object)obj == null)
+				return false;
+			// Throws InvalidCastException when obj is not an IDRay.
+			return Equals((IDRay)obj);
+		}
+
+
+
+		public bool Equals(IDRay other)
+		{
+			if((object)other == null)
+				return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+
+
+		public IDPoint3 P {
+			get {
+				// Each read creates a new proxy without checking for null and without Invoke.
+				return new RDPoint3(Impl.P, __Sync);
+			}
+			set {
+				// Throws InvalidCastException unless value is an RDPoint3 proxy. A null value
+				// throws NullReferenceException.
+				Impl.P = (IDPoint3)((RDPoint3)value).Implementation;
+			}
+		}
+
+
+
+		public IDPoint3 Dir {
+			get {
+				return new RDPoint3(Impl.Dir, __Sync);
+			}
+			set {
+				// Assigning requires an RDPoint3 proxy. A plain IDPoint3 cannot be passed.
+				Impl.Dir = (IDPoint3)((RDPoint3)value).Implementation;
+			}
+		}
+	}
+}

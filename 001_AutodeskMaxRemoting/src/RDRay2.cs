@@ -1,0 +1,97 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	
+	/// <summary>
+	/// Proxy for an IDRay2, following the same pattern as RDRay but over 2D points.
+	/// </summary>
+	public class RDRay2 : Proxy, IImplementable, IDRay2, IEquatable<IDRay2>
+	{
+		private IDRay2 impl;
+		
+		public RDRay2(IDRay2 impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+		
+		internal IDRay2 Impl {
+			get { return impl; }
+		}
+		
+		public virtual void Dispose()
+		{
+		}
+		
+		/// <summary>
+		/// Returns the actual instance that implements this object while
+		/// callers of this method should never have to call this method,
+		/// implementers of the interface may find it useful.
+		/// </summary>
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		#region unmanaged object
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		#endregion
+		
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if((object)obj == null)
+				return false;
+			// Throws InvalidCastException when obj is not an IDRay2.
+			return Equals((IDRay2)obj);
+		}
+
+
+
+		public bool Equals(IDRay2 other)
+		{
+			if((object)other == null)
+				return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+
+
+		public IDPoint2 P {
+			get {
+				// Each read creates a new proxy over P on the calling thread.
+				return new RDPoint2(Impl.P, __Sync);
+			}
+			set {
+				// Throws InvalidCastException unless value is an RDPoint2 proxy. A null value
+				// throws NullReferenceException.
+				Impl.P = (IDPoint2)((RDPoint2)value).Implementation;
+			}
+		}
+
+
+
+		public IDPoint2 Dir {
+			get {
+				return new RDPoint2(Impl.Dir, __Sync);
+			}
+			set {
+				// Only an RDPoint2 proxy is accepted. Its implementation is what gets stored.
+				Impl.Dir = (IDPoint2)((RDPoint2)value).Implementation;
+			}
+		}
+	}
+}

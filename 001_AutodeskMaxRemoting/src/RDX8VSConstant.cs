@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for a vertex shader constant. Identity and hashing follow the wrapped host object, not
+	/// this wrapper.
+	/// </summary>
+	public class RDX8VSConstant : Proxy, IImplementable, IDX8VSConstant {
+	  IDX8VSConstant impl;
+	  public RDX8VSConstant(IDX8VSConstant impl, ISynchronizeInvoke sync) : base(sync) { 
+		this.impl = impl;
+	  }
+	  internal IDX8VSConstant Impl { get { return impl; } }
+	  public virtual void Dispose() { }
+	  /// <summary>
+	  /// This is read through impl's own IImplementable, so nested wrappers still resolve to the
+	  /// innermost host object.
+	  /// </summary>
+	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	  IntPtr INativeObject.Handle {
+		get { return ((INativeObject)Implementation).Handle; }
+	  }
+	  public override int GetHashCode() {
+		return Implementation.GetHashCode();
+	  }
+	  /// <summary>
+	  /// An object that is not an IDX8VSConstant makes the cast throw rather than return false.
+	  /// </summary>
+	  public override bool Equals(object obj) {
+		if (obj == null) return false;
+		return Equals((IDX8VSConstant)obj);
+	  }
+	  public bool Equals(IDX8VSConstant other) {
+		if (other == null) return false;
+		// Two proxies are equal when they wrap equal host objects, even if the proxies themselves
+		// are different instances.
+		return Implementation.Equals(((IImplementable)other).Implementation);
+	  }
+	  public float A {
+		get { return Impl.A; }
+		set { Impl.A = value; }
+	  }
+	  public float B {
+		get { return Impl.B; }
+		set { Impl.B = value; }
+	  }
+	  public float C {
+		get { return Impl.C; }
+		set { Impl.C = value; }
+	  }
+	  public float D {
+		get { return Impl.D; }
+		set { Impl.D = value; }
+	  }
+	  /// <summary>
+	  /// This indexer is read-only. Its get marshals through GetHandler when called off the owning
+	  /// thread.
+	  /// </summary>
+	  public float this[int i] {
+		get {
+		  if (InvokeRequired) {      
+			GetHandler d = new GetHandler(Get_ImplDX8VSConstant);
+			object[] args = new object[] { i };
+			return (float)Invoke(d, args);
+		  } else {
+			return Get_ImplDX8VSConstant(i);
+		  }
+		}
+	  }
+	  delegate float GetHandler(int i);
+	  float Get_ImplDX8VSConstant(int i) {
+		return Impl[i];
+	  }
+	}
+
+}

@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+	using __CPP = Autodesk.Max;
+
+	public partial class RDerefThunk : global::Autodesk.Max.Remoting.RThunk, global::Autodesk.Max.IDerefThunk
+	{
+		/// <summary>
+		/// Narrows the base implementation to the thunk type; the cast throws if the wrapped object
+		/// is not an IDerefThunk.
+		/// </summary>
+		internal new __CPP.IDerefThunk Impl { get { return (__CPP.IDerefThunk)(this.Implementation); } }
+
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		public RDerefThunk(__CPP.IDerefThunk impl, global::System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+
+		/// <summary>
+		/// The target value.
+		/// </summary>
+		public global::Autodesk.Max.IValue Target
+		{
+			get
+			{
+				// Wraps the target in a new proxy on every read, so two reads give two distinct
+				// proxy instances.
+				return new global::Autodesk.Max.Remoting.RValue(Impl.Target, __Sync);
+			}
+			set
+			{
+				// The value must be an RValue proxy. Only its native implementation is stored, not
+				// the proxy.
+				Impl.Target = (__CPP.IValue)((global::Autodesk.Max.Remoting.RValue)(object)value).Implementation;
+			}
+		}
+	}
+}

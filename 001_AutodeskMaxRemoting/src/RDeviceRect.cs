@@ -1,0 +1,127 @@
+namespace Autodesk.Max.Remoting
+{
+	using __CPP = Autodesk.Max;
+
+	/// <summary>
+	/// Represents primitive device coordinates. 
+	/// </summary>
+	public partial class RDeviceRect : global::Autodesk.Max.Remoting.Proxy, global::Autodesk.Max.IDeviceRect
+	{
+		/// <summary>
+		/// The native object this proxy forwards to. It is set once by the constructor and never
+		/// replaced.
+		/// </summary>
+		private __CPP.IDeviceRect impl;
+
+		/// <summary>
+		/// ctor.
+		/// </summary>
+		public RDeviceRect(__CPP.IDeviceRect impl, global::System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal __CPP.IDeviceRect Impl { get { return this.impl; } }
+
+		/// <summary>
+		/// Dispose.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		///<inheritdoc />
+		public object Implementation { get { return ((global::Autodesk.Max.IImplementable)this.impl).Implementation; } }
+
+		///<inheritdoc />
+		global::Autodesk.Max.MaxSDK.nint global::Autodesk.Max.INativeObject.NativePointer { get { return ((global::Autodesk.Max.INativeObject)this.Implementation).NativePointer; } }
+
+		///<inheritdoc />
+		public override int GetHashCode()
+		{
+			// Hashes the native implementation, so proxies around the same native object hash
+			// alike.
+			return this.Implementation.GetHashCode();
+		}
+
+		///<inheritdoc />
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+				return false;
+			// Delegates to the typed overload. An object that is not an IDeviceRect makes the cast
+			// throw rather than return false.
+			return Equals((global::Autodesk.Max.IDeviceRect)obj);
+		}
+
+		///<inheritdoc />
+		public bool Equals(global::Autodesk.Max.IDeviceRect other)
+		{
+			if (other == null)
+				return false;
+			// Equality compares native implementations, not proxy instances.
+			return this.Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		/// <summary>
+		/// Top in primitive device coordinates.
+		/// </summary>
+		public float Top
+		{
+			get
+			{
+				return Impl.Top;
+			}
+			set
+			{
+				// Writes straight through to the native rectangle, without going through Invoke.
+				Impl.Top = value;
+			}
+		}
+
+		/// <summary>
+		/// Left in primitive device coordinates.
+		/// </summary>
+		public float Left
+		{
+			get
+			{
+				return Impl.Left;
+			}
+			set
+			{
+				Impl.Left = value;
+			}
+		}
+
+		/// <summary>
+		/// Bottom in primitive device coordinates.
+		/// </summary>
+		public float Bottom
+		{
+			get
+			{
+				return Impl.Bottom;
+			}
+			set
+			{
+				Impl.Bottom = value;
+			}
+		}
+
+		/// <summary>
+		/// Right in primitive device coordinates.
+		/// </summary>
+		public float Right
+		{
+			get
+			{
+				return Impl.Right;
+			}
+			set
+			{
+				Impl.Right = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+namespace Autodesk.Max.Remoting
+{
+	using __CPP = Autodesk.Max;
+
+	/// <summary>
+	/// Represents a double precision floating point number. When this is evaluated it produces an
+	/// object of type Value. This class inherits from Exp and provides the implementation of its
+	/// Eval() method. This value contains one data member: value. This value can be accessed or
+	/// changed through the methods GetVal() and SetVal().
+	/// </summary>
+	public partial class RDouble : global::Autodesk.Max.Remoting.RNumber, global::Autodesk.Max.IDouble
+	{
+		/// <summary>
+		/// Narrows the base implementation to the double type; the cast throws if the wrapped
+		/// object is not an IDouble.
+		/// </summary>
+		internal new __CPP.IDouble Impl { get { return (__CPP.IDouble)(this.Implementation); } }
+
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		public RDouble(__CPP.IDouble impl, global::System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+
+		/// <summary>
+		/// The value.
+		/// </summary>
+		public double Value
+		{
+			get
+			{
+				return Impl.Value;
+			}
+			set
+			{
+				// Writes the number straight through to the native object, without going through
+				// Invoke.
+				Impl.Value = value;
+			}
+		}
+	}
+}

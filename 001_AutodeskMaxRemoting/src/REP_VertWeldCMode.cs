@@ -1,0 +1,60 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Vertex-weld command mode wrapper; the properties access native state directly on the calling
+	/// thread.
+	/// </summary>
+	public class REP_VertWeldCMode
+		: RCommandMode
+		, IEP_VertWeldCMode
+	{
+		internal new IEP_VertWeldCMode Impl
+		{
+			get { return (IEP_VertWeldCMode)Implementation; }
+		}
+
+		public REP_VertWeldCMode(IEP_VertWeldCMode impl, ISynchronizeInvoke sync)
+			: base(impl, sync)
+		{
+		}
+
+		public IChangeFGObject FgProc
+		{
+			get
+			{
+				// A new wrapper is created on each read and shares this wrapper's synchronizer.
+				return new RChangeFGObject(Impl.FgProc, __Sync);
+			}
+			
+			set
+			{
+				// The cast requires an RChangeFGObject; null or a foreign implementation throws.
+				Impl.FgProc = (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
+			}
+		}
+
+		public IPatchObject Po
+		{
+			get
+			{
+				return new RPatchObject(Impl.Po, __Sync);
+			}
+			
+			set
+			{
+				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
+			}
+		}
+
+		public IEP_VertWeldMouseProc Proc
+		{
+			get
+			{
+				// Read-only property that wraps the native weld mouse proc on every access.
+				return new REP_VertWeldMouseProc(Impl.Proc, __Sync);
+			}
+		}
+	}
+}

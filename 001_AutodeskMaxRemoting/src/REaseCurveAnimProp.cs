@@ -1,0 +1,28 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	public class REaseCurveAnimProp : RAnimProperty, IEaseCurveAnimProp
+	{
+		/// <summary>
+		/// Hides the base Impl with the more specific interface type, found by casting
+		/// Implementation.
+		/// </summary>
+		internal new IEaseCurveAnimProp Impl {
+			get { return (IEaseCurveAnimProp)Implementation; }
+		}
+		
+		public REaseCurveAnimProp(IEaseCurveAnimProp impl, ISynchronizeInvoke sync) : base(impl, sync)
+		{
+		}
+
+		public IEaseCurveList El {
+			// Each read wraps El in a new proxy.
+			get { return new REaseCurveList(Impl.El, __Sync); }
+			// Throws InvalidCastException unless value is an REaseCurveList proxy. A null value
+			// throws NullReferenceException.
+			set { Impl.El = (IEaseCurveList)((REaseCurveList)value).Implementation; }
+		}
+	}
+}

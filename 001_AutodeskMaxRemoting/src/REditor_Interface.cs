@@ -1,0 +1,26 @@
+using System;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Only exposes a native handle, forwarded as a raw IntPtr without marshalling.
+    /// </summary>
+    public class REditor_Interface : Proxy, IImplementable, IEditor_Interface
+    {
+        private IEditor_Interface impl;
+        public REditor_Interface(IEditor_Interface impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+        internal IEditor_Interface Impl { get { return impl; } }
+
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals((IEditor_Interface)obj); }
+        public bool Equals(IEditor_Interface other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        /// <summary>
+        /// Handle is passed through; nothing here checks for IntPtr.Zero.
+        /// </summary>
+        public IntPtr EditorInstance { get { return Impl.EditorInstance; } set { Impl.EditorInstance = value; } }
+    }
+
+}

@@ -1,0 +1,59 @@
+#pragma warning disable 1591 // disable warnings for missing comments.
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy over an IExpInterface whose scene property is wrapped but not marshalled.
+    /// </summary>
+    public class RExpInterface: Proxy, Autodesk.Max.IExpInterface, Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.IExpInterface>, System.IDisposable, Autodesk.Max.INativeObject
+    {
+        private IExpInterface impl;
+
+        public RExpInterface(Autodesk.Max.IExpInterface impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal new IExpInterface Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            return Equals((IExpInterface)obj);
+        }
+
+        public object Implementation { get {return ((Autodesk.Max.IImplementable)this.impl).Implementation;} }
+        System.IntPtr Autodesk.Max.INativeObject.NativePointer { get {return ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;} }
+        public bool Equals(IExpInterface other)
+        {
+            if ((object)other == null)
+                return false;
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+
+        public IIScene TheScene {
+            get
+            {
+                // A new wrapper is created on every read, so reference equality between reads does
+                // not hold; Equals compares the implementations instead. The getter runs on the
+                // caller's thread.
+                return new RIScene(this.Impl.TheScene, this.__Sync);
+            }
+            set
+            {
+                // The setter accepts only an RIScene: any other IIScene implementation throws
+                // InvalidCastException, and null throws NullReferenceException.
+                this.Impl.TheScene = (IIScene)((RIScene)value).Implementation;
+            }
+        }
+    }
+}

@@ -1,0 +1,103 @@
+#pragma warning disable 1591 // disable warnings for missing comments.
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy over an IExprVar. Only OperatorEquals is marshalled; the field properties below touch
+    /// the implementation directly on the caller's thread.
+    /// </summary>
+    public class RExprVar: Proxy, Autodesk.Max.IExprVar, Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.IExprVar>, System.IDisposable, Autodesk.Max.INativeObject
+    {
+        private IExprVar impl;
+
+        public RExprVar(Autodesk.Max.IExprVar impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal new IExprVar Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            // The cast throws for non-IExprVar arguments instead of returning false.
+            return Equals((IExprVar)obj);
+        }
+
+        public object Implementation { get {return ((Autodesk.Max.IImplementable)this.impl).Implementation;} }
+        System.IntPtr Autodesk.Max.INativeObject.NativePointer { get {return ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;} }
+        public bool Equals(IExprVar other)
+        {
+            if ((object)other == null)
+                return false;
+            // Compares the underlying implementations, so proxy and raw object compare equal.
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// Not marshalled: reads and writes run on whichever thread calls them.
+        /// </summary>
+        public string Name
+        {get
+            {
+                return this.Impl.Name;
+            }
+            set
+            {
+                this.Impl.Name = value;
+            }
+        }
+
+        public int Type
+        {get
+            {
+                return this.Impl.Type;
+            }
+            set
+            {
+                this.Impl.Type = value;
+            }
+        }
+
+        public int RegNum
+        {get
+            {
+                return this.Impl.RegNum;
+            }
+            set
+            {
+                this.Impl.RegNum = value;
+            }
+        }
+
+        /// <summary>
+        /// Hides the base member with new, so which method runs depends on the static type of the
+        /// reference.
+        /// </summary>
+        public new bool OperatorEquals(Autodesk.Max.IExprVar b)
+        {
+            if (this.InvokeRequired == false)
+                return OperatorEquals_ImplExprVar(b);
+            else
+                return (bool)this.Invoke(new OperatorEqualsHandler(OperatorEquals_ImplExprVar), b);
+        }
+
+        private delegate bool OperatorEqualsHandler(Autodesk.Max.IExprVar b);
+        private bool OperatorEquals_ImplExprVar(Autodesk.Max.IExprVar b)
+        {
+            // The argument is unwrapped before the comparison, so the implementation compares two
+            // of its own objects; a null argument is passed as null.
+            return this.Impl.OperatorEquals(b != null ? (Autodesk.Max.IExprVar)((Autodesk.Max.IImplementable)b).Implementation : null);
+        }
+
+    }
+}

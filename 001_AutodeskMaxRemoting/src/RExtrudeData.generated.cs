@@ -1,0 +1,138 @@
+#pragma warning disable 1591 // disable warnings for missing comments.
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy over an IExtrudeData. Its fields are read and written on the caller's thread; only
+    /// OperatorEquals goes through the sync object.
+    /// </summary>
+    public class RExtrudeData: Proxy, Autodesk.Max.IExtrudeData, Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.IExtrudeData>, System.IDisposable, Autodesk.Max.INativeObject
+    {
+        private IExtrudeData impl;
+
+        public RExtrudeData(Autodesk.Max.IExtrudeData impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal new IExtrudeData Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            // The cast throws for arguments that are not IExtrudeData.
+            return Equals((IExtrudeData)obj);
+        }
+
+        public object Implementation { get {return ((Autodesk.Max.IImplementable)this.impl).Implementation;} }
+        System.IntPtr Autodesk.Max.INativeObject.NativePointer { get {return ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;} }
+        public bool Equals(IExtrudeData other)
+        {
+            if ((object)other == null)
+                return false;
+            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// The integer fields are forwarded without marshalling.
+        /// </summary>
+        public int U
+        {get
+            {
+                return this.Impl.U;
+            }
+            set
+            {
+                this.Impl.U = value;
+            }
+        }
+
+        public int L
+        {get
+            {
+                return this.Impl.L;
+            }
+            set
+            {
+                this.Impl.L = value;
+            }
+        }
+
+        public int Uvec
+        {get
+            {
+                return this.Impl.Uvec;
+            }
+            set
+            {
+                this.Impl.Uvec = value;
+            }
+        }
+
+        public int Lvec
+        {get
+            {
+                return this.Impl.Lvec;
+            }
+            set
+            {
+                this.Impl.Lvec = value;
+            }
+        }
+
+        public IPoint3 Edge
+        {get
+            {
+                // Each read returns a new RPoint3 wrapping the current value, so reads do not
+                // share an instance.
+                return new RPoint3(this.Impl.Edge, this.__Sync);
+            }
+            set
+            {
+                // Only an RPoint3 is accepted; any other IPoint3 implementation, or null, throws.
+                this.Impl.Edge = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IPoint3 BevelDir
+        {get
+            {
+                return new RPoint3(this.Impl.BevelDir, this.__Sync);
+            }
+            set
+            {
+                this.Impl.BevelDir = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        /// <summary>
+        /// Hides the base OperatorEquals, so the static type of the reference decides which member
+        /// is called.
+        /// </summary>
+        public new bool OperatorEquals(Autodesk.Max.IExtrudeData b)
+        {
+            if (this.InvokeRequired == false)
+                return OperatorEquals_ImplExtrudeData(b);
+            else
+                return (bool)this.Invoke(new OperatorEqualsHandler(OperatorEquals_ImplExtrudeData), b);
+        }
+
+        private delegate bool OperatorEqualsHandler(Autodesk.Max.IExtrudeData b);
+        private bool OperatorEquals_ImplExtrudeData(Autodesk.Max.IExtrudeData b)
+        {
+            // The argument is unwrapped so the implementation compares against its own object;
+            // null is forwarded as null.
+            return this.Impl.OperatorEquals(b != null ? (Autodesk.Max.IExtrudeData)((Autodesk.Max.IImplementable)b).Implementation : null);
+        }
+
+    }
+}

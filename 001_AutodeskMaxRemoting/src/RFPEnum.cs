@@ -1,0 +1,60 @@
+#pragma warning disable 1591
+using System;
+
+namespace Autodesk.Max.Remoting 
+{
+
+    /// <summary>
+    /// Wraps an enum definition; properties go straight to the wrapped object without thread
+    /// marshalling.
+    /// </summary>
+    public class RFPEnum : Proxy, IImplementable, Autodesk.Max.IFPEnum, System.IEquatable<Autodesk.Max.IFPEnum>, System.IDisposable, INativeObject
+    {
+        internal Autodesk.Max.IFPEnum Impl
+        {
+            get
+            {
+                return impl_;
+            }
+        }
+
+        public RFPEnum(Autodesk.Max.IFPEnum impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { impl_ = impl; }
+        public virtual void Dispose() { }
+
+        Autodesk.Max.IFPEnum impl_;
+
+        #region Implementing IImplementable
+        public object Implementation { get { return ((IImplementable)impl_).Implementation; } }
+        IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
+        #endregion
+        #region Implementing GetHashCode and Equals
+        public override int GetHashCode() { return this.Implementation.GetHashCode(); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IFPEnum)obj); }
+        public bool Equals(IFPEnum other)
+        {
+            if ((object)other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        #endregion
+        public short Id {
+            get {
+                return Impl.Id;
+            }
+            set {
+                Impl.Id = value;
+            }
+        }
+
+        public Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code> Enumeration {
+            get {
+                // Each read wraps the table anew; writes accept only an RTab of the same element
+                // type and throw for anything else or null.
+                return new RTab<Autodesk.Max.FPEnum.Ienum_code>(Impl.Enumeration, __Sync);
+            }
+            set {
+                Impl.Enumeration = (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)((RTab<Autodesk.Max.FPEnum.Ienum_code>)value).Implementation;
+            }
+        }
+    }
+
+}

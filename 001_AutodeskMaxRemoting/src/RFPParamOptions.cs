@@ -1,0 +1,179 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for a parameter's options: range, validator and keyword default. Equality and hashing
+    /// follow the wrapped object, as in the other proxies.
+    /// </summary>
+    public class RFPParamOptions : Proxy, IImplementable, IFPParamOptions, IEquatable<IFPParamOptions>, IDisposable, INativeObject
+    {
+
+        /// <summary>
+        /// Internal reference to the object on this side of the remote connection.
+        /// </summary>
+        private IFPParamOptions impl; 
+
+        /// <summary>
+        /// Constructor for the remote proxy, setting up the object and the object
+        /// on the other side of the connection.
+        /// </summary>
+        /// <param name="impl">The object on this side of the connection.</param>
+        /// <param name="sync">The object on the other side of the connection.</param>
+        public RFPParamOptions(IFPParamOptions impl,ISynchronizeInvoke sync) : base(sync)
+        {
+            // Save references to the wrapped and remote object.
+            this.impl = impl;
+        }
+
+        internal IFPParamOptions Impl
+        {
+            get { return impl; }
+        }
+
+        public virtual void Dispose() 
+        {
+        }
+
+        /// <summary>
+        /// Returns the managed object that implements this proxy. This inlcudes the
+        /// Autodesk.Max.IWrapperManaged.Implementation property, but also crawls through each 
+        /// implementing object until the non-wrapped object is returned.
+        /// </summary>
+        public object Implementation
+        {
+            // Equality, hashing and the native pointer all derive from this innermost object.
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        /// <summary>
+        /// Returns the native 3ds Max pointer to the object.
+        /// </summary>
+        IntPtr INativeObject.NativePointer
+        {
+            // Throws InvalidCastException if the innermost implementation does not expose a native
+            // pointer.
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        /// <summary>
+        /// Returns an integer to be used when hashing this object.
+        /// </summary>
+        /// <returns>The object's hash code.</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the underlying object, so hashing stays consistent with Equals.
+            return Implementation.GetHashCode();
+        }
+
+        /// <summary>
+        /// Compares this object against another for equality.
+        /// </summary>
+        /// <param name="obj">The object to test this object for equality against.</param>
+        /// <returns>True if this object equals the tested object, false otherwise.</returns>
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            // A non-null argument of another type makes this cast throw instead of returning
+            // false.
+            return Equals((IFPParamOptions)obj);
+        }
+
+        /// <summary>
+        /// Determines whether the remote object proxied by this object is equal
+        /// to those proxied by another object.
+        /// </summary>
+        /// <param name="other">The object to compare this object against.</param>
+        /// <returns>True if this remote object is equal to another, false otherwise.</returns>
+        public bool Equals(IFPParamOptions other)
+        {
+            if (other == null) return false;
+            // The other object must implement IImplementable or the cast throws.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public uint CbStruct
+        {
+            get
+            {
+                return Impl.CbStruct;
+            }
+		set
+            {
+                Impl.CbStruct = value;
+            }
+        }
+		/// <summary>
+        /// Low end of parameter's range
+        /// </summary>
+        public IFPValue RangeLow
+        {
+            get
+            {
+                 // A new proxy is built on every read, so callers should compare results with
+                 // Equals, not by reference.
+                 return new RFPValue(Impl.RangeLow,__Sync);
+            
+            }
+		set
+            {
+                // Only an RFPValue is accepted. Other IFPValue implementations throw on the cast,
+                // and null leads to a NullReferenceException.
+                Impl.RangeLow = (IFPValue)((RFPValue)value).Implementation;
+            }
+        }
+		/// <summary>
+        /// High end of parameter's range
+        /// </summary>
+        public IFPValue RangeHigh
+        {
+            get
+            {
+                 return new RFPValue(Impl.RangeHigh,__Sync);
+            
+            }
+		set
+            {
+                // Same restriction as RangeLow: the value must be an RFPValue, or the cast throws.
+                Impl.RangeHigh = (IFPValue)((RFPValue)value).Implementation;
+            }
+        }
+		/// <summary>
+        /// Validator function for checking param values
+        /// </summary>
+        public IFPValidator Validator
+        {
+            get
+            {
+                 // Wraps whatever the options hold. If no validator is set, the proxy wraps null,
+                 // and using it fails only when a member is called.
+                 return new RFPValidator(Impl.Validator,__Sync);
+            
+            }
+		set
+            {
+                // Only an RFPValidator is accepted. A null value leads to a NullReferenceException
+                // rather than clearing the validator.
+                Impl.Validator = (IFPValidator)((RFPValidator)value).Implementation;
+            }
+        }
+		/// <summary>
+        /// For keyword args, the default value.
+        /// </summary>
+        public IFPValue KeyargDefault
+        {
+            get
+            {
+                 return new RFPValue(Impl.KeyargDefault,__Sync);
+            
+            }
+		set
+            {
+                // The value must be an RFPValue, or the cast throws.
+                Impl.KeyargDefault = (IFPValue)((RFPValue)value).Implementation;
+            }
+        }
+	}
+}

@@ -1,0 +1,221 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Fn Publish Property Descriptor
+    /// </summary>
+    public class RFPPropDef : Proxy, IImplementable, IFPPropDef, IEquatable<IFPPropDef>, IDisposable, INativeObject
+    {
+
+        /// <summary>
+        /// Internal reference to the object on this side of the remote connection.
+        /// </summary>
+        private IFPPropDef impl; 
+
+        /// <summary>
+        /// Constructor for the remote proxy, setting up the object and the object
+        /// on the other side of the connection.
+        /// </summary>
+        /// <param name="impl">The object on this side of the connection.</param>
+        /// <param name="sync">The object on the other side of the connection.</param>
+        public RFPPropDef(IFPPropDef impl,ISynchronizeInvoke sync) : base(sync)
+        {
+            // Save references to the wrapped and remote object.
+            this.impl = impl;
+        }
+
+        /// <summary>
+        /// Returns the wrapped descriptor. The accessors below call it directly on the calling
+        /// thread.
+        /// </summary>
+        internal IFPPropDef Impl
+        {
+            get { return impl; }
+        }
+
+        public virtual void Dispose() 
+        {
+        }
+
+        /// <summary>
+        /// Returns the managed object that implements this proxy. This inlcudes the
+        /// Autodesk.Max.IWrapperManaged.Implementation property, but also crawls through each 
+        /// implementing object until the non-wrapped object is returned.
+        /// </summary>
+        public object Implementation
+        {
+            // Equality, hashing and the native pointer all derive from this innermost object.
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        /// <summary>
+        /// Returns the native 3ds Max pointer to the object.
+        /// </summary>
+        IntPtr INativeObject.NativePointer
+        {
+            // Throws InvalidCastException if the innermost implementation does not expose a native
+            // pointer.
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        /// <summary>
+        /// Returns an integer to be used when hashing this object.
+        /// </summary>
+        /// <returns>The object's hash code.</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the underlying object, keeping hashing consistent with Equals.
+            return Implementation.GetHashCode();
+        }
+
+        /// <summary>
+        /// Compares this object against another for equality.
+        /// </summary>
+        /// <param name="obj">The object to test this object for equality against.</param>
+        /// <returns>True if this object equals the tested object, false otherwise.</returns>
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            // A non-null argument that is not an IFPPropDef makes this cast throw.
+            return Equals((IFPPropDef)obj);
+        }
+
+        /// <summary>
+        /// Determines whether the remote object proxied by this object is equal
+        /// to those proxied by another object.
+        /// </summary>
+        /// <param name="other">The object to compare this object against.</param>
+        /// <returns>True if this remote object is equal to another, false otherwise.</returns>
+        public bool Equals(IFPPropDef other)
+        {
+            if (other == null) return false;
+            // The other object must implement IImplementable or the cast throws.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public uint CbStruct
+        {
+            get
+            {
+                return Impl.CbStruct;
+            }
+		set
+            {
+                Impl.CbStruct = value;
+            }
+        }
+		/// <summary>
+        /// Getter function ID
+        /// </summary>
+        public short GetterId
+        {
+            get
+            {
+                // Getter and setter IDs are plain shorts, passed through without conversion.
+                return Impl.GetterId;
+            }
+		set
+            {
+                Impl.GetterId = value;
+            }
+        }
+		/// <summary>
+        /// Setter function ID.
+        /// </summary>
+        public short SetterId
+        {
+            get
+            {
+                return Impl.SetterId;
+            }
+		set
+            {
+                Impl.SetterId = value;
+            }
+        }
+        public string InternalName
+        {
+            get
+            {
+                return Impl.InternalName;
+            }
+		set
+            {
+                Impl.InternalName = value;
+            }
+        }
+		/// <summary>
+        /// For general GUI listing.
+        /// </summary>
+        public IntPtr Description
+        {
+            get
+            {
+                return Impl.Description;
+            }
+		set
+            {
+                Impl.Description = value;
+            }
+        }
+        public ushort Flags
+        {
+            get
+            {
+                return Impl.Flags;
+            }
+		set
+            {
+                Impl.Flags = value;
+            }
+        }
+        /// <summary>
+        /// This is the property's value type. It plays the same role as Type on a parameter
+        /// definition.
+        /// </summary>
+        public ParamType2 PropType
+        {
+            get
+            {
+                return Impl.PropType;
+            }
+		set
+            {
+                Impl.PropType = value;
+            }
+        }
+        public short EnumID
+        {
+            get
+            {
+                return Impl.EnumID;
+            }
+		set
+            {
+                Impl.EnumID = value;
+            }
+        }
+		/// <summary>
+        /// SetterParam is used when the property represents CALL, this is the function parameter.
+        /// </summary>
+        public IFPParamDef SetterParam
+        {
+            get
+            {
+                 // Each read wraps the nested definition in a new RFPParamDef proxy that shares
+                 // this proxy's synchronizing object.
+                 return new RFPParamDef(Impl.SetterParam,__Sync);
+            
+            }
+		set
+            {
+                // Only an RFPParamDef is accepted. Any other implementation, or null, makes this
+                // line throw.
+                Impl.SetterParam = (IFPParamDef)((RFPParamDef)value).Implementation;
+            }
+        }
+	}
+}

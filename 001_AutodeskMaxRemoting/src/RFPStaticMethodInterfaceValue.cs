@@ -1,0 +1,185 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Value proxy whose calls are marshalled through the synchronizing object when required.
+    /// Arguments are unwrapped before forwarding, and non-null results are rewrapped.
+    /// </summary>
+    public class RFPStaticMethodInterfaceValue : RValue, IFPStaticMethodInterfaceValue
+    {
+        internal new IFPStaticMethodInterfaceValue Impl
+        {
+            // Casts the shared implementation. The base is constructed with the same object, so
+            // the cast holds for instances built here.
+            get { return (IFPStaticMethodInterfaceValue)this.Implementation; }
+        }
+        public RFPStaticMethodInterfaceValue(IFPStaticMethodInterfaceValue impl,ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+        public IFPInterface Fpi
+        {
+            get
+            {
+                 // A new RFPInterface proxy is built on every read.
+                 return new RFPInterface(Impl.Fpi,__Sync);
+            
+            }
+            set
+            {
+                // Only an RFPInterface is accepted, or the cast throws.
+                Impl.Fpi = (IFPInterface)((RFPInterface)value).Implementation;
+            }
+        }
+        public IFPValue Value
+        {
+            get
+            {
+                 return new RFPValue(Impl.Value,__Sync);
+            
+            }
+            set
+            {
+                Impl.Value = (IFPValue)((RFPValue)value).Implementation;
+            }
+        }
+        public Autodesk.Max.BaseInterface.LifetimeType Lifetime
+        {
+            get
+            {
+                return Impl.Lifetime;
+            }
+            set
+            {
+                Impl.Lifetime = value;
+            }
+        }
+    private delegate IValue ClassOfVfHandler(IValue arg_list,int count);
+        public IValue ClassOfVf(IValue arg_list,int count)
+        {
+            // When called off the owning thread, the call is marshalled through Invoke with boxed
+            // arguments. Otherwise it runs directly.
+            IValue back = InvokeRequired ? (IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplFPStaticMethodInterfaceValue), new object[]{arg_list,count}) : ClassOfVf_ImplFPStaticMethodInterfaceValue( arg_list,count);
+		 	// A null result stays null instead of being wrapped in a proxy.
+		 	if (back == null) return null;
+            return new RValue(back,__Sync);
+        }
+
+        private IValue ClassOfVf_ImplFPStaticMethodInterfaceValue(IValue arg_list,int count)
+        {
+            // A null argument list is forwarded as null. A non-null one must implement
+            // IImplementable, or dereferencing the as-cast throws.
+            return Impl.ClassOfVf(((object)(arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
+        }
+    private delegate IValue SuperClassOfVfHandler(IValue arg_list,int count);
+        public IValue SuperClassOfVf(IValue arg_list,int count)
+        {
+            // Same marshalling and result wrapping as ClassOfVf.
+            IValue back = InvokeRequired ? (IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplFPStaticMethodInterfaceValue), new object[]{arg_list,count}) : SuperClassOfVf_ImplFPStaticMethodInterfaceValue( arg_list,count);
+		 	if (back == null) return null;
+            return new RValue(back,__Sync);
+        }
+
+        private IValue SuperClassOfVf_ImplFPStaticMethodInterfaceValue(IValue arg_list,int count)
+        {
+            return Impl.SuperClassOfVf(((object)(arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
+        }
+    private delegate IValue IsKindOfVfHandler(IValue arg_list,int count);
+        public IValue IsKindOfVf(IValue arg_list,int count)
+        {
+            // Same marshalling and result wrapping as ClassOfVf.
+            IValue back = InvokeRequired ? (IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplFPStaticMethodInterfaceValue), new object[]{arg_list,count}) : IsKindOfVf_ImplFPStaticMethodInterfaceValue( arg_list,count);
+		 	if (back == null) return null;
+            return new RValue(back,__Sync);
+        }
+
+        private IValue IsKindOfVf_ImplFPStaticMethodInterfaceValue(IValue arg_list,int count)
+        {
+            return Impl.IsKindOfVf(((object)(arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
+        }
+    private delegate IValue ShowInterfaceVfHandler(IValue arglist,int arg_count);
+        public IValue ShowInterfaceVf(IValue arglist,int arg_count)
+        {
+            // Same marshalling and result wrapping as ClassOfVf.
+            IValue back = InvokeRequired ? (IValue)Invoke(new ShowInterfaceVfHandler(ShowInterfaceVf_ImplFPStaticMethodInterfaceValue), new object[]{arglist,arg_count}) : ShowInterfaceVf_ImplFPStaticMethodInterfaceValue( arglist,arg_count);
+		 	if (back == null) return null;
+            return new RValue(back,__Sync);
+        }
+
+        private IValue ShowInterfaceVf_ImplFPStaticMethodInterfaceValue(IValue arglist,int arg_count)
+        {
+            return Impl.ShowInterfaceVf(((object)(arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
+        }
+    private delegate IValue IsDeletedVfHandler(IValue arglist,int arg_count);
+        public IValue IsDeletedVf(IValue arglist,int arg_count)
+        {
+            // Same marshalling and result wrapping as ClassOfVf.
+            IValue back = InvokeRequired ? (IValue)Invoke(new IsDeletedVfHandler(IsDeletedVf_ImplFPStaticMethodInterfaceValue), new object[]{arglist,arg_count}) : IsDeletedVf_ImplFPStaticMethodInterfaceValue( arglist,arg_count);
+		 	if (back == null) return null;
+            return new RValue(back,__Sync);
+        }
+
+        private IValue IsDeletedVf_ImplFPStaticMethodInterfaceValue(IValue arglist,int arg_count)
+        {
+            return Impl.IsDeletedVf(((object)(arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
+        }
+    private delegate IValue GetPropsVfHandler(IValue arglist,int arg_count);
+        public IValue GetPropsVf(IValue arglist,int arg_count)
+        {
+            // Same marshalling and result wrapping as ClassOfVf.
+            IValue back = InvokeRequired ? (IValue)Invoke(new GetPropsVfHandler(GetPropsVf_ImplFPStaticMethodInterfaceValue), new object[]{arglist,arg_count}) : GetPropsVf_ImplFPStaticMethodInterfaceValue( arglist,arg_count);
+		 	if (back == null) return null;
+            return new RValue(back,__Sync);
+        }
+
+        private IValue GetPropsVf_ImplFPStaticMethodInterfaceValue(IValue arglist,int arg_count)
+        {
+            return Impl.GetPropsVf(((object)(arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
+        }
+    private delegate void InterfaceDeletedHandlerAutodesk_Max_IInterfaceNotifyCallback(IBaseInterface bi);
+        void IInterfaceNotifyCallback.InterfaceDeleted(IBaseInterface bi)
+        {
+            // The notification is forwarded on the owning thread, with the interface argument
+            // unwrapped first.
+            if (InvokeRequired)
+                Invoke(new InterfaceDeletedHandlerAutodesk_Max_IInterfaceNotifyCallback(InterfaceDeleted_ImplInterfaceNotifyCallback), new object[]{bi});
+            else
+                InterfaceDeleted_ImplInterfaceNotifyCallback( bi);
+        }
+
+        private void InterfaceDeleted_ImplInterfaceNotifyCallback(IBaseInterface bi)
+        {
+            ((IInterfaceNotifyCallback)Impl).InterfaceDeleted(((object)(bi)) != null ? (IBaseInterface)((object)bi as IImplementable).Implementation : null);
+        }
+    private delegate IBaseInterface GetInterfaceHandlerAutodesk_Max_IInterfaceNotifyCallback(IInterface_ID id);
+        IBaseInterface IInterfaceNotifyCallback.GetInterface(IInterface_ID id)
+        {
+            IBaseInterface back = InvokeRequired ? (IBaseInterface)Invoke(new GetInterfaceHandlerAutodesk_Max_IInterfaceNotifyCallback(GetInterface_ImplInterfaceNotifyCallback), new object[]{id}) : GetInterface_ImplInterfaceNotifyCallback( id);
+            // UpCast wraps the returned interface for this synchronizing object instead of fixing
+            // a single proxy type.
+            return (IBaseInterface)Utilities.UpCast(back, __Sync);
+        }
+
+        private IBaseInterface GetInterface_ImplInterfaceNotifyCallback(IInterface_ID id)
+        {
+            // The interface ID is unwrapped to its implementation. A null ID stays null.
+            return ((IInterfaceNotifyCallback)Impl).GetInterface(((object)(id)) != null ? (IInterface_ID)((object)id as IImplementable).Implementation : null);
+        }
+
+		/// <summary>
+        /// Determines whether the remote object proxied by this object is equal
+        /// to those proxied by another object.
+        /// </summary>
+        /// <param name="other">The object to compare this object against.</param>
+        /// <returns>True if this remote object is equal to another, false otherwise.</returns>
+        public bool Equals(IInterfaceNotifyCallback other)
+        {
+            if (other == null) return false;
+            // The other object must implement IImplementable or the cast throws.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+	}
+}

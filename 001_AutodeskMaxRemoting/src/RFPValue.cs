@@ -1,0 +1,725 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using Autodesk.Max;
+using Autodesk.Max.MAXScript;
+using Autodesk.Max.MAXPlus;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy around an IFPValue that marshals method calls onto the thread of the given
+	/// ISynchronizeInvoke and wraps every returned object in a proxy sharing that same sync object.
+	/// </summary>
+	public class RFPValue:Proxy, IImplementable, IFPValue, IEquatable<IFPValue>, IDisposable, INativeObject {
+		private IFPValue impl;
+		
+		/// <summary>
+		/// impl is stored as given with no null check; a null impl only fails later, when a member
+		/// first dereferences it.
+		/// </summary>
+		public RFPValue(IFPValue impl, ISynchronizeInvoke sync):base(sync) {
+			this.impl = impl;
+		}
+		
+		internal IFPValue Impl { get { return impl; } }
+		
+		#region IDisposable implementation
+		
+		/// <summary>Dispose unmanaged resources.</summary>
+		public virtual void Dispose() {}
+		#endregion
+		#region IEquatable<IFPValue> implementation
+		
+		/// <see cref="Autodesk.Max.IImplementable.Implementation" />
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		
+		/// <summary>
+		/// Reaches the native pointer through Implementation, so impl must itself implement
+		/// IImplementable and its Implementation must implement INativeObject, otherwise this cast
+		/// throws.
+		/// </summary>
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		/// <summary>
+		/// Hashes the underlying implementation rather than this proxy, so two proxies over the
+		/// same object hash alike, keeping GetHashCode consistent with Equals.
+		/// </summary>
+		public override int GetHashCode() {
+			// defer to hashcode of underlying implementation
+			return Implementation.GetHashCode();
+		}
+		
+		/// <summary>
+		/// A non-null object that is not an IFPValue makes this cast throw InvalidCastException
+		/// instead of returning false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) {
+				return false;
+			}
+			// The call resolves to the typed Equals overload, which compares underlying
+			// implementations.
+			return this.Equals((IFPValue)obj);
+		}
+		
+		/// <see cref="System.IEquatable.Equals" />
+		public bool Equals(IFPValue other) {
+			// other must implement IImplementable; a plain IFPValue that does not will throw on
+			// the cast below.
+			if (other == null) {
+				return false;
+			}
+			// defer Equals whether two references are actually the same object
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		#endregion
+		#region IFPValue implementation
+		
+		/// <see cref="Autodesk.Max.IFPValue.Type" />
+		public ParamType2 Type {
+			// Property accessors call Impl directly on the caller's thread; only the method
+			// wrappers further down check InvokeRequired and marshal.
+			get { return Impl.Type; }
+			set { Impl.Type = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.I" />
+		public int I {
+			get { return Impl.I; }
+			set { Impl.I = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.F" />
+		public float F {
+			get { return Impl.F; }
+			set { Impl.F = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.D" />
+		public uint D {
+			get { return Impl.D; }
+			set { Impl.D = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.B" />
+		public bool B {
+			get { return Impl.B; }
+			set { Impl.B = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Intptr" />
+		public IntPtr Intptr {
+			get { return Impl.Intptr; }
+			set { Impl.Intptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Dbl" />
+		public double Dbl {
+			get { return Impl.Dbl; }
+			set { Impl.Dbl = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Iptr" />
+		public IntPtr Iptr {
+			get { return Impl.Iptr; }
+			set { Impl.Iptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Fptr" />
+		public IntPtr Fptr {
+			get { return Impl.Fptr; }
+			set { Impl.Fptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.P" />
+		public IPoint3 P {
+			// Each read builds a new RPoint3, so two reads return distinct proxies that compare
+			// equal only through Equals, not by reference.
+			get { return new RPoint3(Impl.P, __Sync); }
+			// The setter casts straight to RPoint3, so a value of another IPoint3 type throws
+			// InvalidCastException and null throws NullReferenceException. The same holds for
+			// every wrapped setter below.
+			set { Impl.P = (IPoint3)((RPoint3)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.P4" />
+		public IPoint4 P4 {
+			get { return new RPoint4(Impl.P4, __Sync); }
+			set { Impl.P4 = (IPoint4)((RPoint4)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.T" />
+		public int T {
+			get { return Impl.T; }
+			set { Impl.T = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.S" />
+		public string S { get { return Impl.S; } }
+		
+		/// <see cref="Autodesk.Max.IFPValue.Tstr" />
+		public IntPtr Tstr {
+			get { return Impl.Tstr; }
+			set { Impl.Tstr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Bm" />
+		public IPBBitmap Bm {
+			get { return new RPBBitmap(Impl.Bm, __Sync); }
+			set { Impl.Bm = (IPBBitmap)((RPBBitmap)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Mtl" />
+		public IMtl Mtl {
+			get { return new RMtl(Impl.Mtl, __Sync); }
+			set { Impl.Mtl = (IMtl)((RMtl)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Tex" />
+		public ITexmap Tex {
+			get { return new RTexmap(Impl.Tex, __Sync); }
+			set { Impl.Tex = (ITexmap)((RTexmap)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.N" />
+		public IINode N {
+			get { return new RINode(Impl.N, __Sync); }
+			set { Impl.N = (IINode)((RINode)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.R" />
+		public IReferenceTarget R {
+			get { return new RReferenceTarget(Impl.R, __Sync); }
+			set { Impl.R = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.M" />
+		public IMatrix3 M {
+			get { return new RMatrix3(Impl.M, __Sync); }
+			set { Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Aa" />
+		public IAngAxis Aa {
+			get { return new RAngAxis(Impl.Aa, __Sync); }
+			set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Q" />
+		public IQuat Q {
+			get { return new RQuat(Impl.Q, __Sync); }
+			set { Impl.Q = (IQuat)((RQuat)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Ray" />
+		public IRay Ray {
+			get { return new RRay(Impl.Ray, __Sync); }
+			set { Impl.Ray = (IRay)((RRay)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.P2" />
+		public IPoint2 P2 {
+			get { return new RPoint2(Impl.P2, __Sync); }
+			set { Impl.P2 = (IPoint2)((RPoint2)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Bits" />
+		public IBitArray Bits {
+			get { return new RBitArray(Impl.Bits, __Sync); }
+			set { Impl.Bits = (IBitArray)((RBitArray)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Cd" />
+		public IClassDesc Cd {
+			get { return new RClassDesc(Impl.Cd, __Sync); }
+			set { Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Msh" />
+		public IMesh Msh {
+			get { return new RMesh(Impl.Msh, __Sync); }
+			set { Impl.Msh = (IMesh)((RMesh)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Obj" />
+		public IObject Obj {
+			get { return new RObject(Impl.Obj, __Sync); }
+			set { Impl.Obj = (IObject)((RObject)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Ctrl" />
+		public IControl Ctrl {
+			get { return new RControl(Impl.Ctrl, __Sync); }
+			set { Impl.Ctrl = (IControl)((RControl)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Intvl" />
+		public IInterval Intvl {
+			get { return new RInterval(Impl.Intvl, __Sync); }
+			set { Impl.Intvl = (IInterval)((RInterval)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Pt" />
+		public IntPtr Pt {
+			get { return Impl.Pt; }
+			set { Impl.Pt = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Hwnd" />
+		public IntPtr Hwnd {
+			get { return Impl.Hwnd; }
+			set { Impl.Hwnd = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Iobj" />
+		public IIObject Iobj {
+			get { return new RIObject(Impl.Iobj, __Sync); }
+			set { Impl.Iobj = (IIObject)((RIObject)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Fpi" />
+		public IFPInterface Fpi {
+			get { return new RFPInterface(Impl.Fpi, __Sync); }
+			set { Impl.Fpi = (IFPInterface)((RFPInterface)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Ptr" />
+		public IntPtr Ptr {
+			get { return Impl.Ptr; }
+			set { Impl.Ptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Clr" />
+		public IColor Clr {
+			get { return new RColor(Impl.Clr, __Sync); }
+			set { Impl.Clr = (IColor)((RColor)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Aclr" />
+		public IAColor Aclr {
+			get { return new RAColor(Impl.Aclr, __Sync); }
+			set { Impl.Aclr = (IAColor)((RAColor)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Fpv" />
+		public IFPValue Fpv {
+			// Nested values are wrapped in RFPValue again with the same sync object, so they
+			// marshal onto the same thread.
+			get { return new RFPValue(Impl.Fpv, __Sync); }
+			set { Impl.Fpv = (IFPValue)((RFPValue)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.V" />
+		public IValue V {
+			get { return new RValue(Impl.V, __Sync); }
+			set { Impl.V = (IValue)((RValue)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Dptr" />
+		public IntPtr Dptr {
+			get { return Impl.Dptr; }
+			set { Impl.Dptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Bptr" />
+		public bool Bptr {
+			get { return Impl.Bptr; }
+			set { Impl.Bptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Intptrptr" />
+		public IntPtr Intptrptr {
+			get { return Impl.Intptrptr; }
+			set { Impl.Intptrptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Dblptr" />
+		public IntPtr Dblptr {
+			get { return Impl.Dblptr; }
+			set { Impl.Dblptr = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.B3" />
+		public IBox3 B3 {
+			get { return new RBox3(Impl.B3, __Sync); }
+			set { Impl.B3 = (IBox3)((RBox3)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Bezshape" />
+		public IBezierShape Bezshape {
+			get { return new RBezierShape(Impl.Bezshape, __Sync); }
+			set { Impl.Bezshape = (IBezierShape)((RBezierShape)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.ITab" />
+		public ITab<int> ITab {
+			// Tables are wrapped whole in RTab<T>; element access goes through that proxy, not
+			// through this one.
+			get { return new RTab<int>(Impl.ITab, __Sync); }
+			set { Impl.ITab = (ITab<int>)((RTab<int>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.FTab" />
+		public ITab<float> FTab {
+			get { return new RTab<float>(Impl.FTab, __Sync); }
+			set { Impl.FTab = (ITab<float>)((RTab<float>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.PTab" />
+		public ITab<IPoint3> PTab {
+			get { return new RTab<IPoint3>(Impl.PTab, __Sync); }
+			set { Impl.PTab = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.P4Tab" />
+		public ITab<IPoint4> P4Tab {
+			get { return new RTab<IPoint4>(Impl.P4Tab, __Sync); }
+			set { Impl.P4Tab = (ITab<IPoint4>)((RTab<IPoint4>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.TTab" />
+		public ITab<int> TTab {
+			get { return new RTab<int>(Impl.TTab, __Sync); }
+			set { Impl.TTab = (ITab<int>)((RTab<int>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.STab" />
+		public ITab<string> STab {
+			get { return new RTab<string>(Impl.STab, __Sync); }
+			set { Impl.STab = (ITab<string>)((RTab<string>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.TstrTab" />
+		public ITab<IntPtr> TstrTab {
+			get { return new RTab<IntPtr>(Impl.TstrTab, __Sync); }
+			set { Impl.TstrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.BmTab" />
+		public ITab<IPBBitmap> BmTab {
+			get { return new RTab<IPBBitmap>(Impl.BmTab, __Sync); }
+			set { Impl.BmTab = (ITab<IPBBitmap>)((RTab<IPBBitmap>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.MtlTab" />
+		public ITab<IMtl> MtlTab {
+			get { return new RTab<IMtl>(Impl.MtlTab, __Sync); }
+			set { Impl.MtlTab = (ITab<IMtl>)((RTab<IMtl>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.TexTab" />
+		public ITab<ITexmap> TexTab {
+			get { return new RTab<ITexmap>(Impl.TexTab, __Sync); }
+			set { Impl.TexTab = (ITab<ITexmap>)((RTab<ITexmap>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.NTab" />
+		public ITab<IINode> NTab {
+			get { return new RTab<IINode>(Impl.NTab, __Sync); }
+			set { Impl.NTab = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.RTab" />
+		public ITab<IReferenceTarget> RTab {
+			get { return new RTab<IReferenceTarget>(Impl.RTab, __Sync); }
+			set { Impl.RTab = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.M3Tab" />
+		public ITab<IMatrix3> M3Tab {
+			get { return new RTab<IMatrix3>(Impl.M3Tab, __Sync); }
+			set { Impl.M3Tab = (ITab<IMatrix3>)((RTab<IMatrix3>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.AaTab" />
+		public ITab<IAngAxis> AaTab {
+			get { return new RTab<IAngAxis>(Impl.AaTab, __Sync); }
+			set { Impl.AaTab = (ITab<IAngAxis>)((RTab<IAngAxis>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.QTab" />
+		public ITab<IQuat> QTab {
+			get { return new RTab<IQuat>(Impl.QTab, __Sync); }
+			set { Impl.QTab = (ITab<IQuat>)((RTab<IQuat>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.RayTab" />
+		public ITab<IRay> RayTab {
+			get { return new RTab<IRay>(Impl.RayTab, __Sync); }
+			set { Impl.RayTab = (ITab<IRay>)((RTab<IRay>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.P2Tab" />
+		public ITab<IPoint2> P2Tab {
+			get { return new RTab<IPoint2>(Impl.P2Tab, __Sync); }
+			set { Impl.P2Tab = (ITab<IPoint2>)((RTab<IPoint2>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.BitsTab" />
+		public ITab<IBitArray> BitsTab {
+			get { return new RTab<IBitArray>(Impl.BitsTab, __Sync); }
+			set { Impl.BitsTab = (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.CdTab" />
+		public ITab<IClassDesc> CdTab {
+			get { return new RTab<IClassDesc>(Impl.CdTab, __Sync); }
+			set { Impl.CdTab = (ITab<IClassDesc>)((RTab<IClassDesc>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.MshTab" />
+		public ITab<IMesh> MshTab {
+			get { return new RTab<IMesh>(Impl.MshTab, __Sync); }
+			set { Impl.MshTab = (ITab<IMesh>)((RTab<IMesh>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.ObjTab" />
+		public ITab<IObject> ObjTab {
+			get { return new RTab<IObject>(Impl.ObjTab, __Sync); }
+			set { Impl.ObjTab = (ITab<IObject>)((RTab<IObject>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.CtrlTab" />
+		public ITab<IControl> CtrlTab {
+			get { return new RTab<IControl>(Impl.CtrlTab, __Sync); }
+			set { Impl.CtrlTab = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.IntvlTab" />
+		public ITab<IInterval> IntvlTab {
+			get { return new RTab<IInterval>(Impl.IntvlTab, __Sync); }
+			set { Impl.IntvlTab = (ITab<IInterval>)((RTab<IInterval>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.PtTab" />
+		public ITab<IntPtr> PtTab {
+			get { return new RTab<IntPtr>(Impl.PtTab, __Sync); }
+			set { Impl.PtTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.HwndTab" />
+		public ITab<IntPtr> HwndTab {
+			get { return new RTab<IntPtr>(Impl.HwndTab, __Sync); }
+			set { Impl.HwndTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.IobjTab" />
+		public ITab<IIObject> IobjTab {
+			get { return new RTab<IIObject>(Impl.IobjTab, __Sync); }
+			set { Impl.IobjTab = (ITab<IIObject>)((RTab<IIObject>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.FpiTab" />
+		public ITab<IFPInterface> FpiTab {
+			get { return new RTab<IFPInterface>(Impl.FpiTab, __Sync); }
+			set { Impl.FpiTab = (ITab<IFPInterface>)((RTab<IFPInterface>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.PtrTab" />
+		public ITab<IntPtr> PtrTab {
+			get { return new RTab<IntPtr>(Impl.PtrTab, __Sync); }
+			set { Impl.PtrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.ClrTab" />
+		public ITab<IColor> ClrTab {
+			get { return new RTab<IColor>(Impl.ClrTab, __Sync); }
+			set { Impl.ClrTab = (ITab<IColor>)((RTab<IColor>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.AclrTab" />
+		public ITab<IAColor> AclrTab {
+			get { return new RTab<IAColor>(Impl.AclrTab, __Sync); }
+			set { Impl.AclrTab = (ITab<IAColor>)((RTab<IAColor>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.FpvTab" />
+		public ITab<IFPValue> FpvTab {
+			get { return new RTab<IFPValue>(Impl.FpvTab, __Sync); }
+			set { Impl.FpvTab = (ITab<IFPValue>)((RTab<IFPValue>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.VTab" />
+		public ITab<IValue> VTab {
+			get { return new RTab<IValue>(Impl.VTab, __Sync); }
+			set { Impl.VTab = (ITab<IValue>)((RTab<IValue>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.DTab" />
+		public ITab<uint> DTab {
+			get { return new RTab<uint>(Impl.DTab, __Sync); }
+			set { Impl.DTab = (ITab<uint>)((RTab<uint>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.BTab" />
+		public ITab<bool> BTab {
+			get { return new RTab<bool>(Impl.BTab, __Sync); }
+			set { Impl.BTab = (ITab<bool>)((RTab<bool>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.IntptrTab" />
+		public ITab<IntPtr> IntptrTab {
+			get { return new RTab<IntPtr>(Impl.IntptrTab, __Sync); }
+			set { Impl.IntptrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.DblTab" />
+		public ITab<double> DblTab {
+			get { return new RTab<double>(Impl.DblTab, __Sync); }
+			set { Impl.DblTab = (ITab<double>)((RTab<double>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.B3Tab" />
+		public ITab<IBox3> B3Tab {
+			get { return new RTab<IBox3>(Impl.B3Tab, __Sync); }
+			set { Impl.B3Tab = (ITab<IBox3>)((RTab<IBox3>)value).Implementation; }
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.BezshapeTab" />
+		public ITab<IBezierShape> BezshapeTab {
+			get { return new RTab<IBezierShape>(Impl.BezshapeTab, __Sync); }
+			set { Impl.BezshapeTab = (ITab<IBezierShape>)((RTab<IBezierShape>)value).Implementation; }
+		}
+		
+		#region method wrappers
+		
+		/// <see cref="Autodesk.Max.IFPValue.Free" />
+		public void Free() {
+			// Every method follows one pattern: when called from a thread other than the sync
+			// owner, it blocks in Invoke and runs the _Impl helper there; otherwise it calls the
+			// helper directly.
+			if (this.InvokeRequired) {
+				this.Invoke(new FreeHandler(Free_ImplFPValue));
+			} else {
+				Free_ImplFPValue();
+			}
+		}
+		private void Free_ImplFPValue() {
+			Impl.Free();
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Init" />
+		public void Init() {
+			if (this.InvokeRequired) {
+				this.Invoke(new InitHandler(Init_ImplFPValue));
+			} else {
+				Init_ImplFPValue();
+			}
+		}
+		private void Init_ImplFPValue() {
+			Impl.Init();
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.InitTab" />
+		public void InitTab(ParamType2 paramType, int size) {
+			if (this.InvokeRequired) {
+				this.Invoke(new InitTabHandler(InitTab_ImplFPValue), paramType, size);
+			} else {
+				InitTab_ImplFPValue(paramType, size);
+			}
+		}
+		private void InitTab_ImplFPValue(ParamType2 paramType, int size) {
+			Impl.InitTab(paramType, size);
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Assign" />
+		public IFPValue Assign(IFPValue sv) {
+			// A null result is passed back as null rather than wrapped, so callers can still test
+			// for null.
+			IFPValue res = this.InvokeRequired ? (IFPValue)this.Invoke(new AssignHandler(Assign_ImplFPValue), sv) : Assign_ImplFPValue(sv);
+			
+			if (res == null)
+				return null;
+			
+			return new RFPValue(res, this.__Sync);
+		}
+		private IFPValue Assign_ImplFPValue(IFPValue sv) {
+			// The argument is unwrapped to its implementation before it reaches the native side;
+			// null passes through as null. sv must implement IImplementable.
+			return Impl.Assign(sv != null ? (Autodesk.Max.IFPValue)((Autodesk.Max.IImplementable)sv).Implementation : null);
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Load(int,object[])" />
+		public void Load(int paramType, params object[] param1) {
+			if (this.InvokeRequired) {
+				// param1 is handed to Invoke as a single argument, so the array reaches the helper
+				// intact and is not spread into separate delegate arguments.
+				this.Invoke(new LoadHandler(Load_ImplFPValue), paramType, param1);
+			} else {
+				Load_ImplFPValue(paramType, param1);
+			}
+		}
+		private void Load_ImplFPValue(int paramType, params object[] param1) {
+			Impl.Load(paramType, param1);
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.LoadPtr" />
+		public void LoadPtr(int paramType, params object[] param1) {
+			if (this.InvokeRequired) {
+				this.Invoke(new LoadPtrHandler(LoadPtr_ImplFPValue), paramType, param1);
+			} else {
+				LoadPtr_ImplFPValue(paramType, param1);
+			}
+		}
+		private void LoadPtr_ImplFPValue(int paramType, params object[] param1) {
+			Impl.LoadPtr(paramType, param1);
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Save(Autodesk.Max.IISave)" />
+		public IOResult Save(IISave isave) {
+			if (this.InvokeRequired) {
+				// The boxed result from Invoke is unboxed to IOResult, so the delegate's return
+				// type must stay IOResult.
+				return (IOResult)this.Invoke(new SaveHandler(Save_ImplFPValue), isave);
+			} else {
+				return Save_ImplFPValue(isave);
+			}
+		}
+		private IOResult Save_ImplFPValue(IISave isave) {
+			return Impl.Save(isave != null ? (Autodesk.Max.IISave)((Autodesk.Max.IImplementable)isave).Implementation : null);
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.Load(Autodesk.Max.IILoad)" />
+		public IOResult Load(IILoad iload) {
+			if (this.InvokeRequired) {
+				// LoadHandler_ is needed because LoadHandler is already taken by the params
+				// overload; delegate overloads cannot share a name.
+				return (IOResult)this.Invoke(new LoadHandler_(Load_ImplFPValue), iload);
+			} else {
+				return Load_ImplFPValue(iload);
+			}
+		}
+		private IOResult Load_ImplFPValue(IILoad iload) {
+			return Impl.Load(iload != null ? (Autodesk.Max.IILoad)((Autodesk.Max.IImplementable)iload).Implementation : null);
+		}
+		
+		/// <see cref="Autodesk.Max.IFPValue.OperatorEquals" />
+		public bool OperatorEquals(IFPValue val) {
+			if (this.InvokeRequired) {
+				return (bool)this.Invoke(new OperatorEqualsHandler(OperatorEquals_ImplFPValue), val);
+			} else {
+				return OperatorEquals_ImplFPValue(val);
+			}
+		}
+		private bool OperatorEquals_ImplFPValue(IFPValue val) {
+			return Impl.OperatorEquals(val != null ? (Autodesk.Max.IFPValue)((Autodesk.Max.IImplementable)val).Implementation : null);
+		}
+		
+		#region method delegates
+		/// <summary>
+		/// Invoke needs delegates whose signatures match the helpers exactly; changing a helper's
+		/// parameters means changing its delegate too.
+		/// </summary>
+		private delegate IFPValue AssignHandler(IFPValue sv);
+		private delegate void FreeHandler();
+		private delegate void InitHandler();
+		private delegate void InitTabHandler(ParamType2 paramType, int size);
+		private delegate void LoadHandler(int paramType, params object[] param1);
+		private delegate IOResult LoadHandler_(IILoad iload);
+		private delegate void LoadPtrHandler(int paramType, params object[] param1);
+		private delegate bool OperatorEqualsHandler(IFPValue val);
+		private delegate IOResult SaveHandler(IISave isave);
+		#endregion
+		#endregion
+		#endregion
+	}
+}

@@ -1,0 +1,92 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RFPlane : Proxy, Autodesk.Max.IFPlane
+    {
+        /// <summary>
+        /// The wrapped plane; all members forward to it.
+        /// </summary>
+        private Autodesk.Max.IFPlane impl;
+        public RFPlane(Autodesk.Max.IFPlane impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.IFPlane Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<IFPlane>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        /// <summary>
+        /// A non-null object that is not an IFPlane makes the cast throw instead of returning
+        /// false.
+        /// </summary>
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.IFPlane)obj);}
+        public bool  Equals(Autodesk.Max.IFPlane other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Normal of plane.
+        ///          </summary>
+        public Autodesk.Max.IPoint3 Normal  {
+            // Each read returns a new RPoint3 wrapper on the same sync object.
+            get { return new RPoint3(Impl.Normal,__Sync);}
+            set { Impl.Normal = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Distance from 0 to plane measured along normal.
+        ///          </summary>
+        public float Distance  {
+            get { return Impl.Distance;}
+            set { Impl.Distance = value;}
+        }
+        
+        
+        
+        //-----------------------------------
+        // Methods.
+        
+        /// <summary>
+        ///            Test the relationship of a point to a plane.</summary>
+        /// <returns> Distance to the plane.</returns>
+        public  float CalcDistance(Autodesk.Max.IPoint3 inP)
+        {
+            // Computed straight away on the owning thread; from any other thread the call is
+            // marshalled and waits.
+            if (!InvokeRequired)
+                return CalcDistance_ImplFPlane(inP);
+            return (float)Invoke(new CalcDistanceHandler( CalcDistance_ImplFPlane),new object[] {inP});
+        }
+        
+        private delegate float CalcDistanceHandler(Autodesk.Max.IPoint3 inP);
+        
+        private float CalcDistance_ImplFPlane(Autodesk.Max.IPoint3 inP)
+        {
+             // A null point is forwarded as null; what the plane does with it is left to Impl.
+             return Impl.CalcDistance((inP != null) ? (Autodesk.Max.IPoint3)((inP as Autodesk.Max.IImplementable).Implementation) : null );
+        }
+        
+    }
+}

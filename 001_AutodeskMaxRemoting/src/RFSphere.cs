@@ -1,0 +1,66 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RFSphere : Proxy, Autodesk.Max.IFSphere
+    {
+        /// <summary>
+        /// The wrapped sphere; Center and Radius read and write it directly, not through Invoke.
+        /// </summary>
+        private Autodesk.Max.IFSphere impl;
+        public RFSphere(Autodesk.Max.IFSphere impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.IFSphere Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<IFSphere>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        /// <summary>
+        /// A non-null object that is not an IFSphere makes the cast throw.
+        /// </summary>
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.IFSphere)obj);}
+        public bool  Equals(Autodesk.Max.IFSphere other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Sphere's center.
+        ///          </summary>
+        public Autodesk.Max.IPoint3 Center  {
+            get { return new RPoint3(Impl.Center,__Sync);}
+            // Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
+            set { Impl.Center = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Sphere's radius
+        ///          </summary>
+        public float Radius  {
+            get { return Impl.Radius;}
+            set { Impl.Radius = value;}
+        }
+        
+    }
+}

@@ -1,0 +1,152 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    
+    /// <summary>
+    /// Proxy for fly-off button data; its members pass through without thread marshalling.
+    /// </summary>
+    public class RFlyOffData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IFlyOffData, Autodesk.Max.IImplementable
+    {
+        
+        private Autodesk.Max.IFlyOffData impl;
+        
+        public RFlyOffData(Autodesk.Max.IFlyOffData impl, System.ComponentModel.ISynchronizeInvoke sync) : 
+                base(sync)
+        {
+            this.impl = impl;
+        }
+        
+        internal Autodesk.Max.IFlyOffData Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+        
+        public virtual void Dispose()
+        {
+        }
+        
+        public object Implementation
+        {
+            get
+            {
+                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+            }
+        }
+        
+        nint Autodesk.Max.INativeObject.NativePointer
+        {
+            get
+            {
+                return ((Autodesk.Max.INativeObject)(this.Implementation)).NativePointer;
+            }
+        }
+        
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+        
+        public override bool Equals(object obj)
+        {
+            if ((obj == null))
+            {
+                return false;
+            }
+            return this.Equals(((Autodesk.Max.IFlyOffData)(obj)));
+        }
+        
+        public bool Equals(Autodesk.Max.IFlyOffData other)
+        {
+            if (((other == null) 
+                        == true))
+            {
+                return false;
+            }
+            return this.Implementation.Equals(((object)(((Autodesk.Max.IImplementable)(other)).Implementation)));
+        }
+        
+        /// <summary>
+        /// Plain int fields are read and written straight through on the caller's thread.
+        /// </summary>
+        public int IOutEn
+        {
+            get
+            {
+                return this.Impl.IOutEn;
+            }
+            set
+            {
+                this.Impl.IOutEn = value;
+            }
+        }
+        
+        public int IInEn
+        {
+            get
+            {
+                return this.Impl.IInEn;
+            }
+            set
+            {
+                this.Impl.IInEn = value;
+            }
+        }
+        
+        public int IOutDis
+        {
+            get
+            {
+                return this.Impl.IOutDis;
+            }
+            set
+            {
+                this.Impl.IOutDis = value;
+            }
+        }
+        
+        public int IInDis
+        {
+            get
+            {
+                return this.Impl.IInDis;
+            }
+            set
+            {
+                this.Impl.IInDis = value;
+            }
+        }
+        
+        public Autodesk.Max.IMaxBmpFileIcon MpIcon
+        {
+            get
+            {
+                // Every read builds a new wrapper, so two reads give different instances that
+                // still compare equal by implementation; a null MpIcon is wrapped rather than
+                // returned as null.
+                return new Autodesk.Max.Remoting.RMaxBmpFileIcon(this.Impl.MpIcon, this.__Sync);
+            }
+            set
+            {
+                // The setter accepts only an RMaxBmpFileIcon: any other IMaxBmpFileIcon makes this
+                // cast throw InvalidCastException, and null throws NullReferenceException.
+                this.Impl.MpIcon = ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
+            }
+        }
+        
+        public Autodesk.Max.IMaxBmpFileIcon MpInIcon
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RMaxBmpFileIcon(this.Impl.MpInIcon, this.__Sync);
+            }
+            set
+            {
+                this.Impl.MpInIcon = ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
+            }
+        }
+    }
+}

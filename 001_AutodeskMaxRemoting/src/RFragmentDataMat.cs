@@ -1,0 +1,60 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Fragment Data with Material
+    /// </summary>
+    public class RFragmentDataMat : RFragmentData, IFragmentDataMat, IParticleMatData
+    {
+        /// <summary>
+        /// The constructor only accepts an IFragmentDataMat, so the cast here holds for anything
+        /// built through it.
+        /// </summary>
+        new internal IFragmentDataMat Impl { get { return (IFragmentDataMat)Implementation; } }
+
+        public RFragmentDataMat(IFragmentDataMat impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        #region "IParticleMatData"
+
+        /// <summary>
+        /// Explicit IParticleMatData members pass straight through to the wrapped object, and each
+        /// one casts Impl.
+        /// </summary>
+        ushort IParticleMatData.Mtltbl
+        {
+            get
+            {
+                return ((IParticleMatData)Impl).Mtltbl;
+            }
+            set
+            {
+                ((IParticleMatData)Impl).Mtltbl = value;
+            }
+        }
+
+        /// <summary> special index to g-buffer 0-100 - value is left for host to use as desired.</summary>
+        ushort IParticleMatData.Matid
+        {
+            get
+            {
+                return ((IParticleMatData)Impl).Matid;
+            }
+            set
+            {
+                ((IParticleMatData)Impl).Matid = value;
+            }
+        }
+        #endregion
+        /// <summary>
+        /// Compares the underlying objects, so the result agrees with the IParticleData overload.
+        /// </summary>
+        public bool Equals(IParticleMatData other)
+        {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Fragment Data with Material and Texture
+    /// </summary>
+    public class RFragmentDataMatTex : RFragmentDataTex, IFragmentDataMatTex, IParticleMatData
+    {
+        /// <summary>
+        /// Adds the material members on top of the texture class; they mirror RFragmentDataMat
+        /// because C# has no multiple inheritance.
+        /// </summary>
+        new internal IFragmentDataMatTex Impl { get { return (IFragmentDataMatTex)Implementation; } }
+
+        public RFragmentDataMatTex(IFragmentDataMatTex impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        #region "IParticleMatData"
+
+        ushort IParticleMatData.Mtltbl
+        {
+            get
+            {
+                return ((IParticleMatData)Impl).Mtltbl;
+            }
+            set
+            {
+                ((IParticleMatData)Impl).Mtltbl = value;
+            }
+        }
+
+        /// <summary> special index to g-buffer 0-100 - value is left for host to use as desired.</summary>
+        ushort IParticleMatData.Matid
+        {
+            get
+            {
+                return ((IParticleMatData)Impl).Matid;
+            }
+            set
+            {
+                ((IParticleMatData)Impl).Matid = value;
+            }
+        }
+        #endregion
+        /// <summary>
+        /// Compares the underlying objects, so the result agrees with the other overloads.
+        /// </summary>
+        public bool Equals(IParticleMatData other)
+        {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+    }
+}

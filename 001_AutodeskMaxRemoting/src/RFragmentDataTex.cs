@@ -1,0 +1,58 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Fragment Data with Texture
+    /// </summary>
+    public class RFragmentDataTex : RFragmentData, IFragmentDataTex, IWithTex
+    {
+        /// <summary>
+        /// Narrows Impl to IFragmentDataTex so that the IWithTex members are reachable.
+        /// </summary>
+        new internal IFragmentDataTex Impl { get { return (IFragmentDataTex)Implementation; } }
+
+        public RFragmentDataTex(IFragmentDataTex impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        #region "IWithTex"
+
+        /// <summary> Type of texture - should be one of [WTX_IDENTICAL,WTX_RADIAL,WTX_TUBULAR,WTX_ECLIPSE,WTX_HELIX,WTX_CYLINDRICAL.WTX_RANDOMU] </summary>
+        byte IWithTex.Bytype
+        {
+            // The value is passed through without checking that it is one of the listed texture
+            // types.
+            get
+            {
+                return ((IWithTex)Impl).Bytype;
+            }
+            set
+            {
+                ((IWithTex)Impl).Bytype = value;
+            }
+        }
+
+        /// <summary>Texture derived by dot product with tv </summary>
+        IPoint3 IWithTex.Tv
+        {
+            get
+            {
+                return new RPoint3(((IWithTex)Impl).Tv, __Sync);
+            }
+            set
+            {
+                ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+        #endregion
+        /// <summary>
+        /// Compares the underlying objects, as in the base class overloads.
+        /// </summary>
+        public bool Equals(IWithTex other)
+        {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+    }
+}

@@ -1,0 +1,189 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    
+    /// <summary>
+    /// Proxy for per-frame render parameters. Only Execute is marshalled; the properties go
+    /// straight to the wrapped object on the caller's thread.
+    /// </summary>
+    public class RFrameRendParams : Autodesk.Max.Remoting.RBaseInterfaceServer, Autodesk.Max.IFrameRendParams, Autodesk.Max.IBaseInterfaceServer, Autodesk.Max.IInterfaceServer
+    {
+        
+        internal new Autodesk.Max.IFrameRendParams Impl
+        {
+            get
+            {
+                return ((Autodesk.Max.IFrameRendParams)(this.Implementation));
+            }
+        }
+        
+        public RFrameRendParams(Autodesk.Max.IFrameRendParams impl, System.ComponentModel.ISynchronizeInvoke sync) : 
+                base(impl, sync)
+        {
+        }
+        
+        public Autodesk.Max.IColor Ambient
+        {
+            get
+            {
+                // A new RColor is built on every read, so callers that change the returned object
+                // must assign it back through the setter.
+                return new Autodesk.Max.Remoting.RColor(this.Impl.Ambient, this.__Sync);
+            }
+            set
+            {
+                // Only RColor values are accepted; any other IColor fails the cast and throws.
+                this.Impl.Ambient = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
+            }
+        }
+        
+        public Autodesk.Max.IColor Background
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RColor(this.Impl.Background, this.__Sync);
+            }
+            set
+            {
+                this.Impl.Background = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
+            }
+        }
+        
+        public Autodesk.Max.IColor GlobalLightLevel
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RColor(this.Impl.GlobalLightLevel, this.__Sync);
+            }
+            set
+            {
+                this.Impl.GlobalLightLevel = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
+            }
+        }
+        
+        public float FrameDuration
+        {
+            get
+            {
+                return this.Impl.FrameDuration;
+            }
+            set
+            {
+                this.Impl.FrameDuration = value;
+            }
+        }
+        
+        public float RelSubFrameDuration
+        {
+            get
+            {
+                return this.Impl.RelSubFrameDuration;
+            }
+            set
+            {
+                this.Impl.RelSubFrameDuration = value;
+            }
+        }
+        
+        /// <summary>
+        /// The region bounds are four independent pass-through values; the proxy does not check
+        /// their order.
+        /// </summary>
+        public int Regxmin
+        {
+            get
+            {
+                return this.Impl.Regxmin;
+            }
+            set
+            {
+                this.Impl.Regxmin = value;
+            }
+        }
+        
+        public int Regxmax
+        {
+            get
+            {
+                return this.Impl.Regxmax;
+            }
+            set
+            {
+                this.Impl.Regxmax = value;
+            }
+        }
+        
+        public int Regymin
+        {
+            get
+            {
+                return this.Impl.Regymin;
+            }
+            set
+            {
+                this.Impl.Regymin = value;
+            }
+        }
+        
+        public int Regymax
+        {
+            get
+            {
+                return this.Impl.Regymax;
+            }
+            set
+            {
+                this.Impl.Regymax = value;
+            }
+        }
+        
+        public Autodesk.Max.IPoint2 BlowupCenter
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RPoint2(this.Impl.BlowupCenter, this.__Sync);
+            }
+            set
+            {
+                this.Impl.BlowupCenter = ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
+            }
+        }
+        
+        public Autodesk.Max.IPoint2 BlowupFactor
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RPoint2(this.Impl.BlowupFactor, this.__Sync);
+            }
+            set
+            {
+                this.Impl.BlowupFactor = ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
+            }
+        }
+        
+        /// <summary>
+        /// cmd and the pointer-sized arguments go through unchanged; their meaning is up to the
+        /// wrapped Execute.
+        /// </summary>
+        public IntPtr Execute(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)
+        {
+            if (this.InvokeRequired)
+            {
+                return ((nint)(this.Invoke(new Autodesk.Max.Remoting.RFrameRendParams.ExecuteHandler(this.Execute_ImplFrameRendParams), new object[] {
+                                cmd,
+                                arg1,
+                                arg2,
+                                arg3})));
+            }
+            return this.Execute_ImplFrameRendParams(cmd, arg1, arg2, arg3);
+        }
+        
+        private IntPtr Execute_ImplFrameRendParams(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)
+        {
+            return this.Impl.Execute(cmd, arg1, arg2, arg3);
+        }
+        
+        private delegate IntPtr ExecuteHandler(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3);
+    }
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+    using System.ComponentModel;
+    
+    /// <summary>
+    /// Proxy for a function-return exception object from the scripting layer.
+    /// </summary>
+    public class RFunctionReturn : Autodesk.Max.Remoting.RMAXScriptException, Autodesk.Max.IFunctionReturn, Autodesk.Max.IMAXScriptException
+    {
+        
+        internal new Autodesk.Max.IFunctionReturn Impl
+        {
+            get
+            {
+                return ((Autodesk.Max.IFunctionReturn)(this.Implementation));
+            }
+        }
+        
+        public RFunctionReturn(Autodesk.Max.IFunctionReturn impl, System.ComponentModel.ISynchronizeInvoke sync) : 
+                base(impl, sync)
+        {
+        }
+        
+        public Autodesk.Max.IValueHolderMember ReturnResult
+        {
+            get
+            {
+                // Every read wraps the holder in a new proxy; the setter accepts only
+                // RValueHolderMember values and throws for anything else.
+                return new Autodesk.Max.Remoting.RValueHolderMember(this.Impl.ReturnResult, this.__Sync);
+            }
+            set
+            {
+                this.Impl.ReturnResult = ((Autodesk.Max.IValueHolderMember)(((Autodesk.Max.Remoting.RValueHolderMember)(value)).Implementation));
+            }
+        }
+    }
+}

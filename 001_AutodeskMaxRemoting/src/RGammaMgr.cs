@@ -1,0 +1,275 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing;
+using Autodesk.Max;
+using Autodesk.Max.MAXScript;
+using Autodesk.Max.MAXPlus;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy around an IGammaMgr that marshals method calls and the paired accessor properties onto
+	/// the sync owner's thread.
+	/// </summary>
+	public class RGammaMgr:Proxy, IImplementable, IGammaMgr, IEquatable<IGammaMgr>, IDisposable, INativeObject {
+		private IGammaMgr impl;
+		
+		public RGammaMgr(IGammaMgr impl, ISynchronizeInvoke sync):base(sync) {
+			this.impl = impl;
+		}
+		
+		internal IGammaMgr Impl { get { return impl; } }
+		
+		#region IDisposable implementation
+		
+		/// <summary>Dispose unmanaged resources.</summary>
+		public virtual void Dispose() {}
+		#endregion
+		#region IEquatable<IGammaMgr> implementation
+		
+		/// <see cref="Autodesk.Max.IImplementable.Implementation" />
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		
+		/// <summary>
+		/// Needs impl's Implementation to implement INativeObject, otherwise this cast throws.
+		/// </summary>
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		public override int GetHashCode() {
+			// defer to hashcode of underlying implementation
+			return Implementation.GetHashCode();
+		}
+		
+		/// <summary>
+		/// A non-null object that is not an IGammaMgr throws InvalidCastException here.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) {
+				return false;
+			}
+			return this.Equals((IGammaMgr)obj);
+		}
+		
+		/// <see cref="System.IEquatable.Equals" />
+		public bool Equals(IGammaMgr other) {
+			if (other == null) {
+				return false;
+			}
+			// defer Equals whether two references are actually the same object
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		#endregion
+		#region IGammaMgr implementation
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.Enable" />
+		public bool Enable {
+			// The plain fields are read and written on the caller's thread without marshalling,
+			// unlike IsEnabled, DisplayGamma and the FileIn/FileOut accessors below.
+			get { return Impl.Enable; }
+			set { Impl.Enable = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DithTrue" />
+		public bool DithTrue {
+			get { return Impl.DithTrue; }
+			set { Impl.DithTrue = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DithPaletted" />
+		public bool DithPaletted {
+			get { return Impl.DithPaletted; }
+			set { Impl.DithPaletted = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DispGamma" />
+		public float DispGamma {
+			get { return Impl.DispGamma; }
+			set { Impl.DispGamma = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.FileInGamma" />
+		public float FileInGamma {
+			get { return Impl.FileInGamma; }
+			set { Impl.FileInGamma = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.FileOutGamma" />
+		public float FileOutGamma {
+			get { return Impl.FileOutGamma; }
+			set { Impl.FileOutGamma = value; }
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DispGamtab" />
+		public byte[] DispGamtab { get { return Impl.DispGamtab; } }
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DispGamtabw" />
+		public byte[] DispGamtabw { get { return Impl.DispGamtabw; } }
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.FileInGamtab" />
+		public byte[] FileInGamtab { get { return Impl.FileInGamtab; } }
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.FileInDegamtab" />
+		public ushort[] FileInDegamtab { get { return Impl.FileInDegamtab; } }
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.FileOutGamtab" />
+		public ushort[] FileOutGamtab { get { return Impl.FileOutGamtab; } }
+		
+		#region method wrappers
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DisplayGammaCorrect(System.Drawing.Color)" />
+		public System.Drawing.Color DisplayGammaCorrect(System.Drawing.Color col) {
+			if (this.InvokeRequired) {
+				// Color is a struct, so the boxed result is unboxed on return; a null from Invoke
+				// would throw here.
+				return (System.Drawing.Color)this.Invoke(new DisplayGammaCorrectHandler(DisplayGammaCorrect_ImplGammaMgr), col);
+			} else {
+				return DisplayGammaCorrect_ImplGammaMgr(col);
+			}
+		}
+		private System.Drawing.Color DisplayGammaCorrect_ImplGammaMgr(System.Drawing.Color col) {
+			return Impl.DisplayGammaCorrect(col);
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.DisplayGammaCorrect(Autodesk.Max.IColor)" />
+		public IColor DisplayGammaCorrect(IColor c) {
+			// A null result stays null instead of being wrapped in RColor.
+			IColor res = this.InvokeRequired ? (IColor)this.Invoke(new DisplayGammaCorrectHandler_(DisplayGammaCorrect_ImplGammaMgr), c) : DisplayGammaCorrect_ImplGammaMgr(c);
+			
+			if (res == null)
+				return null;
+			
+			return new RColor(res, this.__Sync);
+		}
+		private IColor DisplayGammaCorrect_ImplGammaMgr(IColor c) {
+			return Impl.DisplayGammaCorrect(c != null ? (Autodesk.Max.IColor)((Autodesk.Max.IImplementable)c).Implementation : null);
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.Enable_" />
+		public void Enable_(bool onOff) {
+			if (this.InvokeRequired) {
+				this.Invoke(new Enable_Handler(Enable__ImplGammaMgr), onOff);
+			} else {
+				Enable__ImplGammaMgr(onOff);
+			}
+		}
+		private void Enable__ImplGammaMgr(bool onOff) {
+			Impl.Enable_(onOff);
+		}
+		
+		/// <see cref="Autodesk.Max.IGammaMgr.IsEnabled" />
+		public bool IsEnabled {
+			// Unlike the Enable field, this read is marshalled through Invoke.
+			get {
+				if (this.InvokeRequired) {
+					return (bool)this.Invoke(new IsEnabledHandler(IsEnabled_ImplGammaMgr));
+				} else {
+					return IsEnabled_ImplGammaMgr();
+				}
+			}
+		}
+		private bool IsEnabled_ImplGammaMgr() {
+			return Impl.IsEnabled;
+		}
+		
+		#region property accessors
+		/// <see cref="IGammaMgr.DisplayGamma" />
+		public float DisplayGamma {
+			get {
+				if (this.InvokeRequired) {
+					return (float)this.Invoke(new DisplayGammaHandler(DisplayGamma_ImplGammaMgr));
+				} else {
+					return DisplayGamma_ImplGammaMgr();
+				}
+			}
+			set {
+				if (this.InvokeRequired) {
+					// The setter delegate differs from the getter's only by parameter, so both
+					// helpers can share the name DisplayGamma_ImplGammaMgr.
+					this.Invoke(new DisplayGammaHandlerSetter(DisplayGamma_ImplGammaMgr), value);
+				} else {
+					DisplayGamma_ImplGammaMgr(value);
+				}
+			}
+		}
+		private float DisplayGamma_ImplGammaMgr()  {
+			return Impl.DisplayGamma;
+		}
+		private void DisplayGamma_ImplGammaMgr(float gam)  {
+			Impl.DisplayGamma = gam;
+		}
+		
+		#endregion
+		#region property accessors
+		/// <see cref="IGammaMgr.FileInGamma" />
+		public float FileInGamma_ {
+			// FileInGamma_ is a marshalled accessor kept apart from the unmarshalled FileInGamma
+			// field above; the two are separate members of Impl.
+			get {
+				if (this.InvokeRequired) {
+					return (float)this.Invoke(new FileInGamma_Handler(FileInGamma__ImplGammaMgr));
+				} else {
+					return FileInGamma__ImplGammaMgr();
+				}
+			}
+			set {
+				if (this.InvokeRequired) {
+					this.Invoke(new FileInGamma_HandlerSetter(FileInGamma__ImplGammaMgr), value);
+				} else {
+					FileInGamma__ImplGammaMgr(value);
+				}
+			}
+		}
+		private float FileInGamma__ImplGammaMgr()  {
+			return Impl.FileInGamma_;
+		}
+		private void FileInGamma__ImplGammaMgr(float gam)  {
+			Impl.FileInGamma_ = gam;
+		}
+		
+		#endregion
+		#region property accessors
+		/// <see cref="IGammaMgr.FileOutGamma" />
+		public float FileOutGamma_ {
+			// Same split as FileInGamma_: this accessor marshals, FileOutGamma does not.
+			get {
+				if (this.InvokeRequired) {
+					return (float)this.Invoke(new FileOutGamma_Handler(FileOutGamma__ImplGammaMgr));
+				} else {
+					return FileOutGamma__ImplGammaMgr();
+				}
+			}
+			set {
+				if (this.InvokeRequired) {
+					this.Invoke(new FileOutGamma_HandlerSetter(FileOutGamma__ImplGammaMgr), value);
+				} else {
+					FileOutGamma__ImplGammaMgr(value);
+				}
+			}
+		}
+		private float FileOutGamma__ImplGammaMgr()  {
+			return Impl.FileOutGamma_;
+		}
+		private void FileOutGamma__ImplGammaMgr(float gam)  {
+			Impl.FileOutGamma_ = gam;
+		}
+		
+		#endregion
+		#region method delegates
+		/// <summary>
+		/// Names ending in an underscore tell overloads apart, as C# delegates cannot be
+		/// overloaded.
+		/// </summary>
+		private delegate System.Drawing.Color DisplayGammaCorrectHandler(System.Drawing.Color col);
+		private delegate IColor DisplayGammaCorrectHandler_(IColor c);
+		private delegate void Enable_Handler(bool onOff);
+		private delegate bool IsEnabledHandler();
+		private delegate float DisplayGammaHandler();
+		private delegate void DisplayGammaHandlerSetter(float gam);
+		private delegate float FileInGamma_Handler();
+		private delegate void FileInGamma_HandlerSetter(float gam);
+		private delegate float FileOutGamma_Handler();
+		private delegate void FileOutGamma_HandlerSetter(float gam);
+		#endregion
+		#endregion
+		#endregion
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a geometry-table item; its members call Impl directly without marshalling.
+    /// </summary>
+    public class RGeoTableItem : Proxy, IImplementable, IGeoTableItem
+    {
+        IGeoTableItem impl;
+        internal IGeoTableItem Impl { get { return impl; } }
+        public RGeoTableItem(IGeoTableItem impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+        public virtual void Dispose() { }
+        #region "IImplmentable"
+        /// <summary>
+        /// Unwraps one level so that equality and hashing go by the underlying object.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+        IntPtr INativeObject.Handle
+        {
+            get { return ((INativeObject)Implementation).Handle; }
+        }
+        #endregion
+
+        #region equality
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            // Casting an object that is not an IGeoTableItem throws rather than returning false.
+            return Equals((IGeoTableItem)obj);
+        }
+        public bool Equals(IGeoTableItem other)
+        {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        #endregion
+
+        #region "Methods - Properties"
+        ///<summary> Should H_MATRIX stuff be computed</summary>
+        public bool MGeoInfo
+        {
+            get
+            {
+                return Impl.MGeoInfo;
+            }
+            set
+            {
+                Impl.MGeoInfo = value;
+            }
+        }
+        ///<summary> H_MATRIX transforms getting from z to y upright (some formats are z upright) </summary>
+        public IMatrix3 MMatrix
+        {
+            get
+            {
+                // Each read wraps the matrix in a new RMatrix3, so results never match by
+                // reference.
+                return new RMatrix3(Impl.MMatrix, __Sync);
+            }
+            set
+            {
+                Impl.MMatrix = (IMatrix3)((RMatrix3)value).Implementation;
+            }
+        }
+
+        ///<summary> Name Table </summary>
+        public INameTab MNames
+        {
+            get
+            {
+                return new RNameTab(Impl.MNames, __Sync);
+            }
+            set
+            {
+                // Only an RNameTab is accepted; any other INameTab, or null, throws on the cast.
+                Impl.MNames = (INameTab)((RNameTab)value).Implementation;
+            }
+        }
+
+        ///<summary> H_MATRIX direction to scale </summary>
+        public IPoint3 MScale
+        {
+            get
+            {
+                return new RPoint3(Impl.MScale, __Sync);
+            }
+            set
+            {
+                Impl.MScale = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+        #endregion
+    }
+}

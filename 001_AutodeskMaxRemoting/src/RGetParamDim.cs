@@ -1,0 +1,65 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MaxSDK.Util;
+using UILib;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Wraps a parameter dimension lookup. Unlike the other wrappers, its members are not
+	/// marshalled and run on the calling thread.
+	/// </summary>
+	public class RGetParamDim : Proxy, IImplementable, Autodesk.Max.IGetParamDim
+	{
+		IGetParamDim impl;
+		public RGetParamDim(IGetParamDim impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		
+		internal IGetParamDim Impl { get { return impl; } }
+		
+		public virtual void Dispose() { }
+
+		public object Implementation {
+			get { return ((IImplementable)impl).Implementation; }
+		}
+
+		IntPtr INativeObject.NativePointer {
+			get { return ((INativeObject)Implementation).NativePointer; }
+		}
+
+		/// <summary>
+		/// Hashing and equality go to the wrapped implementation, so two wrappers around the same
+		/// object hash and compare equal.
+		/// </summary>
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.IGetParamDim)obj);
+		}
+
+		public bool Equals(Autodesk.Max.IGetParamDim other)
+		{
+			if (other == null) return false;
+			// other must implement IImplementable, otherwise the cast throws.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		
+		public IParamDimension Dim {
+			// The getter always returns a new wrapper, even when Impl.Dim is null.
+			get { return new RParamDimension(Impl.Dim, __Sync); }
+			// Only an RParamDimension can be assigned; any other implementation throws
+			// InvalidCastException.
+			set { Impl.Dim = (IParamDimension)((RParamDimension)value).Implementation; }
+		}
+		
+		public int Index {
+			get { return Impl.Index; }
+			set { Impl.Index = value; }
+		}
+	}
+} // namespace Autodesk.Max.Remoting

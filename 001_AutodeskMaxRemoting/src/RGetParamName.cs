@@ -1,0 +1,61 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MaxSDK.Util;
+using UILib;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Wraps a parameter name lookup. Its members run on the calling thread without marshalling.
+	/// </summary>
+	public class RGetParamName : Proxy, IImplementable, Autodesk.Max.IGetParamName
+	{
+		IGetParamName impl;
+		public RGetParamName(IGetParamName impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		
+		internal IGetParamName Impl { get { return impl; } }
+		
+		public virtual void Dispose() { }
+
+		public object Implementation {
+			get { return ((IImplementable)impl).Implementation; }
+		}
+
+		IntPtr INativeObject.NativePointer {
+			get { return ((INativeObject)Implementation).NativePointer; }
+		}
+
+		/// <summary>
+		/// Hashing and equality go to the wrapped implementation, so separate wrappers of one
+		/// object are interchangeable as dictionary keys.
+		/// </summary>
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.IGetParamName)obj);
+		}
+
+		public bool Equals(Autodesk.Max.IGetParamName other)
+		{
+			if (other == null) return false;
+			// other must implement IImplementable, otherwise the cast throws.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		
+		public string Name {
+			get { return Impl.Name; }
+			set { Impl.Name = value; }
+		}
+		
+		public int Index {
+			get { return Impl.Index; }
+			set { Impl.Index = value; }
+		}
+	}
+} // namespace Autodesk.Max.Remoting

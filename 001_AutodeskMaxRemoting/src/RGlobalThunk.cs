@@ -1,0 +1,57 @@
+namespace Autodesk.Max.Remoting
+{
+    using System.ComponentModel;
+
+    using Autodesk.Max;
+    using Autodesk.Max.MaxSDK;
+    using Autodesk.Max.MaxSDK.Util;
+
+    /// <summary>
+    /// Proxy for a global thunk. Cell and Init extend the marshalling already done by the RThunk
+    /// base.
+    /// </summary>
+    public class RGlobalThunk : RThunk, IGlobalThunk
+    {
+        internal IGlobalThunk Impl { get { return (IGlobalThunk)Implementation; } }
+
+        public RGlobalThunk(IGlobalThunk impl, ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+
+        public IValue Cell
+        {
+            get
+            {
+                return new RValue(Impl.Cell, __Sync);
+            }
+            // The value must be an RValue proxy; any other implementation fails the cast.
+            set
+            {
+                Impl.Cell = (IValue)((RValue)value).Implementation;
+            }
+        }
+
+        /// <summary>
+        /// The name is unwrapped on the owning thread before Init receives it; null stays null.
+        /// </summary>
+        public void Init(IValue init_name)
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new InitHandler(Init_ImplGlobalThunk), new object[]{init_name});
+            }
+            else
+            {
+                Init_ImplGlobalThunk(init_name);
+            }
+        }
+
+        private void Init_ImplGlobalThunk(IValue init_name)
+        {
+            Impl.Init(init_name != null ? (IValue)((IImplementable)init_name).Implementation : null);
+        }
+
+        private delegate void InitHandler(IValue init_name);
+    }
+}

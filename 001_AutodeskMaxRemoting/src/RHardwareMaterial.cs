@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for the hardware material; Equals and GetHashCode both defer to the underlying
+/// implementation so they stay consistent with each other.
+/// </summary>
+public class RHardwareMaterial : Proxy, IImplementable, Autodesk.Max.IHardwareMaterial, System.IEquatable<Autodesk.Max.IHardwareMaterial>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.IHardwareMaterial impl;
+        public RHardwareMaterial(Autodesk.Max.IHardwareMaterial impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.IHardwareMaterial)impl;
+        }
+
+        internal Autodesk.Max.IHardwareMaterial Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // Casting here means a non-null argument of another type raises an exception instead
+            // of comparing unequal.
+            return Equals((Autodesk.Max.IHardwareMaterial)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IHardwareMaterial other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

@@ -1,0 +1,192 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting {
+
+  /// <summary>
+  /// classes that need to rebuild their objects as hierarch changes
+  /// should push them in the change notification system.
+  /// </summary>
+  public class RHierarchyEntry : Proxy, IImplementable, IHierarchyEntry, IEquatable<IHierarchyEntry>, IDisposable, INativeObject {
+
+    private delegate void AddChildHandler(int d);
+    private delegate int Children_Handler();
+    private delegate int GetChildHandler(int index);
+    private delegate int HierarchyLevelHandler();
+    private delegate void SortHandler();
+
+    private IHierarchyEntry impl;
+
+    public RHierarchyEntry(IHierarchyEntry impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+
+    internal IHierarchyEntry Impl {
+      get {
+        return impl;
+      }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    public object Implementation {
+      get {
+        return ((IImplementable)impl).Implementation;
+      }
+    }
+
+    IntPtr INativeObject.NativePointer {
+      get {
+        return ((INativeObject)Implementation).NativePointer;
+      }
+    }
+
+    public override int GetHashCode() {
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+      if (obj == null) return false;
+      return Equals((IHierarchyEntry)obj);
+    }
+
+    public bool Equals(IHierarchyEntry other) {
+      if (other == null) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+
+    public int Data {
+      get {
+        return Impl.Data;
+      }
+      set {
+        Impl.Data = value;
+      }
+    }
+
+    public int Children {
+      get {
+        return Impl.Children;
+      }
+      set {
+        Impl.Children = value;
+      }
+    }
+
+    public IHierarchyEntry Parent {
+      get {
+        // Always wraps, even when the implementation has no parent, so callers get a proxy over
+        // null instead of null.
+        return new RHierarchyEntry(Impl.Parent, __Sync);
+      }
+      set {
+        // The setter casts to RHierarchyEntry, so only this proxy type may be assigned; any other
+        // type throws InvalidCastException, and so does null.
+        Impl.Parent = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
+      }
+    }
+
+    public IHierarchyEntry Sibling {
+      get {
+        return new RHierarchyEntry(Impl.Sibling, __Sync);
+      }
+      set {
+        Impl.Sibling = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
+      }
+    }
+
+    public IHierarchyEntry Child {
+      get {
+        return new RHierarchyEntry(Impl.Child, __Sync);
+      }
+      set {
+        Impl.Child = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
+      }
+    }
+
+    public string SortKey {
+      get {
+        return Impl.SortKey;
+      }
+      set {
+        Impl.SortKey = value;
+      }
+    }
+
+    public int HierarchyLevel {
+      get {
+        if (InvokeRequired) {
+          return (int)Invoke(new HierarchyLevelHandler(HierarchyLevel_ImplHierarchyEntry));
+        }
+        return HierarchyLevel_ImplHierarchyEntry();
+      }
+    }
+
+    private int HierarchyLevel_ImplHierarchyEntry() {
+      return Impl.HierarchyLevel;
+    }
+
+    /// <summary>
+    /// adds a child.
+    /// </summary>
+    public void AddChild(int d) {
+      if (InvokeRequired) {
+        Invoke(new AddChildHandler(AddChild_ImplHierarchyEntry), new object[] { d });
+        return;
+      }
+      AddChild_ImplHierarchyEntry(d);
+    }
+
+    private void AddChild_ImplHierarchyEntry(int d) {
+      Impl.AddChild(d);
+    }
+
+    public int GetChild(int index) {
+      if (InvokeRequired) {
+        return (int)Invoke(new GetChildHandler(GetChild_ImplHierarchyEntry), new object[] { index });
+      }
+      return GetChild_ImplHierarchyEntry(index);
+    }
+
+    private int GetChild_ImplHierarchyEntry(int index) {
+      return Impl.GetChild(index);
+    }
+
+    /// <summary>
+    /// Children_ is marshalled while Children is not; the two are separate members of the
+    /// interface.
+    /// </summary>
+    public int Children_ {
+      get {
+        if (InvokeRequired) {
+          return (int)Invoke(new Children_Handler(Children__ImplHierarchyEntry));
+        }
+        return Children__ImplHierarchyEntry();
+      }
+    }
+
+    private int Children__ImplHierarchyEntry() {
+      return Impl.Children_;
+    }
+
+    /// <summary>
+    /// sorts until no changed
+    /// </summary>
+    public void Sort() {
+      if (InvokeRequired) {
+        Invoke(new SortHandler(Sort_ImplHierarchyEntry));
+        return;
+      }
+      Sort_ImplHierarchyEntry();
+    }
+
+    private void Sort_ImplHierarchyEntry() {
+      Impl.Sort();
+    }
+
+  } // RHierarchyEntry
+
+} // Autodesk.Max.Remoting

@@ -1,0 +1,110 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Proxy over a single hit record; only Next is marshalled.
+  /// </summary>
+  public class RHitRecord : Proxy, IImplementable, IHitRecord,
+      IEquatable<IHitRecord>, IDisposable, INativeObject
+  {
+    private IHitRecord impl;
+
+    public RHitRecord(IHitRecord impl, ISynchronizeInvoke sync)
+    : base(sync)
+    {
+      this.impl = impl;
+    }
+
+    internal IHitRecord Impl { get { return impl; } }
+
+    #region IDisposable Members
+
+    public virtual void Dispose()
+    {
+      // do nothing currently, NOTE: null is valid as is
+    }
+    #endregion
+
+
+    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
+
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHitRecord)obj); }
+    public bool Equals(IHitRecord other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+
+    /// <summary>
+    /// Unlike Next, these accessors run on the calling thread without Invoke and wrap without a
+    /// null check.
+    /// </summary>
+    public IINode NodeRef
+    {
+      get { return new RINode(Impl.NodeRef, __Sync); }
+      // The setter requires an RINode; any other IINode throws on the cast.
+      set { Impl.NodeRef = (IINode)((RINode)value).Implementation; }
+    }
+
+    public IModContext ModContext
+    {
+      get { return new RModContext(Impl.ModContext, __Sync); }
+      // Needs an RModContext; other implementations throw InvalidCastException.
+      set { Impl.ModContext = (IModContext)((RModContext)value).Implementation; }
+    }
+
+    public uint Distance
+    {
+      get { return Impl.Distance; }
+      set { Impl.Distance = value; }
+    }
+
+    public uint HitInfo
+    {
+      get { return Impl.HitInfo; }
+      set { Impl.HitInfo = value; }
+    }
+
+    public IHitData HitData
+    {
+      get { return new RHitData(Impl.HitData, __Sync); }
+      set { Impl.HitData = (IHitData)((RHitData)value).Implementation; }
+    }
+
+    /// <summary>
+    /// Walking Next until null visits every record of the log; the end of the chain is returned as
+    /// null.
+    /// </summary>
+    public IHitRecord Next
+    {
+      get
+      {
+        IHitRecord result;
+
+        if (!InvokeRequired)
+        {
+          result = Next_ImplHitRecord();
+        }
+
+        else
+        {
+          result = (IHitRecord)Invoke(new NextHandler(Next_ImplHitRecord));
+        }
+
+        if (result == null)
+        {
+          return null;
+        }
+
+        return new RHitRecord(result, __Sync);
+      }
+    }
+
+    private IHitRecord Next_ImplHitRecord()
+    {
+      return Impl.Next;
+    }
+
+    private delegate IHitRecord NextHandler();
+  }
+}

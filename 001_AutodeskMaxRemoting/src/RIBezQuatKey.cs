@@ -1,0 +1,30 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Only the value is exposed here, and it is read and written on the calling thread.
+	/// </summary>
+	public class RIBezQuatKey : RIKey, IIBezQuatKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
+	{
+		internal IIBezQuatKey Impl => (IIBezQuatKey)Implementation;
+
+		public RIBezQuatKey(IIBezQuatKey impl, ISynchronizeInvoke sync)
+			: base((IIKey)impl, sync)
+		{
+		}
+
+		public IQuat Val
+		{
+			get
+			{
+				return new RQuat(Impl.Val, __Sync);
+			}
+			set
+			{
+				// The setter requires an RQuat instance. It is unwrapped to the native quaternion.
+				Impl.Val = (IQuat)((RQuat)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,80 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Tangents and lengths are RPoint3 values, while the value itself is an RScaleValue. None of
+	/// these calls are marshalled.
+	/// </summary>
+	public class RIBezScaleKey : RIKey, IIBezScaleKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
+	{
+		internal IIBezScaleKey Impl => (IIBezScaleKey)Implementation;
+
+		public RIBezScaleKey(IIBezScaleKey impl, ISynchronizeInvoke sync)
+			: base((IIKey)impl, sync)
+		{
+		}
+
+		public IPoint3 Intan
+		{
+			get
+			{
+				return new RPoint3(Impl.Intan, __Sync);
+			}
+			set
+			{
+				Impl.Intan = (IPoint3)((RPoint3)value).Implementation;
+			}
+		}
+
+		public IPoint3 Outtan
+		{
+			get
+			{
+				return new RPoint3(Impl.Outtan, __Sync);
+			}
+			set
+			{
+				Impl.Outtan = (IPoint3)((RPoint3)value).Implementation;
+			}
+		}
+
+		public IScaleValue Val
+		{
+			get
+			{
+				return new RScaleValue(Impl.Val, __Sync);
+			}
+			set
+			{
+				// The setter requires an RScaleValue instance. Any other IScaleValue fails the
+				// cast.
+				Impl.Val = (IScaleValue)((RScaleValue)value).Implementation;
+			}
+		}
+
+		public IPoint3 InLength
+		{
+			get
+			{
+				return new RPoint3(Impl.InLength, __Sync);
+			}
+			set
+			{
+				Impl.InLength = (IPoint3)((RPoint3)value).Implementation;
+			}
+		}
+
+		public IPoint3 OutLength
+		{
+			get
+			{
+				return new RPoint3(Impl.OutLength, __Sync);
+			}
+			set
+			{
+				Impl.OutLength = (IPoint3)((RPoint3)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds a single blend field to the shared biped key fields. No calls are marshalled.
+	/// </summary>
+	public class RIBipedHeadKey : RIBipedKey, IIBipedHeadKey, IIBipedKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
+	{
+		internal IIBipedHeadKey Impl => (IIBipedHeadKey)Implementation;
+
+		public RIBipedHeadKey(IIBipedHeadKey impl, ISynchronizeInvoke sync)
+			: base((IIBipedKey)impl, sync)
+		{
+		}
+
+		public float HeadBlend
+		{
+			get
+			{
+				return Impl.HeadBlend;
+			}
+			set
+			{
+				Impl.HeadBlend = value;
+			}
+		}
+	}
+}

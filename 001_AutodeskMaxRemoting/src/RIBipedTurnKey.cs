@@ -1,0 +1,30 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// The rotation is wrapped in a new RQuat on each read.
+	/// </summary>
+	public class RIBipedTurnKey : RIBipedKey, IIBipedTurnKey, IIBipedKey, IIKey, System.IEquatable<IIKey>, System.IDisposable, INativeObject
+	{
+		internal IIBipedTurnKey Impl => (IIBipedTurnKey)Implementation;
+
+		public RIBipedTurnKey(IIBipedTurnKey impl, ISynchronizeInvoke sync)
+			: base((IIBipedKey)impl, sync)
+		{
+		}
+
+		public IQuat Q
+		{
+			get
+			{
+				return new RQuat(Impl.Q, __Sync);
+			}
+			set
+			{
+				// The setter requires an RQuat instance. Null or any other IQuat fails.
+				Impl.Q = (IQuat)((RQuat)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,58 @@
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// A Biped Track Vertical Position Key.
+    /// </summary>
+    public class RIBipedVertKey : RIBipedKey, IIBipedVertKey
+    {
+        /// <summary>
+        /// Casts the base class's wrapped object on every access. The constructor only accepts an
+        /// IIBipedVertKey, so the cast holds for objects built through it.
+        /// </summary>
+        internal IIBipedVertKey Impl { get { return (IIBipedVertKey)Implementation; } }
+
+        /// <summary>
+        /// Creates a proxy for the given key.
+        /// </summary>
+        /// <param name="impl">The instance of the object being proxied.</param>
+        /// <param name="sync">The object that provides the sync mechanism to the cross-app-domain parts of the
+        /// implementation.</param>
+		public RIBipedVertKey(IIBipedVertKey impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the Z component of the key.
+        /// </summary>
+        public float Z
+        {
+            // Unlike the footstep proxy, these accessors call the wrapped key directly on the
+            // calling thread, with no InvokeRequired check.
+            get { return Impl.Z; }
+            set { Impl.Z = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the dynamic blend weight of the key.
+        /// </summary>
+        public float DynBlend
+        {
+            get { return Impl.DynBlend; }
+            set { Impl.DynBlend = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the ball tension parameter of the key.
+        /// </summary>
+        public float BallTens
+        {
+            get { return Impl.BallTens; }
+            set { Impl.BallTens = value; }
+        }
+
+        #endregion
+    }
+}

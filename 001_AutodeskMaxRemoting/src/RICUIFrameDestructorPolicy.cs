@@ -1,0 +1,75 @@
+namespace Autodesk.Max.Remoting
+{
+	using System;
+	using System.ComponentModel;
+	using Autodesk.Max.Remoting.Properties;
+	using Autodesk.Max.MaxSDK;
+	using Autodesk.Max;
+	
+	/// <summary>
+	/// Proxy that holds a frame destructor policy; it only carries identity and the native pointer,
+	/// and has no calls to marshal.
+	/// </summary>
+	public class RICUIFrameDestructorPolicy:Proxy,IImplementable,IICUIFrameDestructorPolicy
+	{
+		private Autodesk.Max.IICUIFrameDestructorPolicy impl;
+		
+		public RICUIFrameDestructorPolicy(Autodesk.Max.IICUIFrameDestructorPolicy impl, ISynchronizeInvoke sync):base(sync)
+		{
+			this.impl = impl;
+		}
+		
+		internal Autodesk.Max.IICUIFrameDestructorPolicy Impl
+		{
+			get
+			{
+				return this.impl;
+			}
+		}
+		
+		/// <summary>
+		/// Dispose is left empty, so the wrapped object is not released through this proxy.
+		/// </summary>
+		public virtual void  Dispose()
+		{
+		}
+		
+		public System.Object Implementation
+		{
+			get
+			{
+				return ((IImplementable) this.impl).Implementation;
+			}
+		}
+		
+		public override System.Int32 GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+		
+		public override System.Boolean Equals(System.Object obj)
+		{
+			if (obj == null)
+				return false;
+			// A non-null argument of another type makes this cast throw rather than return false.
+			return Equals((Autodesk.Max.IICUIFrameDestructorPolicy) obj);
+		}
+		
+		public System.Boolean Equals(Autodesk.Max.IICUIFrameDestructorPolicy other)
+		{
+			if (other == null)
+				return false;
+			// Equal when both sides wrap the same Implementation, which matches GetHashCode.
+			return Implementation.Equals(((IImplementable) other).Implementation);
+		}
+		
+		System.IntPtr Autodesk.Max.INativeObject.NativePointer
+		{
+			get
+			{
+				// The native pointer comes from the wrapped Implementation, not from this proxy.
+				return ((INativeObject) Implementation).NativePointer;
+			}
+		}
+	}
+}

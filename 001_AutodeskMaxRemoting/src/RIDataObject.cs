@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for the data object; identity is that of the wrapped implementation, so proxies may be
+/// recreated freely and still match in hashed collections.
+/// </summary>
+public class RIDataObject : Proxy, IImplementable, Autodesk.Max.IIDataObject, System.IEquatable<Autodesk.Max.IIDataObject>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.IIDataObject impl;
+        public RIDataObject(Autodesk.Max.IIDataObject impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.IIDataObject)impl;
+        }
+
+        internal Autodesk.Max.IIDataObject Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // The cast throws for non-null objects that are not this interface, rather than
+            // yielding false.
+            return Equals((Autodesk.Max.IIDataObject)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IIDataObject other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

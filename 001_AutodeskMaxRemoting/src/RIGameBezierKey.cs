@@ -1,0 +1,196 @@
+namespace Autodesk.Max.Remoting
+{
+	using System;
+	using System.ComponentModel;
+	using Autodesk.Max;
+
+/// <summary>
+/// Proxy for one Bezier key. Unlike the other proxies here, its members read and write the wrapped
+/// key directly on the calling thread, with no marshalling through Invoke.
+/// </summary>
+public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatable<IIGameBezierKey>, IDisposable, INativeObject
+{
+	private IIGameBezierKey impl;
+
+	/// <summary>
+	/// The wrapped key is stored as given and is not checked for null, so a null impl only fails
+	/// later, when a member is used.
+	/// </summary>
+	public RIGameBezierKey(IIGameBezierKey impl, ISynchronizeInvoke sync) : base (sync)
+	{
+		this.impl = impl;
+	}
+
+	internal IIGameBezierKey Impl
+	{ 
+		get
+		{   
+			return impl; 
+		}
+	}
+	
+    /// <summary>
+    /// Dispose does nothing: this proxy does not own or release the wrapped key.
+    /// </summary>
+    public virtual void Dispose()
+    {
+    }
+	
+	public object Implementation
+	{
+		// Identity is based on the innermost implementation, not on the wrapped proxy. Two proxies
+		// around the same native key therefore compare equal and hash alike.
+		get { return ((IImplementable)impl).Implementation; }
+	}
+
+	/// <summary>
+	/// This requires the innermost implementation to also implement INativeObject, or the cast
+	/// throws.
+	/// </summary>
+	IntPtr INativeObject.NativePointer
+	{
+		get { return ((INativeObject)Implementation).NativePointer; }
+	} 
+	
+	public override int GetHashCode()
+	{
+		return Implementation.GetHashCode ();
+	}
+	 
+	public override bool Equals(object obj)
+	{
+		if (obj == null)
+			return false;
+		// The cast applies to any non-null argument, so obj must implement IIGameBezierKey.
+		return Equals ((IIGameBezierKey)obj);
+	} 
+
+	
+	public bool Equals(IIGameBezierKey other)
+	{ 
+		if (other == null)
+			return false;
+		// Other must implement IImplementable. Equality compares the underlying objects, not the
+		// proxies.
+		return Implementation.Equals (((IImplementable)other).Implementation);
+	}
+	
+	
+	public float Fintan
+	{ 
+		get { return Impl.Fintan; }
+		set { Impl.Fintan = value; }
+	}
+	
+	public float Fouttan
+	{ 
+		get { return Impl.Fouttan; }
+		set { Impl.Fouttan = value; }
+	}
+	
+	public float Fval
+	{ 
+		get { return Impl.Fval; }
+		set { Impl.Fval = value; }
+	}
+	
+	public float FinLength
+	{ 
+		get { return Impl.FinLength; }
+		set { Impl.FinLength = value; }
+	}
+	
+	public float FoutLength
+	{ 
+		get { return Impl.FoutLength; }
+		set { Impl.FoutLength = value; }
+	}
+	
+	/// <summary>
+	/// Each get returns a new RPoint3 wrapper bound to the same synchronizer. The setter accepts
+	/// only an RPoint3 and unwraps it to its implementation; any other IPoint3 causes the cast to
+	/// throw.
+	/// </summary>
+	public IPoint3 Pintan
+	{ 
+		get { return new RPoint3 (Impl.Pintan, __Sync); }
+		set { Impl.Pintan = (IPoint3)((RPoint3)value).Implementation; }
+	}
+	
+	public IPoint3 Pouttan
+	{ 
+		get { return new RPoint3 (Impl.Pouttan, __Sync); }
+		set { Impl.Pouttan = (IPoint3)((RPoint3)value).Implementation; }
+	}
+	
+	public IPoint3 Pval
+	{ 
+		get { return new RPoint3 (Impl.Pval, __Sync); }
+		set { Impl.Pval = (IPoint3)((RPoint3)value).Implementation; }
+	}
+	
+	public IPoint3 PinLength
+	{ 
+		get { return new RPoint3 (Impl.PinLength, __Sync); }
+		set { Impl.PinLength = (IPoint3)((RPoint3)value).Implementation; }
+	}
+	
+	public IPoint3 PoutLength
+	{ 
+		get { return new RPoint3 (Impl.PoutLength, __Sync); }
+		set { Impl.PoutLength = (IPoint3)((RPoint3)value).Implementation; }
+	}
+	
+	/// <summary>
+	/// The set accepts only an RQuat and unwraps it. The get always returns a fresh wrapper.
+	/// </summary>
+	public IQuat Qval
+	{ 
+		get { return new RQuat (Impl.Qval, __Sync); }
+		set { Impl.Qval = (IQuat)((RQuat)value).Implementation; }
+	}
+	
+	/// <summary>
+	/// The set accepts only an RScaleValue.
+	/// </summary>
+	public IScaleValue Sval
+	{ 
+		get { return new RScaleValue (Impl.Sval, __Sync); }
+		set { Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation; }
+	}
+	
+	/// <summary>
+	/// All the P4 members accept only RPoint4 on set and wrap every value they read.
+	/// </summary>
+	public IPoint4 P4intan
+	{ 
+		get { return new RPoint4 (Impl.P4intan, __Sync); }
+		set { Impl.P4intan = (IPoint4)((RPoint4)value).Implementation; }
+	}
+	
+	public IPoint4 P4outtan
+	{ 
+		get { return new RPoint4 (Impl.P4outtan, __Sync); }
+		set { Impl.P4outtan = (IPoint4)((RPoint4)value).Implementation; }
+	}
+	
+	public IPoint4 P4inLength
+	{ 
+		get { return new RPoint4 (Impl.P4inLength, __Sync); }
+		set { Impl.P4inLength = (IPoint4)((RPoint4)value).Implementation; }
+	}
+	
+	public IPoint4 P4outLength
+	{ 
+		get { return new RPoint4 (Impl.P4outLength, __Sync); }
+		set { Impl.P4outLength = (IPoint4)((RPoint4)value).Implementation; }
+	}
+	
+	public IPoint4 P4val
+	{ 
+		get { return new RPoint4 (Impl.P4val, __Sync); }
+		set { Impl.P4val = (IPoint4)((RPoint4)value).Implementation; }
+	}
+
+}
+}

@@ -1,0 +1,136 @@
+#pragma warning disable 0108
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxPlus;
+using SRM = System.Runtime.CompilerServices;
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Key proxy that holds its own impl field instead of deriving from an entity proxy. None of
+    /// its accessors use Invoke, so reads and writes run on the caller's thread.
+    /// </summary>
+    public class RIGameKey : Proxy, IImplementable, IIGameKey {
+        private IIGameKey impl;
+
+        // Constructor
+#pragma warning disable CS0612,CS0618
+        public RIGameKey(IIGameKey impl, ISynchronizeInvoke sync)
+            : base(sync) {
+            this.impl = impl;
+        }
+#pragma warning restore
+
+        internal IIGameKey Impl { get { return impl; } }
+        /// <summary>
+        /// Does nothing, so this wrapper never releases the native key.
+        /// </summary>
+        public virtual void Dispose() {
+        }
+        /// <summary>
+        /// Equality and hashing go through the inner Implementation, so two wrappers around the
+        /// same native key compare equal.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        [NotProxyInternalMember]
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj) {
+            if (obj == null) return false;
+            // A non-IIGameKey argument throws InvalidCastException here instead of returning
+            // false.
+            return Equals((IIGameKey)obj);
+        }
+
+        public bool Equals(IIGameKey other) {
+            if (other == null) return false;
+            // Other must implement IImplementable or the cast throws.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        #region PropertyAccessors
+        public int T {
+            get {
+                return Impl.T;
+            }
+            set {
+                Impl.T = value;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public uint Flags {
+            get {
+                return Impl.Flags;
+            }
+            set {
+                Impl.Flags = value;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IIGameTCBKey TcbKey {
+            get {
+                // A new wrapper is made on every read, even when Impl.TcbKey is null.
+                return new RIGameTCBKey(Impl.TcbKey, __Sync);
+            }
+            set {
+                // The setter accepts only an RIGameTCBKey. Any other IIGameTCBKey throws
+                // InvalidCastException, and null throws NullReferenceException.
+                Impl.TcbKey = (IIGameTCBKey)((RIGameTCBKey)value).Implementation;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IIGameBezierKey BezierKey {
+            get {
+                return new RIGameBezierKey(Impl.BezierKey, __Sync);
+            }
+            set {
+                // Same rule as TcbKey: only an RIGameBezierKey wrapper is accepted.
+                Impl.BezierKey = (IIGameBezierKey)((RIGameBezierKey)value).Implementation;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IIGameLinearKey LinearKey {
+            get {
+                return new RIGameLinearKey(Impl.LinearKey, __Sync);
+            }
+            set {
+                // Only an RIGameLinearKey wrapper is accepted.
+                Impl.LinearKey = (IIGameLinearKey)((RIGameLinearKey)value).Implementation;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IIGameSampleKey SampleKey {
+            get {
+                return new RIGameSampleKey(Impl.SampleKey, __Sync);
+            }
+            set {
+                // Only an RIGameSampleKey wrapper is accepted.
+                Impl.SampleKey = (IIGameSampleKey)((RIGameSampleKey)value).Implementation;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,104 @@
+#pragma warning disable 0108
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxPlus;
+using SRM = System.Runtime.CompilerServices;
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Linear key proxy. Like RIGameKey it never marshals, so its accessors run on the caller's
+    /// thread.
+    /// </summary>
+    public class RIGameLinearKey : Proxy, IImplementable, IIGameLinearKey {
+        private IIGameLinearKey impl;
+
+        // Constructor
+#pragma warning disable CS0612,CS0618
+        public RIGameLinearKey(IIGameLinearKey impl, ISynchronizeInvoke sync)
+            : base(sync) {
+            this.impl = impl;
+        }
+#pragma warning restore
+
+        internal IIGameLinearKey Impl { get { return impl; } }
+        public virtual void Dispose() {
+        }
+        /// <summary>
+        /// Hash and equality use the inner Implementation, so wrappers of the same key are equal.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        [NotProxyInternalMember]
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+        public override int GetHashCode() {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj) {
+            if (obj == null) return false;
+            // A non-IIGameLinearKey argument throws on the cast instead of returning false.
+            return Equals((IIGameLinearKey)obj);
+        }
+
+        public bool Equals(IIGameLinearKey other) {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        #region PropertyAccessors
+
+        public float Fval {
+            get {
+                return Impl.Fval;
+            }
+            set {
+                Impl.Fval = value;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IPoint3 Pval {
+            get {
+                // A new RPoint3 wrapper is created on every read, without a null check.
+                return new RPoint3(Impl.Pval, __Sync);
+            }
+            set {
+                // Only an RPoint3 wrapper is accepted. A plain IPoint3 throws
+                // InvalidCastException.
+                Impl.Pval = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IQuat Qval {
+            get {
+                return new RQuat(Impl.Qval, __Sync);
+            }
+            set {
+                // Only an RQuat wrapper is accepted.
+                Impl.Qval = (IQuat)((RQuat)value).Implementation;
+            }
+        }
+
+        #endregion
+
+        #region PropertyAccessors
+
+        public IScaleValue Sval {
+            get {
+                return new RScaleValue(Impl.Sval, __Sync);
+            }
+            set {
+                // Only an RScaleValue wrapper is accepted.
+                Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
+            }
+        }
+
+        #endregion
+    }
+}

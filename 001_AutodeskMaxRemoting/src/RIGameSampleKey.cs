@@ -1,0 +1,177 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Represents a remotable object of type IIGameSampleKey in 3ds Max.
+	/// </summary>
+	public class RIGameSampleKey : Proxy, IImplementable, IIGameSampleKey, IEquatable<IIGameSampleKey>, IDisposable, INativeObject
+	{
+		IIGameSampleKey impl;
+
+		/// <summary>
+		/// Constructs a remotable object of type IIGameSampleKey in 3ds Max.
+		/// </summary>
+		/// <param name="impl">The interface to the 3ds Max object that will be remoted.</param>
+		/// <param name="sync">The ISynchronizeInvoke interface used to marshal calls onto a thread appropriate for the underlying object.</param>
+		public RIGameSampleKey(IIGameSampleKey impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal IIGameSampleKey Impl
+		{
+		  get {
+		  return impl;
+		  }
+		}
+
+		/// <summary>
+		/// Disposes the remote proxy wrapper around the remote object.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		/// <summary>
+		/// Returns the underlying implementation object (the object running in-process to 3ds Max). Care must be taken when using this object, as it resides in a different app domain.
+		/// The underlying object should not be passed across the app domain boundary.
+		/// </summary>
+		public object Implementation
+		{
+		  get { return (impl as IImplementable).Implementation; }
+		}
+
+		IntPtr INativeObject.NativePointer
+		{
+			get { return (Implementation as INativeObject).NativePointer; }
+		}
+
+		/// <summary>
+		/// Gets the hashcode of the implementation object.
+		/// </summary>
+		/// <returns>The hashcode.</returns>
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode ();
+		}
+
+		/// <summary>
+		/// Compares the implementation object to another, returns true if they are the same object, false otherwise.
+		/// </summary>
+		/// <param name="obj">The object to compare with.</param>
+		/// <returns>True if they are equal, false otherwise.</returns>
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+				return false;
+			return Equals((IIGameSampleKey)obj);
+		}
+		/// <summary>
+		/// Checks to see whether the underlying 3ds Max object is equal to the 3ds Max object underlying another object.
+		/// </summary>
+		/// <param name="other">The remote object to check for equality.</param>
+		/// <returns>True if the underlying 3ds Max objects are the same, false otherwise.</returns>
+		public bool Equals(IIGameSampleKey other)
+		{
+			if (other == null)
+				return false;
+			return Implementation.Equals((other as IImplementable).Implementation);
+		}
+
+
+
+		/// <summary>
+		/// Specifies the PNormal value of the key.
+		/// </summary>
+		public IPoint3 Pval
+		{
+			get {
+				// Unlike the scene and skin wrappers, key accessors never check InvokeRequired and
+				// always run on the caller's thread. Each get builds a new RPoint3, so repeated
+				// reads give distinct wrappers that still compare equal through Implementation.
+				return new RPoint3(Impl.Pval, __Sync);
+			}
+			set {
+				// The setter accepts only an RPoint3: any other IPoint3 makes the cast throw
+				// InvalidCastException, and a null value throws when Implementation is read.
+				Impl.Pval = (IPoint3)((RPoint3)value).Implementation;
+			}
+		}
+
+
+		/// <summary>
+		/// Specifies the Point4 value of the key.
+		/// </summary>
+		public IPoint4 P4val
+		{
+			get {
+				return new RPoint4(Impl.P4val, __Sync);
+			}
+			set {
+				Impl.P4val = (IPoint4)((RPoint4)value).Implementation;
+			}
+		}
+
+
+		/// <summary>
+		/// Specifies the max time (or key time) when this key is valid.
+		/// </summary>
+		public float Fval
+		{
+			get {
+				// A plain float needs no wrapping, so it is passed straight through in both
+				// directions.
+				return Impl.Fval;
+			}
+			set {
+				Impl.Fval = value;
+			}
+		}
+
+
+		/// <summary>
+		/// Specifies the quaterion value of the key.
+		/// </summary>
+		public IQuat Qval
+		{
+			get {
+				return new RQuat(Impl.Qval, __Sync);
+			}
+			set {
+				// As with Pval, the value must be this remoting wrapper type so that its
+				// underlying object can be unwrapped and stored.
+				Impl.Qval = (IQuat)((RQuat)value).Implementation;
+			}
+		}
+
+
+		/// <summary>
+		/// Specifies the ScaleValue of the key.
+		/// </summary>
+		public IScaleValue Sval
+		{
+			get {
+				return new RScaleValue(Impl.Sval, __Sync);
+			}
+			set {
+				Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
+			}
+		}
+
+
+		/// <summary>
+		/// Specifies the GMatrix value of the key.
+		/// </summary>
+		public IGMatrix Gval
+		{
+			get {
+				return new RGMatrix(Impl.Gval, __Sync);
+			}
+			set {
+				Impl.Gval = (IGMatrix)((RGMatrix)value).Implementation;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,143 @@
+using System;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>Implements the Remoting version of IIGameTCBKey, which is a specific knot type in a spline that uses a TCB controller.</summary>
+	public  class RIGameTCBKey : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIGameTCBKey
+	{
+		/// <summary>
+		/// The key stores its native object directly, and identity, hashing and equality all go
+		/// through Implementation.
+		/// </summary>
+		private Autodesk.Max.IIGameTCBKey impl;
+		
+		public RIGameTCBKey(Autodesk.Max.IIGameTCBKey impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) 
+		{	
+			this.impl = impl;
+		}
+		
+		internal Autodesk.Max.IIGameTCBKey Impl {get{return impl;}}
+		
+		public virtual void Dispose()
+		{	
+		}
+
+		public object Implementation
+		{
+			get
+			{
+				return ((Autodesk.Max.IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer
+		{
+			get
+			{
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		public override int GetHashCode()
+		{	
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{	
+			if (obj == null) return false;
+			// Comparing with an object that is not an IIGameTCBKey throws InvalidCastException
+			// from this cast.
+			return Equals((Autodesk.Max.IIGameTCBKey)obj);
+		}
+
+		public bool Equals(Autodesk.Max.IIGameTCBKey other)
+		{	
+			if (other == null) return false;
+			return Implementation.Equals(
+				((Autodesk.Max.IImplementable)other).Implementation);
+		}
+		
+		/// <summary> The tension coefficient (defaults to 0.0). </summary>
+		/// <returns> Returns The tension coefficient (defaults to 0.0). </returns>
+		public float Tens
+		{
+			// Unlike the other proxies, these accessors do not marshal to the main thread, so they
+			// run on whichever thread calls them.
+			get{return Impl.Tens;}
+			set{Impl.Tens = value;}
+		}
+		/// <summary> The continuity coefficient (defaults to 0.0). </summary>
+		/// <returns> Returns The continuity coefficient (defaults to 0.0). </returns>
+		public float Cont
+		{
+			get{return Impl.Cont;}
+			set{Impl.Cont = value;}
+		}
+		/// <summary> The bias coefficient (defaults to 0.0). </summary>
+		/// <returns> Returns The bias coefficient (defaults to 0.0). </returns>
+		public float Bias
+		{
+			get{return Impl.Bias;}
+			set{Impl.Bias = value;}
+		}
+		/// <summary> The spline ease-in factor for this knot.  Use this on point 3 controllers.  (defaults to 0.0). </summary>
+		/// <returns> Returns The spline ease-in factor (defaults to 0.0). </returns>
+		public float EaseIn
+		{
+			get{return Impl.EaseIn;}
+			set{Impl.EaseIn = value;}
+		}
+		/// <summary> The spline ease-out factor for this knot.  Use this on point 3 controllers.  (defaults to 0.0). </summary>
+		/// <returns> Returns The spline ease-out factor (defaults to 0.0). </returns>
+		public float EaseOut
+		{
+			get{return Impl.EaseOut;}
+			set{Impl.EaseOut = value;}
+		}
+		/// <summary> The Float value at this knot, for use on Float controllers. </summary>
+		/// <returns> Returns The Float value at this knot, for use on Float controllers.  (defaults to 0.0). </returns>
+		public float Fval
+		{
+			get{return Impl.Fval;}
+			set{Impl.Fval = value;}
+		}
+		/// <summary> The Position value at this knot, for use on Position controllers. </summary>
+		/// <returns> Returns The Position value at this knot, for use on Position controllers.  (defaults to [0,0,0]). </returns>
+		public IPoint3 Pval
+		{
+			// Each read wraps the native value in a new RPoint3, so changing the returned object
+			// is only seen if the wrapper writes through to the native value.
+			get{return new RPoint3(Impl.Pval, __Sync);}
+			// The setter accepts only an RPoint3; any other IPoint3 implementation throws
+			// InvalidCastException, and null throws NullReferenceException.
+			set{Impl.Pval = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;}
+		}
+		/// <summary> The 4-float Position value at this knot, for use by certain controllers. </summary>
+		/// <returns> Returns The 4-float Position value at this knot, for use by certain controllers. (defaults to [0,0,0,0]). </returns>
+		public IPoint4 P4val
+		{
+			get{return new RPoint4(Impl.P4val, __Sync);}
+			// Same rule as Pval: only an RPoint4 is accepted, and its native Implementation is
+			// what gets stored.
+			set{Impl.P4val = (Autodesk.Max.IPoint4)((RPoint4)value).Implementation;}
+		}
+		/// <summary> The Angle-Axis rotation value for this knot, for use on rotation controllers. </summary>
+		/// <returns> Returns the The Angle-Axis rotation value for this knot, for use on rotation controllers. (defaults to [0,0,0,0]). </returns>
+		public IAngAxis Aval
+		{
+			get{return new RAngAxis(Impl.Aval, __Sync);}
+			// Only an RAngAxis can be assigned; other IAngAxis implementations fail the cast.
+			set{Impl.Aval = (Autodesk.Max.IAngAxis)((RAngAxis)value).Implementation;}
+		}
+		/// <summary> The Scale value at this knot, for use on scaling controllers. </summary>
+		/// <returns> Returns The Scale value at this knot, for use on scaling controllers (defaults to [0,0,0,0]. </returns>
+		public IScaleValue Sval
+		{
+			get{return new RScaleValue(Impl.Sval, __Sync);}
+			// Only an RScaleValue can be assigned; other IScaleValue implementations fail the
+			// cast.
+			set{Impl.Sval = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;}
+		}
+	}
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Wraps the implementation object; two proxies are equal exactly when their underlying
+/// implementations are equal.
+/// </summary>
+public class RIGeomImp : Proxy, IImplementable, Autodesk.Max.IIGeomImp, System.IEquatable<Autodesk.Max.IIGeomImp>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.IIGeomImp impl;
+        public RIGeomImp(Autodesk.Max.IIGeomImp impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.IIGeomImp)impl;
+        }
+
+        internal Autodesk.Max.IIGeomImp Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // The cast throws for a non-null argument of another type, so callers never get false
+            // for mismatched types.
+            return Equals((Autodesk.Max.IIGeomImp)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IIGeomImp other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

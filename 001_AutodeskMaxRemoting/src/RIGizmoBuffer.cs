@@ -1,0 +1,36 @@
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Thin wrapper over a gizmo buffer; only Cid is exposed and, unlike the other wrappers, it is
+    /// not marshalled through Invoke.
+    /// </summary>
+    public class RIGizmoBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIGizmoBuffer, System.IEquatable<IIGizmoBuffer>, System.IDisposable, INativeObject
+    {
+        private IIGizmoBuffer impl;
+        public RIGizmoBuffer(IIGizmoBuffer impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        { this.impl = impl; }
+        internal IIGizmoBuffer Impl { get { return impl; } }
+        /// <summary>
+        /// Dispose is empty, so disposing this wrapper releases nothing held by the wrapped object.
+        /// </summary>
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        /// <summary>
+        /// Hash code and equality follow the underlying implementation, so two wrappers over the
+        /// same object compare equal.
+        /// </summary>
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// The cast throws InvalidCastException rather than returning false when obj is not an
+        /// IIGizmoBuffer.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((IIGizmoBuffer)obj); }
+        public bool Equals(Autodesk.Max.IIGizmoBuffer other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        /// <summary>
+        /// The setter casts value to RClass_ID, so any other IClass_ID implementation throws; the
+        /// getter wraps a new RClass_ID on each read.
+        /// </summary>
+        public Autodesk.Max.IClass_ID Cid { get { return (IClass_ID)new RClass_ID(Impl.Cid, __Sync); } set { Impl.Cid = (IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation; } }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting;
+
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.BaseInterface;
+
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+/// <summary>
+/// Key value wrapper. Val reads and writes the underlying key directly with no InvokeRequired
+/// check, so it is not marshalled to the owning thread.
+/// </summary>
+public class RILinFloatKey: RIKey, Autodesk.Max.IILinFloatKey
+{
+#region Constructors
+	internal new Autodesk.Max.IILinFloatKey Impl { get { return (Autodesk.Max.IILinFloatKey)Implementation; } }
+		
+	public RILinFloatKey(Autodesk.Max.IILinFloatKey impl, System.ComponentModel.ISynchronizeInvoke sync)
+		:base (impl, sync) 
+	{
+	}
+#endregion
+#region Properties
+	public  float Val
+	{
+		get 
+		{
+			return Impl.Val;
+		}
+		set
+		{
+			Impl.Val = value;
+		}
+	}
+#endregion
+}

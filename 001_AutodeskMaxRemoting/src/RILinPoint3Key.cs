@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting;
+
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.BaseInterface;
+
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+/// <summary>
+/// Val is read and written without marshalling; only the returned point is wrapped, in an RPoint3.
+/// </summary>
+public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
+{
+#region Constructors
+	internal new Autodesk.Max.IILinPoint3Key Impl { get { return (Autodesk.Max.IILinPoint3Key)Implementation; } }
+		
+	public RILinPoint3Key(Autodesk.Max.IILinPoint3Key impl, System.ComponentModel.ISynchronizeInvoke sync)
+		:base (impl, sync) 
+	{
+	}
+#endregion
+#region Properties
+	public  Autodesk.Max.IPoint3 Val
+	{
+		get 
+		{
+			return new RPoint3((Autodesk.Max.IPoint3)Impl.Val, this.__Sync);
+		}
+		set
+		{
+			// The value must be an RPoint3; any other IPoint3, or null, makes this cast throw.
+			Impl.Val = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;
+		}
+	}
+#endregion
+}

@@ -1,0 +1,35 @@
+namespace Autodesk.Max.Remoting;
+
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.BaseInterface;
+
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
+{
+#region Constructors
+	internal new Autodesk.Max.IILinRotKey Impl { get { return (Autodesk.Max.IILinRotKey)Implementation; } }
+		
+	public RILinRotKey(Autodesk.Max.IILinRotKey impl, System.ComponentModel.ISynchronizeInvoke sync)
+		:base (impl, sync) 
+	{
+	}
+#endregion
+#region Properties
+	public  Autodesk.Max.IQuat Val
+	{
+		get 
+		{
+			return new RQuat((Autodesk.Max.IQuat)Impl.Val, this.__Sync);
+		}
+		set
+		{
+			// The value must be an RQuat; any other IQuat, or null, makes this cast throw.
+			Impl.Val = (Autodesk.Max.IQuat)((RQuat)value).Implementation;
+		}
+	}
+#endregion
+}

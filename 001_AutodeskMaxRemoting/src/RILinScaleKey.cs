@@ -1,0 +1,40 @@
+namespace Autodesk.Max.Remoting;
+
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.BaseInterface;
+
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+/// <summary>
+/// Val is read and written without marshalling; only the returned value is wrapped, in an
+/// RScaleValue.
+/// </summary>
+public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
+{
+#region Constructors
+	internal new Autodesk.Max.IILinScaleKey Impl { get { return (Autodesk.Max.IILinScaleKey)Implementation; } }
+		
+	public RILinScaleKey(Autodesk.Max.IILinScaleKey impl, System.ComponentModel.ISynchronizeInvoke sync)
+		:base (impl, sync) 
+	{
+	}
+#endregion
+#region Properties
+	public  Autodesk.Max.IScaleValue Val
+	{
+		get 
+		{
+			return new RScaleValue((Autodesk.Max.IScaleValue)Impl.Val, this.__Sync);
+		}
+		set
+		{
+			// The value must be an RScaleValue; any other IScaleValue, or null, makes this cast
+			// throw.
+			Impl.Val = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;
+		}
+	}
+#endregion
+}

@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+
+#nullable disable
+namespace Autodesk.Max.Remoting;
+
+/// <summary>
+/// Proxy for the locked container update callbacks; each call is marshalled to the owning thread
+/// the same way as the other wrappers.
+/// </summary>
+public class RILockedContainerUpdate : 
+  RBaseInterface,
+  IILockedContainerUpdate,
+  IBaseInterface,
+  IInterfaceServer,
+  IEquatable<IInterfaceServer>,
+  IDisposable,
+  INativeObject
+{
+  /// <summary>
+  /// Casts the base class's stored implementation; the constructor must get an
+  /// IILockedContainerUpdate.
+  /// </summary>
+  internal IILockedContainerUpdate Impl => (IILockedContainerUpdate)this.Implementation;
+
+  public RILockedContainerUpdate(IILockedContainerUpdate impl, ISynchronizeInvoke sync)
+    : base((IBaseInterface) impl, sync)
+  {
+  }
+
+  /// <summary>
+  /// Called before a node is replaced; log is passed by reference so the implementation can add
+  /// text to it.
+  /// </summary>
+  public bool PreReplacement(
+    IINode sourceNode,
+    IAnimatable sourceAnim,
+    IINode masterNode,
+    IAnimatable masterAnim,
+    IIContainerUpdateReplacedNode man,
+    ref string log)
+  {
+    // On the marshalled path log is boxed into the argument array, whereas the direct path passes
+    // the caller's variable itself.
+    return !this.InvokeRequired ? this.PreReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, masterAnim, man, ref log) : (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PreReplacementHandler(this.PreReplacement_ImplILockedContainerUpdate), (object) sourceNode, (object) sourceAnim, (object) masterNode, (object) masterAnim, (object) man, (object) log);
+  }
+
+  private bool PreReplacement_ImplILockedContainerUpdate(
+    IINode sourceNode,
+    IAnimatable sourceAnim,
+    IINode masterNode,
+    IAnimatable masterAnim,
+    IIContainerUpdateReplacedNode man,
+    ref string log)
+  {
+    // All five wrapped arguments are unwrapped to native objects; any of them may be null and is
+    // forwarded as null.
+    return this.Impl.PreReplacement(sourceNode != null ? (IINode) ((IImplementable) sourceNode).Implementation : (IINode) null, sourceAnim != null ? (IAnimatable) ((IImplementable) sourceAnim).Implementation : (IAnimatable) null, masterNode != null ? (IINode) ((IImplementable) masterNode).Implementation : (IINode) null, masterAnim != null ? (IAnimatable) ((IImplementable) masterAnim).Implementation : (IAnimatable) null, man != null ? (IIContainerUpdateReplacedNode) ((IImplementable) man).Implementation : (IIContainerUpdateReplacedNode) null, ref log);
+  }
+
+  /// <summary>
+  /// Called after replacement; unlike PreReplacement it takes no master animatable.
+  /// </summary>
+  public bool PostReplacement(
+    IINode sourceNode,
+    IAnimatable sourceAnim,
+    IINode masterNode,
+    IIContainerUpdateReplacedNode man,
+    ref string log)
+  {
+    return !this.InvokeRequired ? this.PostReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, man, ref log) : (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PostReplacementHandler(this.PostReplacement_ImplILockedContainerUpdate), (object) sourceNode, (object) sourceAnim, (object) masterNode, (object) man, (object) log);
+  }
+
+  private bool PostReplacement_ImplILockedContainerUpdate(
+    IINode sourceNode,
+    IAnimatable sourceAnim,
+    IINode masterNode,
+    IIContainerUpdateReplacedNode man,
+    ref string log)
+  {
+    return this.Impl.PostReplacement(sourceNode != null ? (IINode) ((IImplementable) sourceNode).Implementation : (IINode) null, sourceAnim != null ? (IAnimatable) ((IImplementable) sourceAnim).Implementation : (IAnimatable) null, masterNode != null ? (IINode) ((IImplementable) masterNode).Implementation : (IINode) null, man != null ? (IIContainerUpdateReplacedNode) ((IImplementable) man).Implementation : (IIContainerUpdateReplacedNode) null, ref log);
+  }
+
+  private delegate bool PostReplacementHandler(
+    IINode sourceNode,
+    IAnimatable sourceAnim,
+    IINode masterNode,
+    IIContainerUpdateReplacedNode man,
+    ref string log);
+
+  private delegate bool PreReplacementHandler(
+    IINode sourceNode,
+    IAnimatable sourceAnim,
+    IINode masterNode,
+    IAnimatable masterAnim,
+    IIContainerUpdateReplacedNode man,
+    ref string log);
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting
+{
+  public class RIMCParamDlg :  RReferenceMaker, IIMCParamDlg
+  {
+    internal new Autodesk.Max.IIMCParamDlg Impl { get { return (Autodesk.Max.IIMCParamDlg)this.Implementation; } }
+    public RIMCParamDlg( Autodesk.Max.IIMCParamDlg impl, ISynchronizeInvoke sync): base(impl, sync) {}
+  
+    /// <summary>
+    /// These accessors never check InvokeRequired and call the wrapped object directly on the
+    /// current thread.
+    /// </summary>
+    public Autodesk.Max.IMCDeviceBinding Binding
+    {
+      get
+      { 
+        // A fresh wrapper is built on each read, so two reads give different proxy instances over
+        // the same binding.
+        return new RMCDeviceBinding(Impl.Binding, this.__Sync);
+      }
+      set
+      { 
+        // The direct cast throws unless value is an RMCDeviceBinding proxy; raw bindings are
+        // refused, and a null value throws NullReferenceException.
+        Impl.Binding = (Autodesk.Max.IMCDeviceBinding)((RMCDeviceBinding)value).Implementation;
+      }
+    }
+    public Autodesk.Max.IIRollupWindow IRoll
+    {
+      get
+      { 
+        return new RIRollupWindow(Impl.IRoll, this.__Sync);
+      }
+      set
+      { 
+        // As above, only an RIRollupWindow proxy is accepted here.
+        Impl.IRoll = (Autodesk.Max.IIRollupWindow)((RIRollupWindow)value).Implementation;
+      }
+    }
+  }
+}

@@ -1,0 +1,39 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Unlike most wrappers here, these members touch the implementation directly on the calling
+    /// thread without Invoke.
+    /// </summary>
+    public class RINodeTransformed : RINode, IINodeTransformed
+    {
+        internal new Autodesk.Max.IINodeTransformed Impl {
+            get { return (Autodesk.Max.IINodeTransformed)Implementation; }
+        }
+
+        public RINodeTransformed (Autodesk.Max.IINodeTransformed impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        public Autodesk.Max.IINode Node {
+            // Always builds a new wrapper, so two reads never return the same object.
+            get { return new RINode(Impl.Node, __Sync); }
+            // Assigning anything other than an RINode throws an InvalidCastException, and
+            // assigning null throws a NullReferenceException.
+            set { Impl.Node = (Autodesk.Max.IINode)((RINode)value).Implementation; }
+        }
+
+        public Autodesk.Max.IMatrix3 Tm {
+            get { return new RMatrix3(Impl.Tm, __Sync); }
+            // Same rule as Node: only an RMatrix3 can be assigned.
+            set { Impl.Tm = (Autodesk.Max.IMatrix3)((RMatrix3)value).Implementation; }
+        }
+
+        public bool DeleteMe_ {
+            get { return Impl.DeleteMe_; }
+            set { Impl.DeleteMe_ = value; }
+        }
+        }
+}

@@ -1,0 +1,84 @@
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Routes right-click callbacks to the owning thread. Identity is taken from the wrapped native
+	/// object, not from this wrapper.
+	/// </summary>
+	public class RIPainterRightClickHandler : Proxy, IImplementable, IIPainterRightClickHandler
+	{
+		private IIPainterRightClickHandler impl;
+
+		public RIPainterRightClickHandler(IIPainterRightClickHandler impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal IIPainterRightClickHandler Impl
+		{
+			get { return impl; }
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			// Returns the inner object's own Implementation, so nested wrappers resolve to the
+			// same native object.
+			get { return ((IImplementable)impl).Implementation; }
+		}
+
+		System.IntPtr INativeObject.NativePointer
+		{
+			get { return ((INativeObject)Implementation).NativePointer; }
+		}
+
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-null object that is not an IIPainterRightClickHandler throws InvalidCastException
+		/// instead of returning false.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			return Equals((IIPainterRightClickHandler)obj);
+		}
+
+		public bool Equals(IIPainterRightClickHandler other)
+		{
+			if ((object)other == null)
+			{
+				return false;
+			}
+			// Two wrappers around the same native object compare equal. This agrees with
+			// GetHashCode, which uses the same object.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		private delegate void RightClickHandler();
+		public void RightClick()
+		{
+			if (InvokeRequired)
+			{
+				Invoke(new RightClickHandler(RightClick_ImplIPainterRightClickHandler));
+				return;
+			}
+			RightClick_ImplIPainterRightClickHandler();
+		}
+
+		private void RightClick_ImplIPainterRightClickHandler()
+		{
+			Impl.RightClick();
+		}
+	}
+}

@@ -1,0 +1,201 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an IISect and routes any method call through the ISynchronizeInvoke given at construction.
+/// Property reads and writes here go straight to Impl on the calling thread, not through the sync
+/// object.
+/// </summary>
+public class RISect : Proxy, IImplementable, IISect {
+    private IISect impl;
+
+    public RISect(IISect impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal IISect Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            // Unwraps through the wrapped object's own Implementation. Nested proxies therefore
+            // all report the same innermost object, which equality and hashing rely on.
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    /// <summary>
+    /// Hashes the innermost object, so two wrappers around the same object hash alike and stay
+    /// consistent with Equals.
+    /// </summary>
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an IISect throws InvalidCastException here instead of
+        // returning false.
+        return Equals((IISect)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<IISect>
+
+    public bool Equals(IISect other) {
+
+        if ((object)other == null)  return false;
+
+        // Compares innermost objects, so separate wrappers over one object are equal. The other
+        // side must implement IImplementable or the cast throws.
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+
+    
+    public float T {
+        get {
+            return (float)(Impl.T);
+        }
+        set {
+            Impl.T = (float)(value);
+        }
+    }
+
+    
+    public Boolean Exit {
+        get {
+            return (Boolean)(Impl.Exit);
+        }
+        set {
+            Impl.Exit = (Boolean)(value);
+        }
+    }
+
+    
+    public Boolean BackFace {
+        get {
+            return (Boolean)(Impl.BackFace);
+        }
+        set {
+            Impl.BackFace = (Boolean)(value);
+        }
+    }
+
+    
+    public IRenderInstance Inst {
+        get {
+            // Each read builds a new wrapper, so two reads give distinct references that still
+            // compare equal through Equals.
+            return (IRenderInstance)(new RRenderInstance(Impl.Inst, __Sync));
+        }
+        set {
+            // The setter only accepts an RRenderInstance; any other IRenderInstance throws
+            // InvalidCastException, and null throws NullReferenceException.
+            Impl.Inst = (IRenderInstance)(((RRenderInstance)value).Implementation);
+        }
+    }
+
+    
+    public int Fnum {
+        get {
+            return (int)(Impl.Fnum);
+        }
+        set {
+            Impl.Fnum = (int)(value);
+        }
+    }
+
+    
+    public IPoint3 Bc {
+        get {
+            return (IPoint3)(new RPoint3(Impl.Bc, __Sync));
+        }
+        set {
+            Impl.Bc = (IPoint3)(((RPoint3)value).Implementation);
+        }
+    }
+
+    
+    public IPoint3 P {
+        get {
+            return (IPoint3)(new RPoint3(Impl.P, __Sync));
+        }
+        set {
+            Impl.P = (IPoint3)(((RPoint3)value).Implementation);
+        }
+    }
+
+    
+    public IPoint3 Pc {
+        get {
+            return (IPoint3)(new RPoint3(Impl.Pc, __Sync));
+        }
+        set {
+            Impl.Pc = (IPoint3)(((RPoint3)value).Implementation);
+        }
+    }
+
+    
+    public UInt32 Matreq {
+        get {
+            return (UInt32)(Impl.Matreq);
+        }
+        set {
+            Impl.Matreq = (UInt32)(value);
+        }
+    }
+
+    
+    public int MtlNum {
+        get {
+            return (int)(Impl.MtlNum);
+        }
+        set {
+            Impl.MtlNum = (int)(value);
+        }
+    }
+
+    
+    public IISect Next {
+        get {
+            // Even when the underlying Next is null, the getter returns a wrapper rather than
+            // null.
+            return (IISect)(new RISect(Impl.Next, __Sync));
+        }
+        set {
+            // Stores the innermost object, not the wrapper. Reading Next back therefore gives a
+            // new RISect.
+            Impl.Next = (IISect)(((RISect)value).Implementation);
+        }
+    }
+
+}

@@ -1,0 +1,216 @@
+using Autodesk.Max;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Wrapper over an IISkin that holds its own reference to the wrapped object and marshals each
+  /// call through the sync object. Node, context-data and matrix results are wrapped again in
+  /// proxies that share the same sync object.
+  /// </summary>
+  public class RISkin : Proxy, IImplementable, IISkin, IEquatable<IISkin>, IDisposable, INativeObject
+  {
+    private IISkin impl;
+
+    delegate int GetBoneInitTMHandler(IINode pNode, IMatrix3 InitTM, bool bObjOffset);
+
+    delegate int GetSkinInitTMHandler(IINode pNode, IMatrix3 InitTM, bool bObjOffset);
+
+    delegate int NumBonesHandler();
+
+    delegate IINode GetBoneHandler(int idx);
+
+    delegate uint GetBonePropertyHandler(int idx);
+
+    delegate IISkinContextData GetContextInterfaceHandler(IINode pNode);
+
+    delegate string GetBoneNameHandler(int index);
+
+    delegate void GetEndPointsHandler(int id, IPoint3 l1, IPoint3 l2);
+
+    delegate IMatrix3 GetBoneTmHandler(int id);
+
+    delegate int SelectedBoneHandler();
+
+    delegate void UpdateGizmoListHandler();
+
+    delegate IINode GetBoneFlatHandler(int idx);
+
+    delegate int NumBonesFlatHandler();
+
+    delegate int RefFrameHandler();
+
+    delegate bool DQBlendingHandler();
+
+    delegate void DQBlendingHandlerSetter(bool blend);
+
+    internal IISkin Impl => this.impl;
+
+    public RISkin(IISkin impl, ISynchronizeInvoke sync)
+      : base(sync)
+    {
+      this.impl = impl;
+    }
+
+    /// <summary>
+    /// Dispose does nothing here; it neither releases nor touches the wrapped skin.
+    /// </summary>
+    public virtual void Dispose()
+    {
+    }
+
+    /// <summary>
+    /// This unwraps one more level, returning the implementation behind the wrapped object rather
+    /// than the wrapped object itself.
+    /// </summary>
+    public object Implementation => ((IImplementable) this.impl).Implementation;
+
+    /// <summary>
+    /// The native pointer comes from that inner implementation, so it throws if the implementation
+    /// is not an INativeObject.
+    /// </summary>
+    IntPtr INativeObject.NativePointer => ((INativeObject) this.Implementation).NativePointer;
+
+    /// <summary>
+    /// Hash and equality both go through Implementation, so two wrappers around the same object
+    /// compare equal and hash alike.
+    /// </summary>
+    public override int GetHashCode() => this.Implementation.GetHashCode();
+
+    public override bool Equals(object obj)
+    {
+      if (obj == null)
+        return false;
+      // The direct cast throws InvalidCastException for an object that is not an IISkin, rather
+      // than returning false.
+      return this.Equals((IISkin) obj);
+    }
+
+    public bool Equals(IISkin other)
+    {
+      if (other == null)
+        return false;
+      // other must implement IImplementable, or the cast throws.
+      return this.Implementation.Equals(((IImplementable) other).Implementation);
+    }
+
+    /// <summary>
+    /// InitTM is filled by the wrapped call, and the int return value comes back boxed and is
+    /// unboxed here.
+    /// </summary>
+    public int GetBoneInitTM(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => !this.InvokeRequired ? this.GetBoneInitTM_ImplISkin(pNode, InitTM, bObjOffset) : (int) this.Invoke((Delegate) new RISkin.GetBoneInitTMHandler(this.GetBoneInitTM_ImplISkin), (object) pNode, (object) InitTM, (object) bObjOffset);
+
+    private int GetBoneInitTM_ImplISkin(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => this.Impl.GetBoneInitTM(pNode != null ? (IINode) ((IImplementable) pNode as IImplementable).Implementation : (IINode) null, InitTM != null ? (IMatrix3) ((IImplementable) InitTM as IImplementable).Implementation : (IMatrix3) null, bObjOffset);
+
+    public int GetSkinInitTM(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => !this.InvokeRequired ? this.GetSkinInitTM_ImplISkin(pNode, InitTM, bObjOffset) : (int) this.Invoke((Delegate) new RISkin.GetSkinInitTMHandler(this.GetSkinInitTM_ImplISkin), (object) pNode, (object) InitTM, (object) bObjOffset);
+
+    private int GetSkinInitTM_ImplISkin(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => this.Impl.GetSkinInitTM(pNode != null ? (IINode) ((IImplementable) pNode as IImplementable).Implementation : (IINode) null, InitTM != null ? (IMatrix3) ((IImplementable) InitTM as IImplementable).Implementation : (IMatrix3) null, bObjOffset);
+
+    public int NumBones => !this.InvokeRequired ? this.NumBones_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.NumBonesHandler(this.NumBones_ImplISkin));
+
+    private int NumBones_ImplISkin() => this.Impl.NumBones;
+
+    public IINode GetBone(int idx)
+    {
+      IINode ret = !this.InvokeRequired ? this.GetBone_ImplISkin(idx) : (IINode) this.Invoke((Delegate) new RISkin.GetBoneHandler(this.GetBone_ImplISkin), (object) idx);
+      // Each call creates a new RINode, so repeated calls with the same index return distinct
+      // wrappers that still compare by what they wrap.
+      return ret != null ? (IINode) new RINode(ret, this.__Sync) : (IINode) null;
+    }
+
+    private IINode GetBone_ImplISkin(int idx) => this.Impl.GetBone(idx);
+
+    public uint GetBoneProperty(int idx) => !this.InvokeRequired ? this.GetBoneProperty_ImplISkin(idx) : (uint) this.Invoke((Delegate) new RISkin.GetBonePropertyHandler(this.GetBoneProperty_ImplISkin), (object) idx);
+
+    private uint GetBoneProperty_ImplISkin(int idx) => this.Impl.GetBoneProperty(idx);
+
+    public IISkinContextData GetContextInterface(IINode pNode)
+    {
+      IISkinContextData contextDataEx = !this.InvokeRequired ? this.GetContextInterface_ImplISkin(pNode) : (IISkinContextData) this.Invoke((Delegate) new RISkin.GetContextInterfaceHandler(this.GetContextInterface_ImplISkin), (object) pNode);
+      // Context data is wrapped so calls on it are marshalled with the same sync object.
+      return contextDataEx != null ? (IISkinContextData) new RISkinContextData(contextDataEx, this.__Sync) : (IISkinContextData) null;
+    }
+
+    private IISkinContextData GetContextInterface_ImplISkin(IINode pNode) => this.Impl.GetContextInterface(pNode != null ? (IINode) ((IImplementable) pNode as IImplementable).Implementation : (IINode) null);
+
+    public string GetBoneName(int index) => !this.InvokeRequired ? this.GetBoneName_ImplISkin(index) : (string) this.Invoke((Delegate) new RISkin.GetBoneNameHandler(this.GetBoneName_ImplISkin), (object) index);
+
+    private string GetBoneName_ImplISkin(int index) => this.Impl.GetBoneName(index);
+
+    public int SelectedBone => !this.InvokeRequired ? this.SelectedBone_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.SelectedBoneHandler(this.SelectedBone_ImplISkin));
+
+    private int SelectedBone_ImplISkin() => this.Impl.SelectedBone;
+
+    public void UpdateGizmoList()
+    {
+      if (this.InvokeRequired)
+      {
+        this.Invoke((Delegate) new RISkin.UpdateGizmoListHandler(this.UpdateGizmoList_ImplISkin));
+      }
+      else
+        this.UpdateGizmoList_ImplISkin();
+    }
+
+    private void UpdateGizmoList_ImplISkin() => this.Impl.UpdateGizmoList();
+
+    public void GetEndPoints(int id, IPoint3 l1, IPoint3 l2)
+    {
+      if (this.InvokeRequired)
+      {
+        // l1 and l2 receive the end points in place, so they must be existing wrappers.
+        this.Invoke((Delegate) new RISkin.GetEndPointsHandler(this.GetEndPoints_ImplISkin), (object) id, (object) l1, (object) l2);
+      }
+      else
+        this.GetEndPoints_ImplISkin(id, l1, l2);
+    }
+
+    private void GetEndPoints_ImplISkin(int id, IPoint3 l1, IPoint3 l2) => this.Impl.GetEndPoints(id, l1 != null ? (IPoint3) ((IImplementable) l1 as IImplementable).Implementation : (IPoint3) null, l2 != null ? (IPoint3) ((IImplementable) l2 as IImplementable).Implementation : (IPoint3) null);
+
+    public IMatrix3 GetBoneTm(int id)
+    {
+      IMatrix3 boneTm = !this.InvokeRequired ? this.GetBoneTm_ImplISkin(id) : (IMatrix3) this.Invoke((Delegate) new RISkin.GetBoneTmHandler(this.GetBoneTm_ImplISkin), (object) id);
+      // The returned matrix is wrapped in RMatrix3 so later use is marshalled too.
+      return boneTm != null ? (IMatrix3) new RMatrix3(boneTm, this.__Sync) : (IMatrix3) null;
+    }
+
+    private IMatrix3 GetBoneTm_ImplISkin(int id) => this.Impl.GetBoneTm(id);
+
+    public IINode GetBoneFlat(int idx)
+    {
+      IINode ret = !this.InvokeRequired ? this.GetBoneFlat_ImplISkin(idx) : (IINode) this.Invoke((Delegate) new RISkin.GetBoneFlatHandler(this.GetBoneFlat_ImplISkin), (object) idx);
+      return ret != null ? (IINode) new RINode(ret, this.__Sync) : (IINode) null;
+    }
+
+    private IINode GetBoneFlat_ImplISkin(int idx) => this.Impl.GetBoneFlat(idx);
+
+    public int NumBonesFlat => !this.InvokeRequired ? this.NumBonesFlat_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.NumBonesFlatHandler(this.NumBonesFlat_ImplISkin));
+
+    private int NumBonesFlat_ImplISkin() => this.Impl.NumBonesFlat;
+
+    public int RefFrame => !this.InvokeRequired ? this.RefFrame_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.RefFrameHandler(this.RefFrame_ImplISkin));
+
+    private int RefFrame_ImplISkin() => this.Impl.RefFrame;
+
+    public bool DQBlending
+    {
+      get => !this.InvokeRequired ? this.DQBlending_ImplISkin() : (bool) this.Invoke((Delegate) new RISkin.DQBlendingHandler(this.DQBlending_ImplISkin));
+      // The setter uses a separate delegate type because the getter and setter implementations
+      // share one name and differ only by overload.
+      set
+      {
+        if (this.InvokeRequired)
+        {
+          // Invoke blocks until the value has been set on the owning thread.
+          this.Invoke((Delegate) new RISkin.DQBlendingHandlerSetter(this.DQBlending_ImplISkin), (object) value);
+        }
+        else
+          this.DQBlending_ImplISkin(value);
+      }
+    }
+
+    private bool DQBlending_ImplISkin() => this.Impl.DQBlending;
+
+    private void DQBlending_ImplISkin(bool blend) => this.Impl.DQBlending = blend;
+  }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Security;
+using System.Security.Permissions;
+using System.Runtime.InteropServices.ComTypes;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+using Win32 = global::Autodesk.Max.Wrappers.Win32;
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Lightweight proxy that only forwards identity: it has no marshalled members and Dispose does
+	/// nothing.
+	/// </summary>
+	public class RISliderControlDestructorPolicy : Proxy, global::Autodesk.Max.IImplementable, global::Autodesk.Max.IISliderControlDestructorPolicy
+	{
+		private global::Autodesk.Max.IISliderControlDestructorPolicy impl;
+		public RISliderControlDestructorPolicy (global::Autodesk.Max.IISliderControlDestructorPolicy impl, ISynchronizeInvoke sync) : base (sync)
+		{
+			this.impl = impl;
+		}	
+		#region IImplementable implementation
+		internal global::Autodesk.Max.IISliderControlDestructorPolicy Impl { get { return impl; } }
+		#endregion
+		#region IDisposable implementation
+		public virtual void Dispose()
+		{
+		}
+		#endregion
+		#region IEquatable<IISliderControlDestructorPolicy> implementation
+		/// <summary>
+		/// Reads through the wrapped object, so equality and hashing follow the innermost native
+		/// object, not this proxy.
+		/// </summary>
+		public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		public override int GetHashCode () 
+		{
+			return Implementation.GetHashCode();
+		}
+		public override bool Equals(object obj) 
+		{
+			if(obj == null) return false;
+			// The cast throws InvalidCastException for objects of another type rather than
+			// returning false.
+			return Equals((global::Autodesk.Max.IISliderControlDestructorPolicy) obj);
+		}
+		public bool Equals(global::Autodesk.Max.IISliderControlDestructorPolicy other) 
+		{ 
+			if(other == null) return false;
+			// Equal when both unwrap to equal underlying objects; the other must implement
+			// IImplementable.
+			return Implementation.Equals(((global::Autodesk.Max.IImplementable) other).Implementation);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,32 @@
+using System.ComponentModel;
+
+
+using Autodesk.Max;
+using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
+
+/** \file RITCBFloatKey.cs 
+ * 3ds Max Remoting interface to ITCBFloatKey */
+
+namespace Autodesk.Max.Remoting {
+	/** Proxy (Remote) implementation of ITCBFloatKey. */
+	public class RITCBFloatKey : RITCBKey, IITCBFloatKey {
+
+		/// <summary>
+		/// The new modifier hides the base Impl so this class sees the wrapped key as
+		/// IITCBFloatKey.
+		/// </summary>
+		internal new IITCBFloatKey Impl { get { return (IITCBFloatKey)Implementation; } }
+
+		/*! Proxy (Remote) constructor; users cannot call directly */
+		public RITCBFloatKey(IITCBFloatKey impl, ISynchronizeInvoke sync): base(impl, sync) { }
+
+		/*! Get the current value for this key */
+		/*! Set the current value for this key */
+		public float Val {
+			// Unlike the tree view members, these accessors call the wrapped key directly on the
+			// calling thread, without checking InvokeRequired.
+			get { return Impl.Val; }
+			set { Impl.Val = value; }
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using System.ComponentModel;
+
+
+using Autodesk.Max;
+using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
+
+/** \file RITCBKey.cs 
+ * 3ds Max Remoting interface to ITCBKey */
+
+namespace Autodesk.Max.Remoting {
+	/** Proxy (Remote) implementation of ITCBKey. */
+	public class RITCBKey : RIKey, IITCBKey {
+
+		/// <summary>
+		/// The new modifier hides RIKey.Impl so that the TCB members can reach the wrapped object
+		/// as IITCBKey.
+		/// </summary>
+		internal new IITCBKey Impl { get { return (IITCBKey)Implementation; } }
+
+		/*! Proxy (Remote) constructor; users cannot call directly */
+		public RITCBKey(IITCBKey impl, ISynchronizeInvoke sync): base(impl, sync) { }
+
+		/*! Get key tension */
+		/*! Set key tension */
+		public float Tens {
+			// Each of these five accessors reads or writes the wrapped key directly on the calling
+			// thread, and no range check is made on the value.
+			get { return Impl.Tens; }
+			set { Impl.Tens = value; }
+		}
+
+		/*! Get key continuity */
+		/*! Set key continuity */
+		public float Cont {
+			get { return Impl.Cont; }
+			set { Impl.Cont = value; }
+		}
+
+		/*! Get key bias */
+		/*! Set key bias */
+		public float Bias {
+			get { return Impl.Bias; }
+			set { Impl.Bias = value; }
+		}
+
+		/*! Get key ease in */
+		/*! Set key ease in */
+		public float EaseIn {
+			get { return Impl.EaseIn; }
+			set { Impl.EaseIn = value; }
+		}
+
+		/*! Get key ease out */
+		/*! Set key ease out */
+		public float EaseOut {
+			get { return Impl.EaseOut; }
+			set { Impl.EaseOut = value; }
+		}
+	}
+}

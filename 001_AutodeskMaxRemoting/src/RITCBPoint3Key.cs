@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+
+
+using Autodesk.Max;
+using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
+
+/** \file RITCBPoint3Key.cs 
+ * 3ds Max Remoting interface to ITCBPoint3Key */
+
+namespace Autodesk.Max.Remoting {
+	/** Proxy (Remote) implementation of ITCBPoint3Key. */
+	public class RITCBPoint3Key : RITCBKey, IITCBPoint3Key {
+
+		internal new IITCBPoint3Key Impl { get { return (IITCBPoint3Key)Implementation; } }
+
+		/*! Proxy (Remote) constructor; users cannot call directly */
+		public RITCBPoint3Key(IITCBPoint3Key impl, ISynchronizeInvoke sync): base(impl, sync) { }
+
+		/*! Get the current value for this key */
+		/*! Set the current value for this key */
+		public IPoint3 Val {
+			// Each read wraps the native value in a new RPoint3 proxy bound to the same
+			// synchronizer, so two reads never return the same object.
+			get { return new RPoint3(Impl.Val, __Sync); }
+			// The value assigned must be an RPoint3 proxy; any other IPoint3 throws an invalid
+			// cast.
+			set { Impl.Val = (IPoint3)((RPoint3)(Object)value).Implementation; }
+		}
+	}
+}

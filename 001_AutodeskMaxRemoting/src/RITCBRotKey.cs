@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+
+
+using Autodesk.Max;
+using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
+
+/** \file RITCBRotKey.cs 
+ * 3ds Max Remoting interface to ITCBRotKey */
+
+namespace Autodesk.Max.Remoting {
+	/** Proxy (Remote) implementation of ITCBRotKey. */
+	public class RITCBRotKey : RITCBKey, IITCBRotKey {
+
+		internal new IITCBRotKey Impl { get { return (IITCBRotKey)Implementation; } }
+
+		/*! Proxy (Remote) constructor; users cannot call directly */
+		public RITCBRotKey(IITCBRotKey impl, ISynchronizeInvoke sync): base(impl, sync) { }
+
+		/*! Get the current value for this key */
+		/*! Set the current value for this key */
+		public IAngAxis Val {
+			// Each read creates a new RAngAxis proxy around the native value, bound to the same
+			// synchronizer.
+			get { return new RAngAxis(Impl.Val, __Sync); }
+			// The assigned value must be an RAngAxis proxy, because the cast unwraps it to its
+			// implementation object.
+			set { Impl.Val = (IAngAxis)((RAngAxis)(Object)value).Implementation; }
+		}
+	}
+}

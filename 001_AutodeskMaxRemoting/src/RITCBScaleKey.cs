@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+
+
+using Autodesk.Max;
+using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
+
+/** \file RITCBScaleKey.cs 
+ * 3ds Max Remoting interface to ITCBScaleKey */
+
+namespace Autodesk.Max.Remoting {
+	/** Proxy (Remote) implementation of ITCBScaleKey. */
+	public class RITCBScaleKey : RITCBKey, IITCBScaleKey {
+
+		internal new IITCBScaleKey Impl { get { return (IITCBScaleKey)Implementation; } }
+
+		/*! Proxy (Remote) constructor; users cannot call directly */
+		public RITCBScaleKey(IITCBScaleKey impl, ISynchronizeInvoke sync): base(impl, sync) { }
+
+		/*! Get the current value for this key */
+		/*! Set the current value for this key */
+		public IScaleValue Val {
+			// Each read wraps the native value in a new RScaleValue proxy that shares this key's
+			// synchronizer.
+			get { return new RScaleValue(Impl.Val, __Sync); }
+			// Only RScaleValue proxies are accepted here; any other IScaleValue throws an invalid
+			// cast on assignment.
+			set { Impl.Val = (IScaleValue)((RScaleValue)(Object)value).Implementation; }
+		}
+	}
+}

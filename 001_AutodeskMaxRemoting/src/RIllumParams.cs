@@ -1,0 +1,445 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting;
+
+/// <summary>
+/// Proxy over a native IIllumParams. Property accessors call Impl directly on the calling thread,
+/// while the named methods and NUserIllumChannels marshal through Invoke when InvokeRequired.
+/// </summary>
+public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceServer, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
+{
+	internal IIllumParams Impl => (IIllumParams)Implementation;
+
+	public RIllumParams(IIllumParams impl, ISynchronizeInvoke sync)
+		: base(impl, sync)
+	{
+	}
+
+	public IShader PShader
+	{
+		get
+		{
+			// A new RColor-style wrapper is built on every get, so two reads give distinct proxy
+			// objects; compare them with Equals, not by reference.
+			return new RShader(Impl.PShader, __Sync);
+		}
+		set
+		{
+			// The setter accepts only an RShader proxy: a null value or any other IShader
+			// implementation throws on the cast before the native object is touched.
+			Impl.PShader = (IShader)((RShader)(object)value).Implementation;
+		}
+	}
+
+	public IMtl PMtl
+	{
+		get
+		{
+			return new RMtl(Impl.PMtl, __Sync);
+		}
+		set
+		{
+			// Same rule as PShader: value must be an RMtl proxy and must not be null.
+			Impl.PMtl = (IMtl)((RMtl)(object)value).Implementation;
+		}
+	}
+
+	public float FinalOpac
+	{
+		get
+		{
+			return Impl.FinalOpac;
+		}
+		set
+		{
+			Impl.FinalOpac = value;
+		}
+	}
+
+	public float ReflectAmt
+	{
+		get
+		{
+			return Impl.ReflectAmt;
+		}
+		set
+		{
+			Impl.ReflectAmt = value;
+		}
+	}
+
+	public float RefractAmt
+	{
+		get
+		{
+			return Impl.RefractAmt;
+		}
+		set
+		{
+			Impl.RefractAmt = value;
+		}
+	}
+
+	public uint HasComponents
+	{
+		get
+		{
+			return Impl.HasComponents;
+		}
+		set
+		{
+			Impl.HasComponents = value;
+		}
+	}
+
+	public uint StdParams
+	{
+		get
+		{
+			return Impl.StdParams;
+		}
+		set
+		{
+			Impl.StdParams = value;
+		}
+	}
+
+	/// <summary>
+	/// Raw pointer passed through unchanged; the proxy does not own or free the memory behind it.
+	/// </summary>
+	public IntPtr StdIDToChannel
+	{
+		get
+		{
+			return Impl.StdIDToChannel;
+		}
+		set
+		{
+			Impl.StdIDToChannel = value;
+		}
+	}
+
+	public IColor AmbIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.AmbIllumOut, __Sync);
+		}
+		set
+		{
+			// Colour setters unwrap an RColor to its native object; a plain IColor or null throws
+			// here, unlike SetUserIllumOutput, which accepts null.
+			Impl.AmbIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public IColor DiffIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.DiffIllumOut, __Sync);
+		}
+		set
+		{
+			Impl.DiffIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public IColor TransIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.TransIllumOut, __Sync);
+		}
+		set
+		{
+			Impl.TransIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public IColor SelfIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.SelfIllumOut, __Sync);
+		}
+		set
+		{
+			Impl.SelfIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public IColor SpecIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.SpecIllumOut, __Sync);
+		}
+		set
+		{
+			Impl.SpecIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public IColor ReflIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.ReflIllumOut, __Sync);
+		}
+		set
+		{
+			Impl.ReflIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public int NUserIllumOut
+	{
+		get
+		{
+			return Impl.NUserIllumOut;
+		}
+		set
+		{
+			Impl.NUserIllumOut = value;
+		}
+	}
+
+	/// <summary>
+	/// Read without marshalling, like the other property accessors in this class.
+	/// </summary>
+	public string UserIllumNames => Impl.UserIllumNames;
+
+	public IColor UserIllumOut
+	{
+		get
+		{
+			return new RColor(Impl.UserIllumOut, __Sync);
+		}
+		set
+		{
+			Impl.UserIllumOut = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public float DiffIllumIntens
+	{
+		get
+		{
+			return Impl.DiffIllumIntens;
+		}
+		set
+		{
+			Impl.DiffIllumIntens = value;
+		}
+	}
+
+	public float FinalAttenuation
+	{
+		get
+		{
+			return Impl.FinalAttenuation;
+		}
+		set
+		{
+			Impl.FinalAttenuation = value;
+		}
+	}
+
+	public IColor FinalC
+	{
+		get
+		{
+			return new RColor(Impl.FinalC, __Sync);
+		}
+		set
+		{
+			Impl.FinalC = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public IColor FinalT
+	{
+		get
+		{
+			return new RColor(Impl.FinalT, __Sync);
+		}
+		set
+		{
+			Impl.FinalT = (IColor)((RColor)(object)value).Implementation;
+		}
+	}
+
+	public int NUserIllumChannels
+	{
+		get
+		{
+			if (!InvokeRequired)
+			{
+				return NUserIllumChannels_ImplIllumParams();
+			}
+			// Arguments travel boxed in an object array, so the result comes back boxed and is
+			// unboxed by the cast; the delegate signature must match the target method or Invoke
+			// fails at run time.
+			return (int)Invoke((Delegate)new NUserIllumChannelsHandler(NUserIllumChannels_ImplIllumParams), new object[0]);
+		}
+	}
+
+	private int NUserIllumChannels_ImplIllumParams()
+	{
+		return ((IIllumParams)Impl).NUserIllumChannels;
+	}
+
+	public string GetUserIllumName(int n)
+	{
+		if (!InvokeRequired)
+		{
+			return GetUserIllumName_ImplIllumParams(n);
+		}
+		// n is boxed into the argument array; its range is checked, if at all, by the native call,
+		// not here.
+		return (string)Invoke((Delegate)new GetUserIllumNameHandler(GetUserIllumName_ImplIllumParams), new object[1] { n });
+	}
+
+	private string GetUserIllumName_ImplIllumParams(int n)
+	{
+		return ((IIllumParams)Impl).GetUserIllumName(n);
+	}
+
+	public int FindUserIllumName(string name)
+	{
+		if (!InvokeRequired)
+		{
+			return FindUserIllumName_ImplIllumParams(name);
+		}
+		return (int)Invoke((Delegate)new FindUserIllumNameHandler(FindUserIllumName_ImplIllumParams), new object[1] { name });
+	}
+
+	private int FindUserIllumName_ImplIllumParams(string name)
+	{
+		return ((IIllumParams)Impl).FindUserIllumName(name);
+	}
+
+	public void SetUserIllumOutput(int n, IColor out_)
+	{
+		if (InvokeRequired)
+		{
+			// Invoke blocks until the owning thread has run the call, so the colour is set when
+			// this returns.
+			Invoke((Delegate)new SetUserIllumOutputHandler(SetUserIllumOutput_ImplIllumParams), new object[2] { n, out_ });
+		}
+		else
+		{
+			SetUserIllumOutput_ImplIllumParams(n, out_);
+		}
+	}
+
+	private void SetUserIllumOutput_ImplIllumParams(int n, IColor out_)
+	{
+		((IIllumParams)Impl).SetUserIllumOutput(n, (object)out_ != null ? ((IColor)(object)((IImplementable)((out_ as IImplementable) ?? null)).Implementation) : null);
+	}
+
+	public void SetUserIllumOutput(string name, IColor out_)
+	{
+		if (InvokeRequired)
+		{
+			Invoke((Delegate)new SetUserIllumOutputHandler_(SetUserIllumOutput_ImplIllumParams), new object[2] { name, out_ });
+		}
+		else
+		{
+			SetUserIllumOutput_ImplIllumParams(name, out_);
+		}
+	}
+
+	private void SetUserIllumOutput_ImplIllumParams(string name, IColor out_)
+	{
+		((IIllumParams)Impl).SetUserIllumOutput(name, (object)out_ != null ? ((IColor)(object)((IImplementable)((out_ as IImplementable) ?? null)).Implementation) : null);
+	}
+
+	public IColor GetUserIllumOutput(int n)
+	{
+		// The raw native result is unwrapped first and only wrapped in RColor afterwards, so the
+		// proxy is created on the calling thread, whichever thread produced the value.
+		IColor val = (IColor)(InvokeRequired ? Invoke((Delegate)new GetUserIllumOutputHandler(GetUserIllumOutput_ImplIllumParams), new object[1] { n }) : GetUserIllumOutput_ImplIllumParams(n));
+		// A null from the native side stays null instead of becoming a wrapper around null.
+		if (val != null)
+		{
+			return new RColor(val, __Sync);
+		}
+		return null;
+	}
+
+	private IColor GetUserIllumOutput_ImplIllumParams(int n)
+	{
+		return ((IIllumParams)Impl).GetUserIllumOutput(n);
+	}
+
+	public IColor GetUserIllumOutput(string name, int n)
+	{
+		// Same pattern as GetUserIllumOutput(int): null passes through, non-null is wrapped.
+		IColor val = (IColor)(InvokeRequired ? Invoke((Delegate)new GetUserIllumOutputHandler_(GetUserIllumOutput_ImplIllumParams), new object[2] { name, n }) : GetUserIllumOutput_ImplIllumParams(name, n));
+		if (val != null)
+		{
+			return new RColor(val, __Sync);
+		}
+		return null;
+	}
+
+	private IColor GetUserIllumOutput_ImplIllumParams(string name, int n)
+	{
+		return ((IIllumParams)Impl).GetUserIllumOutput(name, n);
+	}
+
+	public void ClearOutputs()
+	{
+		if (InvokeRequired)
+		{
+			Invoke((Delegate)new ClearOutputsHandler(ClearOutputs_ImplIllumParams), new object[0]);
+		}
+		else
+		{
+			ClearOutputs_ImplIllumParams();
+		}
+	}
+
+	private void ClearOutputs_ImplIllumParams()
+	{
+		((IIllumParams)Impl).ClearOutputs();
+	}
+
+	public void ClearInputs()
+	{
+		if (InvokeRequired)
+		{
+			Invoke((Delegate)new ClearInputsHandler(ClearInputs_ImplIllumParams), new object[0]);
+		}
+		else
+		{
+			ClearInputs_ImplIllumParams();
+		}
+	}
+
+	private void ClearInputs_ImplIllumParams()
+	{
+		((IIllumParams)Impl).ClearInputs();
+	}
+
+	private delegate void ClearInputsHandler();
+
+	private delegate void ClearOutputsHandler();
+
+	private delegate int FindUserIllumNameHandler(string name);
+
+	private delegate string GetUserIllumNameHandler(int n);
+
+	private delegate IColor GetUserIllumOutputHandler(int n);
+
+	private delegate IColor GetUserIllumOutputHandler_(string name, int n);
+
+	private delegate int NUserIllumChannelsHandler();
+
+	private delegate void SetUserIllumOutputHandler(int n, IColor out_);
+
+	private delegate void SetUserIllumOutputHandler_(string name, IColor out_);
+}

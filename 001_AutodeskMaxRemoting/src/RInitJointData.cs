@@ -1,0 +1,82 @@
+using System;
+using Autodesk.Max;
+using System.Runtime.CompilerServices;
+using DotNetUtilities;
+//This file was machine generated do not change it.
+
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Joint setup proxy whose members read and write Impl directly on the calling thread, without
+	/// Invoke.
+	/// </summary>
+	public class RInitJointData : Proxy, IImplementable, IInitJointData
+	{
+
+		private IInitJointData impl;
+
+		public RInitJointData(IInitJointData impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal IInitJointData Impl => impl;
+
+		public virtual void Dispose()
+		{
+		}
+
+		public  object Implementation => ((IImplementable)impl).Implementation;
+
+		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj is null)
+				return false;
+			return Equals((IInitJointData)obj);
+		}
+		public bool Equals(IInitJointData other)
+		{
+			if (other is null)
+				return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		/// <summary>
+		/// Hands back the array from Impl as is, with no copy, so changes made through it reach the
+		/// joint data.
+		/// </summary>
+		public bool[] Active => Impl.Active;
+
+		public bool[] Limit => Impl.Limit;
+
+		public bool[] Ease => Impl.Ease;
+
+		/// <summary>
+		/// Each get makes a new RPoint3; the setter requires an RPoint3 and throws
+		/// InvalidCastException for any other IPoint3 and NullReferenceException for null.
+		/// </summary>
+		public IPoint3 Min
+		{
+			get => new RPoint3(Impl.Min, __Sync);
+			set => Impl.Min = (IPoint3)((RPoint3)value).Implementation;
+		}
+
+		public IPoint3 Max
+		{
+			get => new RPoint3(Impl.Max, __Sync);
+			set => Impl.Max = (IPoint3)((RPoint3)value).Implementation;
+		}
+
+		public IPoint3 Damping
+		{
+			get => new RPoint3(Impl.Damping, __Sync);
+			set => Impl.Damping = (IPoint3)((RPoint3)value).Implementation;
+		}
+	}
+}

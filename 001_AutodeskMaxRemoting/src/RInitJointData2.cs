@@ -1,0 +1,36 @@
+using Autodesk.Max;
+using System.Runtime.CompilerServices;
+using DotNetUtilities;
+//This file was machine generated do not change it.
+
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds the second joint data level; Impl casts Implementation, which must therefore implement
+	/// IInitJointData2.
+	/// </summary>
+	public class RInitJointData2 : RInitJointData, IInitJointData2
+	{
+		internal new IInitJointData2 Impl => (IInitJointData2)Implementation;
+
+		public RInitJointData2(IInitJointData2 impl, System.ComponentModel.ISynchronizeInvoke sync):base(impl, sync)
+		{
+		}
+
+		/// <summary>
+		/// Same rule as Min: the setter needs a non-null RPoint3.
+		/// </summary>
+		public IPoint3 PreferredAngle
+		{
+			get => new RPoint3(Impl.PreferredAngle, __Sync);
+			set => Impl.PreferredAngle = (IPoint3)((RPoint3)value).Implementation;
+		}
+
+		public uint Flags
+		{
+			get => Impl.Flags;
+			set => Impl.Flags = value;
+		}
+	}
+}

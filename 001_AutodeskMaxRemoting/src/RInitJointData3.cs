@@ -1,0 +1,40 @@
+using Autodesk.Max;
+using System.Runtime.CompilerServices;
+using DotNetUtilities;
+//This file was machine generated do not change it.
+
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Third joint data level, adding spring settings to RInitJointData2.
+	/// </summary>
+	public class RInitJointData3 : RInitJointData2, IInitJointData3
+	{
+		internal new IInitJointData3 Impl => (IInitJointData3)Implementation;
+
+		public RInitJointData3(IInitJointData3 impl, System.ComponentModel.ISynchronizeInvoke sync):base(impl, sync)
+		{
+		}
+
+		/// <summary>
+		/// Array from Impl, handed back as is like Active.
+		/// </summary>
+		public bool[] SpringOn => Impl.SpringOn;
+
+		/// <summary>
+		/// The setter only accepts an RPoint3, as with the other point properties.
+		/// </summary>
+		public IPoint3 Spring
+		{
+			get => new RPoint3(Impl.Spring, __Sync);
+			set => Impl.Spring = (IPoint3)((RPoint3)value).Implementation;
+		}
+
+		public IPoint3 SpringTension
+		{
+			get => new RPoint3(Impl.SpringTension, __Sync);
+			set => Impl.SpringTension = (IPoint3)((RPoint3)value).Implementation;
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using Autodesk.Max;
+using System.Runtime.CompilerServices;
+using DotNetUtilities;
+//This file was machine generated do not change it.
+
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Proxy for IInst; its properties pass straight through to Impl on the calling thread without
+	/// Invoke.
+	/// </summary>
+	public class RInst : Proxy, IImplementable, IInst
+	{
+
+		private IInst impl;
+
+		public RInst(IInst impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		internal IInst Impl => impl;
+
+		public virtual void Dispose()
+		{
+		}
+
+		public  object Implementation => ((IImplementable)impl).Implementation;
+
+		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj is null)
+				return false;
+			return Equals((IInst)obj);
+		}
+		public bool Equals(IInst other)
+		{
+			if (other is null)
+				return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		/// <summary>
+		/// The delegate is stored and returned as is, neither wrapped nor marshalled.
+		/// </summary>
+		public GlobalDelegates.Delegate34 Func
+		{
+			get => Impl.Func;
+			set => Impl.Func = value;
+		}
+
+		public float SVal
+		{
+			get => Impl.SVal;
+			set => Impl.SVal = value;
+		}
+	}
+}

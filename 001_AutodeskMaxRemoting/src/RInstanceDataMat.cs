@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Instance Data with Material
+    /// </summary>
+    public class RInstanceDataMat : RInstanceData, IInstanceDataMat, IParticleMatData
+    {
+        /// <summary>
+        /// Narrows Impl to IInstanceDataMat; the constructor's parameter type guarantees the cast.
+        /// </summary>
+        new internal IInstanceDataMat Impl { get { return (IInstanceDataMat)Implementation; } }
+        public RInstanceDataMat(IInstanceDataMat impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        #region "IParticleMatData"
+
+        ushort IParticleMatData.Mtltbl
+        {
+            get
+            {
+                return ((IParticleMatData)Impl).Mtltbl;
+            }
+            set
+            {
+                ((IParticleMatData)Impl).Mtltbl = value;
+            }
+        }
+
+        /// <summary> special index to g-buffer 0-100 - value is left for host to use as desired.</summary>
+        ushort IParticleMatData.Matid
+        {
+            get
+            {
+                return ((IParticleMatData)Impl).Matid;
+            }
+            set
+            {
+                ((IParticleMatData)Impl).Matid = value;
+            }
+        }
+        #endregion
+        /// <summary>
+        /// Compares the underlying objects, as in the other overloads.
+        /// </summary>
+        public bool Equals(IParticleMatData other)
+        {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

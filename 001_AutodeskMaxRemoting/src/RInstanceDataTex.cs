@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Instance Data with Texture
+    /// </summary>
+    public class RInstanceDataTex : RInstanceData, IInstanceDataTex, IWithTex
+    {
+        /// <summary>
+        /// Narrows Impl to IInstanceDataTex so that the IWithTex members are reachable.
+        /// </summary>
+        new internal IInstanceDataTex Impl { get { return (IInstanceDataTex)Implementation; } }
+
+        public RInstanceDataTex(IInstanceDataTex impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        #region "IWithTex"
+
+        /// <summary> Type of texture - should be one of [WTX_IDENTICAL,WTX_RADIAL,WTX_TUBULAR,WTX_ECLIPSE,WTX_HELIX,WTX_CYLINDRICAL.WTX_RANDOMU] </summary>
+        byte IWithTex.Bytype
+        {
+            get
+            {
+                return ((IWithTex)Impl).Bytype;
+            }
+            set
+            {
+                ((IWithTex)Impl).Bytype = value;
+            }
+        }
+
+        /// <summary>Texture derived by dot product with tv </summary>
+        IPoint3 IWithTex.Tv
+        {
+            get
+            {
+                // Each read wraps the texture vector in a new RPoint3.
+                return new RPoint3(((IWithTex)Impl).Tv, __Sync);
+            }
+            set
+            {
+                ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+        #endregion
+        public bool Equals(IWithTex other)
+        {
+            if (other == null)
+                return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

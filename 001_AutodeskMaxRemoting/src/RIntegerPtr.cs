@@ -1,0 +1,27 @@
+using System;
+using Autodesk.Max;
+using System.Runtime.CompilerServices;
+using DotNetUtilities;
+//This file was machine generated do not change it.
+
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Pointer-sized number proxy; Value passes the IntPtr through unchanged, without Invoke.
+	/// </summary>
+	public class RIntegerPtr : RNumber, IIntegerPtr
+	{
+		internal new IIntegerPtr Impl => (IIntegerPtr)Implementation;
+
+		public RIntegerPtr(IIntegerPtr impl, System.ComponentModel.ISynchronizeInvoke sync):base(impl, sync)
+		{
+		}
+
+		public IntPtr Value
+		{
+			get => Impl.Value;
+			set => Impl.Value = value;
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Fpiv, like the base accessors, is not marshalled. IsDeletedVf is marshalled.
+    /// </summary>
+    public class RInterfaceMethod : RInterfaceFunction, IInterfaceMethod
+    {
+        internal new IInterfaceMethod Impl { get { return (IInterfaceMethod)Implementation; } }
+
+        public RInterfaceMethod(IInterfaceMethod impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+
+        public IFPMixinInterfaceValue Fpiv
+        {
+            get { return new RFPMixinInterfaceValue(Impl.Fpiv, __Sync); }
+            // Needs a concrete RFPMixinInterfaceValue. Null or another implementation throws.
+            set { Impl.Fpiv = (IFPMixinInterfaceValue)((RFPMixinInterfaceValue)value).Implementation; }
+        }
+
+        /// <summary>
+        /// The native result is wrapped in a plain RValue on the calling thread, whatever the
+        /// runtime type of the native value.
+        /// </summary>
+        public IValue IsDeletedVf(IValue arglist, int arg_count)
+        {
+            var res = (InvokeRequired) ? (IValue)Invoke(new IsDeletedVfHandler(IsDeletedVf_ImplInterfaceMethod), arglist, arg_count) : IsDeletedVf_ImplInterfaceMethod(arglist, arg_count);
+            return (res != null) ? new RValue(res, __Sync) : null;
+        }
+        IValue IsDeletedVf_ImplInterfaceMethod(IValue arglist, int arg_count)
+        {
+            // arg_count is forwarded as given and is not checked against arglist.
+            return Impl.IsDeletedVf((arglist != null) ? (IValue)((IImplementable)arglist).Implementation : null, arg_count);
+        }
+
+        delegate IValue IsDeletedVfHandler(IValue arglist, int arg_count);
+    }
+}

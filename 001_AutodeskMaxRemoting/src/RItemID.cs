@@ -1,0 +1,60 @@
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy for a menu item identifier; the MpMenu and MpItem properties bypass the owning-thread
+/// marshalling.
+/// </summary>
+public class RItemID :  Proxy, IImplementable, IItemID{
+internal IItemID Impl{
+		get {return (IItemID) impl;}
+}
+IItemID impl;
+public RItemID( IItemID impl, ISynchronizeInvoke sync ) : base(sync) {
+	this.impl = impl;
+}
+public virtual void Dispose() {
+}
+public   object Implementation{
+	get{ return ((IImplementable) impl).Implementation;}
+}
+
+nint INativeObject.NativePointer{
+	get{ return ((INativeObject)Implementation).NativePointer;}
+}
+
+public override int GetHashCode(){ return Implementation.GetHashCode();}
+public override bool Equals( object obj ){
+	if (obj == null) {
+		return false;
+	}
+	return Equals( (IItemID) obj );
+}
+public bool Equals( IItemID other){
+	if (other == null) {
+		return false;
+	}
+	return Implementation.Equals( ((IImplementable) other).Implementation );
+}
+public   IIMenu MpMenu{
+	// A fresh RIMenu is built on every read, even when the wrapped menu is the same.
+	get{ return new RIMenu( Impl.MpMenu, this.__Sync);}
+	// The value must be an RIMenu; other IIMenu types throw when cast.
+	set{ Impl.MpMenu = (IIMenu)((RIMenu)value).Implementation;}
+}
+public   IIMenuItem MpItem{
+	get{ return new RIMenuItem( Impl.MpItem, this.__Sync);}
+	// The value must be an RIMenuItem; other IIMenuItem types throw when cast.
+	set{ Impl.MpItem = (IIMenuItem)((RIMenuItem)value).Implementation;}
+}
+private delegate void NullHandler();
+/// <summary>
+/// Null here is a method on the identifier, marshalled like the others, not a null reference.
+/// </summary>
+public void Null(){ if (InvokeRequired)  Invoke( new NullHandler(Null_ImplItemID), null ); else  Null_ImplItemID();}
+private void Null_ImplItemID(){ Impl.Null();}
+}}

@@ -1,0 +1,115 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an IJOBFRAMES. Equality and hashing go by the innermost object.
+/// </summary>
+public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
+    private IJOBFRAMES impl;
+
+    public RJOBFRAMES(IJOBFRAMES impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal IJOBFRAMES Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an IJOBFRAMES throws InvalidCastException.
+        return Equals((IJOBFRAMES)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<IJOBFRAMES>
+
+    public bool Equals(IJOBFRAMES other) {
+
+        if ((object)other == null)  return false;
+
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+
+
+    
+    public Char State {
+        get {
+            return (Char)(Impl.State);
+        }
+        set {
+            Impl.State = (Char)(value);
+        }
+    }
+
+    
+    public int Frame {
+        get {
+            return (int)(Impl.Frame);
+        }
+        set {
+            Impl.Frame = (int)(value);
+        }
+    }
+
+    
+    public IHSERVER HServer {
+        get {
+            // Every read returns a new RHSERVER that shares this proxy's sync object.
+            return (IHSERVER)(new RHSERVER(Impl.HServer, __Sync));
+        }
+        set {
+            // Only an RHSERVER is accepted, and null throws.
+            Impl.HServer = (IHSERVER)(((RHSERVER)value).Implementation);
+        }
+    }
+
+    
+    public UInt32 Elapsed {
+        get {
+            return (UInt32)(Impl.Elapsed);
+        }
+        set {
+            Impl.Elapsed = (UInt32)(value);
+        }
+    }
+
+}

@@ -1,0 +1,105 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an IJobList. Members read and write Impl directly on the calling thread.
+/// </summary>
+public class RJobList : Proxy, IImplementable, IJobList {
+    private IJobList impl;
+
+    public RJobList(IJobList impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal IJobList Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an IJobList throws InvalidCastException.
+        return Equals((IJobList)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<IJobList>
+
+    public bool Equals(IJobList other) {
+
+        if ((object)other == null)  return false;
+
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+
+
+    
+    public IJob Job {
+        get {
+            // Each read wraps Impl.Job in a new RJob, sharing this proxy's sync object.
+            return (IJob)(new RJob(Impl.Job, __Sync));
+        }
+        set {
+            // Accepts only an RJob; the innermost object is stored.
+            Impl.Job = (IJob)(((RJob)value).Implementation);
+        }
+    }
+
+    
+    public UInt32 HJob {
+        get {
+            return (UInt32)(Impl.HJob);
+        }
+        set {
+            Impl.HJob = (UInt32)(value);
+        }
+    }
+
+    
+    public UInt16 State {
+        get {
+            return (UInt16)(Impl.State);
+        }
+        set {
+            Impl.State = (UInt16)(value);
+        }
+    }
+
+}

@@ -1,0 +1,129 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an IJobRenderElement. Equality and hashing follow the innermost object, not the wrapper.
+/// </summary>
+public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
+    private IJobRenderElement impl;
+
+    public RJobRenderElement(IJobRenderElement impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal IJobRenderElement Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an IJobRenderElement throws InvalidCastException.
+        return Equals((IJobRenderElement)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<IJobRenderElement>
+
+    public bool Equals(IJobRenderElement other) {
+
+        if ((object)other == null)  return false;
+
+        // The other side must implement IImplementable or the cast throws.
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+    
+    public Boolean Enabled {
+        get {
+            return (Boolean)(Impl.Enabled);
+        }
+        set {
+            Impl.Enabled = (Boolean)(value);
+        }
+    }
+
+    
+    public Boolean Filterenabled {
+        get {
+            return (Boolean)(Impl.Filterenabled);
+        }
+        set {
+            Impl.Filterenabled = (Boolean)(value);
+        }
+    }
+
+    
+    public Boolean AtmosphereApplied {
+        get {
+            return (Boolean)(Impl.AtmosphereApplied);
+        }
+        set {
+            Impl.AtmosphereApplied = (Boolean)(value);
+        }
+    }
+
+    
+    public Boolean ShadowsApplied {
+        get {
+            return (Boolean)(Impl.ShadowsApplied);
+        }
+        set {
+            Impl.ShadowsApplied = (Boolean)(value);
+        }
+    }
+
+    
+    public char[] Name {
+        get {
+            // Returns the array held by Impl with no setter, so callers edit it in place if at
+            // all.
+            return (char[])(Impl.Name);
+        }
+    }
+
+    
+    public char[] Output {
+        get {
+            // Like Name, Output is read-only here and handed back as is.
+            return (char[])(Impl.Output);
+        }
+    }
+
+}

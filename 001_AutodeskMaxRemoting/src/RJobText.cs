@@ -1,0 +1,111 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an IJobText. Each nested object read from it comes back as a new wrapper tied to the same
+/// sync object.
+/// </summary>
+public class RJobText : Proxy, IImplementable, IJobText {
+    private IJobText impl;
+
+    public RJobText(IJobText impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal IJobText Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an IJobText throws InvalidCastException.
+        return Equals((IJobText)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<IJobText>
+
+    public bool Equals(IJobText other) {
+
+        if ((object)other == null)  return false;
+
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+    
+    public JOB_TEXT_TYPE Type {
+        get {
+            return (JOB_TEXT_TYPE)(Impl.Type);
+        }
+        set {
+            Impl.Type = (JOB_TEXT_TYPE)(value);
+        }
+    }
+
+    
+    public char[] Text {
+        get {
+            return (char[])(Impl.Text);
+        }
+    }
+
+    
+    public ITextBufferOutput Output {
+        get {
+            // Impl.Output is wrapped fresh on each read, even when it is null.
+            return (ITextBufferOutput)(new RTextBufferOutput(Impl.Output, __Sync));
+        }
+        set {
+            Impl.Output = (ITextBufferOutput)(((RTextBufferOutput)value).Implementation);
+        }
+    }
+
+    
+    public IJobRenderElement Re {
+        get {
+            return (IJobRenderElement)(new RJobRenderElement(Impl.Re, __Sync));
+        }
+        set {
+            // Only an RJobRenderElement is accepted; its innermost object is stored.
+            Impl.Re = (IJobRenderElement)(((RJobRenderElement)value).Implementation);
+        }
+    }
+
+}

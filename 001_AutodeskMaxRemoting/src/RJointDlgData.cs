@@ -1,0 +1,87 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy class for JointDlgData.
+    /// </summary>
+    public class RJointDlgData : Proxy, IImplementable, IJointDlgData {
+        IJointDlgData impl;
+
+        public RJointDlgData(IJointDlgData impl, ISynchronizeInvoke sync)
+            : base(sync) {
+            // The wrapped object is kept in a field and not passed to the base class, because
+            // Proxy's constructor here takes only the sync object.
+            this.impl = impl; }
+
+        #region IJointDlgData Members
+
+        internal new IJointDlgData Impl { get { return impl; } }
+
+        public IInterpCtrlUI Ui {
+            // Ui returns a new wrapper on every read, sharing __Sync.
+            get { return new RInterpCtrlUI( Impl.Ui, __Sync); }
+            // The setter only accepts an RInterpCtrlUI. Any other implementation of IInterpCtrlUI
+            // throws InvalidCastException.
+            set { Impl.Ui = (IInterpCtrlUI)((RInterpCtrlUI)value).Implementation; }
+        }
+
+        public IJointParams Jp {
+            get { return new RJointParams(Impl.Jp, __Sync); }
+            // Jp must be given as an RJointParams, or the cast throws.
+            set { Impl.Jp = (IJointParams)((RJointParams)value).Implementation; }
+        }
+
+        #endregion // IJointDlgData Members
+
+        #region IDisposable Members
+
+        public virtual void Dispose() { }
+
+        #endregion // IDisposable Members
+
+        #region IImplementable Members
+
+        public object Implementation {
+            // This unwraps one level further, returning the object held by impl rather than impl
+            // itself.
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        #endregion // IImplementable Members
+
+        #region INativeObject Members
+
+        IntPtr INativeObject.NativePointer {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        #endregion // INativeObject Members
+
+        #region IEquatable<IJointDlgData> Members
+
+        public override int GetHashCode() {
+            // The hash code is taken from the wrapped object, so two wrappers of the same object
+            // hash alike.
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null)
+                return false;
+            return this.Equals((IJointDlgData)obj);
+        }
+
+        public bool Equals(IJointDlgData other) {
+            if (other == null)
+                return false;
+            // Equality compares the wrapped objects, so separate wrappers of one object are equal.
+            return this.Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        #endregion // IEquatable<IJointDlgData> Members
+    }
+}

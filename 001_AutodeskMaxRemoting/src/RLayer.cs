@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for a layer; comparison and hashing use the wrapped implementation, so wrappers recreated
+/// for one layer are interchangeable as keys.
+/// </summary>
+public class RLayer : Proxy, IImplementable, Autodesk.Max.ILayer, System.IEquatable<Autodesk.Max.ILayer>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.ILayer impl;
+        public RLayer(Autodesk.Max.ILayer impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.ILayer)impl;
+        }
+
+        internal Autodesk.Max.ILayer Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // Casting means non-null objects of other types throw rather than compare unequal.
+            return Equals((Autodesk.Max.ILayer)obj);
+        }
+
+        public bool Equals(Autodesk.Max.ILayer other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

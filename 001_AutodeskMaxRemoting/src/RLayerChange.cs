@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RLayerChange : Proxy, Autodesk.Max.ILayerChange
+    {
+        /// <summary>
+        /// The wrapped layer-change record.
+        /// </summary>
+        private Autodesk.Max.ILayerChange impl;
+        public RLayerChange(Autodesk.Max.ILayerChange impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.ILayerChange Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<ILayerChange>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ILayerChange)obj);}
+        public bool  Equals(Autodesk.Max.ILayerChange other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Node that had layer change
+        ///          </summary>
+        public Autodesk.Max.IINode Node  {
+            // A new node wrapper on each read; compare results with Equals, not by reference.
+            get { return new RINode(Impl.Node,__Sync);}
+            // Only an RINode is accepted; a null or another IINode throws before Impl changes.
+            set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          the old layer of node
+        ///          </summary>
+        public Autodesk.Max.IILayer Oldlayer  {
+            get { return new RILayer(Impl.Oldlayer,__Sync);}
+            // Old and new layer setters take only RILayer values.
+            set { Impl.Oldlayer = (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          the new layer of node
+        ///          </summary>
+        public Autodesk.Max.IILayer Newlayer  {
+            get { return new RILayer(Impl.Newlayer,__Sync);}
+            set { Impl.Newlayer = (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
+        }
+        
+    }
+}

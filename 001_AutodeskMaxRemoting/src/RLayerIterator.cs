@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Wraps a layer iterator; identity is that of the underlying implementation, so two proxies for
+/// one iterator compare equal and hash alike.
+/// </summary>
+public class RLayerIterator : Proxy, IImplementable, Autodesk.Max.ILayerIterator, System.IEquatable<Autodesk.Max.ILayerIterator>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.ILayerIterator impl;
+        public RLayerIterator(Autodesk.Max.ILayerIterator impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.ILayerIterator)impl;
+        }
+
+        internal Autodesk.Max.ILayerIterator Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // Non-null arguments of another type make this cast throw rather than return false.
+            return Equals((Autodesk.Max.ILayerIterator)obj);
+        }
+
+        public bool Equals(Autodesk.Max.ILayerIterator other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

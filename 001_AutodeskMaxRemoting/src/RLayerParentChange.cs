@@ -1,0 +1,95 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an ILayerParentChange. Both layer properties hand out new RILayer wrappers on each read.
+/// </summary>
+public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
+    private ILayerParentChange impl;
+
+    public RLayerParentChange(ILayerParentChange impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal ILayerParentChange Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an ILayerParentChange throws InvalidCastException.
+        return Equals((ILayerParentChange)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<ILayerParentChange>
+
+    public bool Equals(ILayerParentChange other) {
+
+        if ((object)other == null)  return false;
+
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+
+
+    
+    public IILayer LayerChanged {
+        get {
+            return (IILayer)(new RILayer(Impl.LayerChanged, __Sync));
+        }
+        set {
+            // Accepts only an RILayer, and stores its innermost object.
+            Impl.LayerChanged = (IILayer)(((RILayer)value).Implementation);
+        }
+    }
+
+    
+    public IILayer OldParent {
+        get {
+            // Wraps even a null OldParent, so callers cannot test the result against null.
+            return (IILayer)(new RILayer(Impl.OldParent, __Sync));
+        }
+        set {
+            Impl.OldParent = (IILayer)(((RILayer)value).Implementation);
+        }
+    }
+
+}

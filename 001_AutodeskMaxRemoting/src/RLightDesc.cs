@@ -1,0 +1,140 @@
+using System.Linq;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+	// MXS_class ILightDesc
+	public class RLightDesc : RRenderData,
+			ILightDesc, IRenderData
+	{
+		/// <summary>
+		/// Reinterprets the wrapped object, which must implement ILightDesc or this cast throws an
+		/// InvalidCastException.
+		/// </summary>
+		internal new ILightDesc Impl => (ILightDesc)Implementation;
+
+		#region Constructor
+
+		public RLightDesc(ILightDesc impl,
+				System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+		{}
+		#endregion
+
+		// 
+		// If true, this light can affect diffuse illumination
+		// 
+		public bool AffectDiffuse
+		{
+			get
+			{
+				return Impl.AffectDiffuse;
+			}
+			set
+			{
+				Impl.AffectDiffuse = value;
+			}
+		}
+		// 
+		// If true, this light can affect specular illumination
+		// 
+		public bool AffectSpecular
+		{
+			get
+			{
+				return Impl.AffectSpecular;
+			}
+			set
+			{
+				Impl.AffectSpecular = value;
+			}
+		}
+		// This indicates that the pick box of a light should only draw if the
+		//  displayAmbLights flag is set.  
+		// 
+		public bool AmbientOnly
+		{
+			get
+			{
+				return Impl.AmbientOnly;
+			}
+			set
+			{
+				Impl.AmbientOnly = value;
+			}
+		}
+		// Reserved for future use
+		// 
+		public uint Extra
+		{
+			get
+			{
+				return Impl.Extra;
+			}
+			set
+			{
+				Impl.Extra = value;
+			}
+		}
+		// 
+		// Performs the lighting calculation for this light at the given location with the given normal.
+		// 
+		// param sc The shade context.
+		// param normal The surface normal at the point being shaded. This is specified in the same coordinate system as sc->P() and sc->V().
+		// This is not necessarily a unit length vector. The actual normal vector is given by sc->Normal().
+		// param color The light color is returned here.
+		// param dir The light direction normalized is returned here.
+		// param dot_nl Dot product of light direction and normal is returned here.
+		// param diffuseCoef diffuse coefficient is returned here. This is the value of
+		// the light color clampled to the range [0,1]. The actual diffuse component of illumination
+		// is this coefficent * "diffuse parameter" * "diffuse color", where "diffuse parameter" and
+		// "diffuse color" are values the shader gets from the material dialog UI.
+		// 
+		private delegate bool IlluminateHandler(IShadeContext sc, IPoint3 normal, IColor color, IPoint3 dir, ref float dot_nl, ref float diffuseCoef);
+		/// <summary>
+		/// Takes the same thread path as the other methods: a direct call on the owning thread,
+		/// otherwise marshalled through Invoke.
+		/// </summary>
+		public bool Illuminate(IShadeContext sc, IPoint3 normal, IColor color, IPoint3 dir, ref float dot_nl, ref float diffuseCoef)
+		{
+			if (!InvokeRequired)
+			{
+				return Illuminate_ImplLightDesc(sc, normal, color, dir, ref dot_nl, ref diffuseCoef);
+			}
+			else
+			{
+				return (bool)this.Invoke(new IlluminateHandler(Illuminate_ImplLightDesc), new object[] {sc, normal, color, dir, dot_nl, diffuseCoef});
+			}
+		}
+		private bool Illuminate_ImplLightDesc(IShadeContext sc, IPoint3 normal, IColor color, IPoint3 dir, ref float dot_nl, ref float diffuseCoef)
+		{
+			// Every wrapper argument is replaced by its underlying implementation before the
+			// native call, and each null argument is passed on as null. A non-null argument that
+			// does not implement IImplementable makes the "as" cast yield null, and the member
+			// access then throws a NullReferenceException.
+			return Impl.Illuminate(sc != null ? (IShadeContext)((sc as IImplementable).Implementation) : null, normal != null ? (IPoint3)((normal as IImplementable).Implementation) : null, color != null ? (IColor)((color as IImplementable).Implementation) : null, dir != null ? (IPoint3)((dir as IImplementable).Implementation) : null, ref dot_nl, ref diffuseCoef);
+		}
+		// 
+		// Returns the position, in view space, of the light. Return the traget position for a target light, the camera position
+		// for a directional light and the position for all other light types.
+		// 
+		private delegate IPoint3 LightPositionHandler();
+		public IPoint3 LightPosition
+		{
+			get
+			{
+				// Does the read on the owning thread when the caller is on another thread.
+				var result_ = InvokeRequired ? (IPoint3)Invoke(new LightPositionHandler(LightPosition_ImplLightDesc), new object[] {}) : LightPosition_ImplLightDesc();
+				// A null position stays null rather than being wrapped.
+				if (result_ == null) return null;
+				// Wraps the point with this object's sync so later calls on it are marshalled to
+				// the same owning thread.
+				return new RPoint3(result_, __Sync);
+			}
+		}
+		private IPoint3 LightPosition_ImplLightDesc()
+		{
+			return Impl.LightPosition;
+		}
+	}
+}

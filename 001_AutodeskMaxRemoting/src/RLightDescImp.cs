@@ -1,0 +1,41 @@
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RLightDescImp : RLightDesc, Autodesk.Max.ILightDescImp
+    {
+        /// <summary>
+        /// Shadows the base Impl with a cast of Implementation, so the wrapped object must be an
+        /// ILightDescImp or every member here throws.
+        /// </summary>
+        internal new Autodesk.Max.ILightDescImp Impl { get { return (Autodesk.Max.ILightDescImp)Implementation;}}
+        /// <summary>
+        /// The base class keeps the wrapped object and the sync object.
+        /// </summary>
+        public RLightDescImp(Autodesk.Max.ILightDescImp impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Light Position (World coords)
+        ///          </summary>
+        public Autodesk.Max.IPoint3 Pos  {
+            get { return new RPoint3(Impl.Pos,__Sync);}
+            set { Impl.Pos = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Light color (0-1)
+        ///          </summary>
+        public Autodesk.Max.IColor Col  {
+            // Only RColor values are accepted on set.
+            get { return new RColor(Impl.Col,__Sync);}
+            set { Impl.Col = (Autodesk.Max.IColor)((RColor)((object)value)).Implementation;}
+        }
+        
+    }
+}

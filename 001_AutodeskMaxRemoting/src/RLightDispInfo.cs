@@ -1,0 +1,105 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    //==========================================================================
+    //  Class: RLightDispInfo
+    //==========================================================================
+    public class RLightDispInfo : Proxy, IImplementable, ILightDispInfo
+    {
+        ILightDispInfo impl;
+
+        /// <summary>
+        /// Unlike the interface-based proxies, no call here checks InvokeRequired; every property
+        /// goes straight to the wrapped object on the calling thread.
+        /// </summary>
+        public RLightDispInfo (ILightDispInfo impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal ILightDispInfo Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Does nothing; the wrapped object is not released by this proxy.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        /// <summary>
+        /// Unwraps through the wrapped object, so nested proxies resolve to the innermost object,
+        /// which equality and hashing rely on.
+        /// </summary>
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashes the underlying object so two proxies around the same object land in the same
+        /// bucket.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument that is not an ILightDispInfo throws InvalidCastException instead of
+        /// returning false.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((ILightDispInfo)obj);
+        }
+
+        public bool Equals(ILightDispInfo other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            // The other side must also implement IImplementable, or the cast throws.
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        public int LightingSystem {
+            get {
+                return Impl.LightingSystem;
+            }
+            set {
+                Impl.LightingSystem = value;
+            }
+        }
+        public string LuminanceUnits {
+            get {
+                return Impl.LuminanceUnits;
+            }
+            set {
+                Impl.LuminanceUnits = value;
+            }
+        }
+        public string IlluminanceUnits {
+            get {
+                return Impl.IlluminanceUnits;
+            }
+            set {
+                Impl.IlluminanceUnits = value;
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

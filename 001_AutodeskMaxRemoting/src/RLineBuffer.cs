@@ -1,0 +1,71 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// Internal use only.
+	/// </summary>
+	public class RLineBuffer : Proxy,IImplementable,ILineBuffer{
+		#region Proxy impl
+		private ILineBuffer impl;
+		public RLineBuffer( ILineBuffer impl, ISynchronizeInvoke sync ) : base(sync)  {
+			this.impl = impl;
+		}
+
+		/// <summary>
+		/// Properties in this class read and write the wrapped object directly on the calling
+		/// thread, without Invoke.
+		/// </summary>
+		internal ILineBuffer Impl { get { return impl; } }
+		#endregion
+		public virtual void Dispose() {
+			
+		}		
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		/// <summary>
+		/// Hash and equality follow the underlying implementation, so separate proxies over one
+		/// buffer are equal.
+		/// </summary>
+		public override int GetHashCode () { return Implementation.GetHashCode(); }
+		public override bool Equals (object obj)
+		{
+			if (obj == null) return false;
+			// A non-null obj of another type throws InvalidCastException.
+			return Equals((ILineBuffer)obj);
+		}
+		public bool Equals(ILineBuffer other) {
+			if (other == null) return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		#region ILineBuffer properties
+
+		public IPoint3 Position {
+			get {
+				return new RPoint3(Impl.Position,__Sync);
+			}
+			set {
+					// Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
+					Impl.Position = (IPoint3)((RPoint3)value).Implementation;
+			}
+		}
+
+		public UInt32 Color {
+			get {
+				return Impl.Color;
+			}
+			set {
+					Impl.Color = (UInt32)value;
+			}
+		}
+		#endregion
+		#region ILineBuffer methods
+		#endregion
+	}
+}

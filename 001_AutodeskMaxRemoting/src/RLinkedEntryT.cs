@@ -1,0 +1,71 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// Internal use only.
+	/// </summary>
+	public class RLinkedEntryT<T> : Proxy,IImplementable,ILinkedEntryT<T>{
+		#region Proxy impl
+		private ILinkedEntryT<T> impl;
+		public RLinkedEntryT( ILinkedEntryT<T> impl, ISynchronizeInvoke sync ) : base(sync)  {
+			this.impl = impl;
+		}
+
+		/// <summary>
+		/// Data and Next below are forwarded on the calling thread, without switching threads.
+		/// </summary>
+		internal ILinkedEntryT<T> Impl { get { return impl; } }
+		#endregion
+		public virtual void Dispose() {
+			
+		}		
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+
+		/// <summary>
+		/// Unlike the other proxies, this class exposes no NativePointer; equality still goes
+		/// through Implementation.
+		/// </summary>
+		public override int GetHashCode () { return Implementation.GetHashCode(); }
+		public override bool Equals (object obj)
+		{
+			if (obj == null) return false;
+			// A non-null obj of another type throws InvalidCastException.
+			return Equals((ILinkedEntryT<T>)obj);
+		}
+		public bool Equals(ILinkedEntryT<T> other) {
+			if (other == null) return false;
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		#region ILinkedEntryT<T> properties
+
+		public T Data {
+			get {
+				return Impl.Data;
+			}
+			set {
+					Impl.Data = value;
+			}
+		}
+
+		/// <summary>
+		/// Next is passed through as a raw pointer, not wrapped in a proxy.
+		/// </summary>
+		public IntPtr Next {
+			get {
+				return Impl.Next;
+			}
+			set {
+					Impl.Next = value;
+			}
+		}
+		#endregion
+		#region ILinkedEntryT<T> methods
+		#endregion
+	}
+}

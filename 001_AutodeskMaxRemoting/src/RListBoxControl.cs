@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting{
+	/// <summary>
+	/// Internal use only.
+	/// </summary>
+	public class RListBoxControl : RRolloutControl,IListBoxControl{
+		#region Proxy impl
+		internal IListBoxControl Impl { get { return (IListBoxControl)Implementation; } }
+
+		public RListBoxControl( IListBoxControl impl, ISynchronizeInvoke sync) : base(impl,sync)  {
+		}
+		#endregion	
+		#region IListBoxControl properties
+
+		/// <summary>
+		/// Each read creates a new RArray; the setter accepts only an RArray.
+		/// </summary>
+		public IArray ItemArray {
+			get {
+				return new RArray(Impl.ItemArray,__Sync);
+			}
+			set {
+					Impl.ItemArray = (IArray)((RArray)value).Implementation;
+			}
+		}
+
+		/// <summary>
+		/// Forwarded on the calling thread.
+		/// </summary>
+		public Int32 Selection {
+			get {
+				return Impl.Selection;
+			}
+			set {
+					Impl.Selection = value;
+			}
+		}
+		#endregion
+	}
+}

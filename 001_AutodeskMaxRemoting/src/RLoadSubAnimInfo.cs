@@ -1,0 +1,91 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an ILoadSubAnimInfo. Name is read-only here, while Type can be both read and written.
+/// </summary>
+public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
+    private ILoadSubAnimInfo impl;
+
+    public RLoadSubAnimInfo(ILoadSubAnimInfo impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal ILoadSubAnimInfo Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an ILoadSubAnimInfo throws InvalidCastException.
+        return Equals((ILoadSubAnimInfo)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<ILoadSubAnimInfo>
+
+    public bool Equals(ILoadSubAnimInfo other) {
+
+        if ((object)other == null)  return false;
+
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+
+
+    
+    public char[] Name {
+        get {
+            // Returns Impl's array itself, with no copy and no setter.
+            return (char[])(Impl.Name);
+        }
+    }
+
+    
+    public int Type {
+        get {
+            return (int)(Impl.Type);
+        }
+        set {
+            Impl.Type = (int)(value);
+        }
+    }
+
+}

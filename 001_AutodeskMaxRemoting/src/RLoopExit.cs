@@ -1,0 +1,32 @@
+using g = Autodesk.Max.Remoting;
+
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Proxy for a loop-exit signal. It adds the loop result on top of the base exception proxy.
+	/// </summary>
+	public class RLoopExit : RMAXScriptException, ILoopExit
+	{
+		internal new ILoopExit Impl { get { return (ILoopExit)Implementation; } }
+		public RLoopExit(ILoopExit impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+		{
+		}
+		public IValueHolderMember LoopResult
+		{
+			get
+			{
+				// This runs on the calling thread with no Invoke. A fresh proxy is made on every
+				// read, even when the result is null.
+				return new RValueHolderMember(Impl.LoopResult, __Sync);
+			}
+			set
+			{
+				// The value must be an RValueHolderMember, or the cast throws. Only its underlying
+				// object is stored.
+				Impl.LoopResult = (IValueHolderMember)((RValueHolderMember)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,82 @@
+using Autodesk.Max;
+using System;
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Bitmap value proxy; the state and thread routing come from RValue.
+    /// </summary>
+    public class RMAXBitMap : RValue, IMAXBitMap {
+        /// <summary>
+        /// Hides the base Impl with a typed view of the same implementation object.
+        /// </summary>
+        internal new IMAXBitMap Impl { get { return (IMAXBitMap)Implementation; } }
+
+        public RMAXBitMap(IMAXBitMap impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {}
+
+        public IBitmapInfo Bi {
+            // Each read builds a new wrapper around the current native value, so two reads give
+            // distinct proxy instances.
+            get { return new RBitmapInfo(this.Impl.Bi, this.__Sync); }
+            // The setter unwraps the proxy, so it accepts only an RBitmapInfo.
+            set { this.Impl.Bi = (IBitmapInfo)((RBitmapInfo)value).Implementation; }
+        }
+        public IBitmap Bm {
+            get { return new RBitmap(this.Impl.Bm, this.__Sync); }
+            set { this.Impl.Bm = (IBitmap)((RBitmap)value).Implementation; }
+        }
+        public ITab<IMotionTracker> Trackers {
+            // The tracker list is wrapped in a new RTab on each read.
+            get { return new RTab<IMotionTracker>(this.Impl.Trackers, this.__Sync); }
+            set { this.Impl.Trackers = (ITab<IMotionTracker>)((RTab<IMotionTracker>)value).Implementation; }
+        }
+        public IMotionTracker Dragger {
+            get { return new RMotionTracker(this.Impl.Dragger, this.__Sync); }
+            set { this.Impl.Dragger = (IMotionTracker)((RMotionTracker)value).Implementation; }
+        }
+        public IntPtr MainWindowProc {
+            get { return this.Impl.MainWindowProc; }
+            set { this.Impl.MainWindowProc = value; }
+        }
+        public IGBuffer Gb {
+            get { return new RGBuffer(this.Impl.Gb, this.__Sync); }
+            set { this.Impl.Gb = (IGBuffer)((RGBuffer)value).Implementation; }
+        }
+        public IGBufReader Gbr {
+            get { return new RGBufReader(this.Impl.Gbr, this.__Sync); }
+            set { this.Impl.Gbr = (IGBufReader)((RGBufReader)value).Implementation; }
+        }
+        public short Flags_ {
+            get { return this.Impl.Flags_; }
+            set { this.Impl.Flags_ = value; }
+        }
+        public IBitmapNotify BmNotify {
+            get { return new RBitmapNotify(this.Impl.BmNotify, this.__Sync); }
+            set { this.Impl.BmNotify = (IBitmapNotify)((RBitmapNotify)value).Implementation; }
+        }
+
+        private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
+        public IValue ClassOfVf(IValue arg_list, int count) {
+            // The call is marshalled to the owning thread when needed, and the result is wrapped
+            // again so callers only see proxies.
+            var rv = this.InvokeRequired ? (IValue)this.Invoke(new ClassOfVfHandler(this.ClassOfVf_ImplMAXBitMap), new object[] { arg_list, count }) : this.ClassOfVf_ImplMAXBitMap(arg_list, count);
+            // A null result stays null instead of being wrapped.
+            return rv == null ? null : new RValue(rv, this.__Sync);
+        }
+        /// <summary>
+        /// Unwraps the argument proxy before the native call; a null argument list is passed
+        /// through as null.
+        /// </summary>
+        private IValue ClassOfVf_ImplMAXBitMap(IValue arg_list, int count) { return this.Impl.ClassOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
+        public IValue SuperClassOfVf(IValue arg_list, int count) {
+            var rv = this.InvokeRequired ? (IValue)this.Invoke(new SuperClassOfVfHandler(this.SuperClassOfVf_ImplMAXBitMap), new object[] { arg_list, count }) : this.SuperClassOfVf_ImplMAXBitMap(arg_list, count);
+            return rv == null ? null : new RValue(rv, this.__Sync);
+        }
+        private IValue SuperClassOfVf_ImplMAXBitMap(IValue arg_list, int count) { return this.Impl.SuperClassOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
+        public IValue IsKindOfVf(IValue arg_list, int count) {
+            var rv = this.InvokeRequired ? (IValue)this.Invoke(new IsKindOfVfHandler(this.IsKindOfVf_ImplMAXBitMap), new object[] { arg_list, count }) : this.IsKindOfVf_ImplMAXBitMap(arg_list, count);
+            return rv == null ? null : new RValue(rv, this.__Sync);
+        }
+        private IValue IsKindOfVf_ImplMAXBitMap(IValue arg_list, int count) { return this.Impl.IsKindOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+    }
+}

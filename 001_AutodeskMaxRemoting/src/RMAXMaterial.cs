@@ -1,0 +1,22 @@
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting{
+    /// <summary>
+    /// Proxy wrapper for a material value.
+    /// </summary>
+    public class RMAXMaterial : Autodesk.Max.Remoting.RMAXWrapper, global::Autodesk.Max.IMAXMaterial {
+        // access the implementation object
+        internal new global::Autodesk.Max.IMAXMaterial Impl => (global::Autodesk.Max.IMAXMaterial)base.Implementation;
+        // constructor
+        public RMAXMaterial(global::Autodesk.Max.IMAXMaterial impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        /// <summary>
+        /// The getter returns a new RMtl on each read without marshaling; the setter accepts only
+        /// an RMtl and throws InvalidCastException for anything else.
+        /// </summary>
+        public new IMtl Mat { 
+            get { return new RMtl(Impl.Mat, __Sync); } 
+            set { Impl.Mat = (global::Autodesk.Max.IMtl)((RMtl)value).Implementation; } 
+        }
+    }
+}

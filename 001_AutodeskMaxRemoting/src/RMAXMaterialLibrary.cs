@@ -1,0 +1,20 @@
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting{
+    /// <summary>
+    /// Proxy wrapper for a material library value.
+    /// </summary>
+    public class RMAXMaterialLibrary : Autodesk.Max.Remoting.RMAXWrapper, global::Autodesk.Max.IMAXMaterialLibrary {
+        // access the implementation object
+        internal new global::Autodesk.Max.IMAXMaterialLibrary Impl => (global::Autodesk.Max.IMAXMaterialLibrary)base.Implementation;
+        // constructor
+        public RMAXMaterialLibrary(global::Autodesk.Max.IMAXMaterialLibrary impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        /// <summary>
+        /// Each read builds a new RMtlBaseLib around the current native value; the call is not
+        /// marshaled.
+        /// </summary>
+        public IMtlBaseLib NewLib { get { return new RMtlBaseLib(Impl.NewLib, __Sync); } }
+        public IMtlBaseLib Lib { get { return new RMtlBaseLib(Impl.Lib, __Sync); } }
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting{
+    /// <summary>
+    /// Proxy wrapper for a modifier value.
+    /// </summary>
+    public class RMAXModifier : Autodesk.Max.Remoting.RMAXWrapper, global::Autodesk.Max.IMAXModifier {
+        // access the implementation object
+        internal new global::Autodesk.Max.IMAXModifier Impl => (global::Autodesk.Max.IMAXModifier)base.Implementation;
+        // constructor
+        public RMAXModifier(global::Autodesk.Max.IMAXModifier impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        /// <summary>
+        /// The getter wraps a new RModifier on each read; the setter requires an RModifier and
+        /// unwraps it before storing.
+        /// </summary>
+        public new IModifier Mod { 
+            get { return new RModifier(Impl.Mod, __Sync); } 
+            set { Impl.Mod = (global::Autodesk.Max.IModifier)((RModifier)value).Implementation; } 
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting{
+    /// <summary>
+    /// Proxy wrapper for a base material value.
+    /// </summary>
+    public class RMAXMtlBase : Autodesk.Max.Remoting.RMAXWrapper, global::Autodesk.Max.IMAXMtlBase {
+        // access the implementation object
+        internal new global::Autodesk.Max.IMAXMtlBase Impl => (global::Autodesk.Max.IMAXMtlBase)base.Implementation;
+        // constructor
+        public RMAXMtlBase(global::Autodesk.Max.IMAXMtlBase impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        /// <summary>
+        /// Each read wraps a new RMtlBase; the setter accepts only an RMtlBase and unwraps it.
+        /// </summary>
+        public new IMtlBase Mtl { 
+            get { return new RMtlBase(Impl.Mtl, __Sync); } 
+            set { Impl.Mtl = (global::Autodesk.Max.IMtlBase)((RMtlBase)value).Implementation; } 
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// MAX-object value (atomic object or simple node/object reference glue)
+	/// </summary>
+	public class RMAXObject : RMAXWrapper, IMAXObject
+    {
+        internal new IMAXObject Impl { get { return (IMAXObject)Implementation; } }
+        public RMAXObject(IMAXObject impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        /// <summary>
+        /// Each read wraps the object in a fresh RObject. A write requires an RObject instance, or
+        /// the cast throws.
+        /// </summary>
+        public IObject Obj { get { return new RObject(Impl.Obj, __Sync); } set { Impl.Obj = (IObject)((RObject)value).Implementation; } }
+
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Pb2 array (parameter instance - ParamBlock2/ParamDef pair)
+	/// </summary>
+	public class RMAXPB2ArrayParam : RMAXWrapper, IMAXPB2ArrayParam
+    {
+        internal new IMAXPB2ArrayParam Impl { get { return (IMAXPB2ArrayParam)Implementation; } }
+        public RMAXPB2ArrayParam(IMAXPB2ArrayParam impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        /// <summary>
+        /// Both getters wrap without a null check. Each setter accepts only its matching proxy
+        /// class, RIParamBlock2 or RParamDef.
+        /// </summary>
+        public IIParamBlock2 Pblock { get { return new RIParamBlock2(Impl.Pblock, __Sync); } set { Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; } }
+        public IParamDef Pdef { get { return new RParamDef(Impl.Pdef, __Sync); } set { Impl.Pdef = (IParamDef)((RParamDef)value).Implementation; } }
+
+        /// <summary>
+        /// The call runs on the owning thread when required. A non-null result is wrapped as a
+        /// generic RValue.
+        /// </summary>
+        public IValue InsertItem(IValue arg_list, int  count) 
+		{
+			IValue result = InvokeRequired ? (IValue) Invoke(new InsertItemHandler(InsertItem_ImplMAXPB2ArrayParam), arg_list, count) : InsertItem_ImplMAXPB2ArrayParam(arg_list, count);
+			return (result != null) ? new RValue(result, __Sync) : null;
+		}
+		delegate IValue InsertItemHandler(IValue arg_list, int  count);
+        IValue InsertItem_ImplMAXPB2ArrayParam(IValue arg_list, int  count) 
+		{
+			// arg_list is unwrapped to its native object; null passes through unchanged.
+			return Impl.InsertItem((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+		}
+
+        /// <summary>
+        /// Compares underlying objects, so equality holds across different proxy instances around
+        /// one value.
+        /// </summary>
+        public new bool Equals(ICollection other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

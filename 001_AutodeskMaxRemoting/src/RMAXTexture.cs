@@ -1,0 +1,31 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Parameters;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Proxy for a texture value; only Map is exposed here, while the remaining members come from
+	/// RMAXWrapper.
+	/// </summary>
+	public class RMAXTexture : RMAXWrapper, IMAXTexture
+	{
+		#region Constructor
+		internal new IMAXTexture Impl {get{return (IMAXTexture)Implementation;}}
+		
+		public RMAXTexture(IMAXTexture impl, ISynchronizeInvoke sync) : base(impl, sync){}
+		#endregion
+	
+		#region Properties
+
+		/// <summary>
+		/// Not marshalled, and the getter wraps even a null Map; the setter requires an RTexmap
+		/// proxy.
+		/// </summary>
+		public ITexmap Map { get { return new RTexmap(Impl.Map, __Sync); } set {Impl.Map = (ITexmap)((RTexmap)value).Implementation;}}
+
+		#endregion
+	}
+}

@@ -1,0 +1,27 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Hit-data proxy; storage and marshalling come from RHitData.
+    /// </summary>
+    public class RMNDiagonalHitData : RHitData, IMNDiagonalHitData {
+
+        /// <summary>
+        /// Recasts the base implementation to the diagonal type; it hides the base Impl member.
+        /// </summary>
+        internal new IMNDiagonalHitData Impl { get { return (IMNDiagonalHitData)Implementation; } }
+
+        public RMNDiagonalHitData(IMNDiagonalHitData impl, ISynchronizeInvoke sync) : base(impl, sync) {
+        }
+
+        /// <summary>
+        /// MFace and MDiag are read and written on the calling thread without marshalling.
+        /// </summary>
+        public int MFace { get { return Impl.MFace; } set { Impl.MFace = value; } }
+
+        public int MDiag { get { return Impl.MDiag; } set { Impl.MDiag = value; } }
+
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+
+using Autodesk.Max;
+using MaxBase = Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for a native face-element set; same wrapping, equality and marshalling pattern as
+/// RMNFaceClusters.
+/// </summary>
+public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
+{
+   MaxBase.IMNFaceElement impl;
+   internal MaxBase.IMNFaceElement Impl
+   { get { return impl; } }
+
+   #region Constructors
+
+   public RMNFaceElement(MaxBase.IMNFaceElement impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+
+   #endregion
+
+   #region Proxy methods
+
+   public virtual void Dispose () {}
+
+   public object Implementation
+   {
+      // Identity, hashing and equality all go through this native object, so separate wrappers of
+      // one element compare equal.
+      get { return ((MaxBase.IImplementable)impl).Implementation; }
+   }
+
+   IntPtr INativeObject.NativePointer
+   {
+      get { return ((INativeObject)Implementation).NativePointer; }
+   }
+
+   public override int GetHashCode()
+   {
+      return Implementation.GetHashCode();
+   }
+
+   public override bool Equals(object obj)
+   {
+      if (obj == null) return false;
+      return Equals(obj as IMNFaceElement);
+   }
+
+   public bool Equals(IMNFaceElement other)
+   {
+      if (other == null) return false;
+      return Implementation.Equals(((MaxBase.IImplementable)other).Implementation);
+   }
+   #endregion
+
+   public Autodesk.Max.ITab<int> Elem
+   {
+      // Returns a new RTab wrapper on every read; the setter accepts only an RTab<int> and throws
+      // on other ITab types.
+      get { return new RTab<int>(Impl.Elem, __Sync); }
+      set { Impl.Elem = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation; }
+   }
+   public int Count
+   { 
+      get 
+      {
+         return Impl.Count;
+      }
+      set
+      {
+         Impl.Count = value;
+      }
+   }
+
+   delegate int GetHandler(int i);
+   public int this[int i]
+   {
+      get
+      {
+   if(this.InvokeRequired)
+   {
+      // Indexer reads are marshalled to the owning thread, while Count above is not.
+      return (int)(int)this.Invoke(new GetHandler(this.Get_ImplMNFaceElement), new object[] { i });
+   }
+   else
+      return this.Get_ImplMNFaceElement(i);
+      }
+   }
+   int Get_ImplMNFaceElement(int i)
+   {
+      return Impl[i];
+   }
+}
+}

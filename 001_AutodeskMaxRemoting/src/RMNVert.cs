@@ -1,0 +1,65 @@
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Unlike the other members, P and Orig never check InvokeRequired, so they touch the host object
+/// on whichever thread calls them.
+/// </summary>
+public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
+  internal new Autodesk.Max.IMNVert Impl {
+    get {
+      return (Autodesk.Max.IMNVert)Implementation;
+    }
+  }
+  public RMNVert(Autodesk.Max.IMNVert impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
+  }
+  /// <summary>
+  /// Each read returns a new RPoint3 wrapper bound to this proxy's sync.
+  /// </summary>
+  public Autodesk.Max.IPoint3 P {
+    get {
+      return new Autodesk.Max.Remoting.RPoint3(Impl.P, __Sync);
+    }
+    // The value must be an RPoint3; any other IPoint3, or null, throws on the cast before the
+    // point is set.
+    set {
+      Impl.P = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+    }
+  }
+  public int Orig {
+    get {
+      return Impl.Orig;
+    }
+    set {
+      Impl.Orig = value;
+    }
+  }
+  /// <summary>
+  /// The argument is unwrapped to the host vertex, and the returned vertex is wrapped again, so the
+  /// result is a new proxy rather than this one.
+  /// </summary>
+  public Autodesk.Max.IMNVert Assign(Autodesk.Max.IMNVert from) {
+    var _ret = InvokeRequired ? (Autodesk.Max.IMNVert)Invoke(new RMNVert.AssignHandler(Assign_ImplMNVert), new object[] { from }) : Assign_ImplMNVert(from);
+    if (_ret == null) return null;
+    return new Autodesk.Max.Remoting.RMNVert(_ret, __Sync);
+  }
+  private Autodesk.Max.IMNVert Assign_ImplMNVert(Autodesk.Max.IMNVert from) {
+   return Impl.Assign(from == null ? null : (Autodesk.Max.IMNVert)((from as Autodesk.Max.IImplementable).Implementation)); 
+  }
+  /// <summary>
+  /// The host's own equality is applied to the unwrapped vertices; this is separate from the object
+  /// Equals that RFlagUser may provide.
+  /// </summary>
+  public bool OperatorEquals(Autodesk.Max.IMNVert from) {
+    if (!InvokeRequired) return OperatorEquals_ImplMNVert(from);
+    return (bool)Invoke(new RMNVert.OperatorEqualsHandler(OperatorEquals_ImplMNVert), new object[] { from });
+  }
+  private bool OperatorEquals_ImplMNVert(Autodesk.Max.IMNVert from) {
+   return Impl.OperatorEquals(from == null ? null : (Autodesk.Max.IMNVert)((from as Autodesk.Max.IImplementable).Implementation)); 
+  }
+  private delegate Autodesk.Max.IMNVert AssignHandler(Autodesk.Max.IMNVert from);
+  private delegate bool OperatorEqualsHandler(Autodesk.Max.IMNVert from);
+}
+}

@@ -1,0 +1,99 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Point;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds the plug-in fields of the parameter dialog. These accessors call Impl directly on the
+	/// caller's thread.
+	/// </summary>
+	public class RMSAutoEParamDlg : RIAutoEParamDlg, IMSAutoEParamDlg, IIAutoEParamDlg, ISFXParamDlg, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
+	{
+		internal new IMSAutoEParamDlg Impl
+		{
+			get { return (IMSAutoEParamDlg)Implementation; }
+		}
+	
+	    public RMSAutoEParamDlg(IMSAutoEParamDlg impl, ISynchronizeInvoke sync)
+	        : base(impl, sync)
+	    {
+	    }
+	
+		/// <summary>
+		/// Each read wraps the current native value anew, so reading twice gives two different
+		/// wrapper instances that compare equal.
+		/// </summary>
+		public ITab<ISFXParamDlg> SecondaryDlgs { 
+	        get { 
+					return new RTab<ISFXParamDlg>(Impl.SecondaryDlgs, __Sync);
+			} 
+			
+			set 
+			{
+				// The setter throws unless value is exactly the matching R wrapper type; null also
+				// throws.
+				Impl.SecondaryDlgs = (ITab<ISFXParamDlg>)((RTab<ISFXParamDlg>)value).Implementation;
+			}
+		}
+	
+		public ISFXParamDlg DelegateDlg { 
+	        get { 
+					// The native value is wrapped even when it is null, so the caller gets a
+					// wrapper around null instead of null.
+					return new RSFXParamDlg(Impl.DelegateDlg, __Sync);
+			} 
+			
+			set 
+			{
+				Impl.DelegateDlg = (ISFXParamDlg)((RSFXParamDlg)value).Implementation;
+			}
+		}
+	
+		public IMSPlugin Plugin { 
+	        get { 
+					return new RMSPlugin(Impl.Plugin, __Sync);
+			} 
+			
+			set 
+			{
+				Impl.Plugin = (IMSPlugin)((RMSPlugin)value).Implementation;
+			}
+		}
+	
+		public IRollout Ro { 
+	        get { 
+					return new RRollout(Impl.Ro, __Sync);
+			} 
+			
+			set 
+			{
+				Impl.Ro = (IRollout)((RRollout)value).Implementation;
+			}
+		}
+	
+		public ISpecialFX Sfx { 
+	        get { 
+					return new RSpecialFX(Impl.Sfx, __Sync);
+			} 
+			
+			set 
+			{
+				Impl.Sfx = (ISpecialFX)((RSpecialFX)value).Implementation;
+			}
+		}
+	
+		public IIRendParams Ip { 
+	        get { 
+					return new RIRendParams(Impl.Ip, __Sync);
+			} 
+			
+			set 
+			{
+				Impl.Ip = (IIRendParams)((RIRendParams)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Interval wrapper. Interval is read and written without marshalling, while the three Vf calls are
+/// marshalled.
+/// </summary>
+public class RMSInterval : RValue, IMSInterval, IValue, ICollectable, System.IEquatable<ICollectable>, System.IDisposable, INativeObject
+{
+    internal IMSInterval Impl { get { return (IMSInterval)Implementation; } }
+
+    public RMSInterval(IMSInterval impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+    {}
+
+    public IInterval Interval { get { return new RInterval(Impl.Interval, __Sync); } set { Impl.Interval = (IInterval)((RInterval)(object)value).Implementation; } }
+
+    public IValue ClassOfVf(IValue arg_list, int count)
+    {
+        IValue val;
+        if (InvokeRequired)
+        {
+            // Marshalled to the owning thread; the raw result is wrapped only after Invoke
+            // returns.
+            val = (IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplMSInterval), new object[] { arg_list, count});
+        }
+        else
+        {
+            val = ClassOfVf_ImplMSInterval(arg_list, count);
+        }
+        // The result is always a generic RValue, and null stays null.
+        return (val == null) ? null : new RValue(val, __Sync);
+    }
+    private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
+    private IValue ClassOfVf_ImplMSInterval(IValue arg_list, int count)
+    {
+        // count is passed through unchanged, and a null arg_list is forwarded as null.
+        return Impl.ClassOfVf((arg_list != null) ? (IValue)((IImplementable)(object)arg_list).Implementation : null, count);
+    }
+
+    public IValue SuperClassOfVf(IValue arg_list, int count)
+    {
+        IValue val;
+        if (InvokeRequired)
+        {
+            val = (IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplMSInterval), new object[] { arg_list, count});
+        }
+        else
+        {
+            val = SuperClassOfVf_ImplMSInterval(arg_list, count);
+        }
+        return (val == null) ? null : new RValue(val, __Sync);
+    }
+    private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
+    private IValue SuperClassOfVf_ImplMSInterval(IValue arg_list, int count)
+    {
+        return Impl.SuperClassOfVf((arg_list != null) ? (IValue)((IImplementable)(object)arg_list).Implementation : null, count);
+    }
+
+    public IValue IsKindOfVf(IValue arg_list, int count)
+    {
+        IValue val;
+        if (InvokeRequired)
+        {
+            val = (IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplMSInterval), new object[] { arg_list, count});
+        }
+        else
+        {
+            val = IsKindOfVf_ImplMSInterval(arg_list, count);
+        }
+        return (val == null) ? null : new RValue(val, __Sync);
+    }
+    private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
+    private IValue IsKindOfVf_ImplMSInterval(IValue arg_list, int count)
+    {
+        return Impl.IsKindOfVf((arg_list != null) ? (IValue)((IImplementable)(object)arg_list).Implementation : null, count);
+    }
+}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Point;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds the Delegate field to the scripted modifier wrapper; the other members come from
+	/// RMSPluginModifier.
+	/// </summary>
+	public class RMSModifierXtnd : RMSPluginModifier, IMSModifierXtnd, IMSPluginModifier, IMSPlugin, IValue, ICollectable, IEquatable<ICollectable>, IDisposable, INativeObject, IModifier, IBaseObject, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>
+	{
+		internal new IMSModifierXtnd Impl
+		{
+			get { return (IMSModifierXtnd)Implementation; }
+		}
+	
+	    public RMSModifierXtnd(IMSModifierXtnd impl, ISynchronizeInvoke sync)
+	        : base(impl, sync)
+	    {
+	    }
+	
+		public IModifier Delegate { 
+	        get { 
+					// Read without marshalling, and wrapped as a plain RModifier whatever its
+					// runtime type.
+					return new RModifier(Impl.Delegate, __Sync);
+			} 
+			
+			set 
+			{
+				// Throws unless value is an RModifier, and null throws as well.
+				Impl.Delegate = (IModifier)((RModifier)value).Implementation;
+			}
+		}
+	}
+}

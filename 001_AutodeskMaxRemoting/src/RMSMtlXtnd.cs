@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Point;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds the Delegate field to the scripted material wrapper; the other members come from
+	/// RMSPluginMtl.
+	/// </summary>
+	public class RMSMtlXtnd : RMSPluginMtl, IMSMtlXtnd, IMSPluginMtl, IMSPlugin, IValue, ICollectable, IEquatable<ICollectable>, IDisposable, INativeObject, IMtl, IMtlBase, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IISubMap, IEquatable<IISubMap>
+	{
+		internal new IMSMtlXtnd Impl
+		{
+			get { return (IMSMtlXtnd)Implementation; }
+		}
+	
+	    public RMSMtlXtnd(IMSMtlXtnd impl, ISynchronizeInvoke sync)
+	        : base(impl, sync)
+	    {
+	    }
+	
+		public IMtl Delegate { 
+	        get { 
+					// Read on the calling thread, and always wrapped as RMtl, even when the value
+					// is null.
+					return new RMtl(Impl.Delegate, __Sync);
+			} 
+			
+			set 
+			{
+				// Only an RMtl is accepted; any other IMtl or null throws on the cast.
+				Impl.Delegate = (IMtl)((RMtl)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Standalone proxy like RMSCustAttribDef: it holds its own reference, and Dispose releases
+/// nothing.
+/// </summary>
+public class RMSOLEObject : Proxy, IImplementable, IMSOLEObject, System.IEquatable<IMSOLEObject>, System.IDisposable, INativeObject
+{
+    private IMSOLEObject impl;
+
+    public RMSOLEObject(IMSOLEObject impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+    {
+        this.impl = impl;
+    }
+
+    internal IMSOLEObject Impl { get { return impl; } }
+
+    public virtual void Dispose()
+    {}
+
+    public object Implementation { get { return ((IImplementable)(object)impl).Implementation; } }
+
+    System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+    public override int GetHashCode()
+    {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj == null) return false;
+        // A non-null object of another type throws InvalidCastException rather than returning
+        // false.
+        return Equals((IMSOLEObject)obj);
+    }
+    public bool Equals(IMSOLEObject other)
+    {
+        if (other == null) return false;
+        return Implementation.Equals(((IImplementable)(object)other).Implementation);
+    }
+
+    /// <summary>
+    /// MRefs is read and written directly on the calling thread, with no Invoke.
+    /// </summary>
+    public uint MRefs { get { return Impl.MRefs; } set { Impl.MRefs = value; } }
+}
+}

@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting
+{
+    public class RMSPluginAtmos : RMSPluginSpecialFX<IAtmospheric>,
+#if !NET_35 && !NET_40
+IMSPluginAtmos
+#else
+IMSPluginAtmos
+#endif
+    {
+        internal new IMSPluginAtmos Impl => (IMSPluginAtmos)Implementation;
+
+        public RMSPluginAtmos(IMSPluginAtmos impl, ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+  
+        #region MSPluginAtmos
+
+        #region MasterFXDlg
+
+        public IMSAutoEParamDlg MasterFXDlg
+        {
+            get
+            {
+                return (IMSAutoEParamDlg) new RMSAutoEParamDlg(Impl.MasterFXDlg, __Sync);
+            }
+            set
+            {
+                Impl.MasterFXDlg = (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation;
+            }
+        }
+
+        #endregion
+
+        #region Functions
+
+        #region Shade
+
+        private delegate void ShadeHandler(IShadeContext sc, IPoint3 p0, IPoint3 p1, IColor color, IColor trans, bool isBG);
+
+        public void Shade(IShadeContext sc, IPoint3 p0, IPoint3 p1, IColor color, IColor trans, bool isBG)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new ShadeHandler(this.Shade_ImplMSPluginAtmos), sc, p0, p1, color, trans, isBG);
+                return;
+            }
+            this.Shade_ImplMSPluginAtmos(sc, p0, p1, color, trans, isBG);
+        }
+
+        private void Shade_ImplMSPluginAtmos(IShadeContext sc, IPoint3 p0, IPoint3 p1, IColor color, IColor trans, bool isBG)
+        {
+            Impl.Shade((sc != null ? (IShadeContext)((IImplementable)((IImplementable)sc)).Implementation : null), (p0 != null ? (IPoint3)((IImplementable)((IImplementable)p0)).Implementation : null), (p1 != null ? (IPoint3)((IImplementable)((IImplementable)p1)).Implementation : null), (color != null ? (IColor)((IImplementable)((IImplementable)color)).Implementation : null), (trans != null ? (IColor)((IImplementable)((IImplementable)trans)).Implementation : null), isBG);
+        }
+
+        #endregion
+        #endregion
+        #endregion
+    }
+}

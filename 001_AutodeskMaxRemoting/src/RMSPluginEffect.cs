@@ -1,0 +1,24 @@
+namespace Autodesk.Max.Remoting {
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+
+    /// <summary>
+    /// Wraps an effect plugin so callers on other threads can use it through the shared
+    /// synchronizing object.
+    /// </summary>
+    public class RMSPluginEffect : RMSPluginSpecialFX<IEffect8>, IMSPluginEffect {
+        internal new IMSPluginEffect Impl { get { return (IMSPluginEffect)Implementation; } }
+
+        public RMSPluginEffect(IMSPluginEffect impl, ISynchronizeInvoke sync)
+            : base(impl, sync) {
+        }
+
+        public IMSAutoEParamDlg MasterFXDlg {
+            get { return new RMSAutoEParamDlg(Impl.MasterFXDlg, __Sync); }
+            // The value must be an RMSAutoEParamDlg, or the cast throws; the underlying dialog is
+            // stored, not the wrapper.
+            set { Impl.MasterFXDlg = (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation; }
+        }
+
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+namespace Autodesk.Max.Remoting
+{
+public class RMSRightClickMenu : RRightClickMenu, IMSRightClickMenu, IRightClickMenu, System.IEquatable<IRightClickMenu>, System.IDisposable, INativeObject
+{
+    internal IMSRightClickMenu Impl { get { return (IMSRightClickMenu)Implementation; } }
+
+    public RMSRightClickMenu(IMSRightClickMenu impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+    {}
+
+    /// <summary>
+    /// The getter always wraps, even null. The setter accepts only an RRCMenu wrapper and is not
+    /// marshalled.
+    /// </summary>
+    public IRCMenu Menu { get { return new RRCMenu(Impl.Menu, __Sync); } set { Impl.Menu = (IRCMenu)((RRCMenu)(object)value).Implementation; } }
+}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Same shape as the display-filter wrapper: Dname is returned directly, and the function value is
+/// not marshalled.
+/// </summary>
+public class RMSSelectFilterCallback : RSelectFilterCallback, IMSSelectFilterCallback, ISelectFilterCallback, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject
+{
+
+    internal IMSSelectFilterCallback Impl { get { return (IMSSelectFilterCallback)Implementation; } }
+
+    public RMSSelectFilterCallback(IMSSelectFilterCallback impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+    {}
+
+    public char[] Dname { get { return Impl.Dname; } }
+
+    public IValue SelectFiltersFns { get { return new RValue(Impl.SelectFiltersFns, __Sync); } set { Impl.SelectFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
+}
+}

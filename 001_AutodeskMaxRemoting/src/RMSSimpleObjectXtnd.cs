@@ -1,0 +1,34 @@
+using System;
+using Autodesk;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+	///<summary>
+	/// Legacy version only exists to maintain binary compatibility. Use class RMSPluginSimpleObject instead of this class.
+	/// </summary>
+	public class RMSSimpleObjectXtnd : RMSPluginSimpleObject, IMSSimpleObjectXtnd, IMSPluginSimpleObject {
+		/// <summary>
+		/// Hides the base Impl so Delegate can reach IMSSimpleObjectXtnd members.
+		/// </summary>
+		internal new IMSSimpleObjectXtnd Impl { get { return (IMSSimpleObjectXtnd)Implementation; } }
+
+		/// <summary>
+		/// Legacy version only exists to maintain binary compatibility. Use class RMSPluginSimpleObject instead of this class.
+		/// </summary>
+		public RMSSimpleObjectXtnd(IMSSimpleObjectXtnd impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+		///<summary>
+		/// Legacy version only exists to maintain binary compatibility. Use class RMSPluginSimpleObject instead of this class.
+		/// </summary>
+		public ISimpleObject Delegate {
+			// Each read wraps the native delegate anew, so compare the results with Equals and not
+			// by reference.
+			get { return new RSimpleObject(Impl.Delegate, __Sync); }
+			// Only an RSimpleObject can be assigned, because the native object is taken from it.
+			// Null or a foreign type throws.
+			set { Impl.Delegate = (ISimpleObject)((RSimpleObject)(object)value).Implementation; }
+		}
+
+	};
+}

@@ -1,0 +1,32 @@
+using System;
+using Autodesk;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+	///<summary>
+	/// Legacy version only exists to maintain binary compatibility. Use class RMSPluginTexmap instead of this class.
+	/// </summary>
+	public class RMSTexmapXtnd : RMSPluginTexmap, IMSTexmapXtnd, IMSPluginTexmap {
+		/// <summary>
+		/// Hides the base Impl so Delegate can reach IMSTexmapXtnd members.
+		/// </summary>
+		internal new IMSTexmapXtnd Impl { get { return (IMSTexmapXtnd)Implementation; } }
+
+		/// <summary>
+		/// Legacy version only exists to maintain binary compatibility. Use class RMSPluginTexmap instead of this class.
+		/// </summary>
+		public RMSTexmapXtnd(IMSTexmapXtnd impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+		/// <summary>
+		/// Passes the wrapped texmap delegate through without any marshalling of its own.
+		/// </summary>
+		public ITexmap Delegate {
+			get { return new RTexmap(Impl.Delegate, __Sync); }
+			// The value must be an RTexmap, since its Implementation is what gets stored natively.
+			// Null throws.
+			set { Impl.Delegate = (ITexmap)((RTexmap)(object)value).Implementation; }
+		}
+
+	};
+}

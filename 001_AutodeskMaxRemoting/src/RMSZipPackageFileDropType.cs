@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK.Util;
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Drop type wrapper. Its properties are not marshalled, but CheckDropType is.
+/// </summary>
+public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileDropType, IFileDropType, IDropType, System.IEquatable<IDropType>, System.IDisposable, INativeObject, IDropScriptDropType
+{
+    internal IMSZipPackageFileDropType Impl { get { return (IMSZipPackageFileDropType)Implementation; } }
+
+    public RMSZipPackageFileDropType(IMSZipPackageFileDropType impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+    {}
+
+    public string ExtractDir { get { return Impl.ExtractDir; } set { Impl.ExtractDir = value; } }
+
+    public string DropFile { get { return Impl.DropFile; } set { Impl.DropFile = value; } }
+
+    /// <summary>
+    /// The setter accepts only an RDropType wrapper and is not marshalled.
+    /// </summary>
+    public IDropType DropFileType { get { return new RDropType(Impl.DropFileType, __Sync); } set { Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
+
+    bool Autodesk.Max.IFileDropType.CheckDropType(string filename)
+    {
+        if (InvokeRequired)
+        {
+            // The file name is forwarded as a plain string, with no unwrapping needed.
+            return (bool)Invoke(new CheckDropTypeHandlerAutodesk_Max_IFileDropType(CheckDropType_ImplFileDropType), new object[] { filename});
+        }
+        else
+        {
+            return CheckDropType_ImplFileDropType(filename);
+        }
+    }
+    private delegate bool CheckDropTypeHandlerAutodesk_Max_IFileDropType(string filename);
+    private bool CheckDropType_ImplFileDropType(string filename)
+    {
+        return ((Autodesk.Max.IFileDropType)Impl).CheckDropType(filename);
+    }
+}
+}

@@ -1,0 +1,65 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Standalone proxy for spin data. It holds the wrapped interface itself instead of getting it
+    /// from a base class.
+    /// </summary>
+    public class RMSpin : Proxy, IImplementable, IMSpin, IEquatable<IMSpin>, IDisposable, INativeObject
+    {
+        private IMSpin impl;
+        internal IMSpin Impl { get { return impl; } }
+
+        /// <summary>
+        /// Does nothing: the wrapper owns no native resource, so disposing it leaves the native
+        /// object alive.
+        /// </summary>
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        /// <summary>
+        /// The hash comes from the implementation so it agrees with Equals; wrappers around the
+        /// same native object land in the same hash bucket.
+        /// </summary>
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// An object that is not an IMSpin throws InvalidCastException here instead of returning
+        /// false.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IMSpin)obj); }
+
+        // IEquatable<IMSpin>
+        public bool Equals(IMSpin other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public float Mass
+        {
+            get { return Impl.Mass; }
+            set { Impl.Mass = value; }
+        }
+
+        /// <summary>
+        /// Gets return a fresh RPoint3 bound to the same invoker. Sets accept only an RPoint3
+        /// proxy.
+        /// </summary>
+        public IPoint3 Spinaxis
+        {
+            get { return new RPoint3(Impl.Spinaxis, __Sync); }
+            set { Impl.Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
+        }
+
+        public float Stretch
+        {
+            get { return Impl.Stretch; }
+            set { Impl.Stretch = value; }
+        }
+
+        public RMSpin(IMSpin impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+    }
+}

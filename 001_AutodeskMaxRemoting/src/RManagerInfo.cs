@@ -1,0 +1,145 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using System.ComponentModel;
+using System.Runtime.Remoting.Activation;
+using System.Drawing;
+
+using Autodesk.Max;
+
+/// <summary>
+/// Wraps an IManagerInfo. Nested configuration and status objects come back as new wrappers on each
+/// read.
+/// </summary>
+public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
+    private IManagerInfo impl;
+
+    public RManagerInfo(IManagerInfo impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal IManagerInfo Impl {
+        get {
+            return this.impl;
+        }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    #region IImplementable
+    public object Implementation {
+        get {
+            return ((IImplementable)this.impl).Implementation;
+        }
+    }
+
+    IntPtr INativeObject.NativePointer{
+        get {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    #endregion
+
+    #region Object
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+
+        if (obj == null) return false;
+
+        // A non-null object that is not an IManagerInfo throws InvalidCastException.
+        return Equals((IManagerInfo)obj);
+    }
+
+    #endregion
+
+    #region IEquatable<IManagerInfo>
+
+    public bool Equals(IManagerInfo other) {
+
+        if ((object)other == null)  return false;
+
+        return Implementation.Equals(((IImplementable)other).Implementation);
+
+    }
+    #endregion
+
+
+
+
+    
+    public UInt32 Size {
+        get {
+            return (UInt32)(Impl.Size);
+        }
+        set {
+            Impl.Size = (UInt32)(value);
+        }
+    }
+
+    
+    public UInt32 Version {
+        get {
+            return (UInt32)(Impl.Version);
+        }
+        set {
+            Impl.Version = (UInt32)(value);
+        }
+    }
+
+    
+    public IConfigurationBlock Cfg {
+        get {
+            // Each read creates a new RConfigurationBlock, even if Impl.Cfg is null.
+            return (IConfigurationBlock)(new RConfigurationBlock(Impl.Cfg, __Sync));
+        }
+        set {
+            // Accepts only an RConfigurationBlock; null throws NullReferenceException.
+            Impl.Cfg = (IConfigurationBlock)(((RConfigurationBlock)value).Implementation);
+        }
+    }
+
+    
+    public INetworkStatus NetStatus {
+        get {
+            return (INetworkStatus)(new RNetworkStatus(Impl.NetStatus, __Sync));
+        }
+        set {
+            // Accepts only an RNetworkStatus, and stores its innermost object.
+            Impl.NetStatus = (INetworkStatus)(((RNetworkStatus)value).Implementation);
+        }
+    }
+
+    
+    public int Servers {
+        get {
+            return (int)(Impl.Servers);
+        }
+        set {
+            Impl.Servers = (int)(value);
+        }
+    }
+
+    
+    public int Jobs {
+        get {
+            return (int)(Impl.Jobs);
+        }
+        set {
+            Impl.Jobs = (int)(value);
+        }
+    }
+
+    
+    public char[] Reserved {
+        get {
+            return (char[])(Impl.Reserved);
+        }
+    }
+
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy over a hit list that compares and hashes by the underlying implementation, not by proxy
+/// identity; distinct proxies for one native list are equal.
+/// </summary>
+public class RManipHitList : Proxy, IImplementable, Autodesk.Max.IManipHitList, System.IEquatable<Autodesk.Max.IManipHitList>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.IManipHitList impl;
+        public RManipHitList(Autodesk.Max.IManipHitList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.IManipHitList)impl;
+        }
+
+        internal Autodesk.Max.IManipHitList Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // A non-null object of an unrelated type makes this cast throw instead of returning
+            // false.
+            return Equals((Autodesk.Max.IManipHitList)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IManipHitList other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

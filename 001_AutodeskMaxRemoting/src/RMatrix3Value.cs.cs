@@ -1,0 +1,56 @@
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+using System.ComponentModel;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for a script matrix value that adds matrix access and class queries on top of RValue.
+	/// </summary>
+	public class RMatrix3Value : RValue, IMatrix3Value {
+
+		internal IMatrix3Value Impl => (IMatrix3Value)Implementation;
+		public RMatrix3Value(IMatrix3Value impl, ISynchronizeInvoke sync) : base(impl, sync) {}
+		public IMatrix3 M {
+			// Unlike the other members, M is read and written without thread routing. Each read
+			// wraps the matrix in a new RMatrix3, even when it is null.
+			get { return new RMatrix3(Impl.M, __Sync); }
+			// The setter accepts only an RMatrix3; any other IMatrix3 throws InvalidCastException,
+			// and null throws NullReferenceException.
+			set { Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
+		}
+		public IValue ClassOfVf(IValue arg_list, int count) {
+			IValue _result = InvokeRequired
+				? (IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplMatrix3Value), new object[]{ arg_list, count })
+				: ClassOfVf_ImplMatrix3Value(arg_list, count);
+			// Results are wrapped as plain RValue, whatever concrete value type the implementation
+			// returned.
+			return _result == null ? null : new RValue(_result, __Sync);
+		}
+		private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
+		private IValue ClassOfVf_ImplMatrix3Value(IValue arg_list, int count) {
+			// arg_list is unwrapped before the call; count is passed through unchanged.
+			return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+		}
+		public IValue SuperClassOfVf(IValue arg_list, int count) {
+			IValue _result = InvokeRequired
+				? (IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplMatrix3Value), new object[]{ arg_list, count })
+				: SuperClassOfVf_ImplMatrix3Value(arg_list, count);
+			return _result == null ? null : new RValue(_result, __Sync);
+		}
+		private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
+		private IValue SuperClassOfVf_ImplMatrix3Value(IValue arg_list, int count) {
+			return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+		}
+		public IValue IsKindOfVf(IValue arg_list, int count) {
+			IValue _result = InvokeRequired
+				? (IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplMatrix3Value), new object[]{ arg_list, count })
+				: IsKindOfVf_ImplMatrix3Value(arg_list, count);
+			return _result == null ? null : new RValue(_result, __Sync);
+		}
+		private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
+		private IValue IsKindOfVf_ImplMatrix3Value(IValue arg_list, int count) {
+			return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+		}
+	}
+}

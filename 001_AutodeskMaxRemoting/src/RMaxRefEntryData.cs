@@ -1,0 +1,108 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RMaxRefEntryData : Proxy, Autodesk.Max.IMaxRefEntryData
+    {
+        /// <summary>
+        /// The wrapped reference entry data.
+        /// </summary>
+        private Autodesk.Max.IMaxRefEntryData impl;
+        public RMaxRefEntryData(Autodesk.Max.IMaxRefEntryData impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.IMaxRefEntryData Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<IMaxRefEntryData>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        /// <summary>
+        /// A non-null object that is not an IMaxRefEntryData makes the cast throw.
+        /// </summary>
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.IMaxRefEntryData)obj);}
+        public bool  Equals(Autodesk.Max.IMaxRefEntryData other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Node name.
+        ///          </summary>
+        public string NodeName  {
+            get { return Impl.NodeName;}
+            set { Impl.NodeName = value;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Node handle.
+        ///          </summary>
+        public uint NodeHandle  {
+            // Handles are unsigned, so they can never be negative.
+            get { return Impl.NodeHandle;}
+            set { Impl.NodeHandle = value;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Parent node handle.
+        ///          </summary>
+        public uint ParentNodeHandle  {
+            get { return Impl.ParentNodeHandle;}
+            set { Impl.ParentNodeHandle = value;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Node level.
+        ///          </summary>
+        public int NodeLevel  {
+            get { return Impl.NodeLevel;}
+            set { Impl.NodeLevel = value;}
+        }
+        
+        
+        
+        //-----------------------------------
+        // Methods.
+        
+        /// <summary>
+        ///            Called by external to compare it's MaxRefEntryData with the incomplete argment.</summary>
+        public  bool OperatorEquals(Autodesk.Max.IMaxRefEntryData otherData)
+        {
+            if (!InvokeRequired)
+                return OperatorEquals_ImplMaxRefEntryData(otherData);
+            // The bool result comes back boxed from Invoke and is unboxed here.
+            return (bool)Invoke(new OperatorEqualsHandler( OperatorEquals_ImplMaxRefEntryData),new object[] {otherData});
+        }
+        
+        private delegate bool OperatorEqualsHandler(Autodesk.Max.IMaxRefEntryData otherData);
+        
+        private bool OperatorEquals_ImplMaxRefEntryData(Autodesk.Max.IMaxRefEntryData otherData)
+        {
+             // This is a separate call from Equals: it runs Impl's own comparison, while Equals
+             // compares the wrapped objects.
+             return Impl.OperatorEquals((otherData != null) ? (Autodesk.Max.IMaxRefEntryData)((otherData as Autodesk.Max.IImplementable).Implementation) : null );
+        }
+        
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Unlike the other proxies, the colour properties here read and write the wrapped object
+    /// directly without checking InvokeRequired; only ResetDefaults is marshalled.
+    /// </summary>
+    public class RMenuColors : Proxy, IImplementable, IMenuColors
+    {
+        private IMenuColors impl;
+        public RMenuColors( IMenuColors impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+        internal IMenuColors Impl => impl;
+        public virtual void Dispose(){}
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// Casting obj to IMenuColors throws InvalidCastException for an object of another type, so
+        /// this never returns false for a wrong type, only for null.
+        /// </summary>
+        public override bool Equals(object obj) { if(obj == null) return false; return Equals((IMenuColors)obj); }
+        /// <summary>
+        /// Equality and the hash code both go by the underlying implementation, so two proxies
+        /// around the same native object compare equal and hash alike.
+        /// </summary>
+        public bool Equals(IMenuColors other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+
+        public IColor MTitleBarBackgroundColor
+        {
+            get
+            {
+                // Each read builds a new RColor, so two reads return distinct proxy instances that
+                // still compare by their implementation.
+                return new RColor(Impl.MTitleBarBackgroundColor, __Sync);
+            }
+            set
+            {
+                // The value must be an RColor; any other IColor fails the cast, and a null value
+                // throws when Implementation is read.
+                Impl.MTitleBarBackgroundColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MTitleBarTextColor
+        {
+            get
+            {
+                return new RColor(Impl.MTitleBarTextColor, __Sync);
+            }
+            set
+            {
+                Impl.MTitleBarTextColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MItemBackgroundColor
+        {
+            get
+            {
+                return new RColor(Impl.MItemBackgroundColor, __Sync);
+            }
+            set
+            {
+                Impl.MItemBackgroundColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MItemTextColor
+        {
+            get
+            {
+                return new RColor(Impl.MItemTextColor, __Sync);
+            }
+            set
+            {
+                Impl.MItemTextColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MLastExecutedItemTextColor
+        {
+            get
+            {
+                return new RColor(Impl.MLastExecutedItemTextColor, __Sync);
+            }
+            set
+            {
+                Impl.MLastExecutedItemTextColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MHighlightedItemBackgroundColor
+        {
+            get
+            {
+                return new RColor(Impl.MHighlightedItemBackgroundColor, __Sync);
+            }
+            set
+            {
+                Impl.MHighlightedItemBackgroundColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MHighlightedItemTextColor
+        {
+            get
+            {
+                return new RColor(Impl.MHighlightedItemTextColor, __Sync);
+            }
+            set
+            {
+                Impl.MHighlightedItemTextColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MBorderColor
+        {
+            get
+            {
+                return new RColor(Impl.MBorderColor, __Sync);
+            }
+            set
+            {
+                Impl.MBorderColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MDisabledShadowColor
+        {
+            get
+            {
+                return new RColor(Impl.MDisabledShadowColor, __Sync);
+            }
+            set
+            {
+                Impl.MDisabledShadowColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        public IColor MDisabledHighlightColor
+        {
+            get
+            {
+                return new RColor(Impl.MDisabledHighlightColor, __Sync);
+            }
+            set
+            {
+                Impl.MDisabledHighlightColor = (IColor)((RColor)value).Implementation;
+            }
+        }
+
+        /// <summary>
+        /// Runs on the owning thread when called from another one; the call blocks until it
+        /// finishes.
+        /// </summary>
+        public void ResetDefaults()
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new ResetDefaultsHandler(ResetDefaults_ImplMenuColors), new object[] { });
+                return;
+            }
+            ResetDefaults_ImplMenuColors();
+        }
+
+        private void ResetDefaults_ImplMenuColors()
+        {
+            Impl.ResetDefaults();
+        }
+
+        private delegate void ResetDefaultsHandler();
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over an IMenuEvent; every member forwards straight to the wrapped object, and the sync
+/// context is only handed to the base class.
+/// </summary>
+public class RMenuEvent : Proxy, IImplementable, IMenuEvent
+	{
+	IMenuEvent impl;
+	internal IMenuEvent Impl { get { return impl; } }
+	
+	public RMenuEvent(IMenuEvent impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<IMenuEvent>
+	
+	/// <summary>
+	/// Hash and equality go by the underlying implementation object, so two proxies over the same
+	/// object compare equal.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // Casting throws InvalidCastException for an object that is not an IMenuEvent, instead of
+	    // returning false.
+	    return Equals((IMenuEvent)obj);
+	}
+
+	public bool Equals(IMenuEvent other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    // Other must also implement IImplementable, or the cast throws.
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region IMenuEvent
+		public Event MEvent {
+		get { return Impl.MEvent; }
+		set { Impl.MEvent = value; }
+	}
+	
+	public UInt32 MEventParam {
+		get { return Impl.MEventParam; }
+		set { Impl.MEventParam = value; }
+	}
+	
+#endregion
+}
+}

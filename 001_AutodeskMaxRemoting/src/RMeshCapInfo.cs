@@ -1,0 +1,165 @@
+namespace Autodesk.Max.Remoting;
+
+using Autodesk.Max;
+using Autodesk.Max.Remoting.MaxSDK;
+
+/// <summary>
+/// Proxy for mesh cap info. Faces, Verts and NewVerts are read without marshalling, and each read
+/// is wrapped in a new array or tab proxy.
+/// </summary>
+public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquatable<IMeshCapInfo>, System.IDisposable, INativeObject
+{
+    private IMeshCapInfo impl;
+
+    public RMeshCapInfo( IMeshCapInfo impl, System.ComponentModel.ISynchronizeInvoke sync )
+        : base( sync )
+    {
+        this.impl = impl;
+    }
+
+    internal IMeshCapInfo Impl
+    {
+        get
+        {
+            return impl;
+        }
+    }
+
+    public virtual void Dispose()
+    {
+    }
+
+    public object Implementation
+    {
+        get
+        {
+            return ((IImplementable)(object)impl).Implementation;
+        }
+    }
+
+    nint Autodesk.Max.INativeObject.NativePointer
+    {
+        get
+        {
+            return ((INativeObject)Implementation).NativePointer;
+        }
+    }
+
+    public override int GetHashCode()
+    {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals( object obj )
+    {
+        if( obj == null )
+        {
+            return false;
+        }
+
+        // Throws InvalidCastException for a non-null object that is not an IMeshCapInfo.
+        return Equals( ((IMeshCapInfo)obj) ); 
+    }
+
+    public bool Equals( IMeshCapInfo other )
+    {
+        if( other == null )
+        {
+            return false;
+        }
+
+        return Implementation.Equals( ((IImplementable)(object)other).Implementation );
+    }
+
+    public Autodesk.Max.MaxSDK.IArray<ICapFace> Faces
+    {
+        get
+        {
+            return new Autodesk.Max.Remoting.MaxSDK.RArray<ICapFace>( Impl.Faces, __Sync );
+        }
+    }
+
+    public Autodesk.Max.MaxSDK.IArray<IMeshCapVert> Verts
+    {
+        get
+        {
+            return new Autodesk.Max.Remoting.MaxSDK.RArray<IMeshCapVert>( Impl.Verts, __Sync );
+        }
+    }
+
+    public ITab<IPoint3> NewVerts
+    {
+        get
+        {
+            return new RTab<IPoint3>( Impl.NewVerts, __Sync );
+        }
+
+        set
+        {
+            // Only an RTab<IPoint3> is accepted; other ITab implementations throw
+            // InvalidCastException.
+            Impl.NewVerts = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
+        }
+    }
+
+    private delegate IMeshCapInfo AssignHandler( IMeshCapInfo from );
+
+
+    public IMeshCapInfo Assign( IMeshCapInfo from )
+    {
+        // Assign's return value is wrapped in a fresh proxy, so it never equals this instance by
+        // reference, though Equals may still report true.
+        var __ret_1_1 = InvokeRequired ? (IMeshCapInfo)Invoke( new AssignHandler( Assign_ImplMeshCapInfo ), new object[]{ from } ) : Assign_ImplMeshCapInfo( from );
+        if( __ret_1_1 == null )
+        {
+            return null;
+        }
+
+        return new RMeshCapInfo( __ret_1_1, __Sync );
+    }
+
+    private IMeshCapInfo Assign_ImplMeshCapInfo( IMeshCapInfo from )
+    {
+        return Impl.Assign( ((from != null) ? ((IMeshCapInfo)(((from as IImplementable))).Implementation) : (null)) ); 
+    }
+
+    private delegate void InitHandler( IPolyShape shape );
+
+
+    public void Init( IPolyShape shape )
+    {
+        // Void calls marshal when needed and return at once, so the direct call below runs only on
+        // the owning thread.
+        if( InvokeRequired )
+        {
+            Invoke( new InitHandler( Init_ImplMeshCapInfo ), new object[]{ shape } );
+            return;
+        }
+
+        Init_ImplMeshCapInfo( shape );
+    }
+
+    private void Init_ImplMeshCapInfo( IPolyShape shape )
+    {
+        Impl.Init( ((shape != null) ? ((IPolyShape)(((shape as IImplementable))).Implementation) : (null)) ); 
+    }
+
+    private delegate void FreeAllHandler(  );
+
+
+    public void FreeAll(  )
+    {
+        if( InvokeRequired )
+        {
+            Invoke( new FreeAllHandler( FreeAll_ImplMeshCapInfo ), new object[]{  } );
+            return;
+        }
+
+        FreeAll_ImplMeshCapInfo(  );
+    }
+
+    private void FreeAll_ImplMeshCapInfo(  )
+    {
+        Impl.FreeAll(  ); 
+    }
+}

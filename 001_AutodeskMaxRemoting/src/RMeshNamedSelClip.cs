@@ -1,0 +1,47 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Proxy for a named selection clipboard. Both members access Impl directly with no thread
+  /// marshalling, and equality goes by the wrapped implementation.
+  /// </summary>
+  public class RMeshNamedSelClip : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMeshNamedSelClip, IEquatable<IMeshNamedSelClip>, IDisposable{
+    private IMeshNamedSelClip impl;
+    public RMeshNamedSelClip(IMeshNamedSelClip impl, ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+    internal Autodesk.Max.IMeshNamedSelClip Impl { get {return impl;} }
+    public virtual void Dispose() { }
+    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+    public override int GetHashCode(){ return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) {
+      if (obj == null) return false;
+      return Equals((IMeshNamedSelClip)obj);
+    }
+    public bool Equals(IMeshNamedSelClip other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public System.String Name{
+      get {
+        return Impl.Name;
+      }
+      set{
+        Impl.Name = value;
+      }
+    }
+    /// <summary>
+    /// Every read wraps Sets in a new RTab. The setter accepts only an RTab&lt;IBitArray&gt; and
+    /// stores its implementation.
+    /// </summary>
+    public Autodesk.Max.ITab<Autodesk.Max.IBitArray> Sets{
+      get {
+        return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(Impl.Sets, this.__Sync);
+      }
+      set{
+        Impl.Sets = (ITab<IBitArray>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>)value).Implementation;
+      }
+    }
+  }
+}

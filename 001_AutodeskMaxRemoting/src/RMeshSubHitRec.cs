@@ -1,0 +1,82 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over an IMeshSubHitRec; each property reads or writes the wrapped record directly.
+/// </summary>
+public class RMeshSubHitRec : Proxy, IImplementable, IMeshSubHitRec
+	{
+	IMeshSubHitRec impl;
+	internal IMeshSubHitRec Impl { get { return impl; } }
+	
+	public RMeshSubHitRec(IMeshSubHitRec impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<IMeshSubHitRec>
+	
+	/// <summary>
+	/// Two proxies over the same implementation object share a hash and compare equal.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // A non-null object of another type throws InvalidCastException here rather than yielding
+	    // false.
+	    return Equals((IMeshSubHitRec)obj);
+	}
+
+	public bool Equals(IMeshSubHitRec other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    // Compares implementations, so other must be an IImplementable too.
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region IMeshSubHitRec
+		public UInt32 Dist {
+		get { return Impl.Dist; }
+		set { Impl.Dist = value; }
+	}
+	
+	public int Index {
+		get { return Impl.Index; }
+		set { Impl.Index = value; }
+	}
+	
+	public int Index2 {
+		get { return Impl.Index2; }
+		set { Impl.Index2 = value; }
+	}
+	
+#endregion
+}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting
+{ 
+  /// <summary>
+  /// Adds Mass and Tension on top of RParticleData.
+  /// </summary>
+  public class RMetaPartData : RParticleData, Autodesk.Max.IMetaPartData
+  {
+    internal Autodesk.Max.IMetaPartData Impl { get { return (Autodesk.Max.IMetaPartData)Implementation; } 
+    }
+    public RMetaPartData(Autodesk.Max.IMetaPartData impl, ISynchronizeInvoke sync) : base(impl, sync)
+    {
+    }
+
+    /// <summary>
+    /// These accessors call Impl directly with no InvokeRequired check, so they run on the caller's
+    /// thread.
+    /// </summary>
+    public Single Mass
+    {
+      get
+      {
+        return Impl.Mass;
+      }
+      set
+      {
+        Impl.Mass = value;
+      }
+    }
+
+    public Single Tension
+    {
+      get
+      {
+        return Impl.Tension;
+      }
+      set
+      {
+        Impl.Tension = value;
+      }
+    }
+
+  }
+}

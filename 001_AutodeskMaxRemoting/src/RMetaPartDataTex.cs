@@ -1,0 +1,42 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Proxy for a metaparticle record that also carries texture data; it adds the IWithTex members
+    /// on top of the base particle members.
+    /// </summary>
+    public class RMetaPartDataTex : RMetaPartData, IMetaPartDataTex, IMetaPartData, IParticleData, IEquatable<IParticleData>, IWithTex, IEquatable<IWithTex>, IDisposable, INativeObject
+    {
+        internal IMetaPartDataTex Impl { get { return (IMetaPartDataTex)Implementation; } }
+
+        byte IWithTex.Bytype
+        {
+            get { return ((IWithTex)Impl).Bytype; }
+            set { ((IWithTex)Impl).Bytype = value; }
+        }
+
+        /// <summary>
+        /// Every get returns a new RPoint3 wrapper, so two reads are not the same reference. The
+        /// setter only accepts an RPoint3 and throws InvalidCastException for any other IPoint3.
+        /// </summary>
+        IPoint3 IWithTex.Tv
+        {
+            get { return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
+            set { ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
+        }
+
+
+
+        public RMetaPartDataTex(IMetaPartDataTex impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        // IEquitable implementation (because interface is also derived from other non-remote-able interface)
+        public bool Equals(IWithTex other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Wraps the flow object; two proxies are equal exactly when their underlying implementations are
+/// equal, and hash the same way.
+/// </summary>
+public class RMoFlow : Proxy, IImplementable, Autodesk.Max.IMoFlow, System.IEquatable<Autodesk.Max.IMoFlow>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.IMoFlow impl;
+        public RMoFlow(Autodesk.Max.IMoFlow impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.IMoFlow)impl;
+        }
+
+        internal Autodesk.Max.IMoFlow Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // A non-null argument of another type throws on this cast instead of returning false.
+            return Equals((Autodesk.Max.IMoFlow)obj);
+        }
+
+        public bool Equals(Autodesk.Max.IMoFlow other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

@@ -1,0 +1,810 @@
+using System;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for a native motion tracker value. Plain fields are read and written straight on the
+    /// native object. Reflection calls go through the owning thread, and their results are wrapped
+    /// again.
+    /// </summary>
+    public class RMotionTracker : Autodesk.Max.Remoting.RValue, Autodesk.Max.IMotionTracker
+    {
+        /// <summary>
+        /// Impl narrows the base Implementation to the motion tracker interface, so members below
+        /// call the native tracker without casting each time.
+        /// </summary>
+        internal new Autodesk.Max.IMotionTracker Impl { get { return (Autodesk.Max.IMotionTracker)base.Implementation; } }
+        public RMotionTracker(Autodesk.Max.IMotionTracker impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+        public Autodesk.Max.IMAXBitMap Mbm
+        {
+            // The bitmap is wrapped anew on every read, with the same synchroniser as this
+            // tracker.
+            get { return new RMAXBitMap(Impl.Mbm, base.__Sync); }
+            // Only an RMAXBitMap proxy can be assigned, because its native bitmap is taken and
+            // stored.
+            set { Impl.Mbm = (Autodesk.Max.IMAXBitMap)(value as RMAXBitMap).Implementation; }
+        }
+        public int Index
+        {
+            get { return Impl.Index; }
+            set { Impl.Index = value; }
+        }
+        public int CurFrame
+        {
+            get { return Impl.CurFrame; }
+            set { Impl.CurFrame = value; }
+        }
+        public System.Drawing.Point Center
+        {
+            get { return Impl.Center; }
+            set { Impl.Center = value; }
+        }
+        public System.Drawing.Rectangle Bounds
+        {
+            get { return Impl.Bounds; }
+            set { Impl.Bounds = value; }
+        }
+        public System.Drawing.Rectangle MotionBounds
+        {
+            get { return Impl.MotionBounds; }
+            set { Impl.MotionBounds = value; }
+        }
+        public System.Drawing.Point MouseDownAt
+        {
+            get { return Impl.MouseDownAt; }
+            set { Impl.MouseDownAt = value; }
+        }
+        public int HandleX
+        {
+            get { return Impl.HandleX; }
+            set { Impl.HandleX = value; }
+        }
+        public int HandleY
+        {
+            get { return Impl.HandleY; }
+            set { Impl.HandleY = value; }
+        }
+        public int Handle
+        {
+            get { return Impl.Handle; }
+            set { Impl.Handle = value; }
+        }
+        public IntPtr Target
+        {
+            get { return Impl.Target; }
+            set { Impl.Target = value; }
+        }
+        public IntPtr TrackCache
+        {
+            get { return Impl.TrackCache; }
+            set { Impl.TrackCache = value; }
+        }
+        public short CompareMode
+        {
+            get { return Impl.CompareMode; }
+            set { Impl.CompareMode = value; }
+        }
+        public float MatchDistance
+        {
+            get { return Impl.MatchDistance; }
+            set { Impl.MatchDistance = value; }
+        }
+        public System.Drawing.Bitmap IdBitmap
+        {
+            get { return Impl.IdBitmap; }
+            set { Impl.IdBitmap = value; }
+        }
+        public short Flags_
+        {
+            get { return Impl.Flags_; }
+            set { Impl.Flags_ = value; }
+        }
+        /// <summary>
+        /// new hides the base class's delegate of the same name, so this proxy binds the call to
+        /// the motion tracker's own helper.
+        /// </summary>
+        new private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+        new public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)
+        {
+            // On the owning thread the helper is called directly. Otherwise Invoke marshals it and
+            // blocks for the result.
+            Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new ClassOfVfHandler(ClassOfVf_ImplMotionTracker), new object [] { arg_list, count }) : this.ClassOfVf_ImplMotionTracker(arg_list, count);
+            // The result is wrapped as a plain RValue whatever its native kind is, and null passes
+            // through unwrapped.
+            return __result == null ? null : new Autodesk.Max.Remoting.RValue(__result, base.__Sync);
+        }
+        private Autodesk.Max.IValue ClassOfVf_ImplMotionTracker(Autodesk.Max.IValue arg_list, int count)
+        {
+            return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+        }
+        new private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+        new public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
+        {
+            Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplMotionTracker), new object [] { arg_list, count }) : this.IsKindOfVf_ImplMotionTracker(arg_list, count);
+            return __result == null ? null : new Autodesk.Max.Remoting.RValue(__result, base.__Sync);
+        }
+        private Autodesk.Max.IValue IsKindOfVf_ImplMotionTracker(Autodesk.Max.IValue arg_list, int count)
+        {
+            return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+        }
+        new private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+        new public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
+        {
+            Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplMotionTracker), new object [] { arg_list, count }) : this.SuperClassOfVf_ImplMotionTracker(arg_list, count);
+            return __result == null ? null : new Autodesk.Max.Remoting.RValue(__result, base.__Sync);
+        }
+        private Autodesk.Max.IValue SuperClassOfVf_ImplMotionTracker(Autodesk.Max.IValue arg_list, int count)
+        {
+            return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+        }
+    }
+    /// <summary>
+    /// Metaclass proxy for motion trackers. It adds no members; it gives the type the motion
+    /// tracker class interface over the generic value metaclass.
+    /// </summary>
+    public class RMotionTrackerClass : Autodesk.Max.Remoting.RValueMetaClass, Autodesk.Max.IMotionTrackerClass
+    {
+        internal new Autodesk.Max.IMotionTrackerClass Impl { get { return (Autodesk.Max.IMotionTrackerClass)base.Implementation; } }
+        public RMotionTrackerClass(Autodesk.Max.IMotionTrackerClass impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+    }
+    /// <summary>
+    /// Proxy for a native mouse callback. Each member checks InvokeRequired and either runs the
+    /// private helper directly or sends it to the owning thread through Invoke.
+    /// </summary>
+    public class RMouseCallBack : Autodesk.Max.Remoting.RBaseInterfaceServer, Autodesk.Max.IMouseCallBack
+    {
+        internal new Autodesk.Max.IMouseCallBack Impl { get { return (Autodesk.Max.IMouseCallBack)base.Implementation; } }
+        public RMouseCallBack(Autodesk.Max.IMouseCallBack impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+        private delegate int ProcHandler(IntPtr hwnd, int msg, int point, int flags, Autodesk.Max.IIPoint2 m);
+        public int Proc(IntPtr hwnd, int msg, int point, int flags, Autodesk.Max.IIPoint2 m)
+        {
+            // When InvokeRequired is true, the call is marshalled and blocks until the owning
+            // thread returns. The boxed int result is then unboxed.
+            return InvokeRequired ? (int)this.Invoke(new ProcHandler(Proc_ImplMouseCallBack), new object [] { hwnd, msg, point, flags, m }) : this.Proc_ImplMouseCallBack(hwnd, msg, point, flags, m);
+        }
+        private int Proc_ImplMouseCallBack(IntPtr hwnd, int msg, int point, int flags, Autodesk.Max.IIPoint2 m)
+        {
+            // The point is unwrapped for the native call. The window handle and the message, point
+            // and flag integers are passed on unchanged.
+            return Impl.Proc(hwnd, msg, point, flags, m == null ? null : (Autodesk.Max.IIPoint2)(m as Autodesk.Max.IImplementable).Implementation);
+        }
+        private delegate void PanHandler(Autodesk.Max.IIPoint2 offset);
+        public void Pan(Autodesk.Max.IIPoint2 offset)
+        {
+            if (InvokeRequired) {
+                this.Invoke(new PanHandler(Pan_ImplMouseCallBack), new object [] { offset });
+                // Return right after Invoke so the native Pan is not run a second time on the
+                // calling thread.
+                return;
+            }
+            this.Pan_ImplMouseCallBack(offset);
+        }
+        private void Pan_ImplMouseCallBack(Autodesk.Max.IIPoint2 offset)
+        {
+            Impl.Pan(offset == null ? null : (Autodesk.Max.IIPoint2)(offset as Autodesk.Max.IImplementable).Implementation);
+        }
+        private delegate int OverrideHandler(int mode);
+        public int Override(int mode)
+        {
+            return InvokeRequired ? (int)this.Invoke(new OverrideHandler(Override_ImplMouseCallBack), new object [] { mode }) : this.Override_ImplMouseCallBack(mode);
+        }
+        private int Override_ImplMouseCallBack(int mode)
+        {
+            return Impl.Override(mode);
+        }
+        private delegate Autodesk.Max.IMouseManager MouseManagerHandler();
+        public Autodesk.Max.IMouseManager MouseManager
+        {
+            get {
+                Autodesk.Max.IMouseManager __result = InvokeRequired ? (Autodesk.Max.IMouseManager)this.Invoke(new MouseManagerHandler(MouseManager_ImplMouseCallBack), new object [] {  }) : this.MouseManager_ImplMouseCallBack();
+                // The manager is wrapped with this proxy's synchroniser, so later calls on it go
+                // to the same owning thread.
+                return __result == null ? null : new Autodesk.Max.Remoting.RMouseManager(__result, base.__Sync);
+            }
+            set {
+                if (InvokeRequired) {
+                    // The setter delegate matches the one-argument overload of the helper, so
+                    // Invoke calls the setter and not the getter of the same name.
+                    this.Invoke(new MouseManagerHandlerSetter(MouseManager_ImplMouseCallBack), new object [] { value });
+                    return;
+                }
+                this.MouseManager_ImplMouseCallBack(value);
+            }
+        }
+        private Autodesk.Max.IMouseManager MouseManager_ImplMouseCallBack()
+        {
+            return Impl.MouseManager;
+        }
+        private delegate void MouseManagerHandlerSetter(Autodesk.Max.IMouseManager mm);
+        private void MouseManager_ImplMouseCallBack(Autodesk.Max.IMouseManager mm)
+        {
+            // The manager is unwrapped before it is stored on the native callback. Null clears it.
+            Impl.MouseManager = mm == null ? null : (Autodesk.Max.IMouseManager)(mm as Autodesk.Max.IImplementable).Implementation;
+        }
+        private delegate bool SupportTransformGizmoHandler();
+        public bool SupportTransformGizmo
+        {
+            get {
+                return InvokeRequired ? (bool)this.Invoke(new SupportTransformGizmoHandler(SupportTransformGizmo_ImplMouseCallBack), new object [] {  }) : this.SupportTransformGizmo_ImplMouseCallBack();
+            }
+        }
+        private bool SupportTransformGizmo_ImplMouseCallBack()
+        {
+            return Impl.SupportTransformGizmo;
+        }
+        private delegate void DeactivateTransformGizmoHandler();
+        public void DeactivateTransformGizmo()
+        {
+            if (InvokeRequired) {
+                this.Invoke(new DeactivateTransformGizmoHandler(DeactivateTransformGizmo_ImplMouseCallBack), new object [] {  });
+                return;
+            }
+            this.DeactivateTransformGizmo_ImplMouseCallBack();
+        }
+        private void DeactivateTransformGizmo_ImplMouseCallBack()
+        {
+            Impl.DeactivateTransformGizmo();
+        }
+        private delegate bool SupportAutoGridHandler();
+        public bool SupportAutoGrid
+        {
+            get {
+                return InvokeRequired ? (bool)this.Invoke(new SupportAutoGridHandler(SupportAutoGrid_ImplMouseCallBack), new object [] {  }) : this.SupportAutoGrid_ImplMouseCallBack();
+            }
+        }
+        private bool SupportAutoGrid_ImplMouseCallBack()
+        {
+            return Impl.SupportAutoGrid;
+        }
+        private delegate bool TolerateOrthoModeHandler();
+        public bool TolerateOrthoMode
+        {
+            get {
+                return InvokeRequired ? (bool)this.Invoke(new TolerateOrthoModeHandler(TolerateOrthoMode_ImplMouseCallBack), new object [] {  }) : this.TolerateOrthoMode_ImplMouseCallBack();
+            }
+        }
+        private bool TolerateOrthoMode_ImplMouseCallBack()
+        {
+            return Impl.TolerateOrthoMode;
+        }
+    }
+    /// <summary>
+    /// Proxy for the mouse manager. Every member runs on the synchroniser's thread when the caller
+    /// is on another thread, and returned callbacks are wrapped again.
+    /// </summary>
+    public class RMouseManager : Autodesk.Max.Remoting.RBaseInterfaceServer, Autodesk.Max.IMouseManager
+    {
+        internal new Autodesk.Max.IMouseManager Impl { get { return (Autodesk.Max.IMouseManager)base.Implementation; } }
+        public RMouseManager(Autodesk.Max.IMouseManager impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+        private delegate int SetMouseProcHandler(Autodesk.Max.IMouseCallBack mproc, int button, int nPoints);
+        /// <summary>
+        /// Registers a mouse callback for a button and point count. The native result is returned
+        /// unchanged.
+        /// </summary>
+        public int SetMouseProc(Autodesk.Max.IMouseCallBack mproc, int button, int nPoints)
+        {
+            return InvokeRequired ? (int)this.Invoke(new SetMouseProcHandler(SetMouseProc_ImplMouseManager), new object [] { mproc, button, nPoints }) : this.SetMouseProc_ImplMouseManager(mproc, button, nPoints);
+        }
+        private int SetMouseProc_ImplMouseManager(Autodesk.Max.IMouseCallBack mproc, int button, int nPoints)
+        {
+            // The callback is unwrapped so the native manager stores its own callback object.
+            // Passing a callback that is not a proxy from this layer will fail at the cast.
+            return Impl.SetMouseProc(mproc == null ? null : (Autodesk.Max.IMouseCallBack)(mproc as Autodesk.Max.IImplementable).Implementation, button, nPoints);
+        }
+        private delegate int SetDragModeHandler(int mode);
+        public int SetDragMode(int mode)
+        {
+            return InvokeRequired ? (int)this.Invoke(new SetDragModeHandler(SetDragMode_ImplMouseManager), new object [] { mode }) : this.SetDragMode_ImplMouseManager(mode);
+        }
+        private int SetDragMode_ImplMouseManager(int mode)
+        {
+            return Impl.SetDragMode(mode);
+        }
+        private delegate int DragModeHandler();
+        public int DragMode
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new DragModeHandler(DragMode_ImplMouseManager), new object [] {  }) : this.DragMode_ImplMouseManager();
+            }
+        }
+        private int DragMode_ImplMouseManager()
+        {
+            return Impl.DragMode;
+        }
+        private delegate int SetNumPointsHandler(int nPoints, int button);
+        public int SetNumPoints(int nPoints, int button)
+        {
+            return InvokeRequired ? (int)this.Invoke(new SetNumPointsHandler(SetNumPoints_ImplMouseManager), new object [] { nPoints, button }) : this.SetNumPoints_ImplMouseManager(nPoints, button);
+        }
+        private int SetNumPoints_ImplMouseManager(int nPoints, int button)
+        {
+            return Impl.SetNumPoints(nPoints, button);
+        }
+        private delegate int ButtonFlagsHandler();
+        public int ButtonFlags
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new ButtonFlagsHandler(ButtonFlags_ImplMouseManager), new object [] {  }) : this.ButtonFlags_ImplMouseManager();
+            }
+        }
+        private int ButtonFlags_ImplMouseManager()
+        {
+            return Impl.ButtonFlags;
+        }
+        private delegate void PanHandler(Autodesk.Max.IIPoint2 p);
+        public void Pan(Autodesk.Max.IIPoint2 p)
+        {
+            if (InvokeRequired) {
+                this.Invoke(new PanHandler(Pan_ImplMouseManager), new object [] { p });
+                return;
+            }
+            this.Pan_ImplMouseManager(p);
+        }
+        private void Pan_ImplMouseManager(Autodesk.Max.IIPoint2 p)
+        {
+            Impl.Pan(p == null ? null : (Autodesk.Max.IIPoint2)(p as Autodesk.Max.IImplementable).Implementation);
+        }
+        private delegate void ResetHandler();
+        public void Reset()
+        {
+            if (InvokeRequired) {
+                // Blocks until the native Reset has finished on the owning thread.
+                this.Invoke(new ResetHandler(Reset_ImplMouseManager), new object [] {  });
+                return;
+            }
+            this.Reset_ImplMouseManager();
+        }
+        private void Reset_ImplMouseManager()
+        {
+            Impl.Reset();
+        }
+        private delegate int MouseModeHandler();
+        public int MouseMode
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new MouseModeHandler(MouseMode_ImplMouseManager), new object [] {  }) : this.MouseMode_ImplMouseManager();
+            }
+        }
+        private int MouseMode_ImplMouseManager()
+        {
+            return Impl.MouseMode;
+        }
+        private delegate uint MouseMsgHandler();
+        public uint MouseMsg
+        {
+            get {
+                return InvokeRequired ? (uint)this.Invoke(new MouseMsgHandler(MouseMsg_ImplMouseManager), new object [] {  }) : this.MouseMsg_ImplMouseManager();
+            }
+        }
+        private uint MouseMsg_ImplMouseManager()
+        {
+            return Impl.MouseMsg;
+        }
+        private delegate int MousePointHandler();
+        public int MousePoint
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new MousePointHandler(MousePoint_ImplMouseManager), new object [] {  }) : this.MousePoint_ImplMouseManager();
+            }
+        }
+        private int MousePoint_ImplMouseManager()
+        {
+            return Impl.MousePoint;
+        }
+        private delegate IntPtr CaptureHandler();
+        public IntPtr Capture
+        {
+            get {
+                return InvokeRequired ? (IntPtr)this.Invoke(new CaptureHandler(Capture_ImplMouseManager), new object [] {  }) : this.Capture_ImplMouseManager();
+            }
+            set {
+                if (InvokeRequired) {
+                    // The setter uses a separate delegate type so Invoke binds to the one-argument
+                    // overload and not to the getter helper with the same name.
+                    this.Invoke(new CaptureHandlerSetter(Capture_ImplMouseManager), new object [] { value });
+                    return;
+                }
+                this.Capture_ImplMouseManager(value);
+            }
+        }
+        private IntPtr Capture_ImplMouseManager()
+        {
+            return Impl.Capture;
+        }
+        private delegate void CaptureHandlerSetter(IntPtr hWnd);
+        /// <summary>
+        /// Setter half of Capture. It is an overload of the getter's helper and is told apart only
+        /// by its parameter, so its delegate type must match this signature.
+        /// </summary>
+        private void Capture_ImplMouseManager(IntPtr hWnd)
+        {
+            Impl.Capture = hWnd;
+        }
+        private delegate void ReleaseCaptureHandler();
+        public void ReleaseCapture()
+        {
+            if (InvokeRequired) {
+                this.Invoke(new ReleaseCaptureHandler(ReleaseCapture_ImplMouseManager), new object [] {  });
+                return;
+            }
+            this.ReleaseCapture_ImplMouseManager();
+        }
+        private void ReleaseCapture_ImplMouseManager()
+        {
+            Impl.ReleaseCapture();
+        }
+        private delegate void RestoreCaptureHandler();
+        public void RestoreCapture()
+        {
+            if (InvokeRequired) {
+                this.Invoke(new RestoreCaptureHandler(RestoreCapture_ImplMouseManager), new object [] {  });
+                return;
+            }
+            this.RestoreCapture_ImplMouseManager();
+        }
+        private void RestoreCapture_ImplMouseManager()
+        {
+            Impl.RestoreCapture();
+        }
+        private delegate IntPtr MouseWindProcCallbackHandler();
+        public IntPtr MouseWindProcCallback
+        {
+            get {
+                return InvokeRequired ? (IntPtr)this.Invoke(new MouseWindProcCallbackHandler(MouseWindProcCallback_ImplMouseManager), new object [] {  }) : this.MouseWindProcCallback_ImplMouseManager();
+            }
+            set {
+                if (InvokeRequired) {
+                    this.Invoke(new MouseWindProcCallbackHandlerSetter(MouseWindProcCallback_ImplMouseManager), new object [] { value });
+                    return;
+                }
+                this.MouseWindProcCallback_ImplMouseManager(value);
+            }
+        }
+        private IntPtr MouseWindProcCallback_ImplMouseManager()
+        {
+            return Impl.MouseWindProcCallback;
+        }
+        private delegate void MouseWindProcCallbackHandlerSetter(IntPtr pMouseWindProc);
+        private void MouseWindProcCallback_ImplMouseManager(IntPtr pMouseWindProc)
+        {
+            Impl.MouseWindProcCallback = pMouseWindProc;
+        }
+        private delegate Autodesk.Max.IMouseCallBack GetMouseProcHandler(int button);
+        public Autodesk.Max.IMouseCallBack GetMouseProc(int button)
+        {
+            Autodesk.Max.IMouseCallBack __result = InvokeRequired ? (Autodesk.Max.IMouseCallBack)this.Invoke(new GetMouseProcHandler(GetMouseProc_ImplMouseManager), new object [] { button }) : this.GetMouseProc_ImplMouseManager(button);
+            // A null from the native side means no callback is set for that button, and it stays
+            // null instead of becoming an empty proxy.
+            return __result == null ? null : new Autodesk.Max.Remoting.RMouseCallBack(__result, base.__Sync);
+        }
+        private Autodesk.Max.IMouseCallBack GetMouseProc_ImplMouseManager(int button)
+        {
+            // The native callback is returned raw here and wrapped by the public method, after the
+            // thread hop, so no proxy is created on the owning thread.
+            return Impl.GetMouseProc(button);
+        }
+    }
+    /// <summary>
+    /// Proxy for a scripted mouse tool value. Script-visible state is forwarded as properties, and
+    /// reflection calls (class of, kind of, superclass of) are sent to the owning thread.
+    /// </summary>
+    public class RMouseTool : Autodesk.Max.Remoting.RValue, Autodesk.Max.IMouseTool
+    {
+        internal new Autodesk.Max.IMouseTool Impl { get { return (Autodesk.Max.IMouseTool)base.Implementation; } }
+        public RMouseTool(Autodesk.Max.IMouseTool impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+        public new Autodesk.Max.IValue Name
+        {
+            get { return new RValue(Impl.Name, base.__Sync); }
+            // Name hides the base member with new so it returns the script value wrapped for this
+            // tool. A value written here must be an RValue, because its native object is stored.
+            set { Impl.Name = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+        }
+        public new Autodesk.Max.IHashTable LocalScope
+        {
+            get { return new RHashTable(Impl.LocalScope, base.__Sync); }
+            set { Impl.LocalScope = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
+        }
+        public Autodesk.Max.IValue Locals
+        {
+            get { return new RValue(Impl.Locals, base.__Sync); }
+            set { Impl.Locals = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+        }
+        public Autodesk.Max.IValue LocalInits
+        {
+            get { return new RValue(Impl.LocalInits, base.__Sync); }
+            set { Impl.LocalInits = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+        }
+        public int LocalCount
+        {
+            get { return Impl.LocalCount; }
+            set { Impl.LocalCount = value; }
+        }
+        public new Autodesk.Max.IHashTable Handlers
+        {
+            get { return new RHashTable(Impl.Handlers, base.__Sync); }
+            set { Impl.Handlers = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
+        }
+        public short Flags_
+        {
+            get { return Impl.Flags_; }
+            set { Impl.Flags_ = value; }
+        }
+        public int CmdClass
+        {
+            get { return Impl.CmdClass; }
+            set { Impl.CmdClass = value; }
+        }
+        public int NumPoints
+        {
+            get { return Impl.NumPoints; }
+            set { Impl.NumPoints = value; }
+        }
+        public Autodesk.Max.IValue Prompt
+        {
+            get { return new RValue(Impl.Prompt, base.__Sync); }
+            set { Impl.Prompt = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+        }
+        public bool InitValues
+        {
+            get { return Impl.InitValues; }
+            set { Impl.InitValues = value; }
+        }
+        public bool EndToolMode
+        {
+            get { return Impl.EndToolMode; }
+            set { Impl.EndToolMode = value; }
+        }
+        public Autodesk.Max.IMouseToolCommandMode Cmdmode
+        {
+            // Cmdmode can only be read; the command mode belongs to the tool and is wrapped anew
+            // on each read.
+            get { return new RMouseToolCommandMode(Impl.Cmdmode, base.__Sync); }
+        }
+        public Autodesk.Max.IValue Result
+        {
+            get { return new RValue(Impl.Result, base.__Sync); }
+            set { Impl.Result = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+        }
+        public Autodesk.Max.IValue SnapMode
+        {
+            get { return new RValue(Impl.SnapMode, base.__Sync); }
+            set { Impl.SnapMode = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+        }
+        new private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+        /// <summary>
+        /// new hides the base RValue version so the call reaches this tool's native ClassOfVf and
+        /// not the generic value's version.
+        /// </summary>
+        new public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)
+        {
+            Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new ClassOfVfHandler(ClassOfVf_ImplMouseTool), new object [] { arg_list, count }) : this.ClassOfVf_ImplMouseTool(arg_list, count);
+            return __result == null ? null : new Autodesk.Max.Remoting.RValue(__result, base.__Sync);
+        }
+        private Autodesk.Max.IValue ClassOfVf_ImplMouseTool(Autodesk.Max.IValue arg_list, int count)
+        {
+            // The argument list is unwrapped to its native value before the call. Null is passed
+            // on as null.
+            return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+        }
+        new private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+        new public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
+        {
+            Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplMouseTool), new object [] { arg_list, count }) : this.IsKindOfVf_ImplMouseTool(arg_list, count);
+            return __result == null ? null : new Autodesk.Max.Remoting.RValue(__result, base.__Sync);
+        }
+        private Autodesk.Max.IValue IsKindOfVf_ImplMouseTool(Autodesk.Max.IValue arg_list, int count)
+        {
+            return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+        }
+        new private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+        new public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
+        {
+            Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplMouseTool), new object [] { arg_list, count }) : this.SuperClassOfVf_ImplMouseTool(arg_list, count);
+            return __result == null ? null : new Autodesk.Max.Remoting.RValue(__result, base.__Sync);
+        }
+        private Autodesk.Max.IValue SuperClassOfVf_ImplMouseTool(Autodesk.Max.IValue arg_list, int count)
+        {
+            return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+        }
+    }
+    /// <summary>
+    /// Proxy for the mouse callback that drives a scripted tool. Proc, Pan and the other callback
+    /// calls come from RMouseCallBack. This type only adds the tool's state: the tool and the last
+    /// mouse, world and construction-plane points.
+    /// </summary>
+    public class RMouseToolCallBack : Autodesk.Max.Remoting.RMouseCallBack, Autodesk.Max.IMouseToolCallBack
+    {
+        /// <summary>
+        /// Impl is redeclared with the narrower type so the tool-specific accessors below do not
+        /// need a cast on each use.
+        /// </summary>
+        internal new Autodesk.Max.IMouseToolCallBack Impl { get { return (Autodesk.Max.IMouseToolCallBack)base.Implementation; } }
+        public RMouseToolCallBack(Autodesk.Max.IMouseToolCallBack impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+        public Autodesk.Max.IMouseTool Tool
+        {
+            get { return new RMouseTool(Impl.Tool, base.__Sync); }
+            // The incoming tool must be an RMouseTool, because its native object is taken from
+            // that proxy before it is stored.
+            set { Impl.Tool = (Autodesk.Max.IMouseTool)(value as RMouseTool).Implementation; }
+        }
+        public Autodesk.Max.IIPoint2 LastMp
+        {
+            get { return new RIPoint2(Impl.LastMp, base.__Sync); }
+            set { Impl.LastMp = (Autodesk.Max.IIPoint2)(value as RIPoint2).Implementation; }
+        }
+        public Autodesk.Max.IPoint3 LastWp
+        {
+            get { return new RPoint3(Impl.LastWp, base.__Sync); }
+            set { Impl.LastWp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
+        }
+        public Autodesk.Max.IPoint3 LastCpp
+        {
+            get { return new RPoint3(Impl.LastCpp, base.__Sync); }
+            set { Impl.LastCpp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
+        }
+    }
+    /// <summary>
+    /// Metaclass proxy for mouse tools. It adds only the typed Impl over the generic value
+    /// metaclass.
+    /// </summary>
+    public class RMouseToolClass : Autodesk.Max.Remoting.RValueMetaClass, Autodesk.Max.IMouseToolClass
+    {
+        internal new Autodesk.Max.IMouseToolClass Impl { get { return (Autodesk.Max.IMouseToolClass)base.Implementation; } }
+        public RMouseToolClass(Autodesk.Max.IMouseToolClass impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+    }
+    /// <summary>
+    /// Proxy for a scripted mouse tool's command mode. It is built on the command-mode-changed
+    /// callback proxy and adds the ICommandMode members through explicit interface implementations.
+    /// </summary>
+    public class RMouseToolCommandMode : Autodesk.Max.Remoting.RCommandModeChangedCallback, Autodesk.Max.IMouseToolCommandMode
+    {
+        internal new Autodesk.Max.IMouseToolCommandMode Impl { get { return (Autodesk.Max.IMouseToolCommandMode)base.Implementation; } }
+        public RMouseToolCommandMode(Autodesk.Max.IMouseToolCommandMode impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
+        public Autodesk.Max.IMouseToolCallBack Proc
+        {
+            // The callback is wrapped on every read, so callers always get a proxy bound to the
+            // same synchroniser as this mode.
+            get { return new RMouseToolCallBack(Impl.Proc, base.__Sync); }
+        }
+        public bool Active
+        {
+            get { return Impl.Active; }
+            set { Impl.Active = value; }
+        }
+        public string Prompt
+        {
+            get { return Impl.Prompt; }
+            set { Impl.Prompt = value; }
+        }
+        public int NumPoints
+        {
+            get { return Impl.NumPoints; }
+            set { Impl.NumPoints = value; }
+        }
+        public int CmdClass
+        {
+            get { return Impl.CmdClass; }
+            set { Impl.CmdClass = value; }
+        }
+        /// <summary>
+        /// Each delegate name carries the interface name so it stays distinct from delegates the
+        /// base callback class may declare for its own members.
+        /// </summary>
+        private delegate int ClassHandlerAutodesk_Max_ICommandMode();
+        int Autodesk.Max.ICommandMode.Class
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new ClassHandlerAutodesk_Max_ICommandMode(Class_ImplCommandMode), new object [] {  }) : this.Class_ImplCommandMode();
+            }
+        }
+        private int Class_ImplCommandMode()
+        {
+            // Impl is cast to ICommandMode so this member reads the command mode's own Class,
+            // separate from the like-named members this type declares.
+            return ((Autodesk.Max.ICommandMode)Impl).Class;
+        }
+        private delegate int SuperClassHandlerAutodesk_Max_ICommandMode();
+        int Autodesk.Max.ICommandMode.SuperClass
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new SuperClassHandlerAutodesk_Max_ICommandMode(SuperClass_ImplCommandMode), new object [] {  }) : this.SuperClass_ImplCommandMode();
+            }
+        }
+        private int SuperClass_ImplCommandMode()
+        {
+            return ((Autodesk.Max.ICommandMode)Impl).SuperClass;
+        }
+        private delegate int IdHandlerAutodesk_Max_ICommandMode();
+        int Autodesk.Max.ICommandMode.Id
+        {
+            get {
+                return InvokeRequired ? (int)this.Invoke(new IdHandlerAutodesk_Max_ICommandMode(Id_ImplCommandMode), new object [] {  }) : this.Id_ImplCommandMode();
+            }
+        }
+        private int Id_ImplCommandMode()
+        {
+            return ((Autodesk.Max.ICommandMode)Impl).Id;
+        }
+        private delegate Autodesk.Max.IMouseCallBack MouseProcHandlerAutodesk_Max_ICommandMode(IntPtr numPoints);
+        /// <summary>
+        /// This is an explicit ICommandMode member, so it can only be reached through an
+        /// ICommandMode reference, not through RMouseToolCommandMode.
+        /// </summary>
+        Autodesk.Max.IMouseCallBack Autodesk.Max.ICommandMode.MouseProc(IntPtr numPoints)
+        {
+            // The raw integer pointer is passed on as is. The native side gives it meaning.
+            Autodesk.Max.IMouseCallBack __result = InvokeRequired ? (Autodesk.Max.IMouseCallBack)this.Invoke(new MouseProcHandlerAutodesk_Max_ICommandMode(MouseProc_ImplCommandMode), new object [] { numPoints }) : this.MouseProc_ImplCommandMode(numPoints);
+            // Each call wraps the result in a fresh RMouseCallBack, so two calls give different
+            // wrapper instances even when the native callback is the same.
+            return __result == null ? null : new Autodesk.Max.Remoting.RMouseCallBack(__result, base.__Sync);
+        }
+        private Autodesk.Max.IMouseCallBack MouseProc_ImplCommandMode(IntPtr numPoints)
+        {
+            return ((Autodesk.Max.ICommandMode)Impl).MouseProc(numPoints);
+        }
+        private delegate Autodesk.Max.IChangeForegroundCallback ChangeFGProcHandlerAutodesk_Max_ICommandMode();
+        Autodesk.Max.IChangeForegroundCallback Autodesk.Max.ICommandMode.ChangeFGProc
+        {
+            get {
+                Autodesk.Max.IChangeForegroundCallback __result = InvokeRequired ? (Autodesk.Max.IChangeForegroundCallback)this.Invoke(new ChangeFGProcHandlerAutodesk_Max_ICommandMode(ChangeFGProc_ImplCommandMode), new object [] {  }) : this.ChangeFGProc_ImplCommandMode();
+                // The native foreground callback is wrapped in a new proxy with the same
+                // synchroniser, so its calls also go to the owning thread. Null stays null and is
+                // not wrapped.
+                return __result == null ? null : new Autodesk.Max.Remoting.RChangeForegroundCallback(__result, base.__Sync);
+            }
+        }
+        private Autodesk.Max.IChangeForegroundCallback ChangeFGProc_ImplCommandMode()
+        {
+            return ((Autodesk.Max.ICommandMode)Impl).ChangeFGProc;
+        }
+        private delegate bool ChangeFGHandlerAutodesk_Max_ICommandMode(Autodesk.Max.ICommandMode oldMode);
+        bool Autodesk.Max.ICommandMode.ChangeFG(Autodesk.Max.ICommandMode oldMode)
+        {
+            return InvokeRequired ? (bool)this.Invoke(new ChangeFGHandlerAutodesk_Max_ICommandMode(ChangeFG_ImplCommandMode), new object [] { oldMode }) : this.ChangeFG_ImplCommandMode(oldMode);
+        }
+        private bool ChangeFG_ImplCommandMode(Autodesk.Max.ICommandMode oldMode)
+        {
+            // The old mode is unwrapped before the native call, so the native side receives its
+            // own object and never a proxy. Null passes through as null.
+            return ((Autodesk.Max.ICommandMode)Impl).ChangeFG(oldMode == null ? null : (Autodesk.Max.ICommandMode)(oldMode as Autodesk.Max.IImplementable).Implementation);
+        }
+        private delegate void EnterModeHandlerAutodesk_Max_ICommandMode();
+        /// <summary>
+        /// This is an explicit interface member. When needed it runs on the owning thread and
+        /// blocks until the native mode has been entered.
+        /// </summary>
+        void Autodesk.Max.ICommandMode.EnterMode()
+        {
+            if (InvokeRequired) {
+                this.Invoke(new EnterModeHandlerAutodesk_Max_ICommandMode(EnterMode_ImplCommandMode), new object [] {  });
+                return;
+            }
+            this.EnterMode_ImplCommandMode();
+        }
+        private void EnterMode_ImplCommandMode()
+        {
+            ((Autodesk.Max.ICommandMode)Impl).EnterMode();
+        }
+        private delegate void ExitModeHandlerAutodesk_Max_ICommandMode();
+        void Autodesk.Max.ICommandMode.ExitMode()
+        {
+            if (InvokeRequired) {
+                this.Invoke(new ExitModeHandlerAutodesk_Max_ICommandMode(ExitMode_ImplCommandMode), new object [] {  });
+                return;
+            }
+            this.ExitMode_ImplCommandMode();
+        }
+        private void ExitMode_ImplCommandMode()
+        {
+            ((Autodesk.Max.ICommandMode)Impl).ExitMode();
+        }
+        public bool Equals(Autodesk.Max.ICommandMode other)
+        {
+            if (other == null) return false;
+            // Equality compares the wrapped native objects, so two proxies around the same native
+            // mode are equal even when they are different wrapper instances. The other mode is
+            // cast to IImplementable, so it must be a proxy from this layer.
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Exposes a material button control. Unlike the other members here, its properties are not
+    /// marshalled and read the native object on the calling thread.
+    /// </summary>
+    public class RMtlButtonControl : RButtonControl, Autodesk.Max.IMtlButtonControl
+    {
+        internal new Autodesk.Max.IMtlButtonControl Impl { get { return (Autodesk.Max.IMtlButtonControl)Implementation; } }
+
+        #region Toolz generated property set code
+        public RMtlButtonControl(Autodesk.Max.IMtlButtonControl impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        /// <summary>
+        /// Each get builds a new wrapper, so two reads are not reference-equal. Set accepts only an
+        /// RValue, and any other value or null throws.
+        /// </summary>
+        public Autodesk.Max.IValue Mtl { get { return new Autodesk.Max.Remoting.RValue(Impl.Mtl, this.__Sync); } set { Impl.Mtl = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; } }
+
+        public Autodesk.Max.IICustButton Btn { get { return new Autodesk.Max.Remoting.RICustButton(Impl.Btn, this.__Sync); } set { Impl.Btn = (Autodesk.Max.IICustButton)((Autodesk.Max.Remoting.RICustButton)value).Implementation; } }
+        #endregion
+        
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps an animation property holding a multiplier curve list.
+    /// </summary>
+    public class RMultCurveAnimProp : RAnimProperty, IMultCurveAnimProp, IAnimProperty, IEquatable<IAnimProperty>, IDisposable, INativeObject
+    {
+        internal new IMultCurveAnimProp Impl { get { return (IMultCurveAnimProp)Implementation; } }
+        public RMultCurveAnimProp(IMultCurveAnimProp impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+        /// <summary>
+        /// Both accessors use Impl directly, without Invoke. The getter builds a new wrapper on
+        /// every read. The setter requires an RMultCurveList: any other type throws
+        /// InvalidCastException, and null throws NullReferenceException.
+        /// </summary>
+        public IMultCurveList Ml { get { return new RMultCurveList(Impl.Ml, __Sync); } set { Impl.Ml = (IMultCurveList)((RMultCurveList)value).Implementation; } }
+    }
+}

@@ -1,0 +1,194 @@
+using Autodesk.Max;
+using System;
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Multi-Footprint parameters.
+    /// </summary>
+    public class RMultFprintParams : Proxy, IImplementable, IMultFprintParams, IEquatable<IMultFprintParams> {
+        /// <summary>
+        /// The wrapped parameters object; every member forwards to it.
+        /// </summary>
+        IMultFprintParams impl;
+        /// <summary>
+        /// Multi-Footprint parameters.
+        /// </summary>
+        public RMultFprintParams(IMultFprintParams impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+        #region IImplementable
+
+        /// <summary>
+        /// Internal access to the wrapped object, used by the forwarding members below.
+        /// </summary>
+        internal IMultFprintParams Impl { get { return this.impl; } }
+
+        public virtual void Dispose() {}
+
+        /// <summary>
+        /// Returns the wrapped object's own implementation, so a proxy and the object it wraps
+        /// share one identity for equality and hashing.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+
+        /// <summary>
+        /// The native pointer comes from the innermost implementation, not from this proxy.
+        /// </summary>
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)((IImplementable)this).Implementation).NativePointer; } }
+
+        /// <summary>
+        /// The hash comes from the implementation, so two proxies over the same native object hash
+        /// alike.
+        /// </summary>
+        public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
+        public override bool Equals(object obj) { return (obj != null) && this.Equals((IMultFprintParams)obj); }
+        /// <summary>
+        /// Two proxies are equal when their implementations are equal, even if they are separate
+        /// wrapper instances.
+        /// </summary>
+        public bool Equals(IMultFprintParams other) { return (other != null) && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation); }
+        #endregion
+
+        /// <summary>
+        /// Multi-Footprint parameters.
+        /// </summary>
+        public int Numnewfprints {
+            // Property accessors read and write the wrapped object directly, without going through
+            // Invoke.
+            get { return this.Impl.Numnewfprints; }
+            set { this.Impl.Numnewfprints = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Aswid {
+            get { return this.Impl.Aswid; }
+            set { this.Impl.Aswid = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Pswid {
+            get { return this.Impl.Pswid; }
+            set { this.Impl.Pswid = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Aslen {
+            get { return this.Impl.Aslen; }
+            set { this.Impl.Aslen = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Pslen {
+            get { return this.Impl.Pslen; }
+            set { this.Impl.Pslen = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Ashgt {
+            get { return this.Impl.Ashgt; }
+            set { this.Impl.Ashgt = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public int Cycle {
+            get { return this.Impl.Cycle; }
+            set { this.Impl.Cycle = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Aslen2 {
+            get { return this.Impl.Aslen2; }
+            set { this.Impl.Aslen2 = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Pslen2 {
+            get { return this.Impl.Pslen2; }
+            set { this.Impl.Pslen2 = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public float Ashgt2 {
+            get { return this.Impl.Ashgt2; }
+            set { this.Impl.Ashgt2 = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public int Cycle2 {
+            get { return this.Impl.Cycle2; }
+            set { this.Impl.Cycle2 = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public int AutoTiming {
+            get { return this.Impl.AutoTiming; }
+            set { this.Impl.AutoTiming = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public int InterpTiming {
+            get { return this.Impl.InterpTiming; }
+            set { this.Impl.InterpTiming = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public int Alternate {
+            get { return this.Impl.Alternate; }
+            set { this.Impl.Alternate = value; }
+        }
+
+        /// <summary>
+        /// Multi-footprint parameters.
+        /// </summary>
+        public int MultiInsertInTime {
+            get { return this.Impl.MultiInsertInTime; }
+            set { this.Impl.MultiInsertInTime = value; }
+        }
+
+        /// <summary>
+        /// Delegate type that lets Init be queued on the owning thread through ISynchronizeInvoke.
+        /// </summary>
+        private delegate void InitHandler(int gait);
+
+        /// <summary>
+        /// Sets up the class based on the gait currently being used.
+        /// </summary>
+        /// <param name="gait"></param>
+        public void Init(int gait) {
+            // When called off the owning thread, Invoke blocks until Init has run there; otherwise
+            // the call runs inline.
+            if( this.InvokeRequired )
+                this.Invoke(new InitHandler(this.Init_ImplMultFprintParams), new object[] { gait });
+            else
+                this.Init_ImplMultFprintParams(gait);
+        }
+
+        /// <summary>
+        /// Runs on the owning thread and forwards the gait unchanged.
+        /// </summary>
+        private void Init_ImplMultFprintParams(int gait) { this.Impl.Init(gait); }
+    }
+}

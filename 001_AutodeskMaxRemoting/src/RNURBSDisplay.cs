@@ -1,0 +1,138 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+   // -- CLASS - RNURBSDisplay --
+   public class RNURBSDisplay : Proxy, IImplementable, INURBSDisplay, IEquatable<INURBSDisplay>, IDisposable, INativeObject
+   {
+      private INURBSDisplay impl;
+
+      /// <summary>
+      /// This proxy keeps a direct reference to the display object instead of deriving from
+      /// RNURBSSurface. The synchronizer goes to the Proxy base for InvokeRequired and Invoke.
+      /// </summary>
+      public RNURBSDisplay(INURBSDisplay impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+
+      internal INURBSDisplay Impl { get { return impl; } }
+      public virtual void Dispose() { }
+
+      #region IMPLEMENTABLE
+      public object Implementation
+      {
+         // impl itself is cast to IImplementable, so the object passed to the constructor must
+         // implement it. Otherwise every use of Implementation throws.
+         get { return ((IImplementable)impl).Implementation; }
+      }
+      #endregion
+
+      #region INATIVEOBJECT
+      IntPtr INativeObject.NativePointer
+      {
+         get { return ((INativeObject)Implementation).NativePointer; }
+      }
+      #endregion
+
+      public override int GetHashCode()
+      {
+         // Hashing delegates to the innermost object, so two proxies over the same native display
+         // fall into the same bucket.
+         return Implementation.GetHashCode();
+      }
+
+      public override bool Equals(object obj)
+      {
+         return (obj == null) ? false : Equals((INURBSDisplay)obj);
+      }
+
+      public bool Equals(INURBSDisplay other)
+      {
+         // Equality compares the innermost objects. A non-null other must implement
+         // IImplementable. Equals(object) also throws InvalidCastException for an object that is
+         // not an INURBSDisplay.
+         return (other == null) ? false : Implementation.Equals(((IImplementable)other).Implementation);
+      }
+
+      #region Commands
+
+      // Member = MDisplayCurves
+      public bool MDisplayCurves
+      {
+         get { return Impl.MDisplayCurves; }
+         set { Impl.MDisplayCurves = value; }
+      }
+
+      // Member = MDisplaySurfaces
+      public bool MDisplaySurfaces
+      {
+         get { return Impl.MDisplaySurfaces; }
+         set { Impl.MDisplaySurfaces = value; }
+      }
+
+      // Member = MDisplayLattices
+      public bool MDisplayLattices
+      {
+         get { return Impl.MDisplayLattices; }
+         set { Impl.MDisplayLattices = value; }
+      }
+
+      // Member = MDisplaySurfCVLattices
+      public bool MDisplaySurfCVLattices
+      {
+         get { return Impl.MDisplaySurfCVLattices; }
+         set { Impl.MDisplaySurfCVLattices = value; }
+      }
+
+      // Member = MDisplayCurveCVLattices
+      public bool MDisplayCurveCVLattices
+      {
+         get { return Impl.MDisplayCurveCVLattices; }
+         set { Impl.MDisplayCurveCVLattices = value; }
+      }
+
+      // Member = MDisplayDependents
+      public bool MDisplayDependents
+      {
+         get { return Impl.MDisplayDependents; }
+         set { Impl.MDisplayDependents = value; }
+      }
+
+      // Member = MDisplayTrimming
+      public bool MDisplayTrimming
+      {
+         get { return Impl.MDisplayTrimming; }
+         set { Impl.MDisplayTrimming = value; }
+      }
+
+      // Member = MDegradeOnMove
+      public bool MDegradeOnMove
+      {
+         get { return Impl.MDegradeOnMove; }
+         set { Impl.MDegradeOnMove = value; }
+      }
+
+      // Member = MDisplayShadedLattice
+      public bool MDisplayShadedLattice
+      {
+         get { return Impl.MDisplayShadedLattice; }
+         set { Impl.MDisplayShadedLattice = value; }
+      }
+
+      // Member = Assign
+      public INURBSDisplay Assign(INURBSDisplay disp)
+      {
+         // The result is wrapped in a new RNURBSDisplay that shares this proxy's synchronizer. A
+         // null result stays null.
+         INURBSDisplay result = InvokeRequired ? (INURBSDisplay)Invoke(new AssignHandler(Assign_ImplNURBSDisplay), new object[] { disp }) : Assign_ImplNURBSDisplay(disp);
+         return result == null ? null : new RNURBSDisplay(result, __Sync);
+      }
+      private INURBSDisplay Assign_ImplNURBSDisplay(INURBSDisplay disp)
+      {
+         return Impl.Assign((disp == null) ? null : (INURBSDisplay)((IImplementable)disp).Implementation);
+      }
+
+      #endregion
+
+      private delegate INURBSDisplay AssignHandler(INURBSDisplay disp);
+   }
+}

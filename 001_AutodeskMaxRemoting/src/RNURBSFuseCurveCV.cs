@@ -1,0 +1,95 @@
+using System;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Thin wrapper around a fused curve control-vertex record. Its four index properties read and
+  /// write impl directly and are not marshalled through Invoke.
+  /// </summary>
+  public class RNURBSFuseCurveCV : Proxy, IImplementable, INURBSFuseCurveCV, IEquatable<INURBSFuseCurveCV>
+  {
+    private INURBSFuseCurveCV impl;
+
+    public RNURBSFuseCurveCV(INURBSFuseCurveCV impl, System.ComponentModel.ISynchronizeInvoke sync)
+      : base(sync)
+    {
+      this.impl = impl;
+    }
+
+    internal INURBSFuseCurveCV Impl
+    {
+      get { return impl; }
+    }
+
+    /// <summary>
+    /// There is nothing to release here; the wrapped object is not disposed.
+    /// </summary>
+    public virtual void Dispose()
+    {
+    }
+
+    /// <summary>
+    /// Returns the wrapped object's own Implementation rather than impl itself, so equality and
+    /// hashing compare the underlying native objects.
+    /// </summary>
+    public object Implementation
+    {
+      get { return ((IImplementable) impl).Implementation; }
+    }
+
+    IntPtr INativeObject.NativePointer
+    {
+      get { return ((INativeObject) Implementation).NativePointer; }
+    }
+
+    /// <summary>
+    /// The hash comes from the underlying implementation, so two wrappers around the same object
+    /// hash alike, matching Equals.
+    /// </summary>
+    public override int GetHashCode()
+    {
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj)
+    {
+      if (obj == null)
+        return false;
+      // Passing an object that is not an INURBSFuseCurveCV throws InvalidCastException here
+      // instead of returning false.
+      return Equals((INURBSFuseCurveCV) obj);
+    }
+
+    public bool Equals(INURBSFuseCurveCV other)
+    {
+      if (other == null)
+        return false;
+      // The argument must also implement IImplementable, otherwise the cast throws.
+      return Implementation.Equals(((IImplementable) (object) other).Implementation);
+    }
+
+    public int MCurve1
+    {
+      get { return impl.MCurve1; }
+      set { impl.MCurve1 = value; }
+    }
+
+    public int MCurve2
+    {
+      get { return impl.MCurve2; }
+      set { impl.MCurve2 = value; }
+    }
+
+    public int MCV1
+    {
+      get { return Impl.MCV1; }
+      set { Impl.MCV1 = value; }
+    }
+
+    public int MCV2
+    {
+      get { return impl.MCV2; }
+      set { impl.MCV2 = value; }
+    }
+  }
+}

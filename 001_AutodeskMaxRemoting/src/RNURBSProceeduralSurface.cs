@@ -1,0 +1,67 @@
+namespace Autodesk.Max.Remoting
+{
+	using Autodesk.Max;
+	using System;
+	using System.Runtime.Remoting;
+	using System.ComponentModel;
+
+	/// <summary>
+	/// Proxy for a procedural surface. Like the procedural curve wrapper, its members run on the
+	/// calling thread and never use Invoke.
+	/// </summary>
+	public class RNURBSProceeduralSurface : Proxy, IImplementable, INURBSProceeduralSurface
+	{		
+		private INURBSProceeduralSurface impl;
+		
+		public RNURBSProceeduralSurface(INURBSProceeduralSurface impl, ISynchronizeInvoke sync) : base(sync)
+		{
+			this.impl = impl;
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		/// <summary>
+		/// The stored impl is cast to IImplementable, so it must implement that interface or this
+		/// getter throws.
+		/// </summary>
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		
+		internal INURBSProceeduralSurface Impl { get { return impl; } }
+		
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+		
+		public override bool Equals(object obj)
+		{
+			if (obj == null) return false;
+			// An object that is not an INURBSProceeduralSurface makes this cast throw rather than
+			// return false.
+			return Equals((INURBSProceeduralSurface)obj);
+		}
+
+		public bool Equals(INURBSProceeduralSurface other)
+		{
+			if (other == null) return false;
+			// Equality compares the underlying implementations, so distinct proxies over one
+			// object are equal.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		
+		/// <summary>
+		/// Get and set go straight to the implementation on the caller's thread.
+		/// </summary>
+		public GlobalDelegates.Delegate7 MParamProc { get { return Impl.MParamProc; } set { Impl.MParamProc = value; } }
+		
+		public GlobalDelegates.Delegate8 MEvalProc { get { return Impl.MEvalProc; } set { Impl.MEvalProc = value; } }
+		
+		public GlobalDelegates.Delegate9 MEvalTanProc { get { return Impl.MEvalTanProc; } set { Impl.MEvalTanProc = value; } }
+		
+		public GlobalDelegates.Delegate8 MEvalMixedProc { get { return Impl.MEvalMixedProc; } set { Impl.MEvalMixedProc = value; } }
+	}
+}

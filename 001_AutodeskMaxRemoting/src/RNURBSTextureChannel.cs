@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Plugins;
+
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Holds an INURBSTextureChannel with no marshalled members. Identity, hashing and the native
+  /// pointer all go through the underlying implementation.
+  /// </summary>
+  public class RNURBSTextureChannel : Proxy,IImplementable,INURBSTextureChannel {
+    INURBSTextureChannel impl;
+
+    public RNURBSTextureChannel(INURBSTextureChannel impl,ISynchronizeInvoke sync):base(sync) {
+      this.impl = impl;
+    }
+    internal INURBSTextureChannel Impl {
+      get { return impl; }
+    }
+    /// <summary>
+    /// Dispose does nothing, so this proxy releases no native object.
+    /// </summary>
+    public virtual void Dispose() { }
+    public object Implementation {
+      get { return ((IImplementable)impl).Implementation; }
+    }
+    IntPtr INativeObject.NativePointer {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    public override int GetHashCode() {
+      // Equal proxies over the same implementation hash alike, matching Equals.
+      return Implementation.GetHashCode();
+    }
+    public override bool Equals(object obj) {
+      if (obj == null) return  false;
+      // The cast throws if obj is not an INURBSTextureChannel, rather than returning false.
+      return Equals((INURBSTextureChannel)obj);
+    }
+    public bool Equals(INURBSTextureChannel other) {
+      if (other == null)
+        return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+  }
+}

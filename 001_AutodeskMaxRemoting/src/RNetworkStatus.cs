@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over a network status record. Counters, boot time and the reserved buffer are read from
+/// the wrapped object on every access.
+/// </summary>
+public class RNetworkStatus : Proxy, IImplementable, INetworkStatus
+	{
+	INetworkStatus impl;
+	internal INetworkStatus Impl { get { return impl; } }
+	
+	public RNetworkStatus(INetworkStatus impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<INetworkStatus>
+	
+	/// <summary>
+	/// Hash and equality delegate to the underlying implementation object.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // The cast throws if obj is not an INetworkStatus.
+	    return Equals((INetworkStatus)obj);
+	}
+
+	public bool Equals(INetworkStatus other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region INetworkStatus
+		public UInt32 DroppedPackets {
+		get { return Impl.DroppedPackets; }
+		set { Impl.DroppedPackets = value; }
+	}
+	
+	public UInt32 BadPackets {
+		get { return Impl.BadPackets; }
+		set { Impl.BadPackets = value; }
+	}
+	
+	public UInt32 Tcprequests {
+		get { return Impl.Tcprequests; }
+		set { Impl.Tcprequests = value; }
+	}
+	
+	public UInt32 Udprequests {
+		get { return Impl.Udprequests; }
+		set { Impl.Udprequests = value; }
+	}
+	
+	public DateTime BootTime {
+		get { return Impl.BootTime; }
+		set { Impl.BootTime = value; }
+	}
+	
+	/// <summary>
+	/// Returns whatever array the implementation hands back; this proxy adds no copying of its own.
+	/// </summary>
+	public char[] Reserved {
+		get { return Impl.Reserved; }
+	}
+	
+#endregion
+}
+}

@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RNodeNameSetParam : Proxy, Autodesk.Max.INodeNameSetParam
+    {
+        /// <summary>
+        /// The wrapped rename record.
+        /// </summary>
+        private Autodesk.Max.INodeNameSetParam impl;
+        public RNodeNameSetParam(Autodesk.Max.INodeNameSetParam impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.INodeNameSetParam Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<INodeNameSetParam>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        /// <summary>
+        /// A non-null object that is not an INodeNameSetParam makes the cast throw.
+        /// </summary>
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.INodeNameSetParam)obj);}
+        public bool  Equals(Autodesk.Max.INodeNameSetParam other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Only: 
+        ///          Old node name.
+        ///          </summary>
+        public string Oldname  => Impl.Oldname;
+        
+        /// <summary>
+        ///           Read-Only: 
+        ///          New node name.
+        ///          </summary>
+        public string Newname  => Impl.Newname;
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Node of the rename.
+        ///          </summary>
+        public Autodesk.Max.IINode Node  {
+            get { return new RINode(Impl.Node,__Sync);}
+            set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+        }
+        
+    }
+}

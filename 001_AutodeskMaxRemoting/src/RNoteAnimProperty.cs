@@ -1,0 +1,39 @@
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.BaseInterface;
+using Autodesk.Max.IFPS;
+
+namespace Autodesk.Max.Remoting  {
+	/// <summary>
+	/// Remote proxy for <see cref="Autodesk.Max.INoteAnimProperty"/>
+	/// </summary>
+	public class RNoteAnimProperty : RAnimProperty, Autodesk.Max.INoteAnimProperty {
+		/// <summary>
+		/// The cast relies on the constructor only accepting an INoteAnimProperty.
+		/// </summary>
+		internal Autodesk.Max.INoteAnimProperty Impl {
+			get { return (Autodesk.Max.INoteAnimProperty)this.Implementation; }
+		}
+
+	    public RNoteAnimProperty(Autodesk.Max.INoteAnimProperty impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
+	    }
+
+		// INoteAnimProperty
+
+		public Autodesk.Max.INoteTrack Note {
+			get {
+				// Unlike the other members, this runs on the calling thread with no marshalling,
+				// and wraps the note even when it is null.
+				return new RNoteTrack(Impl.Note, __Sync);
+			}
+			set {
+				// The value must be an RNoteTrack; another type throws InvalidCastException, and
+				// null throws a NullReferenceException.
+				Impl.Note = (Autodesk.Max.INoteTrack)((RNoteTrack)value).Implementation;
+			}
+		}
+
+
+
+	}
+}

@@ -1,0 +1,152 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.BaseInterface;
+using Autodesk.Max.IFPS;
+
+namespace Autodesk.Max.Remoting  {
+	/// <summary>
+	/// Remote proxy for <see cref="Autodesk.Max.INoteKey"/>
+	/// </summary>
+	public class RNoteKey : Proxy, IImplementable, Autodesk.Max.INoteKey {
+	    /// <summary>
+	    /// Holds the wrapped key; every member reads through it.
+	    /// </summary>
+	    private Autodesk.Max.INoteKey impl;
+	    public RNoteKey(Autodesk.Max.INoteKey impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+	        this.impl = impl;
+	    }
+
+	    internal Autodesk.Max.INoteKey Impl {
+	        get { return impl; }
+	    }
+
+		/// <summary>
+		/// Just a place holder, does nothing.
+		/// </summary>
+	    public virtual void Dispose()
+		{
+	    }
+
+		#region Proxy
+ 
+		public int Time {
+			get {
+				// Time, Note and Flags read and write the native key directly on the calling
+				// thread, unlike the flag methods below.
+				return Impl.Time;
+			}
+			set {
+				Impl.Time = value;
+			}
+		}
+
+
+		public string Note {
+			get {
+				return Impl.Note;
+			}
+			set {
+				Impl.Note = value;
+			}
+		}
+
+
+		public uint Flags {
+			get {
+				return Impl.Flags;
+			}
+			set {
+				Impl.Flags = value;
+			}
+		}
+
+		public void SetFlag(uint mask) {
+			if (InvokeRequired) {
+				// Only the flag methods are marshalled onto the owning thread.
+				Invoke(new SetFlagHandler(SetFlag_ImplNoteKey), new object[]{mask});
+				return;
+			}
+    
+			SetFlag_ImplNoteKey(mask);
+		}
+
+
+		private void SetFlag_ImplNoteKey(uint mask) {
+			Impl.SetFlag(mask);
+		}
+
+
+
+		public void ClearFlag(uint mask) {
+			if (InvokeRequired) {
+				Invoke(new ClearFlagHandler(ClearFlag_ImplNoteKey), new object[]{mask});
+				return;
+			}
+    
+			ClearFlag_ImplNoteKey(mask);
+		}
+
+
+		private void ClearFlag_ImplNoteKey(uint mask) {
+			Impl.ClearFlag(mask);
+		}
+
+
+
+		public bool TestFlag(uint mask) {
+			return (InvokeRequired ? (bool)Invoke(new TestFlagHandler(TestFlag_ImplNoteKey), new object[]{mask}) : TestFlag_ImplNoteKey(mask));
+		}
+
+
+		private bool TestFlag_ImplNoteKey(uint mask) {
+			return Impl.TestFlag(mask);
+		}
+
+
+		// Equals
+		#region Equals
+
+
+		public	override int GetHashCode() {
+			// Hashing and equality go by the wrapped object, so proxies over one key compare
+			// equal.
+			return Implementation.GetHashCode();
+		}
+
+		 public override bool Equals(object obj) {
+		   if (obj == null)
+		       return false;
+		   // A non-null object of another type makes this cast throw InvalidCastException.
+		   return Equals((Autodesk.Max.INoteKey)obj);
+		}
+
+        public bool	Equals(Autodesk.Max.INoteKey other) {
+            if ( other == null)
+                return false;
+
+            return Implementation.Equals((other as IImplementable).Implementation);
+        }
+
+		#endregion
+
+        #region Implementation
+        public object Implementation {
+            // Delegates to the wrapped object's own Implementation to reach the innermost native
+            // object.
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        IntPtr INativeObject.NativePointer {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+		#endregion //Implementation
+ 
+
+		#endregion Proxy
+        private delegate void SetFlagHandler(uint mask);
+        private delegate void ClearFlagHandler(uint mask);
+        private delegate bool TestFlagHandler(uint mask);
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+   /// <summary>
+   /// Remoting wrapper that exposes a note key clip through the owning thread's synchronizer; the
+   /// base class holds the wrapped object.
+   /// </summary>
+   public class RNoteKeyClipObject : RTrackClipObject, INoteKeyClipObject, ITrackClipObject, IEquatable<ITrackClipObject>, IDisposable, INativeObject
+   {
+      internal INoteKeyClipObject Impl { get { return (INoteKeyClipObject)Implementation; } }
+      public RNoteKeyClipObject(INoteKeyClipObject impl, ISynchronizeInvoke sync) : base(impl, sync) {}
+
+      /// <summary>
+      /// Each read builds a new RNoteKeyTab around the current tab, so two reads never return the
+      /// same wrapper instance.
+      /// </summary>
+      public INoteKeyTab Tab { get { return new RNoteKeyTab(Impl.Tab,__Sync); } 
+       // The setter casts straight to RNoteKeyTab, so it only accepts a tab that came from this
+       // remoting layer.
+       set {Impl.Tab = (INoteKeyTab)((RNoteKeyTab)value).Implementation; } 
+    }
+   }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over a custom-attribute notification. Both the owner and the attribute are exposed as
+/// animatable proxies on the same sync context.
+/// </summary>
+public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttribute
+	{
+	INotifyCustomAttribute impl;
+	internal INotifyCustomAttribute Impl { get { return impl; } }
+	
+	public RNotifyCustomAttribute(INotifyCustomAttribute impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<INotifyCustomAttribute>
+	
+	/// <summary>
+	/// Wrappers of the same implementation share a hash code and compare equal.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // A non-null object of another type throws InvalidCastException here.
+	    return Equals((INotifyCustomAttribute)obj);
+	}
+
+	public bool Equals(INotifyCustomAttribute other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region INotifyCustomAttribute
+		public IAnimatable MOwner {
+		// Every read returns a new RAnimatable; compare results with Equals, not reference
+		// equality.
+		get { return new RAnimatable(Impl.MOwner, __Sync); }
+		// Only an RAnimatable can be assigned; other implementations and null throw.
+		set { Impl.MOwner = (IAnimatable)((RAnimatable)value).Implementation; }
+	}
+	
+	public IAnimatable MCustomAttribute {
+		get { return new RAnimatable(Impl.MCustomAttribute, __Sync); }
+		set { Impl.MCustomAttribute = (IAnimatable)((RAnimatable)value).Implementation; }
+	}
+	
+#endregion
+}
+}

@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RNotifyFailedDxMatTexLoad : Proxy, Autodesk.Max.INotifyFailedDxMatTexLoad
+    {
+        /// <summary>
+        /// The wrapped notice for a material texture that failed to load.
+        /// </summary>
+        private Autodesk.Max.INotifyFailedDxMatTexLoad impl;
+        public RNotifyFailedDxMatTexLoad(Autodesk.Max.INotifyFailedDxMatTexLoad impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.INotifyFailedDxMatTexLoad Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<INotifyFailedDxMatTexLoad>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        /// <summary>
+        /// A non-null object that is not an INotifyFailedDxMatTexLoad makes the cast throw.
+        /// </summary>
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.INotifyFailedDxMatTexLoad)obj);}
+        public bool  Equals(Autodesk.Max.INotifyFailedDxMatTexLoad other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Only: 
+        ///          File Name.
+        ///          </summary>
+        public string FileName  => Impl.FileName;
+        
+        /// <summary>
+        ///           Read-Only: 
+        ///          Parameter Name.
+        ///          </summary>
+        public string ParamName  => Impl.ParamName;
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Material reference.
+        ///          </summary>
+        public Autodesk.Max.IMtl Mtl  {
+            // Each read wraps the material in a new RMtl.
+            get { return new RMtl(Impl.Mtl,__Sync);}
+            // Only an RMtl is accepted; any other IMtl throws on the cast.
+            set { Impl.Mtl = (Autodesk.Max.IMtl)((RMtl)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          force texture to reload on the next TexmapReload() call if set to TRUE.
+        ///          </summary>
+        public bool ForceReload  {
+            get { return Impl.ForceReload;}
+            set { Impl.ForceReload = value;}
+        }
+        
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over a general notification record made of an integer code and an untyped call parameter.
+/// </summary>
+public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
+	{
+	INotifyInfo impl;
+	internal INotifyInfo Impl { get { return impl; } }
+	
+	public RNotifyInfo(INotifyInfo impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<INotifyInfo>
+	
+	/// <summary>
+	/// Proxies of the same implementation are equal and hash alike.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // A non-null argument of a different type makes this cast throw.
+	    return Equals((INotifyInfo)obj);
+	}
+
+	public bool Equals(INotifyInfo other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region INotifyInfo
+		public int Intcode {
+		get { return Impl.Intcode; }
+		set { Impl.Intcode = value; }
+	}
+	
+	/// <summary>
+	/// Passed through untyped; the proxy does not wrap it, so any object it holds is not tied to
+	/// the sync context.
+	/// </summary>
+	public object CallParam {
+		get { return Impl.CallParam; }
+		set { Impl.CallParam = value; }
+	}
+	
+#endregion
+}
+}

@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>Remoting object to object conversion. Generated</summary>
+    public class RNotifyModAddDelParam : Proxy, Autodesk.Max.INotifyModAddDelParam
+    {
+        /// <summary>
+        /// The wrapped notice for a modifier added or deleted.
+        /// </summary>
+        private Autodesk.Max.INotifyModAddDelParam impl;
+        public RNotifyModAddDelParam(Autodesk.Max.INotifyModAddDelParam impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl;}
+        internal Autodesk.Max.INotifyModAddDelParam Impl { get { return impl;}}
+        public virtual void  Dispose()
+        {
+        }
+        
+        
+        
+        //----------------------------------
+        // IImplementable
+        
+        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        #pragma warning disable 1591 // XML comments
+        IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
+        #pragma warning restore 1591
+        
+        
+        
+        //----------------------------------
+        // IEquatable<INotifyModAddDelParam>
+        
+        
+        public override int GetHashCode() { return  Implementation.GetHashCode();}
+        /// <summary>
+        /// A non-null object that is not an INotifyModAddDelParam makes the cast throw.
+        /// </summary>
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.INotifyModAddDelParam)obj);}
+        public bool  Equals(Autodesk.Max.INotifyModAddDelParam other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        
+        
+        
+        //-----------------------------------
+        // Add interface.
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Node of the modifier.
+        ///          </summary>
+        public Autodesk.Max.IINode Node  {
+            get { return new RINode(Impl.Node,__Sync);}
+            set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Modifier.
+        ///          </summary>
+        public Autodesk.Max.IModifier Mod  {
+            // Each read wraps the modifier in a new RModifier.
+            get { return new RModifier(Impl.Mod,__Sync);}
+            set { Impl.Mod = (Autodesk.Max.IModifier)((RModifier)((object)value)).Implementation;}
+        }
+        
+        /// <summary>
+        ///           Read-Write: 
+        ///          Modifier context.
+        ///          </summary>
+        public Autodesk.Max.IModContext Mc  {
+            // The setter takes only an RModContext.
+            get { return new RModContext(Impl.Mc,__Sync);}
+            set { Impl.Mc = (Autodesk.Max.IModContext)((RModContext)((object)value)).Implementation;}
+        }
+        
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over a post-merge notification that carries the two save-version numbers of the merged
+/// file.
+/// </summary>
+public class RNotifyPostMerge2Param : Proxy, IImplementable, INotifyPostMerge2Param
+	{
+	INotifyPostMerge2Param impl;
+	internal INotifyPostMerge2Param Impl { get { return impl; } }
+	
+	public RNotifyPostMerge2Param(INotifyPostMerge2Param impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<INotifyPostMerge2Param>
+	
+	/// <summary>
+	/// Hash and equality delegate to the underlying implementation object.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // A non-null argument that is not an INotifyPostMerge2Param makes this cast throw.
+	    return Equals((INotifyPostMerge2Param)obj);
+	}
+
+	public bool Equals(INotifyPostMerge2Param other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region INotifyPostMerge2Param
+		/// <summary>
+		/// Both version values are plain uints copied to and from the wrapped object without any
+		/// checks.
+		/// </summary>
+		public uint FileSaveVersion {
+		get { return Impl.FileSaveVersion; }
+		set { Impl.FileSaveVersion = value; }
+	}
+	
+	public uint FileSaveAsVersion {
+		get { return Impl.FileSaveAsVersion; }
+		set { Impl.FileSaveAsVersion = value; }
+	}
+	
+#endregion
+}
+}

@@ -1,0 +1,86 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over a post-open notification that carries the file I/O type and the two save-version
+/// numbers.
+/// </summary>
+public class RNotifyPostOpenParam : Proxy, IImplementable, INotifyPostOpenParam
+	{
+	INotifyPostOpenParam impl;
+	internal INotifyPostOpenParam Impl { get { return impl; } }
+	
+	public RNotifyPostOpenParam(INotifyPostOpenParam impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<INotifyPostOpenParam>
+	
+	/// <summary>
+	/// Equality and hash follow the wrapped implementation, so separate proxies of one record are
+	/// equal.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // The cast throws if a non-null obj is not an INotifyPostOpenParam.
+	    return Equals((INotifyPostOpenParam)obj);
+	}
+
+	public bool Equals(INotifyPostOpenParam other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region INotifyPostOpenParam
+		/// <summary>
+		/// Property and enum type share the name FileIOType; the type is resolved through the using
+		/// of Autodesk.Max.
+		/// </summary>
+		public FileIOType FileIOType {
+		get { return Impl.FileIOType; }
+		set { Impl.FileIOType = value; }
+	}
+	
+	public uint FileSaveVersion {
+		get { return Impl.FileSaveVersion; }
+		set { Impl.FileSaveVersion = value; }
+	}
+	
+	public uint FileSaveAsVersion {
+		get { return Impl.FileSaveAsVersion; }
+		set { Impl.FileSaveAsVersion = value; }
+	}
+	
+#endregion
+}
+}

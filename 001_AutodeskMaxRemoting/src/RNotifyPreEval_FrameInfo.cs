@@ -1,0 +1,88 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over pre-evaluation frame information. View, render parameters, view node and view
+/// parameters are each returned as new proxies on the same sync context.
+/// </summary>
+public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_FrameInfo
+	{
+	INotifyPreEval_FrameInfo impl;
+	internal INotifyPreEval_FrameInfo Impl { get { return impl; } }
+	
+	public RNotifyPreEval_FrameInfo(INotifyPreEval_FrameInfo impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<INotifyPreEval_FrameInfo>
+	
+	/// <summary>
+	/// Hash and equality use the underlying implementation object.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // A non-null argument of another type throws InvalidCastException.
+	    return Equals((INotifyPreEval_FrameInfo)obj);
+	}
+
+	public bool Equals(INotifyPreEval_FrameInfo other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region INotifyPreEval_FrameInfo
+		public IView View {
+		// A new RView is made on every read, so compare results with Equals.
+		get { return new RView(Impl.View, __Sync); }
+		// Each setter accepts only its matching R proxy type; anything else or null throws.
+		set { Impl.View = (IView)((RView)value).Implementation; }
+	}
+	
+	public IFrameRendParams Frp {
+		get { return new RFrameRendParams(Impl.Frp, __Sync); }
+		set { Impl.Frp = (IFrameRendParams)((RFrameRendParams)value).Implementation; }
+	}
+	
+	public IINode ViewNode {
+		get { return new RINode(Impl.ViewNode, __Sync); }
+		set { Impl.ViewNode = (IINode)((RINode)value).Implementation; }
+	}
+	
+	public IViewParams ViewParams {
+		get { return new RViewParams(Impl.ViewParams, __Sync); }
+		set { Impl.ViewParams = (IViewParams)((RViewParams)value).Implementation; }
+	}
+	
+#endregion
+}
+}

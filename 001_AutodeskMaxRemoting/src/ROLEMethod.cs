@@ -1,0 +1,26 @@
+using System.ComponentModel;
+using Thread = System.Threading.Thread;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting {
+  public class ROLEMethod : RFunction, IOLEMethod {
+    internal IOLEMethod Impl {
+      get { return (IOLEMethod) Implementation; }
+    }
+
+    public ROLEMethod(IOLEMethod impl, ISynchronizeInvoke sync):base(impl,  sync) {
+    }
+
+    /// <summary>
+    /// Read and written on the calling thread; the getter always wraps, even a null result.
+    /// </summary>
+    public IOLEObject OleObj {
+      get {
+        return new ROLEObject(Impl.OleObj, this.__Sync); 
+      }
+      set {
+          // Only a ROLEObject is accepted; other IOLEObject values make the cast throw.
+          Impl.OleObj = (IOLEObject) ((ROLEObject) value).Implementation;
+      }
+    }
+  }
+}

@@ -1,0 +1,211 @@
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Wraps a light descriptor so calls that need the owning thread are marshalled to it through the
+  /// supplied ISynchronizeInvoke.
+  /// </summary>
+  public class RObjLightDesc : RLightDesc, IObjLightDesc, ILightDesc, IRenderData, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject
+  {
+    /// <summary>
+    /// Casts the stored implementation each time; the constructor passes it to the base class, so
+    /// the stored object is always an IObjLightDesc.
+    /// </summary>
+    internal IObjLightDesc Impl 
+    { 
+      get { return (IObjLightDesc)Implementation;}
+    }
+
+    public RObjLightDesc(IObjLightDesc impl, System.ComponentModel.ISynchronizeInvoke sync):base(impl,sync)
+    {
+    }
+
+    #region IObjLightDesc Implementation
+    /// <summary>
+    /// These property accessors call Impl directly without checking InvokeRequired, so they run on
+    /// whatever thread the caller is on.
+    /// </summary>
+    public ILightState Ls
+    {
+      get
+      {
+        // A new wrapper is created on every read, so two reads give distinct wrapper objects
+        // around the same implementation.
+        return new RLightState(Impl.Ls, __Sync);
+      }
+      set
+      {
+        // The setter needs an RLightState; any other ILightState fails the cast, and a null value
+        // throws when Implementation is read.
+        Impl.Ls = (ILightState)((RLightState)value).Implementation;
+      }
+    }
+
+    public IINode Inode
+    {
+      get
+      {
+        return new RINode(Impl.Inode, __Sync);
+      }
+      set
+      {
+        Impl.Inode = (IINode)((RINode)value).Implementation;
+      }
+    }
+
+    public bool UniformScale
+    {
+      get
+      {
+        return Impl.UniformScale;
+      }
+      set
+      {
+        Impl.UniformScale = value;
+      }
+    }
+
+    public IPoint3 LightPos
+    {
+      get
+      {
+        return new RPoint3(Impl.LightPos, __Sync);
+      }
+      set
+      {
+        Impl.LightPos = (IPoint3)((RPoint3)value).Implementation;
+      }
+    }
+
+    public IMatrix3 LightToWorld
+    {
+      get
+      {
+        return new RMatrix3(Impl.LightToWorld, __Sync);
+      }
+      set
+      {
+        Impl.LightToWorld = (IMatrix3)((RMatrix3)value).Implementation;
+      }
+    }
+
+    public IMatrix3 WorldToLight
+    {
+      get
+      {
+        return new RMatrix3(Impl.WorldToLight, __Sync);
+      }
+      set
+      {
+        Impl.WorldToLight = (IMatrix3)((RMatrix3)value).Implementation;
+      }
+    }
+
+    public IMatrix3 LightToCam
+    {
+      get
+      {
+        return new RMatrix3(Impl.LightToCam, __Sync);
+      }
+      set
+      {
+        Impl.LightToCam = (IMatrix3)((RMatrix3)value).Implementation;
+      }
+    }
+
+    public IMatrix3 CamToLight
+    {
+      get
+      {
+        return new RMatrix3(Impl.CamToLight, __Sync);
+      }
+      set
+      {
+        Impl.CamToLight = (IMatrix3)((RMatrix3)value).Implementation;
+      }
+    }
+
+    public int RenderNumber
+    {
+      get
+      {
+        return Impl.RenderNumber;
+      }
+      set
+      {
+        Impl.RenderNumber= value;
+      }
+    }
+
+    /// <summary>
+    /// The private delegate type gives Invoke a typed target for marshalling the getter to the
+    /// owning thread.
+    /// </summary>
+    private delegate IExclList ExclListHandler();
+    public IExclList ExclList
+    {
+      get 
+      {
+        // On the owning thread the getter runs inline; from any other thread it blocks in Invoke
+        // until the owning thread returns the value.
+        var res = InvokeRequired ? (IExclList)Invoke(new ExclListHandler(ExclList_ImplObjLightDesc)) : ExclList_ImplObjLightDesc();
+        // A null result stays null instead of being wrapped, so callers can test the returned
+        // value for null.
+        return res == null ? (RExclList)null : new RExclList(res, __Sync);
+      }
+    }
+    private IExclList ExclList_ImplObjLightDesc()
+    {
+      return Impl.ExclList;
+    }
+
+    private delegate int UpdateHandler(int t, IRendContext rc, IRenderGlobalContext rgc, bool shadows, bool shadowGeomChanged);
+    public int Update(int t, IRendContext rc, IRenderGlobalContext rgc, bool shadows, bool shadowGeomChanged)
+    {
+      // Arguments are boxed into an object array for Invoke, and the result is unboxed back to
+      // int.
+      return InvokeRequired ? (int)Invoke(new UpdateHandler(Update_ImplObjLightDesc), new object[]{ t, rc, rgc, shadows, shadowGeomChanged }) : Update_ImplObjLightDesc( t, rc, rgc, shadows, shadowGeomChanged);
+    }
+    private int Update_ImplObjLightDesc(int t, IRendContext rc, IRenderGlobalContext rgc, bool shadows, bool shadowGeomChanged)
+    {
+      // Wrapped arguments are unwrapped to their implementations before the call; null passes
+      // through as null, and an argument that is not IImplementable throws.
+      return Impl.Update( t, rc==null? (IRendContext)null: (IRendContext)(rc as IImplementable).Implementation, rgc==null? (IRenderGlobalContext)null: (IRenderGlobalContext)(rgc as IImplementable).Implementation, shadows, shadowGeomChanged);
+    }
+
+    private delegate void UpdateGlobalLightLevelHandler(IColor globLightLevel);
+    public void UpdateGlobalLightLevel(IColor globLightLevel)
+    {
+      if (InvokeRequired) Invoke(new UpdateGlobalLightLevelHandler(UpdateGlobalLightLevel_ImplObjLightDesc), new object[]{ globLightLevel });
+      else UpdateGlobalLightLevel_ImplObjLightDesc( globLightLevel);
+    }
+    private void UpdateGlobalLightLevel_ImplObjLightDesc(IColor globLightLevel)
+    {
+      Impl.UpdateGlobalLightLevel( globLightLevel==null? (IColor)null: (IColor)(globLightLevel as IImplementable).Implementation);
+    }
+
+    private delegate int UpdateViewDepParamsHandler(IMatrix3 worldToCam);
+    public int UpdateViewDepParams(IMatrix3 worldToCam)
+    {
+      return InvokeRequired ? (int)Invoke(new UpdateViewDepParamsHandler(UpdateViewDepParams_ImplObjLightDesc), new object[]{ worldToCam }) : UpdateViewDepParams_ImplObjLightDesc( worldToCam);
+    }
+    private int UpdateViewDepParams_ImplObjLightDesc(IMatrix3 worldToCam)
+    {
+      return Impl.UpdateViewDepParams( worldToCam==null? (IMatrix3)null: (IMatrix3)(worldToCam as IImplementable).Implementation);
+    }
+
+    private delegate void TraverseVolumeHandler(IShadeContext sc, IRay ray, int samples, float tStop, float attenStart, float attenEnd, uint flags, ILightRayTraversal proc);
+    public void TraverseVolume(IShadeContext sc, IRay ray, int samples, float tStop, float attenStart, float attenEnd, uint flags, ILightRayTraversal proc)
+    {
+      // The ray traversal callback is unwrapped like the other arguments, so it must be an
+      // IImplementable wrapper or null.
+      if (InvokeRequired) Invoke(new TraverseVolumeHandler(TraverseVolume_ImplObjLightDesc), new object[]{ sc, ray, samples, tStop, attenStart, attenEnd, flags, proc });
+      else TraverseVolume_ImplObjLightDesc( sc, ray, samples, tStop, attenStart, attenEnd, flags, proc);
+    }
+    private void TraverseVolume_ImplObjLightDesc(IShadeContext sc, IRay ray, int samples, float tStop, float attenStart, float attenEnd, uint flags, ILightRayTraversal proc)
+    {
+      Impl.TraverseVolume( sc==null? (IShadeContext)null: (IShadeContext)(sc as IImplementable).Implementation, ray==null? (IRay)null: (IRay)(ray as IImplementable).Implementation, samples, tStop, attenStart, attenEnd, flags, proc==null? (ILightRayTraversal)null: (ILightRayTraversal)(proc as IImplementable).Implementation);
+    }
+
+    #endregion
+  }
+}

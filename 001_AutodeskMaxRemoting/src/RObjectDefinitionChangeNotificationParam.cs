@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over an object-definition change notification that holds a definition type and a raw
+/// definition pointer.
+/// </summary>
+public class RObjectDefinitionChangeNotificationParam : Proxy, IImplementable, IObjectDefinitionChangeNotificationParam
+	{
+	IObjectDefinitionChangeNotificationParam impl;
+	internal IObjectDefinitionChangeNotificationParam Impl { get { return impl; } }
+	
+	public RObjectDefinitionChangeNotificationParam(IObjectDefinitionChangeNotificationParam impl, ISynchronizeInvoke sync) : base(sync) {
+	    this.impl = impl;
+	}
+
+#region Implementation of IDisposable
+	public virtual void Dispose() {
+	}
+	#endregion
+
+
+	#region Implementation of IImplementable
+
+	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+	#endregion
+
+	#region Implementation of INativeObject
+	
+
+	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+
+	#endregion
+
+	#region Implementation of IEquatable<IObjectDefinitionChangeNotificationParam>
+	
+	/// <summary>
+	/// Proxies wrapping the same implementation compare equal and share a hash code.
+	/// </summary>
+	public override int GetHashCode() {
+	    return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj) {
+	    if (obj == null)
+	        return false;
+	    // Throws InvalidCastException when a non-null obj is not of this interface.
+	    return Equals((IObjectDefinitionChangeNotificationParam)obj);
+	}
+
+	public bool Equals(IObjectDefinitionChangeNotificationParam other) {
+	    if ((object)other == null)
+	        return false;
+	    
+	    return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+	#endregion
+
+	#region IObjectDefinitionChangeNotificationParam
+		public Autodesk.Max.ObjectDefinitionChangeNotificationParam.ObjectDefinitionType MType {
+		get { return Impl.MType; }
+		set { Impl.MType = value; }
+	}
+	
+	/// <summary>
+	/// A raw pointer copied through as it is; the proxy neither interprets nor frees it.
+	/// </summary>
+	public IntPtr MDefinition {
+		get { return Impl.MDefinition; }
+		set { Impl.MDefinition = value; }
+	}
+	
+#endregion
+}
+}

@@ -1,0 +1,62 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	using Impl = global::Autodesk.Max;
+	/// <summary>
+	/// Proxy for an object set on top of the generic set proxy.
+	/// </summary>
+	public class RObjectSet : RSet, Impl.IObjectSet
+	{
+		internal new Impl.IObjectSet Impl { get { return (Impl.IObjectSet)Implementation; } }
+        public RObjectSet(Impl.IObjectSet impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        #region IObjectSet implementation
+		/// <summary>
+		/// SetName and SelectorArg touch the implementation directly on the calling thread, unlike
+		/// Name below, which hops threads when required.
+		/// </summary>
+		public string SetName 
+        {
+			get
+			{
+				return Impl.SetName;
+			}
+			set
+			{
+				Impl.SetName = value;
+			}
+		}
+
+        public IntPtr SelectorArg
+        {
+            get
+            {
+                return Impl.SelectorArg;
+            }
+        }
+        #endregion
+		public string Name
+		{
+			get
+			{
+				if (!InvokeRequired)
+				{
+					return Name_ImplObjectSet();
+				}
+				else
+				{
+					return (string)Invoke(new NameHandler(Name_ImplObjectSet));
+				}
+			}
+		}
+
+        private string Name_ImplObjectSet()
+		{
+			return Impl.Name;
+		}
+
+        private delegate string NameHandler();
+	}
+}

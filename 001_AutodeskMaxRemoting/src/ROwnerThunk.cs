@@ -1,0 +1,28 @@
+using System.ComponentModel;
+using Thread = System.Threading.Thread;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Unlike the snap wrappers, Cell is read and written on the calling thread without Invoke.
+  /// </summary>
+  public class ROwnerThunk : RThunk, IOwnerThunk {
+    internal IOwnerThunk Impl {
+      get { return (IOwnerThunk) Implementation; }
+    }
+
+    public ROwnerThunk(IOwnerThunk impl, ISynchronizeInvoke sync):base(impl,  sync) {
+    }
+
+    public IValue Cell {
+      get {
+        // Always wraps, even when the host returns null, so callers never see null here.
+        return new RValue(Impl.Cell, this.__Sync); 
+      }
+      set {
+          // The setter accepts only an RValue; any other IValue makes the cast throw, and null
+          // throws when Implementation is read.
+          Impl.Cell = (IValue) ((RValue) value).Implementation;
+      }
+    }
+  }
+}

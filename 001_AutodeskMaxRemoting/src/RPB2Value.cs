@@ -1,0 +1,273 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy for a native parameter value. Its members expose the same storage viewed as different
+	/// types. Free, Initialize, ReplaceString and IsConstant marshal to the owning thread; the
+	/// field accessors do not.
+	/// </summary>
+	public class RPB2Value : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IPB2Value {
+		private Autodesk.Max.IPB2Value impl;
+		public RPB2Value(Autodesk.Max.IPB2Value impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.IPB2Value Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<IPB2Value> Members
+
+		/// <summary>
+		/// Hashes the wrapped object, consistent with Equals, since getters return fresh wrappers.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-IPB2Value argument throws InvalidCastException.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.IPB2Value)obj);
+		}
+
+		public bool Equals (Autodesk.Max.IPB2Value other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region IPB2Value Members
+
+		public int I { 
+			get {
+				return Impl.I;
+			}
+			set {
+				Impl.I = value;
+			}
+		}
+
+		public float F { 
+			get {
+				return Impl.F;
+			}
+			set {
+				Impl.F = value;
+			}
+		}
+
+		public Autodesk.Max.IPoint2 P2 { 
+			get {
+				return new Autodesk.Max.Remoting.RPoint2(Impl.P2, __Sync);
+			}
+			set {
+				Impl.P2 = (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;
+			}
+		}
+
+		/// <summary>
+		/// Reads wrap whatever Impl.P returns in a new RPoint3. A null native value yields a
+		/// wrapper whose Implementation throws.
+		/// </summary>
+		public Autodesk.Max.IPoint3 P { 
+			get {
+				return new Autodesk.Max.Remoting.RPoint3(Impl.P, __Sync);
+			}
+			set {
+				Impl.P = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.IPoint4 P4 { 
+			get {
+				return new Autodesk.Max.Remoting.RPoint4(Impl.P4, __Sync);
+			}
+			set {
+				Impl.P4 = (Autodesk.Max.IPoint4)((Autodesk.Max.Remoting.RPoint4)value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.IMatrix3 M { 
+			get {
+				return new Autodesk.Max.Remoting.RMatrix3(Impl.M, __Sync);
+			}
+			set {
+				Impl.M = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
+			}
+		}
+
+		public int T { 
+			get {
+				return Impl.T;
+			}
+			set {
+				Impl.T = value;
+			}
+		}
+
+		public string S { 
+			get {
+				return Impl.S;
+			}
+		}
+
+		public Autodesk.Max.IPBBitmap Bm { 
+			get {
+				return new Autodesk.Max.Remoting.RPBBitmap(Impl.Bm, __Sync);
+			}
+			set {
+				Impl.Bm = (Autodesk.Max.IPBBitmap)((Autodesk.Max.Remoting.RPBBitmap)value).Implementation;
+			}
+		}
+
+		/// <summary>
+		/// Only an RReferenceTarget is accepted on write. A null value throws
+		/// NullReferenceException when Implementation is read.
+		/// </summary>
+		public Autodesk.Max.IReferenceTarget R { 
+			get {
+				return new Autodesk.Max.Remoting.RReferenceTarget(Impl.R, __Sync);
+			}
+			set {
+				Impl.R = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.IControl Control { 
+			get {
+				return new Autodesk.Max.Remoting.RControl(Impl.Control, __Sync);
+			}
+			set {
+				Impl.Control = (Autodesk.Max.IControl)((Autodesk.Max.Remoting.RControl)value).Implementation;
+			}
+		}
+
+		public byte Flags { 
+			get {
+				return Impl.Flags;
+			}
+			set {
+				Impl.Flags = value;
+			}
+		}
+
+		/// <summary>
+		/// Uses a blocking Invoke when called off the owning thread, and unboxes the returned
+		/// object to bool.
+		/// </summary>
+		public bool IsConstant { 
+			get {
+				if (!InvokeRequired)
+					return IsConstant_ImplPB2Value();
+				else 
+					return (bool) Invoke (new IsConstantHandler (IsConstant_ImplPB2Value), 
+						new object [] {});
+			}
+		}
+
+		delegate bool IsConstantHandler ();
+		bool IsConstant_ImplPB2Value () {
+			return Impl.IsConstant;
+		}
+
+		/// <summary>
+		/// type goes as the single element of the argument array. It must stay in the same position
+		/// as FreeHandler's only parameter, or Invoke fails.
+		/// </summary>
+		public void Free(ParamType2 type)
+		{
+			if (InvokeRequired)
+				Invoke (new FreeHandler (Free_ImplPB2Value), 
+					new object [] {type});
+			else
+				Free_ImplPB2Value(type);
+		}
+
+		delegate void FreeHandler (ParamType2 type);
+		void Free_ImplPB2Value (ParamType2 type) {
+			Impl.Free(type);
+		}
+
+		/// <summary>
+		/// Marshalled the same way as Free. The call blocks until the owning thread has run
+		/// Impl.Initialize.
+		/// </summary>
+		public void Initialize(ParamType2 type)
+		{
+			if (InvokeRequired)
+				Invoke (new InitializeHandler (Initialize_ImplPB2Value), 
+					new object [] {type});
+			else
+				Initialize_ImplPB2Value(type);
+		}
+
+		delegate void InitializeHandler (ParamType2 type);
+		void Initialize_ImplPB2Value (ParamType2 type) {
+			Impl.Initialize(type);
+		}
+
+		/// <summary>
+		/// str is passed through unchanged, including null. The synchronous Invoke means the caller
+		/// waits for the replacement to finish.
+		/// </summary>
+		public void ReplaceString(string str)
+		{
+			if (InvokeRequired)
+				Invoke (new ReplaceStringHandler (ReplaceString_ImplPB2Value), 
+					new object [] {str});
+			else
+				ReplaceString_ImplPB2Value(str);
+		}
+
+		delegate void ReplaceStringHandler (string str);
+		void ReplaceString_ImplPB2Value (string str) {
+			Impl.ReplaceString(str);
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

@@ -1,0 +1,113 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for a bitmap parameter. Bi and Bm access the wrapped object directly. Load and Clone are
+/// marshalled to the owning thread.
+/// </summary>
+public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IPBBitmap
+{
+		private Autodesk.Max.IPBBitmap impl;
+		
+		public RPBBitmap(Autodesk.Max.IPBBitmap impl, System.ComponentModel.ISynchronizeInvoke sync): base(sync)
+		{
+			this.impl = impl;
+		}
+		
+		
+		internal Autodesk.Max.IPBBitmap Impl {
+			get {
+				return impl;
+			}
+		}
+		
+		public virtual void Dispose()
+		{
+		}
+		
+		public object Implementation
+		{
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		IntPtr INativeObject.NativePointer
+		{
+			get { return ((INativeObject)Implementation).NativePointer; }
+		}
+		
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+		public override bool Equals(object obj) {
+			if (obj == null) {
+				return false;
+			}
+			return Equals((IPBBitmap) obj);
+		}
+		
+		public bool Equals(Autodesk.Max.IPBBitmap other) {
+			if (other as object == null) {
+				return false;
+			}
+			return Implementation.Equals(((IImplementable) other).Implementation);
+		}
+		
+		public IBitmapInfo Bi {
+			get {
+				// A wrapper is always created, even when the native value is null. This differs
+				// from Clone, which maps null to null.
+				return new RBitmapInfo(Impl.Bi, __Sync);
+			}
+			set {
+				// Only RBitmapInfo is accepted. A null value throws.
+				Impl.Bi = (Autodesk.Max.IBitmapInfo)(((Autodesk.Max.Remoting.RBitmapInfo)(object)value).Implementation);
+			}
+		}
+		public IBitmap Bm {
+			get {
+				return new RBitmap(Impl.Bm, __Sync);
+			}
+			set {
+				Impl.Bm = (Autodesk.Max.IBitmap)(((Autodesk.Max.Remoting.RBitmap)(object)value).Implementation);
+			}
+		}
+		public void Load()
+		{
+			if (InvokeRequired)
+				Invoke(new Load_Impl_Handler(this.Load_ImplPBBitmap), new object[]{});
+			else
+				Load_ImplPBBitmap();
+		}
+		private void Load_ImplPBBitmap()
+		{
+			Impl.Load();
+		}
+		
+		private delegate void Load_Impl_Handler();
+		
+		
+		/// <summary>
+		/// Each read asks for a new clone. A null clone stays null, and any other result is wrapped
+		/// in a new proxy bound to the same synchronizer.
+		/// </summary>
+		public Autodesk.Max.IPBBitmap Clone
+		{
+			get {
+				var r_ = (InvokeRequired
+					? (Autodesk.Max.IPBBitmap) Invoke(new Clone_Impl_Handler(this.Clone_ImplPBBitmap), new object[]{})
+					: Clone_ImplPBBitmap());
+				return r_ == null ? null : new RPBBitmap(r_, __Sync);
+			}
+		}
+		private Autodesk.Max.IPBBitmap Clone_ImplPBBitmap()
+		{
+			return Impl.Clone;
+		}
+		
+		private delegate Autodesk.Max.IPBBitmap Clone_Impl_Handler();
+}
+
+}

@@ -1,0 +1,123 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy for a particle action data request. All members go to Impl on the calling thread.
+	/// </summary>
+	public class RPFActiveActionDataRequest : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IPFActiveActionDataRequest {
+		private Autodesk.Max.IPFActiveActionDataRequest impl;
+		public RPFActiveActionDataRequest(Autodesk.Max.IPFActiveActionDataRequest impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.IPFActiveActionDataRequest Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		/// <summary>
+		/// Dispose releases nothing.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<IPFActiveActionDataRequest> Members
+
+		/// <summary>
+		/// Uses the wrapped object's hash, so a new RINode from ActionNode and an earlier one
+		/// compare and hash alike.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-matching type throws InvalidCastException instead of returning false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.IPFActiveActionDataRequest)obj);
+		}
+
+		public bool Equals (Autodesk.Max.IPFActiveActionDataRequest other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region IPFActiveActionDataRequest Members
+
+		/// <summary>
+		/// Writes accept only an RINode, and any other IINode throws InvalidCastException. Each
+		/// read allocates a new wrapper.
+		/// </summary>
+		public Autodesk.Max.IINode ActionNode { 
+			get {
+				return new Autodesk.Max.Remoting.RINode(Impl.ActionNode, __Sync);
+			}
+			set {
+				Impl.ActionNode = (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
+			}
+		}
+
+		public int Active { 
+			get {
+				return Impl.Active;
+			}
+			set {
+				Impl.Active = value;
+			}
+		}
+
+		/// <summary>
+		/// Same rule as ActionNode: only an RFPMixinInterface can be written.
+		/// </summary>
+		public Autodesk.Max.IFPMixinInterface IActionList { 
+			get {
+				return new Autodesk.Max.Remoting.RFPMixinInterface(Impl.IActionList, __Sync);
+			}
+			set {
+				Impl.IActionList = (Autodesk.Max.IFPMixinInterface)((Autodesk.Max.Remoting.RFPMixinInterface)value).Implementation;
+			}
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

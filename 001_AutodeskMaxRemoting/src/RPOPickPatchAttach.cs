@@ -1,0 +1,101 @@
+namespace Autodesk.Max.Remoting {
+ using System;
+ using Autodesk.Max;
+ using Autodesk.Max.Util;
+ using Autodesk.Max.Plugins;
+ using System.Runtime.Versioning;
+ using RAttrInstance = Autodesk.Max.Remoting.RAttrInstance;
+ using RAttrDef = Autodesk.Max.Remoting.RAttrDef;
+ using RAttrManager = Autodesk.Max.Remoting.RAttrManager;
+ using RGlobalAttrDef = Autodesk.Max.Remoting.RGlobalAttrDef;
+ using REvent = Autodesk.Max.Remoting.REvent;
+ using RCompletionDone = Autodesk.Max.Remoting.RCompletionDone;
+ using RCompletionStep = Autodesk.Max.Remoting.RCompletionStep;
+ using RCompletionCancel = Autodesk.Max.Remoting.RCompletionCancel;
+ using RGrid = Autodesk.Max.Remoting.RGrid;
+ using RControl = Autodesk.Max.Remoting.RControl;
+ using RInput = Autodesk.Max.Remoting.RInput;
+ using RRecordZone = Autodesk.Max.Remoting.RRecordZone;
+ using RRecordZone_Inside = Autodesk.Max.Remoting.RRecordZone_Inside;
+ using RRecordZone_Outside = Autodesk.Max.Remoting.RRecordZone_Outside;
+ using RViewport = Autodesk.Max.Remoting.RViewport;
+ using RCoreInterface = Autodesk.Max.Remoting.RCoreInterface;
+ using RColorSchemeHandler = Autodesk.Max.Remoting.RColorSchemeHandler;
+ using RPopupMenu = Autodesk.Max.Remoting.RPopupMenu;
+ using RPopupMenu_Custom = Autodesk.Max.Remoting.RPopupMenu_Custom;
+ using RSnap_Cycler = Autodesk.Max.Remoting.RSnap_Cycler;
+ using RProjectFolder = Autodesk.Max.Remoting.RProjectFolder;
+ using RTab_TSTR = Autodesk.Max.Remoting.RTab_TSTR;
+ using RMeshDelta = Autodesk.Max.Remoting.RMeshDelta;
+ using RRefMaker = Autodesk.Max.Remoting.RRefMaker;
+ using PreviewParams = Autodesk.Max.Remoting.PreviewParams;
+ using RPropContainer = Autodesk.Max.Remoting.RPropContainer;
+ using RINode = Autodesk.Max.Remoting.RINode;
+
+
+  /// <summary>
+  /// Proxy for a POPickPatchAttach pick mode callback.
+  /// </summary>
+  public class RPOPickPatchAttach : RPickModeCallback, IPOPickPatchAttach, IPickModeCallback, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject, IPickNodeCallback, System.IEquatable<IPickNodeCallback> {
+      #region IPOPickPatchAttach
+
+      #region Interface to Implementation
+
+     /// <summary>
+     /// The base class holds the implementation; this cast assumes it was built with an
+     /// IPOPickPatchAttach, which the constructor guarantees.
+     /// </summary>
+     internal IPOPickPatchAttach Impl { get { return (IPOPickPatchAttach)Implementation; } }
+
+     #endregion
+     /// <summary>
+     /// Unlike the field-based proxies, storage and thread switching are inherited from
+     /// RPickModeCallback.
+     /// </summary>
+     public RPOPickPatchAttach(IPOPickPatchAttach impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+     /// <summary>
+      /// Gets or sets the associated PatchObject.
+      /// </summary>
+     public IPatchObject Po {
+         get {
+             // Wraps on every read, so each get returns a new proxy; compare with Equals, not
+             // reference equality. This getter does not switch threads.
+             return new RPatchObject(Impl.Po, __Sync);
+         }
+         set {
+             // The setter accepts only an RPatchObject; any other IPatchObject, including null,
+             // throws on the cast or on Implementation.
+             Impl.Po = (IPatchObject)((RPatchObject)value).Implementation;
+         }
+     }
+     #endregion
+
+     /// <summary>
+      /// Callback method - filters node eligibility to be attached.
+      /// </summary>
+      /// <param name="node">The node to be checked.</param>
+     bool IPickNodeCallback.Filter(Autodesk.Max.IINode node) {
+         // Explicit interface member, so it is reachable only through an IPickNodeCallback
+         // reference.
+         if (InvokeRequired) return (bool)Invoke(new FilterHandler_Autodesk_Max_IPickNodeCallback(Filter_ImplPickNodeCallback), new object[] { node }); else return Filter_ImplPickNodeCallback(node);
+     }
+     private delegate bool FilterHandler_Autodesk_Max_IPickNodeCallback(Autodesk.Max.IINode node);
+     private bool Filter_ImplPickNodeCallback(Autodesk.Max.IINode node) {
+         // The node is unwrapped to its implementation before filtering; a null node is passed on
+         // as null.
+         return ((IPickNodeCallback)Impl).Filter(((node != null)?(IINode)((node as IImplementable).Implementation):(null)));
+     }
+
+       /// <summary>Compares a PickNodeCallback object to this instance.</summary>
+       /// <param name="other">The PickNodeCallback object to compare.</param>
+       /// <returns>'true' if obj is equal.</returns>
+       public bool Equals(IPickNodeCallback other) {
+           if (other == null) return false;
+
+
+           // Compares unwrapped implementations, so proxies around the same callback are equal.
+           return Implementation.Equals((other as IImplementable).Implementation);
+
+       }
+ }
+}

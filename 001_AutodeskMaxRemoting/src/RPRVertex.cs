@@ -1,0 +1,118 @@
+namespace Autodesk.Max.Remoting {
+ using System;
+ using Autodesk.Max;
+ using Autodesk.Max.Util;
+ using Autodesk.Max.Plugins;
+ using System.Runtime.Versioning;
+ using RAttrInstance = Autodesk.Max.Remoting.RAttrInstance;
+ using RAttrDef = Autodesk.Max.Remoting.RAttrDef;
+ using RAttrManager = Autodesk.Max.Remoting.RAttrManager;
+ using RGlobalAttrDef = Autodesk.Max.Remoting.RGlobalAttrDef;
+ using REvent = Autodesk.Max.Remoting.REvent;
+ using RCompletionDone = Autodesk.Max.Remoting.RCompletionDone;
+ using RCompletionStep = Autodesk.Max.Remoting.RCompletionStep;
+ using RCompletionCancel = Autodesk.Max.Remoting.RCompletionCancel;
+ using RGrid = Autodesk.Max.Remoting.RGrid;
+ using RControl = Autodesk.Max.Remoting.RControl;
+ using RInput = Autodesk.Max.Remoting.RInput;
+ using RRecordZone = Autodesk.Max.Remoting.RRecordZone;
+ using RRecordZone_Inside = Autodesk.Max.Remoting.RRecordZone_Inside;
+ using RRecordZone_Outside = Autodesk.Max.Remoting.RRecordZone_Outside;
+ using RViewport = Autodesk.Max.Remoting.RViewport;
+ using RCoreInterface = Autodesk.Max.Remoting.RCoreInterface;
+ using RColorSchemeHandler = Autodesk.Max.Remoting.RColorSchemeHandler;
+ using RPopupMenu = Autodesk.Max.Remoting.RPopupMenu;
+ using RPopupMenu_Custom = Autodesk.Max.Remoting.RPopupMenu_Custom;
+ using RSnap_Cycler = Autodesk.Max.Remoting.RSnap_Cycler;
+ using RProjectFolder = Autodesk.Max.Remoting.RProjectFolder;
+ using RTab_TSTR = Autodesk.Max.Remoting.RTab_TSTR;
+ using RMeshDelta = Autodesk.Max.Remoting.RMeshDelta;
+ using RRefMaker = Autodesk.Max.Remoting.RRefMaker;
+ using PreviewParams = Autodesk.Max.Remoting.PreviewParams;
+ using RPropContainer = Autodesk.Max.Remoting.RPropContainer;
+ using RINode = Autodesk.Max.Remoting.RINode;
+
+
+  /// <summary>
+   /// Methods: Proxy interface to an implementation of IPRVertex.
+  /// </summary>
+  public class RPRVertex : Proxy, IImplementable, IPRVertex, System.IEquatable<IPRVertex>, System.IDisposable, INativeObject {
+
+     #region Fields
+     private IPRVertex impl;
+     #endregion
+     #region Constructor
+     /// <summary>
+     /// Stores the impl without a null check; failure surfaces on first member access.
+     /// </summary>
+     public RPRVertex(IPRVertex impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+     #endregion
+     internal IPRVertex Impl { get { return impl; } }
+
+     public virtual void Dispose() { }
+     #region IImplementable
+     /// <summary>Gets the IImplementable implementation object associated with this proxy.</summary>
+     /// <value>The associated implementation.</value>
+     [CLSCompliant(false)]
+     public object Implementation { get { return (impl as IImplementable).Implementation; } }
+     #endregion
+     #region INativeObject
+     /// <summary>
+     /// Returns a pointer to the native C++ object corresponding to this Plug-in class.
+     /// </summary>
+     IntPtr INativeObject.NativePointer {
+         // Throws when the implementation is not an INativeObject.
+         get { return (Implementation as INativeObject).NativePointer; }
+     }
+     #endregion
+      /// <summary>Returns a Hash code.</summary>
+       /// <returns>A hash code.</returns>
+       public override int GetHashCode() {
+           return Implementation.GetHashCode() ;
+       }
+       /// <summary>Compares an object to this instance.</summary>
+       /// <param name="obj">The object to compare.</param>
+       /// <returns>token is 'true' if obj is equal.</returns>
+       public override bool Equals(object obj) {
+           if (obj == null) return false;
+
+
+           // A non-null argument of another type throws InvalidCastException instead of returning
+           // false.
+           return Equals((IPRVertex)obj);
+       }
+       /// <summary>Compares a PRVertex object to this instance.</summary>
+       /// <param name="other">The PRVertex object to compare.</param>
+       /// <returns>'true' if obj is equal.</returns>
+       public bool Equals(IPRVertex other) {
+           if (other == null) return false;
+
+
+           // Equal only when both unwrap to equal implementations.
+           return Implementation.Equals((other as IImplementable).Implementation);
+
+       }
+     /// <summary>
+     /// Gets or sets the vertex flags.
+      /// </summary>
+     public uint RFlags {
+         get {
+             // Unlike most members here, the flags are read and written on the calling thread with
+             // no switch to the owning thread.
+             return Impl.RFlags;
+         }
+         set {
+             Impl.RFlags = value;
+         }
+     }
+
+     /// <summary>Gets the position of the vertex.</summary>
+     public int[] Pos {
+         get {
+             // Returns whatever array the implementation returns, also without a thread switch;
+             // writes into it are not passed back through this proxy.
+             return Impl.Pos;
+         }
+     }
+ }
+}

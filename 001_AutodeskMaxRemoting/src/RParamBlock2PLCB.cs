@@ -1,0 +1,106 @@
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Remoting;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for a parameter-block post-load callback. Unlike the modifier setters, these
+    /// properties read and write the native object on the calling thread without Invoke.
+    /// </summary>
+    public class RParamBlock2PLCB : RPostLoadCallback, IParamBlock2PLCB
+    {
+        internal new IParamBlock2PLCB Impl
+        {
+            get { return (IParamBlock2PLCB)this.Implementation; }
+        }
+
+        //Start Constructor Code
+        public RParamBlock2PLCB(IParamBlock2PLCB impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+        //End Constructor Code
+        
+        public IParamVersionDesc Versions
+        {
+            get
+            {
+                {
+                    // A new proxy is built on every read, so two reads of Versions are not the
+                    // same reference. Compare them with Equals, not ==.
+                    return new RParamVersionDesc(Impl.Versions, this.__Sync);
+                }
+            }
+            set
+            {
+                // The value must be an RParamVersionDesc. Any other implementation throws
+                // InvalidCastException, and null throws NullReferenceException when Implementation
+                // is read.
+                Impl.Versions = (IParamVersionDesc)((RParamVersionDesc)value).Implementation;
+            }
+        }
+            
+        public int Count
+        {
+            get
+            {
+                {
+                    return this.Impl.Count;
+                }
+            }
+            set
+            {
+                Impl.Count = (int)value;
+            }
+        }
+            
+        public IParamBlockDesc2 Curdesc
+        {
+            get
+            {
+                {
+                    // As with Versions, every read returns a fresh wrapper that shares this
+                    // object's sync.
+                    return new RParamBlockDesc2(Impl.Curdesc, this.__Sync);
+                }
+            }
+            set
+            {
+                // Only an RParamBlockDesc2 proxy is accepted here. Its wrapped native object is
+                // what gets stored.
+                Impl.Curdesc = (IParamBlockDesc2)((RParamBlockDesc2)value).Implementation;
+            }
+        }
+            
+        public IReferenceTarget Targ
+        {
+            get
+            {
+                {
+                    return new RReferenceTarget(Impl.Targ, this.__Sync);
+                }
+            }
+            set
+            {
+                // Only an RReferenceTarget proxy is accepted, and null fails when Implementation
+                // is dereferenced.
+                Impl.Targ = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+            }
+        }
+            
+        public int PbRefNum
+        {
+            get
+            {
+                {
+                    return this.Impl.PbRefNum;
+                }
+            }
+            set
+            {
+                Impl.PbRefNum = (int)value;
+            }
+        }
+    }
+}

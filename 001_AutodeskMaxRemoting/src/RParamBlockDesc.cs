@@ -1,0 +1,136 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Remoting;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Holds the native object directly instead of going through a base Implementation property.
+    /// Identity and equality are forwarded to the wrapped object.
+    /// </summary>
+    public class RParamBlockDesc : Proxy, IImplementable, IParamBlockDesc
+    {
+        private IParamBlockDesc impl;
+        public RParamBlockDesc(IParamBlockDesc impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(sync)
+        {
+            this.impl = impl;
+        }
+        
+        internal IParamBlockDesc Impl
+        {
+            get { return impl; }
+        }
+        
+        #region IDisposable Members
+
+        /// <summary>
+        /// Does nothing. The wrapped native object is not released by disposing this proxy.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+
+        #endregion
+        
+        
+                
+        //Start Custom Member Code
+        public object Implementation
+        {
+            // Requires the wrapped impl to also implement IImplementable, otherwise reading
+            // Implementation throws InvalidCastException.
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        
+        #region INativeObject Members
+        nint INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        #endregion
+        #region Hash and Equals
+
+        /// <summary>
+        /// Hashes the underlying object, so separate proxies over the same native object land in
+        /// the same hash bucket.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+
+            // The cast throws InvalidCastException for any non-null obj that is not an
+            // IParamBlockDesc. It does not return false.
+            return this.Equals((IParamBlockDesc)obj);
+        }
+
+        #endregion
+
+        #region IParamBlockDesc Members
+
+        public bool Equals(IParamBlockDesc other)
+        {
+            if (other == null)
+                return false;
+
+            // Two proxies are equal when their underlying objects are equal. The other value must
+            // implement IImplementable.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        
+        #endregion
+        //End Custom Member Code
+        
+        public ParamType Type
+        {
+            get
+            {
+                {
+                    return this.Impl.Type;
+                }
+            }
+            set
+            {
+                Impl.Type = (ParamType)value;
+            }
+        }
+            
+        public IUserType User
+        {
+            get
+            {
+                {
+                    // Wraps the user type in a new RUserType on each read.
+                    return new RUserType(Impl.User, this.__Sync);
+                }
+            }
+            set
+            {
+                // Accepts only an RUserType proxy and stores its wrapped native object.
+                Impl.User = (IUserType)((RUserType)value).Implementation;
+            }
+        }
+            
+        public bool Animatable
+        {
+            get
+            {
+                {
+                    return this.Impl.Animatable;
+                }
+            }
+            set
+            {
+                Impl.Animatable = (bool)value;
+            }
+        }
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Base data for visible and instanced particle systems.
+    /// </summary>
+    public class RParticleData : Proxy, IImplementable, IParticleData
+    {
+        /// <summary>
+        /// Unlike the standin proxies, this class and its subclasses call Impl directly with no
+        /// InvokeRequired check, so they run on the caller's thread.
+        /// </summary>
+        IParticleData impl;
+        internal IParticleData Impl { get { return impl; } }
+        public RParticleData(IParticleData impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+        public virtual void Dispose() { }
+        #region "IImplmentable"
+        /// <summary>
+        /// Unwraps through impl's own Implementation, so nested wrappers compare and hash by the
+        /// innermost object.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+        IntPtr INativeObject.Handle
+        {
+            get { return ((INativeObject)Implementation).Handle; }
+        }
+        #endregion
+
+        #region equality
+        /// <summary>
+        /// Hashes the wrapped object so that two proxies around the same instance land in the same
+        /// bucket and compare equal.
+        /// </summary>
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            // Casting an object that does not implement IParticleData throws InvalidCastException
+            // instead of returning false.
+            return Equals((IParticleData)obj);
+        }
+        public bool Equals(IParticleData other)
+        {
+            if (other == null)
+                return false;
+            // Assumes other implements IImplementable; any other IParticleData fails the cast.
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        #endregion
+
+        #region "IParticleData"        
+        ///<summary> Physical position of the particle </summary>                
+        public IPoint3 Position
+        {
+            get
+            {
+                // Each read allocates a new wrapper; compare results with Equals, not by
+                // reference.
+                return new RPoint3(Impl.Position, __Sync);
+            }
+            set
+            {
+                // The setter only accepts RPoint3; any other IPoint3 implementation throws on the
+                // cast, and a null value throws as well.
+                Impl.Position = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        ///<summary> Physical velocity of the particle </summary>                
+        public IPoint3 Velocity
+        {
+            get
+            {
+                return new RPoint3(Impl.Velocity, __Sync);
+            }
+            set
+            {
+                Impl.Velocity = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        ///<summary> Size of the particle when re-rendering.</summary>        
+        public float Size
+        {
+            get
+            {
+                return Impl.Size;
+            }
+            set
+            {
+                Impl.Size = value;
+            }
+        }
+
+        ///<summary> How long the particle lives, from birth to death, in seconds.</summary>        
+        public float Life
+        {
+            get
+            {
+                return Impl.Life;
+            }
+            set
+            {
+                Impl.Life = value;
+            }
+        }
+
+        ///<summary> Age in seconds </summary>         
+        public float Age
+        {
+            get
+            {
+                return Impl.Age;
+            }
+            set
+            {
+                Impl.Age = value;
+            }
+        }
+
+        /// <summary> For internal system use. byte array - access via byte manipulation </summary>        
+        public byte[] Type
+        {
+            get
+            {
+                // Returns the wrapped object's array directly, without copying it.
+                return Impl.Type;
+            }
+        }
+
+        ///<summary> Matrix at particle birth time </summary> 
+        public IMatrix3 Tform
+        {
+            get
+            {
+                return new RMatrix3(Impl.Tform, __Sync);
+            }
+            set
+            {
+                Impl.Tform = (IMatrix3)((RMatrix3)value).Implementation;
+            }
+        }
+
+        ///<summary> The object that emitted the particle </summary>
+        public IObject Src
+        {
+            get
+            {
+                // A null Src gets wrapped rather than returned as null.
+                return new RObject(Impl.Src, __Sync);
+            }
+            set
+            {
+                Impl.Src = (IObject)((RObject)value).Implementation;
+            }
+        }
+        #endregion
+    }
+}

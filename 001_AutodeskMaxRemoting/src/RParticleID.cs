@@ -1,0 +1,108 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy for a native particle identifier. Index and Born read and write Impl directly on the
+	/// calling thread.
+	/// </summary>
+	public class RParticleID : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IParticleID {
+		private Autodesk.Max.IParticleID impl;
+		public RParticleID(Autodesk.Max.IParticleID impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.IParticleID Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		/// <summary>
+		/// Dispose releases nothing, and the native object stays alive.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<IParticleID> Members
+
+		/// <summary>
+		/// Hashes the wrapped object so that separate proxies around one native object agree,
+		/// consistent with Equals.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-IParticleID argument throws InvalidCastException instead of returning false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.IParticleID)obj);
+		}
+
+		public bool Equals (Autodesk.Max.IParticleID other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region IParticleID Members
+
+		public int Index { 
+			get {
+				return Impl.Index;
+			}
+			set {
+				Impl.Index = value;
+			}
+		}
+
+		public int Born { 
+			get {
+				return Impl.Born;
+			}
+			set {
+				Impl.Born = value;
+			}
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

@@ -1,0 +1,54 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Standalone proxy for particle material data and the base class of RPartwithMtl and
+    /// RTexMatData.
+    /// </summary>
+    public class RParticleMatData : Proxy, IImplementable, IParticleMatData, IEquatable<IParticleMatData>, IDisposable, INativeObject
+    {
+        private IParticleMatData impl;
+        internal IParticleMatData Impl { get { return impl; } }
+
+        /// <summary>
+        /// Does nothing: disposing the wrapper leaves the native object untouched.
+        /// </summary>
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// A non-null object of another type throws InvalidCastException instead of returning
+        /// false.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IParticleMatData)obj); }
+
+        // IEquatable<IParticleMatData>
+        public bool Equals(IParticleMatData other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// The value is read and written on the calling thread, with no marshalling through the
+        /// invoker.
+        /// </summary>
+        public ushort Mtltbl
+        {
+            get { return Impl.Mtltbl; }
+            set { Impl.Mtltbl = value; }
+        }
+
+        public ushort Matid
+        {
+            get { return Impl.Matid; }
+            set { Impl.Matid = value; }
+        }
+
+        public RParticleMatData(IParticleMatData impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+    }
+}

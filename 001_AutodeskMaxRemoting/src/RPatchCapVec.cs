@@ -1,0 +1,110 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.Remoting.MaxSDK;
+
+///This is a generated class.
+
+#pragma warning disable 1591
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Wraps an IPatchCapVec; only OperatorEquals is marshalled to the owning thread.
+	/// </summary>
+	public class RPatchCapVec : Proxy ,IImplementable,IPatchCapVec
+		, IEquatable<IPatchCapVec>, IDisposable, INativeObject
+	{
+		private  IPatchCapVec impl;
+
+		public RPatchCapVec( IPatchCapVec impl, System.ComponentModel.ISynchronizeInvoke sync ) : base(sync) 
+		{
+			
+			this.impl = impl;
+		}
+
+		internal IPatchCapVec Impl
+		{
+			get
+			{
+				return impl ;
+			}
+		}
+		public virtual void Dispose( )
+		{
+		}
+
+
+		public object Implementation
+		{
+			get { return (this.impl as IImplementable).Implementation ; }
+		}
+
+		IntPtr INativeObject.NativePointer
+		{
+			get { return ((INativeObject)this.Implementation).NativePointer ; }
+		}
+
+		public override int GetHashCode( )
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals( object obj )
+		{
+			if ( obj == null ) {
+				return false ;
+			}
+			// A non-null argument that is not an IPatchCapVec throws InvalidCastException.
+			return Equals((IPatchCapVec)obj);
+		}
+		
+		public bool Equals( IPatchCapVec other )
+		{
+			if ( (object)other == null ) {
+				return false ;
+			}
+			return this.Implementation.Equals((other as IImplementable).Implementation );
+		}
+		public int Type
+		{
+			get {return Impl.Type;}
+			set {Impl.Type = value;}
+		}
+
+		public int Poly
+		{
+			get {return Impl.Poly;}
+			set {Impl.Poly = value;}
+		}
+
+		public int Index
+		{
+			get {return Impl.Index;}
+			set {Impl.Index = value;}
+		}
+
+		/// <summary>
+		/// Compares field values through the wrapped object, unlike Equals, which compares the
+		/// identity of the wrapped objects.
+		/// </summary>
+		public bool OperatorEquals( IPatchCapVec b )
+		{
+			if ( ! this.InvokeRequired ) {
+				return this.OperatorEquals_ImplPatchCapVec(b);
+			} else {
+				return (bool)this.Invoke(new OperatorEqualsHandler(this.OperatorEquals_ImplPatchCapVec), new object[] {b});
+			}
+		}
+
+		private bool OperatorEquals_ImplPatchCapVec( IPatchCapVec b )
+		{
+			// The argument is unwrapped so that both sides of the comparison are the underlying
+			// objects.
+			return impl.OperatorEquals(b == null ? null : (IPatchCapVec)(b as IImplementable).Implementation);
+		}
+
+		private delegate bool OperatorEqualsHandler(IPatchCapVec b);
+
+	}
+}
+#pragma warning restore 1591

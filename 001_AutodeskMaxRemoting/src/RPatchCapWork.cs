@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Proxy with no members beyond identity: equality, the hash and the native handle.
+    /// </summary>
+    public class RPatchCapWork : Proxy, IImplementable, IPatchCapWork, IEquatable<IPatchCapWork>, IDisposable, INativeObject
+    {
+        private IPatchCapWork impl;
+        internal IPatchCapWork Impl { get { return impl; } }
+
+        /// <summary>
+        /// Does nothing; the native object is not released.
+        /// </summary>
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// Equality is by wrapped implementation. An object of another type throws
+        /// InvalidCastException.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IPatchCapWork)obj); }
+
+        // IEquatable<IPatchCapWork>
+        public bool Equals(IPatchCapWork other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public RPatchCapWork(IPatchCapWork impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+    }
+}

@@ -1,0 +1,177 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+    using Autodesk.Max.Remoting;
+    
+    /// <summary>Autodesk.MAX remoting wrapper class.</summary>
+    public class RPatchCapper : Proxy, IImplementable, IPatchCapper, System.IEquatable<IPatchCapper>, System.IDisposable, INativeObject
+    {
+        
+        /// <summary>
+        /// The wrapped capper. It must also be IImplementable, because Implementation and Equals
+        /// cast it.
+        /// </summary>
+        private IPatchCapper impl;
+        
+        public RPatchCapper(IPatchCapper impl, System.ComponentModel.ISynchronizeInvoke sync) : 
+                base(sync)
+        {
+            this.impl = impl;
+        }
+        
+        /// <summary>Get the underlying impl</summary>
+        internal IPatchCapper Impl
+        {
+            get
+            {
+                return this.impl;
+            }
+        }
+        
+        /// <summary>Disposes the object.</summary>
+        public virtual void Dispose()
+        {
+        }
+        
+        /// <summary>Returns the remote implementation which this object control.</summary>
+        public object Implementation
+        {
+            get
+            {
+                // This returns the implementation behind impl, one level down, and hashing,
+                // equality and the native pointer all depend on it.
+                return ((IImplementable)(impl)).Implementation;
+            }
+        }
+        
+        /// <summary>Returns the native pointer of the remote implementation.</summary>
+        System.IntPtr INativeObject.NativePointer
+        {
+            get
+            {
+                return ((INativeObject)(this.Implementation)).NativePointer;
+            }
+        }
+        
+        /// <summary>Calls GetHashCode on the remote implementation object and returns its value.</summary>
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+        
+        /// <summary>Calls Equals on the remote implementation object and returns its value.</summary>
+        public override bool Equals(object obj)
+        {
+            if ((obj == null))
+            {
+                return false;
+            }
+            // A non-null object that is not an IPatchCapper throws InvalidCastException here
+            // instead of returning false.
+            return this.Equals(((IPatchCapper)(obj)));
+        }
+        
+        /// <summary>Calls Equals on the remote implementation object and returns its value.</summary>
+        public bool Equals(IPatchCapper other)
+        {
+            if ((other == null))
+            {
+                return false;
+            }
+            // Wrappers around the same inner capper compare equal, matching GetHashCode.
+            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+        }
+        
+        /// <summary>The number of loops of patch edges</summary>
+        public int NumPolys
+        {
+            get
+            {
+                // Properties are not marshalled. They touch Impl on the calling thread.
+                return this.Impl.NumPolys;
+            }
+            set
+            {
+                this.Impl.NumPolys = value;
+            }
+        }
+        
+        /// <summary>A pointer to the array of PCStr's - must be size NumPolys</summary>
+        public IPatchCapPoly Polys
+        {
+            get
+            {
+                // This wraps whatever Polys returns without a null check, unlike the indexer
+                // below, which returns null for a null poly.
+                return new RPatchCapPoly(this.Impl.Polys, this.__Sync);
+            }
+            set
+            {
+                // Only an RPatchCapPoly is accepted. Any other implementation throws
+                // InvalidCastException.
+                this.Impl.Polys = ((IPatchCapPoly)(((RPatchCapPoly)(value)).Implementation));
+            }
+        }
+        
+        /// <summary>Gets the polys at index</summary>
+        public IPatchCapPoly this[int index]
+        {
+            get
+            {
+                // The index is passed through unchecked. The poly is fetched on the owning thread
+                // and then wrapped with the same sync.
+                IPatchCapPoly result = (this.InvokeRequired ? (IPatchCapPoly)this.Invoke(new GetHandler(this.Get_ImplPatchCapper), new object[] { index }) : this.Get_ImplPatchCapper(index));
+                if ((result == null))
+                {
+                    return null;
+                }
+                return new RPatchCapPoly(result, this.__Sync);
+            }
+        }
+        
+        private IPatchCapPoly Get_ImplPatchCapper(int index)
+        {
+            return this.Impl[index];
+        }
+        
+        /// <summary>Creates a cap from a single patch
+        /// 
+        /// 
+        /// the patch's edges, assume all visible
+        /// </summary>
+        public int CapPatchMesh(IPatchMesh mesh, IPatchCapInfo capInfo, bool flip, uint smooth, IMatrix3 tm, int mtlID)
+        {
+            if (this.InvokeRequired)
+            {
+                // The int result of Impl is unboxed from Invoke.
+                return ((int)(this.Invoke(new CapPatchMeshHandler(this.CapPatchMesh_ImplPatchCapper), new object[] {
+                    mesh,
+                    capInfo,
+                    flip,
+                    smooth,
+                    tm,
+                    mtlID})));
+            }
+            return CapPatchMesh_ImplPatchCapper(mesh, capInfo, flip, smooth, tm, mtlID);
+        }
+        
+        private int CapPatchMesh_ImplPatchCapper(IPatchMesh mesh, IPatchCapInfo capInfo, bool flip, uint smooth, IMatrix3 tm, int mtlID)
+        {
+            // The mesh, cap info and matrix are each unwrapped, and a null stays null. The flag,
+            // smoothing value and material ID are passed as given.
+            return this.Impl.CapPatchMesh(((mesh != null) 
+                            ? ((IPatchMesh)((mesh as IImplementable).Implementation)) 
+                            : null), ((capInfo != null) 
+                            ? ((IPatchCapInfo)((capInfo as IImplementable).Implementation)) 
+                            : null), flip, smooth, ((tm != null) 
+                            ? ((IMatrix3)((tm as IImplementable).Implementation)) 
+                            : null), mtlID);
+        }
+        
+        private delegate int CapPatchMeshHandler(IPatchMesh mesh, IPatchCapInfo capInfo, bool flip, uint smooth, IMatrix3 tm, int mtlID);
+        
+        private delegate IPatchCapPoly GetHandler(int index);
+    }
+}

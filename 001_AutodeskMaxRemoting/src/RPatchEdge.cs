@@ -1,0 +1,153 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.Remoting.MaxSDK;
+
+///This is a generated class.
+
+#pragma warning disable 1591
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Wraps an IPatchEdge; Save and Load run on the owning thread, while the index properties are
+	/// forwarded directly.
+	/// </summary>
+	public class RPatchEdge : Proxy ,IImplementable,IPatchEdge
+		, IEquatable<IPatchEdge>, IDisposable, INativeObject
+	{
+		private  IPatchEdge impl;
+
+		public RPatchEdge( IPatchEdge impl, System.ComponentModel.ISynchronizeInvoke sync ) : base(sync) 
+		{
+			
+			this.impl = impl;
+		}
+
+		internal IPatchEdge Impl
+		{
+			get
+			{
+				return impl ;
+			}
+		}
+		public virtual void Dispose( )
+		{
+		}
+
+
+		public object Implementation
+		{
+			get { return (this.impl as IImplementable).Implementation ; }
+		}
+
+		IntPtr INativeObject.NativePointer
+		{
+			get { return ((INativeObject)this.Implementation).NativePointer ; }
+		}
+
+		public override int GetHashCode( )
+		{
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals( object obj )
+		{
+			if ( obj == null ) {
+				return false ;
+			}
+			// A non-null argument that is not an IPatchEdge throws InvalidCastException.
+			return Equals((IPatchEdge)obj);
+		}
+		
+		public bool Equals( IPatchEdge other )
+		{
+			if ( (object)other == null ) {
+				return false ;
+			}
+			return this.Implementation.Equals((other as IImplementable).Implementation );
+		}
+		public int V1
+		{
+			get {return Impl.V1;}
+			set {Impl.V1 = value;}
+		}
+
+		public int Vec12
+		{
+			get {return Impl.Vec12;}
+			set {Impl.Vec12 = value;}
+		}
+
+		public int Vec21
+		{
+			get {return Impl.Vec21;}
+			set {Impl.Vec21 = value;}
+		}
+
+		public int V2
+		{
+			get {return Impl.V2;}
+			set {Impl.V2 = value;}
+		}
+
+		public ITab<int> Patches
+		{
+			// Each read builds a new RTab around the current list of patch indices.
+			get {return new RTab<int>(Impl.Patches,this.__Sync );}
+			// Only an RTab is accepted here; any other ITab throws InvalidCastException.
+			set {Impl.Patches = (ITab<int>)((RTab<int>)value).Implementation;}
+		}
+
+		public int Aux1
+		{
+			get {return Impl.Aux1;}
+			set {Impl.Aux1 = value;}
+		}
+
+		public int Aux2
+		{
+			get {return Impl.Aux2;}
+			set {Impl.Aux2 = value;}
+		}
+
+		public IOResult Save( IISave isave )
+		{
+			if ( ! this.InvokeRequired ) {
+				return this.Save_ImplPatchEdge(isave);
+			} else {
+				// Blocks until the save has finished on the owning thread, then returns its
+				// IOResult.
+				return (IOResult)this.Invoke(new SaveHandler(this.Save_ImplPatchEdge), new object[] {isave});
+			}
+		}
+
+		private IOResult Save_ImplPatchEdge( IISave isave )
+		{
+			// The save handle is unwrapped so that the wrapped edge writes through the underlying
+			// object.
+			return impl.Save(isave == null ? null : (IISave)(isave as IImplementable).Implementation);
+		}
+
+		public IOResult Load( IILoad iload )
+		{
+			if ( ! this.InvokeRequired ) {
+				return this.Load_ImplPatchEdge(iload);
+			} else {
+				// Blocks until the load has finished on the owning thread, then returns its
+				// IOResult.
+				return (IOResult)this.Invoke(new LoadHandler(this.Load_ImplPatchEdge), new object[] {iload});
+			}
+		}
+
+		private IOResult Load_ImplPatchEdge( IILoad iload )
+		{
+			return impl.Load(iload == null ? null : (IILoad)(iload as IImplementable).Implementation);
+		}
+
+		private delegate IOResult LoadHandler(IILoad iload);
+
+		private delegate IOResult SaveHandler(IISave isave);
+
+	}
+}
+#pragma warning restore 1591

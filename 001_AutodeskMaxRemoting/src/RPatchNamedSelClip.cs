@@ -1,0 +1,74 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	public class RPatchNamedSelClip : Proxy, IImplementable, IPatchNamedSelClip, IEquatable<IPatchNamedSelClip>, IDisposable, INativeObject
+	{
+
+		private IPatchNamedSelClip impl;
+
+		public RPatchNamedSelClip(IPatchNamedSelClip impl, ISynchronizeInvoke sync) : base (sync)
+		{
+			this.impl = impl;
+		}
+
+		internal IPatchNamedSelClip Impl {
+			get { return impl; }
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation {
+			get { return ((IImplementable) impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer {
+			get { return ((INativeObject) this.Implementation).NativePointer; }
+		}
+
+		/// <summary>
+		/// Hashing and equality both use the unwrapped Implementation, so two proxies around the
+		/// same object count as equal.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if(null == obj)
+			{
+				return false;
+			}
+			// A non-null obj that is not an IPatchNamedSelClip throws InvalidCastException here
+			// instead of returning false.
+			return this.Equals((IPatchNamedSelClip) obj);
+		}
+		public bool Equals(IPatchNamedSelClip other)
+		{
+			if(null == (object) other)
+			{
+				return false;
+			}
+			return this.Implementation.Equals(((IImplementable) other).Implementation);
+		}
+	      #region FrameworkProperties
+	      public string Name {
+	      	get { return Impl.Name; }
+	            set { Impl.Name = value; }
+	      }
+	      public ITab<IBitArray> Sets {
+	      	// Sets is wrapped in a new RTab on each get, using this proxy's synchronizer, so the
+	      	// returned table is a fresh wrapper every time.
+	      	get { return new RTab<IBitArray>(Impl.Sets, __Sync); }
+	            // The setter needs an RTab, because it casts the value to RTab and stores that
+	            // wrapper's Implementation.
+	            set { Impl.Sets = (ITab<IBitArray>) ((RTab<IBitArray>) value).Implementation; }
+	      }
+	    #endregion
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting 
+{
+	/// <summary>
+	/// Proxy for an IPatchObjectRestore; all members beyond Rec and Po come from RRestoreObj, which
+	/// holds the wrapped object and the sync target.
+	/// </summary>
+	public class RPatchObjectRestore : RRestoreObj, IPatchObjectRestore, IRestoreObj, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
+	{
+		internal IPatchObjectRestore Impl
+		{
+			get
+			{
+				return (IPatchObjectRestore) Implementation;
+			}
+		}
+		public RPatchObjectRestore(IPatchObjectRestore impl, ISynchronizeInvoke sync) : base(impl, sync)
+		{
+		}
+		// properties
+		public IPOModRecord Rec
+		{
+			get
+			{
+					return new RPOModRecord(Impl.Rec, __Sync); 
+			}
+			set
+			{
+				// The setter only takes an RPOModRecord; any other IPOModRecord, or null, throws
+				// on the cast.
+				Impl.Rec = (IPOModRecord) ((RPOModRecord)value).Implementation;
+			}
+		}
+		public IPatchObject Po
+		{
+			get
+			{
+					// The getter wraps the value without checking for null and reads it on the
+					// calling thread, not through Invoke.
+					return new RPatchObject(Impl.Po, __Sync); 
+			}
+			set
+			{
+				Impl.Po = (IPatchObject) ((RPatchObject)value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,57 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Proxy for a patch segment's three integer fields.
+    /// </summary>
+    public class RPatchSeg : Proxy, IImplementable, IPatchSeg, IEquatable<IPatchSeg>, IDisposable, INativeObject
+    {
+        private IPatchSeg impl;
+        internal IPatchSeg Impl { get { return impl; } }
+
+        /// <summary>
+        /// Does nothing; the native object is not released.
+        /// </summary>
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// A non-null object that is not an IPatchSeg throws instead of returning false.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IPatchSeg)obj); }
+
+        // IEquatable<IPatchSeg>
+        public bool Equals(IPatchSeg other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        /// <summary>
+        /// Reads and writes go directly to the native object; no range check is made on this side.
+        /// </summary>
+        public int Vert
+        {
+            get { return Impl.Vert; }
+            set { Impl.Vert = value; }
+        }
+
+        public int Vec1
+        {
+            get { return Impl.Vec1; }
+            set { Impl.Vec1 = value; }
+        }
+
+        public int Vec2
+        {
+            get { return Impl.Vec2; }
+            set { Impl.Vec2 = value; }
+        }
+
+        public RPatchSeg(IPatchSeg impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+    }
+}

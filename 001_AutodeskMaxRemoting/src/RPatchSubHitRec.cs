@@ -1,0 +1,131 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting 
+{
+	/// <summary>
+	/// Proxy for an IPatchSubHitRec; equality and hashing go by the wrapped native object, so two
+	/// proxies of one record compare equal.
+	/// </summary>
+	public class RPatchSubHitRec : Proxy, IImplementable, IPatchSubHitRec, IEquatable<IPatchSubHitRec>, IDisposable, INativeObject
+	{
+		private delegate IPatchSubHitRec NextHandler();
+		private IPatchSubHitRec impl;
+		public RPatchSubHitRec(IPatchSubHitRec impl, ISynchronizeInvoke sync):base(sync)
+		{
+			this.impl = impl;
+		}
+		internal IPatchSubHitRec Impl
+		{
+			get
+			{
+				return impl;
+			}
+		}
+		/// <summary>
+		/// Nothing to free here; the proxy does not own the wrapped object.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+		public object Implementation 
+		{ 
+			get { return ((IImplementable)impl).Implementation; } 
+		}
+		unsafe IntPtr INativeObject.NativePointer 
+		{
+			get 
+			{ 
+				return ((INativeObject)Implementation).NativePointer; 
+			}
+		}
+		public override int GetHashCode()
+		{
+			return Implementation.GetHashCode();
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// A non-null object that is not an IPatchSubHitRec throws InvalidCastException here
+			// instead of returning false.
+			return Equals((IPatchSubHitRec) obj);
+		}
+		public bool Equals(IPatchSubHitRec other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// The other side must implement IImplementable, or the cast throws.
+			return Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		// properties
+		public uint Dist
+		{
+			get
+			{
+					return Impl.Dist; 
+			}
+			set
+			{
+				Impl.Dist = value;
+			}
+		}
+		public IPatchMesh Patch
+		{
+			get
+			{
+					// Plain properties read and write on the calling thread; only members with a
+					// handler delegate are marshalled.
+					return new RPatchMesh(Impl.Patch, __Sync); 
+			}
+			set
+			{
+				Impl.Patch = (IPatchMesh) ((RPatchMesh)value).Implementation;
+			}
+		}
+		public int Index
+		{
+			get
+			{
+					return Impl.Index; 
+			}
+			set
+			{
+				Impl.Index = value;
+			}
+		}
+		public int Type
+		{
+			get
+			{
+					return Impl.Type; 
+			}
+			set
+			{
+				Impl.Type = value;
+			}
+		}
+		public IPatchSubHitRec Next
+		{
+			get
+			{
+					// Next is marshalled to the owning thread when the caller is on another one.
+					IPatchSubHitRec value = InvokeRequired ? 
+					(IPatchSubHitRec) Invoke(new NextHandler(Next_ImplPatchSubHitRec), new object[] {}) : 
+					Next_ImplPatchSubHitRec();
+					// A null Next ends the chain and is returned as null, not wrapped; any other
+					// record gets a new proxy on the same sync target.
+					return value == null ? null : new RPatchSubHitRec(value, __Sync);
+			}
+		}
+		private IPatchSubHitRec Next_ImplPatchSubHitRec()
+		{
+			return Impl.Next;
+		}
+	}
+}

@@ -1,0 +1,126 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy for native goal and force output. No member here marshals to the owning thread.
+	/// </summary>
+	public class RPerformOut : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.IPerformOut {
+		private Autodesk.Max.IPerformOut impl;
+		public RPerformOut(Autodesk.Max.IPerformOut impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.IPerformOut Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<IPerformOut> Members
+
+		/// <summary>
+		/// Hashing and equality use the unwrapped object, because each read of Frc or Goal yields a
+		/// new wrapper.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.IPerformOut)obj);
+		}
+
+		public bool Equals (Autodesk.Max.IPerformOut other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region IPerformOut Members
+
+		/// <summary>
+		/// Each read returns a new RPoint3. The setter accepts only an RPoint3, and any other
+		/// IPoint3 throws InvalidCastException.
+		/// </summary>
+		public Autodesk.Max.IPoint3 Frc { 
+			get {
+				return new Autodesk.Max.Remoting.RPoint3(Impl.Frc, __Sync);
+			}
+			set {
+				Impl.Frc = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+			}
+		}
+
+		public Autodesk.Max.IPoint3 Goal { 
+			get {
+				return new Autodesk.Max.Remoting.RPoint3(Impl.Goal, __Sync);
+			}
+			set {
+				Impl.Goal = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+			}
+		}
+
+		public float Speedwt { 
+			get {
+				return Impl.Speedwt;
+			}
+			set {
+				Impl.Speedwt = value;
+		}
+	}
+
+		/// <summary>
+		/// A plain float pass-through. Writes go straight to Impl without range checks.
+		/// </summary>
+		public float SpeedAtGoalwt { 
+			get {
+				return Impl.SpeedAtGoalwt;
+			}
+			set {
+				Impl.SpeedAtGoalwt = value;
+			}
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

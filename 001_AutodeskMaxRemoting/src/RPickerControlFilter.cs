@@ -1,0 +1,35 @@
+using Autodesk.Max;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    public partial class RPickerControlFilter : RPickNodeCallback, IPickerControlFilter, global::Autodesk.Max.IPickNodeCallback, IEquatable<IPickNodeCallback>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// Impl casts the stored implementation to the filter interface.
+        /// </summary>
+        internal Autodesk.Max.IPickerControlFilter Impl
+        {
+            get { return (Autodesk.Max.IPickerControlFilter)base.Implementation; }
+        }
+        public RPickerControlFilter(Autodesk.Max.IPickerControlFilter impl, ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+
+        public IValue FilterFn
+        {
+            get { return new RValue(Impl.FilterFn, __Sync); }
+            set { Impl.FilterFn = ((RValue)value).Implementation as Autodesk.Max.IValue; }
+        }
+
+        public IPickerControl Picker
+        {
+            // The getter builds a new proxy on each read, sharing the same sync object as this
+            // proxy.
+            get { return new RPickerControl(Impl.Picker, __Sync); }
+            // A value that is not an RPickerControl fails the cast, and a null value throws.
+            set { Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
+        }
+    }
+}

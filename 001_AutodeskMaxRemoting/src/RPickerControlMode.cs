@@ -1,0 +1,40 @@
+using Autodesk.Max;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    public partial class RPickerControlMode : RPickModeCallback, IPickerControlMode, global::Autodesk.Max.IPickModeCallback, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject
+    {
+        internal Autodesk.Max.IPickerControlMode Impl
+        {
+            // Impl reads the base Implementation, so this type depends on the base having wrapped
+            // an IPickerControlMode.
+            get { return (Autodesk.Max.IPickerControlMode)base.Implementation; }
+        }
+        public RPickerControlMode(Autodesk.Max.IPickerControlMode impl, ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+
+        public IPickerControlFilter PickFilter
+        {
+            // A new proxy is returned on every read, so compare results with Equals, never by
+            // reference.
+            get { return new RPickerControlFilter(Impl.PickFilter, __Sync); }
+            set { Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
+        }
+
+        public string Msg
+        {
+            get { return Impl.Msg; }
+            set { Impl.Msg = value; }
+        }
+
+        public IPickerControl Picker
+        {
+            get { return new RPickerControl(Impl.Picker, __Sync); }
+            // The setter only accepts an RPickerControl and unwraps it to its native object.
+            set { Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
+        }
+    }
+}

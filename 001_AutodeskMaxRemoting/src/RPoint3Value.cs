@@ -1,0 +1,89 @@
+namespace Autodesk.Max.Remoting
+{
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Point-value proxy built on RValue. The implementation is held by the base class and reached
+    /// through Implementation.
+    /// </summary>
+    public class RPoint3Value : RValue, IPoint3Value
+    {
+        internal new IPoint3Value Impl
+        {
+            get
+            {
+                // Hides the base Impl with a narrower type. The cast fails if the base holds
+                // anything that is not an IPoint3Value.
+                return (IPoint3Value)Implementation;
+            }
+        }
+
+        public RPoint3Value(IPoint3Value impl, ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+
+
+        // IPoint3Value inherited interfaces
+        public IPoint3 P
+        {
+            // Not marshalled: Impl.P is read on the calling thread, and a new RPoint3 is made on
+            // every read, even when P is null.
+            get
+            {
+                return new RPoint3(Impl.P, __Sync);
+            }
+            set
+            {
+                // Accepts only an RPoint3 proxy; any other IPoint3, including a raw
+                // implementation, throws InvalidCastException, and null throws
+                // NullReferenceException.
+                Impl.P = (IPoint3)((RPoint3)(object)value).Implementation;
+            }
+        }
+
+        public IValue ClassOfVf(IValue arg_list, int count)
+        {
+            IValue value = InvokeRequired ? (IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplPoint3Value), new object[] { arg_list, count }) : ClassOfVf_ImplPoint3Value(arg_list, count);
+            if (value == null) return null;
+            // Results are wrapped as plain RValue, not as a more specific proxy type.
+            return new RValue(value, __Sync);
+        }
+
+        private IValue ClassOfVf_ImplPoint3Value(IValue arg_list, int count)
+        {
+            // The argument list is unwrapped to its implementation, while count is passed through
+            // unchanged.
+            return Impl.ClassOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count);
+        }
+
+        public IValue IsKindOfVf(IValue arg_list, int count)
+        {
+            IValue value = InvokeRequired ? (IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplPoint3Value), new object[] { arg_list, count }) : IsKindOfVf_ImplPoint3Value(arg_list, count);
+            if (value == null) return null;
+            return new RValue(value, __Sync);
+        }
+
+        private IValue IsKindOfVf_ImplPoint3Value(IValue arg_list, int count)
+        {
+            return Impl.IsKindOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count);
+        }
+
+        public IValue SuperClassOfVf(IValue arg_list, int count)
+        {
+            IValue value = InvokeRequired ? (IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplPoint3Value), new object[] { arg_list, count }) : SuperClassOfVf_ImplPoint3Value(arg_list, count);
+            if (value == null) return null;
+            return new RValue(value, __Sync);
+        }
+
+        private IValue SuperClassOfVf_ImplPoint3Value(IValue arg_list, int count)
+        {
+            return Impl.SuperClassOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count);
+        }
+
+        private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
+
+        private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
+
+        private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
+    }
+}

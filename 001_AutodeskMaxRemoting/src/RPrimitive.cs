@@ -1,0 +1,23 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Extends the function wrapper; Impl re-casts the shared implementation instead of keeping a
+  /// second field.
+  /// </summary>
+  public class RPrimitive : RFunction, Autodesk.Max.IPrimitive {
+    internal new Autodesk.Max.IPrimitive Impl { get { return (Autodesk.Max.IPrimitive) Implementation; } }
+    public RPrimitive(Autodesk.Max.IPrimitive impl, ISynchronizeInvoke sync) : base(impl, sync) {}
+    #region IPrimitive Impl
+    /// <summary>
+    /// Flags_ and FnPtr are read and written on the calling thread; the delegate is handed over as
+    /// is, without wrapping.
+    /// </summary>
+    public short Flags_ { get { return Impl.Flags_; } set { Impl.Flags_ = value; } }
+
+    public Autodesk.Max.GlobalDelegates.Delegate20 FnPtr { get { return Impl.FnPtr; } set { Impl.FnPtr = value; } }
+
+    #endregion
+  }
+}

@@ -1,0 +1,37 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Extends the thunk wrapper for property thunks; Impl re-casts the shared implementation.
+  /// </summary>
+  public class RPropertyThunk : RThunk, Autodesk.Max.IPropertyThunk {
+    internal new Autodesk.Max.IPropertyThunk Impl { get { return (Autodesk.Max.IPropertyThunk) Implementation; } }
+    public RPropertyThunk(Autodesk.Max.IPropertyThunk impl, ISynchronizeInvoke sync) : base(impl, sync) {}
+    #region IPropertyThunk Impl
+    /// <summary>
+    /// The getter always wraps, even a null value. The setter needs an RValue: any other IValue
+    /// throws InvalidCastException and null throws NullReferenceException.
+    /// </summary>
+    public Autodesk.Max.IValue TargetCode { get { return new Autodesk.Max.Remoting.RValue(Impl.TargetCode, __Sync); } set { Impl.TargetCode = (IValue)((Remoting.RValue)value).Implementation; } }
+
+    public Autodesk.Max.IValue PropertyName { get { return new Autodesk.Max.Remoting.RValue(Impl.PropertyName, __Sync); } set { Impl.PropertyName = (IValue)((Remoting.RValue)value).Implementation; } }
+
+    private delegate Autodesk.Max.IValue EvalHandler(Autodesk.Max.IValue arg_list, int count);
+    /// <summary>
+    /// The argument list is unwrapped on the owning thread; count is passed through unchecked, and
+    /// a null result returns null.
+    /// </summary>
+    public Autodesk.Max.IValue Eval(Autodesk.Max.IValue arg_list, int count) {
+      Autodesk.Max.IValue retval = InvokeRequired ?
+       (Autodesk.Max.IValue) Invoke(new EvalHandler(Eval_ImplPropertyThunk), new object[] {arg_list,count}) :
+       Eval_ImplPropertyThunk(arg_list,count);
+      if (retval == null) return null;
+      return new Autodesk.Max.Remoting.RValue(retval, __Sync);
+    }
+    private Autodesk.Max.IValue Eval_ImplPropertyThunk(Autodesk.Max.IValue arg_list, int count) {
+      return Impl.Eval(arg_list != null ? (Autodesk.Max.IValue) (arg_list as Autodesk.Max.IImplementable).Implementation : null,count);
+    }
+    #endregion
+  }
+}

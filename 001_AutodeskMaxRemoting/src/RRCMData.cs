@@ -1,0 +1,58 @@
+using System;
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Standalone proxy; equality and hashing follow the wrapped implementation.
+	/// </summary>
+	public class RRCMData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IRCMData {
+		private Autodesk.Max.IRCMData impl;
+		internal Autodesk.Max.IRCMData Impl {
+			get { return impl; }
+		}
+		public RRCMData(Autodesk.Max.IRCMData impl, System.ComponentModel.ISynchronizeInvoke sync) :base(sync) {
+			this.impl = impl;
+		}
+		public virtual void Dispose() {}
+		public Object Implementation {
+			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+		}
+		IntPtr Autodesk.Max.INativeObject.NativePointer {
+			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
+		}
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+		/// <summary>
+		/// A non-IRCMData argument throws InvalidCastException rather than returning false.
+		/// </summary>
+		public override bool Equals(Object obj) {
+			if (null == obj)
+				return false;
+			return Equals((Autodesk.Max.IRCMData) obj);
+		}
+		public bool Equals(Autodesk.Max.IRCMData other) {
+			if (null == (Object) other)
+				return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+		}
+			/// <summary>
+			/// Setter needs an RRightClickMenu; the getter always makes a new wrapper.
+			/// </summary>
+			public Autodesk.Max.IRightClickMenu Menu {
+				get { return new RRightClickMenu(Impl.Menu, __Sync); }
+				set { Impl.Menu = (Autodesk.Max.IRightClickMenu)((Autodesk.Max.Remoting.RRightClickMenu)value).Implementation; }
+			}
+
+			/// <summary>
+			/// Ids are copied through unchanged with no marshalling.
+			/// </summary>
+			public UInt32 MenuId {
+				get { return Impl.MenuId; }
+				set { Impl.MenuId = value; }
+			}
+
+			public UInt32 ManagerId {
+				get { return Impl.ManagerId; }
+				set { Impl.ManagerId = value; }
+			}
+	}
+}

@@ -1,0 +1,134 @@
+using System;
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Menu proxy; plain properties forward directly while the class-query methods marshal to the
+	/// owning thread.
+	/// </summary>
+	public class RRCMenu : RValue, Autodesk.Max.IRCMenu {
+		internal new Autodesk.Max.IRCMenu Impl {
+			get { return (Autodesk.Max.IRCMenu)Implementation; }
+		}
+		public RRCMenu(Autodesk.Max.IRCMenu impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
+			/// <summary>
+			/// Every getter returns a new wrapper each call; setters accept only the matching R
+			/// proxy type.
+			/// </summary>
+			public Autodesk.Max.IValue Name {
+				get { return new RValue(Impl.Name, __Sync); }
+				set { Impl.Name = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+			}
+
+			public Autodesk.Max.IHashTable LocalScope {
+				get { return new RHashTable(Impl.LocalScope, __Sync); }
+				set { Impl.LocalScope = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
+			}
+
+			public Autodesk.Max.IMenuItem Items {
+				get { return new RMenuItem(Impl.Items, __Sync); }
+				set { Impl.Items = (Autodesk.Max.IMenuItem)((Autodesk.Max.Remoting.RMenuItem)value).Implementation; }
+			}
+
+			/// <summary>
+			/// ItemCount and LocalCount are plain values copied through without checks against
+			/// Items or Locals.
+			/// </summary>
+			public Int32 ItemCount {
+				get { return Impl.ItemCount; }
+				set { Impl.ItemCount = value; }
+			}
+
+			public Autodesk.Max.IValue Locals {
+				get { return new RValue(Impl.Locals, __Sync); }
+				set { Impl.Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+			}
+
+			public Autodesk.Max.IValue LocalInits {
+				get { return new RValue(Impl.LocalInits, __Sync); }
+				set { Impl.LocalInits = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+			}
+
+			public Int32 LocalCount {
+				get { return Impl.LocalCount; }
+				set { Impl.LocalCount = value; }
+			}
+
+			public Autodesk.Max.IHashTable Handlers {
+				get { return new RHashTable(Impl.Handlers, __Sync); }
+				set { Impl.Handlers = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
+			}
+
+			public Int16 Flags_ {
+				get { return Impl.Flags_; }
+				set { Impl.Flags_ = value; }
+			}
+
+			public Boolean InitValues {
+				get { return Impl.InitValues; }
+				set { Impl.InitValues = value; }
+			}
+
+			public Boolean EndRcmenuMode {
+				get { return Impl.EndRcmenuMode; }
+				set { Impl.EndRcmenuMode = value; }
+			}
+
+			/// <summary>
+			/// Read-only here; the interface exposes no setter.
+			/// </summary>
+			public Autodesk.Max.IMSRightClickMenu Msmenu {
+				get { return new RMSRightClickMenu(Impl.Msmenu, __Sync); }
+			}
+
+			public Autodesk.Max.IValue Result {
+				get { return new RValue(Impl.Result, __Sync); }
+				set { Impl.Result = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+			}
+
+			/// <summary>
+			/// Arguments are unwrapped before the native call and the result rewrapped; a null
+			/// result is returned as null.
+			/// </summary>
+			public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, Int32 count) {
+				var tmp = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplRCMenu), new object[] { arg_list, count }) : ClassOfVf_ImplRCMenu(arg_list, count);
+				if (null == tmp)
+					return null;
+				return new RValue(tmp, __Sync);
+			}
+
+			private Autodesk.Max.IValue ClassOfVf_ImplRCMenu(Autodesk.Max.IValue arg_list, Int32 count) {
+				return Impl.ClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+			}
+
+			/// <summary>
+			/// Same marshalling and null handling as ClassOfVf.
+			/// </summary>
+			public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, Int32 count) {
+				var tmp = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplRCMenu), new object[] { arg_list, count }) : SuperClassOfVf_ImplRCMenu(arg_list, count);
+				if (null == tmp)
+					return null;
+				return new RValue(tmp, __Sync);
+			}
+
+			private Autodesk.Max.IValue SuperClassOfVf_ImplRCMenu(Autodesk.Max.IValue arg_list, Int32 count) {
+				return Impl.SuperClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+			}
+
+			/// <summary>
+			/// Same marshalling and null handling as ClassOfVf.
+			/// </summary>
+			public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, Int32 count) {
+				var tmp = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplRCMenu), new object[] { arg_list, count }) : IsKindOfVf_ImplRCMenu(arg_list, count);
+				if (null == tmp)
+					return null;
+				return new RValue(tmp, __Sync);
+			}
+
+			private Autodesk.Max.IValue IsKindOfVf_ImplRCMenu(Autodesk.Max.IValue arg_list, Int32 count) {
+				return Impl.IsKindOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+			}
+
+		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, Int32 count);
+		private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, Int32 count);
+		private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, Int32 count);
+	}
+}

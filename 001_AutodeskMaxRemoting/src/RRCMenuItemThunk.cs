@@ -1,0 +1,35 @@
+using System;
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Thunk proxy tied to a right-click menu; Rcmenu is rewrapped with the same sync object.
+	/// </summary>
+	public class RRCMenuItemThunk : RThunk, Autodesk.Max.IRCMenuItemThunk {
+		internal new Autodesk.Max.IRCMenuItemThunk Impl {
+			get { return (Autodesk.Max.IRCMenuItemThunk)Implementation; }
+		}
+		public RRCMenuItemThunk(Autodesk.Max.IRCMenuItemThunk impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
+			public Int32 Index {
+				get { return Impl.Index; }
+				set { Impl.Index = value; }
+			}
+
+			public Autodesk.Max.IRCMenu Rcmenu {
+				get { return new RRCMenu(Impl.Rcmenu, __Sync); }
+				set { Impl.Rcmenu = (Autodesk.Max.IRCMenu)((Autodesk.Max.Remoting.RRCMenu)value).Implementation; }
+			}
+
+			/// <summary>
+			/// Read-only flag read on the owning thread when needed.
+			/// </summary>
+			public Boolean _IsRcmenuthunk {
+				get {
+					return InvokeRequired ? (Boolean)Invoke(new _IsRcmenuthunkHandler(_IsRcmenuthunk_ImplRCMenuItemThunk)) : _IsRcmenuthunk_ImplRCMenuItemThunk();
+				}
+			}
+			private Boolean _IsRcmenuthunk_ImplRCMenuItemThunk() {
+				return Impl._IsRcmenuthunk;
+			}
+
+		private delegate Boolean _IsRcmenuthunkHandler();
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Same shape as the item thunk but wraps a local thunk.
+	/// </summary>
+	public class RRCMenuLocalThunk : RThunk, Autodesk.Max.IRCMenuLocalThunk {
+		internal new Autodesk.Max.IRCMenuLocalThunk Impl {
+			get { return (Autodesk.Max.IRCMenuLocalThunk)Implementation; }
+		}
+		public RRCMenuLocalThunk(Autodesk.Max.IRCMenuLocalThunk impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
+			public Int32 Index {
+				get { return Impl.Index; }
+				set { Impl.Index = value; }
+			}
+
+			public Autodesk.Max.IRCMenu Rcmenu {
+				get { return new RRCMenu(Impl.Rcmenu, __Sync); }
+				set { Impl.Rcmenu = (Autodesk.Max.IRCMenu)((Autodesk.Max.Remoting.RRCMenu)value).Implementation; }
+			}
+
+			/// <summary>
+			/// Read on the owning thread when called from elsewhere.
+			/// </summary>
+			public Boolean _IsRcmenuthunk {
+				get {
+					return InvokeRequired ? (Boolean)Invoke(new _IsRcmenuthunkHandler(_IsRcmenuthunk_ImplRCMenuLocalThunk)) : _IsRcmenuthunk_ImplRCMenuLocalThunk();
+				}
+			}
+			private Boolean _IsRcmenuthunk_ImplRCMenuLocalThunk() {
+				return Impl._IsRcmenuthunk;
+			}
+
+		private delegate Boolean _IsRcmenuthunkHandler();
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Vertex proxy whose properties forward directly with no thread marshalling.
+	/// </summary>
+	public class RRVertex : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IRVertex {
+		private Autodesk.Max.IRVertex impl;
+		internal Autodesk.Max.IRVertex Impl {
+			get { return impl; }
+		}
+		public RRVertex(Autodesk.Max.IRVertex impl, System.ComponentModel.ISynchronizeInvoke sync) :base(sync) {
+			this.impl = impl;
+		}
+		public virtual void Dispose() {}
+		public Object Implementation {
+			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+		}
+		IntPtr Autodesk.Max.INativeObject.NativePointer {
+			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
+		}
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+		public override bool Equals(Object obj) {
+			if (null == obj)
+				return false;
+			return Equals((Autodesk.Max.IRVertex) obj);
+		}
+		public bool Equals(Autodesk.Max.IRVertex other) {
+			if (null == (Object) other)
+				return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+		}
+			public UInt32 RFlags {
+				get { return Impl.RFlags; }
+				set { Impl.RFlags = value; }
+			}
+
+			/// <summary>
+			/// Returns the wrapped array itself, not a copy made here.
+			/// </summary>
+			public Int32[] Pos {
+				get { return Impl.Pos; }
+			}
+
+			/// <summary>
+			/// Each read makes a new RRNormal; setter accepts only RRNormal.
+			/// </summary>
+			public Autodesk.Max.IRNormal Rn {
+				get { return new RRNormal(Impl.Rn, __Sync); }
+				set { Impl.Rn = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
+			}
+
+			public Autodesk.Max.IRNormal Ern {
+				get { return new RRNormal(Impl.Ern, __Sync); }
+				set { Impl.Ern = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
+			}
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Proxy for IRay; the point properties are accessed on the calling thread without marshalling.
+  /// </summary>
+  public class RRay : Proxy, IImplementable, IRay
+  {
+    #region Constructor
+
+    IRay impl;
+    public RRay(IRay impl, ISynchronizeInvoke sync)
+      : base(sync)
+    {
+      this.impl = impl;
+    }
+
+    internal IRay Impl { get { return impl; } }
+
+    #endregion
+
+    #region Overrides
+
+    public override int GetHashCode() { return this.Implementation.GetHashCode(); }
+    public override bool Equals(object obj)
+    {
+      if (obj == null) return false;
+
+      return Equals((IRay)obj);
+    }
+    public bool Equals(IRay other)
+    {
+      if (other == null) return false;
+
+      return this.Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    #endregion
+
+    #region IImplementable
+    public virtual void Dispose()
+    {
+    }
+
+    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    IntPtr INativeObject.NativePointer
+    {
+      get { return ((INativeObject)Implementation).NativePointer; }
+    }
+    #endregion
+
+    #region IRay Members
+
+    public IPoint3 P
+    {
+      // Each read returns a fresh RPoint3 wrapper sharing this proxy's synchronizer.
+      get { return new RPoint3(Impl.P, this.__Sync); }
+      // The setter accepts only an RPoint3; any other IPoint3 throws InvalidCastException, and
+      // null throws NullReferenceException.
+      set { Impl.P = (IPoint3)((RPoint3)value).Implementation; }
+    }
+
+    public IPoint3 Dir
+    {
+      get { return new RPoint3(Impl.Dir, this.__Sync); }
+      set { Impl.Dir = (IPoint3)((RPoint3)value).Implementation; }
+    }
+
+
+    #endregion
+  }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Wraps a render context for use from other threads. Only members declared with a delegate are
+    /// marshalled through Invoke. The plain properties read and write Impl on the calling thread.
+    /// </summary>
+    public class RRenderGlobalContext : RBaseInterfaceServer, IRenderGlobalContext, IBaseInterfaceServer, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject {
+        /// <summary>
+        /// Hides the base Impl with a typed view of the same Implementation object. A cast failure
+        /// here means the base was built around an object that is not an IRenderGlobalContext.
+        /// </summary>
+        internal new IRenderGlobalContext Impl { get { return (IRenderGlobalContext)Implementation; } }
+        
+        public RRenderGlobalContext(IRenderGlobalContext impl, ISynchronizeInvoke sync) : base (impl, sync) {}
+        
+        /// <summary>
+        /// The getter always returns a new wrapper, even when the native value is null. The setter
+        /// accepts only an RRenderer. Any other IRenderer throws InvalidCastException, and null
+        /// throws NullReferenceException. The same pattern applies to every wrapped property down
+        /// to PToneOp.
+        /// </summary>
+        public IRenderer Renderer { get { return new RRenderer(this.Impl.Renderer, this.__Sync); } set { this.Impl.Renderer = (IRenderer) ((RRenderer) value).Implementation; } }
+        
+        public int ProjType { get { return this.Impl.ProjType; } set { this.Impl.ProjType = value; } }
+        
+        public int DevWidth { get { return this.Impl.DevWidth; } set { this.Impl.DevWidth = value; } }
+        
+        public int DevHeight { get { return this.Impl.DevHeight; } set { this.Impl.DevHeight = value; } }
+        
+        public float Xscale { get { return this.Impl.Xscale; } set { this.Impl.Xscale = value; } }
+        
+        public float Yscale { get { return this.Impl.Yscale; } set { this.Impl.Yscale = value; } }
+        
+        public float Xc { get { return this.Impl.Xc; } set { this.Impl.Xc = value; } }
+        
+        public float Yc { get { return this.Impl.Yc; } set { this.Impl.Yc = value; } }
+        
+        public bool Antialias { get { return this.Impl.Antialias; } set { this.Impl.Antialias = value; } }
+        
+        public IMatrix3 CamToWorld { get { return new RMatrix3(this.Impl.CamToWorld, this.__Sync); } set { this.Impl.CamToWorld = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        
+        public IMatrix3 WorldToCam { get { return new RMatrix3(this.Impl.WorldToCam, this.__Sync); } set { this.Impl.WorldToCam = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        
+        public float NearRange { get { return this.Impl.NearRange; } set { this.Impl.NearRange = value; } }
+        
+        public float FarRange { get { return this.Impl.FarRange; } set { this.Impl.FarRange = value; } }
+        
+        public float DevAspect { get { return this.Impl.DevAspect; } set { this.Impl.DevAspect = value; } }
+        
+        public float FrameDur { get { return this.Impl.FrameDur; } set { this.Impl.FrameDur = value; } }
+        
+        public ITexmap EnvMap { get { return new RTexmap(this.Impl.EnvMap, this.__Sync); } set { this.Impl.EnvMap = (ITexmap) ((RTexmap) value).Implementation; } }
+        
+        public IColor GlobalLightLevel { get { return new RColor(this.Impl.GlobalLightLevel, this.__Sync); } set { this.Impl.GlobalLightLevel = (IColor) ((RColor) value).Implementation; } }
+        
+        public IAtmospheric Atmos { get { return new RAtmospheric(this.Impl.Atmos, this.__Sync); } set { this.Impl.Atmos = (IAtmospheric) ((RAtmospheric) value).Implementation; } }
+        
+        public IToneOperator PToneOp { get { return new RToneOperator(this.Impl.PToneOp, this.__Sync); } set { this.Impl.PToneOp = (IToneOperator) ((RToneOperator) value).Implementation; } }
+        
+        public int Time { get { return this.Impl.Time; } set { this.Impl.Time = value; } }
+        
+        public bool WireMode { get { return this.Impl.WireMode; } set { this.Impl.WireMode = value; } }
+        
+        public float WireThick { get { return this.Impl.WireThick; } set { this.Impl.WireThick = value; } }
+        
+        public bool Force2Side { get { return this.Impl.Force2Side; } set { this.Impl.Force2Side = value; } }
+        
+        public bool InMtlEdit { get { return this.Impl.InMtlEdit; } set { this.Impl.InMtlEdit = value; } }
+        
+        public bool FieldRender { get { return this.Impl.FieldRender; } set { this.Impl.FieldRender = value; } }
+        
+        public bool FirstField { get { return this.Impl.FirstField; } set { this.Impl.FirstField = value; } }
+        
+        public bool FieldOrder { get { return this.Impl.FieldOrder; } set { this.Impl.FieldOrder = value; } }
+        
+        public bool ObjMotBlur { get { return this.Impl.ObjMotBlur; } set { this.Impl.ObjMotBlur = value; } }
+        
+        public int NBlurFrames { get { return this.Impl.NBlurFrames; } set { this.Impl.NBlurFrames = value; } }
+        
+        public bool SimplifyAreaLights { get { return this.Impl.SimplifyAreaLights; } set { this.Impl.SimplifyAreaLights = value; } }
+        
+        /// <summary>
+        /// Each delegate matches the signature of its private _Impl method, so Invoke can run that
+        /// method on the owning thread.
+        /// </summary>
+        private delegate IIRenderElementMgr RenderElementMgrHandler();
+        private delegate void RenderElementMgrHandlerSetter(IIRenderElementMgr pIRenderElementMgr);
+        /// <summary>
+        /// Null passes through in both directions. The getter returns null rather than a wrapper
+        /// around null, unlike the plain properties above.
+        /// </summary>
+        public IIRenderElementMgr RenderElementMgr { get { var _result_ = this.InvokeRequired ? (IIRenderElementMgr) this.Invoke(new RenderElementMgrHandler(this.RenderElementMgr_ImplRenderGlobalContext), new object[0]) : this.RenderElementMgr_ImplRenderGlobalContext(); return (_result_ == null) ? (IIRenderElementMgr) null : new RIRenderElementMgr(_result_, this.__Sync); } set { if (this.InvokeRequired) this.Invoke(new RenderElementMgrHandlerSetter(this.RenderElementMgr_ImplRenderGlobalContext), new object[] {value}); else this.RenderElementMgr_ImplRenderGlobalContext(value); } }
+        private IIRenderElementMgr RenderElementMgr_ImplRenderGlobalContext() {
+            return this.Impl.RenderElementMgr; 
+        }
+        
+        /// <summary>
+        /// Unwrapping happens here, so it runs on the owning thread when marshalled. A non-null
+        /// value that is not IImplementable becomes null through the as cast and then throws
+        /// NullReferenceException.
+        /// </summary>
+        private void RenderElementMgr_ImplRenderGlobalContext(IIRenderElementMgr pIRenderElementMgr) {
+            this.Impl.RenderElementMgr = (pIRenderElementMgr != null) ? (IIRenderElementMgr) ((IImplementable) (pIRenderElementMgr as IImplementable)).Implementation : (IIRenderElementMgr) null; 
+        }
+        
+        private delegate int NRenderElementsHandler();
+        /// <summary>
+        /// Invoke returns object, so the result is unboxed to int. The same applies to the other
+        /// value-typed results.
+        /// </summary>
+        public int NRenderElements { get { return this.InvokeRequired ? (int) this.Invoke(new NRenderElementsHandler(this.NRenderElements_ImplRenderGlobalContext), new object[0]) : this.NRenderElements_ImplRenderGlobalContext(); } }
+        private int NRenderElements_ImplRenderGlobalContext() { return this.Impl.NRenderElements; }
+        
+        private delegate IIRenderElement GetRenderElementHandler(int n);
+        /// <summary>
+        /// The result goes through Utilities.UpCast with this context's sync object, not a fixed
+        /// wrapper class. AAFilterKernel does the same.
+        /// </summary>
+        public IIRenderElement GetRenderElement(int n) { return (IIRenderElement) Utilities.UpCast(this.InvokeRequired ? (IIRenderElement) this.Invoke(new GetRenderElementHandler(this.GetRenderElement_ImplRenderGlobalContext), new object[] {n}) : this.GetRenderElement_ImplRenderGlobalContext(n), this.__Sync); }
+        private IIRenderElement GetRenderElement_ImplRenderGlobalContext(int n) { return this.Impl.GetRenderElement(n); }
+        
+        private delegate IPoint2 MapToScreenHandler(IPoint3 p);
+        /// <summary>
+        /// The argument is unwrapped on the owning thread. The result is wrapped in a new RPoint2
+        /// unless it is null.
+        /// </summary>
+        public IPoint2 MapToScreen(IPoint3 p) { var _result_ = this.InvokeRequired ? (IPoint2) this.Invoke(new MapToScreenHandler(this.MapToScreen_ImplRenderGlobalContext), new object[] {p}) : this.MapToScreen_ImplRenderGlobalContext(p); return (_result_ == null) ? (IPoint2) null : new RPoint2(_result_, this.__Sync); }
+        private IPoint2 MapToScreen_ImplRenderGlobalContext(IPoint3 p) { return this.Impl.MapToScreen((p != null) ? (IPoint3) ((IImplementable) (p as IImplementable)).Implementation : (IPoint3) null); }
+        
+        private delegate IFilterKernel AAFilterKernelHandler();
+        public IFilterKernel AAFilterKernel { get { return (IFilterKernel) Utilities.UpCast(this.InvokeRequired ? (IFilterKernel) this.Invoke(new AAFilterKernelHandler(this.AAFilterKernel_ImplRenderGlobalContext), new object[0]) : this.AAFilterKernel_ImplRenderGlobalContext(), this.__Sync); } }
+        private IFilterKernel AAFilterKernel_ImplRenderGlobalContext() { return this.Impl.AAFilterKernel; }
+        
+        private delegate float AAFilterSizeHandler();
+        public float AAFilterSize { get { return this.InvokeRequired ? (float) this.Invoke(new AAFilterSizeHandler(this.AAFilterSize_ImplRenderGlobalContext), new object[0]) : this.AAFilterSize_ImplRenderGlobalContext(); } }
+        private float AAFilterSize_ImplRenderGlobalContext() { return this.Impl.AAFilterSize; }
+        
+        private delegate int NumRenderInstancesHandler();
+        public int NumRenderInstances { get { return this.InvokeRequired ? (int) this.Invoke(new NumRenderInstancesHandler(this.NumRenderInstances_ImplRenderGlobalContext), new object[0]) : this.NumRenderInstances_ImplRenderGlobalContext(); } }
+        private int NumRenderInstances_ImplRenderGlobalContext() { return this.Impl.NumRenderInstances; }
+        
+        private delegate IRenderInstance GetRenderInstanceHandler(int i);
+        /// <summary>
+        /// The index is passed through unchecked. Range rules are left to the native
+        /// GetRenderInstance.
+        /// </summary>
+        public IRenderInstance GetRenderInstance(int i) { var _result_ = this.InvokeRequired ? (IRenderInstance) this.Invoke(new GetRenderInstanceHandler(this.GetRenderInstance_ImplRenderGlobalContext), new object[] {i}) : this.GetRenderInstance_ImplRenderGlobalContext(i); return (_result_ == null) ? (IRenderInstance) null : new RRenderInstance(_result_, this.__Sync); }
+        private IRenderInstance GetRenderInstance_ImplRenderGlobalContext(int i) { return this.Impl.GetRenderInstance(i); }
+        
+        private delegate IAColor EvalGlobalEnvironMapHandler(IShadeContext sc, IRay r, bool applyAtmos);
+        public IAColor EvalGlobalEnvironMap(IShadeContext sc, IRay r, bool applyAtmos) { var _result_ = this.InvokeRequired ? (IAColor) this.Invoke(new EvalGlobalEnvironMapHandler(this.EvalGlobalEnvironMap_ImplRenderGlobalContext), new object[] {sc, r, applyAtmos}) : this.EvalGlobalEnvironMap_ImplRenderGlobalContext(sc, r, applyAtmos); return (_result_ == null) ? (IAColor) null : new RAColor(_result_, this.__Sync); }
+        /// <summary>
+        /// Each wrapper argument is replaced by its native Implementation. Null stays null, and
+        /// applyAtmos passes through as is.
+        /// </summary>
+        private IAColor EvalGlobalEnvironMap_ImplRenderGlobalContext(IShadeContext sc, IRay r, bool applyAtmos) { return this.Impl.EvalGlobalEnvironMap((sc != null) ? (IShadeContext) ((IImplementable) (sc as IImplementable)).Implementation : (IShadeContext) null, (r != null) ? (IRay) ((IImplementable) (r as IImplementable)).Implementation : (IRay) null, applyAtmos); }
+        
+        private delegate void IntersectRayHandler(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit);
+        public void IntersectRay(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit) {
+            // Nothing is returned. Any results of the native call can only reach the caller
+            // through the objects behind isct and xpList, which are passed unwrapped rather than
+            // copied here.
+            if (this.InvokeRequired) this.Invoke(new IntersectRayHandler(this.IntersectRay_ImplRenderGlobalContext), new object[] {inst, ray, isct, xpList, findExit});
+            else this.IntersectRay_ImplRenderGlobalContext(inst, ray, isct, xpList, findExit);
+        }
+        private void IntersectRay_ImplRenderGlobalContext(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit) { this.Impl.IntersectRay((inst != null) ? (IRenderInstance) ((IImplementable) (inst as IImplementable)).Implementation : (IRenderInstance) null, (ray != null) ? (IRay) ((IImplementable) (ray as IImplementable)).Implementation : (IRay) null, (isct != null) ? (IISect) ((IImplementable) (isct as IImplementable)).Implementation : (IISect) null, (xpList != null) ? (IISectList) ((IImplementable) (xpList as IImplementable)).Implementation : (IISectList) null, findExit); }
+        
+        private delegate bool IntersectWorldHandler(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame);
+        public bool IntersectWorld(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame) { return this.InvokeRequired ? (bool) this.Invoke(new IntersectWorldHandler(this.IntersectWorld_ImplRenderGlobalContext), new object[] {ray, skipID, hit, xplist, blurFrame}) : this.IntersectWorld_ImplRenderGlobalContext(ray, skipID, hit, xplist, blurFrame); }
+        /// <summary>
+        /// hit and xplist are passed as their native objects, so the caller's wrappers see whatever
+        /// the native call writes into them. skipID and blurFrame pass through unchanged.
+        /// </summary>
+        private bool IntersectWorld_ImplRenderGlobalContext(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame) { return this.Impl.IntersectWorld((ray != null) ? (IRay) ((IImplementable) (ray as IImplementable)).Implementation : (IRay) null, skipID, (hit != null) ? (IISect) ((IImplementable) (hit as IImplementable)).Implementation : (IISect) null, (xplist != null) ? (IISectList) ((IImplementable) (xplist as IImplementable)).Implementation : (IISectList) null, blurFrame); }
+        
+        private delegate IViewParams ViewParamsHandler();
+        public IViewParams ViewParams { get { var _result_ = this.InvokeRequired ? (IViewParams) this.Invoke(new ViewParamsHandler(this.ViewParams_ImplRenderGlobalContext), new object[0]) : this.ViewParams_ImplRenderGlobalContext(); return (_result_ == null) ? (IViewParams) null : new RViewParams(_result_, this.__Sync); } }
+        private IViewParams ViewParams_ImplRenderGlobalContext() { return this.Impl.ViewParams; }
+        
+        private delegate IntPtr DebugFileHandler();
+        /// <summary>
+        /// The raw pointer is returned without wrapping. Its lifetime and meaning are decided by
+        /// the native side.
+        /// </summary>
+        public IntPtr DebugFile { get { return this.InvokeRequired ? (IntPtr) this.Invoke(new DebugFileHandler(this.DebugFile_ImplRenderGlobalContext), new object[0]) : this.DebugFile_ImplRenderGlobalContext(); } }
+        private IntPtr DebugFile_ImplRenderGlobalContext() { return this.Impl.DebugFile; }
+        
+        private delegate IntPtr ExecuteHandler(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3);
+        /// <summary>
+        /// cmd and the three arguments are forwarded unchanged. The IntPtr result is returned raw,
+        /// so any interpretation is up to the caller.
+        /// </summary>
+        public IntPtr Execute(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3) { return this.InvokeRequired ? (IntPtr) this.Invoke(new ExecuteHandler(this.Execute_ImplRenderGlobalContext), new object[] {cmd, arg1, arg2, arg3}) : this.Execute_ImplRenderGlobalContext(cmd, arg1, arg2, arg3); }
+        private IntPtr Execute_ImplRenderGlobalContext(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3) { return this.Impl.Execute(cmd, arg1, arg2, arg3); }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Wraps render projection data for use from other threads. Only the Map* methods are
+    /// marshalled through Invoke. Properties act on impl directly on the calling thread.
+    /// </summary>
+    public class RRenderInfo : Proxy, IImplementable, IRenderInfo, IEquatable<IRenderInfo>, IDisposable, INativeObject {
+        private IRenderInfo impl;
+        
+        public RRenderInfo(IRenderInfo impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        
+        internal IRenderInfo Impl { get { return impl; } }
+        /// <summary>
+        /// Does nothing, so disposing this wrapper leaves the wrapped object untouched.
+        /// </summary>
+        public virtual void Dispose() { }
+        
+        /// <summary>
+        /// Unwraps one more level. impl is itself expected to be IImplementable, so equality and
+        /// hashing work on the innermost object.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        
+        /// <summary>
+        /// Reads the pointer from the innermost Implementation. An Implementation that is not an
+        /// INativeObject throws InvalidCastException.
+        /// </summary>
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        
+        /// <summary>
+        /// Hashes the innermost object, keeping it consistent with Equals. Two wrappers around the
+        /// same native object compare equal and hash alike.
+        /// </summary>
+        public override int GetHashCode() { return this.Implementation.GetHashCode(); }
+        
+        /// <summary>
+        /// A non-null object that is not an IRenderInfo throws InvalidCastException instead of
+        /// returning false.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) return false; return this.Equals((IRenderInfo)obj); }
+        
+        /// <summary>
+        /// other must be IImplementable, or the cast throws.
+        /// </summary>
+        public bool Equals(IRenderInfo other) { if (other == null) return false; return this.Implementation.Equals(((IImplementable)other).Implementation); }
+        
+        public ProjectionType ProjType { get { return this.Impl.ProjType; } set { this.Impl.ProjType = value; } }
+        
+        public float Kx { get { return this.Impl.Kx; } set { this.Impl.Kx = value; } }
+        
+        public float Ky { get { return this.Impl.Ky; } set { this.Impl.Ky = value; } }
+        
+        public float Xc { get { return this.Impl.Xc; } set { this.Impl.Xc = value; } }
+        
+        public float Yc { get { return this.Impl.Yc; } set { this.Impl.Yc = value; } }
+        
+        public bool FieldRender { get { return this.Impl.FieldRender; } set { this.Impl.FieldRender = value; } }
+        
+        public bool FieldOdd { get { return this.Impl.FieldOdd; } set { this.Impl.FieldOdd = value; } }
+        
+        /// <summary>
+        /// Returns the array from Impl as is, with no copy and no thread marshalling.
+        /// </summary>
+        public Int32[] RenderTime { get { return this.Impl.RenderTime; } }
+        
+        /// <summary>
+        /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The getter always
+        /// wraps, and the setter needs an RBox2.
+        /// </summary>
+        public IBox2 Region { get { return new RBox2(this.Impl.Region, this.__Sync); } set { this.Impl.Region = (IBox2) ((RBox2) value).Implementation; } }
+        
+        private delegate IPoint2 MapWorldToScreenHandler(IPoint3 p, int field);
+        /// <summary>
+        /// field is passed through unchanged. A null result stays null instead of being wrapped.
+        /// </summary>
+        public IPoint2 MapWorldToScreen(IPoint3 p, int field) { var _result_ = this.InvokeRequired ? (IPoint2) this.Invoke(new MapWorldToScreenHandler(this.MapWorldToScreen_ImplRenderInfo), new object[] {p, field}) : this.MapWorldToScreen_ImplRenderInfo(p, field); return (_result_ == null) ? (IPoint2) null : new RPoint2(_result_, this.__Sync); }
+        private IPoint2 MapWorldToScreen_ImplRenderInfo(IPoint3 p, int field) { return this.Impl.MapWorldToScreen((p != null) ? (IPoint3) ((IImplementable) (p as IImplementable)).Implementation : (IPoint3) null, field); }
+        
+        private delegate IPoint2 MapCamToScreenHandler(IPoint3 p);
+        public IPoint2 MapCamToScreen(IPoint3 p) { var _result_ = this.InvokeRequired ? (IPoint2) this.Invoke(new MapCamToScreenHandler(this.MapCamToScreen_ImplRenderInfo), new object[] {p}) : this.MapCamToScreen_ImplRenderInfo(p); return (_result_ == null) ? (IPoint2) null : new RPoint2(_result_, this.__Sync); }
+        private IPoint2 MapCamToScreen_ImplRenderInfo(IPoint3 p) { return this.Impl.MapCamToScreen((p != null) ? (IPoint3) ((IImplementable) (p as IImplementable)).Implementation : (IPoint3) null); }
+        
+        private delegate IRay MapScreenToCamRayHandler(IPoint2 p);
+        public IRay MapScreenToCamRay(IPoint2 p) { var _result_ = this.InvokeRequired ? (IRay) this.Invoke(new MapScreenToCamRayHandler(this.MapScreenToCamRay_ImplRenderInfo), new object[] {p}) : this.MapScreenToCamRay_ImplRenderInfo(p); return (_result_ == null) ? (IRay) null : new RRay(_result_, this.__Sync); }
+        private IRay MapScreenToCamRay_ImplRenderInfo(IPoint2 p) { return this.Impl.MapScreenToCamRay((p != null) ? (IPoint2) ((IImplementable) (p as IImplementable)).Implementation : (IPoint2) null); }
+        
+        private delegate IRay MapScreenToWorldRayHandler(IPoint2 p, int field);
+        /// <summary>
+        /// Same unwrapping and null rules as MapScreenToCamRay, plus the field argument.
+        /// </summary>
+        public IRay MapScreenToWorldRay(IPoint2 p, int field) { var _result_ = this.InvokeRequired ? (IRay) this.Invoke(new MapScreenToWorldRayHandler(this.MapScreenToWorldRay_ImplRenderInfo), new object[] {p, field}) : this.MapScreenToWorldRay_ImplRenderInfo(p, field); return (_result_ == null) ? (IRay) null : new RRay(_result_, this.__Sync); }
+        private IRay MapScreenToWorldRay_ImplRenderInfo(IPoint2 p, int field) { return this.Impl.MapScreenToWorldRay((p != null) ? (IPoint2) ((IImplementable) (p as IImplementable)).Implementation : (IPoint2) null, field); }
+    }
+}

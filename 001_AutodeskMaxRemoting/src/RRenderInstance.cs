@@ -1,0 +1,551 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting;
+
+/// <summary>
+/// Proxy over an IRenderInstance that routes member calls through the ISynchronizeInvoke given at
+/// construction, so the wrapped object is touched on the thread that owns it.
+/// </summary>
+public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatable<IRenderInstance>, IDisposable, INativeObject
+{
+    internal IRenderInstance Impl { get; }
+
+    /// <summary>
+    /// The sync object is passed into every proxy this class creates, so objects reached from here
+    /// marshal to the same thread.
+    /// </summary>
+    public RRenderInstance(IRenderInstance impl, ISynchronizeInvoke sync) : base(sync)
+    {
+        Impl = impl;
+    }
+
+    /// <summary>
+    /// Does nothing; disposing the proxy leaves the wrapped object untouched.
+    /// </summary>
+    public virtual void Dispose()
+    {
+    }
+
+    /// <summary>
+    /// Identity comes from the innermost implementation, so two proxies over the same object
+    /// compare equal and hash alike.
+    /// </summary>
+    public object Implementation => ((IImplementable)Impl).Implementation;
+
+    nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+    public override int GetHashCode()
+    {
+        return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object? obj)
+    {
+        if (obj is null)
+        {
+            return false;
+        }
+
+        // A non-null object that is not an IRenderInstance makes this cast throw instead of
+        // returning false.
+        return Equals((IRenderInstance)obj);
+    }
+    public bool Equals(IRenderInstance? other)
+    {
+        if (other is null)
+        {
+            return false;
+        }
+
+        // The other side must implement IImplementable, otherwise the cast throws; only the
+        // unwrapped objects are compared.
+        return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public uint Flags
+    {
+        // Plain properties like this one read and write Impl directly, without switching threads.
+        get => Impl.Flags;
+        set => Impl.Flags = value;
+    }
+
+    public IMtl Mtl
+    {
+        // Each read builds a new wrapper, so reference equality between two reads fails; use
+        // Equals.
+        get => new RMtl(Impl.Mtl, __Sync);
+        // The setter only accepts an RMtl; any other IMtl makes the cast throw.
+        set => Impl.Mtl = (IMtl)((RMtl)value).Implementation;
+    }
+
+    public float WireSize
+    {
+        get => Impl.WireSize;
+        set => Impl.WireSize = value;
+    }
+
+    public IMesh Mesh
+    {
+        get => new RMesh(Impl.Mesh, __Sync);
+        // As with Mtl, only the matching R-wrapper type is accepted here.
+        set => Impl.Mesh = (IMesh)((RMesh)value).Implementation;
+    }
+
+    public float Vis
+    {
+        get => Impl.Vis;
+        set => Impl.Vis = value;
+    }
+
+    public int NodeID
+    {
+        get => Impl.NodeID;
+        set => Impl.NodeID = value;
+    }
+
+    public int ObjMotBlurFrame
+    {
+        get => Impl.ObjMotBlurFrame;
+        set => Impl.ObjMotBlurFrame = value;
+    }
+
+    public int ObjBlurID
+    {
+        get => Impl.ObjBlurID;
+        set => Impl.ObjBlurID = value;
+    }
+
+    public IMatrix3 ObjToWorld
+    {
+        get => new RMatrix3(Impl.ObjToWorld, __Sync);
+        // The four matrix setters require RMatrix3 values for the same reason.
+        set => Impl.ObjToWorld = (IMatrix3)((RMatrix3)value).Implementation;
+    }
+
+    public IMatrix3 ObjToCam
+    {
+        get => new RMatrix3(Impl.ObjToCam, __Sync);
+        set => Impl.ObjToCam = (IMatrix3)((RMatrix3)value).Implementation;
+    }
+
+    public IMatrix3 NormalObjToCam
+    {
+        get => new RMatrix3(Impl.NormalObjToCam, __Sync);
+        set => Impl.NormalObjToCam = (IMatrix3)((RMatrix3)value).Implementation;
+    }
+
+    public IMatrix3 CamToObj
+    {
+        get => new RMatrix3(Impl.CamToObj, __Sync);
+        set => Impl.CamToObj = (IMatrix3)((RMatrix3)value).Implementation;
+    }
+
+    public IBox3 ObBox
+    {
+        get => new RBox3(Impl.ObBox, __Sync);
+        set => Impl.ObBox = (IBox3)((RBox3)value).Implementation;
+    }
+
+    public IPoint3 Center
+    {
+        get => new RPoint3(Impl.Center, __Sync);
+        set => Impl.Center = (IPoint3)((RPoint3)value).Implementation;
+    }
+
+    public float Radsq
+    {
+        get => Impl.Radsq;
+        set => Impl.Radsq = value;
+    }
+
+    private delegate void SetFlagHandler(uint f, bool b);
+    /// <summary>
+    /// Pattern used by every marshaled member: if the caller is off the owning thread, Invoke
+    /// blocks until the private _Impl method has run there; otherwise it is called directly.
+    /// </summary>
+    public void SetFlag(uint f, bool b)
+    {
+        if (InvokeRequired)
+        {
+            // Each overload needs its own delegate type because the two SetFlag signatures differ.
+            Invoke(new SetFlagHandler(SetFlag_ImplRenderInstance), f, b);
+            return;
+        }
+
+        SetFlag_ImplRenderInstance(f, b);
+    }
+
+    private void SetFlag_ImplRenderInstance(uint f, bool b)
+    {
+        Impl.SetFlag(f,b);
+    }
+
+    private delegate void SetFlagHandler_(uint f);
+    public void SetFlag(uint f)
+    {
+        if (InvokeRequired)
+        {
+            Invoke(new SetFlagHandler_(SetFlag_ImplRenderInstance), f);
+            return;
+        }
+
+        SetFlag_ImplRenderInstance(f);
+    }
+
+    private void SetFlag_ImplRenderInstance(uint f)
+    {
+        Impl.SetFlag(f);
+    }
+
+    private delegate void ClearFlagHandler(uint f);
+    public void ClearFlag(uint f)
+    {
+        if (InvokeRequired)
+        {
+            Invoke(new ClearFlagHandler(ClearFlag_ImplRenderInstance), f);
+            return;
+        }
+
+        ClearFlag_ImplRenderInstance(f);
+    }
+
+    private void ClearFlag_ImplRenderInstance(uint f)
+    {
+        Impl.ClearFlag(f);
+    }
+
+    private delegate bool TestFlagHandler(uint f);
+    public bool TestFlag(uint f)
+    {
+        if (InvokeRequired)
+        {
+            // Invoke returns object, so value results are unboxed with a cast.
+            return (bool)Invoke(new TestFlagHandler(TestFlag_ImplRenderInstance), f);
+        }
+
+        return TestFlag_ImplRenderInstance(f);
+    }
+
+    private bool TestFlag_ImplRenderInstance(uint f)
+    {
+        return Impl.TestFlag(f);
+    }
+
+    private delegate bool HiddenHandler();
+    public bool Hidden
+    {
+        get
+        {
+            if (InvokeRequired)
+            {
+                return (bool)Invoke(new HiddenHandler(Hidden_ImplRenderInstance));
+            }
+
+            return Hidden_ImplRenderInstance();
+        }
+    }
+
+    private bool Hidden_ImplRenderInstance()
+    {
+        return Impl.Hidden;
+    }
+
+    private delegate bool IsClipHandler();
+    public bool IsClip
+    {
+        get
+        {
+            if (InvokeRequired)
+            {
+                return (bool)Invoke(new IsClipHandler(IsClip_ImplRenderInstance));
+            }
+
+            return IsClip_ImplRenderInstance();
+        }
+    }
+
+    private bool IsClip_ImplRenderInstance()
+    {
+        return Impl.IsClip;
+    }
+
+    private delegate IRenderInstance NextHandler();
+    public IRenderInstance Next
+    {
+        get
+        {
+            // A null from the wrapped object stays null instead of becoming a proxy around null.
+            var r = InvokeRequired ? (IRenderInstance)Invoke(new NextHandler(Next_ImplRenderInstance)) : Next_ImplRenderInstance();
+            if (r is null)
+            {
+                return null;
+            }
+
+            return new RRenderInstance(r, __Sync);
+        }
+    }
+
+    private IRenderInstance Next_ImplRenderInstance()
+    {
+        return Impl.Next;
+    }
+
+    private delegate IInterval MeshValidityHandler();
+    public IInterval MeshValidity
+    {
+        get
+        {
+            var r = InvokeRequired ? (IInterval)Invoke(new MeshValidityHandler(MeshValidity_ImplRenderInstance)) : MeshValidity_ImplRenderInstance();
+            if (r is null)
+            {
+                return null;
+            }
+
+            return new RInterval(r, __Sync);
+        }
+    }
+
+    private IInterval MeshValidity_ImplRenderInstance()
+    {
+        return Impl.MeshValidity;
+    }
+
+    private delegate int NumLightsHandler();
+    public int NumLights
+    {
+        get
+        {
+            if (InvokeRequired)
+            {
+                return (int)Invoke(new NumLightsHandler(NumLights_ImplRenderInstance));
+            }
+
+            return NumLights_ImplRenderInstance();
+        }
+    }
+
+    private int NumLights_ImplRenderInstance()
+    {
+        return Impl.NumLights;
+    }
+
+    private delegate ILightDesc LightHandler(int n);
+    public ILightDesc Light(int n)
+    {
+        // Lights come back wrapped in RLightDesc; a null result is returned as null.
+        var r = InvokeRequired ? (ILightDesc)Invoke(new LightHandler(Light_ImplRenderInstance), n) : Light_ImplRenderInstance(n);
+        if (r is null)
+        {
+            return null;
+        }
+
+        return new RLightDesc(r, __Sync);
+    }
+
+    private ILightDesc Light_ImplRenderInstance(int n)
+    {
+        return Impl.Light(n);
+    }
+
+    private delegate bool CastsShadowsFromHandler(IObjLightDesc lt);
+    public bool CastsShadowsFrom(IObjLightDesc lt)
+    {
+        if (InvokeRequired)
+        {
+            return (bool)Invoke(new CastsShadowsFromHandler(CastsShadowsFrom_ImplRenderInstance), lt);
+        }
+
+        return CastsShadowsFrom_ImplRenderInstance(lt);
+    }
+
+    private bool CastsShadowsFrom_ImplRenderInstance(IObjLightDesc lt)
+    {
+        // The light is unwrapped on the owning thread; an argument that is not IImplementable
+        // throws at the member access.
+        return Impl.CastsShadowsFrom(lt is null ? null : (IObjLightDesc)(lt as IImplementable).Implementation);
+    }
+
+    private delegate IINode INodeHandler();
+    public IINode INode
+    {
+        get
+        {
+            var r = InvokeRequired ? (IINode)Invoke(new INodeHandler(INode_ImplRenderInstance)) : INode_ImplRenderInstance();
+            if (r is null)
+            {
+                return null;
+            }
+
+            return new RINode(r, __Sync);
+        }
+    }
+
+    private IINode INode_ImplRenderInstance()
+    {
+        return Impl.INode;
+    }
+
+    private delegate IObject EvalObjectHandler();
+    /// <summary>
+    /// UpCast picks the wrapper for the runtime type, unlike the fixed wrapper types used
+    /// elsewhere.
+    /// </summary>
+    public IObject EvalObject => (IObject)Utilities.UpCast(InvokeRequired ? (IObject)Invoke(new EvalObjectHandler(EvalObject_ImplRenderInstance)) : EvalObject_ImplRenderInstance(), __Sync);
+
+    private IObject EvalObject_ImplRenderInstance()
+    {
+        return Impl.EvalObject;
+    }
+
+    private delegate uint MtlRequirementsHandler(int mtlNum, int faceNum);
+    public uint MtlRequirements(int mtlNum, int faceNum)
+    {
+        if (InvokeRequired)
+        {
+            return (uint)Invoke(new MtlRequirementsHandler(MtlRequirements_ImplRenderInstance), mtlNum, faceNum);
+        }
+
+        return MtlRequirements_ImplRenderInstance(mtlNum, faceNum);
+    }
+
+    private uint MtlRequirements_ImplRenderInstance(int mtlNum, int faceNum)
+    {
+        return Impl.MtlRequirements(mtlNum, faceNum);
+    }
+
+    private delegate IPoint3 GetFaceNormalHandler(int faceNum);
+    public IPoint3 GetFaceNormal(int faceNum)
+    {
+        var r = InvokeRequired ? (IPoint3)Invoke(new GetFaceNormalHandler(GetFaceNormal_ImplRenderInstance), faceNum) : GetFaceNormal_ImplRenderInstance(faceNum);
+        if (r is null)
+        {
+            return null;
+        }
+
+        return new RPoint3(r, __Sync);
+    }
+
+    private IPoint3 GetFaceNormal_ImplRenderInstance(int faceNum)
+    {
+        return Impl.GetFaceNormal(faceNum);
+    }
+
+    private delegate IPoint3 GetFaceVertNormalHandler(int faceNum, int vertNum);
+    public IPoint3 GetFaceVertNormal(int faceNum, int vertNum)
+    {
+        var r = InvokeRequired ? (IPoint3)Invoke(new GetFaceVertNormalHandler(GetFaceVertNormal_ImplRenderInstance), faceNum, vertNum) : GetFaceVertNormal_ImplRenderInstance(faceNum, vertNum);
+        if (r is null)
+        {
+            return null;
+        }
+
+        return new RPoint3(r, __Sync);
+    }
+
+    private IPoint3 GetFaceVertNormal_ImplRenderInstance(int faceNum, int vertNum)
+    {
+        return Impl.GetFaceVertNormal(faceNum, vertNum);
+    }
+
+    private delegate void GetFaceVertNormalsHandler(int faceNum, IPoint3[] n);
+    /// <summary>
+    /// The array itself is passed through unconverted, so whatever elements the callee stores are
+    /// not wrapped.
+    /// </summary>
+    public void GetFaceVertNormals(int faceNum, IPoint3[] n)
+    {
+        if (InvokeRequired)
+        {
+            Invoke(new GetFaceVertNormalsHandler(GetFaceVertNormals_ImplRenderInstance), faceNum, n);
+            return;
+        }
+
+        GetFaceVertNormals_ImplRenderInstance(faceNum, n);
+    }
+
+    private void GetFaceVertNormals_ImplRenderInstance(int faceNum, IPoint3[] n)
+    {
+        Impl.GetFaceVertNormals(faceNum, n);
+    }
+
+    private delegate IPoint3 GetCamVertHandler(int vertnum);
+    public IPoint3 GetCamVert(int vertnum)
+    {
+        var r = InvokeRequired ? (IPoint3)Invoke(new GetCamVertHandler(GetCamVert_ImplRenderInstance), vertnum) : GetCamVert_ImplRenderInstance(vertnum);
+        if (r is null)
+        {
+            return null;
+        }
+
+        return new RPoint3(r, __Sync);
+    }
+
+    private IPoint3 GetCamVert_ImplRenderInstance(int vertnum)
+    {
+        return Impl.GetCamVert(vertnum);
+    }
+
+    private delegate void GetObjVertsHandler(int fnum, IPoint3[] obp);
+    public void GetObjVerts(int fnum, IPoint3[] obp)
+    {
+        if (InvokeRequired)
+        {
+            Invoke(new GetObjVertsHandler(GetObjVerts_ImplRenderInstance), fnum, obp);
+            return;
+        }
+
+        GetObjVerts_ImplRenderInstance(fnum, obp);
+    }
+
+    private void GetObjVerts_ImplRenderInstance(int fnum, IPoint3[] obp)
+    {
+        Impl.GetObjVerts(fnum,obp);
+    }
+
+    private delegate void GetCamVertsHandler(int fnum, IPoint3[] cp);
+    public void GetCamVerts(int fnum, IPoint3[] cp)
+    {
+        if (InvokeRequired)
+        {
+            Invoke(new GetCamVertsHandler(GetCamVerts_ImplRenderInstance), fnum, cp);
+            return;
+        }
+
+        GetCamVerts_ImplRenderInstance(fnum, cp);
+    }
+
+    private void GetCamVerts_ImplRenderInstance(int fnum, IPoint3[] cp)
+    {
+        Impl.GetCamVerts(fnum,cp);
+    }
+
+    private delegate nint ExecuteHandler(int param0, nuint param1, nuint param2, nuint param3);
+    /// <summary>
+    /// Arguments and result pass through raw; no wrapping is done.
+    /// </summary>
+    public nint Execute(int param0, nuint param1, nuint param2, nuint param3)
+    {
+        if (InvokeRequired)
+        {
+            return (nint)Invoke(new ExecuteHandler(Execute_ImplRenderInstance), param0, param1, param2, param3);
+        }
+
+        return Execute_ImplRenderInstance(param0, param1, param2, param3);
+    }
+
+    private nint Execute_ImplRenderInstance(int param0, nuint param1, nuint param2, nuint param3)
+    {
+        return Impl.Execute(param0, param1, param2, param3);
+    }
+
+    private delegate IMtl GetMtlHandler(int faceNum);
+    public IMtl GetMtl(int faceNum)
+    {
+        // Same runtime-type wrapping as EvalObject, per face.
+        return (IMtl)Utilities.UpCast(InvokeRequired ? (IMtl)Invoke(new GetMtlHandler(GetMtl_ImplRenderInstance), faceNum) : GetMtl_ImplRenderInstance(faceNum), __Sync);
+    }
+
+    private IMtl GetMtl_ImplRenderInstance(int faceNum)
+    {
+        return Impl.GetMtl(faceNum);
+    }
+}

@@ -1,0 +1,456 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Proxy over a native rollout. Property accessors call Impl directly on the calling thread;
+	/// only the methods below are marshalled through Invoke.
+	/// </summary>
+	public class RRollout : RValue, Autodesk.Max.IRollout
+	{
+		internal Autodesk.Max.IRollout Impl
+		{
+			get { return (Autodesk.Max.IRollout)Implementation; }
+		}
+
+		public RRollout(Autodesk.Max.IRollout impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+		{
+		}
+
+		public Autodesk.Max.IValue Name
+		{
+			// Each get builds a new proxy, so two reads give distinct objects that still compare
+			// equal through their implementations.
+			get { return new RValue(Impl.Name, __Sync); }
+			// Setters unwrap the proxy; a value that is not an RValue throws InvalidCastException,
+			// and null throws NullReferenceException.
+			set { Impl.Name = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+		}
+
+		public Autodesk.Max.IValue Title
+		{
+			get { return new RValue(Impl.Title, __Sync); }
+			set { Impl.Title = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+		}
+
+		public Autodesk.Max.IHashTable LocalScope
+		{
+			get { return new RHashTable(Impl.LocalScope, __Sync); }
+			// The value must be an RHashTable; a plain IHashTable from elsewhere fails the cast.
+			set { Impl.LocalScope = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
+		}
+
+		public Autodesk.Max.IValue Locals
+		{
+			get { return new RValue(Impl.Locals, __Sync); }
+			set { Impl.Locals = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+		}
+
+		public Autodesk.Max.IValue LocalInits
+		{
+			get { return new RValue(Impl.LocalInits, __Sync); }
+			set { Impl.LocalInits = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+		}
+
+		public int LocalCount
+		{
+			get { return Impl.LocalCount; }
+			set { Impl.LocalCount = value; }
+		}
+
+		public Autodesk.Max.IRolloutControl Controls
+		{
+			// Wraps whatever Impl.Controls returns without a null check, so a rollout with no
+			// controls still gives a proxy around null.
+			get { return new RRolloutControl(Impl.Controls, __Sync); }
+			set { Impl.Controls = (Autodesk.Max.IRolloutControl) ((RRolloutControl)value).Implementation; }
+		}
+
+		public int ControlCount
+		{
+			get { return Impl.ControlCount; }
+			set { Impl.ControlCount = value; }
+		}
+
+		public Autodesk.Max.IHashTable Handlers
+		{
+			get { return new RHashTable(Impl.Handlers, __Sync); }
+			set { Impl.Handlers = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
+		}
+
+		public short Flags_
+		{
+			get { return Impl.Flags_; }
+			set { Impl.Flags_ = value; }
+		}
+
+		public short Order
+		{
+			get { return Impl.Order; }
+			set { Impl.Order = value; }
+		}
+
+		public Autodesk.Max.IInterface Ip
+		{
+			get { return new RInterface(Impl.Ip, __Sync); }
+			set { Impl.Ip = (Autodesk.Max.IInterface) ((RInterface)value).Implementation; }
+		}
+
+		/// <summary>
+		/// Handles pass through unchanged; IntPtr needs no unwrapping.
+		/// </summary>
+		public IntPtr Page
+		{
+			get { return Impl.Page; }
+			set { Impl.Page = value; }
+		}
+
+		public IntPtr RolloutDc
+		{
+			get { return Impl.RolloutDc; }
+			set { Impl.RolloutDc = value; }
+		}
+
+		public IntPtr Font
+		{
+			get { return Impl.Font; }
+			set { Impl.Font = value; }
+		}
+
+		public int TextHeight
+		{
+			get { return Impl.TextHeight; }
+			set { Impl.TextHeight = value; }
+		}
+
+		public int DefaultControlLeading
+		{
+			get { return Impl.DefaultControlLeading; }
+			set { Impl.DefaultControlLeading = value; }
+		}
+
+		public int RolloutWidth
+		{
+			get { return Impl.RolloutWidth; }
+			set { Impl.RolloutWidth = value; }
+		}
+
+		public int RolloutHeight
+		{
+			get { return Impl.RolloutHeight; }
+			set { Impl.RolloutHeight = value; }
+		}
+
+		public int RolloutCategory
+		{
+			get { return Impl.RolloutCategory; }
+			set { Impl.RolloutCategory = value; }
+		}
+
+		public int CurrentWidth
+		{
+			get { return Impl.CurrentWidth; }
+			set { Impl.CurrentWidth = value; }
+		}
+
+		public int CurrentLeft
+		{
+			get { return Impl.CurrentLeft; }
+			set { Impl.CurrentLeft = value; }
+		}
+
+		public int HOffset
+		{
+			get { return Impl.HOffset; }
+			set { Impl.HOffset = value; }
+		}
+
+		public int VOffset
+		{
+			get { return Impl.VOffset; }
+			set { Impl.VOffset = value; }
+		}
+
+		public int MaxY
+		{
+			get { return Impl.MaxY; }
+			set { Impl.MaxY = value; }
+		}
+
+		public int LastY
+		{
+			get { return Impl.LastY; }
+			set { Impl.LastY = value; }
+		}
+
+		public int AcrossCount
+		{
+			get { return Impl.AcrossCount; }
+			set { Impl.AcrossCount = value; }
+		}
+
+		public ushort CloseButtonId
+		{
+			get { return Impl.CloseButtonId; }
+			set { Impl.CloseButtonId = value; }
+		}
+
+		public bool Selected
+		{
+			get { return Impl.Selected; }
+			set { Impl.Selected = value; }
+		}
+
+		public bool Disabled
+		{
+			get { return Impl.Disabled; }
+			set { Impl.Disabled = value; }
+		}
+
+		public Autodesk.Max.ICharStream Source
+		{
+			get { return new RCharStream(Impl.Source, __Sync); }
+			set { Impl.Source = (Autodesk.Max.ICharStream) ((RCharStream)value).Implementation; }
+		}
+
+		public bool InitValues
+		{
+			get { return Impl.InitValues; }
+			set { Impl.InitValues = value; }
+		}
+
+		public Autodesk.Max.IRolloutChangeCallback Tcb
+		{
+			// A rollout with no change callback still yields a proxy, wrapping null.
+			get { return new RRolloutChangeCallback(Impl.Tcb, __Sync); }
+			set { Impl.Tcb = (Autodesk.Max.IRolloutChangeCallback) ((RRolloutChangeCallback)value).Implementation; }
+		}
+
+		public Autodesk.Max.IIMtlParams Imp
+		{
+			get { return new RIMtlParams(Impl.Imp, __Sync); }
+			set { Impl.Imp = (Autodesk.Max.IIMtlParams) ((RIMtlParams)value).Implementation; }
+		}
+
+		public Autodesk.Max.ITexDADMgr TexDadMgr
+		{
+			get { return new RTexDADMgr(Impl.TexDadMgr, __Sync); }
+			set { Impl.TexDadMgr = (Autodesk.Max.ITexDADMgr) ((RTexDADMgr)value).Implementation; }
+		}
+
+		public Autodesk.Max.IMtlDADMgr MtlDadMgr
+		{
+			get { return new RMtlDADMgr(Impl.MtlDadMgr, __Sync); }
+			set { Impl.MtlDadMgr = (Autodesk.Max.IMtlDADMgr) ((RMtlDADMgr)value).Implementation; }
+		}
+
+		public IntPtr HwMtlEdit
+		{
+			get { return Impl.HwMtlEdit; }
+			set { Impl.HwMtlEdit = value; }
+		}
+
+		public Autodesk.Max.IRolloutFloater Rof
+		{
+			get { return new RRolloutFloater(Impl.Rof, __Sync); }
+			set { Impl.Rof = (Autodesk.Max.IRolloutFloater) ((RRolloutFloater)value).Implementation; }
+		}
+
+		public ushort NextId
+		{
+			get { return Impl.NextId; }
+			set { Impl.NextId = value; }
+		}
+
+		public Autodesk.Max.ITab<Autodesk.Max.IRolloutControl> IdMap
+		{
+			get { return new RTab<Autodesk.Max.IRolloutControl>(Impl.IdMap, __Sync); }
+			// Only an RTab of the same element type is accepted; other ITab implementations fail
+			// the cast.
+			set { Impl.IdMap = (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((RTab<Autodesk.Max.IRolloutControl>)value).Implementation; }
+		}
+
+		public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)
+		{
+			// The result comes back raw from the native side and is rewrapped on the calling
+			// thread, using the same sync object for later calls.
+			Autodesk.Max.IValue _retval = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplRollout), new object[]{arg_list, count}) : ClassOfVf_ImplRollout(arg_list, count);
+			// A null result stays null rather than becoming a proxy around null, unlike the
+			// property getters.
+			if ( _retval == null ) return null;
+			return new RValue(_retval, __Sync);
+		}
+
+		Autodesk.Max.IValue ClassOfVf_ImplRollout(Autodesk.Max.IValue arg_list, int count)
+		{
+			// A non-null argument that is not IImplementable throws NullReferenceException when
+			// unwrapped.
+			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+		}
+
+		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
+		{
+			Autodesk.Max.IValue _retval = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplRollout), new object[]{arg_list, count}) : SuperClassOfVf_ImplRollout(arg_list, count);
+			if ( _retval == null ) return null;
+			return new RValue(_retval, __Sync);
+		}
+
+		Autodesk.Max.IValue SuperClassOfVf_ImplRollout(Autodesk.Max.IValue arg_list, int count)
+		{
+			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+		}
+
+		public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
+		{
+			Autodesk.Max.IValue _retval = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplRollout), new object[]{arg_list, count}) : IsKindOfVf_ImplRollout(arg_list, count);
+			if ( _retval == null ) return null;
+			return new RValue(_retval, __Sync);
+		}
+
+		Autodesk.Max.IValue IsKindOfVf_ImplRollout(Autodesk.Max.IValue arg_list, int count)
+		{
+			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+		}
+
+		public bool AddPage(Autodesk.Max.IInterface pIp, IntPtr hInst, int ro_flags, Autodesk.Max.IRolloutFloater pRof)
+		{
+			if ( InvokeRequired )
+			{
+				// Both the interface and floater are unwrapped on the owning thread inside
+				// AddPage_ImplRollout, not before the Invoke.
+				return (bool)Invoke(new AddPageHandler(AddPage_ImplRollout), new object[]{pIp, hInst, ro_flags, pRof});
+			}
+			else
+			{
+				return AddPage_ImplRollout(pIp, hInst, ro_flags, pRof);
+			}
+		}
+
+		bool AddPage_ImplRollout(Autodesk.Max.IInterface pIp, IntPtr hInst, int ro_flags, Autodesk.Max.IRolloutFloater pRof)
+		{
+			// Either pIp or pRof may be null; null is passed to the native side as is.
+			return Impl.AddPage(pIp == null ? null : (Autodesk.Max.IInterface) ((pIp as IImplementable).Implementation), hInst, ro_flags, pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+		}
+
+		public void DeletePage(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
+		{
+			if ( InvokeRequired )
+			{
+				Invoke(new DeletePageHandler(DeletePage_ImplRollout), new object[]{pIp, pRof});
+			}
+			else
+			{
+				DeletePage_ImplRollout(pIp, pRof);
+			}
+		}
+
+		void DeletePage_ImplRollout(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
+		{
+			Impl.DeletePage(pIp == null ? null : (Autodesk.Max.IInterface) ((pIp as IImplementable).Implementation), pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+		}
+
+		public void Close(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
+		{
+			if ( InvokeRequired )
+			{
+				Invoke(new CloseHandler(Close_ImplRollout), new object[]{pIp, pRof});
+			}
+			else
+			{
+				Close_ImplRollout(pIp, pRof);
+			}
+		}
+
+		void Close_ImplRollout(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
+		{
+			Impl.Close(pIp == null ? null : (Autodesk.Max.IInterface) ((pIp as IImplementable).Implementation), pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+		}
+
+		public bool OkToClose(Autodesk.Max.IRolloutFloater pRof)
+		{
+			if ( InvokeRequired )
+			{
+				return (bool)Invoke(new OkToCloseHandler(OkToClose_ImplRollout), new object[]{pRof});
+			}
+			else
+			{
+				return OkToClose_ImplRollout(pRof);
+			}
+		}
+
+		bool OkToClose_ImplRollout(Autodesk.Max.IRolloutFloater pRof)
+		{
+			return Impl.OkToClose(pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+		}
+
+		public void RunEventHandler(Autodesk.Max.IValue event_, Autodesk.Max.IValue arg_list, int count)
+		{
+			if ( InvokeRequired )
+			{
+				// Runs the rollout's handler on the owning thread and blocks until it finishes, so
+				// a handler that waits on the calling thread would deadlock.
+				Invoke(new RunEventHandlerHandler(RunEventHandler_ImplRollout), new object[]{event_, arg_list, count});
+			}
+			else
+			{
+				RunEventHandler_ImplRollout(event_, arg_list, count);
+			}
+		}
+
+		void RunEventHandler_ImplRollout(Autodesk.Max.IValue event_, Autodesk.Max.IValue arg_list, int count)
+		{
+			Impl.RunEventHandler(event_ == null ? null : (Autodesk.Max.IValue) ((event_ as IImplementable).Implementation), arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+		}
+
+		public bool HasEventHandler(Autodesk.Max.IValue event_)
+		{
+			if ( InvokeRequired )
+			{
+				return (bool)Invoke(new HasEventHandlerHandler(HasEventHandler_ImplRollout), new object[]{event_});
+			}
+			else
+			{
+				return HasEventHandler_ImplRollout(event_);
+			}
+		}
+
+		bool HasEventHandler_ImplRollout(Autodesk.Max.IValue event_)
+		{
+			return Impl.HasEventHandler(event_ == null ? null : (Autodesk.Max.IValue) ((event_ as IImplementable).Implementation));
+		}
+
+		public void UpdateLayout(bool forceUpdate)
+		{
+			if ( InvokeRequired )
+			{
+				// forceUpdate is boxed into the argument array and unboxed by the delegate.
+				Invoke(new UpdateLayoutHandler(UpdateLayout_ImplRollout), new object[]{forceUpdate});
+			}
+			else
+			{
+				UpdateLayout_ImplRollout(forceUpdate);
+			}
+		}
+
+		void UpdateLayout_ImplRollout(bool forceUpdate)
+		{
+			Impl.UpdateLayout(forceUpdate);
+		}
+
+		/// <summary>
+		/// Each delegate matches its _ImplRollout target so Invoke can call it with the boxed
+		/// arguments in order.
+		/// </summary>
+		delegate bool AddPageHandler(Autodesk.Max.IInterface pIp, IntPtr hInst, int ro_flags, Autodesk.Max.IRolloutFloater pRof);
+		delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+		delegate void CloseHandler(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof);
+		delegate void DeletePageHandler(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof);
+		delegate bool HasEventHandlerHandler(Autodesk.Max.IValue event_);
+		delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+		delegate bool OkToCloseHandler(Autodesk.Max.IRolloutFloater pRof);
+		delegate void RunEventHandlerHandler(Autodesk.Max.IValue event_, Autodesk.Max.IValue arg_list, int count);
+		delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+		delegate void UpdateLayoutHandler(bool forceUpdate);
+	}
+}

@@ -1,0 +1,28 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Proxy over a native rollout change callback; the time-callback members come from
+	/// RTimeChangeCallback.
+	/// </summary>
+	public class RRolloutChangeCallback : RTimeChangeCallback, Autodesk.Max.IRolloutChangeCallback
+	{
+		internal Autodesk.Max.IRolloutChangeCallback Impl
+		{
+			get { return (Autodesk.Max.IRolloutChangeCallback)Implementation; }
+		}
+
+		public RRolloutChangeCallback(Autodesk.Max.IRolloutChangeCallback impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+		{
+		}
+
+		public Autodesk.Max.IRollout Ro
+		{
+			// Always returns a new proxy, even when Impl.Ro is null.
+			get { return new RRollout(Impl.Ro, __Sync); }
+			// Only an RRollout proxy is accepted; the native rollout inside it is stored.
+			set { Impl.Ro = (Autodesk.Max.IRollout) ((RRollout)value).Implementation; }
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+  #pragma warning disable 1591
+
+  /// <summary>
+  /// Proxy for a native rollout control thunk. Its properties are not marshalled and run on the
+  /// caller's thread.
+  /// </summary>
+  public class RRolloutControlThunk : RThunk, IRolloutControlThunk
+  {
+
+    new internal IRolloutControlThunk Impl { get { return (IRolloutControlThunk)Implementation; } }
+
+    public RRolloutControlThunk(IRolloutControlThunk impl, ISynchronizeInvoke sync)
+    : base(impl, sync)
+    {
+    }
+
+    public int Index { get { return Impl.Index; } set { Impl.Index = value; } }
+
+    /// <summary>
+    /// The setter accepts only an RRollout, and the getter wraps even a null rollout.
+    /// </summary>
+    public IRollout Rollout { get { return new RRollout(Impl.Rollout, __Sync); } set { Impl.Rollout = (IRollout)((RRollout)value).Implementation; } }
+  }
+}

@@ -1,0 +1,49 @@
+using System;
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Exposes the runtime error's text and info through the exception proxy base.
+	/// </summary>
+	public class RRuntimeError : RMAXScriptRuntimeErrorException, Autodesk.Max.IRuntimeError {
+		internal new Autodesk.Max.IRuntimeError Impl {
+			get { return (Autodesk.Max.IRuntimeError)Implementation; }
+		}
+		public RRuntimeError(Autodesk.Max.IRuntimeError impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
+			/// <summary>
+			/// Desc1, Desc2 and Info go straight to Impl without marshalling, unlike Init.
+			/// </summary>
+			public String Desc1 {
+				get { return Impl.Desc1; }
+				set { Impl.Desc1 = value; }
+			}
+
+			public String Desc2 {
+				get { return Impl.Desc2; }
+				set { Impl.Desc2 = value; }
+			}
+
+			/// <summary>
+			/// Setter requires an RValueHolderMember; other implementations fail the cast.
+			/// </summary>
+			public Autodesk.Max.IValueHolderMember Info {
+				get { return new RValueHolderMember(Impl.Info, __Sync); }
+				set { Impl.Info = (Autodesk.Max.IValueHolderMember)((Autodesk.Max.Remoting.RValueHolderMember)value).Implementation; }
+			}
+
+			/// <summary>
+			/// Marshals to the owning thread; null ii reaches Init as null.
+			/// </summary>
+			public void Init(String d1, String d2, Autodesk.Max.IValue ii) {
+				if (InvokeRequired) {
+					Invoke(new InitHandler(Init_ImplRuntimeError), new object[] {d1, d2, ii});
+					return;
+				}
+				Init_ImplRuntimeError(d1, d2, ii);
+			}
+
+			private void Init_ImplRuntimeError(String d1, String d2, Autodesk.Max.IValue ii) {
+				Impl.Init(d1, d2, null == ii ? null : ((Autodesk.Max.IValue)((IImplementable)ii).Implementation));
+			}
+
+		private delegate void InitHandler(String d1, String d2, Autodesk.Max.IValue ii);
+	}
+}

@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using ms = Autodesk.Max.MaxSDK;
+using mw = Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Marshals the create-line mouse handler to the owning thread; RMouseCallBack does the
+	/// forwarding, and this class only retypes Impl.
+	/// </summary>
+	public class RSSCreateLineMouseProc : RMouseCallBack, ISSCreateLineMouseProc
+	{
+		/// <summary>
+		/// Shadows the base Impl, so Implementation must implement ISSCreateLineMouseProc or the
+		/// cast throws.
+		/// </summary>
+		internal new ISSCreateLineMouseProc Impl { get => (ISSCreateLineMouseProc)this.Implementation; }
+
+		public RSSCreateLineMouseProc(ISSCreateLineMouseProc impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync)
+		{
+		}
+	}
+}

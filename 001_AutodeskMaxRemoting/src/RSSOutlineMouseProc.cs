@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using ms = Autodesk.Max.MaxSDK;
+using mw = Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Marshals the outline mouse handler to the owning thread; RMouseCallBack does the forwarding,
+	/// and this class only retypes Impl.
+	/// </summary>
+	public class RSSOutlineMouseProc : RMouseCallBack, ISSOutlineMouseProc
+	{
+		/// <summary>
+		/// Shadows the base Impl, so Implementation must implement ISSOutlineMouseProc or this cast
+		/// throws.
+		/// </summary>
+		internal new ISSOutlineMouseProc Impl { get => (ISSOutlineMouseProc)this.Implementation; }
+
+		public RSSOutlineMouseProc(ISSOutlineMouseProc impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync)
+		{
+		}
+	}
+}

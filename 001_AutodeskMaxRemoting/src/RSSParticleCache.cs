@@ -1,0 +1,94 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.Remoting.MaxSDK;
+using ms = Autodesk.Max.MaxSDK;
+using mw = Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a particle cache. Its properties read and write the wrapped object directly and never
+    /// pass through Invoke, though the wrappers they return carry the sync object.
+    /// </summary>
+    public class RSSParticleCache : Proxy, IImplementable, ISSParticleCache
+    {
+        // Private fields
+        private ISSParticleCache impl;
+
+
+        public RSSParticleCache(ISSParticleCache impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            // Stores the wrapped cache as given; a null here surfaces on first use.
+            this.impl = impl;
+        }
+
+        // Private properties
+        internal ISSParticleCache Impl
+        {
+            get { return this.impl; }
+        }
+
+        // Public functions
+        public virtual void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Equality, hashing and the native pointer all use this inner object.
+        /// </summary>
+        public object Implementation => ((IImplementable)this.impl).Implementation;
+
+        nint INativeObject.NativePointer => ((INativeObject)this.Implementation).NativePointer;
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            // Any non-null argument reaches this cast, so an object that is not an
+            // ISSParticleCache throws instead of returning false.
+            return Equals((ISSParticleCache)obj);
+        }
+
+        public bool Equals(ISSParticleCache other)
+        {
+            if ((object)other == null)
+            {
+                return false;
+            }
+            return this.Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        // Public properties
+        public IPoint3 Pos
+        {
+            // Each read builds a new RPoint3 with this proxy's sync object, so calls made later on
+            // the point are marshalled.
+            get => new RPoint3(this.Impl.Pos, this.__Sync);
+            // The setter accepts only an RPoint3 and stores its inner point; any other IPoint3
+            // fails the cast.
+            set => this.Impl.Pos = (IPoint3)((RPoint3)value).Implementation;
+        }
+
+        public IPoint3 Vel
+        {
+            get => new RPoint3(this.Impl.Vel, this.__Sync);
+            // Same as Pos: the value must be an RPoint3, or the cast throws.
+            set => this.Impl.Vel = (IPoint3)((RPoint3)value).Implementation;
+        }
+
+        public ms.IArray<ISSConstraintPoint> Bone
+        {
+            // Read-only. Each access wraps the bone array anew, so element access goes through
+            // RArray with the shared sync object.
+            get { return new RArray<ISSConstraintPoint>(this.Impl.Bone, this.__Sync); }
+        }
+    }
+}

@@ -1,0 +1,110 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy pairing a node with an int Type. Both fields go straight to Impl.
+	/// </summary>
+	public class RSaveSubAnimInfo : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.ISaveSubAnimInfo {
+		private Autodesk.Max.ISaveSubAnimInfo impl;
+		public RSaveSubAnimInfo(Autodesk.Max.ISaveSubAnimInfo impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.ISaveSubAnimInfo Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		/// <summary>
+		/// Dispose releases nothing.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<ISaveSubAnimInfo> Members
+
+		/// <summary>
+		/// Hashes the wrapped object, matching Equals.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// The cast throws for a non-ISaveSubAnimInfo argument.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.ISaveSubAnimInfo)obj);
+		}
+
+		public bool Equals (Autodesk.Max.ISaveSubAnimInfo other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region ISaveSubAnimInfo Members
+
+		/// <summary>
+		/// Each read yields a new RINode. Writes need an RINode; other implementations throw
+		/// InvalidCastException.
+		/// </summary>
+		public Autodesk.Max.IINode Node { 
+			get {
+				return new Autodesk.Max.Remoting.RINode(Impl.Node, __Sync);
+			}
+			set {
+				Impl.Node = (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
+			}
+		}
+
+		public int Type { 
+			get {
+				return Impl.Type;
+			}
+			set {
+				Impl.Type = value;
+			}
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

@@ -1,0 +1,146 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy for scene statistics. Every field is an independent pass-through with no cross-checks,
+	/// so setting Start after End is not rejected here.
+	/// </summary>
+	public class RSceneInfo : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.ISceneInfo {
+		private Autodesk.Max.ISceneInfo impl;
+		public RSceneInfo(Autodesk.Max.ISceneInfo impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.ISceneInfo Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		/// <summary>
+		/// Dispose releases nothing.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<ISceneInfo> Members
+
+		/// <summary>
+		/// Hashing and equality use the unwrapped object.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-ISceneInfo argument throws InvalidCastException.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.ISceneInfo)obj);
+		}
+
+		public bool Equals (Autodesk.Max.ISceneInfo other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region ISceneInfo Members
+
+		public int Objects { 
+			get {
+				return Impl.Objects;
+			}
+			set {
+				Impl.Objects = value;
+			}
+		}
+
+		public int Faces { 
+			get {
+				return Impl.Faces;
+			}
+			set {
+				Impl.Faces = value;
+			}
+		}
+
+		public int Lights { 
+			get {
+				return Impl.Lights;
+			}
+			set {
+				Impl.Lights = value;
+			}
+		}
+
+		public int Start { 
+			get {
+				return Impl.Start;
+			}
+			set {
+				Impl.Start = value;
+			}
+		}
+
+		/// <summary>
+		/// End is written without any comparison to Start.
+		/// </summary>
+		public int End { 
+			get {
+				return Impl.End;
+			}
+			set {
+				Impl.End = value;
+			}
+		}
+
+		public uint Flags { 
+			get {
+				return Impl.Flags;
+			}
+			set {
+				Impl.Flags = value;
+			}
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

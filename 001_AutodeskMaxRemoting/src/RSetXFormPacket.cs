@@ -1,0 +1,51 @@
+using System;
+using Autodesk.Max;
+using System.ComponentModel;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Wrapper over a transform packet; members reach the wrapped object directly on the caller's
+  /// thread.
+  /// </summary>
+  public class RSetXFormPacket : Proxy, IImplementable, ISetXFormPacket {
+    private ISetXFormPacket impl;
+    
+    internal ISetXFormPacket Impl { get { return impl; } }
+    
+    public RSetXFormPacket(ISetXFormPacket impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+    
+    public virtual void Dispose() { }
+    
+    /// <summary>
+    /// Identity rests on the wrapped object's Implementation, so equality and hashing match those
+    /// of the native packet.
+    /// </summary>
+    public Object Implementation{ get { return ((IImplementable)impl).Implementation; } }
+    IntPtr INativeObject.NativePointer{ get{ return ((INativeObject)Implementation).NativePointer;}}
+    
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    
+    public override bool Equals(Object obj) {
+      if (obj == null) return false;
+      // Casting a non-null object of another type throws rather than returning false.
+      return Equals((ISetXFormPacket)obj);
+    }
+    
+    public bool Equals(ISetXFormPacket other) {
+      if (other == null) return false;
+      return Implementation.Equals(((IImplementable)other).Implementation);
+    }
+    public SetXFormCommand Command{ get { return Impl.Command; }  set { Impl.Command = value; } }
+    /// <summary>
+    /// The matrix, point, quaternion and angle-axis getters build a new wrapper on every read;
+    /// setters require the matching R wrapper type or the cast throws.
+    /// </summary>
+    public IMatrix3 TmParent{ get { return new RMatrix3(Impl.TmParent, __Sync); }  set { Impl.TmParent = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IMatrix3 TmAxis{ get { return new RMatrix3(Impl.TmAxis, __Sync); }  set { Impl.TmAxis = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IPoint3 P{ get { return new RPoint3(Impl.P, __Sync); }  set { Impl.P = (IPoint3)((RPoint3)value).Implementation; } }
+    public IQuat Q{ get { return new RQuat(Impl.Q, __Sync); }  set { Impl.Q = (IQuat)((RQuat)value).Implementation; } }
+    public IAngAxis Aa{ get { return new RAngAxis(Impl.Aa, __Sync); }  set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; } }
+    public bool LocalOrigin{ get { return Impl.LocalOrigin; }  set { Impl.LocalOrigin = value; } }
+  }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting {
+  /// <description>
+  /// The <see cref="IShapeNamedPolySelClip"/> is used to manage a list of  named tables of polygon sets.
+  /// Each set in the list contains a table of polygon numbers
+  /// </description>
+  public class RShapeNamedPolySelClip : Proxy, IImplementable, IShapeNamedPolySelClip {
+    private IShapeNamedPolySelClip impl;
+    public RShapeNamedPolySelClip(IShapeNamedPolySelClip impl, ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+    internal IShapeNamedPolySelClip Impl { get { return impl; } }
+    public virtual void Dispose() {
+    }
+    #region IImplementable
+    public object Implementation { get { return ((IImplementable)(object)impl).Implementation; } }
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) { if (obj==null) return false; return Equals((IShapeNamedPolySelClip)obj); }
+    public bool Equals(IShapeNamedPolySelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    #endregion
+    /// <summary>
+    /// Accessed on the calling thread without Invoke, unlike the marshalled methods in other
+    /// proxies.
+    /// </summary>
+    public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+
+    /// <summary>
+    /// Each read wraps the native table anew. The setter accepts only an RTab of IShapePSel;
+    /// another ITab implementation throws InvalidCastException.
+    /// </summary>
+    public ITab<IShapePSel> Sets { get { return new RTab<IShapePSel>(Impl.Sets,__Sync); } set { Impl.Sets = (ITab<IShapePSel>)((RTab<IShapePSel>)(object)value).Implementation; } }
+
+  }
+}

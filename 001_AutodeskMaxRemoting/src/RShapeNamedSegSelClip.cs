@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Holds a name and a table of segment selection sets, mirroring the vertex and polygon selection
+  /// clip proxies.
+  /// </summary>
+  public class RShapeNamedSegSelClip : Proxy, IImplementable, IShapeNamedSegSelClip {
+    private IShapeNamedSegSelClip impl;
+    public RShapeNamedSegSelClip(IShapeNamedSegSelClip impl, ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+    internal IShapeNamedSegSelClip Impl { get { return impl; } }
+    public virtual void Dispose() {
+    }
+    #region IImplementable
+    public object Implementation { get { return ((IImplementable)(object)impl).Implementation; } }
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) { if (obj==null) return false; return Equals((IShapeNamedSegSelClip)obj); }
+    public bool Equals(IShapeNamedSegSelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    #endregion
+    public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+
+    /// <summary>
+    /// Not marshalled. Each read returns a new RTab wrapper, and the setter casts to RTab, so only
+    /// tables from this layer can be assigned.
+    /// </summary>
+    public ITab<IShapeSSel> Sets { get { return new RTab<IShapeSSel>(Impl.Sets,__Sync); } set { Impl.Sets = (ITab<IShapeSSel>)((RTab<IShapeSSel>)(object)value).Implementation; } }
+
+  }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+namespace Autodesk.Max.Remoting {
+  /// <description>
+  /// The <see cref="IShapeNamedVertSelClip"/> is used to manage a list of  named tables of vertex sets.
+  /// Each set in the list contains a table of vertex numbers
+  /// </description>
+  public class RShapeNamedVertSelClip : Proxy, IImplementable, IShapeNamedVertSelClip {
+    private IShapeNamedVertSelClip impl;
+    public RShapeNamedVertSelClip(IShapeNamedVertSelClip impl, ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+    internal IShapeNamedVertSelClip Impl { get { return impl; } }
+    public virtual void Dispose() {
+    }
+    #region IImplementable
+    public object Implementation { get { return ((IImplementable)(object)impl).Implementation; } }
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+    public override int GetHashCode() { return Implementation.GetHashCode(); }
+    public override bool Equals(object obj) { if (obj==null) return false; return Equals((IShapeNamedVertSelClip)obj); }
+    public bool Equals(IShapeNamedVertSelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    #endregion
+    /// <summary>
+    /// Read and written directly on the calling thread; no thread check is made.
+    /// </summary>
+    public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+
+    /// <summary>
+    /// Each read wraps the native table anew. The setter accepts only an RTab of IShapeVSel; null
+    /// throws NullReferenceException.
+    /// </summary>
+    public ITab<IShapeVSel> Sets { get { return new RTab<IShapeVSel>(Impl.Sets,__Sync); } set { Impl.Sets = (ITab<IShapeVSel>)((RTab<IShapeVSel>)(object)value).Implementation; } }
+
+  }
+}

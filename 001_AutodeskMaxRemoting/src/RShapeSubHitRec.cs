@@ -1,0 +1,146 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+  /// <summary>
+  /// Proxy over a sub-object hit record. Only Next marshals to the owning thread; Dist, Shape, Poly
+  /// and Index read and write the wrapped record directly.
+  /// </summary>
+  public class RShapeSubHitRec : Proxy, IImplementable, IShapeSubHitRec, IEquatable<IShapeSubHitRec>, IDisposable, INativeObject
+  {
+    private IShapeSubHitRec impl;
+
+    public RShapeSubHitRec(IShapeSubHitRec impl, ISynchronizeInvoke sync)
+      : base(sync)
+    {
+      this.impl = impl;
+    }
+
+    internal IShapeSubHitRec Impl
+    {
+      get
+      {
+        return this.impl;
+      }
+    }
+
+    /// <summary>
+    /// Empty on purpose: the wrapped record is not released here.
+    /// </summary>
+    public virtual void Dispose()
+    {
+    }
+
+    public object Implementation
+    {
+      get
+      {
+        return ((IImplementable) this.impl).Implementation;
+      }
+    }
+
+    IntPtr INativeObject.NativePointer
+    {
+      get
+      {
+        return ((INativeObject) this.Implementation).NativePointer;
+      }
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Implementation.GetHashCode();
+    }
+
+    /// <summary>
+    /// A non-null object that is not an IShapeSubHitRec makes the cast throw InvalidCastException.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null)
+        return false;
+      return this.Equals((IShapeSubHitRec) obj);
+    }
+
+    public bool Equals(IShapeSubHitRec other)
+    {
+      if (other == null)
+        return false;
+      return this.Implementation.Equals((object) ((IImplementable) other).Implementation);
+    }
+
+    public uint Dist
+    {
+      get
+      {
+        return this.Impl.Dist;
+      }
+      set
+      {
+        this.Impl.Dist = value;
+      }
+    }
+
+    /// <summary>
+    /// A new RBezierShape wraps each read; the setter accepts only an RBezierShape and throws for
+    /// other types or null.
+    /// </summary>
+    public IBezierShape Shape
+    {
+      get
+      {
+        return (IBezierShape) new RBezierShape(this.Impl.Shape, this.__Sync);
+      }
+      set
+      {
+        this.Impl.Shape = (IBezierShape) ((RBezierShape) value).Implementation;
+      }
+    }
+
+    public int Poly
+    {
+      get
+      {
+        return this.Impl.Poly;
+      }
+      set
+      {
+        this.Impl.Poly = value;
+      }
+    }
+
+    public int Index
+    {
+      get
+      {
+        return this.Impl.Index;
+      }
+      set
+      {
+        this.Impl.Index = value;
+      }
+    }
+
+    /// <summary>
+    /// Walking the list yields a fresh wrapper per step; null marks the end of the chain.
+    /// </summary>
+    public IShapeSubHitRec Next
+    {
+      get
+      {
+        IShapeSubHitRec shapeSubHitRec = this.InvokeRequired ? (IShapeSubHitRec) this.Invoke((Delegate) new RShapeSubHitRec.NextHandler(this.Next_ImplShapeSubHitRec), new object[0]) : this.Next_ImplShapeSubHitRec();
+        if (shapeSubHitRec == null)
+          return (IShapeSubHitRec) null;
+        return (IShapeSubHitRec) new RShapeSubHitRec(shapeSubHitRec, this.__Sync);
+      }
+    }
+
+    private IShapeSubHitRec Next_ImplShapeSubHitRec()
+    {
+      return this.Impl.Next;
+    }
+
+    private delegate IShapeSubHitRec NextHandler();
+  }
+}

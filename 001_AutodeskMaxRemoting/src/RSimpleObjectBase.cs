@@ -1,0 +1,58 @@
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Base proxy for simple geometric objects. It exposes the cached mesh, its validity interval
+    /// and the rebuild calls.
+    /// </summary>
+    public class RSimpleObjectBase: RGeomObject, ISimpleObjectBase {
+		
+		#region Conversion methods
+
+		internal ISimpleObjectBase Impl { get { return (ISimpleObjectBase)Implementation; } }
+
+
+		#endregion Conversion methods		
+        /// <summary>
+        /// Like the other accessors, these read and write Impl without marshalling. Setter values
+        /// must be RMesh and RInterval proxies, because their Implementation is assigned directly.
+        /// </summary>
+        public IMesh Mesh { get { return new RMesh(Impl.Mesh, __Sync); } set { Impl.Mesh = (IMesh)((RMesh)value).Implementation; } }
+        public IInterval Ivalid { get { return new RInterval(Impl.Ivalid, __Sync); } set { Impl.Ivalid = (IInterval)((RInterval)value).Implementation; } }
+        /// <summary>
+        /// A plain bool needs no wrapping or unwrapping.
+        /// </summary>
+        public bool SuspendSnap { get { return Impl.SuspendSnap; } set { Impl.SuspendSnap = value; } }
+
+		private void UpdateMesh_ImplSimpleObjectBase(int t) {
+		Impl.UpdateMesh(t); }
+		/// <summary>
+		/// Every mesh operation blocks until the native call has completed on the owning thread.
+		/// </summary>
+		public void UpdateMesh(int t) { if(InvokeRequired) Invoke(new UpdateMeshHandler(UpdateMesh_ImplSimpleObjectBase), t); else UpdateMesh_ImplSimpleObjectBase(t); }
+		private void MeshInvalid_ImplSimpleObjectBase() {
+		Impl.MeshInvalid(); }
+		public void MeshInvalid() { if(InvokeRequired) Invoke(new MeshInvalidHandler(MeshInvalid_ImplSimpleObjectBase)); else MeshInvalid_ImplSimpleObjectBase();}
+		private void BuildMesh_ImplSimpleObjectBase(int t) {
+		Impl.BuildMesh(t); }
+		public void BuildMesh(int t) { if(InvokeRequired) Invoke(new BuildMeshHandler(BuildMesh_ImplSimpleObjectBase), t); else BuildMesh_ImplSimpleObjectBase(t); }
+		private bool OKtoDisplay_ImplSimpleObjectBase(int t) {
+		return Impl.OKtoDisplay(t); }
+		/// <summary>
+		/// The boxed bool returned by Invoke is unboxed back to bool.
+		/// </summary>
+		public bool OKtoDisplay(int t) { if(InvokeRequired) return (bool)Invoke(new OKtoDisplayHandler(OKtoDisplay_ImplSimpleObjectBase), t); else return  OKtoDisplay_ImplSimpleObjectBase(t);}
+		private void InvalidateUI_ImplSimpleObjectBase() {
+		Impl.InvalidateUI(); }
+		public void InvalidateUI() { if(InvokeRequired) Invoke(new InvalidateUIHandler(InvalidateUI_ImplSimpleObjectBase)); else InvalidateUI_ImplSimpleObjectBase();}
+		private delegate void BuildMeshHandler(int t);
+		private delegate bool OKtoDisplayHandler(int t);
+		private delegate void InvalidateUIHandler();
+		private delegate void MeshInvalidHandler();
+		private delegate void UpdateMeshHandler(int t);
+public RSimpleObjectBase(ISimpleObjectBase impl, ISynchronizeInvoke sync): base(impl,sync) {}
+    }
+}

@@ -1,0 +1,344 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy over a native simple particle object: each call runs on the thread owning the sync
+    /// object, and every returned native object is wrapped again with the same sync object.
+    /// </summary>
+    public class RSimpleParticle : RParticleObject, Autodesk.Max.ISimpleParticle, Autodesk.Max.IParticleObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    {
+        /// <summary>
+        /// Casts the base's stored implementation, so it only works when the wrapped object really
+        /// is an ISimpleParticle; the constructor takes that type to keep this true.
+        /// </summary>
+        internal Autodesk.Max.ISimpleParticle Impl
+        {
+            get
+            {
+                return (Autodesk.Max.ISimpleParticle)this.Implementation;
+            }
+        }
+        public RSimpleParticle(Autodesk.Max.ISimpleParticle impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+        /// <summary>
+        /// Property accessors here run on the calling thread without Invoke, unlike the methods
+        /// below; callers on other threads must marshal themselves.
+        /// </summary>
+        public Autodesk.Max.IIParamBlock Pblock
+        {
+            get
+            {
+                // Wraps without a null check, so a null native value still yields a non-null proxy
+                // around null.
+                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Pblock, this.__Sync);
+            }
+            set
+            {
+                // The setter requires an RIParamBlock proxy: a null value or any other
+                // IIParamBlock implementation throws before the native object is touched.
+                Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IParticleSys Parts
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RParticleSys(Impl.Parts, this.__Sync);
+            }
+            set
+            {
+                Impl.Parts = (Autodesk.Max.IParticleSys)((Autodesk.Max.Remoting.RParticleSys)value).Implementation;
+            }
+        }
+        public int Tvalid
+        {
+            get
+            {
+                return Impl.Tvalid;
+            }
+            set
+            {
+                Impl.Tvalid = value;
+            }
+        }
+        public bool Valid
+        {
+            get
+            {
+                return Impl.Valid;
+            }
+            set
+            {
+                Impl.Valid = value;
+            }
+        }
+        /// <summary>
+        /// The Fields list is wrapped as an RTab that shares the native list, so the setter needs
+        /// an RTab built by this layer, not any ITab.
+        /// </summary>
+        public Autodesk.Max.ITab<Autodesk.Max.IForceField> Fields
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>(Impl.Fields, this.__Sync);
+            }
+            set
+            {
+                Impl.Fields = (Autodesk.Max.ITab<Autodesk.Max.IForceField>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>)value).Implementation;
+            }
+        }
+        public Autodesk.Max.ITab<Autodesk.Max.ICollisionObject> Cobjs
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>(Impl.Cobjs, this.__Sync);
+            }
+            set
+            {
+                Impl.Cobjs = (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IMesh Mesh
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RMesh(Impl.Mesh, this.__Sync);
+            }
+            set
+            {
+                Impl.Mesh = (Autodesk.Max.IMesh)((Autodesk.Max.Remoting.RMesh)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IInterval Mvalid
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RInterval(Impl.Mvalid, this.__Sync);
+            }
+            set
+            {
+                Impl.Mvalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IMetaParticle Metap
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RMetaParticle(Impl.Metap, this.__Sync);
+            }
+            set
+            {
+                Impl.Metap = (Autodesk.Max.IMetaParticle)((Autodesk.Max.Remoting.RMetaParticle)value).Implementation;
+            }
+        }
+        private delegate void UpdateHandler(int t, Autodesk.Max.IINode node);
+        /// <summary>
+        /// Follows the usual ISynchronizeInvoke pattern: the call goes through Invoke only off the
+        /// owning thread, so on that thread it runs directly and cannot deadlock on itself.
+        /// </summary>
+        public void Update(int t, Autodesk.Max.IINode node)
+        {
+            if (InvokeRequired)
+                Invoke(new UpdateHandler(Update_ImplSimpleParticle), t, node);
+            else
+                Update_ImplSimpleParticle(t, node);
+        }
+        void Update_ImplSimpleParticle(int t, Autodesk.Max.IINode node)
+        {
+            // Arguments are unwrapped to their native objects before the call; null passes through
+            // as null, while a non-null argument that is not IImplementable throws a
+            // NullReferenceException.
+            Impl.Update(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void UpdateMeshHandler(int t);
+        public void UpdateMesh(int t)
+        {
+            if (InvokeRequired)
+                Invoke(new UpdateMeshHandler(UpdateMesh_ImplSimpleParticle), t);
+            else
+                UpdateMesh_ImplSimpleParticle(t);
+        }
+        void UpdateMesh_ImplSimpleParticle(int t)
+        {
+            Impl.UpdateMesh(t);
+        }
+        private delegate void MeshInvalidHandler();
+        public void MeshInvalid()
+        {
+            if (InvokeRequired)
+                Invoke(new MeshInvalidHandler(MeshInvalid_ImplSimpleParticle));
+            else
+                MeshInvalid_ImplSimpleParticle();
+        }
+        void MeshInvalid_ImplSimpleParticle()
+        {
+            Impl.MeshInvalid();
+        }
+        private delegate void ParticleInvalidHandler();
+        public void ParticleInvalid()
+        {
+            if (InvokeRequired)
+                Invoke(new ParticleInvalidHandler(ParticleInvalid_ImplSimpleParticle));
+            else
+                ParticleInvalid_ImplSimpleParticle();
+        }
+        void ParticleInvalid_ImplSimpleParticle()
+        {
+            Impl.ParticleInvalid();
+        }
+        private delegate void SetParticlePositionHandler(int t, int i, Autodesk.Max.IPoint3 pos);
+        public void SetParticlePosition(int t, int i, Autodesk.Max.IPoint3 pos)
+        {
+            if (InvokeRequired)
+                Invoke(new SetParticlePositionHandler(SetParticlePosition_ImplSimpleParticle), t, i, pos);
+            else
+                SetParticlePosition_ImplSimpleParticle(t, i, pos);
+        }
+        void SetParticlePosition_ImplSimpleParticle(int t, int i, Autodesk.Max.IPoint3 pos)
+        {
+            Impl.SetParticlePosition(t, i, pos!=null?(Autodesk.Max.IPoint3)((pos as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void SetParticleVelocityHandler(int t, int i, Autodesk.Max.IPoint3 vel);
+        public void SetParticleVelocity(int t, int i, Autodesk.Max.IPoint3 vel)
+        {
+            if (InvokeRequired)
+                Invoke(new SetParticleVelocityHandler(SetParticleVelocity_ImplSimpleParticle), t, i, vel);
+            else
+                SetParticleVelocity_ImplSimpleParticle(t, i, vel);
+        }
+        void SetParticleVelocity_ImplSimpleParticle(int t, int i, Autodesk.Max.IPoint3 vel)
+        {
+            Impl.SetParticleVelocity(t, i, vel!=null?(Autodesk.Max.IPoint3)((vel as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void SetParticleAgeHandler(int t, int i, int age);
+        public void SetParticleAge(int t, int i, int age)
+        {
+            if (InvokeRequired)
+                Invoke(new SetParticleAgeHandler(SetParticleAge_ImplSimpleParticle), t, i, age);
+            else
+                SetParticleAge_ImplSimpleParticle(t, i, age);
+        }
+        void SetParticleAge_ImplSimpleParticle(int t, int i, int age)
+        {
+            Impl.SetParticleAge(t, i, age);
+        }
+        private delegate void UpdateParticlesHandler(int t, Autodesk.Max.IINode node);
+        public void UpdateParticles(int t, Autodesk.Max.IINode node)
+        {
+            if (InvokeRequired)
+                Invoke(new UpdateParticlesHandler(UpdateParticles_ImplSimpleParticle), t, node);
+            else
+                UpdateParticles_ImplSimpleParticle(t, node);
+        }
+        void UpdateParticles_ImplSimpleParticle(int t, Autodesk.Max.IINode node)
+        {
+            Impl.UpdateParticles(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void BuildEmitterHandler(int t, Autodesk.Max.IMesh amesh);
+        public void BuildEmitter(int t, Autodesk.Max.IMesh amesh)
+        {
+            if (InvokeRequired)
+                Invoke(new BuildEmitterHandler(BuildEmitter_ImplSimpleParticle), t, amesh);
+            else
+                BuildEmitter_ImplSimpleParticle(t, amesh);
+        }
+        void BuildEmitter_ImplSimpleParticle(int t, Autodesk.Max.IMesh amesh)
+        {
+            Impl.BuildEmitter(t, amesh!=null?(Autodesk.Max.IMesh)((amesh as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate Autodesk.Max.IInterval GetValidityHandler(int t);
+        public Autodesk.Max.IInterval GetValidity(int t)
+        {
+            // Invoke returns object, so the result is cast back; the cast must match the handler's
+            // return type or it fails at run time.
+            var result = InvokeRequired ? (Autodesk.Max.IInterval)Invoke(new GetValidityHandler(GetValidity_ImplSimpleParticle), t) : GetValidity_ImplSimpleParticle(t);
+            // Unlike the property getters, method results keep null as null instead of wrapping
+            // it.
+            return (result==null)?null:new Autodesk.Max.Remoting.RInterval(result, this.__Sync);
+        }
+        Autodesk.Max.IInterval GetValidity_ImplSimpleParticle(int t)
+        {
+            return Impl.GetValidity(t);
+        }
+        private delegate Autodesk.Max.MarkerType MarkerTypeHandler();
+        public Autodesk.Max.MarkerType MarkerType
+        {
+            get
+            {
+                if (InvokeRequired)
+                    return (Autodesk.Max.MarkerType)Invoke(new MarkerTypeHandler(MarkerType_ImplSimpleParticle));
+                else
+                    return MarkerType_ImplSimpleParticle();
+            }
+        }
+        Autodesk.Max.MarkerType MarkerType_ImplSimpleParticle()
+        {
+            return Impl.MarkerType;
+        }
+        private delegate bool OKtoDisplayHandler(int t);
+        public bool OKtoDisplay(int t)
+        {
+            if (InvokeRequired)
+                return (bool)Invoke(new OKtoDisplayHandler(OKtoDisplay_ImplSimpleParticle), t);
+            else
+                return OKtoDisplay_ImplSimpleParticle(t);
+        }
+        bool OKtoDisplay_ImplSimpleParticle(int t)
+        {
+            return Impl.OKtoDisplay(t);
+        }
+        private delegate bool EmitterVisibleHandler();
+        public bool EmitterVisible
+        {
+            get
+            {
+                if (InvokeRequired)
+                    return (bool)Invoke(new EmitterVisibleHandler(EmitterVisible_ImplSimpleParticle));
+                else
+                    return EmitterVisible_ImplSimpleParticle();
+            }
+        }
+        bool EmitterVisible_ImplSimpleParticle()
+        {
+            return Impl.EmitterVisible;
+        }
+        private delegate void InvalidateUIHandler();
+        public void InvalidateUI()
+        {
+            if (InvokeRequired)
+                Invoke(new InvalidateUIHandler(InvalidateUI_ImplSimpleParticle));
+            else
+                InvalidateUI_ImplSimpleParticle();
+        }
+        void InvalidateUI_ImplSimpleParticle()
+        {
+            Impl.InvalidateUI();
+        }
+        private delegate Autodesk.Max.IParamDimension GetParameterDimHandler(int pbIndex);
+        public Autodesk.Max.IParamDimension GetParameterDim(int pbIndex)
+        {
+            var result = InvokeRequired ? (Autodesk.Max.IParamDimension)Invoke(new GetParameterDimHandler(GetParameterDim_ImplSimpleParticle), pbIndex) : GetParameterDim_ImplSimpleParticle(pbIndex);
+            return (result==null)?null:new Autodesk.Max.Remoting.RParamDimension(result, this.__Sync);
+        }
+        Autodesk.Max.IParamDimension GetParameterDim_ImplSimpleParticle(int pbIndex)
+        {
+            return Impl.GetParameterDim(pbIndex);
+        }
+        private delegate string GetParameterNameHandler(int pbIndex);
+        public string GetParameterName(int pbIndex)
+        {
+            if (InvokeRequired)
+                return (string)Invoke(new GetParameterNameHandler(GetParameterName_ImplSimpleParticle), pbIndex);
+            else
+                return GetParameterName_ImplSimpleParticle(pbIndex);
+        }
+        string GetParameterName_ImplSimpleParticle(int pbIndex)
+        {
+            return Impl.GetParameterName(pbIndex);
+        }
+    }
+}

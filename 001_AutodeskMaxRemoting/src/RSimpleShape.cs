@@ -1,0 +1,179 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy over a native simple shape; methods marshal to the owning thread, while property
+    /// accessors run directly on the caller's thread.
+    /// </summary>
+    public class RSimpleShape : RShapeObject, Autodesk.Max.ISimpleShape, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    {
+        internal Autodesk.Max.ISimpleShape Impl
+        {
+            get
+            {
+                return (Autodesk.Max.ISimpleShape)this.Implementation;
+            }
+        }
+        public RSimpleShape(Autodesk.Max.ISimpleShape impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+        public Autodesk.Max.IIParamBlock Pblock
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Pblock, this.__Sync);
+            }
+            set
+            {
+                Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+            }
+        }
+        /// <summary>
+        /// Each read builds a new RPolyShape, so two reads give distinct proxies that compare by
+        /// native object, not by reference.
+        /// </summary>
+        public Autodesk.Max.IPolyShape Shape
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RPolyShape(Impl.Shape, this.__Sync);
+            }
+            set
+            {
+                // The assigned value must be an RPolyShape created by this layer; null or another
+                // implementation throws an InvalidCastException or NullReferenceException.
+                Impl.Shape = (Autodesk.Max.IPolyShape)((Autodesk.Max.Remoting.RPolyShape)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IInterval Ivalid
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RInterval(Impl.Ivalid, this.__Sync);
+            }
+            set
+            {
+                Impl.Ivalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+            }
+        }
+        /// <summary>
+        /// Plain value, forwarded without marshalling.
+        /// </summary>
+        public bool SuspendSnap
+        {
+            get
+            {
+                return Impl.SuspendSnap;
+            }
+            set
+            {
+                Impl.SuspendSnap = value;
+            }
+        }
+        private delegate void UpdateShapeHandler(int t);
+        public void UpdateShape(int t)
+        {
+            if (InvokeRequired)
+                Invoke(new UpdateShapeHandler(UpdateShape_ImplSimpleShape), t);
+            else
+                UpdateShape_ImplSimpleShape(t);
+        }
+        void UpdateShape_ImplSimpleShape(int t)
+        {
+            Impl.UpdateShape(t);
+        }
+        private delegate void ShapeInvalidHandler();
+        public void ShapeInvalid()
+        {
+            if (InvokeRequired)
+                Invoke(new ShapeInvalidHandler(ShapeInvalid_ImplSimpleShape));
+            else
+                ShapeInvalid_ImplSimpleShape();
+        }
+        void ShapeInvalid_ImplSimpleShape()
+        {
+            Impl.ShapeInvalid();
+        }
+        private delegate void BuildMeshHandler(int t, Autodesk.Max.IMesh mesh);
+        public void BuildMesh(int t, Autodesk.Max.IMesh mesh)
+        {
+            if (InvokeRequired)
+                Invoke(new BuildMeshHandler(BuildMesh_ImplSimpleShape), t, mesh);
+            else
+                BuildMesh_ImplSimpleShape(t, mesh);
+        }
+        void BuildMesh_ImplSimpleShape(int t, Autodesk.Max.IMesh mesh)
+        {
+            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void ReadyGeneralParametersHandler();
+        public void ReadyGeneralParameters()
+        {
+            if (InvokeRequired)
+                Invoke(new ReadyGeneralParametersHandler(ReadyGeneralParameters_ImplSimpleShape));
+            else
+                ReadyGeneralParameters_ImplSimpleShape();
+        }
+        void ReadyGeneralParameters_ImplSimpleShape()
+        {
+            Impl.ReadyGeneralParameters();
+        }
+        private delegate void SimpleShapeCloneHandler(Autodesk.Max.ISimpleShape sshpSource);
+        /// <summary>
+        /// The source shape is unwrapped to its native object before the clone runs; a null source
+        /// is passed on as null.
+        /// </summary>
+        public void SimpleShapeClone(Autodesk.Max.ISimpleShape sshpSource)
+        {
+            if (InvokeRequired)
+                Invoke(new SimpleShapeCloneHandler(SimpleShapeClone_ImplSimpleShape), sshpSource);
+            else
+                SimpleShapeClone_ImplSimpleShape(sshpSource);
+        }
+        void SimpleShapeClone_ImplSimpleShape(Autodesk.Max.ISimpleShape sshpSource)
+        {
+            Impl.SimpleShapeClone(sshpSource!=null?(Autodesk.Max.ISimpleShape)((sshpSource as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void BuildShapeHandler(int t, Autodesk.Max.IPolyShape ashape);
+        public void BuildShape(int t, Autodesk.Max.IPolyShape ashape)
+        {
+            if (InvokeRequired)
+                Invoke(new BuildShapeHandler(BuildShape_ImplSimpleShape), t, ashape);
+            else
+                BuildShape_ImplSimpleShape(t, ashape);
+        }
+        void BuildShape_ImplSimpleShape(int t, Autodesk.Max.IPolyShape ashape)
+        {
+            // Native objects need native arguments, so the proxy is replaced by its
+            // Implementation.
+            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IPolyShape)((ashape as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate bool ValidForDisplayHandler(int t);
+        public bool ValidForDisplay(int t)
+        {
+            if (InvokeRequired)
+                return (bool)Invoke(new ValidForDisplayHandler(ValidForDisplay_ImplSimpleShape), t);
+            else
+                return ValidForDisplay_ImplSimpleShape(t);
+        }
+        bool ValidForDisplay_ImplSimpleShape(int t)
+        {
+            return Impl.ValidForDisplay(t);
+        }
+        private delegate void InvalidateUIHandler();
+        public void InvalidateUI()
+        {
+            if (InvokeRequired)
+                Invoke(new InvalidateUIHandler(InvalidateUI_ImplSimpleShape));
+            else
+                InvalidateUI_ImplSimpleShape();
+        }
+        void InvalidateUI_ImplSimpleShape()
+        {
+            Impl.InvalidateUI();
+        }
+    }
+}

@@ -1,0 +1,218 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy over a native simple spline; like the shape proxy it forwards methods on the owning
+    /// thread and wraps returned objects.
+    /// </summary>
+    public class RSimpleSpline : RShapeObject, Autodesk.Max.ISimpleSpline, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    {
+        internal Autodesk.Max.ISimpleSpline Impl
+        {
+            get
+            {
+                return (Autodesk.Max.ISimpleSpline)this.Implementation;
+            }
+        }
+        public RSimpleSpline(Autodesk.Max.ISimpleSpline impl, System.ComponentModel.ISynchronizeInvoke sync)
+            : base(impl, sync)
+        {
+        }
+        /// <summary>
+        /// The spline exposes two parameter blocks, Ipblock and Pblock; each is wrapped and
+        /// unwrapped separately and neither setter accepts null.
+        /// </summary>
+        public Autodesk.Max.IIParamBlock Ipblock
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Ipblock, this.__Sync);
+            }
+            set
+            {
+                Impl.Ipblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IIParamBlock Pblock
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Pblock, this.__Sync);
+            }
+            set
+            {
+                Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IBezierShape Shape
+        {
+            get
+            {
+                // The getter always wraps, even when the native shape is null.
+                return new Autodesk.Max.Remoting.RBezierShape(Impl.Shape, this.__Sync);
+            }
+            set
+            {
+                Impl.Shape = (Autodesk.Max.IBezierShape)((Autodesk.Max.Remoting.RBezierShape)value).Implementation;
+            }
+        }
+        public Autodesk.Max.IInterval Ivalid
+        {
+            get
+            {
+                return new Autodesk.Max.Remoting.RInterval(Impl.Ivalid, this.__Sync);
+            }
+            set
+            {
+                Impl.Ivalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
+            }
+        }
+        public bool SuspendSnap
+        {
+            get
+            {
+                return Impl.SuspendSnap;
+            }
+            set
+            {
+                Impl.SuspendSnap = value;
+            }
+        }
+        private delegate void UpdateShapeHandler(int t);
+        public void UpdateShape(int t)
+        {
+            if (InvokeRequired)
+                Invoke(new UpdateShapeHandler(UpdateShape_ImplSimpleSpline), t);
+            else
+                UpdateShape_ImplSimpleSpline(t);
+        }
+        void UpdateShape_ImplSimpleSpline(int t)
+        {
+            Impl.UpdateShape(t);
+        }
+        private delegate void ShapeInvalidHandler();
+        public void ShapeInvalid()
+        {
+            if (InvokeRequired)
+                Invoke(new ShapeInvalidHandler(ShapeInvalid_ImplSimpleSpline));
+            else
+                ShapeInvalid_ImplSimpleSpline();
+        }
+        void ShapeInvalid_ImplSimpleSpline()
+        {
+            Impl.ShapeInvalid();
+        }
+        private delegate void BuildMeshHandler(int t, Autodesk.Max.IMesh mesh);
+        public void BuildMesh(int t, Autodesk.Max.IMesh mesh)
+        {
+            if (InvokeRequired)
+                Invoke(new BuildMeshHandler(BuildMesh_ImplSimpleSpline), t, mesh);
+            else
+                BuildMesh_ImplSimpleSpline(t, mesh);
+        }
+        void BuildMesh_ImplSimpleSpline(int t, Autodesk.Max.IMesh mesh)
+        {
+            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void ReadyInterpParameterBlockHandler();
+        /// <summary>
+        /// Ready and UnReady are separate marshalled calls, so another call on the owning thread
+        /// may run between them.
+        /// </summary>
+        public void ReadyInterpParameterBlock()
+        {
+            if (InvokeRequired)
+                Invoke(new ReadyInterpParameterBlockHandler(ReadyInterpParameterBlock_ImplSimpleSpline));
+            else
+                ReadyInterpParameterBlock_ImplSimpleSpline();
+        }
+        void ReadyInterpParameterBlock_ImplSimpleSpline()
+        {
+            Impl.ReadyInterpParameterBlock();
+        }
+        private delegate void UnReadyInterpParameterBlockHandler();
+        public void UnReadyInterpParameterBlock()
+        {
+            if (InvokeRequired)
+                Invoke(new UnReadyInterpParameterBlockHandler(UnReadyInterpParameterBlock_ImplSimpleSpline));
+            else
+                UnReadyInterpParameterBlock_ImplSimpleSpline();
+        }
+        void UnReadyInterpParameterBlock_ImplSimpleSpline()
+        {
+            Impl.UnReadyInterpParameterBlock();
+        }
+        private delegate void SimpleSplineCloneHandler(Autodesk.Max.ISimpleSpline ssplSource, Autodesk.Max.IRemapDir remap);
+        public void SimpleSplineClone(Autodesk.Max.ISimpleSpline ssplSource, Autodesk.Max.IRemapDir remap)
+        {
+            if (InvokeRequired)
+                Invoke(new SimpleSplineCloneHandler(SimpleSplineClone_ImplSimpleSpline), ssplSource, remap);
+            else
+                SimpleSplineClone_ImplSimpleSpline(ssplSource, remap);
+        }
+        void SimpleSplineClone_ImplSimpleSpline(Autodesk.Max.ISimpleSpline ssplSource, Autodesk.Max.IRemapDir remap)
+        {
+            // Both arguments are unwrapped on their own; either may be null without affecting the
+            // other.
+            Impl.SimpleSplineClone(ssplSource!=null?(Autodesk.Max.ISimpleSpline)((ssplSource as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null, remap!=null?(Autodesk.Max.IRemapDir)((remap as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate void BuildShapeHandler(int t, Autodesk.Max.IBezierShape ashape);
+        public void BuildShape(int t, Autodesk.Max.IBezierShape ashape)
+        {
+            if (InvokeRequired)
+                Invoke(new BuildShapeHandler(BuildShape_ImplSimpleSpline), t, ashape);
+            else
+                BuildShape_ImplSimpleSpline(t, ashape);
+        }
+        void BuildShape_ImplSimpleSpline(int t, Autodesk.Max.IBezierShape ashape)
+        {
+            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IBezierShape)((ashape as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+        }
+        private delegate bool ValidForDisplayHandler(int t);
+        public bool ValidForDisplay(int t)
+        {
+            if (InvokeRequired)
+                return (bool)Invoke(new ValidForDisplayHandler(ValidForDisplay_ImplSimpleSpline), t);
+            else
+                return ValidForDisplay_ImplSimpleSpline(t);
+        }
+        bool ValidForDisplay_ImplSimpleSpline(int t)
+        {
+            return Impl.ValidForDisplay(t);
+        }
+        private delegate void InvalidateUIHandler();
+        public void InvalidateUI()
+        {
+            if (InvokeRequired)
+                Invoke(new InvalidateUIHandler(InvalidateUI_ImplSimpleSpline));
+            else
+                InvalidateUI_ImplSimpleSpline();
+        }
+        void InvalidateUI_ImplSimpleSpline()
+        {
+            Impl.InvalidateUI();
+        }
+        private delegate bool DisplayVertTicksDuringCreationHandler();
+        /// <summary>
+        /// Read-only: there is no setter, so the value comes only from the native object.
+        /// </summary>
+        public bool DisplayVertTicksDuringCreation
+        {
+            get
+            {
+                // Getter is marshalled like a method, unlike the plain field-style properties
+                // above.
+                if (InvokeRequired)
+                    return (bool)Invoke(new DisplayVertTicksDuringCreationHandler(DisplayVertTicksDuringCreation_ImplSimpleSpline));
+                else
+                    return DisplayVertTicksDuringCreation_ImplSimpleSpline();
+            }
+        }
+        bool DisplayVertTicksDuringCreation_ImplSimpleSpline()
+        {
+            return Impl.DisplayVertTicksDuringCreation;
+        }
+    }
+}

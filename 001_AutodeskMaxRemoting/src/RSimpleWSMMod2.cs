@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds the IParamBlock2 block and a clone overload typed for version 2 sources.
+	/// </summary>
+	public class RSimpleWSMMod2 : RSimpleWSMMod, ISimpleWSMMod2
+	{
+		internal new ISimpleWSMMod2 Impl { get { return (ISimpleWSMMod2) Implementation; } }
+
+		public RSimpleWSMMod2(ISimpleWSMMod2 impl, ISynchronizeInvoke sync)
+			: base(impl, sync)
+		{
+		}
+
+		public IIParamBlock2 Pblock2
+		{
+			get
+			{
+				return new RIParamBlock2(Impl.Pblock2, __Sync);
+			}
+
+			set
+			{
+				Impl.Pblock2 = (IIParamBlock2) ((RIParamBlock2) value).Implementation;
+			}
+		}
+
+		private delegate void SimpleWSMModCloneHandler(ISimpleWSMMod2 smodSource, IRemapDir remap);
+		/// <summary>
+		/// This overload sits beside the inherited ISimpleWSMMod overload. Overload resolution
+		/// chooses this one only when the argument's static type is ISimpleWSMMod2.
+		/// </summary>
+		public void SimpleWSMModClone(ISimpleWSMMod2 smodSource, IRemapDir remap)
+		{
+			if (InvokeRequired) {
+				Invoke(new SimpleWSMModCloneHandler(SimpleWSMModClone_ImplSimpleWSMMod2), new Object[] { smodSource, remap });
+			}
+			else {
+				SimpleWSMModClone_ImplSimpleWSMMod2(smodSource, remap);
+			}
+		}
+		private void SimpleWSMModClone_ImplSimpleWSMMod2(ISimpleWSMMod2 smodSource, IRemapDir remap)
+		{
+			Impl.SimpleWSMModClone((smodSource != null ? (ISimpleWSMMod2) (smodSource as IImplementable).Implementation : null), (remap != null ? (IRemapDir) (remap as IImplementable).Implementation : null));
+		}
+	}
+}

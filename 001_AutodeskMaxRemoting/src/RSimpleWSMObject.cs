@@ -1,0 +1,154 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Remoting wrapper over a simple world-space object that carries a cached mesh and its
+	/// validity interval.
+	/// </summary>
+	public class RSimpleWSMObject : RWSMObject, ISimpleWSMObject
+	{
+		internal new ISimpleWSMObject Impl { get { return (ISimpleWSMObject) Implementation; } }
+
+		public RSimpleWSMObject(ISimpleWSMObject impl, ISynchronizeInvoke sync)
+			: base(impl, sync)
+		{
+		}
+
+		public IIParamBlock Pblock
+		{
+			get
+			{
+				return new RIParamBlock(Impl.Pblock, __Sync);
+			}
+
+			set
+			{
+				Impl.Pblock = (IIParamBlock) ((RIParamBlock) value).Implementation;
+			}
+		}
+
+		public IMesh Mesh
+		{
+			get
+			{
+				return new RMesh(Impl.Mesh, __Sync);
+			}
+
+			set
+			{
+				Impl.Mesh = (IMesh) ((RMesh) value).Implementation;
+			}
+		}
+
+		public IInterval Ivalid
+		{
+			get
+			{
+				// The getter wraps whatever the native object holds and never checks for null, so
+				// a missing interval still comes back as a wrapper.
+				return new RInterval(Impl.Ivalid, __Sync);
+			}
+
+			set
+			{
+				Impl.Ivalid = (IInterval) ((RInterval) value).Implementation;
+			}
+		}
+
+		private delegate void UpdateMeshHandler(int t);
+		/// <summary>
+		/// The call is sent through Invoke because mesh rebuilding must run on the thread that owns
+		/// the scene object.
+		/// </summary>
+		public void UpdateMesh(int t)
+		{
+			if (InvokeRequired) {
+				Invoke(new UpdateMeshHandler(UpdateMesh_ImplSimpleWSMObject), new Object[] { t });
+			}
+			else {
+				UpdateMesh_ImplSimpleWSMObject(t);
+			}
+		}
+		private void UpdateMesh_ImplSimpleWSMObject(int t)
+		{
+			Impl.UpdateMesh(t);
+		}
+		private delegate void MeshInvalidHandler();
+		public void MeshInvalid()
+		{
+			if (InvokeRequired) {
+				Invoke(new MeshInvalidHandler(MeshInvalid_ImplSimpleWSMObject), new Object[] {});
+			}
+			else {
+				MeshInvalid_ImplSimpleWSMObject();
+			}
+		}
+		private void MeshInvalid_ImplSimpleWSMObject()
+		{
+			Impl.MeshInvalid();
+		}
+		private delegate void BuildMeshHandler(int t);
+		public void BuildMesh(int t)
+		{
+			if (InvokeRequired) {
+				Invoke(new BuildMeshHandler(BuildMesh_ImplSimpleWSMObject), new Object[] { t });
+			}
+			else {
+				BuildMesh_ImplSimpleWSMObject(t);
+			}
+		}
+		private void BuildMesh_ImplSimpleWSMObject(int t)
+		{
+			Impl.BuildMesh(t);
+		}
+		private delegate bool OKtoDisplayHandler(int t);
+		public bool OKtoDisplay(int t)
+		{
+			// Invoke returns object, so the bool result is unboxed here.
+			return InvokeRequired ?(bool) Invoke(new OKtoDisplayHandler(OKtoDisplay_ImplSimpleWSMObject), new Object[] {t} ) : OKtoDisplay_ImplSimpleWSMObject(t);
+		}
+		private bool OKtoDisplay_ImplSimpleWSMObject(int t)
+		{
+			return Impl.OKtoDisplay(t);
+		}
+		private delegate void InvalidateUIHandler();
+		public void InvalidateUI()
+		{
+			if (InvokeRequired) {
+				Invoke(new InvalidateUIHandler(InvalidateUI_ImplSimpleWSMObject), new Object[] {});
+			}
+			else {
+				InvalidateUI_ImplSimpleWSMObject();
+			}
+		}
+		private void InvalidateUI_ImplSimpleWSMObject()
+		{
+			Impl.InvalidateUI();
+		}
+		private delegate IParamDimension GetParameterDimHandler(int pbIndex);
+		public IParamDimension GetParameterDim(int pbIndex)
+		{
+			var ret = InvokeRequired ?(IParamDimension) Invoke(new GetParameterDimHandler(GetParameterDim_ImplSimpleWSMObject), new Object[] {pbIndex} ) : GetParameterDim_ImplSimpleWSMObject(pbIndex);
+			if (ret == null){
+				return null;
+			}
+			return new RParamDimension(ret, __Sync);
+		}
+		private IParamDimension GetParameterDim_ImplSimpleWSMObject(int pbIndex)
+		{
+			return Impl.GetParameterDim(pbIndex);
+		}
+		private delegate string GetParameterNameHandler(int pbIndex);
+		public string GetParameterName(int pbIndex)
+		{
+			return InvokeRequired ?(string) Invoke(new GetParameterNameHandler(GetParameterName_ImplSimpleWSMObject), new Object[] {pbIndex} ) : GetParameterName_ImplSimpleWSMObject(pbIndex);
+		}
+		private string GetParameterName_ImplSimpleWSMObject(int pbIndex)
+		{
+			return Impl.GetParameterName(pbIndex);
+		}
+	}
+}

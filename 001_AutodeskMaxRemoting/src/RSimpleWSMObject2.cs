@@ -1,0 +1,31 @@
+using System.ComponentModel;
+using System.Windows;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Adds only the Pblock2 accessor; every other method is inherited unchanged.
+	/// </summary>
+	public class RSimpleWSMObject2 : RSimpleWSMObject, ISimpleWSMObject2
+	{
+		internal new ISimpleWSMObject2 Impl { get { return (ISimpleWSMObject2) Implementation; } }
+
+		public RSimpleWSMObject2(ISimpleWSMObject2 impl, ISynchronizeInvoke sync)
+			: base(impl, sync)
+		{
+		}
+
+		public IIParamBlock2 Pblock2
+		{
+			get
+			{
+				return new RIParamBlock2(Impl.Pblock2, __Sync);
+			}
+
+			set
+			{
+				Impl.Pblock2 = (IIParamBlock2) ((RIParamBlock2) value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Exposes the window handle and patch object. Neither accessor is marshalled onto the owning
+	/// thread.
+	/// </summary>
+	public class RSingleRefMakerPatchNode : RSingleRefMaker, ISingleRefMakerPatchNode
+	{
+		internal new ISingleRefMakerPatchNode Impl { get { return (ISingleRefMakerPatchNode) Implementation; } }
+
+		public RSingleRefMakerPatchNode(ISingleRefMakerPatchNode impl, ISynchronizeInvoke sync)
+			: base(impl, sync)
+		{
+		}
+
+		public IntPtr Hwnd
+		{
+			get
+			{
+				// The raw window handle passes through unchanged.
+				return Impl.Hwnd;
+			}
+
+			set
+			{
+				Impl.Hwnd = value;
+			}
+		}
+
+		public IPatchObject Po
+		{
+			get
+			{
+				return new RPatchObject(Impl.Po, __Sync);
+			}
+
+			set
+			{
+				Impl.Po = (IPatchObject) ((RPatchObject) value).Implementation;
+			}
+		}
+	}
+}

@@ -1,0 +1,132 @@
+#pragma warning disable 0108 // unmark new
+
+using System;
+using System.ComponentModel;
+
+using Autodesk.Max;
+using Autodesk.Max.IMixins;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.AssetManagement;
+using Autodesk.Max.IMixins.MaxSDK.Graphics;
+using Autodesk.Max.IMixins.MaxSDK.ParticleFlow;
+using Autodesk.Max.IMixins.MaxSDK.QuadMenu;
+using Autodesk.Max.IMixins.MaxSDK.TargetedExtensions;
+using Autodesk.Max.IMixins.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+#pragma warning disable 436
+	/// <summary>
+	/// Proxy for a memory slot node. Next links to another slot, forming a chain.
+	/// </summary>
+	public class RSlot : Proxy , Autodesk.Max.IImplementable, Autodesk.Max.ISlot {
+		private Autodesk.Max.ISlot impl;
+		public RSlot(Autodesk.Max.ISlot impl, ISynchronizeInvoke sync): base(sync) {
+			this.impl = impl;
+		}
+		internal Autodesk.Max.ISlot Impl {
+			get { return impl; }
+		}
+
+		#region IDisposable Members
+
+		/// <summary>
+		/// Dispose releases nothing, including the memory behind Pdata.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		#endregion
+
+		#region IImplementable Members
+
+		public object Implementation
+			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+
+		#endregion
+
+		#region INativeObject Members
+
+		IntPtr Autodesk.Max.INativeObject.NativePointer
+			{ get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+
+		#endregion
+
+		#region IEquatable<ISlot> Members
+
+		/// <summary>
+		/// Hashes the wrapped object, matching Equals.
+		/// </summary>
+		public override int GetHashCode() {
+			return Implementation.GetHashCode();
+		}
+
+		/// <summary>
+		/// A non-ISlot argument throws InvalidCastException.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null) return false;
+			return Equals((Autodesk.Max.ISlot)obj);
+		}
+
+		public bool Equals (Autodesk.Max.ISlot other) {
+			if (other == null) return false;
+			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		}
+
+		#endregion
+
+		#region ISlot Members
+
+		public IntPtr Key { 
+			get {
+				return Impl.Key;
+			}
+			set {
+				Impl.Key = value;
+			}
+		}
+
+		/// <summary>
+		/// Pdata and Nbytes are set independently. Nothing here keeps the byte count in step with
+		/// the pointer.
+		/// </summary>
+		public IntPtr Pdata { 
+			get {
+				return Impl.Pdata;
+			}
+			set {
+				Impl.Pdata = value;
+			}
+		}
+
+		public int Nbytes { 
+			get {
+				return Impl.Nbytes;
+			}
+			set {
+				Impl.Nbytes = value;
+			}
+		}
+
+		/// <summary>
+		/// A new RSlot is built even when Impl.Next is null, so a chain's end shows up only when
+		/// Implementation throws, not as a null return.
+		/// </summary>
+		public Autodesk.Max.ISlot Next { 
+			get {
+				return new Autodesk.Max.Remoting.RSlot(Impl.Next, __Sync);
+			}
+			set {
+				Impl.Next = (Autodesk.Max.ISlot)((Autodesk.Max.Remoting.RSlot)value).Implementation;
+			}
+		}
+
+		#endregion
+
+	}
+#pragma warning restore 436
+}

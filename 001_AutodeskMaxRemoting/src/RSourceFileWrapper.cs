@@ -1,0 +1,147 @@
+using System.ComponentModel;
+
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for a script source-file record, built on RValue. Its field properties are accessed
+	/// directly, while the Vf methods are marshalled.
+	/// </summary>
+	public class RSourceFileWrapper : Autodesk.Max.Remoting.RValue, Autodesk.Max.ISourceFileWrapper {
+		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+		private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+		private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
+		
+		/// <summary>
+		/// Casts the base class's Implementation, so the constructor argument must be an
+		/// ISourceFileWrapper.
+		/// </summary>
+		internal Autodesk.Max.ISourceFileWrapper Impl {
+			get {
+				return (Autodesk.Max.ISourceFileWrapper)Implementation;
+			}
+		}
+		public RSourceFileWrapper(Autodesk.Max.ISourceFileWrapper impl, ISynchronizeInvoke sync)
+			: base(impl, sync)
+		{
+		}
+		public Autodesk.Max.IValue FileName
+		{
+			get
+			{
+				// A new RValue is created on every read, so compare results with Equals rather
+				// than by reference.
+				return new Autodesk.Max.Remoting.RValue(Impl.FileName, __Sync);
+			}
+			set
+			{
+				// The value must be an RValue. The native field receives the unwrapped object.
+				Impl.FileName = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+			}
+		}
+		public Autodesk.Max.IValue Code
+		{
+			get
+			{
+				return new Autodesk.Max.Remoting.RValue(Impl.Code, __Sync);
+			}
+			set
+			{
+				Impl.Code = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+			}
+		}
+		public Autodesk.Max.IMSZipPackage Package
+		{
+			get
+			{
+				// The package is wrapped as RMSZipPackage, and its setter requires that same proxy
+				// type.
+				return new Autodesk.Max.Remoting.RMSZipPackage(Impl.Package, __Sync);
+			}
+			set
+			{
+				Impl.Package = (Autodesk.Max.IMSZipPackage)((Autodesk.Max.Remoting.RMSZipPackage)value).Implementation;
+			}
+		}
+		/// <summary>
+		/// Pos, Line and Flags_ are unsigned values forwarded without marshalling or range checks.
+		/// </summary>
+		public uint Pos
+		{
+			get
+			{
+				return Impl.Pos;
+			}
+			set
+			{
+				Impl.Pos = value;
+			}
+		}
+		public uint Line
+		{
+			get
+			{
+				return Impl.Line;
+			}
+			set
+			{
+				Impl.Line = value;
+			}
+		}
+		public uint Flags_
+		{
+			get
+			{
+				return Impl.Flags_;
+			}
+			set
+			{
+				Impl.Flags_ = value;
+			}
+		}
+		/// <summary>
+		/// arg_list is unwrapped on the owning thread while count is passed unchanged. A non-null
+		/// result is wrapped as RValue.
+		/// </summary>
+		public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)
+		{
+			Autodesk.Max.IValue res = InvokeRequired 
+				? (Autodesk.Max.IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplSourceFileWrapper), arg_list, count)
+				: ClassOfVf_ImplSourceFileWrapper(arg_list, count);
+			 // A null result stays null rather than being wrapped.
+			 if (res == null) return null;
+			return new Autodesk.Max.Remoting.RValue(res, __Sync);
+		}
+		private Autodesk.Max.IValue ClassOfVf_ImplSourceFileWrapper(Autodesk.Max.IValue arg_list, int count)
+		{
+			return Impl.ClassOfVf(arg_list == null ? null : ((arg_list as IImplementable).Implementation as Autodesk.Max.IValue), count);
+		}
+		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
+		{
+			Autodesk.Max.IValue res = InvokeRequired 
+				? (Autodesk.Max.IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplSourceFileWrapper), arg_list, count)
+				: SuperClassOfVf_ImplSourceFileWrapper(arg_list, count);
+			 if (res == null) return null;
+			return new Autodesk.Max.Remoting.RValue(res, __Sync);
+		}
+		private Autodesk.Max.IValue SuperClassOfVf_ImplSourceFileWrapper(Autodesk.Max.IValue arg_list, int count)
+		{
+			return Impl.SuperClassOfVf(arg_list == null ? null : ((arg_list as IImplementable).Implementation as Autodesk.Max.IValue), count);
+		}
+		/// <summary>
+		/// Follows the same unwrap, invoke and rewrap sequence as ClassOfVf.
+		/// </summary>
+		public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
+		{
+			Autodesk.Max.IValue res = InvokeRequired 
+				? (Autodesk.Max.IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplSourceFileWrapper), arg_list, count)
+				: IsKindOfVf_ImplSourceFileWrapper(arg_list, count);
+			 if (res == null) return null;
+			return new Autodesk.Max.Remoting.RValue(res, __Sync);
+		}
+		private Autodesk.Max.IValue IsKindOfVf_ImplSourceFileWrapper(Autodesk.Max.IValue arg_list, int count)
+		{
+			return Impl.IsKindOfVf(arg_list == null ? null : ((arg_list as IImplementable).Implementation as Autodesk.Max.IValue), count);
+		}
+	}
+}

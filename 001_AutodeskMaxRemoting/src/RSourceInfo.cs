@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Proxy for source data that exposes a single reference number.
+	/// </summary>
+	public class RSourceInfo : Proxy, IImplementable, ISourceInfo {
+	  ISourceInfo impl;
+	  public RSourceInfo(ISourceInfo impl, ISynchronizeInvoke sync) : base(sync) { 
+		this.impl = impl;
+	  }
+	  internal ISourceInfo Impl { get { return impl; } }
+	  public virtual void Dispose() { }
+	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	  IntPtr INativeObject.Handle {
+		get { return ((INativeObject)Implementation).Handle; }
+	  }
+	  public override int GetHashCode() {
+		return Implementation.GetHashCode();
+	  }
+	  /// <summary>
+	  /// A non-null argument that is not an ISourceInfo throws from the cast.
+	  /// </summary>
+	  public override bool Equals(object obj) {
+		if (obj == null) return false;
+		return Equals((ISourceInfo)obj);
+	  }
+	  public bool Equals(ISourceInfo other) {
+		if (other == null) return false;
+		return Implementation.Equals(((IImplementable)other).Implementation);
+	  }
+	  /// <summary>
+	  /// This value is read from and written to Impl unchanged.
+	  /// </summary>
+	  public int Refnum {
+		get { return Impl.Refnum; }
+		set { Impl.Refnum = value; }
+	  }
+	}
+
+}

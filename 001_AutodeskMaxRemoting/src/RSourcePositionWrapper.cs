@@ -1,0 +1,78 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    public class RSourcePositionWrapper : RValue, Autodesk.Max.ISourcePositionWrapper
+    {
+        #region Properties
+
+        /// <summary>
+        /// Impl is a typed view of the object passed to the base constructor, so the cast only
+        /// fails if Implementation was replaced with something that is not an
+        /// ISourcePositionWrapper.
+        /// </summary>
+        internal Autodesk.Max.ISourcePositionWrapper Impl => (Autodesk.Max.ISourcePositionWrapper)Implementation;
+        public RSourcePositionWrapper(Autodesk.Max.ISourcePositionWrapper impl, ISynchronizeInvoke sync): 
+                base(impl, sync)
+        {
+        }
+        /// <summary>
+        /// Unlike the methods below, Code, Pos and Line read and write Impl directly on the calling
+        /// thread without checking InvokeRequired.
+        /// </summary>
+        public Autodesk.Max.IValue Code
+        {
+            // The getter wraps even a null Code in a new RValue, while the setter casts the
+            // incoming value to RValue and throws if it is a different IValue or null.
+            get => new RValue(Impl.Code, this.__Sync); set => Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation);
+        }
+        public System.UInt32 Pos
+        {
+            get => Impl.Pos; set => Impl.Pos = value;
+        }
+        public System.UInt32 Line
+        {
+            get => Impl.Line; set => Impl.Line = value;
+        }
+        #endregion
+        #region Methods
+        private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, System.Int32 count);
+        /// <summary>
+        /// Runs the call on the owning thread when InvokeRequired is true, otherwise inline, and
+        /// wraps any non-null result in an RValue bound to the same synchronizer.
+        /// </summary>
+        public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, System.Int32 count)
+        {
+        var result = InvokeRequired ? (Autodesk.Max.IValue) Invoke(new ClassOfVfHandler(ClassOfVf_ImplSourcePositionWrapper), arg_list, count) : ClassOfVf_ImplSourcePositionWrapper(arg_list, count);
+            return result == null ? null : new RValue(result, this.__Sync);
+        }
+        private Autodesk.Max.IValue ClassOfVf_ImplSourcePositionWrapper(Autodesk.Max.IValue arg_list, System.Int32 count)
+        {
+            // The real object expects unwrapped values, so arg_list is reduced to its
+            // Implementation, and a null stays null rather than being cast.
+            return Impl.ClassOfVf(arg_list != null ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+        }
+        private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, System.Int32 count);
+        public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, System.Int32 count)
+        {
+        var result = InvokeRequired ? (Autodesk.Max.IValue) Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplSourcePositionWrapper), arg_list, count) : SuperClassOfVf_ImplSourcePositionWrapper(arg_list, count);
+            return result == null ? null : new RValue(result, this.__Sync);
+        }
+        private Autodesk.Max.IValue SuperClassOfVf_ImplSourcePositionWrapper(Autodesk.Max.IValue arg_list, System.Int32 count)
+        {
+            return Impl.SuperClassOfVf(arg_list != null ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+        }
+        private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, System.Int32 count);
+        public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, System.Int32 count)
+        {
+        var result = InvokeRequired ? (Autodesk.Max.IValue) Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplSourcePositionWrapper), arg_list, count) : IsKindOfVf_ImplSourcePositionWrapper(arg_list, count);
+            return result == null ? null : new RValue(result, this.__Sync);
+        }
+        private Autodesk.Max.IValue IsKindOfVf_ImplSourcePositionWrapper(Autodesk.Max.IValue arg_list, System.Int32 count)
+        {
+            return Impl.IsKindOfVf(arg_list != null ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+        }
+        #endregion
+    }
+}

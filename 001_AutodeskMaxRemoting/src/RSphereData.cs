@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an ISphereData so callers on other threads can hold it; properties pass straight
+	/// through to the wrapped object without marshalling.
+	/// </summary>
+	public class RSphereData: Proxy, IImplementable, ISphereData {
+
+		private ISphereData impl;
+
+		public RSphereData(ISphereData impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal ISphereData Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// A non-null obj that is not an ISphereData makes this cast throw InvalidCastException
+			// rather than return false.
+			return this.Equals((ISphereData)obj);
+		}
+
+		public bool Equals(ISphereData other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// Two wrappers are equal when their underlying implementations are equal, so separate
+			// wrappers around one object compare equal.
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		/// <summary>
+		/// Each read returns a new RPoint3 wrapper; a set needs an RPoint3, since any other IPoint3
+		/// makes the as-cast null and throws.
+		/// </summary>
+		public IPoint3 Center { get{ return new RPoint3(Impl.Center, __Sync); }set { Impl.Center = (IPoint3)(value as RPoint3).Implementation; } }
+		public System.Single Radius { get{ return Impl.Radius; }set { Impl.Radius = (System.Single)value; } }
+		public System.Single Oradius { get{ return Impl.Oradius; }set { Impl.Oradius = (System.Single)value; } }
+		public System.Single Rsquare { get{ return Impl.Rsquare; }set { Impl.Rsquare = (System.Single)value; } }
+		public System.Single Tover4 { get{ return Impl.Tover4; }set { Impl.Tover4 = (System.Single)value; } }
+	}
+}

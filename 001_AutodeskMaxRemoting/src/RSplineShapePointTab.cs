@@ -1,0 +1,123 @@
+using System;
+
+namespace Autodesk.Max.Remoting;
+
+/// <summary>
+/// Wraps a native spline point table. Unlike the method wrappers, its property accessors call
+/// straight into the underlying object without marshalling to the owning thread.
+/// </summary>
+public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab, IEquatable<ISplineShapePointTab>, IDisposable, INativeObject
+{
+	private ISplineShapePointTab impl;
+
+	internal ISplineShapePointTab Impl => this.impl;
+
+	public object Implementation => ((IImplementable)impl).Implementation;
+
+	nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+	public int Polys
+	{
+		get
+		{
+			return Impl.Polys;
+		}
+		set
+		{
+			Impl.Polys = value;
+		}
+	}
+
+	public nint PUsed
+	{
+		get
+		{
+			return Impl.PUsed;
+		}
+		set
+		{
+			Impl.PUsed = value;
+		}
+	}
+
+	/// <summary>
+	/// Each read builds a new RTab over the current native table, so two reads give distinct
+	/// wrappers that compare equal through Implementation.
+	/// </summary>
+	public ITab<IPoint3> Ptab
+	{
+		get
+		{
+			return new RTab<IPoint3>(Impl.Ptab, __Sync);
+		}
+		set
+		{
+			// The setter casts to RTab, so it throws InvalidCastException for any other ITab, and
+			// NullReferenceException for null.
+			Impl.Ptab = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
+		}
+	}
+
+	public ITab<int> Ktab
+	{
+		get
+		{
+			return new RTab<int>(Impl.Ktab, __Sync);
+		}
+		set
+		{
+			Impl.Ktab = (ITab<int>)((RTab<int>)value).Implementation;
+		}
+	}
+
+	public ITab<int> Ltab
+	{
+		get
+		{
+			return new RTab<int>(Impl.Ltab, __Sync);
+		}
+		set
+		{
+			Impl.Ltab = (ITab<int>)((RTab<int>)value).Implementation;
+		}
+	}
+
+	public RSplineShapePointTab(ISplineShapePointTab impl, System.ComponentModel.ISynchronizeInvoke sync)
+		: base(sync)
+	{
+		this.impl = impl;
+	}
+
+	public virtual void Dispose()
+	{
+	}
+
+	/// <summary>
+	/// Hashing and equality go by the wrapped object, so two wrappers over the same native table
+	/// hash and compare alike.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		return Implementation.GetHashCode();
+	}
+
+	public override bool Equals(object obj)
+	{
+		if (obj == null)
+		{
+			return false;
+		}
+		// A non-null object that is not an ISplineShapePointTab throws InvalidCastException here
+		// instead of returning false.
+		return Equals((ISplineShapePointTab)obj);
+	}
+
+	public bool Equals(ISplineShapePointTab other)
+	{
+		if (other == null)
+		{
+			return false;
+		}
+		return Implementation.Equals(((IImplementable)other).Implementation);
+	}
+}

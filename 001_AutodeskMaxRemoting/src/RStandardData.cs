@@ -1,0 +1,45 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Standard data adds the spin members to simple data explicitly; it does not derive from
+    /// RMSpin.
+    /// </summary>
+    public class RStandardData : RSimpleData, IStandardData, ISimpleData, IBaseSimpleData, IParticleData, IEquatable<IParticleData>, IMSpin, IEquatable<IMSpin>, IDisposable, INativeObject
+    {
+        internal IStandardData Impl { get { return (IStandardData)Implementation; } }
+
+        float IMSpin.Mass
+        {
+            get { return ((IMSpin)Impl).Mass; }
+            set { ((IMSpin)Impl).Mass = value; }
+        }
+
+        IPoint3 IMSpin.Spinaxis
+        {
+            // Each read returns a new RPoint3 wrapper. A write throws unless it gets an RPoint3.
+            get { return new RPoint3(((IMSpin)Impl).Spinaxis, __Sync); }
+            set { ((IMSpin)Impl).Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
+        }
+
+        float IMSpin.Stretch
+        {
+            get { return ((IMSpin)Impl).Stretch; }
+            set { ((IMSpin)Impl).Stretch = value; }
+        }
+
+
+
+        public RStandardData(IStandardData impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        // IEquitable implementation (because interface is also derived from other non-remote-able interface)
+        public bool Equals(IMSpin other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Extends the texture variant and repeats the material pair, because RStandardDataTex lacks
+    /// it.
+    /// </summary>
+    public class RStandardDataMatTex : RStandardDataTex, IStandardDataMatTex, IStandardDataTex, IStandardData, ISimpleData, IBaseSimpleData, IParticleData, IEquatable<IParticleData>, IMSpin, IEquatable<IMSpin>, IWithTex, IEquatable<IWithTex>, IParticleMatData, IEquatable<IParticleMatData>, IDisposable, INativeObject
+    {
+        internal IStandardDataMatTex Impl { get { return (IStandardDataMatTex)Implementation; } }
+
+        ushort IParticleMatData.Mtltbl
+        {
+            get { return ((IParticleMatData)Impl).Mtltbl; }
+            set { ((IParticleMatData)Impl).Mtltbl = value; }
+        }
+
+        ushort IParticleMatData.Matid
+        {
+            get { return ((IParticleMatData)Impl).Matid; }
+            set { ((IParticleMatData)Impl).Matid = value; }
+        }
+
+
+
+        public RStandardDataMatTex(IStandardDataMatTex impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        // IEquitable implementation (because interface is also derived from other non-remote-able interface)
+        public bool Equals(IParticleMatData other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Standard data plus texture; the texture members are implemented explicitly.
+    /// </summary>
+    public class RStandardDataTex : RStandardData, IStandardDataTex, IStandardData, ISimpleData, IBaseSimpleData, IParticleData, IEquatable<IParticleData>, IMSpin, IEquatable<IMSpin>, IWithTex, IEquatable<IWithTex>, IDisposable, INativeObject
+    {
+        internal IStandardDataTex Impl { get { return (IStandardDataTex)Implementation; } }
+
+        byte IWithTex.Bytype
+        {
+            get { return ((IWithTex)Impl).Bytype; }
+            set { ((IWithTex)Impl).Bytype = value; }
+        }
+
+        IPoint3 IWithTex.Tv
+        {
+            // Each read returns a fresh RPoint3; a write accepts only an RPoint3.
+            get { return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
+            set { ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
+        }
+
+
+
+        public RStandardDataTex(IStandardDataTex impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        // IEquitable implementation (because interface is also derived from other non-remote-able interface)
+        public bool Equals(IWithTex other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

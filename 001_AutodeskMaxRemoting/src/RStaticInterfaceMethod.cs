@@ -1,0 +1,50 @@
+using System;
+
+namespace Autodesk.Max.Remoting;
+
+/// <summary>
+/// Script static interface method proxy. Fpiv accessors skip the thread check, while IsDeletedVf
+/// marshals.
+/// </summary>
+public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod, IInterfaceFunction, IFunction, IValue, ICollectable, IEquatable<ICollectable>, IDisposable, INativeObject
+{
+	private delegate IValue IsDeletedVfHandler(IValue arglist, int arg_count);
+
+	internal new IStaticInterfaceMethod Impl => (IStaticInterfaceMethod)base.Implementation;
+
+	public IFPStaticMethodInterfaceValue Fpiv
+	{
+		get
+		{
+			return new RFPStaticMethodInterfaceValue(Impl.Fpiv, __Sync);
+		}
+		set
+		{
+			// The setter accepts only RFPStaticMethodInterfaceValue. Other implementations throw
+			// InvalidCastException.
+			Impl.Fpiv = (IFPStaticMethodInterfaceValue)((RFPStaticMethodInterfaceValue)value).Implementation;
+		}
+	}
+
+	public RStaticInterfaceMethod(IStaticInterfaceMethod impl, System.ComponentModel.ISynchronizeInvoke sync)
+		: base(impl, sync)
+	{
+	}
+
+	public IValue IsDeletedVf(IValue arglist, int arg_count)
+	{
+		// A null result from the native call stays null. Any other result comes back as a plain
+		// RValue, not a more specific wrapper.
+		IValue iValue = (base.InvokeRequired ? ((IValue)Invoke(new IsDeletedVfHandler(IsDeletedVf_ImplStaticInterfaceMethod), arglist, arg_count)) : IsDeletedVf_ImplStaticInterfaceMethod(arglist, arg_count));
+		if (iValue == null)
+		{
+			return null;
+		}
+		return new RValue(iValue, __Sync);
+	}
+
+	private IValue IsDeletedVf_ImplStaticInterfaceMethod(IValue arglist, int arg_count)
+	{
+		return Impl.IsDeletedVf((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+	}
+}

@@ -1,0 +1,66 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an IStatistics; reads and writes go directly to the wrapped object on the calling
+	/// thread.
+	/// </summary>
+	public class RStatistics: Proxy, IImplementable, IStatistics {
+
+		private IStatistics impl;
+
+		public RStatistics(IStatistics impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal IStatistics Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		/// <summary>
+		/// Hashes the underlying implementation so the hash agrees with Equals across separate
+		/// wrappers.
+		/// </summary>
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an IStatistics.
+			return this.Equals((IStatistics)obj);
+		}
+
+		public bool Equals(IStatistics other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		public System.Single Tseconds { get{ return Impl.Tseconds; }set { Impl.Tseconds = (System.Single)value; } }
+		public System.Int32 Frames { get{ return Impl.Frames; }set { Impl.Frames = (System.Int32)value; } }
+	}
+}

@@ -1,0 +1,194 @@
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AssetManagement;
+using Autodesk.Max.MaxSDK.Graphics;
+using Autodesk.Max.MaxSDK.Util;
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Proxy over IStringStream; some members marshal through Invoke, while the field-like
+	/// properties below touch Impl directly on the caller's thread.
+	/// </summary>
+	public class RStringStream : RCharStream, IStringStream
+	{
+		internal new IStringStream Impl { get { return (IStringStream) this.Implementation; } }
+
+		public RStringStream(IStringStream impl, ISynchronizeInvoke sync):base( impl, sync) { }
+
+
+		//RStringStream (local)
+		public string ContentString
+		{
+			// This getter and setter call Impl on whatever thread the caller is on, with no
+			// InvokeRequired check.
+			get
+			{
+				return Impl.ContentString;
+			}
+			set
+			{
+				Impl.ContentString = value;
+			}
+		}
+
+		//RStringStream (local)
+		public Autodesk.Max.MaxSDK.Util.ICharIterator<char> Cursor
+		{
+			get
+			{
+				// Wraps a new iterator proxy on every read, so two reads give different wrapper
+				// objects over the same iterator.
+				return new Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>(Impl.Cursor, this.__Sync);
+			}
+			set
+			{
+				// The setter accepts only an RCharIterator proxy; any other ICharIterator makes
+				// the cast throw, and null throws when Implementation is read.
+				Impl.Cursor = (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>)value).Implementation;
+			}
+		}
+
+		//RStringStream (local)
+		public uint BufLen
+		{
+			get
+			{
+				return Impl.BufLen;
+			}
+			set
+			{
+				Impl.BufLen = value;
+			}
+		}
+
+		//RStringStream (local)
+		public int UngetcharCount
+		{
+			get
+			{
+				return Impl.UngetcharCount;
+			}
+			set
+			{
+				Impl.UngetcharCount = value;
+			}
+		}
+
+		//RStringStream (local)
+		public IParser Reader
+		{
+			get
+			{
+				// Each read returns a fresh RParser wrapper sharing this proxy's synchronizer.
+				return new Autodesk.Max.Remoting.RParser(Impl.Reader, this.__Sync);
+			}
+			set
+			{
+				// Only an RParser is accepted; the raw parser it holds is what gets stored.
+				Impl.Reader = (IParser)((Autodesk.Max.Remoting.RParser)value).Implementation;
+			}
+		}
+
+		//RStringStream (local)
+		private delegate void InitHandler(string init_string);
+		/// <param name="init_string"></param>
+		public void Init(string init_string)
+		{
+			if (this.InvokeRequired)
+				this.Invoke(new InitHandler(Init_ImplStringStream), new object[] {init_string});
+			else
+				Init_ImplStringStream(init_string);
+		}
+
+		private void Init_ImplStringStream(string init_string)
+		{
+			Impl.Init(init_string);
+		}
+
+		//RStringStream (local)
+		private delegate IValue _FileNameHandler();
+		/// <summary>
+		/// Read-only; a null file name stays null rather than being wrapped.
+		/// </summary>
+		public IValue _FileName
+		{
+			get
+		{
+				IValue result = (this.InvokeRequired ? (IValue) this.Invoke(new _FileNameHandler(_FileName_ImplStringStream), new object[] {}) : _FileName_ImplStringStream());
+				return ((result == null)?null:new Autodesk.Max.Remoting.RValue(result, this.__Sync));
+			}
+		}
+		private IValue _FileName_ImplStringStream()
+		{
+			return Impl._FileName;
+		}
+
+		//RStringStream (local)
+		private delegate uint PosHandler();
+		/// <summary>
+		/// Read-only; the uint is unboxed from the Invoke result.
+		/// </summary>
+		public uint Pos
+		{
+			get
+			{
+				if (this.InvokeRequired)
+					return (uint) this.Invoke(new PosHandler(Pos_ImplStringStream), new object[] {});
+				return Pos_ImplStringStream();
+			}
+
+		}
+		private uint Pos_ImplStringStream()
+		{
+			return Impl.Pos;
+		}
+
+		//RStringStream (local)
+		private delegate void SetSizeHandler(int size);
+		/// <param name="size"></param>
+		public void SetSize(int size)
+		{
+			if (this.InvokeRequired)
+				this.Invoke(new SetSizeHandler(SetSize_ImplStringStream), new object[] {size});
+			else
+				SetSize_ImplStringStream(size);
+		}
+
+		private void SetSize_ImplStringStream(int size)
+		{
+			Impl.SetSize(size);
+		}
+
+		//RStringStream (local)
+		private delegate void FlushToEobufHandler();
+		public void FlushToEobuf()
+		{
+			if (this.InvokeRequired)
+				this.Invoke(new FlushToEobufHandler(FlushToEobuf_ImplStringStream), new object[] {});
+			else
+				FlushToEobuf_ImplStringStream();
+		}
+
+		private void FlushToEobuf_ImplStringStream()
+		{
+			Impl.FlushToEobuf();
+		}
+
+		//RStringStream (local)
+		private delegate void UndoLookaheadHandler();
+		public void UndoLookahead()
+		{
+			if (this.InvokeRequired)
+				this.Invoke(new UndoLookaheadHandler(UndoLookahead_ImplStringStream), new object[] {});
+			else
+				UndoLookahead_ImplStringStream();
+		}
+
+		private void UndoLookahead_ImplStringStream()
+		{
+			Impl.UndoLookahead();
+		}
+
+	}
+}

@@ -1,0 +1,66 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an ISurfTabEntry; mapper properties come back in fresh wrappers sharing this object's
+	/// sync target.
+	/// </summary>
+	public class RSurfTabEntry: Proxy, IImplementable, ISurfTabEntry {
+
+		private ISurfTabEntry impl;
+
+		public RSurfTabEntry(ISurfTabEntry impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal ISurfTabEntry Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an ISurfTabEntry.
+			return this.Equals((ISurfTabEntry)obj);
+		}
+
+		public bool Equals(ISurfTabEntry other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		/// <summary>
+		/// Setting needs an RUVWMapperDesc; any other IUVWMapperDesc makes the as-cast null and
+		/// throws.
+		/// </summary>
+		public IUVWMapperDesc MpChannel1Mapper { get{ return new RUVWMapperDesc(Impl.MpChannel1Mapper, __Sync); }set { Impl.MpChannel1Mapper = (IUVWMapperDesc)(value as RUVWMapperDesc).Implementation; } }
+		public IUVWMapperDesc MpChannel2Mapper { get{ return new RUVWMapperDesc(Impl.MpChannel2Mapper, __Sync); }set { Impl.MpChannel2Mapper = (IUVWMapperDesc)(value as RUVWMapperDesc).Implementation; } }
+	}
+}

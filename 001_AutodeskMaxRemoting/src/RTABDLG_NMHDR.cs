@@ -1,0 +1,62 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an ITABDLG_NMHDR; its one pointer-sized field is passed through untouched.
+	/// </summary>
+	public class RTABDLG_NMHDR: Proxy, IImplementable, ITABDLG_NMHDR {
+
+		private ITABDLG_NMHDR impl;
+
+		public RTABDLG_NMHDR(ITABDLG_NMHDR impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal ITABDLG_NMHDR Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an ITABDLG_NMHDR.
+			return this.Equals((ITABDLG_NMHDR)obj);
+		}
+
+		public bool Equals(ITABDLG_NMHDR other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// Equality compares underlying implementations, so two wrappers of one object are
+			// equal.
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		public IntPtr DwInitParam { get{ return Impl.DwInitParam; }set { Impl.DwInitParam = (IntPtr)value; } }
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting;
+
+/// <summary>
+/// This class is available in release 4.0 and later only.
+/// This is a short-time notification object. In reality it is a visitor object that is constructed on the stack, then passed into the TVNODE's tree of children.  It is informed when the nodes structure is changing.
+/// </summary>
+public class RTVNodeNotify : Proxy, IImplementable, ITVNodeNotify
+{
+    private ITVNodeNotify impl;
+    internal ITVNodeNotify Impl => this.impl;
+    #region Constructor
+    public RTVNodeNotify(ITVNodeNotify impl, ISynchronizeInvoke sync) : base(sync) => this.impl = impl;
+    #endregion
+    #region Methods
+
+    /// <summary>
+    /// When invoked on another thread, partID is boxed into the argument array and any change the
+    /// implementation makes is not written back; only the direct path updates the caller's
+    /// variable.
+    /// </summary>
+    public RefResult NotifyRefChanged(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate){if(InvokeRequired) return(RefResult)Invoke((NotifyRefChangedHandler)NotifyRefChanged_ImplTVNodeNotify, new object?[]{changeInt, hTarget, partID, message, propagate} );else return NotifyRefChanged_ImplTVNodeNotify(changeInt, hTarget, ref partID, message, propagate);}
+    private RefResult NotifyRefChanged_ImplTVNodeNotify(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate)
+    {
+        // Arguments are unwrapped to their implementations, and null passes through as null.
+        return Impl.NotifyRefChanged((changeInt != null) ? (IInterval) ((IImplementable) changeInt).Implementation : null, (hTarget != null) ? (IReferenceTarget) ((IImplementable) hTarget).Implementation : null, ref partID, message, propagate);
+    }
+
+    #endregion
+
+    #region Delegates
+
+    private delegate RefResult NotifyRefChangedHandler(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate);
+
+    #endregion
+
+    public virtual void Dispose()
+    {
+    }
+
+    /// <summary>
+    /// Unwraps through the implementation, so nested wrappers all resolve to the same innermost
+    /// object.
+    /// </summary>
+    public object Implementation => ((IImplementable) this.impl).Implementation;
+    nint INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
+
+    public override int GetHashCode() => Implementation.GetHashCode();
+
+    public override bool Equals(object? obj)
+    {
+        if (obj == null) return false;
+        // Casts without checking the type, so any object that is not an ITVNodeNotify throws.
+        return Equals((ITVNodeNotify) obj);
+    }
+
+    public bool Equals(ITVNodeNotify? other)
+    {
+        if (other == null) return false;
+        return Implementation.Equals(((IImplementable) other).Implementation!);
+    }
+}

@@ -1,0 +1,76 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Remote proxy object for Autodesk.Max.ITabHd&lt; T &gt; interface.
+  /// </summary>
+  /// <typeparam name="T">Element type of the tab.</typeparam>
+  public class RTabHd<T> : Proxy, IImplementable, Autodesk.Max.ITabHd<T> {
+    /// <summary>
+    /// A generic proxy: unlike the other proxies here, its members call the wrapped object directly
+    /// without marshalling to the owning thread.
+    /// </summary>
+    private Autodesk.Max.ITabHd<T> impl;
+
+    public RTabHd(Autodesk.Max.ITabHd<T> impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+
+    internal Autodesk.Max.ITabHd<T> Impl {
+      get {
+        return impl;
+      }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    public object Implementation {
+      get {
+        return ((IImplementable) impl).Implementation;
+      }
+    }
+
+    public override int GetHashCode() {
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+      if (obj == null) {
+        return false;
+      }
+      return Equals((Autodesk.Max.ITabHd<T>) obj);
+    }
+
+    public bool Equals(Autodesk.Max.ITabHd<T> other) {
+      if ((object) other == null) {
+        return false;
+      }
+      return Implementation.Equals(((IImplementable) other).Implementation);
+    }
+
+    public int Count {
+      get {
+        return Impl.Count;
+      }
+      set {
+        // Writes the count straight through with no range check against Nalloc.
+        Impl.Count = value;
+      }
+    }
+
+    public int Nalloc {
+      get {
+        return Impl.Nalloc;
+      }
+      set {
+        Impl.Nalloc = value;
+      }
+    }
+
+    public T[] Data {
+      get {
+        // Returns the array the wrapped object gives, so any copying depends on that object.
+        return Impl.Data;
+      }
+    }
+  }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an ITabHdr; Count and Nalloc are read and written straight through with no checks
+	/// between them.
+	/// </summary>
+	public class RTabHdr: Proxy, IImplementable, ITabHdr {
+
+		private ITabHdr impl;
+
+		public RTabHdr(ITabHdr impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal ITabHdr Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an ITabHdr.
+			return this.Equals((ITabHdr)obj);
+		}
+
+		public bool Equals(ITabHdr other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// Equality compares underlying implementations, not wrapper references.
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		public System.Int32 Count { get{ return Impl.Count; }set { Impl.Count = (System.Int32)value; } }
+		public System.Int32 Nalloc { get{ return Impl.Nalloc; }set { Impl.Nalloc = (System.Int32)value; } }
+	}
+}

@@ -1,0 +1,96 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Remote proxy object for Autodesk.Max.ITemplate interface.
+  /// </summary>
+  public class RTemplate : Proxy, IImplementable, Autodesk.Max.ITemplate, System.IDisposable, INativeObject {
+    private Autodesk.Max.ITemplate impl;
+
+    public RTemplate(Autodesk.Max.ITemplate impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+
+    internal Autodesk.Max.ITemplate Impl {
+      get {
+        return impl;
+      }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    public object Implementation {
+      get {
+        return ((IImplementable) impl).Implementation;
+      }
+    }
+
+    nint INativeObject.NativePointer {
+      get {
+        return ((INativeObject) Implementation).NativePointer;
+      }
+    }
+
+    public override int GetHashCode() {
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+      if (obj == null) {
+        return false;
+      }
+      return Equals((Autodesk.Max.ITemplate) obj);
+    }
+
+    public bool Equals(Autodesk.Max.ITemplate other) {
+      if ((object) other == null) {
+        return false;
+      }
+      return Implementation.Equals(((IImplementable) other).Implementation);
+    }
+
+    /// <summary>
+    /// Points, Closed and Pts forward directly without marshalling, while Points_ below is
+    /// marshalled.
+    /// </summary>
+    public int Points {
+      get {
+        return Impl.Points;
+      }
+      set {
+        Impl.Points = value;
+      }
+    }
+
+    public bool Closed {
+      get {
+        return Impl.Closed;
+      }
+      set {
+        Impl.Closed = value;
+      }
+    }
+
+    public IPoint2 Pts {
+      get {
+        // Every read builds a new RPoint2 wrapper, so two reads are never the same reference.
+        return new RPoint2(Impl.Pts, __Sync);
+      }
+      set {
+        // The cast requires an RPoint2; any other IPoint2, or null, throws here.
+        Impl.Pts = (IPoint2) ((RPoint2) value).Implementation;
+      }
+    }
+
+    private delegate int Points_Handler();
+
+    public int Points_ {
+      get {
+        return InvokeRequired ? (int) Invoke(new Points_Handler(Points__ImplTemplate)) : Points__ImplTemplate();
+      }
+    }
+
+    private int Points__ImplTemplate() {
+      return Impl.Points_;
+    }
+  }
+}

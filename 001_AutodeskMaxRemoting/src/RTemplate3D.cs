@@ -1,0 +1,93 @@
+namespace Autodesk.Max.Remoting {
+  /// <summary>
+  /// Remote proxy object for Autodesk.Max.ITemplate3D interface.
+  /// </summary>
+  public class RTemplate3D : Proxy, IImplementable, Autodesk.Max.ITemplate3D, System.IDisposable, INativeObject {
+    private Autodesk.Max.ITemplate3D impl;
+
+    public RTemplate3D(Autodesk.Max.ITemplate3D impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+      this.impl = impl;
+    }
+
+    internal Autodesk.Max.ITemplate3D Impl {
+      get {
+        return impl;
+      }
+    }
+
+    public virtual void Dispose() {
+    }
+
+    public object Implementation {
+      get {
+        return ((IImplementable) impl).Implementation;
+      }
+    }
+
+    nint INativeObject.NativePointer {
+      get {
+        return ((INativeObject) Implementation).NativePointer;
+      }
+    }
+
+    public override int GetHashCode() {
+      return Implementation.GetHashCode();
+    }
+
+    public override bool Equals(object obj) {
+      if (obj == null) {
+        return false;
+      }
+      return Equals((Autodesk.Max.ITemplate3D) obj);
+    }
+
+    public bool Equals(Autodesk.Max.ITemplate3D other) {
+      if ((object) other == null) {
+        return false;
+      }
+      return Implementation.Equals(((IImplementable) other).Implementation);
+    }
+
+    public int Points {
+      get {
+        return Impl.Points;
+      }
+      set {
+        Impl.Points = value;
+      }
+    }
+
+    public bool Closed {
+      get {
+        return Impl.Closed;
+      }
+      set {
+        Impl.Closed = value;
+      }
+    }
+
+    public IPoint3 Pts {
+      get {
+        // Every read builds a new RPoint3 wrapper, so two reads are never the same reference.
+        return new RPoint3(Impl.Pts, __Sync);
+      }
+      set {
+        // The cast requires an RPoint3; any other IPoint3, or null, throws here.
+        Impl.Pts = (IPoint3) ((RPoint3) value).Implementation;
+      }
+    }
+
+    private delegate int Points_Handler();
+
+    public int Points_ {
+      // Unlike the plain properties above, this read goes through the owning thread when needed.
+      get {
+        return InvokeRequired ? (int) Invoke(new Points_Handler(Points__ImplTemplate3D)) : Points__ImplTemplate3D();
+      }
+    }
+
+    private int Points__ImplTemplate3D() {
+      return Impl.Points_;
+    }
+  }
+}

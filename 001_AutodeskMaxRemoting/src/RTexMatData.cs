@@ -1,0 +1,38 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Material data plus texture; the texture pair is added explicitly on top of RParticleMatData.
+    /// </summary>
+    public class RTexMatData : RParticleMatData, ITexMatData, IWithTex, IEquatable<IWithTex>, IParticleMatData, IEquatable<IParticleMatData>, IDisposable, INativeObject
+    {
+        internal ITexMatData Impl { get { return (ITexMatData)Implementation; } }
+
+        byte IWithTex.Bytype
+        {
+            get { return ((IWithTex)Impl).Bytype; }
+            set { ((IWithTex)Impl).Bytype = value; }
+        }
+
+        IPoint3 IWithTex.Tv
+        {
+            // Each read makes a new RPoint3; a write accepts only an RPoint3.
+            get { return new RPoint3(((IWithTex)Impl).Tv, __Sync); }
+            set { ((IWithTex)Impl).Tv = (IPoint3)((RPoint3)value).Implementation; }
+        }
+
+
+
+        public RTexMatData(ITexMatData impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+        // IEquitable implementation (because interface is also derived from other non-remote-able interface)
+        public bool Equals(IWithTex other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+    }
+}

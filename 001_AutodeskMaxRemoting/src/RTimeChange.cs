@@ -1,0 +1,32 @@
+namespace Autodesk.Max.Remoting {
+	public class RTimeChange : Autodesk.Max.Remoting.RTimeChangeCallback, Autodesk.Max.ITimeChange {
+		internal new Autodesk.Max.ITimeChange Impl{
+			get{
+				// The cast throws if the wrapped callback is not an ITimeChange.
+				return (Autodesk.Max.ITimeChange) Implementation;
+			}
+		}
+		public RTimeChange(Autodesk.Max.ITimeChange impl,
+			System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
+		}
+		public bool Set {
+			get {
+				// Set and Filter access Impl directly, with no thread marshalling.
+				return Impl.@Set;
+			} 
+			set {
+				Impl.Set = value;
+			}
+		}
+		public Autodesk.Max.IImageFilter Filter {
+			get {
+				// Always wraps the filter, even when it is null.
+				return new Autodesk.Max.Remoting.RImageFilter(Impl.@Filter, __Sync);
+			} 
+			set {
+				// The value must be an RImageFilter, and it must not be null.
+				Impl.Filter = (Autodesk.Max.IImageFilter)((Autodesk.Max.Remoting.RImageFilter)value).@Implementation;
+			}
+		}
+	}
+}

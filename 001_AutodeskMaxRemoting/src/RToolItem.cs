@@ -1,0 +1,78 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Base wrapper for toolbar items; subclasses reach their own interface by casting
+    /// Implementation, so the wrapped object must also implement the subclass interface.
+    /// </summary>
+    public class RToolItem : Proxy, IImplementable, IToolItem
+    {
+        private readonly IToolItem impl;
+        public RToolItem(IToolItem impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+        internal IToolItem Impl => impl;
+        /// <summary>
+        /// Dispose does nothing here; the wrapped item is not released by this wrapper.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+        /// <summary>
+        /// Identity is the innermost implementation, not the wrapper, so several wrappers of one
+        /// item share hash and equality.
+        /// </summary>
+        public object Implementation => ((IImplementable)(IToolItem)impl).Implementation;
+        IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj)
+        {
+            if (obj is null) return false;
+            // A non-null argument that is not an IToolItem throws InvalidCastException instead of
+            // returning false.
+            return Equals((IToolItem)obj);
+        }
+        public bool Equals(IToolItem other)
+        {
+            if (other is null) return false;
+            // The other item must implement IImplementable, or the cast throws.
+            return Implementation.Equals(((IImplementable)(IToolItem)other).Implementation);
+        }
+        public ToolItemType Type
+        {
+            get => Impl.Type;
+            set => Impl.Type = value;
+        }
+        public int Id
+        {
+            get => Impl.Id;
+            set => Impl.Id = value;
+        }
+        public uint HelpID
+        {
+            get => Impl.HelpID;
+            set => Impl.HelpID = value;
+        }
+        public int W
+        {
+            get => Impl.W;
+            set => Impl.W = value;
+        }
+        public int H
+        {
+            get => Impl.H;
+            set => Impl.H = value;
+        }
+        public int Orient
+        {
+            get => Impl.Orient;
+            set => Impl.Orient = value;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a local thunk for a mouse tool; Index and Tool are passed through without marshalling.
+    /// </summary>
+    public class RToolLocalThunk : RThunk, IToolLocalThunk
+    {
+        internal IToolLocalThunk Impl => (IToolLocalThunk)Implementation;
+        public RToolLocalThunk(IToolLocalThunk impl, ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+        public int Index
+        {
+            get => Impl.Index;
+            set => Impl.Index = value;
+        }
+        public IMouseTool Tool
+        {
+            get => new RMouseTool(Impl.Tool, __Sync);
+            // Only an RMouseTool wrapper is accepted; other implementations or null throw.
+            set => Impl.Tool = (IMouseTool)((RMouseTool)value).Implementation;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a macro toolbar item; Md is passed through without marshalling.
+    /// </summary>
+    public class RToolMacroItem : RToolItem, IToolMacroItem
+    {
+        internal IToolMacroItem Impl => (IToolMacroItem)Implementation;
+        public RToolMacroItem(IToolMacroItem impl, ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+        public IMacroButtonData Md
+        {
+            get => new RMacroButtonData(Impl.Md, __Sync);
+            // The value must be an RMacroButtonData wrapper, otherwise the cast or the
+            // Implementation read throws.
+            set => Impl.Md = (IMacroButtonData)((RMacroButtonData)value).Implementation;
+        }
+    }
+}

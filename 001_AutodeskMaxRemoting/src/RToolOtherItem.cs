@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a toolbar item that hosts another window; Style is pointer-sized so it round-trips
+    /// unchanged on 32- and 64-bit processes.
+    /// </summary>
+    public class RToolOtherItem : RToolItem, IToolOtherItem
+    {
+        internal IToolOtherItem Impl => (IToolOtherItem)Implementation;
+        public RToolOtherItem(IToolOtherItem impl, ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+        public int Y
+        {
+            get => Impl.Y;
+            set => Impl.Y = value;
+        }
+        public UIntPtr Style
+        {
+            get => Impl.Style;
+            set => Impl.Style = value;
+        }
+        public string ClassName => Impl.ClassName;
+        public string WindowText => Impl.WindowText;
+    }
+}

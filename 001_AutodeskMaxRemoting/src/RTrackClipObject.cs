@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a track clip object; Clip is passed through directly, while class ids, key count and
+    /// key values are marshalled to the sync object's thread.
+    /// </summary>
+    public class RTrackClipObject : Proxy, IImplementable, ITrackClipObject
+    {
+        readonly ITrackClipObject impl;
+        public RTrackClipObject(ITrackClipObject impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+        internal ITrackClipObject Impl => impl;
+        /// <summary>
+        /// Dispose does nothing here; the wrapped clip object is not released by this wrapper.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+        /// <summary>
+        /// Identity follows the innermost implementation so wrappers of one clip object compare
+        /// equal.
+        /// </summary>
+        public object Implementation => ((IImplementable)(ITrackClipObject)impl).Implementation;
+        IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj)
+        {
+            if (obj is null) return false;
+            // A non-null object that is not an ITrackClipObject throws InvalidCastException.
+            return Equals((ITrackClipObject)obj);
+        }
+        public bool Equals(ITrackClipObject other)
+        {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)(ITrackClipObject)other).Implementation);
+        }
+        public IInterval Clip
+        {
+            // A new RInterval is built on every read; a null Clip still gets wrapped rather than
+            // returning null.
+            get => new RInterval(Impl.Clip, __Sync);
+            // Only an RInterval wrapper is accepted as the value.
+            set => Impl.Clip = (IInterval)((RInterval)value).Implementation;
+        }
+        public SClass_ID SuperClassID => InvokeRequired ? (SClass_ID)Invoke(new SuperClassIDHandler(SuperClassID_ImplTrackClipObject), System.Array.Empty<object>()) : SuperClassID_ImplTrackClipObject();
+        private SClass_ID SuperClassID_ImplTrackClipObject()
+        {
+            return Impl.SuperClassID;
+        }
+        public IClass_ID ClassID { get {
+                IClass_ID a = (InvokeRequired ? (IClass_ID)Invoke(new ClassIDHandler(ClassID_ImplTrackClipObject), System.Array.Empty<object>()) : ClassID_ImplTrackClipObject());
+                // A null class id is returned as null; only a non-null one is wrapped.
+                return a is null ? (IClass_ID)null : (IClass_ID)new RClass_ID(a, __Sync);
+            } }
+        private IClass_ID ClassID_ImplTrackClipObject()
+        {
+            return Impl.ClassID;
+        }
+        public int NumKeys => InvokeRequired ? (int)Invoke(new NumKeysHandler(NumKeys_ImplTrackClipObject), System.Array.Empty<object>()) : NumKeys_ImplTrackClipObject();
+        private int NumKeys_ImplTrackClipObject()
+        {
+            return Impl.NumKeys;
+        }
+        /// <summary>
+        /// val is a raw pointer handed through unchanged; the caller owns that memory and must keep
+        /// it valid until the call returns, including while marshalled.
+        /// </summary>
+        public bool GetKeyVal(int i, IntPtr val)
+        {
+            return InvokeRequired ? (bool)Invoke(new GetKeyValHandler(GetKeyVal_ImplTrackClipObject), new object[] { i, val }) : GetKeyVal_ImplTrackClipObject(i, val);
+        }
+        private bool GetKeyVal_ImplTrackClipObject(int i, IntPtr val)
+        {
+            return Impl.GetKeyVal(i, val);
+        }
+        public bool SetKeyVal(int i, IntPtr val)
+        {
+            return InvokeRequired ? (bool)Invoke(new SetKeyValHandler(SetKeyVal_ImplTrackClipObject), new object[] { i, val }) : SetKeyVal_ImplTrackClipObject(i, val);
+        }
+        private bool SetKeyVal_ImplTrackClipObject(int i, IntPtr val)
+        {
+            return Impl.SetKeyVal(i, val);
+        }
+        delegate IClass_ID ClassIDHandler();
+        delegate bool GetKeyValHandler(int i, IntPtr val);
+        delegate int NumKeysHandler();
+        delegate bool SetKeyValHandler(int i, IntPtr val);
+        delegate SClass_ID SuperClassIDHandler();
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a track hit record; Hit and Flags are plain values passed through without marshalling.
+    /// </summary>
+    public class RTrackHitRecord : Proxy, IImplementable, ITrackHitRecord
+    {
+        readonly ITrackHitRecord impl;
+        public RTrackHitRecord(ITrackHitRecord impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+        internal ITrackHitRecord Impl => impl;
+        /// <summary>
+        /// Dispose does nothing here; the wrapped record is not released by this wrapper.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+        /// <summary>
+        /// Identity follows the innermost implementation so wrappers of one record compare equal.
+        /// </summary>
+        public object Implementation => ((IImplementable)(ITrackHitRecord)impl).Implementation;
+        IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj)
+        {
+            if (obj is null) return false;
+            // A non-null object that is not an ITrackHitRecord throws InvalidCastException.
+            return Equals((ITrackHitRecord)obj);
+        }
+        public bool Equals(ITrackHitRecord other)
+        {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)(ITrackHitRecord)other).Implementation);
+        }
+        public uint Hit
+        {
+            get => Impl.Hit;
+            set => Impl.Hit = value;
+        }
+        public uint Flags
+        {
+            get => Impl.Flags;
+            set => Impl.Flags = value;
+        }
+    }
+}

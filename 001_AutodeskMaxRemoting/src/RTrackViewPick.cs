@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Wraps a track view pick; Anim, Client and SubNum are passed through without marshalling, and
+    /// OperatorEquals is marshalled.
+    /// </summary>
+    public class RTrackViewPick : Proxy, IImplementable, ITrackViewPick
+    {
+        readonly ITrackViewPick impl;
+        public RTrackViewPick(ITrackViewPick impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+        internal ITrackViewPick Impl => impl;
+        /// <summary>
+        /// Dispose does nothing here; the wrapped pick is not released by this wrapper.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+        /// <summary>
+        /// Identity follows the innermost implementation so wrappers of one pick compare equal.
+        /// </summary>
+        public object Implementation => ((IImplementable)(ITrackViewPick)impl).Implementation;
+        IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+        public override bool Equals(object obj)
+        {
+            if (obj is null) return false;
+            // A non-null object that is not an ITrackViewPick throws InvalidCastException.
+            return Equals((ITrackViewPick)obj);
+        }
+        public bool Equals(ITrackViewPick other)
+        {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)(ITrackViewPick)other).Implementation);
+        }
+        public IReferenceTarget Anim
+        {
+            // Anim is wrapped even when null, so callers never see null here.
+            get => new RReferenceTarget(Impl.Anim, __Sync);
+            // Only an RReferenceTarget wrapper is accepted as the value.
+            set => Impl.Anim = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+        }
+        public IReferenceTarget Client
+        {
+            get => new RReferenceTarget(Impl.Client, __Sync);
+            set => Impl.Client = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+        }
+        public int SubNum
+        {
+            get => Impl.SubNum;
+            set => Impl.SubNum = value;
+        }
+        /// <summary>
+        /// Compares field values through the wrapped pick, unlike Equals, which compares
+        /// implementation identity.
+        /// </summary>
+        public bool OperatorEquals(ITrackViewPick b)
+        {
+            return InvokeRequired ? (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplTrackViewPick), new object[] { b }) : OperatorEquals_ImplTrackViewPick(b);
+        }
+        private bool OperatorEquals_ImplTrackViewPick(ITrackViewPick b)
+        {
+            // A null argument is passed on as null; a non-null one must be IImplementable.
+            return Impl.OperatorEquals(b != null ? (ITrackViewPick)(b as IImplementable).Implementation : null);
+        }
+        delegate bool OperatorEqualsHandler(ITrackViewPick b);
+    }
+}

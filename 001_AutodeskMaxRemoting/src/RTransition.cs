@@ -1,0 +1,599 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Proxy for an ITransition that marshals most members onto the thread owning the sync object,
+    /// and wraps returned transitions, snippets and tran infos in proxies bound to the same sync
+    /// object so callers on other threads keep going through the marshalling path.
+    /// </summary>
+    public class RTransition : Proxy, IImplementable, ITransition, IEquatable<ITransition>, IDisposable, INativeObject
+    {
+        /// <summary>
+        /// Set once by the constructor and never replaced, so every member of one proxy reaches the
+        /// same underlying object.
+        /// </summary>
+        private ITransition impl;
+
+        /// <summary>
+        /// The sync object is handed to the base class and passed on to every proxy this one
+        /// creates, so a whole graph of wrappers shares one owning thread.
+        /// </summary>
+        public RTransition(ITransition impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        /// <summary>
+        /// Exposed internally so the direct properties below can read and write the wrapped object
+        /// without going through Invoke.
+        /// </summary>
+        internal ITransition Impl { get { return impl; } }
+
+        /// <summary>
+        /// Does nothing; the wrapped object is not released here, so disposing a proxy leaves it
+        /// usable through other wrappers.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Unwraps one level through IImplementable, so the wrapped object must implement it; a
+        /// proxy around a proxy therefore yields the inner object's implementation, not the inner
+        /// proxy.
+        /// </summary>
+        public object Implementation
+        {
+            get { return ((IImplementable)impl).Implementation; }
+        }
+
+        /// <summary>
+        /// Delegates to the unwrapped implementation, which must implement INativeObject or the
+        /// cast throws InvalidCastException.
+        /// </summary>
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }
+
+        /// <summary>
+        /// Hashes the unwrapped object so two proxies around the same implementation land in the
+        /// same bucket, matching Equals below.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        /// <summary>
+        /// A non-null argument that is not an ITransition makes the cast throw InvalidCastException
+        /// instead of returning false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            return this.Equals((ITransition)obj);
+        }
+
+        /// <summary>
+        /// Equality compares unwrapped implementations, so two distinct proxy instances around one
+        /// object are equal; the argument must implement IImplementable or the cast throws.
+        /// </summary>
+        public bool Equals(ITransition other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+        #region Methods
+
+        private delegate ITransition AssignHandler(ITransition T);
+
+        /// <summary>
+        /// Runs on the owning thread when required and rewraps the result, so the caller never
+        /// receives a bare unmarshalled transition; a null result stays null.
+        /// </summary>
+        public  ITransition Assign(ITransition T)
+        {
+            ITransition result = (InvokeRequired) ? (ITransition) Invoke(new AssignHandler(Assign_ImplTransition), new object[]{T}) : Assign_ImplTransition(T);
+            return result == null ? null : new RTransition(result, __Sync);
+        }
+
+        private delegate void InfoToTransitionHandler(int i);
+
+        /// <summary>
+        /// Every void member below follows the same rule: Invoke when InvokeRequired, otherwise a
+        /// direct call, so the wrapped object is only touched on the owning thread.
+        /// </summary>
+        public  void InfoToTransition(int i)
+        {
+            if(InvokeRequired)
+                Invoke(new InfoToTransitionHandler(InfoToTransition_ImplTransition), new object[] { i });
+            else
+                InfoToTransition_ImplTransition(i);
+        }
+
+        private delegate void TransitionToInfoHandler(int i);
+
+        public  void TransitionToInfo(int i)
+        {
+            if(InvokeRequired)
+                Invoke(new TransitionToInfoHandler(TransitionToInfo_ImplTransition), new object[] { i });
+            else
+                TransitionToInfo_ImplTransition(i);
+        }
+
+        private delegate int NewTranInfoHandler();
+
+        /// <summary>
+        /// The getter is marshalled like a method call; the value comes back boxed through Invoke
+        /// and is unboxed here.
+        /// </summary>
+        public int NewTranInfo { get { return (InvokeRequired) ? (int) Invoke(new NewTranInfoHandler(NewTranInfo_ImplTransition), new object[0]) : NewTranInfo_ImplTransition(); } }
+
+        private delegate void ShiftTranInfoHandler(int TIindex, int storecurrent);
+
+        public  void ShiftTranInfo(int TIindex, int storecurrent)
+        {
+            if(InvokeRequired)
+                Invoke(new ShiftTranInfoHandler(ShiftTranInfo_ImplTransition), new object[] { TIindex, storecurrent });
+            else
+                ShiftTranInfo_ImplTransition(TIindex, storecurrent);
+        }
+
+        private delegate void DeleteTranInfoHandler(int TIindex);
+
+        public  void DeleteTranInfo(int TIindex)
+        {
+            if(InvokeRequired)
+                Invoke(new DeleteTranInfoHandler(DeleteTranInfo_ImplTransition), new object[] { TIindex });
+            else
+                DeleteTranInfo_ImplTransition(TIindex);
+        }
+
+        private delegate int RandPercentHandler();
+
+        /// <summary>
+        /// Read-only here; the value is changed through SetRandPercent, which takes a float while
+        /// this getter returns an int.
+        /// </summary>
+        public int RandPercent { get { return (InvokeRequired) ? (int) Invoke(new RandPercentHandler(RandPercent_ImplTransition), new object[0]) : RandPercent_ImplTransition(); } }
+
+        private delegate void SetRandPercentHandler(float r);
+
+        public  void SetRandPercent(float r)
+        {
+            if(InvokeRequired)
+                Invoke(new SetRandPercentHandler(SetRandPercent_ImplTransition), new object[] { r });
+            else
+                SetRandPercent_ImplTransition(r);
+        }
+        #endregion
+        #region Properties
+
+        private delegate float Cost_Handler();
+        private delegate void Cost_HandlerSetter(float c);
+
+        /// <summary>
+        /// Setter and getter each marshal separately, so a read followed by a write is not atomic
+        /// across threads.
+        /// </summary>
+        public  float Cost_
+        {
+            get { return (InvokeRequired) ? (float) Invoke(new Cost_Handler(Cost__ImplTransition), new object[0]) : Cost__ImplTransition(); }
+            set
+            {
+                if(InvokeRequired)
+                    Invoke(new Cost_HandlerSetter(Cost__ImplTransition), new object[] { value });
+                else
+                    Cost__ImplTransition(value);
+            }
+        }
+
+        private delegate int TranListSizeHandler();
+        private delegate void TranListSizeHandlerSetter(int NUM);
+
+        public  int TranListSize
+        {
+            get { return (InvokeRequired) ? (int) Invoke(new TranListSizeHandler(TranListSize_ImplTransition), new object[0]) : TranListSize_ImplTransition(); }
+            set
+            {
+                if(InvokeRequired)
+                    Invoke(new TranListSizeHandlerSetter(TranListSize_ImplTransition), new object[] { value });
+                else
+                    TranListSize_ImplTransition(value);
+            }
+        }
+
+        private delegate ISnippet FromSnippetHandler();
+        private delegate void FromSnippetHandlerSetter(ISnippet s);
+
+        /// <summary>
+        /// The getter wraps a non-null snippet in a new RSnippet on every read, so two reads give
+        /// different proxy instances; the setter unwraps one level before assigning.
+        /// </summary>
+        public  ISnippet FromSnippet
+        {
+            get
+            {
+                ISnippet result = (InvokeRequired) ? (ISnippet) Invoke(new FromSnippetHandler(FromSnippet_ImplTransition), new object[0]) : FromSnippet_ImplTransition();
+                return result == null ? null : new RSnippet(result, __Sync);
+            }
+            set
+            {
+                if(InvokeRequired)
+                    Invoke(new FromSnippetHandlerSetter(FromSnippet_ImplTransition), new object[] { value });
+                else
+                    FromSnippet_ImplTransition(value);
+            }
+        }
+
+        private delegate ISnippet ToSnippetHandler();
+        private delegate void ToSnippetHandlerSetter(ISnippet s);
+
+        public  ISnippet ToSnippet
+        {
+            get
+            {
+                ISnippet result = (InvokeRequired) ? (ISnippet) Invoke(new ToSnippetHandler(ToSnippet_ImplTransition), new object[0]) : ToSnippet_ImplTransition();
+                return result == null ? null : new RSnippet(result, __Sync);
+            }
+            set
+            {
+                if(InvokeRequired)
+                    Invoke(new ToSnippetHandlerSetter(ToSnippet_ImplTransition), new object[] { value });
+                else
+                    ToSnippet_ImplTransition(value);
+            }
+        }
+
+        private delegate bool Active_Handler();
+        private delegate void Active_HandlerSetter(bool act);
+
+        public  bool Active_
+        {
+            get { return (InvokeRequired) ? (bool) Invoke(new Active_Handler(Active__ImplTransition), new object[0]) : Active__ImplTransition(); }
+            set
+            {
+                if(InvokeRequired)
+                    Invoke(new Active_HandlerSetter(Active__ImplTransition), new object[] { value });
+                else
+                    Active__ImplTransition(value);
+            }
+        }
+
+        private delegate bool Selected_Handler();
+        private delegate void Selected_HandlerSetter(bool sel);
+
+        public  bool Selected_
+        {
+            get { return (InvokeRequired) ? (bool) Invoke(new Selected_Handler(Selected__ImplTransition), new object[0]) : Selected__ImplTransition(); }
+            set
+            {
+                if(InvokeRequired)
+                    Invoke(new Selected_HandlerSetter(Selected__ImplTransition), new object[] { value });
+                else
+                    Selected__ImplTransition(value);
+            }
+        }
+
+        private delegate ITranInfo GetTranInfoHandler(int TIindex);
+
+        /// <summary>
+        /// A non-null result is wrapped in a new RTranInfo sharing this sync object; null is passed
+        /// through.
+        /// </summary>
+        public  ITranInfo GetTranInfo(int TIindex)
+        {
+            ITranInfo result = (InvokeRequired) ? (ITranInfo) Invoke(new GetTranInfoHandler(GetTranInfo_ImplTransition), new object[]{ TIindex }) : GetTranInfo_ImplTransition(TIindex);
+            return result == null ? null : new RTranInfo(result, __Sync);
+        }
+
+        private delegate void SetTranInfoHandler(int TIindex, ITranInfo ti);
+
+        /// <summary>
+        /// The argument is unwrapped one level on the owning thread before it reaches the wrapped
+        /// object; it must implement IImplementable when non-null.
+        /// </summary>
+        public  void SetTranInfo(int TIindex, ITranInfo ti)
+        {
+            if(InvokeRequired)
+                Invoke(new SetTranInfoHandler(SetTranInfo_ImplTransition), new object[] { TIindex, ti });
+            else
+                SetTranInfo_ImplTransition(TIindex, ti);
+        }
+
+        private delegate void UpdateUIHandler(bool redraw);
+
+        public  void UpdateUI(bool redraw)
+        {
+            if(InvokeRequired)
+                Invoke(new UpdateUIHandler(UpdateUI_ImplTransition), new object[] { redraw });
+            else
+                UpdateUI_ImplTransition(redraw);
+        }
+        #endregion
+
+        /// <summary>
+        /// From down to Hwnd access Impl directly without checking InvokeRequired, so they run on
+        /// the calling thread.
+        /// </summary>
+        public ISnippet From
+        {
+            // Wraps without a null check, so a null From still yields a non-null RSnippet.
+            get { return new RSnippet(Impl.From, __Sync); }
+            set
+            { Impl.From = (ISnippet)((RSnippet)value).Implementation;}
+        }
+        public ISnippet To
+        {
+            get { return new RSnippet(Impl.To, __Sync); }
+            set
+            { Impl.To = (ISnippet)((RSnippet)value).Implementation;}
+        }
+        public int Active
+        {
+            get { return Impl.Active; }
+            set
+            { Impl.Active = value;}
+        }
+        public int Selected
+        {
+            get { return Impl.Selected; }
+            set
+            { Impl.Selected = value;}
+        }
+        public int Start1
+        {
+            get { return Impl.Start1; }
+            set
+            { Impl.Start1 = value;}
+        }
+        public int Start2
+        {
+            get { return Impl.Start2; }
+            set
+            { Impl.Start2 = value;}
+        }
+        public int Length
+        {
+            get { return Impl.Length; }
+            set
+            { Impl.Length = value;}
+        }
+        public int Rolling1
+        {
+            get { return Impl.Rolling1; }
+            set
+            { Impl.Rolling1 = value;}
+        }
+        public int Rolling2
+        {
+            get { return Impl.Rolling2; }
+            set
+            { Impl.Rolling2 = value;}
+        }
+        public float Easein
+        {
+            get { return Impl.Easein; }
+            set
+            { Impl.Easein = value;}
+        }
+        public float Easeout
+        {
+            get { return Impl.Easeout; }
+            set
+            { Impl.Easeout = value;}
+        }
+        public float Angle
+        {
+            get { return Impl.Angle; }
+            set
+            { Impl.Angle = value;}
+        }
+        public float FlowAngle
+        {
+            get { return Impl.FlowAngle; }
+            set
+            { Impl.FlowAngle = value;}
+        }
+        public int TransFocus
+        {
+            get { return Impl.TransFocus; }
+            set
+            { Impl.TransFocus = value;}
+        }
+        /// <summary>
+        /// Read-only; a new Rpath_properties wrapper is created on every access.
+        /// </summary>
+        public Ipath_properties Prop
+        {
+            get { return new Rpath_properties(Impl.Prop, __Sync); }
+        }
+        public int Randpct
+        {
+            get { return Impl.Randpct; }
+            set
+            { Impl.Randpct = value;}
+        }
+        public float Cost
+        {
+            get { return Impl.Cost; }
+            set
+            { Impl.Cost = value;}
+        }
+        public int Index
+        {
+            get { return Impl.Index; }
+            set
+            { Impl.Index = value;}
+        }
+        public int NTransInfo
+        {
+            get { return Impl.NTransInfo; }
+            set
+            { Impl.NTransInfo = value;}
+        }
+        public int MaxTransInfo
+        {
+            get { return Impl.MaxTransInfo; }
+            set
+            { Impl.MaxTransInfo = value;}
+        }
+        public ITranInfo TranList
+        {
+            // Wraps without a null check and creates a new RTranInfo on every read.
+            get { return new RTranInfo(Impl.TranList, __Sync); }
+            set
+            { Impl.TranList = (ITranInfo)((RTranInfo)value).Implementation;}
+        }
+        public char[] Note
+        {
+            // Returns the wrapped object's array as is, without wrapping or marshalling.
+            get { return Impl.Note; }
+        }
+        public IntPtr Hwnd
+        {
+            get { return Impl.Hwnd; }
+            set
+            { Impl.Hwnd = value;}
+        }
+
+        /// <summary>
+        /// Runs on the owning thread; unwraps the argument one level so the wrapped object receives
+        /// the implementation rather than a proxy.
+        /// </summary>
+        private ITransition Assign_ImplTransition(ITransition T)
+        {
+            ITransition result = Impl.Assign(T != null ? (ITransition)(T as IImplementable).Implementation : null);
+            return result;
+        }
+
+        private void InfoToTransition_ImplTransition(int i)
+        {
+            Impl.InfoToTransition(i);
+        }
+
+        private void TransitionToInfo_ImplTransition(int i)
+        {
+            Impl.TransitionToInfo(i);
+        }
+
+        private int NewTranInfo_ImplTransition()
+        {
+            int result = Impl.NewTranInfo;
+            return result;
+        }
+
+        private void ShiftTranInfo_ImplTransition(int TIindex, int storecurrent)
+        {
+            Impl.ShiftTranInfo(TIindex, storecurrent);
+        }
+
+        private void DeleteTranInfo_ImplTransition(int TIindex)
+        {
+            Impl.DeleteTranInfo(TIindex);
+        }
+
+        private int RandPercent_ImplTransition()
+        {
+            int result = Impl.RandPercent;
+            return result;
+        }
+
+        private void SetRandPercent_ImplTransition(float r)
+        {
+            Impl.SetRandPercent(r);
+        }
+        #region Properties
+
+        private float Cost__ImplTransition()
+        {
+            float result = Impl.Cost_;
+            return result;
+        }
+
+        private void Cost__ImplTransition(float c)
+        {
+            Impl.Cost_ = c;
+        }
+
+        private int TranListSize_ImplTransition()
+        {
+            int result = Impl.TranListSize;
+            return result;
+        }
+
+        private void TranListSize_ImplTransition(int NUM)
+        {
+            Impl.TranListSize = NUM;
+        }
+
+        private ISnippet FromSnippet_ImplTransition()
+        {
+            ISnippet result = Impl.FromSnippet;
+            return result;
+        }
+
+        private void FromSnippet_ImplTransition(ISnippet s)
+        {
+            // Null clears the snippet; any other value must implement IImplementable or the
+            // as-cast yields null and the access throws NullReferenceException.
+            Impl.FromSnippet = s != null ? (ISnippet)(s as IImplementable).Implementation : null;
+        }
+
+        private ISnippet ToSnippet_ImplTransition()
+        {
+            ISnippet result = Impl.ToSnippet;
+            return result;
+        }
+
+        private void ToSnippet_ImplTransition(ISnippet s)
+        {
+            Impl.ToSnippet = s != null ? (ISnippet)(s as IImplementable).Implementation : null;
+        }
+
+        private bool Active__ImplTransition()
+        {
+            bool result = Impl.Active_;
+            return result;
+        }
+
+        private void Active__ImplTransition(bool act)
+        {
+            Impl.Active_ = act;
+        }
+
+        private bool Selected__ImplTransition()
+        {
+            bool result = Impl.Selected_;
+            return result;
+        }
+
+        private void Selected__ImplTransition(bool sel)
+        {
+            Impl.Selected_ = sel;
+        }
+
+        private ITranInfo GetTranInfo_ImplTransition(int TIindex)
+        {
+            ITranInfo result = Impl.GetTranInfo(TIindex);
+            return result;
+        }
+
+        private void SetTranInfo_ImplTransition(int TIindex, ITranInfo ti)
+        {
+            // As in the snippet setters, a non-IImplementable argument throws
+            // NullReferenceException.
+            Impl.SetTranInfo(TIindex, ti != null ? (ITranInfo)(ti as IImplementable).Implementation : null);
+        }
+
+        private void UpdateUI_ImplTransition(bool redraw)
+        {
+            Impl.UpdateUI(redraw);
+        }
+        #endregion
+
+    }
+}

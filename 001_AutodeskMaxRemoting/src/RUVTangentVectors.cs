@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an IUVTangentVectors; each tangent read returns a new RPoint3 wrapper.
+	/// </summary>
+	public class RUVTangentVectors: Proxy, IImplementable, IUVTangentVectors {
+
+		private IUVTangentVectors impl;
+
+		public RUVTangentVectors(IUVTangentVectors impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal IUVTangentVectors Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an IUVTangentVectors.
+			return this.Equals((IUVTangentVectors)obj);
+		}
+
+		public bool Equals(IUVTangentVectors other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+		/// <summary>
+		/// Setting needs an RPoint3; another IPoint3 makes the as-cast null and throws
+		/// NullReferenceException.
+		/// </summary>
+		public IPoint3 TangentU { get{ return new RPoint3(Impl.TangentU, __Sync); }set { Impl.TangentU = (IPoint3)(value as RPoint3).Implementation; } }
+		public IPoint3 TangentV { get{ return new RPoint3(Impl.TangentV, __Sync); }set { Impl.TangentV = (IPoint3)(value as RPoint3).Implementation; } }	}
+}

@@ -1,0 +1,97 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for a UV vertex set. Only Assign marshals to the owning thread. Vid and V are used
+    /// directly on the calling thread.
+    /// </summary>
+    public class RUVVertSet : Proxy, IImplementable, IUVVertSet
+    {
+        IUVVertSet impl;
+        internal IUVVertSet Impl { get { return impl; } }
+
+        public RUVVertSet(IUVVertSet impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        /// <summary>
+        /// Empty. Disposing the proxy leaves the wrapped object alone.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Gives the inner object's Implementation, not the inner object, so equality and hashing
+        /// compare the innermost objects.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            // A non-null object that is not an IUVVertSet makes this cast throw instead of
+            // returning false.
+            return Equals((IUVVertSet)obj);
+        }
+
+        public bool Equals(IUVVertSet other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+    
+        public uint Vid {
+            get {
+                return Impl.Vid;
+            }
+            set {
+                Impl.Vid = value;
+            }
+        }
+
+        public IPoint3 V {
+            get {
+                // Every read makes a new RPoint3, so two reads give different proxies that still
+                // compare equal.
+                return new RPoint3(Impl.V, __Sync);
+            }
+            set {
+                // The value must be an RPoint3, or the cast throws. A null value throws as well.
+                Impl.V = (IPoint3)((RPoint3)value).Implementation;
+            }
+        }
+
+        public IUVVertSet Assign(IUVVertSet from)
+        {
+            var ret = (InvokeRequired)?
+                (IUVVertSet)Invoke(new AssignHandler(Assign_ImplUVVertSet), new object[] { from } ):
+                Assign_ImplUVVertSet(from);
+            if (ret == null) return null;
+            // Wraps the returned set in a new proxy rather than returning this one, even when the
+            // call gives back the same object.
+            return new RUVVertSet( ret, __Sync ) ;
+        }
+
+        IUVVertSet Assign_ImplUVVertSet(IUVVertSet from)
+        {
+            var ret =
+                Impl.Assign((from!=null)?(((IUVVertSet)((from as IImplementable).Implementation))):null);
+            return ret;
+        }
+
+        delegate IUVVertSet AssignHandler(IUVVertSet from);
+    }
+}

@@ -1,0 +1,204 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting
+{
+    /// <summary>
+    /// Proxy for a UVW mapper. The tiling, flip, Type, Cap and Tm properties go straight to the
+    /// implementation without marshalling. Only the methods and NormalMatters check InvokeRequired.
+    /// </summary>
+    public class RUVWMapper : Proxy, IImplementable, IUVWMapper
+    {
+        IUVWMapper impl;
+        internal IUVWMapper Impl { get { return impl; } }
+
+        public RUVWMapper(IUVWMapper impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Equality and hashing go by the innermost Implementation, so separate proxies over the
+        /// same object compare equal.
+        /// </summary>
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            // A non-null object of another type makes this cast throw instead of returning false.
+            return Equals((IUVWMapper)obj);
+        }
+
+        public bool Equals(IUVWMapper other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+    
+        public int Type {
+            get {
+                return Impl.Type;
+            }
+            set {
+                Impl.Type = value;
+            }
+        }
+
+        public int Cap {
+            get {
+                return Impl.Cap;
+            }
+            set {
+                Impl.Cap = value;
+            }
+        }
+
+        public float Utile {
+            get {
+                return Impl.Utile;
+            }
+            set {
+                Impl.Utile = value;
+            }
+        }
+
+        public float Vtile {
+            get {
+                return Impl.Vtile;
+            }
+            set {
+                Impl.Vtile = value;
+            }
+        }
+
+        public float Wtile {
+            get {
+                return Impl.Wtile;
+            }
+            set {
+                Impl.Wtile = value;
+            }
+        }
+
+        public int Uflip {
+            get {
+                return Impl.Uflip;
+            }
+            set {
+                Impl.Uflip = value;
+            }
+        }
+
+        public int Vflip {
+            get {
+                return Impl.Vflip;
+            }
+            set {
+                Impl.Vflip = value;
+            }
+        }
+
+        public int Wflip {
+            get {
+                return Impl.Wflip;
+            }
+            set {
+                Impl.Wflip = value;
+            }
+        }
+
+        public IMatrix3 Tm {
+            get {
+                // Each read wraps the matrix in a new RMatrix3 proxy.
+                return new RMatrix3(Impl.Tm, __Sync);
+            }
+            set {
+                // The value must be an RMatrix3 proxy. Any other IMatrix3, or null, throws.
+                Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
+            }
+        }
+
+        public IPoint3 MapPoint(IPoint3 p, IPoint3 norm, IntPtr nan)
+        {
+            var ret = (InvokeRequired)?
+                (IPoint3)Invoke(new MapPointHandler(MapPoint_ImplUVWMapper), new object[] { p, norm, nan } ):
+                MapPoint_ImplUVWMapper(p, norm, nan);
+            if (ret == null) return null;
+            return new RPoint3( ret, __Sync ) ;
+        }
+
+        IPoint3 MapPoint_ImplUVWMapper(IPoint3 p, IPoint3 norm, IntPtr nan)
+        {
+            var ret =
+                Impl.MapPoint((p!=null)?(((IPoint3)((p as IImplementable).Implementation))):null, (norm!=null)?(((IPoint3)((norm as IImplementable).Implementation))):null, nan);
+            return ret;
+        }
+
+        delegate IPoint3 MapPointHandler(IPoint3 p, IPoint3 norm, IntPtr nan);
+        
+        public IPoint3 TileFlip(IPoint3 uvw)
+        {
+            var ret = (InvokeRequired)?
+                (IPoint3)Invoke(new TileFlipHandler(TileFlip_ImplUVWMapper), new object[] { uvw } ):
+                TileFlip_ImplUVWMapper(uvw);
+            if (ret == null) return null;
+            // The result is a new proxy. A null result stays null.
+            return new RPoint3( ret, __Sync ) ;
+        }
+
+        IPoint3 TileFlip_ImplUVWMapper(IPoint3 uvw)
+        {
+            var ret =
+                Impl.TileFlip((uvw!=null)?(((IPoint3)((uvw as IImplementable).Implementation))):null);
+            return ret;
+        }
+
+        delegate IPoint3 TileFlipHandler(IPoint3 uvw);
+        
+        public int MainAxis(IPoint3 n)
+        {
+            return (InvokeRequired)?
+            (int)Invoke(new MainAxisHandler(MainAxis_ImplUVWMapper), new object[] { n } ):
+            (int)MainAxis_ImplUVWMapper(n);
+        }
+
+        int MainAxis_ImplUVWMapper(IPoint3 n)
+        {
+            var ret =
+                Impl.MainAxis((n!=null)?(((IPoint3)((n as IImplementable).Implementation))):null);
+            return ret;
+        }
+
+        delegate int MainAxisHandler(IPoint3 n);
+        
+        public bool NormalMatters {
+            get {
+                return (InvokeRequired)?
+                (bool)Invoke(new NormalMattersHandler(NormalMatters_ImplUVWMapper)):
+                (bool)NormalMatters_ImplUVWMapper();
+            }
+        }
+
+        bool NormalMatters_ImplUVWMapper()
+        {
+            var ret = Impl.NormalMatters;
+            return ret;
+        }
+
+        delegate bool NormalMattersHandler();
+    }
+}

@@ -1,0 +1,53 @@
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Remoting;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Unlike the method wrappers, these properties touch Impl directly on the calling thread.
+    /// </summary>
+    public class RUserGeneric : Proxy, IImplementable, IUserGeneric {
+        private IUserGeneric impl;
+        public RUserGeneric(IUserGeneric impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IUserGeneric Impl { get { return impl; } }
+    
+        public virtual void Dispose() {
+        }
+    	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public override int GetHashCode() {
+    		return Implementation.GetHashCode();
+    	}
+    
+    	public override bool Equals(object obj) {
+    		if (null == obj)
+    			return false;
+    		return Equals((IUserGeneric)obj);  
+    	}
+    	
+    	public bool Equals(IUserGeneric other) {
+    		if (null == other)
+    			return false;
+    		return Implementation.Equals(((IImplementable)other).Implementation);  
+    	}
+        /// <summary>
+        /// The getter always returns a new RValue, even when Impl.Name is null. The setter needs an
+        /// RValue and throws for null or any other IValue.
+        /// </summary>
+        public  IValue Name {
+            get {
+                return new RValue(Impl.Name, __Sync);
+            }
+            set {
+                Impl.Name = (IValue)((RValue)value).Implementation;
+            }
+        }
+        /// <summary>
+        /// The delegate is stored and returned as is, with no wrapping.
+        /// </summary>
+        public  GlobalDelegates.Delegate20 Fn { get {return Impl.Fn;} set {Impl.Fn=value;} }
+    }
+}

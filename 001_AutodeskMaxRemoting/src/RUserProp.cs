@@ -1,0 +1,51 @@
+using System.ComponentModel;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Remoting;
+using Autodesk.Max.MaxSDK.Util;
+
+namespace Autodesk.Max.Remoting {
+    /// <summary>
+    /// Prop follows the same wrapping rules as elsewhere. Getter and Setter delegates pass through
+    /// unchanged, with no thread switch.
+    /// </summary>
+    public class RUserProp : Proxy, IImplementable, IUserProp {
+        private IUserProp impl;
+        public RUserProp(IUserProp impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+        internal IUserProp Impl { get { return impl; } }
+    
+        public virtual void Dispose() {
+        }
+    	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public override int GetHashCode() {
+    		return Implementation.GetHashCode();
+    	}
+    
+    	public override bool Equals(object obj) {
+    		if (null == obj)
+    			return false;
+    		return Equals((IUserProp)obj);  
+    	}
+    	
+    	public bool Equals(IUserProp other) {
+    		if (null == other)
+    			return false;
+    		return Implementation.Equals(((IImplementable)other).Implementation);  
+    	}
+        /// <summary>
+        /// A null value or a non-RValue argument makes the setter throw.
+        /// </summary>
+        public  IValue Prop {
+            get {
+                return new RValue(Impl.Prop, __Sync);
+            }
+            set {
+                Impl.Prop = (IValue)((RValue)value).Implementation;
+            }
+        }
+        public  GlobalDelegates.Delegate20 Getter { get {return Impl.Getter;} set {Impl.Getter=value;} }
+        public  GlobalDelegates.Delegate20 Setter { get {return Impl.Setter;} set {Impl.Setter=value;} }
+    }
+}

@@ -1,0 +1,143 @@
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting{
+/// <summary>
+/// Meta class wrapper; unlike the methods, the properties below read and write Impl directly on the
+/// calling thread without marshaling.
+/// </summary>
+public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
+	internal new Autodesk.Max.IValueMetaClass Impl { get { return (Autodesk.Max.IValueMetaClass)Implementation; } }
+		public RValueMetaClass(Autodesk.Max.IValueMetaClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+	public string Name {
+			get{
+ 				return Impl.Name;}
+		 }
+	public Autodesk.Max.IUserProp UserProps {
+			get{
+ 				// Wraps the result even when Impl.UserProps is null, so callers never see null
+ 				// here.
+ 				return new RUserProp(Impl.UserProps,__Sync);}
+			set{
+				// The setter needs an RUserProp: a null value or any other IUserProp
+				// implementation throws at the cast.
+				Impl.UserProps=(Autodesk.Max.IUserProp)((Autodesk.Max.Remoting.RUserProp)value).Implementation;
+			}
+		 }
+	public short UpropCount {
+			get{
+ 				return Impl.UpropCount;}
+			set{
+				Impl.UpropCount=value;
+			}
+		 }
+	public Autodesk.Max.IUserGeneric UserGens {
+			get{
+ 				return new RUserGeneric(Impl.UserGens,__Sync);}
+			set{
+				Impl.UserGens=(Autodesk.Max.IUserGeneric)((Autodesk.Max.Remoting.RUserGeneric)value).Implementation;
+			}
+		 }
+	public short UgenCount {
+			get{
+ 				return Impl.UgenCount;}
+			set{
+				Impl.UgenCount=value;
+			}
+		 }
+	public Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc> PropInterfaces {
+			get{
+ 				return new RTab<Autodesk.Max.IFPInterfaceDesc>(Impl.PropInterfaces,__Sync);}
+			set{
+				Impl.PropInterfaces=(Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IFPInterfaceDesc>)value).Implementation;
+			}
+		 }
+	/// <summary>
+	/// The getter and setter delegates are passed through unwrapped; only the call itself is moved
+	/// to the owning thread.
+	/// </summary>
+	public void AddUserProp(string prop, GlobalDelegates.Delegate20 getter, GlobalDelegates.Delegate20 setter) {
+ 			if(InvokeRequired){
+		   Invoke(new AddUserPropHandler(AddUserProp_ImplValueMetaClass), new object[]{prop,getter,setter});
+		   return;
+	  		}
+	  AddUserProp_ImplValueMetaClass(prop,getter,setter);
+  	}
+		private delegate void AddUserPropHandler(string prop, GlobalDelegates.Delegate20 getter, GlobalDelegates.Delegate20 setter);
+		
+	private void AddUserProp_ImplValueMetaClass(string prop, GlobalDelegates.Delegate20 getter, GlobalDelegates.Delegate20 setter) {
+		Impl.AddUserProp((string)prop,getter,setter);
+	}
+		public void AddUserGeneric(string pName, GlobalDelegates.Delegate20 fn) {
+ 			if(InvokeRequired){
+		   Invoke(new AddUserGenericHandler(AddUserGeneric_ImplValueMetaClass), new object[]{pName,fn});
+		   return;
+	  		}
+	  AddUserGeneric_ImplValueMetaClass(pName,fn);
+  	}
+		private delegate void AddUserGenericHandler(string pName, GlobalDelegates.Delegate20 fn);
+		
+	private void AddUserGeneric_ImplValueMetaClass(string pName, GlobalDelegates.Delegate20 fn) {
+		Impl.AddUserGeneric((string)pName,fn);
+	}
+		/// <summary>
+		/// Null results are kept as null; others are wrapped as RUserGeneric.
+		/// </summary>
+		public Autodesk.Max.IUserGeneric FindUserGen(Autodesk.Max.IValue pName) {
+ 			var tmp=(InvokeRequired)?  (Autodesk.Max.IUserGeneric)Invoke(new FindUserGenHandler(FindUserGen_ImplValueMetaClass), new object[]{pName}):FindUserGen_ImplValueMetaClass(pName);
+	 
+ 			return (tmp==null)?null:new RUserGeneric(tmp,__Sync);
+		 }
+		private delegate Autodesk.Max.IUserGeneric FindUserGenHandler(Autodesk.Max.IValue pName);
+		
+	private Autodesk.Max.IUserGeneric FindUserGen_ImplValueMetaClass(Autodesk.Max.IValue pName) {
+		return Impl.FindUserGen((pName!=null)?(pName as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+	}
+		public Autodesk.Max.IUserProp FindUserProp(Autodesk.Max.IValue prop) {
+ 			var tmp=(InvokeRequired)?  (Autodesk.Max.IUserProp)Invoke(new FindUserPropHandler(FindUserProp_ImplValueMetaClass), new object[]{prop}):FindUserProp_ImplValueMetaClass(prop);
+	 
+ 			return (tmp==null)?null:new RUserProp(tmp,__Sync);
+		 }
+		private delegate Autodesk.Max.IUserProp FindUserPropHandler(Autodesk.Max.IValue prop);
+		
+	private Autodesk.Max.IUserProp FindUserProp_ImplValueMetaClass(Autodesk.Max.IValue prop) {
+		return Impl.FindUserProp((prop!=null)?(prop as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+	}
+		public void AddPropInterface(Autodesk.Max.IFPInterfaceDesc fpd) {
+ 			if(InvokeRequired){
+		   Invoke(new AddPropInterfaceHandler(AddPropInterface_ImplValueMetaClass), new object[]{fpd});
+		   return;
+	  		}
+	  AddPropInterface_ImplValueMetaClass(fpd);
+  	}
+		private delegate void AddPropInterfaceHandler(Autodesk.Max.IFPInterfaceDesc fpd);
+		
+	private void AddPropInterface_ImplValueMetaClass(Autodesk.Max.IFPInterfaceDesc fpd) {
+		Impl.AddPropInterface((fpd!=null)?(fpd as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPInterfaceDesc: null);
+	}
+		/// <summary>
+		/// The count is a value type, so it is returned as is, without wrapping.
+		/// </summary>
+		public int NumPropInterfaces {
+			get{
+ 				return (InvokeRequired)?  (int)Invoke(new NumPropInterfacesHandler(NumPropInterfaces_ImplValueMetaClass), new object[]{}):NumPropInterfaces_ImplValueMetaClass();}
+		 }
+		private delegate int NumPropInterfacesHandler();
+		
+	private int NumPropInterfaces_ImplValueMetaClass() {
+		return Impl.NumPropInterfaces;
+	}
+		/// <summary>
+		/// Uses UpCast instead of a fixed wrapper type so the returned wrapper can match the
+		/// runtime type of the descriptor.
+		/// </summary>
+		public Autodesk.Max.IFPInterfaceDesc GetPropInterface(int i) {
+ 			var tmp=(InvokeRequired)?  (Autodesk.Max.IFPInterfaceDesc)Invoke(new GetPropInterfaceHandler(GetPropInterface_ImplValueMetaClass), new object[]{i}):GetPropInterface_ImplValueMetaClass(i);
+	 
+ 			return (Autodesk.Max.IFPInterfaceDesc)Autodesk.Max.Remoting.Utilities.UpCast(tmp,__Sync);
+	}
+		private delegate Autodesk.Max.IFPInterfaceDesc GetPropInterfaceHandler(int i);
+		
+	private Autodesk.Max.IFPInterfaceDesc GetPropInterface_ImplValueMetaClass(int i) {
+		return Impl.GetPropInterface(i);
+	}
+}}

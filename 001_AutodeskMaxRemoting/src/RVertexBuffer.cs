@@ -1,0 +1,48 @@
+using System;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+namespace Autodesk.Max.Remoting{
+/// <summary>
+/// Vertex buffer wrapper; neither property is marshaled, so both run on the calling thread.
+/// </summary>
+public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IVertexBuffer{
+	private Autodesk.Max.IVertexBuffer impl;
+	public RVertexBuffer(Autodesk.Max.IVertexBuffer impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+		this.impl = impl;
+	} 
+	internal Autodesk.Max.IVertexBuffer Impl { get { return impl; } }
+	public virtual void Dispose() {}
+	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
+	public override int GetHashCode() {
+		return Implementation.GetHashCode();
+	}
+	public override bool Equals(object obj) {
+		if (obj == null) {
+			return false;
+		}
+		return Equals((Autodesk.Max.IVertexBuffer)obj);
+	}
+	public bool Equals(Autodesk.Max.IVertexBuffer other) {
+		if (other == null) {
+			return false;
+		}
+		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+	}
+	public Autodesk.Max.IPoint3 Position {
+			get{
+ 				// Wraps Impl.Position even when it is null, so callers never get null back.
+ 				return new RPoint3(Impl.Position,__Sync);}
+			set{
+				// Only an RPoint3 can be assigned; another IPoint3 or null throws at the cast.
+				Impl.Position=(Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+			}
+		 }
+	public uint Color {
+			get{
+ 				return Impl.Color;}
+			set{
+				Impl.Color=value;
+			}
+		 }
+}}

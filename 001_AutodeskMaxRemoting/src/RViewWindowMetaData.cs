@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an IViewWindowMetaData holding only its creation type.
+	/// </summary>
+	public class RViewWindowMetaData: Proxy, IImplementable, IViewWindowMetaData {
+
+		private IViewWindowMetaData impl;
+
+		public RViewWindowMetaData(IViewWindowMetaData impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal IViewWindowMetaData Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an
+			// IViewWindowMetaData.
+			return this.Equals((IViewWindowMetaData)obj);
+		}
+
+		public bool Equals(IViewWindowMetaData other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// Equality compares underlying implementations, so separate wrappers of one object are
+			// equal.
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		public Autodesk.Max.ViewWindowMetaData.CreationTypeEnum MCreationType { get{ return Impl.MCreationType; }set { Impl.MCreationType = (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)value; } }
+	}
+}

@@ -1,0 +1,62 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Wraps an IWeekSchedule; both priorities pass straight through unvalidated.
+	/// </summary>
+	public class RWeekSchedule: Proxy, IImplementable, IWeekSchedule {
+
+		private IWeekSchedule impl;
+
+		public RWeekSchedule(IWeekSchedule impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+
+		internal IWeekSchedule Impl {
+			get {
+				return this.impl;
+			}
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		public object Implementation
+		{
+			get { return ((IImplementable)this.impl).Implementation; }
+		}
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
+
+		public override int GetHashCode()
+		{
+		   return this.Implementation.GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null)
+			{
+				return false;
+			}
+			// Throws InvalidCastException for a non-null object that is not an IWeekSchedule.
+			return this.Equals((IWeekSchedule)obj);
+		}
+
+		public bool Equals(IWeekSchedule other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// Equality compares underlying implementations, not wrapper references.
+			return this.Implementation.Equals(((IImplementable)other).Implementation);
+		}
+
+		public System.Int32 AttendedPriority { get{ return Impl.AttendedPriority; }set { Impl.AttendedPriority = (System.Int32)value; } }
+		public System.Int32 UnattendedPriority { get{ return Impl.UnattendedPriority; }set { Impl.UnattendedPriority = (System.Int32)value; } }
+	}
+}

@@ -1,0 +1,179 @@
+namespace Autodesk.Max.Remoting
+{
+    using Autodesk.Max;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+    public class RWindowStream : Autodesk.Max.Remoting.RCharStream, Autodesk.Max.IWindowStream, System.IDisposable, Autodesk.Max.INativeObject
+    {
+        internal Autodesk.Max.IWindowStream Impl => (Autodesk.Max.IWindowStream)this.Implementation;
+
+        public RWindowStream(Autodesk.Max.IWindowStream impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
+        {
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public nint Window { get => this.Impl.Window; set => this.Impl.Window = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public int Cursor { get => this.Impl.Cursor; set => this.Impl.Cursor = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public string Title { get => this.Impl.Title; set => this.Impl.Title = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.IListener Listener
+        {
+            get => new Autodesk.Max.Remoting.RListener(this.Impl.Listener, this.__Sync);
+
+            set => this.Impl.Listener = (Autodesk.Max.IListener)((Autodesk.Max.Remoting.RListener)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICharStream Log
+        {
+            get => new Autodesk.Max.Remoting.RCharStream(this.Impl.Log, this.__Sync);
+
+            set => this.Impl.Log = (Autodesk.Max.ICharStream)((Autodesk.Max.Remoting.RCharStream)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public char[] WputsBuf
+        {
+            get => this.Impl.WputsBuf;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public string WputsP
+        {
+            get => this.Impl.WputsP; set => this.Impl.WputsP = value;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public System.IntPtr Echo
+        {
+            get => this.Impl.Echo; set => this.Impl.Echo = value;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public void Flush()
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Autodesk.Max.Remoting.RWindowStream.FlushHandler(this.Flush_ImplWindowStream), new object[] {
+                            });
+                return;
+            }
+            this.Flush_ImplWindowStream();
+        }
+
+        private void Flush_ImplWindowStream()
+        {
+            this.Impl.Flush();
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public string Wputs(
+            string str)
+        {
+            if (!this.InvokeRequired)
+            {
+                return this.Wputs_ImplWindowStream(str);
+            }
+            return (string)this.Invoke(new Autodesk.Max.Remoting.RWindowStream.WputsHandler(this.Wputs_ImplWindowStream),
+                        new object[] { str});
+        }
+
+        private string Wputs_ImplWindowStream(string str)
+        {
+            return this.Impl.Wputs(str);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public void Wflush()
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Autodesk.Max.Remoting.RWindowStream.WflushHandler(this.Wflush_ImplWindowStream), new object[] {
+                            });
+                return;
+            }
+            this.Wflush_ImplWindowStream();
+        }
+
+        private void Wflush_ImplWindowStream()
+        {
+            this.Impl.Wflush();
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.MaxSDK.Util.IChar Wputch(
+            Autodesk.Max.MaxSDK.Util.IChar c)
+        {
+            Autodesk.Max.MaxSDK.Util.IChar result = this.InvokeRequired ?
+                        (Autodesk.Max.MaxSDK.Util.IChar)this.Invoke(new Autodesk.Max.Remoting.RWindowStream.WputchHandler(this.Wputch_ImplWindowStream),
+                        new object[] { c}) :
+                this.Wputch_ImplWindowStream(c);
+            if (result == null)
+            {
+                return null;
+            }
+            return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(result, this.__Sync);
+        }
+
+        private Autodesk.Max.MaxSDK.Util.IChar Wputch_ImplWindowStream(Autodesk.Max.MaxSDK.Util.IChar c)
+        {
+            return this.Impl.Wputch((c != null) ? (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.IImplementable)c).Implementation : null);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public int Wprintf(
+            string format,
+            params object[] param1)
+        {
+            if (!this.InvokeRequired)
+            {
+                return this.Wprintf_ImplWindowStream(format, param1);
+            }
+            return (int)this.Invoke(new Autodesk.Max.Remoting.RWindowStream.WprintfHandler(this.Wprintf_ImplWindowStream),
+                        new object[] {
+                                    format,
+                                    param1});
+        }
+
+        private int Wprintf_ImplWindowStream(
+            string format,
+            params object[] param1)
+        {
+            return this.Impl.Wprintf(format, param1);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public void SetEchoWindow(
+            System.IntPtr wnd)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Autodesk.Max.Remoting.RWindowStream.SetEchoWindowHandler(this.SetEchoWindow_ImplWindowStream), new object[] {
+                            wnd});
+                return;
+            }
+            this.SetEchoWindow_ImplWindowStream(wnd);
+        }
+
+        private void SetEchoWindow_ImplWindowStream(
+            System.IntPtr wnd)
+        {
+            this.Impl.SetEchoWindow(wnd);
+        }
+
+        private delegate void FlushHandler();
+
+        private delegate void SetEchoWindowHandler(System.IntPtr wnd);
+        private delegate void WflushHandler();
+        private delegate int WprintfHandler(string format, params object[] param1);
+
+        private delegate Autodesk.Max.MaxSDK.Util.IChar WputchHandler(Autodesk.Max.MaxSDK.Util.IChar c);
+
+        private delegate string WputsHandler(string str);
+    }
+}

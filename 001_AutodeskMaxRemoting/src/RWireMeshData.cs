@@ -1,0 +1,109 @@
+namespace Autodesk.Max.Remoting
+{
+    using Autodesk.Max;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+    public class RWireMeshData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IWireMeshData, System.IEquatable<Autodesk.Max.IWireMeshData>, System.IDisposable, Autodesk.Max.INativeObject
+    {
+        private Autodesk.Max.IWireMeshData impl;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public RWireMeshData(Autodesk.Max.IWireMeshData impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.IWireMeshData Impl => this.impl;
+
+        public virtual void Dispose()
+        {
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public object Implementation
+        {
+            get => ((Autodesk.Max.IImplementable)this.impl).Implementation;
+        }
+
+        nint Autodesk.Max.INativeObject.NativePointer => ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            return this.Equals((Autodesk.Max.IWireMeshData)obj);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public bool Equals(Autodesk.Max.IWireMeshData other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public nuint Id { get => this.Impl.Id; set => this.Impl.Id = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public int NumFaces { get => this.Impl.NumFaces; set => this.Impl.NumFaces = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.IGWFace Faces
+        {
+            get => new Autodesk.Max.Remoting.RGWFace(this.Impl.Faces, this.__Sync);
+
+            set => this.Impl.Faces = (Autodesk.Max.IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public int NumXYZ { get => this.Impl.NumXYZ; set => this.Impl.NumXYZ = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.IPoint3 Xyz
+        {
+            get => new Autodesk.Max.Remoting.RPoint3(this.Impl.Xyz, this.__Sync);
+
+            set => this.Impl.Xyz = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public int DisplayFlags { get => this.Impl.DisplayFlags; set => this.Impl.DisplayFlags = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.IBitArray FaceSel
+        {
+            get => new Autodesk.Max.Remoting.RBitArray(this.Impl.FaceSel, this.__Sync);
+
+            set => this.Impl.FaceSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.IBitArray EdgeSel
+        {
+            get => new Autodesk.Max.Remoting.RBitArray(this.Impl.EdgeSel, this.__Sync);
+
+            set => this.Impl.EdgeSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public int NumMat { get => this.Impl.NumMat; set => this.Impl.NumMat = value; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.IMaterial MtlArray
+        {
+            get => new Autodesk.Max.Remoting.RMaterial(this.Impl.MtlArray, this.__Sync);
+
+            set => this.Impl.MtlArray = (Autodesk.Max.IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using System.ComponentModel;
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Standalone proxy for texture data and the base class of RPartwithTex.
+    /// </summary>
+    public class RWithTex : Proxy, IImplementable, IWithTex, IEquatable<IWithTex>, IDisposable, INativeObject
+    {
+        private IWithTex impl;
+        internal IWithTex Impl { get { return impl; } }
+
+        /// <summary>
+        /// Does nothing: disposing the wrapper leaves the native object untouched.
+        /// </summary>
+        public virtual void Dispose() { }
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+        /// <summary>
+        /// An object that is not an IWithTex throws InvalidCastException instead of returning
+        /// false.
+        /// </summary>
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IWithTex)obj); }
+
+        // IEquatable<IWithTex>
+        public bool Equals(IWithTex other)
+        {
+            if (other == null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public byte Bytype
+        {
+            get { return Impl.Bytype; }
+            set { Impl.Bytype = value; }
+        }
+
+        public IPoint3 Tv
+        {
+            // Each read makes a new wrapper; a write accepts only an RPoint3 proxy.
+            get { return new RPoint3(Impl.Tv, __Sync); }
+            set { Impl.Tv = (IPoint3)((RPoint3)value).Implementation; }
+        }
+
+        public RWithTex(IWithTex impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+    }
+}

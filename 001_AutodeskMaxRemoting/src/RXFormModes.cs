@@ -1,0 +1,102 @@
+namespace Autodesk.Max.Remoting
+{
+    using Autodesk.Max;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+    public class RXFormModes : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IXFormModes, System.IEquatable<Autodesk.Max.IXFormModes>, System.IDisposable, Autodesk.Max.INativeObject
+    {
+        private Autodesk.Max.IXFormModes impl;
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public RXFormModes(Autodesk.Max.IXFormModes impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.IXFormModes Impl => this.impl;
+
+        public virtual void Dispose()
+        {
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public object Implementation
+        {
+            get => ((Autodesk.Max.IImplementable)this.impl).Implementation;
+        }
+
+        nint Autodesk.Max.INativeObject.NativePointer => ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;
+
+        public override int GetHashCode()
+        {
+            return this.Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            return this.Equals((Autodesk.Max.IXFormModes)obj);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public bool Equals(Autodesk.Max.IXFormModes other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICommandMode Move
+        {
+            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Move, this.__Sync);
+
+            set => this.Impl.Move = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICommandMode Rotate
+        {
+            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Rotate, this.__Sync);
+
+            set => this.Impl.Rotate = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICommandMode Scale
+        {
+            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Scale, this.__Sync);
+
+            set => this.Impl.Scale = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICommandMode Uscale
+        {
+            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Uscale, this.__Sync);
+
+            set => this.Impl.Uscale = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICommandMode Squash
+        {
+            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Squash, this.__Sync);
+
+            set => this.Impl.Squash = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
+        public Autodesk.Max.ICommandMode Select
+        {
+            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Select, this.__Sync);
+
+            set => this.Impl.Select = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
+        }
+    }
+}

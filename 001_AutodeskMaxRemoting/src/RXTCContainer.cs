@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Holds its implementation directly rather than through a mixin base; its properties call Impl
+	/// without marshalling to the owning thread.
+	/// </summary>
+	public class RXTCContainer : Proxy, IImplementable, IXTCContainer {
+		IXTCContainer impl;
+		public RXTCContainer(IXTCContainer impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		internal IXTCContainer Impl { get { return impl; } }
+		public virtual void Dispose() { }
+		/// <summary>
+		/// Implementation is taken from the held object in turn, so equality and hashing are based
+		/// on the innermost object and not on this proxy.
+		/// </summary>
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+		public override bool Equals(object obj) { 
+			if (obj == null) return false; 
+			// Any non-null object that is not an IXTCContainer throws InvalidCastException here
+			// instead of returning false.
+			return Equals((IXTCContainer)obj); 
+		}
+		public bool Equals(IXTCContainer other) { 
+			if (other == null) return false; 
+			return Implementation.Equals( ((IImplementable)other).Implementation );
+		}
+		/// <summary>
+		/// The setter casts the value to RXTCObject, so setting a plain IXTCObject throws, and
+		/// setting null throws NullReferenceException.
+		/// </summary>
+		public IXTCObject Obj { get { return new RXTCObject(Impl.Obj, __Sync); } set { Impl.Obj = (IXTCObject)((RXTCObject)value).Implementation; } }	
+		public int Prio { get { return Impl.Prio; } set { Impl.Prio = value; } }	
+		public int BranchID { get { return Impl.BranchID; } set { Impl.BranchID = value; } }	
+	}	
+}

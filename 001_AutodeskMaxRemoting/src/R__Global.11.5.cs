@@ -1,0 +1,56 @@
+namespace Autodesk.Max.Remoting;
+
+using System;
+using Autodesk.Max;
+
+public partial class R__Global {
+	/// <summary>
+	/// Factory wrapper whose Create runs on the owning thread and hands back a result bound to the
+	/// same invoker.
+	/// </summary>
+	public class R__GlobalSSFilletTransformer : IGlobal.IGlobalSSFilletTransformer, IImplementable {
+		private IGlobal.IGlobalSSFilletTransformer impl;
+		private System.ComponentModel.ISynchronizeInvoke sync;
+		public R__GlobalSSFilletTransformer(IGlobal.IGlobalSSFilletTransformer impl, System.ComponentModel.ISynchronizeInvoke sync) {
+			this.sync = sync;
+			this.impl = impl;
+		}
+
+		internal IGlobal.IGlobalSSFilletTransformer Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+		}
+		public object Implementation { get { return (impl as IImplementable).Implementation; } }
+
+		protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
+		public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
+			return sync.BeginInvoke(method, args);
+		}
+		public object EndInvoke(System.IAsyncResult result) {
+			return sync.EndInvoke(result);
+		}
+		public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
+		public bool InvokeRequired { get { return sync.InvokeRequired; } }
+		/// <summary>
+		/// When called off the owning thread, creation is marshalled through Invoke and blocks
+		/// until it finishes; on the owning thread it runs directly to avoid a self-deadlocking
+		/// round trip.
+		/// </summary>
+		public override ISSFilletTransformer Create(Autodesk.Max.IIObjParam i) {
+			var result = InvokeRequired ? (ISSFilletTransformer)Invoke(new CreateHandler(this.Create_ImplSSFilletTransformer), new object[]{ i }) : Create_ImplSSFilletTransformer(i);
+			// A null result stays null; anything else is wrapped with this invoker so its later
+			// calls are marshalled too.
+			return result == null ? null : new RSSFilletTransformer(result, __Sync);
+		}
+		private ISSFilletTransformer Create_ImplSSFilletTransformer(Autodesk.Max.IIObjParam i) {
+			// The wrapped object is unwrapped before the call, so a non-null i must implement
+			// IImplementable or the cast throws.
+			return Impl.Create(i == null ? null : (Autodesk.Max.IIObjParam)(i as IImplementable).Implementation);
+		}
+		/// <summary>
+		/// Typed delegate so Invoke can call the private implementation with the boxed argument
+		/// array.
+		/// </summary>
+		private delegate ISSFilletTransformer CreateHandler(Autodesk.Max.IIObjParam i);
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.IFnPub;
+using Autodesk.Max.IChannels;
+
+namespace Autodesk.Max.Remoting
+{
+  public partial class R__Global : IGlobal, IImplementable
+  {
+    /// <summary>
+    /// This proxy only carries threading plumbing. It forwards nothing and so never switches
+    /// threads.
+    /// </summary>
+    public class R__GlobalINodeTransformMonitor : IGlobal.IGlobalINodeTransformMonitor, IImplementable
+    {
+      internal IGlobal.IGlobalINodeTransformMonitor Impl{get{return impl;}}
+      private IGlobal.IGlobalINodeTransformMonitor impl;
+      private ISynchronizeInvoke sync;
+      public R__GlobalINodeTransformMonitor(IGlobal.IGlobalINodeTransformMonitor impl, ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
+      public virtual void Dispose()
+      {
+      }
+      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      protected ISynchronizeInvoke __Sync { get { return sync; } }
+      public IAsyncResult BeginInvoke(Delegate method, params object[] args) { return sync.BeginInvoke(method, args); }
+      public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
+      public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
+      public bool InvokeRequired { get { return sync.InvokeRequired; } }
+    }
+  }
+}

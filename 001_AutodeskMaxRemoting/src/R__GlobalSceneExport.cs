@@ -1,0 +1,62 @@
+namespace Autodesk.Max.Remoting {
+  using System;
+  using System.Net.Sockets;
+  using System.ComponentModel;
+  using MaxCustMain;
+  using Autodesk.Max.IViewportDisplayCallback;
+  using Autodesk.Max.IUtilBrowser;
+  using Autodesk.Max.IAsyncLoadManager;
+  using Autodesk.Max.IHardwareTextureManager;
+  using Autodesk.Max.IMeshCache;
+  using Autodesk.Max.IInodeDisplayEventHandler;
+  using Autodesk.Max.ITriObject;
+  using Autodesk.Max.IREFNotifyTargetDataChanging;
+  using Autodesk.Max.IPolyObject;
+  using Autodesk.Max.INodeInUseCallback;
+  using Autodesk.Max.IAnimatableClusterEdit;
+  using Autodesk.Max.IEffect;
+  using Autodesk.Max.IRenderDataInitializer;
+  using Autodesk.Max.IMeshSelectData;
+  using Autodesk.Max.ISceneNodeByNameCache;
+  using Autodesk.Max.IAnimatableExtensionEdit;
+  using Autodesk.Max.Plugins;
+  using Autodesk.Max.IRefContainer;
+  using Autodesk.Max.IRenderContainer;
+  using Autodesk.Max.IPatchMesh;
+  using Autodesk.Max.IPatchObject;
+  using Autodesk.Max.IBipFootprintGenerationNodeAssigner;
+  using Autodesk.Max.IViewExp;
+  using Autodesk.Max.Wrappers;
+  using Autodesk.Max.Wrappers.Enums;
+  using Autodesk.Max.Wrappers.Statics;
+
+  public partial class R__Global : IGlobal, IImplementable {
+    /// <summary>
+    /// Proxy for the SceneExport factory. Unlike the Create proxies, its one member returns
+    /// nothing, so there is no result to wrap.
+    /// </summary>
+    public class R__GlobalSceneExport: IGlobal.IGlobalSceneExport, IImplementable {
+      private IGlobal.IGlobalSceneExport impl;
+      private System.ComponentModel.ISynchronizeInvoke sync;
+      public R__GlobalSceneExport(IGlobal.IGlobalSceneExport impl, System.ComponentModel.ISynchronizeInvoke sync)  {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      internal IGlobal.IGlobalSceneExport Impl { get { return impl; } }
+      public virtual void Dispose() { }
+      public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      protected ISynchronizeInvoke __Sync { get { return sync; } }
+      public IAsyncResult BeginInvoke(Delegate method, params object[] args) { return sync.BeginInvoke(method, args); }
+      public Object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
+      public Object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
+      public bool InvokeRequired { get { return sync.InvokeRequired; } }
+      /// <summary>
+      /// Calls impl at once on the caller's thread. It does not check InvokeRequired.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(SceneExport pluggableClass) {
+        // pluggableClass is passed through as given, with no unwrapping through IImplementable.
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+    }
+  }
+}

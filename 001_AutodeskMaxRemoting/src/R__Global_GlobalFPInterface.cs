@@ -1,0 +1,62 @@
+namespace Autodesk.Max.Remoting;
+using Autodesk.Max;
+public partial class R__Global {
+  /// <summary>
+  /// Wraps the interface factory. Neither member switches threads, so both run on whichever thread
+  /// calls them.
+  /// </summary>
+  public class R__GlobalFPInterface : IGlobal.IGlobalFPInterface, IImplementable
+  {
+    private IGlobal.IGlobalFPInterface impl;
+    private System.ComponentModel.ISynchronizeInvoke sync;
+
+    public R__GlobalFPInterface(IGlobal.IGlobalFPInterface impl, System.ComponentModel.ISynchronizeInvoke sync)
+    {
+      this.sync = sync;
+      this.impl = impl;
+    }
+
+    internal IGlobal.IGlobalFPInterface Impl {get{return impl;}}
+
+    public virtual void Dispose() {}
+    public object Implementation { get{ return ((IImplementable)impl).Implementation;}}
+    protected System.ComponentModel.ISynchronizeInvoke __Sync { get{return sync;}}
+
+    public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args)
+    {
+      return sync.BeginInvoke(method, args);
+    }
+
+    public object EndInvoke(System.IAsyncResult result)
+    {
+      return sync.EndInvoke(result);
+    }
+
+    public object Invoke(System.Delegate method, params object[] args)
+    {
+      return sync.Invoke(method, args);
+    }
+
+    public bool InvokeRequired => sync.InvokeRequired;
+
+    /// <summary>
+    /// Forwards directly without a thread check, so the caller must already be on the right thread
+    /// if the underlying call requires it.
+    /// </summary>
+    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPInterface pluggableClass)
+    {
+      Impl.CreateUnmanagedWrapper(pluggableClass);
+    }
+
+    /// <summary>
+    /// A new wrapper is built on every read. Unlike Create elsewhere, a null inner value still gets
+    /// wrapped here rather than returned as null.
+    /// </summary>
+    public override Autodesk.Max.IFPInterfaceDesc NullInterface
+    {
+      get{ return new RFPInterfaceDesc(Impl.NullInterface, __Sync);}
+    }
+  
+  }
+
+}

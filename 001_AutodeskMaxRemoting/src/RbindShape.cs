@@ -1,0 +1,127 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Record wrapper. Plain fields are read and written directly, and only OperatorEquals is
+	/// marshalled.
+	/// </summary>
+	public class RbindShape : Proxy, IImplementable, IbindShape
+	{
+		private IbindShape impl;
+
+		public RbindShape(IbindShape impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal IbindShape Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as IbindShape);
+		}
+
+		public bool Equals (IbindShape other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public int PointSplineIndex {
+		get {
+			return Impl.PointSplineIndex;
+		}
+		set {
+			Impl.PointSplineIndex = value;
+		}
+	}
+
+	public int SegSplineIndex {
+		get {
+			return Impl.SegSplineIndex;
+		}
+		set {
+			Impl.SegSplineIndex = value;
+		}
+	}
+
+	public int Seg {
+		get {
+			return Impl.Seg;
+		}
+		set {
+			Impl.Seg = value;
+		}
+	}
+
+	/// <summary>
+	/// Each read returns a new RPoint3 proxy around the current native point.
+	/// </summary>
+	public IPoint3 BindPoint {
+		get {
+			return new RPoint3(Impl.BindPoint, __Sync);
+		}
+		set {
+			// The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
+			// null throws NullReferenceException.
+			Impl.BindPoint = (IPoint3)((RPoint3)value).Implementation;
+		}
+	}
+
+	public IPoint3 SegPoint {
+		get {
+			return new RPoint3(Impl.SegPoint, __Sync);
+		}
+		set {
+			Impl.SegPoint = (IPoint3)((RPoint3)value).Implementation;
+		}
+	}
+
+	public bool IsEnd {
+		get {
+			return Impl.IsEnd;
+		}
+		set {
+			Impl.IsEnd = value;
+		}
+	}
+	public bool OperatorEquals(IbindShape b) {
+		// Native comparison of records, not the same thing as Equals, which compares the wrapped
+		// implementations.
+		return InvokeRequired ? (bool) Invoke(new OperatorEqualsHandler(OperatorEquals_ImplbindShape), new object[]{ b }) : OperatorEquals_ImplbindShape(b);
+	}
+
+			private bool OperatorEquals_ImplbindShape (IbindShape b) {
+				return Impl.OperatorEquals(b != null ? (IbindShape) ((IImplementable)b).Implementation : null);
+			}
+
+	private delegate bool OperatorEqualsHandler(IbindShape b);
+
+	}
+}

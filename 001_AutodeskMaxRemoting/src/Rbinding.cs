@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Thin wrapper over a native record. Field access goes straight to Impl without marshalling,
+	/// so it runs on the calling thread.
+	/// </summary>
+	public class Rbinding : Proxy, IImplementable, Ibinding
+	{
+		private Ibinding impl;
+
+		public Rbinding(Ibinding impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal Ibinding Impl { get { return impl; } }
+
+		/// <summary>
+		/// There is nothing to release here; the wrapped record stays owned by the native side.
+		/// </summary>
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		/// <summary>
+		/// Hash and equality use the underlying implementation, so two proxies around the same
+		/// record compare equal and hash alike.
+		/// </summary>
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as Ibinding);
+		}
+
+		public bool Equals (Ibinding other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public IntPtr Key {
+		get {
+			return Impl.Key;
+		}
+		set {
+			Impl.Key = value;
+		}
+	}
+
+	public IntPtr Value {
+		get {
+			return Impl.Value;
+		}
+		set {
+			Impl.Value = value;
+		}
+	}
+	}
+}

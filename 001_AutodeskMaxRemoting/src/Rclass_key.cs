@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Record pairing a class ID with a superclass ID, accessed directly without marshalling.
+	/// </summary>
+	public class Rclass_key : Proxy, IImplementable, Iclass_key
+	{
+		private Iclass_key impl;
+
+		public Rclass_key(Iclass_key impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal Iclass_key Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as Iclass_key);
+		}
+
+		public bool Equals (Iclass_key other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public IClass_ID Cid {
+		get {
+			// Wraps whatever the record holds, null included; nothing here checks for null.
+			return new RClass_ID(Impl.Cid, __Sync);
+		}
+		set {
+			// The setter only accepts the RClass_ID proxy type, so any other IClass_ID fails the
+			// cast.
+			Impl.Cid = (IClass_ID)((RClass_ID)value).Implementation;
+		}
+	}
+
+	public SClass_ID Scid {
+		get {
+			return Impl.Scid;
+		}
+		set {
+			Impl.Scid = value;
+		}
+	}
+	}
+}

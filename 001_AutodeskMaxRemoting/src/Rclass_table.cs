@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Table entry record pairing a key with a class, accessed without marshalling.
+	/// </summary>
+	public class Rclass_table : Proxy, IImplementable, Iclass_table
+	{
+		private Iclass_table impl;
+
+		public Rclass_table(Iclass_table impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal Iclass_table Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as Iclass_table);
+		}
+
+		public bool Equals (Iclass_table other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public Iclass_key Key {
+		get {
+			// Each read builds a new proxy. Compare entries with Equals rather than reference
+			// equality.
+			return new Rclass_key(Impl.Key, __Sync);
+		}
+		set {
+			// The setter requires an Rclass_key proxy; any other Iclass_key fails the cast.
+			Impl.Key = (Iclass_key)((Rclass_key)value).Implementation;
+		}
+	}
+
+	public IMAXClass MxClass {
+		get {
+			return new RMAXClass(Impl.MxClass, __Sync);
+		}
+		set {
+			Impl.MxClass = (IMAXClass)((RMAXClass)value).Implementation;
+		}
+	}
+	}
+}

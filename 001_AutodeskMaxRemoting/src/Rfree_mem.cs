@@ -1,0 +1,86 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Record for a block in a linked list of free memory, with size and neighbour links. Accessed
+	/// directly.
+	/// </summary>
+	public class Rfree_mem : Proxy, IImplementable, Ifree_mem
+	{
+		private Ifree_mem impl;
+
+		public Rfree_mem(Ifree_mem impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal Ifree_mem Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as Ifree_mem);
+		}
+
+		public bool Equals (Ifree_mem other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public Ifree_mem Next {
+		get {
+			// A new wrapper on every read. Walking the list builds one proxy per step, and those
+			// proxies are not reused.
+			return new Rfree_mem(Impl.Next, __Sync);
+		}
+		set {
+			Impl.Next = (Ifree_mem)((Rfree_mem)value).Implementation;
+		}
+	}
+
+	public Ifree_mem Prev {
+		get {
+			return new Rfree_mem(Impl.Prev, __Sync);
+		}
+		set {
+			Impl.Prev = (Ifree_mem)((Rfree_mem)value).Implementation;
+		}
+	}
+
+	public uint Size {
+		get {
+			return Impl.Size;
+		}
+		set {
+			// This writes straight into the native record with no range check.
+			Impl.Size = value;
+		}
+	}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using Autodesk;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Holds the wrapped interface directly, and its members read it without Invoke, so callers
+	/// must already be on the owning thread.
+	/// </summary>
+	public class Rgbuff_chan_code : Proxy, IImplementable, Igbuff_chan_code {
+		private Igbuff_chan_code impl;
+		public Rgbuff_chan_code(Igbuff_chan_code impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		internal Igbuff_chan_code Impl { get { return impl; } }
+
+		/// <summary>
+		/// An empty Dispose, so disposing never releases the native object.
+		/// </summary>
+		public virtual void Dispose() { }
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		/// <summary>
+		/// The hash and equality come from the native Implementation, so two wrappers over the same
+		/// object compare equal.
+		/// </summary>
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+		/// <summary>
+		/// A non-null obj that is not an Igbuff_chan_code throws InvalidCastException instead of
+		/// returning false.
+		/// </summary>
+		public override bool Equals(object obj) { return obj == null ? false : Equals((Igbuff_chan_code)obj); }
+		public bool Equals(Igbuff_chan_code other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public string Name { get { return Impl.Name; } }
+		public int Code { get { return Impl.Code; } set { Impl.Code = value; } }
+
+	}
+
+}

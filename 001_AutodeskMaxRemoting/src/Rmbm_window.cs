@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Record linking a window handle to a bitmap, accessed without marshalling.
+	/// </summary>
+	public class Rmbm_window : Proxy, IImplementable, Imbm_window
+	{
+		private Imbm_window impl;
+
+		public Rmbm_window(Imbm_window impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal Imbm_window Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as Imbm_window);
+		}
+
+		public bool Equals (Imbm_window other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public IntPtr Window {
+		get {
+			return Impl.Window;
+		}
+		set {
+			Impl.Window = value;
+		}
+	}
+
+	public IMAXBitMap Mbm {
+		get {
+			// Wraps the current bitmap in a new proxy each time, so compare with Equals.
+			return new RMAXBitMap(Impl.Mbm, __Sync);
+		}
+		set {
+			// The setter only accepts an RMAXBitMap, so any other IMAXBitMap fails the cast.
+			Impl.Mbm = (IMAXBitMap)((RMAXBitMap)value).Implementation;
+		}
+	}
+	}
+}

@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Proxy for a shader description; identity is that of the wrapped implementation, so distinct
+/// proxies for one description compare equal.
+/// </summary>
+public class RmrShaderDesc : Proxy, IImplementable, Autodesk.Max.ImrShaderDesc, System.IEquatable<Autodesk.Max.ImrShaderDesc>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.ImrShaderDesc impl;
+        public RmrShaderDesc(Autodesk.Max.ImrShaderDesc impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.ImrShaderDesc)impl;
+        }
+
+        internal Autodesk.Max.ImrShaderDesc Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // A non-null object of another type throws here rather than yielding false.
+            return Equals((Autodesk.Max.ImrShaderDesc)obj);
+        }
+
+        public bool Equals(Autodesk.Max.ImrShaderDesc other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+}
+}

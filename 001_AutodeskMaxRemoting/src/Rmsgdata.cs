@@ -1,0 +1,54 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Wraps message data; its fields are plain values passed straight through without thread
+/// marshalling.
+/// </summary>
+public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEquatable<Autodesk.Max.Imsgdata>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.Imsgdata impl;
+        public Rmsgdata(Autodesk.Max.Imsgdata impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.Imsgdata)impl;
+        }
+
+        internal Autodesk.Max.Imsgdata Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // A non-null argument of another type throws on this cast instead of returning false.
+            return Equals((Autodesk.Max.Imsgdata)obj);
+        }
+
+        public bool Equals(Autodesk.Max.Imsgdata other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public int Recipient {
+            // Reads and writes go directly to the implementation on the calling thread, with no
+            // Invoke.
+            get { return Impl.Recipient; }
+            set { Impl.Recipient = value; }
+        }
+
+        public int Subindex {
+            get { return Impl.Subindex; }
+            set { Impl.Subindex = value; }
+        }
+
+        public int Msg {
+            get { return Impl.Msg; }
+            set { Impl.Msg = value; }
+        }
+}
+}

@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.IGame;
+
+namespace Autodesk.Max.Remoting
+{
+	/// <summary>
+	/// Record pairing an integer ID with a script value, accessed directly.
+	/// </summary>
+	public class Rmxs_value_id_pair : Proxy, IImplementable, Imxs_value_id_pair
+	{
+		private Imxs_value_id_pair impl;
+
+		public Rmxs_value_id_pair(Imxs_value_id_pair impl, ISynchronizeInvoke sync) : base(sync) {
+			this.impl = impl;
+		}
+		
+		internal Imxs_value_id_pair Impl { get { return impl; } }
+
+		public virtual void Dispose() {
+			
+		}
+	
+		public object Implementation {
+			get {
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+		
+		IntPtr INativeObject.NativePointer {
+			get {
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+		
+		
+		public override int GetHashCode () {
+			return Implementation.GetHashCode();
+		}
+
+		public override bool Equals (object obj) {
+			if (obj == null) return false;
+			return Equals(obj as Imxs_value_id_pair);
+		}
+
+		public bool Equals (Imxs_value_id_pair other) {
+			if (other == null) return false;
+			return Implementation.Equals (((IImplementable)other).Implementation);
+		}
+	
+		
+	public int Id {
+		get {
+			return Impl.Id;
+		}
+		set {
+			Impl.Id = value;
+		}
+	}
+
+	public IValue Val {
+		get {
+			// Each read returns a new RValue around the stored value.
+			return new RValue(Impl.Val, __Sync);
+		}
+		set {
+			// The setter only accepts RValue proxies; any other IValue fails the cast.
+			Impl.Val = (IValue)((RValue)value).Implementation;
+		}
+	}
+	}
+}

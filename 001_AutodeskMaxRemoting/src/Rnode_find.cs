@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.CompilerServices;
+using Autodesk;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Its members read impl directly without marshalling to the owning thread.
+	/// </summary>
+	public class Rnode_find : Proxy, IImplementable, Inode_find {
+		private Inode_find impl;
+		public Rnode_find(Inode_find impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		internal Inode_find Impl { get { return impl; } }
+
+		public virtual void Dispose() { }
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		/// <summary>
+		/// Unwraps twice: first to the implementation, then to its native pointer.
+		/// </summary>
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+		/// <summary>
+		/// Passing an object of another type throws InvalidCastException instead of returning
+		/// false.
+		/// </summary>
+		public override bool Equals(object obj) { return obj == null ? false : Equals((Inode_find)obj); }
+		public bool Equals(Inode_find other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		/// <summary>
+		/// The raw pointers are returned as they are, and nothing here checks their lifetime.
+		/// </summary>
+		public IntPtr TestArg { get { return Impl.TestArg; } }
+		public IntPtr SelArg { get { return Impl.SelArg; } }
+
+	}
+
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.CompilerServices;
+using Autodesk;
+using Autodesk.Max;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Remoting {
+	/// <summary>
+	/// Every member reaches impl directly, with no thread marshalling.
+	/// </summary>
+	public class Rnode_get : Proxy, IImplementable, Inode_get {
+		private Inode_get impl;
+		public Rnode_get(Inode_get impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		internal Inode_get Impl { get { return impl; } }
+
+		public virtual void Dispose() { }
+		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+		public override int GetHashCode() { return Implementation.GetHashCode(); }
+		/// <summary>
+		/// A foreign type throws InvalidCastException. Only null gives false.
+		/// </summary>
+		public override bool Equals(object obj) { return obj == null ? false : Equals((Inode_get)obj); }
+		public bool Equals(Inode_get other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		/// <summary>
+		/// Each read gives a new RPathName. The setter accepts only an RPathName and throws on
+		/// null.
+		/// </summary>
+		public IPathName Path { get { return new RPathName(Impl.Path, __Sync); } set { Impl.Path = (IPathName)((RPathName)(object)value).Implementation; } }
+		public IntPtr SelArg { get { return Impl.SelArg; } }
+
+	}
+
+}

@@ -1,0 +1,143 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy that forwards every property to the wrapped record and takes its synchronizer from the
+    /// base Proxy, so equality and hashing follow the underlying implementation rather than this
+    /// wrapper.
+    /// </summary>
+    public class Rparm_desc : Proxy, Iparm_desc
+    {
+        private global::Autodesk.Max.Iparm_desc _impl;
+
+        public Rparm_desc(global::Autodesk.Max.Iparm_desc impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.Iparm_desc Impl
+        {
+            get { return _impl; }
+        }
+
+        /// <summary>
+        /// Dispose does nothing here, so disposing the proxy leaves the wrapped object untouched.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+        
+        #region Iparm_desc Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws InvalidCastException for a non-null object that is not an Iparm_desc,
+        /// instead of returning false.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((Iparm_desc)obj); }
+        #endregion
+
+        #region Iparm_desc Members
+
+        /// <summary>
+        /// Two distinct proxies over the same implementation compare equal. The other side must
+        /// implement IImplementable, or the cast throws.
+        /// </summary>
+        public bool Equals(global::Autodesk.Max.Iparm_desc other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IValue Name
+        { 
+            get 
+            {
+                // Each read builds a new RValue wrapper, so reference comparison of two reads
+                // fails. Use Equals instead.
+                return new global::Autodesk.Max.Remoting.RValue(Impl.Name, __Sync);
+            } 
+            set 
+            {
+                // Only an RValue is accepted here. Any other IValue fails the cast, and a null
+                // value throws before anything reaches Impl.
+                Impl.Name = (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
+            } 
+        }
+        public metadata_flag DescType
+        { 
+            get 
+            {
+                metadata_flag ret = Impl.DescType;
+                return ret;
+            } 
+            set { Impl.DescType = value; } 
+        }
+        public parm_desc_flags Flags
+        { 
+            get 
+            {
+                parm_desc_flags ret = Impl.Flags;
+                return ret;
+            } 
+            set { Impl.Flags = value; } 
+        }
+        public int ParmId
+        { 
+            get 
+            {
+                int ret = Impl.ParmId;
+                return ret;
+            } 
+            set { Impl.ParmId = value; } 
+        }
+        public short Pb2BlockId
+        { 
+            get 
+            {
+                short ret = Impl.Pb2BlockId;
+                return ret;
+            } 
+            set { Impl.Pb2BlockId = value; } 
+        }
+        public short Pb2ParamId
+        { 
+            get 
+            {
+                short ret = Impl.Pb2ParamId;
+                return ret;
+            } 
+            set { Impl.Pb2ParamId = value; } 
+        }
+        public int Pb2TabIndex
+        { 
+            get 
+            {
+                int ret = Impl.Pb2TabIndex;
+                return ret;
+            } 
+            set { Impl.Pb2TabIndex = value; } 
+        }
+        public ParamType Type
+        { 
+            get 
+            {
+                global::Autodesk.Max.ParamType ret = Impl.Type;
+                return ret;
+            } 
+            set { Impl.Type = value; } 
+        }
+        #endregion
+    }
+}

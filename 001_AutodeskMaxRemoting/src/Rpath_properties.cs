@@ -1,0 +1,92 @@
+namespace Autodesk.Max.Remoting
+{
+/// <summary>
+/// Wraps path properties; scalar fields pass through directly, while vector and sub-property fields
+/// are wrapped in new proxies on each read.
+/// </summary>
+public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_properties, System.IEquatable<Autodesk.Max.Ipath_properties>, System.IDisposable, INativeObject 
+{
+        private Autodesk.Max.Ipath_properties impl;
+        public Rpath_properties(Autodesk.Max.Ipath_properties impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
+            this.impl = (Autodesk.Max.Ipath_properties)impl;
+        }
+
+        internal Autodesk.Max.Ipath_properties Impl {
+            get { return impl; }
+        }
+        public virtual void Dispose() {
+        }
+        public object Implementation { 
+            get { return ((IImplementable)impl).Implementation; }
+        }
+        System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
+
+        public override int GetHashCode() => Implementation.GetHashCode();
+
+        public override bool Equals(object obj) {
+            if (obj is null) return false;
+            // The cast throws for a non-null object of another type rather than returning false.
+            return Equals((Autodesk.Max.Ipath_properties)obj);
+        }
+
+        public bool Equals(Autodesk.Max.Ipath_properties other) {
+            if (other is null) return false;
+            return Implementation.Equals(((IImplementable)other).Implementation);
+        }
+
+        public float TurnAngle {
+            // Float fields are read and written directly on the calling thread, with no
+            // marshalling.
+            get { return Impl.TurnAngle; }
+            set { Impl.TurnAngle = value; }
+        }
+
+        public float LineDistance {
+            get { return Impl.LineDistance; }
+            set { Impl.LineDistance = value; }
+        }
+
+        public float PathDistance {
+            get { return Impl.PathDistance; }
+            set { Impl.PathDistance = value; }
+        }
+
+        public float AverageSpeed {
+            get { return Impl.AverageSpeed; }
+            set { Impl.AverageSpeed = value; }
+        }
+
+        public float SpeedChange {
+            get { return Impl.SpeedChange; }
+            set { Impl.SpeedChange = value; }
+        }
+
+        public Autodesk.Max.Ivector Direction {
+            // Each read makes a fresh vector proxy over the current value, sharing this object's
+            // synchronizer.
+            get { return new Rvector(Impl.Direction, __Sync); }
+            // The setter accepts only a vector proxy; any other implementation of the interface
+            // makes the cast throw.
+            set { Impl.Direction = (Autodesk.Max.Ivector)((Rvector)value).Implementation; }
+        }
+
+        public Autodesk.Max.Ipath_property MinSpeed {
+            // A new proxy on each read, so comparisons between results must use Equals rather than
+            // reference identity.
+            get { return new Rpath_property(Impl.MinSpeed, __Sync); }
+            // Stores the unwrapped implementation; passing anything other than the proxy type
+            // throws.
+            set { Impl.MinSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+        }
+
+        public Autodesk.Max.Ipath_property MaxSpeed {
+            get { return new Rpath_property(Impl.MaxSpeed, __Sync); }
+            set { Impl.MaxSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+        }
+
+        public Autodesk.Max.Ipath_property Stop {
+            get { return new Rpath_property(Impl.Stop, __Sync); }
+            set { Impl.Stop = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+        }
+}
+}

@@ -1,0 +1,80 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over a rollout record whose Name is wrapped per read and whose Creator delegate passes
+    /// through unwrapped.
+    /// </summary>
+    public class Rrollout_control : Proxy, Irollout_control
+    {
+        private global::Autodesk.Max.Irollout_control _impl;
+
+        public Rrollout_control(global::Autodesk.Max.Irollout_control impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.Irollout_control Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region Irollout_control Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// A non-null object of another type makes the cast throw instead of returning false.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((Irollout_control)obj); }
+        #endregion
+
+        #region Irollout_control Members
+
+        public bool Equals(global::Autodesk.Max.Irollout_control other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public global::Autodesk.Max.IValue Name
+        { 
+            get 
+            {
+                // A fresh RValue is built on every read. Compare results with Equals, not by
+                // reference.
+                return new global::Autodesk.Max.Remoting.RValue(Impl.Name, __Sync);
+            } 
+            set 
+            {
+                // The setter requires an RValue. Other IValue implementations and null throw on
+                // the cast.
+                Impl.Name = (global::Autodesk.Max.IValue) ((Remoting.RValue)value).Implementation;
+            } 
+        }
+        public global::Autodesk.Max.GlobalDelegates.Delegate17 Creator
+        { 
+            get 
+            {
+                global::Autodesk.Max.GlobalDelegates.Delegate17 ret = Impl.Creator;
+                return ret;
+            } 
+            set { Impl.Creator = value; } 
+        }
+        #endregion
+    }
+}

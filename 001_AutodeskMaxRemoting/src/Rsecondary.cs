@@ -1,0 +1,78 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over a record holding a size and a bindings reference.
+    /// </summary>
+    public class Rsecondary : Proxy, Isecondary
+    {
+        private global::Autodesk.Max.Isecondary _impl;
+
+        public Rsecondary(global::Autodesk.Max.Isecondary impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.Isecondary Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region Isecondary Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((Isecondary)obj); }
+        #endregion
+
+        #region Isecondary Members
+
+        public bool Equals(global::Autodesk.Max.Isecondary other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public uint Size
+        { 
+            get 
+            {
+                uint ret = Impl.Size;
+                return ret;
+            } 
+            set { Impl.Size = value; } 
+        }
+        public global::Autodesk.Max.Ibinding Bindings
+        { 
+            get 
+            {
+                // Every read wraps Bindings in a new Rbinding, so identity differs between reads
+                // while Equals still holds.
+                return new global::Autodesk.Max.Remoting.Rbinding(Impl.Bindings, __Sync);
+            } 
+            set 
+            {
+                // Only an Rbinding can be assigned. Any other Ibinding, or null, throws.
+                Impl.Bindings = (global::Autodesk.Max.Ibinding) ((Remoting.Rbinding)value).Implementation;
+            } 
+        }
+        #endregion
+    }
+}

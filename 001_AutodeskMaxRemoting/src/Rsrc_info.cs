@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+
+namespace Autodesk.Max.Remoting {
+/// <summary>
+/// Proxy over an Isrc_info. Object-valued members are wrapped again in proxies that share this sync
+/// object.
+/// </summary>
+public class Rsrc_info : Proxy, IImplementable, Isrc_info {
+    private Isrc_info impl;
+
+    public Rsrc_info(Isrc_info impl, ISynchronizeInvoke sync) : base(sync) {
+        this.impl = impl;
+    }
+
+    internal Isrc_info Impl { get { return this.impl; } }
+
+    
+    public virtual void Dispose() {
+        
+        
+    }
+    
+    #region Implementation of IImplementable
+
+    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    #endregion
+    #region Process INativeObject.NativePointer
+
+    IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+
+    #endregion
+
+    #region public override int GetHashCode()
+
+    public override int GetHashCode() {
+        return Implementation.GetHashCode();
+    }
+    #endregion
+    #region public override bool Equals(object obj)
+
+    public override bool Equals(object obj) {
+        if (obj == null) return false;
+        // Throws InvalidCastException for a non-null object that is not an Isrc_info.
+        return Equals((Isrc_info)obj);
+    }
+
+    public bool Equals(Isrc_info other) {
+        if (other == null) return false;
+        bool result =  Implementation.Equals(((IImplementable)other).Implementation);
+        return result;
+    }
+    #endregion
+
+
+    #region public Isrc_info next
+
+    /// <summary>
+    /// Accessed on the calling thread without marshalling.
+    /// </summary>
+    public Isrc_info Next {
+        get {
+            
+            // Always wraps, even when Impl.Next is null, so callers get a proxy over null rather
+            // than null. Check Implementation before following the chain.
+            Rsrc_info result = new Rsrc_info(Impl.Next, __Sync);
+            return result;
+        }
+        set {
+            
+            // Only RSrc_info values are accepted. Any other Isrc_info, or null, throws on the cast
+            // or dereference.
+            Impl.Next = (Isrc_info)((Rsrc_info)value).Implementation;
+            
+        }
+    }
+    #endregion
+    #region public Autodesk.Max.MaxSDK.Util.IChar start
+
+    public Autodesk.Max.MaxSDK.Util.IChar Start {
+        get {
+            
+            Autodesk.Max.Remoting.MaxSDK.Util.RChar result = new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.Start, __Sync);
+            return result;
+        }
+        set {
+            
+            // Same rule as Next: the value must be an RChar proxy.
+            Impl.Start = (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation;
+            
+        }
+    }
+    #endregion
+    #region public IValue File
+
+    public IValue File {
+        get {
+            
+            Autodesk.Max.Remoting.RValue result = new Autodesk.Max.Remoting.RValue(Impl.File, __Sync);
+            return result;
+        }
+        set {
+            
+            // The value must be an RValue proxy, since any other IValue throws here.
+            Impl.File = (IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
+            
+        }
+    }
+    #endregion
+
+    #region public UInt32 offset
+
+    public UInt32 Offset {
+        get {
+            
+            UInt32 result = Impl.Offset;
+            return result;
+        }
+        set {
+            
+            Impl.Offset = value;
+            
+        }
+    }
+    #endregion
+
+    #region public UInt32 linenumber
+
+    public UInt32 Linenumber {
+        get {
+            
+            UInt32 result = Impl.Linenumber;
+            return result;
+        }
+        set {
+            
+            Impl.Linenumber = value;
+            
+        }
+    }
+    #endregion
+}
+}

@@ -1,0 +1,78 @@
+namespace Autodesk.Max.Remoting
+{
+    using System;
+    using GlobalDelegates;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Proxy over one superclass table entry, pairing a key with its superclass object.
+    /// </summary>
+    public class Rsuperclass_table : Proxy, Isuperclass_table
+    {
+        private global::Autodesk.Max.Isuperclass_table _impl;
+
+        public Rsuperclass_table(global::Autodesk.Max.Isuperclass_table impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync)
+        {
+            _impl = impl;
+        }
+
+        internal global::Autodesk.Max.Isuperclass_table Impl
+        {
+            get { return _impl; }
+        }
+
+        public virtual void Dispose()
+        {
+        }
+        
+        #region Isuperclass_table Members
+        public System.Object Implementation
+        {
+            get { return ((IImplementable)_impl).Implementation; }
+        }
+        IntPtr INativeObject.NativePointer
+        {
+            get { return ((INativeObject)Implementation).NativePointer; }
+        }            
+        #endregion
+
+        #region Object Overrides
+
+        public override int GetHashCode() { return Implementation.GetHashCode(); }
+
+        /// <summary>
+        /// The cast throws for a non-null object that is not an Isuperclass_table.
+        /// </summary>
+        public override bool Equals(Object obj) { return obj == null ? false : Equals((Isuperclass_table)obj); }
+        #endregion
+
+        #region Isuperclass_table Members
+
+        public bool Equals(global::Autodesk.Max.Isuperclass_table other) { return other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+        public SClass_ID Key
+        { 
+            get 
+            {
+                global::Autodesk.Max.SClass_ID ret = Impl.Key;
+                return ret;
+            } 
+            set { Impl.Key = value; } 
+        }
+        public global::Autodesk.Max.IMAXSuperClass MxSuperclass
+        { 
+            get 
+            {
+                // Each read yields a new RMAXSuperClass wrapper over the same implementation.
+                return new global::Autodesk.Max.Remoting.RMAXSuperClass(Impl.MxSuperclass, __Sync);
+            } 
+            set 
+            {
+                // The value must be an RMAXSuperClass. Other implementations and null fail the
+                // cast.
+                Impl.MxSuperclass = (global::Autodesk.Max.IMAXSuperClass) ((Remoting.RMAXSuperClass)value).Implementation;
+            } 
+        }
+        #endregion
+    }
+}

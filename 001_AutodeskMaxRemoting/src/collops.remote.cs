@@ -1,0 +1,99 @@
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+	// Collision Support Op
+	public class RCollisionOps : RFPInterface, ICollisionOps
+	{
+		/// <summary>
+		/// Cast is unchecked, so a wrapped object that is not an ICollisionOps fails on first use
+		/// rather than at construction.
+		/// </summary>
+		internal ICollisionOps Impl { get { return (ICollisionOps)Implementation; } }
+		public RCollisionOps(ICollisionOps impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
+		private delegate int SuppportedCollisionsHandler(IReferenceTarget r);
+		public int SuppportedCollisions(IReferenceTarget r)
+		{
+			if (!InvokeRequired)
+				return SuppportedCollisions_ImplCollisionOps(r);
+			else
+				return (int)Invoke(new SuppportedCollisionsHandler(SuppportedCollisions_ImplCollisionOps),new object[]{r});
+		}
+		private int SuppportedCollisions_ImplCollisionOps(IReferenceTarget r) { return Impl.SuppportedCollisions(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null); }
+		private delegate void PreFrameHandler(IReferenceTarget r, ref int t, ref int dt);
+		public void PreFrame(IReferenceTarget r, ref int t, ref int dt)
+		{
+			// On the Invoke path t and dt are boxed into the argument array and any values written
+			// back by the native call are not copied into the caller's ref variables; only the
+			// direct path updates them.
+			if (InvokeRequired)
+				Invoke(new PreFrameHandler(PreFrame_ImplCollisionOps),new object[]{r,t,dt});
+			else
+				PreFrame_ImplCollisionOps(r,ref t,ref dt);
+		}
+		private void PreFrame_ImplCollisionOps(IReferenceTarget r, ref int t, ref int dt) { Impl.PreFrame(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,ref dt); }
+		private delegate void PostFrameHandler(IReferenceTarget r, ref int t, ref int dt);
+		public void PostFrame(IReferenceTarget r, ref int t, ref int dt)
+		{
+			// Same as PreFrame: changes to t and dt reach the caller only when no marshalling is
+			// needed.
+			if (InvokeRequired)
+				Invoke(new PostFrameHandler(PostFrame_ImplCollisionOps),new object[]{r,t,dt});
+			else
+				PostFrame_ImplCollisionOps(r,ref t,ref dt);
+		}
+		private void PostFrame_ImplCollisionOps(IReferenceTarget r, ref int t, ref int dt) { Impl.PostFrame(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,ref dt); }
+		private delegate bool CheckCollisionHandler(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
+		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
+		{
+			// When marshalled, the ref arguments t, dt and at keep their input values for the
+			// caller even if the native test changes them; only the bool result comes back.
+			if (!InvokeRequired)
+				return CheckCollision_ImplCollisionOps(r,ref t,pos,vel,ref dt,ref at,hitPoint,norm,friction,inheritedVel);
+			else
+				return (bool)Invoke(new CheckCollisionHandler(CheckCollision_ImplCollisionOps),new object[]{r,t,pos,vel,dt,at,hitPoint,norm,friction,inheritedVel});
+		}
+		/// <summary>
+		/// Every point, including the output points hitPoint, norm, friction and inheritedVel, is
+		/// passed as its underlying native object, so results written into them land in the
+		/// caller's wrappers' shared native points.
+		/// </summary>
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,pos!=null?(IPoint3)(pos as IImplementable).Implementation:null,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		/// <summary>
+		/// Trailing underscores only keep the delegate names distinct across the CheckCollision
+		/// overloads; each must match its overload's signature exactly.
+		/// </summary>
+		private delegate bool CheckCollisionHandler_(IReferenceTarget r, ref int t, IPoint3 pos, ref float radius, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
+		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 pos, ref float radius, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
+		{
+			// Radius, like t, dt and at, is copied back to the caller only on the direct path.
+			if (!InvokeRequired)
+				return CheckCollision_ImplCollisionOps(r,ref t,pos,ref radius,vel,ref dt,ref at,hitPoint,norm,friction,inheritedVel);
+			else
+				return (bool)Invoke(new CheckCollisionHandler_(CheckCollision_ImplCollisionOps),new object[]{r,t,pos,radius,vel,dt,at,hitPoint,norm,friction,inheritedVel});
+		}
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 pos, ref float radius, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,pos!=null?(IPoint3)(pos as IImplementable).Implementation:null,ref radius,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		private delegate bool CheckCollisionHandler__(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
+		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
+		{
+			// On the Invoke path w, h and d as well as t, dt and at are passed by value through
+			// the array, so native changes to them are lost.
+			if (!InvokeRequired)
+				return CheckCollision_ImplCollisionOps(r,ref t,boxCenter,ref w,ref h,ref d,vel,ref dt,ref at,hitPoint,norm,friction,inheritedVel);
+			else
+				return (bool)Invoke(new CheckCollisionHandler__(CheckCollision_ImplCollisionOps),new object[]{r,t,boxCenter,w,h,d,vel,dt,at,hitPoint,norm,friction,inheritedVel});
+		}
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,boxCenter!=null?(IPoint3)(boxCenter as IImplementable).Implementation:null,ref w,ref h,ref d,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		private delegate bool CheckCollisionHandler___(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
+		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
+		{
+			// Edge endpoints follow the same rule as the other points: null passes as null, any
+			// other value must be a wrapper.
+			if (!InvokeRequired)
+				return CheckCollision_ImplCollisionOps(r,ref t,edgeA,edgeB,vel,ref dt,ref at,hitPoint,norm,friction,inheritedVel);
+			else
+				return (bool)Invoke(new CheckCollisionHandler___(CheckCollision_ImplCollisionOps),new object[]{r,t,edgeA,edgeB,vel,dt,at,hitPoint,norm,friction,inheritedVel});
+		}
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,edgeA!=null?(IPoint3)(edgeA as IImplementable).Implementation:null,edgeB!=null?(IPoint3)(edgeB as IImplementable).Implementation:null,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+	}
+}

@@ -1,0 +1,110 @@
+using Autodesk.Max;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting
+{
+	// Collision Plane
+	public class RCollisionPlane : RICollision, ICollisionPlane
+	{
+		/// <summary>
+		/// Cast is unchecked; a mismatched wrapped object fails here on first use.
+		/// </summary>
+		internal ICollisionPlane Impl { get { return (ICollisionPlane)Implementation; } }
+		public RCollisionPlane(ICollisionPlane impl, ISynchronizeInvoke sync) : base(impl, sync) { }
+
+		/// <summary>
+		/// Property accessors are not marshalled to the owning thread, unlike the methods below,
+		/// and each get returns a new wrapper, so two reads are distinct proxies over the same
+		/// native object.
+		/// </summary>
+		public IIParamBlock2 Pblock { get { return new RIParamBlock2(Impl.Pblock, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
+		public IInterval Validity { get { return new RInterval(Impl.Validity, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
+		public IMatrix3 Tm { get { return new RMatrix3(Impl.Tm, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 Invtm { get { return new RMatrix3(Impl.Invtm, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 PrevInvTm { get { return new RMatrix3(Impl.PrevInvTm, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		/// <summary>
+		/// Plain values pass straight through with no thread marshalling.
+		/// </summary>
+		public int InitialTime { get { return Impl.InitialTime; } set { Impl.InitialTime = value; } }
+		/// <summary>
+		/// The list setter accepts only RTab wrappers; other ITab implementations throw on the
+		/// cast.
+		/// </summary>
+		public ITab<IMatrix3> InvTmList { get { return new RTab<IMatrix3>(Impl.InvTmList, __Sync); } set { Impl.InvTmList = (ITab<IMatrix3>)(((RTab<IMatrix3>)value).Implementation); } }
+
+		public float Width { get { return Impl.Width; } set { Impl.Width = value; } }
+		public float Height { get { return Impl.Height; } set { Impl.Height = value; } }
+		public int Quality { get { return Impl.Quality; } set { Impl.Quality = value; } }
+		private delegate void SetWidthHandler(int t, float w);
+		public void SetWidth(int t, float w)
+		{
+			if (InvokeRequired)
+				Invoke(new SetWidthHandler(SetWidth_ImplCollisionPlane),new object[]{t,w});
+			else
+				SetWidth_ImplCollisionPlane(t,w);
+		}
+		private void SetWidth_ImplCollisionPlane(int t, float w) { Impl.SetWidth(t,w); }
+		private delegate void SetHeightHandler(int t, float h);
+		public void SetHeight(int t, float h)
+		{
+			if (InvokeRequired)
+				Invoke(new SetHeightHandler(SetHeight_ImplCollisionPlane),new object[]{t,h});
+			else
+				SetHeight_ImplCollisionPlane(t,h);
+		}
+		private void SetHeight_ImplCollisionPlane(int t, float h) { Impl.SetHeight(t,h); }
+		private delegate void SetQualityHandler(int t, int q);
+		public void SetQuality(int t, int q)
+		{
+			if (InvokeRequired)
+				Invoke(new SetQualityHandler(SetQuality_ImplCollisionPlane),new object[]{t,q});
+			else
+				SetQuality_ImplCollisionPlane(t,q);
+		}
+		private void SetQuality_ImplCollisionPlane(int t, int q) { Impl.SetQuality(t,q); }
+		private delegate void SetNodeHandler(int t, IINode n);
+		/// <summary>
+		/// A null node passes to the native call as null; a non-null node must be a wrapper or the
+		/// "as" cast yields null and throws.
+		/// </summary>
+		public void SetNode(int t, IINode n)
+		{
+			if (InvokeRequired)
+				Invoke(new SetNodeHandler(SetNode_ImplCollisionPlane),new object[]{t,n});
+			else
+				SetNode_ImplCollisionPlane(t,n);
+		}
+		private void SetNode_ImplCollisionPlane(int t, IINode n) { Impl.SetNode(t,n!=null?(IINode)(n as IImplementable).Implementation:null); }
+		private delegate void SetWidthHandler_(IControl c);
+		/// <summary>
+		/// Overloads taking IControl pass the controller's native object; null is forwarded as
+		/// null.
+		/// </summary>
+		public void SetWidth(IControl c)
+		{
+			if (InvokeRequired)
+				Invoke(new SetWidthHandler_(SetWidth_ImplCollisionPlane),new object[]{c});
+			else
+				SetWidth_ImplCollisionPlane(c);
+		}
+		private void SetWidth_ImplCollisionPlane(IControl c) { Impl.SetWidth(c!=null?(IControl)(c as IImplementable).Implementation:null); }
+		private delegate void SetHeightHandler_(IControl c);
+		public void SetHeight(IControl c)
+		{
+			if (InvokeRequired)
+				Invoke(new SetHeightHandler_(SetHeight_ImplCollisionPlane),new object[]{c});
+			else
+				SetHeight_ImplCollisionPlane(c);
+		}
+		private void SetHeight_ImplCollisionPlane(IControl c) { Impl.SetHeight(c!=null?(IControl)(c as IImplementable).Implementation:null); }
+		private delegate void SetQualityHandler_(IControl c);
+		public void SetQuality(IControl c)
+		{
+			if (InvokeRequired)
+				Invoke(new SetQualityHandler_(SetQuality_ImplCollisionPlane),new object[]{c});
+			else
+				SetQuality_ImplCollisionPlane(c);
+		}
+		private void SetQuality_ImplCollisionPlane(IControl c) { Impl.SetQuality(c!=null?(IControl)(c as IImplementable).Implementation:null); }
+	}
+}

@@ -1,0 +1,71 @@
+using Autodesk.Max;
+using Autodesk.Max.geom_detail;
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+
+namespace Autodesk.Max.Remoting.geom_detail
+{
+    /// <summary>
+    /// Proxy for a native rectangle; identity and hashing come from the wrapped implementation, not
+    /// from this wrapper.
+    /// </summary>
+    public class RUnixRect : Proxy, IImplementable, Autodesk.Max.geom_detail.IUnixRect, IEquatable<Autodesk.Max.geom_detail.IUnixRect>, IDisposable, INativeObject
+  {
+    private Autodesk.Max.geom_detail.IUnixRect impl;
+    public RUnixRect(Autodesk.Max.geom_detail.IUnixRect impl, ISynchronizeInvoke sync) : base(sync)
+    {
+      this.impl = impl;
+    }
+
+    internal Autodesk.Max.geom_detail.IUnixRect Impl
+    {
+      get
+      {
+        return this.impl;
+      }
+    }
+
+    public virtual void Dispose()
+    {
+    }
+    
+    public object Implementation
+		{
+			get
+			{
+				return ((IImplementable)impl).Implementation;
+			}
+		}
+
+		IntPtr INativeObject.NativePointer
+		{
+			get
+			{
+				return ((INativeObject)Implementation).NativePointer;
+			}
+		}
+
+		public override int GetHashCode()
+		{
+			return this.Implementation.GetHashCode();
+		}
+
+    public override bool Equals(object obj)
+    {
+      if (obj == null)
+        return false;
+      // A non-IUnixRect argument makes this cast throw instead of returning false.
+      return this.Equals((Autodesk.Max.geom_detail.IUnixRect) obj);
+    }
+
+    public bool Equals(Autodesk.Max.geom_detail.IUnixRect other)
+    {
+      if ((object) other == null)
+        return false;
+      // Equality compares wrapped implementations, matching GetHashCode so proxies work as
+      // dictionary keys.
+      return this.Implementation.Equals(((IImplementable) other).Implementation);
+    }
+  }
+}

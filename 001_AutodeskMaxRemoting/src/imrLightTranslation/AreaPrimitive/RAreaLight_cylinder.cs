@@ -1,0 +1,92 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
+{
+    //==========================================================================
+    //  Class: RAreaLight_cylinder
+    //==========================================================================
+    public class RAreaLight_cylinder : Proxy, IImplementable, Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder
+    {
+        Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder impl;
+
+        public RAreaLight_cylinder (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; the wrapped cylinder stays alive.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashing and equality follow the wrapped cylinder, not this proxy instance.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast rather than comparing unequal.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        /// <summary>
+        /// A new RVectorStruct is created on every read, sharing this proxy's synchronizer, so hold
+        /// the result if it is used more than once.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.IVectorStruct Axis {
+            get {
+                return new RVectorStruct (Impl.Axis, __Sync);
+            }
+            // Only an RVectorStruct is accepted; another IVectorStruct implementation throws
+            // InvalidCastException and null throws when Implementation is read.
+            set {
+                Impl.Axis = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+            }
+        }
+        public float Radius {
+            get {
+                return Impl.Radius;
+            }
+            set {
+                Impl.Radius = value;
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

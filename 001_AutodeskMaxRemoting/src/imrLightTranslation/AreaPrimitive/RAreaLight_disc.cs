@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
+{
+    //==========================================================================
+    //  Class: RAreaLight_disc
+    //==========================================================================
+    public class RAreaLight_disc : Proxy, IImplementable, Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc
+    {
+        Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc impl;
+
+        public RAreaLight_disc (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; the wrapped disc is not released.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashing and equality follow the wrapped disc, so proxies over the same disc are
+        /// interchangeable as keys.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast rather than returning false.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        /// <summary>
+        /// A new RVectorStruct wraps the normal on every read; separate reads compare equal through
+        /// Equals but are distinct instances.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.IVectorStruct Normal {
+            get {
+                return new RVectorStruct (Impl.Normal, __Sync);
+            }
+            // Only an RVectorStruct is accepted; any other IVectorStruct implementation throws
+            // InvalidCastException, and null throws when Implementation is read.
+            set {
+                Impl.Normal = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+            }
+        }
+        public float Radius {
+            get {
+                return Impl.Radius;
+            }
+            set {
+                Impl.Radius = value;
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

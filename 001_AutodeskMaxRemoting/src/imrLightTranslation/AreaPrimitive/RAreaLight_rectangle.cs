@@ -1,0 +1,95 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
+{
+    //==========================================================================
+    //  Class: RAreaLight_rectangle
+    //==========================================================================
+    public class RAreaLight_rectangle : Proxy, IImplementable, Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle
+    {
+        Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle impl;
+
+        public RAreaLight_rectangle (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; the wrapped rectangle is not released.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashing and equality follow the wrapped rectangle, so fresh proxies over it compare
+        /// equal.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast instead of returning false.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        /// <summary>
+        /// Each read builds a new RVectorStruct over the edge, sharing this proxy's synchronizer.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeU {
+            get {
+                return new RVectorStruct (Impl.EdgeU, __Sync);
+            }
+            // The setter requires an RVectorStruct; other IVectorStruct implementations throw
+            // InvalidCastException and null throws when Implementation is read.
+            set {
+                Impl.EdgeU = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+            }
+        }
+        /// <summary>
+        /// Same rules as EdgeU: a fresh proxy per read, and assignment requires an RVectorStruct.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeV {
+            get {
+                return new RVectorStruct (Impl.EdgeV, __Sync);
+            }
+            set {
+                Impl.EdgeV = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

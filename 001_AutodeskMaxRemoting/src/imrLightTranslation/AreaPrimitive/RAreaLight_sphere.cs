@@ -1,0 +1,85 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
+{
+    //==========================================================================
+    //  Class: RAreaLight_sphere
+    //==========================================================================
+    public class RAreaLight_sphere : Proxy, IImplementable, Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere
+    {
+        Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere impl;
+
+        /// <summary>
+        /// Stores the wrapped sphere; Radius reads and writes it directly without switching
+        /// threads.
+        /// </summary>
+        public RAreaLight_sphere (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; the wrapped sphere is not released.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashing and equality follow the wrapped sphere, so separate proxies over it are
+        /// interchangeable as keys.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument of another type throws InvalidCastException rather than returning
+        /// false.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            // The other sphere must implement IImplementable, or this cast throws.
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        public float Radius {
+            get {
+                return Impl.Radius;
+            }
+            set {
+                Impl.Radius = value;
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

@@ -1,0 +1,119 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrLightTranslation
+{
+    //==========================================================================
+    //  Class: RAreaPrimitive
+    //==========================================================================
+    public class RAreaPrimitive : Proxy, IImplementable, Autodesk.Max.imrLightTranslation.IAreaPrimitive
+    {
+        Autodesk.Max.imrLightTranslation.IAreaPrimitive impl;
+
+        public RAreaPrimitive (Autodesk.Max.imrLightTranslation.IAreaPrimitive impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrLightTranslation.IAreaPrimitive Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; the wrapped primitive is not released.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashing and equality follow the wrapped primitive, so fresh proxies for the same
+        /// primitive stay interchangeable as keys.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast instead of returning false.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrLightTranslation.IAreaPrimitive)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrLightTranslation.IAreaPrimitive other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        /// <summary>
+        /// Each read builds a new proxy sharing this object's synchronizer, so two reads give
+        /// different instances that still compare equal through Equals.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Rectangle {
+            get {
+                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle (Impl.Rectangle, __Sync);
+            }
+            // The setter accepts only an RAreaLight_rectangle; any other IAreaLight_rectangle
+            // implementation throws InvalidCastException, and null throws NullReferenceException
+            // when Implementation is read.
+            set {
+                Impl.Rectangle = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle)value).Implementation);
+            }
+        }
+        /// <summary>
+        /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_disc.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Disc {
+            get {
+                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc (Impl.Disc, __Sync);
+            }
+            set {
+                Impl.Disc = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc)value).Implementation);
+            }
+        }
+        /// <summary>
+        /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_sphere.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Sphere {
+            get {
+                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere (Impl.Sphere, __Sync);
+            }
+            set {
+                Impl.Sphere = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere)value).Implementation);
+            }
+        }
+        /// <summary>
+        /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_cylinder.
+        /// </summary>
+        public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Cylinder {
+            get {
+                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder (Impl.Cylinder, __Sync);
+            }
+            set {
+                Impl.Cylinder = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder)value).Implementation);
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

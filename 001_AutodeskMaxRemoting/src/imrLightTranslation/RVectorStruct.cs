@@ -1,0 +1,105 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrLightTranslation
+{
+    //==========================================================================
+    //  Class: RVectorStruct
+    //==========================================================================
+    public class RVectorStruct : Proxy, IImplementable, Autodesk.Max.imrLightTranslation.IVectorStruct
+    {
+        Autodesk.Max.imrLightTranslation.IVectorStruct impl;
+
+        /// <summary>
+        /// Stores the wrapped vector; the X, Y and Z accessors below read and write it directly
+        /// without switching threads.
+        /// </summary>
+        public RVectorStruct (Autodesk.Max.imrLightTranslation.IVectorStruct impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrLightTranslation.IVectorStruct Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; disposing the proxy leaves the wrapped vector untouched.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        /// <summary>
+        /// Unwraps through the wrapped object, so equality and hashing compare the underlying
+        /// vector, not the proxy.
+        /// </summary>
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Two proxies over the same vector give the same hash, keeping dictionaries and sets
+        /// consistent with Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// Any non-null object that is not an IVectorStruct throws InvalidCastException on the cast
+        /// rather than comparing unequal.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrLightTranslation.IVectorStruct)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrLightTranslation.IVectorStruct other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            // The other vector must implement IImplementable, otherwise this cast throws.
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        public float X {
+            get {
+                return Impl.X;
+            }
+            set {
+                Impl.X = value;
+            }
+        }
+        public float Y {
+            get {
+                return Impl.Y;
+            }
+            set {
+                Impl.Y = value;
+            }
+        }
+        public float Z {
+            get {
+                return Impl.Z;
+            }
+            set {
+                Impl.Z = value;
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

@@ -1,0 +1,91 @@
+using System;
+using System.ComponentModel;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting.imrShaderTranslation
+{
+    //==========================================================================
+    //  Class: RAdditionalDependency
+    //==========================================================================
+    public class RAdditionalDependency : Proxy, IImplementable, Autodesk.Max.imrShaderTranslation.IAdditionalDependency
+    {
+        Autodesk.Max.imrShaderTranslation.IAdditionalDependency impl;
+
+        public RAdditionalDependency (Autodesk.Max.imrShaderTranslation.IAdditionalDependency impl, ISynchronizeInvoke sync) : base(sync) {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.imrShaderTranslation.IAdditionalDependency Impl {
+            get { return impl; }
+        }
+
+
+        /// <summary>
+        /// Empty; the wrapped dependency is not released.
+        /// </summary>
+        public virtual void Dispose () {
+        }
+
+        public object Implementation {
+            get {
+                return ((IImplementable)impl).Implementation;
+            }
+        }
+
+
+
+
+        IntPtr INativeObject.NativePointer {
+            get {
+                return ((INativeObject)Implementation).NativePointer;
+            }
+        }
+
+        /// <summary>
+        /// Hashing and equality follow the wrapped dependency, not this proxy instance.
+        /// </summary>
+        public override int GetHashCode() {
+            return Implementation.GetHashCode ();
+        }
+
+        /// <summary>
+        /// A non-null argument of another type throws on the cast rather than comparing unequal.
+        /// </summary>
+        public override bool Equals (object obj) {
+            if (obj == null) return false;
+            return Equals ((Autodesk.Max.imrShaderTranslation.IAdditionalDependency)obj);
+        }
+
+        public bool Equals(Autodesk.Max.imrShaderTranslation.IAdditionalDependency other) {
+            if ( ((object)other)==null) {
+                return false;
+            }
+            return Implementation.Equals (((IImplementable)other).Implementation);
+        }
+
+
+
+        /// <summary>
+        /// Each read wraps the target in a new RReferenceTarget sharing this proxy's synchronizer.
+        /// </summary>
+        public IReferenceTarget RefTarg {
+            get {
+                return new RReferenceTarget (Impl.RefTarg, __Sync);
+            }
+            // Only an RReferenceTarget is accepted; another IReferenceTarget implementation throws
+            // InvalidCastException and null throws when Implementation is read.
+            set {
+                Impl.RefTarg = (Autodesk.Max.IReferenceTarget)(((RReferenceTarget)value).Implementation);
+            }
+        }
+        public bool AssignAsChild {
+            get {
+                return Impl.AssignAsChild;
+            }
+            set {
+                Impl.AssignAsChild = value;
+            }
+        }
+    }     //  End of Class
+
+}     //  End of Namespace

@@ -1,0 +1,1304 @@
+namespace Autodesk .Max .Remoting
+{
+  using System;
+  using System.ComponentModel;
+  using System.Runtime.Remoting;
+  using Autodesk.Max;
+  
+  public  partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable
+  {
+    public partial class R__GlobalSimpleOSMToWSMMod : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod, IImplementable
+    {
+      /// <summary>
+      /// If the owning thread must run the call, it is marshalled there; otherwise it runs inline.
+      /// A null result stays null and is never wrapped, so callers can test the return value
+      /// directly.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleOSMToWSMMod Create(Autodesk.Max.Remoting.IINode node)
+      {
+        // The object array must list the arguments in the same order as CreateHandler_'s
+        // parameters, because Invoke matches them by position.
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod(node);
+        if (result == null)
+          return null;
+        
+        // The new wrapper gets this wrapper's synchronizer, so later calls on the created object
+        // go to the same owning thread.
+        return new RSimpleOSMToWSMMod(result, __Sync);
+      }
+      /// <summary>
+      /// Runs on the owning thread. A remote node wrapper is unwrapped to its inner Implementation
+      /// before it is passed on, and null is passed through as null.
+      /// </summary>
+      private Autodesk.Max.Remoting.ISimpleOSMToWSMMod Create_ImplSimpleOSMToWSMMod(Autodesk.Max.Remoting.IINode node)
+      {
+        // The node must implement IImplementable. Otherwise the "as" cast yields null and reading
+        // Implementation throws NullReferenceException.
+        return Impl.Create(node != null ? (Autodesk.Max.Remoting.IINode)(node as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+      }
+    
+      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod CreateHandler();
+      /// <summary>
+      /// The trailing underscore separates this one-argument delegate from the parameterless
+      /// CreateHandler, because both wrap overloads with the same name.
+      /// </summary>
+      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod CreateHandler_(Autodesk.Max.Remoting.IINode node);
+    }
+    
+    /// <summary>
+    /// Wraps a factory so a remote caller can use it. Calls that must run on the owning thread are
+    /// sent through the synchronizer given at construction.
+    /// </summary>
+    public class R__GlobalSimpleOSMToWSMMod2 : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2, IImplementable
+    {
+      /// <summary>
+      /// Both references are stored as given, and the constructor does no null checks. Every later
+      /// member reads sync or impl, so either must be non-null before use.
+      /// </summary>
+      public R__GlobalSimpleOSMToWSMMod2(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2 impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2 Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      /// <summary>
+      /// Does nothing. It releases neither impl nor sync, so the wrapped factory lives as long as
+      /// anything else refers to it.
+      /// </summary>
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2 impl;
+      ISynchronizeInvoke sync;
+      /// <summary>
+      /// Casts impl to IImplementable on every read. An impl that does not implement it throws
+      /// InvalidCastException here.
+      /// </summary>
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      /// <summary>
+      /// Passed to every wrapper this factory creates, so they all share one owning thread.
+      /// </summary>
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      /// <summary>
+      /// Passed straight to the synchronizer. The IAsyncResult returned must go back to this
+      /// object's EndInvoke, which forwards it to the same synchronizer.
+      /// </summary>
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      /// <summary>
+      /// Read again on every call rather than cached, because the answer depends on which thread is
+      /// asking.
+      /// </summary>
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// The parameterless overload uses CreateHandler and passes no argument array, so Invoke
+      /// receives the delegate alone.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create()
+      {
+        // The explicit cast is needed because Invoke returns object. A result of any other type
+        // throws InvalidCastException.
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod2)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMMod2)) : Create_ImplSimpleOSMToWSMMod2();
+        if (result == null)
+          return null;
+        
+        return new RSimpleOSMToWSMMod2(result, __Sync);
+      }
+      private Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2()
+      {
+        return Impl.Create();
+      }
+      
+      /// <summary>
+      /// Same marshal, null-check and wrap sequence as the parameterless overload, with the node
+      /// unwrapped on the owning thread.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create(Autodesk.Max.Remoting.IINode node)
+      {
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod2)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod2), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod2(node);
+        if (result == null)
+          return null;
+        
+        return new RSimpleOSMToWSMMod2(result, __Sync);
+      }
+      /// <summary>
+      /// A null node is passed through as null. A non-null node must implement IImplementable, or
+      /// reading Implementation throws.
+      /// </summary>
+      private Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2(Autodesk.Max.Remoting.IINode node)
+      {
+        return Impl.Create(node != null ? (Autodesk.Max.Remoting.IINode)(node as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+      }
+    
+      /// <summary>
+      /// Invoke finds the target from the delegate type, so each overload needs a delegate whose
+      /// signature matches its parameters exactly.
+      /// </summary>
+      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 CreateHandler();
+      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 CreateHandler_(Autodesk.Max.Remoting.IINode node);
+    }
+    
+    /// <summary>
+    /// Remote wrapper for the factory that builds objects from a simple modifier base.
+    /// </summary>
+    public class R__GlobalSimpleOSMToWSMObject : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject, IImplementable
+    {
+      public R__GlobalSimpleOSMToWSMObject(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check, and passes
+      /// pluggableClass without unwrapping it.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMObject pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+      
+      /// <summary>
+      /// A null result from the factory is returned as null. Any other result is wrapped with the
+      /// shared synchronizer.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create()
+      {
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMObject)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMObject)) : Create_ImplSimpleOSMToWSMObject();
+        if (result == null)
+          return null;
+        
+        return new RSimpleOSMToWSMObject(result, __Sync);
+      }
+      private Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject()
+      {
+        return Impl.Create();
+      }
+      
+      /// <summary>
+      /// The modifier argument is sent in a one-element array that lines up with CreateHandler_'s
+      /// single parameter.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create(Autodesk.Max.Remoting.ISimpleModBase m)
+      {
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMObject)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMObject), new object[]{ m }) : Create_ImplSimpleOSMToWSMObject(m);
+        if (result == null)
+          return null;
+        
+        return new RSimpleOSMToWSMObject(result, __Sync);
+      }
+      /// <summary>
+      /// Runs on the owning thread. m is unwrapped to its inner Implementation, and null stays
+      /// null.
+      /// </summary>
+      private Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject(Autodesk.Max.Remoting.ISimpleModBase m)
+      {
+        // m must implement IImplementable when it is non-null. Otherwise the "as" cast yields null
+        // and reading Implementation throws.
+        return Impl.Create(m != null ? (Autodesk.Max.Remoting.ISimpleModBase)(m as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+      }
+    
+      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMObject CreateHandler();
+      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMObject CreateHandler_(Autodesk.Max.Remoting.ISimpleModBase m);
+    }
+    
+    /// <summary>
+    /// Remote wrapper for the particle factory. It has no Create methods, only the wrapper-building
+    /// call and two properties.
+    /// </summary>
+    public class R__GlobalSimpleParticle : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle, IImplementable
+    {
+      public R__GlobalSimpleParticle(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleParticle pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+      
+      /// <summary>
+      /// Each read builds a new RSimpleParticle around the current inner value, so two reads do not
+      /// return the same wrapper object.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleParticle EditOb
+      {
+        get
+        {
+          return new RSimpleParticle(Impl.EditOb, __Sync);
+        }
+      }
+      
+      /// <summary>
+      /// Each read builds a new RIObjParam sharing this factory's synchronizer. The getter reads
+      /// Impl.Ip on the calling thread.
+      /// </summary>
+      public override Autodesk.Max.Remoting.IIObjParam Ip
+      {
+        get
+        {
+          return new RIObjParam(Impl.Ip, __Sync);
+        }
+      }
+    }
+    /// <summary>
+    /// Remote wrapper for the poly object factory, exposing only the wrapper-building call.
+    /// </summary>
+    public class R__GlobalSimplePolyObject : Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject, IImplementable
+    {
+      public R__GlobalSimplePolyObject(Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimplePolyObject pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+    }
+    /// <summary>
+    /// Remote wrapper for the random number factory.
+    /// </summary>
+    public class R__GlobalSimpleRandom : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom, IImplementable
+    {
+      public R__GlobalSimpleRandom(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// The int seed is boxed into the argument array when marshalled. Any int value is passed on
+      /// unchanged, including zero and negative values.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISimpleRandom Create(int seed)
+      {
+        // In this class the single-argument delegate is named CreateHandler, without the
+        // underscore, because there is no parameterless overload to tell it apart from.
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleRandom)Invoke(new CreateHandler(Create_ImplSimpleRandom), new object[]{ seed }) : Create_ImplSimpleRandom(seed);
+        if (result == null)
+          return null;
+        
+        return new RSimpleRandom(result, __Sync);
+      }
+      /// <summary>
+      /// Runs on the owning thread. The seed needs no unwrapping because it is a value type.
+      /// </summary>
+      private Autodesk.Max.Remoting.ISimpleRandom Create_ImplSimpleRandom(int seed)
+      {
+        return Impl.Create(seed);
+      }
+    
+      private delegate Autodesk.Max.Remoting.ISimpleRandom CreateHandler(int seed);
+    }
+    
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSimpleShape : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape, IImplementable
+    {
+      public R__GlobalSimpleShape(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSimpleSpline : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline, IImplementable
+    {
+      public R__GlobalSimpleSpline(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSimpleSplineDlgProc : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc, IImplementable
+    {
+      public R__GlobalSimpleSplineDlgProc(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    
+    /// <summary>
+    /// Remote wrapper for the world-space modifier factory.
+    /// </summary>
+    public class R__GlobalSimpleWSMMod : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod, IImplementable
+    {
+      public R__GlobalSimpleWSMMod(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+      
+      /// <summary>
+      /// Each read builds a new RIObjParam with this factory's synchronizer. Impl.Ip is read on the
+      /// calling thread.
+      /// </summary>
+      public override Autodesk.Max.Remoting.IIObjParam Ip
+      {
+        get
+        {
+          return new RIObjParam(Impl.Ip, __Sync);
+        }
+      }
+    }
+    
+    /// <summary>
+    /// Remote wrapper exposing only the wrapper-building call.
+    /// </summary>
+    public class R__GlobalSimpleWSMMod2 : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2, IImplementable
+    {
+      public R__GlobalSimpleWSMMod2(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2 impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2 Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2 impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod2 pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+    }
+    
+    /// <summary>
+    /// Remote wrapper exposing only the wrapper-building call.
+    /// </summary>
+    public class R__GlobalSimpleWSMObject : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject, IImplementable
+    {
+      public R__GlobalSimpleWSMObject(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMObject pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+    }
+    
+    /// <summary>
+    /// Remote wrapper exposing only the wrapper-building call.
+    /// </summary>
+    public class R__GlobalSimpleWSMObject2 : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2, IImplementable
+    {
+      public R__GlobalSimpleWSMObject2(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2 impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2 Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2 impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// Calls straight through on the current thread, with no InvokeRequired check.
+      /// </summary>
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMObject2 pluggableClass)
+      {
+        Impl.CreateUnmanagedWrapper(pluggableClass);
+      }
+    }
+    /// <summary>
+    /// Remote wrapper for the single-reference maker factory. Its two Create overloads are told
+    /// apart by CreateHandler and CreateHandler_.
+    /// </summary>
+    public class R__GlobalSingleRefMaker : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker, IImplementable
+    {
+      public R__GlobalSingleRefMaker(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+      
+      /// <summary>
+      /// The shutdown option is an enum value, so it is boxed into the argument array and passed on
+      /// unchanged.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISingleRefMaker Create(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      {
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISingleRefMaker)Invoke(new CreateHandler(Create_ImplSingleRefMaker), new object[]{ autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(autoDropRefOnShutdown);
+        if (result == null)
+          return null;
+        
+        return new RSingleRefMaker(result, __Sync);
+      }
+      private Autodesk.Max.Remoting.ISingleRefMaker Create_ImplSingleRefMaker(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      {
+        return Impl.Create(autoDropRefOnShutdown);
+      }
+      
+      /// <summary>
+      /// The array order { refTarg, autoDropRefOnShutdown } must match CreateHandler_'s parameters.
+      /// Swapping them fails when Invoke binds the arguments.
+      /// </summary>
+      public override Autodesk.Max.Remoting.ISingleRefMaker Create(Autodesk.Max.Remoting.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      {
+        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISingleRefMaker)Invoke(new CreateHandler_(Create_ImplSingleRefMaker), new object[]{ refTarg, autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(refTarg, autoDropRefOnShutdown);
+        if (result == null)
+          return null;
+        
+        return new RSingleRefMaker(result, __Sync);
+      }
+      /// <summary>
+      /// Runs on the owning thread. Only refTarg is unwrapped, and a null target is passed on as
+      /// null.
+      /// </summary>
+      private Autodesk.Max.Remoting.ISingleRefMaker Create_ImplSingleRefMaker(Autodesk.Max.Remoting.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      {
+        // A non-null refTarg must implement IImplementable, or reading Implementation throws
+        // NullReferenceException.
+        return Impl.Create(refTarg != null ? (Autodesk.Max.Remoting.IReferenceTarget)(refTarg as Autodesk.Max.Remoting.IImplementable).Implementation : null, autoDropRefOnShutdown);
+      }
+    
+      private delegate Autodesk.Max.Remoting.ISingleRefMaker CreateHandler(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
+      private delegate Autodesk.Max.Remoting.ISingleRefMaker CreateHandler_(Autodesk.Max.Remoting.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
+    }
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSingleRefMakerPatchMtl : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl, IImplementable
+    {
+      public R__GlobalSingleRefMakerPatchMtl(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSingleRefMakerPatchNode : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode, IImplementable
+    {
+      public R__GlobalSingleRefMakerPatchNode(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSingleRefMakerSplineMtl : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl, IImplementable
+    {
+      public R__GlobalSingleRefMakerSplineMtl(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    
+    public partial class R__GlobalSingleRefMakerSplineNode : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode, IImplementable
+    {
+      /// <summary>
+      /// Stores both references as given, with no null checks. Other parts of this partial class
+      /// rely on impl and sync being set here.
+      /// </summary>
+      public R__GlobalSingleRefMakerSplineNode(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,104 @@
+namespace Autodesk.REX.Controls.CREXEditbox
+{
+    /// <summary>
+    ///     Describes the control states for a given control.
+    /// </summary>
+    public enum EControlState
+    {
+
+        /// <summary>
+        ///     The data within the control is valid.
+        /// </summary>
+        eOK,
+
+        /// <summary>
+        ///     The data within the control is empty.
+        /// </summary>
+        eEMPTY,
+
+        /// <summary>
+        ///     The data within the control is not properly formatted.
+        /// </summary>
+        eFORMAT,
+
+        /// <summary>
+        ///     The data with the control is outside the specified maximum.
+        /// </summary>
+        eRANGE_MAX,
+
+        /// <summary>
+        ///     The data with the control is outside the specified minimum.
+        /// </summary>
+        eRANGE_MIN,
+
+        /// <summary>
+        ///     The data within the control has not been validated.
+        /// </summary>
+        eUNKNOWN
+
+    }; 
+
+
+    /// <summary>
+    ///     Describes the degree to which a fractional value should be rounded.
+    /// </summary>
+    public enum EFractialRound
+    {
+
+        /// <summary>
+        ///     Round to the nearest "inch".
+        /// </summary>
+        ROUNDING_12 = -2,
+
+        /// <summary>
+        ///     Round to the nearest "foot".
+        /// </summary>
+        ROUNDING_6,
+
+        /// <summary>
+        ///     Round to the nearest full unit.
+        /// </summary>
+        ROUNDING_1,
+
+        /// <summary>
+        ///     Round to the nearest half unit.
+        /// </summary>
+        ROUNDING_1_2,
+
+        /// <summary>
+        ///     Round to the nearest quarter unit.
+        /// </summary>
+        ROUNDING_1_4,
+
+        /// <summary>
+        ///     Round to the nearest eighth unit.
+        /// </summary>
+        ROUNDING_1_8,
+
+        /// <summary>
+        ///     Round to the nearest sixteenth unit.
+        /// </summary>
+        ROUNDING_1_16,
+
+        /// <summary>
+        ///     Round to the nearest thirty-second unit.
+        /// </summary>
+        ROUNDING_1_32,
+
+        /// <summary>
+        ///     Round to the nearest sixty-fourth unit.
+        /// </summary>
+        ROUNDING_1_64,
+
+        /// <summary>
+        ///     Round to the nearest one-hundred twenty-eighth unit.
+        /// </summary>
+        ROUNDING_1_128,
+
+        /// <summary>
+        ///     Round to the nearest two-hundred fifty-sixth unit.
+        /// </summary>
+        ROUNDING_1_256
+
+    };
+}

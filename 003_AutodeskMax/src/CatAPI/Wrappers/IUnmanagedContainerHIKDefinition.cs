@@ -1,0 +1,14 @@
+namespace Autodesk.Max.CatAPI.Wrappers
+{
+	using System.Runtime.CompilerServices;
+	using Autodesk.Max.Wrappers;
+	
+    /// <summary>Generated wrapper container for native type `HIKDefinition`.</summary>
+	internal interface IUnmanagedContainerHIKDefinition
+    {
+        /// <summary>
+        /// Returns the raw native pointer behind this wrapper, typed to the native class.
+        /// </summary>
+        unsafe global::CatAPI.HIKDefinition* unmanagedHIKDefinition();
+    }
+}

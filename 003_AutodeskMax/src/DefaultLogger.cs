@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace Autodesk.Max
+{
+    /// <summary>
+    /// Shows each error in a modal message box, blocking until it is dismissed.
+    /// </summary>
+    class DefaultLogger : ILogger
+    {
+        public virtual void LogError(String msg)
+        {
+            MessageBox.Show(msg);
+        }
+    }
+}

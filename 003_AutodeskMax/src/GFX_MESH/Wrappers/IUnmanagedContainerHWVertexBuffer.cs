@@ -1,0 +1,14 @@
+namespace Autodesk.Max.GFX_MESH.Wrappers
+{
+	using System.Runtime.CompilerServices;
+	using Autodesk.Max.Wrappers;
+	
+    /// <summary>Generated wrapper container for native type `HWVertexBuffer`.</summary>
+	internal interface IUnmanagedContainerHWVertexBuffer
+    {
+        /// <summary>
+        /// Returns the raw native pointer behind this wrapper, typed to the native class.
+        /// </summary>
+        unsafe global::GFX_MESH.HWVertexBuffer* unmanagedHWVertexBuffer();
+    }
+}

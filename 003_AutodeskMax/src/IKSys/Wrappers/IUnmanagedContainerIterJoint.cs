@@ -1,0 +1,14 @@
+namespace Autodesk.Max.IKSys.Wrappers
+{
+	using System.Runtime.CompilerServices;
+	using Autodesk.Max.Wrappers;
+	
+    /// <summary>Generated wrapper container for native type `IterJoint`.</summary>
+	internal interface IUnmanagedContainerIterJoint
+    {
+        /// <summary>
+        /// Returns the raw native pointer behind this wrapper.
+        /// </summary>
+        unsafe global::IKSys.IterJoint* unmanagedIterJoint();
+    }
+}

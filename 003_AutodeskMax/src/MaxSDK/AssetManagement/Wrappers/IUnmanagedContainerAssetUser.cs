@@ -1,0 +1,15 @@
+namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
+{
+	using System.Runtime.CompilerServices;
+	using Autodesk.Max.Wrappers;
+	
+    /// <summary>Generated wrapper container for native type `AssetUser`.</summary>
+	internal interface IUnmanagedContainerAssetUser
+    {
+        /// <summary>
+        /// Returns the raw native pointer behind this wrapper, typed to the namespaced native
+        /// class.
+        /// </summary>
+        unsafe global::MaxSDK.AssetManagement.AssetUser* unmanagedAssetUser();
+    }
+}

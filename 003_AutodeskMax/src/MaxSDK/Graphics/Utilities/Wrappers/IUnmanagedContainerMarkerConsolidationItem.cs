@@ -1,0 +1,15 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
+{
+	using System.Runtime.CompilerServices;
+	using Autodesk.Max.Wrappers;
+	
+    /// <summary>Generated wrapper container for native type `MarkerConsolidationItem`.</summary>
+	internal interface IUnmanagedContainerMarkerConsolidationItem
+    {
+        /// <summary>
+        /// Returns the raw native pointer behind this wrapper. The pointer is typed to the
+        /// namespaced native class.
+        /// </summary>
+        unsafe global::MaxSDK.Graphics.Utilities.MarkerConsolidationItem* unmanagedMarkerConsolidationItem();
+    }
+}

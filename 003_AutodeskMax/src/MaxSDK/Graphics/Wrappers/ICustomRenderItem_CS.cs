@@ -1,0 +1,42 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
+{
+    public partial class ICustomRenderItem : Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanagedContainerICustomRenderItem, IUnmanagedContainerARefObject, IUnmanagedContainerIRefObject, IICustomRenderItem
+    {
+
+        public static unsafe global::MaxSDK.Graphics.ICustomRenderItem* __ConvertToUnmanaged(IICustomRenderItem managed)
+        {
+            if (managed == null)
+                return null;
+            return ((IUnmanagedContainerICustomRenderItem)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedICustomRenderItem();
+        }
+
+        public unsafe virtual global::MaxSDK.Graphics.ICustomRenderItem* unmanagedICustomRenderItem()
+        {
+            return unmanaged();
+        }
+
+        /// <summary>
+        /// This class does not derive from the IRefObject wrapper, so it supplies the ARefObject
+        /// and IRefObject container views itself by casting its own pointer.
+        /// </summary>
+        public unsafe virtual global::MaxSDK.Graphics.ARefObject* unmanagedARefObject()
+        {
+            return (global::MaxSDK.Graphics.ARefObject*)unmanaged();
+        }
+
+        public unsafe virtual global::MaxSDK.Graphics.IRefObject* unmanagedIRefObject()
+        {
+            return (global::MaxSDK.Graphics.IRefObject*)unmanaged();
+        }
+
+        /// <summary>
+        /// Lets an IIRefObject be compared with this item by the hash of its native pointer.
+        /// </summary>
+        public unsafe virtual bool Equals(IIRefObject other)
+        {
+            if (other == null)
+                return false;
+            return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Diagnostics.CodeAnalysis;
+using stdnative = System;
+
+namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers {
+using Autodesk.Max.Wrappers;
+
+using IApertureBitmapAccess = global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.IApertureBitmapAccess;
+using RGBValue = global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue;
+
+internal interface IUnmanagedContainerIApertureBitmapAccess
+{
+	/// <summary>
+	/// Both accessors in this file return types nested in the aperture sampler scope, selected by
+	/// alias.
+	/// </summary>
+	unsafe IApertureBitmapAccess* unmanagedIApertureBitmapAccess();
+}
+
+internal interface IUnmanagedContainerRGBValue
+{
+	unsafe RGBValue* unmanagedRGBValue();
+}
+
+
+}

@@ -1,0 +1,21 @@
+using System.Diagnostics.CodeAnalysis;
+using stdnative = System;
+
+namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers {
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MaxSDK.NotificationAPI.Wrappers;
+
+using ContainerTypeAndIndex = global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex;
+
+
+internal interface IUnmanagedContainerContainerTypeAndIndex
+{
+	/// <summary>
+	/// Nested type of the parameter-block data, exposed here so the notification wrappers can reach
+	/// it.
+	/// </summary>
+	unsafe ContainerTypeAndIndex* unmanagedContainerTypeAndIndex();
+}
+
+
+}

@@ -1,0 +1,122 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util;
+
+
+
+
+
+namespace Autodesk.Max.MaxSDK.Util.Wrappers
+{
+
+public partial class Exception : IImplementable, IUnmanagedContainerException, IException
+{
+    unsafe private global::MaxSDK.Util.Exception* unmanaged_;
+    protected Boolean owning_;
+
+    /// <summary>
+    /// When owning is true, this wrapper frees the native object on Dispose. Pass false for
+    /// pointers owned elsewhere.
+    /// </summary>
+    unsafe public Exception(global::MaxSDK.Util.Exception* @unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    {
+        this.unmanaged_ = @unmanaged;
+        this.owning_ = owning;
+    }
+
+    private void _xFinalise()
+    {
+        this._xCleanup();
+    }
+
+    virtual unsafe public global::MaxSDK.Util.Exception* unmanaged()
+    {
+        return unmanaged_;
+    }
+
+    /// <summary>
+    /// Null yields a null pointer. Otherwise Implementation must be an
+    /// IUnmanagedContainerException, or the cast throws.
+    /// </summary>
+    unsafe public static global::MaxSDK.Util.Exception* __ConvertToUnmanaged(IException @managed)
+    {
+        if (@managed == null)
+            return ((global::MaxSDK.Util.Exception*)0);
+        else
+            return ((IUnmanagedContainerException)((IImplementable)@managed).Implementation).unmanagedException();
+    }
+
+    virtual public unsafe global::MaxSDK.Util.Exception* unmanagedException()
+    {
+        return this.unmanaged();
+    }
+
+    virtual public unsafe IntPtr NativePointer
+    {
+        get
+        {
+            return (IntPtr)(void*)this.unmanaged();
+        }
+    }
+
+    virtual public Object Implementation
+    {
+        get
+        {
+            return this;
+        }
+    }
+
+    /// <summary>
+    /// Hashing by native address makes wrappers of one native error object compare equal.
+    /// </summary>
+    public override unsafe Int32 GetHashCode()
+    {
+        return ((IntPtr)(void*)this.unmanaged()).GetHashCode();
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    virtual public Boolean Equals(IException other)
+    {
+        if (other == null)
+            return false;
+        return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override Boolean Equals(Object obj)
+    {
+        if (obj == null)
+            return false;
+        return Equals((IException)obj);
+    }
+
+    virtual unsafe public IException Assign(IException param0)
+    {
+        // A null param0 is passed on as a null pointer. The result is non-owning, so disposing it
+        // leaves the native object alive.
+        return new Autodesk.Max.MaxSDK.Util.Wrappers.Exception(Module1.Exception_Assign(unmanaged(), __ConvertToUnmanaged(param0)), false);
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] Boolean A_0)
+    {
+        if (A_0)
+        {
+            this._xFinalise();
+        }
+        else
+        {
+            this._xFinalise();
+        }
+    }
+
+    public void Dispose()
+    {
+        this.Dispose(true);
+        System.GC.SuppressFinalize(this);
+    }
+}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+#if NETFRAMEWORK
+using global::System.Runtime.ExceptionServices;
+#endif
+using Autodesk.Max;
+namespace Autodesk.Max.ToneOperator.Wrappers
+{
+	public class ThreadedProcessor : IImplementable, IUnmanagedContainerThreadedProcessor, IThreadedProcessor
+	{
+		private void Destruct() {}
+		private unsafe global::ToneOperator.ThreadedProcessor* unmanaged_;
+		protected bool owning_;
+		public unsafe ThreadedProcessor(global::ToneOperator.ThreadedProcessor* unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) { this.unmanaged_ = unmanaged; this.owning_ = owning; }
+		public virtual unsafe global::ToneOperator.ThreadedProcessor* unmanaged() {return this.unmanaged_;}
+		public static unsafe global::ToneOperator.ThreadedProcessor* __ConvertToUnmanaged(IThreadedProcessor managed) { return managed == null ? null : ((IUnmanagedContainerThreadedProcessor)((IImplementable)managed).Implementation).unmanagedThreadedProcessor(); }
+		public virtual unsafe global::ToneOperator.ThreadedProcessor* unmanagedThreadedProcessor() { return this.unmanaged(); }
+		public virtual unsafe nint NativePointer {get { return (nint)this.unmanaged(); } }
+		public virtual object Implementation { get { return this; } }
+		public override unsafe int GetHashCode() { return ((nint)this.unmanaged()).GetHashCode();}
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual bool Equals(IThreadedProcessor other) {  if (other == null) return false; return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode(); }
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool Equals(object obj) { return obj == null ? false : this.Equals((IThreadedProcessor)obj); }
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
+		public void Dispose(){ Dispose(true); GC.SuppressFinalize(this); }
+	}
+}

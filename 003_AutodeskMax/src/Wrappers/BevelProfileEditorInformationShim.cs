@@ -1,0 +1,141 @@
+using System;
+using System.Runtime.InteropServices;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers
+{
+	/// <summary>
+	/// Standalone wrapper over a raw pointer; the owning flag is stored but nothing here releases
+	/// the native object.
+	/// </summary>
+	public class BevelProfileEditorInformation : Autodesk.Max.IImplementable, IUnmanagedContainerBevelProfileEditorInformation, Autodesk.Max.IBevelProfileEditorInformation
+	{
+		private unsafe global::BevelProfileEditorInformation* unmanaged_;
+		protected bool owning_;
+		
+		public unsafe BevelProfileEditorInformation (global::BevelProfileEditorInformation* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
+		{
+			unmanaged_ = @unmanaged;
+			owning_ = owning;
+		}
+		
+		public virtual unsafe global::BevelProfileEditorInformation* @unmanaged() 
+		{
+			return unmanaged_;
+		}
+		public static unsafe global::BevelProfileEditorInformation* __ConvertToUnmanaged(Autodesk.Max.IBevelProfileEditorInformation managed)
+		{
+			if(managed==null)
+				return null;
+			// The argument's Implementation must be a BevelProfileEditorInformation container or
+			// the cast throws.
+			return ((IUnmanagedContainerBevelProfileEditorInformation)((IImplementable)managed).Implementation).unmanagedBevelProfileEditorInformation();
+		}
+
+				
+		public virtual unsafe global::BevelProfileEditorInformation* unmanagedBevelProfileEditorInformation() 
+		{
+			return this.@unmanaged();
+		}
+				
+		public virtual unsafe IntPtr NativePointer 
+		{ 
+			get
+			{
+				return new IntPtr((void*)this.@unmanaged());
+			}
+		}
+
+		public virtual object Implementation 
+		{ 
+			get
+			{
+				return this;
+			}
+		}
+
+		/// <summary>
+		/// Hash of the native address, so wrappers over one object share a hash and a null pointer
+		/// hashes to zero.
+		/// </summary>
+		public override unsafe int GetHashCode() 
+		{
+			IntPtr ptr = new IntPtr((void*)this.@unmanaged());
+			return ptr.GetHashCode();
+		}
+		
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual bool Equals(Autodesk.Max.IBevelProfileEditorInformation other) 
+		{
+			if (other == null) 
+				return false;
+			// Compares hash codes, so equality means the same native pointer as seen through the
+			// other wrapper's Implementation.
+			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool Equals(object obj) 
+		{
+			// The cast throws for a non-null object of an unrelated type.
+			if (obj != null) 
+				return Equals((Autodesk.Max.IBevelProfileEditorInformation)obj);
+			return false;
+		}
+		
+		/// <summary>
+		/// Intentionally empty body; SuppressFinalize in Dispose still runs.
+		/// </summary>
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+		}
+		
+		public void Dispose()
+		{
+			this.Dispose(true);
+			System.GC.SuppressFinalize(this);
+		}
+	}
+
+	public class CustomMarshalerBevelProfileCurveUser : ICustomMarshaler {
+
+		private static CustomMarshalerBevelProfileCurveUser instance;
+		/// <summary>
+		/// Cookie ignored; a single shared marshaler, lazily created without a lock.
+		/// </summary>
+		public static ICustomMarshaler GetInstance(System.String pstrCookie)
+		{
+			if (instance == null)
+			{
+				instance = new CustomMarshalerBevelProfileCurveUser();
+			}
+			return instance;
+		}
+
+		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		{
+			if (managed == null)	return IntPtr.Zero;
+			return (IntPtr)(BevelProfileCurveUser.__ConvertToUnmanaged((Autodesk.Max.IBevelProfileCurveUser)managed));
+		}
+
+		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		{
+			if (unmanaged == IntPtr.Zero)	return null;
+			// Always wraps as non-owning, leaving the native object's lifetime to native code.
+			return (Object)new BevelProfileCurveUser ((global::BevelProfileCurveUser*)unmanaged.ToPointer(), false);
+		}
+
+		public virtual int GetNativeDataSize()
+		{
+			return 8;
+		}
+
+		public virtual void CleanUpManagedData(object managed)
+		{
+		}
+		public virtual void CleanUpNativeData(IntPtr unmanaged)
+		{
+		}
+	}
+}
+
+// eof

@@ -1,0 +1,34 @@
+using ManagedServices;
+using System.Runtime.InteropServices;
+
+namespace Autodesk.Max.Wrappers {
+	/// <summary>
+	/// Marshaler for ICreateInstanceCallParam; a null reference and a zero pointer map to each
+	/// other.
+	/// </summary>
+	public class CustomMarshalerCreateInstanceCallParam : ICustomMarshaler {
+		private static CustomMarshalerCreateInstanceCallParam instance;
+		public static ICustomMarshaler GetInstance(string _) {
+			// The cookie string is ignored, so every caller shares one instance.
+			if (instance == null) instance = new CustomMarshalerCreateInstanceCallParam();
+			return instance;
+		}
+		public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) {
+			if (managed == null) return System.IntPtr.Zero;
+			return (System.IntPtr)CreateInstanceCallParam.__ConvertToUnmanaged((Autodesk.Max.ICreateInstanceCallParam)managed);
+		}
+		public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) {
+			if (unmanaged == System.IntPtr.Zero) return null;
+			else return new CreateInstanceCallParam((global::CreateInstanceCallParam*)unmanaged.ToPointer(), false);
+		}
+		/// <summary>
+		/// Eight bytes is the size of a pointer in a 64-bit process.
+		/// </summary>
+		public virtual int GetNativeDataSize() => 8;
+		/// <summary>
+		/// Marshaling only converts pointers, so no cleanup is needed.
+		/// </summary>
+		public virtual void CleanUpManagedData(object _) {}
+		public virtual void CleanUpNativeData(System.IntPtr _) {}
+	}
+}

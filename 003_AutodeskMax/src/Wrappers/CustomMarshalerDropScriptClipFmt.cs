@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Util.Wrappers;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.Wrappers;
+
+namespace Autodesk.Max.Wrappers
+{
+	/// <summary>
+	/// Marshals IDropScriptClipFmt to and from its native pointer. Wrappers it creates never own
+	/// the native object.
+	/// </summary>
+	public class CustomMarshalerDropScriptClipFmt : ICustomMarshaler
+	{
+		private static CustomMarshalerDropScriptClipFmt instance;
+
+		public static ICustomMarshaler GetInstance(string A_0)
+		{
+			if (instance == null)
+			{
+				instance = new CustomMarshalerDropScriptClipFmt();
+			}
+			return instance;
+		}
+
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
+		{
+			IntPtr result;
+			if (managed == null)
+			{
+				result = IntPtr.Zero;
+			}
+			else
+			{
+				result = (IntPtr)DropScriptClipFmt.__ConvertToUnmanaged((IDropScriptClipFmt)managed);
+			}
+			return result;
+		}
+
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
+		{
+			DropScriptClipFmt result;
+			if (unmanaged == IntPtr.Zero)
+			{
+				result = null;
+			}
+			else
+			{
+				// Passing false keeps ownership on the native side, so this wrapper never frees
+				// the object.
+				result = new DropScriptClipFmt((global::DropScriptClipFmt*)unmanaged.ToPointer(), false);
+			}
+			return result;
+		}
+
+		public virtual int GetNativeDataSize()
+		{
+			// 8 bytes, the size of one pointer in a 64-bit process.
+			return 8;
+		}
+
+		/// <summary>
+		/// Marshaling allocates nothing, so there is nothing to clean up.
+		/// </summary>
+		public virtual void CleanUpManagedData(object A_0)
+		{
+		}
+
+		public virtual void CleanUpNativeData(IntPtr A_0)
+		{
+		}
+	}
+}

@@ -1,0 +1,50 @@
+namespace Autodesk.Max.Wrappers
+{
+  public unsafe class CustomMarshalerEP_NormalFlipMouseProc : global::System.Runtime.InteropServices.ICustomMarshaler
+  {
+    private static CustomMarshalerEP_NormalFlipMouseProc instance = null;
+    
+    /// <summary>
+    /// A_0 is ignored, so every call site shares the instance made on first use.
+    /// </summary>
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+    {
+      if (instance == null)
+        instance = new CustomMarshalerEP_NormalFlipMouseProc();
+      return instance;
+    }
+    
+    public virtual nint MarshalManagedToNative(object managed)
+    {
+      if (managed == null)
+        return global::System.IntPtr.Zero;
+      // Hands back the wrapper's existing pointer without allocating.
+      return ((nint)(global::Autodesk.Max.Wrappers.EP_NormalFlipMouseProc.__ConvertToUnmanaged((global::Autodesk.Max.IEP_NormalFlipMouseProc)managed)));
+    }
+    
+    public virtual object MarshalNativeToManaged(global::System.IntPtr unmanaged)
+    {
+      if (unmanaged == global::System.IntPtr.Zero)
+        return null;
+      // A new non-owning wrapper per call; results for the same pointer are distinct objects.
+      return new global::Autodesk.Max.Wrappers.EP_NormalFlipMouseProc(((global::EP_NormalFlipMouseProc*)(unmanaged.ToPointer())), false);
+    }
+    
+    public virtual int GetNativeDataSize()
+    {
+      // Eight bytes, one pointer in a 64-bit process.
+      return 8;
+    }
+    
+    public virtual void CleanUpManagedData(object A_0)
+    {
+    }
+    
+    /// <summary>
+    /// Empty because marshaling to native allocates nothing.
+    /// </summary>
+    public virtual void CleanUpNativeData(nint A_0)
+    {
+    }
+  }
+}

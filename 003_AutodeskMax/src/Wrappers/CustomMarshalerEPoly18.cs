@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK.Wrappers;
+
+namespace Autodesk.Max.Wrappers
+{
+    /// <summary>
+    /// Custom marshaler for IEPoly18 parameters. GetInstance returns one shared instance whatever
+    /// cookie is passed.
+    /// </summary>
+    public unsafe class CustomMarshalerEPoly18 : ICustomMarshaler
+    {
+        public static ICustomMarshaler GetInstance(String pstrCookie)
+        {
+            if (instance == null)
+                instance = new CustomMarshalerEPoly18();
+
+            return instance;
+        }
+
+        public virtual IntPtr MarshalManagedToNative(Object managed)
+        {
+            if(managed == null) 
+                return IntPtr.Zero;
+            else 
+                return new IntPtr(EPoly18.__ConvertToUnmanaged((IEPoly18)managed));
+        }
+
+        /// <summary>
+        /// A zero pointer gives null. Otherwise the native object gets a wrapper created with
+        /// owning set to false.
+        /// </summary>
+        public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        {
+            if(unmanaged == IntPtr.Zero) 
+                return null;
+            else 
+                return new EPoly18((global::EPoly18*)unmanaged.ToPointer(), false);
+        }
+
+        /// <summary>
+        /// Eight bytes, the size of one native pointer in a 64-bit process.
+        /// </summary>
+        public virtual int GetNativeDataSize()
+        {
+            return 8;
+        }
+
+        /// <summary>
+        /// Both cleanup hooks are empty, so releasing the native object is left to the wrapper's
+        /// own Dispose.
+        /// </summary>
+        public virtual void CleanUpManagedData(Object ManagedObj)
+        {
+        }
+
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
+        {
+        }
+
+        private static CustomMarshalerEPoly18 instance;
+    } // CustomMarshalerEPoly18
+
+} // namespace Autodesk.Max.Wrappers

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Autodesk.Max.Wrappers
+{
+    /// <summary>
+    /// Converts between IEdge objects and native Edge pointers for interop calls.
+    /// </summary>
+    public class CustomMarshalerEdge : ICustomMarshaler
+    {
+        private static CustomMarshalerEdge instance;
+        /// <summary>
+        /// The cookie is ignored, and later calls reuse the instance made by the first call.
+        /// </summary>
+        public static ICustomMarshaler GetInstance(String pstrCookie)
+        {
+            if (instance == null)
+            {
+                instance = new CustomMarshalerEdge();
+            }
+            return instance;
+        }
+
+        unsafe public virtual IntPtr MarshalManagedToNative(Object managed)
+        {
+            return (managed == null) ? IntPtr.Zero : (IntPtr) Wrappers.Edge.__ConvertToUnmanaged((Autodesk.Max.IEdge) managed);
+        }
+
+        unsafe public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        {
+            // A zero pointer yields null, not a wrapper around address zero.
+            return (unmanaged == IntPtr.Zero) ? null : new Wrappers.Edge((global::Edge*) unmanaged.ToPointer(), false);
+        }
+
+        public virtual int GetNativeDataSize()
+        { 
+            return 8; 
+        }
+
+        public virtual void CleanUpManagedData(Object ManagedObj)
+        {
+        }
+
+        public virtual void CleanUpNativeData(IntPtr pNativeData)
+        {
+        }
+    } 
+}

@@ -1,0 +1,52 @@
+namespace Autodesk.Max.Wrappers
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    using Autodesk.Max;
+
+    /// <summary>
+    /// Marshals IIICEFlowFileBirthSetup references across interop as a single native pointer.
+    /// </summary>
+    public unsafe class CustomMarshalerIICEFlowFileBirthSetup: ICustomMarshaler
+	{
+	    private static CustomMarshalerIICEFlowFileBirthSetup instance;
+		/// <summary>
+		/// The cookie is ignored; every caller shares one lazily created instance.
+		/// </summary>
+		public static ICustomMarshaler GetInstance(string cookie)
+		{
+		    if (CustomMarshalerIICEFlowFileBirthSetup.instance == null)
+		        CustomMarshalerIICEFlowFileBirthSetup.instance = new CustomMarshalerIICEFlowFileBirthSetup();
+		    return CustomMarshalerIICEFlowFileBirthSetup.instance;
+		}
+
+		public IntPtr MarshalManagedToNative(object managed)
+		{
+			return (IntPtr) IICEFlowFileBirthSetup.__ConvertToUnmanaged((Autodesk.Max.IIICEFlowFileBirthSetup) managed);
+		}
+
+		public object MarshalNativeToManaged(IntPtr unmanaged)
+		{
+		    if (unmanaged == IntPtr.Zero)
+				return null;
+			// Passes false for owning, so the wrapper does not take ownership of the native
+			// object.
+			return new Autodesk.Max.Wrappers.IICEFlowFileBirthSetup((global::IICEFlowFileBirthSetup*) unmanaged.ToPointer(), false);
+		}
+
+		public int GetNativeDataSize()
+		{
+			// One pointer wide: 4 bytes in a 32-bit process, 8 in a 64-bit one.
+			return Marshal.SizeOf(typeof(IntPtr));
+		}
+
+		public void CleanUpManagedData(object obj)
+		{
+		}
+
+		public void CleanUpNativeData(IntPtr obj)
+		{
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Autodesk.Max.Wrappers {
+	// IPainterCanvasInterface_V5_1
+	public class CustomMarshalerIPainterCanvasInterface_V5_1 : ICustomMarshaler {
+		/// <summary>
+		/// One shared instance serves every marshalled parameter of this type.
+		/// </summary>
+		static CustomMarshalerIPainterCanvasInterface_V5_1 instance;
+
+		/// <summary>
+		/// The cookie string is ignored, so all uses get the same instance.
+		/// </summary>
+		public static ICustomMarshaler GetInstance(string _) {
+			if(instance == null) instance = new CustomMarshalerIPainterCanvasInterface_V5_1();
+			return instance;
+		}
+
+		public unsafe IntPtr MarshalManagedToNative(object managed) {
+			if(managed == null) return IntPtr.Zero;
+			// The cast throws if the object does not implement IIPainterCanvasInterface_V5_1.
+			return (IntPtr)IPainterCanvasInterface_V5_1.__ConvertToUnmanaged((Autodesk.Max.IIPainterCanvasInterface_V5_1)managed);
+		}
+
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
+			if(unmanaged == IntPtr.Zero) return null;
+			// Each call builds a new wrapper, so the same pointer never yields the same object
+			// twice.
+			return new IPainterCanvasInterface_V5_1((global::IPainterCanvasInterface_V5_1*)unmanaged.ToPointer());
+		}
+
+		/// <summary>
+		/// Eight bytes, one pointer in a 64-bit process.
+		/// </summary>
+		public int GetNativeDataSize() {
+			return 8;
+		}
+		public void CleanUpManagedData(object obj) {}
+		public void CleanUpNativeData(IntPtr ptr) {}
+	}
+}

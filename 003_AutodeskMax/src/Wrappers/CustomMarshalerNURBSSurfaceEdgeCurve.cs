@@ -1,0 +1,64 @@
+using System;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers
+{
+    public unsafe class CustomMarshalerNURBSSurfaceEdgeCurve : System.Runtime.InteropServices.ICustomMarshaler
+    {
+        private static CustomMarshalerNURBSSurfaceEdgeCurve instance;
+
+        /// <summary>
+        /// The runtime passes the marshal cookie here; it is ignored, so every call shares one
+        /// instance.
+        /// </summary>
+        public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string A_0)
+        {
+            if (instance == null)
+            {
+                instance = new CustomMarshalerNURBSSurfaceEdgeCurve();
+            }
+            return instance;
+        }
+
+        public virtual System.IntPtr MarshalManagedToNative(object managed)
+        {
+            System.IntPtr result;
+            // Null becomes a zero pointer; any other object must implement INURBSSurfaceEdgeCurve
+            // or the cast throws.
+            if (managed == null)
+                result = System.IntPtr.Zero;
+            else
+            {
+                result = (System.IntPtr)NURBSSurfaceEdgeCurve.__ConvertToUnmanaged((INURBSSurfaceEdgeCurve)managed);
+            }
+            return result;
+        }
+
+        public virtual object MarshalNativeToManaged(System.IntPtr unmanaged)
+        {
+            NURBSSurfaceEdgeCurve result;
+            // Zero comes back as null, not as a wrapper around a null pointer.
+            if (unmanaged == System.IntPtr.Zero)
+                result = null;
+            else
+            {
+                result = new NURBSSurfaceEdgeCurve((global::NURBSSurfaceEdgeCurve*)unmanaged.ToPointer(), false);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Eight bytes is the size of a native pointer in a 64-bit process.
+        /// </summary>
+        public virtual int GetNativeDataSize() => 8;
+
+        public virtual void CleanUpManagedData(object A_0)
+        {
+        }
+
+        public virtual void CleanUpNativeData(System.IntPtr A_0)
+        {
+        }
+    }
+
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+#if NETFRAMEWORK
+using global::System.Runtime.ExceptionServices;
+#endif
+using Autodesk.Max;
+namespace Autodesk.Max.Wrappers
+{
+	public class CustomMarshalerThunkClass : ICustomMarshaler
+	{
+		private static CustomMarshalerThunkClass instance;
+		public static ICustomMarshaler GetInstance(string cookie) { if (instance == null) instance = new CustomMarshalerThunkClass(); return instance; }
+		public virtual unsafe nint MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (nint)ThunkClass.__ConvertToUnmanaged((IThunkClass)managed); }
+		public virtual unsafe object MarshalNativeToManaged(nint unmanaged) { return (unmanaged == IntPtr.Zero ? null : new ThunkClass((global::ThunkClass*)unmanaged, false)); }
+		public virtual int GetNativeDataSize() { return 8; }
+		public virtual void CleanUpManagedData(object managed) {}
+		public virtual void CleanUpNativeData(nint unmanaged) {}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers
+{
+	/// <summary>
+	/// Singleton marshaler that hands a ViewExp13 across as a native pointer, with null and the
+	/// zero pointer mapping to each other.
+	/// </summary>
+	public class CustomMarshalerViewExp13 : ICustomMarshaler
+	{
+		private static CustomMarshalerViewExp13 instance;
+
+		/// <summary>
+		/// The cookie is ignored; every caller shares one lazily created instance.
+		/// </summary>
+		public static ICustomMarshaler GetInstance(string cookie)
+		{
+			if (instance == null)
+			{
+				instance = new CustomMarshalerViewExp13();
+			}
+			return instance;
+		}
+
+		public virtual IntPtr MarshalManagedToNative(object managed)
+		{
+			if (managed == null)
+				return IntPtr.Zero;
+			unsafe
+			{
+				return (IntPtr)ViewExp13.__ConvertToUnmanaged((IViewExp13)managed);
+			}
+		}
+
+		public virtual object MarshalNativeToManaged(IntPtr unmanaged)
+		{
+			if (unmanaged == IntPtr.Zero)
+				return null;
+			unsafe
+			{
+				// Each call builds a fresh wrapper with owning set to false.
+				return new ViewExp13((global::ViewExp13*)unmanaged.ToPointer(), false);
+			}
+		}
+
+		public virtual int GetNativeDataSize()
+		{
+			// Eight bytes, the size of one pointer in a 64-bit process.
+			return 8;
+		}
+
+		public virtual void CleanUpManagedData(object managedObj)
+		{
+		}
+
+		public virtual void CleanUpNativeData(IntPtr nativeData)
+		{
+		}
+	}
+}

@@ -1,0 +1,1166 @@
+namespace Autodesk.Max.Wrappers
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  public partial class MaxNetFile : Autodesk.Max.IImplementable , IUnmanagedContainerMaxNetFile , Autodesk.Max.IMaxNetFile
+  {
+    /// <summary>
+    /// owning_ decides whether this wrapper frees the native block. Wrappers made by the
+    /// marshalers, or returned from accessors such as HServer, pass false.
+    /// </summary>
+    private unsafe global::MaxNetFile* unmanaged_;
+    protected Boolean owning_;
+
+    public unsafe MaxNetFile(global::MaxNetFile* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    {
+      this.unmanaged_ = unmanaged;
+      this.owning_ = owning;
+    }
+
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    public virtual unsafe global::MaxNetFile* @unmanaged()
+    {
+      return (global::MaxNetFile*) (this.unmanaged_);
+    }
+
+    public static unsafe global::MaxNetFile* __ConvertToUnmanaged(Autodesk.Max.IMaxNetFile managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      // Null maps to a null native pointer. Any other object must return an
+      // IUnmanagedContainerMaxNetFile from Implementation, or the cast throws
+      // InvalidCastException. The existing pointer is returned; nothing is copied.
+      return ((IUnmanagedContainerMaxNetFile)(managed.Implementation)).unmanagedMaxNetFile();
+    }
+      
+    public virtual unsafe global::MaxNetFile* unmanagedMaxNetFile()
+    {
+      return ((global::MaxNetFile*) (this.@unmanaged()));
+    }
+
+    public virtual unsafe IntPtr NativePointer
+    {
+      get
+      {
+        return ((System.IntPtr) (this.@unmanaged()));
+      }
+    }
+
+    public virtual Object Implementation
+    {
+      get
+      {
+        return this;
+      }
+    }
+
+    /// <summary>
+    /// The hash is derived only from the native address, so it stays stable for as long as the
+    /// pointer is unchanged.
+    /// </summary>
+    public override unsafe int GetHashCode()
+    {
+      IntPtr nativePtr = ((System.IntPtr) (this.@unmanaged()));
+      return (nativePtr.GetHashCode());
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual Boolean Equals(Autodesk.Max.IMaxNetFile other)
+    {
+      if (((object) (other)) == (null))
+      {
+        return (false != false);
+      }
+      // Equality is by native address, through the hash codes of the two pointers, not by managed
+      // reference. Two wrappers built over the same pointer are equal. The other object must
+      // expose an Implementation whose hash code is its pointer's hash.
+      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override Boolean Equals(Object obj)
+    {
+      // A non-null argument that is not an IMaxNetFile throws InvalidCastException here instead of
+      // returning false.
+      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IMaxNetFile) (obj)))) : (false != false);
+    }
+
+    /// <summary>
+    /// This acts on this wrapper's native object in place.
+    /// </summary>
+    public virtual unsafe void Reset()
+    {
+      global::Module1.bhtx(((global::MaxNetFile*) (this.@unmanaged())));
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      // Both branches run the same release, because the only resource is the native block.
+      if (disposing)
+      {
+        this.__MarshalFree();
+        return;
+      }
+      this.__MarshalFree();
+    }
+
+    public void Dispose()
+    {
+      // The release runs before SuppressFinalize, so it has already happened by the time
+      // finalization is switched off.
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+  }
+
+  public partial class MaxNetEngine : Autodesk.Max.Wrappers.MaxNetFile , IUnmanagedContainerMaxNetEngine , Autodesk.Max.IMaxNetEngine
+  {
+    /// <summary>
+    /// The MaxNetEngine pointer is stored as a MaxNetFile pointer at the same address. This relies
+    /// on the engine's native layout beginning with MaxNetFile.
+    /// </summary>
+    public unsafe MaxNetEngine(global::MaxNetEngine* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning) : 
+        base(((global::MaxNetFile*) (unmanaged)), owning)
+    {
+    }
+
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    /// <summary>
+    /// This hides the base member rather than overriding it. A call through a MaxNetFile reference
+    /// still returns the same address, only typed as MaxNetFile*.
+    /// </summary>
+    public new virtual unsafe global::MaxNetEngine* @unmanaged()
+    {
+      return (global::MaxNetEngine*) (base.@unmanaged());
+    }
+
+    public new static unsafe global::MaxNetEngine* __ConvertToUnmanaged(Autodesk.Max.IMaxNetEngine managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      return ((IUnmanagedContainerMaxNetEngine)(managed.Implementation)).unmanagedMaxNetEngine();
+    }
+      
+    public new virtual unsafe global::MaxNetEngine* unmanagedMaxNetEngine()
+    {
+      return ((global::MaxNetEngine*) (this.@unmanaged()));
+    }
+
+    /// <summary>
+    /// A null status is sent as a null native pointer, and the native call decides what that means.
+    /// The result is the native call's own success flag.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteNetStatus(Autodesk.Max.INetworkStatus status)
+    {
+      global::NetworkStatus* __currentValue1 = default(global::NetworkStatus*);
+      if (((object) (status)) != (null))
+      {
+        __currentValue1 = NetworkStatus.__ConvertToUnmanaged(status);
+      }
+      else
+      {
+        __currentValue1 = ((global::NetworkStatus*) (null));
+      }
+      return global::Module1.bhuk(((global::MaxNetEngine*) (this.@unmanaged())), ((global::NetworkStatus*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteCfg(Autodesk.Max.IConfigurationBlock cfg)
+    {
+      global::ConfigurationBlock* __currentValue1 = default(global::ConfigurationBlock*);
+      if (((object) (cfg)) != (null))
+      {
+        __currentValue1 = ConfigurationBlock.__ConvertToUnmanaged(cfg);
+      }
+      else
+      {
+        __currentValue1 = ((global::ConfigurationBlock*) (null));
+      }
+      return global::Module1.bhuj(((global::MaxNetEngine*) (this.@unmanaged())), ((global::ConfigurationBlock*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteAlertData(Autodesk.Max.IAlertData alerts)
+    {
+      global::AlertData* __currentValue1 = default(global::AlertData*);
+      if (((object) (alerts)) != (null))
+      {
+        __currentValue1 = AlertData.__ConvertToUnmanaged(alerts);
+      }
+      else
+      {
+        __currentValue1 = ((global::AlertData*) (null));
+      }
+      return global::Module1.bhui(((global::MaxNetEngine*) (this.@unmanaged())), ((global::AlertData*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteJobText(Autodesk.Max.ICJobText jobText)
+    {
+      // There is no explicit null branch here. A null jobText goes straight through
+      // CJobText.__ConvertToUnmanaged, unlike the other arguments.
+      return global::Module1.bhuh(((global::MaxNetEngine*) (this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteSceneInfo(Autodesk.Max.ISceneInfo info)
+    {
+      global::SceneInfo* __currentValue1 = default(global::SceneInfo*);
+      if (((object) (info)) != (null))
+      {
+        __currentValue1 = SceneInfo.__ConvertToUnmanaged(info);
+      }
+      else
+      {
+        __currentValue1 = ((global::SceneInfo*) (null));
+      }
+      return global::Module1.bhug(((global::MaxNetEngine*) (this.@unmanaged())), ((global::SceneInfo*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteWeekSchedule(Autodesk.Max.IWeekSchedule ws)
+    {
+      global::WeekSchedule* __currentValue1 = default(global::WeekSchedule*);
+      if (((object) (ws)) != (null))
+      {
+        __currentValue1 = WeekSchedule.__ConvertToUnmanaged(ws);
+      }
+      else
+      {
+        __currentValue1 = ((global::WeekSchedule*) (null));
+      }
+      return global::Module1.bhuf(((global::MaxNetEngine*) (this.@unmanaged())), ((global::WeekSchedule*) (__currentValue1)));
+    }
+
+    /// <summary>
+    /// The native block of the caller-supplied object is handed to the native call. A null argument
+    /// goes through as a null pointer, and the result is the native call's success flag.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadNetStatus(Autodesk.Max.INetworkStatus status)
+    {
+      global::NetworkStatus* __currentValue1 = default(global::NetworkStatus*);
+      if (((object) (status)) != (null))
+      {
+        __currentValue1 = NetworkStatus.__ConvertToUnmanaged(status);
+      }
+      else
+      {
+        __currentValue1 = ((global::NetworkStatus*) (null));
+      }
+      return global::Module1.bhue(((global::MaxNetEngine*) (this.@unmanaged())), ((global::NetworkStatus*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadCfg(Autodesk.Max.IConfigurationBlock cfg)
+    {
+      global::ConfigurationBlock* __currentValue1 = default(global::ConfigurationBlock*);
+      if (((object) (cfg)) != (null))
+      {
+        __currentValue1 = ConfigurationBlock.__ConvertToUnmanaged(cfg);
+      }
+      else
+      {
+        __currentValue1 = ((global::ConfigurationBlock*) (null));
+      }
+      return global::Module1.bhud(((global::MaxNetEngine*) (this.@unmanaged())), ((global::ConfigurationBlock*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadAlertData(Autodesk.Max.IAlertData alerts)
+    {
+      global::AlertData* __currentValue1 = default(global::AlertData*);
+      if (((object) (alerts)) != (null))
+      {
+        __currentValue1 = AlertData.__ConvertToUnmanaged(alerts);
+      }
+      else
+      {
+        __currentValue1 = ((global::AlertData*) (null));
+      }
+      return global::Module1.bhuc(((global::MaxNetEngine*) (this.@unmanaged())), ((global::AlertData*) (__currentValue1)));
+    }
+    
+    /// <summary>
+    /// Each read calls into native code, so the value can change between two reads.
+    /// </summary>
+    public virtual unsafe int ReadJobTextCount
+    {
+      get
+      {
+        return (global::Module1.bhub(((global::MaxNetEngine*) (this.@unmanaged()))));
+      }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadJobText(Autodesk.Max.ICJobText jobText)
+    {
+      return global::Module1.bhua(((global::MaxNetEngine*) (this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadSceneInfo(Autodesk.Max.ISceneInfo info)
+    {
+      global::SceneInfo* __currentValue1 = default(global::SceneInfo*);
+      if (((object) (info)) != (null))
+      {
+        __currentValue1 = SceneInfo.__ConvertToUnmanaged(info);
+      }
+      else
+      {
+        __currentValue1 = ((global::SceneInfo*) (null));
+      }
+      return global::Module1.bhtz(((global::MaxNetEngine*) (this.@unmanaged())), ((global::SceneInfo*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadWeekSchedule(Autodesk.Max.IWeekSchedule ws)
+    {
+      global::WeekSchedule* __currentValue1 = default(global::WeekSchedule*);
+      if (((object) (ws)) != (null))
+      {
+        __currentValue1 = WeekSchedule.__ConvertToUnmanaged(ws);
+      }
+      else
+      {
+        __currentValue1 = ((global::WeekSchedule*) (null));
+      }
+      return global::Module1.bhty(((global::MaxNetEngine*) (this.@unmanaged())), ((global::WeekSchedule*) (__currentValue1)));
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      if (disposing)
+      {
+        // The try/finally makes the base level release its share even if this level's free throws.
+        try
+        {
+          this.__MarshalFree();
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+        return;
+      }
+      try
+      {
+        this.__MarshalFree();
+      }
+      finally
+      {
+        base.Dispose(false);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Used by the interop layer to turn IMaxNetEngine arguments and results into raw pointers and
+  /// back. It only passes pointers through and never copies the native object.
+  /// </summary>
+  public class CustomMarshalerMaxNetEngine : System.Runtime.InteropServices.ICustomMarshaler
+  {
+    private static CustomMarshalerMaxNetEngine instance;
+    
+    /// <summary>
+    /// The cookie is ignored. The instance holds no state, so if concurrent first calls each create
+    /// one, which instance a caller gets makes no difference.
+    /// </summary>
+    public static ICustomMarshaler GetInstance(string pstrCookie)
+    {
+      if (((object) (instance)) == (null))
+      {
+        instance = new CustomMarshalerMaxNetEngine();
+      }
+      return instance;
+    }
+
+    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return (System.IntPtr.Zero);
+      }
+      // The wrapper's existing native pointer is returned with no copy, which is why
+      // CleanUpNativeData has nothing to release.
+      global::MaxNetEngine* __currentValue1 = MaxNetEngine.__ConvertToUnmanaged(((Autodesk.Max.IMaxNetEngine) (managed)));
+      return (System.IntPtr) (__currentValue1);
+    }
+
+    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    {
+      if ((unmanaged) == (System.IntPtr.Zero))
+      {
+        return (null);
+      }
+      // The wrapper is created with owning false. Disposing it never frees the native object,
+      // which stays with whoever handed the pointer over. IntPtr.Zero becomes null rather than a
+      // wrapper around a null pointer.
+      return new MaxNetEngine(((global::MaxNetEngine*) (unmanaged)), (false != false));
+    }
+
+    public virtual Int32 GetNativeDataSize()
+    {
+      // The native data is a single pointer: 8 bytes in a 64-bit process, 4 in a 32-bit one.
+      return (((int) (System.IntPtr.Size)));
+    }
+
+    /// <summary>
+    /// Wrappers produced by this marshaler never own their pointer, so there is nothing to release.
+    /// </summary>
+    public virtual void CleanUpManagedData(Object managedObj)
+    {
+    }
+
+    public virtual void CleanUpNativeData(IntPtr nativeData)
+    {
+    }
+  }
+
+  public class CustomMarshalerMaxNetFile : System.Runtime.InteropServices.ICustomMarshaler
+  {
+    private static CustomMarshalerMaxNetFile instance;
+    
+    public static ICustomMarshaler GetInstance(string pstrCookie)
+    {
+      if (((object) (instance)) == (null))
+      {
+        instance = new CustomMarshalerMaxNetFile();
+      }
+      return instance;
+    }
+
+    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return (System.IntPtr.Zero);
+      }
+      global::MaxNetFile* __currentValue1 = MaxNetFile.__ConvertToUnmanaged(((Autodesk.Max.IMaxNetFile) (managed)));
+      return (System.IntPtr) (__currentValue1);
+    }
+
+    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    {
+      if ((unmanaged) == (System.IntPtr.Zero))
+      {
+        return (null);
+      }
+      return new MaxNetFile(((global::MaxNetFile*) (unmanaged)), (false != false));
+    }
+
+    public virtual Int32 GetNativeDataSize()
+    {
+      return (((int) (System.IntPtr.Size)));
+    }
+
+    public virtual void CleanUpManagedData(Object managedObj)
+    {
+    }
+
+    public virtual void CleanUpNativeData(IntPtr nativeData)
+    {
+    }
+  }
+
+  /// <summary>
+  /// Wrapper over one native JobServer. It compares by address and frees the block only when it
+  /// owns it.
+  /// </summary>
+  public class JobServer : Autodesk.Max.IImplementable , IUnmanagedContainerJobServer , Autodesk.Max.IJobServer
+  {
+    private unsafe global::JobServer* unmanaged_;
+    protected Boolean owning_;
+
+    private unsafe void __MarshalFree()
+    {
+      // The native block is freed only when this wrapper owns it and the pointer is non-null.
+      // Clearing owning_ afterwards makes every later call, from Dispose or __Release, a no-op.
+      // The pointer field itself is left as it is.
+      if (this.owning_ && @unmanaged() != null)
+      {
+        global::Module1.biuj(@unmanaged());
+        this.owning_ = false;
+      }
+    }
+
+    public unsafe JobServer(global::JobServer* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    {
+      this.unmanaged_ = unmanaged;
+      this.owning_ = owning;
+    }
+
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    public virtual unsafe global::JobServer* @unmanaged()
+    {
+      return (global::JobServer*) (this.unmanaged_);
+    }
+
+    public static unsafe global::JobServer* __ConvertToUnmanaged(Autodesk.Max.IJobServer managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      return ((IUnmanagedContainerJobServer)(managed.Implementation)).unmanagedJobServer();
+    }
+      
+    public virtual unsafe global::JobServer* unmanagedJobServer()
+    {
+      return ((global::JobServer*) (this.@unmanaged()));
+    }
+
+    public virtual unsafe IntPtr NativePointer
+    {
+      get
+      {
+        return ((System.IntPtr) (this.@unmanaged()));
+      }
+    }
+
+    public virtual Object Implementation
+    {
+      get
+      {
+        return this;
+      }
+    }
+
+    public override unsafe int GetHashCode()
+    {
+      IntPtr nativePtr = ((System.IntPtr) (this.@unmanaged()));
+      return (nativePtr.GetHashCode());
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual Boolean Equals(Autodesk.Max.IJobServer other)
+    {
+      if (((object) (other)) == (null))
+      {
+        return (false != false);
+      }
+      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override Boolean Equals(Object obj)
+    {
+      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJobServer) (obj)))) : (false != false);
+    }
+
+    public virtual unsafe Autodesk.Max.IHSERVER HServer
+    {
+      get
+      {
+        // The JobServer pointer itself is reused as the HSERVER pointer, so the HSERVER sits at
+        // offset 0 of the native JobServer. The returned wrapper never owns that memory and is
+        // only usable while this object's native block lives. Each call returns a new wrapper, but
+        // all of them compare equal by address.
+        return new HSERVER(((global::HSERVER*) (this.@unmanaged())), (false != false));
+      }
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      if (disposing)
+      {
+        this.__MarshalFree();
+        return;
+      }
+      this.__MarshalFree();
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+  }
+
+  /// <summary>
+  /// Wrapper over one native frame entry, whose first byte holds the state.
+  /// </summary>
+  public class JOBFRAMES : Autodesk.Max.IImplementable , IUnmanagedContainerJOBFRAMES , Autodesk.Max.IJOBFRAMES
+  {
+    private unsafe global::JOBFRAMES* unmanaged_;
+    protected Boolean owning_;
+
+    private unsafe void __MarshalFree()
+    {
+      if (this.owning_ && @unmanaged() != null)
+      {
+        global::Module1.biuj(@unmanaged());
+        this.owning_ = false;
+      }
+    }
+
+    public unsafe JOBFRAMES(global::JOBFRAMES* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    {
+      this.unmanaged_ = unmanaged;
+      this.owning_ = owning;
+    }
+
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    public virtual unsafe global::JOBFRAMES* @unmanaged()
+    {
+      return (global::JOBFRAMES*) (this.unmanaged_);
+    }
+
+    public static unsafe global::JOBFRAMES* __ConvertToUnmanaged(Autodesk.Max.IJOBFRAMES managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      return ((IUnmanagedContainerJOBFRAMES)(managed.Implementation)).unmanagedJOBFRAMES();
+    }
+      
+    public virtual unsafe global::JOBFRAMES* unmanagedJOBFRAMES()
+    {
+      return ((global::JOBFRAMES*) (this.@unmanaged()));
+    }
+
+    public virtual unsafe IntPtr NativePointer
+    {
+      get
+      {
+        return ((System.IntPtr) (this.@unmanaged()));
+      }
+    }
+
+    public virtual Object Implementation
+    {
+      get
+      {
+        return this;
+      }
+    }
+
+    public override unsafe int GetHashCode()
+    {
+      IntPtr nativePtr = ((System.IntPtr) (this.@unmanaged()));
+      return (nativePtr.GetHashCode());
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual Boolean Equals(Autodesk.Max.IJOBFRAMES other)
+    {
+      if (((object) (other)) == (null))
+      {
+        return (false != false);
+      }
+      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override Boolean Equals(Object obj)
+    {
+      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJOBFRAMES) (obj)))) : (false != false);
+    }
+
+    public virtual unsafe char State
+    {
+      [return: MarshalAs(UnmanagedType.U2)]
+      get
+      {
+        return ((char) ((*((sbyte *) (this.@unmanaged())))));
+      }
+      [param: MarshalAs(UnmanagedType.U2)]
+      set
+      {
+        *(sbyte *) (this.@unmanaged()) = ((sbyte) (value));
+      }
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      if (disposing)
+      {
+        this.__MarshalFree();
+        return;
+      }
+      this.__MarshalFree();
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+  }
+
+  public partial class MaxNetJob : Autodesk.Max.Wrappers.MaxNetEngine , IUnmanagedContainerMaxNetJob , Autodesk.Max.IMaxNetJob
+  {
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    /// <summary>
+    /// Same address as the base pointer, retyped. The native MaxNetJob is taken to begin with
+    /// MaxNetEngine.
+    /// </summary>
+    public new virtual unsafe global::MaxNetJob* @unmanaged()
+    {
+      return (global::MaxNetJob*) (base.@unmanaged());
+    }
+
+    public new static unsafe global::MaxNetJob* __ConvertToUnmanaged(Autodesk.Max.IMaxNetJob managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      return ((IUnmanagedContainerMaxNetJob)(managed.Implementation)).unmanagedMaxNetJob();
+    }
+      
+    public new virtual unsafe global::MaxNetJob* unmanagedMaxNetJob()
+    {
+      return ((global::MaxNetJob*) (this.@unmanaged()));
+    }
+
+    /// <summary>
+    /// A null job becomes a null pointer. jobText is converted without a separate null check, as in
+    /// WriteJobText.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
+    {
+      global::Job* __currentValue1 = default(global::Job*);
+      if (((object) (job)) != (null))
+      {
+        __currentValue1 = Job.__ConvertToUnmanaged(job);
+      }
+      else
+      {
+        __currentValue1 = ((global::Job*) (null));
+      }
+      return global::Module1.bhtj(((global::MaxNetJob*) (this.@unmanaged())), ((global::Job*) (__currentValue1)), CJobText.__ConvertToUnmanaged(jobText));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
+    {
+      global::Job* __currentValue1 = default(global::Job*);
+      if (((object) (job)) != (null))
+      {
+        __currentValue1 = Job.__ConvertToUnmanaged(job);
+      }
+      else
+      {
+        __currentValue1 = ((global::Job*) (null));
+      }
+      return global::Module1.bhti(((global::MaxNetJob*) (this.@unmanaged())), ((global::Job*) (__currentValue1)), CJobText.__ConvertToUnmanaged(jobText));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteServers(int count, Autodesk.Max.IJobServer servers)
+    {
+      global::JobServer* __currentValue1 = default(global::JobServer*);
+      if (((object) (servers)) != (null))
+      {
+        __currentValue1 = JobServer.__ConvertToUnmanaged(servers);
+      }
+      else
+      {
+        __currentValue1 = ((global::JobServer*) (null));
+      }
+      // Only the address of the single servers object is passed. count goes to the native call
+      // unchanged and is not checked on the managed side against how many entries that block
+      // holds.
+      return global::Module1.bhth(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JobServer*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadServers(int count, Autodesk.Max.IJobServer servers)
+    {
+      global::JobServer* __currentValue1 = default(global::JobServer*);
+      if (((object) (servers)) != (null))
+      {
+        __currentValue1 = JobServer.__ConvertToUnmanaged(servers);
+      }
+      else
+      {
+        __currentValue1 = ((global::JobServer*) (null));
+      }
+      return global::Module1.bhtg(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JobServer*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean WriteFrames(int count, Autodesk.Max.IJOBFRAMES frames)
+    {
+      global::JOBFRAMES* __currentValue1 = default(global::JOBFRAMES*);
+      if (((object) (frames)) != (null))
+      {
+        __currentValue1 = JOBFRAMES.__ConvertToUnmanaged(frames);
+      }
+      else
+      {
+        __currentValue1 = ((global::JOBFRAMES*) (null));
+      }
+      // As with WriteServers, count is forwarded unchecked, alongside the address of one JOBFRAMES
+      // block.
+      return global::Module1.bhtf(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JOBFRAMES*) (__currentValue1)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe Boolean ReadFrames(int count, Autodesk.Max.IJOBFRAMES frames)
+    {
+      global::JOBFRAMES* __currentValue1 = default(global::JOBFRAMES*);
+      if (((object) (frames)) != (null))
+      {
+        __currentValue1 = JOBFRAMES.__ConvertToUnmanaged(frames);
+      }
+      else
+      {
+        __currentValue1 = ((global::JOBFRAMES*) (null));
+      }
+      return global::Module1.bhte(((global::MaxNetJob*) (this.@unmanaged())), count, ((global::JOBFRAMES*) (__currentValue1)));
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      if (disposing)
+      {
+        try
+        {
+          this.__MarshalFree();
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+        return;
+      }
+      try
+      {
+        this.__MarshalFree();
+      }
+      finally
+      {
+        base.Dispose(false);
+      }
+    }
+  }
+
+  public class CustomMarshalerMaxNetJob : System.Runtime.InteropServices.ICustomMarshaler
+  {
+    private static CustomMarshalerMaxNetJob instance;
+    
+    public static ICustomMarshaler GetInstance(string pstrCookie)
+    {
+      if (((object) (instance)) == (null))
+      {
+        instance = new CustomMarshalerMaxNetJob();
+      }
+      return instance;
+    }
+
+    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return (System.IntPtr.Zero);
+      }
+      global::MaxNetJob* __currentValue1 = MaxNetJob.__ConvertToUnmanaged(((Autodesk.Max.IMaxNetJob) (managed)));
+      return (System.IntPtr) (__currentValue1);
+    }
+
+    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    {
+      if ((unmanaged) == (System.IntPtr.Zero))
+      {
+        return (null);
+      }
+      return new MaxNetJob(((global::MaxNetJob*) (unmanaged)), (false != false));
+    }
+
+    public virtual Int32 GetNativeDataSize()
+    {
+      return (((int) (System.IntPtr.Size)));
+    }
+
+    public virtual void CleanUpManagedData(Object managedObj)
+    {
+    }
+
+    public virtual void CleanUpNativeData(IntPtr nativeData)
+    {
+    }
+  }
+
+  /// <summary>
+  /// Wrapper whose native block begins with a 32-bit size field.
+  /// </summary>
+  public class ManagerInfo : Autodesk.Max.IImplementable , IUnmanagedContainerManagerInfo , Autodesk.Max.IManagerInfo
+  {
+    private unsafe global::ManagerInfo* unmanaged_;
+    protected Boolean owning_;
+
+    private unsafe void __MarshalFree()
+    {
+      if (this.owning_ && @unmanaged() != null)
+      {
+        global::Module1.biuj(@unmanaged());
+        this.owning_ = false;
+      }
+    }
+
+    public unsafe ManagerInfo(global::ManagerInfo* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    {
+      this.unmanaged_ = unmanaged;
+      this.owning_ = owning;
+    }
+
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    public virtual unsafe global::ManagerInfo* @unmanaged()
+    {
+      return (global::ManagerInfo*) (this.unmanaged_);
+    }
+
+    public static unsafe global::ManagerInfo* __ConvertToUnmanaged(Autodesk.Max.IManagerInfo managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      return ((IUnmanagedContainerManagerInfo)(managed.Implementation)).unmanagedManagerInfo();
+    }
+      
+    public virtual unsafe global::ManagerInfo* unmanagedManagerInfo()
+    {
+      return ((global::ManagerInfo*) (this.@unmanaged()));
+    }
+
+    public virtual unsafe IntPtr NativePointer
+    {
+      get
+      {
+        return ((System.IntPtr) (this.@unmanaged()));
+      }
+    }
+
+    public virtual Object Implementation
+    {
+      get
+      {
+        return this;
+      }
+    }
+
+    public override unsafe int GetHashCode()
+    {
+      IntPtr nativePtr = ((System.IntPtr) (this.@unmanaged()));
+      return (nativePtr.GetHashCode());
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual Boolean Equals(Autodesk.Max.IManagerInfo other)
+    {
+      if (((object) (other)) == (null))
+      {
+        return (false != false);
+      }
+      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override Boolean Equals(Object obj)
+    {
+      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IManagerInfo) (obj)))) : (false != false);
+    }
+
+    public virtual unsafe uint Size
+    {
+      get
+      {
+        // The first 4 bytes of the native block are read as an int and reinterpreted as uint. A
+        // stored -1 reads as 4294967295.
+        return ((uint) ((*((int *) (this.@unmanaged())))));
+      }
+      // The setter writes the same 32-bit pattern back, so 4294967295 is stored as -1 and reads
+      // back unchanged.
+      set
+      {
+        *(int *) (this.@unmanaged()) = ((int) (value));
+      }
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      if (disposing)
+      {
+        this.__MarshalFree();
+        return;
+      }
+      this.__MarshalFree();
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+  }
+
+  /// <summary>
+  /// Wrapper whose native block begins with a 32-bit size field, laid out like ManagerInfo.
+  /// </summary>
+  public class ClientInfo : Autodesk.Max.IImplementable , IUnmanagedContainerClientInfo , Autodesk.Max.IClientInfo
+  {
+    private unsafe global::ClientInfo* unmanaged_;
+    protected Boolean owning_;
+
+    private unsafe void __MarshalFree()
+    {
+      if (this.owning_ && @unmanaged() != null)
+      {
+        global::Module1.biuj(@unmanaged());
+        this.owning_ = false;
+      }
+    }
+
+    public unsafe ClientInfo(global::ClientInfo* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    {
+      this.unmanaged_ = unmanaged;
+      this.owning_ = owning;
+    }
+
+    private void __Release()
+    {
+      this.__MarshalFree();
+    }
+
+    
+    public virtual unsafe global::ClientInfo* @unmanaged()
+    {
+      return (global::ClientInfo*) (this.unmanaged_);
+    }
+
+    public static unsafe global::ClientInfo* __ConvertToUnmanaged(Autodesk.Max.IClientInfo managed)
+    {
+      if (((object) (managed)) == (null))
+      {
+        return null;
+      }
+      return ((IUnmanagedContainerClientInfo)(managed.Implementation)).unmanagedClientInfo();
+    }
+      
+    public virtual unsafe global::ClientInfo* unmanagedClientInfo()
+    {
+      return ((global::ClientInfo*) (this.@unmanaged()));
+    }
+
+    public virtual unsafe IntPtr NativePointer
+    {
+      get
+      {
+        return ((System.IntPtr) (this.@unmanaged()));
+      }
+    }
+
+    public virtual Object Implementation
+    {
+      get
+      {
+        return this;
+      }
+    }
+
+    public override unsafe int GetHashCode()
+    {
+      IntPtr nativePtr = ((System.IntPtr) (this.@unmanaged()));
+      return (nativePtr.GetHashCode());
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual Boolean Equals(Autodesk.Max.IClientInfo other)
+    {
+      if (((object) (other)) == (null))
+      {
+        return (false != false);
+      }
+      return (GetHashCode() == other.Implementation.GetHashCode()) ? (true != false) : (false != false);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override Boolean Equals(Object obj)
+    {
+      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IClientInfo) (obj)))) : (false != false);
+    }
+
+    public virtual unsafe uint Size
+    {
+      get
+      {
+        // Same layout rule as ManagerInfo.Size: the first 4 bytes are an int, reinterpreted as
+        // uint in both directions.
+        return ((uint) ((*((int *) (this.@unmanaged())))));
+      }
+      set
+      {
+        *(int *) (this.@unmanaged()) = ((int) (value));
+      }
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    {
+      if (disposing)
+      {
+        this.__MarshalFree();
+        return;
+      }
+      this.__MarshalFree();
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+  }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using Autodesk.Max;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using Autodesk.Max.Plugins;
+
+#pragma warning disable 1591
+
+namespace Autodesk.Max.Wrappers {
+  /// <summary>
+  /// Wraps a native GamConvert16 pointer. _Dispose has no steps, so disposing never touches the
+  /// native object, whether or not owning was set.
+  /// </summary>
+  public class GamConvert16: IImplementable, IUnmanagedContainerGamConvert16, IGamConvert16 {
+
+    unsafe private global::GamConvert16* unmanaged_;
+
+    protected bool owning_ = false;
+
+    public unsafe GamConvert16(global::GamConvert16 * unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base() {
+      this.unmanaged_ = unmanaged;
+      owning_ = owning;
+    }
+
+    
+    void _Dispose() {
+      
+    }
+    
+    
+    public virtual unsafe global::GamConvert16* @unmanaged() {
+      return (global::GamConvert16*)unmanaged_;
+    }
+
+    /// <summary>
+    /// A null wrapper maps to a null pointer. Any other value must have an Implementation that is
+    /// an IUnmanagedContainerGamConvert16.
+    /// </summary>
+    public static unsafe global::GamConvert16 * __ConvertToUnmanaged(IGamConvert16 managed) {
+      if (managed == null) return null;
+      // It will throw an exception if cast to IUnmanagedContainer fails
+      return ((IUnmanagedContainerGamConvert16)((IImplementable)managed).Implementation).unmanagedGamConvert16(); 
+    }
+    
+    public virtual unsafe global::GamConvert16* unmanagedGamConvert16() {
+      
+      return @unmanaged();
+    }
+    
+    
+    public virtual unsafe IntPtr NativePointer {
+      get { 
+        return ((IntPtr)@unmanaged());
+      }
+    }
+    
+    public virtual object Implementation {
+      get { 
+        return this;
+      }
+    }
+  
+    public override int GetHashCode() {
+      IntPtr ptr;
+      
+// The hash comes from the native address, so wrappers around the same pointer hash alike and
+// compare equal.
+ptr = NativePointer;
+      return
+      ptr.GetHashCode();
+      
+    }
+    
+    [return:  MarshalAs(UnmanagedType.U1)]
+    public virtual bool Equals(IGamConvert16 other) {
+      if (other == null) return false;
+      return 
+      GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+    }
+                      
+    [return:  MarshalAs(UnmanagedType.U1)]
+    public override bool Equals(object obj) {
+      // A non-null obj that is not an IGamConvert16 throws InvalidCastException.
+      if (obj == null) return false;
+      return 
+      Equals((IGamConvert16)obj);
+    }
+
+    /// <summary>
+    /// Only the disposing path runs _Dispose; with disposing false nothing happens.
+    /// </summary>
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+      if (disposing) {
+        _Dispose();
+      }
+    }
+  
+    public void Dispose() {
+      Dispose(true); 
+      System.GC.SuppressFinalize(this);
+    }
+  }
+  
+  
+  public class CustomMarshalerGamConvert16 : ICustomMarshaler {
+
+    static CustomMarshalerGamConvert16 instance;
+
+    public static ICustomMarshaler GetInstance(string name) {
+      if (instance == null)
+        instance = new CustomMarshalerGamConvert16();
+      return instance;
+    }
+    
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
+      if (managed == null) 
+        return IntPtr.Zero;
+      else return ((IntPtr)GamConvert16.__ConvertToUnmanaged((IGamConvert16)managed));
+    }
+
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
+      if (unmanaged == IntPtr.Zero)
+        return null;
+      else 
+      {
+        // Built with owning false, because the native side keeps the pointer.
+        var ret = new GamConvert16((global::GamConvert16*)unmanaged.ToPointer(), false); 
+        return ret;
+      }
+    }
+
+    public virtual int GetNativeDataSize() {
+      // an address only
+      return IntPtr.Size;
+    }
+
+    public virtual void CleanUpManagedData(object managed) {
+      
+    }
+    
+    public virtual void CleanUpNativeData(IntPtr unmanaged) {
+      
+    }
+  }
+}

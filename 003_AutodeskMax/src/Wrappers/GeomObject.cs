@@ -1,0 +1,55 @@
+using System;
+using System.Runtime;
+using Autodesk.Max;
+using Autodesk.Max.Wrappers;
+using Autodesk.Max.MethodExtensions;
+using Autodesk.Max.Plugins;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.AnimTypes;
+using Autodesk.Max.Extensions;
+using Autodesk.Max.MaxSDK.Animatable;
+using Autodesk.Max.MaxSDK.CryptoLib;
+using Autodesk.Max.MaxSDK.Container;
+using Autodesk.Max.MaxSDK.Core;
+using Autodesk.Max.MaxSDK.EffectsGlobals;
+using Autodesk.Max.MaxSDK.Controls;
+using Autodesk.Max.MaxSDK.Dll;
+using Autodesk.Max.MaxSDK.Dongle;
+using Autodesk.Max.MaxSDK.Editable;
+using Autodesk.Max.MaxSDK.Events;
+using Autodesk.Max.MaxSDK.Export;
+using Autodesk.Max.MaxSDK.FileLink;
+using Autodesk.Max.MaxSDK.Flags;
+using Autodesk.Max.MaxSDK.Fragments;
+using Autodesk.Max.MaxSDK.Gizmo;
+
+namespace Autodesk.Max.Wrappers
+{
+    public partial class GeomObject : Object, IUnmanagedContainerGeomObject, Autodesk.Max.IGeomObject
+    {
+        /// <summary>
+        /// Returns null for a null argument instead of throwing.
+        /// </summary>
+        public static unsafe global::GeomObject* __ConvertToUnmanaged(Autodesk.Max.IGeomObject @managed)
+        {
+            if (@managed == null)
+                return null;
+            
+            void* __retval;
+            // Plugin geometry derived from Implemented supplies its own native pointer.
+            if (@managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented))) {
+                __retval = ((Autodesk.Max.Plugins.Implemented)@managed).NativePointer.ToPointer();
+            } else {
+                // Otherwise the Implementation must implement IUnmanagedContainerGeomObject, or
+                // the cast throws.
+                __retval = ((Autodesk.Max.IUnmanagedContainerGeomObject)@managed.Implementation).unmanagedGeomObject();
+            }
+            return (global::GeomObject*) __retval;
+        }
+        
+        public virtual unsafe global::GeomObject* unmanagedGeomObject()
+        {
+            return @unmanaged();
+        }
+    }
+}

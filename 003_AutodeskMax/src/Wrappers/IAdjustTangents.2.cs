@@ -1,0 +1,12 @@
+namespace Autodesk.Max.Wrappers
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    public struct IAdjustTangents
+    {
+        private long nativeData;
+    }
+}

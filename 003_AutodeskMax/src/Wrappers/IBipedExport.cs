@@ -1,0 +1,105 @@
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers
+{
+    public partial class IBipedExport : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedExport, Autodesk.Max.IIBipedExport
+    {
+        /// <summary>
+        /// The native IBipedExport pointer. Identity and hashing follow it rather than the wrapper
+        /// object.
+        /// </summary>
+        private unsafe global::IBipedExport* unmanaged_;
+        protected bool owning_;
+
+        /// <summary>
+        /// owning records whether this wrapper owns the pointer; the marshaler always passes false.
+        /// </summary>
+        public unsafe IBipedExport(global::IBipedExport* unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
+        {
+            unmanaged_ = unmanaged;
+            owning_ = owning;
+        }
+
+        private void DestroyUnmanaged() { ReleaseUnmanaged(); }
+
+        public virtual unsafe global::IBipedExport* @unmanaged()
+        {
+            return unmanaged_;
+        }
+
+        public static unsafe global::IBipedExport* __ConvertToUnmanaged(Autodesk.Max.IIBipedExport managed)
+        {
+            return managed == null ? null : ((Autodesk.Max.Wrappers.IUnmanagedContainerIBipedExport)managed.Implementation).unmanagedIBipedExport();
+        }
+
+        public virtual unsafe global::IBipedExport* unmanagedIBipedExport()
+        {
+            return @unmanaged();
+        }
+
+        public virtual unsafe nint NativePointer
+        {
+            get
+            {
+                return (System.IntPtr)@unmanaged();
+            }
+        }
+
+        /// <summary>
+        /// Returns this, so __ConvertToUnmanaged resolves to this wrapper's own pointer.
+        /// </summary>
+        public virtual object Implementation
+        {
+            get
+            {
+                return this;
+            }
+        }
+
+        /// <summary>
+        /// The hash comes only from the native address, so two wrappers over one object hash alike.
+        /// </summary>
+        public unsafe override int GetHashCode()
+        {
+            var nptr = (System.IntPtr)@unmanaged();
+            return (int)nptr.GetHashCode();
+        }
+
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual bool Equals(Autodesk.Max.IIBipedExport other)
+        {
+            if ((object)other == null)
+                return false;
+            // other.Implementation must be the concrete IBipedExport wrapper. Equality compares
+            // pointer hash codes.
+            return GetHashCode() == ((Autodesk.Max.Wrappers.IBipedExport)other.Implementation).GetHashCode() ? (bool)true : (bool)false;
+        }
+
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        public override bool Equals(object obj)
+        {
+            // obj must be null or an IIBipedExport; null gives false.
+            return obj != null ? Equals((Autodesk.Max.IIBipedExport)obj) : false;
+        }
+
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        {
+            // Both branches release the same way; the flag does not change what gets freed.
+            if (A_0)
+            {
+                ReleaseUnmanaged();
+            }
+            else
+            {
+                ReleaseUnmanaged();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Runtime.ExceptionServices;
+using Autodesk.Max.IGame; 
+using Autodesk.Max.MaxPlus;
+using Autodesk.Max;
+using Autodesk.Max.MAXScript;
+using Autodesk.Max.Wrappers; 
+
+
+
+namespace Autodesk.Max.Wrappers {
+   /// <summary>
+   /// Wraps a native ICustEditDestructorPolicy pointer. Only an owning wrapper ever hands its
+   /// pointer to Module1.biuj, and it does so at most once.
+   /// </summary>
+   public unsafe class ICustEditDestructorPolicy : Autodesk.Max.IImplementable, IUnmanagedContainerICustEditDestructorPolicy, Autodesk.Max.IICustEditDestructorPolicy {
+      private unsafe global::ICustEditDestructorPolicy* unmanaged_;
+      protected bool owning_;
+      /// <summary>
+      /// Clearing owning_ turns a repeat call from Dispose or the finalizer into a no-op. A null
+      /// pointer is never passed on.
+      /// </summary>
+      private void ReleaseUnmanaged() { 
+         if (owning_ && unmanaged() != null) {
+            global::Module1.biuj(unmanaged());
+            owning_ = false;
+         }
+      }
+      ~ICustEditDestructorPolicy() {
+         ReleaseUnmanaged();
+      }
+      public ICustEditDestructorPolicy(global::ICustEditDestructorPolicy* unmanaged, bool owning) {
+         unmanaged_ = unmanaged;
+         owning_ = owning;
+      }
+
+      /// <summary>
+      /// When owning is true, the interface is ignored and Module1.bjlo supplies the pointer.
+      /// Otherwise the interface's NativePtr is wrapped, and a null interface throws.
+      /// </summary>
+      public ICustEditDestructorPolicy(CustomInterface @interface, bool owning) : this(owning ? ((global::ICustEditDestructorPolicy*) (global::Module1.bjlo( 1 ))) : ((global::ICustEditDestructorPolicy*) (@interface.NativePtr.ToPointer())), owning) {
+      }
+
+      public ICustEditDestructorPolicy(IntPtr @interface, bool owning) : this(owning ? ((global::ICustEditDestructorPolicy*) (global::Module1.bjlo( 1 ))) : ((global::ICustEditDestructorPolicy*) @interface.ToPointer()), owning) {
+      }
+
+
+      public virtual global::ICustEditDestructorPolicy* unmanaged() {
+         return unmanaged_;
+
+      }
+
+      
+
+      public static global::ICustEditDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IICustEditDestructorPolicy managed ) {
+         if (managed == null)  return null ;
+         return ((IUnmanagedContainerICustEditDestructorPolicy) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustEditDestructorPolicy() ;
+      }
+            
+      public virtual global::ICustEditDestructorPolicy* unmanagedICustEditDestructorPolicy() {
+         return unmanaged();
+      }
+
+      public virtual IntPtr NativePointer {
+         get {
+            return (IntPtr) unmanaged();
+         }
+      }
+      public virtual object Implementation {
+         get {
+            return this;
+         }
+      }
+
+      /// <summary>
+      /// Equality and hashing go by native address, so two wrappers of one pointer are equal.
+      /// </summary>
+      public override int GetHashCode() {
+         IntPtr pointer = (IntPtr) unmanaged();
+         return pointer.GetHashCode();
+      }
+
+      /// <summary>
+      /// other must be IImplementable, or the cast throws.
+      /// </summary>
+      public virtual bool Equals(Autodesk.Max.IICustEditDestructorPolicy other) {
+         if (other == null) return false;
+         return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      }
+
+      public override bool Equals(object obj) {
+         return obj != null ? Equals((Autodesk.Max.IICustEditDestructorPolicy) obj) : false;
+      }
+      [HandleProcessCorruptedStateExceptions]
+      protected virtual void Dispose(bool disposing) {
+         ReleaseUnmanaged();
+      }
+      /// <summary>
+      /// Release runs before finalization is suppressed, so the finalizer does not repeat it.
+      /// </summary>
+      public void Dispose() {
+         Dispose(true);
+         GC.SuppressFinalize(this);
+      }
+   } // ICustEditDestructorPolicy
+} // Autodesk.Max.Wrappers

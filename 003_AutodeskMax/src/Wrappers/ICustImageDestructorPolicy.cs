@@ -1,0 +1,106 @@
+using System;
+using System.Runtime.ExceptionServices;
+using Autodesk.Max.IGame; 
+using Autodesk.Max.MaxPlus;
+using Autodesk.Max;
+using Autodesk.Max.MAXScript;
+using Autodesk.Max.Wrappers; 
+
+
+
+namespace Autodesk.Max.Wrappers {
+   /// <summary>
+   /// Wraps a native ICustImageDestructorPolicy pointer. Only an owning wrapper ever hands its
+   /// pointer to Module1.biuj, and it does so at most once.
+   /// </summary>
+   public unsafe class ICustImageDestructorPolicy : Autodesk.Max.IImplementable, IUnmanagedContainerICustImageDestructorPolicy, Autodesk.Max.IICustImageDestructorPolicy {
+      private unsafe global::ICustImageDestructorPolicy* unmanaged_;
+      protected bool owning_;
+      /// <summary>
+      /// Clearing owning_ turns a repeat call from Dispose or the finalizer into a no-op. A null
+      /// pointer is never passed on.
+      /// </summary>
+      private void ReleaseUnmanaged() { 
+         if (owning_ && unmanaged() != null) {
+            global::Module1.biuj(unmanaged());
+            owning_ = false;
+         }
+      }
+      ~ICustImageDestructorPolicy() {
+         ReleaseUnmanaged();
+      }
+      public ICustImageDestructorPolicy(global::ICustImageDestructorPolicy* unmanaged, bool owning) {
+         unmanaged_ = unmanaged;
+         owning_ = owning;
+      }
+
+      /// <summary>
+      /// When owning is true, the interface is ignored and Module1.bjlo supplies the pointer.
+      /// Otherwise the interface's NativePtr is wrapped, and a null interface throws.
+      /// </summary>
+      public ICustImageDestructorPolicy(CustomInterface @interface, bool owning) : this(owning ? ((global::ICustImageDestructorPolicy*) (global::Module1.bjlo( 1 ))) : ((global::ICustImageDestructorPolicy*) (@interface.NativePtr.ToPointer())), owning) {
+      }
+
+      public ICustImageDestructorPolicy(IntPtr @interface, bool owning) : this(owning ? ((global::ICustImageDestructorPolicy*) (global::Module1.bjlo( 1 ))) : ((global::ICustImageDestructorPolicy*) @interface.ToPointer()), owning) {
+      }
+
+
+      public virtual global::ICustImageDestructorPolicy* unmanaged() {
+         return unmanaged_;
+
+      }
+
+      
+
+      public static global::ICustImageDestructorPolicy* __ConvertToUnmanaged(Autodesk.Max.IICustImageDestructorPolicy managed ) {
+         if (managed == null)  return null ;
+         return ((IUnmanagedContainerICustImageDestructorPolicy) ((Autodesk.Max.IImplementable) managed).Implementation).unmanagedICustImageDestructorPolicy() ;
+      }
+            
+      public virtual global::ICustImageDestructorPolicy* unmanagedICustImageDestructorPolicy() {
+         return unmanaged();
+      }
+
+      public virtual IntPtr NativePointer {
+         get {
+            return (IntPtr) unmanaged();
+         }
+      }
+      public virtual object Implementation {
+         get {
+            return this;
+         }
+      }
+
+      /// <summary>
+      /// Equality and hashing go by native address, so two wrappers of one pointer are equal.
+      /// </summary>
+      public override int GetHashCode() {
+         IntPtr pointer = (IntPtr) unmanaged();
+         return pointer.GetHashCode();
+      }
+
+      /// <summary>
+      /// other must be IImplementable, or the cast throws.
+      /// </summary>
+      public virtual bool Equals(Autodesk.Max.IICustImageDestructorPolicy other) {
+         if (other == null) return false;
+         return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
+      }
+
+      public override bool Equals(object obj) {
+         return obj != null ? Equals((Autodesk.Max.IICustImageDestructorPolicy) obj) : false;
+      }
+      [HandleProcessCorruptedStateExceptions]
+      protected virtual void Dispose(bool disposing) {
+         ReleaseUnmanaged();
+      }
+      /// <summary>
+      /// Release runs before finalization is suppressed, so the finalizer does not repeat it.
+      /// </summary>
+      public void Dispose() {
+         Dispose(true);
+         GC.SuppressFinalize(this);
+      }
+   } // ICustImageDestructorPolicy
+} // Autodesk.Max.Wrappers

@@ -1,0 +1,25 @@
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers
+{
+    public class IFaceDataChannel : IDataChannel, IUnmanagedContainerIFaceDataChannel, IIFaceDataChannel
+    {
+        public unsafe virtual global::IFaceDataChannel* @unmanaged()
+        {
+            // Downcasts the pointer held by IDataChannel. This is valid only when that pointer
+            // really is an IFaceDataChannel.
+            return (global::IFaceDataChannel*)base.@unmanaged();
+        }
+
+        public static unsafe global::IFaceDataChannel* __ConvertToUnmanaged(IIFaceDataChannel managed)
+        {
+            return managed == null ? (global::IFaceDataChannel*)null : ((IUnmanagedContainerIFaceDataChannel)((IIFaceDataChannel)managed).Implementation).unmanagedIFaceDataChannel();
+        }
+
+        public unsafe virtual global::IFaceDataChannel* unmanagedIFaceDataChannel()
+        {
+            return @unmanaged();
+        }
+
+    }
+}

@@ -1,0 +1,97 @@
+namespace Autodesk.Max.Wrappers
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.ConstrainedExecution;
+	
+    using Autodesk.Max;
+
+	/// <summary>
+	/// Wrapper class for <see cref="Autodesk.Max.IIIKControl"/>
+	/// </summary>
+	public class IIKControl : Autodesk.Max.IImplementable, IUnmanagedContainerIIKControl, Autodesk.Max.IIIKControl
+	{
+	unsafe private global::IIKControl* unmanaged_;
+	protected  bool owning_;
+	unsafe public IIKControl(global::IIKControl* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
+	{
+	    unmanaged_ = unmanaged; owning_ = owning;
+	}
+
+	unsafe public virtual global::IIKControl* unmanaged()
+	{
+	    return unmanaged_;
+	}
+
+
+	/// <summary>
+	/// Null maps to null. Any other argument must expose an IUnmanagedContainerIIKControl as its
+	/// Implementation, or a cast throws.
+	/// </summary>
+	unsafe public static global::IIKControl* __ConvertToUnmanaged(Autodesk.Max.IIIKControl managed)
+	{
+	    if (managed == null)
+			return null;
+	    return ((IUnmanagedContainerIIKControl)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIIKControl();
+	}
+	
+
+	unsafe public virtual global::IIKControl* unmanagedIIKControl()
+	{
+		return unmanaged();
+	}
+
+	unsafe virtual public IntPtr NativePointer
+	{
+		get { return (IntPtr)(unmanaged()); }
+	}
+
+	/// <summary>
+	/// Returns this, which is the object __ConvertToUnmanaged casts to reach unmanagedIIKControl.
+	/// </summary>
+	unsafe virtual public object Implementation
+	{
+		get { return this; }
+	}
+
+	/// <summary>
+	/// Hash is the native address, so separate wrappers around one native object hash alike.
+	/// </summary>
+	unsafe public override int GetHashCode()
+	{
+	    return ((IntPtr)unmanaged()).GetHashCode();
+	}
+
+	/// <summary>
+	/// Equality follows the native address hash, so two wrappers made separately for one native
+	/// object compare equal.
+	/// </summary>
+	unsafe virtual public bool Equals(Autodesk.Max.IIIKControl other)
+	{
+	    if (((object)other) == null)
+            return false;
+        return GetHashCode() == other.Implementation.GetHashCode();
+	}
+
+	/// <summary>
+	/// A non-null obj that is not an IIIKControl throws InvalidCastException at the cast.
+	/// </summary>
+	unsafe override public bool Equals(object obj)
+	{
+	    if (obj == null)
+			return false;
+	    return Equals((Autodesk.Max.IIIKControl)obj);
+	}
+
+
+	unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+	{
+	}
+
+	unsafe public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+	}
+}

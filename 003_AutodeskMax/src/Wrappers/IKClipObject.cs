@@ -1,0 +1,98 @@
+using System;
+using System.Runtime.InteropServices;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+
+namespace Autodesk.Max.Wrappers
+{
+
+	/// <summary>
+	/// ReleaseUnmanaged and Dispose(bool) are empty, so this class never frees the native object,
+	/// whatever owning is passed.
+	/// </summary>
+	public class IKClipObject : IImplementable, IUnmanagedContainerIKClipObject, IIKClipObject
+	{
+		unsafe private global::IKClipObject* unmanaged_;
+		protected bool owning_;
+
+		public unsafe IKClipObject(global::IKClipObject* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
+		: base()
+		{
+			this.unmanaged_ = @unmanaged;
+			this.owning_ = owning;
+		}
+
+		private void ReleaseUnmanaged()
+		{
+		}
+		public virtual unsafe global::IKClipObject* @unmanaged()
+		{
+			return this.unmanaged_;
+		}
+
+		/// <summary>
+		/// Null maps to a null pointer; otherwise the pointer comes from the object's
+		/// Implementation.
+		/// </summary>
+		public unsafe static global::IKClipObject* __ConvertToUnmanaged(IIKClipObject @managed)
+		{
+			if ((object)@managed == null)
+				return null;
+			return ((IUnmanagedContainerIKClipObject)((IImplementable) @managed).Implementation).unmanagedIKClipObject();
+		}
+
+		public virtual unsafe global::IKClipObject* unmanagedIKClipObject()
+		{
+			return @unmanaged();
+		}
+
+		public virtual unsafe IntPtr NativePointer
+		{
+			get
+			{
+				return (IntPtr)@unmanaged();
+			}
+		}
+
+		public virtual object Implementation
+		{
+			get
+			{
+				return (object)this;
+			}
+		}
+
+		/// <summary>
+		/// The hash is the native address, so wrappers around the same native object compare equal.
+		/// </summary>
+		unsafe public override int GetHashCode()
+		{
+			IntPtr intPtr = (IntPtr)@unmanaged();
+			return intPtr.GetHashCode();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual bool Equals(IIKClipObject other)
+		{
+			if ((object)other == null)
+				return false;
+			return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool Equals(object obj)
+		{
+			return obj == null ? false : this.Equals((IIKClipObject)obj);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

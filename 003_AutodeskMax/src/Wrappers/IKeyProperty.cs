@@ -1,0 +1,97 @@
+namespace Autodesk.Max.Wrappers
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.ConstrainedExecution;
+	
+    using Autodesk.Max;
+
+	/// <summary>
+	/// Wrapper class for <see cref="Autodesk.Max.IIKeyProperty"/>
+	/// </summary>
+	public class IKeyProperty : Autodesk.Max.IImplementable, IUnmanagedContainerIKeyProperty, Autodesk.Max.IIKeyProperty
+	{
+	unsafe private global::IKeyProperty* unmanaged_;
+	protected  bool owning_;
+	unsafe public IKeyProperty(global::IKeyProperty* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
+	{
+	    unmanaged_ = unmanaged; owning_ = owning;
+	}
+
+	unsafe public virtual global::IKeyProperty* unmanaged()
+	{
+	    return unmanaged_;
+	}
+
+
+	/// <summary>
+	/// Null maps to null. Any other argument must expose an IUnmanagedContainerIKeyProperty as its
+	/// Implementation, or a cast throws.
+	/// </summary>
+	unsafe public static global::IKeyProperty* __ConvertToUnmanaged(Autodesk.Max.IIKeyProperty managed)
+	{
+	    if (managed == null)
+			return null;
+	    return ((IUnmanagedContainerIKeyProperty)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIKeyProperty();
+	}
+	
+
+	unsafe public virtual global::IKeyProperty* unmanagedIKeyProperty()
+	{
+		return unmanaged();
+	}
+
+	unsafe virtual public IntPtr NativePointer
+	{
+		get { return (IntPtr)(unmanaged()); }
+	}
+
+	/// <summary>
+	/// Returns this, which is the object __ConvertToUnmanaged casts to reach unmanagedIKeyProperty.
+	/// </summary>
+	unsafe virtual public object Implementation
+	{
+		get { return this; }
+	}
+
+	/// <summary>
+	/// Hash is the native address, so separate wrappers around one native object hash alike.
+	/// </summary>
+	unsafe public override int GetHashCode()
+	{
+	    return ((IntPtr)unmanaged()).GetHashCode();
+	}
+
+	/// <summary>
+	/// Equality follows the native address hash, so two wrappers made separately for one native
+	/// object compare equal.
+	/// </summary>
+	unsafe virtual public bool Equals(Autodesk.Max.IIKeyProperty other)
+	{
+	    if (((object)other) == null)
+            return false;
+        return GetHashCode() == other.Implementation.GetHashCode();
+	}
+
+	/// <summary>
+	/// A non-null obj that is not an IIKeyProperty throws InvalidCastException at the cast.
+	/// </summary>
+	unsafe override public bool Equals(object obj)
+	{
+	    if (obj == null)
+			return false;
+	    return Equals((Autodesk.Max.IIKeyProperty)obj);
+	}
+
+
+	unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+	{
+	}
+
+	unsafe public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+	}
+}

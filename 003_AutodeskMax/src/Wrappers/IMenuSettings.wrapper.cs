@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+
+
+namespace Autodesk.Max.Wrappers
+{
+    /// <summary>
+    /// Interop marshaller for IMenuSettings pointers. GetInstance returns one shared instance and
+    /// ignores the cookie.
+    /// </summary>
+    public class CustomMarshalerIMenuSettings : ICustomMarshaler
+    {
+        private static CustomMarshalerIMenuSettings instance = null;
+        
+        public static ICustomMarshaler GetInstance(string cookie)
+        {
+            if (instance is null)
+            {
+                instance = new CustomMarshalerIMenuSettings();
+            }
+            
+            return instance;
+        }
+        
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object @managed)
+        {
+            // Null maps to IntPtr.Zero. Otherwise the pointer held by the wrapper is passed.
+            return @managed is null? System.IntPtr.Zero : (System.IntPtr) IMenuSettings.__ConvertToUnmanaged((Autodesk.Max.IIMenuSettings) @managed);
+        }
+        
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr @unmanaged)
+        {
+            // Zero maps to null. A non-zero pointer gets a wrapper built with owning set to false.
+            return @unmanaged == System.IntPtr.Zero? null : new Autodesk.Max.Wrappers.IMenuSettings((global::IMenuSettings*) @unmanaged.ToPointer(), false);
+        }
+        
+        public virtual int GetNativeDataSize()
+        {
+            // The marshalled data is a single 64-bit pointer, 8 bytes.
+            return 8;
+        }
+        
+        /// <summary>
+        /// Marshalling allocates nothing, so no cleanup is needed.
+        /// </summary>
+        public virtual void CleanUpManagedData(object objs)
+        {}
+        
+        public virtual void CleanUpNativeData(System.IntPtr @unmanaged)
+        {}
+    }
+}

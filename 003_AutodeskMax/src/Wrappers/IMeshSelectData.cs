@@ -1,0 +1,102 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Autodesk.Max.Wrappers
+{
+    /// <summary>IMeshSelectData wrapper class</summary>
+    public partial class IMeshSelectData : Autodesk.Max.IImplementable, IUnmanagedContainerIMeshSelectData, Autodesk.Max.IIMeshSelectData 
+    {
+        private unsafe global::IMeshSelectData* unmanaged_;
+        
+        /// <summary>
+        /// Whether the wrapper was created as owner of the native object. The marshallers always
+        /// create wrappers with false.
+        /// </summary>
+        protected bool owning_;
+        
+        /// <summary>Constructs native class from a unmanaged object.</summary>
+        public unsafe IMeshSelectData(global::IMeshSelectData* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
+        {
+            this.unmanaged_ = @unmanaged;
+            this.owning_ = owning;
+        }
+        
+        /// <summary>For internal purpose only. Do not use.</summary>
+        public virtual unsafe global::IMeshSelectData* @unmanaged()
+        {
+            return unmanaged_;
+        }
+        
+#pragma warning disable 1591
+        public static unsafe global::IMeshSelectData* __ConvertToUnmanaged(Autodesk.Max.IIMeshSelectData @managed)
+        {
+            // A null wrapper becomes a null pointer, which the marshaller then passes on as
+            // IntPtr.Zero.
+            if (@managed is null) return null;
+            // This resolves through Implementation, so any IImplementable whose implementation
+            // holds the pointer converts. Anything else fails the cast with InvalidCastException.
+            return ((IUnmanagedContainerIMeshSelectData)((Autodesk.Max.IImplementable) @managed).Implementation).unmanagedIMeshSelectData();
+        }
+#pragma warning restore 1591
+        
+        /// <summary>For internal use.</summary>
+        public virtual unsafe global::IMeshSelectData* unmanagedIMeshSelectData()
+        {
+            return @unmanaged();
+        }
+        
+        /// <summary>For internal use.</summary>
+        public virtual unsafe System.IntPtr NativePointer
+        {
+            get
+            {
+                return (System.IntPtr) @unmanaged();
+            }
+        }
+        
+        /// <summary>For internal use.</summary>
+        public virtual object Implementation
+        {
+            get
+            {
+                return this;
+            }
+        }
+        
+        /// <summary>Flattens the hierarchy into a hash code.</summary>
+        public override unsafe int GetHashCode()
+        {
+            // The hash comes from the native address, so two wrappers around one native object
+            // hash alike.
+            return ((System.IntPtr) @unmanaged()).GetHashCode();
+        }
+        
+        /// <summary>Compares the wrapped native objects.</summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual bool Equals(Autodesk.Max.IIMeshSelectData other)
+        {
+            if (other is null) return false;
+            // The two are equal when their hash codes, taken from the native addresses, match.
+            return GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode()? true : false;
+        }
+        
+        /// <summary>Compares the wrapped native objects.</summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool Equals(object obj)
+        {
+            // A non-null argument must implement IIMeshSelectData, or the cast throws
+            // InvalidCastException.
+            return obj is null? false : Equals((Autodesk.Max.IIMeshSelectData) obj);
+        }
+        
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+        }
+        
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

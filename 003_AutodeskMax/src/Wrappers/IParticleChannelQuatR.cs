@@ -1,0 +1,26 @@
+using global::System;
+
+namespace Autodesk.Max.Wrappers;
+
+public class IParticleChannelQuatR : FPMixinInterface, IUnmanagedContainerIParticleChannelQuatR, IIParticleChannelQuatR
+{
+	/// <summary>
+	/// Reinterprets the base pointer with no adjustment, so it must point at an
+	/// IParticleChannelQuatR.
+	/// </summary>
+	public new unsafe virtual global::IParticleChannelQuatR* @unmanaged()
+	{
+		return (global::IParticleChannelQuatR*)((FPMixinInterface)this).@unmanaged();
+	}
+
+	public unsafe static global::IParticleChannelQuatR* __ConvertToUnmanaged(IIParticleChannelQuatR managed)
+	{
+		// Resolves through Implementation; null gives null.
+		return (global::IParticleChannelQuatR*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelQuatR)((IImplementable)managed).Implementation).unmanagedIParticleChannelQuatR());
+	}
+
+	public unsafe virtual global::IParticleChannelQuatR* unmanagedIParticleChannelQuatR()
+	{
+		return @unmanaged();
+	}
+}

@@ -1,0 +1,26 @@
+using global::System;
+
+namespace Autodesk.Max.Wrappers;
+
+public class IParticleChannelQuatW : FPMixinInterface, IUnmanagedContainerIParticleChannelQuatW, IIParticleChannelQuatW
+{
+	/// <summary>
+	/// Reinterprets the base pointer with no adjustment, so it must point at an
+	/// IParticleChannelQuatW.
+	/// </summary>
+	public new unsafe virtual global::IParticleChannelQuatW* @unmanaged()
+	{
+		return (global::IParticleChannelQuatW*)((FPMixinInterface)this).@unmanaged();
+	}
+
+	public unsafe static global::IParticleChannelQuatW* __ConvertToUnmanaged(IIParticleChannelQuatW managed)
+	{
+		// Resolves through Implementation; null gives null.
+		return (global::IParticleChannelQuatW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelQuatW)((IImplementable)managed).Implementation).unmanagedIParticleChannelQuatW());
+	}
+
+	public unsafe virtual global::IParticleChannelQuatW* unmanagedIParticleChannelQuatW()
+	{
+		return @unmanaged();
+	}
+}

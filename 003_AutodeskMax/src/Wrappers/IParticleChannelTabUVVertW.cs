@@ -1,0 +1,27 @@
+using global::System;
+
+namespace Autodesk.Max.Wrappers;
+
+public class IParticleChannelTabUVVertW : FPMixinInterface, IUnmanagedContainerIParticleChannelTabUVVertW, IIParticleChannelTabUVVertW
+{
+	/// <summary>
+	/// Reinterprets the base pointer with no adjustment, so it must point at an
+	/// IParticleChannelTabUVVertW.
+	/// </summary>
+	public new unsafe virtual global::IParticleChannelTabUVVertW* @unmanaged()
+	{
+		return (global::IParticleChannelTabUVVertW*)((FPMixinInterface)this).@unmanaged();
+	}
+
+	public unsafe static global::IParticleChannelTabUVVertW* __ConvertToUnmanaged(IIParticleChannelTabUVVertW managed)
+	{
+		// Resolves through Implementation, which must implement the container interface; null
+		// gives null.
+		return (global::IParticleChannelTabUVVertW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelTabUVVertW)((IImplementable)managed).Implementation).unmanagedIParticleChannelTabUVVertW());
+	}
+
+	public unsafe virtual global::IParticleChannelTabUVVertW* unmanagedIParticleChannelTabUVVertW()
+	{
+		return @unmanaged();
+	}
+}

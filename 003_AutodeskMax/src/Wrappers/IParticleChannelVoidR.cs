@@ -1,0 +1,26 @@
+using global::System;
+
+namespace Autodesk.Max.Wrappers;
+
+public class IParticleChannelVoidR : FPMixinInterface, IUnmanagedContainerIParticleChannelVoidR, IIParticleChannelVoidR
+{
+	/// <summary>
+	/// Reinterprets the base pointer with no adjustment, so it must point at an
+	/// IParticleChannelVoidR.
+	/// </summary>
+	public new unsafe virtual global::IParticleChannelVoidR* @unmanaged()
+	{
+		return (global::IParticleChannelVoidR*)((FPMixinInterface)this).@unmanaged();
+	}
+
+	public unsafe static global::IParticleChannelVoidR* __ConvertToUnmanaged(IIParticleChannelVoidR managed)
+	{
+		// Resolves through Implementation; null gives null.
+		return (global::IParticleChannelVoidR*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelVoidR)((IImplementable)managed).Implementation).unmanagedIParticleChannelVoidR());
+	}
+
+	public unsafe virtual global::IParticleChannelVoidR* unmanagedIParticleChannelVoidR()
+	{
+		return @unmanaged();
+	}
+}

@@ -1,0 +1,26 @@
+using global::System;
+
+namespace Autodesk.Max.Wrappers;
+
+public class IParticleChannelVoidW : FPMixinInterface, IUnmanagedContainerIParticleChannelVoidW, IIParticleChannelVoidW
+{
+	/// <summary>
+	/// Reinterprets the base pointer with no adjustment, so it must point at an
+	/// IParticleChannelVoidW.
+	/// </summary>
+	public new unsafe virtual global::IParticleChannelVoidW* @unmanaged()
+	{
+		return (global::IParticleChannelVoidW*)((FPMixinInterface)this).@unmanaged();
+	}
+
+	public unsafe static global::IParticleChannelVoidW* __ConvertToUnmanaged(IIParticleChannelVoidW managed)
+	{
+		// Resolves through Implementation; null gives null.
+		return (global::IParticleChannelVoidW*)((managed == null) ? null : ((IUnmanagedContainerIParticleChannelVoidW)((IImplementable)managed).Implementation).unmanagedIParticleChannelVoidW());
+	}
+
+	public unsafe virtual global::IParticleChannelVoidW* unmanagedIParticleChannelVoidW()
+	{
+		return @unmanaged();
+	}
+}

@@ -1,0 +1,23 @@
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers {
+public unsafe class IPopupMenu: IMenu, IUnmanagedContainerIPopupMenu, IIPopupMenu {
+  public virtual unsafe global::IPopupMenu* unmanaged() {
+    return (global::IPopupMenu*) base.unmanaged();
+  }
+
+  /// <summary>
+  /// The object cast makes this a plain reference check, skipping any overloaded equality operator.
+  /// </summary>
+  public static unsafe global::IPopupMenu* __ConvertToUnmanaged(IIPopupMenu @managed) {
+    if ((object) @managed == null)
+      return null;
+    return ((IUnmanagedContainerIPopupMenu)((IImplementable) @managed).Implementation).unmanagedIPopupMenu();
+  }
+
+  public virtual unsafe global::IPopupMenu* unmanagedIPopupMenu() {
+    return unmanaged();
+  }
+
+}
+}

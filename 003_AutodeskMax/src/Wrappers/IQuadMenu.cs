@@ -1,0 +1,47 @@
+#pragma warning disable 1591
+
+namespace Autodesk.Max.Wrappers
+{
+	/// <summary>
+	/// Also implements the IMultiMenu container so it can be passed where a menu is expected;
+	/// equality goes through the shared hash-based identity.
+	/// </summary>
+	public class IQuadMenu : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIQuadMenu, IUnmanagedContainerIMultiMenu, Autodesk.Max.IIQuadMenu
+	{
+		/// <summary>
+		/// Narrows the base pointer with an unchecked cast.
+		/// </summary>
+		public virtual unsafe global::IQuadMenu* @unmanaged()
+		{
+			return (global::IQuadMenu*)base.@unmanaged();
+		}
+		public virtual unsafe IReentryIQuadMenu* reentrant()
+		{
+			return (IReentryIQuadMenu*)base.reentrant();
+		}
+		/// <summary>
+		/// Null returns a null pointer. Implemented subclasses resolve through NativeInterop;
+		/// others go through Implementation, which must be an IUnmanagedContainerIQuadMenu.
+		/// </summary>
+		public static unsafe global::IQuadMenu* __ConvertToUnmanaged(Autodesk.Max.IIQuadMenu managed)
+		{
+			if (managed is null) return (global::IQuadMenu*) null;
+			return managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)) ?
+				(global::IQuadMenu*)NativeInterop.GetUnmanagedPointer((Autodesk.Max.Plugins.Implemented)managed) :
+				(global::IQuadMenu*)((IUnmanagedContainerIQuadMenu)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIQuadMenu();
+		}
+		public virtual unsafe global::IQuadMenu* unmanagedIQuadMenu()
+		{
+			return @unmanaged();
+		}
+		/// <summary>
+		/// Equal when the native-address hashes match. Null is never equal.
+		/// </summary>
+		public virtual bool Equals(Autodesk.Max.IIMultiMenu other)
+		{
+			if (other is null) return false;
+			return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
+		}
+	}
+}
+#pragma warning restore 1591

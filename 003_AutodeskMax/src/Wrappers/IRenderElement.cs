@@ -1,0 +1,37 @@
+using Autodesk.Max;
+using Autodesk.Max.Plugins;
+namespace Autodesk.Max.Wrappers
+{
+public
+  partial class IRenderElement:Autodesk.Max.Wrappers.SpecialFX, IUnmanagedContainerIRenderElement, Autodesk.Max.IIRenderElement
+{
+  /// <summary>
+  /// Converts a managed render element into the native pointer the host expects. A null argument
+  /// yields a null pointer.
+  /// </summary>
+  new public static unsafe global::IRenderElement* __ConvertToUnmanaged (
+    Autodesk.Max.IIRenderElement managed)
+  {
+    if (managed == null)
+      return (global::IRenderElement*)0;
+    void* pThis=null;
+    // Plug-in subclasses of Implemented have no wrapped native object of their own, so
+    // Module1.bbma supplies the pointer for them.
+    if ((managed.GetType ()).IsSubclassOf (typeof (Autodesk.Max.Plugins.Implemented)))
+    {
+      pThis=(void*)global::Module1.bbma ((Autodesk.Max.Plugins.Implemented)(Autodesk.Max.IIRenderElement)managed);
+    }
+    else
+    {
+      // Anything else must be an IImplementable whose Implementation is a container of this type,
+      // or the casts throw.
+      pThis=(void*)(((IUnmanagedContainerIRenderElement)(Autodesk.Max.IIRenderElement)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIRenderElement ());
+    }
+    return (global::IRenderElement*)pThis;
+  }
+  new public virtual unsafe global::IRenderElement* unmanagedIRenderElement ()
+  {
+    return this.@unmanaged ();
+  }
+}
+}

@@ -1,0 +1,78 @@
+namespace Autodesk.Max.Wrappers
+{
+    using Autodesk.Max;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+
+    public class ITCBPoint3Key : ITCBKey, IUnmanagedContainerITCBPoint3Key, IITCBPoint3Key
+    {
+        private unsafe void _Dispose()
+        {
+            // This runs before ITCBKey's own step inside base.Dispose. Clearing owning_ here stops
+            // that base step from passing the same pointer to Module1.biuj a second time.
+            if (this.owning_ && (this.@unmanaged() != null))
+            {
+                Module1.biuj((void*) this.@unmanaged());
+                this.owning_ = false;
+            }
+        }
+
+        private void _DisposeAtExit()
+        {
+            this._Dispose();
+        }
+
+        /// <summary>
+        /// This hides the base accessor with a narrower pointer type. The address is the one the
+        /// base wrapper stores.
+        /// </summary>
+        public virtual unsafe global::ITCBPoint3Key* @unmanaged()
+        {
+            return (global::ITCBPoint3Key*) base.@unmanaged();
+        }
+
+        public static unsafe global::ITCBPoint3Key* __ConvertToUnmanaged(IITCBPoint3Key managed)
+        {
+            if (managed == null)
+            {
+                return (global::ITCBPoint3Key*) 0L;
+            }
+            return ((IUnmanagedContainerITCBPoint3Key) ((IImplementable) managed).Implementation).unmanagedITCBPoint3Key();
+        }
+
+        public virtual unsafe global::ITCBPoint3Key* unmanagedITCBPoint3Key()
+        {
+            return this.@unmanaged();
+        }
+
+        /// <summary>
+        /// The native step comes first, and base.Dispose always follows.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    this._Dispose();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this._Dispose();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+namespace Autodesk.Max.Wrappers
+{
+    using Autodesk.Max;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+
+    public class ITCBPoint4Key : ITCBKey, IUnmanagedContainerITCBPoint4Key, IITCBPoint4Key
+    {
+        private unsafe void _Dispose()
+        {
+            // This runs before ITCBKey's own step inside base.Dispose. Clearing owning_ here stops
+            // that base step from passing the same pointer to Module1.biuj a second time.
+            if (this.owning_ && (this.@unmanaged() != null))
+            {
+                Module1.biuj((void*) this.@unmanaged());
+                this.owning_ = false;
+            }
+        }
+
+        private void _DisposeAtExit()
+        {
+            this._Dispose();
+        }
+
+        /// <summary>
+        /// This hides the base accessor with a narrower pointer type. The address is the one the
+        /// base wrapper stores.
+        /// </summary>
+        public virtual unsafe global::ITCBPoint4Key* @unmanaged()
+        {
+            return (global::ITCBPoint4Key*) base.@unmanaged();
+        }
+
+        public static unsafe global::ITCBPoint4Key* __ConvertToUnmanaged(IITCBPoint4Key managed)
+        {
+            if (managed == null)
+            {
+                return (global::ITCBPoint4Key*) 0L;
+            }
+            return ((IUnmanagedContainerITCBPoint4Key) ((IImplementable) managed).Implementation).unmanagedITCBPoint4Key();
+        }
+
+        public virtual unsafe global::ITCBPoint4Key* unmanagedITCBPoint4Key()
+        {
+            return this.@unmanaged();
+        }
+
+        /// <summary>
+        /// The native step comes first, and base.Dispose always follows.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    this._Dispose();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this._Dispose();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

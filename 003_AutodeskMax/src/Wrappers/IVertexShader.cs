@@ -1,0 +1,87 @@
+namespace Autodesk.Max.Wrappers
+{
+	using Autodesk.Max;
+
+	/// <summary>
+	/// Wraps a native IVertexShader pointer. Equality and hashing follow the pointer, so wrappers
+	/// of one native shader match as dictionary keys.
+	/// </summary>
+	public class IVertexShader : Autodesk.Max.IImplementable, IUnmanagedContainerIVertexShader, Autodesk.Max.IIVertexShader
+	{
+
+		private unsafe global::IVertexShader* unmanaged_;
+
+		protected bool owning_ = false ;
+
+		public unsafe IVertexShader(global::IVertexShader* unmanaged, bool owning) 
+		{
+			this.unmanaged_ = unmanaged;
+			this.owning_ = owning;
+			
+		}
+
+
+		public virtual unsafe global::IVertexShader* unmanaged() { return unmanaged_; }
+		static public unsafe global::IVertexShader* __ConvertToUnmanaged(Autodesk.Max.IIVertexShader managed)
+		{
+			// Null stays null. Otherwise Implementation must implement
+			// IUnmanagedContainerIVertexShader, or the cast throws InvalidCastException.
+			return managed != null ? ((IUnmanagedContainerIVertexShader)((IImplementable)managed).Implementation).unmanagedIVertexShader() : null;
+		}
+		virtual public unsafe global::IVertexShader* unmanagedIVertexShader() { return unmanaged(); }
+		virtual public unsafe System.IntPtr NativePointer 
+		{
+			get 
+			{
+				return ((System.IntPtr)(this.unmanaged()));
+			}
+		}
+		
+		virtual public System.Object Implementation 
+		{
+			get 
+			{
+				return this;
+			}
+		}
+
+		public override unsafe int GetHashCode() 
+		{
+			System.IntPtr ptr = ((System.IntPtr)(this.unmanaged()));
+			return ptr.GetHashCode();
+			
+		}
+
+		public virtual bool Equals(Autodesk.Max.IIVertexShader other) 
+		{
+			if (other == null) 
+			{
+				return false;
+			}
+			
+			return this.GetHashCode().Equals((other).Implementation.GetHashCode());
+			
+		}
+
+		public override bool Equals(System.Object obj) 
+		{
+			if (obj == null) 
+			{
+				return false;
+			}
+			
+			return Equals((Autodesk.Max.IIVertexShader)obj);
+			
+		}
+
+		protected virtual void Dispose(bool dispose)
+		{
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+
+namespace Autodesk.Max.Wrappers
+{
+    public class IXRefItem : FPMixinInterface, IUnmanagedContainerIXRefItem, Autodesk.Max.IIXRefItem
+    {
+        public new virtual unsafe global::IXRefItem* unmanaged()
+        {
+            // Reinterprets the FPMixinInterface base pointer as an IXRefItem*.
+            return (global::IXRefItem*)base.unmanaged();
+        }
+
+        public static unsafe global::IXRefItem* __ConvertToUnmanaged(Autodesk.Max.IIXRefItem managed)
+        {
+            // managed must be IImplementable, and its Implementation an
+            // IUnmanagedContainerIXRefItem, or a cast throws.
+            return managed == null ? null : ((IUnmanagedContainerIXRefItem)((Autodesk.Max.IImplementable)managed).Implementation).unmanagedIXRefItem();
+        }
+
+        public virtual unsafe global::IXRefItem* unmanagedIXRefItem()
+        {
+            return this.unmanaged();
+        }
+
+        /// <summary>
+        /// This and the other FP members below cannot be called from managed code. They always
+        /// throw ApplicationException.
+        /// </summary>
+        public virtual void FPSetSrcFileName(String fileName)
+        {
+            throw new System.ApplicationException("Private abstract function, cannot call");
+        }
+
+        public virtual String FPGetSrcFileName
+        {
+            get
+            {
+                throw new System.ApplicationException("Private abstract function, cannot call");
+            }
+        }
+
+        public virtual void FPSetSrcItemName(String itemName)
+        {
+            throw new System.ApplicationException("Private abstract function, cannot call");
+        }
+    }
+}

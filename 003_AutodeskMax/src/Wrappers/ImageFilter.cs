@@ -1,0 +1,100 @@
+using System;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Wrappers
+{
+	/// <summary>
+	/// Wraps a native ImageFilter pointer; wrappers compare and hash by the native address they
+	/// hold.
+	/// </summary>
+	public class ImageFilter : IImplementable, IUnmanagedContainerImageFilter, IImageFilter, System.IDisposable
+	{
+		private unsafe global::ImageFilter* unmanaged_;
+
+		private unsafe IReentryImageFilter* reentrant_;
+
+		protected bool owning_;
+
+		public unsafe ImageFilter(global::ImageFilter* @unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
+		{
+			unmanaged_ = @unmanaged;
+			owning_ = owning;
+		}
+
+		/// <summary>
+		/// owning_ stays false for this constructor.
+		/// </summary>
+		public unsafe ImageFilter(global::ImageFilter* @unmanaged, IReentryImageFilter* reentrant)
+		{
+			unmanaged_ = @unmanaged;
+			reentrant_ = reentrant;
+		}
+
+		public virtual unsafe global::ImageFilter* @unmanaged()
+		{
+			return unmanaged_;
+		}
+
+		public virtual unsafe IReentryImageFilter* reentrant()
+		{
+			return reentrant_;
+		}
+
+		public static unsafe global::ImageFilter* __ConvertToUnmanaged(IImageFilter @managed)
+		{
+			if (@managed == null)
+			{
+				return null;
+			}
+			// Managed subclasses of Plugins.Implemented are converted through Module1.bbma; any
+			// other implementation must expose IUnmanagedContainerImageFilter through
+			// Implementation.
+			void* result = ((!((object)@managed).GetType().IsSubclassOf(typeof(Plugins.Implemented))) ? ((void*)((IUnmanagedContainerImageFilter)((IImplementable)@managed).Implementation).unmanagedImageFilter()) : global::Module1.bbma((Plugins.Implemented)(object)@managed));
+			return (global::ImageFilter*)result;
+		}
+
+		public virtual unsafe global::ImageFilter* unmanagedImageFilter()
+		{
+			return @unmanaged();
+		}
+
+		public virtual unsafe IntPtr NativePointer => new IntPtr(@unmanaged());
+
+		public virtual object Implementation => this;
+
+		public override unsafe int GetHashCode()
+		{
+			return new IntPtr(@unmanaged()).GetHashCode();
+		}
+
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public virtual bool Equals(IImageFilter other)
+		{
+			if (other == null)
+			{
+				return false;
+			}
+			// Two wrappers around one native filter compare equal because both hash the same
+			// IntPtr.
+			return (byte)((GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()) ? 1u : 0u) != 0;
+		}
+
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public override bool Equals(object obj)
+		{
+			// A non-null obj that is not an IImageFilter makes the cast throw instead of returning
+			// false.
+			return obj != null && Equals((IImageFilter)obj);
+		}
+
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		{
+		}
+
+		public void Dispose()
+		{
+			Dispose(disposing: true);
+			global::System.GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,81 @@
+namespace Autodesk.Max.Wrappers
+{
+    using Autodesk.Max;
+
+    /// <summary>
+    /// <para>Provides additional marshaling capabilities for passing</para>
+    /// <para>unmanaged class MNQuadChamferParameters to a</para>
+    /// <para>method in a CAT Plugin.</para>
+    /// </summary>
+    public class CustomMarshalerMNQuadChamferParameters : global::System.Runtime.InteropServices.ICustomMarshaler
+    {
+        private static Autodesk.Max.Wrappers.CustomMarshalerMNQuadChamferParameters instance = null;
+
+        /// <summary>
+        /// pstrCookie is not read, and every request returns the same cached instance.
+        /// </summary>
+        public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string pstrCookie)
+        {
+            if (instance == null)
+                instance = new Autodesk.Max.Wrappers.CustomMarshalerMNQuadChamferParameters();
+            return instance;
+        }
+
+        /// <summary>
+        /// <para>Converts a managed data object to an unmanaged data</para>
+        /// <para>native representation.</para>
+        /// </summary>
+        public virtual unsafe global::System.IntPtr MarshalManagedToNative(object managed)
+        {
+            global::System.IntPtr native;
+            // Null becomes IntPtr.Zero. Otherwise the pointer already held by the wrapper is
+            // returned without allocating, so no native cleanup is needed.
+            if (managed is null)
+                native = global::System.IntPtr.Zero;
+            else
+                native = new global::System.IntPtr(Autodesk.Max.Wrappers.MNQuadChamferParameters.__ConvertToUnmanaged(((Autodesk.Max.IMNQuadChamferParameters)managed)));
+            return native;
+        }
+
+        /// <summary>
+        /// <para>Converts an unmanaged data native representation to</para>
+        /// <para>a managed data object.</para>
+        /// </summary>
+        public virtual unsafe object MarshalNativeToManaged(global::System.IntPtr unmanaged)
+        {
+            object managed;
+            // The new wrapper is created with owning false, so disposing it never frees the native
+            // parameters.
+            if (unmanaged == global::System.IntPtr.Zero)
+                managed = null;
+            else
+                managed = new Autodesk.Max.Wrappers.MNQuadChamferParameters(((global::MNQuadChamferParameters*)unmanaged.ToPointer()), false);
+            return managed;
+        }
+
+        /// <summary>
+        /// <para>Returns the size of the native data to be marshaled.</para>
+        /// </summary>
+        public virtual int GetNativeDataSize()
+        {
+            // Eight bytes is the size of one 64-bit pointer.
+            return 8;
+        }
+
+        /// <summary>
+        /// <para>Performs necessary cleanup of the managed data when</para>
+        /// <para>it is no longer needed.</para>
+        /// </summary>
+        public virtual void CleanUpManagedData(object managed)
+        {
+        }
+
+        /// <summary>
+        /// <para>Performs necessary cleanup of the native data when</para>
+        /// <para>it is no longer needed.</para>
+        /// </summary>
+        public virtual void CleanUpNativeData(global::System.IntPtr unmanaged)
+        {
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using Autodesk.Max.Plugins;
+namespace Autodesk.Max.Wrappers
+{
+    /// <summary>
+    /// Wrapper for a native object-space modifier, built on the Modifier wrapper.
+    /// </summary>
+    public unsafe class OSModifier : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerOSModifier, IOSModifier
+    {
+        // Converting from managed to unmanaged and back
+        public static new unsafe global::OSModifier* __ConvertToUnmanaged(IOSModifier managed)
+        {
+            // A null managed object maps to a null native pointer.
+            if (managed == null)
+                return null;
+
+            void *ptr;
+            // seeya!!! on the managedSide this is a derived class instance
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            {
+                // A plugin's own subclass has its native pointer looked up by the module instead
+                // of read from a wrapper.
+                ptr = Module1.GetNativePointer((Autodesk.Max.Plugins.Implemented)managed);
+            }
+            else
+            {
+                // Otherwise the object must be IImplementable, and its Implementation must expose
+                // this container interface, or the casts throw.
+                ptr = ((IUnmanagedContainerOSModifier)((IImplementable)managed).Implementation).unmanagedOSModifier();
+            }
+            return (global::OSModifier*)ptr;
+        }
+
+        public new virtual unsafe global::OSModifier* unmanagedOSModifier()
+        {
+            // Reinterprets the base native pointer as this type without checking it.
+            return (global::OSModifier*)this.@unmanaged();
+        }
+
+    }
+
+}

@@ -1,0 +1,46 @@
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using Autodesk.Max.Plugins;
+namespace Autodesk.Max.Wrappers
+{
+    /// <summary>
+    /// Wrapper for the native simple object base class, built on the GeomObject wrapper.
+    /// </summary>
+    public unsafe class SimpleObjectBase : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerSimpleObjectBase, ISimpleObjectBase
+    {
+        // Converting from managed to unmanaged and back
+        public static new unsafe global::SimpleObjectBase* __ConvertToUnmanaged(ISimpleObjectBase managed)
+        {
+            // A null managed object maps to a null native pointer.
+            if (managed == null)
+                return null;
+
+            void *ptr;
+            // seeya!!! on the managedSide this is a derived class instance
+            if (managed.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
+            {
+                // A plugin's own subclass has its native pointer looked up by the module, not read
+                // from a wrapper.
+                ptr = Module1.GetNativePointer((Autodesk.Max.Plugins.Implemented)managed);
+            }
+            else
+            {
+                // Otherwise the object must be IImplementable, and its Implementation must expose
+                // this container interface, or the casts throw.
+                ptr = ((IUnmanagedContainerSimpleObjectBase)((IImplementable)managed).Implementation).unmanagedSimpleObjectBase();
+            }
+            return (global::SimpleObjectBase*)ptr;
+        }
+
+        public new virtual unsafe global::SimpleObjectBase* unmanagedSimpleObjectBase()
+        {
+            // Reinterprets the base native pointer without checking it.
+            return (global::SimpleObjectBase*)this.@unmanaged();
+        }
+
+    }
+
+}
