@@ -162,7 +162,7 @@ namespace Autodesk.REX.Controls
 					}
 					else if (value_int >= 0)
 					{
-						rounding_increment = (1.0 / 12.0) / Math.Pow(2.0, (double)value_int);
+						rounding_increment = (1.0 / 12.0) / System.Math.Pow(2.0, (double)value_int);
 					}
 					body.RoundingIncrement = rounding_increment;
 				}
@@ -421,7 +421,7 @@ namespace Autodesk.REX.Controls
 			}
 			// Without a body, this is one step at the culture's decimal digits; two digits gives
 			// 0.01.
-			return Math.Pow(10.0, -(double)UnitBody.UserCurrentUICulture.NumberFormat.NumberDecimalDigits);
+			return System.Math.Pow(10.0, -(double)UnitBody.UserCurrentUICulture.NumberFormat.NumberDecimalDigits);
 		}
 		public Common.EFractialRound GetRoundingFractional()
 		{

@@ -229,7 +229,7 @@ namespace Autodesk.REX.Controls.CREXEditbox
                     return body.RoundingIncrement;
                 // Without a body this is one unit in the last decimal place of the system culture.
                 // For example, 2 decimal digits gives 10^-2 = 0.01.
-                return Math.Pow(10d, -(double)UnitBody.UserCurrentUICulture.NumberFormat.NumberDecimalDigits);
+                return System.Math.Pow(10d, -(double)UnitBody.UserCurrentUICulture.NumberFormat.NumberDecimalDigits);
             }
             set
             {

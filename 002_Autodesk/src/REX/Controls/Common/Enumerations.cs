@@ -145,7 +145,11 @@ namespace Autodesk.REX.Controls.Common
         /// <summary>
         ///     The controls hides the Foreground Label when done.
         /// </summary>
-        eHIDE_FOREGROUND
+        eHIDE_FOREGROUND,
+
+        eFORMAT_VALUE,
+
+        eFOREGROUND_COLOR
 
     };
 }

@@ -1,0 +1,89 @@
+using Autodesk.REX.Controls;
+using Autodesk.REX.Controls.Common;
+using CREXEditbox = Autodesk.REX.Controls.CREXEditbox;
+using Xunit;
+
+namespace Autodesk.REX.Tests
+{
+    public class EditBoxTests
+    {
+        [Theory]
+        [InlineData(EControlType.DECIMAL, EFractialRound.ROUNDING_1, "1.5cm", 15.0, "15 mm")]
+        [InlineData(EControlType.IMPERIAL_FRACTIONAL_FEET_INCHES, EFractialRound.ROUNDING_1_2, "2' 10 1/2\"", 2.875, "2' - 10 1/2\"")]
+        [InlineData(EControlType.IMPERIAL_FRACTIONAL_INCHES, EFractialRound.ROUNDING_1_4, "34 1/4\"", 34.25 / 12, "34 1/4\"")]
+        [InlineData(EControlType.TEXT, EFractialRound.ROUNDING_1, "beam A", 0.0, "beam A")]
+        public void ParsesEachUnitAndFormatsBack(EControlType type, EFractialRound rounding, string input, double value, string shown)
+        {
+            using (REXEditBox box = new REXEditBox { DataType = type })
+            {
+                if (type == EControlType.DECIMAL)
+                    box.UnitSymbol = "mm";
+                box.RoundingFractional = rounding;
+                box.SetValue(input);
+                Assert.Equal(EControlState.eOK, box.ControlState);
+                Assert.Equal(value, box.GetValue(), 9);
+                Assert.Equal(shown, box.Text);
+            }
+        }
+
+        [Fact]
+        public void EvaluatesExpressionInput()
+        {
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.DECIMAL })
+            {
+                box.SetValue("=2*(3+4)-1/2");
+                Assert.Equal(13.5, box.GetValue());
+            }
+        }
+
+        [Fact]
+        public void ParsesList()
+        {
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.DECIMAL, Complex = true, ComplexSeparator = ";" })
+            {
+                Assert.True(box.SetComplexValue("1;2.5;4"));
+                Assert.Equal(new[] { 1.0, 2.5, 4.0 }, box.GetComplexDoubleValue());
+            }
+        }
+
+        [Fact]
+        public void RejectsOutOfRangeAndEmptyInput()
+        {
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.DECIMAL })
+            {
+                box.RangeMin = 0;
+                box.RangeMax = 10;
+                box.RangeMinCheck = true;
+                box.RangeMaxCheck = true;
+                Assert.True(box.ValidateValue("5"));
+                Assert.False(box.ValidateValue("20"));
+                Assert.False(box.ValidateValue("-1"));
+                Assert.False(box.ValidateValue(""));
+                Assert.False(box.ValidateValue("abc"));
+            }
+        }
+
+        [Fact]
+        public void OlderEditBoxParsesFeetAndInches()
+        {
+            using (CREXEditbox.EditBox box = new CREXEditbox.EditBox { DataType = CREXEditbox.EditBox.EControlType.IMPERIAL_FRACTIONAL_FEET_INCHES })
+            {
+                box.RoundingFractional = CREXEditbox.EFractialRound.ROUNDING_1_2;
+                box.SetValue("2' 6\"");
+                Assert.Equal(2.5, box.GetValue());
+                Assert.Equal("2' - 6\"", box.Text);
+                Assert.Equal(CREXEditbox.EControlState.eOK, box.ControlState);
+            }
+        }
+
+        [Fact]
+        public void TextRejectsInvalidCharacters()
+        {
+            using (REXEditBox box = new REXEditBox { DataType = EControlType.TEXT, InvalidCharacters = "#" })
+            {
+                Assert.True(box.ValidateValue("ok"));
+                Assert.False(box.ValidateValue("no#"));
+            }
+        }
+    }
+}
