@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalSplineRenderItem(this.Impl.SplineRenderItem, __Sync);
                         }
                     }
-                    public class R__GlobalMarkerConsolidationItem : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationItem, IImplementable
+                    public partial class R__GlobalMarkerConsolidationItem : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationItem, IImplementable
                     {
                         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationItem impl;
                         private System.ComponentModel.ISynchronizeInvoke sync;
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
                             }
                         }
                     }
-                    public class R__GlobalMarkerConsolidationStrategy : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationStrategy, IImplementable
+                    public partial class R__GlobalMarkerConsolidationStrategy : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationStrategy, IImplementable
                     {
                         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationStrategy impl;
                         private System.ComponentModel.ISynchronizeInvoke sync;
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting
                             return Impl.Instance;
                         }
                     }
-                    public class R__GlobalMarkerItemKey : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerItemKey, IImplementable
+                    public partial class R__GlobalMarkerItemKey : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerItemKey, IImplementable
                     {
                         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerItemKey impl;
                         private System.ComponentModel.ISynchronizeInvoke sync;
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Remoting
                             return Impl.Create();
                         }
                     }
-                    public class R__GlobalMarkerRenderItem : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem, IImplementable
+                    public partial class R__GlobalMarkerRenderItem : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem, IImplementable
                     {
                         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem impl;
                         private System.ComponentModel.ISynchronizeInvoke sync;
@@ -668,7 +668,7 @@ namespace Autodesk.Max.Remoting
                             return Impl.Create();
                         }
                     }
-                    public class R__GlobalMeshEdgeConsolidationItemDX11 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX11, IImplementable
+                    public partial class R__GlobalMeshEdgeConsolidationItemDX11 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX11, IImplementable
                     {
                         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX11 impl;
                         private System.ComponentModel.ISynchronizeInvoke sync;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wraps the global time-change callback factory. Each wrapper pairs the real object
 		/// with the ISynchronizeInvoke of the thread that owns it.
 		/// </summary>
-		public class R__GlobalTimeChangeCallback : IGlobal.IGlobalTimeChangeCallback, IImplementable {
+		public partial class R__GlobalTimeChangeCallback : IGlobal.IGlobalTimeChangeCallback, IImplementable {
 			/// <summary>
 			/// Both references are stored as given. Neither is checked for null here, so a null
 			/// sync surfaces only when a marshalling member is used.
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public void CreateUnmanagedWrapper ( Autodesk.Max.Plugins.TimeChangeCallback pluggableClass ) {
+			public override void CreateUnmanagedWrapper ( Autodesk.Max.Plugins.TimeChangeCallback pluggableClass ) {
 				IGlobal.IGlobalTimeChangeCallback tmp = Impl;
 				// This is forwarded on the calling thread without checking InvokeRequired. Callers
 				// that must reach the owning thread have to marshal themselves through Invoke.
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wraps the global time map factory with the same pattern as the callback wrapper.
 		/// </summary>
-		public class R__GlobalTimeMap : IGlobal.IGlobalTimeMap, IImplementable {
+		public partial class R__GlobalTimeMap : IGlobal.IGlobalTimeMap, IImplementable {
 			public R__GlobalTimeMap ( Autodesk.Max.IGlobal.IGlobalTimeMap impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public void CreateUnmanagedWrapper ( Autodesk.Max.Plugins.TimeMap pluggableClass ) {
+			public override void CreateUnmanagedWrapper ( Autodesk.Max.Plugins.TimeMap pluggableClass ) {
 				IGlobal.IGlobalTimeMap tmp = Impl;
 				// This is forwarded on the calling thread without marshalling, like the callback
 				// wrapper's method.
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wraps the global tone operator. Its nested processor is handed out wrapped with the
 		/// same sync object.
 		/// </summary>
-		public class R__GlobalToneOperator : IGlobal.IGlobalToneOperator, IImplementable {
+		public partial class R__GlobalToneOperator : IGlobal.IGlobalToneOperator, IImplementable {
 			public R__GlobalToneOperator ( Autodesk.Max.IGlobal.IGlobalToneOperator impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public IGlobal.IGlobalToneOperator.IGlobalThreadedProcessor ThreadedProcessor {
+			public override IGlobal.IGlobalToneOperator.IGlobalThreadedProcessor ThreadedProcessor {
 				get {
 					IGlobal.IGlobalToneOperator tmp = Impl;
 					// The nested processor is read from the real operator on the calling thread,
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting {
 			/// This wrapper for the tone operator's threaded processor exposes only the marshalling
 			/// members shown here.
 			/// </summary>
-			public class R__GlobalThreadedProcessor : IGlobal.IGlobalToneOperator.IGlobalThreadedProcessor, IImplementable {
+			public partial class R__GlobalThreadedProcessor : IGlobal.IGlobalToneOperator.IGlobalThreadedProcessor, IImplementable {
 				public R__GlobalThreadedProcessor ( Autodesk.Max.IGlobal.IGlobalToneOperator.IGlobalThreadedProcessor impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 					this.sync = sync;
 					this.impl = impl;
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This pass-through wrapper adds only the marshalling members.
 		/// </summary>
-		public class R__GlobalToneOperatorInterface : IGlobal.IGlobalToneOperatorInterface, IImplementable {
+		public partial class R__GlobalToneOperatorInterface : IGlobal.IGlobalToneOperatorInterface, IImplementable {
 			public R__GlobalToneOperatorInterface ( Autodesk.Max.IGlobal.IGlobalToneOperatorInterface impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting {
 		/// This factory for toolbar buttons runs every Create on the owning thread when needed and
 		/// wraps what it returns.
 		/// </summary>
-		public class R__GlobalToolButtonItem : IGlobal.IGlobalToolButtonItem, IImplementable {
+		public partial class R__GlobalToolButtonItem : IGlobal.IGlobalToolButtonItem, IImplementable {
 			public R__GlobalToolButtonItem ( Autodesk.Max.IGlobal.IGlobalToolButtonItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for image toolbar items follows the button factory's pattern.
 		/// </summary>
-		public class R__GlobalToolImageItem : IGlobal.IGlobalToolImageItem, IImplementable {
+		public partial class R__GlobalToolImageItem : IGlobal.IGlobalToolImageItem, IImplementable {
 			public R__GlobalToolImageItem ( Autodesk.Max.IGlobal.IGlobalToolImageItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for plain tool items follows the same pattern.
 		/// </summary>
-		public class R__GlobalToolItem : IGlobal.IGlobalToolItem, IImplementable {
+		public partial class R__GlobalToolItem : IGlobal.IGlobalToolItem, IImplementable {
 			public R__GlobalToolItem ( Autodesk.Max.IGlobal.IGlobalToolItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This pass-through wrapper adds only the marshalling members.
 		/// </summary>
-		public class R__GlobalToolLocalThunk : IGlobal.IGlobalToolLocalThunk, IImplementable {
+		public partial class R__GlobalToolLocalThunk : IGlobal.IGlobalToolLocalThunk, IImplementable {
 			public R__GlobalToolLocalThunk ( Autodesk.Max.IGlobal.IGlobalToolLocalThunk impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -558,7 +558,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for macro items unwraps the macro data before forwarding it.
 		/// </summary>
-		public class R__GlobalToolMacroItem : IGlobal.IGlobalToolMacroItem, IImplementable {
+		public partial class R__GlobalToolMacroItem : IGlobal.IGlobalToolMacroItem, IImplementable {
 			public R__GlobalToolMacroItem ( Autodesk.Max.IGlobal.IGlobalToolMacroItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -618,7 +618,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for other-class toolbar items forwards its strings and style unchanged.
 		/// </summary>
-		public class R__GlobalToolOtherItem : IGlobal.IGlobalToolOtherItem, IImplementable {
+		public partial class R__GlobalToolOtherItem : IGlobal.IGlobalToolOtherItem, IImplementable {
 			public R__GlobalToolOtherItem ( Autodesk.Max.IGlobal.IGlobalToolOtherItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for separator items follows the common pattern.
 		/// </summary>
-		public class R__GlobalToolSeparatorItem : IGlobal.IGlobalToolSeparatorItem, IImplementable {
+		public partial class R__GlobalToolSeparatorItem : IGlobal.IGlobalToolSeparatorItem, IImplementable {
 			public R__GlobalToolSeparatorItem ( Autodesk.Max.IGlobal.IGlobalToolSeparatorItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -713,7 +713,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolSeparatorItem Create ( System.Int32 w, System.Int32 h, System.Boolean vis, System.Int32 ori ) {
+			public override Autodesk.Max.IToolSeparatorItem Create ( System.Int32 w, System.Int32 h, System.Boolean vis, System.Int32 ori ) {
 				// Marshalling and null handling match the other item factories.
 				Autodesk.Max.IToolSeparatorItem __result = InvokeRequired ? ( Autodesk.Max.IToolSeparatorItem ) Invoke(new CreateHandler(Create_ImplToolSeparatorItem), new System.Object[] {w, h, vis, ori}) : Create_ImplToolSeparatorItem( w, h, vis, ori);
 				if (__result == null)
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for status items follows the common pattern.
 		/// </summary>
-		public class R__GlobalToolStatusItem : IGlobal.IGlobalToolStatusItem, IImplementable {
+		public partial class R__GlobalToolStatusItem : IGlobal.IGlobalToolStatusItem, IImplementable {
 			public R__GlobalToolStatusItem ( Autodesk.Max.IGlobal.IGlobalToolStatusItem impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolStatusItem Create ( System.Int32 w, System.Int32 h, System.Boolean f, System.Int32 id, System.UInt32 hID, System.Int32 ori ) {
+			public override Autodesk.Max.IToolStatusItem Create ( System.Int32 w, System.Int32 h, System.Boolean f, System.Int32 id, System.UInt32 hID, System.Int32 ori ) {
 				// Marshalling and null handling match the other item factories.
 				Autodesk.Max.IToolStatusItem __result = InvokeRequired ? ( Autodesk.Max.IToolStatusItem ) Invoke(new CreateHandler(Create_ImplToolStatusItem), new System.Object[] {w, h, f, id, hID, ori}) : Create_ImplToolStatusItem( w, h, f, id, hID, ori);
 				if (__result == null)
@@ -790,7 +790,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This factory for tabs follows the common pattern.
 		/// </summary>
-		public class R__GlobalToolTab : IGlobal.IGlobalToolTab, IImplementable {
+		public partial class R__GlobalToolTab : IGlobal.IGlobalToolTab, IImplementable {
 			public R__GlobalToolTab ( Autodesk.Max.IGlobal.IGlobalToolTab impl, System.ComponentModel.ISynchronizeInvoke sync ) {
 				this.sync = sync;
 				this.impl = impl;

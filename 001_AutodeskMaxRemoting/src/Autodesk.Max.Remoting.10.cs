@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIScanRenderer
 		/// </summary>
-		public class R__GlobalIScanRenderer : IGlobal.IGlobalIScanRenderer, IImplementable
+		public partial class R__GlobalIScanRenderer : IGlobal.IGlobalIScanRenderer, IImplementable
 		{
 			#region Construction
 			/// <summary>
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIScanRenderer2
 		/// </summary>
-		public class R__GlobalIScanRenderer2 : IGlobal.IGlobalIScanRenderer2, IImplementable
+		public partial class R__GlobalIScanRenderer2 : IGlobal.IGlobalIScanRenderer2, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalIScanRenderer2 impl;
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIScene
 		/// </summary>
-		public class R__GlobalIScene : IGlobal.IGlobalIScene, IImplementable
+		public partial class R__GlobalIScene : IGlobal.IGlobalIScene, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalIScene impl;
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISceneCallbackPriority
 		/// </summary>
-		public class R__GlobalISceneCallbackPriority : IGlobal.IGlobalISceneCallbackPriority, IImplementable
+		public partial class R__GlobalISceneCallbackPriority : IGlobal.IGlobalISceneCallbackPriority, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISceneCallbackPriority impl;
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISceneEventCallback
 		/// </summary>
-		public class R__GlobalISceneEventCallback : IGlobal.IGlobalISceneEventCallback, IImplementable
+		public partial class R__GlobalISceneEventCallback : IGlobal.IGlobalISceneEventCallback, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISceneEventCallback impl;
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISceneEventManager
 		/// </summary>
-		public class R__GlobalISceneEventManager : IGlobal.IGlobalISceneEventManager, IImplementable
+		public partial class R__GlobalISceneEventManager : IGlobal.IGlobalISceneEventManager, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISceneEventManager impl;
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISceneStateManager
 		/// </summary>
-		public class R__GlobalISceneStateManager : IGlobal.IGlobalISceneStateManager, IImplementable
+		public partial class R__GlobalISceneStateManager : IGlobal.IGlobalISceneStateManager, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISceneStateManager impl;
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISceneTraversal
 		/// </summary>
-		public class R__GlobalISceneTraversal : IGlobal.IGlobalISceneTraversal, IImplementable
+		public partial class R__GlobalISceneTraversal : IGlobal.IGlobalISceneTraversal, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISceneTraversal impl;
@@ -645,7 +645,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIScriptCtrl
 		/// </summary>
-		public class R__GlobalIScriptCtrl : IGlobal.IGlobalIScriptCtrl, IImplementable
+		public partial class R__GlobalIScriptCtrl : IGlobal.IGlobalIScriptCtrl, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalIScriptCtrl impl;
@@ -808,7 +808,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISectList
 		/// </summary>
-		public class R__GlobalISectList : IGlobal.IGlobalISectList, IImplementable
+		public partial class R__GlobalISectList : IGlobal.IGlobalISectList, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISectList impl;
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISetIKKeyProp
 		/// </summary>
-		public class R__GlobalISetIKKeyProp : IGlobal.IGlobalISetIKKeyProp, IImplementable
+		public partial class R__GlobalISetIKKeyProp : IGlobal.IGlobalISetIKKeyProp, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISetIKKeyProp impl;
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISetKey
 		/// </summary>
-		public class R__GlobalISetKey : IGlobal.IGlobalISetKey, IImplementable
+		public partial class R__GlobalISetKey : IGlobal.IGlobalISetKey, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISetKey impl;
@@ -1051,7 +1051,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIShadeContextExtension8
 		/// </summary>
-		public class R__GlobalIShadeContextExtension8 : IGlobal.IGlobalIShadeContextExtension8, IImplementable
+		public partial class R__GlobalIShadeContextExtension8 : IGlobal.IGlobalIShadeContextExtension8, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalIShadeContextExtension8 impl;
@@ -1116,7 +1116,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIShadowLightData
 		/// </summary>
-		public class R__GlobalIShadowLightData : IGlobal.IGlobalIShadowLightData, IImplementable
+		public partial class R__GlobalIShadowLightData : IGlobal.IGlobalIShadowLightData, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalIShadowLightData impl;
@@ -1181,7 +1181,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalIShapeRectRenderParams
 		/// </summary>
-		public class R__GlobalIShapeRectRenderParams : IGlobal.IGlobalIShapeRectRenderParams, IImplementable
+		public partial class R__GlobalIShapeRectRenderParams : IGlobal.IGlobalIShapeRectRenderParams, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalIShapeRectRenderParams impl;
@@ -1280,7 +1280,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISimpleFaceDataChannel
 		/// </summary>
-		public class R__GlobalISimpleFaceDataChannel : IGlobal.IGlobalISimpleFaceDataChannel, IImplementable
+		public partial class R__GlobalISimpleFaceDataChannel : IGlobal.IGlobalISimpleFaceDataChannel, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISimpleFaceDataChannel impl;
@@ -1345,7 +1345,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISimpleFaceDataManager
 		/// </summary>
-		public class R__GlobalISimpleFaceDataManager : IGlobal.IGlobalISimpleFaceDataManager, IImplementable
+		public partial class R__GlobalISimpleFaceDataManager : IGlobal.IGlobalISimpleFaceDataManager, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISimpleFaceDataManager impl;
@@ -1410,7 +1410,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISimpleManipulator
 		/// </summary>
-		public class R__GlobalISimpleManipulator : IGlobal.IGlobalISimpleManipulator, IImplementable
+		public partial class R__GlobalISimpleManipulator : IGlobal.IGlobalISimpleManipulator, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISimpleManipulator impl;
@@ -1475,7 +1475,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISkin
 		/// </summary>
-		public class R__GlobalISkin : IGlobal.IGlobalISkin, IImplementable
+		public partial class R__GlobalISkin : IGlobal.IGlobalISkin, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISkin impl;
@@ -1540,7 +1540,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Abstract class to marshal interface IGlobal.IGlobalISkin2
 		/// </summary>
-		public class R__GlobalISkin2 : IGlobal.IGlobalISkin2, IImplementable
+		public partial class R__GlobalISkin2 : IGlobal.IGlobalISkin2, IImplementable
 		{
 			#region Construction
 			private IGlobal.IGlobalISkin2 impl;

@@ -1,8 +1,8 @@
 namespace Autodesk.Max.Remoting
 {
-	public partial class R__Global : global::Autodesk.Max.IGlobal, global::Autodesk.Max.Plugins.IImplementable
+	public partial class R__Global : global::Autodesk.Max.IGlobal, global::Autodesk.Max.IImplementable
 	{
-		public partial class R__GlobalMatrix2 : global::Autodesk.Max.IGlobal.IGlobalMatrix2, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMatrix2 : global::Autodesk.Max.IGlobal.IGlobalMatrix2, global::Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// There is nothing to release here; the wrapper holds only references to the
@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 					// Exposes the object behind the wrapped factory so other wrappers can unwrap
 					// to it. This throws InvalidCastException if impl does not implement
 					// IImplementable, and NullReferenceException if impl is null.
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			/// <summary>
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the Matrix3 factory so that each call runs on the synchronizer's thread and each
 		/// matrix it returns is wrapped with the same synchronizer.
 		/// </summary>
-		public class R__GlobalMatrix3 : global::Autodesk.Max.IGlobal.IGlobalMatrix3, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMatrix3 : global::Autodesk.Max.IGlobal.IGlobalMatrix3, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMatrix3 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting
 				// Implementation, so the factory receives its own objects and never a remoting
 				// wrapper. A non-null argument that does not implement IImplementable makes the
 				// "as" cast yield null and the call throws NullReferenceException.
-				return Impl.Create(U != null ? (global::Autodesk.Max.IPoint3)(U as global::Autodesk.Max.Plugins.IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)(V as global::Autodesk.Max.Plugins.IImplementable).Implementation : null, N != null ? (global::Autodesk.Max.IPoint3)(N as global::Autodesk.Max.Plugins.IImplementable).Implementation : null, T != null ? (global::Autodesk.Max.IPoint3)(T as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(U != null ? (global::Autodesk.Max.IPoint3)(U as global::Autodesk.Max.IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)(V as global::Autodesk.Max.IImplementable).Implementation : null, N != null ? (global::Autodesk.Max.IPoint3)(N as global::Autodesk.Max.IImplementable).Implementation : null, T != null ? (global::Autodesk.Max.IPoint3)(T as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 			public override global::Autodesk.Max.IMatrix3 Identity
 			{
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the Matrix3Indirect factory; Create(m) accepts a wrapped matrix and unwraps it
 		/// before the call.
 		/// </summary>
-		public class R__GlobalMatrix3Indirect : global::Autodesk.Max.IGlobal.IGlobalMatrix3Indirect, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMatrix3Indirect : global::Autodesk.Max.IGlobal.IGlobalMatrix3Indirect, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMatrix3Indirect impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -284,13 +284,13 @@ namespace Autodesk.Max.Remoting
 				// The matrix argument is unwrapped through IImplementable before being passed on,
 				// so the factory sees the object behind the wrapper; a null matrix is passed
 				// through as null.
-				return Impl.Create(m != null ? (global::Autodesk.Max.IMatrix3)(m as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(m != null ? (global::Autodesk.Max.IMatrix3)(m as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 		}
 		/// <summary>
 		/// Wraps the Matrix3Stack factory; the depth overload forwards its integer unchanged.
 		/// </summary>
-		public class R__GlobalMatrix3Stack : global::Autodesk.Max.IGlobal.IGlobalMatrix3Stack, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMatrix3Stack : global::Autodesk.Max.IGlobal.IGlobalMatrix3Stack, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMatrix3Stack impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -368,7 +368,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the Matrix3Value factory, with overloads from an integer, a matrix, a quaternion,
 		/// an angle-axis, a raw angle pointer and four rows.
 		/// </summary>
-		public class R__GlobalMatrix3Value : global::Autodesk.Max.IGlobal.IGlobalMatrix3Value, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMatrix3Value : global::Autodesk.Max.IGlobal.IGlobalMatrix3Value, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMatrix3Value impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The matrix argument is unwrapped through IImplementable before the call; null
 				// stays null and is handed to the factory unchanged.
-				return Impl.Create(im != null ? (global::Autodesk.Max.IMatrix3)(im as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(im != null ? (global::Autodesk.Max.IMatrix3)(im as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 			private delegate global::Autodesk.Max.IMatrix3Value CreateHandler__(global::Autodesk.Max.IQuat q);
 			public override global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IQuat q)
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The quaternion argument is unwrapped the same way as the matrix overloads; a
 				// non-null argument without IImplementable throws instead of being passed as is.
-				return Impl.Create(q != null ? (global::Autodesk.Max.IQuat)(q as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(q != null ? (global::Autodesk.Max.IQuat)(q as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 			private delegate global::Autodesk.Max.IMatrix3Value CreateHandler___(global::Autodesk.Max.IAngAxis aa);
 			public override global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IAngAxis aa)
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The angle-axis argument is unwrapped through IImplementable; null is forwarded
 				// as null.
-				return Impl.Create(aa != null ? (global::Autodesk.Max.IAngAxis)(aa as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(aa != null ? (global::Autodesk.Max.IAngAxis)(aa as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 			/// <summary>
 			/// The angles pointer is forwarded as a raw native-sized integer; this wrapper neither
@@ -497,13 +497,13 @@ namespace Autodesk.Max.Remoting
 			{
 				// All four rows are unwrapped independently, so any row may be null while the
 				// others are still converted to the objects behind their wrappers.
-				return Impl.Create(row0 != null ? (global::Autodesk.Max.IPoint3)(row0 as global::Autodesk.Max.Plugins.IImplementable).Implementation : null, row1 != null ? (global::Autodesk.Max.IPoint3)(row1 as global::Autodesk.Max.Plugins.IImplementable).Implementation : null, row2 != null ? (global::Autodesk.Max.IPoint3)(row2 as global::Autodesk.Max.Plugins.IImplementable).Implementation : null, row3 != null ? (global::Autodesk.Max.IPoint3)(row3 as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(row0 != null ? (global::Autodesk.Max.IPoint3)(row0 as global::Autodesk.Max.IImplementable).Implementation : null, row1 != null ? (global::Autodesk.Max.IPoint3)(row1 as global::Autodesk.Max.IImplementable).Implementation : null, row2 != null ? (global::Autodesk.Max.IPoint3)(row2 as global::Autodesk.Max.IImplementable).Implementation : null, row3 != null ? (global::Autodesk.Max.IPoint3)(row3 as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 		}
 		/// <summary>
 		/// Wraps the bake element factory; its only member runs directly and is never marshaled.
 		/// </summary>
-		public class R__GlobalMaxBakeElement : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxBakeElement : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -524,7 +524,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Exposes only the synchronizer members; it declares no factory methods of its own.
 		/// </summary>
-		public class R__GlobalMaxBakeElement10 : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement10, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxBakeElement10 : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement10, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement10 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Remoting
 				}
 			}
 		}
-		public class R__GlobalMaxBakeElement8 : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement8, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxBakeElement8 : global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement8, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxBakeElement8 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the icon factory; its overloads take a prefix and index, an icon name, or a super
 		/// class and class ID.
 		/// </summary>
-		public class R__GlobalMaxBmpFileIcon : global::Autodesk.Max.IGlobal.IGlobalMaxBmpFileIcon, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxBmpFileIcon : global::Autodesk.Max.IGlobal.IGlobalMaxBmpFileIcon, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxBmpFileIcon impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -690,7 +690,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -756,10 +756,10 @@ namespace Autodesk.Max.Remoting
 			{
 				// Only the class ID is unwrapped; the super class ID is a value passed straight
 				// through.
-				return Impl.Create(sid, cid != null ? (global::Autodesk.Max.IClass_ID)(cid as global::Autodesk.Max.Plugins.IImplementable).Implementation : null);
+				return Impl.Create(sid, cid != null ? (global::Autodesk.Max.IClass_ID)(cid as global::Autodesk.Max.IImplementable).Implementation : null);
 			}
 		}
-		public class R__GlobalMaxIcon : global::Autodesk.Max.IGlobal.IGlobalMaxIcon, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxIcon : global::Autodesk.Max.IGlobal.IGlobalMaxIcon, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxIcon impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -780,7 +780,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -814,7 +814,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the locale handler factory; every handler it returns carries the same
 		/// synchronizer.
 		/// </summary>
-		public class R__GlobalMaxLocaleHandler : global::Autodesk.Max.IGlobal.IGlobalMaxLocaleHandler, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxLocaleHandler : global::Autodesk.Max.IGlobal.IGlobalMaxLocaleHandler, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxLocaleHandler impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -881,7 +881,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the mixer manager factory, marshaling Create and wrapping its result.
 		/// </summary>
-		public class R__GlobalMaxMixerManager : global::Autodesk.Max.IGlobal.IGlobalMaxMixerManager, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxMixerManager : global::Autodesk.Max.IGlobal.IGlobalMaxMixerManager, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxMixerManager impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -902,7 +902,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -948,7 +948,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the network rendering factory, marshaling Create and wrapping its result.
 		/// </summary>
-		public class R__GlobalMaxNet : global::Autodesk.Max.IGlobal.IGlobalMaxNet, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxNet : global::Autodesk.Max.IGlobal.IGlobalMaxNet, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxNet impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
@@ -969,7 +969,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					return ((global::Autodesk.Max.Plugins.IImplementable)impl).Implementation;
+					return ((global::Autodesk.Max.IImplementable)impl).Implementation;
 				}
 			}
 			protected global::System.ComponentModel.ISynchronizeInvoke __Sync
@@ -1012,7 +1012,7 @@ namespace Autodesk.Max.Remoting
 				return Impl.Create();
 			}
 		}
-		public partial class R__GlobalMaxNetworkInterface : global::Autodesk.Max.IGlobal.IGlobalMaxNetworkInterface, global::Autodesk.Max.Plugins.IImplementable
+		public partial class R__GlobalMaxNetworkInterface : global::Autodesk.Max.IGlobal.IGlobalMaxNetworkInterface, global::Autodesk.Max.IImplementable
 		{
 			private global::Autodesk.Max.IGlobal.IGlobalMaxNetworkInterface impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps a poly line proc factory and forwards only the ISynchronizeInvoke members; it has
         /// no factory calls of its own to marshal.
         /// </summary>
-        public class R__GlobalPolyLineProc : Autodesk.Max.IGlobal.IGlobalPolyLineProc, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPolyLineProc : Autodesk.Max.IGlobal.IGlobalPolyLineProc, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPolyLineProc impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the poly object factory. Create marshals to the owning thread and returns an
         /// RPolyObject proxy.
         /// </summary>
-        public class R__GlobalPolyObject : Autodesk.Max.IGlobal.IGlobalPolyObject, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPolyObject : Autodesk.Max.IGlobal.IGlobalPolyObject, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPolyObject CreateHandler();
 
             private Autodesk.Max.IGlobal.IGlobalPolyObject impl;
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the poly point factory; both overloads return RPolyPt proxies bound to this
         /// wrapper's sync object.
         /// </summary>
-        public class R__GlobalPolyPt : Autodesk.Max.IGlobal.IGlobalPolyPt, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPolyPt : Autodesk.Max.IGlobal.IGlobalPolyPt, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPolyPt CreateHandler();
 
             private delegate Autodesk.Max.IPolyPt CreateHandler_(Autodesk.Max.IPoint3 ip, uint f, int a, uint f2);
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the poly shape factory; the copying overload unwraps its source the same way as
         /// the poly line wrapper.
         /// </summary>
-        public class R__GlobalPolyShape : Autodesk.Max.IGlobal.IGlobalPolyShape, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPolyShape : Autodesk.Max.IGlobal.IGlobalPolyShape, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPolyShape CreateHandler();
 
             private delegate Autodesk.Max.IPolyShape CreateHandler_(Autodesk.Max.IPolyShape from);
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Wraps the post-load callback factory; its only factory call is not marshalled.
         /// </summary>
-        public class R__GlobalPostLoadCallback : Autodesk.Max.IGlobal.IGlobalPostLoadCallback, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPostLoadCallback : Autodesk.Max.IGlobal.IGlobalPostLoadCallback, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPostLoadCallback impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting {
         /// Pass-through wrapper with no factory members; only the sync forwarding members are
         /// provided.
         /// </summary>
-        public class R__GlobalPostPatchProc : Autodesk.Max.IGlobal.IGlobalPostPatchProc, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPostPatchProc : Autodesk.Max.IGlobal.IGlobalPostPatchProc, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPostPatchProc impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting {
         /// because Invoke binds arguments by the delegate's signature and overloads cannot share
         /// one.
         /// </summary>
-        public class R__GlobalPreciseTimeValue : Autodesk.Max.IGlobal.IGlobalPreciseTimeValue, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPreciseTimeValue : Autodesk.Max.IGlobal.IGlobalPreciseTimeValue, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPreciseTimeValue CreateHandler();
 
             private delegate Autodesk.Max.IPreciseTimeValue CreateHandler_(int t, float f);
@@ -632,7 +632,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Wraps the preview parameters factory; Create returns an RPreviewParams proxy or null.
         /// </summary>
-        public class R__GlobalPreviewParams : Autodesk.Max.IGlobal.IGlobalPreviewParams, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPreviewParams : Autodesk.Max.IGlobal.IGlobalPreviewParams, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPreviewParams CreateHandler();
 
             private Autodesk.Max.IGlobal.IGlobalPreviewParams impl;
@@ -700,7 +700,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the primitive factory. The two overloads differ only by the structure string, each
         /// with its own delegate type.
         /// </summary>
-        public class R__GlobalPrimitive : Autodesk.Max.IGlobal.IGlobalPrimitive, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPrimitive : Autodesk.Max.IGlobal.IGlobalPrimitive, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPrimitive CreateHandler(string name, Autodesk.Max.GlobalDelegates.Delegate20 fn, short init_flags);
 
             private delegate Autodesk.Max.IPrimitive CreateHandler_(string name, string structure, Autodesk.Max.GlobalDelegates.Delegate20 fn, short init_flags);
@@ -785,7 +785,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Wraps the primitive class factory; the name string is passed without change.
         /// </summary>
-        public class R__GlobalPrimitiveClass : Autodesk.Max.IGlobal.IGlobalPrimitiveClass, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPrimitiveClass : Autodesk.Max.IGlobal.IGlobalPrimitiveClass, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPrimitiveClass CreateHandler(string name);
 
             private Autodesk.Max.IGlobal.IGlobalPrimitiveClass impl;
@@ -853,7 +853,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the print manager accessor; each read of Instance builds a new RPrintManager
         /// proxy, so two reads do not return the same wrapper object.
         /// </summary>
-        public class R__GlobalPrintManager : Autodesk.Max.IGlobal.IGlobalPrintManager, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPrintManager : Autodesk.Max.IGlobal.IGlobalPrintManager, Autodesk.Max.IImplementable {
             private delegate Autodesk.Max.IPrintManager InstanceHandler();
 
             private Autodesk.Max.IGlobal.IGlobalPrintManager impl;
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Pass-through wrapper; it adds only thread marshalling and Implementation access.
         /// </summary>
-        public class R__GlobalPropertyEnum : Autodesk.Max.IGlobal.IGlobalPropertyEnum, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPropertyEnum : Autodesk.Max.IGlobal.IGlobalPropertyEnum, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPropertyEnum impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -977,7 +977,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Pass-through wrapper with no factory calls.
         /// </summary>
-        public class R__GlobalPropertyThunk : Autodesk.Max.IGlobal.IGlobalPropertyThunk, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPropertyThunk : Autodesk.Max.IGlobal.IGlobalPropertyThunk, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPropertyThunk impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1030,7 +1030,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Pass-through wrapper with no factory calls.
         /// </summary>
-        public class R__GlobalPropertyThunkEx : Autodesk.Max.IGlobal.IGlobalPropertyThunkEx, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPropertyThunkEx : Autodesk.Max.IGlobal.IGlobalPropertyThunkEx, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPropertyThunkEx impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1083,7 +1083,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Pass-through wrapper with no factory calls.
         /// </summary>
-        public class R__GlobalPtrVector : Autodesk.Max.IGlobal.IGlobalPtrVector, Autodesk.Max.IImplementable {
+        public partial class R__GlobalPtrVector : Autodesk.Max.IGlobal.IGlobalPtrVector, Autodesk.Max.IImplementable {
             private Autodesk.Max.IGlobal.IGlobalPtrVector impl;
 
             private System.ComponentModel.ISynchronizeInvoke sync;

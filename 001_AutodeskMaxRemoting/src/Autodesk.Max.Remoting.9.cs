@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAdjFace"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAdjFace : Autodesk.Max.IGlobal.IGlobalAdjFace, IImplementable{
+		public partial class R__GlobalAdjFace : Autodesk.Max.IGlobal.IGlobalAdjFace, IImplementable{
 			/// <summary>
 			/// The wrapped factory. Every call is delegated to it, either directly or through sync.
 			/// </summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAdjFaceList"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAdjFaceList : Autodesk.Max.IGlobal.IGlobalAdjFaceList, IImplementable{
+		public partial class R__GlobalAdjFaceList : Autodesk.Max.IGlobal.IGlobalAdjFaceList, IImplementable{
 			IGlobal.IGlobalAdjFaceList impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAngAxis"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAngAxis : Autodesk.Max.IGlobal.IGlobalAngAxis, IImplementable{
+		public partial class R__GlobalAngAxis : Autodesk.Max.IGlobal.IGlobalAngAxis, IImplementable{
 			IGlobal.IGlobalAngAxis impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAngAxisValue"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAngAxisValue : Autodesk.Max.IGlobal.IGlobalAngAxisValue, IImplementable{
+		public partial class R__GlobalAngAxisValue : Autodesk.Max.IGlobal.IGlobalAngAxisValue, IImplementable{
 			IGlobal.IGlobalAngAxisValue impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -374,13 +374,13 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAnimatable"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAnimatable : Autodesk.Max.IGlobal.IGlobalAnimatable, IImplementable{
+		public partial class R__GlobalAnimatable : Autodesk.Max.IGlobal.IGlobalAnimatable, IImplementable{
 			IGlobal.IGlobalAnimatable impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
 			/// Implementation of <see cref="IGlobal.IGlobalAnimatable.IGlobalEnumAnimList"/> for Remoting.
 			/// </summary>
-			public class R__GlobalEnumAnimList : Autodesk.Max.IGlobal.IGlobalAnimatable.IGlobalEnumAnimList, IImplementable{
+			public partial class R__GlobalEnumAnimList : Autodesk.Max.IGlobal.IGlobalAnimatable.IGlobalEnumAnimList, IImplementable{
 				/// <summary>
 				/// The nested proxy keeps its own impl and sync fields, which hide the fields of
 				/// the enclosing class of the same names.
@@ -557,13 +557,13 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAnimatableRolloutControl"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAnimatableRolloutControl : Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl, IImplementable{
+		public partial class R__GlobalAnimatableRolloutControl : Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl, IImplementable{
 			IGlobal.IGlobalAnimatableRolloutControl impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
 			/// Implementation of <see cref="IGlobal.IGlobalAnimatableRolloutControl.IGlobalControllerHolder"/> for Remoting.
 			/// </summary>
-			public class R__GlobalControllerHolder : Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl.IGlobalControllerHolder, IImplementable{
+			public partial class R__GlobalControllerHolder : Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl.IGlobalControllerHolder, IImplementable{
 				IGlobalControllerHolder impl;
 				System.ComponentModel.ISynchronizeInvoke sync;
 				/// <summary>
@@ -645,7 +645,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAnimateSuspend"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAnimateSuspend : Autodesk.Max.IGlobal.IGlobalAnimateSuspend, IImplementable{
+		public partial class R__GlobalAnimateSuspend : Autodesk.Max.IGlobal.IGlobalAnimateSuspend, IImplementable{
 			IGlobal.IGlobalAnimateSuspend impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAnimAppData"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAnimAppData : Autodesk.Max.IGlobal.IGlobalAnimAppData, IImplementable{
+		public partial class R__GlobalAnimAppData : Autodesk.Max.IGlobal.IGlobalAnimAppData, IImplementable{
 			IGlobal.IGlobalAnimAppData impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting{
 		/// <summary>
 		/// Implementation of <see cref="IGlobal.IGlobalAnimEnum"/> for Remoting.
 		/// </summary>
-		public class R__GlobalAnimEnum : Autodesk.Max.IGlobal.IGlobalAnimEnum, IImplementable{
+		public partial class R__GlobalAnimEnum : Autodesk.Max.IGlobal.IGlobalAnimEnum, IImplementable{
 			IGlobal.IGlobalAnimEnum impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>

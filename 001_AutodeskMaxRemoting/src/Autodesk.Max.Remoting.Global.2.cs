@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the application's value loader factory. Create is run on the thread that owns
 		/// sync, and its result is wrapped so it can be used from other threads.
 		/// </summary>
-		public class R__GlobalValueLoader : IGlobal.IGlobalValueLoader, IImplementable
+		public partial class R__GlobalValueLoader : IGlobal.IGlobalValueLoader, IImplementable
         {
 			#region PrivateImpl
 			/// <summary>
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for value load callbacks.
 		/// </summary>
-		public class R__GlobalValueLoadCallback : IGlobal.IGlobalValueLoadCallback, IImplementable
+		public partial class R__GlobalValueLoadCallback : IGlobal.IGlobalValueLoadCallback, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalValueLoadCallback impl;
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for IValueLoadPLCB objects.
 		/// </summary>
-		public class R__GlobalValueLoadPLCB : IGlobal.IGlobalValueLoadPLCB, IImplementable
+		public partial class R__GlobalValueLoadPLCB : IGlobal.IGlobalValueLoadPLCB, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalValueLoadPLCB impl;
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalValueMapper : IGlobal.IGlobalValueMapper, IImplementable
+		public partial class R__GlobalValueMapper : IGlobal.IGlobalValueMapper, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalValueMapper impl;
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalValueMetaClass : IGlobal.IGlobalValueMetaClass, IImplementable
+		public partial class R__GlobalValueMetaClass : IGlobal.IGlobalValueMetaClass, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalValueMetaClass impl;
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for vertex buffers.
 		/// </summary>
-		public class R__GlobalVertexBuffer : IGlobal.IGlobalVertexBuffer, IImplementable
+		public partial class R__GlobalVertexBuffer : IGlobal.IGlobalVertexBuffer, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertexBuffer impl;
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalVertexNormalsCallback : IGlobal.IGlobalVertexNormalsCallback, IImplementable
+		public partial class R__GlobalVertexNormalsCallback : IGlobal.IGlobalVertexNormalsCallback, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertexNormalsCallback impl;
@@ -760,7 +760,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for vertex normals controls.
 		/// </summary>
-		public class R__GlobalVertexNormalsControl : IGlobal.IGlobalVertexNormalsControl, IImplementable
+		public partial class R__GlobalVertexNormalsControl : IGlobal.IGlobalVertexNormalsControl, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertexNormalsControl impl;
@@ -869,7 +869,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for vertex shader caches.
 		/// </summary>
-		public class R__GlobalVertexShaderCache : IGlobal.IGlobalVertexShaderCache, IImplementable
+		public partial class R__GlobalVertexShaderCache : IGlobal.IGlobalVertexShaderCache, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertexShaderCache impl;
@@ -979,7 +979,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps a factory with two Create overloads. Each overload has its own delegate type, so
 		/// Invoke calls the right helper.
 		/// </summary>
-		public class R__GlobalVertMove : IGlobal.IGlobalVertMove, IImplementable
+		public partial class R__GlobalVertMove : IGlobal.IGlobalVertMove, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertMove impl;
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max.Remoting
 		/// Same pattern as R__GlobalValueLoader, for a factory that takes an owner wrapper, a byte
 		/// and an int.
 		/// </summary>
-		public class R__GlobalVertSelectionValue : IGlobal.IGlobalVertSelectionValue, IImplementable
+		public partial class R__GlobalVertSelectionValue : IGlobal.IGlobalVertSelectionValue, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertSelectionValue impl;
@@ -1248,7 +1248,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for a factory that takes a name.
 		/// </summary>
-		public class R__GlobalVertSelectionValueClass : IGlobal.IGlobalVertSelectionValueClass, IImplementable
+		public partial class R__GlobalVertSelectionValueClass : IGlobal.IGlobalVertSelectionValueClass, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalVertSelectionValueClass impl;
@@ -1360,7 +1360,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalView : IGlobal.IGlobalView, IImplementable
+		public partial class R__GlobalView : IGlobal.IGlobalView, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalView impl;
@@ -1445,7 +1445,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the factory that builds unmanaged wrappers for pluggable viewport display
 		/// callbacks.
 		/// </summary>
-		public class R__GlobalViewportDisplayCallback : IGlobal.IGlobalViewportDisplayCallback, IImplementable
+		public partial class R__GlobalViewportDisplayCallback : IGlobal.IGlobalViewportDisplayCallback, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalViewportDisplayCallback impl;
@@ -1548,7 +1548,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as R__GlobalValueLoader, for viewport text buttons.
 		/// </summary>
-		public class R__GlobalViewportTextButton : IGlobal.IGlobalViewportTextButton, IImplementable
+		public partial class R__GlobalViewportTextButton : IGlobal.IGlobalViewportTextButton, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalViewportTextButton impl;
@@ -1658,7 +1658,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalViewExp : IGlobal.IGlobalViewExp, IImplementable
+		public partial class R__GlobalViewExp : IGlobal.IGlobalViewExp, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalViewExp impl;
@@ -1743,7 +1743,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalViewExp10 : IGlobal.IGlobalViewExp10, IImplementable
+		public partial class R__GlobalViewExp10 : IGlobal.IGlobalViewExp10, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalViewExp10 impl;
@@ -1828,7 +1828,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalViewExp11 : IGlobal.IGlobalViewExp11, IImplementable
+		public partial class R__GlobalViewExp11 : IGlobal.IGlobalViewExp11, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalViewExp11 impl;
@@ -1913,7 +1913,7 @@ namespace Autodesk.Max.Remoting
 		/// Has no factory methods of its own. It only forwards the thread-switching members and
 		/// Implementation.
 		/// </summary>
-		public class R__GlobalViewExp13 : IGlobal.IGlobalViewExp13, IImplementable
+		public partial class R__GlobalViewExp13 : IGlobal.IGlobalViewExp13, IImplementable
         {
 			#region PrivateImpl
 			private IGlobal.IGlobalViewExp13 impl;

@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting {
     /// Thread-marshalling proxy for the post-merge (version 2) parameter factory. It holds the real
     /// factory and the synchronizer of the thread that owns it.
     /// </summary>
-    public class R__GlobalNotifyPostMerge2Param : IGlobal.IGlobalNotifyPostMerge2Param, IImplementable
+    public partial class R__GlobalNotifyPostMerge2Param : IGlobal.IGlobalNotifyPostMerge2Param, IImplementable
     {
       private IGlobal.IGlobalNotifyPostMerge2Param impl;
       private ISynchronizeInvoke sync;
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the post-merge (version 3) parameter factory.
     /// </summary>
-    public class R__GlobalNotifyPostMerge3Param : IGlobal.IGlobalNotifyPostMerge3Param, IImplementable
+    public partial class R__GlobalNotifyPostMerge3Param : IGlobal.IGlobalNotifyPostMerge3Param, IImplementable
     {
       private IGlobal.IGlobalNotifyPostMerge3Param impl;
       private ISynchronizeInvoke sync;
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting {
     /// Thread-marshalling proxy for the post-open parameter factory. Its Create method takes
     /// arguments that have to be forwarded across the thread switch.
     /// </summary>
-    public class R__GlobalNotifyPostOpenParam : IGlobal.IGlobalNotifyPostOpenParam, IImplementable
+    public partial class R__GlobalNotifyPostOpenParam : IGlobal.IGlobalNotifyPostOpenParam, IImplementable
     {
       private IGlobal.IGlobalNotifyPostOpenParam impl;
       private ISynchronizeInvoke sync;
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the pre-evaluation frame info factory.
     /// </summary>
-    public class R__GlobalNotifyPreEval_FrameInfo : IGlobal.IGlobalNotifyPreEval_FrameInfo, IImplementable
+    public partial class R__GlobalNotifyPreEval_FrameInfo : IGlobal.IGlobalNotifyPreEval_FrameInfo, IImplementable
     {
       private IGlobal.IGlobalNotifyPreEval_FrameInfo impl;
       private ISynchronizeInvoke sync;
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting {
     /// Thread-marshalling proxy for the object-definition-change parameter factory, which takes a
     /// raw native pointer.
     /// </summary>
-    public class R__GlobalObjectDefinitionChangeNotificationParam : IGlobal.IGlobalObjectDefinitionChangeNotificationParam, IImplementable
+    public partial class R__GlobalObjectDefinitionChangeNotificationParam : IGlobal.IGlobalObjectDefinitionChangeNotificationParam, IImplementable
     {
       private IGlobal.IGlobalObjectDefinitionChangeNotificationParam impl;
       private ISynchronizeInvoke sync;
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the parameter alias factory.
     /// </summary>
-    public class R__GlobalParamAlias : IGlobal.IGlobalParamAlias, IImplementable
+    public partial class R__GlobalParamAlias : IGlobal.IGlobalParamAlias, IImplementable
     {
       private IGlobal.IGlobalParamAlias impl;
       private ISynchronizeInvoke sync;
@@ -576,7 +576,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the parameter definition factory.
     /// </summary>
-    public class R__GlobalParamDef : IGlobal.IGlobalParamDef, IImplementable
+    public partial class R__GlobalParamDef : IGlobal.IGlobalParamDef, IImplementable
     {
       private IGlobal.IGlobalParamDef impl;
       private ISynchronizeInvoke sync;
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the particle ID factory.
     /// </summary>
-    public class R__GlobalParticleID : IGlobal.IGlobalParticleID, IImplementable
+    public partial class R__GlobalParticleID : IGlobal.IGlobalParticleID, IImplementable
     {
       private IGlobal.IGlobalParticleID impl;
       private ISynchronizeInvoke sync;
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the PerformOut factory.
     /// </summary>
-    public class R__GlobalPerformOut : IGlobal.IGlobalPerformOut, IImplementable
+    public partial class R__GlobalPerformOut : IGlobal.IGlobalPerformOut, IImplementable
     {
       private IGlobal.IGlobalPerformOut impl;
       private ISynchronizeInvoke sync;
@@ -793,7 +793,7 @@ namespace Autodesk.Max.Remoting {
     /// Thread-marshalling proxy for the PB2Value factory. Besides Create, it also forwards the
     /// RequiresFree query.
     /// </summary>
-    public class R__GlobalPB2Value : IGlobal.IGlobalPB2Value, IImplementable
+    public partial class R__GlobalPB2Value : IGlobal.IGlobalPB2Value, IImplementable
     {
       private IGlobal.IGlobalPB2Value impl;
       private ISynchronizeInvoke sync;
@@ -882,7 +882,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the active-action data request factory.
     /// </summary>
-    public class R__GlobalPFActiveActionDataRequest : IGlobal.IGlobalPFActiveActionDataRequest, IImplementable
+    public partial class R__GlobalPFActiveActionDataRequest : IGlobal.IGlobalPFActiveActionDataRequest, IImplementable
     {
       private IGlobal.IGlobalPFActiveActionDataRequest impl;
       private ISynchronizeInvoke sync;
@@ -955,7 +955,7 @@ namespace Autodesk.Max.Remoting {
     /// Thread-marshalling proxy for the real-pixel factory. The pixels it returns are wrapped so
     /// their members are reached through the owning thread.
     /// </summary>
-    public class R__GlobalRealPixel : IGlobal.IGlobalRealPixel, IImplementable
+    public partial class R__GlobalRealPixel : IGlobal.IGlobalRealPixel, IImplementable
     {
       private IGlobal.IGlobalRealPixel impl;
       private ISynchronizeInvoke sync;
@@ -1027,7 +1027,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the sub-anim save info factory.
     /// </summary>
-    public class R__GlobalSaveSubAnimInfo : IGlobal.IGlobalSaveSubAnimInfo, IImplementable
+    public partial class R__GlobalSaveSubAnimInfo : IGlobal.IGlobalSaveSubAnimInfo, IImplementable
     {
       private IGlobal.IGlobalSaveSubAnimInfo impl;
       private ISynchronizeInvoke sync;
@@ -1098,7 +1098,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the scene info factory.
     /// </summary>
-    public class R__GlobalSceneInfo : IGlobal.IGlobalSceneInfo, IImplementable
+    public partial class R__GlobalSceneInfo : IGlobal.IGlobalSceneInfo, IImplementable
     {
       private IGlobal.IGlobalSceneInfo impl;
       private ISynchronizeInvoke sync;
@@ -1170,7 +1170,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Thread-marshalling proxy for the schedule factory.
     /// </summary>
-    public class R__GlobalSchedule : IGlobal.IGlobalSchedule, IImplementable
+    public partial class R__GlobalSchedule : IGlobal.IGlobalSchedule, IImplementable
     {
       private IGlobal.IGlobalSchedule impl;
       private ISynchronizeInvoke sync;

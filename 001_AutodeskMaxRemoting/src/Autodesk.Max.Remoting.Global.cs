@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global factory for quad chamfer extended parameters. Every Create overload
         /// gets its result on the sync thread and wraps it with the same sync object.
         /// </summary>
-        public class R__GlobalMNQuadChamferExtendedParameters : Autodesk.Max.IGlobal.IGlobalMNQuadChamferExtendedParameters, Autodesk.Max.IImplementable
+        public partial class R__GlobalMNQuadChamferExtendedParameters : Autodesk.Max.IGlobal.IGlobalMNQuadChamferExtendedParameters, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMNQuadChamferExtendedParameters impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global factory for quad chamfer parameters. It has four Create overloads, and
         /// each one is told apart by its own delegate type.
         /// </summary>
-        public class R__GlobalMNQuadChamferParameters : Autodesk.Max.IGlobal.IGlobalMNQuadChamferParameters, Autodesk.Max.IImplementable
+        public partial class R__GlobalMNQuadChamferParameters : Autodesk.Max.IGlobal.IGlobalMNQuadChamferParameters, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMNQuadChamferParameters impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global factory for vertex chamfer parameters. There is a single Create,
         /// dispatched the same way as the edge chamfer factories.
         /// </summary>
-        public class R__GlobalMNQuadVertexChamferParameters : Autodesk.Max.IGlobal.IGlobalMNQuadVertexChamferParameters, Autodesk.Max.IImplementable
+        public partial class R__GlobalMNQuadVertexChamferParameters : Autodesk.Max.IGlobal.IGlobalMNQuadVertexChamferParameters, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMNQuadVertexChamferParameters impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global factory for temporary mesh data. One overload takes no mesh, and the
         /// other takes one.
         /// </summary>
-        public class R__GlobalMNTempData : Autodesk.Max.IGlobal.IGlobalMNTempData, Autodesk.Max.IImplementable
+        public partial class R__GlobalMNTempData : Autodesk.Max.IGlobal.IGlobalMNTempData, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMNTempData impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global factory for vertices. Create takes no arguments and wraps its result
         /// with the shared sync object.
         /// </summary>
-        public class R__GlobalMNVert : Autodesk.Max.IGlobal.IGlobalMNVert, Autodesk.Max.IImplementable
+        public partial class R__GlobalMNVert : Autodesk.Max.IGlobal.IGlobalMNVert, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMNVert impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -507,7 +507,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This wrapper holds only the marshalling members and forwards no factory calls.
         /// </summary>
-        public class R__GlobalMSClassFactory : Autodesk.Max.IGlobal.IGlobalMSClassFactory, Autodesk.Max.IImplementable
+        public partial class R__GlobalMSClassFactory : Autodesk.Max.IGlobal.IGlobalMSClassFactory, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMSClassFactory impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the global factory for custom attributes.
         /// </summary>
-        public class R__GlobalMSCustAttrib : Autodesk.Max.IGlobal.IGlobalMSCustAttrib, Autodesk.Max.IImplementable
+        public partial class R__GlobalMSCustAttrib : Autodesk.Max.IGlobal.IGlobalMSCustAttrib, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMSCustAttrib impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global lookup for custom attribute definitions, along with its version
         /// handling settings.
         /// </summary>
-        public class R__GlobalMSCustAttribDef : Autodesk.Max.IGlobal.IGlobalMSCustAttribDef, Autodesk.Max.IImplementable
+        public partial class R__GlobalMSCustAttribDef : Autodesk.Max.IGlobal.IGlobalMSCustAttribDef, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMSCustAttribDef impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -719,7 +719,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the global factory for custom attribute definition classes.
         /// </summary>
-        public class R__GlobalMSCustAttribDefClass : Autodesk.Max.IGlobal.IGlobalMSCustAttribDefClass, Autodesk.Max.IImplementable
+        public partial class R__GlobalMSCustAttribDefClass : Autodesk.Max.IGlobal.IGlobalMSCustAttribDefClass, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMSCustAttribDefClass impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This wrapper holds only the marshalling members and forwards no factory calls.
         /// </summary>
-        public class R__GlobalMSDisplayFilterCallback : Autodesk.Max.IGlobal.IGlobalMSDisplayFilterCallback, Autodesk.Max.IImplementable
+        public partial class R__GlobalMSDisplayFilterCallback : Autodesk.Max.IGlobal.IGlobalMSDisplayFilterCallback, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMSDisplayFilterCallback impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -841,7 +841,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global factory for intervals. One overload copies from an existing interval,
         /// and the other builds one from two ints.
         /// </summary>
-        public class R__GlobalMSInterval : Autodesk.Max.IGlobal.IGlobalMSInterval, Autodesk.Max.IImplementable
+        public partial class R__GlobalMSInterval : Autodesk.Max.IGlobal.IGlobalMSInterval, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalMSInterval impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -84,7 +84,7 @@ return this.Impl.Create(n);
 /// application's thread when the caller is elsewhere, and wraps any non-null result in an
 /// RHitRecord that shares the same sync object.
 /// </summary>
-public class R__GlobalHitRecord : Autodesk.Max.IGlobal.IGlobalHitRecord, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalHitRecord : Autodesk.Max.IGlobal.IGlobalHitRecord, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalHitRecord impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -140,7 +140,7 @@ return this.Impl.Create((n != null ? (global::Autodesk.Max.IHitRecord)(n as glob
 /// <summary>
 /// Wraps the hit-region factory in the same way, with one parameterless Create.
 /// </summary>
-public class R__GlobalHitRegion : Autodesk.Max.IGlobal.IGlobalHitRegion, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalHitRegion : Autodesk.Max.IGlobal.IGlobalHitRegion, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalHitRegion impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -170,7 +170,7 @@ return this.Impl.Create();
 /// <summary>
 /// Wraps the undo-hold factory. A non-null result is returned as an RHold bound to the same sync.
 /// </summary>
-public class R__GlobalHold : Autodesk.Max.IGlobal.IGlobalHold, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalHold : Autodesk.Max.IGlobal.IGlobalHold, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalHold impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -201,7 +201,7 @@ return this.Impl.Create();
 /// Wraps the hold-suspend factory. suspendNow is a bool, so it is forwarded as it is, with no
 /// unwrapping.
 /// </summary>
-public class R__GlobalHoldSuspend : Autodesk.Max.IGlobal.IGlobalHoldSuspend, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalHoldSuspend : Autodesk.Max.IGlobal.IGlobalHoldSuspend, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalHoldSuspend impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -231,7 +231,7 @@ return this.Impl.Create(suspendNow);
 /// <summary>
 /// Wraps the hook-point factory with the shared marshal-then-wrap pattern.
 /// </summary>
-public class R__GlobalHookPoint : Autodesk.Max.IGlobal.IGlobalHookPoint, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalHookPoint : Autodesk.Max.IGlobal.IGlobalHookPoint, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalHookPoint impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -261,7 +261,7 @@ return this.Impl.Create();
 /// <summary>
 /// Only exposes CreateUnmanagedWrapper, which has no return value to wrap.
 /// </summary>
-public class R__GlobalHSVCallback : Autodesk.Max.IGlobal.IGlobalHSVCallback, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalHSVCallback : Autodesk.Max.IGlobal.IGlobalHSVCallback, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalHSVCallback impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -287,7 +287,7 @@ this.Impl.CreateUnmanagedWrapper(pluggableClass);
 /// <summary>
 /// Exposes only the marshalling members and Implementation, and declares no factory methods.
 /// </summary>
-public class R__GlobalI3DXIXRefManager : Autodesk.Max.IGlobal.IGlobalI3DXIXRefManager, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalI3DXIXRefManager : Autodesk.Max.IGlobal.IGlobalI3DXIXRefManager, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalI3DXIXRefManager impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -307,7 +307,7 @@ public bool InvokeRequired { get { return sync.InvokeRequired; } }
 /// Wraps the identity-transform factory. The result is returned as an RIdentityTM bound to the same
 /// sync.
 /// </summary>
-public class R__GlobalIdentityTM : Autodesk.Max.IGlobal.IGlobalIdentityTM, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalIdentityTM : Autodesk.Max.IGlobal.IGlobalIdentityTM, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalIdentityTM impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -337,7 +337,7 @@ return this.Impl.Create();
 /// <summary>
 /// Wraps the illumination-components factory in the same way.
 /// </summary>
-public class R__GlobalIlluminateComponents : Autodesk.Max.IGlobal.IGlobalIlluminateComponents, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalIlluminateComponents : Autodesk.Max.IGlobal.IGlobalIlluminateComponents, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalIlluminateComponents impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -368,7 +368,7 @@ return this.Impl.Create();
 /// Wraps the illumination-parameters factory. Both the count and the name string are forwarded as
 /// they are, with no checks here.
 /// </summary>
-public class R__GlobalIllumParams : Autodesk.Max.IGlobal.IGlobalIllumParams, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalIllumParams : Autodesk.Max.IGlobal.IGlobalIllumParams, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalIllumParams impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -398,7 +398,7 @@ return this.Impl.Create(nUserOut, pUserNames);
 /// <summary>
 /// Holds only the wrapper plumbing, with no factory methods.
 /// </summary>
-public class R__GlobalImageFileDropType : Autodesk.Max.IGlobal.IGlobalImageFileDropType, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalImageFileDropType : Autodesk.Max.IGlobal.IGlobalImageFileDropType, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalImageFileDropType impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -417,7 +417,7 @@ public bool InvokeRequired { get { return sync.InvokeRequired; } }
 /// <summary>
 /// Exposes only CreateUnmanagedWrapper for image filter plug-ins.
 /// </summary>
-public class R__GlobalImageFilter : Autodesk.Max.IGlobal.IGlobalImageFilter, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalImageFilter : Autodesk.Max.IGlobal.IGlobalImageFilter, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalImageFilter impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -443,7 +443,7 @@ this.Impl.CreateUnmanagedWrapper(pluggableClass);
 /// Wraps the image-filter-info factory. A non-null result becomes an RImageFilterInfo bound to the
 /// same sync.
 /// </summary>
-public class R__GlobalImageFilterInfo : Autodesk.Max.IGlobal.IGlobalImageFilterInfo, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalImageFilterInfo : Autodesk.Max.IGlobal.IGlobalImageFilterInfo, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalImageFilterInfo impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -473,7 +473,7 @@ return this.Impl.Create();
 /// <summary>
 /// Holds only the wrapper plumbing, with no factory methods.
 /// </summary>
-public class R__GlobalImportFileDropType : Autodesk.Max.IGlobal.IGlobalImportFileDropType, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalImportFileDropType : Autodesk.Max.IGlobal.IGlobalImportFileDropType, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalImportFileDropType impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -492,7 +492,7 @@ public bool InvokeRequired { get { return sync.InvokeRequired; } }
 /// <summary>
 /// Holds only the wrapper plumbing, with no factory methods.
 /// </summary>
-public class R__GlobalImpInterface : Autodesk.Max.IGlobal.IGlobalImpInterface, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalImpInterface : Autodesk.Max.IGlobal.IGlobalImpInterface, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalImpInterface impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
@@ -511,7 +511,7 @@ public bool InvokeRequired { get { return sync.InvokeRequired; } }
 /// <summary>
 /// Holds only the wrapper plumbing, with no factory methods.
 /// </summary>
-public class R__GlobalImpNode : Autodesk.Max.IGlobal.IGlobalImpNode, global::Autodesk.Max.IImplementable {
+public partial class R__GlobalImpNode : Autodesk.Max.IGlobal.IGlobalImpNode, global::Autodesk.Max.IImplementable {
 private global::Autodesk.Max.IGlobal.IGlobalImpNode impl;
 private System.ComponentModel.ISynchronizeInvoke sync;
 public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 			/// This wrapper exposes no factory members of its own. It only carries the real object
 			/// and the sync object so that it can take part in unwrapping through Implementation.
 			/// </summary>
-			public class R__GlobalIndexThunk : Autodesk.Max.IGlobal.IGlobalIndexThunk, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIndexThunk : Autodesk.Max.IGlobal.IGlobalIndexThunk, global::Autodesk.Max.IImplementable
 			{
 			private global::Autodesk.Max.IGlobal.IGlobalIndexThunk impl;
 						private System.ComponentModel.ISynchronizeInvoke sync;
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 			/// This class has the same shape as the other empty wrappers: it holds impl and sync
 			/// and forwards marshalling. It adds no members of its own.
 			/// </summary>
-			public class R__GlobalIndirectFreeThunk : Autodesk.Max.IGlobal.IGlobalIndirectFreeThunk, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIndirectFreeThunk : Autodesk.Max.IGlobal.IGlobalIndirectFreeThunk, global::Autodesk.Max.IImplementable
 			{
 			private global::Autodesk.Max.IGlobal.IGlobalIndirectFreeThunk impl;
 						private System.ComponentModel.ISynchronizeInvoke sync;
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
 			/// Like the other empty wrappers, this class only carries impl and sync so that callers
 			/// can unwrap it.
 			/// </summary>
-			public class R__GlobalIndirectLocalThunk : Autodesk.Max.IGlobal.IGlobalIndirectLocalThunk, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIndirectLocalThunk : Autodesk.Max.IGlobal.IGlobalIndirectLocalThunk, global::Autodesk.Max.IImplementable
 			{
 			private global::Autodesk.Max.IGlobal.IGlobalIndirectLocalThunk impl;
 						private System.ComponentModel.ISynchronizeInvoke sync;
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 					/// its direct branch must give the same result, apart from which thread
 					/// performs the native call.
 					/// </summary>
-					public class R__GlobalInitJointData : Autodesk.Max.IGlobal.IGlobalInitJointData, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInitJointData : Autodesk.Max.IGlobal.IGlobalInitJointData, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInitJointData impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 									return Impl.Create();
 								}
 		}
-					public class R__GlobalInitJointData2 : Autodesk.Max.IGlobal.IGlobalInitJointData2, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInitJointData2 : Autodesk.Max.IGlobal.IGlobalInitJointData2, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInitJointData2 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
 									return Impl.Create();
 								}
 		}
-					public class R__GlobalInitJointData3 : Autodesk.Max.IGlobal.IGlobalInitJointData3, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInitJointData3 : Autodesk.Max.IGlobal.IGlobalInitJointData3, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInitJointData3 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting
 									return Impl.Create();
 								}
 		}
-					public class R__GlobalInst : Autodesk.Max.IGlobal.IGlobalInst, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInst : Autodesk.Max.IGlobal.IGlobalInst, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInst impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting
 									return Impl.Create();
 								}
 		}
-					public class R__GlobalInteger : Autodesk.Max.IGlobal.IGlobalInteger, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInteger : Autodesk.Max.IGlobal.IGlobalInteger, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInteger impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting
 					/// This wrapper declares no factory members. Only the marshalling plumbing is
 					/// present.
 					/// </summary>
-					public class R__GlobalInteger64 : Autodesk.Max.IGlobal.IGlobalInteger64, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInteger64 : Autodesk.Max.IGlobal.IGlobalInteger64, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInteger64 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
 						get { return sync.InvokeRequired; }
 					}
 		}
-					public class R__GlobalIntegerPtr : Autodesk.Max.IGlobal.IGlobalIntegerPtr, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalIntegerPtr : Autodesk.Max.IGlobal.IGlobalIntegerPtr, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalIntegerPtr impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting
 									return Impl.HeapIntern(init_val);
 								}
 		}
-					public class R__GlobalInterface : Autodesk.Max.IGlobal.IGlobalInterface, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface : Autodesk.Max.IGlobal.IGlobalInterface, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Remoting
 			/// result in Interface.RSuspendSceneRedrawGuard rather than in a wrapper from this
 			/// namespace.
 			/// </summary>
-			public class R__GlobalSuspendSceneRedrawGuard : Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalSuspendSceneRedrawGuard : Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard, global::Autodesk.Max.IImplementable
 			{
 			private global::Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard impl;
 						private System.ComponentModel.ISynchronizeInvoke sync;
@@ -535,7 +535,7 @@ namespace Autodesk.Max.Remoting
 								}
 		}
 	}
-					public class R__GlobalInterface10 : Autodesk.Max.IGlobal.IGlobalInterface10, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface10 : Autodesk.Max.IGlobal.IGlobalInterface10, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface10 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Remoting
 						}
 					}
 		}
-					public class R__GlobalInterface11 : Autodesk.Max.IGlobal.IGlobalInterface11, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface11 : Autodesk.Max.IGlobal.IGlobalInterface11, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface11 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -587,7 +587,7 @@ namespace Autodesk.Max.Remoting
 						}
 					}
 		}
-					public class R__GlobalInterface12 : Autodesk.Max.IGlobal.IGlobalInterface12, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface12 : Autodesk.Max.IGlobal.IGlobalInterface12, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface12 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -613,7 +613,7 @@ namespace Autodesk.Max.Remoting
 						}
 					}
 		}
-					public class R__GlobalInterface13 : Autodesk.Max.IGlobal.IGlobalInterface13, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface13 : Autodesk.Max.IGlobal.IGlobalInterface13, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface13 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting
 						}
 					}
 		}
-					public class R__GlobalInterface14 : Autodesk.Max.IGlobal.IGlobalInterface14, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface14 : Autodesk.Max.IGlobal.IGlobalInterface14, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface14 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;
@@ -665,7 +665,7 @@ namespace Autodesk.Max.Remoting
 						}
 					}
 		}
-					public class R__GlobalInterface15 : Autodesk.Max.IGlobal.IGlobalInterface15, global::Autodesk.Max.IImplementable
+					public partial class R__GlobalInterface15 : Autodesk.Max.IGlobal.IGlobalInterface15, global::Autodesk.Max.IImplementable
 					{
 						private global::Autodesk.Max.IGlobal.IGlobalInterface15 impl;
 					private System.ComponentModel.ISynchronizeInvoke sync;

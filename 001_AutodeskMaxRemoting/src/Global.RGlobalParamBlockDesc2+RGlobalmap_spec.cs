@@ -101,7 +101,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Wraps the ParamBlockDescID factory. Every Create overload runs on the synchronizer's thread
     /// when needed, unwraps wrapped arguments, and wraps a non-null result in RParamBlockDescID.
     /// </summary>
-    public class R__GlobalParamBlockDescID : IGlobal.IGlobalParamBlockDescID, IImplementable
+    public partial class R__GlobalParamBlockDescID : IGlobal.IGlobalParamBlockDescID, IImplementable
     {
         private IGlobal.IGlobalParamBlockDescID impl;
         /// <summary>
@@ -238,7 +238,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Wraps the ParamBlockPLCB factory. The two version descriptors and the reference target are
     /// unwrapped before they are passed on, while count and refNum pass through as they are.
     /// </summary>
-    public class R__GlobalParamBlockPLCB : IGlobal.IGlobalParamBlockPLCB, IImplementable
+    public partial class R__GlobalParamBlockPLCB : IGlobal.IGlobalParamBlockPLCB, IImplementable
     {
         private IGlobal.IGlobalParamBlockPLCB impl;
         /// <summary>
@@ -330,7 +330,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// This wrapper has no Create members. It only holds impl and forwards the synchronizer
     /// members, so it exists to give the dimension factory the same remoting surface as the others.
     /// </summary>
-    public class R__GlobalParamDimension : IGlobal.IGlobalParamDimension, IImplementable
+    public partial class R__GlobalParamDimension : IGlobal.IGlobalParamDimension, IImplementable
     {
         private IGlobal.IGlobalParamDimension impl;
         /// <summary>
@@ -401,7 +401,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Like the dimension wrapper, this holds impl and forwards the synchronizer members without
     /// adding any factory calls.
     /// </summary>
-    public class R__GlobalParamDimensionBase : IGlobal.IGlobalParamDimensionBase, IImplementable
+    public partial class R__GlobalParamDimensionBase : IGlobal.IGlobalParamDimensionBase, IImplementable
     {
         private IGlobal.IGlobalParamDimensionBase impl;
         /// <summary>
@@ -472,7 +472,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// The only member beyond the synchronizer plumbing is CreateUnmanagedWrapper, which forwards
     /// straight to impl.
     /// </summary>
-    public class R__GlobalParamDlg : IGlobal.IGlobalParamDlg, IImplementable
+    public partial class R__GlobalParamDlg : IGlobal.IGlobalParamDlg, IImplementable
     {
         private IGlobal.IGlobalParamDlg impl;
         /// <summary>
@@ -551,7 +551,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// <summary>
     /// This holds impl and the synchronizer and adds no factory calls of its own.
     /// </summary>
-    public class R__GlobalParamMapUserDlgProc : IGlobal.IGlobalParamMapUserDlgProc, IImplementable
+    public partial class R__GlobalParamMapUserDlgProc : IGlobal.IGlobalParamMapUserDlgProc, IImplementable
     {
         private IGlobal.IGlobalParamMapUserDlgProc impl;
         /// <summary>
@@ -622,7 +622,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// This is the ParamMap2 counterpart of the wrapper above. It likewise holds impl and the
     /// synchronizer and adds no factory calls.
     /// </summary>
-    public class R__GlobalParamMap2UserDlgProc : IGlobal.IGlobalParamMap2UserDlgProc, IImplementable
+    public partial class R__GlobalParamMap2UserDlgProc : IGlobal.IGlobalParamMap2UserDlgProc, IImplementable
     {
         private IGlobal.IGlobalParamMap2UserDlgProc impl;
         /// <summary>
@@ -693,7 +693,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Wraps the ParamRef factory. All three arguments are value types, so nothing needs unwrapping
     /// and they are only boxed for Invoke.
     /// </summary>
-    public class R__GlobalParamRef : IGlobal.IGlobalParamRef, IImplementable
+    public partial class R__GlobalParamRef : IGlobal.IGlobalParamRef, IImplementable
     {
         private IGlobal.IGlobalParamRef impl;
         /// <summary>
@@ -782,7 +782,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Wraps the ParamUIDesc factory through four overloads. Only the IParamDimension argument is
     /// ever unwrapped; the limits, scale and control IDs pass through unchanged.
     /// </summary>
-    public class R__GlobalParamUIDesc : IGlobal.IGlobalParamUIDesc, IImplementable
+    public partial class R__GlobalParamUIDesc : IGlobal.IGlobalParamUIDesc, IImplementable
     {
         private IGlobal.IGlobalParamUIDesc impl;
         /// <summary>
@@ -935,7 +935,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Wraps the ParamVersionDesc factory. The descriptor argument is unwrapped, and c and v pass
     /// through.
     /// </summary>
-    public class R__GlobalParamVersionDesc : IGlobal.IGlobalParamVersionDesc, IImplementable
+    public partial class R__GlobalParamVersionDesc : IGlobal.IGlobalParamVersionDesc, IImplementable
     {
         private IGlobal.IGlobalParamVersionDesc impl;
         /// <summary>
@@ -1026,7 +1026,7 @@ public partial class R__Global : IGlobal, IImplementable
     /// Wraps the Parser factory through four overloads: no arguments, an error stream, a scope
     /// table, or both. Each reference argument is unwrapped separately.
     /// </summary>
-    public class R__GlobalParser : IGlobal.IGlobalParser, IImplementable
+    public partial class R__GlobalParser : IGlobal.IGlobalParser, IImplementable
     {
         private IGlobal.IGlobalParser impl;
         /// <summary>

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Mtl"/>
-				public class R__GlobalBaseTranslator_Mtl : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Mtl, IImplementable
+				public partial class R__GlobalBaseTranslator_Mtl : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Mtl, IImplementable
 				{
 					/// <summary>
 					/// The wrapped implementation that every call is forwarded to. It is set once
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_MtlBase"/>
-				public class R__GlobalBaseTranslator_MtlBase : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_MtlBase, IImplementable
+				public partial class R__GlobalBaseTranslator_MtlBase : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_MtlBase, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_MtlBase impl;
 					private ISynchronizeInvoke sync;
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Object"/>
-				public class R__GlobalBaseTranslator_Object : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Object, IImplementable
+				public partial class R__GlobalBaseTranslator_Object : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Object, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Object impl;
 					private ISynchronizeInvoke sync;
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_ReferenceTarget"/>
-				public class R__GlobalBaseTranslator_ReferenceTarget : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_ReferenceTarget, IImplementable
+				public partial class R__GlobalBaseTranslator_ReferenceTarget : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_ReferenceTarget, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_ReferenceTarget impl;
 					private ISynchronizeInvoke sync;
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Texmap"/>
-				public class R__GlobalBaseTranslator_Texmap : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Texmap, IImplementable
+				public partial class R__GlobalBaseTranslator_Texmap : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Texmap, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Texmap impl;
 					private ISynchronizeInvoke sync;
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer"/>
-				public class R__GlobalICameraContainer : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer, IImplementable
+				public partial class R__GlobalICameraContainer : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer impl;
 					private ISynchronizeInvoke sync;
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
 					/// Proxy for the camera container's change notifier. It shares the parent's
 					/// sync object, so its calls are marshalled to the same owning thread.
 					/// </summary>
-					public class R__GlobalIChangeNotifier : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier, IImplementable
+					public partial class R__GlobalIChangeNotifier : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier, IImplementable
 					{
 						private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier impl;
 						private ISynchronizeInvoke sync;
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIEnvironmentContainer"/>
-				public class R__GlobalIEnvironmentContainer : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIEnvironmentContainer, IImplementable
+				public partial class R__GlobalIEnvironmentContainer : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIEnvironmentContainer, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIEnvironmentContainer impl;
 					private ISynchronizeInvoke sync;
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor"/>
-				public class R__GlobalIFrameBufferProcessor : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor, IImplementable
+				public partial class R__GlobalIFrameBufferProcessor : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor impl;
 					private ISynchronizeInvoke sync;
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting
 					/// Proxy for the frame-buffer reader. It reuses the processor's sync object, so
 					/// reads go to the same owning thread.
 					/// </summary>
-					public class R__GlobalIFrameBufferReader : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader, IImplementable
+					public partial class R__GlobalIFrameBufferReader : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader, IImplementable
 					{
 						private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader impl;
 						private ISynchronizeInvoke sync;
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIInteractiveRenderSession"/>
-				public class R__GlobalIInteractiveRenderSession : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIInteractiveRenderSession, IImplementable
+				public partial class R__GlobalIInteractiveRenderSession : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIInteractiveRenderSession, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIInteractiveRenderSession impl;
 					private ISynchronizeInvoke sync;
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIOfflineRenderSession"/>
-				public class R__GlobalIOfflineRenderSession : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIOfflineRenderSession, IImplementable
+				public partial class R__GlobalIOfflineRenderSession : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIOfflineRenderSession, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIOfflineRenderSession impl;
 					private ISynchronizeInvoke sync;
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI"/>
 				/// <seealso cref="IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingLogger"/>
-				public class R__GlobalIRenderingLogger : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingLogger, IImplementable
+				public partial class R__GlobalIRenderingLogger : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingLogger, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingLogger impl;
 					private ISynchronizeInvoke sync;
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
 					/// Proxy for a main-thread job. It keeps the parent's sync object, so any
 					/// marshalling targets the same thread as the rendering process.
 					/// </summary>
-					public class R__GlobalIMainThreadJob : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob, IImplementable
+					public partial class R__GlobalIMainThreadJob : IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob, IImplementable
 					{
 						private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob impl;
 						private ISynchronizeInvoke sync;

@@ -16,103 +16,103 @@ namespace Autodesk.Max.Remoting
 		/// false; cache the result if identity matters. The wrapper shares this object's __Sync, so
 		/// calls made through it are marshalled by the same synchronizing context.
 		/// </summary>
-		public IGlobal.IGlobalBMM_Color_64 BMM_Color_64 { get { return new R__Global.R__GlobalBMM_Color_64(this.Impl.BMM_Color_64, this.__Sync); } }
-		public IGlobal.IGlobalBMM_Color_fl BMM_Color_fl { get { return new R__Global.R__GlobalBMM_Color_fl(this.Impl.BMM_Color_fl, this.__Sync); } }
-		public IGlobal.IGlobalBMM_Pyramid BMM_Pyramid { get { return new R__Global.R__GlobalBMM_Pyramid(this.Impl.BMM_Pyramid, this.__Sync); } }
-		public IGlobal.IGlobalBMM_SAT BMM_SAT { get { return new R__Global.R__GlobalBMM_SAT(this.Impl.BMM_SAT, this.__Sync); } }
-		public IGlobal.IGlobalCameraState CameraState { get { return new R__Global.R__GlobalCameraState(this.Impl.CameraState, this.__Sync); } }
-		public IGlobal.IGlobalClassDescReplaced ClassDescReplaced { get { return new R__Global.R__GlobalClassDescReplaced(this.Impl.ClassDescReplaced, this.__Sync); } }
-		public IGlobal.IGlobalClientInfo ClientInfo { get { return new R__Global.R__GlobalClientInfo(this.Impl.ClientInfo, this.__Sync); } }
-		public IGlobal.IGlobalColor24 Color24 { get { return new R__Global.R__GlobalColor24(this.Impl.Color24, this.__Sync); } }
-		public IGlobal.IGlobalColor48 Color48 { get { return new R__Global.R__GlobalColor48(this.Impl.Color48, this.__Sync); } }
-		public IGlobal.IGlobalColor64 Color64 { get { return new R__Global.R__GlobalColor64(this.Impl.Color64, this.__Sync); } }
-		public IGlobal.IGlobalCombustionJob CombustionJob { get { return new R__Global.R__GlobalCombustionJob(this.Impl.CombustionJob, this.__Sync); } }
-		public IGlobal.IGlobalConfigurationBlock ConfigurationBlock { get { return new R__Global.R__GlobalConfigurationBlock(this.Impl.ConfigurationBlock, this.__Sync); } }
-		public IGlobal.IGlobalConstraintInOut ConstraintInOut { get { return new R__Global.R__GlobalConstraintInOut(this.Impl.ConstraintInOut, this.__Sync); } }
-		public IGlobal.IGlobalCIRCLE CIRCLE { get { return new R__Global.R__GlobalCIRCLE(this.Impl.CIRCLE, this.__Sync); } }
-		public IGlobal.IGlobalDispInfo DispInfo { get { return new R__Global.R__GlobalDispInfo(this.Impl.DispInfo, this.__Sync); } }
-		public IGlobal.IGlobalDumpValueData DumpValueData { get { return new R__Global.R__GlobalDumpValueData(this.Impl.DumpValueData, this.__Sync); } }
-		public IGlobal.IGlobalDxGeneralFunctions DxGeneralFunctions { get { return new R__Global.R__GlobalDxGeneralFunctions(this.Impl.DxGeneralFunctions, this.__Sync); } }
-		public IGlobal.IGlobalDX9VSConstant DX9VSConstant { get { return new R__Global.R__GlobalDX9VSConstant(this.Impl.DX9VSConstant, this.__Sync); } }
-		public IGlobal.IGlobalEdge Edge { get { return new R__Global.R__GlobalEdge(this.Impl.Edge, this.__Sync); } }
-		public IGlobal.IGlobalEditFileResult EditFileResult { get { return new R__Global.R__GlobalEditFileResult(this.Impl.EditFileResult, this.__Sync); } }
-		public IGlobal.IGlobalFlectForces FlectForces { get { return new R__Global.R__GlobalFlectForces(this.Impl.FlectForces, this.__Sync); } }
-		public IGlobal.IGlobalFBox2 FBox2 { get { return new R__Global.R__GlobalFBox2(this.Impl.FBox2, this.__Sync); } }
-		public IGlobal.IGlobalGenEdge GenEdge { get { return new R__Global.R__GlobalGenEdge(this.Impl.GenEdge, this.__Sync); } }
-		public IGlobal.IGlobalGenFace GenFace { get { return new R__Global.R__GlobalGenFace(this.Impl.GenFace, this.__Sync); } }
-		public IGlobal.IGlobalGenSoftSelData GenSoftSelData { get { return new R__Global.R__GlobalGenSoftSelData(this.Impl.GenSoftSelData, this.__Sync); } }
-		public IGlobal.IGlobalGenTri GenTri { get { return new R__Global.R__GlobalGenTri(this.Impl.GenTri, this.__Sync); } }
-		public IGlobal.IGlobalGenTriPoints GenTriPoints { get { return new R__Global.R__GlobalGenTriPoints(this.Impl.GenTriPoints, this.__Sync); } }
-		public IGlobal.IGlobalGetBoundBoxRequestData GetBoundBoxRequestData { get { return new R__Global.R__GlobalGetBoundBoxRequestData(this.Impl.GetBoundBoxRequestData, this.__Sync); } }
-		public IGlobal.IGlobalGetParticleDataRequest GetParticleDataRequest { get { return new R__Global.R__GlobalGetParticleDataRequest(this.Impl.GetParticleDataRequest, this.__Sync); } }
-		public IGlobal.IGlobalGetSubObjectRequestData GetSubObjectRequestData { get { return new R__Global.R__GlobalGetSubObjectRequestData(this.Impl.GetSubObjectRequestData, this.__Sync); } }
-		public IGlobal.IGlobalGetTimeDataRequest GetTimeDataRequest { get { return new R__Global.R__GlobalGetTimeDataRequest(this.Impl.GetTimeDataRequest, this.__Sync); } }
-		public IGlobal.IGlobalGfxPickResult GfxPickResult { get { return new R__Global.R__GlobalGfxPickResult(this.Impl.GfxPickResult, this.__Sync); } }
-		public IGlobal.IGlobalGBufData GBufData { get { return new R__Global.R__GlobalGBufData(this.Impl.GBufData, this.__Sync); } }
-		public IGlobal.IGlobalHitTestRequestData HitTestRequestData { get { return new R__Global.R__GlobalHitTestRequestData(this.Impl.HitTestRequestData, this.__Sync); } }
-		public IGlobal.IGlobalHSERVER HSERVER { get { return new R__Global.R__GlobalHSERVER(this.Impl.HSERVER, this.__Sync); } }
-		public IGlobal.IGlobalISect ISect { get { return new R__Global.R__GlobalISect(this.Impl.ISect, this.__Sync); } }
-		public IGlobal.IGlobalJob Job { get { return new R__Global.R__GlobalJob(this.Impl.Job, this.__Sync); } }
-		public IGlobal.IGlobalJobList JobList { get { return new R__Global.R__GlobalJobList(this.Impl.JobList, this.__Sync); } }
-		public IGlobal.IGlobalJobRenderElement JobRenderElement { get { return new R__Global.R__GlobalJobRenderElement(this.Impl.JobRenderElement, this.__Sync); } }
-		public IGlobal.IGlobalJobServer JobServer { get { return new R__Global.R__GlobalJobServer(this.Impl.JobServer, this.__Sync); } }
-		public IGlobal.IGlobalJobText JobText { get { return new R__Global.R__GlobalJobText(this.Impl.JobText, this.__Sync); } }
-		public IGlobal.IGlobalJOBFRAMES JOBFRAMES { get { return new R__Global.R__GlobalJOBFRAMES(this.Impl.JOBFRAMES, this.__Sync); } }
-		public IGlobal.IGlobalLayerParentChange LayerParentChange { get { return new R__Global.R__GlobalLayerParentChange(this.Impl.LayerParentChange, this.__Sync); } }
-		public IGlobal.IGlobalLightState LightState { get { return new R__Global.R__GlobalLightState(this.Impl.LightState, this.__Sync); } }
-		public IGlobal.IGlobalLoadSubAnimInfo LoadSubAnimInfo { get { return new R__Global.R__GlobalLoadSubAnimInfo(this.Impl.LoadSubAnimInfo, this.__Sync); } }
-		public IGlobal.IGlobalLogLUV24Pixel LogLUV24Pixel { get { return new R__Global.R__GlobalLogLUV24Pixel(this.Impl.LogLUV24Pixel, this.__Sync); } }
-		public IGlobal.IGlobalLogLUV32Pixel LogLUV32Pixel { get { return new R__Global.R__GlobalLogLUV32Pixel(this.Impl.LogLUV32Pixel, this.__Sync); } }
-		public IGlobal.IGlobalManagerInfo ManagerInfo { get { return new R__Global.R__GlobalManagerInfo(this.Impl.ManagerInfo, this.__Sync); } }
-		public IGlobal.IGlobalMaxJob MaxJob { get { return new R__Global.R__GlobalMaxJob(this.Impl.MaxJob, this.__Sync); } }
-		public IGlobal.IGlobalMaxJobRenderElements MaxJobRenderElements { get { return new R__Global.R__GlobalMaxJobRenderElements(this.Impl.MaxJobRenderElements, this.__Sync); } }
-		public IGlobal.IGlobalMenuEvent MenuEvent { get { return new R__Global.R__GlobalMenuEvent(this.Impl.MenuEvent, this.__Sync); } }
-		public IGlobal.IGlobalMeshSubHitRec MeshSubHitRec { get { return new R__Global.R__GlobalMeshSubHitRec(this.Impl.MeshSubHitRec, this.__Sync); } }
-		public IGlobal.IGlobalMAXScript_TLS MAXScript_TLS { get { return new R__Global.R__GlobalMAXScript_TLS(this.Impl.MAXScript_TLS, this.__Sync); } }
-		public IGlobal.IGlobalNameChange NameChange { get { return new R__Global.R__GlobalNameChange(this.Impl.NameChange, this.__Sync); } }
-		public IGlobal.IGlobalNetworkStatus NetworkStatus { get { return new R__Global.R__GlobalNetworkStatus(this.Impl.NetworkStatus, this.__Sync); } }
-		public IGlobal.IGlobalNotifyCustomAttribute NotifyCustomAttribute { get { return new R__Global.R__GlobalNotifyCustomAttribute(this.Impl.NotifyCustomAttribute, this.__Sync); } }
-		public IGlobal.IGlobalNotifyFileProcessParam NotifyFileProcessParam { get { return new R__Global.R__GlobalNotifyFileProcessParam(this.Impl.NotifyFileProcessParam, this.__Sync); } }
-		public IGlobal.IGlobalNotifyInfo NotifyInfo { get { return new R__Global.R__GlobalNotifyInfo(this.Impl.NotifyInfo, this.__Sync); } }
-		public IGlobal.IGlobalNotifyPostMerge2Param NotifyPostMerge2Param { get { return new R__Global.R__GlobalNotifyPostMerge2Param(this.Impl.NotifyPostMerge2Param, this.__Sync); } }
-		public IGlobal.IGlobalNotifyPostMerge3Param NotifyPostMerge3Param { get { return new R__Global.R__GlobalNotifyPostMerge3Param(this.Impl.NotifyPostMerge3Param, this.__Sync); } }
-		public IGlobal.IGlobalNotifyPostOpenParam NotifyPostOpenParam { get { return new R__Global.R__GlobalNotifyPostOpenParam(this.Impl.NotifyPostOpenParam, this.__Sync); } }
-		public IGlobal.IGlobalNotifyPreEval_FrameInfo NotifyPreEval_FrameInfo { get { return new R__Global.R__GlobalNotifyPreEval_FrameInfo(this.Impl.NotifyPreEval_FrameInfo, this.__Sync); } }
-		public IGlobal.IGlobalObjectDefinitionChangeNotificationParam ObjectDefinitionChangeNotificationParam { get { return new R__Global.R__GlobalObjectDefinitionChangeNotificationParam(this.Impl.ObjectDefinitionChangeNotificationParam, this.__Sync); } }
-		public IGlobal.IGlobalParamAlias ParamAlias { get { return new R__Global.R__GlobalParamAlias(this.Impl.ParamAlias, this.__Sync); } }
-		public IGlobal.IGlobalParamDef ParamDef { get { return new R__Global.R__GlobalParamDef(this.Impl.ParamDef, this.__Sync); } }
-		public IGlobal.IGlobalParticleID ParticleID { get { return new R__Global.R__GlobalParticleID(this.Impl.ParticleID, this.__Sync); } }
-		public IGlobal.IGlobalPerformOut PerformOut { get { return new R__Global.R__GlobalPerformOut(this.Impl.PerformOut, this.__Sync); } }
-		public IGlobal.IGlobalPB2Value PB2Value { get { return new R__Global.R__GlobalPB2Value(this.Impl.PB2Value, this.__Sync); } }
-		public IGlobal.IGlobalPFActiveActionDataRequest PFActiveActionDataRequest { get { return new R__Global.R__GlobalPFActiveActionDataRequest(this.Impl.PFActiveActionDataRequest, this.__Sync); } }
-		public IGlobal.IGlobalRealPixel RealPixel { get { return new R__Global.R__GlobalRealPixel(this.Impl.RealPixel, this.__Sync); } }
-		public IGlobal.IGlobalSaveSubAnimInfo SaveSubAnimInfo { get { return new R__Global.R__GlobalSaveSubAnimInfo(this.Impl.SaveSubAnimInfo, this.__Sync); } }
-		public IGlobal.IGlobalSceneInfo SceneInfo { get { return new R__Global.R__GlobalSceneInfo(this.Impl.SceneInfo, this.__Sync); } }
-		public IGlobal.IGlobalSchedule Schedule { get { return new R__Global.R__GlobalSchedule(this.Impl.Schedule, this.__Sync); } }
-		public IGlobal.IGlobalServerInfo ServerInfo { get { return new R__Global.R__GlobalServerInfo(this.Impl.ServerInfo, this.__Sync); } }
-		public IGlobal.IGlobalServerList ServerList { get { return new R__Global.R__GlobalServerList(this.Impl.ServerList, this.__Sync); } }
-		public IGlobal.IGlobalSlot Slot { get { return new R__Global.R__GlobalSlot(this.Impl.Slot, this.__Sync); } }
-		public IGlobal.IGlobalSnapInfo SnapInfo { get { return new R__Global.R__GlobalSnapInfo(this.Impl.SnapInfo, this.__Sync); } }
-		public IGlobal.IGlobalSphereData SphereData { get { return new R__Global.R__GlobalSphereData(this.Impl.SphereData, this.__Sync); } }
-		public IGlobal.IGlobalStatistics Statistics { get { return new R__Global.R__GlobalStatistics(this.Impl.Statistics, this.__Sync); } }
-		public IGlobal.IGlobalSubRendParams SubRendParams { get { return new R__Global.R__GlobalSubRendParams(this.Impl.SubRendParams, this.__Sync); } }
-		public IGlobal.IGlobalSurfTabEntry SurfTabEntry { get { return new R__Global.R__GlobalSurfTabEntry(this.Impl.SurfTabEntry, this.__Sync); } }
-		public IGlobal.IGlobalTabHdr TabHdr { get { return new R__Global.R__GlobalTabHdr(this.Impl.TabHdr, this.__Sync); } }
-		public IGlobal.IGlobalTangentBasis TangentBasis { get { return new R__Global.R__GlobalTangentBasis(this.Impl.TangentBasis, this.__Sync); } }
-		public IGlobal.IGlobalTextBufferOutput TextBufferOutput { get { return new R__Global.R__GlobalTextBufferOutput(this.Impl.TextBufferOutput, this.__Sync); } }
-		public IGlobal.IGlobalTABDLG_NMHDR TABDLG_NMHDR { get { return new R__Global.R__GlobalTABDLG_NMHDR(this.Impl.TABDLG_NMHDR, this.__Sync); } }
-		public IGlobal.IGlobalTMComponentsArg TMComponentsArg { get { return new R__Global.R__GlobalTMComponentsArg(this.Impl.TMComponentsArg, this.__Sync); } }
-		public IGlobal.IGlobalUserCoord UserCoord { get { return new R__Global.R__GlobalUserCoord(this.Impl.UserCoord, this.__Sync); } }
-		public IGlobal.IGlobalUVTangentVectors UVTangentVectors { get { return new R__Global.R__GlobalUVTangentVectors(this.Impl.UVTangentVectors, this.__Sync); } }
-		public IGlobal.IGlobalViewWindowMetaData ViewWindowMetaData { get { return new R__Global.R__GlobalViewWindowMetaData(this.Impl.ViewWindowMetaData, this.__Sync); } }
-		public IGlobal.IGlobalWeekSchedule WeekSchedule { get { return new R__Global.R__GlobalWeekSchedule(this.Impl.WeekSchedule, this.__Sync); } }
+		public override IGlobal.IGlobalBMM_Color_64 BMM_Color_64 { get { return new R__Global.R__GlobalBMM_Color_64(this.Impl.BMM_Color_64, this.__Sync); } }
+		public override IGlobal.IGlobalBMM_Color_fl BMM_Color_fl { get { return new R__Global.R__GlobalBMM_Color_fl(this.Impl.BMM_Color_fl, this.__Sync); } }
+		public override IGlobal.IGlobalBMM_Pyramid BMM_Pyramid { get { return new R__Global.R__GlobalBMM_Pyramid(this.Impl.BMM_Pyramid, this.__Sync); } }
+		public override IGlobal.IGlobalBMM_SAT BMM_SAT { get { return new R__Global.R__GlobalBMM_SAT(this.Impl.BMM_SAT, this.__Sync); } }
+		public override IGlobal.IGlobalCameraState CameraState { get { return new R__Global.R__GlobalCameraState(this.Impl.CameraState, this.__Sync); } }
+		public override IGlobal.IGlobalClassDescReplaced ClassDescReplaced { get { return new R__Global.R__GlobalClassDescReplaced(this.Impl.ClassDescReplaced, this.__Sync); } }
+		public override IGlobal.IGlobalClientInfo ClientInfo { get { return new R__Global.R__GlobalClientInfo(this.Impl.ClientInfo, this.__Sync); } }
+		public override IGlobal.IGlobalColor24 Color24 { get { return new R__Global.R__GlobalColor24(this.Impl.Color24, this.__Sync); } }
+		public override IGlobal.IGlobalColor48 Color48 { get { return new R__Global.R__GlobalColor48(this.Impl.Color48, this.__Sync); } }
+		public override IGlobal.IGlobalColor64 Color64 { get { return new R__Global.R__GlobalColor64(this.Impl.Color64, this.__Sync); } }
+		public override IGlobal.IGlobalCombustionJob CombustionJob { get { return new R__Global.R__GlobalCombustionJob(this.Impl.CombustionJob, this.__Sync); } }
+		public override IGlobal.IGlobalConfigurationBlock ConfigurationBlock { get { return new R__Global.R__GlobalConfigurationBlock(this.Impl.ConfigurationBlock, this.__Sync); } }
+		public override IGlobal.IGlobalConstraintInOut ConstraintInOut { get { return new R__Global.R__GlobalConstraintInOut(this.Impl.ConstraintInOut, this.__Sync); } }
+		public override IGlobal.IGlobalCIRCLE CIRCLE { get { return new R__Global.R__GlobalCIRCLE(this.Impl.CIRCLE, this.__Sync); } }
+		public override IGlobal.IGlobalDispInfo DispInfo { get { return new R__Global.R__GlobalDispInfo(this.Impl.DispInfo, this.__Sync); } }
+		public override IGlobal.IGlobalDumpValueData DumpValueData { get { return new R__Global.R__GlobalDumpValueData(this.Impl.DumpValueData, this.__Sync); } }
+		public override IGlobal.IGlobalDxGeneralFunctions DxGeneralFunctions { get { return new R__Global.R__GlobalDxGeneralFunctions(this.Impl.DxGeneralFunctions, this.__Sync); } }
+		public override IGlobal.IGlobalDX9VSConstant DX9VSConstant { get { return new R__Global.R__GlobalDX9VSConstant(this.Impl.DX9VSConstant, this.__Sync); } }
+		public override IGlobal.IGlobalEdge Edge { get { return new R__Global.R__GlobalEdge(this.Impl.Edge, this.__Sync); } }
+		public override IGlobal.IGlobalEditFileResult EditFileResult { get { return new R__Global.R__GlobalEditFileResult(this.Impl.EditFileResult, this.__Sync); } }
+		public override IGlobal.IGlobalFlectForces FlectForces { get { return new R__Global.R__GlobalFlectForces(this.Impl.FlectForces, this.__Sync); } }
+		public override IGlobal.IGlobalFBox2 FBox2 { get { return new R__Global.R__GlobalFBox2(this.Impl.FBox2, this.__Sync); } }
+		public override IGlobal.IGlobalGenEdge GenEdge { get { return new R__Global.R__GlobalGenEdge(this.Impl.GenEdge, this.__Sync); } }
+		public override IGlobal.IGlobalGenFace GenFace { get { return new R__Global.R__GlobalGenFace(this.Impl.GenFace, this.__Sync); } }
+		public override IGlobal.IGlobalGenSoftSelData GenSoftSelData { get { return new R__Global.R__GlobalGenSoftSelData(this.Impl.GenSoftSelData, this.__Sync); } }
+		public override IGlobal.IGlobalGenTri GenTri { get { return new R__Global.R__GlobalGenTri(this.Impl.GenTri, this.__Sync); } }
+		public override IGlobal.IGlobalGenTriPoints GenTriPoints { get { return new R__Global.R__GlobalGenTriPoints(this.Impl.GenTriPoints, this.__Sync); } }
+		public override IGlobal.IGlobalGetBoundBoxRequestData GetBoundBoxRequestData { get { return new R__Global.R__GlobalGetBoundBoxRequestData(this.Impl.GetBoundBoxRequestData, this.__Sync); } }
+		public override IGlobal.IGlobalGetParticleDataRequest GetParticleDataRequest { get { return new R__Global.R__GlobalGetParticleDataRequest(this.Impl.GetParticleDataRequest, this.__Sync); } }
+		public override IGlobal.IGlobalGetSubObjectRequestData GetSubObjectRequestData { get { return new R__Global.R__GlobalGetSubObjectRequestData(this.Impl.GetSubObjectRequestData, this.__Sync); } }
+		public override IGlobal.IGlobalGetTimeDataRequest GetTimeDataRequest { get { return new R__Global.R__GlobalGetTimeDataRequest(this.Impl.GetTimeDataRequest, this.__Sync); } }
+		public override IGlobal.IGlobalGfxPickResult GfxPickResult { get { return new R__Global.R__GlobalGfxPickResult(this.Impl.GfxPickResult, this.__Sync); } }
+		public override IGlobal.IGlobalGBufData GBufData { get { return new R__Global.R__GlobalGBufData(this.Impl.GBufData, this.__Sync); } }
+		public override IGlobal.IGlobalHitTestRequestData HitTestRequestData { get { return new R__Global.R__GlobalHitTestRequestData(this.Impl.HitTestRequestData, this.__Sync); } }
+		public override IGlobal.IGlobalHSERVER HSERVER { get { return new R__Global.R__GlobalHSERVER(this.Impl.HSERVER, this.__Sync); } }
+		public override IGlobal.IGlobalISect ISect { get { return new R__Global.R__GlobalISect(this.Impl.ISect, this.__Sync); } }
+		public override IGlobal.IGlobalJob Job { get { return new R__Global.R__GlobalJob(this.Impl.Job, this.__Sync); } }
+		public override IGlobal.IGlobalJobList JobList { get { return new R__Global.R__GlobalJobList(this.Impl.JobList, this.__Sync); } }
+		public override IGlobal.IGlobalJobRenderElement JobRenderElement { get { return new R__Global.R__GlobalJobRenderElement(this.Impl.JobRenderElement, this.__Sync); } }
+		public override IGlobal.IGlobalJobServer JobServer { get { return new R__Global.R__GlobalJobServer(this.Impl.JobServer, this.__Sync); } }
+		public override IGlobal.IGlobalJobText JobText { get { return new R__Global.R__GlobalJobText(this.Impl.JobText, this.__Sync); } }
+		public override IGlobal.IGlobalJOBFRAMES JOBFRAMES { get { return new R__Global.R__GlobalJOBFRAMES(this.Impl.JOBFRAMES, this.__Sync); } }
+		public override IGlobal.IGlobalLayerParentChange LayerParentChange { get { return new R__Global.R__GlobalLayerParentChange(this.Impl.LayerParentChange, this.__Sync); } }
+		public override IGlobal.IGlobalLightState LightState { get { return new R__Global.R__GlobalLightState(this.Impl.LightState, this.__Sync); } }
+		public override IGlobal.IGlobalLoadSubAnimInfo LoadSubAnimInfo { get { return new R__Global.R__GlobalLoadSubAnimInfo(this.Impl.LoadSubAnimInfo, this.__Sync); } }
+		public override IGlobal.IGlobalLogLUV24Pixel LogLUV24Pixel { get { return new R__Global.R__GlobalLogLUV24Pixel(this.Impl.LogLUV24Pixel, this.__Sync); } }
+		public override IGlobal.IGlobalLogLUV32Pixel LogLUV32Pixel { get { return new R__Global.R__GlobalLogLUV32Pixel(this.Impl.LogLUV32Pixel, this.__Sync); } }
+		public override IGlobal.IGlobalManagerInfo ManagerInfo { get { return new R__Global.R__GlobalManagerInfo(this.Impl.ManagerInfo, this.__Sync); } }
+		public override IGlobal.IGlobalMaxJob MaxJob { get { return new R__Global.R__GlobalMaxJob(this.Impl.MaxJob, this.__Sync); } }
+		public override IGlobal.IGlobalMaxJobRenderElements MaxJobRenderElements { get { return new R__Global.R__GlobalMaxJobRenderElements(this.Impl.MaxJobRenderElements, this.__Sync); } }
+		public override IGlobal.IGlobalMenuEvent MenuEvent { get { return new R__Global.R__GlobalMenuEvent(this.Impl.MenuEvent, this.__Sync); } }
+		public override IGlobal.IGlobalMeshSubHitRec MeshSubHitRec { get { return new R__Global.R__GlobalMeshSubHitRec(this.Impl.MeshSubHitRec, this.__Sync); } }
+		public override IGlobal.IGlobalMAXScript_TLS MAXScript_TLS { get { return new R__Global.R__GlobalMAXScript_TLS(this.Impl.MAXScript_TLS, this.__Sync); } }
+		public override IGlobal.IGlobalNameChange NameChange { get { return new R__Global.R__GlobalNameChange(this.Impl.NameChange, this.__Sync); } }
+		public override IGlobal.IGlobalNetworkStatus NetworkStatus { get { return new R__Global.R__GlobalNetworkStatus(this.Impl.NetworkStatus, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyCustomAttribute NotifyCustomAttribute { get { return new R__Global.R__GlobalNotifyCustomAttribute(this.Impl.NotifyCustomAttribute, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyFileProcessParam NotifyFileProcessParam { get { return new R__Global.R__GlobalNotifyFileProcessParam(this.Impl.NotifyFileProcessParam, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyInfo NotifyInfo { get { return new R__Global.R__GlobalNotifyInfo(this.Impl.NotifyInfo, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyPostMerge2Param NotifyPostMerge2Param { get { return new R__Global.R__GlobalNotifyPostMerge2Param(this.Impl.NotifyPostMerge2Param, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyPostMerge3Param NotifyPostMerge3Param { get { return new R__Global.R__GlobalNotifyPostMerge3Param(this.Impl.NotifyPostMerge3Param, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyPostOpenParam NotifyPostOpenParam { get { return new R__Global.R__GlobalNotifyPostOpenParam(this.Impl.NotifyPostOpenParam, this.__Sync); } }
+		public override IGlobal.IGlobalNotifyPreEval_FrameInfo NotifyPreEval_FrameInfo { get { return new R__Global.R__GlobalNotifyPreEval_FrameInfo(this.Impl.NotifyPreEval_FrameInfo, this.__Sync); } }
+		public override IGlobal.IGlobalObjectDefinitionChangeNotificationParam ObjectDefinitionChangeNotificationParam { get { return new R__Global.R__GlobalObjectDefinitionChangeNotificationParam(this.Impl.ObjectDefinitionChangeNotificationParam, this.__Sync); } }
+		public override IGlobal.IGlobalParamAlias ParamAlias { get { return new R__Global.R__GlobalParamAlias(this.Impl.ParamAlias, this.__Sync); } }
+		public override IGlobal.IGlobalParamDef ParamDef { get { return new R__Global.R__GlobalParamDef(this.Impl.ParamDef, this.__Sync); } }
+		public override IGlobal.IGlobalParticleID ParticleID { get { return new R__Global.R__GlobalParticleID(this.Impl.ParticleID, this.__Sync); } }
+		public override IGlobal.IGlobalPerformOut PerformOut { get { return new R__Global.R__GlobalPerformOut(this.Impl.PerformOut, this.__Sync); } }
+		public override IGlobal.IGlobalPB2Value PB2Value { get { return new R__Global.R__GlobalPB2Value(this.Impl.PB2Value, this.__Sync); } }
+		public override IGlobal.IGlobalPFActiveActionDataRequest PFActiveActionDataRequest { get { return new R__Global.R__GlobalPFActiveActionDataRequest(this.Impl.PFActiveActionDataRequest, this.__Sync); } }
+		public override IGlobal.IGlobalRealPixel RealPixel { get { return new R__Global.R__GlobalRealPixel(this.Impl.RealPixel, this.__Sync); } }
+		public override IGlobal.IGlobalSaveSubAnimInfo SaveSubAnimInfo { get { return new R__Global.R__GlobalSaveSubAnimInfo(this.Impl.SaveSubAnimInfo, this.__Sync); } }
+		public override IGlobal.IGlobalSceneInfo SceneInfo { get { return new R__Global.R__GlobalSceneInfo(this.Impl.SceneInfo, this.__Sync); } }
+		public override IGlobal.IGlobalSchedule Schedule { get { return new R__Global.R__GlobalSchedule(this.Impl.Schedule, this.__Sync); } }
+		public override IGlobal.IGlobalServerInfo ServerInfo { get { return new R__Global.R__GlobalServerInfo(this.Impl.ServerInfo, this.__Sync); } }
+		public override IGlobal.IGlobalServerList ServerList { get { return new R__Global.R__GlobalServerList(this.Impl.ServerList, this.__Sync); } }
+		public override IGlobal.IGlobalSlot Slot { get { return new R__Global.R__GlobalSlot(this.Impl.Slot, this.__Sync); } }
+		public override IGlobal.IGlobalSnapInfo SnapInfo { get { return new R__Global.R__GlobalSnapInfo(this.Impl.SnapInfo, this.__Sync); } }
+		public override IGlobal.IGlobalSphereData SphereData { get { return new R__Global.R__GlobalSphereData(this.Impl.SphereData, this.__Sync); } }
+		public override IGlobal.IGlobalStatistics Statistics { get { return new R__Global.R__GlobalStatistics(this.Impl.Statistics, this.__Sync); } }
+		public override IGlobal.IGlobalSubRendParams SubRendParams { get { return new R__Global.R__GlobalSubRendParams(this.Impl.SubRendParams, this.__Sync); } }
+		public override IGlobal.IGlobalSurfTabEntry SurfTabEntry { get { return new R__Global.R__GlobalSurfTabEntry(this.Impl.SurfTabEntry, this.__Sync); } }
+		public override IGlobal.IGlobalTabHdr TabHdr { get { return new R__Global.R__GlobalTabHdr(this.Impl.TabHdr, this.__Sync); } }
+		public override IGlobal.IGlobalTangentBasis TangentBasis { get { return new R__Global.R__GlobalTangentBasis(this.Impl.TangentBasis, this.__Sync); } }
+		public override IGlobal.IGlobalTextBufferOutput TextBufferOutput { get { return new R__Global.R__GlobalTextBufferOutput(this.Impl.TextBufferOutput, this.__Sync); } }
+		public override IGlobal.IGlobalTABDLG_NMHDR TABDLG_NMHDR { get { return new R__Global.R__GlobalTABDLG_NMHDR(this.Impl.TABDLG_NMHDR, this.__Sync); } }
+		public override IGlobal.IGlobalTMComponentsArg TMComponentsArg { get { return new R__Global.R__GlobalTMComponentsArg(this.Impl.TMComponentsArg, this.__Sync); } }
+		public override IGlobal.IGlobalUserCoord UserCoord { get { return new R__Global.R__GlobalUserCoord(this.Impl.UserCoord, this.__Sync); } }
+		public override IGlobal.IGlobalUVTangentVectors UVTangentVectors { get { return new R__Global.R__GlobalUVTangentVectors(this.Impl.UVTangentVectors, this.__Sync); } }
+		public override IGlobal.IGlobalViewWindowMetaData ViewWindowMetaData { get { return new R__Global.R__GlobalViewWindowMetaData(this.Impl.ViewWindowMetaData, this.__Sync); } }
+		public override IGlobal.IGlobalWeekSchedule WeekSchedule { get { return new R__Global.R__GlobalWeekSchedule(this.Impl.WeekSchedule, this.__Sync); } }
 		/// <summary>
 		/// Wrapper pairing one IGlobalMFL_IOProcessor with the ISynchronizeInvoke used to reach it.
 		/// Every nested wrapper below follows the same pattern: it stores the wrapped object and
 		/// the sync context unchanged, with no null check, so a null argument only fails later,
 		/// when Implementation or an invoke member is used.
 		/// </summary>
-		public class R__GlobalMFL_IOProcessor : IGlobal.IGlobalMFL_IOProcessor, IImplementable
+		public partial class R__GlobalMFL_IOProcessor : IGlobal.IGlobalMFL_IOProcessor, IImplementable
 		{
 			IGlobal.IGlobalMFL_IOProcessor impl;
 			ISynchronizeInvoke sync;
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 		/// Same wrapper pattern as above for IGlobalManipHitList; Implementation needs the wrapped
 		/// object to implement IImplementable.
 		/// </summary>
-		public class R__GlobalManipHitList : IGlobal.IGlobalManipHitList, IImplementable
+		public partial class R__GlobalManipHitList : IGlobal.IGlobalManipHitList, IImplementable
 		{
 			IGlobal.IGlobalManipHitList impl;
 			ISynchronizeInvoke sync;
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 		/// Same wrapper pattern for IGlobalIDataObject; all invoke members forward to the shared
 		/// context.
 		/// </summary>
-		public class R__GlobalIDataObject : IGlobal.IGlobalIDataObject, IImplementable
+		public partial class R__GlobalIDataObject : IGlobal.IGlobalIDataObject, IImplementable
 		{
 			IGlobal.IGlobalIDataObject impl;
 			ISynchronizeInvoke sync;
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalHardwareMaterial.
 		/// </summary>
-		public class R__GlobalHardwareMaterial : IGlobal.IGlobalHardwareMaterial, IImplementable
+		public partial class R__GlobalHardwareMaterial : IGlobal.IGlobalHardwareMaterial, IImplementable
 		{
 			IGlobal.IGlobalHardwareMaterial impl;
 			ISynchronizeInvoke sync;
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalParamBlock.
 		/// </summary>
-		public class R__GlobalParamBlock : IGlobal.IGlobalParamBlock, IImplementable
+		public partial class R__GlobalParamBlock : IGlobal.IGlobalParamBlock, IImplementable
 		{
 			IGlobal.IGlobalParamBlock impl;
 			ISynchronizeInvoke sync;
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalIGeomImp.
 		/// </summary>
-		public class R__GlobalIGeomImp : IGlobal.IGlobalIGeomImp, IImplementable
+		public partial class R__GlobalIGeomImp : IGlobal.IGlobalIGeomImp, IImplementable
 		{
 			IGlobal.IGlobalIGeomImp impl;
 			ISynchronizeInvoke sync;
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalBaseNode.
 		/// </summary>
-		public class R__GlobalBaseNode : IGlobal.IGlobalBaseNode, IImplementable
+		public partial class R__GlobalBaseNode : IGlobal.IGlobalBaseNode, IImplementable
 		{
 			IGlobal.IGlobalBaseNode impl;
 			ISynchronizeInvoke sync;
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalIStorage.
 		/// </summary>
-		public class R__GlobalIStorage : IGlobal.IGlobalIStorage, IImplementable
+		public partial class R__GlobalIStorage : IGlobal.IGlobalIStorage, IImplementable
 		{
 			IGlobal.IGlobalIStorage impl;
 			ISynchronizeInvoke sync;
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalBMMInterface.
 		/// </summary>
-		public class R__GlobalBMMInterface : IGlobal.IGlobalBMMInterface, IImplementable
+		public partial class R__GlobalBMMInterface : IGlobal.IGlobalBMMInterface, IImplementable
 		{
 			IGlobal.IGlobalBMMInterface impl;
 			ISynchronizeInvoke sync;
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting
 		/// Same wrapper pattern for IGlobalLayerIterator; each invoke member goes through the
 		/// shared context, so iteration steps issued through it run on the context's thread.
 		/// </summary>
-		public class R__GlobalLayerIterator : IGlobal.IGlobalLayerIterator, IImplementable
+		public partial class R__GlobalLayerIterator : IGlobal.IGlobalLayerIterator, IImplementable
 		{
 			IGlobal.IGlobalLayerIterator impl;
 			ISynchronizeInvoke sync;
@@ -713,7 +713,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper pattern for IGlobalConstLayerIterator.
 		/// </summary>
-		public class R__GlobalConstLayerIterator : IGlobal.IGlobalConstLayerIterator, IImplementable
+		public partial class R__GlobalConstLayerIterator : IGlobal.IGlobalConstLayerIterator, IImplementable
 		{
 			IGlobal.IGlobalConstLayerIterator impl;
 			ISynchronizeInvoke sync;

@@ -21,8 +21,8 @@ namespace Autodesk.Max.Remoting {
 	  /// innermost host object.
 	  /// </summary>
 	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-	  IntPtr INativeObject.Handle {
-		get { return ((INativeObject)Implementation).Handle; }
+	  IntPtr INativeObject.NativePointer {
+		get { return ((INativeObject)Implementation).NativePointer; }
 	  }
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();

@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting {
 	  internal IEffectsInfo Impl { get { return impl; } }
 	  public virtual void Dispose() { }
 	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-	  IntPtr INativeObject.Handle {
-		get { return ((INativeObject)Implementation).Handle; }
+	  IntPtr INativeObject.NativePointer {
+		get { return ((INativeObject)Implementation).NativePointer; }
 	  }
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 using Autodesk.Max;
-using RCP = Autodesk.Max.MaxPlus;
 
 using Autodesk.Max.Remoting;
 using Autodesk.Max.Remoting.InterfaceServerClasses.Extensions;

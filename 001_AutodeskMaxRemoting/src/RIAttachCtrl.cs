@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using Autodesk.Max;
-using RCP = Autodesk.Max.MaxPlus;
 
 using Autodesk.Max.Remoting;
 using Autodesk.Max.Remoting.InterfaceServerClasses.Extensions;

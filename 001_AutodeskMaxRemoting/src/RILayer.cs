@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
     /// calling thread. Any IILayer handed back is wrapped again with the same sync object, so a
     /// caller never holds a bare layer.
     /// </summary>
-    public class RILayer : RReferenceTarget, IILayer, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject, MaxSDK.Util.INoncopyable, IEquatable<MaxSDK.Util.INoncopyable>
+    public class RILayer : RReferenceTarget, IILayer, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>
     {
         /// <summary>
         /// The cast assumes the base class was constructed with an IILayer, which the only

@@ -61,13 +61,13 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	/// </summary>
 	private void Autonomous_ImplIMaxBitmapViewer(bool isAutonomous){ Impl.Autonomous = isAutonomous;}
 	/// <summary>Get window position enum</summary>
-	public IImageViewer.WindowPosition CurrentPosition{get{ return (InvokeRequired? (IImageViewer.WindowPosition)Invoke(new RIMaxBitmapViewer.CurrentPositionHandler(CurrentPosition_ImplIMaxBitmapViewer)) :CurrentPosition_ImplIMaxBitmapViewer());}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.CurrentPositionHandlerSetter(CurrentPosition_ImplIMaxBitmapViewer),new object[] {(object)value});}else{CurrentPosition_ImplIMaxBitmapViewer(value);}}}
+	public Autodesk.Max.IImageViewer.WindowPosition CurrentPosition{get{ return (InvokeRequired? (Autodesk.Max.IImageViewer.WindowPosition)Invoke(new RIMaxBitmapViewer.CurrentPositionHandler(CurrentPosition_ImplIMaxBitmapViewer)) :CurrentPosition_ImplIMaxBitmapViewer());}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.CurrentPositionHandlerSetter(CurrentPosition_ImplIMaxBitmapViewer),new object[] {(object)value});}else{CurrentPosition_ImplIMaxBitmapViewer(value);}}}
 	/// <summary>Used to set window position enum</summary>
-	private IImageViewer.WindowPosition CurrentPosition_ImplIMaxBitmapViewer(){ return  Impl.CurrentPosition;}
+	private Autodesk.Max.IImageViewer.WindowPosition CurrentPosition_ImplIMaxBitmapViewer(){ return  Impl.CurrentPosition;}
 	/// <summary>
 	/// The enum value is passed unchanged and read back unchanged.
 	/// </summary>
-	private void CurrentPosition_ImplIMaxBitmapViewer(IImageViewer.WindowPosition currentPosition){ Impl.CurrentPosition = currentPosition;}
+	private void CurrentPosition_ImplIMaxBitmapViewer(Autodesk.Max.IImageViewer.WindowPosition currentPosition){ Impl.CurrentPosition = currentPosition;}
 	/// <summary>Get show save button status</summary>
 	public bool ShowSaveButton{get{ return (InvokeRequired? (bool)Invoke(new RIMaxBitmapViewer.ShowSaveButtonHandler(ShowSaveButton_ImplIMaxBitmapViewer)) :ShowSaveButton_ImplIMaxBitmapViewer());}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.ShowSaveButtonHandlerSetter(ShowSaveButton_ImplIMaxBitmapViewer),new object[] {value});}else{ShowSaveButton_ImplIMaxBitmapViewer(value);}}}
 	/// <summary>Used to set show save button status</summary>
@@ -79,11 +79,11 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	/// <param name="title">Title</param>
 	/// <param name="position">Window position</param>
 	/// <returns>Whether the window was successfully created</returns>
-	public bool Display(string title,IImageViewer.WindowPosition position){ return  (InvokeRequired? (bool)Invoke(new RIMaxBitmapViewer.DisplayHandler(Display_ImplIMaxBitmapViewer),title,position) :Display_ImplIMaxBitmapViewer(title,position));}
+	public bool Display(string title,Autodesk.Max.IImageViewer.WindowPosition position){ return  (InvokeRequired? (bool)Invoke(new RIMaxBitmapViewer.DisplayHandler(Display_ImplIMaxBitmapViewer),title,position) :Display_ImplIMaxBitmapViewer(title,position));}
 	/// <summary>
 	/// Returns whatever the viewer reports for window creation, and does no wrapping.
 	/// </summary>
-	private bool Display_ImplIMaxBitmapViewer(string title,IImageViewer.WindowPosition position){ return Impl.Display(title,position);}
+	private bool Display_ImplIMaxBitmapViewer(string title,Autodesk.Max.IImageViewer.WindowPosition position){ return Impl.Display(title,position);}
 
 
 	/// <summary>Displays the Window in the given position</summary>	
@@ -187,9 +187,9 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	private delegate void ClearScreenHandler();
 	private delegate ICropCallback CropCBHandler();
 	private delegate void CropCBHandlerSetter(ICropCallback pCropCallback);
-	private delegate IImageViewer.WindowPosition CurrentPositionHandler();
-	private delegate void CurrentPositionHandlerSetter(IImageViewer.WindowPosition currentPosition);
-	private delegate bool DisplayHandler(string title,IImageViewer.WindowPosition position);
+	private delegate Autodesk.Max.IImageViewer.WindowPosition CurrentPositionHandler();
+	private delegate void CurrentPositionHandlerSetter(Autodesk.Max.IImageViewer.WindowPosition currentPosition);
+	private delegate bool DisplayHandler(string title,Autodesk.Max.IImageViewer.WindowPosition position);
 	/// <summary>
 	/// The trailing underscore separates this type from DisplayHandler. The delegate's signature is
 	/// what selects which Display_ImplIMaxBitmapViewer overload gets bound.

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// <see cref="Autodesk.Max.IMenuElement"/>
     /// </summary>
-    public class RIMenuElement : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IIMenuElement
+    public class RIMenuElement : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIMenuElement
     {
         /// <summary>
         /// The wrapped object; every call below is forwarded to it, on the sync thread when

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// <see cref="Autodesk.Max.IMenuGlobalContext"/>
     /// </summary>
-    public class RIMenuGlobalContext : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IIMenuGlobalContext
+    public class RIMenuGlobalContext : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIMenuGlobalContext
     {
         /// <summary>
         /// The wrapped context; all members below forward to it, marshalled onto the sync thread

@@ -14,41 +14,24 @@ namespace Autodesk.Max.Remoting {
         /// method on the owning thread. Arguments are passed to Invoke as an object array in
         /// parameter order. Changing an _Impl signature requires changing its delegate to match.
         /// </summary>
-        private delegate IINode ActualINodeHandler();
         /// <summary>
         /// The AutodeskMaxIAnimatable-style suffixes keep these delegates distinct from same-named
         /// members of other interfaces that this class also implements.
         /// </summary>
         private delegate void AddAppDataChunkHandlerAutodesk_Max_IAnimatable(IClass_ID cid, SClass_ID sid, uint sbid, byte[] data);
-        private delegate void AddNewKeyHandlerAutodesk_Max_IAnimatable(int t, uint flags);
         private delegate bool AddNewXRefFileHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser @file, bool loadNow, bool hideInManagerUI);
-        private delegate void AddNoteTrackHandlerAutodesk_Max_IAnimatable(INoteTrack note);
-        private delegate void AdjustTangentsHandlerAutodesk_Max_IAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags);
-        /// <summary>
-        /// The trailing underscore separates this overload's delegate from the other AdjustTangents
-        /// delegate with the same base name.
-        /// </summary>
-        private delegate void AdjustTangentsHandlerAutodesk_Max_IAnimatable_(ITrackHitRecord hit, IParamDimensionBase dim, float angle, float length, uint flags);
         private delegate void AlignPivotHandler(int t, bool moveObject);
         private delegate void AlignToParentHandler(int t);
         private delegate void AlignToWorldHandler(int t);
-        private delegate bool AllEdgesHandler();
-        private delegate void AllEdgesHandlerSetter(bool onOff);
         private delegate void AllocCustAttribContainerHandlerAutodesk_Max_IAnimatable();
         private delegate void AppendPropertyHandlerAutodesk_Max_IAnimatable(IAnimProperty prop);
-        private delegate bool ApplyAtmosphericsHandler();
-        private delegate void ApplyAtmosphericsHandlerSetter(bool onOff);
         private delegate bool AssignControllerHandlerAutodesk_Max_IAnimatable(Autodesk.Max.IAnimatable control, int subAnim);
-        private delegate void AttachChildHandler(IINode node, bool keepTM);
         private delegate void AttemptToResolveUnresolvedXRefsHandler();
         private delegate RefResult AutoDeleteHandlerAutodesk_Max_IReferenceTarget();
-        private delegate bool BackCullHandler();
-        private delegate void BackCullHandlerSetter(bool onOff);
         private delegate void BaseCloneHandlerAutodesk_Max_IReferenceTarget(IReferenceTarget from, IReferenceTarget to, IRemapDir remap);
         private delegate void BeginDependencyTestHandlerAutodesk_Max_IReferenceTarget();
         private delegate void BeginEditParamsHandlerAutodesk_Max_IAnimatable(IIObjParam ip, uint flags, Autodesk.Max.IAnimatable prev);
         private delegate bool BindXRefFileHandler(int i);
-        private delegate void BoneAsLineHandler(bool onOff);
         private delegate bool BoneAutoAlignHandler();
         private delegate void BoneAutoAlignHandlerSetter(bool onOff);
         private delegate bool BoneAxisFlipHandler();
@@ -60,9 +43,6 @@ namespace Autodesk.Max.Remoting {
         private delegate bool BoneNodeOnOffHandler();
         private delegate int BoneScaleTypeHandler();
         private delegate void BoneScaleTypeHandlerSetter(int which);
-        private delegate bool BoxModeHandler();
-        private delegate void BoxModeHandlerSetter(bool onOff);
-        private delegate string BuildHierarchyNameHandler(bool doQuoted, bool isRootIncluded);
         private delegate bool BypassPropertyLevelHandlerAutodesk_Max_IAnimatable();
         private delegate bool BypassTrackBarHandlerAutodesk_Max_IAnimatable();
         private delegate bool BypassTreeViewHandlerAutodesk_Max_IAnimatable();
@@ -70,15 +50,9 @@ namespace Autodesk.Max.Remoting {
         private delegate void CVertModeHandlerSetter(bool onOff);
         private delegate bool CanAssignControllerHandlerAutodesk_Max_IAnimatable(int subAnim);
         private delegate bool CanCopyAnimHandlerAutodesk_Max_IAnimatable();
-        private delegate bool CanCopySubTrackHandlerAutodesk_Max_IAnimatable(int subNum, IInterval iv, uint flags);
-        private delegate bool CanCopyTrackHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
         private delegate bool CanDeleteSubAnimHandlerAutodesk_Max_IAnimatable(int i);
         private delegate bool CanMakeUniqueHandlerAutodesk_Max_IAnimatable();
-        private delegate bool CanPasteSubTrackHandlerAutodesk_Max_IAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags);
-        private delegate bool CanPasteTrackHandlerAutodesk_Max_IAnimatable(ITrackClipObject cobj, IInterval iv, uint flags);
         private delegate bool CanTransferReferenceHandlerAutodesk_Max_IReferenceMaker(int i);
-        private delegate bool CastShadowsHandler();
-        private delegate void CastShadowsHandlerSetter(bool onOff);
         private delegate void CenterPivotHandler(int t, bool moveObject);
         private delegate Autodesk.Max.IAnimatable ChildAnimHandlerAutodesk_Max_IAnimatable(int i);
         private delegate IClass_ID ClassIDHandlerAutodesk_Max_IAnimatable();
@@ -89,13 +63,10 @@ namespace Autodesk.Max.Remoting {
         private delegate void ClearAllAppDataHandlerAutodesk_Max_IAnimatable();
         private delegate void ClearFlagBitHandlerAutodesk_Max_IAnimatable(int index);
         private delegate IReferenceTarget CloneHandlerAutodesk_Max_IReferenceTarget(IRemapDir remap);
-        private delegate void CloneSelectedKeysHandlerAutodesk_Max_IAnimatable(bool offset);
         private delegate void CloseTreeEntryHandlerAutodesk_Max_IAnimatable(int type, uint tv);
         private delegate void CommitSetKeyBufferHandlerAutodesk_Max_IAnimatable(int t);
         private delegate void CopyKeysFromTimeHandlerAutodesk_Max_IAnimatable(int src, int dst, uint flags);
         private delegate void CopyPropertiesHandler(IINode from);
-        private delegate ITrackClipObject CopySubTrackHandlerAutodesk_Max_IAnimatable(int subNum, IInterval iv, uint flags);
-        private delegate ITrackClipObject CopyTrackHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
         private delegate void CreateWSMDerivedObjectHandler();
         private delegate IICustAttribContainer CustAttribContainerHandlerAutodesk_Max_IAnimatable();
         private delegate RefResult DeleteAllRefsFromMeHandlerAutodesk_Max_IReferenceMaker();
@@ -103,38 +74,29 @@ namespace Autodesk.Max.Remoting {
         private delegate RefResult DeleteAllRefsToMeHandlerAutodesk_Max_IReferenceMaker();
         private delegate void DeleteAllXRefsHandler();
         private delegate void DeleteCustAttribContainerHandlerAutodesk_Max_IAnimatable();
-        private delegate void DeleteHandler(int t, bool keepChildPosition);
         private delegate void DeleteKeyAtTimeHandlerAutodesk_Max_IAnimatable(int t);
         private delegate void DeleteKeyByIndexHandlerAutodesk_Max_IAnimatable(int index);
         private delegate void DeleteKeysHandlerAutodesk_Max_IAnimatable(uint flags);
         private delegate void DeleteMeHandlerAutodesk_Max_IReferenceMaker();
-        private delegate void DeleteNoteTrackHandlerAutodesk_Max_IAnimatable(INoteTrack note, bool delNote);
         private delegate RefResult DeleteReferenceHandlerAutodesk_Max_IReferenceMaker(int i);
         private delegate void DeleteSubAnimHandlerAutodesk_Max_IAnimatable(int i);
         private delegate void DeleteTimeHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
         private delegate bool DeleteXRefFileHandler(int i);
-        private delegate bool DependentHandler();
         private delegate bool DependentsHandlerAutodesk_Max_IReferenceTarget();
-        private delegate void DetachHandler(int t, bool keepTM);
-        private delegate void DisposeTemporaryHandler();
         private delegate int DoEnumDependentsHandlerAutodesk_Max_IReferenceMaker(IDependentEnumProc dep);
         private delegate int DoEnumDependentsImplHandlerAutodesk_Max_IReferenceMaker(IDependentEnumProc dep);
         private delegate void EditTimeRangeHandlerAutodesk_Max_IAnimatable(IInterval range, uint flags);
         private delegate void EditTrackHandlerAutodesk_Max_IAnimatable();
-        private delegate void EditTrackParamsHandlerAutodesk_Max_IAnimatable(int t, IParamDimensionBase dim, string pname, IntPtr hParent, IIObjParam ip, EditTrackFlags flags);
         private delegate bool EndDependencyTestHandlerAutodesk_Max_IReferenceTarget();
         private delegate void EndEditParamsHandlerAutodesk_Max_IAnimatable(IIObjParam ip, uint flags, Autodesk.Max.IAnimatable next);
         private delegate int EnumAnimTreeHandlerAutodesk_Max_IAnimatable(IAnimEnum animEnum, Autodesk.Max.IAnimatable client, int subNum);
         private delegate void EnumAuxFilesHandlerAutodesk_Max_IAnimatable(IAssetEnumCallback assetEnum, uint flags);
         private delegate bool EnumRefHierarchyHandlerAutodesk_Max_IReferenceMaker(IRefEnumProc proc, bool includeCustAttribs, bool includeIndirectRefs, bool includeNonPersistentRefs, bool preventDuplicatesViaFlag);
-        private delegate IObjectState EvalWorldStateHandler(int time, bool evalHidden);
         private delegate IAnimProperty FindPropertyHandlerAutodesk_Max_IAnimatable(uint id);
         private delegate int FindRefHandlerAutodesk_Max_IReferenceMaker(IReferenceTarget rtarg);
         private delegate bool FindUnresolvedXRefsHandler(ITab<IntPtr> fnames);
         private delegate void FlagDependentsHandlerAutodesk_Max_IReferenceTarget(int t, UIntPtr which);
         private delegate void FlagForegroundHandler(int t, bool notify);
-        private delegate void FlagKeyHandlerAutodesk_Max_IAnimatable(ITrackHitRecord hit);
-        private delegate int FlagKeyIndexHandlerAutodesk_Max_IAnimatable();
         private delegate void FlagXrefChangedHandler(int i);
         private delegate void FreeAllBitmapsHandlerAutodesk_Max_IAnimatable();
         private delegate void FreeCachesHandlerAutodesk_Max_IAnimatable();
@@ -146,9 +108,6 @@ namespace Autodesk.Max.Remoting {
         private delegate void GenerateGlobalIllumHandlerSetter(bool onOff);
         private delegate IAppDataChunk GetAppDataChunkHandlerAutodesk_Max_IAnimatable(IClass_ID cid, SClass_ID sid, uint sbid);
         private delegate bool GetBoneNodeOnOffTHandler(int t);
-        private delegate IINode GetChildNodeHandler(int i);
-        private delegate bool GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
-        private delegate float GetImageBlurMultiplierHandler(int t);
         private delegate object GetInterfaceHandlerAutodesk_Max_IAnimatable(InterfaceID id);
         private delegate int GetKeyIndexHandlerAutodesk_Max_IAnimatable(int t);
         private delegate int GetKeySelStateHandlerAutodesk_Max_IAnimatable(IBitArray sel, IInterval range, uint flags);
@@ -156,13 +115,7 @@ namespace Autodesk.Max.Remoting {
         private delegate int GetKeyTimesHandlerAutodesk_Max_IAnimatable(ITab<int> times, IInterval range, uint flags);
         private delegate float GetLocalVisibilityHandler(int t, IInterval valid);
         private delegate bool GetMacroRecorderNameHandlerAutodesk_Max_IAnimatable(bool used_as_rhs_value, ref string objectSpecifiedName);
-        private delegate bool GetMotBlurOnOffHandler(int t);
         private delegate bool GetNextKeyTimeHandlerAutodesk_Max_IAnimatable(int t, uint flags, ref int nt);
-        private delegate IMatrix3 GetNodeTMHandler(int t, IInterval valid);
-        private delegate INoteTrack GetNoteTrackHandlerAutodesk_Max_IAnimatable(int i);
-        private delegate IMatrix3 GetObjTMAfterWSMHandler(int time, IInterval valid);
-        private delegate IMatrix3 GetObjTMBeforeWSMHandler(int time, IInterval valid);
-        private delegate IMatrix3 GetObjectTMHandler(int time, IInterval valid);
         private delegate IIParamBlock2 GetParamBlockByIDHandlerAutodesk_Max_IAnimatable(short id);
         private delegate IIParamBlock2 GetParamBlockHandlerAutodesk_Max_IAnimatable(int i);
         private delegate IParamDimension GetParamDimensionHandlerAutodesk_Max_IAnimatable(int i);
@@ -170,7 +123,6 @@ namespace Autodesk.Max.Remoting {
         private delegate IntPtr GetPropertyHandlerAutodesk_Max_IAnimatable(uint id);
         private delegate IReferenceTarget GetReferenceHandlerAutodesk_Max_IReferenceMaker(int i);
         private delegate bool GetSelInTrackViewHandlerAutodesk_Max_IAnimatable(uint tv);
-        private delegate int GetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(ref int t, ref float val, uint flags);
         private delegate IMatrix3 GetStretchTMHandler(int t, IInterval valid);
         private delegate uint GetSubAnimCurveColorHandlerAutodesk_Max_IAnimatable(int subNum);
         private delegate bool GetSubFCurveExtentsHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
@@ -178,8 +130,6 @@ namespace Autodesk.Max.Remoting {
         private delegate bool GetTargetTMHandler(int t, IMatrix3 m);
         private delegate bool GetTaskAxisStateHandler(int which, int axis);
         private delegate IInterval GetTimeRangeHandlerAutodesk_Max_IAnimatable(uint flags);
-        private delegate int GetTrackVSpaceHandlerAutodesk_Max_IAnimatable(int lineHeight);
-        private delegate bool GetTransformLockHandler(int type, int axis);
         private delegate bool GetUserPropBoolHandler(string key, ref int b);
         private delegate void GetUserPropBufferHandler(ref string buf);
         private delegate bool GetUserPropFloatHandler(string key, ref float val);
@@ -195,38 +145,19 @@ namespace Autodesk.Max.Remoting {
         private delegate uint GetXRefFlagsHandler(int i);
         private delegate IINode GetXRefParentHandler(int i);
         private delegate IINode GetXRefTreeHandler(int i);
-        private delegate uint HandleHandler();
         private delegate int HasSubElementsHandlerAutodesk_Max_IAnimatable(int type);
-        private delegate void HideHandler(bool onOff);
-        private delegate int HitTestFCurvesHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
-        private delegate int HitTestSubFCurvesHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
-        private delegate int HitTestTrackHandlerAutodesk_Max_IAnimatable(ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags);
         private delegate bool IgnoreExtentsHandler();
         private delegate void IgnoreExtentsHandlerSetter(bool onOff);
-        private delegate IControl ImageBlurMultControllerHandler();
-        private delegate void ImageBlurMultControllerHandlerSetter(IControl cont);
         private delegate bool InTrackViewSelSetHandlerAutodesk_Max_IAnimatable(int which);
         private delegate bool InheritVisibilityHandler();
         private delegate void InheritVisibilityHandlerSetter(bool onOff);
         private delegate void InsertTimeHandlerAutodesk_Max_IAnimatable(int ins, int amount);
         private delegate void InvalidateRectHandler(int t, bool oldRect);
-        private delegate void InvalidateTMHandler();
-        private delegate void InvalidateTreeTMHandler();
-        private delegate void InvalidateWSHandler();
         private delegate bool InvisiblePropertyHandlerAutodesk_Max_IAnimatable();
         private delegate bool IsActiveGridHandler();
-        private delegate bool IsAnimatedHandlerAutodesk_Max_IAnimatable();
-        private delegate bool IsBoneOnlyHandler();
-        private delegate bool IsBoneShowingHandler();
-        private delegate bool IsCurveSelectedHandlerAutodesk_Max_IAnimatable();
-        private delegate bool IsFrozenHandler();
-        private delegate void IsFrozenHandlerSetter(bool onOff);
         private delegate bool IsGroupHeadHandler();
         private delegate bool IsGroupMemberHandler();
-        private delegate bool IsHiddenHandler(NodeHideFlags hflags, bool forRenderer);
         private delegate bool IsKeyAtTimeHandlerAutodesk_Max_IAnimatable(int t, uint flags);
-        private delegate bool IsKeySelectedHandlerAutodesk_Max_IAnimatable(int i);
-        private delegate bool IsNodeHiddenHandler(bool forRenderer);
         private delegate bool IsObjectFrozenHandler();
         private delegate bool IsObjectHiddenHandler();
         private delegate bool IsOpenGroupHeadHandler();
@@ -235,10 +166,8 @@ namespace Autodesk.Max.Remoting {
         private delegate bool IsRealDependencyHandlerAutodesk_Max_IReferenceMaker(IReferenceTarget rtarg);
         private delegate bool IsRefMakerHandlerAutodesk_Max_IAnimatable();
         private delegate bool IsRefTargetHandlerAutodesk_Max_IReferenceMaker();
-        private delegate bool IsRootNodeHandler();
         private delegate bool IsSceneXRefNodeHandler();
         private delegate bool IsSubClassOfHandlerAutodesk_Max_IAnimatable(IClass_ID classID);
-        private delegate bool IsSubCurveSelectedHandlerAutodesk_Max_IAnimatable(int subNum);
         private delegate bool IsTargetHandler();
         private delegate void IsTargetHandlerSetter(bool b);
         private delegate bool IsTreeEntryOpenHandlerAutodesk_Max_IAnimatable(int type, uint tv);
@@ -247,23 +176,14 @@ namespace Autodesk.Max.Remoting {
         private delegate void MapKeysHandlerAutodesk_Max_IAnimatable(ITimeMap map, uint flags);
         private delegate bool MayResetTransformHandler();
         private delegate RefResult MaybeAutoDeleteHandlerAutodesk_Max_IReferenceTarget();
-        private delegate int MotBlurHandler();
-        private delegate void MotBlurHandlerSetter(int kind);
-        private delegate IControl MotBlurOnOffControllerHandler();
-        private delegate void MotBlurOnOffControllerHandlerSetter(IControl cont);
         private delegate void MouseCycleCompletedHandlerAutodesk_Max_IAnimatable(int t);
         private delegate void MouseCycleStartedHandlerAutodesk_Max_IAnimatable(int t);
-        private delegate void MoveHandler(int t, IMatrix3 tmAxis, IPoint3 val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks);
-        private delegate void MoveKeysHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, float delta, uint flags);
         private delegate IMtl MtlHandler();
         private delegate void MtlHandlerSetter(IMtl matl);
         private delegate IMaterial MtlsHandler();
-        private delegate string NameHandler();
-        private delegate void NameHandlerSetter(string s);
         private delegate IntPtr NodeLongHandler();
         private delegate void NodeLongHandlerSetter(IntPtr l);
         private delegate string NodeNameHandlerAutodesk_Max_IAnimatable();
-        private delegate bool NoteTracksHandlerAutodesk_Max_IAnimatable();
         private delegate RefResult NotifyDependentsHandlerAutodesk_Max_IReferenceMaker(IInterval changeInt, UIntPtr partID, RefMessage message, SClass_ID sclass, bool propagate, IReferenceTarget hTarg, NotifyDependentsOption notifyDependentsOption);
         private delegate void NotifyForegroundHandlerAutodesk_Max_IReferenceTarget(int t);
         private delegate RefResult NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate);

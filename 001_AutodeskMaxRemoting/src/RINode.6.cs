@@ -16,12 +16,9 @@ namespace Autodesk.Max.Remoting
         private delegate int NumChildrenHandlerAutodesk_Max_IAnimatable();
         private delegate int NumKeysHandlerAutodesk_Max_IAnimatable();
         private delegate int NumMtlsHandler();
-        private delegate int NumNoteTracksHandlerAutodesk_Max_IAnimatable();
         private delegate int NumParamBlocksHandlerAutodesk_Max_IAnimatable();
         private delegate int NumRefsHandlerAutodesk_Max_IReferenceMaker();
-        private delegate int NumSelKeysHandlerAutodesk_Max_IAnimatable();
         private delegate int NumSubsHandlerAutodesk_Max_IAnimatable();
-        private delegate int NumberOfChildrenHandler();
         /// <summary>
         /// Object-offset members come as getter and setter pairs; each setter delegate takes the
         /// same type the getter returns, so a value read can be written back unchanged.
@@ -37,31 +34,12 @@ namespace Autodesk.Max.Remoting
         private delegate void ObjectRefHandlerSetter(IObject o);
         private delegate int ObjectXRayMtlHandler();
         private delegate void OpenTreeEntryHandlerAutodesk_Max_IAnimatable(int type, uint tv);
-        /// <summary>
-        /// The device context goes through as a raw IntPtr, so it is only usable in the process
-        /// that owns it and must not be stored past the call.
-        /// </summary>
-        private delegate int PaintFCurvesHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
-        private delegate int PaintSubFCurvesHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
-        private delegate int PaintSubTrackHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags);
-        private delegate int PaintTrackHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags);
-        private delegate IINode ParentNodeHandler();
-        private delegate void PasteSubTrackHandlerAutodesk_Max_IAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags);
-        private delegate void PasteTrackHandlerAutodesk_Max_IAnimatable(ITrackClipObject cobj, IInterval iv, uint flags);
         private delegate float PosTaskWeightHandler();
         private delegate void PosTaskWeightHandlerSetter(float w);
-        /// <summary>
-        /// Rendering and visibility flags follow the same getter and setter pattern with a single
-        /// bool, which turns the flag on when true.
-        /// </summary>
-        private delegate bool PrimaryVisibilityHandler();
-        private delegate void PrimaryVisibilityHandlerSetter(bool onOff);
         private delegate bool RcvCausticsHandler();
         private delegate void RcvCausticsHandlerSetter(bool onOff);
         private delegate bool RcvGlobalIllumHandler();
         private delegate void RcvGlobalIllumHandlerSetter(bool onOff);
-        private delegate bool RcvShadowsHandler();
-        private delegate void RcvShadowsHandlerSetter(bool onOff);
         private delegate bool RealDependentsHandlerAutodesk_Max_IReferenceTarget();
         /// <summary>
         /// The int t in these node calls is the time at which the operation applies, passed through
@@ -89,8 +67,6 @@ namespace Autodesk.Max.Remoting
         private delegate void RenderIDHandlerSetter(ushort id);
         private delegate bool RenderOccludedHandler();
         private delegate void RenderOccludedHandlerSetter(bool onOff);
-        private delegate bool RenderableHandler();
-        private delegate void RenderableHandlerSetter(bool onOff);
         /// <summary>
         /// delOld is passed through as given; the returned RefResult tells the caller how the
         /// replacement went.
@@ -104,31 +80,16 @@ namespace Autodesk.Max.Remoting
         private delegate void RevertSetKeyBufferHandlerAutodesk_Max_IAnimatable();
         private delegate float RotTaskWeightHandler();
         private delegate void RotTaskWeightHandlerSetter(float w);
-        /// <summary>
-        /// Two rotate handlers exist because the interface has two overloads, one taking an
-        /// angle-axis value and one a quaternion; a delegate name can be declared only once, so the
-        /// second carries a trailing underscore.
-        /// </summary>
-        private delegate void RotateHandler(int t, IMatrix3 tmAxis, IAngAxis val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks);
-        /// <summary>
-        /// Quaternion overload of the rotate call above; keep its parameter order the same as the
-        /// angle-axis form.
-        /// </summary>
-        private delegate void RotateHandler_(int t, IMatrix3 tmAxis, IQuat val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks);
         private delegate void SaveEnumHandlerAutodesk_Max_IReferenceMaker(ISaveEnumProc sep, bool isNodeCall);
         private delegate IOResult SaveHandlerAutodesk_Max_IReferenceMaker(IISave isave);
-        private delegate void ScaleHandler(int t, IMatrix3 tmAxis, IPoint3 val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks);
-        private delegate void ScaleKeyValuesHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, float origin, float scale, uint flags);
         private delegate void ScaleTimeHandlerAutodesk_Max_IAnimatable(IInterval iv, float s);
         private delegate bool SecondaryVisibilityHandler();
         private delegate void SecondaryVisibilityHandlerSetter(bool onOff);
-        private delegate void SelectCurveHandlerAutodesk_Max_IAnimatable(bool sel);
         private delegate void SelectKeyByIndexHandlerAutodesk_Max_IAnimatable(int i, bool sel);
         private delegate void SelectKeysHandlerAutodesk_Max_IAnimatable(ITab<ITrackHitRecord> sel, uint flags);
         private delegate bool SelectSubAnimHandlerAutodesk_Max_IAnimatable(int subNum);
         private delegate void SelectSubCurveHandlerAutodesk_Max_IAnimatable(int subNum, bool sel);
         private delegate void SelectSubKeysHandlerAutodesk_Max_IAnimatable(int subNum, ITab<ITrackHitRecord> sel, uint flags);
-        private delegate bool SelectedHandler();
         private delegate void SetAFlagExHandlerAutodesk_Max_IAnimatable(AnimatableFlags mask);
         private delegate void SetAFlagHandlerAutodesk_Max_IAnimatable(AnimatableFlags mask);
         private delegate void SetBoneNodeOnOffHandler(bool onOff, int t);
@@ -137,14 +98,7 @@ namespace Autodesk.Max.Remoting
         private delegate void SetGroupHeadOpenHandler(bool b);
         private delegate void SetGroupMemberHandler(bool b);
         private delegate void SetGroupMemberOpenHandler(bool b);
-        private delegate void SetImageBlurMultiplierHandler(int t, float m);
         private delegate bool SetKeyBufferPresentHandlerAutodesk_Max_IAnimatable();
-        private delegate void SetMotBlurOnOffHandler(int t, bool m);
-        /// <summary>
-        /// The node matrix is set at time t; the caller supplies the full matrix, not a change to
-        /// it.
-        /// </summary>
-        private delegate void SetNodeTMHandler(int t, IMatrix3 tm);
         /// <summary>
         /// The data pointer's layout depends on the property id, so this signature fixes only the
         /// pointer, not what it points to.
@@ -152,11 +106,6 @@ namespace Autodesk.Max.Remoting
         private delegate int SetPropertyHandlerAutodesk_Max_IAnimatable(uint id, IntPtr data);
         private delegate void SetReferenceHandlerAutodesk_Max_IReferenceMaker(int i, IReferenceTarget rtarg);
         private delegate void SetSelInTrackViewHandlerAutodesk_Max_IAnimatable(uint tv, bool sel);
-        /// <summary>
-        /// Both expressions are passed as strings and reach the handler unparsed.
-        /// </summary>
-        private delegate int SetSelKeyCoordsExprHandlerAutodesk_Max_IAnimatable(IParamDimension dim, String timeExpr, String valExpr, uint flags);
-        private delegate void SetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(int t, float val, uint flags);
         private delegate bool SetTMControllerHandler(IControl m3cont);
         private delegate void SetTargetNodePairHandler(bool onOff);
         /// <summary>
@@ -165,11 +114,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate void SetTaskAxisStateHandler(int which, int axis, bool onOff);
         private delegate void SetTrackViewSelSetHandlerAutodesk_Max_IAnimatable(int which, bool inOut);
-        /// <summary>
-        /// type and axis are plain ints whose allowed range is set by the receiving side; nothing
-        /// here checks them.
-        /// </summary>
-        private delegate void SetTransformLockHandler(int type, int axis, bool onOff);
         /// <summary>
         /// User property setters are keyed by string, one delegate per value type, so the value
         /// type picks the handler.
@@ -197,9 +141,6 @@ namespace Autodesk.Max.Remoting
         private delegate bool ShadeCVertsHandler();
         private delegate void ShadeCVertsHandlerSetter(bool onOff);
         private delegate bool ShouldPersistWeakRefHandlerAutodesk_Max_IReferenceMaker(IReferenceTarget rtarg);
-        private delegate void ShowBoneHandler(int boneVis);
-        private delegate bool ShowFrozenWithMtlHandler();
-        private delegate void ShowFrozenWithMtlHandlerSetter(bool onOff);
         private delegate bool SpecifySaveReferencesHandlerAutodesk_Max_IReferenceMaker(IReferenceSaveManager referenceSaveManager);
         private delegate void SubAnimCommitSetKeyBufferHandlerAutodesk_Max_IAnimatable(int t, int subNum);
         private delegate IAnimatable SubAnimHandlerAutodesk_Max_IAnimatable(int i);
@@ -269,7 +210,6 @@ namespace Autodesk.Max.Remoting
         /// found.
         /// </summary>
         private delegate RefResult TestForLoopHandlerAutodesk_Max_IReferenceTarget(IInterval refInterval, IReferenceMaker hmaker);
-        private delegate TrackParamsFlags TrackParamsTypeHandlerAutodesk_Max_IAnimatable();
 
         /// <summary>
         /// This handler takes a window procedure's four values and returns its result as a
@@ -278,8 +218,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate IntPtr TrackViewWinProcHandlerAutodesk_Max_IAnimatable(IntPtr hwnd, uint message, UIntPtr wParam, IntPtr lParam);
 
-        private delegate bool TrajectoryONHandler();
-        private delegate void TrajectoryONHandlerSetter(bool onOff);
         /// <summary>
         /// oldTarget is the object whose references move to this one, and delOld is passed along
         /// with it.
@@ -289,8 +227,6 @@ namespace Autodesk.Max.Remoting
         private delegate void UnhideObjectAndLayerHandler(bool dolayer);
         private delegate bool UpdateChangedXRefsHandler(bool redraw);
         private delegate bool UserPropExistsHandler(String key);
-        private delegate bool VertTicksHandler();
-        private delegate void VertTicksHandlerSetter(bool onOff);
         private delegate int VertexColorMapChannelHandler();
         private delegate void VertexColorMapChannelHandlerSetter(int vcmc);
         private delegate int VertexColorTypeHandler();
@@ -299,15 +235,7 @@ namespace Autodesk.Max.Remoting
         private delegate void VisControllerHandlerSetter(IControl cont);
         private delegate IIDerivedObject WSMDerivedObjectHandler();
         private delegate bool WasLoadedByLastMergeHandler();
-        /// <summary>
-        /// Wire colour is read and written as System.Drawing.Color, matching the getter and setter
-        /// pair.
-        /// </summary>
-        private delegate System.Drawing.Color WireColorHandler();
-        private delegate void WireColorHandlerSetter(System.Drawing.Color newcol);
         private delegate void WorldAlignPivotHandler(int t, bool moveObject);
-        private delegate bool XRayMtlHandler();
-        private delegate void XRayMtlHandlerSetter(bool onOff);
         private delegate int XRefFileCountHandler();
         #endregion //Events
         #endregion //__Delegates__

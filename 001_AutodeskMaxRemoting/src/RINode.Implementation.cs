@@ -11,7 +11,6 @@ using WPARAM=System.IntPtr;
 using LPARAM=System.IntPtr;
 using LRESULT=System.IntPtr;
 using HACCEL=System.IntPtr;
-using IFPDispatchImplInterface = Autodesk.Max.IFPDispatchInterface;
 
 namespace Autodesk.Max.Remoting
 {

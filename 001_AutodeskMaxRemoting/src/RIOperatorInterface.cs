@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting
       }
     }
 
-    IntPtr Autodesk.Max.INativeObject.Handle
+    IntPtr Autodesk.Max.INativeObject.NativePointer
     {
       get
       {
-        return ((INativeObject)Implementation).Handle;
+        return ((INativeObject)Implementation).NativePointer;
       }
     }
 

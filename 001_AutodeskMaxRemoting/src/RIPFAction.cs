@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy for a particle action mixin interface. Every call and property access is marshalled to
     /// the owning thread, and each object argument is unwrapped to its native object.
     /// </summary>
-    public class RIPFAction : RFPMixinInterface, IIPFAction, IFPMixinInterface, IFPInterface, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.Interop.INativeObject
+    public class RIPFAction : RFPMixinInterface, IIPFAction, IFPMixinInterface, IFPInterface, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         internal IIPFAction Impl => (IIPFAction)Implementation;
 

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy for the projection render manager that marshals each call onto the thread behind the
     /// synchronizing object and wraps returned handlers in their own proxies.
     /// </summary>
-    public class RIProjectionRenderMgr : RFPStaticInterface, IIProjectionRenderMgr, IFPStaticInterface, IFPInterfaceDesc, IFPInterface, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.Interop.INativeObject
+    public class RIProjectionRenderMgr : RFPStaticInterface, IIProjectionRenderMgr, IFPStaticInterface, IFPInterfaceDesc, IFPInterface, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         internal IIProjectionRenderMgr Impl => (IIProjectionRenderMgr)Implementation;
 

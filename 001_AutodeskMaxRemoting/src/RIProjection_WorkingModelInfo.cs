@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy for per-sample working model data. Every getter runs on the owning thread, and any
     /// point, vector or render instance it returns is wrapped in a proxy bound to the same thread.
     /// </summary>
-    public class RIProjection_WorkingModelInfo : RBaseInterface, IIProjection_WorkingModelInfo, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.Interop.INativeObject
+    public class RIProjection_WorkingModelInfo : RBaseInterface, IIProjection_WorkingModelInfo, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         internal IIProjection_WorkingModelInfo Impl => (IIProjection_WorkingModelInfo)Implementation;
 

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
     /// Unlike the interface-based proxies, this one holds its implementation in a field and builds
     /// identity and native-pointer access directly on it.
     /// </summary>
-    public class RIPropertyContainer : Proxy, Autodesk.Max.IImplementable, IIPropertyContainer, System.IEquatable<IIPropertyContainer>, System.IDisposable, Autodesk.Max.Interop.INativeObject
+    public class RIPropertyContainer : Proxy, Autodesk.Max.IImplementable, IIPropertyContainer, System.IEquatable<IIPropertyContainer>, System.IDisposable, Autodesk.Max.INativeObject
     {
         private IIPropertyContainer impl;
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         /// The native pointer comes from the unwrapped implementation, so every proxy of the same
         /// native object reports the same pointer.
         /// </summary>
-        nint Autodesk.Max.Interop.INativeObject.NativePointer => ((Autodesk.Max.Interop.INativeObject)(Implementation)).NativePointer;
+        nint Autodesk.Max.INativeObject.NativePointer => ((Autodesk.Max.INativeObject)(Implementation)).NativePointer;
         #endregion
 
         #region IEquatable<IIPropertyContainer> implementation

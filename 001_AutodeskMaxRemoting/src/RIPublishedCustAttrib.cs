@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy for a published custom attribute. Marshals calls onto the owning thread and maps
     /// returned attributes and controls to matching proxy types.
     /// </summary>
-    public class RIPublishedCustAttrib : RBaseInterface, IIPublishedCustAttrib, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.Interop.INativeObject, Autodesk.Max.MaxSDK.Util.INoncopyable, System.IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>
+    public class RIPublishedCustAttrib : RBaseInterface, IIPublishedCustAttrib, IBaseInterface, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.MaxSDK.Util.INoncopyable, System.IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>
     {
         internal IIPublishedCustAttrib Impl => (IIPublishedCustAttrib)Implementation;
 

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using Aut = Autodesk.Max;
 using Autodesk.Max.IPointerTypes;
-using Windows = Autodesk.Max.Wrapper.MarshalPtr;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>

@@ -2,7 +2,6 @@ using Autodesk.Max;
 using System.ComponentModel;
 using Aut = Autodesk.Max;
 using Autodesk.Max.IPointerTypes;
-using Windows = Autodesk.Max.Wrapper.MarshalPtr;
 
 namespace Autodesk.Max.Remoting {
 	/// <summary>

@@ -34,9 +34,9 @@ namespace Autodesk.Max.Remoting
 			get => ((IImplementable)impl).Implementation;
 		}
 
-		IntPtr Autodesk.Max.MaxSDK.Util.INativeObject.NativePointer
+		IntPtr Autodesk.Max.INativeObject.NativePointer
 		{
-			get => ((Autodesk.Max.MaxSDK.Util.INativeObject)Implementation).NativePointer;
+			get => ((Autodesk.Max.INativeObject)Implementation).NativePointer;
 		}
 
 		public override int GetHashCode()

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
-using Win32 = global::Autodesk.Max.Wrappers.Win32;
 namespace Autodesk.Max.Remoting
 {
 	/// <summary>

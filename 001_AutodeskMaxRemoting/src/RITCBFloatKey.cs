@@ -2,7 +2,6 @@ using System.ComponentModel;
 
 
 using Autodesk.Max;
-using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
 
 /** \file RITCBFloatKey.cs 
  * 3ds Max Remoting interface to ITCBFloatKey */

@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 
 using Autodesk.Max;
-using COTD = Autodesk.Max.IConstTab<Autodesk.Max.MSPlugin.Descriptor>;
 
 /** \file RITCBPoint4Key.cs 
  * 3ds Max Remoting interface to ITCBPoint4Key */

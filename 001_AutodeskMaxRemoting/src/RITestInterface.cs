@@ -36,12 +36,12 @@ namespace Autodesk.Max.Remoting
       }
     }
 
-    IntPtr Autodesk.Max.INativeObject.Handle
+    IntPtr Autodesk.Max.INativeObject.NativePointer
     {
       get
       {
         // The native handle is read from the underlying object, not from impl.
-        return ((INativeObject)Implementation).Handle;
+        return ((INativeObject)Implementation).NativePointer;
       }
     }
 

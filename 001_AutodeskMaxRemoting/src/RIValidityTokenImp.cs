@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Autodesk.Max;
 using Autodesk.Max.IPointerTypes;
-using Windows = Autodesk.Max.Wrapper.MarshalPtr;
 using Aut = Autodesk.Max;
 
 

@@ -1,3 +1,4 @@
+using System;
 namespace Autodesk.Max.Remoting;
 
 public partial class RInterface : RFPStaticInterface, IInterface

@@ -90,11 +90,8 @@ namespace Autodesk.Max.Remoting
 
         private delegate IPoint3 GetBackGroundHandler(int t, IInterval valid);
 
-        private delegate int GetBkgFrameNumHandler(int t);
 
-        private delegate int GetBkgFrameRangeValHandler(int which);
 
-        private delegate int GetBkgORTypeHandler(int which);
 
         private delegate ICommandMode GetCommandStackEntryHandler(int entry);
 
@@ -102,7 +99,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate string GetCurAssetDirHandler(int i, Autodesk.Max.MaxSDK.AssetManagement.AssetType assetType);
 
-        private delegate IRenderer GetCurrentRendererHandler(bool createRendererIfItDoesntExist);
 
         /// <summary>
         /// Default renderer class IDs are read and written per render setting. This getter and
@@ -117,7 +113,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate string GetDisplayFilterNameHandler(int index);
 
-        private delegate IRenderer GetDraftRendererHandler(bool createRendererIfItDoesntExist);
 
         private delegate IEffect GetEffectHandler(int i);
 
@@ -162,13 +157,10 @@ namespace Autodesk.Max.Remoting
 
         private delegate string GetPlugInDirHandler(int i);
 
-        private delegate IRenderer GetProductionRendererHandler(bool createRendererIfItDoesntExist);
 
         private delegate bool GetQuietModeHandler(bool checkServerMode);
 
-        private delegate IIRenderElementMgr GetRenderElementMgrHandler(RenderSettingID renderSettingID);
 
-        private delegate IRenderer GetRendererHandler(RenderSettingID renderSettingID, bool createRendererIfItDoesntExist);
 
         private delegate IINode GetSelNodeHandler(int i);
 
@@ -192,7 +184,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate IViewExp GetViewExpHandler(IntPtr hwnd);
 
-        private delegate void GetViewParamsFromNodeHandler(IINode vnode, IViewParams vp, int t);
 
         private delegate IShadowType GlobalShadowGeneratorHandler();
 
@@ -202,11 +193,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate float GridSpacingHandler();
 
-        /// <summary>
-        /// The group name travels as an IntPtr, not a string. The string marshaling used by the
-        /// other delegates does not apply to it.
-        /// </summary>
-        private delegate IINode GroupNodesHandler(IINodeTab nodes, IntPtr name, bool selGroup);
 
         private delegate NodeHideFlags HideByCategoryFlagsHandler();
 
@@ -218,11 +204,8 @@ namespace Autodesk.Max.Remoting
 
         private delegate IINode ImportCtxNodeHandler();
 
-        private delegate bool ImportFromFileHandler(string name, bool suppressPrompts, IClass_ID importerID);
 
-        private delegate bool ImportZoomExtentsHandler();
 
-        private delegate void ImportZoomExtentsHandlerSetter(bool onOff);
 
         private delegate bool InProgressiveModeHandler();
 
@@ -242,9 +225,7 @@ namespace Autodesk.Max.Remoting
 
         private delegate bool IsCPEdgeOnInViewHandler();
 
-        private delegate bool IsInternetCachedFileHandler(string filename);
 
-        private delegate bool IsMaxFileHandler(string filename);
 
         private delegate bool IsNetworkLicenseHandler();
 
@@ -330,12 +311,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate IIMenuManager MenuManagerHandler();
 
-        /// <summary>
-        /// This has nine positional parameters, several of them plain ints (dupAction,
-        /// dupMtlAction, reparentAction). Swapping two ints still compiles but sends the wrong
-        /// option, so keep the order exactly.
-        /// </summary>
-        private delegate int MergeFromFileHandler(string name, bool mergeAll, bool selMerged, bool refresh, int dupAction, INameTab mrgList, int dupMtlAction, int reparentAction, bool includeFullGroup);
 
         private delegate IMouseManager MouseManagerHandler();
 
@@ -377,15 +352,8 @@ namespace Autodesk.Max.Remoting
 
         private delegate int OpenCurRendererHandler_(IViewParams vpar, RendType t, int w, int h);
 
-        private delegate void OpenGroupHandler(IINodeTab nodes, bool clearSel);
 
-        /// <summary>
-        /// This is the same split as the OpenCurRenderer pair, with the renderer passed in
-        /// explicitly as the first argument.
-        /// </summary>
-        private delegate int OpenRendererHandler(IRenderer pRenderer, IINode camNode, IViewExp view, RendType type, int w, int h);
 
-        private delegate int OpenRendererHandler_(IRenderer pRenderer, IViewParams vpar, RendType type, int w, int h);
 
         private delegate IIOsnapManager OsnapManagerHandler();
 
@@ -592,9 +560,7 @@ namespace Autodesk.Max.Remoting
 
         private delegate void RendSimplifyAreaLightsHandlerSetter(bool onOff);
 
-        private delegate int RendStartHandler();
 
-        private delegate void RendStartHandlerSetter(int start);
 
         private delegate bool RendSuperBlackHandler();
 
@@ -604,9 +570,7 @@ namespace Autodesk.Max.Remoting
 
         private delegate void RendSuperBlackThreshHandlerSetter(int sb);
 
-        private delegate int RendTimeTypeHandler();
 
-        private delegate void RendTimeTypeHandlerSetter(int type);
 
         private delegate bool RendUseDeviceHandler();
 
@@ -628,7 +592,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate void RenderTexmapHandler(ITexmap tex, IBitmap bm, float scale3d, bool filter, bool display, float z, int t, bool bake);
 
-        private delegate int RendererRenderFrameHandler(IRenderer pRenderer, int t, IBitmap bm, IRendProgressCallback prog, float frameDur, IViewParams vp, System.Drawing.Rectangle regionRect);
 
         private delegate void ReplacePromptHandler(string s);
 
@@ -688,15 +651,8 @@ namespace Autodesk.Max.Remoting
 
         private delegate void SetBackGroundHandler(int t, IPoint3 col);
 
-        /// <summary>
-        /// Start, end and step are three ints in this order, with no type difference to catch a
-        /// mix-up.
-        /// </summary>
-        private delegate void SetBkgFrameRangeHandler(int start, int end, int step);
 
-        private delegate bool SetBkgImageAssetHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset);
 
-        private delegate void SetBkgORTypeHandler(int which, int type);
 
         private delegate void SetCurNamedSelSetHandler(string setName);
 
@@ -716,9 +672,7 @@ namespace Autodesk.Max.Remoting
 
         private delegate void SetLightTintHandler(int t, IPoint3 col);
 
-        private delegate void SetMAXFileOpenDlgHandler(IMAXFileOpenDialog dlg);
 
-        private delegate void SetMAXFileSaveDlgHandler(IMAXFileSaveDialog dlg);
 
         private delegate void SetNodeTMRelConstPlaneHandler(IINode node, IMatrix3 mat);
 
@@ -758,7 +712,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate void SetXRefAutoUpdateSuspendedHandler(bool onOff);
 
-        private delegate void SetupRendParamsHandler(IRendParams rp, IViewExp vpt, RendType t);
 
         private delegate bool ShowEndResultHandler();
 
@@ -849,13 +802,10 @@ namespace Autodesk.Max.Remoting
 
         private delegate void UnRegisterViewportDisplayCallbackHandler(bool preScene, IViewportDisplayCallback cb);
 
-        private delegate void UngroupNodesHandler(IINodeTab nodes);
 
         private delegate void UpdateMtlEditorBracketsHandler();
 
-        private delegate bool UseDraftRendererHandler();
 
-        private delegate void UseDraftRendererHandlerSetter(bool b);
 
         private delegate bool UseEnvironmentMapHandler();
 
@@ -865,9 +815,7 @@ namespace Autodesk.Max.Remoting
 
         private delegate void UseTransformGizmoHandlerSetter(bool onOff);
 
-        private delegate IPoint3 ViewportBGColorHandler();
 
-        private delegate void ViewportBGColorHandlerSetter(IPoint3 color);
 
         private delegate int ViewportLayoutHandler();
 

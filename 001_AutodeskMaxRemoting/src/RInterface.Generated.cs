@@ -553,12 +553,6 @@ namespace Autodesk.Max.Remoting
 
         #region Delegates
 
-        /// <summary>
-        /// Each delegate mirrors one _ImplInterface signature so that Invoke can marshal the call.
-        /// Names ending in "Setter" are for property setters, and a trailing underscore keeps apart
-        /// overloads that would otherwise share a name.
-        /// </summary>
-        private delegate void AbortRenderHandler();
         private delegate Autodesk.Max.IIActionManager ActionManagerHandler();
         private delegate void ActivateTextureHandler(Autodesk.Max.IMtlBase tx, Autodesk.Max.IMtl mtl, System.Int32 subNum);
         private delegate Autodesk.Max.IINode ActiveGridHandler();
@@ -579,8 +573,6 @@ namespace Autodesk.Max.Remoting
         private delegate void AnimRangeHandlerSetter(Autodesk.Max.IInterval range);
         private delegate System.IntPtr AppHFontHandler();
         private delegate void AppendSubObjectNamedSelSetHandler(System.String set);
-        private delegate void AssignCurRendererHandler(Autodesk.Max.IRenderer rend);
-        private delegate void AssignDraftRendererHandler(Autodesk.Max.IRenderer rend);
         private delegate void AssignMEditRendererHandler(Autodesk.Max.IRenderer renderer);
         private delegate void AssignNewNameHandler(Autodesk.Max.IMtl m);
         /// <summary>
@@ -588,8 +580,6 @@ namespace Autodesk.Max.Remoting
         /// the IMtl overload.
         /// </summary>
         private delegate void AssignNewNameHandler_(Autodesk.Max.ITexmap m);
-        private delegate void AssignProductionRendererHandler(Autodesk.Max.IRenderer rend);
-        private delegate void AssignRendererHandler(Autodesk.Max.RenderSettingID renderSettingID, Autodesk.Max.IRenderer rend);
         private delegate System.Boolean AttachNodesToGroupHandler(Autodesk.Max.IINodeTab nodes, Autodesk.Max.IINode pTargetNode);
         private delegate System.Boolean AutoBackupEnabledHandler();
         private delegate System.Single AutoBackupTimeHandler();
@@ -605,25 +595,11 @@ namespace Autodesk.Max.Remoting
         private delegate void BackGroundControllerHandlerSetter(Autodesk.Max.IControl c);
         private delegate void BeginProgressiveModeHandler();
         private delegate System.Int32 BindToTargetHandler(Autodesk.Max.IINode laNode, Autodesk.Max.IINode targNode);
-        private delegate System.Boolean BkgImageAnimateHandler();
-        private delegate void BkgImageAnimateHandlerSetter(System.Boolean onOff);
-        private delegate System.Int32 BkgImageAspectHandler();
-        private delegate void BkgImageAspectHandlerSetter(System.Int32 t);
-        private delegate Autodesk.Max.MaxSDK.AssetManagement.IAssetUser BkgImageAssetHandler();
-        private delegate System.Int32 BkgStartTimeHandler();
-        private delegate void BkgStartTimeHandlerSetter(System.Int32 t);
-        private delegate System.Int32 BkgSyncFrameHandler();
-        private delegate void BkgSyncFrameHandlerSetter(System.Int32 f);
         private delegate void BoxPickNodeHandler(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, System.Boolean crossing, Autodesk.Max.IPickNodeCallback filt);
         private delegate System.Boolean CanImportBitmapHandler(System.String filename);
-        private delegate System.Boolean CanImportFileHandler(System.String filename);
         private delegate System.Boolean CancelHandler();
         private delegate void CancelHandlerSetter(System.Boolean sw);
         private delegate System.Boolean CaptureSubObjectRegistrationHandler(System.Boolean OnOff, Autodesk.Max.IClass_ID cid);
-        private delegate void ChangeRenderSettingHandler(Autodesk.Max.RenderSettingID renderSettingID);
-        private delegate System.Boolean CheckForRenderAbortHandler();
-        private delegate System.Boolean CheckForSaveHandler();
-        private delegate System.Boolean CheckMAXMessagesHandler();
         private delegate void ChooseDirectoryHandler(System.IntPtr hWnd, System.String title, System.String dir, System.String desc);
         private delegate void CirclePickNodeHandler(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, System.Boolean crossing, Autodesk.Max.IPickNodeCallback filt);
         private delegate void ClearCurNamedSelSetHandler();
@@ -632,8 +608,6 @@ namespace Autodesk.Max.Remoting
         private delegate void ClearSubObjectNamedSelSetsHandler();
         private delegate System.Boolean CloneNodesHandler(Autodesk.Max.IINodeTab nodes, Autodesk.Max.IPoint3 offset, System.Boolean expandHierarchies, Autodesk.Max.CloneType cloneType, Autodesk.Max.IINodeTab resultSource, Autodesk.Max.IINodeTab resultTarget);
         private delegate void CloseCurRendererHandler();
-        private delegate void CloseGroupHandler(Autodesk.Max.IINodeTab nodes, System.Boolean selGroup);
-        private delegate void CloseRendererHandler(Autodesk.Max.IRenderer pRenderer);
         private delegate void CollapseNodeHandler(Autodesk.Max.IINode node, System.Boolean noWarning);
         private delegate System.Boolean CollapseNodeToHandler(Autodesk.Max.IINode node, System.Int32 modIndex, System.Boolean noWarning);
         private delegate Autodesk.Max.ICommandMode CommandModeHandler();
@@ -670,9 +644,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.String CurFileNameHandler();
         private delegate System.String CurFilePathHandler();
         private delegate Autodesk.Max.IPickModeCallback CurPickModeHandler();
-        private delegate Autodesk.Max.IIRenderElementMgr CurRenderElementMgrHandler();
         private delegate System.Int32 CurRendererRenderFrameHandler(System.Int32 t, Autodesk.Max.IBitmap bm, Autodesk.Max.IRendProgressCallback prog, System.Single frameDur, Autodesk.Max.IViewParams vp, System.Drawing.Rectangle regionRect);
-        private delegate Autodesk.Max.RenderSettingID CurrentRenderSettingHandler();
         private delegate System.UInt32 CurrentValidityTokenHandler();
         private delegate void DeActivateTextureHandler(Autodesk.Max.IMtlBase tx, Autodesk.Max.IMtl mtl, System.Int32 subNum);
         private delegate void DeSelectNodeHandler(Autodesk.Max.IINode node);
@@ -720,15 +692,11 @@ namespace Autodesk.Max.Remoting
         private delegate void EnvironmentMapHandlerSetter(Autodesk.Max.ITexmap map);
         private delegate System.IntPtr ExecuteHandler(System.Int32 cmd, System.UIntPtr arg1, System.UIntPtr arg2, System.UIntPtr arg3, System.UIntPtr arg4, System.UIntPtr arg5, System.UIntPtr arg6);
         private delegate void ExecuteMAXCommandHandler(System.Int32 id);
-        private delegate void ExplodeNodesHandler(Autodesk.Max.IINodeTab nodes);
-        private delegate System.Boolean ExportToFileHandler(System.String name, System.Boolean suppressPrompts, System.UInt32 options, Autodesk.Max.IClass_ID exporterID);
         private delegate System.Int32 ExtendedDisplayModeHandler();
         private delegate void ExtendedDisplayModeHandlerSetter(System.Int32 vflags);
         private delegate void FencePickNodeHandler(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, System.Boolean crossing, Autodesk.Max.IPickNodeCallback filt);
-        private delegate System.Boolean FileExportHandler();
         private delegate void FileFetchHandler();
         private delegate void FileHoldHandler();
-        private delegate System.Boolean FileImportHandler();
         private delegate void FileMergeHandler();
 
         #endregion

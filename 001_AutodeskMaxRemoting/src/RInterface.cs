@@ -5,7 +5,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 using Autodesk.Max.MaxSDK;
 namespace Autodesk.Max.Remoting {
-	public partial class RInterface: Autodesk.Max.StaticInterface.RFPStaticInterface, Autodesk.Max.IInterface {
+	public partial class RInterface: Autodesk.Max.Remoting.RFPStaticInterface, Autodesk.Max.IInterface {
 		/// <summary>
 		/// Every call below goes through this cast, so the object passed to the constructor must
 		/// implement IInterface; otherwise the first member access throws InvalidCastException.

@@ -11,7 +11,6 @@ namespace Autodesk.Max.Remoting
 		/// The native mesh every call forwards to. Only touch it through the *_ImplMNMesh helpers,
 		/// so access stays on the owning thread whenever InvokeRequired is true.
 		/// </summary>
-		internal IMNMesh Impl { get; }
 		/// <summary>
 		/// Getters that return an object all follow the same shape: they pick direct or marshalled
 		/// execution, keep null as null, and wrap a non-null result in a new RBox3 that shares

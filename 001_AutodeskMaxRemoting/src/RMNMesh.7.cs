@@ -10,21 +10,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate void ConnectLoopsHandler(Autodesk.Max.ITab<int> loop1, Autodesk.Max.ITab<int> loop2, int segs, float tension, uint smGroup, ushort mat, bool sm_ends);
     private delegate global::System.Boolean ConnectVerticesHandler(uint vertexFlag);
     private delegate void CopyBasicsHandler(Autodesk.Max.IMNMesh from, global::System.Boolean copyEdges);
-    /// <summary>
-    /// Trailing underscores tell apart overloads of the same member. Nested delegate types in one
-    /// class cannot share a name even when their parameter lists differ, so each extra overload
-    /// gets one more underscore.
-    /// </summary>
-    private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser(uint fl);
-    private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser_(Autodesk.Max.IFlagUser fu);
-    private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser__(uint fl, uint mask);
-    private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser___(Autodesk.Max.IFlagUser fu, uint mask);
-    /// <summary>
-    /// CopyFlags_ and CopyFlags are distinct members, so their handler names are built from the
-    /// member name and kept separate, even where the parameter lists match CopyFlags overloads.
-    /// </summary>
-    private delegate void CopyFlags_HandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
-    private delegate void CopyFlags_HandlerAutodesk_Max_IFlagUser_(Autodesk.Max.IFlagUser fu, uint mask);
     private delegate void CopyVertHandler(int nv, int ov);
     /// <summary>
     /// Parameters typed nint are raw native addresses such as vertex index arrays. They cross the
@@ -47,7 +32,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate global::System.Boolean DetachElementToObjectHandler(Autodesk.Max.IMNMesh nmesh, uint fflags, global::System.Boolean delDetached);
     private delegate global::System.Boolean DetachFacesHandler(uint flag);
     private delegate void DetargetVertsBySharpnessHandler(float sharpval);
-    private delegate void DirtyAccelDataHandler();
     /// <summary>
     /// DivideFace2015 and DivideFace take the same arguments but are separate members, so each
     /// needs its own handler type.
@@ -73,7 +57,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate void EliminateIsoMapVertsHandler();
     private delegate void EliminateIsoMapVertsHandler_(int mapChannel);
     private delegate global::System.Boolean EliminateNullEdgesHandler();
-    private delegate uint ExportFlagsHandlerAutodesk_Max_IFlagUser();
     private delegate Autodesk.Max.IPoint3 ExtrapolateMapValueHandler(int face, int edge, Autodesk.Max.IPoint3 pt, int mapChannel);
     private delegate global::System.Boolean ExtrudeEdgesHandler(uint edgeFlag, Autodesk.Max.IMNChamferData pMCD, Autodesk.Max.ITab<Autodesk.Max.IPoint3> tUpDir);
     private delegate global::System.Boolean ExtrudeFaceClusterAlongPathHandler(Autodesk.Max.ITab<Autodesk.Max.IMatrix3> tFrenets, Autodesk.Max.IMNFaceClusters fclust, int clusterID, global::System.Boolean align);
@@ -86,9 +69,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate int FNumHandler();
     private delegate void FShrinkHandler(int num);
     private delegate void FaceBBoxHandler(int ff, Autodesk.Max.IBox3 bbox);
-    private delegate void FaceFindAdjacentFacesHandler(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, global::System.Boolean includeFaceIndex);
-    private delegate void FaceFindEdgeAdjacentFacesHandler(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, global::System.Boolean includeFaceIndex);
-    private delegate void FacePointBaryHandler(int ff, Autodesk.Max.IPoint3 p, Autodesk.Max.ITab<float> bary);
     private delegate void FaceSelectHandler(Autodesk.Max.IBitArray fsel);
     private delegate void FenceFaceSelHandler();
     private delegate void FenceMaterialsHandler();
@@ -109,14 +89,10 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate void FindDiagonalsHandler_(int deg, nint vv, nint diag);
     private delegate int FindEdgeFromVertToVertHandler(int vrt1, int vrt2);
     private delegate void FindEdgeListMapVertsHandler(Autodesk.Max.ITab<int> lp, Autodesk.Max.ITab<int> mv, int mapChannel);
-    private delegate void FindFaceBaryVectorHandler(int face, int vertIndex, Autodesk.Max.IPoint3 vector, Autodesk.Max.ITab<float> tBary);
     private delegate Autodesk.Max.IPoint3 FindFacePointMapValueHandler(int ff, Autodesk.Max.IPoint3 pt, int mapChannel);
     private delegate int FindFacePointTriHandler(int ff, Autodesk.Max.IPoint3 pt, nint bary, nint tri);
     private delegate void FindOpenRegionsHandler();
     private delegate uint FindReplacementSmGroupHandler(int ff, uint os);
-    private delegate global::System.Boolean FlagMatchHandlerAutodesk_Max_IFlagUser(uint fmask, uint fl);
-    private delegate global::System.Boolean FlagMatchHandlerAutodesk_Max_IFlagUser_(uint fmask, Autodesk.Max.IFlagUser fu);
-    private delegate global::System.Boolean FlagMatch_HandlerAutodesk_Max_IFlagUser(uint fmask, Autodesk.Max.IFlagUser fu);
     private delegate global::System.Boolean FlipElementNormalsHandler(uint flag);
     private delegate global::System.Boolean FlipFaceNormalsHandler(uint faceFlag);
     private delegate void FlipNormalHandler(int faceIndex);
@@ -136,8 +112,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate void FreeVSelectionWeightsHandler();
     private delegate void FreeVertexWeightsHandler();
     private delegate void FreeVertsHandler();
-    private delegate void GenerateDeferredRenderItemsHandler(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext);
-    private delegate void GenerateRenderItemsHandler(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext);
     private delegate uint GetAllSmGroupsHandler(global::System.Boolean targonly);
     private delegate void GetBorderHandler(Autodesk.Max.IMNMeshBorder brd, int selLevelType, uint targetFlag);
     private delegate Autodesk.Max.IBox3 GetBoundingBoxHandler(Autodesk.Max.IMatrix3 tm, global::System.Boolean targonly);
@@ -151,7 +125,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate Autodesk.Max.IPoint3 GetFaceNormalHandler(int fc, global::System.Boolean nrmlz);
     private delegate global::System.Boolean GetFaceSelHandler(Autodesk.Max.IBitArray fsel);
     private delegate global::System.Boolean GetFacesByFlagHandler(Autodesk.Max.IBitArray fset, uint flags, uint fmask);
-    private delegate global::System.Boolean GetFlagHandlerAutodesk_Max_IFlagUser(uint fl);
     private delegate ushort GetNewMtlIDHandler(global::System.Boolean targonly);
     private delegate uint GetNewSmGroupHandler(global::System.Boolean targonly);
     private delegate uint GetOldSmGroupHandler(global::System.Boolean targonly);
@@ -159,28 +132,14 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate global::System.Boolean GetVertexSelHandler(Autodesk.Max.IBitArray vsel);
     private delegate void GetVertexSpaceHandler(int vrt, Autodesk.Max.IMatrix3 tm);
     private delegate global::System.Boolean GetVerticesByFlagHandler(Autodesk.Max.IBitArray vset, uint flags, uint fmask);
-    private delegate void ImportFlagsHandlerAutodesk_Max_IFlagUser(uint fl);
     private delegate Autodesk.Max.IMNMesh IncreaseByHandler(Autodesk.Max.IMNMesh from);
     private delegate int IndentFaceHandler(int ff, int ei, int nv, nint ne, global::System.Boolean nevis, global::System.Boolean nesel);
     private delegate void InitHandler();
     private delegate void InitMapHandler(int mapChannel);
     private delegate int InsertSpurHandler(int face, int vertIndex, Autodesk.Max.ITab<int> ptMapVertArray);
-    /// <summary>
-    /// When a call runs through Invoke, ref arguments are passed inside the object array. The
-    /// updated values are written back into that array, not into the caller's variables, so the
-    /// caller must copy at and fi back out of the array after Invoke returns.
-    /// </summary>
-    private delegate int IntersectRayHandler(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm);
-    private delegate int IntersectRayHandler_(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi, Autodesk.Max.ITab<float> bary);
-    /// <summary>
-    /// This overload returns a native pointer as nint instead of a face index, and only the raw
-    /// address comes back across the thread boundary.
-    /// </summary>
-    private delegate nint IntersectRayHandler__(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi);
     private delegate void InvalidateGeomCacheHandler();
     private delegate void InvalidateHardwareMeshHandler(uint keepFlags);
     private delegate void InvalidateTopoCacheHandler(global::System.Boolean in_clearCacheFlags);
-    private delegate global::System.Boolean IsAccelDataDirtyHandler();
     private delegate global::System.Boolean IsClosedHandler();
     private delegate global::System.Boolean IsEdgeMapSeamHandler(int mapChannel, int edge);
     private delegate global::System.Boolean LiftFaceClusterFromEdgeHandler(int liftEdge, float liftAngle, int segments, Autodesk.Max.IMNFaceClusters fclust, int clusterID);
@@ -217,8 +176,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate int NewVertHandler__(int vid);
     private delegate int NewVertHandler___(int v1, int v2, float prop);
     private delegate global::System.Boolean OptimizeSmoothingGroupsHandler(Autodesk.Max.IBitArray optimizeFaces);
-    private delegate void OrFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
-    private delegate void OrFlags_HandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
     private delegate void OrderVertHandler(int vid);
     private delegate void OrderVertsHandler();
     private delegate void OutToTriHandler(Autodesk.Max.IMesh tmesh);
@@ -238,7 +195,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     /// separate handler type.
     /// </summary>
     private delegate global::System.Boolean QuadChamferHandler_(float amount, int segments, float tension, uint optionFlags, Autodesk.Max.MN_QCHAM_TYPE resultType, uint flag, int version);
-    private delegate Autodesk.Max.IOResult ReadFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IILoad iload, uint nb);
     private delegate void ReduceDisplayCachesHandler();
     private delegate int RegisterEdgeHandler(int v1, int v2, int leftFace, int fpos);
     private delegate void RelaxHandler(float relaxval, global::System.Boolean targonly);
@@ -266,7 +222,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate Autodesk.Max.IOResult SaveHandler(Autodesk.Max.IISave isave);
     private delegate void SelectEdgeLoopHandler(Autodesk.Max.IBitArray edgeSel);
     private delegate void SelectEdgeRingHandler(Autodesk.Max.IBitArray edgeSel);
-    private delegate global::System.Boolean SelectHandler(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, int abortOnHit, int numMat);
     /// <summary>
     /// nf and ne are ref outputs. After a marshalled call they are read back from the argument
     /// array, as with the ray intersection handlers.
@@ -282,7 +237,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate void SetEdgeSelHandler(int ee, global::System.Boolean sel);
     private delegate void SetEdgeVisHandler(int ee, global::System.Boolean vis);
     private delegate global::System.Boolean SetFaceColorHandler(Autodesk.Max.IPoint3 clr, int mapChannel, uint flag);
-    private delegate void SetFlagHandlerAutodesk_Max_IFlagUser(uint fl, global::System.Boolean val);
     private delegate void SetFromTriHandler(Autodesk.Max.IMesh from);
     private delegate void SetMapNumHandler(int mpnum);
     private delegate void SetMapSeamFlagsHandler();
@@ -299,7 +253,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate int SimpleNewEdgeHandler(int v1, int v2);
     private delegate global::System.Boolean SliceHandler(Autodesk.Max.IPoint3 N, float off, float thresh, global::System.Boolean split, global::System.Boolean remove, global::System.Boolean flaggedFacesOnly, uint faceFlags);
     private delegate void SmoothByCreasesHandler(uint creaseFlag);
-    private delegate nint SpaceAccelHandleHandler();
     private delegate Autodesk.Max.IMNNormalSpec SpecifiedNormalsForDisplayHandler();
     private delegate Autodesk.Max.IMNNormalSpec SpecifiedNormalsHandler();
     private delegate void SpecifyNormalsHandler();
@@ -317,7 +270,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate void SplitTri6Handler(int ff, nint bary, nint nv);
     private delegate int SplitTriEdgeHandler(int ee, float prop, float thresh, global::System.Boolean neVis, global::System.Boolean neSel);
     private delegate int SplitTriFaceHandler(int ff, nint bary, float thresh, global::System.Boolean neVis, global::System.Boolean neSel);
-    private delegate global::System.Boolean SubObjectHitTestHandler(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, uint flags, Autodesk.Max.ISubObjHitList hitList, int numMat);
     private delegate void SupportEdgeKnotsHandler();
     private delegate void SupportVSelectionWeightsHandler();
     private delegate void SupportVertexWeightsHandler();
@@ -351,7 +303,6 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate nint VSelectionWeightsHandler();
     private delegate void VShrinkHandler(int num);
     private delegate nint VertexDataHandler(int vdChannel);
-    private delegate void VertexFindAdjacentFacesHandler(int vertexIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes);
     private delegate nint VertexFloatHandler(int vdChannel);
     private delegate void VertexSelectHandler(Autodesk.Max.IBitArray vsel);
     private delegate Autodesk.Max.IBitArray VertexTempSelHandler(uint fmask, uint fset);
@@ -362,5 +313,4 @@ public partial class RMNMesh : RBaseInterfaceServer, IMNMesh, IFlagUser, System.
     private delegate global::System.Boolean WeldEdgeHandler(int ee);
     private delegate global::System.Boolean WeldOpposingEdgesHandler(uint edgeFlag);
     private delegate global::System.Boolean WeldVertsHandler(int a, int b);
-    private delegate Autodesk.Max.IOResult WriteFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IISave isave, uint nb);
 }

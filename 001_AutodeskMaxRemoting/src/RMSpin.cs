@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// The hash comes from the implementation so it agrees with Equals; wrappers around the
         /// same native object land in the same hash bucket.

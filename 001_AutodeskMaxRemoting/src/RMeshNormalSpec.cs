@@ -1,7 +1,6 @@
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
-    using Impl;
 
     /// <summary>
     /// Mesh normal specification

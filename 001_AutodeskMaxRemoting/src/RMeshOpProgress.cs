@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy that forwards each call to the wrapped progress object, marshalling it onto the
 	/// synchronizing object's thread when the caller is on another thread.
 	/// </summary>
-	public class RMeshOpProgress : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IMeshOpProgress, IEquatable<Autodesk.Max.IMeshOpProgress>
+	public class RMeshOpProgress : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMeshOpProgress, IEquatable<Autodesk.Max.IMeshOpProgress>
 	{
 		private IMeshOpProgress impl;
 		internal IMeshOpProgress Impl { get { return impl; } }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy with no forwarded members; it exists so identity, equality and the native pointer
 	/// follow the wrapped render data.
 	/// </summary>
-	public class RMeshRenderData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IMeshRenderData, IEquatable<Autodesk.Max.IMeshRenderData>
+	public class RMeshRenderData : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMeshRenderData, IEquatable<Autodesk.Max.IMeshRenderData>
 	{
 		private IMeshRenderData impl;
 		internal IMeshRenderData Impl { get { return impl; } }

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
 /// Proxy for a parameter definition. Its properties read and write the wrapped object directly and
 /// never marshal through Invoke.
 /// </summary>
-public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IPB2Param
+public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IPB2Param
 {
 		private Autodesk.Max.IPB2Param impl;
 		

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
 /// Proxy for a bitmap parameter. Bi and Bm access the wrapped object directly. Load and Clone are
 /// marshalled to the owning thread.
 /// </summary>
-public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IPBBitmap
+public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IPBBitmap
 {
 		private Autodesk.Max.IPBBitmap impl;
 		

@@ -2,7 +2,6 @@ using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.ParticleFlow;
 using Autodesk.Max.BaseInterface;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.Object;
 using System;
 using Autodesk.Max.Scene;
 using System.ComponentModel;

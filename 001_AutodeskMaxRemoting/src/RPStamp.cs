@@ -4,32 +4,8 @@ namespace Autodesk.Max.Remoting {
  using Autodesk.Max.Util;
  using Autodesk.Max.Plugins;
  using System.Runtime.Versioning;
- using RAttrInstance = Autodesk.Max.Remoting.RAttrInstance;
- using RAttrDef = Autodesk.Max.Remoting.RAttrDef;
- using RAttrManager = Autodesk.Max.Remoting.RAttrManager;
- using RGlobalAttrDef = Autodesk.Max.Remoting.RGlobalAttrDef;
- using REvent = Autodesk.Max.Remoting.REvent;
- using RCompletionDone = Autodesk.Max.Remoting.RCompletionDone;
- using RCompletionStep = Autodesk.Max.Remoting.RCompletionStep;
- using RCompletionCancel = Autodesk.Max.Remoting.RCompletionCancel;
- using RGrid = Autodesk.Max.Remoting.RGrid;
  using RControl = Autodesk.Max.Remoting.RControl;
- using RInput = Autodesk.Max.Remoting.RInput;
- using RRecordZone = Autodesk.Max.Remoting.RRecordZone;
- using RRecordZone_Inside = Autodesk.Max.Remoting.RRecordZone_Inside;
- using RRecordZone_Outside = Autodesk.Max.Remoting.RRecordZone_Outside;
- using RViewport = Autodesk.Max.Remoting.RViewport;
- using RCoreInterface = Autodesk.Max.Remoting.RCoreInterface;
- using RColorSchemeHandler = Autodesk.Max.Remoting.RColorSchemeHandler;
- using RPopupMenu = Autodesk.Max.Remoting.RPopupMenu;
- using RPopupMenu_Custom = Autodesk.Max.Remoting.RPopupMenu_Custom;
- using RSnap_Cycler = Autodesk.Max.Remoting.RSnap_Cycler;
- using RProjectFolder = Autodesk.Max.Remoting.RProjectFolder;
- using RTab_TSTR = Autodesk.Max.Remoting.RTab_TSTR;
  using RMeshDelta = Autodesk.Max.Remoting.RMeshDelta;
- using RRefMaker = Autodesk.Max.Remoting.RRefMaker;
- using PreviewParams = Autodesk.Max.Remoting.PreviewParams;
- using RPropContainer = Autodesk.Max.Remoting.RPropContainer;
  using RINode = Autodesk.Max.Remoting.RINode;
 
 

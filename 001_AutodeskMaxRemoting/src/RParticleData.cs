@@ -26,9 +26,9 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
 
-        IntPtr INativeObject.Handle
+        IntPtr INativeObject.NativePointer
         {
-            get { return ((INativeObject)Implementation).Handle; }
+            get { return ((INativeObject)Implementation).NativePointer; }
         }
         #endregion
 

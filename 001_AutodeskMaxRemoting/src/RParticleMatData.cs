@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         /// <summary>
         /// A non-null object of another type throws InvalidCastException instead of returning

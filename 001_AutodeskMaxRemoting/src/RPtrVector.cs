@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
 /// Proxy for an untyped pointer vector. Identity and hashing defer to the wrapped object, so two
 /// proxies over the same native vector compare equal.
 /// </summary>
-public class RPtrVector: Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.IPtrVector
+public class RPtrVector: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IPtrVector
 {
 		private Autodesk.Max.IPtrVector impl;
 		

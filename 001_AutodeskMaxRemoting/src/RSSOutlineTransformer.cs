@@ -2,7 +2,6 @@ using System.ComponentModel;
 using Autodesk.Max;
 using Autodesk.Max.MaxSDK;
 using ms = Autodesk.Max.MaxSDK;
-using mw = Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {

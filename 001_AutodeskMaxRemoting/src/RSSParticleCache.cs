@@ -3,7 +3,6 @@ using Autodesk.Max;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.Remoting.MaxSDK;
 using ms = Autodesk.Max.MaxSDK;
-using mw = Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {

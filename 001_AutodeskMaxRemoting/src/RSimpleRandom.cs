@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     /// Standalone proxy for the random-number helper; it derives from Proxy directly, so it carries
     /// its own implementation, equality and native pointer members instead of inheriting them.
     /// </summary>
-    public class RSimpleRandom : Proxy, Autodesk.Max.MaxSDK.Util.IImplementable, Autodesk.Max.ISimpleRandom, System.IEquatable<Autodesk.Max.ISimpleRandom>, System.IDisposable, Autodesk.Max.MaxSDK.INativeObject
+    public class RSimpleRandom : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.ISimpleRandom, System.IEquatable<Autodesk.Max.ISimpleRandom>, System.IDisposable, Autodesk.Max.INativeObject
     {
         private Autodesk.Max.ISimpleRandom impl;
         public RSimpleRandom(Autodesk.Max.ISimpleRandom impl, System.ComponentModel.ISynchronizeInvoke sync)
@@ -35,14 +35,14 @@ namespace Autodesk.Max.Remoting
             {
                 // Reads the inner object's own Implementation, so equality and hashing compare the
                 // native object rather than the wrapper.
-                return ((Autodesk.Max.MaxSDK.Util.IImplementable)impl).Implementation;
+                return ((Autodesk.Max.IImplementable)impl).Implementation;
             }
         }
-        IntPtr Autodesk.Max.MaxSDK.INativeObject.NativePointer
+        IntPtr Autodesk.Max.INativeObject.NativePointer
         {
             get
             {
-                return ((Autodesk.Max.MaxSDK.INativeObject)this.Implementation).NativePointer;
+                return ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;
             }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // The other object must be IImplementable; a plain ISimpleRandom that is not throws a
             // NullReferenceException.
-            return this.Implementation.Equals(((Autodesk.Max.MaxSDK.Util.IImplementable)other).Implementation);
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
         private delegate int RandSignHandler(int id);
         public int RandSign(int id)

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-        IntPtr INativeObject.Handle { get { return ((INativeObject)Implementation).Handle; } }
+        IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         /// <summary>
         /// An object that is not an IWithTex throws InvalidCastException instead of returning

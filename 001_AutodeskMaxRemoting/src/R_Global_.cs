@@ -60,7 +60,7 @@ public partial class R__GlobalMAXNode : Autodesk.Max.IGlobal.IGlobalMAXNode, IIm
 /// Wraps the children-array factory. Every Create call runs on the thread owned by sync, and every
 /// non-null result is wrapped with that same sync.
 /// </summary>
-public class R__GlobalMAXNodeChildrenArray : Autodesk.Max.IGlobal.IGlobalMAXNodeChildrenArray, IImplementable
+public partial class R__GlobalMAXNodeChildrenArray : Autodesk.Max.IGlobal.IGlobalMAXNodeChildrenArray, IImplementable
 {
 	delegate Autodesk.Max.IMAXNodeChildrenArray CreateHandler(Autodesk.Max.IINode parent);
 	/// <summary>
@@ -148,7 +148,7 @@ public class R__GlobalMAXNodeChildrenArray : Autodesk.Max.IGlobal.IGlobalMAXNode
 }
 #endregion
 #region IGlobalMAXNodeChildrenArrayClass implementation
-public class R__GlobalMAXNodeChildrenArrayClass : Autodesk.Max.IGlobal.IGlobalMAXNodeChildrenArrayClass, IImplementable
+public partial class R__GlobalMAXNodeChildrenArrayClass : Autodesk.Max.IGlobal.IGlobalMAXNodeChildrenArrayClass, IImplementable
 {
 	delegate Autodesk.Max.IMAXNodeChildrenArrayClass CreateHandler(System.String name);
 	Autodesk.Max.IMAXNodeChildrenArrayClass Create_ImplMAXNodeChildrenArrayClass(System.String name) {
@@ -210,7 +210,7 @@ public class R__GlobalMAXNodeChildrenArrayClass : Autodesk.Max.IGlobal.IGlobalMA
 /// Same pattern as the children-array class factory: marshal Create to the owning thread, then wrap
 /// any non-null result in RMAXNodeClass.
 /// </summary>
-public class R__GlobalMAXNodeClass : Autodesk.Max.IGlobal.IGlobalMAXNodeClass, IImplementable
+public partial class R__GlobalMAXNodeClass : Autodesk.Max.IGlobal.IGlobalMAXNodeClass, IImplementable
 {
 	delegate Autodesk.Max.IMAXNodeClass CreateHandler(System.String name);
 	Autodesk.Max.IMAXNodeClass Create_ImplMAXNodeClass(System.String name) {
@@ -268,7 +268,7 @@ public class R__GlobalMAXNodeClass : Autodesk.Max.IGlobal.IGlobalMAXNodeClass, I
 /// Wraps the object factory. Create returns an RMAXObject wrapper and Intern returns an RValue
 /// wrapper, and both share this instance's sync.
 /// </summary>
-public class R__GlobalMAXObject : Autodesk.Max.IGlobal.IGlobalMAXObject, IImplementable
+public partial class R__GlobalMAXObject : Autodesk.Max.IGlobal.IGlobalMAXObject, IImplementable
 {
 	delegate Autodesk.Max.IMAXObject CreateHandler(Autodesk.Max.IObject o);
 	delegate Autodesk.Max.IValue InternHandler(Autodesk.Max.IObject o);
@@ -338,7 +338,7 @@ public class R__GlobalMAXObject : Autodesk.Max.IGlobal.IGlobalMAXObject, IImplem
 /// <summary>
 /// Marshals Create(name) to the owning thread and wraps any non-null result in RMAXObjectClass.
 /// </summary>
-public class R__GlobalMAXObjectClass : Autodesk.Max.IGlobal.IGlobalMAXObjectClass, IImplementable
+public partial class R__GlobalMAXObjectClass : Autodesk.Max.IGlobal.IGlobalMAXObjectClass, IImplementable
 {
 	delegate Autodesk.Max.IMAXObjectClass CreateHandler(System.String name);
 	Autodesk.Max.IMAXObjectClass Create_ImplMAXObjectClass(System.String name) {
@@ -396,7 +396,7 @@ public class R__GlobalMAXObjectClass : Autodesk.Max.IGlobal.IGlobalMAXObjectClas
 /// Wraps a factory with one Intern method. Both the parameter block and the parameter definition
 /// are unwrapped before the call.
 /// </summary>
-public class R__GlobalMAXPB2ArrayParam : Autodesk.Max.IGlobal.IGlobalMAXPB2ArrayParam, IImplementable
+public partial class R__GlobalMAXPB2ArrayParam : Autodesk.Max.IGlobal.IGlobalMAXPB2ArrayParam, IImplementable
 {
 	delegate Autodesk.Max.IValue InternHandler(Autodesk.Max.IIParamBlock2 pb, Autodesk.Max.IParamDef pd);
 	Autodesk.Max.IValue Intern_ImplMAXPB2ArrayParam(Autodesk.Max.IIParamBlock2 pb, Autodesk.Max.IParamDef pd) {
@@ -458,7 +458,7 @@ public class R__GlobalMAXPB2ArrayParam : Autodesk.Max.IGlobal.IGlobalMAXPB2Array
 /// Marshals Create(name) to the owning thread and wraps any non-null result in
 /// RMAXPB2ArrayParamClass.
 /// </summary>
-public class R__GlobalMAXPB2ArrayParamClass : Autodesk.Max.IGlobal.IGlobalMAXPB2ArrayParamClass, IImplementable
+public partial class R__GlobalMAXPB2ArrayParamClass : Autodesk.Max.IGlobal.IGlobalMAXPB2ArrayParamClass, IImplementable
 {
 	delegate Autodesk.Max.IMAXPB2ArrayParamClass CreateHandler(System.String name);
 	Autodesk.Max.IMAXPB2ArrayParamClass Create_ImplMAXPB2ArrayParamClass(System.String name) {
@@ -517,7 +517,7 @@ public class R__GlobalMAXPB2ArrayParamClass : Autodesk.Max.IGlobal.IGlobalMAXPB2
 /// runs on the owning thread. The two scoped-disable factories are returned as nested wrapper
 /// classes.
 /// </summary>
-public class R__GlobalMAXScriptException : Autodesk.Max.IGlobal.IGlobalMAXScriptException, IImplementable
+public partial class R__GlobalMAXScriptException : Autodesk.Max.IGlobal.IGlobalMAXScriptException, IImplementable
 {
 	delegate Autodesk.Max.IMAXScriptException CreateHandler();
 	delegate void MXSCallstackCaptureEnabledHandler(System.Boolean enabled);
@@ -629,7 +629,7 @@ public class R__GlobalMAXScriptException : Autodesk.Max.IGlobal.IGlobalMAXScript
 /// <summary>
 ///	Reflective implementation of IGlobal.IGlobalMAXScriptException.IGlobalScopedCplusplusCallstackCaptureDisable.
 /// </summary>R Implementation
-public class R__GlobalScopedCplusplusCallstackCaptureDisable : Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedCplusplusCallstackCaptureDisable, IImplementable {
+public partial class R__GlobalScopedCplusplusCallstackCaptureDisable : Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedCplusplusCallstackCaptureDisable, IImplementable {
 	delegate Autodesk.Max.MAXScriptException.IScopedCplusplusCallstackCaptureDisable CreateHandler(System.Boolean disable);
 	Autodesk.Max.MAXScriptException.IScopedCplusplusCallstackCaptureDisable Create_ImplScopedCplusplusCallstackCaptureDisable(System.Boolean disable) {
 		// disable is passed through unchanged. The object this returns is wrapped by the public
@@ -690,7 +690,7 @@ public class R__GlobalScopedCplusplusCallstackCaptureDisable : Autodesk.Max.IGlo
 /// <summary>
 ///	Reflective implementation of IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable.
 /// </summary>R Implementation
-public class R__GlobalScopedMXSCallstackCaptureDisable : Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable, IImplementable {
+public partial class R__GlobalScopedMXSCallstackCaptureDisable : Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable, IImplementable {
 	delegate Autodesk.Max.MAXScriptException.IScopedMXSCallstackCaptureDisable CreateHandler(System.Boolean disable, System.Boolean clearErrorSourceData);
 	/// <summary>
 	/// A second delegate type is needed because Create is overloaded. The leading IMAXScript_TLS
@@ -769,7 +769,7 @@ public class R__GlobalScopedMXSCallstackCaptureDisable : Autodesk.Max.IGlobal.IG
 /// Has no factory methods of its own. It only supplies the Implementation and ISynchronizeInvoke
 /// members shared by every wrapper here.
 /// </summary>
-public class R__GlobalMAXScriptFunction : Autodesk.Max.IGlobal.IGlobalMAXScriptFunction, IImplementable
+public partial class R__GlobalMAXScriptFunction : Autodesk.Max.IGlobal.IGlobalMAXScriptFunction, IImplementable
 {
 	private Autodesk.Max.IGlobal.IGlobalMAXScriptFunction impl;
 	internal Autodesk.Max.IGlobal.IGlobalMAXScriptFunction Impl {

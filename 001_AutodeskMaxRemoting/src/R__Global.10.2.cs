@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global operator helper. It has only the invoker plumbing and no operator calls.
     /// </summary>
-    public class R__GlobalIPFOperator : IGlobal.IGlobalIPFOperator, IImplementable
+    public partial class R__GlobalIPFOperator : IGlobal.IGlobalIPFOperator, IImplementable
     {
       private IGlobal.IGlobalIPFOperator impl;
       private ISynchronizeInvoke sync;

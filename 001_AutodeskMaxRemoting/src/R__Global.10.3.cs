@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
 		///<summary>
 		///NOTE: this class is for internal development use only. Do not access.
 		///</summary>
-		public class R__GlobalMtlButtonControl : IGlobal.IGlobalMtlButtonControl , Autodesk.Max.IImplementable
+		public partial class R__GlobalMtlButtonControl : IGlobal.IGlobalMtlButtonControl , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object. This wrapper forwards no members of its own, only

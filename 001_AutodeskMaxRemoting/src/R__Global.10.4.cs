@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the sphere gizmo factory so that Create runs on the application's thread and its
         /// result is wrapped for remote callers.
         /// </summary>
-        public class R__GlobalSphereGizmoObject : IGlobal.IGlobalSphereGizmoObject, IImplementable
+        public partial class R__GlobalSphereGizmoObject : IGlobal.IGlobalSphereGizmoObject, IImplementable
         {
             private IGlobal.IGlobalSphereGizmoObject impl;
             private ISynchronizeInvoke sync;

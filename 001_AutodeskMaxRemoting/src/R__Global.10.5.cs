@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Wrapper that pairs the factory object with the invoker it must be reached through from other
 	/// threads.
 	/// </summary>
-	public class R__GlobalSSFilletSelectionProcessor : IGlobal.IGlobalSSFilletSelectionProcessor, IImplementable {
+	public partial class R__GlobalSSFilletSelectionProcessor : IGlobal.IGlobalSSFilletSelectionProcessor, IImplementable {
 		private IGlobal.IGlobalSSFilletSelectionProcessor impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		/// <summary>

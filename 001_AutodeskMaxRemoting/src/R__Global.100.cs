@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 	{
     // Nested class(es)
 
-	public class R__GlobalIParticleChannelNewW : IGlobal.IGlobalIParticleChannelNewW, IImplementable
+	public partial class R__GlobalIParticleChannelNewW : IGlobal.IGlobalIParticleChannelNewW, IImplementable
 	{
 		/// <summary>
 		/// The wrapped object; every call this wrapper makes goes to it, and it is expected to
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy with the same layout as the other channel wrappers: it holds the wrapped helper and
 	/// the synchronizing object and exposes only the invoke members.
 	/// </summary>
-	public class R__GlobalIParticleChannelPoint3R : IGlobal.IGlobalIParticleChannelPoint3R, IImplementable
+	public partial class R__GlobalIParticleChannelPoint3R : IGlobal.IGlobalIParticleChannelPoint3R, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelPoint3R impl;
 		private ISynchronizeInvoke sync;
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelPoint3W : IGlobal.IGlobalIParticleChannelPoint3W, IImplementable
+	public partial class R__GlobalIParticleChannelPoint3W : IGlobal.IGlobalIParticleChannelPoint3W, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelPoint3W impl;
 		private ISynchronizeInvoke sync;
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelPTVR : IGlobal.IGlobalIParticleChannelPTVR, IImplementable
+	public partial class R__GlobalIParticleChannelPTVR : IGlobal.IGlobalIParticleChannelPTVR, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelPTVR impl;
 		private ISynchronizeInvoke sync;
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelPTVW : IGlobal.IGlobalIParticleChannelPTVW, IImplementable
+	public partial class R__GlobalIParticleChannelPTVW : IGlobal.IGlobalIParticleChannelPTVW, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelPTVW impl;
 		private ISynchronizeInvoke sync;
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelQuatR : IGlobal.IGlobalIParticleChannelQuatR, IImplementable
+	public partial class R__GlobalIParticleChannelQuatR : IGlobal.IGlobalIParticleChannelQuatR, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelQuatR impl;
 		private ISynchronizeInvoke sync;
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelQuatW : IGlobal.IGlobalIParticleChannelQuatW, IImplementable
+	public partial class R__GlobalIParticleChannelQuatW : IGlobal.IGlobalIParticleChannelQuatW, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelQuatW impl;
 		private ISynchronizeInvoke sync;
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelTabTVFaceR : IGlobal.IGlobalIParticleChannelTabTVFaceR, IImplementable
+	public partial class R__GlobalIParticleChannelTabTVFaceR : IGlobal.IGlobalIParticleChannelTabTVFaceR, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelTabTVFaceR impl;
 		private ISynchronizeInvoke sync;
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelTabTVFaceW : IGlobal.IGlobalIParticleChannelTabTVFaceW, IImplementable
+	public partial class R__GlobalIParticleChannelTabTVFaceW : IGlobal.IGlobalIParticleChannelTabTVFaceW, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelTabTVFaceW impl;
 		private ISynchronizeInvoke sync;
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelTabUVVertR : IGlobal.IGlobalIParticleChannelTabUVVertR, IImplementable
+	public partial class R__GlobalIParticleChannelTabUVVertR : IGlobal.IGlobalIParticleChannelTabUVVertR, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelTabUVVertR impl;
 		private ISynchronizeInvoke sync;
@@ -451,7 +451,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelTabUVVertW : IGlobal.IGlobalIParticleChannelTabUVVertW, IImplementable
+	public partial class R__GlobalIParticleChannelTabUVVertW : IGlobal.IGlobalIParticleChannelTabUVVertW, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelTabUVVertW impl;
 		private ISynchronizeInvoke sync;
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelTrueFalseIterator : IGlobal.IGlobalIParticleChannelTrueFalseIterator, IImplementable
+	public partial class R__GlobalIParticleChannelTrueFalseIterator : IGlobal.IGlobalIParticleChannelTrueFalseIterator, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelTrueFalseIterator impl;
 		private ISynchronizeInvoke sync;
@@ -531,7 +531,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelTrueFalseIterator2 : IGlobal.IGlobalIParticleChannelTrueFalseIterator2, IImplementable
+	public partial class R__GlobalIParticleChannelTrueFalseIterator2 : IGlobal.IGlobalIParticleChannelTrueFalseIterator2, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelTrueFalseIterator2 impl;
 		private ISynchronizeInvoke sync;
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelVoidR : IGlobal.IGlobalIParticleChannelVoidR, IImplementable
+	public partial class R__GlobalIParticleChannelVoidR : IGlobal.IGlobalIParticleChannelVoidR, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelVoidR impl;
 		private ISynchronizeInvoke sync;
@@ -611,7 +611,7 @@ namespace Autodesk.Max.Remoting
 			get { return this.sync.InvokeRequired; }
 		}
 }
-	public class R__GlobalIParticleChannelVoidW : IGlobal.IGlobalIParticleChannelVoidW, IImplementable
+	public partial class R__GlobalIParticleChannelVoidW : IGlobal.IGlobalIParticleChannelVoidW, IImplementable
 	{
 		private IGlobal.IGlobalIParticleChannelVoidW impl;
 		private ISynchronizeInvoke sync;
@@ -655,7 +655,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy for the particle container helper; it adds no calls of its own beyond the invoke
 	/// members.
 	/// </summary>
-	public class R__GlobalIParticleContainer : IGlobal.IGlobalIParticleContainer, IImplementable
+	public partial class R__GlobalIParticleContainer : IGlobal.IGlobalIParticleContainer, IImplementable
 	{
 		private IGlobal.IGlobalIParticleContainer impl;
 		private ISynchronizeInvoke sync;
@@ -699,7 +699,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy for the particle group helper; callers reach the wrapped object only through Invoke or
 	/// BeginInvoke.
 	/// </summary>
-	public class R__GlobalIParticleGroup : IGlobal.IGlobalIParticleGroup, IImplementable
+	public partial class R__GlobalIParticleGroup : IGlobal.IGlobalIParticleGroup, IImplementable
 	{
 		private IGlobal.IGlobalIParticleGroup impl;
 		private ISynchronizeInvoke sync;
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy for the particle group extension helper; unlike the other channel wrappers it adds
 	/// Create, which routes the call through the synchronizing object.
 	/// </summary>
-	public class R__GlobalIParticleGroupExt : IGlobal.IGlobalIParticleGroupExt, IImplementable
+	public partial class R__GlobalIParticleGroupExt : IGlobal.IGlobalIParticleGroupExt, IImplementable
 	{
 		private IGlobal.IGlobalIParticleGroupExt impl;
 		private ISynchronizeInvoke sync;
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting
 	/// Proxy for the particle object extension helper; unlike the group extension wrapper it
 	/// exposes no Create.
 	/// </summary>
-	public class R__GlobalIParticleObjectExt : IGlobal.IGlobalIParticleObjectExt, IImplementable
+	public partial class R__GlobalIParticleObjectExt : IGlobal.IGlobalIParticleObjectExt, IImplementable
 	{
 		private IGlobal.IGlobalIParticleObjectExt impl;
 		private ISynchronizeInvoke sync;
@@ -859,7 +859,7 @@ namespace Autodesk.Max.Remoting
 	/// <summary>
 	/// Proxy for the patch deform helper, built to the same pattern as the particle wrappers.
 	/// </summary>
-	public class R__GlobalIPatchDeformPWMod : IGlobal.IGlobalIPatchDeformPWMod, IImplementable
+	public partial class R__GlobalIPatchDeformPWMod : IGlobal.IGlobalIPatchDeformPWMod, IImplementable
 	{
 		private IGlobal.IGlobalIPatchDeformPWMod impl;
 		private ISynchronizeInvoke sync;
@@ -902,7 +902,7 @@ namespace Autodesk.Max.Remoting
 	/// <summary>
 	/// Proxy for the patch operations helper; all use goes through the synchronizing object.
 	/// </summary>
-	public class R__GlobalIPatchOps : IGlobal.IGlobalIPatchOps, IImplementable
+	public partial class R__GlobalIPatchOps : IGlobal.IGlobalIPatchOps, IImplementable
 	{
 		private IGlobal.IGlobalIPatchOps impl;
 		private ISynchronizeInvoke sync;
@@ -945,7 +945,7 @@ namespace Autodesk.Max.Remoting
 	/// <summary>
 	/// Proxy for the patch selection helper, with the same members as the other wrappers.
 	/// </summary>
-	public class R__GlobalIPatchSelect : IGlobal.IGlobalIPatchSelect, IImplementable
+	public partial class R__GlobalIPatchSelect : IGlobal.IGlobalIPatchSelect, IImplementable
 	{
 		private IGlobal.IGlobalIPatchSelect impl;
 		private ISynchronizeInvoke sync;

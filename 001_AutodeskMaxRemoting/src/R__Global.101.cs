@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 		/// Forwards the PathConfigMgr factory. The one property it exposes is read on the thread
 		/// behind sync, and its result is wrapped so later calls stay on that thread.
 		/// </summary>
-		public class R__GlobalIPathConfigMgr : IGlobal.IGlobalIPathConfigMgr, IImplementable
+		public partial class R__GlobalIPathConfigMgr : IGlobal.IGlobalIPathConfigMgr, IImplementable
 		{
 			private IGlobal.IGlobalIPathConfigMgr impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		
-		public class R__GlobalIPathConfigMgrEx : IGlobal.IGlobalIPathConfigMgrEx, IImplementable
+		public partial class R__GlobalIPathConfigMgrEx : IGlobal.IGlobalIPathConfigMgrEx, IImplementable
 		{
 			private IGlobal.IGlobalIPathConfigMgrEx impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		
-		public class R__GlobalIPathConfigMgrEx2 : IGlobal.IGlobalIPathConfigMgrEx2, IImplementable
+		public partial class R__GlobalIPathConfigMgrEx2 : IGlobal.IGlobalIPathConfigMgrEx2, IImplementable
 		{
 			private IGlobal.IGlobalIPathConfigMgrEx2 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 		/// This wrapper adds only the ISynchronizeInvoke members, so callers can marshal their own
 		/// delegates through the same synchronizer.
 		/// </summary>
-		public class R__GlobalIPathPosition : IGlobal.IGlobalIPathPosition, IImplementable
+		public partial class R__GlobalIPathPosition : IGlobal.IGlobalIPathPosition, IImplementable
 		{
 			private IGlobal.IGlobalIPathPosition impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPerezAllWeather : IGlobal.IGlobalIPerezAllWeather, IImplementable
+		public partial class R__GlobalIPerezAllWeather : IGlobal.IGlobalIPerezAllWeather, IImplementable
 		{
 			private IGlobal.IGlobalIPerezAllWeather impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
 			/// Wraps the PerezParams factory nested under IPerezAllWeather. Objects it creates are
 			/// wrapped so their calls are marshalled too.
 			/// </summary>
-			public class R__GlobalPerezParams : IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams, IImplementable
+			public partial class R__GlobalPerezParams : IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams, IImplementable
 			{
 				private IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams impl;
 				private System.ComponentModel.ISynchronizeInvoke sync;
@@ -437,7 +437,7 @@ namespace Autodesk.Max.Remoting
 		/// This wrapper exposes only the ISynchronizeInvoke members. Any use of the wrapped object
 		/// itself must be marshalled by the caller through Invoke or BeginInvoke.
 		/// </summary>
-		public class R__GlobalIPhysiqueExport : IGlobal.IGlobalIPhysiqueExport, IImplementable
+		public partial class R__GlobalIPhysiqueExport : IGlobal.IGlobalIPhysiqueExport, IImplementable
 		{
 			private IGlobal.IGlobalIPhysiqueExport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhysiqueImport : IGlobal.IGlobalIPhysiqueImport, IImplementable
+		public partial class R__GlobalIPhysiqueImport : IGlobal.IGlobalIPhysiqueImport, IImplementable
 		{
 			private IGlobal.IGlobalIPhysiqueImport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyBlendedRigidVertex : IGlobal.IGlobalIPhyBlendedRigidVertex, IImplementable
+		public partial class R__GlobalIPhyBlendedRigidVertex : IGlobal.IGlobalIPhyBlendedRigidVertex, IImplementable
 		{
 			private IGlobal.IGlobalIPhyBlendedRigidVertex impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyBlendedRigidVertexImport : IGlobal.IGlobalIPhyBlendedRigidVertexImport, IImplementable
+		public partial class R__GlobalIPhyBlendedRigidVertexImport : IGlobal.IGlobalIPhyBlendedRigidVertexImport, IImplementable
 		{
 			private IGlobal.IGlobalIPhyBlendedRigidVertexImport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyContextExport : IGlobal.IGlobalIPhyContextExport, IImplementable
+		public partial class R__GlobalIPhyContextExport : IGlobal.IGlobalIPhyContextExport, IImplementable
 		{
 			private IGlobal.IGlobalIPhyContextExport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyContextImport : IGlobal.IGlobalIPhyContextImport, IImplementable
+		public partial class R__GlobalIPhyContextImport : IGlobal.IGlobalIPhyContextImport, IImplementable
 		{
 			private IGlobal.IGlobalIPhyContextImport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -677,7 +677,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyDeformableOffsetVertex : IGlobal.IGlobalIPhyDeformableOffsetVertex, IImplementable
+		public partial class R__GlobalIPhyDeformableOffsetVertex : IGlobal.IGlobalIPhyDeformableOffsetVertex, IImplementable
 		{
 			private IGlobal.IGlobalIPhyDeformableOffsetVertex impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyFloatingVertex : IGlobal.IGlobalIPhyFloatingVertex, IImplementable
+		public partial class R__GlobalIPhyFloatingVertex : IGlobal.IGlobalIPhyFloatingVertex, IImplementable
 		{
 			private IGlobal.IGlobalIPhyFloatingVertex impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -757,7 +757,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyRigidVertex : IGlobal.IGlobalIPhyRigidVertex, IImplementable
+		public partial class R__GlobalIPhyRigidVertex : IGlobal.IGlobalIPhyRigidVertex, IImplementable
 		{
 			private IGlobal.IGlobalIPhyRigidVertex impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -797,7 +797,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyRigidVertexImport : IGlobal.IGlobalIPhyRigidVertexImport, IImplementable
+		public partial class R__GlobalIPhyRigidVertexImport : IGlobal.IGlobalIPhyRigidVertexImport, IImplementable
 		{
 			private IGlobal.IGlobalIPhyRigidVertexImport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -837,7 +837,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyVertexExport : IGlobal.IGlobalIPhyVertexExport, IImplementable
+		public partial class R__GlobalIPhyVertexExport : IGlobal.IGlobalIPhyVertexExport, IImplementable
 		{
 			private IGlobal.IGlobalIPhyVertexExport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -877,7 +877,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 		}
 		
-		public class R__GlobalIPhyVertexImport : IGlobal.IGlobalIPhyVertexImport, IImplementable
+		public partial class R__GlobalIPhyVertexImport : IGlobal.IGlobalIPhyVertexImport, IImplementable
 		{
 			private IGlobal.IGlobalIPhyVertexImport impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -921,7 +921,7 @@ namespace Autodesk.Max.Remoting
 		/// Like the other wrappers that expose only ISynchronizeInvoke, this one adds no marshalled
 		/// members of its own.
 		/// </summary>
-		public class R__GlobalIPipelineClient : IGlobal.IGlobalIPipelineClient, IImplementable
+		public partial class R__GlobalIPipelineClient : IGlobal.IGlobalIPipelineClient, IImplementable
 		{
 			private IGlobal.IGlobalIPipelineClient impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

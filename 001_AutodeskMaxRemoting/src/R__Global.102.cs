@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 		/// the owning thread, return null as null, and wrap any other result so it is usable from
 		/// any thread.
 		/// </summary>
-		public class R__GlobalIPoint3 :  IGlobal.IGlobalIPoint3, IImplementable {
+		public partial class R__GlobalIPoint3 :  IGlobal.IGlobalIPoint3, IImplementable {
 			private delegate IIPoint3 CreateHandler();
 			private delegate IIPoint3 CreateHandler_(int X,int Y,int Z);
 			private delegate IIPoint3 CreateHandler__(IIPoint3 a);
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 		/// This proxy exposes only the marshalling plumbing and forwards no factory members. It can
 		/// still be unwrapped through Implementation and passed to the host.
 		/// </summary>
-		public class R__GlobalIPointCache :  IGlobal.IGlobalIPointCache, IImplementable {
+		public partial class R__GlobalIPointCache :  IGlobal.IGlobalIPointCache, IImplementable {
 			private IGlobal.IGlobalIPointCache impl;
 			internal IGlobal.IGlobalIPointCache Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIPointCacheWSM :  IGlobal.IGlobalIPointCacheWSM, IImplementable {
+		public partial class R__GlobalIPointCacheWSM :  IGlobal.IGlobalIPointCacheWSM, IImplementable {
 			private IGlobal.IGlobalIPointCacheWSM impl;
 			internal IGlobal.IGlobalIPointCacheWSM Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIPopupMenu :  IGlobal.IGlobalIPopupMenu, IImplementable {
+		public partial class R__GlobalIPopupMenu :  IGlobal.IGlobalIPopupMenu, IImplementable {
 			private IGlobal.IGlobalIPopupMenu impl;
 			internal IGlobal.IGlobalIPopupMenu Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIPosConstPosition :  IGlobal.IGlobalIPosConstPosition, IImplementable {
+		public partial class R__GlobalIPosConstPosition :  IGlobal.IGlobalIPosConstPosition, IImplementable {
 			private IGlobal.IGlobalIPosConstPosition impl;
 			internal IGlobal.IGlobalIPosConstPosition Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjectionIntersector :  IGlobal.IGlobalIProjectionIntersector, IImplementable {
+		public partial class R__GlobalIProjectionIntersector :  IGlobal.IGlobalIProjectionIntersector, IImplementable {
 			private IGlobal.IGlobalIProjectionIntersector impl;
 			internal IGlobal.IGlobalIProjectionIntersector Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjectionIntersectorMgr :  IGlobal.IGlobalIProjectionIntersectorMgr, IImplementable {
+		public partial class R__GlobalIProjectionIntersectorMgr :  IGlobal.IGlobalIProjectionIntersectorMgr, IImplementable {
 			private IGlobal.IGlobalIProjectionIntersectorMgr impl;
 			internal IGlobal.IGlobalIProjectionIntersectorMgr Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjectionMod :  IGlobal.IGlobalIProjectionMod, IImplementable {
+		public partial class R__GlobalIProjectionMod :  IGlobal.IGlobalIProjectionMod, IImplementable {
 			private IGlobal.IGlobalIProjectionMod impl;
 			internal IGlobal.IGlobalIProjectionMod Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjectionMod10 :  IGlobal.IGlobalIProjectionMod10, IImplementable {
+		public partial class R__GlobalIProjectionMod10 :  IGlobal.IGlobalIProjectionMod10, IImplementable {
 			private IGlobal.IGlobalIProjectionMod10 impl;
 			internal IGlobal.IGlobalIProjectionMod10 Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjectionModData :  IGlobal.IGlobalIProjectionModData, IImplementable {
+		public partial class R__GlobalIProjectionModData :  IGlobal.IGlobalIProjectionModData, IImplementable {
 			private IGlobal.IGlobalIProjectionModData impl;
 			internal IGlobal.IGlobalIProjectionModData Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjectionModType :  IGlobal.IGlobalIProjectionModType, IImplementable {
+		public partial class R__GlobalIProjectionModType :  IGlobal.IGlobalIProjectionModType, IImplementable {
 			private IGlobal.IGlobalIProjectionModType impl;
 			internal IGlobal.IGlobalIProjectionModType Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
-		public class R__GlobalIProjectionRenderHandler :  IGlobal.IGlobalIProjectionRenderHandler, IImplementable {
+		public partial class R__GlobalIProjectionRenderHandler :  IGlobal.IGlobalIProjectionRenderHandler, IImplementable {
 			private IGlobal.IGlobalIProjectionRenderHandler impl;
 			internal IGlobal.IGlobalIProjectionRenderHandler Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting
 			/// This is a nested factory wrapper reached only through the ProjectionResult property.
 			/// It shares the parent's sync object, so its Create goes to the same owning thread.
 			/// </summary>
-			public class R__GlobalProjectionResult :  IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult, IImplementable {
+			public partial class R__GlobalProjectionResult :  IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult, IImplementable {
 				private delegate Autodesk.Max.IProjectionRenderHandler.IProjectionResult CreateHandler();
 				private IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult impl;
 				internal IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult Impl => impl;
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 				}
 			}
 		}
-		public class R__GlobalIProjectionRenderMgr :  IGlobal.IGlobalIProjectionRenderMgr, IImplementable {
+		public partial class R__GlobalIProjectionRenderMgr :  IGlobal.IGlobalIProjectionRenderMgr, IImplementable {
 			private IGlobal.IGlobalIProjectionRenderMgr impl;
 			internal IGlobal.IGlobalIProjectionRenderMgr Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIProjection_WorkingModelInfo :  IGlobal.IGlobalIProjection_WorkingModelInfo, IImplementable {
+		public partial class R__GlobalIProjection_WorkingModelInfo :  IGlobal.IGlobalIProjection_WorkingModelInfo, IImplementable {
 			/// <summary>
 			/// The handler takes the wrapper-typed argument. Unwrapping happens inside the Impl
 			/// method, so it always runs on the owning thread.
@@ -548,7 +548,7 @@ namespace Autodesk.Max.Remoting
 				return Impl.GetInterface(shadeContext != null ? (IShadeContext)(shadeContext as IImplementable).Implementation : null);
 			}
 		}
-		public class R__GlobalIPropertyContainer :  IGlobal.IGlobalIPropertyContainer, IImplementable {
+		public partial class R__GlobalIPropertyContainer :  IGlobal.IGlobalIPropertyContainer, IImplementable {
 			private IGlobal.IGlobalIPropertyContainer impl;
 			internal IGlobal.IGlobalIPropertyContainer Impl => impl;
 			private ISynchronizeInvoke sync;
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
 		}
-		public class R__GlobalIPublishedCustAttrib :  IGlobal.IGlobalIPublishedCustAttrib, IImplementable {
+		public partial class R__GlobalIPublishedCustAttrib :  IGlobal.IGlobalIPublishedCustAttrib, IImplementable {
 			private IGlobal.IGlobalIPublishedCustAttrib impl;
 			internal IGlobal.IGlobalIPublishedCustAttrib Impl => impl;
 			private ISynchronizeInvoke sync;

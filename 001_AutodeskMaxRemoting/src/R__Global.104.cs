@@ -122,9 +122,7 @@ namespace Autodesk.Max.Remoting {
             }
             private delegate bool IsModuleRegisteredHandler(IClass_ID moduleID);
 
-            private delegate IClassDesc ActionClassHandler(int index);
 
-            private delegate int NumActionClassesHandler();
         }
     }
     /// <generated/>

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 		/// forwarded through it, so the thread switch applies only to delegates handed to Invoke or
 		/// BeginInvoke.
 		/// </summary>
-		public class R__GlobalISkinImportData : IGlobal.IGlobalISkinImportData, IImplementable
+		public partial class R__GlobalISkinImportData : IGlobal.IGlobalISkinImportData, IImplementable
 		{
 			private IGlobal.IGlobalISkinImportData impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
 		/// GetISkinPose is the one forwarded call here. It takes a wrapped node and returns a
 		/// wrapped pose bound to this wrapper's thread.
 		/// </summary>
-		public class R__GlobalISkinPose : IGlobal.IGlobalISkinPose, IImplementable
+		public partial class R__GlobalISkinPose : IGlobal.IGlobalISkinPose, IImplementable
 		{
 			private IGlobal.IGlobalISkinPose impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISkyLight
-		public class R__GlobalISkyLight : IGlobal.IGlobalISkyLight, IImplementable
+		public partial class R__GlobalISkyLight : IGlobal.IGlobalISkyLight, IImplementable
 		{
 			private IGlobal.IGlobalISkyLight impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISliderControl
-		public class R__GlobalISliderControl : IGlobal.IGlobalISliderControl, IImplementable
+		public partial class R__GlobalISliderControl : IGlobal.IGlobalISliderControl, IImplementable
 		{
 			private IGlobal.IGlobalISliderControl impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
 		/// Create and Delete are both forwarded through the owning thread. Create wraps what it
 		/// returns, and Delete unwraps what it is given.
 		/// </summary>
-		public class R__GlobalISliderControlDestructorPolicy : IGlobal.IGlobalISliderControlDestructorPolicy, IImplementable
+		public partial class R__GlobalISliderControlDestructorPolicy : IGlobal.IGlobalISliderControlDestructorPolicy, IImplementable
 		{
 			private IGlobal.IGlobalISliderControlDestructorPolicy impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISoftSelect
-		public class R__GlobalISoftSelect : IGlobal.IGlobalISoftSelect, IImplementable
+		public partial class R__GlobalISoftSelect : IGlobal.IGlobalISoftSelect, IImplementable
 		{
 			private IGlobal.IGlobalISoftSelect impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISpecularCompositeShader
-		public class R__GlobalISpecularCompositeShader : IGlobal.IGlobalISpecularCompositeShader, IImplementable
+		public partial class R__GlobalISpecularCompositeShader : IGlobal.IGlobalISpecularCompositeShader, IImplementable
 		{
 			private IGlobal.IGlobalISpecularCompositeShader impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISpinnerControl
-		public class R__GlobalISpinnerControl : IGlobal.IGlobalISpinnerControl, IImplementable
+		public partial class R__GlobalISpinnerControl : IGlobal.IGlobalISpinnerControl, IImplementable
 		{
 			private IGlobal.IGlobalISpinnerControl impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting
 		/// Create and Delete are both forwarded through the owning thread. Create wraps what it
 		/// returns, and Delete unwraps what it is given.
 		/// </summary>
-		public class R__GlobalISpinnerControlDestructorPolicy : IGlobal.IGlobalISpinnerControlDestructorPolicy, IImplementable
+		public partial class R__GlobalISpinnerControlDestructorPolicy : IGlobal.IGlobalISpinnerControlDestructorPolicy, IImplementable
 		{
 			private IGlobal.IGlobalISpinnerControlDestructorPolicy impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISplineIKControl
-		public class R__GlobalISplineIKControl : IGlobal.IGlobalISplineIKControl, IImplementable
+		public partial class R__GlobalISplineIKControl : IGlobal.IGlobalISplineIKControl, IImplementable
 		{
 			private IGlobal.IGlobalISplineIKControl impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISplineIKControl2
-		public class R__GlobalISplineIKControl2 : IGlobal.IGlobalISplineIKControl2, IImplementable
+		public partial class R__GlobalISplineIKControl2 : IGlobal.IGlobalISplineIKControl2, IImplementable
 		{
 			private IGlobal.IGlobalISplineIKControl2 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISplineOps
-		public class R__GlobalISplineOps : IGlobal.IGlobalISplineOps, IImplementable
+		public partial class R__GlobalISplineOps : IGlobal.IGlobalISplineOps, IImplementable
 		{
 			private IGlobal.IGlobalISplineOps impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISplineSelect
-		public class R__GlobalISplineSelect : IGlobal.IGlobalISplineSelect, IImplementable
+		public partial class R__GlobalISplineSelect : IGlobal.IGlobalISplineSelect, IImplementable
 		{
 			private IGlobal.IGlobalISplineSelect impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISplineSelectData
-		public class R__GlobalISplineSelectData : IGlobal.IGlobalISplineSelectData, IImplementable
+		public partial class R__GlobalISplineSelectData : IGlobal.IGlobalISplineSelectData, IImplementable
 		{
 			private IGlobal.IGlobalISplineSelectData impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -592,7 +592,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalIStatusPanel
-		public class R__GlobalIStatusPanel : IGlobal.IGlobalIStatusPanel, IImplementable
+		public partial class R__GlobalIStatusPanel : IGlobal.IGlobalIStatusPanel, IImplementable
 		{
 			private IGlobal.IGlobalIStatusPanel impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -620,7 +620,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalIStdDualVS
-		public class R__GlobalIStdDualVS : IGlobal.IGlobalIStdDualVS, IImplementable
+		public partial class R__GlobalIStdDualVS : IGlobal.IGlobalIStdDualVS, IImplementable
 		{
 			private IGlobal.IGlobalIStdDualVS impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalIStdDualVSCallback
-		public class R__GlobalIStdDualVSCallback : IGlobal.IGlobalIStdDualVSCallback, IImplementable
+		public partial class R__GlobalIStdDualVSCallback : IGlobal.IGlobalIStdDualVSCallback, IImplementable
 		{
 			private IGlobal.IGlobalIStdDualVSCallback impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISubMap
-		public class R__GlobalISubMap : IGlobal.IGlobalISubMap, IImplementable
+		public partial class R__GlobalISubMap : IGlobal.IGlobalISubMap, IImplementable
 		{
 			private IGlobal.IGlobalISubMap impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISubMtlAPI
-		public class R__GlobalISubMtlAPI : IGlobal.IGlobalISubMtlAPI, IImplementable
+		public partial class R__GlobalISubMtlAPI : IGlobal.IGlobalISubMtlAPI, IImplementable
 		{
 			private IGlobal.IGlobalISubMtlAPI impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -732,7 +732,7 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region IGlobalISubMtlMap_BrowserFilter
-		public class R__GlobalISubMtlMap_BrowserFilter : IGlobal.IGlobalISubMtlMap_BrowserFilter, IImplementable
+		public partial class R__GlobalISubMtlMap_BrowserFilter : IGlobal.IGlobalISubMtlMap_BrowserFilter, IImplementable
 		{
 			private IGlobal.IGlobalISubMtlMap_BrowserFilter impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

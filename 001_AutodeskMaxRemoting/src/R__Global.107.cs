@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps an implementation together with the synchronizer of its owning thread. Calls are
         /// passed through to that implementation.
         /// </summary>
-        public class R__GlobalITrackViewNode : IGlobal.IGlobalITrackViewNode, IImplementable {
+        public partial class R__GlobalITrackViewNode : IGlobal.IGlobalITrackViewNode, IImplementable {
 			private IGlobal.IGlobalITrackViewNode impl;
 			private ISynchronizeInvoke sync;
 			/// <summary>
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting {
         /// Has no operations of its own, only the synchronizer passthrough and access to the
         /// implementation.
         /// </summary>
-        public class R__GlobalITreeEnumProc : IGlobal.IGlobalITreeEnumProc, IImplementable {
+        public partial class R__GlobalITreeEnumProc : IGlobal.IGlobalITreeEnumProc, IImplementable {
 			private IGlobal.IGlobalITreeEnumProc impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITreeEnumProc(IGlobal.IGlobalITreeEnumProc impl, ISynchronizeInvoke sync) : base() {
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITreeView
-        public class R__GlobalITreeView : IGlobal.IGlobalITreeView, IImplementable {
+        public partial class R__GlobalITreeView : IGlobal.IGlobalITreeView, IImplementable {
 			private IGlobal.IGlobalITreeView impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITreeView(IGlobal.IGlobalITreeView impl, ISynchronizeInvoke sync) : base() {
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITreeViewOps
-        public class R__GlobalITreeViewOps : IGlobal.IGlobalITreeViewOps, IImplementable {
+        public partial class R__GlobalITreeViewOps : IGlobal.IGlobalITreeViewOps, IImplementable {
 			private IGlobal.IGlobalITreeViewOps impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITreeViewOps(IGlobal.IGlobalITreeViewOps impl, ISynchronizeInvoke sync) : base() {
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITreeViewUI
-        public class R__GlobalITreeViewUI : IGlobal.IGlobalITreeViewUI, IImplementable {
+        public partial class R__GlobalITreeViewUI : IGlobal.IGlobalITreeViewUI, IImplementable {
 			private IGlobal.IGlobalITreeViewUI impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITreeViewUI(IGlobal.IGlobalITreeViewUI impl, ISynchronizeInvoke sync) : base() {
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting {
         /// Also hands out the keys it creates as wrappers, so those keys stay bound to the same
         /// owning thread.
         /// </summary>
-        public class R__GlobalITCBFloatKey : IGlobal.IGlobalITCBFloatKey, IImplementable {
+        public partial class R__GlobalITCBFloatKey : IGlobal.IGlobalITCBFloatKey, IImplementable {
 			private IGlobal.IGlobalITCBFloatKey impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITCBFloatKey(IGlobal.IGlobalITCBFloatKey impl, ISynchronizeInvoke sync) : base() {
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITCBKey
-        public class R__GlobalITCBKey : IGlobal.IGlobalITCBKey, IImplementable {
+        public partial class R__GlobalITCBKey : IGlobal.IGlobalITCBKey, IImplementable {
 			private IGlobal.IGlobalITCBKey impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITCBKey(IGlobal.IGlobalITCBKey impl, ISynchronizeInvoke sync) : base() {
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITCBPoint3Key
-        public class R__GlobalITCBPoint3Key : IGlobal.IGlobalITCBPoint3Key, IImplementable {
+        public partial class R__GlobalITCBPoint3Key : IGlobal.IGlobalITCBPoint3Key, IImplementable {
 			private IGlobal.IGlobalITCBPoint3Key impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITCBPoint3Key(IGlobal.IGlobalITCBPoint3Key impl, ISynchronizeInvoke sync) : base() {
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITCBPoint4Key
-        public class R__GlobalITCBPoint4Key : IGlobal.IGlobalITCBPoint4Key, IImplementable {
+        public partial class R__GlobalITCBPoint4Key : IGlobal.IGlobalITCBPoint4Key, IImplementable {
 			private IGlobal.IGlobalITCBPoint4Key impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITCBPoint4Key(IGlobal.IGlobalITCBPoint4Key impl, ISynchronizeInvoke sync) : base() {
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITCBRotKey
-        public class R__GlobalITCBRotKey : IGlobal.IGlobalITCBRotKey, IImplementable {
+        public partial class R__GlobalITCBRotKey : IGlobal.IGlobalITCBRotKey, IImplementable {
 			private IGlobal.IGlobalITCBRotKey impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITCBRotKey(IGlobal.IGlobalITCBRotKey impl, ISynchronizeInvoke sync) : base() {
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region ITCBScaleKey
-        public class R__GlobalITCBScaleKey : IGlobal.IGlobalITCBScaleKey, IImplementable {
+        public partial class R__GlobalITCBScaleKey : IGlobal.IGlobalITCBScaleKey, IImplementable {
 			private IGlobal.IGlobalITCBScaleKey impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITCBScaleKey(IGlobal.IGlobalITCBScaleKey impl, ISynchronizeInvoke sync) : base() {
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region TVUtility
-        public class R__GlobalITVUtility : IGlobal.IGlobalITVUtility, IImplementable {
+        public partial class R__GlobalITVUtility : IGlobal.IGlobalITVUtility, IImplementable {
 			private IGlobal.IGlobalITVUtility impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalITVUtility(IGlobal.IGlobalITVUtility impl, ISynchronizeInvoke sync) : base() {
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUnwrapMod
-        public class R__GlobalIUnwrapMod : IGlobal.IGlobalIUnwrapMod, IImplementable {
+        public partial class R__GlobalIUnwrapMod : IGlobal.IGlobalIUnwrapMod, IImplementable {
 			private IGlobal.IGlobalIUnwrapMod impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUnwrapMod(IGlobal.IGlobalIUnwrapMod impl, ISynchronizeInvoke sync) : base() {
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUnwrapMod2
-        public class R__GlobalIUnwrapMod2 : IGlobal.IGlobalIUnwrapMod2, IImplementable {
+        public partial class R__GlobalIUnwrapMod2 : IGlobal.IGlobalIUnwrapMod2, IImplementable {
 			private IGlobal.IGlobalIUnwrapMod2 impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUnwrapMod2(IGlobal.IGlobalIUnwrapMod2 impl, ISynchronizeInvoke sync) : base() {
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUnwrapMod3
-        public class R__GlobalIUnwrapMod3 : IGlobal.IGlobalIUnwrapMod3, IImplementable {
+        public partial class R__GlobalIUnwrapMod3 : IGlobal.IGlobalIUnwrapMod3, IImplementable {
 			private IGlobal.IGlobalIUnwrapMod3 impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUnwrapMod3(IGlobal.IGlobalIUnwrapMod3 impl, ISynchronizeInvoke sync) : base() {
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUnwrapMod4
-        public class R__GlobalIUnwrapMod4 : IGlobal.IGlobalIUnwrapMod4, IImplementable {
+        public partial class R__GlobalIUnwrapMod4 : IGlobal.IGlobalIUnwrapMod4, IImplementable {
 			private IGlobal.IGlobalIUnwrapMod4 impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUnwrapMod4(IGlobal.IGlobalIUnwrapMod4 impl, ISynchronizeInvoke sync) : base() {
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUnReplaceableControl
-        public class R__GlobalIUnReplaceableControl : IGlobal.IGlobalIUnReplaceableControl, IImplementable {
+        public partial class R__GlobalIUnReplaceableControl : IGlobal.IGlobalIUnReplaceableControl, IImplementable {
 			private IGlobal.IGlobalIUnReplaceableControl impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUnReplaceableControl(IGlobal.IGlobalIUnReplaceableControl impl, ISynchronizeInvoke sync) : base() {
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUtil
-        public class R__GlobalIUtil : IGlobal.IGlobalIUtil, IImplementable {
+        public partial class R__GlobalIUtil : IGlobal.IGlobalIUtil, IImplementable {
 			private IGlobal.IGlobalIUtil impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUtil(IGlobal.IGlobalIUtil impl, ISynchronizeInvoke sync) : base() {
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IUtilityPanel
-        public class R__GlobalIUtilityPanel : IGlobal.IGlobalIUtilityPanel, IImplementable {
+        public partial class R__GlobalIUtilityPanel : IGlobal.IGlobalIUtilityPanel, IImplementable {
 			private IGlobal.IGlobalIUtilityPanel impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIUtilityPanel(IGlobal.IGlobalIUtilityPanel impl, ISynchronizeInvoke sync) : base() {
@@ -567,7 +567,7 @@ namespace Autodesk.Max.Remoting {
 
         #endregion
         #region IValidateNodeCallback
-        public class R__GlobalIValidateNodeCallback : IGlobal.IGlobalIValidateNodeCallback, IImplementable {
+        public partial class R__GlobalIValidateNodeCallback : IGlobal.IGlobalIValidateNodeCallback, IImplementable {
 			private IGlobal.IGlobalIValidateNodeCallback impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalIValidateNodeCallback(IGlobal.IGlobalIValidateNodeCallback impl, ISynchronizeInvoke sync) : base() {

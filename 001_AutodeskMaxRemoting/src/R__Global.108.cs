@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         /// marshalled members of its own. The same holds for the sibling wrappers below that have
         /// no Create or Delete.
         /// </summary>
-        public class R__GlobalIVertexPaint_R7 : IGlobal.IGlobalIVertexPaint_R7, IImplementable
+        public partial class R__GlobalIVertexPaint_R7 : IGlobal.IGlobalIVertexPaint_R7, IImplementable
         {
             private IGlobal.IGlobalIVertexPaint_R7 impl; private ISynchronizeInvoke sync;
             public R__GlobalIVertexPaint_R7(IGlobal.IGlobalIVertexPaint_R7 impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIVertexShader : IGlobal.IGlobalIVertexShader, IImplementable
+        public partial class R__GlobalIVertexShader : IGlobal.IGlobalIVertexShader, IImplementable
         {
             private IGlobal.IGlobalIVertexShader impl; private ISynchronizeInvoke sync;
             public R__GlobalIVertexShader(IGlobal.IGlobalIVertexShader impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIVertexVelocity : IGlobal.IGlobalIVertexVelocity, IImplementable
+        public partial class R__GlobalIVertexVelocity : IGlobal.IGlobalIVertexVelocity, IImplementable
         {
             private IGlobal.IGlobalIVertexVelocity impl; private ISynchronizeInvoke sync;
             public R__GlobalIVertexVelocity(IGlobal.IGlobalIVertexVelocity impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIVertToolbar : IGlobal.IGlobalIVertToolbar, IImplementable
+        public partial class R__GlobalIVertToolbar : IGlobal.IGlobalIVertToolbar, IImplementable
         {
             private IGlobal.IGlobalIVertToolbar impl; private ISynchronizeInvoke sync;
             public R__GlobalIVertToolbar(IGlobal.IGlobalIVertToolbar impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the toolbar destructor-policy factory. Create returns a wrapped policy and Delete
         /// unwraps its argument before forwarding, and both run on the owning thread.
         /// </summary>
-        public class R__GlobalIVertToolbarDestructorPolicy : IGlobal.IGlobalIVertToolbarDestructorPolicy, IImplementable
+        public partial class R__GlobalIVertToolbarDestructorPolicy : IGlobal.IGlobalIVertToolbarDestructorPolicy, IImplementable
         {
             private IGlobal.IGlobalIVertToolbarDestructorPolicy impl; private ISynchronizeInvoke sync;
             public R__GlobalIVertToolbarDestructorPolicy(IGlobal.IGlobalIVertToolbarDestructorPolicy impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
 				Impl.Delete(((object) custVToolbar) == null? null: (IIVertToolbar)((IImplementable) ((object) custVToolbar as IImplementable)).Implementation);
 			}
         }
-        public class R__GlobalIViewportButton : IGlobal.IGlobalIViewportButton, IImplementable
+        public partial class R__GlobalIViewportButton : IGlobal.IGlobalIViewportButton, IImplementable
         {
             private IGlobal.IGlobalIViewportButton impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportButton(IGlobal.IGlobalIViewportButton impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewportButtonManager : IGlobal.IGlobalIViewportButtonManager, IImplementable
+        public partial class R__GlobalIViewportButtonManager : IGlobal.IGlobalIViewportButtonManager, IImplementable
         {
             private IGlobal.IGlobalIViewportButtonManager impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportButtonManager(IGlobal.IGlobalIViewportButtonManager impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -240,7 +240,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewportShaderManager : IGlobal.IGlobalIViewportShaderManager, IImplementable
+        public partial class R__GlobalIViewportShaderManager : IGlobal.IGlobalIViewportShaderManager, IImplementable
         {
             private IGlobal.IGlobalIViewportShaderManager impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportShaderManager(IGlobal.IGlobalIViewportShaderManager impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewportShaderManager2 : IGlobal.IGlobalIViewportShaderManager2, IImplementable
+        public partial class R__GlobalIViewportShaderManager2 : IGlobal.IGlobalIViewportShaderManager2, IImplementable
         {
             private IGlobal.IGlobalIViewportShaderManager2 impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportShaderManager2(IGlobal.IGlobalIViewportShaderManager2 impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewportShaderManager3 : IGlobal.IGlobalIViewportShaderManager3, IImplementable
+        public partial class R__GlobalIViewportShaderManager3 : IGlobal.IGlobalIViewportShaderManager3, IImplementable
         {
             private IGlobal.IGlobalIViewportShaderManager3 impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportShaderManager3(IGlobal.IGlobalIViewportShaderManager3 impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewportShadingMgr : IGlobal.IGlobalIViewportShadingMgr, IImplementable
+        public partial class R__GlobalIViewportShadingMgr : IGlobal.IGlobalIViewportShadingMgr, IImplementable
         {
             private IGlobal.IGlobalIViewportShadingMgr impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportShadingMgr(IGlobal.IGlobalIViewportShadingMgr impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewportShadingMgr2 : IGlobal.IGlobalIViewportShadingMgr2, IImplementable
+        public partial class R__GlobalIViewportShadingMgr2 : IGlobal.IGlobalIViewportShadingMgr2, IImplementable
         {
             private IGlobal.IGlobalIViewportShadingMgr2 impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewportShadingMgr2(IGlobal.IGlobalIViewportShadingMgr2 impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewPanel : IGlobal.IGlobalIViewPanel, IImplementable
+        public partial class R__GlobalIViewPanel : IGlobal.IGlobalIViewPanel, IImplementable
         {
             private IGlobal.IGlobalIViewPanel impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewPanel(IGlobal.IGlobalIViewPanel impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIViewPanelManager : IGlobal.IGlobalIViewPanelManager, IImplementable
+        public partial class R__GlobalIViewPanelManager : IGlobal.IGlobalIViewPanelManager, IImplementable
         {
             private IGlobal.IGlobalIViewPanelManager impl; private ISynchronizeInvoke sync;
             public R__GlobalIViewPanelManager(IGlobal.IGlobalIViewPanelManager impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the callback factory. Create runs on the owning thread and returns a wrapped
         /// callback, or null.
         /// </summary>
-        public class R__GlobalIVisualMSCallback : IGlobal.IGlobalIVisualMSCallback, IImplementable
+        public partial class R__GlobalIVisualMSCallback : IGlobal.IGlobalIVisualMSCallback, IImplementable
         {
             private IGlobal.IGlobalIVisualMSCallback impl; private ISynchronizeInvoke sync;
             public R__GlobalIVisualMSCallback(IGlobal.IGlobalIVisualMSCallback impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
 				return Impl.Create();
 			}
         }
-        public class R__GlobalIVisualMSForm : IGlobal.IGlobalIVisualMSForm, IImplementable
+        public partial class R__GlobalIVisualMSForm : IGlobal.IGlobalIVisualMSForm, IImplementable
         {
             private IGlobal.IGlobalIVisualMSForm impl; private ISynchronizeInvoke sync;
             public R__GlobalIVisualMSForm(IGlobal.IGlobalIVisualMSForm impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIVisualMSItem : IGlobal.IGlobalIVisualMSItem, IImplementable
+        public partial class R__GlobalIVisualMSItem : IGlobal.IGlobalIVisualMSItem, IImplementable
         {
             private IGlobal.IGlobalIVisualMSItem impl; private ISynchronizeInvoke sync;
             public R__GlobalIVisualMSItem(IGlobal.IGlobalIVisualMSItem impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIVisualMSMgr : IGlobal.IGlobalIVisualMSMgr, IImplementable
+        public partial class R__GlobalIVisualMSMgr : IGlobal.IGlobalIVisualMSMgr, IImplementable
         {
             private IGlobal.IGlobalIVisualMSMgr impl; private ISynchronizeInvoke sync;
             public R__GlobalIVisualMSMgr(IGlobal.IGlobalIVisualMSMgr impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIWavePaint : IGlobal.IGlobalIWavePaint, IImplementable
+        public partial class R__GlobalIWavePaint : IGlobal.IGlobalIWavePaint, IImplementable
         {
             private IGlobal.IGlobalIWavePaint impl; private ISynchronizeInvoke sync;
             public R__GlobalIWavePaint(IGlobal.IGlobalIWavePaint impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } } 
         }
-        public class R__GlobalIWaveSound : IGlobal.IGlobalIWaveSound, IImplementable
+        public partial class R__GlobalIWaveSound : IGlobal.IGlobalIWaveSound, IImplementable
         {
             private IGlobal.IGlobalIWaveSound impl; private ISynchronizeInvoke sync;
             public R__GlobalIWaveSound(IGlobal.IGlobalIWaveSound impl, ISynchronizeInvoke sync)  { this.sync = sync; this.impl = impl;}

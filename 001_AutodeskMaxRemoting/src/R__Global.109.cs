@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
     /// Carries only the marshalling plumbing, with no forwarding members of its own. Instances hold
     /// the wrapped object and the ISynchronizeInvoke that decides which thread calls run on.
     /// </summary>
-    public class R__GlobalIWorkBench : IGlobal.IGlobalIWorkBench, IImplementable {
+    public partial class R__GlobalIWorkBench : IGlobal.IGlobalIWorkBench, IImplementable {
       private IGlobal.IGlobalIWorkBench impl;
       private ISynchronizeInvoke sync;
       /// <summary>
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting {
       public bool InvokeRequired => sync.InvokeRequired;
     }
 
-    public class R__GlobalIWorkBench2 : IGlobal.IGlobalIWorkBench2, IImplementable {
+    public partial class R__GlobalIWorkBench2 : IGlobal.IGlobalIWorkBench2, IImplementable {
       private IGlobal.IGlobalIWorkBench2 impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIWorkBench2(IGlobal.IGlobalIWorkBench2 impl, ISynchronizeInvoke sync ){
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting {
       public bool InvokeRequired => sync.InvokeRequired;
     }
 
-    public class R__GlobalIXRefAtmospheric : IGlobal.IGlobalIXRefAtmospheric, IImplementable {
+    public partial class R__GlobalIXRefAtmospheric : IGlobal.IGlobalIXRefAtmospheric, IImplementable {
       private IGlobal.IGlobalIXRefAtmospheric impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefAtmospheric(IGlobal.IGlobalIXRefAtmospheric impl, ISynchronizeInvoke sync ){
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting {
       private delegate bool IsIXRefAtmosphericHandler(Autodesk.Max.IAnimatable animatable);
     }
 
-    public class R__GlobalIXRefCtrl : IGlobal.IGlobalIXRefCtrl, IImplementable {
+    public partial class R__GlobalIXRefCtrl : IGlobal.IGlobalIXRefCtrl, IImplementable {
       private IGlobal.IGlobalIXRefCtrl impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefCtrl(IGlobal.IGlobalIXRefCtrl impl, ISynchronizeInvoke sync ){
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Remoting {
       private delegate bool IsIXRefCtrlHandler(Autodesk.Max.IAnimatable animatable);
     }
 
-    public class R__GlobalIXRefItem : IGlobal.IGlobalIXRefItem, IImplementable {
+    public partial class R__GlobalIXRefItem : IGlobal.IGlobalIXRefItem, IImplementable {
       private IGlobal.IGlobalIXRefItem impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefItem(IGlobal.IGlobalIXRefItem impl, ISynchronizeInvoke sync ){
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting {
       private delegate bool IsIXRefItemHandler(Autodesk.Max.IInterfaceServer is_);
     }
 
-    public class R__GlobalIXRefMaterial : IGlobal.IGlobalIXRefMaterial, IImplementable {
+    public partial class R__GlobalIXRefMaterial : IGlobal.IGlobalIXRefMaterial, IImplementable {
       private IGlobal.IGlobalIXRefMaterial impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefMaterial(IGlobal.IGlobalIXRefMaterial impl, ISynchronizeInvoke sync ){
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting {
       private delegate bool IsIXRefMaterialHandler(Autodesk.Max.IAnimatable animatable);
     }
 
-    public class R__GlobalIXRefMaterial18 : IGlobal.IGlobalIXRefMaterial18, IImplementable {
+    public partial class R__GlobalIXRefMaterial18 : IGlobal.IGlobalIXRefMaterial18, IImplementable {
       private IGlobal.IGlobalIXRefMaterial18 impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefMaterial18(IGlobal.IGlobalIXRefMaterial18 impl, ISynchronizeInvoke sync ){
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting {
       private delegate Autodesk.Max.IIXRefMaterial18 GetInterface_Handler(Autodesk.Max.IInterfaceServer is_);
     }
 
-    public class R__GlobalIXRefObject : IGlobal.IGlobalIXRefObject, IImplementable {
+    public partial class R__GlobalIXRefObject : IGlobal.IGlobalIXRefObject, IImplementable {
       private IGlobal.IGlobalIXRefObject impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefObject(IGlobal.IGlobalIXRefObject impl, ISynchronizeInvoke sync ){
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting {
       public bool InvokeRequired => sync.InvokeRequired;
     }
 
-    public class R__GlobalIXRefObject8 : IGlobal.IGlobalIXRefObject8, IImplementable {
+    public partial class R__GlobalIXRefObject8 : IGlobal.IGlobalIXRefObject8, IImplementable {
       private IGlobal.IGlobalIXRefObject8 impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefObject8(IGlobal.IGlobalIXRefObject8 impl, ISynchronizeInvoke sync ){
@@ -447,7 +447,7 @@ namespace Autodesk.Max.Remoting {
       private delegate bool IsIXRefObject8Handler(Autodesk.Max.IAnimatable animatable);
     }
 
-    public class R__GlobalIXRefProxy : IGlobal.IGlobalIXRefProxy, IImplementable {
+    public partial class R__GlobalIXRefProxy : IGlobal.IGlobalIXRefProxy, IImplementable {
       private IGlobal.IGlobalIXRefProxy impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXRefProxy(IGlobal.IGlobalIXRefProxy impl, ISynchronizeInvoke sync ){
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting {
       private delegate bool IsIXRefProxyHandler(Autodesk.Max.IInterfaceServer is_);
     }
 
-    public class R__GlobalIXTCAccess : IGlobal.IGlobalIXTCAccess, IImplementable {
+    public partial class R__GlobalIXTCAccess : IGlobal.IGlobalIXTCAccess, IImplementable {
       private IGlobal.IGlobalIXTCAccess impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIXTCAccess(IGlobal.IGlobalIXTCAccess impl, ISynchronizeInvoke sync ){
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting {
       public bool InvokeRequired => sync.InvokeRequired;
     }
 
-    public class R__GlobalJointDlgData : IGlobal.IGlobalJointDlgData, IImplementable {
+    public partial class R__GlobalJointDlgData : IGlobal.IGlobalJointDlgData, IImplementable {
       private IGlobal.IGlobalJointDlgData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalJointDlgData(IGlobal.IGlobalJointDlgData impl, ISynchronizeInvoke sync ){
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Remoting {
       private delegate Autodesk.Max.IJointDlgData CreateHandler(Autodesk.Max.IInterpCtrlUI ui, Autodesk.Max.IJointParams jp);
     }
 
-    public class R__GlobalJointParams : IGlobal.IGlobalJointParams, IImplementable {
+    public partial class R__GlobalJointParams : IGlobal.IGlobalJointParams, IImplementable {
       private IGlobal.IGlobalJointParams impl;
       private ISynchronizeInvoke sync;
       public R__GlobalJointParams(IGlobal.IGlobalJointParams impl, ISynchronizeInvoke sync ){

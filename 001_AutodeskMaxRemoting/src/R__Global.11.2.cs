@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global PhysX world operator helper. It has only the invoker plumbing and no world
     /// calls.
     /// </summary>
-    public class R__GlobalIPFOperatorPhysXWorld : IGlobal.IGlobalIPFOperatorPhysXWorld, IImplementable
+    public partial class R__GlobalIPFOperatorPhysXWorld : IGlobal.IGlobalIPFOperatorPhysXWorld, IImplementable
     {
       private IGlobal.IGlobalIPFOperatorPhysXWorld impl;
       private ISynchronizeInvoke sync;

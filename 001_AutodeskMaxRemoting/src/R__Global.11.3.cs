@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		///Used for DragAndDrop slots with additional support for paramdlg
 		///embedded paramdlg procs for UI.
 		///</summary>
-		public class R__GlobalMtlDADMgr : IGlobal.IGlobalMtlDADMgr , Autodesk.Max.IImplementable
+		public partial class R__GlobalMtlDADMgr : IGlobal.IGlobalMtlDADMgr , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object that Create forwards to.

@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Factory wrapper whose Create runs on the owning thread and hands back a result bound to the
 	/// same invoker.
 	/// </summary>
-	public class R__GlobalSSFilletTransformer : IGlobal.IGlobalSSFilletTransformer, IImplementable {
+	public partial class R__GlobalSSFilletTransformer : IGlobal.IGlobalSSFilletTransformer, IImplementable {
 		private IGlobal.IGlobalSSFilletTransformer impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		public R__GlobalSSFilletTransformer(IGlobal.IGlobalSSFilletTransformer impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
    public partial class R__Global
    {
       #region Nested Interfaces: R__GlobalJointParams2
-      public partial class R__GlobalJointParams2 : Autodesk.Max.IGlobal.IGlobalJointParams2, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalJointParams2 : Autodesk.Max.IGlobal.IGlobalJointParams2, Autodesk.Max.IImplementable
       {
          /// <summary>
          /// The delegate signature must match the target overload exactly, or delegate creation
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the joint-limits restore factory. It holds the native factory and the
       /// synchronizer of its owning thread, and every object it creates is returned wrapped.
       /// </summary>
-      public class R__GlobalJPLimitsRestore : Autodesk.Max.IGlobal.IGlobalJPLimitsRestore, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalJPLimitsRestore : Autodesk.Max.IGlobal.IGlobalJPLimitsRestore, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalJPLimitsRestore impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
       /// Wrapper with no factory members. It exists so the global can be reached remotely and can
       /// supply its Implementation and synchronizer.
       /// </summary>
-      public class R__GlobalKeyReduceStatus : Autodesk.Max.IGlobal.IGlobalKeyReduceStatus, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalKeyReduceStatus : Autodesk.Max.IGlobal.IGlobalKeyReduceStatus, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalKeyReduceStatus impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
       /// Carries only the shared plumbing: the synchronizer, the forwarding Invoke members, and
       /// access to Implementation.
       /// </summary>
-      public class R__GlobalLabelControl : Autodesk.Max.IGlobal.IGlobalLabelControl, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLabelControl : Autodesk.Max.IGlobal.IGlobalLabelControl, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLabelControl impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Carries only the shared plumbing. There are no factory calls to marshal.
       /// </summary>
-      public class R__GlobalLagModData : Autodesk.Max.IGlobal.IGlobalLagModData, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLagModData : Autodesk.Max.IGlobal.IGlobalLagModData, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLagModData impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the light factory. Create returns a new wrapped light, or null when the
       /// factory returns null.
       /// </summary>
-      public class R__GlobalLight : Autodesk.Max.IGlobal.IGlobalLight, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLight : Autodesk.Max.IGlobal.IGlobalLight, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLight impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -376,14 +376,14 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the lightscape light global. It converts custom attributes to their
       /// native objects and wraps the area-light objects it returns.
       /// </summary>
-      public class R__GlobalLightscapeLight : Autodesk.Max.IGlobal.IGlobalLightscapeLight, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLightscapeLight : Autodesk.Max.IGlobal.IGlobalLightscapeLight, Autodesk.Max.IImplementable
       {
          #region Nested Interfaces: R__GlobalAreaLightCustAttrib
          /// <summary>
          /// Wrapper for the area-light attribute factory that is nested under the lightscape light
          /// global. It reuses the outer wrapper's synchronizer.
          /// </summary>
-         public class R__GlobalAreaLightCustAttrib : Autodesk.Max.IGlobal.IGlobalLightscapeLight.IGlobalAreaLightCustAttrib, Autodesk.Max.Remoting.IImplementable
+         public partial class R__GlobalAreaLightCustAttrib : Autodesk.Max.IGlobal.IGlobalLightscapeLight.IGlobalAreaLightCustAttrib, Autodesk.Max.IImplementable
          {
             private Autodesk.Max.IGlobal.IGlobalLightscapeLight.IGlobalAreaLightCustAttrib impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Holds only the plumbing. No members of the native global are exposed through it.
       /// </summary>
-      public class R__GlobalLightscapeLight2 : Autodesk.Max.IGlobal.IGlobalLightscapeLight2, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLightscapeLight2 : Autodesk.Max.IGlobal.IGlobalLightscapeLight2, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLightscapeLight2 impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the light descriptor factory. A null descriptor from the factory is
       /// returned as null.
       /// </summary>
-      public class R__GlobalLightDesc : Autodesk.Max.IGlobal.IGlobalLightDesc, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLightDesc : Autodesk.Max.IGlobal.IGlobalLightDesc, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLightDesc impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Wrapper whose single member registers a managed LightObject plugin with the native side.
       /// </summary>
-      public class R__GlobalLightObject : Autodesk.Max.IGlobal.IGlobalLightObject, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLightObject : Autodesk.Max.IGlobal.IGlobalLightObject, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLightObject impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Holds only the plumbing. No members of the native global are exposed through it.
       /// </summary>
-      public class R__GlobalLightRayTraversal : Autodesk.Max.IGlobal.IGlobalLightRayTraversal, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLightRayTraversal : Autodesk.Max.IGlobal.IGlobalLightRayTraversal, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLightRayTraversal impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -718,7 +718,7 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the linear shape factory. The shape is created on the owning thread and
       /// returned wrapped.
       /// </summary>
-      public class R__GlobalLinearShape : Autodesk.Max.IGlobal.IGlobalLinearShape, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLinearShape : Autodesk.Max.IGlobal.IGlobalLinearShape, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLinearShape impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the line buffer factory. The buffer is created on the owning thread and
       /// returned wrapped.
       /// </summary>
-      public class R__GlobalLineBuffer : Autodesk.Max.IGlobal.IGlobalLineBuffer, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLineBuffer : Autodesk.Max.IGlobal.IGlobalLineBuffer, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLineBuffer impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -846,7 +846,7 @@ namespace Autodesk.Max.Remoting
       /// Remote wrapper for the generic linked-entry factory. The element type T is chosen per
       /// call.
       /// </summary>
-      public class R__GlobalLinkedEntryT : Autodesk.Max.IGlobal.IGlobalLinkedEntryT, Autodesk.Max.Remoting.IImplementable
+      public class R__GlobalLinkedEntryT : Autodesk.Max.IGlobal.IGlobalLinkedEntryT, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalLinkedEntryT impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -916,7 +916,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Holds only the plumbing. No members of the native global are exposed through it.
       /// </summary>
-      public class R__GlobalListener : Autodesk.Max.IGlobal.IGlobalListener, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalListener : Autodesk.Max.IGlobal.IGlobalListener, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalListener impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -963,7 +963,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Remote wrapper for the listener message factory. It forwards the raw message parameters.
       /// </summary>
-      public class R__GlobalListenerMessageData : Autodesk.Max.IGlobal.IGlobalListenerMessageData, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalListenerMessageData : Autodesk.Max.IGlobal.IGlobalListenerMessageData, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalListenerMessageData impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1028,7 +1028,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Holds only the plumbing. No members of the native global are exposed through it.
       /// </summary>
-      public class R__GlobalListenerViewWindow : Autodesk.Max.IGlobal.IGlobalListenerViewWindow, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalListenerViewWindow : Autodesk.Max.IGlobal.IGlobalListenerViewWindow, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalListenerViewWindow impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1075,7 +1075,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Holds only the plumbing. No members of the native global are exposed through it.
       /// </summary>
-      public class R__GlobalListBoxControl : Autodesk.Max.IGlobal.IGlobalListBoxControl, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalListBoxControl : Autodesk.Max.IGlobal.IGlobalListBoxControl, Autodesk.Max.IImplementable
       {
          private Autodesk.Max.IGlobal.IGlobalListBoxControl impl;
          private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1119,7 +1119,7 @@ namespace Autodesk.Max.Remoting
       #endregion Nested Interfaces: R__GlobalListBoxControl
 
       #region Nested Interfaces: R__GlobalLoadSaveRetargetData
-      public partial class R__GlobalLoadSaveRetargetData : Autodesk.Max.IGlobal.IGlobalLoadSaveRetargetData, Autodesk.Max.Remoting.IImplementable
+      public partial class R__GlobalLoadSaveRetargetData : Autodesk.Max.IGlobal.IGlobalLoadSaveRetargetData, Autodesk.Max.IImplementable
       {
          /// <summary>
          /// Only the plumbing appears here. Being partial, the class can carry further members

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLocalModData
 
-        public class R__GlobalLocalModData : IGlobal.IGlobalLocalModData, IImplementable
+        public partial class R__GlobalLocalModData : IGlobal.IGlobalLocalModData, IImplementable
         {
             private IGlobal.IGlobalLocalModData impl;
             private ISynchronizeInvoke sync;
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLocalThunk
 
-        public class R__GlobalLocalThunk : IGlobal.IGlobalLocalThunk, IImplementable
+        public partial class R__GlobalLocalThunk : IGlobal.IGlobalLocalThunk, IImplementable
         {
             private IGlobal.IGlobalLocalThunk impl;
             private ISynchronizeInvoke sync;
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLockableControl
 
-        public class R__GlobalLockableControl : IGlobal.IGlobalLockableControl, IImplementable
+        public partial class R__GlobalLockableControl : IGlobal.IGlobalLockableControl, IImplementable
         {
             private IGlobal.IGlobalLockableControl impl;
             private ISynchronizeInvoke sync;
@@ -265,7 +265,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableControl
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLockableStdControl
 
-        public class R__GlobalLockableStdControl : IGlobal.IGlobalLockableStdControl, IImplementable
+        public partial class R__GlobalLockableStdControl : IGlobal.IGlobalLockableStdControl, IImplementable
         {
             private IGlobal.IGlobalLockableStdControl impl;
             private ISynchronizeInvoke sync;
@@ -323,7 +323,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLogSys
 
-        public class R__GlobalLogSys : IGlobal.IGlobalLogSys, IImplementable
+        public partial class R__GlobalLogSys : IGlobal.IGlobalLogSys, IImplementable
         {
             private IGlobal.IGlobalLogSys impl;
             private ISynchronizeInvoke sync;
@@ -373,7 +373,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLoopContinue
 
-        public class R__GlobalLoopContinue : IGlobal.IGlobalLoopContinue, IImplementable
+        public partial class R__GlobalLoopContinue : IGlobal.IGlobalLoopContinue, IImplementable
         {
             private IGlobal.IGlobalLoopContinue impl;
             private ISynchronizeInvoke sync;
@@ -423,7 +423,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalLoopExit
 
-        public class R__GlobalLoopExit : IGlobal.IGlobalLoopExit, IImplementable
+        public partial class R__GlobalLoopExit : IGlobal.IGlobalLoopExit, IImplementable
         {
             private IGlobal.IGlobalLoopExit impl;
             private ISynchronizeInvoke sync;
@@ -473,7 +473,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalMacroButtonData
 
-        public class R__GlobalMacroButtonData : IGlobal.IGlobalMacroButtonData, IImplementable
+        public partial class R__GlobalMacroButtonData : IGlobal.IGlobalMacroButtonData, IImplementable
         {
             private IGlobal.IGlobalMacroButtonData impl;
             private ISynchronizeInvoke sync;
@@ -591,7 +591,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalMacroDir
 
-        public class R__GlobalMacroDir : IGlobal.IGlobalMacroDir, IImplementable
+        public partial class R__GlobalMacroDir : IGlobal.IGlobalMacroDir, IImplementable
         {
             private IGlobal.IGlobalMacroDir impl;
             private ISynchronizeInvoke sync;
@@ -641,7 +641,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalMacroEntry
 
-        public class R__GlobalMacroEntry : IGlobal.IGlobalMacroEntry, IImplementable
+        public partial class R__GlobalMacroEntry : IGlobal.IGlobalMacroEntry, IImplementable
         {
             private IGlobal.IGlobalMacroEntry impl;
             private ISynchronizeInvoke sync;
@@ -748,7 +748,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
             /// Nested factory wrapper. It carries the synchronizer of the entry it came from, so
             /// guards it creates are marshalled the same way.
             /// </summary>
-            public class R__GlobalDisableCompileGuard : IGlobal.IGlobalMacroEntry.IGlobalDisableCompileGuard, IImplementable
+            public partial class R__GlobalDisableCompileGuard : IGlobal.IGlobalMacroEntry.IGlobalDisableCompileGuard, IImplementable
             {
                 private IGlobal.IGlobalMacroEntry.IGlobalDisableCompileGuard impl;
                 private ISynchronizeInvoke sync;
@@ -836,7 +836,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalMacroRecorder
 
-        public class R__GlobalMacroRecorder : IGlobal.IGlobalMacroRecorder, IImplementable
+        public partial class R__GlobalMacroRecorder : IGlobal.IGlobalMacroRecorder, IImplementable
         {
             private IGlobal.IGlobalMacroRecorder impl;
             private ISynchronizeInvoke sync;
@@ -887,7 +887,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
                 // nested factory is read on the calling thread, with no Invoke.
                 get { return new R__GlobalMacroRecorderDisable(impl.MacroRecorderDisable, __Sync); }
             }
-            public class R__GlobalMacroRecorderDisable : IGlobal.IGlobalMacroRecorder.IGlobalMacroRecorderDisable, IImplementable
+            public partial class R__GlobalMacroRecorderDisable : IGlobal.IGlobalMacroRecorder.IGlobalMacroRecorderDisable, IImplementable
             {
                 private IGlobal.IGlobalMacroRecorder.IGlobalMacroRecorderDisable impl;
                 private ISynchronizeInvoke sync;
@@ -965,7 +965,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalMainThreadTask
 
-        public class R__GlobalMainThreadTask : IGlobal.IGlobalMainThreadTask, IImplementable
+        public partial class R__GlobalMainThreadTask : IGlobal.IGlobalMainThreadTask, IImplementable
         {
             private IGlobal.IGlobalMainThreadTask impl;
             private ISynchronizeInvoke sync;
@@ -1015,7 +1015,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalMaker
 
-        public class R__GlobalMaker : IGlobal.IGlobalMaker, IImplementable
+        public partial class R__GlobalMaker : IGlobal.IGlobalMaker, IImplementable
         {
             private IGlobal.IGlobalMaker impl;
             private ISynchronizeInvoke sync;
@@ -1065,7 +1065,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
 
         // -- start - auto generated Inner RootInterfaceListClass - R__GlobalManipulator
 
-        public class R__GlobalManipulator : IGlobal.IGlobalManipulator, IImplementable
+        public partial class R__GlobalManipulator : IGlobal.IGlobalManipulator, IImplementable
         {
             private IGlobal.IGlobalManipulator impl;
             private ISynchronizeInvoke sync;

@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the native hit-data factory. Creation is marshalled to the owning thread, and
         /// results are wrapped with the same sync object.
         /// </summary>
-        public class R__GlobalManipHitData : IGlobal.IGlobalManipHitData, IImplementable
+        public partial class R__GlobalManipHitData : IGlobal.IGlobalManipHitData, IImplementable
         {
             /// <summary>
             /// Neither argument is checked for null. A null sync fails on the first InvokeRequired
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
         /// This factory exposes only the synchronisation plumbing and has no creation members of
         /// its own.
         /// </summary>
-        public class R__GlobalMappedGeneric : IGlobal.IGlobalMappedGeneric, IImplementable
+        public partial class R__GlobalMappedGeneric : IGlobal.IGlobalMappedGeneric, IImplementable
         {
             public R__GlobalMappedGeneric(Autodesk.Max.IGlobal.IGlobalMappedGeneric impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the mapped generic class factory. name is a string, so it is passed through
         /// without unwrapping.
         /// </summary>
-        public class R__GlobalMappedGenericClass : IGlobal.IGlobalMappedGenericClass, IImplementable
+        public partial class R__GlobalMappedGenericClass : IGlobal.IGlobalMappedGenericClass, IImplementable
         {
             public R__GlobalMappedGenericClass(Autodesk.Max.IGlobal.IGlobalMappedGenericClass impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalMappedPrimitive : IGlobal.IGlobalMappedPrimitive, IImplementable
+        public partial class R__GlobalMappedPrimitive : IGlobal.IGlobalMappedPrimitive, IImplementable
         {
             public R__GlobalMappedPrimitive(Autodesk.Max.IGlobal.IGlobalMappedPrimitive impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalMappedPrimitiveClass : IGlobal.IGlobalMappedPrimitiveClass, IImplementable
+        public partial class R__GlobalMappedPrimitiveClass : IGlobal.IGlobalMappedPrimitiveClass, IImplementable
         {
             public R__GlobalMappedPrimitiveClass(Autodesk.Max.IGlobal.IGlobalMappedPrimitiveClass impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the bit array factory. All three overloads are marshalled the same way and differ
         /// only in their boolean defaults.
         /// </summary>
-        public class R__GlobalMapBitArray : IGlobal.IGlobalMapBitArray, IImplementable
+        public partial class R__GlobalMapBitArray : IGlobal.IGlobalMapBitArray, IImplementable
         {
             public R__GlobalMapBitArray(Autodesk.Max.IGlobal.IGlobalMapBitArray impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This factory only forwards the synchronisation members and has no Create members.
         /// </summary>
-        public class R__GlobalMapButtonControl : IGlobal.IGlobalMapButtonControl, IImplementable
+        public partial class R__GlobalMapButtonControl : IGlobal.IGlobalMapButtonControl, IImplementable
         {
             public R__GlobalMapButtonControl(Autodesk.Max.IGlobal.IGlobalMapButtonControl impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -718,7 +718,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the map delta factory. It has only a parameterless Create.
         /// </summary>
-        public class R__GlobalMapDelta : IGlobal.IGlobalMapDelta, IImplementable
+        public partial class R__GlobalMapDelta : IGlobal.IGlobalMapDelta, IImplementable
         {
             public R__GlobalMapDelta(Autodesk.Max.IGlobal.IGlobalMapDelta impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -785,7 +785,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This factory has no creation members; it only forwards the synchronisation members.
         /// </summary>
-        public class R__GlobalMapSampler : IGlobal.IGlobalMapSampler, IImplementable
+        public partial class R__GlobalMapSampler : IGlobal.IGlobalMapSampler, IImplementable
         {
             public R__GlobalMapSampler(Autodesk.Max.IGlobal.IGlobalMapSampler impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -834,7 +834,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalMarketDefaults : IGlobal.IGlobalMarketDefaults, IImplementable
+        public partial class R__GlobalMarketDefaults : IGlobal.IGlobalMarketDefaults, IImplementable
         {
             public R__GlobalMarketDefaults(Autodesk.Max.IGlobal.IGlobalMarketDefaults impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -942,7 +942,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalMarketDefaults13 : IGlobal.IGlobalMarketDefaults13, IImplementable
+        public partial class R__GlobalMarketDefaults13 : IGlobal.IGlobalMarketDefaults13, IImplementable
         {
             public R__GlobalMarketDefaults13(Autodesk.Max.IGlobal.IGlobalMarketDefaults13 impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -994,7 +994,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the master point control factory together with the shared synchronisation members.
         /// </summary>
-        public class R__GlobalMasterPointControl : IGlobal.IGlobalMasterPointControl, IImplementable
+        public partial class R__GlobalMasterPointControl : IGlobal.IGlobalMasterPointControl, IImplementable
         {
             public R__GlobalMasterPointControl(Autodesk.Max.IGlobal.IGlobalMasterPointControl impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -1056,7 +1056,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the material factory. Both overloads are marshalled to the owning thread and wrap
         /// the result with the shared sync object.
         /// </summary>
-        public class R__GlobalMaterial : IGlobal.IGlobalMaterial, IImplementable
+        public partial class R__GlobalMaterial : IGlobal.IGlobalMaterial, IImplementable
         {
             public R__GlobalMaterial(Autodesk.Max.IGlobal.IGlobalMaterial impl, System.ComponentModel.ISynchronizeInvoke sync)
             {

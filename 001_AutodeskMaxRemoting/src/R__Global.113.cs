@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
 		/// Same pattern as the other factory wrappers: impl is the target, and sync decides which
 		/// thread the calls run on.
 		/// </summary>
-		public class R__GlobalMaxNetworkInterface2 : IGlobal.IGlobalMaxNetworkInterface2, IImplementable {
+		public partial class R__GlobalMaxNetworkInterface2 : IGlobal.IGlobalMaxNetworkInterface2, IImplementable {
 
 			private IGlobal.IGlobalMaxNetworkInterface2 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting {
 		/// Creates callback objects on the sync thread and wraps each one so its later calls are
 		/// marshalled the same way.
 		/// </summary>
-		public class R__GlobalMaxNetCallBack : IGlobal.IGlobalMaxNetCallBack, IImplementable {
+		public partial class R__GlobalMaxNetCallBack : IGlobal.IGlobalMaxNetCallBack, IImplementable {
 
 			private IGlobal.IGlobalMaxNetCallBack impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxNetCallBack class
 		#region R__Global.R__GlobalIMaxNetEngine Class
-		public class R__GlobalMaxNetEngine : IGlobal.IGlobalMaxNetEngine, IImplementable {
+		public partial class R__GlobalMaxNetEngine : IGlobal.IGlobalMaxNetEngine, IImplementable {
 
 			private IGlobal.IGlobalMaxNetEngine impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxNetEngine class
 		#region R__Global.R__GlobalIMaxNetFile Class
-		public class R__GlobalMaxNetFile : IGlobal.IGlobalMaxNetFile, IImplementable {
+		public partial class R__GlobalMaxNetFile : IGlobal.IGlobalMaxNetFile, IImplementable {
 
 			private IGlobal.IGlobalMaxNetFile impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxNetFile class
 		#region R__Global.R__GlobalIMaxNetJob Class
-		public class R__GlobalMaxNetJob : IGlobal.IGlobalMaxNetJob, IImplementable {
+		public partial class R__GlobalMaxNetJob : IGlobal.IGlobalMaxNetJob, IImplementable {
 
 			private IGlobal.IGlobalMaxNetJob impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxNetJob class
 		#region R__Global.R__GlobalIMaxNetManager Class
-		public class R__GlobalMaxNetManager : IGlobal.IGlobalMaxNetManager, IImplementable {
+		public partial class R__GlobalMaxNetManager : IGlobal.IGlobalMaxNetManager, IImplementable {
 
 			private IGlobal.IGlobalMaxNetManager impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxNetManager class
 		#region R__Global.R__GlobalIMaxRenderElement Class
-		public class R__GlobalMaxRenderElement : IGlobal.IGlobalMaxRenderElement, IImplementable {
+		public partial class R__GlobalMaxRenderElement : IGlobal.IGlobalMaxRenderElement, IImplementable {
 
 			private IGlobal.IGlobalMaxRenderElement impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxRenderElement class
 		#region R__Global.R__GlobalIMaxShutdownException Class
-		public class R__GlobalMaxShutdownException : IGlobal.IGlobalMaxShutdownException, IImplementable {
+		public partial class R__GlobalMaxShutdownException : IGlobal.IGlobalMaxShutdownException, IImplementable {
 
 			private IGlobal.IGlobalMaxShutdownException impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMaxShutdownException class
 		#region R__Global.R__GlobalIMenuColors Class
-		public class R__GlobalMenuColors : IGlobal.IGlobalMenuColors, IImplementable {
+		public partial class R__GlobalMenuColors : IGlobal.IGlobalMenuColors, IImplementable {
 
 			private IGlobal.IGlobalMenuColors impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMenuColors class
 		#region R__Global.R__GlobalIMenuItem Class
-		public class R__GlobalMenuItem : IGlobal.IGlobalMenuItem, IImplementable {
+		public partial class R__GlobalMenuItem : IGlobal.IGlobalMenuItem, IImplementable {
 
 			private IGlobal.IGlobalMenuItem impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -414,7 +414,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMenuItem class
 		#region R__Global.R__GlobalIMergeable Class
-		public class R__GlobalMergeable : IGlobal.IGlobalMergeable, IImplementable {
+		public partial class R__GlobalMergeable : IGlobal.IGlobalMergeable, IImplementable {
 
 			private IGlobal.IGlobalMergeable impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMergeable class
 		#region R__Global.R__GlobalIMesh Class
-		public class R__GlobalMesh : IGlobal.IGlobalMesh, IImplementable {
+		public partial class R__GlobalMesh : IGlobal.IGlobalMesh, IImplementable {
 
 			private IGlobal.IGlobalMesh impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMesh class
 		#region R__Global.R__GlobalIMeshAccess Class
-		public class R__GlobalMeshAccess : IGlobal.IGlobalMeshAccess, IImplementable {
+		public partial class R__GlobalMeshAccess : IGlobal.IGlobalMeshAccess, IImplementable {
 
 			private IGlobal.IGlobalMeshAccess impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMeshAccess class
 		#region R__Global.R__GlobalIMeshCapper Class
-		public class R__GlobalMeshCapper : IGlobal.IGlobalMeshCapper, IImplementable {
+		public partial class R__GlobalMeshCapper : IGlobal.IGlobalMeshCapper, IImplementable {
 
 			private IGlobal.IGlobalMeshCapper impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMeshCapper class
 		#region R__Global.R__GlobalIMeshCapInfo Class
-		public class R__GlobalMeshCapInfo : IGlobal.IGlobalMeshCapInfo, IImplementable {
+		public partial class R__GlobalMeshCapInfo : IGlobal.IGlobalMeshCapInfo, IImplementable {
 
 			private IGlobal.IGlobalMeshCapInfo impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		#endregion // R__Global.R__GlobalIMeshCapInfo class
 		#region R__Global.R__GlobalIMeshCapPoly Class
-		public class R__GlobalMeshCapPoly : IGlobal.IGlobalMeshCapPoly, IImplementable {
+		public partial class R__GlobalMeshCapPoly : IGlobal.IGlobalMeshCapPoly, IImplementable {
 
 			private IGlobal.IGlobalMeshCapPoly impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

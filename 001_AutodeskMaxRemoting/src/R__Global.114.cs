@@ -11,7 +11,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// This wraps the chamfer data factory so that every call into it runs on the thread that owns
    /// the sync object. Each object it creates is wrapped again with the same sync object.
    /// </summary>
-   public class  R__GlobalMeshChamferData :  IGlobal.IGlobalMeshChamferData, IImplementable {
+   public partial class  R__GlobalMeshChamferData :  IGlobal.IGlobalMeshChamferData, IImplementable {
       private IGlobal.IGlobalMeshChamferData impl;
       private ISynchronizeInvoke sync;
       /// <summary>
@@ -82,7 +82,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the mesh data factory, whose single Create is routed to the owning thread.
    /// </summary>
-   public class  R__GlobalMeshData :  IGlobal.IGlobalMeshData, IImplementable {
+   public partial class  R__GlobalMeshData :  IGlobal.IGlobalMeshData, IImplementable {
       private IGlobal.IGlobalMeshData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshData(IGlobal.IGlobalMeshData impl, ISynchronizeInvoke sync) {
@@ -115,7 +115,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// This wraps the mesh delta factory. Both Create overloads route to the owning thread and wrap
    /// what they return.
    /// </summary>
-   public class  R__GlobalMeshDelta :  IGlobal.IGlobalMeshDelta, IImplementable {
+   public partial class  R__GlobalMeshDelta :  IGlobal.IGlobalMeshDelta, IImplementable {
       private IGlobal.IGlobalMeshDelta impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshDelta(IGlobal.IGlobalMeshDelta impl, ISynchronizeInvoke sync) {
@@ -157,7 +157,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wrapper only routes and exposes the wrapped object. It declares no Create of its own.
    /// </summary>
-   public class  R__GlobalMeshDeltaUser :  IGlobal.IGlobalMeshDeltaUser, IImplementable {
+   public partial class  R__GlobalMeshDeltaUser :  IGlobal.IGlobalMeshDeltaUser, IImplementable {
       private IGlobal.IGlobalMeshDeltaUser impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshDeltaUser(IGlobal.IGlobalMeshDeltaUser impl, ISynchronizeInvoke sync) {
@@ -176,7 +176,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wrapper only routes and exposes the wrapped object. It declares no Create of its own.
    /// </summary>
-   public class  R__GlobalMeshDeltaUserData :  IGlobal.IGlobalMeshDeltaUserData, IImplementable {
+   public partial class  R__GlobalMeshDeltaUserData :  IGlobal.IGlobalMeshDeltaUserData, IImplementable {
       private IGlobal.IGlobalMeshDeltaUserData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshDeltaUserData(IGlobal.IGlobalMeshDeltaUserData impl, ISynchronizeInvoke sync) {
@@ -195,7 +195,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the face data factory. The result is wrapped with the same sync object.
    /// </summary>
-   public class  R__GlobalMeshFaceData :  IGlobal.IGlobalMeshFaceData, IImplementable {
+   public partial class  R__GlobalMeshFaceData :  IGlobal.IGlobalMeshFaceData, IImplementable {
       private IGlobal.IGlobalMeshFaceData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshFaceData(IGlobal.IGlobalMeshFaceData impl, ISynchronizeInvoke sync) {
@@ -223,7 +223,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the mesh map factory. The result is wrapped with the same sync object.
    /// </summary>
-   public class  R__GlobalMeshMap :  IGlobal.IGlobalMeshMap, IImplementable {
+   public partial class  R__GlobalMeshMap :  IGlobal.IGlobalMeshMap, IImplementable {
       private IGlobal.IGlobalMeshMap impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshMap(IGlobal.IGlobalMeshMap impl, ISynchronizeInvoke sync) {
@@ -252,7 +252,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// This wraps the named selection clip factory. Its only Create takes the clip name by
    /// reference.
    /// </summary>
-   public class  R__GlobalMeshNamedSelClip :  IGlobal.IGlobalMeshNamedSelClip, IImplementable {
+   public partial class  R__GlobalMeshNamedSelClip :  IGlobal.IGlobalMeshNamedSelClip, IImplementable {
       private IGlobal.IGlobalMeshNamedSelClip impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshNamedSelClip(IGlobal.IGlobalMeshNamedSelClip impl, ISynchronizeInvoke sync) {
@@ -284,7 +284,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the normal face factory. The result is wrapped with the same sync object.
    /// </summary>
-   public class  R__GlobalMeshNormalFace :  IGlobal.IGlobalMeshNormalFace, IImplementable {
+   public partial class  R__GlobalMeshNormalFace :  IGlobal.IGlobalMeshNormalFace, IImplementable {
       private IGlobal.IGlobalMeshNormalFace impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshNormalFace(IGlobal.IGlobalMeshNormalFace impl, ISynchronizeInvoke sync) {
@@ -312,7 +312,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the normal specification factory. The result is wrapped with the same sync object.
    /// </summary>
-   public class  R__GlobalMeshNormalSpec :  IGlobal.IGlobalMeshNormalSpec, IImplementable {
+   public partial class  R__GlobalMeshNormalSpec :  IGlobal.IGlobalMeshNormalSpec, IImplementable {
       private IGlobal.IGlobalMeshNormalSpec impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshNormalSpec(IGlobal.IGlobalMeshNormalSpec impl, ISynchronizeInvoke sync) {
@@ -340,7 +340,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wrapper only routes and exposes the wrapped object. It declares no Create of its own.
    /// </summary>
-   public class  R__GlobalMeshOpProgress :  IGlobal.IGlobalMeshOpProgress, IImplementable {
+   public partial class  R__GlobalMeshOpProgress :  IGlobal.IGlobalMeshOpProgress, IImplementable {
       private IGlobal.IGlobalMeshOpProgress impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshOpProgress(IGlobal.IGlobalMeshOpProgress impl, ISynchronizeInvoke sync) {
@@ -359,7 +359,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wrapper only routes and exposes the wrapped object. It declares no Create of its own.
    /// </summary>
-   public class  R__GlobalMeshRenderData :  IGlobal.IGlobalMeshRenderData, IImplementable {
+   public partial class  R__GlobalMeshRenderData :  IGlobal.IGlobalMeshRenderData, IImplementable {
       private IGlobal.IGlobalMeshRenderData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshRenderData(IGlobal.IGlobalMeshRenderData impl, ISynchronizeInvoke sync) {
@@ -378,7 +378,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wrapper only routes and exposes the wrapped object. It declares no Create of its own.
    /// </summary>
-   public class  R__GlobalMeshSelection :  IGlobal.IGlobalMeshSelection, IImplementable {
+   public partial class  R__GlobalMeshSelection :  IGlobal.IGlobalMeshSelection, IImplementable {
       private IGlobal.IGlobalMeshSelection impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshSelection(IGlobal.IGlobalMeshSelection impl, ISynchronizeInvoke sync) {
@@ -397,7 +397,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the selection converter factory. The result is wrapped with the same sync object.
    /// </summary>
-   public class  R__GlobalMeshSelectionConverter :  IGlobal.IGlobalMeshSelectionConverter, IImplementable {
+   public partial class  R__GlobalMeshSelectionConverter :  IGlobal.IGlobalMeshSelectionConverter, IImplementable {
       private IGlobal.IGlobalMeshSelectionConverter impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshSelectionConverter(IGlobal.IGlobalMeshSelectionConverter impl, ISynchronizeInvoke sync) {
@@ -426,7 +426,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// This wraps the mesh temporary data factory, with one overload that takes no arguments and one
    /// that takes a mesh.
    /// </summary>
-   public class  R__GlobalMeshTempData :  IGlobal.IGlobalMeshTempData, IImplementable {
+   public partial class  R__GlobalMeshTempData :  IGlobal.IGlobalMeshTempData, IImplementable {
       private IGlobal.IGlobalMeshTempData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMeshTempData(IGlobal.IGlobalMeshTempData impl, ISynchronizeInvoke sync) {
@@ -465,7 +465,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// <summary>
    /// This wraps the meta particle factory. The result is wrapped with the same sync object.
    /// </summary>
-   public class  R__GlobalMetaParticle :  IGlobal.IGlobalMetaParticle, IImplementable {
+   public partial class  R__GlobalMetaParticle :  IGlobal.IGlobalMetaParticle, IImplementable {
       private IGlobal.IGlobalMetaParticle impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMetaParticle(IGlobal.IGlobalMetaParticle impl, ISynchronizeInvoke sync) {
@@ -494,7 +494,7 @@ public partial class R__Global :  IGlobal, IImplementable {
    /// This wraps the mixer manager factory. A non-null manager is wrapped so its later calls run on
    /// the owning thread.
    /// </summary>
-   public class  R__GlobalMixerManager :  IGlobal.IGlobalMixerManager, IImplementable {
+   public partial class  R__GlobalMixerManager :  IGlobal.IGlobalMixerManager, IImplementable {
       private IGlobal.IGlobalMixerManager impl;
       private ISynchronizeInvoke sync;
       public R__GlobalMixerManager(IGlobal.IGlobalMixerManager impl, ISynchronizeInvoke sync) {

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the modeless param map class descriptor factory. It forwards to impl and marshals
 		/// through sync where it checks InvokeRequired.
 		/// </summary>
-		public class R__GlobalModelessParamMapClassDesc2 : IGlobal.IGlobalModelessParamMapClassDesc2, IImplementable
+		public partial class R__GlobalModelessParamMapClassDesc2 : IGlobal.IGlobalModelessParamMapClassDesc2, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the modifier factory. GetInputType is marshalled onto the synchronizer's thread
 		/// when needed, while CreateUnmanagedWrapper always runs on the caller's thread.
 		/// </summary>
-		public class R__GlobalModifier : IGlobal.IGlobalModifier, IImplementable
+		public partial class R__GlobalModifier : IGlobal.IGlobalModifier, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the ModContext factory. All three Create overloads marshal the call when needed
 		/// and return an RModContext that shares this synchronizer.
 		/// </summary>
-		public class R__GlobalModContext : IGlobal.IGlobalModContext, IImplementable
+		public partial class R__GlobalModContext : IGlobal.IGlobalModContext, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the ModContextEnumProc factory. Only the shared synchronizer plumbing is shown;
 		/// there are no forwarded calls.
 		/// </summary>
-		public class R__GlobalModContextEnumProc : IGlobal.IGlobalModContextEnumProc, IImplementable
+		public partial class R__GlobalModContextEnumProc : IGlobal.IGlobalModContextEnumProc, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the ModContextList factory. Create returns an RModContextList bound to the same
 		/// synchronizer.
 		/// </summary>
-		public class R__GlobalModContextList : IGlobal.IGlobalModContextList, IImplementable
+		public partial class R__GlobalModContextList : IGlobal.IGlobalModContextList, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the morph control factory. CreateUnmanagedWrapper is forwarded without thread
 		/// marshalling.
 		/// </summary>
-		public class R__GlobalMorphControl : IGlobal.IGlobalMorphControl, IImplementable
+		public partial class R__GlobalMorphControl : IGlobal.IGlobalMorphControl, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -591,7 +591,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the motion tracker factory. Only the synchronizer plumbing is shown.
 		/// </summary>
-		public class R__GlobalMotionTracker : IGlobal.IGlobalMotionTracker, IImplementable
+		public partial class R__GlobalMotionTracker : IGlobal.IGlobalMotionTracker, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the motion tracker class factory. Create takes a name and returns an
 		/// RMotionTrackerClass.
 		/// </summary>
-		public class R__GlobalMotionTrackerClass : IGlobal.IGlobalMotionTrackerClass, IImplementable
+		public partial class R__GlobalMotionTrackerClass : IGlobal.IGlobalMotionTrackerClass, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -729,7 +729,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the mouse callback factory. It has an unmarshalled CreateUnmanagedWrapper and a
 		/// marshalled Create.
 		/// </summary>
-		public class R__GlobalMouseCallBack : IGlobal.IGlobalMouseCallBack, IImplementable
+		public partial class R__GlobalMouseCallBack : IGlobal.IGlobalMouseCallBack, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -818,7 +818,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the mouse manager factory. Create returns an RMouseManager sharing this
 		/// synchronizer.
 		/// </summary>
-		public class R__GlobalMouseManager : IGlobal.IGlobalMouseManager, IImplementable
+		public partial class R__GlobalMouseManager : IGlobal.IGlobalMouseManager, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the mouse tool factory. Only the synchronizer plumbing is shown.
 		/// </summary>
-		public class R__GlobalMouseTool : IGlobal.IGlobalMouseTool, IImplementable
+		public partial class R__GlobalMouseTool : IGlobal.IGlobalMouseTool, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -952,7 +952,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the mouse tool callback factory. Only the synchronizer plumbing is shown.
 		/// </summary>
-		public class R__GlobalMouseToolCallBack : IGlobal.IGlobalMouseToolCallBack, IImplementable
+		public partial class R__GlobalMouseToolCallBack : IGlobal.IGlobalMouseToolCallBack, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -1010,7 +1010,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the mouse tool class factory. Create(name) returns an RMouseToolClass.
 		/// </summary>
-		public class R__GlobalMouseToolClass : IGlobal.IGlobalMouseToolClass, IImplementable
+		public partial class R__GlobalMouseToolClass : IGlobal.IGlobalMouseToolClass, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -1087,7 +1087,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the mouse tool command mode factory. Only the synchronizer plumbing is shown.
 		/// </summary>
-		public class R__GlobalMouseToolCommandMode : IGlobal.IGlobalMouseToolCommandMode, IImplementable
+		public partial class R__GlobalMouseToolCommandMode : IGlobal.IGlobalMouseToolCommandMode, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -1146,7 +1146,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the move control apparatus factory. Create unwraps its two arguments and wraps the
 		/// result.
 		/// </summary>
-		public class R__GlobalMoveCtrlApparatus : IGlobal.IGlobalMoveCtrlApparatus, IImplementable
+		public partial class R__GlobalMoveCtrlApparatus : IGlobal.IGlobalMoveCtrlApparatus, IImplementable
 		{
 			#region Implementation and Sync fields
 
@@ -1226,7 +1226,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the command-mode variant of the move control apparatus factory, with the same
 		/// argument handling as above.
 		/// </summary>
-		public class R__GlobalMoveCtrlApparatusCMode : IGlobal.IGlobalMoveCtrlApparatusCMode, IImplementable
+		public partial class R__GlobalMoveCtrlApparatusCMode : IGlobal.IGlobalMoveCtrlApparatusCMode, IImplementable
 		{
 			#region Implementation and Sync fields
 

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         /// Forwards the global factory to the owning thread. Every call that touches impl goes
         /// through the synchronizer when InvokeRequired is true.
         /// </summary>
-        public class R__GlobalMultFprintParams : IGlobal.IGlobalMultFprintParams, IImplementable
+        public partial class R__GlobalMultFprintParams : IGlobal.IGlobalMultFprintParams, IImplementable
         {
             /// <summary>
             /// Both arguments are stored as given. A null sync makes every later member throw when
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
         /// This factory declares no members beyond the marshalling plumbing, so it has nothing to
         /// forward.
         /// </summary>
-        public class R__GlobalMAXBitMap : IGlobal.IGlobalMAXBitMap, IImplementable
+        public partial class R__GlobalMAXBitMap : IGlobal.IGlobalMAXBitMap, IImplementable
         {
             public R__GlobalMAXBitMap(IGlobal.IGlobalMAXBitMap impl, ISynchronizeInvoke sync)
             {
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXBitMapClass : IGlobal.IGlobalMAXBitMapClass, IImplementable
+        public partial class R__GlobalMAXBitMapClass : IGlobal.IGlobalMAXBitMapClass, IImplementable
         {
             public R__GlobalMAXBitMapClass(IGlobal.IGlobalMAXBitMapClass impl, ISynchronizeInvoke sync)
             {
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXClass : IGlobal.IGlobalMAXClass, IImplementable
+        public partial class R__GlobalMAXClass : IGlobal.IGlobalMAXClass, IImplementable
         {
             public R__GlobalMAXClass(IGlobal.IGlobalMAXClass impl, ISynchronizeInvoke sync)
             {
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXControlClass : IGlobal.IGlobalMAXControlClass, IImplementable
+        public partial class R__GlobalMAXControlClass : IGlobal.IGlobalMAXControlClass, IImplementable
         {
             public R__GlobalMAXControlClass(IGlobal.IGlobalMAXControlClass impl, ISynchronizeInvoke sync)
             {
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXException : IGlobal.IGlobalMAXException, IImplementable
+        public partial class R__GlobalMAXException : IGlobal.IGlobalMAXException, IImplementable
         {
             public R__GlobalMAXException(IGlobal.IGlobalMAXException impl, ISynchronizeInvoke sync)
             {
@@ -631,7 +631,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This factory declares no forwarded members, only the marshalling plumbing.
         /// </summary>
-        public class R__GlobalMAXFileOpenDialog : IGlobal.IGlobalMAXFileOpenDialog, IImplementable
+        public partial class R__GlobalMAXFileOpenDialog : IGlobal.IGlobalMAXFileOpenDialog, IImplementable
         {
             public R__GlobalMAXFileOpenDialog(IGlobal.IGlobalMAXFileOpenDialog impl, ISynchronizeInvoke sync)
             {
@@ -694,7 +694,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXFileSaveDialog : IGlobal.IGlobalMAXFileSaveDialog, IImplementable
+        public partial class R__GlobalMAXFileSaveDialog : IGlobal.IGlobalMAXFileSaveDialog, IImplementable
         {
             public R__GlobalMAXFileSaveDialog(IGlobal.IGlobalMAXFileSaveDialog impl, ISynchronizeInvoke sync)
             {
@@ -757,7 +757,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXKey : IGlobal.IGlobalMAXKey, IImplementable
+        public partial class R__GlobalMAXKey : IGlobal.IGlobalMAXKey, IImplementable
         {
             public R__GlobalMAXKey(IGlobal.IGlobalMAXKey impl, ISynchronizeInvoke sync)
             {
@@ -874,7 +874,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXKeyArray : IGlobal.IGlobalMAXKeyArray, IImplementable
+        public partial class R__GlobalMAXKeyArray : IGlobal.IGlobalMAXKeyArray, IImplementable
         {
             public R__GlobalMAXKeyArray(IGlobal.IGlobalMAXKeyArray impl, ISynchronizeInvoke sync)
             {
@@ -960,7 +960,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXKeyArrayClass : IGlobal.IGlobalMAXKeyArrayClass, IImplementable
+        public partial class R__GlobalMAXKeyArrayClass : IGlobal.IGlobalMAXKeyArrayClass, IImplementable
         {
             public R__GlobalMAXKeyArrayClass(IGlobal.IGlobalMAXKeyArrayClass impl, ISynchronizeInvoke sync)
             {
@@ -1043,7 +1043,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXKeyClass : IGlobal.IGlobalMAXKeyClass, IImplementable
+        public partial class R__GlobalMAXKeyClass : IGlobal.IGlobalMAXKeyClass, IImplementable
         {
             public R__GlobalMAXKeyClass(IGlobal.IGlobalMAXKeyClass impl, ISynchronizeInvoke sync)
             {
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXMaterial : IGlobal.IGlobalMAXMaterial, IImplementable
+        public partial class R__GlobalMAXMaterial : IGlobal.IGlobalMAXMaterial, IImplementable
         {
             public R__GlobalMAXMaterial(IGlobal.IGlobalMAXMaterial impl, ISynchronizeInvoke sync)
             {
@@ -1213,7 +1213,7 @@ namespace Autodesk.Max.Remoting
             private ISynchronizeInvoke sync;
         }
 
-        public class R__GlobalMAXMaterialClass : IGlobal.IGlobalMAXMaterialClass, IImplementable
+        public partial class R__GlobalMAXMaterialClass : IGlobal.IGlobalMAXMaterialClass, IImplementable
         {
             public R__GlobalMAXMaterialClass(IGlobal.IGlobalMAXMaterialClass impl, ISynchronizeInvoke sync)
             {

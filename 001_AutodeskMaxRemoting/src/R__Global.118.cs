@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			private delegate IValue Intern_Handler( IMtlBaseLib ilib );
 		}
 		
-		public class R__GlobalMAXMaterialLibraryClass : IGlobal.IGlobalMAXMaterialLibraryClass, IImplementable
+		public partial class R__GlobalMAXMaterialLibraryClass : IGlobal.IGlobalMAXMaterialLibraryClass, IImplementable
 		{
 			/// <summary>
 			/// The wrapped host helper. All real work is forwarded to it.
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 		/// Wrapper that exposes only thread routing and Implementation. It has no forwarding
 		/// methods of its own.
 		/// </summary>
-		public class R__GlobalMAXMeditMaterials : IGlobal.IGlobalMAXMeditMaterials, IImplementable
+		public partial class R__GlobalMAXMeditMaterials : IGlobal.IGlobalMAXMeditMaterials, IImplementable
 		{
 			private IGlobal.IGlobalMAXMeditMaterials impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		
-		public class R__GlobalMAXMeditMaterialsClass : IGlobal.IGlobalMAXMeditMaterialsClass, IImplementable
+		public partial class R__GlobalMAXMeditMaterialsClass : IGlobal.IGlobalMAXMeditMaterialsClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXMeditMaterialsClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
 			private IMAXMeditMaterialsClass Create_ImplMAXMeditMaterialsClass( string name ) { return Impl.Create( name ); }
 		}
 		
-		public class R__GlobalMAXModifier : IGlobal.IGlobalMAXModifier, IImplementable
+		public partial class R__GlobalMAXModifier : IGlobal.IGlobalMAXModifier, IImplementable
 		{
 			private IGlobal.IGlobalMAXModifier impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
 			private IValue Intern_ImplMAXModifier( IModifier imod ) { return Impl.Intern( (imod!=null? (global::Autodesk.Max.IModifier?)((global::Autodesk.Max.IModifier)((imod as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
-		public class R__GlobalMAXModifierArray : IGlobal.IGlobalMAXModifierArray, IImplementable
+		public partial class R__GlobalMAXModifierArray : IGlobal.IGlobalMAXModifierArray, IImplementable
 		{
 			private IGlobal.IGlobalMAXModifierArray impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
 			private IMAXModifierArray Create_ImplMAXModifierArray( IMAXNode node ) { return Impl.Create( (node!=null? (global::Autodesk.Max.IMAXNode?)((global::Autodesk.Max.IMAXNode)((node as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
-		public class R__GlobalMAXModifierArrayClass : IGlobal.IGlobalMAXModifierArrayClass, IImplementable
+		public partial class R__GlobalMAXModifierArrayClass : IGlobal.IGlobalMAXModifierArrayClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXModifierArrayClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
 			private IMAXModifierArrayClass Create_ImplMAXModifierArrayClass( string name ) { return Impl.Create( name ); }
 		}
 		
-		public class R__GlobalMAXModifierClass : IGlobal.IGlobalMAXModifierClass, IImplementable
+		public partial class R__GlobalMAXModifierClass : IGlobal.IGlobalMAXModifierClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXModifierClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
 			private IMAXModifierClass Create_ImplMAXModifierClass( string name ) { return Impl.Create( name ); }
 		}
 		
-		public class R__GlobalMAXMtlBase : IGlobal.IGlobalMAXMtlBase, IImplementable
+		public partial class R__GlobalMAXMtlBase : IGlobal.IGlobalMAXMtlBase, IImplementable
 		{
 			private IGlobal.IGlobalMAXMtlBase impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -607,7 +607,7 @@ namespace Autodesk.Max.Remoting
 			private IValue Intern_ImplMAXMtlBase( IMtlBase imtl ) { return Impl.Intern( (imtl!=null? (global::Autodesk.Max.IMtlBase?)((global::Autodesk.Max.IMtlBase)((imtl as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
-		public class R__GlobalMAXMtlBaseClass : IGlobal.IGlobalMAXMtlBaseClass, IImplementable
+		public partial class R__GlobalMAXMtlBaseClass : IGlobal.IGlobalMAXMtlBaseClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXMtlBaseClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting
 			private IMAXMtlBaseClass Create_ImplMAXMtlBaseClass( string name ) { return Impl.Create( name ); }
 		}
 		
-		public class R__GlobalMAXMultiMaterial : IGlobal.IGlobalMAXMultiMaterial, IImplementable
+		public partial class R__GlobalMAXMultiMaterial : IGlobal.IGlobalMAXMultiMaterial, IImplementable
 		{
 			private IGlobal.IGlobalMAXMultiMaterial impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -732,7 +732,7 @@ namespace Autodesk.Max.Remoting
 			private IValue Intern_ImplMAXMultiMaterial( IMultiMtl imat ) { return Impl.Intern( (imat!=null? (global::Autodesk.Max.IMultiMtl?)((global::Autodesk.Max.IMultiMtl)((imat as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
-		public class R__GlobalMAXMultiMaterialClass : IGlobal.IGlobalMAXMultiMaterialClass, IImplementable
+		public partial class R__GlobalMAXMultiMaterialClass : IGlobal.IGlobalMAXMultiMaterialClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXMultiMaterialClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -794,7 +794,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Thread-routing wrapper with no forwarding methods of its own.
 		/// </summary>
-		public class R__GlobalMAXNamedSet : IGlobal.IGlobalMAXNamedSet, IImplementable
+		public partial class R__GlobalMAXNamedSet : IGlobal.IGlobalMAXNamedSet, IImplementable
 		{
 			private IGlobal.IGlobalMAXNamedSet impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -847,7 +847,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Thread-routing wrapper with no forwarding methods of its own.
 		/// </summary>
-		public class R__GlobalMAXNamedSetArray : IGlobal.IGlobalMAXNamedSetArray, IImplementable
+		public partial class R__GlobalMAXNamedSetArray : IGlobal.IGlobalMAXNamedSetArray, IImplementable
 		{
 			private IGlobal.IGlobalMAXNamedSetArray impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		
-		public class R__GlobalMAXNamedSetArrayClass : IGlobal.IGlobalMAXNamedSetArrayClass, IImplementable
+		public partial class R__GlobalMAXNamedSetArrayClass : IGlobal.IGlobalMAXNamedSetArrayClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXNamedSetArrayClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -956,7 +956,7 @@ namespace Autodesk.Max.Remoting
 			private IMAXNamedSetArrayClass Create_ImplMAXNamedSetArrayClass( string name ) { return Impl.Create( name ); }
 		}
 		
-		public class R__GlobalMAXNamedSetClass : IGlobal.IGlobalMAXNamedSetClass, IImplementable
+		public partial class R__GlobalMAXNamedSetClass : IGlobal.IGlobalMAXNamedSetClass, IImplementable
 		{
 			private IGlobal.IGlobalMAXNamedSetClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 	{
-	public partial class R__Global : IGlobal, IImplementable {public class R__GlobalMAXScriptFunctionClass : IGlobal.IGlobalMAXScriptFunctionClass, IImplementable {private IGlobal.IGlobalMAXScriptFunctionClass impl;
+	public partial class R__Global : IGlobal, IImplementable {public partial class R__GlobalMAXScriptFunctionClass : IGlobal.IGlobalMAXScriptFunctionClass, IImplementable {private IGlobal.IGlobalMAXScriptFunctionClass impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		/// <summary>
         		/// The sync object decides whether calls go through Invoke. It is shared with every
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         		/// the delegate conversion fails to compile.
         		/// </summary>
         		private delegate IMAXScriptFunctionClass CreateHandler(System.String name);
-        		}public class R__GlobalMAXScriptPrefs : IGlobal.IGlobalMAXScriptPrefs, IImplementable {private IGlobal.IGlobalMAXScriptPrefs impl;
+        		}public partial class R__GlobalMAXScriptPrefs : IGlobal.IGlobalMAXScriptPrefs, IImplementable {private IGlobal.IGlobalMAXScriptPrefs impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXScriptPrefs(IGlobal.IGlobalMAXScriptPrefs impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         		/// object.
         		/// </summary>
         		public bool InvokeRequired { get {return sync.InvokeRequired;} }
-        		}public class R__GlobalMAXScriptRuntimeErrorException : IGlobal.IGlobalMAXScriptRuntimeErrorException, IImplementable {private IGlobal.IGlobalMAXScriptRuntimeErrorException impl;
+        		}public partial class R__GlobalMAXScriptRuntimeErrorException : IGlobal.IGlobalMAXScriptRuntimeErrorException, IImplementable {private IGlobal.IGlobalMAXScriptRuntimeErrorException impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXScriptRuntimeErrorException(IGlobal.IGlobalMAXScriptRuntimeErrorException impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         		/// parameterless CreateHandler in the same class.
         		/// </summary>
         		private delegate IMAXScriptRuntimeErrorException CreateHandler_(System.Boolean doStackCapture);
-        		}public class R__GlobalMAXSuperClass : IGlobal.IGlobalMAXSuperClass, IImplementable {private IGlobal.IGlobalMAXSuperClass impl;
+        		}public partial class R__GlobalMAXSuperClass : IGlobal.IGlobalMAXSuperClass, IImplementable {private IGlobal.IGlobalMAXSuperClass impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXSuperClass(IGlobal.IGlobalMAXSuperClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
         		/// </summary>
         		private IMAXSuperClass Create_ImplMAXSuperClass(System.String cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params System.Object[] param4) {return Impl.Create(cname, sid, superClass == null ? null : (IValue)((IImplementable)superClass).Implementation, maker, param4);}
         		private delegate IMAXSuperClass CreateHandler(System.String cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params System.Object[] param4);
-        		}public class R__GlobalMAXTexture : IGlobal.IGlobalMAXTexture, IImplementable {private IGlobal.IGlobalMAXTexture impl;
+        		}public partial class R__GlobalMAXTexture : IGlobal.IGlobalMAXTexture, IImplementable {private IGlobal.IGlobalMAXTexture impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXTexture(IGlobal.IGlobalMAXTexture impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
         		/// </summary>
         		private IValue Intern_ImplMAXTexture(ITexmap imap) {return Impl.Intern(imap == null ? null : (ITexmap)((IImplementable)imap).Implementation);}
         		private delegate IValue InternHandler(ITexmap imap);
-        		}public class R__GlobalMAXTextureClass : IGlobal.IGlobalMAXTextureClass, IImplementable {private IGlobal.IGlobalMAXTextureClass impl;
+        		}public partial class R__GlobalMAXTextureClass : IGlobal.IGlobalMAXTextureClass, IImplementable {private IGlobal.IGlobalMAXTextureClass impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXTextureClass(IGlobal.IGlobalMAXTextureClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
         			return new RMAXTextureClass(temp, this.__Sync);}
         		private IMAXTextureClass Create_ImplMAXTextureClass(System.String name) {return Impl.Create(name);}
         		private delegate IMAXTextureClass CreateHandler(System.String name);
-        		}public class R__GlobalMAXWrapper : IGlobal.IGlobalMAXWrapper, IImplementable {private IGlobal.IGlobalMAXWrapper impl;
+        		}public partial class R__GlobalMAXWrapper : IGlobal.IGlobalMAXWrapper, IImplementable {private IGlobal.IGlobalMAXWrapper impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXWrapper(IGlobal.IGlobalMAXWrapper impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
         		/// </summary>
         		private IValue Load_ImplMAXWrapper(IILoad iload, System.UInt16 chunkID, IValueLoader vload) {return Impl.Load(iload == null ? null : (IILoad)((IImplementable)iload).Implementation, chunkID, vload == null ? null : (IValueLoader)((IImplementable)vload).Implementation);}
         		private delegate IValue LoadHandler(IILoad iload, System.UInt16 chunkID, IValueLoader vload);
-        		}public class R__GlobalMAXWrapperClass : IGlobal.IGlobalMAXWrapperClass, IImplementable {private IGlobal.IGlobalMAXWrapperClass impl;
+        		}public partial class R__GlobalMAXWrapperClass : IGlobal.IGlobalMAXWrapperClass, IImplementable {private IGlobal.IGlobalMAXWrapperClass impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMAXWrapperClass(IGlobal.IGlobalMAXWrapperClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
         			return new RMAXWrapperClass(temp, this.__Sync);}
         		private IMAXWrapperClass Create_ImplMAXWrapperClass(System.String name) {return Impl.Create(name);}
         		private delegate IMAXWrapperClass CreateHandler(System.String name);
-        		}public class R__GlobalMCDeviceBinding : IGlobal.IGlobalMCDeviceBinding, IImplementable {private IGlobal.IGlobalMCDeviceBinding impl;
+        		}public partial class R__GlobalMCDeviceBinding : IGlobal.IGlobalMCDeviceBinding, IImplementable {private IGlobal.IGlobalMCDeviceBinding impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMCDeviceBinding(IGlobal.IGlobalMCDeviceBinding impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
         		/// access to the wrapped object.
         		/// </summary>
         		public bool InvokeRequired { get {return sync.InvokeRequired;} }
-        		}public class R__GlobalMCGFileDropType : IGlobal.IGlobalMCGFileDropType, IImplementable {private IGlobal.IGlobalMCGFileDropType impl;
+        		}public partial class R__GlobalMCGFileDropType : IGlobal.IGlobalMCGFileDropType, IImplementable {private IGlobal.IGlobalMCGFileDropType impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMCGFileDropType(IGlobal.IGlobalMCGFileDropType impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
         		public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
         		public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
         		public bool InvokeRequired { get {return sync.InvokeRequired;} }
-        		}public class R__GlobalMCInputDevice : IGlobal.IGlobalMCInputDevice, IImplementable {private IGlobal.IGlobalMCInputDevice impl;
+        		}public partial class R__GlobalMCInputDevice : IGlobal.IGlobalMCInputDevice, IImplementable {private IGlobal.IGlobalMCInputDevice impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMCInputDevice(IGlobal.IGlobalMCInputDevice impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
         		public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
         		public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
         		public bool InvokeRequired { get {return sync.InvokeRequired;} }
-        		}public class R__GlobalMEdge : IGlobal.IGlobalMEdge, IImplementable {private IGlobal.IGlobalMEdge impl;
+        		}public partial class R__GlobalMEdge : IGlobal.IGlobalMEdge, IImplementable {private IGlobal.IGlobalMEdge impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMEdge(IGlobal.IGlobalMEdge impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -403,7 +403,7 @@ namespace Autodesk.Max.Remoting
         			return new RMEdge(temp, this.__Sync);}
         		private IMEdge Create_ImplMEdge() {return Impl.Create();}
         		private delegate IMEdge CreateHandler();
-        		}public class R__GlobalMNChamferData : IGlobal.IGlobalMNChamferData, IImplementable {private IGlobal.IGlobalMNChamferData impl;
+        		}public partial class R__GlobalMNChamferData : IGlobal.IGlobalMNChamferData, IImplementable {private IGlobal.IGlobalMNChamferData impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMNChamferData(IGlobal.IGlobalMNChamferData impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
         		/// </summary>
         		private IMNChamferData Create_ImplMNChamferData(IMNMesh m) {return Impl.Create(m == null ? null : (IMNMesh)((IImplementable)m).Implementation);}
         		private delegate IMNChamferData CreateHandler_(IMNMesh m);
-        		}public class R__GlobalMNChamferData10 : IGlobal.IGlobalMNChamferData10, IImplementable {private IGlobal.IGlobalMNChamferData10 impl;
+        		}public partial class R__GlobalMNChamferData10 : IGlobal.IGlobalMNChamferData10, IImplementable {private IGlobal.IGlobalMNChamferData10 impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
         		public R__GlobalMNChamferData10(IGlobal.IGlobalMNChamferData10 impl, System.ComponentModel.ISynchronizeInvoke sync) : base() 
         		{

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global render helper. It has only the invoker plumbing and no render calls.
     /// </summary>
-    public class R__GlobalIPFRender : IGlobal.IGlobalIPFRender, IImplementable
+    public partial class R__GlobalIPFRender : IGlobal.IGlobalIPFRender, IImplementable
     {
       private IGlobal.IGlobalIPFRender impl;
       private ISynchronizeInvoke sync;

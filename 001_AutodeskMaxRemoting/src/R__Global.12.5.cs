@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Factory wrapper whose Create runs on the owning thread and hands back a result bound to the
 	/// same invoker.
 	/// </summary>
-	public class R__GlobalSSNamedSelSetList : IGlobal.IGlobalSSNamedSelSetList, IImplementable {
+	public partial class R__GlobalSSNamedSelSetList : IGlobal.IGlobalSSNamedSelSetList, IImplementable {
 		private IGlobal.IGlobalSSNamedSelSetList impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		public R__GlobalSSNamedSelSetList(IGlobal.IGlobalSSNamedSelSetList impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 		/// pattern: a delegate type, a public override that marshals, and a private method that
 		/// calls the API.
 		/// </summary>
-		public class R__GlobalMNEdge : Autodesk.Max.IGlobal.IGlobalMNEdge, IImplementable {
+		public partial class R__GlobalMNEdge : Autodesk.Max.IGlobal.IGlobalMNEdge, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNEdge impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNEdgeClusters : Autodesk.Max.IGlobal.IGlobalMNEdgeClusters, IImplementable {
+		public partial class R__GlobalMNEdgeClusters : Autodesk.Max.IGlobal.IGlobalMNEdgeClusters, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNEdgeClusters impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNEdgeClusters(Autodesk.Max.IGlobal.IGlobalMNEdgeClusters impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNFace : Autodesk.Max.IGlobal.IGlobalMNFace, IImplementable {
+		public partial class R__GlobalMNFace : Autodesk.Max.IGlobal.IGlobalMNFace, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNFace(Autodesk.Max.IGlobal.IGlobalMNFace impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNFaceClusters : Autodesk.Max.IGlobal.IGlobalMNFaceClusters, IImplementable {
+		public partial class R__GlobalMNFaceClusters : Autodesk.Max.IGlobal.IGlobalMNFaceClusters, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNFaceClusters impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNFaceClusters(Autodesk.Max.IGlobal.IGlobalMNFaceClusters impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNFaceElement : Autodesk.Max.IGlobal.IGlobalMNFaceElement, IImplementable {
+		public partial class R__GlobalMNFaceElement : Autodesk.Max.IGlobal.IGlobalMNFaceElement, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNFaceElement impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNFaceElement(Autodesk.Max.IGlobal.IGlobalMNFaceElement impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMap : Autodesk.Max.IGlobal.IGlobalMNMap, IImplementable {
+		public partial class R__GlobalMNMap : Autodesk.Max.IGlobal.IGlobalMNMap, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMap impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMap(Autodesk.Max.IGlobal.IGlobalMNMap impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMapFace : Autodesk.Max.IGlobal.IGlobalMNMapFace, IImplementable {
+		public partial class R__GlobalMNMapFace : Autodesk.Max.IGlobal.IGlobalMNMapFace, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMapFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMapFace(Autodesk.Max.IGlobal.IGlobalMNMapFace impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMapPreserveData : Autodesk.Max.IGlobal.IGlobalMNMapPreserveData, IImplementable {
+		public partial class R__GlobalMNMapPreserveData : Autodesk.Max.IGlobal.IGlobalMNMapPreserveData, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMapPreserveData impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMapPreserveData(Autodesk.Max.IGlobal.IGlobalMNMapPreserveData impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMesh : Autodesk.Max.IGlobal.IGlobalMNMesh, IImplementable {
+		public partial class R__GlobalMNMesh : Autodesk.Max.IGlobal.IGlobalMNMesh, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMesh impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMesh(Autodesk.Max.IGlobal.IGlobalMNMesh impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMeshBorder : Autodesk.Max.IGlobal.IGlobalMNMeshBorder, IImplementable {
+		public partial class R__GlobalMNMeshBorder : Autodesk.Max.IGlobal.IGlobalMNMeshBorder, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMeshBorder impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMeshBorder(Autodesk.Max.IGlobal.IGlobalMNMeshBorder impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMeshSelectionConverter : Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter, IImplementable {
+		public partial class R__GlobalMNMeshSelectionConverter : Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMeshSelectionConverter(Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNMeshUtilities : Autodesk.Max.IGlobal.IGlobalMNMeshUtilities, IImplementable {
+		public partial class R__GlobalMNMeshUtilities : Autodesk.Max.IGlobal.IGlobalMNMeshUtilities, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNMeshUtilities impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMeshUtilities(Autodesk.Max.IGlobal.IGlobalMNMeshUtilities impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 	
-		public class R__GlobalMNNormalFace : Autodesk.Max.IGlobal.IGlobalMNNormalFace, IImplementable {
+		public partial class R__GlobalMNNormalFace : Autodesk.Max.IGlobal.IGlobalMNNormalFace, IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalMNNormalFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNNormalFace(Autodesk.Max.IGlobal.IGlobalMNNormalFace impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }

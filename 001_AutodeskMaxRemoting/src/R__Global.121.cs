@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         /// thread owned by the synchronization object, and wraps interface results in proxies that
         /// share that object.
         /// </summary>
-        public class R__GlobalMSPluginClassClass : IGlobal.IGlobalMSPluginClassClass, IImplementable
+        public partial class R__GlobalMSPluginClassClass : IGlobal.IGlobalMSPluginClassClass, IImplementable
         {
             IGlobal.IGlobalMSPluginClassClass impl;
             ISynchronizeInvoke sync;
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
         /// A proxy with no forwarded members of its own. It only exposes the implementation and the
         /// synchronization object.
         /// </summary>
-        public class R__GlobalMSRightClickMenu : IGlobal.IGlobalMSRightClickMenu, IImplementable
+        public partial class R__GlobalMSRightClickMenu : IGlobal.IGlobalMSRightClickMenu, IImplementable
         {
             IGlobal.IGlobalMSRightClickMenu impl;
             ISynchronizeInvoke sync;
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This proxy only exposes the implementation and the synchronization object.
         /// </summary>
-        public class R__GlobalMSSelectFilterCallback : IGlobal.IGlobalMSSelectFilterCallback, IImplementable
+        public partial class R__GlobalMSSelectFilterCallback : IGlobal.IGlobalMSSelectFilterCallback, IImplementable
         {
             IGlobal.IGlobalMSSelectFilterCallback impl;
             ISynchronizeInvoke sync;
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// A proxy whose single member, Intern, returns a wrapped value.
         /// </summary>
-        public class R__GlobalMSTime : IGlobal.IGlobalMSTime, IImplementable
+        public partial class R__GlobalMSTime : IGlobal.IGlobalMSTime, IImplementable
         {
             IGlobal.IGlobalMSTime impl;
             ISynchronizeInvoke sync;
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
         /// A proxy whose members return only plain values such as bool and string, so none of its
         /// results are wrapped.
         /// </summary>
-        public class R__GlobalMSZipPackage : IGlobal.IGlobalMSZipPackage, IImplementable
+        public partial class R__GlobalMSZipPackage : IGlobal.IGlobalMSZipPackage, IImplementable
         {
             IGlobal.IGlobalMSZipPackage impl;
             ISynchronizeInvoke sync;
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This proxy only exposes the implementation and the synchronization object.
         /// </summary>
-        public class R__GlobalMSZipPackageFileDropType : IGlobal.IGlobalMSZipPackageFileDropType, IImplementable
+        public partial class R__GlobalMSZipPackageFileDropType : IGlobal.IGlobalMSZipPackageFileDropType, IImplementable
         {
             IGlobal.IGlobalMSZipPackageFileDropType impl;
             ISynchronizeInvoke sync;
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
         /// The key argument of KeyValueProperType arrives as a proxy and must be unwrapped before
         /// it reaches the real object.
         /// </summary>
-        public class R__GlobalMXSDictionaryValue : IGlobal.IGlobalMXSDictionaryValue, IImplementable
+        public partial class R__GlobalMXSDictionaryValue : IGlobal.IGlobalMXSDictionaryValue, IImplementable
         {
             IGlobal.IGlobalMXSDictionaryValue impl;
             ISynchronizeInvoke sync;
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This proxy only exposes the implementation and the synchronization object.
         /// </summary>
-        public class R__GlobalMXSEditor_Interface : IGlobal.IGlobalMXSEditor_Interface, IImplementable
+        public partial class R__GlobalMXSEditor_Interface : IGlobal.IGlobalMXSEditor_Interface, IImplementable
         {
             IGlobal.IGlobalMXSEditor_Interface impl;
             ISynchronizeInvoke sync;
@@ -487,7 +487,7 @@ namespace Autodesk.Max.Remoting
             public bool InvokeRequired => sync.InvokeRequired;
         }
 
-        public class R__GlobalMXSEditor_Interface2 : IGlobal.IGlobalMXSEditor_Interface2, IImplementable
+        public partial class R__GlobalMXSEditor_Interface2 : IGlobal.IGlobalMXSEditor_Interface2, IImplementable
         {
             IGlobal.IGlobalMXSEditor_Interface2 impl;
             ISynchronizeInvoke sync;
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
             public bool InvokeRequired => sync.InvokeRequired;
         }
 
-        public class R__GlobalMXSEditor_Interface3 : IGlobal.IGlobalMXSEditor_Interface3, IImplementable
+        public partial class R__GlobalMXSEditor_Interface3 : IGlobal.IGlobalMXSEditor_Interface3, IImplementable
         {
             IGlobal.IGlobalMXSEditor_Interface3 impl;
             ISynchronizeInvoke sync;
@@ -558,7 +558,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// A proxy that exposes a single wrapped Instance property.
         /// </summary>
-        public class R__GlobalMXSToolTipExtender : IGlobal.IGlobalMXSToolTipExtender, IImplementable
+        public partial class R__GlobalMXSToolTipExtender : IGlobal.IGlobalMXSToolTipExtender, IImplementable
         {
             IGlobal.IGlobalMXSToolTipExtender impl;
             ISynchronizeInvoke sync;
@@ -617,7 +617,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalMXS_Editor_Interface : IGlobal.IGlobalMXS_Editor_Interface, IImplementable
+        public partial class R__GlobalMXS_Editor_Interface : IGlobal.IGlobalMXS_Editor_Interface, IImplementable
         {
             IGlobal.IGlobalMXS_Editor_Interface impl;
             ISynchronizeInvoke sync;
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
         /// Both Create overloads unwrap the tls proxy and wrap the result with the same
         /// synchronization object.
         /// </summary>
-        public class R__GlobalMXS_Exit_ValueLocal_Scope : IGlobal.IGlobalMXS_Exit_ValueLocal_Scope, IImplementable
+        public partial class R__GlobalMXS_Exit_ValueLocal_Scope : IGlobal.IGlobalMXS_Exit_ValueLocal_Scope, IImplementable
         {
             IGlobal.IGlobalMXS_Exit_ValueLocal_Scope impl;
             ISynchronizeInvoke sync;
@@ -753,7 +753,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalMZPExtraction : IGlobal.IGlobalMZPExtraction, IImplementable
+        public partial class R__GlobalMZPExtraction : IGlobal.IGlobalMZPExtraction, IImplementable
         {
             IGlobal.IGlobalMZPExtraction impl;
             ISynchronizeInvoke sync;
@@ -806,7 +806,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Three lookups that return wrapped values, each marshalled separately.
         /// </summary>
-        public class R__GlobalName : IGlobal.IGlobalName, IImplementable
+        public partial class R__GlobalName : IGlobal.IGlobalName, IImplementable
         {
             IGlobal.IGlobalName impl;
             ISynchronizeInvoke sync;

@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalNamedSegSelSetList : IGlobal.IGlobalNamedSegSelSetList, IImplementable
+        public partial class R__GlobalNamedSegSelSetList : IGlobal.IGlobalNamedSegSelSetList, IImplementable
         {
             IGlobal.IGlobalNamedSegSelSetList impl;
             public R__GlobalNamedSegSelSetList(IGlobal.IGlobalNamedSegSelSetList impl, ISynchronizeInvoke sync)
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalNamedVertSelSetList : IGlobal.IGlobalNamedVertSelSetList, IImplementable
+        public partial class R__GlobalNamedVertSelSetList : IGlobal.IGlobalNamedVertSelSetList, IImplementable
         {
             IGlobal.IGlobalNamedVertSelSetList impl;
             public R__GlobalNamedVertSelSetList(IGlobal.IGlobalNamedVertSelSetList impl, ISynchronizeInvoke sync)
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting
         /// This wrapper only forwards the ISynchronizeInvoke members and Implementation; it adds no
         /// creation calls of its own.
         /// </summary>
-        public class R__GlobalNameAccum : IGlobal.IGlobalNameAccum, IImplementable
+        public partial class R__GlobalNameAccum : IGlobal.IGlobalNameAccum, IImplementable
         {
             IGlobal.IGlobalNameAccum impl;
             public R__GlobalNameAccum(IGlobal.IGlobalNameAccum impl, ISynchronizeInvoke sync)
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
         /// This wrapper only forwards the ISynchronizeInvoke members and Implementation; it adds no
         /// creation calls of its own.
         /// </summary>
-        public class R__GlobalNameMaker : IGlobal.IGlobalNameMaker, IImplementable
+        public partial class R__GlobalNameMaker : IGlobal.IGlobalNameMaker, IImplementable
         {
             IGlobal.IGlobalNameMaker impl;
             public R__GlobalNameMaker(IGlobal.IGlobalNameMaker impl, ISynchronizeInvoke sync)
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalNameTab : IGlobal.IGlobalNameTab, IImplementable
+        public partial class R__GlobalNameTab : IGlobal.IGlobalNameTab, IImplementable
         {
             IGlobal.IGlobalNameTab impl;
             public R__GlobalNameTab(IGlobal.IGlobalNameTab impl, ISynchronizeInvoke sync)
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalNaturalLightClassBaseImp : IGlobal.IGlobalNaturalLightClassBaseImp, IImplementable
+        public partial class R__GlobalNaturalLightClassBaseImp : IGlobal.IGlobalNaturalLightClassBaseImp, IImplementable
         {
             IGlobal.IGlobalNaturalLightClassBaseImp impl;
             public R__GlobalNaturalLightClassBaseImp(IGlobal.IGlobalNaturalLightClassBaseImp impl, ISynchronizeInvoke sync)
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
         }
 
 
-        public class R__GlobalNewCollectableLinkedListItem : IGlobal.IGlobalNewCollectableLinkedListItem, IImplementable
+        public partial class R__GlobalNewCollectableLinkedListItem : IGlobal.IGlobalNewCollectableLinkedListItem, IImplementable
         {
             IGlobal.IGlobalNewCollectableLinkedListItem impl;
             public R__GlobalNewCollectableLinkedListItem(IGlobal.IGlobalNewCollectableLinkedListItem impl, ISynchronizeInvoke sync)

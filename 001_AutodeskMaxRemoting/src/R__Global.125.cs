@@ -13,7 +13,6 @@ namespace Autodesk.Max.Remoting
 			/// before Invoke or InvokeRequired is used, or those calls throw
 			/// NullReferenceException.
 			/// </summary>
-			private ISynchronizeInvoke sync;
 			/// <summary>
 			/// Executes the specified delegate on the thread that owns the instance's underlying
 			/// handle.

@@ -9,7 +9,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// Wraps the real factory object and forwards ISynchronizeInvoke calls to the synchronizer it
     /// was built with. It holds no state besides the wrapped object and the synchronizer.
     /// </summary>
-    public class R__GlobalObject : IGlobal.IGlobalObject, IImplementable {
+    public partial class R__GlobalObject : IGlobal.IGlobalObject, IImplementable {
         private IGlobal.IGlobalObject impl;
 
         private ISynchronizeInvoke sync;
@@ -98,7 +98,7 @@ public partial class R__Global : IGlobal, IImplementable {
         }
     }
 
-    public class R__GlobalObjectConverter : IGlobal.IGlobalObjectConverter, IImplementable {
+    public partial class R__GlobalObjectConverter : IGlobal.IGlobalObjectConverter, IImplementable {
         private IGlobal.IGlobalObjectConverter impl;
 
         private ISynchronizeInvoke sync;
@@ -809,7 +809,7 @@ public partial class R__Global : IGlobal, IImplementable {
         }
     }
 
-    public class R__GlobalNUScaleModBoxCMode : IGlobal.IGlobalNUScaleModBoxCMode, IImplementable {
+    public partial class R__GlobalNUScaleModBoxCMode : IGlobal.IGlobalNUScaleModBoxCMode, IImplementable {
         private delegate INUScaleModBoxCMode CreateHandler(IBaseObject o, IIObjParam i);
 
         private IGlobal.IGlobalNUScaleModBoxCMode impl;

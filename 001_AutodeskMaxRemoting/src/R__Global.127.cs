@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for a global factory object. It holds the real factory and the synchronizer of the
         /// thread that owns it.
         /// </summary>
-        public class R__GlobalObjectSet : IGlobalObjectSet, IImplementable
+        public partial class R__GlobalObjectSet : IGlobalObjectSet, IImplementable
         {
             /// <summary>
             /// Neither argument is checked. A null sync fails on the first call that reads
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the object state factory. Every Create overload runs on the owning thread and
         /// wraps its result in RObjectState.
         /// </summary>
-        public class R__GlobalObjectState : IGlobalObjectState, IImplementable
+        public partial class R__GlobalObjectState : IGlobalObjectState, IImplementable
         {
             public R__GlobalObjectState(IGlobalObjectState impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the object wrapper factory. Results are wrapped in RObjectWrapper that shares
         /// this synchronizer.
         /// </summary>
-        public class R__GlobalObjectWrapper : IGlobalObjectWrapper, IImplementable
+        public partial class R__GlobalObjectWrapper : IGlobalObjectWrapper, IImplementable
         {
             public R__GlobalObjectWrapper(IGlobalObjectWrapper impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the light descriptor factory. It needs a node argument, which is unwrapped
         /// before the call.
         /// </summary>
-        public class R__GlobalObjLightDesc : IGlobalObjLightDesc, IImplementable
+        public partial class R__GlobalObjLightDesc : IGlobalObjLightDesc, IImplementable
         {
             public R__GlobalObjLightDesc(IGlobalObjLightDesc impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting
                 return Impl.Create(n != null ? (IINode) (n as IImplementable).Implementation : null);
             }
         }
-        public class R__GlobalOk : IGlobalOk, IImplementable
+        public partial class R__GlobalOk : IGlobalOk, IImplementable
         {
             public R__GlobalOk(IGlobalOk impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy exposing the callback instance held by the SDK.
         /// </summary>
-        public class R__GlobalOneClickCreateCallBack : IGlobalOneClickCreateCallBack, IImplementable
+        public partial class R__GlobalOneClickCreateCallBack : IGlobalOneClickCreateCallBack, IImplementable
         {
             public R__GlobalOneClickCreateCallBack(IGlobalOneClickCreateCallBack impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the font factory. Value arguments pass through unchanged, and only the font
         /// reference is unwrapped.
         /// </summary>
-        public class R__GlobalOpenBezFont : IGlobalOpenBezFont, IImplementable
+        public partial class R__GlobalOpenBezFont : IGlobalOpenBezFont, IImplementable
         {
             public R__GlobalOpenBezFont(IGlobalOpenBezFont impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting
                 return Impl.Create(i, f, h, l != null ? (IBezFont) (l as IImplementable).Implementation : null);
             }
         }
-        public class R__GlobalOpenSubdivParameters : IGlobalOpenSubdivParameters, IImplementable
+        public partial class R__GlobalOpenSubdivParameters : IGlobalOpenSubdivParameters, IImplementable
         {
             public R__GlobalOpenSubdivParameters(IGlobalOpenSubdivParameters impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -476,7 +476,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the operation descriptor factory. There are six overloads, each with its own
         /// handler delegate so that overload resolution picks the matching private target.
         /// </summary>
-        public class R__GlobalOperationDesc : IGlobalOperationDesc, IImplementable
+        public partial class R__GlobalOperationDesc : IGlobalOperationDesc, IImplementable
         {
             public R__GlobalOperationDesc(IGlobalOperationDesc impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -611,7 +611,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the true block factory. Create results are wrapped, while the int results of
         /// the helpers are returned directly.
         /// </summary>
-        public class R__GlobalGartarixTrueBlock : IGlobalGartarixTrueBlock, IImplementable
+        public partial class R__GlobalGartarixTrueBlock : IGlobalGartarixTrueBlock, IImplementable
         {
             public R__GlobalGartarixTrueBlock(IGlobalGartarixTrueBlock impl, System.ComponentModel.ISynchronizeInvoke sync)
             {
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the enumerator factory. Its Create takes the block array by reference.
         /// </summary>
-        public class R__GlobalGartarixTrueBlockEnumerator : IGlobalGartarixTrueBlockEnumerator, IImplementable
+        public partial class R__GlobalGartarixTrueBlockEnumerator : IGlobalGartarixTrueBlockEnumerator, IImplementable
         {
             public R__GlobalGartarixTrueBlockEnumerator(IGlobalGartarixTrueBlockEnumerator impl, System.ComponentModel.ISynchronizeInvoke sync)
             {

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the enumerator factory: unwraps nothing, since its only argument is a raw
         /// pointer.
         /// </summary>
-        public class R__GlobalGartarixTrueEnumerator : IGlobal.IGlobalGartarixTrueEnumerator, IImplementable
+        public partial class R__GlobalGartarixTrueEnumerator : IGlobal.IGlobalGartarixTrueEnumerator, IImplementable
         {
             private IGlobal.IGlobalGartarixTrueEnumerator impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy with no factory methods of its own; it only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalOsnap : IGlobal.IGlobalOsnap, IImplementable
+        public partial class R__GlobalOsnap : IGlobal.IGlobalOsnap, IImplementable
         {
             private IGlobal.IGlobalOsnap impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
         }
-        public class R__GlobalOsnapHit : IGlobal.IGlobalOsnapHit, IImplementable
+        public partial class R__GlobalOsnapHit : IGlobal.IGlobalOsnapHit, IImplementable
         {
             private IGlobal.IGlobalOsnapHit impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
                 return Impl.Create((h != null) ? (IOsnapHit)(h as IImplementable).Implementation : null);
             }
         }
-        public class R__GlobalOsnapMarker : IGlobal.IGlobalOsnapMarker, IImplementable
+        public partial class R__GlobalOsnapMarker : IGlobal.IGlobalOsnapMarker, IImplementable
         {
             private IGlobal.IGlobalOsnapMarker impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy with no factory methods of its own; it only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalOwnerThunk : IGlobal.IGlobalOwnerThunk, IImplementable
+        public partial class R__GlobalOwnerThunk : IGlobal.IGlobalOwnerThunk, IImplementable
         {
             private IGlobal.IGlobalOwnerThunk impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy with no factory methods of its own; it only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalOLEMethod : IGlobal.IGlobalOLEMethod, IImplementable
+        public partial class R__GlobalOLEMethod : IGlobal.IGlobalOLEMethod, IImplementable
         {
             private IGlobal.IGlobalOLEMethod impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
         }
-        public class R__GlobalOLEMethodClass : IGlobal.IGlobalOLEMethodClass, IImplementable
+        public partial class R__GlobalOLEMethodClass : IGlobal.IGlobalOLEMethodClass, IImplementable
         {
             private IGlobal.IGlobalOLEMethodClass impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy with no factory methods of its own; it only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalOLEObject : IGlobal.IGlobalOLEObject, IImplementable
+        public partial class R__GlobalOLEObject : IGlobal.IGlobalOLEObject, IImplementable
         {
             private IGlobal.IGlobalOLEObject impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -532,7 +532,7 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
         }
-        public class R__GlobalOLEObjectClass : IGlobal.IGlobalOLEObjectClass, IImplementable
+        public partial class R__GlobalOLEObjectClass : IGlobal.IGlobalOLEObjectClass, IImplementable
         {
             private IGlobal.IGlobalOLEObjectClass impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
                 return Impl.Create(name);
             }
         }
-        public class R__GlobalOSnapDecorator : IGlobal.IGlobalOSnapDecorator, IImplementable
+        public partial class R__GlobalOSnapDecorator : IGlobal.IGlobalOSnapDecorator, IImplementable
         {
             private IGlobal.IGlobalOSnapDecorator impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy with no factory methods of its own; it only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalOSDModifierInterface : IGlobal.IGlobalOSDModifierInterface, IImplementable
+        public partial class R__GlobalOSDModifierInterface : IGlobal.IGlobalOSDModifierInterface, IImplementable
         {
             private IGlobal.IGlobalOSDModifierInterface impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
         }
-        public class R__GlobalOSModifier : IGlobal.IGlobalOSModifier, IImplementable
+        public partial class R__GlobalOSModifier : IGlobal.IGlobalOSModifier, IImplementable
         {
             private IGlobal.IGlobalOSModifier impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -740,7 +740,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.OSModifier pluggableClass) => Impl.CreateUnmanagedWrapper(pluggableClass);
         }
-        public class R__GlobalParamBlock2PLCB : IGlobal.IGlobalParamBlock2PLCB, IImplementable
+        public partial class R__GlobalParamBlock2PLCB : IGlobal.IGlobalParamBlock2PLCB, IImplementable
         {
             private IGlobal.IGlobalParamBlock2PLCB impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -800,7 +800,7 @@ namespace Autodesk.Max.Remoting
                 return Impl.Create((v != null) ? (IParamVersionDesc)(v as IImplementable).Implementation : null, cnt, (pd != null) ? (IParamBlockDesc2)(pd as IImplementable).Implementation : null, (t != null) ? (IReferenceTarget)(t as IImplementable).Implementation : null, refNum);
             }
         }
-        public class R__GlobalParamBlockDesc : IGlobal.IGlobalParamBlockDesc, IImplementable
+        public partial class R__GlobalParamBlockDesc : IGlobal.IGlobalParamBlockDesc, IImplementable
         {
             private IGlobal.IGlobalParamBlockDesc impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -899,11 +899,6 @@ namespace Autodesk.Max.Remoting
             {
                 get { return sync.InvokeRequired; }
             }
-            /// <summary>
-            /// The params array travels to the owning thread as a single element of the Invoke
-            /// argument array, not spread out.
-            /// </summary>
-            delegate IParamBlockDesc2 CreateHandler(short ID, string int_name, System.IntPtr local_name, IClassDesc2 cd, ParamBlock2Flags flags, params object[] param5);
             public override IParamBlockDesc2 Create(short ID, string int_name, System.IntPtr local_name, IClassDesc2 cd, ParamBlock2Flags flags, params object[] param5)
             {
                 // The argument array holds six entries, the last being the whole param5 array, so

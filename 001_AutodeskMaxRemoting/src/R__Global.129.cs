@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPatchTVert : IGlobal.IGlobalPatchTVert, IImplementable
+    public partial class R__GlobalPatchTVert : IGlobal.IGlobalPatchTVert, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPatchTVert impl;
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPatchVec : IGlobal.IGlobalPatchVec, IImplementable
+    public partial class R__GlobalPatchVec : IGlobal.IGlobalPatchVec, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPatchVec impl;
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPatchVert : IGlobal.IGlobalPatchVert, IImplementable
+    public partial class R__GlobalPatchVert : IGlobal.IGlobalPatchVert, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPatchVert impl;
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPathConfigDropType : IGlobal.IGlobalPathConfigDropType, IImplementable
+    public partial class R__GlobalPathConfigDropType : IGlobal.IGlobalPathConfigDropType, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPathConfigDropType impl;
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPathName : IGlobal.IGlobalPathName, IImplementable
+    public partial class R__GlobalPathName : IGlobal.IGlobalPathName, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPathName impl;
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPerData : IGlobal.IGlobalPerData, IImplementable
+    public partial class R__GlobalPerData : IGlobal.IGlobalPerData, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPerData impl;
@@ -578,7 +578,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickerControl : IGlobal.IGlobalPickerControl, IImplementable
+    public partial class R__GlobalPickerControl : IGlobal.IGlobalPickerControl, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickerControl impl;
@@ -629,7 +629,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickerControlFilter : IGlobal.IGlobalPickerControlFilter, IImplementable
+    public partial class R__GlobalPickerControlFilter : IGlobal.IGlobalPickerControlFilter, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickerControlFilter impl;
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickerControlMode : IGlobal.IGlobalPickerControlMode, IImplementable
+    public partial class R__GlobalPickerControlMode : IGlobal.IGlobalPickerControlMode, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickerControlMode impl;
@@ -731,7 +731,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickAnimatableCallback : IGlobal.IGlobalPickAnimatableCallback, IImplementable
+    public partial class R__GlobalPickAnimatableCallback : IGlobal.IGlobalPickAnimatableCallback, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickAnimatableCallback impl;
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickClassCallback : IGlobal.IGlobalPickClassCallback, IImplementable
+    public partial class R__GlobalPickClassCallback : IGlobal.IGlobalPickClassCallback, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickClassCallback impl;
@@ -833,7 +833,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickCommandMode : IGlobal.IGlobalPickCommandMode, IImplementable
+    public partial class R__GlobalPickCommandMode : IGlobal.IGlobalPickCommandMode, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickCommandMode impl;
@@ -884,7 +884,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickModeCallback : IGlobal.IGlobalPickModeCallback, IImplementable
+    public partial class R__GlobalPickModeCallback : IGlobal.IGlobalPickModeCallback, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickModeCallback impl;
@@ -945,7 +945,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickNodeCallback : IGlobal.IGlobalPickNodeCallback, IImplementable
+    public partial class R__GlobalPickNodeCallback : IGlobal.IGlobalPickNodeCallback, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickNodeCallback impl;
@@ -1006,7 +1006,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPickObjectProc : IGlobal.IGlobalPickObjectProc, IImplementable
+    public partial class R__GlobalPickObjectProc : IGlobal.IGlobalPickObjectProc, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPickObjectProc impl;
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>(internal use only)</summary>
-    public class R__GlobalPipe : IGlobal.IGlobalPipe, IImplementable
+    public partial class R__GlobalPipe : IGlobal.IGlobalPipe, IImplementable
     {
       /// <summary>(internal use only)</summary>
       private IGlobal.IGlobalPipe impl;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global particle-system helper. It has only the invoker plumbing and no system
     /// calls.
     /// </summary>
-    public class R__GlobalIPFSystem : IGlobal.IGlobalIPFSystem, IImplementable
+    public partial class R__GlobalIPFSystem : IGlobal.IGlobalIPFSystem, IImplementable
     {
       private IGlobal.IGlobalIPFSystem impl;
       private ISynchronizeInvoke sync;

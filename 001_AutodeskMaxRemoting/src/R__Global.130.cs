@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper that pairs a native plugin-local thunk factory with the synchronizer used to
         /// reach the application's owning thread. It adds no factory calls of its own.
         /// </summary>
-        public class R__GlobalPluginLocalThunk : IGlobal.IGlobalPluginLocalThunk, IImplementable
+        public partial class R__GlobalPluginLocalThunk : IGlobal.IGlobalPluginLocalThunk, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPluginLocalThunk impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper around the native plugin method factory with the same forwarding and lifetime
         /// rules as the thunk wrapper.
         /// </summary>
-        public class R__GlobalPluginMethod : IGlobal.IGlobalPluginMethod, IImplementable
+        public partial class R__GlobalPluginMethod : IGlobal.IGlobalPluginMethod, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPluginMethod impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper around the native plugin parameter thunk factory. Forwarding and lifetime follow
         /// the same rules as the other factory wrappers.
         /// </summary>
-        public class R__GlobalPluginParamThunk : IGlobal.IGlobalPluginParamThunk, IImplementable
+        public partial class R__GlobalPluginParamThunk : IGlobal.IGlobalPluginParamThunk, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPluginParamThunk impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
         /// then either calls the native factory through the synchronizer or directly. A non-null
         /// result is wrapped in RPoint2 with the same synchronizer.
         /// </summary>
-        public class R__GlobalPoint2 : IGlobal.IGlobalPoint2, IImplementable
+        public partial class R__GlobalPoint2 : IGlobal.IGlobalPoint2, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPoint2 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -559,7 +559,7 @@ namespace Autodesk.Max.Remoting
         /// Marshalling wrapper for the 2D point value factory. Results are wrapped in RPoint2Value
         /// sharing this synchronizer, and a null result stays null.
         /// </summary>
-        public class R__GlobalPoint2Value : IGlobal.IGlobalPoint2Value, IImplementable
+        public partial class R__GlobalPoint2Value : IGlobal.IGlobalPoint2Value, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPoint2Value impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting
         /// Marshalling wrapper for the 3D point factory. It uses the same InvokeRequired dispatch,
         /// null passthrough and RPoint3 wrapping with the shared synchronizer.
         /// </summary>
-        public class R__GlobalPoint3 : IGlobal.IGlobalPoint3, IImplementable
+        public partial class R__GlobalPoint3 : IGlobal.IGlobalPoint3, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPoint3 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the 3D point value factory that exposes only identity and marshalling
         /// members and declares no Create overloads.
         /// </summary>
-        public class R__GlobalPoint3Value : IGlobal.IGlobalPoint3Value, IImplementable
+        public partial class R__GlobalPoint3Value : IGlobal.IGlobalPoint3Value, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPoint3Value impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1062,7 +1062,7 @@ namespace Autodesk.Max.Remoting
         /// Marshalling wrapper for the 4D point factory. It uses the same dispatch, null
         /// passthrough and RPoint4 wrapping as the lower-dimension factories.
         /// </summary>
-        public class R__GlobalPoint4 : IGlobal.IGlobalPoint4, IImplementable
+        public partial class R__GlobalPoint4 : IGlobal.IGlobalPoint4, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPoint4 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1279,7 +1279,7 @@ namespace Autodesk.Max.Remoting
         /// Marshalling wrapper for the 4D point value factory. Results are wrapped in RPoint4Value
         /// sharing this synchronizer.
         /// </summary>
-        public class R__GlobalPoint4Value : IGlobal.IGlobalPoint4Value, IImplementable
+        public partial class R__GlobalPoint4Value : IGlobal.IGlobalPoint4Value, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalPoint4Value impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

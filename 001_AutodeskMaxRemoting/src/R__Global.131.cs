@@ -26,7 +26,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Wraps the PBAccessor factory. Create runs on sync's owning thread and returns a remoting
 	/// wrapper bound to the same sync.
 	/// </summary>
-	public class R__GlobalPBAccessor : Autodesk.Max.IGlobal.IGlobalPBAccessor, Autodesk.Max.IImplementable
+	public partial class R__GlobalPBAccessor : Autodesk.Max.IGlobal.IGlobalPBAccessor, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPBAccessor impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -129,7 +129,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Wraps the PBBitmap factory. Both Create overloads marshal through sync and wrap non-null
 	/// results in RPBBitmap.
 	/// </summary>
-	public class R__GlobalPBBitmap : Autodesk.Max.IGlobal.IGlobalPBBitmap, Autodesk.Max.IImplementable
+	public partial class R__GlobalPBBitmap : Autodesk.Max.IGlobal.IGlobalPBBitmap, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPBBitmap impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -219,7 +219,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// <summary>
 	/// Wraps the PBRescaleParamAccessor factory with the same marshal-then-wrap pattern.
 	/// </summary>
-	public class R__GlobalPBRescaleParamAccessor : Autodesk.Max.IGlobal.IGlobalPBRescaleParamAccessor, Autodesk.Max.IImplementable
+	public partial class R__GlobalPBRescaleParamAccessor : Autodesk.Max.IGlobal.IGlobalPBRescaleParamAccessor, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPBRescaleParamAccessor impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -282,7 +282,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// <summary>
 	/// This exposes only the thread-dispatch plumbing; it defines no factory methods.
 	/// </summary>
-	public class R__GlobalPBValidator : Autodesk.Max.IGlobal.IGlobalPBValidator, Autodesk.Max.IImplementable
+	public partial class R__GlobalPBValidator : Autodesk.Max.IGlobal.IGlobalPBValidator, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPBValidator impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -329,7 +329,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalPFActionStateDesc : Autodesk.Max.IGlobal.IGlobalPFActionStateDesc, Autodesk.Max.IImplementable
+	public partial class R__GlobalPFActionStateDesc : Autodesk.Max.IGlobal.IGlobalPFActionStateDesc, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPFActionStateDesc impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -380,7 +380,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Wraps the PFHitData factory. Both overloads marshal through sync, and node arguments are
 	/// unwrapped on the owning thread.
 	/// </summary>
-	public class R__GlobalPFHitData : Autodesk.Max.IGlobal.IGlobalPFHitData, Autodesk.Max.IImplementable
+	public partial class R__GlobalPFHitData : Autodesk.Max.IGlobal.IGlobalPFHitData, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPFHitData impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -456,7 +456,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		private delegate Autodesk.Max.IPFHitData CreateHandler();
 		private delegate Autodesk.Max.IPFHitData CreateHandler_( Autodesk.Max.IINode @pgroup, Autodesk.Max.IINode @alist );
 	}
-	public class R__GlobalPFSimpleAction : Autodesk.Max.IGlobal.IGlobalPFSimpleAction, Autodesk.Max.IImplementable
+	public partial class R__GlobalPFSimpleAction : Autodesk.Max.IGlobal.IGlobalPFSimpleAction, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPFSimpleAction impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -503,7 +503,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalPFSimpleActionState : Autodesk.Max.IGlobal.IGlobalPFSimpleActionState, Autodesk.Max.IImplementable
+	public partial class R__GlobalPFSimpleActionState : Autodesk.Max.IGlobal.IGlobalPFSimpleActionState, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPFSimpleActionState impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -550,7 +550,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalPFSimpleOperator : Autodesk.Max.IGlobal.IGlobalPFSimpleOperator, Autodesk.Max.IImplementable
+	public partial class R__GlobalPFSimpleOperator : Autodesk.Max.IGlobal.IGlobalPFSimpleOperator, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPFSimpleOperator impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -597,7 +597,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalPFSimpleTest : Autodesk.Max.IGlobal.IGlobalPFSimpleTest, Autodesk.Max.IImplementable
+	public partial class R__GlobalPFSimpleTest : Autodesk.Max.IGlobal.IGlobalPFSimpleTest, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPFSimpleTest impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -644,7 +644,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalPOModRecord : Autodesk.Max.IGlobal.IGlobalPOModRecord, Autodesk.Max.IImplementable
+	public partial class R__GlobalPOModRecord : Autodesk.Max.IGlobal.IGlobalPOModRecord, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPOModRecord impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -691,7 +691,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalPOPickPatchAttach : Autodesk.Max.IGlobal.IGlobalPOPickPatchAttach, Autodesk.Max.IImplementable
+	public partial class R__GlobalPOPickPatchAttach : Autodesk.Max.IGlobal.IGlobalPOPickPatchAttach, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPOPickPatchAttach impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -742,7 +742,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Wraps the PRVertex factory. Create marshals through sync and wraps a non-null result in
 	/// RPRVertex.
 	/// </summary>
-	public class R__GlobalPRVertex : Autodesk.Max.IGlobal.IGlobalPRVertex, Autodesk.Max.IImplementable
+	public partial class R__GlobalPRVertex : Autodesk.Max.IGlobal.IGlobalPRVertex, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPRVertex impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -802,7 +802,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		}
 		private delegate Autodesk.Max.IPRVertex CreateHandler();
 	}
-	public class R__GlobalPStamp : Autodesk.Max.IGlobal.IGlobalPStamp, Autodesk.Max.IImplementable
+	public partial class R__GlobalPStamp : Autodesk.Max.IGlobal.IGlobalPStamp, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalPStamp impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -849,7 +849,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			}
 		}
 	}
-	public class R__GlobalQuantizer : Autodesk.Max.IGlobal.IGlobalQuantizer, Autodesk.Max.IImplementable
+	public partial class R__GlobalQuantizer : Autodesk.Max.IGlobal.IGlobalQuantizer, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalQuantizer impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -900,7 +900,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Wraps the Quat factory. Every overload marshals through sync when needed and returns an
 	/// RQuat bound to the same sync, or null.
 	/// </summary>
-	public class R__GlobalQuat : Autodesk.Max.IGlobal.IGlobalQuat, Autodesk.Max.IImplementable
+	public partial class R__GlobalQuat : Autodesk.Max.IGlobal.IGlobalQuat, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalQuat impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;

@@ -136,7 +136,7 @@ public partial class R__GlobalQuatValue : IGlobal.IGlobalQuatValue, IImplementab
 /// This wrapper around the radiosity-effect factory holds the real factory and the synchronizer
 /// used to reach its thread.
 /// </summary>
-public class R__GlobalRadiosityEffect : IGlobal.IGlobalRadiosityEffect, IImplementable
+public partial class R__GlobalRadiosityEffect : IGlobal.IGlobalRadiosityEffect, IImplementable
 {
     
     private IGlobal.IGlobalRadiosityEffect impl;
@@ -215,7 +215,7 @@ public class R__GlobalRadiosityEffect : IGlobal.IGlobalRadiosityEffect, IImpleme
 /// This wrapper only forwards identity and thread-switching members and exposes no factory calls of
 /// its own.
 /// </summary>
-public class R__GlobalRadiosityInterface : IGlobal.IGlobalRadiosityInterface, IImplementable
+public partial class R__GlobalRadiosityInterface : IGlobal.IGlobalRadiosityInterface, IImplementable
 {
     
     private IGlobal.IGlobalRadiosityInterface impl;
@@ -273,7 +273,7 @@ public class R__GlobalRadiosityInterface : IGlobal.IGlobalRadiosityInterface, II
 /// <summary>
 /// This is the same forwarding-only shape as the radiosity interface wrapper.
 /// </summary>
-public class R__GlobalRadiosityMesh : IGlobal.IGlobalRadiosityMesh, IImplementable
+public partial class R__GlobalRadiosityMesh : IGlobal.IGlobalRadiosityMesh, IImplementable
 {
     
     private IGlobal.IGlobalRadiosityMesh impl;
@@ -331,7 +331,7 @@ public class R__GlobalRadiosityMesh : IGlobal.IGlobalRadiosityMesh, IImplementab
 /// <summary>
 /// This is also forwarding-only: it holds impl and the synchronizer and adds no creation calls.
 /// </summary>
-public class R__GlobalRadioControl : IGlobal.IGlobalRadioControl, IImplementable
+public partial class R__GlobalRadioControl : IGlobal.IGlobalRadioControl, IImplementable
 {
     
     private IGlobal.IGlobalRadioControl impl;
@@ -389,7 +389,7 @@ public class R__GlobalRadioControl : IGlobal.IGlobalRadioControl, IImplementable
 /// <summary>
 /// Random objects made here are wrapped so that their later use is marshalled to the same thread.
 /// </summary>
-public class R__GlobalRandom : IGlobal.IGlobalRandom, IImplementable
+public partial class R__GlobalRandom : IGlobal.IGlobalRandom, IImplementable
 {
     
     private IGlobal.IGlobalRandom impl;
@@ -473,7 +473,7 @@ public class R__GlobalRandom : IGlobal.IGlobalRandom, IImplementable
         }
     }
 }
-public class R__GlobalRandGenerator : IGlobal.IGlobalRandGenerator, IImplementable
+public partial class R__GlobalRandGenerator : IGlobal.IGlobalRandGenerator, IImplementable
 {
     
     private IGlobal.IGlobalRandGenerator impl;
@@ -554,7 +554,7 @@ public class R__GlobalRandGenerator : IGlobal.IGlobalRandGenerator, IImplementab
         }
     }
 }
-public class R__GlobalRandObjLinker : IGlobal.IGlobalRandObjLinker, IImplementable
+public partial class R__GlobalRandObjLinker : IGlobal.IGlobalRandObjLinker, IImplementable
 {
     
     private IGlobal.IGlobalRandObjLinker impl;
@@ -626,7 +626,7 @@ public class R__GlobalRandObjLinker : IGlobal.IGlobalRandObjLinker, IImplementab
       return Impl.Create();
     }
 }
-public class R__GlobalRay : IGlobal.IGlobalRay, IImplementable
+public partial class R__GlobalRay : IGlobal.IGlobalRay, IImplementable
 {
     
     private IGlobal.IGlobalRay impl;
@@ -717,7 +717,7 @@ public class R__GlobalRay : IGlobal.IGlobalRay, IImplementable
       return Impl.Create(p_p != null ? ((IPoint3) (p_p as IImplementable).Implementation) : null, p_dir != null ? ((IPoint3) (p_dir as IImplementable).Implementation) : null);
     }
 }
-public class R__GlobalRayValue : IGlobal.IGlobalRayValue, IImplementable
+public partial class R__GlobalRayValue : IGlobal.IGlobalRayValue, IImplementable
 {
     
     private IGlobal.IGlobalRayValue impl;
@@ -806,7 +806,7 @@ public class R__GlobalRayValue : IGlobal.IGlobalRayValue, IImplementable
       return Impl.Create(init_ray != null ? ((IRay) (init_ray as IImplementable).Implementation) : null);
     }
 }
-public class R__GlobalReadonlyTextFileStream : IGlobal.IGlobalReadonlyTextFileStream, IImplementable
+public partial class R__GlobalReadonlyTextFileStream : IGlobal.IGlobalReadonlyTextFileStream, IImplementable
 {
     
     private IGlobal.IGlobalReadonlyTextFileStream impl;
@@ -877,7 +877,7 @@ public class R__GlobalReadonlyTextFileStream : IGlobal.IGlobalReadonlyTextFileSt
       return Impl.Create();
     }
 }
-public class R__GlobalReadonlyTextFileStreamClass : IGlobal.IGlobalReadonlyTextFileStreamClass, IImplementable
+public partial class R__GlobalReadonlyTextFileStreamClass : IGlobal.IGlobalReadonlyTextFileStreamClass, IImplementable
 {
     
     private IGlobal.IGlobalReadonlyTextFileStreamClass impl;
@@ -1010,7 +1010,7 @@ public class R__GlobalReadOnlyThunk : IGlobal.IGlobalReadOnlyThunk, IImplementab
 /// <summary>
 /// The map-size interface wrapper is forwarding-only in the same way.
 /// </summary>
-public class R__GlobalRealWorldMapSizeInterface : IGlobal.IGlobalRealWorldMapSizeInterface, IImplementable
+public partial class R__GlobalRealWorldMapSizeInterface : IGlobal.IGlobalRealWorldMapSizeInterface, IImplementable
 {
     
     private IGlobal.IGlobalRealWorldMapSizeInterface impl;
@@ -1142,7 +1142,7 @@ public class R__GlobalRealWorldScaleRecord : IGlobal.IGlobalRealWorldScaleRecord
       return Impl.Create<T>(pObj, oldState);
     }
 }
-public class R__GlobalRedrawViewsCallback : IGlobal.IGlobalRedrawViewsCallback, IImplementable
+public partial class R__GlobalRedrawViewsCallback : IGlobal.IGlobalRedrawViewsCallback, IImplementable
 {
     
     private IGlobal.IGlobalRedrawViewsCallback impl;

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the reference save manager factory. Its nested hook factories and the hooks they
 		/// create share this instance's synchronizer.
 		/// </summary>
-		public class R__GlobalReferenceSaveManager : IGlobal.IGlobalReferenceSaveManager, IImplementable
+		public partial class R__GlobalReferenceSaveManager : IGlobal.IGlobalReferenceSaveManager, IImplementable
 		{
 			/// <summary>
 			/// impl is the object every call is forwarded to, and sync decides which thread runs
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 			/// Wraps the post-save factory. Create marshals to the owning thread when required and
 			/// wraps the resulting hook.
 			/// </summary>
-			public class R__GlobalPostSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave, IImplementable
+			public partial class R__GlobalPostSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave, IImplementable
 			{
 				private IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave impl;
 				private ISynchronizeInvoke sync;
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
 			/// Wraps the pre-save factory. It has the same structure and threading rules as
 			/// R__GlobalPostSave.
 			/// </summary>
-			public class R__GlobalPreSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave, IImplementable
+			public partial class R__GlobalPreSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave, IImplementable
 			{
 				private IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave impl;
 				private ISynchronizeInvoke sync;
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalReferenceTarget : IGlobal.IGlobalReferenceTarget, IImplementable
+		public partial class R__GlobalReferenceTarget : IGlobal.IGlobalReferenceTarget, IImplementable
 		{
 			private IGlobal.IGlobalReferenceTarget impl;
 			private ISynchronizeInvoke sync;
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalRefEnumProc : IGlobal.IGlobalRefEnumProc, IImplementable
+		public partial class R__GlobalRefEnumProc : IGlobal.IGlobalRefEnumProc, IImplementable
 		{
 			private IGlobal.IGlobalRefEnumProc impl;
 			private ISynchronizeInvoke sync;
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the RefTarget factory, which has three Create overloads. Each overload marshals,
 		/// unwraps its arguments and wraps its result the same way.
 		/// </summary>
-		public class R__GlobalRefTarget : IGlobal.IGlobalRefTarget, IImplementable
+		public partial class R__GlobalRefTarget : IGlobal.IGlobalRefTarget, IImplementable
 		{
 			private IGlobal.IGlobalRefTarget impl;
 			private ISynchronizeInvoke sync;
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
 			private delegate IRefTarget CreateHandler__(IRefTarget refTarget);
 		}
 
-		public class R__GlobalRefTargMonitorRefMaker : IGlobal.IGlobalRefTargMonitorRefMaker, IImplementable
+		public partial class R__GlobalRefTargMonitorRefMaker : IGlobal.IGlobalRefTargMonitorRefMaker, IImplementable
 		{
 			private IGlobal.IGlobalRefTargMonitorRefMaker impl;
 			private ISynchronizeInvoke sync;
@@ -516,7 +516,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
 
-		public class R__GlobalRemapDir : IGlobal.IGlobalRemapDir, IImplementable
+		public partial class R__GlobalRemapDir : IGlobal.IGlobalRemapDir, IImplementable
 		{
 			private IGlobal.IGlobalRemapDir impl;
 			private ISynchronizeInvoke sync;
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
 
-		public class R__GlobalRenderer : IGlobal.IGlobalRenderer, IImplementable
+		public partial class R__GlobalRenderer : IGlobal.IGlobalRenderer, IImplementable
 		{
 			private IGlobal.IGlobalRenderer impl;
 			private ISynchronizeInvoke sync;
@@ -578,13 +578,13 @@ namespace Autodesk.Max.Remoting
 			/// This forwards directly to the underlying factory on the caller's thread, with no
 			/// marshalling.
 			/// </summary>
-			public override void CreateUnmanagedWrapper (Renderer pluggableClass)
+			public override void CreateUnmanagedWrapper (Autodesk.Max.Plugins.Renderer pluggableClass)
 			{
 				Impl.CreateUnmanagedWrapper (pluggableClass);
 			}
 		}
 
-		public class R__GlobalRenderData : IGlobal.IGlobalRenderData, IImplementable
+		public partial class R__GlobalRenderData : IGlobal.IGlobalRenderData, IImplementable
 		{
 			private IGlobal.IGlobalRenderData impl;
 			private ISynchronizeInvoke sync;
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
 
-		public class R__GlobalRenderGlobalContext : IGlobal.IGlobalRenderGlobalContext, IImplementable
+		public partial class R__GlobalRenderGlobalContext : IGlobal.IGlobalRenderGlobalContext, IImplementable
 		{
 			private IGlobal.IGlobalRenderGlobalContext impl;
 			private ISynchronizeInvoke sync;
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting
 			private delegate IRenderGlobalContext CreateHandler();
 		}
 
-		public class R__GlobalRenderInfo : IGlobal.IGlobalRenderInfo, IImplementable
+		public partial class R__GlobalRenderInfo : IGlobal.IGlobalRenderInfo, IImplementable
 		{
 			private IGlobal.IGlobalRenderInfo impl;
 			private ISynchronizeInvoke sync;
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
 
-		public class R__GlobalRenderInstance : IGlobal.IGlobalRenderInstance, IImplementable
+		public partial class R__GlobalRenderInstance : IGlobal.IGlobalRenderInstance, IImplementable
 		{
 			private IGlobal.IGlobalRenderInstance impl;
 			private ISynchronizeInvoke sync;
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
 
-		public class R__GlobalRenderMapsContext : IGlobal.IGlobalRenderMapsContext, IImplementable
+		public partial class R__GlobalRenderMapsContext : IGlobal.IGlobalRenderMapsContext, IImplementable
 		{
 			private IGlobal.IGlobalRenderMapsContext impl;
 			private ISynchronizeInvoke sync;
@@ -752,7 +752,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
 
-		public class R__GlobalRenderPresetsContext : IGlobal.IGlobalRenderPresetsContext, IImplementable
+		public partial class R__GlobalRenderPresetsContext : IGlobal.IGlobalRenderPresetsContext, IImplementable
 		{
 			private IGlobal.IGlobalRenderPresetsContext impl;
 			private ISynchronizeInvoke sync;

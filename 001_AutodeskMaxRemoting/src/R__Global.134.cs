@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the IGlobalRendParams factory. Create runs on the thread owning sync and hands back an
     /// RRendParams that shares sync.
     /// </summary>
-    public class R__GlobalRendParams : IGlobal.IGlobalRendParams, IImplementable {
+    public partial class R__GlobalRendParams : IGlobal.IGlobalRendParams, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRendParams impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -100,7 +100,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Holds impl and sync and offers only the synchronizer members; it declares no factory call.
     /// </summary>
-    public class R__GlobalRendParamDlg : IGlobal.IGlobalRendParamDlg, IImplementable {
+    public partial class R__GlobalRendParamDlg : IGlobal.IGlobalRendParamDlg, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRendParamDlg impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -121,7 +121,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; the synchronizer members forward to sync.
     /// </summary>
-    public class R__GlobalRendPickProc : IGlobal.IGlobalRendPickProc, IImplementable {
+    public partial class R__GlobalRendPickProc : IGlobal.IGlobalRendPickProc, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRendPickProc impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -142,7 +142,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Carries a single forwarded call, CreateUnmanagedWrapper, which runs on the caller's thread.
     /// </summary>
-    public class R__GlobalRendProgressCallback : IGlobal.IGlobalRendProgressCallback, IImplementable {
+    public partial class R__GlobalRendProgressCallback : IGlobal.IGlobalRendProgressCallback, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRendProgressCallback impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -174,7 +174,7 @@ if(__retVal == null) return null;
     /// Wraps the IResourceMakerCallback factory. Create marshals when needed and wraps its result
     /// in RResourceMakerCallback with the same sync.
     /// </summary>
-    public class R__GlobalResourceMakerCallback : IGlobal.IGlobalResourceMakerCallback, IImplementable {
+    public partial class R__GlobalResourceMakerCallback : IGlobal.IGlobalResourceMakerCallback, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalResourceMakerCallback impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -211,7 +211,7 @@ if(__retVal == null) return null;
     /// Forwards CreateUnmanagedWrapper directly; the synchronizer members are still available to
     /// callers who need to marshal themselves.
     /// </summary>
-    public class R__GlobalRestoreObj : IGlobal.IGlobalRestoreObj, IImplementable {
+    public partial class R__GlobalRestoreObj : IGlobal.IGlobalRestoreObj, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRestoreObj impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -242,7 +242,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; Implementation exposes the innermost object of impl.
     /// </summary>
-    public class R__GlobalRightClickMenu : IGlobal.IGlobalRightClickMenu, IImplementable {
+    public partial class R__GlobalRightClickMenu : IGlobal.IGlobalRightClickMenu, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRightClickMenu impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -263,7 +263,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Wraps the IRightClickMenuManager factory in the same marshal-then-wrap way.
     /// </summary>
-    public class R__GlobalRightClickMenuManager : IGlobal.IGlobalRightClickMenuManager, IImplementable {
+    public partial class R__GlobalRightClickMenuManager : IGlobal.IGlobalRightClickMenuManager, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRightClickMenuManager impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -299,7 +299,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; Dispose leaves impl untouched.
     /// </summary>
-    public class R__GlobalRollout : IGlobal.IGlobalRollout, IImplementable {
+    public partial class R__GlobalRollout : IGlobal.IGlobalRollout, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRollout impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -320,7 +320,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; callers marshal through the forwarded synchronizer members.
     /// </summary>
-    public class R__GlobalRolloutChangeCallback : IGlobal.IGlobalRolloutChangeCallback, IImplementable {
+    public partial class R__GlobalRolloutChangeCallback : IGlobal.IGlobalRolloutChangeCallback, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRolloutChangeCallback impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -341,7 +341,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call, and impl is reachable inside the assembly through Impl.
     /// </summary>
-    public class R__GlobalRolloutControl : IGlobal.IGlobalRolloutControl, IImplementable {
+    public partial class R__GlobalRolloutControl : IGlobal.IGlobalRolloutControl, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRolloutControl impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -362,7 +362,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; the synchronizer members forward to sync.
     /// </summary>
-    public class R__GlobalRolloutControlThunk : IGlobal.IGlobalRolloutControlThunk, IImplementable {
+    public partial class R__GlobalRolloutControlThunk : IGlobal.IGlobalRolloutControlThunk, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRolloutControlThunk impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -383,7 +383,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; the synchronizer members forward to sync.
     /// </summary>
-    public class R__GlobalRolloutFloater : IGlobal.IGlobalRolloutFloater, IImplementable {
+    public partial class R__GlobalRolloutFloater : IGlobal.IGlobalRolloutFloater, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRolloutFloater impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -404,7 +404,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Has no factory call; the synchronizer members forward to sync.
     /// </summary>
-    public class R__GlobalRolloutLocalThunk : IGlobal.IGlobalRolloutLocalThunk, IImplementable {
+    public partial class R__GlobalRolloutLocalThunk : IGlobal.IGlobalRolloutLocalThunk, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRolloutLocalThunk impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -426,7 +426,7 @@ if(__retVal == null) return null;
     /// Wraps a two-argument factory. The arguments are unwrapped to their underlying objects before
     /// the real Create sees them.
     /// </summary>
-    public class R__GlobalRotateCtrlApparatus : IGlobal.IGlobalRotateCtrlApparatus, IImplementable {
+    public partial class R__GlobalRotateCtrlApparatus : IGlobal.IGlobalRotateCtrlApparatus, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRotateCtrlApparatus impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -474,7 +474,7 @@ if(__retVal == null) return null;
     /// Follows the same argument handling as RotateCtrlApparatus: order c, i, with each argument
     /// unwrapped on the owning thread.
     /// </summary>
-    public class R__GlobalRotateCtrlApparatusCMode : IGlobal.IGlobalRotateCtrlApparatusCMode, IImplementable {
+    public partial class R__GlobalRotateCtrlApparatusCMode : IGlobal.IGlobalRotateCtrlApparatusCMode, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRotateCtrlApparatusCMode impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -512,7 +512,7 @@ if(__retVal == null) return null;
     /// Takes a base object instead of a control. Otherwise the marshalling and unwrapping are the
     /// same as in the other two-argument factories.
     /// </summary>
-    public class R__GlobalRotateModBox : IGlobal.IGlobalRotateModBox, IImplementable {
+    public partial class R__GlobalRotateModBox : IGlobal.IGlobalRotateModBox, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRotateModBox impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -551,7 +551,7 @@ if(__retVal == null) return null;
     /// <summary>
     /// Follows the same shape as RotateModBox, with the result wrapped in RRotateModBoxCMode.
     /// </summary>
-    public class R__GlobalRotateModBoxCMode : IGlobal.IGlobalRotateModBoxCMode, IImplementable {
+    public partial class R__GlobalRotateModBoxCMode : IGlobal.IGlobalRotateModBoxCMode, IImplementable {
       #region IImplementable Implementation
       private IGlobal.IGlobalRotateModBoxCMode impl;
       private System.ComponentModel.ISynchronizeInvoke sync;

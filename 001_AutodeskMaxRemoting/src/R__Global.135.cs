@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RotationValue
 		//------------------------------------------
-		public class R__GlobalRotationValue : IGlobal.IGlobalRotationValue, IImplementable {
+		public partial class R__GlobalRotationValue : IGlobal.IGlobalRotationValue, IImplementable {
 			IGlobal.IGlobalRotationValue impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRotationValue(IGlobal.IGlobalRotationValue impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RuntimeError
 		//------------------------------------------
-		public class R__GlobalRuntimeError : IGlobal.IGlobalRuntimeError, IImplementable {
+		public partial class R__GlobalRuntimeError : IGlobal.IGlobalRuntimeError, IImplementable {
 			IGlobal.IGlobalRuntimeError impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRuntimeError(IGlobal.IGlobalRuntimeError impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RCMenu
 		//------------------------------------------
-		public class R__GlobalRCMenu : IGlobal.IGlobalRCMenu, IImplementable {
+		public partial class R__GlobalRCMenu : IGlobal.IGlobalRCMenu, IImplementable {
 			IGlobal.IGlobalRCMenu impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRCMenu(IGlobal.IGlobalRCMenu impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RCMenuItemThunk
 		//------------------------------------------
-		public class R__GlobalRCMenuItemThunk : IGlobal.IGlobalRCMenuItemThunk, IImplementable {
+		public partial class R__GlobalRCMenuItemThunk : IGlobal.IGlobalRCMenuItemThunk, IImplementable {
 			IGlobal.IGlobalRCMenuItemThunk impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRCMenuItemThunk(IGlobal.IGlobalRCMenuItemThunk impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RCMenuLocalThunk
 		//------------------------------------------
-		public class R__GlobalRCMenuLocalThunk : IGlobal.IGlobalRCMenuLocalThunk, IImplementable {
+		public partial class R__GlobalRCMenuLocalThunk : IGlobal.IGlobalRCMenuLocalThunk, IImplementable {
 			IGlobal.IGlobalRCMenuLocalThunk impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRCMenuLocalThunk(IGlobal.IGlobalRCMenuLocalThunk impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RCMData
 		//------------------------------------------
-		public class R__GlobalRCMData : IGlobal.IGlobalRCMData, IImplementable {
+		public partial class R__GlobalRCMData : IGlobal.IGlobalRCMData, IImplementable {
 			IGlobal.IGlobalRCMData impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRCMData(IGlobal.IGlobalRCMData impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RNormal
 		//------------------------------------------
-		public class R__GlobalRNormal : IGlobal.IGlobalRNormal, IImplementable {
+		public partial class R__GlobalRNormal : IGlobal.IGlobalRNormal, IImplementable {
 			IGlobal.IGlobalRNormal impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRNormal(IGlobal.IGlobalRNormal impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate RVertex
 		//------------------------------------------
-		public class R__GlobalRVertex : IGlobal.IGlobalRVertex, IImplementable {
+		public partial class R__GlobalRVertex : IGlobal.IGlobalRVertex, IImplementable {
 			IGlobal.IGlobalRVertex impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalRVertex(IGlobal.IGlobalRVertex impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate SafeArrayWrapper
 		//------------------------------------------
-		public class R__GlobalSafeArrayWrapper : IGlobal.IGlobalSafeArrayWrapper, IImplementable {
+		public partial class R__GlobalSafeArrayWrapper : IGlobal.IGlobalSafeArrayWrapper, IImplementable {
 			IGlobal.IGlobalSafeArrayWrapper impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalSafeArrayWrapper(IGlobal.IGlobalSafeArrayWrapper impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate Sampler
 		//------------------------------------------
-		public class R__GlobalSampler : IGlobal.IGlobalSampler, IImplementable {
+		public partial class R__GlobalSampler : IGlobal.IGlobalSampler, IImplementable {
 			IGlobal.IGlobalSampler impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalSampler(IGlobal.IGlobalSampler impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate SamplingCallback
 		//------------------------------------------
-		public class R__GlobalSamplingCallback : IGlobal.IGlobalSamplingCallback, IImplementable {
+		public partial class R__GlobalSamplingCallback : IGlobal.IGlobalSamplingCallback, IImplementable {
 			IGlobal.IGlobalSamplingCallback impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalSamplingCallback(IGlobal.IGlobalSamplingCallback impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate SaveEnumProc
 		//------------------------------------------
-		public class R__GlobalSaveEnumProc : IGlobal.IGlobalSaveEnumProc, IImplementable {
+		public partial class R__GlobalSaveEnumProc : IGlobal.IGlobalSaveEnumProc, IImplementable {
 			IGlobal.IGlobalSaveEnumProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalSaveEnumProc(IGlobal.IGlobalSaveEnumProc impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting {
 		//------------------------------------------
 		// delegate ScaleCtrlApparatus
 		//------------------------------------------
-		public class R__GlobalScaleCtrlApparatus : IGlobal.IGlobalScaleCtrlApparatus, IImplementable {
+		public partial class R__GlobalScaleCtrlApparatus : IGlobal.IGlobalScaleCtrlApparatus, IImplementable {
 			IGlobal.IGlobalScaleCtrlApparatus impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalScaleCtrlApparatus(IGlobal.IGlobalScaleCtrlApparatus impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the factory for temporary value arrays. Both Create overloads run on the
         /// synchronising thread and wrap their result with the same synchroniser.
         /// </summary>
-        public class R__GlobalScopedValueTempArray : IGlobal.IGlobalScopedValueTempArray, IImplementable
+        public partial class R__GlobalScopedValueTempArray : IGlobal.IGlobalScopedValueTempArray, IImplementable
         {
             private IGlobal.IGlobalScopedValueTempArray impl;
             private ISynchronizeInvoke sync;
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the script factory. Creation takes no arguments, so nothing needs unwrapping
         /// before the call.
         /// </summary>
-        public class R__GlobalScript : IGlobal.IGlobalScript, IImplementable
+        public partial class R__GlobalScript : IGlobal.IGlobalScript, IImplementable
         {
             private IGlobal.IGlobalScript impl;
             private ISynchronizeInvoke sync;
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the script editor factory. Creation is marshalled to the synchronising thread like
         /// the other factories.
         /// </summary>
-        public class R__GlobalScriptEditor : IGlobal.IGlobalScriptEditor, IImplementable
+        public partial class R__GlobalScriptEditor : IGlobal.IGlobalScriptEditor, IImplementable
         {
             private IGlobal.IGlobalScriptEditor impl;
             private ISynchronizeInvoke sync;
@@ -319,7 +319,7 @@ namespace Autodesk.Max.Remoting
         /// Exposes only synchronisation and access to the implementation. The wrapper adds no
         /// factory members of its own.
         /// </summary>
-        public class R__GlobalScriptFileDropType : IGlobal.IGlobalScriptFileDropType, IImplementable
+        public partial class R__GlobalScriptFileDropType : IGlobal.IGlobalScriptFileDropType, IImplementable
         {
             private IGlobal.IGlobalScriptFileDropType impl;
             private ISynchronizeInvoke sync;
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the script item factory. Creation takes no arguments and is marshalled when
         /// needed.
         /// </summary>
-        public class R__GlobalScriptItem : IGlobal.IGlobalScriptItem, IImplementable
+        public partial class R__GlobalScriptItem : IGlobal.IGlobalScriptItem, IImplementable
         {
             private IGlobal.IGlobalScriptItem impl;
             private ISynchronizeInvoke sync;
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the selection iterator factory. Each new iterator shares this wrapper's
         /// synchroniser.
         /// </summary>
-        public class R__GlobalSelectionIterator : IGlobal.IGlobalSelectionIterator, IImplementable
+        public partial class R__GlobalSelectionIterator : IGlobal.IGlobalSelectionIterator, IImplementable
         {
             private IGlobal.IGlobalSelectionIterator impl;
             private ISynchronizeInvoke sync;
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Forwards only synchronisation and the implementation. It has no factory members.
         /// </summary>
-        public class R__GlobalSelectionProcessor : IGlobal.IGlobalSelectionProcessor, IImplementable
+        public partial class R__GlobalSelectionProcessor : IGlobal.IGlobalSelectionProcessor, IImplementable
         {
             private IGlobal.IGlobalSelectionProcessor impl;
             private ISynchronizeInvoke sync;
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the factory for select-control apparatus objects. Both the control and the object
         /// parameter are unwrapped on the synchronising thread before creation.
         /// </summary>
-        public class R__GlobalSelectCtrlApparatus : IGlobal.IGlobalSelectCtrlApparatus, IImplementable
+        public partial class R__GlobalSelectCtrlApparatus : IGlobal.IGlobalSelectCtrlApparatus, IImplementable
         {
             private IGlobal.IGlobalSelectCtrlApparatus impl;
             private ISynchronizeInvoke sync;
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Remoting
         /// Same pattern as the apparatus factory above. It takes the same two arguments and unwraps
         /// them the same way.
         /// </summary>
-        public class R__GlobalSelectCtrlApparatusCMode : IGlobal.IGlobalSelectCtrlApparatusCMode, IImplementable
+        public partial class R__GlobalSelectCtrlApparatusCMode : IGlobal.IGlobalSelectCtrlApparatusCMode, IImplementable
         {
             private IGlobal.IGlobalSelectCtrlApparatusCMode impl;
             private ISynchronizeInvoke sync;
@@ -671,7 +671,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Forwards wrapper creation for a pluggable filter callback.
         /// </summary>
-        public class R__GlobalSelectFilterCallback : IGlobal.IGlobalSelectFilterCallback, IImplementable
+        public partial class R__GlobalSelectFilterCallback : IGlobal.IGlobalSelectFilterCallback, IImplementable
         {
             private IGlobal.IGlobalSelectFilterCallback impl;
             private ISynchronizeInvoke sync;
@@ -731,7 +731,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the select-mod-box factory. The base object and the parameter object are unwrapped
         /// before creation.
         /// </summary>
-        public class R__GlobalSelectModBox : IGlobal.IGlobalSelectModBox, IImplementable
+        public partial class R__GlobalSelectModBox : IGlobal.IGlobalSelectModBox, IImplementable
         {
             private IGlobal.IGlobalSelectModBox impl;
             private ISynchronizeInvoke sync;
@@ -797,7 +797,7 @@ namespace Autodesk.Max.Remoting
         /// Command-mode variant of the mod-box factory. It takes the same arguments and unwraps
         /// them the same way.
         /// </summary>
-        public class R__GlobalSelectModBoxCMode : IGlobal.IGlobalSelectModBoxCMode, IImplementable
+        public partial class R__GlobalSelectModBoxCMode : IGlobal.IGlobalSelectModBoxCMode, IImplementable
         {
             private IGlobal.IGlobalSelectModBoxCMode impl;
             private ISynchronizeInvoke sync;
@@ -860,7 +860,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Carries only the synchroniser and the implementation. It adds no members of its own.
         /// </summary>
-        public class R__GlobalSet : IGlobal.IGlobalSet, IImplementable
+        public partial class R__GlobalSet : IGlobal.IGlobalSet, IImplementable
         {
             private IGlobal.IGlobalSet impl;
             private ISynchronizeInvoke sync;
@@ -906,7 +906,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the factory for set classes, which are created by name.
         /// </summary>
-        public class R__GlobalSetClass : IGlobal.IGlobalSetClass, IImplementable
+        public partial class R__GlobalSetClass : IGlobal.IGlobalSetClass, IImplementable
         {
             private IGlobal.IGlobalSetClass impl;
             private ISynchronizeInvoke sync;
@@ -971,7 +971,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Only forwards synchronisation and the implementation.
         /// </summary>
-        public class R__GlobalSetKeyModeCallback : IGlobal.IGlobalSetKeyModeCallback, IImplementable
+        public partial class R__GlobalSetKeyModeCallback : IGlobal.IGlobalSetKeyModeCallback, IImplementable
         {
             private IGlobal.IGlobalSetKeyModeCallback impl;
             private ISynchronizeInvoke sync;
@@ -1017,7 +1017,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Only forwards synchronisation and the implementation.
         /// </summary>
-        public class R__GlobalSetKeyModeInterface : IGlobal.IGlobalSetKeyModeInterface, IImplementable
+        public partial class R__GlobalSetKeyModeInterface : IGlobal.IGlobalSetKeyModeInterface, IImplementable
         {
             private IGlobal.IGlobalSetKeyModeInterface impl;
             private ISynchronizeInvoke sync;

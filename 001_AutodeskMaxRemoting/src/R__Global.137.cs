@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
          /// Proxy around the vertex selection clip factory. It holds the underlying factory and the
          /// synchronizer that decides which thread runs each call.
          /// </summary>
-         public class R__GlobalShapeNamedVertSelClip : Autodesk.Max.IGlobal.IGlobalShapeNamedVertSelClip, IImplementable
+         public partial class R__GlobalShapeNamedVertSelClip : Autodesk.Max.IGlobal.IGlobalShapeNamedVertSelClip, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeNamedVertSelClip impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
          /// Proxy for the shape object factory. It only exposes wrapper creation and has no Create
          /// method to marshal.
          /// </summary>
-         public class R__GlobalShapeObject : Autodesk.Max.IGlobal.IGlobalShapeObject, IImplementable
+         public partial class R__GlobalShapeObject : Autodesk.Max.IGlobal.IGlobalShapeObject, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeObject impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the point selection factory, with an empty and a copying overload of Create.
          /// </summary>
-         public class R__GlobalShapePSel : Autodesk.Max.IGlobal.IGlobalShapePSel, IImplementable
+         public partial class R__GlobalShapePSel : Autodesk.Max.IGlobal.IGlobalShapePSel, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapePSel impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the shape sub-object hit record factory.
          /// </summary>
-         public class R__GlobalShapeSubHitRec : Autodesk.Max.IGlobal.IGlobalShapeSubHitRec, IImplementable
+         public partial class R__GlobalShapeSubHitRec : Autodesk.Max.IGlobal.IGlobalShapeSubHitRec, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeSubHitRec impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting
          /// Proxy for the segment selection factory, with an empty and a copying overload of
          /// Create.
          /// </summary>
-         public class R__GlobalShapeSSel : Autodesk.Max.IGlobal.IGlobalShapeSSel, IImplementable
+         public partial class R__GlobalShapeSSel : Autodesk.Max.IGlobal.IGlobalShapeSSel, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeSSel impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the vertex selection factory, with an empty and a copying overload of Create.
          /// </summary>
-         public class R__GlobalShapeVSel : Autodesk.Max.IGlobal.IGlobalShapeVSel, IImplementable
+         public partial class R__GlobalShapeVSel : Autodesk.Max.IGlobal.IGlobalShapeVSel, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeVSel impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the signal exception factory.
          /// </summary>
-         public class R__GlobalSignalException : Autodesk.Max.IGlobal.IGlobalSignalException, IImplementable
+         public partial class R__GlobalSignalException : Autodesk.Max.IGlobal.IGlobalSignalException, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSignalException impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -437,7 +437,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the simple manipulator globals; it exposes only a constant.
          /// </summary>
-         public class R__GlobalSimpleManipulator : Autodesk.Max.IGlobal.IGlobalSimpleManipulator, IImplementable
+         public partial class R__GlobalSimpleManipulator : Autodesk.Max.IGlobal.IGlobalSimpleManipulator, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSimpleManipulator impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
          /// Proxy for the manipulator hit data factory, with an overload that takes a shape index
          /// and manipulator and one that takes nothing.
          /// </summary>
-         public class R__GlobalSimpleManipHitData : Autodesk.Max.IGlobal.IGlobalSimpleManipHitData, IImplementable
+         public partial class R__GlobalSimpleManipHitData : Autodesk.Max.IGlobal.IGlobalSimpleManipHitData, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSimpleManipHitData impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -532,7 +532,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the simple modifier factory; wrapper creation runs on the caller's thread.
          /// </summary>
-         public class R__GlobalSimpleMod : Autodesk.Max.IGlobal.IGlobalSimpleMod, IImplementable
+         public partial class R__GlobalSimpleMod : Autodesk.Max.IGlobal.IGlobalSimpleMod, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSimpleMod impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Remoting
          /// Proxy for the second simple modifier factory; wrapper creation runs on the caller's
          /// thread.
          /// </summary>
-         public class R__GlobalSimpleMod2 : Autodesk.Max.IGlobal.IGlobalSimpleMod2, IImplementable
+         public partial class R__GlobalSimpleMod2 : Autodesk.Max.IGlobal.IGlobalSimpleMod2, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSimpleMod2 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
          /// <summary>
          /// Proxy for the simple modifier base factory.
          /// </summary>
-         public class R__GlobalSimpleModBase : Autodesk.Max.IGlobal.IGlobalSimpleModBase, IImplementable
+         public partial class R__GlobalSimpleModBase : Autodesk.Max.IGlobal.IGlobalSimpleModBase, IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSimpleModBase impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

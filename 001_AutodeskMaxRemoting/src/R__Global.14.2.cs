@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global system-pool helper. It has only the invoker plumbing and no pool calls.
     /// </summary>
-    public class R__GlobalIPFSystemPool : IGlobal.IGlobalIPFSystemPool, IImplementable
+    public partial class R__GlobalIPFSystemPool : IGlobal.IGlobalIPFSystemPool, IImplementable
     {
       private IGlobal.IGlobalIPFSystemPool impl;
       private ISynchronizeInvoke sync;

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
 		///This object will be deleted with the eog:a Free() call when the
 		///instantiatin is no longer needed.
 		///</summary>
-		public class R__GlobalMtlMakerCallback : IGlobal.IGlobalMtlMakerCallback , Autodesk.Max.IImplementable
+		public partial class R__GlobalMtlMakerCallback : IGlobal.IGlobalMtlMakerCallback , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object. This wrapper adds no members beyond the

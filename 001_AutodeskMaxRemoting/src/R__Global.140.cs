@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalStripData factory.
         /// </summary>
-        public class R__GlobalStripData : IGlobal.IGlobalStripData, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalStripData : IGlobal.IGlobalStripData, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalStripData impl;
 
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalStruct factory. It offers only the sync pass-through.
         /// </summary>
-        public class R__GlobalStruct : IGlobal.IGlobalStruct, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalStruct : IGlobal.IGlobalStruct, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalStruct impl;
 
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalStructDef factory. It offers only the sync pass-through.
         /// </summary>
-        public class R__GlobalStructDef : IGlobal.IGlobalStructDef, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalStructDef : IGlobal.IGlobalStructDef, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalStructDef impl;
 
@@ -619,7 +619,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalStructMemberThunk factory. It offers only the sync pass-through.
         /// </summary>
-        public class R__GlobalStructMemberThunk : IGlobal.IGlobalStructMemberThunk, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalStructMemberThunk : IGlobal.IGlobalStructMemberThunk, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalStructMemberThunk impl;
 
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the IGlobalStructMethod factory. Create takes three proxy arguments and
         /// unwraps them on the owning thread.
         /// </summary>
-        public class R__GlobalStructMethod : IGlobal.IGlobalStructMethod, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalStructMethod : IGlobal.IGlobalStructMethod, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalStructMethod impl;
 
@@ -741,7 +741,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubClassList factory. It offers only the sync pass-through.
         /// </summary>
-        public class R__GlobalSubClassList : IGlobal.IGlobalSubClassList, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubClassList : IGlobal.IGlobalSubClassList, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubClassList impl;
 
@@ -790,7 +790,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubControlSelectionProcessor factory.
         /// </summary>
-        public class R__GlobalSubControlSelectionProcessor : IGlobal.IGlobalSubControlSelectionProcessor, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubControlSelectionProcessor : IGlobal.IGlobalSubControlSelectionProcessor, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubControlSelectionProcessor impl;
 
@@ -862,7 +862,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubModSelectionProcessor factory.
         /// </summary>
-        public class R__GlobalSubModSelectionProcessor : IGlobal.IGlobalSubModSelectionProcessor, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubModSelectionProcessor : IGlobal.IGlobalSubModSelectionProcessor, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubModSelectionProcessor impl;
 
@@ -934,7 +934,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubObjAxisCallback factory. It offers only the sync pass-through.
         /// </summary>
-        public class R__GlobalSubObjAxisCallback : IGlobal.IGlobalSubObjAxisCallback, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubObjAxisCallback : IGlobal.IGlobalSubObjAxisCallback, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubObjAxisCallback impl;
 
@@ -983,7 +983,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubObjHitList factory.
         /// </summary>
-        public class R__GlobalSubObjHitList : IGlobal.IGlobalSubObjHitList, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubObjHitList : IGlobal.IGlobalSubObjHitList, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubObjHitList impl;
 
@@ -1049,7 +1049,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubPatchHitList factory.
         /// </summary>
-        public class R__GlobalSubPatchHitList : IGlobal.IGlobalSubPatchHitList, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubPatchHitList : IGlobal.IGlobalSubPatchHitList, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubPatchHitList impl;
 
@@ -1115,7 +1115,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the IGlobalSubShapeHitList factory.
         /// </summary>
-        public class R__GlobalSubShapeHitList : IGlobal.IGlobalSubShapeHitList, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalSubShapeHitList : IGlobal.IGlobalSubShapeHitList, global::Autodesk.Max.IImplementable
         {
             private global::Autodesk.Max.IGlobal.IGlobalSubShapeHitList impl;
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the SuspendAll factory so that Create always runs on the thread that owns the SDK. The
     /// object returned is itself a wrapper bound to that thread.
     /// </summary>
-    public class R__GlobalSuspendAll : IGlobal.IGlobalSuspendAll, IImplementable {
+    public partial class R__GlobalSuspendAll : IGlobal.IGlobalSuspendAll, IImplementable {
       internal IGlobal.IGlobalSuspendAll Impl { get { return impl; } }
       /// <summary>
       /// This signature must match Create_ImplSuspendAll exactly. The delegate is built from that
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
     /// Factory wrapper for SvGraphNodeReference. Its one Create takes no arguments and follows the
     /// same thread rule as the other factories.
     /// </summary>
-    public class R__GlobalSvGraphNodeReference : IGlobal.IGlobalSvGraphNodeReference, IImplementable {
+    public partial class R__GlobalSvGraphNodeReference : IGlobal.IGlobalSvGraphNodeReference, IImplementable {
       internal IGlobal.IGlobalSvGraphNodeReference Impl { get { return impl; } }
       private delegate ISvGraphNodeReference CreateHandler();
 
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting {
     /// Factory wrapper for SyntaxError. All four arguments are strings and are passed positionally
     /// through the marshalled call.
     /// </summary>
-    public class R__GlobalSyntaxError : IGlobal.IGlobalSyntaxError, IImplementable {
+    public partial class R__GlobalSyntaxError : IGlobal.IGlobalSyntaxError, IImplementable {
       internal IGlobal.IGlobalSyntaxError Impl { get { return impl; } }
       private delegate ISyntaxError CreateHandler(/*in*/string w, /*in*/string g, /*in*/string l, /*in*/string f);
 
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting {
     /// This factory exposes no Create here. The wrapper only keeps impl and sync and forwards the
     /// ISynchronizeInvoke members.
     /// </summary>
-    public class R__GlobalSystemGlobalThunk : IGlobal.IGlobalSystemGlobalThunk, IImplementable {
+    public partial class R__GlobalSystemGlobalThunk : IGlobal.IGlobalSystemGlobalThunk, IImplementable {
       internal IGlobal.IGlobalSystemGlobalThunk Impl { get { return impl; } }
 
       private IGlobal.IGlobalSystemGlobalThunk impl;
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting {
     /// Factory wrapper for SClassUIInfo. Create takes no arguments and returns an RSClassUIInfo
     /// bound to this sync.
     /// </summary>
-    public class R__GlobalSClassUIInfo : IGlobal.IGlobalSClassUIInfo, IImplementable {
+    public partial class R__GlobalSClassUIInfo : IGlobal.IGlobalSClassUIInfo, IImplementable {
       internal IGlobal.IGlobalSClassUIInfo Impl { get { return impl; } }
       private delegate ISClassUIInfo CreateHandler();
 
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting {
     /// No factory method is exposed here. The wrapper only holds impl and sync and forwards the
     /// marshalling calls.
     /// </summary>
-    public class R__GlobalSFXParamDlg : IGlobal.IGlobalSFXParamDlg, IImplementable {
+    public partial class R__GlobalSFXParamDlg : IGlobal.IGlobalSFXParamDlg, IImplementable {
       internal IGlobal.IGlobalSFXParamDlg Impl { get { return impl; } }
 
       private IGlobal.IGlobalSFXParamDlg impl;
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSMCallContext : IGlobal.IGlobalSMCallContext, IImplementable {
+    public partial class R__GlobalSMCallContext : IGlobal.IGlobalSMCallContext, IImplementable {
       internal IGlobal.IGlobalSMCallContext Impl { get { return impl; } }
 
       private IGlobal.IGlobalSMCallContext impl;
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSBindCMode : IGlobal.IGlobalSSBindCMode, IImplementable {
+    public partial class R__GlobalSSBindCMode : IGlobal.IGlobalSSBindCMode, IImplementable {
       internal IGlobal.IGlobalSSBindCMode Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSBindCMode impl;
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSBindMouseProc : IGlobal.IGlobalSSBindMouseProc, IImplementable {
+    public partial class R__GlobalSSBindMouseProc : IGlobal.IGlobalSSBindMouseProc, IImplementable {
       internal IGlobal.IGlobalSSBindMouseProc Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSBindMouseProc impl;
@@ -338,7 +338,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSBooleanCMode : IGlobal.IGlobalSSBooleanCMode, IImplementable {
+    public partial class R__GlobalSSBooleanCMode : IGlobal.IGlobalSSBooleanCMode, IImplementable {
       internal IGlobal.IGlobalSSBooleanCMode Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSBooleanCMode impl;
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSBooleanMouseProc : IGlobal.IGlobalSSBooleanMouseProc, IImplementable {
+    public partial class R__GlobalSSBooleanMouseProc : IGlobal.IGlobalSSBooleanMouseProc, IImplementable {
       internal IGlobal.IGlobalSSBooleanMouseProc Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSBooleanMouseProc impl;
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSChamferCMode : IGlobal.IGlobalSSChamferCMode, IImplementable {
+    public partial class R__GlobalSSChamferCMode : IGlobal.IGlobalSSChamferCMode, IImplementable {
       internal IGlobal.IGlobalSSChamferCMode Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSChamferCMode impl;
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSChamferMouseProc : IGlobal.IGlobalSSChamferMouseProc, IImplementable {
+    public partial class R__GlobalSSChamferMouseProc : IGlobal.IGlobalSSChamferMouseProc, IImplementable {
       internal IGlobal.IGlobalSSChamferMouseProc Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSChamferMouseProc impl;
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSChamferSelectionProcessor : IGlobal.IGlobalSSChamferSelectionProcessor, IImplementable {
+    public partial class R__GlobalSSChamferSelectionProcessor : IGlobal.IGlobalSSChamferSelectionProcessor, IImplementable {
       internal IGlobal.IGlobalSSChamferSelectionProcessor Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSChamferSelectionProcessor impl;
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting {
     /// Factory wrapper whose Create takes an IIObjParam. That argument is unwrapped before it
     /// reaches the SDK.
     /// </summary>
-    public class R__GlobalSSChamferTransformer : IGlobal.IGlobalSSChamferTransformer, IImplementable {
+    public partial class R__GlobalSSChamferTransformer : IGlobal.IGlobalSSChamferTransformer, IImplementable {
       internal IGlobal.IGlobalSSChamferTransformer Impl { get { return impl; } }
       private delegate ISSChamferTransformer CreateHandler(/*in*/IIObjParam i);
 
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting {
     /// Factory wrapper with two Create overloads. Each overload has its own delegate type and its
     /// own helper.
     /// </summary>
-    public class R__GlobalSSConstraintPoint : IGlobal.IGlobalSSConstraintPoint, IImplementable {
+    public partial class R__GlobalSSConstraintPoint : IGlobal.IGlobalSSConstraintPoint, IImplementable {
       internal IGlobal.IGlobalSSConstraintPoint Impl { get { return impl; } }
       private delegate ISSConstraintPoint CreateHandler();
       /// <summary>
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting {
     /// This wrapper has no Create. It only exposes Implementation and forwards the marshalling
     /// members to sync.
     /// </summary>
-    public class R__GlobalSSCopyTangentCMode : IGlobal.IGlobalSSCopyTangentCMode, IImplementable {
+    public partial class R__GlobalSSCopyTangentCMode : IGlobal.IGlobalSSCopyTangentCMode, IImplementable {
       internal IGlobal.IGlobalSSCopyTangentCMode Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSCopyTangentCMode impl;
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting {
     }
 
 
-    public class R__GlobalSSCopyTangentMouseProc : IGlobal.IGlobalSSCopyTangentMouseProc, IImplementable {
+    public partial class R__GlobalSSCopyTangentMouseProc : IGlobal.IGlobalSSCopyTangentMouseProc, IImplementable {
       internal IGlobal.IGlobalSSCopyTangentMouseProc Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSCopyTangentMouseProc impl;
@@ -616,7 +616,7 @@ namespace Autodesk.Max.Remoting {
     /// This wrapper has no Create. It only exposes Implementation and forwards the marshalling
     /// members to sync.
     /// </summary>
-    public class R__GlobalSSCreateLineCMode : IGlobal.IGlobalSSCreateLineCMode, IImplementable {
+    public partial class R__GlobalSSCreateLineCMode : IGlobal.IGlobalSSCreateLineCMode, IImplementable {
       internal IGlobal.IGlobalSSCreateLineCMode Impl { get { return impl; } }
 
       private IGlobal.IGlobalSSCreateLineCMode impl;

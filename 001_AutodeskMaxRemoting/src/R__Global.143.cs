@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		/// Proxy for the factory of this type; it exposes no Create calls, only the synchronizing
 		/// members and access to the wrapped implementation.
 		/// </summary>
-		public class R__GlobalSSRefineConnectMouseProc: Autodesk.Max.IGlobal.IGlobalSSRefineConnectMouseProc, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSRefineConnectMouseProc: Autodesk.Max.IGlobal.IGlobalSSRefineConnectMouseProc, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSRefineConnectMouseProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 		/// Proxy with no factory calls of its own; it keeps only the wrapped object and its
 		/// synchronizing object.
 		/// </summary>
-		public class R__GlobalSSSegBreakCMode: Autodesk.Max.IGlobal.IGlobalSSSegBreakCMode, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSSegBreakCMode: Autodesk.Max.IGlobal.IGlobalSSSegBreakCMode, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSSegBreakCMode impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSSegBreakMouseProc: Autodesk.Max.IGlobal.IGlobalSSSegBreakMouseProc, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSSegBreakMouseProc: Autodesk.Max.IGlobal.IGlobalSSSegBreakMouseProc, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSSegBreakMouseProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
 		/// Proxy whose Create call runs on the application's thread when needed and returns its
 		/// result wrapped in a matching proxy.
 		/// </summary>
-		public class R__GlobalSSSegBreakTransformer: Autodesk.Max.IGlobal.IGlobalSSSegBreakTransformer, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSSegBreakTransformer: Autodesk.Max.IGlobal.IGlobalSSSegBreakTransformer, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSSegBreakTransformer impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalSSSegRefineCMode: Autodesk.Max.IGlobal.IGlobalSSSegRefineCMode, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSSegRefineCMode: Autodesk.Max.IGlobal.IGlobalSSSegRefineCMode, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSSegRefineCMode impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSSegRefineMouseProc: Autodesk.Max.IGlobal.IGlobalSSSegRefineMouseProc, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSSegRefineMouseProc: Autodesk.Max.IGlobal.IGlobalSSSegRefineMouseProc, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSSegRefineMouseProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Proxy with two Create overloads, each marshalled and wrapped the same way.
 		/// </summary>
-		public class R__GlobalSSSpring: Autodesk.Max.IGlobal.IGlobalSSSpring, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSSpring: Autodesk.Max.IGlobal.IGlobalSSSpring, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSSpring impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalSSTrimCMode: Autodesk.Max.IGlobal.IGlobalSSTrimCMode, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSTrimCMode: Autodesk.Max.IGlobal.IGlobalSSTrimCMode, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSTrimCMode impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSTrimMouseProc: Autodesk.Max.IGlobal.IGlobalSSTrimMouseProc, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSTrimMouseProc: Autodesk.Max.IGlobal.IGlobalSSTrimMouseProc, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSTrimMouseProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSVertConnectCMode: Autodesk.Max.IGlobal.IGlobalSSVertConnectCMode, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSVertConnectCMode: Autodesk.Max.IGlobal.IGlobalSSVertConnectCMode, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSVertConnectCMode impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSVertConnectMouseProc: Autodesk.Max.IGlobal.IGlobalSSVertConnectMouseProc, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSVertConnectMouseProc: Autodesk.Max.IGlobal.IGlobalSSVertConnectMouseProc, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSVertConnectMouseProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -498,7 +498,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSVertInsertCMode: Autodesk.Max.IGlobal.IGlobalSSVertInsertCMode, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSVertInsertCMode: Autodesk.Max.IGlobal.IGlobalSSVertInsertCMode, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSVertInsertCMode impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -533,7 +533,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired {get {return sync.InvokeRequired;}}
 		}
 
-		public class R__GlobalSSVertInsertMouseProc: Autodesk.Max.IGlobal.IGlobalSSVertInsertMouseProc, Autodesk.Max.IImplementable
+		public partial class R__GlobalSSVertInsertMouseProc: Autodesk.Max.IGlobal.IGlobalSSVertInsertMouseProc, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalSSVertInsertMouseProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Proxy whose single Create call returns a wrapped tablet callback.
 		/// </summary>
-		public class R__GlobalTabletCallback: Autodesk.Max.IGlobal.IGlobalTabletCallback, Autodesk.Max.IImplementable
+		public partial class R__GlobalTabletCallback: Autodesk.Max.IGlobal.IGlobalTabletCallback, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalTabletCallback impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalTabletManager: Autodesk.Max.IGlobal.IGlobalTabletManager, Autodesk.Max.IImplementable
+		public partial class R__GlobalTabletManager: Autodesk.Max.IGlobal.IGlobalTabletManager, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalTabletManager impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -731,7 +731,7 @@ namespace Autodesk.Max.Remoting
 		/// Proxy with four Create overloads; each has its own delegate type, from CreateHandler
 		/// through CreateHandler___.
 		/// </summary>
-		public class R__GlobalTabDialogPointer: Autodesk.Max.IGlobal.IGlobalTabDialogPointer, Autodesk.Max.IImplementable
+		public partial class R__GlobalTabDialogPointer: Autodesk.Max.IGlobal.IGlobalTabDialogPointer, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalTabDialogPointer impl;
 			System.ComponentModel.ISynchronizeInvoke sync;

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TabMZPExtraction methods
         /// </summary>
-        public class R__GlobalTabMZPExtraction : IGlobal.IGlobalTabMZPExtraction, IImplementable {
+        public partial class R__GlobalTabMZPExtraction : IGlobal.IGlobalTabMZPExtraction, IImplementable {
             /// <summary>
             /// This holds the real factory that all calls are forwarded to.
             /// </summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to Template methods
         /// </summary>
-        public class R__GlobalTemplate : IGlobal.IGlobalTemplate, IImplementable {
+        public partial class R__GlobalTemplate : IGlobal.IGlobalTemplate, IImplementable {
             /// <summary>
             /// The real Template factory. This wrapper only exposes the sync members.
             /// </summary>
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// GlobalInterface extension for handling 3dsmax "Template3D" interface.
         /// </summary>
-        public class R__GlobalTemplate3D : IGlobal.IGlobalTemplate3D, IImplementable {
+        public partial class R__GlobalTemplate3D : IGlobal.IGlobalTemplate3D, IImplementable {
             /// <summary>
             /// The real Template3D factory, which calls are forwarded to.
             /// </summary>
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TempBitmapManagerSilentMode methods
         /// </summary>
-        public class R__GlobalTempBitmapManagerSilentMode : IGlobal.IGlobalTempBitmapManagerSilentMode, IImplementable {
+        public partial class R__GlobalTempBitmapManagerSilentMode : IGlobal.IGlobalTempBitmapManagerSilentMode, IImplementable {
             /// <summary>
             /// The real factory, which is called only through Create_Impl.
             /// </summary>
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TempQuietMode methods
         /// </summary>
-        public class R__GlobalTempQuietMode : IGlobal.IGlobalTempQuietMode, IImplementable {
+        public partial class R__GlobalTempQuietMode : IGlobal.IGlobalTempQuietMode, IImplementable {
             /// <summary>
             /// The real factory, which is called only through Create_Impl.
             /// </summary>
@@ -293,7 +293,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TempStore methods
         /// </summary>
-        public class R__GlobalTempStore : IGlobal.IGlobalTempStore, IImplementable {
+        public partial class R__GlobalTempStore : IGlobal.IGlobalTempStore, IImplementable {
             /// <summary>
             /// The real TempStore factory.
             /// </summary>
@@ -350,7 +350,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TessApprox methods
         /// </summary>
-        public class R__GlobalTessApprox : Autodesk.Max.IGlobal.IGlobalTessApprox, IImplementable {
+        public partial class R__GlobalTessApprox : Autodesk.Max.IGlobal.IGlobalTessApprox, IImplementable {
             /// <summary>
             /// The real factory shared by all three Create overloads.
             /// </summary>
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Implements global interface for handling 3dsmax Tex3D plugin.
         /// </summary>
-        public class R__GlobalTex3D : IGlobal.IGlobalTex3D, IImplementable {
+        public partial class R__GlobalTex3D : IGlobal.IGlobalTex3D, IImplementable {
             /// <summary>
             /// The real factory that receives the CreateUnmanagedWrapper calls.
             /// </summary>
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Implements global interface for handling 3dsmax Texmap interfaces.
         /// </summary>
-        public class R__GlobalTexmap : IGlobal.IGlobalTexmap, IImplementable {
+        public partial class R__GlobalTexmap : IGlobal.IGlobalTexmap, IImplementable {
             /// <summary>
             /// The real Texmap factory.
             /// </summary>
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Implements global interface for handling 3dsmax TexmapContainer interfaces.
         /// </summary>
-        public class R__GlobalTexmapContainer : IGlobal.IGlobalTexmapContainer, IImplementable {
+        public partial class R__GlobalTexmapContainer : IGlobal.IGlobalTexmapContainer, IImplementable {
             /// <summary>
             /// The real TexmapContainer factory.
             /// </summary>
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Implements global interface for handling 3dsmax TextureInfo interfaces.
         /// </summary>
-        public class R__GlobalTextureInfo : IGlobal.IGlobalTextureInfo, IImplementable {
+        public partial class R__GlobalTextureInfo : IGlobal.IGlobalTextureInfo, IImplementable {
             /// <summary>
             /// The real TextureInfo factory.
             /// </summary>
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Implements global interface for handling 3dsmax TextureOutput interfaces.
         /// </summary>
-        public class R__GlobalTextureOutput : IGlobal.IGlobalTextureOutput, IImplementable {
+        public partial class R__GlobalTextureOutput : IGlobal.IGlobalTextureOutput, IImplementable {
             /// <summary>
             /// The real TextureOutput factory.
             /// </summary>
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TexDADMgr methods
         /// </summary>
-        public class R__GlobalTexDADMgr : IGlobal.IGlobalTexDADMgr, IImplementable {
+        public partial class R__GlobalTexDADMgr : IGlobal.IGlobalTexDADMgr, IImplementable {
             /// <summary>
             /// The real TexDADMgr factory.
             /// </summary>
@@ -747,7 +747,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TexHandle methods
         /// </summary>
-        public class R__GlobalTexHandle : IGlobal.IGlobalTexHandle, IImplementable {
+        public partial class R__GlobalTexHandle : IGlobal.IGlobalTexHandle, IImplementable {
             /// <summary>
             /// The real TexHandle factory. Only the sync members are exposed here.
             /// </summary>
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to TexHandleMaker methods
         /// </summary>
-        public class R__GlobalTexHandleMaker : IGlobal.IGlobalTexHandleMaker, IImplementable {
+        public partial class R__GlobalTexHandleMaker : IGlobal.IGlobalTexHandleMaker, IImplementable {
             /// <summary>
             /// The real TexHandleMaker factory.
             /// </summary>
@@ -827,7 +827,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to Thunk methods
         /// </summary>
-        public class R__GlobalThunk : IGlobal.IGlobalThunk, IImplementable {
+        public partial class R__GlobalThunk : IGlobal.IGlobalThunk, IImplementable {
             /// <summary>
             /// The real Thunk factory.
             /// </summary>
@@ -865,7 +865,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to ThunkClass methods
         /// </summary>
-        public class R__GlobalThunkClass : IGlobal.IGlobalThunkClass, IImplementable {
+        public partial class R__GlobalThunkClass : IGlobal.IGlobalThunkClass, IImplementable {
             /// <summary>
             /// The real ThunkClass factory.
             /// </summary>
@@ -920,7 +920,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Global access to ThunkReference methods
         /// </summary>
-        public class R__GlobalThunkReference : IGlobal.IGlobalThunkReference, IImplementable {
+        public partial class R__GlobalThunkReference : IGlobal.IGlobalThunkReference, IImplementable {
             /// <summary>
             /// The real ThunkReference factory.
             /// </summary>

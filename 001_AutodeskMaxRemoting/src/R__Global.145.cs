@@ -1043,7 +1043,7 @@ namespace Autodesk.Max.Remoting {
 			#endregion
 		} // class
 
-		public class R__GlobalTypedSingleRefMaker : IGlobal.IGlobalTypedSingleRefMaker, IImplementable {
+		public partial class R__GlobalTypedSingleRefMaker : IGlobal.IGlobalTypedSingleRefMaker, IImplementable {
 			#region Constructor Boilerplate
 			public R__GlobalTypedSingleRefMaker(IGlobal.IGlobalTypedSingleRefMaker impl, ISynchronizeInvoke sync) {
 				this.sync = sync;

@@ -18,11 +18,6 @@ namespace Autodesk.Max.Remoting
 			{
 				throw new NotImplementedException();
 			}
-			/// <summary>
-			/// This delegate's parameter list fixes which factory overload it can bind to: a
-			/// string, a value and a value metaclass, in that order.
-			/// </summary>
-			private delegate Autodesk.Max.ITypeError CreateHandler( string d, Autodesk.Max.IValue t, Autodesk.Max.IValueMetaClass c );
 		}
 		#endregion
 		#region GlobalTCBGraphParams

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the global factory of these box modes. It follows the same pattern as the
         /// other factories: route to the owning thread, unwrap the arguments, then wrap the result.
         /// </summary>
-        public class R__GlobalUScaleModBoxCMode: IGlobal.IGlobalUScaleModBoxCMode, IImplementable
+        public partial class R__GlobalUScaleModBoxCMode: IGlobal.IGlobalUScaleModBoxCMode, IImplementable
         {
             private IGlobal.IGlobalUScaleModBoxCMode impl;
             private ISynchronizeInvoke sync;
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the UTF-8 string factory. Every overload returns a fresh RUTF8Str that is
         /// bound to this factory's synchronizer.
         /// </summary>
-        public class R__GlobalUTF8Str: IGlobal.IGlobalUTF8Str, IImplementable
+        public partial class R__GlobalUTF8Str: IGlobal.IGlobalUTF8Str, IImplementable
         {
             private IGlobal.IGlobalUTF8Str impl;
             private ISynchronizeInvoke sync;
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the UVGen global factory. Its only member does not go through the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalUVGen: IGlobal.IGlobalUVGen, IImplementable
+        public partial class R__GlobalUVGen: IGlobal.IGlobalUVGen, IImplementable
         {
             private IGlobal.IGlobalUVGen impl;
             private ISynchronizeInvoke sync;
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the UV vertex-set factory.
         /// </summary>
-        public class R__GlobalUVVertSet: IGlobal.IGlobalUVVertSet, IImplementable
+        public partial class R__GlobalUVVertSet: IGlobal.IGlobalUVVertSet, IImplementable
         {
             private IGlobal.IGlobalUVVertSet impl;
             private ISynchronizeInvoke sync;
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the UVW mapper factory. The nine-argument overload passes everything except
         /// the matrix through unchanged.
         /// </summary>
-        public class R__GlobalUVWMapper: IGlobal.IGlobalUVWMapper, IImplementable
+        public partial class R__GlobalUVWMapper: IGlobal.IGlobalUVWMapper, IImplementable
         {
             private IGlobal.IGlobalUVWMapper impl;
             private ISynchronizeInvoke sync;
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the UVW mapper description factory. Its copy overload unwraps its source the
         /// same way the mapper factory does.
         /// </summary>
-        public class R__GlobalUVWMapperDesc: IGlobal.IGlobalUVWMapperDesc, IImplementable
+        public partial class R__GlobalUVWMapperDesc: IGlobal.IGlobalUVWMapperDesc, IImplementable
         {
             private IGlobal.IGlobalUVWMapperDesc impl;
             private ISynchronizeInvoke sync;
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy with no factory members of its own. It only carries the wrapped object and the
         /// thread-routing plumbing.
         /// </summary>
-        public class R__GlobalValue: IGlobal.IGlobalValue, IImplementable
+        public partial class R__GlobalValue: IGlobal.IGlobalValue, IImplementable
         {
             private IGlobal.IGlobalValue impl;
             private ISynchronizeInvoke sync;
@@ -421,7 +421,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the value converter global.
         /// </summary>
-        public class R__GlobalValueConverter: IGlobal.IGlobalValueConverter, IImplementable
+        public partial class R__GlobalValueConverter: IGlobal.IGlobalValueConverter, IImplementable
         {
             private IGlobal.IGlobalValueConverter impl;
             private ISynchronizeInvoke sync;
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy with no factory members of its own. Only the routing plumbing is present.
         /// </summary>
-        public class R__GlobalValueHolder: IGlobal.IGlobalValueHolder, IImplementable
+        public partial class R__GlobalValueHolder: IGlobal.IGlobalValueHolder, IImplementable
         {
             private IGlobal.IGlobalValueHolder impl;
             private ISynchronizeInvoke sync;
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Proxy for the value holder class factory.
         /// </summary>
-        public class R__GlobalValueHolderClass: IGlobal.IGlobalValueHolderClass, IImplementable
+        public partial class R__GlobalValueHolderClass: IGlobal.IGlobalValueHolderClass, IImplementable
         {
             private IGlobal.IGlobalValueHolderClass impl;
             private ISynchronizeInvoke sync;
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
         /// Proxy for the value holder member factory. One overload creates from a value and the
         /// other copies from an existing member.
         /// </summary>
-        public class R__GlobalValueHolderMember: IGlobal.IGlobalValueHolderMember, IImplementable
+        public partial class R__GlobalValueHolderMember: IGlobal.IGlobalValueHolderMember, IImplementable
         {
             private IGlobal.IGlobalValueHolderMember impl;
             private ISynchronizeInvoke sync;

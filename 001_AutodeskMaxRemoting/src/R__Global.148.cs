@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
         /// This wrapper forwards Create to the real view-file factory. It marshals the call when
         /// the caller is on another thread and then wraps the result for remote use.
         /// </summary>
-        public class R__GlobalViewFile : IGlobal.IGlobalViewFile, IImplementable {
+        public partial class R__GlobalViewFile : IGlobal.IGlobalViewFile, IImplementable {
 		private IGlobal.IGlobalViewFile impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting {
         /// This wrapper forwards Create to the real view-params factory, marshaling the call and
         /// wrapping the result.
         /// </summary>
-        public class R__GlobalViewParams : IGlobal.IGlobalViewParams, IImplementable {
+        public partial class R__GlobalViewParams : IGlobal.IGlobalViewParams, IImplementable {
 		private IGlobal.IGlobalViewParams impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper only forwards plugin registration. It has no Create to marshal.
         /// </summary>
-        public class R__GlobalViewWindow : IGlobal.IGlobalViewWindow, IImplementable {
+        public partial class R__GlobalViewWindow : IGlobal.IGlobalViewWindow, IImplementable {
 		private IGlobal.IGlobalViewWindow impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting {
         /// This wrapper forwards Create to the real factory, marshaling the call and wrapping the
         /// result.
         /// </summary>
-        public class R__GlobalVDataDelta : IGlobal.IGlobalVDataDelta, IImplementable {
+        public partial class R__GlobalVDataDelta : IGlobal.IGlobalVDataDelta, IImplementable {
 		private IGlobal.IGlobalVDataDelta impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting {
         /// This wrapper forwards Create to the real factory, marshaling the call and wrapping the
         /// result.
         /// </summary>
-        public class R__GlobalVEdge : IGlobal.IGlobalVEdge, IImplementable {
+        public partial class R__GlobalVEdge : IGlobal.IGlobalVEdge, IImplementable {
 		private IGlobal.IGlobalVEdge impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper adds no calls beyond the shared invoker and implementation members.
         /// </summary>
-        public class R__GlobalVIZableClipFmt : IGlobal.IGlobalVIZableClipFmt, IImplementable {
+        public partial class R__GlobalVIZableClipFmt : IGlobal.IGlobalVIZableClipFmt, IImplementable {
 		private IGlobal.IGlobalVIZableClipFmt impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper adds no calls beyond the shared invoker and implementation members.
         /// </summary>
-        public class R__GlobalWindowStream : IGlobal.IGlobalWindowStream, IImplementable {
+        public partial class R__GlobalWindowStream : IGlobal.IGlobalWindowStream, IImplementable {
 		private IGlobal.IGlobalWindowStream impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting {
         /// This wrapper forwards Create to the real factory, marshaling the call and wrapping the
         /// result.
         /// </summary>
-        public class R__GlobalWireMeshData : IGlobal.IGlobalWireMeshData, IImplementable {
+        public partial class R__GlobalWireMeshData : IGlobal.IGlobalWireMeshData, IImplementable {
 		private IGlobal.IGlobalWireMeshData impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper only forwards plugin registration.
         /// </summary>
-        public class R__GlobalWSModifier : IGlobal.IGlobalWSModifier, IImplementable {
+        public partial class R__GlobalWSModifier : IGlobal.IGlobalWSModifier, IImplementable {
 		private IGlobal.IGlobalWSModifier impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper only forwards plugin registration.
         /// </summary>
-        public class R__GlobalWSMObject : IGlobal.IGlobalWSMObject, IImplementable {
+        public partial class R__GlobalWSMObject : IGlobal.IGlobalWSMObject, IImplementable {
 		private IGlobal.IGlobalWSMObject impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -437,7 +437,7 @@ namespace Autodesk.Max.Remoting {
         /// This wrapper offers two Create overloads. Both marshal the call and wrap the result with
         /// the same invoker.
         /// </summary>
-        public class R__GlobalXFormModes : IGlobal.IGlobalXFormModes, IImplementable {
+        public partial class R__GlobalXFormModes : IGlobal.IGlobalXFormModes, IImplementable {
 		private IGlobal.IGlobalXFormModes impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper adds no calls beyond the shared invoker and implementation members.
         /// </summary>
-        public class R__GlobalXMLAnimTreeEntry : IGlobal.IGlobalXMLAnimTreeEntry, IImplementable {
+        public partial class R__GlobalXMLAnimTreeEntry : IGlobal.IGlobalXMLAnimTreeEntry, IImplementable {
 		private IGlobal.IGlobalXMLAnimTreeEntry impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -532,7 +532,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper forwards Create, marshaling the call and wrapping the result.
         /// </summary>
-        public class R__GlobalXMLAnimTreeEntryList : IGlobal.IGlobalXMLAnimTreeEntryList, IImplementable {
+        public partial class R__GlobalXMLAnimTreeEntryList : IGlobal.IGlobalXMLAnimTreeEntryList, IImplementable {
 		private IGlobal.IGlobalXMLAnimTreeEntryList impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -572,7 +572,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper forwards Create, marshaling the call and wrapping the result.
         /// </summary>
-        public class R__GlobalXTCContainer : IGlobal.IGlobalXTCContainer, IImplementable {
+        public partial class R__GlobalXTCContainer : IGlobal.IGlobalXTCContainer, IImplementable {
 		private IGlobal.IGlobalXTCContainer impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper adds no calls beyond the shared invoker and implementation members.
         /// </summary>
-        public class R__GlobalXTCObject : IGlobal.IGlobalXTCObject, IImplementable {
+        public partial class R__GlobalXTCObject : IGlobal.IGlobalXTCObject, IImplementable {
 		private IGlobal.IGlobalXTCObject impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -640,7 +640,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper only forwards plugin registration.
         /// </summary>
-        public class R__GlobalXYZGen : IGlobal.IGlobalXYZGen, IImplementable {
+        public partial class R__GlobalXYZGen : IGlobal.IGlobalXYZGen, IImplementable {
 		private IGlobal.IGlobalXYZGen impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// This wrapper forwards Create, marshaling the call and wrapping the result.
         /// </summary>
-        public class R__Globalbinding : IGlobal.IGlobalbinding, IImplementable {
+        public partial class R__Globalbinding : IGlobal.IGlobalbinding, IImplementable {
 		private IGlobal.IGlobalbinding impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the action-description factory. Create may be called from any
         /// thread, and the object it returns is wrapped with the same sync object.
         /// </summary>
-        public class R__GlobalActionDescription : IGlobal.IGlobalActionDescription, IImplementable
+        public partial class R__GlobalActionDescription : IGlobal.IGlobalActionDescription, IImplementable
         {
             /// <summary>
             /// Handing this delegate to Invoke lets sync call Create_ImplActionDescription on the
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the affine-parts factory. Create follows the same routing and
         /// null rules as the action-description wrapper above.
         /// </summary>
-        public class R__GlobalAffineParts : IGlobal.IGlobalAffineParts, IImplementable
+        public partial class R__GlobalAffineParts : IGlobal.IGlobalAffineParts, IImplementable
         {
             private delegate IAffineParts CreateHandler();
             private IGlobal.IGlobalAffineParts impl;
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the class_key factory. Results are wrapped in Rclass_key
         /// bound to the same sync.
         /// </summary>
-        public class R__Globalclass_key : IGlobal.IGlobalclass_key, IImplementable
+        public partial class R__Globalclass_key : IGlobal.IGlobalclass_key, IImplementable
         {
             private delegate Iclass_key CreateHandler();
             private IGlobal.IGlobalclass_key impl;
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the class_table factory. Results are wrapped in Rclass_table
         /// bound to the same sync.
         /// </summary>
-        public class R__Globalclass_table : IGlobal.IGlobalclass_table, IImplementable
+        public partial class R__Globalclass_table : IGlobal.IGlobalclass_table, IImplementable
         {
             private delegate Iclass_table CreateHandler();
             private IGlobal.IGlobalclass_table impl;
@@ -294,7 +294,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the edit_window factory. Results are wrapped in Redit_window
         /// bound to the same sync.
         /// </summary>
-        public class R__Globaledit_window : IGlobal.IGlobaledit_window, IImplementable
+        public partial class R__Globaledit_window : IGlobal.IGlobaledit_window, IImplementable
         {
             private delegate Iedit_window CreateHandler();
             private IGlobal.IGlobaledit_window impl;
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the free_mem factory. Results are wrapped in Rfree_mem bound
         /// to the same sync.
         /// </summary>
-        public class R__Globalfree_mem : IGlobal.IGlobalfree_mem, IImplementable
+        public partial class R__Globalfree_mem : IGlobal.IGlobalfree_mem, IImplementable
         {
             private delegate Ifree_mem CreateHandler();
             private IGlobal.IGlobalfree_mem impl;
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the layout_data factory. Results are wrapped in Rlayout_data
         /// bound to the same sync.
         /// </summary>
-        public class R__Globallayout_data : IGlobal.IGloballayout_data, IImplementable
+        public partial class R__Globallayout_data : IGlobal.IGloballayout_data, IImplementable
         {
             private delegate Ilayout_data CreateHandler();
             private IGlobal.IGloballayout_data impl;
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the mbm_window factory. Results are wrapped in Rmbm_window
         /// bound to the same sync.
         /// </summary>
-        public class R__Globalmbm_window : IGlobal.IGlobalmbm_window, IImplementable
+        public partial class R__Globalmbm_window : IGlobal.IGlobalmbm_window, IImplementable
         {
             private delegate Imbm_window CreateHandler();
             private IGlobal.IGlobalmbm_window impl;
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the message_box_data factory. Results are wrapped in
         /// Rmessage_box_data bound to the same sync.
         /// </summary>
-        public class R__Globalmessage_box_data : IGlobal.IGlobalmessage_box_data, IImplementable
+        public partial class R__Globalmessage_box_data : IGlobal.IGlobalmessage_box_data, IImplementable
         {
             private delegate Imessage_box_data CreateHandler();
             private IGlobal.IGlobalmessage_box_data impl;
@@ -543,7 +543,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the message_box_data_ex factory. This factory is separate
         /// from the message_box_data one and has its own result wrapper.
         /// </summary>
-        public class R__Globalmessage_box_data_ex : IGlobal.IGlobalmessage_box_data_ex, IImplementable
+        public partial class R__Globalmessage_box_data_ex : IGlobal.IGlobalmessage_box_data_ex, IImplementable
         {
             private delegate Imessage_box_data_ex CreateHandler();
             private IGlobal.IGlobalmessage_box_data_ex impl;
@@ -593,7 +593,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the mxs_value_id_pair factory. Results are wrapped in
         /// Rmxs_value_id_pair bound to the same sync.
         /// </summary>
-        public class R__Globalmxs_value_id_pair : IGlobal.IGlobalmxs_value_id_pair, IImplementable
+        public partial class R__Globalmxs_value_id_pair : IGlobal.IGlobalmxs_value_id_pair, IImplementable
         {
             private delegate Imxs_value_id_pair CreateHandler();
             private IGlobal.IGlobalmxs_value_id_pair impl;
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the parm_desc factory. Results are wrapped in Rparm_desc
         /// bound to the same sync.
         /// </summary>
-        public class R__Globalparm_desc : IGlobal.IGlobalparm_desc, IImplementable
+        public partial class R__Globalparm_desc : IGlobal.IGlobalparm_desc, IImplementable
         {
             private delegate Iparm_desc CreateHandler();
             private IGlobal.IGlobalparm_desc impl;
@@ -693,7 +693,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the property_accessors factory. Results are wrapped in
         /// Rproperty_accessors bound to the same sync.
         /// </summary>
-        public class R__Globalproperty_accessors : IGlobal.IGlobalproperty_accessors, IImplementable
+        public partial class R__Globalproperty_accessors : IGlobal.IGlobalproperty_accessors, IImplementable
         {
             private delegate Iproperty_accessors CreateHandler();
             private IGlobal.IGlobalproperty_accessors impl;
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the rollout_control factory. Results are wrapped in
         /// Rrollout_control bound to the same sync.
         /// </summary>
-        public class R__Globalrollout_control : IGlobal.IGlobalrollout_control, IImplementable
+        public partial class R__Globalrollout_control : IGlobal.IGlobalrollout_control, IImplementable
         {
             private delegate Irollout_control CreateHandler();
             private IGlobal.IGlobalrollout_control impl;
@@ -793,7 +793,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the secondary factory. Results are wrapped in Rsecondary
         /// bound to the same sync.
         /// </summary>
-        public class R__Globalsecondary : IGlobal.IGlobalsecondary, IImplementable
+        public partial class R__Globalsecondary : IGlobal.IGlobalsecondary, IImplementable
         {
             private delegate Isecondary CreateHandler();
             private IGlobal.IGlobalsecondary impl;
@@ -843,7 +843,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the superclass_table factory. Results are wrapped in
         /// Rsuperclass_table bound to the same sync.
         /// </summary>
-        public class R__Globalsuperclass_table : IGlobal.IGlobalsuperclass_table, IImplementable
+        public partial class R__Globalsuperclass_table : IGlobal.IGlobalsuperclass_table, IImplementable
         {
             private delegate Isuperclass_table CreateHandler();
             private IGlobal.IGlobalsuperclass_table impl;
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Remoting
         /// Thread-safe wrapper around the z_stream_s factory. Results are wrapped in Rz_stream_s
         /// bound to the same sync.
         /// </summary>
-        public class R__Globalz_stream_s : IGlobal.IGlobalz_stream_s, IImplementable
+        public partial class R__Globalz_stream_s : IGlobal.IGlobalz_stream_s, IImplementable
         {
             private delegate Iz_stream_s CreateHandler();
             private IGlobal.IGlobalz_stream_s impl;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global test helper. It has only the invoker plumbing and no test calls.
     /// </summary>
-    public class R__GlobalIPFTest : IGlobal.IGlobalIPFTest, IImplementable
+    public partial class R__GlobalIPFTest : IGlobal.IGlobalIPFTest, IImplementable
     {
       private IGlobal.IGlobalIPFTest impl;
       private ISynchronizeInvoke sync;

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         /// below follows the same pattern: hold the underlying factory and a synchronizer, and
         /// route each call through the synchronizer when InvokeRequired is true.
         /// </summary>
-        public class R__GlobalBMMBitmapList : IGlobal.IGlobalBMMBitmapList, IImplementable
+        public partial class R__GlobalBMMBitmapList : IGlobal.IGlobalBMMBitmapList, IImplementable
         {
             /// <summary>
             /// Only code in this assembly can reach the underlying factory; outside callers get it
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Filter list factory wrapper; it routes calls the same way as the bitmap list wrapper.
         /// </summary>
-        public class R__GlobalBMMFilterList : IGlobal.IGlobalBMMFilterList, IImplementable
+        public partial class R__GlobalBMMFilterList : IGlobal.IGlobalBMMFilterList, IImplementable
         {
             internal IGlobal.IGlobalBMMFilterList Impl { 
             	get { return impl; }
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
         /// Gamma settings factory wrapper, with the same routing and null handling as the other
         /// factories.
         /// </summary>
-        public class R__GlobalBMMGammaSettings : IGlobal.IGlobalBMMGammaSettings, IImplementable
+        public partial class R__GlobalBMMGammaSettings : IGlobal.IGlobalBMMGammaSettings, IImplementable
         {
             internal IGlobal.IGlobalBMMGammaSettings Impl { 
             	get { return impl; }
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
         /// Image info factory wrapper. Create takes no arguments, so the delegate passes nothing
         /// through Invoke.
         /// </summary>
-        public class R__GlobalBMMImageInfo : IGlobal.IGlobalBMMImageInfo, IImplementable
+        public partial class R__GlobalBMMImageInfo : IGlobal.IGlobalBMMImageInfo, IImplementable
         {
             internal IGlobal.IGlobalBMMImageInfo Impl { 
             	get { return impl; }
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Storage list factory wrapper with the same routing pattern.
         /// </summary>
-        public class R__GlobalBMMStorageList : IGlobal.IGlobalBMMStorageList, IImplementable
+        public partial class R__GlobalBMMStorageList : IGlobal.IGlobalBMMStorageList, IImplementable
         {
             internal IGlobal.IGlobalBMMStorageList Impl { 
             	get { return impl; }
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Palette factory wrapper with the same routing pattern.
         /// </summary>
-        public class R__GlobalBMMVfbPalette : IGlobal.IGlobalBMMVfbPalette, IImplementable
+        public partial class R__GlobalBMMVfbPalette : IGlobal.IGlobalBMMVfbPalette, IImplementable
         {
             internal IGlobal.IGlobalBMMVfbPalette Impl { 
             	get { return impl; }
@@ -464,7 +464,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for IBMM_Color_24, whose Create takes three byte channels.
         /// </summary>
-        public class R__GlobalBMM_Color_24 : IGlobal.IGlobalBMM_Color_24, IImplementable
+        public partial class R__GlobalBMM_Color_24 : IGlobal.IGlobalBMM_Color_24, IImplementable
         {
             internal IGlobal.IGlobalBMM_Color_24 Impl { 
             	get { return impl; }
@@ -535,7 +535,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for IBMM_Color_32, which adds a fourth byte channel, va.
         /// </summary>
-        public class R__GlobalBMM_Color_32 : IGlobal.IGlobalBMM_Color_32, IImplementable
+        public partial class R__GlobalBMM_Color_32 : IGlobal.IGlobalBMM_Color_32, IImplementable
         {
             internal IGlobal.IGlobalBMM_Color_32 Impl { 
             	get { return impl; }
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for IBMM_Color_48, whose channels are ushort rather than byte.
         /// </summary>
-        public class R__GlobalBMM_Color_48 : IGlobal.IGlobalBMM_Color_48, IImplementable
+        public partial class R__GlobalBMM_Color_48 : IGlobal.IGlobalBMM_Color_48, IImplementable
         {
             internal IGlobal.IGlobalBMM_Color_48 Impl { 
             	get { return impl; }
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for IBMM_Color_64, which takes four ushort channels.
         /// </summary>
-        public class R__GlobalBMM_Color_64 : IGlobal.IGlobalBMM_Color_64, IImplementable
+        public partial class R__GlobalBMM_Color_64 : IGlobal.IGlobalBMM_Color_64, IImplementable
         {
             internal IGlobal.IGlobalBMM_Color_64 Impl { 
             	get { return impl; }
@@ -734,7 +734,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for IBMM_Color_fl, which takes float channels and also exposes
         /// ClipColor.
         /// </summary>
-        public class R__GlobalBMM_Color_fl : IGlobal.IGlobalBMM_Color_fl, IImplementable
+        public partial class R__GlobalBMM_Color_fl : IGlobal.IGlobalBMM_Color_fl, IImplementable
         {
             internal IGlobal.IGlobalBMM_Color_fl Impl { 
             	get { return impl; }
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Pyramid factory wrapper with the same routing pattern.
         /// </summary>
-        public class R__GlobalBMM_Pyramid : IGlobal.IGlobalBMM_Pyramid, IImplementable
+        public partial class R__GlobalBMM_Pyramid : IGlobal.IGlobalBMM_Pyramid, IImplementable
         {
             internal IGlobal.IGlobalBMM_Pyramid Impl { 
             	get { return impl; }
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// SAT factory wrapper with the same routing pattern.
         /// </summary>
-        public class R__GlobalBMM_SAT : IGlobal.IGlobalBMM_SAT, IImplementable
+        public partial class R__GlobalBMM_SAT : IGlobal.IGlobalBMM_SAT, IImplementable
         {
             internal IGlobal.IGlobalBMM_SAT Impl { 
             	get { return impl; }
@@ -948,7 +948,7 @@ namespace Autodesk.Max.Remoting
         /// Camera state factory wrapper. Each state it creates is wrapped so that later calls on it
         /// also run on the owning thread.
         /// </summary>
-        public class R__GlobalCameraState : IGlobal.IGlobalCameraState, IImplementable
+        public partial class R__GlobalCameraState : IGlobal.IGlobalCameraState, IImplementable
         {
             internal IGlobal.IGlobalCameraState Impl { 
             	get { return impl; }
@@ -1012,7 +1012,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for IClassDescReplaced with the same routing and null handling.
         /// </summary>
-        public class R__GlobalClassDescReplaced : IGlobal.IGlobalClassDescReplaced, IImplementable
+        public partial class R__GlobalClassDescReplaced : IGlobal.IGlobalClassDescReplaced, IImplementable
         {
             internal IGlobal.IGlobalClassDescReplaced Impl { 
             	get { return impl; }

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the Color24 factory so that construction happens on the thread that owns sync, and
 		/// the created color is wrapped for the same thread.
 		/// </summary>
-		public class R__GlobalColor24 : IGlobal.IGlobalColor24, IImplementable 
+		public partial class R__GlobalColor24 : IGlobal.IGlobalColor24, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalColor24 impl;
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern as the Color24 factory, with 16-bit channels.
 		/// </summary>
-		public class R__GlobalColor48 : IGlobal.IGlobalColor48, IImplementable 
+		public partial class R__GlobalColor48 : IGlobal.IGlobalColor48, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalColor48 impl;
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same pattern with a fourth channel, va, after the three colour channels.
 		/// </summary>
-		public class R__GlobalColor64 : IGlobal.IGlobalColor64, IImplementable 
+		public partial class R__GlobalColor64 : IGlobal.IGlobalColor64, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalColor64 impl;
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the job for that
 		/// thread.
 		/// </summary>
-		public class R__GlobalCombustionJob : IGlobal.IGlobalCombustionJob, IImplementable 
+		public partial class R__GlobalCombustionJob : IGlobal.IGlobalCombustionJob, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalCombustionJob impl;
@@ -298,7 +298,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the configuration block
 		/// for that thread.
 		/// </summary>
-		public class R__GlobalConfigurationBlock : IGlobal.IGlobalConfigurationBlock, IImplementable 
+		public partial class R__GlobalConfigurationBlock : IGlobal.IGlobalConfigurationBlock, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalConfigurationBlock impl;
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the constraint record
 		/// for that thread.
 		/// </summary>
-		public class R__GlobalConstraintInOut : IGlobal.IGlobalConstraintInOut, IImplementable 
+		public partial class R__GlobalConstraintInOut : IGlobal.IGlobalConstraintInOut, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalConstraintInOut impl;
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the circle for that
 		/// thread.
 		/// </summary>
-		public class R__GlobalCIRCLE : IGlobal.IGlobalCIRCLE, IImplementable 
+		public partial class R__GlobalCIRCLE : IGlobal.IGlobalCIRCLE, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalCIRCLE impl;
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the display record for
 		/// that thread.
 		/// </summary>
-		public class R__GlobalDispInfo : IGlobal.IGlobalDispInfo, IImplementable 
+		public partial class R__GlobalDispInfo : IGlobal.IGlobalDispInfo, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalDispInfo impl;
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the dump record for
 		/// that thread.
 		/// </summary>
-		public class R__GlobalDumpValueData : IGlobal.IGlobalDumpValueData, IImplementable 
+		public partial class R__GlobalDumpValueData : IGlobal.IGlobalDumpValueData, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalDumpValueData impl;
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Besides Create, this wrapper also marshals a string lookup to the owning thread.
 		/// </summary>
-		public class R__GlobalDxGeneralFunctions : IGlobal.IGlobalDxGeneralFunctions, IImplementable 
+		public partial class R__GlobalDxGeneralFunctions : IGlobal.IGlobalDxGeneralFunctions, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalDxGeneralFunctions impl;
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the constant record for
 		/// that thread.
 		/// </summary>
-		public class R__GlobalDX9VSConstant : IGlobal.IGlobalDX9VSConstant, IImplementable 
+		public partial class R__GlobalDX9VSConstant : IGlobal.IGlobalDX9VSConstant, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalDX9VSConstant impl;
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the edge factory. Its five arguments are marshalled together so the edge is built
 		/// in a single call on the owning thread.
 		/// </summary>
-		public class R__GlobalEdge : IGlobal.IGlobalEdge, IImplementable 
+		public partial class R__GlobalEdge : IGlobal.IGlobalEdge, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalEdge impl;
@@ -768,7 +768,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the result record for
 		/// that thread.
 		/// </summary>
-		public class R__GlobalEditFileResult : IGlobal.IGlobalEditFileResult, IImplementable 
+		public partial class R__GlobalEditFileResult : IGlobal.IGlobalEditFileResult, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalEditFileResult impl;
@@ -824,7 +824,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the forces record for
 		/// that thread.
 		/// </summary>
-		public class R__GlobalFlectForces : IGlobal.IGlobalFlectForces, IImplementable 
+		public partial class R__GlobalFlectForces : IGlobal.IGlobalFlectForces, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalFlectForces impl;
@@ -880,7 +880,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the box for that
 		/// thread.
 		/// </summary>
-		public class R__GlobalFBox2 : IGlobal.IGlobalFBox2, IImplementable 
+		public partial class R__GlobalFBox2 : IGlobal.IGlobalFBox2, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalFBox2 impl;
@@ -936,7 +936,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create runs on the owning thread and wraps the edge record for
 		/// that thread.
 		/// </summary>
-		public class R__GlobalGenEdge : IGlobal.IGlobalGenEdge, IImplementable 
+		public partial class R__GlobalGenEdge : IGlobal.IGlobalGenEdge, IImplementable 
 		{
 			#region __GLOBAL_IMPL_Class_Constructor__
 			private IGlobal.IGlobalGenEdge impl;

@@ -59,7 +59,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// Wraps one factory together with the sync object that decides which thread its calls run on.
     /// Both are set once in the constructor and never replaced.
     /// </summary>
-    new public class R__GlobalGenSoftSelData : IGlobal.IGlobalGenSoftSelData, IImplementable {
+    new public partial class R__GlobalGenSoftSelData : IGlobal.IGlobalGenSoftSelData, IImplementable {
         private IGlobal.IGlobalGenSoftSelData impl;
         private ISynchronizeInvoke sync;
         /// <summary>
@@ -159,7 +159,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same structure as the soft-selection wrapper: fixed impl and sync, plus a marshalled Create.
     /// </summary>
-    new public class R__GlobalGenTri : IGlobal.IGlobalGenTri, IImplementable {
+    new public partial class R__GlobalGenTri : IGlobal.IGlobalGenTri, IImplementable {
         private IGlobal.IGlobalGenTri impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGenTri(IGlobal.IGlobalGenTri impl, ISynchronizeInvoke sync) {
@@ -218,7 +218,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// Same wrapper pattern. Results of Create keep this sync, so later calls on them run on the
     /// same thread.
     /// </summary>
-    new public class R__GlobalGenTriPoints : IGlobal.IGlobalGenTriPoints, IImplementable {
+    new public partial class R__GlobalGenTriPoints : IGlobal.IGlobalGenTriPoints, IImplementable {
         private IGlobal.IGlobalGenTriPoints impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGenTriPoints(IGlobal.IGlobalGenTriPoints impl, ISynchronizeInvoke sync) {
@@ -275,7 +275,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for request-data factories.
     /// </summary>
-    new public class R__GlobalGetBoundBoxRequestData : IGlobal.IGlobalGetBoundBoxRequestData, IImplementable {
+    new public partial class R__GlobalGetBoundBoxRequestData : IGlobal.IGlobalGetBoundBoxRequestData, IImplementable {
         private IGlobal.IGlobalGetBoundBoxRequestData impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGetBoundBoxRequestData(IGlobal.IGlobalGetBoundBoxRequestData impl, ISynchronizeInvoke sync) {
@@ -333,7 +333,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern. The empty Dispose leaves the wrapped factory untouched.
     /// </summary>
-    new public class R__GlobalGetParticleDataRequest : IGlobal.IGlobalGetParticleDataRequest, IImplementable {
+    new public partial class R__GlobalGetParticleDataRequest : IGlobal.IGlobalGetParticleDataRequest, IImplementable {
         private IGlobal.IGlobalGetParticleDataRequest impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGetParticleDataRequest(IGlobal.IGlobalGetParticleDataRequest impl, ISynchronizeInvoke sync) {
@@ -391,7 +391,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// Same wrapper pattern. Implementation casts impl, so impl must implement IImplementable for
     /// that property to work.
     /// </summary>
-    new public class R__GlobalGetSubObjectRequestData : IGlobal.IGlobalGetSubObjectRequestData, IImplementable {
+    new public partial class R__GlobalGetSubObjectRequestData : IGlobal.IGlobalGetSubObjectRequestData, IImplementable {
         private IGlobal.IGlobalGetSubObjectRequestData impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGetSubObjectRequestData(IGlobal.IGlobalGetSubObjectRequestData impl, ISynchronizeInvoke sync) {
@@ -448,7 +448,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern. Impl gives unmarshalled access to the factory.
     /// </summary>
-    new public class R__GlobalGetTimeDataRequest : IGlobal.IGlobalGetTimeDataRequest, IImplementable {
+    new public partial class R__GlobalGetTimeDataRequest : IGlobal.IGlobalGetTimeDataRequest, IImplementable {
         private IGlobal.IGlobalGetTimeDataRequest impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGetTimeDataRequest(IGlobal.IGlobalGetTimeDataRequest impl, ISynchronizeInvoke sync) {
@@ -505,7 +505,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for the pick-result factory.
     /// </summary>
-    new public class R__GlobalGfxPickResult : IGlobal.IGlobalGfxPickResult, IImplementable {
+    new public partial class R__GlobalGfxPickResult : IGlobal.IGlobalGfxPickResult, IImplementable {
         private IGlobal.IGlobalGfxPickResult impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGfxPickResult(IGlobal.IGlobalGfxPickResult impl, ISynchronizeInvoke sync) {
@@ -563,7 +563,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern. BeginInvoke and EndInvoke must be paired on this same sync.
     /// </summary>
-    new public class R__GlobalGBufData : IGlobal.IGlobalGBufData, IImplementable {
+    new public partial class R__GlobalGBufData : IGlobal.IGlobalGBufData, IImplementable {
         private IGlobal.IGlobalGBufData impl;
         private ISynchronizeInvoke sync;
         public R__GlobalGBufData(IGlobal.IGlobalGBufData impl, ISynchronizeInvoke sync) {
@@ -621,7 +621,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for hit-test request data.
     /// </summary>
-    new public class R__GlobalHitTestRequestData : IGlobal.IGlobalHitTestRequestData, IImplementable {
+    new public partial class R__GlobalHitTestRequestData : IGlobal.IGlobalHitTestRequestData, IImplementable {
         private IGlobal.IGlobalHitTestRequestData impl;
         private ISynchronizeInvoke sync;
         public R__GlobalHitTestRequestData(IGlobal.IGlobalHitTestRequestData impl, ISynchronizeInvoke sync) {
@@ -679,7 +679,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern. The name is used as it stands.
     /// </summary>
-    new public class R__GlobalHSERVER : IGlobal.IGlobalHSERVER, IImplementable {
+    new public partial class R__GlobalHSERVER : IGlobal.IGlobalHSERVER, IImplementable {
         private IGlobal.IGlobalHSERVER impl;
         private ISynchronizeInvoke sync;
         public R__GlobalHSERVER(IGlobal.IGlobalHSERVER impl, ISynchronizeInvoke sync) {
@@ -736,7 +736,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern. The name is used as it stands.
     /// </summary>
-    new public class R__GlobalISect : IGlobal.IGlobalISect, IImplementable {
+    new public partial class R__GlobalISect : IGlobal.IGlobalISect, IImplementable {
         private IGlobal.IGlobalISect impl;
         private ISynchronizeInvoke sync;
         public R__GlobalISect(IGlobal.IGlobalISect impl, ISynchronizeInvoke sync) {
@@ -793,7 +793,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for the job factory.
     /// </summary>
-    new public class R__GlobalJob : IGlobal.IGlobalJob, IImplementable {
+    new public partial class R__GlobalJob : IGlobal.IGlobalJob, IImplementable {
         private IGlobal.IGlobalJob impl;
         private ISynchronizeInvoke sync;
         public R__GlobalJob(IGlobal.IGlobalJob impl, ISynchronizeInvoke sync) {
@@ -850,7 +850,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for the job-list factory.
     /// </summary>
-    new public class R__GlobalJobList : IGlobal.IGlobalJobList, IImplementable {
+    new public partial class R__GlobalJobList : IGlobal.IGlobalJobList, IImplementable {
         private IGlobal.IGlobalJobList impl;
         private ISynchronizeInvoke sync;
         public R__GlobalJobList(IGlobal.IGlobalJobList impl, ISynchronizeInvoke sync) {
@@ -907,7 +907,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for the render-element factory.
     /// </summary>
-    new public class R__GlobalJobRenderElement : IGlobal.IGlobalJobRenderElement, IImplementable {
+    new public partial class R__GlobalJobRenderElement : IGlobal.IGlobalJobRenderElement, IImplementable {
         private IGlobal.IGlobalJobRenderElement impl;
         private ISynchronizeInvoke sync;
         public R__GlobalJobRenderElement(IGlobal.IGlobalJobRenderElement impl, ISynchronizeInvoke sync) {
@@ -964,7 +964,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for the server factory.
     /// </summary>
-    new public class R__GlobalJobServer : IGlobal.IGlobalJobServer, IImplementable {
+    new public partial class R__GlobalJobServer : IGlobal.IGlobalJobServer, IImplementable {
         private IGlobal.IGlobalJobServer impl;
         private ISynchronizeInvoke sync;
         public R__GlobalJobServer(IGlobal.IGlobalJobServer impl, ISynchronizeInvoke sync) {
@@ -1021,7 +1021,7 @@ public partial class R__Global : IGlobal, IImplementable {
     /// <summary>
     /// Same wrapper pattern for the text factory.
     /// </summary>
-    new public class R__GlobalJobText : IGlobal.IGlobalJobText, IImplementable {
+    new public partial class R__GlobalJobText : IGlobal.IGlobalJobText, IImplementable {
         private IGlobal.IGlobalJobText impl;
         private ISynchronizeInvoke sync;
         public R__GlobalJobText(IGlobal.IGlobalJobText impl, ISynchronizeInvoke sync) {

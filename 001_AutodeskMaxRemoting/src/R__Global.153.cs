@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
 		/// and the non-null result is returned wrapped with the same sync, so calls on it are
 		/// marshalled the same way.
 		/// </summary>
-		public class R__GlobalJOBFRAMES : IGlobal.IGlobalJOBFRAMES, IImplementable
+		public partial class R__GlobalJOBFRAMES : IGlobal.IGlobalJOBFRAMES, IImplementable
 		{
 			private IGlobal.IGlobalJOBFRAMES impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalLayerParentChange : IGlobal.IGlobalLayerParentChange, IImplementable
+		public partial class R__GlobalLayerParentChange : IGlobal.IGlobalLayerParentChange, IImplementable
 		{
 			private IGlobal.IGlobalLayerParentChange impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalLightState : IGlobal.IGlobalLightState, IImplementable
+		public partial class R__GlobalLightState : IGlobal.IGlobalLightState, IImplementable
 		{
 			private IGlobal.IGlobalLightState impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalLoadSubAnimInfo : IGlobal.IGlobalLoadSubAnimInfo, IImplementable
+		public partial class R__GlobalLoadSubAnimInfo : IGlobal.IGlobalLoadSubAnimInfo, IImplementable
 		{
 			private IGlobal.IGlobalLoadSubAnimInfo impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalLogLUV24Pixel : IGlobal.IGlobalLogLUV24Pixel, IImplementable
+		public partial class R__GlobalLogLUV24Pixel : IGlobal.IGlobalLogLUV24Pixel, IImplementable
 		{
 			private IGlobal.IGlobalLogLUV24Pixel impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalLogLUV32Pixel : IGlobal.IGlobalLogLUV32Pixel, IImplementable
+		public partial class R__GlobalLogLUV32Pixel : IGlobal.IGlobalLogLUV32Pixel, IImplementable
 		{
 			private IGlobal.IGlobalLogLUV32Pixel impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalManagerInfo : IGlobal.IGlobalManagerInfo, IImplementable
+		public partial class R__GlobalManagerInfo : IGlobal.IGlobalManagerInfo, IImplementable
 		{
 			private IGlobal.IGlobalManagerInfo impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -516,7 +516,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalMaxJob : IGlobal.IGlobalMaxJob, IImplementable
+		public partial class R__GlobalMaxJob : IGlobal.IGlobalMaxJob, IImplementable
 		{
 			private IGlobal.IGlobalMaxJob impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalMaxJobRenderElements : IGlobal.IGlobalMaxJobRenderElements, IImplementable
+		public partial class R__GlobalMaxJobRenderElements : IGlobal.IGlobalMaxJobRenderElements, IImplementable
 		{
 			private IGlobal.IGlobalMaxJobRenderElements impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalMenuEvent : IGlobal.IGlobalMenuEvent, IImplementable
+		public partial class R__GlobalMenuEvent : IGlobal.IGlobalMenuEvent, IImplementable
 		{
 			private IGlobal.IGlobalMenuEvent impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalMeshSubHitRec : IGlobal.IGlobalMeshSubHitRec, IImplementable
+		public partial class R__GlobalMeshSubHitRec : IGlobal.IGlobalMeshSubHitRec, IImplementable
 		{
 			private IGlobal.IGlobalMeshSubHitRec impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -827,7 +827,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalMAXScript_TLS : IGlobal.IGlobalMAXScript_TLS, IImplementable
+		public partial class R__GlobalMAXScript_TLS : IGlobal.IGlobalMAXScript_TLS, IImplementable
 		{
 			private IGlobal.IGlobalMAXScript_TLS impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalNameChange : IGlobal.IGlobalNameChange, IImplementable
+		public partial class R__GlobalNameChange : IGlobal.IGlobalNameChange, IImplementable
 		{
 			private IGlobal.IGlobalNameChange impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -961,7 +961,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalNetworkStatus : IGlobal.IGlobalNetworkStatus, IImplementable
+		public partial class R__GlobalNetworkStatus : IGlobal.IGlobalNetworkStatus, IImplementable
 		{
 			private IGlobal.IGlobalNetworkStatus impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1028,7 +1028,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalNotifyCustomAttribute : IGlobal.IGlobalNotifyCustomAttribute, IImplementable
+		public partial class R__GlobalNotifyCustomAttribute : IGlobal.IGlobalNotifyCustomAttribute, IImplementable
 		{
 			private IGlobal.IGlobalNotifyCustomAttribute impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1104,7 +1104,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalNotifyFileProcessParam : IGlobal.IGlobalNotifyFileProcessParam, IImplementable
+		public partial class R__GlobalNotifyFileProcessParam : IGlobal.IGlobalNotifyFileProcessParam, IImplementable
 		{
 			private IGlobal.IGlobalNotifyFileProcessParam impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

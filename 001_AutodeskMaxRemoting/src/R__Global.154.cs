@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the server list factory. Create marshals to the thread that owns sync and returns an
     /// RServerList bound to the same sync.
     /// </summary>
-    public class R__GlobalServerList : IGlobal.IGlobalServerList, IImplementable {
+    public partial class R__GlobalServerList : IGlobal.IGlobalServerList, IImplementable {
   
       private IGlobal.IGlobalServerList impl;
   
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the slot factory in the same way and returns RSlot wrappers that share this sync.
     /// </summary>
-    public class R__GlobalSlot : IGlobal.IGlobalSlot, IImplementable {
+    public partial class R__GlobalSlot : IGlobal.IGlobalSlot, IImplementable {
   
       private IGlobal.IGlobalSlot impl;
   
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the snap info factory and returns RSnapInfo wrappers that share this sync.
     /// </summary>
-    public class R__GlobalSnapInfo : IGlobal.IGlobalSnapInfo, IImplementable {
+    public partial class R__GlobalSnapInfo : IGlobal.IGlobalSnapInfo, IImplementable {
   
       private IGlobal.IGlobalSnapInfo impl;
   
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the sphere data factory and returns RSphereData wrappers that share this sync.
     /// </summary>
-    public class R__GlobalSphereData : IGlobal.IGlobalSphereData, IImplementable {
+    public partial class R__GlobalSphereData : IGlobal.IGlobalSphereData, IImplementable {
   
       private IGlobal.IGlobalSphereData impl;
   
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the statistics factory and returns RStatistics wrappers that share this sync.
     /// </summary>
-    public class R__GlobalStatistics : IGlobal.IGlobalStatistics, IImplementable {
+    public partial class R__GlobalStatistics : IGlobal.IGlobalStatistics, IImplementable {
   
       private IGlobal.IGlobalStatistics impl;
   
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the sub-render parameter factory and returns RSubRendParams wrappers that share this
     /// sync.
     /// </summary>
-    public class R__GlobalSubRendParams : IGlobal.IGlobalSubRendParams, IImplementable {
+    public partial class R__GlobalSubRendParams : IGlobal.IGlobalSubRendParams, IImplementable {
   
       private IGlobal.IGlobalSubRendParams impl;
   
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the factory for ISurfTabEntry and returns RSurfTabEntry wrappers that share this sync.
     /// </summary>
-    public class R__GlobalSurfTabEntry : IGlobal.IGlobalSurfTabEntry, IImplementable {
+    public partial class R__GlobalSurfTabEntry : IGlobal.IGlobalSurfTabEntry, IImplementable {
   
       private IGlobal.IGlobalSurfTabEntry impl;
   
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the factory for ITabHdr and returns RTabHdr wrappers that share this sync.
     /// </summary>
-    public class R__GlobalTabHdr : IGlobal.IGlobalTabHdr, IImplementable {
+    public partial class R__GlobalTabHdr : IGlobal.IGlobalTabHdr, IImplementable {
   
       private IGlobal.IGlobalTabHdr impl;
   
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the tangent basis factory and returns RTangentBasis wrappers that share this sync.
     /// </summary>
-    public class R__GlobalTangentBasis : IGlobal.IGlobalTangentBasis, IImplementable {
+    public partial class R__GlobalTangentBasis : IGlobal.IGlobalTangentBasis, IImplementable {
   
       private IGlobal.IGlobalTangentBasis impl;
   
@@ -710,7 +710,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the text buffer output factory and returns RTextBufferOutput wrappers that share this
     /// sync.
     /// </summary>
-    public class R__GlobalTextBufferOutput : IGlobal.IGlobalTextBufferOutput, IImplementable {
+    public partial class R__GlobalTextBufferOutput : IGlobal.IGlobalTextBufferOutput, IImplementable {
   
       private IGlobal.IGlobalTextBufferOutput impl;
   
@@ -776,7 +776,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the factory for ITABDLG_NMHDR and returns RTABDLG_NMHDR wrappers that share this sync.
     /// </summary>
-    public class R__GlobalTABDLG_NMHDR : IGlobal.IGlobalTABDLG_NMHDR, IImplementable {
+    public partial class R__GlobalTABDLG_NMHDR : IGlobal.IGlobalTABDLG_NMHDR, IImplementable {
   
       private IGlobal.IGlobalTABDLG_NMHDR impl;
   
@@ -843,7 +843,7 @@ namespace Autodesk.Max.Remoting {
     /// Has two Create overloads, one with no arguments and one taking wrapped components. Both
     /// return RTMComponentsArg bound to this sync, or null.
     /// </summary>
-    public class R__GlobalTMComponentsArg : IGlobal.IGlobalTMComponentsArg, IImplementable {
+    public partial class R__GlobalTMComponentsArg : IGlobal.IGlobalTMComponentsArg, IImplementable {
   
       private IGlobal.IGlobalTMComponentsArg impl;
   
@@ -945,7 +945,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the user coordinate factory and returns RUserCoord wrappers that share this sync.
     /// </summary>
-    public class R__GlobalUserCoord : IGlobal.IGlobalUserCoord, IImplementable {
+    public partial class R__GlobalUserCoord : IGlobal.IGlobalUserCoord, IImplementable {
   
       private IGlobal.IGlobalUserCoord impl;
   
@@ -1012,7 +1012,7 @@ namespace Autodesk.Max.Remoting {
     /// Has two Create overloads, one empty and one taking u and v. Both return RUVTangentVectors
     /// bound to this sync, or null.
     /// </summary>
-    public class R__GlobalUVTangentVectors : IGlobal.IGlobalUVTangentVectors, IImplementable {
+    public partial class R__GlobalUVTangentVectors : IGlobal.IGlobalUVTangentVectors, IImplementable {
   
       private IGlobal.IGlobalUVTangentVectors impl;
   
@@ -1102,7 +1102,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the view window metadata factory, whose only Create takes a creation type.
     /// </summary>
-    public class R__GlobalViewWindowMetaData : IGlobal.IGlobalViewWindowMetaData, IImplementable {
+    public partial class R__GlobalViewWindowMetaData : IGlobal.IGlobalViewWindowMetaData, IImplementable {
   
       private IGlobal.IGlobalViewWindowMetaData impl;
   

@@ -109,7 +109,6 @@ namespace Autodesk.Max.Remoting {
       delegate void ApplyScalingHandler(IMatrix3 m, IScaleValue v);
       delegate void ApplyUVWMapAsTextureSurfaceHandler(IObject pObj, int type, float utile, float vtile, float wtile, int uflip, int vflip, int wflip, int cap, IMatrix3 tm, int channel);
       delegate void ArbAxisHandler(IPoint3 zAxis, IMatrix3 matrix);
-      delegate bool AreMtlAndRendererCompatibleHandler(IClassDesc mtlBaseClassDesc, IClassDesc rendererClassDesc);
       delegate bool AreWeAnimatingHandler(int t);
       delegate bool AreWeKeyingHandler(int t);
       delegate IIAssemblyMgr AssemblyMgrHandler();
@@ -129,7 +128,6 @@ namespace Autodesk.Max.Remoting {
       delegate void AutoCrossDir_HandlerSetter(int dir);
       delegate int AutoCross_Handler();
       delegate void AutoCross_HandlerSetter(int onOff);
-      delegate IIAutodesk360 Autodesk360InterfaceHandler();
       delegate IPoint3 AverageSelVertCenterHandler(IMesh mesh);
       delegate IPoint3 AverageSelVertNormalHandler(IMesh mesh);
       delegate void AverageVertexNormalsHandler(IMesh mesh, ITab<IPoint3> vnormals);
@@ -169,12 +167,9 @@ namespace Autodesk.Max.Remoting {
       delegate void BMMSplitFilenameHandler(string name, string directory, string filename, string extension);
       delegate IPoint3 BaryCoordsHandler(IPoint3 p0, IPoint3 p1, IPoint3 p2, IPoint3 p);
       delegate IPoint3 BaryCoordsHandler_(IPoint2 p0, IPoint2 p1, IPoint2 p2, IPoint2 p);
-      delegate IIBatchRenderManager BatchRenderManagerHandler();
       delegate float BiasHandler(float a, float b);
       delegate bool BigMatMultHandler(IBigMatrix a, IBigMatrix b, IBigMatrix c);
-      delegate int BipGetTicksPerFrameHandler();
       delegate IIBitmapProxyManager BitmapProxyManagerHandler();
-      delegate int BitsPerPixelHandler();
       delegate float BoxstepHandler(float a, float b, float x);
       /// <summary>
       /// id is pointer-sized and u is double, unlike the int and float used elsewhere; both widths
@@ -193,24 +188,6 @@ namespace Autodesk.Max.Remoting {
       delegate IObject BuildEMObjectFromLofterObjectHandler(IObject loftObject, double tolerance);
       delegate IObject BuildEMObjectFromPatchObjectHandler(IObject patchObject);
       delegate void BuildHotTableHandler(int video_type);
-      /// <summary>
-      /// Each numbered core interface has its own accessor; adding a version means adding a
-      /// matching handler here.
-      /// </summary>
-      delegate IInterface10 COREInterface10Handler();
-      delegate IInterface11 COREInterface11Handler();
-      delegate IInterface12 COREInterface12Handler();
-      delegate IInterface13 COREInterface13Handler();
-      delegate IInterface14 COREInterface14Handler();
-      delegate IInterface15 COREInterface15Handler();
-      delegate IInterface16 COREInterface16Handler();
-      delegate IInterface17 COREInterface17Handler();
-      delegate IInterface18 COREInterface18Handler();
-      delegate IInterface19 COREInterface19Handler();
-      delegate IInterface7 COREInterface7Handler();
-      delegate IInterface8 COREInterface8Handler();
-      delegate IInterface9 COREInterface9Handler();
-      delegate IInterface COREInterfaceHandler();
       delegate IIPoint2 CPInitPos_Handler();
       delegate void CPInitPos_HandlerSetter(IIPoint2 pos);
       delegate ICUIFrameMgr CUIFrameMgrHandler();
@@ -227,13 +204,10 @@ namespace Autodesk.Max.Remoting {
       delegate bool CanOptimizeDependentNotificationsHandler(NotifyDependentsOption notifyDependentsOption, RefMessage message, ref NotifyDependentsOption propagated_notifyDependentsOption);
       delegate bool CanPasteIKParamsHandler(IControl cont, IIKClipObject co, int which);
       delegate void CellFunctionHandler(IPoint3 v, int n, IntPtr dist, IntPtr celIDs, IPoint3 grads, float gradSmooth);
-      delegate bool CenterWindowHandler(IntPtr hWndChild, IntPtr hWndParent);
       delegate void CheckFileOpenModeValidityHandler(string mode);
-      delegate void ChooseSpecularMethodHandler(IInterfaceServer s, int t, IRenderGlobalContext rgc);
       delegate float ClampHandler(float x, float a, float b);
       delegate void ClearAFlagInAllAnimatablesHandler(uint mask);
       delegate void ClearAFlagInHierarchyHandler(IReferenceMaker rm, uint mask);
-      delegate void ClearErrorSourceDataHandler(IMAXScript_TLS tls);
       delegate void ClearIgnoreEmitterPropChangeHandler();
       delegate void ClearIgnoreEmitterTMChangeHandler();
       delegate void ClearIgnoreRefNodeChangeHandler();
@@ -257,28 +231,15 @@ namespace Autodesk.Max.Remoting {
       delegate string CommandNameFromCodeHandler(int com);
       delegate IAColor CompOverHandler(IAColor fg, IAColor bg);
       delegate bool CompactPViewZOrderHandler();
-      /// <summary>
-      /// Pointer and length pairs use IntPtr and UIntPtr; destLen is a pointer, so the output
-      /// length is written into native memory and not into a managed value.
-      /// </summary>
-      delegate int CompressHandler(IntPtr dest, UIntPtr destLen, IntPtr source, UIntPtr sourceLen);
       delegate uint CompressNormalHandler(IPoint3 p);
       delegate void ComputeMikkTangentsHandler(IITangentsComputationCallback tangentsComputationCallback);
       delegate IUVTangentVectors ComputeUVTangentsHandler(IPoint3 p0, IPoint3 p1, IPoint3 p2, IPoint2 uv0, IPoint2 uv1, IPoint2 uv2);
-      /// <summary>
-      /// This returns System.Drawing.Color, a value type, so it is copied back across threads and
-      /// needs no wrapper.
-      /// </summary>
-      delegate System.Drawing.Color ComputeViewportXORDrawColorHandler();
       delegate IMtl CondenseMatAssignmentsHandler(IMesh mesh, IMtl mat);
       delegate IMtl CondenseMatAssignmentsHandler_(IBezierShape shape, IMtl mat);
       delegate IMtl CondenseMatAssignmentsHandler__(IPatchMesh patch, IMtl mat);
       delegate IMtl CondenseMatAssignmentsHandler___(IMNMesh mesh, IMtl mat);
       delegate IQuat ConjugateHandler(IQuat q);
-      delegate IIContainerManager ContainerManagerInterfaceHandler();
-      delegate IIContainerPreferences ContainerPreferencesHandler();
       delegate bool ControllerIntervalOptimizationHandler();
-      delegate IIGameConversionManager ConversionManagerHandler();
       delegate void ConvertMeshToPatchHandler(IMesh m, IPatchMesh pm, uint flags);
       delegate bool ConvertOldJobFileHandler(string oldFile, string newFile);
       delegate bool ConvertOldJobFileHandler_(string oldFile, string newFile, int platform);
@@ -289,19 +250,12 @@ namespace Autodesk.Max.Remoting {
       delegate IIKClipObject CopyIKParamsHandler(IControl cont, int which);
       delegate int CopyParamBlock2ToParamBlockHandler(IIParamBlock2 pb2, IIParamBlock pb1, IParamBlockDescID pdescPB1, int pb1Count);
       delegate float CosHandler(float angle);
-      /// <summary>
-      /// crc carries a running checksum: the caller feeds each result back as the next crc to
-      /// extend it over more data.
-      /// </summary>
-      delegate uint Crc32Handler(uint crc, IntPtr buf, uint len);
-      delegate ICreaseSetManager CreaseSetManagerHandler();
       delegate IArcballDialog CreateArcballDialogHandler(IArcballCallback cb, IntPtr hwndOwner, string title);
       delegate IIAutoEParamDlg CreateAutoEParamDlgHandler(short map_id, IIRendParams i, ISpecialFX e, IIParamBlock2 pb, IClassDesc2 cd, IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category);
       delegate IIAutoEParamDlg CreateAutoEParamDlgHandler_(IIRendParams i, ISpecialFX e, IIParamBlock2 pb, IClassDesc2 cd, IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category);
       delegate IIAutoMParamDlg CreateAutoMParamDlgHandler(short map_id, IntPtr hMedit, IIMtlParams i, IReferenceTarget obj, IIParamBlock2 pb, IClassDesc2 cd, IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, IntPtr hOldRollup, int category);
       delegate IIAutoMParamDlg CreateAutoMParamDlgHandler_(IntPtr hMedit, IIMtlParams i, IReferenceTarget obj, IIParamBlock2 pb, IClassDesc2 cd, IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, IntPtr hOldRollup, int category);
       delegate IIAutoRendererParamDlg CreateAutoRenderParamDlgHandler(short map_id, IIRendParams ip, IRenderer renderer, IIParamBlock2 pb, IClassDesc2 cd, IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category);
-      delegate IBevelProfileUtilityInterface CreateBevelProfileUtilityInterfaceHandler();
       delegate IBitmap CreateBitmapFromBitmapInfoHandler(IBitmapInfo bitmapInfo);
       delegate IIParamMap2 CreateCPParamMap2Handler(short map_id, IIParamBlock2 pb, IInterface ip, IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, IntPtr hOldRollup, int category);
       delegate IIParamMap2 CreateCPParamMap2Handler_(IIParamBlock2 pb, IInterface ip, IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, IntPtr hOldRollup, int category);
@@ -342,11 +296,6 @@ namespace Autodesk.Max.Remoting {
       delegate IObject CreateNURBSExtrudeShapeHandler(IIObjParam ip, string name, int t, IShapeObject shape, float amount, int capStart, int capEnd, int capType, bool texturing, bool matIds, bool shapeIDs);
       delegate IObject CreateNURBSLatheShapeHandler(IIObjParam ip, string name, int t, IShapeObject shape, IMatrix3 axis, float degrees, int capStart, int capEnd, int capType, bool weldCore, bool flipNormals, bool texturing, int segs, bool matIds, bool shapeIDs);
       delegate IObject CreateNURBSObjectHandler(IIObjParam ip, INURBSSet nset, IMatrix3 mat);
-      /// <summary>
-      /// The many positional arguments must stay in this exact order; swapping two ints of the same
-      /// type still compiles but passes wrong counts to the SDK.
-      /// </summary>
-      delegate IIBipMaster CreateNewBipedHandler(float height, float angle, IPoint3 wpos, bool arms, bool triPelvis, int nnecklinks, int nspinelinks, int nleglinks, int ntaillinks, int npony1links, int npony2links, int numfingers, int nfinglinks, int numtoes, int ntoelinks, float ankleAttach, bool prop1exists, bool prop2exists, bool prop3exists, int forearmTwistLinks, int upperarmTwistLinks, int thighTwistLinks, int calfTwistLinks, int horseTwistLinks);
       delegate IMesh CreateNewMeshHandler();
       delegate ITriObject CreateNewTriObjectHandler();
       delegate IINode CreatePFNodeHandler(IObject obj);
@@ -359,7 +308,6 @@ namespace Autodesk.Max.Remoting {
       delegate IIParamMap CreateRParamMapHandler(IParamUIDesc desc, int count, IIParamArray pb, IIRendParams ip, IntPtr hInst, string dlgTemplate, string title, uint flags);
       delegate IIParamMap2 CreateRWParamMap2Handler(short map_id, IIParamBlock2 pb, IIRollupWindow rw, IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, bool bindPBlockToMap);
       delegate IIParamMap2 CreateRWParamMap2Handler_(IIParamBlock2 pb, IIRollupWindow rw, IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, bool bindPBlockToMap);
-      delegate IBevelProfileCurveInterface CreateStandardBevelProfileCurveHandler(IBevelProfileCurveUser user);
       delegate IIDerivedObject CreateWSDerivedObjectHandler(IObject pob);
       delegate IValue CreateWrappedMAXScriptFunctionHandler(IValue val, IMAXScript_TLS _tls);
       delegate IDPoint3 CrossProdHandler(IDPoint3 a, IDPoint3 b);
@@ -367,7 +315,6 @@ namespace Autodesk.Max.Remoting {
       delegate IPoint4 CrossProdHandler__(IPoint4 a, IPoint4 b, IPoint4 c);
       delegate IColPick CurColPickHandler();
       delegate int CycleTimeHandler(IInterval i, int t);
-      delegate IDADBitmapCarrier DADBitmapCarrierHandler();
       delegate IntPtr DKGrayBrushHandler();
       /// <summary>
       /// The bool parameter is placed differently in the getter and the setter of this family; keep
@@ -397,19 +344,12 @@ namespace Autodesk.Max.Remoting {
       delegate int DLTabbedTextOutHandler(IntPtr hDC, int x, int y, string text, int nTabs, IntPtr pTabPositions, int nTabOrigin);
       delegate bool DLTextOutHandler(IntPtr hDC, int x, int y, string text);
       delegate IIDXShaderManagerInterface DXShaderManagerHandler();
-      /// <summary>
-      /// valid is a native pointer through which the SDK can report whether the conversion
-      /// succeeded; it must point at writable memory for the whole call.
-      /// </summary>
-      delegate float Dbl2FltHandler(double val, IntPtr valid);
-      delegate int Dbl2IntHandler(double val, IntPtr valid);
       delegate IPoint3 DeCompressNormalHandler(uint n);
       delegate float DeGammaCorrectHandler(float v, float gamma);
       delegate byte DeGammaCorrectHandler_(byte v, float gamma);
       delegate ushort DeGammaCorrectHandler__(ushort c, float gamma);
       delegate void DebugOutputStringHandler(string string_);
       delegate void DeclareBitmapAssetHandler(IIEnumAuxAssetsCallback enumCallback, IIAssetAccessor anAccessor, IBitmapInfo bitmapInfo, int flags);
-      delegate float DecodeUniverseValueHandler(string string_, IntPtr valid);
       delegate void DecompAffineHandler(IMatrix3 A, IAffineParts parts);
       delegate void DecomposeMatrixHandler(IMatrix3 mat, IPoint3 p, IQuat q, IPoint3 s);
       delegate int DefaultEqFnHandler(IntPtr key1, IntPtr key2);
@@ -422,15 +362,6 @@ namespace Autodesk.Max.Remoting {
       delegate void DefineStructGlobalHandler(string name, string struct_name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter);
       delegate void DefineSystemGlobalHandler(string name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter);
       delegate void DefineSystemGlobalReplaceHandler(string name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter);
-      delegate int DeflateEndHandler(Iz_stream_s strm);
-      delegate int DeflateHandler(Iz_stream_s strm, int flush);
-      /// <summary>
-      /// version and stream_size describe the caller's stream structure to the library and must
-      /// match the linked zlib build, or initialisation reports a version error.
-      /// </summary>
-      delegate int DeflateInit2_Handler(Iz_stream_s strm, int level, int method, int windowBits, int memLevel, int strategy, string version, int stream_size);
-      delegate int DeflateInit_Handler(Iz_stream_s strm, int level, string version, int stream_size);
-      delegate int DeflateResetHandler(Iz_stream_s strm);
       /// <summary>
       /// len is ref so the updated length of the app-data block reaches the caller after the chunk
       /// is removed.

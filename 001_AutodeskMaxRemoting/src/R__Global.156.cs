@@ -30,11 +30,6 @@ namespace Autodesk.Max.Remoting
         /// a value read back would not match the one written.
         /// </summary>
         private delegate void DisplayBackFaceVertices_HandlerSetter(int b);
-        /// <summary>
-        /// Window and device-context handles are passed as IntPtr values. They are valid only in
-        /// the process that owns the window, so the remote host must receive them as plain numbers.
-        /// </summary>
-        private delegate void DisplayStringWithEllipsesHandler(string displayString, global::System.IntPtr hWnd, int additionalSpace);
         private delegate float Dist3DPtToLineHandler(global::Autodesk.Max.IPoint3 p0, global::Autodesk.Max.IPoint3 p1, global::Autodesk.Max.IPoint3 q);
         private delegate float DistPtToLineHandler(global::Autodesk.Max.IPoint2 p0, global::Autodesk.Max.IPoint2 p1, global::Autodesk.Max.IPoint2 q);
         /// <summary>
@@ -70,20 +65,12 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate double DlAbs_Handler(double f);
         private delegate void DlxDetachingHandler(global::System.IntPtr hinstance);
-        private delegate bool DoAttachMatOptionDialogHandler(global::Autodesk.Max.IIObjParam ip, global::Autodesk.Max.IAttachMatDlgUser user);
         private delegate void DoCUICustomizeDialogHandler();
         private delegate void DoCylindricalMapIconHandler(bool sel, float radius, float height, global::Autodesk.Max.IPolyLineProc lp);
         private delegate void DoModifiedBoxHandler(global::Autodesk.Max.IBox3 box, global::Autodesk.Max.IDeformer def, global::Autodesk.Max.IPolyLineProc lp);
         private delegate void DoModifiedLimitHandler(global::Autodesk.Max.IBox3 box, float z, int axis, global::Autodesk.Max.IDeformer def, global::Autodesk.Max.IPolyLineProc lp);
         private delegate void DoPlanarMapIconHandler(bool sel, float width, float length, global::Autodesk.Max.IPolyLineProc lp);
         private delegate void DoSphericalMapIconHandler(bool sel, float radius, global::Autodesk.Max.IPolyLineProc lp);
-        private delegate bool DoesDirectoryExistHandler(string dir);
-        /// <summary>
-        /// The extra ignoreMissingPathCache flag is the only difference from the overload with one
-        /// argument. DoesFileExistHandler_ follows the same pattern.
-        /// </summary>
-        private delegate bool DoesDirectoryExistHandler_(string dir, bool ignoreMissingPathCache);
-        private delegate bool DoesFileExistHandler(string file, bool allowDirectory);
         private delegate bool DoesFileExistHandler_(string file, bool allowDirectory, bool ignoreMissingPathCache);
         private delegate bool DoingXORDrawHandler();
         private delegate bool DontRepeatMessagesHandler();
@@ -94,16 +81,7 @@ namespace Autodesk.Max.Remoting
         private delegate int DoublePrecisionLineIntersectionHandler(global::Autodesk.Max.IDPoint2 line1PointA, global::Autodesk.Max.IDPoint2 line1PointB, global::Autodesk.Max.IDPoint2 line2PointA, global::Autodesk.Max.IDPoint2 line2PointB, global::Autodesk.Max.IDPoint2 intersectPoint);
         private delegate int DoublePrecisionLineSegmentIntersectionHandler(global::Autodesk.Max.IDPoint2 seg1Start, global::Autodesk.Max.IDPoint2 seg1End, global::Autodesk.Max.IDPoint2 seg2Start, global::Autodesk.Max.IDPoint2 seg2End, global::Autodesk.Max.IDPoint2 intersectPoint);
         private delegate global::Autodesk.Max.IIDragAndDropMgr DragAndDropMgrHandler();
-        /// <summary>
-        /// rect is a System.Drawing.Rectangle passed by value, so changes made by the host are not
-        /// seen by the caller. GetRegionRectHandler uses the same type.
-        /// </summary>
-        private delegate void DrawButtonHandler(global::System.IntPtr hdc, global::System.Drawing.Rectangle rect, bool in_);
         private delegate void DrawCenterMarkHandler(global::Autodesk.Max.IPolyLineProc lp, global::Autodesk.Max.IBox3 box);
-        /// <summary>
-        /// hBitmap is a managed Bitmap despite its handle-style name.
-        /// </summary>
-        private delegate void DrawIconButtonHandler(global::System.IntPtr hdc, global::System.Drawing.Bitmap hBitmap, global::Autodesk.Max.IBox2 wrect, global::Autodesk.Max.IBox2 brect, bool in_);
         private delegate global::Autodesk.Max.IClassDesc DummyObjDescriptorHandler();
         private delegate global::System.IntPtr EdgeDataDefaultHandler(int edID);
         private delegate int EdgeDataTypeHandler(int edID);
@@ -154,8 +132,6 @@ namespace Autodesk.Max.Remoting
         private delegate float FLengthHandler_(global::Autodesk.Max.IPoint4 param0);
         private delegate global::Autodesk.Max.IPoint3 FNormalizeHandler(global::Autodesk.Max.IPoint3 param0);
         private delegate global::Autodesk.Max.IPoint4 FNormalizeHandler_(global::Autodesk.Max.IPoint4 param0);
-        private delegate int FSAddSideHandler();
-        private delegate void FSAddSideHandlerSetter(int side);
         private delegate float FastfmaxHandler(float x, float y);
         private delegate float FastfminHandler(float x, float y);
         private delegate bool FileinScriptExHandler(string filename, string error_message);
@@ -209,14 +185,8 @@ namespace Autodesk.Max.Remoting
         /// extends the hash over several buffers in sequence.
         /// </summary>
         private delegate uint Fnv32BufHandler(global::System.IntPtr buf, int len, uint hval);
-        private delegate string FormatUniverseValueHandler(float value);
         private delegate float FracHandler(float x);
         private delegate void FractalCellFunctionHandler(global::Autodesk.Max.IPoint3 v, float iterations, float lacunarity, int n, global::System.IntPtr dist, global::System.IntPtr celIDs, global::Autodesk.Max.IPoint3 grads, float gradSmooth);
-        /// <summary>
-        /// The frame rate is an int, and its setter takes the same type.
-        /// </summary>
-        private delegate int FrameRateHandler();
-        private delegate void FrameRateHandlerSetter(int rate);
         private delegate string GBChannelNameHandler(int i);
         private delegate int GBDataSizeHandler(int i);
         private delegate global::Autodesk.Max.IGPort2 GPort2Handler();
@@ -262,23 +232,16 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate void GetBezierDefaultTangentTypeHandler(ref int in_, ref int out_);
         private delegate global::Autodesk.Max.IIBlockRefComponent GetBlockRefComponentHandler(global::Autodesk.Max.IINode n);
-        private delegate global::Autodesk.Max.IFPInterface GetCOREInterfaceAtHandler(int i);
-        private delegate global::Autodesk.Max.IFPInterface GetCOREInterfaceHandler(global::Autodesk.Max.IInterface_ID id);
-        private delegate int GetCheckBoxHandler(global::System.IntPtr hw, int id);
-        private delegate void GetClientRectPHandler(global::System.IntPtr hwnd, global::Autodesk.Max.IBox2 rect);
         /// <summary>
         /// This takes an int and returns an int.
         /// </summary>
         private delegate int GetClosestPowerOf2Handler(int num);
-        private delegate string GetComboBoxItemTextHandler(global::System.IntPtr hDlg, int nIDDlgItem, int nComboboxItem);
         /// <summary>
         /// The ref overloads fill itemText in place, while the matching overloads without ref
         /// return the text. Both forms exist for the combo-box and list-box variants, each
         /// addressed either by dialog handle plus item id or directly by control handle.
         /// </summary>
         private delegate void GetComboBoxItemTextHandler_(global::System.IntPtr hDlg, int nIDDlgItem, int nComboboxItem, ref string itemText);
-        private delegate string GetComboBoxItemTextHandler__(global::System.IntPtr hComboBoxWnd, int nComboboxItem);
-        private delegate void GetComboBoxItemTextHandler___(global::System.IntPtr hComboBoxWnd, int nComboboxItem, ref string itemText);
         /// <summary>
         /// line is returned by ref. The int result is separate from the text, and stripEOL decides
         /// whether the end-of-line characters stay in it.
@@ -286,12 +249,6 @@ namespace Autodesk.Max.Remoting
         private delegate int GetCurLineHandler(global::System.IntPtr window, ref string line, bool stripEOL);
         private delegate global::Autodesk.Max.IClassDesc GetDefaultControllerHandler(global::Autodesk.Max.SClass_ID sid);
         private delegate global::Autodesk.Max.IPoint3 GetDefaultUIColorHandler(int which);
-        private delegate float GetDistanceDefaultHandler(string section, string key);
-        /// <summary>
-        /// valid is a raw pointer through which the host can report whether parsing succeeded. The
-        /// float result alone cannot signal a failure.
-        /// </summary>
-        private delegate float GetDlgItemFloatHandler(global::System.IntPtr hwnd, int idControl, global::System.IntPtr valid);
         private delegate global::Autodesk.Max.Iedit_window GetEditorWindowHandler(string file_name);
         private delegate bool GetErrorTraceBackDisabledHandler(global::Autodesk.Max.IMAXScript_TLS _tls);
         private delegate float GetEulerMatAngleRatioHandler(global::Autodesk.Max.IMatrix3 mat1, global::Autodesk.Max.IMatrix3 mat2, global::System.IntPtr euler1, global::System.IntPtr euler2, int type);
@@ -300,7 +257,6 @@ namespace Autodesk.Max.Remoting
         private delegate global::Autodesk.Max.IFPInterfaceDesc GetFPInterfaceDescHandler(global::Autodesk.Max.IBaseInterface bi);
         private delegate global::Autodesk.Max.IFPInterface GetFPInterfaceHandler(global::Autodesk.Max.IBaseInterface bi);
         private delegate global::Autodesk.Max.IFPMixinInterface GetFPMixinInterfaceHandler(global::Autodesk.Max.IBaseInterface bi);
-        private delegate float GetFloatFromTextHandler(string buf, global::System.IntPtr valid);
         private delegate global::Autodesk.Max.IIColorSwatch GetIColorSwatchHandler(global::System.IntPtr hCtrl, global::Autodesk.Max.IColor col, string name);
         private delegate global::Autodesk.Max.IIColorSwatch GetIColorSwatchHandler_(global::System.IntPtr hCtrl, global::Autodesk.Max.IAColor col, string name);
         private delegate global::Autodesk.Max.IIColorSwatch GetIColorSwatchHandler__(global::System.IntPtr hCtrl);
@@ -313,8 +269,6 @@ namespace Autodesk.Max.Remoting
         private delegate global::Autodesk.Max.IICustToolbar GetICustToolbarHandler(global::System.IntPtr hCtrl);
         private delegate global::Autodesk.Max.IIDADWindow GetIDADWindowHandler(global::System.IntPtr hWnd);
         private delegate void GetIDStrHandler(string chunk, string idstring);
-        private delegate global::Autodesk.Max.IIMtlRender_Compatibility_MtlBase GetIMtlRenderCompabilityMtlBaseHandler(global::Autodesk.Max.IClassDesc mtlBaseClassDesc);
-        private delegate global::Autodesk.Max.IIMtlRender_Compatibility_Renderer GetIMtlRenderCompatibilityRendererHandler(global::Autodesk.Max.IClassDesc rendererClassDesc);
         /// <summary>
         /// The GetINodeTabResult return is separate from the tables. nodeTab and pResult are passed
         /// in as objects rather than by ref, so any results must be written into them.
@@ -324,15 +278,7 @@ namespace Autodesk.Max.Remoting
         private delegate global::Autodesk.Max.IIShadeContextExtension8 GetIShadeContextExtension8Handler(global::Autodesk.Max.IShadeContext sc);
         private delegate global::Autodesk.Max.IISliderControl GetISliderHandler(global::System.IntPtr hCtrl);
         private delegate global::Autodesk.Max.IISpinnerControl GetISpinnerHandler(global::System.IntPtr hCtrl);
-        private delegate global::Autodesk.Max.IISubMtlMap_BrowserFilter GetISubMtlMapBrowserFilterHandler(global::Autodesk.Max.IInterfaceServer iserver);
         private delegate global::Autodesk.Max.IIVertToolbar GetIVertToolbarHandler(global::System.IntPtr hCtrl);
-        private delegate global::Autodesk.Max.IFPInterface GetInterfaceHandler(global::Autodesk.Max.SClass_ID super, global::Autodesk.Max.IClass_ID cls, global::Autodesk.Max.IInterface_ID id);
-        private delegate global::Autodesk.Max.IILinkTMCtrl GetLinkTMInterfaceHandler(global::Autodesk.Max.IControl c);
-        private delegate string GetListBoxItemTextHandler(global::System.IntPtr hDlg, int nIDDlgItem, int nListboxItem);
-        private delegate void GetListBoxItemTextHandler_(global::System.IntPtr hDlg, int nIDDlgItem, int nListboxItem, ref string itemText);
-        private delegate string GetListBoxItemTextHandler__(global::System.IntPtr hListBoxWnd, int nListboxItem);
-        private delegate void GetListBoxItemTextHandler___(global::System.IntPtr hListBoxWnd, int nListboxItem, ref string itemText);
-        private delegate int GetListHieghtHandler(global::System.IntPtr hList);
         private delegate global::Autodesk.Max.IILuminaire GetLuminaireInterfaceHandler(global::Autodesk.Max.IBaseInterface baseIfc);
         /// <summary>
         /// parameterCount is written by ref, and the bool result tells whether it was set.
@@ -350,7 +296,6 @@ namespace Autodesk.Max.Remoting
         private delegate void GetMasterUnitInfoHandler(global::System.IntPtr type, global::System.IntPtr scale);
         private delegate int GetMaxVerFromMxsMaxFileVerHandler(global::Autodesk.Max.EMxsMaxFileVersion mxsMaxFileVer);
         private delegate global::Autodesk.Max.IMeshNamedSelClip GetMeshNamedSelClipHandler(int which);
-        private delegate int GetMotionCaptureINISettingHandler(int ID);
         private delegate global::Autodesk.Max.EMxsMaxFileVersion GetMxsMaxFileVerFromMaxVerHandler(int maxVersion);
         private delegate bool GetNURBSSetHandler(global::Autodesk.Max.IObject object_, int t, global::Autodesk.Max.INURBSSet nset, bool Relational);
         private delegate global::Autodesk.Max.NURBSResult GetNamedSelSetHandler(global::Autodesk.Max.IObject pObj, global::Autodesk.Max.NURBSSubObjectLevel level, string name, global::Autodesk.Max.IBitArray selSet);
@@ -365,11 +310,9 @@ namespace Autodesk.Max.Remoting
         /// parameters. Only the return type differs between them.
         /// </summary>
         private delegate int GetPFIntHandler(global::Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex);
-        private delegate global::Autodesk.Max.IObject GetPFObjectHandler(global::Autodesk.Max.IObject obj);
         private delegate int GetPFTimeValueHandler(global::Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex);
         private delegate int GetPViewMaximumZOrderIndexHandler(global::Autodesk.Max.IINode excludeNode);
         private delegate int GetPViewVacantSpaceHandler(global::Autodesk.Max.IINode excludeNode);
-        private delegate global::Autodesk.Max.IIPFActionList GetParentPFActionListHandler(global::Autodesk.Max.IINode actionNode);
         private delegate global::Autodesk.Max.IPatchNamedSelClip GetPatchNamedSelClipHandler(int which);
         /// <summary>
         /// numFaces and numVerts are ref outputs and are filled together. The same applies to
@@ -388,13 +331,10 @@ namespace Autodesk.Max.Remoting
         private delegate global::Autodesk.Max.IISkyLight GetSkyLightInterfaceHandler(global::Autodesk.Max.IAnimatable o);
         private delegate string GetSpaceWarpCatStringHandler(int id);
         private delegate bool GetSpecDirHandler(int index, string dirName, ref string specPath);
-        private delegate global::Autodesk.Max.IISpecularCompositeShader GetSpecularCompositeShaderHandler(global::Autodesk.Max.IInterfaceServer s);
         private delegate int GetStorableBitmapInfoTypeForBitmapInfoTypeHandler(int type);
-        private delegate global::Autodesk.Max.IISubTargetCtrl GetSubTargetInterfaceHandler(global::Autodesk.Max.IControl c);
         private delegate global::Autodesk.Max.IISunLight GetSunLightInterfaceHandler(global::Autodesk.Max.IAnimatable o);
         private delegate global::Autodesk.Max.NURBSResult GetSurfaceDisplaySettingsHandler(global::Autodesk.Max.IObject obj, global::Autodesk.Max.INURBSDisplay disp);
         private delegate string GetSystemLocaleNameHandler(bool user_default_locale);
-        private delegate int GetSystemSettingHandler(int id);
         /// <summary>
         /// The five TCB defaults are all returned by ref in a single call, in this order: t, c, b,
         /// easeIn, easeOut.
@@ -402,30 +342,13 @@ namespace Autodesk.Max.Remoting
         private delegate void GetTCBDefaultParamsHandler(ref float t, ref float c, ref float b, ref float easeIn, ref float easeOut);
         private delegate global::Autodesk.Max.IITabDialogObject GetTabDialogObjectHandler(global::Autodesk.Max.IInterfaceServer obj);
         private delegate global::Autodesk.Max.ITessApprox GetTessPresetHandler(int which, int preset);
-        private delegate string GetTextFromFloatHandler(float f, int precision);
         private delegate void GetTriMeshFaceCountHandler(int t, global::Autodesk.Max.IObject pObj, ref int numFaces, ref int numVerts);
         private delegate global::Autodesk.Max.IPoint3 GetUIColorHandler(int which);
         private delegate void GetUnitDisplayInfoHandler(global::Autodesk.Max.IDispInfo info);
         private delegate bool GetUsePhysicalScaleUVsHandler(global::Autodesk.Max.IAnimatable pAnim);
-        private delegate float GetWindowFloatHandler(global::System.IntPtr hwnd, global::System.IntPtr valid);
-        private delegate int GetWindowIntHandler(global::System.IntPtr hwnd, global::System.IntPtr valid);
         private delegate global::Autodesk.Max.IIBaseWireControl GetWireControlInterfaceHandler(global::Autodesk.Max.IAnimatable a);
         private delegate global::Autodesk.Max.IValue GetWrappedMAXScriptFunctionHandler(global::Autodesk.Max.IValue val);
         private delegate int GetZfromTriangleHandler(global::Autodesk.Max.IIPoint3 p0, global::Autodesk.Max.IIPoint3 p1, global::Autodesk.Max.IIPoint3 p2, global::Autodesk.Max.IIPoint3 q);
-        private delegate global::Autodesk.Max.IIGlobalDXDisplayManager2 GlobalDXDisplayManager2Handler();
-        private delegate global::Autodesk.Max.IIGlobalDXDisplayManager GlobalDXDisplayManagerHandler();
-        /// <summary>
-        /// The Gz and Inflate calls follow zlib conventions. Their int results are zlib status
-        /// codes, not counts, except where noted.
-        /// </summary>
-        private delegate int GzcloseHandler(global::System.IntPtr file);
-        private delegate string GzerrorHandler(global::System.IntPtr file, global::System.IntPtr errnum);
-        private delegate int GzflushHandler(global::System.IntPtr file, int flush);
-        /// <summary>
-        /// Gzread returns the number of bytes read, up to len, into buf. buf must hold at least len
-        /// bytes.
-        /// </summary>
-        private delegate int GzreadHandler(global::System.IntPtr file, global::System.IntPtr buf, uint len);
         /// <summary>
         /// flip is an int here, not a bool. The same applies to HIsFacingBackHandler.
         /// </summary>
@@ -447,23 +370,15 @@ namespace Autodesk.Max.Remoting
         private delegate int HandleBoxType_Handler();
         private delegate void HandleBoxType_HandlerSetter(int t);
         private delegate bool HaveScriptedCustAttribDefsHandler();
-        private delegate global::Autodesk.Max.IValue HeapPtrHandler(global::Autodesk.Max.IValue v);
-        private delegate global::Autodesk.Max.IIHeightManager HeightManagerInterfaceHandler();
         private delegate void HiddenFacesToVertsHandler(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IBitArray alsoHide);
         private delegate int HitType_Handler();
         private delegate void HitType_HandlerSetter(int t);
         private delegate int HotLimitHandler(global::Autodesk.Max.IColor48 thepix, int method);
         private delegate global::Autodesk.Max.II3DXIXRefManager I3DXIXRefManagerHandler();
         private delegate global::Autodesk.Max.IIBitmapPager IBitmapPagerHandler();
-        private delegate global::Autodesk.Max.IIBrushPresetMgr IBrushPresetMgrHandler();
         private delegate global::Autodesk.Max.IICommandPanel ICommandPanelHandler();
-        private delegate global::Autodesk.Max.IIGameScene IGameInterfaceHandler();
-        private delegate global::Autodesk.Max.IIGameRenderedSurface IGameRenderedSurfaceInterfaceHandler();
-        private delegate float IGameVersionHandler();
         private delegate global::Autodesk.Max.IIMenu IMenuHandler();
         private delegate global::Autodesk.Max.IIMenuItem IMenuItemHandler();
-        private delegate global::Autodesk.Max.IIMtlBrowserFilter_Manager IMtlBrowserFilterManagerHandler();
-        private delegate global::Autodesk.Max.IIProjectionRenderMgr IProjectionRenderMgrHandler();
         private delegate global::Autodesk.Max.IIQuadMenu IQuadMenuHandler();
         private delegate global::Autodesk.Max.IIRollupSettings IRollupSettingsHandler();
         private delegate global::Autodesk.Max.IISceneEventManager ISceneEventManagerHandler();
@@ -481,22 +396,6 @@ namespace Autodesk.Max.Remoting
         private delegate global::Autodesk.Max.IScaleValue IdentityExtrapolateHandler_(int endPoint, int t, global::Autodesk.Max.IScaleValue endVal);
         private delegate global::Autodesk.Max.IMatrix3 IdentityExtrapolateHandler__(int endPoint, int t, global::Autodesk.Max.IMatrix3 endVal);
         private delegate bool InMouseAbortHandler();
-        private delegate int InflateEndHandler(global::Autodesk.Max.Iz_stream_s strm);
-        /// <summary>
-        /// flush selects the zlib flush mode for this step of decompression.
-        /// </summary>
-        private delegate int InflateHandler(global::Autodesk.Max.Iz_stream_s strm, int flush);
-        /// <summary>
-        /// zlib checks version and stream_size against its own values at initialisation. A mismatch
-        /// makes the call fail rather than use a stream layout that does not match.
-        /// </summary>
-        private delegate int InflateInit_Handler(global::Autodesk.Max.Iz_stream_s strm, string version, int stream_size);
-        private delegate int InflateResetHandler(global::Autodesk.Max.Iz_stream_s strm);
-        /// <summary>
-        /// dictionary points to dictLength bytes, which are passed straight through to zlib.
-        /// </summary>
-        private delegate int InflateSetDictionaryHandler(global::Autodesk.Max.Iz_stream_s strm, global::System.IntPtr dictionary, uint dictLength);
-        private delegate int InflateSyncHandler(global::Autodesk.Max.Iz_stream_s strm);
         private delegate void InitConfigurationInfoHandler(global::Autodesk.Max.IConfigurationBlock cb, char workdisk);
         private delegate void InitMAXScriptHandler();
         private delegate void InitMacroRecorderHandler();
@@ -539,8 +438,6 @@ namespace Autodesk.Max.Remoting
         private delegate bool IsAutoSaveRequiredHandler();
         private delegate bool IsDebuggingHandler();
         private delegate bool IsGlobalVariableNameSettableHandler(string var_name);
-        private delegate bool IsHoveringHandler(global::System.IntPtr hWnd);
-        private delegate bool IsHoveringHandler_(global::System.IntPtr hWnd, int x, int y);
         private delegate bool IsIgnoringEmitterPropChangeHandler();
         private delegate bool IsIgnoringEmitterTMChangeHandler();
         private delegate bool IsIgnoringRefNodeChangeHandler();
@@ -552,7 +449,6 @@ namespace Autodesk.Max.Remoting
         private delegate bool IsMtlBaseHandler(global::Autodesk.Max.IAnimatable m);
         private delegate bool IsMtlHandler(global::Autodesk.Max.IAnimatable m);
         private delegate bool IsNetworkLicenseHandler();
-        private delegate bool IsPFActionActiveHandler(global::Autodesk.Max.IINode actionNode);
         private delegate bool IsPFProceedingHandler();
         private delegate bool IsParamTypeAnimatableHandler(global::Autodesk.Max.ParamType2 t);
         private delegate bool IsParticleFlowNotificationSuspendedHandler();
@@ -567,7 +463,6 @@ namespace Autodesk.Max.Remoting
         private delegate bool IsSetKeyModeFeatureEnabledHandler();
         private delegate bool IsTexHandler(global::Autodesk.Max.IAnimatable m);
         private delegate bool IsTrialLicenseHandler();
-        private delegate bool IsUndefinedPFActionHandler(global::Autodesk.Max.IINode actionNode);
         private delegate bool IsUsingProfileDirectoriesHandler();
         private delegate bool IsUsingRoamingProfilesHandler();
         /// <summary>
@@ -575,7 +470,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate bool IsValidUnitCharacterHandler(int ch);
         private delegate bool IsVariableNameValidHandler(string var_name);
-        private delegate bool IsVistaAeroEnabledHandler();
         private delegate bool JobReadMAXPropertiesHandler(string max_filename, global::Autodesk.Max.IJob job, global::Autodesk.Max.ICJobText jobText);
         private delegate void JobSetJobDefaultsHandler(global::Autodesk.Max.IJob job);
         /// <summary>

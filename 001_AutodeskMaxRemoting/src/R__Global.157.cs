@@ -7,9 +7,6 @@ namespace Autodesk.Max.Remoting
         /// name is the global function's name plus "Handler", so any rename must be made on both
         /// sides.
         /// </summary>
-        private delegate Autodesk.Max.IGameError LastIGameErrorHandler();
-        private delegate string LastIGameErrorTextHandler();
-        private delegate int LegalFrameRateHandler(int r);
         private delegate float LengthHandler(Autodesk.Max.IColor v);
         /// <summary>
         /// Trailing underscores tell apart overloads of one global function. C# cannot overload
@@ -53,7 +50,6 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IQuat LinearInterpolateHandler(Autodesk.Max.IQuat v0, Autodesk.Max.IQuat v1, float u);
         private delegate Autodesk.Max.IScaleValue LinearInterpolateHandler_(Autodesk.Max.IScaleValue v0, Autodesk.Max.IScaleValue v1, float u);
         private delegate Autodesk.Max.IClassDesc LinearShapeDescriptorHandler();
-        private delegate Autodesk.Max.IValue LivePtrHandler(Autodesk.Max.IValue v);
         private delegate Autodesk.Max.IQuat LnDifHandler(Autodesk.Max.IQuat p, Autodesk.Max.IQuat q);
         private delegate Autodesk.Max.IHashTable LoadScriptResourceFileHandler(string resourceFileName);
         private delegate Autodesk.Max.IValue LoadValueHandler(Autodesk.Max.IILoad iload, Autodesk.Max.IValueLoader vload);
@@ -85,8 +81,6 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IMacroDir MacroScriptDirHandler();
         private delegate Autodesk.Max.IMesh MakeBoxHandler(Autodesk.Max.IPoint3 pos, float l, float w, float h, int lsegs, int wsegs, int hsegs);
         private delegate void MakeBrushesSolidHandler(bool onOff);
-        private delegate void MakeButton2StateHandler(System.IntPtr hCtrl);
-        private delegate void MakeButton3StateHandler(System.IntPtr hCtrl);
         /// <summary>
         /// This returns a managed System.Drawing.Color, not a native colour value. Any packing into
         /// the native form happens outside this signature.
@@ -139,11 +133,6 @@ namespace Autodesk.Max.Remoting
         private delegate int MaxComponentHandler______(Autodesk.Max.IPoint3 param0);
         private delegate int MaxComponentHandler_______(Autodesk.Max.IPoint4 param0);
         private delegate uint MaxExtensionVersionHandler();
-        /// <summary>
-        /// Parent window and extra return slot are raw handles. A zero exRet pointer passes no
-        /// slot, and the IntPtr result must be read as a handle-sized value.
-        /// </summary>
-        private delegate System.IntPtr MaxMsgBoxHandler(System.IntPtr hWndParent, string lpText, string lpCaption, uint type, uint exType, System.IntPtr exRet);
         private delegate bool MaxNameMatchHandler(string max_name, string pattern, bool caseSensitive);
         private delegate float MaxValHandler(Autodesk.Max.IColor param0);
         /// <summary>
@@ -229,18 +218,12 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IQuat MultiplyHandler______________________(float param0, Autodesk.Max.IQuat param1);
         private delegate Autodesk.Max.IQuat MultiplyHandler_______________________(Autodesk.Max.IQuat param0, float param1);
         /// <summary>
-        /// This is the only multiply that takes a general matrix. It exists in the vector-first
-        /// order alone.
-        /// </summary>
-        private delegate Autodesk.Max.IPoint3 MultiplyHandler________________________(Autodesk.Max.IPoint3 V, Autodesk.Max.IGMatrix A);
-        /// <summary>
         /// This is the only multiply on a vector value type. It exists in the scalar-first order
         /// alone.
         /// </summary>
         private delegate Autodesk.Max.Ivector MultiplyHandler_________________________(float f, Autodesk.Max.Ivector a);
         private delegate int MxsRandHandler();
         private delegate void MxsSeedHandler(int param0);
-        private delegate uint N3DSMAXVersionHandler();
         private delegate int NamedSelSetCountHandler(Autodesk.Max.IObject pObj, Autodesk.Max.NURBSSubObjectLevel level);
         private delegate int NamifyHandler(string n, int type, bool bStripTrailing);
         private delegate void NeedsCompleteRedrawSetHandler(Autodesk.Max.IMAXScript_TLS tls);
@@ -311,7 +294,6 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IPoint2 NormalizeHandler__(Autodesk.Max.IPoint2 param0);
         private delegate Autodesk.Max.IPoint3 NormalizeHandler___(Autodesk.Max.IPoint3 param0);
         private delegate Autodesk.Max.IPoint4 NormalizeHandler____(Autodesk.Max.IPoint4 param0);
-        private delegate int NumCOREInterfacesHandler();
         /// <summary>
         /// The interval is passed with a time, and the result counts whole cycles as an int.
         /// </summary>
@@ -353,35 +335,15 @@ namespace Autodesk.Max.Remoting
         private delegate bool OperatorEquals__Handler(string param0, string param1);
         private delegate bool OperatorEquals___Handler(string param0, string param1);
         /// <summary>
-        /// Every particle flow query has an object form and a node form, the node form marked by
-        /// the trailing underscore. They return the same interface type.
-        /// </summary>
-        private delegate Autodesk.Max.IIPFActionExt PFActionExtInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFActionExt PFActionExtInterfaceHandler_(Autodesk.Max.IINode node);
-        private delegate Autodesk.Max.IIPFAction PFActionInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFAction PFActionInterfaceHandler_(Autodesk.Max.IINode node);
-        private delegate Autodesk.Max.IIPFActionList PFActionListInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFActionList PFActionListInterfaceHandler_(Autodesk.Max.IINode node);
-        private delegate Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterfaceHandler_(Autodesk.Max.IINode node);
-        private delegate Autodesk.Max.IIPFActionListPool PFActionListPoolHandler();
-        private delegate Autodesk.Max.IIPFActionListSet PFActionListSetInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFActionListSet PFActionListSetInterfaceHandler_(Autodesk.Max.IINode node);
-        /// <summary>
         /// The particle flow settings come as int getter and setter pairs. The legal values are set
         /// by the callee.
         /// </summary>
         private delegate int PFActionOrderHandler();
         private delegate void PFActionOrderHandlerSetter(int order);
-        private delegate Autodesk.Max.IIPFArrow PFArrowInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFArrow PFArrowInterfaceHandler_(Autodesk.Max.IINode node);
         private delegate int PFDefaultDisplayHandler();
         private delegate void PFDefaultDisplayHandlerSetter(int type);
         private delegate int PFDynamicNamesHandler();
         private delegate void PFDynamicNamesHandlerSetter(int type);
-        private delegate Autodesk.Max.IIPFIntegrator PFIntegratorHandler();
-        private delegate Autodesk.Max.IIPFOperator PFOperatorInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIPFOperator PFOperatorInterfaceHandler_(Autodesk.Max.IINode node);
         private delegate Autodesk.Max.IIPFOperatorPhysXWorld PFOperatorPhysXWorldInterfaceHandler(Autodesk.Max.IObject obj);
         private delegate Autodesk.Max.IIPFOperatorPhysXWorld PFOperatorPhysXWorldInterfaceHandler_(Autodesk.Max.IINode node);
         private delegate Autodesk.Max.IIPFRender PFRenderInterfaceHandler(Autodesk.Max.IObject obj);
@@ -399,13 +361,8 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IIPViewItem PViewItemInterfaceHandler_(Autodesk.Max.IINode node);
         private delegate Autodesk.Max.IIPViewManager PViewManagerHandler();
         private delegate System.IntPtr PanCursorHandler();
-        private delegate Autodesk.Max.IIParamPubMgr ParamPubMgrHandler();
         private delegate Autodesk.Max.IIParamWireMgr ParamWireMgrHandler();
         private delegate Autodesk.Max.IIParserLoader ParserLoaderHandler();
-        private delegate Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterfaceHandler_(Autodesk.Max.IINode node);
-        private delegate Autodesk.Max.IIParticleGroup ParticleGroupInterfaceHandler(Autodesk.Max.IObject obj);
-        private delegate Autodesk.Max.IIParticleGroup ParticleGroupInterfaceHandler_(Autodesk.Max.IINode node);
         private delegate void PasteIKParamsHandler(Autodesk.Max.IControl cont, Autodesk.Max.IIKClipObject co, int which);
         private delegate Autodesk.Max.IClassDesc PatchObjDescriptorHandler();
         private delegate int PermHandler(int v);
@@ -464,16 +421,9 @@ namespace Autodesk.Max.Remoting
         private delegate float RandomRangeHandler_(float from, float to);
         private delegate double RandomRangeHandler__(double from, double to);
         private delegate bool RayHitsBoxHandler(Autodesk.Max.IRay ray, Autodesk.Max.IBox3 b);
-        /// <summary>
-        /// The rectangle is passed by ref. System.Drawing.Rectangle is a value type, so a by-value
-        /// copy would lose any change the callee makes.
-        /// </summary>
-        private delegate void Rect3DHandler(System.IntPtr hdc, ref System.Drawing.Rectangle rect, bool in_);
         private delegate Autodesk.Max.IIRefHierarchy RefHierarchyInterfaceHandler();
         private delegate void RefreshAllColorSwatchesHandler();
-        private delegate void RegisterCOREInterfaceHandler(Autodesk.Max.IFPInterface fpi);
         private delegate void RegisterCollapseTypeHandler(Autodesk.Max.IClass_ID cid, string name, bool canSelfConvert);
-        private delegate void RegisterDistanceDefaultHandler(string section, string key, float inchesDefault, float metersDefault);
         private delegate void RegisterEditPolyObjDescHandler(Autodesk.Max.IClassDesc desc);
         private delegate void RegisterEditTriObjDescHandler(Autodesk.Max.IClassDesc desc);
         private delegate void RegisterGlobalReferenceHandler(Autodesk.Max.IGlobalReferenceMaker maker);
@@ -505,7 +455,6 @@ namespace Autodesk.Max.Remoting
         private delegate void ReleaseISliderHandler(Autodesk.Max.IISliderControl isc);
         private delegate void ReleaseISpinnerHandler(Autodesk.Max.IISpinnerControl isc);
         private delegate void ReleaseIVertToolbarHandler(Autodesk.Max.IIVertToolbar ict);
-        private delegate void ReleasePFIntegratorHandler(Autodesk.Max.IIPFIntegrator integrator);
         private delegate void ReleasePViewManagerHandler();
         private delegate bool RemovePFActionHandler(Autodesk.Max.IINode actionList, int index);
         private delegate bool RemovePFActionHandler_(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action);
@@ -531,11 +480,9 @@ namespace Autodesk.Max.Remoting
         /// written to the buffer cannot be seen through an immutable managed string.
         /// </summary>
         private delegate string ResStringHandler(int id, string buffer);
-        private delegate void ResetErrorHandler();
         private delegate void ResetOptimizeDependentNotificationsStatisticsHandler();
         private delegate void ResetUtilityInstallerHandler();
         private delegate void ResizeFloatingTBHandler(System.IntPtr hWnd);
-        private delegate void RestoreDistanceDefaultHandler(string section, string key, float inchesDefault, float metersDefault);
         private delegate void ResumeAnimateHandler();
         private delegate void ResumeParticleFlowNotificationHandler();
         private delegate void ResumeSetKeyModeHandler();
@@ -559,7 +506,6 @@ namespace Autodesk.Max.Remoting
         private delegate float RotationIncrement_Handler();
         private delegate void RotationIncrement_HandlerSetter(float inc);
         private delegate void SaveColorsHandler();
-        private delegate void SaveErrorSourceDataHandler(Autodesk.Max.IMAXScript_TLS tls);
         private delegate bool SaveRequiredFlagHandler();
         private delegate string SaveStringHandler(string str);
         private delegate uint SavingVersionHandler();
@@ -594,7 +540,6 @@ namespace Autodesk.Max.Remoting
         /// because these are variants. The same applies to in_ in Rect3D and string_ elsewhere.
         /// </summary>
         private delegate void SetBezierDefaultTangentTypeHandler(int in_, int out_);
-        private delegate void SetCheckBoxHandler(System.IntPtr hw, int id, bool b);
         private delegate void SetControllerIntervalOptimizationHandler(bool value, bool commitToInit);
         private delegate Autodesk.Max.IColPick SetCurColPickHandler(Autodesk.Max.IColPick colpick);
         private delegate Autodesk.Max.NURBSResult SetCurveApproxHandler(Autodesk.Max.IObject obj, bool viewport, Autodesk.Max.ITessApprox tess, bool clearSurfs);
@@ -604,17 +549,11 @@ namespace Autodesk.Max.Remoting
         private delegate void SetDefaultFRGBAControllerHandler(Autodesk.Max.IClassDesc desc);
         private delegate Autodesk.Max.NURBSResult SetDispApproxHandler(Autodesk.Max.IObject obj, Autodesk.Max.ITessApprox tess, bool clearSurfs);
         private delegate void SetDisplacmentPresetHandler(int preset, Autodesk.Max.ITessApprox approx);
-        private delegate void SetDistanceDefaultHandler(string section, string key, float value);
-        /// <summary>
-        /// This returns a bool, so a failed write can be told apart from a successful one.
-        /// </summary>
-        private delegate bool SetDlgItemFloatHandler(System.IntPtr hwnd, int idControl, float val);
         private delegate bool SetDontRepeatMessagesHandler(bool param0);
         private delegate void SetDontRepeatRefMsgHandler(bool value, bool commitToInit);
         private delegate void SetEditBoxFontHandler(System.IntPtr window, string font_name);
         private delegate void SetEditBoxFontSizeHandler(System.IntPtr window, int fontSize);
         private delegate void SetEnableOptimizeDependentNotificationsHandler(bool value, bool commitToInit);
-        private delegate void SetErrorCallBackHandler(Autodesk.Max.IIGameErrorCallBack proc);
         private delegate void SetErrorTraceBackDisabledHandler(bool isTraceBackDisabled, Autodesk.Max.IMAXScript_TLS _tls);
         private delegate void SetIgnoreEmitterPropChangeHandler();
         private delegate void SetIgnoreEmitterTMChangeHandler();

@@ -17,8 +17,6 @@ namespace Autodesk.Max.Remoting
         private delegate bool SetKeySuspendedHandler();
         private delegate void SetLoadingMtlBaseLibHandler(IMtlBaseLib ml);
         private delegate void SetLoadingMtlLibHandler(IMtlLib ml);
-        private delegate void SetMacroRecorderInterfaceHandler(IMacroRecorder mri);
-        private delegate void SetMacroScriptInterfaceHandler(IMacroDir msd);
         private delegate int SetMasterUnitInfoHandler(int type, float scale);
         /// <summary>
         /// The callback is itself a delegate type, so the host ends up holding a reference to
@@ -26,7 +24,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate void SetMeshIntrFuncHandler(GlobalDelegates.Delegate6 fn);
         private delegate void SetMeshNamedSelClipHandler(IMeshNamedSelClip clip, int which);
-        private delegate void SetMotionCaptureINISettingHandler(int ID, int val);
         /// <summary>
         /// The NURBS helpers return NURBSResult instead of throwing, so a caller has to check the
         /// result to see whether the host call failed.
@@ -54,12 +51,6 @@ namespace Autodesk.Max.Remoting
         private delegate int SetUnitDisplayTypeHandler(int type);
         private delegate void SetUsePhysicalScaleUVsHandler(IAnimatable pAnim, bool flag);
         private delegate void SetUtilityInstallerHandler(GlobalDelegates.Delegate26 ui);
-        /// <summary>
-        /// Window and device-context handles are passed as IntPtr and only mean something inside
-        /// the host process.
-        /// </summary>
-        private delegate bool SetWindowTextFloatHandler(IntPtr hwnd, float f, int precision);
-        private delegate bool SetWindowTextIntHandler(IntPtr hwnd, int i);
         private delegate void SetdebugHandler(int i);
         private delegate IISliderControl SetupFloatSliderHandler(IntPtr hwnd, int idSlider, int idEdit, float min, float max, float val, int numSegs);
         private delegate IISpinnerControl SetupFloatSpinnerHandler(IntPtr hwnd, int idSpin, int idEdit, float min, float max, float val, float scale);
@@ -67,13 +58,6 @@ namespace Autodesk.Max.Remoting
         private delegate IISpinnerControl SetupIntSpinnerHandler(IntPtr hwnd, int idSpin, int idEdit, int min, int max, int val);
         private delegate IISliderControl SetupUniverseSliderHandler(IntPtr hwnd, int idSlider, int idEdit, float min, float max, float val, int numSegs);
         private delegate IISpinnerControl SetupUniverseSpinnerHandler(IntPtr hwnd, int idSpin, int idEdit, float min, float max, float val, float scale);
-        private delegate void ShadedHorizLineHandler(IntPtr hdc, int y, int x0, int x1, bool in_);
-        /// <summary>
-        /// The rectangle is passed by ref, so the host's changes to it flow back to the caller
-        /// through the delegate.
-        /// </summary>
-        private delegate void ShadedRectHandler(IntPtr hdc, ref System.Drawing.Rectangle rect);
-        private delegate void ShadedVertLineHandler(IntPtr hdc, int x, int y0, int y1, bool in_);
         /// <summary>
         /// Delegates ending in _Handler read a host global; the matching _HandlerSetter delegate
         /// writes the same value back.
@@ -98,7 +82,6 @@ namespace Autodesk.Max.Remoting
         private delegate float SinHandler(float angle);
         private delegate IQuat SlerpHandler(IQuat p, IQuat q, float t);
         private delegate void SliceMeshHandler(IMesh mesh, IPoint3 N, float off, bool split, bool remove);
-        private delegate void SlideWindowHandler(IntPtr hwnd, int x, int y);
         private delegate bool SliderDragNotify_Handler();
         private delegate void SliderDragNotify_HandlerSetter(bool onOff);
         private delegate float SmoothstepHandler(float a, float b, float x);
@@ -134,14 +117,7 @@ namespace Autodesk.Max.Remoting
         private delegate IQuat SquadHandler(IQuat p, IQuat a, IQuat b, IQuat q, float t);
         private delegate IQuat SquadrevHandler(float angle, IPoint3 axis, IQuat p, IQuat a, IQuat b, IQuat q, float t);
         private delegate float SrampHandler(float x, float a, float b, float d);
-        private delegate void StretchWindowHandler(IntPtr hwnd, int w, int h);
         private delegate void StringCondensed2MacHandler(string string_, IntPtr addr);
-        /// <summary>
-        /// The time comes back through the ref parameter, and the bool result says whether that
-        /// value is usable.
-        /// </summary>
-        private delegate bool StringToTimeHandler(string string_, ref int t);
-        private delegate void StripTrailingZerosHandler(string buf);
         private delegate int SubObjectCountHandler(IObject pObj, NURBSSubObjectLevel level);
         /// <summary>
         /// Trailing underscores tell apart overloads of the same member, because delegate names
@@ -150,7 +126,6 @@ namespace Autodesk.Max.Remoting
         private delegate IColor SubtractHandler(IColor a, float f);
         private delegate IColor SubtractHandler_(float f, IColor a);
         private delegate IScaleValue SubtractHandler__(IScaleValue s0, IScaleValue s1);
-        private delegate float Supported3DSVersionHandler();
         private delegate void SuspendAnimateHandler();
         private delegate void SuspendParticleFlowNotificationHandler();
         private delegate void SuspendSetKeyModeHandler();
@@ -167,17 +142,6 @@ namespace Autodesk.Max.Remoting
         private delegate IInterval TestIntervalHandler(IInterval iv, uint flags);
         private delegate float ThresholdHandler(float x, float a, float b);
         private delegate int TicksPerFrameHandler();
-        /// <summary>
-        /// Setter paired with TicksPerFrameHandler; any change also changes how times are converted
-        /// to frames.
-        /// </summary>
-        private delegate void TicksPerFrameHandlerSetter(int ticks);
-        private delegate TimeDisp TimeDisplayModeHandler();
-        private delegate void TimeDisplayModeHandlerSetter(TimeDisp m);
-        /// <summary>
-        /// The resulting string comes back through the ref parameter, not the return value.
-        /// </summary>
-        private delegate void TimeToStringHandler(int t, ref string string_);
         private delegate void ToggleShadedLatticeHandler(IObject pObj);
         private delegate IDMatrix3 TransMatrixHandler(IDPoint3 p);
         private delegate IMatrix2 TransMatrixHandler_(IPoint2 p);
@@ -208,16 +172,8 @@ namespace Autodesk.Max.Remoting
         private delegate void UnRegisterGlobalReferenceHandler(Autodesk.Max.IGlobalReferenceMaker maker);
         private delegate int UnRegisterNotificationHandler(GlobalDelegates.Delegate5 proc, object param, SystemNotificationCode code);
         private delegate int UnRegisterNotificationHandler_(GlobalDelegates.Delegate5 proc, object param);
-        /// <summary>
-        /// Buffer lengths are UIntPtr so they keep native pointer width on both 32-bit and 64-bit
-        /// hosts.
-        /// </summary>
-        private delegate int UncompressHandler(IntPtr dest, UIntPtr destLen, IntPtr source, UIntPtr sourceLen);
         private delegate int UnitDisplayTypeHandler();
-        private delegate void UnregisterCOREInterfaceHandler(IFPInterface fpi);
         private delegate void UpdateButtonOutlinesHandler();
-        private delegate int UpdateComboBoxDropDownWidthHandler(IntPtr hComboBox, bool vScroll);
-        private delegate void UpdateMotionFlowGraphHandler();
         private delegate IIParamBlock2 UpdateParameterBlock2Handler(IParamBlockDescID pdescOld, int oldCount, IIParamBlock oldPB, IParamBlockDesc2 pdescNew, IIParamBlock2 newPB);
         private delegate IIParamBlock UpdateParameterBlockHandler(IParamBlockDescID pdescOld, int oldCount, IIParamBlock oldPB, IParamBlockDescID pdescNew, int newCount, uint newVersion);
         private delegate bool UpdatePolyObjectPerNodeItemsDisplayHandler(IMNMesh mesh, Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext nodeContext, Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer);
@@ -226,7 +182,6 @@ namespace Autodesk.Max.Remoting
         private delegate void UseVertexDots_HandlerSetter(int b);
         private delegate int UseVisEdge_Handler();
         private delegate void UseVisEdge_HandlerSetter(int b);
-        private delegate void UtilDeallocateMemoryHandler(IntPtr param0);
         /// <summary>
         /// There is one delegate per interface version because each returns a different interface
         /// type.
@@ -251,7 +206,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private delegate int UtilGetFolderPathHandler(IntPtr hwndOwner, int nFolder, IntPtr hToken, uint dwFlags, ref string path);
         private delegate IIPathConfigMgrEx UtilGetPathConfigMgrHandler();
-        private delegate void UtilOutOfMemoryExceptionHandler();
         /// <summary>
         /// Ids are UIntPtr because they are native-width values.
         /// </summary>
@@ -267,25 +221,19 @@ namespace Autodesk.Max.Remoting
         private delegate int VertexDotType_Handler();
         private delegate void VertexDotType_HandlerSetter(int t);
         private delegate IVertexNormalsControl VertexNormalsControlHandler();
-        private delegate IntPtr ViewFileCreateHandler();
-        private delegate void ViewFileDestroyHandler(IViewFile v);
         private delegate IIViewPanelManager ViewPanelManagerHandler();
-        private delegate IIVisualMSMgr VisualMSMgrHandler();
         private delegate IPoint4 VtoP4Handler(Ivector v);
         /// <summary>
         /// The flip flag reverses the winding used for the facing test.
         /// </summary>
         private delegate FacingType WFacingTypeHandler(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip);
         private delegate int WIsFacingBackHandler(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip);
-        private delegate void WhiteRect3DHandler(IntPtr hdc, System.Drawing.Rectangle rect, bool in_);
         private delegate IDMatrix3 XFormMatHandler(IDMatrix3 xm, IDMatrix3 m);
         private delegate IMatrix3 XFormMatHandler_(IMatrix3 xm, IMatrix3 m);
-        private delegate void XORRectHandler(IntPtr hdc, ref System.Drawing.Rectangle r, int border);
         private delegate int ZDepthToLineHandler(int x, int y, IntPtr p1, IntPtr p2);
         private delegate void ZfreeHandler(IntPtr p);
         private delegate NURBSResult ZipCurvesHandler(IObject obj, UIntPtr id1, UIntPtr id2, bool begin1, bool begin2, double tolerance, int t);
         private delegate NURBSResult ZipSurfacesHandler(IObject obj, UIntPtr id1, UIntPtr id2, int edge1, int edge2, double tolerance, int t);
-        private delegate string ZlibVersionHandler();
         /// <summary>
         /// The leading-underscore handlers take an argument array plus an explicit count, and count
         /// must not exceed the number of entries.

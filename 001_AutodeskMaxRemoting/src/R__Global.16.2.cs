@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global viewport helper. It has only the invoker plumbing and no viewport calls.
     /// </summary>
-    public class R__GlobalIPFViewport : IGlobal.IGlobalIPFViewport, IImplementable
+    public partial class R__GlobalIPFViewport : IGlobal.IGlobalIPFViewport, IImplementable
     {
       private IGlobal.IGlobalIPFViewport impl;
       private ISynchronizeInvoke sync;

@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Factory wrapper whose Create runs on the owning thread and hands back a result bound to the
 	/// same invoker.
 	/// </summary>
-	public class R__GlobalSSOutlineTransformer : IGlobal.IGlobalSSOutlineTransformer, IImplementable {
+	public partial class R__GlobalSSOutlineTransformer : IGlobal.IGlobalSSOutlineTransformer, IImplementable {
 		private IGlobal.IGlobalSSOutlineTransformer impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		public R__GlobalSSOutlineTransformer(IGlobal.IGlobalSSOutlineTransformer impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global viewport-extension helper; Create runs on the owning thread and wraps what
     /// it returns.
     /// </summary>
-    public class R__GlobalIPFViewportExtension2 : IGlobal.IGlobalIPFViewportExtension2, IImplementable
+    public partial class R__GlobalIPFViewportExtension2 : IGlobal.IGlobalIPFViewportExtension2, IImplementable
     {
       private IGlobal.IGlobalIPFViewportExtension2 impl;
       private ISynchronizeInvoke sync;

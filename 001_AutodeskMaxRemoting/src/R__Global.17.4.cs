@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Factory wrapper that creates particles on the owning thread and returns them bound to the
 	/// same invoker.
 	/// </summary>
-	public class R__GlobalSSParticle : IGlobal.IGlobalSSParticle, IImplementable {
+	public partial class R__GlobalSSParticle : IGlobal.IGlobalSSParticle, IImplementable {
 		private IGlobal.IGlobalSSParticle impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		public R__GlobalSSParticle(IGlobal.IGlobalSSParticle impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global view-item helper for reading and setting a node's wire extension from any
     /// thread.
     /// </summary>
-    public class R__GlobalIPViewItem : IGlobal.IGlobalIPViewItem, IImplementable
+    public partial class R__GlobalIPViewItem : IGlobal.IGlobalIPViewItem, IImplementable
     {
       private IGlobal.IGlobalIPViewItem impl;
       private ISynchronizeInvoke sync;

@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Factory wrapper that creates particle caches on the owning thread and returns them bound to
 	/// the same invoker.
 	/// </summary>
-	public class R__GlobalSSParticleCache : IGlobal.IGlobalSSParticleCache, IImplementable {
+	public partial class R__GlobalSSParticleCache : IGlobal.IGlobalSSParticleCache, IImplementable {
 		private IGlobal.IGlobalSSParticleCache impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		public R__GlobalSSParticleCache(IGlobal.IGlobalSSParticleCache impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -20,7 +20,6 @@ namespace Autodesk.Max.Remoting
       public delegate bool StringToTimeHandler(string string_, ref int t);
       public delegate int FrameRateHandler();
       public delegate void FrameRateHandlerSetter(int rate);
-      public delegate int TicksPerFrameHandler();
       public delegate void TicksPerFrameHandlerSetter(int ticks);
       public delegate TimeDisp TimeDisplayModeHandler();
       public delegate void TimeDisplayModeHandlerSetter(TimeDisp m);
@@ -67,7 +66,6 @@ namespace Autodesk.Max.Remoting
       public delegate int GetCheckBoxHandler(IntPtr hw, int id);
       public delegate void SetCheckBoxHandler(IntPtr hw, int id, bool b);
       public delegate bool DoesFileExistHandler(string file, bool allowDirectory);
-      public delegate bool DoesFileExistHandler_(string file, bool allowDirectory, bool ignoreMissingPathCache);
       public delegate bool DoesDirectoryExistHandler(string dir);
       public delegate bool DoesDirectoryExistHandler_(string dir, bool ignoreMissingPathCache);
       public delegate int BitsPerPixelHandler();
@@ -81,7 +79,6 @@ namespace Autodesk.Max.Remoting
       public delegate string GetListBoxItemTextHandler__(IntPtr hListBoxWnd, int nListboxItem);
       public delegate void GetListBoxItemTextHandler___(IntPtr hListBoxWnd, int nListboxItem, ref string itemText);
       public delegate string GetComboBoxItemTextHandler(IntPtr hDlg, int nIDDlgItem, int nComboboxItem);
-      public delegate void GetComboBoxItemTextHandler_(IntPtr hDlg, int nIDDlgItem, int nComboboxItem, ref string itemText);
       #region FormatUniverseValue
       /// <summary>
       /// Every member in this class follows the same rule. When InvokeRequired is false, the _Impl
@@ -1157,13 +1154,6 @@ namespace Autodesk.Max.Remoting
       }
       #endregion
       #region GetComboBoxItemText_
-      public override void GetComboBoxItemText(IntPtr hDlg, int nIDDlgItem, int nComboboxItem, ref string itemText)
-      {
-         if (InvokeRequired)
-            Invoke(new GetComboBoxItemTextHandler_(GetComboBoxItemText_Impl), hDlg, nIDDlgItem, nComboboxItem, itemText);
-         else
-            GetComboBoxItemText_Impl(hDlg, nIDDlgItem, nComboboxItem, ref itemText);
-      }
       #endregion
     }
 }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global view-item creator helper; Create runs on the owning thread and wraps its
     /// result.
     /// </summary>
-    public class R__GlobalIPViewItemCreator : IGlobal.IGlobalIPViewItemCreator, IImplementable
+    public partial class R__GlobalIPViewItemCreator : IGlobal.IGlobalIPViewItemCreator, IImplementable
     {
       private IGlobal.IGlobalIPViewItemCreator impl;
       private ISynchronizeInvoke sync;

@@ -39,7 +39,6 @@ namespace Autodesk.Max.Remoting
       }
       GetComboBoxItemText_Impl(hDlg, nIDDlgItem, nComboboxItem,ref itemText); 
     }
-    private delegate void GetComboBoxItemTextHandler_(IntPtr hDlg, int nIDDlgItem, int nComboboxItem,ref string itemText);
 
     private string GetComboBoxItemText_Impl(IntPtr hComboBoxWnd, int nComboboxItem)
     {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global action-extension helper so that calls from another thread run on the thread
     /// that owns the invoker.
     /// </summary>
-    public class R__GlobalIPFActionExt : IGlobal.IGlobalIPFActionExt, IImplementable
+    public partial class R__GlobalIPFActionExt : IGlobal.IGlobalIPFActionExt, IImplementable
     {
       private IGlobal.IGlobalIPFActionExt impl;
       private ISynchronizeInvoke sync;

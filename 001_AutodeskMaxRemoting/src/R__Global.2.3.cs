@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 		///transformer handles this.
 		///@see Class CreateMouseCallback, Class MoveModBox
 		///</summary>
-		public class R__GlobalMoveModBoxCMode : IGlobal.IGlobalMoveModBoxCMode , Autodesk.Max.IImplementable
+		public partial class R__GlobalMoveModBoxCMode : IGlobal.IGlobalMoveModBoxCMode , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object. Every Create call is made on it.

@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Wrapper that pairs the factory object with the invoker it must be reached through from other
 	/// threads.
 	/// </summary>
-	public class R__GlobalSSPasteTangentMouseProc : IGlobal.IGlobalSSPasteTangentMouseProc, IImplementable {
+	public partial class R__GlobalSSPasteTangentMouseProc : IGlobal.IGlobalSSPasteTangentMouseProc, IImplementable {
 		private IGlobal.IGlobalSSPasteTangentMouseProc impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		/// <summary>

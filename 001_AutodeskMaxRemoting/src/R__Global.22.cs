@@ -13,10 +13,6 @@ namespace Autodesk.Max.Remoting
 		/// unwrapped, with no proxy and no thread check here. A non-null obj must implement
 		/// IImplementable, or the cast yields null and the .Implementation access throws.
 		/// </summary>
-		IITabDialogObject GetTabDialogObject_Impl ( Autodesk.Max.IInterfaceServer obj)
-		{
-			return Impl.GetTabDialogObject( (obj!=null)?((obj as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterfaceServer):null );
-		}
 
 
 

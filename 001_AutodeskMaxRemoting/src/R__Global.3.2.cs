@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global action-list helper; each query runs on the invoker's thread and returns its
     /// result unchanged.
     /// </summary>
-    public class R__GlobalIPFActionList : IGlobal.IGlobalIPFActionList, IImplementable
+    public partial class R__GlobalIPFActionList : IGlobal.IGlobalIPFActionList, IImplementable
     {
       private IGlobal.IGlobalIPFActionList impl;
       private ISynchronizeInvoke sync;

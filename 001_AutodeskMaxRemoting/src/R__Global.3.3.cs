@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
 		///in X, then Y, then Z.
 		///@see  MoveModBoxCMode, MoveCMMgr
 		///</summary>
-		public class R__GlobalMoveTransformer : IGlobal.IGlobalMoveTransformer , Autodesk.Max.IImplementable
+		public partial class R__GlobalMoveTransformer : IGlobal.IGlobalMoveTransformer , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object that Create forwards to.

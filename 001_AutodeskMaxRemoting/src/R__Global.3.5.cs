@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Wrapper that pairs the factory object with the invoker it must be reached through from other
 	/// threads.
 	/// </summary>
-	public class R__GlobalSSCrossInsertMouseProc : IGlobal.IGlobalSSCrossInsertMouseProc, IImplementable {
+	public partial class R__GlobalSSCrossInsertMouseProc : IGlobal.IGlobalSSCrossInsertMouseProc, IImplementable {
 		private IGlobal.IGlobalSSCrossInsertMouseProc impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		/// <summary>

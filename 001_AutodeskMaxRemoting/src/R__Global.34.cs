@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 		/// Proxy that only holds the wrapped layer factory and its synchronizer; it exposes the
 		/// marshalling members and no forwarded calls of its own.
 		/// </summary>
-		public class R__GlobalLayer : 
+		public partial class R__GlobalLayer : 
 			IGlobal.IGlobalLayer, IImplementable
 		{
 			private IGlobal.IGlobalLayer impl;
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 
 		}
 
-		public class R__Globalcrowd_script : 
+		public partial class R__Globalcrowd_script : 
 			IGlobal.IGlobalcrowd_script, IImplementable
 		{
 			private IGlobal.IGlobalcrowd_script impl;
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 
 		}
 
-		public class R__GlobalBipMaster : 
+		public partial class R__GlobalBipMaster : 
 			IGlobal.IGlobalBipMaster, IImplementable
 		{
 			private IGlobal.IGlobalBipMaster impl;
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
 
 		}
 
-		public class R__Globalanimal : 
+		public partial class R__Globalanimal : 
 			IGlobal.IGlobalanimal, IImplementable
 		{
 			private IGlobal.IGlobalanimal impl;
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting
 
 		}
 
-		public class R__GlobalmrShaderDesc : 
+		public partial class R__GlobalmrShaderDesc : 
 			IGlobal.IGlobalmrShaderDesc, IImplementable
 		{
 			private IGlobal.IGlobalmrShaderDesc impl;
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
 		/// Proxy for the character-rig factory. Each sub-factory it hands out is wrapped in a
 		/// nested proxy bound to the same synchronizer.
 		/// </summary>
-		public class R__GlobalCatAPI : 
+		public partial class R__GlobalCatAPI : 
 			IGlobal.IGlobalCatAPI, IImplementable
 		{
 			private IGlobal.IGlobalCatAPI impl;
@@ -471,7 +471,7 @@ namespace Autodesk.Max.Remoting
 				get {return new R__GlobalCatAPI.R__GlobalHIKDefinition(this.Impl.HIKDefinition, this.__Sync); }
 			}
 
-			public class R__GlobalIBoneGroupManager : 
+			public partial class R__GlobalIBoneGroupManager : 
 				IGlobal.IGlobalCatAPI.IGlobalIBoneGroupManager, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalIBoneGroupManager impl;
@@ -525,7 +525,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalICATControl : 
+			public partial class R__GlobalICATControl : 
 				IGlobal.IGlobalCatAPI.IGlobalICATControl, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalICATControl impl;
@@ -579,7 +579,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalICATParent : 
+			public partial class R__GlobalICATParent : 
 				IGlobal.IGlobalCatAPI.IGlobalICATParent, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalICATParent impl;
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalIHub : 
+			public partial class R__GlobalIHub : 
 				IGlobal.IGlobalCatAPI.IGlobalIHub, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalIHub impl;
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalILayerRoot : 
+			public partial class R__GlobalILayerRoot : 
 				IGlobal.IGlobalCatAPI.IGlobalILayerRoot, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalILayerRoot impl;
@@ -741,7 +741,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalILimb : 
+			public partial class R__GlobalILimb : 
 				IGlobal.IGlobalCatAPI.IGlobalILimb, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalILimb impl;
@@ -795,7 +795,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalINodeControl : 
+			public partial class R__GlobalINodeControl : 
 				IGlobal.IGlobalCatAPI.IGlobalINodeControl, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalINodeControl impl;
@@ -849,7 +849,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalISpine : 
+			public partial class R__GlobalISpine : 
 				IGlobal.IGlobalCatAPI.IGlobalISpine, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalISpine impl;
@@ -903,7 +903,7 @@ namespace Autodesk.Max.Remoting
 
 			}
 
-			public class R__GlobalITail : 
+			public partial class R__GlobalITail : 
 				IGlobal.IGlobalCatAPI.IGlobalITail, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalITail impl;
@@ -961,7 +961,7 @@ namespace Autodesk.Max.Remoting
 			/// Proxy whose Create call is marshalled to the owning thread, with its result wrapped
 			/// for use from other threads.
 			/// </summary>
-			public class R__GlobalHIKDefinition : 
+			public partial class R__GlobalHIKDefinition : 
 				IGlobal.IGlobalCatAPI.IGlobalHIKDefinition, IImplementable
 			{
 				private IGlobal.IGlobalCatAPI.IGlobalHIKDefinition impl;

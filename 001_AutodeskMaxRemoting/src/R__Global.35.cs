@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 			/// Factory wrapper: Create runs the wrapped factory on the synchronizer's thread and
 			/// hands back a result that is itself wrapped with the same synchronizer.
 			/// </summary>
-			public class R__GlobalHWIndex16Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex16Bit, IImplementable 
+			public partial class R__GlobalHWIndex16Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex16Bit, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWIndex16Bit impl;
 			
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 			/// Same pattern as the 16-bit factory: marshalled call, result rewrapped with this
 			/// synchronizer, null passed through.
 			/// </summary>
-			public class R__GlobalHWIndex32Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex32Bit, IImplementable 
+			public partial class R__GlobalHWIndex32Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex32Bit, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWIndex32Bit impl;
 			
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
 			/// Wraps the index-buffer factory; the three arguments travel to the owning thread in
 			/// one object array.
 			/// </summary>
-			public class R__GlobalHWIndexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWIndexBuffer, IImplementable 
+			public partial class R__GlobalHWIndexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWIndexBuffer, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWIndexBuffer impl;
 			
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
 			/// <summary>
 			/// Wraps the tuple-mesh factory with the marshal-then-rewrap pattern.
 			/// </summary>
-			public class R__GlobalHWTupleMesh : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMesh, IImplementable 
+			public partial class R__GlobalHWTupleMesh : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMesh, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMesh impl;
 			
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 			/// Parameterless factory; Invoke is called without an argument array since the delegate
 			/// takes none.
 			/// </summary>
-			public class R__GlobalHWTupleMeshContainer : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMeshContainer, IImplementable 
+			public partial class R__GlobalHWTupleMeshContainer : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMeshContainer, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMeshContainer impl;
 			
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
 			/// overload of Create_ImplHWVertex and CreateHandler_ selects the parameterless one
 			/// when the method group is converted.
 			/// </summary>
-			public class R__GlobalHWVertex : IGlobal.IGlobalGFX_MESH.IGlobalHWVertex, IImplementable 
+			public partial class R__GlobalHWVertex : IGlobal.IGlobalGFX_MESH.IGlobalHWVertex, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWVertex impl;
 			
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 			/// <summary>
 			/// Wraps the vertex-buffer factory with the marshal-then-rewrap pattern.
 			/// </summary>
-			public class R__GlobalHWVertexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer, IImplementable 
+			public partial class R__GlobalHWVertexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer impl;
 			
@@ -498,7 +498,7 @@ namespace Autodesk.Max.Remoting
 			/// Exposes only the plumbing members; there are no forwarded calls, so no work is
 			/// marshalled through this wrapper.
 			/// </summary>
-			public class R__GlobalIHWDrawMesh : IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh, IImplementable 
+			public partial class R__GlobalIHWDrawMesh : IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh impl;
 			
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
 			/// <summary>
 			/// Plumbing only, like the draw-mesh wrapper; no calls are forwarded.
 			/// </summary>
-			public class R__GlobalIHWSubMesh : IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh, IImplementable 
+			public partial class R__GlobalIHWSubMesh : IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh impl;
 			
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
 			/// Wraps the mesh-vertex factory; the result is rewrapped as RMeshVertex and null is
 			/// passed through.
 			/// </summary>
-			public class R__GlobalMeshVertex : IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex, IImplementable 
+			public partial class R__GlobalMeshVertex : IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex, IImplementable 
 			{
 				private IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex impl;
 			

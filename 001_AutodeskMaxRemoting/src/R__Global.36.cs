@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
             /// Wraps the IterJoint factory so every call reaches the SDK on the thread behind sync.
             /// The wrapper holds no state beyond impl and sync.
             /// </summary>
-            public class R__GlobalIterJoint : IGlobal.IGlobalIKSys.IGlobalIterJoint, IImplementable
+            public partial class R__GlobalIterJoint : IGlobal.IGlobalIKSys.IGlobalIterJoint, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalIterJoint impl;
                 private ISynchronizeInvoke sync;
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
                 /// thread.
                 /// </summary>
                 public override IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes JointAxes => new R__GlobalJointAxes(Impl.JointAxes, __Sync);
-                public class R__GlobalJointAxes : IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes, IImplementable
+                public partial class R__GlobalJointAxes : IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes, IImplementable
                 {
                     private IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes impl;
                     private ISynchronizeInvoke sync;
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
             /// Carries only the threading plumbing. This goal factory exposes no marshalled Create
             /// here.
             /// </summary>
-            public class R__GlobalIHIIKGoal : IGlobal.IGlobalIKSys.IGlobalIHIIKGoal, IImplementable
+            public partial class R__GlobalIHIIKGoal : IGlobal.IGlobalIKSys.IGlobalIHIIKGoal, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalIHIIKGoal impl;
                 private ISynchronizeInvoke sync;
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
             #endregion IHIIKGoal
 
             #region IIKGoal
-            public class R__GlobalIIKGoal : IGlobal.IGlobalIKSys.IGlobalIIKGoal, IImplementable
+            public partial class R__GlobalIIKGoal : IGlobal.IGlobalIKSys.IGlobalIIKGoal, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalIIKGoal impl;
                 private ISynchronizeInvoke sync;
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
             /// <summary>
             /// Wrapper with threading plumbing only. No factory methods are marshalled through it.
             /// </summary>
-            public class R__GlobalISplineIKGoal : IGlobal.IGlobalIKSys.IGlobalISplineIKGoal, IImplementable
+            public partial class R__GlobalISplineIKGoal : IGlobal.IGlobalIKSys.IGlobalISplineIKGoal, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalISplineIKGoal impl;
                 private ISynchronizeInvoke sync;
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
             /// <summary>
             /// Wrapper with threading plumbing only, matching the ISplineIKGoal wrapper.
             /// </summary>
-            public class R__GlobalISplineIKGoal2 : IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2, IImplementable
+            public partial class R__GlobalISplineIKGoal2 : IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2 impl;
                 private ISynchronizeInvoke sync;
@@ -238,7 +238,7 @@ namespace Autodesk.Max.Remoting
             #endregion ISplineIKGoal2
 
             #region Link
-            public class R__GlobalLink : IGlobal.IGlobalIKSys.IGlobalLink, IImplementable
+            public partial class R__GlobalLink : IGlobal.IGlobalIKSys.IGlobalLink, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalLink impl;
                 private ISynchronizeInvoke sync;
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting
             #endregion Link
 
             #region LinkChain
-            public class R__GlobalLinkChain : IGlobal.IGlobalIKSys.IGlobalLinkChain, IImplementable
+            public partial class R__GlobalLinkChain : IGlobal.IGlobalIKSys.IGlobalLinkChain, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalLinkChain impl;
                 private ISynchronizeInvoke sync;
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
             #endregion LinkChain
 
             #region RootLink
-            public class R__GlobalRootLink : IGlobal.IGlobalIKSys.IGlobalRootLink, IImplementable
+            public partial class R__GlobalRootLink : IGlobal.IGlobalIKSys.IGlobalRootLink, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalRootLink impl;
                 private ISynchronizeInvoke sync;
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
             /// <summary>
             /// Wrapper with threading plumbing only, with no marshalled factory of its own.
             /// </summary>
-            public class R__GlobalZeroPlaneMap : IGlobal.IGlobalIKSys.IGlobalZeroPlaneMap, IImplementable
+            public partial class R__GlobalZeroPlaneMap : IGlobal.IGlobalIKSys.IGlobalZeroPlaneMap, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalZeroPlaneMap impl;
                 private ISynchronizeInvoke sync;
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
             #endregion ZeroPlaneMap
 
             #region DofSet
-            public class R__GlobalDofSet : IGlobal.IGlobalIKSys.IGlobalDofSet, IImplementable
+            public partial class R__GlobalDofSet : IGlobal.IGlobalIKSys.IGlobalDofSet, IImplementable
             {
                 private IGlobal.IGlobalIKSys.IGlobalDofSet impl;
                 private ISynchronizeInvoke sync;
@@ -419,7 +419,6 @@ namespace Autodesk.Max.Remoting
                 private delegate Autodesk.Max.IKSys.IDofSet CreateHandler_(Autodesk.Max.IKSys.IDofSet src);
             }
             #endregion DofSet
-            private delegate Autodesk.Max.IKSys.IterJoint.JointType DofTypeHandler(Autodesk.Max.IKSys.Link.DofAxis axis);
         }
         #endregion IKSys
 

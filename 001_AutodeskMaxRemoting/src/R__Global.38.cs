@@ -38,7 +38,7 @@ public partial class R__Global : IGlobal, IImplementable {
 
 			}
 			/// <summary>Maps IAssetManager</summary>
-			public class R__GlobalIAssetManager : IGlobalMaxSDK.IGlobalAssetManagement.IGlobalIAssetManager, IImplementable {
+			public partial class R__GlobalIAssetManager : IGlobalMaxSDK.IGlobalAssetManagement.IGlobalIAssetManager, IImplementable {
 
 				#region Local Variables
 
@@ -114,7 +114,7 @@ public partial class R__Global : IGlobal, IImplementable {
 
 			}
 			/// <summary>Maps AssetId</summary>
-			public class R__GlobalAssetId : IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId, IImplementable {
+			public partial class R__GlobalAssetId : IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId, IImplementable {
 
 				#region Local Variables
 
@@ -170,7 +170,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			}
 		}
 		/// <summary>Maps ChannelData</summary>
-		public class R__GlobalChannelData : IGlobalMaxSDK.IGlobalChannelData, IImplementable {
+		public partial class R__GlobalChannelData : IGlobalMaxSDK.IGlobalChannelData, IImplementable {
 
 			#region Local Variables
 
@@ -237,7 +237,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			
 
 			/// <summary>Maps IDataChannelEngine</summary>
-			public class R__GlobalIDataChannelEngine : IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine, IImplementable {
+			public partial class R__GlobalIDataChannelEngine : IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine, IImplementable {
 
 				#region Local Variables
 
@@ -277,7 +277,7 @@ public partial class R__Global : IGlobal, IImplementable {
 
 			}
 			/// <summary>Maps IInputData</summary>
-			public class R__GlobalIInputData : IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData, IImplementable {
+			public partial class R__GlobalIInputData : IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData, IImplementable {
 
 				#region Local Variables
 
@@ -342,7 +342,7 @@ public partial class R__Global : IGlobal, IImplementable {
 
 			}
 			/// <summary>Maps IOutputData</summary>
-			public class R__GlobalIOutputData : IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData, IImplementable {
+			public partial class R__GlobalIOutputData : IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData, IImplementable {
 
 				#region Local Variables
 
@@ -409,7 +409,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			}
 		}
 		/// <summary>Maps CustomFileStreamAPI</summary>
-		public class R__GlobalCustomFileStreamAPI : IGlobalMaxSDK.IGlobalCustomFileStreamAPI, IImplementable {
+		public partial class R__GlobalCustomFileStreamAPI : IGlobalMaxSDK.IGlobalCustomFileStreamAPI, IImplementable {
 
 			#region Local Variables
 
@@ -517,7 +517,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			
 
 			/// <summary>Maps IUnknownDestructorPolicy</summary>
-			public class R__GlobalIUnknownDestructorPolicy : IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy, IImplementable {
+			public partial class R__GlobalIUnknownDestructorPolicy : IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy, IImplementable {
 
 				#region Local Variables
 
@@ -572,7 +572,7 @@ public partial class R__Global : IGlobal, IImplementable {
 
 			}
 			/// <summary>Maps CustomFileStreamHeader</summary>
-			public class R__GlobalCustomFileStreamHeader : IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader, IImplementable {
+			public partial class R__GlobalCustomFileStreamHeader : IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader, IImplementable {
 
 				#region Local Variables
 

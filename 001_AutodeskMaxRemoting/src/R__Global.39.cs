@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager interface.
         /// </summary>
-        public class R__GlobalIMouseConfigManager: IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager, IImplementable
+        public partial class R__GlobalIMouseConfigManager: IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager, IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager impl;
           private ISynchronizeInvoke sync;
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind interface.
       /// </summary>
-      public class R__GlobalGeomBind: IGlobal.IGlobalMaxSDK.IGlobalGeomBind, IImplementable
+      public partial class R__GlobalGeomBind: IGlobal.IGlobalMaxSDK.IGlobalGeomBind, IImplementable
       {
         private IGlobal.IGlobalMaxSDK.IGlobalGeomBind impl;
         private ISynchronizeInvoke sync;
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext interface.
         /// </summary>
-        public class R__GlobalIContext: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext, IImplementable
+        public partial class R__GlobalIContext: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext, IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext impl;
           private ISynchronizeInvoke sync;
@@ -476,7 +476,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh interface.
         /// </summary>
-        public class R__GlobalIMesh: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh, IImplementable
+        public partial class R__GlobalIMesh: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh, IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh impl;
           private ISynchronizeInvoke sync;
@@ -600,7 +600,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIProgress interface.
         /// </summary>
-        public class R__GlobalIProgress: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIProgress, IImplementable
+        public partial class R__GlobalIProgress: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIProgress, IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIProgress impl;
           private ISynchronizeInvoke sync;
@@ -678,7 +678,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights interface.
         /// </summary>
-        public class R__GlobalISparseVertexWeights: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights, IImplementable
+        public partial class R__GlobalISparseVertexWeights: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights, IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights impl;
           private ISynchronizeInvoke sync;
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
           /// <summary>
           /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence interface.
           /// </summary>
-          public class R__GlobalInfluence: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence, IImplementable
+          public partial class R__GlobalInfluence: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence, IImplementable
           {
             private IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence impl;
             private ISynchronizeInvoke sync;
@@ -855,7 +855,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Class supporting the IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy interface.
         /// </summary>
-        public class R__GlobalITransformHierarchy: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy, IImplementable
+        public partial class R__GlobalITransformHierarchy: IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy, IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy impl;
           private ISynchronizeInvoke sync;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global material-holder helper. It adds no calls of its own, only the invoker
     /// plumbing shared by these wrappers.
     /// </summary>
-    public class R__GlobalIPFActionListMaterialHolder : IGlobal.IGlobalIPFActionListMaterialHolder, IImplementable
+    public partial class R__GlobalIPFActionListMaterialHolder : IGlobal.IGlobalIPFActionListMaterialHolder, IImplementable
     {
       private IGlobal.IGlobalIPFActionListMaterialHolder impl;
       private ISynchronizeInvoke sync;

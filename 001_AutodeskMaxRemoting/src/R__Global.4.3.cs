@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 		///bytes on the other side and convert back to a utf8 string.  That means
 		///we no longer know what the character encoding was supposed to be.  
 		///</summary>
-		public class R__GlobalMsgFromMax : IGlobal.IGlobalMsgFromMax , Autodesk.Max.IImplementable
+		public partial class R__GlobalMsgFromMax : IGlobal.IGlobalMsgFromMax , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object. Create takes no arguments, so nothing else is

@@ -6,11 +6,11 @@ using Autodesk.Max;
 #pragma warning disable 0067
 
 namespace Autodesk.Max.Remoting {
-public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IImplementable {
-    public partial class R__GlobalMaxSDK : Autodesk.Max.IGlobal.IGlobalMaxSDK, Autodesk.Max.Remoting.IImplementable {
-        public partial class R__GlobalGraphics : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics, Autodesk.Max.Remoting.IImplementable {
-            public partial class R__GlobalUtilities : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities, Autodesk.Max.Remoting.IImplementable {
-                public partial class R__GlobalMeshEdgeConsolidationItemDX9 : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX9, Autodesk.Max.Remoting.IImplementable {
+public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable {
+    public partial class R__GlobalMaxSDK : Autodesk.Max.IGlobal.IGlobalMaxSDK, Autodesk.Max.IImplementable {
+        public partial class R__GlobalGraphics : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics, Autodesk.Max.IImplementable {
+            public partial class R__GlobalUtilities : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities, Autodesk.Max.IImplementable {
+                public partial class R__GlobalMeshEdgeConsolidationItemDX9 : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX9, Autodesk.Max.IImplementable {
                     /// <summary>
                     /// This part only forwards the synchronizer members; sync is declared in
                     /// another part of this partial class.
@@ -28,7 +28,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                         get { return sync.InvokeRequired; }
                     }
                 }
-                public class R__GlobalMeshEdgeConsolidationStrategy : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationStrategy, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalMeshEdgeConsolidationStrategy : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationStrategy, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationStrategy impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     /// <summary>
@@ -99,7 +99,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                          return Impl.Instance;
                     }
                 }
-                public class R__GlobalMeshEdgeKey : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalMeshEdgeKey : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     public R__GlobalMeshEdgeKey(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -163,7 +163,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                          return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)from != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)((Autodesk.Max.Remoting.IImplementable)from).Implementation : null));
                     }
                 }
-                public class R__GlobalMeshEdgeRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalMeshEdgeRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     public R__GlobalMeshEdgeRenderItem(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -216,7 +216,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                 /// This wrapper declares no factory members, only the synchronizer and
                 /// Implementation plumbing.
                 /// </summary>
-                public class R__GlobalSplineConsolidationItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalSplineConsolidationItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     public R__GlobalSplineConsolidationItem(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -247,7 +247,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                         get { return sync.InvokeRequired; }
                     }
                 }
-                public class R__GlobalSplineConsolidationStrategy : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalSplineConsolidationStrategy : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     public R__GlobalSplineConsolidationStrategy(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -291,7 +291,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                          return Impl.Instance;
                     }
                 }
-                public class R__GlobalSplineItemKey : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalSplineItemKey : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     public R__GlobalSplineItemKey(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -346,7 +346,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                          return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)param0 != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)((Autodesk.Max.Remoting.IImplementable)param0).Implementation : null));
                     }
                 }
-                public class R__GlobalSplineRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem, Autodesk.Max.Remoting.IImplementable {
+                public partial class R__GlobalSplineRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem, Autodesk.Max.IImplementable {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
                     public R__GlobalSplineRenderItem(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -393,7 +393,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
             /// The counter is created on the thread that owns the scene, like every other factory
             /// call here.
             /// </summary>
-            public class R__GlobalAtomicRefCounter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter, Autodesk.Max.Remoting.IImplementable {
+            public partial class R__GlobalAtomicRefCounter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter, Autodesk.Max.IImplementable {
                 private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
                 public R__GlobalAtomicRefCounter(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -439,7 +439,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
             /// The material restorer is created on the owning thread so that the node and material
             /// handles are touched only there.
             /// </summary>
-            public class R__GlobalAutoRestoreRenderNodeMaterial : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial, Autodesk.Max.Remoting.IImplementable {
+            public partial class R__GlobalAutoRestoreRenderNodeMaterial : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial, Autodesk.Max.IImplementable {
                 private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
                 public R__GlobalAutoRestoreRenderNodeMaterial(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -486,7 +486,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IIm
                      return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)node != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((Autodesk.Max.Remoting.IImplementable)node).Implementation : null), ((Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)newSolidMeshMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)((Autodesk.Max.Remoting.IImplementable)newSolidMeshMaterial).Implementation : null));
                 }
             }
-            public partial class R__GlobalAutoRestoreWorldMatrix : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix, Autodesk.Max.Remoting.IImplementable {
+            public partial class R__GlobalAutoRestoreWorldMatrix : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix, Autodesk.Max.IImplementable {
                 private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
                 public R__GlobalAutoRestoreWorldMatrix(Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix impl, System.ComponentModel.ISynchronizeInvoke sync) {

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
 				/// Wraps the draw context entry point. It only forwards the synchronizer members
 				/// and adds no factory calls.
 				/// </summary>
-				public class R__GlobalDrawContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDrawContext, IImplementable {
+				public partial class R__GlobalDrawContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDrawContext, IImplementable {
 					 IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDrawContext impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting {
 				/// Factory for effect handles. Both Create forms run on the owning thread when
 				/// required and wrap what they return.
 				/// </summary>
-				public class R__GlobalEffectHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle, IImplementable {
+				public partial class R__GlobalEffectHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting {
 				/// Factory for effect instance handles, with the same handoff and wrapping as the
 				/// effect handle factory.
 				/// </summary>
-				public class R__GlobalEffectInstanceHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle, IImplementable {
+				public partial class R__GlobalEffectInstanceHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting {
 					 private delegate Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle CreateHandler_(Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle from);
 				}
 				
-				public class R__GlobalFragment : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragment, IImplementable {
+				public partial class R__GlobalFragment : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragment, IImplementable {
 					 IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragment impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				/// Factory for fragment graphs. It has only the argument-less Create.
 				/// </summary>
-				public class R__GlobalFragmentGraph : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph, IImplementable {
+				public partial class R__GlobalFragmentGraph : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph, IImplementable {
 					 IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				/// Factory for mesh render item contexts. It has only the argument-less Create.
 				/// </summary>
-				public class R__GlobalGenerateMeshRenderItemsContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext, IImplementable {
+				public partial class R__GlobalGenerateMeshRenderItemsContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				/// Factory for geometry render item handles, with plain and copy forms of Create.
 				/// </summary>
-				public class R__GlobalGeometryRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle, IImplementable {
+				public partial class R__GlobalGeometryRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting {
 					 private delegate Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle CreateHandler_(Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle from);
 				}
 				
-				public class R__GlobalHitTestContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHitTestContext, IImplementable {
+				public partial class R__GlobalHitTestContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHitTestContext, IImplementable {
 					 IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHitTestContext impl;
 					System.ComponentModel.ISynchronizeInvoke sync;
 					
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting {
 					/// Wraps the parameter description factory of the material handle factory and
 					/// shares that factory's synchronizer.
 					/// </summary>
-					public class R__GlobalParameterDesc : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc, IImplementable {
+					public partial class R__GlobalParameterDesc : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc, IImplementable {
 						IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc impl;
 						System.ComponentModel.ISynchronizeInvoke sync;
 						

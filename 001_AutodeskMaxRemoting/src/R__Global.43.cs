@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IImmediateFragment.
 				/// </summary> 
-				public class R__GlobalImmediateFragment:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment, IImplementable {
+				public partial class R__GlobalImmediateFragment:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment, IImplementable {
 					/// <summary>
 					/// impl is the raw SDK factory. It is reached only inside the Create_Impl
 					/// methods, so that access follows the InvokeRequired check.
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IImmediateRenderItemHandle.
 				/// </summary> 
-				public class R__GlobalImmediateRenderItemHandle:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle, IImplementable {
+				public partial class R__GlobalImmediateRenderItemHandle:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle impl;
 					ISynchronizeInvoke sync;
 
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIndexBufferHandle.
 				/// </summary> 
-				public class R__GlobalIndexBufferHandle:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle, IImplementable {
+				public partial class R__GlobalIndexBufferHandle:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle impl;
 					ISynchronizeInvoke sync;
 
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IInput.
 				/// </summary> 
-				public class R__GlobalInput:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalInput, IImplementable {
+				public partial class R__GlobalInput:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalInput, IImplementable {
 					/// <summary>
 					/// This factory has no Create, so the wrapper only carries impl and sync for
 					/// the members it forwards.
@@ -298,7 +298,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IICamera.
 				/// </summary> 
-				public class R__GlobalICamera:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICamera, IImplementable {
+				public partial class R__GlobalICamera:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICamera, IImplementable {
 					/// <summary>
 					/// As above, this class only forwards the ISynchronizeInvoke members and
 					/// Implementation.
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIConsolidationKey.
 				/// </summary> 
-				public class R__GlobalIConsolidationKey:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationKey, IImplementable {
+				public partial class R__GlobalIConsolidationKey:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationKey, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIConsolidationRenderItem.
 				/// </summary> 
-				public class R__GlobalIConsolidationRenderItem:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationRenderItem, IImplementable {
+				public partial class R__GlobalIConsolidationRenderItem:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationRenderItem, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>
@@ -392,7 +392,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIConsolidationStrategy.
 				/// </summary> 
-				public class R__GlobalIConsolidationStrategy:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationStrategy, IImplementable {
+				public partial class R__GlobalIConsolidationStrategy:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationStrategy, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>
@@ -423,7 +423,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IICustomRenderItem.
 				/// </summary> 
-				public class R__GlobalICustomRenderItem:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICustomRenderItem, IImplementable {
+				public partial class R__GlobalICustomRenderItem:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICustomRenderItem, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIDisplayCallback.
 				/// </summary> 
-				public class R__GlobalIDisplayCallback:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayCallback, IImplementable {
+				public partial class R__GlobalIDisplayCallback:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayCallback, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIDisplayManager.
 				/// </summary> 
-				public class R__GlobalIDisplayManager:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayManager, IImplementable {
+				public partial class R__GlobalIDisplayManager:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayManager, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>
@@ -516,7 +516,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIDisposable.
 				/// </summary> 
-				public class R__GlobalIDisposable:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable, IImplementable {
+				public partial class R__GlobalIDisposable:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable, IImplementable {
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable impl;
 					ISynchronizeInvoke sync;
 
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Remoting {
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IIFixedViewportPipeline.
 				/// </summary> 
-				public class R__GlobalIFixedViewportPipeline:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIFixedViewportPipeline, IImplementable {
+				public partial class R__GlobalIFixedViewportPipeline:IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIFixedViewportPipeline, IImplementable {
 					/// <summary>
 					/// There is no Create here, so the wrapper only holds impl and sync.
 					/// </summary>

@@ -29,7 +29,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// This proxy has no members of its own beyond marshalling and Implementation. It only
             /// holds the wrapped object and the synchronizer used to reach its thread.
             /// </summary>
-            public class R__GlobalIViewportViewSetting : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIViewportViewSetting, IImplementable
+            public partial class R__GlobalIViewportViewSetting : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIViewportViewSetting, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIViewportViewSetting impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -115,7 +115,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// Same shape as the other factory proxies, but with no forwarded members. Only the
             /// threading helpers and Implementation are exposed.
             /// </summary>
-            public class R__GlobalIVirtualDevice : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVirtualDevice, IImplementable
+            public partial class R__GlobalIVirtualDevice : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVirtualDevice, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVirtualDevice impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -164,7 +164,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// and every returned stream set is wrapped in RMaterialRequiredStreams bound to the
             /// same synchronizer.
             /// </summary>
-            public class R__GlobalMaterialRequiredStreams : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams, IImplementable
+            public partial class R__GlobalMaterialRequiredStreams : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -261,7 +261,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// Proxy for the matrix factory. Creation, copy and multiply are forwarded, and the
             /// arguments are unwrapped to their underlying objects first.
             /// </summary>
-            public class R__GlobalMatrix44 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMatrix44, IImplementable
+            public partial class R__GlobalMatrix44 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMatrix44, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMatrix44 impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -278,7 +278,7 @@ public partial class R__Global : IGlobal, IImplementable
                 #region IGlobalMatrix44 Members
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMatrix44? CreateHandler();
-                public Autodesk.Max.MaxSDK.Graphics.IMatrix44? Create()
+                public override Autodesk.Max.MaxSDK.Graphics.IMatrix44? Create()
                 {
                     // Parameterless creation uses the same marshalling as the other calls. Only
                     // the delegate type and the empty argument array differ.
@@ -299,7 +299,7 @@ public partial class R__Global : IGlobal, IImplementable
                 }
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMatrix44? CreateHandler_(Autodesk.Max.MaxSDK.Graphics.IMatrix44? from);
-                public Autodesk.Max.MaxSDK.Graphics.IMatrix44? Create(Autodesk.Max.MaxSDK.Graphics.IMatrix44? from)
+                public override Autodesk.Max.MaxSDK.Graphics.IMatrix44? Create(Autodesk.Max.MaxSDK.Graphics.IMatrix44? from)
                 {
                     // The one-argument overload needs its own delegate type, CreateHandler_. With
                     // it, constructing the delegate selects the Create_ImplMatrix44 overload that
@@ -322,7 +322,7 @@ public partial class R__Global : IGlobal, IImplementable
                 }
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMatrix44? MultiplyHandler(Autodesk.Max.MaxSDK.Graphics.IMatrix44? mOut, Autodesk.Max.MaxSDK.Graphics.IMatrix44? m1, Autodesk.Max.MaxSDK.Graphics.IMatrix44? m2);
-                public Autodesk.Max.MaxSDK.Graphics.IMatrix44? Multiply(Autodesk.Max.MaxSDK.Graphics.IMatrix44? mOut, Autodesk.Max.MaxSDK.Graphics.IMatrix44? m1, Autodesk.Max.MaxSDK.Graphics.IMatrix44? m2)
+                public override Autodesk.Max.MaxSDK.Graphics.IMatrix44? Multiply(Autodesk.Max.MaxSDK.Graphics.IMatrix44? mOut, Autodesk.Max.MaxSDK.Graphics.IMatrix44? m1, Autodesk.Max.MaxSDK.Graphics.IMatrix44? m2)
                 {
                     // The three arguments travel in an object array in the order mOut, m1, m2.
                     // That order must match MultiplyHandler's parameters, because Invoke binds
@@ -385,7 +385,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// Proxy for the memory target handle factory. The class id is exposed as a marshalled
             /// property and wrapped in RClass_ID.
             /// </summary>
-            public class R__GlobalMemoryTargetHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle, IImplementable
+            public partial class R__GlobalMemoryTargetHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -498,7 +498,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// Proxy for the mesh element description factory. It offers three Create overloads:
             /// empty, from description bits, and copy from another description.
             /// </summary>
-            public class R__GlobalMeshElementDescription : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMeshElementDescription, IImplementable
+            public partial class R__GlobalMeshElementDescription : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMeshElementDescription, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMeshElementDescription impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -515,7 +515,7 @@ public partial class R__Global : IGlobal, IImplementable
                 #region IGlobalMeshElementDescription Members
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? CreateHandler();
-                public Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? Create()
+                public override Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? Create()
                 {
                     // The description proxy is created on the calling thread. Only the factory
                     // call itself runs on the owning thread.
@@ -538,7 +538,7 @@ public partial class R__Global : IGlobal, IImplementable
                 /// uint, not another integer type.
                 /// </summary>
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? CreateHandler_(uint descriptionBits);
-                public Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? Create(uint descriptionBits)
+                public override Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? Create(uint descriptionBits)
                 {
                     // descriptionBits is boxed into the argument array and unboxed back to uint
                     // when the delegate runs on the owning thread. The value itself is forwarded
@@ -563,7 +563,7 @@ public partial class R__Global : IGlobal, IImplementable
                 /// picks exactly one of them when the delegate is built.
                 /// </summary>
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? CreateHandler__(Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? from);
-                public Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? Create(Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? from)
+                public override Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? Create(Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription? from)
                 {
                     var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription?) Invoke(new CreateHandler__(Create_ImplMeshElementDescription), new object?[]{from}) : Create_ImplMeshElementDescription(from);
                     if (result == null)
@@ -613,7 +613,7 @@ public partial class R__Global : IGlobal, IImplementable
                 #endregion
             }
 
-            public class R__GlobalOutput : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalOutput, IImplementable
+            public partial class R__GlobalOutput : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalOutput, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalOutput impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -661,7 +661,7 @@ public partial class R__Global : IGlobal, IImplementable
             /// Proxy for the presentable target handle factory. Its class id property is named
             /// ClassID__ and is marshalled like the methods.
             /// </summary>
-            public class R__GlobalPresentableTargetHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle, IImplementable
+            public partial class R__GlobalPresentableTargetHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;

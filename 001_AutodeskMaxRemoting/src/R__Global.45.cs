@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the rasterizer-state factory so creation happens on the owning thread and the result
     /// can be used remotely.
     /// </summary>
-    public class R__GlobalRasterizerState : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState, IImplementable {
+    public partial class R__GlobalRasterizerState : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the render-item handle factory. Both the empty and the copy-from overloads are
     /// marshalled to the owning thread.
     /// </summary>
-    public class R__GlobalRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle, IImplementable {
+    public partial class R__GlobalRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the render-item handle array factory in the same way, with an empty and a copy-from
     /// overload.
     /// </summary>
-    public class R__GlobalRenderItemHandleArray : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleArray, IImplementable {
+    public partial class R__GlobalRenderItemHandleArray : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleArray, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleArray impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps the decorator factory. The copy-from overload unwraps its argument before calling
     /// through.
     /// </summary>
-    public class R__GlobalRenderItemHandleDecorator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator, IImplementable {
+    public partial class R__GlobalRenderItemHandleDecorator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the render-node handle factory with empty and copy-from overloads.
     /// </summary>
-    public class R__GlobalRenderNodeHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle, IImplementable {
+    public partial class R__GlobalRenderNodeHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the iterator factory, which only offers creation from an existing iterator.
     /// </summary>
-    public class R__GlobalRenderNodeIterator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator, IImplementable {
+    public partial class R__GlobalRenderNodeIterator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the render-world handle factory and also exposes its class identifier.
     /// </summary>
-    public class R__GlobalRenderWorldHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle, IImplementable {
+    public partial class R__GlobalRenderWorldHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -412,7 +412,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps the simple render geometry factory; only the parameterless form is offered.
     /// </summary>
-    public class R__GlobalSimpleRenderGeometry : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry, IImplementable {
+    public partial class R__GlobalSimpleRenderGeometry : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry, IImplementable {
         private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry impl;
         private System.ComponentModel.ISynchronizeInvoke sync;
 

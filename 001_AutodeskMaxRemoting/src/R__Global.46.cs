@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the solid-color material factory. Both Create overloads marshal to
                 /// the owning thread and return wrapped handles, or null.
                 /// </summary>
-                public class R__GlobalSolidColorMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle, IImplementable
+                public partial class R__GlobalSolidColorMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle impl;
                     private ISynchronizeInvoke sync;
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the standard material factory with the same marshal-then-wrap rule as
                 /// the other handle factories.
                 /// </summary>
-                public class R__GlobalStandardMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle, IImplementable
+                public partial class R__GlobalStandardMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle impl;
                     private ISynchronizeInvoke sync;
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
                 /// This type exposes no members of its own beyond the marshalling plumbing, so
                 /// nothing here reaches impl except Implementation.
                 /// </summary>
-                public class R__GlobalStencilOperation : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStencilOperation, IImplementable
+                public partial class R__GlobalStencilOperation : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStencilOperation, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStencilOperation impl;
                     private ISynchronizeInvoke sync;
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
                 /// Like the stencil wrapper, this exposes only the marshalling plumbing and
                 /// Implementation.
                 /// </summary>
-                public class R__GlobalTargetBlendState : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetBlendState, IImplementable
+                public partial class R__GlobalTargetBlendState : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetBlendState, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetBlendState impl;
                     private ISynchronizeInvoke sync;
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the target handle factory. Create calls and the ClassID_ read all run
                 /// on the owning thread.
                 /// </summary>
-                public class R__GlobalTargetHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle, IImplementable
+                public partial class R__GlobalTargetHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle impl;
                     private ISynchronizeInvoke sync;
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the texture handle factory. Results are wrapped as RTextureHandle
                 /// with the shared sync.
                 /// </summary>
-                public class R__GlobalTextureHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle, IImplementable
+                public partial class R__GlobalTextureHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle impl;
                     private ISynchronizeInvoke sync;
@@ -487,7 +487,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the texture handle utility factory. It creates both utilities and
                 /// texture handles, and each result is wrapped with the shared sync.
                 /// </summary>
-                public class R__GlobalTextureHandleUtility : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility, IImplementable
+                public partial class R__GlobalTextureHandleUtility : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility impl;
                     private ISynchronizeInvoke sync;
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the texture material factory with the same marshal-then-wrap rule as
                 /// the other handle factories.
                 /// </summary>
-                public class R__GlobalTextureMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle, IImplementable
+                public partial class R__GlobalTextureMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle impl;
                     private ISynchronizeInvoke sync;

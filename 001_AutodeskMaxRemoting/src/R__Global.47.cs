@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
                 }
 
-                public class R__GlobalUpdateNodeContext : IGlobalUpdateNodeContext, IImplementable
+                public partial class R__GlobalUpdateNodeContext : IGlobalUpdateNodeContext, IImplementable
                 {
                     private IGlobalUpdateNodeContext impl;
                     private ISynchronizeInvoke sync;
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 
                 }
 
-                public class R__GlobalUpdateViewContext : IGlobalUpdateViewContext, IImplementable
+                public partial class R__GlobalUpdateViewContext : IGlobalUpdateViewContext, IImplementable
                 {
                     private IGlobalUpdateViewContext impl;
                     private ISynchronizeInvoke sync;
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
                 /// marshals to the owning thread and wraps a non-null result in an RVariable that
                 /// shares the same sync.
                 /// </summary>
-                public class R__GlobalVariable : IGlobalVariable, IImplementable
+                public partial class R__GlobalVariable : IGlobalVariable, IImplementable
                 {
                     private IGlobalVariable impl;
                     private ISynchronizeInvoke sync;
@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting
                 /// another handle. A non-null result is always wrapped in an RVertexBufferHandle
                 /// that shares this sync.
                 /// </summary>
-                public class R__GlobalVertexBufferHandle : IGlobalVertexBufferHandle, IImplementable
+                public partial class R__GlobalVertexBufferHandle : IGlobalVertexBufferHandle, IImplementable
                 {
                     private IGlobalVertexBufferHandle impl;
                     private ISynchronizeInvoke sync;
@@ -555,7 +555,7 @@ namespace Autodesk.Max.Remoting
                 /// Same pattern as the vertex buffer factory, producing RVertexColorMaterialHandle
                 /// proxies.
                 /// </summary>
-                public class R__GlobalVertexColorMaterialHandle : IGlobalVertexColorMaterialHandle, IImplementable
+                public partial class R__GlobalVertexColorMaterialHandle : IGlobalVertexColorMaterialHandle, IImplementable
                 {
                     private IGlobalVertexColorMaterialHandle impl;
                     private ISynchronizeInvoke sync;

@@ -88,7 +88,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// native objects and returns results wrapped with the same sync, so calls made later
             /// on those results are marshalled the same way.
             /// </summary>
-            public class R__GlobalViewParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter, IImplementable { 
+            public partial class R__GlobalViewParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -170,7 +170,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// thread. A null native result stays null, and any other result is wrapped with the
             /// same sync.
             /// </summary>
-            public class R__GlobalConsolidationData : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConsolidationData, IImplementable { 
+            public partial class R__GlobalConsolidationData : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConsolidationData, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConsolidationData impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -248,7 +248,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// This wraps the native DeviceCaps factory. Creation is marshalled to the owning
             /// thread, and the result is wrapped so later calls on it are marshalled too.
             /// </summary>
-            public class R__GlobalDeviceCaps : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps, IImplementable { 
+            public partial class R__GlobalDeviceCaps : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -329,7 +329,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// This wraps the native EvaluationContext factory. Create calls the native factory on
             /// its owning thread and wraps any non-null result with the same sync.
             /// </summary>
-            public class R__GlobalEvaluationContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext, IImplementable { 
+            public partial class R__GlobalEvaluationContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -409,7 +409,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// This wraps the native FragmentMessageParameter factory. Creation is marshalled to
             /// the owning thread, and results are wrapped with the same sync.
             /// </summary>
-            public class R__GlobalFragmentMessageParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter, IImplementable { 
+            public partial class R__GlobalFragmentMessageParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -493,7 +493,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// This wraps the native LockedRect factory. Create runs on the owning thread, a null
             /// result passes through as null, and any other result is wrapped with the same sync.
             /// </summary>
-            public class R__GlobalLockedRect : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect, IImplementable { 
+            public partial class R__GlobalLockedRect : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -570,7 +570,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// overloads: a default one and a copy from an existing element. Both marshal to the
             /// owning thread and wrap their result with the same sync.
             /// </summary>
-            public class R__GlobalMaterialRequiredStreamElement : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreamElement, IImplementable { 
+            public partial class R__GlobalMaterialRequiredStreamElement : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreamElement, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreamElement impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -680,7 +680,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// This wraps the native Query_Data_SO_Statistics factory. Create runs on the owning
             /// thread, and any non-null result is wrapped with the same sync.
             /// </summary>
-            public class R__GlobalQuery_Data_SO_Statistics : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics, IImplementable { 
+            public partial class R__GlobalQuery_Data_SO_Statistics : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>
@@ -755,7 +755,7 @@ public partial class R__Global : IGlobal, IImplementable {
             /// This wraps the native RectangleSize factory. Creation is marshalled to the owning
             /// thread, null results stay null, and any other result is wrapped with the same sync.
             /// </summary>
-            public class R__GlobalRectangleSize : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize, IImplementable { 
+            public partial class R__GlobalRectangleSize : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize, IImplementable { 
                 private IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize impl;
                 private ISynchronizeInvoke sync;
                 /// <summary>

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the SDK's simple vertex stream factory. Create runs on the owning
                 /// thread behind the synchronizer, and the result is wrapped for remote use.
                 /// </summary>
-                public class R__GlobalSimpleVertexStream : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream, IImplementable
+                public partial class R__GlobalSimpleVertexStream : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the SDK's texture coordinate stream factory. It follows the same
                 /// marshal, null-check and wrap sequence as R__GlobalSimpleVertexStream.
                 /// </summary>
-                public class R__GlobalTextureCoordStream : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream, IImplementable
+                public partial class R__GlobalTextureCoordStream : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -188,13 +188,11 @@ namespace Autodesk.Max.Remoting
                 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IIDisplayManager IDisplayManagerHandler();
                 
-                private delegate bool IsCompatibleTypeHandler(Autodesk.Max.MaxSDK.Graphics.VarType lhs,Autodesk.Max.MaxSDK.Graphics.VarType rhs);
                 
                 private delegate bool IsGpuPresentHandler();
                 
                 private delegate bool IsHardwareHitTestingHandler(Autodesk.Max.IViewExp vpt);
                 
-                private delegate bool IsNumberTypeHandler(Autodesk.Max.MaxSDK.Graphics.VarType type);
                 
                 private delegate bool IsRetainedModeEnabledHandler();
                 
@@ -342,7 +340,7 @@ namespace Autodesk.Max.Remoting
                 /// This is a pass-through wrapper with no marshalled members of its own. It only
                 /// forwards Implementation and the invoke members to the shared synchronizer.
                 /// </summary>
-                public class R__GlobalIGenericEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIGenericEvent, IImplementable
+                public partial class R__GlobalIGenericEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIGenericEvent, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIGenericEvent impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -370,7 +368,7 @@ namespace Autodesk.Max.Remoting
                     public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
                     public bool InvokeRequired { get { return sync.InvokeRequired; } }
                 }
-                public class R__GlobalIImmediateInteractiveRenderingClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateInteractiveRenderingClient, IImplementable
+                public partial class R__GlobalIImmediateInteractiveRenderingClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateInteractiveRenderingClient, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateInteractiveRenderingClient impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -398,7 +396,7 @@ namespace Autodesk.Max.Remoting
                     public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
                     public bool InvokeRequired { get { return sync.InvokeRequired; } }
                 }
-                public class R__GlobalIImmediateNotificationClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateNotificationClient, IImplementable
+                public partial class R__GlobalIImmediateNotificationClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateNotificationClient, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateNotificationClient impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -426,7 +424,7 @@ namespace Autodesk.Max.Remoting
                     public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
                     public bool InvokeRequired { get { return sync.InvokeRequired; } }
                 }
-                public class R__GlobalIInteractiveRenderingCallback : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingCallback, IImplementable
+                public partial class R__GlobalIInteractiveRenderingCallback : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingCallback, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingCallback impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -454,7 +452,7 @@ namespace Autodesk.Max.Remoting
                     public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
                     public bool InvokeRequired { get { return sync.InvokeRequired; } }
                 }
-                public class R__GlobalIInteractiveRenderingClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingClient, IImplementable
+                public partial class R__GlobalIInteractiveRenderingClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingClient, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingClient impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -486,7 +484,7 @@ namespace Autodesk.Max.Remoting
                 /// This is the only notification wrapper shown that marshals a member, Manager. The
                 /// others only forward to the synchronizer.
                 /// </summary>
-                public class R__GlobalIInteractiveRenderingManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingManager, IImplementable
+                public partial class R__GlobalIInteractiveRenderingManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingManager, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingManager impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -545,7 +543,7 @@ namespace Autodesk.Max.Remoting
                     private delegate Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager ManagerHandler();
                     
                 }
-                public class R__GlobalIMaterialEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIMaterialEvent, IImplementable
+                public partial class R__GlobalIMaterialEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIMaterialEvent, IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIMaterialEvent impl;
                     System.ComponentModel.ISynchronizeInvoke sync;

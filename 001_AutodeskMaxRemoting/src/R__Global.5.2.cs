@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global action-list pool helper. It has only the invoker plumbing and exposes no
     /// pool calls.
     /// </summary>
-    public class R__GlobalIPFActionListPool : IGlobal.IGlobalIPFActionListPool, IImplementable
+    public partial class R__GlobalIPFActionListPool : IGlobal.IGlobalIPFActionListPool, IImplementable
     {
       private IGlobal.IGlobalIPFActionListPool impl;
       private ISynchronizeInvoke sync;

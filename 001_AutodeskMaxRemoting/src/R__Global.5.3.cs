@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 		///will be decoded properly. The react node will need to be informed
 		///about encoding of received string(s)- it will not be known a-priori.
 		///</summary>
-		public class R__GlobalMsgFromSrv : IGlobal.IGlobalMsgFromSrv , Autodesk.Max.IImplementable
+		public partial class R__GlobalMsgFromSrv : IGlobal.IGlobalMsgFromSrv , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object that Create forwards to.

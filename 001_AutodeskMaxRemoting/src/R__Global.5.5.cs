@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Wrapper that pairs the factory object with the invoker it must be reached through from other
 	/// threads.
 	/// </summary>
-	public class R__GlobalSSCrossSectionMouseProc : IGlobal.IGlobalSSCrossSectionMouseProc, IImplementable {
+	public partial class R__GlobalSSCrossSectionMouseProc : IGlobal.IGlobalSSCrossSectionMouseProc, IImplementable {
 		private IGlobal.IGlobalSSCrossSectionMouseProc impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		/// <summary>

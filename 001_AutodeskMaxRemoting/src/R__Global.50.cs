@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
                 /// its owning thread. This type adds no members of its own beyond the shared
                 /// plumbing.
                 /// </summary>
-                public class R__GlobalINodeParamBlockEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeParamBlockEvent, Autodesk.Max.IImplementable
+                public partial class R__GlobalINodeParamBlockEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeParamBlockEvent, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeParamBlockEvent impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalINodePropertyEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodePropertyEvent, Autodesk.Max.IImplementable
+                public partial class R__GlobalINodePropertyEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodePropertyEvent, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodePropertyEvent impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalINotificationCallback : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationCallback, Autodesk.Max.IImplementable
+                public partial class R__GlobalINotificationCallback : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationCallback, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationCallback impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalINotificationClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationClient, Autodesk.Max.IImplementable
+                public partial class R__GlobalINotificationClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationClient, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationClient impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
                 /// Proxy for the notification-manager holder; its Manager getter is the only member
                 /// here that reaches the host.
                 /// </summary>
-                public class R__GlobalINotificationManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationManager, Autodesk.Max.IImplementable
+                public partial class R__GlobalINotificationManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationManager, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationManager impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalIOnDemandInteractiveRenderingClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandInteractiveRenderingClient, Autodesk.Max.IImplementable
+                public partial class R__GlobalIOnDemandInteractiveRenderingClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandInteractiveRenderingClient, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandInteractiveRenderingClient impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalIOnDemandNotificationClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandNotificationClient, Autodesk.Max.IImplementable
+                public partial class R__GlobalIOnDemandNotificationClient : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandNotificationClient, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandNotificationClient impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalIReferenceTargetEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIReferenceTargetEvent, Autodesk.Max.IImplementable
+                public partial class R__GlobalIReferenceTargetEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIReferenceTargetEvent, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIReferenceTargetEvent impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -585,7 +585,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalISceneNodeEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalISceneNodeEvent, Autodesk.Max.IImplementable
+                public partial class R__GlobalISceneNodeEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalISceneNodeEvent, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalISceneNodeEvent impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalITexmapEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalITexmapEvent, Autodesk.Max.IImplementable
+                public partial class R__GlobalITexmapEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalITexmapEvent, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalITexmapEvent impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -713,7 +713,7 @@ namespace Autodesk.Max.Remoting
                 }
 
 
-                public class R__GlobalIViewEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIViewEvent, Autodesk.Max.IImplementable
+                public partial class R__GlobalIViewEvent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIViewEvent, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIViewEvent impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -781,7 +781,7 @@ namespace Autodesk.Max.Remoting
                 /// Proxy for param-block data. Both Create and the nested type's Create marshal to
                 /// the owning thread and wrap what they return.
                 /// </summary>
-                public class R__GlobalParamBlockData : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData, Autodesk.Max.IImplementable
+                public partial class R__GlobalParamBlockData : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData, Autodesk.Max.IImplementable
                 {
                     private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -864,7 +864,7 @@ namespace Autodesk.Max.Remoting
                         return this.Impl.Create();
                     }
 
-                    public class R__GlobalContainerTypeAndIndex : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex, Autodesk.Max.IImplementable
+                    public partial class R__GlobalContainerTypeAndIndex : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex, Autodesk.Max.IImplementable
                     {
                         private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex impl;
                         private System.ComponentModel.ISynchronizeInvoke sync;

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
                 /// This wraps the time-block factory. Create is marshalled to the synchronizer's
                 /// thread when needed, and its result is wrapped the same way.
                 /// </summary>
-                public class R__GlobalTimeBlock : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock, IImplementable
+                public partial class R__GlobalTimeBlock : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
             /// This is the entry point to the point-cloud helpers. Each property exposes one
             /// factory wrapper that shares this object's synchronizer.
             /// </summary>
-            public class R__GlobalPointCloud : IGlobal.IGlobalMaxSDK.IGlobalPointCloud, IImplementable
+            public partial class R__GlobalPointCloud : IGlobal.IGlobalMaxSDK.IGlobalPointCloud, IImplementable
             {
                 private IGlobal.IGlobalMaxSDK.IGlobalPointCloud impl;
                 private System.ComponentModel.ISynchronizeInvoke sync;
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
                 /// This only forwards synchronization and the inner implementation. No operations
                 /// of its own are exposed here.
                 /// </summary>
-                public class R__GlobalIPointCloud : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloud, IImplementable
+                public partial class R__GlobalIPointCloud : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloud, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloud impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
                     }
                 }
                     
-                public class R__GlobalIPointCloudEx : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx, IImplementable
+                public partial class R__GlobalIPointCloudEx : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting
                     }
                 }
                     
-                public class R__GlobalIPointCloudVisibleVoxelNode : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudVisibleVoxelNode, IImplementable
+                public partial class R__GlobalIPointCloudVisibleVoxelNode : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudVisibleVoxelNode, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudVisibleVoxelNode impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting
                 /// This factory for double-precision points wraps each created point with the
                 /// shared synchronizer.
                 /// </summary>
-                public class R__GlobalDoublePoint3 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3, IImplementable
+                public partial class R__GlobalDoublePoint3 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3 impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Remoting
                 /// This factory for point-cloud vertices returns marshalled wrappers, or null when
                 /// impl returns null.
                 /// </summary>
-                public class R__GlobalPointCloudVertex : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex, IImplementable
+                public partial class R__GlobalPointCloudVertex : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
                 /// This factory for four-byte points follows the same wrapping rules as the other
                 /// point-cloud factories.
                 /// </summary>
-                public class R__GlobalUBytePoint4 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4, IImplementable
+                public partial class R__GlobalUBytePoint4 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4 impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -848,7 +848,7 @@ namespace Autodesk.Max.Remoting
                 /// <summary>
                 /// This exposes the Populate singleton through a marshalled Instance getter.
                 /// </summary>
-                public class R__GlobalIPopulate : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulate, IImplementable
+                public partial class R__GlobalIPopulate : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulate, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulate impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;
@@ -936,7 +936,7 @@ namespace Autodesk.Max.Remoting
                 /// This resolves the Populate flow interface for an object. The argument must be
                 /// one of these wrappers so it can be unwrapped.
                 /// </summary>
-                public class R__GlobalIPopulateFlow : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateFlow, IImplementable
+                public partial class R__GlobalIPopulateFlow : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateFlow, IImplementable
                 {
                     private IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateFlow impl;
                     private System.ComponentModel.ISynchronizeInvoke sync;

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
     /// This class wraps the seat factory. Its single method marshals the lookup to the owning
     /// thread and wraps the returned interface.
     /// </summary>
-    public class R__GlobalIPopulateSeat : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateSeat, Autodesk.Max.IImplementable
+    public partial class R__GlobalIPopulateSeat : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateSeat, Autodesk.Max.IImplementable
     {
      private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateSeat impl;
      private System.ComponentModel.ISynchronizeInvoke sync;
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
     /// This class wraps the translation helpers. Both instancing pool properties follow the same
     /// pattern: read on the calling thread, then wrap in a new object.
     /// </summary>
-    public class R__GlobalTranslationHelpers : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers, Autodesk.Max.IImplementable
+    public partial class R__GlobalTranslationHelpers : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers, Autodesk.Max.IImplementable
     {
      private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers impl;
      private System.ComponentModel.ISynchronizeInvoke sync;
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
      /// <summary>
      /// This wrapper exposes the manager and notifier factories. Neither is marshalled when read.
      /// </summary>
-     public class R__GlobalINodeInstancingPool : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool, Autodesk.Max.IImplementable
+     public partial class R__GlobalINodeInstancingPool : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool, Autodesk.Max.IImplementable
      {
       private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// This wrapper carries only the shared plumbing. It has no forwarded members of its own.
       /// </summary>
-      public class R__GlobalIManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalIManager, Autodesk.Max.IImplementable
+      public partial class R__GlobalIManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalIManager, Autodesk.Max.IImplementable
       {
        private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalIManager impl;
        private System.ComponentModel.ISynchronizeInvoke sync;
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// This wrapper carries only the shared plumbing. It has no forwarded members of its own.
       /// </summary>
-      public class R__GlobalINotifier : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalINotifier, Autodesk.Max.IImplementable
+      public partial class R__GlobalINotifier : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalINotifier, Autodesk.Max.IImplementable
       {
        private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalINotifier impl;
        private System.ComponentModel.ISynchronizeInvoke sync;
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
      /// <summary>
      /// This wrapper carries only the shared plumbing. It has no forwarded members of its own.
      /// </summary>
-     public class R__GlobalINodeInstancingPool2 : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2, Autodesk.Max.IImplementable
+     public partial class R__GlobalINodeInstancingPool2 : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2, Autodesk.Max.IImplementable
      {
       private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2 impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting
     /// This wrapper carries only the shared plumbing. Calls reach the underlying object through
     /// Implementation or through the synchronizer members.
     /// </summary>
-    public class R__GlobalBaseTranslator_Camera : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Camera, Autodesk.Max.IImplementable
+    public partial class R__GlobalBaseTranslator_Camera : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Camera, Autodesk.Max.IImplementable
     {
      private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Camera impl;
      private System.ComponentModel.ISynchronizeInvoke sync;
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting
     /// This wrapper carries only the shared plumbing. Calls reach the underlying object through
     /// Implementation or through the synchronizer members.
     /// </summary>
-    public class R__GlobalBaseTranslator_Environment : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Environment, Autodesk.Max.IImplementable
+    public partial class R__GlobalBaseTranslator_Environment : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Environment, Autodesk.Max.IImplementable
     {
      private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Environment impl;
      private System.ComponentModel.ISynchronizeInvoke sync;

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the session factory so that Create runs on the owning thread and hands back a
         /// remoting wrapper instead of the raw session.
         /// </summary>
-        public class R__GlobalIRenderSession:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSession, Autodesk.Max.IImplementable
+        public partial class R__GlobalIRenderSession:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSession, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSession impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the settings container. Only the change-notifier accessor adds behaviour beyond
         /// forwarding the ISynchronizeInvoke members.
         /// </summary>
-        public class R__GlobalIRenderSettingsContainer:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer, Autodesk.Max.IImplementable
+        public partial class R__GlobalIRenderSettingsContainer:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
         /// A pure forwarding wrapper that carries the synchronizer it was given, so any future
         /// members can marshal calls in the same way as the factories.
         /// </summary>
-        public class R__GlobalIChangeNotifier:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier, Autodesk.Max.IImplementable
+        public partial class R__GlobalIChangeNotifier:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier, Autodesk.Max.IImplementable
           {
             private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
         /// Holds the translation manager and synchronizer, and exposes only the ISynchronizeInvoke
         /// members and the unwrapped implementation.
         /// </summary>
-        public class R__GlobalITranslationManager:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslationManager, Autodesk.Max.IImplementable
+        public partial class R__GlobalITranslationManager:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslationManager, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslationManager impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting
         #endregion R__GlobalITranslationManager interface
 
         #region R__GlobalITranslationProgress interface
-        public class R__GlobalITranslationProgress:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslationProgress, Autodesk.Max.IImplementable
+        public partial class R__GlobalITranslationProgress:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslationProgress, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslationProgress impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting
         #endregion R__GlobalITranslationProgress interface
 
         #region R__GlobalITranslatorOutput interface
-        public class R__GlobalITranslatorOutput:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslatorOutput, Autodesk.Max.IImplementable
+        public partial class R__GlobalITranslatorOutput:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslatorOutput, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalITranslatorOutput impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper with two Create overloads, each routed through the synchronizer by its
         /// own delegate type.
         /// </summary>
-        public class R__GlobalTranslationResult:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationResult, Autodesk.Max.IImplementable
+        public partial class R__GlobalTranslationResult:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationResult, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationResult impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
         #endregion R__GlobalTranslationResult interface
 
         #region R__GlobalTranslator interface
-        public class R__GlobalTranslator:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslator, Autodesk.Max.IImplementable
+        public partial class R__GlobalTranslator:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslator, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslator impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
         #endregion R__GlobalTranslator interface
 
         #region R__GlobalTranslatorKey interface
-        public class R__GlobalTranslatorKey:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorKey, Autodesk.Max.IImplementable
+        public partial class R__GlobalTranslatorKey:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorKey, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorKey impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper whose Create result is wrapped as RTranslatorStatistics on the same
         /// synchronizer.
         /// </summary>
-        public class R__GlobalTranslatorStatistics:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorStatistics, Autodesk.Max.IImplementable
+        public partial class R__GlobalTranslatorStatistics:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorStatistics, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorStatistics impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper with a default Create and a Create taking duration and offset. Both
         /// route through the synchronizer and wrap the result.
         /// </summary>
-        public class R__GlobalMotionBlurSettings:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionBlurSettings, Autodesk.Max.IImplementable
+        public partial class R__GlobalMotionBlurSettings:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionBlurSettings, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionBlurSettings impl;
           private System.ComponentModel.ISynchronizeInvoke sync;
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper whose Create result is wrapped as RMotionTransforms on the same
         /// synchronizer.
         /// </summary>
-        public class R__GlobalMotionTransforms:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionTransforms, Autodesk.Max.IImplementable
+        public partial class R__GlobalMotionTransforms:IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionTransforms, Autodesk.Max.IImplementable
         {
           private IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionTransforms impl;
           private System.ComponentModel.ISynchronizeInvoke sync;

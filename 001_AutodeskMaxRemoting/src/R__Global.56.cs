@@ -25,7 +25,6 @@ namespace Autodesk.Max.Remoting
 					/// <summary>
 					/// Provides the implementation of DCreate.
 					/// </summary>
-					private delegate IMaxStringCastCP CreateHandler();
 					
 					/// <summary>
 					/// Provides the implementation of DCreate_.
@@ -74,7 +73,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for UTF8 string casts. It holds the inner factory and the invoker of the
 				/// parent partition, and it wraps every object it creates.
 				/// </summary>
-				public class R__GlobalMaxStringCastUTF8 : IGlobalMaxStringCastUTF8
+				public partial class R__GlobalMaxStringCastUTF8 : IGlobalMaxStringCastUTF8
 				{
 					private IGlobalMaxStringCastUTF8 impl;
 					private ISynchronizeInvoke sync;
@@ -195,7 +194,7 @@ namespace Autodesk.Max.Remoting
 				/// <summary>
 				/// Wrapper for the noncopyable factory. Its only member forwards straight to Impl.
 				/// </summary>
-				public class R__GlobalNoncopyable : IGlobalNoncopyable
+				public partial class R__GlobalNoncopyable : IGlobalNoncopyable
 				{
 					private IGlobalNoncopyable impl;
 					private ISynchronizeInvoke sync;
@@ -249,7 +248,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for NullDereferenceException objects. Creation is marshalled through the
 				/// invoker, and the result is wrapped.
 				/// </summary>
-				public class R__GlobalNullDereferenceException : IGlobalNullDereferenceException
+				public partial class R__GlobalNullDereferenceException : IGlobalNullDereferenceException
 				{
 					private IGlobalNullDereferenceException impl;
 					private ISynchronizeInvoke sync;
@@ -315,7 +314,7 @@ namespace Autodesk.Max.Remoting
 				#endregion
 				#region GlobalMaxSDK::GlobalUtil::OutOfRangeException
 				
-				public class R__GlobalOutOfRangeException : IGlobalOutOfRangeException
+				public partial class R__GlobalOutOfRangeException : IGlobalOutOfRangeException
 				{
 					private IGlobalOutOfRangeException impl;
 					private ISynchronizeInvoke sync;
@@ -385,7 +384,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for paths. It has three overloads: empty, from a string, and from
 				/// another path.
 				/// </summary>
-				public class R__GlobalPath : IGlobalPath
+				public partial class R__GlobalPath : IGlobalPath
 				{
 					private IGlobalPath impl;
 					private ISynchronizeInvoke sync;
@@ -514,7 +513,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for RunTimeException objects. Creation is marshalled through the
 				/// invoker, and the result is wrapped.
 				/// </summary>
-				public class R__GlobalRunTimeException : IGlobalRunTimeException
+				public partial class R__GlobalRunTimeException : IGlobalRunTimeException
 				{
 					private IGlobalRunTimeException impl;
 					private ISynchronizeInvoke sync;
@@ -584,7 +583,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for scoped traces, created with a function name and, optionally, an
 				/// extra message.
 				/// </summary>
-				public class R__GlobalScopedTrace : IGlobalScopedTrace
+				public partial class R__GlobalScopedTrace : IGlobalScopedTrace
 				{
 					private IGlobalScopedTrace impl;
 					private ISynchronizeInvoke sync;
@@ -681,7 +680,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for stopwatches. Creation is marshalled through the invoker, and the
 				/// result is wrapped.
 				/// </summary>
-				public class R__GlobalStopWatch : IGlobalStopWatch
+				public partial class R__GlobalStopWatch : IGlobalStopWatch
 				{
 					private IGlobalStopWatch impl;
 					private ISynchronizeInvoke sync;
@@ -751,7 +750,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for TabOutOfRangeException objects. Creation is marshalled through the
 				/// invoker, and the result is wrapped.
 				/// </summary>
-				public class R__GlobalTabOutOfRangeException : IGlobalTabOutOfRangeException
+				public partial class R__GlobalTabOutOfRangeException : IGlobalTabOutOfRangeException
 				{
 					private IGlobalTabOutOfRangeException impl;
 					private ISynchronizeInvoke sync;
@@ -821,7 +820,7 @@ namespace Autodesk.Max.Remoting
 				/// Factory for process data objects. Creation is marshalled through the invoker,
 				/// and the result is wrapped.
 				/// </summary>
-				public class R__GlobalProcessData3dsMax : IGlobalProcessData3dsMax
+				public partial class R__GlobalProcessData3dsMax : IGlobalProcessData3dsMax
 				{
 					private IGlobalProcessData3dsMax impl;
 					private ISynchronizeInvoke sync;
@@ -885,30 +884,10 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 				#endregion
-				/// <summary>
-				/// Provides the implementation of DBailOutManager.
-				/// </summary>
-				private delegate IIBailOutBusyProcessManager BailOutManagerHandler();
 				
-				/// <summary>
-				/// Provides the implementation of DCaptureCallStack.
-				/// </summary>
-				private delegate string CaptureCallStackHandler(int skipFirstNStackLevels, int maxStackLevels);
 				
-				/// <summary>
-				/// Provides the implementation of DCopyToClipBoard.
-				/// </summary>
-				private delegate bool CopyToClipBoardHandler(string text, IntPtr hwnd);
 				
-				/// <summary>
-				/// Provides the implementation of DDlgShowingStatusForPolyObj.
-				/// </summary>
-				private delegate IIDlgShowingStatusForPolyObj DlgShowingStatusForPolyObjHandler();
 				
-				/// <summary>
-				/// Provides the implementation of DFindProcessMainWindow.
-				/// </summary>
-				private delegate IntPtr FindProcessMainWindowHandler(uint processId, ref uint maxVersion);
 			}
 			#endregion
 		}

@@ -32,36 +32,18 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				private delegate bool GetPrivateProfileStructWHandler(string pSection, string pKeyName, IntPtr pStruct, uint uSizeStruct, string pFileName);
 
-				private delegate string GetVersionOfFileHandler(string fileName);
 
-				private delegate ushort LanguageIDHandler();
 
-				private delegate string LanguagePackDirNameHandler();
 
-				private delegate string LanguageTLAHandler();
 
-				private delegate string LocaleValueAsHexStringHandler();
 
-				private delegate string MaxBuildNumberHandler();
 
-				/// <summary>
-				/// The ref parameter means a marshalled call passes targetpath in the Invoke
-				/// argument array. Any updated value has to be read back from that array, not from
-				/// the local variable.
-				/// </summary>
-				private delegate bool ScanDirectoryTreeHandler(string treeroot, string filename, ref string targetpath);
 
 				private delegate global::Autodesk.Max.MaxSDK.Util.IITipSystem TipSystemHandler();
 
 				private delegate bool WritePrivateProfileSectionWHandler(string pSection, string pString, string pFileName);
 
-				private delegate bool WritePrivateProfileStringWHandler(string pSection, string pKeyName, string pString, string pFileName);
 
-				/// <summary>
-				/// Same pointer-and-size contract as the read counterpart. uSizeStruct must
-				/// describe the buffer behind pStruct exactly.
-				/// </summary>
-				private delegate bool WritePrivateProfileStructWHandler(string pSection, string pKeyName, IntPtr pStruct, uint uSizeStruct, string pFileName);
 			}
 
 			/// <summary>
@@ -215,7 +197,7 @@ namespace Autodesk.Max.Remoting
 			/// Proxy for the delete-this-destructor factory. It uses the same marshal, null-check
 			/// and wrap pattern as the buffer-proxy proxy.
 			/// </summary>
-			public class R__GlobalDeleteThisDestructor : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalDeleteThisDestructor, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalDeleteThisDestructor : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalDeleteThisDestructor, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalDeleteThisDestructor impl;
 
@@ -303,7 +285,7 @@ namespace Autodesk.Max.Remoting
 			/// Proxy for the edge-description factory. Arguments are marshalled by value through
 			/// Invoke.
 			/// </summary>
-			public class R__GlobalEdgeDescr : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalEdgeDescr, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalEdgeDescr : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalEdgeDescr, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalEdgeDescr impl;
 
@@ -391,7 +373,7 @@ namespace Autodesk.Max.Remoting
 			/// Proxy for the hold-begin factory. It has two Create overloads, each with its own
 			/// delegate type for marshalling.
 			/// </summary>
-			public class R__GlobalHoldBegin : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalHoldBegin, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalHoldBegin : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalHoldBegin, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalHoldBegin impl;
 
@@ -501,7 +483,7 @@ namespace Autodesk.Max.Remoting
 			/// This proxy exposes only the marshalling plumbing and forwards no factory members of
 			/// its own.
 			/// </summary>
-			public class R__GlobalIActiveShadeFragmentManager : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIActiveShadeFragmentManager, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIActiveShadeFragmentManager : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIActiveShadeFragmentManager, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIActiveShadeFragmentManager impl;
 
@@ -565,7 +547,7 @@ namespace Autodesk.Max.Remoting
 				}
 			}
 
-			public class R__GlobalIHairModifier : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHairModifier, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIHairModifier : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHairModifier, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHairModifier impl;
 
@@ -643,7 +625,7 @@ namespace Autodesk.Max.Remoting
 				/// Proxy for the nested shading-parameters factory. It uses the same sync object
 				/// passed down from R__GlobalIHairModifier.
 				/// </summary>
-				public class R__GlobalShadingParameters : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHairModifier.IGlobalShadingParameters, global::Autodesk.Max.IImplementable
+				public partial class R__GlobalShadingParameters : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHairModifier.IGlobalShadingParameters, global::Autodesk.Max.IImplementable
 				{
 					private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHairModifier.IGlobalShadingParameters impl;
 
@@ -728,7 +710,7 @@ namespace Autodesk.Max.Remoting
 				}
 			}
 
-			public class R__GlobalIHelpSystem : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHelpSystem, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIHelpSystem : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHelpSystem, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIHelpSystem impl;
 
@@ -820,7 +802,7 @@ namespace Autodesk.Max.Remoting
 			/// This proxy exposes only the marshalling plumbing and forwards no factory members of
 			/// its own.
 			/// </summary>
-			public class R__GlobalINoSignalCheckProgress : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalINoSignalCheckProgress, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalINoSignalCheckProgress : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalINoSignalCheckProgress, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalINoSignalCheckProgress impl;
 
@@ -889,7 +871,7 @@ namespace Autodesk.Max.Remoting
 			/// CreateUnmanagedWrapper and the nested guard factory are reached directly on the
 			/// caller's thread.
 			/// </summary>
-			public class R__GlobalIPhysicalCamera : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera, global::Autodesk.Max.IImplementable
+			public partial class R__GlobalIPhysicalCamera : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera, global::Autodesk.Max.IImplementable
 			{
 				private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera impl;
 
@@ -999,7 +981,7 @@ namespace Autodesk.Max.Remoting
 				/// Proxy for the nested guard factory. It shares the parent's sync object, so
 				/// guards it creates marshal to the same owning thread.
 				/// </summary>
-				public class R__GlobalRenderTransformEvaluationGuard : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera.IGlobalRenderTransformEvaluationGuard, global::Autodesk.Max.IImplementable
+				public partial class R__GlobalRenderTransformEvaluationGuard : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera.IGlobalRenderTransformEvaluationGuard, global::Autodesk.Max.IImplementable
 				{
 					private global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera.IGlobalRenderTransformEvaluationGuard impl;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Autodesk.Max;
-using Autodesk.Max.Plugins;
 using Microsoft.Win32.SafeHandles;
 namespace Autodesk.Max.Remoting
 {
@@ -19,7 +18,7 @@ namespace Autodesk.Max.Remoting
                     // sync.
                     get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCameraToneOperator.R__GlobalParameters(Impl.Parameters, __Sync); }
                 }
-                public class R__GlobalParameters : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters, Autodesk.Max.IImplementable
+                public partial class R__GlobalParameters : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters, Autodesk.Max.IImplementable
                 {
                     Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -108,9 +107,8 @@ namespace Autodesk.Max.Remoting
                     private delegate Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.IParameters CreateHandler();
 
                 }
-                private delegate Autodesk.Max.IClass_ID ClassIDHandler();
             }
-            public class R__GlobalIPhysicalCamera_BitmapApertureSampler : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler, Autodesk.Max.IImplementable
+            public partial class R__GlobalIPhysicalCamera_BitmapApertureSampler : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -199,7 +197,7 @@ namespace Autodesk.Max.Remoting
                     // and passes the same sync down to it.
                     get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCamera_BitmapApertureSampler.R__GlobalRGBValue(Impl.RGBValue, __Sync); }
                 }
-                public class R__GlobalIApertureBitmapAccess : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess, Autodesk.Max.IImplementable
+                public partial class R__GlobalIApertureBitmapAccess : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess, Autodesk.Max.IImplementable
                 {
                     Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -247,7 +245,7 @@ namespace Autodesk.Max.Remoting
                     public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
                 }
-                public class R__GlobalRGBValue : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue, Autodesk.Max.IImplementable
+                public partial class R__GlobalRGBValue : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue, Autodesk.Max.IImplementable
                 {
                     Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -324,7 +322,7 @@ namespace Autodesk.Max.Remoting
 
                 }
             }
-            public class R__GlobalISunPositioner : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner, Autodesk.Max.IImplementable
+            public partial class R__GlobalISunPositioner : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -402,7 +400,7 @@ namespace Autodesk.Max.Remoting
                     // null check, so a null impl is turned into a proxy whose Impl is null.
                     get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalISunPositioner.R__GlobalWeatherMeasurements(Impl.WeatherMeasurements, __Sync); }
                 }
-                public class R__GlobalWeatherMeasurements : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements, Autodesk.Max.IImplementable
+                public partial class R__GlobalWeatherMeasurements : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements, Autodesk.Max.IImplementable
                 {
                     Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements impl;
                     System.ComponentModel.ISynchronizeInvoke sync;
@@ -451,7 +449,7 @@ namespace Autodesk.Max.Remoting
 
                 }
             }
-            public class R__GlobalPluginPackageComponent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageComponent, Autodesk.Max.IImplementable
+            public partial class R__GlobalPluginPackageComponent : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageComponent, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageComponent impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -502,7 +500,7 @@ namespace Autodesk.Max.Remoting
                 public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
             }
-            public class R__GlobalPluginPackageInfo : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageInfo, Autodesk.Max.IImplementable
+            public partial class R__GlobalPluginPackageInfo : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageInfo, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageInfo impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -554,7 +552,7 @@ namespace Autodesk.Max.Remoting
                 public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
             }
-            public class R__GlobalPluginPackageManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageManager, Autodesk.Max.IImplementable
+            public partial class R__GlobalPluginPackageManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageManager, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPluginPackageManager impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -615,7 +613,7 @@ namespace Autodesk.Max.Remoting
                 private delegate Autodesk.Max.MaxSDK.IPluginPackageManager InstanceHandler();
 
             }
-            public class R__GlobalPointToPointPath : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointToPointPath, Autodesk.Max.IImplementable
+            public partial class R__GlobalPointToPointPath : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointToPointPath, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointToPointPath impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -674,7 +672,7 @@ namespace Autodesk.Max.Remoting
                 private delegate Autodesk.Max.MaxSDK.IPointToPointPath CreateHandler();
 
             }
-            public class R__GlobalSingleWeakRefMaker : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker, Autodesk.Max.IImplementable
+            public partial class R__GlobalSingleWeakRefMaker : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker impl;
                 System.ComponentModel.ISynchronizeInvoke sync;
@@ -749,7 +747,7 @@ namespace Autodesk.Max.Remoting
             /// The class name notwithstanding, this proxy marshals through the same sync as the
             /// others and adds no members of its own.
             /// </summary>
-            public class R__GlobalTexmapThreadSafe : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe, Autodesk.Max.IImplementable
+            public partial class R__GlobalTexmapThreadSafe : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe, Autodesk.Max.IImplementable
             {
                 Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe impl;
                 System.ComponentModel.ISynchronizeInvoke sync;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global action-list-set helper; its one query runs on the invoker's thread.
     /// </summary>
-    public class R__GlobalIPFActionListSet : IGlobal.IGlobalIPFActionListSet, IImplementable
+    public partial class R__GlobalIPFActionListSet : IGlobal.IGlobalIPFActionListSet, IImplementable
     {
       private IGlobal.IGlobalIPFActionListSet impl;
       private ISynchronizeInvoke sync;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
 		///<summary>
 		///NOTE: this class is for internal development use only. Do not access.
 		///</summary>
-		public class R__GlobalMtl : IGlobal.IGlobalMtl , Autodesk.Max.IImplementable
+		public partial class R__GlobalMtl : IGlobal.IGlobalMtl , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object. Its only forwarded member is

@@ -8,7 +8,7 @@ public partial class R__Global {
 	/// Wrapper that pairs the factory object with the invoker it must be reached through from other
 	/// threads.
 	/// </summary>
-	public class R__GlobalSSExtendCMode : IGlobal.IGlobalSSExtendCMode, IImplementable {
+	public partial class R__GlobalSSExtendCMode : IGlobal.IGlobalSSExtendCMode, IImplementable {
 		private IGlobal.IGlobalSSExtendCMode impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
 		/// <summary>

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the IGlobaliMNMESH_GPU_Display factory together with the ISynchronizeInvoke whose
         /// thread owns it. This type adds no Create of its own, only the shared wrapper members.
         /// </summary>
-        public class R__GlobaliMNMESH_GPU_Display : global::Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display, global::Autodesk.Max.IImplementable
+        public partial class R__GlobaliMNMESH_GPU_Display : global::Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display impl;
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for msgdata. Every Create marshals to the owning thread and wraps its
         /// result in Rmsgdata.
         /// </summary>
-        public class R__Globalmsgdata : global::Autodesk.Max.IGlobal.IGlobalmsgdata, global::Autodesk.Max.IImplementable
+        public partial class R__Globalmsgdata : global::Autodesk.Max.IGlobal.IGlobalmsgdata, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalmsgdata impl;
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for mxs_notify_ref_data. partID and message are value types and pass
         /// through as they are; only hSender is unwrapped.
         /// </summary>
-        public class R__Globalmxs_notify_ref_data : global::Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data, global::Autodesk.Max.IImplementable
+        public partial class R__Globalmxs_notify_ref_data : global::Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data impl;
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for path_properties. Its results are wrapped in Rpath_properties.
         /// </summary>
-        public class R__Globalpath_properties : global::Autodesk.Max.IGlobal.IGlobalpath_properties, global::Autodesk.Max.IImplementable
+        public partial class R__Globalpath_properties : global::Autodesk.Max.IGlobal.IGlobalpath_properties, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalpath_properties impl;
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for path_property. Its results are wrapped in Rpath_property.
         /// </summary>
-        public class R__Globalpath_property : global::Autodesk.Max.IGlobal.IGlobalpath_property, global::Autodesk.Max.IImplementable
+        public partial class R__Globalpath_property : global::Autodesk.Max.IGlobal.IGlobalpath_property, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalpath_property impl;
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the src_info factory with only the shared members and no Create.
         /// </summary>
-        public class R__Globalsrc_info : global::Autodesk.Max.IGlobal.IGlobalsrc_info, global::Autodesk.Max.IImplementable
+        public partial class R__Globalsrc_info : global::Autodesk.Max.IGlobal.IGlobalsrc_info, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalsrc_info impl;
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for tooltabentry. Its results are wrapped in Rtooltabentry.
         /// </summary>
-        public class R__Globaltooltabentry : global::Autodesk.Max.IGlobal.IGlobaltooltabentry, global::Autodesk.Max.IImplementable
+        public partial class R__Globaltooltabentry : global::Autodesk.Max.IGlobal.IGlobaltooltabentry, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobaltooltabentry impl;
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for vector with four Create overloads. All of them return an Rvector
         /// bound to this factory's sync.
         /// </summary>
-        public class R__Globalvector : global::Autodesk.Max.IGlobal.IGlobalvector, global::Autodesk.Max.IImplementable
+        public partial class R__Globalvector : global::Autodesk.Max.IGlobal.IGlobalvector, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalvector impl;
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for AccessorError. Both IValue arguments are unwrapped before the native
         /// call.
         /// </summary>
-        public class R__GlobalAccessorError : global::Autodesk.Max.IGlobal.IGlobalAccessorError, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalAccessorError : global::Autodesk.Max.IGlobal.IGlobalAccessorError, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalAccessorError impl;
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for ActionCallback. Create marshals, while CreateUnmanagedWrapper does
         /// not.
         /// </summary>
-        public class R__GlobalActionCallback : global::Autodesk.Max.IGlobal.IGlobalActionCallback, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActionCallback : global::Autodesk.Max.IGlobal.IGlobalActionCallback, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActionCallback impl;
@@ -759,7 +759,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for ActionContext. contextId and pName are forwarded unchanged, and
         /// pName may be null.
         /// </summary>
-        public class R__GlobalActionContext : global::Autodesk.Max.IGlobal.IGlobalActionContext, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActionContext : global::Autodesk.Max.IGlobal.IGlobalActionContext, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActionContext impl;
@@ -825,7 +825,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the ActionItem factory. Its only extra member forwards without marshalling.
         /// </summary>
-        public class R__GlobalActionItem : global::Autodesk.Max.IGlobal.IGlobalActionItem, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActionItem : global::Autodesk.Max.IGlobal.IGlobalActionItem, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActionItem impl;
@@ -887,7 +887,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the ActionPredicate factory with only the shared members.
         /// </summary>
-        public class R__GlobalActionPredicate : global::Autodesk.Max.IGlobal.IGlobalActionPredicate, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActionPredicate : global::Autodesk.Max.IGlobal.IGlobalActionPredicate, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActionPredicate impl;
@@ -942,7 +942,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for ActionPredicateClass. name is forwarded unchanged.
         /// </summary>
-        public class R__GlobalActionPredicateClass : global::Autodesk.Max.IGlobal.IGlobalActionPredicateClass, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActionPredicateClass : global::Autodesk.Max.IGlobal.IGlobalActionPredicateClass, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActionPredicateClass impl;
@@ -1009,7 +1009,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for ActionTable. The ref name parameter behaves differently depending on
         /// the thread it is called from.
         /// </summary>
-        public class R__GlobalActionTable : global::Autodesk.Max.IGlobal.IGlobalActionTable, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActionTable : global::Autodesk.Max.IGlobal.IGlobalActionTable, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActionTable impl;
@@ -1081,7 +1081,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Factory wrapper for ActiveXLicensor. Its results are wrapped in RActiveXLicensor.
         /// </summary>
-        public class R__GlobalActiveXLicensor : global::Autodesk.Max.IGlobal.IGlobalActiveXLicensor, global::Autodesk.Max.IImplementable
+        public partial class R__GlobalActiveXLicensor : global::Autodesk.Max.IGlobal.IGlobalActiveXLicensor, global::Autodesk.Max.IImplementable
         {
 
       private global::Autodesk.Max.IGlobal.IGlobalActiveXLicensor impl;

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
         /// wrapped factory on the owning thread, and it wraps each non-null result in an RAColor
         /// bound to the same synchronization object.
         /// </summary>
-        public class R__GlobalAColor : Autodesk.Max.IGlobal.IGlobalAColor, Autodesk.Max.IImplementable
+        public partial class R__GlobalAColor : Autodesk.Max.IGlobal.IGlobalAColor, Autodesk.Max.IImplementable
         {
             /// <summary>
             /// This is the wrapped factory. Every Create call ends up here, and Implementation
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy with a single Create. It returns null or a new RATSClientInfo
         /// that shares this synchronization object.
         /// </summary>
-        public class R__GlobalATSClientInfo : Autodesk.Max.IGlobal.IGlobalATSClientInfo, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSClientInfo : Autodesk.Max.IGlobal.IGlobalATSClientInfo, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSClientInfo impl;
             private ISynchronizeInvoke sync;
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy for explore-provider parameters. It follows the same
         /// marshal-then-wrap pattern as the other factories.
         /// </summary>
-        public class R__GlobalATSExploreProviderParams : Autodesk.Max.IGlobal.IGlobalATSExploreProviderParams, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSExploreProviderParams : Autodesk.Max.IGlobal.IGlobalATSExploreProviderParams, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSExploreProviderParams impl;
             private ISynchronizeInvoke sync;
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy for file entries. Creation is marshalled when required and the
         /// result is wrapped.
         /// </summary>
-        public class R__GlobalATSFileEntry : Autodesk.Max.IGlobal.IGlobalATSFileEntry, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSFileEntry : Autodesk.Max.IGlobal.IGlobalATSFileEntry, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSFileEntry impl;
             private ISynchronizeInvoke sync;
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy for file lists. Creation is marshalled when required and the
         /// result is wrapped.
         /// </summary>
-        public class R__GlobalATSFileList : Autodesk.Max.IGlobal.IGlobalATSFileList, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSFileList : Autodesk.Max.IGlobal.IGlobalATSFileList, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSFileList impl;
             private ISynchronizeInvoke sync;
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting
         /// unregistration and broadcast calls to the owning thread and unwraps proxy arguments
         /// first.
         /// </summary>
-        public class R__GlobalATSNotification : Autodesk.Max.IGlobal.IGlobalATSNotification, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSNotification : Autodesk.Max.IGlobal.IGlobalATSNotification, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSNotification impl;
             private ISynchronizeInvoke sync;
@@ -1004,7 +1004,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy for notification parameters. Its Create results are wrapped in
         /// RATSNotifyParams.
         /// </summary>
-        public class R__GlobalATSNotifyParams : Autodesk.Max.IGlobal.IGlobalATSNotifyParams, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSNotifyParams : Autodesk.Max.IGlobal.IGlobalATSNotifyParams, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSNotifyParams impl;
             private ISynchronizeInvoke sync;
@@ -1113,7 +1113,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy for user entries. It uses the same marshal-then-wrap Create as
         /// the other factories.
         /// </summary>
-        public class R__GlobalATSUserEntry : Autodesk.Max.IGlobal.IGlobalATSUserEntry, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSUserEntry : Autodesk.Max.IGlobal.IGlobalATSUserEntry, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSUserEntry impl;
             private ISynchronizeInvoke sync;
@@ -1222,7 +1222,7 @@ namespace Autodesk.Max.Remoting
         /// This is a factory proxy for user lists. It uses the same marshal-then-wrap Create as the
         /// other factories.
         /// </summary>
-        public class R__GlobalATSUserList : Autodesk.Max.IGlobal.IGlobalATSUserList, Autodesk.Max.IImplementable
+        public partial class R__GlobalATSUserList : Autodesk.Max.IGlobal.IGlobalATSUserList, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalATSUserList impl;
             private ISynchronizeInvoke sync;
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting
         /// This proxy only forwards CreateUnmanagedWrapper. It has no Create, so nothing is
         /// wrapped.
         /// </summary>
-        public class R__GlobalBaseBehavior : Autodesk.Max.IGlobal.IGlobalBaseBehavior, Autodesk.Max.IImplementable
+        public partial class R__GlobalBaseBehavior : Autodesk.Max.IGlobal.IGlobalBaseBehavior, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalBaseBehavior impl;
             private ISynchronizeInvoke sync;
@@ -1434,7 +1434,7 @@ namespace Autodesk.Max.Remoting
         /// This proxy has a marshalled Create that wraps results in RBaseInterface, and an
         /// unmarshalled CreateUnmanagedWrapper.
         /// </summary>
-        public class R__GlobalBaseInterface : Autodesk.Max.IGlobal.IGlobalBaseInterface, Autodesk.Max.IImplementable
+        public partial class R__GlobalBaseInterface : Autodesk.Max.IGlobal.IGlobalBaseInterface, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalBaseInterface impl;
             private ISynchronizeInvoke sync;

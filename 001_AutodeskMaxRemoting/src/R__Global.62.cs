@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBaseObject class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBaseObject.</remarks>
-        public class R__GlobalBaseObject : IGlobal.IGlobalBaseObject, IImplementable
+        public partial class R__GlobalBaseObject : IGlobal.IGlobalBaseObject, IImplementable
         {
             /// <summary>
             /// The wrapped implementation, kept for the wrapper's lifetime; every SDK call is
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBaseShader class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBaseShader.</remarks>
-        public class R__GlobalBaseShader : IGlobal.IGlobalBaseShader, IImplementable
+        public partial class R__GlobalBaseShader : IGlobal.IGlobalBaseShader, IImplementable
         {
             private IGlobal.IGlobalBaseShader impl;
             private ISynchronizeInvoke sync;
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBasisFinder class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBasisFinder.</remarks>
-        public class R__GlobalBasisFinder : IGlobal.IGlobalBasisFinder, IImplementable
+        public partial class R__GlobalBasisFinder : IGlobal.IGlobalBasisFinder, IImplementable
         {
             private IGlobal.IGlobalBasisFinder impl;
             private ISynchronizeInvoke sync;
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBevelProfileCurveInterface class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBevelProfileCurveInterface.</remarks>
-        public class R__GlobalBevelProfileCurveInterface : IGlobal.IGlobalBevelProfileCurveInterface, IImplementable
+        public partial class R__GlobalBevelProfileCurveInterface : IGlobal.IGlobalBevelProfileCurveInterface, IImplementable
         {
             private IGlobal.IGlobalBevelProfileCurveInterface impl;
             private ISynchronizeInvoke sync;
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBevelProfileCurveUser class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBevelProfileCurveUser.</remarks>
-        public class R__GlobalBevelProfileCurveUser : IGlobal.IGlobalBevelProfileCurveUser, IImplementable
+        public partial class R__GlobalBevelProfileCurveUser : IGlobal.IGlobalBevelProfileCurveUser, IImplementable
         {
             private IGlobal.IGlobalBevelProfileCurveUser impl;
             private ISynchronizeInvoke sync;
@@ -535,7 +535,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBevelProfileEditorInformation class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBevelProfileEditorInformation.</remarks>
-        public class R__GlobalBevelProfileEditorInformation : IGlobal.IGlobalBevelProfileEditorInformation, IImplementable
+        public partial class R__GlobalBevelProfileEditorInformation : IGlobal.IGlobalBevelProfileEditorInformation, IImplementable
         {
             private IGlobal.IGlobalBevelProfileEditorInformation impl;
             private ISynchronizeInvoke sync;
@@ -593,7 +593,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBevelProfileUtilityInterface class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBevelProfileUtilityInterface.</remarks>
-        public class R__GlobalBevelProfileUtilityInterface : IGlobal.IGlobalBevelProfileUtilityInterface, IImplementable
+        public partial class R__GlobalBevelProfileUtilityInterface : IGlobal.IGlobalBevelProfileUtilityInterface, IImplementable
         {
             private IGlobal.IGlobalBevelProfileUtilityInterface impl;
             private ISynchronizeInvoke sync;
@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezierShape class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezierShape.</remarks>
-        public class R__GlobalBezierShape : IGlobal.IGlobalBezierShape, IImplementable
+        public partial class R__GlobalBezierShape : IGlobal.IGlobalBezierShape, IImplementable
         {
             private IGlobal.IGlobalBezierShape impl;
             private ISynchronizeInvoke sync;
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezierShapeInterface_Ex41 class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezierShapeInterface_Ex41.</remarks>
-        public class R__GlobalBezierShapeInterface_Ex41 : IGlobal.IGlobalBezierShapeInterface_Ex41, IImplementable
+        public partial class R__GlobalBezierShapeInterface_Ex41 : IGlobal.IGlobalBezierShapeInterface_Ex41, IImplementable
         {
             private IGlobal.IGlobalBezierShapeInterface_Ex41 impl;
             private ISynchronizeInvoke sync;
@@ -828,7 +828,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezierShapeTopology class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezierShapeTopology.</remarks>
-        public class R__GlobalBezierShapeTopology : IGlobal.IGlobalBezierShapeTopology, IImplementable
+        public partial class R__GlobalBezierShapeTopology : IGlobal.IGlobalBezierShapeTopology, IImplementable
         {
             private IGlobal.IGlobalBezierShapeTopology impl;
             private ISynchronizeInvoke sync;
@@ -912,7 +912,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFont class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFont.</remarks>
-        public class R__GlobalBezFont : IGlobal.IGlobalBezFont, IImplementable
+        public partial class R__GlobalBezFont : IGlobal.IGlobalBezFont, IImplementable
         {
             private IGlobal.IGlobalBezFont impl;
             private ISynchronizeInvoke sync;
@@ -970,7 +970,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFontDll class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFontDll.</remarks>
-        public class R__GlobalBezFontDll : IGlobal.IGlobalBezFontDll, IImplementable
+        public partial class R__GlobalBezFontDll : IGlobal.IGlobalBezFontDll, IImplementable
         {
             private IGlobal.IGlobalBezFontDll impl;
             private ISynchronizeInvoke sync;
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFontEnumProc class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFontEnumProc.</remarks>
-        public class R__GlobalBezFontEnumProc : IGlobal.IGlobalBezFontEnumProc, IImplementable
+        public partial class R__GlobalBezFontEnumProc : IGlobal.IGlobalBezFontEnumProc, IImplementable
         {
             private IGlobal.IGlobalBezFontEnumProc impl;
             private ISynchronizeInvoke sync;
@@ -1143,7 +1143,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFontEX class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFontEX.</remarks>
-        public class R__GlobalBezFontEX : IGlobal.IGlobalBezFontEX, IImplementable
+        public partial class R__GlobalBezFontEX : IGlobal.IGlobalBezFontEX, IImplementable
         {
             private IGlobal.IGlobalBezFontEX impl;
             private ISynchronizeInvoke sync;
@@ -1201,7 +1201,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFontEX2 class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFontEX2.</remarks>
-        public class R__GlobalBezFontEX2 : IGlobal.IGlobalBezFontEX2, IImplementable
+        public partial class R__GlobalBezFontEX2 : IGlobal.IGlobalBezFontEX2, IImplementable
         {
             private IGlobal.IGlobalBezFontEX2 impl;
             private ISynchronizeInvoke sync;
@@ -1259,7 +1259,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFontInfo class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFontInfo.</remarks>
-        public class R__GlobalBezFontInfo : IGlobal.IGlobalBezFontInfo, IImplementable
+        public partial class R__GlobalBezFontInfo : IGlobal.IGlobalBezFontInfo, IImplementable
         {
             private IGlobal.IGlobalBezFontInfo impl;
             private ISynchronizeInvoke sync;
@@ -1367,7 +1367,7 @@ namespace Autodesk.Max.Remoting
         /// The R__GlobalBezFontManager class.
         /// </summary>
         /// <remarks> extends IGlobal.IGlobalBezFontManager.</remarks>
-        public class R__GlobalBezFontManager : IGlobal.IGlobalBezFontManager, IImplementable
+        public partial class R__GlobalBezFontManager : IGlobal.IGlobalBezFontManager, IImplementable
         {
             private IGlobal.IGlobalBezFontManager impl;
             private ISynchronizeInvoke sync;

@@ -64,7 +64,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// Wraps the enumeration-procedure factory; Create results are wrapped with the same
 	/// synchronizer so they stay bound to the owning thread.
 	/// </summary>
-	public class R__GlobalBezFontMgrEnumProc : IGlobal.IGlobalBezFontMgrEnumProc, IImplementable
+	public partial class R__GlobalBezFontMgrEnumProc : IGlobal.IGlobalBezFontMgrEnumProc, IImplementable
 {
 	private IGlobal.IGlobalBezFontMgrEnumProc impl;
 	private ISynchronizeInvoke sync;
@@ -122,7 +122,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// Wraps the matrix factory. Each Create overload has its own delegate type because Invoke
 	/// needs a delegate matching the exact parameter list.
 	/// </summary>
-	public class R__GlobalBigMatrix : IGlobal.IGlobalBigMatrix, IImplementable
+	public partial class R__GlobalBigMatrix : IGlobal.IGlobalBigMatrix, IImplementable
 {
 	private IGlobal.IGlobalBigMatrix impl;
 	private ISynchronizeInvoke sync;
@@ -212,7 +212,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// Wraps the colour helper functions. These return nothing, so results reach the caller only
 	/// through the out_ argument's underlying object.
 	/// </summary>
-	public class R__GlobalBitmap : IGlobal.IGlobalBitmap, IImplementable
+	public partial class R__GlobalBitmap : IGlobal.IGlobalBitmap, IImplementable
 {
 	private IGlobal.IGlobalBitmap impl;
 	private ISynchronizeInvoke sync;
@@ -312,7 +312,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// Only the marshalling plumbing is wrapped here; no factory members are forwarded by this
 	/// class.
 	/// </summary>
-	public class R__GlobalBitmapControl : IGlobal.IGlobalBitmapControl, IImplementable
+	public partial class R__GlobalBitmapControl : IGlobal.IGlobalBitmapControl, IImplementable
 {
 	private IGlobal.IGlobalBitmapControl impl;
 	private ISynchronizeInvoke sync;
@@ -349,7 +349,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapDither : IGlobal.IGlobalBitmapDither, IImplementable
+	public partial class R__GlobalBitmapDither : IGlobal.IGlobalBitmapDither, IImplementable
 {
 	private IGlobal.IGlobalBitmapDither impl;
 	private ISynchronizeInvoke sync;
@@ -386,7 +386,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapDropType : IGlobal.IGlobalBitmapDropType, IImplementable
+	public partial class R__GlobalBitmapDropType : IGlobal.IGlobalBitmapDropType, IImplementable
 {
 	private IGlobal.IGlobalBitmapDropType impl;
 	private ISynchronizeInvoke sync;
@@ -423,7 +423,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapFileInputDialog : IGlobal.IGlobalBitmapFileInputDialog, IImplementable
+	public partial class R__GlobalBitmapFileInputDialog : IGlobal.IGlobalBitmapFileInputDialog, IImplementable
 {
 	private IGlobal.IGlobalBitmapFileInputDialog impl;
 	private ISynchronizeInvoke sync;
@@ -460,7 +460,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapFileOutputDialog : IGlobal.IGlobalBitmapFileOutputDialog, IImplementable
+	public partial class R__GlobalBitmapFileOutputDialog : IGlobal.IGlobalBitmapFileOutputDialog, IImplementable
 {
 	private IGlobal.IGlobalBitmapFileOutputDialog impl;
 	private ISynchronizeInvoke sync;
@@ -497,7 +497,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapFilter : IGlobal.IGlobalBitmapFilter, IImplementable
+	public partial class R__GlobalBitmapFilter : IGlobal.IGlobalBitmapFilter, IImplementable
 {
 	private IGlobal.IGlobalBitmapFilter impl;
 	private ISynchronizeInvoke sync;
@@ -538,7 +538,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// Wraps the bitmap-info factory. Four Create overloads each marshal through their own delegate
 	/// and wrap a non-null result with this synchronizer.
 	/// </summary>
-	public class R__GlobalBitmapInfo : IGlobal.IGlobalBitmapInfo, IImplementable
+	public partial class R__GlobalBitmapInfo : IGlobal.IGlobalBitmapInfo, IImplementable
 {
 	private IGlobal.IGlobalBitmapInfo impl;
 	private ISynchronizeInvoke sync;
@@ -636,7 +636,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// Wraps the bitmap IO factory; besides the shared plumbing only CreateUnmanagedWrapper is
 	/// forwarded.
 	/// </summary>
-	public class R__GlobalBitmapIO : IGlobal.IGlobalBitmapIO, IImplementable
+	public partial class R__GlobalBitmapIO : IGlobal.IGlobalBitmapIO, IImplementable
 {
 	private IGlobal.IGlobalBitmapIO impl;
 	private ISynchronizeInvoke sync;
@@ -681,7 +681,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapIOLayer : IGlobal.IGlobalBitmapIOLayer, IImplementable
+	public partial class R__GlobalBitmapIOLayer : IGlobal.IGlobalBitmapIOLayer, IImplementable
 {
 	private IGlobal.IGlobalBitmapIOLayer impl;
 	private ISynchronizeInvoke sync;
@@ -718,7 +718,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapIOMetaData : IGlobal.IGlobalBitmapIOMetaData, IImplementable
+	public partial class R__GlobalBitmapIOMetaData : IGlobal.IGlobalBitmapIOMetaData, IImplementable
 {
 	private IGlobal.IGlobalBitmapIOMetaData impl;
 	private ISynchronizeInvoke sync;
@@ -755,7 +755,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapLayerUtl : IGlobal.IGlobalBitmapLayerUtl, IImplementable
+	public partial class R__GlobalBitmapLayerUtl : IGlobal.IGlobalBitmapLayerUtl, IImplementable
 {
 	private IGlobal.IGlobalBitmapLayerUtl impl;
 	private ISynchronizeInvoke sync;
@@ -792,7 +792,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapManager : IGlobal.IGlobalBitmapManager, IImplementable
+	public partial class R__GlobalBitmapManager : IGlobal.IGlobalBitmapManager, IImplementable
 {
 	private IGlobal.IGlobalBitmapManager impl;
 	private ISynchronizeInvoke sync;
@@ -829,7 +829,7 @@ public partial class R__Global : IGlobal, IImplementable
 	}
 	}
 
-	public class R__GlobalBitmapNotify : IGlobal.IGlobalBitmapNotify, IImplementable
+	public partial class R__GlobalBitmapNotify : IGlobal.IGlobalBitmapNotify, IImplementable
 {
 	private IGlobal.IGlobalBitmapNotify impl;
 	private ISynchronizeInvoke sync;

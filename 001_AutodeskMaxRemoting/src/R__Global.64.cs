@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the bitmap storage factory so its colour helpers run on the owning thread. Colour
         /// arguments are unwrapped before they reach the host object.
         /// </summary>
-        public class R__GlobalBitmapStorage : IGlobal.IGlobalBitmapStorage, IImplementable
+        public partial class R__GlobalBitmapStorage : IGlobal.IGlobalBitmapStorage, IImplementable
         {
             private IGlobal.IGlobalBitmapStorage impl;
             
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper with only the thread-marshalling members; it forwards no factory calls of its
         /// own.
         /// </summary>
-        public class R__GlobalBitmapStorageHDR : IGlobal.IGlobalBitmapStorageHDR, IImplementable
+        public partial class R__GlobalBitmapStorageHDR : IGlobal.IGlobalBitmapStorageHDR, IImplementable
         {
             private IGlobal.IGlobalBitmapStorageHDR impl;
             
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper with only the thread-marshalling members; it forwards no factory calls of its
         /// own.
         /// </summary>
-        public class R__GlobalBitmapStorageLDR : IGlobal.IGlobalBitmapStorageLDR, IImplementable
+        public partial class R__GlobalBitmapStorageLDR : IGlobal.IGlobalBitmapStorageLDR, IImplementable
         {
             private IGlobal.IGlobalBitmapStorageLDR impl;
             
@@ -414,7 +414,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper with only the thread-marshalling members; it forwards no factory calls of its
         /// own.
         /// </summary>
-        public class R__GlobalBitmapTex : IGlobal.IGlobalBitmapTex, IImplementable
+        public partial class R__GlobalBitmapTex : IGlobal.IGlobalBitmapTex, IImplementable
         {
             private IGlobal.IGlobalBitmapTex impl;
             
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the bit array factory. Each Create overload marshals to the owning thread and
         /// wraps a non-null result in RBitArray sharing this synchronization object.
         /// </summary>
-        public class R__GlobalBitArray : IGlobal.IGlobalBitArray, IImplementable
+        public partial class R__GlobalBitArray : IGlobal.IGlobalBitArray, IImplementable
         {
             private IGlobal.IGlobalBitArray impl;
             
@@ -549,7 +549,7 @@ namespace Autodesk.Max.Remoting
             /// Nested wrapper for the number set proxy; it carries the same synchronization object
             /// as the bit array factory that creates it.
             /// </summary>
-            public class R__GlobalNumberSetProxy : IGlobal.IGlobalBitArray.IGlobalNumberSetProxy, IImplementable
+            public partial class R__GlobalNumberSetProxy : IGlobal.IGlobalBitArray.IGlobalNumberSetProxy, IImplementable
             {
                 private IGlobal.IGlobalBitArray.IGlobalNumberSetProxy impl;
                 
@@ -703,7 +703,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the bit array callback factory.
         /// </summary>
-        public class R__GlobalBitArrayCallback : IGlobal.IGlobalBitArrayCallback, IImplementable
+        public partial class R__GlobalBitArrayCallback : IGlobal.IGlobalBitArrayCallback, IImplementable
         {
             private IGlobal.IGlobalBitArrayCallback impl;
             
@@ -779,7 +779,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the bit array value factory; each Create overload marshals, then wraps a non-null
         /// result in RBitArrayValue.
         /// </summary>
-        public class R__GlobalBitArrayValue : IGlobal.IGlobalBitArrayValue, IImplementable
+        public partial class R__GlobalBitArrayValue : IGlobal.IGlobalBitArrayValue, IImplementable
         {
             private IGlobal.IGlobalBitArrayValue impl;
             
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper with only the thread-marshalling members; it forwards no factory calls of its
         /// own.
         /// </summary>
-        public class R__GlobalBoolean : IGlobal.IGlobalBoolean, IImplementable
+        public partial class R__GlobalBoolean : IGlobal.IGlobalBoolean, IImplementable
         {
             private IGlobal.IGlobalBoolean impl;
             
@@ -976,7 +976,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the 2D integer box factory; results are wrapped in RBox2 with this synchronization
         /// object.
         /// </summary>
-        public class R__GlobalBox2 : IGlobal.IGlobalBox2, IImplementable
+        public partial class R__GlobalBox2 : IGlobal.IGlobalBox2, IImplementable
         {
             private IGlobal.IGlobalBox2 impl;
             
@@ -1084,7 +1084,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the Box2D factory; only the parameterless Create is forwarded.
         /// </summary>
-        public class R__GlobalBox2D : IGlobal.IGlobalBox2D, IImplementable
+        public partial class R__GlobalBox2D : IGlobal.IGlobalBox2D, IImplementable
         {
             private IGlobal.IGlobalBox2D impl;
             
@@ -1169,7 +1169,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper with only the thread-marshalling members; it forwards no factory calls of its
         /// own.
         /// </summary>
-        public class R__GlobalBox2Value : IGlobal.IGlobalBox2Value, IImplementable
+        public partial class R__GlobalBox2Value : IGlobal.IGlobalBox2Value, IImplementable
         {
             private IGlobal.IGlobalBox2Value impl;
             
@@ -1236,7 +1236,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the 3D box factory; results are wrapped in RBox3 with this synchronization object.
         /// </summary>
-        public class R__GlobalBox3 : IGlobal.IGlobalBox3, IImplementable
+        public partial class R__GlobalBox3 : IGlobal.IGlobalBox3, IImplementable
         {
             private IGlobal.IGlobalBox3 impl;
             

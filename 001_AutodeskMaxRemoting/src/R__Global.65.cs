@@ -20,8 +20,6 @@ namespace Autodesk.Max.Remoting {
 				// as null and never wrapped.
 				return new RBox3Value(ret__, __Sync);
 			}
-			private delegate Autodesk.Max.IBox3Value CreateHandler();
-			private delegate Autodesk.Max.IBox3Value CreateHandler_(Autodesk.Max.IBox3 box);
 			private Autodesk.Max.IBox3Value Create_Impl(Autodesk.Max.IPoint3 pmin, Autodesk.Max.IPoint3 pmax) {
 				// The real factory expects the underlying objects, not proxies, so each argument
 				// is unwrapped through IImplementable.Implementation. A null argument is passed on
@@ -93,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 		/// A proxy around the global box gizmo factory. Every object it creates is bound to the
 		/// same synchronizer as the factory itself.
 		/// </summary>
-		public class R__GlobalBoxGizmoObject : Autodesk.Max.IGlobal.IGlobalBoxGizmoObject, Autodesk.Max.IImplementable {
+		public partial class R__GlobalBoxGizmoObject : Autodesk.Max.IGlobal.IGlobalBoxGizmoObject, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalBoxGizmoObject impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -177,7 +175,7 @@ namespace Autodesk.Max.Remoting {
 		/// A proxy around the global box line procedure factory. Both overloads wrap their result
 		/// as RBoxLineProc.
 		/// </summary>
-		public class R__GlobalBoxLineProc : Autodesk.Max.IGlobal.IGlobalBoxLineProc, Autodesk.Max.IImplementable {
+		public partial class R__GlobalBoxLineProc : Autodesk.Max.IGlobal.IGlobalBoxLineProc, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalBoxLineProc impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalBoxLineProc(Autodesk.Max.IGlobal.IGlobalBoxLineProc impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -245,7 +243,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This proxy only forwards the synchronizer members. It exposes no factory method.
 		/// </summary>
-		public class R__GlobalButtonControl : Autodesk.Max.IGlobal.IGlobalButtonControl, Autodesk.Max.IImplementable {
+		public partial class R__GlobalButtonControl : Autodesk.Max.IGlobal.IGlobalButtonControl, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalButtonControl impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalButtonControl(Autodesk.Max.IGlobal.IGlobalButtonControl impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -288,7 +286,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// A proxy around the bitmap IO handler factory. Results are wrapped as RBMM_IOHandler.
 		/// </summary>
-		public class R__GlobalBMM_IOHandler : Autodesk.Max.IGlobal.IGlobalBMM_IOHandler, Autodesk.Max.IImplementable {
+		public partial class R__GlobalBMM_IOHandler : Autodesk.Max.IGlobal.IGlobalBMM_IOHandler, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalBMM_IOHandler impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalBMM_IOHandler(Autodesk.Max.IGlobal.IGlobalBMM_IOHandler impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -342,7 +340,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// A proxy around the bitmap IO list factory. Results are wrapped as RBMM_IOList.
 		/// </summary>
-		public class R__GlobalBMM_IOList : Autodesk.Max.IGlobal.IGlobalBMM_IOList, Autodesk.Max.IImplementable {
+		public partial class R__GlobalBMM_IOList : Autodesk.Max.IGlobal.IGlobalBMM_IOList, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalBMM_IOList impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalBMM_IOList(Autodesk.Max.IGlobal.IGlobalBMM_IOList impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -396,7 +394,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// A proxy around the cache class factory. Results are wrapped as RCacheClass.
 		/// </summary>
-		public class R__GlobalCacheClass : Autodesk.Max.IGlobal.IGlobalCacheClass, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCacheClass : Autodesk.Max.IGlobal.IGlobalCacheClass, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCacheClass impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCacheClass(Autodesk.Max.IGlobal.IGlobalCacheClass impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -451,7 +449,7 @@ namespace Autodesk.Max.Remoting {
 		/// A proxy around the callback script factory. Both overloads share the same sync and wrap
 		/// their result as RCallbackScript.
 		/// </summary>
-		public class R__GlobalCallbackScript : Autodesk.Max.IGlobal.IGlobalCallbackScript, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCallbackScript : Autodesk.Max.IGlobal.IGlobalCallbackScript, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCallbackScript impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCallbackScript(Autodesk.Max.IGlobal.IGlobalCallbackScript impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -525,7 +523,7 @@ namespace Autodesk.Max.Remoting {
 		/// A proxy around the call context factory. A context created from a previous one receives
 		/// the real previous object, not its proxy.
 		/// </summary>
-		public class R__GlobalCallContext : Autodesk.Max.IGlobal.IGlobalCallContext, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCallContext : Autodesk.Max.IGlobal.IGlobalCallContext, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCallContext impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCallContext(Autodesk.Max.IGlobal.IGlobalCallContext impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -594,7 +592,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This proxy only forwards the synchronizer members. It exposes no factory method.
 		/// </summary>
-		public class R__GlobalCallStackOverflowException : Autodesk.Max.IGlobal.IGlobalCallStackOverflowException, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCallStackOverflowException : Autodesk.Max.IGlobal.IGlobalCallStackOverflowException, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCallStackOverflowException impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCallStackOverflowException(Autodesk.Max.IGlobal.IGlobalCallStackOverflowException impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -637,7 +635,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// A proxy around the camera factory. Results are wrapped as RCamera.
 		/// </summary>
-		public class R__GlobalCamera : Autodesk.Max.IGlobal.IGlobalCamera, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCamera : Autodesk.Max.IGlobal.IGlobalCamera, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCamera impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCamera(Autodesk.Max.IGlobal.IGlobalCamera impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -692,7 +690,7 @@ namespace Autodesk.Max.Remoting {
 		/// A proxy around the camera object factory. Its only member besides the synchronizer
 		/// forwards CreateUnmanagedWrapper.
 		/// </summary>
-		public class R__GlobalCameraObject : Autodesk.Max.IGlobal.IGlobalCameraObject, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCameraObject : Autodesk.Max.IGlobal.IGlobalCameraObject, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCameraObject impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCameraObject(Autodesk.Max.IGlobal.IGlobalCameraObject impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -742,7 +740,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This proxy only forwards the synchronizer members. It exposes no factory method.
 		/// </summary>
-		public class R__GlobalCandidate : Autodesk.Max.IGlobal.IGlobalCandidate, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCandidate : Autodesk.Max.IGlobal.IGlobalCandidate, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCandidate impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCandidate(Autodesk.Max.IGlobal.IGlobalCandidate impl, System.ComponentModel.ISynchronizeInvoke sync) {
@@ -785,7 +783,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// A proxy around the cap face factory. Both overloads wrap their result as RCapFace.
 		/// </summary>
-		public class R__GlobalCapFace : Autodesk.Max.IGlobal.IGlobalCapFace, Autodesk.Max.IImplementable {
+		public partial class R__GlobalCapFace : Autodesk.Max.IGlobal.IGlobalCapFace, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalCapFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalCapFace(Autodesk.Max.IGlobal.IGlobalCapFace impl, System.ComponentModel.ISynchronizeInvoke sync) {

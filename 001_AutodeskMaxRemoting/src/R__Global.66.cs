@@ -31,7 +31,6 @@ namespace Autodesk.Max.Remoting {
                 return Impl.Create(va, vab, vba, vb, vbc, vcb, vc, vcd, vdc, vd, vda, vad, i1, i2, i3, i4);
             }
 
-            delegate ICapPatch CreateHandler();
             delegate ICapPatch CreateHandler_(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vca, int vac, int i1, int i2, int i3);
             /// <summary>
             /// Invoke takes an untyped Delegate, so each overload needs its own delegate type with
@@ -44,7 +43,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the CapVert factory. Creation is sent to the thread behind the synchronizer, and
         /// the result is wrapped with the same synchronizer.
         /// </summary>
-        public class R__GlobalCapVert : IGlobal.IGlobalCapVert, IImplementable {
+        public partial class R__GlobalCapVert : IGlobal.IGlobalCapVert, IImplementable {
             readonly IGlobal.IGlobalCapVert impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -128,7 +127,7 @@ namespace Autodesk.Max.Remoting {
         /// Has no factory members of its own. It only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalChangeForegroundCallback : IGlobal.IGlobalChangeForegroundCallback, IImplementable {
+        public partial class R__GlobalChangeForegroundCallback : IGlobal.IGlobalChangeForegroundCallback, IImplementable {
             readonly IGlobal.IGlobalChangeForegroundCallback impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -167,7 +166,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the ChangeFGObject factory. The overload taking a reference target unwraps its
         /// argument before passing it on.
         /// </summary>
-        public class R__GlobalChangeFGObject : IGlobal.IGlobalChangeFGObject, IImplementable {
+        public partial class R__GlobalChangeFGObject : IGlobal.IGlobalChangeFGObject, IImplementable {
             readonly IGlobal.IGlobalChangeFGObject impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -241,7 +240,7 @@ namespace Autodesk.Max.Remoting {
         /// Has no factory members of its own. It only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalCharBinaryStream : IGlobal.IGlobalCharBinaryStream, IImplementable {
+        public partial class R__GlobalCharBinaryStream : IGlobal.IGlobalCharBinaryStream, IImplementable {
             readonly IGlobal.IGlobalCharBinaryStream impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -276,7 +275,7 @@ namespace Autodesk.Max.Remoting {
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
 
-        public class R__GlobalCharStream : IGlobal.IGlobalCharStream, IImplementable {
+        public partial class R__GlobalCharStream : IGlobal.IGlobalCharStream, IImplementable {
             readonly IGlobal.IGlobalCharStream impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -311,7 +310,7 @@ namespace Autodesk.Max.Remoting {
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
 
-        public class R__GlobalCheckAbortCallback : IGlobal.IGlobalCheckAbortCallback, IImplementable {
+        public partial class R__GlobalCheckAbortCallback : IGlobal.IGlobalCheckAbortCallback, IImplementable {
             readonly IGlobal.IGlobalCheckAbortCallback impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -346,7 +345,7 @@ namespace Autodesk.Max.Remoting {
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
 
-        public class R__GlobalCheckBoxControl : IGlobal.IGlobalCheckBoxControl, IImplementable {
+        public partial class R__GlobalCheckBoxControl : IGlobal.IGlobalCheckBoxControl, IImplementable {
             readonly IGlobal.IGlobalCheckBoxControl impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -381,7 +380,7 @@ namespace Autodesk.Max.Remoting {
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
 
-        public class R__GlobalCheckButtonControl : IGlobal.IGlobalCheckButtonControl, IImplementable {
+        public partial class R__GlobalCheckButtonControl : IGlobal.IGlobalCheckButtonControl, IImplementable {
             readonly IGlobal.IGlobalCheckButtonControl impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -419,7 +418,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Wraps the ClassDesc factory. It adds only CreateUnmanagedWrapper.
         /// </summary>
-        public class R__GlobalClassDesc : IGlobal.IGlobalClassDesc, IImplementable {
+        public partial class R__GlobalClassDesc : IGlobal.IGlobalClassDesc, IImplementable {
             readonly IGlobal.IGlobalClassDesc impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -462,7 +461,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
 
-        public class R__GlobalClassDesc2 : IGlobal.IGlobalClassDesc2, IImplementable {
+        public partial class R__GlobalClassDesc2 : IGlobal.IGlobalClassDesc2, IImplementable {
             readonly IGlobal.IGlobalClassDesc2 impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -505,7 +504,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
 
-        public class R__GlobalClassDirectory : IGlobal.IGlobalClassDirectory, IImplementable {
+        public partial class R__GlobalClassDirectory : IGlobal.IGlobalClassDirectory, IImplementable {
             readonly IGlobal.IGlobalClassDirectory impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -567,7 +566,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the ClassEntry factory. It has three overloads, each with its own handler delegate
         /// and Impl method.
         /// </summary>
-        public class R__GlobalClassEntry : IGlobal.IGlobalClassEntry, IImplementable {
+        public partial class R__GlobalClassEntry : IGlobal.IGlobalClassEntry, IImplementable {
             readonly IGlobal.IGlobalClassEntry impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -656,7 +655,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the Class_ID factory. Its overloads take no argument, a wrapped id to copy from,
         /// or two uint parts.
         /// </summary>
-        public class R__GlobalClass_ID : IGlobal.IGlobalClass_ID, IImplementable {
+        public partial class R__GlobalClass_ID : IGlobal.IGlobalClass_ID, IImplementable {
             readonly IGlobal.IGlobalClass_ID impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -737,7 +736,7 @@ namespace Autodesk.Max.Remoting {
             delegate IClass_ID CreateHandler__(uint aa, uint bb);
         }
 
-        public class R__GlobalClearAnimFlagEnumProc : IGlobal.IGlobalClearAnimFlagEnumProc, IImplementable {
+        public partial class R__GlobalClearAnimFlagEnumProc : IGlobal.IGlobalClearAnimFlagEnumProc, IImplementable {
             readonly IGlobal.IGlobalClearAnimFlagEnumProc impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -795,7 +794,7 @@ namespace Autodesk.Max.Remoting {
         /// Has no factory members of its own. It only carries the wrapped object and the
         /// synchronizer.
         /// </summary>
-        public class R__GlobalCodeBlock : IGlobal.IGlobalCodeBlock, IImplementable {
+        public partial class R__GlobalCodeBlock : IGlobal.IGlobalCodeBlock, IImplementable {
             readonly IGlobal.IGlobalCodeBlock impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -830,7 +829,7 @@ namespace Autodesk.Max.Remoting {
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
 
-        public class R__GlobalCodeBlockLocalThunk : IGlobal.IGlobalCodeBlockLocalThunk, IImplementable {
+        public partial class R__GlobalCodeBlockLocalThunk : IGlobal.IGlobalCodeBlockLocalThunk, IImplementable {
             readonly IGlobal.IGlobalCodeBlockLocalThunk impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;
@@ -865,7 +864,7 @@ namespace Autodesk.Max.Remoting {
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
 
-        public class R__GlobalCodeTree : IGlobal.IGlobalCodeTree, IImplementable {
+        public partial class R__GlobalCodeTree : IGlobal.IGlobalCodeTree, IImplementable {
             readonly IGlobal.IGlobalCodeTree impl;
 
             readonly System.ComponentModel.ISynchronizeInvoke sync;

@@ -122,7 +122,7 @@ namespace  Autodesk.Max.Remoting
 		/// Holds the native object and the synchronizer only; it forwards no members of its own
 		/// beyond the threading helpers.
 		/// </summary>
-		public class R__GlobalCollection : IGlobal.IGlobalCollection, IImplementable {
+		public partial class R__GlobalCollection : IGlobal.IGlobalCollection, IImplementable {
 			private IGlobal.IGlobalCollection impl;
 			private ISynchronizeInvoke sync;
 			/// <summary>
@@ -166,7 +166,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalCollisionMesh : IGlobal.IGlobalCollisionMesh, IImplementable {
+		public partial class R__GlobalCollisionMesh : IGlobal.IGlobalCollisionMesh, IImplementable {
 			private IGlobal.IGlobalCollisionMesh impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalCollisionMesh(IGlobal.IGlobalCollisionMesh impl, ISynchronizeInvoke sync) {
@@ -199,7 +199,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalCollisionObject : IGlobal.IGlobalCollisionObject, IImplementable {
+		public partial class R__GlobalCollisionObject : IGlobal.IGlobalCollisionObject, IImplementable {
 			private IGlobal.IGlobalCollisionObject impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalCollisionObject(IGlobal.IGlobalCollisionObject impl, ISynchronizeInvoke sync) {
@@ -232,7 +232,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalCollisionOps : IGlobal.IGlobalCollisionOps, IImplementable {
+		public partial class R__GlobalCollisionOps : IGlobal.IGlobalCollisionOps, IImplementable {
 			private IGlobal.IGlobalCollisionOps impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalCollisionOps(IGlobal.IGlobalCollisionOps impl, ISynchronizeInvoke sync) {
@@ -265,7 +265,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalCollisionPlane : IGlobal.IGlobalCollisionPlane, IImplementable {
+		public partial class R__GlobalCollisionPlane : IGlobal.IGlobalCollisionPlane, IImplementable {
 			private IGlobal.IGlobalCollisionPlane impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalCollisionPlane(IGlobal.IGlobalCollisionPlane impl, ISynchronizeInvoke sync) {
@@ -298,7 +298,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalCollisionSphere : IGlobal.IGlobalCollisionSphere, IImplementable {
+		public partial class R__GlobalCollisionSphere : IGlobal.IGlobalCollisionSphere, IImplementable {
 			private IGlobal.IGlobalCollisionSphere impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalCollisionSphere(IGlobal.IGlobalCollisionSphere impl, ISynchronizeInvoke sync) {
@@ -331,7 +331,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalCollisionVNormal : IGlobal.IGlobalCollisionVNormal, IImplementable {
+		public partial class R__GlobalCollisionVNormal : IGlobal.IGlobalCollisionVNormal, IImplementable {
 			private IGlobal.IGlobalCollisionVNormal impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalCollisionVNormal(IGlobal.IGlobalCollisionVNormal impl, ISynchronizeInvoke sync) {
@@ -368,7 +368,7 @@ namespace  Autodesk.Max.Remoting
 		/// Every factory call runs on the owning thread and the new colour comes back as a
 		/// thread-aware wrapper.
 		/// </summary>
-		public class R__GlobalColor : IGlobal.IGlobalColor, IImplementable {
+		public partial class R__GlobalColor : IGlobal.IGlobalColor, IImplementable {
 			private IGlobal.IGlobalColor impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalColor(IGlobal.IGlobalColor impl, ISynchronizeInvoke sync) {
@@ -594,7 +594,7 @@ namespace  Autodesk.Max.Remoting
 				return Impl.FromKelvinTemperature(kelvin_temperature,intensity);
 			}
 		}
-		public class R__GlobalColorPacker : IGlobal.IGlobalColorPacker, IImplementable {
+		public partial class R__GlobalColorPacker : IGlobal.IGlobalColorPacker, IImplementable {
 			private IGlobal.IGlobalColorPacker impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalColorPacker(IGlobal.IGlobalColorPacker impl, ISynchronizeInvoke sync) {
@@ -627,7 +627,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalColorPicker : IGlobal.IGlobalColorPicker, IImplementable {
+		public partial class R__GlobalColorPicker : IGlobal.IGlobalColorPicker, IImplementable {
 			private IGlobal.IGlobalColorPicker impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalColorPicker(IGlobal.IGlobalColorPicker impl, ISynchronizeInvoke sync) {
@@ -660,7 +660,7 @@ namespace  Autodesk.Max.Remoting
 
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalColorPickerControl : IGlobal.IGlobalColorPickerControl, IImplementable {
+		public partial class R__GlobalColorPickerControl : IGlobal.IGlobalColorPickerControl, IImplementable {
 			private IGlobal.IGlobalColorPickerControl impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalColorPickerControl(IGlobal.IGlobalColorPickerControl impl, ISynchronizeInvoke sync) {
@@ -696,7 +696,7 @@ namespace  Autodesk.Max.Remoting
 		/// <summary>
 		/// Interning runs on the owning thread; results come back wrapped as thread-aware values.
 		/// </summary>
-		public class R__GlobalColorValue : IGlobal.IGlobalColorValue, IImplementable {
+		public partial class R__GlobalColorValue : IGlobal.IGlobalColorValue, IImplementable {
 			private IGlobal.IGlobalColorValue impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalColorValue(IGlobal.IGlobalColorValue impl, ISynchronizeInvoke sync) {
@@ -773,7 +773,7 @@ namespace  Autodesk.Max.Remoting
 				return Impl.Intern((((object)col != null) ? (IBMM_Color_64)(object)(col as IImplementable).Implementation : null));
 			}
 		}
-        public class R__GlobalColPick : IGlobal.IGlobalColPick, IImplementable {
+        public partial class R__GlobalColPick : IGlobal.IGlobalColPick, IImplementable {
             private IGlobal.IGlobalColPick impl;
             private ISynchronizeInvoke sync;
             public R__GlobalColPick(IGlobal.IGlobalColPick impl, ISynchronizeInvoke sync) {
@@ -806,7 +806,7 @@ namespace  Autodesk.Max.Remoting
 
             public new bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalComboBoxControl : IGlobal.IGlobalComboBoxControl, IImplementable {
+        public partial class R__GlobalComboBoxControl : IGlobal.IGlobalComboBoxControl, IImplementable {
             private IGlobal.IGlobalComboBoxControl impl;
             private ISynchronizeInvoke sync;
             public R__GlobalComboBoxControl(IGlobal.IGlobalComboBoxControl impl, ISynchronizeInvoke sync) {

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCommandModeChangedCallback
 		/////	Replacement for interface IGlobalCommandModeChangedCallback
 		/////
-		public class R__GlobalCommandModeChangedCallback : IGlobal.IGlobalCommandModeChangedCallback, IImplementable {
+		public partial class R__GlobalCommandModeChangedCallback : IGlobal.IGlobalCommandModeChangedCallback, IImplementable {
 			/// <summary>
 			/// This wrapper has no factory methods, only invoker pass-through and the
 			/// unmanaged-wrapper call.
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCompileError
 		/////	Replacement for interface IGlobalCompileError
 		/////
-		public class R__GlobalCompileError : IGlobal.IGlobalCompileError, IImplementable {
+		public partial class R__GlobalCompileError : IGlobal.IGlobalCompileError, IImplementable {
 			/// <summary>
 			/// This is a factory wrapper. Each Create runs the real Create on the invoker's thread
 			/// when needed and wraps a non-null result in RCompileError.
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConstColorValue
 		/////	Replacement for interface IGlobalConstColorValue
 		/////
-		public class R__GlobalConstColorValue : IGlobal.IGlobalConstColorValue, IImplementable {
+		public partial class R__GlobalConstColorValue : IGlobal.IGlobalConstColorValue, IImplementable {
 			/// <summary>
 			/// This wrapper has no members beyond the invoker pass-through.
 			/// </summary>
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConstGlobalThunk
 		/////	Replacement for interface IGlobalConstGlobalThunk
 		/////
-		public class R__GlobalConstGlobalThunk : IGlobal.IGlobalConstGlobalThunk, IImplementable {
+		public partial class R__GlobalConstGlobalThunk : IGlobal.IGlobalConstGlobalThunk, IImplementable {
 			private IGlobal.IGlobalConstGlobalThunk impl;
 			internal IGlobal.IGlobalConstGlobalThunk Impl {
 				get { return impl; }
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConstObject
 		/////	Replacement for interface IGlobalConstObject
 		/////
-		public class R__GlobalConstObject : IGlobal.IGlobalConstObject, IImplementable {
+		public partial class R__GlobalConstObject : IGlobal.IGlobalConstObject, IImplementable {
 			private IGlobal.IGlobalConstObject impl;
 			internal IGlobal.IGlobalConstObject Impl {
 				get { return impl; }
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConstPluginLocalThunk
 		/////	Replacement for interface IGlobalConstPluginLocalThunk
 		/////
-		public class R__GlobalConstPluginLocalThunk : IGlobal.IGlobalConstPluginLocalThunk, IImplementable {
+		public partial class R__GlobalConstPluginLocalThunk : IGlobal.IGlobalConstPluginLocalThunk, IImplementable {
 			private IGlobal.IGlobalConstPluginLocalThunk impl;
 			internal IGlobal.IGlobalConstPluginLocalThunk Impl {
 				get { return impl; }
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConstPoint3Value
 		/////	Replacement for interface IGlobalConstPoint3Value
 		/////
-		public class R__GlobalConstPoint3Value : IGlobal.IGlobalConstPoint3Value, IImplementable {
+		public partial class R__GlobalConstPoint3Value : IGlobal.IGlobalConstPoint3Value, IImplementable {
 			private IGlobal.IGlobalConstPoint3Value impl;
 			internal IGlobal.IGlobalConstPoint3Value Impl {
 				get { return impl; }
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConstRolloutLocalThunk
 		/////	Replacement for interface IGlobalConstRolloutLocalThunk
 		/////
-		public class R__GlobalConstRolloutLocalThunk : IGlobal.IGlobalConstRolloutLocalThunk, IImplementable {
+		public partial class R__GlobalConstRolloutLocalThunk : IGlobal.IGlobalConstRolloutLocalThunk, IImplementable {
 			private IGlobal.IGlobalConstRolloutLocalThunk impl;
 			internal IGlobal.IGlobalConstRolloutLocalThunk Impl {
 				get { return impl; }
@@ -506,7 +506,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalContextThunk
 		/////	Replacement for interface IGlobalContextThunk
 		/////
-		public class R__GlobalContextThunk : IGlobal.IGlobalContextThunk, IImplementable {
+		public partial class R__GlobalContextThunk : IGlobal.IGlobalContextThunk, IImplementable {
 			private IGlobal.IGlobalContextThunk impl;
 			internal IGlobal.IGlobalContextThunk Impl {
 				get { return impl; }
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalControl
 		/////	Replacement for interface IGlobalControl
 		/////
-		public class R__GlobalControl : IGlobal.IGlobalControl, IImplementable {
+		public partial class R__GlobalControl : IGlobal.IGlobalControl, IImplementable {
 			private IGlobal.IGlobalControl impl;
 			internal IGlobal.IGlobalControl Impl {
 				get { return impl; }
@@ -600,7 +600,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalConversionError
 		/////	Replacement for interface IGlobalConversionError
 		/////
-		public class R__GlobalConversionError : IGlobal.IGlobalConversionError, IImplementable {
+		public partial class R__GlobalConversionError : IGlobal.IGlobalConversionError, IImplementable {
 			private IGlobal.IGlobalConversionError impl;
 			internal IGlobal.IGlobalConversionError Impl {
 				get { return impl; }
@@ -751,7 +751,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCreaseSetContainer
 		/////	Replacement for interface IGlobalCreaseSetContainer
 		/////
-		public class R__GlobalCreaseSetContainer : IGlobal.IGlobalCreaseSetContainer, IImplementable {
+		public partial class R__GlobalCreaseSetContainer : IGlobal.IGlobalCreaseSetContainer, IImplementable {
 			private IGlobal.IGlobalCreaseSetContainer impl;
 			internal IGlobal.IGlobalCreaseSetContainer Impl {
 				get { return impl; }
@@ -795,7 +795,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCreaseSetManager
 		/////	Replacement for interface IGlobalCreaseSetManager
 		/////
-		public class R__GlobalCreaseSetManager : IGlobal.IGlobalCreaseSetManager, IImplementable {
+		public partial class R__GlobalCreaseSetManager : IGlobal.IGlobalCreaseSetManager, IImplementable {
 			private IGlobal.IGlobalCreaseSetManager impl;
 			internal IGlobal.IGlobalCreaseSetManager Impl {
 				get { return impl; }
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCreateInstanceCallParam
 		/////	Replacement for interface IGlobalCreateInstanceCallParam
 		/////
-		public class R__GlobalCreateInstanceCallParam : IGlobal.IGlobalCreateInstanceCallParam, IImplementable {
+		public partial class R__GlobalCreateInstanceCallParam : IGlobal.IGlobalCreateInstanceCallParam, IImplementable {
 			private IGlobal.IGlobalCreateInstanceCallParam impl;
 			internal IGlobal.IGlobalCreateInstanceCallParam Impl {
 				get { return impl; }
@@ -902,7 +902,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCreateMouseCallBack
 		/////	Replacement for interface IGlobalCreateMouseCallBack
 		/////
-		public class R__GlobalCreateMouseCallBack : IGlobal.IGlobalCreateMouseCallBack, IImplementable {
+		public partial class R__GlobalCreateMouseCallBack : IGlobal.IGlobalCreateMouseCallBack, IImplementable {
 			private IGlobal.IGlobalCreateMouseCallBack impl;
 			internal IGlobal.IGlobalCreateMouseCallBack Impl {
 				get { return impl; }
@@ -952,7 +952,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCreateRendImgSeqCallback
 		/////	Replacement for interface IGlobalCreateRendImgSeqCallback
 		/////
-		public class R__GlobalCreateRendImgSeqCallback : IGlobal.IGlobalCreateRendImgSeqCallback, IImplementable {
+		public partial class R__GlobalCreateRendImgSeqCallback : IGlobal.IGlobalCreateRendImgSeqCallback, IImplementable {
 			private IGlobal.IGlobalCreateRendImgSeqCallback impl;
 			internal IGlobal.IGlobalCreateRendImgSeqCallback Impl {
 				get { return impl; }
@@ -996,7 +996,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCropCallback
 		/////	Replacement for interface IGlobalCropCallback
 		/////
-		public class R__GlobalCropCallback : IGlobal.IGlobalCropCallback, IImplementable {
+		public partial class R__GlobalCropCallback : IGlobal.IGlobalCropCallback, IImplementable {
 			private IGlobal.IGlobalCropCallback impl;
 			internal IGlobal.IGlobalCropCallback Impl {
 				get { return impl; }
@@ -1040,7 +1040,7 @@ namespace Autodesk.Max.Remoting {
 		///// R__GlobalCtrlHitLog
 		/////	Replacement for interface IGlobalCtrlHitLog
 		/////
-		public class R__GlobalCtrlHitLog : IGlobal.IGlobalCtrlHitLog, IImplementable {
+		public partial class R__GlobalCtrlHitLog : IGlobal.IGlobalCtrlHitLog, IImplementable {
 			private IGlobal.IGlobalCtrlHitLog impl;
 			internal IGlobal.IGlobalCtrlHitLog Impl {
 				get { return impl; }

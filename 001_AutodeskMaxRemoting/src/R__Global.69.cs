@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// This wrapper only forwards the sync members. It exposes no factory calls of its own.
 		/// </summary>
-		public class R__GlobalDeformer : Autodesk.Max.IGlobal.IGlobalDeformer, IImplementable
+		public partial class R__GlobalDeformer : Autodesk.Max.IGlobal.IGlobalDeformer, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDeformer impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public bool InvokeRequired { get => sync.InvokeRequired; }
 		}
-		public class R__GlobalDefNoteTrack : Autodesk.Max.IGlobal.IGlobalDefNoteTrack, IImplementable
+		public partial class R__GlobalDefNoteTrack : Autodesk.Max.IGlobal.IGlobalDefNoteTrack, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDefNoteTrack impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		/// The nested classes declare their own CreateHandler names, which hide these inside their
 		/// bodies.
 		/// </summary>
-		public class R__GlobalDelayedMatrix3 : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3, IImplementable
+		public partial class R__GlobalDelayedMatrix3 : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDelayedMatrix3 impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue OpQueue { get => new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalOpQueue(Impl.OpQueue, __Sync); }
 			
-			public class R__GlobalDelayedOp : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp, IImplementable
+			public partial class R__GlobalDelayedOp : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp, IImplementable
 			{
 				Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp impl;
 				System.ComponentModel.ISynchronizeInvoke sync;
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Remoting
 				delegate Autodesk.Max.DelayedMatrix3.IDelayedOp CreateHandler_____(int param0, int param1, float z);
 			}
 			
-			public class R__GlobalOpQueue : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue, IImplementable
+			public partial class R__GlobalOpQueue : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue, IImplementable
 			{
 				Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue impl;
 				System.ComponentModel.ISynchronizeInvoke sync;
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting
 			delegate Autodesk.Max.IDelayedMatrix3 CreateHandler_(Autodesk.Max.IDelayedMatrix3 src);
 		}
 
-		public class R__GlobalDelayedNodeMat : Autodesk.Max.IGlobal.IGlobalDelayedNodeMat, IImplementable
+		public partial class R__GlobalDelayedNodeMat : Autodesk.Max.IGlobal.IGlobalDelayedNodeMat, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDelayedNodeMat impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 			delegate Autodesk.Max.IDelayedNodeMat CreateHandler_(Autodesk.Max.IDelayedNodeMat src);
 		}
 
-		public class R__GlobalDeletedRestore : Autodesk.Max.IGlobal.IGlobalDeletedRestore, IImplementable
+		public partial class R__GlobalDeletedRestore : Autodesk.Max.IGlobal.IGlobalDeletedRestore, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDeletedRestore impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting
 			delegate Autodesk.Max.IDeletedRestore CreateHandler_(Autodesk.Max.IReferenceMaker an);
 		}
 
-		public class R__GlobalDeleteGizmoRestore : Autodesk.Max.IGlobal.IGlobalDeleteGizmoRestore, IImplementable
+		public partial class R__GlobalDeleteGizmoRestore : Autodesk.Max.IGlobal.IGlobalDeleteGizmoRestore, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDeleteGizmoRestore impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
 			delegate Autodesk.Max.IDeleteGizmoRestore CreateHandler(Autodesk.Max.ISpecialFX a, Autodesk.Max.IINode n, int i);
 		}
 
-		public class R__GlobalDependentEnumProc : Autodesk.Max.IGlobal.IGlobalDependentEnumProc, IImplementable
+		public partial class R__GlobalDependentEnumProc : Autodesk.Max.IGlobal.IGlobalDependentEnumProc, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDependentEnumProc impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalDependentIterator : Autodesk.Max.IGlobal.IGlobalDependentIterator, IImplementable
+		public partial class R__GlobalDependentIterator : Autodesk.Max.IGlobal.IGlobalDependentIterator, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDependentIterator impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Only the sync members are forwarded here. There is no factory call to marshal.
 		/// </summary>
-		public class R__GlobalDerefThunk : Autodesk.Max.IGlobal.IGlobalDerefThunk, IImplementable
+		public partial class R__GlobalDerefThunk : Autodesk.Max.IGlobal.IGlobalDerefThunk, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDerefThunk impl;
 			System.ComponentModel.ISynchronizeInvoke sync;
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get => sync.InvokeRequired; }
 		}
 
-		public class R__GlobalDeviceRect : Autodesk.Max.IGlobal.IGlobalDeviceRect, IImplementable
+		public partial class R__GlobalDeviceRect : Autodesk.Max.IGlobal.IGlobalDeviceRect, IImplementable
 		{
 			Autodesk.Max.IGlobal.IGlobalDeviceRect impl;
 			System.ComponentModel.ISynchronizeInvoke sync;

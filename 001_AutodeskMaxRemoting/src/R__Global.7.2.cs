@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global action-state helper. It has only the invoker plumbing and exposes no state
     /// calls.
     /// </summary>
-    public class R__GlobalIPFActionState : IGlobal.IGlobalIPFActionState, IImplementable
+    public partial class R__GlobalIPFActionState : IGlobal.IGlobalIPFActionState, IImplementable
     {
       private IGlobal.IGlobalIPFActionState impl;
       private ISynchronizeInvoke sync;

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		/// This wraps a callback factory for remote callers. Thread-affinity questions are all
 		/// delegated to the supplied synchronizer.
 		/// </summary>
-		public class R__GlobalDynamicMenuCallback : IGlobal.IGlobalDynamicMenuCallback, IImplementable
+		public partial class R__GlobalDynamicMenuCallback : IGlobal.IGlobalDynamicMenuCallback, IImplementable
 		{
 			private IGlobal.IGlobalDynamicMenuCallback impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// This wraps a helper-object factory and only forwards the synchronizer members.
 		/// </summary>
-		public class R__GlobalDynamHelperObject : IGlobal.IGlobalDynamHelperObject, IImplementable
+		public partial class R__GlobalDynamHelperObject : IGlobal.IGlobalDynamHelperObject, IImplementable
 		{
 			private IGlobal.IGlobalDynamHelperObject impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 		/// This factory exposes CreateUnmanagedWrapper in addition to the shared synchronizer
 		/// members.
 		/// </summary>
-		public class R__GlobalDynamModObject : IGlobal.IGlobalDynamModObject, IImplementable
+		public partial class R__GlobalDynamModObject : IGlobal.IGlobalDynamModObject, IImplementable
 		{
 			private IGlobal.IGlobalDynamModObject impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 		/// This factory exposes CreateUnmanagedWrapper in addition to the shared synchronizer
 		/// members.
 		/// </summary>
-		public class R__GlobalDADBitmapCarrier : IGlobal.IGlobalDADBitmapCarrier, IImplementable
+		public partial class R__GlobalDADBitmapCarrier : IGlobal.IGlobalDADBitmapCarrier, IImplementable
 		{
 			private IGlobal.IGlobalDADBitmapCarrier impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
 		/// This factory wrapper forwards only synchronizer members. It has no factory methods of
 		/// its own.
 		/// </summary>
-		public class R__GlobalDADMgr : IGlobal.IGlobalDADMgr, IImplementable
+		public partial class R__GlobalDADMgr : IGlobal.IGlobalDADMgr, IImplementable
 		{
 			private IGlobal.IGlobalDADMgr impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 		/// Both Create overloads marshal when needed and wrap non-null results with the same
 		/// synchronizer.
 		/// </summary>
-		public class R__GlobalDBox2 : IGlobal.IGlobalDBox2, IImplementable
+		public partial class R__GlobalDBox2 : IGlobal.IGlobalDBox2, IImplementable
 		{
 			private IGlobal.IGlobalDBox2 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
 		/// The three Create overloads share one pattern: marshal if needed, keep null as null, and
 		/// wrap the result with the shared synchronizer.
 		/// </summary>
-		public class R__GlobalDMatrix3 : IGlobal.IGlobalDMatrix3, IImplementable
+		public partial class R__GlobalDMatrix3 : IGlobal.IGlobalDMatrix3, IImplementable
 		{
 			private IGlobal.IGlobalDMatrix3 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The single Create follows the same marshal, null-check and wrap pattern.
 		/// </summary>
-		public class R__GlobalDOFParams : IGlobal.IGlobalDOFParams, IImplementable
+		public partial class R__GlobalDOFParams : IGlobal.IGlobalDOFParams, IImplementable
 		{
 			private IGlobal.IGlobalDOFParams impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The Create overloads marshal and wrap. The axis properties are read directly.
 		/// </summary>
-		public class R__GlobalDPoint2 : IGlobal.IGlobalDPoint2, IImplementable
+		public partial class R__GlobalDPoint2 : IGlobal.IGlobalDPoint2, IImplementable
 		{
 			private IGlobal.IGlobalDPoint2 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -945,7 +945,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The Create overloads marshal and wrap. The axis properties are read directly.
 		/// </summary>
-		public class R__GlobalDPoint3 : IGlobal.IGlobalDPoint3, IImplementable
+		public partial class R__GlobalDPoint3 : IGlobal.IGlobalDPoint3, IImplementable
 		{
 			private IGlobal.IGlobalDPoint3 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1159,7 +1159,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Create marshals if needed and wraps a non-null result.
 		/// </summary>
-		public class R__GlobalDRay : IGlobal.IGlobalDRay, IImplementable
+		public partial class R__GlobalDRay : IGlobal.IGlobalDRay, IImplementable
 		{
 			private IGlobal.IGlobalDRay impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1245,7 +1245,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Create marshals if needed and wraps a non-null result.
 		/// </summary>
-		public class R__GlobalDRay2 : IGlobal.IGlobalDRay2, IImplementable
+		public partial class R__GlobalDRay2 : IGlobal.IGlobalDRay2, IImplementable
 		{
 			private IGlobal.IGlobalDRay2 impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Create marshals if needed and wraps a non-null result.
 		/// </summary>
-		public class R__GlobalDWORDTab : IGlobal.IGlobalDWORDTab, IImplementable
+		public partial class R__GlobalDWORDTab : IGlobal.IGlobalDWORDTab, IImplementable
 		{
 			private IGlobal.IGlobalDWORDTab impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the ease curve list factory so that its calls run on the thread owned by sync, and
         /// wraps the objects it returns in the same way.
         /// </summary>
-        public class R__GlobalEaseCurveList : Autodesk.Max.IGlobal.IGlobalEaseCurveList, IImplementable
+        public partial class R__GlobalEaseCurveList : Autodesk.Max.IGlobal.IGlobalEaseCurveList, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEaseCurveList impl;
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the edge bondage factory. Creation is routed through sync, and the result is
         /// wrapped in the same way.
         /// </summary>
-        public class R__GlobalEdgeBondage : Autodesk.Max.IGlobal.IGlobalEdgeBondage, IImplementable
+        public partial class R__GlobalEdgeBondage : Autodesk.Max.IGlobal.IGlobalEdgeBondage, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEdgeBondage impl;
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the edge cluster list factory. The arguments are unwrapped, the call is routed
         /// through sync, and the result is wrapped.
         /// </summary>
-        public class R__GlobalEdgeClusterList : Autodesk.Max.IGlobal.IGlobalEdgeClusterList, IImplementable
+        public partial class R__GlobalEdgeClusterList : Autodesk.Max.IGlobal.IGlobalEdgeClusterList, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEdgeClusterList impl;
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps the edge selection value factory in the same way.
         /// </summary>
-        public class R__GlobalEdgeSelectionValue : Autodesk.Max.IGlobal.IGlobalEdgeSelectionValue, IImplementable
+        public partial class R__GlobalEdgeSelectionValue : Autodesk.Max.IGlobal.IGlobalEdgeSelectionValue, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEdgeSelectionValue impl;
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the edge selection value class factory. It takes a name and returns a wrapped
         /// result.
         /// </summary>
-        public class R__GlobalEdgeSelectionValueClass : Autodesk.Max.IGlobal.IGlobalEdgeSelectionValueClass, IImplementable
+        public partial class R__GlobalEdgeSelectionValueClass : Autodesk.Max.IGlobal.IGlobalEdgeSelectionValueClass, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEdgeSelectionValueClass impl;
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalEditorStyleDef : Autodesk.Max.IGlobal.IGlobalEditorStyleDef, IImplementable
+        public partial class R__GlobalEditorStyleDef : Autodesk.Max.IGlobal.IGlobalEditorStyleDef, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEditorStyleDef impl;
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting
         /// Only forwards the IImplementable and ISynchronizeInvoke members. It adds no factory
         /// calls.
         /// </summary>
-        public class R__GlobalEditor_Interface : Autodesk.Max.IGlobal.IGlobalEditor_Interface, IImplementable
+        public partial class R__GlobalEditor_Interface : Autodesk.Max.IGlobal.IGlobalEditor_Interface, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEditor_Interface impl;
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalEditSSCB : Autodesk.Max.IGlobal.IGlobalEditSSCB, IImplementable
+        public partial class R__GlobalEditSSCB : Autodesk.Max.IGlobal.IGlobalEditSSCB, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEditSSCB impl;
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalEditSSMode : Autodesk.Max.IGlobal.IGlobalEditSSMode, IImplementable
+        public partial class R__GlobalEditSSMode : Autodesk.Max.IGlobal.IGlobalEditSSMode, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEditSSMode impl;
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalEditTextControl : Autodesk.Max.IGlobal.IGlobalEditTextControl, IImplementable
+        public partial class R__GlobalEditTextControl : Autodesk.Max.IGlobal.IGlobalEditTextControl, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEditTextControl impl;
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// CreateUnmanagedWrapper is the only factory call here, and it is not routed through sync.
         /// </summary>
-        public class R__GlobalEffect : Autodesk.Max.IGlobal.IGlobalEffect, IImplementable
+        public partial class R__GlobalEffect : Autodesk.Max.IGlobal.IGlobalEffect, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEffect impl;
@@ -703,7 +703,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the Effect8 factory. Its query methods are routed through sync, but the interface
         /// id getter and CreateUnmanagedWrapper are not.
         /// </summary>
-        public class R__GlobalEffect8 : Autodesk.Max.IGlobal.IGlobalEffect8, IImplementable
+        public partial class R__GlobalEffect8 : Autodesk.Max.IGlobal.IGlobalEffect8, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEffect8 impl;
@@ -795,7 +795,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalEffectDescriptor : Autodesk.Max.IGlobal.IGlobalEffectDescriptor, IImplementable
+        public partial class R__GlobalEffectDescriptor : Autodesk.Max.IGlobal.IGlobalEffectDescriptor, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEffectDescriptor impl;
@@ -840,7 +840,7 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        public class R__GlobalEmpty : Autodesk.Max.IGlobal.IGlobalEmpty, IImplementable
+        public partial class R__GlobalEmpty : Autodesk.Max.IGlobal.IGlobalEmpty, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEmpty impl;
@@ -889,7 +889,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the Euler angles value factory. Each Create overload is routed to the owning
         /// thread on its own.
         /// </summary>
-        public class R__GlobalEulerAnglesValue : Autodesk.Max.IGlobal.IGlobalEulerAnglesValue, IImplementable
+        public partial class R__GlobalEulerAnglesValue : Autodesk.Max.IGlobal.IGlobalEulerAnglesValue, IImplementable
             {
 
             private Autodesk.Max.IGlobal.IGlobalEulerAnglesValue impl;

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
         /// Same pattern as the wrapper above: only the marshalling plumbing, with no factory calls
         /// of its own.
         /// </summary>
-        public class R__GlobalEP_BindMouseProc : Autodesk.Max.IGlobal.IGlobalEP_BindMouseProc, IImplementable {
+        public partial class R__GlobalEP_BindMouseProc : Autodesk.Max.IGlobal.IGlobalEP_BindMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_BindMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_BindMouseProc(Autodesk.Max.IGlobal.IGlobalEP_BindMouseProc impl, ISynchronizeInvoke sync) {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting {
         /// Marshalling-only wrapper. The rules on impl and sync are the same as for the first
         /// wrapper.
         /// </summary>
-        public class R__GlobalEP_CopyTangentCMode : Autodesk.Max.IGlobal.IGlobalEP_CopyTangentCMode, IImplementable {
+        public partial class R__GlobalEP_CopyTangentCMode : Autodesk.Max.IGlobal.IGlobalEP_CopyTangentCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_CopyTangentCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_CopyTangentCMode(Autodesk.Max.IGlobal.IGlobalEP_CopyTangentCMode impl, ISynchronizeInvoke sync) {
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_CopyTangentMouseProc : Autodesk.Max.IGlobal.IGlobalEP_CopyTangentMouseProc, IImplementable {
+        public partial class R__GlobalEP_CopyTangentMouseProc : Autodesk.Max.IGlobal.IGlobalEP_CopyTangentMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_CopyTangentMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_CopyTangentMouseProc(Autodesk.Max.IGlobal.IGlobalEP_CopyTangentMouseProc impl, ISynchronizeInvoke sync) {
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_CreatePatchCMode : Autodesk.Max.IGlobal.IGlobalEP_CreatePatchCMode, IImplementable {
+        public partial class R__GlobalEP_CreatePatchCMode : Autodesk.Max.IGlobal.IGlobalEP_CreatePatchCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_CreatePatchCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_CreatePatchCMode(Autodesk.Max.IGlobal.IGlobalEP_CreatePatchCMode impl, ISynchronizeInvoke sync) {
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_CreatePatchMouseProc : Autodesk.Max.IGlobal.IGlobalEP_CreatePatchMouseProc, IImplementable {
+        public partial class R__GlobalEP_CreatePatchMouseProc : Autodesk.Max.IGlobal.IGlobalEP_CreatePatchMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_CreatePatchMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_CreatePatchMouseProc(Autodesk.Max.IGlobal.IGlobalEP_CreatePatchMouseProc impl, ISynchronizeInvoke sync) {
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_CreateVertCMode : Autodesk.Max.IGlobal.IGlobalEP_CreateVertCMode, IImplementable {
+        public partial class R__GlobalEP_CreateVertCMode : Autodesk.Max.IGlobal.IGlobalEP_CreateVertCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_CreateVertCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_CreateVertCMode(Autodesk.Max.IGlobal.IGlobalEP_CreateVertCMode impl, ISynchronizeInvoke sync) {
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_CreateVertMouseProc : Autodesk.Max.IGlobal.IGlobalEP_CreateVertMouseProc, IImplementable {
+        public partial class R__GlobalEP_CreateVertMouseProc : Autodesk.Max.IGlobal.IGlobalEP_CreateVertMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_CreateVertMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_CreateVertMouseProc(Autodesk.Max.IGlobal.IGlobalEP_CreateVertMouseProc impl, ISynchronizeInvoke sync) {
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_ExtrudeCMode : Autodesk.Max.IGlobal.IGlobalEP_ExtrudeCMode, IImplementable {
+        public partial class R__GlobalEP_ExtrudeCMode : Autodesk.Max.IGlobal.IGlobalEP_ExtrudeCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_ExtrudeCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_ExtrudeCMode(Autodesk.Max.IGlobal.IGlobalEP_ExtrudeCMode impl, ISynchronizeInvoke sync) {
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_ExtrudeMouseProc : Autodesk.Max.IGlobal.IGlobalEP_ExtrudeMouseProc, IImplementable {
+        public partial class R__GlobalEP_ExtrudeMouseProc : Autodesk.Max.IGlobal.IGlobalEP_ExtrudeMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_ExtrudeMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_ExtrudeMouseProc(Autodesk.Max.IGlobal.IGlobalEP_ExtrudeMouseProc impl, ISynchronizeInvoke sync) {
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_ExtrudeSelectionProcessor : Autodesk.Max.IGlobal.IGlobalEP_ExtrudeSelectionProcessor, IImplementable {
+        public partial class R__GlobalEP_ExtrudeSelectionProcessor : Autodesk.Max.IGlobal.IGlobalEP_ExtrudeSelectionProcessor, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_ExtrudeSelectionProcessor impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_ExtrudeSelectionProcessor(Autodesk.Max.IGlobal.IGlobalEP_ExtrudeSelectionProcessor impl, ISynchronizeInvoke sync) {
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_NormalFlipCMode : Autodesk.Max.IGlobal.IGlobalEP_NormalFlipCMode, IImplementable {
+        public partial class R__GlobalEP_NormalFlipCMode : Autodesk.Max.IGlobal.IGlobalEP_NormalFlipCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_NormalFlipCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_NormalFlipCMode(Autodesk.Max.IGlobal.IGlobalEP_NormalFlipCMode impl, ISynchronizeInvoke sync) {
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_NormalFlipMouseProc : Autodesk.Max.IGlobal.IGlobalEP_NormalFlipMouseProc, IImplementable {
+        public partial class R__GlobalEP_NormalFlipMouseProc : Autodesk.Max.IGlobal.IGlobalEP_NormalFlipMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_NormalFlipMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_NormalFlipMouseProc(Autodesk.Max.IGlobal.IGlobalEP_NormalFlipMouseProc impl, ISynchronizeInvoke sync) {
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_PasteTangentCMode : Autodesk.Max.IGlobal.IGlobalEP_PasteTangentCMode, IImplementable {
+        public partial class R__GlobalEP_PasteTangentCMode : Autodesk.Max.IGlobal.IGlobalEP_PasteTangentCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_PasteTangentCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_PasteTangentCMode(Autodesk.Max.IGlobal.IGlobalEP_PasteTangentCMode impl, ISynchronizeInvoke sync) {
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_PasteTangentMouseProc : Autodesk.Max.IGlobal.IGlobalEP_PasteTangentMouseProc, IImplementable {
+        public partial class R__GlobalEP_PasteTangentMouseProc : Autodesk.Max.IGlobal.IGlobalEP_PasteTangentMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_PasteTangentMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_PasteTangentMouseProc(Autodesk.Max.IGlobal.IGlobalEP_PasteTangentMouseProc impl, ISynchronizeInvoke sync) {
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_VertWeldCMode : Autodesk.Max.IGlobal.IGlobalEP_VertWeldCMode, IImplementable {
+        public partial class R__GlobalEP_VertWeldCMode : Autodesk.Max.IGlobal.IGlobalEP_VertWeldCMode, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_VertWeldCMode impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_VertWeldCMode(Autodesk.Max.IGlobal.IGlobalEP_VertWeldCMode impl, ISynchronizeInvoke sync) {
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Marshalling-only wrapper, with the same rules on impl and sync.
         /// </summary>
-        public class R__GlobalEP_VertWeldMouseProc : Autodesk.Max.IGlobal.IGlobalEP_VertWeldMouseProc, IImplementable {
+        public partial class R__GlobalEP_VertWeldMouseProc : Autodesk.Max.IGlobal.IGlobalEP_VertWeldMouseProc, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalEP_VertWeldMouseProc impl;
             private ISynchronizeInvoke sync;
             public R__GlobalEP_VertWeldMouseProc(Autodesk.Max.IGlobal.IGlobalEP_VertWeldMouseProc impl, ISynchronizeInvoke sync) {
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the face factory. Each face it creates is wrapped with the same sync, so calls on
         /// that face also reach the owning thread.
         /// </summary>
-        public class R__GlobalFace : Autodesk.Max.IGlobal.IGlobalFace, IImplementable {
+        public partial class R__GlobalFace : Autodesk.Max.IGlobal.IGlobalFace, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalFace impl;
             private ISynchronizeInvoke sync;
             /// <summary>
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the face-change factory. Both overloads wrap their result with the same sync as
         /// this factory.
         /// </summary>
-        public class R__GlobalFaceChange : Autodesk.Max.IGlobal.IGlobalFaceChange, IImplementable {
+        public partial class R__GlobalFaceChange : Autodesk.Max.IGlobal.IGlobalFaceChange, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalFaceChange impl;
             private ISynchronizeInvoke sync;
             /// <summary>
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Remoting {
         /// Wraps the face-cluster factory. Wrapped arguments are unwrapped to their native objects,
         /// and results are wrapped with the same sync.
         /// </summary>
-        public class R__GlobalFaceClusterList : Autodesk.Max.IGlobal.IGlobalFaceClusterList, IImplementable {
+        public partial class R__GlobalFaceClusterList : Autodesk.Max.IGlobal.IGlobalFaceClusterList, IImplementable {
             private Autodesk.Max.IGlobal.IGlobalFaceClusterList impl;
             private ISynchronizeInvoke sync;
             /// <summary>

@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
     /// This proxy wraps the factory object and routes each call through the synchronizer given at
     /// construction. It holds no other state, so its lifetime follows the wrapped factory.
     /// </summary>
-    public class R__GlobalFaceDataFromPatch : IGlobal.IGlobalFaceDataFromPatch, IImplementable {
+    public partial class R__GlobalFaceDataFromPatch : IGlobal.IGlobalFaceDataFromPatch, IImplementable {
       private delegate IFaceDataFromPatch CreateHandler();
 
       private IGlobal.IGlobalFaceDataFromPatch impl;
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFaceElementList : IGlobal.IGlobalFaceElementList, IImplementable {
+    public partial class R__GlobalFaceElementList : IGlobal.IGlobalFaceElementList, IImplementable {
       private delegate IFaceElementList CreateHandler(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af);
 
       private IGlobal.IGlobalFaceElementList impl;
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFaceEx : IGlobal.IGlobalFaceEx, IImplementable {
+    public partial class R__GlobalFaceEx : IGlobal.IGlobalFaceEx, IImplementable {
       private delegate IFaceEx CreateHandler();
 
       private IGlobal.IGlobalFaceEx impl;
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFaceRemap : IGlobal.IGlobalFaceRemap, IImplementable {
+    public partial class R__GlobalFaceRemap : IGlobal.IGlobalFaceRemap, IImplementable {
       private delegate IFaceRemap CreateHandler();
       private delegate IFaceRemap CreateHandler_(uint faceIndex, uint flag, System.IntPtr vertexIndexArray);
 
@@ -412,7 +412,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFaceSelectionValue : IGlobal.IGlobalFaceSelectionValue, IImplementable {
+    public partial class R__GlobalFaceSelectionValue : IGlobal.IGlobalFaceSelectionValue, IImplementable {
       private delegate IFaceSelectionValue CreateHandler(IMAXWrapper own, byte stype, int indx);
 
       private IGlobal.IGlobalFaceSelectionValue impl;
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFaceSelectionValueClass : IGlobal.IGlobalFaceSelectionValueClass, IImplementable {
+    public partial class R__GlobalFaceSelectionValueClass : IGlobal.IGlobalFaceSelectionValueClass, IImplementable {
       private delegate IFaceSelectionValueClass CreateHandler(string name);
 
       private IGlobal.IGlobalFaceSelectionValueClass impl;
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFaceSmooth : IGlobal.IGlobalFaceSmooth, IImplementable {
+    public partial class R__GlobalFaceSmooth : IGlobal.IGlobalFaceSmooth, IImplementable {
       private delegate IFaceSmooth CreateHandler();
       private delegate IFaceSmooth CreateHandler_(uint ff, uint mk, uint vl);
 
@@ -623,7 +623,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFileDropType : IGlobal.IGlobalFileDropType, IImplementable {
+    public partial class R__GlobalFileDropType : IGlobal.IGlobalFileDropType, IImplementable {
       private delegate string DownloadDirectoryHandler();
       private delegate bool DownloadPackageHandler(IURLTab package, string szDirectory, System.IntPtr hwnd, bool showProgress);
       private delegate bool DownloadUrlToDiskHandler(System.IntPtr hwnd, string szUrl, string szPathname, uint flags);
@@ -775,7 +775,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFileStream : IGlobal.IGlobalFileStream, IImplementable {
+    public partial class R__GlobalFileStream : IGlobal.IGlobalFileStream, IImplementable {
       private delegate IFileStream CreateHandler();
 
       private IGlobal.IGlobalFileStream impl;
@@ -841,7 +841,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFilterKernel : IGlobal.IGlobalFilterKernel, IImplementable {
+    public partial class R__GlobalFilterKernel : IGlobal.IGlobalFilterKernel, IImplementable {
       private IGlobal.IGlobalFilterKernel impl;
 
       private ISynchronizeInvoke sync;
@@ -898,7 +898,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    public class R__GlobalFilterList : IGlobal.IGlobalFilterList, IImplementable {
+    public partial class R__GlobalFilterList : IGlobal.IGlobalFilterList, IImplementable {
       private delegate IFilterList CreateHandler();
 
       private IGlobal.IGlobalFilterList impl;

@@ -11,18 +11,12 @@ namespace Autodesk.Max.Remoting
     public partial class R__GlobalFilterManager
     {
       /* generating invoker instances of the external interface implementation */
-      private delegate IFilterManager CreateHandler(IFLTInterface i);
-      /// <summary>
-      /// Overload of CreateHandler that also takes a name. A distinct delegate name is needed
-      /// because two nested delegate types cannot share one name in the same class.
-      /// </summary>
-      private delegate IFilterManager CreateHandler_(IFLTInterface i, string name);
     }
     /// <summary>
     /// Proxy over IGlobalFindCustAttribOwnerDEP that exposes the wrapped object and its sync. It
     /// adds no factory methods of its own.
     /// </summary>
-    public class R__GlobalFindCustAttribOwnerDEP
+    public partial class R__GlobalFindCustAttribOwnerDEP
       : IGlobal.IGlobalFindCustAttribOwnerDEP
       , IImplementable
     {
@@ -87,7 +81,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFindMAXWrapperEnum. It carries only the shared forwarding members.
     /// </summary>
-    public class R__GlobalFindMAXWrapperEnum
+    public partial class R__GlobalFindMAXWrapperEnum
       : IGlobal.IGlobalFindMAXWrapperEnum
       , IImplementable
     {
@@ -136,7 +130,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy whose Create builds an IFlagUser on the owning thread when needed and returns it
     /// wrapped in RFlagUser.
     /// </summary>
-    public class R__GlobalFlagUser
+    public partial class R__GlobalFlagUser
       : IGlobal.IGlobalFlagUser
       , IImplementable
     {
@@ -208,7 +202,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy for float values with three factory entry points: Create returns an RFloat, while
     /// Intern and HeapIntern return RValue wrappers.
     /// </summary>
-    public class R__GlobalFloat
+    public partial class R__GlobalFloat
       : IGlobal.IGlobalFloat
       , IImplementable
     {
@@ -314,7 +308,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy whose Create returns an RFlyOffData on the same sync, or null.
     /// </summary>
-    public class R__GlobalFlyOffData
+    public partial class R__GlobalFlyOffData
       : IGlobal.IGlobalFlyOffData
       , IImplementable
     {
@@ -378,7 +372,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFnCallPropertyThunk with only the forwarding members.
     /// </summary>
-    public class R__GlobalFnCallPropertyThunk
+    public partial class R__GlobalFnCallPropertyThunk
       : IGlobal.IGlobalFnCallPropertyThunk
       , IImplementable
     {
@@ -426,7 +420,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFnCallPropertyThunkEx with only the forwarding members.
     /// </summary>
-    public class R__GlobalFnCallPropertyThunkEx
+    public partial class R__GlobalFnCallPropertyThunkEx
       : IGlobal.IGlobalFnCallPropertyThunkEx
       , IImplementable
     {
@@ -474,7 +468,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFontMgrInterface with only the forwarding members.
     /// </summary>
-    public class R__GlobalFontMgrInterface
+    public partial class R__GlobalFontMgrInterface
       : IGlobal.IGlobalFontMgrInterface
       , IImplementable
     {
@@ -522,7 +516,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalForceField with only the forwarding members.
     /// </summary>
-    public class R__GlobalForceField
+    public partial class R__GlobalForceField
       : IGlobal.IGlobalForceField
       , IImplementable
     {
@@ -570,7 +564,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy whose Create returns an RFrameRange bound to this proxy's sync, or null.
     /// </summary>
-    public class R__GlobalFrameRange
+    public partial class R__GlobalFrameRange
       : IGlobal.IGlobalFrameRange
       , IImplementable
     {
@@ -634,7 +628,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy whose Create returns an RFrameRendParams bound to this proxy's sync, or null.
     /// </summary>
-    public class R__GlobalFrameRendParams
+    public partial class R__GlobalFrameRendParams
       : IGlobal.IGlobalFrameRendParams
       , IImplementable
     {
@@ -698,7 +692,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFreeThunk with only the forwarding members.
     /// </summary>
-    public class R__GlobalFreeThunk
+    public partial class R__GlobalFreeThunk
       : IGlobal.IGlobalFreeThunk
       , IImplementable
     {
@@ -746,7 +740,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFunction with only the forwarding members.
     /// </summary>
-    public class R__GlobalFunction
+    public partial class R__GlobalFunction
       : IGlobal.IGlobalFunction
       , IImplementable
     {
@@ -794,7 +788,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy whose Create(name) returns an RFunctionClass bound to this proxy's sync, or null.
     /// </summary>
-    public class R__GlobalFunctionClass
+    public partial class R__GlobalFunctionClass
       : IGlobal.IGlobalFunctionClass
       , IImplementable
     {
@@ -859,7 +853,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFunctionReturn with only the forwarding members.
     /// </summary>
-    public class R__GlobalFunctionReturn
+    public partial class R__GlobalFunctionReturn
       : IGlobal.IGlobalFunctionReturn
       , IImplementable
     {
@@ -907,7 +901,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFLTInterface with only the forwarding members.
     /// </summary>
-    public class R__GlobalFLTInterface
+    public partial class R__GlobalFLTInterface
       : IGlobal.IGlobalFLTInterface
       , IImplementable
     {
@@ -955,7 +949,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy over IGlobalFLT_FilterHandler with only the forwarding members.
     /// </summary>
-    public class R__GlobalFLT_FilterHandler
+    public partial class R__GlobalFLT_FilterHandler
       : IGlobal.IGlobalFLT_FilterHandler
       , IImplementable
     {
@@ -1003,7 +997,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy whose Create returns an RFLT_FilterList bound to this proxy's sync, or null.
     /// </summary>
-    public class R__GlobalFLT_FilterList
+    public partial class R__GlobalFLT_FilterList
       : IGlobal.IGlobalFLT_FilterList
       , IImplementable
     {
@@ -1067,7 +1061,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Proxy whose Create returns an RFPActionDef bound to this proxy's sync, or null.
     /// </summary>
-    public class R__GlobalFPActionDef
+    public partial class R__GlobalFPActionDef
       : IGlobal.IGlobalFPActionDef
       , IImplementable
     {

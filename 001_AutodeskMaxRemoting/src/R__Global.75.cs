@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 		/// Wraps the FPStaticMethodInterfaceValueClass factory; Create runs on the owning thread
 		/// and returns a wrapped result.
 		/// </summary>
-		public class R__GlobalFPStaticMethodInterfaceValueClass : IGlobal.IGlobalFPStaticMethodInterfaceValueClass, IImplementable {
+		public partial class R__GlobalFPStaticMethodInterfaceValueClass : IGlobal.IGlobalFPStaticMethodInterfaceValueClass, IImplementable {
 			private delegate IFPStaticMethodInterfaceValueClass CreateHandler(string name);
 			
 			private IGlobal.IGlobalFPStaticMethodInterfaceValueClass impl;
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards ISynchronizeInvoke and exposes Implementation; it adds no
 		/// marshalled methods of its own.
 		/// </summary>
-		public class R__GlobalFPValidator : IGlobal.IGlobalFPValidator, IImplementable {
+		public partial class R__GlobalFPValidator : IGlobal.IGlobalFPValidator, IImplementable {
 			private IGlobal.IGlobalFPValidator impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalFPValidator(IGlobal.IGlobalFPValidator impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting {
 		/// Wraps the FPValue factory; each Create overload is marshalled and its result wrapped in
 		/// RFPValue.
 		/// </summary>
-		public class R__GlobalFPValue : IGlobal.IGlobalFPValue, IImplementable {
+		public partial class R__GlobalFPValue : IGlobal.IGlobalFPValue, IImplementable {
 			private delegate IFPValue CreateHandler();
 			/// <summary>
 			/// Overloaded Create methods need their own delegate types, told apart by the trailing
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting {
 			public override bool IsPointerBasedType(ParamType2 type) { return InvokeRequired ? (bool)Invoke(new IsPointerBasedTypeHandler(IsPointerBasedType_ImplFPValue), type) : IsPointerBasedType_ImplFPValue(type); }
 			private bool IsPointerBasedType_ImplFPValue(ParamType2 type) { return (Impl.IsPointerBasedType(type)); }
 		}
-		public class R__GlobalGammaMgr : IGlobal.IGlobalGammaMgr, IImplementable {
+		public partial class R__GlobalGammaMgr : IGlobal.IGlobalGammaMgr, IImplementable {
 			private IGlobal.IGlobalGammaMgr impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGammaMgr(IGlobal.IGlobalGammaMgr impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting {
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalGamConvert16 : IGlobal.IGlobalGamConvert16, IImplementable {
+		public partial class R__GlobalGamConvert16 : IGlobal.IGlobalGamConvert16, IImplementable {
 			private IGlobal.IGlobalGamConvert16 impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGamConvert16(IGlobal.IGlobalGamConvert16 impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting {
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalGamConvert8 : IGlobal.IGlobalGamConvert8, IImplementable {
+		public partial class R__GlobalGamConvert8 : IGlobal.IGlobalGamConvert8, IImplementable {
 			private IGlobal.IGlobalGamConvert8 impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGamConvert8(IGlobal.IGlobalGamConvert8 impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting {
 		/// Wraps the Generic factory; both Create overloads are marshalled and their results
 		/// wrapped in RGeneric.
 		/// </summary>
-		public class R__GlobalGeneric : IGlobal.IGlobalGeneric, IImplementable {
+		public partial class R__GlobalGeneric : IGlobal.IGlobalGeneric, IImplementable {
 			private delegate IGeneric CreateHandler();
 			/// <summary>
 			/// This delegate selects the string overload of Create_ImplGeneric when the handler is
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IGeneric Create_ImplGeneric(string name) { return (Impl.Create(name)!); }
 		}
-		public class R__GlobalGenericCallback : IGlobal.IGlobalGenericCallback, IImplementable {
+		public partial class R__GlobalGenericCallback : IGlobal.IGlobalGenericCallback, IImplementable {
 			private IGlobal.IGlobalGenericCallback impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenericCallback(IGlobal.IGlobalGenericCallback impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting {
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalGenericClass : IGlobal.IGlobalGenericClass, IImplementable {
+		public partial class R__GlobalGenericClass : IGlobal.IGlobalGenericClass, IImplementable {
 			private delegate IGenericClass CreateHandler(string name);
 			
 			private IGlobal.IGlobalGenericClass impl;
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IGenericClass Create_ImplGenericClass(string name) { return (Impl.Create(name)!); }
 		}
-		public class R__GlobalGenericHierarchy : IGlobal.IGlobalGenericHierarchy, IImplementable {
+		public partial class R__GlobalGenericHierarchy : IGlobal.IGlobalGenericHierarchy, IImplementable {
 			private delegate IGenericHierarchy CreateHandler();
 			
 			private IGlobal.IGlobalGenericHierarchy impl;
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IGenericHierarchy Create_ImplGenericHierarchy() { return (Impl.Create()!); }
 		}
-		public class R__GlobalGenericNamedSelSetList : IGlobal.IGlobalGenericNamedSelSetList, IImplementable {
+		public partial class R__GlobalGenericNamedSelSetList : IGlobal.IGlobalGenericNamedSelSetList, IImplementable {
 			private delegate IGenericNamedSelSetList CreateHandler();
 			
 			private IGlobal.IGlobalGenericNamedSelSetList impl;
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting {
 		/// Wrappers for the Gen* factories expose CreateUnmanagedWrapper, which takes a managed
 		/// plug-in class object as it is.
 		/// </summary>
-		public class R__GlobalGenBoxObject : IGlobal.IGlobalGenBoxObject, IImplementable {
+		public partial class R__GlobalGenBoxObject : IGlobal.IGlobalGenBoxObject, IImplementable {
 			private IGlobal.IGlobalGenBoxObject impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenBoxObject(IGlobal.IGlobalGenBoxObject impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -373,7 +373,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenBoxObject pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
-		public class R__GlobalGenCamera : IGlobal.IGlobalGenCamera, IImplementable {
+		public partial class R__GlobalGenCamera : IGlobal.IGlobalGenCamera, IImplementable {
 			private IGlobal.IGlobalGenCamera impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenCamera(IGlobal.IGlobalGenCamera impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenCamera pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
-		public class R__GlobalGenControlSelectionProcessor : IGlobal.IGlobalGenControlSelectionProcessor, IImplementable {
+		public partial class R__GlobalGenControlSelectionProcessor : IGlobal.IGlobalGenControlSelectionProcessor, IImplementable {
 			private IGlobal.IGlobalGenControlSelectionProcessor impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenControlSelectionProcessor(IGlobal.IGlobalGenControlSelectionProcessor impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting {
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalGenCylinder : IGlobal.IGlobalGenCylinder, IImplementable {
+		public partial class R__GlobalGenCylinder : IGlobal.IGlobalGenCylinder, IImplementable {
 			private IGlobal.IGlobalGenCylinder impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenCylinder(IGlobal.IGlobalGenCylinder impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public override void CreateUnmanagedWrapper(GenCylinder pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
-		public class R__GlobalGenLight : IGlobal.IGlobalGenLight, IImplementable {
+		public partial class R__GlobalGenLight : IGlobal.IGlobalGenLight, IImplementable {
 			private IGlobal.IGlobalGenLight impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenLight(IGlobal.IGlobalGenLight impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting {
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		}
-		public class R__GlobalGenModSelectionProcessor : IGlobal.IGlobalGenModSelectionProcessor, IImplementable {
+		public partial class R__GlobalGenModSelectionProcessor : IGlobal.IGlobalGenModSelectionProcessor, IImplementable {
 			private IGlobal.IGlobalGenModSelectionProcessor impl;
 			private ISynchronizeInvoke sync;
 			public R__GlobalGenModSelectionProcessor(IGlobal.IGlobalGenModSelectionProcessor impl,ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }

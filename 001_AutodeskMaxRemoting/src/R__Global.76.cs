@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global sub-object-type factory so that every Create call reaches the native object
     /// on the thread owned by sync, and every object it returns is wrapped with the same sync.
     /// </summary>
-    public class R__GlobalGenSubObjType : IGlobal.IGlobalGenSubObjType, IImplementable
+    public partial class R__GlobalGenSubObjType : IGlobal.IGlobalGenSubObjType, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGenSubObjType impl;
       private ISynchronizeInvoke sync;
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
       private delegate IGenSubObjType CreateHandler(string nm, string pFilePrefix, int idx);
       private delegate IGenSubObjType CreateHandler_(int idx);
     }
-    public class R__GlobalGeomObject : IGlobal.IGlobalGeomObject, IImplementable
+    public partial class R__GlobalGeomObject : IGlobal.IGlobalGeomObject, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGeomObject impl;
       private ISynchronizeInvoke sync;
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
-    public class R__GlobalGeomPipelineEnumProc : IGlobal.IGlobalGeomPipelineEnumProc, IImplementable
+    public partial class R__GlobalGeomPipelineEnumProc : IGlobal.IGlobalGeomPipelineEnumProc, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGeomPipelineEnumProc impl;
       private ISynchronizeInvoke sync;
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGetParamDim : IGlobal.IGlobalGetParamDim, IImplementable
+    public partial class R__GlobalGetParamDim : IGlobal.IGlobalGetParamDim, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGetParamDim impl;
       private ISynchronizeInvoke sync;
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
       }
       private delegate IGetParamDim CreateHandler(int i);
     }
-    public class R__GlobalGetParamName : IGlobal.IGlobalGetParamName, IImplementable
+    public partial class R__GlobalGetParamName : IGlobal.IGlobalGetParamName, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGetParamName impl;
       private ISynchronizeInvoke sync;
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
       }
       private delegate IGetParamName CreateHandler(string n, int i);
     }
-    public class R__GlobalGizmoClass : IGlobal.IGlobalGizmoClass, IImplementable
+    public partial class R__GlobalGizmoClass : IGlobal.IGlobalGizmoClass, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGizmoClass impl;
       private ISynchronizeInvoke sync;
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGizmoObject : IGlobal.IGlobalGizmoObject, IImplementable
+    public partial class R__GlobalGizmoObject : IGlobal.IGlobalGizmoObject, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGizmoObject impl;
       private ISynchronizeInvoke sync;
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
         get => new RGizmoObject(Impl.EditOb, __Sync);
       }
     }
-    public class R__GlobalGizmoShape : IGlobal.IGlobalGizmoShape, IImplementable
+    public partial class R__GlobalGizmoShape : IGlobal.IGlobalGizmoShape, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGizmoShape impl;
       private ISynchronizeInvoke sync;
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting
       }
       private delegate IGizmoShape CreateHandler();
     }
-    public class R__GlobalGlobalReferenceMaker : IGlobal.IGlobalGlobalReferenceMaker, IImplementable
+    public partial class R__GlobalGlobalReferenceMaker : IGlobal.IGlobalGlobalReferenceMaker, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGlobalReferenceMaker impl;
       private ISynchronizeInvoke sync;
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
       {
         get => new R__GlobalGlobalReferenceDisableGuard(Impl.GlobalReferenceDisableGuard, __Sync);
       }
-      public class R__GlobalGlobalReferenceDisableGuard : IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard, IImplementable
+      public partial class R__GlobalGlobalReferenceDisableGuard : IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard, IImplementable
       {
         private Autodesk.Max.IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard impl;
         private ISynchronizeInvoke sync;
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool IsDisabledHandler();
       }
     }
-    public class R__GlobalGlobalThunk : IGlobal.IGlobalGlobalThunk, IImplementable
+    public partial class R__GlobalGlobalThunk : IGlobal.IGlobalGlobalThunk, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGlobalThunk impl;
       private ISynchronizeInvoke sync;
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGradTex : IGlobal.IGlobalGradTex, IImplementable
+    public partial class R__GlobalGradTex : IGlobal.IGlobalGradTex, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGradTex impl;
       private ISynchronizeInvoke sync;
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
-    public class R__GlobalGraphicsWindow : IGlobal.IGlobalGraphicsWindow, IImplementable
+    public partial class R__GlobalGraphicsWindow : IGlobal.IGlobalGraphicsWindow, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGraphicsWindow impl;
       private ISynchronizeInvoke sync;
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGripChangedCallback : IGlobal.IGlobalGripChangedCallback, IImplementable
+    public partial class R__GlobalGripChangedCallback : IGlobal.IGlobalGripChangedCallback, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGripChangedCallback impl;
       private ISynchronizeInvoke sync;
@@ -581,7 +581,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGroupEndControl : IGlobal.IGlobalGroupEndControl, IImplementable
+    public partial class R__GlobalGroupEndControl : IGlobal.IGlobalGroupEndControl, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGroupEndControl impl;
       private ISynchronizeInvoke sync;
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGroupStartControl : IGlobal.IGlobalGroupStartControl, IImplementable
+    public partial class R__GlobalGroupStartControl : IGlobal.IGlobalGroupStartControl, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGroupStartControl impl;
       private ISynchronizeInvoke sync;
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGBuffer : IGlobal.IGlobalGBuffer, IImplementable
+    public partial class R__GlobalGBuffer : IGlobal.IGlobalGBuffer, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGBuffer impl;
       private ISynchronizeInvoke sync;
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Remoting
       }
       private delegate void ColorByIdHandler(int id, IBMM_Color_24 cOut);
     }
-    public class R__GlobalGBufReader : IGlobal.IGlobalGBufReader, IImplementable
+    public partial class R__GlobalGBufReader : IGlobal.IGlobalGBufReader, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGBufReader impl;
       private ISynchronizeInvoke sync;
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
     }
-    public class R__GlobalGBufWriter : IGlobal.IGlobalGBufWriter, IImplementable
+    public partial class R__GlobalGBufWriter : IGlobal.IGlobalGBufWriter, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalGBufWriter impl;
       private ISynchronizeInvoke sync;

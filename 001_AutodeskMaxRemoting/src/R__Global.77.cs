@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper for matrices. It holds the host factory and the invoker used to reach
 		/// the host's owning thread, and wraps each matrix it creates with that same invoker.
 		/// </summary>
-		public class R__GlobalGMatrix : IGlobalGMatrix, IImplementable
+		public partial class R__GlobalGMatrix : IGlobalGMatrix, IImplementable
 		{
 			//--- Implementation
 
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
 		/// Holds only the host object and invoker; no host methods are wrapped here, so this
 		/// exposes only unwrapping and the invoker.
 		/// </summary>
-		public class R__GlobalGPort : IGlobalGPort, IImplementable
+		public partial class R__GlobalGPort : IGlobalGPort, IImplementable
 		{
 			//--- Implementation
 
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same shape as the class above, with no wrapped host methods.
 		/// </summary>
-		public class R__GlobalGPort2 : IGlobalGPort2, IImplementable
+		public partial class R__GlobalGPort2 : IGlobalGPort2, IImplementable
 		{
 			//--- Implementation
 
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Factory wrapper for utility plug-ins.
 		/// </summary>
-		public class R__GlobalGUP : IGlobalGUP, IImplementable
+		public partial class R__GlobalGUP : IGlobalGUP, IImplementable
 		{
 			//--- Implementation
 
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Holds only the host object and invoker; no host methods are wrapped here.
 		/// </summary>
-		public class R__GlobalGUPHandler : IGlobalGUPHandler, IImplementable
+		public partial class R__GlobalGUPHandler : IGlobalGUPHandler, IImplementable
 		{
 			//--- Implementation
 
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Holds only the host object and invoker; no host methods are wrapped here.
 		/// </summary>
-		public class R__GlobalGUPInterface : IGlobalGUPInterface, IImplementable
+		public partial class R__GlobalGUPInterface : IGlobalGUPInterface, IImplementable
 		{
 			//--- Implementation
 
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Factory wrapper whose created lists share this wrapper's invoker.
 		/// </summary>
-		public class R__GlobalGUPList : IGlobalGUPList, IImplementable
+		public partial class R__GlobalGUPList : IGlobalGUPList, IImplementable
 		{
 			//--- Implementation
 
@@ -668,7 +668,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper whose Create takes a wrapped interface and hands the host the unwrapped
 		/// one.
 		/// </summary>
-		public class R__GlobalGUPManager : IGlobalGUPManager, IImplementable
+		public partial class R__GlobalGUPManager : IGlobalGUPManager, IImplementable
 		{
 			//--- Implementation
 
@@ -767,7 +767,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper following the same marshal, null-check and wrap sequence as the matrix
 		/// factory.
 		/// </summary>
-		public class R__GlobalGWinSetup : IGlobalGWinSetup, IImplementable
+		public partial class R__GlobalGWinSetup : IGlobalGWinSetup, IImplementable
 		{
 			//--- Implementation
 
@@ -863,7 +863,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper following the same marshal, null-check and wrap sequence as the matrix
 		/// factory.
 		/// </summary>
-		public class R__GlobalGWFace : IGlobalGWFace, IImplementable
+		public partial class R__GlobalGWFace : IGlobalGWFace, IImplementable
 		{
 			//--- Implementation
 
@@ -959,7 +959,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper for hash tables, with a default-size overload and an overload taking a
 		/// primary size.
 		/// </summary>
-		public class R__GlobalHashTable : IGlobalHashTable, IImplementable
+		public partial class R__GlobalHashTable : IGlobalHashTable, IImplementable
 		{
 			//--- Implementation
 
@@ -1077,7 +1077,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Holds only the host object and invoker; no host methods are wrapped here.
 		/// </summary>
-		public class R__GlobalHashTabMapper : IGlobalHashTabMapper, IImplementable
+		public partial class R__GlobalHashTabMapper : IGlobalHashTabMapper, IImplementable
 		{
 			//--- Implementation
 
@@ -1157,7 +1157,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Factory wrapper whose only host call registers a plug-in instance.
 		/// </summary>
-		public class R__GlobalHelperObject : IGlobalHelperObject, IImplementable
+		public partial class R__GlobalHelperObject : IGlobalHelperObject, IImplementable
 		{
 			//--- Implementation
 
@@ -1247,7 +1247,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper for hierarchy entries, with an empty overload and one taking d and two
 		/// related entries.
 		/// </summary>
-		public class R__GlobalHierarchyEntry : IGlobalHierarchyEntry, IImplementable
+		public partial class R__GlobalHierarchyEntry : IGlobalHierarchyEntry, IImplementable
 		{
 			//--- Implementation
 
@@ -1366,7 +1366,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Factory wrapper that both registers plug-in callbacks and creates callback objects.
 		/// </summary>
-		public class R__GlobalHitByNameDlgCallback : IGlobalHitByNameDlgCallback, IImplementable
+		public partial class R__GlobalHitByNameDlgCallback : IGlobalHitByNameDlgCallback, IImplementable
 		{
 			//--- Implementation
 
@@ -1471,7 +1471,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper following the same marshal, null-check and wrap sequence as the matrix
 		/// factory.
 		/// </summary>
-		public class R__GlobalHitData : IGlobalHitData, IImplementable
+		public partial class R__GlobalHitData : IGlobalHitData, IImplementable
 		{
 			//--- Implementation
 
@@ -1567,7 +1567,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper following the same marshal, null-check and wrap sequence as the matrix
 		/// factory.
 		/// </summary>
-		public class R__GlobalHitListWrapper : IGlobalHitListWrapper, IImplementable
+		public partial class R__GlobalHitListWrapper : IGlobalHitListWrapper, IImplementable
 		{
 			//--- Implementation
 
@@ -1663,7 +1663,7 @@ namespace Autodesk.Max.Remoting
 		/// Factory wrapper following the same marshal, null-check and wrap sequence as the matrix
 		/// factory.
 		/// </summary>
-		public class R__GlobalHitLog : IGlobalHitLog, IImplementable
+		public partial class R__GlobalHitLog : IGlobalHitLog, IImplementable
 		{
 			//--- Implementation
 

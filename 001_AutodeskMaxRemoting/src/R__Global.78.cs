@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// This wrapper forwards to impl and uses sync to decide which thread runs each call. Every
         /// result it hands out is wrapped with the same sync object.
         /// </summary>
-        public class R__GlobalInterface7 : IGlobal.IGlobalInterface7, IImplementable
+        public partial class R__GlobalInterface7 : IGlobal.IGlobalInterface7, IImplementable
         {
             IGlobal.IGlobalInterface7 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
         }
-        public class R__GlobalInterface8 : IGlobal.IGlobalInterface8, IImplementable
+        public partial class R__GlobalInterface8 : IGlobal.IGlobalInterface8, IImplementable
         {
             IGlobal.IGlobalInterface8 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
         }
-        public class R__GlobalInterface9 : IGlobal.IGlobalInterface9, IImplementable
+        public partial class R__GlobalInterface9 : IGlobal.IGlobalInterface9, IImplementable
         {
             IGlobal.IGlobalInterface9 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
         }
-        public class R__GlobalInterface17 : IGlobal.IGlobalInterface17, IImplementable
+        public partial class R__GlobalInterface17 : IGlobal.IGlobalInterface17, IImplementable
         {
             IGlobal.IGlobalInterface17 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
         }
-        public class R__GlobalInterface18 : IGlobal.IGlobalInterface18, IImplementable
+        public partial class R__GlobalInterface18 : IGlobal.IGlobalInterface18, IImplementable
         {
             IGlobal.IGlobalInterface18 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
         }
-        public class R__GlobalInterface19 : IGlobal.IGlobalInterface19, IImplementable
+        public partial class R__GlobalInterface19 : IGlobal.IGlobalInterface19, IImplementable
         {
             IGlobal.IGlobalInterface19 impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the function-publishing value conversions. Every member except the
         /// unmanaged-wrapper creation is marshalled to the owning thread.
         /// </summary>
-        public class R__GlobalInterfaceFunction : IGlobal.IGlobalInterfaceFunction, IImplementable
+        public partial class R__GlobalInterfaceFunction : IGlobal.IGlobalInterfaceFunction, IImplementable
         {
             IGlobal.IGlobalInterfaceFunction impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -673,7 +673,7 @@ namespace Autodesk.Max.Remoting
             private delegate void ValidateParamsHandler(IFPInterface fpi, short fid, IFPParamDef pd, ParamType2 type, int paramNum, IFPValue val, IValue v);
             private delegate IFPEnum FindEnumHandler(short id, IFPInterfaceDesc fpid);
         }
-        public class R__GlobalInterfaceNotifyCallback : IGlobal.IGlobalInterfaceNotifyCallback, IImplementable
+        public partial class R__GlobalInterfaceNotifyCallback : IGlobal.IGlobalInterfaceNotifyCallback, IImplementable
         {
             IGlobal.IGlobalInterfaceNotifyCallback impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -744,7 +744,7 @@ namespace Autodesk.Max.Remoting
             }
             private delegate IInterfaceNotifyCallback CreateHandler();
         }
-        public class R__GlobalInterfaceMethod : IGlobal.IGlobalInterfaceMethod, IImplementable
+        public partial class R__GlobalInterfaceMethod : IGlobal.IGlobalInterfaceMethod, IImplementable
         {
             IGlobal.IGlobalInterfaceMethod impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -815,7 +815,7 @@ namespace Autodesk.Max.Remoting
             }
             private delegate IInterfaceMethod InternHandler(IFPMixinInterfaceValue fpiv, IFPFunctionDef fd);
         }
-        public class R__GlobalInterfaceFunctionClass : IGlobal.IGlobalInterfaceFunctionClass, IImplementable
+        public partial class R__GlobalInterfaceFunctionClass : IGlobal.IGlobalInterfaceFunctionClass, IImplementable
         {
             IGlobal.IGlobalInterfaceFunctionClass impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -886,7 +886,7 @@ namespace Autodesk.Max.Remoting
             }
             private delegate IInterfaceFunctionClass CreateHandler(string name);
         }
-        public class R__GlobalInterfaceServer : IGlobal.IGlobalInterfaceServer, IImplementable
+        public partial class R__GlobalInterfaceServer : IGlobal.IGlobalInterfaceServer, IImplementable
         {
             IGlobal.IGlobalInterfaceServer impl;
             private System.ComponentModel.ISynchronizeInvoke sync;
@@ -961,7 +961,7 @@ namespace Autodesk.Max.Remoting
             }
             private delegate IInterfaceServer CreateHandler();
         }
-        public class R__GlobalInterface_ID : IGlobal.IGlobalInterface_ID, IImplementable
+        public partial class R__GlobalInterface_ID : IGlobal.IGlobalInterface_ID, IImplementable
         {
             IGlobal.IGlobalInterface_ID impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

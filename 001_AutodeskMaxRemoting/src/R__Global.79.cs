@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IInterpKeyInfo API
     /// </summary>
-    public class R__GlobalInterpKeyInfo : Autodesk.Max.IGlobal.IGlobalInterpKeyInfo, Autodesk.Max.IImplementable
+    public partial class R__GlobalInterpKeyInfo : Autodesk.Max.IGlobal.IGlobalInterpKeyInfo, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalInterpKeyInfo impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIntersectionCallback2D API
     /// </summary>
-    public class R__GlobalIntersectionCallback2D : Autodesk.Max.IGlobal.IGlobalIntersectionCallback2D, Autodesk.Max.IImplementable
+    public partial class R__GlobalIntersectionCallback2D : Autodesk.Max.IGlobal.IGlobalIntersectionCallback2D, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIntersectionCallback2D impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIntersectionCallback3D API
     /// </summary>
-    public class R__GlobalIntersectionCallback3D : Autodesk.Max.IGlobal.IGlobalIntersectionCallback3D, Autodesk.Max.IImplementable
+    public partial class R__GlobalIntersectionCallback3D : Autodesk.Max.IGlobal.IGlobalIntersectionCallback3D, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIntersectionCallback3D impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IInterval API
     /// </summary>
-    public class R__GlobalInterval : Autodesk.Max.IGlobal.IGlobalInterval, Autodesk.Max.IImplementable
+    public partial class R__GlobalInterval : Autodesk.Max.IGlobal.IGlobalInterval, Autodesk.Max.IImplementable
     {
       /// <summary>
       /// Factory for intervals. The two Create overloads take separate delegate types, because one
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IItemID API
     /// </summary>
-    public class R__GlobalItemID : Autodesk.Max.IGlobal.IGlobalItemID, Autodesk.Max.IImplementable
+    public partial class R__GlobalItemID : Autodesk.Max.IGlobal.IGlobalItemID, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalItemID impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIActionItemOverride API
     /// </summary>
-    public class R__GlobalIActionItemOverride : Autodesk.Max.IGlobal.IGlobalIActionItemOverride, Autodesk.Max.IImplementable
+    public partial class R__GlobalIActionItemOverride : Autodesk.Max.IGlobal.IGlobalIActionItemOverride, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIActionItemOverride impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIActionItemOverrideManager API
     /// </summary>
-    public class R__GlobalIActionItemOverrideManager : Autodesk.Max.IGlobal.IGlobalIActionItemOverrideManager, Autodesk.Max.IImplementable
+    public partial class R__GlobalIActionItemOverrideManager : Autodesk.Max.IGlobal.IGlobalIActionItemOverrideManager, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIActionItemOverrideManager impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIActionManager API
     /// </summary>
-    public class R__GlobalIActionManager : Autodesk.Max.IGlobal.IGlobalIActionManager, Autodesk.Max.IImplementable
+    public partial class R__GlobalIActionManager : Autodesk.Max.IGlobal.IGlobalIActionManager, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIActionManager impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIActionManager10 API
     /// </summary>
-    public class R__GlobalIActionManager10 : Autodesk.Max.IGlobal.IGlobalIActionManager10, Autodesk.Max.IImplementable
+    public partial class R__GlobalIActionManager10 : Autodesk.Max.IGlobal.IGlobalIActionManager10, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIActionManager10 impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIActionOptions API
     /// </summary>
-    public class R__GlobalIActionOptions : Autodesk.Max.IGlobal.IGlobalIActionOptions, Autodesk.Max.IImplementable
+    public partial class R__GlobalIActionOptions : Autodesk.Max.IGlobal.IGlobalIActionOptions, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIActionOptions impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAdjustMultipleTangents API
     /// </summary>
-    public class R__GlobalIAdjustMultipleTangents : Autodesk.Max.IGlobal.IGlobalIAdjustMultipleTangents, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAdjustMultipleTangents : Autodesk.Max.IGlobal.IGlobalIAdjustMultipleTangents, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAdjustMultipleTangents impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAdjustTangents API
     /// </summary>
-    public class R__GlobalIAdjustTangents : Autodesk.Max.IGlobal.IGlobalIAdjustTangents, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAdjustTangents : Autodesk.Max.IGlobal.IGlobalIAdjustTangents, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAdjustTangents impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAnalyzer API
     /// </summary>
-    public class R__GlobalIAnalyzer : Autodesk.Max.IGlobal.IGlobalIAnalyzer, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAnalyzer : Autodesk.Max.IGlobal.IGlobalIAnalyzer, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAnalyzer impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAnimLayerControlManager API
     /// </summary>
-    public class R__GlobalIAnimLayerControlManager : Autodesk.Max.IGlobal.IGlobalIAnimLayerControlManager, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAnimLayerControlManager : Autodesk.Max.IGlobal.IGlobalIAnimLayerControlManager, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAnimLayerControlManager impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -762,7 +762,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAnimTrack API
     /// </summary>
-    public class R__GlobalIAnimTrack : Autodesk.Max.IGlobal.IGlobalIAnimTrack, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAnimTrack : Autodesk.Max.IGlobal.IGlobalIAnimTrack, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAnimTrack impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -827,7 +827,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAreaShadowType API
     /// </summary>
-    public class R__GlobalIAreaShadowType : Autodesk.Max.IGlobal.IGlobalIAreaShadowType, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAreaShadowType : Autodesk.Max.IGlobal.IGlobalIAreaShadowType, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAreaShadowType impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -868,7 +868,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAssembly API
     /// </summary>
-    public class R__GlobalIAssembly : Autodesk.Max.IGlobal.IGlobalIAssembly, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAssembly : Autodesk.Max.IGlobal.IGlobalIAssembly, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAssembly impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -909,7 +909,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAssemblyMgr API
     /// </summary>
-    public class R__GlobalIAssemblyMgr : Autodesk.Max.IGlobal.IGlobalIAssemblyMgr, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAssemblyMgr : Autodesk.Max.IGlobal.IGlobalIAssemblyMgr, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAssemblyMgr impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
@@ -950,7 +950,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wrapping client-side callback functions and delegates for IIAssetAccessor API
     /// </summary>
-    public class R__GlobalIAssetAccessor : Autodesk.Max.IGlobal.IGlobalIAssetAccessor, Autodesk.Max.IImplementable
+    public partial class R__GlobalIAssetAccessor : Autodesk.Max.IGlobal.IGlobalIAssetAccessor, Autodesk.Max.IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIAssetAccessor impl;
       private System.ComponentModel.ISynchronizeInvoke sync;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the global arrow helper. It has only the invoker plumbing and no arrow calls.
     /// </summary>
-    public class R__GlobalIPFArrow : IGlobal.IGlobalIPFArrow, IImplementable
+    public partial class R__GlobalIPFArrow : IGlobal.IGlobalIPFArrow, IImplementable
     {
       private IGlobal.IGlobalIPFArrow impl;
       private ISynchronizeInvoke sync;

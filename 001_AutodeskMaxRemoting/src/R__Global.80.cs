@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps an atmospheric-container factory and passes calls through, exposing the owning
         /// thread's ISynchronizeInvoke so callers can marshal their own work onto it.
         /// </summary>
-        public class R__GlobalIAtmosphericContainer : IGlobal.IGlobalIAtmosphericContainer, IImplementable
+        public partial class R__GlobalIAtmosphericContainer : IGlobal.IGlobalIAtmosphericContainer, IImplementable
         {
             private IGlobal.IGlobalIAtmosphericContainer impl;
             private ISynchronizeInvoke sync;
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps this factory with passthrough of the owning thread's synchronisation only; it
         /// exposes no factory members of its own.
         /// </summary>
-        public class R__GlobalIAutoEParamDlg : IGlobal.IGlobalIAutoEParamDlg, IImplementable
+        public partial class R__GlobalIAutoEParamDlg : IGlobal.IGlobalIAutoEParamDlg, IImplementable
         {
             private IGlobal.IGlobalIAutoEParamDlg impl;
             private ISynchronizeInvoke sync;
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIAutoMParamDlg : IGlobal.IGlobalIAutoMParamDlg, IImplementable
+        public partial class R__GlobalIAutoMParamDlg : IGlobal.IGlobalIAutoMParamDlg, IImplementable
         {
             private IGlobal.IGlobalIAutoMParamDlg impl;
             private ISynchronizeInvoke sync;
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIAutoRendererParamDlg : IGlobal.IGlobalIAutoRendererParamDlg, IImplementable
+        public partial class R__GlobalIAutoRendererParamDlg : IGlobal.IGlobalIAutoRendererParamDlg, IImplementable
         {
             private IGlobal.IGlobalIAutoRendererParamDlg impl;
             private ISynchronizeInvoke sync;
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIAutoTangentMan : IGlobal.IGlobalIAutoTangentMan, IImplementable
+        public partial class R__GlobalIAutoTangentMan : IGlobal.IGlobalIAutoTangentMan, IImplementable
         {
             private IGlobal.IGlobalIAutoTangentMan impl;
             private ISynchronizeInvoke sync;
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIADTCategory : IGlobal.IGlobalIADTCategory, IImplementable
+        public partial class R__GlobalIADTCategory : IGlobal.IGlobalIADTCategory, IImplementable
         {
             private IGlobal.IGlobalIADTCategory impl;
             private ISynchronizeInvoke sync;
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the ADT object manager factory; the manager it returns is itself wrapped so it
         /// stays usable from any thread.
         /// </summary>
-        public class R__GlobalIADTObjMgr : IGlobal.IGlobalIADTObjMgr, IImplementable
+        public partial class R__GlobalIADTObjMgr : IGlobal.IGlobalIADTObjMgr, IImplementable
         {
             private IGlobal.IGlobalIADTObjMgr impl;
             private ISynchronizeInvoke sync;
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIADTStyle : IGlobal.IGlobalIADTStyle, IImplementable
+        public partial class R__GlobalIADTStyle : IGlobal.IGlobalIADTStyle, IImplementable
         {
             private IGlobal.IGlobalIADTStyle impl;
             private ISynchronizeInvoke sync;
@@ -498,7 +498,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIATSClientAccess : IGlobal.IGlobalIATSClientAccess, IImplementable
+        public partial class R__GlobalIATSClientAccess : IGlobal.IGlobalIATSClientAccess, IImplementable
         {
             private IGlobal.IGlobalIATSClientAccess impl;
             private ISynchronizeInvoke sync;
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIATSCustomDeps : IGlobal.IGlobalIATSCustomDeps, IImplementable
+        public partial class R__GlobalIATSCustomDeps : IGlobal.IGlobalIATSCustomDeps, IImplementable
         {
             private IGlobal.IGlobalIATSCustomDeps impl;
             private ISynchronizeInvoke sync;
@@ -594,7 +594,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIATSMax : IGlobal.IGlobalIATSMax, IImplementable
+        public partial class R__GlobalIATSMax : IGlobal.IGlobalIATSMax, IImplementable
         {
             private IGlobal.IGlobalIATSMax impl;
             private ISynchronizeInvoke sync;
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIATSNotifyCallback : IGlobal.IGlobalIATSNotifyCallback, IImplementable
+        public partial class R__GlobalIATSNotifyCallback : IGlobal.IGlobalIATSNotifyCallback, IImplementable
         {
             private IGlobal.IGlobalIATSNotifyCallback impl;
             private ISynchronizeInvoke sync;
@@ -690,7 +690,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIATSProvider : IGlobal.IGlobalIATSProvider, IImplementable
+        public partial class R__GlobalIATSProvider : IGlobal.IGlobalIATSProvider, IImplementable
         {
             private IGlobal.IGlobalIATSProvider impl;
             private ISynchronizeInvoke sync;
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wraps this factory and hands out its Options2 factory wrapped with the same sync.
         /// </summary>
-        public class R__GlobalIAssignVertexColors_R7 : IGlobal.IGlobalIAssignVertexColors_R7, IImplementable
+        public partial class R__GlobalIAssignVertexColors_R7 : IGlobal.IGlobalIAssignVertexColors_R7, IImplementable
         {
 
             // Constructor
@@ -879,7 +879,7 @@ namespace Autodesk.Max.Remoting
             /// Wraps the Options2 factory; Create returns options objects bound to the same owning
             /// thread.
             /// </summary>
-            public class R__GlobalOptions2 : IGlobal.IGlobalIAssignVertexColors_R7.IGlobalOptions2, IImplementable
+            public partial class R__GlobalOptions2 : IGlobal.IGlobalIAssignVertexColors_R7.IGlobalOptions2, IImplementable
             {
 
                 // Constructor
@@ -967,7 +967,7 @@ namespace Autodesk.Max.Remoting
             }
             #endregion // Options2
         }
-        public class R__GlobalIAttachCtrl : IGlobal.IGlobalIAttachCtrl, IImplementable
+        public partial class R__GlobalIAttachCtrl : IGlobal.IGlobalIAttachCtrl, IImplementable
         {
             private IGlobal.IGlobalIAttachCtrl impl;
             private ISynchronizeInvoke sync;
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max.Remoting
 
             #endregion // ISynchronizeInvoke Support
         }
-        public class R__GlobalIAutodesk360 : IGlobal.IGlobalIAutodesk360, IImplementable
+        public partial class R__GlobalIAutodesk360 : IGlobal.IGlobalIAutodesk360, IImplementable
         {
             private IGlobal.IGlobalIAutodesk360 impl;
             private ISynchronizeInvoke sync;

@@ -35,7 +35,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Each wrapper pairs one inner factory with the synchronizer for the thread that owns it.
 	/// Every public call either runs inline or is marshalled through that synchronizer.
 	/// </summary>
-	public class R__GlobalIBipedHorzKey : Autodesk.Max.IGlobal.IGlobalIBipedHorzKey, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipedHorzKey : Autodesk.Max.IGlobal.IGlobalIBipedHorzKey, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipedHorzKey impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -149,7 +149,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBipedKey : Autodesk.Max.IGlobal.IGlobalIBipedKey, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipedKey : Autodesk.Max.IGlobal.IGlobalIBipedKey, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipedKey impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -223,7 +223,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBipedPropKey : Autodesk.Max.IGlobal.IGlobalIBipedPropKey, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipedPropKey : Autodesk.Max.IGlobal.IGlobalIBipedPropKey, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipedPropKey impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -293,7 +293,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBipedTurnKey : Autodesk.Max.IGlobal.IGlobalIBipedTurnKey, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipedTurnKey : Autodesk.Max.IGlobal.IGlobalIBipedTurnKey, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipedTurnKey impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -362,7 +362,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBipedVertKey : Autodesk.Max.IGlobal.IGlobalIBipedVertKey, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipedVertKey : Autodesk.Max.IGlobal.IGlobalIBipedVertKey, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipedVertKey impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -436,7 +436,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// This wrapper has only the marshalling plumbing and declares no factory methods of its own,
 	/// so it forwards nothing beyond Implementation and the synchronizer calls.
 	/// </summary>
-	public class R__GlobalIBipFootStep : Autodesk.Max.IGlobal.IGlobalIBipFootStep, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipFootStep : Autodesk.Max.IGlobal.IGlobalIBipFootStep, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipFootStep impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -496,7 +496,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Plumbing only. Implementation and the Invoke family are the only members that reach the
 	/// inner object or the synchronizer.
 	/// </summary>
-	public class R__GlobalIBipMaster : Autodesk.Max.IGlobal.IGlobalIBipMaster, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipMaster : Autodesk.Max.IGlobal.IGlobalIBipMaster, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipMaster impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -555,7 +555,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// <summary>
 	/// Plumbing only, the same shape as the other biped master wrappers that declare no methods.
 	/// </summary>
-	public class R__GlobalIBipMaster10 : Autodesk.Max.IGlobal.IGlobalIBipMaster10, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipMaster10 : Autodesk.Max.IGlobal.IGlobalIBipMaster10, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipMaster10 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -615,7 +615,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Unlike the plumbing-only wrappers, this one exposes GetBipMaster11Interface, which takes an
 	/// argument that must be unwrapped before the inner call.
 	/// </summary>
-	public class R__GlobalIBipMaster11 : Autodesk.Max.IGlobal.IGlobalIBipMaster11, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipMaster11 : Autodesk.Max.IGlobal.IGlobalIBipMaster11, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipMaster11 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -704,7 +704,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// <summary>
 	/// Same shape as the version 11 wrapper, returning a version 12 interface.
 	/// </summary>
-	public class R__GlobalIBipMaster12 : Autodesk.Max.IGlobal.IGlobalIBipMaster12, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipMaster12 : Autodesk.Max.IGlobal.IGlobalIBipMaster12, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipMaster12 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -784,7 +784,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// Plumbing only. It has no factory methods, so nothing is marshalled apart from direct Invoke
 	/// calls.
 	/// </summary>
-	public class R__GlobalIBipMaster8 : Autodesk.Max.IGlobal.IGlobalIBipMaster8, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipMaster8 : Autodesk.Max.IGlobal.IGlobalIBipMaster8, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipMaster8 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -843,7 +843,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// <summary>
 	/// Plumbing only, like the version 8 wrapper.
 	/// </summary>
-	public class R__GlobalIBipMaster9 : Autodesk.Max.IGlobal.IGlobalIBipMaster9, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBipMaster9 : Autodesk.Max.IGlobal.IGlobalIBipMaster9, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBipMaster9 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -903,7 +903,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// The bitmap reader and writer wrappers that follow declare no methods of their own. Any calls
 	/// made through them go directly to the synchronizer members.
 	/// </summary>
-	public class R__GlobalIBitmapIO_Bmp : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Bmp, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapIO_Bmp : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Bmp, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapIO_Bmp impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -959,7 +959,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBitmapIO_Jpeg : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Jpeg, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapIO_Jpeg : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Jpeg, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapIO_Jpeg impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1015,7 +1015,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBitmapIO_Png : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Png, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapIO_Png : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Png, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapIO_Png impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1071,7 +1071,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBitmapIO_Rgb : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Rgb, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapIO_Rgb : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Rgb, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapIO_Rgb impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1127,7 +1127,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBitmapIO_RLA : Autodesk.Max.IGlobal.IGlobalIBitmapIO_RLA, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapIO_RLA : Autodesk.Max.IGlobal.IGlobalIBitmapIO_RLA, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapIO_RLA impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1183,7 +1183,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 }
 public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 {
-	public class R__GlobalIBitmapIO_Tga : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Tga, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapIO_Tga : Autodesk.Max.IGlobal.IGlobalIBitmapIO_Tga, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapIO_Tga impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1242,7 +1242,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 	/// <summary>
 	/// Plumbing only. Paging calls are not forwarded by any member shown here.
 	/// </summary>
-	public class R__GlobalIBitmapPager : Autodesk.Max.IGlobal.IGlobalIBitmapPager, Autodesk.Max.IImplementable
+	public partial class R__GlobalIBitmapPager : Autodesk.Max.IGlobal.IGlobalIBitmapPager, Autodesk.Max.IImplementable
 	{
 		private Autodesk.Max.IGlobal.IGlobalIBitmapPager impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
 		/// ISynchronizeInvoke members only forward to that synchronizer, so a wrapper can itself be
 		/// used as a synchronizer for further wrappers.
 		/// </summary>
-		public class R__GlobalIBlobMesh: IGlobal.IGlobalIBlobMesh, IImplementable
+		public partial class R__GlobalIBlobMesh: IGlobal.IGlobalIBlobMesh, IImplementable
 {
 			private IGlobal.IGlobalIBlobMesh impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting {
 
 		}
  
-		public class R__GlobalIBlockMgr: IGlobal.IGlobalIBlockMgr, IImplementable
+		public partial class R__GlobalIBlockMgr: IGlobal.IGlobalIBlockMgr, IImplementable
 {
 			private IGlobal.IGlobalIBlockMgr impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -186,7 +186,7 @@ get {
 			}
 		}
  
-		public class R__GlobalIBlockRefComponent: IGlobal.IGlobalIBlockRefComponent, IImplementable
+		public partial class R__GlobalIBlockRefComponent: IGlobal.IGlobalIBlockRefComponent, IImplementable
 {
 			private IGlobal.IGlobalIBlockRefComponent impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -230,7 +230,7 @@ get {
 
 		}
  
-		public class R__GlobalIBoolCntrl: IGlobal.IGlobalIBoolCntrl, IImplementable
+		public partial class R__GlobalIBoolCntrl: IGlobal.IGlobalIBoolCntrl, IImplementable
 {
 			private IGlobal.IGlobalIBoolCntrl impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -283,7 +283,7 @@ get {
 			}
 		}
  
-		public class R__GlobalIBoolFloatKey: IGlobal.IGlobalIBoolFloatKey, IImplementable
+		public partial class R__GlobalIBoolFloatKey: IGlobal.IGlobalIBoolFloatKey, IImplementable
 {
 			private IGlobal.IGlobalIBoolFloatKey impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -356,7 +356,7 @@ get {
 			}
 		}
  
-		public class R__GlobalIBoolObject: IGlobal.IGlobalIBoolObject, IImplementable
+		public partial class R__GlobalIBoolObject: IGlobal.IGlobalIBoolObject, IImplementable
 {
 			private IGlobal.IGlobalIBoolObject impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -409,7 +409,7 @@ get {
 			}
 		}
  
-		public class R__GlobalIBrowser: IGlobal.IGlobalIBrowser, IImplementable
+		public partial class R__GlobalIBrowser: IGlobal.IGlobalIBrowser, IImplementable
 {
 			private IGlobal.IGlobalIBrowser impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -453,7 +453,7 @@ get {
 
 		}
  
-		public class R__GlobalIBrowserMgr: IGlobal.IGlobalIBrowserMgr, IImplementable
+		public partial class R__GlobalIBrowserMgr: IGlobal.IGlobalIBrowserMgr, IImplementable
 {
 			private IGlobal.IGlobalIBrowserMgr impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -497,7 +497,7 @@ get {
 
 		}
  
-		public class R__GlobalIBrushPreset: IGlobal.IGlobalIBrushPreset, IImplementable
+		public partial class R__GlobalIBrushPreset: IGlobal.IGlobalIBrushPreset, IImplementable
 {
 			private IGlobal.IGlobalIBrushPreset impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -541,7 +541,7 @@ get {
 
 		}
  
-		public class R__GlobalIBrushPresetContext: IGlobal.IGlobalIBrushPresetContext, IImplementable
+		public partial class R__GlobalIBrushPresetContext: IGlobal.IGlobalIBrushPresetContext, IImplementable
 {
 			private IGlobal.IGlobalIBrushPresetContext impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -585,7 +585,7 @@ get {
 
 		}
  
-		public class R__GlobalIBrushPresetMgr: IGlobal.IGlobalIBrushPresetMgr, IImplementable
+		public partial class R__GlobalIBrushPresetMgr: IGlobal.IGlobalIBrushPresetMgr, IImplementable
 {
 			private IGlobal.IGlobalIBrushPresetMgr impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -629,7 +629,7 @@ get {
 
 		}
  
-		public class R__GlobalIBrushPresetParams: IGlobal.IGlobalIBrushPresetParams, IImplementable
+		public partial class R__GlobalIBrushPresetParams: IGlobal.IGlobalIBrushPresetParams, IImplementable
 {
 			private IGlobal.IGlobalIBrushPresetParams impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -673,7 +673,7 @@ get {
 
 		}
  
-		public class R__GlobalIBufferable: IGlobal.IGlobalIBufferable, IImplementable
+		public partial class R__GlobalIBufferable: IGlobal.IGlobalIBufferable, IImplementable
 {
 			private IGlobal.IGlobalIBufferable impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -717,7 +717,7 @@ get {
 
 		}
  
-		public class R__GlobalICatRegistry: IGlobal.IGlobalICatRegistry, IImplementable
+		public partial class R__GlobalICatRegistry: IGlobal.IGlobalICatRegistry, IImplementable
 {
 			private IGlobal.IGlobalICatRegistry impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -761,7 +761,7 @@ get {
 
 		}
  
-		public class R__GlobalIChannelContainer: IGlobal.IGlobalIChannelContainer, IImplementable
+		public partial class R__GlobalIChannelContainer: IGlobal.IGlobalIChannelContainer, IImplementable
 {
 			private IGlobal.IGlobalIChannelContainer impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -805,7 +805,7 @@ get {
 
 		}
  
-		public class R__GlobalIChkMtlAPI: IGlobal.IGlobalIChkMtlAPI, IImplementable
+		public partial class R__GlobalIChkMtlAPI: IGlobal.IGlobalIChkMtlAPI, IImplementable
 {
 			private IGlobal.IGlobalIChkMtlAPI impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -878,7 +878,7 @@ get {
 			}
 		}
  
-		public class R__GlobalICollision: IGlobal.IGlobalICollision, IImplementable
+		public partial class R__GlobalICollision: IGlobal.IGlobalICollision, IImplementable
 {
 			private IGlobal.IGlobalICollision impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -931,7 +931,7 @@ get {
 			}
 		}
  
-		public class R__GlobalIColorCorrectionMgr: IGlobal.IGlobalIColorCorrectionMgr, IImplementable
+		public partial class R__GlobalIColorCorrectionMgr: IGlobal.IGlobalIColorCorrectionMgr, IImplementable
 {
 			private IGlobal.IGlobalIColorCorrectionMgr impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -975,7 +975,7 @@ get {
 
 		}
  
-		public class R__GlobalIColorManager: IGlobal.IGlobalIColorManager, IImplementable
+		public partial class R__GlobalIColorManager: IGlobal.IGlobalIColorManager, IImplementable
 {
 			private IGlobal.IGlobalIColorManager impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1019,7 +1019,7 @@ get {
 
 		}
  
-		public class R__GlobalIColorSwatch: IGlobal.IGlobalIColorSwatch, IImplementable
+		public partial class R__GlobalIColorSwatch: IGlobal.IGlobalIColorSwatch, IImplementable
 {
 			private IGlobal.IGlobalIColorSwatch impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;

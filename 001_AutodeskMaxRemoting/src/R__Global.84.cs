@@ -21,7 +21,7 @@ public partial class R__GlobalIColorSwatchDestructorPolicy : Autodesk.Max.IGloba
   }
 }
 
-public class R__GlobalIColorSwatchRenamer : Autodesk.Max.IGlobal.IGlobalIColorSwatchRenamer, Autodesk.Max.IImplementable
+public partial class R__GlobalIColorSwatchRenamer : Autodesk.Max.IGlobal.IGlobalIColorSwatchRenamer, Autodesk.Max.IImplementable
 {
   private delegate Autodesk.Max.IIColorSwatchRenamer CreateHandler();
   Autodesk.Max.IGlobal.IGlobalIColorSwatchRenamer impl;
@@ -86,7 +86,7 @@ public class R__GlobalIColorSwatchRenamer : Autodesk.Max.IGlobal.IGlobalIColorSw
   }
 }
 
-public class R__GlobalICommandPanel : Autodesk.Max.IGlobal.IGlobalICommandPanel, Autodesk.Max.IImplementable
+public partial class R__GlobalICommandPanel : Autodesk.Max.IGlobal.IGlobalICommandPanel, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICommandPanel impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -118,7 +118,7 @@ public class R__GlobalICommandPanel : Autodesk.Max.IGlobal.IGlobalICommandPanel,
 /// <summary>
 /// This class adds no calls of its own beyond the shared invoker members.
 /// </summary>
-public class R__GlobalIContainerManager : Autodesk.Max.IGlobal.IGlobalIContainerManager, Autodesk.Max.IImplementable
+public partial class R__GlobalIContainerManager : Autodesk.Max.IGlobal.IGlobalIContainerManager, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalIContainerManager impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -147,7 +147,7 @@ public class R__GlobalIContainerManager : Autodesk.Max.IGlobal.IGlobalIContainer
 /// This class resolves the container interface for an animatable. It unwraps the argument on the
 /// way in and wraps the result on the way out.
 /// </summary>
-public class R__GlobalIContainerObject : Autodesk.Max.IGlobal.IGlobalIContainerObject, Autodesk.Max.IImplementable
+public partial class R__GlobalIContainerObject : Autodesk.Max.IGlobal.IGlobalIContainerObject, Autodesk.Max.IImplementable
 {
   private delegate Autodesk.Max.IIContainerObject GetInterfaceHandler(Autodesk.Max.IAnimatable anim);
   Autodesk.Max.IGlobal.IGlobalIContainerObject impl;
@@ -200,7 +200,7 @@ public class R__GlobalIContainerObject : Autodesk.Max.IGlobal.IGlobalIContainerO
 /// This is the same lookup as the container object wrapper, for the version-13 interface. The
 /// name's underscore suffix follows the host interface as it stands.
 /// </summary>
-public class R__GlobalIContainerObject13 : Autodesk.Max.IGlobal.IGlobalIContainerObject13, Autodesk.Max.IImplementable
+public partial class R__GlobalIContainerObject13 : Autodesk.Max.IGlobal.IGlobalIContainerObject13, Autodesk.Max.IImplementable
 {
   private delegate Autodesk.Max.IIContainerObject13 GetInterface_Handler(Autodesk.Max.IAnimatable anim);
   Autodesk.Max.IGlobal.IGlobalIContainerObject13 impl;
@@ -245,7 +245,7 @@ public class R__GlobalIContainerObject13 : Autodesk.Max.IGlobal.IGlobalIContaine
 /// This is the same lookup for the version-16 interface. It uses a double underscore name and a
 /// separate delegate type.
 /// </summary>
-public class R__GlobalIContainerObject16 : Autodesk.Max.IGlobal.IGlobalIContainerObject16, Autodesk.Max.IImplementable
+public partial class R__GlobalIContainerObject16 : Autodesk.Max.IGlobal.IGlobalIContainerObject16, Autodesk.Max.IImplementable
 {
   private delegate Autodesk.Max.IIContainerObject16 GetInterface__Handler(Autodesk.Max.IAnimatable anim);
   Autodesk.Max.IGlobal.IGlobalIContainerObject16 impl;
@@ -285,7 +285,7 @@ public class R__GlobalIContainerObject16 : Autodesk.Max.IGlobal.IGlobalIContaine
   }
 }
 
-public class R__GlobalIContainerPreferences : Autodesk.Max.IGlobal.IGlobalIContainerPreferences, Autodesk.Max.IImplementable
+public partial class R__GlobalIContainerPreferences : Autodesk.Max.IGlobal.IGlobalIContainerPreferences, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalIContainerPreferences impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -310,7 +310,7 @@ public class R__GlobalIContainerPreferences : Autodesk.Max.IGlobal.IGlobalIConta
   public bool InvokeRequired { get => sync.InvokeRequired; }
 }
 
-public class R__GlobalIContainerUpdateReplacedNode : Autodesk.Max.IGlobal.IGlobalIContainerUpdateReplacedNode, Autodesk.Max.IImplementable
+public partial class R__GlobalIContainerUpdateReplacedNode : Autodesk.Max.IGlobal.IGlobalIContainerUpdateReplacedNode, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalIContainerUpdateReplacedNode impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -335,7 +335,7 @@ public class R__GlobalIContainerUpdateReplacedNode : Autodesk.Max.IGlobal.IGloba
   public bool InvokeRequired { get => sync.InvokeRequired; }
 }
 
-public class R__GlobalICopyCollection : Autodesk.Max.IGlobal.IGlobalICopyCollection, Autodesk.Max.IImplementable
+public partial class R__GlobalICopyCollection : Autodesk.Max.IGlobal.IGlobalICopyCollection, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICopyCollection impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -363,7 +363,7 @@ public class R__GlobalICopyCollection : Autodesk.Max.IGlobal.IGlobalICopyCollect
 /// <summary>
 /// Unlike the lookup wrappers, the only member here forwards directly without marshalling.
 /// </summary>
-public class R__GlobalICurve : Autodesk.Max.IGlobal.IGlobalICurve, Autodesk.Max.IImplementable
+public partial class R__GlobalICurve : Autodesk.Max.IGlobal.IGlobalICurve, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICurve impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -397,7 +397,7 @@ public class R__GlobalICurve : Autodesk.Max.IGlobal.IGlobalICurve, Autodesk.Max.
   }
 }
 
-public class R__GlobalICurveCtl : Autodesk.Max.IGlobal.IGlobalICurveCtl, Autodesk.Max.IImplementable
+public partial class R__GlobalICurveCtl : Autodesk.Max.IGlobal.IGlobalICurveCtl, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICurveCtl impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -431,7 +431,7 @@ public class R__GlobalICurveCtl : Autodesk.Max.IGlobal.IGlobalICurveCtl, Autodes
   }
 }
 
-public class R__GlobalICustomControl : Autodesk.Max.IGlobal.IGlobalICustomControl, Autodesk.Max.IImplementable
+public partial class R__GlobalICustomControl : Autodesk.Max.IGlobal.IGlobalICustomControl, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICustomControl impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -456,7 +456,7 @@ public class R__GlobalICustomControl : Autodesk.Max.IGlobal.IGlobalICustomContro
   public bool InvokeRequired { get => sync.InvokeRequired; }
 }
 
-public class R__GlobalICustomControlsOptions : Autodesk.Max.IGlobal.IGlobalICustomControlsOptions, Autodesk.Max.IImplementable
+public partial class R__GlobalICustomControlsOptions : Autodesk.Max.IGlobal.IGlobalICustomControlsOptions, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICustomControlsOptions impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -481,7 +481,7 @@ public class R__GlobalICustomControlsOptions : Autodesk.Max.IGlobal.IGlobalICust
   public bool InvokeRequired { get => sync.InvokeRequired; }
 }
 
-public class R__GlobalICustomRenderPresets : Autodesk.Max.IGlobal.IGlobalICustomRenderPresets, Autodesk.Max.IImplementable
+public partial class R__GlobalICustomRenderPresets : Autodesk.Max.IGlobal.IGlobalICustomRenderPresets, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICustomRenderPresets impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -509,7 +509,7 @@ public class R__GlobalICustomRenderPresets : Autodesk.Max.IGlobal.IGlobalICustom
 /// <summary>
 /// This exposes the host's collapse manager as a property. Reading it goes through the invoker.
 /// </summary>
-public class R__GlobalICustAttribCollapseManager : Autodesk.Max.IGlobal.IGlobalICustAttribCollapseManager, Autodesk.Max.IImplementable
+public partial class R__GlobalICustAttribCollapseManager : Autodesk.Max.IGlobal.IGlobalICustAttribCollapseManager, Autodesk.Max.IImplementable
 {
   private delegate Autodesk.Max.IICustAttribCollapseManager ICustAttribCollapseManagerHandler();
   Autodesk.Max.IGlobal.IGlobalICustAttribCollapseManager impl;
@@ -555,7 +555,7 @@ public class R__GlobalICustAttribCollapseManager : Autodesk.Max.IGlobal.IGlobalI
   }
 }
 
-public class R__GlobalICustAttribContainer : Autodesk.Max.IGlobal.IGlobalICustAttribContainer, Autodesk.Max.IImplementable
+public partial class R__GlobalICustAttribContainer : Autodesk.Max.IGlobal.IGlobalICustAttribContainer, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICustAttribContainer impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -580,7 +580,7 @@ public class R__GlobalICustAttribContainer : Autodesk.Max.IGlobal.IGlobalICustAt
   public bool InvokeRequired { get => sync.InvokeRequired; }
 }
 
-public class R__GlobalICustButton : Autodesk.Max.IGlobal.IGlobalICustButton, Autodesk.Max.IImplementable
+public partial class R__GlobalICustButton : Autodesk.Max.IGlobal.IGlobalICustButton, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICustButton impl;
   System.ComponentModel.ISynchronizeInvoke sync;
@@ -609,7 +609,7 @@ public class R__GlobalICustButton : Autodesk.Max.IGlobal.IGlobalICustButton, Aut
 /// This wraps the create and delete calls for buttons. Both marshal to the kernel thread when
 /// needed, and delete unwraps its argument.
 /// </summary>
-public class R__GlobalICustButtonDestructorPolicy : Autodesk.Max.IGlobal.IGlobalICustButtonDestructorPolicy, Autodesk.Max.IImplementable
+public partial class R__GlobalICustButtonDestructorPolicy : Autodesk.Max.IGlobal.IGlobalICustButtonDestructorPolicy, Autodesk.Max.IImplementable
 {
   private delegate Autodesk.Max.IICustButtonDestructorPolicy CreateHandler();
   Autodesk.Max.IGlobal.IGlobalICustButtonDestructorPolicy impl;
@@ -674,7 +674,7 @@ public class R__GlobalICustButtonDestructorPolicy : Autodesk.Max.IGlobal.IGlobal
   }
 }
 
-public class R__GlobalICustEdit : Autodesk.Max.IGlobal.IGlobalICustEdit, Autodesk.Max.IImplementable
+public partial class R__GlobalICustEdit : Autodesk.Max.IGlobal.IGlobalICustEdit, Autodesk.Max.IImplementable
 {
   Autodesk.Max.IGlobal.IGlobalICustEdit impl;
   System.ComponentModel.ISynchronizeInvoke sync;

@@ -2,13 +2,13 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
-	public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.Remoting.IImplementable
+	public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
 	{
 		#region IGlobal.IGlobalIDaylightControlledLightSystem
-		public partial class R__GlobalIDaylightControlledLightSystem : Autodesk.Max.IGlobal.IGlobalIDaylightControlledLightSystem, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDaylightControlledLightSystem : Autodesk.Max.IGlobal.IGlobalIDaylightControlledLightSystem, Autodesk.Max.IImplementable
 		{
 			#region IGlobal.IGlobalIDaylightControlledLightSystem.IGlobalDaylightSimulationParams
-			public partial class R__GlobalDaylightSimulationParams : Autodesk.Max.IGlobal.IGlobalIDaylightControlledLightSystem.IGlobalDaylightSimulationParams, Autodesk.Max.Remoting.IImplementable
+			public partial class R__GlobalDaylightSimulationParams : Autodesk.Max.IGlobal.IGlobalIDaylightControlledLightSystem.IGlobalDaylightSimulationParams, Autodesk.Max.IImplementable
 			{
 				#region Create
 				/// <summary>
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// Holds the implementation and the synchronizer. Every member reaches the implementation
 		/// either directly or through the synchronizer.
 		/// </summary>
-		public class R__GlobalIDaylightSystem : Autodesk.Max.IGlobal.IGlobalIDaylightSystem, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDaylightSystem : Autodesk.Max.IGlobal.IGlobalIDaylightSystem, Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// Fixed at construction. The wrapper never swaps its target.
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 		/// Has the same shape as the other wrappers. The members of the wrapped interface are
 		/// passed through unchanged.
 		/// </summary>
-		public class R__GlobalIDaylightSystem2 : Autodesk.Max.IGlobal.IGlobalIDaylightSystem2, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDaylightSystem2 : Autodesk.Max.IGlobal.IGlobalIDaylightSystem2, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDaylightSystem2 impl;
 
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps IGlobalIDaylightSystem3 with the shared synchronizer.
 		/// </summary>
-		public class R__GlobalIDaylightSystem3 : Autodesk.Max.IGlobal.IGlobalIDaylightSystem3, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDaylightSystem3 : Autodesk.Max.IGlobal.IGlobalIDaylightSystem3, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDaylightSystem3 impl;
 
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the daylight system factory. Its Instance getter hands out a new wrapper on each
 		/// read.
 		/// </summary>
-		public class R__GlobalIDaylightSystemFactory : Autodesk.Max.IGlobal.IGlobalIDaylightSystemFactory, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDaylightSystemFactory : Autodesk.Max.IGlobal.IGlobalIDaylightSystemFactory, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDaylightSystemFactory impl;
 
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps IGlobalIDaylightSystemFactory2 with the shared synchronizer.
 		/// </summary>
-		public class R__GlobalIDaylightSystemFactory2 : Autodesk.Max.IGlobal.IGlobalIDaylightSystemFactory2, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDaylightSystemFactory2 : Autodesk.Max.IGlobal.IGlobalIDaylightSystemFactory2, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDaylightSystemFactory2 impl;
 
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the IDelegate factory. Created delegates are wrapped with this object's
 		/// synchronizer.
 		/// </summary>
-		public class R__GlobalIDelegate : Autodesk.Max.IGlobal.IGlobalIDelegate, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDelegate : Autodesk.Max.IGlobal.IGlobalIDelegate, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDelegate impl;
 
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Holds the derived-object global. Its one member calls Impl without marshalling.
 		/// </summary>
-		public class R__GlobalIDerivedObject : Autodesk.Max.IGlobal.IGlobalIDerivedObject, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDerivedObject : Autodesk.Max.IGlobal.IGlobalIDerivedObject, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDerivedObject impl;
 
@@ -432,7 +432,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the dialog monitor global with the shared synchronizer.
 		/// </summary>
-		public class R__GlobalIDialogMonitor : Autodesk.Max.IGlobal.IGlobalIDialogMonitor, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDialogMonitor : Autodesk.Max.IGlobal.IGlobalIDialogMonitor, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDialogMonitor impl;
 
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the dialog monitor notification global.
 		/// </summary>
-		public class R__GlobalIDialogMonitorNotification : Autodesk.Max.IGlobal.IGlobalIDialogMonitorNotification, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDialogMonitorNotification : Autodesk.Max.IGlobal.IGlobalIDialogMonitorNotification, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDialogMonitorNotification impl;
 
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the drag-and-drop manager global.
 		/// </summary>
-		public class R__GlobalIDragAndDropMgr : Autodesk.Max.IGlobal.IGlobalIDragAndDropMgr, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDragAndDropMgr : Autodesk.Max.IGlobal.IGlobalIDragAndDropMgr, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDragAndDropMgr impl;
 
@@ -567,7 +567,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the drop-package clip format global.
 		/// </summary>
-		public class R__GlobalIDropPackageClipFmt : Autodesk.Max.IGlobal.IGlobalIDropPackageClipFmt, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDropPackageClipFmt : Autodesk.Max.IGlobal.IGlobalIDropPackageClipFmt, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDropPackageClipFmt impl;
 
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the IDxMaterial global.
 		/// </summary>
-		public class R__GlobalIDxMaterial : Autodesk.Max.IGlobal.IGlobalIDxMaterial, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDxMaterial : Autodesk.Max.IGlobal.IGlobalIDxMaterial, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDxMaterial impl;
 
@@ -657,7 +657,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the IDxMaterial2 global.
 		/// </summary>
-		public class R__GlobalIDxMaterial2 : Autodesk.Max.IGlobal.IGlobalIDxMaterial2, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDxMaterial2 : Autodesk.Max.IGlobal.IGlobalIDxMaterial2, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDxMaterial2 impl;
 
@@ -702,7 +702,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the IDxMaterial3 global.
 		/// </summary>
-		public class R__GlobalIDxMaterial3 : Autodesk.Max.IGlobal.IGlobalIDxMaterial3, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDxMaterial3 : Autodesk.Max.IGlobal.IGlobalIDxMaterial3, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDxMaterial3 impl;
 
@@ -748,7 +748,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the scene manager global. Its IDxSceneManager getter marshals and wraps the
 		/// result.
 		/// </summary>
-		public class R__GlobalIDxSceneManager : Autodesk.Max.IGlobal.IGlobalIDxSceneManager, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDxSceneManager : Autodesk.Max.IGlobal.IGlobalIDxSceneManager, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDxSceneManager impl;
 
@@ -821,7 +821,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the scene transform manager global.
 		/// </summary>
-		public class R__GlobalIDxSceneTransformManager : Autodesk.Max.IGlobal.IGlobalIDxSceneTransformManager, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDxSceneTransformManager : Autodesk.Max.IGlobal.IGlobalIDxSceneTransformManager, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDxSceneTransformManager impl;
 
@@ -866,7 +866,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the IDADWindow global.
 		/// </summary>
-		public class R__GlobalIDADWindow : Autodesk.Max.IGlobal.IGlobalIDADWindow, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDADWindow : Autodesk.Max.IGlobal.IGlobalIDADWindow, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDADWindow impl;
 
@@ -912,7 +912,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the destructor policy global. Create wraps its result, and Delete unwraps its
 		/// argument.
 		/// </summary>
-		public class R__GlobalIDADWindowDestructorPolicy : Autodesk.Max.IGlobal.IGlobalIDADWindowDestructorPolicy, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDADWindowDestructorPolicy : Autodesk.Max.IGlobal.IGlobalIDADWindowDestructorPolicy, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDADWindowDestructorPolicy impl;
 
@@ -1016,7 +1016,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the DX9 data bridge global.
 		/// </summary>
-		public class R__GlobalIDX9DataBridge : Autodesk.Max.IGlobal.IGlobalIDX9DataBridge, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDX9DataBridge : Autodesk.Max.IGlobal.IGlobalIDX9DataBridge, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDX9DataBridge impl;
 
@@ -1061,7 +1061,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Wraps the DX9 pixel shader global.
 		/// </summary>
-		public class R__GlobalIDX9PixelShader : Autodesk.Max.IGlobal.IGlobalIDX9PixelShader, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDX9PixelShader : Autodesk.Max.IGlobal.IGlobalIDX9PixelShader, Autodesk.Max.IImplementable
 		{
 			private readonly Autodesk.Max.IGlobal.IGlobalIDX9PixelShader impl;
 
@@ -1103,7 +1103,7 @@ namespace Autodesk.Max.Remoting
 		}
 		#endregion
 		#region IGlobal.IGlobalIDX9VertexShader
-		public partial class R__GlobalIDX9VertexShader : Autodesk.Max.IGlobal.IGlobalIDX9VertexShader, Autodesk.Max.Remoting.IImplementable
+		public partial class R__GlobalIDX9VertexShader : Autodesk.Max.IGlobal.IGlobalIDX9VertexShader, Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// Fixed at construction, like the other wrappers. The synchronization members of this

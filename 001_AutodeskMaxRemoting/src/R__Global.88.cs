@@ -9,104 +9,22 @@ using Autodesk.Max.CommandPanel;
 
 namespace Autodesk.Max.Remoting
 {
-	using INamingSet = Autodesk.Max.INamingSet;
 	using INode = Autodesk.Max.INode;
-	using IHitByNameDlgHandler = Autodesk.Max.IHitByNameDlgHandler;
-	using IInstanceMgr = Autodesk.Max.IInstanceMgr;
-	using IItemCheckBox = Autodesk.Max.IItemCheckBox;
-	using IShape = Autodesk.Max.IShape;
 	using IObject = Autodesk.Max.IObject;
-	using PluginResource = Autodesk.Max.MaxSDK.PluginResource;
 	using IRefTarget = Autodesk.Max.IRefTarget;
-	using MSplineKnot = Autodesk.Max.MSplineKnot;
 	using ISpline3D = Autodesk.Max.ISpline3D;
-	using IPartition = Autodesk.Max.IPartition;
-	using IPolyMesh = Autodesk.Max.IPolyMesh;
-	using IPolyEdit = Autodesk.Max.IPolyEdit;
 	using ISimpleObject = Autodesk.Max.ISimpleObject;
-	using IMeshSelect = Autodesk.Max.IMeshSelect;
-	using IPolygonsObject = Autodesk.Max.IPolygonsObject;
-	using IRenderedSurfaceData = Autodesk.Max.IRenderedSurfaceData;
-	using SetXFormPacket = Autodesk.Max.SetXFormPacket;
-	using IImpExpPlugin = Autodesk.Max.IImpExpPlugin;
-	using IImportExportBase = Autodesk.Max.IImportExportBase;
 	using IClass_ID = Autodesk.Max.IClass_ID;
 	using IReferenceMaker = Autodesk.Max.IReferenceMaker;
 	using PBAccessor = Autodesk.Max.PBAccessor;
-	using ISkin = Autodesk.Max.ISkin;
 	using IParamDef = Autodesk.Max.IParamDef;
-	using IParamArray = Autodesk.Max.IParamArray;
-	using PBValidator = Autodesk.Max.PBValidator;
-	using IGizmoHitInfo = Autodesk.Max.IGizmoHitInfo;
-	using BulletLayout = Autodesk.Max.BulletLayout;
-	using INotificationCB = Autodesk.Max.INotificationCB;
-	using ITab = Autodesk.Max.ITab;
-	using ObjectStateData = Autodesk.Max.ObjectStateData;
-	using IImageData = Autodesk.Max.IImageData;
 	using IParamBlock = Autodesk.Max.IParamBlock;
-	using IParamBlock2 = Autodesk.Max.IParamBlock2;
-	using IContainerObject = Autodesk.Max.IContainerObject;
 	using IMtl = Autodesk.Max.IMtl;
-	using IFPStoreContext = Autodesk.Max.IFPStoreContext;
-	using IPluginManager = Autodesk.Max.IPluginManager;
-	using ITransformControlData = Autodesk.Max.ITransformControlData;
-	using IUI = Autodesk.Max.IUI;
-	using ISpinner = Autodesk.Max.ISpinner;
-	using IImpExpInterface = Autodesk.Max.IImpExpInterface;
-	using INodeEventCallback = Autodesk.Max.INodeEventCallback;
-	using PBAnimParams = Autodesk.Max.PBAnimParams;
-	using IParamValidator = Autodesk.Max.IParamValidator;
-	using ITimeLine = Autodesk.Max.ITimeLine;
 	using IMtlLib = Autodesk.Max.IMtlLib;
-	using IHolding = Autodesk.Max.IHolding;
-	using IFlatMesh = Autodesk.Max.IFlatMesh;
 	using IPatch = Autodesk.Max.IPatch;
-	using IXRefProgress = Autodesk.Max.IXRefProgress;
 	using IManipulator = Autodesk.Max.IManipulator;
-	using IHandleManipulator = Autodesk.Max.IHandleManipulator;
-	using IBezierKey = Autodesk.Max.IBezierKey;
-	using IBezierQuatKey = Autodesk.Max.IBezierQuatKey;
 	using ICustAttrib = Autodesk.Max.ICustAttrib;
-	using ICustAttribList = Autodesk.Max.ICustAttribList;
 	using IPatchMesh = Autodesk.Max.IPatchMesh;
-	using IKeyControl = Autodesk.Max.IKeyControl;
-	using IGameIKSolverParams = Autodesk.Max.IGameIKSolverParams;
-	using WindowRect = Autodesk.Max.WindowRect;
-	using IDistributionObject = Autodesk.Max.IDistributionObject;
-	using IStatus = Autodesk.Max.IStatus;
-	using Plane = Autodesk.Max.Plane;
-	using IGraphObject = Autodesk.Max.IGraphObject;
-	using IGraphNode = Autodesk.Max.IGraphNode;
-	using ISceneEventManager = Autodesk.Max.ISceneEventManager;
-	using IBipExportInterface = Autodesk.Max.IBipExportInterface;
-	using PBLongSampler = Autodesk.Max.PBLongSampler;
-	using Ray = Autodesk.Max.Ray;
-	using IIGame3DTexture = Autodesk.Max.IGame.IIGame3DTexture;
-	using IIGameConversionManager = Autodesk.Max.IGame.IIGameConversionManager;
-	using IIGameErrorCallBack = Autodesk.Max.IGame.IIGameErrorCallBack;
-	using IIGameGenMod = Autodesk.Max.IGame.IIGameGenMod;
-	using IIGameGenObject = Autodesk.Max.IGame.IIGameGenObject;
-	using IIGameIKChain = Autodesk.Max.IGame.IIGameIKChain;
-	using IIGameIKJoint = Autodesk.Max.IGame.IIGameIKJoint;
-	using IIGameKey = Autodesk.Max.IGame.IIGameKey;
-	using IIGameKnot = Autodesk.Max.IGame.IIGameKnot;
-	using IIGameLight = Autodesk.Max.IGame.IIGameLight;
-	using IIGameLinearKey = Autodesk.Max.IGame.IIGameLinearKey;
-	using IIGameMaterial = Autodesk.Max.IGame.IIGameMaterial;
-	using IIGameMesh = Autodesk.Max.IGame.IIGameMesh;
-	using IIGameModifier = Autodesk.Max.IGame.IIGameModifier;
-	using IIGameMorpher = Autodesk.Max.IGame.IIGameMorpher;
-	using IIGameNode = Autodesk.Max.IGame.IIGameNode;
-	using IIGameObject = Autodesk.Max.IGame.IIGameObject;
-	using IIGameProperty = Autodesk.Max.IGame.IIGameProperty;
-	using IIGameRenderedSurface = Autodesk.Max.IGame.IIGameRenderedSurface;
-	using IIGameSampleKey = Autodesk.Max.IGame.IIGameSampleKey;
-	using IIGameScene = Autodesk.Max.IGame.IIGameScene;
-	using IIGameSkin = Autodesk.Max.IGame.IIGameSkin;
-	using IIGameSpline = Autodesk.Max.IGame.IIGameSpline;
-	using IIGameSpline3D = Autodesk.Max.IGame.IIGameSpline3D;
-	using IIGameSupportObject = Autodesk.Max.IGame.IIGameSupportObject;
-	using IIGameTextureMap = Autodesk.Max.IGame.IIGameTextureMap;
 
 	public partial class R__Global : IGlobal, IImplementable
 	{
@@ -168,7 +86,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps the error callback factory with a synchronizer; it only forwards the
 		/// ISynchronizeInvoke members and exposes the wrapped object.
 		/// </summary>
-		public class R__GlobalIGameErrorCallBack : IGlobal.IGlobalIGameErrorCallBack, IImplementable
+		public partial class R__GlobalIGameErrorCallBack : IGlobal.IGlobalIGameErrorCallBack, IImplementable
 		{
 			private IGlobal.IGlobalIGameErrorCallBack impl;
 			private ISynchronizeInvoke sync;
@@ -247,7 +165,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper shape as the other factory wrappers, with no factory method of its own.
 		/// </summary>
-		public class R__GlobalIGameGenMod : IGlobal.IGlobalIGameGenMod, IImplementable
+		public partial class R__GlobalIGameGenMod : IGlobal.IGlobalIGameGenMod, IImplementable
 		{
 			private IGlobal.IGlobalIGameGenMod impl;
 			private ISynchronizeInvoke sync;
@@ -311,7 +229,7 @@ namespace Autodesk.Max.Remoting
 		/// Same wrapper shape; only the ISynchronizeInvoke members and the wrapped object are
 		/// exposed.
 		/// </summary>
-		public class R__GlobalIGameGenObject : IGlobal.IGlobalIGameGenObject, IImplementable
+		public partial class R__GlobalIGameGenObject : IGlobal.IGlobalIGameGenObject, IImplementable
 		{
 			private IGlobal.IGlobalIGameGenObject impl;
 			private ISynchronizeInvoke sync;
@@ -371,7 +289,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameIKChain : IGlobal.IGlobalIGameIKChain, IImplementable
+		public partial class R__GlobalIGameIKChain : IGlobal.IGlobalIGameIKChain, IImplementable
 		{
 			private IGlobal.IGlobalIGameIKChain impl;
 			private ISynchronizeInvoke sync;
@@ -435,7 +353,7 @@ namespace Autodesk.Max.Remoting
 		/// Adds a Create override that builds the key on the synchronizer's thread and wraps the
 		/// result.
 		/// </summary>
-		public class R__GlobalIGameKey : IGlobal.IGlobalIGameKey, IImplementable
+		public partial class R__GlobalIGameKey : IGlobal.IGlobalIGameKey, IImplementable
 		{
 			private IGlobal.IGlobalIGameKey impl;
 			private ISynchronizeInvoke sync;
@@ -534,7 +452,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper shape as the other factory wrappers, with no factory method of its own.
 		/// </summary>
-		public class R__GlobalIGameKnot : IGlobal.IGlobalIGameKnot, IImplementable
+		public partial class R__GlobalIGameKnot : IGlobal.IGlobalIGameKnot, IImplementable
 		{
 			private IGlobal.IGlobalIGameKnot impl;
 			private ISynchronizeInvoke sync;
@@ -594,7 +512,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameLight : IGlobal.IGlobalIGameLight, IImplementable
+		public partial class R__GlobalIGameLight : IGlobal.IGlobalIGameLight, IImplementable
 		{
 			private IGlobal.IGlobalIGameLight impl;
 			private ISynchronizeInvoke sync;
@@ -658,7 +576,7 @@ namespace Autodesk.Max.Remoting
 		/// Adds a Create override for linear keys, following the same marshal-then-wrap steps as
 		/// the plain key factory.
 		/// </summary>
-		public class R__GlobalIGameLinearKey : IGlobal.IGlobalIGameLinearKey, IImplementable
+		public partial class R__GlobalIGameLinearKey : IGlobal.IGlobalIGameLinearKey, IImplementable
 		{
 			private IGlobal.IGlobalIGameLinearKey impl;
 			private ISynchronizeInvoke sync;
@@ -747,7 +665,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameMaterial : IGlobal.IGlobalIGameMaterial, IImplementable
+		public partial class R__GlobalIGameMaterial : IGlobal.IGlobalIGameMaterial, IImplementable
 		{
 			private IGlobal.IGlobalIGameMaterial impl;
 			private ISynchronizeInvoke sync;
@@ -807,7 +725,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameMesh : IGlobal.IGlobalIGameMesh, IImplementable
+		public partial class R__GlobalIGameMesh : IGlobal.IGlobalIGameMesh, IImplementable
 		{
 			private IGlobal.IGlobalIGameMesh impl;
 			private ISynchronizeInvoke sync;
@@ -867,7 +785,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameModifier : IGlobal.IGlobalIGameModifier, IImplementable
+		public partial class R__GlobalIGameModifier : IGlobal.IGlobalIGameModifier, IImplementable
 		{
 			private IGlobal.IGlobalIGameModifier impl;
 			private ISynchronizeInvoke sync;
@@ -927,7 +845,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameMorpher : IGlobal.IGlobalIGameMorpher, IImplementable
+		public partial class R__GlobalIGameMorpher : IGlobal.IGlobalIGameMorpher, IImplementable
 		{
 			private IGlobal.IGlobalIGameMorpher impl;
 			private ISynchronizeInvoke sync;
@@ -987,7 +905,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameNode : IGlobal.IGlobalIGameNode, IImplementable
+		public partial class R__GlobalIGameNode : IGlobal.IGlobalIGameNode, IImplementable
 		{
 			private IGlobal.IGlobalIGameNode impl;
 			private ISynchronizeInvoke sync;
@@ -1047,7 +965,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameObject : IGlobal.IGlobalIGameObject, IImplementable
+		public partial class R__GlobalIGameObject : IGlobal.IGlobalIGameObject, IImplementable
 		{
 			private IGlobal.IGlobalIGameObject impl;
 			private ISynchronizeInvoke sync;
@@ -1107,7 +1025,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameProperty : IGlobal.IGlobalIGameProperty, IImplementable
+		public partial class R__GlobalIGameProperty : IGlobal.IGlobalIGameProperty, IImplementable
 		{
 			private IGlobal.IGlobalIGameProperty impl;
 			private ISynchronizeInvoke sync;
@@ -1167,7 +1085,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameRenderedSurface : IGlobal.IGlobalIGameRenderedSurface, IImplementable
+		public partial class R__GlobalIGameRenderedSurface : IGlobal.IGlobalIGameRenderedSurface, IImplementable
 		{
 			private IGlobal.IGlobalIGameRenderedSurface impl;
 			private ISynchronizeInvoke sync;
@@ -1230,7 +1148,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Adds a Create override for sample keys, following the same marshal-then-wrap steps.
 		/// </summary>
-		public class R__GlobalIGameSampleKey : IGlobal.IGlobalIGameSampleKey, IImplementable
+		public partial class R__GlobalIGameSampleKey : IGlobal.IGlobalIGameSampleKey, IImplementable
 		{
 			private IGlobal.IGlobalIGameSampleKey impl;
 			private ISynchronizeInvoke sync;
@@ -1324,7 +1242,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Same wrapper shape as the other factory wrappers, with no factory method of its own.
 		/// </summary>
-		public class R__GlobalIGameScene : IGlobal.IGlobalIGameScene, IImplementable
+		public partial class R__GlobalIGameScene : IGlobal.IGlobalIGameScene, IImplementable
 		{
 			private IGlobal.IGlobalIGameScene impl;
 			private ISynchronizeInvoke sync;
@@ -1384,7 +1302,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameSkin : IGlobal.IGlobalIGameSkin, IImplementable
+		public partial class R__GlobalIGameSkin : IGlobal.IGlobalIGameSkin, IImplementable
 		{
 			private IGlobal.IGlobalIGameSkin impl;
 			private ISynchronizeInvoke sync;
@@ -1444,7 +1362,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameSpline : IGlobal.IGlobalIGameSpline, IImplementable
+		public partial class R__GlobalIGameSpline : IGlobal.IGlobalIGameSpline, IImplementable
 		{
 			private IGlobal.IGlobalIGameSpline impl;
 			private ISynchronizeInvoke sync;
@@ -1504,7 +1422,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameSpline3D : IGlobal.IGlobalIGameSpline3D, IImplementable
+		public partial class R__GlobalIGameSpline3D : IGlobal.IGlobalIGameSpline3D, IImplementable
 		{
 			private IGlobal.IGlobalIGameSpline3D impl;
 			private ISynchronizeInvoke sync;
@@ -1564,7 +1482,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		public class R__GlobalIGameSupportObject : IGlobal.IGlobalIGameSupportObject, IImplementable
+		public partial class R__GlobalIGameSupportObject : IGlobal.IGlobalIGameSupportObject, IImplementable
 		{
 			private IGlobal.IGlobalIGameSupportObject impl;
 			private ISynchronizeInvoke sync;

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the TCB key factory. Create is its only member that crosses threads.
     /// </summary>
-    public class R__GlobalIGameTCBKey : Autodesk.Max.IGlobal.IGlobalIGameTCBKey, IImplementable
+    public partial class R__GlobalIGameTCBKey : Autodesk.Max.IGlobal.IGlobalIGameTCBKey, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGameTCBKey impl;
       private ISynchronizeInvoke sync;
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGameUVGen : Autodesk.Max.IGlobal.IGlobalIGameUVGen, IImplementable
+    public partial class R__GlobalIGameUVGen : Autodesk.Max.IGlobal.IGlobalIGameUVGen, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGameUVGen impl;
       private ISynchronizeInvoke sync;
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGameXRefObject : Autodesk.Max.IGlobal.IGlobalIGameXRefObject, IImplementable
+    public partial class R__GlobalIGameXRefObject : Autodesk.Max.IGlobal.IGlobalIGameXRefObject, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGameXRefObject impl;
       private ISynchronizeInvoke sync;
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
     /// Creation for this type goes through the nested OutputVal wrapper, not through a Create on
     /// this class.
     /// </summary>
-    public class R__GlobalIGeometryChecker : Autodesk.Max.IGlobal.IGlobalIGeometryChecker, IImplementable
+    public partial class R__GlobalIGeometryChecker : Autodesk.Max.IGlobal.IGlobalIGeometryChecker, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGeometryChecker impl;
       private ISynchronizeInvoke sync;
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
       /// The nested wrapper receives the parent's invoker, so values created through it marshal to
       /// the same thread as the checker.
       /// </summary>
-      public class R__GlobalOutputVal : Autodesk.Max.IGlobal.IGlobalIGeometryChecker.IGlobalOutputVal, IImplementable
+      public partial class R__GlobalOutputVal : Autodesk.Max.IGlobal.IGlobalIGeometryChecker.IGlobalOutputVal, IImplementable
       {
         private Autodesk.Max.IGlobal.IGlobalIGeometryChecker.IGlobalOutputVal impl;
         private ISynchronizeInvoke sync;
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGeometryCheckerManager : Autodesk.Max.IGlobal.IGlobalIGeometryCheckerManager, IImplementable
+    public partial class R__GlobalIGeometryCheckerManager : Autodesk.Max.IGlobal.IGlobalIGeometryCheckerManager, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGeometryCheckerManager impl;
       private ISynchronizeInvoke sync;
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGizmoBuffer : Autodesk.Max.IGlobal.IGlobalIGizmoBuffer, IImplementable
+    public partial class R__GlobalIGizmoBuffer : Autodesk.Max.IGlobal.IGlobalIGizmoBuffer, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGizmoBuffer impl;
       private ISynchronizeInvoke sync;
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGizmoClass2 : Autodesk.Max.IGlobal.IGlobalIGizmoClass2, IImplementable
+    public partial class R__GlobalIGizmoClass2 : Autodesk.Max.IGlobal.IGlobalIGizmoClass2, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGizmoClass2 impl;
       private ISynchronizeInvoke sync;
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGizmoClass3 : Autodesk.Max.IGlobal.IGlobalIGizmoClass3, IImplementable
+    public partial class R__GlobalIGizmoClass3 : Autodesk.Max.IGlobal.IGlobalIGizmoClass3, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGizmoClass3 impl;
       private ISynchronizeInvoke sync;
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGlobalDXDisplayManager : Autodesk.Max.IGlobal.IGlobalIGlobalDXDisplayManager, IImplementable
+    public partial class R__GlobalIGlobalDXDisplayManager : Autodesk.Max.IGlobal.IGlobalIGlobalDXDisplayManager, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGlobalDXDisplayManager impl;
       private ISynchronizeInvoke sync;
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGlobalDXDisplayManager2 : Autodesk.Max.IGlobal.IGlobalIGlobalDXDisplayManager2, IImplementable
+    public partial class R__GlobalIGlobalDXDisplayManager2 : Autodesk.Max.IGlobal.IGlobalIGlobalDXDisplayManager2, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGlobalDXDisplayManager2 impl;
       private ISynchronizeInvoke sync;
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGraphNode : Autodesk.Max.IGlobal.IGlobalIGraphNode, IImplementable
+    public partial class R__GlobalIGraphNode : Autodesk.Max.IGlobal.IGlobalIGraphNode, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGraphNode impl;
       private ISynchronizeInvoke sync;
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGraphObjectManager : Autodesk.Max.IGlobal.IGlobalIGraphObjectManager, IImplementable
+    public partial class R__GlobalIGraphObjectManager : Autodesk.Max.IGlobal.IGlobalIGraphObjectManager, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGraphObjectManager impl;
       private ISynchronizeInvoke sync;
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the graph reference factory. Create is its only member that crosses threads.
     /// </summary>
-    public class R__GlobalIGraphRef : Autodesk.Max.IGlobal.IGlobalIGraphRef, IImplementable
+    public partial class R__GlobalIGraphRef : Autodesk.Max.IGlobal.IGlobalIGraphRef, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGraphRef impl;
       private ISynchronizeInvoke sync;
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGripManager : Autodesk.Max.IGlobal.IGlobalIGripManager, IImplementable
+    public partial class R__GlobalIGripManager : Autodesk.Max.IGlobal.IGlobalIGripManager, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGripManager impl;
       private ISynchronizeInvoke sync;
@@ -488,7 +488,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGuest : Autodesk.Max.IGlobal.IGlobalIGuest, IImplementable
+    public partial class R__GlobalIGuest : Autodesk.Max.IGlobal.IGlobalIGuest, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGuest impl;
       private ISynchronizeInvoke sync;
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIGPUDisplayRenderItem : Autodesk.Max.IGlobal.IGlobalIGPUDisplayRenderItem, IImplementable
+    public partial class R__GlobalIGPUDisplayRenderItem : Autodesk.Max.IGlobal.IGlobalIGPUDisplayRenderItem, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIGPUDisplayRenderItem impl;
       private ISynchronizeInvoke sync;
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIHardwareMaterial : Autodesk.Max.IGlobal.IGlobalIHardwareMaterial, IImplementable
+    public partial class R__GlobalIHardwareMaterial : Autodesk.Max.IGlobal.IGlobalIHardwareMaterial, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIHardwareMaterial impl;
       private ISynchronizeInvoke sync;
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIHardwareMaterial2 : Autodesk.Max.IGlobal.IGlobalIHardwareMaterial2, IImplementable
+    public partial class R__GlobalIHardwareMaterial2 : Autodesk.Max.IGlobal.IGlobalIHardwareMaterial2, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIHardwareMaterial2 impl;
       private ISynchronizeInvoke sync;
@@ -587,7 +587,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Adds nothing beyond holding the object and forwarding invoker calls.
     /// </summary>
-    public class R__GlobalIHardwareMaterial3 : Autodesk.Max.IGlobal.IGlobalIHardwareMaterial3, IImplementable
+    public partial class R__GlobalIHardwareMaterial3 : Autodesk.Max.IGlobal.IGlobalIHardwareMaterial3, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIHardwareMaterial3 impl;
       private ISynchronizeInvoke sync;
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps the hardware mesh factory. Create is its only member that crosses threads.
     /// </summary>
-    public class R__GlobalIHardwareMesh : Autodesk.Max.IGlobal.IGlobalIHardwareMesh, IImplementable
+    public partial class R__GlobalIHardwareMesh : Autodesk.Max.IGlobal.IGlobalIHardwareMesh, IImplementable
     {
       private Autodesk.Max.IGlobal.IGlobalIHardwareMesh impl;
       private ISynchronizeInvoke sync;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Wraps the global integrator helper. It has only the invoker plumbing and no integrator
     /// calls.
     /// </summary>
-    public class R__GlobalIPFIntegrator : IGlobal.IGlobalIPFIntegrator, IImplementable
+    public partial class R__GlobalIPFIntegrator : IGlobal.IGlobalIPFIntegrator, IImplementable
     {
       private IGlobal.IGlobalIPFIntegrator impl;
       private ISynchronizeInvoke sync;

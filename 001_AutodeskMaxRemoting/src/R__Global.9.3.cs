@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
 		///<summary>
 		///NOTE: this class is for internal development use only. Do not access.
 		///</summary>
-		public class R__GlobalMtlBaseList : IGlobal.IGlobalMtlBaseList , Autodesk.Max.IImplementable
+		public partial class R__GlobalMtlBaseList : IGlobal.IGlobalMtlBaseList , Autodesk.Max.IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped global object that Create forwards to.

@@ -2,11 +2,6 @@ using System;
 using System.Linq;
 using Autodesk.Max;
 using Autodesk.Max.MaxPlus;
-using MPMesh = Autodesk.Max.MaxPlus.Mesh;
-using MPMatrix3 = Autodesk.Max.MaxPlus.Matrix3;
-using MPPatch = Autodesk.Max.MaxPlus.Patch;
-using MeshOps = Autodesk.Max.IMeshOps;
-using RefTargContext = Autodesk.Max.IRefTargContext;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Remoting{

@@ -20,7 +20,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIHardwareMNMesh : IGlobal.IGlobalIHardwareMNMesh, IImplementable
+	public partial class R__GlobalIHardwareMNMesh : IGlobal.IGlobalIHardwareMNMesh, IImplementable
 	{
 		private IGlobal.IGlobalIHardwareMNMesh impl;
 		private ISynchronizeInvoke sync;
@@ -121,7 +121,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIHardwareRenderer : IGlobal.IGlobalIHardwareRenderer, IImplementable
+	public partial class R__GlobalIHardwareRenderer : IGlobal.IGlobalIHardwareRenderer, IImplementable
 	{
 		private IGlobal.IGlobalIHardwareRenderer impl;
 		private ISynchronizeInvoke sync;
@@ -174,7 +174,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIHardwareRendererST : IGlobal.IGlobalIHardwareRendererST, IImplementable
+	public partial class R__GlobalIHardwareRendererST : IGlobal.IGlobalIHardwareRendererST, IImplementable
 	{
 		private IGlobal.IGlobalIHardwareRendererST impl;
 		private ISynchronizeInvoke sync;
@@ -227,7 +227,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIHardwareShader : IGlobal.IGlobalIHardwareShader, IImplementable
+	public partial class R__GlobalIHardwareShader : IGlobal.IGlobalIHardwareShader, IImplementable
 	{
 		private IGlobal.IGlobalIHardwareShader impl;
 		private ISynchronizeInvoke sync;
@@ -280,7 +280,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIHeightManager : IGlobal.IGlobalIHeightManager, IImplementable
+	public partial class R__GlobalIHeightManager : IGlobal.IGlobalIHeightManager, IImplementable
 	{
 		private IGlobal.IGlobalIHeightManager impl;
 		private ISynchronizeInvoke sync;
@@ -329,7 +329,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIHost : IGlobal.IGlobalIHost, IImplementable
+	public partial class R__GlobalIHost : IGlobal.IGlobalIHost, IImplementable
 	{
 		private IGlobal.IGlobalIHost impl;
 		private ISynchronizeInvoke sync;
@@ -378,7 +378,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIIlluminationComponents : IGlobal.IGlobalIIlluminationComponents, IImplementable
+	public partial class R__GlobalIIlluminationComponents : IGlobal.IGlobalIIlluminationComponents, IImplementable
 	{
 		private IGlobal.IGlobalIIlluminationComponents impl;
 		private ISynchronizeInvoke sync;
@@ -427,7 +427,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIImageViewer : IGlobal.IGlobalIImageViewer, IImplementable
+	public partial class R__GlobalIImageViewer : IGlobal.IGlobalIImageViewer, IImplementable
 	{
 		private IGlobal.IGlobalIImageViewer impl;
 		private ISynchronizeInvoke sync;
@@ -490,7 +490,7 @@ public partial class R__Global :  IGlobal, IImplementable
 		/// <summary>
 	/// Remote implementation of  Autodesk.Max.IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback.
 	/// </summary>
-	public class R__GlobalPostDisplayCallback : IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback, IImplementable
+	public partial class R__GlobalPostDisplayCallback : IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback, IImplementable
 	{
 			/// <summary>
 			/// Holds the callback object returned by the owning image viewer wrapper. It shares
@@ -554,7 +554,7 @@ public partial class R__Global :  IGlobal, IImplementable
 		/// <summary>
 	/// Remote implementation of  Autodesk.Max.IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback.
 	/// </summary>
-	public class R__GlobalPreEventHandlerCallback : IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback, IImplementable
+	public partial class R__GlobalPreEventHandlerCallback : IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback, IImplementable
 	{
 			/// <summary>
 			/// Holds the callback object returned by the owning image viewer wrapper. It shares
@@ -608,7 +608,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIIndirectReferenceMaker : IGlobal.IGlobalIIndirectReferenceMaker, IImplementable
+	public partial class R__GlobalIIndirectReferenceMaker : IGlobal.IGlobalIIndirectReferenceMaker, IImplementable
 	{
 		private IGlobal.IGlobalIIndirectReferenceMaker impl;
 		private ISynchronizeInvoke sync;
@@ -657,7 +657,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIIndirectRefTargContainer : IGlobal.IGlobalIIndirectRefTargContainer, IImplementable
+	public partial class R__GlobalIIndirectRefTargContainer : IGlobal.IGlobalIIndirectRefTargContainer, IImplementable
 	{
 		private IGlobal.IGlobalIIndirectRefTargContainer impl;
 		private ISynchronizeInvoke sync;
@@ -747,7 +747,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIInstanceMgr : IGlobal.IGlobalIInstanceMgr, IImplementable
+	public partial class R__GlobalIInstanceMgr : IGlobal.IGlobalIInstanceMgr, IImplementable
 	{
 		private IGlobal.IGlobalIInstanceMgr impl;
 		private ISynchronizeInvoke sync;
@@ -825,7 +825,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIInteractiveRender : IGlobal.IGlobalIInteractiveRender, IImplementable
+	public partial class R__GlobalIInteractiveRender : IGlobal.IGlobalIInteractiveRender, IImplementable
 	{
 		private IGlobal.IGlobalIInteractiveRender impl;
 		private ISynchronizeInvoke sync;
@@ -887,7 +887,7 @@ public partial class R__Global :  IGlobal, IImplementable
 		/// <summary>
 	/// Remote implementation of  Autodesk.Max.IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback.
 	/// </summary>
-	public class R__GlobalIProgressCallback : IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback, IImplementable
+	public partial class R__GlobalIProgressCallback : IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback, IImplementable
 	{
 			/// <summary>
 			/// Holds the progress callback obtained from the interactive render wrapper. It shares
@@ -941,7 +941,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIICEFlowFileBirthSetup : IGlobal.IGlobalIICEFlowFileBirthSetup, IImplementable
+	public partial class R__GlobalIICEFlowFileBirthSetup : IGlobal.IGlobalIICEFlowFileBirthSetup, IImplementable
 	{
 		private IGlobal.IGlobalIICEFlowFileBirthSetup impl;
 		private ISynchronizeInvoke sync;
@@ -1018,7 +1018,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIICEFlowParticleFactory : IGlobal.IGlobalIICEFlowParticleFactory, IImplementable
+	public partial class R__GlobalIICEFlowParticleFactory : IGlobal.IGlobalIICEFlowParticleFactory, IImplementable
 	{
 		private IGlobal.IGlobalIICEFlowParticleFactory impl;
 		private ISynchronizeInvoke sync;
@@ -1095,7 +1095,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIICEFlowShapeControl : IGlobal.IGlobalIICEFlowShapeControl, IImplementable
+	public partial class R__GlobalIICEFlowShapeControl : IGlobal.IGlobalIICEFlowShapeControl, IImplementable
 	{
 		private IGlobal.IGlobalIICEFlowShapeControl impl;
 		private ISynchronizeInvoke sync;
@@ -1172,7 +1172,7 @@ public partial class R__Global :  IGlobal, IImplementable
 	/// <summary>
 	/// Remote interface to IGlobal implementation.
 	/// </summary>
-	public class R__GlobalIIKChainControl : IGlobal.IGlobalIIKChainControl, IImplementable
+	public partial class R__GlobalIIKChainControl : IGlobal.IGlobalIIKChainControl, IImplementable
 	{
 		private IGlobal.IGlobalIIKChainControl impl;
 		private ISynchronizeInvoke sync;

@@ -26,7 +26,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// Wrapper that holds the real factory and the synchronizer of its owning thread and forwards to
   /// them.
   /// </summary>
-  public class R__GlobalIIKKeyProp : Autodesk.Max.IGlobal.IGlobalIIKKeyProp, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIIKKeyProp : Autodesk.Max.IGlobal.IGlobalIIKKeyProp, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIIKKeyProp impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -61,7 +61,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// Wrapper around the render manager factory; it keeps only the real object and the owning
   /// thread's synchronizer.
   /// </summary>
-  public class R__GlobalIIRenderMgr : Autodesk.Max.IGlobal.IGlobalIIRenderMgr, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIIRenderMgr : Autodesk.Max.IGlobal.IGlobalIIRenderMgr, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIIRenderMgr impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -93,7 +93,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// Wrapper around the render manager selector factory; Create is the only call it marshals to the
   /// owning thread.
   /// </summary>
-  public class R__GlobalIIRenderMgrSelector : Autodesk.Max.IGlobal.IGlobalIIRenderMgrSelector, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIIRenderMgrSelector : Autodesk.Max.IGlobal.IGlobalIIRenderMgrSelector, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIIRenderMgrSelector impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -141,7 +141,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     /// </summary>
     private Autodesk.Max.IIIRenderMgrSelector Create_ImplIIRenderMgrSelector() { return Impl.Create(); }
   }
-  public class R__GlobalIJiggle : Autodesk.Max.IGlobal.IGlobalIJiggle, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIJiggle : Autodesk.Max.IGlobal.IGlobalIJiggle, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIJiggle impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -165,7 +165,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// <summary>
   /// Wrapper around the key factory; Create marshals the call and wraps the key it returns.
   /// </summary>
-  public class R__GlobalIKey : Autodesk.Max.IGlobal.IGlobalIKey, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKey : Autodesk.Max.IGlobal.IGlobalIKey, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKey impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -211,7 +211,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     /// </summary>
     private Autodesk.Max.IIKey Create_ImplIKey() { return Impl.Create(); }
   }
-  public class R__GlobalIKeyControl : Autodesk.Max.IGlobal.IGlobalIKeyControl, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKeyControl : Autodesk.Max.IGlobal.IGlobalIKeyControl, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKeyControl impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -232,7 +232,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKeyControl2 : Autodesk.Max.IGlobal.IGlobalIKeyControl2, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKeyControl2 : Autodesk.Max.IGlobal.IGlobalIKeyControl2, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKeyControl2 impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -253,7 +253,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKeyProperty : Autodesk.Max.IGlobal.IGlobalIKeyProperty, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKeyProperty : Autodesk.Max.IGlobal.IGlobalIKeyProperty, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKeyProperty impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -274,7 +274,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKChainActions : Autodesk.Max.IGlobal.IGlobalIKChainActions, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKChainActions : Autodesk.Max.IGlobal.IGlobalIKChainActions, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKChainActions impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -295,7 +295,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKClipObject : Autodesk.Max.IGlobal.IGlobalIKClipObject, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKClipObject : Autodesk.Max.IGlobal.IGlobalIKClipObject, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKClipObject impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -316,7 +316,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKCmdOps : Autodesk.Max.IGlobal.IGlobalIKCmdOps, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKCmdOps : Autodesk.Max.IGlobal.IGlobalIKCmdOps, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKCmdOps impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -337,7 +337,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKCmdOpsEx : Autodesk.Max.IGlobal.IGlobalIKCmdOpsEx, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKCmdOpsEx : Autodesk.Max.IGlobal.IGlobalIKCmdOpsEx, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKCmdOpsEx impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -358,7 +358,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKDeriv : Autodesk.Max.IGlobal.IGlobalIKDeriv, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKDeriv : Autodesk.Max.IGlobal.IGlobalIKDeriv, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKDeriv impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -379,7 +379,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalIKEnumCallback : Autodesk.Max.IGlobal.IGlobalIKEnumCallback, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKEnumCallback : Autodesk.Max.IGlobal.IGlobalIKEnumCallback, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKEnumCallback impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -403,7 +403,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// <summary>
   /// Wrapper whose only forwarded factory call passes the managed plug-in object on to Impl.
   /// </summary>
-  public class R__GlobalIKMasterControl : Autodesk.Max.IGlobal.IGlobalIKMasterControl, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKMasterControl : Autodesk.Max.IGlobal.IGlobalIKMasterControl, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKMasterControl impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -432,7 +432,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// <summary>
   /// Wrapper whose only forwarded factory call passes the managed plug-in object on to Impl.
   /// </summary>
-  public class R__GlobalIKSlaveControl : Autodesk.Max.IGlobal.IGlobalIKSlaveControl, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKSlaveControl : Autodesk.Max.IGlobal.IGlobalIKSlaveControl, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKSlaveControl impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -460,7 +460,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
   /// <summary>
   /// Wrapper whose only forwarded factory call passes the managed plug-in object on to Impl.
   /// </summary>
-  public class R__GlobalIKSolver : Autodesk.Max.IGlobal.IGlobalIKSolver, Autodesk.Max.IImplementable{
+  public partial class R__GlobalIKSolver : Autodesk.Max.IGlobal.IGlobalIKSolver, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalIKSolver impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -485,7 +485,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSolver pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
   }
-  public class R__GlobalILagMod : Autodesk.Max.IGlobal.IGlobalILagMod, Autodesk.Max.IImplementable{
+  public partial class R__GlobalILagMod : Autodesk.Max.IGlobal.IGlobalILagMod, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalILagMod impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -506,7 +506,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalILayer : Autodesk.Max.IGlobal.IGlobalILayer, Autodesk.Max.IImplementable{
+  public partial class R__GlobalILayer : Autodesk.Max.IGlobal.IGlobalILayer, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalILayer impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -527,7 +527,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalILayerControl : Autodesk.Max.IGlobal.IGlobalILayerControl, Autodesk.Max.IImplementable{
+  public partial class R__GlobalILayerControl : Autodesk.Max.IGlobal.IGlobalILayerControl, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalILayerControl impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -548,7 +548,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalILayerDisplayProperties : Autodesk.Max.IGlobal.IGlobalILayerDisplayProperties, Autodesk.Max.IImplementable{
+  public partial class R__GlobalILayerDisplayProperties : Autodesk.Max.IGlobal.IGlobalILayerDisplayProperties, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalILayerDisplayProperties impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 
@@ -569,7 +569,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     public object Invoke(System.Delegate method, params object[] args) => sync.Invoke(method,args);
     public bool InvokeRequired => sync.InvokeRequired;
   }
-  public class R__GlobalILayerEx : Autodesk.Max.IGlobal.IGlobalILayerEx, Autodesk.Max.IImplementable{
+  public partial class R__GlobalILayerEx : Autodesk.Max.IGlobal.IGlobalILayerEx, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalILayerEx impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
 

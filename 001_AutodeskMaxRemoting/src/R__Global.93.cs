@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the global ILockedTrackImp factory. Create marshals to the owning thread and wraps
         /// the created object with the same sync.
         /// </summary>
-        public class R__GlobalILockedTrackImp : IGlobal.IGlobalILockedTrackImp, IImplementable
+        public partial class R__GlobalILockedTrackImp : IGlobal.IGlobalILockedTrackImp, IImplementable
         { 
            
             private IGlobal.IGlobalILockedTrackImp impl;
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         /// Only CreateUnmanagedWrapper is added beyond the common invoker members, and it is not
         /// marshaled.
         /// </summary>
-        public class R__GlobalILookatControl : IGlobal.IGlobalILookatControl, IImplementable
+        public partial class R__GlobalILookatControl : IGlobal.IGlobalILookatControl, IImplementable
         { 
            
             private IGlobal.IGlobalILookatControl impl;
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
-        public class R__GlobalILookatControl_Extension : IGlobal.IGlobalILookatControl_Extension, IImplementable
+        public partial class R__GlobalILookatControl_Extension : IGlobal.IGlobalILookatControl_Extension, IImplementable
         { 
            
             private IGlobal.IGlobalILookatControl_Extension impl;
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalILookAtConstRotation : IGlobal.IGlobalILookAtConstRotation, IImplementable
+        public partial class R__GlobalILookAtConstRotation : IGlobal.IGlobalILookAtConstRotation, IImplementable
         { 
            
             private IGlobal.IGlobalILookAtConstRotation impl;
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalILuminaire : IGlobal.IGlobalILuminaire, IImplementable
+        public partial class R__GlobalILuminaire : IGlobal.IGlobalILuminaire, IImplementable
         { 
            
             private IGlobal.IGlobalILuminaire impl;
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
         /// Instance is read on the owning thread. Every other member is the common invoker
         /// plumbing.
         /// </summary>
-        public class R__GlobalIMainThreadTaskManager : IGlobal.IGlobalIMainThreadTaskManager, IImplementable
+        public partial class R__GlobalIMainThreadTaskManager : IGlobal.IGlobalIMainThreadTaskManager, IImplementable
         { 
            
             private IGlobal.IGlobalIMainThreadTaskManager impl;
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private delegate IIMainThreadTaskManager InstanceHandler();
         }
-        public class R__GlobalIManipulatorMgr : IGlobal.IGlobalIManipulatorMgr, IImplementable
+        public partial class R__GlobalIManipulatorMgr : IGlobal.IGlobalIManipulatorMgr, IImplementable
         { 
            
             private IGlobal.IGlobalIManipulatorMgr impl;
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMaterial : IGlobal.IGlobalIMaterial, IImplementable
+        public partial class R__GlobalIMaterial : IGlobal.IGlobalIMaterial, IImplementable
         { 
            
             private IGlobal.IGlobalIMaterial impl;
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMaterialBrowserEntryInfo : IGlobal.IGlobalIMaterialBrowserEntryInfo, IImplementable
+        public partial class R__GlobalIMaterialBrowserEntryInfo : IGlobal.IGlobalIMaterialBrowserEntryInfo, IImplementable
         { 
            
             private IGlobal.IGlobalIMaterialBrowserEntryInfo impl;
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
         /// Every shading call takes a wrapped material, unwraps it on the owning thread and returns
         /// a plain value. Nothing is wrapped on the way out.
         /// </summary>
-        public class R__GlobalIMaterialViewportShading : IGlobal.IGlobalIMaterialViewportShading, IImplementable
+        public partial class R__GlobalIMaterialViewportShading : IGlobal.IGlobalIMaterialViewportShading, IImplementable
         { 
            
             private IGlobal.IGlobalIMaterialViewportShading impl;
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
             private delegate bool IsShadingModelSupportedHandler(IMtlBase material, Autodesk.Max.IMaterialViewportShading.ShadingModel model);
             private delegate bool SetCurrentShadingModelHandler(IMtlBase material, Autodesk.Max.IMaterialViewportShading.ShadingModel model);
         }
-        public class R__GlobalIMaxBitmapViewer : IGlobal.IGlobalIMaxBitmapViewer, IImplementable
+        public partial class R__GlobalIMaxBitmapViewer : IGlobal.IGlobalIMaxBitmapViewer, IImplementable
         { 
            
             private IGlobal.IGlobalIMaxBitmapViewer impl;
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Like R__GlobalILookatControl, the only call here forwards without going through sync.
         /// </summary>
-        public class R__GlobalIMenu : IGlobal.IGlobalIMenu, IImplementable
+        public partial class R__GlobalIMenu : IGlobal.IGlobalIMenu, IImplementable
         { 
            
             private IGlobal.IGlobalIMenu impl;
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
-        public class R__GlobalIMenuBar : IGlobal.IGlobalIMenuBar, IImplementable
+        public partial class R__GlobalIMenuBar : IGlobal.IGlobalIMenuBar, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuBar impl;
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMenuBarContext : IGlobal.IGlobalIMenuBarContext, IImplementable
+        public partial class R__GlobalIMenuBarContext : IGlobal.IGlobalIMenuBarContext, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuBarContext impl;
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMenuContext : IGlobal.IGlobalIMenuContext, IImplementable
+        public partial class R__GlobalIMenuContext : IGlobal.IGlobalIMenuContext, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuContext impl;
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMenuElement : IGlobal.IGlobalIMenuElement, IImplementable
+        public partial class R__GlobalIMenuElement : IGlobal.IGlobalIMenuElement, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuElement impl;
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMenuGlobalContext : IGlobal.IGlobalIMenuGlobalContext, IImplementable
+        public partial class R__GlobalIMenuGlobalContext : IGlobal.IGlobalIMenuGlobalContext, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuGlobalContext impl;
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMenuItem : IGlobal.IGlobalIMenuItem, IImplementable
+        public partial class R__GlobalIMenuItem : IGlobal.IGlobalIMenuItem, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuItem impl;
@@ -524,7 +524,7 @@ namespace Autodesk.Max.Remoting
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
         }
-        public class R__GlobalIMenuItemExtension : IGlobal.IGlobalIMenuItemExtension, IImplementable
+        public partial class R__GlobalIMenuItemExtension : IGlobal.IGlobalIMenuItemExtension, IImplementable
         { 
            
             private IGlobal.IGlobalIMenuItemExtension impl;

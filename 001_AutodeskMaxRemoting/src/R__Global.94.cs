@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
     /// This wraps the menu manager global and pairs it with a synchronizer. No members of the
     /// interface are wrapped here beyond the shared invoke plumbing.
     /// </summary>
-    public class R__GlobalIMenuManager : IGlobal.IGlobalIMenuManager, IImplementable {
+    public partial class R__GlobalIMenuManager : IGlobal.IGlobalIMenuManager, IImplementable {
       private IGlobal.IGlobalIMenuManager impl;
       private ISynchronizeInvoke sync;
       /// <summary>
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
     /// This wraps the menu manager extension global. It uses the same impl-plus-synchronizer
     /// pattern as the other wrappers in this file.
     /// </summary>
-    public class R__GlobalIMenuManagerExtension : IGlobal.IGlobalIMenuManagerExtension, IImplementable {
+    public partial class R__GlobalIMenuManagerExtension : IGlobal.IGlobalIMenuManagerExtension, IImplementable {
       private IGlobal.IGlobalIMenuManagerExtension impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMenuManagerExtension(IGlobal.IGlobalIMenuManagerExtension impl, ISynchronizeInvoke sync) {
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// This wraps the menu settings global and exposes only the shared invoke plumbing.
     /// </summary>
-    public class R__GlobalIMenuSettings : IGlobal.IGlobalIMenuSettings, IImplementable {
+    public partial class R__GlobalIMenuSettings : IGlobal.IGlobalIMenuSettings, IImplementable {
       private IGlobal.IGlobalIMenuSettings impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMenuSettings(IGlobal.IGlobalIMenuSettings impl, ISynchronizeInvoke sync) {
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// This wraps the menu timer global and exposes only the shared invoke plumbing.
     /// </summary>
-    public class R__GlobalIMenuTimer : IGlobal.IGlobalIMenuTimer, IImplementable {
+    public partial class R__GlobalIMenuTimer : IGlobal.IGlobalIMenuTimer, IImplementable {
       private IGlobal.IGlobalIMenuTimer impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMenuTimer(IGlobal.IGlobalIMenuTimer impl, ISynchronizeInvoke sync) {
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// This wraps the merge manager global and exposes only the shared invoke plumbing.
     /// </summary>
-    public class R__GlobalIMergeManager : IGlobal.IGlobalIMergeManager, IImplementable {
+    public partial class R__GlobalIMergeManager : IGlobal.IGlobalIMergeManager, IImplementable {
       private IGlobal.IGlobalIMergeManager impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMergeManager(IGlobal.IGlobalIMergeManager impl, ISynchronizeInvoke sync) {
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMeshDeformPWMod : IGlobal.IGlobalIMeshDeformPWMod, IImplementable {
+    public partial class R__GlobalIMeshDeformPWMod : IGlobal.IGlobalIMeshDeformPWMod, IImplementable {
       private IGlobal.IGlobalIMeshDeformPWMod impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMeshDeformPWMod(IGlobal.IGlobalIMeshDeformPWMod impl, ISynchronizeInvoke sync) {
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// This wraps the mesh select global. The data wrapper that follows pairs with it.
     /// </summary>
-    public class R__GlobalIMeshSelect : IGlobal.IGlobalIMeshSelect, IImplementable {
+    public partial class R__GlobalIMeshSelect : IGlobal.IGlobalIMeshSelect, IImplementable {
       private IGlobal.IGlobalIMeshSelect impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMeshSelect(IGlobal.IGlobalIMeshSelect impl, ISynchronizeInvoke sync) {
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMeshSelectData : IGlobal.IGlobalIMeshSelectData, IImplementable {
+    public partial class R__GlobalIMeshSelectData : IGlobal.IGlobalIMeshSelectData, IImplementable {
       private IGlobal.IGlobalIMeshSelectData impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMeshSelectData(IGlobal.IGlobalIMeshSelectData impl, ISynchronizeInvoke sync) {
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMeshWrapper : IGlobal.IGlobalIMeshWrapper, IImplementable {
+    public partial class R__GlobalIMeshWrapper : IGlobal.IGlobalIMeshWrapper, IImplementable {
       private IGlobal.IGlobalIMeshWrapper impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMeshWrapper(IGlobal.IGlobalIMeshWrapper impl, ISynchronizeInvoke sync) {
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting {
     /// This wraps the metadata manager global. It is the only wrapper here that marshals its
     /// members and wraps the objects they return.
     /// </summary>
-    public class R__GlobalIMetaDataManager : IGlobal.IGlobalIMetaDataManager, IImplementable {
+    public partial class R__GlobalIMetaDataManager : IGlobal.IGlobalIMetaDataManager, IImplementable {
       private IGlobal.IGlobalIMetaDataManager impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMetaDataManager(IGlobal.IGlobalIMetaDataManager impl, ISynchronizeInvoke sync) {
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Remoting {
       /// class: it holds the real object together with the synchronizer, and lets calls be
       /// marshalled onto that synchronizer's thread.
       /// </summary>
-      public class R__GlobalParamDescriptor : IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor, IImplementable {
+      public partial class R__GlobalParamDescriptor : IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor, IImplementable {
         private IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor impl;
         private ISynchronizeInvoke sync;
         public R__GlobalParamDescriptor(IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor impl, ISynchronizeInvoke sync) {
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// This wraps the mixer global. IMixer8 is wrapped separately by its own class.
     /// </summary>
-    public class R__GlobalIMixer : IGlobal.IGlobalIMixer, IImplementable {
+    public partial class R__GlobalIMixer : IGlobal.IGlobalIMixer, IImplementable {
       private IGlobal.IGlobalIMixer impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMixer(IGlobal.IGlobalIMixer impl, ISynchronizeInvoke sync) {
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMixer8 : IGlobal.IGlobalIMixer8, IImplementable {
+    public partial class R__GlobalIMixer8 : IGlobal.IGlobalIMixer8, IImplementable {
       private IGlobal.IGlobalIMixer8 impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMixer8(IGlobal.IGlobalIMixer8 impl, ISynchronizeInvoke sync) {
@@ -683,7 +683,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMixSlave : IGlobal.IGlobalIMixSlave, IImplementable {
+    public partial class R__GlobalIMixSlave : IGlobal.IGlobalIMixSlave, IImplementable {
       private IGlobal.IGlobalIMixSlave impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMixSlave(IGlobal.IGlobalIMixSlave impl, ISynchronizeInvoke sync) {
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMorphByBone : IGlobal.IGlobalIMorphByBone, IImplementable {
+    public partial class R__GlobalIMorphByBone : IGlobal.IGlobalIMorphByBone, IImplementable {
       private IGlobal.IGlobalIMorphByBone impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMorphByBone(IGlobal.IGlobalIMorphByBone impl, ISynchronizeInvoke sync) {
@@ -763,7 +763,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMoFlow : IGlobal.IGlobalIMoFlow, IImplementable {
+    public partial class R__GlobalIMoFlow : IGlobal.IGlobalIMoFlow, IImplementable {
       private IGlobal.IGlobalIMoFlow impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMoFlow(IGlobal.IGlobalIMoFlow impl, ISynchronizeInvoke sync) {
@@ -807,7 +807,7 @@ namespace Autodesk.Max.Remoting {
     /// This wraps the material browser filter global. Its manager is wrapped by the following
     /// class.
     /// </summary>
-    public class R__GlobalIMtlBrowserFilter : IGlobal.IGlobalIMtlBrowserFilter, IImplementable {
+    public partial class R__GlobalIMtlBrowserFilter : IGlobal.IGlobalIMtlBrowserFilter, IImplementable {
       private IGlobal.IGlobalIMtlBrowserFilter impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMtlBrowserFilter(IGlobal.IGlobalIMtlBrowserFilter impl, ISynchronizeInvoke sync) {
@@ -847,7 +847,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMtlBrowserFilter_Manager : IGlobal.IGlobalIMtlBrowserFilter_Manager, IImplementable {
+    public partial class R__GlobalIMtlBrowserFilter_Manager : IGlobal.IGlobalIMtlBrowserFilter_Manager, IImplementable {
       private IGlobal.IGlobalIMtlBrowserFilter_Manager impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMtlBrowserFilter_Manager(IGlobal.IGlobalIMtlBrowserFilter_Manager impl, ISynchronizeInvoke sync) {
@@ -890,7 +890,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// This wraps the material edit interface global and exposes only the shared invoke plumbing.
     /// </summary>
-    public class R__GlobalIMtlEditInterface : IGlobal.IGlobalIMtlEditInterface, IImplementable {
+    public partial class R__GlobalIMtlEditInterface : IGlobal.IGlobalIMtlEditInterface, IImplementable {
       private IGlobal.IGlobalIMtlEditInterface impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMtlEditInterface(IGlobal.IGlobalIMtlEditInterface impl, ISynchronizeInvoke sync) {
@@ -930,7 +930,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMtlParams : IGlobal.IGlobalIMtlParams, IImplementable {
+    public partial class R__GlobalIMtlParams : IGlobal.IGlobalIMtlParams, IImplementable {
       private IGlobal.IGlobalIMtlParams impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMtlParams(IGlobal.IGlobalIMtlParams impl, ISynchronizeInvoke sync) {
@@ -970,7 +970,7 @@ namespace Autodesk.Max.Remoting {
         }
       }
     }
-    public class R__GlobalIMtlRender_Compatibility_MtlBase : IGlobal.IGlobalIMtlRender_Compatibility_MtlBase, IImplementable {
+    public partial class R__GlobalIMtlRender_Compatibility_MtlBase : IGlobal.IGlobalIMtlRender_Compatibility_MtlBase, IImplementable {
       private IGlobal.IGlobalIMtlRender_Compatibility_MtlBase impl;
       private ISynchronizeInvoke sync;
       public R__GlobalIMtlRender_Compatibility_MtlBase(IGlobal.IGlobalIMtlRender_Compatibility_MtlBase impl, ISynchronizeInvoke sync) {

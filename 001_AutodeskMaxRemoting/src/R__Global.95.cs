@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 		/// This holds the factory and the invoker for the lifetime of the wrapper. Both fields are
 		/// set once in the constructor and never reassigned.
 		/// </summary>
-		public class R__GlobalIMultiMenu : IGlobal.IGlobalIMultiMenu, IImplementable {
+		public partial class R__GlobalIMultiMenu : IGlobal.IGlobalIMultiMenu, IImplementable {
 			private IGlobal.IGlobalIMultiMenu impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper adds plug-in wrapper creation on top of the shared invoke forwarding.
 		/// </summary>
-		public class R__GlobalIMultiPassCameraEffect : IGlobal.IGlobalIMultiPassCameraEffect, IImplementable {
+		public partial class R__GlobalIMultiPassCameraEffect : IGlobal.IGlobalIMultiPassCameraEffect, IImplementable {
 			private IGlobal.IGlobalIMultiPassCameraEffect impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper adds plug-in wrapper creation on top of the shared invoke forwarding.
 		/// </summary>
-		public class R__GlobalIMultiTile : IGlobal.IGlobalIMultiTile, IImplementable {
+		public partial class R__GlobalIMultiTile : IGlobal.IGlobalIMultiTile, IImplementable {
 			private IGlobal.IGlobalIMultiTile impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -240,7 +240,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards invocation and exposes the implementation. It declares no
 		/// factory calls of its own.
 		/// </summary>
-		public class R__GlobalIMBOps : IGlobal.IGlobalIMBOps, IImplementable {
+		public partial class R__GlobalIMBOps : IGlobal.IGlobalIMBOps, IImplementable {
 			private IGlobal.IGlobalIMBOps impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMBOps( IGlobal.IGlobalIMBOps impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards invocation and exposes the implementation. It declares no
 		/// factory calls of its own.
 		/// </summary>
-		public class R__GlobalIMCapManager : IGlobal.IGlobalIMCapManager, IImplementable {
+		public partial class R__GlobalIMCapManager : IGlobal.IGlobalIMCapManager, IImplementable {
 			private IGlobal.IGlobalIMCapManager impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMCapManager( IGlobal.IGlobalIMCapManager impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper adds plug-in wrapper creation on top of the shared invoke forwarding.
 		/// </summary>
-		public class R__GlobalIMCControl : IGlobal.IGlobalIMCControl, IImplementable {
+		public partial class R__GlobalIMCControl : IGlobal.IGlobalIMCControl, IImplementable {
 			private IGlobal.IGlobalIMCControl impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper adds plug-in wrapper creation on top of the shared invoke forwarding.
 		/// </summary>
-		public class R__GlobalIMCParamDlg : IGlobal.IGlobalIMCParamDlg, IImplementable {
+		public partial class R__GlobalIMCParamDlg : IGlobal.IGlobalIMCParamDlg, IImplementable {
 			private IGlobal.IGlobalIMCParamDlg impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			/// <summary>
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards invocation and exposes the implementation. It declares no
 		/// factory calls of its own.
 		/// </summary>
-		public class R__GlobalIMNMeshUtilities10 : IGlobal.IGlobalIMNMeshUtilities10, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities10 : IGlobal.IGlobalIMNMeshUtilities10, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities10 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities10( IGlobal.IGlobalIMNMeshUtilities10 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -492,7 +492,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMNMeshUtilities13 : IGlobal.IGlobalIMNMeshUtilities13, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities13 : IGlobal.IGlobalIMNMeshUtilities13, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities13 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities13( IGlobal.IGlobalIMNMeshUtilities13 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -532,7 +532,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMNMeshUtilities14 : IGlobal.IGlobalIMNMeshUtilities14, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities14 : IGlobal.IGlobalIMNMeshUtilities14, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities14 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities14( IGlobal.IGlobalIMNMeshUtilities14 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -572,7 +572,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMNMeshUtilities15 : IGlobal.IGlobalIMNMeshUtilities15, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities15 : IGlobal.IGlobalIMNMeshUtilities15, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities15 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities15( IGlobal.IGlobalIMNMeshUtilities15 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMNMeshUtilities16 : IGlobal.IGlobalIMNMeshUtilities16, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities16 : IGlobal.IGlobalIMNMeshUtilities16, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities16 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities16( IGlobal.IGlobalIMNMeshUtilities16 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMNMeshUtilities17 : IGlobal.IGlobalIMNMeshUtilities17, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities17 : IGlobal.IGlobalIMNMeshUtilities17, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities17 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities17( IGlobal.IGlobalIMNMeshUtilities17 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMNMeshUtilities18 : IGlobal.IGlobalIMNMeshUtilities18, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities18 : IGlobal.IGlobalIMNMeshUtilities18, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities18 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities18( IGlobal.IGlobalIMNMeshUtilities18 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper only forwards invocation and exposes the implementation.
 		/// </summary>
-		public class R__GlobalIMNMeshUtilities8 : IGlobal.IGlobalIMNMeshUtilities8, IImplementable {
+		public partial class R__GlobalIMNMeshUtilities8 : IGlobal.IGlobalIMNMeshUtilities8, IImplementable {
 			private IGlobal.IGlobalIMNMeshUtilities8 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNMeshUtilities8( IGlobal.IGlobalIMNMeshUtilities8 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper only forwards invocation and exposes the implementation.
 		/// </summary>
-		public class R__GlobalIMNTempData10 : IGlobal.IGlobalIMNTempData10, IImplementable {
+		public partial class R__GlobalIMNTempData10 : IGlobal.IGlobalIMNTempData10, IImplementable {
 			private IGlobal.IGlobalIMNTempData10 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMNTempData10( IGlobal.IGlobalIMNTempData10 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -822,7 +822,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards invocation and exposes the implementation. It declares no
 		/// factory calls of its own.
 		/// </summary>
-		public class R__GlobalIMSZipMgr : IGlobal.IGlobalIMSZipMgr, IImplementable {
+		public partial class R__GlobalIMSZipMgr : IGlobal.IGlobalIMSZipMgr, IImplementable {
 			private IGlobal.IGlobalIMSZipMgr impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMSZipMgr( IGlobal.IGlobalIMSZipMgr impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -867,7 +867,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards invocation and exposes the implementation. It declares no
 		/// factory calls of its own.
 		/// </summary>
-		public class R__GlobalIMXclip : IGlobal.IGlobalIMXclip, IImplementable {
+		public partial class R__GlobalIMXclip : IGlobal.IGlobalIMXclip, IImplementable {
 			private IGlobal.IGlobalIMXclip impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMXclip( IGlobal.IGlobalIMXclip impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -907,7 +907,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMXclip8 : IGlobal.IGlobalIMXclip8, IImplementable {
+		public partial class R__GlobalIMXclip8 : IGlobal.IGlobalIMXclip8, IImplementable {
 			private IGlobal.IGlobalIMXclip8 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMXclip8( IGlobal.IGlobalIMXclip8 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -951,7 +951,7 @@ namespace Autodesk.Max.Remoting {
 		/// This wrapper only forwards invocation and exposes the implementation. It declares no
 		/// factory calls of its own.
 		/// </summary>
-		public class R__GlobalIMXtrack : IGlobal.IGlobalIMXtrack, IImplementable {
+		public partial class R__GlobalIMXtrack : IGlobal.IGlobalIMXtrack, IImplementable {
 			private IGlobal.IGlobalIMXtrack impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMXtrack( IGlobal.IGlobalIMXtrack impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -991,7 +991,7 @@ namespace Autodesk.Max.Remoting {
 }
 			}
 		}
-		public class R__GlobalIMXtrack8 : IGlobal.IGlobalIMXtrack8, IImplementable {
+		public partial class R__GlobalIMXtrack8 : IGlobal.IGlobalIMXtrack8, IImplementable {
 			private IGlobal.IGlobalIMXtrack8 impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMXtrack8( IGlobal.IGlobalIMXtrack8 impl,  global::System.ComponentModel.ISynchronizeInvoke sync)
@@ -1034,7 +1034,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// This wrapper only forwards invocation and exposes the implementation.
 		/// </summary>
-		public class R__GlobalIMXtrackgroup : IGlobal.IGlobalIMXtrackgroup, IImplementable {
+		public partial class R__GlobalIMXtrackgroup : IGlobal.IGlobalIMXtrackgroup, IImplementable {
 			private IGlobal.IGlobalIMXtrackgroup impl;
 			private global::System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalIMXtrackgroup( IGlobal.IGlobalIMXtrackgroup impl,  global::System.ComponentModel.ISynchronizeInvoke sync)

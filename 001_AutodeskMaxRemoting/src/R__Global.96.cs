@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         /// Wraps the real debugger factory together with a synchronizer. Every member that reaches
         /// the real factory goes through the owning thread when InvokeRequired is true.
         /// </summary>
-        public class R__GlobalIMXSDebugger : IGlobal.IGlobalIMXSDebugger, Autodesk.Max.IImplementable
+        public partial class R__GlobalIMXSDebugger : IGlobal.IGlobalIMXSDebugger, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalIMXSDebugger impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         /// Holds the real factory and a synchronizer. It forwards only the synchronization members
         /// and the Implementation lookup.
         /// </summary>
-        public class R__GlobalIMXSParticleContainer : IGlobal.IGlobalIMXSParticleContainer, Autodesk.Max.IImplementable
+        public partial class R__GlobalIMXSParticleContainer : IGlobal.IGlobalIMXSParticleContainer, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalIMXSParticleContainer impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
         /// This named-selection-set factory wrapper marshals its Instance getter and wraps the
         /// result with the shared synchronizer.
         /// </summary>
-        public class R__GlobalINamedSelectionSetManager : IGlobal.IGlobalINamedSelectionSetManager, Autodesk.Max.IImplementable
+        public partial class R__GlobalINamedSelectionSetManager : IGlobal.IGlobalINamedSelectionSetManager, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINamedSelectionSetManager impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINaturalLightClass
-        public class R__GlobalINaturalLightClass : IGlobal.IGlobalINaturalLightClass, Autodesk.Max.IImplementable
+        public partial class R__GlobalINaturalLightClass : IGlobal.IGlobalINaturalLightClass, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINaturalLightClass impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINetCreateHelpers
-        public class R__GlobalINetCreateHelpers : IGlobal.IGlobalINetCreateHelpers, Autodesk.Max.IImplementable
+        public partial class R__GlobalINetCreateHelpers : IGlobal.IGlobalINetCreateHelpers, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINetCreateHelpers impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINewSubTexmapNotification
-        public class R__GlobalINewSubTexmapNotification : IGlobal.IGlobalINewSubTexmapNotification, Autodesk.Max.IImplementable
+        public partial class R__GlobalINewSubTexmapNotification : IGlobal.IGlobalINewSubTexmapNotification, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINewSubTexmapNotification impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
         /// This node factory wrapper exposes only CreateUnmanagedWrapper, which is forwarded
         /// directly.
         /// </summary>
-        public class R__GlobalINode : IGlobal.IGlobalINode, Autodesk.Max.IImplementable
+        public partial class R__GlobalINode : IGlobal.IGlobalINode, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINode impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeBakeProjProperties
-        public class R__GlobalINodeBakeProjProperties : IGlobal.IGlobalINodeBakeProjProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeBakeProjProperties : IGlobal.IGlobalINodeBakeProjProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeBakeProjProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeBakeProperties
-        public class R__GlobalINodeBakeProperties : IGlobal.IGlobalINodeBakeProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeBakeProperties : IGlobal.IGlobalINodeBakeProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeBakeProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeDisplayControl
-        public class R__GlobalINodeDisplayControl : IGlobal.IGlobalINodeDisplayControl, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeDisplayControl : IGlobal.IGlobalINodeDisplayControl, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeDisplayControl impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -348,7 +348,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeDisplayProperties
-        public class R__GlobalINodeDisplayProperties : IGlobal.IGlobalINodeDisplayProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeDisplayProperties : IGlobal.IGlobalINodeDisplayProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeDisplayProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
         /// This node event callback factory wrapper marshals Create and forwards
         /// CreateUnmanagedWrapper directly.
         /// </summary>
-        public class R__GlobalINodeEventCallback : IGlobal.IGlobalINodeEventCallback, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeEventCallback : IGlobal.IGlobalINodeEventCallback, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeEventCallback impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting
         /// This exposure factory wrapper marshals both lookups taking a node. Nodes passed in are
         /// unwrapped, and exposures returned are wrapped.
         /// </summary>
-        public class R__GlobalINodeExposure : IGlobal.IGlobalINodeExposure, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeExposure : IGlobal.IGlobalINodeExposure, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeExposure impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeGIProperties
-        public class R__GlobalINodeGIProperties : IGlobal.IGlobalINodeGIProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeGIProperties : IGlobal.IGlobalINodeGIProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeGIProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -524,7 +524,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeGIProperties2
-        public class R__GlobalINodeGIProperties2 : IGlobal.IGlobalINodeGIProperties2, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeGIProperties2 : IGlobal.IGlobalINodeGIProperties2, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeGIProperties2 impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -548,7 +548,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeLayerProperties
-        public class R__GlobalINodeLayerProperties : IGlobal.IGlobalINodeLayerProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeLayerProperties : IGlobal.IGlobalINodeLayerProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeLayerProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -576,7 +576,7 @@ namespace Autodesk.Max.Remoting
         /// This mental ray properties factory wrapper marshals its single node lookup, unwrapping
         /// the node argument and wrapping the result.
         /// </summary>
-        public class R__GlobalINodeMentalRayProperties : IGlobal.IGlobalINodeMentalRayProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeMentalRayProperties : IGlobal.IGlobalINodeMentalRayProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeMentalRayProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -621,7 +621,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeMonitor
-        public class R__GlobalINodeMonitor : IGlobal.IGlobalINodeMonitor, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeMonitor : IGlobal.IGlobalINodeMonitor, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeMonitor impl;
             System.ComponentModel.ISynchronizeInvoke sync;
@@ -645,7 +645,7 @@ namespace Autodesk.Max.Remoting
 
         #endregion
         #region R__GlobalINodeShadingProperties
-        public class R__GlobalINodeShadingProperties : IGlobal.IGlobalINodeShadingProperties, Autodesk.Max.IImplementable
+        public partial class R__GlobalINodeShadingProperties : IGlobal.IGlobalINodeShadingProperties, Autodesk.Max.IImplementable
         {
             private IGlobal.IGlobalINodeShadingProperties impl;
             System.ComponentModel.ISynchronizeInvoke sync;

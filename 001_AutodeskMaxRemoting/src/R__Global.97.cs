@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
     /// is on another thread, and the result comes back wrapped in an RIObject bound to the same
     /// sync.
     /// </summary>
-    public class R__GlobalIObject : IGlobal.IGlobalIObject, IImplementable
+    public partial class R__GlobalIObject : IGlobal.IGlobalIObject, IImplementable
     {
       internal IGlobal.IGlobalIObject Impl{get{return impl;}}
       private IGlobal.IGlobalIObject impl;
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
       private delegate IIObject CreateHandler();
     }
 
-    public class R__GlobalIObjXRefRecord : IGlobal.IGlobalIObjXRefRecord, IImplementable
+    public partial class R__GlobalIObjXRefRecord : IGlobal.IGlobalIObjXRefRecord, IImplementable
     {
       internal IGlobal.IGlobalIObjXRefRecord Impl{get{return impl;}}
       private IGlobal.IGlobalIObjXRefRecord impl;
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
       private delegate IIObjXRefRecord GetInterfaceHandler(IInterfaceServer is_);
     }
 
-    public class R__GlobalIOsnapManager7 : IGlobal.IGlobalIOsnapManager7, IImplementable
+    public partial class R__GlobalIOsnapManager7 : IGlobal.IGlobalIOsnapManager7, IImplementable
     {
       internal IGlobal.IGlobalIOsnapManager7 Impl{get{return impl;}}
       private IGlobal.IGlobalIOsnapManager7 impl;
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Exposes only the threading members. This type has no factory calls to marshal.
     /// </summary>
-    public class R__GlobalIOrientConstRotation : IGlobal.IGlobalIOrientConstRotation, IImplementable
+    public partial class R__GlobalIOrientConstRotation : IGlobal.IGlobalIOrientConstRotation, IImplementable
     {
       internal IGlobal.IGlobalIOrientConstRotation Impl{get{return impl;}}
       private IGlobal.IGlobalIOrientConstRotation impl;
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIOffScreenBuf : IGlobal.IGlobalIOffScreenBuf, IImplementable
+    public partial class R__GlobalIOffScreenBuf : IGlobal.IGlobalIOffScreenBuf, IImplementable
     {
       internal IGlobal.IGlobalIOffScreenBuf Impl{get{return impl;}}
       private IGlobal.IGlobalIOffScreenBuf impl;
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIObjXRefManager18 : IGlobal.IGlobalIObjXRefManager18, IImplementable
+    public partial class R__GlobalIObjXRefManager18 : IGlobal.IGlobalIObjXRefManager18, IImplementable
     {
       internal IGlobal.IGlobalIObjXRefManager18 Impl{get{return impl;}}
       private IGlobal.IGlobalIObjXRefManager18 impl;
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
       private delegate IIObjXRefManager18 Instance_Handler();
     }
 
-    public class R__GlobalIObjParam : IGlobal.IGlobalIObjParam, IImplementable
+    public partial class R__GlobalIObjParam : IGlobal.IGlobalIObjParam, IImplementable
     {
       internal IGlobal.IGlobalIObjParam Impl{get{return impl;}}
       private IGlobal.IGlobalIObjParam impl;
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIObjXRefManager8 : IGlobal.IGlobalIObjXRefManager8, IImplementable
+    public partial class R__GlobalIObjXRefManager8 : IGlobal.IGlobalIObjXRefManager8, IImplementable
     {
       internal IGlobal.IGlobalIObjXRefManager8 Impl{get{return impl;}}
       private IGlobal.IGlobalIObjXRefManager8 impl;
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting
       private delegate IIObjXRefManager8 InstanceHandler();
     }
 
-    public class R__GlobalIObjCreate : IGlobal.IGlobalIObjCreate, IImplementable
+    public partial class R__GlobalIObjCreate : IGlobal.IGlobalIObjCreate, IImplementable
     {
       internal IGlobal.IGlobalIObjCreate Impl{get{return impl;}}
       private IGlobal.IGlobalIObjCreate impl;
@@ -294,7 +294,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIOsnapManager : IGlobal.IGlobalIOsnapManager, IImplementable
+    public partial class R__GlobalIOsnapManager : IGlobal.IGlobalIOsnapManager, IImplementable
     {
       internal IGlobal.IGlobalIOsnapManager Impl{get{return impl;}}
       private IGlobal.IGlobalIOsnapManager impl;
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalINodeValidity : IGlobal.IGlobalINodeValidity, IImplementable
+    public partial class R__GlobalINodeValidity : IGlobal.IGlobalINodeValidity, IImplementable
     {
       internal IGlobal.IGlobalINodeValidity Impl{get{return impl;}}
       private IGlobal.IGlobalINodeValidity impl;
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIObjXRefRecord16 : IGlobal.IGlobalIObjXRefRecord16, IImplementable
+    public partial class R__GlobalIObjXRefRecord16 : IGlobal.IGlobalIObjXRefRecord16, IImplementable
     {
       internal IGlobal.IGlobalIObjXRefRecord16 Impl{get{return impl;}}
       private IGlobal.IGlobalIObjXRefRecord16 impl;
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIObjXRefManager : IGlobal.IGlobalIObjXRefManager, IImplementable
+    public partial class R__GlobalIObjXRefManager : IGlobal.IGlobalIObjXRefManager, IImplementable
     {
       internal IGlobal.IGlobalIObjXRefManager Impl{get{return impl;}}
       private IGlobal.IGlobalIObjXRefManager impl;
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
     }
 
-    public class R__GlobalIObjectValueClass : IGlobal.IGlobalIObjectValueClass, IImplementable
+    public partial class R__GlobalIObjectValueClass : IGlobal.IGlobalIObjectValueClass, IImplementable
     {
       internal IGlobal.IGlobalIObjectValueClass Impl{get{return impl;}}
       private IGlobal.IGlobalIObjectValueClass impl;

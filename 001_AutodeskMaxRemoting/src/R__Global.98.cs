@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         /// reaches through to the wrapped object, and the ISynchronizeInvoke members forward to the
         /// context.
         /// </summary>
-        public class R__GlobalIPainterCanvasInterface_V5 : IGlobal.IGlobalIPainterCanvasInterface_V5, IImplementable
+        public partial class R__GlobalIPainterCanvasInterface_V5 : IGlobal.IGlobalIPainterCanvasInterface_V5, IImplementable
         {
 		private IGlobal.IGlobalIPainterCanvasInterface_V5 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIPainterCanvasInterface_V5_1. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIPainterCanvasInterface_V5_1 : IGlobal.IGlobalIPainterCanvasInterface_V5_1, IImplementable
+        public partial class R__GlobalIPainterCanvasInterface_V5_1 : IGlobal.IGlobalIPainterCanvasInterface_V5_1, IImplementable
         {
 		private IGlobal.IGlobalIPainterCanvasInterface_V5_1 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIPainterCanvasInterface_V7. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIPainterCanvasInterface_V7 : IGlobal.IGlobalIPainterCanvasInterface_V7, IImplementable
+        public partial class R__GlobalIPainterCanvasInterface_V7 : IGlobal.IGlobalIPainterCanvasInterface_V7, IImplementable
         {
 		private IGlobal.IGlobalIPainterCanvasInterface_V7 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIPainterInterface_V14. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIPainterInterface_V14 : IGlobal.IGlobalIPainterInterface_V14, IImplementable
+        public partial class R__GlobalIPainterInterface_V14 : IGlobal.IGlobalIPainterInterface_V14, IImplementable
         {
 		private IGlobal.IGlobalIPainterInterface_V14 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIPainterInterface_V5. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIPainterInterface_V5 : IGlobal.IGlobalIPainterInterface_V5, IImplementable
+        public partial class R__GlobalIPainterInterface_V5 : IGlobal.IGlobalIPainterInterface_V5, IImplementable
         {
 		private IGlobal.IGlobalIPainterInterface_V5 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIPainterInterface_V7. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIPainterInterface_V7 : IGlobal.IGlobalIPainterInterface_V7, IImplementable
+        public partial class R__GlobalIPainterInterface_V7 : IGlobal.IGlobalIPainterInterface_V7, IImplementable
         {
 		private IGlobal.IGlobalIPainterInterface_V7 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIPainterRightClickHandler. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIPainterRightClickHandler : IGlobal.IGlobalIPainterRightClickHandler, IImplementable
+        public partial class R__GlobalIPainterRightClickHandler : IGlobal.IGlobalIPainterRightClickHandler, IImplementable
         {
 		private IGlobal.IGlobalIPainterRightClickHandler impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParameterManager. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParameterManager : IGlobal.IGlobalIParameterManager, IImplementable
+        public partial class R__GlobalIParameterManager : IGlobal.IGlobalIParameterManager, IImplementable
         {
 		private IGlobal.IGlobalIParameterManager impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the param-array factory. Unlike the other wrappers in this file, it adds
         /// Create, which runs the factory on the context's thread and wraps the result.
         /// </summary>
-        public class R__GlobalIParamArray : IGlobal.IGlobalIParamArray, IImplementable
+        public partial class R__GlobalIParamArray : IGlobal.IGlobalIParamArray, IImplementable
         {
 		private IGlobal.IGlobalIParamArray impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamBlock. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamBlock : IGlobal.IGlobalIParamBlock, IImplementable
+        public partial class R__GlobalIParamBlock : IGlobal.IGlobalIParamBlock, IImplementable
         {
 		private IGlobal.IGlobalIParamBlock impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamBlock2. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamBlock2 : IGlobal.IGlobalIParamBlock2, IImplementable
+        public partial class R__GlobalIParamBlock2 : IGlobal.IGlobalIParamBlock2, IImplementable
         {
 		private IGlobal.IGlobalIParamBlock2 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamBlock2PostLoadInfo. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamBlock2PostLoadInfo : IGlobal.IGlobalIParamBlock2PostLoadInfo, IImplementable
+        public partial class R__GlobalIParamBlock2PostLoadInfo : IGlobal.IGlobalIParamBlock2PostLoadInfo, IImplementable
         {
 		private IGlobal.IGlobalIParamBlock2PostLoadInfo impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -686,7 +686,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamMap. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamMap : IGlobal.IGlobalIParamMap, IImplementable
+        public partial class R__GlobalIParamMap : IGlobal.IGlobalIParamMap, IImplementable
         {
 		private IGlobal.IGlobalIParamMap impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamMap2. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamMap2 : IGlobal.IGlobalIParamMap2, IImplementable
+        public partial class R__GlobalIParamMap2 : IGlobal.IGlobalIParamMap2, IImplementable
         {
 		private IGlobal.IGlobalIParamMap2 impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamPubMgr. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamPubMgr : IGlobal.IGlobalIParamPubMgr, IImplementable
+        public partial class R__GlobalIParamPubMgr : IGlobal.IGlobalIParamPubMgr, IImplementable
         {
 		private IGlobal.IGlobalIParamPubMgr impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParamWireMgr. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParamWireMgr : IGlobal.IGlobalIParamWireMgr, IImplementable
+        public partial class R__GlobalIParamWireMgr : IGlobal.IGlobalIParamWireMgr, IImplementable
         {
 		private IGlobal.IGlobalIParamWireMgr impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -886,7 +886,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParserLoader. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParserLoader : IGlobal.IGlobalIParserLoader, IImplementable
+        public partial class R__GlobalIParserLoader : IGlobal.IGlobalIParserLoader, IImplementable
         {
 		private IGlobal.IGlobalIParserLoader impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -936,7 +936,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParticleCache. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParticleCache : IGlobal.IGlobalIParticleCache, IImplementable
+        public partial class R__GlobalIParticleCache : IGlobal.IGlobalIParticleCache, IImplementable
         {
 		private IGlobal.IGlobalIParticleCache impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParticleChannel. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParticleChannel : IGlobal.IGlobalIParticleChannel, IImplementable
+        public partial class R__GlobalIParticleChannel : IGlobal.IGlobalIParticleChannel, IImplementable
         {
 		private IGlobal.IGlobalIParticleChannel impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1036,7 +1036,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParticleChannelAmountR. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParticleChannelAmountR : IGlobal.IGlobalIParticleChannelAmountR, IImplementable
+        public partial class R__GlobalIParticleChannelAmountR : IGlobal.IGlobalIParticleChannelAmountR, IImplementable
         {
 		private IGlobal.IGlobalIParticleChannelAmountR impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1086,7 +1086,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParticleChannelAmountW. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParticleChannelAmountW : IGlobal.IGlobalIParticleChannelAmountW, IImplementable
+        public partial class R__GlobalIParticleChannelAmountW : IGlobal.IGlobalIParticleChannelAmountW, IImplementable
         {
 		private IGlobal.IGlobalIParticleChannelAmountW impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1136,7 +1136,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParticleChannelAngAxisR. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParticleChannelAngAxisR : IGlobal.IGlobalIParticleChannelAngAxisR, IImplementable
+        public partial class R__GlobalIParticleChannelAngAxisR : IGlobal.IGlobalIParticleChannelAngAxisR, IImplementable
         {
 		private IGlobal.IGlobalIParticleChannelAngAxisR impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -1186,7 +1186,7 @@ namespace Autodesk.Max.Remoting
         /// Same wrapper pattern as R__GlobalIPainterCanvasInterface_V5, for
         /// IGlobal.IGlobalIParticleChannelAngAxisW. It adds no members of its own.
         /// </summary>
-        public class R__GlobalIParticleChannelAngAxisW : IGlobal.IGlobalIParticleChannelAngAxisW, IImplementable
+        public partial class R__GlobalIParticleChannelAngAxisW : IGlobal.IGlobalIParticleChannelAngAxisW, IImplementable
         {
 		private IGlobal.IGlobalIParticleChannelAngAxisW impl;
 		private System.ComponentModel.ISynchronizeInvoke sync;

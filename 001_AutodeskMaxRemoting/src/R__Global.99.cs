@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting {
     /// or forwards to sync, and none of the invoke members touches impl; the delegate the caller
     /// supplies decides what runs.
     /// </summary>
-    public  class R__GlobalIParticleChannelBoolR: IGlobal.IGlobalIParticleChannelBoolR, IImplementable {
+    public  partial class R__GlobalIParticleChannelBoolR: IGlobal.IGlobalIParticleChannelBoolR, IImplementable {
       private IGlobal.IGlobalIParticleChannelBoolR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       /// <summary>
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
     /// Same pairing for IGlobalIParticleChannelBoolW. Each member behaves as in the BoolR wrapper,
     /// with its own separate factory and possibly a different sync.
     /// </summary>
-    public  class R__GlobalIParticleChannelBoolW: IGlobal.IGlobalIParticleChannelBoolW, IImplementable {
+    public  partial class R__GlobalIParticleChannelBoolW: IGlobal.IGlobalIParticleChannelBoolW, IImplementable {
       private IGlobal.IGlobalIParticleChannelBoolW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       /// <summary>
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelExt with the same forwarding rules. Only Implementation and
     /// Impl reach the factory.
     /// </summary>
-    public  class R__GlobalIParticleChannelExt: IGlobal.IGlobalIParticleChannelExt, IImplementable {
+    public  partial class R__GlobalIParticleChannelExt: IGlobal.IGlobalIParticleChannelExt, IImplementable {
       private IGlobal.IGlobalIParticleChannelExt impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelExt(IGlobal.IGlobalIParticleChannelExt impl, ISynchronizeInvoke sync) {
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelExt2. It is separate from the Ext wrapper, so each holds its
     /// own factory even when both share one sync.
     /// </summary>
-    public  class R__GlobalIParticleChannelExt2: IGlobal.IGlobalIParticleChannelExt2, IImplementable {
+    public  partial class R__GlobalIParticleChannelExt2: IGlobal.IGlobalIParticleChannelExt2, IImplementable {
       private IGlobal.IGlobalIParticleChannelExt2 impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelExt2(IGlobal.IGlobalIParticleChannelExt2 impl, ISynchronizeInvoke sync) {
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelFloatR. It forwards threading requests to sync and exposes the
     /// factory through Impl and Implementation.
     /// </summary>
-    public  class R__GlobalIParticleChannelFloatR: IGlobal.IGlobalIParticleChannelFloatR, IImplementable {
+    public  partial class R__GlobalIParticleChannelFloatR: IGlobal.IGlobalIParticleChannelFloatR, IImplementable {
       private IGlobal.IGlobalIParticleChannelFloatR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelFloatR(IGlobal.IGlobalIParticleChannelFloatR impl, ISynchronizeInvoke sync) {
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelFloatW in the same way. The invoke members never run anything
     /// on impl by themselves.
     /// </summary>
-    public  class R__GlobalIParticleChannelFloatW: IGlobal.IGlobalIParticleChannelFloatW, IImplementable {
+    public  partial class R__GlobalIParticleChannelFloatW: IGlobal.IGlobalIParticleChannelFloatW, IImplementable {
       private IGlobal.IGlobalIParticleChannelFloatW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelFloatW(IGlobal.IGlobalIParticleChannelFloatW impl, ISynchronizeInvoke sync) {
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelIntR. Ownership of the factory and sync stays with the caller.
     /// </summary>
-    public  class R__GlobalIParticleChannelIntR: IGlobal.IGlobalIParticleChannelIntR, IImplementable {
+    public  partial class R__GlobalIParticleChannelIntR: IGlobal.IGlobalIParticleChannelIntR, IImplementable {
       private IGlobal.IGlobalIParticleChannelIntR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelIntR(IGlobal.IGlobalIParticleChannelIntR impl, ISynchronizeInvoke sync) {
@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelIntW. A BeginInvoke made here must be ended through EndInvoke
     /// on the same sync object.
     /// </summary>
-    public  class R__GlobalIParticleChannelIntW: IGlobal.IGlobalIParticleChannelIntW, IImplementable {
+    public  partial class R__GlobalIParticleChannelIntW: IGlobal.IGlobalIParticleChannelIntW, IImplementable {
       private IGlobal.IGlobalIParticleChannelIntW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelIntW(IGlobal.IGlobalIParticleChannelIntW impl, ISynchronizeInvoke sync) {
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelIDR, keeping the factory and its synchronizing object together
     /// for remote callers.
     /// </summary>
-    public  class R__GlobalIParticleChannelIDR: IGlobal.IGlobalIParticleChannelIDR, IImplementable {
+    public  partial class R__GlobalIParticleChannelIDR: IGlobal.IGlobalIParticleChannelIDR, IImplementable {
       private IGlobal.IGlobalIParticleChannelIDR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelIDR(IGlobal.IGlobalIParticleChannelIDR impl, ISynchronizeInvoke sync) {
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelIDW. Both fields are fixed at construction.
     /// </summary>
-    public  class R__GlobalIParticleChannelIDW: IGlobal.IGlobalIParticleChannelIDW, IImplementable {
+    public  partial class R__GlobalIParticleChannelIDW: IGlobal.IGlobalIParticleChannelIDW, IImplementable {
       private IGlobal.IGlobalIParticleChannelIDW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelIDW(IGlobal.IGlobalIParticleChannelIDW impl, ISynchronizeInvoke sync) {
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelINodeHandleR. Threading calls go to sync, and factory access
     /// goes through Impl or Implementation.
     /// </summary>
-    public  class R__GlobalIParticleChannelINodeHandleR: IGlobal.IGlobalIParticleChannelINodeHandleR, IImplementable {
+    public  partial class R__GlobalIParticleChannelINodeHandleR: IGlobal.IGlobalIParticleChannelINodeHandleR, IImplementable {
       private IGlobal.IGlobalIParticleChannelINodeHandleR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelINodeHandleR(IGlobal.IGlobalIParticleChannelINodeHandleR impl, ISynchronizeInvoke sync) {
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelINodeHandleW with the same rules as the other wrappers.
     /// </summary>
-    public  class R__GlobalIParticleChannelINodeHandleW: IGlobal.IGlobalIParticleChannelINodeHandleW, IImplementable {
+    public  partial class R__GlobalIParticleChannelINodeHandleW: IGlobal.IGlobalIParticleChannelINodeHandleW, IImplementable {
       private IGlobal.IGlobalIParticleChannelINodeHandleW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelINodeHandleW(IGlobal.IGlobalIParticleChannelINodeHandleW impl, ISynchronizeInvoke sync) {
@@ -524,7 +524,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelINodeR. Disposing it leaves the factory and sync usable.
     /// </summary>
-    public  class R__GlobalIParticleChannelINodeR: IGlobal.IGlobalIParticleChannelINodeR, IImplementable {
+    public  partial class R__GlobalIParticleChannelINodeR: IGlobal.IGlobalIParticleChannelINodeR, IImplementable {
       private IGlobal.IGlobalIParticleChannelINodeR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelINodeR(IGlobal.IGlobalIParticleChannelINodeR impl, ISynchronizeInvoke sync) {
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelINodeW. As elsewhere, InvokeRequired reflects sync's thread,
     /// not anything about impl.
     /// </summary>
-    public  class R__GlobalIParticleChannelINodeW: IGlobal.IGlobalIParticleChannelINodeW, IImplementable {
+    public  partial class R__GlobalIParticleChannelINodeW: IGlobal.IGlobalIParticleChannelINodeW, IImplementable {
       private IGlobal.IGlobalIParticleChannelINodeW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelINodeW(IGlobal.IGlobalIParticleChannelINodeW impl, ISynchronizeInvoke sync) {
@@ -599,7 +599,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelMapR, forwarding cross-thread requests to the supplied sync.
     /// </summary>
-    public  class R__GlobalIParticleChannelMapR: IGlobal.IGlobalIParticleChannelMapR, IImplementable {
+    public  partial class R__GlobalIParticleChannelMapR: IGlobal.IGlobalIParticleChannelMapR, IImplementable {
       private IGlobal.IGlobalIParticleChannelMapR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMapR(IGlobal.IGlobalIParticleChannelMapR impl, ISynchronizeInvoke sync) {
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelMapW. The wrapper adds no locking of its own; ordering between
     /// calls depends on sync.
     /// </summary>
-    public  class R__GlobalIParticleChannelMapW: IGlobal.IGlobalIParticleChannelMapW, IImplementable {
+    public  partial class R__GlobalIParticleChannelMapW: IGlobal.IGlobalIParticleChannelMapW, IImplementable {
       private IGlobal.IGlobalIParticleChannelMapW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMapW(IGlobal.IGlobalIParticleChannelMapW impl, ISynchronizeInvoke sync) {
@@ -674,7 +674,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelMatrix3R with the same forwarding pattern.
     /// </summary>
-    public  class R__GlobalIParticleChannelMatrix3R: IGlobal.IGlobalIParticleChannelMatrix3R, IImplementable {
+    public  partial class R__GlobalIParticleChannelMatrix3R: IGlobal.IGlobalIParticleChannelMatrix3R, IImplementable {
       private IGlobal.IGlobalIParticleChannelMatrix3R impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMatrix3R(IGlobal.IGlobalIParticleChannelMatrix3R impl, ISynchronizeInvoke sync) {
@@ -712,7 +712,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelMatrix3W. The factory is reachable only through Impl and
     /// Implementation.
     /// </summary>
-    public  class R__GlobalIParticleChannelMatrix3W: IGlobal.IGlobalIParticleChannelMatrix3W, IImplementable {
+    public  partial class R__GlobalIParticleChannelMatrix3W: IGlobal.IGlobalIParticleChannelMatrix3W, IImplementable {
       private IGlobal.IGlobalIParticleChannelMatrix3W impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMatrix3W(IGlobal.IGlobalIParticleChannelMatrix3W impl, ISynchronizeInvoke sync) {
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelMeshMapR. Nothing is checked or cached beyond the two stored
     /// references.
     /// </summary>
-    public  class R__GlobalIParticleChannelMeshMapR: IGlobal.IGlobalIParticleChannelMeshMapR, IImplementable {
+    public  partial class R__GlobalIParticleChannelMeshMapR: IGlobal.IGlobalIParticleChannelMeshMapR, IImplementable {
       private IGlobal.IGlobalIParticleChannelMeshMapR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMeshMapR(IGlobal.IGlobalIParticleChannelMeshMapR impl, ISynchronizeInvoke sync) {
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelMeshMapW, pairing it with the object that owns its thread.
     /// </summary>
-    public  class R__GlobalIParticleChannelMeshMapW: IGlobal.IGlobalIParticleChannelMeshMapW, IImplementable {
+    public  partial class R__GlobalIParticleChannelMeshMapW: IGlobal.IGlobalIParticleChannelMeshMapW, IImplementable {
       private IGlobal.IGlobalIParticleChannelMeshMapW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMeshMapW(IGlobal.IGlobalIParticleChannelMeshMapW impl, ISynchronizeInvoke sync) {
@@ -824,7 +824,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelMeshR. The invoke members forward to sync unchanged.
     /// </summary>
-    public  class R__GlobalIParticleChannelMeshR: IGlobal.IGlobalIParticleChannelMeshR, IImplementable {
+    public  partial class R__GlobalIParticleChannelMeshR: IGlobal.IGlobalIParticleChannelMeshR, IImplementable {
       private IGlobal.IGlobalIParticleChannelMeshR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMeshR(IGlobal.IGlobalIParticleChannelMeshR impl, ISynchronizeInvoke sync) {
@@ -861,7 +861,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Wraps IGlobalIParticleChannelMeshW in the same way as the other channel wrappers.
     /// </summary>
-    public  class R__GlobalIParticleChannelMeshW: IGlobal.IGlobalIParticleChannelMeshW, IImplementable {
+    public  partial class R__GlobalIParticleChannelMeshW: IGlobal.IGlobalIParticleChannelMeshW, IImplementable {
       private IGlobal.IGlobalIParticleChannelMeshW impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelMeshW(IGlobal.IGlobalIParticleChannelMeshW impl, ISynchronizeInvoke sync) {
@@ -899,7 +899,7 @@ namespace Autodesk.Max.Remoting {
     /// Wraps IGlobalIParticleChannelNewR. It has the same members and ownership rules as the BoolR
     /// wrapper at the top.
     /// </summary>
-    public  class R__GlobalIParticleChannelNewR: IGlobal.IGlobalIParticleChannelNewR, IImplementable {
+    public  partial class R__GlobalIParticleChannelNewR: IGlobal.IGlobalIParticleChannelNewR, IImplementable {
       private IGlobal.IGlobalIParticleChannelNewR impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalIParticleChannelNewR(IGlobal.IGlobalIParticleChannelNewR impl, ISynchronizeInvoke sync) {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         ///  Proxy implementation for IGlobal.IGlobalMaxSDK.IGlobalOSL
         /// </summary>
-        public class R__GlobalOSL : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL, IImplementable {
+        public partial class R__GlobalOSL : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL, IImplementable {
 
           IGlobal.IGlobalMaxSDK.IGlobalOSL impl;
           ISynchronizeInvoke sync;
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting {
               return new R__GlobalNodeProperties(this.Impl.NodeProperties, __Sync);
             }
           }
-          public class R__GlobalINodePropertyManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager, IImplementable {
+          public partial class R__GlobalINodePropertyManager : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager impl;
             ISynchronizeInvoke sync;
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting {
             }
 
           }
-          public class R__GlobalINodePropertyValue : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyValue, IImplementable {
+          public partial class R__GlobalINodePropertyValue : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyValue, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyValue impl;
             ISynchronizeInvoke sync;
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
             }
 
           }
-          public class R__GlobalIOSLGlobalInterface : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLGlobalInterface, IImplementable {
+          public partial class R__GlobalIOSLGlobalInterface : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLGlobalInterface, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLGlobalInterface impl;
             ISynchronizeInvoke sync;
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting {
             }
 
           }
-          public class R__GlobalIOSLMapInterface : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLMapInterface, IImplementable {
+          public partial class R__GlobalIOSLMapInterface : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLMapInterface, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLMapInterface impl;
             ISynchronizeInvoke sync;
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting {
             }
 
           }
-          public class R__GlobalIOSLRaytracingInterface : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLRaytracingInterface, IImplementable {
+          public partial class R__GlobalIOSLRaytracingInterface : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLRaytracingInterface, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLRaytracingInterface impl;
             ISynchronizeInvoke sync;
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting {
             }
 
           }
-          public class R__GlobalNodeProperties : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties, IImplementable {
+          public partial class R__GlobalNodeProperties : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties impl;
             ISynchronizeInvoke sync;
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         ///  Proxy implementation for IGlobal.IGlobalMaxSDK.IGlobalParticleFlow
         /// </summary>
-        public class R__GlobalParticleFlow : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalParticleFlow, IImplementable {
+        public partial class R__GlobalParticleFlow : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalParticleFlow, IImplementable {
 
           IGlobal.IGlobalMaxSDK.IGlobalParticleFlow impl;
           ISynchronizeInvoke sync;
@@ -607,7 +607,7 @@ namespace Autodesk.Max.Remoting {
               return new R__GlobalSlateModelWrapper(this.Impl.SlateModelWrapper, __Sync);
             }
           }
-          public class R__GlobalSlateModelWrapper : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper, IImplementable {
+          public partial class R__GlobalSlateModelWrapper : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper impl;
             ISynchronizeInvoke sync;
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting {
               return new R__GlobalTimeBlock(this.Impl.TimeBlock, __Sync);
             }
           }
-          public class R__GlobalThreadTools : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools, IImplementable {
+          public partial class R__GlobalThreadTools : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools, IImplementable {
 
             IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools impl;
             ISynchronizeInvoke sync;

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 				/// either forwards to that invoker or wraps returned objects with it, so the
 				/// wrapper can be used from any thread.
 				/// </summary>
-				public class R__GlobalIMeshDisplay2 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIMeshDisplay2, IImplementable
+				public partial class R__GlobalIMeshDisplay2 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIMeshDisplay2, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIMeshDisplay2 impl;
 					ISynchronizeInvoke sync;
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIObjectDisplay2 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIObjectDisplay2, IImplementable
+				public partial class R__GlobalIObjectDisplay2 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIObjectDisplay2, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIObjectDisplay2 impl;
 					ISynchronizeInvoke sync;
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIParameterTranslator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIParameterTranslator, IImplementable
+				public partial class R__GlobalIParameterTranslator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIParameterTranslator, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIParameterTranslator impl;
 					ISynchronizeInvoke sync;
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIPrimitiveRenderer : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer, IImplementable
+				public partial class R__GlobalIPrimitiveRenderer : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer impl;
 					ISynchronizeInvoke sync;
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIRefObject : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRefObject, IImplementable
+				public partial class R__GlobalIRefObject : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRefObject, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRefObject impl;
 					ISynchronizeInvoke sync;
@@ -470,7 +470,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIRenderGeometry : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderGeometry, IImplementable
+				public partial class R__GlobalIRenderGeometry : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderGeometry, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderGeometry impl;
 					ISynchronizeInvoke sync;
@@ -533,7 +533,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIRenderItemContainer : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderItemContainer, IImplementable
+				public partial class R__GlobalIRenderItemContainer : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderItemContainer, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderItemContainer impl;
 					ISynchronizeInvoke sync;
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIRenderStateManager : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderStateManager, IImplementable
+				public partial class R__GlobalIRenderStateManager : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderStateManager, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderStateManager impl;
 					ISynchronizeInvoke sync;
@@ -659,7 +659,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIRenderView : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView, IImplementable
+				public partial class R__GlobalIRenderView : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView impl;
 					ISynchronizeInvoke sync;
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIRenderView2 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView2, IImplementable
+				public partial class R__GlobalIRenderView2 : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView2, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView2 impl;
 					ISynchronizeInvoke sync;
@@ -785,7 +785,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIShaderManager : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManager, IImplementable
+				public partial class R__GlobalIShaderManager : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManager, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManager impl;
 					ISynchronizeInvoke sync;
@@ -848,7 +848,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIShaderManagerCreator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManagerCreator, IImplementable
+				public partial class R__GlobalIShaderManagerCreator : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManagerCreator, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManagerCreator impl;
 					ISynchronizeInvoke sync;
@@ -943,7 +943,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalISimpleMaterial : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterial, IImplementable
+				public partial class R__GlobalISimpleMaterial : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterial, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterial impl;
 					ISynchronizeInvoke sync;
@@ -1006,7 +1006,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalISimpleMaterialExt : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterialExt, IImplementable
+				public partial class R__GlobalISimpleMaterialExt : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterialExt, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterialExt impl;
 					ISynchronizeInvoke sync;
@@ -1069,7 +1069,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalITextureDisplay : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalITextureDisplay, IImplementable
+				public partial class R__GlobalITextureDisplay : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalITextureDisplay, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalITextureDisplay impl;
 					ISynchronizeInvoke sync;
@@ -1132,7 +1132,7 @@ namespace Autodesk.Max.Remoting
 					}
 				}
 			
-				public class R__GlobalIVariableDictionary : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVariableDictionary, IImplementable
+				public partial class R__GlobalIVariableDictionary : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVariableDictionary, IImplementable
 				{
 					IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVariableDictionary impl;
 					ISynchronizeInvoke sync;

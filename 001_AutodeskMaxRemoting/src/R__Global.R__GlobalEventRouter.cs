@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEventUser : IGlobal.IGlobalEventUser, IImplementable
+		public partial class R__GlobalEventUser : IGlobal.IGlobalEventUser, IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped application object. Every member of this proxy forwards to it,
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExclList : IGlobal.IGlobalExclList, IImplementable
+		public partial class R__GlobalExclList : IGlobal.IGlobalExclList, IImplementable
 		{
 			/// <summary>
 			/// This is the wrapped application object that the forwarding members call into.
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExitMAXCallback : IGlobal.IGlobalExitMAXCallback, IImplementable
+		public partial class R__GlobalExitMAXCallback : IGlobal.IGlobalExitMAXCallback, IImplementable
 		{
 			private IGlobal.IGlobalExitMAXCallback impl;
 			private ISynchronizeInvoke sync;
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
 		/// scenarios (such as calls back to the UI thread) when the object needs to be
 		/// marshalled by reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExitMAXCallback2 : IGlobal.IGlobalExitMAXCallback2, IImplementable
+		public partial class R__GlobalExitMAXCallback2 : IGlobal.IGlobalExitMAXCallback2, IImplementable
 		{
 			private IGlobal.IGlobalExitMAXCallback2 impl;
 			private ISynchronizeInvoke sync;
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting
 		/// scenarios (such as calls back to the UI thread) when the object needs to be
 		/// marshalled by reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExposureMaterialControl : IGlobal.IGlobalExposureMaterialControl, IImplementable
+		public partial class R__GlobalExposureMaterialControl : IGlobal.IGlobalExposureMaterialControl, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExposureMaterialControlDesc : IGlobal.IGlobalExposureMaterialControlDesc, IImplementable
+		public partial class R__GlobalExposureMaterialControlDesc : IGlobal.IGlobalExposureMaterialControlDesc, IImplementable
 		{
 			private IGlobal.IGlobalExposureMaterialControlDesc impl;
 			private ISynchronizeInvoke sync;
@@ -686,7 +686,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExpr : IGlobal.IGlobalExpr, IImplementable
+		public partial class R__GlobalExpr : IGlobal.IGlobalExpr, IImplementable
 		{
 			private IGlobal.IGlobalExpr impl;
 			private ISynchronizeInvoke sync;
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExprVar : IGlobal.IGlobalExprVar, IImplementable
+		public partial class R__GlobalExprVar : IGlobal.IGlobalExprVar, IImplementable
 		{
 			private IGlobal.IGlobalExprVar impl;
 			private ISynchronizeInvoke sync;
@@ -888,7 +888,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExpInterface : IGlobal.IGlobalExpInterface, IImplementable
+		public partial class R__GlobalExpInterface : IGlobal.IGlobalExpInterface, IImplementable
 		{
 			private IGlobal.IGlobalExpInterface impl;
 			private ISynchronizeInvoke sync;
@@ -989,7 +989,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalExtrudeData : IGlobal.IGlobalExtrudeData, IImplementable
+		public partial class R__GlobalExtrudeData : IGlobal.IGlobalExtrudeData, IImplementable
 		{
 			private IGlobal.IGlobalExtrudeData impl;
 			private ISynchronizeInvoke sync;
@@ -1092,7 +1092,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPoly : IGlobal.IGlobalEPoly, IImplementable
+		public partial class R__GlobalEPoly : IGlobal.IGlobalEPoly, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1169,7 +1169,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPoly13 : IGlobal.IGlobalEPoly13, IImplementable
+		public partial class R__GlobalEPoly13 : IGlobal.IGlobalEPoly13, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1246,7 +1246,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPoly18 : IGlobal.IGlobalEPoly18, IImplementable
+		public partial class R__GlobalEPoly18 : IGlobal.IGlobalEPoly18, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1323,7 +1323,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPoly20 : IGlobal.IGlobalEPoly20, IImplementable
+		public partial class R__GlobalEPoly20 : IGlobal.IGlobalEPoly20, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1400,7 +1400,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPolyMod : IGlobal.IGlobalEPolyMod, IImplementable
+		public partial class R__GlobalEPolyMod : IGlobal.IGlobalEPolyMod, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1477,7 +1477,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPolyMod13 : IGlobal.IGlobalEPolyMod13, IImplementable
+		public partial class R__GlobalEPolyMod13 : IGlobal.IGlobalEPolyMod13, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1554,7 +1554,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEPolyMod18 : IGlobal.IGlobalEPolyMod18, IImplementable
+		public partial class R__GlobalEPolyMod18 : IGlobal.IGlobalEPolyMod18, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1631,7 +1631,7 @@ namespace Autodesk.Max.Remoting
 		/// scenarios (such as calls back to the UI thread) when the object needs to be
 		/// marshalled by reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEP_BevelCMode : IGlobal.IGlobalEP_BevelCMode, IImplementable
+		public partial class R__GlobalEP_BevelCMode : IGlobal.IGlobalEP_BevelCMode, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1708,7 +1708,7 @@ namespace Autodesk.Max.Remoting
 		/// scenarios (such as calls back to the UI thread) when the object needs to be
 		/// marshalled by reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEP_BevelMouseProc : IGlobal.IGlobalEP_BevelMouseProc, IImplementable
+		public partial class R__GlobalEP_BevelMouseProc : IGlobal.IGlobalEP_BevelMouseProc, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.
@@ -1786,7 +1786,7 @@ namespace Autodesk.Max.Remoting
 		/// (such as calls back to the UI thread) when the object needs to be marshalled by
 		/// reference. (Important to know for debugging)
 		/// </summary>
-		public class R__GlobalEP_BevelSelectionProcessor : IGlobal.IGlobalEP_BevelSelectionProcessor, IImplementable
+		public partial class R__GlobalEP_BevelSelectionProcessor : IGlobal.IGlobalEP_BevelSelectionProcessor, IImplementable
 		{
 			/// <summary>
 			/// This class only forwards the shared members and adds no factory method of its own.

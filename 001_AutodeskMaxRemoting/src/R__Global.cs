@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
         /// Unlike every other wrapped getter, this one passes no sync object, so the returned
         /// manager wrapper does not receive this proxy's thread context.
         /// </summary>
-        public virtual global::Autodesk.Max.IManager Manager { get { return new global::Autodesk.Max.Remoting.RManager(this.Impl.Manager); } }
+        public override global::Autodesk.Max.IManager Manager { get { return new global::Autodesk.Max.Remoting.RManager(this.Impl.Manager); } set { this.Impl.Manager = value; } }
         /// <summary>
         /// Each wrapped getter builds a new wrapper on every read. Two reads of the same property
         /// therefore never return the same reference, so compare wrappers through Implementation
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         public virtual global::Autodesk.Max.IBezFontManager TheBezFontManager { get { return new global::Autodesk.Max.Remoting.RBezFontManager(this.Impl.TheBezFontManager, this.__Sync); } }
         public virtual global::Autodesk.Max.IMAXBitMapClass MAXBitMapClass { get { return new global::Autodesk.Max.Remoting.RMAXBitMapClass(this.Impl.MAXBitMapClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IMotionTrackerClass MotionTrackerClass { get { return new global::Autodesk.Max.Remoting.RMotionTrackerClass(this.Impl.MotionTrackerClass, this.__Sync); } }
-        public virtual global::Autodesk.Max.IBitmapManager TheManager { get { return new global::Autodesk.Max.Remoting.RBitmapManager(this.Impl.TheManager, this.__Sync); } }
+        public override global::Autodesk.Max.IBitmapManager TheManager { get { return new global::Autodesk.Max.Remoting.RBitmapManager(this.Impl.TheManager, this.__Sync); } }
         public virtual global::Autodesk.Max.ITempStore TmpStore { get { return new global::Autodesk.Max.Remoting.RTempStore(this.Impl.TmpStore, this.__Sync); } }
         /// <summary>
         /// Several properties return IClass_ID and each wraps a fresh RClass_ID around whatever the
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
         public virtual global::Autodesk.Max.IEventRouter DeleteRouter { get { return new global::Autodesk.Max.Remoting.REventRouter(this.Impl.DeleteRouter, this.__Sync); } }
         public virtual global::Autodesk.Max.IEventRouter BackspaceRouter { get { return new global::Autodesk.Max.Remoting.REventRouter(this.Impl.BackspaceRouter, this.__Sync); } }
         public virtual global::Autodesk.Max.IEventRouter TabkeyRouter { get { return new global::Autodesk.Max.Remoting.REventRouter(this.Impl.TabkeyRouter, this.__Sync); } }
-        public virtual global::Autodesk.Max.IFilterManager TheFilterManager { get { return new global::Autodesk.Max.Remoting.RFilterManager(this.Impl.TheFilterManager, this.__Sync); } }
+        public override global::Autodesk.Max.IFilterManager TheFilterManager { get { return new global::Autodesk.Max.Remoting.RFilterManager(this.Impl.TheFilterManager, this.__Sync); } }
         public virtual global::Autodesk.Max.IFunctionClass FunctionClass { get { return new global::Autodesk.Max.Remoting.RFunctionClass(this.Impl.FunctionClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IGenericClass GenericClass { get { return new global::Autodesk.Max.Remoting.RGenericClass(this.Impl.GenericClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IMappedGenericClass MappedGenericClass { get { return new global::Autodesk.Max.Remoting.RMappedGenericClass(this.Impl.MappedGenericClass, this.__Sync); } }
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
         public virtual global::Autodesk.Max.IFPStaticMethodInterfaceValueClass FPStaticMethodInterfaceValueClass { get { return new global::Autodesk.Max.Remoting.RFPStaticMethodInterfaceValueClass(this.Impl.FPStaticMethodInterfaceValueClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IGammaMgr GammaMgr { get { return new global::Autodesk.Max.Remoting.RGammaMgr(this.Impl.GammaMgr, this.__Sync); } }
         public virtual global::Autodesk.Max.IClass_ID GenericShapeClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.GenericShapeClassID, this.__Sync); } }
-        public virtual global::Autodesk.Max.IGUPManager GupManager { get { return new global::Autodesk.Max.Remoting.RGUPManager(this.Impl.GupManager, this.__Sync); } }
+        public override global::Autodesk.Max.IGUPManager GupManager { get { return new global::Autodesk.Max.Remoting.RGUPManager(this.Impl.GupManager, this.__Sync); } }
         public virtual global::Autodesk.Max.IHold TheHold { get { return new global::Autodesk.Max.Remoting.RHold(this.Impl.TheHold, this.__Sync); } }
         public virtual global::Autodesk.Max.ISceneFileDropType SceneFileDropType { get { return new global::Autodesk.Max.Remoting.RSceneFileDropType(this.Impl.SceneFileDropType, this.__Sync); } }
         public virtual global::Autodesk.Max.IImageFileDropType ImageFileDropType { get { return new global::Autodesk.Max.Remoting.RImageFileDropType(this.Impl.ImageFileDropType, this.__Sync); } }
@@ -175,20 +175,20 @@ namespace Autodesk.Max.Remoting
         /// This value is read on the calling thread. It can differ from what the owning thread
         /// would see at the same moment.
         /// </summary>
-        public virtual bool CheckMaxscriptInterrupt { get { return this.Impl.CheckMaxscriptInterrupt; } }
-        public virtual int MAXScriptSignals { get { return this.Impl.MAXScriptSignals; } }
-        public virtual global::Autodesk.Max.IParamDimension DefaultDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.DefaultDim, this.__Sync); } }
+        public override bool CheckMaxscriptInterrupt { get { return this.Impl.CheckMaxscriptInterrupt; } }
+        public override int MAXScriptSignals { get { return this.Impl.MAXScriptSignals; } }
+        public override global::Autodesk.Max.IParamDimension DefaultDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.DefaultDim, this.__Sync); } }
         public virtual global::Autodesk.Max.IClass_ID LinearShapeClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.LinearShapeClassID, this.__Sync); } }
-        public virtual bool EndKeyboardInput { get { return this.Impl.EndKeyboardInput; } }
-        public virtual bool StartKeyboardInput { get { return this.Impl.StartKeyboardInput; } }
-        public virtual string KeyboardInput { get { return this.Impl.KeyboardInput; } }
+        public override bool EndKeyboardInput { get { return this.Impl.EndKeyboardInput; } }
+        public override bool StartKeyboardInput { get { return this.Impl.StartKeyboardInput; } }
+        public override string KeyboardInput { get { return this.Impl.KeyboardInput; } }
         /// <summary>
         /// Values such as this one are wrapped with RValue and the shared sync, so calls on the
         /// result marshal the same way.
         /// </summary>
-        public virtual global::Autodesk.Max.IValue KeyboardTerminator { get { return new global::Autodesk.Max.Remoting.RValue(this.Impl.KeyboardTerminator, this.__Sync); } }
-        public virtual global::Autodesk.Max.IArray KeyboardInputTerminators { get { return new global::Autodesk.Max.Remoting.RArray(this.Impl.KeyboardInputTerminators, this.__Sync); } }
-        public virtual global::Autodesk.Max.IMacroRecorder MacroRecorder { get { return new global::Autodesk.Max.Remoting.RMacroRecorder(this.Impl.MacroRecorder, this.__Sync); } }
+        public override global::Autodesk.Max.IValue KeyboardTerminator { get { return new global::Autodesk.Max.Remoting.RValue(this.Impl.KeyboardTerminator, this.__Sync); } }
+        public override global::Autodesk.Max.IArray KeyboardInputTerminators { get { return new global::Autodesk.Max.Remoting.RArray(this.Impl.KeyboardInputTerminators, this.__Sync); } }
+        public override global::Autodesk.Max.IMacroRecorder MacroRecorder { get { return new global::Autodesk.Max.Remoting.RMacroRecorder(this.Impl.MacroRecorder, this.__Sync); } }
         public virtual global::Autodesk.Max.IMAXSuperClass MaxwrapperClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MaxwrapperClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IMAXSuperClass NonReftargMaxwrapperClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.NonReftargMaxwrapperClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IMAXSuperClass ReferencetargetClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.ReferencetargetClass, this.__Sync); } }
@@ -232,34 +232,34 @@ namespace Autodesk.Max.Remoting
         public virtual global::Autodesk.Max.IMAXSuperClass IksolverClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.IksolverClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IMAXSuperClass MpassCamEffectClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.MpassCamEffectClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IMAXSuperClass TvUtilityClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.TvUtilityClass, this.__Sync); } }
-        public virtual global::Autodesk.Max.IHashTable EnglishToLocal { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.EnglishToLocal, this.__Sync); } }
-        public virtual global::Autodesk.Max.IHashTable LocalToEnglish { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.LocalToEnglish, this.__Sync); } }
-        public virtual bool NonEnglishNumerics { get { return this.Impl.NonEnglishNumerics; } }
-        public virtual global::Autodesk.Max.IInterface MAXScriptInterface { get { return new global::Autodesk.Max.Remoting.RInterface(this.Impl.MAXScriptInterface, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface7 MAXScriptInterface7 { get { return new global::Autodesk.Max.Remoting.RInterface7(this.Impl.MAXScriptInterface7, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface8 MAXScriptInterface8 { get { return new global::Autodesk.Max.Remoting.RInterface8(this.Impl.MAXScriptInterface8, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface9 MAXScriptInterface9 { get { return new global::Autodesk.Max.Remoting.RInterface9(this.Impl.MAXScriptInterface9, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface11 MAXScriptInterface11 { get { return new global::Autodesk.Max.Remoting.RInterface11(this.Impl.MAXScriptInterface11, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface13 MAXScriptInterface13 { get { return new global::Autodesk.Max.Remoting.RInterface13(this.Impl.MAXScriptInterface13, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface14 MAXScriptInterface14 { get { return new global::Autodesk.Max.Remoting.RInterface14(this.Impl.MAXScriptInterface14, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface17 MAXScriptInterface17 { get { return new global::Autodesk.Max.Remoting.RInterface17(this.Impl.MAXScriptInterface17, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface18 MAXScriptInterface18 { get { return new global::Autodesk.Max.Remoting.RInterface18(this.Impl.MAXScriptInterface18, this.__Sync); } }
-        public virtual global::Autodesk.Max.IInterface19 MAXScriptInterface19 { get { return new global::Autodesk.Max.Remoting.RInterface19(this.Impl.MAXScriptInterface19, this.__Sync); } }
-        public virtual bool EscapeEnabled { get { return this.Impl.EscapeEnabled; } }
-        public virtual bool MAXScriptDetaching { get { return this.Impl.MAXScriptDetaching; } }
-        public virtual bool MAXScriptRunning { get { return this.Impl.MAXScriptRunning; } }
+        public override global::Autodesk.Max.IHashTable EnglishToLocal { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.EnglishToLocal, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable LocalToEnglish { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.LocalToEnglish, this.__Sync); } }
+        public override bool NonEnglishNumerics { get { return this.Impl.NonEnglishNumerics; } }
+        public override global::Autodesk.Max.IInterface MAXScriptInterface { get { return new global::Autodesk.Max.Remoting.RInterface(this.Impl.MAXScriptInterface, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface7 MAXScriptInterface7 { get { return new global::Autodesk.Max.Remoting.RInterface7(this.Impl.MAXScriptInterface7, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface8 MAXScriptInterface8 { get { return new global::Autodesk.Max.Remoting.RInterface8(this.Impl.MAXScriptInterface8, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface9 MAXScriptInterface9 { get { return new global::Autodesk.Max.Remoting.RInterface9(this.Impl.MAXScriptInterface9, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface11 MAXScriptInterface11 { get { return new global::Autodesk.Max.Remoting.RInterface11(this.Impl.MAXScriptInterface11, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface13 MAXScriptInterface13 { get { return new global::Autodesk.Max.Remoting.RInterface13(this.Impl.MAXScriptInterface13, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface14 MAXScriptInterface14 { get { return new global::Autodesk.Max.Remoting.RInterface14(this.Impl.MAXScriptInterface14, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface17 MAXScriptInterface17 { get { return new global::Autodesk.Max.Remoting.RInterface17(this.Impl.MAXScriptInterface17, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface18 MAXScriptInterface18 { get { return new global::Autodesk.Max.Remoting.RInterface18(this.Impl.MAXScriptInterface18, this.__Sync); } }
+        public override global::Autodesk.Max.IInterface19 MAXScriptInterface19 { get { return new global::Autodesk.Max.Remoting.RInterface19(this.Impl.MAXScriptInterface19, this.__Sync); } }
+        public override bool EscapeEnabled { get { return this.Impl.EscapeEnabled; } }
+        public override bool MAXScriptDetaching { get { return this.Impl.MAXScriptDetaching; } }
+        public override bool MAXScriptRunning { get { return this.Impl.MAXScriptRunning; } }
         /// <summary>
         /// The window handle is returned as a raw IntPtr. Window APIs called with it from another
         /// thread are not routed through sync.
         /// </summary>
-        public virtual System.IntPtr MainThreadWindow { get { return this.Impl.MainThreadWindow; } }
-        public virtual bool ProgressBarUp { get { return this.Impl.ProgressBarUp; } }
-        public virtual global::Autodesk.Max.IIMXSDebugger TheMXSDebugger { get { return new global::Autodesk.Max.Remoting.RIMXSDebugger(this.Impl.TheMXSDebugger, this.__Sync); } }
-        public virtual global::Autodesk.Max.IHashTable Globals { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Globals, this.__Sync); } }
-        public virtual global::Autodesk.Max.IHashTable Persistents { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Persistents, this.__Sync); } }
-        public virtual global::Autodesk.Max.IListener TheListener { get { return new global::Autodesk.Max.Remoting.RListener(this.Impl.TheListener, this.__Sync); } }
-        public virtual System.IntPtr TheListenerWindow { get { return this.Impl.TheListenerWindow; } }
-        public virtual global::Autodesk.Max.IRandGenerator ClassIDRandGenerator { get { return new global::Autodesk.Max.Remoting.RRandGenerator(this.Impl.ClassIDRandGenerator, this.__Sync); } }
+        public override System.IntPtr MainThreadWindow { get { return this.Impl.MainThreadWindow; } }
+        public override bool ProgressBarUp { get { return this.Impl.ProgressBarUp; } }
+        public override global::Autodesk.Max.IIMXSDebugger TheMXSDebugger { get { return new global::Autodesk.Max.Remoting.RIMXSDebugger(this.Impl.TheMXSDebugger, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable Globals { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Globals, this.__Sync); } }
+        public override global::Autodesk.Max.IHashTable Persistents { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Persistents, this.__Sync); } }
+        public override global::Autodesk.Max.IListener TheListener { get { return new global::Autodesk.Max.Remoting.RListener(this.Impl.TheListener, this.__Sync); } }
+        public override System.IntPtr TheListenerWindow { get { return this.Impl.TheListenerWindow; } }
+        public override global::Autodesk.Max.IRandGenerator ClassIDRandGenerator { get { return new global::Autodesk.Max.Remoting.RRandGenerator(this.Impl.ClassIDRandGenerator, this.__Sync); } }
         public virtual global::Autodesk.Max.IVertSelectionValueClass VertSelectionValueClass { get { return new global::Autodesk.Max.Remoting.RVertSelectionValueClass(this.Impl.VertSelectionValueClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IFaceSelectionValueClass FaceSelectionValueClass { get { return new global::Autodesk.Max.Remoting.RFaceSelectionValueClass(this.Impl.FaceSelectionValueClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IEdgeSelectionValueClass EdgeSelectionValueClass { get { return new global::Autodesk.Max.Remoting.REdgeSelectionValueClass(this.Impl.EdgeSelectionValueClass, this.__Sync); } }
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
         /// Implementation.
         /// </summary>
         public virtual global::Autodesk.Max.IUndefined Undefined { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.Undefined, this.__Sync); } }
-        public virtual bool DontThrowAccessorError { get { return this.Impl.DontThrowAccessorError; } }
+        public override bool DontThrowAccessorError { get { return this.Impl.DontThrowAccessorError; } }
         public virtual global::Autodesk.Max.IBoolean TrueValue { get { return new global::Autodesk.Max.Remoting.RBoolean(this.Impl.TrueValue, this.__Sync); } }
         public virtual global::Autodesk.Max.IBoolean FalseValue { get { return new global::Autodesk.Max.Remoting.RBoolean(this.Impl.FalseValue, this.__Sync); } }
         public virtual global::Autodesk.Max.IUndefined DontCollect { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.DontCollect, this.__Sync); } }
@@ -328,18 +328,18 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This index is read on the calling thread and returned unchanged.
         /// </summary>
-        public virtual int ThreadLocalsIndex { get { return this.Impl.ThreadLocalsIndex; } }
-        public virtual global::Autodesk.Max.IMXS_Editor_Interface TheMxsEditorInterface { get { return new global::Autodesk.Max.Remoting.RMXS_Editor_Interface(this.Impl.TheMxsEditorInterface, this.__Sync); } }
+        public override int ThreadLocalsIndex { get { return this.Impl.ThreadLocalsIndex; } }
+        public override global::Autodesk.Max.IMXS_Editor_Interface TheMxsEditorInterface { get { return new global::Autodesk.Max.Remoting.RMXS_Editor_Interface(this.Impl.TheMxsEditorInterface, this.__Sync); } }
         public virtual global::Autodesk.Max.IOLEObjectClass OLEObjectClass { get { return new global::Autodesk.Max.Remoting.ROLEObjectClass(this.Impl.OLEObjectClass, this.__Sync); } }
         public virtual global::Autodesk.Max.IOLEMethodClass OLEMethodClass { get { return new global::Autodesk.Max.Remoting.ROLEMethodClass(this.Impl.OLEMethodClass, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdWorldDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdWorldDim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdAngleDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdAngleDim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdColorDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdColorDim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdColor255Dim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdColor255Dim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdPercentDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdPercentDim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdNormalizedDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdNormalizedDim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdSegmentsDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdSegmentsDim, this.__Sync); } }
-        public virtual global::Autodesk.Max.IParamDimension StdTimeDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdTimeDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdWorldDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdWorldDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdAngleDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdAngleDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdColorDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdColorDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdColor255Dim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdColor255Dim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdPercentDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdPercentDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdNormalizedDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdNormalizedDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdSegmentsDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdSegmentsDim, this.__Sync); } }
+        public override global::Autodesk.Max.IParamDimension StdTimeDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.StdTimeDim, this.__Sync); } }
         public virtual global::Autodesk.Max.IFPInterfaceDesc GRealWorldMapSizeDesc { get { return new global::Autodesk.Max.Remoting.RFPInterfaceDesc(this.Impl.GRealWorldMapSizeDesc, this.__Sync); } }
         public virtual global::Autodesk.Max.IValueHolderClass ValueHolderClass { get { return new global::Autodesk.Max.Remoting.RValueHolderClass(this.Impl.ValueHolderClass, this.__Sync); } }
         /// <summary>
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting
         /// _QuatToEuler_Impl there through Invoke, and otherwise it calls that method directly on
         /// the current thread.
         /// </summary>
-        public virtual void _QuatToEuler(global::Autodesk.Max.IQuat q, System.IntPtr ang)
+        public override void _QuatToEuler(global::Autodesk.Max.IQuat q, System.IntPtr ang)
         {
             if (this.InvokeRequired)
             {
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
         /// The pattern matches _QuatToEuler, but the parameter order is reversed, with ang first
         /// and q second.
         /// </summary>
-        public virtual void _EulerToQuat(System.IntPtr ang, global::Autodesk.Max.IQuat q)
+        public override void _EulerToQuat(System.IntPtr ang, global::Autodesk.Max.IQuat q)
         {
             if (this.InvokeRequired)
             {
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
         /// The result comes back through Invoke as object and is unboxed to bool. Its type must
         /// match what DLGetWindowLongPtr_Impl returns, or the cast throws InvalidCastException.
         /// </summary>
-        public virtual bool DLGetWindowLongPtr(System.IntPtr hWnd, int n, bool param2)
+        public override bool DLGetWindowLongPtr(System.IntPtr hWnd, int n, bool param2)
         {
             if (this.InvokeRequired)
             {
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting
         /// The IntPtr result is boxed by Invoke and unboxed here. A handle value of zero is
         /// returned as-is.
         /// </summary>
-        public virtual System.IntPtr DLGetWindowProc(System.IntPtr hWnd)
+        public override System.IntPtr DLGetWindowProc(System.IntPtr hWnd)
         {
             if (this.InvokeRequired)
             {
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting
         /// This follows the same marshal-or-direct pattern as DLGetWindowProc and forwards to
         /// DLGetWindowProcA.
         /// </summary>
-        public virtual System.IntPtr DLGetWindowProcA(System.IntPtr hWnd)
+        public override System.IntPtr DLGetWindowProcA(System.IntPtr hWnd)
         {
             if (this.InvokeRequired)
             {
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This follows the same marshal-or-direct pattern and forwards to DLGetWindowProcW.
         /// </summary>
-        public virtual System.IntPtr DLGetWindowProcW(System.IntPtr hWnd)
+        public override System.IntPtr DLGetWindowProcW(System.IntPtr hWnd)
         {
             if (this.InvokeRequired)
             {
@@ -488,7 +488,7 @@ namespace Autodesk.Max.Remoting
         /// This follows the same marshal-or-direct pattern and returns the wrapped instance's
         /// result unchanged.
         /// </summary>
-        public virtual System.IntPtr DLGetWindowInstance(System.IntPtr hWnd)
+        public override System.IntPtr DLGetWindowInstance(System.IntPtr hWnd)
         {
             if (this.InvokeRequired)
             {
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
         /// The parameter order here is hWnd, bo, n, which differs from DLGetWindowLongPtr's hWnd,
         /// n, bool. Keep the Invoke array in this order.
         /// </summary>
-        public virtual bool DLSetWindowLongPtr(System.IntPtr hWnd, bool bo, int n)
+        public override bool DLSetWindowLongPtr(System.IntPtr hWnd, bool bo, int n)
         {
             if (this.InvokeRequired)
             {

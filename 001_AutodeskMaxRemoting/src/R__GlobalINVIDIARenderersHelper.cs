@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
     /// This has only the threading plumbing and forwards nothing, so every call made through it
     /// uses sync directly.
     /// </summary>
-    public class R__GlobalINVIDIARenderersHelper : IGlobal.IGlobalINVIDIARenderersHelper, IImplementable
+    public partial class R__GlobalINVIDIARenderersHelper : IGlobal.IGlobalINVIDIARenderersHelper, IImplementable
     {
       internal IGlobal.IGlobalINVIDIARenderersHelper Impl{get{return impl;}}
       private IGlobal.IGlobalINVIDIARenderersHelper impl;

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
     /// This proxy only carries threading plumbing. It forwards nothing and so never switches
     /// threads.
     /// </summary>
-    public class R__GlobalINodeTransformMonitor : IGlobal.IGlobalINodeTransformMonitor, IImplementable
+    public partial class R__GlobalINodeTransformMonitor : IGlobal.IGlobalINodeTransformMonitor, IImplementable
     {
       internal IGlobal.IGlobalINodeTransformMonitor Impl{get{return impl;}}
       private IGlobal.IGlobalINodeTransformMonitor impl;

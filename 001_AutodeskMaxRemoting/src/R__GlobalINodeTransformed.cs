@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
     /// Holds impl and sync but adds no forwarded members. Calls made through Invoke run on the
     /// thread owning sync.
     /// </summary>
-    public class R__GlobalINodeTransformed : IGlobal.IGlobalINodeTransformed, IImplementable
+    public partial class R__GlobalINodeTransformed : IGlobal.IGlobalINodeTransformed, IImplementable
     {
       internal IGlobal.IGlobalINodeTransformed Impl{get{return impl;}}
       private IGlobal.IGlobalINodeTransformed impl;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
 {
   public partial class R__Global : IGlobal, IImplementable
   {
-    public class R__GlobalINoiseControl : IGlobal.IGlobalINoiseControl, IImplementable
+    public partial class R__GlobalINoiseControl : IGlobal.IGlobalINoiseControl, IImplementable
     {
       internal IGlobal.IGlobalINoiseControl Impl{get{return impl;}}
       private IGlobal.IGlobalINoiseControl impl;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// This proxy forwards nothing. Its Implementation getter throws if impl is not IImplementable.
     /// </summary>
-    public class R__GlobalIObjectValue : IGlobal.IGlobalIObjectValue, IImplementable
+    public partial class R__GlobalIObjectValue : IGlobal.IGlobalIObjectValue, IImplementable
     {
       internal IGlobal.IGlobalIObjectValue Impl{get{return impl;}}
       private IGlobal.IGlobalIObjectValue impl;

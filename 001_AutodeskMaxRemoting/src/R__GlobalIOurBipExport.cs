@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
     /// This factory proxy has a single Create method. That call is marshalled to the thread owning
     /// sync, and its result is wrapped so later calls on it marshal the same way.
     /// </summary>
-    public class R__GlobalIOurBipExport : IGlobal.IGlobalIOurBipExport, IImplementable
+    public partial class R__GlobalIOurBipExport : IGlobal.IGlobalIOurBipExport, IImplementable
     {
       internal IGlobal.IGlobalIOurBipExport Impl{get{return impl;}}
       private IGlobal.IGlobalIOurBipExport impl;

@@ -3,29 +3,20 @@ namespace Autodesk.Max.Remoting {
   using System.Net.Sockets;
   using System.ComponentModel;
   using MaxCustMain;
-  using Autodesk.Max.IViewportDisplayCallback;
   using Autodesk.Max.IUtilBrowser;
   using Autodesk.Max.IAsyncLoadManager;
   using Autodesk.Max.IHardwareTextureManager;
   using Autodesk.Max.IMeshCache;
   using Autodesk.Max.IInodeDisplayEventHandler;
-  using Autodesk.Max.ITriObject;
   using Autodesk.Max.IREFNotifyTargetDataChanging;
-  using Autodesk.Max.IPolyObject;
   using Autodesk.Max.INodeInUseCallback;
   using Autodesk.Max.IAnimatableClusterEdit;
-  using Autodesk.Max.IEffect;
   using Autodesk.Max.IRenderDataInitializer;
   using Autodesk.Max.IMeshSelectData;
-  using Autodesk.Max.ISceneNodeByNameCache;
   using Autodesk.Max.IAnimatableExtensionEdit;
-  using Autodesk.Max.Plugins;
   using Autodesk.Max.IRefContainer;
   using Autodesk.Max.IRenderContainer;
-  using Autodesk.Max.IPatchMesh;
-  using Autodesk.Max.IPatchObject;
   using Autodesk.Max.IBipFootprintGenerationNodeAssigner;
-  using Autodesk.Max.IViewExp;
   using Autodesk.Max.Wrappers;
   using Autodesk.Max.Wrappers.Enums;
   using Autodesk.Max.Wrappers.Statics;
@@ -35,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     /// Proxy for the SceneExport factory. Unlike the Create proxies, its one member returns
     /// nothing, so there is no result to wrap.
     /// </summary>
-    public class R__GlobalSceneExport: IGlobal.IGlobalSceneExport, IImplementable {
+    public partial class R__GlobalSceneExport: IGlobal.IGlobalSceneExport, IImplementable {
       private IGlobal.IGlobalSceneExport impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalSceneExport(IGlobal.IGlobalSceneExport impl, System.ComponentModel.ISynchronizeInvoke sync)  {
@@ -53,7 +44,7 @@ namespace Autodesk.Max.Remoting {
       /// <summary>
       /// Calls impl at once on the caller's thread. It does not check InvokeRequired.
       /// </summary>
-      public override void CreateUnmanagedWrapper(SceneExport pluggableClass) {
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SceneExport pluggableClass) {
         // pluggableClass is passed through as given, with no unwrapping through IImplementable.
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }

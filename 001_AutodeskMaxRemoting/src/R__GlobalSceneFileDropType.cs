@@ -3,29 +3,20 @@ namespace Autodesk.Max.Remoting {
   using System.Net.Sockets;
   using System.ComponentModel;
   using MaxCustMain;
-  using Autodesk.Max.IViewportDisplayCallback;
   using Autodesk.Max.IUtilBrowser;
   using Autodesk.Max.IAsyncLoadManager;
   using Autodesk.Max.IHardwareTextureManager;
   using Autodesk.Max.IMeshCache;
   using Autodesk.Max.IInodeDisplayEventHandler;
-  using Autodesk.Max.ITriObject;
   using Autodesk.Max.IREFNotifyTargetDataChanging;
-  using Autodesk.Max.IPolyObject;
   using Autodesk.Max.INodeInUseCallback;
   using Autodesk.Max.IAnimatableClusterEdit;
-  using Autodesk.Max.IEffect;
   using Autodesk.Max.IRenderDataInitializer;
   using Autodesk.Max.IMeshSelectData;
-  using Autodesk.Max.ISceneNodeByNameCache;
   using Autodesk.Max.IAnimatableExtensionEdit;
-  using Autodesk.Max.Plugins;
   using Autodesk.Max.IRefContainer;
   using Autodesk.Max.IRenderContainer;
-  using Autodesk.Max.IPatchMesh;
-  using Autodesk.Max.IPatchObject;
   using Autodesk.Max.IBipFootprintGenerationNodeAssigner;
-  using Autodesk.Max.IViewExp;
   using Autodesk.Max.Wrappers;
   using Autodesk.Max.Wrappers.Enums;
   using Autodesk.Max.Wrappers.Statics;
@@ -36,7 +27,7 @@ namespace Autodesk.Max.Remoting {
     /// fields, access to the underlying object, and the ISynchronizeInvoke pass-through. It adds no
     /// members of its own.
     /// </summary>
-    public class R__GlobalSceneFileDropType: IGlobal.IGlobalSceneFileDropType, IImplementable {
+    public partial class R__GlobalSceneFileDropType: IGlobal.IGlobalSceneFileDropType, IImplementable {
       private IGlobal.IGlobalSceneFileDropType impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalSceneFileDropType(IGlobal.IGlobalSceneFileDropType impl, System.ComponentModel.ISynchronizeInvoke sync)  {

@@ -3,29 +3,20 @@ namespace Autodesk.Max.Remoting {
   using System.Net.Sockets;
   using System.ComponentModel;
   using MaxCustMain;
-  using Autodesk.Max.IViewportDisplayCallback;
   using Autodesk.Max.IUtilBrowser;
   using Autodesk.Max.IAsyncLoadManager;
   using Autodesk.Max.IHardwareTextureManager;
   using Autodesk.Max.IMeshCache;
   using Autodesk.Max.IInodeDisplayEventHandler;
-  using Autodesk.Max.ITriObject;
   using Autodesk.Max.IREFNotifyTargetDataChanging;
-  using Autodesk.Max.IPolyObject;
   using Autodesk.Max.INodeInUseCallback;
   using Autodesk.Max.IAnimatableClusterEdit;
-  using Autodesk.Max.IEffect;
   using Autodesk.Max.IRenderDataInitializer;
   using Autodesk.Max.IMeshSelectData;
-  using Autodesk.Max.ISceneNodeByNameCache;
   using Autodesk.Max.IAnimatableExtensionEdit;
-  using Autodesk.Max.Plugins;
   using Autodesk.Max.IRefContainer;
   using Autodesk.Max.IRenderContainer;
-  using Autodesk.Max.IPatchMesh;
-  using Autodesk.Max.IPatchObject;
   using Autodesk.Max.IBipFootprintGenerationNodeAssigner;
-  using Autodesk.Max.IViewExp;
   using Autodesk.Max.Wrappers;
   using Autodesk.Max.Wrappers.Enums;
   using Autodesk.Max.Wrappers.Statics;
@@ -35,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     /// Proxy for the SceneImport factory. It has the same shape as the SceneExport proxy: one void
     /// member and no result to wrap.
     /// </summary>
-    public class R__GlobalSceneImport: IGlobal.IGlobalSceneImport, IImplementable {
+    public partial class R__GlobalSceneImport: IGlobal.IGlobalSceneImport, IImplementable {
       private IGlobal.IGlobalSceneImport impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalSceneImport(IGlobal.IGlobalSceneImport impl, System.ComponentModel.ISynchronizeInvoke sync)  {
@@ -53,7 +44,7 @@ namespace Autodesk.Max.Remoting {
       /// <summary>
       /// Runs directly on the caller's thread, with no InvokeRequired check.
       /// </summary>
-      public override void CreateUnmanagedWrapper(SceneImport pluggableClass) {
+      public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SceneImport pluggableClass) {
         // pluggableClass is handed to impl as given, not through IImplementable.
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }

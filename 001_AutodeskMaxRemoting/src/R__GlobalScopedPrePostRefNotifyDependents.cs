@@ -4,29 +4,20 @@ namespace Autodesk.Max.Remoting {
   using System.IO;
   using System.ComponentModel;
   using MaxCustMain;
-  using Autodesk.Max.IViewportDisplayCallback;
   using Autodesk.Max.IUtilBrowser;
   using Autodesk.Max.IAsyncLoadManager;
   using Autodesk.Max.IHardwareTextureManager;
   using Autodesk.Max.IMeshCache;
   using Autodesk.Max.IInodeDisplayEventHandler;
-  using Autodesk.Max.ITriObject;
   using Autodesk.Max.IREFNotifyTargetDataChanging;
-  using Autodesk.Max.IPolyObject;
   using Autodesk.Max.INodeInUseCallback;
   using Autodesk.Max.IAnimatableClusterEdit;
-  using Autodesk.Max.IEffect;
   using Autodesk.Max.IRenderDataInitializer;
   using Autodesk.Max.IMeshSelectData;
-  using Autodesk.Max.ISceneNodeByNameCache;
   using Autodesk.Max.IAnimatableExtensionEdit;
-  using Autodesk.Max.Plugins;
   using Autodesk.Max.IRefContainer;
   using Autodesk.Max.IRenderContainer;
-  using Autodesk.Max.IPatchMesh;
-  using Autodesk.Max.IPatchObject;
   using Autodesk.Max.IBipFootprintGenerationNodeAssigner;
-  using Autodesk.Max.IViewExp;
   using Autodesk.Max.Wrappers;
   using Autodesk.Max.Wrappers.Enums;
   using Autodesk.Max.Wrappers.Statics;
@@ -35,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Proxy for the ScopedPrePostRefNotifyDependents factory. It takes a single bool.
     /// </summary>
-    public class R__GlobalScopedPrePostRefNotifyDependents: IGlobal.IGlobalScopedPrePostRefNotifyDependents, IImplementable {
+    public partial class R__GlobalScopedPrePostRefNotifyDependents: IGlobal.IGlobalScopedPrePostRefNotifyDependents, IImplementable {
       private IGlobal.IGlobalScopedPrePostRefNotifyDependents impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalScopedPrePostRefNotifyDependents(IGlobal.IGlobalScopedPrePostRefNotifyDependents impl, System.ComponentModel.ISynchronizeInvoke sync)  {

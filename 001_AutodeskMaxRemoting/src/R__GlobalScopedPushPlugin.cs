@@ -3,29 +3,20 @@ namespace Autodesk.Max.Remoting {
   using System.Net.Sockets;
   using System.ComponentModel;
   using MaxCustMain;
-  using Autodesk.Max.IViewportDisplayCallback;
   using Autodesk.Max.IUtilBrowser;
   using Autodesk.Max.IAsyncLoadManager;
   using Autodesk.Max.IHardwareTextureManager;
   using Autodesk.Max.IMeshCache;
   using Autodesk.Max.IInodeDisplayEventHandler;
-  using Autodesk.Max.ITriObject;
   using Autodesk.Max.IREFNotifyTargetDataChanging;
-  using Autodesk.Max.IPolyObject;
   using Autodesk.Max.INodeInUseCallback;
   using Autodesk.Max.IAnimatableClusterEdit;
-  using Autodesk.Max.IEffect;
   using Autodesk.Max.IRenderDataInitializer;
   using Autodesk.Max.IMeshSelectData;
-  using Autodesk.Max.ISceneNodeByNameCache;
   using Autodesk.Max.IAnimatableExtensionEdit;
-  using Autodesk.Max.Plugins;
   using Autodesk.Max.IRefContainer;
   using Autodesk.Max.IRenderContainer;
-  using Autodesk.Max.IPatchMesh;
-  using Autodesk.Max.IPatchObject;
   using Autodesk.Max.IBipFootprintGenerationNodeAssigner;
-  using Autodesk.Max.IViewExp;
   using Autodesk.Max.Wrappers;
   using Autodesk.Max.Wrappers.Enums;
   using Autodesk.Max.Wrappers.Statics;
@@ -35,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     /// Proxy for the ScopedPushPlugin factory. It carries only the shared plumbing and declares no
     /// factory members.
     /// </summary>
-    public class R__GlobalScopedPushPlugin: IGlobal.IGlobalScopedPushPlugin, IImplementable {
+    public partial class R__GlobalScopedPushPlugin: IGlobal.IGlobalScopedPushPlugin, IImplementable {
       private IGlobal.IGlobalScopedPushPlugin impl;
       private System.ComponentModel.ISynchronizeInvoke sync;
       public R__GlobalScopedPushPlugin(IGlobal.IGlobalScopedPushPlugin impl, System.ComponentModel.ISynchronizeInvoke sync)  {

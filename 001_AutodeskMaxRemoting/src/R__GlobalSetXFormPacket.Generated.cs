@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Factory wrapper for transform packets. Every Create overload is marshalled to the owning
         /// thread, and its result is wrapped with the same synchronizer.
         /// </summary>
-        public class R__GlobalSetXFormPacket : Autodesk.Max.IGlobal.IGlobalSetXFormPacket, Autodesk.Max.IImplementable
+        public partial class R__GlobalSetXFormPacket : Autodesk.Max.IGlobal.IGlobalSetXFormPacket, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalSetXFormPacket impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the shadow buffer renderer factory. It exposes only marshalling and
         /// unwrapping.
         /// </summary>
-        public class R__GlobalShadBufRenderer : Autodesk.Max.IGlobal.IGlobalShadBufRenderer, Autodesk.Max.IImplementable
+        public partial class R__GlobalShadBufRenderer : Autodesk.Max.IGlobal.IGlobalShadBufRenderer, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShadBufRenderer impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the shade context factory. It offers only marshalling and unwrapping.
         /// </summary>
-        public class R__GlobalShadeContext : Autodesk.Max.IGlobal.IGlobalShadeContext, Autodesk.Max.IImplementable
+        public partial class R__GlobalShadeContext : Autodesk.Max.IGlobal.IGlobalShadeContext, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShadeContext impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the shade output factory. Both Create overloads marshal to the owning thread
         /// and wrap their result.
         /// </summary>
-        public class R__GlobalShadeOutput : Autodesk.Max.IGlobal.IGlobalShadeOutput, Autodesk.Max.IImplementable
+        public partial class R__GlobalShadeOutput : Autodesk.Max.IGlobal.IGlobalShadeOutput, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShadeOutput impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the shader factory. Its only factory call is not marshalled.
         /// </summary>
-        public class R__GlobalShader : Autodesk.Max.IGlobal.IGlobalShader, Autodesk.Max.IImplementable
+        public partial class R__GlobalShader : Autodesk.Max.IGlobal.IGlobalShader, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShader impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the shader parameter dialog factory. It exposes only the marshalling members
         /// and the native object.
         /// </summary>
-        public class R__GlobalShaderParamDlg : Autodesk.Max.IGlobal.IGlobalShaderParamDlg, Autodesk.Max.IImplementable
+        public partial class R__GlobalShaderParamDlg : Autodesk.Max.IGlobal.IGlobalShaderParamDlg, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShaderParamDlg impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the shadow generator factory. It provides marshalling and unwrapping only.
         /// </summary>
-        public class R__GlobalShadowGenerator : Autodesk.Max.IGlobal.IGlobalShadowGenerator, Autodesk.Max.IImplementable
+        public partial class R__GlobalShadowGenerator : Autodesk.Max.IGlobal.IGlobalShadowGenerator, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShadowGenerator impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the shadow parameter dialog factory. It exposes only marshalling and
         /// unwrapping.
         /// </summary>
-        public class R__GlobalShadowParamDlg : Autodesk.Max.IGlobal.IGlobalShadowParamDlg, Autodesk.Max.IImplementable
+        public partial class R__GlobalShadowParamDlg : Autodesk.Max.IGlobal.IGlobalShadowParamDlg, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShadowParamDlg impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the shadow type factory. Its single factory call runs directly.
         /// </summary>
-        public class R__GlobalShadowType : Autodesk.Max.IGlobal.IGlobalShadowType, Autodesk.Max.IImplementable
+        public partial class R__GlobalShadowType : Autodesk.Max.IGlobal.IGlobalShadowType, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShadowType impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the shallow string factory. It exposes only marshalling and unwrapping.
         /// </summary>
-        public class R__GlobalShallowString : Autodesk.Max.IGlobal.IGlobalShallowString, Autodesk.Max.IImplementable
+        public partial class R__GlobalShallowString : Autodesk.Max.IGlobal.IGlobalShallowString, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShallowString impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

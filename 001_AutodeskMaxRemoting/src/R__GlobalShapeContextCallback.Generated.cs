@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the shape context callback factory. It exposes only marshalling and
         /// unwrapping.
         /// </summary>
-        public class R__GlobalShapeContextCallback : Autodesk.Max.IGlobal.IGlobalShapeContextCallback, Autodesk.Max.IImplementable
+        public partial class R__GlobalShapeContextCallback : Autodesk.Max.IGlobal.IGlobalShapeContextCallback, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeContextCallback impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the shape hierarchy factory. Both Create overloads marshal to the owning
         /// thread and wrap their result.
         /// </summary>
-        public class R__GlobalShapeHierarchy : Autodesk.Max.IGlobal.IGlobalShapeHierarchy, Autodesk.Max.IImplementable
+        public partial class R__GlobalShapeHierarchy : Autodesk.Max.IGlobal.IGlobalShapeHierarchy, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeHierarchy impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Wrapper for the shape hit data factory. Its only Create marshals and wraps.
         /// </summary>
-        public class R__GlobalShapeHitData : Autodesk.Max.IGlobal.IGlobalShapeHitData, Autodesk.Max.IImplementable
+        public partial class R__GlobalShapeHitData : Autodesk.Max.IGlobal.IGlobalShapeHitData, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeHitData impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapper for the named polygon selection clip factory. It has one Create taking a ref
         /// string.
         /// </summary>
-        public class R__GlobalShapeNamedPolySelClip : Autodesk.Max.IGlobal.IGlobalShapeNamedPolySelClip, Autodesk.Max.IImplementable
+        public partial class R__GlobalShapeNamedPolySelClip : Autodesk.Max.IGlobal.IGlobalShapeNamedPolySelClip, Autodesk.Max.IImplementable
         {
             private Autodesk.Max.IGlobal.IGlobalShapeNamedPolySelClip impl;
             private System.ComponentModel.ISynchronizeInvoke sync;

@@ -33,7 +33,7 @@ public partial class R__Global {
     /// Wraps the enum_code factory and shares the synchronizer passed in, so objects it creates
     /// switch to the same thread as the outer wrapper.
     /// </summary>
-    public class R__Globalenum_code : IGlobal.IGlobalFPEnum.IGlobalenum_code, IImplementable
+    public partial class R__Globalenum_code : IGlobal.IGlobalFPEnum.IGlobalenum_code, IImplementable
     {
       private IGlobal.IGlobalFPEnum.IGlobalenum_code impl;
       private System.ComponentModel.ISynchronizeInvoke sync;

@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the function definition factory so that Create can be called from any thread. Objects it
   /// creates carry the same synchronizer.
   /// </summary>
-  public class R__GlobalFPFunctionDef : IGlobal.IGlobalFPFunctionDef, IImplementable
+  public partial class R__GlobalFPFunctionDef : IGlobal.IGlobalFPFunctionDef, IImplementable
   {
     private IGlobal.IGlobalFPFunctionDef impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the interface factory. Neither member switches threads, so both run on whichever thread
   /// calls them.
   /// </summary>
-  public class R__GlobalFPInterface : IGlobal.IGlobalFPInterface, IImplementable
+  public partial class R__GlobalFPInterface : IGlobal.IGlobalFPInterface, IImplementable
   {
     private IGlobal.IGlobalFPInterface impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the interface descriptor factory; both Create overloads switch to the owning thread when
   /// needed.
   /// </summary>
-  public class R__GlobalFPInterfaceDesc : IGlobal.IGlobalFPInterfaceDesc, IImplementable
+  public partial class R__GlobalFPInterfaceDesc : IGlobal.IGlobalFPInterfaceDesc, IImplementable
   {
     private IGlobal.IGlobalFPInterfaceDesc impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

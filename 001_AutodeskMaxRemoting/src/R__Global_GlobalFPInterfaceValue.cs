@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Exposes only the synchronizer and the object underneath, and offers no factory members of its
   /// own.
   /// </summary>
-  public class R__GlobalFPInterfaceValue : IGlobal.IGlobalFPInterfaceValue, IImplementable
+  public partial class R__GlobalFPInterfaceValue : IGlobal.IGlobalFPInterfaceValue, IImplementable
   {
     private IGlobal.IGlobalFPInterfaceValue impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the factory for interface value classes; Create switches to the owning thread when
   /// needed.
   /// </summary>
-  public class R__GlobalFPInterfaceValueClass : IGlobal.IGlobalFPInterfaceValueClass, IImplementable
+  public partial class R__GlobalFPInterfaceValueClass : IGlobal.IGlobalFPInterfaceValueClass, IImplementable
   {
     private IGlobal.IGlobalFPInterfaceValueClass impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

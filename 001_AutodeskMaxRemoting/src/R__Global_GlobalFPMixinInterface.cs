@@ -4,7 +4,7 @@ public partial class R__Global {
   /// <summary>
   /// Wraps the mixin interface factory. Its only member forwards without switching threads.
   /// </summary>
-  public class R__GlobalFPMixinInterface : IGlobal.IGlobalFPMixinInterface, IImplementable
+  public partial class R__GlobalFPMixinInterface : IGlobal.IGlobalFPMixinInterface, IImplementable
   {
     private IGlobal.IGlobalFPMixinInterface impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

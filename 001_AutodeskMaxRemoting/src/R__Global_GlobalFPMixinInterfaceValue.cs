@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the factory that interns mixin interface values. Both overloads switch threads and
   /// unwrap their arguments.
   /// </summary>
-  public class R__GlobalFPMixinInterfaceValue : IGlobal.IGlobalFPMixinInterfaceValue, IImplementable
+  public partial class R__GlobalFPMixinInterfaceValue : IGlobal.IGlobalFPMixinInterfaceValue, IImplementable
   {
     private IGlobal.IGlobalFPMixinInterfaceValue impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

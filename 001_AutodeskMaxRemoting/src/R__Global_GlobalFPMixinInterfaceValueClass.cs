@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the factory for mixin interface value classes; Create switches to the owning thread when
   /// needed.
   /// </summary>
-  public class R__GlobalFPMixinInterfaceValueClass : IGlobal.IGlobalFPMixinInterfaceValueClass, IImplementable
+  public partial class R__GlobalFPMixinInterfaceValueClass : IGlobal.IGlobalFPMixinInterfaceValueClass, IImplementable
   {
     private IGlobal.IGlobalFPMixinInterfaceValueClass impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

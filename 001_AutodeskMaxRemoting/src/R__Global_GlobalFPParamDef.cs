@@ -4,7 +4,7 @@ public partial class R__Global {
   /// <summary>
   /// Wraps the parameter definition factory; Create switches threads and wraps any non-null result.
   /// </summary>
-  public class R__GlobalFPParamDef : IGlobal.IGlobalFPParamDef, IImplementable
+  public partial class R__GlobalFPParamDef : IGlobal.IGlobalFPParamDef, IImplementable
   {
     private IGlobal.IGlobalFPParamDef impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

@@ -4,7 +4,7 @@ public partial class R__Global {
   /// <summary>
   /// Wraps the parameter options factory; Create switches threads and wraps any non-null result.
   /// </summary>
-  public class R__GlobalFPParamOptions : IGlobal.IGlobalFPParamOptions, IImplementable
+  public partial class R__GlobalFPParamOptions : IGlobal.IGlobalFPParamOptions, IImplementable
   {
     private IGlobal.IGlobalFPParamOptions impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

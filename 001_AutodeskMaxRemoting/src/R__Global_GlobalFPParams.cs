@@ -5,7 +5,7 @@ public partial class R__Global {
   /// Wraps the parameter list factory. Both Create overloads switch to the owning thread when
   /// needed and wrap a non-null result.
   /// </summary>
-  public class R__GlobalFPParams : IGlobal.IGlobalFPParams, IImplementable
+  public partial class R__GlobalFPParams : IGlobal.IGlobalFPParams, IImplementable
   {
     private IGlobal.IGlobalFPParams impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

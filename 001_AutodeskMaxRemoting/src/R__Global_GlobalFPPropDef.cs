@@ -4,7 +4,7 @@ public partial class R__Global {
   /// <summary>
   /// Wraps the property definition factory; Create switches threads and wraps any non-null result.
   /// </summary>
-  public class R__GlobalFPPropDef : IGlobal.IGlobalFPPropDef, IImplementable
+  public partial class R__GlobalFPPropDef : IGlobal.IGlobalFPPropDef, IImplementable
   {
     private IGlobal.IGlobalFPPropDef impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

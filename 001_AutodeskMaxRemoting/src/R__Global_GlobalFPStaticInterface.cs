@@ -4,7 +4,7 @@ public partial class R__Global {
   /// <summary>
   /// Wraps the static interface factory; Create switches threads and wraps any non-null result.
   /// </summary>
-  public class R__GlobalFPStaticInterface : IGlobal.IGlobalFPStaticInterface, IImplementable
+  public partial class R__GlobalFPStaticInterface : IGlobal.IGlobalFPStaticInterface, IImplementable
   {
     private IGlobal.IGlobalFPStaticInterface impl;
     private System.ComponentModel.ISynchronizeInvoke sync;

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 					return this.Impl.Create<T>(refTarg);
 				}
 			}
-			public class R__GlobalVertexNormal : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalVertexNormal, Autodesk.Max.IImplementable
+			public partial class R__GlobalVertexNormal : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalVertexNormal, Autodesk.Max.IImplementable
 			{
 				private delegate Autodesk.Max.MaxSDK.IVertexNormal CreateHandler();
 				/// <summary>
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 					return this.Impl.Create((null != copyVNormal)? (Autodesk.Max.MaxSDK.IVertexNormal)((Autodesk.Max.IImplementable)copyVNormal).Implementation : null);
 				}
 			}
-			public class R__GlobalWindowsMessageFilter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter, Autodesk.Max.IImplementable
+			public partial class R__GlobalWindowsMessageFilter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter, Autodesk.Max.IImplementable
 			{
 				private delegate Autodesk.Max.MaxSDK.IWindowsMessageFilter CreateHandler();
 				private Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter impl;
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting
 				return Impl.GetNodeByKey(nodeKey);
 			}
 		}
-		public class R__GlobalPF : Autodesk.Max.IGlobal.IGlobalPF, Autodesk.Max.IImplementable
+		public partial class R__GlobalPF : Autodesk.Max.IGlobal.IGlobalPF, Autodesk.Max.IImplementable
 		{
 			private Autodesk.Max.IGlobal.IGlobalPF impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
 				get
 				{return new R__Global.R__GlobalPF.R__GlobalCreatedChannelLinker(Impl.CreatedChannelLinker, __Sync);}
 			}
-			public class R__GlobalCreatedChannelLinker : Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker, Autodesk.Max.IImplementable
+			public partial class R__GlobalCreatedChannelLinker : Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker, Autodesk.Max.IImplementable
 			{
 				private delegate Autodesk.Max.PF.ICreatedChannelLinker CreateHandler();
 				private Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker impl;
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
 				{return sync.InvokeRequired;}
 			}
 		}
-		public class R__GlobalUtilityInterface : Autodesk.Max.IGlobal.IGlobalUtilityInterface, Autodesk.Max.IImplementable
+		public partial class R__GlobalUtilityInterface : Autodesk.Max.IGlobal.IGlobalUtilityInterface, Autodesk.Max.IImplementable
 		{
 			private delegate string CompanyNameHandler();
 			private delegate string CurrentVersionHandler();
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting
 				return Impl.DisplayOutOfMemoryWarning(message);
 			}
 		}
-		public class R__GlobalbmmHistoryList : Autodesk.Max.IGlobal.IGlobalbmmHistoryList, Autodesk.Max.IImplementable
+		public partial class R__GlobalbmmHistoryList : Autodesk.Max.IGlobal.IGlobalbmmHistoryList, Autodesk.Max.IImplementable
 		{
 			private delegate Autodesk.Max.IbmmHistoryList CreateHandler();
 			private Autodesk.Max.IGlobal.IGlobalbmmHistoryList impl;

@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 				/// <summary>
 				/// Summay description for __GlobalMaxSDK/SkinEngine.IGlobalCBoneDataClass.
 				/// </summary>
-				public class R__GlobalCBoneDataClass : IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass, IImplementable
+				public partial class R__GlobalCBoneDataClass : IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass impl;
 					private ISynchronizeInvoke sync;
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
 				}/// <summary>
 				/// Summay description for __GlobalMaxSDK/SkinEngine.IGlobalCSkinEngine.
 				/// </summary>
-				public class R__GlobalCSkinEngine : IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine, IImplementable
+				public partial class R__GlobalCSkinEngine : IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine impl;
 					private ISynchronizeInvoke sync;
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
 				}/// <summary>
 				/// Summay description for __GlobalMaxSDK/SkinEngine.IGlobalPointDataClass.
 				/// </summary>
-				public class R__GlobalPointDataClass : IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass, IImplementable
+				public partial class R__GlobalPointDataClass : IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass impl;
 					private ISynchronizeInvoke sync;
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
 			}/// <summary>
 			/// Summay description for __GlobalMaxSDK/ThreadingDebuggingTools.
 			/// </summary>
-			public class R__GlobalThreadingDebuggingTools : IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools, IImplementable
+			public partial class R__GlobalThreadingDebuggingTools : IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools, IImplementable
 			{
 				private IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools impl;
 				private ISynchronizeInvoke sync;
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
 				/// <summary>
 				/// Summay description for __GlobalMaxSDK/ThreadingDebuggingTools.IGlobalWorkerThreadSet.
 				/// </summary>
-				public class R__GlobalWorkerThreadSet : IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet, IImplementable
+				public partial class R__GlobalWorkerThreadSet : IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet impl;
 					private ISynchronizeInvoke sync;

@@ -64,7 +64,7 @@ public R__GlobalAnimProperty(IGlobal.IGlobalAnimProperty impl,System.ComponentMo
 /// <summary>
 /// Wraps the list factory. Create is its only call that switches threads.
 /// </summary>
-public class R__GlobalAnimPropertyList:IGlobal.IGlobalAnimPropertyList,IImplementable
+public partial class R__GlobalAnimPropertyList:IGlobal.IGlobalAnimPropertyList,IImplementable
 {
  private IGlobal.IGlobalAnimPropertyList impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -124,7 +124,7 @@ public R__GlobalAnimPropertyList(IGlobal.IGlobalAnimPropertyList impl,System.Com
 /// <summary>
 /// Wraps the key factory. Its Create takes only a value argument, so nothing is unwrapped.
 /// </summary>
-public class R__GlobalAnyKey:IGlobal.IGlobalAnyKey,IImplementable
+public partial class R__GlobalAnyKey:IGlobal.IGlobalAnyKey,IImplementable
 {
  private IGlobal.IGlobalAnyKey impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -181,7 +181,7 @@ public R__GlobalAnyKey(IGlobal.IGlobalAnyKey impl,System.ComponentModel.ISynchro
 /// Wraps a factory whose arguments are themselves wrappers. They are unwrapped only inside the
 /// handler.
 /// </summary>
-public class R__GlobalAppendGizmoRestore:IGlobal.IGlobalAppendGizmoRestore,IImplementable
+public partial class R__GlobalAppendGizmoRestore:IGlobal.IGlobalAppendGizmoRestore,IImplementable
 {
  private IGlobal.IGlobalAppendGizmoRestore impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -241,7 +241,7 @@ public R__GlobalAppendGizmoRestore(IGlobal.IGlobalAppendGizmoRestore impl,System
 /// <summary>
 /// Wraps a factory with two Create overloads. Each overload has its own delegate type.
 /// </summary>
-public class R__GlobalAppDataChunk:IGlobal.IGlobalAppDataChunk,IImplementable
+public partial class R__GlobalAppDataChunk:IGlobal.IGlobalAppDataChunk,IImplementable
 {
  private IGlobal.IGlobalAppDataChunk impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -317,7 +317,7 @@ public R__GlobalAppDataChunk(IGlobal.IGlobalAppDataChunk impl,System.ComponentMo
 /// This wrapper and the next several forward no creation call. They only carry the synchronisation
 /// members and the Implementation link.
 /// </summary>
-public class R__GlobalAppLoad:IGlobal.IGlobalAppLoad,IImplementable
+public partial class R__GlobalAppLoad:IGlobal.IGlobalAppLoad,IImplementable
 {
  private IGlobal.IGlobalAppLoad impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -354,7 +354,7 @@ public R__GlobalAppLoad(IGlobal.IGlobalAppLoad impl,System.ComponentModel.ISynch
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
 }
 
-public class R__GlobalAppSave:IGlobal.IGlobalAppSave,IImplementable
+public partial class R__GlobalAppSave:IGlobal.IGlobalAppSave,IImplementable
 {
  private IGlobal.IGlobalAppSave impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -391,7 +391,7 @@ public R__GlobalAppSave(IGlobal.IGlobalAppSave impl,System.ComponentModel.ISynch
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
 }
 
-public class R__GlobalArcballCallback:IGlobal.IGlobalArcballCallback,IImplementable
+public partial class R__GlobalArcballCallback:IGlobal.IGlobalArcballCallback,IImplementable
 {
  private IGlobal.IGlobalArcballCallback impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -428,7 +428,7 @@ public R__GlobalArcballCallback(IGlobal.IGlobalArcballCallback impl,System.Compo
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
 }
 
-public class R__GlobalArcballDialog:IGlobal.IGlobalArcballDialog,IImplementable
+public partial class R__GlobalArcballDialog:IGlobal.IGlobalArcballDialog,IImplementable
 {
  private IGlobal.IGlobalArcballDialog impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -465,7 +465,7 @@ public R__GlobalArcballDialog(IGlobal.IGlobalArcballDialog impl,System.Component
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
 }
 
-public class R__GlobalAreaShadowGenerator:IGlobal.IGlobalAreaShadowGenerator,IImplementable
+public partial class R__GlobalAreaShadowGenerator:IGlobal.IGlobalAreaShadowGenerator,IImplementable
 {
  private IGlobal.IGlobalAreaShadowGenerator impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -502,7 +502,7 @@ public R__GlobalAreaShadowGenerator(IGlobal.IGlobalAreaShadowGenerator impl,Syst
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
 }
 
-public class R__GlobalAreaShadowSampler:IGlobal.IGlobalAreaShadowSampler,IImplementable
+public partial class R__GlobalAreaShadowSampler:IGlobal.IGlobalAreaShadowSampler,IImplementable
 {
  private IGlobal.IGlobalAreaShadowSampler impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -539,7 +539,7 @@ public R__GlobalAreaShadowSampler(IGlobal.IGlobalAreaShadowSampler impl,System.C
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
 }
 
-public class R__GlobalArgCountError:IGlobal.IGlobalArgCountError,IImplementable
+public partial class R__GlobalArgCountError:IGlobal.IGlobalArgCountError,IImplementable
 {
  private IGlobal.IGlobalArgCountError impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -594,7 +594,7 @@ public R__GlobalArgCountError(IGlobal.IGlobalArgCountError impl,System.Component
 						}
 }
 
-public class R__GlobalArray:IGlobal.IGlobalArray,IImplementable
+public partial class R__GlobalArray:IGlobal.IGlobalArray,IImplementable
 {
  private IGlobal.IGlobalArray impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -649,7 +649,7 @@ public R__GlobalArray(IGlobal.IGlobalArray impl,System.ComponentModel.ISynchroni
 /// <summary>
 /// The callback factory does not create a result to wrap. Its one call is forwarded as is.
 /// </summary>
-public class R__GlobalAssetEnumCallback:IGlobal.IGlobalAssetEnumCallback,IImplementable
+public partial class R__GlobalAssetEnumCallback:IGlobal.IGlobalAssetEnumCallback,IImplementable
 {
  private IGlobal.IGlobalAssetEnumCallback impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -694,7 +694,7 @@ public R__GlobalAssetEnumCallback(IGlobal.IGlobalAssetEnumCallback impl,System.C
 						}
 }
 
-public class R__GlobalAssignToConstError:IGlobal.IGlobalAssignToConstError,IImplementable
+public partial class R__GlobalAssignToConstError:IGlobal.IGlobalAssignToConstError,IImplementable
 {
  private IGlobal.IGlobalAssignToConstError impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -748,7 +748,7 @@ public R__GlobalAssignToConstError(IGlobal.IGlobalAssignToConstError impl,System
 						}
 }
 
-public class R__GlobalAtmospheric:IGlobal.IGlobalAtmospheric,IImplementable
+public partial class R__GlobalAtmospheric:IGlobal.IGlobalAtmospheric,IImplementable
 {
  private IGlobal.IGlobalAtmospheric impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -793,7 +793,7 @@ public R__GlobalAtmospheric(IGlobal.IGlobalAtmospheric impl,System.ComponentMode
 						}
 }
 
-public class R__GlobalAttachMatDlgUser:IGlobal.IGlobalAttachMatDlgUser,IImplementable
+public partial class R__GlobalAttachMatDlgUser:IGlobal.IGlobalAttachMatDlgUser,IImplementable
 {
  private IGlobal.IGlobalAttachMatDlgUser impl;
  private System.ComponentModel.ISynchronizeInvoke sync;
@@ -834,7 +834,7 @@ public R__GlobalAttachMatDlgUser(IGlobal.IGlobalAttachMatDlgUser impl,System.Com
 /// Wraps a factory with a parameterless Create and a three-argument Create. Both results are
 /// wrapped with the same sync.
 /// </summary>
-public class R__GlobalAvailableFont:IGlobal.IGlobalAvailableFont,IImplementable
+public partial class R__GlobalAvailableFont:IGlobal.IGlobalAvailableFont,IImplementable
 {
  private IGlobal.IGlobalAvailableFont impl;
  private System.ComponentModel.ISynchronizeInvoke sync;

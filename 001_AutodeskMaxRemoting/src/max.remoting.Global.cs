@@ -153,15 +153,8 @@ public override IParticleChannelMask Marshal( IntPtr handle)
 {
     throw new System.NotImplementedException() ; 
 }
-    /// <summary>
-    /// There is one delegate type per overload shape. The underscore suffixes only keep the names
-    /// distinct.
-    /// </summary>
-    private delegate IParticleChannelMask CreateHandler();
 
-    private delegate IParticleChannelMask CreateHandler_(IParticleChannelMask param0);
 
-    private delegate IParticleChannelMask CreateHandler__(UInt32 readMask, UInt32 writeMask);
 
   }  // class R__GlobalParticleChannelMask
   /// <summary>

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 				/// Proxy over the debug helper group: each call runs directly when already on the
 				/// owning thread and is sent there through the synchronizer otherwise.
 				/// </summary>
-				public class R__GlobalDebugHelpers : IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers, IImplementable
+				public partial class R__GlobalDebugHelpers : IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers, IImplementable
 				{
 					private IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers impl;
 					private ISynchronizeInvoke sync;
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 						get { return sync.InvokeRequired; }
 					}
 
-					public class R__GlobalTHREADNAME_INFO : IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO, IImplementable
+					public partial class R__GlobalTHREADNAME_INFO : IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO, IImplementable
 					{
 						private IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO impl;
 						private ISynchronizeInvoke sync;
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting
 					/// Only the shared plumbing is shown for this wrapper: it holds the
 					/// implementation and synchronizer and forwards Invoke calls.
 					/// </summary>
-					public class R__GlobalBaseTextReader : IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader, IImplementable
+					public partial class R__GlobalBaseTextReader : IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader, IImplementable
 					{
 						private IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader impl;
 						private ISynchronizeInvoke sync;

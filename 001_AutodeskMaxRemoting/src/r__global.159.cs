@@ -5,16 +5,16 @@ namespace Autodesk .Max .Remoting
   using System.Runtime.Remoting;
   using Autodesk.Max;
   
-  public  partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable
+  public  partial class R__Global : Autodesk.Max.IGlobal, IImplementable
   {
-    public partial class R__GlobalSimpleOSMToWSMMod : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod, IImplementable
+    public partial class R__GlobalSimpleOSMToWSMMod : Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMMod, IImplementable
     {
       /// <summary>
       /// If the owning thread must run the call, it is marshalled there; otherwise it runs inline.
       /// A null result stays null and is never wrapped, so callers can test the return value
       /// directly.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleOSMToWSMMod Create(Autodesk.Max.Remoting.IINode node)
+      public override Autodesk.Max.ISimpleOSMToWSMMod Create(Autodesk.Max.IINode node)
       {
         // The object array must list the arguments in the same order as CreateHandler_'s
         // parameters, because Invoke matches them by position.
@@ -30,38 +30,38 @@ namespace Autodesk .Max .Remoting
       /// Runs on the owning thread. A remote node wrapper is unwrapped to its inner Implementation
       /// before it is passed on, and null is passed through as null.
       /// </summary>
-      private Autodesk.Max.Remoting.ISimpleOSMToWSMMod Create_ImplSimpleOSMToWSMMod(Autodesk.Max.Remoting.IINode node)
+      private Autodesk.Max.ISimpleOSMToWSMMod Create_ImplSimpleOSMToWSMMod(Autodesk.Max.IINode node)
       {
         // The node must implement IImplementable. Otherwise the "as" cast yields null and reading
         // Implementation throws NullReferenceException.
         return Impl.Create(node != null ? (Autodesk.Max.Remoting.IINode)(node as Autodesk.Max.Remoting.IImplementable).Implementation : null);
       }
     
-      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod CreateHandler();
+      private delegate Autodesk.Max.ISimpleOSMToWSMMod CreateHandler();
       /// <summary>
       /// The trailing underscore separates this one-argument delegate from the parameterless
       /// CreateHandler, because both wrap overloads with the same name.
       /// </summary>
-      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod CreateHandler_(Autodesk.Max.Remoting.IINode node);
+      private delegate Autodesk.Max.ISimpleOSMToWSMMod CreateHandler_(Autodesk.Max.IINode node);
     }
     
     /// <summary>
     /// Wraps a factory so a remote caller can use it. Calls that must run on the owning thread are
     /// sent through the synchronizer given at construction.
     /// </summary>
-    public class R__GlobalSimpleOSMToWSMMod2 : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2, IImplementable
+    public class R__GlobalSimpleOSMToWSMMod2 : Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMMod2, IImplementable
     {
       /// <summary>
       /// Both references are stored as given, and the constructor does no null checks. Every later
       /// member reads sync or impl, so either must be non-null before use.
       /// </summary>
-      public R__GlobalSimpleOSMToWSMMod2(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2 impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleOSMToWSMMod2(Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMMod2 impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2 Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMMod2 Impl
       {
         get
         {
@@ -75,7 +75,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMMod2 impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMMod2 impl;
       ISynchronizeInvoke sync;
       /// <summary>
       /// Casts impl to IImplementable on every read. An impl that does not implement it throws
@@ -130,7 +130,7 @@ namespace Autodesk .Max .Remoting
       /// The parameterless overload uses CreateHandler and passes no argument array, so Invoke
       /// receives the delegate alone.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create()
+      public override Autodesk.Max.ISimpleOSMToWSMMod2 Create()
       {
         // The explicit cast is needed because Invoke returns object. A result of any other type
         // throws InvalidCastException.
@@ -140,7 +140,7 @@ namespace Autodesk .Max .Remoting
         
         return new RSimpleOSMToWSMMod2(result, __Sync);
       }
-      private Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2()
+      private Autodesk.Max.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2()
       {
         return Impl.Create();
       }
@@ -149,7 +149,7 @@ namespace Autodesk .Max .Remoting
       /// Same marshal, null-check and wrap sequence as the parameterless overload, with the node
       /// unwrapped on the owning thread.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create(Autodesk.Max.Remoting.IINode node)
+      public override Autodesk.Max.ISimpleOSMToWSMMod2 Create(Autodesk.Max.IINode node)
       {
         var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod2)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod2), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod2(node);
         if (result == null)
@@ -161,7 +161,7 @@ namespace Autodesk .Max .Remoting
       /// A null node is passed through as null. A non-null node must implement IImplementable, or
       /// reading Implementation throws.
       /// </summary>
-      private Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2(Autodesk.Max.Remoting.IINode node)
+      private Autodesk.Max.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2(Autodesk.Max.IINode node)
       {
         return Impl.Create(node != null ? (Autodesk.Max.Remoting.IINode)(node as Autodesk.Max.Remoting.IImplementable).Implementation : null);
       }
@@ -170,22 +170,22 @@ namespace Autodesk .Max .Remoting
       /// Invoke finds the target from the delegate type, so each overload needs a delegate whose
       /// signature matches its parameters exactly.
       /// </summary>
-      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 CreateHandler();
-      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMMod2 CreateHandler_(Autodesk.Max.Remoting.IINode node);
+      private delegate Autodesk.Max.ISimpleOSMToWSMMod2 CreateHandler();
+      private delegate Autodesk.Max.ISimpleOSMToWSMMod2 CreateHandler_(Autodesk.Max.IINode node);
     }
     
     /// <summary>
     /// Remote wrapper for the factory that builds objects from a simple modifier base.
     /// </summary>
-    public class R__GlobalSimpleOSMToWSMObject : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject, IImplementable
+    public class R__GlobalSimpleOSMToWSMObject : Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject, IImplementable
     {
-      public R__GlobalSimpleOSMToWSMObject(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleOSMToWSMObject(Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject Impl
       {
         get
         {
@@ -195,7 +195,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleOSMToWSMObject impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -244,7 +244,7 @@ namespace Autodesk .Max .Remoting
       /// A null result from the factory is returned as null. Any other result is wrapped with the
       /// shared synchronizer.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create()
+      public override Autodesk.Max.ISimpleOSMToWSMObject Create()
       {
         var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMObject)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMObject)) : Create_ImplSimpleOSMToWSMObject();
         if (result == null)
@@ -252,7 +252,7 @@ namespace Autodesk .Max .Remoting
         
         return new RSimpleOSMToWSMObject(result, __Sync);
       }
-      private Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject()
+      private Autodesk.Max.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject()
       {
         return Impl.Create();
       }
@@ -261,7 +261,7 @@ namespace Autodesk .Max .Remoting
       /// The modifier argument is sent in a one-element array that lines up with CreateHandler_'s
       /// single parameter.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create(Autodesk.Max.Remoting.ISimpleModBase m)
+      public override Autodesk.Max.ISimpleOSMToWSMObject Create(Autodesk.Max.ISimpleModBase m)
       {
         var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMObject)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMObject), new object[]{ m }) : Create_ImplSimpleOSMToWSMObject(m);
         if (result == null)
@@ -273,30 +273,30 @@ namespace Autodesk .Max .Remoting
       /// Runs on the owning thread. m is unwrapped to its inner Implementation, and null stays
       /// null.
       /// </summary>
-      private Autodesk.Max.Remoting.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject(Autodesk.Max.Remoting.ISimpleModBase m)
+      private Autodesk.Max.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject(Autodesk.Max.ISimpleModBase m)
       {
         // m must implement IImplementable when it is non-null. Otherwise the "as" cast yields null
         // and reading Implementation throws.
         return Impl.Create(m != null ? (Autodesk.Max.Remoting.ISimpleModBase)(m as Autodesk.Max.Remoting.IImplementable).Implementation : null);
       }
     
-      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMObject CreateHandler();
-      private delegate Autodesk.Max.Remoting.ISimpleOSMToWSMObject CreateHandler_(Autodesk.Max.Remoting.ISimpleModBase m);
+      private delegate Autodesk.Max.ISimpleOSMToWSMObject CreateHandler();
+      private delegate Autodesk.Max.ISimpleOSMToWSMObject CreateHandler_(Autodesk.Max.ISimpleModBase m);
     }
     
     /// <summary>
     /// Remote wrapper for the particle factory. It has no Create methods, only the wrapper-building
     /// call and two properties.
     /// </summary>
-    public class R__GlobalSimpleParticle : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle, IImplementable
+    public class R__GlobalSimpleParticle : Autodesk.Max.IGlobal.IGlobalSimpleParticle, IImplementable
     {
-      public R__GlobalSimpleParticle(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleParticle(Autodesk.Max.IGlobal.IGlobalSimpleParticle impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleParticle Impl
       {
         get
         {
@@ -306,7 +306,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleParticle impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleParticle impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -354,7 +354,7 @@ namespace Autodesk .Max .Remoting
       /// Each read builds a new RSimpleParticle around the current inner value, so two reads do not
       /// return the same wrapper object.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleParticle EditOb
+      public override Autodesk.Max.ISimpleParticle EditOb
       {
         get
         {
@@ -366,7 +366,7 @@ namespace Autodesk .Max .Remoting
       /// Each read builds a new RIObjParam sharing this factory's synchronizer. The getter reads
       /// Impl.Ip on the calling thread.
       /// </summary>
-      public override Autodesk.Max.Remoting.IIObjParam Ip
+      public override Autodesk.Max.IIObjParam Ip
       {
         get
         {
@@ -377,15 +377,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper for the poly object factory, exposing only the wrapper-building call.
     /// </summary>
-    public class R__GlobalSimplePolyObject : Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject, IImplementable
+    public class R__GlobalSimplePolyObject : Autodesk.Max.IGlobal.IGlobalSimplePolyObject, IImplementable
     {
-      public R__GlobalSimplePolyObject(Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimplePolyObject(Autodesk.Max.IGlobal.IGlobalSimplePolyObject impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimplePolyObject Impl
       {
         get
         {
@@ -395,7 +395,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimplePolyObject impl;
+      Autodesk.Max.IGlobal.IGlobalSimplePolyObject impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -442,15 +442,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper for the random number factory.
     /// </summary>
-    public class R__GlobalSimpleRandom : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom, IImplementable
+    public class R__GlobalSimpleRandom : Autodesk.Max.IGlobal.IGlobalSimpleRandom, IImplementable
     {
-      public R__GlobalSimpleRandom(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleRandom(Autodesk.Max.IGlobal.IGlobalSimpleRandom impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleRandom Impl
       {
         get
         {
@@ -460,7 +460,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleRandom impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleRandom impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -500,7 +500,7 @@ namespace Autodesk .Max .Remoting
       /// The int seed is boxed into the argument array when marshalled. Any int value is passed on
       /// unchanged, including zero and negative values.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISimpleRandom Create(int seed)
+      public override Autodesk.Max.ISimpleRandom Create(int seed)
       {
         // In this class the single-argument delegate is named CreateHandler, without the
         // underscore, because there is no parameterless overload to tell it apart from.
@@ -513,26 +513,26 @@ namespace Autodesk .Max .Remoting
       /// <summary>
       /// Runs on the owning thread. The seed needs no unwrapping because it is a value type.
       /// </summary>
-      private Autodesk.Max.Remoting.ISimpleRandom Create_ImplSimpleRandom(int seed)
+      private Autodesk.Max.ISimpleRandom Create_ImplSimpleRandom(int seed)
       {
         return Impl.Create(seed);
       }
     
-      private delegate Autodesk.Max.Remoting.ISimpleRandom CreateHandler(int seed);
+      private delegate Autodesk.Max.ISimpleRandom CreateHandler(int seed);
     }
     
     /// <summary>
     /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
     /// </summary>
-    public class R__GlobalSimpleShape : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape, IImplementable
+    public class R__GlobalSimpleShape : Autodesk.Max.IGlobal.IGlobalSimpleShape, IImplementable
     {
-      public R__GlobalSimpleShape(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleShape(Autodesk.Max.IGlobal.IGlobalSimpleShape impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleShape Impl
       {
         get
         {
@@ -542,7 +542,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleShape impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleShape impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -581,15 +581,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
     /// </summary>
-    public class R__GlobalSimpleSpline : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline, IImplementable
+    public class R__GlobalSimpleSpline : Autodesk.Max.IGlobal.IGlobalSimpleSpline, IImplementable
     {
-      public R__GlobalSimpleSpline(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleSpline(Autodesk.Max.IGlobal.IGlobalSimpleSpline impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleSpline Impl
       {
         get
         {
@@ -599,7 +599,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSpline impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleSpline impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -638,15 +638,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
     /// </summary>
-    public class R__GlobalSimpleSplineDlgProc : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc, IImplementable
+    public class R__GlobalSimpleSplineDlgProc : Autodesk.Max.IGlobal.IGlobalSimpleSplineDlgProc, IImplementable
     {
-      public R__GlobalSimpleSplineDlgProc(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleSplineDlgProc(Autodesk.Max.IGlobal.IGlobalSimpleSplineDlgProc impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleSplineDlgProc Impl
       {
         get
         {
@@ -656,7 +656,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleSplineDlgProc impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleSplineDlgProc impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -696,15 +696,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper for the world-space modifier factory.
     /// </summary>
-    public class R__GlobalSimpleWSMMod : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod, IImplementable
+    public class R__GlobalSimpleWSMMod : Autodesk.Max.IGlobal.IGlobalSimpleWSMMod, IImplementable
     {
-      public R__GlobalSimpleWSMMod(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleWSMMod(Autodesk.Max.IGlobal.IGlobalSimpleWSMMod impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleWSMMod Impl
       {
         get
         {
@@ -714,7 +714,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleWSMMod impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -762,7 +762,7 @@ namespace Autodesk .Max .Remoting
       /// Each read builds a new RIObjParam with this factory's synchronizer. Impl.Ip is read on the
       /// calling thread.
       /// </summary>
-      public override Autodesk.Max.Remoting.IIObjParam Ip
+      public override Autodesk.Max.IIObjParam Ip
       {
         get
         {
@@ -774,15 +774,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper exposing only the wrapper-building call.
     /// </summary>
-    public class R__GlobalSimpleWSMMod2 : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2, IImplementable
+    public class R__GlobalSimpleWSMMod2 : Autodesk.Max.IGlobal.IGlobalSimpleWSMMod2, IImplementable
     {
-      public R__GlobalSimpleWSMMod2(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2 impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleWSMMod2(Autodesk.Max.IGlobal.IGlobalSimpleWSMMod2 impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2 Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleWSMMod2 Impl
       {
         get
         {
@@ -792,7 +792,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMMod2 impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleWSMMod2 impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -840,15 +840,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper exposing only the wrapper-building call.
     /// </summary>
-    public class R__GlobalSimpleWSMObject : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject, IImplementable
+    public class R__GlobalSimpleWSMObject : Autodesk.Max.IGlobal.IGlobalSimpleWSMObject, IImplementable
     {
-      public R__GlobalSimpleWSMObject(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleWSMObject(Autodesk.Max.IGlobal.IGlobalSimpleWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleWSMObject Impl
       {
         get
         {
@@ -858,7 +858,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleWSMObject impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -906,15 +906,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper exposing only the wrapper-building call.
     /// </summary>
-    public class R__GlobalSimpleWSMObject2 : Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2, IImplementable
+    public class R__GlobalSimpleWSMObject2 : Autodesk.Max.IGlobal.IGlobalSimpleWSMObject2, IImplementable
     {
-      public R__GlobalSimpleWSMObject2(Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2 impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSimpleWSMObject2(Autodesk.Max.IGlobal.IGlobalSimpleWSMObject2 impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2 Impl
+      internal Autodesk.Max.IGlobal.IGlobalSimpleWSMObject2 Impl
       {
         get
         {
@@ -924,7 +924,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSimpleWSMObject2 impl;
+      Autodesk.Max.IGlobal.IGlobalSimpleWSMObject2 impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -972,15 +972,15 @@ namespace Autodesk .Max .Remoting
     /// Remote wrapper for the single-reference maker factory. Its two Create overloads are told
     /// apart by CreateHandler and CreateHandler_.
     /// </summary>
-    public class R__GlobalSingleRefMaker : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker, IImplementable
+    public partial class R__GlobalSingleRefMaker : Autodesk.Max.IGlobal.IGlobalSingleRefMaker, IImplementable
     {
-      public R__GlobalSingleRefMaker(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSingleRefMaker(Autodesk.Max.IGlobal.IGlobalSingleRefMaker impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker Impl
+      internal Autodesk.Max.IGlobal.IGlobalSingleRefMaker Impl
       {
         get
         {
@@ -990,7 +990,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMaker impl;
+      Autodesk.Max.IGlobal.IGlobalSingleRefMaker impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -1030,7 +1030,7 @@ namespace Autodesk .Max .Remoting
       /// The shutdown option is an enum value, so it is boxed into the argument array and passed on
       /// unchanged.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISingleRefMaker Create(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      public override Autodesk.Max.ISingleRefMaker Create(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
       {
         var result = InvokeRequired ? (Autodesk.Max.Remoting.ISingleRefMaker)Invoke(new CreateHandler(Create_ImplSingleRefMaker), new object[]{ autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(autoDropRefOnShutdown);
         if (result == null)
@@ -1038,7 +1038,7 @@ namespace Autodesk .Max .Remoting
         
         return new RSingleRefMaker(result, __Sync);
       }
-      private Autodesk.Max.Remoting.ISingleRefMaker Create_ImplSingleRefMaker(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      private Autodesk.Max.ISingleRefMaker Create_ImplSingleRefMaker(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
       {
         return Impl.Create(autoDropRefOnShutdown);
       }
@@ -1047,7 +1047,7 @@ namespace Autodesk .Max .Remoting
       /// The array order { refTarg, autoDropRefOnShutdown } must match CreateHandler_'s parameters.
       /// Swapping them fails when Invoke binds the arguments.
       /// </summary>
-      public override Autodesk.Max.Remoting.ISingleRefMaker Create(Autodesk.Max.Remoting.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      public override Autodesk.Max.ISingleRefMaker Create(Autodesk.Max.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
       {
         var result = InvokeRequired ? (Autodesk.Max.Remoting.ISingleRefMaker)Invoke(new CreateHandler_(Create_ImplSingleRefMaker), new object[]{ refTarg, autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(refTarg, autoDropRefOnShutdown);
         if (result == null)
@@ -1059,28 +1059,28 @@ namespace Autodesk .Max .Remoting
       /// Runs on the owning thread. Only refTarg is unwrapped, and a null target is passed on as
       /// null.
       /// </summary>
-      private Autodesk.Max.Remoting.ISingleRefMaker Create_ImplSingleRefMaker(Autodesk.Max.Remoting.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
+      private Autodesk.Max.ISingleRefMaker Create_ImplSingleRefMaker(Autodesk.Max.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
       {
         // A non-null refTarg must implement IImplementable, or reading Implementation throws
         // NullReferenceException.
         return Impl.Create(refTarg != null ? (Autodesk.Max.Remoting.IReferenceTarget)(refTarg as Autodesk.Max.Remoting.IImplementable).Implementation : null, autoDropRefOnShutdown);
       }
     
-      private delegate Autodesk.Max.Remoting.ISingleRefMaker CreateHandler(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
-      private delegate Autodesk.Max.Remoting.ISingleRefMaker CreateHandler_(Autodesk.Max.Remoting.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
+      private delegate Autodesk.Max.ISingleRefMaker CreateHandler(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
+      private delegate Autodesk.Max.ISingleRefMaker CreateHandler_(Autodesk.Max.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
     }
     /// <summary>
     /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
     /// </summary>
-    public class R__GlobalSingleRefMakerPatchMtl : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl, IImplementable
+    public class R__GlobalSingleRefMakerPatchMtl : Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchMtl, IImplementable
     {
-      public R__GlobalSingleRefMakerPatchMtl(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSingleRefMakerPatchMtl(Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchMtl impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl Impl
+      internal Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchMtl Impl
       {
         get
         {
@@ -1090,7 +1090,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchMtl impl;
+      Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchMtl impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -1129,15 +1129,15 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
     /// </summary>
-    public class R__GlobalSingleRefMakerPatchNode : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode, IImplementable
+    public class R__GlobalSingleRefMakerPatchNode : Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchNode, IImplementable
     {
-      public R__GlobalSingleRefMakerPatchNode(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSingleRefMakerPatchNode(Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchNode impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode Impl
+      internal Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchNode Impl
       {
         get
         {
@@ -1147,65 +1147,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerPatchNode impl;
-      ISynchronizeInvoke sync;
-      public object Implementation
-      {
-        get
-        {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
-        }
-      }
-      protected ISynchronizeInvoke __Sync
-      {
-        get
-        {
-          return sync;
-        }
-      }
-      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
-      {
-        return sync.BeginInvoke(method, args);
-      }
-      public object EndInvoke(System.IAsyncResult result)
-      {
-        return sync.EndInvoke(result);
-      }
-      public object Invoke(Delegate method, params object[] args)
-      {
-        return sync.Invoke(method, args);
-      }
-      public bool InvokeRequired
-      {
-        get
-        {
-          return sync.InvokeRequired;
-        }
-      }
-    }
-    
-    /// <summary>
-    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
-    /// </summary>
-    public class R__GlobalSingleRefMakerSplineMtl : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl, IImplementable
-    {
-      public R__GlobalSingleRefMakerSplineMtl(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl impl, System.ComponentModel.ISynchronizeInvoke sync)
-      {
-        this.sync = sync;
-        this.impl = impl;
-      }
-      
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl Impl
-      {
-        get
-        {
-          return impl;
-        }
-      }
-      public virtual void Dispose()
-      {
-      }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineMtl impl;
+      Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchNode impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {
@@ -1242,19 +1184,77 @@ namespace Autodesk .Max .Remoting
       }
     }
     
-    public partial class R__GlobalSingleRefMakerSplineNode : Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode, IImplementable
+    /// <summary>
+    /// Carries only the shared wrapper members: marshalling, Implementation and an empty Dispose.
+    /// </summary>
+    public class R__GlobalSingleRefMakerSplineMtl : Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineMtl, IImplementable
+    {
+      public R__GlobalSingleRefMakerSplineMtl(Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineMtl impl, System.ComponentModel.ISynchronizeInvoke sync)
+      {
+        this.sync = sync;
+        this.impl = impl;
+      }
+      
+      internal Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineMtl Impl
+      {
+        get
+        {
+          return impl;
+        }
+      }
+      public virtual void Dispose()
+      {
+      }
+      Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineMtl impl;
+      ISynchronizeInvoke sync;
+      public object Implementation
+      {
+        get
+        {
+          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        }
+      }
+      protected ISynchronizeInvoke __Sync
+      {
+        get
+        {
+          return sync;
+        }
+      }
+      public System.IAsyncResult BeginInvoke(Delegate method, params object[] args)
+      {
+        return sync.BeginInvoke(method, args);
+      }
+      public object EndInvoke(System.IAsyncResult result)
+      {
+        return sync.EndInvoke(result);
+      }
+      public object Invoke(Delegate method, params object[] args)
+      {
+        return sync.Invoke(method, args);
+      }
+      public bool InvokeRequired
+      {
+        get
+        {
+          return sync.InvokeRequired;
+        }
+      }
+    }
+    
+    public partial class R__GlobalSingleRefMakerSplineNode : Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineNode, IImplementable
     {
       /// <summary>
       /// Stores both references as given, with no null checks. Other parts of this partial class
       /// rely on impl and sync being set here.
       /// </summary>
-      public R__GlobalSingleRefMakerSplineNode(Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode impl, System.ComponentModel.ISynchronizeInvoke sync)
+      public R__GlobalSingleRefMakerSplineNode(Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineNode impl, System.ComponentModel.ISynchronizeInvoke sync)
       {
         this.sync = sync;
         this.impl = impl;
       }
       
-      internal Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode Impl
+      internal Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineNode Impl
       {
         get
         {
@@ -1264,7 +1264,7 @@ namespace Autodesk .Max .Remoting
       public virtual void Dispose()
       {
       }
-      Autodesk.Max.Remoting.IGlobal.IGlobalSingleRefMakerSplineNode impl;
+      Autodesk.Max.IGlobal.IGlobalSingleRefMakerSplineNode impl;
       ISynchronizeInvoke sync;
       public object Implementation
       {

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.Remoting{
 
-public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
-  public partial class R__GlobalIDX9VertexShader : Autodesk.Max.Remoting.IGlobal.IGlobalIDX9VertexShader, IImplementable {
+public partial class R__Global : Autodesk.Max.IGlobal, IImplementable {
+  public partial class R__GlobalIDX9VertexShader : Autodesk.Max.IGlobal.IGlobalIDX9VertexShader, IImplementable {
 
     /// <summary>
     /// Exposes the synchronization target to this class and derived code, so proxies built for
@@ -45,15 +45,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global DX data bridge object. It pairs the real object with the synchronization
   /// target that its calls must go through.
   /// </summary>
-  public class R__GlobalIDXDataBridge : Autodesk.Max.Remoting.IGlobal.IGlobalIDXDataBridge, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIDXDataBridge impl;
+  public partial class R__GlobalIDXDataBridge : Autodesk.Max.IGlobal.IGlobalIDXDataBridge, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIDXDataBridge impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
     /// <summary>
     /// Neither argument is checked. A null impl fails on first use of Implementation or Impl, and a
     /// null sync fails on first use of InvokeRequired or Invoke. The sync target is stored first,
     /// then the wrapped object.
     /// </summary>
-    public R__GlobalIDXDataBridge(Autodesk.Max.Remoting.IGlobal.IGlobalIDXDataBridge impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIDXDataBridge(Autodesk.Max.IGlobal.IGlobalIDXDataBridge impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
@@ -62,7 +62,7 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
     /// Raw wrapped object, for use only from code already running on the owning thread. Members
     /// reached through it bypass marshalling.
     /// </summary>
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIDXDataBridge Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIDXDataBridge Impl {
       get {
         return this.impl;
       }
@@ -115,15 +115,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global DX shader manager interface object, pairing it with the synchronization
   /// target used for its calls.
   /// </summary>
-  public class R__GlobalIDXShaderManagerInterface : Autodesk.Max.Remoting.IGlobal.IGlobalIDXShaderManagerInterface, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIDXShaderManagerInterface impl;
+  public partial class R__GlobalIDXShaderManagerInterface : Autodesk.Max.IGlobal.IGlobalIDXShaderManagerInterface, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIDXShaderManagerInterface impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIDXShaderManagerInterface(Autodesk.Max.Remoting.IGlobal.IGlobalIDXShaderManagerInterface impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIDXShaderManagerInterface(Autodesk.Max.IGlobal.IGlobalIDXShaderManagerInterface impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIDXShaderManagerInterface Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIDXShaderManagerInterface Impl {
       get {
         return this.impl;
       }
@@ -159,15 +159,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global edit-normals modifier object, pairing it with the synchronization target
   /// used for its calls.
   /// </summary>
-  public class R__GlobalIEditNormalsMod : Autodesk.Max.Remoting.IGlobal.IGlobalIEditNormalsMod, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEditNormalsMod impl;
+  public partial class R__GlobalIEditNormalsMod : Autodesk.Max.IGlobal.IGlobalIEditNormalsMod, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEditNormalsMod impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEditNormalsMod(Autodesk.Max.Remoting.IGlobal.IGlobalIEditNormalsMod impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEditNormalsMod(Autodesk.Max.IGlobal.IGlobalIEditNormalsMod impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEditNormalsMod Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEditNormalsMod Impl {
       get {
         return this.impl;
       }
@@ -203,15 +203,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global effect file object, pairing it with the synchronization target used for
   /// its calls.
   /// </summary>
-  public class R__GlobalIEffectFile : Autodesk.Max.Remoting.IGlobal.IGlobalIEffectFile, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEffectFile impl;
+  public partial class R__GlobalIEffectFile : Autodesk.Max.IGlobal.IGlobalIEffectFile, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEffectFile impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEffectFile(Autodesk.Max.Remoting.IGlobal.IGlobalIEffectFile impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEffectFile(Autodesk.Max.IGlobal.IGlobalIEffectFile impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEffectFile Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEffectFile Impl {
       get {
         return this.impl;
       }
@@ -247,15 +247,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global effect manager object, pairing it with the synchronization target used
   /// for its calls.
   /// </summary>
-  public class R__GlobalIEffectManager : Autodesk.Max.Remoting.IGlobal.IGlobalIEffectManager, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEffectManager impl;
+  public partial class R__GlobalIEffectManager : Autodesk.Max.IGlobal.IGlobalIEffectManager, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEffectManager impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEffectManager(Autodesk.Max.Remoting.IGlobal.IGlobalIEffectManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEffectManager(Autodesk.Max.IGlobal.IGlobalIEffectManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEffectManager Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEffectManager Impl {
       get {
         return this.impl;
       }
@@ -291,15 +291,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global effect parser object, pairing it with the synchronization target used for
   /// its calls.
   /// </summary>
-  public class R__GlobalIEffectParser : Autodesk.Max.Remoting.IGlobal.IGlobalIEffectParser, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEffectParser impl;
+  public partial class R__GlobalIEffectParser : Autodesk.Max.IGlobal.IGlobalIEffectParser, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEffectParser impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEffectParser(Autodesk.Max.Remoting.IGlobal.IGlobalIEffectParser impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEffectParser(Autodesk.Max.IGlobal.IGlobalIEffectParser impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEffectParser Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEffectParser Impl {
       get {
         return this.impl;
       }
@@ -335,15 +335,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global emission color object, pairing it with the synchronization target used
   /// for its calls.
   /// </summary>
-  public class R__GlobalIEmissionColor : Autodesk.Max.Remoting.IGlobal.IGlobalIEmissionColor, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEmissionColor impl;
+  public partial class R__GlobalIEmissionColor : Autodesk.Max.IGlobal.IGlobalIEmissionColor, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEmissionColor impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEmissionColor(Autodesk.Max.Remoting.IGlobal.IGlobalIEmissionColor impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEmissionColor(Autodesk.Max.IGlobal.IGlobalIEmissionColor impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEmissionColor Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEmissionColor Impl {
       get {
         return this.impl;
       }
@@ -379,15 +379,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global auxiliary-asset enumeration callback object, pairing it with the
   /// synchronization target used for its calls.
   /// </summary>
-  public class R__GlobalIEnumAuxAssetsCallback : Autodesk.Max.Remoting.IGlobal.IGlobalIEnumAuxAssetsCallback, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEnumAuxAssetsCallback impl;
+  public partial class R__GlobalIEnumAuxAssetsCallback : Autodesk.Max.IGlobal.IGlobalIEnumAuxAssetsCallback, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEnumAuxAssetsCallback impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEnumAuxAssetsCallback(Autodesk.Max.Remoting.IGlobal.IGlobalIEnumAuxAssetsCallback impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEnumAuxAssetsCallback(Autodesk.Max.IGlobal.IGlobalIEnumAuxAssetsCallback impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEnumAuxAssetsCallback Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEnumAuxAssetsCallback Impl {
       get {
         return this.impl;
       }
@@ -423,15 +423,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global Euler control object, pairing it with the synchronization target used for
   /// its calls.
   /// </summary>
-  public class R__GlobalIEulerControl : Autodesk.Max.Remoting.IGlobal.IGlobalIEulerControl, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIEulerControl impl;
+  public partial class R__GlobalIEulerControl : Autodesk.Max.IGlobal.IGlobalIEulerControl, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIEulerControl impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIEulerControl(Autodesk.Max.Remoting.IGlobal.IGlobalIEulerControl impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIEulerControl(Autodesk.Max.IGlobal.IGlobalIEulerControl impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIEulerControl Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIEulerControl Impl {
       get {
         return this.impl;
       }
@@ -467,15 +467,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global export entity object, pairing it with the synchronization target used for
   /// its calls.
   /// </summary>
-  public class R__GlobalIExportEntity : Autodesk.Max.Remoting.IGlobal.IGlobalIExportEntity, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIExportEntity impl;
+  public partial class R__GlobalIExportEntity : Autodesk.Max.IGlobal.IGlobalIExportEntity, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIExportEntity impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIExportEntity(Autodesk.Max.Remoting.IGlobal.IGlobalIExportEntity impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIExportEntity(Autodesk.Max.IGlobal.IGlobalIExportEntity impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIExportEntity Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIExportEntity Impl {
       get {
         return this.impl;
       }
@@ -511,15 +511,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global face data channel object, pairing it with the synchronization target used
   /// for its calls.
   /// </summary>
-  public class R__GlobalIFaceDataChannel : Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannel, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannel impl;
+  public partial class R__GlobalIFaceDataChannel : Autodesk.Max.IGlobal.IGlobalIFaceDataChannel, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFaceDataChannel impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFaceDataChannel(Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannel impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFaceDataChannel(Autodesk.Max.IGlobal.IGlobalIFaceDataChannel impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannel Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFaceDataChannel Impl {
       get {
         return this.impl;
       }
@@ -555,15 +555,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global face data channel enumeration callback object, pairing it with the
   /// synchronization target used for its calls.
   /// </summary>
-  public class R__GlobalIFaceDataChannelsEnumCallBack : Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannelsEnumCallBack, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannelsEnumCallBack impl;
+  public partial class R__GlobalIFaceDataChannelsEnumCallBack : Autodesk.Max.IGlobal.IGlobalIFaceDataChannelsEnumCallBack, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFaceDataChannelsEnumCallBack impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFaceDataChannelsEnumCallBack(Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannelsEnumCallBack impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFaceDataChannelsEnumCallBack(Autodesk.Max.IGlobal.IGlobalIFaceDataChannelsEnumCallBack impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataChannelsEnumCallBack Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFaceDataChannelsEnumCallBack Impl {
       get {
         return this.impl;
       }
@@ -599,15 +599,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global face data manager object, pairing it with the synchronization target used
   /// for its calls.
   /// </summary>
-  public class R__GlobalIFaceDataMgr : Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataMgr, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataMgr impl;
+  public partial class R__GlobalIFaceDataMgr : Autodesk.Max.IGlobal.IGlobalIFaceDataMgr, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFaceDataMgr impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFaceDataMgr(Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataMgr impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFaceDataMgr(Autodesk.Max.IGlobal.IGlobalIFaceDataMgr impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFaceDataMgr Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFaceDataMgr Impl {
       get {
         return this.impl;
       }
@@ -643,15 +643,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global file resolution manager object. Besides the common members, it forwards
   /// Instance through the owning thread and wraps the result.
   /// </summary>
-  public class R__GlobalIFileResolutionManager : Autodesk.Max.Remoting.IGlobal.IGlobalIFileResolutionManager, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFileResolutionManager impl;
+  public partial class R__GlobalIFileResolutionManager : Autodesk.Max.IGlobal.IGlobalIFileResolutionManager, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFileResolutionManager impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFileResolutionManager(Autodesk.Max.Remoting.IGlobal.IGlobalIFileResolutionManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFileResolutionManager(Autodesk.Max.IGlobal.IGlobalIFileResolutionManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFileResolutionManager Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFileResolutionManager Impl {
       get {
         return this.impl;
       }
@@ -720,15 +720,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global filter object, pairing it with the synchronization target used for its
   /// calls.
   /// </summary>
-  public class R__GlobalIFilter : Autodesk.Max.Remoting.IGlobal.IGlobalIFilter, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFilter impl;
+  public partial class R__GlobalIFilter : Autodesk.Max.IGlobal.IGlobalIFilter, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFilter impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFilter(Autodesk.Max.Remoting.IGlobal.IGlobalIFilter impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFilter(Autodesk.Max.IGlobal.IGlobalIFilter impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFilter Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFilter Impl {
       get {
         return this.impl;
       }
@@ -764,15 +764,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global fixer object, pairing it with the synchronization target used for its
   /// calls.
   /// </summary>
-  public class R__GlobalIFixer : Autodesk.Max.Remoting.IGlobal.IGlobalIFixer, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFixer impl;
+  public partial class R__GlobalIFixer : Autodesk.Max.IGlobal.IGlobalIFixer, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFixer impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFixer(Autodesk.Max.Remoting.IGlobal.IGlobalIFixer impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFixer(Autodesk.Max.IGlobal.IGlobalIFixer impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFixer Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFixer Impl {
       get {
         return this.impl;
       }
@@ -808,15 +808,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global frame tag manager object, pairing it with the synchronization target used
   /// for its calls.
   /// </summary>
-  public class R__GlobalIFrameTagManager : Autodesk.Max.Remoting.IGlobal.IGlobalIFrameTagManager, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFrameTagManager impl;
+  public partial class R__GlobalIFrameTagManager : Autodesk.Max.IGlobal.IGlobalIFrameTagManager, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFrameTagManager impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFrameTagManager(Autodesk.Max.Remoting.IGlobal.IGlobalIFrameTagManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFrameTagManager(Autodesk.Max.IGlobal.IGlobalIFrameTagManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFrameTagManager Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFrameTagManager Impl {
       get {
         return this.impl;
       }
@@ -852,15 +852,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global FP layer manager object, pairing it with the synchronization target used
   /// for its calls.
   /// </summary>
-  public class R__GlobalIFPLayerManager : Autodesk.Max.Remoting.IGlobal.IGlobalIFPLayerManager, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIFPLayerManager impl;
+  public partial class R__GlobalIFPLayerManager : Autodesk.Max.IGlobal.IGlobalIFPLayerManager, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIFPLayerManager impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIFPLayerManager(Autodesk.Max.Remoting.IGlobal.IGlobalIFPLayerManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIFPLayerManager(Autodesk.Max.IGlobal.IGlobalIFPLayerManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIFPLayerManager Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIFPLayerManager Impl {
       get {
         return this.impl;
       }
@@ -896,15 +896,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global Bezier key object. Besides the common members, it forwards Create through
   /// the owning thread and wraps what it returns.
   /// </summary>
-  public class R__GlobalIGameBezierKey : Autodesk.Max.Remoting.IGlobal.IGlobalIGameBezierKey, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIGameBezierKey impl;
+  public partial class R__GlobalIGameBezierKey : Autodesk.Max.IGlobal.IGlobalIGameBezierKey, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIGameBezierKey impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIGameBezierKey(Autodesk.Max.Remoting.IGlobal.IGlobalIGameBezierKey impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIGameBezierKey(Autodesk.Max.IGlobal.IGlobalIGameBezierKey impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIGameBezierKey Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIGameBezierKey Impl {
       get {
         return this.impl;
       }
@@ -969,15 +969,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global camera object, pairing it with the synchronization target used for its
   /// calls.
   /// </summary>
-  public class R__GlobalIGameCamera : Autodesk.Max.Remoting.IGlobal.IGlobalIGameCamera, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIGameCamera impl;
+  public partial class R__GlobalIGameCamera : Autodesk.Max.IGlobal.IGlobalIGameCamera, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIGameCamera impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIGameCamera(Autodesk.Max.Remoting.IGlobal.IGlobalIGameCamera impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIGameCamera(Autodesk.Max.IGlobal.IGlobalIGameCamera impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIGameCamera Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIGameCamera Impl {
       get {
         return this.impl;
       }
@@ -1013,15 +1013,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global constraint object, pairing it with the synchronization target used for
   /// its calls.
   /// </summary>
-  public class R__GlobalIGameConstraint : Autodesk.Max.Remoting.IGlobal.IGlobalIGameConstraint, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIGameConstraint impl;
+  public partial class R__GlobalIGameConstraint : Autodesk.Max.IGlobal.IGlobalIGameConstraint, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIGameConstraint impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIGameConstraint(Autodesk.Max.Remoting.IGlobal.IGlobalIGameConstraint impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIGameConstraint(Autodesk.Max.IGlobal.IGlobalIGameConstraint impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIGameConstraint Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIGameConstraint Impl {
       get {
         return this.impl;
       }
@@ -1057,15 +1057,15 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
   /// Proxy for the global control object, pairing it with the synchronization target used for its
   /// calls.
   /// </summary>
-  public class R__GlobalIGameControl : Autodesk.Max.Remoting.IGlobal.IGlobalIGameControl, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIGameControl impl;
+  public partial class R__GlobalIGameControl : Autodesk.Max.IGlobal.IGlobalIGameControl, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIGameControl impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
-    public R__GlobalIGameControl(Autodesk.Max.Remoting.IGlobal.IGlobalIGameControl impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIGameControl(Autodesk.Max.IGlobal.IGlobalIGameControl impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIGameControl Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIGameControl Impl {
       get {
         return this.impl;
       }
@@ -1097,19 +1097,19 @@ public partial class R__Global : Autodesk.Max.Remoting.IGlobal, IImplementable {
       }
     }
   }
-  public partial class R__GlobalIGameConversionManager : Autodesk.Max.Remoting.IGlobal.IGlobalIGameConversionManager, IImplementable {
-    private Autodesk.Max.Remoting.IGlobal.IGlobalIGameConversionManager impl;
+  public partial class R__GlobalIGameConversionManager : Autodesk.Max.IGlobal.IGlobalIGameConversionManager, IImplementable {
+    private Autodesk.Max.IGlobal.IGlobalIGameConversionManager impl;
     private System.ComponentModel.ISynchronizeInvoke sync;
     /// <summary>
     /// Stores the pair unchecked, like the other proxies. The synchronization members for this type
     /// live in its other partial parts.
     /// </summary>
-    public R__GlobalIGameConversionManager(Autodesk.Max.Remoting.IGlobal.IGlobalIGameConversionManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
+    public R__GlobalIGameConversionManager(Autodesk.Max.IGlobal.IGlobalIGameConversionManager impl,System.ComponentModel.ISynchronizeInvoke sync) {
       this.sync = sync;
       this.impl = impl;
     }
 
-    internal Autodesk.Max.Remoting.IGlobal.IGlobalIGameConversionManager Impl {
+    internal Autodesk.Max.IGlobal.IGlobalIGameConversionManager Impl {
       get {
         return this.impl;
       }

@@ -23,14 +23,14 @@ public struct MSInterval
 
 [StructLayout(LayoutKind.Sequential, Size = 256)]
 [NativeCppClass]
-internal struct MSModifierXtnd
+public struct MSModifierXtnd
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 256)]
 [NativeCppClass]
-internal struct MSMtlXtnd
+public struct MSMtlXtnd
 {
     private long data;
 }
@@ -44,98 +44,98 @@ public struct MSOLEObject
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct MSPlugin
+public struct MSPlugin
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 200)]
 [NativeCppClass]
-internal struct MSPluginAtmos
+public struct MSPluginAtmos
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSPluginCamera
+public struct MSPluginCamera
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 232)]
 [NativeCppClass]
-internal struct MSPluginDesc
+public struct MSPluginDesc
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 216)]
 [NativeCppClass]
-internal struct MSPluginEffect
+public struct MSPluginEffect
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSPluginGeomObject
+public struct MSPluginGeomObject
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSPluginHelper
+public struct MSPluginHelper
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 336)]
 [NativeCppClass]
-internal struct MSPluginLight
+public struct MSPluginLight
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 248)]
 [NativeCppClass]
-internal struct MSPluginModifier
+public struct MSPluginModifier
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 248)]
 [NativeCppClass]
-internal struct MSPluginMtl
+public struct MSPluginMtl
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSCameraBase
+public struct MSCameraBase
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSLightBase
+public struct MSLightBase
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSGeomObjectBase
+public struct MSGeomObjectBase
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 304)]
 [NativeCppClass]
-internal struct MSHelperBase
+public struct MSHelperBase
 {
     private long data;
 }
@@ -143,7 +143,7 @@ internal struct MSHelperBase
 [StructLayout(LayoutKind.Sequential, Size = 1024)]
 [NativeCppClass]
 [UnsafeValueType]
-internal struct MSShapeBase
+public struct MSShapeBase
 {
     private long data;
 }
@@ -151,21 +151,21 @@ internal struct MSShapeBase
 [StructLayout(LayoutKind.Sequential, Size = 1088)]
 [NativeCppClass]
 [UnsafeValueType]
-internal struct MSPluginShape
+public struct MSPluginShape
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 456)]
 [NativeCppClass]
-internal struct MSPluginSimpleManipulator
+public struct MSPluginSimpleManipulator
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 336)]
 [NativeCppClass]
-internal struct MSPluginSimpleMod
+public struct MSPluginSimpleMod
 {
     private long data;
 }
@@ -173,42 +173,42 @@ internal struct MSPluginSimpleMod
 [StructLayout(LayoutKind.Sequential, Size = 1008)]
 [NativeCppClass]
 [UnsafeValueType]
-internal struct MSPluginSimpleObject
+public struct MSPluginSimpleObject
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 192)]
 [NativeCppClass]
-internal struct MSAtmosBase
+public struct MSAtmosBase
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 208)]
 [NativeCppClass]
-internal struct MSEffectBase
+public struct MSEffectBase
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 248)]
 [NativeCppClass]
-internal struct MSPluginTexmap
+public struct MSPluginTexmap
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 208)]
 [NativeCppClass]
-internal struct MSPluginTrackViewUtility
+public struct MSPluginTrackViewUtility
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 32)]
 [NativeCppClass]
-internal struct MSPluginValueMigrator
+public struct MSPluginValueMigrator
 {
     private long data;
 }
@@ -230,14 +230,14 @@ public struct MSSelectFilterCallback
 
 [StructLayout(LayoutKind.Sequential, Size = 464)]
 [NativeCppClass]
-internal struct MSSimpleManipulatorXtnd
+public struct MSSimpleManipulatorXtnd
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 344)]
 [NativeCppClass]
-internal struct MSSimpleModXtnd
+public struct MSSimpleModXtnd
 {
     private long data;
 }
@@ -245,14 +245,14 @@ internal struct MSSimpleModXtnd
 [StructLayout(LayoutKind.Sequential, Size = 1016)]
 [NativeCppClass]
 [UnsafeValueType]
-internal struct MSSimpleObjectXtnd
+public struct MSSimpleObjectXtnd
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 256)]
 [NativeCppClass]
-internal struct MSTexmapXtnd
+public struct MSTexmapXtnd
 {
     private long data;
 }
@@ -326,14 +326,14 @@ public struct MacroDir
 
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
-public struct MacroEntry
+public partial struct MacroEntry
 {
     private long data;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
-public struct MacroRecorder
+public partial struct MacroRecorder
 {
     private long data;
 }
@@ -634,7 +634,7 @@ public struct MenuItem
 [StructLayout(LayoutKind.Sequential, Size = 680)]
 [NativeCppClass]
 [UnsafeValueType]
-public struct Mesh
+public partial struct Mesh
 {
     private long data;
 }

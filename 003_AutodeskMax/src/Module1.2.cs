@@ -712,7 +712,7 @@ internal partial class Module1
 	/// <summary>
 	/// Only the pointer value is returned; the object it points to is never read or changed.
 	/// </summary>
-	internal static unsafe Object * Identity(Object * _Val)
+	internal static unsafe global::Object * Identity(global::Object * _Val)
 	{
 		return (_Val);
 	}

@@ -18,75 +18,35 @@ public struct MSCustAttribDefClass
 
 [StructLayout(LayoutKind.Sequential, Size = 312)]
 [NativeCppClass]
-internal struct MSGeomObjectXtnd
+public struct MSGeomObjectXtnd
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 312)]
 [NativeCppClass]
-internal struct MSHelperXtnd
+public struct MSHelperXtnd
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct MSIntervalClass
+public struct MSIntervalClass
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 344)]
 [NativeCppClass]
-internal struct MSLightXtnd
-{
-    private long nativeData;
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 312)]
-[NativeCppClass]
-internal struct MSModifierXtnd
-{
-    private long nativeData;
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 344)]
-[NativeCppClass]
-internal struct MSPluginLight
-{
-    private long nativeData;
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 312)]
-[NativeCppClass]
-internal struct MSPluginGeomObject
-{
-    private long nativeData;
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 312)]
-[NativeCppClass]
-internal struct MSPluginHelper
-{
-    private long nativeData;
-}
-
-/// <summary>
-/// UnsafeValueType marks this large buffer for stack overrun checks when it is a local, since
-/// native code writes all 1096 bytes into it.
-/// </summary>
-[StructLayout(LayoutKind.Sequential, Size = 1096)]
-[NativeCppClass]
-[UnsafeValueType()]
-internal struct MSPluginShape
+public struct MSLightXtnd
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 320)]
 [NativeCppClass]
-internal struct MSPluginClass
+public struct MSPluginClass
 {
     private long nativeData;
 }
@@ -100,7 +60,7 @@ public struct MSPluginClassClass
 
 [StructLayout(LayoutKind.Sequential, Size = 312)]
 [NativeCppClass]
-internal struct MSPluginSimpleMeshMod
+public struct MSPluginSimpleMeshMod
 {
     private long nativeData;
 }
@@ -112,42 +72,35 @@ internal struct MSPluginSimpleMeshMod
 [StructLayout(LayoutKind.Sequential, Size = 1096)]
 [NativeCppClass]
 [UnsafeValueType()]
-internal struct MSShapeXtnd
+public struct MSShapeXtnd
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 208)]
 [NativeCppClass]
-internal struct MSSpecialFXXtnd
-{
-    private long nativeData;
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 224)]
-[NativeCppClass]
-internal struct MSTexmapXtnd
+public struct MSSpecialFXXtnd
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct MSTimeClass
+public struct MSTimeClass
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 56)]
 [NativeCppClass]
-public struct MXSDictionaryValue
+public partial struct MXSDictionaryValue
 {
     private long nativeData;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct MXSDictionaryValueClass
+public struct MXSDictionaryValueClass
 {
     private long nativeData;
 }
@@ -202,7 +155,7 @@ public struct MapButtonControl
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct MapButtonControlClass
+public struct MapButtonControlClass
 {
     private long nativeData;
 }
@@ -237,7 +190,7 @@ public struct MappedPrimitiveClass
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct Matrix3ValueClass
+public struct Matrix3ValueClass
 {
     private long nativeData;
 }
@@ -255,7 +208,7 @@ public struct MaxShutdownException
 
 [StructLayout(LayoutKind.Sequential, Size = 96)]
 [NativeCppClass]
-internal struct MenuItemClass
+public struct MenuItemClass
 {
     private long nativeData;
 }

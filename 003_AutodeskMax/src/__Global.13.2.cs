@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that turns native daylight system factory handles into managed wrappers.
 		/// </summary>
-		public class __GlobalIDaylightSystemFactory : IGlobal.IGlobalIDaylightSystemFactory
+		public partial class __GlobalIDaylightSystemFactory : IGlobal.IGlobalIDaylightSystemFactory
 		{
 			/// <summary>
 			/// Non-owning wrapper (false) around the caller's native factory pointer.

@@ -511,7 +511,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalIHelpSystem : IGlobalMaxSDK.IGlobalIHelpSystem
+            public partial class __GlobalIHelpSystem : IGlobalMaxSDK.IGlobalIHelpSystem
             {
                 public unsafe override MaxSDK.IIHelpSystem Marshal(IntPtr handle)
                 {

@@ -195,7 +195,7 @@ namespace Autodesk.Max
         /// The key is the same native handle that GetHandleByAnim returns for the node viewed as an
         /// Animatable.
         /// </summary>
-        public class __GlobalNodeEventNamespace : IGlobal.IGlobalNodeEventNamespace
+        public partial class __GlobalNodeEventNamespace : IGlobal.IGlobalNodeEventNamespace
         {
             ///<summary>Returns a unique 64bit identifier for a given node, to be used as key for the
             ///locked track. This method is alway available, it will return 0 if called

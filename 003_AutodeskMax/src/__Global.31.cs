@@ -38,7 +38,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalArray : Autodesk.Max.IGlobal.IGlobalArray
+        public partial class __GlobalArray : Autodesk.Max.IGlobal.IGlobalArray
         {
             public override unsafe Autodesk.Max.IArray Marshal(System.IntPtr handle)
             {
@@ -663,7 +663,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBitmap : Autodesk.Max.IGlobal.IGlobalBitmap
+        public partial class __GlobalBitmap : Autodesk.Max.IGlobal.IGlobalBitmap
         {
             /// <summary>
             /// The float colour is converted first and then passed by pointer. The 64-bit colour is

@@ -16,7 +16,7 @@ namespace Autodesk.Max
         /// Factory and conversion helpers for BitmapStorage. Every Marshal in this file follows the
         /// same pattern: an unchecked pointer cast, then a wrapper flagged false.
         /// </summary>
-        public class __GlobalBitmapStorage : IGlobal.IGlobalBitmapStorage
+        public partial class __GlobalBitmapStorage : IGlobal.IGlobalBitmapStorage
         {
 
             /// <summary>

@@ -392,7 +392,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IAnimLayerControlManager((global::IAnimLayerControlManager*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIAnimTrack : IGlobal.IGlobalIAnimTrack
+        public partial class __GlobalIAnimTrack : IGlobal.IGlobalIAnimTrack
         {
             unsafe public override global::Autodesk.Max.IIAnimTrack Marshal(System.IntPtr handle)
             {

@@ -372,7 +372,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IIndirectRefTargContainer((global::IIndirectRefTargContainer*) handle.ToPointer());
             }
         }
-        public class __GlobalIInstanceMgr : IGlobal.IGlobalIInstanceMgr
+        public partial class __GlobalIInstanceMgr : IGlobal.IGlobalIInstanceMgr
         {
             
             public override unsafe Autodesk.Max.IIInstanceMgr Marshal(IntPtr handle)
@@ -423,7 +423,7 @@ namespace Autodesk.Max
                 }
             }
         }
-        public class __GlobalIICEFlowFileBirthSetup : IGlobal.IGlobalIICEFlowFileBirthSetup
+        public partial class __GlobalIICEFlowFileBirthSetup : IGlobal.IGlobalIICEFlowFileBirthSetup
         {
             
             public override unsafe Autodesk.Max.IIICEFlowFileBirthSetup Marshal(IntPtr handle)
@@ -431,7 +431,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IICEFlowFileBirthSetup((global::IICEFlowFileBirthSetup*) handle.ToPointer());
             }
         }
-        public class __GlobalIICEFlowParticleFactory : IGlobal.IGlobalIICEFlowParticleFactory
+        public partial class __GlobalIICEFlowParticleFactory : IGlobal.IGlobalIICEFlowParticleFactory
         {
             
             public override unsafe Autodesk.Max.IIICEFlowParticleFactory Marshal(IntPtr handle)
@@ -439,7 +439,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IICEFlowParticleFactory((global::IICEFlowParticleFactory*) handle.ToPointer());
             }
         }
-        public class __GlobalIICEFlowShapeControl : IGlobal.IGlobalIICEFlowShapeControl
+        public partial class __GlobalIICEFlowShapeControl : IGlobal.IGlobalIICEFlowShapeControl
         {
             
             public override unsafe Autodesk.Max.IIICEFlowShapeControl Marshal(IntPtr handle)

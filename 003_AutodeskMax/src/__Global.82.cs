@@ -378,7 +378,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IMeshWrapper((global::IMeshWrapper*)handle.ToPointer(), false);
             }
         };
-        public class __GlobalIMetaDataManager : IGlobal.IGlobalIMetaDataManager 
+        public partial class __GlobalIMetaDataManager : IGlobal.IGlobalIMetaDataManager 
         {
             /// <summary>
             /// This field is static, so one descriptor factory is shared by every

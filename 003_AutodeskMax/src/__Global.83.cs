@@ -60,7 +60,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalINamedSelectionSetManager : Autodesk.Max.IGlobal.IGlobalINamedSelectionSetManager
+        public partial class __GlobalINamedSelectionSetManager : Autodesk.Max.IGlobal.IGlobalINamedSelectionSetManager
         {
             public override unsafe Autodesk.Max.IINamedSelectionSetManager Marshal(System.IntPtr handle)
             {
@@ -174,7 +174,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalINodeExposure : Autodesk.Max.IGlobal.IGlobalINodeExposure
+        public partial class __GlobalINodeExposure : Autodesk.Max.IGlobal.IGlobalINodeExposure
         {
             public override unsafe Autodesk.Max.IINodeExposure Marshal(System.IntPtr handle)
             {
@@ -206,7 +206,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalINodeMentalRayProperties : Autodesk.Max.IGlobal.IGlobalINodeMentalRayProperties
+        public partial class __GlobalINodeMentalRayProperties : Autodesk.Max.IGlobal.IGlobalINodeMentalRayProperties
         {
             public override unsafe Autodesk.Max.IINodeMentalRayProperties Marshal(System.IntPtr handle)
             {
@@ -351,7 +351,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalIObjXRefManager8 : Autodesk.Max.IGlobal.IGlobalIObjXRefManager8
+        public partial class __GlobalIObjXRefManager8 : Autodesk.Max.IGlobal.IGlobalIObjXRefManager8
         {
             public override unsafe Autodesk.Max.IIObjXRefManager8 Marshal(System.IntPtr handle)
             {
@@ -359,7 +359,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalIObjXRefRecord : Autodesk.Max.IGlobal.IGlobalIObjXRefRecord
+        public partial class __GlobalIObjXRefRecord : Autodesk.Max.IGlobal.IGlobalIObjXRefRecord
         {
             public override unsafe Autodesk.Max.IIObjXRefRecord Marshal(System.IntPtr handle)
             {

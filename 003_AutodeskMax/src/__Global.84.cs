@@ -666,7 +666,7 @@ namespace Autodesk.Max
 			}
 		}
 		
-		public class __GlobalIProjection_WorkingModelInfo : IGlobal.IGlobalIProjection_WorkingModelInfo
+		public partial class __GlobalIProjection_WorkingModelInfo : IGlobal.IGlobalIProjection_WorkingModelInfo
 		{
 			public unsafe override IIProjection_WorkingModelInfo Marshal(IntPtr handle)
 			{
@@ -690,7 +690,7 @@ namespace Autodesk.Max
 			}
 		}
 		
-		public class __GlobalIPFAction : IGlobal.IGlobalIPFAction
+		public partial class __GlobalIPFAction : IGlobal.IGlobalIPFAction
 		{
 			public unsafe override IIPFAction Marshal(IntPtr handle)
 			{

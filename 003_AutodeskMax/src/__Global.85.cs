@@ -353,7 +353,7 @@ namespace Autodesk.Max {
 			public override unsafe IIRootNode Marshal(IntPtr handle) => new Wrappers.IRootNode((IRootNode*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIRotWindup : IGlobal.IGlobalIRotWindup {
+		public partial class __GlobalIRotWindup : IGlobal.IGlobalIRotWindup {
 			public override unsafe IIRotWindup Marshal(IntPtr handle) => new Wrappers.IRotWindup((IRotWindup*)((handle)).ToPointer(), false);
 		}
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ISkinImportData( (global::ISkinImportData*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalISkinPose : IGlobal.IGlobalISkinPose {
+    public partial class __GlobalISkinPose : IGlobal.IGlobalISkinPose {
       
       public override unsafe IISkinPose Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ISkinPose( (global::ISkinPose*)handle.ToPointer(), false);

@@ -150,7 +150,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalIXRefItem : IGlobal.IGlobalIXRefItem
+        public partial class __GlobalIXRefItem : IGlobal.IGlobalIXRefItem
         {
 
             public unsafe override System.Boolean IsIXRefItem(Autodesk.Max.IInterfaceServer is_)
@@ -270,7 +270,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalIXRefProxy : IGlobal.IGlobalIXRefProxy
+        public partial class __GlobalIXRefProxy : IGlobal.IGlobalIXRefProxy
         {
 
             public unsafe override System.Boolean IsIXRefProxy(Autodesk.Max.IInterfaceServer is_)

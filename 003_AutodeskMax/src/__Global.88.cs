@@ -135,7 +135,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMatrix2
 		#region IGlobal.IGlobalMatrix3
-		public class __GlobalMatrix3 :IGlobal.IGlobalMatrix3 {
+		public partial class __GlobalMatrix3 :IGlobal.IGlobalMatrix3 {
 			public unsafe override Autodesk.Max.IMatrix3 Create(IPoint3 U, IPoint3 V, IPoint3 N, IPoint3 T) {
 				{
 					// Allocates 52 bytes for the Matrix3 and, like the other Create methods, gives

@@ -733,7 +733,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSimpleMod : IGlobal.IGlobalSimpleMod {
+		public partial class __GlobalSimpleMod : IGlobal.IGlobalSimpleMod {
 
 			/// <summary>
 			/// Each SimpleMod variant has its own conversion, so a plug-in has to be registered

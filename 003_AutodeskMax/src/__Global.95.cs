@@ -439,7 +439,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToneOperator : IGlobal.IGlobalToneOperator
+        public partial class __GlobalToneOperator : IGlobal.IGlobalToneOperator
         {
             /// <summary>
             /// This static field is shared by every __GlobalToneOperator instance, so all of them
@@ -565,7 +565,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolSeparatorItem : IGlobal.IGlobalToolSeparatorItem
+        public partial class __GlobalToolSeparatorItem : IGlobal.IGlobalToolSeparatorItem
         {
             public override IToolSeparatorItem Marshal(IntPtr handle)
             {
@@ -576,7 +576,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolStatusItem : IGlobal.IGlobalToolStatusItem
+        public partial class __GlobalToolStatusItem : IGlobal.IGlobalToolStatusItem
         {
             public override IToolStatusItem Marshal(IntPtr handle)
             {

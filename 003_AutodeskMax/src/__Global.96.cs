@@ -384,7 +384,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalValueConverter : IGlobalValueConverter
+		public partial class __GlobalValueConverter : IGlobalValueConverter
 		{
 			public override IValueConverter Marshal(System.IntPtr handle)
 			{

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting.CatAPI
     /// directly when InvokeRequired is false, otherwise route the same twin through Invoke and cast
     /// the boxed result back.
     /// </summary>
-    public class RILayerRoot : Autodesk.Max.Remoting.CatAPI.RFPMixinInterface, Autodesk.Max.CatAPI.IILayerRoot, IInterfaceServer, System.IEquatable<Autodesk.Max.Remoting.IInterfaceServer>, System.IDisposable, INativeObject, Autodesk.Max.Remoting.IFPMixinInterface, Autodesk.Max.Remoting.IFPInterface, Autodesk.Max.Remoting.IBaseInterface
+    public class RILayerRoot : Autodesk.Max.Remoting.RFPMixinInterface, Autodesk.Max.CatAPI.IILayerRoot, IInterfaceServer, System.IEquatable<Autodesk.Max.IInterfaceServer>, System.IDisposable, INativeObject, Autodesk.Max.IFPMixinInterface, Autodesk.Max.IFPInterface, Autodesk.Max.IBaseInterface
     {
         /// <summary>
         /// Hides the base Impl with the concrete layer-root type; the cast only succeeds because

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 	/// Adds the extended help calls to the base help-system proxy, sending them to the owning
 	/// thread as needed.
 	/// </summary>
-	public class RIHelpSystemEx:Autodesk.Max.Remoting.RIHelpSystem,Autodesk.Max.MaxSDK.IIHelpSystemEx
+	public class RIHelpSystemEx:Autodesk.Max.Remoting.MaxSDK.RIHelpSystem,Autodesk.Max.MaxSDK.IIHelpSystemEx
 	{
 		/// <summary>
 		/// Casts the base Implementation to the extended interface; the constructor only accepts

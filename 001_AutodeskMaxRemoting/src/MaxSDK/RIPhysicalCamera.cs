@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		private delegate float GetBokehOpticalVignettingHandler( int t,IInterval validity );
 		
-		private delegate IPhysicalCamera.BokehShape GetBokehShapeHandler( int t,IInterval validity );
+		private delegate Autodesk.Max.MaxSDK.IPhysicalCamera.BokehShape GetBokehShapeHandler( int t,IInterval validity );
 		
 		private delegate bool GetBokehTextureAffectExposureHandler( int t,IInterval validity );
 		
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		private delegate ITexmap GetLensDistortionTextureHandler( int t,IInterval validity );
 		
-		private delegate IPhysicalCamera.LensDistortionType GetLensDistortionTypeHandler( int t,IInterval validity );
+		private delegate Autodesk.Max.MaxSDK.IPhysicalCamera.LensDistortionType GetLensDistortionTypeHandler( int t,IInterval validity );
 		
 		private delegate bool GetMotionBlurEnabledHandler( int t,IInterval validity );
 		
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
 		}
 		
-		public IPhysicalCamera.BokehShape GetBokehShape( int t,IInterval validity )
+		public Autodesk.Max.MaxSDK.IPhysicalCamera.BokehShape GetBokehShape( int t,IInterval validity )
 		{
 			if (InvokeRequired)
 			{
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			}
 		}
 		
-		private IPhysicalCamera.BokehShape GetBokehShape_ImplIPhysicalCamera( int t,IInterval validity )
+		private Autodesk.Max.MaxSDK.IPhysicalCamera.BokehShape GetBokehShape_ImplIPhysicalCamera( int t,IInterval validity )
 		{
 			return Impl.GetBokehShape(
 				t,
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
 		}
 		
-		public IPhysicalCamera.LensDistortionType GetLensDistortionType( int t,IInterval validity )
+		public Autodesk.Max.MaxSDK.IPhysicalCamera.LensDistortionType GetLensDistortionType( int t,IInterval validity )
 		{
 			if (InvokeRequired)
 			{
@@ -514,7 +514,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			}
 		}
 		
-		private IPhysicalCamera.LensDistortionType GetLensDistortionType_ImplIPhysicalCamera( int t,IInterval validity )
+		private Autodesk.Max.MaxSDK.IPhysicalCamera.LensDistortionType GetLensDistortionType_ImplIPhysicalCamera( int t,IInterval validity )
 		{
 			return Impl.GetLensDistortionType(
 				t,

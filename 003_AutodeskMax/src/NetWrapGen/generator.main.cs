@@ -12,10 +12,10 @@ namespace NetWrapGen
 {
     public class Point3Enumerator : System.Collections.Generic.IEnumerator<Autodesk.Max.IPoint3>
     {
-        private PointList unmanagedArray_;
+        private Point3List unmanagedArray_;
         private int position_;
 
-        public Point3Enumerator(PointList unmanagedArray)
+        public Point3Enumerator(Point3List unmanagedArray)
         {
             this.unmanagedArray_ = unmanagedArray;
             // Starts before the first element; Current is only meaningful after MoveNext has
@@ -37,7 +37,7 @@ namespace NetWrapGen
             this.position_ = -1;
         }
 
-        IPoint3 System.Collections.Generic.IEnumerator<IPoint3>.Current 
+        Autodesk.Max.IPoint3 System.Collections.Generic.IEnumerator<Autodesk.Max.IPoint3>.Current 
         {
             get
             {

@@ -11,10 +11,10 @@ namespace NetWrapGen
 {
     public class PointListEnumerator : System.Collections.IEnumerator
     {
-        private PointList unmanagedArray_;
+        private Point3List unmanagedArray_;
         private int position_;
 
-        public PointListEnumerator(PointList unmanagedArray)
+        public PointListEnumerator(Point3List unmanagedArray)
         {
             this.unmanagedArray_ = unmanagedArray;
             // Starts before the first element, so the first MoveNext lands on index 0.

@@ -50,7 +50,7 @@ public class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
       return (IntPtr)this.unmanaged();
     }
   }
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
 			{
 		 return (System.IntPtr)@unmanaged(); } 
 		}
-		public virtual Object Implementation 
+		public virtual object Implementation 
 		{ 
 			get
 			{
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override Boolean Equals(Object obj)
+		public override Boolean Equals(object obj)
 		{
 	return Equals(obj as IAngAxis);
 		}

@@ -12,13 +12,13 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		private static CustomMarshalerArnoldMaxVolumeInterfaceObject instance;
 
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String @for)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string @for)
 		{
 			if (instance == null) instance = new CustomMarshalerArnoldMaxVolumeInterfaceObject();
 			return instance;
 		}
 
-		virtual unsafe public IntPtr MarshalManagedToNative(Object @managed)
+		virtual unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
 			IntPtr result;
 			// Lends the wrapper's own pointer, so the managed object must stay alive for the whole
@@ -28,9 +28,9 @@ namespace Autodesk.Max.Wrappers
 			return result;
 		}
 
-		virtual unsafe public Object MarshalNativeToManaged(IntPtr @unmanaged)
+		virtual unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
 		{
-			Object result;
+			object result;
 			// The new wrapper does not own the pointer, so its disposal never frees native memory.
 			result = (@unmanaged == IntPtr.Zero ? null : new Autodesk.Max.Wrappers.ArnoldMaxVolumeInterfaceObject((global::ArnoldMaxVolumeInterfaceObject*)@unmanaged.ToPointer( ), false));
 			GC.KeepAlive(this);

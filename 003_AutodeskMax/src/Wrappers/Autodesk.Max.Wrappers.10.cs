@@ -498,7 +498,7 @@ namespace Autodesk.Max.Wrappers
 
 	internal interface IUnmanagedContainerInstanceData
 	{
-		unsafe global::InstanceData* unmanagedInstanceData();
+		unsafe global::MaxSDK.Graphics.ViewportInstancing.InstanceData* unmanagedInstanceData();
 	}
 
 	internal interface IUnmanagedContainerInstanceDataMat

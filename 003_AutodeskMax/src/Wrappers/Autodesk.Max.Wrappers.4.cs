@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Returning this lets __ConvertToUnmanaged and Equals reach the wrapper through the interface.
     /// </summary>
-    public virtual Object Implementation
+    public virtual object Implementation
       {
         get
         {
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
       {
         return obj != null && this.Equals((Autodesk.Max.IIPhyContextExport)obj);
       }
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
-    public virtual Object Implementation
+    public virtual object Implementation
       {
         get
         {
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Wrappers
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
       {
         return obj != null && this.Equals((Autodesk.Max.IIPhysiqueExport)obj);
       }
@@ -194,14 +194,14 @@ namespace Autodesk.Max.Wrappers
         return instance;
       }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
       {
         if (managed == null)
           return IntPtr.Zero;
         return (IntPtr) Autodesk.Max.Wrappers.IPhysiqueExport.__ConvertToUnmanaged((Autodesk.Max.IIPhysiqueExport)managed);
       }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
       {
         if (unmanaged == IntPtr.Zero)
           return null;
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Wrappers
         return 8;
       }
 
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
       {
 
       }
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
-    public virtual Object Implementation
+    public virtual object Implementation
       {
         get
         {
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Wrappers
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
       {
         return obj != null && this.Equals((Autodesk.Max.IIPhyContextImport)obj);
       }
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
-    public virtual Object Implementation
+    public virtual object Implementation
       {
         get
         {
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Wrappers
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
       {
         return obj != null && this.Equals((Autodesk.Max.IIPhysiqueImport)obj);
       }
@@ -397,14 +397,14 @@ namespace Autodesk.Max.Wrappers
         return instance;
       }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
       {
         if (managed == null)
           return IntPtr.Zero;
         return (IntPtr) Autodesk.Max.Wrappers.IPhysiqueImport.__ConvertToUnmanaged((Autodesk.Max.IIPhysiqueImport)managed);
       }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
       {
         if (unmanaged == IntPtr.Zero)
           return null;
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Wrappers
         return 8;
       }
 
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
       {
 
       }
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
-    public virtual Object Implementation
+    public virtual object Implementation
       {
         get
         {
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Wrappers
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
       {
         return obj != null && this.Equals((Autodesk.Max.IIPhyVertexExport)obj);
       }
@@ -561,14 +561,14 @@ namespace Autodesk.Max.Wrappers
         return instance;
       }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
       {
         if (managed == null)
           return IntPtr.Zero;
         return (IntPtr) Autodesk.Max.Wrappers.IPhyBlendedRigidVertex.__ConvertToUnmanaged((Autodesk.Max.IIPhyBlendedRigidVertex)managed);
       }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
       {
         if (unmanaged == IntPtr.Zero)
           return null;
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Wrappers
         return 8;
       }
 
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
       {
 
       }
@@ -631,7 +631,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
     
-    public virtual Object Implementation
+    public virtual object Implementation
       {
         get
         {
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Wrappers
       }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
       {
         return obj != null && this.Equals((Autodesk.Max.IIPhyVertexImport)obj);
       }
@@ -719,14 +719,14 @@ namespace Autodesk.Max.Wrappers
         return instance;
       }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
       {
         if (managed == null)
           return IntPtr.Zero;
         return (IntPtr) Autodesk.Max.Wrappers.IPhyBlendedRigidVertexImport.__ConvertToUnmanaged((Autodesk.Max.IIPhyBlendedRigidVertexImport)managed);
       }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
       {
         if (unmanaged == IntPtr.Zero)
           return null;
@@ -738,7 +738,7 @@ namespace Autodesk.Max.Wrappers
         return 8;
       }
 
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
       {
 
       }
@@ -803,14 +803,14 @@ namespace Autodesk.Max.Wrappers
         return instance;
       }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
       {
         if (managed == null)
           return IntPtr.Zero;
         return (IntPtr) Autodesk.Max.Wrappers.IPhyContextExport.__ConvertToUnmanaged((Autodesk.Max.IIPhyContextExport)managed);
       }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
       {
         if (unmanaged == IntPtr.Zero)
           return null;
@@ -830,7 +830,7 @@ namespace Autodesk.Max.Wrappers
     /// Nothing is allocated in either direction. The native side receives the existing pointer and
     /// the managed side a non-owning wrapper, so there is nothing to release.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
       {
 
       }

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Wrappers
       return this.unmanaged();
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Wrappers
       return this.unmanaged();
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -585,7 +585,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Wrappers
       return this.unmanaged();
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 		
-		public virtual Object Implementation
+		public virtual object Implementation
 		{
 			get
 			{

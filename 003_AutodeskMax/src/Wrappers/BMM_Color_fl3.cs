@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             // A non-null object that is not an IBMM_Color_fl3 throws InvalidCastException instead
             // of returning false.

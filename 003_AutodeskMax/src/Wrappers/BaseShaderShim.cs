@@ -40,18 +40,18 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null)	return IntPtr.Zero;
 			return (IntPtr)(BaseShader.__ConvertToUnmanaged((Autodesk.Max.IBaseShader)managed));
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// The wrapper is created non-owning: the native shader stays owned by native code and
 			// is not freed through this object.
-			return (Object)new BaseShader ((global::BaseShader*)unmanaged.ToPointer(), false);
+			return (object)new BaseShader ((global::BaseShader*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -40,19 +40,19 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null)	return IntPtr.Zero;
 			return (IntPtr)(BevelProfileCurveInterface.__ConvertToUnmanaged((Autodesk.Max.IBevelProfileCurveInterface)managed));
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Native to managed always yields a new non-owning wrapper, so repeated calls give
 			// distinct objects that still compare equal through the pointer-based Equals inherited
 			// from the wrapper base.
-			return (Object)new BevelProfileCurveInterface ((global::BevelProfileCurveInterface*)unmanaged.ToPointer(), false);
+			return (object)new BevelProfileCurveInterface ((global::BevelProfileCurveInterface*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -111,17 +111,17 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null)	return IntPtr.Zero;
 			return (IntPtr)(BevelProfileCurveUser.__ConvertToUnmanaged((Autodesk.Max.IBevelProfileCurveUser)managed));
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Always wraps as non-owning, leaving the native object's lifetime to native code.
-			return (Object)new BevelProfileCurveUser ((global::BevelProfileCurveUser*)unmanaged.ToPointer(), false);
+			return (object)new BevelProfileCurveUser ((global::BevelProfileCurveUser*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

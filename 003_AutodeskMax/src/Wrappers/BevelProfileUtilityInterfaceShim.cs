@@ -50,17 +50,17 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null)	return IntPtr.Zero;
 			return (IntPtr)(BevelProfileUtilityInterface.__ConvertToUnmanaged((Autodesk.Max.IBevelProfileUtilityInterface)managed));
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Creates a non-owning wrapper, so native code keeps the object's lifetime.
-			return (Object)new BevelProfileUtilityInterface ((global::BevelProfileUtilityInterface*)unmanaged.ToPointer(), false);
+			return (object)new BevelProfileUtilityInterface ((global::BevelProfileUtilityInterface*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 	  }
 	  }
 
-	  virtual public Object Implementation
+	  virtual public object Implementation
 	  {
 	  get {
 	    return this;
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
 	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
 	  }
 
-	  public override bool Equals(Object obj)
+	  public override bool Equals(object obj)
 	  {
 	    // A non-null obj must implement IBezFontDll, or the cast throws instead of returning
 	    // false.
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Wrappers
 	  }
 	  }
 
-	  virtual public Object Implementation
+	  virtual public object Implementation
 	  {
 	  get {
 	    return this;
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Wrappers
 	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
 	  }
 
-	  public override bool Equals(Object obj)
+	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
 	    return Equals((IBezFontEnumProc)obj);
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Wrappers
 	  }
 	  }
 
-	  virtual public Object Implementation
+	  virtual public object Implementation
 	  {
 	  get {
 	    return this;
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Wrappers
 	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
 	  }
 
-	  public override bool Equals(Object obj)
+	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
 	    return Equals((IBezFontMetrics)obj);
@@ -638,7 +638,7 @@ namespace Autodesk.Max.Wrappers
 	  }
 	  }
 
-	  virtual public Object Implementation
+	  virtual public object Implementation
 	  {
 	  get {
 	    return this;
@@ -658,7 +658,7 @@ namespace Autodesk.Max.Wrappers
 	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
 	  }
 
-	  public override bool Equals(Object obj)
+	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
 	    return Equals((IFontMgrInterface)obj);
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Wrappers
 	  }
 	  }
 
-	  virtual public Object Implementation
+	  virtual public object Implementation
 	  {
 	  get {
 	    return this;
@@ -755,7 +755,7 @@ namespace Autodesk.Max.Wrappers
 	    return (GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
 	  }
 
-	  public override bool Equals(Object obj)
+	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
 	    return Equals((IBezFontManager)obj);

@@ -9,13 +9,13 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerBindingModifierSceneRemove instance;
 
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String @for)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string @for)
 		{
 			if (instance == null) instance = new CustomMarshalerBindingModifierSceneRemove();
 			return instance;
 		}
 
-		virtual unsafe public IntPtr MarshalManagedToNative(Object @managed)
+		virtual unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
 			IntPtr result;
 			// The pointer is borrowed from the wrapper; ownership is not transferred.
@@ -24,9 +24,9 @@ namespace Autodesk.Max.Wrappers
 			return result;
 		}
 
-		virtual unsafe public Object MarshalNativeToManaged(IntPtr @unmanaged)
+		virtual unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
 		{
-			Object result;
+			object result;
 			// A zero pointer maps to null; any other pointer gets a non-owning wrapper.
 			result = (@unmanaged == IntPtr.Zero ? null : new Autodesk.Max.Wrappers.BindingModifierSceneRemove((global::BindingModifierSceneRemove*)@unmanaged.ToPointer( ), false));
 			GC.KeepAlive(this);

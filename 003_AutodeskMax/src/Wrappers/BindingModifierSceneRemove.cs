@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 
-		virtual public Object Implementation {
+		virtual public object Implementation {
 			get {
 				return this;
 			}
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		override public bool Equals(Object obj)
+		override public bool Equals(object obj)
 		{
 			return obj == null ? false : this.Equals(((A.IBindingModifierSceneRemove)obj));
 		}

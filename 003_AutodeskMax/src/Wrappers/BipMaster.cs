@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native BipMaster pointer, compared and hashed by that pointer.
 	/// </summary>
-	public class BipMaster : IImplementable, IUnmanagedContainerBipMaster, IBipMaster
+	public class BipMaster : IImplementable, IUnmanagedContainerBipMaster, Autodesk.Max.IBipMaster
 	{
 		unsafe private global::BipMaster* unmanaged_;
 		protected bool owning_;
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Wrappers
 			return unmanaged_;
 		}
 
-		unsafe public static global::BipMaster* __ConvertToUnmanaged(IBipMaster @managed)
+		unsafe public static global::BipMaster* __ConvertToUnmanaged(Autodesk.Max.IBipMaster @managed)
 		{
 			if (@managed == null)
 				return null;
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		virtual public bool Equals(IBipMaster other)
+		virtual public bool Equals(Autodesk.Max.IBipMaster other)
 		{
 			if (other == null)
 			{
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 			if (obj == null)
 				return false;
 			// Any non-null obj that is not an IBipMaster makes this cast throw.
-			return Equals((IBipMaster)obj);
+			return Equals((Autodesk.Max.IBipMaster)obj);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -92,14 +92,14 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-	    virtual public IntPtr MarshalManagedToNative(Object managed)
+	    virtual public IntPtr MarshalManagedToNative(object managed)
 	    {
 	     	if (managed == null)
 				return IntPtr.Zero;
-	     	unsafe { return new IntPtr(BipMaster.__ConvertToUnmanaged((IBipMaster)managed)); }
+	     	unsafe { return new IntPtr(BipMaster.__ConvertToUnmanaged((Autodesk.Max.IBipMaster)managed)); }
 	    }
 
-	    virtual public Object MarshalNativeToManaged(IntPtr unmanaged)
+	    virtual public object MarshalNativeToManaged(IntPtr unmanaged)
 	    {
 	    	if (unmanaged== IntPtr.Zero)
 				return null;

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
                 return ((IntPtr)(unmanaged()));
             }
         }
-        public virtual Object Implementation
+        public virtual object Implementation
         {
             get
             {

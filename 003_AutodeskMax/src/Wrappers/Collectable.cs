@@ -42,7 +42,7 @@ public class Collectable : IImplementable,IUnmanagedContainerCollectable,ICollec
       return (IntPtr)this.unmanaged();
     }
   }
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }

@@ -51,7 +51,7 @@ public class Color : IImplementable,IUnmanagedContainerColor,IColor
       return (IntPtr)this.unmanaged();
     }
   }
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerAdjEdgeList instance;
 
-		public static ICustomMarshaler GetInstance(String pstrCookie)
+		public static ICustomMarshaler GetInstance(string pstrCookie)
 		{
 			if (instance == null) instance = new CustomMarshalerAdjEdgeList();
 			return instance;
@@ -21,12 +21,12 @@ namespace Autodesk.Max.Wrappers
 		/// Null maps to a null pointer both ways, so a null argument reaches native code as a null
 		/// pointer.
 		/// </summary>
-		public virtual unsafe IntPtr MarshalManagedToNative(Object @managed) { return @managed == null ? IntPtr.Zero : new IntPtr(AdjEdgeList.__ConvertToUnmanaged((Autodesk.Max.IAdjEdgeList)@managed)); }
+		public virtual unsafe IntPtr MarshalManagedToNative(object @managed) { return @managed == null ? IntPtr.Zero : new IntPtr(AdjEdgeList.__ConvertToUnmanaged((Autodesk.Max.IAdjEdgeList)@managed)); }
 		/// <summary>
 		/// The wrapper is built with owning false, so it does not take ownership of the native
 		/// object it points to.
 		/// </summary>
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged) { return @unmanaged == IntPtr.Zero ? null : new AdjEdgeList((global::AdjEdgeList*)@unmanaged.ToPointer(), false); }
+		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) { return @unmanaged == IntPtr.Zero ? null : new AdjEdgeList((global::AdjEdgeList*)@unmanaged.ToPointer(), false); }
 
 		public virtual int GetNativeDataSize()
 		{
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers
 		/// Both cleanup methods do nothing: no native memory is allocated when marshalling, only an
 		/// existing pointer is passed on.
 		/// </summary>
-		public virtual void CleanUpManagedData(Object ManagedObj)
+		public virtual void CleanUpManagedData(object ManagedObj)
 		{
 		}
 

@@ -10,24 +10,24 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerAdjFaceList instance;
 
-		public static ICustomMarshaler GetInstance(String pstrCookie)
+		public static ICustomMarshaler GetInstance(string pstrCookie)
 		{
 			if (instance == null) instance = new CustomMarshalerAdjFaceList();
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object @managed) { return @managed == null ? IntPtr.Zero : new IntPtr(AdjFaceList.__ConvertToUnmanaged((Autodesk.Max.IAdjFaceList)@managed)); }
+		public virtual unsafe IntPtr MarshalManagedToNative(object @managed) { return @managed == null ? IntPtr.Zero : new IntPtr(AdjFaceList.__ConvertToUnmanaged((Autodesk.Max.IAdjFaceList)@managed)); }
 		/// <summary>
 		/// The wrapper is created non-owning; the native list is not owned by the wrapper.
 		/// </summary>
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged) { return @unmanaged == IntPtr.Zero ? null : new AdjFaceList((global::AdjFaceList*)@unmanaged.ToPointer(), false); }
+		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) { return @unmanaged == IntPtr.Zero ? null : new AdjFaceList((global::AdjFaceList*)@unmanaged.ToPointer(), false); }
 
 		public virtual int GetNativeDataSize()
 		{
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(Object ManagedObj)
+		public virtual void CleanUpManagedData(object ManagedObj)
 		{
 		}
 

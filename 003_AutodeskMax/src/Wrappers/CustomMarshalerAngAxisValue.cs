@@ -10,24 +10,24 @@ namespace Autodesk.Max.Wrappers
 	{
 		private static CustomMarshalerAngAxisValue instance;
 
-		public static ICustomMarshaler GetInstance(String pstrCookie)
+		public static ICustomMarshaler GetInstance(string pstrCookie)
 		{
 			if (instance == null) instance = new CustomMarshalerAngAxisValue();
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object @managed) { return @managed == null ? IntPtr.Zero : new IntPtr(AngAxisValue.__ConvertToUnmanaged((Autodesk.Max.IAngAxisValue)@managed)); }
+		public virtual unsafe IntPtr MarshalManagedToNative(object @managed) { return @managed == null ? IntPtr.Zero : new IntPtr(AngAxisValue.__ConvertToUnmanaged((Autodesk.Max.IAngAxisValue)@managed)); }
 		/// <summary>
 		/// The result wraps the native pointer with owning false, and null maps to null.
 		/// </summary>
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged) { return @unmanaged == IntPtr.Zero ? null : new AngAxisValue((global::AngAxisValue*)@unmanaged.ToPointer(), false); }
+		public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged) { return @unmanaged == IntPtr.Zero ? null : new AngAxisValue((global::AngAxisValue*)@unmanaged.ToPointer(), false); }
 
 		public virtual int GetNativeDataSize()
 		{
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(Object ManagedObj)
+		public virtual void CleanUpManagedData(object ManagedObj)
 		{
 		}
 

@@ -19,17 +19,17 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null)	return IntPtr.Zero;
 			return (IntPtr)(BasisFinder.__ConvertToUnmanaged((Autodesk.Max.IBasisFinder)managed));
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Non-owning wrapper, so native code keeps ownership of the object.
-			return (Object)new BasisFinder ((global::BasisFinder*)unmanaged.ToPointer(), false);
+			return (object)new BasisFinder ((global::BasisFinder*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

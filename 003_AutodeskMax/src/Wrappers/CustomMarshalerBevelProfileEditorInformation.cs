@@ -19,18 +19,18 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null)	return IntPtr.Zero;
 			return (IntPtr)(BevelProfileEditorInformation.__ConvertToUnmanaged((Autodesk.Max.IBevelProfileEditorInformation)managed));
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero)	return null;
 			// Non-owning wrapper, so native code keeps ownership; each call allocates a new
 			// wrapper.
-			return (Object)new BevelProfileEditorInformation ((global::BevelProfileEditorInformation*)unmanaged.ToPointer(), false);
+			return (object)new BevelProfileEditorInformation ((global::BevelProfileEditorInformation*)unmanaged.ToPointer(), false);
 		}
 
 		public virtual int GetNativeDataSize()

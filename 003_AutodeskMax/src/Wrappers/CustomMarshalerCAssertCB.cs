@@ -19,7 +19,7 @@ using Microsoft.Win32.SafeHandles;
         /// string is ignored.
         /// </summary>
         private static CustomMarshalerCAssertCB instance;
-        public static ICustomMarshaler GetInstance(String cookie) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if(instance == null) {
                 instance = new CustomMarshalerCAssertCB();
             }

@@ -20,7 +20,7 @@ using global::Autodesk.Max;
         /// This single instance serves every call. The cookie is not used.
         /// </summary>
         private static CustomMarshalerCExcepInfo instance;
-        public static ICustomMarshaler GetInstance(String cookie) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if(instance == null) {
                 instance = new CustomMarshalerCExcepInfo();
             }

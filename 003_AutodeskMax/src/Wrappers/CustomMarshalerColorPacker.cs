@@ -14,15 +14,15 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerColorPacker : ICustomMarshaler
 {
 	static CustomMarshalerColorPacker instance;
-	public static ICustomMarshaler GetInstance(String pstrCookie)
+	public static ICustomMarshaler GetInstance(string pstrCookie)
 	{
 		return instance ?? (instance = new CustomMarshalerColorPacker());
 	}
-	public virtual unsafe IntPtr MarshalManagedToNative(Object obj)
+	public virtual unsafe IntPtr MarshalManagedToNative(object obj)
 	{
 		 return obj == null ? IntPtr.Zero :(IntPtr) ColorPacker.__ConvertToUnmanaged ((IColorPacker)obj);
 	}
-	public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+	public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
 	{
 		 return pNativeData == IntPtr.Zero ? null : new ColorPacker ((global::ColorPacker *)pNativeData.ToPointer ());  
 	}
@@ -32,7 +32,7 @@ public class CustomMarshalerColorPacker : ICustomMarshaler
 		return 8; 
 	}
 	
-	public virtual void CleanUpManagedData(Object o) {}
+	public virtual void CleanUpManagedData(object o) {}
 	public virtual void CleanUpNativeData(IntPtr p) {}
 }
 }

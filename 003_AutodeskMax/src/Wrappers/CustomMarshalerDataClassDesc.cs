@@ -20,7 +20,7 @@ using global::Autodesk.Max;
         /// A single shared instance; the cookie is ignored.
         /// </summary>
         private static CustomMarshalerDataClassDesc instance;
-        public static ICustomMarshaler GetInstance(String cookie) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if(instance == null) {
                 instance = new CustomMarshalerDataClassDesc();
             }

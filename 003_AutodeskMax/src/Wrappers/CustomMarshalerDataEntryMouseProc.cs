@@ -20,7 +20,7 @@ using global::Autodesk.Max;
         /// One instance serves every call; the cookie is not read.
         /// </summary>
         private static CustomMarshalerDataEntryMouseProc instance;
-        public static ICustomMarshaler GetInstance(String cookie) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if(instance == null) {
                 instance = new CustomMarshalerDataEntryMouseProc();
             }

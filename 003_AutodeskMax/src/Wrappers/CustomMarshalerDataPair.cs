@@ -20,7 +20,7 @@ using global::Autodesk.Max;
         /// This shared instance serves every marshaled call; the cookie is unused.
         /// </summary>
         private static CustomMarshalerDataPair instance;
-        public static ICustomMarshaler GetInstance(String cookie) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if(instance == null) {
                 instance = new CustomMarshalerDataPair();
             }

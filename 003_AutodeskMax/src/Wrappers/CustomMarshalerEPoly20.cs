@@ -34,7 +34,7 @@ namespace Autodesk.Max.Wrappers {
 			return 8;	// IntPtr
 		}
 		
-		public virtual void CleanUpManagedData(Object managed) {
+		public virtual void CleanUpManagedData(object managed) {
 		}
 		
 		public virtual void CleanUpNativeData(IntPtr unmanaged) {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Wrappers made here never own the pointer, so disposing them frees nothing.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EdgeBondage((global::EdgeBondage*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EdgeBondage((global::EdgeBondage*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public unsafe class CustomMarshalerExtrudeData : ICustomMarshaler
     {
-        public static ICustomMarshaler GetInstance(String pstrCookie)
+        public static ICustomMarshaler GetInstance(string pstrCookie)
         {
             if (instance == null)
                 instance = new CustomMarshalerExtrudeData();
@@ -20,7 +20,7 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public virtual IntPtr MarshalManagedToNative(Object managed)
+        public virtual IntPtr MarshalManagedToNative(object managed)
         {
             if(managed == null) 
                 return IntPtr.Zero;
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
         /// A zero pointer gives null. Otherwise the native object gets a wrapper created with
         /// owning set to false.
         /// </summary>
-        public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if(unmanaged == IntPtr.Zero) 
                 return null;
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Wrappers
         /// Both cleanup hooks are empty, so releasing the native object is left to the wrapper's
         /// own Dispose.
         /// </summary>
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 

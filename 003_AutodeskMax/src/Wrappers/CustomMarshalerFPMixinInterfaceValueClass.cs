@@ -8,16 +8,16 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public class CustomMarshalerFPMixinInterfaceValueClass : ICustomMarshaler {
         static CustomMarshalerFPMixinInterfaceValueClass instance;
-        public static ICustomMarshaler GetInstance(String cookie) {
+        public static ICustomMarshaler GetInstance(string cookie) {
             if (instance == null)
                 instance = new CustomMarshalerFPMixinInterfaceValueClass();
             return instance;
         }
-        public virtual unsafe IntPtr MarshalManagedToNative(Object obj_) {
+        public virtual unsafe IntPtr MarshalManagedToNative(object obj_) {
             if (obj_ == null) return IntPtr.Zero;
             else return (IntPtr)FPMixinInterfaceValueClass.__ConvertToUnmanaged((Autodesk.Max.IFPMixinInterfaceValueClass)obj_);
         }
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr intPtr_) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr intPtr_) {
             if (intPtr_ == IntPtr.Zero) return null;
             else return new Autodesk.Max.Wrappers.FPMixinInterfaceValueClass((global::FPMixinInterfaceValueClass *)intPtr_.ToPointer(), false);
         }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// No cleanup is needed, since no native memory is allocated during marshaling.
         /// </summary>
-        public virtual void CleanUpManagedData(Object obj_) {
+        public virtual void CleanUpManagedData(object obj_) {
         }
 
         public virtual void CleanUpNativeData(IntPtr intPtr_) {

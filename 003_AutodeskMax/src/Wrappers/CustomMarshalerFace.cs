@@ -20,12 +20,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::Face*)Autodesk.Max.Wrappers.Face.__ConvertToUnmanaged((Autodesk.Max.IFace)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       // A fresh wrapper per call, created with owning false, so it never frees the native face.
       return unmanaged == IntPtr.Zero ? null : new Face((global::Face*)(void*)unmanaged, false);
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

@@ -17,14 +17,14 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       // Null maps to a null pointer; otherwise the managed object's implementation must be a
       // FaceChange wrapper.
       return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceChange*)Autodesk.Max.Wrappers.FaceChange.__ConvertToUnmanaged((Autodesk.Max.IFaceChange)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       // The wrapper is created with owning false, so disposing it leaves the native data alive.
       return unmanaged == IntPtr.Zero ? null : new FaceChange((global::FaceChange*)(void*)unmanaged, false);
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

@@ -20,12 +20,12 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Only the pointer crosses over; the native FaceCreate is not copied.
     /// </summary>
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceCreate*)Autodesk.Max.Wrappers.FaceCreate.__ConvertToUnmanaged((Autodesk.Max.IFaceCreate)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       // Each call wraps the pointer anew without taking ownership, so the wrapper never frees it.
       return unmanaged == IntPtr.Zero ? null : new FaceCreate((global::FaceCreate*)(void*)unmanaged, false);
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Nothing is allocated while marshaling, so both cleanups are empty.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

@@ -20,12 +20,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceEx*)FaceEx.__ConvertToUnmanaged((Autodesk.Max.IFaceEx)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       // Wrappers made here never own the pointer, so releasing them frees nothing native.
       return unmanaged == IntPtr.Zero ? null : new FaceEx((global::FaceEx*)(void*)unmanaged, false);
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

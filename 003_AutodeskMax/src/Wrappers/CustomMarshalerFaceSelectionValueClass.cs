@@ -15,7 +15,7 @@ public class CustomMarshalerFaceSelectionValueClass : ICustomMarshaler {
    return instance;
 }
 
-   public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+   public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
    if (managed == null) {
       return (IntPtr.Zero);
    }
@@ -25,7 +25,7 @@ public class CustomMarshalerFaceSelectionValueClass : ICustomMarshaler {
    }
 }
 
-   public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+   public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
    if (unmanaged == IntPtr.Zero) {
       return (null);
    }
@@ -41,7 +41,7 @@ public class CustomMarshalerFaceSelectionValueClass : ICustomMarshaler {
    return (8);
 }
 
-   public virtual void CleanUpManagedData(Object ManagedObj) {
+   public virtual void CleanUpManagedData(object ManagedObj) {
 }
 
    public virtual void CleanUpNativeData(IntPtr pNativeData) {

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie string is ignored, and every later call returns the first instance created.
         /// </summary>
-        public static ICustomMarshaler GetInstance(String pstrCookie)
+        public static ICustomMarshaler GetInstance(string pstrCookie)
         {
             if (instance == null)
             {
@@ -22,12 +22,12 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        unsafe public virtual IntPtr MarshalManagedToNative(Object managed)
+        unsafe public virtual IntPtr MarshalManagedToNative(object managed)
         {
             return (managed == null) ? IntPtr.Zero : (IntPtr) Wrappers.FlectForces.__ConvertToUnmanaged((Autodesk.Max.IFlectForces) managed);
         }
 
-        unsafe public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // A zero pointer maps to null rather than to a wrapper.
             return (unmanaged == IntPtr.Zero) ? null : new Wrappers.FlectForces((global::FlectForces*) unmanaged.ToPointer(), false);
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
             return 8; 
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 

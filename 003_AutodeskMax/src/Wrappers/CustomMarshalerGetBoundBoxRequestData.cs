@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie is ignored, and later calls reuse the first instance.
         /// </summary>
-        public static ICustomMarshaler GetInstance(String pstrCookie)
+        public static ICustomMarshaler GetInstance(string pstrCookie)
         {
             if (instance == null)
             {
@@ -23,12 +23,12 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        unsafe public virtual IntPtr MarshalManagedToNative(Object managed)
+        unsafe public virtual IntPtr MarshalManagedToNative(object managed)
         {
             return (managed == null) ? IntPtr.Zero : (IntPtr) Wrappers.GetBoundBoxRequestData.__ConvertToUnmanaged((Autodesk.Max.IGetBoundBoxRequestData) managed);
         }
 
-        unsafe public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // The wrapper is non-owning, so disposing it leaves the native record alone.
             return (unmanaged == IntPtr.Zero) ? null : new Wrappers.GetBoundBoxRequestData((global::GetBoundBoxRequestData*) unmanaged.ToPointer(), false);
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
             return 8; 
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 

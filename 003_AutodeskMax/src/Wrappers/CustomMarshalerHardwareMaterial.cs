@@ -21,7 +21,7 @@ public class CustomMarshalerHardwareMaterial : ICustomMarshaler
 	{
 		// Null maps to IntPtr.Zero. Anything else must implement IHardwareMaterial, or the cast
 		// throws.
-		return (managed != null) ? (IntPtr)HardwareMaterial.__ConvertToUnmanaged((IHardwareMaterial)managed) : IntPtr.Zero;
+		return (managed != null) ? (IntPtr)HardwareMaterial.__ConvertToUnmanaged((Autodesk.Max.IHardwareMaterial)managed) : IntPtr.Zero;
 	}
 
 	public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)

@@ -15,17 +15,17 @@ namespace Autodesk.Max.Wrappers
   {
     static CustomMarshalerILookatControl instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
       if (instance == null)
         instance = new CustomMarshalerILookatControl();
       return instance;
     }
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managedObj)
+    public unsafe virtual IntPtr MarshalManagedToNative(object managedObj)
     {
       return (managedObj != null) ? (IntPtr)ILookatControl.__ConvertToUnmanaged((IILookatControl)managedObj) : IntPtr.Zero;
     }
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr pNativeData)
+    public unsafe virtual object MarshalNativeToManaged(IntPtr pNativeData)
     {
       // Each call creates a new non-owning wrapper, even for a pointer already wrapped.
       return (pNativeData != IntPtr.Zero) ? new ILookatControl((global::ILookatControl*)pNativeData.ToPointer(), false) : null;
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Wrappers
     {
       return 8;
     }
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

@@ -26,14 +26,14 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual int GetNativeDataSize() => 8;
 
-        public virtual void CleanUpManagedData(Object ManagedObj) { }
+        public virtual void CleanUpManagedData(object ManagedObj) { }
         /// <summary>
         /// Both cleanup methods do nothing, so this converter never frees the native object or the
         /// wrapper.
         /// </summary>
         public virtual void CleanUpNativeData(IntPtr pNativeData) { }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object ManagedObj)
+        public virtual unsafe IntPtr MarshalManagedToNative(object ManagedObj)
         {
             if (ManagedObj == null)
                 return IntPtr.Zero;
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Wrappers
 			return (IntPtr)(void*)IMetaDataManager.__ConvertToUnmanaged((Autodesk.Max.IIMetaDataManager)ManagedObj);
 		}
         
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+        public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
         {
             if (pNativeData == IntPtr.Zero)
                 return null;

@@ -26,13 +26,13 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		public virtual int GetNativeDataSize() => 8;
 
-        public virtual void CleanUpManagedData(Object ManagedObj) { }
+        public virtual void CleanUpManagedData(object ManagedObj) { }
         /// <summary>
         /// Nothing is freed on either side after a call.
         /// </summary>
         public virtual void CleanUpNativeData(IntPtr pNativeData) { }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object ManagedObj)
+        public virtual unsafe IntPtr MarshalManagedToNative(object ManagedObj)
         {
             if (ManagedObj == null)
                 return IntPtr.Zero;
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
 			return (IntPtr)(void*)IMixer.__ConvertToUnmanaged((Autodesk.Max.IIMixer)ManagedObj);
 		}
         
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+        public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
         {
             if (pNativeData == IntPtr.Zero)
                 return null;

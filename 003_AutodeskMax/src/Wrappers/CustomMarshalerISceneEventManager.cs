@@ -15,20 +15,20 @@ namespace Autodesk.Max.Wrappers {
 	
 		private static CustomMarshalerISceneEventManager instance;
 	
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerISceneEventManager();
 			}
 			return instance;
 		}
 	
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)ISceneEventManager.__ConvertToUnmanaged((IISceneEventManager)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			// The wrapper is created with owning false, so disposing it never releases the native

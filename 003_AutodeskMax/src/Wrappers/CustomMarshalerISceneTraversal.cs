@@ -15,20 +15,20 @@ namespace Autodesk.Max.Wrappers {
 		/// The cookie is ignored. Every caller gets the one shared instance, created on first
 		/// request.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerISceneTraversal();
 			}
 			return instance;
 		}
 	
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)ISceneTraversal.__ConvertToUnmanaged((IISceneTraversal)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			// The wrapper does not own the pointer, so the object's lifetime stays with native

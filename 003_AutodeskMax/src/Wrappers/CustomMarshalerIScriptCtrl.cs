@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
 	
 		private static CustomMarshalerIScriptCtrl instance;
 	
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerIScriptCtrl();
 			}
@@ -21,13 +21,13 @@ namespace Autodesk.Max.Wrappers {
 		/// <summary>
 		/// Null maps to a zero pointer and back, so an absent object survives the round trip.
 		/// </summary>
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)IScriptCtrl.__ConvertToUnmanaged((IIScriptCtrl)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			// The wrapper is created with owning false, so disposing it leaves the native object

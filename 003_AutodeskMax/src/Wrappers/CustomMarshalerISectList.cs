@@ -18,20 +18,20 @@ namespace Autodesk.Max.Wrappers {
 		/// <summary>
 		/// The cookie is not used, and one instance serves every call site.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerISectList();
 			}
 			return instance;
 		}
 	
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)ISectList.__ConvertToUnmanaged((IISectList)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			return new ISectList((global::ISectList *)unmanaged.ToPointer(), false);

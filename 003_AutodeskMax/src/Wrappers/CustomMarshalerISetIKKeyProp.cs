@@ -14,20 +14,20 @@ namespace Autodesk.Max.Wrappers {
 		/// <summary>
 		/// This lazily builds a single shared marshaler; the cookie argument has no effect.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerISetIKKeyProp();
 			}
 			return instance;
 		}
 	
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)ISetIKKeyProp.__ConvertToUnmanaged((IISetIKKeyProp)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			// The new wrapper never owns the native key property, so it is not released on

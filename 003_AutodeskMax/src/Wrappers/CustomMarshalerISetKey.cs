@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
 	
 		private static CustomMarshalerISetKey instance;
 	
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerISetKey();
 			}
@@ -22,13 +22,13 @@ namespace Autodesk.Max.Wrappers {
 		/// The wrapped pointer is passed straight through, and a null wrapper becomes a zero
 		/// pointer.
 		/// </summary>
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)ISetKey.__ConvertToUnmanaged((IISetKey)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			// The wrapper is not owning, so the native side keeps control of the object's

@@ -14,20 +14,20 @@ namespace Autodesk.Max.Wrappers {
 		/// <summary>
 		/// Every request, whatever the cookie, returns the same lazily created instance.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String cookie) {
+		public static ICustomMarshaler GetInstance(string cookie) {
 			if (instance == null) {
 				instance = new CustomMarshalerIShadeContextExtension8();
 			}
 			return instance;
 		}
 	
-		public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+		public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			if (managed == null)
 				return IntPtr.Zero;
 			return (IntPtr)IShadeContextExtension8.__ConvertToUnmanaged((IIShadeContextExtension8)managed);
 		}
 	
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 			if (unmanaged == IntPtr.Zero)
 				return null;
 			// The wrapper is created without ownership, so disposing it leaves the native

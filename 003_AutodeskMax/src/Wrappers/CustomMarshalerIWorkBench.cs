@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The cookie is ignored. All callers share one instance, created on first use.
         /// </summary>
-        public static ICustomMarshaler GetInstance(String cookie)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             if (instance == null)
                 instance = new CustomMarshalerIWorkBench();

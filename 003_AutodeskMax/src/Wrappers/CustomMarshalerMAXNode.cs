@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static CustomMarshalerMAXNode instance;
 
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXNode();
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXNode.__ConvertToUnmanaged((Autodesk.Max.IMAXNode)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

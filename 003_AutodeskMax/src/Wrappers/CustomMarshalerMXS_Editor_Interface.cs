@@ -16,12 +16,12 @@ namespace Autodesk.Max.Wrappers
         /// Null goes to IntPtr.Zero; a non-null argument must implement IMXS_Editor_Interface or
         /// the cast throws.
         /// </summary>
-        public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Editor_Interface.__ConvertToUnmanaged((IMXS_Editor_Interface)managed)));
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Editor_Interface.__ConvertToUnmanaged((IMXS_Editor_Interface)managed)));
         /// <summary>
         /// A zero pointer gives null; any other pointer is wrapped with owning false, so the native
         /// object stays with its creator.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) => (unmanaged == System.IntPtr.Zero ? null : new MXS_Editor_Interface((global::MXS_Editor_Interface*)unmanaged.ToPointer(), false));
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) => (unmanaged == System.IntPtr.Zero ? null : new MXS_Editor_Interface((global::MXS_Editor_Interface*)unmanaged.ToPointer(), false));
         /// <summary>
         /// The native data is a single 64-bit pointer.
         /// </summary>
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing is allocated while marshaling, so both cleanup hooks do nothing.
         /// </summary>
-        public virtual void CleanUpManagedData(Object A_0) { }
+        public virtual void CleanUpManagedData(object A_0) { }
         public virtual void CleanUpNativeData(System.IntPtr A_0) { }
     }
 }

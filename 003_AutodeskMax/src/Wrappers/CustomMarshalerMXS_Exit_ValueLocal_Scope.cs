@@ -16,11 +16,11 @@ namespace Autodesk.Max.Wrappers
         /// Null gives IntPtr.Zero; otherwise managed must be an IMXS_Exit_ValueLocal_Scope whose
         /// Implementation holds the native pointer.
         /// </summary>
-        public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Exit_ValueLocal_Scope.__ConvertToUnmanaged((IMXS_Exit_ValueLocal_Scope)managed)));
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXS_Exit_ValueLocal_Scope.__ConvertToUnmanaged((IMXS_Exit_ValueLocal_Scope)managed)));
         /// <summary>
         /// Passes owning false, so disposing this wrapper never releases the scope.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) => (unmanaged == System.IntPtr.Zero ? null : new MXS_Exit_ValueLocal_Scope((global::MXS_Exit_ValueLocal_Scope*)unmanaged.ToPointer(), false));
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) => (unmanaged == System.IntPtr.Zero ? null : new MXS_Exit_ValueLocal_Scope((global::MXS_Exit_ValueLocal_Scope*)unmanaged.ToPointer(), false));
         /// <summary>
         /// Eight bytes, one 64-bit pointer.
         /// </summary>
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Conversion allocates nothing, so cleanup is empty.
         /// </summary>
-        public virtual void CleanUpManagedData(Object A_0) { }
+        public virtual void CleanUpManagedData(object A_0) { }
         public virtual void CleanUpNativeData(System.IntPtr A_0) { }
     }
 }

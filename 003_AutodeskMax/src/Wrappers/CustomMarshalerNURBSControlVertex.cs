@@ -17,17 +17,17 @@ namespace Autodesk.Max.Wrappers{
 	        if (instance == null) return instance = new CustomMarshalerNURBSControlVertex();
 	        return instance;
 	    }
-	    public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	    public unsafe IntPtr MarshalManagedToNative(object managed) {
 	        return (IntPtr)(managed != null ? Autodesk.Max.Wrappers.NURBSControlVertex.__ConvertToUnmanaged((Autodesk.Max.INURBSControlVertex)managed) : null);
 	    }
-	    public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	    public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	        return unmanaged != IntPtr.Zero ? new Autodesk.Max.Wrappers.NURBSControlVertex((global::NURBSControlVertex*)unmanaged.ToPointer(), false) : null;
 	    }
 	    public int GetNativeDataSize() {
 	        // 8 bytes, one 64-bit pointer.
 	        return 8;
 	    }
-	    public void CleanUpManagedData(Object __) {}
+	    public void CleanUpManagedData(object __) {}
 	    public void CleanUpNativeData(IntPtr __) {}
 	}
 	#endregion

@@ -22,7 +22,7 @@ public class CustomMarshalerParamBlock : ICustomMarshaler
 
 	public virtual unsafe IntPtr MarshalManagedToNative(object managed)
 	{
-		return (managed != null) ? (IntPtr)ParamBlock.__ConvertToUnmanaged((IParamBlock)managed) : IntPtr.Zero;
+		return (managed != null) ? (IntPtr)ParamBlock.__ConvertToUnmanaged((Autodesk.Max.IParamBlock)managed) : IntPtr.Zero;
 	}
 
 	public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)

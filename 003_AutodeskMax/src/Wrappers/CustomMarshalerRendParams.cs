@@ -36,7 +36,7 @@ public class CustomMarshalerRendParams : ICustomMarshaler
     private static CustomMarshalerRendParams instance;
 
     /// <inheritdoc/>
-    public static ICustomMarshaler GetInstance(String cookie)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
         if (instance == null)
         {
@@ -46,9 +46,9 @@ public class CustomMarshalerRendParams : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((Object)@managed == null) 
+        if ((object)@managed == null) 
         { 
             return IntPtr.Zero;
         }
@@ -57,7 +57,7 @@ public class CustomMarshalerRendParams : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         if (@unmanaged == IntPtr.Zero) 
         { 
@@ -75,7 +75,7 @@ public class CustomMarshalerRendParams : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

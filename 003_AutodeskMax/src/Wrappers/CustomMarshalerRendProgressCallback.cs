@@ -36,7 +36,7 @@ public class CustomMarshalerRendProgressCallback : ICustomMarshaler
     private static CustomMarshalerRendProgressCallback instance;
 
     /// <inheritdoc/>
-    public static ICustomMarshaler GetInstance(String cookie)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
         if (instance == null)
         {
@@ -46,9 +46,9 @@ public class CustomMarshalerRendProgressCallback : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((Object)@managed == null) 
+        if ((object)@managed == null) 
         { 
             return IntPtr.Zero;
         }
@@ -58,7 +58,7 @@ public class CustomMarshalerRendProgressCallback : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         if (@unmanaged == IntPtr.Zero) 
         { 
@@ -76,7 +76,7 @@ public class CustomMarshalerRendProgressCallback : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

@@ -37,7 +37,7 @@ public class CustomMarshalerRenderGlobalContext : ICustomMarshaler
     private static CustomMarshalerRenderGlobalContext instance;
 
     /// <inheritdoc/>
-    public static ICustomMarshaler GetInstance(String cookie)
+    public static ICustomMarshaler GetInstance(string cookie)
     {
         if (instance == null)
         {
@@ -47,9 +47,9 @@ public class CustomMarshalerRenderGlobalContext : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
-        if ((Object)@managed == null) 
+        if ((object)@managed == null) 
         { 
             // Null crosses as a zero pointer, the same value MarshalNativeToManaged turns back
             // into null.
@@ -59,7 +59,7 @@ public class CustomMarshalerRenderGlobalContext : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         if (@unmanaged == IntPtr.Zero) 
         { 
@@ -78,7 +78,7 @@ public class CustomMarshalerRenderGlobalContext : ICustomMarshaler
     }
 
     /// <inheritdoc/>
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

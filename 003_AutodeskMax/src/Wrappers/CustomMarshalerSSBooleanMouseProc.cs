@@ -18,11 +18,11 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    return managed != null ? (IntPtr)SSBooleanMouseProc.__ConvertToUnmanaged(managed as Autodesk.Max.ISSBooleanMouseProc) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    return unmanaged != IntPtr.Zero ? new SSBooleanMouseProc((global::SSBooleanMouseProc*)unmanaged.ToPointer(), false) : null;
 	  }
 
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

@@ -18,12 +18,12 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    // Null, or an object that does not implement ISSChamferCMode, gives IntPtr.Zero.
 	    return managed != null ? (IntPtr)SSChamferCMode.__ConvertToUnmanaged(managed as Autodesk.Max.ISSChamferCMode) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    return unmanaged != IntPtr.Zero ? new SSChamferCMode((global::SSChamferCMode*)unmanaged.ToPointer(), false) : null;
 	  }
 
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

@@ -14,12 +14,12 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    // A null managed value becomes IntPtr.Zero instead of reaching the conversion.
 	    return managed != null ? (IntPtr)SSChamferMouseProc.__ConvertToUnmanaged(managed as Autodesk.Max.ISSChamferMouseProc) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    // A zero pointer maps to null. Any other pointer always gets a new wrapper built with
 	    // owning set to false.
 	    return unmanaged != IntPtr.Zero ? new SSChamferMouseProc((global::SSChamferMouseProc*)unmanaged.ToPointer(), false) : null;
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

@@ -18,13 +18,13 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    // An object not implementing the interface becomes null through the as cast and so yields
 	    // a null pointer.
 	    return managed != null ? (IntPtr)SSChamferSelectionProcessor.__ConvertToUnmanaged(managed as Autodesk.Max.ISSChamferSelectionProcessor) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    return unmanaged != IntPtr.Zero ? new SSChamferSelectionProcessor((global::SSChamferSelectionProcessor*)unmanaged.ToPointer(), false) : null;
 	  }
 
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

@@ -18,11 +18,11 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    return managed != null ? (IntPtr)SSChamferTransformer.__ConvertToUnmanaged(managed as Autodesk.Max.ISSChamferTransformer) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    // Every call builds a fresh wrapper with owning false. Zero maps to null.
 	    return unmanaged != IntPtr.Zero ? new SSChamferTransformer((global::SSChamferTransformer*)unmanaged.ToPointer(), false) : null;
 	  }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

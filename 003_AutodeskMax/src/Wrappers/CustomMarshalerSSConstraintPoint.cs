@@ -18,11 +18,11 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    return managed != null ? (IntPtr)SSConstraintPoint.__ConvertToUnmanaged(managed as Autodesk.Max.ISSConstraintPoint) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    // A zero pointer gives null. Otherwise a new wrapper is made with owning false.
 	    return unmanaged != IntPtr.Zero ? new SSConstraintPoint((global::SSConstraintPoint*)unmanaged.ToPointer(), false) : null;
 	  }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

@@ -18,12 +18,12 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    // Null, or an object not implementing ISSCopyTangentCMode, becomes IntPtr.Zero.
 	    return managed != null ? (IntPtr)SSCopyTangentCMode.__ConvertToUnmanaged(managed as Autodesk.Max.ISSCopyTangentCMode) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    return unmanaged != IntPtr.Zero ? new SSCopyTangentCMode((global::SSCopyTangentCMode*)unmanaged.ToPointer(), false) : null;
 	  }
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

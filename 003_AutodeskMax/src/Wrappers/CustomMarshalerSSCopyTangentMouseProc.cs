@@ -18,11 +18,11 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    return managed != null ? (IntPtr)SSCopyTangentMouseProc.__ConvertToUnmanaged(managed as Autodesk.Max.ISSCopyTangentMouseProc) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    // Zero maps to null. Any other pointer gets a new wrapper built with owning false.
 	    return unmanaged != IntPtr.Zero ? new SSCopyTangentMouseProc((global::SSCopyTangentMouseProc*)unmanaged.ToPointer(), false) : null;
 	  }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

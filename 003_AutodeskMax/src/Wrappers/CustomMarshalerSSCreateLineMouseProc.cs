@@ -17,11 +17,11 @@ namespace Autodesk.Max.Wrappers
 	    return instance;
 	  }
 
-	  public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	  public unsafe IntPtr MarshalManagedToNative(object managed) {
 	    return managed != null ? (IntPtr)SSCreateLineMouseProc.__ConvertToUnmanaged(managed as Autodesk.Max.ISSCreateLineMouseProc) : IntPtr.Zero;
 	  }
 
-	  public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	  public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	    // A zero pointer becomes null. Other pointers always get a new wrapper with owning false.
 	    return unmanaged != IntPtr.Zero ? new SSCreateLineMouseProc((global::SSCreateLineMouseProc*)unmanaged.ToPointer(), false) : null;
 	  }
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 	    return 8;
 	  }
 
-    public void CleanUpManagedData (Object _p1) {}
+    public void CleanUpManagedData (object _p1) {}
     public void CleanUpNativeData (IntPtr _p1) {}
 	}
 }

@@ -25,14 +25,14 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
         
-        public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+        public virtual unsafe IntPtr MarshalManagedToNative(object managed)
         {
             // Null maps to IntPtr.Zero; any other object must be an ISimpleModBase, or the cast
             // throws.
             return managed == null ? IntPtr.Zero : (IntPtr) SimpleModBase.__ConvertToUnmanaged((Autodesk.Max.ISimpleModBase)managed);
         }
         
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // A new wrapper is built on every call, so the same native pointer gives distinct
             // managed objects.
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// No cleanup is done because the conversions allocate nothing that needs freeing.
         /// </summary>
-        public virtual void CleanUpManagedData(Object A_0)
+        public virtual void CleanUpManagedData(object A_0)
         {
         }
         

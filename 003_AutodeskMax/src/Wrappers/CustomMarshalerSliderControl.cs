@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// The pointer comes from SliderControl.__ConvertToUnmanaged, so the argument's
 				// Implementation must be an IUnmanagedContainerSliderControl.
-				ptr = (IntPtr)((void*)SliderControl.__ConvertToUnmanaged((ISliderControl)managed));
+				ptr = (IntPtr)((void*)SliderControl.__ConvertToUnmanaged((Autodesk.Max.ISliderControl)managed));
 			}
 			return ptr;
 		}

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// SpinnerControl.__ConvertToUnmanaged requires the argument's Implementation to be
 				// an IUnmanagedContainerSpinnerControl.
-				ptr = (IntPtr)((void*)SpinnerControl.__ConvertToUnmanaged((ISpinnerControl)managed));
+				ptr = (IntPtr)((void*)SpinnerControl.__ConvertToUnmanaged((Autodesk.Max.ISpinnerControl)managed));
 			}
 			return ptr;
 		}

@@ -47,13 +47,13 @@ public class CustomMarshalerTrackSelectionSetMgr : ICustomMarshaler {
 /// one, which is harmless since it holds no state.
 /// </summary>
 static CustomMarshalerTrackSelectionSetMgr instance = null;
-public static ICustomMarshaler GetInstance(String pstrCookie) {
+public static ICustomMarshaler GetInstance(string pstrCookie) {
 if(instance == null) {
 instance = new CustomMarshalerTrackSelectionSetMgr();
 }
 return instance;
 }
-	public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+	public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			IntPtr nativeType;
 			if (managed == null) {
 				nativeType = IntPtr.Zero;
@@ -63,14 +63,14 @@ return instance;
 			return nativeType;
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
-			Object managedType;
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
+			object managedType;
 			if (unmanaged == IntPtr.Zero) {
 				managedType = null;
 			} else {
 				// Owning is false, so the new wrapper never takes ownership of the native object
 				// it points to.
-				managedType = (Object)new global::Autodesk.Max.Wrappers.TrackSelectionSetMgr((global::TrackSelectionSetMgr *)unmanaged.ToPointer(), (bool)false);
+				managedType = (object)new global::Autodesk.Max.Wrappers.TrackSelectionSetMgr((global::TrackSelectionSetMgr *)unmanaged.ToPointer(), (bool)false);
 			}
 			return managedType;
 		}
@@ -83,7 +83,7 @@ return instance;
 		/// <summary>
 		/// Nothing to release: marshaling only passes pointers and allocates no native memory.
 		/// </summary>
-		public virtual void CleanUpManagedData(Object managedType) {
+		public virtual void CleanUpManagedData(object managedType) {
 		}
 
 		public virtual void CleanUpNativeData(IntPtr nativeType) {

@@ -47,13 +47,13 @@ public class CustomMarshalerTrackViewActionCallback : ICustomMarshaler {
 /// so any one may be kept.
 /// </summary>
 static CustomMarshalerTrackViewActionCallback instance = null;
-public static ICustomMarshaler GetInstance(String pstrCookie) {
+public static ICustomMarshaler GetInstance(string pstrCookie) {
 if(instance == null) {
 instance = new CustomMarshalerTrackViewActionCallback();
 }
 return instance;
 }
-	public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+	public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
 			IntPtr nativeType;
 			if (managed == null) {
 				nativeType = IntPtr.Zero;
@@ -63,14 +63,14 @@ return instance;
 			return nativeType;
 		}
 
-		public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
-			Object managedType;
+		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
+			object managedType;
 			if (unmanaged == IntPtr.Zero) {
 				managedType = null;
 			} else {
 				// Each call wraps the pointer in a fresh non-owning object, so two wrappers of one
 				// pointer are not reference-equal.
-				managedType = (Object)new global::Autodesk.Max.Wrappers.TrackViewActionCallback((global::TrackViewActionCallback *)unmanaged.ToPointer(), (bool)false);
+				managedType = (object)new global::Autodesk.Max.Wrappers.TrackViewActionCallback((global::TrackViewActionCallback *)unmanaged.ToPointer(), (bool)false);
 			}
 			return managedType;
 		}
@@ -80,7 +80,7 @@ return instance;
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(Object managedType) {
+		public virtual void CleanUpManagedData(object managedType) {
 		}
 
 		/// <summary>

@@ -13,13 +13,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerWSMObject instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IWSMObject input = (IWSMObject)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)WSMObject.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // The wrapper is created non-owning, so disposing it never frees native memory.
             return (unmanaged == IntPtr.Zero) ? null : new WSMObject((global::WSMObject*)(void*)unmanaged, false);

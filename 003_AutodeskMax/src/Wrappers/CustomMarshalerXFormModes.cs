@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerXFormModes instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IXFormModes input = (IXFormModes)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)XFormModes.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // Non-owning wrapper: the native side keeps ownership.
             return (unmanaged == IntPtr.Zero) ? null : new XFormModes((global::XFormModes*)(void*)unmanaged, false);

@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerXMLAnimTreeEntry instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IXMLAnimTreeEntry input = (IXMLAnimTreeEntry)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)XMLAnimTreeEntry.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // The wrapper never frees the entry.
             return (unmanaged == IntPtr.Zero) ? null : new XMLAnimTreeEntry((global::XMLAnimTreeEntry*)(void*)unmanaged, false);

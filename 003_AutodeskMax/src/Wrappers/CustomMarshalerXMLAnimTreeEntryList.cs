@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerXMLAnimTreeEntryList instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IXMLAnimTreeEntryList input = (IXMLAnimTreeEntryList)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)XMLAnimTreeEntryList.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // The wrapper does not own the list, so disposing it leaves native memory alone.
             return (unmanaged == IntPtr.Zero) ? null : new XMLAnimTreeEntryList((global::XMLAnimTreeEntryList*)(void*)unmanaged, false);

@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerXTCContainer instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IXTCContainer input = (IXTCContainer)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)XTCContainer.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // Non-owning, so the container is never freed through this wrapper.
             return (unmanaged == IntPtr.Zero) ? null : new XTCContainer((global::XTCContainer*)(void*)unmanaged, false);

@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerXTCObject instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IXTCObject input = (IXTCObject)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)XTCObject.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // IntPtr.Zero gives null; any other pointer gives a non-owning wrapper.
             return (unmanaged == IntPtr.Zero) ? null : new XTCObject((global::XTCObject*)(void*)unmanaged, false);

@@ -13,13 +13,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerXYZGen instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IXYZGen input = (IXYZGen)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)XYZGen.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // The wrapper does not take ownership.
             return (unmanaged == IntPtr.Zero) ? null : new XYZGen((global::XYZGen*)(void*)unmanaged, false);

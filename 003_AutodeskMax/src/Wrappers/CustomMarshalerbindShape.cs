@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerbindShape instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             IbindShape input = (IbindShape)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)bindShape.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // IntPtr.Zero maps to null; other values map to a non-owning wrapper.
             return (unmanaged == IntPtr.Zero) ? null : new bindShape((global::bindShape*)(void*)unmanaged, false);

@@ -13,13 +13,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerbinding instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             Ibinding input = (Ibinding)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)binding.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // The wrapper is non-owning, so calling Dispose on it frees nothing.
             return (unmanaged == IntPtr.Zero) ? null : new binding((global::binding*)(void*)unmanaged, false);

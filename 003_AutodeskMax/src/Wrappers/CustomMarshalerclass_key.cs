@@ -13,13 +13,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerclass_key instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             Iclass_key input = (Iclass_key)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)class_key.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // Non-owning wrapper; the key is never freed here.
             return (unmanaged == IntPtr.Zero) ? null : new class_key((global::class_key*)(void*)unmanaged, false);

@@ -14,13 +14,13 @@ namespace Autodesk.Max.Wrappers
     {
         private static CustomMarshalerclass_table instance;
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             Iclass_table input = (Iclass_table)managed;
             return (input == null) ? IntPtr.Zero : ((IntPtr)class_table.__ConvertToUnmanaged(input));
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             // IntPtr.Zero gives null; other values give a non-owning wrapper.
             return (unmanaged == IntPtr.Zero) ? null : new class_table((global::class_table*)(void*)unmanaged, false);

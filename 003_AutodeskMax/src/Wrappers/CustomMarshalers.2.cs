@@ -33,13 +33,13 @@ namespace Autodesk.Max.Wrappers
         /// Null stays null in both directions. A wrapper is turned into the native pointer it
         /// already holds.
         /// </summary>
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IObjCreate.__ConvertToUnmanaged((IIObjCreate)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             // The wrapper is created as non-owning because the native side only hands over a
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
         /// Marshaling only passes an existing pointer through and allocates nothing, so neither
         /// side has anything to free.
         /// </summary>
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -80,13 +80,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IObjParam.__ConvertToUnmanaged((IIObjParam)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             return new IObjParam((global::IObjParam*)unmanaged.ToPointer(), false);
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -256,13 +256,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IObjXRefManager.__ConvertToUnmanaged((IIObjXRefManager)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             // Each native-to-managed call builds a fresh non-owning wrapper, so repeated calls
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -428,13 +428,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IObjXRefManager8.__ConvertToUnmanaged((IIObjXRefManager8)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             return new IObjXRefManager8((global::IObjXRefManager8*)unmanaged.ToPointer(), false);
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -468,13 +468,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IObjXRefRecord.__ConvertToUnmanaged((IIObjXRefRecord)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             return new IObjXRefRecord((global::IObjXRefRecord*)unmanaged.ToPointer(), false);
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -534,13 +534,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IObjXRefRecord16.__ConvertToUnmanaged((IIObjXRefRecord16)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             return new IObjXRefRecord16((global::IObjXRefRecord16*)unmanaged.ToPointer(), false);
@@ -551,7 +551,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -672,13 +672,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IOffScreenBuf.__ConvertToUnmanaged((IIOffScreenBuf)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             // Each call builds a fresh wrapper. Equality by native address lets these wrappers
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 
@@ -742,13 +742,13 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public unsafe virtual IntPtr MarshalManagedToNative(Object managed)
+        public unsafe virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null) return IntPtr.Zero;
             return (IntPtr)IOrientConstRotation.__ConvertToUnmanaged((IIOrientConstRotation)managed);
         }
 
-        public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) return null;
             return new IOrientConstRotation((global::IOrientConstRotation*)unmanaged.ToPointer(), false);
@@ -759,7 +759,7 @@ namespace Autodesk.Max.Wrappers
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
       // A non-null argument that is not an IMaxNetFile throws InvalidCastException here instead of
       // returning false.
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       if (((object) (managed)) == (null))
       {
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Wrappers
       return (System.IntPtr) (__currentValue1);
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       if ((unmanaged) == (System.IntPtr.Zero))
       {
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrappers produced by this marshaler never own their pointer, so there is nothing to release.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       if (((object) (managed)) == (null))
       {
@@ -459,7 +459,7 @@ namespace Autodesk.Max.Wrappers
       return (System.IntPtr) (__currentValue1);
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       if ((unmanaged) == (System.IntPtr.Zero))
       {
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Wrappers
       return (((int) (System.IntPtr.Size)));
     }
 
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 
@@ -542,7 +542,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -567,7 +567,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJobServer) (obj)))) : (false != false);
     }
@@ -659,7 +659,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJOBFRAMES) (obj)))) : (false != false);
     }
@@ -891,7 +891,7 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       if (((object) (managed)) == (null))
       {
@@ -901,7 +901,7 @@ namespace Autodesk.Max.Wrappers
       return (System.IntPtr) (__currentValue1);
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       if ((unmanaged) == (System.IntPtr.Zero))
       {
@@ -915,7 +915,7 @@ namespace Autodesk.Max.Wrappers
       return (((int) (System.IntPtr.Size)));
     }
 
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 
@@ -980,7 +980,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -1005,7 +1005,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IManagerInfo) (obj)))) : (false != false);
     }
@@ -1101,7 +1101,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IClientInfo) (obj)))) : (false != false);
     }

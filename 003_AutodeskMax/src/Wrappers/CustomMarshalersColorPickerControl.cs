@@ -15,18 +15,18 @@ namespace Autodesk.Max.Wrappers
 public class CustomMarshalerColorPicker : ICustomMarshaler
 {
 	static CustomMarshalerColorPicker instance;
-	public static ICustomMarshaler GetInstance(String pstrCookie)
+	public static ICustomMarshaler GetInstance(string pstrCookie)
 	{
 		// One shared instance is created lazily and the cookie is ignored; the check is not
 		// locked, so two threads may each build one, which is harmless because the marshaler holds
 		// no state.
 		return instance ?? (instance = new CustomMarshalerColorPicker());
 	}
-	public virtual unsafe IntPtr MarshalManagedToNative(Object obj)
+	public virtual unsafe IntPtr MarshalManagedToNative(object obj)
 	{
 		 return obj == null ? IntPtr.Zero :(IntPtr) ColorPicker.__ConvertToUnmanaged ((IColorPicker)obj);
 	}
-	public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+	public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
 	{
 		 // A null native pointer maps to null; any other pointer is wrapped in a new managed
 		 // object on every call, so two calls never give the same reference.
@@ -39,7 +39,7 @@ public class CustomMarshalerColorPicker : ICustomMarshaler
 		return 8; 
 	}
 	
-	public virtual void CleanUpManagedData(Object o) {}
+	public virtual void CleanUpManagedData(object o) {}
 	/// <summary>
 	/// Nothing is freed on either side because only existing pointers are passed, never copies.
 	/// </summary>
@@ -48,15 +48,15 @@ public class CustomMarshalerColorPicker : ICustomMarshaler
 public class CustomMarshalerColorValue : ICustomMarshaler
 {
 	static CustomMarshalerColorValue instance;
-	public static ICustomMarshaler GetInstance(String pstrCookie)
+	public static ICustomMarshaler GetInstance(string pstrCookie)
 	{
 		return instance ?? (instance = new CustomMarshalerColorValue());
 	}
-	public virtual unsafe IntPtr MarshalManagedToNative(Object obj)
+	public virtual unsafe IntPtr MarshalManagedToNative(object obj)
 	{
 		 return obj == null ? IntPtr.Zero :(IntPtr) ColorValue.__ConvertToUnmanaged ((IColorValue)obj);
 	}
-	public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+	public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
 	{
 		 return pNativeData == IntPtr.Zero ? null : new ColorValue ((global::ColorValue *)pNativeData.ToPointer ());  
 	}
@@ -66,7 +66,7 @@ public class CustomMarshalerColorValue : ICustomMarshaler
 		return 8; 
 	}
 	
-	public virtual void CleanUpManagedData(Object o) {}
+	public virtual void CleanUpManagedData(object o) {}
 	public virtual void CleanUpNativeData(IntPtr p) {}
 }
 public partial class ColorPickerControl : RolloutControl, IUnmanagedContainerColorPickerControl, IColorPickerControl
@@ -94,15 +94,15 @@ public partial class ColorPickerControl : RolloutControl, IUnmanagedContainerCol
 public class CustomMarshalerColorPickerControl : ICustomMarshaler
 {
 	static CustomMarshalerColorPickerControl instance;
-	public static ICustomMarshaler GetInstance(String pstrCookie)
+	public static ICustomMarshaler GetInstance(string pstrCookie)
 	{
 		return instance ?? (instance = new CustomMarshalerColorPickerControl());
 	}
-	public virtual unsafe IntPtr MarshalManagedToNative(Object obj)
+	public virtual unsafe IntPtr MarshalManagedToNative(object obj)
 	{
 		 return obj == null ? IntPtr.Zero :(IntPtr) ColorPickerControl.__ConvertToUnmanaged ((IColorPickerControl)obj);
 	}
-	public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+	public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
 	{
 		 return pNativeData == IntPtr.Zero ? null : new ColorPickerControl ((global::ColorPickerControl *)pNativeData.ToPointer ());  
 	}
@@ -112,7 +112,7 @@ public class CustomMarshalerColorPickerControl : ICustomMarshaler
 		return 8; 
 	}
 	
-	public virtual void CleanUpManagedData(Object o) {}
+	public virtual void CleanUpManagedData(object o) {}
 	public virtual void CleanUpNativeData(IntPtr p) {}
 }
 

@@ -42,10 +42,10 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::DRay* __ConvertToUnmanaged(IDRay managed) { if (managed == null) return null; return ((IUnmanagedContainerDRay)managed.Implementation).unmanagedDRay(); }
         public virtual unsafe global::DRay* unmanagedDRay() { return unmanaged(); }
         public virtual unsafe System.IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
         public virtual bool Equals(IDRay other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
-        public override bool Equals(Object obj) { return obj != null && Equals((IDRay)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals((IDRay)obj); }
         
         public virtual unsafe IDPoint3 P
         {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
         /// Native pointers come back as non-owning wrappers, so disposing them never frees memory
         /// the native caller still holds.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new DRay((global::DRay*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new DRay((global::DRay*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         /// <summary>

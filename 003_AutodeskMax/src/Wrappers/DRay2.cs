@@ -36,14 +36,14 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::DRay2* __ConvertToUnmanaged(IDRay2 managed) { if (managed == null) return null; return ((IUnmanagedContainerDRay2)managed.Implementation).unmanagedDRay2(); }
         public virtual unsafe global::DRay2* unmanagedDRay2() { return unmanaged(); }
         public virtual unsafe System.IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         /// <summary>
         /// Wrappers created separately over one native object hash alike, since only the address
         /// counts.
         /// </summary>
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
         public virtual bool Equals(IDRay2 other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
-        public override bool Equals(Object obj) { return obj != null && Equals((IDRay2)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals((IDRay2)obj); }
         
         public virtual unsafe IDPoint2 P
         {
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
         /// methods have nothing to release.
         /// </summary>
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)DRay2.__ConvertToUnmanaged((IDRay2)managed); }
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new DRay2((global::DRay2*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new DRay2((global::DRay2*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Wrappers
         /// The DWORDTab comes back as a non-owning view, so the native side remains responsible for
         /// freeing it.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new DWORDTab((global::DWORDTab*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new DWORDTab((global::DWORDTab*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }

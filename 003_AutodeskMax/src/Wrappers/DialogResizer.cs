@@ -109,29 +109,4 @@ namespace Autodesk.Max.Wrappers {
 			System.GC.SuppressFinalize(this);
 		}
 	}
-
-	public unsafe class CustomMarshalerDialogResizer : System.Runtime.InteropServices.ICustomMarshaler {
-		private static CustomMarshalerDialogResizer instance;
-
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string key) {
-			if (instance == null ) { instance = new CustomMarshalerDialogResizer(); }
-			return instance;
-		}
-
-		public virtual IntPtr MarshalManagedToNative(object managedObject) {
-			if (managedObject == null) return (IntPtr) DialogResizer.__ConvertToUnmanaged((IDialogResizer)managedObject);
-			return (IntPtr) DialogResizer.__ConvertToUnmanaged((IDialogResizer)managedObject);
-		}
-
-		public virtual unsafe object MarshalNativeToManaged(IntPtr unmanagedObject) {
-			if (unmanagedObject == System.IntPtr.Zero) return null;
-			return new DialogResizer((global::DialogResizer*) unmanagedObject.ToPointer(), false);
-		}
-
-		public virtual int GetNativeDataSize() { return sizeof(global::DialogResizer*); }
-
-		public virtual void CleanUpManagedData(object ManagedObj) {}
-
-		public virtual void CleanUpNativeData(IntPtr pNativeData) {}
-	}
 }

@@ -98,14 +98,14 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+    public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
       if (managed == null) {
         return (IntPtr)0;
       }
       return (IntPtr)(EP_BevelCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_BevelCMode)managed));
     }
 
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+    public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
       if (unmanaged == IntPtr.Zero) {
         return null;
       }
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(Object managed) {
+    public virtual void CleanUpManagedData(object managed) {
     }
 
     public virtual void CleanUpNativeData(IntPtr unmanaged) {

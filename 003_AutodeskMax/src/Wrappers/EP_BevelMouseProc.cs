@@ -96,14 +96,14 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+    public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
       if (managed == null) {
         return (IntPtr)0;
       }
       return (IntPtr)(EP_BevelMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_BevelMouseProc)managed));
     }
 
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+    public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
       if (unmanaged == IntPtr.Zero) {
         return null;
       }
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(Object managed) {
+    public virtual void CleanUpManagedData(object managed) {
     }
 
     public virtual void CleanUpNativeData(IntPtr unmanaged) {

@@ -82,20 +82,20 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerEP_BindMouseProc instance;
 
-    public static ICustomMarshaler GetInstance(String s)
+    public static ICustomMarshaler GetInstance(string s)
     {
       // The string argument is ignored, and every caller shares one stateless instance.
       if (CustomMarshalerEP_BindMouseProc.instance == null) CustomMarshalerEP_BindMouseProc.instance = new CustomMarshalerEP_BindMouseProc();
       return CustomMarshalerEP_BindMouseProc.instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       if (managed == null) return IntPtr.Zero;
       return (IntPtr)Autodesk.Max.Wrappers.EP_BindMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_BindMouseProc) managed);
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       if (unmanaged == IntPtr.Zero) return null;
       // Each call builds a new wrapper with owning false, so the same pointer yields distinct
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

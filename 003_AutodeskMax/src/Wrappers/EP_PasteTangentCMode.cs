@@ -72,12 +72,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_PasteTangentCMode*)EP_PasteTangentCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_PasteTangentCMode)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       return unmanaged == IntPtr.Zero ? null : new EP_PasteTangentCMode((global::EP_PasteTangentCMode*)(void*)unmanaged, false);
     }
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

@@ -69,12 +69,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_VertWeldCMode*)EP_VertWeldCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_VertWeldCMode)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       return unmanaged == IntPtr.Zero ? null : new EP_VertWeldCMode((global::EP_VertWeldCMode*)(void*)unmanaged, false);
     }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Marshaling passes only a pointer and allocates nothing, so there is nothing to clean up.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 
@@ -109,12 +109,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::EP_VertWeldMouseProc*)EP_VertWeldMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_VertWeldMouseProc)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       // A zero pointer maps to null; any other pointer gets a fresh wrapper that does not own it.
       return unmanaged == IntPtr.Zero ? null : new EP_VertWeldMouseProc((global::EP_VertWeldMouseProc*)(void*)unmanaged, false);
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

@@ -70,14 +70,14 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+    public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
       if (managed == null) {
         return (IntPtr)0;
       }
       return (IntPtr)(EPolyMod.__ConvertToUnmanaged((Autodesk.Max.IEPolyMod)managed));
     }
 
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+    public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
       if (unmanaged == IntPtr.Zero) {
         return null;
       }
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
     /// Marshaling allocates nothing and the wrappers it creates own nothing, so there is nothing to
     /// clean up.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managed) {
+    public virtual void CleanUpManagedData(object managed) {
     }
 
     public virtual void CleanUpNativeData(IntPtr unmanaged) {

@@ -78,14 +78,14 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+    public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
       if (managed == null) {
         return (IntPtr)0;
       }
       return (IntPtr)(EPolyMod13.__ConvertToUnmanaged((Autodesk.Max.IEPolyMod13)managed));
     }
 
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+    public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
       if (unmanaged == IntPtr.Zero) {
         return null;
       }
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(Object managed) {
+    public virtual void CleanUpManagedData(object managed) {
     }
 
     public virtual void CleanUpNativeData(IntPtr unmanaged) {

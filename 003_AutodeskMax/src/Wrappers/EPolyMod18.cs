@@ -62,14 +62,14 @@ namespace Autodesk.Max.Wrappers
       return instance;
     }
 
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+    public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
       if (managed == null) {
         return (IntPtr)0;
       }
       return (IntPtr)(EPolyMod18.__ConvertToUnmanaged((Autodesk.Max.IEPolyMod18)managed));
     }
 
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+    public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
       if (unmanaged == IntPtr.Zero) {
         return null;
       }
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Nothing was allocated during marshaling, so both cleanup hooks are empty.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managed) {
+    public virtual void CleanUpManagedData(object managed) {
     }
 
     public virtual void CleanUpNativeData(IntPtr unmanaged) {

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Non-owning, so the native caller keeps ownership of the returned property.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EaseCurveAnimProp((global::EaseCurveAnimProp*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EaseCurveAnimProp((global::EaseCurveAnimProp*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
         /// unchanged, with nothing allocated.
         /// </summary>
         public virtual unsafe IntPtr MarshalManagedToNative(object managed) { return managed == null ? IntPtr.Zero : (IntPtr)EaseCurveList.__ConvertToUnmanaged((IEaseCurveList)managed); }
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EaseCurveList((global::EaseCurveList*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EaseCurveList((global::EaseCurveList*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }

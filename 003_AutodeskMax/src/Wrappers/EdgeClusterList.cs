@@ -39,10 +39,10 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::EdgeClusterList* __ConvertToUnmanaged(IEdgeClusterList managed) { if (managed == null) return null; return ((IUnmanagedContainerEdgeClusterList)managed.Implementation).unmanagedEdgeClusterList(); }
         public virtual unsafe global::EdgeClusterList* unmanagedEdgeClusterList() { return unmanaged(); }
         public virtual unsafe System.IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
         public virtual bool Equals(IEdgeClusterList other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
-        public override bool Equals(Object obj) { return obj != null && Equals((IEdgeClusterList)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals((IEdgeClusterList)obj); }
         
         public virtual unsafe IDWORDTab Clust
         {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Wrappers
         private void _InstallPoints() { _UnmanagedDispose(); }
         public virtual unsafe global::vi* unmanaged() { return unmanaged_; }
         public virtual unsafe global::vi* unmanagedTab() { return unmanaged(); }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         public virtual int Count { get; }
         public virtual unsafe IntPtr Addr(int i) { return (IntPtr)Module1.aslp(unmanaged(), i); }
         /// <summary>
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Non-owning, like every wrapper produced by these marshalers.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EdgeClusterList((global::EdgeClusterList*)unmanaged.ToPointer(), false); }
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) { return unmanaged == IntPtr.Zero ? null : new EdgeClusterList((global::EdgeClusterList*)unmanaged.ToPointer(), false); }
         public virtual int GetNativeDataSize() { return 8; }
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(System.IntPtr pNativeData) { }

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
 		/// </summary>
 		static ICustomMarshaler instance;
 
-		public static ICustomMarshaler GetInstance( String cookie )
+		public static ICustomMarshaler GetInstance( string cookie )
 		{
 			if (instance == null)
 				instance = new CustomMarshalerEdgeSelectionValue();

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static ICustomMarshaler instance;
 
-		public static ICustomMarshaler GetInstance( String cookie )
+		public static ICustomMarshaler GetInstance( string cookie )
 		{
 			if (instance == null)
 				instance = new CustomMarshalerEdgeSelectionValueClass();

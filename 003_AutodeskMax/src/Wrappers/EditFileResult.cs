@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             // A non-null object that is not an IEditFileResult makes the cast throw instead of
             // returning false.

@@ -247,7 +247,7 @@ namespace Autodesk.Max.Wrappers
     /// </summary>
     public unsafe class CustomMarshalerExpr : ICustomMarshaler
     {
-        public static ICustomMarshaler GetInstance(String pstrCookie)
+        public static ICustomMarshaler GetInstance(string pstrCookie)
         {
             if (instance == null)
                 instance = new CustomMarshalerExpr();
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Wrappers
             return instance;
         }
 
-        public virtual IntPtr MarshalManagedToNative(Object managed)
+        public virtual IntPtr MarshalManagedToNative(object managed)
         {
             if(managed == null) 
                 return IntPtr.Zero;
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Wrappers
         /// A zero pointer gives null. Otherwise the wrapper is created with owning set to false, so
         /// its Dispose never releases the native Expr.
         /// </summary>
-        public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero) 
                 return null;
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Wrappers
         /// Both cleanup hooks are empty, because marshaling neither takes nor gives up ownership
         /// here.
         /// </summary>
-        public virtual void CleanUpManagedData(Object ManagedObj)
+        public virtual void CleanUpManagedData(object ManagedObj)
         {
         }
 

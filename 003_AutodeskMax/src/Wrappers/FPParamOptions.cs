@@ -24,7 +24,7 @@ namespace Autodesk.Max.Wrappers {
         public static unsafe global::FPParamOptions *__ConvertToUnmanaged(Autodesk.Max.IFPParamOptions managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPParamOptions)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPParamOptions(); }
         public virtual unsafe global::FPParamOptions* unmanagedFPParamOptions() { return @unmanaged(); }
         public virtual unsafe IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Wrappers {
         /// A non-null object that is not an IFPParamOptions throws InvalidCastException instead of
         /// returning false.
         /// </summary>
-        public override Boolean Equals(Object obj) { return obj != null? Equals((Autodesk.Max.IFPParamOptions)obj): (Boolean)false; }
+        public override Boolean Equals(object obj) { return obj != null? Equals((Autodesk.Max.IFPParamOptions)obj): (Boolean)false; }
         /// <summary>
         /// Reads and writes the first 32-bit field of the native struct. Storing 4294967295 writes
         /// -1 and reads back as 4294967295.

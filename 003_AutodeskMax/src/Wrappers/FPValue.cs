@@ -61,7 +61,7 @@ public class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValue
       return (IntPtr)this.unmanaged();
     }
   }
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }
@@ -128,12 +128,12 @@ public class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValue
     }
     return NativeMethods.FPValue_Load(this.unmanaged(), iload_ptr);
   }
-  unsafe public virtual void Load(Int32 paramType, params Object[] param1)
+  unsafe public virtual void Load(Int32 paramType, params object[] param1)
   {
     // The params array is forwarded to native code as-is, with no count or type check here.
     NativeMethods.FPValue_Load(this.unmanaged(), paramType, param1);
   }
-  unsafe public virtual void LoadPtr(Int32 paramType, params Object[] param1)
+  unsafe public virtual void LoadPtr(Int32 paramType, params object[] param1)
   {
     NativeMethods.FPValue_LoadPtr(this.unmanaged(), paramType, param1);
   }

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             // A non-IFSphere argument throws InvalidCastException.
             return obj != null && Equals((IFSphere)obj);

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe System.IntPtr NativePointer { get {
       return (System.IntPtr)(void*)unmanaged();
     } }
-    public virtual Object Implementation { get {
+    public virtual object Implementation { get {
       return (object)(this);
     } }
     public override unsafe int GetHashCode() {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj) {
+    public override bool Equals(object obj) {
       return obj != null && Equals((Autodesk.Max.IFaceClusterList)obj);
     }
 
@@ -170,12 +170,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceClusterList*)FaceClusterList.__ConvertToUnmanaged((Autodesk.Max.IFaceClusterList)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       return unmanaged == IntPtr.Zero ? null : new FaceClusterList((global::FaceClusterList*)(void*)unmanaged, false);
     }
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers {
     public virtual unsafe System.IntPtr NativePointer { get {
       return (System.IntPtr)(void*)unmanaged();
     } }
-    public virtual Object Implementation { get {
+    public virtual object Implementation { get {
       return (object)(this);
     } }
     public override unsafe int GetHashCode() {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj) {
+    public override bool Equals(object obj) {
       return obj != null && Equals((Autodesk.Max.IFaceElementList)obj);
     }
 
@@ -143,12 +143,12 @@ namespace Autodesk.Max.Wrappers {
       return instance;
     }
     
-    public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe System.IntPtr MarshalManagedToNative(object managed)
     {
       return (System.IntPtr)(void*)(managed == null ? null : ((global::FaceElementList*)FaceElementList.__ConvertToUnmanaged((Autodesk.Max.IFaceElementList)managed)));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged)
     {
       return unmanaged == IntPtr.Zero ? null : new FaceElementList((global::FaceElementList*)(void*)unmanaged, false);
     }
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Wrappers {
       return 8;
     }
     
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

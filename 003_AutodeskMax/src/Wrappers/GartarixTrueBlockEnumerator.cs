@@ -87,7 +87,7 @@ public class CustomMarshalerGartarixTrueBlockEnumerator : ICustomMarshaler {
 	/// <summary>
 	/// The cookie is ignored; one shared instance serves every call.
 	/// </summary>
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerGartarixTrueBlockEnumerator();
 	  return instance;
@@ -173,7 +173,7 @@ public unsafe class GartarixTrueBlockIterator : GartarixTrueBlock, IUnmanagedCon
 
 public class CustomMarshalerGartarixTrueBlockIterator : ICustomMarshaler {
 	static CustomMarshalerGartarixTrueBlockIterator instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerGartarixTrueBlockIterator();
 	  return instance;
@@ -244,7 +244,7 @@ public class GartarixTrueEnumerator : BitArrayCallback, IUnmanagedContainerGarta
 
 public class CustomMarshalerGartarixTrueEnumerator : ICustomMarshaler {
 	static CustomMarshalerGartarixTrueEnumerator instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerGartarixTrueEnumerator();
 	  return instance;
@@ -318,7 +318,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	/// <summary>
 	/// Returns this; __ConvertToUnmanaged casts this value to reach the native pointer.
 	/// </summary>
-	public virtual Object Implementation {
+	public virtual object Implementation {
 	  get { unchecked { return this; } }
 	}
 
@@ -382,7 +382,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 
 public class CustomMarshalerOsnap : ICustomMarshaler {
 	static CustomMarshalerOsnap instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOsnap();
 	  return instance;
@@ -406,7 +406,7 @@ public class CustomMarshalerOsnap : ICustomMarshaler {
 
 public class CustomMarshalerOsnapHit : ICustomMarshaler {
 	static CustomMarshalerOsnapHit instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOsnapHit();
 	  return instance;
@@ -430,7 +430,7 @@ public class CustomMarshalerOsnapHit : ICustomMarshaler {
 
 public class CustomMarshalerOsnapMarker : ICustomMarshaler {
 	static CustomMarshalerOsnapMarker instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOsnapMarker();
 	  return instance;
@@ -472,7 +472,7 @@ public partial class OwnerThunk : Thunk, IUnmanagedContainerOwnerThunk, Autodesk
 
 public class CustomMarshalerOwnerThunk : ICustomMarshaler {
 	static CustomMarshalerOwnerThunk instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOwnerThunk();
 	  return instance;
@@ -559,7 +559,7 @@ public partial class OLEMethod : Function, IUnmanagedContainerOLEMethod, Autodes
 
 public class CustomMarshalerOLEMethod : ICustomMarshaler {
 	static CustomMarshalerOLEMethod instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOLEMethod();
 	  return instance;
@@ -618,7 +618,7 @@ public partial class OLEMethodClass : ValueMetaClass, IUnmanagedContainerOLEMeth
 
 public class CustomMarshalerOLEMethodClass : ICustomMarshaler {
 	static CustomMarshalerOLEMethodClass instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOLEMethodClass();
 	  return instance;
@@ -641,7 +641,7 @@ public class CustomMarshalerOLEMethodClass : ICustomMarshaler {
 
 public class CustomMarshalerOLEObject : ICustomMarshaler {
 	static CustomMarshalerOLEObject instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOLEObject();
 	  return instance;
@@ -700,7 +700,7 @@ public partial class OLEObjectClass : ValueMetaClass, IUnmanagedContainerOLEObje
 
 public class CustomMarshalerOLEObjectClass : ICustomMarshaler {
 	static CustomMarshalerOLEObjectClass instance = null;
-	public static ICustomMarshaler GetInstance(String cookie) {
+	public static ICustomMarshaler GetInstance(string cookie) {
 	  if (instance == null)
 		instance = new CustomMarshalerOLEObjectClass();
 	  return instance;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie is ignored, and every call shares one lazily created instance.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String strCookie)
+		public static ICustomMarshaler GetInstance(string strCookie)
 		{
 			if (instance == null)
 			{
@@ -20,13 +20,13 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		unsafe public virtual IntPtr MarshalManagedToNative(Object managed)
+		unsafe public virtual IntPtr MarshalManagedToNative(object managed)
 		{
 			// A null managed object crosses as IntPtr.Zero.
 			return (managed == null) ? IntPtr.Zero : (IntPtr)IRendParams.__ConvertToUnmanaged((IIRendParams)managed);
 		}
 
-		unsafe public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			// A null native pointer maps back to null rather than to an empty wrapper.
 			return (unmanaged == IntPtr.Zero) ? null : new IRendParams((global::IRendParams*)unmanaged.ToPointer(), false);
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(Object ManagedObage)
+		public virtual void CleanUpManagedData(object ManagedObage)
 		{
 		}
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 {
 	public class CustomMarshalerIRendParams2 : ICustomMarshaler
 	{
-		public static ICustomMarshaler GetInstance(String strCookie)
+		public static ICustomMarshaler GetInstance(string strCookie)
 		{
 			if (instance == null)
 			{
@@ -92,12 +92,12 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		unsafe public virtual IntPtr MarshalManagedToNative(Object managed)
+		unsafe public virtual IntPtr MarshalManagedToNative(object managed)
 		{
 			return (managed == null) ? IntPtr.Zero : (IntPtr)IRendParams2.__ConvertToUnmanaged((IIRendParams2)managed);
 		}
 
-		unsafe public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+		unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			return (unmanaged == IntPtr.Zero) ? null : new IRendParams2((global::IRendParams2*)unmanaged.ToPointer(), false);
 		}
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 
-		public virtual void CleanUpManagedData(Object ManagedObage)
+		public virtual void CleanUpManagedData(object ManagedObage)
 		{
 		}
 

@@ -38,10 +38,10 @@ namespace Autodesk.Max.Wrappers
         public static unsafe global::GenericNamedSelSetList* __ConvertToUnmanaged(IGenericNamedSelSetList managed) { if (managed == null) return null; return ((IUnmanagedContainerGenericNamedSelSetList)managed.Implementation).unmanagedGenericNamedSelSetList(); }
         public virtual unsafe global::GenericNamedSelSetList* unmanagedGenericNamedSelSetList() { return unmanaged(); }
         public virtual unsafe System.IntPtr NativePointer { get { return (IntPtr)unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
         public virtual bool Equals(IGenericNamedSelSetList other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
-        public override bool Equals(Object obj) { return obj != null && Equals((IGenericNamedSelSetList)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals((IGenericNamedSelSetList)obj); }
         
         public virtual unsafe ITab<IntPtr> Names
         {

@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             return obj == null ? false : Equals((Autodesk.Max.IGetBoundBoxRequestData) obj);
         }

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers;
 /// Thin holder for a native HardwareMaterial pointer. owning_ records whether this wrapper was
 /// given ownership, and the marshaler always passes false.
 /// </summary>
-public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMaterial, IHardwareMaterial
+public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMaterial, Autodesk.Max.IHardwareMaterial
 {
 	private unsafe global::HardwareMaterial* unmanaged_;
 
@@ -28,7 +28,7 @@ public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMater
 		return unmanaged_;
 	}
 
-	public unsafe static global::HardwareMaterial* __ConvertToUnmanaged(IHardwareMaterial managed)
+	public unsafe static global::HardwareMaterial* __ConvertToUnmanaged(Autodesk.Max.IHardwareMaterial managed)
 	{
 		if (managed == null)
 		{
@@ -58,7 +58,7 @@ public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMater
 		return intPtr.GetHashCode();
 	}
 
-	public virtual bool Equals(IHardwareMaterial other)
+	public virtual bool Equals(Autodesk.Max.IHardwareMaterial other)
 	{
 		if (other == null)
 		{
@@ -71,7 +71,7 @@ public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMater
 	{
 		if (obj != null)
 		{
-			return Equals((IHardwareMaterial)obj);
+			return Equals((Autodesk.Max.IHardwareMaterial)obj);
 		}
 		return false;
 	}

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The cookie is ignored; one shared marshaler is created on first call and reused.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String pstrCookie)
+		public static ICustomMarshaler GetInstance(string pstrCookie)
 		{
 			if (instance == null)
 				instance = new CustomMarshalerIGameCamera();

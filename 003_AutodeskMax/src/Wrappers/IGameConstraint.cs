@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Ignores the cookie and returns one shared instance, created on first call.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String pstrCookie)
+		public static ICustomMarshaler GetInstance(string pstrCookie)
 		{
 			if (instance == null)
 				instance = new CustomMarshalerIGameConstraint();

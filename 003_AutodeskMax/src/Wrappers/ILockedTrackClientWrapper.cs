@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -122,17 +122,17 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// The cookie is ignored, and one shared instance serves every call site.
     /// </summary>
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
       if (instance == null)
         instance = new CustomMarshalerILockedTrackClient();
       return instance;
     }
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managedObj)
+    public unsafe virtual IntPtr MarshalManagedToNative(object managedObj)
     {
       return (managedObj != null) ? (IntPtr)ILockedTrackClient.__ConvertToUnmanaged((IILockedTrackClient)managedObj) : IntPtr.Zero;
     }
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr pNativeData)
+    public unsafe virtual object MarshalNativeToManaged(IntPtr pNativeData)
     {
       // The wrapper made here never owns the pointer.
       return (pNativeData != IntPtr.Zero) ? new ILockedTrackClient((global::ILockedTrackClient*)pNativeData.ToPointer(), false) : null;
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Wrappers
     /// No cleanup is done in either direction, because only a pointer crosses the boundary and
     /// nothing is allocated.
     /// </summary>
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 
@@ -164,17 +164,17 @@ namespace Autodesk.Max.Wrappers
   {
     static CustomMarshalerILockedTrackImp instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
       if (instance == null)
         instance = new CustomMarshalerILockedTrackImp();
       return instance;
     }
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managedObj)
+    public unsafe virtual IntPtr MarshalManagedToNative(object managedObj)
     {
       return (managedObj != null) ? (IntPtr)ILockedTrackImp.__ConvertToUnmanaged((IILockedTrackImp)managedObj) : IntPtr.Zero;
     }
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr pNativeData)
+    public unsafe virtual object MarshalNativeToManaged(IntPtr pNativeData)
     {
       return (pNativeData != IntPtr.Zero) ? new ILockedTrackImp((global::ILockedTrackImp*)pNativeData.ToPointer(), false) : null;
     }
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Wrappers
     {
       return 8;
     }
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

@@ -45,17 +45,17 @@ namespace Autodesk.Max.Wrappers
   {
     static CustomMarshalerILookAtConstRotation instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
       if (instance == null)
         instance = new CustomMarshalerILookAtConstRotation();
       return instance;
     }
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managedObj)
+    public unsafe virtual IntPtr MarshalManagedToNative(object managedObj)
     {
       return (managedObj != null) ? (IntPtr)ILookAtConstRotation.__ConvertToUnmanaged((IILookAtConstRotation)managedObj) : IntPtr.Zero;
     }
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr pNativeData)
+    public unsafe virtual object MarshalNativeToManaged(IntPtr pNativeData)
     {
       // The wrapper created here does not own the pointer.
       return (pNativeData != IntPtr.Zero) ? new ILookAtConstRotation((global::ILookAtConstRotation*)pNativeData.ToPointer(), false) : null;
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
     {
       return 8;
     }
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

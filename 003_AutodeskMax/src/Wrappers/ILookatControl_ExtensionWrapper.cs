@@ -44,17 +44,17 @@ namespace Autodesk.Max.Wrappers
   {
     static CustomMarshalerILookatControl_Extension instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
       if (instance == null)
         instance = new CustomMarshalerILookatControl_Extension();
       return instance;
     }
-    public unsafe virtual IntPtr MarshalManagedToNative(Object managedObj)
+    public unsafe virtual IntPtr MarshalManagedToNative(object managedObj)
     {
       return (managedObj != null) ? (IntPtr)ILookatControl_Extension.__ConvertToUnmanaged((IILookatControl_Extension)managedObj) : IntPtr.Zero;
     }
-    public unsafe virtual Object MarshalNativeToManaged(IntPtr pNativeData)
+    public unsafe virtual object MarshalNativeToManaged(IntPtr pNativeData)
     {
       return (pNativeData != IntPtr.Zero) ? new ILookatControl_Extension((global::ILookatControl_Extension*)pNativeData.ToPointer(), false) : null;
     }
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
       // 8 bytes is one pointer in a 64-bit process.
       return 8;
     }
-    public virtual void CleanUpManagedData(Object managedObj)
+    public virtual void CleanUpManagedData(object managedObj)
     {
     }
 

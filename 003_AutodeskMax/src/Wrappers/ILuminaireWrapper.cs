@@ -36,16 +36,16 @@ namespace Autodesk.Max.Wrappers
    {
       static CustomMarshalerILuminaire instance;
 
-     public static ICustomMarshaler GetInstance(String pstrCookie)
+     public static ICustomMarshaler GetInstance(string pstrCookie)
       {
          if (instance == null) instance = new CustomMarshalerILuminaire();
          return instance;
       }
-      public virtual unsafe IntPtr MarshalManagedToNative(Object managedObj)
+      public virtual unsafe IntPtr MarshalManagedToNative(object managedObj)
       {
          return (managedObj == null)? IntPtr.Zero : (IntPtr)ILuminaire.__ConvertToUnmanaged((IILuminaire)managedObj) ;
       }
-      public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+      public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
       {
          // The new wrapper is non-owning.
          return (pNativeData == IntPtr.Zero)? null: new ILuminaire((global::ILuminaire*)pNativeData.ToPointer(),false);
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
       {
          return 8;
       }
-      public virtual void CleanUpManagedData(Object managedObj)
+      public virtual void CleanUpManagedData(object managedObj)
       {
       }
 

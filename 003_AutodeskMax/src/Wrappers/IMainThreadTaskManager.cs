@@ -43,16 +43,16 @@ namespace Autodesk.Max.Wrappers
      /// <summary>
      /// The cookie is unused, and every call site shares the one instance.
      /// </summary>
-     public static ICustomMarshaler GetInstance(String pstrCookie)
+     public static ICustomMarshaler GetInstance(string pstrCookie)
       {
          if (instance == null) instance = new CustomMarshalerIMainThreadTaskManager();
          return instance;
       }
-      public virtual unsafe IntPtr MarshalManagedToNative(Object managedObj)
+      public virtual unsafe IntPtr MarshalManagedToNative(object managedObj)
       {
          return (managedObj == null)? IntPtr.Zero : (IntPtr)IMainThreadTaskManager.__ConvertToUnmanaged((IIMainThreadTaskManager)managedObj) ;
       }
-      public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+      public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
       {
          // Native pointers come back as new wrappers with owning false.
          return (pNativeData == IntPtr.Zero)? null: new IMainThreadTaskManager((global::IMainThreadTaskManager*)pNativeData.ToPointer(), false);
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
       {
          return 8;
       }
-      public virtual void CleanUpManagedData(Object managedObj)
+      public virtual void CleanUpManagedData(object managedObj)
       {
       }
 

@@ -42,16 +42,16 @@ namespace Autodesk.Max.Wrappers
    {
       static CustomMarshalerIManipulatorMgr instance;
 
-     public static ICustomMarshaler GetInstance(String pstrCookie)
+     public static ICustomMarshaler GetInstance(string pstrCookie)
       {
          if (instance == null) instance = new CustomMarshalerIManipulatorMgr();
          return instance;
       }
-      public virtual unsafe IntPtr MarshalManagedToNative(Object managedObj)
+      public virtual unsafe IntPtr MarshalManagedToNative(object managedObj)
       {
          return (managedObj == null)? IntPtr.Zero : (IntPtr)IManipulatorMgr.__ConvertToUnmanaged((IIManipulatorMgr)managedObj) ;
       }
-      public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+      public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
       {
          // The new wrapper never owns the pointer.
          return (pNativeData == IntPtr.Zero)? null: new IManipulatorMgr((global::IManipulatorMgr*)pNativeData.ToPointer(), false);
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
          // 8 bytes is one pointer in a 64-bit process.
          return 8;
       }
-      public virtual void CleanUpManagedData(Object managedObj)
+      public virtual void CleanUpManagedData(object managedObj)
       {
       }
 

@@ -40,16 +40,16 @@ namespace Autodesk.Max.Wrappers
    {
       static CustomMarshalerIMaterial instance;
 
-     public static ICustomMarshaler GetInstance(String pstrCookie)
+     public static ICustomMarshaler GetInstance(string pstrCookie)
       {
          if (instance == null) instance = new CustomMarshalerIMaterial();
          return instance;
       }
-      public virtual unsafe IntPtr MarshalManagedToNative(Object managedObj)
+      public virtual unsafe IntPtr MarshalManagedToNative(object managedObj)
       {
          return (managedObj == null)? IntPtr.Zero : (IntPtr)IMaterial.__ConvertToUnmanaged((IIMaterial)managedObj) ;
       }
-      public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+      public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
       {
          // Each call makes a new non-owning wrapper.
          return (pNativeData == IntPtr.Zero)? null: new IMaterial((global::IMaterial*)pNativeData.ToPointer(), false);
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
       {
          return 8;
       }
-      public virtual void CleanUpManagedData(Object managedObj)
+      public virtual void CleanUpManagedData(object managedObj)
       {
       }
 

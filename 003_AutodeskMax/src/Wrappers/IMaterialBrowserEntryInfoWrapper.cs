@@ -37,17 +37,17 @@ namespace Autodesk.Max.Wrappers
    {
       static CustomMarshalerIMaterialBrowserEntryInfo instance;
 
-     public static ICustomMarshaler GetInstance(String pstrCookie)
+     public static ICustomMarshaler GetInstance(string pstrCookie)
       {
          // The cookie is ignored, and all call sites share the one instance.
          if (instance == null) instance = new CustomMarshalerIMaterialBrowserEntryInfo();
          return instance;
       }
-      public virtual unsafe IntPtr MarshalManagedToNative(Object managedObj)
+      public virtual unsafe IntPtr MarshalManagedToNative(object managedObj)
       {
          return (managedObj == null)? IntPtr.Zero : (IntPtr)IMaterialBrowserEntryInfo.__ConvertToUnmanaged((IIMaterialBrowserEntryInfo)managedObj) ;
       }
-      public virtual unsafe Object MarshalNativeToManaged(IntPtr pNativeData)
+      public virtual unsafe object MarshalNativeToManaged(IntPtr pNativeData)
       {
          // The wrapper made here does not own the native entry.
          return (pNativeData == IntPtr.Zero)? null: new IMaterialBrowserEntryInfo((global::IMaterialBrowserEntryInfo*)pNativeData.ToPointer(),false);
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
       {
          return 8;
       }
-      public virtual void CleanUpManagedData(Object managedObj)
+      public virtual void CleanUpManagedData(object managedObj)
       {
       }
 

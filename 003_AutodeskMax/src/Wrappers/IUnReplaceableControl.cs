@@ -114,7 +114,7 @@ namespace Autodesk.Max.Wrappers {
       /// <returns>True if two instances of IIUnReplaceableControl are equal, false if they are not.</returns>
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual bool Equals(Autodesk.Max.IIUnReplaceableControl other) {
-         if (Object.ReferenceEquals(other, null)) return false;
+         if (object.ReferenceEquals(other, null)) return false;
          // Equality compares hash codes of the pointers, so two distinct wrappers over one native
          // object are equal.
          return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
-        public virtual Object Implementation
+        public virtual object Implementation
         {
             get
             {
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             if (obj != null)
                 return Equals((Autodesk.Max.IIWaveSound)obj);

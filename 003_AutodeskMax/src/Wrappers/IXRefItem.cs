@@ -26,12 +26,12 @@ namespace Autodesk.Max.Wrappers
         /// This and the other FP members below cannot be called from managed code. They always
         /// throw ApplicationException.
         /// </summary>
-        public virtual void FPSetSrcFileName(String fileName)
+        public virtual void FPSetSrcFileName(string fileName)
         {
             throw new System.ApplicationException("Private abstract function, cannot call");
         }
 
-        public virtual String FPGetSrcFileName
+        public virtual string FPGetSrcFileName
         {
             get
             {
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
-        public virtual void FPSetSrcItemName(String itemName)
+        public virtual void FPSetSrcItemName(string itemName)
         {
             throw new System.ApplicationException("Private abstract function, cannot call");
         }

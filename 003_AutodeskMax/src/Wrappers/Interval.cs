@@ -53,7 +53,7 @@ public class Interval : IImplementable,IUnmanagedContainerInterval,IInterval
       return (IntPtr)this.unmanaged();
     }
   }
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }

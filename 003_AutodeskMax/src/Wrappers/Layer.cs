@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native Layer pointer. Two Layer wrappers holding the same pointer are equal.
 	/// </summary>
-	public class Layer : IImplementable, IUnmanagedContainerLayer, ILayer
+	public class Layer : IImplementable, IUnmanagedContainerLayer, Autodesk.Max.ILayer
 	{
 		unsafe private global::Layer* unmanaged_;
 		protected bool owning_;
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers
 		/// Implementation must be an IUnmanagedContainerLayer, or the cast throws
 		/// InvalidCastException.
 		/// </summary>
-		unsafe public static global::Layer* __ConvertToUnmanaged(ILayer @managed)
+		unsafe public static global::Layer* __ConvertToUnmanaged(Autodesk.Max.ILayer @managed)
 		{
 			if (@managed == null)
 				return null;
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		virtual public bool Equals(ILayer other)
+		virtual public bool Equals(Autodesk.Max.ILayer other)
 		{
 			if (other == null)
 			{
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 			if (obj == null)
 				return false;
 			// obj must be null or an ILayer. Other types throw on the cast.
-			return Equals((ILayer)obj);
+			return Equals((Autodesk.Max.ILayer)obj);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -95,15 +95,15 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-	    virtual public IntPtr MarshalManagedToNative(Object managed)
+	    virtual public IntPtr MarshalManagedToNative(object managed)
 	    {
 	     	// Null becomes IntPtr.Zero, and the reverse direction maps IntPtr.Zero back to null.
 	     	if (managed == null)
 				return IntPtr.Zero;
-	     	unsafe { return new IntPtr(Layer.__ConvertToUnmanaged((ILayer)managed)); }
+	     	unsafe { return new IntPtr(Layer.__ConvertToUnmanaged((Autodesk.Max.ILayer)managed)); }
 	    }
 
-	    virtual public Object MarshalNativeToManaged(IntPtr unmanaged)
+	    virtual public object MarshalNativeToManaged(IntPtr unmanaged)
 	    {
 	    	if (unmanaged== IntPtr.Zero)
 				return null;

@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             // Casting an object that is not an ILayerChange throws InvalidCastException.
             return obj != null && Equals((ILayerChange)obj);

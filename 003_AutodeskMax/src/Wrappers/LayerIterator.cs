@@ -94,14 +94,14 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-	    virtual public IntPtr MarshalManagedToNative(Object managed)
+	    virtual public IntPtr MarshalManagedToNative(object managed)
 	    {
 	     	if (managed == null)
 				return IntPtr.Zero;
 	     	unsafe { return new IntPtr(LayerIterator.__ConvertToUnmanaged((ILayerIterator)managed)); }
 	    }
 
-	    virtual public Object MarshalNativeToManaged(IntPtr unmanaged)
+	    virtual public object MarshalNativeToManaged(IntPtr unmanaged)
 	    {
 	    	if (unmanaged== IntPtr.Zero)
 				return null;

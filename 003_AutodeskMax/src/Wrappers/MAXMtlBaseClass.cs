@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 		/// The argument is the marshal cookie and is ignored. The instance is created on first use
 		/// and then shared by every call.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXMtlBaseClass();
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXMtlBaseClass.__ConvertToUnmanaged((Autodesk.Max.IMAXMtlBaseClass)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static CustomMarshalerMAXMultiMaterial instance;
 
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXMultiMaterial();
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
 		/// A null wrapper becomes IntPtr.Zero. A non-null one must implement IMAXMultiMaterial, or
 		/// the cast throws InvalidCastException.
 		/// </summary>
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXMultiMaterial.__ConvertToUnmanaged((Autodesk.Max.IMAXMultiMaterial)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

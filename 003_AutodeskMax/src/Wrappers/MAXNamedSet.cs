@@ -60,7 +60,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// The argument is ignored; all marshaling goes through one lazily created instance.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXNamedSet();
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXNamedSet.__ConvertToUnmanaged((Autodesk.Max.IMAXNamedSet)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

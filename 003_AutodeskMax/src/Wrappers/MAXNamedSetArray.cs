@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static CustomMarshalerMAXNamedSetArray instance;
 
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXNamedSetArray();
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXNamedSetArray.__ConvertToUnmanaged((Autodesk.Max.IMAXNamedSetArray)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

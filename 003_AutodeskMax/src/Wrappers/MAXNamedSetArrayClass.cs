@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Created on first request and reused afterwards; the cookie string is never read.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXNamedSetArrayClass();
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXNamedSetArrayClass.__ConvertToUnmanaged((Autodesk.Max.IMAXNamedSetArrayClass)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

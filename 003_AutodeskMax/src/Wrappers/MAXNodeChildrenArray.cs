@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers
 	{
 		static CustomMarshalerMAXNodeChildrenArray instance;
 
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXNodeChildrenArray();
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXNodeChildrenArray.__ConvertToUnmanaged((Autodesk.Max.IMAXNodeChildrenArray)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

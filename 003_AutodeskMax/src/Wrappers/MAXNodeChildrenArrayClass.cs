@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// One lazily created instance serves every call; the cookie argument is ignored.
 		/// </summary>
-		public static ICustomMarshaler GetInstance(String dummy)
+		public static ICustomMarshaler GetInstance(string dummy)
 		{
 			if (instance == null) {
 				instance = new CustomMarshalerMAXNodeChildrenArrayClass();
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-		public unsafe IntPtr MarshalManagedToNative(Object managed)
+		public unsafe IntPtr MarshalManagedToNative(object managed)
 		{
 			if (managed == null) {
 				return System.IntPtr.Zero;
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
 			return new IntPtr(MAXNodeChildrenArrayClass.__ConvertToUnmanaged((Autodesk.Max.IMAXNodeChildrenArrayClass)managed));
 		}
 
-		public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+		public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
 		{
 			if (unmanaged == IntPtr.Zero) {
 				return null;
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Wrappers
 			return 8;
 		}
 	  
-		public  void CleanUpManagedData(Object managed)
+		public  void CleanUpManagedData(object managed)
 		{
 		}
 	  

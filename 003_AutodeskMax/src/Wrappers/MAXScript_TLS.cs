@@ -34,7 +34,7 @@ public class MAXScript_TLS :
     { return other != null && this.GetHashCode() == ((other.Implementation)).GetHashCode(); }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     { return obj != null && Equals(((Autodesk.Max.IMAXScript_TLS) obj)); }
 
     public virtual unsafe global::MAXScript_TLS* @unmanaged()
@@ -52,7 +52,7 @@ public class MAXScript_TLS :
     public virtual unsafe global::MAXScript_TLS* unmanagedMAXScript_TLS()
     { return @unmanaged(); }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     { get
     { return this; } }
 

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public unsafe new static global::MXSEditor_Interface3* __ConvertToUnmanaged(IMXSEditor_Interface3 managed)
         {
-            if ((Object)managed == null)   
+            if ((object)managed == null)   
             {
                 return null;
             }
@@ -42,16 +42,16 @@ namespace Autodesk.Max.Wrappers
         /// Null becomes IntPtr.Zero; anything else must be an IMXSEditor_Interface3 or the cast
         /// throws.
         /// </summary>
-        public virtual unsafe System.IntPtr MarshalManagedToNative(Object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXSEditor_Interface3.__ConvertToUnmanaged((IMXSEditor_Interface3)managed)));
+        public virtual unsafe System.IntPtr MarshalManagedToNative(object managed) => ((System.IntPtr)(managed == null ? System.IntPtr.Zero : (System.IntPtr)MXSEditor_Interface3.__ConvertToUnmanaged((IMXSEditor_Interface3)managed)));
         /// <summary>
         /// Wrappers made here pass owning false, so disposing them leaves the native object alone.
         /// </summary>
-        public virtual unsafe Object MarshalNativeToManaged(System.IntPtr unmanaged) => (unmanaged == System.IntPtr.Zero ? null : new MXSEditor_Interface3((global::MXSEditor_Interface3*)unmanaged.ToPointer(), false));
+        public virtual unsafe object MarshalNativeToManaged(System.IntPtr unmanaged) => (unmanaged == System.IntPtr.Zero ? null : new MXSEditor_Interface3((global::MXSEditor_Interface3*)unmanaged.ToPointer(), false));
         /// <summary>
         /// Eight bytes is one 64-bit pointer.
         /// </summary>
         public virtual int GetNativeDataSize() => 8;
-        public virtual void CleanUpManagedData(Object A_0) { }
+        public virtual void CleanUpManagedData(object A_0) { }
         public virtual void CleanUpNativeData(System.IntPtr A_0) { }
     }
 }

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DialogResizer result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers {
         /// Nothing is allocated during marshaling, so there is nothing to release in either
         /// direction.
         /// </summary>
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DisplayFilterCallback result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DllData result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DllDesc result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DllDir result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DotRunParser result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -574,7 +574,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             Double result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -673,7 +673,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -753,7 +753,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DragAndDropHandler result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -850,7 +850,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DrawLineProc result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -867,7 +867,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -947,7 +947,7 @@ namespace Autodesk.Max.Wrappers {
             return result;
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             DropClipFormat result;
 
             if (unmanaged == IntPtr.Zero) {
@@ -964,7 +964,7 @@ namespace Autodesk.Max.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managed) {
+        public virtual void CleanUpManagedData(object managed) {
         }
 
         public virtual void CleanUpNativeData(IntPtr unmanaged) {

@@ -424,6 +424,7 @@ namespace NetWrapGen
 {
 using Autodesk.Max;
 using Autodesk.Max.Wrappers;
+using IPoint3 = Autodesk.Max.IPoint3;
 public partial class Point3List : IList<IPoint3> {
 	/// <summary>
 	/// This is a read-only view over a native Point3 array. The class never frees the pointer; the
@@ -440,11 +441,11 @@ public partial class Point3List : IList<IPoint3> {
 	}
 	public unsafe global::Point3* @unmanaged(){return this.unmanaged_;}
 	public virtual IEnumerator GetEnumerator(){
-		return new py(this);
+		return new PointListEnumerator(this);
 	}
 	
 	public virtual IEnumerator<IPoint3> GetEnumeratorT(){
-		return new pz(this);
+		return new Point3Enumerator(this);
 	}
 	IEnumerator<IPoint3> IEnumerable<IPoint3>.GetEnumerator(){
 		return this.GetEnumeratorT();
@@ -528,11 +529,11 @@ public partial class TVFaceList : IList<ITVFace> {
 	}
 	public unsafe global::TVFace* @unmanaged(){return this.unmanaged_;}
 	public virtual IEnumerator GetEnumerator(){
-		return new qa(this);
+		return new TVFaceListEnumerator(this);
 	}
 	
 	public virtual IEnumerator<ITVFace> GetEnumeratorT(){
-		return new qb(this);
+		return new TVFaceEnumerator(this);
 	}
 	IEnumerator<ITVFace> IEnumerable<ITVFace>.GetEnumerator(){
 		return this.GetEnumeratorT();

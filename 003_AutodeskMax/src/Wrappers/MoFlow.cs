@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native MoFlow pointer. The wrapper carries no state beyond the pointer and the
 	/// owning flag.
 	/// </summary>
-	public class MoFlow : IImplementable, IUnmanagedContainerMoFlow, IMoFlow
+	public class MoFlow : IImplementable, IUnmanagedContainerMoFlow, Autodesk.Max.IMoFlow
 	{
 		unsafe private global::MoFlow* unmanaged_;
 		protected bool owning_;
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers
 			return unmanaged_;
 		}
 
-		unsafe public static global::MoFlow* __ConvertToUnmanaged(IMoFlow @managed)
+		unsafe public static global::MoFlow* __ConvertToUnmanaged(Autodesk.Max.IMoFlow @managed)
 		{
 			if (@managed == null)
 				return null;
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		virtual public bool Equals(IMoFlow other)
+		virtual public bool Equals(Autodesk.Max.IMoFlow other)
 		{
 			if (other == null)
 			{
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			return Equals((IMoFlow)obj);
+			return Equals((Autodesk.Max.IMoFlow)obj);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -95,14 +95,14 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-	    virtual public IntPtr MarshalManagedToNative(Object managed)
+	    virtual public IntPtr MarshalManagedToNative(object managed)
 	    {
 	     	if (managed == null)
 				return IntPtr.Zero;
-	     	unsafe { return new IntPtr(MoFlow.__ConvertToUnmanaged((IMoFlow)managed)); }
+	     	unsafe { return new IntPtr(MoFlow.__ConvertToUnmanaged((Autodesk.Max.IMoFlow)managed)); }
 	    }
 
-	    virtual public Object MarshalNativeToManaged(IntPtr unmanaged)
+	    virtual public object MarshalNativeToManaged(IntPtr unmanaged)
 	    {
 	    	if (unmanaged== IntPtr.Zero)
 				return null;

@@ -134,10 +134,10 @@ namespace Autodesk.Max.Wrappers{
 	        if (instance == null) return instance = new CustomMarshalerNURBS2RailSweepSurface();
 	        return instance;
 	    }
-	    public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	    public unsafe IntPtr MarshalManagedToNative(object managed) {
 	        return (IntPtr)(managed != null ? Autodesk.Max.Wrappers.NURBS2RailSweepSurface.__ConvertToUnmanaged((Autodesk.Max.INURBS2RailSweepSurface)managed) : null);
 	    }
-	    public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	    public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	        // IntPtr.Zero maps to null. Every other pointer gets a fresh non-owning wrapper, so
 	        // two calls give distinct objects for the same native surface.
 	        return unmanaged != IntPtr.Zero ? new Autodesk.Max.Wrappers.NURBS2RailSweepSurface((global::NURBS2RailSweepSurface*)unmanaged.ToPointer(), false) : null;
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Wrappers{
 	    /// Nothing to release here: this marshaler allocates nothing, and the wrappers it builds
 	    /// never own their pointer.
 	    /// </summary>
-	    public void CleanUpManagedData(Object __) {}
+	    public void CleanUpManagedData(object __) {}
 	    public void CleanUpNativeData(IntPtr __) {}
 	}
 	#endregion

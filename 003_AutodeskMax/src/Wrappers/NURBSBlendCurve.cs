@@ -71,10 +71,10 @@ namespace Autodesk.Max.Wrappers{
 	        if (instance == null) return instance = new CustomMarshalerNURBSBlendCurve();
 	        return instance;
 	    }
-	    public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	    public unsafe IntPtr MarshalManagedToNative(object managed) {
 	        return (IntPtr)(managed != null ? Autodesk.Max.Wrappers.NURBSBlendCurve.__ConvertToUnmanaged((Autodesk.Max.INURBSBlendCurve)managed) : null);
 	    }
-	    public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	    public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	        // A null pointer becomes null. Any other pointer gets a new non-owning wrapper on
 	        // every call.
 	        return unmanaged != IntPtr.Zero ? new Autodesk.Max.Wrappers.NURBSBlendCurve((global::NURBSBlendCurve*)unmanaged.ToPointer(), false) : null;
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers{
 	    /// <summary>
 	    /// Both are no-ops because the marshaler allocates nothing and never takes ownership.
 	    /// </summary>
-	    public void CleanUpManagedData(Object __) {}
+	    public void CleanUpManagedData(object __) {}
 	    public void CleanUpNativeData(IntPtr __) {}
 	}
 	#endregion

@@ -78,10 +78,10 @@ namespace Autodesk.Max.Wrappers{
 	        if (instance == null) return instance = new CustomMarshalerNURBSBlendSurface();
 	        return instance;
 	    }
-	    public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	    public unsafe IntPtr MarshalManagedToNative(object managed) {
 	        return (IntPtr)(managed != null ? Autodesk.Max.Wrappers.NURBSBlendSurface.__ConvertToUnmanaged((Autodesk.Max.INURBSBlendSurface)managed) : null);
 	    }
-	    public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	    public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	        // Zero maps to null. Each nonzero pointer gets a new non-owning wrapper.
 	        return unmanaged != IntPtr.Zero ? new Autodesk.Max.Wrappers.NURBSBlendSurface((global::NURBSBlendSurface*)unmanaged.ToPointer(), false) : null;
 	    }
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers{
 	        // The size of a pointer in a 64-bit process.
 	        return 8;
 	    }
-	    public void CleanUpManagedData(Object __) {}
+	    public void CleanUpManagedData(object __) {}
 	    public void CleanUpNativeData(IntPtr __) {}
 	}
 	#endregion

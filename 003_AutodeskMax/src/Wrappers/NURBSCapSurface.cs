@@ -70,10 +70,10 @@ namespace Autodesk.Max.Wrappers{
 	        if (instance == null) return instance = new CustomMarshalerNURBSCapSurface();
 	        return instance;
 	    }
-	    public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	    public unsafe IntPtr MarshalManagedToNative(object managed) {
 	        return (IntPtr)(managed != null ? Autodesk.Max.Wrappers.NURBSCapSurface.__ConvertToUnmanaged((Autodesk.Max.INURBSCapSurface)managed) : null);
 	    }
-	    public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	    public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	        // Zero becomes null. Otherwise a new wrapper is made that does not own the pointer.
 	        return unmanaged != IntPtr.Zero ? new Autodesk.Max.Wrappers.NURBSCapSurface((global::NURBSCapSurface*)unmanaged.ToPointer(), false) : null;
 	    }
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers{
 	        // 8 bytes, one 64-bit pointer.
 	        return 8;
 	    }
-	    public void CleanUpManagedData(Object __) {}
+	    public void CleanUpManagedData(object __) {}
 	    public void CleanUpNativeData(IntPtr __) {}
 	}
 	#endregion

@@ -94,10 +94,10 @@ namespace Autodesk.Max.Wrappers{
 	        if (instance == null) return instance = new CustomMarshalerNURBSChamferCurve();
 	        return instance;
 	    }
-	    public unsafe IntPtr MarshalManagedToNative(Object managed) {
+	    public unsafe IntPtr MarshalManagedToNative(object managed) {
 	        return (IntPtr)(managed != null ? Autodesk.Max.Wrappers.NURBSChamferCurve.__ConvertToUnmanaged((Autodesk.Max.INURBSChamferCurve)managed) : null);
 	    }
-	    public unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+	    public unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
 	        // Returns null for IntPtr.Zero, or else a new non-owning wrapper on each call, so
 	        // results for the same pointer are never the same reference.
 	        return unmanaged != IntPtr.Zero ? new Autodesk.Max.Wrappers.NURBSChamferCurve((global::NURBSChamferCurve*)unmanaged.ToPointer(), false) : null;
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Wrappers{
 	        // The size of a pointer in a 64-bit process.
 	        return 8;
 	    }
-	    public void CleanUpManagedData(Object __) {}
+	    public void CleanUpManagedData(object __) {}
 	    public void CleanUpNativeData(IntPtr __) {}
 	}
 	#endregion

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Wrappers
         public unsafe virtual System.IntPtr NativePointer {
             get { return new System.IntPtr((void *) unmanaged()); }
         }
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get { return this; }
         }
         /// <summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
             return (GetHashCode() == other.Implementation.GetHashCode()) ? true : false;
         }
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;

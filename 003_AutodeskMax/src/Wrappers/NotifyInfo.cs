@@ -131,7 +131,7 @@ namespace Autodesk.Max.Wrappers
         /// <value>
         /// Calling param see constants_h
         ///</value>
-        public unsafe virtual Object CallParam => Module1.bbki(@unmanaged());
+        public unsafe virtual object CallParam => Module1.bbki(@unmanaged());
 
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native ParamBlock pointer. Hashing and equality go by that address, so two wrappers of
 /// one block are interchangeable.
 /// </summary>
-public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, IParamBlock
+public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, Autodesk.Max.IParamBlock
 {
 	private unsafe global::ParamBlock* unmanaged_;
 
@@ -28,7 +28,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, IParamB
 		return unmanaged_;
 	}
 
-	public unsafe static global::ParamBlock* __ConvertToUnmanaged(IParamBlock managed)
+	public unsafe static global::ParamBlock* __ConvertToUnmanaged(Autodesk.Max.IParamBlock managed)
 	{
 		if (managed == null)
 		{
@@ -56,7 +56,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, IParamB
 		return intPtr.GetHashCode();
 	}
 
-	public virtual bool Equals(IParamBlock other)
+	public virtual bool Equals(Autodesk.Max.IParamBlock other)
 	{
 		if (other == null)
 		{
@@ -69,7 +69,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, IParamB
 	{
 		if (obj != null)
 		{
-			return Equals((IParamBlock)obj);
+			return Equals((Autodesk.Max.IParamBlock)obj);
 		}
 		return false;
 	}

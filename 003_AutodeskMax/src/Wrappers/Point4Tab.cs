@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
         protected Boolean owning_;
         public virtual unsafe global::wg *@unmanaged() { return unmanaged_; }
         public virtual unsafe global::wg* unmanagedTab() { return @unmanaged(); }
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }

@@ -88,7 +88,7 @@ public class CustomMarshalerScopedErrorTracebackDisable : ICustomMarshaler
 {
     private static CustomMarshalerScopedErrorTracebackDisable instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
         if (instance == null)
         { instance = new CustomMarshalerScopedErrorTracebackDisable(); }
@@ -96,12 +96,12 @@ public class CustomMarshalerScopedErrorTracebackDisable : ICustomMarshaler
         return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
         return @managed == null ? IntPtr.Zero : (IntPtr) ScopedErrorTracebackDisable.__ConvertToUnmanaged(((Autodesk.Max.IScopedErrorTracebackDisable) @managed));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         // Wrappers built here never own the pointer, so disposing them leaves the native memory to
         // whoever created it.
@@ -111,7 +111,7 @@ public class CustomMarshalerScopedErrorTracebackDisable : ICustomMarshaler
     public virtual int GetNativeDataSize()
     { return 8; }
 
-    public virtual void CleanUpManagedData(Object marshaled)
+    public virtual void CleanUpManagedData(object marshaled)
     { }
 
     public virtual void CleanUpNativeData(IntPtr marshaled)

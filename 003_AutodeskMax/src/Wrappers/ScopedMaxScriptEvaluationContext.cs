@@ -90,7 +90,7 @@ public class CustomMarshalerScopedMaxScriptEvaluationContext : ICustomMarshaler
 {
     private static CustomMarshalerScopedMaxScriptEvaluationContext instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
         if (instance == null)
         { instance = new CustomMarshalerScopedMaxScriptEvaluationContext(); }
@@ -98,14 +98,14 @@ public class CustomMarshalerScopedMaxScriptEvaluationContext : ICustomMarshaler
         return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
         // Passes the existing native pointer through without allocating anything, which is why
         // both CleanUp methods do nothing.
         return @managed == null ? IntPtr.Zero : (IntPtr) ScopedMaxScriptEvaluationContext.__ConvertToUnmanaged(((Autodesk.Max.IScopedMaxScriptEvaluationContext) @managed));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         // Wrappers created here do not own the pointer, so native memory received from native code
         // is never freed by them.
@@ -115,7 +115,7 @@ public class CustomMarshalerScopedMaxScriptEvaluationContext : ICustomMarshaler
     public virtual int GetNativeDataSize()
     { return 8; }
 
-    public virtual void CleanUpManagedData(Object marshaled)
+    public virtual void CleanUpManagedData(object marshaled)
     { }
 
     public virtual void CleanUpNativeData(IntPtr marshaled)

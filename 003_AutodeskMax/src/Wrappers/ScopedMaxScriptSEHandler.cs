@@ -73,7 +73,7 @@ public class CustomMarshalerScopedMaxScriptSEHandler : ICustomMarshaler
     /// The cookie is ignored. All marshaled parameters share one instance, created on the first
     /// request.
     /// </summary>
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
         if (instance == null)
         { instance = new CustomMarshalerScopedMaxScriptSEHandler(); }
@@ -81,7 +81,7 @@ public class CustomMarshalerScopedMaxScriptSEHandler : ICustomMarshaler
         return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
         return @managed == null ? IntPtr.Zero : (IntPtr) ScopedMaxScriptSEHandler.__ConvertToUnmanaged(((Autodesk.Max.IScopedMaxScriptSEHandler) @managed));
     }
@@ -89,7 +89,7 @@ public class CustomMarshalerScopedMaxScriptSEHandler : ICustomMarshaler
     /// <summary>
     /// Always builds a wrapper that does not own the pointer, so the native side keeps its object.
     /// </summary>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         return @unmanaged == IntPtr.Zero ? null : new ScopedMaxScriptSEHandler(((global::ScopedMaxScriptSEHandler*) @unmanaged.ToPointer()), false);
     }
@@ -97,7 +97,7 @@ public class CustomMarshalerScopedMaxScriptSEHandler : ICustomMarshaler
     public virtual int GetNativeDataSize()
     { return 8; }
 
-    public virtual void CleanUpManagedData(Object marshaled)
+    public virtual void CleanUpManagedData(object marshaled)
     { }
 
     public virtual void CleanUpNativeData(IntPtr marshaled)

@@ -34,7 +34,7 @@ public class ScopedPrePostRefNotifyDependents :
     { return other != null && this.GetHashCode() == ((other.Implementation)).GetHashCode(); }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     { return obj != null && Equals(((Autodesk.Max.IScopedPrePostRefNotifyDependents) obj)); }
 
     public virtual unsafe global::ScopedPrePostRefNotifyDependents* @unmanaged()
@@ -55,7 +55,7 @@ public class ScopedPrePostRefNotifyDependents :
     public virtual unsafe global::ScopedPrePostRefNotifyDependents* unmanagedScopedPrePostRefNotifyDependents()
     { return @unmanaged(); }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     { get
     { return this; } }
 
@@ -112,7 +112,7 @@ public class CustomMarshalerScopedPrePostRefNotifyDependents : ICustomMarshaler
 {
     private static CustomMarshalerScopedPrePostRefNotifyDependents instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
         if (instance == null)
         { instance = new CustomMarshalerScopedPrePostRefNotifyDependents(); }
@@ -120,12 +120,12 @@ public class CustomMarshalerScopedPrePostRefNotifyDependents : ICustomMarshaler
         return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
         return @managed == null ? IntPtr.Zero : (IntPtr) ScopedPrePostRefNotifyDependents.__ConvertToUnmanaged(((Autodesk.Max.IScopedPrePostRefNotifyDependents) @managed));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         // Wrappers made from native pointers never own them, so they never send the notification
         // or free anything.
@@ -135,7 +135,7 @@ public class CustomMarshalerScopedPrePostRefNotifyDependents : ICustomMarshaler
     public virtual int GetNativeDataSize()
     { return 8; }
 
-    public virtual void CleanUpManagedData(Object marshaled)
+    public virtual void CleanUpManagedData(object marshaled)
     { }
 
     public virtual void CleanUpNativeData(IntPtr marshaled)

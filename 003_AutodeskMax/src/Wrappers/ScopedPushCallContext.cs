@@ -88,7 +88,7 @@ public class CustomMarshalerScopedPushCallContext : ICustomMarshaler
 {
     private static CustomMarshalerScopedPushCallContext instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
         // The cookie is not used. One instance is created on first call and then reused.
         if (instance == null)
@@ -97,14 +97,14 @@ public class CustomMarshalerScopedPushCallContext : ICustomMarshaler
         return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
         // Returns the wrapper's own native pointer without copying or allocating, so the CleanUp
         // methods have nothing to release.
         return @managed == null ? IntPtr.Zero : (IntPtr) ScopedPushCallContext.__ConvertToUnmanaged(((Autodesk.Max.IScopedPushCallContext) @managed));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         // Wrappers created here never own the pointer, so the native side keeps responsibility for
         // it.
@@ -114,7 +114,7 @@ public class CustomMarshalerScopedPushCallContext : ICustomMarshaler
     public virtual int GetNativeDataSize()
     { return 8; }
 
-    public virtual void CleanUpManagedData(Object marshaled)
+    public virtual void CleanUpManagedData(object marshaled)
     { }
 
     public virtual void CleanUpNativeData(IntPtr marshaled)

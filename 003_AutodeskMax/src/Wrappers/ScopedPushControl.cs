@@ -89,7 +89,7 @@ public class CustomMarshalerScopedPushControl : ICustomMarshaler
 {
     private static CustomMarshalerScopedPushControl instance;
 
-    public static ICustomMarshaler GetInstance(String pstrCookie)
+    public static ICustomMarshaler GetInstance(string pstrCookie)
     {
         // Ignores the cookie and hands out one shared instance, created on first use.
         if (instance == null)
@@ -98,14 +98,14 @@ public class CustomMarshalerScopedPushControl : ICustomMarshaler
         return instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object @managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object @managed)
     {
         // Null becomes IntPtr.Zero. Otherwise the existing pointer is passed through, with no
         // allocation to clean up.
         return @managed == null ? IntPtr.Zero : (IntPtr) ScopedPushControl.__ConvertToUnmanaged(((Autodesk.Max.IScopedPushControl) @managed));
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr @unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr @unmanaged)
     {
         // Builds a wrapper that does not own the pointer, so disposing it never frees native
         // memory.
@@ -115,7 +115,7 @@ public class CustomMarshalerScopedPushControl : ICustomMarshaler
     public virtual int GetNativeDataSize()
     { return 8; }
 
-    public virtual void CleanUpManagedData(Object marshaled)
+    public virtual void CleanUpManagedData(object marshaled)
     { }
 
     public virtual void CleanUpNativeData(IntPtr marshaled)

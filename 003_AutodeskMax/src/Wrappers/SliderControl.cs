@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.CompilerServices;
 	using Autodesk.Max;
 
-	public class SliderControl : AnimatableRolloutControl, IUnmanagedContainerSliderControl, ISliderControl
+	public class SliderControl : AnimatableRolloutControl, IUnmanagedContainerSliderControl, Autodesk.Max.ISliderControl
 	{
 		/// <summary>
 		/// Reinterprets the base pointer as a SliderControl pointer with no adjustment, so it must
@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			return (global::SliderControl*)base.@unmanaged();
 		}
 
-		public static unsafe global::SliderControl* __ConvertToUnmanaged(ISliderControl managed)
+		public static unsafe global::SliderControl* __ConvertToUnmanaged(Autodesk.Max.ISliderControl managed)
 		{
 			global::SliderControl* result;
 			if(managed == null)

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.CompilerServices;
 	using Autodesk.Max;
 
-	public class SpinnerControl : AnimatableRolloutControl, IUnmanagedContainerSpinnerControl, ISpinnerControl
+	public class SpinnerControl : AnimatableRolloutControl, IUnmanagedContainerSpinnerControl, Autodesk.Max.ISpinnerControl
 	{
 		/// <summary>
 		/// Reinterprets the base pointer as a SpinnerControl pointer with no offset, so it must
@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
 			return (global::SpinnerControl*)base.@unmanaged();
 		}
 
-		public static unsafe global::SpinnerControl* __ConvertToUnmanaged(ISpinnerControl managed)
+		public static unsafe global::SpinnerControl* __ConvertToUnmanaged(Autodesk.Max.ISpinnerControl managed)
 		{
 			global::SpinnerControl* result;
 			if(managed == null)

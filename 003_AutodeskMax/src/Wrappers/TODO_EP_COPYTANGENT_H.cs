@@ -80,13 +80,13 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerEP_CopyTangentCMode instance;
 
-    public static ICustomMarshaler GetInstance(String s)
+    public static ICustomMarshaler GetInstance(string s)
     {
       if (CustomMarshalerEP_CopyTangentCMode.instance == null) CustomMarshalerEP_CopyTangentCMode.instance = new CustomMarshalerEP_CopyTangentCMode();
       return CustomMarshalerEP_CopyTangentCMode.instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       // This returns the wrapper's existing native pointer and allocates nothing, which is why
       // both CleanUp methods are empty.
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
       return (IntPtr)Autodesk.Max.Wrappers.EP_CopyTangentCMode.__ConvertToUnmanaged((Autodesk.Max.IEP_CopyTangentCMode) managed);
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       if (unmanaged == IntPtr.Zero) return null;
       // The wrapper gets owning false and is created per call, so two calls for one pointer give
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

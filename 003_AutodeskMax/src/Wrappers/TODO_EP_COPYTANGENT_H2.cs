@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
   {
     private static CustomMarshalerEP_CopyTangentMouseProc instance;
 
-    public static ICustomMarshaler GetInstance(String s)
+    public static ICustomMarshaler GetInstance(string s)
     {
       // The string cookie is ignored. The marshaler holds no state, so one instance serves every
       // call.
@@ -90,13 +90,13 @@ namespace Autodesk.Max.Wrappers
       return CustomMarshalerEP_CopyTangentMouseProc.instance;
     }
 
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       if (managed == null) return IntPtr.Zero;
       return (IntPtr)Autodesk.Max.Wrappers.EP_CopyTangentMouseProc.__ConvertToUnmanaged((Autodesk.Max.IEP_CopyTangentMouseProc) managed);
     }
 
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       if (unmanaged == IntPtr.Zero) return null;
       // A fresh wrapper with owning false is returned each time, so identical pointers do not give
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Wrappers
       return 8;
     }
 
-    public virtual void CleanUpManagedData(Object managed)
+    public virtual void CleanUpManagedData(object managed)
     {
     }
 

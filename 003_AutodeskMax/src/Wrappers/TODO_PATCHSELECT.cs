@@ -53,7 +53,7 @@ namespace Autodesk.Max.Wrappers
     /// __ConvertToUnmanaged casts this value to IUnmanagedContainerIPatchOps to read the pointer,
     /// so it must stay the wrapper itself.
     /// </summary>
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj == null) return false;
       // A non-null obj that is not an IIPatchOps throws InvalidCastException instead of returning
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj == null) return false;
       // This casts like IPatchOps.Equals, so an unrelated non-null object throws
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj == null) return false;
       return Equals((Autodesk.Max.IIPatchSelectData) obj);

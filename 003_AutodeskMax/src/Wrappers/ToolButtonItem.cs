@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
   #region Unmanaged Container
-  public interface IUnmanagedContainerToolButtonItem : IUnmanagedContainerToolItem
+  internal interface IUnmanagedContainerToolButtonItem : IUnmanagedContainerToolItem
   {
     unsafe global::ToolButtonItem* unmanagedToolButtonItem();
   }

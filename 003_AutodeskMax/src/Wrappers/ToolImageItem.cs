@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
   #region Unmanaged Container
-  public interface IUnmanagedContainerToolImageItem : IUnmanagedContainerToolItem
+  internal interface IUnmanagedContainerToolImageItem : IUnmanagedContainerToolItem
   {
     unsafe global::ToolImageItem* unmanagedToolImageItem();
   }

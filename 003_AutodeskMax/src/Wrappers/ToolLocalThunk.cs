@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
   /// Implemented by wrappers that can hand out their native ToolLocalThunk pointer.
   /// __ConvertToUnmanaged casts to this interface.
   /// </summary>
-  public interface IUnmanagedContainerToolLocalThunk
+  internal interface IUnmanagedContainerToolLocalThunk
   {
     unsafe global::ToolLocalThunk* unmanagedToolLocalThunk();
   }

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
   #region Unmanaged Container
-  public interface IUnmanagedContainerToolMacroItem : IUnmanagedContainerToolItem
+  internal interface IUnmanagedContainerToolMacroItem : IUnmanagedContainerToolItem
   {
     unsafe global::ToolMacroItem* unmanagedToolMacroItem();
   }

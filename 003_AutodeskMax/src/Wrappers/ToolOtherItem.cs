@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
   #region Unmanaged Container
-  public interface IUnmanagedContainerToolOtherItem : IUnmanagedContainerToolItem
+  internal interface IUnmanagedContainerToolOtherItem : IUnmanagedContainerToolItem
   {
     unsafe global::ToolOtherItem* unmanagedToolOtherItem();
   }

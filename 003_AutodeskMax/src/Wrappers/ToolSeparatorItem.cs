@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
   #region Unmanaged Container
-  public interface IUnmanagedContainerToolSeparatorItem : IUnmanagedContainerToolItem
+  internal interface IUnmanagedContainerToolSeparatorItem : IUnmanagedContainerToolItem
   {
     unsafe global::ToolSeparatorItem* unmanagedToolSeparatorItem();
   }

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
   #region Unmanaged Container
-  public interface IUnmanagedContainerToolStatusItem : IUnmanagedContainerToolItem
+  internal interface IUnmanagedContainerToolStatusItem : IUnmanagedContainerToolItem
   {
     unsafe global::ToolStatusItem* unmanagedToolStatusItem();
   }

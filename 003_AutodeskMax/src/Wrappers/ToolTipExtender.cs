@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// Implemented by wrappers that can return their native ToolTipExtender pointer.
   /// __ConvertToUnmanaged casts to this interface.
   /// </summary>
-  public interface IUnmanagedContainerToolTipExtender
+  internal interface IUnmanagedContainerToolTipExtender
   {
     unsafe global::ToolTipExtender* unmanagedToolTipExtender();
   }

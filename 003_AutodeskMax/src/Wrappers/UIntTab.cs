@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers
 			return this.@unmanaged();
 		}
 		
-		public virtual Object Implementation
+		public virtual object Implementation
 		{
 			get {
 				return this;

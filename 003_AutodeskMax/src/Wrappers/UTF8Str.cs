@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]		
-		unsafe public override bool Equals(Object obj)
+		unsafe public override bool Equals(object obj)
 		{
 			return obj != null ? Equals(obj as Autodesk.Max.IUTF8Str) : false;			
 		}
@@ -295,7 +295,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]		
-		unsafe public override bool Equals(Object obj)
+		unsafe public override bool Equals(object obj)
 		{
 			return obj != null ? Equals(obj as IMaxString) : false;			
 		}

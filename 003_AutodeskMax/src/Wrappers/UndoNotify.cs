@@ -248,7 +248,7 @@ namespace Autodesk.Max.Wrappers
     /// pointer through this property, so it must keep returning an object that implements the
     /// container interface.
     /// </summary>
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Wrappers
       return other == null ? false : GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals( Object obj )
+    public override bool Equals( object obj )
     {
       // A non-null argument that is not an IImpNode throws InvalidCastException instead of
       // returning false.
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 #pragma warning restore 169
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       {
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Wrappers
       return other == null ? false : GetHashCode() == ((Autodesk.Max.IImplementable) other).Implementation.GetHashCode();
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals( Object obj )
+    public override bool Equals( object obj )
     {
       // A non-null argument that is not an IImpInterface throws InvalidCastException.
       return obj != null ? Equals( (Autodesk.Max.IImpInterface) obj ) : false;

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]		
-		unsafe public override bool Equals(Object obj)
+		unsafe public override bool Equals(object obj)
 		{
 			// Objects that are not IUserProp become null here and compare unequal.
 			return obj != null ? Equals(obj as Autodesk.Max.IUserProp) : false;			

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override bool Equals(Object obj)
+		public override bool Equals(object obj)
 		{
             // A non-null object that is not an IUtilityObj makes the cast throw rather than return
             // false.

@@ -142,45 +142,13 @@ namespace Autodesk.Max.Wrappers
 	{
 		unsafe global::ToneOperatorInterface* unmanagedToneOperatorInterface();
 	}
-	internal interface IUnmanagedContainerToolButtonItem
-	{
-		unsafe global::ToolButtonItem* unmanagedToolButtonItem();
-	}
-	internal interface IUnmanagedContainerToolImageItem
-	{
-		unsafe global::ToolImageItem* unmanagedToolImageItem();
-	}
 	internal interface IUnmanagedContainerToolItem
 	{
 		unsafe global::ToolItem* unmanagedToolItem();
 	}
-	internal interface IUnmanagedContainerToolLocalThunk
-	{
-		unsafe global::ToolLocalThunk* unmanagedToolLocalThunk();
-	}
-	internal interface IUnmanagedContainerToolMacroItem
-	{
-		unsafe global::ToolMacroItem* unmanagedToolMacroItem();
-	}
-	internal interface IUnmanagedContainerToolOtherItem
-	{
-		unsafe global::ToolOtherItem* unmanagedToolOtherItem();
-	}
-	internal interface IUnmanagedContainerToolSeparatorItem
-	{
-		unsafe global::ToolSeparatorItem* unmanagedToolSeparatorItem();
-	}
-	internal interface IUnmanagedContainerToolStatusItem
-	{
-		unsafe global::ToolStatusItem* unmanagedToolStatusItem();
-	}
 	internal interface IUnmanagedContainerToolTab
 	{
 		unsafe global::ToolTab* unmanagedToolTab();
-	}
-	internal interface IUnmanagedContainerToolTipExtender
-	{
-		unsafe global::ToolTipExtender* unmanagedToolTipExtender();
 	}
 	internal interface IUnmanagedContainerTrackClipObject
 	{

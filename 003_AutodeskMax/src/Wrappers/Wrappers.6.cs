@@ -19,7 +19,7 @@ public class CustomMarshalerMSSimpleObjectXtnd : ICustomMarshaler {
   /// The interop runtime requires this static factory. The cookie string is ignored, and the first
   /// instance created is returned on every later call.
   /// </summary>
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalerMSSimpleObjectXtnd();
     }
@@ -34,7 +34,7 @@ public class CustomMarshalerMSSimpleObjectXtnd : ICustomMarshaler {
     return (IntPtr)MSSimpleObjectXtnd.__ConvertToUnmanaged((IMSSimpleObjectXtnd)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -53,7 +53,7 @@ public class CustomMarshalerMSSimpleObjectXtnd : ICustomMarshaler {
   /// Both cleanup hooks are empty because marshaling copies only a pointer and allocates nothing to
   /// release.
   /// </summary>
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -86,7 +86,7 @@ public class CustomMarshalerMSTexmapXtnd : ICustomMarshaler {
   
   private static CustomMarshalerMSTexmapXtnd instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalerMSTexmapXtnd();
     }
@@ -100,7 +100,7 @@ public class CustomMarshalerMSTexmapXtnd : ICustomMarshaler {
     return (IntPtr)MSTexmapXtnd.__ConvertToUnmanaged((IMSTexmapXtnd)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -111,7 +111,7 @@ public class CustomMarshalerMSTexmapXtnd : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -235,7 +235,7 @@ public class CustomMarshalerNodeTab : ICustomMarshaler {
   
   private static CustomMarshalerNodeTab instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalerNodeTab();
     }
@@ -249,7 +249,7 @@ public class CustomMarshalerNodeTab : ICustomMarshaler {
     return (IntPtr)NodeTab.__ConvertToUnmanaged((Autodesk.Max.INodeTab)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -260,7 +260,7 @@ public class CustomMarshalerNodeTab : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -310,7 +310,7 @@ public class CustomMarshalerPluginClassDefPLCB1 : ICustomMarshaler {
   
   private static CustomMarshalerPluginClassDefPLCB1 instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalerPluginClassDefPLCB1();
     }
@@ -324,7 +324,7 @@ public class CustomMarshalerPluginClassDefPLCB1 : ICustomMarshaler {
     return (IntPtr)PluginClassDefPLCB1.__ConvertToUnmanaged((IPluginClassDefPLCB1)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -335,7 +335,7 @@ public class CustomMarshalerPluginClassDefPLCB1 : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -368,7 +368,7 @@ public class CustomMarshalerPluginClassDefPLCB2 : ICustomMarshaler {
   
   private static CustomMarshalerPluginClassDefPLCB2 instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalerPluginClassDefPLCB2();
     }
@@ -382,7 +382,7 @@ public class CustomMarshalerPluginClassDefPLCB2 : ICustomMarshaler {
     return (IntPtr)PluginClassDefPLCB2.__ConvertToUnmanaged((IPluginClassDefPLCB2)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -393,7 +393,7 @@ public class CustomMarshalerPluginClassDefPLCB2 : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -448,7 +448,7 @@ public class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_chan_cod
     }
   }
 
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }
@@ -473,7 +473,7 @@ public class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_chan_cod
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  public override bool Equals(Object obj) {
+  public override bool Equals(object obj) {
     if (obj == null)
       return false;
     // An object that is not an Igbuff_chan_code becomes null after the cast, so the comparison
@@ -514,7 +514,7 @@ public class CustomMarshalergbuff_chan_code : ICustomMarshaler {
   
   private static CustomMarshalergbuff_chan_code instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalergbuff_chan_code();
     }
@@ -528,7 +528,7 @@ public class CustomMarshalergbuff_chan_code : ICustomMarshaler {
     return (IntPtr)gbuff_chan_code.__ConvertToUnmanaged((Igbuff_chan_code)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -539,7 +539,7 @@ public class CustomMarshalergbuff_chan_code : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -590,7 +590,7 @@ public class node_find : IImplementable, IUnmanagedContainernode_find, Inode_fin
     }
   }
 
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }
@@ -609,7 +609,7 @@ public class node_find : IImplementable, IUnmanagedContainernode_find, Inode_fin
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  public override bool Equals(Object obj) {
+  public override bool Equals(object obj) {
     if (obj == null)
       return false;
     return Equals(obj as Inode_find);
@@ -635,7 +635,7 @@ public class CustomMarshalernode_find : ICustomMarshaler {
   
   private static CustomMarshalernode_find instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalernode_find();
     }
@@ -649,7 +649,7 @@ public class CustomMarshalernode_find : ICustomMarshaler {
     return (IntPtr)node_find.__ConvertToUnmanaged((Inode_find)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -660,7 +660,7 @@ public class CustomMarshalernode_find : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -711,7 +711,7 @@ public class node_get : IImplementable, IUnmanagedContainernode_get, Inode_get {
     }
   }
 
-  public virtual Object Implementation {
+  public virtual object Implementation {
     get {
       return this;
     }
@@ -730,7 +730,7 @@ public class node_get : IImplementable, IUnmanagedContainernode_get, Inode_get {
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  public override bool Equals(Object obj) {
+  public override bool Equals(object obj) {
     if (obj == null)
       return false;
     return Equals(obj as Inode_get);
@@ -779,7 +779,7 @@ public class CustomMarshalernode_get : ICustomMarshaler {
   
   private static CustomMarshalernode_get instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalernode_get();
     }
@@ -793,7 +793,7 @@ public class CustomMarshalernode_get : ICustomMarshaler {
     return (IntPtr)node_get.__ConvertToUnmanaged((Inode_get)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -804,7 +804,7 @@ public class CustomMarshalernode_get : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {
@@ -820,7 +820,7 @@ public class CustomMarshalernode_map : ICustomMarshaler {
   
   private static CustomMarshalernode_map instance = null;
   
-  public static ICustomMarshaler GetInstance(String ptr) {
+  public static ICustomMarshaler GetInstance(string ptr) {
     if (instance == null) {
         instance = new CustomMarshalernode_map();
     }
@@ -834,7 +834,7 @@ public class CustomMarshalernode_map : ICustomMarshaler {
     return (IntPtr)node_map.__ConvertToUnmanaged((Inode_map)managed);
   }
 
-  public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+  public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
     if (unmanaged == IntPtr.Zero)
       return null;
 
@@ -845,7 +845,7 @@ public class CustomMarshalernode_map : ICustomMarshaler {
     return 8;
   }
 
-  public virtual void CleanUpManagedData(Object o) {
+  public virtual void CleanUpManagedData(object o) {
   }
 
   public virtual void CleanUpNativeData(IntPtr unmanaged) {

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers
         // Interface methods
         public virtual global::MeshData* unmanagedMeshData() { return @unmanaged(); }
         public virtual IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         /// <summary>
         /// Derived from the native address only, so it stays stable while the pointer is unchanged.
         /// </summary>
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
             return GetHashCode() == other.Implementation.GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) { return Equals((IMeshData)obj); }
+        public override bool Equals(object obj) { return Equals((IMeshData)obj); }
         /// <summary>
         /// Id reads and writes the first 8 bytes of the native object as a 64-bit value, so the
         /// pointer must be non-null. The setter stores the UIntPtr's pointer value there.
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Wrappers
         // Interface methods
         public virtual global::WireMeshData* unmanagedWireMeshData() { return @unmanaged(); }
         public virtual IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         public override int GetHashCode() { return ((IntPtr)@unmanaged()).GetHashCode(); }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IWireMeshData other)
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Wrappers
             return GetHashCode() == other.Implementation.GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) { return Equals((IWireMeshData)obj); }
+        public override bool Equals(object obj) { return Equals((IWireMeshData)obj); }
         public virtual UIntPtr Id { get { unsafe { return (UIntPtr)(ulong)(*(long*)unmanaged()); } } set { unsafe { *(long*)unmanaged() = (long)value.ToPointer(); } } }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Wrappers
         // Interface methods
         public virtual global::MeshFaceData* unmanagedMeshFaceData() { return @unmanaged(); }
         public virtual IntPtr NativePointer { get { return (IntPtr)@unmanaged(); } }
-        public virtual Object Implementation { get { return this; } }
+        public virtual object Implementation { get { return this; } }
         public override int GetHashCode() { return ((IntPtr)@unmanaged()).GetHashCode(); }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IMeshFaceData other)
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Wrappers
             return GetHashCode() == other.Implementation.GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) { return Equals((IMeshFaceData)obj); }
+        public override bool Equals(object obj) { return Equals((IMeshFaceData)obj); }
         public virtual UIntPtr Id { get { unsafe { return (UIntPtr)(ulong)(*(long*)unmanaged()); } } set { unsafe { *(long*)unmanaged() = (long)value.ToPointer(); } } }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -250,21 +250,21 @@ namespace Autodesk.Max.Wrappers
     public unsafe class CustomMarshalerIDX9VertexShader : ICustomMarshaler
     {
         private static CustomMarshalerIDX9VertexShader instance;
-        public static ICustomMarshaler GetInstance(String cookie)
+        public static ICustomMarshaler GetInstance(string cookie)
         {
             // A single lazily created instance serves every cookie; the cookie is ignored.
             if (instance == null)
                 instance = new CustomMarshalerIDX9VertexShader();
             return instance;
         }
-        public virtual IntPtr MarshalManagedToNative(Object managed)
+        public virtual IntPtr MarshalManagedToNative(object managed)
         {
             if (managed == null)
                 return IntPtr.Zero;
             // Null maps to IntPtr.Zero, matching the reverse direction.
             return (IntPtr)global::Autodesk.Max.Wrappers.IDX9VertexShader.__ConvertToUnmanaged((IIDX9VertexShader)managed);
         }
-        public virtual Object MarshalNativeToManaged(IntPtr unmanaged)
+        public virtual object MarshalNativeToManaged(IntPtr unmanaged)
         {
             if (unmanaged == IntPtr.Zero)
                 return null;
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing to release here: wrappers built by this marshaler never own their native object.
         /// </summary>
-        public virtual void CleanUpManagedData(Object managedObj) { }
+        public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(IntPtr unmanagedObj) { }
     }
     public unsafe class IHardwareMaterial : BaseInterface, IUnmanagedContainerIHardwareMaterial, IIHardwareMaterial

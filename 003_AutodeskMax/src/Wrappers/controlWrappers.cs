@@ -15,10 +15,10 @@ public class CustomMarshalerTABDLG_NMHDR:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)TABDLG_NMHDR.__ConvertToUnmanaged((ITABDLG_NMHDR)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		// The wrapper is created with owning false, so it never frees memory that native code
 		// passed in.
 		return unmanaged==IntPtr.Zero?null:new TABDLG_NMHDR((global::TABDLG_NMHDR*)unmanaged.ToPointer(), false);
@@ -30,7 +30,7 @@ public class CustomMarshalerTABDLG_NMHDR:ICustomMarshaler {
 	/// Both cleanup hooks are empty because marshaling allocates nothing. Native-to-managed only
 	/// wraps the pointer, and managed-to-native returns the wrapper's existing pointer.
 	/// </summary>
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 }
@@ -43,16 +43,16 @@ public class CustomMarshalerTMComponentsArg:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)TMComponentsArg.__ConvertToUnmanaged((ITMComponentsArg)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		return unmanaged==IntPtr.Zero?null:new TMComponentsArg((global::TMComponentsArg*)unmanaged.ToPointer(), false);
 	}
 	public virtual int GetNativeDataSize() {
 		return 8;
 	}
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 }
@@ -65,16 +65,16 @@ public class CustomMarshalerUserCoord:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)UserCoord.__ConvertToUnmanaged((IUserCoord)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		return unmanaged==IntPtr.Zero?null:new UserCoord((global::UserCoord*)unmanaged.ToPointer(), false);
 	}
 	public virtual int GetNativeDataSize() {
 		return 8;
 	}
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 public class UVTangentVectors:IImplementable, IUnmanagedContainerUVTangentVectors, IUVTangentVectors {
@@ -161,17 +161,17 @@ public class CustomMarshalerUVTangentVectors:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)UVTangentVectors.__ConvertToUnmanaged((IUVTangentVectors)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		// A non-owning wrapper means disposing it leaves the native object alive.
 		return unmanaged==IntPtr.Zero?null:new UVTangentVectors((global::UVTangentVectors*)unmanaged.ToPointer(), false);
 	}
 	public virtual int GetNativeDataSize() {
 		return 8;
 	}
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 public class CustomMarshalerViewWindowMetaData:ICustomMarshaler {
@@ -182,16 +182,16 @@ public class CustomMarshalerViewWindowMetaData:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)ViewWindowMetaData.__ConvertToUnmanaged((IViewWindowMetaData)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		return unmanaged==IntPtr.Zero?null:new ViewWindowMetaData((global::ViewWindowMetaData*)unmanaged.ToPointer(), false);
 	}
 	public virtual int GetNativeDataSize() {
 		return 8;
 	}
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 public class CustomMarshalerWeekSchedule:ICustomMarshaler {
@@ -202,16 +202,16 @@ public class CustomMarshalerWeekSchedule:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)WeekSchedule.__ConvertToUnmanaged((IWeekSchedule)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		return unmanaged==IntPtr.Zero?null:new WeekSchedule((global::WeekSchedule*)unmanaged.ToPointer(), false);
 	}
 	public virtual int GetNativeDataSize() {
 		return 8;
 	}
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 }
@@ -254,17 +254,17 @@ public class CustomMarshalerIBoneGroupManager:ICustomMarshaler {
 		}
 		return instance;
 	}
-	public unsafe virtual IntPtr MarshalManagedToNative(Object managed) {
+	public unsafe virtual IntPtr MarshalManagedToNative(object managed) {
 		return managed==null?IntPtr.Zero:(IntPtr)IBoneGroupManager.__ConvertToUnmanaged((IIBoneGroupManager)managed);
 	}
-	public unsafe virtual Object MarshalNativeToManaged(IntPtr unmanaged) {
+	public unsafe virtual object MarshalNativeToManaged(IntPtr unmanaged) {
 		// The wrapper is non-owning, so the bone group manager stays owned by native code.
 		return unmanaged==IntPtr.Zero?null:new IBoneGroupManager((global::CatAPI.IBoneGroupManager*)unmanaged.ToPointer(), false);
 	}
 	public virtual int GetNativeDataSize() {
 		return 8;
 	}
-	public virtual void CleanUpManagedData(Object managed) {}
+	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
 }

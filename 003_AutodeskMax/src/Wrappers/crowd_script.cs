@@ -91,14 +91,14 @@ namespace Autodesk.Max.Wrappers
 			return instance;
 		}
 
-	    virtual public IntPtr MarshalManagedToNative(Object managed)
+	    virtual public IntPtr MarshalManagedToNative(object managed)
 	    {
 	     	if (managed == null)
 				return IntPtr.Zero;
 	     	unsafe { return new IntPtr(crowd_script.__ConvertToUnmanaged((Icrowd_script)managed)); }
 	    }
 
-	    virtual public Object MarshalNativeToManaged(IntPtr unmanaged)
+	    virtual public object MarshalNativeToManaged(IntPtr unmanaged)
 	    {
 	    	if (unmanaged== IntPtr.Zero)
 				return null;

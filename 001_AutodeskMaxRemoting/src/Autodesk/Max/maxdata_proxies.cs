@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Autodesk.Max;
 using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
-using Autodesk.Max.Plugins;
 using ImpInterface;
 
 namespace Autodesk.Max {

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// Generic proxy for a lifetime policy; it carries no members beyond identity, so only Equals
     /// and GetHashCode are forwarded.
     /// </summary>
-    public class RDefaultLifeTimePolicy<RefObjectType> : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType>
+    public class RDefaultLifeTimePolicy<RefObjectType> : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType>
     {
         private Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType> impl;
         internal Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType> Impl => impl;

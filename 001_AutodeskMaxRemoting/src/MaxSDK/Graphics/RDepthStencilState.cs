@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// Wraps depth/stencil state; every property runs on the thread behind sync, and stencil
     /// operations come back wrapped.
     /// </summary>
-    public class RDepthStencilState : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDepthStencilState
+    public class RDepthStencilState : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDepthStencilState
     {
         private Autodesk.Max.MaxSDK.Graphics.IDepthStencilState impl;
         internal Autodesk.Max.MaxSDK.Graphics.IDepthStencilState Impl => impl;
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// The explicit interface member forwards the native pointer of the innermost object, not
         /// of this proxy.
         /// </summary>
-        NeoPtr Autodesk.Max.Remoting.INativeObject.NativePointer => ((Autodesk.Max.Remoting.INativeObject)this.Implementation).NativePointer;
+        NeoPtr Autodesk.Max.INativeObject.NativePointer => ((Autodesk.Max.INativeObject)this.Implementation).NativePointer;
         
         /// <summary>
         /// Hashes by Implementation so the result stays consistent with Equals across separate

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     using Autodesk.Max.Remoting;
     using System;
     
-    public class RDisplayCallbackContext : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext
+    public class RDisplayCallbackContext : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext
     {
         
         private Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext impl;

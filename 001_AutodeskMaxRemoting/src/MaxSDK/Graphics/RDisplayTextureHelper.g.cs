@@ -2,7 +2,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
     using Autodesk.Max.Remoting;
     
-    public class RDisplayTextureHelper : Autodesk.Max.Remoting.MaxSDK.Graphics.RTexHandleMaker, Autodesk.Max.MaxSDK.Graphics.IDisplayTextureHelper
+    public class RDisplayTextureHelper : Autodesk.Max.Remoting.RTexHandleMaker, Autodesk.Max.MaxSDK.Graphics.IDisplayTextureHelper
     {
         
         private delegate void UpdateTextureMapInfoHandler(int t, Autodesk.Max.MaxSDK.Graphics.ISimpleMaterial.MapUsage mapUsage, Autodesk.Max.ITexmap texMap);

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     using Autodesk.Max;
     using System;
     
-    public class RDrawContext : Autodesk.Max.Remoting.Proxy, Autodesk.Max.Remoting.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDrawContext
+    public class RDrawContext : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Graphics.IDrawContext
     {
         
         private delegate Autodesk.Max.MaxSDK.Graphics.IMatrix44 WorldMatrixHandler();

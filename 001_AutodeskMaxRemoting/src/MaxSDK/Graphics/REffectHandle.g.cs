@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
                 {
                     return null;
                 }
-                return new Autodesk.Max.Remoting.RArray<string>(result, this.__Sync);
+                return new Autodesk.Max.Remoting.MaxSDK.RArray<string>(result, this.__Sync);
             }
         }
         

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 	public partial class RIGenericEvent: 
 		Proxy,
-		Autodesk.Max.Remoting.IImplementable,
+		Autodesk.Max.IImplementable,
 		Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent
 	{
 		Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent impl;

@@ -1,7 +1,6 @@
 using Autodesk.Max.MaxSDK.Populate;
 using Autodesk.Max.Remoting.MaxSDK.Util;
 using Autodesk.Max.Wrappers;
-using MSPopulateMax = Autodesk.Max.MaxSDK.Populate.PopulateMax;
 using Autodesk.Max.MaxSDK.Containers;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Populate

@@ -3,7 +3,6 @@ using Autodesk.Max;
 using Autodesk.Max.MaxSDK.Populate;
 using Autodesk.Max.Wrappers;
 using Autodesk.Max.MaxSDK;
-using MSPopulateMax = Autodesk.Max.MaxSDK.Populate.PopulateMax;
 using Autodesk.Max.MaxSDK.Containers;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Populate

@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		private delegate void NotifyCameraChangedHandlerAutodesk_Max_MaxSDK_RenderingAPI_ICameraContainer_IIChangeNotifier();
 
 
-		void ICameraContainer.IIChangeNotifier.NotifyCameraChanged()
+		void Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier.NotifyCameraChanged()
 		{
 			if (InvokeRequired)
 			{
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		{
 			((ICameraContainer.IIChangeNotifier)Impl).NotifyCameraChanged();
 		}
-		public bool Equals(ICameraContainer.IIChangeNotifier other)
+		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier other)
 		{
 			if (other == null) return false;
 			return (Implementation.Equals(((IImplementable)other).Implementation));

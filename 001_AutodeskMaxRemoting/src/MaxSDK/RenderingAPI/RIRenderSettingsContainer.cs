@@ -64,9 +64,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// Registration runs on the owning thread, and the notifier is unwrapped so the host stores
         /// the object it will later be asked to unregister.
         /// </summary>
-        public void RegisterChangeNotifier(IRenderSettingsContainer.IIChangeNotifier notifier) { if (InvokeRequired) { Invoke(new RegisterChangeNotifierHandler(RegisterChangeNotifier_ImplIRenderSettingsContainer), new object[]{notifier}); return; } RegisterChangeNotifier_ImplIRenderSettingsContainer(notifier); }
-        private delegate void RegisterChangeNotifierHandler(IRenderSettingsContainer.IIChangeNotifier notifier);
-        private void RegisterChangeNotifier_ImplIRenderSettingsContainer(IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.RegisterChangeNotifier((notifier!=null)?((notifier as IImplementable).Implementation as IRenderSettingsContainer.IIChangeNotifier):null); }
+        public void RegisterChangeNotifier(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { if (InvokeRequired) { Invoke(new RegisterChangeNotifierHandler(RegisterChangeNotifier_ImplIRenderSettingsContainer), new object[]{notifier}); return; } RegisterChangeNotifier_ImplIRenderSettingsContainer(notifier); }
+        private delegate void RegisterChangeNotifierHandler(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier);
+        private void RegisterChangeNotifier_ImplIRenderSettingsContainer(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.RegisterChangeNotifier((notifier!=null)?((notifier as IImplementable).Implementation as Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier):null); }
         #endregion
 
         #region
@@ -74,9 +74,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// Unwraps the notifier the same way as registration, so the same wrapped notifier resolves
         /// to the same host object in both calls.
         /// </summary>
-        public void UnregisterChangeNotifier(IRenderSettingsContainer.IIChangeNotifier notifier) { if (InvokeRequired) { Invoke(new UnregisterChangeNotifierHandler(UnregisterChangeNotifier_ImplIRenderSettingsContainer), new object[]{notifier}); return; } UnregisterChangeNotifier_ImplIRenderSettingsContainer(notifier); }
-        private delegate void UnregisterChangeNotifierHandler(IRenderSettingsContainer.IIChangeNotifier notifier);
-        private void UnregisterChangeNotifier_ImplIRenderSettingsContainer(IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.UnregisterChangeNotifier((notifier!=null)?((notifier as IImplementable).Implementation as IRenderSettingsContainer.IIChangeNotifier):null); }
+        public void UnregisterChangeNotifier(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { if (InvokeRequired) { Invoke(new UnregisterChangeNotifierHandler(UnregisterChangeNotifier_ImplIRenderSettingsContainer), new object[]{notifier}); return; } UnregisterChangeNotifier_ImplIRenderSettingsContainer(notifier); }
+        private delegate void UnregisterChangeNotifierHandler(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier);
+        private void UnregisterChangeNotifier_ImplIRenderSettingsContainer(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.UnregisterChangeNotifier((notifier!=null)?((notifier as IImplementable).Implementation as Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier):null); }
         #endregion
 
         #region
@@ -116,9 +116,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         #endregion
 
         #region
-        public IRenderSettingsContainer.RenderTargetType RenderTargetType { get { if (!InvokeRequired) return RenderTargetType_ImplIRenderSettingsContainer(); else return (IRenderSettingsContainer.RenderTargetType)Invoke(new RenderTargetTypeHandler(RenderTargetType_ImplIRenderSettingsContainer), new object[]{ }); } }
-        private delegate IRenderSettingsContainer.RenderTargetType RenderTargetTypeHandler();
-        private IRenderSettingsContainer.RenderTargetType RenderTargetType_ImplIRenderSettingsContainer() { return (Impl.RenderTargetType); }
+        public Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.RenderTargetType RenderTargetType { get { if (!InvokeRequired) return RenderTargetType_ImplIRenderSettingsContainer(); else return (Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.RenderTargetType)Invoke(new RenderTargetTypeHandler(RenderTargetType_ImplIRenderSettingsContainer), new object[]{ }); } }
+        private delegate Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.RenderTargetType RenderTargetTypeHandler();
+        private Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.RenderTargetType RenderTargetType_ImplIRenderSettingsContainer() { return (Impl.RenderTargetType); }
         #endregion
 
         #region

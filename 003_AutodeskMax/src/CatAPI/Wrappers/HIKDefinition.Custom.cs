@@ -65,7 +65,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 			get { return (IntPtr)unmanaged(); }
 		}
 		
-		public virtual Object Implementation{ get { return this; } }
+		public virtual object Implementation{ get { return this; } }
 
 		/// <summary>
 		/// The hash comes from the native address, so two wrappers over the same definition hash
@@ -89,7 +89,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override bool Equals(Object obj)
+		public override bool Equals(object obj)
 		{
 			// A non-null object that is not an IHIKDefinition makes this cast throw rather than
 			// return false.

@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.CatAPI.Wrappers
 {
-	public partial class ICATControl : FPMixinInterface, IUnmanagedContainerICATControl, IICATControl
+	public partial class ICATControl : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerICATControl, IICATControl
 	{
 		/// <summary>
 		/// Reinterprets the pointer held by the base wrapper as this rig type, so callers get a

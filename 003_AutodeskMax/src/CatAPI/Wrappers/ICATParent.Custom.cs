@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.CatAPI.Wrappers
 {
-	public partial class ICATParent : FPMixinInterface, IUnmanagedContainerICATParent, IICATParent
+	public partial class ICATParent : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerICATParent, IICATParent
 	{
 		/// <summary>
 		/// Casts the base wrapper's pointer to the parent type; no separate pointer is stored.

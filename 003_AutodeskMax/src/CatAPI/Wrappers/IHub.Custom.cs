@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.CatAPI.Wrappers
 {
-	public partial class IHub : FPMixinInterface, IUnmanagedContainerIHub, IIHub
+	public partial class IHub : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIHub, IIHub
 	{
 		/// <summary>
 		/// Casts the base wrapper's pointer to the hub type.

@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.CatAPI.Wrappers
 {
-	public partial class ILayerRoot : FPMixinInterface, IUnmanagedContainerILayerRoot, IILayerRoot
+	public partial class ILayerRoot : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerILayerRoot, IILayerRoot
 	{
 		/// <summary>
 		/// Reuses the base wrapper's stored pointer and casts it to the layer root type.

@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.CatAPI.Wrappers
 {
-	public partial class ILimb : FPMixinInterface, IUnmanagedContainerILimb, IILimb
+	public partial class ILimb : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerILimb, IILimb
 	{
 		/// <summary>
 		/// Casts the base wrapper's pointer to the limb type.

@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.CatAPI.Wrappers
 {
-	public partial class ISpine : FPMixinInterface, IUnmanagedContainerISpine, IISpine
+	public partial class ISpine : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerISpine, IISpine
 	{
 		/// <summary>
 		/// Casts the base wrapper's stored pointer to the spine type.

@@ -16,7 +16,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers {
     /// The cookie string is ignored, and every call after the first returns the same shared
     /// instance.
     /// </summary>
-    public static ICustomMarshaler GetInstance(String s){
+    public static ICustomMarshaler GetInstance(string s){
 						if(instance == null){
 							instance = new CustomMarshalerGlobalReferenceDisableGuard();
 						}

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
-using GlobalReferenceMaker;
+using static GlobalReferenceMaker;
 using static Module1;
 
 namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
@@ -87,7 +87,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
         /// <summary>
         /// Retrieve the implementation for this interface.
         /// </summary>
-        public virtual Object Implementation
+        public virtual object Implementation
         {
             get
             {

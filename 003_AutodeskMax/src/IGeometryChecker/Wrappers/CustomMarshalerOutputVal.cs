@@ -14,7 +14,7 @@ namespace Autodesk.Max.IGeometryChecker.Wrappers {
     /// <summary>
     /// The cookie string is ignored, and all callers share one lazily created instance.
     /// </summary>
-    public static ICustomMarshaler GetInstance(String s){
+    public static ICustomMarshaler GetInstance(string s){
 						if(instance == null){
 							instance = new CustomMarshalerOutputVal();
 						}

@@ -15,7 +15,7 @@ namespace Autodesk.Max.IInteractiveRender.Wrappers {
     /// <summary>
     /// The cookie string is ignored, and all callers share one lazily created instance.
     /// </summary>
-    public static ICustomMarshaler GetInstance(String s){
+    public static ICustomMarshaler GetInstance(string s){
 						if(instance == null){
 							instance = new CustomMarshalerIProgressCallback();
 						}

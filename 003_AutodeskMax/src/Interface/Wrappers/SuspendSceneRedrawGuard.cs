@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
-using Interface;
+using static Interface;
 using static Module1;
 
 namespace Autodesk.Max.Interface.Wrappers
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Interface.Wrappers
         /// <summary>
         /// Retrieve the implementation for this interface.
         /// </summary>
-        public virtual Object Implementation
+        public virtual object Implementation
         {
             get
             {

@@ -15,7 +15,7 @@ namespace Autodesk.Max.LightscapeLight.Wrappers {
     /// <summary>
     /// The cookie string is ignored, and all callers share one lazily created instance.
     /// </summary>
-    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(String s){
+    public static global::System.Runtime.InteropServices.ICustomMarshaler GetInstance(string s){
 						if(instance == null){
 							instance = new CustomMarshalerAreaLightCustAttrib();
 						}

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
         /// <summary>
         /// Conversion helpers cast Implementation back to this class to reach the native pointer.
         /// </summary>
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }

@@ -17,13 +17,15 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   using global::Autodesk.Max.MaxSDK.AssetManagement.MemberAccessor.Wrappers;
   using global::Autodesk.Max.MaxSDK.VertexWeightEditor;
   using global::Autodesk.Max.MaxSDK.VertexWeightEditor.Wrappers;
+  using IImplementable = global::Autodesk.Max.IImplementable;
+  using IPath = global::Autodesk.Max.MaxSDK.Util.IPath;
 
   /// <summary>
   /// Exposes a native array of paths behind a baj pointer. owning_ records whether this wrapper was
   /// handed responsibility for that memory. The constructor only stores both values and makes no
   /// native call.
   /// </summary>
-  public class azx : IImplementable, IArray<IPath>, IDisposable
+  public class azx : IImplementable, global::Autodesk.Max.MaxSDK.IArray<IPath>, IDisposable
   {
     private unsafe baj* unmanaged_;
 
@@ -93,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       }
     }
 
-    public virtual unsafe IArray<IPath> RemoveFirst
+    public virtual unsafe global::Autodesk.Max.MaxSDK.IArray<IPath> RemoveFirst
     {
       get
       {
@@ -103,12 +105,12 @@ namespace Autodesk.Max.MaxSDK.Wrappers
       }
     }
 
-    public virtual IArray<IPath> RemoveLast
+    public virtual global::Autodesk.Max.MaxSDK.IArray<IPath> RemoveLast
     {
       get;
     }
 
-    public virtual IArray<IPath> RemoveAll
+    public virtual global::Autodesk.Max.MaxSDK.IArray<IPath> RemoveAll
     {
       get;
     }

@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       { 
@@ -126,7 +126,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
       return retval;
     }
     
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj != null)
       {
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Wrappers {
     /// <param name="managed">The managed representation.</param>
     /// <returns>The pointer to the unmanaged representation.</returns>
     /// <remarks>Note that there is a more efficient overload for blitable types where the IntPtr marshaller will be smart enough to use the UnmanagedType.LPStruct.</remarks>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       // Null becomes IntPtr.Zero. Anything else goes through __ConvertToUnmanaged and must
       // implement the interface.
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>Converts unmanged memory to a managed object.</summary>
     /// <param name="unmanaged">The unmanaged object pointer.</param>
     /// <returns>The .NET Managed Object.</returns>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Wraps the pointer as non-owning, so collecting the wrapper never frees memory that native
       // code still owns. A zero pointer yields null.
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Wrappers {
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       { 
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Wrappers {
       return retval;
     }
     
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj != null)
       {
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Wrappers {
     /// <param name="managed">The managed representation.</param>
     /// <returns>The pointer to the unmanaged representation.</returns>
     /// <remarks>Note that there is a more efficient overload for blitable types where the IntPtr marshaller will be smart enough to use the UnmanagedType.LPStruct.</remarks>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       var retval = managed == null? IntPtr.Zero: (IntPtr)(void*)Autodesk.Max.Wrappers.Point3Octree.__ConvertToUnmanaged((Autodesk.Max.IPoint3Octree)managed);
       GC.KeepAlive(this);
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>Converts unmanged memory to a managed object.</summary>
     /// <param name="unmanaged">The unmanaged object pointer.</param>
     /// <returns>The .NET Managed Object.</returns>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Non-owning wrapper: the octree stays under the control of whoever passed it in.
       var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.Point3Octree)null: new Autodesk.Max.Wrappers.Point3Octree((global::Point3Octree*)unmanaged.ToPointer(), false);
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Wrappers {
     /// <param name="managed">The managed representation.</param>
     /// <returns>The pointer to the unmanaged representation.</returns>
     /// <remarks>Note that there is a more efficient overload for blitable types where the IntPtr marshaller will be smart enough to use the UnmanagedType.LPStruct.</remarks>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       var retval = managed == null? IntPtr.Zero: (IntPtr)(void*)Autodesk.Max.Wrappers.PointControllerContainer.__ConvertToUnmanaged((Autodesk.Max.IPointControllerContainer)managed);
       GC.KeepAlive(this);
@@ -575,7 +575,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>Converts unmanged memory to a managed object.</summary>
     /// <param name="unmanaged">The unmanaged object pointer.</param>
     /// <returns>The .NET Managed Object.</returns>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Returned wrappers never own the native container. A zero pointer maps to null.
       var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.PointControllerContainer)null: new Autodesk.Max.Wrappers.PointControllerContainer((global::PointControllerContainer*)unmanaged.ToPointer(), false);
@@ -681,7 +681,7 @@ namespace Autodesk.Max.Wrappers {
     /// <param name="managed">The managed representation.</param>
     /// <returns>The pointer to the unmanaged representation.</returns>
     /// <remarks>Note that there is a more efficient overload for blitable types where the IntPtr marshaller will be smart enough to use the UnmanagedType.LPStruct.</remarks>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       var retval = managed == null? IntPtr.Zero: (IntPtr)(void*)Autodesk.Max.Wrappers.SecurityException.__ConvertToUnmanaged((Autodesk.Max.ISecurityException)managed);
       GC.KeepAlive(this);
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>Converts unmanged memory to a managed object.</summary>
     /// <param name="unmanaged">The unmanaged object pointer.</param>
     /// <returns>The .NET Managed Object.</returns>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Exception objects coming from native code are wrapped without taking ownership.
       var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.SecurityException)null: new Autodesk.Max.Wrappers.SecurityException((global::SecurityException*)unmanaged.ToPointer(), false);
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Wrappers {
     /// <param name="managed">The managed representation.</param>
     /// <returns>The pointer to the unmanaged representation.</returns>
     /// <remarks>Note that there is a more efficient overload for blitable types where the IntPtr marshaller will be smart enough to use the UnmanagedType.LPStruct.</remarks>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       var retval = managed == null? IntPtr.Zero: (IntPtr)(void*)Autodesk.Max.Wrappers.ViewExp22.__ConvertToUnmanaged((Autodesk.Max.IViewExp22)managed);
       GC.KeepAlive(this);
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>Converts unmanged memory to a managed object.</summary>
     /// <param name="unmanaged">The unmanaged object pointer.</param>
     /// <returns>The .NET Managed Object.</returns>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // Viewport wrappers built during marshaling never own the native view.
       var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.ViewExp22)null: new Autodesk.Max.Wrappers.ViewExp22((global::ViewExp22*)unmanaged.ToPointer(), false);
@@ -859,7 +859,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       { 
@@ -895,7 +895,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return retval;
     }
     
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj != null)
       {
@@ -976,7 +976,7 @@ namespace Autodesk.Max.Wrappers {
     /// <param name="managed">The managed representation.</param>
     /// <returns>The pointer to the unmanaged representation.</returns>
     /// <remarks>Note that there is a more efficient overload for blitable types where the IntPtr marshaller will be smart enough to use the UnmanagedType.LPStruct.</remarks>
-    public virtual unsafe IntPtr MarshalManagedToNative(Object managed)
+    public virtual unsafe IntPtr MarshalManagedToNative(object managed)
     {
       var retval = managed == null? IntPtr.Zero: (IntPtr)(void*)Autodesk.Max.Wrappers.ViewExp23.__ConvertToUnmanaged((Autodesk.Max.IViewExp23)managed);
       GC.KeepAlive(this);
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>Converts unmanged memory to a managed object.</summary>
     /// <param name="unmanaged">The unmanaged object pointer.</param>
     /// <returns>The .NET Managed Object.</returns>
-    public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+    public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)
     {
       // A zero pointer yields null. Otherwise a non-owning ViewExp23 wraps the address.
       var retval = unmanaged == IntPtr.Zero? (Autodesk.Max.Wrappers.ViewExp23)null: new Autodesk.Max.Wrappers.ViewExp23((global::ViewExp23*)unmanaged.ToPointer(), false);
@@ -1074,7 +1074,7 @@ namespace Autodesk.Max.Wrappers {
       }
     }
 
-    public virtual Object Implementation
+    public virtual object Implementation
     {
       get
       { 
@@ -1107,7 +1107,7 @@ namespace Autodesk.Max.Wrappers {
       return retval;
     }
     
-    public override bool Equals(Object obj)
+    public override bool Equals(object obj)
     {
       if (obj != null)
       {

@@ -75,27 +75,27 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     private	IINode	 RepresentativeNode_ImplINodeInstancingPool() { 
        return Impl.RepresentativeNode; }
 
-	public	void	  MonitorNodePool(INodeInstancingPool.IINotifier notifier) { 
+	public	void	  MonitorNodePool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // The early return keeps the call from running twice, once marshalled and once locally.
         if (InvokeRequired) { Invoke(new MonitorNodePoolHandler(MonitorNodePool_ImplINodeInstancingPool), notifier); return; } 
          MonitorNodePool_ImplINodeInstancingPool(notifier); }
 
-    private delegate void	MonitorNodePoolHandler(INodeInstancingPool.IINotifier notifier);
+    private delegate void	MonitorNodePoolHandler(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier);
 
-    private	void	 MonitorNodePool_ImplINodeInstancingPool(INodeInstancingPool.IINotifier notifier) { 
+    private	void	 MonitorNodePool_ImplINodeInstancingPool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // The native pool is given the unwrapped notifier, never the proxy. A null notifier is
         // passed through as null.
         Impl.MonitorNodePool(notifier==null ? (INodeInstancingPool.IINotifier) null: (INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
             
 
 
-	public	void	  StopMonitoringNodePool(INodeInstancingPool.IINotifier notifier) { 
+	public	void	  StopMonitoringNodePool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         if (InvokeRequired) { Invoke(new StopMonitoringNodePoolHandler(StopMonitoringNodePool_ImplINodeInstancingPool), notifier); return; } 
          StopMonitoringNodePool_ImplINodeInstancingPool(notifier); }
 
-    private delegate void	StopMonitoringNodePoolHandler(INodeInstancingPool.IINotifier notifier);
+    private delegate void	StopMonitoringNodePoolHandler(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier);
 
-    private	void	 StopMonitoringNodePool_ImplINodeInstancingPool(INodeInstancingPool.IINotifier notifier) { 
+    private	void	 StopMonitoringNodePool_ImplINodeInstancingPool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // Unwraps the notifier the same way as MonitorNodePool, so the native side sees the same
         // object that was registered.
         Impl.StopMonitoringNodePool(notifier==null ? (INodeInstancingPool.IINotifier) null: (INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }

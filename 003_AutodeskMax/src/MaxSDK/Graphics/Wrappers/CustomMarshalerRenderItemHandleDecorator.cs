@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return ret;
         }
 
-        public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderItemHandleDecorator ret;
             // A zero pointer becomes null. Any other pointer is wrapped with owning set to false,
@@ -60,7 +60,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// Nothing is allocated during marshalling, so there is nothing to clean up.
         /// </summary>
-        public void CleanUpManagedData(Object ManagedObj)
+        public void CleanUpManagedData(object ManagedObj)
         {
         }
 

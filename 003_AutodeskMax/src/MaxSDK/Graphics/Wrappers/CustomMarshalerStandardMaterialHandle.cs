@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return ret;
         }
 
-        public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             Autodesk.Max.MaxSDK.Graphics.Wrappers.StandardMaterialHandle ret;
             // Zero becomes null; any other pointer is wrapped with owning set to false.
@@ -55,7 +55,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
 
-        public void CleanUpManagedData(Object ManagedObj)
+        public void CleanUpManagedData(object ManagedObj)
         {
         }
 

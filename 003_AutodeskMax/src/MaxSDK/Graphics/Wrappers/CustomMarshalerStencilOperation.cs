@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return ret;
         }
 
-        public unsafe Object MarshalNativeToManaged(IntPtr unmanaged)
+        public unsafe object MarshalNativeToManaged(IntPtr unmanaged)
         {
             Autodesk.Max.MaxSDK.Graphics.Wrappers.StencilOperation ret;
             // Wraps a non-zero pointer without taking ownership.
@@ -56,7 +56,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             return 8;
         }
 
-        public void CleanUpManagedData(Object ManagedObj)
+        public void CleanUpManagedData(object ManagedObj)
         {
         }
 

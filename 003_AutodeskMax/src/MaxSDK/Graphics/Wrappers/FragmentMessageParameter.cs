@@ -72,7 +72,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 			}
 		}
 		
-		public virtual Object Implementation
+		public virtual object Implementation
 		{
 			get {
 				return this;
@@ -100,9 +100,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override Boolean Equals(Object obj)
+		public override Boolean Equals(object obj)
 		{
-			if (((Object)obj) != null) {
+			if (((object)obj) != null) {
 				// A non-null obj that does not implement IFragmentMessageParameter throws
 				// InvalidCastException instead of returning false.
 				return this.Equals((IFragmentMessageParameter)obj);

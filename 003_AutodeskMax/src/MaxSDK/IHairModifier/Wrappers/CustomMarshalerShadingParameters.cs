@@ -4,7 +4,7 @@ using Autodesk.Max.MaxSDK.IHairModifier;
 using Autodesk.Max.MaxSDK.IHairModifier.Wrappers;
 using System;
 using System.Runtime.InteropServices;
-using Autodesk.Max.IInterface7;
+using static Autodesk.Max.IInterface7;
 using Autodesk.Max.IGraphics;
 using Autodesk.Max.IColorCorrection;
 using Autodesk.Max.IGame;

@@ -4,7 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using ShadingParameters = global::MaxSDK.IHairModifier.ShadingParameters;
 
 
 internal interface IUnmanagedContainerShadingParameters
@@ -13,7 +12,7 @@ internal interface IUnmanagedContainerShadingParameters
 	/// The alias picks this nested native type so the short name does not clash with similar names
 	/// in other namespaces.
 	/// </summary>
-	unsafe ShadingParameters* unmanagedShadingParameters();
+	unsafe global::MaxSDK.IHairModifier.ShadingParameters* unmanagedShadingParameters();
 }
 
 

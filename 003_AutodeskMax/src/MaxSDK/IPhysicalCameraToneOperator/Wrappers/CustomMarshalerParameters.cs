@@ -7,7 +7,7 @@ using Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers;
 using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using Autodesk.Max.IInterface7;
+using static Autodesk.Max.IInterface7;
 using Autodesk.Max.IGraphics;
 using Autodesk.Max.IColorCorrection;
 using Autodesk.Max.IGame;

@@ -4,7 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using Parameters = global::MaxSDK.IPhysicalCameraToneOperator.Parameters;
 
 
 internal interface IUnmanagedContainerParameters
@@ -12,7 +11,7 @@ internal interface IUnmanagedContainerParameters
 	/// <summary>
 	/// The alias binds this short name to the tone operator's nested type only.
 	/// </summary>
-	unsafe Parameters* unmanagedParameters();
+	unsafe global::MaxSDK.IPhysicalCameraToneOperator.Parameters* unmanagedParameters();
 }
 
 

@@ -4,8 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using IApertureBitmapAccess = global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.IApertureBitmapAccess;
-using RGBValue = global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue;
 
 internal interface IUnmanagedContainerIApertureBitmapAccess
 {
@@ -13,12 +11,12 @@ internal interface IUnmanagedContainerIApertureBitmapAccess
 	/// Both accessors in this file return types nested in the aperture sampler scope, selected by
 	/// alias.
 	/// </summary>
-	unsafe IApertureBitmapAccess* unmanagedIApertureBitmapAccess();
+	unsafe global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.IApertureBitmapAccess* unmanagedIApertureBitmapAccess();
 }
 
 internal interface IUnmanagedContainerRGBValue
 {
-	unsafe RGBValue* unmanagedRGBValue();
+	unsafe global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue* unmanagedRGBValue();
 }
 
 

@@ -4,7 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using WeatherMeasurements = global::MaxSDK.ISunPositioner.WeatherMeasurements;
 
 
 internal interface IUnmanagedContainerWeatherMeasurements
@@ -12,7 +11,7 @@ internal interface IUnmanagedContainerWeatherMeasurements
 	/// <summary>
 	/// Aliased nested type; the pointer is owned by the wrapper, not by the caller.
 	/// </summary>
-	unsafe WeatherMeasurements* unmanagedWeatherMeasurements();
+	unsafe global::MaxSDK.ISunPositioner.WeatherMeasurements* unmanagedWeatherMeasurements();
 }
 
 

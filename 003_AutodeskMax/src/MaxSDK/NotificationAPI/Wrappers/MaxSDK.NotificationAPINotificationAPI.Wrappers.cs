@@ -12,35 +12,35 @@ using global::MaxSDK.NotificationAPI;
 /// notification call has finished with the wrapper.
 /// </summary>
 internal interface IUnmanagedContainerIGenericEvent {
-	unsafe IGenericEvent* unmanagedIGenericEvent();
+	unsafe global::MaxSDK.NotificationAPI.IGenericEvent* unmanagedIGenericEvent();
 }
 
 internal interface IUnmanagedContainerIImmediateInteractiveRenderingClient {
-	unsafe IImmediateInteractiveRenderingClient* unmanagedIImmediateInteractiveRenderingClient();
+	unsafe global::MaxSDK.NotificationAPI.IImmediateInteractiveRenderingClient* unmanagedIImmediateInteractiveRenderingClient();
 }
 
 internal interface IUnmanagedContainerIImmediateNotificationClient {
-	unsafe IImmediateNotificationClient* unmanagedIImmediateNotificationClient();
+	unsafe global::MaxSDK.NotificationAPI.IImmediateNotificationClient* unmanagedIImmediateNotificationClient();
 }
 
 internal interface IUnmanagedContainerIInteractiveRenderingCallback {
-	unsafe IInteractiveRenderingCallback* unmanagedIInteractiveRenderingCallback();
+	unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingCallback* unmanagedIInteractiveRenderingCallback();
 }
 
 internal interface IUnmanagedContainerIInteractiveRenderingClient {
-	unsafe IInteractiveRenderingClient* unmanagedIInteractiveRenderingClient();
+	unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingClient* unmanagedIInteractiveRenderingClient();
 }
 
 internal interface IUnmanagedContainerIInteractiveRenderingManager {
-	unsafe IInteractiveRenderingManager* unmanagedIInteractiveRenderingManager();
+	unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingManager* unmanagedIInteractiveRenderingManager();
 }
 
 internal interface IUnmanagedContainerIMaterialEvent {
-	unsafe IMaterialEvent* unmanagedIMaterialEvent();
+	unsafe global::MaxSDK.NotificationAPI.IMaterialEvent* unmanagedIMaterialEvent();
 }
 
 internal interface IUnmanagedContainerINodeEvent {
-	unsafe INodeEvent* unmanagedINodeEvent();
+	unsafe global::MaxSDK.NotificationAPI.INodeEvent* unmanagedINodeEvent();
 }
 
 internal interface IUnmanagedContainerINodeParamBlockEvent {
@@ -56,11 +56,11 @@ internal interface IUnmanagedContainerINodePropertyEvent {
 /// notification manager as raw pointers.
 /// </summary>
 internal interface IUnmanagedContainerINotificationCallback {
-	unsafe INotificationCallback* unmanagedINotificationCallback();
+	unsafe global::MaxSDK.NotificationAPI.INotificationCallback* unmanagedINotificationCallback();
 }
 
 internal interface IUnmanagedContainerINotificationClient {
-	unsafe INotificationClient* unmanagedINotificationClient();
+	unsafe global::MaxSDK.NotificationAPI.INotificationClient* unmanagedINotificationClient();
 }
 
 internal interface IUnmanagedContainerINotificationManager {
@@ -68,7 +68,7 @@ internal interface IUnmanagedContainerINotificationManager {
 }
 
 internal interface IUnmanagedContainerIOnDemandInteractiveRenderingClient {
-	unsafe IOnDemandInteractiveRenderingClient* unmanagedIOnDemandInteractiveRenderingClient();
+	unsafe global::MaxSDK.NotificationAPI.IOnDemandInteractiveRenderingClient* unmanagedIOnDemandInteractiveRenderingClient();
 }
 
 internal interface IUnmanagedContainerIOnDemandNotificationClient {
@@ -88,7 +88,7 @@ internal interface IUnmanagedContainerITexmapEvent {
 }
 
 internal interface IUnmanagedContainerIViewEvent {
-	unsafe IViewEvent* unmanagedIViewEvent();
+	unsafe global::MaxSDK.NotificationAPI.IViewEvent* unmanagedIViewEvent();
 }
 
 /// <summary>

@@ -12,32 +12,32 @@ using global::MaxSDK.OSL;
 /// </summary>
 internal interface IUnmanagedContainerINodePropertyManager
 {
-	unsafe INodePropertyManager* unmanagedINodePropertyManager();
+	unsafe global::MaxSDK.OSL.INodePropertyManager* unmanagedINodePropertyManager();
 }
 
 internal interface IUnmanagedContainerINodePropertyValue
 {
-	unsafe INodePropertyValue* unmanagedINodePropertyValue();
+	unsafe global::MaxSDK.OSL.INodePropertyValue* unmanagedINodePropertyValue();
 }
 
 internal interface IUnmanagedContainerIOSLGlobalInterface
 {
-	unsafe IOSLGlobalInterface* unmanagedIOSLGlobalInterface();
+	unsafe global::MaxSDK.OSL.IOSLGlobalInterface* unmanagedIOSLGlobalInterface();
 }
 
 internal interface IUnmanagedContainerIOSLMapInterface
 {
-	unsafe IOSLMapInterface* unmanagedIOSLMapInterface();
+	unsafe global::MaxSDK.OSL.IOSLMapInterface* unmanagedIOSLMapInterface();
 }
 
 internal interface IUnmanagedContainerIOSLRaytracingInterface
 {
-	unsafe IOSLRaytracingInterface* unmanagedIOSLRaytracingInterface();
+	unsafe global::MaxSDK.OSL.IOSLRaytracingInterface* unmanagedIOSLRaytracingInterface();
 }
 
 internal interface IUnmanagedContainerNodeProperties
 {
-	unsafe NodeProperties* unmanagedNodeProperties();
+	unsafe global::MaxSDK.OSL.NodeProperties* unmanagedNodeProperties();
 }
 
 

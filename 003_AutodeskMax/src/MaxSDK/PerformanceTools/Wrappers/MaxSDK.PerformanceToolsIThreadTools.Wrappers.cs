@@ -12,7 +12,7 @@ internal interface IUnmanagedContainerThreadTools
 	/// <summary>
 	/// Returns the native thread-tools object without taking ownership.
 	/// </summary>
-	unsafe ThreadTools* unmanagedThreadTools();
+	unsafe global::MaxSDK.PerformanceTools.ThreadTools* unmanagedThreadTools();
 }
 
 

@@ -11,12 +11,12 @@ internal interface IUnmanagedContainerTimeBlock
 	/// <summary>
 	/// Time blocks and timers are separate native types, each with its own accessor.
 	/// </summary>
-	unsafe TimeBlock* unmanagedTimeBlock();
+	unsafe global::MaxSDK.PerformanceTools.TimeBlock* unmanagedTimeBlock();
 }
 
 internal interface IUnmanagedContainerTimer
 {
-	unsafe Timer* unmanagedTimer();
+	unsafe global::MaxSDK.PerformanceTools.Timer* unmanagedTimer();
 }
 
 

@@ -11,32 +11,32 @@ internal interface IUnmanagedContainerDoublePoint3
 	/// <summary>
 	/// Point-cloud value types like this return a pointer to the wrapper's own storage.
 	/// </summary>
-	unsafe DoublePoint3* unmanagedDoublePoint3();
+	unsafe global::MaxSDK.PointCloud.DoublePoint3* unmanagedDoublePoint3();
 }
 
 internal interface IUnmanagedContainerIPointCloud
 {
-	unsafe IPointCloud* unmanagedIPointCloud();
+	unsafe global::MaxSDK.PointCloud.IPointCloud* unmanagedIPointCloud();
 }
 
 internal interface IUnmanagedContainerIPointCloudEx
 {
-	unsafe IPointCloudEx* unmanagedIPointCloudEx();
+	unsafe global::MaxSDK.PointCloud.IPointCloudEx* unmanagedIPointCloudEx();
 }
 
 internal interface IUnmanagedContainerIPointCloudVisibleVoxelNode
 {
-	unsafe IPointCloudVisibleVoxelNode* unmanagedIPointCloudVisibleVoxelNode();
+	unsafe global::MaxSDK.PointCloud.IPointCloudVisibleVoxelNode* unmanagedIPointCloudVisibleVoxelNode();
 }
 
 internal interface IUnmanagedContainerPointCloudVertex
 {
-	unsafe PointCloudVertex* unmanagedPointCloudVertex();
+	unsafe global::MaxSDK.PointCloud.PointCloudVertex* unmanagedPointCloudVertex();
 }
 
 internal interface IUnmanagedContainerUBytePoint4
 {
-	unsafe UBytePoint4* unmanagedUBytePoint4();
+	unsafe global::MaxSDK.PointCloud.UBytePoint4* unmanagedUBytePoint4();
 }
 
 

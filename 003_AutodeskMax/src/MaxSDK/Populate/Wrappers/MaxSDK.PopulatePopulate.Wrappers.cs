@@ -11,22 +11,22 @@ internal interface IUnmanagedContainerIPopulate
 	/// <summary>
 	/// Each populate interface is a distinct native type reached through its own accessor.
 	/// </summary>
-	unsafe IPopulate* unmanagedIPopulate();
+	unsafe global::MaxSDK.Populate.IPopulate* unmanagedIPopulate();
 }
 
 internal interface IUnmanagedContainerIPopulateFlow
 {
-	unsafe IPopulateFlow* unmanagedIPopulateFlow();
+	unsafe global::MaxSDK.Populate.IPopulateFlow* unmanagedIPopulateFlow();
 }
 
 internal interface IUnmanagedContainerIPopulateIdleArea
 {
-	unsafe IPopulateIdleArea* unmanagedIPopulateIdleArea();
+	unsafe global::MaxSDK.Populate.IPopulateIdleArea* unmanagedIPopulateIdleArea();
 }
 
 internal interface IUnmanagedContainerIPopulateSeat
 {
-	unsafe IPopulateSeat* unmanagedIPopulateSeat();
+	unsafe global::MaxSDK.Populate.IPopulateSeat* unmanagedIPopulateSeat();
 }
 
 

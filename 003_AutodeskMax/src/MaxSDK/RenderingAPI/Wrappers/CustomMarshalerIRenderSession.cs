@@ -31,14 +31,14 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return instance;
         }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+        public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
             if (null == managed) {
                 return IntPtr.Zero;
             }
             return (IntPtr)IRenderSession.__ConvertToUnmanaged((IIRenderSession)managed);
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             if (unmanaged == IntPtr.Zero) {
                 return null;
             }
@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managedObj) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
         public virtual void CleanUpNativeData(IntPtr nativeData) {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	#pragma warning restore 108305
 	{
 		static CustomMarshalerTranslationResult instance;
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{

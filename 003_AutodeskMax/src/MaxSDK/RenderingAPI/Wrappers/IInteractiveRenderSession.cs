@@ -73,14 +73,14 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return instance;
         }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+        public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
             if (null == managed) {
                 return IntPtr.Zero;
             }
             return (IntPtr)IInteractiveRenderSession.__ConvertToUnmanaged((IIInteractiveRenderSession)managed);
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             if (unmanaged == IntPtr.Zero) {
                 return null;
             }
@@ -97,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         /// <summary>
         /// Nothing to release, because marshaling only passes pointers and never allocates.
         /// </summary>
-        public virtual void CleanUpManagedData(Object managedObj) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
         public virtual void CleanUpNativeData(IntPtr nativeData) {

@@ -70,14 +70,14 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return instance;
         }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+        public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
             if (null == managed) {
                 return IntPtr.Zero;
             }
             return (IntPtr)IOfflineRenderSession.__ConvertToUnmanaged((IIOfflineRenderSession)managed);
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             if (unmanaged == IntPtr.Zero) {
                 return null;
             }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managedObj) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
         public virtual void CleanUpNativeData(IntPtr nativeData) {

@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             }
         }
 
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) {
+        public override bool Equals(object obj) {
             if (null != obj) {
                 // A non-null object of another type throws InvalidCastException instead of
                 // returning false.
@@ -132,14 +132,14 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return instance;
         }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+        public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
             if (null == managed) {
                 return IntPtr.Zero;
             }
             return (IntPtr)IRenderSettingsContainer.__ConvertToUnmanaged((IIRenderSettingsContainer)managed);
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             if (unmanaged == IntPtr.Zero) {
                 return null;
             }
@@ -153,7 +153,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managedObj) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
         public virtual void CleanUpNativeData(IntPtr nativeData) {

@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             }
         }
 
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }
@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) {
+        public override bool Equals(object obj) {
             if (null != obj) {
                 // A non-null object that is not an IIRenderingLogger throws InvalidCastException
                 // instead of returning false.
@@ -133,14 +133,14 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return instance;
         }
 
-        public virtual unsafe IntPtr MarshalManagedToNative(Object managed) {
+        public virtual unsafe IntPtr MarshalManagedToNative(object managed) {
             if (null == managed) {
                 return IntPtr.Zero;
             }
             return (IntPtr)IRenderingLogger.__ConvertToUnmanaged((IIRenderingLogger)managed);
         }
 
-        public virtual unsafe Object MarshalNativeToManaged(IntPtr unmanaged) {
+        public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged) {
             if (unmanaged == IntPtr.Zero) {
                 return null;
             }
@@ -154,7 +154,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
             return 8;
         }
 
-        public virtual void CleanUpManagedData(Object managedObj) {
+        public virtual void CleanUpManagedData(object managedObj) {
         }
 
         public virtual void CleanUpNativeData(IntPtr nativeData) {

@@ -97,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		/// may create more than one instance under concurrent first calls, which is harmless
 		/// because the marshaler holds no state.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{

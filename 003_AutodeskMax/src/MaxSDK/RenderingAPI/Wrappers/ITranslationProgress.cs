@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		/// <summary>
 		/// Lazily creates a single shared instance; the cookie is unused.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{

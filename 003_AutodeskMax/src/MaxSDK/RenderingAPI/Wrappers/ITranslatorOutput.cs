@@ -34,7 +34,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		/// <summary>
 		/// One shared instance serves every call; the cookie is ignored.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{

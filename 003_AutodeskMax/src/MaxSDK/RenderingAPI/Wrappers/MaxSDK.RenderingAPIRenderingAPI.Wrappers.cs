@@ -11,12 +11,12 @@ using global::MaxSDK.RenderingAPI;
 /// </summary>
 internal interface IUnmanagedContainerBaseTranslator_Camera
 {
-	unsafe BaseTranslator_Camera* unmanagedBaseTranslator_Camera();
+	unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Camera* unmanagedBaseTranslator_Camera();
 }
 
 internal interface IUnmanagedContainerBaseTranslator_Environment
 {
-	unsafe BaseTranslator_Environment* unmanagedBaseTranslator_Environment();
+	unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Environment* unmanagedBaseTranslator_Environment();
 }
 
 

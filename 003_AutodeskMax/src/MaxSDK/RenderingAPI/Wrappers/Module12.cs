@@ -19,7 +19,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		/// <summary>
 		/// The single instance is created on first request and reused; the cookie is ignored.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	#pragma warning restore 108305
 	{
 		static CustomMarshalerMotionTransforms instance;
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{

@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 		/// The cookie is ignored; the lazily created single instance is shared by all interop
 		/// calls.
 		/// </summary>
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	#pragma warning restore 108305
 	{
 		static CustomMarshalerTranslatorKey instance;
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{
@@ -115,7 +115,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	#pragma warning restore 108305
 	{
 		static CustomMarshalerTranslatorStatistics instance;
-		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie)
+		public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie)
 		{
 			if (instance == null)
 			{

@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
     /// Wraps a native CSkinEngine; equality and hashing use the native address, and disposal goes
     /// through borl.
     /// </summary>
-    public partial unsafe class CSkinEngine : Autodesk.Max.IImplementable, IUnmanagedContainerCSkinEngine, ICSkinEngine
+    public unsafe partial class CSkinEngine : Autodesk.Max.IImplementable, IUnmanagedContainerCSkinEngine, ICSkinEngine
     {
         private unsafe global::MaxSDK.SkinEngine.CSkinEngine* unmanaged_;
         protected bool owning_;

@@ -137,7 +137,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     /// </summary>
     unsafe public virtual IChar Assign(IMaxString param0)
     {
-      return new Char(Module1.bchh(this.@unmanaged(), Autodesk.Max.Wrappers.MaxString.__ConvertToUnmanaged(param0)), false);
+      return new Char(Module1.bchh(this.@unmanaged(), Autodesk.Max.MaxSDK.Util.Wrappers.MaxString.__ConvertToUnmanaged(param0)), false);
     }
 
     unsafe public virtual IChar Assign([MarshalAs(UnmanagedType.U2)] char param0)

@@ -82,7 +82,7 @@ public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulato
         }
     }
 
-    virtual public Object Implementation
+    virtual public object Implementation
     {
         get
         {
@@ -108,7 +108,7 @@ public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulato
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
         if (obj == null)
             return false;

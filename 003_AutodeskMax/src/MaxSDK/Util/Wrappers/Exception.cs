@@ -61,7 +61,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
         }
     }
 
-    virtual public Object Implementation
+    virtual public object Implementation
     {
         get
         {
@@ -86,7 +86,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(Object obj)
+    public override Boolean Equals(object obj)
     {
         if (obj == null)
             return false;

@@ -21,7 +21,7 @@ internal interface IUnmanagedContainerMeshEdgeConsolidationItemDX11
 	/// The pointer is unmanaged; it is not tracked by the garbage collector, so it stays valid only
 	/// while the wrapper holding it keeps the native object alive.
 	/// </summary>
-	unsafe MeshEdgeConsolidationItemDX11* unmanagedMeshEdgeConsolidationItemDX11();
+	unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeConsolidationItemDX11* unmanagedMeshEdgeConsolidationItemDX11();
 }
 
 /// <summary>
@@ -30,12 +30,12 @@ internal interface IUnmanagedContainerMeshEdgeConsolidationItemDX11
 /// </summary>
 internal interface IUnmanagedContainerMeshEdgeConsolidationItemDX9
 {
-	unsafe MeshEdgeConsolidationItemDX9* unmanagedMeshEdgeConsolidationItemDX9();
+	unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeConsolidationItemDX9* unmanagedMeshEdgeConsolidationItemDX9();
 }
 
 internal interface IUnmanagedContainerMeshEdgeConsolidationStrategy
 {
-	unsafe MeshEdgeConsolidationStrategy* unmanagedMeshEdgeConsolidationStrategy();
+	unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeConsolidationStrategy* unmanagedMeshEdgeConsolidationStrategy();
 }
 
 /// <summary>
@@ -44,32 +44,32 @@ internal interface IUnmanagedContainerMeshEdgeConsolidationStrategy
 /// </summary>
 internal interface IUnmanagedContainerMeshEdgeKey
 {
-	unsafe MeshEdgeKey* unmanagedMeshEdgeKey();
+	unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeKey* unmanagedMeshEdgeKey();
 }
 
 internal interface IUnmanagedContainerMeshEdgeRenderItem
 {
-	unsafe MeshEdgeRenderItem* unmanagedMeshEdgeRenderItem();
+	unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* unmanagedMeshEdgeRenderItem();
 }
 
 internal interface IUnmanagedContainerSplineConsolidationItem
 {
-	unsafe SplineConsolidationItem* unmanagedSplineConsolidationItem();
+	unsafe global::MaxSDK.Graphics.Utilities.SplineConsolidationItem* unmanagedSplineConsolidationItem();
 }
 
 internal interface IUnmanagedContainerSplineConsolidationStrategy
 {
-	unsafe SplineConsolidationStrategy* unmanagedSplineConsolidationStrategy();
+	unsafe global::MaxSDK.Graphics.Utilities.SplineConsolidationStrategy* unmanagedSplineConsolidationStrategy();
 }
 
 internal interface IUnmanagedContainerSplineItemKey
 {
-	unsafe SplineItemKey* unmanagedSplineItemKey();
+	unsafe global::MaxSDK.Graphics.Utilities.SplineItemKey* unmanagedSplineItemKey();
 }
 
 internal interface IUnmanagedContainerSplineRenderItem
 {
-	unsafe SplineRenderItem* unmanagedSplineRenderItem();
+	unsafe global::MaxSDK.Graphics.Utilities.SplineRenderItem* unmanagedSplineRenderItem();
 }
 
 
@@ -86,12 +86,12 @@ internal interface IUnmanagedContainerARefObject
 	/// Members are unsafe because they return raw native pointers; any caller needs an unsafe
 	/// context and must not keep the pointer beyond the wrapper's lifetime.
 	/// </summary>
-	unsafe ARefObject* unmanagedARefObject();
+	unsafe global::MaxSDK.Graphics.ARefObject* unmanagedARefObject();
 }
 
 internal interface IUnmanagedContainerAtomicRefCounter
 {
-	unsafe AtomicRefCounter* unmanagedAtomicRefCounter();
+	unsafe global::MaxSDK.Graphics.AtomicRefCounter* unmanagedAtomicRefCounter();
 }
 
 internal interface IUnmanagedContainerAutoRestoreRenderNodeMaterial
@@ -100,162 +100,162 @@ internal interface IUnmanagedContainerAutoRestoreRenderNodeMaterial
 	/// Guard objects like this one and the world-matrix guard restore state when the native object
 	/// is destroyed, so the pointer must not be used after its owning wrapper is released.
 	/// </summary>
-	unsafe AutoRestoreRenderNodeMaterial* unmanagedAutoRestoreRenderNodeMaterial();
+	unsafe global::MaxSDK.Graphics.AutoRestoreRenderNodeMaterial* unmanagedAutoRestoreRenderNodeMaterial();
 }
 
 internal interface IUnmanagedContainerAutoRestoreWorldMatrix
 {
-	unsafe AutoRestoreWorldMatrix* unmanagedAutoRestoreWorldMatrix();
+	unsafe global::MaxSDK.Graphics.AutoRestoreWorldMatrix* unmanagedAutoRestoreWorldMatrix();
 }
 
 internal interface IUnmanagedContainerBaseMaterialHandle
 {
-	unsafe BaseMaterialHandle* unmanagedBaseMaterialHandle();
+	unsafe global::MaxSDK.Graphics.BaseMaterialHandle* unmanagedBaseMaterialHandle();
 }
 
 internal interface IUnmanagedContainerBaseRasterHandle
 {
-	unsafe BaseRasterHandle* unmanagedBaseRasterHandle();
+	unsafe global::MaxSDK.Graphics.BaseRasterHandle* unmanagedBaseRasterHandle();
 }
 
 internal interface IUnmanagedContainerBlendState
 {
-	unsafe BlendState* unmanagedBlendState();
+	unsafe global::MaxSDK.Graphics.BlendState* unmanagedBlendState();
 }
 
 internal interface IUnmanagedContainerConnectionPoint
 {
-	unsafe ConnectionPoint* unmanagedConnectionPoint();
+	unsafe global::MaxSDK.Graphics.ConnectionPoint* unmanagedConnectionPoint();
 }
 
 internal interface IUnmanagedContainerConsolidationData
 {
-	unsafe ConsolidationData* unmanagedConsolidationData();
+	unsafe global::MaxSDK.Graphics.ConsolidationData* unmanagedConsolidationData();
 }
 
 internal interface IUnmanagedContainerCustomRenderItemHandle
 {
-	unsafe CustomRenderItemHandle* unmanagedCustomRenderItemHandle();
+	unsafe global::MaxSDK.Graphics.CustomRenderItemHandle* unmanagedCustomRenderItemHandle();
 }
 
 internal interface IUnmanagedContainerCustomRenderStageHandle
 {
-	unsafe CustomRenderStageHandle* unmanagedCustomRenderStageHandle();
+	unsafe global::MaxSDK.Graphics.CustomRenderStageHandle* unmanagedCustomRenderStageHandle();
 }
 
 internal interface IUnmanagedContainerDepthStencilState
 {
-	unsafe DepthStencilState* unmanagedDepthStencilState();
+	unsafe global::MaxSDK.Graphics.DepthStencilState* unmanagedDepthStencilState();
 }
 
 internal interface IUnmanagedContainerDeviceCaps
 {
-	unsafe DeviceCaps* unmanagedDeviceCaps();
+	unsafe global::MaxSDK.Graphics.DeviceCaps* unmanagedDeviceCaps();
 }
 
 internal interface IUnmanagedContainerDisplayCallbackContext
 {
-	unsafe DisplayCallbackContext* unmanagedDisplayCallbackContext();
+	unsafe global::MaxSDK.Graphics.DisplayCallbackContext* unmanagedDisplayCallbackContext();
 }
 
 internal interface IUnmanagedContainerDisplayTextureHelper
 {
-	unsafe DisplayTextureHelper* unmanagedDisplayTextureHelper();
+	unsafe global::MaxSDK.Graphics.DisplayTextureHelper* unmanagedDisplayTextureHelper();
 }
 
 internal interface IUnmanagedContainerDisplayTextureHelperExt
 {
-	unsafe DisplayTextureHelperExt* unmanagedDisplayTextureHelperExt();
+	unsafe global::MaxSDK.Graphics.DisplayTextureHelperExt* unmanagedDisplayTextureHelperExt();
 }
 
 internal interface IUnmanagedContainerDrawContext
 {
-	unsafe DrawContext* unmanagedDrawContext();
+	unsafe global::MaxSDK.Graphics.DrawContext* unmanagedDrawContext();
 }
 
 internal interface IUnmanagedContainerEffectHandle
 {
-	unsafe EffectHandle* unmanagedEffectHandle();
+	unsafe global::MaxSDK.Graphics.EffectHandle* unmanagedEffectHandle();
 }
 
 internal interface IUnmanagedContainerEffectInstanceHandle
 {
-	unsafe EffectInstanceHandle* unmanagedEffectInstanceHandle();
+	unsafe global::MaxSDK.Graphics.EffectInstanceHandle* unmanagedEffectInstanceHandle();
 }
 
 internal interface IUnmanagedContainerEvaluationContext
 {
-	unsafe EvaluationContext* unmanagedEvaluationContext();
+	unsafe global::MaxSDK.Graphics.EvaluationContext* unmanagedEvaluationContext();
 }
 
 internal interface IUnmanagedContainerFragment
 {
-	unsafe Fragment* unmanagedFragment();
+	unsafe global::MaxSDK.Graphics.Fragment* unmanagedFragment();
 }
 
 internal interface IUnmanagedContainerFragmentGraph
 {
-	unsafe FragmentGraph* unmanagedFragmentGraph();
+	unsafe global::MaxSDK.Graphics.FragmentGraph* unmanagedFragmentGraph();
 }
 
 internal interface IUnmanagedContainerFragmentMessageParameter
 {
-	unsafe FragmentMessageParameter* unmanagedFragmentMessageParameter();
+	unsafe global::MaxSDK.Graphics.FragmentMessageParameter* unmanagedFragmentMessageParameter();
 }
 
 internal interface IUnmanagedContainerGenerateMeshRenderItemsContext
 {
-	unsafe GenerateMeshRenderItemsContext* unmanagedGenerateMeshRenderItemsContext();
+	unsafe global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* unmanagedGenerateMeshRenderItemsContext();
 }
 
 internal interface IUnmanagedContainerGeometryRenderItemHandle
 {
-	unsafe GeometryRenderItemHandle* unmanagedGeometryRenderItemHandle();
+	unsafe global::MaxSDK.Graphics.GeometryRenderItemHandle* unmanagedGeometryRenderItemHandle();
 }
 
 internal interface IUnmanagedContainerHLSLMaterialHandle
 {
-	unsafe HLSLMaterialHandle* unmanagedHLSLMaterialHandle();
+	unsafe global::MaxSDK.Graphics.HLSLMaterialHandle* unmanagedHLSLMaterialHandle();
 }
 
 internal interface IUnmanagedContainerHitTestContext
 {
-	unsafe HitTestContext* unmanagedHitTestContext();
+	unsafe global::MaxSDK.Graphics.HitTestContext* unmanagedHitTestContext();
 }
 
 internal interface IUnmanagedContainerICamera
 {
-	unsafe ICamera* unmanagedICamera();
+	unsafe global::MaxSDK.Graphics.ICamera* unmanagedICamera();
 }
 
 internal interface IUnmanagedContainerIConsolidationKey
 {
-	unsafe IConsolidationKey* unmanagedIConsolidationKey();
+	unsafe global::MaxSDK.Graphics.IConsolidationKey* unmanagedIConsolidationKey();
 }
 
 internal interface IUnmanagedContainerIConsolidationRenderItem
 {
-	unsafe IConsolidationRenderItem* unmanagedIConsolidationRenderItem();
+	unsafe global::MaxSDK.Graphics.IConsolidationRenderItem* unmanagedIConsolidationRenderItem();
 }
 
 internal interface IUnmanagedContainerIConsolidationStrategy
 {
-	unsafe IConsolidationStrategy* unmanagedIConsolidationStrategy();
+	unsafe global::MaxSDK.Graphics.IConsolidationStrategy* unmanagedIConsolidationStrategy();
 }
 
 internal interface IUnmanagedContainerICustomRenderItem
 {
-	unsafe ICustomRenderItem* unmanagedICustomRenderItem();
+	unsafe global::MaxSDK.Graphics.ICustomRenderItem* unmanagedICustomRenderItem();
 }
 
 internal interface IUnmanagedContainerIDisplayCallback
 {
-	unsafe IDisplayCallback* unmanagedIDisplayCallback();
+	unsafe global::MaxSDK.Graphics.IDisplayCallback* unmanagedIDisplayCallback();
 }
 
 internal interface IUnmanagedContainerIDisplayManager
 {
-	unsafe IDisplayManager* unmanagedIDisplayManager();
+	unsafe global::MaxSDK.Graphics.IDisplayManager* unmanagedIDisplayManager();
 }
 
 internal interface IUnmanagedContainerIDisposable
@@ -264,37 +264,37 @@ internal interface IUnmanagedContainerIDisposable
 	/// This accessor returns the graphics namespace's own IDisposable type, not System.IDisposable,
 	/// because the using directive for global::MaxSDK.Graphics brings that name into scope.
 	/// </summary>
-	unsafe IDisposable* unmanagedIDisposable();
+	unsafe global::MaxSDK.Graphics.IDisposable* unmanagedIDisposable();
 }
 
 internal interface IUnmanagedContainerIFixedViewportPipeline
 {
-	unsafe IFixedViewportPipeline* unmanagedIFixedViewportPipeline();
+	unsafe global::MaxSDK.Graphics.IFixedViewportPipeline* unmanagedIFixedViewportPipeline();
 }
 
 internal interface IUnmanagedContainerIHLSLMaterialTranslator
 {
-	unsafe IHLSLMaterialTranslator* unmanagedIHLSLMaterialTranslator();
+	unsafe global::MaxSDK.Graphics.IHLSLMaterialTranslator* unmanagedIHLSLMaterialTranslator();
 }
 
 internal interface IUnmanagedContainerIMeshDisplay2
 {
-	unsafe IMeshDisplay2* unmanagedIMeshDisplay2();
+	unsafe global::MaxSDK.Graphics.IMeshDisplay2* unmanagedIMeshDisplay2();
 }
 
 internal interface IUnmanagedContainerIObjectDisplay2
 {
-	unsafe IObjectDisplay2* unmanagedIObjectDisplay2();
+	unsafe global::MaxSDK.Graphics.IObjectDisplay2* unmanagedIObjectDisplay2();
 }
 
 internal interface IUnmanagedContainerIParameterTranslator
 {
-	unsafe IParameterTranslator* unmanagedIParameterTranslator();
+	unsafe global::MaxSDK.Graphics.IParameterTranslator* unmanagedIParameterTranslator();
 }
 
 internal interface IUnmanagedContainerIPrimitiveRenderer
 {
-	unsafe IPrimitiveRenderer* unmanagedIPrimitiveRenderer();
+	unsafe global::MaxSDK.Graphics.IPrimitiveRenderer* unmanagedIPrimitiveRenderer();
 }
 
 internal interface IUnmanagedContainerIRefObject
@@ -303,27 +303,27 @@ internal interface IUnmanagedContainerIRefObject
 	/// Reference-counted native objects are reached through this accessor; taking the raw pointer
 	/// does not add a reference, so ownership stays with the wrapper.
 	/// </summary>
-	unsafe IRefObject* unmanagedIRefObject();
+	unsafe global::MaxSDK.Graphics.IRefObject* unmanagedIRefObject();
 }
 
 internal interface IUnmanagedContainerIRenderGeometry
 {
-	unsafe IRenderGeometry* unmanagedIRenderGeometry();
+	unsafe global::MaxSDK.Graphics.IRenderGeometry* unmanagedIRenderGeometry();
 }
 
 internal interface IUnmanagedContainerIRenderItemContainer
 {
-	unsafe IRenderItemContainer* unmanagedIRenderItemContainer();
+	unsafe global::MaxSDK.Graphics.IRenderItemContainer* unmanagedIRenderItemContainer();
 }
 
 internal interface IUnmanagedContainerIRenderStateManager
 {
-	unsafe IRenderStateManager* unmanagedIRenderStateManager();
+	unsafe global::MaxSDK.Graphics.IRenderStateManager* unmanagedIRenderStateManager();
 }
 
 internal interface IUnmanagedContainerIRenderView
 {
-	unsafe IRenderView* unmanagedIRenderView();
+	unsafe global::MaxSDK.Graphics.IRenderView* unmanagedIRenderView();
 }
 
 /// <summary>
@@ -332,87 +332,87 @@ internal interface IUnmanagedContainerIRenderView
 /// </summary>
 internal interface IUnmanagedContainerIRenderView2
 {
-	unsafe IRenderView2* unmanagedIRenderView2();
+	unsafe global::MaxSDK.Graphics.IRenderView2* unmanagedIRenderView2();
 }
 
 internal interface IUnmanagedContainerIShaderManager
 {
-	unsafe IShaderManager* unmanagedIShaderManager();
+	unsafe global::MaxSDK.Graphics.IShaderManager* unmanagedIShaderManager();
 }
 
 internal interface IUnmanagedContainerIShaderManagerCreator
 {
-	unsafe IShaderManagerCreator* unmanagedIShaderManagerCreator();
+	unsafe global::MaxSDK.Graphics.IShaderManagerCreator* unmanagedIShaderManagerCreator();
 }
 
 internal interface IUnmanagedContainerISimpleMaterial
 {
-	unsafe ISimpleMaterial* unmanagedISimpleMaterial();
+	unsafe global::MaxSDK.Graphics.ISimpleMaterial* unmanagedISimpleMaterial();
 }
 
 internal interface IUnmanagedContainerISimpleMaterialExt
 {
-	unsafe ISimpleMaterialExt* unmanagedISimpleMaterialExt();
+	unsafe global::MaxSDK.Graphics.ISimpleMaterialExt* unmanagedISimpleMaterialExt();
 }
 
 internal interface IUnmanagedContainerITextureDisplay
 {
-	unsafe ITextureDisplay* unmanagedITextureDisplay();
+	unsafe global::MaxSDK.Graphics.ITextureDisplay* unmanagedITextureDisplay();
 }
 
 internal interface IUnmanagedContainerIVariableDictionary
 {
-	unsafe IVariableDictionary* unmanagedIVariableDictionary();
+	unsafe global::MaxSDK.Graphics.IVariableDictionary* unmanagedIVariableDictionary();
 }
 
 internal interface IUnmanagedContainerIView
 {
-	unsafe IView* unmanagedIView();
+	unsafe global::MaxSDK.Graphics.IView* unmanagedIView();
 }
 
 internal interface IUnmanagedContainerIViewportViewSetting
 {
-	unsafe IViewportViewSetting* unmanagedIViewportViewSetting();
+	unsafe global::MaxSDK.Graphics.IViewportViewSetting* unmanagedIViewportViewSetting();
 }
 
 internal interface IUnmanagedContainerIVirtualDevice
 {
-	unsafe IVirtualDevice* unmanagedIVirtualDevice();
+	unsafe global::MaxSDK.Graphics.IVirtualDevice* unmanagedIVirtualDevice();
 }
 
 internal interface IUnmanagedContainerImmediateFragment
 {
-	unsafe ImmediateFragment* unmanagedImmediateFragment();
+	unsafe global::MaxSDK.Graphics.ImmediateFragment* unmanagedImmediateFragment();
 }
 
 internal interface IUnmanagedContainerImmediateRenderItemHandle
 {
-	unsafe ImmediateRenderItemHandle* unmanagedImmediateRenderItemHandle();
+	unsafe global::MaxSDK.Graphics.ImmediateRenderItemHandle* unmanagedImmediateRenderItemHandle();
 }
 
 internal interface IUnmanagedContainerIndexBufferHandle
 {
-	unsafe IndexBufferHandle* unmanagedIndexBufferHandle();
+	unsafe global::MaxSDK.Graphics.IndexBufferHandle* unmanagedIndexBufferHandle();
 }
 
 internal interface IUnmanagedContainerInput
 {
-	unsafe Input* unmanagedInput();
+	unsafe global::MaxSDK.Graphics.Input* unmanagedInput();
 }
 
 internal interface IUnmanagedContainerLockedRect
 {
-	unsafe LockedRect* unmanagedLockedRect();
+	unsafe global::MaxSDK.Graphics.LockedRect* unmanagedLockedRect();
 }
 
 internal interface IUnmanagedContainerMaterialRequiredStreamElement
 {
-	unsafe MaterialRequiredStreamElement* unmanagedMaterialRequiredStreamElement();
+	unsafe global::MaxSDK.Graphics.MaterialRequiredStreamElement* unmanagedMaterialRequiredStreamElement();
 }
 
 internal interface IUnmanagedContainerMaterialRequiredStreams
 {
-	unsafe MaterialRequiredStreams* unmanagedMaterialRequiredStreams();
+	unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* unmanagedMaterialRequiredStreams();
 }
 
 /// <summary>
@@ -421,59 +421,59 @@ internal interface IUnmanagedContainerMaterialRequiredStreams
 /// </summary>
 internal interface IUnmanagedContainerMatrix44
 {
-	unsafe Matrix44* unmanagedMatrix44();
+	unsafe global::MaxSDK.Graphics.Matrix44* unmanagedMatrix44();
 }
 
 internal interface IUnmanagedContainerMemoryTargetHandle
 {
-	unsafe MemoryTargetHandle* unmanagedMemoryTargetHandle();
+	unsafe global::MaxSDK.Graphics.MemoryTargetHandle* unmanagedMemoryTargetHandle();
 }
 
 internal interface IUnmanagedContainerMeshElementDescription
 {
-	unsafe MeshElementDescription* unmanagedMeshElementDescription();
+	unsafe global::MaxSDK.Graphics.MeshElementDescription* unmanagedMeshElementDescription();
 }
 
 internal interface IUnmanagedContainerOutput
 {
-	unsafe Output* unmanagedOutput();
+	unsafe global::MaxSDK.Graphics.Output* unmanagedOutput();
 }
 
 internal interface IUnmanagedContainerPresentableTargetHandle
 {
-	unsafe PresentableTargetHandle* unmanagedPresentableTargetHandle();
+	unsafe global::MaxSDK.Graphics.PresentableTargetHandle* unmanagedPresentableTargetHandle();
 }
 
 internal interface IUnmanagedContainerQueryHandle
 {
-	unsafe QueryHandle* unmanagedQueryHandle();
+	unsafe global::MaxSDK.Graphics.QueryHandle* unmanagedQueryHandle();
 }
 
 /// <summary>
 /// Same contract as the other containers; only the brace placement differs.
 /// </summary>
 internal interface IUnmanagedContainerQuery_Data_SO_Statistics {
-	unsafe Query_Data_SO_Statistics* unmanagedQuery_Data_SO_Statistics();
+	unsafe global::MaxSDK.Graphics.Query_Data_SO_Statistics* unmanagedQuery_Data_SO_Statistics();
 }
 
 internal interface IUnmanagedContainerRasterizerState
 {
-	unsafe RasterizerState* unmanagedRasterizerState();
+	unsafe global::MaxSDK.Graphics.RasterizerState* unmanagedRasterizerState();
 }
 
 internal interface IUnmanagedContainerRectangleSize
 {
-	unsafe RectangleSize* unmanagedRectangleSize();
+	unsafe global::MaxSDK.Graphics.RectangleSize* unmanagedRectangleSize();
 }
 
 internal interface IUnmanagedContainerRenderItemHandle
 {
-	unsafe RenderItemHandle* unmanagedRenderItemHandle();
+	unsafe global::MaxSDK.Graphics.RenderItemHandle* unmanagedRenderItemHandle();
 }
 
 internal interface IUnmanagedContainerRenderItemHandleArray
 {
-	unsafe RenderItemHandleArray* unmanagedRenderItemHandleArray();
+	unsafe global::MaxSDK.Graphics.RenderItemHandleArray* unmanagedRenderItemHandleArray();
 }
 
 internal interface IUnmanagedContainerRenderItemHandleDecorator
@@ -483,7 +483,7 @@ internal interface IUnmanagedContainerRenderItemHandleDecorator
 
 internal interface IUnmanagedContainerRenderNodeHandle
 {
-	unsafe RenderNodeHandle* unmanagedRenderNodeHandle();
+	unsafe global::MaxSDK.Graphics.RenderNodeHandle* unmanagedRenderNodeHandle();
 }
 
 internal interface IUnmanagedContainerRenderNodeIterator
@@ -493,12 +493,12 @@ internal interface IUnmanagedContainerRenderNodeIterator
 
 internal interface IUnmanagedContainerRenderRegion
 {
-	unsafe RenderRegion* unmanagedRenderRegion();
+	unsafe global::MaxSDK.Graphics.RenderRegion* unmanagedRenderRegion();
 }
 
 internal interface IUnmanagedContainerRenderWorldHandle
 {
-	unsafe RenderWorldHandle* unmanagedRenderWorldHandle();
+	unsafe global::MaxSDK.Graphics.RenderWorldHandle* unmanagedRenderWorldHandle();
 }
 
 internal interface IUnmanagedContainerSimpleRenderGeometry
@@ -508,12 +508,12 @@ internal interface IUnmanagedContainerSimpleRenderGeometry
 
 internal interface IUnmanagedContainerSimpleVertexStream
 {
-	unsafe SimpleVertexStream* unmanagedSimpleVertexStream();
+	unsafe global::MaxSDK.Graphics.SimpleVertexStream* unmanagedSimpleVertexStream();
 }
 
 internal interface IUnmanagedContainerSmartHandle
 {
-	unsafe SmartHandle* unmanagedSmartHandle();
+	unsafe global::MaxSDK.Graphics.SmartHandle* unmanagedSmartHandle();
 }
 
 internal interface IUnmanagedContainerSolidColorMaterialHandle
@@ -528,77 +528,77 @@ internal interface IUnmanagedContainerStandardMaterialHandle
 
 internal interface IUnmanagedContainerStencilOperation
 {
-	unsafe StencilOperation* unmanagedStencilOperation();
+	unsafe global::MaxSDK.Graphics.StencilOperation* unmanagedStencilOperation();
 }
 
 internal interface IUnmanagedContainerTargetBlendState
 {
-	unsafe TargetBlendState* unmanagedTargetBlendState();
+	unsafe global::MaxSDK.Graphics.TargetBlendState* unmanagedTargetBlendState();
 }
 
 internal interface IUnmanagedContainerTargetHandle
 {
-	unsafe TargetHandle* unmanagedTargetHandle();
+	unsafe global::MaxSDK.Graphics.TargetHandle* unmanagedTargetHandle();
 }
 
 internal interface IUnmanagedContainerTextureCoordStream
 {
-	unsafe TextureCoordStream* unmanagedTextureCoordStream();
+	unsafe global::MaxSDK.Graphics.TextureCoordStream* unmanagedTextureCoordStream();
 }
 
 internal interface IUnmanagedContainerTextureHandle
 {
-	unsafe TextureHandle* unmanagedTextureHandle();
+	unsafe global::MaxSDK.Graphics.TextureHandle* unmanagedTextureHandle();
 }
 
 internal interface IUnmanagedContainerTextureHandleUtility
 {
-	unsafe TextureHandleUtility* unmanagedTextureHandleUtility();
+	unsafe global::MaxSDK.Graphics.TextureHandleUtility* unmanagedTextureHandleUtility();
 }
 
 internal interface IUnmanagedContainerTextureMaterialHandle
 {
-	unsafe TextureMaterialHandle* unmanagedTextureMaterialHandle();
+	unsafe global::MaxSDK.Graphics.TextureMaterialHandle* unmanagedTextureMaterialHandle();
 }
 
 internal interface IUnmanagedContainerUpdateDisplayContext
 {
-	unsafe UpdateDisplayContext* unmanagedUpdateDisplayContext();
+	unsafe global::MaxSDK.Graphics.UpdateDisplayContext* unmanagedUpdateDisplayContext();
 }
 
 internal interface IUnmanagedContainerUpdateNodeContext
 {
-	unsafe UpdateNodeContext* unmanagedUpdateNodeContext();
+	unsafe global::MaxSDK.Graphics.UpdateNodeContext* unmanagedUpdateNodeContext();
 }
 
 internal interface IUnmanagedContainerUpdateViewContext
 {
-	unsafe UpdateViewContext* unmanagedUpdateViewContext();
+	unsafe global::MaxSDK.Graphics.UpdateViewContext* unmanagedUpdateViewContext();
 }
 
 internal interface IUnmanagedContainerVariable
 {
-	unsafe Variable* unmanagedVariable();
+	unsafe global::MaxSDK.Graphics.Variable* unmanagedVariable();
 }
 
 internal interface IUnmanagedContainerVertexBufferHandle
 {
-	unsafe VertexBufferHandle* unmanagedVertexBufferHandle();
+	unsafe global::MaxSDK.Graphics.VertexBufferHandle* unmanagedVertexBufferHandle();
 }
 
 internal interface IUnmanagedContainerVertexColorMaterialHandle
 {
-	unsafe VertexColorMaterialHandle* unmanagedVertexColorMaterialHandle();
+	unsafe global::MaxSDK.Graphics.VertexColorMaterialHandle* unmanagedVertexColorMaterialHandle();
 }
 
 internal interface IUnmanagedContainerViewFragment
 {
-	unsafe ViewFragment* unmanagedViewFragment();
+	unsafe global::MaxSDK.Graphics.ViewFragment* unmanagedViewFragment();
 }
 
 internal interface IUnmanagedContainerViewParameter
 {
-	unsafe ViewParameter* unmanagedViewParameter();
+	unsafe global::MaxSDK.Graphics.ViewParameter* unmanagedViewParameter();
 }
 
 

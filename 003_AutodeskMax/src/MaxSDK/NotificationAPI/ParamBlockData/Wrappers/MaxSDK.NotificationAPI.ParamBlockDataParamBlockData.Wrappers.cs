@@ -5,7 +5,6 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers {
 using Autodesk.Max.Wrappers;
 using Autodesk.Max.MaxSDK.NotificationAPI.Wrappers;
 
-using ContainerTypeAndIndex = global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex;
 
 
 internal interface IUnmanagedContainerContainerTypeAndIndex
@@ -14,7 +13,7 @@ internal interface IUnmanagedContainerContainerTypeAndIndex
 	/// Nested type of the parameter-block data, exposed here so the notification wrappers can reach
 	/// it.
 	/// </summary>
-	unsafe ContainerTypeAndIndex* unmanagedContainerTypeAndIndex();
+	unsafe global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex* unmanagedContainerTypeAndIndex();
 }
 
 

@@ -111,7 +111,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
             // equal; two different addresses with colliding hashes would also compare equal.
             return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
         }
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;

@@ -4,7 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using IChangeNotifier = global::MaxSDK.RenderingAPI.ICameraContainer.IChangeNotifier;
 
 
 internal interface IUnmanagedContainerIChangeNotifier
@@ -13,7 +12,7 @@ internal interface IUnmanagedContainerIChangeNotifier
 	/// This and the render-settings container each define an IChangeNotifier interface; the
 	/// separate namespaces keep the two apart.
 	/// </summary>
-	unsafe IChangeNotifier* unmanagedIChangeNotifier();
+	unsafe global::MaxSDK.RenderingAPI.ICameraContainer.IChangeNotifier* unmanagedIChangeNotifier();
 }
 
 

@@ -4,7 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using IFrameBufferReader = global::MaxSDK.RenderingAPI.IFrameBufferProcessor.IFrameBufferReader;
 
 
 internal interface IUnmanagedContainerIFrameBufferReader
@@ -12,7 +11,7 @@ internal interface IUnmanagedContainerIFrameBufferReader
 	/// <summary>
 	/// The alias binds the reader to the frame-buffer processor's nested type.
 	/// </summary>
-	unsafe IFrameBufferReader* unmanagedIFrameBufferReader();
+	unsafe global::MaxSDK.RenderingAPI.IFrameBufferProcessor.IFrameBufferReader* unmanagedIFrameBufferReader();
 }
 
 

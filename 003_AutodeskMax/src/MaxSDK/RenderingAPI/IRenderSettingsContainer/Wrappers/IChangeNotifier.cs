@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
             }
         }
 
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) {
+        public override bool Equals(object obj) {
             if (null != obj) {
                 // A non-null object of another type throws InvalidCastException instead of
                 // returning false.

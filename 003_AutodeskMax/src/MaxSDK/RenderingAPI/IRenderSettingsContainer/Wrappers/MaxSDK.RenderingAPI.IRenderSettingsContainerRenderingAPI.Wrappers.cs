@@ -4,7 +4,6 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using IChangeNotifier = global::MaxSDK.RenderingAPI.IRenderSettingsContainer.IChangeNotifier;
 
 
 internal interface IUnmanagedContainerIChangeNotifier
@@ -12,7 +11,7 @@ internal interface IUnmanagedContainerIChangeNotifier
 	/// <summary>
 	/// Same name as the camera container's notifier, but a different native type chosen by alias.
 	/// </summary>
-	unsafe IChangeNotifier* unmanagedIChangeNotifier();
+	unsafe global::MaxSDK.RenderingAPI.IRenderSettingsContainer.IChangeNotifier* unmanagedIChangeNotifier();
 }
 
 

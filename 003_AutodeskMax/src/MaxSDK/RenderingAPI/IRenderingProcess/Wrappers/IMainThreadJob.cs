@@ -63,7 +63,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
             }
         }
 
-        public virtual Object Implementation {
+        public virtual object Implementation {
             get {
                 return this;
             }
@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(Object obj) {
+        public override bool Equals(object obj) {
             if (null != obj) {
                 // A non-null object of another type throws InvalidCastException instead of
                 // returning false.

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers {
     /// <summary>
     /// One lazily created instance is shared; the cookie is unused.
     /// </summary>
-    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(String cookie) {
+    public static System.Runtime.InteropServices.ICustomMarshaler GetInstance(string cookie) {
       if (instance == null) {
         instance = new CustomMarshalerINodeInstancingPool();
       }

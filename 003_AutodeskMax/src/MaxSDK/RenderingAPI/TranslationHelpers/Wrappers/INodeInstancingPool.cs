@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
             // collision between different addresses would also count as equal.
             return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
         }
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;

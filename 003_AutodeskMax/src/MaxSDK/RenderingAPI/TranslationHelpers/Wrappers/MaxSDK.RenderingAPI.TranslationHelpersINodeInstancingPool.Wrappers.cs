@@ -8,7 +8,7 @@ using global::MaxSDK.RenderingAPI.TranslationHelpers;
 
 internal interface IUnmanagedContainerINodeInstancingPool
 {
-	unsafe INodeInstancingPool* unmanagedINodeInstancingPool();
+	unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool* unmanagedINodeInstancingPool();
 }
 
 /// <summary>
@@ -16,7 +16,7 @@ internal interface IUnmanagedContainerINodeInstancingPool
 /// </summary>
 internal interface IUnmanagedContainerINodeInstancingPool2
 {
-	unsafe INodeInstancingPool2* unmanagedINodeInstancingPool2();
+	unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool2* unmanagedINodeInstancingPool2();
 }
 
 

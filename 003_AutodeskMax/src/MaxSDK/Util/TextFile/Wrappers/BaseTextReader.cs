@@ -6,7 +6,7 @@ using System;
 using System.Text;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using Autodesk.Max.IInterface7;
+using static Autodesk.Max.IInterface7;
 using Autodesk.Max.IGraphics;
 using Autodesk.Max.IColorCorrection;
 using Autodesk.Max.IGame;

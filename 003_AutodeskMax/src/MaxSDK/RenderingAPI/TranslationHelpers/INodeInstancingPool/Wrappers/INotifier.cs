@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             // expose the same native notifier.
             return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
         }
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;

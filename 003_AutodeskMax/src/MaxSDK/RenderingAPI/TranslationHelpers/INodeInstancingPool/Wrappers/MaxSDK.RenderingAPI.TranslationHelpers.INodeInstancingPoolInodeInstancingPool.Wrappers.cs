@@ -4,20 +4,18 @@ using stdnative = System;
 namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.Wrappers {
 using Autodesk.Max.Wrappers;
 
-using IManager = global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IManager;
-using INotifier = global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.INotifier;
 
 /// <summary>
 /// Manager and notifier names are aliased to the instancing pool's nested types.
 /// </summary>
 internal interface IUnmanagedContainerIManager
 {
-	unsafe IManager* unmanagedIManager();
+	unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IManager* unmanagedIManager();
 }
 
 internal interface IUnmanagedContainerINotifier
 {
-	unsafe INotifier* unmanagedINotifier();
+	unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.INotifier* unmanagedINotifier();
 }
 
 

@@ -1,0 +1,62 @@
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Max.Remoting.MaxSDK
+{
+    /// <summary>
+    /// Generic proxy over a native array, in the style of RTab: every call runs on the owning
+    /// thread; elements come back as the native array gives them, arrays wrapped again.
+    /// </summary>
+    public class RArray<T> : Proxy, IImplementable, Autodesk.Max.MaxSDK.IArray<T>
+    {
+        private Autodesk.Max.MaxSDK.IArray<T> impl;
+
+        public RArray(Autodesk.Max.MaxSDK.IArray<T> impl, ISynchronizeInvoke sync) : base(sync)
+        {
+            this.impl = impl;
+        }
+
+        internal Autodesk.Max.MaxSDK.IArray<T> Impl { get { return impl; } }
+
+        public virtual void Dispose()
+        {
+        }
+
+        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+
+        public override int GetHashCode()
+        {
+            return Implementation.GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            IImplementable other = obj as IImplementable;
+            return other != null && Implementation.Equals(other.Implementation);
+        }
+
+        private R Call<R>(Func<R> f)
+        {
+            return InvokeRequired ? (R)Invoke(f, new object[0]) : f();
+        }
+
+        private Autodesk.Max.MaxSDK.IArray<T> Wrap(Autodesk.Max.MaxSDK.IArray<T> a)
+        {
+            return a == null ? null : new RArray<T>(a, __Sync);
+        }
+
+        public T this[uint i] { get { return Call(() => Impl[i]); } }
+        public T At(uint index) { return Call(() => Impl.At(index)); }
+        public T First { get { return Call(() => Impl.First); } }
+        public T Last { get { return Call(() => Impl.Last); } }
+        public IntPtr AsArrayPtr { get { return Call(() => Impl.AsArrayPtr); } }
+        public Autodesk.Max.MaxSDK.IArray<T> RemoveFirst { get { return Wrap(Call(() => Impl.RemoveFirst)); } }
+        public Autodesk.Max.MaxSDK.IArray<T> RemoveLast { get { return Wrap(Call(() => Impl.RemoveLast)); } }
+        public Autodesk.Max.MaxSDK.IArray<T> RemoveAll { get { return Wrap(Call(() => Impl.RemoveAll)); } }
+        public uint Length { get { return Call(() => Impl.Length); } }
+        public bool IsEmpty { get { return Call(() => Impl.IsEmpty); } }
+        public uint LengthUsed { get { return Call(() => Impl.LengthUsed); } }
+        public uint LengthReserved { get { return Call(() => Impl.LengthReserved); } }
+        public uint GrowLength { get { return Call(() => Impl.GrowLength); } }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Serialization.Formatters;
+using System.Runtime.CompilerServices;
+using Autodesk.Max;
+
+namespace Autodesk.Max.Remoting
+{
+    public partial class R__Global
+    {
+
+        public override IGlobal.IGlobalgbuff_chan_code gbuff_chan_code
+        {
+            get
+            {
+                return new R__Globalgbuff_chan_code( Impl.gbuff_chan_code, __Sync  );
+            }
+        }
+
+        public override IGlobal.IGlobalnode_find node_find
+        {
+            get
+            {
+                return new R__Globalnode_find( Impl.node_find, __Sync  );
+            }
+        }
+
+        public override IGlobal.IGlobalnode_get node_get
+        {
+            get
+            {
+                return new R__Globalnode_get( Impl.node_get, __Sync  );
+            }
+        }
+
+        public override IGlobal.IGlobalnode_map node_map
+        {
+            get
+            {
+                return new R__Globalnode_map( Impl.node_map, __Sync  );
+            }
+        }
+
+        public override IGlobal.IGlobalLightDispInfo LightDispInfo
+        {
+            get
+            {
+                return new R__GlobalLightDispInfo( Impl.LightDispInfo, __Sync  );
+            }
+        }
+
+    }
+
+}

@@ -1,0 +1,65 @@
+using System;  
+using ComponentModel = System.ComponentModel;
+using Autodesk.Max;
+using Autodesk.Max.MaxSDK;
+using Autodesk.Max.MaxSDK.Util;
+using Autodesk.Max.Plugins.MaxSDK;
+using Autodesk.Max.Remoting;
+using Autodesk.Max.Remoting.MaxSDK.Util;
+using Autodesk.Max.Remoting.MaxSDK;
+using Array     = System.Array;
+using Boolean   = System.Boolean;
+using Delegate  = System.Delegate;
+using Exception = System.Exception;
+using ExecutionContext = System.Threading.ExecutionContext;
+using IDisposable = System.IDisposable;
+using IntPtr    = System.IntPtr;
+using Int16     = System.Int16;
+using Int32     = System.Int32;
+using Int64     = System.Int64;
+using SByte     = System.SByte;
+using String    = System.String;
+using Type      = System.Type;
+using UInt16    = System.UInt16;
+using UInt32    = System.UInt32;
+using UInt64    = System.UInt64;
+namespace Autodesk.Max.Remoting
+{
+    public partial class R__Global
+    {
+      public partial class R__GlobalMaxSDK
+      {
+        public partial class R__GlobalUtil
+        {
+
+        }
+
+        /// <summary>
+        /// Wraps the weak reference maker factory.
+        /// </summary>
+        public partial class R__GlobalSingleWeakRefMaker
+        {
+
+          /// <summary>
+          /// Unlike Create, this calls the host directly on the calling thread without checking
+          /// InvokeRequired.
+          /// </summary>
+          public override void CreateUnmanagedWrapper ( SingleWeakRefMaker pluggableClass )
+          {
+              this.Impl.CreateUnmanagedWrapper(pluggableClass);
+          }
+
+          public override Autodesk.Max.MaxSDK.ISingleWeakRefMaker Create ()
+          {
+              ISingleWeakRefMaker __result0 = InvokeRequired
+                ? (ISingleWeakRefMaker) Invoke(new CreateHandler(this.Create_ImplSingleWeakRefMaker))
+                : this.Create_ImplSingleWeakRefMaker();
+              if (__result0==null) {
+                 return null;
+              }
+              return new RSingleWeakRefMaker( __result0,this.__Sync );
+          }
+        }
+      }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Autodesk.Max.Remoting {
+	using Autodesk.Max;
+	using System;
+	
+	
+	public partial class R__Global {
+		
+		/// <summary>
+		/// <para>Generated wrapper/proxy/remoting class for managed implementations of axiom <see cref="Autodesk.Max.IGlobal.IGlobalSimpleMod"/>.</para> <para>Pass instances of this class to max functions to use your implementation of <see cref="Autodesk.Max.IGlobal.IGlobalSimpleMod"/> .</para> 
+		/// </summary>
+		public partial class R__GlobalSimpleMod {
+			
+			/// <summary>
+			/// <para>name: ip</para>
+			/// </summary>
+			public override Autodesk.Max.IIObjParam   Ip {
+				get {
+					// Reads Ip on the calling thread without marshalling. Each read builds a new
+					// RIObjParam, so two reads give different wrapper objects. The value is
+					// wrapped without a null check.
+					return new Remoting.RIObjParam(this.Impl.Ip, this.__Sync);
+				}
+			}
+		}
+	}
+}

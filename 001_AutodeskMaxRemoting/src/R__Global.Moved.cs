@@ -1,0 +1,21 @@
+using System;
+using Autodesk.Max;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using Autodesk.Max.Remoting.Messages;
+using Autodesk.Max.Remoting.Requests;
+using System.Runtime.Remoting.Contexts;
+using System.ComponentModel;
+using System.Runtime.Remoting.Proxies;
+
+namespace Autodesk.Max.Remoting
+{
+    public partial class R__Global
+    {
+
+		public override IMAXSuperClass QuatController
+		{
+			get { return new RMAXSuperClass(this.Impl.QuatController, this.__Sync); } 
+		}
+    }
+}

@@ -1,0 +1,40 @@
+namespace Autodesk.Max.GlobalDelegates
+{
+	public delegate void Delegate3();
+	public delegate void Delegate5();
+	public delegate void Delegate6();
+	public delegate void Delegate7();
+	public delegate void Delegate8();
+	public delegate void Delegate9();
+	public delegate void Delegate10();
+	public delegate void Delegate11();
+	public delegate void Delegate12();
+	public delegate void Delegate13();
+	public delegate void Delegate15();
+	public delegate void Delegate16();
+	public delegate void Delegate17();
+	public delegate void Delegate20();
+	public delegate void Delegate21();
+	public delegate void Delegate22();
+	public delegate void Delegate23();
+	public delegate void Delegate24();
+	public delegate void Delegate25();
+	public delegate void Delegate26();
+	public delegate void Delegate27();
+	public delegate void Delegate30();
+	public delegate void Delegate34();
+	public delegate void Delegate37();
+	public delegate void Delegate38();
+	public delegate void Delegate39();
+	public delegate void Delegate40();
+	public delegate void Delegate41();
+	public delegate void Delegate42();
+	public delegate void Delegate43();
+	public delegate void Delegate44();
+	public delegate void Delegate45();
+	public delegate void Delegate46();
+	public delegate void Delegate48();
+	public delegate void Delegate49();
+	public delegate void Delegate50();
+	public delegate void Delegate51();
+}

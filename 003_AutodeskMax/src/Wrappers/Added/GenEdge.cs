@@ -1,0 +1,90 @@
+namespace Autodesk.Max.Wrappers
+{
+public class GenEdge : global::Autodesk.Max.IImplementable, IUnmanagedContainerGenEdge, global::Autodesk.Max.IGenEdge
+{
+  unsafe private global::GenEdge *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public GenEdge(global::GenEdge *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::GenEdge *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::GenEdge *__ConvertToUnmanaged(global::Autodesk.Max.IGenEdge managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerGenEdge)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedGenEdge();
+  }
+  unsafe public virtual global::GenEdge *unmanagedGenEdge()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  public virtual unsafe uint[] F
+  {
+    get
+    {
+      return NativeMethods.GenEdge_get_F(this.unmanaged());
+    }
+  }
+  public virtual unsafe uint[] V
+  {
+    get
+    {
+      return NativeMethods.GenEdge_get_V(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.IGenEdge other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,111 @@
+namespace Autodesk.Max.Wrappers
+{
+public class IAttachCtrl : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIAttachCtrl, global::Autodesk.Max.IIAttachCtrl
+{
+  unsafe public IAttachCtrl(global::IAttachCtrl *unmanaged, bool owning) : base((global::BaseInterface*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::IAttachCtrl *unmanaged()
+  {
+    return (global::IAttachCtrl*)base.unmanaged();
+  }
+  unsafe public static global::IAttachCtrl *__ConvertToUnmanaged(global::Autodesk.Max.IIAttachCtrl managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerIAttachCtrl)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIAttachCtrl();
+  }
+  unsafe public virtual global::IAttachCtrl *unmanagedIAttachCtrl()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe bool SetObject(global::Autodesk.Max.IINode node)
+  {
+    return NativeMethods.IAttachCtrl_SetObject(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+  }
+  public virtual unsafe global::Autodesk.Max.IINode Object
+  {
+    get
+    {
+      return NativeMethods.IAttachCtrl_get_Object(this.unmanaged());
+    }
+  }
+  public virtual unsafe void SetKeyPos(int t, uint faceIndex, global::Autodesk.Max.IPoint3 bary)
+  {
+    NativeMethods.IAttachCtrl_SetKeyPos(this.unmanaged(), t, faceIndex, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(bary));
+  }
+  public virtual unsafe bool Align
+  {
+    get
+    {
+      return NativeMethods.IAttachCtrl_get_Align(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.IAttachCtrl_set_Align(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe bool ManualUpdate
+  {
+    get
+    {
+      return NativeMethods.IAttachCtrl_get_ManualUpdate(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.IAttachCtrl_set_ManualUpdate(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe void Invalidate(bool forceUpdate)
+  {
+    NativeMethods.IAttachCtrl_Invalidate(this.unmanaged(), forceUpdate);
+  }
+  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.IAttachCtrl_get_Id(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
+  {
+    get
+    {
+      return NativeMethods.IAttachCtrl_get_LifetimeControl(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    return NativeMethods.IAttachCtrl_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    NativeMethods.IAttachCtrl_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IAttachCtrl_get_AcquireInterface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe void ReleaseInterface()
+  {
+    NativeMethods.IAttachCtrl_ReleaseInterface(this.unmanaged());
+  }
+  public virtual unsafe void DeleteInterface()
+  {
+    NativeMethods.IAttachCtrl_DeleteInterface(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IAttachCtrl_CloneInterface(this.unmanaged(), remapDir), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IAttachCtrl_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+}
+}

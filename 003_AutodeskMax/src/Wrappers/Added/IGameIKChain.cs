@@ -1,0 +1,92 @@
+namespace Autodesk.Max.Wrappers
+{
+public class IGameIKChain : global::Autodesk.Max.Wrappers.IGameObject, IUnmanagedContainerIGameIKChain, global::Autodesk.Max.IIGameIKChain
+{
+  unsafe public IGameIKChain(global::IGameIKChain *unmanaged, bool owning) : base((global::IGameObject*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::IGameIKChain *unmanaged()
+  {
+    return (global::IGameIKChain*)base.unmanaged();
+  }
+  unsafe public static global::IGameIKChain *__ConvertToUnmanaged(global::Autodesk.Max.IIGameIKChain managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerIGameIKChain)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameIKChain();
+  }
+  unsafe public virtual global::IGameIKChain *unmanagedIGameIKChain()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe int NumberofBonesinChain
+  {
+    get
+    {
+      return NativeMethods.IGameIKChain_get_NumberofBonesinChain(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIGameNode GetIGameNodeInChain(int index)
+  {
+    return new global::Autodesk.Max.Wrappers.IGameNode(NativeMethods.IGameIKChain_GetIGameNodeInChain(this.unmanaged(), index), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IIGameProperty SwivelData
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.IGameProperty(NativeMethods.IGameIKChain_get_SwivelData(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIGameControl IKEnabledController
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.IGameControl(NativeMethods.IGameIKChain_get_IKEnabledController(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
+  {
+    get
+    {
+      return NativeMethods.IGameIKChain_get_IGameType(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameIKChain_get_IGameObjectTM(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe bool InitializeData
+  {
+    get
+    {
+      return NativeMethods.IGameIKChain_get_InitializeData(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameIKChain_get_IPropertyContainer(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe bool IsEntitySupported
+  {
+    get
+    {
+      return NativeMethods.IGameIKChain_get_IsEntitySupported(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ClassName
+  {
+    get
+    {
+      return NativeMethods.IGameIKChain_get_ClassName(this.unmanaged());
+    }
+  }
+}
+}

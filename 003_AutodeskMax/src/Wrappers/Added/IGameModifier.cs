@@ -1,0 +1,53 @@
+namespace Autodesk.Max.Wrappers
+{
+public class IGameModifier : global::Autodesk.Max.Wrappers.IExportEntity, IUnmanagedContainerIGameModifier, global::Autodesk.Max.IIGameModifier
+{
+  unsafe public IGameModifier(global::IGameModifier *unmanaged, bool owning) : base((global::IExportEntity*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::IGameModifier *unmanaged()
+  {
+    return (global::IGameModifier*)base.unmanaged();
+  }
+  unsafe public static global::IGameModifier *__ConvertToUnmanaged(global::Autodesk.Max.IIGameModifier managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerIGameModifier)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameModifier();
+  }
+  unsafe public virtual global::IGameModifier *unmanagedIGameModifier()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::Autodesk.Max.IGameModifier.ModType ModifierType
+  {
+    get
+    {
+      return NativeMethods.IGameModifier_get_ModifierType(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameModifier_get_IPropertyContainer(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe bool IsEntitySupported
+  {
+    get
+    {
+      return NativeMethods.IGameModifier_get_IsEntitySupported(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ClassName
+  {
+    get
+    {
+      return NativeMethods.IGameModifier_get_ClassName(this.unmanaged());
+    }
+  }
+}
+}

@@ -1,0 +1,74 @@
+namespace Autodesk.Max.Wrappers
+{
+public class IGameXRefObject : global::Autodesk.Max.Wrappers.IGameObject, IUnmanagedContainerIGameXRefObject, global::Autodesk.Max.IIGameXRefObject
+{
+  unsafe public IGameXRefObject(global::IGameXRefObject *unmanaged, bool owning) : base((global::IGameObject*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::IGameXRefObject *unmanaged()
+  {
+    return (global::IGameXRefObject*)base.unmanaged();
+  }
+  unsafe public static global::IGameXRefObject *__ConvertToUnmanaged(global::Autodesk.Max.IIGameXRefObject managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerIGameXRefObject)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIGameXRefObject();
+  }
+  unsafe public virtual global::IGameXRefObject *unmanagedIGameXRefObject()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe string OriginalFileName
+  {
+    get
+    {
+      return NativeMethods.IGameXRefObject_get_OriginalFileName(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
+  {
+    get
+    {
+      return NativeMethods.IGameXRefObject_get_IGameType(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameXRefObject_get_IGameObjectTM(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe bool InitializeData
+  {
+    get
+    {
+      return NativeMethods.IGameXRefObject_get_InitializeData(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameXRefObject_get_IPropertyContainer(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe bool IsEntitySupported
+  {
+    get
+    {
+      return NativeMethods.IGameXRefObject_get_IsEntitySupported(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ClassName
+  {
+    get
+    {
+      return NativeMethods.IGameXRefObject_get_ClassName(this.unmanaged());
+    }
+  }
+}
+}

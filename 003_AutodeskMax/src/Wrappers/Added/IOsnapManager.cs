@@ -1,0 +1,174 @@
+namespace Autodesk.Max.Wrappers
+{
+public class IOsnapManager : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIOsnapManager, global::Autodesk.Max.IIOsnapManager
+{
+  unsafe public IOsnapManager(global::IOsnapManager *unmanaged, bool owning) : base((global::BaseInterface*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::IOsnapManager *unmanaged()
+  {
+    return (global::IOsnapManager*)base.unmanaged();
+  }
+  unsafe public static global::IOsnapManager *__ConvertToUnmanaged(global::Autodesk.Max.IIOsnapManager managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerIOsnapManager)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIOsnapManager();
+  }
+  unsafe public virtual global::IOsnapManager *unmanagedIOsnapManager()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe bool Getactive
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_Getactive(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool AxisConstraint
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_AxisConstraint(this.unmanaged());
+    }
+  }
+  public virtual unsafe void RecordHit(global::Autodesk.Max.IOsnapHit somehit)
+  {
+    NativeMethods.IOsnapManager_RecordHit(this.unmanaged(), global::Autodesk.Max.Wrappers.OsnapHit.__ConvertToUnmanaged(somehit));
+  }
+  public virtual unsafe bool OKForRelativeSnap
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_OKForRelativeSnap(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool RefPointWasSnapped
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_RefPointWasSnapped(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 GetRefPoint(bool top)
+  {
+    return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IOsnapManager_GetRefPoint(this.unmanaged(), top), false);
+  }
+  public virtual unsafe bool IsHolding
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_IsHolding(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IOsnapHit Hit
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_Hit(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IViewExp Vpt
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.ViewExp(NativeMethods.IOsnapManager_get_Vpt(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IINode Node
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_Node(this.unmanaged());
+    }
+  }
+  public virtual unsafe int SnapStrength
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_SnapStrength(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMatrix3 ObjectTM
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Matrix3(NativeMethods.IOsnapManager_get_ObjectTM(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe int Time
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_Time(this.unmanaged());
+    }
+  }
+  public virtual unsafe void WTranspoint(global::Autodesk.Max.IPoint3 inpt, global::Autodesk.Max.IIPoint3 outpt)
+  {
+    NativeMethods.IOsnapManager_WTranspoint(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(inpt), global::Autodesk.Max.Wrappers.IPoint3.__ConvertToUnmanaged(outpt));
+  }
+  public virtual unsafe void Reset()
+  {
+    NativeMethods.IOsnapManager_Reset(this.unmanaged());
+  }
+  public virtual unsafe bool TestAFlag(int mask)
+  {
+    return NativeMethods.IOsnapManager_TestAFlag(this.unmanaged(), mask);
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 CurrentPoint
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IOsnapManager_get_CurrentPoint(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.IOsnapManager_get_Id(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
+  {
+    get
+    {
+      return NativeMethods.IOsnapManager_get_LifetimeControl(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    return NativeMethods.IOsnapManager_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    NativeMethods.IOsnapManager_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IOsnapManager_get_AcquireInterface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe void ReleaseInterface()
+  {
+    NativeMethods.IOsnapManager_ReleaseInterface(this.unmanaged());
+  }
+  public virtual unsafe void DeleteInterface()
+  {
+    NativeMethods.IOsnapManager_DeleteInterface(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IOsnapManager_CloneInterface(this.unmanaged(), remapDir), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IOsnapManager_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+}
+}

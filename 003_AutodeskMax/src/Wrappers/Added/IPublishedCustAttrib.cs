@@ -1,0 +1,115 @@
+namespace Autodesk.Max.Wrappers
+{
+public class IPublishedCustAttrib : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIPublishedCustAttrib, global::Autodesk.Max.IIPublishedCustAttrib
+{
+  unsafe public IPublishedCustAttrib(global::IPublishedCustAttrib *unmanaged, bool owning) : base((global::BaseInterface*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::IPublishedCustAttrib *unmanaged()
+  {
+    return (global::IPublishedCustAttrib*)base.unmanaged();
+  }
+  unsafe public static global::IPublishedCustAttrib *__ConvertToUnmanaged(global::Autodesk.Max.IIPublishedCustAttrib managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerIPublishedCustAttrib)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedIPublishedCustAttrib();
+  }
+  unsafe public virtual global::IPublishedCustAttrib *unmanagedIPublishedCustAttrib()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe string Name
+  {
+    get
+    {
+      return NativeMethods.IPublishedCustAttrib_get_Name(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ICustAttrib PublishedCustAttrib
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.CustAttrib(NativeMethods.IPublishedCustAttrib_get_PublishedCustAttrib(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe int PublishedParameterCount
+  {
+    get
+    {
+      return NativeMethods.IPublishedCustAttrib_get_PublishedParameterCount(this.unmanaged());
+    }
+  }
+  public virtual unsafe string PublishedParameterName(int index)
+  {
+    return NativeMethods.IPublishedCustAttrib_PublishedParameterName(this.unmanaged(), index);
+  }
+  public virtual unsafe global::Autodesk.Max.IControl GetPublishedParameterControl(int index)
+  {
+    return new global::Autodesk.Max.Wrappers.Control(NativeMethods.IPublishedCustAttrib_GetPublishedParameterControl(this.unmanaged(), index), false);
+  }
+  public virtual unsafe bool SetPublishedParameterControl(int index, global::Autodesk.Max.IControl pControl)
+  {
+    return NativeMethods.IPublishedCustAttrib_SetPublishedParameterControl(this.unmanaged(), index, global::Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(pControl));
+  }
+  public virtual unsafe global::Autodesk.Max.SClass_ID GetParameterControlType(int index)
+  {
+    return NativeMethods.IPublishedCustAttrib_GetParameterControlType(this.unmanaged(), index);
+  }
+  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.IPublishedCustAttrib_get_Id(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
+  {
+    get
+    {
+      return NativeMethods.IPublishedCustAttrib_get_LifetimeControl(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    return NativeMethods.IPublishedCustAttrib_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    NativeMethods.IPublishedCustAttrib_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IPublishedCustAttrib_get_AcquireInterface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe void ReleaseInterface()
+  {
+    NativeMethods.IPublishedCustAttrib_ReleaseInterface(this.unmanaged());
+  }
+  public virtual unsafe void DeleteInterface()
+  {
+    NativeMethods.IPublishedCustAttrib_DeleteInterface(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IPublishedCustAttrib_CloneInterface(this.unmanaged(), remapDir), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IPublishedCustAttrib_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.MaxSDK.Util.INoncopyable other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+}
+}

@@ -1,0 +1,68 @@
+namespace Autodesk.Max.Wrappers
+{
+public class ISliderControlDestructorPolicy : global::Autodesk.Max.IImplementable, IUnmanagedContainerISliderControlDestructorPolicy, global::Autodesk.Max.IISliderControlDestructorPolicy
+{
+  unsafe private global::ISliderControlDestructorPolicy *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public ISliderControlDestructorPolicy(global::ISliderControlDestructorPolicy *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::ISliderControlDestructorPolicy *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::ISliderControlDestructorPolicy *__ConvertToUnmanaged(global::Autodesk.Max.IISliderControlDestructorPolicy managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerISliderControlDestructorPolicy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedISliderControlDestructorPolicy();
+  }
+  unsafe public virtual global::ISliderControlDestructorPolicy *unmanagedISliderControlDestructorPolicy()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,76 @@
+namespace Autodesk.Max.IVertexPaint.Wrappers
+{
+public class FaceColor : global::Autodesk.Max.IImplementable, IUnmanagedContainerFaceColor, global::Autodesk.Max.IVertexPaint.IFaceColor
+{
+  unsafe private global::IVertexPaint.FaceColor *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public FaceColor(global::IVertexPaint.FaceColor *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::IVertexPaint.FaceColor *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::IVertexPaint.FaceColor *__ConvertToUnmanaged(global::Autodesk.Max.IVertexPaint.IFaceColor managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerFaceColor)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedFaceColor();
+  }
+  unsafe public virtual global::IVertexPaint.FaceColor *unmanagedFaceColor()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.IVertexPaint.IFaceColor other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

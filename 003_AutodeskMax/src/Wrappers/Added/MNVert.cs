@@ -1,0 +1,63 @@
+namespace Autodesk.Max.Wrappers
+{
+public class MNVert : global::Autodesk.Max.Wrappers.FlagUser, IUnmanagedContainerMNVert, global::Autodesk.Max.IMNVert
+{
+  unsafe public MNVert(global::MNVert *unmanaged, bool owning) : base((global::FlagUser*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::MNVert *unmanaged()
+  {
+    return (global::MNVert*)base.unmanaged();
+  }
+  unsafe public static global::MNVert *__ConvertToUnmanaged(global::Autodesk.Max.IMNVert managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerMNVert)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMNVert();
+  }
+  unsafe public virtual global::MNVert *unmanagedMNVert()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 P
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.MNVert_get_P(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.MNVert_set_P(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe int Orig
+  {
+    get
+    {
+      return NativeMethods.MNVert_get_Orig(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MNVert_set_Orig(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMNVert Assign(global::Autodesk.Max.IMNVert from)
+  {
+    return new global::Autodesk.Max.Wrappers.MNVert(NativeMethods.MNVert_Assign(this.unmanaged(), global::Autodesk.Max.Wrappers.MNVert.__ConvertToUnmanaged(from)), false);
+  }
+  public virtual unsafe bool OperatorEquals(global::Autodesk.Max.IMNVert from)
+  {
+    return NativeMethods.MNVert_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.MNVert.__ConvertToUnmanaged(from));
+  }
+  public virtual unsafe global::Autodesk.Max.IOResult WriteFlags(global::Autodesk.Max.IISave isave, uint nb)
+  {
+    return NativeMethods.MNVert_WriteFlags(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave), nb);
+  }
+  public virtual unsafe global::Autodesk.Max.IOResult ReadFlags(global::Autodesk.Max.IILoad iload, uint nb)
+  {
+    return NativeMethods.MNVert_ReadFlags(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload), nb);
+  }
+}
+}

@@ -1,0 +1,873 @@
+namespace Autodesk.Max.Wrappers
+{
+public class MSZipPackage : global::Autodesk.Max.IImplementable, IUnmanagedContainerMSZipPackage, global::Autodesk.Max.IMSZipPackage
+{
+  unsafe private global::MSZipPackage *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public MSZipPackage(global::MSZipPackage *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::MSZipPackage *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::MSZipPackage *__ConvertToUnmanaged(global::Autodesk.Max.IMSZipPackage managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerMSZipPackage)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMSZipPackage();
+  }
+  unsafe public virtual global::MSZipPackage *unmanagedMSZipPackage()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  public virtual unsafe string FileName
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_FileName(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_FileName(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe string PackageName
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_PackageName(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_PackageName(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe string Description
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_Description(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Description(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe int Version
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_Version(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Version(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe string ExtractDir
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ExtractDir(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_ExtractDir(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe string DropFile
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_DropFile(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_DropFile(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ITabMZPExtraction Extractions
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.TabMZPExtraction(NativeMethods.MSZipPackage_get_Extractions(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.MSZipPackage.clear_modes ClearMode
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ClearMode(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_ClearMode(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe ushort Flags_
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_Flags_(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Flags_(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValueMetaClass Tag
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.ValueMetaClass(NativeMethods.MSZipPackage_get_Tag(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Tag(this.unmanaged(), global::Autodesk.Max.Wrappers.ValueMetaClass.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe bool IsKindOf(global::Autodesk.Max.IValueMetaClass c)
+  {
+    return NativeMethods.MSZipPackage_IsKindOf(this.unmanaged(), global::Autodesk.Max.Wrappers.ValueMetaClass.__ConvertToUnmanaged(c));
+  }
+  public virtual unsafe global::Autodesk.Max.IValueMetaClass LocalBaseClass
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.ValueMetaClass(NativeMethods.MSZipPackage_get_LocalBaseClass(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue EvaluateValue
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_EvaluateValue(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue EvalNoWrapper
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_EvalNoWrapper(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue Apply(global::Autodesk.Max.IValue arglist, int count, global::Autodesk.Max.ICallContext cc)
+  {
+    return NativeMethods.MSZipPackage_Apply(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arglist), count, global::Autodesk.Max.Wrappers.CallContext.__ConvertToUnmanaged(cc));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue ApplyNoAllocFrame(global::Autodesk.Max.IValue arglist, int count, global::Autodesk.Max.ICallContext cc)
+  {
+    return NativeMethods.MSZipPackage_ApplyNoAllocFrame(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arglist), count, global::Autodesk.Max.Wrappers.CallContext.__ConvertToUnmanaged(cc));
+  }
+  public virtual unsafe void ExportToScripter()
+  {
+    NativeMethods.MSZipPackage_ExportToScripter(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IValue FindFirst(global::Autodesk.Max.GlobalDelegates.Delegate30 test_fn, global::System.IntPtr test_arg)
+  {
+    return NativeMethods.MSZipPackage_FindFirst(this.unmanaged(), test_fn, test_arg);
+  }
+  public virtual unsafe void Sprin1(global::Autodesk.Max.ICharStream stream)
+  {
+    NativeMethods.MSZipPackage_Sprin1(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(stream));
+  }
+  public virtual unsafe void Sprint(global::Autodesk.Max.ICharStream stream)
+  {
+    NativeMethods.MSZipPackage_Sprint(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(stream));
+  }
+  public virtual unsafe void Prin1()
+  {
+    NativeMethods.MSZipPackage_Prin1(this.unmanaged());
+  }
+  public virtual unsafe void Print()
+  {
+    NativeMethods.MSZipPackage_Print(this.unmanaged());
+  }
+  public virtual unsafe float ToFloat
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToFloat(this.unmanaged());
+    }
+  }
+  public virtual unsafe double ToDouble
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToDouble(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ToString_
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToString_(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ToMstr
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToMstr(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ToFilename
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToFilename(this.unmanaged());
+    }
+  }
+  public virtual unsafe int ToInt
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToInt(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::System.IntPtr ToIntptr
+  {
+    get
+    {
+      return (global::System.IntPtr)NativeMethods.MSZipPackage_get_ToIntptr(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool ToBool
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToBool(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBitArray ToBitarray
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.BitArray(NativeMethods.MSZipPackage_get_ToBitarray(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint4 ToPoint4()
+  {
+    return new global::Autodesk.Max.Wrappers.Point4(NativeMethods.MSZipPackage_ToPoint4(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 ToPoint3()
+  {
+    return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.MSZipPackage_ToPoint3(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint2 ToPoint2()
+  {
+    return new global::Autodesk.Max.Wrappers.Point2(NativeMethods.MSZipPackage_ToPoint2(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IAColor ToAcolor
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.AColor(NativeMethods.MSZipPackage_get_ToAcolor(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::System.Drawing.Color ToColorref
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToColorref(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IINode ToNode
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToNode(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IRay ToRay
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Ray(NativeMethods.MSZipPackage_get_ToRay(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IInterval ToInterval
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Interval(NativeMethods.MSZipPackage_get_ToInterval(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IQuat ToQuat
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Quat(NativeMethods.MSZipPackage_get_ToQuat(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IAngAxis ToAngaxis
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.AngAxis(NativeMethods.MSZipPackage_get_ToAngaxis(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMatrix3 ToMatrix3()
+  {
+    return new global::Autodesk.Max.Wrappers.Matrix3(NativeMethods.MSZipPackage_ToMatrix3(this.unmanaged()), false);
+  }
+  public virtual unsafe global::System.IntPtr ToEulerangles
+  {
+    get
+    {
+      return (global::System.IntPtr)NativeMethods.MSZipPackage_get_ToEulerangles(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMtl ToMtl
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToMtl(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ITexmap ToTexmap
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToTexmap(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMtlBase ToMtlbase
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToMtlbase(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IModifier ToModifier
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Modifier(NativeMethods.MSZipPackage_get_ToModifier(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe int ToTimevalue
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToTimevalue(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IControl ToController
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Control(NativeMethods.MSZipPackage_get_ToController(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IAtmospheric ToAtmospheric
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToAtmospheric(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IEffect ToEffect
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToEffect(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIMultiPassCameraEffect ToMpassCamEffect
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToMpassCamEffect(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IShadowType ToShadowtype
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToShadowtype(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IFilterKernel ToFilter
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToFilter(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IINode ToRootnode
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToRootnode(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IITrackViewNode ToTrackviewnode
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToTrackviewnode(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSIndependentPoint ToNurbsindependentpoint
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToNurbsindependentpoint(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSPoint ToNurbspoint
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSPoint(NativeMethods.MSZipPackage_get_ToNurbspoint(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSObject ToNurbsobject
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSObject(NativeMethods.MSZipPackage_get_ToNurbsobject(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSControlVertex ToNurbscontrolvertex
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSControlVertex(NativeMethods.MSZipPackage_get_ToNurbscontrolvertex(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSCurve ToNurbscurve
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSCurve(NativeMethods.MSZipPackage_get_ToNurbscurve(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSCVCurve ToNurbscvcurve
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToNurbscvcurve(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSSurface ToNurbssurface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSSurface(NativeMethods.MSZipPackage_get_ToNurbssurface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSTexturePoint ToNurbstexturepoint
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSTexturePoint(NativeMethods.MSZipPackage_get_ToNurbstexturepoint(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSSet ToNurbsset
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSSet(NativeMethods.MSZipPackage_get_ToNurbsset(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IReferenceTarget ToReftarg
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToReftarg(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMesh ToMesh
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToMesh(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBezierShape ToBeziershape
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToBeziershape(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IThunk ToThunk
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Thunk(NativeMethods.MSZipPackage_get_ToThunk(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe void ToFpvalue(global::Autodesk.Max.IFPValue v)
+  {
+    NativeMethods.MSZipPackage_ToFpvalue(this.unmanaged(), global::Autodesk.Max.Wrappers.FPValue.__ConvertToUnmanaged(v));
+  }
+  public virtual unsafe global::Autodesk.Max.IRenderer ToRenderer
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_ToRenderer(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBox2 ToBox2()
+  {
+    return new global::Autodesk.Max.Wrappers.Box2(NativeMethods.MSZipPackage_ToBox2(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSTextureSurface ToNurbstexturesurface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSTextureSurface(NativeMethods.MSZipPackage_get_ToNurbstexturesurface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSDisplay ToNurbsdisplay
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSDisplay(NativeMethods.MSZipPackage_get_ToNurbsdisplay(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ITessApprox ToTessapprox
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.TessApprox(NativeMethods.MSZipPackage_get_ToTessapprox(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue WidenTo(global::Autodesk.Max.IValue arg, global::Autodesk.Max.IValue arg_list)
+  {
+    return NativeMethods.MSZipPackage_WidenTo(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list));
+  }
+  public virtual unsafe bool Comparable(global::Autodesk.Max.IValue arg)
+  {
+    return NativeMethods.MSZipPackage_Comparable(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg));
+  }
+  public virtual unsafe bool SpecialCaseCompare(global::Autodesk.Max.IValue arg, ref bool specialCaseCompareResult)
+  {
+    return NativeMethods.MSZipPackage_SpecialCaseCompare(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg), ref specialCaseCompareResult);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue DeepCopy(global::Autodesk.Max.IHashTable remapper)
+  {
+    return NativeMethods.MSZipPackage_DeepCopy(this.unmanaged(), global::Autodesk.Max.Wrappers.HashTable.__ConvertToUnmanaged(remapper));
+  }
+  public virtual unsafe bool IsConst
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsConst(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue _GetProperty(global::Autodesk.Max.IValue prop)
+  {
+    return NativeMethods.MSZipPackage__GetProperty(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue _SetProperty(global::Autodesk.Max.IValue prop, global::Autodesk.Max.IValue val)
+  {
+    return NativeMethods.MSZipPackage__SetProperty(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(val));
+  }
+  public virtual unsafe bool _IsCollection
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsCollection(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsCharstream
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsCharstream(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsRolloutcontrol
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsRolloutcontrol(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsRolloutthunk
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsRolloutthunk(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsFunction
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsFunction(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsSelection
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsSelection(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsThunk
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsThunk(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsIndirectThunk
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__IsIndirectThunk(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ISelectionIterator SelectionIterator
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.SelectionIterator(NativeMethods.MSZipPackage_get_SelectionIterator(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IOResult Save(global::Autodesk.Max.IISave isave)
+  {
+    return NativeMethods.MSZipPackage_Save(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave));
+  }
+  public virtual unsafe void DropMaxRefs()
+  {
+    NativeMethods.MSZipPackage_DropMaxRefs(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.MSZipPackage_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue MakeHeapPermanent
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_MakeHeapPermanent(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue MakeHeapStatic
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_MakeHeapStatic(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue MigrateToHeap
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_MigrateToHeap(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue _GetProperty(global::Autodesk.Max.IValue prop, global::Autodesk.Max.IValue prop_name_as_parsed)
+  {
+    return NativeMethods.MSZipPackage__GetProperty(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop_name_as_parsed));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue _SetProperty(global::Autodesk.Max.IValue prop, global::Autodesk.Max.IValue val, global::Autodesk.Max.IValue prop_name_as_parsed)
+  {
+    return NativeMethods.MSZipPackage__SetProperty(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(val), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop_name_as_parsed));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue Map(global::Autodesk.Max.Inode_map m)
+  {
+    return NativeMethods.MSZipPackage_Map(this.unmanaged(), global::Autodesk.Max.Wrappers.node_map.__ConvertToUnmanaged(m));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue MapPath(global::Autodesk.Max.IPathName path, global::Autodesk.Max.Inode_map m)
+  {
+    return NativeMethods.MSZipPackage_MapPath(this.unmanaged(), global::Autodesk.Max.Wrappers.PathName.__ConvertToUnmanaged(path), global::Autodesk.Max.Wrappers.node_map.__ConvertToUnmanaged(m));
+  }
+  public virtual unsafe global::Autodesk.Max.ICollectable Next
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Collectable(NativeMethods.MSZipPackage_get_Next(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Next(this.unmanaged(), global::Autodesk.Max.Wrappers.Collectable.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ICollectable Prev
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Collectable(NativeMethods.MSZipPackage_get_Prev(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Prev(this.unmanaged(), global::Autodesk.Max.Wrappers.Collectable.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe byte Flags
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_Flags(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Flags(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe byte Flags2
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_Flags2(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Flags2(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe short Flags3
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_Flags3(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.MSZipPackage_set_Flags3(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe void Collect()
+  {
+    NativeMethods.MSZipPackage_Collect(this.unmanaged());
+  }
+  public virtual unsafe void GcTrace()
+  {
+    NativeMethods.MSZipPackage_GcTrace(this.unmanaged());
+  }
+  public virtual unsafe bool DerivesFromAnimatable
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_DerivesFromAnimatable(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool DerivesFromMAXWrapper
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_DerivesFromMAXWrapper(this.unmanaged());
+    }
+  }
+  public virtual unsafe void MakeCollectable()
+  {
+    NativeMethods.MSZipPackage_MakeCollectable(this.unmanaged());
+  }
+  public virtual unsafe int IsMarked
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsMarked(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsNotMarked
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsNotMarked(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsGarbage
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsGarbage(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsPermanent
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsPermanent(this.unmanaged());
+    }
+  }
+  public virtual unsafe void MarkInUse()
+  {
+    NativeMethods.MSZipPackage_MarkInUse(this.unmanaged());
+  }
+  public virtual unsafe void UnmarkInUse()
+  {
+    NativeMethods.MSZipPackage_UnmarkInUse(this.unmanaged());
+  }
+  public virtual unsafe int _HeapCopy
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get__HeapCopy(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsInHeap
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsInHeap(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsOnStack
+  {
+    get
+    {
+      return NativeMethods.MSZipPackage_get_IsOnStack(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.ICollectable other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,76 @@
+namespace Autodesk.Max.Wrappers
+{
+public class MeshRenderData : global::Autodesk.Max.IImplementable, IUnmanagedContainerMeshRenderData, global::Autodesk.Max.IMeshRenderData
+{
+  unsafe private global::MeshRenderData *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public MeshRenderData(global::MeshRenderData *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::MeshRenderData *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::MeshRenderData *__ConvertToUnmanaged(global::Autodesk.Max.IMeshRenderData managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerMeshRenderData)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedMeshRenderData();
+  }
+  unsafe public virtual global::MeshRenderData *unmanagedMeshRenderData()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.IMeshRenderData other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,37 @@
+namespace Autodesk.Max.Wrappers
+{
+public class PBValidator : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerPBValidator, global::Autodesk.Max.IPBValidator
+{
+  unsafe public PBValidator(global::PBValidator *unmanaged, bool owning) : base((global::InterfaceServer*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::PBValidator *unmanaged()
+  {
+    return (global::PBValidator*)base.unmanaged();
+  }
+  unsafe public static global::PBValidator *__ConvertToUnmanaged(global::Autodesk.Max.IPBValidator managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerPBValidator)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPBValidator();
+  }
+  unsafe public virtual global::PBValidator *unmanagedPBValidator()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe bool Validate(global::Autodesk.Max.IPB2Value v)
+  {
+    return NativeMethods.PBValidator_Validate(this.unmanaged(), global::Autodesk.Max.Wrappers.PB2Value.__ConvertToUnmanaged(v));
+  }
+  public virtual unsafe bool Validate(global::Autodesk.Max.IPB2Value v, global::Autodesk.Max.IReferenceMaker owner, short id, int tabIndex)
+  {
+    return NativeMethods.PBValidator_Validate(this.unmanaged(), global::Autodesk.Max.Wrappers.PB2Value.__ConvertToUnmanaged(v), global::Autodesk.Max.Wrappers.ReferenceMaker.__ConvertToUnmanaged(owner), id, tabIndex);
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.PBValidator_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+}
+}

@@ -1,0 +1,747 @@
+namespace Autodesk.Max.Wrappers
+{
+public class PluginLocalThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedContainerPluginLocalThunk, global::Autodesk.Max.IPluginLocalThunk
+{
+  unsafe public PluginLocalThunk(global::PluginLocalThunk *unmanaged, bool owning) : base((global::Thunk*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::PluginLocalThunk *unmanaged()
+  {
+    return (global::PluginLocalThunk*)base.unmanaged();
+  }
+  unsafe public static global::PluginLocalThunk *__ConvertToUnmanaged(global::Autodesk.Max.IPluginLocalThunk managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerPluginLocalThunk)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedPluginLocalThunk();
+  }
+  unsafe public virtual global::PluginLocalThunk *unmanagedPluginLocalThunk()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe int Index
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_Index(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Index(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe bool ReInit
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ReInit(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_ReInit(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue Name
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_Name(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Name(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe bool ClearContainer
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ClearContainer(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_ClearContainer(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue ClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.PluginLocalThunk_ClassOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue SuperClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.PluginLocalThunk_SuperClassOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue IsKindOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.PluginLocalThunk_IsKindOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IThunk MakeFreeThunk(int level)
+  {
+    return new global::Autodesk.Max.Wrappers.Thunk(NativeMethods.PluginLocalThunk_MakeFreeThunk(this.unmanaged(), level), false);
+  }
+  public virtual unsafe void Assign(global::Autodesk.Max.IValue val)
+  {
+    NativeMethods.PluginLocalThunk_Assign(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(val));
+  }
+  public virtual unsafe global::Autodesk.Max.IValueMetaClass Tag
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.ValueMetaClass(NativeMethods.PluginLocalThunk_get_Tag(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Tag(this.unmanaged(), global::Autodesk.Max.Wrappers.ValueMetaClass.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe bool IsKindOf(global::Autodesk.Max.IValueMetaClass c)
+  {
+    return NativeMethods.PluginLocalThunk_IsKindOf(this.unmanaged(), global::Autodesk.Max.Wrappers.ValueMetaClass.__ConvertToUnmanaged(c));
+  }
+  public virtual unsafe global::Autodesk.Max.IValueMetaClass LocalBaseClass
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.ValueMetaClass(NativeMethods.PluginLocalThunk_get_LocalBaseClass(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue EvaluateValue
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_EvaluateValue(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue EvalNoWrapper
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_EvalNoWrapper(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue Apply(global::Autodesk.Max.IValue arglist, int count, global::Autodesk.Max.ICallContext cc)
+  {
+    return NativeMethods.PluginLocalThunk_Apply(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arglist), count, global::Autodesk.Max.Wrappers.CallContext.__ConvertToUnmanaged(cc));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue ApplyNoAllocFrame(global::Autodesk.Max.IValue arglist, int count, global::Autodesk.Max.ICallContext cc)
+  {
+    return NativeMethods.PluginLocalThunk_ApplyNoAllocFrame(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arglist), count, global::Autodesk.Max.Wrappers.CallContext.__ConvertToUnmanaged(cc));
+  }
+  public virtual unsafe void ExportToScripter()
+  {
+    NativeMethods.PluginLocalThunk_ExportToScripter(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IValue FindFirst(global::Autodesk.Max.GlobalDelegates.Delegate30 test_fn, global::System.IntPtr test_arg)
+  {
+    return NativeMethods.PluginLocalThunk_FindFirst(this.unmanaged(), test_fn, test_arg);
+  }
+  public virtual unsafe void Sprin1(global::Autodesk.Max.ICharStream stream)
+  {
+    NativeMethods.PluginLocalThunk_Sprin1(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(stream));
+  }
+  public virtual unsafe void Sprint(global::Autodesk.Max.ICharStream stream)
+  {
+    NativeMethods.PluginLocalThunk_Sprint(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(stream));
+  }
+  public virtual unsafe void Prin1()
+  {
+    NativeMethods.PluginLocalThunk_Prin1(this.unmanaged());
+  }
+  public virtual unsafe void Print()
+  {
+    NativeMethods.PluginLocalThunk_Print(this.unmanaged());
+  }
+  public virtual unsafe float ToFloat
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToFloat(this.unmanaged());
+    }
+  }
+  public virtual unsafe double ToDouble
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToDouble(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ToString_
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToString_(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ToMstr
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToMstr(this.unmanaged());
+    }
+  }
+  public virtual unsafe string ToFilename
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToFilename(this.unmanaged());
+    }
+  }
+  public virtual unsafe int ToInt
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToInt(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::System.IntPtr ToIntptr
+  {
+    get
+    {
+      return (global::System.IntPtr)NativeMethods.PluginLocalThunk_get_ToIntptr(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool ToBool
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToBool(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBitArray ToBitarray
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.BitArray(NativeMethods.PluginLocalThunk_get_ToBitarray(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint4 ToPoint4()
+  {
+    return new global::Autodesk.Max.Wrappers.Point4(NativeMethods.PluginLocalThunk_ToPoint4(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 ToPoint3()
+  {
+    return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.PluginLocalThunk_ToPoint3(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint2 ToPoint2()
+  {
+    return new global::Autodesk.Max.Wrappers.Point2(NativeMethods.PluginLocalThunk_ToPoint2(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IAColor ToAcolor
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.AColor(NativeMethods.PluginLocalThunk_get_ToAcolor(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::System.Drawing.Color ToColorref
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToColorref(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IINode ToNode
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToNode(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IRay ToRay
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Ray(NativeMethods.PluginLocalThunk_get_ToRay(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IInterval ToInterval
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Interval(NativeMethods.PluginLocalThunk_get_ToInterval(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IQuat ToQuat
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Quat(NativeMethods.PluginLocalThunk_get_ToQuat(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IAngAxis ToAngaxis
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.AngAxis(NativeMethods.PluginLocalThunk_get_ToAngaxis(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMatrix3 ToMatrix3()
+  {
+    return new global::Autodesk.Max.Wrappers.Matrix3(NativeMethods.PluginLocalThunk_ToMatrix3(this.unmanaged()), false);
+  }
+  public virtual unsafe global::System.IntPtr ToEulerangles
+  {
+    get
+    {
+      return (global::System.IntPtr)NativeMethods.PluginLocalThunk_get_ToEulerangles(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMtl ToMtl
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToMtl(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ITexmap ToTexmap
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToTexmap(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMtlBase ToMtlbase
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToMtlbase(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IModifier ToModifier
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Modifier(NativeMethods.PluginLocalThunk_get_ToModifier(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe int ToTimevalue
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToTimevalue(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IControl ToController
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Control(NativeMethods.PluginLocalThunk_get_ToController(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IAtmospheric ToAtmospheric
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToAtmospheric(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IEffect ToEffect
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToEffect(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IIMultiPassCameraEffect ToMpassCamEffect
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToMpassCamEffect(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IShadowType ToShadowtype
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToShadowtype(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IFilterKernel ToFilter
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToFilter(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IINode ToRootnode
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToRootnode(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IITrackViewNode ToTrackviewnode
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToTrackviewnode(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSIndependentPoint ToNurbsindependentpoint
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToNurbsindependentpoint(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSPoint ToNurbspoint
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSPoint(NativeMethods.PluginLocalThunk_get_ToNurbspoint(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSObject ToNurbsobject
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSObject(NativeMethods.PluginLocalThunk_get_ToNurbsobject(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSControlVertex ToNurbscontrolvertex
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSControlVertex(NativeMethods.PluginLocalThunk_get_ToNurbscontrolvertex(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSCurve ToNurbscurve
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSCurve(NativeMethods.PluginLocalThunk_get_ToNurbscurve(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSCVCurve ToNurbscvcurve
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToNurbscvcurve(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSSurface ToNurbssurface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSSurface(NativeMethods.PluginLocalThunk_get_ToNurbssurface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSTexturePoint ToNurbstexturepoint
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSTexturePoint(NativeMethods.PluginLocalThunk_get_ToNurbstexturepoint(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSSet ToNurbsset
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSSet(NativeMethods.PluginLocalThunk_get_ToNurbsset(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IReferenceTarget ToReftarg
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToReftarg(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IMesh ToMesh
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToMesh(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBezierShape ToBeziershape
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToBeziershape(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IThunk ToThunk
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Thunk(NativeMethods.PluginLocalThunk_get_ToThunk(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe void ToFpvalue(global::Autodesk.Max.IFPValue v)
+  {
+    NativeMethods.PluginLocalThunk_ToFpvalue(this.unmanaged(), global::Autodesk.Max.Wrappers.FPValue.__ConvertToUnmanaged(v));
+  }
+  public virtual unsafe global::Autodesk.Max.IRenderer ToRenderer
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_ToRenderer(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBox2 ToBox2()
+  {
+    return new global::Autodesk.Max.Wrappers.Box2(NativeMethods.PluginLocalThunk_ToBox2(this.unmanaged()), false);
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSTextureSurface ToNurbstexturesurface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSTextureSurface(NativeMethods.PluginLocalThunk_get_ToNurbstexturesurface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.INURBSDisplay ToNurbsdisplay
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.NURBSDisplay(NativeMethods.PluginLocalThunk_get_ToNurbsdisplay(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ITessApprox ToTessapprox
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.TessApprox(NativeMethods.PluginLocalThunk_get_ToTessapprox(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue WidenTo(global::Autodesk.Max.IValue arg, global::Autodesk.Max.IValue arg_list)
+  {
+    return NativeMethods.PluginLocalThunk_WidenTo(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list));
+  }
+  public virtual unsafe bool Comparable(global::Autodesk.Max.IValue arg)
+  {
+    return NativeMethods.PluginLocalThunk_Comparable(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg));
+  }
+  public virtual unsafe bool SpecialCaseCompare(global::Autodesk.Max.IValue arg, ref bool specialCaseCompareResult)
+  {
+    return NativeMethods.PluginLocalThunk_SpecialCaseCompare(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg), ref specialCaseCompareResult);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue DeepCopy(global::Autodesk.Max.IHashTable remapper)
+  {
+    return NativeMethods.PluginLocalThunk_DeepCopy(this.unmanaged(), global::Autodesk.Max.Wrappers.HashTable.__ConvertToUnmanaged(remapper));
+  }
+  public virtual unsafe bool IsConst
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsConst(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue _SetProperty(global::Autodesk.Max.IValue prop, global::Autodesk.Max.IValue val)
+  {
+    return NativeMethods.PluginLocalThunk__SetProperty(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(prop), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(val));
+  }
+  public virtual unsafe bool _IsCollection
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsCollection(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsCharstream
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsCharstream(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsRolloutcontrol
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsRolloutcontrol(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsRolloutthunk
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsRolloutthunk(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsFunction
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsFunction(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsSelection
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsSelection(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsThunk
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsThunk(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool _IsIndirectThunk
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__IsIndirectThunk(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ISelectionIterator SelectionIterator
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.SelectionIterator(NativeMethods.PluginLocalThunk_get_SelectionIterator(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IOResult Save(global::Autodesk.Max.IISave isave)
+  {
+    return NativeMethods.PluginLocalThunk_Save(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave));
+  }
+  public virtual unsafe void DropMaxRefs()
+  {
+    NativeMethods.PluginLocalThunk_DropMaxRefs(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.PluginLocalThunk_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue Map(global::Autodesk.Max.Inode_map m)
+  {
+    return NativeMethods.PluginLocalThunk_Map(this.unmanaged(), global::Autodesk.Max.Wrappers.node_map.__ConvertToUnmanaged(m));
+  }
+  public virtual unsafe global::Autodesk.Max.IValue MapPath(global::Autodesk.Max.IPathName path, global::Autodesk.Max.Inode_map m)
+  {
+    return NativeMethods.PluginLocalThunk_MapPath(this.unmanaged(), global::Autodesk.Max.Wrappers.PathName.__ConvertToUnmanaged(path), global::Autodesk.Max.Wrappers.node_map.__ConvertToUnmanaged(m));
+  }
+  public virtual unsafe global::Autodesk.Max.ICollectable Next
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Collectable(NativeMethods.PluginLocalThunk_get_Next(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Next(this.unmanaged(), global::Autodesk.Max.Wrappers.Collectable.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.ICollectable Prev
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Collectable(NativeMethods.PluginLocalThunk_get_Prev(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Prev(this.unmanaged(), global::Autodesk.Max.Wrappers.Collectable.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe byte Flags
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_Flags(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Flags(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe byte Flags2
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_Flags2(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Flags2(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe short Flags3
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_Flags3(this.unmanaged());
+    }
+    set
+    {
+      NativeMethods.PluginLocalThunk_set_Flags3(this.unmanaged(), value);
+    }
+  }
+  public virtual unsafe void Collect()
+  {
+    NativeMethods.PluginLocalThunk_Collect(this.unmanaged());
+  }
+  public virtual unsafe void GcTrace()
+  {
+    NativeMethods.PluginLocalThunk_GcTrace(this.unmanaged());
+  }
+  public virtual unsafe bool DerivesFromMAXWrapper
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_DerivesFromMAXWrapper(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsMarked
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsMarked(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsNotMarked
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsNotMarked(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsGarbage
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsGarbage(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsPermanent
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsPermanent(this.unmanaged());
+    }
+  }
+  public virtual unsafe void MarkInUse()
+  {
+    NativeMethods.PluginLocalThunk_MarkInUse(this.unmanaged());
+  }
+  public virtual unsafe void UnmarkInUse()
+  {
+    NativeMethods.PluginLocalThunk_UnmarkInUse(this.unmanaged());
+  }
+  public virtual unsafe int _HeapCopy
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get__HeapCopy(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsInHeap
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsInHeap(this.unmanaged());
+    }
+  }
+  public virtual unsafe int IsOnStack
+  {
+    get
+    {
+      return NativeMethods.PluginLocalThunk_get_IsOnStack(this.unmanaged());
+    }
+  }
+}
+}

@@ -1,0 +1,131 @@
+namespace Autodesk.Max.Wrappers
+{
+public class SSBindMouseProc : global::Autodesk.Max.IImplementable, IUnmanagedContainerSSBindMouseProc, global::Autodesk.Max.ISSBindMouseProc
+{
+  unsafe private global::SSBindMouseProc *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public SSBindMouseProc(global::SSBindMouseProc *unmanaged, bool ownNativeInstance)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = ownNativeInstance;
+  }
+  unsafe public virtual global::SSBindMouseProc *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::SSBindMouseProc *__ConvertToUnmanaged(global::Autodesk.Max.ISSBindMouseProc managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerSSBindMouseProc)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSSBindMouseProc();
+  }
+  unsafe public virtual global::SSBindMouseProc *unmanagedSSBindMouseProc()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  public virtual unsafe int Proc(global::System.IntPtr hwnd, int msg, int point, int flags, global::Autodesk.Max.IIPoint2 m)
+  {
+    return NativeMethods.SSBindMouseProc_Proc(this.unmanaged(), hwnd, msg, point, flags, global::Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(m));
+  }
+  public virtual unsafe void Pan(global::Autodesk.Max.IIPoint2 offset)
+  {
+    NativeMethods.SSBindMouseProc_Pan(this.unmanaged(), global::Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(offset));
+  }
+  public virtual unsafe int Override(int mode)
+  {
+    return NativeMethods.SSBindMouseProc_Override(this.unmanaged(), mode);
+  }
+  public virtual unsafe global::Autodesk.Max.IMouseManager MouseManager
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.MouseManager(NativeMethods.SSBindMouseProc_get_MouseManager(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.SSBindMouseProc_set_MouseManager(this.unmanaged(), global::Autodesk.Max.Wrappers.MouseManager.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe bool SupportTransformGizmo
+  {
+    get
+    {
+      return NativeMethods.SSBindMouseProc_get_SupportTransformGizmo(this.unmanaged());
+    }
+  }
+  public virtual unsafe void DeactivateTransformGizmo()
+  {
+    NativeMethods.SSBindMouseProc_DeactivateTransformGizmo(this.unmanaged());
+  }
+  public virtual unsafe bool SupportAutoGrid
+  {
+    get
+    {
+      return NativeMethods.SSBindMouseProc_get_SupportAutoGrid(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool TolerateOrthoMode
+  {
+    get
+    {
+      return NativeMethods.SSBindMouseProc_get_TolerateOrthoMode(this.unmanaged());
+    }
+  }
+  public virtual unsafe int NumInterfaces
+  {
+    get
+    {
+      return NativeMethods.SSBindMouseProc_get_NumInterfaces(this.unmanaged());
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SSBindMouseProc_GetInterfaceAt(this.unmanaged(), i), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SSBindMouseProc_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,33 @@
+namespace Autodesk.Max.Wrappers
+{
+public class SelectModBox : global::Autodesk.Max.Wrappers.TransformModBox, IUnmanagedContainerSelectModBox, global::Autodesk.Max.ISelectModBox
+{
+  unsafe public SelectModBox(global::SelectModBox *unmanaged, bool owning) : base((global::TransformModBox*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::SelectModBox *unmanaged()
+  {
+    return (global::SelectModBox*)base.unmanaged();
+  }
+  unsafe public static global::SelectModBox *__ConvertToUnmanaged(global::Autodesk.Max.ISelectModBox managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerSelectModBox)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedSelectModBox();
+  }
+  unsafe public virtual global::SelectModBox *unmanagedSelectModBox()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.IInterfaceServer other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+}
+}

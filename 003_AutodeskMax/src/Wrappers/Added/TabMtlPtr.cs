@@ -1,0 +1,56 @@
+namespace Autodesk.Max.Wrappers
+{
+public class TabMtlPtr : global::Autodesk.Max.IImplementable
+{
+  unsafe private global::TabMtlPtr *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public TabMtlPtr(global::TabMtlPtr *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::TabMtlPtr *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,59 @@
+namespace Autodesk.Max.Wrappers
+{
+public class atx : global::Autodesk.Max.IImplementable
+{
+  unsafe private global::MSPluginHelper *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public atx(global::MSPluginHelper *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::MSPluginHelper *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  protected atx()
+  {
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,114 @@
+namespace Autodesk.Max.Wrappers
+{
+public class imrLightTranslation : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerimrLightTranslation, global::Autodesk.Max.IimrLightTranslation
+{
+  unsafe public imrLightTranslation(global::imrLightTranslation *unmanaged, bool owning) : base((global::BaseInterface*)unmanaged, owning)
+  {
+  }
+  unsafe public new virtual global::imrLightTranslation *unmanaged()
+  {
+    return (global::imrLightTranslation*)base.unmanaged();
+  }
+  unsafe public static global::imrLightTranslation *__ConvertToUnmanaged(global::Autodesk.Max.IimrLightTranslation managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerimrLightTranslation)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedimrLightTranslation();
+  }
+  unsafe public virtual global::imrLightTranslation *unmanagedimrLightTranslation()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::Autodesk.Max.ITexmap GetLightShader(global::Autodesk.Max.IINode node)
+  {
+    return NativeMethods.imrLightTranslation_GetLightShader(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+  }
+  public virtual unsafe global::Autodesk.Max.ITexmap GetPhotonEmitterShader(global::Autodesk.Max.IINode node)
+  {
+    return NativeMethods.imrLightTranslation_GetPhotonEmitterShader(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+  }
+  public virtual unsafe bool HasCustomFlux(global::Autodesk.Max.IINode node)
+  {
+    return NativeMethods.imrLightTranslation_HasCustomFlux(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+  }
+  public virtual unsafe float GetFlux(global::Autodesk.Max.IINode node, global::Autodesk.Max.IimrTranslation translationInterface, int t, global::Autodesk.Max.IInterval valid)
+  {
+    return NativeMethods.imrLightTranslation_GetFlux(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node), global::Autodesk.Max.Wrappers.imrTranslation.__ConvertToUnmanaged(translationInterface), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(valid));
+  }
+  public virtual unsafe global::Autodesk.Max.imrLightTranslation.LightType GetLightType(int t, global::Autodesk.Max.IInterval validity)
+  {
+    return NativeMethods.imrLightTranslation_GetLightType(this.unmanaged(), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe global::Autodesk.Max.imrLightTranslation.AreaType GetAreaType(int t, global::Autodesk.Max.IInterval validity)
+  {
+    return NativeMethods.imrLightTranslation_GetAreaType(this.unmanaged(), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe void GetAreaPrimitive(global::Autodesk.Max.imrLightTranslation.IAreaPrimitive areaPrimitive, int t, global::Autodesk.Max.IInterval validity)
+  {
+    NativeMethods.imrLightTranslation_GetAreaPrimitive(this.unmanaged(), areaPrimitive, t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe short GetAreaSamples(int t, global::Autodesk.Max.IInterval validity)
+  {
+    return NativeMethods.imrLightTranslation_GetAreaSamples(this.unmanaged(), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe short GetAreaLowSamples(int t, global::Autodesk.Max.IInterval validity)
+  {
+    return NativeMethods.imrLightTranslation_GetAreaLowSamples(this.unmanaged(), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe short GetAreaLowLevel(int t, global::Autodesk.Max.IInterval validity)
+  {
+    return NativeMethods.imrLightTranslation_GetAreaLowLevel(this.unmanaged(), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe bool GetAreaVisible(int t, global::Autodesk.Max.IInterval validity)
+  {
+    return NativeMethods.imrLightTranslation_GetAreaVisible(this.unmanaged(), t, global::Autodesk.Max.Wrappers.Interval.__ConvertToUnmanaged(validity));
+  }
+  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.imrLightTranslation_get_Id(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
+  {
+    get
+    {
+      return NativeMethods.imrLightTranslation_get_LifetimeControl(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    return NativeMethods.imrLightTranslation_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
+  {
+    NativeMethods.imrLightTranslation_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.imrLightTranslation_get_AcquireInterface(this.unmanaged()), false);
+    }
+  }
+  public virtual unsafe void ReleaseInterface()
+  {
+    NativeMethods.imrLightTranslation_ReleaseInterface(this.unmanaged());
+  }
+  public virtual unsafe void DeleteInterface()
+  {
+    NativeMethods.imrLightTranslation_DeleteInterface(this.unmanaged());
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.imrLightTranslation_CloneInterface(this.unmanaged(), remapDir), false);
+  }
+  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
+  {
+    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.imrLightTranslation_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
+  }
+}
+}
