@@ -11,7 +11,7 @@ namespace Autodesk.Max
     /// Wraps a native bit array callback. It never frees the native object: ReleaseUnmanaged and
     /// Dispose(bool) are empty, so owning_ changes nothing here.
     /// </summary>
-    public class BitArrayCallback : IImplementable, IUnmanagedContainerBitArrayCallback, IBitArrayCallback
+    public partial class BitArrayCallback : IImplementable, IUnmanagedContainerBitArrayCallback, IBitArrayCallback
     {
       private IntPtr unmanaged_;
       private IntPtr reentrant_;

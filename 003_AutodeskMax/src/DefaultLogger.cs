@@ -8,7 +8,7 @@ namespace Autodesk.Max
     /// </summary>
     class DefaultLogger : ILogger
     {
-        public virtual void LogError(String msg)
+        public virtual void LogError(string msg)
         {
             MessageBox.Show(msg);
         }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 /// <summary>
 /// The bridge between managed objects and the native pointers that stand for them. A managed object
@@ -11,14 +7,14 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal partial class Module1
 {
-	private sealed class ByReference : IEqualityComparer<object>
+	private sealed class ByReference : global::System.Collections.Generic.IEqualityComparer<object>
 	{
-		bool IEqualityComparer<object>.Equals(object x, object y) { return ReferenceEquals(x, y); }
-		int IEqualityComparer<object>.GetHashCode(object obj) { return RuntimeHelpers.GetHashCode(obj); }
+		bool global::System.Collections.Generic.IEqualityComparer<object>.Equals(object x, object y) { return ReferenceEquals(x, y); }
+		int global::System.Collections.Generic.IEqualityComparer<object>.GetHashCode(object obj) { return global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj); }
 	}
 
-	private static readonly Dictionary<IntPtr, object> managedByAddress = new Dictionary<IntPtr, object>();
-	private static readonly Dictionary<object, IntPtr> addressByManaged = new Dictionary<object, IntPtr>(new ByReference());
+	private static readonly global::System.Collections.Generic.Dictionary<global::System.IntPtr, object> managedByAddress = new global::System.Collections.Generic.Dictionary<global::System.IntPtr, object>();
+	private static readonly global::System.Collections.Generic.Dictionary<object, global::System.IntPtr> addressByManaged = new global::System.Collections.Generic.Dictionary<object, global::System.IntPtr>(new ByReference());
 
 	internal static unsafe void* GetNativePointer(object managed)
 	{
@@ -29,13 +25,13 @@ internal partial class Module1
 			return ((global::Autodesk.Max.INativeObject)managed).NativePointer.ToPointer();
 		lock (managedByAddress)
 		{
-			IntPtr address;
+			global::System.IntPtr address;
 			if (!addressByManaged.TryGetValue(managed, out address))
 			{
-				if (implemented != null && implemented.NativePointer != IntPtr.Zero)
+				if (implemented != null && implemented.NativePointer != global::System.IntPtr.Zero)
 					return implemented.NativePointer.ToPointer();
-				address = Marshal.AllocHGlobal(IntPtr.Size);
-				*(IntPtr*)address = IntPtr.Zero;
+				address = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.IntPtr.Size);
+				*(global::System.IntPtr*)address = global::System.IntPtr.Zero;
 				managedByAddress.Add(address, managed);
 				addressByManaged.Add(managed, address);
 				if (implemented != null)
@@ -50,7 +46,7 @@ internal partial class Module1
 		lock (managedByAddress)
 		{
 			object managed;
-			return managedByAddress.TryGetValue((IntPtr)native, out managed) ? managed : null;
+			return managedByAddress.TryGetValue((global::System.IntPtr)native, out managed) ? managed : null;
 		}
 	}
 
@@ -62,14 +58,14 @@ internal partial class Module1
 		lock (managedByAddress)
 		{
 			object managed;
-			if (native == null || !managedByAddress.TryGetValue((IntPtr)native, out managed))
+			if (native == null || !managedByAddress.TryGetValue((global::System.IntPtr)native, out managed))
 				return false;
-			managedByAddress.Remove((IntPtr)native);
+			managedByAddress.Remove((global::System.IntPtr)native);
 			addressByManaged.Remove(managed);
 			global::Autodesk.Max.Plugins.Implemented implemented = managed as global::Autodesk.Max.Plugins.Implemented;
-			if (implemented != null && implemented.NativePointer == (IntPtr)native)
-				implemented.NativePointer = IntPtr.Zero;
-			Marshal.FreeHGlobal((IntPtr)native);
+			if (implemented != null && implemented.NativePointer == (global::System.IntPtr)native)
+				implemented.NativePointer = global::System.IntPtr.Zero;
+			global::System.Runtime.InteropServices.Marshal.FreeHGlobal((global::System.IntPtr)native);
 			return true;
 		}
 	}
@@ -109,8 +105,8 @@ namespace NetWrapGen
 	{
 		internal static readonly UserObjects Instance = new UserObjects();
 
-		internal unsafe IntPtr ToUnmanaged(object managed) { return (IntPtr)global::Module1.GetNativePointer(managed); }
-		internal unsafe object ToManaged(IntPtr unmanaged) { return global::Module1.ToManaged(unmanaged.ToPointer()); }
+		internal unsafe global::System.IntPtr ToUnmanaged(object managed) { return (global::System.IntPtr)global::Module1.GetNativePointer(managed); }
+		internal unsafe object ToManaged(global::System.IntPtr unmanaged) { return global::Module1.ToManaged(unmanaged.ToPointer()); }
 	}
 
 	internal sealed class GlobalDelegates : UserObjects

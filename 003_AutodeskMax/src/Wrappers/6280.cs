@@ -27,7 +27,7 @@ using mdaA=System.Runtime.InteropServices.UnmanagedType;
 
 /// </summary>
 
-public class ToneOperator : SpecialFX, IUnmanagedContainerToneOperator, IToneOperator
+public partial class ToneOperator : SpecialFX, IUnmanagedContainerToneOperator, IToneOperator
 {
     /// <summary>
     /// Converts the managed ToneOperator into it's unmanaged equivalent

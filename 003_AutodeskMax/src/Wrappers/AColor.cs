@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// <summary>
 /// Wraps a native AColor by pointer. Ownership and single-free rules are the same as for Color.
 /// </summary>
-public class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
+public partial class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
 {
   unsafe private global::AColor *unmanaged_;
   protected bool owning_;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 
 namespace Autodesk.Max.Wrappers {
-public class ISave : InterfaceServer, IUnmanagedContainerISave, Autodesk.Max.IISave {
+public partial class ISave : InterfaceServer, IUnmanagedContainerISave, Autodesk.Max.IISave {
 	unsafe public ISave(global::ISave* unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) :
 		 base((global::InterfaceServer*) unmanaged, owning) { }
 
@@ -45,7 +45,7 @@ public class ISave : InterfaceServer, IUnmanagedContainerISave, Autodesk.Max.IIS
 #pragma warning restore 1591
 #endregion
 }
-public class IMtlParams : InterfaceServer, IUnmanagedContainerIMtlParams, Autodesk.Max.IIMtlParams {
+public partial class IMtlParams : InterfaceServer, IUnmanagedContainerIMtlParams, Autodesk.Max.IIMtlParams {
 	unsafe public IMtlParams(global::IMtlParams* unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) :
 		 base((global::InterfaceServer*) unmanaged, owning) { }
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Interface to a structure that is used by ActionTable on startup.
     /// </summary>
-    public class ActionDescription : Autodesk.Max.IActionDescription, IUnmanagedContainerActionDescription, Autodesk.Max.IImplementable
+    public partial class ActionDescription : Autodesk.Max.IActionDescription, IUnmanagedContainerActionDescription, Autodesk.Max.IImplementable
     {
         
         /// <summary>

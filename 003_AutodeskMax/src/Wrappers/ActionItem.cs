@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// The ActionItem class manages actions and their associated IFPMixinInterfaces.
     /// </summary>
-    public class ActionItem : FPMixinInterface, IUnmanagedContainerActionItem, Autodesk.Max.IActionItem
+    public partial class ActionItem : FPMixinInterface, IUnmanagedContainerActionItem, Autodesk.Max.IActionItem
     {
         
         /// <summary>

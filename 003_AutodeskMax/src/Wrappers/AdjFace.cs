@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native AdjFace pointer. It is freed through MemoryModule.Delete only while owning_
     /// is true.
     /// </summary>
-    public class AdjFace : Autodesk.Max.IImplementable, IUnmanagedContainerAdjFace, Autodesk.Max.IAdjFace
+    public partial class AdjFace : Autodesk.Max.IImplementable, IUnmanagedContainerAdjFace, Autodesk.Max.IAdjFace
     {
         private unsafe global::AdjFace* @unmanaged_;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Autodesk.Max.Wrappers.AffineParts class
 	/// </summary>
-	public class AffineParts : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerAffineParts, Autodesk.Max.IAffineParts
+	public partial class AffineParts : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerAffineParts, Autodesk.Max.IAffineParts
 	{
 		/// <summary>
 		/// Native struct wrapped in place; T is a view into it rather than a copy.

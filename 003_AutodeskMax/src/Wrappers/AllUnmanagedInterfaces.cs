@@ -199,7 +199,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native CombustionJob record. The constructor flag decides whether this
     /// wrapper owns the record and deletes it on Dispose, or only borrows it.
     /// </summary>
-    public class CombustionJob : Autodesk.Max.IImplementable, IUnmanagedContainerCombustionJob, Autodesk.Max.ICombustionJob
+    public partial class CombustionJob : Autodesk.Max.IImplementable, IUnmanagedContainerCombustionJob, Autodesk.Max.ICombustionJob
     {
         unsafe private global::CombustionJob* unmanaged_;
         protected bool owning_;
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native DumpValueData record. The constructor flag decides whether Dispose
     /// deletes the record.
     /// </summary>
-    public class DumpValueData : Autodesk.Max.IImplementable, IUnmanagedContainerDumpValueData, Autodesk.Max.IDumpValueData
+    public partial class DumpValueData : Autodesk.Max.IImplementable, IUnmanagedContainerDumpValueData, Autodesk.Max.IDumpValueData
     {
         unsafe private global::DumpValueData* unmanaged_;
         protected bool owning_;
@@ -860,7 +860,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native DX9VSConstant record, either owned or borrowed as the constructor
     /// flag says.
     /// </summary>
-    public class DX9VSConstant : Autodesk.Max.IImplementable, IUnmanagedContainerDX9VSConstant, Autodesk.Max.IDX9VSConstant
+    public partial class DX9VSConstant : Autodesk.Max.IImplementable, IUnmanagedContainerDX9VSConstant, Autodesk.Max.IDX9VSConstant
     {
         unsafe private global::DX9VSConstant* unmanaged_;
         protected bool owning_;

@@ -6,7 +6,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class AngAxis : IImplementable, IUnmanagedContainerAngAxis, IAngAxis
+	public partial class AngAxis : IImplementable, IUnmanagedContainerAngAxis, IAngAxis
 	{
 		unsafe private global::AngAxis* unmanaged_;
 		
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers
 		
 		
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual Boolean Equals(global::Autodesk.Max.IAngAxis other)
+		public virtual bool Equals(global::Autodesk.Max.IAngAxis other)
 		{
 	if (other == null) return false;
 	// Compares hash codes of the native pointers, not the wrapper objects.
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override Boolean Equals(object obj)
+		public override bool Equals(object obj)
 		{
 	return Equals(obj as IAngAxis);
 		}

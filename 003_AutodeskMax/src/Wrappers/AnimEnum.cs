@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native AnimEnum pointer; equality and hash follow that pointer.
 	/// </summary>
-	public class AnimEnum : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerAnimEnum, Autodesk.Max.IAnimEnum
+	public partial class AnimEnum : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerAnimEnum, Autodesk.Max.IAnimEnum
 	{
 		private unsafe global::AnimEnum* unmanaged_;
 		protected bool owning_;

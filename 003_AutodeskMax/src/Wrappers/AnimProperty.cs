@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 
     /// <summary>
     /// Interface for AnimProperty. </summary>
-    public unsafe class AnimProperty : Autodesk.Max.IImplementable, IUnmanagedContainerAnimProperty, Autodesk.Max.IAnimProperty
+    public unsafe partial class AnimProperty : Autodesk.Max.IImplementable, IUnmanagedContainerAnimProperty, Autodesk.Max.IAnimProperty
     {
         private global::AnimProperty* unmanaged_;
         protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native AppDataChunk pointer. An owning wrapper runs the native destructor and then
     /// frees the memory on release.
     /// </summary>
-    public class AppDataChunk : Autodesk.Max.IImplementable, IUnmanagedContainerAppDataChunk, Autodesk.Max.IAppDataChunk
+    public partial class AppDataChunk : Autodesk.Max.IImplementable, IUnmanagedContainerAppDataChunk, Autodesk.Max.IAppDataChunk
     {
         private unsafe global::AppDataChunk* @unmanaged_;
 

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native AreaShadowGenerator by handing the same pointer to the ShadowGenerator base
 	/// as its stored pointer.
 	/// </summary>
-	public class AreaShadowGenerator : ShadowGenerator, IUnmanagedContainerAreaShadowGenerator, Autodesk.Max.IAreaShadowGenerator
+	public partial class AreaShadowGenerator : ShadowGenerator, IUnmanagedContainerAreaShadowGenerator, Autodesk.Max.IAreaShadowGenerator
 	{
 		public unsafe AreaShadowGenerator(global::AreaShadowGenerator* unmanaged, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::ShadowGenerator*)unmanaged, owning) {
 		}

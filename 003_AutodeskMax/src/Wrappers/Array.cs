@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// The Array is listed as a Collection container so that casts to IUnmanagedContainerCollection
 	/// succeed on it.
 	/// </summary>
-	public class Array : Value, IUnmanagedContainerArray, IUnmanagedContainerCollection, Autodesk.Max.IArray
+	public partial class Array : Value, IUnmanagedContainerArray, IUnmanagedContainerCollection, Autodesk.Max.IArray
 	{
 		public unsafe Array(global::Array* unmanaged, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::Value*)unmanaged, owning) {
 		}

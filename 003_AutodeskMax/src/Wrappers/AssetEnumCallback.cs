@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Built either with an ownership flag or with a reentry pointer. Each constructor leaves the
 	/// other field at its default.
 	/// </summary>
-	public class AssetEnumCallback : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerAssetEnumCallback, Autodesk.Max.IAssetEnumCallback
+	public partial class AssetEnumCallback : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerAssetEnumCallback, Autodesk.Max.IAssetEnumCallback
 	{
 		private unsafe global::AssetEnumCallback* unmanaged_;
 		private unsafe global::IReentryAssetEnumCallback* reentrant_;

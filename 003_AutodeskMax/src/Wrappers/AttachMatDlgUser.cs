@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers {
 /// Wraps a native pointer without releasing it. owning_ is stored, but nothing in this class frees
 /// native memory, so Dispose has no native effect.
 /// </summary>
-public class AttachMatDlgUser : IImplementable , IUnmanagedContainerAttachMatDlgUser , IAttachMatDlgUser {
+public partial class AttachMatDlgUser : IImplementable , IUnmanagedContainerAttachMatDlgUser , IAttachMatDlgUser {
 	   unsafe private global::AttachMatDlgUser* unmanaged_;
 		 protected bool owning_;
 		 unsafe public AttachMatDlgUser(global::AttachMatDlgUser* unmanaged, bool owning) {

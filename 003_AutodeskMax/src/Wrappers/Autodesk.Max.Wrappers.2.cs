@@ -126,7 +126,7 @@ namespace Autodesk.Max.Wrappers
 		}
 	}
 	
-	public class IATSCustomDeps : FPStaticInterface, IUnmanagedContainerIATSCustomDeps, Autodesk.Max.IIATSCustomDeps
+	public partial class IATSCustomDeps : FPStaticInterface, IUnmanagedContainerIATSCustomDeps, Autodesk.Max.IIATSCustomDeps
 	{
 		/// <summary>
 		/// The native pointer is stored through the FPStaticInterface base, so every accessor below
@@ -338,7 +338,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native asset provider; identity and equality follow the native pointer rather than
 	/// the managed wrapper instance.
 	/// </summary>
-	public class IATSProvider : IImplementable, IUnmanagedContainerIATSProvider, Autodesk.Max.IIATSProvider
+	public partial class IATSProvider : IImplementable, IUnmanagedContainerIATSProvider, Autodesk.Max.IIATSProvider
 	{
 		private unsafe global::IATSProvider* unmanaged_;
 		protected bool owning_;

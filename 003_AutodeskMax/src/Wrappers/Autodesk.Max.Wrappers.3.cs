@@ -531,7 +531,7 @@ public class CustomMarshalerIKeyControl: global::System.Runtime.InteropServices.
 /// <summary>
 /// Wrapper over a native IKeyControl2 whose pointer is stored through the IKeyControl base.
 /// </summary>
-public class IKeyControl2: global::Autodesk.Max.Wrappers.IKeyControl, global::Autodesk.Max.Wrappers.IUnmanagedContainerIKeyControl2, global::Autodesk.Max.IIKeyControl2
+public partial class IKeyControl2: global::Autodesk.Max.Wrappers.IKeyControl, global::Autodesk.Max.Wrappers.IUnmanagedContainerIKeyControl2, global::Autodesk.Max.IIKeyControl2
 {
 	/// <summary>
 	/// The cast to IKeyControl* keeps the address unchanged, so an IKeyControl2 must start with its
@@ -709,7 +709,7 @@ public class CustomMarshalerIKeyProperty: global::System.Runtime.InteropServices
 /// <summary>
 /// Wrapper over a native IKChainActions whose pointer is stored through the FPStaticInterface base.
 /// </summary>
-public class IKChainActions: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIKChainActions, global::Autodesk.Max.IIKChainActions
+public partial class IKChainActions: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIKChainActions, global::Autodesk.Max.IIKChainActions
 {
 	/// <summary>
 	/// The cast to FPStaticInterface* does not move the address, so the native object must begin
@@ -888,7 +888,7 @@ public class CustomMarshalerIKClipObject: global::System.Runtime.InteropServices
 /// Wrapper over a native IKCmdOps whose pointer is stored through the FPStaticInterface base.
 /// IKCmdOpsEx builds on this class.
 /// </summary>
-public class IKCmdOps: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIKCmdOps, global::Autodesk.Max.IIKCmdOps
+public partial class IKCmdOps: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIKCmdOps, global::Autodesk.Max.IIKCmdOps
 {
 	/// <summary>
 	/// As with IKChainActions, the cast keeps the address, so the FPStaticInterface part must lie

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Wraps a native NamedPolySelSetList. When owning_ is set, this wrapper deletes and frees the
   /// native list on Dispose.
   /// </summary>
-  public class NamedPolySelSetList : Autodesk.Max.IImplementable,
+  public partial class NamedPolySelSetList : Autodesk.Max.IImplementable,
         IUnmanagedContainerNamedPolySelSetList, Autodesk.Max.INamedPolySelSetList
   {
     unsafe private global::NamedPolySelSetList* unmanaged_;
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Wrappers
   /// Segment counterpart of NamedPolySelSetList. When owning_ is set, Dispose deletes and then
   /// frees the native list.
   /// </summary>
-  public class NamedSegSelSetList : Autodesk.Max.IImplementable,
+  public partial class NamedSegSelSetList : Autodesk.Max.IImplementable,
         IUnmanagedContainerNamedSegSelSetList, Autodesk.Max.INamedSegSelSetList
   {
     unsafe private global::NamedSegSelSetList* unmanaged_;
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Wrappers
   /// Vertex counterpart of NamedPolySelSetList. When owning_ is set, Dispose deletes and then frees
   /// the native list.
   /// </summary>
-  public class NamedVertSelSetList : Autodesk.Max.IImplementable,
+  public partial class NamedVertSelSetList : Autodesk.Max.IImplementable,
         IUnmanagedContainerNamedVertSelSetList, Autodesk.Max.INamedVertSelSetList
   {
     unsafe private global::NamedVertSelSetList* unmanaged_;

@@ -217,7 +217,7 @@ namespace Autodesk.Max.Wrappers {
     /// Wraps a native UVWMapperDesc through its UVWMapper base pointer and shares the base's
     /// owning_ flag.
     /// </summary>
-    public unsafe class UVWMapperDesc : UVWMapper, global::Autodesk.Max.Wrappers.IUnmanagedContainerUVWMapperDesc, global::Autodesk.Max.IUVWMapperDesc {
+    public unsafe partial class UVWMapperDesc : UVWMapper, global::Autodesk.Max.Wrappers.IUnmanagedContainerUVWMapperDesc, global::Autodesk.Max.IUVWMapperDesc {
         
         /// <summary>
         /// Deletes the object as a UVWMapperDesc, then clears owning_ before base.Dispose runs. The
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Wrappers {
     /// Wraps a native ValueConverter through its FPStaticInterface base pointer and keeps the given
     /// ownership flag.
     /// </summary>
-    public class ValueConverter : global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueConverter, global::Autodesk.Max.IValueConverter {
+    public partial class ValueConverter : global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueConverter, global::Autodesk.Max.IValueConverter {
         
         public unsafe ValueConverter(global::ValueConverter* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
                 base(((global::FPStaticInterface*)(unmanaged)), owning) {
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Wrappers {
     /// Wraps a native ValueHolder through its Value base pointer and keeps the given ownership
     /// flag.
     /// </summary>
-    public class ValueHolder : global::Autodesk.Max.Wrappers.Value, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolder, global::Autodesk.Max.IValueHolder {
+    public partial class ValueHolder : global::Autodesk.Max.Wrappers.Value, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueHolder, global::Autodesk.Max.IValueHolder {
         
         public unsafe ValueHolder(global::ValueHolder* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
                 base(((global::Value*)(unmanaged)), owning) {
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Wrappers {
     /// Standalone wrapper for a native ValueLoadCallback. It holds the pointer itself and frees it
     /// only when owning.
     /// </summary>
-    public unsafe class ValueLoadCallback : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueLoadCallback, global::Autodesk.Max.IValueLoadCallback {
+    public unsafe partial class ValueLoadCallback : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueLoadCallback, global::Autodesk.Max.IValueLoadCallback {
         
         private unsafe global::ValueLoadCallback* unmanaged_;
         
@@ -1023,7 +1023,7 @@ namespace Autodesk.Max.Wrappers {
     /// Standalone wrapper for a native ValueMapper that stores the pointer and ownership flag
     /// itself.
     /// </summary>
-    public unsafe class ValueMapper : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueMapper, global::Autodesk.Max.IValueMapper {
+    public unsafe partial class ValueMapper : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerValueMapper, global::Autodesk.Max.IValueMapper {
         
         private unsafe global::ValueMapper* unmanaged_;
         

@@ -289,7 +289,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Disposing this wrapper never calls into native code, whatever owning holds.
 	/// </summary>
-	public class DefaultActionSys : IImplementable, IUnmanagedContainerDefaultActionSys, IDefaultActionSys
+	public partial class DefaultActionSys : IImplementable, IUnmanagedContainerDefaultActionSys, IDefaultActionSys
 	{
 		private unsafe global::DefaultActionSys* unmanaged_;
 
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native light state. Type is read and written directly at offset zero of the native
 	/// struct.
 	/// </summary>
-	public class LightState : IImplementable, IUnmanagedContainerLightState, ILightState
+	public partial class LightState : IImplementable, IUnmanagedContainerLightState, ILightState
 	{
 		private unsafe global::LightState* unmanaged_;
 
@@ -513,7 +513,7 @@ namespace Autodesk.Max.Wrappers
 			global::System.GC.SuppressFinalize(this);
 		}
 	}
-	public class DefaultLight : IImplementable, IUnmanagedContainerDefaultLight, IDefaultLight
+	public partial class DefaultLight : IImplementable, IUnmanagedContainerDefaultLight, IDefaultLight
 	{
 		private unsafe global::DefaultLight* unmanaged_;
 
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Dispose makes no native call on the held pointer.
 	/// </summary>
-	public class Deformer : IImplementable, IUnmanagedContainerDeformer, IDeformer
+	public partial class Deformer : IImplementable, IUnmanagedContainerDeformer, IDeformer
 	{
 		private unsafe global::Deformer* unmanaged_;
 

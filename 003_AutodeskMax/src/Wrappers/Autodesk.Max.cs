@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     using System.Security.Permissions;
     using System.Windows.Forms;
 
-    public class MAXBitMap : Value, IUnmanagedContainerMAXBitMap, Autodesk.Max.IMAXBitMap
+    public partial class MAXBitMap : Value, IUnmanagedContainerMAXBitMap, Autodesk.Max.IMAXBitMap
     {
         #region Constructors and Destructors
         /// <summary>
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Wrappers
         #endregion
     }
 
-    public class MouseTool : Value, IUnmanagedContainerMouseTool, Autodesk.Max.IMouseTool
+    public partial class MouseTool : Value, IUnmanagedContainerMouseTool, Autodesk.Max.IMouseTool
     {
         #region Constructors and Destructors
         public unsafe MouseTool(global::MouseTool* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 

@@ -5,7 +5,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class GroupStartControl : RolloutControl, IUnmanagedContainerGroupStartControl, IGroupStartControl
+	public partial class GroupStartControl : RolloutControl, IUnmanagedContainerGroupStartControl, IGroupStartControl
 	{
 		/// <summary>
 		/// Reinterprets the base rollout pointer as the group start type.

@@ -6,7 +6,7 @@ using Autodesk.Max;
 using Autodesk.Max.Wrappers;
 namespace Autodesk.Max.Wrappers
 {
-  public class IParticleObjectExt : FPMixinInterface, IUnmanagedContainerIParticleObjectExt, Autodesk.Max.IIParticleObjectExt
+  public partial class IParticleObjectExt : FPMixinInterface, IUnmanagedContainerIParticleObjectExt, Autodesk.Max.IIParticleObjectExt
   {
     /// <summary>
     /// This reinterprets the base pointer as the derived native type. That cast holds only if the
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
     }
   }
 
-  public class IPatchDeformPWMod : FPMixinInterface, IUnmanagedContainerIPatchDeformPWMod, Autodesk.Max.IIPatchDeformPWMod
+  public partial class IPatchDeformPWMod : FPMixinInterface, IUnmanagedContainerIPatchDeformPWMod, Autodesk.Max.IIPatchDeformPWMod
   {
     public virtual unsafe global::IPatchDeformPWMod* unmanaged() => (global::IPatchDeformPWMod*) base.unmanaged();
     public static unsafe global::IPatchDeformPWMod* __ConvertToUnmanaged(Autodesk.Max.IIPatchDeformPWMod managed) => managed == null ? (global::IPatchDeformPWMod*) 0L : ((IUnmanagedContainerIPatchDeformPWMod) managed.Implementation).unmanagedIPatchDeformPWMod();
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Wrappers
     }
   }
 
-  public class IPathConfigMgr : FPStaticInterface, IUnmanagedContainerIPathConfigMgr, Autodesk.Max.IIPathConfigMgr
+  public partial class IPathConfigMgr : FPStaticInterface, IUnmanagedContainerIPathConfigMgr, Autodesk.Max.IIPathConfigMgr
   {
     /// <summary>
     /// The pointer is passed up as FPStaticInterface. The base class stores it and owns it
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Wrappers
     }
   }
 
-  public class IPathConfigMgrEx : IPathConfigMgr, IUnmanagedContainerIPathConfigMgrEx, Autodesk.Max.IIPathConfigMgrEx
+  public partial class IPathConfigMgrEx : IPathConfigMgr, IUnmanagedContainerIPathConfigMgrEx, Autodesk.Max.IIPathConfigMgrEx
   {
     /// <summary>
     /// This shadows IPathConfigMgr.unmanaged with a narrower return type over the same stored
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Wrappers
     }
   }
 
-  public class IPathConfigMgrEx2 : IPathConfigMgrEx, IUnmanagedContainerIPathConfigMgrEx2, Autodesk.Max.IIPathConfigMgrEx2
+  public partial class IPathConfigMgrEx2 : IPathConfigMgrEx, IUnmanagedContainerIPathConfigMgrEx2, Autodesk.Max.IIPathConfigMgrEx2
   {
     /// <summary>
     /// Same pointer as the base class, viewed as the Ex2 interface.
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Wrappers
 }
 namespace Autodesk.Max.IPerezAllWeather.Wrappers
 {
-  public class PerezParams : IImplementable, IUnmanagedContainerPerezParams, IPerezParams
+  public partial class PerezParams : IImplementable, IUnmanagedContainerPerezParams, IPerezParams
   {
     private unsafe global::IPerezAllWeather.PerezParams* unmanaged_;
     protected bool owning_;
@@ -411,7 +411,7 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
 }
 namespace Autodesk.Max.Wrappers
 {
-  public class IPerezAllWeather : FPStaticInterface, IUnmanagedContainerIPerezAllWeather, Autodesk.Max.IIPerezAllWeather
+  public partial class IPerezAllWeather : FPStaticInterface, IUnmanagedContainerIPerezAllWeather, Autodesk.Max.IIPerezAllWeather
   {
     /// <summary>
     /// The owning flag is passed to FPStaticInterface, which decides whether the native side is

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.ExceptionServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers {
-public class AvailableFont : IImplementable , IUnmanagedContainerAvailableFont , IAvailableFont {
+public partial class AvailableFont : IImplementable , IUnmanagedContainerAvailableFont , IAvailableFont {
 	   unsafe private global::AvailableFont* unmanaged_;
 		 protected bool owning_;
 		 unsafe private void ReleaseNative(){

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers {
 /// <summary>
 /// One constructor records ownership. The other records a reentry pointer and leaves owning_ false.
 /// </summary>
-public class AxisChangeCallback : IImplementable , IUnmanagedContainerAxisChangeCallback , IAxisChangeCallback {
+public partial class AxisChangeCallback : IImplementable , IUnmanagedContainerAxisChangeCallback , IAxisChangeCallback {
 	   unsafe private global::AxisChangeCallback* unmanaged_;
 		 unsafe private global::IReentryAxisChangeCallback* reentrant_;
 		 protected bool owning_;

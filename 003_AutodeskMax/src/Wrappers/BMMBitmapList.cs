@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Autodesk.Max.Wrappers.BMMBitmapList class
 	/// </summary>
-	public class BMMBitmapList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerBMMBitmapList, Autodesk.Max.IBMMBitmapList
+	public partial class BMMBitmapList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerBMMBitmapList, Autodesk.Max.IBMMBitmapList
 	{
 		/// <summary>
 		/// Native list node wrapped in place; Ptr reads and writes its first field directly.

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Autodesk.Max.Wrappers.BMMFilterList class
 	/// </summary>
-	public class BMMFilterList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerBMMFilterList, Autodesk.Max.IBMMFilterList
+	public partial class BMMFilterList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerBMMFilterList, Autodesk.Max.IBMMFilterList
 	{
 		/// <summary>
 		/// Native list node wrapped in place; Ptr reads and writes its first field directly.

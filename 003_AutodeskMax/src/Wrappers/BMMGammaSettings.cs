@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Autodesk.Max.Wrappers.BMMGammaSettings class
 	/// </summary>
-	public class BMMGammaSettings : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerBMMGammaSettings, Autodesk.Max.IBMMGammaSettings
+	public partial class BMMGammaSettings : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerBMMGammaSettings, Autodesk.Max.IBMMGammaSettings
 	{
 		/// <summary>
 		/// Native settings struct wrapped in place; Mgr reads and writes its first field directly.

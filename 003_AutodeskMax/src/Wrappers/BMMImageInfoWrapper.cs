@@ -6,7 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
 	// Public Classes
-	public class BMMImageInfo: IBMMImageInfo, IImplementable, IUnmanagedContainerBMMImageInfo
+	public partial class BMMImageInfo: IBMMImageInfo, IImplementable, IUnmanagedContainerBMMImageInfo
 	{
 		// Fields
 		private unsafe global::BMMImageInfo* unmanaged_;

@@ -6,7 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
 	// Public Classes
-	public class BMMStorageList: IBMMStorageList, IImplementable, IUnmanagedContainerBMMStorageList
+	public partial class BMMStorageList: IBMMStorageList, IImplementable, IUnmanagedContainerBMMStorageList
 	{
 		// Fields
 		private unsafe global::BMMStorageList* unmanaged_;

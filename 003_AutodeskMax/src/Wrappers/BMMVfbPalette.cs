@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BMMVfbPalette. Only an owning wrapper with a non-null pointer passes it to
     /// Module1.biuj on dispose, and only once.
     /// </summary>
-    public class BMMVfbPalette : IImplementable, IUnmanagedContainerBMMVfbPalette, IBMMVfbPalette
+    public partial class BMMVfbPalette : IImplementable, IUnmanagedContainerBMMVfbPalette, IBMMVfbPalette
     {
         private unsafe global::BMMVfbPalette* unmanaged_;
 

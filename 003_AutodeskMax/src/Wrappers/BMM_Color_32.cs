@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BMM_Color_32. When owning_ is true, disposing hands the pointer to
     /// Module1.biuj once.
     /// </summary>
-    public class BMM_Color_32 : IImplementable, IUnmanagedContainerBMM_Color_32, IBMM_Color_32
+    public partial class BMM_Color_32 : IImplementable, IUnmanagedContainerBMM_Color_32, IBMM_Color_32
     {
         private unsafe global::BMM_Color_32* unmanaged_;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Owns the native colour only when constructed with owning true; disposal then frees it once.
   /// </summary>
-  public class BMM_Color_64 : Autodesk.Max.IImplementable, IUnmanagedContainerBMM_Color_64, Autodesk.Max.IBMM_Color_64 {
+  public partial class BMM_Color_64 : Autodesk.Max.IImplementable, IUnmanagedContainerBMM_Color_64, Autodesk.Max.IBMM_Color_64 {
     private unsafe global::BMM_Color_64* unmanaged_;
     protected bool owning_;
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Owns the native float colour only when constructed with owning true; disposal then frees it
   /// once.
   /// </summary>
-  public class BMM_Color_fl : Autodesk.Max.IImplementable, IUnmanagedContainerBMM_Color_fl, Autodesk.Max.IBMM_Color_fl {
+  public partial class BMM_Color_fl : Autodesk.Max.IImplementable, IUnmanagedContainerBMM_Color_fl, Autodesk.Max.IBMM_Color_fl {
     private unsafe global::BMM_Color_fl* unmanaged_;
     protected bool owning_;
 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BMM_Color_fl3 by pointer; reads and writes go straight to native memory, and
     /// the wrapper frees it only when it owns it.
     /// </summary>
-    public class BMM_Color_fl3 : IImplementable, IUnmanagedContainerBMM_Color_fl3, IBMM_Color_fl3
+    public partial class BMM_Color_fl3 : IImplementable, IUnmanagedContainerBMM_Color_fl3, IBMM_Color_fl3
     {
         #region Constructors and Destructors
         /// <summary>

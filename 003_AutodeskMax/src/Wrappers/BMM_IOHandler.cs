@@ -418,7 +418,7 @@ namespace Autodesk.Max.Wrappers
 		}
 	}
 
-	public class CallContext : Autodesk.Max.IImplementable, IUnmanagedContainerCallContext, Autodesk.Max.ICallContext, IDisposable
+	public partial class CallContext : Autodesk.Max.IImplementable, IUnmanagedContainerCallContext, Autodesk.Max.ICallContext, IDisposable
 	{
 		private unsafe  global::CallContext* unmanaged_;
 		protected bool owning_;
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Wrappers
 		}
 	}
 
-	public class CameraState : Autodesk.Max.IImplementable, IUnmanagedContainerCameraState, Autodesk.Max.ICameraState, IDisposable
+	public partial class CameraState : Autodesk.Max.IImplementable, IUnmanagedContainerCameraState, Autodesk.Max.ICameraState, IDisposable
 	{
 		private unsafe  global::CameraState* unmanaged_;
 		protected bool owning_;
@@ -903,7 +903,7 @@ namespace Autodesk.Max.Wrappers
 		}
 	}
 
-	public class Candidate : Autodesk.Max.IImplementable, IUnmanagedContainerCandidate, Autodesk.Max.ICandidate, IDisposable
+	public partial class Candidate : Autodesk.Max.IImplementable, IUnmanagedContainerCandidate, Autodesk.Max.ICandidate, IDisposable
 	{
 		private unsafe  global::Candidate* unmanaged_;
 		protected bool owning_;

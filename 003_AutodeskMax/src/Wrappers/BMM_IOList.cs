@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BMM_IOList. Disposing an owning wrapper runs Module1.ayae and then
     /// Module1.biuj on the pointer, in that order.
     /// </summary>
-    public class BMM_IOList : IImplementable, IUnmanagedContainerBMM_IOList, IBMM_IOList
+    public partial class BMM_IOList : IImplementable, IUnmanagedContainerBMM_IOList, IBMM_IOList
     {
         private unsafe global::BMM_IOList* unmanaged_;
 

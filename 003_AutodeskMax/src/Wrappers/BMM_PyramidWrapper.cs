@@ -6,7 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
 	// Public Classes
-	public class BMM_Pyramid: IBMM_Pyramid, IImplementable, IUnmanagedContainerBMM_Pyramid
+	public partial class BMM_Pyramid: IBMM_Pyramid, IImplementable, IUnmanagedContainerBMM_Pyramid
 	{
 		// Fields
 		private unsafe global::BMM_Pyramid* unmanaged_;

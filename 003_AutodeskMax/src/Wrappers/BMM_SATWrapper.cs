@@ -6,7 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
 	// Public Classes
-	public class BMM_SAT: IBMM_SAT, IImplementable, IUnmanagedContainerBMM_SAT
+	public partial class BMM_SAT: IBMM_SAT, IImplementable, IUnmanagedContainerBMM_SAT
 	{
 		// Fields
 		private unsafe global::BMM_SAT* unmanaged_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Standalone wrapper holding a raw pointer; identity and hashing both come from that pointer.
 	/// </summary>
-	public class BevelProfileCurveUser : Autodesk.Max.IImplementable, IUnmanagedContainerBevelProfileCurveUser, Autodesk.Max.IBevelProfileCurveUser
+	public partial class BevelProfileCurveUser : Autodesk.Max.IImplementable, IUnmanagedContainerBevelProfileCurveUser, Autodesk.Max.IBevelProfileCurveUser
 	{
 		private unsafe global::BevelProfileCurveUser* unmanaged_;
 		/// <summary>

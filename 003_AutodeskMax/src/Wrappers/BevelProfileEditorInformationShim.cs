@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// Standalone wrapper over a raw pointer; the owning flag is stored but nothing here releases
 	/// the native object.
 	/// </summary>
-	public class BevelProfileEditorInformation : Autodesk.Max.IImplementable, IUnmanagedContainerBevelProfileEditorInformation, Autodesk.Max.IBevelProfileEditorInformation
+	public partial class BevelProfileEditorInformation : Autodesk.Max.IImplementable, IUnmanagedContainerBevelProfileEditorInformation, Autodesk.Max.IBevelProfileEditorInformation
 	{
 		private unsafe global::BevelProfileEditorInformation* unmanaged_;
 		protected bool owning_;

@@ -4,7 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class BevelProfileUtilityInterface : InterfaceServer, IUnmanagedContainerBevelProfileUtilityInterface, Autodesk.Max.IBevelProfileUtilityInterface
+	public partial class BevelProfileUtilityInterface : InterfaceServer, IUnmanagedContainerBevelProfileUtilityInterface, Autodesk.Max.IBevelProfileUtilityInterface
 	{
 		
 		

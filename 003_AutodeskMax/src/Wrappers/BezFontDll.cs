@@ -182,7 +182,7 @@ namespace Autodesk.Max.Wrappers
 	///This class is a container for an enumeration procedure for fonts. An instance
 	///    of this class is passed to the method `IBezFontManager::EnumerateFonts`.
 	///</summary>
-	public class BezFontEnumProc : IImplementable, IUnmanagedContainerBezFontEnumProc, IBezFontEnumProc, IDisposable
+	public partial class BezFontEnumProc : IImplementable, IUnmanagedContainerBezFontEnumProc, IBezFontEnumProc, IDisposable
 	{
 	  unsafe private global::BezFontEnumProc* unmanaged_;
 	  unsafe private IReentryBezFontEnumProc* reentrant_;
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Wrappers
 	///An instance of the BezFont class. This class provides the methods that can be
 	///    performed on a font.
 	///</summary>
-	public class BezFontEX : BezFont, IUnmanagedContainerBezFontEX, IBezFontEX
+	public partial class BezFontEX : BezFont, IUnmanagedContainerBezFontEX, IBezFontEX
 	{
 	  /// <summary>
 	  /// The BezFontEX pointer is stored as a BezFont pointer in the base class, and unmanaged()
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Wrappers
 	///<summary>
 	///This class defines font metrics/information.
 	///</summary>
-	public class BezFontMetrics : IImplementable, IUnmanagedContainerBezFontMetrics, IBezFontMetrics, IDisposable
+	public partial class BezFontMetrics : IImplementable, IUnmanagedContainerBezFontMetrics, IBezFontMetrics, IDisposable
 	{
 	  unsafe private global::BezFontMetrics* unmanaged_;
 	  protected bool owning_;
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Wrappers
 	/// Neither Dispose nor a finalizer touches the native object, so owning_ has no effect on its
 	/// lifetime.
 	/// </summary>
-	public class FontMgrInterface : IImplementable, IUnmanagedContainerFontMgrInterface, IFontMgrInterface, IDisposable
+	public partial class FontMgrInterface : IImplementable, IUnmanagedContainerFontMgrInterface, IFontMgrInterface, IDisposable
 	{
 	  unsafe private global::FontMgrInterface* unmanaged_;
 	  protected bool owning_;
@@ -679,7 +679,7 @@ namespace Autodesk.Max.Wrappers
 	///<summary>
 	///This class handles the loading, processing and usage of vector fonts.
 	///</summary>
-	public class BezFontManager : IImplementable, IUnmanagedContainerBezFontManager, IBezFontManager, IDisposable
+	public partial class BezFontManager : IImplementable, IUnmanagedContainerBezFontManager, IBezFontManager, IDisposable
 	{
 	  unsafe private global::BezFontManager* unmanaged_;
 	  protected bool owning_;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.ExceptionServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers {
-public class BezFontInfo : IImplementable , IUnmanagedContainerBezFontInfo , IBezFontInfo {
+public partial class BezFontInfo : IImplementable , IUnmanagedContainerBezFontInfo , IBezFontInfo {
 	   unsafe private global::BezFontInfo* unmanaged_;
 		 protected bool owning_;
 		 /// <summary>

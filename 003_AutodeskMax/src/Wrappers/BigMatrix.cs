@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BigMatrix pointer. Only an owning wrapper frees it. Every member passes or
     /// dereferences the pointer with no null check, so a wrapper around null must not be used.
     /// </summary>
-    public class BigMatrix: Autodesk.Max.IImplementable, IUnmanagedContainerBigMatrix, Autodesk.Max.IBigMatrix
+    public partial class BigMatrix: Autodesk.Max.IImplementable, IUnmanagedContainerBigMatrix, Autodesk.Max.IBigMatrix
     {
         unsafe private global::BigMatrix* unmanaged_;
         protected bool owning_;

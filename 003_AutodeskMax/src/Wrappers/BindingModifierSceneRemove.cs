@@ -31,7 +31,7 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 
-		unsafe public BindingModifierSceneRemove(global::BindingModifierSceneRemove* @unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+		unsafe public BindingModifierSceneRemove(global::BindingModifierSceneRemove* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 		{
 			unmanaged_ = @unmanaged;
 			this.owning_ = owning;

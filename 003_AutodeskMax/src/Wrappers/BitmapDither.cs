@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native BitmapDither pointer without copying it. Equality and hashing follow the
 	/// pointer, not the managed instance.
 	/// </summary>
-	public class BitmapDither : IImplementable, IUnmanagedContainerBitmapDither, IBitmapDither
+	public partial class BitmapDither : IImplementable, IUnmanagedContainerBitmapDither, IBitmapDither
 	{
 		private unsafe global::BitmapDither* unmanaged_;
 		protected bool owning_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native BitmapFileInputDialog pointer. owning_ records whether ownership was handed
 	/// over; the custom marshaler always passes false.
 	/// </summary>
-	public class BitmapFileInputDialog : IImplementable, IUnmanagedContainerBitmapFileInputDialog, IBitmapFileInputDialog
+	public partial class BitmapFileInputDialog : IImplementable, IUnmanagedContainerBitmapFileInputDialog, IBitmapFileInputDialog
 	{
 		private unsafe global::BitmapFileInputDialog* unmanaged_;
 		protected bool owning_;

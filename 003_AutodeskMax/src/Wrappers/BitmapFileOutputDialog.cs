@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native BitmapFileOutputDialog pointer. Equality and hashing are tied to that
 	/// pointer, and owning_ only records the flag the caller passed.
 	/// </summary>
-	public class BitmapFileOutputDialog : IImplementable, IUnmanagedContainerBitmapFileOutputDialog, IBitmapFileOutputDialog
+	public partial class BitmapFileOutputDialog : IImplementable, IUnmanagedContainerBitmapFileOutputDialog, IBitmapFileOutputDialog
 	{
 		private unsafe global::BitmapFileOutputDialog* unmanaged_;
 		protected bool owning_;

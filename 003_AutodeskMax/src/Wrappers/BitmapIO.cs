@@ -4,7 +4,7 @@ using Autodesk.Max;
 using Autodesk.Max.Plugins;
 namespace Autodesk.Max.Wrappers
 {
-    public class BitmapIO : BaseInterfaceServer, IUnmanagedContainerBitmapIO, IBitmapIO
+    public partial class BitmapIO : BaseInterfaceServer, IUnmanagedContainerBitmapIO, IBitmapIO
     {
         public unsafe BitmapIO(global::BitmapIO* unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning)
         {
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
         {
         }
     }
-    public class BitmapControl : RolloutControl, IUnmanagedContainerBitmapControl, IBitmapControl
+    public partial class BitmapControl : RolloutControl, IUnmanagedContainerBitmapControl, IBitmapControl
     {
         public unsafe virtual global::BitmapControl* @unmanaged()
         {

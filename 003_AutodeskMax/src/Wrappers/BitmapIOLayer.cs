@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BitmapIOLayer through BaseInterface, which holds the pointer and the
     /// ownership flag.
     /// </summary>
-    public class BitmapIOLayer : BaseInterface, IUnmanagedContainerBitmapIOLayer, IBitmapIOLayer
+    public partial class BitmapIOLayer : BaseInterface, IUnmanagedContainerBitmapIOLayer, IBitmapIOLayer
     {
         public unsafe BitmapIOLayer(global::BitmapIOLayer* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*)@unmanaged, owning)
         {

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BitmapIOMetaData. BaseInterface stores the pointer and whether this wrapper
     /// owns it.
     /// </summary>
-    public class BitmapIOMetaData : BaseInterface, IUnmanagedContainerBitmapIOMetaData, IBitmapIOMetaData
+    public partial class BitmapIOMetaData : BaseInterface, IUnmanagedContainerBitmapIOMetaData, IBitmapIOMetaData
     {
         public unsafe BitmapIOMetaData(global::BitmapIOMetaData* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*)@unmanaged, owning)
         {

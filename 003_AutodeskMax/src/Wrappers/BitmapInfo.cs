@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// pointer straight to native code with no null check, so a wrapper around null must not be
     /// used.
     /// </summary>
-    public class BitmapInfo : Autodesk.Max.IImplementable, IUnmanagedContainerBitmapInfo, Autodesk.Max.IBitmapInfo
+    public partial class BitmapInfo : Autodesk.Max.IImplementable, IUnmanagedContainerBitmapInfo, Autodesk.Max.IBitmapInfo
     {
         unsafe private global::BitmapInfo* unmanaged_;
         protected bool owning_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native BitmapLayerUtl through FPStaticInterface, which stores the pointer and the
     /// ownership flag.
     /// </summary>
-    public class BitmapLayerUtl : FPStaticInterface, IUnmanagedContainerBitmapLayerUtl, IBitmapLayerUtl
+    public partial class BitmapLayerUtl : FPStaticInterface, IUnmanagedContainerBitmapLayerUtl, IBitmapLayerUtl
     {
         public unsafe BitmapLayerUtl(global::BitmapLayerUtl* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)@unmanaged, owning)
         {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// The native pointer is stored in InterfaceServer as an upcast and narrowed again on the way
 	/// out.
 	/// </summary>
-	public class BitmapManager : InterfaceServer, IUnmanagedContainerBitmapManager, IBitmapManager
+	public partial class BitmapManager : InterfaceServer, IUnmanagedContainerBitmapManager, IBitmapManager
 	{
 		public unsafe BitmapManager(global::BitmapManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*)unmanaged, owning)
 		{

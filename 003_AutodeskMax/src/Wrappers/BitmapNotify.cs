@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Thin wrapper over a native BitmapNotify pointer. Identity follows that pointer, so two
 	/// wrappers of the same native object count as equal.
 	/// </summary>
-	public class BitmapNotify : IImplementable, IUnmanagedContainerBitmapNotify, IBitmapNotify
+	public partial class BitmapNotify : IImplementable, IUnmanagedContainerBitmapNotify, IBitmapNotify
 	{
 		private unsafe global::BitmapNotify* unmanaged_;
 		protected bool owning_;

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-	public class Box2 : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerBox2, Autodesk.Max.IBox2
+	public partial class Box2 : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerBox2, Autodesk.Max.IBox2
 	{
 		private unsafe global::Box2* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native Box3 by pointer. An owning wrapper frees it once on Dispose; a non-owning one
     /// never does.
     /// </summary>
-    public class Box3 : IImplementable, IUnmanagedContainerBox3, IBox3
+    public partial class Box3 : IImplementable, IUnmanagedContainerBox3, IBox3
     {
         unsafe private global::Box3* unmanaged_;
         protected bool owning_;

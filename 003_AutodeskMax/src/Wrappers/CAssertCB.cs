@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native CAssertCB. FinalizeNative and Dispose do nothing, so owning_ is stored but
   /// never acted on, and the native callback is never released from here.
   /// </summary>
-  public class CAssertCB : IImplementable, IUnmanagedContainerCAssertCB, ICAssertCB {
+  public partial class CAssertCB : IImplementable, IUnmanagedContainerCAssertCB, ICAssertCB {
       private unsafe global::CAssertCB* unmanaged_;
       
       protected bool owning_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native CHRedrawViewsCallback. The pointer lives in the RedrawViewsCallback base,
     /// cast up at construction and back down by unmanaged().
     /// </summary>
-    public class CHRedrawViewsCallback : RedrawViewsCallback, IUnmanagedContainerCHRedrawViewsCallback, ICHRedrawViewsCallback
+    public partial class CHRedrawViewsCallback : RedrawViewsCallback, IUnmanagedContainerCHRedrawViewsCallback, ICHRedrawViewsCallback
     {
         public unsafe CHRedrawViewsCallback(global::CHRedrawViewsCallback* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
             : base((global::RedrawViewsCallback*)unmanaged, owning)

@@ -13,7 +13,7 @@ using Autodesk.Max;
     /**
     * Wrapped class
     */
-    public class CJobText : IImplementable, IUnmanagedContainerCJobText, ICJobText {
+    public partial class CJobText : IImplementable, IUnmanagedContainerCJobText, ICJobText {
         
         unsafe private global::CJobText* unmanaged_;
         protected bool owning_;

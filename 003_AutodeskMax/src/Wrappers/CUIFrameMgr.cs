@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class CUIFrameMgr : BaseInterfaceServer, IUnmanagedContainerCUIFrameMgr, ICUIFrameMgr
+	public partial class CUIFrameMgr : BaseInterfaceServer, IUnmanagedContainerCUIFrameMgr, ICUIFrameMgr
 	{
 		/// <summary>
 		/// With owning false, the wrapper does not take over the native object's lifetime.

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Owns the native script only when constructed with owning true; disposal then destroys and
   /// frees it once.
   /// </summary>
-  public class CallbackScript : Autodesk.Max.IImplementable, IUnmanagedContainerCallbackScript, Autodesk.Max.ICallbackScript {
+  public partial class CallbackScript : Autodesk.Max.IImplementable, IUnmanagedContainerCallbackScript, Autodesk.Max.ICallbackScript {
     private unsafe global::CallbackScript* unmanaged_;
     protected bool owning_;
 

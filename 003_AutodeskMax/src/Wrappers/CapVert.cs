@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of CapVert.
 	/// </summary>
-	public class CapVert : Autodesk.Max.IImplementable, IUnmanagedContainerCapVert, Autodesk.Max.ICapVert
+	public partial class CapVert : Autodesk.Max.IImplementable, IUnmanagedContainerCapVert, Autodesk.Max.ICapVert
 	{
 
 		unsafe private global::CapVert* unmanaged_;

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of ChangeForegroundCallback.
 	/// </summary>
-	public class ChangeForegroundCallback : Autodesk.Max.IImplementable, IUnmanagedContainerChangeForegroundCallback, Autodesk.Max.IChangeForegroundCallback
+	public partial class ChangeForegroundCallback : Autodesk.Max.IImplementable, IUnmanagedContainerChangeForegroundCallback, Autodesk.Max.IChangeForegroundCallback
 	{
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native ChangeHandler pointer. Identity comes from the native address, so two
     /// wrappers around one pointer are interchangeable.
     /// </summary>
-    public class ChangeHandler : IImplementable, IUnmanagedContainerChangeHandler, IChangeHandler
+    public partial class ChangeHandler : IImplementable, IUnmanagedContainerChangeHandler, IChangeHandler
     {
         private unsafe global::ChangeHandler* unmanaged_;
         protected bool owning_;

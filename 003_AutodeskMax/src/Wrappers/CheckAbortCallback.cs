@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of CheckAbortCallback.
 	/// </summary>
-	public class CheckAbortCallback : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerCheckAbortCallback, Autodesk.Max.ICheckAbortCallback
+	public partial class CheckAbortCallback : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerCheckAbortCallback, Autodesk.Max.ICheckAbortCallback
 	{
 
 		unsafe public virtual global::CheckAbortCallback* @unmanaged()

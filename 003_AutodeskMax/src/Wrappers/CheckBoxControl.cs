@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of CheckBoxControl.
 	/// </summary>
-	public class CheckBoxControl : Autodesk.Max.Wrappers.RolloutControl, IUnmanagedContainerCheckBoxControl, Autodesk.Max.ICheckBoxControl
+	public partial class CheckBoxControl : Autodesk.Max.Wrappers.RolloutControl, IUnmanagedContainerCheckBoxControl, Autodesk.Max.ICheckBoxControl
 	{
 
 		unsafe public virtual global::CheckBoxControl* @unmanaged()

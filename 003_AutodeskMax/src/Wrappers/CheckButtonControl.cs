@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of CheckButtonControl.
 	/// </summary>
-	public class CheckButtonControl : Autodesk.Max.Wrappers.RolloutControl, IUnmanagedContainerCheckButtonControl, Autodesk.Max.ICheckButtonControl
+	public partial class CheckButtonControl : Autodesk.Max.Wrappers.RolloutControl, IUnmanagedContainerCheckButtonControl, Autodesk.Max.ICheckButtonControl
 	{
 
 		unsafe public virtual global::CheckButtonControl* @unmanaged()

@@ -6,7 +6,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
 	// Public Classes
-	public class ClassDescReplaced: IClassDescReplaced, IImplementable, IUnmanagedContainerClassDescReplaced
+	public partial class ClassDescReplaced: IClassDescReplaced, IImplementable, IUnmanagedContainerClassDescReplaced
 	{
 		// Fields
 		private unsafe global::ClassDescReplaced* unmanaged_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
 /// <summary>
 /// Wraps a native ColPick through InterfaceServer. The owning flag is passed unchanged to the base.
 /// </summary>
-unsafe public class ColPick : InterfaceServer, IUnmanagedContainerColPick, IColPick
+unsafe public partial class ColPick : InterfaceServer, IUnmanagedContainerColPick, IColPick
 {
 unsafe public ColPick(global::ColPick* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning){}
 unsafe public ColPick(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning){}

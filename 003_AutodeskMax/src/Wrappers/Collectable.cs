@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native Collectable. Destroy and Dispose here are empty, so this class itself never frees
 /// native memory, whatever owning_ holds.
 /// </summary>
-public class Collectable : IImplementable,IUnmanagedContainerCollectable,ICollectable
+public partial class Collectable : IImplementable,IUnmanagedContainerCollectable,ICollectable
 {
   unsafe private global::Collectable *unmanaged_;
   protected bool owning_;

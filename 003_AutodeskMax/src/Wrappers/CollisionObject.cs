@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-  public class CollisionObject : InterfaceServer, IUnmanagedContainerCollisionObject, Autodesk.Max.ICollisionObject {
+  public partial class CollisionObject : InterfaceServer, IUnmanagedContainerCollisionObject, Autodesk.Max.ICollisionObject {
     /// <summary>
     /// The base stores this address as an InterfaceServer pointer; unmanaged() casts the same
     /// address back to a collision object.

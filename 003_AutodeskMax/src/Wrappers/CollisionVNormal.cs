@@ -7,7 +7,7 @@ using Autodesk.Max.MaxSDK.Util;
 #pragma warning disable 1591
 
 namespace Autodesk.Max.Wrappers {
-  public class CollisionVNormal : IImplementable, IUnmanagedContainerCollisionVNormal, Autodesk.Max.ICollisionVNormal {
+  public partial class CollisionVNormal : IImplementable, IUnmanagedContainerCollisionVNormal, Autodesk.Max.ICollisionVNormal {
     private unsafe global::CollisionVNormal * unmanaged_;
     protected bool owning_;
     public unsafe CollisionVNormal(global::CollisionVNormal * unmanaged, bool owning) {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native Color by pointer. Only an owning wrapper frees it, and only once, because owning_
 /// is cleared after Delete.
 /// </summary>
-public class Color : IImplementable,IUnmanagedContainerColor,IColor
+public partial class Color : IImplementable,IUnmanagedContainerColor,IColor
 {
   unsafe private global::Color *unmanaged_;
   protected bool owning_;

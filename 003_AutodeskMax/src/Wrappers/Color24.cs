@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native Color24 pointer. Equality and hash code follow the address, not the stored
     /// channel values, so two wrappers over one native value are equal.
     /// </summary>
-    public class Color24 : IImplementable, IUnmanagedContainerColor24, Autodesk.Max.IColor24
+    public partial class Color24 : IImplementable, IUnmanagedContainerColor24, Autodesk.Max.IColor24
     {
         /// <summary>Unmanaged object implementation pointer.</summary>
         private unsafe global::Color24* unmanaged_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native Color48 pointer. Identity is the address, so equality and hashing ignore the
     /// channel values.
     /// </summary>
-    public class Color48 : IImplementable, IUnmanagedContainerColor48, Autodesk.Max.IColor48
+    public partial class Color48 : IImplementable, IUnmanagedContainerColor48, Autodesk.Max.IColor48
     {
         /// <summary>Unmanaged object implementation pointer.</summary>
         private unsafe global::Color48* unmanaged_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native Color64 pointer. Like the other color wrappers, it is identified by address,
     /// not by channel values.
     /// </summary>
-    public class Color64 : IImplementable, IUnmanagedContainerColor64, Autodesk.Max.IColor64
+    public partial class Color64 : IImplementable, IUnmanagedContainerColor64, Autodesk.Max.IColor64
     {
         /// <summary>Unmanaged object implementation pointer.</summary>
         private unsafe global::Color64* unmanaged_;

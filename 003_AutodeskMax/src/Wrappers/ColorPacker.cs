@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers {
 /// Keeps its own native pointer instead of deriving from InterfaceServer. The owning flag sits in a
 /// protected field for subclasses.
 /// </summary>
-unsafe public class ColorPacker : Autodesk.Max.IImplementable, IUnmanagedContainerColorPacker, IColorPacker
+unsafe public partial class ColorPacker : Autodesk.Max.IImplementable, IUnmanagedContainerColorPacker, IColorPacker
 {
 unsafe public ColorPacker(global::ColorPacker* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) { unmanaged_ = unmanaged; owning_ = owning; }
 unsafe public ColorPacker(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) { unmanaged_ = (global::ColorPacker*) unmanaged; owning_ = owning; }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
 /// <summary>
 /// Wraps a native ColorPicker. InterfaceServer stores the pointer as its own base type.
 /// </summary>
-unsafe public class ColorPicker : InterfaceServer, IUnmanagedContainerColorPicker, IColorPicker
+unsafe public partial class ColorPicker : InterfaceServer, IUnmanagedContainerColorPicker, IColorPicker
 {
 unsafe public ColorPicker(global::ColorPicker* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning){}
 unsafe public ColorPicker(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning){}

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers {
 /// Script-value wrapper for a colour. Value holds the native pointer, and it is cast back on each
 /// access.
 /// </summary>
-unsafe public class ColorValue : Value, IUnmanagedContainerColorValue, IColorValue
+unsafe public partial class ColorValue : Value, IUnmanagedContainerColorValue, IColorValue
 {
 unsafe public ColorValue(global::ColorValue* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*) unmanaged, owning){}
 unsafe public ColorValue(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*) unmanaged, owning){}

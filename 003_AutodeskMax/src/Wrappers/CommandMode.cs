@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Command mode.
 	/// </summary>
-	public class CommandMode : Autodesk.Max.IImplementable, IUnmanagedContainerCommandMode, Autodesk.Max.ICommandMode
+	public partial class CommandMode : Autodesk.Max.IImplementable, IUnmanagedContainerCommandMode, Autodesk.Max.ICommandMode
 	{
 		#region Private Data Members
 
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Command mode changed call back.
 	/// </summary>
-	public class CommandModeChangedCallback : Autodesk.Max.IImplementable, IUnmanagedContainerCommandModeChangedCallback, Autodesk.Max.ICommandModeChangedCallback
+	public partial class CommandModeChangedCallback : Autodesk.Max.IImplementable, IUnmanagedContainerCommandModeChangedCallback, Autodesk.Max.ICommandModeChangedCallback
 	{
 		#region Private Data Members
 
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Dependent Enum Proc.
 	/// </summary>
-	public class DependentEnumProc : Autodesk.Max.IImplementable, IUnmanagedContainerDependentEnumProc, Autodesk.Max.IDependentEnumProc
+	public partial class DependentEnumProc : Autodesk.Max.IImplementable, IUnmanagedContainerDependentEnumProc, Autodesk.Max.IDependentEnumProc
 	{
 		#region Private Data Members
 
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Event user.
 	/// </summary>
-	public class EventUser : Autodesk.Max.IImplementable, IUnmanagedContainerEventUser, Autodesk.Max.IEventUser
+	public partial class EventUser : Autodesk.Max.IImplementable, IUnmanagedContainerEventUser, Autodesk.Max.IEventUser
 	{
 		#region Private Data Members
 
@@ -709,7 +709,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Exit Max callback selector.
 	/// </summary>
-	public class ExitMAXCallback : Autodesk.Max.IImplementable, IUnmanagedContainerExitMAXCallback, Autodesk.Max.IExitMAXCallback
+	public partial class ExitMAXCallback : Autodesk.Max.IImplementable, IUnmanagedContainerExitMAXCallback, Autodesk.Max.IExitMAXCallback
 	{
 		#region Private Data Members
 

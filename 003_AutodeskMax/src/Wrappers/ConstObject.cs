@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native constant helper object, built on the HelperObject wrapper.
     /// </summary>
-    public unsafe class ConstObject : Autodesk.Max.Wrappers.HelperObject, IUnmanagedContainerConstObject, IConstObject
+    public unsafe partial class ConstObject : Autodesk.Max.Wrappers.HelperObject, IUnmanagedContainerConstObject, IConstObject
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::ConstObject* __ConvertToUnmanaged(IConstObject managed)

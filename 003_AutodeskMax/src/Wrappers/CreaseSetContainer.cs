@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// The pointer is stored in the BaseInterface base and cast back here, so ownership and release
 	/// follow that base.
 	/// </summary>
-	public class CreaseSetContainer : BaseInterface, IUnmanagedContainerCreaseSetContainer, ICreaseSetContainer
+	public partial class CreaseSetContainer : BaseInterface, IUnmanagedContainerCreaseSetContainer, ICreaseSetContainer
 	{
 		unsafe public CreaseSetContainer(global::CreaseSetContainer* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 			: base((global::BaseInterface*) @unmanaged, owning)

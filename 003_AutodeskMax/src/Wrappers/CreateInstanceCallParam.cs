@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native CreateInstanceCallParam; owning_ decides whether disposing deletes it.
 	/// </summary>
-	public class CreateInstanceCallParam : IImplementable, IUnmanagedContainerCreateInstanceCallParam, ICreateInstanceCallParam
+	public partial class CreateInstanceCallParam : IImplementable, IUnmanagedContainerCreateInstanceCallParam, ICreateInstanceCallParam
 	{
 		unsafe private global::CreateInstanceCallParam* unmanaged_;
 		protected bool owning_;

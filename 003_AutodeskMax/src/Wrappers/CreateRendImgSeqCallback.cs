@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// ReleaseUnmanaged and Dispose(bool) are empty, so this class never frees the native callback;
 	/// owning is only stored.
 	/// </summary>
-	public class CreateRendImgSeqCallback : IImplementable, IUnmanagedContainerCreateRendImgSeqCallback, ICreateRendImgSeqCallback
+	public partial class CreateRendImgSeqCallback : IImplementable, IUnmanagedContainerCreateRendImgSeqCallback, ICreateRendImgSeqCallback
 	{
 		unsafe private global::CreateRendImgSeqCallback* unmanaged_;
 		protected bool owning_;

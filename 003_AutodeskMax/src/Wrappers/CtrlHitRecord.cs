@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// A wrapper over a native hit record; records form a chain that is walked through Next.
 	/// </summary>
-	public class CtrlHitRecord : IImplementable, IUnmanagedContainerCtrlHitRecord, ICtrlHitRecord
+	public partial class CtrlHitRecord : IImplementable, IUnmanagedContainerCtrlHitRecord, ICtrlHitRecord
 	{
 		unsafe private global::CtrlHitRecord* unmanaged_;
 		protected bool owning_;

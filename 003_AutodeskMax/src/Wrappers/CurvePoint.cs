@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native CurvePoint. An owning wrapper passes the pointer to biuj once on Dispose;
   /// borrowed wrappers leave it alone.
   /// </summary>
-  public class CurvePoint : IImplementable, IUnmanagedContainerCurvePoint, ICurvePoint {
+  public partial class CurvePoint : IImplementable, IUnmanagedContainerCurvePoint, ICurvePoint {
       private unsafe global::CurvePoint* unmanaged_;
       
       protected bool owning_;

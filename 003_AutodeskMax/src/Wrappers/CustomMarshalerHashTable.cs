@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// This is a typed view over a Value. It adds only pointer casts and no members of its own.
   /// </summary>
-  public class Name : Autodesk.Max.Wrappers.Value, IUnmanagedContainerName, Autodesk.Max.IName {
+  public partial class Name : Autodesk.Max.Wrappers.Value, IUnmanagedContainerName, Autodesk.Max.IName {
     public unsafe Name(global::Name * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
     public virtual unsafe global::Name * @unmanaged() { return (global::Name *)base.@unmanaged(); }
     public static unsafe global::Name * __ConvertToUnmanaged(Autodesk.Max.IName @managed) {
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers {
   /// This follows the same pattern as Name: the Value base holds the pointer, and these accessors
   /// cast it back.
   /// </summary>
-  public class CodeBlock : Autodesk.Max.Wrappers.Value, IUnmanagedContainerCodeBlock, Autodesk.Max.ICodeBlock {
+  public partial class CodeBlock : Autodesk.Max.Wrappers.Value, IUnmanagedContainerCodeBlock, Autodesk.Max.ICodeBlock {
     public unsafe CodeBlock(global::CodeBlock * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
     public virtual unsafe global::CodeBlock * @unmanaged() { return (global::CodeBlock *)base.@unmanaged(); }
     public static unsafe global::CodeBlock * __ConvertToUnmanaged(Autodesk.Max.ICodeBlock @managed) {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Wrappers {
     public void CleanUpManagedData(object obj) { }
     public void CleanUpNativeData(IntPtr ptr) { }
   }
-  public class Thunk : Autodesk.Max.Wrappers.Value, IUnmanagedContainerThunk, Autodesk.Max.IThunk {
+  public partial class Thunk : Autodesk.Max.Wrappers.Value, IUnmanagedContainerThunk, Autodesk.Max.IThunk {
     public unsafe Thunk(global::Thunk * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
     public virtual unsafe global::Thunk * @unmanaged() { return (global::Thunk *)base.@unmanaged(); }
     public static unsafe global::Thunk * __ConvertToUnmanaged(Autodesk.Max.IThunk @managed) {
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Wrappers {
     public void CleanUpManagedData(object obj) { }
     public void CleanUpNativeData(IntPtr ptr) { }
   }
-  public class CodeTree : Autodesk.Max.Wrappers.Value, IUnmanagedContainerCodeTree, Autodesk.Max.ICodeTree {
+  public partial class CodeTree : Autodesk.Max.Wrappers.Value, IUnmanagedContainerCodeTree, Autodesk.Max.ICodeTree {
     public unsafe CodeTree(global::CodeTree * unmanaged, bool owning): base((global::Value *)unmanaged, (bool)owning) {}
     public virtual unsafe global::CodeTree * @unmanaged() { return (global::CodeTree *)base.@unmanaged(); }
     public static unsafe global::CodeTree * __ConvertToUnmanaged(Autodesk.Max.ICodeTree @managed) {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Managed wrapper for the native browser; its pointer is held by the FPMixinInterface base and
   /// recast to the browser type.
   /// </summary>
-  public class IBrowser : FPMixinInterface, IUnmanagedContainerIBrowser, IIBrowser
+  public partial class IBrowser : FPMixinInterface, IUnmanagedContainerIBrowser, IIBrowser
   {
     public virtual unsafe global::IBrowser* @unmanaged()
     {

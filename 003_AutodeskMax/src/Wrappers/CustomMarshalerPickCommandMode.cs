@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers {
 /// Typed view of a native PickCommandMode held by the CommandMode base. The constructor upcasts the
 /// pointer to CommandMode, and unmanaged() casts it back.
 /// </summary>
-public class PickCommandMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmanagedContainerPickCommandMode, global::Autodesk.Max.IPickCommandMode {
+public partial class PickCommandMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmanagedContainerPickCommandMode, global::Autodesk.Max.IPickCommandMode {
 	public unsafe PickCommandMode(global::PickCommandMode *unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::CommandMode*)unmanaged, owning) {
 	}
 

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers {
 /// Typed wrapper over a native PluginMethod kept by the Value base. The constructor upcasts the
 /// pointer to Value, and unmanaged() casts it back.
 /// </summary>
-public class PluginMethod : global::Autodesk.Max.Wrappers.Value, IUnmanagedContainerPluginMethod, global::Autodesk.Max.IPluginMethod {
+public partial class PluginMethod : global::Autodesk.Max.Wrappers.Value, IUnmanagedContainerPluginMethod, global::Autodesk.Max.IPluginMethod {
 	public unsafe PluginMethod(global::PluginMethod *unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*)unmanaged, owning) {
 	}
 

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Managed wrapper over a native TrackSelectionSetMgr pointer, stored through the FPStaticInterface
 /// base.
 /// </summary>
-public class TrackSelectionSetMgr : FPStaticInterface, IUnmanagedContainerTrackSelectionSetMgr, Autodesk.Max.ITrackSelectionSetMgr {
+public partial class TrackSelectionSetMgr : FPStaticInterface, IUnmanagedContainerTrackSelectionSetMgr, Autodesk.Max.ITrackSelectionSetMgr {
 
 #region Construction
 

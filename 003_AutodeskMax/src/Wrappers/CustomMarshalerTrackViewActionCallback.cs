@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Managed wrapper over a native TrackViewActionCallback pointer, stored through the ActionCallback
 /// base.
 /// </summary>
-public class TrackViewActionCallback : ActionCallback, IUnmanagedContainerTrackViewActionCallback, Autodesk.Max.ITrackViewActionCallback {
+public partial class TrackViewActionCallback : ActionCallback, IUnmanagedContainerTrackViewActionCallback, Autodesk.Max.ITrackViewActionCallback {
 
 #region Construction
 

@@ -109,7 +109,7 @@ namespace Autodesk.Max.Wrappers
 
     #region IObjXRefManager
 
-    public class IObjXRefManager : FPStaticInterface, IUnmanagedContainerIObjXRefManager, IIObjXRefManager
+    public partial class IObjXRefManager : FPStaticInterface, IUnmanagedContainerIObjXRefManager, IIObjXRefManager
     {
         /// <summary>
         /// The native pointer is handed to the FPStaticInterface base, which holds it for all
@@ -497,7 +497,7 @@ namespace Autodesk.Max.Wrappers
 
     #region IObjXRefRecord16
 
-    public class IObjXRefRecord16 : IObjXRefRecord, IUnmanagedContainerIObjXRefRecord16, IIObjXRefRecord16
+    public partial class IObjXRefRecord16 : IObjXRefRecord, IUnmanagedContainerIObjXRefRecord16, IIObjXRefRecord16
     {
         public virtual unsafe global::IObjXRefRecord16* unmanaged()
         {
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Wrappers
 
     #region IOffScreenBuf
 
-    public class IOffScreenBuf : IImplementable, IUnmanagedContainerIOffScreenBuf, IIOffScreenBuf
+    public partial class IOffScreenBuf : IImplementable, IUnmanagedContainerIOffScreenBuf, IIOffScreenBuf
     {
         private unsafe global::IOffScreenBuf* unmanaged_;
         protected bool owning_;

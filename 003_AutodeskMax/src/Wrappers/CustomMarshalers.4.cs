@@ -10,9 +10,9 @@ namespace Autodesk.Max.Wrappers
     /// marshalers, or returned from accessors such as HServer, pass false.
     /// </summary>
     private unsafe global::MaxNetFile* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
-    public unsafe MaxNetFile(global::MaxNetFile* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    public unsafe MaxNetFile(global::MaxNetFile* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
       this.unmanaged_ = unmanaged;
       this.owning_ = owning;
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual Boolean Equals(Autodesk.Max.IMaxNetFile other)
+    public virtual bool Equals(Autodesk.Max.IMaxNetFile other)
     {
       if (((object) (other)) == (null))
       {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
       // A non-null argument that is not an IMaxNetFile throws InvalidCastException here instead of
       // returning false.
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       // Both branches run the same release, because the only resource is the native block.
       if (disposing)
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Wrappers
     /// The MaxNetEngine pointer is stored as a MaxNetFile pointer at the same address. This relies
     /// on the engine's native layout beginning with MaxNetFile.
     /// </summary>
-    public unsafe MaxNetEngine(global::MaxNetEngine* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning) : 
+    public unsafe MaxNetEngine(global::MaxNetEngine* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
         base(((global::MaxNetFile*) (unmanaged)), owning)
     {
     }
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Wrappers
     /// The result is the native call's own success flag.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteNetStatus(Autodesk.Max.INetworkStatus status)
+    public virtual unsafe bool WriteNetStatus(Autodesk.Max.INetworkStatus status)
     {
       global::NetworkStatus* __currentValue1 = default(global::NetworkStatus*);
       if (((object) (status)) != (null))
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteCfg(Autodesk.Max.IConfigurationBlock cfg)
+    public virtual unsafe bool WriteCfg(Autodesk.Max.IConfigurationBlock cfg)
     {
       global::ConfigurationBlock* __currentValue1 = default(global::ConfigurationBlock*);
       if (((object) (cfg)) != (null))
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteAlertData(Autodesk.Max.IAlertData alerts)
+    public virtual unsafe bool WriteAlertData(Autodesk.Max.IAlertData alerts)
     {
       global::AlertData* __currentValue1 = default(global::AlertData*);
       if (((object) (alerts)) != (null))
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteJobText(Autodesk.Max.ICJobText jobText)
+    public virtual unsafe bool WriteJobText(Autodesk.Max.ICJobText jobText)
     {
       // There is no explicit null branch here. A null jobText goes straight through
       // CJobText.__ConvertToUnmanaged, unlike the other arguments.
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteSceneInfo(Autodesk.Max.ISceneInfo info)
+    public virtual unsafe bool WriteSceneInfo(Autodesk.Max.ISceneInfo info)
     {
       global::SceneInfo* __currentValue1 = default(global::SceneInfo*);
       if (((object) (info)) != (null))
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteWeekSchedule(Autodesk.Max.IWeekSchedule ws)
+    public virtual unsafe bool WriteWeekSchedule(Autodesk.Max.IWeekSchedule ws)
     {
       global::WeekSchedule* __currentValue1 = default(global::WeekSchedule*);
       if (((object) (ws)) != (null))
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Wrappers
     /// goes through as a null pointer, and the result is the native call's success flag.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadNetStatus(Autodesk.Max.INetworkStatus status)
+    public virtual unsafe bool ReadNetStatus(Autodesk.Max.INetworkStatus status)
     {
       global::NetworkStatus* __currentValue1 = default(global::NetworkStatus*);
       if (((object) (status)) != (null))
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadCfg(Autodesk.Max.IConfigurationBlock cfg)
+    public virtual unsafe bool ReadCfg(Autodesk.Max.IConfigurationBlock cfg)
     {
       global::ConfigurationBlock* __currentValue1 = default(global::ConfigurationBlock*);
       if (((object) (cfg)) != (null))
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadAlertData(Autodesk.Max.IAlertData alerts)
+    public virtual unsafe bool ReadAlertData(Autodesk.Max.IAlertData alerts)
     {
       global::AlertData* __currentValue1 = default(global::AlertData*);
       if (((object) (alerts)) != (null))
@@ -311,13 +311,13 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadJobText(Autodesk.Max.ICJobText jobText)
+    public virtual unsafe bool ReadJobText(Autodesk.Max.ICJobText jobText)
     {
       return global::Module1.bhua(((global::MaxNetEngine*) (this.@unmanaged())), CJobText.__ConvertToUnmanaged(jobText));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadSceneInfo(Autodesk.Max.ISceneInfo info)
+    public virtual unsafe bool ReadSceneInfo(Autodesk.Max.ISceneInfo info)
     {
       global::SceneInfo* __currentValue1 = default(global::SceneInfo*);
       if (((object) (info)) != (null))
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadWeekSchedule(Autodesk.Max.IWeekSchedule ws)
+    public virtual unsafe bool ReadWeekSchedule(Autodesk.Max.IWeekSchedule ws)
     {
       global::WeekSchedule* __currentValue1 = default(global::WeekSchedule*);
       if (((object) (ws)) != (null))
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (disposing)
       {
@@ -486,10 +486,10 @@ namespace Autodesk.Max.Wrappers
   /// Wrapper over one native JobServer. It compares by address and frees the block only when it
   /// owns it.
   /// </summary>
-  public class JobServer : Autodesk.Max.IImplementable , IUnmanagedContainerJobServer , Autodesk.Max.IJobServer
+  public partial class JobServer : Autodesk.Max.IImplementable , IUnmanagedContainerJobServer , Autodesk.Max.IJobServer
   {
     private unsafe global::JobServer* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
     private unsafe void __MarshalFree()
     {
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public unsafe JobServer(global::JobServer* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    public unsafe JobServer(global::JobServer* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
       this.unmanaged_ = unmanaged;
       this.owning_ = owning;
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual Boolean Equals(Autodesk.Max.IJobServer other)
+    public virtual bool Equals(Autodesk.Max.IJobServer other)
     {
       if (((object) (other)) == (null))
       {
@@ -567,7 +567,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJobServer) (obj)))) : (false != false);
     }
@@ -585,7 +585,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (disposing)
       {
@@ -606,10 +606,10 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wrapper over one native frame entry, whose first byte holds the state.
   /// </summary>
-  public class JOBFRAMES : Autodesk.Max.IImplementable , IUnmanagedContainerJOBFRAMES , Autodesk.Max.IJOBFRAMES
+  public partial class JOBFRAMES : Autodesk.Max.IImplementable , IUnmanagedContainerJOBFRAMES , Autodesk.Max.IJOBFRAMES
   {
     private unsafe global::JOBFRAMES* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
     private unsafe void __MarshalFree()
     {
@@ -620,7 +620,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public unsafe JOBFRAMES(global::JOBFRAMES* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    public unsafe JOBFRAMES(global::JOBFRAMES* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
       this.unmanaged_ = unmanaged;
       this.owning_ = owning;
@@ -674,7 +674,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual Boolean Equals(Autodesk.Max.IJOBFRAMES other)
+    public virtual bool Equals(Autodesk.Max.IJOBFRAMES other)
     {
       if (((object) (other)) == (null))
       {
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJOBFRAMES) (obj)))) : (false != false);
     }
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (disposing)
       {
@@ -758,7 +758,7 @@ namespace Autodesk.Max.Wrappers
     /// WriteJobText.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
+    public virtual unsafe bool WriteJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
     {
       global::Job* __currentValue1 = default(global::Job*);
       if (((object) (job)) != (null))
@@ -773,7 +773,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
+    public virtual unsafe bool ReadJob(Autodesk.Max.IJob job, Autodesk.Max.ICJobText jobText)
     {
       global::Job* __currentValue1 = default(global::Job*);
       if (((object) (job)) != (null))
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteServers(int count, Autodesk.Max.IJobServer servers)
+    public virtual unsafe bool WriteServers(int count, Autodesk.Max.IJobServer servers)
     {
       global::JobServer* __currentValue1 = default(global::JobServer*);
       if (((object) (servers)) != (null))
@@ -806,7 +806,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadServers(int count, Autodesk.Max.IJobServer servers)
+    public virtual unsafe bool ReadServers(int count, Autodesk.Max.IJobServer servers)
     {
       global::JobServer* __currentValue1 = default(global::JobServer*);
       if (((object) (servers)) != (null))
@@ -821,7 +821,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean WriteFrames(int count, Autodesk.Max.IJOBFRAMES frames)
+    public virtual unsafe bool WriteFrames(int count, Autodesk.Max.IJOBFRAMES frames)
     {
       global::JOBFRAMES* __currentValue1 = default(global::JOBFRAMES*);
       if (((object) (frames)) != (null))
@@ -838,7 +838,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe Boolean ReadFrames(int count, Autodesk.Max.IJOBFRAMES frames)
+    public virtual unsafe bool ReadFrames(int count, Autodesk.Max.IJOBFRAMES frames)
     {
       global::JOBFRAMES* __currentValue1 = default(global::JOBFRAMES*);
       if (((object) (frames)) != (null))
@@ -853,7 +853,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (disposing)
       {
@@ -927,10 +927,10 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wrapper whose native block begins with a 32-bit size field.
   /// </summary>
-  public class ManagerInfo : Autodesk.Max.IImplementable , IUnmanagedContainerManagerInfo , Autodesk.Max.IManagerInfo
+  public partial class ManagerInfo : Autodesk.Max.IImplementable , IUnmanagedContainerManagerInfo , Autodesk.Max.IManagerInfo
   {
     private unsafe global::ManagerInfo* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
     private unsafe void __MarshalFree()
     {
@@ -941,7 +941,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public unsafe ManagerInfo(global::ManagerInfo* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    public unsafe ManagerInfo(global::ManagerInfo* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
       this.unmanaged_ = unmanaged;
       this.owning_ = owning;
@@ -995,7 +995,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual Boolean Equals(Autodesk.Max.IManagerInfo other)
+    public virtual bool Equals(Autodesk.Max.IManagerInfo other)
     {
       if (((object) (other)) == (null))
       {
@@ -1005,7 +1005,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IManagerInfo) (obj)))) : (false != false);
     }
@@ -1027,7 +1027,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (disposing)
       {
@@ -1048,10 +1048,10 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wrapper whose native block begins with a 32-bit size field, laid out like ManagerInfo.
   /// </summary>
-  public class ClientInfo : Autodesk.Max.IImplementable , IUnmanagedContainerClientInfo , Autodesk.Max.IClientInfo
+  public partial class ClientInfo : Autodesk.Max.IImplementable , IUnmanagedContainerClientInfo , Autodesk.Max.IClientInfo
   {
     private unsafe global::ClientInfo* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
     private unsafe void __MarshalFree()
     {
@@ -1062,7 +1062,7 @@ namespace Autodesk.Max.Wrappers
       }
     }
 
-    public unsafe ClientInfo(global::ClientInfo* unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    public unsafe ClientInfo(global::ClientInfo* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
       this.unmanaged_ = unmanaged;
       this.owning_ = owning;
@@ -1116,7 +1116,7 @@ namespace Autodesk.Max.Wrappers
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual Boolean Equals(Autodesk.Max.IClientInfo other)
+    public virtual bool Equals(Autodesk.Max.IClientInfo other)
     {
       if (((object) (other)) == (null))
       {
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
       return ((obj) != (null)) ? (Equals(((Autodesk.Max.IClientInfo) (obj)))) : (false != false);
     }
@@ -1146,7 +1146,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (disposing)
       {

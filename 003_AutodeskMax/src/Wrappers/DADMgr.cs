@@ -2,7 +2,7 @@ namespace Autodesk.Max.Wrappers
 {
   using Autodesk.Max;
 
-  public class DADMgr : InterfaceServer, IUnmanagedContainerDADMgr, Autodesk.Max.IDADMgr
+  public partial class DADMgr : InterfaceServer, IUnmanagedContainerDADMgr, Autodesk.Max.IDADMgr
   {
     /// <summary>
     /// The pointer is stored as its InterfaceServer base, and unmanaged() casts it back.

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native DPoint2; when owning is true, disposing it releases the native
     /// memory.
     /// </summary>
-    public class DPoint2 : Autodesk.Max.IImplementable, IUnmanagedContainerDPoint2, Autodesk.Max.IDPoint2
+    public partial class DPoint2 : Autodesk.Max.IImplementable, IUnmanagedContainerDPoint2, Autodesk.Max.IDPoint2
     {
         public unsafe DPoint2(global::DPoint2* unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
         {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native DBox2; when owning is true, disposing it releases the native
     /// memory.
     /// </summary>
-    public class DBox2 : Autodesk.Max.IImplementable, IUnmanagedContainerDBox2, Autodesk.Max.IDBox2
+    public partial class DBox2 : Autodesk.Max.IImplementable, IUnmanagedContainerDBox2, Autodesk.Max.IDBox2
     {
         public unsafe DBox2(global::DBox2* unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
         {

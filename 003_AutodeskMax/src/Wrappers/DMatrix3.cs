@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Wraps a native DMatrix3 pointer. The owning flag given at construction decides whether Dispose
   /// releases it.
   /// </summary>
-  public class DMatrix3 : IImplementable, IUnmanagedContainerDMatrix3, Autodesk.Max.IDMatrix3
+  public partial class DMatrix3 : IImplementable, IUnmanagedContainerDMatrix3, Autodesk.Max.IDMatrix3
   {
     private unsafe global::DMatrix3* unmanaged_;
     protected bool owning_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native DOFParams pointer; owning_ decides whether this wrapper deletes it on
 	/// dispose.
 	/// </summary>
-	public class DOFParams : IImplementable, IUnmanagedContainerDOFParams, IDOFParams
+	public partial class DOFParams : IImplementable, IUnmanagedContainerDOFParams, IDOFParams
 	{
 		unsafe private global::DOFParams* unmanaged_;
 		protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native DRay pointer. When owning_ is true, disposing frees it through Module1.biuj.
     /// Otherwise the native side keeps it alive.
     /// </summary>
-    public class DRay
+    public partial class DRay
       : IImplementable,
       IUnmanagedContainerDRay,
       IDRay

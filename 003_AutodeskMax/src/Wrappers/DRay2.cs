@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Same ownership scheme as DRay: only a wrapper built with owning true frees its pointer, and
     /// only once, through Module1.biuj.
     /// </summary>
-    public class DRay2
+    public partial class DRay2
       : IImplementable,
       IUnmanagedContainerDRay2,
       IDRay2

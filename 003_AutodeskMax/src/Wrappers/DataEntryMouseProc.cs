@@ -13,7 +13,7 @@ using Autodesk.Max;
     /**
     * Wrapped class
     */
-    public class DataEntryMouseProc : MouseCallBack, IUnmanagedContainerDataEntryMouseProc, IDataEntryMouseProc {
+    public partial class DataEntryMouseProc : MouseCallBack, IUnmanagedContainerDataEntryMouseProc, IDataEntryMouseProc {
         
         /// <summary>
         /// The base MouseCallBack stores this pointer and the owning flag. The cast makes no

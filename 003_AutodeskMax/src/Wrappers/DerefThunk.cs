@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
 	/// <summary>
 	/// Adds no cleanup of its own, so disposal and ownership are left to the Thunk base.
 	/// </summary>
-	public class DerefThunk : Thunk, IUnmanagedContainerDerefThunk,
+	public partial class DerefThunk : Thunk, IUnmanagedContainerDerefThunk,
 		IDerefThunk {
 		public unsafe DerefThunk(global::DerefThunk* unmanagedObject,bool owning) : base((global::Thunk*) unmanagedObject, owning) {}
 

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
 	/// <summary>
 	/// Holds the native pointer directly. owning decides whether Dispose passes it to biuj.
 	/// </summary>
-	public unsafe class DeviceRect : IImplementable, IUnmanagedContainerDeviceRect,
+	public unsafe partial class DeviceRect : IImplementable, IUnmanagedContainerDeviceRect,
 		IDeviceRect {
 		private unsafe global::DeviceRect* unmanaged_;
 		protected bool owning_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
 	/// <summary>
 	/// Holds the native pointer directly. owning decides whether Dispose passes it to biuj.
 	/// </summary>
-	public unsafe class DialogItemSizeData : IImplementable, IUnmanagedContainerDialogItemSizeData,
+	public unsafe partial class DialogItemSizeData : IImplementable, IUnmanagedContainerDialogItemSizeData,
 		IDialogItemSizeData {
 		private unsafe global::DialogItemSizeData* unmanaged_;
 		protected bool owning_;

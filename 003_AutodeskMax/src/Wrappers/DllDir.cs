@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Wraps a native DllDir; every member reads straight through the native pointer, so results
 	/// reflect the native list at call time.
 	/// </summary>
-	public class DllDir : global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, IUnmanagedContainerDllDir, global::Autodesk.Max.IDllDir {
+	public partial class DllDir : global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, IUnmanagedContainerDllDir, global::Autodesk.Max.IDllDir {
 		public static unsafe global::DllDir* __ConvertToUnmanaged(global::Autodesk.Max.IDllDir managed) {
 			if (managed == null) {
 				return (global::DllDir*) 0;

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native DropScriptDropType. The pointer and the ownership flag live in the DropType
 	/// base.
 	/// </summary>
-	public class DropScriptDropType : DropType, IUnmanagedContainerDropScriptDropType, IDropScriptDropType
+	public partial class DropScriptDropType : DropType, IUnmanagedContainerDropScriptDropType, IDropScriptDropType
 	{
 		public unsafe DropScriptDropType(global::DropScriptDropType* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::DropType*)unmanaged, owning)
 		{

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Base for drop-type wrappers such as BitmapDropType. Subclasses pass it an upcast pointer and
 	/// narrow it back in their own unmanaged().
 	/// </summary>
-	public class DropType : IImplementable, IUnmanagedContainerDropType, IDropType
+	public partial class DropType : IImplementable, IUnmanagedContainerDropType, IDropType
 	{
 		private unsafe global::DropType* unmanaged_;
 		protected bool owning_;

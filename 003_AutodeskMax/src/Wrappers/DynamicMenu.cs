@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native DynamicMenu. Hash code and equality both follow the native pointer.
 	/// </summary>
-	public class DynamicMenu : IImplementable, IUnmanagedContainerDynamicMenu, IDynamicMenu
+	public partial class DynamicMenu : IImplementable, IUnmanagedContainerDynamicMenu, IDynamicMenu
 	{
 		private unsafe global::DynamicMenu* unmanaged_;
 

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native DynamicMenuCallback. Hash code and equality both follow the native pointer.
 	/// </summary>
-	public class DynamicMenuCallback : IImplementable, IUnmanagedContainerDynamicMenuCallback, IDynamicMenuCallback
+	public partial class DynamicMenuCallback : IImplementable, IUnmanagedContainerDynamicMenuCallback, IDynamicMenuCallback
 	{
 		private unsafe global::DynamicMenuCallback* unmanaged_;
 

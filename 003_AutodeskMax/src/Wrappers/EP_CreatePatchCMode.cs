@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Managed view of a native EP_CreatePatchCMode, held through its CommandMode base pointer.
   /// </summary>
-  public unsafe class EP_CreatePatchCMode : CommandMode, IUnmanagedContainerEP_CreatePatchCMode, Autodesk.Max.IEP_CreatePatchCMode
+  public unsafe partial class EP_CreatePatchCMode : CommandMode, IUnmanagedContainerEP_CreatePatchCMode, Autodesk.Max.IEP_CreatePatchCMode
   {
     public EP_CreatePatchCMode(global::EP_CreatePatchCMode* unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::CommandMode*)(unmanaged), owning)
     {

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Managed view of a native EP_CreatePatchMouseProc, held through its MouseCallBack base pointer.
   /// </summary>
-  public unsafe class EP_CreatePatchMouseProc : MouseCallBack, IUnmanagedContainerEP_CreatePatchMouseProc, Autodesk.Max.IEP_CreatePatchMouseProc
+  public unsafe partial class EP_CreatePatchMouseProc : MouseCallBack, IUnmanagedContainerEP_CreatePatchMouseProc, Autodesk.Max.IEP_CreatePatchMouseProc
   {
     public EP_CreatePatchMouseProc(global::EP_CreatePatchMouseProc* unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::MouseCallBack*)(unmanaged), owning)
     {

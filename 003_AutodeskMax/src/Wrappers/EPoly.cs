@@ -4,7 +4,7 @@ using Autodesk.Max;
 #pragma warning disable 1591 // Suppress warnings for missing XML comments
 
 namespace Autodesk.Max.Wrappers {
-	 public class EPoly : FPMixinInterface, IUnmanagedContainerEPoly, Autodesk.Max.IEPoly {
+	 public partial class EPoly : FPMixinInterface, IUnmanagedContainerEPoly, Autodesk.Max.IEPoly {
 		public virtual unsafe global::EPoly* unmanaged() {
 			return ((global::EPoly*)base.@unmanaged());
 		}

@@ -4,7 +4,7 @@ using Autodesk.Max;
 #pragma warning disable 1591 // Suppress warnings for missing XML comments
 
 namespace Autodesk.Max.Wrappers {
-	 public class EPoly20 : EPoly18, IUnmanagedContainerEPoly20, Autodesk.Max.IEPoly20 {
+	 public partial class EPoly20 : EPoly18, IUnmanagedContainerEPoly20, Autodesk.Max.IEPoly20 {
 		public virtual unsafe global::EPoly20* unmanaged() {
 			return ((global::EPoly20*)base.@unmanaged());
 		}

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Adds no native state of its own. The pointer is held by AnimProperty and cast back on each
     /// access.
     /// </summary>
-    public class EaseCurveAnimProp
+    public partial class EaseCurveAnimProp
       : AnimProperty,
       IUnmanagedContainerEaseCurveAnimProp,
       IEaseCurveAnimProp

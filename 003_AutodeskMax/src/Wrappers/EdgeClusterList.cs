@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// When owning, disposal hands the pointer to Module1.agwx with 1u and then clears owning_, so
     /// the release happens at most once.
     /// </summary>
-    public class EdgeClusterList
+    public partial class EdgeClusterList
       : IImplementable,
       IUnmanagedContainerEdgeClusterList,
       IEdgeClusterList

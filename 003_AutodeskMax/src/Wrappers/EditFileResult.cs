@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Views a native EditFileResult record in place. Properties read and write its memory
     /// directly, so the record must stay alive while this wrapper is used.
     /// </summary>
-    public class EditFileResult : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerEditFileResult, IEditFileResult
+    public partial class EditFileResult : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerEditFileResult, IEditFileResult
     {
         unsafe private global::EditFileResult* unmanaged_;
         protected bool owning_;

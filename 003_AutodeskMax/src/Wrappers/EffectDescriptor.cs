@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native EffectDescriptor; the empty Dispose leaves the native object
     /// untouched.
     /// </summary>
-    public class EffectDescriptor : IImplementable, IUnmanagedContainerEffectDescriptor, IEffectDescriptor
+    public partial class EffectDescriptor : IImplementable, IUnmanagedContainerEffectDescriptor, IEffectDescriptor
     {
 		private unsafe global::EffectDescriptor* unmanaged_ = null;
 		protected bool owning_ = false;

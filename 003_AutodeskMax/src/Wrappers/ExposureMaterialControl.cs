@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-    public class ExposureMaterialControl : FPMixinInterface, IUnmanagedContainerExposureMaterialControl, IExposureMaterialControl
+    public partial class ExposureMaterialControl : FPMixinInterface, IUnmanagedContainerExposureMaterialControl, IExposureMaterialControl
     {
 		/// <summary>
 		/// Hides the base accessor and reinterprets the base pointer as ExposureMaterialControl, so

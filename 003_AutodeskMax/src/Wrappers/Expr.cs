@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper over a native Expr pointer. Hash code and equality follow the native
     /// address, so two wrappers over the same Expr compare equal.
     /// </summary>
-    public unsafe class Expr: Autodesk.Max.IImplementable, IUnmanagedContainerExpr, Autodesk.Max.IExpr
+    public unsafe partial class Expr: Autodesk.Max.IImplementable, IUnmanagedContainerExpr, Autodesk.Max.IExpr
     {
         private global::Expr* unmanaged_;
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// Non-owning view of a native ExprVar array. Dispose(bool) is empty, so the array is never
     /// released through this wrapper, whatever owning_ holds.
     /// </summary>
-    public unsafe class hu : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IExprVar>, IDisposable
+    public unsafe partial class hu : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IExprVar>, IDisposable
     {
         private global::MaxSDK.vk* unmanaged_;
 

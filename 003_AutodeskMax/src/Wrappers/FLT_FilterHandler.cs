@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Owns the native filter handler only when constructed with owning true; disposal then frees it
   /// once.
   /// </summary>
-  public class FLT_FilterHandler : Autodesk.Max.IImplementable, IUnmanagedContainerFLT_FilterHandler, Autodesk.Max.IFLT_FilterHandler {
+  public partial class FLT_FilterHandler : Autodesk.Max.IImplementable, IUnmanagedContainerFLT_FilterHandler, Autodesk.Max.IFLT_FilterHandler {
     private unsafe global::FLT_FilterHandler* unmanaged_;
     protected bool owning_;
 

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
      |    The native C++ class
     \*===========================================================================*/
     
-    public unsafe class FPInterface : BaseInterface, IUnmanagedContainerFPInterface, Autodesk.Max.IFPInterface
+    public unsafe partial class FPInterface : BaseInterface, IUnmanagedContainerFPInterface, Autodesk.Max.IFPInterface
     {
         /// <summary>
         /// Wraps a native function-publishing interface; when owning is true the native object is

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native FPMacroEmitter pointer. It exposes only identity, equality and the raw
     /// pointer, with no native calls of its own.
     /// </summary>
-    public class FPMacroEmitter: IImplementable, IUnmanagedContainerFPMacroEmitter, IFPMacroEmitter {
+    public partial class FPMacroEmitter: IImplementable, IUnmanagedContainerFPMacroEmitter, IFPMacroEmitter {
     private unsafe global::FPMacroEmitter* unmanaged_;
     protected bool owning_;
 

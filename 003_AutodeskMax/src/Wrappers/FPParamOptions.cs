@@ -6,9 +6,9 @@ namespace Autodesk.Max.Wrappers {
     /// Wraps a native FPParamOptions. Identity is the native address, and the native object is
     /// released only by a wrapper created as owning.
     /// </summary>
-    public class FPParamOptions : Autodesk.Max.IImplementable, IUnmanagedContainerFPParamOptions, Autodesk.Max.IFPParamOptions {
+    public partial class FPParamOptions : Autodesk.Max.IImplementable, IUnmanagedContainerFPParamOptions, Autodesk.Max.IFPParamOptions {
         private unsafe global::FPParamOptions *unmanaged_;
-        protected Boolean owning_;
+        protected bool owning_;
         /// <summary>
         /// Frees only when this wrapper owns a non-null pointer. Clearing owning_ afterwards makes
         /// a second Dispose a no-op.
@@ -19,7 +19,7 @@ namespace Autodesk.Max.Wrappers {
                 owning_ = false;
             }
         }
-        public unsafe FPParamOptions(global::FPParamOptions *unmanaged, Boolean owning) { unmanaged_ = unmanaged; owning_ = owning; }
+        public unsafe FPParamOptions(global::FPParamOptions *unmanaged, bool owning) { unmanaged_ = unmanaged; owning_ = owning; }
         public virtual unsafe global::FPParamOptions *@unmanaged() { return unmanaged_; }
         public static unsafe global::FPParamOptions *__ConvertToUnmanaged(Autodesk.Max.IFPParamOptions managed_) { if (managed_ == null) return null; return ((IUnmanagedContainerFPParamOptions)((Autodesk.Max.IImplementable)managed_).Implementation).unmanagedFPParamOptions(); }
         public virtual unsafe global::FPParamOptions* unmanagedFPParamOptions() { return @unmanaged(); }
@@ -38,12 +38,12 @@ namespace Autodesk.Max.Wrappers {
         /// Compares native addresses via hash codes, reading the other side through its
         /// Implementation. Null is never equal.
         /// </summary>
-        public virtual Boolean Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
         /// <summary>
         /// A non-null object that is not an IFPParamOptions throws InvalidCastException instead of
         /// returning false.
         /// </summary>
-        public override Boolean Equals(object obj) { return obj != null? Equals((Autodesk.Max.IFPParamOptions)obj): (Boolean)false; }
+        public override bool Equals(object obj) { return obj != null? Equals((Autodesk.Max.IFPParamOptions)obj): (bool)false; }
         /// <summary>
         /// Reads and writes the first 32-bit field of the native struct. Storing 4294967295 writes
         /// -1 and reads back as 4294967295.

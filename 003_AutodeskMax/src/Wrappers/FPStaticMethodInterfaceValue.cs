@@ -4,8 +4,8 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// The pointer is stored through the Value base, which also receives the owning flag.
     /// </summary>
-    public class FPStaticMethodInterfaceValue : Autodesk.Max.Wrappers.Value, IUnmanagedContainerFPStaticMethodInterfaceValue, IUnmanagedContainerInterfaceNotifyCallback, Autodesk.Max.IFPStaticMethodInterfaceValue {
-        public unsafe FPStaticMethodInterfaceValue(global::FPStaticMethodInterfaceValue *unmanaged, Boolean owning) : base((global::Value *)unmanaged, owning) { }
+    public partial class FPStaticMethodInterfaceValue : Autodesk.Max.Wrappers.Value, IUnmanagedContainerFPStaticMethodInterfaceValue, IUnmanagedContainerInterfaceNotifyCallback, Autodesk.Max.IFPStaticMethodInterfaceValue {
+        public unsafe FPStaticMethodInterfaceValue(global::FPStaticMethodInterfaceValue *unmanaged, bool owning) : base((global::Value *)unmanaged, owning) { }
         public virtual unsafe global::FPStaticMethodInterfaceValue *@unmanaged() { return (global::FPStaticMethodInterfaceValue *)base.@unmanaged(); }
         /// <summary>
         /// Null gives a null pointer. An Implementation lacking
@@ -17,6 +17,6 @@ namespace Autodesk.Max.Wrappers {
         /// Equality with any IInterfaceNotifyCallback compares this hash code with that of the
         /// other's Implementation. Null is never equal.
         /// </summary>
-        public virtual Boolean Equals(Autodesk.Max.IInterfaceNotifyCallback other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
+        public virtual bool Equals(Autodesk.Max.IInterfaceNotifyCallback other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
     }
 }

@@ -5,8 +5,8 @@ namespace Autodesk.Max.Wrappers {
     /// The validator pointer is held by the InterfaceServer base, which also receives the owning
     /// flag.
     /// </summary>
-    public class FPValidator : Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerFPValidator, Autodesk.Max.IFPValidator {
-        public unsafe FPValidator(global::FPValidator *unmanaged, Boolean owning) : base((global::InterfaceServer *)unmanaged, owning) { }
+    public partial class FPValidator : Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerFPValidator, Autodesk.Max.IFPValidator {
+        public unsafe FPValidator(global::FPValidator *unmanaged, bool owning) : base((global::InterfaceServer *)unmanaged, owning) { }
         /// <summary>
         /// Casts the base pointer back to FPValidator.
         /// </summary>

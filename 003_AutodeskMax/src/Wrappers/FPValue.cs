@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native FPValue. Unlike the plain value wrappers, freeing runs the native destructor
 /// before releasing memory.
 /// </summary>
-public class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValue
+public partial class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValue
 {
   unsafe private global::FPValue *unmanaged_;
   protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native FPlane by pointer; frees it on dispose only when it owns it.
     /// </summary>
-    public class FPlane : IImplementable, IUnmanagedContainerFPlane, IFPlane
+    public partial class FPlane : IImplementable, IUnmanagedContainerFPlane, IFPlane
     {
         #region Constructors and Destructors
         /// <summary>

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native FSphere by pointer; frees it on dispose only when it owns it.
     /// </summary>
-    public class FSphere : IImplementable, IUnmanagedContainerFSphere, IFSphere
+    public partial class FSphere : IImplementable, IUnmanagedContainerFSphere, IFSphere
     {
         #region Constructors and Destructors
         /// <summary>

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native face cluster list. Equality and hashing follow the native address, so two
   /// wrappers around one pointer compare equal.
   /// </summary>
-  public class FaceClusterList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerFaceClusterList, Autodesk.Max.IFaceClusterList {
+  public partial class FaceClusterList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerFaceClusterList, Autodesk.Max.IFaceClusterList {
     private unsafe global::FaceClusterList* unmanaged_;
     protected bool owning_;
     /// <summary>

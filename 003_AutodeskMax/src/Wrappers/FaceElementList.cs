@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Wraps a native face element list; equality and hash codes follow the native address.
   /// </summary>
-  public class FaceElementList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerFaceElementList, Autodesk.Max.IFaceElementList {
+  public partial class FaceElementList : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerFaceElementList, Autodesk.Max.IFaceElementList {
     private unsafe global::FaceElementList* unmanaged_;
     protected bool owning_;
     /// <summary>

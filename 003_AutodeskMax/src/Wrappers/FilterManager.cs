@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native FilterManager pointer, with the same ownership rule as ImageFilterInfo: only
     /// an owning wrapper frees the native object, and only once.
     /// </summary>
-    public class FilterManager : IImplementable, IUnmanagedContainerFilterManager, IFilterManager
+    public partial class FilterManager : IImplementable, IUnmanagedContainerFilterManager, IFilterManager
     {
         private unsafe global::FilterManager* unmanaged_;
 

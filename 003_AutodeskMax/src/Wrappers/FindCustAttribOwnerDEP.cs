@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wrapper over a native FindCustAttribOwnerDEP. Storage and ownership are handled by
     /// DependentEnumProc, which receives the pointer as its base type.
     /// </summary>
-    public class FindCustAttribOwnerDEP : DependentEnumProc, IUnmanagedContainerFindCustAttribOwnerDEP, IFindCustAttribOwnerDEP
+    public partial class FindCustAttribOwnerDEP : DependentEnumProc, IUnmanagedContainerFindCustAttribOwnerDEP, IFindCustAttribOwnerDEP
     {
         public unsafe FindCustAttribOwnerDEP(global::FindCustAttribOwnerDEP * @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::DependentEnumProc *)@unmanaged, owning)
         {

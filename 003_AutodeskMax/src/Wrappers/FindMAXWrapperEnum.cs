@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wrapper over a native FindMAXWrapperEnum. The pointer and its ownership live in the
     /// DependentEnumProc base.
     /// </summary>
-    public class FindMAXWrapperEnum : DependentEnumProc, IUnmanagedContainerFindMAXWrapperEnum, IFindMAXWrapperEnum
+    public partial class FindMAXWrapperEnum : DependentEnumProc, IUnmanagedContainerFindMAXWrapperEnum, IFindMAXWrapperEnum
     {
         public unsafe FindMAXWrapperEnum(global::FindMAXWrapperEnum * @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::DependentEnumProc *)@unmanaged, owning)
         {

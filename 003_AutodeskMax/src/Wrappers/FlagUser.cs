@@ -6,7 +6,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class FlagUser : Autodesk.Max.IImplementable, IUnmanagedContainerFlagUser, IFlagUser
+    public partial class FlagUser : Autodesk.Max.IImplementable, IUnmanagedContainerFlagUser, IFlagUser
     {
         /// <summary>
         /// Every flag operation reads and writes the first 32-bit word at this address, so the

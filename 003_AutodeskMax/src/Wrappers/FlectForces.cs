@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native FlectForces. Hash code and equality both follow the native pointer.
 	/// </summary>
-	public class FlectForces : IImplementable, IUnmanagedContainerFlectForces, IFlectForces
+	public partial class FlectForces : IImplementable, IUnmanagedContainerFlectForces, IFlectForces
 	{
 		private unsafe global::FlectForces* unmanaged_;
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native FlyOffData pointer. Only a wrapper built with owning set to true deletes the
     /// native block, and only once.
     /// </summary>
-    public class FlyOffData : IImplementable, IUnmanagedContainerFlyOffData, IFlyOffData
+    public partial class FlyOffData : IImplementable, IUnmanagedContainerFlyOffData, IFlyOffData
     {
         private unsafe global::FlyOffData* unmanaged_;
 

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Keeps no pointer of its own. It reinterprets the one held by Thunk.
     /// </summary>
-    public class FreeThunk: Thunk, IUnmanagedContainerFreeThunk, IFreeThunk {
+    public partial class FreeThunk: Thunk, IUnmanagedContainerFreeThunk, IFreeThunk {
 
     public virtual unsafe new global::FreeThunk* unmanaged() {
       // Going through the base interface reaches Thunk's method and avoids calling this hiding

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native view frustum and forwards its intersection tests to native code.
     /// </summary>
-    public class Frustum : IImplementable, IUnmanagedContainerFrustum, IFrustum
+    public partial class Frustum : IImplementable, IUnmanagedContainerFrustum, IFrustum
     {
         #region Constructors and Destructors
         /// <summary>

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Wraps a native Function; the pointer is held by the Value base, cast up on the way in and
 	/// back down on the way out.
 	/// </summary>
-	public class Function : Autodesk.Max.Wrappers.Value, Autodesk.Max.Wrappers.IUnmanagedContainerFunction, Autodesk.Max.IFunction {
+	public partial class Function : Autodesk.Max.Wrappers.Value, Autodesk.Max.Wrappers.IUnmanagedContainerFunction, Autodesk.Max.IFunction {
 		public unsafe Function(global::Function* unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::Value*) unmanaged, owning) {
 		}
 

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native FunctionReturn through its MAXScriptException base. The base stores the
     /// pointer and the ownership flag.
     /// </summary>
-    public class FunctionReturn: MAXScriptException, IUnmanagedContainerFunctionReturn, IFunctionReturn {
+    public partial class FunctionReturn: MAXScriptException, IUnmanagedContainerFunctionReturn, IFunctionReturn {
         /// <summary>
         /// The native pointer is passed up as the exception base type, and owning is forwarded
         /// unchanged, so the base decides whether it is destroyed.

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native GWFace and exposes no fields. It carries only the pointer, its ownership flag
     /// and pointer-based identity.
     /// </summary>
-    public class GWFace : IImplementable, IUnmanagedContainerGWFace, IGWFace
+    public partial class GWFace : IImplementable, IUnmanagedContainerGWFace, IGWFace
     {
         private unsafe global::GWFace* unmanaged_;
         protected bool owning_ = false;

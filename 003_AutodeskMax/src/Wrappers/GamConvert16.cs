@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native GamConvert16 pointer. _Dispose has no steps, so disposing never touches the
   /// native object, whether or not owning was set.
   /// </summary>
-  public class GamConvert16: IImplementable, IUnmanagedContainerGamConvert16, IGamConvert16 {
+  public partial class GamConvert16: IImplementable, IUnmanagedContainerGamConvert16, IGamConvert16 {
 
     unsafe private global::GamConvert16* unmanaged_;
 

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native GamConvert8 pointer. Only a wrapper built with owning set to true ever hands
   /// that pointer to Module1.biuj.
   /// </summary>
-  public class GamConvert8: IImplementable, IUnmanagedContainerGamConvert8, IGamConvert8 {
+  public partial class GamConvert8: IImplementable, IUnmanagedContainerGamConvert8, IGamConvert8 {
 
     unsafe private global::GamConvert8* unmanaged_;
 

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native GammaMgr pointer. Only a wrapper built with owning set to true ever hands that
   /// pointer to Module1.biuj.
   /// </summary>
-  public class GammaMgr: IImplementable, IUnmanagedContainerGammaMgr, IGammaMgr {
+  public partial class GammaMgr: IImplementable, IUnmanagedContainerGammaMgr, IGammaMgr {
 
     unsafe private global::GammaMgr* unmanaged_;
 

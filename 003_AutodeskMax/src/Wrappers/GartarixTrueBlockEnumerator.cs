@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 {
 
 // wrapped type 'GartarixTrueBlockEnumerator'
-public class GartarixTrueBlockEnumerator : BitArrayCallback, IUnmanagedContainerGartarixTrueBlockEnumerator, Autodesk.Max.IGartarixTrueBlockEnumerator {
+public partial class GartarixTrueBlockEnumerator : BitArrayCallback, IUnmanagedContainerGartarixTrueBlockEnumerator, Autodesk.Max.IGartarixTrueBlockEnumerator {
 
 	/// <summary>
 	/// Hands the native pointer to Module1.biuj only when this wrapper owns it and it is not null.
@@ -195,7 +195,7 @@ public class CustomMarshalerGartarixTrueBlockIterator : ICustomMarshaler {
 
 
 // wrapped type 'GartarixTrueEnumerator'
-public class GartarixTrueEnumerator : BitArrayCallback, IUnmanagedContainerGartarixTrueEnumerator, Autodesk.Max.IGartarixTrueEnumerator {
+public partial class GartarixTrueEnumerator : BitArrayCallback, IUnmanagedContainerGartarixTrueEnumerator, Autodesk.Max.IGartarixTrueEnumerator {
 
 	private unsafe void Free() {
 	  if (owning_ && unmanaged() != null) {
@@ -495,7 +495,7 @@ public class CustomMarshalerOwnerThunk : ICustomMarshaler {
 
 
 // wrapped type 'OLEObject'
-public unsafe class OLEObject : Value, IUnmanagedContainerOLEObject, Autodesk.Max.IOLEObject {
+public unsafe partial class OLEObject : Value, IUnmanagedContainerOLEObject, Autodesk.Max.IOLEObject {
  
 
 	/// <summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native general camera, built on the CameraObject wrapper.
     /// </summary>
-    public unsafe class GenCamera : Autodesk.Max.Wrappers.CameraObject, IUnmanagedContainerGenCamera, IGenCamera
+    public unsafe partial class GenCamera : Autodesk.Max.Wrappers.CameraObject, IUnmanagedContainerGenCamera, IGenCamera
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::GenCamera* __ConvertToUnmanaged(IGenCamera managed)

@@ -4,7 +4,7 @@ using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Wrappers {
-  public unsafe class GenSphere : SimpleObject2, IUnmanagedContainerGenSphere, Autodesk.Max.IGenSphere {
+  public unsafe partial class GenSphere : SimpleObject2, IUnmanagedContainerGenSphere, Autodesk.Max.IGenSphere {
 
     /// <summary>
     /// Null gives a null pointer. Implemented subclasses give their Implementor. Otherwise the

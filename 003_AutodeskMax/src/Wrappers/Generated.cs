@@ -932,7 +932,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view over a native HitMesh pointer, with the same ownership rules as the other
     /// wrappers.
     /// </summary>
-    public class HitMesh : Autodesk.Max.IHitMesh, IImplementable, IUnmanagedContainerHitMesh
+    public partial class HitMesh : Autodesk.Max.IHitMesh, IImplementable, IUnmanagedContainerHitMesh
     {
         
         unsafe private global::HitMesh* unmanaged_;
@@ -1200,7 +1200,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view over a native CIRCLE pointer. Unlike the other wrappers, release makes a single
     /// call with no type-specific step before it.
     /// </summary>
-    public class CIRCLE : Autodesk.Max.ICIRCLE, IImplementable, IUnmanagedContainerCIRCLE
+    public partial class CIRCLE : Autodesk.Max.ICIRCLE, IImplementable, IUnmanagedContainerCIRCLE
     {
         
         unsafe private global::CIRCLE* unmanaged_;
@@ -1401,7 +1401,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view over a native OperationDesc pointer, with the same ownership rules as the other
     /// wrappers.
     /// </summary>
-    public class OperationDesc : Autodesk.Max.IOperationDesc, IImplementable, IUnmanagedContainerOperationDesc
+    public partial class OperationDesc : Autodesk.Max.IOperationDesc, IImplementable, IUnmanagedContainerOperationDesc
     {
         
         unsafe private global::OperationDesc* unmanaged_;

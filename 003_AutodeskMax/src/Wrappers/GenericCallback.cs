@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native GenericCallback pointer. _Dispose has no steps, so disposing never touches the
   /// native object, whether or not owning was set.
   /// </summary>
-  public class GenericCallback: IImplementable, IUnmanagedContainerGenericCallback, IGenericCallback {
+  public partial class GenericCallback: IImplementable, IUnmanagedContainerGenericCallback, IGenericCallback {
 
     unsafe private global::GenericCallback* unmanaged_;
 

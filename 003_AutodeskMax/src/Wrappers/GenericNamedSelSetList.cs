@@ -3,7 +3,7 @@ using System;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class GenericNamedSelSetList
+    public partial class GenericNamedSelSetList
       : IImplementable,
       IUnmanagedContainerGenericNamedSelSetList,
       IGenericNamedSelSetList

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers {
     /// The pointer lives in InterfaceServer. This class only narrows it back to
     /// GeomPipelineEnumProc.
     /// </summary>
-    public class GeomPipelineEnumProc : InterfaceServer, IUnmanagedContainerGeomPipelineEnumProc, IGeomPipelineEnumProc {
+    public partial class GeomPipelineEnumProc : InterfaceServer, IUnmanagedContainerGeomPipelineEnumProc, IGeomPipelineEnumProc {
         /// <summary>
         /// The pointer is upcast for storage in the base. Passing owning true hands its release to
         /// the base's disposal.

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Views a native GetBoundBoxRequestData record in place. The record must outlive the wrapper,
     /// because every property touches its memory directly.
     /// </summary>
-    public class GetBoundBoxRequestData : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetBoundBoxRequestData, IGetBoundBoxRequestData
+    public partial class GetBoundBoxRequestData : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetBoundBoxRequestData, IGetBoundBoxRequestData
     {
         unsafe private global::GetBoundBoxRequestData* unmanaged_;
         protected bool owning_;

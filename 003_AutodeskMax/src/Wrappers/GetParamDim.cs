@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Class GetParamDim. Wrapper interface for struct <see cref="GetParamDim"/>.
     /// </summary>
-    public class GetParamDim  : Autodesk.Max.IImplementable, IUnmanagedContainerGetParamDim, IGetParamDim
+    public partial class GetParamDim  : Autodesk.Max.IImplementable, IUnmanagedContainerGetParamDim, IGetParamDim
     {
         /// <summary>
         /// Wraps a native GetParamDim. The pointer is fixed at construction, and owning_ decides

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Class GetParamName. Wrapper interface for struct <see cref="GetParamName"/>.
     /// </summary>
-    public class GetParamName  : Autodesk.Max.IImplementable, IUnmanagedContainerGetParamName, IGetParamName
+    public partial class GetParamName  : Autodesk.Max.IImplementable, IUnmanagedContainerGetParamName, IGetParamName
     {
         /// <summary>
         /// Wraps a native GetParamName that is handled throughout as a WStr: the name is read and

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Views a native GetParticleDataRequest record in place. The record must outlive the wrapper,
     /// because Index reads and writes its memory directly.
     /// </summary>
-    public class GetParticleDataRequest : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetParticleDataRequest, IGetParticleDataRequest
+    public partial class GetParticleDataRequest : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetParticleDataRequest, IGetParticleDataRequest
     {
         unsafe private global::GetParticleDataRequest* unmanaged_;
         protected bool owning_;

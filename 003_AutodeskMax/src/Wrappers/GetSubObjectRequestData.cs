@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Views a native GetSubObjectRequestData record in place. The record must stay alive while the
     /// wrapper is used, because Cb reads and writes its memory directly.
     /// </summary>
-    public class GetSubObjectRequestData : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetSubObjectRequestData, IGetSubObjectRequestData
+    public partial class GetSubObjectRequestData : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetSubObjectRequestData, IGetSubObjectRequestData
     {
         unsafe private global::GetSubObjectRequestData* unmanaged_;
         protected bool owning_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Views a native GetTimeDataRequest record in place. The record must outlive the wrapper,
     /// because Time reads and writes its memory directly.
     /// </summary>
-    public class GetTimeDataRequest : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetTimeDataRequest, IGetTimeDataRequest
+    public partial class GetTimeDataRequest : IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerGetTimeDataRequest, IGetTimeDataRequest
     {
         unsafe private global::GetTimeDataRequest* unmanaged_;
         protected bool owning_;

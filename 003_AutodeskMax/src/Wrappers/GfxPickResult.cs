@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native GfxPickResult. A non-owning instance is only a view and must not be used
     /// after the native object is gone.
     /// </summary>
-    public class GfxPickResult : IImplementable, IUnmanagedContainerGfxPickResult, IGfxPickResult
+    public partial class GfxPickResult : IImplementable, IUnmanagedContainerGfxPickResult, IGfxPickResult
     {
         private unsafe global::GfxPickResult* unmanaged_;
         protected bool owning_ = false;

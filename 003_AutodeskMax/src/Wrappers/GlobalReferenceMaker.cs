@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Class GlobalReferenceMaker. Wrapper interface for struct <see cref="GlobalReferenceMaker"/>.
     /// </summary>
-    public class GlobalReferenceMaker  : Autodesk.Max.IImplementable, IUnmanagedContainerGlobalReferenceMaker, IGlobalReferenceMaker
+    public partial class GlobalReferenceMaker  : Autodesk.Max.IImplementable, IUnmanagedContainerGlobalReferenceMaker, IGlobalReferenceMaker
     {
         /// <summary>
         /// Non-owning view of a native GlobalReferenceMaker. __DestroyUnmanaged and Dispose(bool)

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// There is no finalizer, and both Dispose_ and Dispose(bool) are empty. The native pointer is
     /// never released here, whatever owning_ holds.
     /// </summary>
-    public class GripChangedCallback : IImplementable, IUnmanagedContainerGripChangedCallback, IGripChangedCallback
+    public partial class GripChangedCallback : IImplementable, IUnmanagedContainerGripChangedCallback, IGripChangedCallback
     {
         private unsafe global::GripChangedCallback* unmanaged_;
         protected bool owning_ = false;

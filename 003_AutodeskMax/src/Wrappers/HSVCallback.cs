@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native HSVCallback pointer so managed code can pass it back to native calls;
 	/// identity and hashing follow the native address, not the wrapper instance.
 	/// </summary>
-	public class HSVCallback : IImplementable, IUnmanagedContainerHSVCallback, IHSVCallback, System.IDisposable
+	public partial class HSVCallback : IImplementable, IUnmanagedContainerHSVCallback, IHSVCallback, System.IDisposable
 	{
 		private unsafe global::HSVCallback* unmanaged_;
 

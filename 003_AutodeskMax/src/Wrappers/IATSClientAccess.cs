@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers {
 /// <summary>
 /// Non-owning wrapper. Dispose and FinalizeNative have no native effect even when owning_ is true.
 /// </summary>
-public class IATSClientAccess : IImplementable , IUnmanagedContainerIATSClientAccess , IIATSClientAccess {
+public partial class IATSClientAccess : IImplementable , IUnmanagedContainerIATSClientAccess , IIATSClientAccess {
 	   unsafe private global::IATSClientAccess* unmanaged_;
 		 protected bool owning_;
 		 unsafe public IATSClientAccess(global::IATSClientAccess* unmanaged, bool owning) {

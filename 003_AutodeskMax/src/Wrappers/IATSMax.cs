@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
 /// Managed wrapper over a native IATSMax pointer; it passes the pointer to FPStaticInterface, which
 /// keeps it and the owning flag.
 /// </summary>
-public class IATSMax : FPStaticInterface, IUnmanagedContainerIATSMax, Autodesk.Max.IIATSMax {
+public partial class IATSMax : FPStaticInterface, IUnmanagedContainerIATSMax, Autodesk.Max.IIATSMax {
   public unsafe IATSMax(global::IATSMax* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*) unmanaged, owning) {}
   
   /// <summary>

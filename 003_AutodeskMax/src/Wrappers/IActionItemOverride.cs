@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IActionItemOverride pointer. Identity, hash and equality all come from that
 	/// address.
 	/// </summary>
-	public class IActionItemOverride : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionItemOverride, Autodesk.Max.IIActionItemOverride
+	public partial class IActionItemOverride : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionItemOverride, Autodesk.Max.IIActionItemOverride
 	{
 		private unsafe global::IActionItemOverride* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Holds no pointer of its own. The address lives in the FPStaticInterface base.
 	/// </summary>
-	public class IActionItemOverrideManager : global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionItemOverrideManager, Autodesk.Max.IIActionItemOverrideManager
+	public partial class IActionItemOverrideManager : global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionItemOverrideManager, Autodesk.Max.IIActionItemOverrideManager
 	{
 		public unsafe IActionItemOverrideManager(global::IActionItemOverrideManager* @unmanaged, [MarshalAs (UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)@unmanaged, owning){}
 

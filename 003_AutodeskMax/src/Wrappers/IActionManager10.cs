@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Keeps its pointer in BaseInterface and is also exposed as a Noncopyable container.
 	/// </summary>
-	public class IActionManager10 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionManager10, global::Autodesk.Max.MaxSDK.Util.Wrappers.IUnmanagedContainerNoncopyable, Autodesk.Max.IIActionManager10
+	public partial class IActionManager10 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionManager10, global::Autodesk.Max.MaxSDK.Util.Wrappers.IUnmanagedContainerNoncopyable, Autodesk.Max.IIActionManager10
 	{
 		/// <summary>
 		/// The pointer cast leaves the address as is, so reading it back as IActionManager10*

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Stores its pointer through the BaseInterface base.
 	/// </summary>
-	public class IActionOptions : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionOptions, Autodesk.Max.IIActionOptions
+	public partial class IActionOptions : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIActionOptions, Autodesk.Max.IIActionOptions
 	{
 		/// <summary>
 		/// The C# pointer cast does not adjust the address, so the base holds exactly this pointer.

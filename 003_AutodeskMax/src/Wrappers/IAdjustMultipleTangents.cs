@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
   /// Managed wrapper over one native pointer. Hashing and equality follow that address, not the
   /// wrapper instance.
   /// </summary>
-  public class IAdjustMultipleTangents : global::Autodesk.Max.IImplementable
+  public partial class IAdjustMultipleTangents : global::Autodesk.Max.IImplementable
   , Autodesk.Max.IIAdjustMultipleTangents
   , IUnmanagedContainerIAdjustMultipleTangents
   {

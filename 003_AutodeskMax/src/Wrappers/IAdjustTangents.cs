@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wraps a native pointer and keys hashing and equality on that address.
   /// </summary>
-  public class IAdjustTangents : global::Autodesk.Max.IImplementable
+  public partial class IAdjustTangents : global::Autodesk.Max.IImplementable
   , Autodesk.Max.IIAdjustTangents
   , IUnmanagedContainerIAdjustTangents
   {

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native layer-control manager; it holds the native pointer through its
     /// static-interface base, which is what the typed accessors below cast back from.
     /// </summary>
-    public class IAnimLayerControlManager : FPStaticInterface, IUnmanagedContainerIAnimLayerControlManager, Autodesk.Max.IIAnimLayerControlManager
+    public partial class IAnimLayerControlManager : FPStaticInterface, IUnmanagedContainerIAnimLayerControlManager, Autodesk.Max.IIAnimLayerControlManager
 	{
 		
 		public unsafe IAnimLayerControlManager(global::IAnimLayerControlManager* @unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool @owning)

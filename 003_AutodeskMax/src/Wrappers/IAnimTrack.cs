@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using RenderMaterial = Autodesk.Max.IIMtlRender;
 namespace Autodesk.Max.Wrappers
 {
-    public class IAnimTrack : FPMixinInterface, IUnmanagedContainerIAnimTrack, Autodesk.Max.IIAnimTrack
+    public partial class IAnimTrack : FPMixinInterface, IUnmanagedContainerIAnimTrack, Autodesk.Max.IIAnimTrack
 	{
 
 

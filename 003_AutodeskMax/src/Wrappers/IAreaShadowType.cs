@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native area shadow type over BaseInterface; the constructor passes the pointer up as
     /// a BaseInterface pointer, and the accessor below casts it back.
     /// </summary>
-    public class IAreaShadowType : BaseInterface, IUnmanagedContainerIAreaShadowType, Autodesk.Max.IIAreaShadowType
+    public partial class IAreaShadowType : BaseInterface, IUnmanagedContainerIAreaShadowType, Autodesk.Max.IIAreaShadowType
 	{
 		/// <summary>
 		/// owning is marshaled as a one-byte bool; when false the wrapper must not release the

@@ -2,7 +2,7 @@
 #pragma warning disable 114  // new keyword hiding
 namespace Autodesk.Max.Wrappers
 {
-  public class IAssemblyMgr : global::Autodesk.Max.Wrappers.FPStaticInterface
+  public partial class IAssemblyMgr : global::Autodesk.Max.Wrappers.FPStaticInterface
   , Autodesk.Max.IIAssemblyMgr
   , IUnmanagedContainerIAssemblyMgr
   {

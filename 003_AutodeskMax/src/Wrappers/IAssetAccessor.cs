@@ -2,7 +2,7 @@
 #pragma warning disable 114  // new keyword hiding
 namespace Autodesk.Max.Wrappers
 {
-  public class IAssetAccessor : global::Autodesk.Max.Wrappers.InterfaceServer
+  public partial class IAssetAccessor : global::Autodesk.Max.Wrappers.InterfaceServer
   , Autodesk.Max.IIAssetAccessor
   , IUnmanagedContainerIAssetAccessor
   {

@@ -3,7 +3,7 @@ using Autodesk.Max.Plugins;
 using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Wrappers {
-  public unsafe class IAutoEParamDlg : SFXParamDlg, IUnmanagedContainerIAutoEParamDlg, Autodesk.Max.IIAutoEParamDlg {
+  public unsafe partial class IAutoEParamDlg : SFXParamDlg, IUnmanagedContainerIAutoEParamDlg, Autodesk.Max.IIAutoEParamDlg {
 
     /// <summary>
     /// Reinterprets the base pointer as IAutoEParamDlg. This is valid only when the wrapped native

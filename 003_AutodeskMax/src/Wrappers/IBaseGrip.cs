@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-    public class IBaseGrip : BaseInterface, IUnmanagedContainerIBaseGrip, IIBaseGrip
+    public partial class IBaseGrip : BaseInterface, IUnmanagedContainerIBaseGrip, IIBaseGrip
     {
         /// <summary>
         /// The stored pointer, ownership and release all live in BaseInterface. This class only

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBezPoint2Key whose pointer is stored through IKey; it is freed only when
     /// this wrapper owns it.
     /// </summary>
-    public class IBezPoint2Key : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezPoint2Key, Autodesk.Max.IIBezPoint2Key
+    public partial class IBezPoint2Key : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezPoint2Key, Autodesk.Max.IIBezPoint2Key
     {
         private unsafe void ReleaseUnmanaged()
         {

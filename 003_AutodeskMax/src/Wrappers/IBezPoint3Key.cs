@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBezPoint3Key whose pointer is kept by IKey; it is freed only when this
     /// wrapper owns it.
     /// </summary>
-    public class IBezPoint3Key : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezPoint3Key, Autodesk.Max.IIBezPoint3Key
+    public partial class IBezPoint3Key : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezPoint3Key, Autodesk.Max.IIBezPoint3Key
     {
         private unsafe void ReleaseUnmanaged()
         {

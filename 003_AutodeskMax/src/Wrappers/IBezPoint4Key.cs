@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBezPoint4Key whose pointer is stored through IKey; it is freed only when
     /// owned.
     /// </summary>
-    public class IBezPoint4Key : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezPoint4Key, Autodesk.Max.IIBezPoint4Key
+    public partial class IBezPoint4Key : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezPoint4Key, Autodesk.Max.IIBezPoint4Key
     {
         private unsafe void ReleaseUnmanaged()
         {

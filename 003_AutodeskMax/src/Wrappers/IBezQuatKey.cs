@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBezQuatKey whose pointer is kept by IKey; it is freed only when this wrapper
     /// owns it.
     /// </summary>
-    public class IBezQuatKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezQuatKey, Autodesk.Max.IIBezQuatKey
+    public partial class IBezQuatKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezQuatKey, Autodesk.Max.IIBezQuatKey
     {
         private unsafe void ReleaseUnmanaged()
         {

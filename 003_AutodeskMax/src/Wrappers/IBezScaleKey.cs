@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBezScaleKey whose pointer is stored through IKey; it is freed only when
     /// owned.
     /// </summary>
-    public class IBezScaleKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezScaleKey, Autodesk.Max.IIBezScaleKey
+    public partial class IBezScaleKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBezScaleKey, Autodesk.Max.IIBezScaleKey
     {
         private unsafe void ReleaseUnmanaged()
         {

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBipFootStep pointer. Equality and hashing follow the pointer value, not the
     /// managed object.
     /// </summary>
-    public class IBipFootStep : IImplementable, IUnmanagedContainerIBipFootStep, IIBipFootStep
+    public partial class IBipFootStep : IImplementable, IUnmanagedContainerIBipFootStep, IIBipFootStep
     {
         // Fields
         unsafe private global::IBipFootStep* unmanaged_;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBipedCopy pointer. Identity and hashing follow that pointer, not the wrapper
     /// object.
     /// </summary>
-    public class IBipedCopy : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedCopy, Autodesk.Max.IIBipedCopy
+    public partial class IBipedCopy : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedCopy, Autodesk.Max.IIBipedCopy
     {
         private unsafe global::IBipedCopy* unmanaged_;
         protected bool owning_;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBipedFSKey whose pointer is stored through IKey; it is freed only when this
     /// wrapper owns it.
     /// </summary>
-    public class IBipedFSKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedFSKey, Autodesk.Max.IIBipedFSKey
+    public partial class IBipedFSKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedFSKey, Autodesk.Max.IIBipedFSKey
     {
         private unsafe void ReleaseUnmanaged()
         {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IBipedKey whose pointer is kept by IKey; it is freed only when this wrapper
     /// owns it.
     /// </summary>
-    public class IBipedKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedKey, Autodesk.Max.IIBipedKey
+    public partial class IBipedKey : Autodesk.Max.Wrappers.IKey, Autodesk.Max.Wrappers.IUnmanagedContainerIBipedKey, Autodesk.Max.IIBipedKey
     {
         private unsafe void ReleaseUnmanaged()
         {

@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Autodesk.Max.Wrappers
 {
-  public class IBitmapIO_Png : FPStaticInterface, IUnmanagedContainerIBitmapIO_Png, IIBitmapIO_Png {
+  public partial class IBitmapIO_Png : FPStaticInterface, IUnmanagedContainerIBitmapIO_Png, IIBitmapIO_Png {
     #region Constructors
     public unsafe IBitmapIO_Png(global::IBitmapIO_Png* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)@unmanaged, owning) {
     }

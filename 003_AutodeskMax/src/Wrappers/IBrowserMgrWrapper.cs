@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of a native browser manager; pointer storage and ownership live in the
 	/// FPStaticInterface base, so this class only retypes the pointer.
 	/// </summary>
-	public class IBrowserMgr : FPStaticInterface, Autodesk.Max.Wrappers.IUnmanagedContainerIBrowserMgr, Autodesk.Max.IIBrowserMgr
+	public partial class IBrowserMgr : FPStaticInterface, Autodesk.Max.Wrappers.IUnmanagedContainerIBrowserMgr, Autodesk.Max.IIBrowserMgr
 	{
 		public unsafe IBrowserMgr(global::IBrowserMgr* @unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
 			: base((global::FPStaticInterface*)@unmanaged, owning)

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Managed view of a native brush preset context; identity is the native pointer.
 	/// </summary>
-	public class IBrushPresetContext : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPresetContext, Autodesk.Max.IIBrushPresetContext
+	public partial class IBrushPresetContext : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPresetContext, Autodesk.Max.IIBrushPresetContext
 	{
 		private unsafe global::IBrushPresetContext* unmanaged_;
 		

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of the native brush preset manager; the pointer is kept by the
 	/// FPStaticInterface base and only cast back here.
 	/// </summary>
-	public class IBrushPresetMgr : FPStaticInterface, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPresetMgr, Autodesk.Max.IIBrushPresetMgr
+	public partial class IBrushPresetMgr : FPStaticInterface, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPresetMgr, Autodesk.Max.IIBrushPresetMgr
 	{
 		public unsafe IBrushPresetMgr(global::IBrushPresetMgr* @unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
 			: base((global::FPStaticInterface*)@unmanaged, owning)

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Holds a raw native pointer; identity and equality follow that pointer, not the managed
 	/// object.
 	/// </summary>
-	public class IBrushPresetParams : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPresetParams, Autodesk.Max.IIBrushPresetParams
+	public partial class IBrushPresetParams : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPresetParams, Autodesk.Max.IIBrushPresetParams
 	{
 		private unsafe global::IBrushPresetParams* unmanaged_;
 		

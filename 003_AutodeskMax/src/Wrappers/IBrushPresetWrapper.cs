@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of a native brush preset; two wrappers made separately for one pointer count as
 	/// equal because equality goes by pointer.
 	/// </summary>
-	public class IBrushPreset : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPreset, Autodesk.Max.IIBrushPreset
+	public partial class IBrushPreset : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBrushPreset, Autodesk.Max.IIBrushPreset
 	{
 		private unsafe global::IBrushPreset* unmanaged_;
 		

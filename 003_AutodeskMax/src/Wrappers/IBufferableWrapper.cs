@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of a native bufferable object; the wrapper neither frees nor copies what it
 	/// points to.
 	/// </summary>
-	public class IBufferable : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBufferable, Autodesk.Max.IIBufferable
+	public partial class IBufferable : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerIBufferable, Autodesk.Max.IIBufferable
 	{
 		private unsafe global::IBufferable* unmanaged_;
 		

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper over a native ICUIFrame, stored in the ICustomControl base as its native
     /// pointer.
     /// </summary>
-    public class ICUIFrame : ICustomControl, IUnmanagedContainerICUIFrame, IICUIFrame
+    public partial class ICUIFrame : ICustomControl, IUnmanagedContainerICUIFrame, IICUIFrame
     {
         public unsafe ICUIFrame(global::ICUIFrame* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::ICustomControl*)@unmanaged, (bool)owning)
         {

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Managed view of a native category registry; equality and hashing go by the native pointer.
 	/// </summary>
-	public class ICatRegistry : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerICatRegistry, Autodesk.Max.IICatRegistry
+	public partial class ICatRegistry : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerICatRegistry, Autodesk.Max.IICatRegistry
 	{
 		private unsafe global::ICatRegistry* unmanaged_;
 		

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of a native channel container; the pointer is held by the FPMixinInterface base
 	/// and only retyped here.
 	/// </summary>
-	public class IChannelContainer : Autodesk.Max.Wrappers.FPMixinInterface, Autodesk.Max.Wrappers.IUnmanagedContainerIChannelContainer, Autodesk.Max.IIChannelContainer
+	public partial class IChannelContainer : Autodesk.Max.Wrappers.FPMixinInterface, Autodesk.Max.Wrappers.IUnmanagedContainerIChannelContainer, Autodesk.Max.IIChannelContainer
 	{
 		/// <summary>
 		/// Valid only if the base holds a pointer that really is an IChannelContainer; the cast

@@ -7,7 +7,7 @@ using System.Security;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IChkMtlAPI : IImplementable, IUnmanagedContainerIChkMtlAPI, IIChkMtlAPI
+    public partial class IChkMtlAPI : IImplementable, IUnmanagedContainerIChkMtlAPI, IIChkMtlAPI
     {
         private unsafe global::IChkMtlAPI* unmanaged_;
 

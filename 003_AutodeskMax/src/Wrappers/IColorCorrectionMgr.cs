@@ -7,7 +7,7 @@ using System.Security;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IColorCorrectionMgr : FPStaticInterface, IUnmanagedContainerIColorCorrectionMgr, IIColorCorrectionMgr
+    public partial class IColorCorrectionMgr : FPStaticInterface, IUnmanagedContainerIColorCorrectionMgr, IIColorCorrectionMgr
     {
         /// <summary>
         /// The pointer is stored and released by FPStaticInterface; owning is passed on unchanged.

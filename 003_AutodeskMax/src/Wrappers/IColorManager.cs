@@ -2,7 +2,7 @@ using Autodesk.Max;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers {
-  public class IColorManager : FPStaticInterface, IUnmanagedContainerIColorManager, IIColorManager{
+  public partial class IColorManager : FPStaticInterface, IUnmanagedContainerIColorManager, IIColorManager{
     /// <summary>
     /// Passes the pointer, viewed as FPStaticInterface, and the owning flag to the base
     /// constructor; unmanaged() casts back.

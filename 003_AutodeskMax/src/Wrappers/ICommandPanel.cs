@@ -2,7 +2,7 @@ using Autodesk.Max;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers {
-  public class ICommandPanel : FPStaticInterface, IUnmanagedContainerICommandPanel, IICommandPanel{
+  public partial class ICommandPanel : FPStaticInterface, IUnmanagedContainerICommandPanel, IICommandPanel{
     /// <summary>
     /// Hands the pointer, as FPStaticInterface, and the owning flag to the base; unmanaged() casts
     /// it back.

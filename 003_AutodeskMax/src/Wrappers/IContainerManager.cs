@@ -2,7 +2,7 @@ using Autodesk.Max;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers {
-  public class IContainerManager : FPStaticInterface, IUnmanagedContainerIContainerManager, IIContainerManager{
+  public partial class IContainerManager : FPStaticInterface, IUnmanagedContainerIContainerManager, IIContainerManager{
     /// <summary>
     /// Passes the pointer, as FPStaticInterface, and the owning flag to the base; unmanaged() casts
     /// the stored pointer back.

@@ -1,7 +1,7 @@
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IContainerObject : FPMixinInterface, IUnmanagedContainerIContainerObject, IIContainerObject{
+  public partial class IContainerObject : FPMixinInterface, IUnmanagedContainerIContainerObject, IIContainerObject{
     /// <summary>
     /// Reinterprets the pointer held by the FPMixinInterface base as IContainerObject.
     /// </summary>

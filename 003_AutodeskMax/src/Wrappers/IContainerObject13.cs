@@ -1,7 +1,7 @@
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IContainerObject13 : IContainerObject, IUnmanagedContainerIContainerObject13, IIContainerObject13{
+  public partial class IContainerObject13 : IContainerObject, IUnmanagedContainerIContainerObject13, IIContainerObject13{
     /// <summary>
     /// Casts the pointer held by the IContainerObject base to the IContainerObject13 type.
     /// </summary>

@@ -1,7 +1,7 @@
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IContainerObject16 : IContainerObject13, IUnmanagedContainerIContainerObject16, IIContainerObject16{
+  public partial class IContainerObject16 : IContainerObject13, IUnmanagedContainerIContainerObject16, IIContainerObject16{
     /// <summary>
     /// Casts the pointer held by the IContainerObject13 base to the IContainerObject16 type.
     /// </summary>

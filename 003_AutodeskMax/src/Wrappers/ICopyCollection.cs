@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// Wraps a native ICopyCollection pointer that is set once in the constructor and never replaced.
   /// owning_ records whether this wrapper was given ownership of it.
   /// </summary>
-  public class ICopyCollection : IImplementable, IUnmanagedContainerICopyCollection, IICopyCollection {
+  public partial class ICopyCollection : IImplementable, IUnmanagedContainerICopyCollection, IICopyCollection {
     private unsafe global::ICopyCollection* unmanaged_;
     protected bool owning_;
     #region Constructors

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class ICustButton : ICustomControl, IUnmanagedContainerICustButton, IICustButton
+	public partial class ICustButton : ICustomControl, IUnmanagedContainerICustButton, IICustButton
 	{
 		public new virtual unsafe global::ICustButton* @unmanaged()
 		{

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class ICustStatus : ICustomControl, IUnmanagedContainerICustStatus, IICustStatus
+	public partial class ICustStatus : ICustomControl, IUnmanagedContainerICustStatus, IICustStatus
 	{
 		public new virtual unsafe global::ICustStatus* @unmanaged()
 		{

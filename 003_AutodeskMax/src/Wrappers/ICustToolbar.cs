@@ -2,7 +2,7 @@
 #pragma warning disable 114  // new keyword hiding
 namespace Autodesk.Max.Wrappers
 {
-  public class ICustToolbar : global::Autodesk.Max.Wrappers.ICustomControl
+  public partial class ICustToolbar : global::Autodesk.Max.Wrappers.ICustomControl
   , Autodesk.Max.IICustToolbar
   , IUnmanagedContainerICustToolbar
   {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers {
 /// Base wrapper for native custom controls. Subclasses such as IColorSwatch narrow unmanaged() to
 /// their own pointer type.
 /// </summary>
-unsafe public class ICustomControl : InterfaceServer, IUnmanagedContainerICustomControl, IICustomControl
+unsafe public partial class ICustomControl : InterfaceServer, IUnmanagedContainerICustomControl, IICustomControl
 {
 unsafe public ICustomControl(global::ICustomControl* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning){}
 unsafe public ICustomControl(void* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning){}

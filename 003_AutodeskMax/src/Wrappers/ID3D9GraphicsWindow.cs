@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 {
   /// <summary>
   ///  Interface wrapper class for D3D9 Graphics window.
-  public class ID3D9GraphicsWindow : BaseInterface, IUnmanagedContainerID3D9GraphicsWindow, Autodesk.Max.IID3D9GraphicsWindow
+  public partial class ID3D9GraphicsWindow : BaseInterface, IUnmanagedContainerID3D9GraphicsWindow, Autodesk.Max.IID3D9GraphicsWindow
   {
     /// <summary>
     /// The pointer is cast to BaseInterface and stored by the base class with the given owning

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices ;
     /// Wraps an ID3DHWMeshCacheManager pointer. BaseInterface stores the pointer, cast to
     /// BaseInterface*, and the ownership flag.
     /// </summary>
-    public class ID3DHWMeshCacheManager : Autodesk.Max.Wrappers.BaseInterface, Autodesk.Max.Wrappers.IUnmanagedContainerID3DHWMeshCacheManager, Autodesk.Max.IID3DHWMeshCacheManager
+    public partial class ID3DHWMeshCacheManager : Autodesk.Max.Wrappers.BaseInterface, Autodesk.Max.Wrappers.IUnmanagedContainerID3DHWMeshCacheManager, Autodesk.Max.IID3DHWMeshCacheManager
     {
         public unsafe ID3DHWMeshCacheManager(global::ID3DHWMeshCacheManager* @unmanaged, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base(((global::BaseInterface*)(@unmanaged)), owning)
         {

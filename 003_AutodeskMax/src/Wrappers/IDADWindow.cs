@@ -2,7 +2,7 @@ namespace Autodesk.Max.Wrappers
 {
 	using Autodesk.Max;
 
-	public class IDADWindow : Autodesk.Max.Wrappers.ICustomControl, IUnmanagedContainerIDADWindow, Autodesk.Max.IIDADWindow
+	public partial class IDADWindow : Autodesk.Max.Wrappers.ICustomControl, IUnmanagedContainerIDADWindow, Autodesk.Max.IIDADWindow
 	{
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// Stores its pointer through IDXDataBridge, which passes it on to BaseInterface. Each level's
 	/// unmanaged() reads back the same address.
 	/// </summary>
-	public class IDX9DataBridge : Autodesk.Max.Wrappers.IDXDataBridge, IUnmanagedContainerIDX9DataBridge, Autodesk.Max.IIDX9DataBridge
+	public partial class IDX9DataBridge : Autodesk.Max.Wrappers.IDXDataBridge, IUnmanagedContainerIDX9DataBridge, Autodesk.Max.IIDX9DataBridge
 	{
 
 		public unsafe IDX9DataBridge(global::IDX9DataBridge* unmanaged, bool owning) : 

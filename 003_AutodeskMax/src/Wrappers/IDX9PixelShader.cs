@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// The pointer lives in the BaseInterface base as BaseInterface*. unmanaged() casts the same
 	/// address back to IDX9PixelShader*.
 	/// </summary>
-	public class IDX9PixelShader : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIDX9PixelShader, Autodesk.Max.IIDX9PixelShader
+	public partial class IDX9PixelShader : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIDX9PixelShader, Autodesk.Max.IIDX9PixelShader
 	{
 
 		public unsafe IDX9PixelShader(global::IDX9PixelShader* unmanaged, bool owning) : 

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Does not derive from IVertexShader. Its pointer is held by the BaseInterface base.
 	/// </summary>
-	public class IDX9VertexShader : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIDX9VertexShader, Autodesk.Max.IIDX9VertexShader
+	public partial class IDX9VertexShader : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIDX9VertexShader, Autodesk.Max.IIDX9VertexShader
 	{
 
 		public unsafe IDX9VertexShader(global::IDX9VertexShader* unmanaged, bool owning) : 

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// The pointer is cast to BaseInterface* and kept by that base. unmanaged() reinterprets the
 	/// same address back as IDXDataBridge*.
 	/// </summary>
-	public class IDXDataBridge : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIDXDataBridge, Autodesk.Max.IIDXDataBridge
+	public partial class IDXDataBridge : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIDXDataBridge, Autodesk.Max.IIDXDataBridge
 	{
 
 		public unsafe IDXDataBridge(global::IDXDataBridge* unmanaged, bool owning) : 

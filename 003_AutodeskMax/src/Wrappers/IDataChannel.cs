@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps an IDataChannel pointer. InterfaceServer stores it as InterfaceServer* together with
     /// the ownership flag.
     /// </summary>
-    public class IDataChannel : InterfaceServer
+    public partial class IDataChannel : InterfaceServer
     , Autodesk.Max.Wrappers.IUnmanagedContainerIDataChannel, Autodesk.Max.IIDataChannel
     {
         public unsafe IDataChannel(global::IDataChannel* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base(((global::InterfaceServer*)(@unmanaged)), owning)

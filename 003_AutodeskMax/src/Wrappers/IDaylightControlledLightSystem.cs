@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps an IDaylightControlledLightSystem pointer. BaseInterface keeps it as BaseInterface*
     /// along with the ownership flag.
     /// </summary>
-    public class IDaylightControlledLightSystem : Autodesk.Max.Wrappers.BaseInterface
+    public partial class IDaylightControlledLightSystem : Autodesk.Max.Wrappers.BaseInterface
     , Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightControlledLightSystem, Autodesk.Max.IIDaylightControlledLightSystem
     {
         public unsafe IDaylightControlledLightSystem(global::IDaylightControlledLightSystem* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base(((global::BaseInterface*)(@unmanaged)), owning)
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps the daylight system factory through FPStaticInterface, which keeps the pointer and
     /// ownership flag.
     /// </summary>
-    public class IDaylightSystemFactory : FPStaticInterface
+    public partial class IDaylightSystemFactory : FPStaticInterface
     , Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystemFactory, Autodesk.Max.IIDaylightSystemFactory
     {
         public unsafe IDaylightSystemFactory(global::IDaylightSystemFactory* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base(((global::FPStaticInterface*)(@unmanaged)), owning)
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Wrappers
     /// Derives from FPStaticInterface directly, not from IDaylightSystemFactory. A Factory2 wrapper
     /// therefore cannot be used as an IDaylightSystemFactory wrapper.
     /// </summary>
-    public class IDaylightSystemFactory2 : FPStaticInterface
+    public partial class IDaylightSystemFactory2 : FPStaticInterface
     , Autodesk.Max.Wrappers.IUnmanagedContainerIDaylightSystemFactory2, Autodesk.Max.IIDaylightSystemFactory2
     {
         public unsafe IDaylightSystemFactory2(global::IDaylightSystemFactory2* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base(((global::FPStaticInterface*)(@unmanaged)), owning)

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IDxSceneManager pointer. CustomMarshalerIDxSceneManager builds these as
 	/// non-owning wrappers from pointers that come from native code.
 	/// </summary>
-	public class IDxSceneManager : Autodesk.Max.IImplementable, IUnmanagedContainerIDxSceneManager, Autodesk.Max.IIDxSceneManager
+	public partial class IDxSceneManager : Autodesk.Max.IImplementable, IUnmanagedContainerIDxSceneManager, Autodesk.Max.IIDxSceneManager
 	{
 
 		private unsafe global::IDxSceneManager* unmanaged_;

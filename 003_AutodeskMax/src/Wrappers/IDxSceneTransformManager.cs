@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IDxSceneTransformManager pointer. Equality and hashing depend only on that
 	/// pointer.
 	/// </summary>
-	public class IDxSceneTransformManager : Autodesk.Max.IImplementable, IUnmanagedContainerIDxSceneTransformManager, Autodesk.Max.IIDxSceneTransformManager
+	public partial class IDxSceneTransformManager : Autodesk.Max.IImplementable, IUnmanagedContainerIDxSceneTransformManager, Autodesk.Max.IIDxSceneTransformManager
 	{
 
 		private unsafe global::IDxSceneTransformManager* unmanaged_;

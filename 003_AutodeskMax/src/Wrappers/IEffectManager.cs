@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper around a native IEffectManager pointer; identity is the native address, not
     /// the wrapper instance.
     /// </summary>
-    public class IEffectManager : IImplementable, IUnmanagedContainerIEffectManager, IIEffectManager
+    public partial class IEffectManager : IImplementable, IUnmanagedContainerIEffectManager, IIEffectManager
     {
         // Methods
         public unsafe IEffectManager(global::IEffectManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native IEffectParser pointer; hashing and equality both follow that pointer.
     /// </summary>
-    public class IEffectParser : IImplementable, IUnmanagedContainerIEffectParser, IIEffectParser
+    public partial class IEffectParser : IImplementable, IUnmanagedContainerIEffectParser, IIEffectParser
     {
 		private unsafe global::IEffectParser* unmanaged_ = null;
 		protected bool owning_ = false;

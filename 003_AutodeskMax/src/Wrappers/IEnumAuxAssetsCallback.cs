@@ -2,7 +2,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IEnumAuxAssetsCallback : AssetEnumCallback, IUnmanagedContainerIEnumAuxAssetsCallback, IIEnumAuxAssetsCallback
+    public partial class IEnumAuxAssetsCallback : AssetEnumCallback, IUnmanagedContainerIEnumAuxAssetsCallback, IIEnumAuxAssetsCallback
     {
         /// <summary>
         /// AssetEnumCallback keeps the pointer and the ownership flag. This class only retypes that

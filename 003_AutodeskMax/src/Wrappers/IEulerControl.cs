@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IEulerControl pointer. Hashing and equality follow the native
     /// address.
     /// </summary>
-    public class IEulerControl : IImplementable, IUnmanagedContainerIEulerControl, IIEulerControl
+    public partial class IEulerControl : IImplementable, IUnmanagedContainerIEulerControl, IIEulerControl
     {
         #region private members
 

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IExportEntity pointer. Identity and hashing follow the native
     /// address.
     /// </summary>
-    public class IExportEntity : IImplementable, IUnmanagedContainerIExportEntity, IIExportEntity
+    public partial class IExportEntity : IImplementable, IUnmanagedContainerIExportEntity, IIExportEntity
     {
         #region private members
 

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Static-interface wrapper; the layer manager pointer is held by the FPStaticInterface base.
     /// </summary>
-    public class IFPLayerManager : FPStaticInterface, IUnmanagedContainerIFPLayerManager, Autodesk.Max.IIFPLayerManager
+    public partial class IFPLayerManager : FPStaticInterface, IUnmanagedContainerIFPLayerManager, Autodesk.Max.IIFPLayerManager
     {
         /// <summary>
         /// owning decides whether disposal releases the native manager; the marshaler always passes

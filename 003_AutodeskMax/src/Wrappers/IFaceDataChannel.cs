@@ -2,7 +2,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IFaceDataChannel : IDataChannel, IUnmanagedContainerIFaceDataChannel, IIFaceDataChannel
+    public partial class IFaceDataChannel : IDataChannel, IUnmanagedContainerIFaceDataChannel, IIFaceDataChannel
     {
         public unsafe virtual global::IFaceDataChannel* @unmanaged()
         {

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IFaceDataChannelsEnumCallBack pointer. Hashing and equality follow
     /// the native address rather than the managed object.
     /// </summary>
-    public class IFaceDataChannelsEnumCallBack : IImplementable, IUnmanagedContainerIFaceDataChannelsEnumCallBack, IIFaceDataChannelsEnumCallBack
+    public partial class IFaceDataChannelsEnumCallBack : IImplementable, IUnmanagedContainerIFaceDataChannelsEnumCallBack, IIFaceDataChannelsEnumCallBack
     {
         #region private members
 

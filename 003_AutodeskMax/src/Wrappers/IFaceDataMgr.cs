@@ -2,7 +2,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IFaceDataMgr : BaseInterface, IUnmanagedContainerIFaceDataMgr, IIFaceDataMgr
+    public partial class IFaceDataMgr : BaseInterface, IUnmanagedContainerIFaceDataMgr, IIFaceDataMgr
     {
         /// <summary>
         /// BaseInterface holds the pointer and the ownership flag. The pointer is stored as a

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Implements the IFileResolutionManager interface which is exposed as a public class.
     /// </summary>
-    public class IFileResolutionManager : FPStaticInterface, IUnmanagedContainerIFileResolutionManager, Autodesk.Max.MaxSDK.Util.Wrappers.IUnmanagedContainerNoncopyable, Autodesk.Max.IIFileResolutionManager {
+    public partial class IFileResolutionManager : FPStaticInterface, IUnmanagedContainerIFileResolutionManager, Autodesk.Max.MaxSDK.Util.Wrappers.IUnmanagedContainerNoncopyable, Autodesk.Max.IIFileResolutionManager {
         /// <summary>
         /// IFileResolutionManager constructor sets the unmanaged object and its
         /// ownership. The owning value needs to reflect who calls new on the unmanaged

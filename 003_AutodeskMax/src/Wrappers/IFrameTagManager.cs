@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 
 	using MaxSDK;
 
-	public class IFrameTagManager : FPStaticInterface, IUnmanagedContainerIFrameTagManager, Autodesk.Max.IIFrameTagManager
+	public partial class IFrameTagManager : FPStaticInterface, IUnmanagedContainerIFrameTagManager, Autodesk.Max.IIFrameTagManager
 	{
 		/// <summary>
 		/// Passes the pointer up as an FPStaticInterface; the base class keeps it and the ownership

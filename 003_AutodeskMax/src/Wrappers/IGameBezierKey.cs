@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 
 	using MaxSDK;
 
-	public class IGameBezierKey : Autodesk.Max.IImplementable, IUnmanagedContainerIGameBezierKey, Autodesk.Max.IIGameBezierKey
+	public partial class IGameBezierKey : Autodesk.Max.IImplementable, IUnmanagedContainerIGameBezierKey, Autodesk.Max.IIGameBezierKey
 	{
 		private unsafe global::IGameBezierKey* unmanaged_;
 

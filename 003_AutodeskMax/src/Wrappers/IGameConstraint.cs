@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 
 	using MaxSDK;
 
-	public class IGameConstraint : IExportEntity, IUnmanagedContainerIGameConstraint, Autodesk.Max.IIGameConstraint
+	public partial class IGameConstraint : IExportEntity, IUnmanagedContainerIGameConstraint, Autodesk.Max.IIGameConstraint
 	{
 		/// <summary>
 		/// Stored as an IExportEntity pointer; unmanaged() casts it back to IGameConstraint.

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 
 	using MaxSDK;
 
-	public class IGameObject : IExportEntity, IUnmanagedContainerIGameObject, Autodesk.Max.IIGameObject
+	public partial class IGameObject : IExportEntity, IUnmanagedContainerIGameObject, Autodesk.Max.IIGameObject
 	{
 		/// <summary>
 		/// The pointer is stored as an IExportEntity; unmanaged() casts it back.

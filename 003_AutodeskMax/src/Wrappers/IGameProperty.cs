@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 
 	using MaxSDK;
 
-	public class IGameProperty : Autodesk.Max.IImplementable, IUnmanagedContainerIGameProperty, Autodesk.Max.IIGameProperty
+	public partial class IGameProperty : Autodesk.Max.IImplementable, IUnmanagedContainerIGameProperty, Autodesk.Max.IIGameProperty
 	{
 		private unsafe global::IGameProperty* unmanaged_;
 

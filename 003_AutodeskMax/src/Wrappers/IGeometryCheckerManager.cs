@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native static interface. The pointer itself is stored by the FPStaticInterface base.
     /// </summary>
-    public class IGeometryCheckerManager : FPStaticInterface, IUnmanagedContainerIGeometryCheckerManager, Autodesk.Max.IIGeometryCheckerManager
+    public partial class IGeometryCheckerManager : FPStaticInterface, IUnmanagedContainerIGeometryCheckerManager, Autodesk.Max.IIGeometryCheckerManager
     {
         unsafe public IGeometryCheckerManager(global::IGeometryCheckerManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*) unmanaged, owning) { }
 

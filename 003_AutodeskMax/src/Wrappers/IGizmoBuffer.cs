@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Class IGizmoBuffer. Wrapper interface for struct <see cref="IGizmoBuffer"/>.
     /// </summary>
-    public class IGizmoBuffer  : Autodesk.Max.IImplementable, IUnmanagedContainerIGizmoBuffer, IIGizmoBuffer
+    public partial class IGizmoBuffer  : Autodesk.Max.IImplementable, IUnmanagedContainerIGizmoBuffer, IIGizmoBuffer
     {
         /// <summary>
         /// Non-owning view of a native IGizmoBuffer. Neither __DestroyUnmanaged nor Dispose(bool)

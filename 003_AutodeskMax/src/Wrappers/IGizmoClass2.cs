@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Thin wrapper over a native IGizmoClass2 pointer. Hashing and equality come from the pointer
     /// address, not the wrapper reference.
     /// </summary>
-    public class IGizmoClass2 : Autodesk.Max.IImplementable, IUnmanagedContainerIGizmoClass2, Autodesk.Max.IIGizmoClass2
+    public partial class IGizmoClass2 : Autodesk.Max.IImplementable, IUnmanagedContainerIGizmoClass2, Autodesk.Max.IIGizmoClass2
     {
         unsafe private global::IGizmoClass2* unmanaged_;
         /// <summary>
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual Boolean Equals(Autodesk.Max.IIGizmoClass2 other)
+        public virtual bool Equals(Autodesk.Max.IIGizmoClass2 other)
         {
             if(other == null)
                 return false;
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override Boolean Equals(object obj)
+        public override bool Equals(object obj)
         {
             // A non-null obj must implement IIGizmoClass2, or the cast throws.
             return ((obj != null) ? Equals((Autodesk.Max.IIGizmoClass2) obj) : false);
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Nothing native is freed here, whatever the ownership flag.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
         }
         public void Dispose()

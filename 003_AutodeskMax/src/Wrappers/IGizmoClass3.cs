@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Thin wrapper over a native IGizmoClass3 pointer. Hashing and equality follow the native
     /// address.
     /// </summary>
-    public class IGizmoClass3 : Autodesk.Max.IImplementable, IUnmanagedContainerIGizmoClass3, Autodesk.Max.IIGizmoClass3
+    public partial class IGizmoClass3 : Autodesk.Max.IImplementable, IUnmanagedContainerIGizmoClass3, Autodesk.Max.IIGizmoClass3
     {
         unsafe private global::IGizmoClass3* unmanaged_;
         /// <summary>
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual Boolean Equals(Autodesk.Max.IIGizmoClass3 other)
+        public virtual bool Equals(Autodesk.Max.IIGizmoClass3 other)
         {
             if(other == null)
                 return false;
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override Boolean Equals(object obj)
+        public override bool Equals(object obj)
         {
             // A non-null obj of any type not implementing IIGizmoClass3 makes the cast throw.
             return ((obj != null) ? Equals((Autodesk.Max.IIGizmoClass3) obj) : false);
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// Releases nothing native, so disposal has no effect on the native object.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
         }
         public void Dispose()

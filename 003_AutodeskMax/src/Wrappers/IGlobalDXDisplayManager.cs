@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Static-interface wrapper. The native pointer lives in the FPStaticInterface base, which this
     /// class only recasts.
     /// </summary>
-    public class IGlobalDXDisplayManager : FPStaticInterface, IUnmanagedContainerIGlobalDXDisplayManager, Autodesk.Max.IIGlobalDXDisplayManager
+    public partial class IGlobalDXDisplayManager : FPStaticInterface, IUnmanagedContainerIGlobalDXDisplayManager, Autodesk.Max.IIGlobalDXDisplayManager
     {
         unsafe public IGlobalDXDisplayManager(global::IGlobalDXDisplayManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*) unmanaged, owning) { }
 

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IGlobalDXDisplayManager2 : IGlobalDXDisplayManager, IUnmanagedContainerIGlobalDXDisplayManager2, Autodesk.Max.IIGlobalDXDisplayManager2
+    public partial class IGlobalDXDisplayManager2 : IGlobalDXDisplayManager, IUnmanagedContainerIGlobalDXDisplayManager2, Autodesk.Max.IIGlobalDXDisplayManager2
     {
         /// <summary>
         /// The pointer is stored through the base cast, so it must address an

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Unlike the gizmo wrappers, this one releases its native object on dispose when it was
     /// created as owning.
     /// </summary>
-    public class IGraphRef : Autodesk.Max.IImplementable, IUnmanagedContainerIGraphRef, Autodesk.Max.IIGraphRef
+    public partial class IGraphRef : Autodesk.Max.IImplementable, IUnmanagedContainerIGraphRef, Autodesk.Max.IIGraphRef
     {
         unsafe private global::IGraphRef* unmanaged_;
         protected bool owning_;
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual Boolean Equals(Autodesk.Max.IIGraphRef other)
+        public virtual bool Equals(Autodesk.Max.IIGraphRef other)
         {
             if(other == null)
                 return false;
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public override Boolean Equals(object obj)
+        public override bool Equals(object obj)
         {
             return ((obj != null) ? Equals((Autodesk.Max.IIGraphRef) obj) : false);
         }
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
         /// instead of escaping uncaught.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             __End__();
         }

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Static-interface wrapper. The pointer is held by the FPStaticInterface base and recast on
     /// access.
     /// </summary>
-    public class IGripManager : FPStaticInterface, IUnmanagedContainerIGripManager, Autodesk.Max.IIGripManager
+    public partial class IGripManager : FPStaticInterface, IUnmanagedContainerIGripManager, Autodesk.Max.IIGripManager
     {
         unsafe public IGripManager(global::IGripManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*) unmanaged, owning) { }
 

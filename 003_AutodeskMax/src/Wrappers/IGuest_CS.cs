@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IGuest pointer. Equality and hashing follow that pointer rather than the
     /// identity of the wrapper.
     /// </summary>
-    public class IGuest : IImplementable, IUnmanagedContainerIGuest, Autodesk.Max.IIGuest
+    public partial class IGuest : IImplementable, IUnmanagedContainerIGuest, Autodesk.Max.IIGuest
     {
         private unsafe global::IGuest* unmanaged_;
         protected bool owning_;

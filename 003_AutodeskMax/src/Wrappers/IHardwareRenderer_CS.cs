@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Holds its pointer through BaseInterface. The pointer is cast to BaseInterface on the way in
     /// and cast back on the way out.
     /// </summary>
-    public class IHardwareShader : BaseInterface, IUnmanagedContainerIHardwareShader, Autodesk.Max.IIHardwareShader
+    public partial class IHardwareShader : BaseInterface, IUnmanagedContainerIHardwareShader, Autodesk.Max.IIHardwareShader
     {
         public unsafe IHardwareShader(global::IHardwareShader* unmanaged, bool owning) : base((global::BaseInterface*)unmanaged, owning)
         {

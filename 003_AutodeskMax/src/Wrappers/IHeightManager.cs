@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// IHeightManager class 
 	/// </summary>
-	public class IHeightManager : FPStaticInterface, IUnmanagedContainerIHeightManager, Autodesk.Max.IIHeightManager
+	public partial class IHeightManager : FPStaticInterface, IUnmanagedContainerIHeightManager, Autodesk.Max.IIHeightManager
 	{
 		/// <summary>
 		/// Constructor that takes an unmanaged pointer to the unmanaged class

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IHost pointer. Equality and hashing follow that pointer, so two wrappers
     /// around the same native object compare equal.
     /// </summary>
-    public class IHost : IImplementable, IUnmanagedContainerIHost, Autodesk.Max.IIHost
+    public partial class IHost : IImplementable, IUnmanagedContainerIHost, Autodesk.Max.IIHost
     {
         private unsafe global::IHost* unmanaged_;
         protected bool owning_;

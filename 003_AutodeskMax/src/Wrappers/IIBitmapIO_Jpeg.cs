@@ -5,7 +5,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Autodesk.Max.Wrappers
 {
-  public class IBitmapIO_Jpeg : FPStaticInterface, IUnmanagedContainerIBitmapIO_Jpeg, IIBitmapIO_Jpeg {
+  public partial class IBitmapIO_Jpeg : FPStaticInterface, IUnmanagedContainerIBitmapIO_Jpeg, IIBitmapIO_Jpeg {
     #region Constructors
     public unsafe IBitmapIO_Jpeg(global::IBitmapIO_Jpeg* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)@unmanaged, owning) {
     }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIICEFlowFileBirthSetup"/>
 	/// </summary>
-	public class IICEFlowFileBirthSetup : FPStaticInterface, IUnmanagedContainerIICEFlowFileBirthSetup, Autodesk.Max.IIICEFlowFileBirthSetup
+	public partial class IICEFlowFileBirthSetup : FPStaticInterface, IUnmanagedContainerIICEFlowFileBirthSetup, Autodesk.Max.IIICEFlowFileBirthSetup
 	{
 	/// <summary>
 	/// Hands the pointer, cast to FPStaticInterface, and the owning flag to the base constructor.

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIICEFlowParticleFactory"/>
 	/// </summary>
-	public class IICEFlowParticleFactory : FPStaticInterface, IUnmanagedContainerIICEFlowParticleFactory, Autodesk.Max.IIICEFlowParticleFactory
+	public partial class IICEFlowParticleFactory : FPStaticInterface, IUnmanagedContainerIICEFlowParticleFactory, Autodesk.Max.IIICEFlowParticleFactory
 	{
 	/// <summary>
 	/// Hands the pointer, cast to FPStaticInterface, and the owning flag to the base constructor.

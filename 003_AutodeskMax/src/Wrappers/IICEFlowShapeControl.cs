@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIICEFlowShapeControl"/>
 	/// </summary>
-	public class IICEFlowShapeControl : FPStaticInterface, IUnmanagedContainerIICEFlowShapeControl, Autodesk.Max.IIICEFlowShapeControl
+	public partial class IICEFlowShapeControl : FPStaticInterface, IUnmanagedContainerIICEFlowShapeControl, Autodesk.Max.IIICEFlowShapeControl
 	{
 	/// <summary>
 	/// Hands the pointer, cast to FPStaticInterface, and the owning flag to the base constructor.

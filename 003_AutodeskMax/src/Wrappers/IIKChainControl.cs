@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIIKChainControl"/>
 	/// </summary>
-	public class IIKChainControl : Autodesk.Max.IImplementable, IUnmanagedContainerIIKChainControl, Autodesk.Max.IIIKChainControl
+	public partial class IIKChainControl : Autodesk.Max.IImplementable, IUnmanagedContainerIIKChainControl, Autodesk.Max.IIIKChainControl
 	{
 
 

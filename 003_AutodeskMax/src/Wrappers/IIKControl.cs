@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIIKControl"/>
 	/// </summary>
-	public class IIKControl : Autodesk.Max.IImplementable, IUnmanagedContainerIIKControl, Autodesk.Max.IIIKControl
+	public partial class IIKControl : Autodesk.Max.IImplementable, IUnmanagedContainerIIKControl, Autodesk.Max.IIIKControl
 	{
 	unsafe private global::IIKControl* unmanaged_;
 	protected  bool owning_;

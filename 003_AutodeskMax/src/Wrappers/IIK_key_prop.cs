@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIIKKeyProp"/>
 	/// </summary>
-	public class IIKKeyProp : IKeyProperty, IUnmanagedContainerIIKKeyProp, Autodesk.Max.IIIKKeyProp
+	public partial class IIKKeyProp : IKeyProperty, IUnmanagedContainerIIKKeyProp, Autodesk.Max.IIIKKeyProp
 	{
 	/// <summary>
 	/// Hands the pointer, cast to IKeyProperty, and the owning flag to the base constructor.

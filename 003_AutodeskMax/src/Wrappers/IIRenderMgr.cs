@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// IIRenderMgr class 
 	/// </summary>
-	public class IIRenderMgr : InterfaceServer, IUnmanagedContainerIIRenderMgr, Autodesk.Max.IIIRenderMgr
+	public partial class IIRenderMgr : InterfaceServer, IUnmanagedContainerIIRenderMgr, Autodesk.Max.IIIRenderMgr
 	{
 		/// <summary>
 		/// Constructor that takes an unmanaged pointer to the unmanaged class

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// IIlluminationComponents class 
 	/// </summary>
-	public class IIlluminationComponents : BaseInterface, IUnmanagedContainerIIlluminationComponents, Autodesk.Max.IIIlluminationComponents
+	public partial class IIlluminationComponents : BaseInterface, IUnmanagedContainerIIlluminationComponents, Autodesk.Max.IIIlluminationComponents
 	{
 		/// <summary>
 		/// Constructor that takes an unmanaged pointer to the unmanaged class

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// IImageViewer class 
 	/// </summary>
-	public class IImageViewer : Autodesk.Max.IImplementable, IUnmanagedContainerIImageViewer, Autodesk.Max.IIImageViewer
+	public partial class IImageViewer : Autodesk.Max.IImplementable, IUnmanagedContainerIImageViewer, Autodesk.Max.IIImageViewer
 	{
 		private unsafe global::IImageViewer* unmanaged_;
 		protected bool owning_;

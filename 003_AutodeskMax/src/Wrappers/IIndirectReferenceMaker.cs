@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// Root wrapper holding its own raw pointer. Equality and hashing follow the native address, so
 	/// separate wrappers of one object compare equal.
 	/// </summary>
-	public class IIndirectReferenceMaker : Autodesk.Max.IImplementable, IUnmanagedContainerIIndirectReferenceMaker, Autodesk.Max.IIIndirectReferenceMaker
+	public partial class IIndirectReferenceMaker : Autodesk.Max.IImplementable, IUnmanagedContainerIIndirectReferenceMaker, Autodesk.Max.IIIndirectReferenceMaker
 	{
 		private unsafe global::IIndirectReferenceMaker* unmanaged_;
 		/// <summary>

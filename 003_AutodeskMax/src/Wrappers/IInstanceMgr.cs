@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// IInstanceMgr class 
 	/// </summary>
-	public class IInstanceMgr : FPStaticInterface, IUnmanagedContainerIInstanceMgr, Autodesk.Max.IIInstanceMgr
+	public partial class IInstanceMgr : FPStaticInterface, IUnmanagedContainerIInstanceMgr, Autodesk.Max.IIInstanceMgr
 	{
 		/// <summary>
 		/// Constructor that takes an unmanaged pointer to the unmanaged class

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// IInteractiveRender class 
 	/// </summary>
-	public class IInteractiveRender : InterfaceServer, IUnmanagedContainerIInteractiveRender, Autodesk.Max.IIInteractiveRender
+	public partial class IInteractiveRender : InterfaceServer, IUnmanagedContainerIInteractiveRender, Autodesk.Max.IIInteractiveRender
 	{
 		/// <summary>
 		/// Constructor that takes an unmanaged pointer to the unmanaged class

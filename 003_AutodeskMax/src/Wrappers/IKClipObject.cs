@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// ReleaseUnmanaged and Dispose(bool) are empty, so this class never frees the native object,
 	/// whatever owning is passed.
 	/// </summary>
-	public class IKClipObject : IImplementable, IUnmanagedContainerIKClipObject, IIKClipObject
+	public partial class IKClipObject : IImplementable, IUnmanagedContainerIKClipObject, IIKClipObject
 	{
 		unsafe private global::IKClipObject* unmanaged_;
 		protected bool owning_;

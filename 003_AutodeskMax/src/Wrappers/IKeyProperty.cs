@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IIKeyProperty"/>
 	/// </summary>
-	public class IKeyProperty : Autodesk.Max.IImplementable, IUnmanagedContainerIKeyProperty, Autodesk.Max.IIKeyProperty
+	public partial class IKeyProperty : Autodesk.Max.IImplementable, IUnmanagedContainerIKeyProperty, Autodesk.Max.IIKeyProperty
 	{
 	unsafe private global::IKeyProperty* unmanaged_;
 	protected  bool owning_;

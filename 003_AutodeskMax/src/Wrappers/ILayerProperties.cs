@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Mixin wrapper for ILayerProperties; it does not declare a constructor taking a native
     /// pointer.
     /// </summary>
-    public class ILayerProperties : FPMixinInterface, IUnmanagedContainerILayerProperties, Autodesk.Max.IILayerProperties
+    public partial class ILayerProperties : FPMixinInterface, IUnmanagedContainerILayerProperties, Autodesk.Max.IILayerProperties
     {
         //IBASE IMPLEMENTATION
         

@@ -2,7 +2,7 @@ namespace Autodesk.Max.Wrappers {
   using System;
   using System.Runtime.InteropServices.ComTypes;
 
-  public class ILightingData : Autodesk.Max.IImplementable, IUnmanagedContainerILightingData, Autodesk.Max.IILightingData {
+  public partial class ILightingData : Autodesk.Max.IImplementable, IUnmanagedContainerILightingData, Autodesk.Max.IILightingData {
     private unsafe global::ILightingData* unmanaged_;
 
     protected bool owning_;

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.Wrappers {
   using System.Runtime.InteropServices.ComTypes;
 
-  public class ILightingUnits : FPStaticInterface, IUnmanagedContainerILightingUnits, Autodesk.Max.IILightingUnits {
+  public partial class ILightingUnits : FPStaticInterface, IUnmanagedContainerILightingUnits, Autodesk.Max.IILightingUnits {
 
     public unsafe ILightingUnits(global::ILightingUnits* unmanaged, bool owning) : base ((global::FPStaticInterface*)unmanaged, owning) {
     }

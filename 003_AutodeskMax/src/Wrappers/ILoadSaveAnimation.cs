@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of the native ILoadSaveAnimation; the pointer is held by the FPStaticInterface
 	/// base.
 	/// </summary>
-	public class ILoadSaveAnimation : FPStaticInterface, IUnmanagedContainerILoadSaveAnimation, IILoadSaveAnimation
+	public partial class ILoadSaveAnimation : FPStaticInterface, IUnmanagedContainerILoadSaveAnimation, IILoadSaveAnimation
 	{
 		public unsafe ILoadSaveAnimation(global::ILoadSaveAnimation* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)unmanaged, owning)
 		{

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Wraps a native ILockedTrackClient pointer. The object holds only that pointer and an ownership
   /// flag, not a copy of native state.
   /// </summary>
-  public class ILockedTrackClient : IImplementable, IUnmanagedContainerILockedTrackClient, IILockedTrackClient
+  public partial class ILockedTrackClient : IImplementable, IUnmanagedContainerILockedTrackClient, IILockedTrackClient
   {
     unsafe global::ILockedTrackClient* unmanaged_;
     protected bool owning_;
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Nothing is released here, so disposing the wrapper leaves the native object alive.
     /// </summary>
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
     }
 

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMNMeshUtilities10 pointer. The pointer and the owning flag are kept by
     /// BaseInterface.
     /// </summary>
-    public class IMNMeshUtilities10 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities10, global::Autodesk.Max.IIMNMeshUtilities10
+    public partial class IMNMeshUtilities10 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities10, global::Autodesk.Max.IIMNMeshUtilities10
     {
         public unsafe IMNMeshUtilities10(global::IMNMeshUtilities10* @unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : 
                 base(((global::BaseInterface*)(@unmanaged)), owning)

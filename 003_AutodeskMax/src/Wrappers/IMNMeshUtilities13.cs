@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMNMeshUtilities13 pointer. The pointer and the owning flag are kept by
     /// BaseInterface.
     /// </summary>
-    public class IMNMeshUtilities13 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities13, global::Autodesk.Max.IIMNMeshUtilities13
+    public partial class IMNMeshUtilities13 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities13, global::Autodesk.Max.IIMNMeshUtilities13
     {
         public unsafe IMNMeshUtilities13(global::IMNMeshUtilities13* @unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : 
                 base(((global::BaseInterface*)(@unmanaged)), owning)

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMNMeshUtilities15 pointer. The pointer and the owning flag are kept by
     /// BaseInterface.
     /// </summary>
-    public class IMNMeshUtilities15 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities15, global::Autodesk.Max.IIMNMeshUtilities15
+    public partial class IMNMeshUtilities15 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities15, global::Autodesk.Max.IIMNMeshUtilities15
     {
         public unsafe IMNMeshUtilities15(global::IMNMeshUtilities15* @unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : 
                 base(((global::BaseInterface*)(@unmanaged)), owning)

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMNMeshUtilities16 pointer. The pointer and the owning flag are kept by
     /// BaseInterface.
     /// </summary>
-    public class IMNMeshUtilities16 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities16, global::Autodesk.Max.IIMNMeshUtilities16
+    public partial class IMNMeshUtilities16 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities16, global::Autodesk.Max.IIMNMeshUtilities16
     {
         public unsafe IMNMeshUtilities16(global::IMNMeshUtilities16* @unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : 
                 base(((global::BaseInterface*)(@unmanaged)), owning)

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMNMeshUtilities17 pointer. The pointer and the owning flag are kept by
     /// BaseInterface.
     /// </summary>
-    public class IMNMeshUtilities17 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities17, global::Autodesk.Max.IIMNMeshUtilities17
+    public partial class IMNMeshUtilities17 : global::Autodesk.Max.Wrappers.BaseInterface, global::Autodesk.Max.Wrappers.IUnmanagedContainerIMNMeshUtilities17, global::Autodesk.Max.IIMNMeshUtilities17
     {
         public unsafe IMNMeshUtilities17(global::IMNMeshUtilities17* @unmanaged, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : 
                 base(((global::BaseInterface*)(@unmanaged)), owning)

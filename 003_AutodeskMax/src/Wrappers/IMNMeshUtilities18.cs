@@ -4,7 +4,7 @@ using System.Security;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IMNMeshUtilities18 : BaseInterface, IUnmanagedContainerIMNMeshUtilities18, IIMNMeshUtilities18 {
+  public partial class IMNMeshUtilities18 : BaseInterface, IUnmanagedContainerIMNMeshUtilities18, IIMNMeshUtilities18 {
     public unsafe IMNMeshUtilities18(global::IMNMeshUtilities18* @unmanaged, bool owning) : base((global::BaseInterface*) @unmanaged, owning) {
     }
     public virtual unsafe global::IMNMeshUtilities18* @unmanaged() {

@@ -4,7 +4,7 @@ using System.Security;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IMNMeshUtilities8 : BaseInterface, IUnmanagedContainerIMNMeshUtilities8, IIMNMeshUtilities8 {
+  public partial class IMNMeshUtilities8 : BaseInterface, IUnmanagedContainerIMNMeshUtilities8, IIMNMeshUtilities8 {
     public unsafe IMNMeshUtilities8(global::IMNMeshUtilities8* @unmanaged, bool owning) : base((global::BaseInterface*) @unmanaged, owning) {
     }
     public virtual unsafe global::IMNMeshUtilities8* @unmanaged() {

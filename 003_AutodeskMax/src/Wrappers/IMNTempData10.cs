@@ -4,7 +4,7 @@ using System.Security;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IMNTempData10 : BaseInterface, IUnmanagedContainerIMNTempData10, IIMNTempData10 {
+  public partial class IMNTempData10 : BaseInterface, IUnmanagedContainerIMNTempData10, IIMNTempData10 {
     public unsafe IMNTempData10(global::IMNTempData10* @unmanaged, bool owning) : base((global::BaseInterface*) @unmanaged, owning) {
     }
     public virtual unsafe global::IMNTempData10* @unmanaged() {

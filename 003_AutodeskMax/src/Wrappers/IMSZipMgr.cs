@@ -2,7 +2,7 @@ using System.Security;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IMSZipMgr : FPStaticInterface, IUnmanagedContainerIMSZipMgr, IIMSZipMgr {
+  public partial class IMSZipMgr : FPStaticInterface, IUnmanagedContainerIMSZipMgr, IIMSZipMgr {
     public unsafe IMSZipMgr(global::IMSZipMgr* @unmanaged, bool owning) : base((global::FPStaticInterface*) @unmanaged, owning) {
     }
     public virtual unsafe global::IMSZipMgr* @unmanaged() {

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper over the native script debugger, stored as the static interface base pointer
     /// and cast back on access.
     /// </summary>
-    public class IMXSDebugger: FPStaticInterface,IUnmanagedContainerIMXSDebugger, Autodesk.Max.IIMXSDebugger
+    public partial class IMXSDebugger: FPStaticInterface,IUnmanagedContainerIMXSDebugger, Autodesk.Max.IIMXSDebugger
     {
         public unsafe IMXSDebugger(global::IMXSDebugger* unmanaged,[MarshalAs(UnmanagedType.U1)] bool owning):
           base((global::FPStaticInterface*)unmanaged,owning) {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper over the native script particle container, stored as the mixin interface
     /// base pointer and cast back on access.
     /// </summary>
-    public class IMXSParticleContainer: FPMixinInterface,IUnmanagedContainerIMXSParticleContainer, Autodesk.Max.IIMXSParticleContainer
+    public partial class IMXSParticleContainer: FPMixinInterface,IUnmanagedContainerIMXSParticleContainer, Autodesk.Max.IIMXSParticleContainer
     {
         
         

@@ -2,7 +2,7 @@ using System.Security;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IMXclip8 : IMXclip, IUnmanagedContainerIMXclip8, IIMXclip8 {
+  public partial class IMXclip8 : IMXclip, IUnmanagedContainerIMXclip8, IIMXclip8 {
     public unsafe IMXclip8(global::IMXclip8* @unmanaged, bool owning) : base((global::IMXclip*) @unmanaged, owning) {
     }
     public virtual unsafe global::IMXclip8* @unmanaged() {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Holds a raw IMXtrack pointer. Two wrappers are equal when they wrap the same address.
   /// </summary>
-  public class IMXtrack : IImplementable, IUnmanagedContainerIMXtrack, IIMXtrack, IDisposable {
+  public partial class IMXtrack : IImplementable, IUnmanagedContainerIMXtrack, IIMXtrack, IDisposable {
     private unsafe global::IMXtrack* unmanaged_;
     protected bool owning_;
     public unsafe IMXtrack(global::IMXtrack* @unmanaged, bool owning) {

@@ -2,7 +2,7 @@ using System.Security;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-  public class IMXtrack8 : IMXtrack, IUnmanagedContainerIMXtrack8, IIMXtrack8 {
+  public partial class IMXtrack8 : IMXtrack, IUnmanagedContainerIMXtrack8, IIMXtrack8 {
     public unsafe IMXtrack8(global::IMXtrack8* @unmanaged, bool owning) : base((global::IMXtrack*) @unmanaged, owning) {
     }
     public virtual unsafe global::IMXtrack8* @unmanaged() {

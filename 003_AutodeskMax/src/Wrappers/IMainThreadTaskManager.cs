@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wraps the native IMainThreadTaskManager, with its pointer stored by FPStaticInterface.
   /// </summary>
-  public class IMainThreadTaskManager : FPStaticInterface, IUnmanagedContainerIMainThreadTaskManager, IIMainThreadTaskManager
+  public partial class IMainThreadTaskManager : FPStaticInterface, IUnmanagedContainerIMainThreadTaskManager, IIMainThreadTaskManager
     {
     /// <summary>
     /// The pointer is stored as FPStaticInterface*, and unmanaged() casts it back. Both casts must

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wraps the native IManipulatorMgr, with its pointer stored by FPStaticInterface.
   /// </summary>
-  public class IManipulatorMgr : FPStaticInterface, IUnmanagedContainerIManipulatorMgr, IIManipulatorMgr
+  public partial class IManipulatorMgr : FPStaticInterface, IUnmanagedContainerIManipulatorMgr, IIManipulatorMgr
     {
     /// <summary>
     /// The pointer is stored as FPStaticInterface*, and unmanaged() casts it back to

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wraps a native IMaterial, with its pointer held by BaseInterface.
   /// </summary>
-  public class IMaterial : BaseInterface, IUnmanagedContainerIMaterial, IIMaterial
+  public partial class IMaterial : BaseInterface, IUnmanagedContainerIMaterial, IIMaterial
     {
     /// <summary>
     /// The pointer is stored as BaseInterface*, and unmanaged() casts it back to IMaterial*.

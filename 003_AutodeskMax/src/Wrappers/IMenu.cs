@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-	public class IMenu : FPMixinInterface, IUnmanagedContainerIMenu, IUnmanagedContainerIMenuElement, Autodesk.Max.IIMenu
+	public partial class IMenu : FPMixinInterface, IUnmanagedContainerIMenu, IUnmanagedContainerIMenuElement, Autodesk.Max.IIMenu
 	{
 		public virtual unsafe global::IMenu* @unmanaged()
 		{

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Has no Dispose override, so lifetime handling comes entirely from InterfaceServer.
     /// </summary>
-    public class IMergeManager : InterfaceServer, IUnmanagedContainerIMergeManager, IIMergeManager
+    public partial class IMergeManager : InterfaceServer, IUnmanagedContainerIMergeManager, IIMergeManager
     {
 		/// <summary>
 		/// Stored as an InterfaceServer pointer with no adjustment; unmanaged() reinterprets it

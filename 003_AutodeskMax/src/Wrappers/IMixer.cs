@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMixer. Dispose(bool) releases nothing here, so the native mixer is never
     /// touched by disposing.
     /// </summary>
-    public class IMixer : IImplementable, IUnmanagedContainerIMixer, IIMixer
+    public partial class IMixer : IImplementable, IUnmanagedContainerIMixer, IIMixer
     {
         // Fields
         unsafe private global::IMixer* unmanaged_;

@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Autodesk.Max.Wrappers
 {
-  public class IMixer8 : IMixer, IUnmanagedContainerIMixer8, IIMixer8 {
+  public partial class IMixer8 : IMixer, IUnmanagedContainerIMixer8, IIMixer8 {
     #region Constructors
     /// <summary>
     /// The pointer is stored by the IMixer base, so this class keeps no field of its own.

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IMoFlow. Dispose(bool) is empty at this level, so disposing never touches the
     /// native object.
     /// </summary>
-    public class IMoFlow : IImplementable, IUnmanagedContainerIMoFlow, IIMoFlow
+    public partial class IMoFlow : IImplementable, IUnmanagedContainerIMoFlow, IIMoFlow
     {
         // Fields
         unsafe private global::IMoFlow* unmanaged_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 	/// Root wrapper that holds a raw pointer itself. Identity is the native address, so two
 	/// wrappers over one object are equal and hash alike.
 	/// </summary>
-	public class IMultiMenu : Autodesk.Max.IImplementable, IUnmanagedContainerIMultiMenu, Autodesk.Max.IIMultiMenu
+	public partial class IMultiMenu : Autodesk.Max.IImplementable, IUnmanagedContainerIMultiMenu, Autodesk.Max.IIMultiMenu
 	{
 		private unsafe global::IMultiMenu* unmanaged_;
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native multi-tile map, built on the MultiTex wrapper.
     /// </summary>
-    public unsafe class IMultiTile : Autodesk.Max.Wrappers.MultiTex, IUnmanagedContainerIMultiTile, IIMultiTile
+    public unsafe partial class IMultiTile : Autodesk.Max.Wrappers.MultiTex, IUnmanagedContainerIMultiTile, IIMultiTile
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::IMultiTile* __ConvertToUnmanaged(IIMultiTile managed)

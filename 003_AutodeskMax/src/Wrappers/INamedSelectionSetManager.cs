@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native named selection set manager. The pointer is held by the
 /// FPStaticInterface base and is only recast here.
 /// </summary>
-public class INamedSelectionSetManager : FPStaticInterface, IUnmanagedContainerINamedSelectionSetManager, IINamedSelectionSetManager {
+public partial class INamedSelectionSetManager : FPStaticInterface, IUnmanagedContainerINamedSelectionSetManager, IINamedSelectionSetManager {
 public unsafe INamedSelectionSetManager(global::INamedSelectionSetManager* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
  : base((global::FPStaticInterface*)@unmanaged, owning) {
 }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INaturalLightClass. Storage and ownership stay in the FPStaticInterface
 /// base, and this class only narrows the pointer type.
 /// </summary>
-public class INaturalLightClass : FPStaticInterface, IUnmanagedContainerINaturalLightClass, IINaturalLightClass {
+public partial class INaturalLightClass : FPStaticInterface, IUnmanagedContainerINaturalLightClass, IINaturalLightClass {
 public unsafe INaturalLightClass(global::INaturalLightClass* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
  : base((global::FPStaticInterface*)@unmanaged, owning) {
 }

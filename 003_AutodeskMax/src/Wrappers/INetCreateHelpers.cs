@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INetCreateHelpers. The FPStaticInterface base holds the pointer, and
 /// this class recasts it to the specific type.
 /// </summary>
-public class INetCreateHelpers : FPStaticInterface, IUnmanagedContainerINetCreateHelpers, IINetCreateHelpers {
+public partial class INetCreateHelpers : FPStaticInterface, IUnmanagedContainerINetCreateHelpers, IINetCreateHelpers {
 public unsafe INetCreateHelpers(global::INetCreateHelpers* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
  : base((global::FPStaticInterface*)@unmanaged, owning) {
 }

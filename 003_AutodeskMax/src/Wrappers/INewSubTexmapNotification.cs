@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INewSubTexmapNotification. The BaseInterface base stores the pointer and
 /// owning flag, and this class only recasts the pointer.
 /// </summary>
-public class INewSubTexmapNotification : BaseInterface, IUnmanagedContainerINewSubTexmapNotification, IINewSubTexmapNotification {
+public partial class INewSubTexmapNotification : BaseInterface, IUnmanagedContainerINewSubTexmapNotification, IINewSubTexmapNotification {
 public unsafe INewSubTexmapNotification(global::INewSubTexmapNotification* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
  : base((global::BaseInterface*)@unmanaged, owning) {
 }

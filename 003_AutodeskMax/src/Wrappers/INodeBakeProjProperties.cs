@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INodeBakeProjProperties mixin. The FPMixinInterface base holds the
 /// pointer, and this class only casts it.
 /// </summary>
-public class INodeBakeProjProperties : FPMixinInterface, IUnmanagedContainerINodeBakeProjProperties, IINodeBakeProjProperties {
+public partial class INodeBakeProjProperties : FPMixinInterface, IUnmanagedContainerINodeBakeProjProperties, IINodeBakeProjProperties {
 public virtual unsafe global::INodeBakeProjProperties* @unmanaged() {
 return (global::INodeBakeProjProperties*)base.@unmanaged();
 }

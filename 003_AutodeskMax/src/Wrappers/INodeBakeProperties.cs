@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INodeBakeProperties mixin. Pointer storage lives in the FPMixinInterface
 /// base.
 /// </summary>
-public class INodeBakeProperties : FPMixinInterface, IUnmanagedContainerINodeBakeProperties, IINodeBakeProperties {
+public partial class INodeBakeProperties : FPMixinInterface, IUnmanagedContainerINodeBakeProperties, IINodeBakeProperties {
 public virtual unsafe global::INodeBakeProperties* @unmanaged() {
 return (global::INodeBakeProperties*)base.@unmanaged();
 }

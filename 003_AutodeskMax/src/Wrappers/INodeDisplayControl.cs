@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INodeDisplayControl. The pointer is held by the InterfaceServer base,
 /// not the FPStaticInterface base used by its neighbours.
 /// </summary>
-public class INodeDisplayControl : InterfaceServer, IUnmanagedContainerINodeDisplayControl, IINodeDisplayControl {
+public partial class INodeDisplayControl : InterfaceServer, IUnmanagedContainerINodeDisplayControl, IINodeDisplayControl {
 public unsafe INodeDisplayControl(global::INodeDisplayControl* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
  : base((global::InterfaceServer*)@unmanaged, owning) {
 }

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 /// Wrapper over the native INodeDisplayProperties mixin. The FPMixinInterface base owns the stored
 /// pointer.
 /// </summary>
-public class INodeDisplayProperties : FPMixinInterface, IUnmanagedContainerINodeDisplayProperties, IINodeDisplayProperties {
+public partial class INodeDisplayProperties : FPMixinInterface, IUnmanagedContainerINodeDisplayProperties, IINodeDisplayProperties {
 public virtual unsafe global::INodeDisplayProperties* @unmanaged() {
 return (global::INodeDisplayProperties*)base.@unmanaged();
 }

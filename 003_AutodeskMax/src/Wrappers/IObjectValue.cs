@@ -4,7 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IObjectValue : Value, IUnmanagedContainerIObjectValue, Autodesk.Max.IIObjectValue
+    public partial class IObjectValue : Value, IUnmanagedContainerIObjectValue, Autodesk.Max.IIObjectValue
     {
 
         public unsafe IObjectValue(global::IObjectValue* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*) unmanaged, owning)

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 /// Views the snap-manager pointer held by the base class as the version-7 interface. The cast is
 /// valid only when the native object implements that interface.
 /// </summary>
-public class IOsnapManager7 : IOsnapManager, IUnmanagedContainerIOsnapManager7, IIOsnapManager7
+public partial class IOsnapManager7 : IOsnapManager, IUnmanagedContainerIOsnapManager7, IIOsnapManager7
 {
 	public virtual unsafe global::IOsnapManager7* @unmanaged()
 	{

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IPFActionList. The pointer is held by FPMixinInterface and
     /// reinterpreted as IPFActionList* on each access.
     /// </summary>
-    public class IPFActionList : FPMixinInterface, IUnmanagedContainerIPFActionList, global::Autodesk.Max.IIPFActionList
+    public partial class IPFActionList : FPMixinInterface, IUnmanagedContainerIPFActionList, global::Autodesk.Max.IIPFActionList
     {
         public virtual unsafe new global::IPFActionList* unmanaged()
         {

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IPFActionListMaterialHolder. It adds only pointer access to what
     /// FPMixinInterface provides.
     /// </summary>
-    public class IPFActionListMaterialHolder : FPMixinInterface, IUnmanagedContainerIPFActionListMaterialHolder, global::Autodesk.Max.IIPFActionListMaterialHolder
+    public partial class IPFActionListMaterialHolder : FPMixinInterface, IUnmanagedContainerIPFActionListMaterialHolder, global::Autodesk.Max.IIPFActionListMaterialHolder
     {
         /// <summary>
         /// Declared new, not override, so only calls made through this type get the

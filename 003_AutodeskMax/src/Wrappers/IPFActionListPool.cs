@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFActionListPool, exposing only conversion to its native pointer.
     /// </summary>
-    public class IPFActionListPool : FPMixinInterface, IUnmanagedContainerIPFActionListPool, global::Autodesk.Max.IIPFActionListPool
+    public partial class IPFActionListPool : FPMixinInterface, IUnmanagedContainerIPFActionListPool, global::Autodesk.Max.IIPFActionListPool
     {
         public virtual unsafe new global::IPFActionListPool* unmanaged()
         {

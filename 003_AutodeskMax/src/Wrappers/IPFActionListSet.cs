@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFActionListSet. It adds no members beyond pointer access.
     /// </summary>
-    public class IPFActionListSet : FPMixinInterface, IUnmanagedContainerIPFActionListSet, global::Autodesk.Max.IIPFActionListSet
+    public partial class IPFActionListSet : FPMixinInterface, IUnmanagedContainerIPFActionListSet, global::Autodesk.Max.IIPFActionListSet
     {
         public virtual unsafe new global::IPFActionListSet* unmanaged()
         {

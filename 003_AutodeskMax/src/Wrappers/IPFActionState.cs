@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFActionState, used where the bridge needs its native pointer.
     /// </summary>
-    public class IPFActionState : FPMixinInterface, IUnmanagedContainerIPFActionState, global::Autodesk.Max.IIPFActionState
+    public partial class IPFActionState : FPMixinInterface, IUnmanagedContainerIPFActionState, global::Autodesk.Max.IIPFActionState
     {
         /// <summary>
         /// Hides the base accessor, so a call through an FPMixinInterface reference returns the

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IPFArrow. Its three methods convert node and object arguments to
     /// native pointers and forward them.
     /// </summary>
-    public class IPFArrow : FPMixinInterface, IUnmanagedContainerIPFArrow, global::Autodesk.Max.IIPFArrow
+    public partial class IPFArrow : FPMixinInterface, IUnmanagedContainerIPFArrow, global::Autodesk.Max.IIPFArrow
     {
         public virtual unsafe new global::IPFArrow* unmanaged()
         {

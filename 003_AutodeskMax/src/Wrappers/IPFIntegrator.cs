@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IPFIntegrator. Each call converts its managed arguments to native
     /// pointers and forwards them.
     /// </summary>
-    public class IPFIntegrator : FPMixinInterface, IUnmanagedContainerIPFIntegrator, global::Autodesk.Max.IIPFIntegrator
+    public partial class IPFIntegrator : FPMixinInterface, IUnmanagedContainerIPFIntegrator, global::Autodesk.Max.IIPFIntegrator
     {
         public virtual unsafe new global::IPFIntegrator* unmanaged()
         {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFOperator, with no members beyond native pointer access.
     /// </summary>
-    public class IPFOperator : FPMixinInterface, IUnmanagedContainerIPFOperator, global::Autodesk.Max.IIPFOperator
+    public partial class IPFOperator : FPMixinInterface, IUnmanagedContainerIPFOperator, global::Autodesk.Max.IIPFOperator
     {
         public virtual unsafe new global::IPFOperator* unmanaged()
         {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFOperatorPhysXWorld, exposing only pointer access.
     /// </summary>
-    public class IPFOperatorPhysXWorld : FPMixinInterface, IUnmanagedContainerIPFOperatorPhysXWorld, global::Autodesk.Max.IIPFOperatorPhysXWorld
+    public partial class IPFOperatorPhysXWorld : FPMixinInterface, IUnmanagedContainerIPFOperatorPhysXWorld, global::Autodesk.Max.IIPFOperatorPhysXWorld
     {
         /// <summary>
         /// The base pointer is cast without a check, so it must really refer to an

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFRender. A null managed reference converts to a null pointer.
     /// </summary>
-    public class IPFRender : FPMixinInterface, IUnmanagedContainerIPFRender, global::Autodesk.Max.IIPFRender
+    public partial class IPFRender : FPMixinInterface, IUnmanagedContainerIPFRender, global::Autodesk.Max.IIPFRender
     {
         public virtual unsafe new global::IPFRender* unmanaged()
         {

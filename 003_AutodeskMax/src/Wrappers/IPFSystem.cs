@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IPFSystem, exposing only conversion to its native pointer.
     /// </summary>
-    public class IPFSystem : FPMixinInterface, IUnmanagedContainerIPFSystem, global::Autodesk.Max.IIPFSystem
+    public partial class IPFSystem : FPMixinInterface, IUnmanagedContainerIPFSystem, global::Autodesk.Max.IIPFSystem
     {
         public virtual unsafe new global::IPFSystem* unmanaged()
         {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wrapper over a native particle-system pool. It keeps no pointer of its own: the typed
     /// pointer is the base class pointer cast to this interface.
     /// </summary>
-    public unsafe class IPFSystemPool : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFSystemPool, global::Autodesk.Max.IIPFSystemPool
+    public unsafe partial class IPFSystemPool : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFSystemPool, global::Autodesk.Max.IIPFSystemPool
     {
         public new virtual unsafe global::IPFSystemPool* @unmanaged() {
             return (global::IPFSystemPool*)base.@unmanaged();

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Managed view of a native particle-flow test, adding control over the action list linked after
 /// it.
 /// </summary>
-unsafe public class IPFTest : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFTest, Autodesk.Max.IIPFTest
+unsafe public partial class IPFTest : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFTest, Autodesk.Max.IIPFTest
 {
 	public IPFTest(global::IPFTest* native, bool fromNative) : base(native, fromNative) { }
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wrapper over a native particle viewport. The pointer comes from the base class, cast to this
     /// interface type.
     /// </summary>
-    public unsafe class IPFViewport : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFViewport, global::Autodesk.Max.IIPFViewport
+    public unsafe partial class IPFViewport : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFViewport, global::Autodesk.Max.IIPFViewport
     {
         public new virtual unsafe global::IPFViewport* @unmanaged() {
             return (global::IPFViewport*)base.@unmanaged();

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Stand-alone wrapper holding the raw canvas pointer itself, with no base class managing its
     /// lifetime.
     /// </summary>
-    public class IPainterCanvasInterface_V26_1 : Autodesk.Max.IImplementable, IUnmanagedContainerIPainterCanvasInterface_V26_1, Autodesk.Max.IIPainterCanvasInterface_V26_1
+    public partial class IPainterCanvasInterface_V26_1 : Autodesk.Max.IImplementable, IUnmanagedContainerIPainterCanvasInterface_V26_1, Autodesk.Max.IIPainterCanvasInterface_V26_1
     {
         private unsafe global::IPainterCanvasInterface_V26_1* unmanaged_;
         protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native V5 painter canvas pointer. Wrappers over the same address are equal and share a
 /// hash code.
 /// </summary>
-public class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedContainerIPainterCanvasInterface_V5, IIPainterCanvasInterface_V5
+public partial class IPainterCanvasInterface_V5 : IImplementable, IUnmanagedContainerIPainterCanvasInterface_V5, IIPainterCanvasInterface_V5
 {
 	private unsafe global::IPainterCanvasInterface_V5* unmanaged_;
 	protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native V5_1 painter canvas pointer. It is independent of the V5 wrapper, so the two
 /// never compare equal through Equals(object).
 /// </summary>
-public class IPainterCanvasInterface_V5_1 : IImplementable, IUnmanagedContainerIPainterCanvasInterface_V5_1, IIPainterCanvasInterface_V5_1
+public partial class IPainterCanvasInterface_V5_1 : IImplementable, IUnmanagedContainerIPainterCanvasInterface_V5_1, IIPainterCanvasInterface_V5_1
 {
 	private unsafe global::IPainterCanvasInterface_V5_1* unmanaged_;
 	protected bool owning_;

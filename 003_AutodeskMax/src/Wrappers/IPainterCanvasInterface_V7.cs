@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 /// <summary>
 /// Wraps a native V7 painter canvas pointer. Equality and hashing use the pointer only.
 /// </summary>
-public class IPainterCanvasInterface_V7 : IImplementable, IUnmanagedContainerIPainterCanvasInterface_V7, IIPainterCanvasInterface_V7
+public partial class IPainterCanvasInterface_V7 : IImplementable, IUnmanagedContainerIPainterCanvasInterface_V7, IIPainterCanvasInterface_V7
 {
 	private unsafe global::IPainterCanvasInterface_V7* unmanaged_;
 	protected bool owning_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 /// Reinterprets the pointer held by the V5 base as the V14 interface. This is valid only when the
 /// native object implements V14.
 /// </summary>
-public class IPainterInterface_V14 : IPainterInterface_V7, IUnmanagedContainerIPainterInterface_V14, IIPainterInterface_V14
+public partial class IPainterInterface_V14 : IPainterInterface_V7, IUnmanagedContainerIPainterInterface_V14, IIPainterInterface_V14
 {
 	public virtual unsafe global::IPainterInterface_V14* @unmanaged()
 	{

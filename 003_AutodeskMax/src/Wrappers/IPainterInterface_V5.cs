@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native V5 painter pointer and is the base of the V7 and V14 wrappers, which all share
 /// this one stored pointer.
 /// </summary>
-public class IPainterInterface_V5 : IImplementable, IUnmanagedContainerIPainterInterface_V5, IIPainterInterface_V5
+public partial class IPainterInterface_V5 : IImplementable, IUnmanagedContainerIPainterInterface_V5, IIPainterInterface_V5
 {
 	private unsafe global::IPainterInterface_V5* unmanaged_;
 	protected bool owning_;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
-public class IPainterInterface_V7 : IPainterInterface_V5, IUnmanagedContainerIPainterInterface_V7, IIPainterInterface_V7
+public partial class IPainterInterface_V7 : IPainterInterface_V5, IUnmanagedContainerIPainterInterface_V7, IIPainterInterface_V7
 {
 	public unsafe IPainterInterface_V7(global::IPainterInterface_V7* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::IPainterInterface_V5*)@unmanaged, owning)
 	{

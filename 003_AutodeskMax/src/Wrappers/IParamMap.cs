@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native IParamMap pointer. Identity is the pointer address: hashing and equality both
   /// use it, so two separate wrappers of one native object compare equal.
   /// </summary>
-  public class IParamMap: Autodesk.Max.IImplementable, IUnmanagedContainerIParamMap, Autodesk.Max.IIParamMap {
+  public partial class IParamMap: Autodesk.Max.IImplementable, IUnmanagedContainerIParamMap, Autodesk.Max.IIParamMap {
     unsafe private global::IParamMap* unmanaged_;
     protected bool owning_;
     

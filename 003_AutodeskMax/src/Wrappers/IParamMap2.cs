@@ -5,7 +5,7 @@ using global::System.Runtime.CompilerServices;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IParamMap2 : InterfaceServer, IUnmanagedContainerIParamMap2, Autodesk.Max.IIParamMap2
+    public partial class IParamMap2 : InterfaceServer, IUnmanagedContainerIParamMap2, Autodesk.Max.IIParamMap2
     {
         /// <summary>
         /// The pointer and owning flag go to the InterfaceServer base, which holds the pointer and

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
   /// The pointer is stored in the FPStaticInterface base. The typed accessors here only cast it
   /// back to IParamPubMgr*.
   /// </summary>
-  public class IParamPubMgr: FPStaticInterface, IUnmanagedContainerIParamPubMgr, Autodesk.Max.IIParamPubMgr {
+  public partial class IParamPubMgr: FPStaticInterface, IUnmanagedContainerIParamPubMgr, Autodesk.Max.IIParamPubMgr {
     unsafe public IParamPubMgr(global::IParamPubMgr* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
             base(((global::FPStaticInterface*)(unmanaged)), owning) {
     }

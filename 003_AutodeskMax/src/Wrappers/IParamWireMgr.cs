@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
   /// Keeps its pointer in the FPStaticInterface base. unmanaged() reinterprets that pointer as
   /// IParamWireMgr* without shifting the address.
   /// </summary>
-  public class IParamWireMgr: FPStaticInterface, IUnmanagedContainerIParamWireMgr, Autodesk.Max.IIParamWireMgr {
+  public partial class IParamWireMgr: FPStaticInterface, IUnmanagedContainerIParamWireMgr, Autodesk.Max.IIParamWireMgr {
     unsafe public IParamWireMgr(global::IParamWireMgr* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
             base(((global::FPStaticInterface*)(unmanaged)), owning) {
     }

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
   /// Stores its pointer in the FPStaticInterface base as FPStaticInterface*. The accessor below
   /// casts it back with no address adjustment.
   /// </summary>
-  public class IParserLoader: FPStaticInterface, IUnmanagedContainerIParserLoader, Autodesk.Max.IIParserLoader {
+  public partial class IParserLoader: FPStaticInterface, IUnmanagedContainerIParserLoader, Autodesk.Max.IIParserLoader {
     unsafe public IParserLoader(global::IParserLoader* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
             base(((global::FPStaticInterface*)(unmanaged)), owning) {
     }

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers {
   /// The pointer lives in the FPMixinInterface base. unmanaged() reinterprets it as
   /// IParticleChannelBoolR* without any address adjustment.
   /// </summary>
-  public class IParticleChannelBoolR: FPMixinInterface, IUnmanagedContainerIParticleChannelBoolR, Autodesk.Max.IIParticleChannelBoolR {
+  public partial class IParticleChannelBoolR: FPMixinInterface, IUnmanagedContainerIParticleChannelBoolR, Autodesk.Max.IIParticleChannelBoolR {
     unsafe public virtual global::IParticleChannelBoolR* unmanaged() {
       return ((global::IParticleChannelBoolR*)(base.unmanaged()));
     }

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelPTVW : FPMixinInterface, IUnmanagedContainerIParticleChannelPTVW, IIParticleChannelPTVW
+public partial class IParticleChannelPTVW : FPMixinInterface, IUnmanagedContainerIParticleChannelPTVW, IIParticleChannelPTVW
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

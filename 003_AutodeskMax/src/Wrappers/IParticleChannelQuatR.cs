@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelQuatR : FPMixinInterface, IUnmanagedContainerIParticleChannelQuatR, IIParticleChannelQuatR
+public partial class IParticleChannelQuatR : FPMixinInterface, IUnmanagedContainerIParticleChannelQuatR, IIParticleChannelQuatR
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

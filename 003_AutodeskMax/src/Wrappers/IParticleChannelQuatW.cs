@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelQuatW : FPMixinInterface, IUnmanagedContainerIParticleChannelQuatW, IIParticleChannelQuatW
+public partial class IParticleChannelQuatW : FPMixinInterface, IUnmanagedContainerIParticleChannelQuatW, IIParticleChannelQuatW
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelTabTVFaceR : FPMixinInterface, IUnmanagedContainerIParticleChannelTabTVFaceR, IIParticleChannelTabTVFaceR
+public partial class IParticleChannelTabTVFaceR : FPMixinInterface, IUnmanagedContainerIParticleChannelTabTVFaceR, IIParticleChannelTabTVFaceR
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelTabTVFaceW : FPMixinInterface, IUnmanagedContainerIParticleChannelTabTVFaceW, IIParticleChannelTabTVFaceW
+public partial class IParticleChannelTabTVFaceW : FPMixinInterface, IUnmanagedContainerIParticleChannelTabTVFaceW, IIParticleChannelTabTVFaceW
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelTabUVVertR : FPMixinInterface, IUnmanagedContainerIParticleChannelTabUVVertR, IIParticleChannelTabUVVertR
+public partial class IParticleChannelTabUVVertR : FPMixinInterface, IUnmanagedContainerIParticleChannelTabUVVertR, IIParticleChannelTabUVVertR
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelTabUVVertW : FPMixinInterface, IUnmanagedContainerIParticleChannelTabUVVertW, IIParticleChannelTabUVVertW
+public partial class IParticleChannelTabUVVertW : FPMixinInterface, IUnmanagedContainerIParticleChannelTabUVVertW, IIParticleChannelTabUVVertW
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

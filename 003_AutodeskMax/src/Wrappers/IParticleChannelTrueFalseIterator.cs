@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelTrueFalseIterator : FPMixinInterface, IUnmanagedContainerIParticleChannelTrueFalseIterator, IIParticleChannelTrueFalseIterator
+public partial class IParticleChannelTrueFalseIterator : FPMixinInterface, IUnmanagedContainerIParticleChannelTrueFalseIterator, IIParticleChannelTrueFalseIterator
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

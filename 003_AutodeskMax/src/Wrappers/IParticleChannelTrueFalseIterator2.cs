@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelTrueFalseIterator2 : FPMixinInterface, IUnmanagedContainerIParticleChannelTrueFalseIterator2, IIParticleChannelTrueFalseIterator2
+public partial class IParticleChannelTrueFalseIterator2 : FPMixinInterface, IUnmanagedContainerIParticleChannelTrueFalseIterator2, IIParticleChannelTrueFalseIterator2
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelVoidR : FPMixinInterface, IUnmanagedContainerIParticleChannelVoidR, IIParticleChannelVoidR
+public partial class IParticleChannelVoidR : FPMixinInterface, IUnmanagedContainerIParticleChannelVoidR, IIParticleChannelVoidR
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

@@ -2,7 +2,7 @@ using global::System;
 
 namespace Autodesk.Max.Wrappers;
 
-public class IParticleChannelVoidW : FPMixinInterface, IUnmanagedContainerIParticleChannelVoidW, IIParticleChannelVoidW
+public partial class IParticleChannelVoidW : FPMixinInterface, IUnmanagedContainerIParticleChannelVoidW, IIParticleChannelVoidW
 {
 	/// <summary>
 	/// Reinterprets the base pointer with no adjustment, so it must point at an

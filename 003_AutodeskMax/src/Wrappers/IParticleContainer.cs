@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class IParticleContainer : IParticleChannelAmountW, IUnmanagedContainerIParticleContainer, IUnmanagedContainerIObject, IUnmanagedContainerBaseInterfaceServer, IUnmanagedContainerIChannelContainer, IUnmanagedContainerIParticleChannelAmountR, IIParticleContainer
+	public partial class IParticleContainer : IParticleChannelAmountW, IUnmanagedContainerIParticleContainer, IUnmanagedContainerIObject, IUnmanagedContainerBaseInterfaceServer, IUnmanagedContainerIChannelContainer, IUnmanagedContainerIParticleChannelAmountR, IIParticleContainer
 	{
 		/// <summary>
 		/// Null yields a null pointer; otherwise the argument's Implementation must implement

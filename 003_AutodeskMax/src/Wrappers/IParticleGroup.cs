@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class IParticleGroup : FPMixinInterface, IUnmanagedContainerIParticleGroup, IIParticleGroup
+	public partial class IParticleGroup : FPMixinInterface, IUnmanagedContainerIParticleGroup, IIParticleGroup
 	{
 		/// <summary>
 		/// Reinterprets the base class pointer as an IParticleGroup pointer;

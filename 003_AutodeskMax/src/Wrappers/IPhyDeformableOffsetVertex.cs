@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-public unsafe class IPhyDeformableOffsetVertex: IPhyVertexExport, IUnmanagedContainerIPhyDeformableOffsetVertex, IIPhyDeformableOffsetVertex {
+public unsafe partial class IPhyDeformableOffsetVertex: IPhyVertexExport, IUnmanagedContainerIPhyDeformableOffsetVertex, IIPhyDeformableOffsetVertex {
   /// <summary>
   /// The pointer is upcast for the IPhyVertexExport base, and owning is passed straight through.
   /// </summary>

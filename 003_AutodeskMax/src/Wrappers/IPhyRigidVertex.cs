@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-public unsafe class IPhyRigidVertex: IPhyVertexExport, IUnmanagedContainerIPhyRigidVertex, IIPhyRigidVertex {
+public unsafe partial class IPhyRigidVertex: IPhyVertexExport, IUnmanagedContainerIPhyRigidVertex, IIPhyRigidVertex {
   public unsafe IPhyRigidVertex(global::IPhyRigidVertex* unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning): base((global::IPhyVertexExport*) unmanaged, owning) {
   }
 

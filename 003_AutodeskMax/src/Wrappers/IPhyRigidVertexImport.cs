@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-public unsafe class IPhyRigidVertexImport: IPhyVertexImport, IUnmanagedContainerIPhyRigidVertexImport, IIPhyRigidVertexImport {
+public unsafe partial class IPhyRigidVertexImport: IPhyVertexImport, IUnmanagedContainerIPhyRigidVertexImport, IIPhyRigidVertexImport {
   /// <summary>
   /// The pointer is upcast for the IPhyVertexImport base, and owning passes through unchanged.
   /// </summary>

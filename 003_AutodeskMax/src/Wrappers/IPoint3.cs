@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IPoint3 pointer. owning_ decides whether this wrapper ever releases that
     /// pointer, and identity is the pointer value itself.
     /// </summary>
-    public class IPoint3 : IImplementable, IUnmanagedContainerIPoint3, IIPoint3
+    public partial class IPoint3 : IImplementable, IUnmanagedContainerIPoint3, IIPoint3
     {
         private unsafe global::IPoint3* unmanaged_;
         protected bool owning_ = false;

@@ -1,7 +1,7 @@
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-public unsafe class IPointCache: FPMixinInterface, IUnmanagedContainerIPointCache, IIPointCache {
+public unsafe partial class IPointCache: FPMixinInterface, IUnmanagedContainerIPointCache, IIPointCache {
   public virtual unsafe global::IPointCache* unmanaged() {
     return (global::IPointCache*) base.unmanaged();
   }

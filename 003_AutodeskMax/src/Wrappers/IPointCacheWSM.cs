@@ -1,7 +1,7 @@
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-public unsafe class IPointCacheWSM: FPMixinInterface, IUnmanagedContainerIPointCacheWSM, IIPointCacheWSM {
+public unsafe partial class IPointCacheWSM: FPMixinInterface, IUnmanagedContainerIPointCacheWSM, IIPointCacheWSM {
   /// <summary>
   /// This narrows the pointer held by the FPMixinInterface base, and is valid only if that base was
   /// given an IPointCacheWSM pointer.

@@ -1,7 +1,7 @@
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-public unsafe class IPopupMenu: IMenu, IUnmanagedContainerIPopupMenu, IIPopupMenu {
+public unsafe partial class IPopupMenu: IMenu, IUnmanagedContainerIPopupMenu, IIPopupMenu {
   public virtual unsafe global::IPopupMenu* unmanaged() {
     return (global::IPopupMenu*) base.unmanaged();
   }

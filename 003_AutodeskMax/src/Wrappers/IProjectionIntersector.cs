@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// Thin view of a native IProjectionIntersector pointer. Dispose has no native effect here, so
 	/// the native object's lifetime stays with whoever created it, whatever owning says.
 	/// </summary>
-	public class IProjectionIntersector : IImplementable, IUnmanagedContainerIProjectionIntersector, IIProjectionIntersector
+	public partial class IProjectionIntersector : IImplementable, IUnmanagedContainerIProjectionIntersector, IIProjectionIntersector
 	{
 		private unsafe global::IProjectionIntersector* unmanaged_;
 

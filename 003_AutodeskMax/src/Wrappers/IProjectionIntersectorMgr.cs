@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IProjectionIntersectorMgr through FPStaticInterface. The base holds the
 	/// pointer and owning flag.
 	/// </summary>
-	public class IProjectionIntersectorMgr : FPStaticInterface, IUnmanagedContainerIProjectionIntersectorMgr, IIProjectionIntersectorMgr
+	public partial class IProjectionIntersectorMgr : FPStaticInterface, IUnmanagedContainerIProjectionIntersectorMgr, IIProjectionIntersectorMgr
 	{
 		public unsafe IProjectionIntersectorMgr(global::IProjectionIntersectorMgr* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)unmanaged, owning)
 		{

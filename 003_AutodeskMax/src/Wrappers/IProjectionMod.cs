@@ -5,7 +5,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class IProjectionMod : FPMixinInterface, IUnmanagedContainerIProjectionMod, IIProjectionMod
+	public partial class IProjectionMod : FPMixinInterface, IUnmanagedContainerIProjectionMod, IIProjectionMod
 	{
 		/// <summary>
 		/// Reinterprets the pointer held by FPMixinInterface. This is meaningful only when that

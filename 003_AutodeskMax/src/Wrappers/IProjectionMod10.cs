@@ -5,7 +5,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class IProjectionMod10 : FPMixinInterface, IUnmanagedContainerIProjectionMod10, IIProjectionMod10
+	public partial class IProjectionMod10 : FPMixinInterface, IUnmanagedContainerIProjectionMod10, IIProjectionMod10
 	{
 		/// <summary>
 		/// Reinterprets the pointer held by FPMixinInterface. This is meaningful only when that

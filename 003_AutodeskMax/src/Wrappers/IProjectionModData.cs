@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IProjectionModData through BaseInterface, which holds the pointer and owning
 	/// flag.
 	/// </summary>
-	public class IProjectionModData : BaseInterface, IUnmanagedContainerIProjectionModData, IIProjectionModData
+	public partial class IProjectionModData : BaseInterface, IUnmanagedContainerIProjectionModData, IIProjectionModData
 	{
 		public unsafe IProjectionModData(global::IProjectionModData* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*)unmanaged, owning)
 		{

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IPropertyContainer pointer. Identity, hashing and NativePointer all
     /// come from that address.
     /// </summary>
-    public class IPropertyContainer : IImplementable, IUnmanagedContainerIPropertyContainer, IIPropertyContainer
+    public partial class IPropertyContainer : IImplementable, IUnmanagedContainerIPropertyContainer, IIPropertyContainer
     {
         #region private members
 

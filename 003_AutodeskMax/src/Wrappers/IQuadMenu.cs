@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// Also implements the IMultiMenu container so it can be passed where a menu is expected;
 	/// equality goes through the shared hash-based identity.
 	/// </summary>
-	public class IQuadMenu : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIQuadMenu, IUnmanagedContainerIMultiMenu, Autodesk.Max.IIQuadMenu
+	public partial class IQuadMenu : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIQuadMenu, IUnmanagedContainerIMultiMenu, Autodesk.Max.IIQuadMenu
 	{
 		/// <summary>
 		/// Narrows the base pointer with an unchecked cast.

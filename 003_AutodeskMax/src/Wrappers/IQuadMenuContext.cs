@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// A quad-menu context is an IMenuContext. The pointer comes from that base, cast to the
     /// quad-menu type.
     /// </summary>
-    public unsafe class IQuadMenuContext : Autodesk.Max.Wrappers.IMenuContext, IUnmanagedContainerIQuadMenuContext, global::Autodesk.Max.IIQuadMenuContext
+    public unsafe partial class IQuadMenuContext : Autodesk.Max.Wrappers.IMenuContext, IUnmanagedContainerIQuadMenuContext, global::Autodesk.Max.IIQuadMenuContext
     {
         public new virtual unsafe global::IQuadMenuContext* @unmanaged() {
             return (global::IQuadMenuContext*)base.@unmanaged();

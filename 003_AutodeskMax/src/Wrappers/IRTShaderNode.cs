@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// Holds the native pointer itself rather than deriving from BaseInterface, so hashing,
 	/// equality and disposal are defined here.
 	/// </summary>
-	public class IRTShaderNode : IImplementable, IIRTShaderNode, IUnmanagedContainerIRTShaderNode, IDisposable, IEquatable<IIRTShaderNode>
+	public partial class IRTShaderNode : IImplementable, IIRTShaderNode, IUnmanagedContainerIRTShaderNode, IDisposable, IEquatable<IIRTShaderNode>
 	{
 		/// <summary>
 		/// U1 marshals the flag as a one-byte native bool.
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Wrappers
 	/// Same pointer-holding layout as IRTShaderNode, with hashing and equality based on the native
 	/// address.
 	/// </summary>
-	public class IRTShaderManager : IImplementable, IIRTShaderManager, IUnmanagedContainerIRTShaderManager, IDisposable, IEquatable<IIRTShaderManager>
+	public partial class IRTShaderManager : IImplementable, IIRTShaderManager, IUnmanagedContainerIRTShaderManager, IDisposable, IEquatable<IIRTShaderManager>
 	{
 		public unsafe IRTShaderManager(global::IRTShaderManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 		{
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Wrappers
 		}
 	}
 	
-	public class IRTShaderManager2 : IRTShaderManager, IIRTShaderManager2, IUnmanagedContainerIRTShaderManager2
+	public partial class IRTShaderManager2 : IRTShaderManager, IIRTShaderManager2, IUnmanagedContainerIRTShaderManager2
 	{
 		/// <summary>
 		/// The derived pointer is stored as the base type, and unmanaged() below casts it back.
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Wrappers
 	/// Unlike the node and manager, this wrapper derives from BaseInterface and uses that base's
 	/// pointer storage.
 	/// </summary>
-	public class IRTShaderParameterBinding : BaseInterface, IUnmanagedContainerIRTShaderParameterBinding, IIRTShaderParameterBinding
+	public partial class IRTShaderParameterBinding : BaseInterface, IUnmanagedContainerIRTShaderParameterBinding, IIRTShaderParameterBinding
 	{
 		public unsafe IRTShaderParameterBinding(global::IRTShaderParameterBinding* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*) unmanaged, owning)
 		{

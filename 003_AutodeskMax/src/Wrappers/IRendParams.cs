@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-	public class IRendParams : InterfaceServer, IUnmanagedContainerIRendParams, Autodesk.Max.IIRendParams
+	public partial class IRendParams : InterfaceServer, IUnmanagedContainerIRendParams, Autodesk.Max.IIRendParams
 	{
 		/// <summary>
 		/// The InterfaceServer base keeps the pointer, and owning is passed along as given.

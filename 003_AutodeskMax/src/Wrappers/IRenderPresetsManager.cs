@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
-	public class IRenderPresetsManager : Autodesk.Max.IImplementable, IUnmanagedContainerIRenderPresetsManager, Autodesk.Max.IIRenderPresetsManager
+	public partial class IRenderPresetsManager : Autodesk.Max.IImplementable, IUnmanagedContainerIRenderPresetsManager, Autodesk.Max.IIRenderPresetsManager
 	{
 		private unsafe global::IRenderPresetsManager* unmanaged_;
 

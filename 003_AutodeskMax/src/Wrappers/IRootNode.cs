@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native root node; BaseInterface keeps the pointer and the owning flag, and this
 	/// class only retypes the pointer.
 	/// </summary>
-	public class IRootNode : BaseInterface, IUnmanagedContainerIRootNode, IIRootNode
+	public partial class IRootNode : BaseInterface, IUnmanagedContainerIRootNode, IIRootNode
 	{
 		public unsafe IRootNode(global::IRootNode* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*) unmanaged, owning)
 		{

@@ -8,7 +8,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class IRotWindup : FPMixinInterface, IUnmanagedContainerIRotWindup, IIRotWindup
+	public partial class IRotWindup : FPMixinInterface, IUnmanagedContainerIRotWindup, IIRotWindup
 	{
 		/// <summary>
 		/// Reads the pointer held by FPMixinInterface as the more derived native type; the address

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of IScene.
 	/// </summary>
-	public class IScene : Autodesk.Max.IImplementable, IUnmanagedContainerIScene, Autodesk.Max.IIScene
+	public partial class IScene : Autodesk.Max.IImplementable, IUnmanagedContainerIScene, Autodesk.Max.IIScene
 	{
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// Retypes BaseInterface's pointer as a scene callback priority; ownership follows the flag
 	/// passed in.
 	/// </summary>
-	public class ISceneCallbackPriority : BaseInterface, IUnmanagedContainerISceneCallbackPriority, IISceneCallbackPriority
+	public partial class ISceneCallbackPriority : BaseInterface, IUnmanagedContainerISceneCallbackPriority, IISceneCallbackPriority
 	{
 		public unsafe ISceneCallbackPriority(global::ISceneCallbackPriority* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*) unmanaged, owning)
 		{

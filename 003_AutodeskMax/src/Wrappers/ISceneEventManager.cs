@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Thin wrapper; BaseInterface keeps the pointer storage and the owning flag.
 	/// </summary>
-	public class ISceneEventManager : BaseInterface, IUnmanagedContainerISceneEventManager, IISceneEventManager
+	public partial class ISceneEventManager : BaseInterface, IUnmanagedContainerISceneEventManager, IISceneEventManager
 	{
 		public unsafe ISceneEventManager(global::ISceneEventManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*) unmanaged, owning)
 		{

@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IScriptCtrl : FPMixinInterface, IUnmanagedContainerIScriptCtrl, Autodesk.Max.IIScriptCtrl
+    public partial class IScriptCtrl : FPMixinInterface, IUnmanagedContainerIScriptCtrl, Autodesk.Max.IIScriptCtrl
     {
         /// <summary>
         /// Hides the base accessor and casts the same pointer to the script-controller type.

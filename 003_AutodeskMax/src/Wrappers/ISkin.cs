@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Class ISkin. Wrapper interface for struct <see cref="ISkin"/>.
     /// </summary>
-    public class ISkin  : Autodesk.Max.IImplementable, IUnmanagedContainerISkin, IISkin
+    public partial class ISkin  : Autodesk.Max.IImplementable, IUnmanagedContainerISkin, IISkin
     {
         /// <summary>
         /// Non-owning view of a native ISkin. __DestroyUnmanaged and Dispose(bool) are empty, so

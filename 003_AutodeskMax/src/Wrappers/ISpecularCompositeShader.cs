@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native composite shader pointer; the pointer and the owning flag go to BaseInterface
 	/// unchanged.
 	/// </summary>
-	public class ISpecularCompositeShader : BaseInterface, IUnmanagedContainerISpecularCompositeShader, IISpecularCompositeShader
+	public partial class ISpecularCompositeShader : BaseInterface, IUnmanagedContainerISpecularCompositeShader, IISpecularCompositeShader
 	{
 		public unsafe ISpecularCompositeShader(global::ISpecularCompositeShader* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 			: base((global::BaseInterface*)@unmanaged, owning)

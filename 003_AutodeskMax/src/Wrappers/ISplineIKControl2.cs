@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.CompilerServices;
 	using Autodesk.Max;
 
-	public class ISplineIKControl2 : BaseInterface, IUnmanagedContainerISplineIKControl2, IISplineIKControl2
+	public partial class ISplineIKControl2 : BaseInterface, IUnmanagedContainerISplineIKControl2, IISplineIKControl2
 	{
 		/// <summary>
 		/// The pointer is passed to BaseInterface as is; ownership follows the owning flag given

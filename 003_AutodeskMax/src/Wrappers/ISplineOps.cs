@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
   /// Thin wrapper over a native ISplineOps pointer. Hashing and equality follow the native address,
   /// not the managed instance.
   /// </summary>
-  public unsafe class ISplineOps : Autodesk.Max.IImplementable, IUnmanagedContainerISplineOps, Autodesk.Max.IISplineOps {
+  public unsafe partial class ISplineOps : Autodesk.Max.IImplementable, IUnmanagedContainerISplineOps, Autodesk.Max.IISplineOps {
 
     private unsafe global::ISplineOps* unmanaged_;
     protected bool owning_;

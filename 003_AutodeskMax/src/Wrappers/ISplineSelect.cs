@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Wraps a native ISplineSelect pointer. Identity is the native address.
   /// </summary>
-  public unsafe class ISplineSelect : Autodesk.Max.IImplementable, IUnmanagedContainerISplineSelect, Autodesk.Max.IISplineSelect {
+  public unsafe partial class ISplineSelect : Autodesk.Max.IImplementable, IUnmanagedContainerISplineSelect, Autodesk.Max.IISplineSelect {
 
     private unsafe global::ISplineSelect* unmanaged_;
     protected bool owning_;

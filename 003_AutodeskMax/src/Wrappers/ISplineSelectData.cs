@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Wraps a native ISplineSelectData pointer. Equality and hashing use the native address.
   /// </summary>
-  public unsafe class ISplineSelectData : Autodesk.Max.IImplementable, IUnmanagedContainerISplineSelectData, Autodesk.Max.IISplineSelectData {
+  public unsafe partial class ISplineSelectData : Autodesk.Max.IImplementable, IUnmanagedContainerISplineSelectData, Autodesk.Max.IISplineSelectData {
 
     private unsafe global::ISplineSelectData* unmanaged_;
     protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps the native status panel; the pointer and owning flag are passed to FPStaticInterface
 	/// unchanged.
 	/// </summary>
-	public class IStatusPanel : FPStaticInterface, IUnmanagedContainerIStatusPanel, IIStatusPanel
+	public partial class IStatusPanel : FPStaticInterface, IUnmanagedContainerIStatusPanel, IIStatusPanel
 	{
 		public unsafe IStatusPanel(global::IStatusPanel* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 			: base((global::FPStaticInterface*)@unmanaged, owning)

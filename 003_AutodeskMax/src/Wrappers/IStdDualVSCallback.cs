@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Keeps the raw native pointer and owning flag directly rather than through a base wrapper.
 	/// </summary>
-	public class IStdDualVSCallback : IImplementable, IUnmanagedContainerIStdDualVSCallback, IIStdDualVSCallback
+	public partial class IStdDualVSCallback : IImplementable, IUnmanagedContainerIStdDualVSCallback, IIStdDualVSCallback
 	{
 		private unsafe global::IStdDualVSCallback* unmanaged_;
 

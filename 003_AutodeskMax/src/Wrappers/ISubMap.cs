@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
      |    The native C++ class
     \*===========================================================================*/
     
-    public unsafe class ISubMap : Autodesk.Max.IImplementable, IUnmanagedContainerISubMap, Autodesk.Max.IISubMap
+    public unsafe partial class ISubMap : Autodesk.Max.IImplementable, IUnmanagedContainerISubMap, Autodesk.Max.IISubMap
     {
         /// <summary>
         /// Raw native pointer; this class keeps no reentry pointer.

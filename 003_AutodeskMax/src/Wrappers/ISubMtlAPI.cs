@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Wraps a native ISubMtlAPI pointer. Identity follows the native address.
   /// </summary>
-  public unsafe class ISubMtlAPI : Autodesk.Max.IImplementable, IUnmanagedContainerISubMtlAPI, Autodesk.Max.IISubMtlAPI {
+  public unsafe partial class ISubMtlAPI : Autodesk.Max.IImplementable, IUnmanagedContainerISubMtlAPI, Autodesk.Max.IISubMtlAPI {
 
     private unsafe global::ISubMtlAPI* unmanaged_;
     protected bool owning_;

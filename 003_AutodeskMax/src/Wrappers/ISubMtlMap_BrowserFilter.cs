@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Wraps a native ISubMtlMap_BrowserFilter; BaseInterface stores the pointer as a base pointer.
   /// </summary>
-  public class ISubMtlMap_BrowserFilter : BaseInterface , IUnmanagedContainerISubMtlMap_BrowserFilter, IISubMtlMap_BrowserFilter {
+  public partial class ISubMtlMap_BrowserFilter : BaseInterface , IUnmanagedContainerISubMtlMap_BrowserFilter, IISubMtlMap_BrowserFilter {
 
     public unsafe ISubMtlMap_BrowserFilter (global::ISubMtlMap_BrowserFilter* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base ((global::BaseInterface*)unmanaged, owning) {
     }

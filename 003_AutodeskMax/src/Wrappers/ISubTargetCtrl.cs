@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Holds the native ISubTargetCtrl pointer itself; hashing and equality go by that address.
   /// </summary>
-  public class ISubTargetCtrl : IImplementable, IUnmanagedContainerISubTargetCtrl, IISubTargetCtrl {
+  public partial class ISubTargetCtrl : IImplementable, IUnmanagedContainerISubTargetCtrl, IISubTargetCtrl {
     private unsafe global::ISubTargetCtrl* unmanaged_;
 
     protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Wraps a native ISunLight; BaseInterface stores the pointer and the owning flag.
   /// </summary>
-  public class ISunLight : BaseInterface , IUnmanagedContainerISunLight, IISunLight {
+  public partial class ISunLight : BaseInterface , IUnmanagedContainerISunLight, IISunLight {
 
     public unsafe ISunLight (global::ISunLight* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base ((global::BaseInterface*)unmanaged, owning) {
     }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// <summary>
   /// Keeps the native ISystemXRef pointer itself; equality and hashing are based on that address.
   /// </summary>
-  public class ISystemXRef : IImplementable, IUnmanagedContainerISystemXRef, IISystemXRef {
+  public partial class ISystemXRef : IImplementable, IUnmanagedContainerISystemXRef, IISystemXRef {
     private unsafe global::ISystemXRef* unmanaged_;
 
     protected bool owning_;

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITCBFloatKey : ITCBKey, IUnmanagedContainerITCBFloatKey, IITCBFloatKey
+    public partial class ITCBFloatKey : ITCBKey, IUnmanagedContainerITCBFloatKey, IITCBFloatKey
     {
         private unsafe void _Dispose()
         {

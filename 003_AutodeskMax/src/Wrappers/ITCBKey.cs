@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITCBKey : IKey, IUnmanagedContainerITCBKey, IITCBKey
+    public partial class ITCBKey : IKey, IUnmanagedContainerITCBKey, IITCBKey
     {
         private unsafe void _Dispose()
         {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITCBPoint3Key : ITCBKey, IUnmanagedContainerITCBPoint3Key, IITCBPoint3Key
+    public partial class ITCBPoint3Key : ITCBKey, IUnmanagedContainerITCBPoint3Key, IITCBPoint3Key
     {
         private unsafe void _Dispose()
         {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITCBPoint4Key : ITCBKey, IUnmanagedContainerITCBPoint4Key, IITCBPoint4Key
+    public partial class ITCBPoint4Key : ITCBKey, IUnmanagedContainerITCBPoint4Key, IITCBPoint4Key
     {
         private unsafe void _Dispose()
         {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITCBRotKey : ITCBKey, IUnmanagedContainerITCBRotKey, IITCBRotKey
+    public partial class ITCBRotKey : ITCBKey, IUnmanagedContainerITCBRotKey, IITCBRotKey
     {
         private unsafe void _Dispose()
         {

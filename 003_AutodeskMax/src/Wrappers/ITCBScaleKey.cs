@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITCBScaleKey : ITCBKey, IUnmanagedContainerITCBScaleKey, IITCBScaleKey
+    public partial class ITCBScaleKey : ITCBKey, IUnmanagedContainerITCBScaleKey, IITCBScaleKey
     {
         private unsafe void _Dispose()
         {

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
     using Autodesk.Max;
     using System.Runtime.InteropServices;
 
-    public class ITVUtility : InterfaceServer, IUnmanagedContainerITVUtility, IITVUtility
+    public partial class ITVUtility : InterfaceServer, IUnmanagedContainerITVUtility, IITVUtility
     {
         /// <summary>
         /// The owning flag goes straight to InterfaceServer. This class adds no disposal step of

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native ITabDialogPluginTab through BaseInterface, which stores it as a BaseInterface
   /// pointer.
   /// </summary>
-  public class ITabDialogPluginTab : BaseInterface , IUnmanagedContainerITabDialogPluginTab, IITabDialogPluginTab {
+  public partial class ITabDialogPluginTab : BaseInterface , IUnmanagedContainerITabDialogPluginTab, IITabDialogPluginTab {
 
     public unsafe ITabDialogPluginTab (global::ITabDialogPluginTab* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base ((global::BaseInterface*)unmanaged, owning) {
     }
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps the native ITabDialogManager through FPStaticInterface, which stores the pointer and the
   /// owning flag.
   /// </summary>
-  public class ITabDialogManager : FPStaticInterface , IUnmanagedContainerITabDialogManager, IITabDialogManager {
+  public partial class ITabDialogManager : FPStaticInterface , IUnmanagedContainerITabDialogManager, IITabDialogManager {
 
     public unsafe ITabDialogManager (global::ITabDialogManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base ((global::FPStaticInterface*)unmanaged, owning) {
     }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wrapper class for ITextObject.
     /// </summary>
 
-    public class ITextObject : IImplementable, IITextObject, IUnmanagedContainerITextObject
+    public partial class ITextObject : IImplementable, IITextObject, IUnmanagedContainerITextObject
     {
         /// <summary>
         /// Set only by the constructor. Hashing, equality and NativePointer all read this same

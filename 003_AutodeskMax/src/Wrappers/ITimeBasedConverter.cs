@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper class for ITimeBasedConverter.
     /// </summary>
-    public class ITimeBasedConverter : BaseInterface, IITimeBasedConverter, IUnmanagedContainerITimeBasedConverter
+    public partial class ITimeBasedConverter : BaseInterface, IITimeBasedConverter, IUnmanagedContainerITimeBasedConverter
     {
         /// <summary>
         /// This requires a native pointer to a ITimeBasedConverter.  If you are using

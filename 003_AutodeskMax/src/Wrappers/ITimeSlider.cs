@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper class for ITimeSlider.
     /// </summary>
-    public class ITimeSlider : FPStaticInterface, IITimeSlider, IUnmanagedContainerITimeSlider
+    public partial class ITimeSlider : FPStaticInterface, IITimeSlider, IUnmanagedContainerITimeSlider
     {
         /// <summary>
         /// This requires a native pointer to a ITimeSlider.  If you are using

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper class for IToneOperatorExtension.
     /// </summary>
-    public class IToneOperatorExtension : BaseInterface, IIToneOperatorExtension, IUnmanagedContainerIToneOperatorExtension
+    public partial class IToneOperatorExtension : BaseInterface, IIToneOperatorExtension, IUnmanagedContainerIToneOperatorExtension
     {
         /// <summary>
         /// This requires a native pointer to a IToneOperatorExtension.  If you are using

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper class for ITrackBarFilterManager.
     /// </summary>
-    public class ITrackBarFilterManager : BaseInterface, IITrackBarFilterManager, IUnmanagedContainerITrackBarFilterManager
+    public partial class ITrackBarFilterManager : BaseInterface, IITrackBarFilterManager, IUnmanagedContainerITrackBarFilterManager
     {
         /// <summary>
         /// This requires a native pointer to a ITrackBarFilterManager.  If you are using

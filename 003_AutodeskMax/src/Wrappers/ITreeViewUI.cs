@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    public class ITreeViewUI : FPMixinInterface, IUnmanagedContainerITreeViewUI, IITreeViewUI
+    public partial class ITreeViewUI : FPMixinInterface, IUnmanagedContainerITreeViewUI, IITreeViewUI
     {
         public virtual unsafe global::ITreeViewUI* @unmanaged()
         {

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers {
    /// A managed version of IUnReplaceableControl.
    /// It stores the unmanaged pointer.
    /// </summary>
-   public unsafe class IUnReplaceableControl: IImplementable, IUnmanagedContainerIUnReplaceableControl, IIUnReplaceableControl {
+   public unsafe partial class IUnReplaceableControl: IImplementable, IUnmanagedContainerIUnReplaceableControl, IIUnReplaceableControl {
       /// <summary>
       /// A pointer to the unmanaged translation.
       /// </summary>

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-    public unsafe class IUnwrapMod2 : FPMixinInterface, IUnmanagedContainerIUnwrapMod2, Autodesk.Max.IIUnwrapMod2
+    public unsafe partial class IUnwrapMod2 : FPMixinInterface, IUnmanagedContainerIUnwrapMod2, Autodesk.Max.IIUnwrapMod2
     {
         public virtual unsafe global::IUnwrapMod2* unmanaged()
         {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IValidateNodeCallback pointer. Identity and hashing both follow that pointer,
 	/// not the managed object.
 	/// </summary>
-	public class IValidateNodeCallback : Autodesk.Max.IImplementable, IUnmanagedContainerIValidateNodeCallback, Autodesk.Max.IIValidateNodeCallback
+	public partial class IValidateNodeCallback : Autodesk.Max.IImplementable, IUnmanagedContainerIValidateNodeCallback, Autodesk.Max.IIValidateNodeCallback
 	{
 
 		private unsafe global::IValidateNodeCallback* unmanaged_;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IVertexShader pointer. Equality and hashing follow the pointer, so wrappers
 	/// of one native shader match as dictionary keys.
 	/// </summary>
-	public class IVertexShader : Autodesk.Max.IImplementable, IUnmanagedContainerIVertexShader, Autodesk.Max.IIVertexShader
+	public partial class IVertexShader : Autodesk.Max.IImplementable, IUnmanagedContainerIVertexShader, Autodesk.Max.IIVertexShader
 	{
 
 		private unsafe global::IVertexShader* unmanaged_;

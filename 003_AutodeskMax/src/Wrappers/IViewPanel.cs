@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-		public class IViewPanel : BaseInterface, IUnmanagedContainerIViewPanel, IIViewPanel
+		public partial class IViewPanel : BaseInterface, IUnmanagedContainerIViewPanel, IIViewPanel
 		{
 				/// <summary>
 				/// BaseInterface stores the pointer; owning is passed through unchanged.

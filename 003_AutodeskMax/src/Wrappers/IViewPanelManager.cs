@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-		public class IViewPanelManager : FPStaticInterface, IUnmanagedContainerIViewPanelManager, IIViewPanelManager
+		public partial class IViewPanelManager : FPStaticInterface, IUnmanagedContainerIViewPanelManager, IIViewPanelManager
 		{
 				/// <summary>
 				/// FPStaticInterface stores the pointer; owning is passed through unchanged.

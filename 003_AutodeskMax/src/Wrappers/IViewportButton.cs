@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
 		/// Wraps a native button pointer. owning_ is stored, but Dispose never deletes the native
 		/// object.
 		/// </summary>
-		public class IViewportButton : IImplementable, IUnmanagedContainerIViewportButton, IIViewportButton
+		public partial class IViewportButton : IImplementable, IUnmanagedContainerIViewportButton, IIViewportButton
 		{
 				private unsafe global::IViewportButton *unmanaged_;
 				protected bool owning_;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-		public class IViewportButtonManager : FPStaticInterface, IUnmanagedContainerIViewportButtonManager, IIViewportButtonManager
+		public partial class IViewportButtonManager : FPStaticInterface, IUnmanagedContainerIViewportButtonManager, IIViewportButtonManager
 		{
 				/// <summary>
 				/// FPStaticInterface stores the pointer; owning is passed through unchanged.

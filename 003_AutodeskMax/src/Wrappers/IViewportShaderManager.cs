@@ -2,7 +2,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-		public class IViewportShaderManager : FPMixinInterface, IUnmanagedContainerIViewportShaderManager, IIViewportShaderManager
+		public partial class IViewportShaderManager : FPMixinInterface, IUnmanagedContainerIViewportShaderManager, IIViewportShaderManager
 		{
 				/// <summary>
 				/// Same address as the base pointer, only retyped.

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Each level only narrows the pointer type; the address is held once, in the base chain.
 		/// </summary>
-		public class IViewportShaderManager2 : IViewportShaderManager, IUnmanagedContainerIViewportShaderManager2, IIViewportShaderManager2
+		public partial class IViewportShaderManager2 : IViewportShaderManager, IUnmanagedContainerIViewportShaderManager2, IIViewportShaderManager2
 		{
 				public virtual unsafe global::IViewportShaderManager2* unmanaged()
 				{

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 		/// Adds a narrower pointer type on top of the level-2 wrapper; the address itself lives in
 		/// the base chain.
 		/// </summary>
-		public class IViewportShaderManager3 : IViewportShaderManager2, IUnmanagedContainerIViewportShaderManager3, IIViewportShaderManager3
+		public partial class IViewportShaderManager3 : IViewportShaderManager2, IUnmanagedContainerIViewportShaderManager3, IIViewportShaderManager3
 		{
 				public virtual unsafe global::IViewportShaderManager3* unmanaged()
 				{

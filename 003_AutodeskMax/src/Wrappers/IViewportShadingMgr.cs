@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-		public class IViewportShadingMgr : FPStaticInterface, IUnmanagedContainerIViewportShadingMgr, IIViewportShadingMgr
+		public partial class IViewportShadingMgr : FPStaticInterface, IUnmanagedContainerIViewportShadingMgr, IIViewportShadingMgr
 		{
 				/// <summary>
 				/// FPStaticInterface stores the pointer and the owning flag; this class adds no

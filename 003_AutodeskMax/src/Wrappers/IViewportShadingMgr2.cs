@@ -2,7 +2,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-		public class IViewportShadingMgr2 : IViewportShadingMgr, IUnmanagedContainerIViewportShadingMgr2, IIViewportShadingMgr2
+		public partial class IViewportShadingMgr2 : IViewportShadingMgr, IUnmanagedContainerIViewportShadingMgr2, IIViewportShadingMgr2
 		{
 				/// <summary>
 				/// Only narrows the pointer type; the address is the base one.

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native IVisualMSMgr, stored as its FPStaticInterface base pointer.
     /// </summary>
-    public class IVisualMSMgr : FPStaticInterface, IUnmanagedContainerIVisualMSMgr, Autodesk.Max.IIVisualMSMgr
+    public partial class IVisualMSMgr : FPStaticInterface, IUnmanagedContainerIVisualMSMgr, Autodesk.Max.IIVisualMSMgr
     {
         public unsafe IVisualMSMgr(global::IVisualMSMgr* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)unmanaged, owning)
         {

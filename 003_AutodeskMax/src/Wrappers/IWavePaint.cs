@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Holds a native IWavePaint pointer directly. Hashing and equality come from that address.
     /// </summary>
-    public class IWavePaint : Autodesk.Max.IImplementable, IUnmanagedContainerIWavePaint, Autodesk.Max.IIWavePaint
+    public partial class IWavePaint : Autodesk.Max.IImplementable, IUnmanagedContainerIWavePaint, Autodesk.Max.IIWavePaint
     {
         private unsafe global::IWavePaint* unmanaged_ = null;
         protected bool owning_ = false;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Holds a native IWaveSound pointer directly. Hashing and equality come from that address.
     /// </summary>
-    public class IWaveSound : Autodesk.Max.IImplementable, IUnmanagedContainerIWaveSound, Autodesk.Max.IIWaveSound
+    public partial class IWaveSound : Autodesk.Max.IImplementable, IUnmanagedContainerIWaveSound, Autodesk.Max.IIWaveSound
     {
         private unsafe global::IWaveSound* unmanaged_ = null;
         protected bool owning_ = false;

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native IWorkingPivot, stored as its FPStaticInterface base pointer.
     /// </summary>
-    public class IWorkingPivot : FPStaticInterface, IUnmanagedContainerIWorkingPivot, Autodesk.Max.IIWorkingPivot
+    public partial class IWorkingPivot : FPStaticInterface, IUnmanagedContainerIWorkingPivot, Autodesk.Max.IIWorkingPivot
     {
         public unsafe IWorkingPivot(global::IWorkingPivot* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)unmanaged, owning)
         {

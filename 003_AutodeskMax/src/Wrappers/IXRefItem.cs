@@ -2,7 +2,7 @@ using System;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class IXRefItem : FPMixinInterface, IUnmanagedContainerIXRefItem, Autodesk.Max.IIXRefItem
+    public partial class IXRefItem : FPMixinInterface, IUnmanagedContainerIXRefItem, Autodesk.Max.IIXRefItem
     {
         public new virtual unsafe global::IXRefItem* unmanaged()
         {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for the native IXRefMaterial18 interface, built on the IXRefMaterial wrapper.
     /// </summary>
-    public unsafe class IXRefMaterial18 : Autodesk.Max.Wrappers.IXRefMaterial, IUnmanagedContainerIXRefMaterial18, IIXRefMaterial18
+    public unsafe partial class IXRefMaterial18 : Autodesk.Max.Wrappers.IXRefMaterial, IUnmanagedContainerIXRefMaterial18, IIXRefMaterial18
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::IXRefMaterial18* __ConvertToUnmanaged(IIXRefMaterial18 managed)

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native ImageFilter pointer; wrappers compare and hash by the native address they
 	/// hold.
 	/// </summary>
-	public class ImageFilter : IImplementable, IUnmanagedContainerImageFilter, IImageFilter, System.IDisposable
+	public partial class ImageFilter : IImplementable, IUnmanagedContainerImageFilter, IImageFilter, System.IDisposable
 	{
 		private unsafe global::ImageFilter* unmanaged_;
 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// when it was built with owning set to true. Wrappers handed out by accessors are non-owning
     /// and never free anything.
     /// </summary>
-    public class ImageFilterInfo : IImplementable, IUnmanagedContainerImageFilterInfo, IImageFilterInfo
+    public partial class ImageFilterInfo : IImplementable, IUnmanagedContainerImageFilterInfo, IImageFilterInfo
     {
         private unsafe global::ImageFilterInfo* unmanaged_;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// The pointer is held by the InitJointData base and cast back here; ownership and owning_ are
 	/// shared with that base.
 	/// </summary>
-	public class InitJointData2 : InitJointData, IUnmanagedContainerInitJointData2, IInitJointData2
+	public partial class InitJointData2 : InitJointData, IUnmanagedContainerInitJointData2, IInitJointData2
 	{
 		unsafe private void ReleaseUnmanaged()
 		{

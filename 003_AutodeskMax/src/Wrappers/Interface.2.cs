@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Each InterfaceN narrows the pointer from its base class to its own native type. That cast is
 	/// valid only because each native version extends the one before it.
 	/// </summary>
-	public unsafe class Interface7 : IObjCreate, IUnmanagedContainerInterface7, Autodesk.Max.IInterface7 {
+	public unsafe partial class Interface7 : IObjCreate, IUnmanagedContainerInterface7, Autodesk.Max.IInterface7 {
 
         /// <summary>
         /// Hides the base unmanaged() with a more specific pointer type. The base call still
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Same pattern as Interface7, one version higher; the static conversion and the
 	/// unmanagedInterface8 accessor both resolve to the narrowed pointer.
 	/// </summary>
-	public unsafe class Interface8 : Interface7, IUnmanagedContainerInterface8, Autodesk.Max.IInterface8 {
+	public unsafe partial class Interface8 : Interface7, IUnmanagedContainerInterface8, Autodesk.Max.IInterface8 {
 
         public new virtual global::Interface8* unmanaged() {
             return (global::Interface8*)base.unmanaged();
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Wrappers {
 	/// <summary>
 	/// Version 14 extends 13 the same way 8 extends 7; its matching marshaler follows.
 	/// </summary>
-	public unsafe class Interface14 : Interface13, IUnmanagedContainerInterface14, Autodesk.Max.IInterface14 {
+	public unsafe partial class Interface14 : Interface13, IUnmanagedContainerInterface14, Autodesk.Max.IInterface14 {
 
         public new virtual global::Interface14* unmanaged() {
             return (global::Interface14*)base.unmanaged();
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Version 15 wrapper; the chain continues one level at a time, so a wrapper of a higher
 	/// version is also usable as every lower version.
 	/// </summary>
-	public unsafe class Interface15 : Interface14, IUnmanagedContainerInterface15, Autodesk.Max.IInterface15 {
+	public unsafe partial class Interface15 : Interface14, IUnmanagedContainerInterface15, Autodesk.Max.IInterface15 {
 
         public new virtual global::Interface15* unmanaged() {
             return (global::Interface15*)base.unmanaged();
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Wrappers {
 	/// <summary>
 	/// Version 16 wrapper, same pattern as the ones above.
 	/// </summary>
-	public unsafe class Interface16 : Interface15, IUnmanagedContainerInterface16, Autodesk.Max.IInterface16 {
+	public unsafe partial class Interface16 : Interface15, IUnmanagedContainerInterface16, Autodesk.Max.IInterface16 {
 
         public new virtual global::Interface16* unmanaged() {
             return (global::Interface16*)base.unmanaged();
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Wrappers {
 	/// <summary>
 	/// Version 17 wrapper, same pattern as the ones above.
 	/// </summary>
-	public unsafe class Interface17 : Interface16, IUnmanagedContainerInterface17, Autodesk.Max.IInterface17 {
+	public unsafe partial class Interface17 : Interface16, IUnmanagedContainerInterface17, Autodesk.Max.IInterface17 {
 
         public new virtual global::Interface17* unmanaged() {
             return (global::Interface17*)base.unmanaged();
@@ -316,7 +316,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Version 18 is the deepest version here; its pointer cast assumes the native object really is
 	/// an Interface18.
 	/// </summary>
-	public unsafe class Interface18 : Interface17, IUnmanagedContainerInterface18, Autodesk.Max.IInterface18 {
+	public unsafe partial class Interface18 : Interface17, IUnmanagedContainerInterface18, Autodesk.Max.IInterface18 {
 
         public new virtual global::Interface18* unmanaged() {
             return (global::Interface18*)base.unmanaged();

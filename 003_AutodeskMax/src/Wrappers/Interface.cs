@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class Interface : FPStaticInterface, IUnmanagedContainerInterface, Autodesk.Max.IInterface
+	public partial class Interface : FPStaticInterface, IUnmanagedContainerInterface, Autodesk.Max.IInterface
 	{
 		public unsafe Interface(global::Interface* @unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)@unmanaged, owning) { }
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Owns the native interface ID only when constructed with owning true; disposal then frees it
   /// once.
   /// </summary>
-  public class Interface_ID : Autodesk.Max.IImplementable, IUnmanagedContainerInterface_ID, Autodesk.Max.IInterface_ID {
+  public partial class Interface_ID : Autodesk.Max.IImplementable, IUnmanagedContainerInterface_ID, Autodesk.Max.IInterface_ID {
     private unsafe global::Interface_ID* unmanaged_;
     protected bool owning_;
 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native ILockedContainerUpdate through BaseInterface. Ownership follows the owning
     /// flag passed to the constructor.
     /// </summary>
-    public class ILockedContainerUpdate : BaseInterface, IUnmanagedContainerILockedContainerUpdate, IILockedContainerUpdate
+    public partial class ILockedContainerUpdate : BaseInterface, IUnmanagedContainerILockedContainerUpdate, IILockedContainerUpdate
     {
         /// <summary>Create a managed wrapper around the unmanaged object</summary>
         public unsafe ILockedContainerUpdate(global::ILockedContainerUpdate* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Same wrapping pattern as ILockedContainerUpdate, built on FPStaticInterface.
     /// </summary>
-    public class ILockedTracksMan : FPStaticInterface, IUnmanagedContainerILockedTracksMan, IILockedTracksMan
+    public partial class ILockedTracksMan : FPStaticInterface, IUnmanagedContainerILockedTracksMan, IILockedTracksMan
     {
         /// <summary>Create a managed wrapper around the unmanaged object</summary>
         public unsafe ILockedTracksMan(global::ILockedTracksMan* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 

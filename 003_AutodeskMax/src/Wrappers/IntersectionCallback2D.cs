@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IntersectionCallback2D pointer. Hashing and equality follow the native
 	/// address, not the managed instance.
 	/// </summary>
-	public class IntersectionCallback2D : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerIntersectionCallback2D, Autodesk.Max.IIntersectionCallback2D
+	public partial class IntersectionCallback2D : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerIntersectionCallback2D, Autodesk.Max.IIntersectionCallback2D
 	{
 		private unsafe global::IntersectionCallback2D* unmanaged_;
 		protected bool owning_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native IntersectionCallback3D pointer. Hashing and equality are based on that
 	/// address.
 	/// </summary>
-	public class IntersectionCallback3D : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerIntersectionCallback3D, Autodesk.Max.IIntersectionCallback3D
+	public partial class IntersectionCallback3D : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerIntersectionCallback3D, Autodesk.Max.IIntersectionCallback3D
 	{
 		private unsafe global::IntersectionCallback3D* unmanaged_;
 		protected bool owning_;

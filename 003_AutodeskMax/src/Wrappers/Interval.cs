@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native Interval by pointer. owning_ decides whether Dispose frees it; wrappers built
 /// with false never free anything.
 /// </summary>
-public class Interval : IImplementable,IUnmanagedContainerInterval,IInterval
+public partial class Interval : IImplementable,IUnmanagedContainerInterval,IInterval
 {
   unsafe private global::Interval *unmanaged_;
   protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native ItemID pointer. When constructed with owning=true, Dispose passes that
 	/// pointer to Module1.biuj once.
 	/// </summary>
-	public class ItemID : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerItemID, Autodesk.Max.IItemID
+	public partial class ItemID : Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerItemID, Autodesk.Max.IItemID
 	{
 		private unsafe global::ItemID* unmanaged_;
 		protected bool owning_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// <summary>
 /// Wraps a native Job pointer. owning_ decides whether disposal hands the pointer to Module1.biuj.
 /// </summary>
-public class Job : IImplementable, IUnmanagedContainerJob, IJob {
+public partial class Job : IImplementable, IUnmanagedContainerJob, IJob {
 private unsafe global::Job* unmanaged_;
 protected bool owning_;
 private unsafe void SWIGUnmanagedDispose() {

@@ -13,7 +13,7 @@ using Autodesk.Max;
     /**
     * Wrapped class
     */
-    public class JobText : IImplementable, IUnmanagedContainerJobText, IJobText {
+    public partial class JobText : IImplementable, IUnmanagedContainerJobText, IJobText {
         
         unsafe private global::JobText* unmanaged_;
         protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native LayerChange record whose first field is a node pointer.
     /// </summary>
-    public class LayerChange : IImplementable, IUnmanagedContainerLayerChange, ILayerChange
+    public partial class LayerChange : IImplementable, IUnmanagedContainerLayerChange, ILayerChange
     {
         #region Constructors and Destructors
         /// <summary>

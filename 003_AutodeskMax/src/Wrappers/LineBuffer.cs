@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native LineBuffer pointer, with optional ownership and identity by address.
     /// </summary>
-    public class LineBuffer : IImplementable, IUnmanagedContainerLineBuffer, ILineBuffer
+    public partial class LineBuffer : IImplementable, IUnmanagedContainerLineBuffer, ILineBuffer
     {
         private unsafe global::LineBuffer* unmanaged_;
         protected bool owning_ = false;

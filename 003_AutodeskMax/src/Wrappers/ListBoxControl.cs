@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// The native pointer is kept by the RolloutControl base; unmanaged() only casts it to
 	/// ListBoxControl.
 	/// </summary>
-	public class ListBoxControl : RolloutControl, IUnmanagedContainerListBoxControl, IListBoxControl
+	public partial class ListBoxControl : RolloutControl, IUnmanagedContainerListBoxControl, IListBoxControl
 	{
 
 		

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of Listener.
 	/// </summary>
-	public class Listener : Autodesk.Max.Wrappers.Value, IUnmanagedContainerListener, Autodesk.Max.IListener
+	public partial class Listener : Autodesk.Max.Wrappers.Value, IUnmanagedContainerListener, Autodesk.Max.IListener
 	{
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native ListenerMessageData; when constructed with owning true, the wrapper deletes
 	/// it on Dispose.
 	/// </summary>
-	public class ListenerMessageData : IImplementable, IUnmanagedContainerListenerMessageData, IListenerMessageData
+	public partial class ListenerMessageData : IImplementable, IUnmanagedContainerListenerMessageData, IListenerMessageData
 	{
 		private unsafe global::ListenerMessageData* unmanaged_;
 		protected bool owning_;

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.Wrappers {
   using System.Runtime.InteropServices.ComTypes;
 
-  public class LocalModData : InterfaceServer, IUnmanagedContainerLocalModData, Autodesk.Max.ILocalModData {
+  public partial class LocalModData : InterfaceServer, IUnmanagedContainerLocalModData, Autodesk.Max.ILocalModData {
 
     public unsafe LocalModData(global::LocalModData* unmanaged, bool owning) : base ((global::InterfaceServer*)unmanaged, owning) {
     }

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native LoopExit; the MAXScriptException base stores the pointer and the owning flag.
 	/// </summary>
-	public class LoopExit : MAXScriptException, IUnmanagedContainerLoopExit, ILoopExit
+	public partial class LoopExit : MAXScriptException, IUnmanagedContainerLoopExit, ILoopExit
 	{
 		public unsafe LoopExit(global::LoopExit* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::MAXScriptException*) unmanaged, owning)
 		    {}

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MAXClass through the Value base, which stores the pointer and owns its
     /// release.
     /// </summary>
-    public unsafe class MAXClass : Autodesk.Max.Wrappers.Value, Autodesk.Max.IMAXClass, Autodesk.Max.Wrappers.IUnmanagedContainerMAXClass
+    public unsafe partial class MAXClass : Autodesk.Max.Wrappers.Value, Autodesk.Max.IMAXClass, Autodesk.Max.Wrappers.IUnmanagedContainerMAXClass
     {
         public MAXClass(global::MAXClass* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*) unmanaged, owning)
         {

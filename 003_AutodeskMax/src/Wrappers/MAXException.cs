@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native exception whose memory starts with a WStr holding the message. Only an owning
     /// wrapper releases it.
     /// </summary>
-    public unsafe class MAXException : Autodesk.Max.IMAXException, Autodesk.Max.Wrappers.IUnmanagedContainerMAXException, Autodesk.Max.IImplementable
+    public unsafe partial class MAXException : Autodesk.Max.IMAXException, Autodesk.Max.Wrappers.IUnmanagedContainerMAXException, Autodesk.Max.IImplementable
     {
         private global::MAXException* unmanaged_;
         protected bool owning_;

@@ -13,7 +13,7 @@ using Enum = System.Enum;
 /// Wraps a native MAXScript_TLS directly, without the Noncopyable base. The owning flag decides
 /// whether Dispose frees the native memory.
 /// </summary>
-public class MAXScript_TLS :
+public partial class MAXScript_TLS :
     IImplementable,
     IUnmanagedContainerMAXScript_TLS,
     Autodesk.Max.IMAXScript_TLS

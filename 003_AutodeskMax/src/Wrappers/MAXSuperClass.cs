@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MAXSuperClass through the Value base, which holds the pointer and handles
     /// ownership and disposal.
     /// </summary>
-    public unsafe class MAXSuperClass : Autodesk.Max.Wrappers.Value, Autodesk.Max.IMAXSuperClass, Autodesk.Max.Wrappers.IUnmanagedContainerMAXSuperClass
+    public unsafe partial class MAXSuperClass : Autodesk.Max.Wrappers.Value, Autodesk.Max.IMAXSuperClass, Autodesk.Max.Wrappers.IUnmanagedContainerMAXSuperClass
     {
         public MAXSuperClass(global::MAXSuperClass* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*) unmanaged, owning)
         {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MEdge pointer. Release frees it through MemoryModule.Delete only while
     /// owning_ is true.
     /// </summary>
-    public class MEdge : Autodesk.Max.IImplementable, IUnmanagedContainerMEdge, Autodesk.Max.IMEdge
+    public partial class MEdge : Autodesk.Max.IImplementable, IUnmanagedContainerMEdge, Autodesk.Max.IMEdge
     {
         private unsafe global::MEdge* @unmanaged_;
 

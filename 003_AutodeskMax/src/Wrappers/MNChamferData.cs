@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MNChamferData pointer. The native object is released only when owning_ is
     /// true.
     /// </summary>
-    public class MNChamferData : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerMNChamferData, global::Autodesk.Max.IMNChamferData
+    public partial class MNChamferData : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerMNChamferData, global::Autodesk.Max.IMNChamferData
     {
         private unsafe global::MNChamferData* unmanaged_;
         protected bool owning_;

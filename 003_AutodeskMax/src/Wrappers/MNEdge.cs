@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// Managed view of a native MNEdge. The FlagUser base holds the pointer, and owning_ is inherited
 /// rather than declared here.
 /// </summary>
-public class MNEdge : FlagUser, IUnmanagedContainerMNEdge, Autodesk.Max.IMNEdge
+public partial class MNEdge : FlagUser, IUnmanagedContainerMNEdge, Autodesk.Max.IMNEdge
 {
     /// <summary>
     /// Only an owning wrapper with a non-null pointer calls the native release. Clearing owning_

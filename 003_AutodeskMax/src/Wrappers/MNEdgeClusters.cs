@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 /// Holds its own pointer instead of deriving from a wrapper base. Hashing and equality both use
 /// that pointer's address.
 /// </summary>
-public class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedContainerMNEdgeClusters, Autodesk.Max.IMNEdgeClusters
+public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedContainerMNEdgeClusters, Autodesk.Max.IMNEdgeClusters
 {
     private unsafe global::MNEdgeClusters* unmanaged_;
     protected bool owning_;

@@ -8,7 +8,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-public class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.IMNFace
+public partial class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.IMNFace
 {
     /// <summary>
     /// An owned face goes through two native calls: awjr first, then biuj on the same pointer. The

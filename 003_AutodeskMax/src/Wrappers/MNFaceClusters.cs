@@ -7,7 +7,7 @@ using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
 // Like MNEdgeClusters, but will store faces instead of edges
-public class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedContainerMNFaceClusters, Autodesk.Max.IMNFaceClusters
+public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedContainerMNFaceClusters, Autodesk.Max.IMNFaceClusters
 {
     private unsafe global::MNFaceClusters* unmanaged_;
     protected bool owning_;

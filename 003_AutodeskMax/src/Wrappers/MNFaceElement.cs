@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native face-element pointer. Hashing and equality follow that pointer, not this
     /// managed object.
     /// </summary>
-    public class MNFaceElement : IImplementable, IUnmanagedContainerMNFaceElement, IMNFaceElement
+    public partial class MNFaceElement : IImplementable, IUnmanagedContainerMNFaceElement, IMNFaceElement
     {
         private unsafe global::MNFaceElement* unmanaged_;
         protected bool owning_;

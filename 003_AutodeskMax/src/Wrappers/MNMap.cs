@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// The native pointer and owning_ are both kept by FlagUser, and this class reaches them
     /// through the base.
     /// </summary>
-    public class MNMap : FlagUser, IUnmanagedContainerMNMap, IMNMap
+    public partial class MNMap : FlagUser, IUnmanagedContainerMNMap, IMNMap
     {
         public unsafe MNMap(global::MNMap* unmanaged, bool owning)
             : base((global::FlagUser*)unmanaged, owning)

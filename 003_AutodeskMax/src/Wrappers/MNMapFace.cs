@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native map face. As with MNFaceElement, identity is the native pointer.
     /// </summary>
-    public class MNMapFace : IImplementable, IUnmanagedContainerMNMapFace, IMNMapFace
+    public partial class MNMapFace : IImplementable, IUnmanagedContainerMNMapFace, IMNMapFace
     {
         private unsafe global::MNMapFace* unmanaged_;
         protected bool owning_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps native map-preservation data. Hashing and equality follow the native pointer.
     /// </summary>
-    public class MNMapPreserveData : IImplementable, IUnmanagedContainerMNMapPreserveData, IMNMapPreserveData
+    public partial class MNMapPreserveData : IImplementable, IUnmanagedContainerMNMapPreserveData, IMNMapPreserveData
     {
         private unsafe global::MNMapPreserveData* unmanaged_;
         protected bool owning_;

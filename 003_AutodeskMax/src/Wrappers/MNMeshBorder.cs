@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native mesh border. Hashing and equality follow the native pointer.
     /// </summary>
-    public class MNMeshBorder : IImplementable, IUnmanagedContainerMNMeshBorder, IMNMeshBorder
+    public partial class MNMeshBorder : IImplementable, IUnmanagedContainerMNMeshBorder, IMNMeshBorder
     {
         private unsafe global::MNMeshBorder* unmanaged_;
         protected bool owning_;

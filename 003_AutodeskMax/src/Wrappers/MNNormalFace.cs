@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// <dtypedef name="MNNormalFace"/>
     /// <remarks>See Also: Class MNNormalSpec, Class MNNormalFace.</remarks>
     /// <remarks>This class represents the unmanaged type 'MNNormalFace'.</remarks>
-    public class MNNormalFace : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerMNNormalFace
+    public partial class MNNormalFace : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerMNNormalFace
         , Autodesk.Max.IMNNormalFace
     {
         /// <summary>Pointer to the 'unmanaged' layer object.</summary>

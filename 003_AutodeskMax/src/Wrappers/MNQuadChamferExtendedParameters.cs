@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-    public class MNQuadChamferExtendedParameters : global::Autodesk.Max.Wrappers.MNQuadChamferParameters, global::Autodesk.Max.Wrappers.IUnmanagedContainerMNQuadChamferExtendedParameters, global::Autodesk.Max.IMNQuadChamferExtendedParameters
+    public partial class MNQuadChamferExtendedParameters : global::Autodesk.Max.Wrappers.MNQuadChamferParameters, global::Autodesk.Max.Wrappers.IUnmanagedContainerMNQuadChamferExtendedParameters, global::Autodesk.Max.IMNQuadChamferExtendedParameters
     {
         /// <summary>
         /// This clears the owning_ flag shared with the base. When it succeeds, the base

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MNQuadChamferParameters pointer. MNQuadChamferExtendedParameters derives from
     /// this class and shares the protected owning_ flag.
     /// </summary>
-    public class MNQuadChamferParameters : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerMNQuadChamferParameters, global::Autodesk.Max.IMNQuadChamferParameters
+    public partial class MNQuadChamferParameters : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerMNQuadChamferParameters, global::Autodesk.Max.IMNQuadChamferParameters
     {
         private unsafe global::MNQuadChamferParameters* unmanaged_;
         protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native chamfer-parameters pointer. Identity is the native address, not the managed
   /// reference.
   /// </summary>
-  public class MNQuadVertexChamferParameters : IImplementable, IUnmanagedContainerMNQuadVertexChamferParameters, IMNQuadVertexChamferParameters, IDisposable {
+  public partial class MNQuadVertexChamferParameters : IImplementable, IUnmanagedContainerMNQuadVertexChamferParameters, IMNQuadVertexChamferParameters, IDisposable {
     private unsafe global::MNQuadVertexChamferParameters* unmanaged_;
     protected bool owning_;
     public unsafe MNQuadVertexChamferParameters(global::MNQuadVertexChamferParameters* @unmanaged, bool owning) {

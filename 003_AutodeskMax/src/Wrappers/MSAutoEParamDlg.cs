@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MSAutoEParamDlg. The pointer is held by the IAutoEParamDlg base, cast up here
     /// and cast back by unmanaged().
     /// </summary>
-    public class MSAutoEParamDlg : IAutoEParamDlg, IUnmanagedContainerMSAutoEParamDlg, IMSAutoEParamDlg
+    public partial class MSAutoEParamDlg : IAutoEParamDlg, IUnmanagedContainerMSAutoEParamDlg, IMSAutoEParamDlg
     {
         public unsafe MSAutoEParamDlg(global::MSAutoEParamDlg* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
             : base((global::IAutoEParamDlg*)unmanaged, owning)

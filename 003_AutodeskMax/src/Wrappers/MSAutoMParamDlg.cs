@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MSAutoMParamDlg. The pointer is held by the IAutoMParamDlg base, cast up here
     /// and cast back by unmanaged().
     /// </summary>
-    public class MSAutoMParamDlg : IAutoMParamDlg, IUnmanagedContainerMSAutoMParamDlg, IMSAutoMParamDlg
+    public partial class MSAutoMParamDlg : IAutoMParamDlg, IUnmanagedContainerMSAutoMParamDlg, IMSAutoMParamDlg
     {
         public unsafe MSAutoMParamDlg(global::MSAutoMParamDlg* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
             : base((global::IAutoMParamDlg*)unmanaged, owning)

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.Wrappers
 {
   
-  public unsafe class MSCustAttrib : CustAttrib, IUnmanagedContainerMSCustAttrib, IUnmanagedContainerISubMap, Autodesk.Max.IMSCustAttrib
+  public unsafe partial class MSCustAttrib : CustAttrib, IUnmanagedContainerMSCustAttrib, IUnmanagedContainerISubMap, Autodesk.Max.IMSCustAttrib
   {
     /// <summary>
     /// A null managed object maps to a null native pointer; otherwise the pointer comes from the

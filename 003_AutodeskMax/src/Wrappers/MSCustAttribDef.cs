@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
   /// Thin wrapper around a native MSCustAttribDef pointer. Hashing and equality follow the address,
   /// not the managed reference.
   /// </summary>
-  public class MSCustAttribDef : Autodesk.Max.IImplementable, IUnmanagedContainerMSCustAttribDef, Autodesk.Max.IMSCustAttribDef
+  public partial class MSCustAttribDef : Autodesk.Max.IImplementable, IUnmanagedContainerMSCustAttribDef, Autodesk.Max.IMSCustAttribDef
   {
     private unsafe global::MSCustAttribDef* unmanaged_;
     protected bool owning_;

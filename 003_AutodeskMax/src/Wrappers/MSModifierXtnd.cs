@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-public class MSModifierXtnd : MSPluginModifier, IUnmanagedContainerMSModifierXtnd, Autodesk.Max.IMSModifierXtnd
+public partial class MSModifierXtnd : MSPluginModifier, IUnmanagedContainerMSModifierXtnd, Autodesk.Max.IMSModifierXtnd
 {
   /// <summary>
   /// Converts any IMSModifierXtnd to its native pointer; a null managed reference maps to a null

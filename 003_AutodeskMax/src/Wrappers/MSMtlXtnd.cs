@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 /// <summary>
 /// Material wrapper that adds the MSMtlXtnd view over the same native pointer held by MSPluginMtl.
 /// </summary>
-public class MSMtlXtnd : MSPluginMtl, IUnmanagedContainerMSMtlXtnd, Autodesk.Max.IMSMtlXtnd
+public partial class MSMtlXtnd : MSPluginMtl, IUnmanagedContainerMSMtlXtnd, Autodesk.Max.IMSMtlXtnd
 {
   /// <summary>
   /// A null managed reference maps to a null pointer; a non-null one must carry an MSMtlXtnd

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
 /// Wraps a native MSOLEObject pointer; identity and equality follow the native address, not the
 /// managed instance.
 /// </summary>
-public class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObject, IMSOLEObject {
+public partial class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObject, IMSOLEObject {
   private unsafe global::MSOLEObject* unmanaged_;
 
   protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MSPlugin. The pointer lives in the Value base and is cast back by
     /// unmanaged().
     /// </summary>
-    public class MSPlugin : Value, IUnmanagedContainerMSPlugin, IMSPlugin
+    public partial class MSPlugin : Value, IUnmanagedContainerMSPlugin, IMSPlugin
     {
         public unsafe MSPlugin(global::MSPlugin* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
             : base((global::Value*)unmanaged, owning)

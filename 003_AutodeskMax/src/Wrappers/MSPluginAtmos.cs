@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-public class MSPluginAtmos : att, IUnmanagedContainerMSPluginAtmos, Autodesk.Max.IMSPluginAtmos
+public partial class MSPluginAtmos : att, IUnmanagedContainerMSPluginAtmos, Autodesk.Max.IMSPluginAtmos
 {
   public virtual unsafe global::MSPluginAtmos* @unmanaged()
   {

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-public class MSPluginCamera : atu, IUnmanagedContainerMSPluginCamera, Autodesk.Max.IMSPluginCamera
+public partial class MSPluginCamera : atu, IUnmanagedContainerMSPluginCamera, Autodesk.Max.IMSPluginCamera
 {
   /// <summary>
   /// Shadows the base accessor and retypes the same native address as MSPluginCamera.

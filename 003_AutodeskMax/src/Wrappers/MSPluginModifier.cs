@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MSPluginModifier. Each unmanagedX accessor below returns the same underlying
     /// pointer, cast to the native type that interface expects.
     /// </summary>
-    public class MSPluginModifier : Modifier, IUnmanagedContainerMSPluginModifier, IUnmanagedContainerMSPlugin, IUnmanagedContainerValue, IUnmanagedContainerCollectable, Autodesk.Max.IMSPluginModifier
+    public partial class MSPluginModifier : Modifier, IUnmanagedContainerMSPluginModifier, IUnmanagedContainerMSPlugin, IUnmanagedContainerValue, IUnmanagedContainerCollectable, Autodesk.Max.IMSPluginModifier
     {
         public static unsafe global::MSPluginModifier* __ConvertToUnmanaged(Autodesk.Max.IMSPluginModifier managed)
         {

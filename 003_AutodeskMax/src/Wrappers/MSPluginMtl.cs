@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-public class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanagedContainerMSPlugin, IUnmanagedContainerValue, IUnmanagedContainerCollectable, Autodesk.Max.IMSPluginMtl
+public partial class MSPluginMtl : Mtl, IUnmanagedContainerMSPluginMtl, IUnmanagedContainerMSPlugin, IUnmanagedContainerValue, IUnmanagedContainerCollectable, Autodesk.Max.IMSPluginMtl
 {
   public static unsafe global::MSPluginMtl* __ConvertToUnmanaged(Autodesk.Max.IMSPluginMtl @managed)
   {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native dictionary value. Entries live on the native side, and this class only
     /// forwards calls through the pointer kept by the Value base.
     /// </summary>
-    public class MXSDictionaryValue : Value, IUnmanagedContainerMXSDictionaryValue, global::Autodesk.Max.IMXSDictionaryValue
+    public partial class MXSDictionaryValue : Value, IUnmanagedContainerMXSDictionaryValue, global::Autodesk.Max.IMXSDictionaryValue
     {
         /// <summary>
         /// owning goes to the Value base, which decides whether this wrapper releases the native

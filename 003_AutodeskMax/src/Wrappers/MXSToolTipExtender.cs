@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Forwards tooltip operations on rollout controls to the native extender. Ownership of the
     /// native object is left to the Noncopyable base.
     /// </summary>
-    public class MXSToolTipExtender : global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, IUnmanagedContainerMXSToolTipExtender, global::Autodesk.Max.IMXSToolTipExtender
+    public partial class MXSToolTipExtender : global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, IUnmanagedContainerMXSToolTipExtender, global::Autodesk.Max.IMXSToolTipExtender
     {
         /// <summary>
         /// Reinterprets the extender pointer as its Noncopyable base without adjustment, so both

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a 16-byte native object whose first field holds an Editor_Interface pointer, as
     /// EditorInterfaceInstance and the delete call show.
     /// </summary>
-    public class MXS_Editor_Interface : global::Autodesk.Max.IImplementable, IUnmanagedContainerMXS_Editor_Interface, global::Autodesk.Max.IMXS_Editor_Interface
+    public partial class MXS_Editor_Interface : global::Autodesk.Max.IImplementable, IUnmanagedContainerMXS_Editor_Interface, global::Autodesk.Max.IMXS_Editor_Interface
     {
         private unsafe global::MXS_Editor_Interface* unmanaged_;
         

@@ -1,5 +1,5 @@
 namespace Autodesk.Max.Wrappers {
-  public class MacroDir : Autodesk.Max.Wrappers.InterfaceServer, Autodesk.Max.Wrappers.IUnmanagedContainerMacroDir, Autodesk.Max.IMacroDir {
+  public partial class MacroDir : Autodesk.Max.Wrappers.InterfaceServer, Autodesk.Max.Wrappers.IUnmanagedContainerMacroDir, Autodesk.Max.IMacroDir {
     /// <summary>
     /// The owning flag goes to the InterfaceServer base constructor along with the pointer.
     /// </summary>

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps an unmanaged macro entry.
     /// </summary>
-    public class MacroEntry : BaseInterfaceServer, Autodesk.Max.IMacroEntry, IUnmanagedContainerMacroEntry
+    public partial class MacroEntry : BaseInterfaceServer, Autodesk.Max.IMacroEntry, IUnmanagedContainerMacroEntry
     {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
   /// Managed wrapper over the native macro recorder; it adds no members of its own beyond pointer
   /// access and conversion.
   /// </summary>
-  public class MacroRecorder : BaseInterfaceServer, IUnmanagedContainerMacroRecorder, Autodesk.Max.IMacroRecorder
+  public partial class MacroRecorder : BaseInterfaceServer, IUnmanagedContainerMacroRecorder, Autodesk.Max.IMacroRecorder
   {
     public unsafe MacroRecorder (global::MacroRecorder* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) { }
       #region CTOR/DTOR

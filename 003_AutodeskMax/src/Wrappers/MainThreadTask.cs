@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
   /// Wraps a native MainThreadTask pointer together with an ownership flag. Identity is the native
   /// address.
   /// </summary>
-  public class MainThreadTask : IImplementable, IUnmanagedContainerMainThreadTask, IMainThreadTask
+  public partial class MainThreadTask : IImplementable, IUnmanagedContainerMainThreadTask, IMainThreadTask
     {
     unsafe global::MainThreadTask* unmanaged_;
     protected bool owning_;
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Nothing is released here, whatever owning_ holds.
     /// </summary>
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
       {
 
       }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
   using __SizeType=System.UIntPtr;
   using __PtrDiffType=System.IntPtr;
   /// <summary />
-  public class DeleteCustAttribContainerAndNoteTracksProc
+  public partial class DeleteCustAttribContainerAndNoteTracksProc
   : RefEnumProc
   , IUnmanagedContainerDeleteCustAttribContainerAndNoteTracksProc
   , Autodesk.Max.IDeleteCustAttribContainerAndNoteTracksProc {
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers {
     }
   } // DeleteCustAttribContainerAndNoteTracksProc
   /// <summary />
-  public class IBipDriver
+  public partial class IBipDriver
   : IImplementable
   , IUnmanagedContainerIBipDriver
   , Autodesk.Max.IIBipDriver {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Wrappers {
     }
   } // IBipDriver
   /// <summary />
-  public class IBipDriver8
+  public partial class IBipDriver8
   : IBipDriver
   , IUnmanagedContainerIBipDriver8
   , Autodesk.Max.IIBipDriver8 {
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Wrappers {
     }
   } // IBipDriver12
   /// <summary />
-  public class ICatRegistry2
+  public partial class ICatRegistry2
   : ICatRegistry
   , IUnmanagedContainerICatRegistry2
   , Autodesk.Max.IICatRegistry2 {
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Wrappers {
     }
   } // ICatRegistry2
   /// <summary />
-  public class IMixDriven
+  public partial class IMixDriven
   : IImplementable
   , IUnmanagedContainerIMixDriven
   , Autodesk.Max.IIMixDriven {
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Wrappers {
     }
   } // IMixDriven
   /// <summary />
-  public class IMorpherChannel
+  public partial class IMorpherChannel
   : BaseInterface
   , IUnmanagedContainerIMorpherChannel
   , Autodesk.Max.IIMorpherChannel {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 {
 	/**\brief An array of bits used for specifying which texture channels a map supports
 	 */
-	public class MapBitArray
+	public partial class MapBitArray
 		: Autodesk.Max.IImplementable, IUnmanagedContainerMapBitArray, Autodesk.Max.IMapBitArray
 	{
 		/// <summary>

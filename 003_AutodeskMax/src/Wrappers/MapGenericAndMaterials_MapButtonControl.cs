@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers
 {
     /// <see cref="T:Autodesk.Max.Wrappers.MapButtonControl" />
-    public class MapButtonControl : Autodesk.Max.Wrappers.ButtonControl, global::Autodesk.Max.Wrappers.IUnmanagedContainerMapButtonControl, Autodesk.Max.IMapButtonControl
+    public partial class MapButtonControl : Autodesk.Max.Wrappers.ButtonControl, global::Autodesk.Max.Wrappers.IUnmanagedContainerMapButtonControl, Autodesk.Max.IMapButtonControl
     {
         public virtual unsafe global::MapButtonControl* @unmanaged()
         {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers {
-    public class MarketDefaults : Autodesk.Max.IImplementable, IUnmanagedContainerMarketDefaults, Autodesk.Max.IMarketDefaults {
+    public partial class MarketDefaults : Autodesk.Max.IImplementable, IUnmanagedContainerMarketDefaults, Autodesk.Max.IMarketDefaults {
         private unsafe global::MarketDefaults* unmanaged_;
         protected bool owning_;
 

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual void CleanUpNativeData(IntPtr A_0) {
 		}
 	}
-	public class IDXShaderManagerInterface:FPStaticInterface,IUnmanagedContainerIDXShaderManagerInterface,Autodesk.Max.IIDXShaderManagerInterface {
+	public partial class IDXShaderManagerInterface:FPStaticInterface,IUnmanagedContainerIDXShaderManagerInterface,Autodesk.Max.IIDXShaderManagerInterface {
 		public unsafe IDXShaderManagerInterface(global::IDXShaderManagerInterface* unmanaged,[MarshalAs(UnmanagedType.U1)] bool owning):base((global::FPStaticInterface*)unmanaged,owning) {
 		}
 		public virtual unsafe global::IDXShaderManagerInterface* unmanaged() {
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Wrappers {
 		public virtual void CleanUpNativeData(IntPtr A_0) {
 		}
 	}
-	public class IPipelineClient:BaseInterface,IUnmanagedContainerIPipelineClient,Autodesk.Max.IIPipelineClient {
+	public partial class IPipelineClient:BaseInterface,IUnmanagedContainerIPipelineClient,Autodesk.Max.IIPipelineClient {
 		public unsafe IPipelineClient(global::IPipelineClient* unmanaged,[MarshalAs(UnmanagedType.U1)] bool owning):base((global::BaseInterface*)unmanaged,owning) {
 		}
 		public virtual unsafe global::IPipelineClient* unmanaged() {

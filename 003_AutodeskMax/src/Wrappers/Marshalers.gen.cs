@@ -583,7 +583,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Number adds no teardown of its own; disposal comes from Value.
     /// </summary>
-    public class Number : Value, IUnmanagedContainerNumber, Autodesk.Max.INumber {
+    public partial class Number : Value, IUnmanagedContainerNumber, Autodesk.Max.INumber {
         unsafe public Number(global::Number* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*)unmanaged, owning) {
         }
 
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Wrappers {
     /// Inside this namespace the name Double means this wrapper, not System.Double, so code here
     /// must write System.Double for the numeric type.
     /// </summary>
-    public class Double : Number, IUnmanagedContainerDouble, Autodesk.Max.IDouble {
+    public partial class Double : Number, IUnmanagedContainerDouble, Autodesk.Max.IDouble {
         unsafe public Double(global::Double* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Number*)unmanaged, owning) {
         }
 

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native Matrix3Stack pointer. owning_ decides whether disposal releases the native
     /// object; identity goes by the native address.
     /// </summary>
-    public unsafe class Matrix3Stack : Autodesk.Max.IImplementable, IUnmanagedContainerMatrix3Stack, Autodesk.Max.IMatrix3Stack
+    public unsafe partial class Matrix3Stack : Autodesk.Max.IImplementable, IUnmanagedContainerMatrix3Stack, Autodesk.Max.IMatrix3Stack
     {
         private global::Matrix3Stack* unmanaged_;
         protected System.Boolean owning_;

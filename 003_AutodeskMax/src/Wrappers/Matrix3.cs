@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// MemoryModule.Delete. Otherwise the native side keeps the matrix alive, and the wrapper must
     /// not be used after that memory goes away.
     /// </summary>
-    public class Matrix3 : Autodesk.Max.IImplementable, IUnmanagedContainerMatrix3, Autodesk.Max.IMatrix3
+    public partial class Matrix3 : Autodesk.Max.IImplementable, IUnmanagedContainerMatrix3, Autodesk.Max.IMatrix3
     {
         private unsafe global::Matrix3* @unmanaged_;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Icon wrapper whose native pointer is held by MaxIcon. The accessors below read through that
     /// pointer.
     /// </summary>
-    public class MaxBmpFileIcon : MaxIcon, IUnmanagedContainerMaxBmpFileIcon, IMaxBmpFileIcon
+    public partial class MaxBmpFileIcon : MaxIcon, IUnmanagedContainerMaxBmpFileIcon, IMaxBmpFileIcon
     {
         /// <summary>
         /// Reinterprets the MaxIcon base pointer as the derived native type at the same address. No

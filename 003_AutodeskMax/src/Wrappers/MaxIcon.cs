@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
 	/// Wraps a native MaxIcon; the pointer is stored by the InterfaceServer base, which this
 	/// constructor passes it to with the owning flag.
 	/// </summary>
-	public class MaxIcon : Autodesk.Max.Wrappers.InterfaceServer, Autodesk.Max.Wrappers.IUnmanagedContainerMaxIcon, Autodesk.Max.IMaxIcon {
+	public partial class MaxIcon : Autodesk.Max.Wrappers.InterfaceServer, Autodesk.Max.Wrappers.IUnmanagedContainerMaxIcon, Autodesk.Max.IMaxIcon {
 		public unsafe MaxIcon(global::MaxIcon* unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*) unmanaged, owning) {
 		}
 

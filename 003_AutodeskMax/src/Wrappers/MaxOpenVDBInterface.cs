@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 /// <summary>
 /// Wrapper over a native MaxOpenVDBInterface, held through its FPInterfaceDesc base pointer.
 /// </summary>
-public class MaxOpenVDBInterface : FPInterfaceDesc, IUnmanagedContainerMaxOpenVDBInterface, Autodesk.Max.IMaxOpenVDBInterface
+public partial class MaxOpenVDBInterface : FPInterfaceDesc, IUnmanagedContainerMaxOpenVDBInterface, Autodesk.Max.IMaxOpenVDBInterface
 {
     /// <summary>
     /// Ownership is handled by the FPInterfaceDesc base.

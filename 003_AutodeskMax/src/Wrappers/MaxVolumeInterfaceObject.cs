@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Ownership and storage live in BaseInterface; this class only narrows the pointer type.
 		/// </summary>
-		unsafe public MaxVolumeInterfaceObject(global::MaxVolumeInterfaceObject* @unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning) : base((global::BaseInterface*)@unmanaged, owning)
+		unsafe public MaxVolumeInterfaceObject(global::MaxVolumeInterfaceObject* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*)@unmanaged, owning)
 		{
 		}
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Follows the same pointer identity and ownership rules as MeshAccess: equality and hashing go
     /// by the native address.
     /// </summary>
-    public class MeshCapPoly : Autodesk.Max.IImplementable, IUnmanagedContainerMeshCapPoly, Autodesk.Max.IMeshCapPoly
+    public partial class MeshCapPoly : Autodesk.Max.IImplementable, IUnmanagedContainerMeshCapPoly, Autodesk.Max.IMeshCapPoly
     {
         unsafe private global::MeshCapPoly* unmanaged_;
         protected bool owning_;

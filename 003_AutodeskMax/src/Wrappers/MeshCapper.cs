@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Follows the same pointer identity and ownership rules as MeshAccess: equality and hashing go
     /// by the native address.
     /// </summary>
-    public class MeshCapper : Autodesk.Max.IImplementable, IUnmanagedContainerMeshCapper, Autodesk.Max.IMeshCapper
+    public partial class MeshCapper : Autodesk.Max.IImplementable, IUnmanagedContainerMeshCapper, Autodesk.Max.IMeshCapper
     {
         unsafe private global::MeshCapper* unmanaged_;
         protected bool owning_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Follows the same pointer identity and ownership rules as MeshAccess: equality and hashing go
     /// by the native address.
     /// </summary>
-    public class MeshChamferData : Autodesk.Max.IImplementable, IUnmanagedContainerMeshChamferData, Autodesk.Max.IMeshChamferData
+    public partial class MeshChamferData : Autodesk.Max.IImplementable, IUnmanagedContainerMeshChamferData, Autodesk.Max.IMeshChamferData
     {
         unsafe private global::MeshChamferData* unmanaged_;
         protected bool owning_;

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class GraphicsWindow : InterfaceServer, IUnmanagedContainerGraphicsWindow, IGraphicsWindow
+	public partial class GraphicsWindow : InterfaceServer, IUnmanagedContainerGraphicsWindow, IGraphicsWindow
 	{
 		public unsafe GraphicsWindow(global::GraphicsWindow* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::InterfaceServer*)@unmanaged, owning)
 		{

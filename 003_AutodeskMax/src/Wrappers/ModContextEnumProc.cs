@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native ModContextEnumProc pointer. Equality and hashing follow that pointer, so two
     /// wrappers over the same native object compare equal.
     /// </summary>
-    public class ModContextEnumProc : IImplementable, IUnmanagedContainerModContextEnumProc, IModContextEnumProc
+    public partial class ModContextEnumProc : IImplementable, IUnmanagedContainerModContextEnumProc, IModContextEnumProc
     {
         private unsafe global::ModContextEnumProc* unmanaged_;
         protected bool owning_;

@@ -4,7 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers;
 
-public class MotionTracker : Value, Autodesk.Max.IMotionTracker, IUnmanagedContainerMotionTracker
+public partial class MotionTracker : Value, Autodesk.Max.IMotionTracker, IUnmanagedContainerMotionTracker
 {
     public unsafe MotionTracker(global::MotionTracker* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::Value*)unmanaged, owning)
     {

@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class MouseToolCallBack : MouseCallBack, IUnmanagedContainerMouseToolCallBack, IMouseToolCallBack 
+    public partial class MouseToolCallBack : MouseCallBack, IUnmanagedContainerMouseToolCallBack, IMouseToolCallBack 
     {
         /// <summary>
         /// The MouseCallBack base stores the pointer; unmanaged() casts it back to this type.

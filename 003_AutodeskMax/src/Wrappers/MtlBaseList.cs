@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// Managed view of a native material list; every call forwards to the native object, and indexes
   /// are the native list's own.
   /// </summary>
-  public class MtlBaseList : NetWrapGen.FPIndexable<IMtlBase>, IUnmanagedContainerMtlBaseList, Autodesk.Max.IMtlBaseList
+  public partial class MtlBaseList : NetWrapGen.FPIndexable<IMtlBase>, IUnmanagedContainerMtlBaseList, Autodesk.Max.IMtlBaseList
   {
      /// <summary>
      /// When owning is true this wrapper is responsible for the native list and releases it on

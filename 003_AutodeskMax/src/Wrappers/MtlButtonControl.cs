@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
     /// The native pointer lives in the ButtonControl base. This class only reads it back as a
     /// MtlButtonControl pointer.
     /// </summary>
-    public class MtlButtonControl : Autodesk.Max.Wrappers.ButtonControl, Autodesk.Max.Wrappers.IUnmanagedContainerMtlButtonControl, Autodesk.Max.IMtlButtonControl {
+    public partial class MtlButtonControl : Autodesk.Max.Wrappers.ButtonControl, Autodesk.Max.Wrappers.IUnmanagedContainerMtlButtonControl, Autodesk.Max.IMtlButtonControl {
         /// <summary>
         /// The cast is valid only when the base was built from a MtlButtonControl pointer.
         /// </summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers {
     /// The native MtlMakerCallback pointer is stored in the TexHandleMaker field, cast to its base
     /// type.
     /// </summary>
-    public class MtlMakerCallback : Autodesk.Max.Wrappers.TexHandleMaker, Autodesk.Max.Wrappers.IUnmanagedContainerMtlMakerCallback, Autodesk.Max.IMtlMakerCallback {
+    public partial class MtlMakerCallback : Autodesk.Max.Wrappers.TexHandleMaker, Autodesk.Max.Wrappers.IUnmanagedContainerMtlMakerCallback, Autodesk.Max.IMtlMakerCallback {
         unsafe public MtlMakerCallback(global::MtlMakerCallback* unmanaged, bool owning) : base((global::TexHandleMaker*)unmanaged, owning) {
         }
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native MultFprintParams. The pointer goes to Module1.biuj on dispose only when
     /// owning was true at construction.
     /// </summary>
-    public class MultFprintParams : IImplementable, IUnmanagedContainerMultFprintParams, IMultFprintParams
+    public partial class MultFprintParams : IImplementable, IUnmanagedContainerMultFprintParams, IMultFprintParams
     {
         // Fields
         unsafe private global::MultFprintParams* unmanaged_;

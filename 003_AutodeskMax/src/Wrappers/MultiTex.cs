@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native multi-texture map, built on the Texmap wrapper.
     /// </summary>
-    public unsafe class MultiTex : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerMultiTex, IMultiTex
+    public unsafe partial class MultiTex : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerMultiTex, IMultiTex
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::MultiTex* __ConvertToUnmanaged(IMultiTex managed)

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers;
 /// Unlike the wrappers derived from NURBSCurve, this class holds the native pointer itself. It
 /// frees that pointer only when constructed with owning true.
 /// </summary>
-public unsafe class NURBSProceeduralCurve : IImplementable, IUnmanagedContainerNURBSProceeduralCurve, INURBSProceeduralCurve
+public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedContainerNURBSProceeduralCurve, INURBSProceeduralCurve
 {
 	private unsafe global::NURBSProceeduralCurve* unmanaged_;
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers;
 /// This class holds its native pointer directly and frees it only when constructed with owning
 /// true.
 /// </summary>
-public unsafe class NURBSProceeduralSurface : IImplementable, IUnmanagedContainerNURBSProceeduralSurface, INURBSProceeduralSurface
+public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanagedContainerNURBSProceeduralSurface, INURBSProceeduralSurface
 {
 	private unsafe global::NURBSProceeduralSurface* unmanaged_;
 

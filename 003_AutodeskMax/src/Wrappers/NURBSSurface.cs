@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// This class adds no Dispose override or per-type cleanup, so disposal is left entirely to
     /// NURBSObject.
     /// </summary>
-    public class NURBSSurface : NURBSObject, IUnmanagedContainerNURBSSurface, Autodesk.Max.INURBSSurface
+    public partial class NURBSSurface : NURBSObject, IUnmanagedContainerNURBSSurface, Autodesk.Max.INURBSSurface
     {
 
 #pragma warning restore 1591

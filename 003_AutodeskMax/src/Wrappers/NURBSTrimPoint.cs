@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Autodesk.Max.Wrappers{
 	#region NURBSTrimPoint
-	public class NURBSTrimPoint : Autodesk.Max.IImplementable, IUnmanagedContainerNURBSTrimPoint, Autodesk.Max.INURBSTrimPoint{
+	public partial class NURBSTrimPoint : Autodesk.Max.IImplementable, IUnmanagedContainerNURBSTrimPoint, Autodesk.Max.INURBSTrimPoint{
 		private unsafe global::NURBSTrimPoint* unmanaged_;
 		protected bool owning_;
 		/// <summary>

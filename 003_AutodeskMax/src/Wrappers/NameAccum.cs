@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper around a native NameAccum pointer. Identity is the pointer address, so two
     /// wrappers over the same native object compare equal.
     /// </summary>
-    public class NameAccum : Autodesk.Max.IImplementable, IUnmanagedContainerNameAccum, INameAccum
+    public partial class NameAccum : Autodesk.Max.IImplementable, IUnmanagedContainerNameAccum, INameAccum
     {
         private unsafe global::NameAccum* unmanaged_;
         protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NameChange pointer. Whether disposing hands the pointer on is fixed by
     /// owning_, which is set once at construction.
     /// </summary>
-    public class NameChange : IImplementable, IUnmanagedContainerNameChange, INameChange
+    public partial class NameChange : IImplementable, IUnmanagedContainerNameChange, INameChange
     {
         private unsafe global::NameChange* unmanaged_;
         protected bool owning_;
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INameChange other)
+        public virtual bool Equals(INameChange other)
         {
             if (other is null) return false;
             // Equality compares pointer hashes, not the name text, so two structs holding the same
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INameChange)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INameChange)obj) : false;
         /// <summary>
         /// This is the original name before it was changed.
         /// </summary>

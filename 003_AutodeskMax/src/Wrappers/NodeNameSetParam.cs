@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native NodeNameSetParam pointer. The native block is freed only when this wrapper
 	/// was built as its owner.
 	/// </summary>
-	public unsafe class NodeNameSetParam : IImplementable, IUnmanagedContainerNodeNameSetParam, INodeNameSetParam
+	public unsafe partial class NodeNameSetParam : IImplementable, IUnmanagedContainerNodeNameSetParam, INodeNameSetParam
 	{
 		private global::NodeNameSetParam* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NotifyCustomAttribute pointer. Disposing passes the pointer to Module1.biuj
     /// only if owning_ was true at construction.
     /// </summary>
-    public class NotifyCustomAttribute : IImplementable, IUnmanagedContainerNotifyCustomAttribute, INotifyCustomAttribute
+    public partial class NotifyCustomAttribute : IImplementable, IUnmanagedContainerNotifyCustomAttribute, INotifyCustomAttribute
     {
         private unsafe global::NotifyCustomAttribute* unmanaged_;
         protected bool owning_;
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INotifyCustomAttribute other)
+        public virtual bool Equals(INotifyCustomAttribute other)
         {
             if (other is null) return false;
             // Two wrappers are equal when their pointer hashes match, regardless of field
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INotifyCustomAttribute)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INotifyCustomAttribute)obj) : false;
         /// <summary>
         /// Get or Set owner.
         ///</summary>

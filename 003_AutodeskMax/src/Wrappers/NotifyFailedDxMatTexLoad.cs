@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native NotifyFailedDxMatTexLoad pointer. The native block is released only when
 	/// owning_ was true at construction.
 	/// </summary>
-	public unsafe class NotifyFailedDxMatTexLoad : IImplementable, IUnmanagedContainerNotifyFailedDxMatTexLoad, INotifyFailedDxMatTexLoad
+	public unsafe partial class NotifyFailedDxMatTexLoad : IImplementable, IUnmanagedContainerNotifyFailedDxMatTexLoad, INotifyFailedDxMatTexLoad
 	{
 		private global::NotifyFailedDxMatTexLoad* unmanaged_;
 		protected bool owning_;

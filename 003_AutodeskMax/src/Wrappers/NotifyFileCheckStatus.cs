@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native NotifyFileCheckStatus pointer. The native block is freed only when the
 	/// wrapper owns it.
 	/// </summary>
-	public unsafe class NotifyFileCheckStatus : IImplementable, IUnmanagedContainerNotifyFileCheckStatus, INotifyFileCheckStatus
+	public unsafe partial class NotifyFileCheckStatus : IImplementable, IUnmanagedContainerNotifyFileCheckStatus, INotifyFileCheckStatus
 	{
 		private global::NotifyFileCheckStatus* unmanaged_;
 		protected bool owning_;

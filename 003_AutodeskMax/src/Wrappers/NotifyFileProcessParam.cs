@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NotifyFileProcessParam pointer. Only a wrapper constructed with owning true
     /// passes the pointer to Module1.biuj on dispose.
     /// </summary>
-    public class NotifyFileProcessParam : IImplementable, IUnmanagedContainerNotifyFileProcessParam, INotifyFileProcessParam
+    public partial class NotifyFileProcessParam : IImplementable, IUnmanagedContainerNotifyFileProcessParam, INotifyFileProcessParam
     {
         private unsafe global::NotifyFileProcessParam* unmanaged_;
         protected bool owning_;
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INotifyFileProcessParam other)
+        public virtual bool Equals(INotifyFileProcessParam other)
         {
             if (other is null) return false;
             // Equality is by pointer hash, not by the IType value.
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INotifyFileProcessParam)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INotifyFileProcessParam)obj) : false;
         /// <summary>
         /// INTERNAL USE ONLY
         ///</summary>

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Extends NotifyFileProcessParam. It keeps no pointer field of its own and reuses the base
 	/// pointer, cast to the derived struct type.
 	/// </summary>
-	public unsafe class NotifyFileProcessParamEx : NotifyFileProcessParam, IUnmanagedContainerNotifyFileProcessParamEx, INotifyFileProcessParamEx
+	public unsafe partial class NotifyFileProcessParamEx : NotifyFileProcessParam, IUnmanagedContainerNotifyFileProcessParamEx, INotifyFileProcessParamEx
 	{
 		private void freeUnmanaged()
 		{

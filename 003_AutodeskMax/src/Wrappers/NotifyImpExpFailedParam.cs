@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native NotifyImpExpFailedParam pointer. The native block is freed only when owning_
 	/// is set.
 	/// </summary>
-	public unsafe class NotifyImpExpFailedParam : IImplementable, IUnmanagedContainerNotifyImpExpFailedParam, INotifyImpExpFailedParam
+	public unsafe partial class NotifyImpExpFailedParam : IImplementable, IUnmanagedContainerNotifyImpExpFailedParam, INotifyImpExpFailedParam
 	{
 		private global::NotifyImpExpFailedParam* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NotifyInfo pointer. owning_ decides whether disposing passes that pointer to
     /// Module1.biuj.
     /// </summary>
-    public class NotifyInfo : IImplementable, IUnmanagedContainerNotifyInfo, INotifyInfo
+    public partial class NotifyInfo : IImplementable, IUnmanagedContainerNotifyInfo, INotifyInfo
     {
         private unsafe global::NotifyInfo* unmanaged_;
         protected bool owning_;
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INotifyInfo other)
+        public virtual bool Equals(INotifyInfo other)
         {
             if (other is null) return false;
             // Equal pointer hashes mean equal, whatever Intcode or CallParam hold.
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INotifyInfo)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INotifyInfo)obj) : false;
         /// <summary>
         /// Internal use only
         ///</summary>

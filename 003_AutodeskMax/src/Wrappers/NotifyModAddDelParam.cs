@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native NotifyModAddDelParam. Its first field holds an INode pointer.
 	/// </summary>
-	public unsafe class NotifyModAddDelParam : IImplementable, IUnmanagedContainerNotifyModAddDelParam, INotifyModAddDelParam
+	public unsafe partial class NotifyModAddDelParam : IImplementable, IUnmanagedContainerNotifyModAddDelParam, INotifyModAddDelParam
 	{
 		private global::NotifyModAddDelParam* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NotifyPostMerge2Param pointer. Disposal passes the pointer to Module1.biuj
     /// only for an owning wrapper.
     /// </summary>
-    public class NotifyPostMerge2Param : IImplementable, IUnmanagedContainerNotifyPostMerge2Param, INotifyPostMerge2Param
+    public partial class NotifyPostMerge2Param : IImplementable, IUnmanagedContainerNotifyPostMerge2Param, INotifyPostMerge2Param
     {
         private unsafe global::NotifyPostMerge2Param* unmanaged_;
         protected bool owning_;
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INotifyPostMerge2Param other)
+        public virtual bool Equals(INotifyPostMerge2Param other)
         {
             if (other is null) return false;
             // Equality compares pointer hashes, not FileSaveVersion.
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INotifyPostMerge2Param)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INotifyPostMerge2Param)obj) : false;
         /// <summary>
         /// INTERNAL USE ONLY - File saved version
         ///</summary>

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NotifyPostMerge3Param pointer. Only an owning wrapper passes that pointer to
     /// Module1.biuj when disposed.
     /// </summary>
-    public class NotifyPostMerge3Param : IImplementable, IUnmanagedContainerNotifyPostMerge3Param, INotifyPostMerge3Param
+    public partial class NotifyPostMerge3Param : IImplementable, IUnmanagedContainerNotifyPostMerge3Param, INotifyPostMerge3Param
     {
         private unsafe global::NotifyPostMerge3Param* unmanaged_;
         protected bool owning_;
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INotifyPostMerge3Param other)
+        public virtual bool Equals(INotifyPostMerge3Param other)
         {
             if (other is null) return false;
             // Equality is by pointer hash; StructSize is not compared.
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INotifyPostMerge3Param)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INotifyPostMerge3Param)obj) : false;
         /// <summary>
         /// INTERNAL USE ONLY - Struct src_size
         ///</summary>

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native NotifyPostNodesCloned. Its first field holds an INodeTab pointer.
 	/// </summary>
-	public unsafe class NotifyPostNodesCloned : IImplementable, IUnmanagedContainerNotifyPostNodesCloned, INotifyPostNodesCloned
+	public unsafe partial class NotifyPostNodesCloned : IImplementable, IUnmanagedContainerNotifyPostNodesCloned, INotifyPostNodesCloned
 	{
 		private global::NotifyPostNodesCloned* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native NotifyPostOpenParam pointer. Disposing passes it to Module1.biuj only when
     /// owning_ was set at construction.
     /// </summary>
-    public class NotifyPostOpenParam : IImplementable, IUnmanagedContainerNotifyPostOpenParam, INotifyPostOpenParam
+    public partial class NotifyPostOpenParam : IImplementable, IUnmanagedContainerNotifyPostOpenParam, INotifyPostOpenParam
     {
         private unsafe global::NotifyPostOpenParam* unmanaged_;
         protected bool owning_;
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public virtual Boolean Equals(INotifyPostOpenParam other)
+        public virtual bool Equals(INotifyPostOpenParam other)
         {
             if (other is null) return false;
             // Equality compares pointer hashes, not FileIOType.
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override Boolean Equals(object obj) => obj != null ? Equals((INotifyPostOpenParam)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals((INotifyPostOpenParam)obj) : false;
         /// <summary>
         /// INTERNAL USE ONLY - Bit mask for import/Linkage
         ///</summary>

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers {
     using System.Runtime.InteropServices;
     
     
-    public class NumberChange : Autodesk.Max.IImplementable, IUnmanagedContainerNumberChange, Autodesk.Max.INumberChange {
+    public partial class NumberChange : Autodesk.Max.IImplementable, IUnmanagedContainerNumberChange, Autodesk.Max.INumberChange {
         
         /// <summary>
         /// The native object this wrapper stands for. Equality and hashing use its address.

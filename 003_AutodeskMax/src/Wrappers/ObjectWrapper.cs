@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Managed view of a native ObjectWrapper pointer. Every member forwards to Module1 with
 	/// unmanaged(), so that pointer must stay valid while this object is in use.
 	/// </summary>
-	public class ObjectWrapper : IImplementable, IUnmanagedContainerObjectWrapper, IObjectWrapper
+	public partial class ObjectWrapper : IImplementable, IUnmanagedContainerObjectWrapper, IObjectWrapper
 	{
 		private unsafe global::ObjectWrapper* unmanaged_;
 

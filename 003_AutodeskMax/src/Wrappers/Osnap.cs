@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 /// Wraps a native Osnap pointer. Identity is the pointer, so two wrappers over the same address are
 /// equal and hash alike.
 /// </summary>
-public class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
+public partial class Osnap : IImplementable, IUnmanagedContainerOsnap, IOsnap
 {
 	private unsafe global::Osnap* unmanaged_;
 	protected bool owning_;

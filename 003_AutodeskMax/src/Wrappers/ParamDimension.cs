@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-	public class ParamDimension : global::Autodesk.Max.Wrappers.ParamDimensionBase, global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimension, Autodesk.Max.IParamDimension
+	public partial class ParamDimension : global::Autodesk.Max.Wrappers.ParamDimensionBase, global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimension, Autodesk.Max.IParamDimension
 	{
 		/// <summary>
 		/// The base stores the pointer typed as ParamDimensionBase*; this cast keeps the address

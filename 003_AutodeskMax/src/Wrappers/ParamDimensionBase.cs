@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native ParamDimensionBase pointer. Hash and equality follow that pointer, not the
 	/// managed instance.
 	/// </summary>
-	public class ParamDimensionBase : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimensionBase, Autodesk.Max.IParamDimensionBase
+	public partial class ParamDimensionBase : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerParamDimensionBase, Autodesk.Max.IParamDimensionBase
 	{
 		private unsafe global::ParamDimensionBase* unmanaged_;
 		protected bool owning_;

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of ParamMap2UserDlgProc.
 	/// </summary>
-	public class ParamMap2UserDlgProc : Autodesk.Max.IImplementable, IUnmanagedContainerParamMap2UserDlgProc, Autodesk.Max.IParamMap2UserDlgProc
+	public partial class ParamMap2UserDlgProc : Autodesk.Max.IImplementable, IUnmanagedContainerParamMap2UserDlgProc, Autodesk.Max.IParamMap2UserDlgProc
 	{
 
 		/// <summary>

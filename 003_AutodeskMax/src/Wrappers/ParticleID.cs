@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native ParticleID pointer. Two wrappers are equal when they hold the same address,
     /// whatever Index holds.
     /// </summary>
-    public class ParticleID : IImplementable, IUnmanagedContainerParticleID, Autodesk.Max.IParticleID
+    public partial class ParticleID : IImplementable, IUnmanagedContainerParticleID, Autodesk.Max.IParticleID
     {
         /// <summary>Unmanaged object implementation pointer.</summary>
         private unsafe global::ParticleID* unmanaged_;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native ParticleSys. Only an owning wrapper releases the native system, and only once,
   /// on Dispose.
   /// </summary>
-  public class ParticleSys : IImplementable, IUnmanagedContainerParticleSys, IParticleSys {
+  public partial class ParticleSys : IImplementable, IUnmanagedContainerParticleSys, IParticleSys {
       private unsafe global::ParticleSys* unmanaged_;
       
       protected bool owning_;
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Wrappers {
   /// Wraps a native CustomParticleDisplay. FinalizeNative and Dispose do nothing, so owning_ has no
   /// effect and the native display is never released from here.
   /// </summary>
-  public class CustomParticleDisplay : IImplementable, IUnmanagedContainerCustomParticleDisplay, ICustomParticleDisplay {
+  public partial class CustomParticleDisplay : IImplementable, IUnmanagedContainerCustomParticleDisplay, ICustomParticleDisplay {
       private unsafe global::CustomParticleDisplay* unmanaged_;
       
       protected bool owning_;

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-	public class PathName : Set, IUnmanagedContainerPathName, Autodesk.Max.IPathName
+	public partial class PathName : Set, IUnmanagedContainerPathName, Autodesk.Max.IPathName
 	{
 		/// <summary>
 		/// C# pointer casts never adjust the address, so this is the Set pointer reinterpreted.

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
 	/// The native pointer is stored by the CharStream base; unmanaged() only retypes it as a Pipe
 	/// pointer.
 	/// </summary>
-	public class Pipe : CharStream, IUnmanagedContainerPipe, IPipe
+	public partial class Pipe : CharStream, IUnmanagedContainerPipe, IPipe
 	{
 
 		

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers {
     public partial class Point3Tab : Autodesk.Max.IImplementable, Autodesk.Max.ITab<Autodesk.Max.IPoint3>, IDisposable {
         private unsafe global::wf *unmanaged_;
-        protected Boolean owning_;
+        protected bool owning_;
         public virtual unsafe global::wf *@unmanaged() { return unmanaged_; }
         public virtual unsafe global::wf* unmanagedTab() { return @unmanaged(); }
         public virtual object Implementation {
@@ -39,6 +39,6 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Pass true for owning only when this wrapper alone should release the native tab.
         /// </summary>
-        public unsafe Point3Tab(global::wf *unmanaged, Boolean owning) { unmanaged_ = unmanaged; owning_ = owning; }
+        public unsafe Point3Tab(global::wf *unmanaged, bool owning) { unmanaged_ = unmanaged; owning_ = owning; }
     }
 }

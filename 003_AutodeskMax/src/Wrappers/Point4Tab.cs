@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Max.Wrappers {
     public partial class Point4Tab : Autodesk.Max.IImplementable, Autodesk.Max.ITab<Autodesk.Max.IPoint4>, IDisposable {
         private unsafe global::wg *unmanaged_;
-        protected Boolean owning_;
+        protected bool owning_;
         public virtual unsafe global::wg *@unmanaged() { return unmanaged_; }
         public virtual unsafe global::wg* unmanagedTab() { return @unmanaged(); }
         public virtual object Implementation {
@@ -38,6 +38,6 @@ namespace Autodesk.Max.Wrappers {
         /// <summary>
         /// Pass true for owning only when this wrapper alone should release the native tab.
         /// </summary>
-        public unsafe Point4Tab(global::wg *unmanaged, Boolean owning) { unmanaged_ = unmanaged; owning_ = owning; }
+        public unsafe Point4Tab(global::wg *unmanaged, bool owning) { unmanaged_ = unmanaged; owning_ = owning; }
     }
 }

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
     using Autodesk.Max;
     using Autodesk.Max.Wrappers;
 
-    public class PropertyThunk : Thunk, IUnmanagedContainerPropertyThunk, IPropertyThunk
+    public partial class PropertyThunk : Thunk, IUnmanagedContainerPropertyThunk, IPropertyThunk
     {
         /// <summary>
         /// Reinterprets the Thunk base pointer as a native PropertyThunk at the same address. No

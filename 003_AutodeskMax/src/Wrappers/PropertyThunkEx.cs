@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// Holds no pointer of its own. It views the pointer stored by the PropertyThunk base as the
     /// derived native type.
     /// </summary>
-    public class PropertyThunkEx: PropertyThunk, IUnmanagedContainerPropertyThunkEx, IPropertyThunkEx {
+    public partial class PropertyThunkEx: PropertyThunk, IUnmanagedContainerPropertyThunkEx, IPropertyThunkEx {
 
     public virtual unsafe new global::PropertyThunkEx* unmanaged() {
       // Calls through the base container interface so it reaches PropertyThunk's method instead of

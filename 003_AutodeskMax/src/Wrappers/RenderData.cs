@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers {
     /// The pointer is stored in InterfaceServer. The accessors here only cast it back to
     /// RenderData.
     /// </summary>
-    public class RenderData : InterfaceServer, IUnmanagedContainerRenderData, IRenderData {
+    public partial class RenderData : InterfaceServer, IUnmanagedContainerRenderData, IRenderData {
         /// <summary>
         /// The pointer is upcast so the base stores it. The owning flag decides whether disposal
         /// frees it.

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native rollout change callback. The pointer is stored by the TimeChangeCallback
     /// base, which is why unmanaged() casts it back to this type.
     /// </summary>
-    public class RolloutChangeCallback : TimeChangeCallback, IUnmanagedContainerRolloutChangeCallback, IRolloutChangeCallback
+    public partial class RolloutChangeCallback : TimeChangeCallback, IUnmanagedContainerRolloutChangeCallback, IRolloutChangeCallback
     {
         public unsafe RolloutChangeCallback(global::RolloutChangeCallback* unmanaged, bool owning) : base((global::TimeChangeCallback*) unmanaged, owning)
         {

@@ -2,7 +2,7 @@ namespace Autodesk.Max.Wrappers
 {
     using System;
 
-    public class RolloutControl : Value, IUnmanagedContainerRolloutControl, Autodesk.Max.IRolloutControl
+    public partial class RolloutControl : Value, IUnmanagedContainerRolloutControl, Autodesk.Max.IRolloutControl
     {
         /// <summary>
         /// When owning is false, the native control is not released with this wrapper; the pointer

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-	public class SFXParamDlg : InterfaceServer, IUnmanagedContainerSFXParamDlg, Autodesk.Max.ISFXParamDlg
+	public partial class SFXParamDlg : InterfaceServer, IUnmanagedContainerSFXParamDlg, Autodesk.Max.ISFXParamDlg
 	{
 		/// <summary>
 		/// The pointer is stored by the InterfaceServer base, which also receives owning unchanged.

@@ -14,7 +14,7 @@ using Enum = System.Enum;
 /// Wraps a native ScopedMaxScriptEvaluationContext. With owning set, Dispose destroys and frees it;
 /// otherwise the native object stays with the caller.
 /// </summary>
-public class ScopedMaxScriptEvaluationContext :
+public partial class ScopedMaxScriptEvaluationContext :
     global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable,
     IUnmanagedContainerScopedMaxScriptEvaluationContext,
     Autodesk.Max.IScopedMaxScriptEvaluationContext

@@ -7,7 +7,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-    public class Set : Autodesk.Max.Wrappers.Value, Autodesk.Max.Wrappers.IUnmanagedContainerSet, Autodesk.Max.Wrappers.IUnmanagedContainerCollection, Autodesk.Max.ISet
+    public partial class Set : Autodesk.Max.Wrappers.Value, Autodesk.Max.Wrappers.IUnmanagedContainerSet, Autodesk.Max.Wrappers.IUnmanagedContainerCollection, Autodesk.Max.ISet
     {
         public unsafe Set(global::Set* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base(((global::Value*)(@unmanaged)), owning) {
         }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native shader, also exposing the reshading container interface.
     /// </summary>
-    public unsafe class Shader : Autodesk.Max.Wrappers.BaseShader, IUnmanagedContainerShader, IUnmanagedContainerIReshading, IShader
+    public unsafe partial class Shader : Autodesk.Max.Wrappers.BaseShader, IUnmanagedContainerShader, IUnmanagedContainerIReshading, IShader
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::Shader* __ConvertToUnmanaged(IShader managed)

@@ -1,5 +1,5 @@
 namespace Autodesk.Max.Wrappers {
-    public class ShallowString : Autodesk.Max.Wrappers.Value, Autodesk.Max.Wrappers.IUnmanagedContainerShallowString, Autodesk.Max.IShallowString {
+    public partial class ShallowString : Autodesk.Max.Wrappers.Value, Autodesk.Max.Wrappers.IUnmanagedContainerShallowString, Autodesk.Max.IShallowString {
         public unsafe ShallowString(global::ShallowString* @unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning) : base((global::Value*)@unmanaged, owning) {
         }
         public new virtual unsafe global::ShallowString* @unmanaged() {

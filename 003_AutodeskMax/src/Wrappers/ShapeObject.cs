@@ -7,7 +7,7 @@ using System.Security;
 using Autodesk.Max.Plugins;
 namespace Autodesk.Max.Wrappers
 {
-    public unsafe class ShapeObject : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerShapeObject, IShapeObject
+    public unsafe partial class ShapeObject : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerShapeObject, IShapeObject
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::ShapeObject* __ConvertToUnmanaged(IShapeObject managed)

@@ -6,7 +6,7 @@ using System.Security;
 using Autodesk.Max.Plugins;
 namespace Autodesk.Max.Wrappers
 {
-    public unsafe class SimpleMod : Autodesk.Max.Wrappers.SimpleModBase, IUnmanagedContainerSimpleMod, ISimpleMod
+    public unsafe partial class SimpleMod : Autodesk.Max.Wrappers.SimpleModBase, IUnmanagedContainerSimpleMod, ISimpleMod
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimpleMod* __ConvertToUnmanaged(ISimpleMod managed)

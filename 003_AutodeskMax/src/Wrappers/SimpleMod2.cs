@@ -6,7 +6,7 @@ using System.Security;
 using Autodesk.Max.Plugins;
 namespace Autodesk.Max.Wrappers
 {
-    public unsafe class SimpleMod2 : Autodesk.Max.Wrappers.SimpleModBase, IUnmanagedContainerSimpleMod2, ISimpleMod2
+    public unsafe partial class SimpleMod2 : Autodesk.Max.Wrappers.SimpleModBase, IUnmanagedContainerSimpleMod2, ISimpleMod2
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimpleMod2* __ConvertToUnmanaged(ISimpleMod2 managed)

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for the native simple modifier base class, built on the Modifier wrapper.
     /// </summary>
-    public unsafe class SimpleModBase : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerSimpleModBase, ISimpleModBase
+    public unsafe partial class SimpleModBase : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerSimpleModBase, ISimpleModBase
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimpleModBase* __ConvertToUnmanaged(ISimpleModBase managed)

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for the native simple object base class, built on the GeomObject wrapper.
     /// </summary>
-    public unsafe class SimpleObjectBase : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerSimpleObjectBase, ISimpleObjectBase
+    public unsafe partial class SimpleObjectBase : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerSimpleObjectBase, ISimpleObjectBase
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimpleObjectBase* __ConvertToUnmanaged(ISimpleObjectBase managed)

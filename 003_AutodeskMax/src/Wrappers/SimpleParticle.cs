@@ -3,7 +3,7 @@ using Autodesk.Max.Plugins;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Wrappers {
-  public unsafe class SimpleParticle : ParticleObject, IUnmanagedContainerSimpleParticle, Autodesk.Max.ISimpleParticle {
+  public unsafe partial class SimpleParticle : ParticleObject, IUnmanagedContainerSimpleParticle, Autodesk.Max.ISimpleParticle {
 
     /// <summary>
     /// Null gives a null pointer. Implemented subclasses give their Implementor. Otherwise the

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native simple poly object, built on the GeomObject wrapper.
     /// </summary>
-    public unsafe class SimplePolyObject : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerSimplePolyObject, ISimplePolyObject
+    public unsafe partial class SimplePolyObject : Autodesk.Max.Wrappers.GeomObject, IUnmanagedContainerSimplePolyObject, ISimplePolyObject
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimplePolyObject* __ConvertToUnmanaged(ISimplePolyObject managed)

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native simple world-space modifier, built on the Modifier wrapper.
     /// </summary>
-    public unsafe class SimpleWSMMod : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerSimpleWSMMod, ISimpleWSMMod
+    public unsafe partial class SimpleWSMMod : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerSimpleWSMMod, ISimpleWSMMod
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimpleWSMMod* __ConvertToUnmanaged(ISimpleWSMMod managed)

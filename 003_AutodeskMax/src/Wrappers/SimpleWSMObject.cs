@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native simple world-space modifier object, built on the WSMObject wrapper.
     /// </summary>
-    public unsafe class SimpleWSMObject : Autodesk.Max.Wrappers.WSMObject, IUnmanagedContainerSimpleWSMObject, ISimpleWSMObject
+    public unsafe partial class SimpleWSMObject : Autodesk.Max.Wrappers.WSMObject, IUnmanagedContainerSimpleWSMObject, ISimpleWSMObject
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::SimpleWSMObject* __ConvertToUnmanaged(ISimpleWSMObject managed)

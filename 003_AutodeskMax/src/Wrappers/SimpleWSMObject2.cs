@@ -4,7 +4,7 @@ using Autodesk.Max.MaxSDK;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Wrappers {
-  public unsafe class SimpleWSMObject2 : SimpleWSMObject, IUnmanagedContainerSimpleWSMObject2, Autodesk.Max.ISimpleWSMObject2 {
+  public unsafe partial class SimpleWSMObject2 : SimpleWSMObject, IUnmanagedContainerSimpleWSMObject2, Autodesk.Max.ISimpleWSMObject2 {
 
     /// <summary>
     /// Null gives a null pointer. Implemented subclasses return their Implementor. Any other value

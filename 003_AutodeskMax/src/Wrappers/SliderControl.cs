@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.CompilerServices;
 	using Autodesk.Max;
 
-	public class SliderControl : AnimatableRolloutControl, IUnmanagedContainerSliderControl, Autodesk.Max.ISliderControl
+	public partial class SliderControl : AnimatableRolloutControl, IUnmanagedContainerSliderControl, Autodesk.Max.ISliderControl
 	{
 		/// <summary>
 		/// Reinterprets the base pointer as a SliderControl pointer with no adjustment, so it must

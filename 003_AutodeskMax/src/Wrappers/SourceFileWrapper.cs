@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.InteropServices;
 	using Autodesk.Max;
 
-	public class SourceFileWrapper : Value, IUnmanagedContainerSourceFileWrapper, ISourceFileWrapper
+	public partial class SourceFileWrapper : Value, IUnmanagedContainerSourceFileWrapper, ISourceFileWrapper
 	{
 		/// <summary>
 		/// The pointer is passed to the base as a Value pointer together with owning. U1 marshals

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.InteropServices;
 	using Autodesk.Max;
 
-	public class SourcePositionWrapper : Value, IUnmanagedContainerSourcePositionWrapper, ISourcePositionWrapper
+	public partial class SourcePositionWrapper : Value, IUnmanagedContainerSourcePositionWrapper, ISourcePositionWrapper
 	{
 		/// <summary>
 		/// Hands the pointer to the Value base as a Value pointer. owning is marshaled as one byte

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	using System.Runtime.CompilerServices;
 	using Autodesk.Max;
 
-	public class SpinnerControl : AnimatableRolloutControl, IUnmanagedContainerSpinnerControl, Autodesk.Max.ISpinnerControl
+	public partial class SpinnerControl : AnimatableRolloutControl, IUnmanagedContainerSpinnerControl, Autodesk.Max.ISpinnerControl
 	{
 		/// <summary>
 		/// Reinterprets the base pointer as a SpinnerControl pointer with no offset, so it must

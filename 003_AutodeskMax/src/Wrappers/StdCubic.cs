@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native cubic texture map, built on the Texmap wrapper.
     /// </summary>
-    public unsafe class StdCubic : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerStdCubic, IStdCubic
+    public unsafe partial class StdCubic : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerStdCubic, IStdCubic
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::StdCubic* __ConvertToUnmanaged(IStdCubic managed)

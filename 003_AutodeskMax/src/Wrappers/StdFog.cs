@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for native standard fog, built on Atmospheric. Its members do not hide base members.
     /// </summary>
-    public unsafe class StdFog : Atmospheric, IUnmanagedContainerStdFog, IStdFog
+    public unsafe partial class StdFog : Atmospheric, IUnmanagedContainerStdFog, IStdFog
     {
         // Converting from managed to unmanaged and back
         public static unsafe global::StdFog* __ConvertToUnmanaged(IStdFog managed)

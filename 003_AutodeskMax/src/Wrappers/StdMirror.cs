@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native mirror texture map, built on the Texmap wrapper.
     /// </summary>
-    public unsafe class StdMirror : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerStdMirror, IStdMirror
+    public unsafe partial class StdMirror : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerStdMirror, IStdMirror
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::StdMirror* __ConvertToUnmanaged(IStdMirror managed)

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native standard XYZ coordinate generator, built on XYZGen.
     /// </summary>
-    public unsafe class StdXYZGen : Autodesk.Max.Wrappers.XYZGen, IUnmanagedContainerStdXYZGen, IStdXYZGen
+    public unsafe partial class StdXYZGen : Autodesk.Max.Wrappers.XYZGen, IUnmanagedContainerStdXYZGen, IStdXYZGen
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::StdXYZGen* __ConvertToUnmanaged(IStdXYZGen managed)

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
   /// Managed view of a native TabDialogPointer. Every accessor below reads the object's first field
   /// as an ITabbedDialog pointer.
   /// </summary>
-  public class TabDialogPointer : IImplementable, IUnmanagedContainerTabDialogPointer, Autodesk.Max.ITabDialogPointer
+  public partial class TabDialogPointer : IImplementable, IUnmanagedContainerTabDialogPointer, Autodesk.Max.ITabDialogPointer
   {
     private unsafe global::TabDialogPointer* unmanaged_;
     protected bool owning_;

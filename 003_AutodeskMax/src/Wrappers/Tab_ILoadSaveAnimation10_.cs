@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Adds the ILoadSaveAnimation10 view on top of the ILoadSaveAnimation wrapper. The native
     /// pointer comes from the base class.
     /// </summary>
-    public class ILoadSaveAnimation10 : ILoadSaveAnimation, IUnmanagedContainerILoadSaveAnimation10, IILoadSaveAnimation10
+    public partial class ILoadSaveAnimation10 : ILoadSaveAnimation, IUnmanagedContainerILoadSaveAnimation10, IILoadSaveAnimation10
     {
         /// <summary>Return the unmanaged object associated with this class as an IntPtr.</summary>
         public virtual unsafe global::ILoadSaveAnimation10* unmanaged()

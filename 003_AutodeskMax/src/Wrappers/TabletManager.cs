@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 using System;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers {
-  public class TabletManager: IImplementable, IUnmanagedContainerTabletManager, ITabletManager {
+  public partial class TabletManager: IImplementable, IUnmanagedContainerTabletManager, ITabletManager {
     private unsafe global::TabletManager * unmanaged_;
     protected bool owning_;
     /// <summary>

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
   /// Managed view of a native temporary value store. Owning wrappers clear every stored entry
   /// before deleting the store.
   /// </summary>
-  public class TempStore : IImplementable, IUnmanagedContainerTempStore, Autodesk.Max.ITempStore
+  public partial class TempStore : IImplementable, IUnmanagedContainerTempStore, Autodesk.Max.ITempStore
   {
     private unsafe global::TempStore* unmanaged_;
     protected bool owning_;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Managed view of a native Template; instances built by the marshaler never own their object.
   /// </summary>
-  public class Template : IImplementable, IUnmanagedContainerTemplate, Autodesk.Max.ITemplate
+  public partial class Template : IImplementable, IUnmanagedContainerTemplate, Autodesk.Max.ITemplate
   {
     private unsafe global::Template* unmanaged_;
     protected bool owning_;

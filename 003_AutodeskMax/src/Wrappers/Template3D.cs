@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Managed view of a native Template3D exposing identity only, with no fields.
   /// </summary>
-  public class Template3D : IImplementable, IUnmanagedContainerTemplate3D, Autodesk.Max.ITemplate3D
+  public partial class Template3D : IImplementable, IUnmanagedContainerTemplate3D, Autodesk.Max.ITemplate3D
   {
     private unsafe global::Template3D* unmanaged_;
     protected bool owning_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native 3D texture map, built on the Texmap wrapper.
     /// </summary>
-    public unsafe class Tex3D : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerTex3D, ITex3D
+    public unsafe partial class Tex3D : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerTex3D, ITex3D
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::Tex3D* __ConvertToUnmanaged(ITex3D managed)

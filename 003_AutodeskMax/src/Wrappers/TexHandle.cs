@@ -7,7 +7,7 @@ using global::System.Runtime.ExceptionServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
-	public class TexHandle : IImplementable, IUnmanagedContainerTexHandle, ITexHandle
+	public partial class TexHandle : IImplementable, IUnmanagedContainerTexHandle, ITexHandle
 	{
 		private void Destruct() {}
 		private unsafe global::TexHandle* unmanaged_;

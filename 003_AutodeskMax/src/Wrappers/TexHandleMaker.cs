@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers {
     /// Wraps a native TexHandleMaker pointer. The managed object holds only the address and the
     /// owning flag it was given.
     /// </summary>
-    public class TexHandleMaker : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerTexHandleMaker, Autodesk.Max.ITexHandleMaker {
+    public partial class TexHandleMaker : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerTexHandleMaker, Autodesk.Max.ITexHandleMaker {
         unsafe private global::TexHandleMaker* unmanaged_;
         protected bool owning_;
 

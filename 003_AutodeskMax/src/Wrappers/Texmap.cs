@@ -4,7 +4,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class Texmap : MtlBase, IUnmanagedContainerTexmap, ITexmap
+	public partial class Texmap : MtlBase, IUnmanagedContainerTexmap, ITexmap
 	{
 		/// <summary>
 		/// Managed plugin objects hand back their own native pointer, while host wrappers are

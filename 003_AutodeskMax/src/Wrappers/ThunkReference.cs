@@ -5,7 +5,7 @@ using global::System.Runtime.ExceptionServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
-	public class ThunkReference : Thunk, IUnmanagedContainerThunkReference, IThunkReference
+	public partial class ThunkReference : Thunk, IUnmanagedContainerThunkReference, IThunkReference
 	{
 		public virtual unsafe new global::ThunkReference* unmanaged() {return (global::ThunkReference*)base.unmanaged();}
 		public static unsafe global::ThunkReference* __ConvertToUnmanaged(IThunkReference managed) { return managed == null ? null : ((IUnmanagedContainerThunkReference)((IImplementable)managed).Implementation).unmanagedThunkReference(); }

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Has the same two-constructor shape as AssetEnumCallback: the constructor used sets either
 	/// the owning flag or the reentry pointer, never both.
 	/// </summary>
-	public class TimeMap : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerTimeMap, Autodesk.Max.ITimeMap
+	public partial class TimeMap : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerTimeMap, Autodesk.Max.ITimeMap
 	{
 		private unsafe global::TimeMap* unmanaged_;
 		private unsafe global::IReentryTimeMap* reentrant_;

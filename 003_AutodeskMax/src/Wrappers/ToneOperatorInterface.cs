@@ -6,7 +6,7 @@ using global::System.Runtime.ExceptionServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
-	public class ToneOperatorInterface : FPStaticInterface, IUnmanagedContainerToneOperatorInterface, IToneOperatorInterface
+	public partial class ToneOperatorInterface : FPStaticInterface, IUnmanagedContainerToneOperatorInterface, IToneOperatorInterface
 	{
 		public unsafe ToneOperatorInterface(global::ToneOperatorInterface* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::FPStaticInterface*)unmanaged, owning) {}
 		public virtual unsafe new global::ToneOperatorInterface* unmanaged() {return (global::ToneOperatorInterface*)base.unmanaged();}

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Wraps a native ToolLocalThunk. Thunk keeps the pointer itself.
   /// </summary>
-  public class ToolLocalThunk : Thunk, IUnmanagedContainerToolLocalThunk, IToolLocalThunk
+  public partial class ToolLocalThunk : Thunk, IUnmanagedContainerToolLocalThunk, IToolLocalThunk
   {
     public virtual unsafe global::ToolLocalThunk* @unmanaged()
     {

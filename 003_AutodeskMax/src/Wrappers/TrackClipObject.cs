@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native TrackClipObject pointer. Two wrappers are equal when they hold the same
 	/// address.
 	/// </summary>
-	public class TrackClipObject : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerTrackClipObject, Autodesk.Max.ITrackClipObject
+	public partial class TrackClipObject : global::Autodesk.Max.IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerTrackClipObject, Autodesk.Max.ITrackClipObject
 	{
 		private unsafe global::TrackClipObject* unmanaged_;
 		protected bool owning_;

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
     using Autodesk.Max;
     using System.Runtime.InteropServices;
 
-    public class TrackViewUtility : InterfaceServer, IUnmanagedContainerTrackViewUtility, ITrackViewUtility
+    public partial class TrackViewUtility : InterfaceServer, IUnmanagedContainerTrackViewUtility, ITrackViewUtility
     {
         /// <summary>
         /// The owning flag goes straight to InterfaceServer. This class adds no disposal step of

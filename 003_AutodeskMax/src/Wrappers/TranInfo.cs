@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native TranInfo pointer; the owning flag decides whether this wrapper releases it.
     /// </summary>
-    public class TranInfo : Autodesk.Max.IImplementable, IUnmanagedContainerTranInfo, Autodesk.Max.ITranInfo
+    public partial class TranInfo : Autodesk.Max.IImplementable, IUnmanagedContainerTranInfo, Autodesk.Max.ITranInfo
     {
         private unsafe global::TranInfo* unmanaged_;
         protected bool owning_;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native UTF8Str. Only an owning wrapper releases it, through bdil and then biuj.
 	/// </summary>
-	public class UTF8Str : Autodesk.Max.IImplementable, IUnmanagedContainerUTF8Str, Autodesk.Max.IUTF8Str {
+	public partial class UTF8Str : Autodesk.Max.IImplementable, IUnmanagedContainerUTF8Str, Autodesk.Max.IUTF8Str {
 		
 		unsafe private global::UTF8Str* unmanaged_;
 		
@@ -379,7 +379,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 	/// <summary>
 	/// Holds an abo pointer but releases it as a MaxString, through the same bdij and biuj pair.
 	/// </summary>
-	public class MaxStringCastChar : Autodesk.Max.IImplementable, IMaxStringCast<Char>, IDisposable {
+	public partial class MaxStringCastChar : Autodesk.Max.IImplementable, IMaxStringCast<Char>, IDisposable {
 		
 		unsafe private global::MaxSDK.Util.abo* unmanaged_;
 		

@@ -208,7 +208,7 @@ namespace Autodesk.Max.Wrappers
   /// Root wrapper: holds the native pointer and an ownership flag, and defines identity by native
   /// address.
   /// </summary>
-  public unsafe class ImpNode : Autodesk.Max.IImplementable , IUnmanagedContainerImpNode, Autodesk.Max.IImpNode
+  public unsafe partial class ImpNode : Autodesk.Max.IImplementable , IUnmanagedContainerImpNode, Autodesk.Max.IImpNode
   {
     private unsafe global::ImpNode * unmanaged_;
     /// <summary>
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Wrappers
   /// Same pointer, ownership and identity rules as ImpNode, applied to the ImpInterface native
   /// type.
   /// </summary>
-  public unsafe class ImpInterface : Autodesk.Max.IImplementable , IUnmanagedContainerImpInterface, Autodesk.Max.IImpInterface
+  public unsafe partial class ImpInterface : Autodesk.Max.IImplementable , IUnmanagedContainerImpInterface, Autodesk.Max.IImpInterface
   {
     private unsafe global::ImpInterface * unmanaged_;
     protected bool owning_;
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Adds no state or cleanup; disposal comes from Thunk.
   /// </summary>
-  public unsafe class IndexThunk : Thunk, IUnmanagedContainerIndexThunk, Autodesk.Max.IIndexThunk
+  public unsafe partial class IndexThunk : Thunk, IUnmanagedContainerIndexThunk, Autodesk.Max.IIndexThunk
   {
     // Inheriting destructor
     public new virtual global::IndexThunk * unmanaged()
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Adds no state or cleanup; disposal comes from Thunk.
   /// </summary>
-  public unsafe class LocalThunk : Thunk, IUnmanagedContainerLocalThunk, Autodesk.Max.ILocalThunk
+  public unsafe partial class LocalThunk : Thunk, IUnmanagedContainerLocalThunk, Autodesk.Max.ILocalThunk
   {
     // Inheriting destructor
     public new virtual global::LocalThunk * unmanaged()
@@ -716,7 +716,7 @@ namespace Autodesk.Max.Wrappers
   /// Ownership and dispose rules match UndoNotify: frees only when owning, then defers to
   /// InitJointData2.
   /// </summary>
-  public unsafe class InitJointData3 : InitJointData2, IUnmanagedContainerInitJointData3, Autodesk.Max.IInitJointData3
+  public unsafe partial class InitJointData3 : InitJointData2, IUnmanagedContainerInitJointData3, Autodesk.Max.IInitJointData3
   {
     void Dispose__Autodesk_Max_Wrappers_InitJointData3()
     {

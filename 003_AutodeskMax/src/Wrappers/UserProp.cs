@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native UserProp pointer. Native memory is freed only when the wrapper was created as
 	/// owner.
 	/// </summary>
-	public class UserProp : Autodesk.Max.IImplementable, IUnmanagedContainerUserProp, Autodesk.Max.IUserProp {
+	public partial class UserProp : Autodesk.Max.IImplementable, IUnmanagedContainerUserProp, Autodesk.Max.IUserProp {
 		
 		unsafe private global::UserProp* unmanaged_;
 		

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Redirects Calls from managed to unmanaged classes.
     /// </summary>
-	public class UtilityObj : Autodesk.Max.IImplementable, IUnmanagedContainerUtilityObj, Autodesk.Max.IUtilityObj
+	public partial class UtilityObj : Autodesk.Max.IImplementable, IUnmanagedContainerUtilityObj, Autodesk.Max.IUtilityObj
 	{
         private unsafe global::UtilityObj* unmanaged_;
         private unsafe IReentryUtilityObj* reentrant_;
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
                 return false;
 			// Equality compares hash codes, which come from the native address, so two wrappers
 			// around the same native object are equal.
-			return (Boolean)(GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
+			return (bool)(GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode());
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

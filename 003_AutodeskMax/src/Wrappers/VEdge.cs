@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
 	/// Wraps a native VEdge pointer that is released only when owning is true. Hashing and equality
 	/// follow the pointer.
 	/// </summary>
-	public class VEdge : IImplementable, IUnmanagedContainerVEdge, IVEdge
+	public partial class VEdge : IImplementable, IUnmanagedContainerVEdge, IVEdge
 	{
 		private unsafe global::VEdge* unmanaged_;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Owns the native loader only when constructed with owning true; disposal then frees it once.
   /// </summary>
-  public class ValueLoader : Autodesk.Max.IImplementable, IUnmanagedContainerValueLoader, Autodesk.Max.IValueLoader {
+  public partial class ValueLoader : Autodesk.Max.IImplementable, IUnmanagedContainerValueLoader, Autodesk.Max.IValueLoader {
     private unsafe global::ValueLoader* unmanaged_;
     protected bool owning_;
 

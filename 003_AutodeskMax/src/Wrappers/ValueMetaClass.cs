@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// This is the base class for Property meta wrangling classes.
     /// </summary>
-    public class ValueMetaClass : Value, Autodesk.Max.IValueMetaClass, IUnmanagedContainerValueMetaClass
+    public partial class ValueMetaClass : Value, Autodesk.Max.IValueMetaClass, IUnmanagedContainerValueMetaClass
     {
         
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native VertexBuffer pointer, with optional ownership and identity by address.
     /// </summary>
-    public class VertexBuffer : IImplementable, IUnmanagedContainerVertexBuffer, IVertexBuffer
+    public partial class VertexBuffer : IImplementable, IUnmanagedContainerVertexBuffer, IVertexBuffer
     {
         private unsafe global::VertexBuffer* unmanaged_;
         protected bool owning_ = false;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Holds the raw native cache pointer and releases it only when constructed with owning set.
 	/// </summary>
-	public class VertexShaderCache : IImplementable, IUnmanagedContainerVertexShaderCache, IVertexShaderCache
+	public partial class VertexShaderCache : IImplementable, IUnmanagedContainerVertexShaderCache, IVertexShaderCache
 	{
 		private unsafe global::VertexShaderCache* unmanaged_;
 

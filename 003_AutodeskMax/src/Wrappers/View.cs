@@ -4,7 +4,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class View : InterfaceServer, IUnmanagedContainerView, IView
+	public partial class View : InterfaceServer, IUnmanagedContainerView, IView
 	{
 		unsafe public View(global::View* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 			: base((global::InterfaceServer*) @unmanaged, owning)

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Wrappers
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    public class ViewExp : InterfaceServer, IUnmanagedContainerViewExp, IViewExp
+    public partial class ViewExp : InterfaceServer, IUnmanagedContainerViewExp, IViewExp
     {
         /// <summary>
         /// The pointer is passed up as an InterfaceServer pointer, and the owning flag tells the

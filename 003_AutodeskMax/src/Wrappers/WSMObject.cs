@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native world-space modifier object, built on the Object wrapper.
     /// </summary>
-    public unsafe class WSMObject : Autodesk.Max.Wrappers.Object, IUnmanagedContainerWSMObject, IWSMObject
+    public unsafe partial class WSMObject : Autodesk.Max.Wrappers.Object, IUnmanagedContainerWSMObject, IWSMObject
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::WSMObject* __ConvertToUnmanaged(IWSMObject managed)

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Wraps a native WindowStream; the pointer is held by the CharStream base and only cast here.
 	/// </summary>
-	public class WindowStream : CharStream, IUnmanagedContainerWindowStream, IWindowStream
+	public partial class WindowStream : CharStream, IUnmanagedContainerWindowStream, IWindowStream
 	{
 
 		

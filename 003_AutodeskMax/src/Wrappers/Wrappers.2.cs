@@ -212,7 +212,7 @@ namespace Autodesk.Max.Wrappers
   }
  }
 
- public class FileStream : CharBinaryStream, global::Autodesk.Max.Wrappers.IUnmanagedContainerFileStream, global::Autodesk.Max.IFileStream
+ public partial class FileStream : CharBinaryStream, global::Autodesk.Max.Wrappers.IUnmanagedContainerFileStream, global::Autodesk.Max.IFileStream
  {
   public virtual unsafe global::FileStream* @unmanaged()
   {
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Wrappers
   }
  }
 
- public class FilterList : IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerFilterList, global::Autodesk.Max.IFilterList
+ public partial class FilterList : IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerFilterList, global::Autodesk.Max.IFilterList
  {
   private unsafe global::FilterList* unmanaged_;
 
@@ -705,7 +705,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 namespace Autodesk.Max.Wrappers
 {
  [DefaultMember("Item")]
- public class FLT_FilterList : global::Autodesk.Max.MaxSDK.Wrappers.hx, global::Autodesk.Max.Wrappers.IUnmanagedContainerFLT_FilterList, global::Autodesk.Max.IFLT_FilterList
+ public partial class FLT_FilterList : global::Autodesk.Max.MaxSDK.Wrappers.hx, global::Autodesk.Max.Wrappers.IUnmanagedContainerFLT_FilterList, global::Autodesk.Max.IFLT_FilterList
  {
   private unsafe void ReleaseUnmanaged()
   {
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Wrappers
   }
  }
 
- public class FLTInterface : IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerFLTInterface, global::Autodesk.Max.IFLTInterface
+ public partial class FLTInterface : IImplementable, global::Autodesk.Max.Wrappers.IUnmanagedContainerFLTInterface, global::Autodesk.Max.IFLTInterface
  {
   private unsafe global::FLTInterface* unmanaged_;
 

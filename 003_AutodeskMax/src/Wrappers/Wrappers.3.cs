@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     
     /// <summary>
     ///The layout_data class.</summary>
-    public class layout_data : global::Autodesk.Max.IImplementable, IUnmanagedContainerlayout_data, global::Autodesk.Max.Ilayout_data
+    public partial class layout_data : global::Autodesk.Max.IImplementable, IUnmanagedContainerlayout_data, global::Autodesk.Max.Ilayout_data
     {
         
         private unsafe global::layout_data* unmanaged_;
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Wrappers
     
     /// <summary>
     ///The GBufReader class.</summary>
-    public class GBufReader : global::Autodesk.Max.Wrappers.InterfaceServer, global::Autodesk.Max.Wrappers.IUnmanagedContainerGBufReader, global::Autodesk.Max.IGBufReader
+    public partial class GBufReader : global::Autodesk.Max.Wrappers.InterfaceServer, global::Autodesk.Max.Wrappers.IUnmanagedContainerGBufReader, global::Autodesk.Max.IGBufReader
     {
         
         /// <summary>
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Wrappers
     
     /// <summary>
     ///The GBufWriter class.</summary>
-    public class GBufWriter : global::Autodesk.Max.Wrappers.InterfaceServer, global::Autodesk.Max.Wrappers.IUnmanagedContainerGBufWriter, global::Autodesk.Max.IGBufWriter
+    public partial class GBufWriter : global::Autodesk.Max.Wrappers.InterfaceServer, global::Autodesk.Max.Wrappers.IUnmanagedContainerGBufWriter, global::Autodesk.Max.IGBufWriter
     {
         
         public unsafe GBufWriter(global::GBufWriter* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Wrappers
 
     /// <summary>
     ///The GBufData class.</summary>
-    public class GBufData : global::Autodesk.Max.IImplementable, IUnmanagedContainerGBufData, global::Autodesk.Max.IGBufData
+    public partial class GBufData : global::Autodesk.Max.IImplementable, IUnmanagedContainerGBufData, global::Autodesk.Max.IGBufData
     {
         
         private unsafe global::GBufData* unmanaged_;
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Wrappers
     
     /// <summary>
     ///The GMatrix class.</summary>
-    public class GMatrix : global::Autodesk.Max.IImplementable, IUnmanagedContainerGMatrix, global::Autodesk.Max.IGMatrix
+    public partial class GMatrix : global::Autodesk.Max.IImplementable, IUnmanagedContainerGMatrix, global::Autodesk.Max.IGMatrix
     {
         
         private unsafe global::GMatrix* unmanaged_;
@@ -779,7 +779,7 @@ namespace Autodesk.Max.Wrappers
     
     /// <summary>
     ///The GPort class.</summary>
-    public class GPort : global::Autodesk.Max.IImplementable, IUnmanagedContainerGPort, global::Autodesk.Max.IGPort
+    public partial class GPort : global::Autodesk.Max.IImplementable, IUnmanagedContainerGPort, global::Autodesk.Max.IGPort
     {
         
         private unsafe global::GPort* unmanaged_;
@@ -918,7 +918,7 @@ namespace Autodesk.Max.Wrappers
     
     /// <summary>
     ///The GPort2 class.</summary>
-    public class GPort2 : global::Autodesk.Max.Wrappers.GPort, IUnmanagedContainerGPort2, global::Autodesk.Max.IGPort2
+    public partial class GPort2 : global::Autodesk.Max.Wrappers.GPort, IUnmanagedContainerGPort2, global::Autodesk.Max.IGPort2
     {
         
         public unsafe GPort2(global::GPort2* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 

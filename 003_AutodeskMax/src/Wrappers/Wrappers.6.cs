@@ -405,7 +405,7 @@ public class CustomMarshalerPluginClassDefPLCB2 : ICustomMarshaler {
 /// Wraps a 16-byte native channel-code record. When owning_ is true, this wrapper frees the record
 /// itself.
 /// </summary>
-public class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_chan_code, Igbuff_chan_code {
+public partial class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_chan_code, Igbuff_chan_code {
   unsafe private global::gbuff_chan_code* unmanaged_;
     protected bool owning_;
   unsafe private void ConstructorBody() {
@@ -547,7 +547,7 @@ public class CustomMarshalergbuff_chan_code : ICustomMarshaler {
 
 }
 
-public class node_find : IImplementable, IUnmanagedContainernode_find, Inode_find {
+public partial class node_find : IImplementable, IUnmanagedContainernode_find, Inode_find {
   unsafe private global::node_find* unmanaged_;
     protected bool owning_;
   unsafe private void ConstructorBody() {
@@ -668,7 +668,7 @@ public class CustomMarshalernode_find : ICustomMarshaler {
 
 }
 
-public class node_get : IImplementable, IUnmanagedContainernode_get, Inode_get {
+public partial class node_get : IImplementable, IUnmanagedContainernode_get, Inode_get {
   unsafe private global::node_get* unmanaged_;
     protected bool owning_;
   unsafe private void ConstructorBody() {

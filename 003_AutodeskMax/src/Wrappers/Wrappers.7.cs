@@ -7,7 +7,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native IMorpher, held through the BaseInterface pointer and cast back on
     /// access.
     /// </summary>
-    public class IMorpher : BaseInterface, IUnmanagedContainerIMorpher, Autodesk.Max.IIMorpher
+    public partial class IMorpher : BaseInterface, IUnmanagedContainerIMorpher, Autodesk.Max.IIMorpher
     {
         /// <summary>
         /// The pointer is stored as the base type. The owning flag goes to BaseInterface, which

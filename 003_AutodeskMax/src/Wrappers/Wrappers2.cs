@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed view of a native IMNFaceExtrude, stored through its BaseInterface pointer.
     /// </summary>
-    public class IMNFaceExtrude : BaseInterface, IUnmanagedContainerIMNFaceExtrude, Autodesk.Max.IIMNFaceExtrude
+    public partial class IMNFaceExtrude : BaseInterface, IUnmanagedContainerIMNFaceExtrude, Autodesk.Max.IIMNFaceExtrude
     {
         /// <summary>
         /// The owning flag is passed to BaseInterface, which controls whether the native object is

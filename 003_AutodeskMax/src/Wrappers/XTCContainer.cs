@@ -11,7 +11,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native XTCContainer pointer. Only an owning instance frees it, and only once, on
     /// Dispose.
     /// </summary>
-    public class XTCContainer : IImplementable, IUnmanagedContainerXTCContainer, IXTCContainer
+    public partial class XTCContainer : IImplementable, IUnmanagedContainerXTCContainer, IXTCContainer
     {
         private unsafe global::XTCContainer* unmanaged_;
 

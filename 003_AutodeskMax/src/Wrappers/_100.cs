@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
     /// The pointer itself is stored by FPStaticInterface. This class only reinterprets it as
     /// IContainerPreferences*.
     /// </summary>
-    public class IContainerPreferences : FPStaticInterface, IUnmanagedContainerIContainerPreferences, Autodesk.Max.IIContainerPreferences {
+    public partial class IContainerPreferences : FPStaticInterface, IUnmanagedContainerIContainerPreferences, Autodesk.Max.IIContainerPreferences {
         
         public unsafe IContainerPreferences(global::IContainerPreferences* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
                 base(((global::FPStaticInterface*)(@unmanaged)), owning) {
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers {
     /// Holds a raw native pointer. Dispose frees nothing whatever owning says, so the native side
     /// keeps control of the lifetime.
     /// </summary>
-    public class IContainerUpdateReplacedNode : Autodesk.Max.IImplementable, IUnmanagedContainerIContainerUpdateReplacedNode, Autodesk.Max.IIContainerUpdateReplacedNode {
+    public partial class IContainerUpdateReplacedNode : Autodesk.Max.IImplementable, IUnmanagedContainerIContainerUpdateReplacedNode, Autodesk.Max.IIContainerUpdateReplacedNode {
         
         private unsafe global::IContainerUpdateReplacedNode* unmanaged_;
 
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// The pointer is stored by FPStaticInterface and reinterpreted as ICustomControlsOptions*.
     /// </summary>
-    public class ICustomControlsOptions : FPStaticInterface, IUnmanagedContainerICustomControlsOptions, Autodesk.Max.IICustomControlsOptions {
+    public partial class ICustomControlsOptions : FPStaticInterface, IUnmanagedContainerICustomControlsOptions, Autodesk.Max.IICustomControlsOptions {
         
         public unsafe ICustomControlsOptions(global::ICustomControlsOptions* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
                 base(((global::FPStaticInterface*)(@unmanaged)), owning) {
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Holds a raw pointer and never frees it. Equality and hashing are by native address.
     /// </summary>
-    public class ITargetedIO : Autodesk.Max.IImplementable, IUnmanagedContainerITargetedIO, Autodesk.Max.IITargetedIO {
+    public partial class ITargetedIO : Autodesk.Max.IImplementable, IUnmanagedContainerITargetedIO, Autodesk.Max.IITargetedIO {
         
         private unsafe global::ITargetedIO* unmanaged_;
 
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// Holds a raw pointer and never frees it. Equality and hashing are by native address.
     /// </summary>
-    public class ICustomRenderPresets : Autodesk.Max.IImplementable, IUnmanagedContainerICustomRenderPresets, Autodesk.Max.IICustomRenderPresets {
+    public partial class ICustomRenderPresets : Autodesk.Max.IImplementable, IUnmanagedContainerICustomRenderPresets, Autodesk.Max.IICustomRenderPresets {
         
         private unsafe global::ICustomRenderPresets* unmanaged_;
 
@@ -681,7 +681,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// The pointer is stored by FPStaticInterface and reinterpreted as ICustAttribCollapseManager*.
     /// </summary>
-    public class ICustAttribCollapseManager : FPStaticInterface, IUnmanagedContainerICustAttribCollapseManager, Autodesk.Max.IICustAttribCollapseManager {
+    public partial class ICustAttribCollapseManager : FPStaticInterface, IUnmanagedContainerICustAttribCollapseManager, Autodesk.Max.IICustAttribCollapseManager {
         
         public unsafe ICustAttribCollapseManager(global::ICustAttribCollapseManager* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : 
                 base(((global::FPStaticInterface*)(@unmanaged)), owning) {
@@ -801,7 +801,7 @@ namespace Autodesk.Max.Wrappers {
     /// Unlike the other direct wrappers in this file, this one can own its native object and
     /// release it on Dispose.
     /// </summary>
-    public class MacroButtonData : Autodesk.Max.IImplementable, IUnmanagedContainerMacroButtonData, Autodesk.Max.IMacroButtonData {
+    public partial class MacroButtonData : Autodesk.Max.IImplementable, IUnmanagedContainerMacroButtonData, Autodesk.Max.IMacroButtonData {
         
         private unsafe global::MacroButtonData* unmanaged_;
 

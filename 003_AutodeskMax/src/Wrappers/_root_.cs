@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Autodesk.Max;
 namespace Autodesk.Max.Wrappers
 {
-    public unsafe class MeshData : IImplementable, IUnmanagedContainerMeshData, IMeshData
+    public unsafe partial class MeshData : IImplementable, IUnmanagedContainerMeshData, IMeshData
     {
         private global::MeshData* unmanaged_;
         protected bool owning_;
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
             GC.SuppressFinalize(this);
         }
     }
-    public unsafe class WireMeshData : IImplementable, IUnmanagedContainerWireMeshData, IWireMeshData
+    public unsafe partial class WireMeshData : IImplementable, IUnmanagedContainerWireMeshData, IWireMeshData
     {
         private global::WireMeshData* unmanaged_;
         protected bool owning_;
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Wrappers
             GC.SuppressFinalize(this);
         }
     }
-    public unsafe class MeshFaceData : IImplementable, IUnmanagedContainerMeshFaceData, IMeshFaceData
+    public unsafe partial class MeshFaceData : IImplementable, IUnmanagedContainerMeshFaceData, IMeshFaceData
     {
         private global::MeshFaceData* unmanaged_;
         protected bool owning_;
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Wrappers
         public virtual void CleanUpManagedData(object managedObj) { }
         public virtual void CleanUpNativeData(IntPtr unmanagedObj) { }
     }
-    public unsafe class IHardwareMaterial : BaseInterface, IUnmanagedContainerIHardwareMaterial, IIHardwareMaterial
+    public unsafe partial class IHardwareMaterial : BaseInterface, IUnmanagedContainerIHardwareMaterial, IIHardwareMaterial
     {
         // Constructor from unmanaged type
         public IHardwareMaterial(global::IHardwareMaterial* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning) : base((global::BaseInterface*)unmanaged, owning) { }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native binding pointer; an owning instance frees it on the first Dispose only.
     /// </summary>
-    public class binding : IImplementable, IUnmanagedContainerbinding, Ibinding
+    public partial class binding : IImplementable, IUnmanagedContainerbinding, Ibinding
     {
         private unsafe global::binding* unmanaged_;
 

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native bmmHistoryList. When owning_ is true, the pointer is handed to Module1.biuj on
 /// Dispose or Destroy.
 /// </summary>
-public unsafe class bmmHistoryList : Autodesk.Max.IImplementable, IUnmanagedContainerbmmHistoryList, Autodesk.Max.IbmmHistoryList
+public unsafe partial class bmmHistoryList : Autodesk.Max.IImplementable, IUnmanagedContainerbmmHistoryList, Autodesk.Max.IbmmHistoryList
 {
   private unsafe global::bmmHistoryList* unmanaged_;
   // True if this instance owns the unmanaged memory.

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native class_key pointer; only an owning instance frees it, and only once.
     /// </summary>
-    public class class_key : IImplementable, IUnmanagedContainerclass_key, Iclass_key
+    public partial class class_key : IImplementable, IUnmanagedContainerclass_key, Iclass_key
     {
         private unsafe global::class_key* unmanaged_;
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native class_table pointer; owning instances free it once on Dispose.
     /// </summary>
-    public class class_table : IImplementable, IUnmanagedContainerclass_table, Iclass_table
+    public partial class class_table : IImplementable, IUnmanagedContainerclass_table, Iclass_table
     {
         private unsafe global::class_table* unmanaged_;
 

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for ClassDesc2 wrapper
     /// </summary>
-    public unsafe class ClassDesc2 : ClassDesc, IUnmanagedContainerClassDesc2, IClassDesc2
+    public unsafe partial class ClassDesc2 : ClassDesc, IUnmanagedContainerClassDesc2, IClassDesc2
     {
         #region Constructor/Destructor Methods
         /// <summary>

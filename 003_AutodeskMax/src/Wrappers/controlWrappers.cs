@@ -77,7 +77,7 @@ public class CustomMarshalerUserCoord:ICustomMarshaler {
 	public virtual void CleanUpManagedData(object managed) {}
 	public virtual void CleanUpNativeData(IntPtr unmanaged) {}
 }
-public class UVTangentVectors:IImplementable, IUnmanagedContainerUVTangentVectors, IUVTangentVectors {
+public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTangentVectors, IUVTangentVectors {
 	private unsafe global::UVTangentVectors* unmanaged_;
 	protected bool owning_;
 	unsafe private void DestroyUnmanaged() {
@@ -216,7 +216,7 @@ public class CustomMarshalerWeekSchedule:ICustomMarshaler {
 }
 }
 namespace Autodesk.Max.CatAPI.Wrappers {
-public class INodeControl:Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerINodeControl, IINodeControl {
+public partial class INodeControl:Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerINodeControl, IINodeControl {
 	/// <summary>
 	/// This hides the base unmanaged() and reinterprets the FPMixinInterface pointer as this
 	/// interface type.
@@ -235,7 +235,7 @@ public class INodeControl:Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedCont
 		return NM.altf(unmanaged());
 	} }
 }
-public class IBoneGroupManager:Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIBoneGroupManager, IIBoneGroupManager {
+public partial class IBoneGroupManager:Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIBoneGroupManager, IIBoneGroupManager {
 	public virtual unsafe new global::CatAPI.IBoneGroupManager* unmanaged() {
 		return (global::CatAPI.IBoneGroupManager*)base.unmanaged();
 	}

@@ -282,7 +282,7 @@ namespace Autodesk.Max.Wrappers
 			;
 		}
 	}
-	public class IXRefProxy : FPMixinInterface, IUnmanagedContainerIXRefProxy, Autodesk.Max.IIXRefProxy
+	public partial class IXRefProxy : FPMixinInterface, IUnmanagedContainerIXRefProxy, Autodesk.Max.IIXRefProxy
 	{
 		public virtual unsafe global::IXRefProxy* @unmanaged ()
 		{
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Wrappers
 			;
 		}
 	}
-	public unsafe class XTCObject : InterfaceServer, IUnmanagedContainerXTCObject, Autodesk.Max.IXTCObject
+	public unsafe partial class XTCObject : InterfaceServer, IUnmanagedContainerXTCObject, Autodesk.Max.IXTCObject
 	{
 		/// <summary>
 		/// Ownership is decided by the owning flag handed to InterfaceServer; this class adds no
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Wrappers
 			return this.@unmanaged ();
 		}
 	}
-	public unsafe class IXTCAccess : BaseInterface, IUnmanagedContainerIXTCAccess, Autodesk.Max.IIXTCAccess
+	public unsafe partial class IXTCAccess : BaseInterface, IUnmanagedContainerIXTCAccess, Autodesk.Max.IIXTCAccess
 	{
 		/// <summary>
 		/// Ownership is decided by the owning flag handed to BaseInterface; this class adds no
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 	}
-    public unsafe class JointDlgData : Autodesk.Max.IImplementable, IUnmanagedContainerJointDlgData, Autodesk.Max.IJointDlgData
+    public unsafe partial class JointDlgData : Autodesk.Max.IImplementable, IUnmanagedContainerJointDlgData, Autodesk.Max.IJointDlgData
     {
         private global::JointDlgData* unmanaged_;
 

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for DisplayFilterCallback wrapper
     /// </summary>
-    public unsafe class DisplayFilterCallback : InterfaceServer, IUnmanagedContainerDisplayFilterCallback, IDisplayFilterCallback
+    public unsafe partial class DisplayFilterCallback : InterfaceServer, IUnmanagedContainerDisplayFilterCallback, IDisplayFilterCallback
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wraps a native edit_window pointer; owning instances free it once on Dispose.
     /// </summary>
-    public class edit_window : IImplementable, IUnmanagedContaineredit_window, Iedit_window
+    public partial class edit_window : IImplementable, IUnmanagedContaineredit_window, Iedit_window
     {
         private unsafe global::edit_window* unmanaged_;
 

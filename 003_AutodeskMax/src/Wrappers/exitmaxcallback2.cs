@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for ExitMAXCallback2 wrapper
     /// </summary>
-    public unsafe class ExitMAXCallback2 : ExitMAXCallback, IUnmanagedContainerExitMAXCallback2, IExitMAXCallback2
+    public unsafe partial class ExitMAXCallback2 : ExitMAXCallback, IUnmanagedContainerExitMAXCallback2, IExitMAXCallback2
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native IShadowLightData pointer. The wrapper's identity is the pointer's identity:
     /// hashing and equality both work from the native address, not from the managed instance.
     /// </summary>
-    public class IShadowLightData : IImplementable, IUnmanagedContainerIShadowLightData, IIShadowLightData
+    public partial class IShadowLightData : IImplementable, IUnmanagedContainerIShadowLightData, IIShadowLightData
     {
         unsafe private global::IShadowLightData* unmanaged_;
         protected bool owning_;
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Wrappers
     /// The native pointer is held by FPStaticInterface. This class only reinterprets it as
     /// ISimpleFaceDataManager.
     /// </summary>
-    public class ISimpleFaceDataManager : FPStaticInterface, IUnmanagedContainerISimpleFaceDataManager, IISimpleFaceDataManager
+    public partial class ISimpleFaceDataManager : FPStaticInterface, IUnmanagedContainerISimpleFaceDataManager, IISimpleFaceDataManager
     {
         unsafe public ISimpleFaceDataManager(global::ISimpleFaceDataManager* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
             : base((global::FPStaticInterface* )unmanaged, owning)
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Wrappers
         }
     }
 
-    public class ISimpleManipulator : FPMixinInterface, IUnmanagedContainerISimpleManipulator, IISimpleManipulator
+    public partial class ISimpleManipulator : FPMixinInterface, IUnmanagedContainerISimpleManipulator, IISimpleManipulator
     {
         unsafe public virtual void FPAppendMesh(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor)
         {
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Wrappers
     /// Same pointer-identity wrapper as IShadowLightData. Hashing and equality use the native
     /// address, and Dispose(bool) releases nothing.
     /// </summary>
-    public class ISkinContextData : IImplementable, IUnmanagedContainerISkinContextData, IISkinContextData
+    public partial class ISkinContextData : IImplementable, IUnmanagedContainerISkinContextData, IISkinContextData
     {
         unsafe private global::ISkinContextData* unmanaged_;
         protected bool owning_;

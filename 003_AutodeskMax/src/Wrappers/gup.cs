@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for GUP wrapper
     /// </summary>
-    public unsafe class GUP : InterfaceServer, IUnmanagedContainerGUP, IGUP
+    public unsafe partial class GUP : InterfaceServer, IUnmanagedContainerGUP, IGUP
     {
         #region Constructor/Destructor Methods
         /// <summary>

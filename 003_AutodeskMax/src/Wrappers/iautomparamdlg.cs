@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for IAutoMParamDlg wrapper
     /// </summary>
-    public unsafe class IAutoMParamDlg : ParamDlg, IUnmanagedContainerIAutoMParamDlg, IIAutoMParamDlg
+    public unsafe partial class IAutoMParamDlg : ParamDlg, IUnmanagedContainerIAutoMParamDlg, IIAutoMParamDlg
     {
         #region Public Methods
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for IKSolver wrapper
     /// </summary>
-    public unsafe class IKSolver : BaseInterfaceServer, IUnmanagedContainerIKSolver, IIKSolver
+    public unsafe partial class IKSolver : BaseInterfaceServer, IUnmanagedContainerIKSolver, IIKSolver
     {
         #region Constructor/Destructor Methods
         /// <summary>

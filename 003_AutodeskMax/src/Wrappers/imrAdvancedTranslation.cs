@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// This class wraps the native type imrAdvancedTranslation.
     /// </summary>
-	public  class imrAdvancedTranslation : imrTranslation, IUnmanagedContainerimrAdvancedTranslation, IimrAdvancedTranslation
+	public  partial class imrAdvancedTranslation : imrTranslation, IUnmanagedContainerimrAdvancedTranslation, IimrAdvancedTranslation
     {
         #region Constructors
 

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// This class wraps the native type imrGeomShaderTranslation.
     /// </summary>
-	public  class imrGeomShaderTranslation : BaseInterface, IUnmanagedContainerimrGeomShaderTranslation, IimrGeomShaderTranslation
+	public  partial class imrGeomShaderTranslation : BaseInterface, IUnmanagedContainerimrGeomShaderTranslation, IimrGeomShaderTranslation
     {
         #region Constructors
 

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed wrapper over a native imrMaterialCustAttrib; the native pointer itself is held by
     /// the CustAttrib base.
     /// </summary>
-    public class imrMaterialCustAttrib : CustAttrib, 
+    public partial class imrMaterialCustAttrib : CustAttrib, 
         IUnmanagedContainerimrMaterialCustAttrib, IimrMaterialCustAttrib
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// This class wraps the native type imrTranslation.
     /// </summary>
-	public  class imrTranslation : InterfaceServer, IUnmanagedContainerimrTranslation, IimrTranslation
+	public  partial class imrTranslation : InterfaceServer, IUnmanagedContainerimrTranslation, IimrTranslation
     {
         #region Constructors
 

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for ModelessParamMapClassDesc2 wrapper
     /// </summary>
-    public unsafe class ModelessParamMapClassDesc2 : ClassDesc2, IUnmanagedContainerModelessParamMapClassDesc2, IModelessParamMapClassDesc2
+    public unsafe partial class ModelessParamMapClassDesc2 : ClassDesc2, IUnmanagedContainerModelessParamMapClassDesc2, IModelessParamMapClassDesc2
     {
         #region Public Methods
         /// <summary>

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native msgdata pointer. Hash and equality follow the native address, not the managed
 /// object.
 /// </summary>
-public unsafe class msgdata : Autodesk.Max.IImplementable, IUnmanagedContainermsgdata, Autodesk.Max.Imsgdata
+public unsafe partial class msgdata : Autodesk.Max.IImplementable, IUnmanagedContainermsgdata, Autodesk.Max.Imsgdata
 {
   private unsafe global::msgdata* unmanaged_;
   // True if this instance owns the unmanaged memory.

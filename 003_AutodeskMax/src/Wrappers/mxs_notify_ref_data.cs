@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native mxs_notify_ref_data. Unlike the sibling wrappers, its owned memory is released
 /// with Module1.delete rather than Module1.biuj.
 /// </summary>
-public unsafe class mxs_notify_ref_data : Autodesk.Max.IImplementable, IUnmanagedContainermxs_notify_ref_data, Autodesk.Max.Imxs_notify_ref_data
+public unsafe partial class mxs_notify_ref_data : Autodesk.Max.IImplementable, IUnmanagedContainermxs_notify_ref_data, Autodesk.Max.Imxs_notify_ref_data
 {
   private unsafe global::mxs_notify_ref_data* unmanaged_;
   // True if this instance owns the unmanaged memory.

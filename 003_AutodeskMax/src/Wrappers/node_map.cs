@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// Wraps a native node_map. Unlike the plain wrappers, it deletes the native object on Dispose
     /// when it owns it.
     /// </summary>
-    public class node_map : IImplementable, IUnmanagedContainernode_map, Inode_map
+    public partial class node_map : IImplementable, IUnmanagedContainernode_map, Inode_map
     {
         private unsafe global::node_map* unmanaged_;
         protected bool owning_;

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for NodeDisplayCallback wrapper
     /// </summary>
-    public unsafe class NodeDisplayCallback : InterfaceServer, IUnmanagedContainerNodeDisplayCallback, INodeDisplayCallback
+    public unsafe partial class NodeDisplayCallback : InterfaceServer, IUnmanagedContainerNodeDisplayCallback, INodeDisplayCallback
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Wrappers
     /// Holds a raw native parm_desc pointer. owning_ decides whether disposal frees it, and only
     /// the wrapper created with owning true may do so.
     /// </summary>
-    public unsafe class parm_desc : Autodesk.Max.Iparm_desc, Autodesk.Max.Wrappers.IUnmanagedContainerparm_desc, Autodesk.Max.IImplementable
+    public unsafe partial class parm_desc : Autodesk.Max.Iparm_desc, Autodesk.Max.Wrappers.IUnmanagedContainerparm_desc, Autodesk.Max.IImplementable
     {
         private global::parm_desc* unmanaged_;
         protected bool owning_;

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native path_properties pointer. Hash and equality follow the native address, so separate
 /// wrappers over one pointer compare equal.
 /// </summary>
-public unsafe class path_properties : Autodesk.Max.IImplementable, IUnmanagedContainerpath_properties, Autodesk.Max.Ipath_properties
+public unsafe partial class path_properties : Autodesk.Max.IImplementable, IUnmanagedContainerpath_properties, Autodesk.Max.Ipath_properties
 {
   private unsafe global::path_properties* unmanaged_;
   // True if this instance owns the unmanaged memory.

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native path_property pointer. Hash and equality follow the native address rather than
 /// the managed instance.
 /// </summary>
-public unsafe class path_property : Autodesk.Max.IImplementable, IUnmanagedContainerpath_property, Autodesk.Max.Ipath_property
+public unsafe partial class path_property : Autodesk.Max.IImplementable, IUnmanagedContainerpath_property, Autodesk.Max.Ipath_property
 {
   private unsafe global::path_property* unmanaged_;
   // True if this instance owns the unmanaged memory.

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for PickModeCallback wrapper
     /// </summary>
-    public unsafe class PickModeCallback : InterfaceServer, IUnmanagedContainerPickModeCallback, IPickModeCallback
+    public unsafe partial class PickModeCallback : InterfaceServer, IUnmanagedContainerPickModeCallback, IPickModeCallback
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for PostLoadCallback wrapper
     /// </summary>
-    public unsafe class PostLoadCallback : InterfaceServer, IUnmanagedContainerPostLoadCallback, IPostLoadCallback
+    public unsafe partial class PostLoadCallback : InterfaceServer, IUnmanagedContainerPostLoadCallback, IPostLoadCallback
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for SelectFilterCallback wrapper
     /// </summary>
-    public unsafe class SelectFilterCallback : InterfaceServer, IUnmanagedContainerSelectFilterCallback, ISelectFilterCallback
+    public unsafe partial class SelectFilterCallback : InterfaceServer, IUnmanagedContainerSelectFilterCallback, ISelectFilterCallback
     {
         #region Constructor/Destructor Methods
         /// <summary>

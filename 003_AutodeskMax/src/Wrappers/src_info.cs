@@ -57,7 +57,7 @@ namespace Autodesk.Max.Wrappers
   /// Wraps one native src_info record, which links to the next record to form a chain. Dispose
   /// releases nothing here, whatever owning_ holds.
   /// </summary>
-  public class src_info : IImplementable, IUnmanagedContainersrc_info, Isrc_info
+  public partial class src_info : IImplementable, IUnmanagedContainersrc_info, Isrc_info
   {
 
     unsafe global::src_info* unmanaged_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Autodesk.Max.Wrappers.superclass_table class
 	/// </summary>
-	public class superclass_table : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainersuperclass_table, Autodesk.Max.Isuperclass_table
+	public partial class superclass_table : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainersuperclass_table, Autodesk.Max.Isuperclass_table
 	{
 		/// <summary>
 		/// Native struct this wrapper reads and writes in place; field values are never copied into

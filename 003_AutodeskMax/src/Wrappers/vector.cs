@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers;
 /// Wraps a native vector pointer. Hash and equality follow the native address, so wrappers over one
 /// pointer compare equal.
 /// </summary>
-public unsafe class vector : Autodesk.Max.IImplementable, IUnmanagedContainervector, Autodesk.Max.Ivector
+public unsafe partial class vector : Autodesk.Max.IImplementable, IUnmanagedContainervector, Autodesk.Max.Ivector
 {
   private unsafe global::vector* unmanaged_;
   // True if this instance owns the unmanaged memory.

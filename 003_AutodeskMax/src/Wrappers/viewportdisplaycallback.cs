@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for ViewportDisplayCallback wrapper
     /// </summary>
-    public unsafe class ViewportDisplayCallback : InterfaceServer, IUnmanagedContainerViewportDisplayCallback, IViewportDisplayCallback
+    public unsafe partial class ViewportDisplayCallback : InterfaceServer, IUnmanagedContainerViewportDisplayCallback, IViewportDisplayCallback
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Managed container class for ViewWindow wrapper
     /// </summary>
-    public unsafe class ViewWindow : InterfaceServer, IUnmanagedContainerViewWindow, IViewWindow
+    public unsafe partial class ViewWindow : InterfaceServer, IUnmanagedContainerViewWindow, IViewWindow
     {
         #region Constructor/Destructor Methods
         /// <summary>

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Autodesk.Max.Wrappers.z_stream_s class
 	/// </summary>
-	public class z_stream_s : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerz_stream_s, Autodesk.Max.Iz_stream_s
+	public partial class z_stream_s : Autodesk.Max.IImplementable, Autodesk.Max.Wrappers.IUnmanagedContainerz_stream_s, Autodesk.Max.Iz_stream_s
 	{
 		/// <summary>
 		/// Native stream state wrapped in place; every property reads and writes this memory

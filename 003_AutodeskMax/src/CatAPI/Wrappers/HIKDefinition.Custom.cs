@@ -11,7 +11,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 	/// Wraps a native rig definition directly rather than through a base class. It frees that
 	/// memory only when constructed with owning true.
 	/// </summary>
-	public class HIKDefinition : IImplementable, IUnmanagedContainerHIKDefinition, IHIKDefinition
+	public partial class HIKDefinition : IImplementable, IUnmanagedContainerHIKDefinition, IHIKDefinition
 	{
 		private unsafe global::CatAPI.HIKDefinition* unmanaged_;
 		protected bool owning_;
@@ -82,7 +82,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		/// Implementation.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual Boolean Equals(IHIKDefinition other)
+		public virtual bool Equals(IHIKDefinition other)
 		{
 			if ( other == null ) return false;
 			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();

@@ -6,7 +6,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 	/// <summary>
 	/// Same pointer-casting pattern as the other rig wrappers.
 	/// </summary>
-	public class ITail : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerITail, IITail
+	public partial class ITail : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerITail, IITail
 	{
 		public virtual unsafe global::CatAPI.ITail* unmanaged()
 		{

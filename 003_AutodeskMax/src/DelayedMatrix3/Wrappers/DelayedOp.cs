@@ -10,7 +10,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
   /// Owns the native delayed operation only when constructed with owning true; disposal then frees
   /// it once.
   /// </summary>
-  public class DelayedOp : Autodesk.Max.IImplementable, IUnmanagedContainerDelayedOp, IDelayedOp {
+  public partial class DelayedOp : Autodesk.Max.IImplementable, IUnmanagedContainerDelayedOp, IDelayedOp {
     private unsafe global::DelayedMatrix3.DelayedOp* unmanaged_;
     protected bool owning_;
 

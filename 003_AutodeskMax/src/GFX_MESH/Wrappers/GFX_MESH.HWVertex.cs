@@ -9,7 +9,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
   /// <summary>
   /// Wraps a native HWVertex pointer. Only Dispose frees it, and only when this wrapper owns it.
   /// </summary>
-  public class HWVertex : Autodesk.Max.IImplementable, IUnmanagedContainerHWVertex, IHWVertex {
+  public partial class HWVertex : Autodesk.Max.IImplementable, IUnmanagedContainerHWVertex, IHWVertex {
     private unsafe global::GFX_MESH.HWVertex* unmanaged_;
 
     // Some classes don't own their own internal unmanaged pointer.

@@ -9,7 +9,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
   /// <summary>
   /// Wraps a native MeshVertex pointer, which Dispose frees only when this wrapper owns it.
   /// </summary>
-  public class MeshVertex : Autodesk.Max.IImplementable, IUnmanagedContainerMeshVertex, IMeshVertex {
+  public partial class MeshVertex : Autodesk.Max.IImplementable, IUnmanagedContainerMeshVertex, IMeshVertex {
     private unsafe global::GFX_MESH.MeshVertex* unmanaged_;
 
     // Some classes don't own their own internal unmanaged pointer.

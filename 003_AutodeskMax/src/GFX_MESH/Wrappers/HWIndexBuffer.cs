@@ -6,7 +6,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
     using Autodesk.Max;
     #pragma warning disable 1591
 
-    public class HWIndexBuffer : IImplementable, IUnmanagedContainerHWIndexBuffer, IHWIndexBuffer
+    public partial class HWIndexBuffer : IImplementable, IUnmanagedContainerHWIndexBuffer, IHWIndexBuffer
     {
         unsafe private global::GFX_MESH.HWIndexBuffer *unmanaged_;
         protected bool owning_;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
     using Autodesk.Max;
     #pragma warning disable 1591
 
-    public class HWVertexBuffer : IImplementable, IUnmanagedContainerHWVertexBuffer, IHWVertexBuffer
+    public partial class HWVertexBuffer : IImplementable, IUnmanagedContainerHWVertexBuffer, IHWVertexBuffer
     {
         unsafe private global::GFX_MESH.HWVertexBuffer *unmanaged_;
         protected bool owning_;

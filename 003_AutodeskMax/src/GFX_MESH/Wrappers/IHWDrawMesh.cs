@@ -8,8 +8,8 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
     /// Wraps a native GFX_MESH.IHWDrawMesh pointer. Identity is the pointer: hashing and equality
     /// use the native address, so two wrappers around the same pointer compare equal.
     /// </summary>
-    public class IHWDrawMesh : Autodesk.Max.IImplementable
-    , Autodesk.Max.GFX_MESH.Wrappers.IUnmanagedContainerIHWDrawMesh, Autodesk.Max.GFX_MESH.Wrappers.IIHWDrawMesh
+    public partial class IHWDrawMesh : Autodesk.Max.IImplementable
+    , Autodesk.Max.GFX_MESH.Wrappers.IUnmanagedContainerIHWDrawMesh, Autodesk.Max.GFX_MESH.IIHWDrawMesh
     {
         private unsafe global::GFX_MESH.IHWDrawMesh* unmanaged_ = null;
         protected bool owning_;
@@ -30,7 +30,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// Implementation must be IUnmanagedContainerIHWDrawMesh, or the casts throw
         /// InvalidCastException.
         /// </summary>
-        public static unsafe global::GFX_MESH.IHWDrawMesh* __ConvertToUnmanaged(Autodesk.Max.GFX_MESH.Wrappers.IIHWDrawMesh @managed)
+        public static unsafe global::GFX_MESH.IHWDrawMesh* __ConvertToUnmanaged(Autodesk.Max.GFX_MESH.IIHWDrawMesh @managed)
         {
             if ((@managed == null))
             {
@@ -70,7 +70,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.GFX_MESH.Wrappers.IIHWDrawMesh other)
+        public virtual bool Equals(Autodesk.Max.GFX_MESH.IIHWDrawMesh other)
         {
             if ((other == null))
             {
@@ -87,7 +87,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.GFX_MESH.Wrappers.IIHWDrawMesh)(obj)));
+                return this.Equals(((Autodesk.Max.GFX_MESH.IIHWDrawMesh)(obj)));
             }
             else
             {

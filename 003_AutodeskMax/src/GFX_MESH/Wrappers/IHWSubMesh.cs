@@ -6,7 +6,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers;
 /// <summary>
 /// An object oriented representation of the GFX_MESH IHWSubMesh object
 /// </summary>
-public class IHWSubMesh : Autodesk.Max.IImplementable,
+public partial class IHWSubMesh : Autodesk.Max.IImplementable,
 	IUnmanagedContainerIHWSubMesh, IIHWSubMesh {
 	/// <summary>
 	/// The wrapped native pointer. Every other member reads it through unmanaged(), so a subclass

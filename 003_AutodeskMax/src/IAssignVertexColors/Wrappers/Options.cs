@@ -2,7 +2,7 @@
 #pragma warning disable 114  // new keyword hiding
 namespace Autodesk.Max.IAssignVertexColors.Wrappers
 {
-  public class Options : global::Autodesk.Max.IImplementable, IOptions, IUnmanagedContainerOptions
+  public partial class Options : global::Autodesk.Max.IImplementable, IOptions, IUnmanagedContainerOptions
   {
     public virtual unsafe global::System.IntPtr NativePointer {  get { return (global::System.IntPtr)@unmanaged(); } }
     

@@ -8,8 +8,8 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
     /// Wraps a native DaylightSimulationParams pointer. Unlike the interface wrappers, it keeps its
     /// own pointer and ownership flag. It releases the native data on Dispose only when it owns it.
     /// </summary>
-    public class DaylightSimulationParams : Autodesk.Max.IImplementable
-    , Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IUnmanagedContainerDaylightSimulationParams, Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IDaylightSimulationParams
+    public partial class DaylightSimulationParams : Autodesk.Max.IImplementable
+    , Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IUnmanagedContainerDaylightSimulationParams, Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams
     {
         private unsafe global::IDaylightControlledLightSystem.DaylightSimulationParams* unmanaged_ = null;
         protected bool owning_;
@@ -38,7 +38,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
             return this.unmanaged_;
         }
         
-        public static unsafe global::IDaylightControlledLightSystem.DaylightSimulationParams* __ConvertToUnmanaged(Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IDaylightSimulationParams @managed)
+        public static unsafe global::IDaylightControlledLightSystem.DaylightSimulationParams* __ConvertToUnmanaged(Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams @managed)
         {
             if ((@managed == null))
             {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IDaylightSimulationParams other)
+        public virtual bool Equals(Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams other)
         {
             if ((other == null))
             {
@@ -89,7 +89,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IDaylightControlledLightSystem.Wrappers.IDaylightSimulationParams)(obj)));
+                return this.Equals(((Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams)(obj)));
             }
             else
             {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 	/// <summary>
 	/// PostDisplayCallback class 
 	/// </summary>
-	public class PostDisplayCallback : Autodesk.Max.IImplementable, IUnmanagedContainerPostDisplayCallback, IPostDisplayCallback
+	public partial class PostDisplayCallback : Autodesk.Max.IImplementable, IUnmanagedContainerPostDisplayCallback, IPostDisplayCallback
 	{
 		private unsafe global::IImageViewer.PostDisplayCallback* unmanaged_;
 		protected bool owning_;

@@ -6,7 +6,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 	/// <summary>
 	/// PreEventHandlerCallback class 
 	/// </summary>
-	public class PreEventHandlerCallback : Autodesk.Max.IImplementable, IUnmanagedContainerPreEventHandlerCallback, IPreEventHandlerCallback
+	public partial class PreEventHandlerCallback : Autodesk.Max.IImplementable, IUnmanagedContainerPreEventHandlerCallback, IPreEventHandlerCallback
 	{
 		private unsafe global::IImageViewer.PreEventHandlerCallback* unmanaged_;
 		protected bool owning_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.IInteractiveRender.Wrappers {
     /// Wraps a native IInteractiveRender.IProgressCallback by reusing the RendProgressCallback
     /// base, so the same native pointer is held once and cast as needed.
     /// </summary>
-    public  class IProgressCallback : Autodesk.Max.Wrappers.RendProgressCallback, Autodesk.Max.IInteractiveRender.Wrappers.IUnmanagedContainerIProgressCallback, Autodesk.Max.IInteractiveRender.Wrappers.IIProgressCallback {
+    public  partial class IProgressCallback : Autodesk.Max.Wrappers.RendProgressCallback, Autodesk.Max.IInteractiveRender.Wrappers.IUnmanagedContainerIProgressCallback, Autodesk.Max.IInteractiveRender.IIProgressCallback {
         /// <summary>
         /// The native pointer is passed to the base as a RendProgressCallback*; owning says whether
         /// this wrapper is responsible for the native object.
@@ -21,7 +21,7 @@ namespace Autodesk.Max.IInteractiveRender.Wrappers {
             return (global::IInteractiveRender.IProgressCallback*)(base.@unmanaged());
         }
 
-        public static unsafe global::IInteractiveRender.IProgressCallback* __ConvertToUnmanaged(Autodesk.Max.IInteractiveRender.Wrappers.IIProgressCallback @managed)
+        public static unsafe global::IInteractiveRender.IProgressCallback* __ConvertToUnmanaged(Autodesk.Max.IInteractiveRender.IIProgressCallback @managed)
         {
             if ((@managed) == (null))
             {

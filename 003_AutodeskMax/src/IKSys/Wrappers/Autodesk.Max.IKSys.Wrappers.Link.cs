@@ -2,7 +2,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.IKSys.Wrappers
 {
-    public class Link : Autodesk.Max.IImplementable, IUnmanagedContainerLink, Autodesk.Max.IKSys.ILink
+    public partial class Link : Autodesk.Max.IImplementable, IUnmanagedContainerLink, Autodesk.Max.IKSys.ILink
     {
         private unsafe global::IKSys.Link* unmanaged_;
 

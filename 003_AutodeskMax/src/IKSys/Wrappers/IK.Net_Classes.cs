@@ -20,7 +20,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.ISplineIKGoal.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.IISplineIKGoal)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.ISplineIKGoal.__ConvertToUnmanaged((Autodesk.Max.IKSys.IISplineIKGoal)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -43,7 +43,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
         }
     }
-    unsafe public partial class ISplineIKGoal2 : Autodesk.Max.IKSys.Wrappers.ISplineIKGoal, Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerISplineIKGoal2, Autodesk.Max.IKSys.Wrappers.IISplineIKGoal2
+    unsafe public partial class ISplineIKGoal2 : Autodesk.Max.IKSys.Wrappers.ISplineIKGoal, Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerISplineIKGoal2, Autodesk.Max.IKSys.IISplineIKGoal2
     {
         /// <summary>
         /// Narrows the base pointer to the derived native type; the cast holds only because this
@@ -53,7 +53,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             return (global::IKSys.ISplineIKGoal2*)base.@unmanaged();
         }
-        public static new global::IKSys.ISplineIKGoal2* __ConvertToUnmanaged(Autodesk.Max.IKSys.Wrappers.IISplineIKGoal2 managed)
+        public static new global::IKSys.ISplineIKGoal2* __ConvertToUnmanaged(Autodesk.Max.IKSys.IISplineIKGoal2 managed)
         {
             // Goes through Implementation so that any IISplineIKGoal2 whose Implementation is a
             // container yields the native pointer; a null argument gives a null pointer.
@@ -77,7 +77,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.ISplineIKGoal2.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.IISplineIKGoal2)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.ISplineIKGoal2.__ConvertToUnmanaged((Autodesk.Max.IKSys.IISplineIKGoal2)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.Link.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.ILink)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.Link.__ConvertToUnmanaged((Autodesk.Max.IKSys.ILink)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -123,7 +123,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
         }
     }
-    unsafe public partial class RootLink : Autodesk.Max.IImplementable, Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerRootLink, Autodesk.Max.IKSys.Wrappers.IRootLink
+    unsafe public partial class RootLink : Autodesk.Max.IImplementable, Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerRootLink, Autodesk.Max.IKSys.IRootLink
     {
         /// <summary>
         /// Native object this wrapper stands for; all members forward to it.
@@ -161,7 +161,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         {
             return unmanaged_;
         }
-        public static global::IKSys.RootLink* __ConvertToUnmanaged(Autodesk.Max.IKSys.Wrappers.IRootLink managed)
+        public static global::IKSys.RootLink* __ConvertToUnmanaged(Autodesk.Max.IKSys.IRootLink managed)
         {
             return managed == null ? null : ((Autodesk.Max.IKSys.Wrappers.IUnmanagedContainerRootLink)managed.Implementation).unmanagedRootLink();
         }
@@ -192,7 +192,7 @@ namespace Autodesk.Max.IKSys.Wrappers
             return ((nint)@unmanaged()).GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.IKSys.Wrappers.IRootLink other)
+        public virtual bool Equals(Autodesk.Max.IKSys.IRootLink other)
         {
             // Compares hash codes only, so equality depends on the hash of the other
             // Implementation matching this pointer's hash.
@@ -202,7 +202,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         public override bool Equals(object obj)
         {
             // The cast throws InvalidCastException when obj is not an IRootLink.
-            return obj == null ? false : Equals((Autodesk.Max.IKSys.Wrappers.IRootLink)obj);
+            return obj == null ? false : Equals((Autodesk.Max.IKSys.IRootLink)obj);
         }
         public virtual IPoint3 RotXYZ
         {
@@ -274,7 +274,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.LinkChain.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.ILinkChain)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.LinkChain.__ConvertToUnmanaged((Autodesk.Max.IKSys.ILinkChain)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -304,7 +304,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.RootLink.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.IRootLink)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.RootLink.__ConvertToUnmanaged((Autodesk.Max.IKSys.IRootLink)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -333,7 +333,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.ZeroPlaneMap.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.IZeroPlaneMap)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.ZeroPlaneMap.__ConvertToUnmanaged((Autodesk.Max.IKSys.IZeroPlaneMap)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -362,7 +362,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.DofSet.__ConvertToUnmanaged((Autodesk.Max.IKSys.Wrappers.IDofSet)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.Wrappers.DofSet.__ConvertToUnmanaged((Autodesk.Max.IKSys.IDofSet)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 	/// <summary>
 	/// Wrapper class for <see cref="Autodesk.Max.IKSys.IZeroPlaneMap"/>
 	/// </summary>
-	public class ZeroPlaneMap : Autodesk.Max.IImplementable, IUnmanagedContainerZeroPlaneMap, Autodesk.Max.IKSys.IZeroPlaneMap
+	public partial class ZeroPlaneMap : Autodesk.Max.IImplementable, IUnmanagedContainerZeroPlaneMap, Autodesk.Max.IKSys.IZeroPlaneMap
 	{
 	unsafe private global::IKSys.ZeroPlaneMap* unmanaged_;
 	protected  bool owning_;

@@ -9,7 +9,7 @@ namespace Autodesk.Max.ILightingUnits.Wrappers
 	/// Wraps a native LightDispInfo. When owning is true, this object frees the native memory on
 	/// Dispose.
 	/// </summary>
-	public class LightDispInfo : IImplementable, IUnmanagedContainerLightDispInfo, ILightDispInfo
+	public partial class LightDispInfo : IImplementable, IUnmanagedContainerLightDispInfo, ILightDispInfo
 	{
 		private unsafe global::ILightingUnits.LightDispInfo* unmanaged_;
 

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Interface.Wrappers
     /// May own the unmanaged source; use <see cref="System.IDisposable.Dispose()" />
     /// for deterministic cleanup.
     /// </summary>
-    public class SuspendSceneRedrawGuard : IImplementable, IUnmanagedContainerSuspendSceneRedrawGuard, ISuspendSceneRedrawGuard
+    public partial class SuspendSceneRedrawGuard : IImplementable, IUnmanagedContainerSuspendSceneRedrawGuard, ISuspendSceneRedrawGuard
     {
         private unsafe global::Interface.SuspendSceneRedrawGuard * unmanaged_;
         protected bool owning_;

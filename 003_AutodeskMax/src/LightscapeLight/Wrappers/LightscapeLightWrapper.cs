@@ -46,7 +46,7 @@ namespace Autodesk.Max.LightscapeLight.Wrappers {
   /// <summary>
   /// Managed wrapper around a native AreaLightCustAttrib; BaseInterface holds the pointer.
   /// </summary>
-  public class AreaLightCustAttrib: Autodesk.Max.Wrappers.BaseInterface, Autodesk.Max.LightscapeLight.IUnmanagedContainerAreaLightCustAttrib, Autodesk.Max.LightscapeLight.IAreaLightCustAttrib
+  public partial class AreaLightCustAttrib: Autodesk.Max.Wrappers.BaseInterface, Autodesk.Max.LightscapeLight.IUnmanagedContainerAreaLightCustAttrib, Autodesk.Max.LightscapeLight.IAreaLightCustAttrib
   {
     /// <summary>
     /// The owning flag passes unchanged to the base, which decides whether the wrapper owns the

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MNMesh.Wrappers
     /// <summary>
     /// Wraps a native MNMesh channel lock. An owning wrapper resets the lock before freeing it.
     /// </summary>
-    public unsafe class ScopedLockChannels : IImplementable, IUnmanagedContainerScopedLockChannels, IScopedLockChannels
+    public unsafe partial class ScopedLockChannels : IImplementable, IUnmanagedContainerScopedLockChannels, IScopedLockChannels
     {
         private unsafe global::MNMesh.ScopedLockChannels* unmanaged_;
         protected bool owning_;

@@ -2,7 +2,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.MaxSDK.Wrappers
 {
-    public class HoldBegin : Autodesk.Max.IImplementable, IUnmanagedContainerHoldBegin, Autodesk.Max.MaxSDK.IHoldBegin
+    public partial class HoldBegin : Autodesk.Max.IImplementable, IUnmanagedContainerHoldBegin, Autodesk.Max.MaxSDK.IHoldBegin
     {
         private unsafe global::MaxSDK.HoldBegin* unmanaged_;
 

@@ -6,10 +6,10 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
     /// Wraps a native FPValue array. Each element accessor builds a new FPValue wrapper with false
     /// as its owning flag, so two reads of one element give two distinct wrapper objects.
     /// </summary>
-    public class FPValueArray : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IFPValue>, IDisposable {
+    public partial class FPValueArray : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IFPValue>, IDisposable {
         private unsafe global::MaxSDK.we *unmanaged_;
-        protected Boolean owning_;
-        public unsafe FPValueArray(global::MaxSDK.we *unmanaged, Boolean owning) { unmanaged_ = unmanaged; owning_ = owning; }
+        protected bool owning_;
+        public unsafe FPValueArray(global::MaxSDK.we *unmanaged, bool owning) { unmanaged_ = unmanaged; owning_ = owning; }
         public virtual unsafe global::MaxSDK.we *@unmanaged() { return unmanaged_; }
         public virtual unsafe global::MaxSDK.we* unmanagedArray() { return @unmanaged(); }
         /// <summary>
@@ -50,7 +50,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
         public virtual IArray<Autodesk.Max.IFPValue> RemoveLast { get; }
         public virtual IArray<Autodesk.Max.IFPValue> RemoveAll { get; }
         public virtual UInt32 Length { get; }
-        public virtual Boolean IsEmpty { get; }
+        public virtual bool IsEmpty { get; }
         public virtual UInt32 LengthUsed { get; }
         public virtual UInt32 LengthReserved { get; }
         public virtual UInt32 GrowLength { get; }

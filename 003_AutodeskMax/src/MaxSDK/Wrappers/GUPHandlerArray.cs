@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// Array view over a native list of GUPHandler pointers. Every element it returns is wrapped
     /// with owning false, so element wrappers never free native memory.
     /// </summary>
-    public class GUPHandlerArray : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IGUPHandler>, System.IDisposable
+    public partial class GUPHandlerArray : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IGUPHandler>, System.IDisposable
     {
         private unsafe global::MaxSDK.xs* unmanaged_;
         protected bool owning_;

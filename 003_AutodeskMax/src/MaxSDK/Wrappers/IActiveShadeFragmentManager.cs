@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// Wraps the native manager as a function-published static interface; ownership handling is left
   /// to the base class.
   /// </summary>
-  unsafe public class IActiveShadeFragmentManager : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIActiveShadeFragmentManager, IIActiveShadeFragmentManager
+  unsafe public partial class IActiveShadeFragmentManager : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIActiveShadeFragmentManager, IIActiveShadeFragmentManager
   {
     /// <summary>
     /// Whether the native object is freed depends on the owning flag forwarded to the base class.

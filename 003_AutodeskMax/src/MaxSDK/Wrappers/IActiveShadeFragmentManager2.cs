@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
     /// <summary>
     /// Adds no state of its own; the pointer and ownership live in the base wrapper.
     /// </summary>
-    public class IActiveShadeFragmentManager2 : Autodesk.Max.MaxSDK.Wrappers.IActiveShadeFragmentManager, IUnmanagedContainerIActiveShadeFragmentManager2, IIActiveShadeFragmentManager2 {
+    public partial class IActiveShadeFragmentManager2 : Autodesk.Max.MaxSDK.Wrappers.IActiveShadeFragmentManager, IUnmanagedContainerIActiveShadeFragmentManager2, IIActiveShadeFragmentManager2 {
         
         public virtual unsafe global::MaxSDK.IActiveShadeFragmentManager2* @unmanaged() {
             // Casts the base pointer to the derived type. It is only valid if the native object

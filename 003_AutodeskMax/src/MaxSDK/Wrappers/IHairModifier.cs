@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// <summary>
   /// A non-owning view of the native hair modifier; Dispose does not free anything.
   /// </summary>
-  unsafe public class IHairModifier : Autodesk.Max.IImplementable, IUnmanagedContainerIHairModifier, IIHairModifier
+  unsafe public partial class IHairModifier : Autodesk.Max.IImplementable, IUnmanagedContainerIHairModifier, IIHairModifier
   {
     private global::MaxSDK.IHairModifier* unmanaged_;
     protected bool owning_;
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// Wraps a native array of uint. Elements are read by value and there is no setter, so changes
   /// cannot be written back through this wrapper.
   /// </summary>
-  unsafe public class ArrayUInt : Autodesk.Max.IImplementable, IArray<uint>, System.IDisposable
+  unsafe public partial class ArrayUInt : Autodesk.Max.IImplementable, IArray<uint>, System.IDisposable
   {
     private global::MaxSDK.abu* unmanaged_;
     protected bool owning_;
@@ -182,7 +182,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// copies. Writes through them reach the array, and they become invalid once the array is changed
   /// or freed.
   /// </summary>
-  unsafe public class ArrayPoint3 : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IPoint3>, System.IDisposable
+  unsafe public partial class ArrayPoint3 : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IPoint3>, System.IDisposable
   {
     private global::MaxSDK.abv* unmanaged_;
     protected bool owning_;
@@ -261,7 +261,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// Color elements follow the same pattern: each access gives a non-owning wrapper over the
   /// array's own storage.
   /// </summary>
-  unsafe public class ArrayColor : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IColor>, System.IDisposable
+  unsafe public partial class ArrayColor : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IColor>, System.IDisposable
   {
     private global::MaxSDK.abw* unmanaged_;
     protected bool owning_;
@@ -339,7 +339,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// Point2 elements follow the same pattern: each access gives a non-owning view into the native
   /// array.
   /// </summary>
-  unsafe public class ArrayPoint2 : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IPoint2>, System.IDisposable
+  unsafe public partial class ArrayPoint2 : Autodesk.Max.IImplementable, IArray<Autodesk.Max.IPoint2>, System.IDisposable
   {
     private global::MaxSDK.abx* unmanaged_;
     protected bool owning_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// <summary>
   /// Wraps the help system through the static-interface base; the owning flag is handled there.
   /// </summary>
-  unsafe public class IHelpSystem : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIHelpSystem, IIHelpSystem
+  unsafe public partial class IHelpSystem : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIHelpSystem, IIHelpSystem
   {
     public IHelpSystem(global::MaxSDK.IHelpSystem* @unmanaged, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
       : base((global::FPStaticInterface*)@unmanaged, owning)

@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
     /// <summary>
     /// Ownership and freeing are handled by the BaseInterface wrapper.
     /// </summary>
-    public class IMaterialBrowserEntryInstanceCallback : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIMaterialBrowserEntryInstanceCallback, IIMaterialBrowserEntryInstanceCallback {
+    public partial class IMaterialBrowserEntryInstanceCallback : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIMaterialBrowserEntryInstanceCallback, IIMaterialBrowserEntryInstanceCallback {
         
         /// <summary>
         /// The pointer is stored as the base type. The derived type is recovered with a cast in the

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 	/// Wraps a native INoSignalCheckProgress pointer. This wrapper never frees the pointer, so
 	/// owning_ is stored but has no effect on disposal here.
 	/// </summary>
-	public class INoSignalCheckProgress : IImplementable, IUnmanagedContainerINoSignalCheckProgress, IINoSignalCheckProgress
+	public partial class INoSignalCheckProgress : IImplementable, IUnmanagedContainerINoSignalCheckProgress, IINoSignalCheckProgress
 	{
 		private unsafe global::MaxSDK.INoSignalCheckProgress* unmanaged_;
 

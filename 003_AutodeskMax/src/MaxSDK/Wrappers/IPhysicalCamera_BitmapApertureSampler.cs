@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 	/// Wraps a native aperture sampler; owning wrappers release it through
 	/// DestroyBitmapApertureSampler, not a plain sized delete.
 	/// </summary>
-	public class IPhysicalCamera_BitmapApertureSampler : IImplementable, IUnmanagedContainerIPhysicalCamera_BitmapApertureSampler, IIPhysicalCamera_BitmapApertureSampler
+	public partial class IPhysicalCamera_BitmapApertureSampler : IImplementable, IUnmanagedContainerIPhysicalCamera_BitmapApertureSampler, IIPhysicalCamera_BitmapApertureSampler
 	{
 		private unsafe global::MaxSDK.IPhysicalCamera_BitmapApertureSampler* unmanaged_;
 

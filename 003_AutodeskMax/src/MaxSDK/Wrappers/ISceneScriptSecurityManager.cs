@@ -2,7 +2,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
     using Autodesk.Max;
     
     
-    public class ISceneScriptSecurityManager : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerISceneScriptSecurityManager, IISceneScriptSecurityManager {
+    public partial class ISceneScriptSecurityManager : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerISceneScriptSecurityManager, IISceneScriptSecurityManager {
         
         /// <summary>
         /// The pointer is stored as the FPStaticInterface base type. That base holds it and handles

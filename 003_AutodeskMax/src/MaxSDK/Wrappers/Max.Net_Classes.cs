@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// Wrapper over a native DeleteThisDestructor pointer that can free the native object when it
     /// owns it.
     /// </summary>
-    unsafe public class DeleteThisDestructor : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerDeleteThisDestructor, Autodesk.Max.MaxSDK.Wrappers.IDeleteThisDestructor
+    unsafe public class DeleteThisDestructor : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerDeleteThisDestructor, Autodesk.Max.MaxSDK.IDeleteThisDestructor
     {
         private global::MaxSDK.DeleteThisDestructor* unmanaged_;
         protected bool owning_;
@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         {
             return unmanaged_;
         }
-        public static global::MaxSDK.DeleteThisDestructor* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Wrappers.IDeleteThisDestructor managed)
+        public static global::MaxSDK.DeleteThisDestructor* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.IDeleteThisDestructor managed)
         {
             return managed == null ? null : ((Autodesk.Max.MaxSDK.Wrappers.IUnmanagedContainerDeleteThisDestructor)managed.Implementation).unmanagedDeleteThisDestructor();
         }
@@ -70,7 +70,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
             return ((nint)@unmanaged()).GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.MaxSDK.Wrappers.IDeleteThisDestructor other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.IDeleteThisDestructor other)
         {
             // Equality rests on hash codes of the other Implementation, not on type.
             return other == null ? false : (GetHashCode() == ((object)other.Implementation).GetHashCode() ? true : false);
@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         public override bool Equals(object obj)
         {
             // The cast throws InvalidCastException when obj is not an IDeleteThisDestructor.
-            return obj == null ? false : Equals((Autodesk.Max.MaxSDK.Wrappers.IDeleteThisDestructor)obj);
+            return obj == null ? false : Equals((Autodesk.Max.MaxSDK.IDeleteThisDestructor)obj);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.MaxSDK.Wrappers.DeleteThisDestructor.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Wrappers.IDeleteThisDestructor)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.MaxSDK.Wrappers.DeleteThisDestructor.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.IDeleteThisDestructor)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -139,7 +139,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.MaxSDK.Wrappers.EdgeDescr.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Wrappers.IEdgeDescr)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.MaxSDK.Wrappers.EdgeDescr.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.IEdgeDescr)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {
@@ -168,7 +168,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.MaxSDK.Wrappers.HoldBegin.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Wrappers.IHoldBegin)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.MaxSDK.Wrappers.HoldBegin.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.IHoldBegin)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {

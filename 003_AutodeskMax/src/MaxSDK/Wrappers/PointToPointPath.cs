@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 	/// Unlike the package wrappers, this type holds no native resource to free, so disposal does
 	/// nothing.
 	/// </summary>
-	public class PointToPointPath : IImplementable, IUnmanagedContainerPointToPointPath, IPointToPointPath
+	public partial class PointToPointPath : IImplementable, IUnmanagedContainerPointToPointPath, IPointToPointPath
 	{
 		public unsafe PointToPointPath(global::MaxSDK.PointToPointPath* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 		{

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max.MaxSDK.Wrappers
 {
-	public class TexmapThreadSafe : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerTexmapThreadSafe, ITexmapThreadSafe
+	public partial class TexmapThreadSafe : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerTexmapThreadSafe, ITexmapThreadSafe
 	{
 		/// <summary>
 		/// The base class keeps the pointer as a BaseInterface, so unmanaged() casts it back to the

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
   /// Reads entries of a native uint array in place; nothing is copied, so the view is valid only
   /// while the native array lives.
   /// </summary>
-  public class UIntArray : IImplementable, IArray<uint>, System.IDisposable
+  public partial class UIntArray : IImplementable, IArray<uint>, System.IDisposable
   {
     private unsafe global::MaxSDK.acf* unmanaged_;
     protected bool owning_ = false;

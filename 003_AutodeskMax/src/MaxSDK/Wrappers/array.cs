@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// <summary>
     /// Wraps a native array of characters from the MAX SDK.
     /// </summary>
-    public class Array : Autodesk.Max.IImplementable, IArray<char>, System.IDisposable
+    public partial class Array : Autodesk.Max.IImplementable, IArray<char>, System.IDisposable
     {
         private unsafe global::MaxSDK.bak* unmanaged_;
         protected bool owning_;

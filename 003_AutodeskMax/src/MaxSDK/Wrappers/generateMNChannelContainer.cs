@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
       ReleaseUnmanaged();
     }
     /// <summary>Internal use only.</summary>
-    public static unsafe global::MaxSDK.MNChannelContainer* __ConvertToUnmanaged (Autodesk.Max.MaxSDK.Wrappers.IMNChannelContainer managed)
+    public static unsafe global::MaxSDK.MNChannelContainer* __ConvertToUnmanaged (Autodesk.Max.MaxSDK.IMNChannelContainer managed)
     {
       var tmp0 = default(global::MaxSDK.MNChannelContainer*);
       if (managed != null)
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Wrappers {
   }
 }
 namespace Autodesk.Max.Wrappers {
-  public class ViewExp22: ViewExp18, IUnmanagedContainerViewExp22, Autodesk.Max.IViewExp22
+  public partial class ViewExp22: ViewExp18, IUnmanagedContainerViewExp22, Autodesk.Max.IViewExp22
   {
     /// <summary>Internal use only.</summary>
     public virtual unsafe global::ViewExp22* @unmanaged () 
@@ -819,7 +819,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   /// <summary>
   /// Dispose on this type releases nothing, whatever owning was passed in.
   /// </summary>
-  public class IPerViewportFilter: IImplementable, IUnmanagedContainerIPerViewportFilter, IIPerViewportFilter
+  public partial class IPerViewportFilter: IImplementable, IUnmanagedContainerIPerViewportFilter, IIPerViewportFilter
   {
     /// <summary>Internal use only.</summary>
     public virtual unsafe global::MaxSDK.Graphics.IPerViewportFilter* @unmanaged () 
@@ -829,7 +829,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return unmanaged_; 
     }
     /// <summary>Internal use only.</summary>
-    public static unsafe global::MaxSDK.Graphics.IPerViewportFilter* __ConvertToUnmanaged (Autodesk.Max.MaxSDK.Graphics.Wrappers.IIPerViewportFilter managed)
+    public static unsafe global::MaxSDK.Graphics.IPerViewportFilter* __ConvertToUnmanaged (Autodesk.Max.MaxSDK.Graphics.IIPerViewportFilter managed)
     {
       var tmp0 = default(global::MaxSDK.Graphics.IPerViewportFilter*);
       if (managed != null)
@@ -926,7 +926,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   }
 }
 namespace Autodesk.Max.Wrappers {
-  public class ViewExp23: ViewExp22, IUnmanagedContainerViewExp23, Autodesk.Max.IViewExp23
+  public partial class ViewExp23: ViewExp22, IUnmanagedContainerViewExp23, Autodesk.Max.IViewExp23
   {
     /// <summary>Internal use only.</summary>
     public virtual unsafe global::ViewExp23* @unmanaged () 

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Point3Octree.Wrappers
     /// <summary>
     /// Wraps a native octree node. Its Dispose releases nothing, even when owning is true.
     /// </summary>
-    public unsafe class OctreeNode : IImplementable, IUnmanagedContainerOctreeNode, IOctreeNode
+    public unsafe partial class OctreeNode : IImplementable, IUnmanagedContainerOctreeNode, IOctreeNode
     {
         private unsafe global::Point3Octree.OctreeNode* unmanaged_;
         protected bool owning_;

@@ -7,7 +7,7 @@ using global::System.Runtime.ExceptionServices;
 using Autodesk.Max;
 namespace Autodesk.Max.ToneOperator.Wrappers
 {
-	public class ThreadedProcessor : IImplementable, IUnmanagedContainerThreadedProcessor, IThreadedProcessor
+	public partial class ThreadedProcessor : IImplementable, IUnmanagedContainerThreadedProcessor, IThreadedProcessor
 	{
 		private void Destruct() {}
 		private unsafe global::ToneOperator.ThreadedProcessor* unmanaged_;

@@ -63,19 +63,5 @@ public class AnimAppData : global::Autodesk.Max.Wrappers.AnimProperty, IUnmanage
   {
     return NativeMethods.AnimAppData_Save(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave));
   }
-  public virtual unsafe bool DontDelete
-  {
-    get
-    {
-      return NativeMethods.AnimAppData_get_DontDelete(this.unmanaged());
-    }
-  }
-  public virtual unsafe uint Id
-  {
-    get
-    {
-      return NativeMethods.AnimAppData_get_Id(this.unmanaged());
-    }
-  }
 }
 }

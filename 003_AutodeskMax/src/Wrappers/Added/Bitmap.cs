@@ -488,20 +488,5 @@ public class Bitmap : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmana
   {
     NativeMethods.Bitmap_IncrModifyID(this.unmanaged());
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.Bitmap_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Bitmap_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Bitmap_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

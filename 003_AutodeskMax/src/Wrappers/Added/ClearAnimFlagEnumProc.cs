@@ -21,42 +21,5 @@ public class ClearAnimFlagEnumProc : global::Autodesk.Max.Wrappers.AnimEnum, IUn
   {
     return this.unmanaged();
   }
-  public virtual unsafe int Scope
-  {
-    get
-    {
-      return NativeMethods.ClearAnimFlagEnumProc_get_Scope(this.unmanaged());
-    }
-    set
-    {
-      NativeMethods.ClearAnimFlagEnumProc_set_Scope(this.unmanaged(), value);
-    }
-  }
-  public virtual unsafe void IncDepth()
-  {
-    NativeMethods.ClearAnimFlagEnumProc_IncDepth(this.unmanaged());
-  }
-  public virtual unsafe void DecDepth()
-  {
-    NativeMethods.ClearAnimFlagEnumProc_DecDepth(this.unmanaged());
-  }
-  public virtual unsafe int Depth
-  {
-    get
-    {
-      return NativeMethods.ClearAnimFlagEnumProc_get_Depth(this.unmanaged());
-    }
-  }
-  public virtual unsafe uint TVBits
-  {
-    get
-    {
-      return NativeMethods.ClearAnimFlagEnumProc_get_TVBits(this.unmanaged());
-    }
-  }
-  public virtual unsafe int Proc(global::Autodesk.Max.IAnimatable anim, global::Autodesk.Max.IAnimatable client, int subNum)
-  {
-    return NativeMethods.ClearAnimFlagEnumProc_Proc(this.unmanaged(), global::Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(anim), global::Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(client), subNum);
-  }
 }
 }

@@ -125,7 +125,7 @@ public class FPParamDef : global::Autodesk.Max.IImplementable, IUnmanagedContain
   {
     get
     {
-      return NativeMethods.FPParamDef_get_Options(this.unmanaged());
+      return new global::Autodesk.Max.Wrappers.FPParamOptions(NativeMethods.FPParamDef_get_Options(this.unmanaged()), false);
     }
     set
     {

@@ -29,9 +29,5 @@ public class ForceField : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
   {
     NativeMethods.ForceField_SetRandSeed(this.unmanaged(), seed);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ForceField_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -142,9 +142,5 @@ public class GBuffer : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanaged
       return NativeMethods.GBuffer_get_ImageBlurMultiplierTab(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.GBuffer_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

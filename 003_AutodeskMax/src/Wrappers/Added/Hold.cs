@@ -160,20 +160,5 @@ public class Hold : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanage
       return NativeMethods.Hold_get_Size(this.unmanaged());
     }
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.Hold_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Hold_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Hold_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

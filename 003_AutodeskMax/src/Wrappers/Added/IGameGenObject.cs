@@ -21,47 +21,5 @@ public class IGameGenObject : global::Autodesk.Max.Wrappers.IGameObject, IUnmana
   {
     return this.unmanaged();
   }
-  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
-  {
-    get
-    {
-      return NativeMethods.IGameGenObject_get_IGameType(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameGenObject_get_IGameObjectTM(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool InitializeData
-  {
-    get
-    {
-      return NativeMethods.IGameGenObject_get_InitializeData(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameGenObject_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameGenObject_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameGenObject_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

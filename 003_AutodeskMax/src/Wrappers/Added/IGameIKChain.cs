@@ -46,47 +46,5 @@ public class IGameIKChain : global::Autodesk.Max.Wrappers.IGameObject, IUnmanage
       return new global::Autodesk.Max.Wrappers.IGameControl(NativeMethods.IGameIKChain_get_IKEnabledController(this.unmanaged()), false);
     }
   }
-  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
-  {
-    get
-    {
-      return NativeMethods.IGameIKChain_get_IGameType(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameIKChain_get_IGameObjectTM(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool InitializeData
-  {
-    get
-    {
-      return NativeMethods.IGameIKChain_get_InitializeData(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameIKChain_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameIKChain_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameIKChain_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

@@ -137,47 +137,5 @@ public class IGameLight : global::Autodesk.Max.Wrappers.IGameObject, IUnmanagedC
   {
     return new global::Autodesk.Max.Wrappers.IGameNode(NativeMethods.IGameLight_GetExcludedNode(this.unmanaged(), index), false);
   }
-  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
-  {
-    get
-    {
-      return NativeMethods.IGameLight_get_IGameType(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameLight_get_IGameObjectTM(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool InitializeData
-  {
-    get
-    {
-      return NativeMethods.IGameLight_get_InitializeData(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameLight_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameLight_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameLight_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

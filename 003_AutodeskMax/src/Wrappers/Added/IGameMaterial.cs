@@ -138,26 +138,5 @@ public class IGameMaterial : global::Autodesk.Max.Wrappers.IExportEntity, IUnman
       return NativeMethods.IGameMaterial_get_MaxMaterial(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameMaterial_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameMaterial_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameMaterial_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

@@ -28,26 +28,5 @@ public class IGameModifier : global::Autodesk.Max.Wrappers.IExportEntity, IUnman
       return NativeMethods.IGameModifier_get_ModifierType(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameModifier_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameModifier_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameModifier_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

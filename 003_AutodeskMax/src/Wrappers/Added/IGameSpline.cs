@@ -39,47 +39,5 @@ public class IGameSpline : global::Autodesk.Max.Wrappers.IGameObject, IUnmanaged
       return NativeMethods.IGameSpline_get_MaxShape(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
-  {
-    get
-    {
-      return NativeMethods.IGameSpline_get_IGameType(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameSpline_get_IGameObjectTM(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool InitializeData
-  {
-    get
-    {
-      return NativeMethods.IGameSpline_get_InitializeData(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameSpline_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameSpline_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameSpline_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

@@ -32,47 +32,5 @@ public class IGameSupportObject : global::Autodesk.Max.Wrappers.IGameObject, IUn
   {
     return NativeMethods.IGameSupportObject_PreR4Bone(this.unmanaged());
   }
-  public virtual unsafe global::Autodesk.Max.IGameObject.ObjectTypes IGameType
-  {
-    get
-    {
-      return NativeMethods.IGameSupportObject_get_IGameType(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IGMatrix IGameObjectTM
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameSupportObject_get_IGameObjectTM(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool InitializeData
-  {
-    get
-    {
-      return NativeMethods.IGameSupportObject_get_InitializeData(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameSupportObject_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameSupportObject_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameSupportObject_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

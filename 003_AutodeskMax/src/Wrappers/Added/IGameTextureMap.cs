@@ -98,26 +98,5 @@ public class IGameTextureMap : global::Autodesk.Max.Wrappers.IExportEntity, IUnm
       return new global::Autodesk.Max.Wrappers.IGameProperty(NativeMethods.IGameTextureMap_get_ClipWData(this.unmanaged()), false);
     }
   }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameTextureMap_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameTextureMap_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameTextureMap_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

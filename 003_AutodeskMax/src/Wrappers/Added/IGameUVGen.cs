@@ -77,26 +77,5 @@ public class IGameUVGen : global::Autodesk.Max.Wrappers.IExportEntity, IUnmanage
       return new global::Autodesk.Max.Wrappers.GMatrix(NativeMethods.IGameUVGen_get_UVTransform(this.unmanaged()), false);
     }
   }
-  public virtual unsafe global::Autodesk.Max.IIPropertyContainer IPropertyContainer
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.IPropertyContainer(NativeMethods.IGameUVGen_get_IPropertyContainer(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool IsEntitySupported
-  {
-    get
-    {
-      return NativeMethods.IGameUVGen_get_IsEntitySupported(this.unmanaged());
-    }
-  }
-  public virtual unsafe string ClassName
-  {
-    get
-    {
-      return NativeMethods.IGameUVGen_get_ClassName(this.unmanaged());
-    }
-  }
 }
 }

@@ -422,9 +422,5 @@ public class ILoad : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedCo
   {
     return NativeMethods.ILoad_Read_________(this.unmanaged(), buf, nbytes, nread);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ILoad_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

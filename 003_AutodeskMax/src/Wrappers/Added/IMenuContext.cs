@@ -42,9 +42,5 @@ public class IMenuContext : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
       return NativeMethods.IMenuContext_get_Name(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IMenuContext_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -55,50 +55,5 @@ public class IMtlBrowserFilter : global::Autodesk.Max.Wrappers.BaseInterface, IU
   {
     return NativeMethods.IMtlBrowserFilter_Include(this.unmanaged(), global::Autodesk.Max.Wrappers.ClassDesc.__ConvertToUnmanaged(classDesc), flags);
   }
-  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.IMtlBrowserFilter_get_Id(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
-  {
-    get
-    {
-      return NativeMethods.IMtlBrowserFilter_get_LifetimeControl(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    return NativeMethods.IMtlBrowserFilter_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    NativeMethods.IMtlBrowserFilter_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IMtlBrowserFilter_get_AcquireInterface(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe void ReleaseInterface()
-  {
-    NativeMethods.IMtlBrowserFilter_ReleaseInterface(this.unmanaged());
-  }
-  public virtual unsafe void DeleteInterface()
-  {
-    NativeMethods.IMtlBrowserFilter_DeleteInterface(this.unmanaged());
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IMtlBrowserFilter_CloneInterface(this.unmanaged(), remapDir), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IMtlBrowserFilter_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

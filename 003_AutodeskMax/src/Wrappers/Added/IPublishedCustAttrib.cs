@@ -58,51 +58,6 @@ public class IPublishedCustAttrib : global::Autodesk.Max.Wrappers.BaseInterface,
   {
     return NativeMethods.IPublishedCustAttrib_GetParameterControlType(this.unmanaged(), index);
   }
-  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.IPublishedCustAttrib_get_Id(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
-  {
-    get
-    {
-      return NativeMethods.IPublishedCustAttrib_get_LifetimeControl(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    return NativeMethods.IPublishedCustAttrib_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    NativeMethods.IPublishedCustAttrib_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IPublishedCustAttrib_get_AcquireInterface(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe void ReleaseInterface()
-  {
-    NativeMethods.IPublishedCustAttrib_ReleaseInterface(this.unmanaged());
-  }
-  public virtual unsafe void DeleteInterface()
-  {
-    NativeMethods.IPublishedCustAttrib_DeleteInterface(this.unmanaged());
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IPublishedCustAttrib_CloneInterface(this.unmanaged(), remapDir), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IPublishedCustAttrib_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
   public virtual unsafe bool Equals(global::Autodesk.Max.MaxSDK.Util.INoncopyable other)
   {
     if (other == null)

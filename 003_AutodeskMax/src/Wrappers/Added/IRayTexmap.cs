@@ -28,9 +28,5 @@ public class IRayTexmap : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
       return NativeMethods.IRayTexmap_get_IsRayTraceMap(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IRayTexmap_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -114,9 +114,5 @@ public class IReshadeFragment : global::Autodesk.Max.Wrappers.InterfaceServer, I
   {
     return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IReshadeFragment_GetPoint3Channel(this.unmanaged(), nChan), false);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IReshadeFragment_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -47,9 +47,5 @@ public class IRollupCallback : global::Autodesk.Max.Wrappers.InterfaceServer, IU
   {
     NativeMethods.IRollupCallback_HandleDestroy(this.unmanaged());
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IRollupCallback_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -89,9 +89,5 @@ public class IRollupPanel : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
       NativeMethods.IRollupPanel_set_DlgHeight(this.unmanaged(), value);
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IRollupPanel_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

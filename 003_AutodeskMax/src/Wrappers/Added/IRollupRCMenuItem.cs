@@ -46,9 +46,5 @@ public class IRollupRCMenuItem : global::Autodesk.Max.Wrappers.InterfaceServer, 
       return NativeMethods.IRollupRCMenuItem_get_RRCMHasSeparator(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IRollupRCMenuItem_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

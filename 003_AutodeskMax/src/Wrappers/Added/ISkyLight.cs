@@ -32,50 +32,5 @@ public class ISkyLight : global::Autodesk.Max.Wrappers.BaseInterface, IUnmanaged
       return NativeMethods.ISkyLight_get_IsIntensityInMAXUnits(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.ISkyLight_get_Id(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
-  {
-    get
-    {
-      return NativeMethods.ISkyLight_get_LifetimeControl(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    return NativeMethods.ISkyLight_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    NativeMethods.ISkyLight_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISkyLight_get_AcquireInterface(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe void ReleaseInterface()
-  {
-    NativeMethods.ISkyLight_ReleaseInterface(this.unmanaged());
-  }
-  public virtual unsafe void DeleteInterface()
-  {
-    NativeMethods.ISkyLight_DeleteInterface(this.unmanaged());
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISkyLight_CloneInterface(this.unmanaged(), remapDir), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISkyLight_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -82,43 +82,5 @@ public class ISliderControl : global::Autodesk.Max.Wrappers.ICustomControl, IUnm
   {
     NativeMethods.ISliderControl_SetKeyBrackets(this.unmanaged(), onOff);
   }
-  public virtual unsafe global::System.IntPtr Hwnd
-  {
-    get
-    {
-      return (global::System.IntPtr)NativeMethods.ISliderControl_get_Hwnd(this.unmanaged());
-    }
-  }
-  public virtual unsafe void Enable(bool onOff)
-  {
-    NativeMethods.ISliderControl_Enable(this.unmanaged(), onOff);
-  }
-  public virtual unsafe void Disable()
-  {
-    NativeMethods.ISliderControl_Disable(this.unmanaged());
-  }
-  public virtual unsafe bool IsEnabled
-  {
-    get
-    {
-      return NativeMethods.ISliderControl_get_IsEnabled(this.unmanaged());
-    }
-  }
-  public virtual unsafe void Enable2(bool onOff)
-  {
-    NativeMethods.ISliderControl_Enable2(this.unmanaged(), onOff);
-  }
-  public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
-  {
-    return (global::System.IntPtr)NativeMethods.ISliderControl_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
-  }
-  public virtual unsafe void SetTooltip(bool bEnable, string text)
-  {
-    NativeMethods.ISliderControl_SetTooltip(this.unmanaged(), bEnable, text);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISliderControl_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -35,9 +35,5 @@ public class ISubObjType : global::Autodesk.Max.Wrappers.InterfaceServer, IUnman
       return NativeMethods.ISubObjType_get_Name(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ISubObjType_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

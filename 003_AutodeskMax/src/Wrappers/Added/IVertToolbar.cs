@@ -53,43 +53,5 @@ public class IVertToolbar : global::Autodesk.Max.Wrappers.ICustomControl, IUnman
   {
     return (global::System.IntPtr)NativeMethods.IVertToolbar_GetItemHwnd(this.unmanaged(), id);
   }
-  public virtual unsafe global::System.IntPtr Hwnd
-  {
-    get
-    {
-      return (global::System.IntPtr)NativeMethods.IVertToolbar_get_Hwnd(this.unmanaged());
-    }
-  }
-  public virtual unsafe void Enable(bool onOff)
-  {
-    NativeMethods.IVertToolbar_Enable(this.unmanaged(), onOff);
-  }
-  public virtual unsafe void Disable()
-  {
-    NativeMethods.IVertToolbar_Disable(this.unmanaged());
-  }
-  public virtual unsafe bool IsEnabled
-  {
-    get
-    {
-      return NativeMethods.IVertToolbar_get_IsEnabled(this.unmanaged());
-    }
-  }
-  public virtual unsafe void Enable2(bool onOff)
-  {
-    NativeMethods.IVertToolbar_Enable2(this.unmanaged(), onOff);
-  }
-  public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
-  {
-    return (global::System.IntPtr)NativeMethods.IVertToolbar_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
-  }
-  public virtual unsafe void SetTooltip(bool bEnable, string text)
-  {
-    NativeMethods.IVertToolbar_SetTooltip(this.unmanaged(), bEnable, text);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.IVertToolbar_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

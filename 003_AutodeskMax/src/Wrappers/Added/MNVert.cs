@@ -51,13 +51,5 @@ public class MNVert : global::Autodesk.Max.Wrappers.FlagUser, IUnmanagedContaine
   {
     return NativeMethods.MNVert_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.MNVert.__ConvertToUnmanaged(from));
   }
-  public virtual unsafe global::Autodesk.Max.IOResult WriteFlags(global::Autodesk.Max.IISave isave, uint nb)
-  {
-    return NativeMethods.MNVert_WriteFlags(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave), nb);
-  }
-  public virtual unsafe global::Autodesk.Max.IOResult ReadFlags(global::Autodesk.Max.IILoad iload, uint nb)
-  {
-    return NativeMethods.MNVert_ReadFlags(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload), nb);
-  }
 }
 }

@@ -39,28 +39,5 @@ public class MSSelectFilterCallback : global::Autodesk.Max.Wrappers.SelectFilter
       NativeMethods.MSSelectFilterCallback_set_SelectFiltersFns(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(value));
     }
   }
-  public virtual unsafe string Name
-  {
-    get
-    {
-      return NativeMethods.MSSelectFilterCallback_get_Name(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool IsFiltered(global::Autodesk.Max.SClass_ID sid, global::Autodesk.Max.IClass_ID cid, global::Autodesk.Max.IINode node)
-  {
-    return NativeMethods.MSSelectFilterCallback_IsFiltered(this.unmanaged(), sid, global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(cid), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
-  }
-  public virtual unsafe void Registered()
-  {
-    NativeMethods.MSSelectFilterCallback_Registered(this.unmanaged());
-  }
-  public virtual unsafe void Unregistered()
-  {
-    NativeMethods.MSSelectFilterCallback_Unregistered(this.unmanaged());
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.MSSelectFilterCallback_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -58,42 +58,5 @@ public class MSZipPackageFileDropType : global::Autodesk.Max.Wrappers.DropScript
   {
     return NativeMethods.MSZipPackageFileDropType_CheckDropType(this.unmanaged(), filename);
   }
-  public virtual unsafe bool CompileDropScript(string filename)
-  {
-    return NativeMethods.MSZipPackageFileDropType_CompileDropScript(this.unmanaged(), filename);
-  }
-  public virtual unsafe int TypeCode
-  {
-    get
-    {
-      return NativeMethods.MSZipPackageFileDropType_get_TypeCode(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool IsDropType(int code)
-  {
-    return NativeMethods.MSZipPackageFileDropType_IsDropType(this.unmanaged(), code);
-  }
-  public virtual unsafe bool Load(bool showProgress)
-  {
-    return NativeMethods.MSZipPackageFileDropType_Load(this.unmanaged(), showProgress);
-  }
-  public virtual unsafe uint DropEffect
-  {
-    get
-    {
-      return NativeMethods.MSZipPackageFileDropType_get_DropEffect(this.unmanaged());
-    }
-  }
-  public virtual unsafe void CancelDragDropCheck()
-  {
-    NativeMethods.MSZipPackageFileDropType_CancelDragDropCheck(this.unmanaged());
-  }
-  public virtual unsafe bool ReadyToDrag
-  {
-    get
-    {
-      return NativeMethods.MSZipPackageFileDropType_get_ReadyToDrag(this.unmanaged());
-    }
-  }
 }
 }

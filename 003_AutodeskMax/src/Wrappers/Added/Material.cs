@@ -131,20 +131,5 @@ public class Material : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnma
       return NativeMethods.Material_get_Texture(this.unmanaged());
     }
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.Material_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Material_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Material_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

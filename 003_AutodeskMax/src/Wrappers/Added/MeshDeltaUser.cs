@@ -79,9 +79,5 @@ public class MeshDeltaUser : global::Autodesk.Max.Wrappers.InterfaceServer, IUnm
   {
     NativeMethods.MeshDeltaUser_PlugControllersSel(this.unmanaged(), t, global::Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(set));
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.MeshDeltaUser_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

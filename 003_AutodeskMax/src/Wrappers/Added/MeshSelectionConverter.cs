@@ -64,50 +64,5 @@ public class MeshSelectionConverter : global::Autodesk.Max.Wrappers.BaseInterfac
   {
     return NativeMethods.MeshSelectionConverter_GetFlag(this.unmanaged(), f);
   }
-  public virtual unsafe global::Autodesk.Max.IInterface_ID Id
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.Interface_ID(NativeMethods.MeshSelectionConverter_get_Id(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.BaseInterface.LifetimeType LifetimeControl
-  {
-    get
-    {
-      return NativeMethods.MeshSelectionConverter_get_LifetimeControl(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool RegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    return NativeMethods.MeshSelectionConverter_RegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe void UnRegisterNotifyCallback(global::Autodesk.Max.IInterfaceNotifyCallback incb)
-  {
-    NativeMethods.MeshSelectionConverter_UnRegisterNotifyCallback(this.unmanaged(), global::Autodesk.Max.Wrappers.InterfaceNotifyCallback.__ConvertToUnmanaged(incb));
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface AcquireInterface
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.MeshSelectionConverter_get_AcquireInterface(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe void ReleaseInterface()
-  {
-    NativeMethods.MeshSelectionConverter_ReleaseInterface(this.unmanaged());
-  }
-  public virtual unsafe void DeleteInterface()
-  {
-    NativeMethods.MeshSelectionConverter_DeleteInterface(this.unmanaged());
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface CloneInterface(global::System.IntPtr remapDir)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.MeshSelectionConverter_CloneInterface(this.unmanaged(), remapDir), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.MeshSelectionConverter_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -39,9 +39,5 @@ public class ObjectConverter : global::Autodesk.Max.Wrappers.InterfaceServer, IU
   {
     return NativeMethods.ObjectConverter_Convert(this.unmanaged(), global::Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(from));
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ObjectConverter_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -29,9 +29,5 @@ public class PBValidator : global::Autodesk.Max.Wrappers.InterfaceServer, IUnman
   {
     return NativeMethods.PBValidator_Validate(this.unmanaged(), global::Autodesk.Max.Wrappers.PB2Value.__ConvertToUnmanaged(v), global::Autodesk.Max.Wrappers.ReferenceMaker.__ConvertToUnmanaged(owner), id, tabIndex);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.PBValidator_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -54,19 +54,5 @@ public class PStamp : global::Autodesk.Max.Wrappers.AnimProperty, IUnmanagedCont
   {
     return NativeMethods.PStamp_Save(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave));
   }
-  public virtual unsafe bool DontDelete
-  {
-    get
-    {
-      return NativeMethods.PStamp_get_DontDelete(this.unmanaged());
-    }
-  }
-  public virtual unsafe uint Id
-  {
-    get
-    {
-      return NativeMethods.PStamp_get_Id(this.unmanaged());
-    }
-  }
 }
 }

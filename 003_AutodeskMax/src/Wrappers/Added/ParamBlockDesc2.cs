@@ -545,20 +545,5 @@ public class ParamBlockDesc2 : global::Autodesk.Max.Wrappers.BaseInterfaceServer
     }
     return (GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.ParamBlockDesc2_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ParamBlockDesc2_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ParamBlockDesc2_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

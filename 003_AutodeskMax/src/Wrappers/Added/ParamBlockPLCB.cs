@@ -42,24 +42,5 @@ public class ParamBlockPLCB : global::Autodesk.Max.Wrappers.PostLoadCallback, IU
       return NativeMethods.ParamBlockPLCB_get_IsValid(this.unmanaged());
     }
   }
-  public virtual unsafe void Proc(global::Autodesk.Max.IILoad iload)
-  {
-    NativeMethods.ParamBlockPLCB_Proc(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload));
-  }
-  public virtual unsafe int Priority
-  {
-    get
-    {
-      return NativeMethods.ParamBlockPLCB_get_Priority(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::System.IntPtr Execute(int cmd, global::System.UIntPtr arg1, global::System.UIntPtr arg2, global::System.UIntPtr arg3)
-  {
-    return (global::System.IntPtr)NativeMethods.ParamBlockPLCB_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ParamBlockPLCB_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

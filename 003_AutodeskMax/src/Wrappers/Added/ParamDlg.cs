@@ -63,9 +63,5 @@ public class ParamDlg : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmanage
   {
     return (global::System.IntPtr)NativeMethods.ParamDlg_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ParamDlg_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -255,20 +255,5 @@ public class Patch : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IUnmanag
   {
     return NativeMethods.Patch_Load(this.unmanaged(), global::Autodesk.Max.Wrappers.ILoad.__ConvertToUnmanaged(iload));
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.Patch_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Patch_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.Patch_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -21,42 +21,5 @@ public class PathConfigDropType : global::Autodesk.Max.Wrappers.FileDropType, IU
   {
     return this.unmanaged();
   }
-  public virtual unsafe bool CheckDropType(string filename)
-  {
-    return NativeMethods.PathConfigDropType_CheckDropType(this.unmanaged(), filename);
-  }
-  public virtual unsafe int TypeCode
-  {
-    get
-    {
-      return NativeMethods.PathConfigDropType_get_TypeCode(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool IsDropType(int code)
-  {
-    return NativeMethods.PathConfigDropType_IsDropType(this.unmanaged(), code);
-  }
-  public virtual unsafe bool Load(bool showProgress)
-  {
-    return NativeMethods.PathConfigDropType_Load(this.unmanaged(), showProgress);
-  }
-  public virtual unsafe uint DropEffect
-  {
-    get
-    {
-      return NativeMethods.PathConfigDropType_get_DropEffect(this.unmanaged());
-    }
-  }
-  public virtual unsafe void CancelDragDropCheck()
-  {
-    NativeMethods.PathConfigDropType_CancelDragDropCheck(this.unmanaged());
-  }
-  public virtual unsafe bool ReadyToDrag
-  {
-    get
-    {
-      return NativeMethods.PathConfigDropType_get_ReadyToDrag(this.unmanaged());
-    }
-  }
 }
 }

@@ -51,9 +51,5 @@ public class RestoreObj : global::Autodesk.Max.Wrappers.InterfaceServer, IUnmana
   {
     return (global::System.IntPtr)NativeMethods.RestoreObj_Execute(this.unmanaged(), cmd, arg1, arg2, arg3);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.RestoreObj_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -58,9 +58,5 @@ public class RuntimeError : global::Autodesk.Max.Wrappers.MAXScriptRuntimeErrorE
   {
     NativeMethods.RuntimeError_Init(this.unmanaged(), d1, d2, global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(ii));
   }
-  public virtual unsafe void Sprin1(global::Autodesk.Max.ICharStream s)
-  {
-    NativeMethods.RuntimeError_Sprin1(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(s));
-  }
 }
 }

@@ -21,13 +21,5 @@ public class SMCallContext : global::Autodesk.Max.Wrappers.CallContext, IUnmanag
   {
     return this.unmanaged();
   }
-  public virtual unsafe void PushContext()
-  {
-    NativeMethods.SMCallContext_PushContext(this.unmanaged());
-  }
-  public virtual unsafe void PopContext()
-  {
-    NativeMethods.SMCallContext_PopContext(this.unmanaged());
-  }
 }
 }

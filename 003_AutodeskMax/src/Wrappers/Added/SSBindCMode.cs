@@ -21,49 +21,5 @@ public class SSBindCMode : global::Autodesk.Max.Wrappers.CommandMode, IUnmanaged
   {
     return this.unmanaged();
   }
-  public virtual unsafe int Class
-  {
-    get
-    {
-      return NativeMethods.SSBindCMode_get_Class(this.unmanaged());
-    }
-  }
-  public virtual unsafe int SuperClass
-  {
-    get
-    {
-      return NativeMethods.SSBindCMode_get_SuperClass(this.unmanaged());
-    }
-  }
-  public virtual unsafe int Id
-  {
-    get
-    {
-      return NativeMethods.SSBindCMode_get_Id(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IMouseCallBack MouseProc(global::System.IntPtr numPoints)
-  {
-    return NativeMethods.SSBindCMode_MouseProc(this.unmanaged(), numPoints);
-  }
-  public virtual unsafe global::Autodesk.Max.IChangeForegroundCallback ChangeFGProc
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.ChangeForegroundCallback(NativeMethods.SSBindCMode_get_ChangeFGProc(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe bool ChangeFG(global::Autodesk.Max.ICommandMode oldMode)
-  {
-    return NativeMethods.SSBindCMode_ChangeFG(this.unmanaged(), global::Autodesk.Max.Wrappers.CommandMode.__ConvertToUnmanaged(oldMode));
-  }
-  public virtual unsafe void EnterMode()
-  {
-    NativeMethods.SSBindCMode_EnterMode(this.unmanaged());
-  }
-  public virtual unsafe void ExitMode()
-  {
-    NativeMethods.SSBindCMode_ExitMode(this.unmanaged());
-  }
 }
 }

@@ -25,9 +25,5 @@ public class SamplingCallback : global::Autodesk.Max.Wrappers.InterfaceServer, I
   {
     return NativeMethods.SamplingCallback_SampleAtOffset(this.unmanaged(), global::Autodesk.Max.Wrappers.ShadeOutput.__ConvertToUnmanaged(pOut), global::Autodesk.Max.Wrappers.Point2.__ConvertToUnmanaged(sample), sampleScale);
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SamplingCallback_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

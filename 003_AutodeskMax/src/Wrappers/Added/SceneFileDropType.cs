@@ -21,42 +21,5 @@ public class SceneFileDropType : global::Autodesk.Max.Wrappers.FileDropType, IUn
   {
     return this.unmanaged();
   }
-  public virtual unsafe bool CheckDropType(string filename)
-  {
-    return NativeMethods.SceneFileDropType_CheckDropType(this.unmanaged(), filename);
-  }
-  public virtual unsafe int TypeCode
-  {
-    get
-    {
-      return NativeMethods.SceneFileDropType_get_TypeCode(this.unmanaged());
-    }
-  }
-  public virtual unsafe bool IsDropType(int code)
-  {
-    return NativeMethods.SceneFileDropType_IsDropType(this.unmanaged(), code);
-  }
-  public virtual unsafe bool Load(bool showProgress)
-  {
-    return NativeMethods.SceneFileDropType_Load(this.unmanaged(), showProgress);
-  }
-  public virtual unsafe uint DropEffect
-  {
-    get
-    {
-      return NativeMethods.SceneFileDropType_get_DropEffect(this.unmanaged());
-    }
-  }
-  public virtual unsafe void CancelDragDropCheck()
-  {
-    NativeMethods.SceneFileDropType_CancelDragDropCheck(this.unmanaged());
-  }
-  public virtual unsafe bool ReadyToDrag
-  {
-    get
-    {
-      return NativeMethods.SceneFileDropType_get_ReadyToDrag(this.unmanaged());
-    }
-  }
 }
 }

@@ -29,19 +29,5 @@ public class SchematicViewProperty : global::Autodesk.Max.Wrappers.AnimProperty,
   {
     return NativeMethods.SchematicViewProperty_Save(this.unmanaged(), global::Autodesk.Max.Wrappers.ISave.__ConvertToUnmanaged(isave));
   }
-  public virtual unsafe bool DontDelete
-  {
-    get
-    {
-      return NativeMethods.SchematicViewProperty_get_DontDelete(this.unmanaged());
-    }
-  }
-  public virtual unsafe uint Id
-  {
-    get
-    {
-      return NativeMethods.SchematicViewProperty_get_Id(this.unmanaged());
-    }
-  }
 }
 }

@@ -33,9 +33,5 @@ public class SetKeyModeCallback : global::Autodesk.Max.Wrappers.InterfaceServer,
   {
     NativeMethods.SetKeyModeCallback_SetKeyModeStateChanged(this.unmanaged());
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SetKeyModeCallback_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

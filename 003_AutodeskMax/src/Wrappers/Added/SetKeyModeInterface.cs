@@ -80,9 +80,5 @@ public class SetKeyModeInterface : global::Autodesk.Max.Wrappers.InterfaceServer
   {
     NativeMethods.SetKeyModeInterface_UpdateSetKeyButton(this.unmanaged());
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.SetKeyModeInterface_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

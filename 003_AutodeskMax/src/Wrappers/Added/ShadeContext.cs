@@ -576,9 +576,5 @@ public class ShadeContext : global::Autodesk.Max.Wrappers.InterfaceServer, IUnma
       return new global::Autodesk.Max.Wrappers.Color(NativeMethods.ShadeContext_get_DiffuseIllum(this.unmanaged()), false);
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ShadeContext_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -156,20 +156,5 @@ public class ShadeOutput : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IU
   {
     return new global::Autodesk.Max.Wrappers.ShadeOutput(NativeMethods.ShadeOutput_Assign(this.unmanaged(), global::Autodesk.Max.Wrappers.ShadeOutput.__ConvertToUnmanaged(a)), false);
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.ShadeOutput_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ShadeOutput_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.ShadeOutput_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

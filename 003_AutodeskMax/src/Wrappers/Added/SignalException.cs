@@ -21,9 +21,5 @@ public class SignalException : global::Autodesk.Max.Wrappers.MAXScriptException,
   {
     return this.unmanaged();
   }
-  public virtual unsafe void Sprin1(global::Autodesk.Max.ICharStream s)
-  {
-    NativeMethods.SignalException_Sprin1(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(s));
-  }
 }
 }

@@ -21,35 +21,6 @@ public class SimpleManipHitData : global::Autodesk.Max.Wrappers.ManipHitData, IU
   {
     return this.unmanaged();
   }
-  public virtual unsafe global::Autodesk.Max.IManipHitData Copy
-  {
-    get
-    {
-      return new global::Autodesk.Max.Wrappers.ManipHitData(NativeMethods.SimpleManipHitData_get_Copy(this.unmanaged()), false);
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IManipulator MpManip
-  {
-    get
-    {
-      return NativeMethods.SimpleManipHitData_get_MpManip(this.unmanaged());
-    }
-    set
-    {
-      NativeMethods.SimpleManipHitData_set_MpManip(this.unmanaged(), global::Autodesk.Max.Wrappers.Manipulator.__ConvertToUnmanaged(value));
-    }
-  }
-  public virtual unsafe int MShapeIndex
-  {
-    get
-    {
-      return NativeMethods.SimpleManipHitData_get_MShapeIndex(this.unmanaged());
-    }
-    set
-    {
-      NativeMethods.SimpleManipHitData_set_MShapeIndex(this.unmanaged(), value);
-    }
-  }
   public virtual unsafe bool Equals(global::Autodesk.Max.IHitData other)
   {
     if (other == null)

@@ -168,20 +168,5 @@ public class TextureInfo : global::Autodesk.Max.Wrappers.BaseInterfaceServer, IU
   {
     return NativeMethods.TextureInfo_OperatorEquals(this.unmanaged(), global::Autodesk.Max.Wrappers.TextureInfo.__ConvertToUnmanaged(b));
   }
-  public virtual unsafe int NumInterfaces
-  {
-    get
-    {
-      return NativeMethods.TextureInfo_get_NumInterfaces(this.unmanaged());
-    }
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterfaceAt(int i)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.TextureInfo_GetInterfaceAt(this.unmanaged(), i), false);
-  }
-  public virtual unsafe global::Autodesk.Max.IBaseInterface GetInterface(global::Autodesk.Max.IInterface_ID id)
-  {
-    return new global::Autodesk.Max.Wrappers.BaseInterface(NativeMethods.TextureInfo_GetInterface(this.unmanaged(), global::Autodesk.Max.Wrappers.Interface_ID.__ConvertToUnmanaged(id)), false);
-  }
 }
 }

@@ -32,9 +32,5 @@ public class UnknownSystemException : global::Autodesk.Max.Wrappers.MAXScriptRun
       NativeMethods.UnknownSystemException_set_AdditionalExceptionInformation(this.unmanaged(), value);
     }
   }
-  public virtual unsafe void Sprin1(global::Autodesk.Max.ICharStream s)
-  {
-    NativeMethods.UnknownSystemException_Sprin1(this.unmanaged(), global::Autodesk.Max.Wrappers.CharStream.__ConvertToUnmanaged(s));
-  }
 }
 }

@@ -88,21 +88,21 @@ public class VertexBufferHandle : global::Autodesk.Max.IImplementable, IUnmanage
   {
     NativeMethods.VertexBufferHandle_Unlock(this.unmanaged());
   }
-  public virtual unsafe global::Autodesk.Max.BufferUsageType BufferUsageType
+  public virtual unsafe global::Autodesk.Max.MaxSDK.Graphics.BufferUsageType BufferUsageType
   {
     get
     {
       return NativeMethods.VertexBufferHandle_get_BufferUsageType(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.BufferPoolType BufferPoolType
+  public virtual unsafe global::Autodesk.Max.MaxSDK.Graphics.BufferPoolType BufferPoolType
   {
     get
     {
       return NativeMethods.VertexBufferHandle_get_BufferPoolType(this.unmanaged());
     }
   }
-  public virtual unsafe global::Autodesk.Max.AccessType BufferAccessType
+  public virtual unsafe global::Autodesk.Max.MaxSDK.Graphics.AccessType BufferAccessType
   {
     get
     {

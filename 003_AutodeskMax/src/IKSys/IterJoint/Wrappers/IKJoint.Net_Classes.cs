@@ -17,7 +17,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers
         }
         public virtual nint MarshalManagedToNative(object managed)
         {
-            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.IterJoint.Wrappers.JointAxes.__ConvertToUnmanaged((Autodesk.Max.IKSys.IterJoint.Wrappers.IJointAxes)managed);
+            return managed == null ? System.IntPtr.Zero : (nint)Autodesk.Max.IKSys.IterJoint.Wrappers.JointAxes.__ConvertToUnmanaged((Autodesk.Max.IKSys.IterJoint.IJointAxes)managed);
         }
         public virtual object MarshalNativeToManaged(nint unmanaged)
         {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
   /// Wraps a native JointAxes pointer. Only an owning wrapper frees it, through a single native
   /// call on Dispose.
   /// </summary>
-  public class JointAxes : Autodesk.Max.IImplementable, IUnmanagedContainerJointAxes, IJointAxes {
+  public partial class JointAxes : Autodesk.Max.IImplementable, IUnmanagedContainerJointAxes, IJointAxes {
     private unsafe global::IKSys.IterJoint.JointAxes* unmanaged_;
 
     // Some classes don't own their own internal unmanaged pointer.

@@ -30,7 +30,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
                 // or Dispose twice, deletes only once.
                 if (owning_ && @unmanaged() != null)
                 {
-                    @MaxSDK.AssetManagement.Global.Delete(@unmanaged());
+                    global::MaxSDK.AssetManagement.Global.Delete(@unmanaged());
                     owning_ = false;
                 }
             }

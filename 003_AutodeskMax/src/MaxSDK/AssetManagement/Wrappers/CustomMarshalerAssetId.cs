@@ -37,7 +37,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             {
                 // The raw pointer is borrowed from the wrapper, so the wrapper must stay alive and
                 // undisposed for the whole native call.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.AssetId.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IAssetId)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.AssetId.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.AssetManagement.IAssetId)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             {
                 // The pointer comes from the wrapped object, so it stays valid only while that
                 // object is alive and undisposed.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.AssetUser.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IAssetUser)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.AssetUser.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             {
                 // Null is handled above, so the cast only fails for objects that do not implement
                 // IIAssetManager.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IAssetManager.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IIAssetManager)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IAssetManager.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.AssetManagement.IIAssetManager)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
     /// Wrapper for the native asset manager, a static function-publishing interface. The base class
     /// holds the pointer and the owning flag.
     /// </summary>
-    public class IAssetManager: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IUnmanagedContainerIAssetManager, global::Autodesk.Max.MaxSDK.Util.Wrappers.IUnmanagedContainerNoncopyable, global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IIAssetManager
+    public partial class IAssetManager: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IUnmanagedContainerIAssetManager, global::Autodesk.Max.MaxSDK.Util.Wrappers.IUnmanagedContainerNoncopyable, global::Autodesk.Max.MaxSDK.AssetManagement.IIAssetManager
     {
         public unsafe IAssetManager(global::MaxSDK.AssetManagement.IAssetManager* @unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
              : base((global::FPStaticInterface*)@unmanaged, owning)
@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
             return tmp0_return;
         }
     
-        public static unsafe global::MaxSDK.AssetManagement.IAssetManager* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IIAssetManager @managed)
+        public static unsafe global::MaxSDK.AssetManagement.IAssetManager* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.AssetManagement.IIAssetManager @managed)
         {
             if (@managed == null)
             {

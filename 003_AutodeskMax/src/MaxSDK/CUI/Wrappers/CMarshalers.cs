@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.CUI.Wrappers
 		
 		unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.CUI.Wrappers.IMouseConfigManager.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.CUI.Wrappers.IIMouseConfigManager)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.CUI.Wrappers.IMouseConfigManager.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.CUI.IIMouseConfigManager)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -54,7 +54,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 	/// Managed view over a native ISparseVertexWeights pointer. Identity, hashing and equality all
 	/// follow the native address.
 	/// </summary>
-	public class ISparseVertexWeights: IImplementable, IUnmanagedContainerISparseVertexWeights, IISparseVertexWeights
+	public partial class ISparseVertexWeights: IImplementable, IUnmanagedContainerISparseVertexWeights, IISparseVertexWeights
 	{
 		private unsafe global::MaxSDK.GeomBind.ISparseVertexWeights * unmanaged_;
 		
@@ -117,7 +117,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IISparseVertexWeights)obj) : false;
+			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights)obj) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -153,7 +153,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ISparseVertexWeights.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IISparseVertexWeights)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ISparseVertexWeights.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -180,7 +180,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 	/// Managed view over a native IMesh pointer. Equality and hashing are based on the native
 	/// address.
 	/// </summary>
-	public class IMesh: IImplementable, IUnmanagedContainerIMesh, IIMesh
+	public partial class IMesh: IImplementable, IUnmanagedContainerIMesh, IIMesh
 	{
 		private unsafe global::MaxSDK.GeomBind.IMesh * unmanaged_;
 		
@@ -235,7 +235,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IIMesh)obj) : false;
+			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IIMesh)obj) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -263,7 +263,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IMesh.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IIMesh)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IMesh.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.IIMesh)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -290,7 +290,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 	/// Managed view over a native ITransformHierarchy pointer. Equality and hashing are based on
 	/// the native address.
 	/// </summary>
-	public class ITransformHierarchy: IImplementable, IUnmanagedContainerITransformHierarchy, IITransformHierarchy
+	public partial class ITransformHierarchy: IImplementable, IUnmanagedContainerITransformHierarchy, IITransformHierarchy
 	{
 		private unsafe global::MaxSDK.GeomBind.ITransformHierarchy * unmanaged_;
 		
@@ -345,7 +345,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IITransformHierarchy)obj) : false;
+			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)obj) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -373,7 +373,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ITransformHierarchy.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IITransformHierarchy)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ITransformHierarchy.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -400,7 +400,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 	/// Managed view over a native IProgress pointer. Equality and hashing are based on the native
 	/// address.
 	/// </summary>
-	public class IProgress: IImplementable, IUnmanagedContainerIProgress, IIProgress
+	public partial class IProgress: IImplementable, IUnmanagedContainerIProgress, IIProgress
 	{
 		private unsafe global::MaxSDK.GeomBind.IProgress * unmanaged_;
 		
@@ -455,7 +455,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IIProgress)obj) : false;
+			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IIProgress)obj) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -483,7 +483,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IProgress.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IIProgress)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IProgress.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.IIProgress)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -510,7 +510,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 	/// Managed view over a native IContext pointer. Equality and hashing are based on the native
 	/// address.
 	/// </summary>
-	public class IContext: IImplementable, IUnmanagedContainerIContext, IIContext
+	public partial class IContext: IImplementable, IUnmanagedContainerIContext, IIContext
 	{
 		private unsafe global::MaxSDK.GeomBind.IContext * unmanaged_;
 		
@@ -565,7 +565,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IIContext)obj) : false;
+			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IIContext)obj) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -593,7 +593,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		
 		unsafe public IntPtr MarshalManagedToNative(object @managed)
 		{
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.Wrappers.IIContext)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.Wrappers.IContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.IIContext)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)
@@ -622,7 +622,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 	/// Managed view over a native Influence. Unlike the other wrappers here, it can own and delete
 	/// its native block.
 	/// </summary>
-	public class Influence: IImplementable, IUnmanagedContainerInfluence, IInfluence
+	public partial class Influence: IImplementable, IUnmanagedContainerInfluence, IInfluence
 	{
 		private unsafe global::MaxSDK.GeomBind.ISparseVertexWeights.Influence * unmanaged_;
 		
@@ -718,7 +718,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers.IInfluence)obj) : false;
+			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence)obj) : false;
 		}
 		/// <summary>
 		/// Index reinterprets the first four bytes of the native Influence as a signed int and
@@ -772,7 +772,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 		{
 			// A null managed object becomes IntPtr.Zero. Anything else must implement IInfluence
 			// or the cast throws.
-			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers.Influence.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers.IInfluence)@managed) : IntPtr.Zero;
+			return @managed != null ? (System.IntPtr)Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers.Influence.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence)@managed) : IntPtr.Zero;
 		}
 		
 		unsafe public object MarshalNativeToManaged(IntPtr @unmanaged)

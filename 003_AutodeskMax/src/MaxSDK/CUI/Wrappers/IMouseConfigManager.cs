@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.CUI.Wrappers
     /// Wrapper for the native mouse configuration manager, a static function-publishing interface.
     /// Each property forwards directly to a native getter or setter.
     /// </summary>
-    public class IMouseConfigManager: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.MaxSDK.CUI.Wrappers.IUnmanagedContainerIMouseConfigManager, global::Autodesk.Max.MaxSDK.CUI.Wrappers.IIMouseConfigManager
+    public partial class IMouseConfigManager: global::Autodesk.Max.Wrappers.FPStaticInterface, global::Autodesk.Max.MaxSDK.CUI.Wrappers.IUnmanagedContainerIMouseConfigManager, global::Autodesk.Max.MaxSDK.CUI.IIMouseConfigManager
     {
         public unsafe IMouseConfigManager(global::MaxSDK.CUI.IMouseConfigManager* @unmanaged, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owning)
              : base((global::FPStaticInterface*)@unmanaged, owning)
@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.CUI.Wrappers
             return tmp0_return;
         }
     
-        public static unsafe global::MaxSDK.CUI.IMouseConfigManager* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.CUI.Wrappers.IIMouseConfigManager @managed)
+        public static unsafe global::MaxSDK.CUI.IMouseConfigManager* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.CUI.IIMouseConfigManager @managed)
         {
             if (@managed == null)
             {

@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 // The argument must implement IIDataChannelEngine, or the cast throws
                 // InvalidCastException.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IDataChannelEngine.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIDataChannelEngine)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IDataChannelEngine.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ChannelData.IIDataChannelEngine)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 // The native pointer is borrowed, so the wrapper must not be disposed until the
                 // native call returns.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IInputData.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIInputData)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IInputData.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ChannelData.IIInputData)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 // Only objects that implement IIOutputData are accepted; anything else throws on
                 // the cast.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IOutputData.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIOutputData)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IOutputData.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

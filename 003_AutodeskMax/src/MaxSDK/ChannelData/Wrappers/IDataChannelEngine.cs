@@ -3,14 +3,14 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
 {
     using global::Autodesk.Max;
     using global::Autodesk.Max.Wrappers;
-    public partial class IDataChannelEngine: global::Autodesk.Max.Wrappers.ReferenceTarget, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIDataChannelEngine, global::Autodesk.Max.Wrappers.IUnmanagedContainerBaseInterface, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIDataChannelEngine
+    public partial class IDataChannelEngine: global::Autodesk.Max.Wrappers.ReferenceTarget, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIDataChannelEngine, global::Autodesk.Max.Wrappers.IUnmanagedContainerBaseInterface, global::Autodesk.Max.MaxSDK.ChannelData.IIDataChannelEngine
     {
         /// <summary>
         /// Null maps to a null pointer. Otherwise the pointer is read through the argument's
         /// Implementation, which must be an IUnmanagedContainerIDataChannelEngine or the cast
         /// throws.
         /// </summary>
-        public static unsafe global::MaxSDK.ChannelData.IDataChannelEngine* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIDataChannelEngine @managed)
+        public static unsafe global::MaxSDK.ChannelData.IDataChannelEngine* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ChannelData.IIDataChannelEngine @managed)
         {
             if (@managed == null)
             {

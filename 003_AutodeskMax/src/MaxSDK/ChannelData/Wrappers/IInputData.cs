@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
     /// Wrapper that holds a native IInputData pointer. When it owns that pointer it releases it, at
     /// most once, either on Dispose or from the finalizer path.
     /// </summary>
-    public class IInputData: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIInputData, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIInputData
+    public partial class IInputData: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIInputData, global::Autodesk.Max.MaxSDK.ChannelData.IIInputData
     {
         private unsafe global::MaxSDK.ChannelData.IInputData* unmanaged_;
     
@@ -45,7 +45,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             return this.unmanaged_;
         }
     
-        public static unsafe global::MaxSDK.ChannelData.IInputData* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIInputData @managed)
+        public static unsafe global::MaxSDK.ChannelData.IInputData* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ChannelData.IIInputData @managed)
         {
             if (@managed == null)
             {
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             return tmp0_return;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIInputData other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ChannelData.IIInputData other)
         {
             if (other == null)
             {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 // Any non-null object that is not an IIInputData makes this cast throw, instead of
                 // returning false.
-                return this.Equals((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIInputData)obj);
+                return this.Equals((global::Autodesk.Max.MaxSDK.ChannelData.IIInputData)obj);
             }
             else
             {

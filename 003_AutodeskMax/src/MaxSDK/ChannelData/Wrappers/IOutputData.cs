@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
     /// Wrapper that holds a native IOutputData pointer. When it owns the pointer, it releases it
     /// once, on Dispose or through the finalizer path.
     /// </summary>
-    public class IOutputData: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIOutputData, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIOutputData
+    public partial class IOutputData: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IUnmanagedContainerIOutputData, global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData
     {
         private unsafe global::MaxSDK.ChannelData.IOutputData* unmanaged_;
     
@@ -45,7 +45,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             return this.unmanaged_;
         }
     
-        public static unsafe global::MaxSDK.ChannelData.IOutputData* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIOutputData @managed)
+        public static unsafe global::MaxSDK.ChannelData.IOutputData* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData @managed)
         {
             if (@managed == null)
             {
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             return tmp0_return;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIOutputData other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData other)
         {
             if (other == null)
             {
@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.ChannelData.Wrappers
             {
                 // A non-null argument that is not an IIOutputData throws InvalidCastException
                 // here.
-                return this.Equals((global::Autodesk.Max.MaxSDK.ChannelData.Wrappers.IIOutputData)obj);
+                return this.Equals((global::Autodesk.Max.MaxSDK.ChannelData.IIOutputData)obj);
             }
             else
             {

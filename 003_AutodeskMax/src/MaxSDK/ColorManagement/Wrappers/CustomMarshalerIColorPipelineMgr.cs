@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         {
             // Null becomes IntPtr.Zero. Any other object must be an IIColorPipelineMgr, or the
             // cast throws InvalidCastException.
-            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IColorPipelineMgr.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIColorPipelineMgr)managed);
+            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IColorPipelineMgr.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ColorManagement.IIColorPipelineMgr)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

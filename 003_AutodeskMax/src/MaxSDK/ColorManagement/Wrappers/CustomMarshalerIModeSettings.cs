@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         {
             // Null becomes IntPtr.Zero. Any other object must be an IIModeSettings, or the cast
             // throws InvalidCastException.
-            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IModeSettings.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIModeSettings)managed);
+            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IModeSettings.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

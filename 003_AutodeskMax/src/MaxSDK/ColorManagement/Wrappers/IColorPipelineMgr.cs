@@ -1,7 +1,7 @@
 namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
 {
     /// <summary> This interface is used to manage the color pipeline modes.</summary>
-    public  partial class IColorPipelineMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IUnmanagedContainerIColorPipelineMgr, Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIColorPipelineMgr
+    public  partial class IColorPipelineMgr : global::Autodesk.Max.Wrappers.FPStaticInterface, Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IUnmanagedContainerIColorPipelineMgr, Autodesk.Max.MaxSDK.ColorManagement.IIColorPipelineMgr
     {
         /// <summary>
         /// <para> Constructs a managed wrapper around a pointer to an unmanaged instance.</para>
@@ -26,7 +26,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.ColorManagement.IColorPipelineMgr* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIColorPipelineMgr managed)
+        public static unsafe global::MaxSDK.ColorManagement.IColorPipelineMgr* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ColorManagement.IIColorPipelineMgr managed)
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.

@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
     /// <summary>
     /// <para> The interface to access the MaxRendering color mode properties.</para>
     /// </summary>
-    public  partial class IModeSettings : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IUnmanagedContainerIModeSettings, Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIModeSettings
+    public  partial class IModeSettings : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IUnmanagedContainerIModeSettings, Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings
     {
         /// <summary>
         /// Raw native pointer. Hashing and equality are based on it, and nothing in this class
@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.ColorManagement.IModeSettings* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIModeSettings managed)
+        public static unsafe global::MaxSDK.ColorManagement.IModeSettings* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings managed)
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.
@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         /// <param name="other">The thing to compare this to.</param>
         /// <returns>True if the two are equal, false otherwise.</returns>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIModeSettings other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings other)
         {
             if ((object)other == null)
                 return false;
@@ -109,7 +109,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
         {
             // A non-null obj that is not an IIModeSettings makes the cast throw instead of
             // returning false.
-            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.ColorManagement.Wrappers.IIModeSettings)obj) : false;
+            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings)obj) : false;
         }
 
         /// <summary>

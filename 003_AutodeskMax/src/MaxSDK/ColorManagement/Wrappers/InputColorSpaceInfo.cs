@@ -6,7 +6,7 @@ using Autodesk.Max.MaxSDK.ColorManagement.Wrappers;
 
 namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers;
 
-public class InputColorSpaceInfo : IImplementable, IUnmanagedContainerInputColorSpaceInfo, IInputColorSpaceInfo, IDisposable
+public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerInputColorSpaceInfo, IInputColorSpaceInfo, IDisposable
 {
 	private unsafe global::MaxSDK.ColorManagement.InputColorSpaceInfo* unmanaged_;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
     /// Wrapper for a native custom file stream header. When it owns the header, it deletes it with
     /// a sized delete of 12 bytes, at most once.
     /// </summary>
-    public class CustomFileStreamHeader: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerCustomFileStreamHeader, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.ICustomFileStreamHeader
+    public partial class CustomFileStreamHeader: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerCustomFileStreamHeader, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader
     {
         private unsafe global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* unmanaged_;
     
@@ -45,7 +45,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             return this.unmanaged_;
         }
     
-        public static unsafe global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.ICustomFileStreamHeader @managed)
+        public static unsafe global::MaxSDK.CustomFileStreamAPI.CustomFileStreamHeader* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader @managed)
         {
             if (@managed == null)
             {
@@ -88,7 +88,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             return tmp0_return;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.ICustomFileStreamHeader other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader other)
         {
             if (other == null)
             {
@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             {
                 // A non-null object that is not an ICustomFileStreamHeader makes this cast throw,
                 // instead of returning false.
-                return this.Equals((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.ICustomFileStreamHeader)obj);
+                return this.Equals((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader)obj);
             }
             else
             {

@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             {
                 // The pointer comes from the wrapper, so a disposed owning wrapper would pass
                 // memory that has already been freed.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.CustomFileStreamHeader.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.ICustomFileStreamHeader)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.CustomFileStreamHeader.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

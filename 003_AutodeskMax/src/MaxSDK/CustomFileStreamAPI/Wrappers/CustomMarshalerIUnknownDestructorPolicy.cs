@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             {
                 // Only IIUnknownDestructorPolicy objects are accepted; anything else throws on the
                 // cast.
-                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnknownDestructorPolicy.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IIUnknownDestructorPolicy)@managed);
+                global::System.IntPtr tmp0_return = (global::System.IntPtr)global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnknownDestructorPolicy.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy)@managed);
                 tmp2_return = tmp0_return;
             }
             return tmp2_return;

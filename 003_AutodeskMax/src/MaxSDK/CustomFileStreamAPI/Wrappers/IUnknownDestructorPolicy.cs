@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
     /// Wrapper for a native destructor policy object. When it owns the object, it deletes it with a
     /// sized delete of 1 byte, at most once.
     /// </summary>
-    public class IUnknownDestructorPolicy: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerIUnknownDestructorPolicy, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IIUnknownDestructorPolicy
+    public class IUnknownDestructorPolicy: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerIUnknownDestructorPolicy, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy
     {
         private unsafe global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy* unmanaged_;
     
@@ -46,7 +46,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             return this.unmanaged_;
         }
     
-        public static unsafe global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IIUnknownDestructorPolicy @managed)
+        public static unsafe global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy @managed)
         {
             if (@managed == null)
             {
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             return tmp0_return;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IIUnknownDestructorPolicy other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy other)
         {
             if (other == null)
             {
@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
             {
                 // Objects that do not implement IIUnknownDestructorPolicy make this cast throw
                 // rather than return false.
-                return this.Equals((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IIUnknownDestructorPolicy)obj);
+                return this.Equals((global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy)obj);
             }
             else
             {

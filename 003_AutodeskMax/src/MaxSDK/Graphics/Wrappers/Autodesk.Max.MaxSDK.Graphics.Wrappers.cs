@@ -121,7 +121,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if ((obj != null)) {
-                Boolean P_0 = this.Equals((obj as IMatrix44));
+                bool P_0 = this.Equals((obj as IMatrix44));
                 return P_0;
             }
             else {

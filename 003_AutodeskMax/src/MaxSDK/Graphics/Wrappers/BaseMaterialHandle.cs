@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
   /// SmartHandle handles ownership and release of the native pointer; this constructor passes the
   /// pointer on as a SmartHandle pointer.
   /// </summary>
-  public class BaseMaterialHandle : SmartHandle, IUnmanagedContainerBaseMaterialHandle, IBaseMaterialHandle
+  public partial class BaseMaterialHandle : SmartHandle, IUnmanagedContainerBaseMaterialHandle, IBaseMaterialHandle
   {
     public unsafe BaseMaterialHandle(global::MaxSDK.Graphics.BaseMaterialHandle *@unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
       : base((global::MaxSDK.Graphics.SmartHandle *) @unmanaged, owning)

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// <summary>
 	/// Wraps a native BlendState pointer; identity is the pointer address, not the contents.
 	/// </summary>
-	public class BlendState : IImplementable, IUnmanagedContainerBlendState, IBlendState
+	public partial class BlendState : IImplementable, IUnmanagedContainerBlendState, IBlendState
 	{
 		private unsafe global::MaxSDK.Graphics.BlendState* unmanaged_;
 

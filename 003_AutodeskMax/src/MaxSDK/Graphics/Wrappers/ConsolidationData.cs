@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Wraps a native ConsolidationData pointer and frees it on disposal only when this wrapper
     /// owns it.
     /// </summary>
-    public class ConsolidationData : Autodesk.Max.IImplementable, IUnmanagedContainerConsolidationData, IConsolidationData
+    public partial class ConsolidationData : Autodesk.Max.IImplementable, IUnmanagedContainerConsolidationData, IConsolidationData
     {
         private unsafe global::MaxSDK.Graphics.ConsolidationData* unmanaged_;
         

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Converts a managed wrapper to its own native pointer, with no copy; null maps to
       // IntPtr.Zero.
-      return (System.IntPtr)DeviceCaps.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDeviceCaps)managed);
+      return (System.IntPtr)DeviceCaps.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IDeviceCaps)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Passes the wrapper's own native pointer through, so native code sees the same object; null
       // maps to IntPtr.Zero.
-      return (System.IntPtr)EvaluationContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IEvaluationContext)managed);
+      return (System.IntPtr)EvaluationContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IEvaluationContext)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Null maps to IntPtr.Zero; any other value gives the wrapper's existing native pointer,
       // never a copy.
-      return (System.IntPtr)FragmentMessageParameter.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IFragmentMessageParameter)managed);
+      return (System.IntPtr)FragmentMessageParameter.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IFragmentMessageParameter)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

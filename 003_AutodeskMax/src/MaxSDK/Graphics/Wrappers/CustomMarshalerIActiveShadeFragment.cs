@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Null becomes IntPtr.Zero. Any other object must be an IIActiveShadeFragment, or the
             // cast throws InvalidCastException. The pointer is taken from the wrapper's
             // Implementation.
-            var __result_ = managed == null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IActiveShadeFragment.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIActiveShadeFragment)managed);
+            var __result_ = managed == null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IActiveShadeFragment.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

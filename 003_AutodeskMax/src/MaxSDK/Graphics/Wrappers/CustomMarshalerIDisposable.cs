@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisposable.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIDisposable)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisposable.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIDisposable)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

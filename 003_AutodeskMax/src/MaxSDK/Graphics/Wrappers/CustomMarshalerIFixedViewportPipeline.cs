@@ -20,7 +20,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IFixedViewportPipeline.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIFixedViewportPipeline)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IFixedViewportPipeline.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

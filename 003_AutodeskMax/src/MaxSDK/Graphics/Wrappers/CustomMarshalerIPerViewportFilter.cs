@@ -29,7 +29,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
             // Null becomes IntPtr.Zero. Any other object must be an IIPerViewportFilter, or the
             // cast throws InvalidCastException. The pointer comes from
             // IPerViewportFilter.__ConvertToUnmanaged.
-            var __result_ = managed == null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IPerViewportFilter.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIPerViewportFilter)managed);
+            var __result_ = managed == null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IPerViewportFilter.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.IIPerViewportFilter)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

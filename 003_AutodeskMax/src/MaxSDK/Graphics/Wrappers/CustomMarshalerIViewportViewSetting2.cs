@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             // Null becomes IntPtr.Zero. Any other object must be an IIViewportViewSetting2, or the
             // cast throws InvalidCastException.
-            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IViewportViewSetting2.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIViewportViewSetting2)managed);
+            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IViewportViewSetting2.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.IIViewportViewSetting2)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

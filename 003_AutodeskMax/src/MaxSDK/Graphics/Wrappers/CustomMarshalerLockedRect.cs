@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Passes the wrapper's existing native pointer through, with no copy; null maps to
       // IntPtr.Zero.
-      return (System.IntPtr)LockedRect.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.ILockedRect)managed);
+      return (System.IntPtr)LockedRect.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.ILockedRect)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Passes the wrapper's own native pointer through, so native code sees the same object; null
       // maps to IntPtr.Zero.
-      return (System.IntPtr)Query_Data_SO_Statistics.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IQuery_Data_SO_Statistics)managed);
+      return (System.IntPtr)Query_Data_SO_Statistics.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

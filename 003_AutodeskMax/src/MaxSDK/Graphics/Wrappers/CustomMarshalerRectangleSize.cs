@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Null maps to IntPtr.Zero; otherwise the wrapper's existing native pointer is passed, with
       // no copy.
-      return (System.IntPtr)RectangleSize.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IRectangleSize)managed);
+      return (System.IntPtr)RectangleSize.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IRectangleSize)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Null becomes IntPtr.Zero; otherwise the wrapper's own native pointer is handed over, not a
       // copy.
-      return (System.IntPtr)RenderRegion.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IRenderRegion)managed);
+      return (System.IntPtr)RenderRegion.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IRenderRegion)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

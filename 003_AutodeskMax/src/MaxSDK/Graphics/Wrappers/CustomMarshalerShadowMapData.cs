@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             // Null becomes IntPtr.Zero. Any other object must be an IShadowMapData, or the cast
             // throws InvalidCastException.
-            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.ShadowMapData.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IShadowMapData)managed);
+            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.ShadowMapData.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Graphics.IShadowMapData)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Passes the wrapper's existing native pointer straight through, so native code sees the
       // same object; null maps to IntPtr.Zero.
-      return (System.IntPtr)SimpleVertexStream.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.ISimpleVertexStream)managed);
+      return (System.IntPtr)SimpleVertexStream.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
       // Null maps to IntPtr.Zero; otherwise the wrapper's own native pointer is passed through,
       // not a copy.
-      return (System.IntPtr)TextureCoordStream.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.ITextureCoordStream)managed);
+      return (System.IntPtr)TextureCoordStream.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.ITextureCoordStream)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         return IntPtr.Zero;
       }
       // Hands native code the wrapper's pointer itself, not a copy.
-      return (System.IntPtr)ViewParameter.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IViewParameter)managed);
+      return (System.IntPtr)ViewParameter.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IViewParameter)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       if (managed == null) {
         return IntPtr.Zero;
       }
-      return (System.IntPtr)ConsolidationData.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IConsolidationData)managed);
+      return (System.IntPtr)ConsolidationData.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IConsolidationData)managed);
     }
 
     unsafe public virtual object MarshalNativeToManaged(IntPtr unmanaged) {

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
   /// Wraps a native DrawContext; it never frees the native object, so the owning flag has no effect
   /// on cleanup.
   /// </summary>
-  public class DrawContext: global::Autodesk.Max.IImplementable, IUnmanagedContainerDrawContext, IDrawContext
+  public partial class DrawContext: global::Autodesk.Max.IImplementable, IUnmanagedContainerDrawContext, IDrawContext
   {
     private unsafe global::MaxSDK.Graphics.DrawContext* unmanaged_;
     protected bool owning_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Holds a raw native pointer directly instead of going through SmartHandle, so ownership is
 	/// tracked here by owning_.
 	/// </summary>
-	public class FragmentMessageParameter : IImplementable, IUnmanagedContainerFragmentMessageParameter, IFragmentMessageParameter
+	public partial class FragmentMessageParameter : IImplementable, IUnmanagedContainerFragmentMessageParameter, IFragmentMessageParameter
 	{
 		private unsafe global::MaxSDK.Graphics.FragmentMessageParameter* unmanaged_;
 		protected bool owning_;
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual Boolean Equals(IFragmentMessageParameter other)
+		public virtual bool Equals(IFragmentMessageParameter other)
 		{
 			if ((object)other == null) {
 				return false;
@@ -100,7 +100,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override Boolean Equals(object obj)
+		public override bool Equals(object obj)
 		{
 			if (((object)obj) != null) {
 				// A non-null obj that does not implement IFragmentMessageParameter throws

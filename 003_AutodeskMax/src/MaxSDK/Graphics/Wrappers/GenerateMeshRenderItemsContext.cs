@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Unlike the interface wrappers beside it, this class stores its own native pointer and
     /// records whether it owns it. Owning decides whether Dispose calls into native code.
     /// </summary>
-    public unsafe class GenerateMeshRenderItemsContext : Autodesk.Max.IImplementable, IUnmanagedContainerGenerateMeshRenderItemsContext, global::Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext
+    public unsafe partial class GenerateMeshRenderItemsContext : Autodesk.Max.IImplementable, IUnmanagedContainerGenerateMeshRenderItemsContext, global::Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext
     {
         private unsafe global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* unmanaged_;
         /// <summary>

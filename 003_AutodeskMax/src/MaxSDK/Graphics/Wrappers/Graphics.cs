@@ -66,7 +66,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         }
     }
 
-    public class ITextureDisplay : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerITextureDisplay, IITextureDisplay
+    public partial class ITextureDisplay : Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerITextureDisplay, IITextureDisplay
     {
         /// <summary>
         /// Ownership and release are handled by BaseInterface; the pointer is stored there as a
@@ -152,7 +152,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// writes and reports success, and Assign writes and returns a non-owning wrapper over the
     /// result.
     /// </summary>
-    public class Variable : IImplementable, IUnmanagedContainerVariable, IVariable
+    public partial class Variable : IImplementable, IUnmanagedContainerVariable, IVariable
     {
         private unsafe global::MaxSDK.Graphics.Variable* unmanaged_;
 

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     using System.Runtime.InteropServices;
     using System.Runtime.ConstrainedExecution;
 
-    public class TargetBlendState : IImplementable, IUnmanagedContainerTargetBlendState, ITargetBlendState
+    public partial class TargetBlendState : IImplementable, IUnmanagedContainerTargetBlendState, ITargetBlendState
     {
         private unsafe global::MaxSDK.Graphics.TargetBlendState* unmanaged_;
         protected bool owning_;

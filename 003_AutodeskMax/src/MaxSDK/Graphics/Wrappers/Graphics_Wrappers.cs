@@ -275,7 +275,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// ICamera wrapper built on ARefObject. Its native pointer is stored in the base class and cast
     /// to the camera type on access.
     /// </summary>
-    public class ICamera : ARefObject, IUnmanagedContainerICamera, IICamera
+    public partial class ICamera : ARefObject, IUnmanagedContainerICamera, IICamera
     {
         public virtual unsafe global::MaxSDK.Graphics.ICamera* @unmanaged()
         {
@@ -515,7 +515,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Holds a raw native strategy pointer directly instead of deriving from ARefObject. Identity
     /// and equality are based on that pointer.
     /// </summary>
-    public class IConsolidationStrategy : Autodesk.Max.IImplementable, IUnmanagedContainerIConsolidationStrategy, IIConsolidationStrategy
+    public partial class IConsolidationStrategy : Autodesk.Max.IImplementable, IUnmanagedContainerIConsolidationStrategy, IIConsolidationStrategy
     {
         private unsafe global::MaxSDK.Graphics.IConsolidationStrategy* unmanaged_;
         /// <summary>

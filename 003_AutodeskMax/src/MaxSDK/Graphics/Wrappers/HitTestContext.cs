@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   /// Thin wrapper around a native HitTestContext pointer; owning_ records whether this wrapper is
   /// responsible for the native object.
   /// </summary>
-  public class HitTestContext : IImplementable, IUnmanagedContainerHitTestContext, IHitTestContext {
+  public partial class HitTestContext : IImplementable, IUnmanagedContainerHitTestContext, IHitTestContext {
     public unsafe HitTestContext(global::MaxSDK.Graphics.HitTestContext* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
       this.unmanaged_ = unmanaged;

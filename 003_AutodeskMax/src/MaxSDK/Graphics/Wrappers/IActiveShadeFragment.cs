@@ -1,7 +1,7 @@
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
     /// <summary>Fragment that handles the adaptive degrade feature. The fragment can be used in an active shade context or in a viewport context. To find out which context you are rendering into, you can call `IViewportManager->HasActiveShade()` to check.</summary>
-    public partial class IActiveShadeFragment : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIActiveShadeFragment, Autodesk.Max.MaxSDK.Graphics.Wrappers.IIActiveShadeFragment
+    public partial class IActiveShadeFragment : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIActiveShadeFragment, Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment
     {
         /// <summary>
         /// Raw native pointer. Hashing and equality are based on it, and nothing in this class
@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.Graphics.IActiveShadeFragment* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIActiveShadeFragment managed)
+        public static unsafe global::MaxSDK.Graphics.IActiveShadeFragment* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment managed)
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.
@@ -87,7 +87,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <param name="other">The thing to compare this to.</param>
         /// <returns>True if the two are equal, false otherwise.</returns>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIActiveShadeFragment other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment other)
         {
             if ((object)other == null)
                 return false;
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             // A non-null obj of another type makes the cast throw InvalidCastException instead of
             // returning false.
-            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIActiveShadeFragment)obj) : false;
+            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.Graphics.IIActiveShadeFragment)obj) : false;
         }
 
         /// <summary>

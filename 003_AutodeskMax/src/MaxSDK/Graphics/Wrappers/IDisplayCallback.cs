@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps a native display callback. The pointer is held by ARefObject and cast back to
 	/// IDisplayCallback on each access.
 	/// </summary>
-	public class IDisplayCallback: ARefObject, IUnmanagedContainerIDisplayCallback, IUnmanagedContainerIDisposable, IIDisplayCallback
+	public partial class IDisplayCallback: ARefObject, IUnmanagedContainerIDisplayCallback, IUnmanagedContainerIDisposable, IIDisplayCallback
 	{
 		public virtual unsafe global::MaxSDK.Graphics.IDisplayCallback* @unmanaged()
 		{
@@ -31,7 +31,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		/// </summary>
 		public virtual unsafe void Display(int t, IIPrimitiveRenderer renderer, IDisplayCallbackContext displayContext)
 		{
-			global::Module1.Display_native((global::MaxSDK.Graphics.IDisplayCallback*)this.@unmanaged(), (int)t, (global::MaxSDK.Graphics.IPrimitiveRenderer*)Autodesk.Max.MaxSDK.Graphics.Wrappers.IPrimitiveRenderer.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIPrimitiveRenderer)renderer), (global::MaxSDK.Graphics.DisplayCallbackContext*)Autodesk.Max.MaxSDK.Graphics.Wrappers.DisplayCallbackContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisplayCallbackContext)displayContext));
+			global::Module1.Display_native((global::MaxSDK.Graphics.IDisplayCallback*)this.@unmanaged(), (int)t, (global::MaxSDK.Graphics.IPrimitiveRenderer*)Autodesk.Max.MaxSDK.Graphics.Wrappers.IPrimitiveRenderer.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)renderer), (global::MaxSDK.Graphics.DisplayCallbackContext*)Autodesk.Max.MaxSDK.Graphics.Wrappers.DisplayCallbackContext.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)displayContext));
 		}
 		/// <summary>
 		/// This method always throws, so the managed wrapper offers no body to run here. Use
@@ -65,7 +65,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisplayCallback.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIDisplayCallback)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisplayCallback.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

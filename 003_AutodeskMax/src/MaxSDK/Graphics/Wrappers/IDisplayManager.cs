@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps the display manager as an FPStaticInterface. The base class holds the pointer and the
 	/// ownership flag.
 	/// </summary>
-	public class IDisplayManager: Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIDisplayManager, IIDisplayManager
+	public partial class IDisplayManager: Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIDisplayManager, IIDisplayManager
 	{
 		public unsafe IDisplayManager(global::MaxSDK.Graphics.IDisplayManager* ___unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) : base((global::FPStaticInterface*)___unmanaged, owning) { }
 		public virtual unsafe global::MaxSDK.Graphics.IDisplayManager* @unmanaged()
@@ -44,7 +44,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisplayManager.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIDisplayManager)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisplayManager.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIDisplayManager)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps the fixed viewport pipeline. Finalise is empty, so no native memory is released even
 	/// when owning is true.
 	/// </summary>
-	public class IFixedViewportPipeline: Autodesk.Max.IImplementable, IUnmanagedContainerIFixedViewportPipeline, IIFixedViewportPipeline
+	public partial class IFixedViewportPipeline: Autodesk.Max.IImplementable, IUnmanagedContainerIFixedViewportPipeline, IIFixedViewportPipeline
 	{
 		unsafe private global::MaxSDK.Graphics.IFixedViewportPipeline* unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps an HLSL material translator through BaseInterface, which stores the pointer and the
 	/// ownership flag.
 	/// </summary>
-	public class IHLSLMaterialTranslator: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIHLSLMaterialTranslator, IIHLSLMaterialTranslator
+	public partial class IHLSLMaterialTranslator: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIHLSLMaterialTranslator, IIHLSLMaterialTranslator
 	{
 		public unsafe IHLSLMaterialTranslator(global::MaxSDK.Graphics.IHLSLMaterialTranslator* ___unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) : base((global::BaseInterface*)___unmanaged, owning) { }
 		public virtual unsafe global::MaxSDK.Graphics.IHLSLMaterialTranslator* @unmanaged()
@@ -48,7 +48,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IHLSLMaterialTranslator.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIHLSLMaterialTranslator)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IHLSLMaterialTranslator.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.IIHLSLMaterialTranslator)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps the IMeshDisplay2 interface through BaseInterface, which stores the pointer and the
 	/// ownership flag.
 	/// </summary>
-	public class IMeshDisplay2: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIMeshDisplay2, IIMeshDisplay2
+	public partial class IMeshDisplay2: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIMeshDisplay2, IIMeshDisplay2
 	{
 		public unsafe IMeshDisplay2(global::MaxSDK.Graphics.IMeshDisplay2* ___unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) : base((global::BaseInterface*)___unmanaged, owning) { }
 		public virtual unsafe global::MaxSDK.Graphics.IMeshDisplay2* @unmanaged()
@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IMeshDisplay2.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIMeshDisplay2)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IMeshDisplay2.__ConvertToUnmanaged((Autodesk.Max.IIMeshDisplay2)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

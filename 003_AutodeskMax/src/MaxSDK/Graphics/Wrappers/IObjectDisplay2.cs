@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps the IObjectDisplay2 interface through BaseInterface, which stores the pointer and the
 	/// ownership flag.
 	/// </summary>
-	public class IObjectDisplay2: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIObjectDisplay2, IIObjectDisplay2
+	public partial class IObjectDisplay2: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIObjectDisplay2, IIObjectDisplay2
 	{
 		public unsafe IObjectDisplay2(global::MaxSDK.Graphics.IObjectDisplay2* ___unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) : base((global::BaseInterface*)___unmanaged, owning) { }
 		public virtual unsafe global::MaxSDK.Graphics.IObjectDisplay2* @unmanaged()
@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		}
 		public virtual unsafe IntPtr MarshalManagedToNative(object ___managed)
 		{
-			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IObjectDisplay2.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.Graphics.Wrappers.IIObjectDisplay2)___managed))) : System.IntPtr.Zero;
+			return (___managed != null) ? (IntPtr)((Autodesk.Max.MaxSDK.Graphics.Wrappers.IObjectDisplay2.__ConvertToUnmanaged((Autodesk.Max.IIObjectDisplay2)___managed))) : System.IntPtr.Zero;
 		}
 		public virtual unsafe object MarshalNativeToManaged(IntPtr ___unmanaged)
 		{

@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps a parameter translator through BaseInterface, which stores the pointer and the
 	/// ownership flag.
 	/// </summary>
-	public class IParameterTranslator: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIParameterTranslator, IIParameterTranslator
+	public partial class IParameterTranslator: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIParameterTranslator, IIParameterTranslator
 	{
 		public unsafe IParameterTranslator(global::MaxSDK.Graphics.IParameterTranslator* ___unmanaged, [MarshalAs(UnmanagedType.U1)]bool owning) : base((global::BaseInterface*)___unmanaged, owning) { }
 		public virtual unsafe global::MaxSDK.Graphics.IParameterTranslator* @unmanaged()

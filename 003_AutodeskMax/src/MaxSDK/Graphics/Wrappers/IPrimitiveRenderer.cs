@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 	/// Wraps a native primitive renderer pointer. Finalise does nothing here, so the native object
 	/// is never freed through this wrapper whatever owning says.
 	/// </summary>
-	public class IPrimitiveRenderer: Autodesk.Max.IImplementable, IUnmanagedContainerIPrimitiveRenderer, IIPrimitiveRenderer
+	public partial class IPrimitiveRenderer: Autodesk.Max.IImplementable, IUnmanagedContainerIPrimitiveRenderer, IIPrimitiveRenderer
 	{
 		unsafe private global::MaxSDK.Graphics.IPrimitiveRenderer* unmanaged_;
 		protected bool owning_;

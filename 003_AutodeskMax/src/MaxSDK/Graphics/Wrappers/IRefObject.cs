@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Base wrapper for native MaxSDK.Graphics.IRefObject pointers. ARefObject derives from it and
     /// reuses the pointer stored here.
     /// </summary>
-    public class IRefObject : IImplementable, IUnmanagedContainerIRefObject, IIRefObject
+    public partial class IRefObject : IImplementable, IUnmanagedContainerIRefObject, IIRefObject
     {
         private unsafe global::MaxSDK.Graphics.IRefObject* unmanaged_;
         protected bool owning_;

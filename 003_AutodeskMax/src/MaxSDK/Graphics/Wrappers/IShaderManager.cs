@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
   // Wrapper for MaxSDK::Graphics::IShaderManager
-  public class IShaderManager: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIShaderManager, IIShaderManager {
+  public partial class IShaderManager: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIShaderManager, IIShaderManager {
     /// <summary>
     /// Storage and ownership are delegated to BaseInterface, so the pointer is cast to that base
     /// type.

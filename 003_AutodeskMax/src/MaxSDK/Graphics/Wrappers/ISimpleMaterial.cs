@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
   // Wrapper for MaxSDK::Graphics::ISimpleMaterial
-  public class ISimpleMaterial: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerISimpleMaterial, IISimpleMaterial {
+  public partial class ISimpleMaterial: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerISimpleMaterial, IISimpleMaterial {
     /// <summary>
     /// Delegates storage and ownership to BaseInterface through a base-type pointer cast.
     /// </summary>

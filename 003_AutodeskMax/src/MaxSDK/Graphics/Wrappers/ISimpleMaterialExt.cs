@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
   // Wrapper for MaxSDK::Graphics::ISimpleMaterialExt
-  public class ISimpleMaterialExt: ISimpleMaterial, IUnmanagedContainerISimpleMaterialExt,
+  public partial class ISimpleMaterialExt: ISimpleMaterial, IUnmanagedContainerISimpleMaterialExt,
     IISimpleMaterialExt {
     /// <summary>
     /// Passes the pointer up as ISimpleMaterial, so ownership and storage live in BaseInterface.

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
     /// <summary>Interface to access the Viewport Fragment Manager. </summary>
-    public partial class IViewportFragmentManager : global::Autodesk.Max.Wrappers.FPStaticInterface, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIViewportFragmentManager, Autodesk.Max.MaxSDK.Graphics.Wrappers.IIViewportFragmentManager
+    public partial class IViewportFragmentManager : global::Autodesk.Max.Wrappers.FPStaticInterface, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIViewportFragmentManager, Autodesk.Max.MaxSDK.Graphics.IIViewportFragmentManager
     {/// <summary>
         /// <para> Constructs a managed wrapper around a pointer to an unmanaged instance.</para>
         /// <para>The managed wrapper could be set to not own the unmanaged instance, meaning its lifetime is bigger than the wrapper's lifetime, in that case do not destroy the underlying unmanaged instance once the wrapper is destroyed.</para>
@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.Graphics.IViewportFragmentManager* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIViewportFragmentManager managed)
+        public static unsafe global::MaxSDK.Graphics.IViewportFragmentManager* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIViewportFragmentManager managed)
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.

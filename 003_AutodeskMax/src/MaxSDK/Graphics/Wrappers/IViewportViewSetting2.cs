@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// <summary>
     /// <para> This interface is used to set renderer to the viewport.</para>
     /// </summary>
-    public  partial class IViewportViewSetting2 : Autodesk.Max.MaxSDK.Graphics.Wrappers.IViewportViewSetting, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIViewportViewSetting2, Autodesk.Max.MaxSDK.Graphics.Wrappers.IIViewportViewSetting2
+    public  partial class IViewportViewSetting2 : Autodesk.Max.MaxSDK.Graphics.Wrappers.IViewportViewSetting, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerIViewportViewSetting2, Autodesk.Max.MaxSDK.Graphics.IIViewportViewSetting2
     {
         /// <summary>
         /// <para> Returns the underlying unmanaged instance.</para>
@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.Graphics.IViewportViewSetting2* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IIViewportViewSetting2 managed)
+        public static unsafe global::MaxSDK.Graphics.IViewportViewSetting2* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IIViewportViewSetting2 managed)
         {
             // A null wrapper maps to a null native pointer.
             if((object)managed == null)

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers;
 /// <summary>
 /// Represents a locked rectangle of memory for the texture.
 /// </summary>
-public class LockedRect:IImplementable, IUnmanagedContainerLockedRect, ILockedRect
+public partial class LockedRect:IImplementable, IUnmanagedContainerLockedRect, ILockedRect
 {
 	private unsafe global::MaxSDK.Graphics.LockedRect* unmanaged_;
 

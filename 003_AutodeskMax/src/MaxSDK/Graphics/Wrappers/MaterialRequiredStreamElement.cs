@@ -7,7 +7,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
-    public class MaterialRequiredStreamElement : 
+    public partial class MaterialRequiredStreamElement : 
         IImplementable,
         IUnmanagedContainerMaterialRequiredStreamElement, 
         IMaterialRequiredStreamElement 

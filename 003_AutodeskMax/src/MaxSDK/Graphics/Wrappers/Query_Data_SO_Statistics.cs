@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 /// <summary>
 /// Wrapper class for ::MaxSDK::Graphics::Query_Data_SO_Statistics
 /// </summary>
-  public class Query_Data_SO_Statistics : Autodesk.Max.IImplementable, IUnmanagedContainerQuery_Data_SO_Statistics, IQuery_Data_SO_Statistics {
+  public partial class Query_Data_SO_Statistics : Autodesk.Max.IImplementable, IUnmanagedContainerQuery_Data_SO_Statistics, IQuery_Data_SO_Statistics {
     /// <summary>
     /// Raw native pointer; this wrapper frees it on dispose only when owning_ is true.
     /// </summary>
@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     /// Returns null for a null wrapper; otherwise the object behind Implementation must implement
     /// IUnmanagedContainerQuery_Data_SO_Statistics or the cast throws.
     /// </summary>
-    unsafe public static global::MaxSDK.Graphics.Query_Data_SO_Statistics* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Graphics.Wrappers.IQuery_Data_SO_Statistics managed) {
+    unsafe public static global::MaxSDK.Graphics.Query_Data_SO_Statistics* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics managed) {
       if (managed == null) {
         return null;
       }
@@ -73,7 +73,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return ((System.IntPtr)(unmanaged())).GetHashCode();
     }
 
-    public virtual bool Equals(Autodesk.Max.MaxSDK.Graphics.Wrappers.IQuery_Data_SO_Statistics other) {
+    public virtual bool Equals(Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics other) {
       if (other == null) {
         return false;
       }
@@ -86,7 +86,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     /// </summary>
     public override bool Equals(object obj) {
       if (obj != null) {
-        return Equals((Autodesk.Max.MaxSDK.Graphics.Wrappers.IQuery_Data_SO_Statistics)obj);
+        return Equals((Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics)obj);
       } else
       {
         return false;

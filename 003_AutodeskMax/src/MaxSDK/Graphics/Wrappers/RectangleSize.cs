@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 /// <summary>
 /// Wrapper class for ::MaxSDK::Graphics::RectangleSize
 /// </summary>
-  public class RectangleSize : Autodesk.Max.IImplementable, IUnmanagedContainerRectangleSize, IRectangleSize {
+  public partial class RectangleSize : Autodesk.Max.IImplementable, IUnmanagedContainerRectangleSize, IRectangleSize {
     /// <summary>
     /// Raw native pointer; this wrapper frees it on dispose only when owning_ is true.
     /// </summary>
@@ -36,7 +36,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     /// Returns null for a null wrapper; otherwise the pointer comes from the object behind
     /// Implementation, which must implement IUnmanagedContainerRectangleSize or the cast throws.
     /// </summary>
-    unsafe public static global::MaxSDK.Graphics.RectangleSize* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Graphics.Wrappers.IRectangleSize managed) {
+    unsafe public static global::MaxSDK.Graphics.RectangleSize* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Graphics.IRectangleSize managed) {
       if (managed == null) {
         return null;
       }
@@ -73,7 +73,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return ((System.IntPtr)(unmanaged())).GetHashCode();
     }
 
-    public virtual bool Equals(Autodesk.Max.MaxSDK.Graphics.Wrappers.IRectangleSize other) {
+    public virtual bool Equals(Autodesk.Max.MaxSDK.Graphics.IRectangleSize other) {
       if (other == null) {
         return false;
       }
@@ -85,7 +85,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     /// </summary>
     public override bool Equals(object obj) {
       if (obj != null) {
-        return Equals((Autodesk.Max.MaxSDK.Graphics.Wrappers.IRectangleSize)obj);
+        return Equals((Autodesk.Max.MaxSDK.Graphics.IRectangleSize)obj);
       } else
       {
         return false;

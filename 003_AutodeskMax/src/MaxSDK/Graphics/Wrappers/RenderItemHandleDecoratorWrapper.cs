@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         #region SetOffsetMatrix
         public virtual unsafe void SetOffsetMatrix(Autodesk.Max.IMatrix44 offsetMatrix)
         {
-            global::Module1.AutodeskMaxMaxSDKGraphicsSetOffsetMatrix(this.@unmanaged(), Autodesk.Max.Matrix44.__ConvertToUnmanaged(offsetMatrix));
+            global::Module1.AutodeskMaxMaxSDKGraphicsSetOffsetMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(offsetMatrix));
         }
         #endregion // SetOffsetMatrix
         #region GetOffsetMatrix
@@ -105,13 +105,13 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool GetOffsetMatrix(Autodesk.Max.IMatrix44 offsetMatrix)
         {
-            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsGetOffsetMatrix(this.@unmanaged(), Autodesk.Max.Matrix44.__ConvertToUnmanaged(offsetMatrix));
+            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsGetOffsetMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(offsetMatrix));
         }
         #endregion // GetOffsetMatrix
         #region SetAbsoluteMatrix
         public virtual unsafe void SetAbsoluteMatrix(Autodesk.Max.IMatrix44 absoluteMatrix)
         {
-            global::Module1.AutodeskMaxMaxSDKGraphicsSetAbsoluteMatrix(this.@unmanaged(), Autodesk.Max.Matrix44.__ConvertToUnmanaged(absoluteMatrix));
+            global::Module1.AutodeskMaxMaxSDKGraphicsSetAbsoluteMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(absoluteMatrix));
         }
         #endregion // SetAbsoluteMatrix
         #region GetAbsoluteMatrix
@@ -122,7 +122,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool GetAbsoluteMatrix(Autodesk.Max.IMatrix44 absoluteMatrix)
         {
-            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsGetAbsoluteMatrix(this.@unmanaged(), Autodesk.Max.Matrix44.__ConvertToUnmanaged(absoluteMatrix));
+            return (bool)global::Module1.AutodeskMaxMaxSDKGraphicsGetAbsoluteMatrix(this.@unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.Matrix44.__ConvertToUnmanaged(absoluteMatrix));
         }
         #endregion // GetAbsoluteMatrix
         #endregion // overridden methods

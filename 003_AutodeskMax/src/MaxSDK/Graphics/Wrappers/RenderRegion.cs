@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
   // Wrapper for MaxSDK::Graphics::RenderRegion
-  public class RenderRegion: IImplementable, IUnmanagedContainerRenderRegion, IRenderRegion {
+  public partial class RenderRegion: IImplementable, IUnmanagedContainerRenderRegion, IRenderRegion {
     /// <summary>
     /// The native region is freed only when this wrapper owns it and it has not been freed yet.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
     /// <summary>Shadow map's data</summary>
-    public partial class ShadowMapData : Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerShadowMapData, Autodesk.Max.MaxSDK.Graphics.Wrappers.IShadowMapData
+    public partial class ShadowMapData : Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, Autodesk.Max.MaxSDK.Graphics.Wrappers.IUnmanagedContainerShadowMapData, Autodesk.Max.MaxSDK.Graphics.IShadowMapData
     {/// <summary>
         /// <para> Constructs a managed wrapper around a pointer to an unmanaged instance.</para>
         /// <para>The managed wrapper could be set to not own the unmanaged instance, meaning its lifetime is bigger than the wrapper's lifetime, in that case do not destroy the underlying unmanaged instance once the wrapper is destroyed.</para>
@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.Graphics.ShadowMapData* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IShadowMapData managed)
+        public static unsafe global::MaxSDK.Graphics.ShadowMapData* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.Graphics.IShadowMapData managed)
         {
             // A null wrapper maps to a null native pointer, which matches the marshaler's handling
             // of zero.

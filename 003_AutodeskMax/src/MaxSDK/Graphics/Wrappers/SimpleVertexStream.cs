@@ -6,7 +6,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
-    public class SimpleVertexStream : IImplementable, IUnmanagedContainerSimpleVertexStream, ISimpleVertexStream
+    public partial class SimpleVertexStream : IImplementable, IUnmanagedContainerSimpleVertexStream, ISimpleVertexStream
     {
         private unsafe global::MaxSDK.Graphics.SimpleVertexStream* unmanaged_;
         protected bool owning_;

@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Thin handle around a native StencilOperation pointer. Identity and equality follow the
     /// pointer, not the managed instance.
     /// </summary>
-    public class StencilOperation : global::Autodesk.Max.IImplementable, IUnmanagedContainerStencilOperation, IStencilOperation
+    public partial class StencilOperation : global::Autodesk.Max.IImplementable, IUnmanagedContainerStencilOperation, IStencilOperation
     {
         private unsafe global::MaxSDK.Graphics.StencilOperation* unmanaged_;
         protected bool owning_;
@@ -52,7 +52,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// <summary>
     /// Same pointer-identity wrapper pattern as StencilOperation, here for DepthStencilState.
     /// </summary>
-    public class DepthStencilState : global::Autodesk.Max.IImplementable, IUnmanagedContainerDepthStencilState, IDepthStencilState
+    public partial class DepthStencilState : global::Autodesk.Max.IImplementable, IUnmanagedContainerDepthStencilState, IDepthStencilState
     {
         private unsafe global::MaxSDK.Graphics.DepthStencilState* unmanaged_;
         protected bool owning_;
@@ -153,7 +153,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Reuses the TexHandleMaker wrapper to store the pointer, identity and disposal behaviour. It
     /// only reinterprets the stored pointer as a DisplayTextureHelper.
     /// </summary>
-    public class DisplayTextureHelper : global::Autodesk.Max.Wrappers.TexHandleMaker, IUnmanagedContainerDisplayTextureHelper, IDisplayTextureHelper
+    public partial class DisplayTextureHelper : global::Autodesk.Max.Wrappers.TexHandleMaker, IUnmanagedContainerDisplayTextureHelper, IDisplayTextureHelper
     {
         /// <summary>
         /// The pointer is cast to TexHandleMaker* with no adjustment, which assumes the native
@@ -213,7 +213,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Wraps the native IVirtualDevice directly instead of deriving from another wrapper, so it
     /// keeps its own pointer field.
     /// </summary>
-    public class IVirtualDevice : global::Autodesk.Max.IImplementable, IUnmanagedContainerIVirtualDevice, IIVirtualDevice
+    public partial class IVirtualDevice : global::Autodesk.Max.IImplementable, IUnmanagedContainerIVirtualDevice, IIVirtualDevice
     {
         private unsafe global::MaxSDK.Graphics.IVirtualDevice* unmanaged_;
         protected bool owning_;
@@ -240,7 +240,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Derives from the FPMixinInterface wrapper and reinterprets its stored pointer, so the native
     /// view setting object must share that base address.
     /// </summary>
-    public class IViewportViewSetting : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIViewportViewSetting, IIViewportViewSetting
+    public partial class IViewportViewSetting : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIViewportViewSetting, IIViewportViewSetting
     {
         /// <summary>
         /// Hides the base unmanaged() method with a narrower pointer type, and the same static-type

@@ -6,7 +6,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
-public class TextureCoordStream:IImplementable, IUnmanagedContainerTextureCoordStream, ITextureCoordStream
+public partial class TextureCoordStream:IImplementable, IUnmanagedContainerTextureCoordStream, ITextureCoordStream
 {
 	private unsafe global::MaxSDK.Graphics.TextureCoordStream* unmanaged_;
 

@@ -2,7 +2,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 /// <summary>
 /// Wrapper class for ::MaxSDK::Graphics::ViewParameter
 /// </summary>
-  public partial class ViewParameter : Autodesk.Max.MaxSDK.ARefObject, IUnmanagedContainerViewParameter, IViewParameter {
+  public partial class ViewParameter : Autodesk.Max.MaxSDK.Graphics.Wrappers.ARefObject, IUnmanagedContainerViewParameter, IViewParameter {
     /// <summary>
     /// Native release goes through Dispose_Instance rather than a direct delete.
     /// </summary>
@@ -18,7 +18,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return (global::MaxSDK.Graphics.ViewParameter*)base.unmanaged();
     }
 
-    unsafe public static global::MaxSDK.Graphics.ViewParameter* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Graphics.Wrappers.IViewParameter managed) {
+    unsafe public static global::MaxSDK.Graphics.ViewParameter* __ConvertToUnmanaged(Autodesk.Max.MaxSDK.Graphics.IViewParameter managed) {
       if (managed == null) {
         return null;
       }
@@ -64,7 +64,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       }
     }
 
-    unsafe public virtual void SetSize(Autodesk.Max.MaxSDK.Graphics.Wrappers.IRectangleSize viewSize) {
+    unsafe public virtual void SetSize(Autodesk.Max.MaxSDK.Graphics.IRectangleSize viewSize) {
       // A null viewSize reaches native code as a null pointer.
       global::Module1.bckn(unmanaged(), RectangleSize.__ConvertToUnmanaged(viewSize));
     }
@@ -72,7 +72,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
 /// <summary>
 /// RenderRegion public property
 /// </summary>
-    unsafe public virtual Autodesk.Max.MaxSDK.Graphics.Wrappers.IRenderRegion RenderRegion {
+    unsafe public virtual Autodesk.Max.MaxSDK.Graphics.IRenderRegion RenderRegion {
       // Write-only: there is no getter for the render region.
       set {
         global::Module1.bckl(unmanaged(), Autodesk.Max.MaxSDK.Graphics.Wrappers.RenderRegion.__ConvertToUnmanaged(value));

@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
   /// <summary>
   /// Holds a raw ShadingParameters pointer and frees it only when constructed as owning.
   /// </summary>
-  unsafe public class ShadingParameters : Autodesk.Max.IImplementable, IUnmanagedContainerShadingParameters, IShadingParameters
+  unsafe public partial class ShadingParameters : Autodesk.Max.IImplementable, IUnmanagedContainerShadingParameters, IShadingParameters
   {
     private global::MaxSDK.IHairModifier.ShadingParameters* unmanaged_;
     protected bool owning_;

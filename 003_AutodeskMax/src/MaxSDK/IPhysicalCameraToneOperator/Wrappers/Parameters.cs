@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers
 	/// Wraps native tone-operator Parameters; when owning_ is true, disposal deletes the 48-byte
 	/// native block.
 	/// </summary>
-	public class Parameters : IImplementable, IUnmanagedContainerParameters, IParameters
+	public partial class Parameters : IImplementable, IUnmanagedContainerParameters, IParameters
 	{
 		private unsafe global::MaxSDK.IPhysicalCameraToneOperator.Parameters* unmanaged_;
 

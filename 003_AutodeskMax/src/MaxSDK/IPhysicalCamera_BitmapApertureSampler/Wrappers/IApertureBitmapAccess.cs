@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
     /// address, so two wrappers over one pointer compare equal. Disposing never frees the native
     /// object here, whatever owning_ says.
     /// </summary>
-    public class IApertureBitmapAccess : Autodesk.Max.IImplementable, IUnmanagedContainerIApertureBitmapAccess, IIApertureBitmapAccess
+    public partial class IApertureBitmapAccess : Autodesk.Max.IImplementable, IUnmanagedContainerIApertureBitmapAccess, IIApertureBitmapAccess
     {
         #region Fields
         /// <summary>

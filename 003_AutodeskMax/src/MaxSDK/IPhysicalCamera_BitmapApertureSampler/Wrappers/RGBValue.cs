@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
 	/// Wraps a native 12-byte RGB value, three floats of 4 bytes each; owning wrappers free it on
 	/// Dispose.
 	/// </summary>
-	public class RGBValue : IImplementable, IUnmanagedContainerRGBValue, IRGBValue
+	public partial class RGBValue : IImplementable, IUnmanagedContainerRGBValue, IRGBValue
 	{
 		private unsafe global::MaxSDK.IPhysicalCamera_BitmapApertureSampler.RGBValue* unmanaged_;
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers
 	/// <summary>
 	/// Wraps native WeatherMeasurements, a 16-byte block; owning wrappers delete it on Dispose.
 	/// </summary>
-	public class WeatherMeasurements : IImplementable, IUnmanagedContainerWeatherMeasurements, IWeatherMeasurements
+	public partial class WeatherMeasurements : IImplementable, IUnmanagedContainerWeatherMeasurements, IWeatherMeasurements
 	{
 		private unsafe global::MaxSDK.ISunPositioner.WeatherMeasurements* unmanaged_;
 

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// Thin holder of a native IGenericEvent pointer. Identity, hashing and equality all come from
     /// that pointer, so any two wrappers around one native event are equal.
     /// </summary>
-    public class IGenericEvent : Autodesk.Max.IImplementable, IUnmanagedContainerIGenericEvent, IIGenericEvent
+    public partial class IGenericEvent : Autodesk.Max.IImplementable, IUnmanagedContainerIGenericEvent, IIGenericEvent
     {
         private unsafe global::MaxSDK.NotificationAPI.IGenericEvent* unmanaged_;
 
@@ -92,7 +92,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIGenericEvent other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent other)
         {
             if ((other == null))
             {

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// Wraps a native rendering callback pointer; equality and hashing follow the pointer, not the
     /// wrapper instance.
     /// </summary>
-    public class IInteractiveRenderingCallback : Autodesk.Max.IImplementable, IUnmanagedContainerIInteractiveRenderingCallback, IIInteractiveRenderingCallback
+    public partial class IInteractiveRenderingCallback : Autodesk.Max.IImplementable, IUnmanagedContainerIInteractiveRenderingCallback, IIInteractiveRenderingCallback
     {
         private unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingCallback* unmanaged_;
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingCallback other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback other)
         {
             if ((other == null))
             {

@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// <summary>
     /// Wraps a native notification client pointer. The wrapper is identified only by that pointer.
     /// </summary>
-    public class INotificationClient : Autodesk.Max.IImplementable, IUnmanagedContainerINotificationClient, IINotificationClient
+    public partial class INotificationClient : Autodesk.Max.IImplementable, IUnmanagedContainerINotificationClient, IINotificationClient
     {
         private unsafe global::MaxSDK.NotificationAPI.INotificationClient* unmanaged_;
 
@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINotificationClient other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IINotificationClient other)
         {
             if ((other == null))
             {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingCallback.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingCallback)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingCallback.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

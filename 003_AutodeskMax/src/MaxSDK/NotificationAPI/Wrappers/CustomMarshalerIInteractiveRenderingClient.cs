@@ -24,7 +24,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingClient.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingClient.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

@@ -8,8 +8,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// </summary>
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.INotificationClient" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateNotificationClient" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateNotificationClient" />
-    public class IImmediateNotificationClient : INotificationClient, IUnmanagedContainerIImmediateNotificationClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateNotificationClient
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateNotificationClient" />
+    public partial class IImmediateNotificationClient : INotificationClient, IUnmanagedContainerIImmediateNotificationClient, Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateNotificationClient
     {
         public unsafe IImmediateNotificationClient(
             global::MaxSDK.NotificationAPI.IImmediateNotificationClient* unmanaged,
@@ -40,7 +40,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// cast throws.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.IImmediateNotificationClient* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateNotificationClient managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateNotificationClient managed
         )
         {
             if (managed == null)

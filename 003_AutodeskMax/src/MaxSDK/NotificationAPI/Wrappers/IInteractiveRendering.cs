@@ -12,8 +12,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// </summary>
     /// <seealso cref="Autodesk.Max.IImplementable" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingClient" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient" />
-    public class IInteractiveRenderingClient : Autodesk.Max.IImplementable, IUnmanagedContainerIInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient" />
+    public partial class IInteractiveRenderingClient : Autodesk.Max.IImplementable, IUnmanagedContainerIInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient
     {
         /// <summary>
         /// Raw native pointer; this wrapper never frees it, whatever owning_ says, since Dispose
@@ -43,7 +43,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         }
 
         public static unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingClient* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient managed
         )
         {
             if (managed == null)
@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// Two clients are equal when their hash codes match, that is, in practice when they wrap
         /// the same native address.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient? other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient? other)
         {
             if (other == null)
             {
@@ -108,7 +108,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         {
             if (obj != null)
             {
-                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient)obj);
+                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient)obj);
             }
             return false;
         }
@@ -136,15 +136,15 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateNotificationClient" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateInteractiveRenderingClient" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingClient" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateInteractiveRenderingClient" />
-    public partial class IImmediateInteractiveRenderingClient : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateNotificationClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateInteractiveRenderingClient
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateInteractiveRenderingClient" />
+    public partial class IImmediateInteractiveRenderingClient : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateNotificationClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIImmediateInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateInteractiveRenderingClient
     {
         /// <summary>
         /// Converts through the container of the immediate interactive interface, so the
         /// implementation must expose that container too.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.IImmediateInteractiveRenderingClient* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateInteractiveRenderingClient managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateInteractiveRenderingClient managed
         )
         {
             if (managed == null)
@@ -168,7 +168,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             return (global::MaxSDK.NotificationAPI.IInteractiveRenderingClient*)@unmanaged();
         }
 
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingClient? other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient? other)
         {
             if (other == null)
             {
@@ -204,7 +204,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateInteractiveRenderingClient.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateInteractiveRenderingClient)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateInteractiveRenderingClient.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateInteractiveRenderingClient)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

@@ -9,8 +9,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// </summary>
     /// <seealso cref="Autodesk.Max.IImplementable" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIInteractiveRenderingManager" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingManager" />
-    public class IInteractiveRenderingManager : Autodesk.Max.IImplementable, IUnmanagedContainerIInteractiveRenderingManager, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingManager
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager" />
+    public partial class IInteractiveRenderingManager : Autodesk.Max.IImplementable, IUnmanagedContainerIInteractiveRenderingManager, Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager
     {
         /// <summary>
         /// Raw pointer to the native manager; this wrapper never frees it.
@@ -42,7 +42,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// container, which must implement the manager container interface.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.IInteractiveRenderingManager* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingManager managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager managed
         )
         {
             if (managed == null)
@@ -85,7 +85,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// <summary>
         /// Equal hash codes are taken as equality, which in practice means the same native manager.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingManager other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager other)
         {
             if (other == null)
             {
@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         {
             if (obj != null)
             {
-                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingManager)obj);
+                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager)obj);
             }
             return false;
         }
@@ -142,7 +142,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingManager.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIInteractiveRenderingManager)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingManager.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

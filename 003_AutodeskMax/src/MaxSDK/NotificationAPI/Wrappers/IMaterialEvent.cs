@@ -5,8 +5,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 {
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIMaterialEvent" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIMaterialEvent" />
-    public class IMaterialEvent : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, IUnmanagedContainerIMaterialEvent, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIMaterialEvent
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIMaterialEvent" />
+    public partial class IMaterialEvent : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, IUnmanagedContainerIMaterialEvent, Autodesk.Max.MaxSDK.NotificationAPI.IIMaterialEvent
     {
         public unsafe IMaterialEvent(
             global::MaxSDK.NotificationAPI.IMaterialEvent* unmanaged,
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// material event interface.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.IMaterialEvent* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIMaterialEvent managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIMaterialEvent managed
         )
         {
             if (managed == null)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IMaterialEvent.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIMaterialEvent)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IMaterialEvent.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IIMaterialEvent)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

@@ -5,8 +5,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 {
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerINodeEvent" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINodeEvent" />
-    public class INodeEvent : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, IUnmanagedContainerINodeEvent, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINodeEvent
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IINodeEvent" />
+    public partial class INodeEvent : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, IUnmanagedContainerINodeEvent, Autodesk.Max.MaxSDK.NotificationAPI.IINodeEvent
     {
         public unsafe INodeEvent(
             global::MaxSDK.NotificationAPI.INodeEvent* unmanaged,
@@ -35,7 +35,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// event interface.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.INodeEvent* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINodeEvent managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IINodeEvent managed
         )
         {
             if (managed == null)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.INodeEvent.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINodeEvent)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.INodeEvent.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IINodeEvent)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

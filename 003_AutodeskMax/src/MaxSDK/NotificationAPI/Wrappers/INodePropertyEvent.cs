@@ -2,7 +2,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// <summary>
     /// Managed wrapper around a native node property event pointer, layered on INodeEvent.
     /// </summary>
-    public class INodePropertyEvent:INodeEvent, MaxSDK.NotificationAPI.IUnmanagedContainerINodePropertyEvent, MaxSDK.NotificationAPI.IINodePropertyEvent {
+    public partial class INodePropertyEvent:INodeEvent, MaxSDK.NotificationAPI.IUnmanagedContainerINodePropertyEvent, MaxSDK.NotificationAPI.IINodePropertyEvent {
         private unsafe global::MaxSDK.NotificationAPI.INodePropertyEvent* unmanaged_;
         public virtual unsafe global::MaxSDK.NotificationAPI.INodePropertyEvent* @unmanaged() {
             return this.unmanaged_;

@@ -4,8 +4,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
 {
     /// <seealso cref="Autodesk.Max.IImplementable" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerINotificationCallback" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINotificationCallback" />
-    public class INotificationCallback : Autodesk.Max.IImplementable, IUnmanagedContainerINotificationCallback, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINotificationCallback
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback" />
+    public partial class INotificationCallback : Autodesk.Max.IImplementable, IUnmanagedContainerINotificationCallback, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback
     {
         /// <summary>
         /// Raw native pointer; Dispose releases nothing, so owning_ has no effect in this class.
@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// container for this interface.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.INotificationCallback* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINotificationCallback managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback managed
         )
         {
             if (managed == null)
@@ -83,7 +83,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// Equality compares hash codes of native addresses, so wrappers of the same native
         /// callback compare equal.
         /// </summary>
-        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINotificationCallback other)
+        public virtual bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback other)
         {
             if (other == null)
             {
@@ -99,7 +99,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         {
             if (obj != null)
             {
-                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IINotificationCallback)obj);
+                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)obj);
             }
             return false;
         }
@@ -137,7 +137,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             {
                 return System.IntPtr.Zero;
             }
-            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateNotificationClient.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIImmediateNotificationClient)managed);
+            return (System.IntPtr)Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IImmediateNotificationClient.__ConvertToUnmanaged((Autodesk.Max.MaxSDK.NotificationAPI.IIImmediateNotificationClient)managed);
         }
 
         public virtual unsafe object MarshalNativeToManaged(

@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// Wraps a native notification manager pointer; equality and hashing follow the pointer, not
     /// the managed instance.
     /// </summary>
-    public class INotificationManager:Autodesk.Max.IImplementable, MaxSDK.NotificationAPI.IUnmanagedContainerINotificationManager, MaxSDK.NotificationAPI.IINotificationManager {
+    public partial class INotificationManager:Autodesk.Max.IImplementable, MaxSDK.NotificationAPI.IUnmanagedContainerINotificationManager, MaxSDK.NotificationAPI.IINotificationManager {
         private unsafe global::MaxSDK.NotificationAPI.INotificationManager* unmanaged_;
         protected System.Boolean owning_;
         /// <summary>

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
 ///The second version of the interface to the NotificationManager class, providing
 ///the ability to set global notification options.
 /// /summary
-public class INotificationManager2:
+public partial class INotificationManager2:
 	 INotificationManager,
 	 IUnmanagedContainerINotificationManager2,
 	 IINotificationManager2

@@ -10,8 +10,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// </summary>
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingClient" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIOnDemandInteractiveRenderingClient" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIOnDemandInteractiveRenderingClient" />
-    public class IOnDemandInteractiveRenderingClient : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIOnDemandInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIOnDemandInteractiveRenderingClient
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIOnDemandInteractiveRenderingClient" />
+    public partial class IOnDemandInteractiveRenderingClient : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIOnDemandInteractiveRenderingClient, Autodesk.Max.MaxSDK.NotificationAPI.IIOnDemandInteractiveRenderingClient
     {
         public unsafe IOnDemandInteractiveRenderingClient(
             global::MaxSDK.NotificationAPI.IOnDemandInteractiveRenderingClient* unmanaged,
@@ -41,7 +41,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// on-demand interface or the cast throws.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.IOnDemandInteractiveRenderingClient* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIOnDemandInteractiveRenderingClient managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIOnDemandInteractiveRenderingClient managed
         )
         {
             if (managed == null)

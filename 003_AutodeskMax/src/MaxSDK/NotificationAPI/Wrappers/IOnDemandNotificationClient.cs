@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// Extends the INotificationClient wrapper; the same native pointer is kept by the base class,
     /// upcast to INotificationClient.
     /// </summary>
-    public class IOnDemandNotificationClient:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.INotificationClient, MaxSDK.NotificationAPI.IUnmanagedContainerIOnDemandNotificationClient, MaxSDK.NotificationAPI.IIOnDemandNotificationClient {
+    public partial class IOnDemandNotificationClient:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.INotificationClient, MaxSDK.NotificationAPI.IUnmanagedContainerIOnDemandNotificationClient, MaxSDK.NotificationAPI.IIOnDemandNotificationClient {
         /// <summary>
         /// The pointer is cast to the base native type so the base class stores it; no separate
         /// field is kept here.

@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// Reference target event wrapper; the native pointer is stored by IGenericEvent, upcast to
     /// IGenericEvent.
     /// </summary>
-    public class IReferenceTargetEvent:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, MaxSDK.NotificationAPI.IUnmanagedContainerIReferenceTargetEvent, MaxSDK.NotificationAPI.IIReferenceTargetEvent {
+    public partial class IReferenceTargetEvent:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, MaxSDK.NotificationAPI.IUnmanagedContainerIReferenceTargetEvent, MaxSDK.NotificationAPI.IIReferenceTargetEvent {
         public unsafe IReferenceTargetEvent(global::MaxSDK.NotificationAPI.IReferenceTargetEvent* @unmanaged, System.Boolean @owning):base((global::MaxSDK.NotificationAPI.IGenericEvent*)@unmanaged, @owning) {
         }
 

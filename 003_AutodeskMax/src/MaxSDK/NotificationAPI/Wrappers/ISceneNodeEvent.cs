@@ -2,7 +2,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// <summary>
     /// Scene node event wrapper; the pointer is held by IGenericEvent, upcast to IGenericEvent.
     /// </summary>
-    public class ISceneNodeEvent:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, MaxSDK.NotificationAPI.IUnmanagedContainerISceneNodeEvent, MaxSDK.NotificationAPI.IISceneNodeEvent {
+    public partial class ISceneNodeEvent:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, MaxSDK.NotificationAPI.IUnmanagedContainerISceneNodeEvent, MaxSDK.NotificationAPI.IISceneNodeEvent {
         public unsafe ISceneNodeEvent(global::MaxSDK.NotificationAPI.ISceneNodeEvent* @unmanaged, System.Boolean @owning):base((global::MaxSDK.NotificationAPI.IGenericEvent*)@unmanaged, @owning) {
         }
 

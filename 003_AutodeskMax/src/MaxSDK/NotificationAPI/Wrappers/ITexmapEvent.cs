@@ -2,7 +2,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// <summary>
     /// Texture map event wrapper; the pointer is held by IGenericEvent, upcast to IGenericEvent.
     /// </summary>
-    public class ITexmapEvent:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, MaxSDK.NotificationAPI.IUnmanagedContainerITexmapEvent, MaxSDK.NotificationAPI.IITexmapEvent {
+    public partial class ITexmapEvent:Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, MaxSDK.NotificationAPI.IUnmanagedContainerITexmapEvent, MaxSDK.NotificationAPI.IITexmapEvent {
         public unsafe ITexmapEvent(global::MaxSDK.NotificationAPI.ITexmapEvent* @unmanaged, System.Boolean @owning):base((global::MaxSDK.NotificationAPI.IGenericEvent*)@unmanaged, @owning) {
         }
 

@@ -9,8 +9,8 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
     /// </summary>
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent" />
     /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IUnmanagedContainerIViewEvent" />
-    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIViewEvent" />
-    public class IViewEvent : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, IUnmanagedContainerIViewEvent, Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIViewEvent
+    /// <seealso cref="Autodesk.Max.MaxSDK.NotificationAPI.IIViewEvent" />
+    public partial class IViewEvent : Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IGenericEvent, IUnmanagedContainerIViewEvent, Autodesk.Max.MaxSDK.NotificationAPI.IIViewEvent
     {
         public unsafe IViewEvent(
             global::MaxSDK.NotificationAPI.IViewEvent* unmanaged,
@@ -39,7 +39,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         /// native view event.
         /// </summary>
         public static unsafe global::MaxSDK.NotificationAPI.IViewEvent* __ConvertToUnmanaged(
-            Autodesk.Max.MaxSDK.NotificationAPI.Wrappers.IIViewEvent managed
+            Autodesk.Max.MaxSDK.NotificationAPI.IIViewEvent managed
         )
         {
             if (managed == null)

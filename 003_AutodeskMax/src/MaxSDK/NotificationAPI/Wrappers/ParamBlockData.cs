@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// Wraps native ParamBlockData; this is the only wrapper here that frees native memory, and
     /// only when it owns the pointer.
     /// </summary>
-    public class ParamBlockData:Autodesk.Max.IImplementable, MaxSDK.NotificationAPI.IUnmanagedContainerParamBlockData, MaxSDK.NotificationAPI.IParamBlockData {
+    public partial class ParamBlockData:Autodesk.Max.IImplementable, MaxSDK.NotificationAPI.IUnmanagedContainerParamBlockData, MaxSDK.NotificationAPI.IParamBlockData {
         private unsafe global::MaxSDK.NotificationAPI.ParamBlockData* unmanaged_;
         protected System.Boolean owning_;
         private unsafe void ReleaseUnmanaged() {

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
     /// Wraps a native OSL NodeProperties pointer. Unlike the interface wrappers in this file, it
     /// frees the native object when it owns it.
     /// </summary>
-    public class NodeProperties : Autodesk.Max.IImplementable, IUnmanagedContainerNodeProperties, INodeProperties
+    public partial class NodeProperties : Autodesk.Max.IImplementable, IUnmanagedContainerNodeProperties, INodeProperties
     {
         private unsafe global::MaxSDK.OSL.NodeProperties* unmanaged_;
         /// <summary>
@@ -147,7 +147,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
     /// Wraps a native INodePropertyManager pointer. owning_ is stored, but neither the finalizer
     /// nor Dispose acts on it, so this wrapper never frees the native object.
     /// </summary>
-    public class INodePropertyManager : Autodesk.Max.IImplementable, IUnmanagedContainerINodePropertyManager, IINodePropertyManager
+    public partial class INodePropertyManager : Autodesk.Max.IImplementable, IUnmanagedContainerINodePropertyManager, IINodePropertyManager
     {
         private unsafe global::MaxSDK.OSL.INodePropertyManager* unmanaged_;
         /// <summary>
@@ -334,7 +334,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
     /// Wraps a native INodePropertyValue pointer. The finalizer and Dispose are empty, so the
     /// native object is never freed from here, even when owning_ is true.
     /// </summary>
-    public class INodePropertyValue : Autodesk.Max.IImplementable, IUnmanagedContainerINodePropertyValue, IINodePropertyValue
+    public partial class INodePropertyValue : Autodesk.Max.IImplementable, IUnmanagedContainerINodePropertyValue, IINodePropertyValue
     {
         private unsafe global::MaxSDK.OSL.INodePropertyValue* unmanaged_;
         /// <summary>
@@ -519,7 +519,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
     /// Derives from the FPStaticInterface wrapper, which stores the pointer and the ownership flag.
     /// This class adds only typed access, and its own finalizer frees nothing.
     /// </summary>
-    public class IOSLGlobalInterface : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIOSLGlobalInterface, IIOSLGlobalInterface
+    public partial class IOSLGlobalInterface : Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIOSLGlobalInterface, IIOSLGlobalInterface
     {
         /// <summary>
         /// The pointer is cast to the base interface type before being handed to the base
@@ -647,7 +647,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
     /// Wraps a native IOSLMapInterface pointer. The finalizer and Dispose are empty, so the native
     /// object is never freed from here whatever owning_ holds.
     /// </summary>
-    public class IOSLMapInterface : Autodesk.Max.IImplementable, IUnmanagedContainerIOSLMapInterface, IIOSLMapInterface
+    public partial class IOSLMapInterface : Autodesk.Max.IImplementable, IUnmanagedContainerIOSLMapInterface, IIOSLMapInterface
     {
         private unsafe global::MaxSDK.OSL.IOSLMapInterface* unmanaged_;
         /// <summary>
@@ -831,7 +831,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
     /// Wraps a native IOSLRaytracingInterface pointer. The finalizer and Dispose are empty, so the
     /// native object is never freed from here whatever owning_ holds.
     /// </summary>
-    public class IOSLRaytracingInterface : Autodesk.Max.IImplementable, IUnmanagedContainerIOSLRaytracingInterface, IIOSLRaytracingInterface
+    public partial class IOSLRaytracingInterface : Autodesk.Max.IImplementable, IUnmanagedContainerIOSLRaytracingInterface, IIOSLRaytracingInterface
     {
         private unsafe global::MaxSDK.OSL.IOSLRaytracingInterface* unmanaged_;
         /// <summary>

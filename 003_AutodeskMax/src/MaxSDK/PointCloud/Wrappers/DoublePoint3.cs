@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
     [EditorBrowsable(EditorBrowsableState.Never)]
     [SecurityCritical]
     [AssemblyLoader.UnmanagedHelper]
-    public class DoublePoint3 : IImplementable, IUnmanagedContainerDoublePoint3, IDoublePoint3
+    public partial class DoublePoint3 : IImplementable, IUnmanagedContainerDoublePoint3, IDoublePoint3
     {
         /// <summary>
         /// Native point wrapped by this instance. X is read and written directly through this

@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
     /// IPointCloud managed wrapper.
     /// </summary>
     /// <nativeref cname="IPointCloud" kind="class"></nativeref>
-    public class IPointCloud : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPointCloud, IIPointCloud
+    public partial class IPointCloud : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPointCloud, IIPointCloud
     {
         /// <summary>
         /// Returns the unmanaged instance.

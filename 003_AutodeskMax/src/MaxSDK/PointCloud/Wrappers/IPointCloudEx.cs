@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
     /// IPointCloudEx managed wrapper.
     /// </summary>
     /// <nativeref cname="IPointCloudEx" kind="class"></nativeref>
-    public class IPointCloudEx : IPointCloud, IUnmanagedContainerIPointCloudEx, IIPointCloudEx
+    public partial class IPointCloudEx : IPointCloud, IUnmanagedContainerIPointCloudEx, IIPointCloudEx
     {
         /// <summary>
         /// Returns the unmanaged instance.

@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
     /// IPointCloudVisibleVoxelNode managed wrapper.
     /// </summary>
     /// <nativeref cname="IPointCloudVisibleVoxelNode" kind="class"></nativeref>
-    public class IPointCloudVisibleVoxelNode : IImplementable, IUnmanagedContainerIPointCloudVisibleVoxelNode, IIPointCloudVisibleVoxelNode
+    public partial class IPointCloudVisibleVoxelNode : IImplementable, IUnmanagedContainerIPointCloudVisibleVoxelNode, IIPointCloudVisibleVoxelNode
     {
         private unsafe global::MaxSDK.PointCloud.IPointCloudVisibleVoxelNode* unmanaged_;
         /// <summary>

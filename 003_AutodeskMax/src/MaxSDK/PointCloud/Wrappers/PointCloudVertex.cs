@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 	/// <summary>
 	/// Wrapper class for PointCloudVertex
 	/// </summary>
-	public class PointCloudVertex: Autodesk.Max.IImplementable, IUnmanagedContainerPointCloudVertex, IPointCloudVertex {
+	public partial class PointCloudVertex: Autodesk.Max.IImplementable, IUnmanagedContainerPointCloudVertex, IPointCloudVertex {
 		/// <summary>
 		/// Raw native pointer read through by MPosition; it must stay valid for the wrapper's
 		/// lifetime.

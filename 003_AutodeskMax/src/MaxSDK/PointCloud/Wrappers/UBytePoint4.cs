@@ -7,7 +7,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 	/// <summary>
 	/// Wrapper class for UBytePoint4
 	/// </summary>
-	public class UBytePoint4: Autodesk.Max.IImplementable, IUnmanagedContainerUBytePoint4, IUBytePoint4 {
+	public partial class UBytePoint4: Autodesk.Max.IImplementable, IUnmanagedContainerUBytePoint4, IUBytePoint4 {
 		/// <summary>
 		/// Raw native pointer; every property reads and writes through it directly, so it must stay
 		/// valid while the wrapper is used.

@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 	/// <summary>
 	/// Wrapper class for IPopulate
 	/// </summary>
-	public class IPopulate: Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIPopulate, IIPopulate {
+	public partial class IPopulate: Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIPopulate, IIPopulate {
 		/// <summary>
 		/// Thin wrapper whose native object is treated as an FPStaticInterface by the base class,
 		/// which holds the pointer and ownership.

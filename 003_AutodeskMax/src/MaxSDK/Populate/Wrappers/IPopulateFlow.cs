@@ -5,7 +5,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 	/// <summary>
 	/// Wrapper class for IPopulateFlow
 	/// </summary>
-	public class IPopulateFlow: Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPopulateFlow, IIPopulateFlow {
+	public partial class IPopulateFlow: Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPopulateFlow, IIPopulateFlow {
 		/// <summary>
 		/// The base class holds the pointer; this cast assumes it really points to an
 		/// IPopulateFlow.

@@ -6,7 +6,7 @@ namespace Autodesk.Max.MaxSDK.Populate.Wrappers {
 	/// <summary>
 	/// Wrapper class for IPopulateSeat
 	/// </summary>
-	public class IPopulateSeat: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIPopulateSeat, IIPopulateSeat {
+	public partial class IPopulateSeat: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerIPopulateSeat, IIPopulateSeat {
 		/// <summary>
 		/// The base BaseInterface holds the pointer and ownership; this class only adds the typed
 		/// cast.

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// Wraps a native ChannelInfo. The wrapper owns and frees the pointer only when constructed
 	/// with owning true.
 	/// </summary>
-	public class ChannelInfo: IImplementable, IUnmanagedContainerChannelInfo, IChannelInfo
+	public partial class ChannelInfo: IImplementable, IUnmanagedContainerChannelInfo, IChannelInfo
 	{
 		private unsafe global::MaxSDK.RenderTimeInstancing.ChannelInfo* unmanaged_;
 		protected bool owning_;

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// Wraps a native InstanceMatIDInfo and frees it only if constructed with owning true. The
 	/// native block is 8 bytes, as the size passed to delete shows.
 	/// </summary>
-	public class InstanceMatIDInfo: IImplementable, IUnmanagedContainerInstanceMatIDInfo, IInstanceMatIDInfo
+	public partial class InstanceMatIDInfo: IImplementable, IUnmanagedContainerInstanceMatIDInfo, IInstanceMatIDInfo
 	{
 		private unsafe global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo* unmanaged_;
 		protected bool owning_;

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// Wraps a native InstanceUVWInfo and frees its 16-byte block only when constructed with owning
 	/// true.
 	/// </summary>
-	public class InstanceUVWInfo: IImplementable, IUnmanagedContainerInstanceUVWInfo, IInstanceUVWInfo
+	public partial class InstanceUVWInfo: IImplementable, IUnmanagedContainerInstanceUVWInfo, IInstanceUVWInfo
 	{
 		private unsafe global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* unmanaged_;
 		protected bool owning_;

@@ -14,7 +14,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// frees that pointer only when constructed with owning true, and only on Dispose; the class
 	/// defines no finalizer.
 	/// </summary>
-	public class MotionBlurInfo: IImplementable, IUnmanagedContainerMotionBlurInfo, IMotionBlurInfo
+	public partial class MotionBlurInfo: IImplementable, IUnmanagedContainerMotionBlurInfo, IMotionBlurInfo
 	{
 		private unsafe global::MaxSDK.RenderTimeInstancing.MotionBlurInfo* unmanaged_;
 		protected bool owning_;
@@ -148,7 +148,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// Wraps the native instancing interface on top of BaseInterface, which takes the pointer and
 	/// ownership flag.
 	/// </summary>
-	public class RenderTimeInstancingInterface: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerRenderTimeInstancingInterface, IRenderTimeInstancingInterface
+	public partial class RenderTimeInstancingInterface: Autodesk.Max.Wrappers.BaseInterface, IUnmanagedContainerRenderTimeInstancingInterface, IRenderTimeInstancingInterface
 	{
 		public unsafe RenderTimeInstancingInterface(global::MaxSDK.RenderTimeInstancing.RenderTimeInstancingInterface* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 		: base((global::BaseInterface*)@unmanaged, owning)

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// Wraps a native render instance source; pointer storage and the owning flag are passed to the
 	/// InterfaceServer base.
 	/// </summary>
-	public class RenderInstanceSource: Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerRenderInstanceSource, IRenderInstanceSource
+	public partial class RenderInstanceSource: Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerRenderInstanceSource, IRenderInstanceSource
 	{
 		public unsafe RenderInstanceSource(global::MaxSDK.RenderTimeInstancing.RenderInstanceSource* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 		: base((global::InterfaceServer*)@unmanaged, owning)

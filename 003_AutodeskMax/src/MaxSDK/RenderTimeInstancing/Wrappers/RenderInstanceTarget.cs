@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 	/// Wraps a native render instance target; lifetime handling comes from the InterfaceServer
 	/// base, which receives the pointer and the owning flag.
 	/// </summary>
-	public class RenderInstanceTarget: Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerRenderInstanceTarget, IRenderInstanceTarget
+	public partial class RenderInstanceTarget: Autodesk.Max.Wrappers.InterfaceServer, IUnmanagedContainerRenderInstanceTarget, IRenderInstanceTarget
 	{
 		public unsafe RenderInstanceTarget(global::MaxSDK.RenderTimeInstancing.RenderInstanceTarget* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
 		: base((global::InterfaceServer*)@unmanaged, owning)

@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Camera translator wrapper. It keeps its own native pointer field, separate from the one held
     /// by Translator.
     /// </summary>
-    public class BaseTranslator_Camera : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.Translator, IUnmanagedContainerBaseTranslator_Camera, IBaseTranslator_Camera	
+    public partial class BaseTranslator_Camera : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.Translator, IUnmanagedContainerBaseTranslator_Camera, IBaseTranslator_Camera	
     {
         // Unmanaged Instance
         private unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Camera* unmanaged_;

@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Node translator wrapper. The members below that throw are native pure-virtual hooks: the
     /// native renderer calls them, and they cannot be invoked from this wrapper.
     /// </summary>
-    public class BaseTranslator_INode : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.Translator, IUnmanagedContainerBaseTranslator_INode, IBaseTranslator_INode	
+    public partial class BaseTranslator_INode : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.Translator, IUnmanagedContainerBaseTranslator_INode, IBaseTranslator_INode	
     {
         // Unmanaged Instance
         private unsafe global::MaxSDK.RenderingAPI.BaseTranslator_INode* unmanaged_;

@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Managed view of a native object translator; it inherits from Translator and hides the base
     /// pointer with its own typed field.
     /// </summary>
-    public class BaseTranslator_Object:Translator, Autodesk.Max.MaxSDK.IUnmanagedContainerBaseTranslator_Object, Autodesk.Max.MaxSDK.RenderingAPI.IBaseTranslator_Object
+    public partial class BaseTranslator_Object:Translator, Autodesk.Max.MaxSDK.IUnmanagedContainerBaseTranslator_Object, Autodesk.Max.MaxSDK.RenderingAPI.IBaseTranslator_Object
     {
         ///<summary>
         ///Internal use only - pointer to the underlying unmanaged class    

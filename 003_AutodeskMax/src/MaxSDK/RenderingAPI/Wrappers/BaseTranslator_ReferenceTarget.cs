@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Root of the material and texmap translator chain. This class holds the actual native pointer
     /// field that the derived classes recast.
     /// </summary>
-    public class BaseTranslator_ReferenceTarget : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.Translator, IUnmanagedContainerBaseTranslator_ReferenceTarget, IBaseTranslator_ReferenceTarget	
+    public partial class BaseTranslator_ReferenceTarget : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.Translator, IUnmanagedContainerBaseTranslator_ReferenceTarget, IBaseTranslator_ReferenceTarget	
     {
         // Unmanaged Instance
         private unsafe global::MaxSDK.RenderingAPI.BaseTranslator_ReferenceTarget* unmanaged_;

@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Managed view of a native camera container; it stores the pointer and never frees it, since
     /// its Dispose does nothing.
     /// </summary>
-    public class ICameraContainer:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerICameraContainer, Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer
+    public partial class ICameraContainer:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerICameraContainer, Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer
     {
         ///<summary>
         ///Internal use only - pointer to the underlying unmanaged class    

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Wrapper for the rendering API environment container, built on the Texmap wrapper. The native
     /// type lives in the MaxSDK.RenderingAPI namespace.
     /// </summary>
-    public unsafe class IEnvironmentContainer : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerIEnvironmentContainer, IIEnvironmentContainer
+    public unsafe partial class IEnvironmentContainer : Autodesk.Max.Wrappers.Texmap, IUnmanagedContainerIEnvironmentContainer, IIEnvironmentContainer
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::MaxSDK.RenderingAPI.IEnvironmentContainer* __ConvertToUnmanaged(IIEnvironmentContainer managed)

@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Managed view of a native frame-buffer processor; it holds but never frees the native
     /// pointer.
     /// </summary>
-    public class IFrameBufferProcessor:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferProcessor, Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor
+    public partial class IFrameBufferProcessor:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferProcessor, Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor
     {
         ///<summary>
         ///Internal use only - pointer to the underlying unmanaged class    

@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
     /// Managed wrapper over a native interactive render session. It adds only the narrower pointer
     /// type, and storage and ownership stay in the IRenderSession base.
     /// </summary>
-    public class IInteractiveRenderSession : IRenderSession, IUnmanagedContainerIInteractiveRenderSession, IIInteractiveRenderSession {
+    public partial class IInteractiveRenderSession : IRenderSession, IUnmanagedContainerIInteractiveRenderSession, IIInteractiveRenderSession {
 
         public unsafe IInteractiveRenderSession(global::MaxSDK.RenderingAPI.IInteractiveRenderSession* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((global::MaxSDK.RenderingAPI.IRenderSession*)unmanaged, owning) {
         }

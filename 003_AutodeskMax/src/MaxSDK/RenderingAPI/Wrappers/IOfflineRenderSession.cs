@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
     /// Managed wrapper over a native offline render session. It adds only the narrower pointer type
     /// on top of the IRenderSession base.
     /// </summary>
-    public class IOfflineRenderSession : IRenderSession, IUnmanagedContainerIOfflineRenderSession, IIOfflineRenderSession {
+    public partial class IOfflineRenderSession : IRenderSession, IUnmanagedContainerIOfflineRenderSession, IIOfflineRenderSession {
 
         public unsafe IOfflineRenderSession(global::MaxSDK.RenderingAPI.IOfflineRenderSession* unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning): base((global::MaxSDK.RenderingAPI.IRenderSession*)unmanaged, owning) {
         }

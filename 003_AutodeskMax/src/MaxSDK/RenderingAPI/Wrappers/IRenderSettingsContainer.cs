@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
     /// Wrapper holding a raw pointer to a native render settings container. Identity and equality
     /// are based on that pointer, not on the managed object.
     /// </summary>
-    public class IRenderSettingsContainer: IImplementable, IUnmanagedContainerIRenderSettingsContainer, IIRenderSettingsContainer {
+    public partial class IRenderSettingsContainer: IImplementable, IUnmanagedContainerIRenderSettingsContainer, IIRenderSettingsContainer {
 
         unsafe private global::MaxSDK.RenderingAPI.IRenderSettingsContainer* unmanaged_ = null;
 

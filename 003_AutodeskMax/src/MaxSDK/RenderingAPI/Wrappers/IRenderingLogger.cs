@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
     /// Wrapper holding a raw pointer to a native rendering logger. Identity and equality are based
     /// on that pointer, not on the managed object.
     /// </summary>
-    public class IRenderingLogger: IImplementable, IUnmanagedContainerIRenderingLogger, IIRenderingLogger {
+    public partial class IRenderingLogger: IImplementable, IUnmanagedContainerIRenderingLogger, IIRenderingLogger {
 
         unsafe private global::MaxSDK.RenderingAPI.IRenderingLogger* unmanaged_ = null;
 

@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
     /// Wrapper holding a raw pointer to the native rendering process. Identity and equality are
     /// based on that pointer, not on the managed instance.
     /// </summary>
-    public class IRenderingProcess: IImplementable, IUnmanagedContainerIRenderingProcess, IIRenderingProcess {
+    public partial class IRenderingProcess: IImplementable, IUnmanagedContainerIRenderingProcess, IIRenderingProcess {
 
         unsafe private global::MaxSDK.RenderingAPI.IRenderingProcess* unmanaged_ = null;
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	/// <summary>
 	/// Wraps a native ITranslationManager pointer without ever deleting it.
 	/// </summary>
-	public class ITranslationManager : IImplementable, IUnmanagedContainerITranslationManager, IITranslationManager
+	public partial class ITranslationManager : IImplementable, IUnmanagedContainerITranslationManager, IITranslationManager
 	{
 		unsafe global::MaxSDK.RenderingAPI.ITranslationManager*  unmanaged_;
 		protected bool owning_;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	/// <summary>
 	/// Wraps a native ITranslationProgress pointer; Dispose and the finalizer hook never free it.
 	/// </summary>
-	public class ITranslationProgress : IImplementable, IUnmanagedContainerITranslationProgress, IITranslationProgress
+	public partial class ITranslationProgress : IImplementable, IUnmanagedContainerITranslationProgress, IITranslationProgress
 	{
 		unsafe global::MaxSDK.RenderingAPI.ITranslationProgress*  unmanaged_;
 		protected bool owning_;

@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Managed view of native motion-blur settings that frees the native object on Dispose when
     /// owning.
     /// </summary>
-    public class MotionBlurSettings:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerMotionBlurSettings, Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings
+    public partial class MotionBlurSettings:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerMotionBlurSettings, Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings
     {
         ///<summary>
         ///Internal use only - pointer to the underlying unmanaged class    

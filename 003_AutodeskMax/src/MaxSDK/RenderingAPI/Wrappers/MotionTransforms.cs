@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Managed view of native motion transforms; unlike the container wrappers it frees the native
     /// object on Dispose when owning.
     /// </summary>
-    public class MotionTransforms:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerMotionTransforms, Autodesk.Max.MaxSDK.RenderingAPI.IMotionTransforms
+    public partial class MotionTransforms:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerMotionTransforms, Autodesk.Max.MaxSDK.RenderingAPI.IMotionTransforms
     {
         ///<summary>
         ///Internal use only - pointer to the underlying unmanaged class    

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	/// Wraps a native TranslatorKey pointer; the owning flag is stored but never frees anything
 	/// here.
 	/// </summary>
-	public class TranslatorKey : IImplementable, IUnmanagedContainerTranslatorKey, ITranslatorKey
+	public partial class TranslatorKey : IImplementable, IUnmanagedContainerTranslatorKey, ITranslatorKey
 	{
 		unsafe global::MaxSDK.RenderingAPI.TranslatorKey*  unmanaged_;
 		protected bool owning_;

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
 	///  @class TranslatorStatistics Base class for holding per Translator statistics
 	/// </summary>
 	#pragma warning disable 108305
-	public class TranslatorStatistics : IImplementable, IUnmanagedContainerTranslatorStatistics, ITranslatorStatistics
+	public partial class TranslatorStatistics : IImplementable, IUnmanagedContainerTranslatorStatistics, ITranslatorStatistics
 	#pragma warning restore 108305
 	{
 		/// <summary>

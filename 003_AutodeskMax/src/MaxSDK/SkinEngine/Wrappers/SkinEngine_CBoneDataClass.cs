@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
     /// Wraps a native CBoneDataClass; when owning, disposal deletes the native object, and equality
     /// goes by native address.
     /// </summary>
-    public unsafe class CBoneDataClass : Autodesk.Max.IImplementable, IUnmanagedContainerCBoneDataClass, ICBoneDataClass
+    public unsafe partial class CBoneDataClass : Autodesk.Max.IImplementable, IUnmanagedContainerCBoneDataClass, ICBoneDataClass
     {
         private unsafe global::MaxSDK.SkinEngine.CBoneDataClass* unmanaged_;
         protected bool owning_;

@@ -304,7 +304,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		{
 		}
 	}
-	public class IBailOutBusyProcessManager : IImplementable, IUnmanagedContainerIBailOutBusyProcessManager, IIBailOutBusyProcessManager
+	public partial class IBailOutBusyProcessManager : IImplementable, IUnmanagedContainerIBailOutBusyProcessManager, IIBailOutBusyProcessManager
 	{
 		private unsafe global::MaxSDK.Util.IBailOutBusyProcessManager* unmanaged_;
 		protected bool owning_;
@@ -525,7 +525,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		{
 		}
 	}
-	public class ITipSystem : IImplementable, IUnmanagedContainerITipSystem, IITipSystem
+	public partial class ITipSystem : IImplementable, IUnmanagedContainerITipSystem, IITipSystem
 	{
 		private unsafe global::MaxSDK.Util.ITipSystem* unmanaged_;
 		protected bool owning_;

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
   /// Wraps a native MaxSDK.Util.Char. When owning, the native object is released at most once, by
   /// Dispose.
   /// </summary>
-  public class Char : IImplementable, IUnmanagedContainerChar, IChar
+  public partial class Char : IImplementable, IUnmanagedContainerChar, IChar
   {
 
     unsafe global::MaxSDK.Util.Char* unmanaged_;

@@ -14,10 +14,10 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 /// <summary>
 /// Wraps a native CharAccumulator pointer; owning_ decides whether this wrapper frees it.
 /// </summary>
-public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulator, ICharAccumulator
+public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulator, ICharAccumulator
 {
     unsafe private global::MaxSDK.Util.CharAccumulator* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
     /// <summary>
     /// Frees the native object only if this wrapper owns it. Clearing owning_ afterwards turns a
@@ -40,7 +40,7 @@ public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulato
         }
     }
 
-    unsafe public CharAccumulator(global::MaxSDK.Util.CharAccumulator* @unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    unsafe public CharAccumulator(global::MaxSDK.Util.CharAccumulator* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
         this.unmanaged_ = @unmanaged;
         this.owning_ = owning;
@@ -99,7 +99,7 @@ public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulato
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    virtual public Boolean Equals(ICharAccumulator other)
+    virtual public bool Equals(ICharAccumulator other)
     {
         if (other == null)
             return false;
@@ -108,18 +108,18 @@ public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulato
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
         if (obj == null)
             return false;
         return Equals((ICharAccumulator)obj);
     }
 
-    virtual unsafe public String Get
+    virtual unsafe public string Get
     {
         get
         {
-            return new String(Module1.CharAccumulator_get(this.unmanaged()));
+            return new string(Module1.CharAccumulator_get(this.unmanaged()));
         }
     }
 
@@ -143,7 +143,7 @@ public class CharAccumulator : IImplementable, IUnmanagedContainerCharAccumulato
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] Boolean A_0)
+    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
     {
         // Both branches run the same cleanup, so native memory is released on either path.
         if (A_0)

@@ -14,13 +14,13 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 public partial class Exception : IImplementable, IUnmanagedContainerException, IException
 {
     unsafe private global::MaxSDK.Util.Exception* unmanaged_;
-    protected Boolean owning_;
+    protected bool owning_;
 
     /// <summary>
     /// When owning is true, this wrapper frees the native object on Dispose. Pass false for
     /// pointers owned elsewhere.
     /// </summary>
-    unsafe public Exception(global::MaxSDK.Util.Exception* @unmanaged, [MarshalAs(UnmanagedType.U1)] Boolean owning)
+    unsafe public Exception(global::MaxSDK.Util.Exception* @unmanaged, [MarshalAs(UnmanagedType.U1)] bool owning)
     {
         this.unmanaged_ = @unmanaged;
         this.owning_ = owning;
@@ -78,7 +78,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    virtual public Boolean Equals(IException other)
+    virtual public bool Equals(IException other)
     {
         if (other == null)
             return false;
@@ -86,7 +86,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override Boolean Equals(object obj)
+    public override bool Equals(object obj)
     {
         if (obj == null)
             return false;
@@ -101,7 +101,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] Boolean A_0)
+    virtual protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
     {
         if (A_0)
         {

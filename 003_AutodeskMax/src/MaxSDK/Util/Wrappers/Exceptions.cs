@@ -267,7 +267,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     }
 
 
-    public unsafe class ScopedTrace : global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, IUnmanagedContainerScopedTrace, IScopedTrace {
+    public unsafe partial class ScopedTrace : global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable, IUnmanagedContainerScopedTrace, IScopedTrace {
         /// <summary>
         /// Runs the native destructor before freeing the block, so trace cleanup executes while the
         /// memory is still valid; clearing owning_ makes repeat calls do nothing.

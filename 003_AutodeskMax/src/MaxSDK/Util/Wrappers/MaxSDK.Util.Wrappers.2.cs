@@ -8,7 +8,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 	/// Wraps a native code-page string cast. Native memory is freed only when this wrapper was
 	/// created as its owner.
 	/// </summary>
-	public class MaxStringCastCP : MaxStringWrapperBase, IUnmanagedContainerMaxStringCastCP, IMaxStringCastCP
+	public partial class MaxStringCastCP : MaxStringWrapperBase, IUnmanagedContainerMaxStringCastCP, IMaxStringCastCP
 	{
 		/// <summary>
 		/// Destruct runs before DeleteMemory so the string's own buffers are released before its
@@ -94,7 +94,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 	/// <summary>
 	/// The UTF-8 counterpart of MaxStringCastCP, with the same ownership and release rules.
 	/// </summary>
-	public class MaxStringCastUTF8 : MaxStringWrapperBase, IUnmanagedContainerMaxStringCastUTF8, IMaxStringCastUTF8
+	public partial class MaxStringCastUTF8 : MaxStringWrapperBase, IUnmanagedContainerMaxStringCastUTF8, IMaxStringCastUTF8
 	{
 		/// <summary>
 		/// Same order as the code-page release: destruct, then delete, then drop ownership so a

@@ -10,7 +10,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
   using global::Autodesk.Max.MaxSDK;
   using global::MaxSDK.Util;
 
-  public class baa : IImplementable, ICharIterator<char>, IDisposable
+  public partial class baa : IImplementable, ICharIterator<char>, IDisposable
   {
     private unsafe bam* unmanaged_;
 

@@ -14,7 +14,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
   /// A string cast whose native object is also treated as a MaxString at the same address. This
   /// happens both in Owner, which wraps it with owning false, and in the release path.
   /// </summary>
-  public class bac : IImplementable, IMaxStringCast<uint>, IDisposable
+  public partial class bac : IImplementable, IMaxStringCast<uint>, IDisposable
   {
     private unsafe bao* unmanaged_;
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         {
             // Null becomes IntPtr.Zero. Any other object must be an IIParameter, or the cast
             // throws InvalidCastException.
-            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IParameter.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IIParameter)managed);
+            var __result_ = managed==null ? System.IntPtr.Zero : (System.IntPtr)global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IParameter.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter)managed);
             global::System.GC.KeepAlive(this);
             return __result_;
         }

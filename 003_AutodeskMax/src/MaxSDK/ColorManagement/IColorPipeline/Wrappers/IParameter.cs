@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
     /// <summary>
     /// <para> The interface to access the color pipeline's properties.</para>
     /// </summary>
-    public  partial class IParameter : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IUnmanagedContainerIParameter, Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IIParameter
+    public  partial class IParameter : Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IUnmanagedContainerIParameter, Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter
     {
         /// <summary>
         /// Raw native pointer. Hashing and equality are based on it, and nothing in this class
@@ -38,7 +38,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         /// <summary>
         /// <para> Returns the pointer to the unmanaged instance.</para>
         /// </summary>
-        public static unsafe global::MaxSDK.ColorManagement.IColorPipeline.IParameter* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IIParameter managed)
+        public static unsafe global::MaxSDK.ColorManagement.IColorPipeline.IParameter* __ConvertToUnmanaged(global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter managed)
         {
             // A null wrapper maps to a null native pointer. This matches the marshaler, which
             // turns zero back into null.
@@ -90,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         /// <param name="other">The thing to compare this to.</param>
         /// <returns>True if the two are equal, false otherwise.</returns>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IIParameter other)
+        public virtual bool Equals(global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter other)
         {
             if ((object)other == null)
                 return false;
@@ -111,7 +111,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers
         {
             // A non-null obj of an unrelated type makes the cast throw InvalidCastException
             // instead of returning false.
-            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.Wrappers.IIParameter)obj) : false;
+            return obj != null ? Equals((global::Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter)obj) : false;
         }
 
         /// <summary>

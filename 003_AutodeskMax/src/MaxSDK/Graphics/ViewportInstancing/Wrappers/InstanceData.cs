@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.Wrappers {
 ///instance buffer suitable for rendering the instances, as well as a way to update the buffer
 ///if the instance list changes.
 /// /summary
-public class InstanceData:
+public partial class InstanceData:
 	IImplementable,
 	IUnmanagedContainerInstanceData,
 	IInstanceData

@@ -14,7 +14,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.Wrappers {
 ///Display information that is needed for updating the volume data during a frames rendering pass
 ///This is needed to allow the caching of data between passes.
 /// /summary
-public class DisplayParams:
+public partial class DisplayParams:
 	IImplementable,
 	IUnmanagedContainerDisplayParams,
 	IDisplayParams

@@ -15,7 +15,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.Wrappers {
 ///@note In additional to related width, height and depth setting in GridParams, the client also need to set this structure properly to let GridGPUManager prepare resources has the same dimension and look correctly
 ///The related values are defined in Gridparams.h and SolidGridParams.h
 /// /summary
-public class GridGPUParams:
+public partial class GridGPUParams:
 	IImplementable,
 	IUnmanagedContainerGridGPUParams,
 	IGridGPUParams

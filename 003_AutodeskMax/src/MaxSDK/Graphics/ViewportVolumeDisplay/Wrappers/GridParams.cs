@@ -10,7 +10,7 @@ using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 namespace Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.Wrappers {
 
 // Wrapper class
-public class GridParams:
+public partial class GridParams:
 	IImplementable,
 	IUnmanagedContainerGridParams,
 	IGridParams

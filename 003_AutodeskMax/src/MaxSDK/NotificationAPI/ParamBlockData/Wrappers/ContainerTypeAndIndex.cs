@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers
     /// Wraps a native ContainerTypeAndIndex pointer. Only when owning_ is true does this instance
     /// free that memory, on Dispose or in the finalizer.
     /// </summary>
-    public class ContainerTypeAndIndex : Autodesk.Max.IImplementable, IUnmanagedContainerContainerTypeAndIndex, IContainerTypeAndIndex
+    public partial class ContainerTypeAndIndex : Autodesk.Max.IImplementable, IUnmanagedContainerContainerTypeAndIndex, IContainerTypeAndIndex
     {
         private unsafe global::MaxSDK.NotificationAPI.ParamBlockData.ContainerTypeAndIndex* unmanaged_;
         /// <summary>

@@ -13,7 +13,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
     /// hand it back to native calls. The wrapper never frees the pointer itself; Dispose does no
     /// native work.
     /// </summary>
-    public class IChangeNotifier : Autodesk.Max.IImplementable, IUnmanagedContainerIChangeNotifier, IIChangeNotifier	
+    public partial class IChangeNotifier : Autodesk.Max.IImplementable, IUnmanagedContainerIChangeNotifier, IIChangeNotifier	
     {
         // Unmanaged Instance
         private unsafe global::MaxSDK.RenderingAPI.ICameraContainer.IChangeNotifier* unmanaged_;

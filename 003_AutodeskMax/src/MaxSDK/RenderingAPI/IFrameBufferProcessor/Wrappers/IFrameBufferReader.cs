@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers
     /// Managed view of a native frame-buffer reader that never frees it, since its Dispose is
     /// empty.
     /// </summary>
-    public class IFrameBufferReader:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferReader, Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader
+    public partial class IFrameBufferReader:Autodesk.Max.IImplementable, Autodesk.Max.MaxSDK.IUnmanagedContainerIFrameBufferReader, Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader
     {
         ///<summary>
         ///Internal use only - pointer to the underlying unmanaged class    

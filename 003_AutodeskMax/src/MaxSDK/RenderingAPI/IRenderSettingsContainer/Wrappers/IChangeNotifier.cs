@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
     /// Wrapper holding a raw pointer to a native settings change notifier. Identity and equality
     /// are based on that pointer.
     /// </summary>
-    public class IChangeNotifier: IImplementable, IUnmanagedContainerIChangeNotifier, IIChangeNotifier {
+    public partial class IChangeNotifier: IImplementable, IUnmanagedContainerIChangeNotifier, IIChangeNotifier {
 
         unsafe private global::MaxSDK.RenderingAPI.IRenderSettingsContainer.IChangeNotifier* unmanaged_ = null;
 

@@ -16,7 +16,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
     /// Wrapper holding a raw pointer to a native main-thread job. Identity and equality are based
     /// on that pointer.
     /// </summary>
-    public class IMainThreadJob: IImplementable, IUnmanagedContainerIMainThreadJob, IIMainThreadJob {
+    public partial class IMainThreadJob: IImplementable, IUnmanagedContainerIMainThreadJob, IIMainThreadJob {
 
         unsafe private global::MaxSDK.RenderingAPI.IRenderingProcess.IMainThreadJob* unmanaged_ = null;
 

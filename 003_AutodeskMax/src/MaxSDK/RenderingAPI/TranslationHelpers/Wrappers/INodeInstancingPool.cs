@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
     /// <summary>
     /// Wraps a native instancing-pool pointer; equality and hashing go by native address.
     /// </summary>
-    public class INodeInstancingPool : Autodesk.Max.IImplementable, IUnmanagedContainerINodeInstancingPool, IINodeInstancingPool	
+    public partial class INodeInstancingPool : Autodesk.Max.IImplementable, IUnmanagedContainerINodeInstancingPool, IINodeInstancingPool	
     {
         // Unmanaged Instance
         private unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool* unmanaged_;

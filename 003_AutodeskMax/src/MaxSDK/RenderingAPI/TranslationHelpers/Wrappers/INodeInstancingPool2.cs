@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
     /// Wraps a native INodeInstancingPool2 by storing it as its base INodeInstancingPool pointer,
     /// so ownership and equality follow the base wrapper.
     /// </summary>
-    public unsafe class INodeInstancingPool2 : INodeInstancingPool, IUnmanagedContainerINodeInstancingPool2, IINodeInstancingPool2
+    public unsafe partial class INodeInstancingPool2 : INodeInstancingPool, IUnmanagedContainerINodeInstancingPool2, IINodeInstancingPool2
     {
         public unsafe INodeInstancingPool2(
             global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool2* unmanaged,

@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Util.DebugHelpers.Wrappers
     /// Wraps a THREADNAME_INFO pointer; owning wrappers release it through a sized delete of 24
     /// bytes, which must match the native struct.
     /// </summary>
-    public unsafe class THREADNAME_INFO : IImplementable, IUnmanagedContainerTHREADNAME_INFO, ITHREADNAME_INFO {
+    public unsafe partial class THREADNAME_INFO : IImplementable, IUnmanagedContainerTHREADNAME_INFO, ITHREADNAME_INFO {
         unsafe global::MaxSDK.Util.DebugHelpers.THREADNAME_INFO* unmanaged_;
 
         protected bool owning_;

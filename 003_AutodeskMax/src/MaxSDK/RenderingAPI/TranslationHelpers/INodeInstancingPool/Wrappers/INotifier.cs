@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
     /// <summary>
     /// Wraps a native instancing-pool notifier pointer, compared and hashed by native address.
     /// </summary>
-    public class INotifier : Autodesk.Max.IImplementable, IUnmanagedContainerINotifier, IINotifier	
+    public partial class INotifier : Autodesk.Max.IImplementable, IUnmanagedContainerINotifier, IINotifier	
     {
         // Unmanaged Instance
         private unsafe global::MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.INotifier* unmanaged_;

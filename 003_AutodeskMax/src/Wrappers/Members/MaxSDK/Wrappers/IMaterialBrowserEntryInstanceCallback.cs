@@ -1,0 +1,10 @@
+namespace Autodesk.Max.MaxSDK.Wrappers
+{
+partial class IMaterialBrowserEntryInstanceCallback
+{
+  public virtual unsafe void OnInteractiveCreation()
+  {
+    NativeMethods.IMaterialBrowserEntryInstanceCallback_OnInteractiveCreation(this.unmanaged());
+  }
+}
+}

@@ -1,0 +1,22 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NoValue
+{
+  public virtual unsafe global::Autodesk.Max.IValue ClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.NoValue_ClassOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue SuperClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.NoValue_SuperClassOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue IsKindOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.NoValue_IsKindOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue CopyVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.NoValue_CopyVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+}
+}

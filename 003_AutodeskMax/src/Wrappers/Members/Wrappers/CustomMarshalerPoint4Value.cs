@@ -1,0 +1,29 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Point4Value
+{
+  public virtual unsafe global::Autodesk.Max.IPoint4 P
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point4(NativeMethods.Point4Value_get_P(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.Point4Value_set_P(this.unmanaged(), global::Autodesk.Max.Wrappers.Point4.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IValue ClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.Point4Value_ClassOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue SuperClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.Point4Value_SuperClassOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+  public virtual unsafe global::Autodesk.Max.IValue IsKindOfVf(global::Autodesk.Max.IValue arg_list, int count)
+  {
+    return NativeMethods.Point4Value_IsKindOfVf(this.unmanaged(), global::Autodesk.Max.Wrappers.Value.__ConvertToUnmanaged(arg_list), count);
+  }
+}
+}

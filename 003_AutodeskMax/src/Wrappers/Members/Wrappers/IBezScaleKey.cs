@@ -1,0 +1,61 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IBezScaleKey
+{
+  public virtual unsafe global::Autodesk.Max.IPoint3 Intan
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IBezScaleKey_get_Intan(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.IBezScaleKey_set_Intan(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 Outtan
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IBezScaleKey_get_Outtan(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.IBezScaleKey_set_Outtan(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IScaleValue Val
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.ScaleValue(NativeMethods.IBezScaleKey_get_Val(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.IBezScaleKey_set_Val(this.unmanaged(), global::Autodesk.Max.Wrappers.ScaleValue.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 InLength
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IBezScaleKey_get_InLength(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.IBezScaleKey_set_InLength(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
+    }
+  }
+  public virtual unsafe global::Autodesk.Max.IPoint3 OutLength
+  {
+    get
+    {
+      return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.IBezScaleKey_get_OutLength(this.unmanaged()), false);
+    }
+    set
+    {
+      NativeMethods.IBezScaleKey_set_OutLength(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
+    }
+  }
+}
+}

@@ -1,0 +1,10 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IMNMeshUtilities14
+{
+  public virtual unsafe void GetExtrudeDirection(global::Autodesk.Max.IMNChamferData mcd, uint faceFlag, float bias)
+  {
+    NativeMethods.IMNMeshUtilities14_GetExtrudeDirection(this.unmanaged(), global::Autodesk.Max.Wrappers.MNChamferData.__ConvertToUnmanaged(mcd), faceFlag, bias);
+  }
+}
+}

@@ -1,0 +1,28 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class INaturalLightClass
+{
+  public virtual unsafe bool IsSun
+  {
+    get
+    {
+      return NativeMethods.INaturalLightClass_get_IsSun(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool IsSky
+  {
+    get
+    {
+      return NativeMethods.INaturalLightClass_get_IsSky(this.unmanaged());
+    }
+  }
+  public virtual unsafe bool Equals(global::Autodesk.Max.IInterfaceServer other)
+  {
+    if (other == null)
+    {
+      return false;
+    }
+    return (this.GetHashCode() == ((global::Autodesk.Max.IImplementable)(object)other).Implementation.GetHashCode());
+  }
+}
+}

@@ -1,0 +1,41 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IPFTest
+{
+  public virtual unsafe bool Proceed(global::Autodesk.Max.IIObject pCont, global::Autodesk.Max.IPreciseTimeValue timeStart, global::Autodesk.Max.IPreciseTimeValue timeEnd, global::Autodesk.Max.IObject pSystem, global::Autodesk.Max.IINode pNode, global::Autodesk.Max.IINode actionNode, global::Autodesk.Max.IIPFIntegrator integrator, global::Autodesk.Max.IBitArray testResult, global::Autodesk.Max.ITab<float> testTime)
+  {
+    return NativeMethods.IPFTest_Proceed(this.unmanaged(), global::Autodesk.Max.Wrappers.IObject.__ConvertToUnmanaged(pCont), global::Autodesk.Max.Wrappers.PreciseTimeValue.__ConvertToUnmanaged(timeStart), global::Autodesk.Max.Wrappers.PreciseTimeValue.__ConvertToUnmanaged(timeEnd), global::Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(pSystem), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(pNode), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(actionNode), global::Autodesk.Max.Wrappers.IPFIntegrator.__ConvertToUnmanaged(integrator), global::Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(testResult), testTime);
+  }
+  public virtual unsafe void ProceedStep1(global::Autodesk.Max.IIObject pCont, global::Autodesk.Max.IObject pSystem, global::Autodesk.Max.IINode pNode, global::Autodesk.Max.IINode actionNode, global::Autodesk.Max.IFPInterface integrator)
+  {
+    NativeMethods.IPFTest_ProceedStep1(this.unmanaged(), global::Autodesk.Max.Wrappers.IObject.__ConvertToUnmanaged(pCont), global::Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(pSystem), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(pNode), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(actionNode), global::Autodesk.Max.Wrappers.FPInterface.__ConvertToUnmanaged(integrator));
+  }
+  public virtual unsafe bool ProceedStep2(int timeStartTick, float timeStartFraction, ref int timeEndTick, ref float timeEndFraction, global::Autodesk.Max.IBitArray testResult, global::Autodesk.Max.ITab<float> testTime)
+  {
+    return NativeMethods.IPFTest_ProceedStep2(this.unmanaged(), timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, global::Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(testResult), testTime);
+  }
+  public virtual unsafe global::Autodesk.Max.IINode GetNextActionList(global::Autodesk.Max.IINode test, bool linkActive)
+  {
+    return NativeMethods.IPFTest_GetNextActionList(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(test), linkActive);
+  }
+  public virtual unsafe void UpdateNextActionListValue(global::Autodesk.Max.IINode nextAL)
+  {
+    NativeMethods.IPFTest_UpdateNextActionListValue(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(nextAL));
+  }
+  public virtual unsafe void UpdateArrowValue(global::Autodesk.Max.IObject arrow)
+  {
+    NativeMethods.IPFTest_UpdateArrowValue(this.unmanaged(), global::Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(arrow));
+  }
+  public virtual unsafe void UpdateLinkActiveValue(bool linkActive)
+  {
+    NativeMethods.IPFTest_UpdateLinkActiveValue(this.unmanaged(), linkActive);
+  }
+  public virtual unsafe global::Autodesk.Max.IObject ArrowToNextActionList
+  {
+    get
+    {
+      return NativeMethods.IPFTest_get_ArrowToNextActionList(this.unmanaged());
+    }
+  }
+}
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Threading;
+using Xunit;
+
+namespace Autodesk.Max.Remoting.Tests
+{
+    public class ProxyTests : IDisposable
+    {
+        readonly HostThread host = new HostThread();
+
+        public void Dispose() => host.Dispose();
+
+        /// <summary>An API object whose Implementation is itself, as the wrappers' are.</summary>
+        static T Api<T>(Func<string, object[], object> handler = null, params Type[] more)
+        {
+            T self = default(T);
+            self = Fake.Of<T>((name, args) => name == "get_Implementation" ? self : handler?.Invoke(name, args), more);
+            return self;
+        }
+
+        [Fact]
+        public void CallRunsOnTheHostThreadAndItsResultComesBackWrapped()
+        {
+            var result = Api<IPoint3>(null, typeof(IImplementable));
+            object received = null;
+            var impl = Api<IPoint3>((name, args) => { if (name != "Assign") return null; received = args[0]; return result; }, typeof(IImplementable));
+            var arg = Api<IPoint3>(null, typeof(IImplementable));
+            var proxy = new RPoint3(impl, host);
+
+            var r = proxy.Assign(new RPoint3(arg, host));
+
+            Assert.NotEqual(host.ThreadId, Thread.CurrentThread.ManagedThreadId);
+            Assert.Equal(host.ThreadId, Fake.Of(impl).LastThreadId);
+            Assert.Same(arg, received);
+            Assert.IsType<RPoint3>(r);
+            Assert.Same(result, ((IImplementable)r).Implementation);
+        }
+
+        [Fact]
+        public void HostThreadExceptionReachesTheCaller()
+        {
+            var impl = Api<IPoint3>((name, args) => { if (name == "get_Length") throw new InvalidOperationException("host"); return null; }, typeof(IImplementable));
+            var e = Assert.Throws<InvalidOperationException>(() => new RPoint3(impl, host).Length);
+            Assert.Equal("host", e.Message);
+        }
+
+        [Fact]
+        public void UpCastPicksTheMostSpecificProxy()
+        {
+            var multi = Api<IMultiMtl>((name, args) => name == "get_SuperClassID" ? (object)SClass_ID.Material : null, typeof(IImplementable));
+            var mtl = Api<IMtl>((name, args) => name == "get_SuperClassID" ? (object)SClass_ID.Material : null, typeof(IImplementable));
+
+            Assert.IsType<RMultiMtl>(Utilities.UpCast((object)multi, host));
+            Assert.IsType<RMtl>(Utilities.UpCast((object)mtl, host));
+            Assert.Null(Utilities.UpCast((object)null, host));
+            Assert.Throws<ArgumentException>(() => Utilities.UpCast(new object(), host));
+        }
+
+        [Fact]
+        public void TwoProxiesOfOneObjectAreEqual()
+        {
+            var impl = Api<IPoint3>(null, typeof(IImplementable));
+            var a = new RPoint3(impl, host);
+            var b = new RPoint3(impl, host);
+            var other = new RPoint3(Api<IPoint3>(null, typeof(IImplementable)), host);
+
+            Assert.True(a.Equals(b));
+            Assert.True(a.Equals((object)b));
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+            Assert.False(a.Equals(other));
+        }
+
+        [Fact]
+        public void EqualsRejectsWrongTypes()
+        {
+            var a = new RPoint3(Api<IPoint3>(null, typeof(IImplementable)), host);
+
+            Assert.False(a.Equals("not a point"));
+            Assert.False(a.Equals((IPoint3)null));
+            var tab = new RTab<int>(Api<ITab<int>>(null, typeof(IImplementable)), host);
+            Assert.Throws<InvalidCastException>(() => tab.Equals("not a tab"));
+        }
+
+        [Fact]
+        public void ManagerLoggerMustBeALoggerProxy()
+        {
+            var logger = Fake.Of<ILogger>();
+            object set = null;
+            var manager = Fake.Of<IManager>((name, args) => { if (name == "get_Logger") return logger; if (name == "set_Logger") set = args[0]; return null; });
+            var proxy = new RManager(manager);
+
+            proxy.Logger = proxy.Logger;
+            Assert.Same(logger, set);
+            Assert.Throws<InvalidCastException>(() => proxy.Logger = Fake.Of<ILogger>());
+        }
+    }
+}

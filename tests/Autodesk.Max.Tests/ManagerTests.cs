@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Threading;
+using System.Windows.Forms;
+using Autodesk.Max;
+using Xunit;
+
+public class ManagerTests
+{
+    class ListLogger : ILogger
+    {
+        public readonly List<string> Errors = new List<string>();
+        public void LogError(string msg) { Errors.Add(msg); }
+    }
+
+    readonly ListLogger logger = new ListLogger();
+
+    // The manager is created on a thread that runs a message loop, as the host does.
+    Manager StartHost()
+    {
+        Manager manager = null;
+        ManualResetEventSlim ready = new ManualResetEventSlim();
+        Thread host = new Thread(() => { manager = new Manager(); ready.Set(); Application.Run(); }) { IsBackground = true };
+        host.SetApartmentState(ApartmentState.STA);
+        host.Start();
+        ready.Wait();
+        manager.Logger = logger;
+        return manager;
+    }
+
+    static string BuildPlugin()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        AssemblyBuilder assembly = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("TestPlugin"), AssemblyBuilderAccess.Save, dir);
+        assembly.DefineDynamicModule("TestPlugin", "TestPlugin.dll").DefineType("TestPlugin.Entry", TypeAttributes.Public).CreateType();
+        assembly.Save("TestPlugin.dll");
+        return dir;
+    }
+
+    [Fact]
+    public void StartLoadsThePluginDirectories()
+    {
+        Manager manager = StartHost();
+        manager.Configuration.LoadAssembliesOnStartup = true;
+        manager.Configuration.PluginDirectories = new[] { BuildPlugin() };
+        manager.Invoke(new Action(manager.Start), null);
+        Assert.True(manager.PostLoad);
+        Assert.True(manager.AssemblyLoaded("TestPlugin"));
+        Assert.Same(manager, manager.Global.Manager);
+        Assert.Empty(logger.Errors);
+    }
+
+    [Fact]
+    public void UnloadIsRefusedUnlessAllowed()
+    {
+        Manager manager = StartHost();
+        manager.LoadAssembly(Path.Combine(BuildPlugin(), "TestPlugin.dll"));
+        Assert.Throws<InvalidOperationException>(() => manager.UnloadAssembly("TestPlugin"));
+        Assert.True(manager.AssemblyLoaded("TestPlugin"));
+        manager.Configuration.AllowPluginUnloading = true;
+        manager.UnloadAssembly("TestPlugin");
+        Assert.False(manager.AssemblyLoaded("TestPlugin"));
+    }
+
+    [Fact]
+    public void AnAssemblyThatFailsToLoadIsLogged()
+    {
+        Manager manager = StartHost();
+        string notAnAssembly = Path.GetTempFileName();
+        manager.LoadAssembly(notAnAssembly);
+        Assert.False(manager.AssemblyLoaded(notAnAssembly));
+        Assert.Contains(notAnAssembly, Assert.Single(logger.Errors));
+    }
+
+    [Fact]
+    public void CodeThatThrowsIsShownInExceptionFormWhenHandled()
+    {
+        Manager manager = StartHost();
+        manager.Configuration.HandleExceptions = true;
+        Assert.Throws<InvalidOperationException>(() => manager.Invoke(new Action(() => throw new InvalidOperationException("plugin failed")), null));
+        string shown = (string)manager.Invoke(new Func<string>(() => Application.OpenForms.OfType<ExceptionForm>().Single().ExceptionText), null);
+        Assert.Contains("plugin failed", shown);
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Autodesk.Max;
+using Xunit;
+
+namespace Autodesk.Max.Tests
+{
+    public class WrapperTests
+    {
+        [Fact]
+        public void Point3FromFactoryComparesByAddressAndDisposes()
+        {
+            IGlobal global = new __Global();
+            IPoint3 point = global.Point3.Create(1f, 2f, 3f);
+            Assert.IsType<Autodesk.Max.Wrappers.Point3>(point);
+            Assert.NotEqual(IntPtr.Zero, point.NativePointer);
+
+            IPoint3 same = global.Point3.Marshal(point.NativePointer);
+            Assert.NotSame(point, same);
+            Assert.Equal(point.NativePointer, same.NativePointer);
+            Assert.True(point.Equals(same));
+            Assert.True(same.Equals((object)point));
+            Assert.Equal(point.GetHashCode(), same.GetHashCode());
+            Assert.Same(point, ((IImplementable)point).Implementation);
+
+            IPoint3 other = global.Point3.Create(1f, 2f, 3f);
+            Assert.False(point.Equals(other));
+            other.Dispose();
+
+            point.Dispose();
+            point.Dispose();
+            same.Dispose();
+        }
+    }
+}
