@@ -9356,3 +9356,21 @@ unsafe public struct Ok
 {
   private long field00;
 }
+
+[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
+unsafe public struct HDC__
+{
+  private long field00;
+}
+
+[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
+unsafe public struct HINSTANCE__
+{
+  private long field00;
+}
+
+[StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
+unsafe public struct HWND__
+{
+  private long field00;
+}
