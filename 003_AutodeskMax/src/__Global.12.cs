@@ -203,9 +203,9 @@ namespace Autodesk.Max
 			{
 				// This is the same first-use test as the getters above. The field stays null until
 				// this property is read.
-				if (this.instanceIActionItemOverride == null)
-					this.instanceIActionItemOverride = new __GlobalIActionItemOverride();
-				return this.instanceIActionItemOverride;
+				if (instanceIActionItemOverride == null)
+					instanceIActionItemOverride = new __GlobalIActionItemOverride();
+				return instanceIActionItemOverride;
 			}
 		}
 		
@@ -213,9 +213,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIActionItemOverrideManager == null)
-					this.instanceIActionItemOverrideManager = new __GlobalIActionItemOverrideManager();
-				return this.instanceIActionItemOverrideManager;
+				if (instanceIActionItemOverrideManager == null)
+					instanceIActionItemOverrideManager = new __GlobalIActionItemOverrideManager();
+				return instanceIActionItemOverrideManager;
 			}
 		}
 		
@@ -227,9 +227,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIActionManager == null)
-					this.instanceIActionManager = new __GlobalIActionManager();
-				return this.instanceIActionManager;
+				if (instanceIActionManager == null)
+					instanceIActionManager = new __GlobalIActionManager();
+				return instanceIActionManager;
 			}
 		}
 		
@@ -237,9 +237,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIActionManager10 == null)
-					this.instanceIActionManager10 = new __GlobalIActionManager10();
-				return this.instanceIActionManager10;
+				if (instanceIActionManager10 == null)
+					instanceIActionManager10 = new __GlobalIActionManager10();
+				return instanceIActionManager10;
 			}
 		}
 		
@@ -247,9 +247,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIActionOptions == null)
-					this.instanceIActionOptions = new __GlobalIActionOptions();
-				return this.instanceIActionOptions;
+				if (instanceIActionOptions == null)
+					instanceIActionOptions = new __GlobalIActionOptions();
+				return instanceIActionOptions;
 			}
 		}
 		
@@ -257,9 +257,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAdjustMultipleTangents == null)
-					this.instanceIAdjustMultipleTangents = new __GlobalIAdjustMultipleTangents();
-				return this.instanceIAdjustMultipleTangents;
+				if (instanceIAdjustMultipleTangents == null)
+					instanceIAdjustMultipleTangents = new __GlobalIAdjustMultipleTangents();
+				return instanceIAdjustMultipleTangents;
 			}
 		}
 		
@@ -267,9 +267,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAdjustTangents == null)
-					this.instanceIAdjustTangents = new __GlobalIAdjustTangents();
-				return this.instanceIAdjustTangents;
+				if (instanceIAdjustTangents == null)
+					instanceIAdjustTangents = new __GlobalIAdjustTangents();
+				return instanceIAdjustTangents;
 			}
 		}
 		
@@ -277,9 +277,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAnalyzer == null)
-					this.instanceIAnalyzer = new __GlobalIAnalyzer();
-				return this.instanceIAnalyzer;
+				if (instanceIAnalyzer == null)
+					instanceIAnalyzer = new __GlobalIAnalyzer();
+				return instanceIAnalyzer;
 			}
 		}
 		
@@ -287,9 +287,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAnimLayerControlManager == null)
-					this.instanceIAnimLayerControlManager = new __GlobalIAnimLayerControlManager();
-				return this.instanceIAnimLayerControlManager;
+				if (instanceIAnimLayerControlManager == null)
+					instanceIAnimLayerControlManager = new __GlobalIAnimLayerControlManager();
+				return instanceIAnimLayerControlManager;
 			}
 		}
 		
@@ -297,9 +297,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAnimTrack == null)
-					this.instanceIAnimTrack = new __GlobalIAnimTrack();
-				return this.instanceIAnimTrack;
+				if (instanceIAnimTrack == null)
+					instanceIAnimTrack = new __GlobalIAnimTrack();
+				return instanceIAnimTrack;
 			}
 		}
 		
@@ -307,9 +307,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAreaShadowType == null)
-					this.instanceIAreaShadowType = new __GlobalIAreaShadowType();
-				return this.instanceIAreaShadowType;
+				if (instanceIAreaShadowType == null)
+					instanceIAreaShadowType = new __GlobalIAreaShadowType();
+				return instanceIAreaShadowType;
 			}
 		}
 		
@@ -317,9 +317,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAssembly == null)
-					this.instanceIAssembly = new __GlobalIAssembly();
-				return this.instanceIAssembly;
+				if (instanceIAssembly == null)
+					instanceIAssembly = new __GlobalIAssembly();
+				return instanceIAssembly;
 			}
 		}
 		
@@ -327,9 +327,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAssemblyMgr == null)
-					this.instanceIAssemblyMgr = new __GlobalIAssemblyMgr();
-				return this.instanceIAssemblyMgr;
+				if (instanceIAssemblyMgr == null)
+					instanceIAssemblyMgr = new __GlobalIAssemblyMgr();
+				return instanceIAssemblyMgr;
 			}
 		}
 		
@@ -337,9 +337,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAssetAccessor == null)
-					this.instanceIAssetAccessor = new __GlobalIAssetAccessor();
-				return this.instanceIAssetAccessor;
+				if (instanceIAssetAccessor == null)
+					instanceIAssetAccessor = new __GlobalIAssetAccessor();
+				return instanceIAssetAccessor;
 			}
 		}
 		
@@ -347,9 +347,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAssignVertexColors == null)
-					this.instanceIAssignVertexColors = new __GlobalIAssignVertexColors();
-				return this.instanceIAssignVertexColors;
+				if (instanceIAssignVertexColors == null)
+					instanceIAssignVertexColors = new __GlobalIAssignVertexColors();
+				return instanceIAssignVertexColors;
 			}
 		}
 		
@@ -361,9 +361,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAssignVertexColors_R7 == null)
-					this.instanceIAssignVertexColors_R7 = new __GlobalIAssignVertexColors_R7();
-				return this.instanceIAssignVertexColors_R7;
+				if (instanceIAssignVertexColors_R7 == null)
+					instanceIAssignVertexColors_R7 = new __GlobalIAssignVertexColors_R7();
+				return instanceIAssignVertexColors_R7;
 			}
 		}
 		
@@ -371,9 +371,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAtmosphericContainer == null)
-					this.instanceIAtmosphericContainer = new __GlobalIAtmosphericContainer();
-				return this.instanceIAtmosphericContainer;
+				if (instanceIAtmosphericContainer == null)
+					instanceIAtmosphericContainer = new __GlobalIAtmosphericContainer();
+				return instanceIAtmosphericContainer;
 			}
 		}
 		
@@ -381,9 +381,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAttachCtrl == null)
-					this.instanceIAttachCtrl = new __GlobalIAttachCtrl();
-				return this.instanceIAttachCtrl;
+				if (instanceIAttachCtrl == null)
+					instanceIAttachCtrl = new __GlobalIAttachCtrl();
+				return instanceIAttachCtrl;
 			}
 		}
 		
@@ -391,9 +391,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAutodesk360 == null)
-					this.instanceIAutodesk360 = new __GlobalIAutodesk360();
-				return this.instanceIAutodesk360;
+				if (instanceIAutodesk360 == null)
+					instanceIAutodesk360 = new __GlobalIAutodesk360();
+				return instanceIAutodesk360;
 			}
 		}
 		
@@ -401,9 +401,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAutoEParamDlg == null)
-					this.instanceIAutoEParamDlg = new __GlobalIAutoEParamDlg();
-				return this.instanceIAutoEParamDlg;
+				if (instanceIAutoEParamDlg == null)
+					instanceIAutoEParamDlg = new __GlobalIAutoEParamDlg();
+				return instanceIAutoEParamDlg;
 			}
 		}
 		
@@ -411,9 +411,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAutoMParamDlg == null)
-					this.instanceIAutoMParamDlg = new __GlobalIAutoMParamDlg();
-				return this.instanceIAutoMParamDlg;
+				if (instanceIAutoMParamDlg == null)
+					instanceIAutoMParamDlg = new __GlobalIAutoMParamDlg();
+				return instanceIAutoMParamDlg;
 			}
 		}
 		
@@ -421,9 +421,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAutoRendererParamDlg == null)
-					this.instanceIAutoRendererParamDlg = new __GlobalIAutoRendererParamDlg();
-				return this.instanceIAutoRendererParamDlg;
+				if (instanceIAutoRendererParamDlg == null)
+					instanceIAutoRendererParamDlg = new __GlobalIAutoRendererParamDlg();
+				return instanceIAutoRendererParamDlg;
 			}
 		}
 		
@@ -431,9 +431,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIAutoTangentMan == null)
-					this.instanceIAutoTangentMan = new __GlobalIAutoTangentMan();
-				return this.instanceIAutoTangentMan;
+				if (instanceIAutoTangentMan == null)
+					instanceIAutoTangentMan = new __GlobalIAutoTangentMan();
+				return instanceIAutoTangentMan;
 			}
 		}
 		
@@ -441,9 +441,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIADTCategory == null)
-					this.instanceIADTCategory = new __GlobalIADTCategory();
-				return this.instanceIADTCategory;
+				if (instanceIADTCategory == null)
+					instanceIADTCategory = new __GlobalIADTCategory();
+				return instanceIADTCategory;
 			}
 		}
 		
@@ -451,9 +451,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIADTObjMgr == null)
-					this.instanceIADTObjMgr = new __GlobalIADTObjMgr();
-				return this.instanceIADTObjMgr;
+				if (instanceIADTObjMgr == null)
+					instanceIADTObjMgr = new __GlobalIADTObjMgr();
+				return instanceIADTObjMgr;
 			}
 		}
 		
@@ -461,9 +461,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIADTStyle == null)
-					this.instanceIADTStyle = new __GlobalIADTStyle();
-				return this.instanceIADTStyle;
+				if (instanceIADTStyle == null)
+					instanceIADTStyle = new __GlobalIADTStyle();
+				return instanceIADTStyle;
 			}
 		}
 		
@@ -471,9 +471,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIATSClientAccess == null)
-					this.instanceIATSClientAccess = new __GlobalIATSClientAccess();
-				return this.instanceIATSClientAccess;
+				if (instanceIATSClientAccess == null)
+					instanceIATSClientAccess = new __GlobalIATSClientAccess();
+				return instanceIATSClientAccess;
 			}
 		}
 		
@@ -481,9 +481,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIATSCustomDeps == null)
-					this.instanceIATSCustomDeps = new __GlobalIATSCustomDeps();
-				return this.instanceIATSCustomDeps;
+				if (instanceIATSCustomDeps == null)
+					instanceIATSCustomDeps = new __GlobalIATSCustomDeps();
+				return instanceIATSCustomDeps;
 			}
 		}
 		
@@ -491,9 +491,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIATSMax == null)
-					this.instanceIATSMax = new __GlobalIATSMax();
-				return this.instanceIATSMax;
+				if (instanceIATSMax == null)
+					instanceIATSMax = new __GlobalIATSMax();
+				return instanceIATSMax;
 			}
 		}
 		
@@ -501,9 +501,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIATSNotifyCallback == null)
-					this.instanceIATSNotifyCallback = new __GlobalIATSNotifyCallback();
-				return this.instanceIATSNotifyCallback;
+				if (instanceIATSNotifyCallback == null)
+					instanceIATSNotifyCallback = new __GlobalIATSNotifyCallback();
+				return instanceIATSNotifyCallback;
 			}
 		}
 		
@@ -511,9 +511,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIATSProvider == null)
-					this.instanceIATSProvider = new __GlobalIATSProvider();
-				return this.instanceIATSProvider;
+				if (instanceIATSProvider == null)
+					instanceIATSProvider = new __GlobalIATSProvider();
+				return instanceIATSProvider;
 			}
 		}
 		
@@ -521,9 +521,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBaseGrip == null)
-					this.instanceIBaseGrip = new __GlobalIBaseGrip();
-				return this.instanceIBaseGrip;
+				if (instanceIBaseGrip == null)
+					instanceIBaseGrip = new __GlobalIBaseGrip();
+				return instanceIBaseGrip;
 			}
 		}
 		
@@ -531,9 +531,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBaseGrip2 == null)
-					this.instanceIBaseGrip2 = new __GlobalIBaseGrip2();
-				return this.instanceIBaseGrip2;
+				if (instanceIBaseGrip2 == null)
+					instanceIBaseGrip2 = new __GlobalIBaseGrip2();
+				return instanceIBaseGrip2;
 			}
 		}
 		
@@ -541,9 +541,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBaseScriptControl == null)
-					this.instanceIBaseScriptControl = new __GlobalIBaseScriptControl();
-				return this.instanceIBaseScriptControl;
+				if (instanceIBaseScriptControl == null)
+					instanceIBaseScriptControl = new __GlobalIBaseScriptControl();
+				return instanceIBaseScriptControl;
 			}
 		}
 		
@@ -551,9 +551,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBaseScriptControl8 == null)
-					this.instanceIBaseScriptControl8 = new __GlobalIBaseScriptControl8();
-				return this.instanceIBaseScriptControl8;
+				if (instanceIBaseScriptControl8 == null)
+					instanceIBaseScriptControl8 = new __GlobalIBaseScriptControl8();
+				return instanceIBaseScriptControl8;
 			}
 		}
 		
@@ -561,9 +561,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBaseWireControl == null)
-					this.instanceIBaseWireControl = new __GlobalIBaseWireControl();
-				return this.instanceIBaseWireControl;
+				if (instanceIBaseWireControl == null)
+					instanceIBaseWireControl = new __GlobalIBaseWireControl();
+				return instanceIBaseWireControl;
 			}
 		}
 		
@@ -571,9 +571,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBatchRenderManager == null)
-					this.instanceIBatchRenderManager = new __GlobalIBatchRenderManager();
-				return this.instanceIBatchRenderManager;
+				if (instanceIBatchRenderManager == null)
+					instanceIBatchRenderManager = new __GlobalIBatchRenderManager();
+				return instanceIBatchRenderManager;
 			}
 		}
 		
@@ -581,9 +581,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBatchRenderView == null)
-					this.instanceIBatchRenderView = new __GlobalIBatchRenderView();
-				return this.instanceIBatchRenderView;
+				if (instanceIBatchRenderView == null)
+					instanceIBatchRenderView = new __GlobalIBatchRenderView();
+				return instanceIBatchRenderView;
 			}
 		}
 		
@@ -591,9 +591,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBezFloatKey == null)
-					this.instanceIBezFloatKey = new __GlobalIBezFloatKey();
-				return this.instanceIBezFloatKey;
+				if (instanceIBezFloatKey == null)
+					instanceIBezFloatKey = new __GlobalIBezFloatKey();
+				return instanceIBezFloatKey;
 			}
 		}
 		
@@ -601,9 +601,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBezPoint2Key == null)
-					this.instanceIBezPoint2Key = new __GlobalIBezPoint2Key();
-				return this.instanceIBezPoint2Key;
+				if (instanceIBezPoint2Key == null)
+					instanceIBezPoint2Key = new __GlobalIBezPoint2Key();
+				return instanceIBezPoint2Key;
 			}
 		}
 		
@@ -611,9 +611,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBezPoint3Key == null)
-					this.instanceIBezPoint3Key = new __GlobalIBezPoint3Key();
-				return this.instanceIBezPoint3Key;
+				if (instanceIBezPoint3Key == null)
+					instanceIBezPoint3Key = new __GlobalIBezPoint3Key();
+				return instanceIBezPoint3Key;
 			}
 		}
 		
@@ -621,9 +621,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBezPoint4Key == null)
-					this.instanceIBezPoint4Key = new __GlobalIBezPoint4Key();
-				return this.instanceIBezPoint4Key;
+				if (instanceIBezPoint4Key == null)
+					instanceIBezPoint4Key = new __GlobalIBezPoint4Key();
+				return instanceIBezPoint4Key;
 			}
 		}
 		
@@ -631,9 +631,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBezQuatKey == null)
-					this.instanceIBezQuatKey = new __GlobalIBezQuatKey();
-				return this.instanceIBezQuatKey;
+				if (instanceIBezQuatKey == null)
+					instanceIBezQuatKey = new __GlobalIBezQuatKey();
+				return instanceIBezQuatKey;
 			}
 		}
 		
@@ -641,9 +641,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBezScaleKey == null)
-					this.instanceIBezScaleKey = new __GlobalIBezScaleKey();
-				return this.instanceIBezScaleKey;
+				if (instanceIBezScaleKey == null)
+					instanceIBezScaleKey = new __GlobalIBezScaleKey();
+				return instanceIBezScaleKey;
 			}
 		}
 		
@@ -651,9 +651,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedBodyKey == null)
-					this.instanceIBipedBodyKey = new __GlobalIBipedBodyKey();
-				return this.instanceIBipedBodyKey;
+				if (instanceIBipedBodyKey == null)
+					instanceIBipedBodyKey = new __GlobalIBipedBodyKey();
+				return instanceIBipedBodyKey;
 			}
 		}
 		
@@ -661,9 +661,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedCopy == null)
-					this.instanceIBipedCopy = new __GlobalIBipedCopy();
-				return this.instanceIBipedCopy;
+				if (instanceIBipedCopy == null)
+					instanceIBipedCopy = new __GlobalIBipedCopy();
+				return instanceIBipedCopy;
 			}
 		}
 		
@@ -671,9 +671,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedExport == null)
-					this.instanceIBipedExport = new __GlobalIBipedExport();
-				return this.instanceIBipedExport;
+				if (instanceIBipedExport == null)
+					instanceIBipedExport = new __GlobalIBipedExport();
+				return instanceIBipedExport;
 			}
 		}
 		
@@ -681,9 +681,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedFSKey == null)
-					this.instanceIBipedFSKey = new __GlobalIBipedFSKey();
-				return this.instanceIBipedFSKey;
+				if (instanceIBipedFSKey == null)
+					instanceIBipedFSKey = new __GlobalIBipedFSKey();
+				return instanceIBipedFSKey;
 			}
 		}
 		
@@ -691,9 +691,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedHeadKey == null)
-					this.instanceIBipedHeadKey = new __GlobalIBipedHeadKey();
-				return this.instanceIBipedHeadKey;
+				if (instanceIBipedHeadKey == null)
+					instanceIBipedHeadKey = new __GlobalIBipedHeadKey();
+				return instanceIBipedHeadKey;
 			}
 		}
 		
@@ -701,9 +701,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedHorzKey == null)
-					this.instanceIBipedHorzKey = new __GlobalIBipedHorzKey();
-				return this.instanceIBipedHorzKey;
+				if (instanceIBipedHorzKey == null)
+					instanceIBipedHorzKey = new __GlobalIBipedHorzKey();
+				return instanceIBipedHorzKey;
 			}
 		}
 		
@@ -711,9 +711,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedKey == null)
-					this.instanceIBipedKey = new __GlobalIBipedKey();
-				return this.instanceIBipedKey;
+				if (instanceIBipedKey == null)
+					instanceIBipedKey = new __GlobalIBipedKey();
+				return instanceIBipedKey;
 			}
 		}
 		
@@ -721,9 +721,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedPropKey == null)
-					this.instanceIBipedPropKey = new __GlobalIBipedPropKey();
-				return this.instanceIBipedPropKey;
+				if (instanceIBipedPropKey == null)
+					instanceIBipedPropKey = new __GlobalIBipedPropKey();
+				return instanceIBipedPropKey;
 			}
 		}
 		
@@ -731,9 +731,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedTurnKey == null)
-					this.instanceIBipedTurnKey = new __GlobalIBipedTurnKey();
-				return this.instanceIBipedTurnKey;
+				if (instanceIBipedTurnKey == null)
+					instanceIBipedTurnKey = new __GlobalIBipedTurnKey();
+				return instanceIBipedTurnKey;
 			}
 		}
 		
@@ -741,9 +741,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipedVertKey == null)
-					this.instanceIBipedVertKey = new __GlobalIBipedVertKey();
-				return this.instanceIBipedVertKey;
+				if (instanceIBipedVertKey == null)
+					instanceIBipedVertKey = new __GlobalIBipedVertKey();
+				return instanceIBipedVertKey;
 			}
 		}
 		
@@ -751,9 +751,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipFootStep == null)
-					this.instanceIBipFootStep = new __GlobalIBipFootStep();
-				return this.instanceIBipFootStep;
+				if (instanceIBipFootStep == null)
+					instanceIBipFootStep = new __GlobalIBipFootStep();
+				return instanceIBipFootStep;
 			}
 		}
 		
@@ -766,9 +766,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipMasterNS == null)
-					this.instanceIBipMasterNS = new __GlobalIBipMaster();
-				return this.instanceIBipMasterNS;
+				if (instanceIBipMasterNS == null)
+					instanceIBipMasterNS = new __GlobalIBipMaster();
+				return instanceIBipMasterNS;
 			}
 		}
 		
@@ -780,9 +780,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipMaster10 == null)
-					this.instanceIBipMaster10 = new __GlobalIBipMaster10();
-				return this.instanceIBipMaster10;
+				if (instanceIBipMaster10 == null)
+					instanceIBipMaster10 = new __GlobalIBipMaster10();
+				return instanceIBipMaster10;
 			}
 		}
 		
@@ -790,9 +790,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipMaster11 == null)
-					this.instanceIBipMaster11 = new __GlobalIBipMaster11();
-				return this.instanceIBipMaster11;
+				if (instanceIBipMaster11 == null)
+					instanceIBipMaster11 = new __GlobalIBipMaster11();
+				return instanceIBipMaster11;
 			}
 		}
 		
@@ -800,9 +800,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipMaster12 == null)
-					this.instanceIBipMaster12 = new __GlobalIBipMaster12();
-				return this.instanceIBipMaster12;
+				if (instanceIBipMaster12 == null)
+					instanceIBipMaster12 = new __GlobalIBipMaster12();
+				return instanceIBipMaster12;
 			}
 		}
 		
@@ -810,9 +810,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipMaster8 == null)
-					this.instanceIBipMaster8 = new __GlobalIBipMaster8();
-				return this.instanceIBipMaster8;
+				if (instanceIBipMaster8 == null)
+					instanceIBipMaster8 = new __GlobalIBipMaster8();
+				return instanceIBipMaster8;
 			}
 		}
 		
@@ -820,9 +820,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBipMaster9 == null)
-					this.instanceIBipMaster9 = new __GlobalIBipMaster9();
-				return this.instanceIBipMaster9;
+				if (instanceIBipMaster9 == null)
+					instanceIBipMaster9 = new __GlobalIBipMaster9();
+				return instanceIBipMaster9;
 			}
 		}
 		
@@ -830,9 +830,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapIO_Bmp == null)
-					this.instanceIBitmapIO_Bmp = new __GlobalIBitmapIO_Bmp();
-				return this.instanceIBitmapIO_Bmp;
+				if (instanceIBitmapIO_Bmp == null)
+					instanceIBitmapIO_Bmp = new __GlobalIBitmapIO_Bmp();
+				return instanceIBitmapIO_Bmp;
 			}
 		}
 		
@@ -840,9 +840,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapIO_Jpeg == null)
-					this.instanceIBitmapIO_Jpeg = new __GlobalIBitmapIO_Jpeg();
-				return this.instanceIBitmapIO_Jpeg;
+				if (instanceIBitmapIO_Jpeg == null)
+					instanceIBitmapIO_Jpeg = new __GlobalIBitmapIO_Jpeg();
+				return instanceIBitmapIO_Jpeg;
 			}
 		}
 		
@@ -850,9 +850,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapIO_Png == null)
-					this.instanceIBitmapIO_Png = new __GlobalIBitmapIO_Png();
-				return this.instanceIBitmapIO_Png;
+				if (instanceIBitmapIO_Png == null)
+					instanceIBitmapIO_Png = new __GlobalIBitmapIO_Png();
+				return instanceIBitmapIO_Png;
 			}
 		}
 		
@@ -860,9 +860,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapIO_Rgb == null)
-					this.instanceIBitmapIO_Rgb = new __GlobalIBitmapIO_Rgb();
-				return this.instanceIBitmapIO_Rgb;
+				if (instanceIBitmapIO_Rgb == null)
+					instanceIBitmapIO_Rgb = new __GlobalIBitmapIO_Rgb();
+				return instanceIBitmapIO_Rgb;
 			}
 		}
 		
@@ -870,9 +870,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapIO_RLA == null)
-					this.instanceIBitmapIO_RLA = new __GlobalIBitmapIO_RLA();
-				return this.instanceIBitmapIO_RLA;
+				if (instanceIBitmapIO_RLA == null)
+					instanceIBitmapIO_RLA = new __GlobalIBitmapIO_RLA();
+				return instanceIBitmapIO_RLA;
 			}
 		}
 		
@@ -880,9 +880,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapIO_Tga == null)
-					this.instanceIBitmapIO_Tga = new __GlobalIBitmapIO_Tga();
-				return this.instanceIBitmapIO_Tga;
+				if (instanceIBitmapIO_Tga == null)
+					instanceIBitmapIO_Tga = new __GlobalIBitmapIO_Tga();
+				return instanceIBitmapIO_Tga;
 			}
 		}
 		
@@ -894,9 +894,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapPagerNS == null)
-					this.instanceIBitmapPagerNS = new __GlobalIBitmapPager();
-				return this.instanceIBitmapPagerNS;
+				if (instanceIBitmapPagerNS == null)
+					instanceIBitmapPagerNS = new __GlobalIBitmapPager();
+				return instanceIBitmapPagerNS;
 			}
 		}
 		
@@ -904,9 +904,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBitmapProxyManager == null)
-					this.instanceIBitmapProxyManager = new __GlobalIBitmapProxyManager();
-				return this.instanceIBitmapProxyManager;
+				if (instanceIBitmapProxyManager == null)
+					instanceIBitmapProxyManager = new __GlobalIBitmapProxyManager();
+				return instanceIBitmapProxyManager;
 			}
 		}
 		
@@ -914,9 +914,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBlobMesh == null)
-					this.instanceIBlobMesh = new __GlobalIBlobMesh();
-				return this.instanceIBlobMesh;
+				if (instanceIBlobMesh == null)
+					instanceIBlobMesh = new __GlobalIBlobMesh();
+				return instanceIBlobMesh;
 			}
 		}
 		
@@ -924,9 +924,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBlockMgr == null)
-					this.instanceIBlockMgr = new __GlobalIBlockMgr();
-				return this.instanceIBlockMgr;
+				if (instanceIBlockMgr == null)
+					instanceIBlockMgr = new __GlobalIBlockMgr();
+				return instanceIBlockMgr;
 			}
 		}
 		
@@ -934,9 +934,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBlockRefComponent == null)
-					this.instanceIBlockRefComponent = new __GlobalIBlockRefComponent();
-				return this.instanceIBlockRefComponent;
+				if (instanceIBlockRefComponent == null)
+					instanceIBlockRefComponent = new __GlobalIBlockRefComponent();
+				return instanceIBlockRefComponent;
 			}
 		}
 		
@@ -944,9 +944,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBoolCntrl == null)
-					this.instanceIBoolCntrl = new __GlobalIBoolCntrl();
-				return this.instanceIBoolCntrl;
+				if (instanceIBoolCntrl == null)
+					instanceIBoolCntrl = new __GlobalIBoolCntrl();
+				return instanceIBoolCntrl;
 			}
 		}
 		
@@ -954,9 +954,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBoolFloatKey == null)
-					this.instanceIBoolFloatKey = new __GlobalIBoolFloatKey();
-				return this.instanceIBoolFloatKey;
+				if (instanceIBoolFloatKey == null)
+					instanceIBoolFloatKey = new __GlobalIBoolFloatKey();
+				return instanceIBoolFloatKey;
 			}
 		}
 		
@@ -964,9 +964,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBoolObject == null)
-					this.instanceIBoolObject = new __GlobalIBoolObject();
-				return this.instanceIBoolObject;
+				if (instanceIBoolObject == null)
+					instanceIBoolObject = new __GlobalIBoolObject();
+				return instanceIBoolObject;
 			}
 		}
 		
@@ -974,9 +974,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBrowser == null)
-					this.instanceIBrowser = new __GlobalIBrowser();
-				return this.instanceIBrowser;
+				if (instanceIBrowser == null)
+					instanceIBrowser = new __GlobalIBrowser();
+				return instanceIBrowser;
 			}
 		}
 		
@@ -984,9 +984,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBrowserMgr == null)
-					this.instanceIBrowserMgr = new __GlobalIBrowserMgr();
-				return this.instanceIBrowserMgr;
+				if (instanceIBrowserMgr == null)
+					instanceIBrowserMgr = new __GlobalIBrowserMgr();
+				return instanceIBrowserMgr;
 			}
 		}
 		
@@ -994,9 +994,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBrushPreset == null)
-					this.instanceIBrushPreset = new __GlobalIBrushPreset();
-				return this.instanceIBrushPreset;
+				if (instanceIBrushPreset == null)
+					instanceIBrushPreset = new __GlobalIBrushPreset();
+				return instanceIBrushPreset;
 			}
 		}
 		
@@ -1004,9 +1004,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBrushPresetContext == null)
-					this.instanceIBrushPresetContext = new __GlobalIBrushPresetContext();
-				return this.instanceIBrushPresetContext;
+				if (instanceIBrushPresetContext == null)
+					instanceIBrushPresetContext = new __GlobalIBrushPresetContext();
+				return instanceIBrushPresetContext;
 			}
 		}
 		
@@ -1018,9 +1018,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBrushPresetMgrNS == null)
-					this.instanceIBrushPresetMgrNS = new __GlobalIBrushPresetMgr();
-				return this.instanceIBrushPresetMgrNS;
+				if (instanceIBrushPresetMgrNS == null)
+					instanceIBrushPresetMgrNS = new __GlobalIBrushPresetMgr();
+				return instanceIBrushPresetMgrNS;
 			}
 		}
 		
@@ -1028,9 +1028,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBrushPresetParams == null)
-					this.instanceIBrushPresetParams = new __GlobalIBrushPresetParams();
-				return this.instanceIBrushPresetParams;
+				if (instanceIBrushPresetParams == null)
+					instanceIBrushPresetParams = new __GlobalIBrushPresetParams();
+				return instanceIBrushPresetParams;
 			}
 		}
 		
@@ -1038,9 +1038,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIBufferable == null)
-					this.instanceIBufferable = new __GlobalIBufferable();
-				return this.instanceIBufferable;
+				if (instanceIBufferable == null)
+					instanceIBufferable = new __GlobalIBufferable();
+				return instanceIBufferable;
 			}
 		}
 		
@@ -1048,9 +1048,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceICatRegistry == null)
-					this.instanceICatRegistry = new __GlobalICatRegistry();
-				return this.instanceICatRegistry;
+				if (instanceICatRegistry == null)
+					instanceICatRegistry = new __GlobalICatRegistry();
+				return instanceICatRegistry;
 			}
 		}
 		
@@ -1058,9 +1058,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIChannelContainer == null)
-					this.instanceIChannelContainer = new __GlobalIChannelContainer();
-				return this.instanceIChannelContainer;
+				if (instanceIChannelContainer == null)
+					instanceIChannelContainer = new __GlobalIChannelContainer();
+				return instanceIChannelContainer;
 			}
 		}
 		
@@ -1068,9 +1068,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIChkMtlAPI == null)
-					this.instanceIChkMtlAPI = new __GlobalIChkMtlAPI();
-				return this.instanceIChkMtlAPI;
+				if (instanceIChkMtlAPI == null)
+					instanceIChkMtlAPI = new __GlobalIChkMtlAPI();
+				return instanceIChkMtlAPI;
 			}
 		}
 		
@@ -1078,9 +1078,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceICollision == null)
-					this.instanceICollision = new __GlobalICollision();
-				return this.instanceICollision;
+				if (instanceICollision == null)
+					instanceICollision = new __GlobalICollision();
+				return instanceICollision;
 			}
 		}
 		
@@ -1088,9 +1088,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIColorCorrectionMgr == null)
-					this.instanceIColorCorrectionMgr = new __GlobalIColorCorrectionMgr();
-				return this.instanceIColorCorrectionMgr;
+				if (instanceIColorCorrectionMgr == null)
+					instanceIColorCorrectionMgr = new __GlobalIColorCorrectionMgr();
+				return instanceIColorCorrectionMgr;
 			}
 		}
 		
@@ -1098,9 +1098,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIColorManager == null)
-					this.instanceIColorManager = new __GlobalIColorManager();
-				return this.instanceIColorManager;
+				if (instanceIColorManager == null)
+					instanceIColorManager = new __GlobalIColorManager();
+				return instanceIColorManager;
 			}
 		}
 		
@@ -1108,9 +1108,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIColorSwatch == null)
-					this.instanceIColorSwatch = new __GlobalIColorSwatch();
-				return this.instanceIColorSwatch;
+				if (instanceIColorSwatch == null)
+					instanceIColorSwatch = new __GlobalIColorSwatch();
+				return instanceIColorSwatch;
 			}
 		}
 		
@@ -1122,9 +1122,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIColorSwatchDestructorPolicy == null)
-					this.instanceIColorSwatchDestructorPolicy = new __GlobalIColorSwatchDestructorPolicy();
-				return this.instanceIColorSwatchDestructorPolicy;
+				if (instanceIColorSwatchDestructorPolicy == null)
+					instanceIColorSwatchDestructorPolicy = new __GlobalIColorSwatchDestructorPolicy();
+				return instanceIColorSwatchDestructorPolicy;
 			}
 		}
 		
@@ -1132,9 +1132,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIColorSwatchRenamer == null)
-					this.instanceIColorSwatchRenamer = new __GlobalIColorSwatchRenamer();
-				return this.instanceIColorSwatchRenamer;
+				if (instanceIColorSwatchRenamer == null)
+					instanceIColorSwatchRenamer = new __GlobalIColorSwatchRenamer();
+				return instanceIColorSwatchRenamer;
 			}
 		}
 		
@@ -1146,9 +1146,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceICommandPanelNS == null)
-					this.instanceICommandPanelNS = new __GlobalICommandPanel();
-				return this.instanceICommandPanelNS;
+				if (instanceICommandPanelNS == null)
+					instanceICommandPanelNS = new __GlobalICommandPanel();
+				return instanceICommandPanelNS;
 			}
 		}
 		
@@ -1156,9 +1156,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIContainerManager == null)
-					this.instanceIContainerManager = new __GlobalIContainerManager();
-				return this.instanceIContainerManager;
+				if (instanceIContainerManager == null)
+					instanceIContainerManager = new __GlobalIContainerManager();
+				return instanceIContainerManager;
 			}
 		}
 		
@@ -1166,9 +1166,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIContainerObject == null)
-					this.instanceIContainerObject = new __GlobalIContainerObject();
-				return this.instanceIContainerObject;
+				if (instanceIContainerObject == null)
+					instanceIContainerObject = new __GlobalIContainerObject();
+				return instanceIContainerObject;
 			}
 		}
 		
@@ -1180,9 +1180,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIContainerObject13 == null)
-					this.instanceIContainerObject13 = new __GlobalIContainerObject13();
-				return this.instanceIContainerObject13;
+				if (instanceIContainerObject13 == null)
+					instanceIContainerObject13 = new __GlobalIContainerObject13();
+				return instanceIContainerObject13;
 			}
 		}
 		
@@ -1190,9 +1190,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIContainerObject16 == null)
-					this.instanceIContainerObject16 = new __GlobalIContainerObject16();
-				return this.instanceIContainerObject16;
+				if (instanceIContainerObject16 == null)
+					instanceIContainerObject16 = new __GlobalIContainerObject16();
+				return instanceIContainerObject16;
 			}
 		}
 		
@@ -1200,9 +1200,9 @@ namespace Autodesk.Max
 		{
 			get
 			{
-				if (this.instanceIContainerPreferences == null)
-					this.instanceIContainerPreferences = new __GlobalIContainerPreferences();
-				return this.instanceIContainerPreferences;
+				if (instanceIContainerPreferences == null)
+					instanceIContainerPreferences = new __GlobalIContainerPreferences();
+				return instanceIContainerPreferences;
 			}
 		}
 		
@@ -1212,9 +1212,9 @@ namespace Autodesk.Max
 			{
 				// The wrapper is assigned to the field before it is returned, so the getter never
 				// hands out an object it has not cached.
-				if (this.instanceIContainerUpdateReplacedNode == null)
-					this.instanceIContainerUpdateReplacedNode = new __GlobalIContainerUpdateReplacedNode();
-				return this.instanceIContainerUpdateReplacedNode;
+				if (instanceIContainerUpdateReplacedNode == null)
+					instanceIContainerUpdateReplacedNode = new __GlobalIContainerUpdateReplacedNode();
+				return instanceIContainerUpdateReplacedNode;
 			}
 		}
 	}

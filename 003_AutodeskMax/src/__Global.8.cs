@@ -286,8 +286,8 @@ namespace Autodesk.Max {
 				unsafe {
 					// The cached field is only ever assigned when it is null, so it is never
 					// replaced once set.
-					if (this.instanceMFL_IOProcessor == null) this.instanceMFL_IOProcessor = new __GlobalMFL_IOProcessor();
-					return this.instanceMFL_IOProcessor;
+					if (instanceMFL_IOProcessor == null) instanceMFL_IOProcessor = new __GlobalMFL_IOProcessor();
+					return instanceMFL_IOProcessor;
 				}
 			}
 		}
@@ -295,8 +295,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalManipHitList ManipHitList {
 			get {
 				unsafe {
-					if (this.instanceManipHitList == null) this.instanceManipHitList = new __GlobalManipHitList();
-					return this.instanceManipHitList;
+					if (instanceManipHitList == null) instanceManipHitList = new __GlobalManipHitList();
+					return instanceManipHitList;
 				}
 			}
 		}
@@ -308,8 +308,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalIDataObject IDataObject {
 			get {
 				unsafe {
-					if (this.instanceIDataObject == null) this.instanceIDataObject = new __GlobalIDataObject();
-					return this.instanceIDataObject;
+					if (instanceIDataObject == null) instanceIDataObject = new __GlobalIDataObject();
+					return instanceIDataObject;
 				}
 			}
 		}
@@ -317,8 +317,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalHardwareMaterial HardwareMaterial {
 			get {
 				unsafe {
-					if (this.instanceHardwareMaterial == null) this.instanceHardwareMaterial = new __GlobalHardwareMaterial();
-					return this.instanceHardwareMaterial;
+					if (instanceHardwareMaterial == null) instanceHardwareMaterial = new __GlobalHardwareMaterial();
+					return instanceHardwareMaterial;
 				}
 			}
 		}
@@ -326,8 +326,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalParamBlock ParamBlock {
 			get {
 				unsafe {
-					if (this.instanceParamBlock == null) this.instanceParamBlock = new __GlobalParamBlock();
-					return this.instanceParamBlock;
+					if (instanceParamBlock == null) instanceParamBlock = new __GlobalParamBlock();
+					return instanceParamBlock;
 				}
 			}
 		}
@@ -335,8 +335,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalIGeomImp IGeomImp {
 			get {
 				unsafe {
-					if (this.instanceIGeomImp == null) this.instanceIGeomImp = new __GlobalIGeomImp();
-					return this.instanceIGeomImp;
+					if (instanceIGeomImp == null) instanceIGeomImp = new __GlobalIGeomImp();
+					return instanceIGeomImp;
 				}
 			}
 		}
@@ -344,8 +344,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBaseNode BaseNode {
 			get {
 				unsafe {
-					if (this.instanceBaseNode == null) this.instanceBaseNode = new __GlobalBaseNode();
-					return this.instanceBaseNode;
+					if (instanceBaseNode == null) instanceBaseNode = new __GlobalBaseNode();
+					return instanceBaseNode;
 				}
 			}
 		}
@@ -357,8 +357,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalIStorage IStorage {
 			get {
 				unsafe {
-					if (this.instanceIStorage == null) this.instanceIStorage = new __GlobalIStorage();
-					return this.instanceIStorage;
+					if (instanceIStorage == null) instanceIStorage = new __GlobalIStorage();
+					return instanceIStorage;
 				}
 			}
 		}
@@ -366,8 +366,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBMMInterface BMMInterface {
 			get {
 				unsafe {
-					if (this.instanceBMMInterface == null) this.instanceBMMInterface = new __GlobalBMMInterface();
-					return this.instanceBMMInterface;
+					if (instanceBMMInterface == null) instanceBMMInterface = new __GlobalBMMInterface();
+					return instanceBMMInterface;
 				}
 			}
 		}
@@ -375,8 +375,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalLayerIterator LayerIterator {
 			get {
 				unsafe {
-					if (this.instanceLayerIterator == null) this.instanceLayerIterator = new __GlobalLayerIterator();
-					return this.instanceLayerIterator;
+					if (instanceLayerIterator == null) instanceLayerIterator = new __GlobalLayerIterator();
+					return instanceLayerIterator;
 				}
 			}
 		}
@@ -384,8 +384,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalConstLayerIterator ConstLayerIterator {
 			get {
 				unsafe {
-					if (this.instanceConstLayerIterator == null) this.instanceConstLayerIterator = new __GlobalConstLayerIterator();
-					return this.instanceConstLayerIterator;
+					if (instanceConstLayerIterator == null) instanceConstLayerIterator = new __GlobalConstLayerIterator();
+					return instanceConstLayerIterator;
 				}
 			}
 		}
@@ -393,8 +393,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalMoFlow MoFlow {
 			get {
 				unsafe {
-					if (this.instanceMoFlow == null) this.instanceMoFlow = new __GlobalMoFlow();
-					return this.instanceMoFlow;
+					if (instanceMoFlow == null) instanceMoFlow = new __GlobalMoFlow();
+					return instanceMoFlow;
 				}
 			}
 		}
@@ -402,8 +402,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalLayer Layer {
 			get {
 				unsafe {
-					if (this.instanceLayer == null) this.instanceLayer = new __GlobalLayer();
-					return this.instanceLayer;
+					if (instanceLayer == null) instanceLayer = new __GlobalLayer();
+					return instanceLayer;
 				}
 			}
 		}
@@ -411,8 +411,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalcrowd_script crowd_script {
 			get {
 				unsafe {
-					if (this.instancecrowd_script == null) this.instancecrowd_script = new __Globalcrowd_script();
-					return this.instancecrowd_script;
+					if (instancecrowd_script == null) instancecrowd_script = new __Globalcrowd_script();
+					return instancecrowd_script;
 				}
 			}
 		}
@@ -420,8 +420,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBipMaster BipMaster {
 			get {
 				unsafe {
-					if (this.instanceBipMaster == null) this.instanceBipMaster = new __GlobalBipMaster();
-					return this.instanceBipMaster;
+					if (instanceBipMaster == null) instanceBipMaster = new __GlobalBipMaster();
+					return instanceBipMaster;
 				}
 			}
 		}
@@ -429,8 +429,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalanimal animal {
 			get {
 				unsafe {
-					if (this.instanceanimal == null) this.instanceanimal = new __Globalanimal();
-					return this.instanceanimal;
+					if (instanceanimal == null) instanceanimal = new __Globalanimal();
+					return instanceanimal;
 				}
 			}
 		}
@@ -438,8 +438,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalmrShaderDesc mrShaderDesc {
 			get {
 				unsafe {
-					if (this.instancemrShaderDesc == null) this.instancemrShaderDesc = new __GlobalmrShaderDesc();
-					return this.instancemrShaderDesc;
+					if (instancemrShaderDesc == null) instancemrShaderDesc = new __GlobalmrShaderDesc();
+					return instancemrShaderDesc;
 				}
 			}
 		}
@@ -447,8 +447,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalCatAPI CatAPI {
 			get {
 				unsafe {
-					if (this.instanceCatAPI == null) this.instanceCatAPI = new __GlobalCatAPI();
-					return this.instanceCatAPI;
+					if (instanceCatAPI == null) instanceCatAPI = new __GlobalCatAPI();
+					return instanceCatAPI;
 				}
 			}
 		}
@@ -456,8 +456,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalCommonRendererUI CommonRendererUI {
 			get {
 				unsafe {
-					if (this.instanceCommonRendererUI == null) this.instanceCommonRendererUI = new __GlobalCommonRendererUI();
-					return this.instanceCommonRendererUI;
+					if (instanceCommonRendererUI == null) instanceCommonRendererUI = new __GlobalCommonRendererUI();
+					return instanceCommonRendererUI;
 				}
 			}
 		}
@@ -465,8 +465,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalGFX_MESH GFX_MESH {
 			get {
 				unsafe {
-					if (this.instanceGFX_MESH == null) this.instanceGFX_MESH = new __GlobalGFX_MESH();
-					return this.instanceGFX_MESH;
+					if (instanceGFX_MESH == null) instanceGFX_MESH = new __GlobalGFX_MESH();
+					return instanceGFX_MESH;
 				}
 			}
 		}
@@ -474,8 +474,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalImportExportInterface ImportExportInterface {
 			get {
 				unsafe {
-					if (this.instanceImportExportInterface == null) this.instanceImportExportInterface = new __GlobalImportExportInterface();
-					return this.instanceImportExportInterface;
+					if (instanceImportExportInterface == null) instanceImportExportInterface = new __GlobalImportExportInterface();
+					return instanceImportExportInterface;
 				}
 			}
 		}
@@ -483,8 +483,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalIKSys IKSys {
 			get {
 				unsafe {
-					if (this.instanceIKSys == null) this.instanceIKSys = new __GlobalIKSys();
-					return this.instanceIKSys;
+					if (instanceIKSys == null) instanceIKSys = new __GlobalIKSys();
+					return instanceIKSys;
 				}
 			}
 		}
@@ -492,8 +492,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalMaxSDK MaxSDK {
 			get {
 				unsafe {
-					if (this.instanceMaxSDK == null) this.instanceMaxSDK = new __GlobalMaxSDK();
-					return this.instanceMaxSDK;
+					if (instanceMaxSDK == null) instanceMaxSDK = new __GlobalMaxSDK();
+					return instanceMaxSDK;
 				}
 			}
 		}
@@ -501,8 +501,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalMAXScript MAXScript {
 			get {
 				unsafe {
-					if (this.instanceMAXScript == null) this.instanceMAXScript = new __GlobalMAXScript();
-					return this.instanceMAXScript;
+					if (instanceMAXScript == null) instanceMAXScript = new __GlobalMAXScript();
+					return instanceMAXScript;
 				}
 			}
 		}
@@ -510,8 +510,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalNodeEventNamespace NodeEventNamespace {
 			get {
 				unsafe {
-					if (this.instanceNodeEventNamespace == null) this.instanceNodeEventNamespace = new __GlobalNodeEventNamespace();
-					return this.instanceNodeEventNamespace;
+					if (instanceNodeEventNamespace == null) instanceNodeEventNamespace = new __GlobalNodeEventNamespace();
+					return instanceNodeEventNamespace;
 				}
 			}
 		}
@@ -519,8 +519,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalPF PF {
 			get {
 				unsafe {
-					if (this.instancePF == null) this.instancePF = new __GlobalPF();
-					return this.instancePF;
+					if (instancePF == null) instancePF = new __GlobalPF();
+					return instancePF;
 				}
 			}
 		}
@@ -528,8 +528,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalUtilityInterface UtilityInterface {
 			get {
 				unsafe {
-					if (this.instanceUtilityInterface == null) this.instanceUtilityInterface = new __GlobalUtilityInterface();
-					return this.instanceUtilityInterface;
+					if (instanceUtilityInterface == null) instanceUtilityInterface = new __GlobalUtilityInterface();
+					return instanceUtilityInterface;
 				}
 			}
 		}
@@ -537,8 +537,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalUI UI {
 			get {
 				unsafe {
-					if (this.instanceUI == null) this.instanceUI = new __GlobalUI();
-					return this.instanceUI;
+					if (instanceUI == null) instanceUI = new __GlobalUI();
+					return instanceUI;
 				}
 			}
 		}
@@ -546,8 +546,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalbmmHistoryList bmmHistoryList {
 			get {
 				unsafe {
-					if (this.instancebmmHistoryList == null) this.instancebmmHistoryList = new __GlobalbmmHistoryList();
-					return this.instancebmmHistoryList;
+					if (instancebmmHistoryList == null) instancebmmHistoryList = new __GlobalbmmHistoryList();
+					return instancebmmHistoryList;
 				}
 			}
 		}
@@ -555,8 +555,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display iMNMESH_GPU_Display {
 			get {
 				unsafe {
-					if (this.instanceiMNMESH_GPU_Display == null) this.instanceiMNMESH_GPU_Display = new __GlobaliMNMESH_GPU_Display();
-					return this.instanceiMNMESH_GPU_Display;
+					if (instanceiMNMESH_GPU_Display == null) instanceiMNMESH_GPU_Display = new __GlobaliMNMESH_GPU_Display();
+					return instanceiMNMESH_GPU_Display;
 				}
 			}
 		}
@@ -564,8 +564,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalmsgdata msgdata {
 			get {
 				unsafe {
-					if (this.instancemsgdata == null) this.instancemsgdata = new __Globalmsgdata();
-					return this.instancemsgdata;
+					if (instancemsgdata == null) instancemsgdata = new __Globalmsgdata();
+					return instancemsgdata;
 				}
 			}
 		}
@@ -573,8 +573,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data mxs_notify_ref_data {
 			get {
 				unsafe {
-					if (this.instancemxs_notify_ref_data == null) this.instancemxs_notify_ref_data = new __Globalmxs_notify_ref_data();
-					return this.instancemxs_notify_ref_data;
+					if (instancemxs_notify_ref_data == null) instancemxs_notify_ref_data = new __Globalmxs_notify_ref_data();
+					return instancemxs_notify_ref_data;
 				}
 			}
 		}
@@ -582,8 +582,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalpath_properties path_properties {
 			get {
 				unsafe {
-					if (this.instancepath_properties == null) this.instancepath_properties = new __Globalpath_properties();
-					return this.instancepath_properties;
+					if (instancepath_properties == null) instancepath_properties = new __Globalpath_properties();
+					return instancepath_properties;
 				}
 			}
 		}
@@ -591,8 +591,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalpath_property path_property {
 			get {
 				unsafe {
-					if (this.instancepath_property == null) this.instancepath_property = new __Globalpath_property();
-					return this.instancepath_property;
+					if (instancepath_property == null) instancepath_property = new __Globalpath_property();
+					return instancepath_property;
 				}
 			}
 		}
@@ -600,8 +600,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalsrc_info src_info {
 			get {
 				unsafe {
-					if (this.instancesrc_info == null) this.instancesrc_info = new __Globalsrc_info();
-					return this.instancesrc_info;
+					if (instancesrc_info == null) instancesrc_info = new __Globalsrc_info();
+					return instancesrc_info;
 				}
 			}
 		}
@@ -609,8 +609,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobaltooltabentry tooltabentry {
 			get {
 				unsafe {
-					if (this.instancetooltabentry == null) this.instancetooltabentry = new __Globaltooltabentry();
-					return this.instancetooltabentry;
+					if (instancetooltabentry == null) instancetooltabentry = new __Globaltooltabentry();
+					return instancetooltabentry;
 				}
 			}
 		}
@@ -622,8 +622,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalvector vector {
 			get {
 				unsafe {
-					if (this.instancevector == null) this.instancevector = new __Globalvector();
-					return this.instancevector;
+					if (instancevector == null) instancevector = new __Globalvector();
+					return instancevector;
 				}
 			}
 		}
@@ -631,8 +631,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAccessorError AccessorError {
 			get {
 				unsafe {
-					if (this.instanceAccessorError == null) this.instanceAccessorError = new __GlobalAccessorError();
-					return this.instanceAccessorError;
+					if (instanceAccessorError == null) instanceAccessorError = new __GlobalAccessorError();
+					return instanceAccessorError;
 				}
 			}
 		}
@@ -640,8 +640,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActionCallback ActionCallback {
 			get {
 				unsafe {
-					if (this.instanceActionCallback == null) this.instanceActionCallback = new __GlobalActionCallback();
-					return this.instanceActionCallback;
+					if (instanceActionCallback == null) instanceActionCallback = new __GlobalActionCallback();
+					return instanceActionCallback;
 				}
 			}
 		}
@@ -649,8 +649,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActionContext ActionContext {
 			get {
 				unsafe {
-					if (this.instanceActionContext == null) this.instanceActionContext = new __GlobalActionContext();
-					return this.instanceActionContext;
+					if (instanceActionContext == null) instanceActionContext = new __GlobalActionContext();
+					return instanceActionContext;
 				}
 			}
 		}
@@ -658,8 +658,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActionItem ActionItem {
 			get {
 				unsafe {
-					if (this.instanceActionItem == null) this.instanceActionItem = new __GlobalActionItem();
-					return this.instanceActionItem;
+					if (instanceActionItem == null) instanceActionItem = new __GlobalActionItem();
+					return instanceActionItem;
 				}
 			}
 		}
@@ -667,8 +667,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActionPredicate ActionPredicate {
 			get {
 				unsafe {
-					if (this.instanceActionPredicate == null) this.instanceActionPredicate = new __GlobalActionPredicate();
-					return this.instanceActionPredicate;
+					if (instanceActionPredicate == null) instanceActionPredicate = new __GlobalActionPredicate();
+					return instanceActionPredicate;
 				}
 			}
 		}
@@ -681,8 +681,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActionPredicateClass ActionPredicateClassNS {
 			get {
 				unsafe {
-					if (this.instanceActionPredicateClassNS == null) this.instanceActionPredicateClassNS = new __GlobalActionPredicateClass();
-					return this.instanceActionPredicateClassNS;
+					if (instanceActionPredicateClassNS == null) instanceActionPredicateClassNS = new __GlobalActionPredicateClass();
+					return instanceActionPredicateClassNS;
 				}
 			}
 		}
@@ -690,8 +690,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActionTable ActionTable {
 			get {
 				unsafe {
-					if (this.instanceActionTable == null) this.instanceActionTable = new __GlobalActionTable();
-					return this.instanceActionTable;
+					if (instanceActionTable == null) instanceActionTable = new __GlobalActionTable();
+					return instanceActionTable;
 				}
 			}
 		}
@@ -699,8 +699,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalActiveXLicensor ActiveXLicensor {
 			get {
 				unsafe {
-					if (this.instanceActiveXLicensor == null) this.instanceActiveXLicensor = new __GlobalActiveXLicensor();
-					return this.instanceActiveXLicensor;
+					if (instanceActiveXLicensor == null) instanceActiveXLicensor = new __GlobalActiveXLicensor();
+					return instanceActiveXLicensor;
 				}
 			}
 		}
@@ -708,8 +708,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAdjEdgeList AdjEdgeList {
 			get {
 				unsafe {
-					if (this.instanceAdjEdgeList == null) this.instanceAdjEdgeList = new __GlobalAdjEdgeList();
-					return this.instanceAdjEdgeList;
+					if (instanceAdjEdgeList == null) instanceAdjEdgeList = new __GlobalAdjEdgeList();
+					return instanceAdjEdgeList;
 				}
 			}
 		}
@@ -717,8 +717,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAdjFace AdjFace {
 			get {
 				unsafe {
-					if (this.instanceAdjFace == null) this.instanceAdjFace = new __GlobalAdjFace();
-					return this.instanceAdjFace;
+					if (instanceAdjFace == null) instanceAdjFace = new __GlobalAdjFace();
+					return instanceAdjFace;
 				}
 			}
 		}
@@ -726,8 +726,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAdjFaceList AdjFaceList {
 			get {
 				unsafe {
-					if (this.instanceAdjFaceList == null) this.instanceAdjFaceList = new __GlobalAdjFaceList();
-					return this.instanceAdjFaceList;
+					if (instanceAdjFaceList == null) instanceAdjFaceList = new __GlobalAdjFaceList();
+					return instanceAdjFaceList;
 				}
 			}
 		}
@@ -735,8 +735,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAngAxis AngAxis {
 			get {
 				unsafe {
-					if (this.instanceAngAxis == null) this.instanceAngAxis = new __GlobalAngAxis();
-					return this.instanceAngAxis;
+					if (instanceAngAxis == null) instanceAngAxis = new __GlobalAngAxis();
+					return instanceAngAxis;
 				}
 			}
 		}
@@ -744,8 +744,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAngAxisValue AngAxisValue {
 			get {
 				unsafe {
-					if (this.instanceAngAxisValue == null) this.instanceAngAxisValue = new __GlobalAngAxisValue();
-					return this.instanceAngAxisValue;
+					if (instanceAngAxisValue == null) instanceAngAxisValue = new __GlobalAngAxisValue();
+					return instanceAngAxisValue;
 				}
 			}
 		}
@@ -753,8 +753,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimatable Animatable {
 			get {
 				unsafe {
-					if (this.instanceAnimatable == null) this.instanceAnimatable = new __GlobalAnimatable();
-					return this.instanceAnimatable;
+					if (instanceAnimatable == null) instanceAnimatable = new __GlobalAnimatable();
+					return instanceAnimatable;
 				}
 			}
 		}
@@ -762,8 +762,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl AnimatableRolloutControl {
 			get {
 				unsafe {
-					if (this.instanceAnimatableRolloutControl == null) this.instanceAnimatableRolloutControl = new __GlobalAnimatableRolloutControl();
-					return this.instanceAnimatableRolloutControl;
+					if (instanceAnimatableRolloutControl == null) instanceAnimatableRolloutControl = new __GlobalAnimatableRolloutControl();
+					return instanceAnimatableRolloutControl;
 				}
 			}
 		}
@@ -771,8 +771,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimateSuspend AnimateSuspend {
 			get {
 				unsafe {
-					if (this.instanceAnimateSuspend == null) this.instanceAnimateSuspend = new __GlobalAnimateSuspend();
-					return this.instanceAnimateSuspend;
+					if (instanceAnimateSuspend == null) instanceAnimateSuspend = new __GlobalAnimateSuspend();
+					return instanceAnimateSuspend;
 				}
 			}
 		}
@@ -780,8 +780,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimAppData AnimAppData {
 			get {
 				unsafe {
-					if (this.instanceAnimAppData == null) this.instanceAnimAppData = new __GlobalAnimAppData();
-					return this.instanceAnimAppData;
+					if (instanceAnimAppData == null) instanceAnimAppData = new __GlobalAnimAppData();
+					return instanceAnimAppData;
 				}
 			}
 		}
@@ -789,8 +789,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimEnum AnimEnum {
 			get {
 				unsafe {
-					if (this.instanceAnimEnum == null) this.instanceAnimEnum = new __GlobalAnimEnum();
-					return this.instanceAnimEnum;
+					if (instanceAnimEnum == null) instanceAnimEnum = new __GlobalAnimEnum();
+					return instanceAnimEnum;
 				}
 			}
 		}
@@ -798,8 +798,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimProperty AnimProperty {
 			get {
 				unsafe {
-					if (this.instanceAnimProperty == null) this.instanceAnimProperty = new __GlobalAnimProperty();
-					return this.instanceAnimProperty;
+					if (instanceAnimProperty == null) instanceAnimProperty = new __GlobalAnimProperty();
+					return instanceAnimProperty;
 				}
 			}
 		}
@@ -807,8 +807,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnimPropertyList AnimPropertyList {
 			get {
 				unsafe {
-					if (this.instanceAnimPropertyList == null) this.instanceAnimPropertyList = new __GlobalAnimPropertyList();
-					return this.instanceAnimPropertyList;
+					if (instanceAnimPropertyList == null) instanceAnimPropertyList = new __GlobalAnimPropertyList();
+					return instanceAnimPropertyList;
 				}
 			}
 		}
@@ -816,8 +816,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAnyKey AnyKey {
 			get {
 				unsafe {
-					if (this.instanceAnyKey == null) this.instanceAnyKey = new __GlobalAnyKey();
-					return this.instanceAnyKey;
+					if (instanceAnyKey == null) instanceAnyKey = new __GlobalAnyKey();
+					return instanceAnyKey;
 				}
 			}
 		}
@@ -825,8 +825,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAppendGizmoRestore AppendGizmoRestore {
 			get {
 				unsafe {
-					if (this.instanceAppendGizmoRestore == null) this.instanceAppendGizmoRestore = new __GlobalAppendGizmoRestore();
-					return this.instanceAppendGizmoRestore;
+					if (instanceAppendGizmoRestore == null) instanceAppendGizmoRestore = new __GlobalAppendGizmoRestore();
+					return instanceAppendGizmoRestore;
 				}
 			}
 		}
@@ -834,8 +834,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAppDataChunk AppDataChunk {
 			get {
 				unsafe {
-					if (this.instanceAppDataChunk == null) this.instanceAppDataChunk = new __GlobalAppDataChunk();
-					return this.instanceAppDataChunk;
+					if (instanceAppDataChunk == null) instanceAppDataChunk = new __GlobalAppDataChunk();
+					return instanceAppDataChunk;
 				}
 			}
 		}
@@ -843,8 +843,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAppLoad AppLoad {
 			get {
 				unsafe {
-					if (this.instanceAppLoad == null) this.instanceAppLoad = new __GlobalAppLoad();
-					return this.instanceAppLoad;
+					if (instanceAppLoad == null) instanceAppLoad = new __GlobalAppLoad();
+					return instanceAppLoad;
 				}
 			}
 		}
@@ -852,8 +852,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAppSave AppSave {
 			get {
 				unsafe {
-					if (this.instanceAppSave == null) this.instanceAppSave = new __GlobalAppSave();
-					return this.instanceAppSave;
+					if (instanceAppSave == null) instanceAppSave = new __GlobalAppSave();
+					return instanceAppSave;
 				}
 			}
 		}
@@ -861,8 +861,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalArcballCallback ArcballCallback {
 			get {
 				unsafe {
-					if (this.instanceArcballCallback == null) this.instanceArcballCallback = new __GlobalArcballCallback();
-					return this.instanceArcballCallback;
+					if (instanceArcballCallback == null) instanceArcballCallback = new __GlobalArcballCallback();
+					return instanceArcballCallback;
 				}
 			}
 		}
@@ -870,8 +870,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalArcballDialog ArcballDialog {
 			get {
 				unsafe {
-					if (this.instanceArcballDialog == null) this.instanceArcballDialog = new __GlobalArcballDialog();
-					return this.instanceArcballDialog;
+					if (instanceArcballDialog == null) instanceArcballDialog = new __GlobalArcballDialog();
+					return instanceArcballDialog;
 				}
 			}
 		}
@@ -879,8 +879,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAreaShadowGenerator AreaShadowGenerator {
 			get {
 				unsafe {
-					if (this.instanceAreaShadowGenerator == null) this.instanceAreaShadowGenerator = new __GlobalAreaShadowGenerator();
-					return this.instanceAreaShadowGenerator;
+					if (instanceAreaShadowGenerator == null) instanceAreaShadowGenerator = new __GlobalAreaShadowGenerator();
+					return instanceAreaShadowGenerator;
 				}
 			}
 		}
@@ -888,8 +888,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAreaShadowSampler AreaShadowSampler {
 			get {
 				unsafe {
-					if (this.instanceAreaShadowSampler == null) this.instanceAreaShadowSampler = new __GlobalAreaShadowSampler();
-					return this.instanceAreaShadowSampler;
+					if (instanceAreaShadowSampler == null) instanceAreaShadowSampler = new __GlobalAreaShadowSampler();
+					return instanceAreaShadowSampler;
 				}
 			}
 		}
@@ -897,8 +897,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalArgCountError ArgCountError {
 			get {
 				unsafe {
-					if (this.instanceArgCountError == null) this.instanceArgCountError = new __GlobalArgCountError();
-					return this.instanceArgCountError;
+					if (instanceArgCountError == null) instanceArgCountError = new __GlobalArgCountError();
+					return instanceArgCountError;
 				}
 			}
 		}
@@ -910,8 +910,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalArray Array {
 			get {
 				unsafe {
-					if (this.instanceArray == null) this.instanceArray = new __GlobalArray();
-					return this.instanceArray;
+					if (instanceArray == null) instanceArray = new __GlobalArray();
+					return instanceArray;
 				}
 			}
 		}
@@ -919,8 +919,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAssetEnumCallback AssetEnumCallback {
 			get {
 				unsafe {
-					if (this.instanceAssetEnumCallback == null) this.instanceAssetEnumCallback = new __GlobalAssetEnumCallback();
-					return this.instanceAssetEnumCallback;
+					if (instanceAssetEnumCallback == null) instanceAssetEnumCallback = new __GlobalAssetEnumCallback();
+					return instanceAssetEnumCallback;
 				}
 			}
 		}
@@ -928,8 +928,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAssignToConstError AssignToConstError {
 			get {
 				unsafe {
-					if (this.instanceAssignToConstError == null) this.instanceAssignToConstError = new __GlobalAssignToConstError();
-					return this.instanceAssignToConstError;
+					if (instanceAssignToConstError == null) instanceAssignToConstError = new __GlobalAssignToConstError();
+					return instanceAssignToConstError;
 				}
 			}
 		}
@@ -937,8 +937,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAtmospheric Atmospheric {
 			get {
 				unsafe {
-					if (this.instanceAtmospheric == null) this.instanceAtmospheric = new __GlobalAtmospheric();
-					return this.instanceAtmospheric;
+					if (instanceAtmospheric == null) instanceAtmospheric = new __GlobalAtmospheric();
+					return instanceAtmospheric;
 				}
 			}
 		}
@@ -946,8 +946,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAttachMatDlgUser AttachMatDlgUser {
 			get {
 				unsafe {
-					if (this.instanceAttachMatDlgUser == null) this.instanceAttachMatDlgUser = new __GlobalAttachMatDlgUser();
-					return this.instanceAttachMatDlgUser;
+					if (instanceAttachMatDlgUser == null) instanceAttachMatDlgUser = new __GlobalAttachMatDlgUser();
+					return instanceAttachMatDlgUser;
 				}
 			}
 		}
@@ -955,8 +955,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAvailableFont AvailableFont {
 			get {
 				unsafe {
-					if (this.instanceAvailableFont == null) this.instanceAvailableFont = new __GlobalAvailableFont();
-					return this.instanceAvailableFont;
+					if (instanceAvailableFont == null) instanceAvailableFont = new __GlobalAvailableFont();
+					return instanceAvailableFont;
 				}
 			}
 		}
@@ -964,8 +964,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAxisChangeCallback AxisChangeCallback {
 			get {
 				unsafe {
-					if (this.instanceAxisChangeCallback == null) this.instanceAxisChangeCallback = new __GlobalAxisChangeCallback();
-					return this.instanceAxisChangeCallback;
+					if (instanceAxisChangeCallback == null) instanceAxisChangeCallback = new __GlobalAxisChangeCallback();
+					return instanceAxisChangeCallback;
 				}
 			}
 		}
@@ -973,8 +973,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalAColor AColor {
 			get {
 				unsafe {
-					if (this.instanceAColor == null) this.instanceAColor = new __GlobalAColor();
-					return this.instanceAColor;
+					if (instanceAColor == null) instanceAColor = new __GlobalAColor();
+					return instanceAColor;
 				}
 			}
 		}
@@ -982,8 +982,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSClientInfo ATSClientInfo {
 			get {
 				unsafe {
-					if (this.instanceATSClientInfo == null) this.instanceATSClientInfo = new __GlobalATSClientInfo();
-					return this.instanceATSClientInfo;
+					if (instanceATSClientInfo == null) instanceATSClientInfo = new __GlobalATSClientInfo();
+					return instanceATSClientInfo;
 				}
 			}
 		}
@@ -991,8 +991,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSExploreProviderParams ATSExploreProviderParams {
 			get {
 				unsafe {
-					if (this.instanceATSExploreProviderParams == null) this.instanceATSExploreProviderParams = new __GlobalATSExploreProviderParams();
-					return this.instanceATSExploreProviderParams;
+					if (instanceATSExploreProviderParams == null) instanceATSExploreProviderParams = new __GlobalATSExploreProviderParams();
+					return instanceATSExploreProviderParams;
 				}
 			}
 		}
@@ -1000,8 +1000,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSFileEntry ATSFileEntry {
 			get {
 				unsafe {
-					if (this.instanceATSFileEntry == null) this.instanceATSFileEntry = new __GlobalATSFileEntry();
-					return this.instanceATSFileEntry;
+					if (instanceATSFileEntry == null) instanceATSFileEntry = new __GlobalATSFileEntry();
+					return instanceATSFileEntry;
 				}
 			}
 		}
@@ -1009,8 +1009,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSFileList ATSFileList {
 			get {
 				unsafe {
-					if (this.instanceATSFileList == null) this.instanceATSFileList = new __GlobalATSFileList();
-					return this.instanceATSFileList;
+					if (instanceATSFileList == null) instanceATSFileList = new __GlobalATSFileList();
+					return instanceATSFileList;
 				}
 			}
 		}
@@ -1018,8 +1018,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSNotification ATSNotification {
 			get {
 				unsafe {
-					if (this.instanceATSNotification == null) this.instanceATSNotification = new __GlobalATSNotification();
-					return this.instanceATSNotification;
+					if (instanceATSNotification == null) instanceATSNotification = new __GlobalATSNotification();
+					return instanceATSNotification;
 				}
 			}
 		}
@@ -1027,8 +1027,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSNotifyParams ATSNotifyParams {
 			get {
 				unsafe {
-					if (this.instanceATSNotifyParams == null) this.instanceATSNotifyParams = new __GlobalATSNotifyParams();
-					return this.instanceATSNotifyParams;
+					if (instanceATSNotifyParams == null) instanceATSNotifyParams = new __GlobalATSNotifyParams();
+					return instanceATSNotifyParams;
 				}
 			}
 		}
@@ -1036,8 +1036,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSUserEntry ATSUserEntry {
 			get {
 				unsafe {
-					if (this.instanceATSUserEntry == null) this.instanceATSUserEntry = new __GlobalATSUserEntry();
-					return this.instanceATSUserEntry;
+					if (instanceATSUserEntry == null) instanceATSUserEntry = new __GlobalATSUserEntry();
+					return instanceATSUserEntry;
 				}
 			}
 		}
@@ -1045,8 +1045,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalATSUserList ATSUserList {
 			get {
 				unsafe {
-					if (this.instanceATSUserList == null) this.instanceATSUserList = new __GlobalATSUserList();
-					return this.instanceATSUserList;
+					if (instanceATSUserList == null) instanceATSUserList = new __GlobalATSUserList();
+					return instanceATSUserList;
 				}
 			}
 		}
@@ -1054,8 +1054,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBaseBehavior BaseBehavior {
 			get {
 				unsafe {
-					if (this.instanceBaseBehavior == null) this.instanceBaseBehavior = new __GlobalBaseBehavior();
-					return this.instanceBaseBehavior;
+					if (instanceBaseBehavior == null) instanceBaseBehavior = new __GlobalBaseBehavior();
+					return instanceBaseBehavior;
 				}
 			}
 		}
@@ -1063,8 +1063,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBaseInterface BaseInterface {
 			get {
 				unsafe {
-					if (this.instanceBaseInterface == null) this.instanceBaseInterface = new __GlobalBaseInterface();
-					return this.instanceBaseInterface;
+					if (instanceBaseInterface == null) instanceBaseInterface = new __GlobalBaseInterface();
+					return instanceBaseInterface;
 				}
 			}
 		}
@@ -1072,8 +1072,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBaseInterfaceServer BaseInterfaceServer {
 			get {
 				unsafe {
-					if (this.instanceBaseInterfaceServer == null) this.instanceBaseInterfaceServer = new __GlobalBaseInterfaceServer();
-					return this.instanceBaseInterfaceServer;
+					if (instanceBaseInterfaceServer == null) instanceBaseInterfaceServer = new __GlobalBaseInterfaceServer();
+					return instanceBaseInterfaceServer;
 				}
 			}
 		}
@@ -1081,8 +1081,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBaseObject BaseObject {
 			get {
 				unsafe {
-					if (this.instanceBaseObject == null) this.instanceBaseObject = new __GlobalBaseObject();
-					return this.instanceBaseObject;
+					if (instanceBaseObject == null) instanceBaseObject = new __GlobalBaseObject();
+					return instanceBaseObject;
 				}
 			}
 		}
@@ -1090,8 +1090,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBaseShader BaseShader {
 			get {
 				unsafe {
-					if (this.instanceBaseShader == null) this.instanceBaseShader = new __GlobalBaseShader();
-					return this.instanceBaseShader;
+					if (instanceBaseShader == null) instanceBaseShader = new __GlobalBaseShader();
+					return instanceBaseShader;
 				}
 			}
 		}
@@ -1099,8 +1099,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBasisFinder BasisFinder {
 			get {
 				unsafe {
-					if (this.instanceBasisFinder == null) this.instanceBasisFinder = new __GlobalBasisFinder();
-					return this.instanceBasisFinder;
+					if (instanceBasisFinder == null) instanceBasisFinder = new __GlobalBasisFinder();
+					return instanceBasisFinder;
 				}
 			}
 		}
@@ -1108,8 +1108,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBevelProfileCurveInterface BevelProfileCurveInterface {
 			get {
 				unsafe {
-					if (this.instanceBevelProfileCurveInterface == null) this.instanceBevelProfileCurveInterface = new __GlobalBevelProfileCurveInterface();
-					return this.instanceBevelProfileCurveInterface;
+					if (instanceBevelProfileCurveInterface == null) instanceBevelProfileCurveInterface = new __GlobalBevelProfileCurveInterface();
+					return instanceBevelProfileCurveInterface;
 				}
 			}
 		}
@@ -1117,8 +1117,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBevelProfileCurveUser BevelProfileCurveUser {
 			get {
 				unsafe {
-					if (this.instanceBevelProfileCurveUser == null) this.instanceBevelProfileCurveUser = new __GlobalBevelProfileCurveUser();
-					return this.instanceBevelProfileCurveUser;
+					if (instanceBevelProfileCurveUser == null) instanceBevelProfileCurveUser = new __GlobalBevelProfileCurveUser();
+					return instanceBevelProfileCurveUser;
 				}
 			}
 		}
@@ -1126,8 +1126,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBevelProfileEditorInformation BevelProfileEditorInformation {
 			get {
 				unsafe {
-					if (this.instanceBevelProfileEditorInformation == null) this.instanceBevelProfileEditorInformation = new __GlobalBevelProfileEditorInformation();
-					return this.instanceBevelProfileEditorInformation;
+					if (instanceBevelProfileEditorInformation == null) instanceBevelProfileEditorInformation = new __GlobalBevelProfileEditorInformation();
+					return instanceBevelProfileEditorInformation;
 				}
 			}
 		}
@@ -1135,8 +1135,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBevelProfileUtilityInterface BevelProfileUtilityInterface {
 			get {
 				unsafe {
-					if (this.instanceBevelProfileUtilityInterface == null) this.instanceBevelProfileUtilityInterface = new __GlobalBevelProfileUtilityInterface();
-					return this.instanceBevelProfileUtilityInterface;
+					if (instanceBevelProfileUtilityInterface == null) instanceBevelProfileUtilityInterface = new __GlobalBevelProfileUtilityInterface();
+					return instanceBevelProfileUtilityInterface;
 				}
 			}
 		}
@@ -1144,8 +1144,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBezierShape BezierShape {
 			get {
 				unsafe {
-					if (this.instanceBezierShape == null) this.instanceBezierShape = new __GlobalBezierShape();
-					return this.instanceBezierShape;
+					if (instanceBezierShape == null) instanceBezierShape = new __GlobalBezierShape();
+					return instanceBezierShape;
 				}
 			}
 		}
@@ -1156,8 +1156,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBezierShapeInterface_Ex41 BezierShapeInterface_Ex41 {
 			get {
 				unsafe {
-					if (this.instanceBezierShapeInterface_Ex41 == null) this.instanceBezierShapeInterface_Ex41 = new __GlobalBezierShapeInterface_Ex41();
-					return this.instanceBezierShapeInterface_Ex41;
+					if (instanceBezierShapeInterface_Ex41 == null) instanceBezierShapeInterface_Ex41 = new __GlobalBezierShapeInterface_Ex41();
+					return instanceBezierShapeInterface_Ex41;
 				}
 			}
 		}
@@ -1165,8 +1165,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBezierShapeTopology BezierShapeTopology {
 			get {
 				unsafe {
-					if (this.instanceBezierShapeTopology == null) this.instanceBezierShapeTopology = new __GlobalBezierShapeTopology();
-					return this.instanceBezierShapeTopology;
+					if (instanceBezierShapeTopology == null) instanceBezierShapeTopology = new __GlobalBezierShapeTopology();
+					return instanceBezierShapeTopology;
 				}
 			}
 		}
@@ -1174,8 +1174,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBezFont BezFont {
 			get {
 				unsafe {
-					if (this.instanceBezFont == null) this.instanceBezFont = new __GlobalBezFont();
-					return this.instanceBezFont;
+					if (instanceBezFont == null) instanceBezFont = new __GlobalBezFont();
+					return instanceBezFont;
 				}
 			}
 		}
@@ -1183,8 +1183,8 @@ namespace Autodesk.Max {
 		public override global::Autodesk.Max.IGlobal.IGlobalBezFontDll BezFontDll {
 			get {
 				unsafe {
-					if (this.instanceBezFontDll == null) this.instanceBezFontDll = new __GlobalBezFontDll();
-					return this.instanceBezFontDll;
+					if (instanceBezFontDll == null) instanceBezFontDll = new __GlobalBezFontDll();
+					return instanceBezFontDll;
 				}
 			}
 		}
