@@ -74,6 +74,6 @@ namespace Autodesk.Max
         /// PluginDirectories stores and returns this array reference directly, so element changes
         /// made through either side are seen by this configuration.
         /// </summary>
-        private String[] additionalPluginDirectories_;
+        private string[] additionalPluginDirectories_;
     }
 }

@@ -17,7 +17,7 @@ namespace Autodesk.Max
     /// </summary>
     public class Manager : IManager
     {
-        readonly Control hostThread = new Control();
+        readonly System.Windows.Forms.Control hostThread = new System.Windows.Forms.Control();
         readonly Dictionary<string, Assembly> assemblies = new Dictionary<string, Assembly>(StringComparer.OrdinalIgnoreCase);
 
         public Manager()

@@ -506,7 +506,7 @@ namespace Autodesk.Max
         /// The bool parameter is ignored. The result is only whether the window value at offset n
         /// is nonzero, not the value itself, so a stored zero and a failed read look the same.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.U1)] public override unsafe bool DLGetWindowLongPtr(IntPtr hWnd, int n, [MarshalAs(UnmanagedType.U1)] bool param2) => Native.GetWindowLongPtrW((HWND__*)hWnd, n) != 0;
+        [return: MarshalAs(UnmanagedType.U1)] public override unsafe bool DLGetWindowLongPtr(IntPtr hWnd, int n, [MarshalAs(UnmanagedType.U1)] bool param2) => Native.GetWindowLongPtrW((HWND__*)hWnd, n) != null;
         /// <summary>
         /// Uses the wide-character API, so it matches DLGetWindowProcW. The A variant can return a
         /// different procedure handle for the same window.
@@ -622,7 +622,7 @@ namespace Autodesk.Max
         /// foundFiles must be backed by a PathArray implementation. Any other IArray implementation
         /// fails the cast with InvalidCastException.
         /// </summary>
-        public override unsafe int BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.IPath baseFilename, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath> foundFiles) => Native.BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.Wrappers.Path.__ConvertToUnmanaged(baseFilename), ((Autodesk.Max.MaxSDK.Wrappers.PathArray)((IImplementable)foundFiles).Implementation).@unmanaged());
+        public override unsafe int BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.IPath baseFilename, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath> foundFiles) => Native.BMMFindNumberedFilenames(Autodesk.Max.MaxSDK.Util.Wrappers.Path.__ConvertToUnmanaged(baseFilename), ((Autodesk.Max.MaxSDK.Wrappers.azx)((IImplementable)foundFiles).Implementation).@unmanaged());
 
         /// <summary>
         /// Every read of this property calls the native factory again and returns a new quantizer.

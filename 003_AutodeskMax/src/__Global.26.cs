@@ -566,7 +566,7 @@ namespace Autodesk.Max
 					#region Marshal
 					public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle Marshal(IntPtr handle)
 					{
-						return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.TextureHandle((global::MaxSDK.Graphics.TextureHandle*)handle.ToPointer(), false);
+						return (global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle)new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.TextureHandle((global::MaxSDK.Graphics.TextureHandle*)handle.ToPointer(), false);
 					}
 					#endregion
 					
@@ -692,7 +692,7 @@ namespace Autodesk.Max
 					{
 						// A null reference object is passed on as a null native pointer instead of
 						// being converted, so construction with no object is allowed.
-						var refObject = (object) pRefObject != null ? Autodesk.Max.MaxSDK.Graphics.Wrappers.IRefObject.__ConvertToUnmanaged(pRefObject) : (global::MaxSDK.Graphics.IRefObject*) null;
+						var refObject = (object) pRefObject != null ? Autodesk.Max.MaxSDK.Graphics.Wrappers.IRefObject.__ConvertToUnmanaged((IIRefObject)pRefObject) : (global::MaxSDK.Graphics.IRefObject*) null;
 						// The reference object is converted before allocating, so a failure in
 						// conversion cannot leave an allocated block without an owner.
 						var memory = (global::MaxSDK.Graphics.Variable*) global::Module1.bjlo(16UL);

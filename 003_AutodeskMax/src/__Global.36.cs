@@ -32,7 +32,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.GizmoObject pluggableClass)
             {
-                Wrappers.GizmoObject.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.GizmoObject.__ConvertToUnmanaged((global::Autodesk.Max.IGizmoObject)pluggableClass);
             }
 
             public unsafe override IGizmoObject EditOb
@@ -69,7 +69,7 @@ namespace Autodesk.Max
             /// </summary>
             static public IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard instanceGlobalReferenceDisableGuard;
 
-            public unsafe override IGlobalReferenceMaker Marshal( IntPtr handle )
+            public unsafe override Autodesk.Max.IGlobalReferenceMaker Marshal( IntPtr handle )
             {
                 // The global:: prefix selects the native GlobalReferenceMaker type instead of the
                 // managed namespace of the same name.
@@ -126,7 +126,7 @@ namespace Autodesk.Max
 
         public class __GlobalGlobalThunk: IGlobal.IGlobalGlobalThunk
         {
-            public unsafe override IGlobalThunk Marshal( IntPtr handle )
+            public unsafe override Autodesk.Max.IGlobalThunk Marshal( IntPtr handle )
             {
                 return new Autodesk.Max.Wrappers.GlobalThunk((GlobalThunk*)handle.ToPointer(), false);
             }
@@ -141,7 +141,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.GradTex pluggableClass)
             {
-                Wrappers.GradTex.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.GradTex.__ConvertToUnmanaged((global::Autodesk.Max.IGradTex)pluggableClass);
             }
 
             public unsafe override IGradTex Marshal( IntPtr handle )
@@ -266,12 +266,12 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.GUP pluggableClass)
             {
-                Wrappers.GUP.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.GUP.__ConvertToUnmanaged((global::Autodesk.Max.IGUP)pluggableClass);
             }
 
             public unsafe override IGUP Marshal( IntPtr handle )
             {
-                return new Autodesk.Max.Wrappers.GUP((GUP*)handle.ToPointer(), false);
+                return new Autodesk.Max.Wrappers.GUP((global::GUP*)handle.ToPointer(), false);
             }
         }
 
@@ -355,7 +355,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.HelperObject pluggableClass)
             {
-                Wrappers.HelperObject.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.HelperObject.__ConvertToUnmanaged((global::Autodesk.Max.IHelperObject)pluggableClass);
             }
 
             public unsafe override IHelperObject Marshal( IntPtr handle )
@@ -380,7 +380,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.HitByNameDlgCallback pluggableClass)
             {
-                Wrappers.HitByNameDlgCallback.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.HitByNameDlgCallback.__ConvertToUnmanaged((global::Autodesk.Max.IHitByNameDlgCallback)pluggableClass);
             }
 
             public unsafe override IHitByNameDlgCallback Marshal( IntPtr handle )
@@ -469,7 +469,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.HSVCallback pluggableClass)
             {
-                Wrappers.HSVCallback.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.HSVCallback.__ConvertToUnmanaged((global::Autodesk.Max.IHSVCallback)pluggableClass);
             }
 
             public unsafe override IHSVCallback Marshal( IntPtr handle )
@@ -525,7 +525,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.ImageFilter pluggableClass)
             {
-                Wrappers.ImageFilter.__ConvertToUnmanaged(pluggableClass);
+                Wrappers.ImageFilter.__ConvertToUnmanaged((global::Autodesk.Max.IImageFilter)pluggableClass);
             }
 
             public unsafe override IImageFilter Marshal( IntPtr handle )

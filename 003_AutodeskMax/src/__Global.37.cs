@@ -81,7 +81,7 @@ namespace Autodesk.Max
             unsafe public override global::Autodesk.Max.IValue FPValueToVal(global::Autodesk.Max.IFPValue fpv, global::Autodesk.Max.IFPEnum e)
             {
                 Value* __0;
-                FPEnum* __1;
+                global::FPEnum* __1;
                 if (e != null)
                 {
                     __1 = global::Autodesk.Max.Wrappers.FPEnum.__ConvertToUnmanaged(e);
@@ -109,7 +109,7 @@ namespace Autodesk.Max
             /// </summary>
             unsafe public override void ReleaseParam(global::Autodesk.Max.IFPValue fpv, global::Autodesk.Max.ParamType2 type, global::Autodesk.Max.IValue v, global::Autodesk.Max.IFPEnum e)
             {
-                FPEnum* __1;
+                global::FPEnum* __1;
                 Value* __2;
                 // Conversions run before the native call so that every pointer exists by the time
                 // it is made; the order of the two null checks has no effect on the result.
@@ -175,7 +175,7 @@ namespace Autodesk.Max
             /// </summary>
             unsafe public override global::Autodesk.Max.IFPEnum FindEnum(short id, global::Autodesk.Max.IFPInterfaceDesc fpid)
             {
-                FPEnum* __0;
+                global::FPEnum* __0;
                 FPInterfaceDesc* __1;
                 if (fpid != null)
                 {
@@ -185,7 +185,7 @@ namespace Autodesk.Max
                 {
                     __1 = null;
                 }
-                __0 = Module1.bjty(id, __1);
+                __0 = (global::FPEnum*)Module1.bjty(id, __1);
                 global::Autodesk.Max.IFPEnum? __retVal;
                 if (__0 != null)
                 {
@@ -232,7 +232,7 @@ namespace Autodesk.Max
             /// </summary>
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.InterfaceServer pluggableClass)
             {
-                Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged((global::Autodesk.Max.IInterfaceServer)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IInterfaceServer Marshal(System.IntPtr handle)
             {
@@ -496,7 +496,7 @@ namespace Autodesk.Max
             /// </summary>
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IAtmosphericContainer pluggableClass)
             {
-                Autodesk.Max.Wrappers.IAtmosphericContainer.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IAtmosphericContainer.__ConvertToUnmanaged((global::Autodesk.Max.IIAtmosphericContainer)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIAtmosphericContainer Marshal(System.IntPtr handle)
             {
@@ -528,7 +528,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IAutoMParamDlg pluggableClass)
             {
-                Autodesk.Max.Wrappers.IAutoMParamDlg.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IAutoMParamDlg.__ConvertToUnmanaged((global::Autodesk.Max.IIAutoMParamDlg)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIAutoMParamDlg Marshal(System.IntPtr handle)
             {
@@ -553,7 +553,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IADTCategory pluggableClass)
             {
-                Autodesk.Max.Wrappers.IADTCategory.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IADTCategory.__ConvertToUnmanaged((global::Autodesk.Max.IIADTCategory)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIADTCategory Marshal(System.IntPtr handle)
             {
@@ -593,7 +593,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IADTStyle pluggableClass)
             {
-                Autodesk.Max.Wrappers.IADTStyle.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IADTStyle.__ConvertToUnmanaged((global::Autodesk.Max.IIADTStyle)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIADTStyle Marshal(System.IntPtr handle)
             {
@@ -695,7 +695,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IBaseScriptControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IBaseScriptControl.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IBaseScriptControl.__ConvertToUnmanaged((global::Autodesk.Max.IIBaseScriptControl)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIBaseScriptControl Marshal(System.IntPtr handle)
             {
@@ -706,7 +706,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IBaseScriptControl8 pluggableClass)
             {
-                Autodesk.Max.Wrappers.IBaseScriptControl8.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IBaseScriptControl8.__ConvertToUnmanaged((global::Autodesk.Max.IIBaseScriptControl8)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIBaseScriptControl8 Marshal(System.IntPtr handle)
             {
@@ -717,7 +717,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IBaseWireControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IBaseWireControl.__ConvertToUnmanaged(pluggableClass);
+                Autodesk.Max.Wrappers.IBaseWireControl.__ConvertToUnmanaged((global::Autodesk.Max.IIBaseWireControl)pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIBaseWireControl Marshal(System.IntPtr handle)
             {

@@ -151,14 +151,14 @@ namespace Autodesk.Max {
 			/// returned by __ConvertToUnmanaged is discarded, so nothing here keeps hold of it.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IQuadMenu pluggableClass) {
-				Wrappers.IQuadMenu.__ConvertToUnmanaged(pluggableClass);
+				Wrappers.IQuadMenu.__ConvertToUnmanaged((global::Autodesk.Max.IIQuadMenu)pluggableClass);
 			}
 
 			public override unsafe IIQuadMenu Marshal(IntPtr handle) => new Wrappers.IQuadMenu((IQuadMenu*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIQuadMenuContext : IGlobal.IGlobalIQuadMenuContext {
-			public override unsafe IIQuadMenuContext Marshal(IntPtr handle) => new Wrappers.IQuadMenuContext((IQuadMenuContext*)((handle)).ToPointer(), false);
+			public override unsafe IIQuadMenuContext Marshal(IntPtr handle) => new Wrappers.IQuadMenuContext((global::IQuadMenuContext*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIQuadMenuSettings : IGlobal.IGlobalIQuadMenuSettings {
@@ -191,7 +191,7 @@ namespace Autodesk.Max {
 			/// effect, as in the other CreateUnmanagedWrapper methods.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRefTargContainer pluggableClass) {
-				Wrappers.IRefTargContainer.__ConvertToUnmanaged(pluggableClass);
+				Wrappers.IRefTargContainer.__ConvertToUnmanaged((global::Autodesk.Max.IIRefTargContainer)pluggableClass);
 			}
 
 			/// <summary>
@@ -223,7 +223,7 @@ namespace Autodesk.Max {
 				// The unwrapped result passes through object before the cast to IReferenceTarget.
 				// Whatever bukk returns must implement IReferenceTarget, or the cast throws
 				// InvalidCastException at run time rather than failing at compile time.
-				return (IReferenceTarget)(object)Module1.bukk((Animatable*)Module1.bkhf(Wrappers.ReferenceTarget.__ConvertToUnmanaged(wrappingObject), recurse));
+				return (IReferenceTarget)(object)Module1.bukk((global::Animatable*)Module1.bkhf(Wrappers.ReferenceTarget.__ConvertToUnmanaged(wrappingObject), recurse));
 			}
 
 			public override unsafe IIRefTargWrappingRefTarg Marshal(IntPtr handle) => new Wrappers.IRefTargWrappingRefTarg((IRefTargWrappingRefTarg*)((handle)).ToPointer(), false);
@@ -231,7 +231,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalIRenderEffectsMgr : IGlobal.IGlobalIRenderEffectsMgr {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRenderEffectsMgr pluggableClass) {
-				Wrappers.IRenderEffectsMgr.__ConvertToUnmanaged(pluggableClass);
+				Wrappers.IRenderEffectsMgr.__ConvertToUnmanaged((global::Autodesk.Max.IIRenderEffectsMgr)pluggableClass);
 			}
 
 			public override unsafe IIRenderEffectsMgr Marshal(IntPtr handle) => new Wrappers.IRenderEffectsMgr((IRenderEffectsMgr*)((handle)).ToPointer(), false);
@@ -239,7 +239,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalIRenderElement : IGlobal.IGlobalIRenderElement {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRenderElement pluggableClass) {
-				Wrappers.IRenderElement.__ConvertToUnmanaged(pluggableClass);
+				Wrappers.IRenderElement.__ConvertToUnmanaged((global::Autodesk.Max.IIRenderElement)pluggableClass);
 			}
 
 			public override unsafe IIRenderElement Marshal(IntPtr handle) => new Wrappers.IRenderElement((IRenderElement*)((handle)).ToPointer(), false);
@@ -250,7 +250,7 @@ namespace Autodesk.Max {
 		}
 
 		public class __GlobalIRenderElementRequirements : IGlobal.IGlobalIRenderElementRequirements {
-			public override unsafe IIRenderElementRequirements Marshal(IntPtr handle) => new Wrappers.IRenderElementRequirements((IRenderElementRequirements*)((handle)).ToPointer(), false);
+			public override unsafe IIRenderElementRequirements Marshal(IntPtr handle) => new Wrappers.IRenderElementRequirements((global::IRenderElementRequirements*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIRenderMesh : IGlobal.IGlobalIRenderMesh {
@@ -262,12 +262,12 @@ namespace Autodesk.Max {
 			public override unsafe IIRenderMesh RenderMesh {
 				get {
 					
-					IRenderMesh* __resultCasted__ = Module1.bkhe();
+					global::IRenderMesh* __resultCasted__ = (global::IRenderMesh*)Module1.bkhe();
 					return (__resultCasted__ != null) ? new Wrappers.IRenderMesh(__resultCasted__, false) : default ;
 				}
 			}
 
-			public override unsafe IIRenderMesh Marshal(IntPtr handle) => new Wrappers.IRenderMesh((IRenderMesh*)((handle)).ToPointer(), false);
+			public override unsafe IIRenderMesh Marshal(IntPtr handle) => new Wrappers.IRenderMesh((global::IRenderMesh*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIRenderMeshCache : IGlobal.IGlobalIRenderMeshCache {
@@ -287,11 +287,11 @@ namespace Autodesk.Max {
 		}
 
 		public class __GlobalIRenderMessageManager : IGlobal.IGlobalIRenderMessageManager {
-			public override unsafe IIRenderMessageManager Marshal(IntPtr handle) => new Wrappers.IRenderMessageManager((IRenderMessageManager*)((handle)).ToPointer(), false);
+			public override unsafe IIRenderMessageManager Marshal(IntPtr handle) => new Wrappers.IRenderMessageManager((global::IRenderMessageManager*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIRenderPresetsManager : IGlobal.IGlobalIRenderPresetsManager {
-			public override unsafe IIRenderPresetsManager Marshal(IntPtr handle) => new Wrappers.IRenderPresetsManager((IRenderPresetsManager*)((handle)).ToPointer(), false);
+			public override unsafe IIRenderPresetsManager Marshal(IntPtr handle) => new Wrappers.IRenderPresetsManager((global::IRenderPresetsManager*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIRenderSSEControl : IGlobal.IGlobalIRenderSSEControl {
@@ -299,7 +299,7 @@ namespace Autodesk.Max {
 		}
 
 		public class __GlobalIRendParams : IGlobal.IGlobalIRendParams {
-			public override unsafe IIRendParams Marshal(IntPtr handle) => new Wrappers.IRendParams((IRendParams*)((handle)).ToPointer(), false);
+			public override unsafe IIRendParams Marshal(IntPtr handle) => new Wrappers.IRendParams((global::IRendParams*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIRendParams2 : IGlobal.IGlobalIRendParams2 {
@@ -311,7 +311,7 @@ namespace Autodesk.Max {
 		}
 
 		public class __GlobalIReshading : IGlobal.IGlobalIReshading {
-			public override unsafe IIReshading Marshal(IntPtr handle) => new Wrappers.IReshading((IReshading*)((handle)).ToPointer(), false);
+			public override unsafe IIReshading Marshal(IntPtr handle) => new Wrappers.IReshading((global::IReshading*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIRollupCallback : IGlobal.IGlobalIRollupCallback {
@@ -401,7 +401,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalIScanRenderer : IGlobal.IGlobalIScanRenderer {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IScanRenderer pluggableClass) {
-				Wrappers.IScanRenderer.__ConvertToUnmanaged(pluggableClass);
+				Wrappers.IScanRenderer.__ConvertToUnmanaged((global::Autodesk.Max.IIScanRenderer)pluggableClass);
 			}
 
 			public override unsafe IIScanRenderer Marshal(IntPtr handle) => new Wrappers.IScanRenderer((IScanRenderer*)((handle)).ToPointer(), false);
@@ -421,14 +421,14 @@ namespace Autodesk.Max {
 
 		public class __GlobalISceneEventCallback : IGlobal.IGlobalISceneEventCallback {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ISceneEventCallback pluggableClass) {
-				Wrappers.ISceneEventCallback.__ConvertToUnmanaged(pluggableClass);
+				Wrappers.ISceneEventCallback.__ConvertToUnmanaged((global::Autodesk.Max.IISceneEventCallback)pluggableClass);
 			}
 
 			public override unsafe IISceneEventCallback Marshal(IntPtr handle) => new Wrappers.ISceneEventCallback((ISceneEventCallback*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalISceneEventManager : IGlobal.IGlobalISceneEventManager {
-			public override unsafe IISceneEventManager Marshal(IntPtr handle) => new Wrappers.ISceneEventManager((ISceneEventManager*)((handle)).ToPointer(), false);
+			public override unsafe IISceneEventManager Marshal(IntPtr handle) => new Wrappers.ISceneEventManager((global::ISceneEventManager*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalISceneStateManager : IGlobal.IGlobalISceneStateManager {
@@ -436,7 +436,7 @@ namespace Autodesk.Max {
 		}
 
 		public class __GlobalISceneTraversal : IGlobal.IGlobalISceneTraversal {
-			public override unsafe IISceneTraversal Marshal(IntPtr handle) => new Wrappers.ISceneTraversal((ISceneTraversal*)((handle)).ToPointer(), false);
+			public override unsafe IISceneTraversal Marshal(IntPtr handle) => new Wrappers.ISceneTraversal((global::ISceneTraversal*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalIScriptCtrl : IGlobal.IGlobalIScriptCtrl {
@@ -476,11 +476,11 @@ namespace Autodesk.Max {
 		}
 
 		public class __GlobalISimpleManipulator : IGlobal.IGlobalISimpleManipulator {
-			public override unsafe IISimpleManipulator Marshal(IntPtr handle) => new Wrappers.ISimpleManipulator((ISimpleManipulator*)((handle)).ToPointer(), false);
+			public override unsafe IISimpleManipulator Marshal(IntPtr handle) => new Wrappers.ISimpleManipulator((global::ISimpleManipulator*)((handle)).ToPointer(), false);
 		}
 
 		public class __GlobalISkin : IGlobal.IGlobalISkin {
-			public override unsafe IISkin Marshal(IntPtr handle) => new Wrappers.ISkin((ISkin*)((handle)).ToPointer(), false);
+			public override unsafe IISkin Marshal(IntPtr handle) => new Wrappers.ISkin((global::ISkin*)((handle)).ToPointer(), false);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace Autodesk.Max {
             /// that native type, and it must outlive the wrapper.
             /// </summary>
             public unsafe override IStripData Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.StripData((global::StripData*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.StripData((global::StripData*)handle.ToPointer(), false); }
         }
         public class __GlobalStruct : IGlobal.IGlobalStruct {
             /// <summary>
@@ -19,47 +19,47 @@ namespace Autodesk.Max {
             /// the job of whoever produced the handle.
             /// </summary>
             public unsafe override IStruct Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.Struct((global::Struct*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.Struct((global::Struct*)handle.ToPointer(), false); }
         }
         public class __GlobalStructDef : IGlobal.IGlobalStructDef {
             public unsafe override IStructDef Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.StructDef((global::StructDef*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.StructDef((global::StructDef*)handle.ToPointer(), false); }
         }
         public class __GlobalStructMemberThunk : IGlobal.IGlobalStructMemberThunk {
             public unsafe override IStructMemberThunk Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.StructMemberThunk((global::StructMemberThunk*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.StructMemberThunk((global::StructMemberThunk*)handle.ToPointer(), false); }
         }
         public class __GlobalStructMethod : IGlobal.IGlobalStructMethod {
             public unsafe override IStructMethod Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.StructMethod((global::StructMethod*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.StructMethod((global::StructMethod*)handle.ToPointer(), false); }
         }
         public class __GlobalSubClassList : IGlobal.IGlobalSubClassList {
             public unsafe override ISubClassList Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubClassList((global::SubClassList*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubClassList((global::SubClassList*)handle.ToPointer(), false); }
         }
         public class __GlobalSubControlSelectionProcessor : IGlobal.IGlobalSubControlSelectionProcessor {
             public unsafe override ISubControlSelectionProcessor Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubControlSelectionProcessor((global::SubControlSelectionProcessor*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubControlSelectionProcessor((global::SubControlSelectionProcessor*)handle.ToPointer(), false); }
         }
         public class __GlobalSubModSelectionProcessor : IGlobal.IGlobalSubModSelectionProcessor {
             public unsafe override ISubModSelectionProcessor Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubModSelectionProcessor((global::SubModSelectionProcessor*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubModSelectionProcessor((global::SubModSelectionProcessor*)handle.ToPointer(), false); }
         }
         public class __GlobalSubObjAxisCallback : IGlobal.IGlobalSubObjAxisCallback {
             public unsafe override ISubObjAxisCallback Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubObjAxisCallback((global::SubObjAxisCallback*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubObjAxisCallback((global::SubObjAxisCallback*)handle.ToPointer(), false); }
         }
         public class __GlobalSubObjHitList : IGlobal.IGlobalSubObjHitList {
             public unsafe override ISubObjHitList Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubObjHitList((global::SubObjHitList*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubObjHitList((global::SubObjHitList*)handle.ToPointer(), false); }
         }
         public class __GlobalSubPatchHitList : IGlobal.IGlobalSubPatchHitList {
             public unsafe override ISubPatchHitList Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubPatchHitList((global::SubPatchHitList*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubPatchHitList((global::SubPatchHitList*)handle.ToPointer(), false); }
         }
         public class __GlobalSubShapeHitList : IGlobal.IGlobalSubShapeHitList {
             public unsafe override ISubShapeHitList Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SubShapeHitList((global::SubShapeHitList*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SubShapeHitList((global::SubShapeHitList*)handle.ToPointer(), false); }
         }
         /// <summary>
         /// This factory is the only one here apart from SSConstraintPoint that allocates a native
@@ -91,7 +91,7 @@ namespace Autodesk.Max {
                         // is created with ownNativeInstance true. The finally block must not
                         // delete it as well.
                         constructed = true;
-                        return new global::Autodesk.Max.Wrappers.SuspendAll(__retval, ownNativeInstance: true);
+                        return new global::Autodesk.Max.Wrappers.SuspendAll(__retval, true);
                     }
                     else {
                         // When allocation returned null, no exception is raised. The caller gets a
@@ -100,7 +100,7 @@ namespace Autodesk.Max {
                         // The flag is also set on the null path, because OperatorDelete has
                         // nothing to release here.
                         constructed = true;
-                        return new global::Autodesk.Max.Wrappers.SuspendAll(__retval, ownNativeInstance: true);
+                        return new global::Autodesk.Max.Wrappers.SuspendAll(__retval, true);
                     }
                 }
                 finally {
@@ -118,63 +118,63 @@ namespace Autodesk.Max {
             /// wrapper over a null pointer.
             /// </summary>
             public unsafe override ISuspendAll Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SuspendAll((global::SuspendAll*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SuspendAll((global::SuspendAll*)handle.ToPointer(), false); }
         }
         public class __GlobalSvGraphNodeReference : IGlobal.IGlobalSvGraphNodeReference {
             public unsafe override ISvGraphNodeReference Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SvGraphNodeReference((global::SvGraphNodeReference*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SvGraphNodeReference((global::SvGraphNodeReference*)handle.ToPointer(), false); }
         }
         public class __GlobalSyntaxError : IGlobal.IGlobalSyntaxError {
             public unsafe override ISyntaxError Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SyntaxError((global::SyntaxError*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SyntaxError((global::SyntaxError*)handle.ToPointer(), false); }
         }
         public class __GlobalSystemGlobalThunk : IGlobal.IGlobalSystemGlobalThunk {
             public unsafe override ISystemGlobalThunk Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SystemGlobalThunk((global::SystemGlobalThunk*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SystemGlobalThunk((global::SystemGlobalThunk*)handle.ToPointer(), false); }
         }
         public class __GlobalSClassUIInfo : IGlobal.IGlobalSClassUIInfo {
             public unsafe override ISClassUIInfo Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SClassUIInfo((global::SClassUIInfo*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SClassUIInfo((global::SClassUIInfo*)handle.ToPointer(), false); }
         }
         public class __GlobalSFXParamDlg : IGlobal.IGlobalSFXParamDlg {
             public unsafe override ISFXParamDlg Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SFXParamDlg((global::SFXParamDlg*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SFXParamDlg((global::SFXParamDlg*)handle.ToPointer(), false); }
         }
         public class __GlobalSMCallContext : IGlobal.IGlobalSMCallContext {
             public unsafe override ISMCallContext Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SMCallContext((global::SMCallContext*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SMCallContext((global::SMCallContext*)handle.ToPointer(), false); }
         }
         public class __GlobalSSBindCMode : IGlobal.IGlobalSSBindCMode {
             public unsafe override ISSBindCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSBindCMode((global::SSBindCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSBindCMode((global::SSBindCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSBindMouseProc : IGlobal.IGlobalSSBindMouseProc {
             public unsafe override ISSBindMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSBindMouseProc((global::SSBindMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSBindMouseProc((global::SSBindMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSBooleanCMode : IGlobal.IGlobalSSBooleanCMode {
             public unsafe override ISSBooleanCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSBooleanCMode((global::SSBooleanCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSBooleanCMode((global::SSBooleanCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSBooleanMouseProc : IGlobal.IGlobalSSBooleanMouseProc {
             public unsafe override ISSBooleanMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSBooleanMouseProc((global::SSBooleanMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSBooleanMouseProc((global::SSBooleanMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSChamferCMode : IGlobal.IGlobalSSChamferCMode {
             public unsafe override ISSChamferCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSChamferCMode((global::SSChamferCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSChamferCMode((global::SSChamferCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSChamferMouseProc : IGlobal.IGlobalSSChamferMouseProc {
             public unsafe override ISSChamferMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSChamferMouseProc((global::SSChamferMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSChamferMouseProc((global::SSChamferMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSChamferSelectionProcessor : IGlobal.IGlobalSSChamferSelectionProcessor {
             public unsafe override ISSChamferSelectionProcessor Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSChamferSelectionProcessor((global::SSChamferSelectionProcessor*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSChamferSelectionProcessor((global::SSChamferSelectionProcessor*)handle.ToPointer(), false); }
         }
         public class __GlobalSSChamferTransformer : IGlobal.IGlobalSSChamferTransformer {
             public unsafe override ISSChamferTransformer Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSChamferTransformer((global::SSChamferTransformer*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSChamferTransformer((global::SSChamferTransformer*)handle.ToPointer(), false); }
         }
         /// <summary>
         /// Both Create overloads allocate and own a new native object. Marshal only borrows one.
@@ -197,14 +197,14 @@ namespace Autodesk.Max {
                         // Once this is set, ownership of the native point passes to the returned
                         // wrapper, which is created with ownNativeInstance true.
                         constructed = true;
-                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, ownNativeInstance: true);
+                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, true);
                     }
                     else {
                         // A null allocation yields a wrapper over a null pointer rather than an
                         // exception.
                         global::SSConstraintPoint* __retval = (global::SSConstraintPoint*)0;
                         constructed = true;
-                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, ownNativeInstance: true);
+                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, true);
                     }
                 }
                 finally {
@@ -228,12 +228,12 @@ namespace Autodesk.Max {
                         // that constructor sets.
                         global::SSConstraintPoint* __retval = Module1.SSConstraintPointConstructor(ret);
                         constructed = true;
-                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, ownNativeInstance: true);
+                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, true);
                     }
                     else {
                         global::SSConstraintPoint* __retval = (global::SSConstraintPoint*)0;
                         constructed = true;
-                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, ownNativeInstance: true);
+                        return new global::Autodesk.Max.Wrappers.SSConstraintPoint(__retval, true);
                     }
                 }
                 finally {
@@ -248,83 +248,83 @@ namespace Autodesk.Max {
             /// wrapper is not meant to destroy it, unlike the objects returned by Create.
             /// </summary>
             public unsafe override ISSConstraintPoint Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSConstraintPoint((global::SSConstraintPoint*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSConstraintPoint((global::SSConstraintPoint*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCopyTangentCMode : IGlobal.IGlobalSSCopyTangentCMode {
             public unsafe override ISSCopyTangentCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCopyTangentCMode((global::SSCopyTangentCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCopyTangentCMode((global::SSCopyTangentCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCopyTangentMouseProc : IGlobal.IGlobalSSCopyTangentMouseProc {
             public unsafe override ISSCopyTangentMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCopyTangentMouseProc((global::SSCopyTangentMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCopyTangentMouseProc((global::SSCopyTangentMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCreateLineCMode : IGlobal.IGlobalSSCreateLineCMode {
             public unsafe override ISSCreateLineCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCreateLineCMode((global::SSCreateLineCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCreateLineCMode((global::SSCreateLineCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCreateLineMouseProc : IGlobal.IGlobalSSCreateLineMouseProc {
             public unsafe override ISSCreateLineMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCreateLineMouseProc((global::SSCreateLineMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCreateLineMouseProc((global::SSCreateLineMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCrossInsertCMode : IGlobal.IGlobalSSCrossInsertCMode {
             public unsafe override ISSCrossInsertCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCrossInsertCMode((global::SSCrossInsertCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCrossInsertCMode((global::SSCrossInsertCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCrossInsertMouseProc : IGlobal.IGlobalSSCrossInsertMouseProc {
             public unsafe override ISSCrossInsertMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCrossInsertMouseProc((global::SSCrossInsertMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCrossInsertMouseProc((global::SSCrossInsertMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCrossSectionCMode : IGlobal.IGlobalSSCrossSectionCMode {
             public unsafe override ISSCrossSectionCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCrossSectionCMode((global::SSCrossSectionCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCrossSectionCMode((global::SSCrossSectionCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSCrossSectionMouseProc : IGlobal.IGlobalSSCrossSectionMouseProc {
             public unsafe override ISSCrossSectionMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSCrossSectionMouseProc((global::SSCrossSectionMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSCrossSectionMouseProc((global::SSCrossSectionMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSExtendCMode : IGlobal.IGlobalSSExtendCMode {
             public unsafe override ISSExtendCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSExtendCMode((global::SSExtendCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSExtendCMode((global::SSExtendCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSExtendMouseProc : IGlobal.IGlobalSSExtendMouseProc {
             public unsafe override ISSExtendMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSExtendMouseProc((global::SSExtendMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSExtendMouseProc((global::SSExtendMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSFilletCMode : IGlobal.IGlobalSSFilletCMode {
             public unsafe override ISSFilletCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSFilletCMode((global::SSFilletCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSFilletCMode((global::SSFilletCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSFilletMouseProc : IGlobal.IGlobalSSFilletMouseProc {
             public unsafe override ISSFilletMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSFilletMouseProc((global::SSFilletMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSFilletMouseProc((global::SSFilletMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSFilletSelectionProcessor : IGlobal.IGlobalSSFilletSelectionProcessor {
             public unsafe override ISSFilletSelectionProcessor Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSFilletSelectionProcessor((global::SSFilletSelectionProcessor*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSFilletSelectionProcessor((global::SSFilletSelectionProcessor*)handle.ToPointer(), false); }
         }
         public class __GlobalSSFilletTransformer : IGlobal.IGlobalSSFilletTransformer {
             public unsafe override ISSFilletTransformer Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSFilletTransformer((global::SSFilletTransformer*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSFilletTransformer((global::SSFilletTransformer*)handle.ToPointer(), false); }
         }
         public class __GlobalSSNamedSelSetList : IGlobal.IGlobalSSNamedSelSetList {
             public unsafe override ISSNamedSelSetList Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSNamedSelSetList((global::SSNamedSelSetList*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSNamedSelSetList((global::SSNamedSelSetList*)handle.ToPointer(), false); }
         }
         public class __GlobalSSOutlineCMode : IGlobal.IGlobalSSOutlineCMode {
             public unsafe override ISSOutlineCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSOutlineCMode((global::SSOutlineCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSOutlineCMode((global::SSOutlineCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSOutlineMouseProc : IGlobal.IGlobalSSOutlineMouseProc {
             public unsafe override ISSOutlineMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSOutlineMouseProc((global::SSOutlineMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSOutlineMouseProc((global::SSOutlineMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSOutlineSelectionProcessor : IGlobal.IGlobalSSOutlineSelectionProcessor {
             public unsafe override ISSOutlineSelectionProcessor Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSOutlineSelectionProcessor((global::SSOutlineSelectionProcessor*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSOutlineSelectionProcessor((global::SSOutlineSelectionProcessor*)handle.ToPointer(), false); }
         }
         public class __GlobalSSOutlineTransformer : IGlobal.IGlobalSSOutlineTransformer {
             public unsafe override ISSOutlineTransformer Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSOutlineTransformer((global::SSOutlineTransformer*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSOutlineTransformer((global::SSOutlineTransformer*)handle.ToPointer(), false); }
         }
         public class __GlobalSSParticle : IGlobal.IGlobalSSParticle {
             /// <summary>
@@ -332,7 +332,7 @@ namespace Autodesk.Max {
             /// handle.
             /// </summary>
             public unsafe override ISSParticle Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSParticle((global::SSParticle*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSParticle((global::SSParticle*)handle.ToPointer(), false); }
         }
         public class __GlobalSSParticleCache : IGlobal.IGlobalSSParticleCache {
             /// <summary>
@@ -340,75 +340,75 @@ namespace Autodesk.Max {
             /// intact.
             /// </summary>
             public unsafe override ISSParticleCache Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSParticleCache((global::SSParticleCache*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSParticleCache((global::SSParticleCache*)handle.ToPointer(), false); }
         }
         public class __GlobalSSPasteTangentCMode : IGlobal.IGlobalSSPasteTangentCMode {
             public unsafe override ISSPasteTangentCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSPasteTangentCMode((global::SSPasteTangentCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSPasteTangentCMode((global::SSPasteTangentCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSPasteTangentMouseProc : IGlobal.IGlobalSSPasteTangentMouseProc {
             public unsafe override ISSPasteTangentMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSPasteTangentMouseProc((global::SSPasteTangentMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSPasteTangentMouseProc((global::SSPasteTangentMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSPickSplineAttach : IGlobal.IGlobalSSPickSplineAttach {
             public unsafe override ISSPickSplineAttach Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSPickSplineAttach((global::SSPickSplineAttach*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSPickSplineAttach((global::SSPickSplineAttach*)handle.ToPointer(), false); }
         }
         public class __GlobalSSRefineConnectCMode : IGlobal.IGlobalSSRefineConnectCMode {
             public unsafe override ISSRefineConnectCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSRefineConnectCMode((global::SSRefineConnectCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSRefineConnectCMode((global::SSRefineConnectCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSRefineConnectMouseProc : IGlobal.IGlobalSSRefineConnectMouseProc {
             public unsafe override ISSRefineConnectMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSRefineConnectMouseProc((global::SSRefineConnectMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSRefineConnectMouseProc((global::SSRefineConnectMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSSegBreakCMode : IGlobal.IGlobalSSSegBreakCMode {
             public unsafe override ISSSegBreakCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSSegBreakCMode((global::SSSegBreakCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSSegBreakCMode((global::SSSegBreakCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSSegBreakMouseProc : IGlobal.IGlobalSSSegBreakMouseProc {
             public unsafe override ISSSegBreakMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSSegBreakMouseProc((global::SSSegBreakMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSSegBreakMouseProc((global::SSSegBreakMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSSegBreakTransformer : IGlobal.IGlobalSSSegBreakTransformer {
             public unsafe override ISSSegBreakTransformer Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSSegBreakTransformer((global::SSSegBreakTransformer*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSSegBreakTransformer((global::SSSegBreakTransformer*)handle.ToPointer(), false); }
         }
         public class __GlobalSSSegRefineCMode : IGlobal.IGlobalSSSegRefineCMode {
             public unsafe override ISSSegRefineCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSSegRefineCMode((global::SSSegRefineCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSSegRefineCMode((global::SSSegRefineCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSSegRefineMouseProc : IGlobal.IGlobalSSSegRefineMouseProc {
             public unsafe override ISSSegRefineMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSSegRefineMouseProc((global::SSSegRefineMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSSegRefineMouseProc((global::SSSegRefineMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSSpring : IGlobal.IGlobalSSSpring {
             public unsafe override ISSSpring Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSSpring((global::SSSpring*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSSpring((global::SSSpring*)handle.ToPointer(), false); }
         }
         public class __GlobalSSTrimCMode : IGlobal.IGlobalSSTrimCMode {
             public unsafe override ISSTrimCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSTrimCMode((global::SSTrimCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSTrimCMode((global::SSTrimCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSTrimMouseProc : IGlobal.IGlobalSSTrimMouseProc {
             public unsafe override ISSTrimMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSTrimMouseProc((global::SSTrimMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSTrimMouseProc((global::SSTrimMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSVertConnectCMode : IGlobal.IGlobalSSVertConnectCMode {
             public unsafe override ISSVertConnectCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSVertConnectCMode((global::SSVertConnectCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSVertConnectCMode((global::SSVertConnectCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSVertConnectMouseProc : IGlobal.IGlobalSSVertConnectMouseProc {
             public unsafe override ISSVertConnectMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSVertConnectMouseProc((global::SSVertConnectMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSVertConnectMouseProc((global::SSVertConnectMouseProc*)handle.ToPointer(), false); }
         }
         public class __GlobalSSVertInsertCMode : IGlobal.IGlobalSSVertInsertCMode {
             public unsafe override ISSVertInsertCMode Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSVertInsertCMode((global::SSVertInsertCMode*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSVertInsertCMode((global::SSVertInsertCMode*)handle.ToPointer(), false); }
         }
         public class __GlobalSSVertInsertMouseProc : IGlobal.IGlobalSSVertInsertMouseProc {
             public unsafe override ISSVertInsertMouseProc Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.SSVertInsertMouseProc((global::SSVertInsertMouseProc*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.SSVertInsertMouseProc((global::SSVertInsertMouseProc*)handle.ToPointer(), false); }
         }
         /// <summary>
         /// This factory declares no members, so it adds nothing beyond what IGlobal.IGlobalTab
@@ -418,7 +418,7 @@ namespace Autodesk.Max {
         }
         public class __GlobalTabletCallback : IGlobal.IGlobalTabletCallback {
             public unsafe override ITabletCallback Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.TabletCallback((global::TabletCallback*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.TabletCallback((global::TabletCallback*)handle.ToPointer(), false); }
         }
         public class __GlobalTabletManager : IGlobal.IGlobalTabletManager {
             /// <summary>
@@ -426,11 +426,11 @@ namespace Autodesk.Max {
             /// manager.
             /// </summary>
             public unsafe override ITabletManager Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.TabletManager((global::TabletManager*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.TabletManager((global::TabletManager*)handle.ToPointer(), false); }
         }
         public class __GlobalTabDialogPointer : IGlobal.IGlobalTabDialogPointer {
             public unsafe override ITabDialogPointer Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.TabDialogPointer((global::TabDialogPointer*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.TabDialogPointer((global::TabDialogPointer*)handle.ToPointer(), false); }
         }
         /// <summary>
         /// Unlike its neighbours, this factory offers no Marshal override from a handle.
@@ -446,15 +446,15 @@ namespace Autodesk.Max {
         }
         public class __GlobalTabMZPExtraction : IGlobal.IGlobalTabMZPExtraction {
             public unsafe override ITabMZPExtraction Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.TabMZPExtraction((global::TabMZPExtraction*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.TabMZPExtraction((global::TabMZPExtraction*)handle.ToPointer(), false); }
         }
         public class __GlobalTemplate : IGlobal.IGlobalTemplate {
             public unsafe override ITemplate Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.Template((global::Template*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.Template((global::Template*)handle.ToPointer(), false); }
         }
         public class __GlobalTemplate3D : IGlobal.IGlobalTemplate3D {
             public unsafe override ITemplate3D Marshal(IntPtr handle)
-            { return new global::Autodesk.Max.Wrappers.Template3D((global::Template3D*)handle.ToPointer(), ownNativeInstance: false); }
+            { return new global::Autodesk.Max.Wrappers.Template3D((global::Template3D*)handle.ToPointer(), false); }
         }
     }
 }

@@ -167,7 +167,7 @@ public partial class __Global : IGlobal
 					// The cast turns the unmanaged Cdecl function pointer into the managed pointer
 					// type the unwind helper expects. The block goes to biuj together with ptr,
 					// not handle, because bbia never returned a handle when this runs.
-					global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(delegate* unmanaged[Cdecl]<void*, void>)(&global::Module1.biuj), ptr);
+					global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), ptr);
 				}
 			}
 			// Passing true marks this native object as owned by the wrapper, unlike every Marshal
@@ -386,7 +386,7 @@ public partial class __Global : IGlobal
 			{
 				if (!flag)
 				{
-					global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(delegate* unmanaged[Cdecl]<void*, void>)(&global::Module1.biuj), ptr);
+					global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), ptr);
 				}
 			}
 			// True makes the wrapper the owner of the block set up by bkio.
@@ -579,7 +579,7 @@ public partial class __Global : IGlobal
 			{
 				if (!flag)
 				{
-					global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(delegate* unmanaged[Cdecl]<void*, void>)(&global::Module1.biuj), ptr);
+					global::Module1.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&global::Module1.biuj), ptr);
 				}
 			}
 			// True hands ownership of the LightState block to the wrapper.

@@ -10,7 +10,7 @@ using System;
 
 namespace Autodesk.Max
 {
-	public partial class __Global : IGlobal
+	public unsafe partial class __Global : IGlobal
 	{
 		public class __GlobalNodeDisplayCallback : IGlobal.IGlobalNodeDisplayCallback
 		{
@@ -755,7 +755,7 @@ namespace Autodesk.Max
 		    unsafe
 		    {
 		        RadiosityMesh* mk_val;
-		        RadiosityEffect* param0_tmp_0;
+		        global::RadiosityEffect* param0_tmp_0;
 		        param0_tmp_0 = Autodesk.Max.Wrappers.RadiosityEffect.__ConvertToUnmanaged(rad);
 		        mk_val = external_global_methods.GetRadiosityMesh(param0_tmp_0);
 		        return (mk_val == null) ? null : new Autodesk.Max.Wrappers.RadiosityMesh(mk_val, false);
@@ -1255,7 +1255,7 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMMod pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleOSMToWSMMod.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleOSMToWSMMod.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleOSMToWSMMod)pluggableClass);
 		  }
 		}
 		public class __GlobalSimpleOSMToWSMMod2 : IGlobal.IGlobalSimpleOSMToWSMMod2
@@ -1265,14 +1265,14 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMObject pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleOSMToWSMObject.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleOSMToWSMObject.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleOSMToWSMObject)pluggableClass);
 		  }
 		}
 		public class __GlobalSimpleParticle : IGlobal.IGlobalSimpleParticle
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleParticle pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleParticle.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleParticle.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleParticle)pluggableClass);
 		  }
 		  public override unsafe ISimpleParticle EditOb
 		  {
@@ -1301,7 +1301,7 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleWSMMod.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleWSMMod.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleWSMMod)pluggableClass);
 		  }
 		  public override unsafe IIObjParam Ip
 		  {
@@ -1319,7 +1319,7 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SingleRefMaker pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SingleRefMaker.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SingleRefMaker.__ConvertToUnmanaged((global::Autodesk.Max.ISingleRefMaker)pluggableClass);
 		  }
 		}
 		public class __GlobalSnippet : IGlobal.IGlobalSnippet
@@ -1329,14 +1329,14 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SpaceArrayCallback pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SpaceArrayCallback.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SpaceArrayCallback.__ConvertToUnmanaged((global::Autodesk.Max.ISpaceArrayCallback)pluggableClass);
 		  }
 		}
 		public class __GlobalSphereGizmoObject : IGlobal.IGlobalSphereGizmoObject
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SphereGizmoObject pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SphereGizmoObject.__ConvertToUnmanaged(pluggableClass);
+		    Autodesk.Max.Wrappers.SphereGizmoObject.__ConvertToUnmanaged((global::Autodesk.Max.ISphereGizmoObject)pluggableClass);
 		  }
 		}
 		public class __GlobalSpline3D : IGlobal.IGlobalSpline3D
@@ -1355,7 +1355,7 @@ namespace Autodesk.Max
 		{
 				public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SplineShape pluggableClass)
 		{
-		Autodesk.Max.Wrappers.SplineShape.__ConvertToUnmanaged(pluggableClass);
+		Autodesk.Max.Wrappers.SplineShape.__ConvertToUnmanaged((global::Autodesk.Max.ISplineShape)pluggableClass);
 		return;
 		}
 		public override void InitSplineShapeAutoConnectControls()
@@ -1600,14 +1600,14 @@ namespace Autodesk.Max
 		{
 		    public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CUIFrameMsgHandler pluggableClass)
 		    {
-		        Autodesk.Max.Wrappers.CUIFrameMsgHandler.__ConvertToUnmanaged(pluggableClass);
+		        Autodesk.Max.Wrappers.CUIFrameMsgHandler.__ConvertToUnmanaged((global::Autodesk.Max.ICUIFrameMsgHandler)pluggableClass);
 		    }
 		}
 		public partial class __GlobalCUIPosData : IGlobal.IGlobalCUIPosData
 		{
 		    public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CUIPosData pluggableClass)
 		    {
-		        Autodesk.Max.Wrappers.CUIPosData.__ConvertToUnmanaged(pluggableClass);
+		        Autodesk.Max.Wrappers.CUIPosData.__ConvertToUnmanaged((global::Autodesk.Max.ICUIPosData)pluggableClass);
 		    }
 		}
 		public class __GlobalIValidityTokenImp : IGlobal.IGlobalIValidityTokenImp
@@ -1653,14 +1653,14 @@ namespace Autodesk.Max
 		{
 			public override unsafe void ClampColorA(IBMM_Color_64 out_, IBMM_Color_fl in_)
 			{
-			    Autodesk.Max.Wrappers.BMM_Color_64 _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
-			    Autodesk.Max.Wrappers.BMM_Color_fl _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
+			    var _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
+			    var _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
 			    Module1.yru(_out_, _in_);
 			}
 			public override unsafe void ScaleColorA(IBMM_Color_64 out_, IBMM_Color_fl in_)
 			{
-			    Autodesk.Max.Wrappers.BMM_Color_64 _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
-			    Autodesk.Max.Wrappers.BMM_Color_fl _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
+			    var _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
+			    var _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
 			    Module1.anjg(_out_, _in_);
 			}
 		}
@@ -1671,14 +1671,14 @@ namespace Autodesk.Max
 		{
 			public override unsafe void ClampColorA(IBMM_Color_64 out_, IBMM_Color_fl in_)
 			{
-			    Autodesk.Max.Wrappers.BMM_Color_64 _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
-			    Autodesk.Max.Wrappers.BMM_Color_fl _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
+			    var _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
+			    var _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
 			    Module1.yrt(_out_, _in_);
 			}
 			public override unsafe void ScaleColorA(IBMM_Color_64 out_, IBMM_Color_fl in_)
 			{
-			    Autodesk.Max.Wrappers.BMM_Color_64 _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
-			    Autodesk.Max.Wrappers.BMM_Color_fl _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
+			    var _out_ = Autodesk.Max.Wrappers.BMM_Color_64.__ConvertToUnmanaged(out_);
+			    var _in_ = Autodesk.Max.Wrappers.BMM_Color_fl.__ConvertToUnmanaged(in_);
 			    Module1.yrr(_out_, _in_);
 			}
 		}
@@ -1719,10 +1719,10 @@ namespace Autodesk.Max
 			public override unsafe Autodesk.Max.IHoldSuspend Create([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool suspendNow)
 			{
 			Autodesk.Max.Wrappers.HoldSuspend __result0;
-			Autodesk.Max.HoldSuspend* __result1;
+			global::HoldSuspend* __result1;
 			{
 			Autodesk.Max.Wrappers.HoldSuspend swCs_expressionResult = new Autodesk.Max.Wrappers.HoldSuspend(Helper.Native.Memory.AllocateAndClear(4), false);
-			__result1 = AssemblyLoader.Wrapper.IgHoldSuspend.NativeConstructor((void*)Autodesk.Max.Wrappers.Utilities.GetObjectPointer(swCs_expressionResult), (uint)(suspendNow ? 1 : 0));
+			__result1 = (global::HoldSuspend*)AssemblyLoader.Wrapper.IgHoldSuspend.NativeConstructor(swCs_expressionResult.unmanaged(), (uint)(suspendNow ? 1 : 0));
 			}
 			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.HoldSuspend)null):(Autodesk.Max.Wrappers.HoldSuspend.__CreateInstance(__result1));
 			return __result0;
@@ -1736,9 +1736,9 @@ namespace Autodesk.Max
 			public override unsafe Autodesk.Max.IIAnimTrack GetInterface(Autodesk.Max.IInterfaceServer is_)
 			{
 			Autodesk.Max.Wrappers.IAnimTrack __result0;
-			Autodesk.Max.IAnimTrack* __result1;
-			__result1 = AssemblyLoader.Wrapper.IgAnimTrack.GetInterface((void*)Autodesk.Max.Wrappers.Utilities.GetObjectPointer(Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(is_)));
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IAnimTrack)null):(Autodesk.Max.Wrappers.IAnimTrack.__CreateInstance(__result1));
+			global::IAnimTrack* __result1;
+			__result1 = (global::IAnimTrack*)AssemblyLoader.Wrapper.IgAnimTrack.GetInterface(Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(is_));
+			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IAnimTrack)null):(new Autodesk.Max.Wrappers.IAnimTrack(__result1, false));
 			return __result0;
 			}
 		}
@@ -1751,8 +1751,8 @@ namespace Autodesk.Max
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 			Autodesk.Max.Wrappers.IBlockMgr __result0;
-			Autodesk.Max.IBlockMgr* __result1;
-			__result1 = AssemblyLoader.Wrapper.IgBlockMgr.Instance();
+			global::IBlockMgr* __result1;
+			__result1 = (global::IBlockMgr*)AssemblyLoader.Wrapper.IgBlockMgr.Instance();
 			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IBlockMgr)null):(Autodesk.Max.Wrappers.IBlockMgr.__CreateInstance(__result1));
 			return __result0;
 			}
@@ -1767,9 +1767,9 @@ namespace Autodesk.Max
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 			Autodesk.Max.Wrappers.ICustAttribCollapseManager __result0;
-			Autodesk.Max.ICustAttribCollapseManager* __result1;
-			__result1 = AssemblyLoader.Wrapper.IgCustAttribCollapseManager.Instance();
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.ICustAttribCollapseManager)null):(Autodesk.Max.Wrappers.ICustAttribCollapseManager.__CreateInstance(__result1));
+			global::ICustAttribCollapseManager* __result1;
+			__result1 = (global::ICustAttribCollapseManager*)AssemblyLoader.Wrapper.IgCustAttribCollapseManager.Instance();
+			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.ICustAttribCollapseManager)null):(new Autodesk.Max.Wrappers.ICustAttribCollapseManager(__result1, false));
 			return __result0;
 			}
 			}
@@ -1783,9 +1783,9 @@ namespace Autodesk.Max
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 			Autodesk.Max.Wrappers.IDaylightSystemFactory __result0;
-			Autodesk.Max.IDaylightSystemFactory* __result1;
-			__result1 = AssemblyLoader.Wrapper.IgDaylightSystemFactory.Instance();
-			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IDaylightSystemFactory)null):(Autodesk.Max.Wrappers.IDaylightSystemFactory.__CreateInstance(__result1));
+			global::IDaylightSystemFactory* __result1;
+			__result1 = (global::IDaylightSystemFactory*)AssemblyLoader.Wrapper.IgDaylightSystemFactory.Instance();
+			__result0 = (__result1 == null)?((Autodesk.Max.Wrappers.IDaylightSystemFactory)null):(new Autodesk.Max.Wrappers.IDaylightSystemFactory(__result1, false));
 			return __result0;
 			}
 			}
@@ -1799,7 +1799,7 @@ namespace Autodesk.Max
 			{
 				get
 				{
-					IIICEFlowFileBirthSetup retVal = Autodesk.Max.Wrappers.IICEFlowFileBirthSetup.__Create(Autodesk.Max.Wrappers.NativeMethods.IICEFlowFileBirthSetup_Instance(), false);
+					IIICEFlowFileBirthSetup retVal = new Autodesk.Max.Wrappers.IICEFlowFileBirthSetup((global::IICEFlowFileBirthSetup*)Autodesk.Max.Wrappers.NativeMethods.IICEFlowFileBirthSetup_Instance(), false);
 					return retVal;
 				}
 			}
@@ -1813,7 +1813,7 @@ namespace Autodesk.Max
 			{
 				get
 				{
-					IIICEFlowParticleFactory retVal = Autodesk.Max.Wrappers.IICEFlowParticleFactory.__Create(Autodesk.Max.Wrappers.NativeMethods.IICEFlowParticleFactory_Instance(), false);
+					IIICEFlowParticleFactory retVal = new Autodesk.Max.Wrappers.IICEFlowParticleFactory((global::IICEFlowParticleFactory*)Autodesk.Max.Wrappers.NativeMethods.IICEFlowParticleFactory_Instance(), false);
 					return retVal;
 				}
 			}
@@ -1827,7 +1827,7 @@ namespace Autodesk.Max
 			{
 				get
 				{
-					IIICEFlowShapeControl retVal = Autodesk.Max.Wrappers.IICEFlowShapeControl.__Create(Autodesk.Max.Wrappers.NativeMethods.IICEFlowShapeControl_Instance(), false);
+					IIICEFlowShapeControl retVal = new Autodesk.Max.Wrappers.IICEFlowShapeControl((global::IICEFlowShapeControl*)Autodesk.Max.Wrappers.NativeMethods.IICEFlowShapeControl_Instance(), false);
 					return retVal;
 				}
 			}
@@ -1841,7 +1841,7 @@ namespace Autodesk.Max
 			{
 				get
 				{
-					IIInstanceMgr retVal = Autodesk.Max.Wrappers.IInstanceMgr.__Create(Autodesk.Max.Wrappers.NativeMethods.IInstanceMgr_InstanceMgr(), false);
+					IIInstanceMgr retVal = new Autodesk.Max.Wrappers.IInstanceMgr((global::IInstanceMgr*)Autodesk.Max.Wrappers.NativeMethods.IInstanceMgr_InstanceMgr(), false);
 					return retVal;
 				}
 			}
@@ -1869,7 +1869,7 @@ namespace Autodesk.Max
 			{
 				get
 				{
-					IINamedSelectionSetManager retVal = Autodesk.Max.Wrappers.INamedSelectionSetManager.__Create(Autodesk.Max.Wrappers.NativeMethods.INamedSelectionSetManager_Instance(), false);
+					IINamedSelectionSetManager retVal = new Autodesk.Max.Wrappers.INamedSelectionSetManager((global::INamedSelectionSetManager*)Autodesk.Max.Wrappers.NativeMethods.INamedSelectionSetManager_Instance(), false);
 					return retVal;
 				}
 			}
@@ -1880,11 +1880,11 @@ namespace Autodesk.Max
 		public partial class __GlobalINodeExposure
 		{
 						unsafe public override Autodesk.Max.IINodeExposure GetINodeExposure(IINode n)
-				{IINodeExposure ret = Autodesk.Max.Wrappers.INodeExposure.__Create(Autodesk.Max.Wrappers.NativeMethods.INodeExposure_GetINodeExposure(Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(n)), false);
+				{IINodeExposure ret = new Autodesk.Max.Wrappers.INodeExposure((global::INodeExposure*)Autodesk.Max.Wrappers.NativeMethods.INodeExposure_GetINodeExposure(Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(n)), false);
 				return ret;
 			}
 			unsafe public override Autodesk.Max.IINodeExposure AppendINodeExposure(IINode n)
-				{IINodeExposure ret = Autodesk.Max.Wrappers.INodeExposure.__Create(Autodesk.Max.Wrappers.NativeMethods.INodeExposure_AppendINodeExposure(Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(n)), false);
+				{IINodeExposure ret = new Autodesk.Max.Wrappers.INodeExposure((global::INodeExposure*)Autodesk.Max.Wrappers.NativeMethods.INodeExposure_AppendINodeExposure(Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(n)), false);
 				return ret;
 			}
 		}
@@ -1894,7 +1894,7 @@ namespace Autodesk.Max
 		public partial class __GlobalINodeMentalRayProperties
 		{
 			unsafe public override Autodesk.Max.IINodeMentalRayProperties GetINodeMentalRayProperties(IINode node)
-				{IINodeMentalRayProperties ret = Autodesk.Max.Wrappers.INodeMentalRayProperties.__Create(Autodesk.Max.Wrappers.NativeMethods.INodeMentalRayProperties_GetINodeMentalRayProperties(Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node)), false);
+				{IINodeMentalRayProperties ret = new Autodesk.Max.Wrappers.INodeMentalRayProperties((global::INodeMentalRayProperties*)Autodesk.Max.Wrappers.NativeMethods.INodeMentalRayProperties_GetINodeMentalRayProperties(Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node)), false);
 				return ret;
 			}
 		}
@@ -1907,7 +1907,7 @@ namespace Autodesk.Max
 			{
 				get
 				{
-					IIObjXRefManager8 retVal = Autodesk.Max.Wrappers.IObjXRefManager8.__Create(Autodesk.Max.Wrappers.NativeMethods.IObjXRefManager8_Instance(), false);
+					IIObjXRefManager8 retVal = new Autodesk.Max.Wrappers.IObjXRefManager8((global::IObjXRefManager8*)Autodesk.Max.Wrappers.NativeMethods.IObjXRefManager8_Instance(), false);
 					return retVal;
 				}
 			}
@@ -1948,7 +1948,7 @@ namespace Autodesk.Max
 		public partial class __GlobalIRotWindup
 		{
 						unsafe public override Autodesk.Max.IIRotWindup GetIRotWindup(IAnimatable a)
-				{IIRotWindup ret = Autodesk.Max.Wrappers.IRotWindup.__Create(Autodesk.Max.Wrappers.NativeMethods.IRotWindup_GetIRotWindup(Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(a)), false);
+				{IIRotWindup ret = new Autodesk.Max.Wrappers.IRotWindup((global::IRotWindup*)Autodesk.Max.Wrappers.NativeMethods.IRotWindup_GetIRotWindup(Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(a)), false);
 				return ret;
 			}
 		}
@@ -1969,13 +1969,8 @@ namespace Autodesk.Max
 		{
 			public override unsafe IIXRefItem GetInterface(IInterfaceServer is_)
 			{
-				global::IXRefItem* ____result = global::Module1.anhe(ReferenceEquals(is_, null) ? null : ((global::InterfaceServer*) is_.__Instance));
-				IIXRefItem __result0;
-				if (____result == null) __result0 = null;
-				else if (Autodesk.Max.Wrappers.Runtime.NativeToManagedMap.ContainsKey((IntPtr) ____result))
-					__result0 = (Autodesk.Max.Wrappers.IXRefItem) Autodesk.Max.Wrappers.Runtime.NativeToManagedMap[(IntPtr) ____result];
-				else __result0 = Autodesk.Max.Wrappers.IXRefItem.__CreateInstance((IntPtr) ____result);
-				return __result0;
+				global::IXRefItem* ____result = global::Module1.anhe(Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(is_));
+				return ____result == null ? null : new Autodesk.Max.Wrappers.IXRefItem(____result, false);
 			}
 		}
 	}
@@ -1985,13 +1980,8 @@ namespace Autodesk.Max
 		{
 			public override unsafe IIXRefProxy GetInterface(IInterfaceServer is_)
 			{
-				global::IXRefProxy* ____result = global::Module1.amuj(ReferenceEquals(is_, null) ? null : ((global::InterfaceServer*) is_.__Instance));
-				IIXRefProxy __result0;
-				if (____result == null) __result0 = null;
-				else if (Autodesk.Max.Wrappers.Runtime.NativeToManagedMap.ContainsKey((IntPtr) ____result))
-					__result0 = (Autodesk.Max.Wrappers.IXRefProxy) Autodesk.Max.Wrappers.Runtime.NativeToManagedMap[(IntPtr) ____result];
-				else __result0 = Autodesk.Max.Wrappers.IXRefProxy.__CreateInstance((IntPtr) ____result);
-				return __result0;
+				global::IXRefProxy* ____result = global::Module1.amuj(Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(is_));
+				return ____result == null ? null : new Autodesk.Max.Wrappers.IXRefProxy(____result, false);
 			}
 		}
 	}
@@ -2015,9 +2005,7 @@ namespace Autodesk.Max
 					if (__owns0)
 						global::Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>) &global::Module1.aodl, (void*) __alloc0);
 				}
-				if (Autodesk.Max.Wrappers.Runtime.NativeToManagedMap.ContainsKey((IntPtr) ____result))
-					__result0 = (Autodesk.Max.Wrappers.Matrix3) Autodesk.Max.Wrappers.Runtime.NativeToManagedMap[(IntPtr) ____result];
-				else __result0 = Autodesk.Max.Wrappers.Matrix3.__CreateInstance((IntPtr) ____result);
+				__result0 = new Autodesk.Max.Wrappers.Matrix3(____result, true);
 				return __result0;
 			}
 		}
@@ -2094,7 +2082,7 @@ namespace Autodesk.Max
 		{
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ToneOperator pluggableClass)
 			{
-				Autodesk.Max.Wrappers.ToneOperator.__ConvertToUnmanaged(pluggableClass);
+				Autodesk.Max.Wrappers.ToneOperator.__ConvertToUnmanaged((global::Autodesk.Max.IToneOperator)pluggableClass);
 				return;
 			}
 		}

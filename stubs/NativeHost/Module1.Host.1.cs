@@ -697,7 +697,7 @@ internal partial class Module1
 	internal static unsafe string AssetUser_get_IdAsString(global::FPMixinInterface* p0) => default;
 	internal static unsafe int AssetUser_get_NumInterfaces(global::FPMixinInterface* p0) => default;
 	internal static unsafe void* Assign(void* p0, void* p1) => p0;
-	internal static unsafe void* AssignMemoryTargetHandle(global::MaxSDK.Graphics.MemoryTargetHandle* p0, global::MaxSDK.Graphics.MemoryTargetHandle* p1) => default;
+	internal static unsafe global::MaxSDK.Graphics.MemoryTargetHandle* AssignMemoryTargetHandle(global::MaxSDK.Graphics.MemoryTargetHandle* p0, global::MaxSDK.Graphics.MemoryTargetHandle* p1) => default;
 	internal static unsafe global::MaxSDK.Graphics.QueryHandle* AssignQueryHandle(global::MaxSDK.Graphics.QueryHandle* p0, global::MaxSDK.Graphics.QueryHandle* p1) => default;
 	internal static unsafe void* AssignShapePSelTab(global::ShapePSelTab* p0, global::ShapePSelTab* p1) => default;
 	internal static unsafe void* AssignShapeSSelTab(global::ShapeSSelTab* p0, global::ShapeSSelTab* p1) => default;
@@ -708,7 +708,7 @@ internal partial class Module1
 	internal static unsafe bool AttachMatDlgUser_get_CondenseMat(global::AttachMatDlgUser* p0) => default;
 	internal static unsafe void AttachMatDlgUser_set_AttachMat(global::AttachMatDlgUser* p0, int p1) { }
 	internal static unsafe void AttachMatDlgUser_set_CondenseMat(global::AttachMatDlgUser* p0, bool p1) { }
-	internal static unsafe void AutodeskMaxMaxSDKGraphicsAddVertexBuffer(global::BaseInterfaceServer* p0, global::MaxSDK.Graphics.VertexBufferHandle* p1) { }
+	internal static unsafe void AutodeskMaxMaxSDKGraphicsAddVertexBuffer(global::MaxSDK.Graphics.IRenderGeometry* p0, global::MaxSDK.Graphics.VertexBufferHandle* p1) { }
 	internal static unsafe void* AutodeskMaxMaxSDKGraphicsAssign(void* p0, void* p1) => default;
 	internal static unsafe bool AutodeskMaxMaxSDKGraphicsGetAbsoluteMatrix(global::MaxSDK.Graphics.RenderItemHandleDecorator* p0, global::MaxSDK.Graphics.Matrix44* p1) => default;
 	internal static unsafe bool AutodeskMaxMaxSDKGraphicsGetOffsetMatrix(global::MaxSDK.Graphics.RenderItemHandleDecorator* p0, global::MaxSDK.Graphics.Matrix44* p1) => default;
@@ -718,11 +718,11 @@ internal partial class Module1
 	internal static unsafe bool AutodeskMaxMaxSDKGraphicsOperatorEquals(global::MaxSDK.Graphics.RenderNodeIterator* p0, global::MaxSDK.Graphics.RenderNodeIterator* p1) => default;
 	internal static unsafe void AutodeskMaxMaxSDKGraphicsRenderNodeIterator__RenderNodeIterator(global::MaxSDK.Graphics.RenderNodeIterator* p0) { }
 	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetAbsoluteMatrix(global::MaxSDK.Graphics.RenderItemHandleDecorator* p0, global::MaxSDK.Graphics.Matrix44* p1) { }
-	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetIndexBuffer(global::BaseInterfaceServer* p0, global::MaxSDK.Graphics.SmartHandle* p1) { }
+	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetIndexBuffer(global::MaxSDK.Graphics.IRenderGeometry* p0, global::MaxSDK.Graphics.SmartHandle* p1) { }
 	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetOffsetMatrix(global::MaxSDK.Graphics.RenderItemHandleDecorator* p0, global::MaxSDK.Graphics.Matrix44* p1) { }
-	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetStartPrimitive(global::BaseInterfaceServer* p0, int p1) { }
-	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetSteamRequirement(global::BaseInterfaceServer* p0, global::MaxSDK.Graphics.MaterialRequiredStreams* p1) { }
-	internal static unsafe uint AutodeskMaxMaxSDKGraphicsvertexBufferCount(global::BaseInterfaceServer* p0) => default;
+	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetStartPrimitive(global::MaxSDK.Graphics.IRenderGeometry* p0, int p1) { }
+	internal static unsafe void AutodeskMaxMaxSDKGraphicsSetSteamRequirement(global::MaxSDK.Graphics.IRenderGeometry* p0, global::MaxSDK.Graphics.MaterialRequiredStreams* p1) { }
+	internal static unsafe uint AutodeskMaxMaxSDKGraphicsvertexBufferCount(global::MaxSDK.Graphics.IRenderGeometry* p0) => default;
 	internal static unsafe global::DllData* AvailableFont_get_DllData(global::AvailableFont* p0) => default;
 	internal static unsafe global::System.IntPtr AvailableFont_get_DllIndex(global::AvailableFont* p0) => default;
 	internal static unsafe void AvailableFont_set_DllData(global::AvailableFont* p0, global::DllData* p1) { }

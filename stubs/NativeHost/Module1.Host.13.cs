@@ -760,7 +760,7 @@ internal partial class Module1
 	internal static unsafe bool InstanceMatIDInfo_OperatorNotEquals(global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo* p0, global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo* p1) => default;
 	internal static unsafe int InstanceMatIDInfo_get_DestID(global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo* p0) => default;
 	internal static unsafe void InstanceMatIDInfo_set_DestID(global::MaxSDK.RenderTimeInstancing.InstanceMatIDInfo* p0, int p1) { }
-	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* InstanceStream(global::BaseInterfaceServer* p0) => default;
+	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* InstanceStream(global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry* p0) => default;
 	internal static unsafe bool InstanceUVWInfo_OperatorEquals(global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* p0, global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* p1) => default;
 	internal static unsafe global::Point3* InstanceUVWInfo_get_Value(global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* p0) => default;
 	internal static unsafe void InstanceUVWInfo_set_Value(global::MaxSDK.RenderTimeInstancing.InstanceUVWInfo* p0, global::Point3* p1) { }

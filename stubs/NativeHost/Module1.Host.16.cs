@@ -714,8 +714,8 @@ internal partial class Module1
 	internal static unsafe global::Autodesk.Max.IValue MAXNodeChildrenArray_SuperClassOfVf(global::MAXNodeChildrenArray* p0, global::Value* p1, int p2) => default;
 	internal static unsafe global::Autodesk.Max.IMAXNode MAXNodeChildrenArray_get_Parent(global::MAXNodeChildrenArray* p0) => default;
 	internal static unsafe void MAXNodeChildrenArray_set_Parent(global::MAXNodeChildrenArray* p0, global::MAXNode* p1) { }
-	internal static unsafe void MAXNodeWorldFromCurrentCoordsys(global::MaxSDK.Util.Noncopyable* p0, global::ScaleValue* p1) { }
-	internal static unsafe void MAXNodeWorldToCurrentCoordsys(global::MaxSDK.Util.Noncopyable* p0, global::ScaleValue* p1) { }
+	internal static unsafe void MAXNodeWorldFromCurrentCoordsys(global::MAXNode* p0, global::ScaleValue* p1) { }
+	internal static unsafe void MAXNodeWorldToCurrentCoordsys(global::MAXNode* p0, global::ScaleValue* p1) { }
 	internal static unsafe global::Autodesk.Max.IINode MAXNode_get_Node(global::MaxSDK.Util.Noncopyable* p0) => default;
 	internal static unsafe void MAXNode_set_Node(global::MaxSDK.Util.Noncopyable* p0, global::INode* p1) { }
 	internal static unsafe global::Autodesk.Max.IObject MAXObject_get_Obj(global::MaxSDK.Util.Noncopyable* p0) => default;

@@ -169,7 +169,7 @@ internal partial class Module1
 	internal static unsafe void MNNormalSpec_CopyFlags(global::MNNormalSpec* p0, global::FlagUser* p1, uint p2) { }
 	internal static unsafe void MNNormalSpec_CopyFlags_(global::MNNormalSpec* p0, global::FlagUser* p1) { }
 	internal static unsafe void MNNormalSpec_CopyFlags_(global::MNNormalSpec* p0, global::FlagUser* p1, uint p2) { }
-	internal static unsafe bool MNNormalSpec_CopySpecified(global::MNNormalSpec* p0, global::MNNormalSpec* p1, object p2) => default;
+	internal static unsafe bool MNNormalSpec_CopySpecified(global::MNNormalSpec* p0, global::MNNormalSpec* p1, global::NativeTabInt* p2) => default;
 	internal static unsafe void MNNormalSpec_CopySpecified(global::MNNormalSpec* p0, global::MNNormalSpec* p1) { }
 	internal static unsafe void MNNormalSpec_Display(global::MNNormalSpec* p0, global::GraphicsWindow* p1, bool p2) { }
 	internal static unsafe bool MNNormalSpec_FAlloc(global::MNNormalSpec* p0, int p1, bool p2) => default;

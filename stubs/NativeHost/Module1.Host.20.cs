@@ -1100,7 +1100,7 @@ internal partial class Module1
 	internal static unsafe int MtlLib_Append(global::MaxSDK.Util.Noncopyable* p0, int p1, global::System.IntPtr p2, int p3) => default;
 	internal static unsafe global::Autodesk.Max.ITab<global::Autodesk.Max.IMtl> MtlLib_Assign(global::MaxSDK.Util.Noncopyable* p0, global::Autodesk.Max.ITab<global::Autodesk.Max.IMtl> p1) => p1;
 	internal static unsafe int MtlLib_Delete(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) => default;
-	internal static unsafe void MtlLib_DeleteAll(global::MaxSDK.Util.Noncopyable* p0) { }
+	internal static unsafe void MtlLib_DeleteAll(global::MtlLib* p0) { }
 	internal static unsafe void MtlLib_Empty(global::MaxSDK.Util.Noncopyable* p0) { }
 	internal static unsafe int MtlLib_FindMtl(global::MaxSDK.Util.Noncopyable* p0, global::Mtl* p1) => default;
 	internal static unsafe int MtlLib_FindMtlByName(global::MaxSDK.Util.Noncopyable* p0, ref string p1) => default;

@@ -140,7 +140,7 @@ internal partial class Module1
 	internal static unsafe global::Transformer* TransformModBox_get_Transformer(global::TransformModBox* p0) => default;
 	internal static unsafe int TransformModBox_get_UndoStringID(global::TransformModBox* p0) => default;
 	internal static unsafe void TransformModBox_set_MouseManager(global::TransformModBox* p0, global::MouseManager* p1) { }
-	internal static unsafe bool TransformationsAreInWorldSpace(global::BaseInterfaceServer* p0) => default;
+	internal static unsafe bool TransformationsAreInWorldSpace(global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry* p0) => default;
 	internal static unsafe void Transformer_Accumulate(global::Transformer* p0) { }
 	internal static unsafe void Transformer_BeginDrag(global::Transformer* p0, global::IPoint2* p1, global::Matrix3* p2) { }
 	internal static unsafe void Transformer_EndDrag(global::Transformer* p0, global::IPoint2* p1) { }
@@ -688,7 +688,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* UpdateDisplayContext_get_RequiredStreams(global::MaxSDK.Graphics.UpdateDisplayContext* p0) => default;
 	internal static unsafe void UpdateDisplayContext_set_DisplayTime(global::MaxSDK.Graphics.UpdateDisplayContext* p0, int p1) { }
 	internal static unsafe void UpdateDisplayContext_set_RequiredComponents(global::MaxSDK.Graphics.UpdateDisplayContext* p0, uint p1) { }
-	internal static unsafe void UpdateInstanceData(global::BaseInterfaceServer* p0, global::MaxSDK.Graphics.ViewportInstancing.InstanceData* p1) { }
+	internal static unsafe void UpdateInstanceData(global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry* p0, global::MaxSDK.Graphics.ViewportInstancing.InstanceData* p1) { }
 	internal static unsafe void UpdateMotionFlowGraph() { }
 	internal static unsafe global::MaxSDK.Graphics.RenderNodeHandle* UpdateNodeContext_GetRenderNode(global::MaxSDK.Graphics.UpdateNodeContext* p0) => default;
 	internal static unsafe void UpdateNodeContext_SetRenderNode(global::MaxSDK.Graphics.UpdateNodeContext* p0, global::MaxSDK.Graphics.RenderNodeHandle* p1) { }
@@ -1224,8 +1224,8 @@ internal partial class Module1
 	internal static unsafe int XMLAnimTreeEntryList_Find(global::XMLAnimTreeEntryList* p0, global::XMLAnimTreeEntry* p1) => default;
 	internal static unsafe int XMLAnimTreeEntryList_Find(global::XMLAnimTreeEntryList* p0, ref string p1, int p2) => default;
 	internal static unsafe int XMLAnimTreeEntryList_FindAnim(global::XMLAnimTreeEntryList* p0, global::Animatable* p1, int p2) => default;
-	internal static unsafe void XMLAnimTreeEntryList_FindChildren(global::XMLAnimTreeEntryList* p0, int p1, object p2) { }
-	internal static unsafe void XMLAnimTreeEntryList_FindParents(global::XMLAnimTreeEntryList* p0, int p1, object p2) { }
+	internal static unsafe void XMLAnimTreeEntryList_FindChildren(global::XMLAnimTreeEntryList* p0, int p1, global::uk* p2) { }
+	internal static unsafe void XMLAnimTreeEntryList_FindParents(global::XMLAnimTreeEntryList* p0, int p1, global::uk* p2) { }
 	internal static unsafe global::XMLAnimTreeEntry* XMLAnimTreeEntryList_Get_(global::XMLAnimTreeEntryList* p0, int p1) => default;
 	internal static unsafe void XMLAnimTreeEntryList_Init(global::XMLAnimTreeEntryList* p0) { }
 	internal static unsafe int XMLAnimTreeEntryList_Insert(global::XMLAnimTreeEntryList* p0, int p1, int p2, global::System.IntPtr p3) => default;

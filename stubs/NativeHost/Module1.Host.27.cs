@@ -164,8 +164,8 @@ internal partial class Module1
 	internal static unsafe global::IMetaDataManager.ParamDescriptor* auyq(global::IMetaDataManager.ParamDescriptor* p0) => default;
 	internal static unsafe void auzi(global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* p0) { }
 	internal static unsafe bool avcf(global::IKSys.Link* p0) => default;
-	internal static unsafe void avia(global::SpecialFX* p0, bool p1) { }
-	internal static unsafe void avic(global::SpecialFX* p0, bool p1) { }
+	internal static unsafe void avia(global::ToneOperator* p0, bool p1) { }
+	internal static unsafe void avic(global::ToneOperator* p0, bool p1) { }
 	internal static unsafe void avxn(global::MaxSDK.DependentBundle* p0, uint p1) { }
 	internal static unsafe int avzw(global::PatchMesh* p0, int p1) => default;
 	internal static unsafe void awav(global::PatchMesh* p0, int p1, float p2, float p3, float p4) { }
@@ -198,7 +198,7 @@ internal partial class Module1
 	internal static unsafe int awtj(global::Matrix3Stack* p0) => default;
 	internal static unsafe void awtr(global::Matrix3* p0, global::Point3* p1, global::Point3* p2, global::Point3* p3, global::Point3* p4) { }
 	internal static unsafe global::LoadSaveRetargetData* awvp(global::LoadSaveRetargetData* p0) => default;
-	internal static unsafe global::ParamDef* awyu(global::MaxSDK.Util.Noncopyable* p0, uint p1) => default;
+	internal static unsafe global::ParamDef* awyu(global::IParamBlock2* p0, uint p1) => default;
 	internal static unsafe bool awzh(global::INodeTab* p0, global::INode* p1) => default;
 	internal static unsafe int awzj(global::INodeTab* p0, global::INode* p1, int p2, bool p3) => default;
 	internal static unsafe int awzl(global::INodeTab* p0, global::INode* p1, bool p2, int p3) => default;
@@ -220,12 +220,12 @@ internal partial class Module1
 	internal static unsafe global::DelayedMatrix3.OpQueue* axrv(global::DelayedMatrix3.OpQueue* p0) => default;
 	internal static unsafe global::DelayedMatrix3* axsc(global::DelayedMatrix3* p0, global::DelayedMatrix3* p1) => default;
 	internal static unsafe void* axsi(global::vh* p0, int p1) => default;
-	internal static unsafe void axua(global::MaxSDK.Util.Noncopyable* p0, int p1, float p2) { }
-	internal static unsafe void axub(global::MaxSDK.Util.Noncopyable* p0, int p1, global::INode* p2) { }
-	internal static unsafe void axuc(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void axud(global::MaxSDK.Util.Noncopyable* p0, int p1, float p2) { }
-	internal static unsafe void axue(global::MaxSDK.Util.Noncopyable* p0, int p1, float p2) { }
-	internal static unsafe void axuj(global::MaxSDK.Util.Noncopyable* p0, int p1, global::INode* p2) { }
+	internal static unsafe void axua(global::ICollision* p0, int p1, float p2) { }
+	internal static unsafe void axub(global::ICollision* p0, int p1, global::INode* p2) { }
+	internal static unsafe void axuc(global::ICollision* p0, int p1, int p2) { }
+	internal static unsafe void axud(global::ICollision* p0, int p1, float p2) { }
+	internal static unsafe void axue(global::ICollision* p0, int p1, float p2) { }
+	internal static unsafe void axuj(global::ICollision* p0, int p1, global::INode* p2) { }
 	internal static unsafe void axul(global::MaxSDK.MNChannelContainer* p0) { }
 	internal static unsafe bool axyj(global::Box2* p0, global::Box2* p1) => default;
 	internal static unsafe void ayae(global::afc* p0) { }
@@ -327,15 +327,15 @@ internal partial class Module1
 	internal static unsafe void bcbf(global::GartarixTrueBlock* p0, int p1) { }
 	internal static unsafe global::Autodesk.Max.MXSDictionaryValue.key_type bcbm(global::MXSDictionaryValue* p0) => default;
 	internal static unsafe void* bcbn(global::GartarixTrueBlockIterator* p0, global::GartarixTrueBlock* p1) => default;
-	internal static unsafe bool bcbx(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe void bcby(global::BaseInterfaceServer* p0) { }
-	internal static unsafe bool bcbz(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe global::MaxSDK.pe* bcca(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe global::MaxSDK.acf* bccb(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe bool bccc(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe global::MaxSDK.pe* bccd(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe global::MaxSDK.pn* bcce(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe global::MaxSDK.acb* bccf(global::BaseInterfaceServer* p0) => default;
+	internal static unsafe bool bcbx(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
+	internal static unsafe void bcby(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) { }
+	internal static unsafe bool bcbz(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
+	internal static unsafe global::MaxSDK.pe* bcca(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
+	internal static unsafe global::MaxSDK.acf* bccb(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
+	internal static unsafe bool bccc(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0) => default;
+	internal static unsafe global::MaxSDK.pe* bccd(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0) => default;
+	internal static unsafe global::MaxSDK.pn* bcce(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0) => default;
+	internal static unsafe global::MaxSDK.acb* bccf(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0) => default;
 	internal static unsafe void bcci(global::MaxSDK.Util.BailOutManager* p0) { }
 	internal static unsafe bool bccj(global::MaxSDK.Util.BailOutManager* p0) => default;
 	internal static unsafe bool bcck(global::MaxSDK.Util.BailOutManager* p0) => default;
@@ -347,8 +347,8 @@ internal partial class Module1
 	internal static unsafe uint bcdf(global::MaxSDK.Util.TextFile.Writer* p0) => default;
 	internal static unsafe void bcdh(global::MaxSDK.Util.TextFile.Writer* p0) { }
 	internal static unsafe bool bcdi(global::MaxSDK.Util.TextFile.Writer* p0, void* p1, bool p2, uint p3, global::Autodesk.Max.MaxSDK.Util.TextFile.LineEndMode p4) => default;
-	internal static unsafe void bcdj(global::MaxSDK.Util.TextFile.BaseTextWriter* p0) { }
-	internal static unsafe bool bcdk(global::MaxSDK.Util.TextFile.BaseTextWriter* p0, global::MaxSDK.Util.MaxString* p1, uint p2, uint p3, global::Autodesk.Max.MaxSDK.Util.TextFile.LineEndMode p4) => default;
+	internal static unsafe void bcdj(global::MaxSDK.Util.TextFile.ReaderWriter* p0) { }
+	internal static unsafe bool bcdk(global::MaxSDK.Util.TextFile.ReaderWriter* p0, global::MaxSDK.Util.MaxString* p1, uint p2, uint p3, global::Autodesk.Max.MaxSDK.Util.TextFile.LineEndMode p4) => default;
 	internal static unsafe void bcdl(global::MaxSDK.Util.TextFile.Reader* p0, global::Autodesk.Max.MaxSDK.Util.TextFile.Reader.EOFCharacterHandling p1) { }
 	internal static unsafe global::Autodesk.Max.MaxSDK.Util.TextFile.Reader.EOFCharacterHandling bcdm(global::MaxSDK.Util.TextFile.Reader* p0) => default;
 	internal static unsafe uint bcdn(global::MaxSDK.Util.TextFile.Reader* p0) => default;
@@ -402,7 +402,7 @@ internal partial class Module1
 	internal static unsafe void bchu(uint p0) { }
 	internal static unsafe void bchv(global::MaxSDK.SkinEngine.CSkinEngine* p0, bool p1) { }
 	internal static unsafe bool bchw(global::MaxSDK.SkinEngine.CSkinEngine* p0) => default;
-	internal static unsafe void bchy(global::MaxSDK.Util.Noncopyable* p0, global::MaxSDK.RenderingAPI.TranslatorStatistics* p1) { }
+	internal static unsafe void bchy(global::MaxSDK.RenderingAPI.Translator* p0, global::MaxSDK.RenderingAPI.TranslatorStatistics* p1) { }
 	internal static unsafe bool bchz(global::MaxSDK.Populate.IPopulateIdleArea* p0, int p1) => default;
 	internal static unsafe int bcia(global::MaxSDK.Populate.IPopulateIdleArea* p0) => default;
 	internal static unsafe bool bcib(global::MaxSDK.Populate.IPopulateIdleArea* p0, int p1) => default;
@@ -435,20 +435,20 @@ internal partial class Module1
 	internal static unsafe void bcjc(global::MaxSDK.PerformanceTools.Timer* p0) { }
 	internal static unsafe uint bcjd(global::Autodesk.Max.MaxSDK.PerformanceTools.ThreadTools.ThreadType p0) => default;
 	internal static unsafe uint bcjd(global::MaxSDK.PerformanceTools.ThreadTools* p0, global::Autodesk.Max.MaxSDK.PerformanceTools.ThreadTools.ThreadType p1, uint p2) => default;
-	internal static unsafe void bcjg(global::BaseInterfaceServer* p0) { }
-	internal static unsafe void bcjh(global::BaseInterfaceServer* p0, uint p1) { }
-	internal static unsafe void bcji(global::BaseInterfaceServer* p0, uint p1) { }
-	internal static unsafe uint bcjj(global::BaseInterfaceServer* p0, uint p1) => default;
-	internal static unsafe void* bcjk(global::MaxSDK.Graphics.Utilities.SplineItemKey* p0, global::MaxSDK.Graphics.Utilities.SplineItemKey* p1) => default;
-	internal static unsafe global::Mesh* bcjm(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe void bcjn(global::BaseInterfaceServer* p0, global::Color* p1) { }
-	internal static unsafe void bcjp(global::BaseInterfaceServer* p0, bool p1) { }
-	internal static unsafe bool bcjq(global::BaseInterfaceServer* p0) => default;
-	internal static unsafe void bcjr(global::BaseInterfaceServer* p0, uint p1) { }
-	internal static unsafe void bcjs(global::BaseInterfaceServer* p0, uint p1) { }
-	internal static unsafe uint bcjt(global::BaseInterfaceServer* p0, uint p1) => default;
-	internal static unsafe void* bcju(global::MaxSDK.Graphics.Utilities.MeshEdgeKey* p0, global::MaxSDK.Graphics.Utilities.MeshEdgeKey* p1) => default;
-	internal static unsafe void bcjw(global::BaseInterfaceServer* p0) { }
+	internal static unsafe void bcjg(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0) { }
+	internal static unsafe void bcjh(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0, uint p1) { }
+	internal static unsafe void bcji(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0, uint p1) { }
+	internal static unsafe uint bcjj(global::MaxSDK.Graphics.Utilities.SplineRenderItem* p0, uint p1) => default;
+	internal static unsafe global::MaxSDK.Graphics.Utilities.SplineItemKey* bcjk(global::MaxSDK.Graphics.Utilities.SplineItemKey* p0, global::MaxSDK.Graphics.Utilities.SplineItemKey* p1) => default;
+	internal static unsafe global::Mesh* bcjm(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0) => default;
+	internal static unsafe void bcjn(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0, global::Color* p1) { }
+	internal static unsafe void bcjp(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0, bool p1) { }
+	internal static unsafe bool bcjq(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0) => default;
+	internal static unsafe void bcjr(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0, uint p1) { }
+	internal static unsafe void bcjs(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0, uint p1) { }
+	internal static unsafe uint bcjt(global::MaxSDK.Graphics.Utilities.MeshEdgeRenderItem* p0, uint p1) => default;
+	internal static unsafe global::MaxSDK.Graphics.Utilities.MeshEdgeKey* bcju(global::MaxSDK.Graphics.Utilities.MeshEdgeKey* p0, global::MaxSDK.Graphics.Utilities.MeshEdgeKey* p1) => default;
+	internal static unsafe void bcjw(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) { }
 	internal static unsafe void* bcjx(global::MaxSDK.Graphics.Utilities.MarkerItemKey* p0, global::MaxSDK.Graphics.Utilities.MarkerItemKey* p1) => default;
 	internal static unsafe void bcjy(global::MaxSDK.Graphics.MaterialRequiredStreamElement* p0, byte p1) { }
 	internal static unsafe byte bcjz(global::MaxSDK.Graphics.MaterialRequiredStreamElement* p0) => default;
@@ -517,8 +517,8 @@ internal partial class Module1
 	internal static unsafe bool bcmz(global::MaxSDK.Graphics.TextureHandle* p0) => default;
 	internal static unsafe uint bcna(global::MaxSDK.Graphics.TextureHandle* p0) => default;
 	internal static unsafe bool bcnb(global::MaxSDK.Graphics.TextureHandle* p0) => default;
-	internal static unsafe void* bcnd(global::MaxSDK.Graphics.TextureHandle* p0, global::MaxSDK.Graphics.TextureHandle* p1) => default;
-	internal static unsafe void* bcnf(global::MaxSDK.Graphics.TargetHandle* p0, global::MaxSDK.Graphics.TargetHandle* p1) => default;
+	internal static unsafe global::MaxSDK.Graphics.TextureHandle* bcnd(global::MaxSDK.Graphics.TextureHandle* p0, global::MaxSDK.Graphics.TextureHandle* p1) => default;
+	internal static unsafe global::MaxSDK.Graphics.TargetHandle* bcnf(global::MaxSDK.Graphics.TargetHandle* p0, global::MaxSDK.Graphics.TargetHandle* p1) => default;
 	internal static unsafe void bcnh(global::MaxSDK.Graphics.StandardMaterialHandle* p0) { }
 	internal static unsafe void bcni(global::MaxSDK.Graphics.StandardMaterialHandle* p0, global::MaxSDK.Graphics.BaseRasterHandle* p1) { }
 	internal static unsafe void bcnk(global::MaxSDK.Graphics.StandardMaterialHandle* p0) { }
@@ -659,18 +659,18 @@ internal partial class Module1
 	internal static unsafe bool bczt(global::MaxSDK.CUI.IMouseConfigManager* p0) => default;
 	internal static unsafe void bczu(global::MaxSDK.CUI.IMouseConfigManager* p0, bool p1) { }
 	internal static unsafe bool bczv(global::MaxSDK.CUI.IMouseConfigManager* p0) => default;
-	internal static unsafe global::Autodesk.Max.IOResult bczx(global::FPMixinInterface* p0, global::ISave* p1) => default;
-	internal static unsafe void bczy(global::FPMixinInterface* p0) { }
-	internal static unsafe void bczz(global::FPMixinInterface* p0) { }
-	internal static unsafe bool bdaa(global::FPMixinInterface* p0, global::MaxSDK.Util.Path* p1) => default;
-	internal static unsafe void* bdab(global::FPMixinInterface* p0) => default;
-	internal static unsafe global::Autodesk.Max.MaxSDK.AssetManagement.AssetType bdac(global::FPMixinInterface* p0) => default;
-	internal static unsafe global::MaxSDK.AssetManagement.AssetId* bdae(global::FPMixinInterface* p0) => default;
-	internal static unsafe bool bdaf(global::MaxSDK.Util.Noncopyable* p0, void* p1) => default;
-	internal static unsafe bool bdag(global::MaxSDK.Util.Noncopyable* p0, void* p1) => default;
-	internal static unsafe void bdah(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bdai(global::MaxSDK.Util.Noncopyable* p0, void* p1) { }
-	internal static unsafe void bdaj(global::MaxSDK.Util.Noncopyable* p0, void* p1) { }
+	internal static unsafe global::Autodesk.Max.IOResult bczx(global::MaxSDK.AssetManagement.AssetUser* p0, global::ISave* p1) => default;
+	internal static unsafe void bczy(global::MaxSDK.AssetManagement.AssetUser* p0) { }
+	internal static unsafe void bczz(global::MaxSDK.AssetManagement.AssetUser* p0) { }
+	internal static unsafe bool bdaa(global::MaxSDK.AssetManagement.AssetUser* p0, global::MaxSDK.Util.Path* p1) => default;
+	internal static unsafe void* bdab(global::MaxSDK.AssetManagement.AssetUser* p0) => default;
+	internal static unsafe global::Autodesk.Max.MaxSDK.AssetManagement.AssetType bdac(global::MaxSDK.AssetManagement.AssetUser* p0) => default;
+	internal static unsafe global::MaxSDK.AssetManagement.AssetId* bdae(global::MaxSDK.AssetManagement.AssetUser* p0) => default;
+	internal static unsafe bool bdaf(global::MaxSDK.WindowsMessageFilter* p0, void* p1) => default;
+	internal static unsafe bool bdag(global::MaxSDK.WindowsMessageFilter* p0, void* p1) => default;
+	internal static unsafe void bdah(global::MaxSDK.WindowsMessageFilter* p0) { }
+	internal static unsafe void bdai(global::MaxSDK.WindowsMessageFilter* p0, void* p1) { }
+	internal static unsafe void bdaj(global::MaxSDK.WindowsMessageFilter* p0, void* p1) { }
 	internal static unsafe void bdak(global::MaxSDK.VertexNormal* p0) { }
 	internal static unsafe global::Point3* bdal(global::MaxSDK.VertexNormal* p0, uint p1) => default;
 	internal static unsafe void bdam(global::MaxSDK.VertexNormal* p0, global::Point3* p1, uint p2) { }
@@ -817,23 +817,23 @@ internal partial class Module1
 	internal static unsafe global::Autodesk.Max.IOResult bdlu(global::SpringSys* p0, global::ILoad* p1) => default;
 	internal static unsafe global::SpringSys* bdlw(global::SpringSys* p0, global::SpringSys* p1) => default;
 	internal static unsafe void bdsg(global::MaxSDK.RemediateNonManifoldGeometry* p0) { }
-	internal static unsafe global::ManipulatorGizmo* bdxh(global::HelperObject* p0, int p1) => default;
-	internal static unsafe int bdxi(global::HelperObject* p0) => default;
-	internal static unsafe int bdxj(global::HelperObject* p0) => default;
-	internal static unsafe void bdxl(global::HelperObject* p0) { }
-	internal static unsafe void bdxm(global::HelperObject* p0, int p1) { }
-	internal static unsafe void bdxn(global::HelperObject* p0) { }
-	internal static unsafe global::IPoint2* bdxo(global::HelperObject* p0) => default;
-	internal static unsafe void bdxp(global::HelperObject* p0, global::Autodesk.Max.MouseState p1) { }
-	internal static unsafe void bdxq(global::HelperObject* p0, global::ReferenceTarget* p1) { }
-	internal static unsafe void* bdxr(global::HelperObject* p0) => default;
-	internal static unsafe global::IParamBlock2* bdxs(global::HelperObject* p0) => default;
-	internal static unsafe void bdxt(global::HelperObject* p0, void* p1) { }
-	internal static unsafe global::System.IntPtr bdxu(global::HelperObject* p0) => default;
-	internal static unsafe void bdxv(global::HelperObject* p0, uint p1) { }
-	internal static unsafe uint bdxw(global::HelperObject* p0) => default;
-	internal static unsafe void* bdxx(global::HelperObject* p0) => default;
-	internal static unsafe void bdxy(global::HelperObject* p0, float p1) { }
+	internal static unsafe global::ManipulatorGizmo* bdxh(global::SimpleManipulator* p0, int p1) => default;
+	internal static unsafe int bdxi(global::SimpleManipulator* p0) => default;
+	internal static unsafe int bdxj(global::SimpleManipulator* p0) => default;
+	internal static unsafe void bdxl(global::SimpleManipulator* p0) { }
+	internal static unsafe void bdxm(global::SimpleManipulator* p0, int p1) { }
+	internal static unsafe void bdxn(global::SimpleManipulator* p0) { }
+	internal static unsafe global::IPoint2* bdxo(global::SimpleManipulator* p0) => default;
+	internal static unsafe void bdxp(global::SimpleManipulator* p0, global::Autodesk.Max.MouseState p1) { }
+	internal static unsafe void bdxq(global::SimpleManipulator* p0, global::ReferenceTarget* p1) { }
+	internal static unsafe void* bdxr(global::SimpleManipulator* p0) => default;
+	internal static unsafe global::IParamBlock2* bdxs(global::SimpleManipulator* p0) => default;
+	internal static unsafe void bdxt(global::SimpleManipulator* p0, void* p1) { }
+	internal static unsafe global::System.IntPtr bdxu(global::SimpleManipulator* p0) => default;
+	internal static unsafe void bdxv(global::SimpleManipulator* p0, uint p1) { }
+	internal static unsafe uint bdxw(global::SimpleManipulator* p0) => default;
+	internal static unsafe void* bdxx(global::SimpleManipulator* p0) => default;
+	internal static unsafe void bdxy(global::SimpleManipulator* p0, float p1) { }
 	internal static unsafe global::ShallowString* beax(global::ShallowString* p0) => default;
 	internal static unsafe global::IParamBlock2* beda(global::RolloutControl* p0) => default;
 	internal static unsafe bool bedb(global::RolloutControl* p0) => default;
@@ -847,144 +847,144 @@ internal partial class Module1
 	internal static unsafe global::Point3* bels(global::Plane* p0) => default;
 	internal static unsafe global::Point3* belt(global::Plane* p0) => default;
 	internal static unsafe bool belu(global::Plane* p0, global::Ray* p1, global::Point3* p2) => default;
-	internal static unsafe void benc(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bend(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bene(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void benf(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beng(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void benh(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int beni(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void benj(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int benk(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void benl(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void benm(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void benn(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beno(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void benp(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void benq(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void benr(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bens(global::MaxSDK.Util.Noncopyable* p0, global::Color p1, int p2) { }
-	internal static unsafe void benv(global::MaxSDK.Util.Noncopyable* p0, global::Color p1, int p2) { }
-	internal static unsafe void benx(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2, int p3, int p4) { }
-	internal static unsafe void benx(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2, int p3) { }
-	internal static unsafe void benz(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beoa(global::MaxSDK.Util.Noncopyable* p0, int p1, float p2, int p3, int p4) { }
-	internal static unsafe void beob(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void beoc(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beod(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beoe(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beof(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beog(global::MaxSDK.Util.Noncopyable* p0, int p1, float p2, int p3) { }
-	internal static unsafe void beoh(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void beoi(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beoj(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beok(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beol(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void beom(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beon(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beoo(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beop(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beoq(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int beor(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe int beos(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe void beot(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beou(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beov(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beow(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beox(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beoy(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void beoy(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beoz(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void bepa(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bepb(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bepc(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int bepd(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void bepe(global::MaxSDK.Util.Noncopyable* p0, uint p1, uint p2) { }
-	internal static unsafe void bepf(global::MaxSDK.Util.Noncopyable* p0, uint p1, int p2) { }
-	internal static unsafe uint bepg(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void bepi(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void bepj(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int bepk(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void bepl(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepm(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepn(global::MaxSDK.Util.Noncopyable* p0, global::BitArray* p1, global::BitArray* p2) { }
-	internal static unsafe void bepo(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepp(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bepq(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bepr(global::MaxSDK.Util.Noncopyable* p0, void* p1, global::TessApprox* p2) { }
-	internal static unsafe void bept(global::MaxSDK.Util.Noncopyable* p0, void* p1) { }
-	internal static unsafe void bepu(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepv(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepw(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepx(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void bepy(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe global::GenericNamedSelSetList* bepz(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void beqa(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beqb(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe int beqc(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void beqe(global::MaxSDK.Util.Noncopyable* p0, global::POXFormProc* p1, int p2, global::Matrix3* p3, global::Matrix3* p4, int p5) { }
-	internal static unsafe void beqf(global::MaxSDK.Util.Noncopyable* p0, global::POXFormProc* p1, int p2, global::Matrix3* p3, global::Matrix3* p4) { }
-	internal static unsafe void beqg(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beqi(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beqj(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beqk(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beqm(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beqn(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void beqo(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beqp(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beqq(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe int beqr(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void beqs(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int beqt(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void bequ(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beqv(global::MaxSDK.Util.Noncopyable* p0) { }
-	internal static unsafe void beqw(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int beqx(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void beqy(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int beqz(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void bera(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int berb(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void berc(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int berd(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void berk(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int berl(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void berm(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int bern(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void bero(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int berp(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void berq(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void berr(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bers(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bert(global::MaxSDK.Util.Noncopyable* p0, float p1) { }
-	internal static unsafe void beru(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void berv(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int berw(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void berx(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int bery(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void berz(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int besa(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void besb(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int besc(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe void besd(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int bese(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe global::Mesh* besf(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe void besg(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void besh(global::MaxSDK.Util.Noncopyable* p0, int p1, global::Control* p2) { }
-	internal static unsafe void besi(global::MaxSDK.Util.Noncopyable* p0, int p1, global::Control* p2) { }
-	internal static unsafe int besl(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) => default;
-	internal static unsafe int besm(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) => default;
-	internal static unsafe void besn(global::MaxSDK.Util.Noncopyable* p0, object p1, object p2) { }
-	internal static unsafe void beso(global::MaxSDK.Util.Noncopyable* p0, object p1) { }
-	internal static unsafe void besp(global::MaxSDK.Util.Noncopyable* p0, object p1) { }
-	internal static unsafe void besq(global::MaxSDK.Util.Noncopyable* p0, int p1, int p2) { }
-	internal static unsafe void besr(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void bess(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe void best(global::MaxSDK.Util.Noncopyable* p0, int p1) { }
-	internal static unsafe int besu(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe global::Mesh* besv(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe global::PatchMesh* besw(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe global::PatchObject* besy(global::MaxSDK.Util.Noncopyable* p0, global::PatchObject* p1) => default;
-	internal static unsafe void besz(global::MaxSDK.Util.Noncopyable* p0) { }
+	internal static unsafe void benc(global::PatchObject* p0) { }
+	internal static unsafe void bend(global::PatchObject* p0) { }
+	internal static unsafe void bene(global::PatchObject* p0) { }
+	internal static unsafe void benf(global::PatchObject* p0) { }
+	internal static unsafe void beng(global::PatchObject* p0) { }
+	internal static unsafe void benh(global::PatchObject* p0, int p1) { }
+	internal static unsafe int beni(global::PatchObject* p0) => default;
+	internal static unsafe void benj(global::PatchObject* p0, int p1) { }
+	internal static unsafe int benk(global::PatchObject* p0) => default;
+	internal static unsafe void benl(global::PatchObject* p0) { }
+	internal static unsafe void benm(global::PatchObject* p0) { }
+	internal static unsafe void benn(global::PatchObject* p0) { }
+	internal static unsafe void beno(global::PatchObject* p0) { }
+	internal static unsafe void benp(global::PatchObject* p0, int p1) { }
+	internal static unsafe void benq(global::PatchObject* p0, int p1) { }
+	internal static unsafe void benr(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bens(global::PatchObject* p0, global::Color p1, int p2) { }
+	internal static unsafe void benv(global::PatchObject* p0, global::Color p1, int p2) { }
+	internal static unsafe void benx(global::PatchObject* p0, int p1, int p2, int p3, int p4) { }
+	internal static unsafe void benx(global::PatchObject* p0, int p1, int p2, int p3) { }
+	internal static unsafe void benz(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beoa(global::PatchObject* p0, int p1, float p2, int p3, int p4) { }
+	internal static unsafe void beob(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void beoc(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beod(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beoe(global::PatchObject* p0) { }
+	internal static unsafe void beof(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beog(global::PatchObject* p0, int p1, float p2, int p3) { }
+	internal static unsafe void beoh(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void beoi(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beoj(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beok(global::PatchObject* p0) { }
+	internal static unsafe void beol(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void beom(global::PatchObject* p0) { }
+	internal static unsafe void beon(global::PatchObject* p0) { }
+	internal static unsafe void beoo(global::PatchObject* p0) { }
+	internal static unsafe void beop(global::PatchObject* p0) { }
+	internal static unsafe void beoq(global::PatchObject* p0, int p1) { }
+	internal static unsafe int beor(global::PatchObject* p0, int p1) => default;
+	internal static unsafe int beos(global::PatchObject* p0, int p1) => default;
+	internal static unsafe void beot(global::PatchObject* p0) { }
+	internal static unsafe void beou(global::PatchObject* p0) { }
+	internal static unsafe void beov(global::PatchObject* p0) { }
+	internal static unsafe void beow(global::PatchObject* p0) { }
+	internal static unsafe void beox(global::PatchObject* p0) { }
+	internal static unsafe void beoy(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void beoy(global::PatchObject* p0) { }
+	internal static unsafe void beoz(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void bepa(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bepb(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bepc(global::PatchObject* p0, int p1) { }
+	internal static unsafe int bepd(global::PatchObject* p0) => default;
+	internal static unsafe void bepe(global::PatchObject* p0, uint p1, uint p2) { }
+	internal static unsafe void bepf(global::PatchObject* p0, uint p1, int p2) { }
+	internal static unsafe uint bepg(global::PatchObject* p0) => default;
+	internal static unsafe void bepi(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void bepj(global::PatchObject* p0, int p1) { }
+	internal static unsafe int bepk(global::PatchObject* p0) => default;
+	internal static unsafe void bepl(global::PatchObject* p0) { }
+	internal static unsafe void bepm(global::PatchObject* p0) { }
+	internal static unsafe void bepn(global::PatchObject* p0, global::BitArray* p1, global::BitArray* p2) { }
+	internal static unsafe void bepo(global::PatchObject* p0) { }
+	internal static unsafe void bepp(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bepq(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bepr(global::PatchObject* p0, void* p1, global::TessApprox* p2) { }
+	internal static unsafe void bept(global::PatchObject* p0, void* p1) { }
+	internal static unsafe void bepu(global::PatchObject* p0) { }
+	internal static unsafe void bepv(global::PatchObject* p0) { }
+	internal static unsafe void bepw(global::PatchObject* p0) { }
+	internal static unsafe void bepx(global::PatchObject* p0) { }
+	internal static unsafe void bepy(global::PatchObject* p0) { }
+	internal static unsafe global::GenericNamedSelSetList* bepz(global::PatchObject* p0) => default;
+	internal static unsafe void beqa(global::PatchObject* p0) { }
+	internal static unsafe void beqb(global::PatchObject* p0) { }
+	internal static unsafe int beqc(global::PatchObject* p0) => default;
+	internal static unsafe void beqe(global::PatchObject* p0, global::POXFormProc* p1, int p2, global::Matrix3* p3, global::Matrix3* p4, int p5) { }
+	internal static unsafe void beqf(global::PatchObject* p0, global::POXFormProc* p1, int p2, global::Matrix3* p3, global::Matrix3* p4) { }
+	internal static unsafe void beqg(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beqi(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beqj(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beqk(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beqm(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beqn(global::PatchObject* p0, int p1) { }
+	internal static unsafe void beqo(global::PatchObject* p0) { }
+	internal static unsafe void beqp(global::PatchObject* p0) { }
+	internal static unsafe void beqq(global::PatchObject* p0) { }
+	internal static unsafe int beqr(global::PatchObject* p0) => default;
+	internal static unsafe void beqs(global::PatchObject* p0, int p1) { }
+	internal static unsafe int beqt(global::PatchObject* p0) => default;
+	internal static unsafe void bequ(global::PatchObject* p0) { }
+	internal static unsafe void beqv(global::PatchObject* p0) { }
+	internal static unsafe void beqw(global::PatchObject* p0, int p1) { }
+	internal static unsafe int beqx(global::PatchObject* p0) => default;
+	internal static unsafe void beqy(global::PatchObject* p0, int p1) { }
+	internal static unsafe int beqz(global::PatchObject* p0) => default;
+	internal static unsafe void bera(global::PatchObject* p0, int p1) { }
+	internal static unsafe int berb(global::PatchObject* p0) => default;
+	internal static unsafe void berc(global::PatchObject* p0, int p1) { }
+	internal static unsafe int berd(global::PatchObject* p0) => default;
+	internal static unsafe void berk(global::PatchObject* p0, int p1) { }
+	internal static unsafe int berl(global::PatchObject* p0) => default;
+	internal static unsafe void berm(global::PatchObject* p0, int p1) { }
+	internal static unsafe int bern(global::PatchObject* p0) => default;
+	internal static unsafe void bero(global::PatchObject* p0, int p1) { }
+	internal static unsafe int berp(global::PatchObject* p0) => default;
+	internal static unsafe void berq(global::PatchObject* p0, int p1) { }
+	internal static unsafe void berr(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bers(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bert(global::PatchObject* p0, float p1) { }
+	internal static unsafe void beru(global::PatchObject* p0, int p1) { }
+	internal static unsafe void berv(global::PatchObject* p0, int p1) { }
+	internal static unsafe int berw(global::PatchObject* p0) => default;
+	internal static unsafe void berx(global::PatchObject* p0, int p1) { }
+	internal static unsafe int bery(global::PatchObject* p0) => default;
+	internal static unsafe void berz(global::PatchObject* p0, int p1) { }
+	internal static unsafe int besa(global::PatchObject* p0) => default;
+	internal static unsafe void besb(global::PatchObject* p0, int p1) { }
+	internal static unsafe int besc(global::PatchObject* p0) => default;
+	internal static unsafe void besd(global::PatchObject* p0, int p1) { }
+	internal static unsafe int bese(global::PatchObject* p0) => default;
+	internal static unsafe global::Mesh* besf(global::PatchObject* p0, int p1) => default;
+	internal static unsafe void besg(global::PatchObject* p0, int p1) { }
+	internal static unsafe void besh(global::PatchObject* p0, int p1, global::Control* p2) { }
+	internal static unsafe void besi(global::PatchObject* p0, int p1, global::Control* p2) { }
+	internal static unsafe int besl(global::PatchObject* p0, int p1, int p2) => default;
+	internal static unsafe int besm(global::PatchObject* p0, int p1, int p2) => default;
+	internal static unsafe void besn(global::PatchObject* p0, void* p1, void* p2) { }
+	internal static unsafe void beso(global::PatchObject* p0, void* p1) { }
+	internal static unsafe void besp(global::PatchObject* p0, void* p1) { }
+	internal static unsafe void besq(global::PatchObject* p0, int p1, int p2) { }
+	internal static unsafe void besr(global::PatchObject* p0, int p1) { }
+	internal static unsafe void bess(global::PatchObject* p0, int p1) { }
+	internal static unsafe void best(global::PatchObject* p0, int p1) { }
+	internal static unsafe int besu(global::PatchObject* p0, int p1) => default;
+	internal static unsafe global::Mesh* besv(global::PatchObject* p0, int p1) => default;
+	internal static unsafe global::PatchMesh* besw(global::PatchObject* p0, int p1) => default;
+	internal static unsafe global::PatchObject* besy(global::PatchObject* p0, global::PatchObject* p1) => default;
+	internal static unsafe void besz(global::PatchObject* p0) { }
 	internal static unsafe int betb(global::PatchMesh* p0) => default;
 	internal static unsafe int betc(global::PatchMesh* p0) => default;
 	internal static unsafe int betd(global::PatchMesh* p0) => default;

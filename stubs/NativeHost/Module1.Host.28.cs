@@ -390,10 +390,10 @@ internal partial class Module1
 	internal static unsafe void bgwe(global::MNMap* p0) { }
 	internal static unsafe void bgwf(global::MNMap* p0) { }
 	internal static unsafe void bgwg(global::MNMapFace* p0) { }
-	internal static unsafe void bgwh(global::MNFaceClusters* p0, global::MNMesh* p1, object p2, object p3) { }
-	internal static unsafe void bgwi(global::MNFaceClusters* p0, global::MNMesh* p1, int p2, object p3) { }
-	internal static unsafe void bgwj(global::MNFaceClusters* p0, global::MNMesh* p1, object p2, object p3) { }
-	internal static unsafe void bgwk(global::MNFaceClusters* p0, global::MNMesh* p1, object p2) { }
+	internal static unsafe void bgwh(global::MNFaceClusters* p0, global::MNMesh* p1, global::hq* p2, global::hq* p3) { }
+	internal static unsafe void bgwi(global::MNFaceClusters* p0, global::MNMesh* p1, int p2, global::uk* p3) { }
+	internal static unsafe void bgwj(global::MNFaceClusters* p0, global::MNMesh* p1, global::hq* p2, global::hq* p3) { }
+	internal static unsafe void bgwk(global::MNFaceClusters* p0, global::MNMesh* p1, global::uk* p2) { }
 	internal static unsafe global::Autodesk.Max.IOResult bgwl(global::MNFace* p0, global::ILoad* p1) => default;
 	internal static unsafe global::Autodesk.Max.IOResult bgwm(global::MNFace* p0, global::ISave* p1) => default;
 	internal static unsafe void bgwn(global::MNFace* p0, bool p1) { }
@@ -405,18 +405,18 @@ internal partial class Module1
 	internal static unsafe int bgwt(global::MNFace* p0, int p1, int p2) => default;
 	internal static unsafe void bgwu(global::MNFace* p0) { }
 	internal static unsafe void bgwv(global::MNFace* p0, int p1) { }
-	internal static unsafe void bgww(global::MNFace* p0, object p1, object p2, global::MNMesh* p3) { }
+	internal static unsafe void bgww(global::MNFace* p0, global::uk* p1, global::uk* p2, global::MNMesh* p3) { }
 	internal static unsafe bool bgwx(global::MNFace* p0, int p1, int p2, int p3, bool p4) => default;
 	internal static unsafe void bgwy(global::MNFace* p0, int p1, int p2) { }
 	internal static unsafe void bgxa(global::MNFace* p0, int p1) { }
-	internal static unsafe void bgxb(global::MNFace* p0, object p1) { }
+	internal static unsafe void bgxb(global::MNFace* p0, global::uk* p1) { }
 	internal static unsafe int bgxc(global::MNFace* p0, int p1, int p2) => default;
 	internal static unsafe int bgxc(global::MNFace* p0, int p1) => default;
 	internal static unsafe void bgxd(global::MNFace* p0, int p1) { }
 	internal static unsafe void bgxe(global::MNFace* p0) { }
 	internal static unsafe void bgxf(global::MNFace* p0) { }
-	internal static unsafe void bgxg(global::MNEdgeClusters* p0, global::MNMesh* p1, object p2, object p3) { }
-	internal static unsafe void bgxh(global::MNEdgeClusters* p0, global::MNMesh* p1, object p2) { }
+	internal static unsafe void bgxg(global::MNEdgeClusters* p0, global::MNMesh* p1, global::hq* p2, global::hq* p3) { }
+	internal static unsafe void bgxh(global::MNEdgeClusters* p0, global::MNMesh* p1, global::uk* p2) { }
 	internal static unsafe void bgxi(global::MNEdge* p0) { }
 	internal static unsafe global::MNEdge* bgxj(global::MNEdge* p0, global::MNEdge* p1) => default;
 	internal static unsafe bool bgxk(global::MNEdge* p0) => default;
@@ -439,8 +439,8 @@ internal partial class Module1
 	internal static unsafe global::Value* bgyj(global::Value* p0) => default;
 	internal static unsafe global::Value* bgyk(global::Value* p0, global::Value* p1, global::Value* p2) => default;
 	internal static unsafe global::Value* bgyk(global::Value* p0, global::Value* p1) => default;
-	internal static unsafe void bgzd(global::MaxSDK.Util.Noncopyable* p0, int p1, global::ReferenceTarget* p2) { }
-	internal static unsafe int bgze(global::MaxSDK.Util.Noncopyable* p0) => default;
+	internal static unsafe void bgzd(global::MAXWrapper* p0, int p1, global::ReferenceTarget* p2) { }
+	internal static unsafe int bgze(global::MAXWrapper* p0) => default;
 	internal static unsafe void* bgzq(global::MAXScriptException* p0) => default;
 	internal static unsafe void* bgzr(global::MAXScriptException* p0) => default;
 	internal static unsafe void bgzs(global::MAXScriptException* p0, int p1) { }
@@ -764,19 +764,19 @@ internal partial class Module1
 	internal static unsafe void bisk(global::DBox2* p0) { }
 	internal static unsafe void bisl(global::DynamicMenu* p0) { }
 	internal static unsafe global::IMenu* biso(global::DynamicMenu* p0) => default;
-	internal static unsafe void bisq(global::HelperObject* p0, global::Interval p1) { }
-	internal static unsafe void bisr(global::HelperObject* p0) { }
-	internal static unsafe void biss(global::HelperObject* p0) { }
-	internal static unsafe void bisu(global::HelperObject* p0, global::Box3* p1) { }
+	internal static unsafe void bisq(global::DummyObject* p0, global::Interval p1) { }
+	internal static unsafe void bisr(global::DummyObject* p0) { }
+	internal static unsafe void biss(global::DummyObject* p0) { }
+	internal static unsafe void bisu(global::DummyObject* p0, global::Box3* p1) { }
 	internal static unsafe int bisw(global::DropScriptDropType* p0, global::FPParams* p1) => default;
 	internal static unsafe int bisx(global::DropScriptDropType* p0, global::FPParams* p1) => default;
 	internal static unsafe int bisy(global::DropScriptDropType* p0, global::FPParams* p1) => default;
-	internal static unsafe int bita(global::MaxSDK.Util.Noncopyable* p0, global::MaxSDK.Util.Path* p1) => default;
-	internal static unsafe global::DllDesc* bitb(global::MaxSDK.Util.Noncopyable* p0, uint p1, global::Class_ID* p2) => default;
-	internal static unsafe global::ClassDirectory* bitc(global::MaxSDK.Util.Noncopyable* p0) => default;
-	internal static unsafe global::DllDesc* bitd(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe global::DllDesc* bite(global::MaxSDK.Util.Noncopyable* p0, int p1) => default;
-	internal static unsafe int bitf(global::MaxSDK.Util.Noncopyable* p0) => default;
+	internal static unsafe int bita(global::DllDir* p0, global::MaxSDK.Util.Path* p1) => default;
+	internal static unsafe global::DllDesc* bitb(global::DllDir* p0, uint p1, global::Class_ID* p2) => default;
+	internal static unsafe global::ClassDirectory* bitc(global::DllDir* p0) => default;
+	internal static unsafe global::DllDesc* bitd(global::DllDir* p0, int p1) => default;
+	internal static unsafe global::DllDesc* bite(global::DllDir* p0, int p1) => default;
+	internal static unsafe int bitf(global::DllDir* p0) => default;
 	internal static unsafe uint bitj(global::DllDesc* p0) => default;
 	internal static unsafe global::System.IntPtr bitk(global::DllDesc* p0) => default;
 	internal static unsafe void* bitl(global::DllDesc* p0) => default;
@@ -991,7 +991,7 @@ internal partial class Module1
 	internal static unsafe void bjsq(global::bmmHistoryList* p0) { }
 	internal static unsafe void bjsr(global::bmmHistoryList* p0, void* p1, void* p2, int p3) { }
 	internal static unsafe void bjst(global::DropType* p0, long p1, ulong p2, void* p3) { }
-	internal static unsafe void* bjsz(global::FPMixinInterface* p0, global::MaxSDK.AssetManagement.AssetUser* p1) => default;
+	internal static unsafe global::MaxSDK.AssetManagement.AssetUser* bjsz(global::MaxSDK.AssetManagement.AssetUser* p0, global::MaxSDK.AssetManagement.AssetUser* p1) => default;
 	internal static unsafe global::TranInfo* bjtb(global::TranInfo* p0, global::TranInfo* p1) => default;
 	internal static unsafe void* bjty(short p0, global::FPInterfaceDesc* p1) => default;
 	internal static unsafe void bjtz(global::FPInterface* p0, short p1, global::FPParamDef* p2, global::ParamType2 p3, int p4, global::FPValue* p5, global::Value* p6) { }
@@ -1241,16 +1241,16 @@ internal partial class Module1
 	internal static unsafe int getVertexDotType() => default;
 	internal static unsafe int getZfromTriangle(global::IPoint3* p0, global::IPoint3* p1, global::IPoint3* p2, global::IPoint3* p3) => default;
 	internal static unsafe global::MNChamferData* get_MNTempData_ChamferData(global::MNTempData* p0) => default;
-	internal static unsafe global::Tab__Point3* get_MNTempData_ClusterCenters(global::MNTempData* p0, int p1, uint p2) => default;
-	internal static unsafe global::Tab__Single* get_MNTempData_ClusterDist(global::MNTempData* p0, int p1, uint p2, int p3, int p4, int p5) => default;
-	internal static unsafe global::Tab__Point3* get_MNTempData_ClusterNormals(global::MNTempData* p0, int p1, uint p2) => default;
+	internal static unsafe global::hq* get_MNTempData_ClusterCenters(global::MNTempData* p0, int p1, uint p2) => default;
+	internal static unsafe global::vq* get_MNTempData_ClusterDist(global::MNTempData* p0, int p1, uint p2, int p3, int p4, int p5) => default;
+	internal static unsafe global::hq* get_MNTempData_ClusterNormals(global::MNTempData* p0, int p1, uint p2) => default;
 	internal static unsafe global::MNEdgeClusters* get_MNTempData_EdgeClusters(global::MNTempData* p0, uint p1) => default;
 	internal static unsafe global::MNFaceClusters* get_MNTempData_FaceClusters(global::MNTempData* p0, uint p1) => default;
-	internal static unsafe global::Tab__Point3* get_MNTempData_OutlineDir(global::MNTempData* p0, int p1, uint p2) => default;
-	internal static unsafe global::Tab__Single* get_MNTempData_SelectionDist(global::MNTempData* p0, int p1, int p2, uint p3, float p4) => default;
-	internal static unsafe global::Tab__Single* get_MNTempData_VSWeight(global::MNTempData* p0, int p1, int p2, int p3, float p4, float p5, float p6, uint p7) => default;
-	internal static unsafe global::Tab__Int32* get_MNTempData_VertexClusters(global::MNTempData* p0, int p1, uint p2) => default;
-	internal static unsafe global::Tab__Point3* get_MNTempData_VertexNormals(global::MNTempData* p0) => default;
+	internal static unsafe global::hq* get_MNTempData_OutlineDir(global::MNTempData* p0, int p1, uint p2) => default;
+	internal static unsafe global::vq* get_MNTempData_SelectionDist(global::MNTempData* p0, int p1, int p2, uint p3, float p4) => default;
+	internal static unsafe global::vq* get_MNTempData_VSWeight(global::MNTempData* p0, int p1, int p2, int p3, float p4, float p5, float p6, uint p7) => default;
+	internal static unsafe global::uk* get_MNTempData_VertexClusters(global::MNTempData* p0, int p1, uint p2) => default;
+	internal static unsafe global::hq* get_MNTempData_VertexNormals(global::MNTempData* p0) => default;
 	internal static unsafe global::MSCustAttribDef* get_MSCustAttribDef_UniqueClone(global::MSCustAttribDef* p0) => default;
 	internal static unsafe bool get_ShouldConvertUnits() => default;
 	internal static unsafe char* get_deleted_obj_err_message() => default;

@@ -450,7 +450,7 @@ internal partial class Module1
 	internal static unsafe global::ITrackViewNode* CreateITrackViewNode(int p0) => default;
 	internal static unsafe global::ClassDesc* CreateInstanceCallParam_get_Cd(global::CreateInstanceCallParam* p0) => default;
 	internal static unsafe void CreateInstanceCallParam_set_Cd(global::CreateInstanceCallParam* p0, global::ClassDesc* p1) { }
-	internal static unsafe bool CreateInstanceData(global::BaseInterfaceServer* p0, global::MaxSDK.Graphics.ViewportInstancing.InstanceData* p1) => default;
+	internal static unsafe bool CreateInstanceData(global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry* p0, global::MaxSDK.Graphics.ViewportInstancing.InstanceData* p1) => default;
 	internal static unsafe void* CreateInterpFloat() => default;
 	internal static unsafe void* CreateInterpPosition() => default;
 	internal static unsafe void* CreateInterpRotation() => default;
@@ -718,7 +718,7 @@ internal partial class Module1
 	internal static unsafe uint CustAttrib_get_SvGetRefIndex(global::CustAttrib* p0) => default;
 	internal static unsafe global::Autodesk.Max.TrackParamsFlags CustAttrib_get_TrackParamsType(global::CustAttrib* p0) => default;
 	internal static unsafe bool CustomParticleDisplay_DrawParticle(global::CustomParticleDisplay* p0, global::GraphicsWindow* p1, global::ParticleSys* p2, int p3) => default;
-	internal static unsafe void* CustomRenderItemHandle_Assign(global::MaxSDK.Graphics.CustomRenderItemHandle* p0, global::MaxSDK.Graphics.CustomRenderItemHandle* p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.CustomRenderItemHandle* CustomRenderItemHandle_Assign(global::MaxSDK.Graphics.CustomRenderItemHandle* p0, global::MaxSDK.Graphics.CustomRenderItemHandle* p1) => p0;
 	internal static unsafe void CustomRenderItemHandle_Initialize(global::MaxSDK.Graphics.CustomRenderItemHandle* p0) { }
 	internal static unsafe void CustomRenderItemHandle_SetCustomImplementation(global::MaxSDK.Graphics.CustomRenderItemHandle* p0, global::MaxSDK.Graphics.ICustomRenderItem* p1) { }
 	internal static unsafe global::MaxSDK.Graphics.ICustomRenderItem* CustomRenderItemHandle_getCustomImplementation(global::MaxSDK.Graphics.CustomRenderItemHandle* p0) => default;

@@ -62,7 +62,7 @@ internal partial class Module1
 	internal static unsafe void GenTri_set_V0(global::GenTri* p0, int p1) { }
 	internal static unsafe void GenTri_set_V1(global::GenTri* p0, int p1) { }
 	internal static unsafe void GenTri_set_V2(global::GenTri* p0, int p1) { }
-	internal static unsafe bool GenerateInstances(global::BaseInterfaceServer* p0, bool p1, object p2, global::MaxSDK.Graphics.UpdateNodeContext* p3, global::MaxSDK.Graphics.IRenderItemContainer* p4) => default;
+	internal static unsafe bool GenerateInstances(global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry* p0, bool p1, global::MaxSDK.Graphics.UpdateDisplayContext* p2, global::MaxSDK.Graphics.UpdateNodeContext* p3, global::MaxSDK.Graphics.IRenderItemContainer* p4) => default;
 	internal static unsafe void GenerateMeshRenderItemsContext_GenerateDefaultContext(global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* p0, global::MaxSDK.Graphics.UpdateDisplayContext* p1) { }
 	internal static unsafe void GenerateMeshRenderItemsContext_RemoveInvisibleMeshElementDescriptions(global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* p0, global::MaxSDK.Graphics.RenderNodeHandle* p1) { }
 	internal static unsafe global::MaxSDK.Graphics.VertexBufferHandle* GenerateMeshRenderItemsContext_get_InstanceData(global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* p0) => default;
@@ -103,7 +103,7 @@ internal partial class Module1
 	internal static unsafe bool GeomObject_get_IsInstanceDependent(global::MaxSDK.Util.Noncopyable* p0) => default;
 	internal static unsafe int GeomObject_get_NumberOfRenderMeshes(global::MaxSDK.Util.Noncopyable* p0) => default;
 	internal static unsafe global::Autodesk.Max.PipeEnumResult GeomPipelineEnumProc_Proc(global::GeomPipelineEnumProc* p0, global::ReferenceTarget* p1, global::IDerivedObject* p2, int p3) => default;
-	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* GeometryStream(global::BaseInterfaceServer* p0) => default;
+	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* GeometryStream(global::MaxSDK.Graphics.ViewportInstancing.InstanceDisplayGeometry* p0) => default;
 	internal static unsafe uint Get3DSMAXVersion() => default;
 	internal static unsafe int GetAnimEnd() => default;
 	internal static unsafe int GetAnimStart() => default;

@@ -6,7 +6,7 @@ namespace CatAPI
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
   unsafe public struct HIKDefinition
   {
-    private long field00;
+    public global::INode* MPelvis;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]

@@ -349,7 +349,7 @@ unsafe public struct BMMGammaSettings
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct BMMImageInfo
 {
-  private long field00;
+  public int width;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -361,7 +361,7 @@ unsafe public struct BMMInterface
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct BMMStorageList
 {
-  private long field00;
+  public global::BitmapStorage* Ptr;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -421,7 +421,7 @@ unsafe public struct BMM_IOList
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct BMM_Pyramid
 {
-  private long field00;
+  public ushort dmax;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -954,7 +954,7 @@ unsafe public struct ClassDesc2
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct ClassDescReplaced
 {
-  private long field00;
+  public global::ClassDesc* oldClassDesc;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2628,7 +2628,7 @@ unsafe public struct GetBoundBoxRequestData
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct GetParamDim
 {
-  private long field00;
+  public global::ParamDimension* dim;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -4263,7 +4263,7 @@ unsafe public struct IGraphObjectManager
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-unsafe public struct IGraphRef
+unsafe public partial struct IGraphRef
 {
   private long field00;
 }
@@ -4411,7 +4411,7 @@ unsafe public struct IImageViewer
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-unsafe public struct IIndirectRefTargContainer
+unsafe public partial struct IIndirectRefTargContainer
 {
   private long field00;
 }
@@ -8988,7 +8988,7 @@ unsafe public struct NameAccum
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NameChange
 {
-  private long field00;
+  public char* oldname;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -9168,7 +9168,7 @@ unsafe public struct NotifyCollapseMaintainCustAttribEnumProc2
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NotifyCustomAttribute
 {
-  private long field00;
+  public global::Animatable* mOwner;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -9186,7 +9186,7 @@ unsafe public struct NotifyFileCheckStatus
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NotifyFileProcessParam
 {
-  private long field00;
+  public int iType;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -9204,7 +9204,7 @@ unsafe public struct NotifyImpExpFailedParam
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NotifyInfo
 {
-  private long field00;
+  public int intcode;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -9216,13 +9216,13 @@ unsafe public struct NotifyModAddDelParam
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NotifyPostMerge2Param
 {
-  private long field00;
+  public int fileSaveVersion;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NotifyPostMerge3Param
 {
-  private long field00;
+  public int src_size;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -9234,7 +9234,7 @@ unsafe public struct NotifyPostNodesCloned
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
 unsafe public struct NotifyPostOpenParam
 {
-  private long field00;
+  public int type;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]

@@ -1430,7 +1430,7 @@ unsafe public struct ScaleTransformer
 }
 
 [StructLayout(LayoutKind.Sequential, Size=28), NativeCppClass]
-unsafe public struct ScaleValue
+unsafe public partial struct ScaleValue
 {
   private long field00;
 }
@@ -1472,7 +1472,7 @@ unsafe public struct Schedule
 }
 
 [StructLayout(LayoutKind.Sequential, Size=16), NativeCppClass]
-unsafe public struct SchematicViewProperty
+unsafe public partial struct SchematicViewProperty
 {
   private long field00;
 }
@@ -1658,7 +1658,7 @@ unsafe public struct SetMorphTargetPacket
 }
 
 [StructLayout(LayoutKind.Sequential, Size=156), NativeCppClass]
-unsafe public struct SetXFormPacket
+unsafe public partial struct SetXFormPacket
 {
   private long field00;
 }
@@ -2907,7 +2907,7 @@ unsafe public struct UserGenericValueClass
 [StructLayout(LayoutKind.Sequential, Size=24), NativeCppClass]
 unsafe public struct UserProp
 {
-  private long field00;
+  public global::Value* prop;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]

@@ -583,7 +583,7 @@ namespace MaxSDK.Graphics
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
   unsafe public struct DeviceCaps
   {
-    private long field00;
+    public global::MaxSDK.Graphics.GraphicFeatureLevel FeatureLevel;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -669,7 +669,7 @@ namespace MaxSDK.Graphics
     [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
     unsafe public struct ParameterDesc
     {
-      private long field00;
+      public global::MaxSDK.Graphics.HLSLMaterialHandle.ParameterType ParameterType;
     }
     public enum ParameterType
     {
@@ -1121,7 +1121,7 @@ namespace MaxSDK.Graphics
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-  unsafe public struct TextureMaterialHandle
+  unsafe public partial struct TextureMaterialHandle
   {
     private long field00;
     public enum FilterMode
@@ -1160,7 +1160,7 @@ namespace MaxSDK.Graphics
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-  unsafe public struct VertexColorMaterialHandle
+  unsafe public partial struct VertexColorMaterialHandle
   {
     private long field00;
   }
@@ -1533,7 +1533,7 @@ namespace MaxSDK.PointCloud
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
   unsafe public struct PointCloudVertex
   {
-    private long field00;
+    public global::MaxSDK.PointCloud.DoublePoint3 mPosition;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]

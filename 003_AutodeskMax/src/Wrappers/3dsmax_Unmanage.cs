@@ -589,6 +589,7 @@ namespace Autodesk.Max.Wrappers {
 	}
 	internal interface IUnmanagedContainerPropertyThunk {
 		unsafe global::PropertyThunk* unmanagedPropertyThunk();
+		unsafe global::PropertyThunk* unmanaged();
 	}
 	internal interface IUnmanagedContainerPropertyThunkEx {
 		unsafe global::PropertyThunkEx* unmanagedPropertyThunkEx();

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
 		
 		/// <summary>Autodesk.Max.Wrappers.AffineParts.T property</summary>
 		/// <returns>Returns managed value of type <see cref="Point3" /></returns>
-		public virtual unsafe IPoint3 T
+		public virtual unsafe Max.IPoint3 T
 		{
 			get
 			{

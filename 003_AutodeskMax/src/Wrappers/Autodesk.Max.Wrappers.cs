@@ -885,7 +885,7 @@ namespace Autodesk.Max.Wrappers
 			{
 				// Each element slot holds a 64-bit value that is handed to NoteKey unchanged. The
 				// key is not owned, and a new wrapper is built on every read.
-				return new NoteKey(*(long*)Module1.axsi(@unmanaged(), i), owning: false);
+				return new NoteKey((global::NoteKey*)*(long*)Module1.axsi(@unmanaged(), i), owning: false);
 			}
 		}
 

@@ -5,7 +5,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Wrappers
 {
-	public class GroupEndControl : RolloutControl, IUnmanagedContainerGroupEndControl, IGroupEndControl
+	public partial class GroupEndControl : RolloutControl, IUnmanagedContainerGroupEndControl, IGroupEndControl
 	{
 		/// <summary>
 		/// Narrows the base rollout pointer to the group end type.

@@ -973,7 +973,7 @@ namespace Autodesk.Max.Wrappers
 			return obj != null ? Equals((ICandidate)obj) : false;
 		}
 
-		public virtual unsafe  IPoint3 Pt {
+		public virtual unsafe  Max.IPoint3 Pt {
 			get
 			{
 				

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
                 return Equals((IBox3)obj);
             return false;
         }
-        public virtual unsafe IPoint3 Pmin
+        public virtual unsafe Max.IPoint3 Pmin
         {
             get
             {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
         {
             NativeMethods.Box3_Init(this.unmanaged());
         }
-        unsafe public virtual void MakeCube(IPoint3 p, Single side)
+        unsafe public virtual void MakeCube(Max.IPoint3 p, Single side)
         {
             NativeMethods.Box3_MakeCube(this.unmanaged(), Point3.__ConvertToUnmanaged(p), side);
         }
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Wrappers
             // frees that memory.
             return new Box3(NativeMethods.Box3_IncreaseBy(this.unmanaged(), __ConvertToUnmanaged(b)), false);
         }
-        unsafe public virtual IBox3 IncreaseBy(IPoint3 p)
+        unsafe public virtual IBox3 IncreaseBy(Max.IPoint3 p)
         {
             return new Box3(NativeMethods.Box3_IncreaseBy(this.unmanaged(), Point3.__ConvertToUnmanaged(p)), false);
         }
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Wrappers
         {
             NativeMethods.Box3_Scale(this.unmanaged(), s);
         }
-        unsafe public virtual void Translate(IPoint3 p)
+        unsafe public virtual void Translate(Max.IPoint3 p)
         {
             NativeMethods.Box3_Translate(this.unmanaged(), Point3.__ConvertToUnmanaged(p));
         }
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Wrappers
         /// pts goes to native code as a single pointer beside numpoints. No check here ties the
         /// count to how many points that pointer actually addresses.
         /// </summary>
-        unsafe public virtual void IncludePoints(IPoint3 pts, Int32 numpoints, IMatrix3 tm)
+        unsafe public virtual void IncludePoints(Max.IPoint3 pts, Int32 numpoints, IMatrix3 tm)
         {
             global::Matrix3* tm_ptr;
             global::Point3* pts_ptr;
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Wrappers
             // Returns the native Int32 unchanged, not converted to a bool like IsEmpty.
             return NativeMethods.Box3_Contains(this.unmanaged(), __ConvertToUnmanaged(b));
         }
-        unsafe public virtual Int32 Contains(IPoint3 p)
+        unsafe public virtual Int32 Contains(Max.IPoint3 p)
         {
             return NativeMethods.Box3_Contains(this.unmanaged(), Point3.__ConvertToUnmanaged(p));
         }

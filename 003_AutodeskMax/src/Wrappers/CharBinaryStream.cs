@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// Description of CharBinaryStream.
 	/// </summary>
-	public class CharBinaryStream : Autodesk.Max.Wrappers.CharStream, IUnmanagedContainerCharBinaryStream, Autodesk.Max.ICharBinaryStream
+	public partial class CharBinaryStream : Autodesk.Max.Wrappers.CharStream, IUnmanagedContainerCharBinaryStream, Autodesk.Max.ICharBinaryStream
 	{
 
 		unsafe public virtual global::CharBinaryStream* @unmanaged()

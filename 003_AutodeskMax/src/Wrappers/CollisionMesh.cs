@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     /// </summary>
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCollisionMesh(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CollisionMesh.__ConvertToUnmanaged((ICollisionMesh) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CollisionMesh.__ConvertToUnmanaged((ICollisionMesh) obj); }
     public unsafe object MarshalNativeToManaged(IntPtr ptr) { return(ptr == IntPtr.Zero)? null : (object) new CollisionMesh((global::CollisionMesh *) ptr.ToPointer(), false); }
     /// <summary>
     /// This is the pointer size: 8 bytes in a 64-bit process, 4 in a 32-bit one.

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerCollisionOps instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCollisionOps(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CollisionOps.__ConvertToUnmanaged((ICollisionOps) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CollisionOps.__ConvertToUnmanaged((ICollisionOps) obj); }
     public unsafe object MarshalNativeToManaged(IntPtr ptr) { return(ptr == IntPtr.Zero)? null : (object) new CollisionOps((global::CollisionOps *) ptr.ToPointer(), false); }
     public int GetNativeDataSize() { return System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr)); }
     public void CleanUpManagedData(object obj) { }

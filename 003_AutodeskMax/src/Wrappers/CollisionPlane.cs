@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers {
     /// <summary>
     /// A null plane becomes IntPtr.Zero, and a non-null one must be backed by a CollisionPlane.
     /// </summary>
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CollisionPlane.__ConvertToUnmanaged((ICollisionPlane) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CollisionPlane.__ConvertToUnmanaged((ICollisionPlane) obj); }
     public unsafe object MarshalNativeToManaged(IntPtr ptr) { return(ptr == IntPtr.Zero)? null : (object) new CollisionPlane((global::CollisionPlane *) ptr.ToPointer(), false); }
     public int GetNativeDataSize() { return System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr)); }
     public void CleanUpManagedData(object obj) { }

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers {
         }
       }
       
-      unsafe virtual public IPoint2 P {
+      unsafe virtual public Max.IPoint2 P {
         get {
             // Reuses the CurvePoint address as a Point2, so P is read from offset 0. The Point2
             // does not own that memory and is only valid while this point's native memory is.

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerClearAnimFlagEnumProc instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerClearAnimFlagEnumProc(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero :
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero :
       (IntPtr) ClearAnimFlagEnumProc.__ConvertToUnmanaged((IClearAnimFlagEnumProc) obj); }
     /// <summary>
     /// The wrapper is built with owning false, so it does not take over the native object.

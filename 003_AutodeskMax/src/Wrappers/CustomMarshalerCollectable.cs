@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
     /// Null becomes IntPtr.Zero. Other objects must implement ICollectable, or the cast throws
     /// InvalidCastException.
     /// </summary>
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) Collectable.__ConvertToUnmanaged((ICollectable) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) Collectable.__ConvertToUnmanaged((ICollectable) obj); }
     /// <summary>
     /// Wrapping with owning false leaves the lifetime of the native object with the native side.
     /// </summary>

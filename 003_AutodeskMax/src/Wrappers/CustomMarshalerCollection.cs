@@ -13,7 +13,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerCollection instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCollection(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) Collection.__ConvertToUnmanaged((ICollection) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) Collection.__ConvertToUnmanaged((ICollection) obj); }
     public unsafe object MarshalNativeToManaged(IntPtr ptr) { return(ptr == IntPtr.Zero)? null : (object) new Collection((global::Collection *) ptr.ToPointer(), false); }
     public int GetNativeDataSize() { return System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr)); }
     public void CleanUpManagedData(object obj) { }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerCollisionObject instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCollisionObject(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero :
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero :
       (IntPtr) CollisionObject.__ConvertToUnmanaged((ICollisionObject) obj); }
     /// <summary>
     /// The result does not own the native object. Each call builds a new wrapper around the same

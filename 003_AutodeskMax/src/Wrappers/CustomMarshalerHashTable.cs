@@ -132,7 +132,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerCodeBlock instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCodeBlock(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CodeBlock.__ConvertToUnmanaged((ICodeBlock) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CodeBlock.__ConvertToUnmanaged((ICodeBlock) obj); }
     /// <summary>
     /// Each native pointer gets a fresh non-owning CodeBlock, so two calls with one pointer give
     /// distinct wrappers.
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerCodeBlockLocalThunk instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCodeBlockLocalThunk(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CodeBlockLocalThunk.__ConvertToUnmanaged((ICodeBlockLocalThunk) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CodeBlockLocalThunk.__ConvertToUnmanaged((ICodeBlockLocalThunk) obj); }
     public unsafe object MarshalNativeToManaged(IntPtr ptr) { return(ptr == IntPtr.Zero)? null : (object) new CodeBlockLocalThunk((global::CodeBlockLocalThunk *) ptr.ToPointer(), false); }
     public int GetNativeDataSize() { return System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr)); }
     public void CleanUpManagedData(object obj) { }
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Wrappers {
     static CustomMarshalerCodeTree instance;
     public static ICustomMarshaler GetInstance(string s) { if (instance == null) instance =
       new CustomMarshalerCodeTree(); return instance; }
-    public IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CodeTree.__ConvertToUnmanaged((ICodeTree) obj); }
+    public unsafe IntPtr MarshalManagedToNative(object obj) { return (obj == null)? IntPtr.Zero : (IntPtr) CodeTree.__ConvertToUnmanaged((ICodeTree) obj); }
     /// <summary>
     /// As with CodeBlock, IntPtr.Zero maps to null, and any other pointer maps to a new non-owning
     /// wrapper.

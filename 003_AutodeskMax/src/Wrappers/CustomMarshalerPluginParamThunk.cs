@@ -6,7 +6,7 @@ namespace Autodesk.Max.Wrappers {
 /// Typed view over the pointer stored by the Thunk base; unmanaged() casts it back to
 /// PluginParamThunk.
 /// </summary>
-public class PluginParamThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedContainerPluginParamThunk, global::Autodesk.Max.IPluginParamThunk {
+public partial class PluginParamThunk : global::Autodesk.Max.Wrappers.Thunk, IUnmanagedContainerPluginParamThunk, global::Autodesk.Max.IPluginParamThunk {
 	/// <summary>
 	/// The cast is only valid while the base holds a PluginParamThunk pointer.
 	/// </summary>

@@ -53,7 +53,7 @@ public class CustomMarshalerRendParams : ICustomMarshaler
             return IntPtr.Zero;
         }
         // Throws InvalidCastException when the object is not an IRendParams.
-        return new IntPtr((void*)RendParams.__ConvertToUnmanaged((IRendParams)@managed));
+        return new IntPtr((void*)RendParams.__ConvertToUnmanaged((Max.IRendParams)@managed));
     }
 
     /// <inheritdoc/>

@@ -199,7 +199,7 @@ namespace Autodesk.Max.Wrappers
                 // Each slot holds a native pointer. The address for index i is read as a 64-bit
                 // value and wrapped as a non-owning IXRefObject, so the wrapper does not take over
                 // the table entry.
-                return new IXRefObject(*(long*)Module1.aram(unmanaged(), i), false);
+                return new IXRefObject((global::IXRefObject*)*(long*)Module1.aram(unmanaged(), i), false);
             }
         }
 
@@ -373,7 +373,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Each slot holds a native pointer. The address for index i is read as a 64-bit
                 // value and wrapped as a non-owning IObjXRefRecord.
-                return new IObjXRefRecord(*(long*)Module1.arnz(unmanaged(), i), false);
+                return new IObjXRefRecord((global::IObjXRefRecord*)*(long*)Module1.arnz(unmanaged(), i), false);
             }
         }
 

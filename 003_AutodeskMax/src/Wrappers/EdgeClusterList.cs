@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public virtual unsafe uint this[int i] { get { return (uint)*(int*)Module1.axoo((ue*)unmanaged(), i); } }
         
-        public virtual unsafe void GetNormalsCenters(IMesh mesh, ITab<IPoint3> norm, ITab<IPoint3> ctr)
+        public virtual unsafe void GetNormalsCenters(IMesh mesh, ITab<Max.IPoint3> norm, ITab<Max.IPoint3> ctr)
         {
           // norm and ctr must both be backed by TabIPoint3, or the casts throw before the native
           // call is made.
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
 
     public partial class TabIPoint3
       : IImplementable,
-      ITab<IPoint3>,
+      ITab<Max.IPoint3>,
       IDisposable
     {
         private unsafe global::vi* unmanaged_;
@@ -112,11 +112,11 @@ namespace Autodesk.Max.Wrappers
         /// <summary>
         /// The result wraps whatever pointer ayfa returns, without owning it.
         /// </summary>
-        public virtual unsafe ITab<IPoint3> Assign(ITab<IPoint3> tb) { return new TabIPoint3(Module1.ayfa(unmanaged(), ((TabIPoint3)tb.Implementation).unmanaged()), false); }
+        public virtual unsafe ITab<Max.IPoint3> Assign(ITab<Max.IPoint3> tb) { return new TabIPoint3(Module1.ayfa(unmanaged(), ((TabIPoint3)tb.Implementation).unmanaged()), false); }
         /// <summary>
         /// Each element is a non-owning Point3 over the table's storage.
         /// </summary>
-        public virtual unsafe IPoint3 this[int i] { get { return new Point3(Module1.axmg(unmanaged(), i), false); } }
+        public virtual unsafe Max.IPoint3 this[int i] { get { return new Point3(Module1.axmg(unmanaged(), i), false); } }
         public virtual IntPtr Begin { get; }
         public virtual IntPtr End { get; }
         

@@ -116,7 +116,7 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Properties
-        public virtual unsafe IPoint3 Normal
+        public virtual unsafe Max.IPoint3 Normal
         {
             get
             {

@@ -117,7 +117,7 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Properties
-        public virtual unsafe IPoint3 Center
+        public virtual unsafe Max.IPoint3 Center
         {
             get
             {

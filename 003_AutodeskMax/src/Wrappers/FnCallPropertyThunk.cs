@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers
     using Autodesk.Max;
     using Autodesk.Max.Wrappers;
 
-    public class FnCallPropertyThunk : PropertyThunk, IUnmanagedContainerFnCallPropertyThunk, IFnCallPropertyThunk
+    public partial class FnCallPropertyThunk : PropertyThunk, IUnmanagedContainerFnCallPropertyThunk, IFnCallPropertyThunk
     {
         /// <summary>
         /// Reinterprets the PropertyThunk pointer as the derived native type at the same address,

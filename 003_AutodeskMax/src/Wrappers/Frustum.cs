@@ -201,7 +201,7 @@ namespace Autodesk.Max.Wrappers
         #endregion
 
         #region Properties
-        public virtual unsafe IPoint3 MPosEye
+        public virtual unsafe Max.IPoint3 MPosEye
         {
             get
             {

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Wrappers {
     /// GenControlSelectionProcessor stores no pointer of its own and reuses the one held by
     /// SelectionProcessor.
     /// </summary>
-    public class GenControlSelectionProcessor : SelectionProcessor, IUnmanagedContainerGenControlSelectionProcessor, IGenControlSelectionProcessor {
+    public partial class GenControlSelectionProcessor : SelectionProcessor, IUnmanagedContainerGenControlSelectionProcessor, IGenControlSelectionProcessor {
         /// <summary>
         /// The base pointer is cast without a type check. It must really point to a
         /// GenControlSelectionProcessor.

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Wrappers
 
 namespace Autodesk.Max.Wrappers
 {
-	public class IRendParams2 : global::Autodesk.Max.Wrappers.IRendParams, global::Autodesk.Max.Wrappers.IUnmanagedContainerIRendParams2, global::Autodesk.Max.IIRendParams2
+	public partial class IRendParams2 : global::Autodesk.Max.Wrappers.IRendParams, global::Autodesk.Max.Wrappers.IUnmanagedContainerIRendParams2, global::Autodesk.Max.IIRendParams2
 	{
 		public unsafe virtual global::IRendParams2* unmanaged()
 		{

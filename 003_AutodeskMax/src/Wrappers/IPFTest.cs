@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 unsafe public partial class IPFTest : Autodesk.Max.Wrappers.FPMixinInterface, IUnmanagedContainerIPFTest, Autodesk.Max.IIPFTest
 {
-	public IPFTest(global::IPFTest* native, bool fromNative) : base(native, fromNative) { }
+	public IPFTest(global::IPFTest* native, bool fromNative) : base((global::FPMixinInterface*)native, fromNative) { }
 
 
 	/// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Wrappers
 	/// <summary>
 	/// The pointer lives in the ViewWindow base; this class only retypes it.
 	/// </summary>
-	public class ListenerViewWindow : ViewWindow, IUnmanagedContainerListenerViewWindow, IListenerViewWindow
+	public partial class ListenerViewWindow : ViewWindow, IUnmanagedContainerListenerViewWindow, IListenerViewWindow
 	{
 
 		

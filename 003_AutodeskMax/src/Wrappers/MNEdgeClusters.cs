@@ -90,7 +90,7 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     /// The getter builds a fresh non-owning Tab over the native object on each access. The setter
     /// requires value to wrap a Tab&lt;int&gt;.
     /// </summary>
-    public virtual unsafe Autodesk.Max.ITab<int> Clust { get => new Tab<int>((uk*)unmanaged_, false); set => Module1.amkj((uk*)unmanaged_, ((Tab<int>)value.Implementation).unmanaged()); }
+    public virtual unsafe Autodesk.Max.ITab<int> Clust { get => new hf((uk*)unmanaged_, false); set => Module1.amkj((uk*)unmanaged_, ((hf)value.Implementation).unmanaged()); }
     /// <summary>
     /// Reads through the pointer the native call returns. i is not range-checked on the managed
     /// side.
@@ -98,11 +98,11 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     public virtual unsafe int this[int i] { get => *Module1.awjs((uk*)this.unmanaged(), i); }
     public virtual unsafe void MakeVertCluster(Autodesk.Max.IMNMesh mesh, Autodesk.Max.ITab<int> vclust)
     {
-        global::Module1.bgxh(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((Tab<int>)vclust.Implementation).unmanaged());
+        global::Module1.bgxh(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((hf)vclust.Implementation).unmanaged());
     }
     public virtual unsafe void GetNormalsCenters(Autodesk.Max.IMNMesh mesh, Autodesk.Max.ITab<Autodesk.Max.IPoint3> norm, Autodesk.Max.ITab<Autodesk.Max.IPoint3> ctr)
     {
-        global::Module1.bgxg(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((Tab<Point3>)norm.Implementation).unmanaged(), ((Tab<Point3>)ctr.Implementation).unmanaged());
+        global::Module1.bgxg(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((hq)norm.Implementation).unmanaged(), ((hq)ctr.Implementation).unmanaged());
     }
     /// <summary>
     /// No base class to forward to, so both branches only run PreDispose.

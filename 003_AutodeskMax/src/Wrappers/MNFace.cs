@@ -68,7 +68,7 @@ public partial class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.
     }
     public virtual unsafe void GetTriangles(Autodesk.Max.ITab<int> tri)
     {
-        global::Module1.bgxb(this.unmanaged(), ((Tab<int>)tri.Implementation).unmanaged());
+        global::Module1.bgxb(this.unmanaged(), ((hf)tri.Implementation).unmanaged());
     }
     public virtual unsafe void SetAlloc(int d)
     {
@@ -92,7 +92,7 @@ public partial class MNFace : FlagUser, IUnmanagedContainerMNFace, Autodesk.Max.
     /// </summary>
     public virtual unsafe void RemoveNullEdges(Autodesk.Max.ITab<int> nullEdges, Autodesk.Max.ITab<int> excisedVertices, Autodesk.Max.IMNMesh mesh)
     {
-        global::Module1.bgww(this.unmanaged(), ((Tab<int>)nullEdges.Implementation).unmanaged(), ((Tab<int>)excisedVertices.Implementation).unmanaged(), (mesh != null ? MNMesh.__ConvertToUnmanaged(mesh) : null));
+        global::Module1.bgww(this.unmanaged(), ((hf)nullEdges.Implementation).unmanaged(), ((hf)excisedVertices.Implementation).unmanaged(), (mesh != null ? MNMesh.__ConvertToUnmanaged(mesh) : null));
     }
     public virtual unsafe void RotateStart(int newstart)
     {

@@ -84,28 +84,28 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
     /// The getter returns a new non-owning Tab on every access. The setter requires value to wrap a
     /// Tab&lt;int&gt;.
     /// </summary>
-    public virtual unsafe Autodesk.Max.ITab<int> Clust { get => new Tab<int>((uk*)unmanaged_, false); set => Module1.amkj((uk*)unmanaged_, ((Tab<int>)value.Implementation).unmanaged()); }
+    public virtual unsafe Autodesk.Max.ITab<int> Clust { get => new hf((uk*)unmanaged_, false); set => Module1.amkj((uk*)unmanaged_, ((hf)value.Implementation).unmanaged()); }
     public virtual unsafe void MakeVertCluster(Autodesk.Max.IMNMesh mesh, Autodesk.Max.ITab<int> vclust)
     {
-        global::Module1.bgwk(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((Tab<int>)vclust.Implementation).unmanaged());
+        global::Module1.bgwk(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((hf)vclust.Implementation).unmanaged());
     }
     public virtual unsafe void GetNormalsCenters(Autodesk.Max.IMNMesh mesh, Autodesk.Max.ITab<Autodesk.Max.IPoint3> norm, Autodesk.Max.ITab<Autodesk.Max.IPoint3> ctr)
     {
-        global::Module1.bgwj(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((Tab<Point3>)norm.Implementation).unmanaged(), ((Tab<Point3>)ctr.Implementation).unmanaged());
+        global::Module1.bgwj(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), ((hq)norm.Implementation).unmanaged(), ((hq)ctr.Implementation).unmanaged());
     }
     /// <summary>
     /// cbord must wrap a Tab&lt;int&gt; or the cast throws; clustID is passed through unchecked.
     /// </summary>
     public virtual unsafe void GetBorder(Autodesk.Max.IMNMesh mesh, int clustID, Autodesk.Max.ITab<int> cbord)
     {
-        global::Module1.bgwi(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), clustID, ((Tab<int>)cbord.Implementation).unmanaged());
+        global::Module1.bgwi(this.unmanaged(), MNMesh.__ConvertToUnmanaged(mesh), clustID, ((hf)cbord.Implementation).unmanaged());
     }
     /// <summary>
     /// cnorms and odir must wrap Tab&lt;Point3&gt;; other implementations make the casts throw.
     /// </summary>
     public virtual unsafe void GetOutlineVectors(Autodesk.Max.IMNMesh m, Autodesk.Max.ITab<Autodesk.Max.IPoint3> cnorms, Autodesk.Max.ITab<Autodesk.Max.IPoint3> odir)
     {
-        global::Module1.bgwh(this.unmanaged(), MNMesh.__ConvertToUnmanaged(m), ((Tab<Point3>)cnorms.Implementation).unmanaged(), ((Tab<Point3>)odir.Implementation).unmanaged());
+        global::Module1.bgwh(this.unmanaged(), MNMesh.__ConvertToUnmanaged(m), ((hq)cnorms.Implementation).unmanaged(), ((hq)odir.Implementation).unmanaged());
     }
     /// <summary>
     /// No base class, so both branches only run PreDispose.

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
         }
 
 
-        public virtual void Apply(IMNMesh mm, IPoint3 pDelta, int numDeltas)
+        public virtual void Apply(IMNMesh mm, Max.IPoint3 pDelta, int numDeltas)
         {
             // pDelta goes across as a single Point3 pointer next to numDeltas. The managed side
             // does not check that count.

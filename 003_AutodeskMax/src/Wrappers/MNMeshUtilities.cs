@@ -216,8 +216,8 @@ namespace Autodesk.Max.Wrappers
         {
             // A null Tab becomes a null pointer. A non-null Tab's Implementation must be an hq, or
             // the cast throws InvalidCastException.
-            global::vi* deltaOut_ = ((deltaOut is not null) ? ((Autodesk.Max.Wrappers.hq)deltaOut.Implementation).@unmanaged() : null);
-            global::vi* deltaIn_ = ((deltaIn is not null) ? ((Autodesk.Max.Wrappers.hq)deltaIn.Implementation).@unmanaged() : null);
+            global::vi* deltaOut_ = ((deltaOut is not null) ? (global::vi*)((Autodesk.Max.Wrappers.hq)deltaOut.Implementation).@unmanaged() : null);
+            global::vi* deltaIn_ = ((deltaIn is not null) ? (global::vi*)((Autodesk.Max.Wrappers.hq)deltaIn.Implementation).@unmanaged() : null);
             global::Module1.bgjr(unmanaged(), deltaIn_, deltaOut_);
         }
 
@@ -225,8 +225,8 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe void ConstrainDeltaToFaces(Autodesk.Max.ITab<Autodesk.Max.IPoint3> deltaIn, Autodesk.Max.ITab<Autodesk.Max.IPoint3> deltaOut)
         {
             // The same null and cast rules apply here as in ConstrainDeltaToEdges.
-            global::vi* deltaOut_ = ((deltaOut is not null) ? ((Autodesk.Max.Wrappers.hq)deltaOut.Implementation).@unmanaged() : null);
-            global::vi* deltaIn_ = ((deltaIn is not null) ? ((Autodesk.Max.Wrappers.hq)deltaIn.Implementation).@unmanaged() : null);
+            global::vi* deltaOut_ = ((deltaOut is not null) ? (global::vi*)((Autodesk.Max.Wrappers.hq)deltaOut.Implementation).@unmanaged() : null);
+            global::vi* deltaIn_ = ((deltaIn is not null) ? (global::vi*)((Autodesk.Max.Wrappers.hq)deltaIn.Implementation).@unmanaged() : null);
             global::Module1.bgjq(unmanaged(), deltaIn_, deltaOut_);
         }
 

@@ -79,8 +79,8 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe Autodesk.Max.ITab<int> VertexClusters(int sl, uint clusterFlags)
     {
       var __result0 = Module1.get_MNTempData_VertexClusters(unmanaged(), sl, clusterFlags);
-      Tab__Int32 __result1;
-      if (__result0 != null) __result1 = new Tab__Int32(__result0, false);
+      hf __result1;
+      if (__result0 != null) __result1 = new hf(__result0, false);
       else __result1 = null;
       return __result1;
     }
@@ -88,8 +88,8 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IPoint3> ClusterNormals(int sl, uint clusterFlags)
     {
       var __result0 = Module1.get_MNTempData_ClusterNormals(unmanaged(), sl, clusterFlags);
-      Tab__Point3 __result1;
-      if (__result0 != null) __result1 = new Tab__Point3(__result0, false);
+      hq __result1;
+      if (__result0 != null) __result1 = new hq(__result0, false);
       else __result1 = null;
       return __result1;
     }
@@ -97,8 +97,8 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IPoint3> ClusterCenters(int sl, uint clusterFlags)
     {
       var __result0 = Module1.get_MNTempData_ClusterCenters(unmanaged(), sl, clusterFlags);
-      Tab__Point3 __result1;
-      if (__result0 != null) __result1 = new Tab__Point3(__result0, false);
+      hq __result1;
+      if (__result0 != null) __result1 = new hq(__result0, false);
       else __result1 = null;
       return __result1;
     }
@@ -109,8 +109,8 @@ namespace Autodesk.Max.Wrappers
       // The native call takes an int flag, so true is sent as 1 and false as 0.
       var ____useEdgeDist0 = useEdgeDist ? 1 : 0;
       var __result0 = Module1.get_MNTempData_ClusterDist(unmanaged(), sl, clusterFlags, clustId, ____useEdgeDist0, edgeIts);
-      Tab__Single __result1;
-      if (__result0 != null) __result1 = new Tab__Single(__result0, false);
+      hv __result1;
+      if (__result0 != null) __result1 = new hv(__result0, false);
       else __result1 = null;
       return __result1;
     }
@@ -120,8 +120,8 @@ namespace Autodesk.Max.Wrappers
       get {
         // Each read calls the native getter again and wraps the result in a new object.
         var __result0 = Module1.get_MNTempData_VertexNormals(unmanaged());
-        Tab__Point3 __result1;
-        if (__result0 != null) __result1 = new Tab__Point3(__result0, false);
+        hq __result1;
+        if (__result0 != null) __result1 = new hq(__result0, false);
         else __result1 = null;
         return __result1;
       }
@@ -135,8 +135,8 @@ namespace Autodesk.Max.Wrappers
       var ____ignoreBack0 = ignoreBack ? 1 : 0;
       var ____useEdgeDist1 = useEdgeDist ? 1 : 0;
       var __result0 = Module1.get_MNTempData_VSWeight(unmanaged(), ____useEdgeDist1, edgeIts, ____ignoreBack0, falloff, pinch, bubble, selFlags);
-      Tab__Single __result1;
-      if (__result0 != null) __result1 = new Tab__Single(__result0, false);
+      hv __result1;
+      if (__result0 != null) __result1 = new hv(__result0, false);
       else __result1 = null;
       return __result1;
     }
@@ -146,8 +146,8 @@ namespace Autodesk.Max.Wrappers
       
       var ____useEdgeDist0 = useEdgeDist ? 1 : 0;
       var __result0 = Module1.get_MNTempData_SelectionDist(unmanaged(), ____useEdgeDist0, edgeIts, selFlags, falloffLimit);
-      Tab__Single __result1;
-      if (__result0 != null) __result1 = new Tab__Single(__result0, false);
+      hv __result1;
+      if (__result0 != null) __result1 = new hv(__result0, false);
       else __result1 = null;
       return __result1;
     }
@@ -155,8 +155,8 @@ namespace Autodesk.Max.Wrappers
     public virtual unsafe Autodesk.Max.ITab<Autodesk.Max.IPoint3> OutlineDir(int extrusionType, uint clusterFlags)
     {
       var __result0 = Module1.get_MNTempData_OutlineDir(unmanaged(), extrusionType, clusterFlags);
-      Tab__Point3 __result1;
-      if (__result0 != null) __result1 = new Tab__Point3(__result0, false);
+      hq __result1;
+      if (__result0 != null) __result1 = new hq(__result0, false);
       else __result1 = null;
       return __result1;
     }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Wrappers
     /// Managed view of a native MXSEditor_Interface3; it reuses the base wrapper's pointer and only
     /// narrows its type.
     /// </summary>
-    public class MXSEditor_Interface3 : MXSEditor_Interface2, IUnmanagedContainerMXSEditor_Interface3, IMXSEditor_Interface3
+    public partial class MXSEditor_Interface3 : MXSEditor_Interface2, IUnmanagedContainerMXSEditor_Interface3, IMXSEditor_Interface3
     {
         public virtual unsafe global::MXSEditor_Interface3* unmanaged() => (global::MXSEditor_Interface3*)base.unmanaged();
 

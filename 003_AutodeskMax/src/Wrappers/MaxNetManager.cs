@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
         /// Takes a native manager pointer; owning says whether this wrapper is responsible for the
         /// native object, and both are handed unchanged to the MaxNet base.
         /// </summary>
-        protected unsafe MaxNetManager(global::MaxNetManager* unmanaged, bool owning)
+        public unsafe MaxNetManager(global::MaxNetManager* unmanaged, bool owning)
          : base((global::MaxNet*)unmanaged, owning)
         {
         }

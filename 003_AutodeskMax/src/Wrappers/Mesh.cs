@@ -124,7 +124,7 @@ namespace Autodesk.Max.Wrappers
       return Module1.Mesh_SetNumVCFaces(unmanaged(), ct, num, oldCt) != 0;
     }
 
-    public virtual unsafe void SetVCDisplayData(int mapChan, IPoint3 VCArray, ITVFace VCf)
+    public virtual unsafe void SetVCDisplayData(int mapChan, Max.IPoint3 VCArray, ITVFace VCf)
     {
       // Either array may be null, and a null one reaches native code as a null pointer.
       Module1.Mesh_SetVCDisplayData(unmanaged(), mapChan, VCArray == null ? ((global::Point3*) 0) : Point3.__ConvertToUnmanaged(VCArray), VCf == null ? ((global::TVFace*) 0) : TVFace.__ConvertToUnmanaged(VCf));
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Wrappers
       Module1.Mesh_SetNumMapFaces(unmanaged(), mp, ct, keep ? 1 : 0, oldCt);
     }
 
-    public virtual unsafe IList<IPoint3> MapVerts(int mp)
+    public virtual unsafe IList<Max.IPoint3> MapVerts(int mp)
     {
       // The count is read once from GetNumMapVerts(mp) and cast to uint when the list is made.
       return new NetWrapGen.Point3List(Module1.Mesh_MapVerts(unmanaged(), mp), (uint) this.GetNumMapVerts(mp));
@@ -416,22 +416,22 @@ namespace Autodesk.Max.Wrappers
       Module1.Mesh_FindVertexAngles(unmanaged(), (float*) vang.ToPointer(), set == null ? ((global::BitArray*) 0) : BitArray.__ConvertToUnmanaged(set));
     }
 
-    public virtual unsafe void SetNormal(int i, IPoint3 xyz)
+    public virtual unsafe void SetNormal(int i, Max.IPoint3 xyz)
     {
       Module1.Mesh_SetNormal(unmanaged(), i, Point3.__ConvertToUnmanaged(xyz));
     }
 
-    public virtual unsafe IPoint3 GetNormal(int i)
+    public virtual unsafe Max.IPoint3 GetNormal(int i)
     {
       return new Point3(Module1.Mesh_GetNormal(unmanaged(), i), false);
     }
 
-    public virtual unsafe void SetFaceNormal(int i, IPoint3 xyz)
+    public virtual unsafe void SetFaceNormal(int i, Max.IPoint3 xyz)
     {
       Module1.Mesh_SetFaceNormal(unmanaged(), i, Point3.__ConvertToUnmanaged(xyz));
     }
 
-    public virtual unsafe IPoint3 GetFaceNormal(int i)
+    public virtual unsafe Max.IPoint3 GetFaceNormal(int i)
     {
       return new Point3(Module1.Mesh_GetFaceNormal(unmanaged(), i), false);
     }
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Unlike GetFaceNormal, a null native pointer yields null here instead of a wrapper.
     /// </summary>
-    public virtual unsafe IPoint3 GetFaceNormalPtr(int i)
+    public virtual unsafe Max.IPoint3 GetFaceNormalPtr(int i)
     {
       global::Point3* handle = Module1.Mesh_GetFaceNormalPtr(unmanaged(), i);
       if (handle != null)
@@ -593,12 +593,12 @@ namespace Autodesk.Max.Wrappers
       Module1.Mesh_Stripify(unmanaged(), s == null ? ((global::Strip*) 0) : Strip.__ConvertToUnmanaged(s), sd == null ? ((global::StripData*) 0) : StripData.__ConvertToUnmanaged(sd), vtx);
     }
 
-    public virtual unsafe void GetStripVertColor(IGraphicsWindow gw, int cv, int flipped, ushort mID, uint smGroup, IPoint3 rgb)
+    public virtual unsafe void GetStripVertColor(IGraphicsWindow gw, int cv, int flipped, ushort mID, uint smGroup, Max.IPoint3 rgb)
     {
       Module1.Mesh_GetStripVertColor(unmanaged(), gw == null ? ((global::GraphicsWindow*) 0) : GraphicsWindow.__ConvertToUnmanaged(gw), cv, flipped, mID, smGroup, Point3.__ConvertToUnmanaged(rgb));
     }
 
-    public virtual unsafe void GetStripNormal(int cv, ushort mID, uint smGroup, IPoint3 nor)
+    public virtual unsafe void GetStripNormal(int cv, ushort mID, uint smGroup, Max.IPoint3 nor)
     {
       Module1.Mesh_GetStripNormal(unmanaged(), cv, mID, smGroup, Point3.__ConvertToUnmanaged(nor));
     }
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Wrappers
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual unsafe bool GetStripTVert(IGraphicsWindow gw, int cv, int ctv, IPoint3 uvw, int texNum)
+    public virtual unsafe bool GetStripTVert(IGraphicsWindow gw, int cv, int ctv, Max.IPoint3 uvw, int texNum)
     {
       return Module1.Mesh_GetStripTVert(unmanaged(), gw == null ? ((global::GraphicsWindow*) 0) : GraphicsWindow.__ConvertToUnmanaged(gw), cv, ctv, Point3.__ConvertToUnmanaged(uvw), texNum) != 0;
     }

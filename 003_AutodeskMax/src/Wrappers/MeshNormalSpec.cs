@@ -94,14 +94,14 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	}
 
 	
-	public virtual unsafe IPoint3 GetNormal([MarshalAsAttribute(UnmanagedType.I4)] int face,[MarshalAsAttribute(UnmanagedType.I4)] int corner){
+	public virtual unsafe Max.IPoint3 GetNormal([MarshalAsAttribute(UnmanagedType.I4)] int face,[MarshalAsAttribute(UnmanagedType.I4)] int corner){
 		// The returned Point3 wraps the native pointer with owning false, so disposing it does not
 		// free the normal. It reads and writes the normal stored in this spec.
 		return new Point3(MeshNormalSpec_GetNormal(@unmanaged(),face,corner),false);
 	}
 
 	
-	public virtual unsafe void SetNormal([MarshalAsAttribute(UnmanagedType.I4)] int face,[MarshalAsAttribute(UnmanagedType.I4)] int corner,IPoint3 normal){
+	public virtual unsafe void SetNormal([MarshalAsAttribute(UnmanagedType.I4)] int face,[MarshalAsAttribute(UnmanagedType.I4)] int corner,Max.IPoint3 normal){
 		MeshNormalSpec_SetNormal(@unmanaged(),face,corner,Point3.__ConvertToUnmanaged(normal));
 	}
 
@@ -252,7 +252,7 @@ public partial class MeshNormalSpec : IPipelineClient, IUnmanagedContainerMeshNo
 	
 	[return:MarshalAsAttribute(UnmanagedType.U1)]
 	
-	public virtual unsafe bool Translate(IPoint3 translate,[MarshalAsAttribute(UnmanagedType.U1)] bool useSel,IBitArray normalSelection){
+	public virtual unsafe bool Translate(Max.IPoint3 translate,[MarshalAsAttribute(UnmanagedType.U1)] bool useSel,IBitArray normalSelection){
 		global::BitArray* __tmp_normalSelection=default;
 		int __tmp_useSel=default;
 		if(normalSelection!=null){

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Wrappers
       {
         // The element slot holds a 64-bit pointer. Each read builds a new non-owning wrapper, so
         // the native list keeps ownership of the tracker.
-        return new MotionTracker(*(long*)global::Module1.arhi(unmanaged(), i), false);
+        return new MotionTracker((global::MotionTracker*)*(long*)global::Module1.arhi(unmanaged(), i), false);
       }
     }
     public virtual IntPtr Begin

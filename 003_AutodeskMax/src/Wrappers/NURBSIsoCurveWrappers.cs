@@ -275,7 +275,7 @@ namespace Autodesk.Max.Wrappers
         /// Sets the seed point used to find a point inside of a closed curve.
         ///</summary>
         ///<remarks>Used for the trimming curves.</remarks>
-        public virtual unsafe IPoint2  Seed
+        public virtual unsafe Max.IPoint2  Seed
         {
             set
             {

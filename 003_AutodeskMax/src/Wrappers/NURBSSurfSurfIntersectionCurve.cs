@@ -142,7 +142,7 @@ namespace Autodesk.Max.Wrappers
 		/// <summary>
 		/// Write-only: the seed cannot be read back through this wrapper.
 		/// </summary>
-		public virtual unsafe IPoint2 Seed
+		public virtual unsafe Max.IPoint2 Seed
 		{
 			set
 			{

@@ -119,7 +119,7 @@ namespace Autodesk.Max.Wrappers
         /// <value>
         /// This is the original name before it was changed.
         /// </value>
-        public unsafe virtual string Oldname => new String(@unmanaged()->oldname);
+        public unsafe virtual string Oldname => new string(@unmanaged()->oldname);
 
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)

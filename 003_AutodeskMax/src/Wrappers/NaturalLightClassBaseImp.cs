@@ -14,7 +14,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper Class for NaturalLightClassBaseImp
     /// </summary>
-    public unsafe class NaturalLightClassBaseImp : INaturalLightClass, IUnmanagedContainerNaturalLightClassBaseImp, INaturalLightClassBaseImp
+    public unsafe partial class NaturalLightClassBaseImp : INaturalLightClass, IUnmanagedContainerNaturalLightClassBaseImp, INaturalLightClassBaseImp
     {
         /// <summary>
         /// Hides the base accessor with a typed one. The pointer cast does no offset adjustment, so

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native object-space modifier, built on the Modifier wrapper.
     /// </summary>
-    public unsafe class OSModifier : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerOSModifier, IOSModifier
+    public unsafe partial class OSModifier : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerOSModifier, IOSModifier
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::OSModifier* __ConvertToUnmanaged(IOSModifier managed)

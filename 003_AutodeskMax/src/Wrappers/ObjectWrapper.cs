@@ -277,7 +277,7 @@ namespace Autodesk.Max.Wrappers
 		/// The returned pointer is wrapped non-owning, and null gives null. The same pattern holds
 		/// for the other geometry getters below.
 		/// </summary>
-		public virtual unsafe IPoint3 Verts
+		public virtual unsafe Max.IPoint3 Verts
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Wrappers
 			}
 		}
 
-		public virtual unsafe IPoint3 GetVert(int index)
+		public virtual unsafe Max.IPoint3 GetVert(int index)
 		{
 			global::Point3* intPtr = Module1.ObjectWrapper_GetVert2(unmanaged(), index);
 			Point3 result;
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Wrappers
 			return result;
 		}
 
-		public virtual unsafe void SetVert(int index, IPoint3 p)
+		public virtual unsafe void SetVert(int index, Max.IPoint3 p)
 		{
 			Module1.ObjectWrapper_SetVert(unmanaged(), index, Point3.__ConvertToUnmanaged(p));
 		}
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Wrappers
 			Module1.ObjectWrapper_GetVertexSpace(unmanaged(), index, Matrix3.__ConvertToUnmanaged(tm));
 		}
 
-		public virtual unsafe IPoint3 GetVertexNormal(int index)
+		public virtual unsafe Max.IPoint3 GetVertexNormal(int index)
 		{
 			global::Point3* intPtr = Module1.ObjectWrapper_GetVertexNormal(unmanaged(), index);
 			Point3 result;
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Wrappers
 			Module1.ObjectWrapper_SetNumMapVerts(unmanaged(), channel, num);
 		}
 
-		public virtual unsafe IPoint3 GetMapVert(int channel, int index)
+		public virtual unsafe Max.IPoint3 GetMapVert(int channel, int index)
 		{
 			global::Point3* intPtr = Module1.ObjectWrapper_GetMapVert(unmanaged(), channel, index);
 			Point3 result;
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Wrappers
 			return result;
 		}
 
-		public virtual unsafe void SetMapVert(int channel, int index, IPoint3 p)
+		public virtual unsafe void SetMapVert(int channel, int index, Max.IPoint3 p)
 		{
 			Module1.ObjectWrapper_SetMapVert(unmanaged(), channel, index, Point3.__ConvertToUnmanaged(p));
 		}
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Wrappers
 		/// through __ConvertToUnmanaged, which also maps null to null.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
-		public virtual unsafe bool SubObjectHitTest(int selLevel, IGraphicsWindow gw, IMaterial ma, IHitRegion hr, uint flags, IHitListWrapper hitList, int numMat, IMatrix3 mat)
+		public virtual unsafe bool SubObjectHitTest(int selLevel, IGraphicsWindow gw, Max.IMaterial ma, IHitRegion hr, uint flags, IHitListWrapper hitList, int numMat, IMatrix3 mat)
 		{
 			global::Matrix3* unmanaged_ = (mat == null) ?null:Matrix3.__ConvertToUnmanaged(mat);
 			global::HitRegion* unmanaged_2 = (hr == null) ?null:HitRegion.__ConvertToUnmanaged(hr);

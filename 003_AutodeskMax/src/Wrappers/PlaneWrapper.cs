@@ -23,13 +23,13 @@ namespace Autodesk.Max.Wrappers
         public virtual unsafe global::Plane* unmanagedPlane() { return unmanaged(); }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual unsafe bool Intersect(IRay ray, IPoint3 intersectionPoint)
+        public virtual unsafe bool Intersect(IRay ray, Max.IPoint3 intersectionPoint)
         {
             // intersectionPoint goes across as its native pointer, not as a copy.
             return global::Module1.belu(unmanaged(), Ray.__ConvertToUnmanaged(ray), Point3.__ConvertToUnmanaged(intersectionPoint));
         }
 
-        public virtual unsafe IPoint3 Normal
+        public virtual unsafe Max.IPoint3 Normal
         {
             get
             {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Wrappers
             }
         }
 
-        public virtual unsafe IPoint3 Point
+        public virtual unsafe Max.IPoint3 Point
         {
             get
             {

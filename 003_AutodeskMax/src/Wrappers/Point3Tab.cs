@@ -29,7 +29,7 @@ namespace Autodesk.Max.Wrappers {
             get {
                 // Reads the 64-bit value stored at the element's address and hands it to Point3
                 // with owning set to false.
-                return new Point3(*(global::System.Int64 *)global::Module1.atcm(@unmanaged(), i), false);
+                return new Point3((global::Point3*)*(global::System.Int64 *)global::Module1.atcm(@unmanaged(), i), false);
             } }
         public virtual IntPtr Begin { get; }
         public virtual IntPtr End { get; }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Wrappers {
             get {
                 // Reads the 64-bit value stored at the element's address and hands it to Point4
                 // with owning set to false.
-                return new Point4(*(global::System.Int64 *)global::Module1.atby(@unmanaged(), i), false);
+                return new Point4((global::Point4*)*(global::System.Int64 *)global::Module1.atby(@unmanaged(), i), false);
             } }
         public virtual IntPtr Begin { get; }
         public virtual IntPtr End { get; }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Wrappers
 			if (managed__.GetType().IsSubclassOf(typeof(Autodesk.Max.Plugins.Implemented)))
 				// Unwrap interfaces on derived classes
 				// and pass the actual plugin pointer
-				return (global::Texmap*)(ReferenceTarget)(Autodesk.Max.Plugins.Implemented)managed__;
+				return (global::Texmap*)((Autodesk.Max.Plugins.Implemented)managed__).Implementor;
 			// Assumes any non-plugin argument is IImplementable with a Texmap container behind it,
 			// otherwise the casts throw.
 			return (global::Texmap*)((IUnmanagedContainerTexmap)((IImplementable)managed__).Implementation).unmanagedTexmap();

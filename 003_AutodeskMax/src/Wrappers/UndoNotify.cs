@@ -163,7 +163,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Adds no state and no cleanup of its own; disposal is left to FileDropType.
   /// </summary>
-  public unsafe class ImportFileDropType : FileDropType, IUnmanagedContainerImportFileDropType, Autodesk.Max.IImportFileDropType
+  public unsafe partial class ImportFileDropType : FileDropType, IUnmanagedContainerImportFileDropType, Autodesk.Max.IImportFileDropType
   {
     // Inheriting destructor
     public new virtual global::ImportFileDropType * unmanaged()
@@ -553,7 +553,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Adds no state or cleanup; disposal comes from FreeThunk.
   /// </summary>
-  public unsafe class IndirectFreeThunk : FreeThunk, IUnmanagedContainerIndirectFreeThunk, Autodesk.Max.IIndirectFreeThunk
+  public unsafe partial class IndirectFreeThunk : FreeThunk, IUnmanagedContainerIndirectFreeThunk, Autodesk.Max.IIndirectFreeThunk
   {
     // Inheriting destructor
     public new virtual global::IndirectFreeThunk * unmanaged()
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Wrappers
   /// <summary>
   /// Adds no state or cleanup; disposal comes from LocalThunk.
   /// </summary>
-  public unsafe class IndirectLocalThunk : LocalThunk, IUnmanagedContainerIndirectLocalThunk, Autodesk.Max.IIndirectLocalThunk
+  public unsafe partial class IndirectLocalThunk : LocalThunk, IUnmanagedContainerIndirectLocalThunk, Autodesk.Max.IIndirectLocalThunk
   {
     // Inheriting destructor
     public new virtual global::IndirectLocalThunk * unmanaged()

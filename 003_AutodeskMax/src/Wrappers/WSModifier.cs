@@ -9,7 +9,7 @@ namespace Autodesk.Max.Wrappers
     /// <summary>
     /// Wrapper for a native world-space modifier, built on the Modifier wrapper.
     /// </summary>
-    public unsafe class WSModifier : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerWSModifier, IWSModifier
+    public unsafe partial class WSModifier : Autodesk.Max.Wrappers.Modifier, IUnmanagedContainerWSModifier, IWSModifier
     {
         // Converting from managed to unmanaged and back
         public static new unsafe global::WSModifier* __ConvertToUnmanaged(IWSModifier managed)

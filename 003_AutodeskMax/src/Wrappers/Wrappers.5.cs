@@ -113,6 +113,7 @@ namespace Autodesk.Max.Wrappers
 	internal interface IUnmanagedContainerThunk
 	{
 		unsafe global::Thunk* unmanagedThunk();
+		unsafe global::Thunk* unmanaged();
 	}
 	internal interface IUnmanagedContainerThunkClass
 	{
@@ -145,6 +146,7 @@ namespace Autodesk.Max.Wrappers
 	internal interface IUnmanagedContainerToolItem
 	{
 		unsafe global::ToolItem* unmanagedToolItem();
+		unsafe global::ToolItem* unmanaged();
 	}
 	internal interface IUnmanagedContainerToolTab
 	{
@@ -357,6 +359,7 @@ namespace Autodesk.Max.Wrappers
 	internal interface IUnmanagedContainerValueMetaClass
 	{
 		unsafe global::ValueMetaClass* unmanagedValueMetaClass();
+		unsafe global::ValueMetaClass* unmanaged();
 	}
 	internal interface IUnmanagedContainerVertMove
 	{

@@ -485,7 +485,7 @@ public partial class gbuff_chan_code : IImplementable, IUnmanagedContainergbuff_
     get {
       // The first 8 bytes of the record hold a pointer to a null-terminated byte string. It is
       // read with the default ANSI code page on each access.
-      return new String(((sbyte*)(*((long*)unmanaged() + 0))));
+      return new string(((sbyte*)(*((long*)unmanaged() + 0))));
     }
   }
 

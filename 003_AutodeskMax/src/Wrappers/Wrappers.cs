@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
         {
         }
     }
-    public unsafe class BitmapStorageHDR : BitmapStorage, IUnmanagedContainerBitmapStorageHDR, Autodesk.Max.IBitmapStorageHDR
+    public unsafe partial class BitmapStorageHDR : BitmapStorage, IUnmanagedContainerBitmapStorageHDR, Autodesk.Max.IBitmapStorageHDR
     {
         public new virtual global::BitmapStorageHDR* @unmanaged()
         {
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Wrappers
         {
         }
     }
-    public unsafe class BitmapStorageLDR : BitmapStorage, IUnmanagedContainerBitmapStorageLDR, Autodesk.Max.IBitmapStorageLDR
+    public unsafe partial class BitmapStorageLDR : BitmapStorage, IUnmanagedContainerBitmapStorageLDR, Autodesk.Max.IBitmapStorageLDR
     {
         public new virtual global::BitmapStorageLDR* @unmanaged()
         {

@@ -136,7 +136,7 @@ public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTange
 	/// Reads the start of the native object as a Point3. The Point3 wrapper does not own that
 	/// memory, so it must not be used after this object is freed.
 	/// </summary>
-	public virtual unsafe IPoint3 TangentU { get { return new Autodesk.Max.Wrappers.Point3((global::Point3*)unmanaged(), false); } }
+	public virtual unsafe Max.IPoint3 TangentU { get { return new Autodesk.Max.Wrappers.Point3((global::Point3*)unmanaged(), false); } }
 	[HandleProcessCorruptedStateExceptions]
 	 protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing) {
 	    // Both branches release native memory, so disposal and finalization free it the same way.

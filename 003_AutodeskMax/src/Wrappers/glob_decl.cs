@@ -607,14 +607,14 @@ namespace Autodesk.Max.Wrappers
 
     public partial class ISimpleManipulator : FPMixinInterface, IUnmanagedContainerISimpleManipulator, IISimpleManipulator
     {
-        unsafe public virtual void FPAppendMesh(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor)
+        unsafe public virtual void FPAppendMesh(IMesh pMesh, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor)
         {
             // A null mesh is sent to native code as a null pointer.
             global::Mesh* tmpMesh5 = pMesh == null ? null : Mesh.__ConvertToUnmanaged((Autodesk.Max.IMesh)pMesh);
             global::Module1.biap(this.@unmanaged(), tmpMesh5, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor));
             return;
         }
-        unsafe public virtual void FPAppendGizmo(IFPInterface pGizmo, uint flags, IPoint3 unselColor, IPoint3 selColor)
+        unsafe public virtual void FPAppendGizmo(IFPInterface pGizmo, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor)
         {
             // The gizmo is converted through FPInterface.__ConvertToUnmanaged without a separate
             // null check here.
@@ -622,13 +622,13 @@ namespace Autodesk.Max.Wrappers
             global::Module1.biao(this.@unmanaged(), tmpInterface6, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor));
             return;
         }
-        unsafe public virtual void FPAppendMarker(int markerType, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor)
+        unsafe public virtual void FPAppendMarker(int markerType, Max.IPoint3 position, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor)
         {
             // Position and both colors are each converted separately right before the native call.
             global::Module1.bian(this.@unmanaged(), markerType, Point3.__ConvertToUnmanaged(position), flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor));
             return;
         }
-        unsafe public virtual void FPAppendMeshEx(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling, int gizmoSize)
+        unsafe public virtual void FPAppendMeshEx(IMesh pMesh, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling, int gizmoSize)
         {
             global::Mesh* tmpMesh7 = pMesh == null ? null : Mesh.__ConvertToUnmanaged((Autodesk.Max.IMesh)pMesh);
             // applyUIScaling goes to native code as a bool, unlike the setters above, which
@@ -636,13 +636,13 @@ namespace Autodesk.Max.Wrappers
             global::Module1.bial(this.@unmanaged(), tmpMesh7, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor), applyUIScaling, gizmoSize);
             return;
         }
-        unsafe public virtual void FPAppendGizmoEx(IFPInterface pGizmo, uint flags, IPoint3 unselColor, IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling)
+        unsafe public virtual void FPAppendGizmoEx(IFPInterface pGizmo, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling)
         {
             global::FPInterface* tmpInterface8 = FPInterface.__ConvertToUnmanaged((Autodesk.Max.IFPInterface)pGizmo);
             global::Module1.biak(this.@unmanaged(), tmpInterface8, flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor), applyUIScaling);
             return;
         }
-        unsafe public virtual void FPAppendMarkerEx(int markerType, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling)
+        unsafe public virtual void FPAppendMarkerEx(int markerType, Max.IPoint3 position, uint flags, Max.IPoint3 unselColor, Max.IPoint3 selColor, [MarshalAs(UnmanagedType.U1)] bool applyUIScaling)
         {
             global::Module1.biaj(this.@unmanaged(), markerType, Point3.__ConvertToUnmanaged(position), flags, Point3.__ConvertToUnmanaged(unselColor), Point3.__ConvertToUnmanaged(selColor), applyUIScaling);
             return;

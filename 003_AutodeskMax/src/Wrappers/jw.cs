@@ -50,7 +50,7 @@ namespace Autodesk.Max.Wrappers
             {
                 // Reads the 64-bit value at element i and builds a non-owning Strip from it.
                 var __originalResult = *(long*)global::Module1.asif(this.unmanaged(),i);
-                var  __result0 = new Strip(__originalResult, false);
+                var  __result0 = new Strip((global::Strip*)__originalResult, false);
                 return __result0;
             }
         }

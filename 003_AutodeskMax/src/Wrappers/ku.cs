@@ -43,7 +43,7 @@ public virtual IMaxBakeElement this[int i] {
 get {
 // The slot at index i is read as a 64-bit value and wrapped in a non-owning MaxBakeElement. The
 // caller must keep i within the tab.
-IMaxBakeElement result;unsafe{result = new MaxBakeElement(*(long*)global::Module1.arbb(@unmanaged(), i), false);}
+IMaxBakeElement result;unsafe{result = new MaxBakeElement((global::MaxBakeElement*)*(long*)global::Module1.arbb(@unmanaged(), i), false);}
 return result;
 }
 }

@@ -2320,7 +2320,7 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalGlobalReferenceMaker
 		{
-			public abstract IGlobal.IGlobalReferenceMaker Marshal(System.IntPtr handle);
+			public abstract Autodesk.Max.IGlobalReferenceMaker Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard GlobalReferenceDisableGuard { get; }
 			public abstract unsafe partial class IGlobalGlobalReferenceDisableGuard
 			{
@@ -2331,7 +2331,7 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalGlobalThunk
 		{
-			public abstract IGlobal.IGlobalThunk Marshal(System.IntPtr handle);
+			public abstract Autodesk.Max.IGlobalThunk Marshal(System.IntPtr handle);
 		}
 		public abstract unsafe partial class IGlobalGradTex
 		{

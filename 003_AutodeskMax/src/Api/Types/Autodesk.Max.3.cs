@@ -2298,13 +2298,13 @@ namespace Autodesk.Max
 		Autodesk.Max.GlobalDelegates.Delegate34 Func { get; set; }
 		float SVal { get; set; }
 	}
-	public interface IInstanceDataMat : Autodesk.Max.IParticleMatData, Autodesk.Max.IMSpin
+	public interface IInstanceDataMat : Autodesk.Max.IParticleMatData, Autodesk.Max.IMSpin, Autodesk.Max.IInstanceData
 	{
 	}
 	public interface IInstanceDataMatTex : Autodesk.Max.IParticleMatData, Autodesk.Max.IInstanceDataTex
 	{
 	}
-	public interface IInstanceDataTex : Autodesk.Max.IWithTex, Autodesk.Max.IMSpin
+	public interface IInstanceDataTex : Autodesk.Max.IWithTex, Autodesk.Max.IMSpin, Autodesk.Max.IInstanceData
 	{
 	}
 }
@@ -6215,7 +6215,7 @@ namespace Autodesk.Max
 		bool TestPointsInsideLevelSet(int gridHandle, Autodesk.Max.ITab<Autodesk.Max.IPoint3> points, Autodesk.Max.IBitArray insideVolumeOut);
 		bool TestPointsInsideLevelSet_(int gridHandle, Autodesk.Max.ITab<Autodesk.Max.IPoint3> points, Autodesk.Max.IBitArray insideVolumeOut);
 	}
-	public interface IMaxRefEntryData : Autodesk.Max.INativeObject
+	public interface IMaxRefEntryData : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		string NodeName { get; set; }
 		uint NodeHandle { get; set; }

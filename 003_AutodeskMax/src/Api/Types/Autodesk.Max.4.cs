@@ -3739,7 +3739,7 @@ namespace Autodesk.Max
 	public interface IPolyEdit
 	{
 	}
-	public interface IPolyLine : Autodesk.Max.INativeObject
+	public interface IPolyLine : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		void Close();
 		bool IsClosed { get; }
@@ -3793,7 +3793,7 @@ namespace Autodesk.Max
 		Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload);
 		void Swap(Autodesk.Max.IPolyLine line);
 	}
-	public interface IPolyLineProc : Autodesk.Max.INativeObject
+	public interface IPolyLineProc : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		int Proc(Autodesk.Max.IPoint3 p, int n);
 		void SetLineColor(float r, float g, float b);

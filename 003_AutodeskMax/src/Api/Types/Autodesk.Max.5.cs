@@ -1974,12 +1974,6 @@ namespace Autodesk.Max
 	public enum SystemNotificationCode
 	{
 	}
-	public enum TabFloat
-	{
-	}
-	public enum TabInt
-	{
-	}
 	public enum TessSubdivStyle
 	{
 	}
@@ -2043,9 +2037,6 @@ namespace Autodesk.Max.gfx
 }
 namespace Autodesk.Max
 {
-	public enum je
-	{
-	}
 	public enum lex_token
 	{
 	}

@@ -107,7 +107,7 @@ namespace Autodesk.Max.MaxSDK.Graph
 }
 namespace Autodesk.Max.MaxSDK
 {
-	public interface IArray<T> : Autodesk.Max.IImplementable
+	public interface IArray<T> : Autodesk.Max.IImplementable, Autodesk.Max.IArray<T>
 	{
 		T this[uint i] { get; }
 		T At(uint index);
@@ -894,18 +894,18 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	public interface IARefObject : Autodesk.Max.MaxSDK.Graphics.IIRefObject
 	{
 	}
-	public interface IAtomicRefCounter : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter>, System.IDisposable, Autodesk.Max.INativeObject
+	public interface IAtomicRefCounter : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IAtomicRefCounter
 	{
 		int Increment { get; }
 		int Decrement { get; }
 	}
-	public interface IAutoRestoreRenderNodeMaterial : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial>, System.IDisposable, Autodesk.Max.INativeObject
+	public interface IAutoRestoreRenderNodeMaterial : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IAutoRestoreRenderNodeMaterial
 	{
 	}
-	public interface IAutoRestoreWorldMatrix : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix>, System.IDisposable, Autodesk.Max.INativeObject
+	public interface IAutoRestoreWorldMatrix : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IAutoRestoreWorldMatrix
 	{
 	}
-	public interface IBaseMaterialHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public interface IBaseMaterialHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle, Autodesk.Max.IBaseMaterialHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle Assign(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle from);
 		Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams RequiredStreams { get; }
@@ -915,7 +915,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void ActivatePass(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext, uint pass);
 		void PassesFinished(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
 	}
-	public interface IBaseRasterHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public interface IBaseRasterHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle, Autodesk.Max.IBaseRasterHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle Assign(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle from);
 		uint Width { get; }
@@ -924,7 +924,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void UnMap();
 		void CopyFrom(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle sourceRasterHandle);
 	}
-	public interface IBlendState : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IBlendState>, System.IDisposable, Autodesk.Max.INativeObject
+	public interface IBlendState : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IBlendState>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IBlendState
 	{
 		bool AlphaToCoverageEnabled { get; set; }
 		bool IndependentBlendEnabled { get; set; }
@@ -941,7 +941,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	{
 		Autodesk.Max.MaxSDK.Graphics.IChildObjectDisplayCallback CreateChildObjectDisplayCallback(Autodesk.Max.IBaseObject pChildObject, System.IntPtr objectData);
 	}
-	public interface IConnectionPoint : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IConnectionPoint>, System.IDisposable, Autodesk.Max.INativeObject
+	public interface IConnectionPoint : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IConnectionPoint>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IConnectionPoint
 	{
 		Autodesk.Max.MaxSDK.Graphics.IFragment OwnerFragment { get; }
 		Autodesk.Max.IClass_ID TypeID { get; }
@@ -951,14 +951,14 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		Autodesk.Max.IIConsolidationStrategy Strategy { get; set; }
 		Autodesk.Max.IIConsolidationKey Key { get; set; }
 	}
-	public interface ICustomRenderItemHandle : Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle
+	public interface ICustomRenderItemHandle : Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle, Autodesk.Max.ICustomRenderItemHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle Assign(Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle from);
 		void Initialize();
 		void SetCustomImplementation(Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem impl);
 		Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem CustomeImplementation { get; }
 	}
-	public interface ICustomRenderStageHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public interface ICustomRenderStageHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle, Autodesk.Max.ICustomRenderStageHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Assign(Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle from);
 		void Initialize();
@@ -976,7 +976,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	public interface IDefaultLifeTimePolicy<RefObjectType> : Autodesk.Max.IImplementable
 	{
 	}
-	public interface IDepthStencilState : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
+	public interface IDepthStencilState : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject, Autodesk.Max.IDepthStencilState
 	{
 		bool DepthEnabled { get; set; }
 		bool DepthWriteEnabled { get; set; }
@@ -992,18 +992,18 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	{
 		Autodesk.Max.MaxSDK.Graphics.GraphicFeatureLevel FeatureLevel { get; set; }
 	}
-	public interface IDisplayCallbackContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
+	public interface IDisplayCallbackContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject, Autodesk.Max.IDisplayCallbackContext
 	{
 	}
-	public interface IDisplayTextureHelper : Autodesk.Max.ITexHandleMaker
+	public interface IDisplayTextureHelper : Autodesk.Max.ITexHandleMaker, Autodesk.Max.IDisplayTextureHelper
 	{
 		void UpdateTextureMapInfo(int t, Autodesk.Max.MaxSDK.Graphics.ISimpleMaterial.MapUsage mapUsage, Autodesk.Max.ITexmap texMap);
 	}
-	public interface IDisplayTextureHelperExt : Autodesk.Max.MaxSDK.Graphics.IDisplayTextureHelper
+	public interface IDisplayTextureHelperExt : Autodesk.Max.MaxSDK.Graphics.IDisplayTextureHelper, Autodesk.Max.IDisplayTextureHelperExt
 	{
 		void UpdateStageTextureMapInfo(int t, uint stage, Autodesk.Max.ITexmap texMap);
 	}
-	public interface IDrawContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
+	public interface IDrawContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject, Autodesk.Max.IDrawContext
 	{
 		Autodesk.Max.MaxSDK.Graphics.IMatrix44 WorldMatrix { get; set; }
 		void SetWorldMatrix(Autodesk.Max.IMatrix3 matrix);
@@ -1022,7 +1022,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		Autodesk.Max.MaxSDK.Graphics.IIViewportViewSetting ViewportSettings { get; }
 		bool IsHitTest { get; }
 	}
-	public interface IEffectHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public interface IEffectHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle, Autodesk.Max.IEffectHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.IEffectHandle Assign(Autodesk.Max.MaxSDK.Graphics.IEffectHandle from);
 		void Activate(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc);
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		Autodesk.Max.MaxSDK.IArray<string> TechniqueNames { get; }
 		Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle CreateEffectInstance();
 	}
-	public interface IEffectInstanceHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public interface IEffectInstanceHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle, Autodesk.Max.IEffectInstanceHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle Assign(Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle from);
 		Autodesk.Max.MaxSDK.Graphics.IEffectHandle ParentEffect { get; }
@@ -1097,7 +1097,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		uint ViewDirtyFlag { get; set; }
 		Autodesk.Max.MaxSDK.Graphics.FrameType FrameType { get; set; }
 	}
-	public interface IFragment : Autodesk.Max.MaxSDK.Graphics.IARefObject, Autodesk.Max.IARefObject
+	public interface IFragment : Autodesk.Max.MaxSDK.Graphics.IARefObject, Autodesk.Max.IARefObject, Autodesk.Max.IFragment
 	{
 		bool Evaluate(System.IntPtr evaluationContext);
 		bool ReEvaluate(System.IntPtr evaluationContext);
@@ -1117,7 +1117,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void HandleSubFragmentFlagChanged(Autodesk.Max.MaxSDK.Graphics.IFragment pSubFragment, Autodesk.Max.MaxSDK.Graphics.FragmentFlags flag, bool oldValue);
 		bool DoEvaluate(System.IntPtr evaluationContext);
 	}
-	public interface IFragmentGraph : Autodesk.Max.MaxSDK.Graphics.IFragment
+	public interface IFragmentGraph : Autodesk.Max.MaxSDK.Graphics.IFragment, Autodesk.Max.IFragmentGraph
 	{
 		uint NodeCount { get; }
 		void RemoveNode(string nodeName);
@@ -1132,7 +1132,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		System.IntPtr Parameter2 { get; set; }
 		System.IntPtr Parameter3 { get; set; }
 	}
-	public interface IGenerateMeshRenderItemsContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
+	public interface IGenerateMeshRenderItemsContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject, Autodesk.Max.IGenerateMeshRenderItemsContext
 	{
 		Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams RequiredStreams { get; }
 		uint NumMeshElementDescriptions { get; }
@@ -1147,7 +1147,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void AddRequiredStreams(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams materialRequiredStreams);
 		Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle InstanceData { get; set; }
 	}
-	public interface IGeometryRenderItemHandle : Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle
+	public interface IGeometryRenderItemHandle : Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle, Autodesk.Max.IGeometryRenderItemHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle Assign(Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle from);
 		void Initialize();
@@ -1175,7 +1175,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void SetBufferParameter(int index, Autodesk.Max.MaxSDK.Graphics.ISmartHandle bufferHandle);
 		void SetMapChannelParameter(int textureCoordinateIndex, int maxMapChannel);
 	}
-	public interface IHitTestContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
+	public interface IHitTestContext : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject, Autodesk.Max.IHitTestContext
 	{
 		Autodesk.Max.IGraphicsWindow AcquireHitTestGW { get; }
 		void ReleaseHitTestGW(Autodesk.Max.IGraphicsWindow gw);
@@ -1195,16 +1195,16 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	{
 		bool OperatorEquals(Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey rhs);
 	}
-	public interface IIConsolidationRenderItem : Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem
+	public interface IIConsolidationRenderItem : Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem, Autodesk.Max.IIConsolidationRenderItem
 	{
 		void ClearSourceItems();
 	}
-	public interface IIConsolidationStrategy : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy>, Autodesk.Max.INativeObject
+	public interface IIConsolidationStrategy : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy>, Autodesk.Max.INativeObject, Autodesk.Max.IIConsolidationStrategy
 	{
 		Autodesk.Max.MaxSDK.Graphics.IIConsolidationRenderItem CreateConsolidationItem(Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey key);
 		bool ImmediateConsolidationEnabled { get; }
 	}
-	public interface IICustomRenderItem : Autodesk.Max.MaxSDK.Graphics.IIRefObject, Autodesk.Max.IBaseInterfaceServer
+	public interface IICustomRenderItem : Autodesk.Max.MaxSDK.Graphics.IIRefObject, Autodesk.Max.IBaseInterfaceServer, Autodesk.Max.IICustomRenderItem
 	{
 		void Realize(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
 		void Display(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
@@ -1212,23 +1212,23 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void HitTest(Autodesk.Max.MaxSDK.Graphics.IHitTestContext param0, Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
 		void OnHit(Autodesk.Max.MaxSDK.Graphics.IHitTestContext param0, Autodesk.Max.MaxSDK.Graphics.IDrawContext param1);
 	}
-	public interface IIDisplayCallback : System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback>, Autodesk.Max.MaxSDK.Graphics.IIDisposable, Autodesk.Max.MaxSDK.Graphics.IARefObject, Autodesk.Max.IARefObject
+	public interface IIDisplayCallback : System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback>, Autodesk.Max.MaxSDK.Graphics.IIDisposable, Autodesk.Max.MaxSDK.Graphics.IARefObject, Autodesk.Max.IARefObject, Autodesk.Max.IIDisplayCallback
 	{
 		void Display(int t, Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer renderer, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext);
 		void DoDisplay(int t, Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer renderer, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext);
 	}
-	public interface IIDisplayManager : Autodesk.Max.IFPStaticInterface
+	public interface IIDisplayManager : Autodesk.Max.IFPStaticInterface, Autodesk.Max.IIDisplayManager
 	{
 		bool IsRetainedModeEnabled { get; }
 		bool IsHardwareHitTesting(Autodesk.Max.IViewExp vpt);
 		bool GetDeviceCaps(Autodesk.Max.MaxSDK.Graphics.IDeviceCaps caps);
 	}
-	public interface IIDisposable : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisposable>, Autodesk.Max.INativeObject
+	public interface IIDisposable : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisposable>, Autodesk.Max.INativeObject, Autodesk.Max.IIDisposable
 	{
 		void Dispose_();
 		bool IsDisposed { get; }
 	}
-	public interface IIFixedViewportPipeline : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline>, Autodesk.Max.INativeObject
+	public interface IIFixedViewportPipeline : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline>, Autodesk.Max.INativeObject, Autodesk.Max.IIFixedViewportPipeline
 	{
 		uint NumPostShadingFragments { get; }
 		bool DeletePostShadingFragment(uint i);
@@ -1237,7 +1237,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void RestoreDefaultBackgroundFragment();
 		void RestoreDefaultShadingFragment();
 	}
-	public interface IIHLSLMaterialTranslator : Autodesk.Max.IBaseInterface
+	public interface IIHLSLMaterialTranslator : Autodesk.Max.IBaseInterface, Autodesk.Max.IIHLSLMaterialTranslator
 	{
 		bool UpdateHLSLMaterial(int t, Autodesk.Max.MaxSDK.Graphics.GraphicFeatureLevel featureLevel);
 		Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle GetHLSLMaterialHandle(Autodesk.Max.MaxSDK.Graphics.GraphicFeatureLevel featureLevel);
@@ -1266,7 +1266,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		bool IsNodeFiltered(Autodesk.Max.IINode node);
 		bool IsNodeFiltered(uint nodeSuperClassID, Autodesk.Max.IClass_ID nodeClassID, bool nodeRenderable, Autodesk.Max.IINode node);
 	}
-	public interface IIPrimitiveRenderer : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer>, System.IDisposable, Autodesk.Max.INativeObject
+	public interface IIPrimitiveRenderer : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IIPrimitiveRenderer
 	{
 		Autodesk.Max.MaxSDK.Graphics.IMatrix44 WorldMatrix { get; set; }
 		Autodesk.Max.MaxSDK.Graphics.IMatrix44 ViewMatrix { get; set; }
@@ -1768,11 +1768,11 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		int DisplayTime { get; set; }
 		uint NumberOfOwnerNodes { get; }
 	}
-	public interface IUpdateNodeContext : System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext>, Autodesk.Max.INativeObject
+	public interface IUpdateNodeContext : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext>, Autodesk.Max.INativeObject
 	{
 		Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle RenderNode { get; set; }
 	}
-	public interface IUpdateViewContext : System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IUpdateViewContext>, Autodesk.Max.INativeObject
+	public interface IUpdateViewContext : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IUpdateViewContext>, Autodesk.Max.INativeObject
 	{
 		Autodesk.Max.IViewExp View { get; set; }
 	}
@@ -2006,7 +2006,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities
 	{
 		Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey Assign(Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey rhs);
 	}
-	public interface ISplineRenderItem : Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem
+	public interface ISplineRenderItem : Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem, Autodesk.Max.ISplineRenderItem
 	{
 		uint CheckFlags(uint flag);
 		void ClearFlags(uint flag);

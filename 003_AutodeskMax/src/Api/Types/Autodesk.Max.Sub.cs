@@ -354,7 +354,7 @@ namespace Autodesk.Max.GFX_MESH
 		Autodesk.Max.GFX_MESH.IIHWSubMesh GFXMesh { get; set; }
 		void UpdateVertexBuffer(Autodesk.Max.IPoint3 vertexList, Autodesk.Max.IPoint3 gfxNormalList, Autodesk.Max.IPoint3 faceNormalList, Autodesk.Max.IBitArray changedVerts, int count);
 	}
-	public interface IHWTupleMeshContainer : Autodesk.Max.GFX_MESH.IIHWDrawMesh, System.IEquatable<Autodesk.Max.GFX_MESH.IIHWDrawMesh>, System.IDisposable
+	public interface IHWTupleMeshContainer : Autodesk.Max.IImplementable, Autodesk.Max.GFX_MESH.IIHWDrawMesh, System.IEquatable<Autodesk.Max.GFX_MESH.IIHWDrawMesh>, System.IDisposable
 	{
 		void FreeMeshes();
 		uint Count { get; }

@@ -77,8 +77,9 @@ namespace Autodesk.Max
 	public enum CustButType
 	{
 	}
-	public enum CustomInterface
+	public interface CustomInterface
 	{
+		System.IntPtr NativePtr { get; }
 	}
 }
 namespace Autodesk.Max.CustomMarshal
@@ -314,6 +315,13 @@ namespace Autodesk.Max
 		int MDescriptionResourceID { get; set; }
 		int MShortNameResourceID { get; set; }
 		int MCategoryResourceID { get; set; }
+	}
+	public interface IActionItemStandin : Autodesk.Max.IActionItem, Autodesk.Max.IIActionItemStandin
+	{
+		void SetId(int id);
+		string Description { get; set; }
+		string ShortName { get; set; }
+		string Category { get; set; }
 	}
 	public interface IActionItem : Autodesk.Max.IFPMixinInterface
 	{
@@ -1061,6 +1069,12 @@ namespace Autodesk.Max
 		uint GetRequirements(int subMtlNum);
 		int NUserIllumOut { get; }
 		string UserIllumNameArray { get; }
+	}
+	public interface IInstanceData : Autodesk.Max.IBaseSimpleData
+	{
+		byte[] Ofs { get; }
+		float Animoffset { get; set; }
+		Autodesk.Max.IINode Objectptr { get; set; }
 	}
 	public interface IBaseSimpleData : Autodesk.Max.IParticleData
 	{
@@ -3255,20 +3269,20 @@ namespace Autodesk.Max
 	{
 		Autodesk.Max.IValue Target { get; set; }
 	}
-	public interface IDeviceRect : Autodesk.Max.INativeObject
+	public interface IDeviceRect : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		float Top { get; set; }
 		float Left { get; set; }
 		float Bottom { get; set; }
 		float Right { get; set; }
 	}
-	public interface IDialogItemSizeData : Autodesk.Max.INativeObject
+	public interface IDialogItemSizeData : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		System.IntPtr Hwnd { get; set; }
 		System.Drawing.Rectangle Rect { get; set; }
 		uint Flags { get; set; }
 	}
-	public interface IDialogResizer : Autodesk.Max.INativeObject
+	public interface IDialogResizer : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		void Initialize(System.IntPtr hDlg);
 		void SetMinimumDlgSize(int wid, int ht);
@@ -3314,7 +3328,7 @@ namespace Autodesk.Max
 	public interface IDistributionObject
 	{
 	}
-	public interface IDllData : Autodesk.Max.INativeObject
+	public interface IDllData : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 	}
 	public interface IDllDesc : Autodesk.Max.INativeObject
@@ -5816,7 +5830,7 @@ namespace Autodesk.Max
 		bool IsSelectionBoxNeeded(Autodesk.Max.IINode styleInst);
 		void MakeUniqueComponentName(ref string name);
 	}
-	public interface IIATSClientAccess : Autodesk.Max.INativeObject
+	public interface IIATSClientAccess : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		bool SendStatusText(string szText, uint dwStatus);
 		System.IntPtr ParentWindow { get; }
@@ -5948,12 +5962,8 @@ namespace Autodesk.Max
 		Autodesk.Max.IIActionItemOverride FindOverride(Autodesk.Max.IActionItem aItem);
 		Autodesk.Max.IActionItem OverridingActionItem { get; }
 	}
-	public interface IIActionItemStandin : Autodesk.Max.IActionItem
+	public interface IIActionItemStandin : Autodesk.Max.IBaseInterface
 	{
-		void SetId(int id);
-		string Description { get; set; }
-		string ShortName { get; set; }
-		string Category { get; set; }
 		string PersistentActionId { get; set; }
 		uint ActionTableId { get; set; }
 		string PrefixString { get; }

@@ -9,7 +9,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
   /// <remarks>Use <see cref="IHWTupleMeshContainer"/> instead. This class is meant to be used internally.
   /// </remarks>
   /// <see cref="IHWTupleMeshContainer"/>
-  public unsafe class HWTupleMeshContainer : IHWDrawMesh, IUnmanagedContainerHWTupleMeshContainer, IHWTupleMeshContainer {
+  public unsafe partial class HWTupleMeshContainer : IHWDrawMesh, IUnmanagedContainerHWTupleMeshContainer, IHWTupleMeshContainer {
     /// <summary>
     /// The pointer is stored by the IHWDrawMesh base as an IHWDrawMesh pointer, and the base also
     /// handles ownership.

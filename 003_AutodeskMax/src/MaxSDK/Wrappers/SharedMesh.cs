@@ -54,7 +54,7 @@ public partial class SharedMesh : ARefObject, IUnmanagedContainerSharedMesh, ISh
 			}
 			finally
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 			return;
 		}
@@ -64,7 +64,7 @@ public partial class SharedMesh : ARefObject, IUnmanagedContainerSharedMesh, ISh
 		}
 		finally
 		{
-			base.Dispose(A_0: false);
+			base.Dispose(false);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-public class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanagedContainerCustAttrib, global::Autodesk.Max.ICustAttrib
+public partial class CustAttrib : global::Autodesk.Max.IImplementable, IUnmanagedContainerCustAttrib, global::Autodesk.Max.ICustAttrib
 {
   unsafe private global::CustAttrib *unmanaged_;
   protected bool owning_;

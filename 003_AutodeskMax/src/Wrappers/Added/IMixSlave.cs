@@ -1,6 +1,6 @@
 namespace Autodesk.Max.Wrappers
 {
-public class IMixSlave : global::Autodesk.Max.IImplementable, IUnmanagedContainerIMixSlave, global::Autodesk.Max.IIMixSlave
+public partial class IMixSlave : global::Autodesk.Max.IImplementable, IUnmanagedContainerIMixSlave, global::Autodesk.Max.IIMixSlave
 {
   unsafe private global::IMixSlave *unmanaged_;
   protected bool owning_;

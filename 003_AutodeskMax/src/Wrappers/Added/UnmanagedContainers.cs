@@ -3954,3 +3954,8 @@ namespace Autodesk.Max.geom_detail.Wrappers {
 		unsafe global::geom_detail.UnixRect* unmanagedUnixRect();
 	}
 }
+namespace Autodesk.Max.MNMesh.Wrappers {
+	internal interface IUnmanagedContainerScopedLockChannels {
+		unsafe global::MNMesh.ScopedLockChannels* unmanagedScopedLockChannels();
+	}
+}

@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers
     /// Wrapper for a native destructor policy object. When it owns the object, it deletes it with a
     /// sized delete of 1 byte, at most once.
     /// </summary>
-    public class IUnknownDestructorPolicy: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerIUnknownDestructorPolicy, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy
+    public partial class IUnknownDestructorPolicy: global::Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.Wrappers.IUnmanagedContainerIUnknownDestructorPolicy, global::Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy
     {
         private unsafe global::MaxSDK.CustomFileStreamAPI.IUnknownDestructorPolicy* unmanaged_;
     

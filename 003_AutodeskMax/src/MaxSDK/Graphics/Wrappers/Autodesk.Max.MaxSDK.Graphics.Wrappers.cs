@@ -198,7 +198,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         
         public virtual unsafe IMatrix44 MakeTranslation(Autodesk.Max.IPoint3 offset) {
             global::MaxSDK.Graphics.Matrix44* P_0 = this.@unmanaged();
-            global::MaxSDK.Graphics.Point3* P_1 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(offset);
+            global::MaxSDK.Graphics.Point3* P_1 = (global::MaxSDK.Graphics.Point3*)Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(offset);
             global::MaxSDK.Graphics.Matrix44* P_2 = global::Module1.bcsm(P_0, P_1);
             return new Matrix44(P_2, false);
         }
@@ -211,7 +211,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         
         public virtual unsafe IMatrix44 MakeScale(Autodesk.Max.IPoint3 scale) {
             global::MaxSDK.Graphics.Matrix44* P_0 = this.@unmanaged();
-            global::MaxSDK.Graphics.Point3* P_1 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(scale);
+            global::MaxSDK.Graphics.Point3* P_1 = (global::MaxSDK.Graphics.Point3*)Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(scale);
             global::MaxSDK.Graphics.Matrix44* P_2 = global::Module1.bcsl(P_0, P_1);
             return new Matrix44(P_2, false);
         }
@@ -224,16 +224,16 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         
         public virtual unsafe IMatrix44 MakeRotation(Autodesk.Max.IPoint3 axis, float rotationRadius) {
             global::MaxSDK.Graphics.Matrix44* P_0 = this.@unmanaged();
-            global::MaxSDK.Graphics.Point3* P_1 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(axis);
+            global::MaxSDK.Graphics.Point3* P_1 = (global::MaxSDK.Graphics.Point3*)Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(axis);
             global::MaxSDK.Graphics.Matrix44* P_2 = global::Module1.bcsk(P_0, P_1, rotationRadius);
             return new Matrix44(P_2, false);
         }
         
         public virtual unsafe IMatrix44 MakeLookAt(Autodesk.Max.IPoint3 eyePos, Autodesk.Max.IPoint3 direction, Autodesk.Max.IPoint3 approxUp) {
             global::MaxSDK.Graphics.Matrix44* P_0 = this.@unmanaged();
-            global::MaxSDK.Graphics.Point3* P_1 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(eyePos);
-            global::MaxSDK.Graphics.Point3* P_2 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(direction);
-            global::MaxSDK.Graphics.Point3* P_3 = Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(approxUp);
+            global::MaxSDK.Graphics.Point3* P_1 = (global::MaxSDK.Graphics.Point3*)Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(eyePos);
+            global::MaxSDK.Graphics.Point3* P_2 = (global::MaxSDK.Graphics.Point3*)Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(direction);
+            global::MaxSDK.Graphics.Point3* P_3 = (global::MaxSDK.Graphics.Point3*)Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(approxUp);
             global::MaxSDK.Graphics.Matrix44* P_4 = global::Module1.bcsj(P_0, P_1, P_2, P_3);
             return new Matrix44(P_4, false);
         }

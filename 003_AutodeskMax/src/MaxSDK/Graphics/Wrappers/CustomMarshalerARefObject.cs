@@ -20,7 +20,7 @@ public class CustomMarshalerARefObject : ICustomMarshaler
 	public unsafe virtual IntPtr MarshalManagedToNative(object @managed)
   {
       if (@managed == null)  return IntPtr.Zero;
-      return (IntPtr) ARefObject.__ConvertToUnmanaged((IARefObject)@managed);
+      return (IntPtr) ARefObject.__ConvertToUnmanaged((Max.IARefObject)@managed);
   }
 	public unsafe virtual object MarshalNativeToManaged(IntPtr @unmanaged)
 	{

@@ -21,7 +21,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       // A null wrapper is passed to native code as a null pointer.
       return managed == null
         ? IntPtr.Zero
-        : (IntPtr) IRefObject.__ConvertToUnmanaged((IIRefObject) managed);
+        : (IntPtr) IRefObject.__ConvertToUnmanaged((Max.IIRefObject) managed);
     }
 
     public virtual unsafe object MarshalNativeToManaged(IntPtr unmanaged)

@@ -355,7 +355,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// Wrapper for native consolidation keys, used to decide which render items can be merged.
     /// Equality is delegated to native code through OperatorEquals.
     /// </summary>
-    public class IConsolidationKey : ARefObject, IUnmanagedContainerIConsolidationKey, IIConsolidationKey
+    public partial class IConsolidationKey : ARefObject, IUnmanagedContainerIConsolidationKey, IIConsolidationKey
     {
         public virtual unsafe global::MaxSDK.Graphics.IConsolidationKey* @unmanaged()
         {

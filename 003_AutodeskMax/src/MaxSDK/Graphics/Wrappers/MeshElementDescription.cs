@@ -6,7 +6,7 @@ using Autodesk.Max.Wrappers;
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     
     /// <exclude/>
-    public class MeshElementDescription: IImplementable, IUnmanagedContainerMeshElementDescription, IMeshElementDescription {
+    public partial class MeshElementDescription: IImplementable, IUnmanagedContainerMeshElementDescription, IMeshElementDescription {
         /// <summary>
         /// Native object this wrapper fronts. Every member below hands this pointer straight to
         /// native code, so the wrapper must not be used once the native object is gone.

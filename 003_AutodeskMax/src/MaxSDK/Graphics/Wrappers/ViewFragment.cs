@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
   /// Adds the view-fragment pointer type on top of Fragment; it shares the same native pointer,
   /// only cast differently.
   /// </summary>
-  unsafe public class ViewFragment : Fragment, IUnmanagedContainerViewFragment, IViewFragment
+  unsafe public partial class ViewFragment : Fragment, IUnmanagedContainerViewFragment, IViewFragment
   {
     public virtual unsafe global::MaxSDK.Graphics.ViewFragment* @unmanaged()
     {

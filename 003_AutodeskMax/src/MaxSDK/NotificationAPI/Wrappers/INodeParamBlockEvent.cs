@@ -3,7 +3,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers {
     /// Managed wrapper around a native parameter block event pointer; it adds a typed accessor for
     /// that pointer on top of INodeEvent.
     /// </summary>
-    public class INodeParamBlockEvent:INodeEvent, MaxSDK.NotificationAPI.IUnmanagedContainerINodeParamBlockEvent, MaxSDK.NotificationAPI.IINodeParamBlockEvent {
+    public partial class INodeParamBlockEvent:INodeEvent, MaxSDK.NotificationAPI.IUnmanagedContainerINodeParamBlockEvent, MaxSDK.NotificationAPI.IINodeParamBlockEvent {
         private unsafe global::MaxSDK.NotificationAPI.INodeParamBlockEvent* unmanaged_;
         public virtual unsafe global::MaxSDK.NotificationAPI.INodeParamBlockEvent* @unmanaged() {
             return this.unmanaged_;

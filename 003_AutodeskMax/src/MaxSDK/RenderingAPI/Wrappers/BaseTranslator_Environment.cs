@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Environment translator. It stores no pointer of its own and reuses the one held by the
     /// Texmap base, recast to the environment type.
     /// </summary>
-    public class BaseTranslator_Environment : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.BaseTranslator_Texmap, IUnmanagedContainerBaseTranslator_Environment, IBaseTranslator_Environment	
+    public partial class BaseTranslator_Environment : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.BaseTranslator_Texmap, IUnmanagedContainerBaseTranslator_Environment, IBaseTranslator_Environment	
     {
         // Unmanaged Getter
         public virtual unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Environment* unmanaged()

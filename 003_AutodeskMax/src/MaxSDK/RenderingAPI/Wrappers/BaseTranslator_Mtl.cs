@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Material translator. Its pointer lives in the ReferenceTarget base and is narrowed through
     /// MtlBase.
     /// </summary>
-    public class BaseTranslator_Mtl : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.BaseTranslator_MtlBase, IUnmanagedContainerBaseTranslator_Mtl, IBaseTranslator_Mtl	
+    public partial class BaseTranslator_Mtl : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.BaseTranslator_MtlBase, IUnmanagedContainerBaseTranslator_Mtl, IBaseTranslator_Mtl	
     {
         // Unmanaged Getter
         public virtual unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Mtl* unmanaged()

@@ -12,7 +12,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
     /// Texmap translator. It stores no pointer of its own and narrows the MtlBase pointer on
     /// access.
     /// </summary>
-    public class BaseTranslator_Texmap : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.BaseTranslator_MtlBase, IUnmanagedContainerBaseTranslator_Texmap, IBaseTranslator_Texmap	
+    public partial class BaseTranslator_Texmap : Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.BaseTranslator_MtlBase, IUnmanagedContainerBaseTranslator_Texmap, IBaseTranslator_Texmap	
     {
         // Unmanaged Getter
         public virtual unsafe global::MaxSDK.RenderingAPI.BaseTranslator_Texmap* unmanaged()

@@ -24,10 +24,6 @@ partial class Box3
       NativeMethods.Box3_set_Pmax(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(value));
     }
   }
-  public virtual unsafe void MakeCube(global::Autodesk.Max.IPoint3 p, float side)
-  {
-    NativeMethods.Box3_MakeCube(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), side);
-  }
   public virtual unsafe global::Autodesk.Max.IPoint3 Min
   {
     get
@@ -63,25 +59,9 @@ partial class Box3
       return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.Box3_get_Item(this.unmanaged(), i), false);
     }
   }
-  public virtual unsafe global::Autodesk.Max.IBox3 IncreaseBy(global::Autodesk.Max.IPoint3 p)
-  {
-    return new global::Autodesk.Max.Wrappers.Box3(NativeMethods.Box3_IncreaseBy(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p)), false);
-  }
-  public virtual unsafe void Translate(global::Autodesk.Max.IPoint3 p)
-  {
-    NativeMethods.Box3_Translate(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p));
-  }
-  public virtual unsafe void IncludePoints(global::Autodesk.Max.IPoint3 pts, int numpoints, global::Autodesk.Max.IMatrix3 tm)
-  {
-    NativeMethods.Box3_IncludePoints(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(pts), numpoints, global::Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(tm));
-  }
   public virtual unsafe global::Autodesk.Max.IBox3 Multiply(global::Autodesk.Max.IMatrix3 tm)
   {
     return new global::Autodesk.Max.Wrappers.Box3(NativeMethods.Box3_Multiply(this.unmanaged(), global::Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(tm)), false);
-  }
-  public virtual unsafe int Contains(global::Autodesk.Max.IPoint3 p)
-  {
-    return NativeMethods.Box3_Contains(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p));
   }
   public virtual unsafe int TriBoxOverlap(global::Autodesk.Max.IPoint3 vert0, global::Autodesk.Max.IPoint3 vert1, global::Autodesk.Max.IPoint3 vert2)
   {

@@ -13,10 +13,6 @@ partial class EdgeClusterList
       NativeMethods.EdgeClusterList_set_Count(this.unmanaged(), value);
     }
   }
-  public virtual unsafe void GetNormalsCenters(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.ITab<global::Autodesk.Max.IPoint3> norm, global::Autodesk.Max.ITab<global::Autodesk.Max.IPoint3> ctr)
-  {
-    NativeMethods.EdgeClusterList_GetNormalsCenters(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh), global::Autodesk.Max.Wrappers.hq.__ConvertToUnmanaged(norm), global::Autodesk.Max.Wrappers.hq.__ConvertToUnmanaged(ctr));
-  }
 }
 }
 namespace Autodesk.Max.Wrappers

@@ -62,10 +62,6 @@ partial class Mesh
       return NativeMethods.Mesh_get_NumVertCol(this.unmanaged());
     }
   }
-  public virtual unsafe void SetVCDisplayData(int mapChan, global::Autodesk.Max.IPoint3 VCArray, global::Autodesk.Max.ITVFace VCf)
-  {
-    NativeMethods.Mesh_SetVCDisplayData(this.unmanaged(), mapChan, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(VCArray), global::Autodesk.Max.Wrappers.TVFace.__ConvertToUnmanaged(VCf));
-  }
   public virtual unsafe int NumMaps
   {
     get
@@ -168,17 +164,9 @@ partial class Mesh
       NativeMethods.Mesh_set_RenderData(this.unmanaged(), global::Autodesk.Max.Wrappers.MeshRenderData.__ConvertToUnmanaged(value));
     }
   }
-  public virtual unsafe void SetNormal(int i, global::Autodesk.Max.IPoint3 xyz)
-  {
-    NativeMethods.Mesh_SetNormal(this.unmanaged(), i, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(xyz));
-  }
   unsafe global::Autodesk.Max.IPoint3 global::Autodesk.Max.IMesh.GetNormal(int i)
   {
     return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.Mesh_GetNormal(this.unmanaged(), i), false);
-  }
-  public virtual unsafe void SetFaceNormal(int i, global::Autodesk.Max.IPoint3 xyz)
-  {
-    NativeMethods.Mesh_SetFaceNormal(this.unmanaged(), i, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(xyz));
   }
   unsafe global::Autodesk.Max.IPoint3 global::Autodesk.Max.IMesh.GetFaceNormal(int i)
   {
@@ -203,18 +191,6 @@ partial class Mesh
   public virtual unsafe global::Autodesk.Max.IBox3 GetBoundingBox(global::Autodesk.Max.IMatrix3 tm)
   {
     return new global::Autodesk.Max.Wrappers.Box3(NativeMethods.Mesh_GetBoundingBox(this.unmanaged(), global::Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(tm)), false);
-  }
-  public virtual unsafe void GetStripVertColor(global::Autodesk.Max.IGraphicsWindow gw, int cv, int flipped, ushort mID, uint smGroup, global::Autodesk.Max.IPoint3 rgb)
-  {
-    NativeMethods.Mesh_GetStripVertColor(this.unmanaged(), global::Autodesk.Max.Wrappers.GraphicsWindow.__ConvertToUnmanaged(gw), cv, flipped, mID, smGroup, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(rgb));
-  }
-  public virtual unsafe void GetStripNormal(int cv, ushort mID, uint smGroup, global::Autodesk.Max.IPoint3 nor)
-  {
-    NativeMethods.Mesh_GetStripNormal(this.unmanaged(), cv, mID, smGroup, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(nor));
-  }
-  public virtual unsafe bool GetStripTVert(global::Autodesk.Max.IGraphicsWindow gw, int cv, int ctv, global::Autodesk.Max.IPoint3 uvw, int texNum)
-  {
-    return NativeMethods.Mesh_GetStripTVert(this.unmanaged(), global::Autodesk.Max.Wrappers.GraphicsWindow.__ConvertToUnmanaged(gw), cv, ctv, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(uvw), texNum);
   }
   public virtual unsafe void DrawStrips(global::Autodesk.Max.IGraphicsWindow gw, global::Autodesk.Max.IMaterial ma, int numMat)
   {

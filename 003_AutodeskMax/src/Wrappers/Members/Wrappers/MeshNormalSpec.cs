@@ -62,10 +62,6 @@ partial class MeshNormalSpec
   {
     return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.MeshNormalSpec_GetNormal(this.unmanaged(), face, corner), false);
   }
-  public virtual unsafe void SetNormal(int face, int corner, global::Autodesk.Max.IPoint3 normal)
-  {
-    NativeMethods.MeshNormalSpec_SetNormal(this.unmanaged(), face, corner, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(normal));
-  }
   public virtual unsafe int NewNormal(global::Autodesk.Max.IPoint3 normal, bool explic)
   {
     return NativeMethods.MeshNormalSpec_NewNormal(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(normal), explic);
@@ -99,10 +95,6 @@ partial class MeshNormalSpec
   public virtual unsafe bool CopySpecified(global::Autodesk.Max.IMeshNormalSpec sourceNormals, global::Autodesk.Max.ITab<int> faceIndexMap, int offset)
   {
     return NativeMethods.MeshNormalSpec_CopySpecified(this.unmanaged(), global::Autodesk.Max.Wrappers.MeshNormalSpec.__ConvertToUnmanaged(sourceNormals), global::Autodesk.Max.Wrappers.hf.__ConvertToUnmanaged(faceIndexMap), offset);
-  }
-  public virtual unsafe bool Translate(global::Autodesk.Max.IPoint3 translate, bool useSel, global::Autodesk.Max.IBitArray normalSelection)
-  {
-    return NativeMethods.MeshNormalSpec_Translate(this.unmanaged(), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(translate), useSel, global::Autodesk.Max.Wrappers.BitArray.__ConvertToUnmanaged(normalSelection));
   }
 }
 }

@@ -13,10 +13,6 @@ partial class ObjectWrapper
   {
     return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.ObjectWrapper_GetVert(this.unmanaged(), index), false);
   }
-  public virtual unsafe void SetVert(int index, global::Autodesk.Max.IPoint3 p)
-  {
-    NativeMethods.ObjectWrapper_SetVert(this.unmanaged(), index, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p));
-  }
   public virtual unsafe global::Autodesk.Max.IGenFace GetFace(int index)
   {
     return new global::Autodesk.Max.Wrappers.GenFace(NativeMethods.ObjectWrapper_GetFace(this.unmanaged(), index), false);
@@ -33,10 +29,6 @@ partial class ObjectWrapper
   {
     return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.ObjectWrapper_GetMapVert(this.unmanaged(), channel, index), false);
   }
-  public virtual unsafe void SetMapVert(int channel, int index, global::Autodesk.Max.IPoint3 p)
-  {
-    NativeMethods.ObjectWrapper_SetMapVert(this.unmanaged(), channel, index, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p));
-  }
   public virtual unsafe global::Autodesk.Max.IGenFace GetMapFace(int channel, int index)
   {
     return new global::Autodesk.Max.Wrappers.GenFace(NativeMethods.ObjectWrapper_GetMapFace(this.unmanaged(), channel, index), false);
@@ -44,10 +36,6 @@ partial class ObjectWrapper
   public virtual unsafe global::Autodesk.Max.IPoint3 SoftSelColor(float f)
   {
     return new global::Autodesk.Max.Wrappers.Point3(NativeMethods.ObjectWrapper_SoftSelColor(this.unmanaged(), f), false);
-  }
-  public virtual unsafe bool SubObjectHitTest(int selLevel, global::Autodesk.Max.IGraphicsWindow gw, global::Autodesk.Max.IMaterial ma, global::Autodesk.Max.IHitRegion hr, uint flags, global::Autodesk.Max.IHitListWrapper hitList, int numMat, global::Autodesk.Max.IMatrix3 mat)
-  {
-    return NativeMethods.ObjectWrapper_SubObjectHitTest(this.unmanaged(), selLevel, global::Autodesk.Max.Wrappers.GraphicsWindow.__ConvertToUnmanaged(gw), global::Autodesk.Max.Wrappers.Material.__ConvertToUnmanaged(ma), global::Autodesk.Max.Wrappers.HitRegion.__ConvertToUnmanaged(hr), flags, global::Autodesk.Max.Wrappers.HitListWrapper.__ConvertToUnmanaged(hitList), numMat, global::Autodesk.Max.Wrappers.Matrix3.__ConvertToUnmanaged(mat));
   }
   public virtual unsafe int IntersectRay(global::Autodesk.Max.IRay ray, ref float intersectAt, global::Autodesk.Max.IPoint3 norm, ref int fi, global::Autodesk.Max.ITab<float> bary)
   {

@@ -97,33 +97,9 @@ partial class ISimpleManipulator
   {
     return new global::Autodesk.Max.Wrappers.Ray(NativeMethods.ISimpleManipulator_FPGetLocalViewRay(this.unmanaged(), global::Autodesk.Max.Wrappers.Point2.__ConvertToUnmanaged(m)), false);
   }
-  public virtual unsafe void FPAppendMesh(global::Autodesk.Max.IMesh pMesh, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
-  {
-    NativeMethods.ISimpleManipulator_FPAppendMesh(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(pMesh), flags, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(unselColor), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(selColor));
-  }
-  public virtual unsafe void FPAppendGizmo(global::Autodesk.Max.IFPInterface pGizmo, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
-  {
-    NativeMethods.ISimpleManipulator_FPAppendGizmo(this.unmanaged(), global::Autodesk.Max.Wrappers.FPInterface.__ConvertToUnmanaged(pGizmo), flags, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(unselColor), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(selColor));
-  }
-  public virtual unsafe void FPAppendMarker(int markerType, global::Autodesk.Max.IPoint3 position, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor)
-  {
-    NativeMethods.ISimpleManipulator_FPAppendMarker(this.unmanaged(), markerType, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(position), flags, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(unselColor), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(selColor));
-  }
   public virtual unsafe global::Autodesk.Max.IRay FPGetLocalViewRayEx(global::Autodesk.Max.IPoint2 m, bool applyUIScaling)
   {
     return new global::Autodesk.Max.Wrappers.Ray(NativeMethods.ISimpleManipulator_FPGetLocalViewRayEx(this.unmanaged(), global::Autodesk.Max.Wrappers.Point2.__ConvertToUnmanaged(m), applyUIScaling), false);
-  }
-  public virtual unsafe void FPAppendMeshEx(global::Autodesk.Max.IMesh pMesh, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor, bool applyUIScaling, int gizmoSize)
-  {
-    NativeMethods.ISimpleManipulator_FPAppendMeshEx(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(pMesh), flags, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(unselColor), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(selColor), applyUIScaling, gizmoSize);
-  }
-  public virtual unsafe void FPAppendGizmoEx(global::Autodesk.Max.IFPInterface pGizmo, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor, bool applyUIScaling)
-  {
-    NativeMethods.ISimpleManipulator_FPAppendGizmoEx(this.unmanaged(), global::Autodesk.Max.Wrappers.FPInterface.__ConvertToUnmanaged(pGizmo), flags, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(unselColor), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(selColor), applyUIScaling);
-  }
-  public virtual unsafe void FPAppendMarkerEx(int markerType, global::Autodesk.Max.IPoint3 position, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor, bool applyUIScaling)
-  {
-    NativeMethods.ISimpleManipulator_FPAppendMarkerEx(this.unmanaged(), markerType, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(position), flags, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(unselColor), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(selColor), applyUIScaling);
   }
   public virtual unsafe void FPAppendTextEx(string pText, global::Autodesk.Max.IPoint3 position, uint flags, global::Autodesk.Max.IPoint3 unselColor, global::Autodesk.Max.IPoint3 selColor, bool applyUIScaling)
   {

@@ -50,7 +50,7 @@ public partial class InstanceDisplayGeometry:
 		return InstanceDisplayGeometryImpl.GenerateInstances(
 			@unmanaged(),
 			bWireframe,
-			UpdateDisplayContext.__ConvertToUnmanaged( updateDisplayContext ),
+			Graphics.Wrappers.UpdateDisplayContext.__ConvertToUnmanaged( updateDisplayContext ),
 			UpdateNodeContext.__ConvertToUnmanaged( nodeContext ),
 			IRenderItemContainer.__ConvertToUnmanaged( targetRenderItemContainer ) );
 	}

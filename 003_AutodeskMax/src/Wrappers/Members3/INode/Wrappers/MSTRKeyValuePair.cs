@@ -1,0 +1,7 @@
+namespace Autodesk.Max.INode.Wrappers
+{
+partial class MSTRKeyValuePair
+{
+  unsafe private void bndo() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
+{
+partial class ParameterDesc
+{
+  unsafe private void bomb() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Utilities.Wrappers
+{
+partial class MarkerRenderItem
+{
+  unsafe private void boop() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

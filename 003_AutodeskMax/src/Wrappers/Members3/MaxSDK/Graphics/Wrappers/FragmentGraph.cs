@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
+{
+partial class FragmentGraph
+{
+  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
+{
+partial class CSkinEngine
+{
+  unsafe private void borl() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

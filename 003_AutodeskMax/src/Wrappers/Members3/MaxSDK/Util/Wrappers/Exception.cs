@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Util.Wrappers
+{
+partial class Exception
+{
+  unsafe private void _xCleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max
+{
+internal static class NativeIntExtensions
+{
+    internal static unsafe void* ToPointer(this nint value) => (void*)value;
+}
+}

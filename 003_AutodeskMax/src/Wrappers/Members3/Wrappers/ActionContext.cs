@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class ActionContext
+{
+  unsafe private void __InternalDelete() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

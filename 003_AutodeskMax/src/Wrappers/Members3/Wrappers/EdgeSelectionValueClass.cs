@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class EdgeSelectionValueClass
+{
+  unsafe private void _Free() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class InterfaceServer
+{
+  unsafe private void bktc() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MAXControlClass
+{
+  unsafe private void __EngineDispose() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MAXKeyArrayClass
+{
+  unsafe private void __EngineDispose() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

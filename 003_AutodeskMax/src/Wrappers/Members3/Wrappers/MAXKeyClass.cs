@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MAXKeyClass
+{
+  unsafe private void __tonativefinalizecleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

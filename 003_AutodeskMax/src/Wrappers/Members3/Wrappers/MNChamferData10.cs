@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MNChamferData10
+{
+  unsafe private void bmov() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MXSEditor_Interface
+{
+  unsafe private void bngz() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

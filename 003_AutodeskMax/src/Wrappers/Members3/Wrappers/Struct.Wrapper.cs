@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Struct
+{
+  unsafe private void _Reference(void* unmanaged) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Tab_ITrackViewPick_
+{
+  unsafe private void bmnh() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

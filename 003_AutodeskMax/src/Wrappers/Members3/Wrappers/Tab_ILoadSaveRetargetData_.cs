@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Tab_ILoadSaveRetargetData_
+{
+  unsafe private void bmnf() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

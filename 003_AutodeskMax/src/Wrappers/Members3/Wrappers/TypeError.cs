@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class TypeError
+{
+  unsafe private void bnzt() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

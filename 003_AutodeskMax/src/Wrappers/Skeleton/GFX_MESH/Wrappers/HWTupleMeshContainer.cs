@@ -1,0 +1,7 @@
+namespace Autodesk.Max.GFX_MESH.Wrappers
+{
+partial class HWTupleMeshContainer
+{
+  unsafe private void bohd() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

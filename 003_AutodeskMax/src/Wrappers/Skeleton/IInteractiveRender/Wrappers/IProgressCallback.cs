@@ -1,0 +1,7 @@
+namespace Autodesk.Max.IInteractiveRender.Wrappers
+{
+partial class IProgressCallback
+{
+  unsafe public IProgressCallback(global::IInteractiveRender.IProgressCallback* unmanaged) : this(unmanaged, false) {}
+}
+}

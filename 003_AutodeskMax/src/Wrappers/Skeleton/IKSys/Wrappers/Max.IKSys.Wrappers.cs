@@ -1,0 +1,7 @@
+namespace Autodesk.Max.IKSys.Wrappers
+{
+partial class LinkChain
+{
+  unsafe private void bmmc() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.ILightingUnits.Wrappers
+{
+partial class LightDispInfo
+{
+  unsafe public LightDispInfo(global::ILightingUnits.LightDispInfo* unmanaged) : this(unmanaged, false) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
+{
+partial class RasterizerState
+{
+  unsafe private void DeleteUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

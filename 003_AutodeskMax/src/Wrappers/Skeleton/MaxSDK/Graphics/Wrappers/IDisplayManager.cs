@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
+{
+partial class IDisplayManager
+{
+  unsafe public IDisplayManager(global::MaxSDK.Graphics.IDisplayManager* unmanaged) : this(unmanaged, false) {}
+}
+}

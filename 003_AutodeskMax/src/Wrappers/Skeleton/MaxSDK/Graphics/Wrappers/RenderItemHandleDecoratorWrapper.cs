@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
+{
+partial class RenderItemHandleDecorator
+{
+  unsafe public RenderItemHandleDecorator(global::MaxSDK.Graphics.RenderItemHandleDecorator* unmanaged, bool owning) : base((global::MaxSDK.Graphics.RenderItemHandle*)unmanaged, owning) {}
+}
+}

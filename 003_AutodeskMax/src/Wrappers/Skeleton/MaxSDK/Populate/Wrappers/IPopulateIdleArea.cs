@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Populate.Wrappers
+{
+partial class IPopulateIdleArea
+{
+  unsafe private void UnmanagedRelease() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

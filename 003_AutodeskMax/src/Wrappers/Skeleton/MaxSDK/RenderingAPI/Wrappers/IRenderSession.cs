@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
+{
+partial class IRenderSession
+{
+  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

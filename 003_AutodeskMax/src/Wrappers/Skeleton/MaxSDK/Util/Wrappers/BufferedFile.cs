@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Util.Wrappers
+{
+partial class BufferedFile
+{
+  unsafe private void _dtor() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.MaxSDK.Wrappers
+{
+partial class VertexNormal
+{
+  unsafe private void boiy() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class ActionPredicate
+{
+  unsafe public ActionPredicate(global::ActionPredicate* unmanaged, bool owning) : base((global::InterfaceFunction*)unmanaged, owning) {}
+}
+}

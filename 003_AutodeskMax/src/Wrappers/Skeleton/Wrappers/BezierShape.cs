@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class BezierShape
+{
+  unsafe public BezierShape(global::BezierShape* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
+  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class BitmapControl
+{
+  unsafe public BitmapControl(global::BitmapControl* unmanaged, bool owning) : base((global::RolloutControl*)unmanaged, owning) {}
+}
+}

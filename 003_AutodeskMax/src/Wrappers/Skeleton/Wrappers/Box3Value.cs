@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Box3Value
+{
+  unsafe private void blkr() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class CheckBoxControl
+{
+  unsafe public CheckBoxControl(global::CheckBoxControl* unmanaged, bool owning) : base((global::RolloutControl*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class ColorPicker
+{
+  unsafe public ColorPicker(global::ColorPicker* unmanaged) : this(unmanaged, false) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class CompileError
+{
+  unsafe private void __infoBody() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NoMethodError
+{
+  unsafe public NoMethodError(global::NoMethodError* unmanaged, bool owning) : base((global::MAXScriptRuntimeErrorException*)unmanaged, owning) {}
+  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

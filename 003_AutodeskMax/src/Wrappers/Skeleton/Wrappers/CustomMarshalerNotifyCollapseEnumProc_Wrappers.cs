@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NotifyCollapseEnumProc
+{
+  unsafe public NotifyCollapseEnumProc(global::NotifyCollapseEnumProc* unmanaged, bool owning) : base((global::GeomPipelineEnumProc*)unmanaged, owning) {}
+  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class DelayedMatrix3
+{
+  unsafe private void blqa() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class EP_ExtrudeCMode
+{
+  unsafe private void bluj() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class EPolyMod
+{
+  unsafe public EPolyMod(global::EPolyMod* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

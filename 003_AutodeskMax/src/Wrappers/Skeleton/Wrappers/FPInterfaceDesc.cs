@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class FPInterfaceDesc
+{
+  unsafe public FPInterfaceDesc(global::FPInterfaceDesc* unmanaged, bool owning) : base((global::FPInterface*)unmanaged, owning) {}
+  unsafe private void release_fixups() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Float
+{
+  unsafe public Float(global::Float* unmanaged, bool owning) : base((global::Number*)unmanaged, owning) {}
+  unsafe private void blvt() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

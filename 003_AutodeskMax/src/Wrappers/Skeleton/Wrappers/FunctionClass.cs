@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class FunctionClass
+{
+  unsafe public FunctionClass(global::FunctionClass* unmanaged, bool owning) : base((global::ValueMetaClass*)unmanaged, owning) {}
+  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

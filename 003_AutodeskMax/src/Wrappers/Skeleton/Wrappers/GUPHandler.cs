@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class GUPHandler
+{
+  unsafe private void release_fixups() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

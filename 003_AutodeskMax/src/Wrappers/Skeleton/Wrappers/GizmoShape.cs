@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class GizmoShape
+{
+  unsafe public GizmoShape(global::GizmoShape* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+  unsafe private void PrivateDestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IAnalyzer
+{
+  unsafe private void bmex() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

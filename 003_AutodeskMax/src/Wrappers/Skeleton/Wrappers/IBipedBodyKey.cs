@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IBipedBodyKey
+{
+  unsafe public IBipedBodyKey(global::IBipedBodyKey* unmanaged, bool owning) : base((global::IBipedKey*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IBipedHeadKey
+{
+  unsafe public IBipedHeadKey(global::IBipedHeadKey* unmanaged, bool owning) : base((global::IBipedKey*)unmanaged, owning) {}
+}
+}

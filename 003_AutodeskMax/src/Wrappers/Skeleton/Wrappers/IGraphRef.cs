@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IGraphRef
+{
+  unsafe public IGraphRef(global::IGraphRef* unmanaged) : this(unmanaged, false) {}
+}
+}

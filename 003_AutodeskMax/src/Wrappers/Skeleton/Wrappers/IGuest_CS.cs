@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IGuest
+{
+  unsafe public IGuest(global::IGuest* unmanaged) : this(unmanaged, false) {}
+}
+}

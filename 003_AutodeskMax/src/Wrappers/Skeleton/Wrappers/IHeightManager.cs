@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IHeightManager
+{
+  unsafe public IHeightManager(global::IHeightManager* unmanaged) : this(unmanaged, false) {}
+}
+}

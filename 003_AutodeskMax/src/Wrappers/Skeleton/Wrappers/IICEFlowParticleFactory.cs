@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IICEFlowParticleFactory
+{
+  unsafe public IICEFlowParticleFactory(global::IICEFlowParticleFactory* unmanaged) : this(unmanaged, false) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IICEFlowShapeControl
+{
+  unsafe public IICEFlowShapeControl(global::IICEFlowShapeControl* unmanaged) : this(unmanaged, false) {}
+}
+}

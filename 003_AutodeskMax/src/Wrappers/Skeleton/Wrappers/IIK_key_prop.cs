@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IIKKeyProp
+{
+  unsafe public IIKKeyProp(global::IIKKeyProp* unmanaged) : this(unmanaged, false) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IIRenderMgr
+{
+  unsafe public IIRenderMgr(global::IIRenderMgr* unmanaged) : this(unmanaged, false) {}
+}
+}

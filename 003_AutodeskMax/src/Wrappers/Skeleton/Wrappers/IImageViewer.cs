@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IImageViewer
+{
+  unsafe public IImageViewer(global::IImageViewer* unmanaged) : this(unmanaged, false) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IInstanceMgr
+{
+  unsafe public IInstanceMgr(global::IInstanceMgr* unmanaged) : this(unmanaged, false) {}
+}
+}

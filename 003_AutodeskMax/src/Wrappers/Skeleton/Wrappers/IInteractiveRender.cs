@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IInteractiveRender
+{
+  unsafe public IInteractiveRender(global::IInteractiveRender* unmanaged) : this(unmanaged, false) {}
+}
+}

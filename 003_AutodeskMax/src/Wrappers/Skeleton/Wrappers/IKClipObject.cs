@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IKClipObject
+{
+  unsafe public IKClipObject(global::IKClipObject* unmanaged) : this(unmanaged, false) {}
+}
+}

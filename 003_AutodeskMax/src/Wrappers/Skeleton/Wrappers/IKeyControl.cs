@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IKeyControl
+{
+  unsafe public IKeyControl(global::IKeyControl* unmanaged) : this(unmanaged, false) {}
+}
+}

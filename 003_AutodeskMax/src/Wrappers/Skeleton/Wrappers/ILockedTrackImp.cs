@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class ILockedTrackImp
+{
+  unsafe private void __DiscardUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class INodeDisplayProperties
+{
+  unsafe public INodeDisplayProperties(global::INodeDisplayProperties* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IPViewItem
+{
+  unsafe public IPViewItem(global::IPViewItem* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

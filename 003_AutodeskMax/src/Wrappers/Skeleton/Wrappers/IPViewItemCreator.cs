@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IPViewItemCreator
+{
+  unsafe public IPViewItemCreator(global::IPViewItemCreator* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IParticleCache
+{
+  unsafe public IParticleCache(global::IParticleCache* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

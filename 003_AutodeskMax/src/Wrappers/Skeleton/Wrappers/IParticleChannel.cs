@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IParticleChannel
+{
+  unsafe public IParticleChannel(global::IParticleChannel* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IParticleChannelINodeR
+{
+  unsafe public IParticleChannelINodeR(global::IParticleChannelINodeR* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IParticleChannelQuatR
+{
+  unsafe public IParticleChannelQuatR(global::IParticleChannelQuatR* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class ITab_ISaveSubAnimInfo
+{
+  unsafe private void ReleaseNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IllumParams
+{
+  unsafe public IllumParams(global::IllumParams* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
+  unsafe private void MarkUsages() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class InterfaceFunctionClass
+{
+  unsafe public InterfaceFunctionClass(global::InterfaceFunctionClass* unmanaged, bool owning) : base((global::ValueMetaClass*)unmanaged, owning) {}
+  unsafe private void Release() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Light
+{
+  unsafe public Light(global::Light* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
+  unsafe private void PrivateDestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class LightDescImp
+{
+  unsafe public LightDescImp(global::LightDescImp* unmanaged, bool owning) : base((global::LightDesc*)unmanaged, owning) {}
+  unsafe private void cleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MAXModifierArrayClass
+{
+  unsafe public MAXModifierArrayClass(global::MAXModifierArrayClass* unmanaged, bool owning) : base((global::ValueMetaClass*)unmanaged, owning) {}
+}
+}

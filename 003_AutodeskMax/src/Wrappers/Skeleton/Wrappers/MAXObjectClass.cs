@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MAXObjectClass
+{
+  unsafe public MAXObjectClass(global::MAXObjectClass* unmanaged, bool owning) : base((global::ValueMetaClass*)unmanaged, owning) {}
+  unsafe private void ReleaseWrapper() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

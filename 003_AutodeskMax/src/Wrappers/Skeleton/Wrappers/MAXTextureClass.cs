@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MAXTextureClass
+{
+  unsafe public MAXTextureClass(global::MAXTextureClass* unmanaged, bool owning) : base((global::ValueMetaClass*)unmanaged, owning) {}
+  unsafe private void ReleaseWrapper() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MSInterval
+{
+  unsafe private void __DisposeMember() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MSPluginAtmos
+{
+  unsafe public MSPluginAtmos(global::MSPluginAtmos* unmanaged, bool owning) : base((global::MSPluginAtmos*)unmanaged, owning) {}
+}
+}

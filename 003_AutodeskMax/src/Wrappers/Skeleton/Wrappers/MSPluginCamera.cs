@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MSPluginCamera
+{
+  unsafe public MSPluginCamera(global::MSPluginCamera* unmanaged, bool owning) : base((global::MSPluginCamera*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MSPluginEffect
+{
+  unsafe public MSPluginEffect(global::MSPluginEffect* unmanaged, bool owning) : base((global::MSPluginEffect*)unmanaged, owning) {}
+}
+}

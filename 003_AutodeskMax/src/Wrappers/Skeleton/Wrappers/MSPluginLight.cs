@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MSPluginLight
+{
+  unsafe public MSPluginLight(global::MSPluginLight* unmanaged, bool owning) : base((global::MSPluginLight*)unmanaged, owning) {}
+}
+}

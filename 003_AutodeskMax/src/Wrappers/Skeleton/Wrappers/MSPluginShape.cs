@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class MSPluginShape
+{
+  unsafe public MSPluginShape(global::MSPluginShape* unmanaged, bool owning) : base((global::MSPluginShape*)unmanaged, owning) {}
+}
+}

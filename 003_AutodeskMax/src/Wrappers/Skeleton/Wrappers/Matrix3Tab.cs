@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Matrix3Tab
+{
+  unsafe private void __DeleteUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

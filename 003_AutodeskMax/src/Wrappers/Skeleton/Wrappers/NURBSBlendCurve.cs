@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NURBSBlendCurve
+{
+  unsafe private void __dtorImpl() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NURBSCapSurface
+{
+  unsafe public NURBSCapSurface(global::NURBSCapSurface* unmanaged, bool owning) : base((global::NURBSSurface*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NURBSFilletCurve
+{
+  unsafe private void __Destroy() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

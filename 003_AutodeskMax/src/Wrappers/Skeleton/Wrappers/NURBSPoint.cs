@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NURBSPoint
+{
+  unsafe private void ReleaseWrapper() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

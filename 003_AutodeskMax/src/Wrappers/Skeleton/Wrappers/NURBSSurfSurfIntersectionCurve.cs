@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NURBSSurfSurfIntersectionCurve
+{
+  unsafe public NURBSSurfSurfIntersectionCurve(global::NURBSSurfSurfIntersectionCurve* unmanaged, bool owning) : base((global::NURBSCurve*)unmanaged, owning) {}
+  unsafe private void DestroyNative() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NodeGenericClass
+{
+  unsafe public NodeGenericClass(global::NodeGenericClass* unmanaged, bool owning) : base((global::ValueMetaClass*)unmanaged, owning) {}
+  unsafe private void bnhy() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class INodeMentalRayProperties
+{
+  unsafe public INodeMentalRayProperties(global::INodeMentalRayProperties* unmanaged, bool owning) : base((global::FPMixinInterface*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class NoteAnimProperty
+{
+  unsafe private void FreeSelfPointer() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

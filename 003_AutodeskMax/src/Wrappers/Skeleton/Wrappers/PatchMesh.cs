@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class PatchMesh
+{
+  unsafe public PatchMesh(global::PatchMesh* unmanaged, bool owning) : base((global::BaseInterfaceServer*)unmanaged, owning) {}
+  unsafe private void blse() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class RotateCtrlApparatus
+{
+  unsafe public RotateCtrlApparatus(global::RotateCtrlApparatus* unmanaged, bool owning) : base((global::TransformCtrlApparatus*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class SSChamferCMode
+{
+  unsafe private void __DisposeChildrenGenerated() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

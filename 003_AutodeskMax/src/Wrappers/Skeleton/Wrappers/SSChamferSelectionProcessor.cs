@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class SSChamferSelectionProcessor
+{
+  unsafe public SSChamferSelectionProcessor(global::SSChamferSelectionProcessor* unmanaged, bool owning) : base((global::GenModSelectionProcessor*)unmanaged, owning) {}
+  unsafe private void __DisposeChildrenGenerated() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

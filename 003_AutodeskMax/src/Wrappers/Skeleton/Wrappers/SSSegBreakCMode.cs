@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class SSSegBreakCMode
+{
+  unsafe private void __FinalReleaseCustom() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class SSVertInsertCMode
+{
+  unsafe private void __Finalizer() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

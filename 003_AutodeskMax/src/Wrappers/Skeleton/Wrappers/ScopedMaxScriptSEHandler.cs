@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class ScopedMaxScriptSEHandler
+{
+  unsafe private void ____DisposeCleanup() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

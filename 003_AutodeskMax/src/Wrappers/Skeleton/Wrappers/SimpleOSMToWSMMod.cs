@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class SimpleOSMToWSMMod
+{
+  unsafe private void ReleaseUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+  unsafe public SimpleOSMToWSMMod(global::SimpleOSMToWSMMod* unmanaged, bool owning) : base((global::SimpleWSMMod*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class StdFog
+{
+  unsafe public StdFog(global::StdFog* unmanaged, bool owning) : base((global::Atmospheric*)unmanaged, owning) {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class Struct
+{
+  protected virtual void Initialize() {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class StructDef
+{
+  protected virtual void Initialize() {}
+}
+}

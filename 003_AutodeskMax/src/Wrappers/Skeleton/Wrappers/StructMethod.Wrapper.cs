@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class StructMethod
+{
+  protected virtual void Initialize() {}
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class EP_CopyTangentCMode
+{
+  unsafe private void __Finalize() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,8 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class INodeTabAutoDispose
+{
+  unsafe public INodeTabAutoDispose(global::INodeTabAutoDispose* unmanaged, bool owning) : base((global::INodeTab*)unmanaged, owning) {}
+  unsafe private void DestroyUnmanaged() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class XMLAnimTreeEntryTab
+{
+  unsafe private void bocb() { if (owning_ && unmanaged() != null) { global::NativeMethods.Delete((void*)unmanaged()); owning_ = false; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Max.Wrappers
+{
+partial class IKSolver
+{
+  unsafe public IKSolver(global::IKSolver* unmanaged) : this(unmanaged, false) {}
+}
+}
