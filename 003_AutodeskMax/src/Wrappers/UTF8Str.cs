@@ -234,7 +234,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 	/// <summary>
 	/// Wraps a native MaxSDK.Util.MaxString. Owning wrappers release it with bdij and then biuj.
 	/// </summary>
-	public class MaxString : Autodesk.Max.IImplementable, IUnmanagedContainerMaxString, IMaxString {
+	public partial class MaxString : Autodesk.Max.IImplementable, IUnmanagedContainerMaxString, IMaxString {
 		
 		unsafe private global::MaxSDK.Util.MaxString* unmanaged_;
 		

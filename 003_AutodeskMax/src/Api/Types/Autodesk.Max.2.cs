@@ -6074,7 +6074,7 @@ namespace Autodesk.Max
 	{
 		bool IsRefTargetInstanced(Autodesk.Max.IReferenceTarget refTarget);
 	}
-	public interface IIRefObject : Autodesk.Max.IImplementable
+	public partial interface IIRefObject : Autodesk.Max.IImplementable
 	{
 		int AddRef { get; }
 		int Release { get; }

@@ -3412,7 +3412,7 @@ namespace Autodesk.Max
 		Autodesk.Max.IOResult Save(Autodesk.Max.IISave isave);
 		Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload);
 	}
-	public interface IPath
+	public partial interface IPath
 	{
 	}
 	public interface IPathConfigDropType : Autodesk.Max.IFileDropType

@@ -120,7 +120,7 @@ namespace Autodesk.Max
 		float Gamma { get; set; }
 		char[] Data { get; }
 	}
-	public interface ITextureHandle : Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle
+	public partial interface ITextureHandle : Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle
 	{
 		Autodesk.Max.ITextureHandle Assign(Autodesk.Max.ITextureHandle from);
 		bool WriteOnlyUnlockRectangle { get; }

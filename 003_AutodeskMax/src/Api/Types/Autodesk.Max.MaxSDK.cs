@@ -1153,7 +1153,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void Initialize();
 		ushort MaterialID { get; set; }
 	}
-	public interface IHLSLMaterialHandle : Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle
+	public partial interface IHLSLMaterialHandle : Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle
 	{
 		Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle Assign(Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle from);
 		int ParameterCount { get; }
@@ -1191,7 +1191,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	{
 		bool AddRenderItems(Autodesk.Max.MaxSDK.Graphics.IMaxContext maxContext, Autodesk.Max.IRenderNodeHandle hTargetNode, Autodesk.Max.IIRenderItemContainer targetRenderItemContainer);
 	}
-	public interface IIConsolidationKey : Autodesk.Max.IARefObject
+	public partial interface IIConsolidationKey : Autodesk.Max.IARefObject
 	{
 		bool OperatorEquals(Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey rhs);
 	}
@@ -1301,16 +1301,16 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		int Release { get; }
 		Autodesk.Max.MaxSDK.Graphics.IIRefObject QueryInterface(Autodesk.Max.IInterface_ID interfaceID);
 	}
-	public interface IIRenderItemContainer : Autodesk.Max.IImplementable
+	public partial interface IIRenderItemContainer : Autodesk.Max.IImplementable
 	{
 	}
-	public interface IIRenderStateManager : Autodesk.Max.IImplementable
+	public partial interface IIRenderStateManager : Autodesk.Max.IImplementable
 	{
 	}
-	public interface IIRenderView2 : Autodesk.Max.IIRenderView
+	public partial interface IIRenderView2 : Autodesk.Max.IIRenderView
 	{
 	}
-	public interface IIShaderManagerCreator : Autodesk.Max.IFPStaticInterface
+	public partial interface IIShaderManagerCreator : Autodesk.Max.IFPStaticInterface
 	{
 	}
 	public interface IISimpleMaterialExt : Autodesk.Max.IISimpleMaterial
@@ -1426,15 +1426,15 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		void ClearRegion(Autodesk.Max.IBox2 rect, Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, Autodesk.Max.IAColor color, float z, int stencil);
 		void ClearUnorderedAccessView(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle buffer, uint[] vals);
 	}
-	public interface IImmediateFragment : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public partial interface IImmediateFragment : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
 	{
 		Autodesk.Max.IImmediateFragment Assign(Autodesk.Max.IImmediateFragment from);
 	}
-	public interface IImmediateRenderItemHandle : Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle
+	public partial interface IImmediateRenderItemHandle : Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle
 	{
 		Autodesk.Max.IImmediateRenderItemHandle Assign(Autodesk.Max.IImmediateRenderItemHandle from);
 	}
-	public interface IIndexBufferHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
+	public partial interface IIndexBufferHandle : Autodesk.Max.MaxSDK.Graphics.ISmartHandle
 	{
 		Autodesk.Max.IIndexBufferHandle Assign(Autodesk.Max.IIndexBufferHandle from);
 		Autodesk.Max.MaxSDK.Graphics.IndexType GetType_ { get; }
@@ -1448,7 +1448,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		bool RealizeToSysMemory(bool keepHWBuffer);
 		bool RealizeToHWMemory(bool keepSysBuffer);
 	}
-	public interface IInput : Autodesk.Max.MaxSDK.Graphics.IConnectionPoint
+	public partial interface IInput : Autodesk.Max.MaxSDK.Graphics.IConnectionPoint
 	{
 		bool SetVarSource(Autodesk.Max.MaxSDK.Graphics.IOutput pVarSource);
 	}
@@ -1493,7 +1493,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		bool GreaterThan(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams rhs);
 		bool GreaterThanOrEqualTo(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams rhs);
 	}
-	public interface IMatrix44 : Autodesk.Max.IImplementable
+	public partial interface IMatrix44 : Autodesk.Max.IImplementable
 	{
 		float _11 { get; set; }
 		Autodesk.Max.MaxSDK.Graphics.IMatrix44 Assign(Autodesk.Max.MaxSDK.Graphics.IMatrix44 from);
@@ -1759,7 +1759,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		int TextureMapChannel { get; set; }
 		void SetFilters(Autodesk.Max.MaxSDK.Graphics.TextureMaterialHandle.FilterMode filters);
 	}
-	public interface IUpdateDisplayContext : Autodesk.Max.IImplementable, System.IDisposable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext>, Autodesk.Max.INativeObject
+	public partial interface IUpdateDisplayContext : Autodesk.Max.IImplementable, System.IDisposable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext>, Autodesk.Max.INativeObject
 	{
 		uint RequiredComponents { get; set; }
 		void ClearRequiredStreams();
@@ -2002,7 +2002,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Utilities
 	public interface ISplineConsolidationStrategy : Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy
 	{
 	}
-	public interface ISplineItemKey : Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey
+	public partial interface ISplineItemKey : Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey
 	{
 		Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey Assign(Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey rhs);
 	}
@@ -3218,7 +3218,7 @@ namespace Autodesk.Max.MaxSDK.Util
 	{
 		bool ShowTip(uint elapsedTime, string tipContent, float xRAtio, float yRatio, System.IntPtr hParent);
 	}
-	public interface IMaxString : Autodesk.Max.IImplementable
+	public partial interface IMaxString : Autodesk.Max.IImplementable
 	{
 		Autodesk.Max.MaxSDK.Util.IMaxString Assign(Autodesk.Max.MaxSDK.Util.IMaxString param0);
 		Autodesk.Max.MaxSDK.Util.IMaxString IncreaseBy(Autodesk.Max.MaxSDK.Util.IMaxString param0);

@@ -9,7 +9,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     /// Read-only int array view over a native array object. Disposing it never frees native memory,
     /// because both the finalizer path and Dispose do nothing, whatever the owning flag says.
     /// </summary>
-    public class pi: global::Autodesk.Max.IImplementable, IArray<int>, global::System.IDisposable
+    public partial class pi: global::Autodesk.Max.IImplementable, IArray<int>, global::System.IDisposable
     {
         private unsafe global::MaxSDK.acb* unmanaged_;
     

@@ -1,6 +1,6 @@
 namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 {
-public class UpdateDisplayContext : global::Autodesk.Max.IImplementable, IUnmanagedContainerUpdateDisplayContext, global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext
+public partial class UpdateDisplayContext : global::Autodesk.Max.IImplementable, IUnmanagedContainerUpdateDisplayContext, global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext
 {
   unsafe private global::MaxSDK.Graphics.UpdateDisplayContext *unmanaged_;
   protected bool owning_;

@@ -22,7 +22,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     ///   </item>
     /// </list>
     /// </summary>
-    public class Matrix44 : IImplementable, IUnmanagedContainerMatrix44, IMatrix44 {
+    public partial class Matrix44 : IImplementable, IUnmanagedContainerMatrix44, IMatrix44 {
         
         /// <summary>
         /// internal use

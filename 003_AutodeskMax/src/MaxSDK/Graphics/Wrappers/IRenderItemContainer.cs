@@ -11,7 +11,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     /// <summary>
     /// Wraps a native render item container pointer; hashing and equality are by native address.
     /// </summary>
-    public class IRenderItemContainer: IImplementable, IUnmanagedContainerIRenderItemContainer, IIRenderItemContainer
+    public partial class IRenderItemContainer: IImplementable, IUnmanagedContainerIRenderItemContainer, IIRenderItemContainer
     {
         private unsafe global::MaxSDK.Graphics.IRenderItemContainer* unmanaged_;
         protected bool owning_;

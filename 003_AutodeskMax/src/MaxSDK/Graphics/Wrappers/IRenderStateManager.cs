@@ -4,7 +4,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
   // Wrapper for MaxSDK::Graphics::IRenderStateManager
-  public class IRenderStateManager: IImplementable, IUnmanagedContainerIRenderStateManager, IIRenderStateManager {
+  public partial class IRenderStateManager: IImplementable, IUnmanagedContainerIRenderStateManager, IIRenderStateManager {
     /// <summary>
     /// Holds the native object's address; the owning flag is stored, but this class's Dispose never
     /// frees anything.

@@ -2,7 +2,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
   using System.Runtime.CompilerServices;
   using Autodesk.Max.MaxSDK.Graphics.Wrappers;
 
-  public class IShaderManagerCreator: Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIShaderManagerCreator,
+  public partial class IShaderManagerCreator: Autodesk.Max.Wrappers.FPStaticInterface, IUnmanagedContainerIShaderManagerCreator,
     IIShaderManagerCreator {
     /// <summary>
     /// Storage and ownership are handled by FPStaticInterface; the pointer is cast to that base
