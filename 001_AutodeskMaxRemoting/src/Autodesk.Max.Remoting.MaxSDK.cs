@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 						// wrapped here, on the calling thread, after the marshalled call has
 						// finished.
 						var __result = InvokeRequired ?
-							(global::Autodesk.Max.MaxSDK.Graphics.IIDisplayManager)Invoke(new IDisplayManagerHandler(IDisplayManager_Impl), Array.Empty<object>()) :
+							(global::Autodesk.Max.MaxSDK.Graphics.IIDisplayManager)Invoke(new IDisplayManagerHandler(IDisplayManager_Impl), System.Array.Empty<object>()) :
 							IDisplayManager_Impl();
 						// A null result stays null instead of becoming a wrapper around nothing.
 						// Any non-null result is wrapped with the same __Sync, so calls made
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 						if (!InvokeRequired)
 							return IsRetainedModeEnabled_Impl();
 						else
-							return (bool)Invoke(new IsRetainedModeEnabledHandler(IsRetainedModeEnabled_Impl), Array.Empty<object>());
+							return (bool)Invoke(new IsRetainedModeEnabledHandler(IsRetainedModeEnabled_Impl), System.Array.Empty<object>());
 					}
 				}
 				
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
 						if (!InvokeRequired)
 							return IsGpuPresent_Impl();
 						else
-							return (bool)Invoke(new IsGpuPresentHandler(IsGpuPresent_Impl), Array.Empty<object>());
+							return (bool)Invoke(new IsGpuPresentHandler(IsGpuPresent_Impl), System.Array.Empty<object>());
 					}
 				}
 

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting{
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Wraps an IDataEntryMouseProc so each member runs on the thread owned by the sync object; the
 	/// wrapped object comes from the base class Implementation.

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting{
+	using String = System.String;
 	/// <summary>
 	/// Wraps an IDebuggerRuntimeError on top of the script exception wrapper.
 	/// </summary>

@@ -5,6 +5,8 @@ using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting{
+	using Boolean = System.Boolean;
+	using String = System.String;
 	/// <summary>
 	/// A root wrapper: it holds the real object itself instead of going through a base wrapper, so
 	/// it supplies its own identity members.

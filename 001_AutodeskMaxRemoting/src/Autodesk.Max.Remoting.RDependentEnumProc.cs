@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Util;
 using Autodesk.Max;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting{
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// A root wrapper for IDependentEnumProc; calls reach the real procedure on its owning thread.
 	/// </summary>

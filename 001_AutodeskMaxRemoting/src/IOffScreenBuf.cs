@@ -9,6 +9,7 @@ using Autodesk.Max.Remoting.MaxSDK;
 
 namespace Autodesk.Max.Remoting
 {
+   using Color = System.Drawing.Color;
    /// <summary>
    /// Proxy for an offscreen drawing buffer; unlike the record proxies it stores its own impl
    /// instead of deriving from a mixin proxy base.

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     /// Base for every remote proxy. It is MarshalByRefObject so clients get a reference, not a
     /// copy, and it forwards ISynchronizeInvoke calls so work runs on the host's thread.
     /// </summary>
-    public class Proxy : System.MarshalByRefObject, ISynchronizeInvoke
+    public partial class Proxy : System.MarshalByRefObject, ISynchronizeInvoke
     {
         /// <summary>
         /// Every call is routed through this object, so it must be non-null before any member is

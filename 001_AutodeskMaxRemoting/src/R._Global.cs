@@ -9,6 +9,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     public partial class R__Global
     {
         /// <summary>

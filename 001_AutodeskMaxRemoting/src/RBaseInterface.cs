@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting {
 	/// Proxy over a base interface; returned interfaces are wrapped again with the same sync
 	/// object.
 	/// </summary>
-	public class RBaseInterface : RInterfaceServer, IBaseInterface {
+	public partial class RBaseInterface : RInterfaceServer, IBaseInterface {
 		internal IBaseInterface Impl {
 			get { return (IBaseInterface)Implementation; }
 		}

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Remoting {
 	/// <summary>
 	/// Proxy over an interface server that lists its interfaces by index.
 	/// </summary>
-	public class RBaseInterfaceServer : RInterfaceServer, IBaseInterfaceServer {
+	public partial class RBaseInterfaceServer : RInterfaceServer, IBaseInterfaceServer {
 		internal IBaseInterfaceServer Impl {
 			get { return (IBaseInterfaceServer)Implementation; }
 		}

@@ -7,6 +7,7 @@ using Autodesk.Max.Remoting.MaxSDK;
 using Autodesk.Max.Remoting.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// Wraps a native base object so any thread can call it. Each public member checks InvokeRequired

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy over a native Bezier shape. Each public member either runs on the owning synchronization

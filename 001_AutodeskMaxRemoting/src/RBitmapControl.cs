@@ -4,6 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+    using Bitmap = System.Drawing.Bitmap;
     /// <summary>
     /// Wraps a dialog bitmap control; everything except construction is inherited from
     /// RRolloutControl and the Impl cast.

@@ -5,6 +5,7 @@ using Autodesk.Max;
 #pragma warning disable 1591
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Forwards each IBitmapNotify call to the wrapped object, marshalling onto the thread of the
 	/// sync object when the caller is on another thread.

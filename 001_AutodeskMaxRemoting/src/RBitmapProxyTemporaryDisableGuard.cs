@@ -5,6 +5,7 @@ using Autodesk.Max;
 #pragma warning disable 1591
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Wraps a bitmap proxy guard so equality and hashing follow the wrapped object; it forwards no
 	/// other members.

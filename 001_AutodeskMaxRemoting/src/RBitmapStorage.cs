@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+  using Array = System.Array;
   /// <summary>
   /// Proxy for an IBitmapStorage. Every call below either runs directly or is sent through the
   /// ISynchronizeInvoke passed at construction, depending on InvokeRequired. Interface-typed

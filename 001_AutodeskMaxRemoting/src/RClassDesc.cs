@@ -3,6 +3,7 @@ using Autodesk.Max;
 using System.Drawing;
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy around an IClassDesc that runs every call on the thread owning the synchronizer given
 	/// to the constructor. Each member marshals through Invoke when InvokeRequired is true and

@@ -5,6 +5,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
     /// <summary>
     /// Unlike the Proxy-based classes, these members touch Impl directly with no InvokeRequired
     /// check. Callers must already be on the owning thread.

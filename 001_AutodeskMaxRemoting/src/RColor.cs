@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    /// <summary>
    /// Wraps an IColor so callers on any thread can use it; operations that go through Invoke run on
    /// the thread owning the ISynchronizeInvoke passed in.

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    /// <summary>
    /// Wraps an IColorPacker; the equality and hashing rules are the same as for RColor.
    /// </summary>

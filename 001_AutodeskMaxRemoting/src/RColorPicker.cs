@@ -5,6 +5,7 @@ using System.Drawing;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    /// <summary>
    /// Wraps an IColorPicker; Impl casts the base Implementation back to the picker interface on
    /// each access.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a bitmap carrier; the Name getter and setter are both moved to the owning thread.
     /// </summary>

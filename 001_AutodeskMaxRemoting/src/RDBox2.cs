@@ -5,6 +5,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+using Object = System.Object;
 #pragma warning disable 1591
 	
 	/// <summary>

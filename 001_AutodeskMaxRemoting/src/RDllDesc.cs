@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 		public object Implementation { get { return ((global::Autodesk.Max.IImplementable)this.impl).Implementation; } }
 
 		///<inheritdoc />
-		global::Autodesk.Max.MaxSDK.nint global::Autodesk.Max.INativeObject.NativePointer { get { return ((global::Autodesk.Max.INativeObject)this.Implementation).NativePointer; } }
+		nint global::Autodesk.Max.INativeObject.NativePointer { get { return ((global::Autodesk.Max.INativeObject)this.Implementation).NativePointer; } }
 
 		///<inheritdoc />
 		public override int GetHashCode()

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Base wrapper for drop types: holds the native object and moves each member call onto the
     /// owning thread.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a dummy helper object; its getters return wrappers tied to the same sync object.
     /// </summary>

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a dynamics helper object and also exposes its IIParamArray members explicitly, so they
     /// are reached through that interface.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a dynamic menu; building calls are marshalled one at a time, so their order is the
     /// caller's order.

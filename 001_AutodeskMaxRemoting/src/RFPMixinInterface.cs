@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
 	/// <summary>
 	/// Wraps a mixin interface so descriptor lookups can be made from any thread.
 	/// </summary>
-	public class RFPMixinInterface: RFPInterface, Autodesk.Max.IFPMixinInterface
+	public partial class RFPMixinInterface: RFPInterface, Autodesk.Max.IFPMixinInterface
 	{
 
 		internal new Autodesk.Max.IFPMixinInterface Impl { get { return (Autodesk.Max.IFPMixinInterface)Implementation; } }

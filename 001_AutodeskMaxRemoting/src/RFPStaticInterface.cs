@@ -3,7 +3,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
-    public class RFPStaticInterface : RFPInterfaceDesc, IFPStaticInterface
+    public partial class RFPStaticInterface : RFPInterfaceDesc, IFPStaticInterface
     {
         /// <summary>
         /// Reinterprets the base implementation as the static interface. The cast throws if the

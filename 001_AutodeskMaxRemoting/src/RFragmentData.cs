@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Fragment Data
     /// </summary>
-    public class RFragmentData : RBaseSimpleData, IFragmentData, IMSpin
+    public partial class RFragmentData : RBaseSimpleData, IFragmentData, IMSpin
     {
         /// <summary>
         /// Casting the base Implementation means the constructor's impl must really be an

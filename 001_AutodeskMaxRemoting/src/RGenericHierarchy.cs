@@ -8,6 +8,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+	using String = System.String;
 	/// <summary>
 	/// Proxy for a hierarchy whose entries are addressed by integer data values; returned entries
 	/// are wrapped again for the same sync object.

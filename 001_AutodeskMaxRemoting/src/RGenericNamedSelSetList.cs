@@ -8,6 +8,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+	using String = System.String;
 	/// <summary>
 	/// Proxy for a list of named selection sets kept in three parallel tables: names, bit sets and
 	/// ids.

@@ -8,6 +8,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+using Color = System.Drawing.Color;
 #pragma warning disable 0419
 	/// <summary>
 	/// Proxy for IIADTCategory that runs every member on the thread owning the ISynchronizeInvoke

@@ -7,6 +7,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+  using Color = System.Drawing.Color;
   /// <summary>
   /// Proxy that forwards every member of IIADTObjMgr, and of the reference and animation base
   /// interfaces it inherits, to the wrapped native object. Each public member checks

@@ -4,6 +4,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting
 {
+using String = System.String;
 /// <summary>
 /// Wraps an IIATSMax and passes every member to it. A call made on any thread other than the one
 /// behind the ISynchronizeInvoke is run on that thread through a blocking Invoke. The caller

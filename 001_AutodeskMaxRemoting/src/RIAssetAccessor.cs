@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an asset accessor so every call reaches the underlying object on the thread owned by
     /// the synchronizer, and returned asset users are wrapped again before they leave.

@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an atmospheric container; the count and each indexed entry are read on the owning
     /// thread.

@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an attachment controller so node, key and update calls run on the owning thread.
     /// </summary>

@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps the automatic backup settings; both reads and writes are marshalled onto the owning
     /// thread.

@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a composite effect dialog that holds child dialogs; children are unwrapped on the way
     /// in and wrapped on the way out.

@@ -2,6 +2,7 @@ using System;
 using Autodesk.Max;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting {
+    using Object = System.Object;
     /// <summary>
     /// Wraps an IIAutoMParamDlg so any thread can call it; each member runs inline on the owning
     /// thread or is sent there through Invoke, which blocks until it returns.

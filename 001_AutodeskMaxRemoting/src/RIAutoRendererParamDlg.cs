@@ -2,6 +2,7 @@ using System;
 using Autodesk.Max;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting {
+    using Object = System.Object;
     /// <summary>
     /// Renderer counterpart of RIAutoMParamDlg: every member runs inline on the owning thread or is
     /// marshalled there through Invoke and waits for the result.

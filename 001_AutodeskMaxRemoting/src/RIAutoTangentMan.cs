@@ -2,6 +2,8 @@ using System;
 using Autodesk.Max;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting {
+    using Boolean = System.Boolean;
+    using Object = System.Object;
     /// <summary>
     /// Wraps the auto-tangent manager so controller queries and changes from any thread run on the
     /// owning thread; Invoke blocks the caller until the call completes.

@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps the online account interface; every member is a read that runs on the owning thread.
     /// </summary>

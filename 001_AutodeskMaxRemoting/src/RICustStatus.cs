@@ -3,6 +3,7 @@ using Autodesk.Max;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// RemotingProxy class for <see cref="Autodesk.Max.IICustStatus"/>.
     /// </summary>

@@ -3,6 +3,8 @@ using Autodesk.Max;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
+    using Object = System.Object;
     /// <summary>
     /// RemotingProxy class for Autodesk.Max.IICustStatusDestructorPolicy.
     /// </summary>

@@ -4,6 +4,7 @@ using Autodesk.Max;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// RemotingProxy class for <see cref="Autodesk.Max.IICustToolbar"/>.
     /// </summary>

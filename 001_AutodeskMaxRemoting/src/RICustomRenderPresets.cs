@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Unlike the other wrappers here, this one derives from Proxy and holds the implementation
 	/// itself, so identity, hashing and the native pointer are defined in this class.

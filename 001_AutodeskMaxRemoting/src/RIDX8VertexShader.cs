@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 { 
+  using Boolean = System.Boolean;
   /// <summary>
   /// Proxy for an IIDX8VertexShader that runs every call on the thread owning the sync object. Base
   /// RBaseInterface holds the wrapped object and supplies InvokeRequired and Invoke.
@@ -342,17 +343,17 @@ namespace Autodesk.Max.Remoting
     /// Explicit implementation of the IIVertexShader overload that takes an IMesh. It is reachable
     /// only through an IIVertexShader reference.
     /// </summary>
-    nint Autodesk.Max.IIVertexShader.Initialize(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node)
+    int Autodesk.Max.IIVertexShader.Initialize(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node)
     {
       if (!InvokeRequired)
         return Initialize_ImplIVertexShader(mesh, node);
       else
       {
-        return (nint)Invoke(new InitializeHandlerAutodesk_Max_IIVertexShader(this.Initialize_ImplIVertexShader), new object[] { mesh, node });
+        return (int)Invoke(new InitializeHandlerAutodesk_Max_IIVertexShader(this.Initialize_ImplIVertexShader), new object[] { mesh, node });
       }
     }
 
-    private nint Initialize_ImplIVertexShader(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node)
+    private int Initialize_ImplIVertexShader(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node)
     {
       // The cast to IIVertexShader selects the base-interface overload on the wrapped object.
       return ((Autodesk.Max.IIVertexShader)Impl).Initialize(mesh != null? ((Autodesk.Max.IMesh)((mesh as IImplementable).Implementation)) : null, node != null? ((Autodesk.Max.IINode)((node as IImplementable).Implementation)) : null);
@@ -361,24 +362,24 @@ namespace Autodesk.Max.Remoting
     /// Trailing underscores and type suffixes keep the delegate names unique across the two
     /// Initialize overloads.
     /// </summary>
-    private delegate nint InitializeHandlerAutodesk_Max_IIVertexShader(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node);
+    private delegate int InitializeHandlerAutodesk_Max_IIVertexShader(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node);
     
 
-    nint Autodesk.Max.IIVertexShader.Initialize(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
+    int Autodesk.Max.IIVertexShader.Initialize(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
     {
       if (!InvokeRequired)
         return Initialize_ImplIVertexShader(mnmesh, node);
       else
       {
-        return (nint)Invoke(new InitializeHandlerAutodesk_Max_IIVertexShader_(this.Initialize_ImplIVertexShader), new object[] { mnmesh, node });
+        return (int)Invoke(new InitializeHandlerAutodesk_Max_IIVertexShader_(this.Initialize_ImplIVertexShader), new object[] { mnmesh, node });
       }
     }
 
-    private nint Initialize_ImplIVertexShader(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
+    private int Initialize_ImplIVertexShader(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
     {
       return ((Autodesk.Max.IIVertexShader)Impl).Initialize(mnmesh != null? ((Autodesk.Max.IMNMesh)((mnmesh as IImplementable).Implementation)) : null, node != null? ((Autodesk.Max.IINode)((node as IImplementable).Implementation)) : null);
     }
-    private delegate nint InitializeHandlerAutodesk_Max_IIVertexShader_(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node);
+    private delegate int InitializeHandlerAutodesk_Max_IIVertexShader_(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node);
     /// <summary>
     /// Equality compares the underlying implementations, so two proxies around the same object
     /// compare equal.

@@ -9,6 +9,7 @@ using In = System.Runtime.InteropServices.InAttribute;
 using Out = System.Runtime.InteropServices.OutAttribute;
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Defines an interface to a callback object used to enumerate face data channels.
 	/// </summary>

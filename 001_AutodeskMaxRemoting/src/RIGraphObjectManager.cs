@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Color = System.Drawing.Color;
 	/// <summary>
 	/// Wraps a graph object manager so every call reaches it on the thread that owns the
 	/// synchronizing object; callers on any other thread are marshalled through Invoke and block

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// Remoting wrapper around an IIKSolver: every member runs on the thread behind the

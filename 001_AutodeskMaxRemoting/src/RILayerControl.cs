@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
 			// The sub-controller is fetched on the owning thread first, then handed to UpCast with
 			// the same sync object, so the returned controller marshals its calls the same way as
 			// this one.
-			return (IControl)Autodesk.Max.Wrappers.Utilities.UpCast(this.InvokeRequired ? (IControl)this.Invoke(new GetSubCtrlHandler(GetSubCtrl_ImplILayerControl), new object[]{in_index}) : GetSubCtrl_ImplILayerControl(in_index),  this.__Sync);
+			return (IControl)Autodesk.Max.Remoting.Utilities.UpCast(this.InvokeRequired ? (IControl)this.Invoke(new GetSubCtrlHandler(GetSubCtrl_ImplILayerControl), new object[]{in_index}) : GetSubCtrl_ImplILayerControl(in_index),  this.__Sync);
 		}
 
 		private IControl GetSubCtrl_ImplILayerControl(int in_index)

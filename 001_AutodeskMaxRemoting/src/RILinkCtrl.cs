@@ -121,7 +121,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 		// scene, since the controller expects that object and not the proxy. A null node stays
 		// null. A non-null node that does not implement IImplementable throws a
 		// NullReferenceException here.
-		Impl.AddNewLink(node == null ? null : (node as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IINode, t);
+		Impl.AddNewLink(node == null ? null : (node as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IINode, t);
 	}
 
 	private delegate void AddNewLinkHandler(Autodesk.Max.IINode node, int t);
@@ -179,7 +179,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	{
 		// Same unwrapping rule as AddNewLink: null passes through, and other arguments must
 		// implement IImplementable.
-		return Impl.AddTarget(target == null ? null : (target as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IINode, frameNo);
+		return Impl.AddTarget(target == null ? null : (target as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IINode, frameNo);
 	}
 
 	private delegate bool AddTargetHandler(Autodesk.Max.IINode target, int frameNo);
@@ -229,7 +229,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	{
 		// The valid interval is unwrapped before the call; it is handed to the wrapped controller
 		// as the underlying object, not as the proxy.
-		return Impl.GetParentTM(t, valid == null ? null : (valid as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IInterval);
+		return Impl.GetParentTM(t, valid == null ? null : (valid as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterval);
 	}
 
 	private delegate Autodesk.Max.IMatrix3 GetParentTMHandler(int t, Autodesk.Max.IInterval valid);
@@ -245,7 +245,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(Autodesk.Max.IInterface_ID id)
 	{
-		return ((Autodesk.Max.IFPMixinInterface )Impl).GetDescByID(id == null ? null : (id as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IInterface_ID);
+		return ((Autodesk.Max.IFPMixinInterface )Impl).GetDescByID(id == null ? null : (id as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterface_ID);
 	}
 
 	private delegate Autodesk.Max.IFPInterfaceDesc GetDescByIDHandlerAutodesk_Max_IFPMixinInterface(Autodesk.Max.IInterface_ID id);
@@ -262,7 +262,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int _DispatchFn_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl)._DispatchFn(fid, t, result == null ? null : (result as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPValue, p == null ? null : (p as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return ((Autodesk.Max.IFPInterface )Impl)._DispatchFn(fid, t, result == null ? null : (result as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue, p == null ? null : (p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p);
@@ -293,7 +293,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, t, params_ == null ? null : (params_ as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, t, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPParams params_);
@@ -306,7 +306,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, params_ == null ? null : (params_ as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, Autodesk.Max.IFPParams params_);
@@ -319,7 +319,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, t, result == null ? null : (result as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPValue, params_ == null ? null : (params_ as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, t, result == null ? null : (result as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
@@ -332,7 +332,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, result == null ? null : (result as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPValue, params_ == null ? null : (params_ as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, result == null ? null : (result as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
@@ -528,7 +528,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	{
 		// Callbacks must be wrapped objects implementing IImplementable; only their underlying
 		// object is registered with the scene.
-		return ((Autodesk.Max.IBaseInterface )Impl).RegisterNotifyCallback(incb == null ? null : (incb as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IInterfaceNotifyCallback);
+		return ((Autodesk.Max.IBaseInterface )Impl).RegisterNotifyCallback(incb == null ? null : (incb as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterfaceNotifyCallback);
 	}
 
 	private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -544,7 +544,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private void UnRegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb)
 	{
-		((Autodesk.Max.IBaseInterface )Impl).UnRegisterNotifyCallback(incb == null ? null : (incb as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IInterfaceNotifyCallback);
+		((Autodesk.Max.IBaseInterface )Impl).UnRegisterNotifyCallback(incb == null ? null : (incb as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterfaceNotifyCallback);
 	}
 
 	private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);

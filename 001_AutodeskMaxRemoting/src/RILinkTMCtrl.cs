@@ -114,7 +114,7 @@ public class RILinkTMCtrl: Proxy , IImplementable, IILinkTMCtrl
 
 	private void LinkTM_ImplILinkTMCtrl(Autodesk.Max.IMatrix3 tm)
 	{
-		Impl.LinkTM = tm == null ? null : (tm as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix3;
+		Impl.LinkTM = tm == null ? null : (tm as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix3;
 	}
 
 	private delegate Autodesk.Max.IMatrix3 LinkTMHandler();

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	using global::Autodesk.Max;
 #pragma warning disable 1591
 	/// <summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// This class encapsulates the support of the Temporary Data of the MNMesh
 	/// geometry, which allows additional data to be cached.

@@ -4,6 +4,9 @@ using Autodesk.Max;
 using Autodesk.Max.MaxSDK.AssetManagement;
 
 namespace Autodesk.Max.Remoting {
+    using Boolean = System.Boolean;
+    using Object = System.Object;
+    using String = System.String;
     /// <summary>
     /// Proxy that forwards every member of IIMXclip to the wrapped clip, marshalling the call onto
     /// the thread of the ISynchronizeInvoke passed in whenever the caller is on another thread. The

@@ -5,6 +5,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// The IMX track group is container that controls filtering for a set of tracks.
     /// </summary>

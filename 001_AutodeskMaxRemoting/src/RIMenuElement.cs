@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through Impl's own Implementation, so a chain of proxies resolves to the
         /// innermost object; Impl must implement IImplementable or this cast throws.
         /// </summary>
-        public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)Impl).Implementation; } }
+        public object Implementation { get { return ((Autodesk.Max.IImplementable)Impl).Implementation; } }
 
         #region Base Interface Implementations
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Equality is decided by the unwrapped objects, so two distinct proxies over one
             // element are equal; other must implement IImplementable or the cast throws.
-            return (Implementation.Equals(((Autodesk.Max.Remoting.IImplementable)other).Implementation));
+            return (Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation));
         }
         #endregion
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
             // A proxy argument is unwrapped before it reaches Impl, so the wrapped object never
             // receives a proxy; an argument that is not IImplementable becomes null through the as
             // cast and then throws on .Implementation.
-            this.Impl.SetOrigin(((origin == null) ? null : ((Autodesk.Max.IIPoint2)((((object)origin) as Autodesk.Max.Remoting.IImplementable).Implementation))), location);
+            this.Impl.SetOrigin(((origin == null) ? null : ((Autodesk.Max.IIPoint2)((((object)origin) as Autodesk.Max.IImplementable).Implementation))), location);
         }
         #endregion
 
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsInRect_ImplIMenuElement(Autodesk.Max.IIPoint2 point)
         {
-            return ((bool)(this.Impl.IsInRect(((point == null) ? null : ((Autodesk.Max.IIPoint2)((((object)point) as Autodesk.Max.Remoting.IImplementable).Implementation))))));
+            return ((bool)(this.Impl.IsInRect(((point == null) ? null : ((Autodesk.Max.IIPoint2)((((object)point) as Autodesk.Max.IImplementable).Implementation))))));
         }
         #endregion
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through Impl's Implementation, so nested proxies resolve to the innermost
         /// object; Impl must implement IImplementable or the cast throws.
         /// </summary>
-        public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)Impl).Implementation; } }
+        public object Implementation { get { return ((Autodesk.Max.IImplementable)Impl).Implementation; } }
 
         #region Base Interface Implementations
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Two proxies are equal when they wrap the same underlying context; other must
             // implement IImplementable.
-            return (Implementation.Equals(((Autodesk.Max.Remoting.IImplementable)other).Implementation));
+            return (Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation));
         }
         #endregion
 
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
         {
             // The setter unwraps a proxy before storing it, so Impl never holds a proxy; a value
             // that is not IImplementable becomes null through the as cast and then throws.
-            this.Impl.IMenuSettings = ((pIMenuSettings == null) ? null : ((Autodesk.Max.IIMenuSettings)((((object)pIMenuSettings) as Autodesk.Max.Remoting.IImplementable).Implementation)));
+            this.Impl.IMenuSettings = ((pIMenuSettings == null) ? null : ((Autodesk.Max.IIMenuSettings)((((object)pIMenuSettings) as Autodesk.Max.IImplementable).Implementation)));
         }
         public Autodesk.Max.IIPoint2 CursorPosition {
             get {
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
         {
             // Same unwrapping rule as the settings setter: null stays null and a proxy is replaced
             // by its Implementation.
-            this.Impl.InitialCursorPosition = ((initPos == null) ? null : ((Autodesk.Max.IIPoint2)((((object)initPos) as Autodesk.Max.Remoting.IImplementable).Implementation)));
+            this.Impl.InitialCursorPosition = ((initPos == null) ? null : ((Autodesk.Max.IIPoint2)((((object)initPos) as Autodesk.Max.IImplementable).Implementation)));
         }
         public Autodesk.Max.IIMenuTimer IMenuTimer {
             get {
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
         private void IMenuTimer_ImplIMenuGlobalContext(Autodesk.Max.IIMenuTimer pIMenuTimer)
         {
             // The timer is unwrapped before it is stored; null is passed through.
-            this.Impl.IMenuTimer = ((pIMenuTimer == null) ? null : ((Autodesk.Max.IIMenuTimer)((((object)pIMenuTimer) as Autodesk.Max.Remoting.IImplementable).Implementation)));
+            this.Impl.IMenuTimer = ((pIMenuTimer == null) ? null : ((Autodesk.Max.IIMenuTimer)((((object)pIMenuTimer) as Autodesk.Max.IImplementable).Implementation)));
         }
         public System.IntPtr HDisplayWnd {
             get {
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
         {
             // The size point is unwrapped to its Implementation before it reaches Impl; null is
             // passed through.
-            this.Impl.UniformItemSize = ((itemSize == null) ? null : ((Autodesk.Max.IIPoint2)((((object)itemSize) as Autodesk.Max.Remoting.IImplementable).Implementation)));
+            this.Impl.UniformItemSize = ((itemSize == null) ? null : ((Autodesk.Max.IIPoint2)((((object)itemSize) as Autodesk.Max.IImplementable).Implementation)));
         }
         public int TitleBarHeight {
             get {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy for the per-menu drawing context. Unlike the item proxy, it stores the wrapped object
 	/// itself and implements equality and identity directly.

@@ -5,7 +5,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps an object that implements the Autodesk.Max.IIMeshWrapper interface.
     /// </summary>
-    public class RIMeshWrapper
+    public partial class RIMeshWrapper
         : Autodesk.Max.Remoting.Proxy
         , IImplementable
         , Autodesk.Max.IMeshWrapper.IIMeshWrapper

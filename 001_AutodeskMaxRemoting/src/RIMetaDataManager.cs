@@ -6,7 +6,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Wraps an object that implements the Autodesk.Max.IIMetaDataManager interface.
     /// </summary>
-    public class RIMetaDataManager
+    public partial class RIMetaDataManager
         : Autodesk.Max.Remoting.RFPStaticInterface
         , Autodesk.Max.IMetaDataManager.IIMetaDataManager
     { 

@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// Wraps a named selection set manager so every call runs on the thread owned by the sync
 	/// object passed in. Off that thread, each call is sent through Invoke and blocks until it

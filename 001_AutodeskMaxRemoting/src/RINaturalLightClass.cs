@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// Wraps a natural light class so that IsSun and IsSky are read on the owning thread.
 	/// </summary>

@@ -5,6 +5,7 @@ using Autodesk.Max;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting {
+  using ImplementableObject = Autodesk.Max.IImplementable;
   public partial class RINode : RFPMixinInterface, IINode {
     /// <summary>
     /// Narrows the base Implementation to IINode. The cast throws if the wrapped object is not a

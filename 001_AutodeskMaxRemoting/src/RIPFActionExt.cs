@@ -2,6 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps a particle-flow action extension so that every call runs on the thread owning the
     /// synchronizing object, whichever thread the caller is on.

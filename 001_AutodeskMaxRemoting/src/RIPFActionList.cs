@@ -2,6 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps a particle-flow action list so that every call is marshalled to the owning thread.
     /// Returned nodes are wrapped with the same synchronizing object, so later calls on them are

@@ -2,6 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps a particle-flow action list material holder. Calls are marshalled to the owning
     /// thread, and returned materials and node tables are rewrapped with the same synchronizing

@@ -2,6 +2,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps a particle-flow action list pool. Calls are marshalled to the owning thread, and
     /// returned nodes are wrapped with the same synchronizing object.

@@ -4,6 +4,7 @@ using Autodesk.Max;
 using Autodesk.Max.MaxSDK.Graphics;
 namespace Autodesk.Max.Remoting
 { 
+  using Boolean = System.Boolean;
   /// <summary>
   /// Proxy for IIPFViewportExtention. Its one member is marshalled to the sync object's thread.
   /// </summary>

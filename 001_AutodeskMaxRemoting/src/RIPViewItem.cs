@@ -3,6 +3,7 @@ using System.Drawing;
 
 namespace Autodesk.Max.Remoting
 {
+    using Bitmap = System.Drawing.Bitmap;
     // IPViewItem
     // Wraps a ParticleView display item. A display item can have a number of
     // parameters that can be edited by the user.

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>\brief This class provides fast ray/mesh intersections and projected local
     /// normal queries.<br>
     /// To use the projection intersector, first call the \ref InitRoot method to

@@ -4,6 +4,8 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
+    using Object = System.Object;
     /// <summary>
     /// Proxy over a quad menu context. Every public member checks InvokeRequired and, when true,
     /// runs its private _ImplIQuadMenuContext twin through Invoke, which blocks until the UI thread

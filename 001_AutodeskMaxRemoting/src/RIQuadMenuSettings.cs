@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 namespace Autodesk.Max.Remoting
 {
+    using Color = System.Drawing.Color;
     /// <summary>
     /// Wraps an IIQuadMenuSettings so any thread can use it. Every member checks InvokeRequired on
     /// the ISynchronizeInvoke given at construction. If a marshal is needed, the call runs through

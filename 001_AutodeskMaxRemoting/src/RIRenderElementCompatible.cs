@@ -5,6 +5,7 @@ using Aut = Autodesk.Max;
 using Autodesk.Max.IPointerTypes;
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy that holds its implementation in its own field rather than in a base interface class.
 	/// Identity and equality come from the wrapped object.

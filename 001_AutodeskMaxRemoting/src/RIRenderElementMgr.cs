@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 	/// thread that owns the sync object when the caller is on another thread, so host state is only
 	/// touched from that thread.
 	/// </summary>
-	public class RIRenderElementMgr : Autodesk.Max.Remoting.RFPMixinInterface, Autodesk.Max.IIRenderElementMgr
+	public partial class RIRenderElementMgr : Autodesk.Max.Remoting.RFPMixinInterface, Autodesk.Max.IIRenderElementMgr
 	{
 #region Properties
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 	/// Thread-marshalling wrapper for a render-element requirements query; it adds no state of its
 	/// own.
 	/// </summary>
-	public class RIRenderElementRequirements : Autodesk.Max.Remoting.RBaseInterface, Autodesk.Max.IIRenderElementRequirements
+	public partial class RIRenderElementRequirements : Autodesk.Max.Remoting.RBaseInterface, Autodesk.Max.IIRenderElementRequirements
 	{
 #region Properties
 		internal new Autodesk.Max.IIRenderElementRequirements Impl { get { return (Autodesk.Max.IIRenderElementRequirements)Implementation; } }

@@ -20,11 +20,12 @@ using Autodesk.Max.Remoting.MaxSDK.AssetManagement;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Wraps a host render mesh so every call runs on the thread behind the sync object; identity,
 	/// hashing and the native pointer come from the wrapped host object.
 	/// </summary>
-	public class RIRenderMesh : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIRenderMesh 
+	public partial class RIRenderMesh : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIRenderMesh 
 	{
         #region Constructor
         public RIRenderMesh(IIRenderMesh impl, ISynchronizeInvoke sync) : base(sync)

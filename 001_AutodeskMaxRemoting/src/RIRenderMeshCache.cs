@@ -20,11 +20,12 @@ using Autodesk.Max.Remoting.MaxSDK.AssetManagement;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Wraps a host render-mesh cache so every call runs on the thread behind the sync object, and
 	/// wraps returned meshes and nodes with the same sync object.
 	/// </summary>
-	public class RIRenderMeshCache : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIRenderMeshCache 
+	public partial class RIRenderMeshCache : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IIRenderMeshCache 
 	{
         #region Constructor
         public RIRenderMeshCache(IIRenderMeshCache impl, ISynchronizeInvoke sync) : base(sync)

@@ -9,6 +9,7 @@ using System.ComponentModel;
 /// <seealso cref="Autodesk.Max.IRenderMessageManager">IRenderMessageManager</seealso>
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps an IIRenderMessageManager so every call runs on the thread of the ISynchronizeInvoke
     /// given to the constructor; off that thread, calls are marshalled through Invoke and block

@@ -9,6 +9,7 @@ using System.ComponentModel;
 /// <seealso cref="Autodesk.Max.IRenderPresetsManager">IRenderPresetsManager</seealso>
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Presets counterpart of RIRenderMessageManager: it marshals calls to the sync thread and
     /// wraps returned native objects in remoting wrappers.

@@ -9,6 +9,7 @@ using System.ComponentModel;
 /// <seealso cref="Autodesk.Max.IRenderSSEControl">IRenderSSEControl</seealso>
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// SSE option wrapper with a single read-only property, marshalled the same way as the other
     /// proxies.

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Object = System.Object;
 
 /// <summary>
 /// Proxy over a native rollup callback that runs every call on the owning thread when the caller is

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Object = System.Object;
 
 /// <summary>
 /// Proxy over a native rollup panel; each getter and setter runs on the owning thread when

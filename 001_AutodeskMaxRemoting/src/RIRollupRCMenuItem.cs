@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Object = System.Object;
+using String = System.String;
 
 /// <summary>
 /// Proxy over a native right-click menu item of a rollup window.

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Object = System.Object;
 
 /// <summary>
 /// Proxy over the rollup settings interface; the base handles the function-publishing members.

@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Object = System.Object;
+using String = System.String;
 
 /// <summary>
 /// Proxy over a native rollup window; calls that move or take panels or windows unwrap them, and

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Object = System.Object;
 
 /// <summary>
 /// Wrapper with no thread marshalling: it holds the policy and compares and hashes by the native

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for an IIScene that runs every call on the thread owned by the ISynchronizeInvoke
     /// passed in, so callers on other threads never touch the scene directly.

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for IISceneCallbackPriority; the underlying object is held by the base class and read
     /// back through Implementation.

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for IISceneEventCallback that marshals property reads onto the owning thread.
     /// </summary>

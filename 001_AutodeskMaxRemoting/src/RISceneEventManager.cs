@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for IISceneEventManager; callbacks passed in are unwrapped and callbacks returned are
     /// rewrapped, so callers only ever handle proxies.

@@ -4,6 +4,8 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
+    using String = System.String;
     /// <summary>
     /// Proxy for IISceneStateManager; every member is marshalled onto the owning thread through the
     /// synchronizer from the base class.

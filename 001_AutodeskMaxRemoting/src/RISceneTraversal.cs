@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for IISceneTraversal that hands back node iterators wrapped for the same thread.
     /// </summary>

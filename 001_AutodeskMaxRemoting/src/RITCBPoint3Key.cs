@@ -8,6 +8,7 @@ using Autodesk.Max;
  * 3ds Max Remoting interface to ITCBPoint3Key */
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/** Proxy (Remote) implementation of ITCBPoint3Key. */
 	public class RITCBPoint3Key : RITCBKey, IITCBPoint3Key {
 

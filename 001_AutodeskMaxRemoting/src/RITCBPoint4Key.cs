@@ -8,6 +8,7 @@ using Autodesk.Max;
  * 3ds Max Remoting interface to ITCBPoint4Key */
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/** Proxy (Remote) implementation of ITCBPoint4Key. */
 	public class RITCBPoint4Key : RITCBKey, IITCBPoint4Key {
 

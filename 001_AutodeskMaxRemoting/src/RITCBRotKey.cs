@@ -8,6 +8,7 @@ using Autodesk.Max;
  * 3ds Max Remoting interface to ITCBRotKey */
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/** Proxy (Remote) implementation of ITCBRotKey. */
 	public class RITCBRotKey : RITCBKey, IITCBRotKey {
 

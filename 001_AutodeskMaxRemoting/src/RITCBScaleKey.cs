@@ -8,6 +8,7 @@ using Autodesk.Max;
  * 3ds Max Remoting interface to ITCBScaleKey */
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/** Proxy (Remote) implementation of ITCBScaleKey. */
 	public class RITCBScaleKey : RITCBKey, IITCBScaleKey {
 

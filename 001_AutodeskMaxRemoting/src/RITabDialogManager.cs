@@ -4,6 +4,8 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting
 {
+	using Boolean = System.Boolean;
+	using String = System.String;
 	/// <summary>
 	/// Proxy over IITabDialogManager. Dialogs and filters it returns are wrapped with the same sync
 	/// object, so calls on them are also marshalled.

@@ -2,6 +2,9 @@ using System;
 using ComponentModel = System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
+	using Boolean = System.Boolean;
+	using Object = System.Object;
+	using String = System.String;
 	
 	/// <summary>
 	/// Proxy over an IITabbedDialog that runs every member on the thread owning the sync object.

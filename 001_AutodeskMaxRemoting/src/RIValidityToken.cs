@@ -5,6 +5,7 @@ using Aut = Autodesk.Max;
 using Autodesk.Max.IPointerTypes;
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy for a validity token. It holds its implementation in its own field and takes equality
 	/// from the wrapped object.

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace Autodesk.Max.Remoting
 {
+  using Array = System.Array;
   /// <summary>
   /// Thread-marshalling wrapper over IIViewPanel; layout, active viewport and panel state are all
   /// read and written on the owning thread.

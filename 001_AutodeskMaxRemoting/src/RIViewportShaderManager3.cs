@@ -3,6 +3,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+  using Array = System.Array;
   /// <summary>
   /// Wraps an IIViewportShaderManager3 so each member runs on the thread owning the given
   /// ISynchronizeInvoke; off that thread the call is marshalled with Invoke and blocks until it

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace Autodesk.Max.Remoting
 {
+  using Array = System.Array;
   /// <summary>
   /// Thread-marshalling wrapper over IIViewportShadingMgr; every public member runs on the
   /// synchronizer's thread, with results unboxed from Invoke.

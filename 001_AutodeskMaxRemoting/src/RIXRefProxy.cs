@@ -7,6 +7,7 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps an external-reference proxy so that any thread can use it. Each member checks
     /// InvokeRequired and, when called off the owning thread, runs the matching _ImplIXRefProxy

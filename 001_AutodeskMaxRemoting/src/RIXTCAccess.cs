@@ -7,6 +7,7 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps access to an object's extension channels so that any thread can use it. Calls are sent
     /// to the owning thread when InvokeRequired is true. XTC objects handed in are unwrapped before

@@ -1,5 +1,7 @@
 namespace Autodesk.Max.Remoting
 {
+    using IPoint3 = Autodesk.Max.IPoint3;
+    using IObject = Autodesk.Max.IObject;
     using Autodesk.Max;
     using Autodesk.Max.Remoting.TransportCommon;
     using Autodesk.Max.Remoting.Wrappers;

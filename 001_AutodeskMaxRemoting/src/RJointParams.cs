@@ -7,6 +7,7 @@ using Autodesk.Max.MaxSDK.AssetManagement;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>
     /// Wraps joint parameters for use from any thread. Methods and the Type, IsDefault and
     /// RollupOpen properties follow the InvokeRequired pattern. Joint parameters and UI objects

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 { 
+  using Boolean = System.Boolean;
   /// <summary>
   /// Proxy for ILayerProperty built on RReferenceTarget. Each SetProperty/GetProperty overload gets
   /// its own delegate, suffixed with underscores.

@@ -6,6 +6,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 { 
+using Array = System.Array;
 /// <summary>
 /// Provides light source plug-ins control over creation and drawing of the viewport icon.
 /// </summary>

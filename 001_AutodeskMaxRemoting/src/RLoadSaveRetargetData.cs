@@ -3,6 +3,8 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting{
+	using Boolean = System.Boolean;
+	using String = System.String;
 	/// <summary>
 	/// Internal use only.
 	/// </summary>

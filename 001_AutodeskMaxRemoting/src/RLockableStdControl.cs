@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting{
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Internal use only.
 	/// </summary>

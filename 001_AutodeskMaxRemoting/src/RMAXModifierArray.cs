@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting{
         }
         private IValue ClassOfVf_ImplMAXModifierArray(IValue arg_list, int count) { 
             // The argument is unwrapped to its implementation; null passes through unchanged.
-            return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.MaxSDK.Util.IImplementable).Implementation : null, count); 
+            return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
         }
         public IValue SuperClassOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SuperClassOfVf_ImplMAXModifierArray(IValue arg_list, int count) { 
-            return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.MaxSDK.Util.IImplementable).Implementation : null, count); 
+            return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
         }
         public IValue IsKindOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue IsKindOfVf_ImplMAXModifierArray(IValue arg_list, int count) { 
-            return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.MaxSDK.Util.IImplementable).Implementation : null, count); 
+            return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
         }
 
         /// <summary>

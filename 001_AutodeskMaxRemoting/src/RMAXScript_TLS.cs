@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+using Boolean = System.Boolean;
 /// <summary>
 /// Proxy over a script thread state record. Object-typed fields come back wrapped in fresh proxies
 /// on the same sync context; value fields pass through unchanged.

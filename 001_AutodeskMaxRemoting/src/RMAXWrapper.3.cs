@@ -7,6 +7,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+using Boolean = System.Boolean;
 public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 {
 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 			// Unlike the other members, this calls Impl without a cast to IValue. A non-null
 			// arglist must implement IImplementable: the `as` cast yields null otherwise, and
 			// reading Implementation then throws NullReferenceException.
-			return Impl.AddPluginRolloutsVf(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.Remoting.IImplementable).Implementation), arg_count);
+			return Impl.AddPluginRolloutsVf(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.IImplementable).Implementation), arg_count);
 		}
 		/// <summary>
 		/// Unlike every other member here, Tag calls Impl directly on the calling thread and never
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// c is unwrapped to its Implementation so the wrapped object compares its own
 			// metaclass. The bool result needs no wrapping.
-			bool result = ((Autodesk.Max.IValue)(this.Impl)).IsKindOf(c == null? (Autodesk.Max.IValueMetaClass)null : (Autodesk.Max.IValueMetaClass)((c as Autodesk.Max.Remoting.IImplementable).Implementation));
+			bool result = ((Autodesk.Max.IValue)(this.Impl)).IsKindOf(c == null? (Autodesk.Max.IValueMetaClass)null : (Autodesk.Max.IValueMetaClass)((c as Autodesk.Max.IImplementable).Implementation));
 			return result;
 		}
 		/// <summary>
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 			// Each wrapper argument is swapped for its Implementation before the call, because the
 			// wrapped object expects its own types, not remoting wrappers. Null stays null. count
 			// is passed as it stands, with no check against the length of arglist.
-			return ((Autodesk.Max.IValue)(this.Impl)).Apply(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.Remoting.IImplementable).Implementation), count, cc == null? (Autodesk.Max.ICallContext)null : (Autodesk.Max.ICallContext)((cc as Autodesk.Max.Remoting.IImplementable).Implementation));
+			return ((Autodesk.Max.IValue)(this.Impl)).Apply(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.IImplementable).Implementation), count, cc == null? (Autodesk.Max.ICallContext)null : (Autodesk.Max.ICallContext)((cc as Autodesk.Max.IImplementable).Implementation));
 		}
 		/// <summary>
 		/// Same marshalling and unwrapping as Apply. Only the call on the wrapped object differs.
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 		Autodesk.Max.IValue Autodesk.Max.IValue.ApplyNoAllocFrame(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc) { Autodesk.Max.IValue result = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new ApplyNoAllocFrameHandlerAutodesk_Max_IValue(this.ApplyNoAllocFrame_ImplValue), new object[]{ arglist, count, cc}) : this.ApplyNoAllocFrame_ImplValue(arglist, count, cc); return result == null? null: new Autodesk.Max.Remoting.RValue(result, __Sync); }
 		private Autodesk.Max.IValue ApplyNoAllocFrame_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc)
 		{
-			return ((Autodesk.Max.IValue)(this.Impl)).ApplyNoAllocFrame(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.Remoting.IImplementable).Implementation), count, cc == null? (Autodesk.Max.ICallContext)null : (Autodesk.Max.ICallContext)((cc as Autodesk.Max.Remoting.IImplementable).Implementation));
+			return ((Autodesk.Max.IValue)(this.Impl)).ApplyNoAllocFrame(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.IImplementable).Implementation), count, cc == null? (Autodesk.Max.ICallContext)null : (Autodesk.Max.ICallContext)((cc as Autodesk.Max.IImplementable).Implementation));
 		}
 		/// <summary>
 		/// The return after Invoke keeps the call from also running on the calling thread, which
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 		void Autodesk.Max.IValue.Sprin1(Autodesk.Max.ICharStream stream) { if (this.InvokeRequired) { this.Invoke(new Sprin1HandlerAutodesk_Max_IValue(this.Sprin1_ImplValue), new object[]{ stream}); return; } this.Sprin1_ImplValue(stream); }
 		private void Sprin1_ImplValue(Autodesk.Max.ICharStream stream)
 		{
-			((Autodesk.Max.IValue)(this.Impl)).Sprin1(stream == null? (Autodesk.Max.ICharStream)null : (Autodesk.Max.ICharStream)((stream as Autodesk.Max.Remoting.IImplementable).Implementation));
+			((Autodesk.Max.IValue)(this.Impl)).Sprin1(stream == null? (Autodesk.Max.ICharStream)null : (Autodesk.Max.ICharStream)((stream as Autodesk.Max.IImplementable).Implementation));
 		}
 		/// <summary>
 		/// Same pattern as Sprin1. A non-null stream must implement IImplementable.
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 		void Autodesk.Max.IValue.Sprint(Autodesk.Max.ICharStream stream) { if (this.InvokeRequired) { this.Invoke(new SprintHandlerAutodesk_Max_IValue(this.Sprint_ImplValue), new object[]{ stream}); return; } this.Sprint_ImplValue(stream); }
 		private void Sprint_ImplValue(Autodesk.Max.ICharStream stream)
 		{
-			((Autodesk.Max.IValue)(this.Impl)).Sprint(stream == null? (Autodesk.Max.ICharStream)null : (Autodesk.Max.ICharStream)((stream as Autodesk.Max.Remoting.IImplementable).Implementation));
+			((Autodesk.Max.IValue)(this.Impl)).Sprint(stream == null? (Autodesk.Max.ICharStream)null : (Autodesk.Max.ICharStream)((stream as Autodesk.Max.IImplementable).Implementation));
 		}
 		/// <summary>
 		/// The handler takes no arguments, so the Invoke array is empty. The return after Invoke
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting
 		void Autodesk.Max.IValue.ToFpvalue(Autodesk.Max.IFPValue v) { if (this.InvokeRequired) { this.Invoke(new ToFpvalueHandlerAutodesk_Max_IValue(this.ToFpvalue_ImplValue), new object[]{ v}); return; } this.ToFpvalue_ImplValue(v); }
 		private void ToFpvalue_ImplValue(Autodesk.Max.IFPValue v)
 		{
-			((Autodesk.Max.IValue)(this.Impl)).ToFpvalue(v == null? (Autodesk.Max.IFPValue)null : (Autodesk.Max.IFPValue)((v as Autodesk.Max.Remoting.IImplementable).Implementation));
+			((Autodesk.Max.IValue)(this.Impl)).ToFpvalue(v == null? (Autodesk.Max.IFPValue)null : (Autodesk.Max.IFPValue)((v as Autodesk.Max.IImplementable).Implementation));
 		}
 	}
 }

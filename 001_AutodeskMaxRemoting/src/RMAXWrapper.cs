@@ -6,6 +6,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+using String = System.String;
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("679d9c52-eb04-467e-acfc-48320bae8202")]
 public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper

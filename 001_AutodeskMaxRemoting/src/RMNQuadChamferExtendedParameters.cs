@@ -4,6 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+using Array = System.Array;
 /// <summary>
 /// Adds the two extended chamfer values to the base parameter proxy; every other member, including
 /// equality and hashing, comes from RMNQuadChamferParameters.

@@ -4,6 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+using Array = System.Array;
 /// <summary>
 /// Wraps the chamfer parameters so every read runs on the thread behind sync; the proxy holds no
 /// copy of any value.

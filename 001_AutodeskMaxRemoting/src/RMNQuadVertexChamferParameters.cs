@@ -4,6 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+using Array = System.Array;
 /// <summary>
 /// Same marshalling pattern as RMNQuadChamferParameters, but the vertex variant is a separate type,
 /// so the two never compare equal through Equals.

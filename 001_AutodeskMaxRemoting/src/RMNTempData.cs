@@ -4,6 +4,7 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+using Array = System.Array;
 /// <summary>
 /// Every call runs on the owning thread, and each returned host object is wrapped again with the
 /// same sync so later calls on it also marshal.

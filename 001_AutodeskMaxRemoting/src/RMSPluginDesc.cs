@@ -6,6 +6,7 @@ using System.Drawing;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+    using Color = System.Drawing.Color;
     /// <summary>
     /// Thread-marshalling wrapper over an IMSPluginDesc. Each member checks InvokeRequired. On a
     /// foreign thread it sends the call through the ISynchronizeInvoke held by the base class and

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
     /// directly. Returned objects are wrapped again with the same synchronizer, so they follow the
     /// same rule. Arguments that are wrappers are unwrapped before they reach the wrapped object.
     /// </summary>
-    public class RMSPluginModifier : RModifier, IMSPluginModifier
+    public partial class RMSPluginModifier : RModifier, IMSPluginModifier
     {
         /// <summary>
         /// Typed view of the base class's Implementation. The cast throws if the base was built

@@ -6,6 +6,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Color = System.Drawing.Color;
     /// <summary>
     /// Wrapper around an IMSPluginMtl whose members are called from a thread that may not own the
     /// object. Members that check InvokeRequired send the call through the ISynchronizeInvoke given
@@ -13,7 +14,7 @@ namespace Autodesk.Max.Remoting
     /// the wrappers follow the same thread rule. Members are explicit interface implementations, so
     /// most are reachable only through an interface-typed reference.
     /// </summary>
-    public class RMSPluginMtl : RMtl, IMSPluginMtl
+    public partial class RMSPluginMtl : RMtl, IMSPluginMtl
     {
         /// <summary>
         /// Hides the base Impl with a narrower type. The cast holds only because the constructor

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 /// the wrapped object. Calls go through the ISynchronizeInvoke passed in, so the wrapped object is
 /// only touched on its owning thread when a method checks InvokeRequired.
 /// </summary>
-public  class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPluginSimpleManipulator {
+public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPluginSimpleManipulator {
 
     /// <summary>
     /// Typed view of the base Implementation. The cast is unchecked here, so the constructor must

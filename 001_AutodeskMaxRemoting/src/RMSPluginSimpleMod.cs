@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
 	/// thread. Results that are native objects come back wrapped with the same synchronizer.
 	/// Wrapped arguments are unwrapped to their Implementation before they reach the native object.
 	/// </summary>
-	public class RMSPluginSimpleMod : RSimpleMod, IMSPluginSimpleMod, IMSPlugin, IValue, ICollectable, IEquatable<ICollectable>
+	public partial class RMSPluginSimpleMod : RSimpleMod, IMSPluginSimpleMod, IMSPlugin, IValue, ICollectable, IEquatable<ICollectable>
 	{
 		/// <summary>
 		/// One private delegate type per forwarded member. Invoke takes a Delegate plus an object[]

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
    /// share the same sync object, and proxy arguments are unwrapped before they reach the
    /// underlying object.
    /// </summary>
-   public class RMSPluginSimpleObject : Autodesk.Max.Remoting.RSimpleObject, Autodesk.Max.IMSPluginSimpleObject
+   public partial class RMSPluginSimpleObject : Autodesk.Max.Remoting.RSimpleObject, Autodesk.Max.IMSPluginSimpleObject
    {
       /// <summary>
       /// Typed view of the wrapped object. Members below cast it to the declaring interface

@@ -6,13 +6,14 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+	using Color = System.Drawing.Color;
 	/// <summary>
 	/// Thread-marshalling wrapper around an IMSPluginSimpleSpline. Each member checks
 	/// InvokeRequired and, when the caller is not on the owning thread, sends a private *_Impl*
 	/// method through ISynchronizeInvoke.Invoke. That call blocks until the owning thread has run
 	/// it, so results and exceptions come back to the caller as if the call were made directly.
 	/// </summary>
-	public class RMSPluginSimpleSpline : RSimpleSpline, IMSPluginSimpleSpline
+	public partial class RMSPluginSimpleSpline : RSimpleSpline, IMSPluginSimpleSpline
 	{
 		/// <summary>
 		/// Typed view of the wrapped object held by the base class; every *_Impl* method casts it

@@ -6,6 +6,8 @@ using System.ComponentModel;
 // Autodesk.Max.Remoting.RMSPluginSpecialFX<TYPE>
 namespace Autodesk.Max.Remoting
 {
+	using Boolean = System.Boolean;
+	using String = System.String;
 	/// <summary>
 	/// Proxy that runs every call on the thread behind the ISynchronizeInvoke passed in. Scene
 	/// objects it returns are wrapped with the same sync object, so calls made on them are sent to

@@ -5,13 +5,15 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+	using Boolean = System.Boolean;
+	using Color = System.Drawing.Color;
 	/// <summary>
 	/// Remoting wrapper for a scripted texture-map plugin. Every member forwards to the wrapped
 	/// implementation object. Most calls are first moved to the thread that owns the synchronizing
 	/// object. Results of reference type are wrapped again with the same synchronizing object, so
 	/// callers never hold a raw implementation object.
 	/// </summary>
-	public class RMSPluginTexmap : RTexmap, IMSPluginTexmap, System.IEquatable<ICollectable> {
+	public partial class RMSPluginTexmap : RTexmap, IMSPluginTexmap, System.IEquatable<ICollectable> {
 	  /// <summary>
 	  /// Typed view of the base class's Implementation. The cast throws if the base was built with
 	  /// an object that is not an IMSPluginTexmap. The constructor only accepts that type, so the

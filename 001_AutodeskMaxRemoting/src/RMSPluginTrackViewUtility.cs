@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
     /// method. Native objects that come back are wrapped in Remoting proxies that share the same
     /// synchronizer, so calls made through them are marshalled the same way.
     /// </summary>
-    public class RMSPluginTrackViewUtility : Autodesk.Max.Remoting.RReferenceTarget, Autodesk.Max.IMSPluginTrackViewUtility
+    public partial class RMSPluginTrackViewUtility : Autodesk.Max.Remoting.RReferenceTarget, Autodesk.Max.IMSPluginTrackViewUtility
     {
         /// <summary>
         /// Hides the base Impl with the interface this class wraps. The cast succeeds only because

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     /// Standalone proxy for spin data. It holds the wrapped interface itself instead of getting it
     /// from a base class.
     /// </summary>
-    public class RMSpin : Proxy, IImplementable, IMSpin, IEquatable<IMSpin>, IDisposable, INativeObject
+    public partial class RMSpin : Proxy, IImplementable, IMSpin, IEquatable<IMSpin>, IDisposable, INativeObject
     {
         private IMSpin impl;
         internal IMSpin Impl { get { return impl; } }

@@ -4,6 +4,7 @@ using Autodesk.Max;
 #pragma warning disable 1591
 namespace Autodesk.Max.Remoting
 {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Proxy for a dictionary value; every call runs on the caller's thread when no marshalling is
 	/// needed, otherwise through Invoke on the sync object.

@@ -4,6 +4,7 @@ using Autodesk.Max;
 #pragma warning disable 1591
 namespace Autodesk.Max.Remoting
 {
+	using String = System.String;
 	/// <summary>
 	/// Proxy for the tooltip extender; calls are marshalled to the owning thread when
 	/// InvokeRequired is true.

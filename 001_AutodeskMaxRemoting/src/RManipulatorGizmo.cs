@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting 
 {
+    using Boolean = System.Boolean;
     #region Interfaces
 
     #endregion

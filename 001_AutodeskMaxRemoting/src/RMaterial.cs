@@ -98,7 +98,7 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       }
 
       private Autodesk.Max.IMaterial Assign_ImplMaterial(Autodesk.Max.IMaterial from) {
-         return (Impl).Assign(from != null ? ((from as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMaterial) : null); 
+         return (Impl).Assign(from != null ? ((from as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMaterial) : null); 
       }
 
 #pragma warning disable 0114

@@ -76,7 +76,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IMatrix2 DecreaseBy_ImplMatrix2(Autodesk.Max.IMatrix2 M) {
-         return (Impl).DecreaseBy(M != null ? ((M as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return (Impl).DecreaseBy(M != null ? ((M as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 IncreaseBy(Autodesk.Max.IMatrix2 M) {
@@ -86,7 +86,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IMatrix2 IncreaseBy_ImplMatrix2(Autodesk.Max.IMatrix2 M) {
-         return (Impl).IncreaseBy(M != null ? ((M as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return (Impl).IncreaseBy(M != null ? ((M as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 MultiplyBy(Autodesk.Max.IMatrix2 M) {
@@ -96,7 +96,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IMatrix2 MultiplyBy_ImplMatrix2(Autodesk.Max.IMatrix2 M) {
-         return (Impl).MultiplyBy(M != null ? ((M as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return (Impl).MultiplyBy(M != null ? ((M as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       /// <summary>
@@ -148,7 +148,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void SetRow_ImplMatrix2(System.Int32 i, Autodesk.Max.IPoint2 p) {
-         (Impl).SetRow(i, p != null ? ((p as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         (Impl).SetRow(i, p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       /// <summary>
@@ -173,7 +173,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void SetColumn_ImplMatrix2(System.Int32 i, Autodesk.Max.IPoint3 col) {
-         (Impl).SetColumn(i, col != null ? ((col as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint3) : null) ;
+         (Impl).SetColumn(i, col != null ? ((col as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint3) : null) ;
       }
 
       public Autodesk.Max.IPoint2 GetColumn2(System.Int32 i) {
@@ -222,7 +222,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
          return (Impl).Trans; } 
 
       private void Trans_ImplMatrix2(Autodesk.Max.IPoint2 p) {
-         (Impl).Trans = p != null ? ((p as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null ;
+         (Impl).Trans = p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null ;
       }
 
       public void Translate(Autodesk.Max.IPoint2 p) {
@@ -234,7 +234,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void Translate_ImplMatrix2(Autodesk.Max.IPoint2 p) {
-         (Impl).Translate(p != null ? ((p as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         (Impl).Translate(p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       public void Rotate(System.Single angle) {
@@ -261,7 +261,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void Scale_ImplMatrix2(Autodesk.Max.IPoint2 s, System.Boolean trans) {
-         (Impl).Scale(s != null ? ((s as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null, trans) ;
+         (Impl).Scale(s != null ? ((s as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null, trans) ;
       }
 
       /// <summary>
@@ -277,7 +277,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void PreTranslate_ImplMatrix2(Autodesk.Max.IPoint2 p) {
-         (Impl).PreTranslate(p != null ? ((p as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         (Impl).PreTranslate(p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       public void PreRotate(System.Single angle) {
@@ -301,7 +301,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void PreScale_ImplMatrix2(Autodesk.Max.IPoint2 s, System.Boolean trans) {
-         (Impl).PreScale(s != null ? ((s as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null, trans) ;
+         (Impl).PreScale(s != null ? ((s as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null, trans) ;
       }
 
       public void SetTranslate(Autodesk.Max.IPoint2 s) {
@@ -313,7 +313,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void SetTranslate_ImplMatrix2(Autodesk.Max.IPoint2 s) {
-         (Impl).SetTranslate(s != null ? ((s as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         (Impl).SetTranslate(s != null ? ((s as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       public void SetRotate(System.Single angle) {
@@ -351,7 +351,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IMatrix2 Multiply_ImplMatrix2(Autodesk.Max.IMatrix2 B) {
-         return (Impl).Multiply(B != null ? ((B as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return (Impl).Multiply(B != null ? ((B as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 Add(Autodesk.Max.IMatrix2 B) {
@@ -361,7 +361,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IMatrix2 Add_ImplMatrix2(Autodesk.Max.IMatrix2 B) {
-         return (Impl).Add(B != null ? ((B as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return (Impl).Add(B != null ? ((B as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 Subtract(Autodesk.Max.IMatrix2 B) {
@@ -371,7 +371,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IMatrix2 Subtract_ImplMatrix2(Autodesk.Max.IMatrix2 B) {
-         return (Impl).Subtract(B != null ? ((B as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return (Impl).Subtract(B != null ? ((B as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       /// <summary>
@@ -383,7 +383,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IOResult Save_ImplMatrix2(Autodesk.Max.IISave isave) {
-         return (Impl).Save(isave != null ? ((isave as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IISave) : null); 
+         return (Impl).Save(isave != null ? ((isave as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IISave) : null); 
       }
 
       public Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload) {
@@ -391,7 +391,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IOResult Load_ImplMatrix2(Autodesk.Max.IILoad iload) {
-         return (Impl).Load(iload != null ? ((iload as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation as Autodesk.Max.IILoad) : null); 
+         return (Impl).Load(iload != null ? ((iload as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILoad) : null); 
       }
 
    #region Invoke Handler Delegates

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 namespace Autodesk.Max.Remoting {
+  using Color = System.Drawing.Color;
   /// <summary>
   /// Base wrapper for toolbar icons; it adds thread routing on top of the interface-server proxy.
   /// </summary>

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     /// <summary>A remoted interface to the Autodesk.Max.IMocapManager interface.</summary>
     public class RMocapManager : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, Autodesk.Max.IMocapManager
     {

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
             {
                 // UpCast wraps the returned texmap as its most specific proxy type for __Sync,
                 // which differs from the plain new RColor used for value types.
-                return (IMtlBase)Autodesk.Max.Utilities.UpCast( ( !InvokeRequired ) ? ActiveTexmap_ImplMtl() : (IMtlBase)Invoke( new ActiveTexmapHandler( ActiveTexmap_ImplMtl ) ), __Sync );
+                return (IMtlBase)Autodesk.Max.Remoting.Utilities.UpCast( ( !InvokeRequired ) ? ActiveTexmap_ImplMtl() : (IMtlBase)Invoke( new ActiveTexmapHandler( ActiveTexmap_ImplMtl ) ), __Sync );
             }
 
             set
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
         public ISampler GetPixelSampler( int mtlNum, bool backFace )
         {
             // The sampler is wrapped through UpCast so that callers see the derived proxy type.
-            return (ISampler)Autodesk.Max.Utilities.UpCast( ( !InvokeRequired ) ? GetPixelSampler_ImplMtl( mtlNum, backFace ) : (ISampler)Invoke( new GetPixelSamplerHandler( GetPixelSampler_ImplMtl ), mtlNum, backFace ), __Sync );
+            return (ISampler)Autodesk.Max.Remoting.Utilities.UpCast( ( !InvokeRequired ) ? GetPixelSampler_ImplMtl( mtlNum, backFace ) : (ISampler)Invoke( new GetPixelSamplerHandler( GetPixelSampler_ImplMtl ), mtlNum, backFace ), __Sync );
         }
         private ISampler GetPixelSampler_ImplMtl( int mtlNum, bool backFace )
         {
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting
         {
             // The sub-material comes back as a wrapped proxy; i should lie between 0 and
             // NumSubMtls - 1.
-            return (IMtl)Autodesk.Max.Utilities.UpCast( ( !InvokeRequired ) ? GetSubMtl_ImplMtl( i ) : (IMtl)Invoke( new GetSubMtlHandler( GetSubMtl_ImplMtl ), i ), __Sync );
+            return (IMtl)Autodesk.Max.Remoting.Utilities.UpCast( ( !InvokeRequired ) ? GetSubMtl_ImplMtl( i ) : (IMtl)Invoke( new GetSubMtlHandler( GetSubMtl_ImplMtl ), i ), __Sync );
         }
         private IMtl GetSubMtl_ImplMtl( int i )
         {
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
         {
             // The resolved material can be a different object from this one, so it is wrapped
             // again with UpCast.
-            return (IMtl)Autodesk.Max.Utilities.UpCast( ( !InvokeRequired ) ? ResolveWrapperMaterials_ImplMtl( forUseInViewport ) : (IMtl)Invoke( new ResolveWrapperMaterialsHandler( ResolveWrapperMaterials_ImplMtl ), forUseInViewport ), __Sync );
+            return (IMtl)Autodesk.Max.Remoting.Utilities.UpCast( ( !InvokeRequired ) ? ResolveWrapperMaterials_ImplMtl( forUseInViewport ) : (IMtl)Invoke( new ResolveWrapperMaterialsHandler( ResolveWrapperMaterials_ImplMtl ), forUseInViewport ), __Sync );
         }
         private IMtl ResolveWrapperMaterials_ImplMtl( bool forUseInViewport )
         {

@@ -5,6 +5,7 @@ using Aut = Autodesk.Max;
 using Autodesk.Max.IPointerTypes;
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy for material remapping. The result is wrapped again as a proxy after the call.
 	/// </summary>

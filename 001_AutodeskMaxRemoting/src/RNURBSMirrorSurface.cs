@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// Wraps a native mirror surface; each member is marshalled to the owning thread when called from

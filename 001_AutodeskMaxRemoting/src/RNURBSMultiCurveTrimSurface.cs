@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// Wraps a native multi-curve trim surface, forwarding curve-list, parent and trim-flag members to

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 #nullable enable
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy for a NURBS set; equality and hashing go by the wrapped implementation, so two proxies

@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting {
+  using Double = System.Double;
   /// <summary>
   /// Proxy for a surface-constrained point. It follows the same marshal-or-call-directly rule as
   /// the other NURBS proxies.

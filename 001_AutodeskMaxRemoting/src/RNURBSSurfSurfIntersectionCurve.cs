@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting {
+  using Boolean = System.Boolean;
   /// <summary>
   /// Proxy for a curve formed by intersecting two surfaces. Parent, ParentId, Trim and FlipTrim are
   /// indexed by a parent or trim number that is forwarded unchanged.

@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting {
+  using Double = System.Double;
   /// <summary>
   /// Proxy for a surface-normal curve. Every member either runs on the calling thread or is
   /// marshalled through the ISynchronizeInvoke passed at construction, chosen by InvokeRequired.

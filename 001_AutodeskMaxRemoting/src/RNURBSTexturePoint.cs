@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting {
+  using Double = System.Double;
   /// <summary>
   /// Proxy for a texture point. The position is exposed as an IPoint2 and also as float or Double
   /// coordinate pairs.

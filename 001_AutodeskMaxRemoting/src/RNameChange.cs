@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+using String = System.String;
 /// <summary>
 /// Read-only proxy for a name-change notification; it exposes the old and new names and offers no
 /// setters.

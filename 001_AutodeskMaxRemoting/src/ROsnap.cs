@@ -4,6 +4,9 @@ using System.ComponentModel;
 using Thread = System.Threading.Thread;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
+  using Bitmap = System.Drawing.Bitmap;
+  using Object = System.Object;
+  using String = System.String;
   /// <summary>
   /// Wraps a host snap object so any thread can call it; each member runs on the thread behind the
   /// sync object given at construction, directly when already there and through Invoke otherwise.
@@ -15,7 +18,7 @@ namespace Autodesk.Max.Remoting {
     /// The sync object is handed to the base class and reused for every wrapper this one returns,
     /// so results stay bound to the same thread.
     /// </summary>
-    public ROsnap(IOsnap impl, ISynchronizeInvoke sync):base((object) sync) {
+    public ROsnap(IOsnap impl, ISynchronizeInvoke sync):base((System.ComponentModel.ISynchronizeInvoke)(object) sync) {
       this.impl = impl;
     }
 

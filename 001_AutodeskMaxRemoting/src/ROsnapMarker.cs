@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Thread = System.Threading.Thread;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   /// <summary>
   /// Marker wrapper with the same equality and thread rules as ROsnap: it compares by unwrapped
   /// implementation and marshals calls to the sync object's thread.
@@ -10,7 +11,7 @@ namespace Autodesk.Max.Remoting {
   public class ROsnapMarker : Proxy, IImplementable, IOsnapMarker, IEquatable<IOsnapMarker>  {
     IOsnapMarker impl;
 
-    public ROsnapMarker(IOsnapMarker impl, ISynchronizeInvoke sync):base((object) sync) {
+    public ROsnapMarker(IOsnapMarker impl, ISynchronizeInvoke sync):base((System.ComponentModel.ISynchronizeInvoke)(object) sync) {
       this.impl = impl;
     }
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		/// Wraps an IOutput so each member runs on the thread behind the ISynchronizeInvoke passed
 		/// in, and any variable it returns is wrapped with that same synchronizer.
 		/// </summary>
-		public class ROutput : RConnectionPoint, IOutput, System.IEquatable<IConnectionPoint>, System.IDisposable, INativeObject
+		public partial class ROutput : RConnectionPoint, IOutput, System.IEquatable<IConnectionPoint>, System.IDisposable, INativeObject
 		{
 			internal  IOutput Impl { get { return (IOutput)Implementation; } }
 			public ROutput(IOutput impl ,System.ComponentModel.ISynchronizeInvoke	 sync):base(impl ,sync){}

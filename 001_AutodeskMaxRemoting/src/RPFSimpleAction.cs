@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 	/// stay identical in behavior. Returned native objects are wrapped in R* proxies that share
 	/// __Sync, and proxy arguments are unwrapped first.
 	/// </summary>
-	public class RPFSimpleAction :
+	public partial class RPFSimpleAction :
 		RHelperObject,
 		IPFSimpleAction
 	{

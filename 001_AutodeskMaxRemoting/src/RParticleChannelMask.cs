@@ -6,6 +6,7 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Proxy over an IParticleChannelMask. Unlike the parser proxy, every member here goes through
     /// the InvokeRequired check.

@@ -6,6 +6,7 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting
 {
+    using Array = System.Array;
     /// <summary>
     /// Proxy over an IParticleObject, built on the geometry-object proxy. All calls are marshalled
     /// through InvokeRequired.

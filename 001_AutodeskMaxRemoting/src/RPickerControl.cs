@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using String = System.String;
     public partial class RPickerControl : RRolloutControl, IPickerControl, global::Autodesk.Max.Collections.ICollectable, IEquatable<global::Autodesk.Max.Collections.ICollectable>, IDisposable, IRolloutControl, IValue, INativeObject
     {
         /// <summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
     public partial class RPipe : RCharStream, IPipe, ICharStream, global::Autodesk.Max.Collections.ICollectable, IEquatable<global::Autodesk.Max.Collections.ICollectable>, IDisposable, IValue, INativeObject
     {
         internal Autodesk.Max.IPipe Impl

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     /// Pod object proxy. Fields are read and written directly, while the methods are marshalled
     /// onto the invoker's thread.
     /// </summary>
-    public class RPodObj : RSimpleObject2, IPodObj, ISimpleObject2, ISimpleObject, IGeomObject, IObject, IBaseObject, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IDisposable, INativeObject
+    public partial class RPodObj : RSimpleObject2, IPodObj, ISimpleObject2, ISimpleObject, IGeomObject, IObject, IBaseObject, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IDisposable, INativeObject
     {
         internal IPodObj Impl { get { return (IPodObj)Implementation; } }
 

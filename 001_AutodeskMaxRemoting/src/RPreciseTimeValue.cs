@@ -3,6 +3,7 @@ using Autodesk.Max;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   /// <summary>
   /// Wraps a precise time value so any thread can use it; each method body runs on the thread
   /// behind the ISynchronizeInvoke passed in, and every returned time value is wrapped again with

@@ -3,6 +3,7 @@ using Autodesk.Max;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   /// <summary>
   /// Wraps preview render settings; only the sync object is stored for marshalling, and no member
   /// of this type marshals.

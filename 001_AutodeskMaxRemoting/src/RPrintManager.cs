@@ -3,6 +3,7 @@ using Autodesk.Max;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   /// <summary>
   /// Wraps the print manager; the device context handles it returns are raw IntPtr values passed
   /// through unchanged.

@@ -3,6 +3,7 @@ using Autodesk.Max;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   /// <summary>
   /// Wraps a game-export property enumerator callback target.
   /// </summary>

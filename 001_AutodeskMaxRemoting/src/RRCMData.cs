@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Standalone proxy; equality and hashing follow the wrapped implementation.
 	/// </summary>

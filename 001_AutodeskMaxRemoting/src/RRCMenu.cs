@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Menu proxy; plain properties forward directly while the class-query methods marshal to the
 	/// owning thread.

@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Thunk proxy tied to a right-click menu; Rcmenu is rewrapped with the same sync object.
 	/// </summary>

@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Same shape as the item thunk but wraps a local thunk.
 	/// </summary>

@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Normal proxy; every method and property marshals to the owning thread.
 	/// </summary>

@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Vertex proxy whose properties forward directly with no thread marshalling.
 	/// </summary>

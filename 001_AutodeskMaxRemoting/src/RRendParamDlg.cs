@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// Proxy over an IRendParamDlg that runs every call on the thread of the given
 	/// ISynchronizeInvoke.

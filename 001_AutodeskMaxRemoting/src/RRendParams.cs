@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// Proxy over an IRendParams that marshals some members onto the thread of the given
 	/// ISynchronizeInvoke; plain value properties go straight to the wrapped object on the caller's

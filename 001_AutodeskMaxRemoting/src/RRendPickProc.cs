@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// Proxy over an IRendPickProc that runs every member on the thread of the given
 	/// ISynchronizeInvoke.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	/// <summary>
 	/// Undo record proxy; the wrapped object is held by the RInterfaceServer base, and Impl casts
 	/// it back on each use.

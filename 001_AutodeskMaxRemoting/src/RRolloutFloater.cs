@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting {
 	/// the synchronizing thread through Invoke. Object results are returned re-wrapped with the
 	/// same synchroniser, so they keep marshalling their own calls.
 	/// </summary>
-	public class RRolloutFloater: RIRollupCallback,  Autodesk.Max.IRolloutFloater, IEquatable<ICollectable> {
+	public partial class RRolloutFloater: RIRollupCallback,  Autodesk.Max.IRolloutFloater, IEquatable<ICollectable> {
 
 		/// <summary>
 		/// Impl is a typed view of the base class's Implementation. Every member below reaches the

@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Boolean = System.Boolean;
 	public class RRotateTransformer : RTransformer, Autodesk.Max.IRotateTransformer {
 		internal new Autodesk.Max.IRotateTransformer Impl {
 			get { return (Autodesk.Max.IRotateTransformer)Implementation; }

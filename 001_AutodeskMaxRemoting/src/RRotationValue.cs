@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	/// Holds the implementation directly rather than through a base proxy, so equality and hashing
 	/// go to the wrapped object.

@@ -1,5 +1,6 @@
 using System;
 namespace Autodesk.Max.Remoting {
+	using String = System.String;
 	/// <summary>
 	/// Exposes the runtime error's text and info through the exception proxy base.
 	/// </summary>

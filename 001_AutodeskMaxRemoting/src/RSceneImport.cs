@@ -1,5 +1,6 @@
 namespace Autodesk.Max.Remoting {
 	using System;
+	using Object = System.Object;
 	using System.ComponentModel;
 	using Autodesk.Max.Wrappers;
 

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
+  using String = System.String;
   /// <summary>
   /// Wrapper over a morph-target packet. Unlike the interface proxy, its members read and write the
   /// wrapped object directly, without switching threads.

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   /// <summary>
   /// Wrapper over a transform packet; members reach the wrapped object directly on the caller's
   /// thread.

@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+    using String = System.String;
     /// <summary>
     /// Proxy for a simple modifier. It adds parameter-name and parameter-dimension lookups and its
     /// own clone on top of RSimpleModBase.

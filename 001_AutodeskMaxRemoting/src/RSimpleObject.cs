@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+    using String = System.String;
     /// <summary>
     /// Proxy for a simple procedural object. It adds parameter-name and parameter-dimension lookups
     /// on top of RSimpleObjectBase.

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy over a native simple particle object: each call runs on the thread owning the sync
     /// object, and every returned native object is wrapped again with the same sync object.
     /// </summary>
-    public class RSimpleParticle : RParticleObject, Autodesk.Max.ISimpleParticle, Autodesk.Max.IParticleObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    public class RSimpleParticle : RParticleObject, Autodesk.Max.ISimpleParticle, Autodesk.Max.IParticleObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.IInterfaceServer
     {
         /// <summary>
         /// Casts the base's stored implementation, so it only works when the wrapped object really
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
             // Arguments are unwrapped to their native objects before the call; null passes through
             // as null, while a non-null argument that is not IImplementable throws a
             // NullReferenceException.
-            Impl.Update(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.Update(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void UpdateMeshHandler(int t);
         public void UpdateMesh(int t)
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
         }
         void SetParticlePosition_ImplSimpleParticle(int t, int i, Autodesk.Max.IPoint3 pos)
         {
-            Impl.SetParticlePosition(t, i, pos!=null?(Autodesk.Max.IPoint3)((pos as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.SetParticlePosition(t, i, pos!=null?(Autodesk.Max.IPoint3)((pos as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void SetParticleVelocityHandler(int t, int i, Autodesk.Max.IPoint3 vel);
         public void SetParticleVelocity(int t, int i, Autodesk.Max.IPoint3 vel)
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
         }
         void SetParticleVelocity_ImplSimpleParticle(int t, int i, Autodesk.Max.IPoint3 vel)
         {
-            Impl.SetParticleVelocity(t, i, vel!=null?(Autodesk.Max.IPoint3)((vel as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.SetParticleVelocity(t, i, vel!=null?(Autodesk.Max.IPoint3)((vel as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void SetParticleAgeHandler(int t, int i, int age);
         public void SetParticleAge(int t, int i, int age)
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
         }
         void UpdateParticles_ImplSimpleParticle(int t, Autodesk.Max.IINode node)
         {
-            Impl.UpdateParticles(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.UpdateParticles(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void BuildEmitterHandler(int t, Autodesk.Max.IMesh amesh);
         public void BuildEmitter(int t, Autodesk.Max.IMesh amesh)
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildEmitter_ImplSimpleParticle(int t, Autodesk.Max.IMesh amesh)
         {
-            Impl.BuildEmitter(t, amesh!=null?(Autodesk.Max.IMesh)((amesh as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.BuildEmitter(t, amesh!=null?(Autodesk.Max.IMesh)((amesh as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate Autodesk.Max.IInterval GetValidityHandler(int t);
         public Autodesk.Max.IInterval GetValidity(int t)

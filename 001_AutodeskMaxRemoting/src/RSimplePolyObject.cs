@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy over a native simple poly object; each method forwards to the native object on the
     /// owning thread of the sync object.
     /// </summary>
-    public class RSimplePolyObject : RGeomObject, Autodesk.Max.ISimplePolyObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    public class RSimplePolyObject : RGeomObject, Autodesk.Max.ISimplePolyObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.IInterfaceServer
     {
         /// <summary>
         /// Valid only while the base holds an ISimplePolyObject, which the constructor guarantees.

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy over a native simple shape; methods marshal to the owning thread, while property
     /// accessors run directly on the caller's thread.
     /// </summary>
-    public class RSimpleShape : RShapeObject, Autodesk.Max.ISimpleShape, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    public class RSimpleShape : RShapeObject, Autodesk.Max.ISimpleShape, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.IInterfaceServer
     {
         internal Autodesk.Max.ISimpleShape Impl
         {
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildMesh_ImplSimpleShape(int t, Autodesk.Max.IMesh mesh)
         {
-            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void ReadyGeneralParametersHandler();
         public void ReadyGeneralParameters()
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
         }
         void SimpleShapeClone_ImplSimpleShape(Autodesk.Max.ISimpleShape sshpSource)
         {
-            Impl.SimpleShapeClone(sshpSource!=null?(Autodesk.Max.ISimpleShape)((sshpSource as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.SimpleShapeClone(sshpSource!=null?(Autodesk.Max.ISimpleShape)((sshpSource as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void BuildShapeHandler(int t, Autodesk.Max.IPolyShape ashape);
         public void BuildShape(int t, Autodesk.Max.IPolyShape ashape)
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
         {
             // Native objects need native arguments, so the proxy is replaced by its
             // Implementation.
-            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IPolyShape)((ashape as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IPolyShape)((ashape as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate bool ValidForDisplayHandler(int t);
         public bool ValidForDisplay(int t)

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
     /// Proxy over a native simple spline; like the shape proxy it forwards methods on the owning
     /// thread and wraps returned objects.
     /// </summary>
-    public class RSimpleSpline : RShapeObject, Autodesk.Max.ISimpleSpline, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.MaxSDK.Util.IInterfaceServer
+    public class RSimpleSpline : RShapeObject, Autodesk.Max.ISimpleSpline, Autodesk.Max.IShapeObject, Autodesk.Max.IGeomObject, Autodesk.Max.IObject, Autodesk.Max.IBaseObject, Autodesk.Max.IReferenceTarget, Autodesk.Max.IReferenceMaker, Autodesk.Max.IAnimatable, Autodesk.Max.IInterfaceServer
     {
         internal Autodesk.Max.ISimpleSpline Impl
         {
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildMesh_ImplSimpleSpline(int t, Autodesk.Max.IMesh mesh)
         {
-            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void ReadyInterpParameterBlockHandler();
         /// <summary>
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both arguments are unwrapped on their own; either may be null without affecting the
             // other.
-            Impl.SimpleSplineClone(ssplSource!=null?(Autodesk.Max.ISimpleSpline)((ssplSource as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null, remap!=null?(Autodesk.Max.IRemapDir)((remap as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.SimpleSplineClone(ssplSource!=null?(Autodesk.Max.ISimpleSpline)((ssplSource as Autodesk.Max.IImplementable).Implementation):null, remap!=null?(Autodesk.Max.IRemapDir)((remap as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate void BuildShapeHandler(int t, Autodesk.Max.IBezierShape ashape);
         public void BuildShape(int t, Autodesk.Max.IBezierShape ashape)
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildShape_ImplSimpleSpline(int t, Autodesk.Max.IBezierShape ashape)
         {
-            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IBezierShape)((ashape as Autodesk.Max.MaxSDK.Util.IImplementable).Implementation):null);
+            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IBezierShape)((ashape as Autodesk.Max.IImplementable).Implementation):null);
         }
         private delegate bool ValidForDisplayHandler(int t);
         public bool ValidForDisplay(int t)

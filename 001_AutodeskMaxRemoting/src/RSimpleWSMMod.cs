@@ -4,6 +4,7 @@ using System.Windows;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Remoting wrapper over a native simple world-space modifier; each method runs on the owning
 	/// thread when called from elsewhere, and native results are wrapped again with the same sync

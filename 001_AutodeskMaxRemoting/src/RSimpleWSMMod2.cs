@@ -4,6 +4,7 @@ using System.Windows;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Adds the IParamBlock2 block and a clone overload typed for version 2 sources.
 	/// </summary>

@@ -4,6 +4,7 @@ using System.Windows;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Remoting wrapper over a simple world-space object that carries a cached mesh and its
 	/// validity interval.

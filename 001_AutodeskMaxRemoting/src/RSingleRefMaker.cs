@@ -4,6 +4,7 @@ using System.Windows;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Remoting wrapper for a reference maker that holds one reference target.
 	/// </summary>

@@ -4,6 +4,7 @@ using System.Windows;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Remoting wrapper for a sky light evaluator. Gather and the comparison calls run on the
 	/// owning thread.

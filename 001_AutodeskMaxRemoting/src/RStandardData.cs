@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     /// Standard data adds the spin members to simple data explicitly; it does not derive from
     /// RMSpin.
     /// </summary>
-    public class RStandardData : RSimpleData, IStandardData, ISimpleData, IBaseSimpleData, IParticleData, IEquatable<IParticleData>, IMSpin, IEquatable<IMSpin>, IDisposable, INativeObject
+    public partial class RStandardData : RSimpleData, IStandardData, ISimpleData, IBaseSimpleData, IParticleData, IEquatable<IParticleData>, IMSpin, IEquatable<IMSpin>, IDisposable, INativeObject
     {
         internal IStandardData Impl { get { return (IStandardData)Implementation; } }
 

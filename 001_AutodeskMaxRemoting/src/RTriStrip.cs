@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting;
+using Array = System.Array;
 
 /// <summary>
 /// This class is available in release 4.0 and later only.

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+using Object = System.Object;
 #region R__Global class
 /// <summary>
 ///	Reflective implementation of IGlobal.

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using ISurfPosition = Autodesk.Max.Plugins.ISurfPosition;
     public partial class R__Global : IGlobal, IImplementable
     {
         public partial class R__GlobalISubObjType : IGlobal.IGlobalISubObjType, IImplementable

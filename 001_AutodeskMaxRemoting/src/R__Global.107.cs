@@ -6,6 +6,7 @@ using System.Runtime.Remoting;
 using System.Security.Permissions;
 using System.ComponentModel;
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	public partial class R__Global : IGlobal, IImplementable {
         #region ITrackViewNode
         /// <summary>

@@ -5,6 +5,8 @@ using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting
 {
+	using ReferenceMaker = Autodesk.Max.Plugins.ReferenceMaker;
+	using ReferenceTarget = Autodesk.Max.Plugins.ReferenceTarget;
 	public partial class R__Global : IGlobal, IImplementable
 	{ 
 		public partial class R__GlobalReferenceMaker : IGlobal.IGlobalReferenceMaker, IImplementable

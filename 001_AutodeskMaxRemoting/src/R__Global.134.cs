@@ -1,6 +1,8 @@
 using System;
 using Autodesk.Max.Plugins;
 namespace Autodesk.Max.Remoting {
+  using RendProgressCallback = Autodesk.Max.Plugins.RendProgressCallback;
+  using RestoreObj = Autodesk.Max.Plugins.RestoreObj;
   public partial class R__Global : IGlobal, IImplementable {
     public partial class R__GlobalRendContext : IGlobal.IGlobalRendContext, IImplementable {
       #region IImplementable Implementation

@@ -5,6 +5,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using SelectFilterCallback = Autodesk.Max.Plugins.SelectFilterCallback;
     ///<summary>
     /// Generated implementation for class <see cref="IGlobal"/>
     ///</summary>

@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
 				if (result == null) return null;
 				// The new proxy shares this proxy's synchronizing object, so calls made later
 				// through the result are routed to the same thread as this factory.
-				return new Autodesk.Max.Wrappers.RSSSegBreakTransformer(result, __Sync);
+				return new Autodesk.Max.Remoting.RSSSegBreakTransformer(result, __Sync);
 			}
 			/// <summary>
 			/// This method always runs on the synchronizing thread when marshalling is needed, so
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
 				// passes the array elements as the delegate's arguments.
 				Autodesk.Max.ISSSpring result = InvokeRequired ? (Autodesk.Max.ISSSpring)Invoke(new CreateHandler(Create_ImplSSSpring), new object[]{}) : Create_ImplSSSpring();
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RSSSpring(result, __Sync);
+				return new Autodesk.Max.Remoting.RSSSpring(result, __Sync);
 			}
 			/// <summary>
 			/// The implementation methods share one name and differ by parameters, so the delegate
@@ -348,7 +348,7 @@ namespace Autodesk.Max.Remoting
 				// Invoke binds them by position, so reordering either side breaks the call.
 				Autodesk.Max.ISSSpring result = InvokeRequired ? (Autodesk.Max.ISSSpring)Invoke(new CreateHandler_(Create_ImplSSSpring), new object[]{b, l, t, d}) : Create_ImplSSSpring(b, l, t, d);
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RSSSpring(result, __Sync);
+				return new Autodesk.Max.Remoting.RSSSpring(result, __Sync);
 			}
 			Autodesk.Max.ISSSpring Create_ImplSSSpring(Autodesk.Max.ISSConstraintPoint b, Autodesk.Max.IPoint3 l, float t, float d)
 			{
@@ -616,7 +616,7 @@ namespace Autodesk.Max.Remoting
 				// signature, which selects the overload with no arguments.
 				Autodesk.Max.ITab<T> result = InvokeRequired ? (Autodesk.Max.ITab<T>)Invoke(new CreateHandler<T>(Create_ImplTab<T>), new object[]{}) : Create_ImplTab<T>();
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTab<T>(result, __Sync);
+				return new Autodesk.Max.Remoting.RTab<T>(result, __Sync);
 			}
 			Autodesk.Max.ITab<T> Create_ImplTab<T>()
 			{
@@ -629,7 +629,7 @@ namespace Autodesk.Max.Remoting
 				// overload that takes a table.
 				Autodesk.Max.ITab<T> result = InvokeRequired ? (Autodesk.Max.ITab<T>)Invoke(new CreateHandler_<T>(Create_ImplTab<T>), new object[]{tb}) : Create_ImplTab<T>(tb);
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTab<T>(result, __Sync);
+				return new Autodesk.Max.Remoting.RTab<T>(result, __Sync);
 			}
 			Autodesk.Max.ITab<T> Create_ImplTab<T>(Autodesk.Max.ITab<T> tb)
 			{
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting
 			{
 				Autodesk.Max.ITabletCallback result = InvokeRequired ? (Autodesk.Max.ITabletCallback)Invoke(new CreateHandler(Create_ImplTabletCallback), new object[]{}) : Create_ImplTabletCallback();
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTabletCallback(result, __Sync);
+				return new Autodesk.Max.Remoting.RTabletCallback(result, __Sync);
 			}
 			Autodesk.Max.ITabletCallback Create_ImplTabletCallback()
 			{
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting
 				// otherwise wrap the result with the shared synchronizing object.
 				Autodesk.Max.ITabDialogPointer result = InvokeRequired ? (Autodesk.Max.ITabDialogPointer)Invoke(new CreateHandler(Create_ImplTabDialogPointer), new object[]{}) : Create_ImplTabDialogPointer();
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTabDialogPointer(result, __Sync);
+				return new Autodesk.Max.Remoting.RTabDialogPointer(result, __Sync);
 			}
 			Autodesk.Max.ITabDialogPointer Create_ImplTabDialogPointer()
 			{
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
 			{
 				Autodesk.Max.ITabDialogPointer result = InvokeRequired ? (Autodesk.Max.ITabDialogPointer)Invoke(new CreateHandler_(Create_ImplTabDialogPointer), new object[]{dlg}) : Create_ImplTabDialogPointer(dlg);
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTabDialogPointer(result, __Sync);
+				return new Autodesk.Max.Remoting.RTabDialogPointer(result, __Sync);
 			}
 			Autodesk.Max.ITabDialogPointer Create_ImplTabDialogPointer(Autodesk.Max.IITabbedDialog dlg)
 			{
@@ -799,7 +799,7 @@ namespace Autodesk.Max.Remoting
 				// implementation method, after the call has reached the synchronizing thread.
 				Autodesk.Max.ITabDialogPointer result = InvokeRequired ? (Autodesk.Max.ITabDialogPointer)Invoke(new CreateHandler__(Create_ImplTabDialogPointer), new object[]{src}) : Create_ImplTabDialogPointer(src);
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTabDialogPointer(result, __Sync);
+				return new Autodesk.Max.Remoting.RTabDialogPointer(result, __Sync);
 			}
 			Autodesk.Max.ITabDialogPointer Create_ImplTabDialogPointer(Autodesk.Max.ITabDialogPointer src)
 			{
@@ -818,7 +818,7 @@ namespace Autodesk.Max.Remoting
 				// when the delegate runs, so their order must match CreateHandler___ exactly.
 				Autodesk.Max.ITabDialogPointer result = InvokeRequired ? (Autodesk.Max.ITabDialogPointer)Invoke(new CreateHandler___(Create_ImplTabDialogPointer), new object[]{parent, instance, dlg, mainProc, multiline, helpID, tabID, dialogID}) : Create_ImplTabDialogPointer(parent, instance, dlg, mainProc, multiline, helpID, tabID, dialogID);
 				if (result == null) return null;
-				return new Autodesk.Max.Wrappers.RTabDialogPointer(result, __Sync);
+				return new Autodesk.Max.Remoting.RTabDialogPointer(result, __Sync);
 			}
 			Autodesk.Max.ITabDialogPointer Create_ImplTabDialogPointer(System.IntPtr parent, System.IntPtr instance, string dlg, Autodesk.Max.IITabDialogProc mainProc, bool multiline, uint helpID, int tabID, Autodesk.Max.IClass_ID dialogID)
 			{

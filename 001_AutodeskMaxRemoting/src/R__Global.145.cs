@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
+	using AutoDropRefOnShutdown = Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown;
 	using Max;
 	using Max.SingleRefMaker;
 	public partial class R__Global : IGlobal, IImplementable {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using String = System.String;
     #region __GLOBAL_IMPL__
 
 	public partial class R__Global : IGlobal, IImplementable

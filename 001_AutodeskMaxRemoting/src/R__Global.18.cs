@@ -6,6 +6,7 @@ using Autodesk.Max.IEnums;
 using Autodesk.Max.Wrappers;
 namespace Autodesk.Max.Remoting
 {
+   using Bitmap = System.Drawing.Bitmap;
    public partial class R__Global : IGlobal, IImplementable
    {
       /// <summary>

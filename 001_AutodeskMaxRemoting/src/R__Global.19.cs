@@ -930,7 +930,7 @@ namespace Autodesk.Max.Remoting
       // Unlike the fixed proxy types used elsewhere, `IFPInterface` results pass through
       // `Utilities.UpCast` with `__Sync`. The cast back to `IFPInterface` must succeed on what
       // `UpCast` returns.
-      return (Autodesk.Max.IFPInterface)Autodesk.Max.Utilities.UpCast(
+      return (Autodesk.Max.IFPInterface)Autodesk.Max.Remoting.Utilities.UpCast(
         InvokeRequired
           ?(Autodesk.Max.IFPInterface)Invoke(new GetCOREInterfaceHandler(GetCOREInterface_Impl), id)
           :GetCOREInterface_Impl(id)
@@ -966,7 +966,7 @@ namespace Autodesk.Max.Remoting
     }
     public override Autodesk.Max.IFPInterface GetCOREInterfaceAt(int i)
     {
-      return (Autodesk.Max.IFPInterface)Autodesk.Max.Utilities.UpCast(
+      return (Autodesk.Max.IFPInterface)Autodesk.Max.Remoting.Utilities.UpCast(
         InvokeRequired
           ?(Autodesk.Max.IFPInterface)Invoke(new GetCOREInterfaceAtHandler(GetCOREInterfaceAt_Impl), i)
           :GetCOREInterfaceAt_Impl(i)
@@ -1002,7 +1002,7 @@ namespace Autodesk.Max.Remoting
     public override Autodesk.Max.IFPInterface GetInterface(Autodesk.Max.SClass_ID super, Autodesk.Max.IClass_ID cls, Autodesk.Max.IInterface_ID id)
     {
       // The result goes through `UpCast` the same way as the other `IFPInterface` lookups.
-      return (Autodesk.Max.IFPInterface)Autodesk.Max.Utilities.UpCast(
+      return (Autodesk.Max.IFPInterface)Autodesk.Max.Remoting.Utilities.UpCast(
         InvokeRequired
           ?(Autodesk.Max.IFPInterface)Invoke(new GetInterfaceHandler(GetInterface_Impl), super, cls, id)
           :GetInterface_Impl(super, cls, id)

@@ -12,6 +12,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting 
 {
+using Object = System.Object;
 public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 {
    /// <summary>

@@ -11,6 +11,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	public partial class R__Global : 
 		IGlobal, IImplementable
 	{

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+    using String = System.String;
     public partial class R__Global : IGlobal, IImplementable
     {
         #region IKSys

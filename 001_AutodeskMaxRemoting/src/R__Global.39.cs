@@ -3,6 +3,8 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+  using Double = System.Double;
+  using Object = System.Object;
   /// <summary>
   /// Class supporting the IGlobal interface.
   /// </summary>

@@ -54,7 +54,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     /// implement IImplementable, otherwise this getter throws InvalidCastException.
                     /// </summary>
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     /// <summary>
                     /// Exposed to derived and partial parts so that objects returned from here can
@@ -112,7 +112,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     public virtual void Dispose() {
                     }
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     protected System.ComponentModel.ISynchronizeInvoke __Sync {
                         get { return sync; }
@@ -160,7 +160,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                          // underlying object before it reaches Impl. A null key stays null. Any
                          // non-null argument must implement IImplementable, otherwise the cast
                          // throws InvalidCastException before Impl is called.
-                         return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)from != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)((Autodesk.Max.Remoting.IImplementable)from).Implementation : null));
+                         return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)from != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)((Autodesk.Max.IImplementable)from).Implementation : null));
                     }
                 }
                 public partial class R__GlobalMeshEdgeRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem, Autodesk.Max.IImplementable {
@@ -176,7 +176,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     public virtual void Dispose() {
                     }
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     protected System.ComponentModel.ISynchronizeInvoke __Sync {
                         get { return sync; }
@@ -209,7 +209,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                          // The mesh is unwrapped from its remoting wrapper before the call.
                          // fixedSize and copyMesh reach Impl unchanged. A non-null mesh that does
                          // not implement IImplementable throws InvalidCastException here.
-                         return Impl.Create(((Autodesk.Max.IMesh)pMesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.Remoting.IImplementable)pMesh).Implementation : null), fixedSize, copyMesh);
+                         return Impl.Create(((Autodesk.Max.IMesh)pMesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IImplementable)pMesh).Implementation : null), fixedSize, copyMesh);
                     }
                 }
                 /// <summary>
@@ -229,7 +229,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     public virtual void Dispose() {
                     }
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     protected System.ComponentModel.ISynchronizeInvoke __Sync {
                         get { return sync; }
@@ -260,7 +260,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     public virtual void Dispose() {
                     }
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     protected System.ComponentModel.ISynchronizeInvoke __Sync {
                         get { return sync; }
@@ -304,7 +304,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     public virtual void Dispose() {
                     }
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     protected System.ComponentModel.ISynchronizeInvoke __Sync {
                         get { return sync; }
@@ -343,7 +343,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     private Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey Create_ImplSplineItemKey (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey param0) {
                          // Same unwrapping as the mesh edge key: a null key passes through, and a
                          // non-null one must implement IImplementable.
-                         return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)param0 != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)((Autodesk.Max.Remoting.IImplementable)param0).Implementation : null));
+                         return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)param0 != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)((Autodesk.Max.IImplementable)param0).Implementation : null));
                     }
                 }
                 public partial class R__GlobalSplineRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem, Autodesk.Max.IImplementable {
@@ -359,7 +359,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     public virtual void Dispose() {
                     }
                     public object Implementation {
-                        get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                     }
                     protected System.ComponentModel.ISynchronizeInvoke __Sync {
                         get { return sync; }
@@ -406,7 +406,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                 public virtual void Dispose() {
                 }
                 public object Implementation {
-                    get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                    get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                 }
                 protected System.ComponentModel.ISynchronizeInvoke __Sync {
                     get { return sync; }
@@ -452,7 +452,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                 public virtual void Dispose() {
                 }
                 public object Implementation {
-                    get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                    get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                 }
                 protected System.ComponentModel.ISynchronizeInvoke __Sync {
                     get { return sync; }
@@ -483,7 +483,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                      // Both handles are unwrapped separately, and each null passes through as
                      // null. A non-null handle that does not implement IImplementable makes the
                      // cast throw before Impl.Create runs, so the restorer is never created.
-                     return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)node != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((Autodesk.Max.Remoting.IImplementable)node).Implementation : null), ((Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)newSolidMeshMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)((Autodesk.Max.Remoting.IImplementable)newSolidMeshMaterial).Implementation : null));
+                     return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)node != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((Autodesk.Max.IImplementable)node).Implementation : null), ((Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)newSolidMeshMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)((Autodesk.Max.IImplementable)newSolidMeshMaterial).Implementation : null));
                 }
             }
             public partial class R__GlobalAutoRestoreWorldMatrix : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix, Autodesk.Max.IImplementable {
@@ -499,7 +499,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                 public virtual void Dispose() {
                 }
                 public object Implementation {
-                    get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; }
+                    get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
                 }
                 protected System.ComponentModel.ISynchronizeInvoke __Sync {
                     get { return sync; }

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	/// <summary>
 	///   Interface to gain access to the set of global callback and control interfaces.
 	/// </summary> 
@@ -23,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 				///   Provides access to a thread safe remoting implementation of the IHLSLMaterialHandle.
 				/// </summary> 
 				public partial class R__GlobalHLSLMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle, IImplementable {
-					private delegate IHLSLMaterialHandle CreateHandler_(IHLSLMaterialHandle from);
+					private delegate Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle CreateHandler_(Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle from);
 				}
 				/// <summary>
 				///   Provides access to a thread safe remoting implementation of the IImmediateFragment.

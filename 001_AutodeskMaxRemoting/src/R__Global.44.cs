@@ -186,7 +186,7 @@ public partial class R__Global : IGlobal, IImplementable
                     // If InvokeRequired is true, the call blocks until the owning thread has run
                     // it, and the result comes back as object to be cast. Otherwise the factory
                     // runs inline on the caller's thread.
-                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams?) Invoke(new CreateHandler(Create_ImplMaterialRequiredStreams), Array.Empty<object>()) : Create_ImplMaterialRequiredStreams();
+                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams?) Invoke(new CreateHandler(Create_ImplMaterialRequiredStreams), System.Array.Empty<object>()) : Create_ImplMaterialRequiredStreams();
                     if (result == null)
                     {
                         return null;
@@ -282,7 +282,7 @@ public partial class R__Global : IGlobal, IImplementable
                 {
                     // Parameterless creation uses the same marshalling as the other calls. Only
                     // the delegate type and the empty argument array differ.
-                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44?) Invoke(new CreateHandler(Create_ImplMatrix44), Array.Empty<object>()) : Create_ImplMatrix44();
+                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44?) Invoke(new CreateHandler(Create_ImplMatrix44), System.Array.Empty<object>()) : Create_ImplMatrix44();
                     if (result == null)
                     {
                         return null;
@@ -406,7 +406,7 @@ public partial class R__Global : IGlobal, IImplementable
                 {
                     // A null result from the factory short-circuits to null instead of producing a
                     // wrapper around nothing.
-                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle?) Invoke(new CreateHandler(Create_ImplMemoryTargetHandle), Array.Empty<object>()) : Create_ImplMemoryTargetHandle();
+                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle?) Invoke(new CreateHandler(Create_ImplMemoryTargetHandle), System.Array.Empty<object>()) : Create_ImplMemoryTargetHandle();
                     if (result == null)
                     {
                         return null;
@@ -444,7 +444,7 @@ public partial class R__Global : IGlobal, IImplementable
                     {
                         // The property read is marshalled like a method call. The getter body runs
                         // on the owning thread when InvokeRequired is true.
-                        var result = InvokeRequired ? (IClass_ID?) Invoke(new ClassID_Handler(ClassID__ImplMemoryTargetHandle), Array.Empty<object>()) : ClassID__ImplMemoryTargetHandle();
+                        var result = InvokeRequired ? (IClass_ID?) Invoke(new ClassID_Handler(ClassID__ImplMemoryTargetHandle), System.Array.Empty<object>()) : ClassID__ImplMemoryTargetHandle();
                         if (result == null)
                         {
                             return null;
@@ -519,7 +519,7 @@ public partial class R__Global : IGlobal, IImplementable
                 {
                     // The description proxy is created on the calling thread. Only the factory
                     // call itself runs on the owning thread.
-                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription?) Invoke(new CreateHandler(Create_ImplMeshElementDescription), Array.Empty<object>()) : Create_ImplMeshElementDescription();
+                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription?) Invoke(new CreateHandler(Create_ImplMeshElementDescription), System.Array.Empty<object>()) : Create_ImplMeshElementDescription();
                     if (result == null)
                     {
                         return null;
@@ -680,7 +680,7 @@ public partial class R__Global : IGlobal, IImplementable
                 private delegate Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle? CreateHandler();
                 public Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle? Create()
                 {
-                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle?) Invoke(new CreateHandler(Create_ImplPresentableTargetHandle), Array.Empty<object>()) : Create_ImplPresentableTargetHandle();
+                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle?) Invoke(new CreateHandler(Create_ImplPresentableTargetHandle), System.Array.Empty<object>()) : Create_ImplPresentableTargetHandle();
                     if (result == null)
                     {
                         return null;
@@ -703,7 +703,7 @@ public partial class R__Global : IGlobal, IImplementable
                 {
                     get
                     {
-                        var result = InvokeRequired ? (IClass_ID?) Invoke(new ClassID__Handler(ClassID___ImplPresentableTargetHandle), Array.Empty<object>()) : ClassID___ImplPresentableTargetHandle();
+                        var result = InvokeRequired ? (IClass_ID?) Invoke(new ClassID__Handler(ClassID___ImplPresentableTargetHandle), System.Array.Empty<object>()) : ClassID___ImplPresentableTargetHandle();
                         if (result == null)
                         {
                             return null;
@@ -772,7 +772,7 @@ public partial class R__Global : IGlobal, IImplementable
                 {
                     // When InvokeRequired is false, the factory is called directly on the current
                     // thread with no marshalling.
-                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IQueryHandle?) Invoke(new CreateHandler(Create_ImplQueryHandle), Array.Empty<object>()) : Create_ImplQueryHandle();
+                    var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IQueryHandle?) Invoke(new CreateHandler(Create_ImplQueryHandle), System.Array.Empty<object>()) : Create_ImplQueryHandle();
                     if (result == null)
                     {
                         return null;

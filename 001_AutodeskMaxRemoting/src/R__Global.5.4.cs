@@ -8,6 +8,7 @@ using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting
 {
+    using SoundObj = Autodesk.Max.Plugins.SoundObj;
     /// <summary>
     /// Remotable methods class for SoundObj (derived class).
     /// This class was designed to be derived by a remote object which contained all

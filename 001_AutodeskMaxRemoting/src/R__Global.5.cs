@@ -2,6 +2,9 @@ using System;
 using System.Runtime;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
+	using Boolean = System.Boolean;
+	using Double = System.Double;
+	using String = System.String;
 	/// <summary>
 	/// R__Global Remoting Wrapper
 	/// </summary>

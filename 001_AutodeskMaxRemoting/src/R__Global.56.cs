@@ -5,6 +5,12 @@ using Autodesk.Max.Remoting.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting
 {
+	using IMaxString = Autodesk.Max.MaxSDK.Util.IMaxString;
+	using IMaxStringCastCP = Autodesk.Max.MaxSDK.Util.IMaxStringCastCP;
+	using IMaxStringCastUTF8 = Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8;
+	using INullDereferenceException = Autodesk.Max.MaxSDK.Util.INullDereferenceException;
+	using IOutOfRangeException = Autodesk.Max.MaxSDK.Util.IOutOfRangeException;
+	using IPath = Autodesk.Max.MaxSDK.Util.IPath;
 	/// <summary>
 	/// Implementation of IGlobal that serializes calls through an ISynchronizeInvoke.
 	/// </summary>

@@ -4,6 +4,7 @@ using Autodesk.Max;
 using Microsoft.Win32.SafeHandles;
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementable
     {
         public partial class R__GlobalMaxSDK : Autodesk.Max.IGlobal.IGlobalMaxSDK, Autodesk.Max.IImplementable

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace  Autodesk.Max.Remoting
 {
+	using Object = System.Object;
 	public partial class R__Global : IGlobal, IImplementable
 	{
 		public partial class R__GlobalCollectable : IGlobal.IGlobalCollectable, IImplementable {

@@ -6,6 +6,9 @@ using Autodesk.Max.Plugins;
 
 
 namespace Autodesk.Max.Remoting {
+using CommandMode = Autodesk.Max.Plugins.CommandMode;
+using CommandModeChangedCallback = Autodesk.Max.Plugins.CommandModeChangedCallback;
+using ConstObject = Autodesk.Max.Plugins.ConstObject;
 #region Interfaces
 
 	////////////////////////////////////////////////////////////////////////////

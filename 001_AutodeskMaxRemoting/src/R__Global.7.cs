@@ -3,6 +3,8 @@ using System.Drawing;
 
 namespace Autodesk.Max.Remoting
 {
+	using Color = System.Drawing.Color;
+	using Object = System.Object;
 	public partial class R__Global : IGlobal, IImplementable
 	{
 		/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
+    using Object = System.Object;
     public partial class R__Global : Autodesk.Max.IGlobal, IImplementable {
         public partial class R__GlobalEP_BindCMode : Autodesk.Max.IGlobal.IGlobalEP_BindCMode, IImplementable {
             /// <summary>

@@ -6,6 +6,7 @@ using System.Security.Permissions;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting
 {
+  using Object = System.Object;
   public partial class R__Global
   {
     public partial class R__GlobalFilterManager

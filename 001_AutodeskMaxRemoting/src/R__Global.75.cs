@@ -3,6 +3,10 @@ using System.ComponentModel;
 using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting {
+	using GenBoxObject = Autodesk.Max.Plugins.GenBoxObject;
+	using GenCamera = Autodesk.Max.Plugins.GenCamera;
+	using GenCylinder = Autodesk.Max.Plugins.GenCylinder;
+	using GenSphere = Autodesk.Max.Plugins.GenSphere;
 	public partial class R__Global : IGlobal, IImplementable {
 		public partial class R__GlobalFPStaticMethodInterfaceValue : IGlobal.IGlobalFPStaticMethodInterfaceValue, IImplementable {
 			/// <summary>

@@ -6,6 +6,7 @@ using Autodesk.Max.MaxPlus;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     public partial class R__Global : IGlobal, IImplementable
     {
         /// <summary>

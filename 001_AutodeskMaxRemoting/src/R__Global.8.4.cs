@@ -8,6 +8,7 @@ using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting
 {
+    using SpaceArrayCallback = Autodesk.Max.Plugins.SpaceArrayCallback;
     /// <summary>
     /// Remotable methods class for SpaceArrayCallback (derived class).
     /// This class was designed to be derived by a remote object which contained all

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -284,7 +284,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -590,7 +590,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -725,7 +725,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -844,7 +844,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -889,7 +889,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -935,7 +935,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -1006,7 +1006,7 @@ namespace Autodesk.Max.Remoting
 				// IImplementable or it throws InvalidCastException. A null idw is passed on as
 				// null. The unwrapping runs inside the handler, so when marshalled it happens on
 				// the owning thread.
-				Impl.Delete(idw != null ? (Autodesk.Max.IIDADWindow)((Autodesk.Max.Remoting.IImplementable)idw).Implementation : null);
+				Impl.Delete(idw != null ? (Autodesk.Max.IIDADWindow)((Autodesk.Max.IImplementable)idw).Implementation : null);
 			}
 
 			#endregion
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -1084,7 +1084,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 
 			/// <summary> the synchronization interface used by all invokers </summary>
 			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -1137,7 +1137,7 @@ namespace Autodesk.Max.Remoting
 			{
 			}
 			///<summary> The implementation object for this remote object </summary>
-			public object Implementation { get { return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation; } }
+			public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
 		}
 		#endregion
 	}

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         // the call is marshalled through the invoker and blocks until it finishes; on the owning
         // thread it runs inline.
         IIGameTCBKey impl = InvokeRequired
-          ? (IIGameTCBKey) Invoke(new CreateHandler(Create_ImplIGameTCBKey), Array.Empty<object>())
+          ? (IIGameTCBKey) Invoke(new CreateHandler(Create_ImplIGameTCBKey), System.Array.Empty<object>())
           : Create_ImplIGameTCBKey();
         // A null result stays null so callers can still test for failure. A non-null result gets a
         // wrapper that shares this invoker, so its own calls marshal to the same thread.
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
           // Same marshalling rule as the other Create methods. The handler takes no parameters, so
           // an empty argument array is passed.
           Autodesk.Max.IGeometryChecker.IOutputVal impl = InvokeRequired
-            ? (Autodesk.Max.IGeometryChecker.IOutputVal) Invoke(new CreateHandler(Create_ImplOutputVal), Array.Empty<object>())
+            ? (Autodesk.Max.IGeometryChecker.IOutputVal) Invoke(new CreateHandler(Create_ImplOutputVal), System.Array.Empty<object>())
             : Create_ImplOutputVal();
           // The result wrapper comes from the Remoting.IGeometryChecker namespace and shares this
           // invoker. A null result is returned unwrapped.
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting
         // Marshalled to the owning thread only when the caller is on another thread. Otherwise
         // Impl.Create runs directly.
         IIGraphRef impl = InvokeRequired
-          ? (IIGraphRef) Invoke(new CreateHandler(Create_ImplIGraphRef), Array.Empty<object>())
+          ? (IIGraphRef) Invoke(new CreateHandler(Create_ImplIGraphRef), System.Array.Empty<object>())
           : Create_ImplIGraphRef();
         // Null passes through unwrapped. Any other result is wrapped with this invoker.
         return impl == null ? null : (IIGraphRef) new RIGraphRef(impl, __Sync);
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting
         // Marshalled to the owning thread only when the caller is on another thread. Otherwise
         // Impl.Create runs directly.
         IIHardwareMesh impl = InvokeRequired
-          ? (IIHardwareMesh) Invoke(new CreateHandler(Create_ImplIHardwareMesh), Array.Empty<object>())
+          ? (IIHardwareMesh) Invoke(new CreateHandler(Create_ImplIHardwareMesh), System.Array.Empty<object>())
           : Create_ImplIHardwareMesh();
         // Null passes through unwrapped. Any other result is wrapped with this invoker.
         return impl == null ? null : (IIHardwareMesh) new RIHardwareMesh(impl, __Sync);

@@ -8,6 +8,7 @@ using Autodesk.Max.Plugins;
 
 namespace Autodesk.Max.Remoting
 {
+    using SpecialFX = Autodesk.Max.Plugins.SpecialFX;
     /// <summary>
     /// Remotable methods class for SpecialFX (derived class).
     /// This class was designed to be derived by a remote object which contained all

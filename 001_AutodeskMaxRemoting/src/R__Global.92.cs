@@ -3,6 +3,7 @@ using System;
 
 namespace Autodesk.Max.Remoting
 {
+    using Object = System.Object;
     public partial class R__Global
     {
         #region IGlobalILayerManager

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Autodesk.Max;
 namespace Autodesk.Max.Remoting {
+  using Object = System.Object;
   public partial class R__Global: IGlobal, IImplementable {
     /// <summary>
     /// Pairs an IGlobalIParticleChannelBoolR factory with the ISynchronizeInvoke that owns its

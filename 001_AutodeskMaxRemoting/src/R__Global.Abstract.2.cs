@@ -5,6 +5,54 @@ namespace Autodesk.Max.Remoting
 {
 	public partial class R__Global
 	{
+		public partial class R__GlobalIDaylightSystem3
+		{
+			public override Autodesk.Max.IIDaylightSystem3 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystem3)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystem3>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystem3 __r ? new Autodesk.Max.Remoting.RIDaylightSystem3(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDaylightSystemFactory
+		{
+			public override Autodesk.Max.IIDaylightSystemFactory Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystemFactory)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystemFactory>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystemFactory __r ? new Autodesk.Max.Remoting.RIDaylightSystemFactory(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDaylightSystemFactory2
+		{
+			public override Autodesk.Max.IIDaylightSystemFactory2 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystemFactory2)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystemFactory2>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystemFactory2 __r ? new Autodesk.Max.Remoting.RIDaylightSystemFactory2(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDelegate
+		{
+			public override Autodesk.Max.IIDelegate Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDelegate)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDelegate>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDelegate __r ? new Autodesk.Max.Remoting.RIDelegate(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIdentityTM
+		{
+			public override Autodesk.Max.IIdentityTM Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIdentityTM)Invoke(new Func<System.IntPtr, Autodesk.Max.IIdentityTM>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIdentityTM __r ? new Autodesk.Max.Remoting.RIdentityTM(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDerivedObject
+		{
+			public override Autodesk.Max.IIDerivedObject Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDerivedObject)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDerivedObject>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDerivedObject __r ? new Autodesk.Max.Remoting.RIDerivedObject(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDialogMonitor
+		{
+			public override Autodesk.Max.IIDialogMonitor Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDialogMonitor)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDialogMonitor>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDialogMonitor __r ? new Autodesk.Max.Remoting.RIDialogMonitor(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDialogMonitorNotification
+		{
+			public override Autodesk.Max.IIDialogMonitorNotification Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDialogMonitorNotification)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDialogMonitorNotification>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDialogMonitorNotification __r ? new Autodesk.Max.Remoting.RIDialogMonitorNotification(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDragAndDropMgr
+		{
+			public override Autodesk.Max.IIDragAndDropMgr Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDragAndDropMgr)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDragAndDropMgr>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDragAndDropMgr __r ? new Autodesk.Max.Remoting.RIDragAndDropMgr(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDropPackageClipFmt
+		{
+			public override Autodesk.Max.IIDropPackageClipFmt Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDropPackageClipFmt)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDropPackageClipFmt>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDropPackageClipFmt __r ? new Autodesk.Max.Remoting.RIDropPackageClipFmt(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDX9DataBridge
+		{
+			public override Autodesk.Max.IIDX9DataBridge Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDX9DataBridge)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDX9DataBridge>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDX9DataBridge __r ? new Autodesk.Max.Remoting.RIDX9DataBridge(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalIDX9PixelShader
+		{
+			public override Autodesk.Max.IIDX9PixelShader Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDX9PixelShader)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDX9PixelShader>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDX9PixelShader __r ? new Autodesk.Max.Remoting.RIDX9PixelShader(__r, __Sync) : null; }
+		}
 		public partial class R__GlobalIDX9VertexShader
 		{
 			public override Autodesk.Max.IIDX9VertexShader Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDX9VertexShader)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDX9VertexShader>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDX9VertexShader __r ? new Autodesk.Max.Remoting.RIDX9VertexShader(__r, __Sync) : null; }
@@ -2383,54 +2431,6 @@ namespace Autodesk.Max.Remoting
 		public partial class R__GlobalLoadSaveRetargetData
 		{
 			public override Autodesk.Max.ILoadSaveRetargetData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoadSaveRetargetData)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoadSaveRetargetData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoadSaveRetargetData __r ? new Autodesk.Max.Remoting.RLoadSaveRetargetData(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLoadSubAnimInfo
-		{
-			public override Autodesk.Max.ILoadSubAnimInfo Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoadSubAnimInfo)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoadSubAnimInfo>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoadSubAnimInfo __r ? new Autodesk.Max.Remoting.RLoadSubAnimInfo(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLocalModData
-		{
-			public override Autodesk.Max.ILocalModData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILocalModData)Invoke(new Func<System.IntPtr, Autodesk.Max.ILocalModData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILocalModData __r ? new Autodesk.Max.Remoting.RLocalModData(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLocalThunk
-		{
-			public override Autodesk.Max.ILocalThunk Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILocalThunk)Invoke(new Func<System.IntPtr, Autodesk.Max.ILocalThunk>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILocalThunk __r ? new Autodesk.Max.Remoting.RLocalThunk(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLockableControl
-		{
-			public override Autodesk.Max.ILockableControl Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILockableControl)Invoke(new Func<System.IntPtr, Autodesk.Max.ILockableControl>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILockableControl __r ? new Autodesk.Max.Remoting.RLockableControl(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLockableStdControl
-		{
-			public override Autodesk.Max.ILockableStdControl Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILockableStdControl)Invoke(new Func<System.IntPtr, Autodesk.Max.ILockableStdControl>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILockableStdControl __r ? new Autodesk.Max.Remoting.RLockableStdControl(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLogLUV24Pixel
-		{
-			public override Autodesk.Max.ILogLUV24Pixel Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILogLUV24Pixel)Invoke(new Func<System.IntPtr, Autodesk.Max.ILogLUV24Pixel>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILogLUV24Pixel __r ? new Autodesk.Max.Remoting.RLogLUV24Pixel(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLogLUV32Pixel
-		{
-			public override Autodesk.Max.ILogLUV32Pixel Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILogLUV32Pixel)Invoke(new Func<System.IntPtr, Autodesk.Max.ILogLUV32Pixel>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILogLUV32Pixel __r ? new Autodesk.Max.Remoting.RLogLUV32Pixel(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLogSys
-		{
-			public override Autodesk.Max.ILogSys Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILogSys)Invoke(new Func<System.IntPtr, Autodesk.Max.ILogSys>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILogSys __r ? new Autodesk.Max.Remoting.RLogSys(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLoopContinue
-		{
-			public override Autodesk.Max.ILoopContinue Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoopContinue)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoopContinue>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoopContinue __r ? new Autodesk.Max.Remoting.RLoopContinue(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalLoopExit
-		{
-			public override Autodesk.Max.ILoopExit Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoopExit)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoopExit>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoopExit __r ? new Autodesk.Max.Remoting.RLoopExit(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalMacroButtonData
-		{
-			public override Autodesk.Max.IMacroButtonData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IMacroButtonData)Invoke(new Func<System.IntPtr, Autodesk.Max.IMacroButtonData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IMacroButtonData __r ? new Autodesk.Max.Remoting.RMacroButtonData(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalMacroDir
-		{
-			public override Autodesk.Max.IMacroDir Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IMacroDir)Invoke(new Func<System.IntPtr, Autodesk.Max.IMacroDir>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IMacroDir __r ? new Autodesk.Max.Remoting.RMacroDir(__r, __Sync) : null; }
 		}
 	}
 }

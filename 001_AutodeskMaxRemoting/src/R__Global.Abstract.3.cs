@@ -5,6 +5,54 @@ namespace Autodesk.Max.Remoting
 {
 	public partial class R__Global
 	{
+		public partial class R__GlobalLoadSubAnimInfo
+		{
+			public override Autodesk.Max.ILoadSubAnimInfo Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoadSubAnimInfo)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoadSubAnimInfo>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoadSubAnimInfo __r ? new Autodesk.Max.Remoting.RLoadSubAnimInfo(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLocalModData
+		{
+			public override Autodesk.Max.ILocalModData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILocalModData)Invoke(new Func<System.IntPtr, Autodesk.Max.ILocalModData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILocalModData __r ? new Autodesk.Max.Remoting.RLocalModData(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLocalThunk
+		{
+			public override Autodesk.Max.ILocalThunk Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILocalThunk)Invoke(new Func<System.IntPtr, Autodesk.Max.ILocalThunk>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILocalThunk __r ? new Autodesk.Max.Remoting.RLocalThunk(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLockableControl
+		{
+			public override Autodesk.Max.ILockableControl Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILockableControl)Invoke(new Func<System.IntPtr, Autodesk.Max.ILockableControl>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILockableControl __r ? new Autodesk.Max.Remoting.RLockableControl(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLockableStdControl
+		{
+			public override Autodesk.Max.ILockableStdControl Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILockableStdControl)Invoke(new Func<System.IntPtr, Autodesk.Max.ILockableStdControl>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILockableStdControl __r ? new Autodesk.Max.Remoting.RLockableStdControl(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLogLUV24Pixel
+		{
+			public override Autodesk.Max.ILogLUV24Pixel Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILogLUV24Pixel)Invoke(new Func<System.IntPtr, Autodesk.Max.ILogLUV24Pixel>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILogLUV24Pixel __r ? new Autodesk.Max.Remoting.RLogLUV24Pixel(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLogLUV32Pixel
+		{
+			public override Autodesk.Max.ILogLUV32Pixel Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILogLUV32Pixel)Invoke(new Func<System.IntPtr, Autodesk.Max.ILogLUV32Pixel>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILogLUV32Pixel __r ? new Autodesk.Max.Remoting.RLogLUV32Pixel(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLogSys
+		{
+			public override Autodesk.Max.ILogSys Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILogSys)Invoke(new Func<System.IntPtr, Autodesk.Max.ILogSys>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILogSys __r ? new Autodesk.Max.Remoting.RLogSys(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLoopContinue
+		{
+			public override Autodesk.Max.ILoopContinue Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoopContinue)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoopContinue>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoopContinue __r ? new Autodesk.Max.Remoting.RLoopContinue(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalLoopExit
+		{
+			public override Autodesk.Max.ILoopExit Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ILoopExit)Invoke(new Func<System.IntPtr, Autodesk.Max.ILoopExit>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ILoopExit __r ? new Autodesk.Max.Remoting.RLoopExit(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalMacroButtonData
+		{
+			public override Autodesk.Max.IMacroButtonData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IMacroButtonData)Invoke(new Func<System.IntPtr, Autodesk.Max.IMacroButtonData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IMacroButtonData __r ? new Autodesk.Max.Remoting.RMacroButtonData(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalMacroDir
+		{
+			public override Autodesk.Max.IMacroDir Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IMacroDir)Invoke(new Func<System.IntPtr, Autodesk.Max.IMacroDir>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IMacroDir __r ? new Autodesk.Max.Remoting.RMacroDir(__r, __Sync) : null; }
+		}
 		public partial class R__GlobalMacroEntry
 		{
 			public override Autodesk.Max.IMacroEntry Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IMacroEntry)Invoke(new Func<System.IntPtr, Autodesk.Max.IMacroEntry>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IMacroEntry __r ? new Autodesk.Max.Remoting.RMacroEntry(__r, __Sync) : null; }
@@ -462,7 +510,7 @@ namespace Autodesk.Max.Remoting
 				}
 				public partial class R__GlobalAtomicRefCounter
 				{
-					public override Autodesk.Max.IAtomicRefCounter Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.IAtomicRefCounter)Invoke(new Func<System.IntPtr, Autodesk.Max.IAtomicRefCounter>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+					public override Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
 				}
 				public partial class R__GlobalAutoRestoreRenderNodeMaterial
 				{
@@ -1377,7 +1425,7 @@ namespace Autodesk.Max.Remoting
 				}
 				public partial class R__GlobalMaxString
 				{
-					public override Autodesk.Max.MaxSDK.Util.IMaxString Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.MaxSDK.Util.IMaxString)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.IMaxString>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.MaxSDK.Util.IMaxString __r ? new Autodesk.Max.Remoting.MaxSDK.Util.RMaxString(__r, __Sync) : null; }
+					public override Autodesk.Max.MaxSDK.Util.IMaxString Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.MaxSDK.Util.IMaxString)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.IMaxString>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
 				}
 				public partial class R__GlobalMaxStringCastCP
 				{
@@ -1405,7 +1453,7 @@ namespace Autodesk.Max.Remoting
 				}
 				public partial class R__GlobalProcessData3dsMax
 				{
-					public override Autodesk.Max.MaxSDK.Util.IProcessData3dsMax Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.MaxSDK.Util.IProcessData3dsMax)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.IProcessData3dsMax>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+					public override Autodesk.Max.MaxSDK.Util.IProcessData3dsMax Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.MaxSDK.Util.IProcessData3dsMax)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.IProcessData3dsMax>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.MaxSDK.Util.IProcessData3dsMax __r ? new Autodesk.Max.Remoting.RProcessData3dsMax(__r, __Sync) : null; }
 				}
 				public partial class R__GlobalRunTimeException
 				{
@@ -1417,11 +1465,11 @@ namespace Autodesk.Max.Remoting
 				}
 				public partial class R__GlobalStopWatch
 				{
-					public override Autodesk.Max.MaxSDK.Util.IStopWatch Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.MaxSDK.Util.IStopWatch)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.IStopWatch>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+					public override Autodesk.Max.MaxSDK.Util.IStopWatch Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.MaxSDK.Util.IStopWatch)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.IStopWatch>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.MaxSDK.Util.IStopWatch __r ? new Autodesk.Max.Remoting.RStopWatch(__r, __Sync) : null; }
 				}
 				public partial class R__GlobalTabOutOfRangeException
 				{
-					public override Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+					public override Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException)Invoke(new Func<System.IntPtr, Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException __r ? new Autodesk.Max.Remoting.RTabOutOfRangeException(__r, __Sync) : null; }
 				}
 				public partial class R__GlobalTextFile
 				{
@@ -2259,57 +2307,6 @@ namespace Autodesk.Max.Remoting
 		public partial class R__GlobalPerData
 		{
 			public override Autodesk.Max.IPerData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPerData)Invoke(new Func<System.IntPtr, Autodesk.Max.IPerData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPerData __r ? new Autodesk.Max.Remoting.RPerData(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPerformOut
-		{
-			public override Autodesk.Max.IPerformOut Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPerformOut)Invoke(new Func<System.IntPtr, Autodesk.Max.IPerformOut>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPerformOut __r ? new Autodesk.Max.Remoting.RPerformOut(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPF
-		{
-			public partial class R__GlobalCreatedChannelLinker
-			{
-				public override Autodesk.Max.PF.ICreatedChannelLinker Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.PF.ICreatedChannelLinker)Invoke(new Func<System.IntPtr, Autodesk.Max.PF.ICreatedChannelLinker>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
-			}
-		}
-		public partial class R__GlobalPFActionStateDesc
-		{
-			public override Autodesk.Max.IPFActionStateDesc Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFActionStateDesc)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFActionStateDesc>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFActionStateDesc __r ? new Autodesk.Max.Remoting.RPFActionStateDesc(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPFActiveActionDataRequest
-		{
-			public override Autodesk.Max.IPFActiveActionDataRequest Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFActiveActionDataRequest)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFActiveActionDataRequest>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFActiveActionDataRequest __r ? new Autodesk.Max.Remoting.RPFActiveActionDataRequest(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPFHitData
-		{
-			public override Autodesk.Max.IPFHitData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFHitData)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFHitData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFHitData __r ? new Autodesk.Max.Remoting.RPFHitData(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPFSimpleAction
-		{
-			public override Autodesk.Max.IPFSimpleAction Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleAction)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleAction>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleAction __r ? new Autodesk.Max.Remoting.RPFSimpleAction(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPFSimpleActionState
-		{
-			public override Autodesk.Max.IPFSimpleActionState Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleActionState)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleActionState>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleActionState __r ? new Autodesk.Max.Remoting.RPFSimpleActionState(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPFSimpleOperator
-		{
-			public override Autodesk.Max.IPFSimpleOperator Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleOperator)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleOperator>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleOperator __r ? new Autodesk.Max.Remoting.RPFSimpleOperator(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPFSimpleTest
-		{
-			public override Autodesk.Max.IPFSimpleTest Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleTest)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleTest>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleTest __r ? new Autodesk.Max.Remoting.RPFSimpleTest(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPickAnimatableCallback
-		{
-			public override Autodesk.Max.IPickAnimatableCallback Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickAnimatableCallback)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickAnimatableCallback>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickAnimatableCallback __r ? new Autodesk.Max.Remoting.RPickAnimatableCallback(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPickClassCallback
-		{
-			public override Autodesk.Max.IPickClassCallback Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickClassCallback)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickClassCallback>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickClassCallback __r ? new Autodesk.Max.Remoting.RPickClassCallback(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalPickCommandMode
-		{
-			public override Autodesk.Max.IPickCommandMode Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickCommandMode)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickCommandMode>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickCommandMode __r ? new Autodesk.Max.Remoting.RPickCommandMode(__r, __Sync) : null; }
 		}
 	}
 }

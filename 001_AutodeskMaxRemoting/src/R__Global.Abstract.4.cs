@@ -5,6 +5,57 @@ namespace Autodesk.Max.Remoting
 {
 	public partial class R__Global
 	{
+		public partial class R__GlobalPerformOut
+		{
+			public override Autodesk.Max.IPerformOut Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPerformOut)Invoke(new Func<System.IntPtr, Autodesk.Max.IPerformOut>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPerformOut __r ? new Autodesk.Max.Remoting.RPerformOut(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPF
+		{
+			public partial class R__GlobalCreatedChannelLinker
+			{
+				public override Autodesk.Max.PF.ICreatedChannelLinker Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.PF.ICreatedChannelLinker)Invoke(new Func<System.IntPtr, Autodesk.Max.PF.ICreatedChannelLinker>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.PF.ICreatedChannelLinker __r ? new Autodesk.Max.Remoting.PF.RCreatedChannelLinker(__r, __Sync) : null; }
+			}
+		}
+		public partial class R__GlobalPFActionStateDesc
+		{
+			public override Autodesk.Max.IPFActionStateDesc Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFActionStateDesc)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFActionStateDesc>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFActionStateDesc __r ? new Autodesk.Max.Remoting.RPFActionStateDesc(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPFActiveActionDataRequest
+		{
+			public override Autodesk.Max.IPFActiveActionDataRequest Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFActiveActionDataRequest)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFActiveActionDataRequest>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFActiveActionDataRequest __r ? new Autodesk.Max.Remoting.RPFActiveActionDataRequest(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPFHitData
+		{
+			public override Autodesk.Max.IPFHitData Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFHitData)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFHitData>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFHitData __r ? new Autodesk.Max.Remoting.RPFHitData(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPFSimpleAction
+		{
+			public override Autodesk.Max.IPFSimpleAction Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleAction)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleAction>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleAction __r ? new Autodesk.Max.Remoting.RPFSimpleAction(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPFSimpleActionState
+		{
+			public override Autodesk.Max.IPFSimpleActionState Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleActionState)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleActionState>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleActionState __r ? new Autodesk.Max.Remoting.RPFSimpleActionState(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPFSimpleOperator
+		{
+			public override Autodesk.Max.IPFSimpleOperator Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleOperator)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleOperator>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleOperator __r ? new Autodesk.Max.Remoting.RPFSimpleOperator(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPFSimpleTest
+		{
+			public override Autodesk.Max.IPFSimpleTest Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPFSimpleTest)Invoke(new Func<System.IntPtr, Autodesk.Max.IPFSimpleTest>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPFSimpleTest __r ? new Autodesk.Max.Remoting.RPFSimpleTest(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPickAnimatableCallback
+		{
+			public override Autodesk.Max.IPickAnimatableCallback Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickAnimatableCallback)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickAnimatableCallback>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickAnimatableCallback __r ? new Autodesk.Max.Remoting.RPickAnimatableCallback(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPickClassCallback
+		{
+			public override Autodesk.Max.IPickClassCallback Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickClassCallback)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickClassCallback>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickClassCallback __r ? new Autodesk.Max.Remoting.RPickClassCallback(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalPickCommandMode
+		{
+			public override Autodesk.Max.IPickCommandMode Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickCommandMode)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickCommandMode>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickCommandMode __r ? new Autodesk.Max.Remoting.RPickCommandMode(__r, __Sync) : null; }
+		}
 		public partial class R__GlobalPickerControl
 		{
 			public override Autodesk.Max.IPickerControl Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IPickerControl)Invoke(new Func<System.IntPtr, Autodesk.Max.IPickerControl>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IPickerControl __r ? new Autodesk.Max.Remoting.RPickerControl(__r, __Sync) : null; }
@@ -1160,11 +1211,6 @@ namespace Autodesk.Max.Remoting
 		public partial class R__Globaltooltabentry
 		{
 			public override Autodesk.Max.Itooltabentry Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.Itooltabentry)Invoke(new Func<System.IntPtr, Autodesk.Max.Itooltabentry>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.Itooltabentry __r ? new Autodesk.Max.Remoting.Rtooltabentry(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalTypedSingleRefMaker
-		{
-			public override Autodesk.Max.ITypedSingleRefMaker<T> Create<T>(System.IntPtr @refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown @autoDropRefOnShutdown) { return Impl.Create<T>(@refTarg, @autoDropRefOnShutdown); }
-			public override Autodesk.Max.ITypedSingleRefMaker<T> Create<T>(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown @autoDropRefOnShutdown) { return Impl.Create<T>(@autoDropRefOnShutdown); }
 		}
 		public partial class R__GlobalUScaleCtrlApparatusCMode
 		{

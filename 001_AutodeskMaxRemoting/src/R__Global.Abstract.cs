@@ -9,6 +9,11 @@ namespace Autodesk.Max.Remoting
 		public override void MirrorMatrix(Autodesk.Max.IMatrix3 @tm, Autodesk.Max.Axis @axis, bool @scaleMatrix) { var __tm = @tm == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)@tm).Implementation; if (InvokeRequired) Invoke(new Action<Autodesk.Max.IMatrix3, Autodesk.Max.Axis, bool>(Impl.MirrorMatrix), __tm, @axis, @scaleMatrix); else Impl.MirrorMatrix(__tm, @axis, @scaleMatrix); }
 		public override void MatrixMultiply(Autodesk.Max.IMatrix3 @outMatrix, Autodesk.Max.IMatrix3 @matrixA, Autodesk.Max.IMatrix3 @matrixB) { var __outMatrix = @outMatrix == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)@outMatrix).Implementation; var __matrixA = @matrixA == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)@matrixA).Implementation; var __matrixB = @matrixB == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)@matrixB).Implementation; if (InvokeRequired) Invoke(new Action<Autodesk.Max.IMatrix3, Autodesk.Max.IMatrix3, Autodesk.Max.IMatrix3>(Impl.MatrixMultiply), __outMatrix, __matrixA, __matrixB); else Impl.MatrixMultiply(__outMatrix, __matrixA, __matrixB); }
 		public override void AffineTranspose(Autodesk.Max.IMatrix3 @outMatrix, Autodesk.Max.IMatrix3 @M) { var __outMatrix = @outMatrix == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)@outMatrix).Implementation; var __M = @M == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)@M).Implementation; if (InvokeRequired) Invoke(new Action<Autodesk.Max.IMatrix3, Autodesk.Max.IMatrix3>(Impl.AffineTranspose), __outMatrix, __M); else Impl.AffineTranspose(__outMatrix, __M); }
+		public override void PushAllocFrame() { if (InvokeRequired) Invoke(new Action(Impl.PushAllocFrame)); else Impl.PushAllocFrame(); }
+		public override void PopAllocFrame() { if (InvokeRequired) Invoke(new Action(Impl.PopAllocFrame)); else Impl.PopAllocFrame(); }
+		public override void NeedsRedrawSet() { if (InvokeRequired) Invoke(new Action(Impl.NeedsRedrawSet)); else Impl.NeedsRedrawSet(); }
+		public override void NeedsCompleteRedrawSet() { if (InvokeRequired) Invoke(new Action(Impl.NeedsCompleteRedrawSet)); else Impl.NeedsCompleteRedrawSet(); }
+		public override void NeedsRedrawClear() { if (InvokeRequired) Invoke(new Action(Impl.NeedsRedrawClear)); else Impl.NeedsRedrawClear(); }
 		public partial class R__GlobalAccessorError
 		{
 			public override Autodesk.Max.IAccessorError Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IAccessorError)Invoke(new Func<System.IntPtr, Autodesk.Max.IAccessorError>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IAccessorError __r ? new Autodesk.Max.Remoting.RAccessorError(__r, __Sync) : null; }
@@ -330,7 +335,7 @@ namespace Autodesk.Max.Remoting
 			public override Autodesk.Max.IBitArray Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IBitArray)Invoke(new Func<System.IntPtr, Autodesk.Max.IBitArray>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IBitArray __r ? new Autodesk.Max.Remoting.RBitArray(__r, __Sync) : null; }
 			public partial class R__GlobalNumberSetProxy
 			{
-				public override Autodesk.Max.BitArray.INumberSetProxy Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.BitArray.INumberSetProxy)Invoke(new Func<System.IntPtr, Autodesk.Max.BitArray.INumberSetProxy>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+				public override Autodesk.Max.BitArray.INumberSetProxy Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.BitArray.INumberSetProxy)Invoke(new Func<System.IntPtr, Autodesk.Max.BitArray.INumberSetProxy>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.BitArray.INumberSetProxy __r ? new Autodesk.Max.Remoting.BitArray.RNumberSetProxy(__r, __Sync) : null; }
 			}
 		}
 		public partial class R__GlobalBitArrayCallback
@@ -564,6 +569,10 @@ namespace Autodesk.Max.Remoting
 		public partial class R__GlobalCapVert
 		{
 			public override Autodesk.Max.ICapVert Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICapVert)Invoke(new Func<System.IntPtr, Autodesk.Max.ICapVert>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICapVert __r ? new Autodesk.Max.Remoting.RCapVert(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalCAssertCB
+		{
+			public override Autodesk.Max.ICAssertCB Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICAssertCB)Invoke(new Func<System.IntPtr, Autodesk.Max.ICAssertCB>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICAssertCB __r ? new Autodesk.Max.Remoting.RCAssertCB(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalCatAPI
 		{
@@ -872,9 +881,26 @@ namespace Autodesk.Max.Remoting
 		{
 			public override Autodesk.Max.ICtrlHitRecord Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICtrlHitRecord)Invoke(new Func<System.IntPtr, Autodesk.Max.ICtrlHitRecord>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICtrlHitRecord __r ? new Autodesk.Max.Remoting.RCtrlHitRecord(__r, __Sync) : null; }
 		}
+		public partial class R__GlobalCUIFrameMgr
+		{
+			public override Autodesk.Max.ICUIFrameMgr Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICUIFrameMgr)Invoke(new Func<System.IntPtr, Autodesk.Max.ICUIFrameMgr>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICUIFrameMgr __r ? new Autodesk.Max.Remoting.RCUIFrameMgr(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalCurSelObjectSet
+		{
+			public override Autodesk.Max.ICurSelObjectSet Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICurSelObjectSet)Invoke(new Func<System.IntPtr, Autodesk.Max.ICurSelObjectSet>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICurSelObjectSet __r ? new Autodesk.Max.Remoting.RCurSelObjectSet(__r, __Sync) : null; }
+		}
 		public partial class R__GlobalCurvePoint
 		{
 			public override Autodesk.Max.ICurvePoint Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICurvePoint)Invoke(new Func<System.IntPtr, Autodesk.Max.ICurvePoint>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICurvePoint __r ? new Autodesk.Max.Remoting.RCurvePoint(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalCustAttrib
+		{
+			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CustAttrib @pluggableClass) { if (InvokeRequired) Invoke(new Action<Autodesk.Max.Plugins.CustAttrib>(Impl.CreateUnmanagedWrapper), @pluggableClass); else Impl.CreateUnmanagedWrapper(@pluggableClass); }
+			public override Autodesk.Max.ICustAttrib Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICustAttrib)Invoke(new Func<System.IntPtr, Autodesk.Max.ICustAttrib>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICustAttrib __r ? new Autodesk.Max.Remoting.RCustAttrib(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalCustomParticleDisplay
+		{
+			public override Autodesk.Max.ICustomParticleDisplay Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.ICustomParticleDisplay)Invoke(new Func<System.IntPtr, Autodesk.Max.ICustomParticleDisplay>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.ICustomParticleDisplay __r ? new Autodesk.Max.Remoting.RCustomParticleDisplay(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalCylGizmoObject
 		{
@@ -888,6 +914,18 @@ namespace Autodesk.Max.Remoting
 		{
 			public override Autodesk.Max.IDADMgr Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDADMgr)Invoke(new Func<System.IntPtr, Autodesk.Max.IDADMgr>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDADMgr __r ? new Autodesk.Max.Remoting.RDADMgr(__r, __Sync) : null; }
 		}
+		public partial class R__GlobalDataClassDesc
+		{
+			public override Autodesk.Max.IDataClassDesc Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDataClassDesc)Invoke(new Func<System.IntPtr, Autodesk.Max.IDataClassDesc>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDataClassDesc __r ? new Autodesk.Max.Remoting.RDataClassDesc(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalDataEntryMouseProc
+		{
+			public override Autodesk.Max.IDataEntryMouseProc Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDataEntryMouseProc)Invoke(new Func<System.IntPtr, Autodesk.Max.IDataEntryMouseProc>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDataEntryMouseProc __r ? new Autodesk.Max.Remoting.RDataEntryMouseProc(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalDataPair
+		{
+			public override Autodesk.Max.IDataPair Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDataPair)Invoke(new Func<System.IntPtr, Autodesk.Max.IDataPair>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDataPair __r ? new Autodesk.Max.Remoting.RDataPair(__r, __Sync) : null; }
+		}
 		public partial class R__GlobalDBox2
 		{
 			public override Autodesk.Max.IDBox2 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDBox2)Invoke(new Func<System.IntPtr, Autodesk.Max.IDBox2>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDBox2 __r ? new Autodesk.Max.Remoting.RDBox2(__r, __Sync) : null; }
@@ -895,6 +933,10 @@ namespace Autodesk.Max.Remoting
 		public partial class R__GlobalDebuggerRuntimeError
 		{
 			public override Autodesk.Max.IDebuggerRuntimeError Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDebuggerRuntimeError)Invoke(new Func<System.IntPtr, Autodesk.Max.IDebuggerRuntimeError>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDebuggerRuntimeError __r ? new Autodesk.Max.Remoting.RDebuggerRuntimeError(__r, __Sync) : null; }
+		}
+		public partial class R__GlobalDefaultActionSys
+		{
+			public override Autodesk.Max.IDefaultActionSys Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IDefaultActionSys)Invoke(new Func<System.IntPtr, Autodesk.Max.IDefaultActionSys>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IDefaultActionSys __r ? new Autodesk.Max.Remoting.RDefaultActionSys(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalDefaultLight
 		{
@@ -921,7 +963,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public partial class R__GlobalOpQueue
 			{
-				public override Autodesk.Max.DelayedMatrix3.IOpQueue Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.DelayedMatrix3.IOpQueue)Invoke(new Func<System.IntPtr, Autodesk.Max.DelayedMatrix3.IOpQueue>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+				public override Autodesk.Max.DelayedMatrix3.IOpQueue Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.DelayedMatrix3.IOpQueue)Invoke(new Func<System.IntPtr, Autodesk.Max.DelayedMatrix3.IOpQueue>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.DelayedMatrix3.IOpQueue __r ? new Autodesk.Max.Remoting.DelayedMatrix3.ROpQueue(__r, __Sync) : null; }
 			}
 		}
 		public partial class R__GlobalDelayedNodeMat
@@ -1745,7 +1787,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public partial class R__GlobalGlobalReferenceMaker
 		{
-			public override Autodesk.Max.IGlobal.IGlobalReferenceMaker Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalReferenceMaker)Invoke(new Func<System.IntPtr, Autodesk.Max.IGlobal.IGlobalReferenceMaker>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IGlobal.IGlobalReferenceMaker __r ? new Autodesk.Max.Remoting.R__Global.R__GlobalReferenceMaker(__r, __Sync) : null; }
+			public override Autodesk.Max.IGlobalReferenceMaker Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IGlobalReferenceMaker)Invoke(new Func<System.IntPtr, Autodesk.Max.IGlobalReferenceMaker>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IGlobalReferenceMaker __r ? new Autodesk.Max.Remoting.RGlobalReferenceMaker(__r, __Sync) : null; }
 			public partial class R__GlobalGlobalReferenceDisableGuard
 			{
 				public override Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard)Invoke(new Func<System.IntPtr, Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard __r ? new Autodesk.Max.Remoting.GlobalReferenceMaker.RGlobalReferenceDisableGuard(__r, __Sync) : null; }
@@ -1753,7 +1795,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public partial class R__GlobalGlobalThunk
 		{
-			public override Autodesk.Max.IGlobal.IGlobalThunk Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalThunk)Invoke(new Func<System.IntPtr, Autodesk.Max.IGlobal.IGlobalThunk>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IGlobal.IGlobalThunk __r ? new Autodesk.Max.Remoting.R__Global.R__GlobalThunk(__r, __Sync) : null; }
+			public override Autodesk.Max.IGlobalThunk Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IGlobalThunk)Invoke(new Func<System.IntPtr, Autodesk.Max.IGlobalThunk>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IGlobalThunk __r ? new Autodesk.Max.Remoting.RGlobalThunk(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalGMatrix
 		{
@@ -2129,7 +2171,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public partial class R__GlobalIBipMaster
 		{
-			public override Autodesk.Max.IIBipMaster Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.IIBipMaster)Invoke(new Func<System.IntPtr, Autodesk.Max.IIBipMaster>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+			public override Autodesk.Max.IIBipMaster Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIBipMaster)Invoke(new Func<System.IntPtr, Autodesk.Max.IIBipMaster>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIBipMaster __r ? new Autodesk.Max.Remoting.RIBipMaster(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalIBipMaster10
 		{
@@ -2137,11 +2179,11 @@ namespace Autodesk.Max.Remoting
 		}
 		public partial class R__GlobalIBipMaster11
 		{
-			public override Autodesk.Max.IIBipMaster11 Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.IIBipMaster11)Invoke(new Func<System.IntPtr, Autodesk.Max.IIBipMaster11>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+			public override Autodesk.Max.IIBipMaster11 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIBipMaster11)Invoke(new Func<System.IntPtr, Autodesk.Max.IIBipMaster11>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIBipMaster11 __r ? new Autodesk.Max.Remoting.RIBipMaster11(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalIBipMaster12
 		{
-			public override Autodesk.Max.IIBipMaster12 Marshal(System.IntPtr @handle) { return InvokeRequired ? (Autodesk.Max.IIBipMaster12)Invoke(new Func<System.IntPtr, Autodesk.Max.IIBipMaster12>(Impl.Marshal), @handle) : Impl.Marshal(@handle); }
+			public override Autodesk.Max.IIBipMaster12 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIBipMaster12)Invoke(new Func<System.IntPtr, Autodesk.Max.IIBipMaster12>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIBipMaster12 __r ? new Autodesk.Max.Remoting.RIBipMaster12(__r, __Sync) : null; }
 		}
 		public partial class R__GlobalIBipMaster8
 		{
@@ -2430,54 +2472,6 @@ namespace Autodesk.Max.Remoting
 		public partial class R__GlobalIDaylightSystem2
 		{
 			public override Autodesk.Max.IIDaylightSystem2 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystem2)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystem2>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystem2 __r ? new Autodesk.Max.Remoting.RIDaylightSystem2(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDaylightSystem3
-		{
-			public override Autodesk.Max.IIDaylightSystem3 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystem3)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystem3>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystem3 __r ? new Autodesk.Max.Remoting.RIDaylightSystem3(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDaylightSystemFactory
-		{
-			public override Autodesk.Max.IIDaylightSystemFactory Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystemFactory)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystemFactory>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystemFactory __r ? new Autodesk.Max.Remoting.RIDaylightSystemFactory(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDaylightSystemFactory2
-		{
-			public override Autodesk.Max.IIDaylightSystemFactory2 Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDaylightSystemFactory2)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDaylightSystemFactory2>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDaylightSystemFactory2 __r ? new Autodesk.Max.Remoting.RIDaylightSystemFactory2(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDelegate
-		{
-			public override Autodesk.Max.IIDelegate Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDelegate)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDelegate>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDelegate __r ? new Autodesk.Max.Remoting.RIDelegate(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIdentityTM
-		{
-			public override Autodesk.Max.IIdentityTM Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIdentityTM)Invoke(new Func<System.IntPtr, Autodesk.Max.IIdentityTM>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIdentityTM __r ? new Autodesk.Max.Remoting.RIdentityTM(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDerivedObject
-		{
-			public override Autodesk.Max.IIDerivedObject Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDerivedObject)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDerivedObject>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDerivedObject __r ? new Autodesk.Max.Remoting.RIDerivedObject(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDialogMonitor
-		{
-			public override Autodesk.Max.IIDialogMonitor Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDialogMonitor)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDialogMonitor>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDialogMonitor __r ? new Autodesk.Max.Remoting.RIDialogMonitor(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDialogMonitorNotification
-		{
-			public override Autodesk.Max.IIDialogMonitorNotification Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDialogMonitorNotification)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDialogMonitorNotification>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDialogMonitorNotification __r ? new Autodesk.Max.Remoting.RIDialogMonitorNotification(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDragAndDropMgr
-		{
-			public override Autodesk.Max.IIDragAndDropMgr Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDragAndDropMgr)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDragAndDropMgr>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDragAndDropMgr __r ? new Autodesk.Max.Remoting.RIDragAndDropMgr(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDropPackageClipFmt
-		{
-			public override Autodesk.Max.IIDropPackageClipFmt Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDropPackageClipFmt)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDropPackageClipFmt>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDropPackageClipFmt __r ? new Autodesk.Max.Remoting.RIDropPackageClipFmt(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDX9DataBridge
-		{
-			public override Autodesk.Max.IIDX9DataBridge Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDX9DataBridge)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDX9DataBridge>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDX9DataBridge __r ? new Autodesk.Max.Remoting.RIDX9DataBridge(__r, __Sync) : null; }
-		}
-		public partial class R__GlobalIDX9PixelShader
-		{
-			public override Autodesk.Max.IIDX9PixelShader Marshal(System.IntPtr @handle) { return (InvokeRequired ? (Autodesk.Max.IIDX9PixelShader)Invoke(new Func<System.IntPtr, Autodesk.Max.IIDX9PixelShader>(Impl.Marshal), @handle) : Impl.Marshal(@handle)) is Autodesk.Max.IIDX9PixelShader __r ? new Autodesk.Max.Remoting.RIDX9PixelShader(__r, __Sync) : null; }
 		}
 	}
 }

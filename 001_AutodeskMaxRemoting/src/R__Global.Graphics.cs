@@ -914,9 +914,9 @@ namespace Autodesk.Max.Remoting
 					/// Gives the private reader a typed delegate so that Invoke can dispatch it.
 					/// The returned object is cast back to the SDK type by the caller.
 					/// </summary>
-					private delegate Autodesk.Max.MaxSDK.Graphics.IIShaderManagerCreator InstanceHandler();
+					private delegate Autodesk.Max.IIShaderManagerCreator InstanceHandler();
 
-					public override Autodesk.Max.MaxSDK.Graphics.IIShaderManagerCreator Instance
+					public override Autodesk.Max.IIShaderManagerCreator Instance
 					{
 						get
 						{
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
 							// on another thread; otherwise it calls straight through, so there is
 							// no self-dispatch and no deadlock risk from a thread waiting on its
 							// own queue.
-							Autodesk.Max.MaxSDK.Graphics.IIShaderManagerCreator rval = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IIShaderManagerCreator)this.Invoke(new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalIShaderManagerCreator.InstanceHandler(Instance_ImplIShaderManagerCreator)) : Instance_ImplIShaderManagerCreator();
+							Autodesk.Max.IIShaderManagerCreator rval = InvokeRequired ? (Autodesk.Max.IIShaderManagerCreator)this.Invoke(new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalIShaderManagerCreator.InstanceHandler(Instance_ImplIShaderManagerCreator)) : Instance_ImplIShaderManagerCreator();
 							// A null result stays null instead of being wrapped, so callers can
 							// still test for absence. A non-null result is wrapped with this
 							// wrapper's invoker, so later calls on the returned object go through
@@ -937,7 +937,7 @@ namespace Autodesk.Max.Remoting
 					/// Runs on whichever thread the Instance getter chose, and touches the wrapped
 					/// service directly. Call it only through that getter so the thread rule holds.
 					/// </summary>
-					private Autodesk.Max.MaxSDK.Graphics.IIShaderManagerCreator Instance_ImplIShaderManagerCreator()
+					private Autodesk.Max.IIShaderManagerCreator Instance_ImplIShaderManagerCreator()
 					{
 						return Impl.Instance;
 					}

@@ -4,6 +4,9 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
+    using Object = System.Object;
+    using String = System.String;
     /// <summary>
     /// Class used to accept and return Remotable objects in order to help 'Unremote' the call 
     /// on the 3ds Max side of things, but return a valid remotable object up to the caller.
@@ -127,13 +130,6 @@ namespace Autodesk.Max.Remoting
         private IMarketDefaults13 GetMarketDefaults13_Impl(String name)
         {
             return Impl.GetMarketDefaults13(name);
-        }
-        public override IMatrix2 RotateMatrix(float angle)
-        {
-            var retVal = (IMatrix2)((InvokeRequired) ? Invoke(
-              new RotateMatrixHandler(RotateMatrix_Impl),
-              new Object[] { angle }) : RotateMatrix_Impl(angle));
-            return (retVal == null) ? null : (IMatrix2)(new RMatrix2(retVal, __Sync));
         }
         public override IMatrix3 InverseHighPrecision(IMatrix3 M)
         {

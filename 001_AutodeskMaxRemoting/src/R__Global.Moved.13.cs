@@ -127,21 +127,5 @@ namespace Autodesk.Max.Remoting {
 		private void IncrementErrorTraceBackLevel_Impl() {
 			Impl.IncrementErrorTraceBackLevel();
 		}
-		
-		/// <summary>
-		/// fpv is unwrapped before the call, and a null fpv is passed on as null. The bool result
-		/// is unboxed from Invoke.
-		/// </summary>
-		public override bool ExecuteMAXScriptScript(string s, bool quietErrors, Autodesk.Max.IFPValue fpv) {
-			if (!InvokeRequired) {
-				return ExecuteMAXScriptScript_Impl(s, quietErrors, fpv);
-			}
-			ExecuteMAXScriptScriptHandler d = new ExecuteMAXScriptScriptHandler(ExecuteMAXScriptScript_Impl);
-			object[] args = new object[3];
-			args[0] = s;
-			args[1] = quietErrors;
-			args[2] = fpv;
-			return ((bool)(this.Invoke(d, args)));
-		}
 	}
 }

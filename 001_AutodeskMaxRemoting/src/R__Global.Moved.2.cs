@@ -7,25 +7,5 @@ namespace Autodesk.Max.Remoting
 {
   public partial class R__Global
   {
-
-    /// <summary>
-    /// PushAllocFrame and PopAllocFrame are forwarded separately. Matching each push with a pop is
-    /// left to the caller.
-    /// </summary>
-    public override void PushAllocFrame()
-    {
-      if (InvokeRequired)
-        Invoke(new PushAllocFrameHandler(PushAllocFrame_Impl), new object[] { });
-      else
-        PushAllocFrame_Impl();
-    }
-
-    public override void PopAllocFrame()
-    {
-      if (InvokeRequired)
-        Invoke(new PopAllocFrameHandler(PopAllocFrame_Impl), new object[] { });
-      else
-        PopAllocFrame_Impl();
-    }
   }
 }

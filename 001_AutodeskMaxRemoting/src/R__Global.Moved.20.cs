@@ -32,13 +32,5 @@ namespace Autodesk.Max.Remoting
 			return  Impl.IsWindows98or2000();
 		}
 
-		// Implementation of interface member: Autodesk.Max.Global.TBCopy
-		public override int TBCopy(ITabHdr pth, int at, int num, IntPtr el, int elsize)
-		{
-			if(InvokeRequired)
-				return (int)Invoke(new TBCopyHandler(TBCopy_Impl), new object[5]{pth, at, num, el, elsize});
-			return TBCopy_Impl( pth, at, num, el, elsize);
-		}
-
 	}
 }

@@ -48,17 +48,6 @@ namespace Autodesk.Max.Remoting
           {
               this.Impl.CreateUnmanagedWrapper(pluggableClass);
           }
-
-          public override Autodesk.Max.MaxSDK.ISingleWeakRefMaker Create ()
-          {
-              ISingleWeakRefMaker __result0 = InvokeRequired
-                ? (ISingleWeakRefMaker) Invoke(new CreateHandler(this.Create_ImplSingleWeakRefMaker))
-                : this.Create_ImplSingleWeakRefMaker();
-              if (__result0==null) {
-                 return null;
-              }
-              return new RSingleWeakRefMaker( __result0,this.__Sync );
-          }
         }
       }
     }

@@ -1,5 +1,6 @@
 namespace Autodesk.Max.Remoting
 {
+    using IAdditionalDependency = Autodesk.Max.imrShaderTranslation.IAdditionalDependency;
     using Autodesk.Max;
     using Autodesk.Max.imrShaderTranslation;
     using System;

@@ -19,12 +19,6 @@ namespace Autodesk.Max.Remoting
          /// </summary>
          public partial class R__GlobalMacroRecorderDisable
          {
-
-            public override Autodesk.Max.MacroRecorder.IMacroRecorderDisable Create()
-            {
-               var retVal = InvokeRequired ? (Autodesk.Max.MacroRecorder.IMacroRecorderDisable)Invoke(new CreateHandler(Create_ImplMacroRecorderDisable)) : Create_ImplMacroRecorderDisable();
-               return retVal == null ? null : new Autodesk.Max.Remoting.MacroRecorder.RMacroRecorderDisable(retVal, __Sync);
-            }
          }
       }
    }

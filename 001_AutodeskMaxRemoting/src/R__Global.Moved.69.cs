@@ -13,18 +13,6 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public partial class R__GlobalMeshSubHitRec
 		{
-			public override IMeshSubHitRec Create(uint dist, int index, IMeshSubHitRec next)
-			{
-				// The arguments are boxed into Invoke's params array in delegate order: dist,
-				// index, next. Reordering the parameters of CreateHandler without changing this
-				// list would shift the values or fail at invoke time.
-				IMeshSubHitRec __result = this.InvokeRequired ? (IMeshSubHitRec)this.Invoke(new CreateHandler(Create_ImplMeshSubHitRec), dist, index, next) : Create_ImplMeshSubHitRec(dist, index, next);
-				if (__result == null)
-				{
-					return null;
-				}
-				return new RMeshSubHitRec(__result, this.__Sync);
-			}
 		}
 	}
 }

@@ -22,20 +22,6 @@ public partial class R__GlobalSingleRefMaker
   {
     this.Impl.CreateUnmanagedWrapper(pluggableClass);
   }
-
-  public override ISingleRefMaker Create()
-  {
-    // The factory call itself runs on the owning thread when one is required, but the proxy around
-    // the result is always built on the calling thread. Only construction is marshalled; the
-    // RSingleRefMaker receives the same sync object so its own calls marshal too.
-    ISingleRefMaker impl = this.InvokeRequired ? (ISingleRefMaker) this.Invoke((Delegate) new R__Global.R__GlobalSingleRefMaker.CreateHandler(this.Create_ImplSingleRefMaker)) : this.Create_ImplSingleRefMaker();
-    // A null result from Impl stays null rather than being wrapped, so callers can still test for
-    // failure with a plain null check.
-    if (impl == null)
-      return  null;
-    else
-      return (ISingleRefMaker) new RSingleRefMaker(impl, this.__Sync);
-  }
 }
 }
 }

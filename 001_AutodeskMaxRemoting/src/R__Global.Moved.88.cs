@@ -5,6 +5,7 @@ using System.ComponentModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+	using Object = System.Object;
 	public partial class R__Global {
         //
         // class Autodesk.Max.Remoting.R__Global.R__Globalgbuff_chan_code

@@ -6,6 +6,7 @@ using Autodesk.Max.IFnPub;
 
 namespace Autodesk.Max.Remoting
 {
+  using INoiseControl = Autodesk.Max.Plugins.INoiseControl;
   public partial class R__Global : IGlobal, IImplementable
   {
     public partial class R__GlobalINoiseControl : IGlobal.IGlobalINoiseControl, IImplementable

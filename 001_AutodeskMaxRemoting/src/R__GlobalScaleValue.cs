@@ -1,5 +1,7 @@
 namespace Autodesk.Max.Remoting {
+  using IPoint3 = Autodesk.Max.IPoint3;
   using System;
+  using Object = System.Object;
   using System.Net.Sockets;
   using System.IO;
   using System.ComponentModel;

@@ -1,5 +1,6 @@
 namespace Autodesk.Max.Remoting {
   using System;
+  using Object = System.Object;
   using System.Net.Sockets;
   using System.IO;
   using System.ComponentModel;

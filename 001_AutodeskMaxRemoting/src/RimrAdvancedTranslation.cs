@@ -11,6 +11,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {
+    using String = System.String;
     /// <summary>
     /// Adds the advanced parameter and memory calls to the base translation proxy; the new Impl
     /// hides the base one so the members below see the wider interface.

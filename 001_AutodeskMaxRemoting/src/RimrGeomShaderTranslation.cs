@@ -37,11 +37,11 @@ namespace Autodesk.Max.Remoting
                     // The raw IReferenceTarget coming back from Impl is wrapped again through
                     // UpCast with this proxy's sync object, so the caller gets a proxy tied to the
                     // same thread and not the bare implementation.
-                    return ((IReferenceTarget)Autodesk.Max.Wrappers.Utilities.UpCast(((Autodesk.Max.IReferenceTarget)this.Invoke(new GeomShaderHandler(GeomShader_ImplimrGeomShaderTranslation), new object[]{})), __Sync));
+                    return ((IReferenceTarget)Autodesk.Max.Remoting.Utilities.UpCast(((Autodesk.Max.IReferenceTarget)this.Invoke(new GeomShaderHandler(GeomShader_ImplimrGeomShaderTranslation), new object[]{})), __Sync));
                 }
                 else
                 {
-                    return ((IReferenceTarget)Autodesk.Max.Wrappers.Utilities.UpCast(GeomShader_ImplimrGeomShaderTranslation(), __Sync));
+                    return ((IReferenceTarget)Autodesk.Max.Remoting.Utilities.UpCast(GeomShader_ImplimrGeomShaderTranslation(), __Sync));
                 }
             }
         }

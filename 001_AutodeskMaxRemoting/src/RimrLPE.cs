@@ -11,6 +11,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {
+    using String = System.String;
     /// <summary>
     /// Proxy for IimrLPE, deriving from the function publishing static interface proxy.
     /// </summary>

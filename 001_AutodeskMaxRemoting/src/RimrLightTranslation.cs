@@ -11,6 +11,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
     /// <summary>
     /// Proxy for IimrLightTranslation. Node and interval arguments are unwrapped before the call
     /// and texmap results are wrapped again for the caller.
@@ -39,11 +40,11 @@ namespace Autodesk.Max.Remoting
                 // The call result is cast to the raw ITexmap and then passed through UpCast with
                 // __Sync, so later calls on the returned texmap are also marshalled to the owning
                 // thread.
-                return ((ITexmap)Autodesk.Max.Wrappers.Utilities.UpCast(((Autodesk.Max.ITexmap)this.Invoke(d, p)), __Sync));
+                return ((ITexmap)Autodesk.Max.Remoting.Utilities.UpCast(((Autodesk.Max.ITexmap)this.Invoke(d, p)), __Sync));
             }
             else 
             {
-                return ((ITexmap)Autodesk.Max.Wrappers.Utilities.UpCast(GetLightShader_ImplimrLightTranslation(node), __Sync));
+                return ((ITexmap)Autodesk.Max.Remoting.Utilities.UpCast(GetLightShader_ImplimrLightTranslation(node), __Sync));
             }
         }
 
@@ -60,11 +61,11 @@ namespace Autodesk.Max.Remoting
              {
                 GetPhotonEmitterShaderHandler d = new GetPhotonEmitterShaderHandler(GetPhotonEmitterShader_ImplimrLightTranslation);
                 object[] p = new object[]{node};
-                return ((ITexmap)Autodesk.Max.Wrappers.Utilities.UpCast(((Autodesk.Max.ITexmap)this.Invoke(d, p)), __Sync));
+                return ((ITexmap)Autodesk.Max.Remoting.Utilities.UpCast(((Autodesk.Max.ITexmap)this.Invoke(d, p)), __Sync));
             }
             else 
             {
-                return ((ITexmap)Autodesk.Max.Wrappers.Utilities.UpCast(GetPhotonEmitterShader_ImplimrLightTranslation(node), __Sync));
+                return ((ITexmap)Autodesk.Max.Remoting.Utilities.UpCast(GetPhotonEmitterShader_ImplimrLightTranslation(node), __Sync));
             }
         }
 

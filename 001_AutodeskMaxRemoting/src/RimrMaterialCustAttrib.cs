@@ -12,6 +12,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting
 {
+    using Boolean = System.Boolean;
     /// <summary>
     /// Proxy for IimrMaterialCustAttrib. The get and set calls per shader slot all run on the
     /// owning thread.
@@ -79,11 +80,11 @@ namespace Autodesk.Max.Remoting
                 object[] p = new object[]{slot};
                 // The texmap for the slot is wrapped through UpCast with __Sync so that the caller
                 // holds a proxy and not the raw implementation.
-                return ((ITexmap)Autodesk.Max.Wrappers.Utilities.UpCast(((Autodesk.Max.ITexmap)this.Invoke(d, p)), __Sync));
+                return ((ITexmap)Autodesk.Max.Remoting.Utilities.UpCast(((Autodesk.Max.ITexmap)this.Invoke(d, p)), __Sync));
             }
             else 
             {
-                return ((ITexmap)Autodesk.Max.Wrappers.Utilities.UpCast(GetShader_ImplimrMaterialCustAttrib(slot), __Sync));
+                return ((ITexmap)Autodesk.Max.Remoting.Utilities.UpCast(GetShader_ImplimrMaterialCustAttrib(slot), __Sync));
             }
         }
 

@@ -5,6 +5,7 @@ using System.ServiceModel;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+using Object = System.Object;
 /// <summary>
 /// Holds the implementation directly rather than through a base class, so identity and hashing are
 /// defined here.

@@ -6,6 +6,7 @@ using System.Drawing;
 using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting {
+using Object = System.Object;
 /// <summary>
 /// Proxy for a viewport button; it can be returned from the button manager and handed back to it,
 /// which unwraps it.

@@ -7,7 +7,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {	
-    public static class Utilities
+    public static partial class Utilities
     {
         /// <summary>
         /// When impl is not an IViewExp18, the as-cast passes null to the proxy.
@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		/// Picks the most specific proxy for an unknown object. Animatables are sorted by
 		/// superclass ID, function-publishing interfaces by interface ID, and anything else throws.
 		/// </summary>
-		public static object UpCast(object impl, ISynchronizeInvoke sync)
+		public static object UpCast(this object impl, ISynchronizeInvoke sync)
 		{
 			if (impl == null) return null;
 			// Tested before IFPInterface, so an object that is both gets the Animatable path.

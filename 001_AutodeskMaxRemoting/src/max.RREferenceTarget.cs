@@ -3,6 +3,7 @@ using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting
 {
+	using Array = System.Array;
 	public partial class RINode : RFPMixinInterface, IINode, IReferenceTarget, IReferenceMaker, IAnimatable, IInterfaceServer, IEquatable<IInterfaceServer>, IDisposable, INativeObject, Autodesk.Max.MaxSDK.Util.INoncopyable, IEquatable<Autodesk.Max.MaxSDK.Util.INoncopyable>, IFPMixinInterface, IFPInterface, IBaseInterface
 	{
 		/// <summary>

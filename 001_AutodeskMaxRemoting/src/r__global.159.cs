@@ -18,7 +18,7 @@ namespace Autodesk .Max .Remoting
       {
         // The object array must list the arguments in the same order as CreateHandler_'s
         // parameters, because Invoke matches them by position.
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod(node);
+        var result = InvokeRequired ? (Autodesk.Max.ISimpleOSMToWSMMod)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod(node);
         if (result == null)
           return null;
         
@@ -34,7 +34,7 @@ namespace Autodesk .Max .Remoting
       {
         // The node must implement IImplementable. Otherwise the "as" cast yields null and reading
         // Implementation throws NullReferenceException.
-        return Impl.Create(node != null ? (Autodesk.Max.Remoting.IINode)(node as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+        return Impl.Create(node != null ? (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation : null);
       }
     
       private delegate Autodesk.Max.ISimpleOSMToWSMMod CreateHandler();
@@ -85,7 +85,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       /// <summary>
@@ -134,7 +134,7 @@ namespace Autodesk .Max .Remoting
       {
         // The explicit cast is needed because Invoke returns object. A result of any other type
         // throws InvalidCastException.
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod2)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMMod2)) : Create_ImplSimpleOSMToWSMMod2();
+        var result = InvokeRequired ? (Autodesk.Max.ISimpleOSMToWSMMod2)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMMod2)) : Create_ImplSimpleOSMToWSMMod2();
         if (result == null)
           return null;
         
@@ -151,7 +151,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       public override Autodesk.Max.ISimpleOSMToWSMMod2 Create(Autodesk.Max.IINode node)
       {
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMMod2)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod2), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod2(node);
+        var result = InvokeRequired ? (Autodesk.Max.ISimpleOSMToWSMMod2)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMMod2), new object[]{ node }) : Create_ImplSimpleOSMToWSMMod2(node);
         if (result == null)
           return null;
         
@@ -163,7 +163,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       private Autodesk.Max.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2(Autodesk.Max.IINode node)
       {
-        return Impl.Create(node != null ? (Autodesk.Max.Remoting.IINode)(node as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+        return Impl.Create(node != null ? (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation : null);
       }
     
       /// <summary>
@@ -201,7 +201,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -246,7 +246,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       public override Autodesk.Max.ISimpleOSMToWSMObject Create()
       {
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMObject)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMObject)) : Create_ImplSimpleOSMToWSMObject();
+        var result = InvokeRequired ? (Autodesk.Max.ISimpleOSMToWSMObject)Invoke(new CreateHandler(Create_ImplSimpleOSMToWSMObject)) : Create_ImplSimpleOSMToWSMObject();
         if (result == null)
           return null;
         
@@ -263,7 +263,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       public override Autodesk.Max.ISimpleOSMToWSMObject Create(Autodesk.Max.ISimpleModBase m)
       {
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleOSMToWSMObject)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMObject), new object[]{ m }) : Create_ImplSimpleOSMToWSMObject(m);
+        var result = InvokeRequired ? (Autodesk.Max.ISimpleOSMToWSMObject)Invoke(new CreateHandler_(Create_ImplSimpleOSMToWSMObject), new object[]{ m }) : Create_ImplSimpleOSMToWSMObject(m);
         if (result == null)
           return null;
         
@@ -277,7 +277,7 @@ namespace Autodesk .Max .Remoting
       {
         // m must implement IImplementable when it is non-null. Otherwise the "as" cast yields null
         // and reading Implementation throws.
-        return Impl.Create(m != null ? (Autodesk.Max.Remoting.ISimpleModBase)(m as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+        return Impl.Create(m != null ? (Autodesk.Max.ISimpleModBase)(m as Autodesk.Max.IImplementable).Implementation : null);
       }
     
       private delegate Autodesk.Max.ISimpleOSMToWSMObject CreateHandler();
@@ -312,7 +312,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -401,7 +401,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -466,7 +466,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -504,7 +504,7 @@ namespace Autodesk .Max .Remoting
       {
         // In this class the single-argument delegate is named CreateHandler, without the
         // underscore, because there is no parameterless overload to tell it apart from.
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISimpleRandom)Invoke(new CreateHandler(Create_ImplSimpleRandom), new object[]{ seed }) : Create_ImplSimpleRandom(seed);
+        var result = InvokeRequired ? (Autodesk.Max.ISimpleRandom)Invoke(new CreateHandler(Create_ImplSimpleRandom), new object[]{ seed }) : Create_ImplSimpleRandom(seed);
         if (result == null)
           return null;
         
@@ -548,7 +548,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -605,7 +605,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -662,7 +662,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -720,7 +720,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -798,7 +798,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -864,7 +864,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -930,7 +930,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -996,7 +996,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -1032,7 +1032,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       public override Autodesk.Max.ISingleRefMaker Create(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
       {
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISingleRefMaker)Invoke(new CreateHandler(Create_ImplSingleRefMaker), new object[]{ autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(autoDropRefOnShutdown);
+        var result = InvokeRequired ? (Autodesk.Max.ISingleRefMaker)Invoke(new CreateHandler(Create_ImplSingleRefMaker), new object[]{ autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(autoDropRefOnShutdown);
         if (result == null)
           return null;
         
@@ -1049,7 +1049,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       public override Autodesk.Max.ISingleRefMaker Create(Autodesk.Max.IReferenceTarget refTarg, Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown)
       {
-        var result = InvokeRequired ? (Autodesk.Max.Remoting.ISingleRefMaker)Invoke(new CreateHandler_(Create_ImplSingleRefMaker), new object[]{ refTarg, autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(refTarg, autoDropRefOnShutdown);
+        var result = InvokeRequired ? (Autodesk.Max.ISingleRefMaker)Invoke(new CreateHandler_(Create_ImplSingleRefMaker), new object[]{ refTarg, autoDropRefOnShutdown }) : Create_ImplSingleRefMaker(refTarg, autoDropRefOnShutdown);
         if (result == null)
           return null;
         
@@ -1063,7 +1063,7 @@ namespace Autodesk .Max .Remoting
       {
         // A non-null refTarg must implement IImplementable, or reading Implementation throws
         // NullReferenceException.
-        return Impl.Create(refTarg != null ? (Autodesk.Max.Remoting.IReferenceTarget)(refTarg as Autodesk.Max.Remoting.IImplementable).Implementation : null, autoDropRefOnShutdown);
+        return Impl.Create(refTarg != null ? (Autodesk.Max.IReferenceTarget)(refTarg as Autodesk.Max.IImplementable).Implementation : null, autoDropRefOnShutdown);
       }
     
       private delegate Autodesk.Max.ISingleRefMaker CreateHandler(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
@@ -1096,7 +1096,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -1153,7 +1153,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -1211,7 +1211,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync
@@ -1270,7 +1270,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+          return ((Autodesk.Max.IImplementable)impl).Implementation;
         }
       }
       protected ISynchronizeInvoke __Sync

@@ -692,15 +692,15 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable {
     /// Delegate type for the Instance read. Invoke takes a Delegate, so the property read is moved
     /// into a parameterless method of this signature that can be marshalled.
     /// </summary>
-    private delegate Autodesk.Max.Plugins.IIFileResolutionManager InstanceHandler();
+    private delegate Autodesk.Max.IIFileResolutionManager InstanceHandler();
 
-    public override Autodesk.Max.Plugins.IIFileResolutionManager Instance {
+    public override Autodesk.Max.IIFileResolutionManager Instance {
       get {
         // Reading the wrapped property on a thread other than the one owning sync is not done
         // directly. The call is routed through Invoke, which blocks until the owning thread has
         // run it. On that thread it runs inline instead.
-        Autodesk.Max.Plugins.IIFileResolutionManager ret = InvokeRequired ?
-          (Autodesk.Max.Plugins.IIFileResolutionManager)this.Invoke(new InstanceHandler(Instance_ImplIFileResolutionManager)) :
+        Autodesk.Max.IIFileResolutionManager ret = InvokeRequired ?
+          (Autodesk.Max.IIFileResolutionManager)this.Invoke(new InstanceHandler(Instance_ImplIFileResolutionManager)) :
           this.Instance_ImplIFileResolutionManager();
         // A null result is passed back as null rather than wrapped, so callers must check for
         // null. Any non-null result is wrapped with this same sync target, so its later calls go
@@ -712,7 +712,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable {
     /// Runs on the owning thread, or inline when no marshalling is needed. It does the raw read on
     /// the wrapped object and does no wrapping of its own.
     /// </summary>
-    private Autodesk.Max.Plugins.IIFileResolutionManager Instance_ImplIFileResolutionManager() {
+    private Autodesk.Max.IIFileResolutionManager Instance_ImplIFileResolutionManager() {
       return Impl.Instance;
     }
   }
@@ -944,14 +944,14 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable {
     /// <summary>
     /// Parameterless delegate matching Create, so Create can be handed to Invoke.
     /// </summary>
-    private delegate Autodesk.Max.Plugins.IIGameBezierKey CreateHandler();
+    private delegate Autodesk.Max.IIGameBezierKey CreateHandler();
 
-    public override Autodesk.Max.Plugins.IIGameBezierKey Create() {
+    public override Autodesk.Max.IIGameBezierKey Create() {
       // Same pattern as the Instance property, for a method call. The call is marshalled through
       // Invoke when InvokeRequired is true and run directly otherwise. Invoke returns object, so
       // the result is cast back to the plugin type.
-      Autodesk.Max.Plugins.IIGameBezierKey ret = InvokeRequired ?
-        (Autodesk.Max.Plugins.IIGameBezierKey)this.Invoke(new CreateHandler(Create_ImplIGameBezierKey)) :
+      Autodesk.Max.IIGameBezierKey ret = InvokeRequired ?
+        (Autodesk.Max.IIGameBezierKey)this.Invoke(new CreateHandler(Create_ImplIGameBezierKey)) :
         this.Create_ImplIGameBezierKey();
       // A null result from Create stays null. A non-null result is wrapped in a proxy that shares
       // this sync target, so the new object's calls are forwarded to the same thread.
@@ -961,7 +961,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable {
     /// Body that actually calls Create on the wrapped object. Keep it free of wrapping, because the
     /// caller wraps the result once.
     /// </summary>
-    private Autodesk.Max.Plugins.IIGameBezierKey Create_ImplIGameBezierKey() {
+    private Autodesk.Max.IIGameBezierKey Create_ImplIGameBezierKey() {
       return Impl.Create();
     }
   }

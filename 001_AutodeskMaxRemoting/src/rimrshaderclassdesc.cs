@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    public partial class RimrShaderClassDesc : RClassDesc2, IimrShaderClassDesc {
       /// <summary>
       /// Impl is re-exposed from the base Implementation with the narrower type; the cast fails if

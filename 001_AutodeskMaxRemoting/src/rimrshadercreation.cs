@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    public partial class RimrShaderCreation : Proxy, IImplementable, IimrShaderCreation {
       /// <summary>
       /// Holds the wrapped interface directly; this class does not derive from a typed proxy base.

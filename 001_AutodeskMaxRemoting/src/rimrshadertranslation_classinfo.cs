@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    public partial class RimrShaderTranslation_ClassInfo : RFPStaticInterface, IimrShaderTranslation_ClassInfo {
       /// <summary>
       /// Narrowed view of the base Implementation; valid only when built from an

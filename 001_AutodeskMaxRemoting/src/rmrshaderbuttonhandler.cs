@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
+   using Object = System.Object;
    public partial class RmrShaderButtonHandler : RDADMgr, ImrShaderButtonHandler {
       /// <summary>
       /// Narrowed view of the base Implementation; valid only when built from an

@@ -54,6 +54,7 @@ namespace Autodesk.Max
         /// Additional directories that Max.NET will search for plugin assemblies
         /// </summary>
         public virtual string[] PluginDirectories { get { return additionalPluginDirectories_; } set { additionalPluginDirectories_ = value; } }
+        public virtual void Save() { throw new NotSupportedException(); }
     }
 
     public partial class Configuration : IConfiguration, IImplementable

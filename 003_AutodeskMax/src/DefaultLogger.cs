@@ -12,5 +12,9 @@ namespace Autodesk.Max
         {
             MessageBox.Show(msg);
         }
+        public virtual void LogMessage(string msg)
+        {
+            MessageBox.Show(msg);
+        }
     }
 }

@@ -14,6 +14,10 @@ static class Program
         {
             Console.Error.WriteLine(msg);
         }
+        public void LogMessage(string msg)
+        {
+            Console.WriteLine(msg);
+        }
     }
 
     // Host.exe [--port N] [--plugins DIR] [--no-remoting]

@@ -15,6 +15,7 @@ public class ManagerTests
     {
         public readonly List<string> Errors = new List<string>();
         public void LogError(string msg) { Errors.Add(msg); }
+        public void LogMessage(string msg) { }
     }
 
     readonly ListLogger logger = new ListLogger();

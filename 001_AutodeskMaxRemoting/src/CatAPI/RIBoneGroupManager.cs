@@ -4,6 +4,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting.CatAPI
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for a bone-group manager. The wrapped object is kept by the RFPMixinInterface base,
     /// and Impl casts it back.

@@ -4,6 +4,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting.CatAPI
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for a rig control; it follows the marshalling pattern of the other proxies.
     /// </summary>

@@ -4,6 +4,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting.GFX_MESH
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for a hardware vertex buffer: every member checks InvokeRequired and, when called off
     /// the owning thread, marshals the matching private _Impl method through the ISynchronizeInvoke

@@ -4,6 +4,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting.GFX_MESH
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for a hardware draw mesh; calls marshal to the owning thread as in RHWVertexBuffer.
     /// </summary>

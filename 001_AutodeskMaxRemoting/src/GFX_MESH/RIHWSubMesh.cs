@@ -4,6 +4,7 @@ using Autodesk.Max.Wrappers;
 
 namespace Autodesk.Max.Remoting.GFX_MESH
 {
+    using Object = System.Object;
     /// <summary>
     /// Proxy for a hardware sub-mesh with the same marshalling and unwrapping rules as
     /// RIHWDrawMesh, but without Release or MakeRef.

@@ -6,6 +6,7 @@ using Autodesk.Max.IKSys;
 using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting.IKSys {
+	using Boolean = System.Boolean;
 	
 	/// <summary>
 	/// Proxy for a root link; methods are marshalled, but the point and matrix properties read and

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
     /// Generic proxy over a native array, in the style of RTab: every call runs on the owning
     /// thread; elements come back as the native array gives them, arrays wrapped again.
     /// </summary>
-    public class RArray<T> : Proxy, IImplementable, Autodesk.Max.MaxSDK.IArray<T>
+    public partial class RArray<T> : Proxy, IImplementable, Autodesk.Max.MaxSDK.IArray<T>
     {
         private Autodesk.Max.MaxSDK.IArray<T> impl;
 

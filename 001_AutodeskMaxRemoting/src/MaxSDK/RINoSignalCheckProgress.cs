@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy for a no-signal check progress report; each call runs on the thread owning the wrapped
 	/// object, reached through the synchronizer passed to the base.

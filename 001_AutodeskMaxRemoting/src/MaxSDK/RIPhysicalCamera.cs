@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy for a physical camera; the wrapped camera is held by the base proxy and reached
 	/// through Implementation, so Impl casts it back on each use.
@@ -357,7 +358,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			if (InvokeRequired)
 			{
-				return (IPhysicalCamera.BokehShape) Invoke (new GetBokehShapeHandler(GetBokehShape_ImplIPhysicalCamera), new Object[] { t,validity });
+				return (Autodesk.Max.MaxSDK.IPhysicalCamera.BokehShape) Invoke (new GetBokehShapeHandler(GetBokehShape_ImplIPhysicalCamera), new Object[] { t,validity });
 			}
 			else
 			{
@@ -506,7 +507,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			if (InvokeRequired)
 			{
-				return (IPhysicalCamera.LensDistortionType) Invoke (new GetLensDistortionTypeHandler(GetLensDistortionType_ImplIPhysicalCamera), new Object[] { t,validity });
+				return (Autodesk.Max.MaxSDK.IPhysicalCamera.LensDistortionType) Invoke (new GetLensDistortionTypeHandler(GetLensDistortionType_ImplIPhysicalCamera), new Object[] { t,validity });
 			}
 			else
 			{

@@ -9,6 +9,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK
 {
+	using Object = System.Object;
 	/// <summary>
 	/// Proxy for the bitmap aperture sampler; it keeps its own reference to the wrapped object
 	/// rather than handing it to the base.

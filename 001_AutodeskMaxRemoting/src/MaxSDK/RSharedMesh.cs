@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 	/// <summary>
 	/// This file holds the definition of a proxy class for RefObject.
 	/// </summary>
-	public class RSharedMesh : Autodesk.Max.Remoting.MaxSDK.Graphics.RARefObject, ISharedMesh
+	public partial class RSharedMesh : Autodesk.Max.Remoting.MaxSDK.Graphics.RARefObject, ISharedMesh
 	{
 	  /// <summary>
 	  /// Derived from the base Implementation rather than kept in a field, so it always matches

@@ -7,6 +7,8 @@ using Autodesk.Max.MaxSDK.Util;
 using ImpInterface;
 
 namespace Autodesk.Max {
+  using Array = System.Array;
+  using Object = System.Object;
   namespace Remoting {
     public class RFaceSelectionValue : RMeshSelection, IFaceSelectionValue {
       internal IFaceSelectionValue Impl {

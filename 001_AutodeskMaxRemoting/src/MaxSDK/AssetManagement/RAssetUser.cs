@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
             }
             // Unlike the typed results above, the interface is wrapped by RPC.Utilities.UpCast,
             // which takes care of null and of picking the proxy type.
-            return ((IBaseInterface)(RPC.Utilities.UpCast(_result, this.__Sync)));
+            return ((IBaseInterface)(Autodesk.Max.Remoting.Utilities.UpCast(_result, this.__Sync)));
         }
         
         private IBaseInterface GetInterfaceAt_ImplBaseInterfaceServer(int i)

@@ -4,6 +4,7 @@ using System.Drawing;
 using Autodesk.Max.MaxSDK.ColorManagement;
 
 namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy that forwards every member to the wrapped implementation, switching to the synchroniser's

@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// Proxy over a material handle. Any handle or draw context it returns is wrapped in a new
     /// proxy that shares this synchronizer, and every argument is unwrapped before the native call.
     /// </summary>
-    public class RBaseMaterialHandle : Autodesk.Max.Remoting.MaxSDK.Graphics.RSmartHandle, Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle
+    public partial class RBaseMaterialHandle : Autodesk.Max.Remoting.MaxSDK.Graphics.RSmartHandle, Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle
     {
         internal Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle Impl
         {

@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    using Object = System.Object;
     /// <summary>
     /// Plain data holder proxy: unlike the handle proxies its members do not check InvokeRequired,
     /// so they run on the calling thread.

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The "as" cast yields null for an argument that is not IImplementable, so such an
             // argument throws here rather than being passed through.
-            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)(from as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)(from as Autodesk.Max.IImplementable).Implementation : null);
         }
         private delegate void InitializeHandler();
         public void Initialize()
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void SetCustomImplementation_ImplCustomRenderItemHandle(Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem impl)
         {
-            this.Impl.SetCustomImplementation(impl != null ? (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)(impl as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+            this.Impl.SetCustomImplementation(impl != null ? (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)(impl as Autodesk.Max.IImplementable).Implementation : null);
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem CustomeImplementationHandler();
         /// <summary>

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// </summary>
         private Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Assign_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle from)
         {
-            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)(from as Autodesk.Max.Remoting.IImplementable).Implementation : null);
+            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)(from as Autodesk.Max.IImplementable).Implementation : null);
         }
         private delegate void InitializeHandler();
         public void Initialize()
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// </summary>
         private void ColorTarget_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ITargetHandle pColorTarget)
         {
-            this.Impl.ColorTarget = pColorTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(pColorTarget as Autodesk.Max.Remoting.IImplementable).Implementation : null;
+            this.Impl.ColorTarget = pColorTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(pColorTarget as Autodesk.Max.IImplementable).Implementation : null;
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.ITargetHandle DepthTargetHandler();
         private delegate void DepthTargetHandlerSetter(Autodesk.Max.MaxSDK.Graphics.ITargetHandle pDepthTarget);
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void DepthTarget_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ITargetHandle pDepthTarget)
         {
-            this.Impl.DepthTarget = pDepthTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(pDepthTarget as Autodesk.Max.Remoting.IImplementable).Implementation : null;
+            this.Impl.DepthTarget = pDepthTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(pDepthTarget as Autodesk.Max.IImplementable).Implementation : null;
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle RenderWorldHandler();
         private delegate void RenderWorldHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle pRenderWorld);
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void RenderWorld_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle pRenderWorld)
         {
-            this.Impl.RenderWorld = pRenderWorld != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)(pRenderWorld as Autodesk.Max.Remoting.IImplementable).Implementation : null;
+            this.Impl.RenderWorld = pRenderWorld != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)(pRenderWorld as Autodesk.Max.IImplementable).Implementation : null;
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.RenderItemVisibilityGroup VisibilityGroupHandler();
         private delegate void VisibilityGroupHandlerSetter(Autodesk.Max.MaxSDK.Graphics.RenderItemVisibilityGroup visibilityGroup);
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // A color that is not IImplementable makes the "as" cast null and throws on the
             // Implementation access.
-            this.Impl.BackgroundColor = color != null ? (Autodesk.Max.IAColor)(color as Autodesk.Max.Remoting.IImplementable).Implementation : null;
+            this.Impl.BackgroundColor = color != null ? (Autodesk.Max.IAColor)(color as Autodesk.Max.IImplementable).Implementation : null;
         }
         private delegate Autodesk.Max.IPoint4 ViewportHandler();
         private delegate void ViewportHandlerSetter(Autodesk.Max.IPoint4 viewport);
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void Viewport_ImplCustomRenderStageHandle(Autodesk.Max.IPoint4 viewport)
         {
-            this.Impl.Viewport = viewport != null ? (Autodesk.Max.IPoint4)(viewport as Autodesk.Max.Remoting.IImplementable).Implementation : null;
+            this.Impl.Viewport = viewport != null ? (Autodesk.Max.IPoint4)(viewport as Autodesk.Max.IImplementable).Implementation : null;
         }
         private delegate bool ClearDepthHandler();
         private delegate void ClearDepthHandlerSetter(bool bClear);
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void OverrideMaterial_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle pOverrideMaterial)
         {
-            this.Impl.OverrideMaterial = pOverrideMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(pOverrideMaterial as Autodesk.Max.Remoting.IImplementable).Implementation : null;
+            this.Impl.OverrideMaterial = pOverrideMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(pOverrideMaterial as Autodesk.Max.IImplementable).Implementation : null;
         }
     }
 }

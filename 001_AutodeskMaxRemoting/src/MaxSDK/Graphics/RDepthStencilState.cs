@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// Dispose is empty, so the wrapped state is not released by disposing this proxy.
         /// </summary>
         public virtual void Dispose() {}
-        public object Implementation => ((Autodesk.Max.Remoting.IImplementable)impl).Implementation;
+        public object Implementation => ((Autodesk.Max.IImplementable)impl).Implementation;
         
         /// <summary>
         /// The explicit interface member forwards the native pointer of the innermost object, not
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             }
             // Equality is by underlying Implementation, so a fresh wrapper from a getter still
             // equals an earlier one.
-            return this.Implementation.Equals(((Autodesk.Max.Remoting.IImplementable)other).Implementation);
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
         /// <summary>
         /// Depth and stencil flags are value types, so each get and set goes through Invoke boxed

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                return ((Autodesk.Max.Remoting.IImplementable)(this.impl)).Implementation;
+                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
             }
         }
         
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            return this.Implementation.Equals(((Autodesk.Max.Remoting.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
         }
     }
 }

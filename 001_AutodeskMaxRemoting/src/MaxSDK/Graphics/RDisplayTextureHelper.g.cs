@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void UpdateTextureMapInfo_ImplDisplayTextureHelper(int t, Autodesk.Max.MaxSDK.Graphics.ISimpleMaterial.MapUsage mapUsage, Autodesk.Max.ITexmap texMap)
         {
-            this.Impl.UpdateTextureMapInfo(t, mapUsage, ((texMap != null) ? ((Autodesk.Max.ITexmap)((texMap as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.ITexmap)(null))));
+            this.Impl.UpdateTextureMapInfo(t, mapUsage, ((texMap != null) ? ((Autodesk.Max.ITexmap)((texMap as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.ITexmap)(null))));
         }
     }
 }

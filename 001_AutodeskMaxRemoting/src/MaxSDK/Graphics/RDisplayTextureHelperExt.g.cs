@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void UpdateStageTextureMapInfo_ImplDisplayTextureHelperExt(int t, uint stage, Autodesk.Max.ITexmap texMap)
         {
-            this.Impl.UpdateStageTextureMapInfo(t, stage, ((texMap != null) ? ((Autodesk.Max.ITexmap)((texMap as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.ITexmap)(null))));
+            this.Impl.UpdateStageTextureMapInfo(t, stage, ((texMap != null) ? ((Autodesk.Max.ITexmap)((texMap as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.ITexmap)(null))));
         }
     }
 }

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                return ((Autodesk.Max.Remoting.IImplementable)(this.impl)).Implementation;
+                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
             }
         }
         
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            return this.Implementation.Equals(((Autodesk.Max.Remoting.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
         }
         
         public Autodesk.Max.MaxSDK.Graphics.IMatrix44 WorldMatrix
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void WorldMatrix_ImplDrawContext(Autodesk.Max.MaxSDK.Graphics.IMatrix44 matrix)
         {
-            this.Impl.WorldMatrix = ((matrix != null) ? ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)((matrix as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)(null)));
+            this.Impl.WorldMatrix = ((matrix != null) ? ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)((matrix as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)(null)));
         }
         
         public void SetWorldMatrix(Autodesk.Max.IMatrix3 matrix)
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void SetWorldMatrix_ImplDrawContext(Autodesk.Max.IMatrix3 matrix)
         {
-            this.Impl.SetWorldMatrix(((matrix != null) ? ((Autodesk.Max.IMatrix3)((matrix as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.IMatrix3)(null))));
+            this.Impl.SetWorldMatrix(((matrix != null) ? ((Autodesk.Max.IMatrix3)((matrix as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.IMatrix3)(null))));
         }
         
         public Autodesk.Max.MaxSDK.Graphics.IMatrix44 ViewMatrix
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void ViewMatrix_ImplDrawContext(Autodesk.Max.MaxSDK.Graphics.IMatrix44 matrix)
         {
-            this.Impl.ViewMatrix = ((matrix != null) ? ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)((matrix as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)(null)));
+            this.Impl.ViewMatrix = ((matrix != null) ? ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)((matrix as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)(null)));
         }
         
         public Autodesk.Max.MaxSDK.Graphics.IMatrix44 ProjectionMatrix
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void ProjectionMatrix_ImplDrawContext(Autodesk.Max.MaxSDK.Graphics.IMatrix44 matrix)
         {
-            this.Impl.ProjectionMatrix = ((matrix != null) ? ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)((matrix as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)(null)));
+            this.Impl.ProjectionMatrix = ((matrix != null) ? ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)((matrix as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IMatrix44)(null)));
         }
         
         public Autodesk.Max.MaxSDK.Graphics.IIVirtualDevice VirtualDevice

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private Autodesk.Max.MaxSDK.Graphics.IEffectHandle Assign_ImplEffectHandle(Autodesk.Max.MaxSDK.Graphics.IEffectHandle from)
         {
-            return this.Impl.Assign(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IEffectHandle)((from as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IEffectHandle)(null))));
+            return this.Impl.Assign(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IEffectHandle)((from as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IEffectHandle)(null))));
         }
         
         public void Activate(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc)
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void Activate_ImplEffectHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc)
         {
-            this.Impl.Activate(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))));
+            this.Impl.Activate(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))));
         }
         
         public void Terminate()
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private uint GetPassCount_ImplEffectHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc)
         {
-            return this.Impl.GetPassCount(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))));
+            return this.Impl.GetPassCount(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))));
         }
         
         public void ActivatePass(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc, uint pass)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void ActivatePass_ImplEffectHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc, uint pass)
         {
-            this.Impl.ActivatePass(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))), pass);
+            this.Impl.ActivatePass(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))), pass);
         }
         
         public void PassesFinished(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc)
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void PassesFinished_ImplEffectHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext dc)
         {
-            this.Impl.PassesFinished(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.Remoting.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))));
+            this.Impl.PassesFinished(((dc != null) ? ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)((dc as Autodesk.Max.IImplementable).Implementation)) : ((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(null))));
         }
         
         public bool InitializeWithFile(string fileName)

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 	/// Proxy that forwards every IFragment call to the wrapped fragment, and runs it on the thread
 	/// behind the ISynchronizeInvoke when the caller is on another thread.
 	/// </summary>
-	public class RFragment : RARefObject, Autodesk.Max.MaxSDK.Graphics.IFragment
+	public partial class RFragment : RARefObject, Autodesk.Max.MaxSDK.Graphics.IFragment
 	{
 		/// <summary>
 		/// Hides the base Impl with the fragment-typed view. The cast throws if Implementation is

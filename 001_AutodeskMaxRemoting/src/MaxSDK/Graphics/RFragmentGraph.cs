@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 	/// Adds the graph members on top of RFragment's marshalling. The base constructor stores the
 	/// same impl, so both Impl views refer to one object.
 	/// </summary>
-	public class RFragmentGraph : RFragment, Autodesk.Max.MaxSDK.Graphics.IFragmentGraph
+	public partial class RFragmentGraph : RFragment, Autodesk.Max.MaxSDK.Graphics.IFragmentGraph
 	{
 		/// <summary>
 		/// Cast of the shared Implementation. It throws if the object is not an IFragmentGraph.

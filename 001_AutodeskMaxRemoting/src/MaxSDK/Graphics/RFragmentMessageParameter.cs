@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    using Object = System.Object;
     /// <summary>
     /// Data holder proxy for a fragment message; the ID and three pointer-sized parameters are read
     /// and written without thread marshalling.

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// exceptions thrown there are rethrown to the caller. Each *_ImplHLSLMaterialHandle method is
     /// the body that runs on the owning thread.
     /// </summary>
-    public class RHLSLMaterialHandle : RBaseMaterialHandle, IHLSLMaterialHandle
+    public partial class RHLSLMaterialHandle : RBaseMaterialHandle, IHLSLMaterialHandle
     {
         /// <summary>
         /// Hides the base Impl with the narrower type. The cast holds because the only constructor

@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     public IRenderer ActiveShadeRenderer {
       get {
         // The renderer is upcast to its most specific wrapper and bound to this sync object.
-        return (IRenderer)Utilities.UpCast(InvokeRequired ? (IRenderer)Invoke(new ActiveShadeRendererHandler(ActiveShadeRenderer_ImplIActiveShadeFragment)) : ActiveShadeRenderer_ImplIActiveShadeFragment(), __Sync);
+        return (IRenderer)Autodesk.Max.Remoting.Utilities.UpCast(InvokeRequired ? (IRenderer)Invoke(new ActiveShadeRendererHandler(ActiveShadeRenderer_ImplIActiveShadeFragment)) : ActiveShadeRenderer_ImplIActiveShadeFragment(), __Sync);
       }
       set {
         if (InvokeRequired) {

@@ -5,11 +5,12 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a camera; matrices and points it returns come back as wrappers bound to the same sync
     /// object.
     /// </summary>
-    public class RICamera : RARefObject, IICamera
+    public partial class RICamera : RARefObject, IICamera
     {
         internal IICamera Impl { get { return (IICamera)Implementation; } }
         public  RICamera(IICamera impl, ISynchronizeInvoke sync) : base(impl, sync) { }

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps a consolidation key; both the hash and the equality checks run on the owning thread.
     /// </summary>

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     /// Proxy over a consolidation strategy. Equality and hash code come from the unwrapped
     /// implementation, so two proxies over the same native object compare equal.
     /// </summary>
-    public class RIConsolidationStrategy : Proxy, IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy>, Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy {
+    public partial class RIConsolidationStrategy : Proxy, IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy>, Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy {
         private Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy impl;
         public RIConsolidationStrategy(Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
             this.impl = impl;

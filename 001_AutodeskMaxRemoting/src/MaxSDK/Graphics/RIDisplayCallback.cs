@@ -3,7 +3,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     /// Proxy for a display callback. Dispose_ and IsDisposed are implemented explicitly, so a
     /// caller can reach them only through an IIDisposable reference.
     /// </summary>
-    public class RIDisplayCallback : RARefObject, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback>, Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback {
+    public partial class RIDisplayCallback : RARefObject, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback>, Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback {
         internal new Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback Impl {
             get {
                 return (Autodesk.Max.MaxSDK.Graphics.IIDisplayCallback)Implementation;

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     /// Standalone proxy for IIDisposable. Its .NET Dispose does nothing, and Dispose_ is the call
     /// that reaches the native object.
     /// </summary>
-    public class RIDisposable : Proxy, IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisposable>, Autodesk.Max.MaxSDK.Graphics.IIDisposable {
+    public partial class RIDisposable : Proxy, IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIDisposable>, Autodesk.Max.MaxSDK.Graphics.IIDisposable {
         private Autodesk.Max.MaxSDK.Graphics.IIDisposable impl;
         public RIDisposable(Autodesk.Max.MaxSDK.Graphics.IIDisposable impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
             this.impl = impl;

@@ -3,7 +3,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     /// Proxy for the fixed viewport pipeline; each fragment query and fragment change runs on the
     /// owning thread.
     /// </summary>
-    public class RIFixedViewportPipeline : Proxy, IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline>, Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline {
+    public partial class RIFixedViewportPipeline : Proxy, IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline>, Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline {
         private Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline impl;
         public RIFixedViewportPipeline(Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
             this.impl = impl;

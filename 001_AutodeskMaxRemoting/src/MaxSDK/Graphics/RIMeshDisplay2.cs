@@ -6,6 +6,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Wraps a mesh display interface so that other threads can call it. Each public member runs
 	/// its _Impl counterpart on the thread owned by the sync object.

@@ -6,6 +6,8 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+	using Boolean = System.Boolean;
+	using String = System.String;
 	/// <summary>
 	/// Wraps the normal-mapping settings. Every getter, setter and Save/Load call is marshalled to
 	/// the owning thread.

@@ -6,6 +6,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Wraps an object display interface. Prepare and update calls run on the owning thread and
 	/// receive unwrapped contexts.

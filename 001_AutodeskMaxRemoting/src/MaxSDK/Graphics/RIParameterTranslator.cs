@@ -6,6 +6,8 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+	using Boolean = System.Boolean;
+	using String = System.String;
 	/// <summary>
 	/// Wraps a shader parameter translator. Unlike the display wrappers, its arguments are plain
 	/// values and are passed through without unwrapping.

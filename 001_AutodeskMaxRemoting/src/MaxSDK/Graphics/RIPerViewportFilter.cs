@@ -8,6 +8,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+using Object = System.Object;
 using REMOTE_ANALYZE_JOB = UInt64;
 using REMOTE_PROXY_ID = Int32;
 using REMOTE_INSTANCE_ID = Int64;

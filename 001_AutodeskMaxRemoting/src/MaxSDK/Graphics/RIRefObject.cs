@@ -5,7 +5,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     /// <summary>
     /// Remote proxy of IRefObject
     /// <summary>
-    public class RIRefObject: Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IIRefObject, IEquatable<Autodesk.Max.MaxSDK.Graphics.IIRefObject>, IDisposable, INativeObject {
+    public partial class RIRefObject: Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IIRefObject, IEquatable<Autodesk.Max.MaxSDK.Graphics.IIRefObject>, IDisposable, INativeObject {
 
         /// <summary>
         /// The wrapped reference-counted object, reached only through Impl.

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// Wraps a render geometry so every member runs on the thread behind the ISynchronizeInvoke
     /// given at construction; calls already on that thread run directly.
     /// </summary>
-    public class RIRenderGeometry : RBaseInterfaceServer, IIRenderGeometry
+    public partial class RIRenderGeometry : RBaseInterfaceServer, IIRenderGeometry
     {
         /// <summary>
         /// Cast on each access, so Implementation must hold an IIRenderGeometry or every member
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The value is cast between the two PrimitiveType enums by number, so both must keep
             // the same member values.
-            Impl.PrimitiveType = (global::Autodesk.Max.MaxSDK.Graphics.PrimitiveType)(type);
+            Impl.PrimitiveType = (PrimitiveType)(global::Autodesk.Max.MaxSDK.Graphics.PrimitiveType)(type);
         }
         public uint PrimitiveCount
         {
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate global::Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle IndexBufferHandler();
         private global::Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle IndexBuffer_ImplIRenderGeometry()
         {
-            return (Impl.IndexBuffer);
+            return (global::Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)(Impl.IndexBuffer);
         }
         #endregion       
         #region IIRefObject Members

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
    /// of the ISynchronizeInvoke passed in, so callers on any thread reach the wrapped object only
    /// through that thread.
    /// </summary>
-   public class RIRenderStateManager : Proxy, IImplementable, IIRenderStateManager
+   public partial class RIRenderStateManager : Proxy, IImplementable, IIRenderStateManager
    {
       #region Constructors
 

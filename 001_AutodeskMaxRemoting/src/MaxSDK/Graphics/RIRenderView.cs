@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+   using String = System.String;
    /// <summary>
    /// Render view proxy; it reuses the thread marshalling and wrapped object from RIView and adds
    /// XML, size and region members.

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
    /// Extends the render view proxy with the override view graph and fixed pipeline members, using
    /// the same owning-thread marshalling.
    /// </summary>
-   public class RIRenderView2 : RIRenderView, IIRenderView2
+   public partial class RIRenderView2 : RIRenderView, IIRenderView2
    {
       #region Internal
 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// Adds no members of its own; everything it does comes from the base class, built with the
     /// same wrapped view and sync object.
     /// </summary>
-    public class RIView : RARefObject, IIView
+    public partial class RIView : RARefObject, IIView
     {
         internal IIView Impl => (IIView)Implementation;
 

@@ -8,6 +8,8 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+using Boolean = System.Boolean;
+using Object = System.Object;
 using INode = IINode;
 
 /// <summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+	using Boolean = System.Boolean;
 	/// <summary>
 	/// Wraps a viewport view-setting object so that code on any thread can use it. Every public
 	/// member checks InvokeRequired and, when it is true, runs the private _Impl twin on the owning

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Proxy over a virtual device implementation.
     /// Calls are forwarded to the implementation on the thread of the sync object.

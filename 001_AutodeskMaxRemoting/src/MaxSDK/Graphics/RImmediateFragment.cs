@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an immediate fragment so that each call runs on the thread owned by the
     /// ISynchronizeInvoke passed in; callers on any thread can use it the same way.

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an immediate render item; the members inherited from RRenderItemHandle are marshalled
     /// by the base class.

@@ -5,11 +5,12 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an index buffer handle; every member goes through the owning thread when the caller is
     /// on a different one.
     /// </summary>
-    public class RIndexBufferHandle : RSmartHandle, IIndexBufferHandle
+    public partial class RIndexBufferHandle : RSmartHandle, IIndexBufferHandle
     {
         internal IIndexBufferHandle Impl { get { return (IIndexBufferHandle)Implementation; } }
         public  RIndexBufferHandle(IIndexBufferHandle impl, ISynchronizeInvoke sync) : base(impl, sync) { }

@@ -5,11 +5,12 @@ using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
+    using Array = System.Array;
     /// <summary>
     /// Wraps an input connection point; the members inherited from RConnectionPoint are handled by
     /// the base class.
     /// </summary>
-    public class RInput : RConnectionPoint, IInput
+    public partial class RInput : RConnectionPoint, IInput
     {
         internal IInput Impl { get { return (IInput)Implementation; } }
         public  RInput(IInput impl, ISynchronizeInvoke sync) : base(impl, sync) { }

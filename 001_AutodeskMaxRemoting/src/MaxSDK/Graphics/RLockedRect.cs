@@ -5,6 +5,7 @@ using Autodesk.Max.Remoting;
 using Autodesk.Max.MaxSDK.Graphics;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    using Object = System.Object;
     /// <summary>
     /// Data holder proxy for a locked rectangle; Pitch and PBits go straight to the wrapped object
     /// on the calling thread.

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     /// ISynchronizeInvoke passed in. The sixteen element accessors and M read the wrapped matrix
     /// directly, without marshalling.
     /// </summary>
-    public class RMatrix44 : Proxy, IImplementable, IMatrix44, IEquatable<IMatrix44>, IDisposable
+    public partial class RMatrix44 : Proxy, IImplementable, IMatrix44, IEquatable<IMatrix44>, IDisposable
     { 
         /// <summary>
         /// The wrapped matrix. It is never null-checked, so a null here fails on first use instead

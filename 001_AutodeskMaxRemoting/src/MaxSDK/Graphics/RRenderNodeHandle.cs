@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	/// Proxy for a render node handle; every getter and setter follows the same rule of running on
 	/// the owning thread and rewrapping returned objects with this instance's sync object.
 	/// </summary>
-	public class RRenderNodeHandle: RSmartHandle, IRenderNodeHandle {
+	public partial class RRenderNodeHandle: RSmartHandle, IRenderNodeHandle {
 		/// <summary>
 		/// Hides the base Impl to expose the node handle members of the same wrapped object.
 		/// </summary>

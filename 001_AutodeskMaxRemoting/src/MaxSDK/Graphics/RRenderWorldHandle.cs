@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private delegate uint NumberOfNodesHandler();
         
-        private delegate void RemoveNodeHandler(IRenderNodeHandle node);
+        private delegate void RemoveNodeHandler(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle node);
         
         private delegate void ResetHandler();
         

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // Every wrapped argument is unwrapped to its implementation and null stays null; the
             // ref values are passed straight through so the implementation can write results back.
-            return Impl.GetShadowMapData(
+            return ((IShadowMapData)Impl).GetShadowMapData(
                 node != null ? (IINode)(node as IImplementable).Implementation : null,
                 shadowcolor != null ? (IAColor)(shadowcolor as IImplementable).Implementation : null,
                 ref shadowDepthBias,

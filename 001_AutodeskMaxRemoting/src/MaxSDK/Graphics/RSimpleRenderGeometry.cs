@@ -116,9 +116,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// <summary>
         /// Delegate types used only to marshal the _Impl methods through Invoke.
         /// </summary>
-        private delegate void AddVertexBufferHandler(IVertexBufferHandle vertexBuffer);
+        private delegate void AddVertexBufferHandler(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle vertexBuffer);
         
-        private delegate void SetIndexBufferHandler(IIndexBufferHandle indexBuffer);
+        private delegate void SetIndexBufferHandler(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer);
         
         private delegate void SetStartPrimitiveHandler(int offset);
         

@@ -266,9 +266,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private delegate bool OperatorNotEqualsHandler(ISmartHandle rhs);
         
-        private delegate IIRefObject PointerHandler();
+        private delegate Autodesk.Max.MaxSDK.Graphics.IIRefObject PointerHandler();
         
-        private delegate void PointerHandlerSetter(IIRefObject pObject);
+        private delegate void PointerHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IIRefObject pObject);
         
         private delegate void ReleaseHandler();
     }

@@ -7,6 +7,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    using Object = System.Object;
     /// <summary>
     /// Wraps a node-update context so another thread can get or set its render node; each access
     /// runs on the thread behind the synchronizer when InvokeRequired is true.

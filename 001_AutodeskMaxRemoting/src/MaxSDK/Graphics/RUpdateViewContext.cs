@@ -7,6 +7,7 @@ using Autodesk.Max.MaxSDK.Graphics;
 using Autodesk.Max.Remoting;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
+    using Object = System.Object;
     /// <summary>
     /// Wraps a view-update context so another thread can get or set its viewport through the
     /// synchronizer.
@@ -57,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 // The returned view is passed to Utilities.UpCast with the same synchronizer
                 // before reaching the caller.
-                return Utilities.UpCast((IViewExp)(InvokeRequired ? Invoke(new ViewHandler(this.View_ImplUpdateViewContext), new object[] {}) : this.View_ImplUpdateViewContext()), __Sync);
+                return Autodesk.Max.Remoting.Utilities.UpCast((IViewExp)(InvokeRequired ? Invoke(new ViewHandler(this.View_ImplUpdateViewContext), new object[] {}) : this.View_ImplUpdateViewContext()), __Sync);
             }
             set
             {

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     /// off the owning thread, marshals the private _Impl method through Invoke so the real handle
     /// is only touched on that thread.
     /// </summary>
-    public class RVertexBufferHandle : RSmartHandle, IVertexBufferHandle {
+    public partial class RVertexBufferHandle : RSmartHandle, IVertexBufferHandle {
         internal new IVertexBufferHandle Impl { get { return (IVertexBufferHandle) Implementation; } }
         
         public RVertexBufferHandle(IVertexBufferHandle impl, ISynchronizeInvoke sync) : base(impl, sync) { }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             get {
                 // Unlike the other getters, the result is wrapped through Utilities.UpCast rather
                 // than a fixed proxy type.
-                return Utilities.UpCast(InvokeRequired ? (IViewExp)Invoke(new ViewExpHandler(ViewExp_ImplViewParameter), new object[]{}) : ViewExp_ImplViewParameter(), __Sync);
+                return Autodesk.Max.Remoting.Utilities.UpCast(InvokeRequired ? (IViewExp)Invoke(new ViewExpHandler(ViewExp_ImplViewParameter), new object[]{}) : ViewExp_ImplViewParameter(), __Sync);
             }
             set {
                 if (InvokeRequired) {

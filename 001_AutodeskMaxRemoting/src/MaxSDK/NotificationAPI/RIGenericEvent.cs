@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 		{
 			get
 			{
-				return ((Autodesk.Max.Remoting.IImplementable)(this.impl)).Implementation;
+				return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
 			}
 		}
 		

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorActiveShadeView_ImplIImmediateInteractiveRenderingClient(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorActiveShadeView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : (callback as Autodesk.Max.Remoting.IImplementable).Implementation), userData);
+			return this.Impl.MonitorActiveShadeView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
 		}
 
 		public bool StopMonitoringActiveView(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback callback, System.IntPtr userData)
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringActiveView_ImplIImmediateInteractiveRenderingClient(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringActiveView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : (callback as Autodesk.Max.Remoting.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringActiveView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
 		}
 
 		int Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient.VersionNumber

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.NotificationAPI;
 
 namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy around the rendering manager. Clients it returns are wrapped in new proxies that share

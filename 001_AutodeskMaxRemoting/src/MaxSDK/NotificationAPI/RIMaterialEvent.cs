@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.NotificationAPI;
 
 namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy around a material event; the underlying event is held by the base class and recovered

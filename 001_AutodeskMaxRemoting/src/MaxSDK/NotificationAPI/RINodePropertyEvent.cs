@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.NotificationAPI;
 
 namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy around a node property event; it adds PropertyID on top of the inherited Node.

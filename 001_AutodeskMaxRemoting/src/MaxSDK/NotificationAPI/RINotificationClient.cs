@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.NotificationAPI;
 
 namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy around a notification client; every read and call is marshalled to the owning thread.

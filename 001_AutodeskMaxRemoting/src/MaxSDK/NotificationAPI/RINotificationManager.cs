@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.NotificationAPI;
 
 namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI;
+using Array = System.Array;
 
 /// <summary>
 /// Proxy around the notification manager. Registered and fetched clients are wrapped in proxies

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ParticleFlow
 	/// Proxy over the particle editor model wrapper; every call is forwarded, and marshalled onto
 	/// the owning thread when the caller is elsewhere.
 	/// </summary>
-	public class RSlateModelWrapper : Proxy, IImplementable, ISlateModelWrapper, IEquatable<ISlateModelWrapper>, IDisposable, INativeObject
+	public partial class RSlateModelWrapper : Proxy, IImplementable, ISlateModelWrapper, IEquatable<ISlateModelWrapper>, IDisposable, INativeObject
 	{
 		private ISlateModelWrapper impl;
 

@@ -6,6 +6,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
 {
+using Object = System.Object;
 /// <summary>
 /// Coordinate accessors call Impl directly without InvokeRequired, so they run on whichever thread
 /// calls them.

@@ -7,6 +7,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
 {
+using Object = System.Object;
 /// <summary>
 /// This proxy keeps its own impl field instead of deriving from a wrapper base, so identity and
 /// native-pointer plumbing are written out here.

@@ -6,6 +6,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
 {
+using Object = System.Object;
 /// <summary>
 /// Vertex fields come back as new proxy objects on every read, so two reads give distinct proxies
 /// that still compare equal through Equals.

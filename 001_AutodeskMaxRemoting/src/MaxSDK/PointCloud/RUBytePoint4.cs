@@ -6,6 +6,7 @@ using Autodesk.Max.MaxSDK;
 
 namespace Autodesk.Max.Remoting.MaxSDK.PointCloud
 {
+using Object = System.Object;
 /// <summary>
 /// X/Y/Z/W and R/G/B/A are separate pass-throughs to Impl. Whether they share storage is up to the
 /// implementation. None of them marshal threads.

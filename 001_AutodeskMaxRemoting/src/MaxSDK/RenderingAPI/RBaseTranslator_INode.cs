@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotifyCameraChanged_ImplIChangeNotifier()
 		{
-			((ICameraContainer.IIChangeNotifier)Impl).NotifyCameraChanged();
+			((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)Impl).NotifyCameraChanged();
 		}
 		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier other)
 		{

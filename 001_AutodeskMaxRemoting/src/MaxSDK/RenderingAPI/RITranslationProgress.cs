@@ -3,6 +3,7 @@ using Autodesk.Max;
 using Autodesk.Max.MaxSDK.RenderingAPI;
 
 namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
+    using Boolean = System.Boolean;
     /// <summary>
     /// Proxy for translation progress reporting; each update runs on the thread owning the sync
     /// object.

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
     /// Proxy over a native string: every call is marshalled to the owning thread when needed, and
     /// any string results are wrapped again with the same synchronizer.
     /// </summary>
-    public class RMaxString : Proxy, IImplementable, IMaxString, IEquatable<IMaxString>, IDisposable, INativeObject
+    public partial class RMaxString : Proxy, IImplementable, IMaxString, IEquatable<IMaxString>, IDisposable, INativeObject
     {
         private IMaxString impl;
         public RMaxString(IMaxString impl, ISynchronizeInvoke sync) : base(sync)

@@ -4,8 +4,10 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Util
 {
+    using Object = System.Object;
+    using IPath = Autodesk.Max.MaxSDK.Util.IPath;
     // provides client-side wrapper around a server-side object
-    public class RPath : Proxy, IImplementable, Autodesk.Max.MaxSDK.Util.IPath, IEquatable<Autodesk.Max.MaxSDK.Util.IPath>, IDisposable, INativeObject
+    public partial class RPath : Proxy, IImplementable, Autodesk.Max.MaxSDK.Util.IPath, IEquatable<Autodesk.Max.MaxSDK.Util.IPath>, IDisposable, INativeObject
     {
         /// <summary>
         /// The wrapped server-side path; every member reads it through Impl, on the owning thread

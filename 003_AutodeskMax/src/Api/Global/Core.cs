@@ -24,10 +24,12 @@ namespace Autodesk.Max
 		bool ReloadSceneOnUnload { get; set; }
 		bool HandleExceptions { get; set; }
 		string[] PluginDirectories { get; set; }
+		void Save();
 	}
 	public interface ILogger
 	{
 		void LogError(string msg);
+		void LogMessage(string msg);
 	}
 	public interface IImplementable
 	{

@@ -2,7 +2,7 @@ using System;
 
 namespace Autodesk.Max
 {
-	public abstract unsafe partial class IGlobal
+	public abstract unsafe partial class IGlobal : System.MarshalByRefObject
 	{
 		public abstract IGlobal.IGlobalIXRefProxy IXRefProxy { get; }
 		public abstract IGlobal.IGlobalIXTCAccess IXTCAccess { get; }
@@ -1899,9 +1899,9 @@ namespace Autodesk.Max
 		public abstract void BroadcastNotification(SystemNotificationCode code);
 		public abstract IMeshNamedSelClip GetMeshNamedSelClip(int which);
 		public abstract IPatchNamedSelClip GetPatchNamedSelClip(int which);
-		public abstract IShapeNamedVertSelClip ShapeNamedVertSelClip_ { get; }
-		public abstract IShapeNamedSegSelClip ShapeNamedSegSelClip_ { get; }
-		public abstract IShapeNamedPolySelClip ShapeNamedPolySelClip_ { get; }
+		public virtual IShapeNamedVertSelClip ShapeNamedVertSelClip_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
+		public virtual IShapeNamedSegSelClip ShapeNamedSegSelClip_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
+		public virtual IShapeNamedPolySelClip ShapeNamedPolySelClip_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
 		public abstract int HitType_ { get; set; }
 		public abstract bool DoingXORDraw { get; }
 		public abstract bool AttachDefaultClearMapChannel { get; }
@@ -2479,7 +2479,7 @@ namespace Autodesk.Max
 		public abstract void ArbAxis(IPoint3 zAxis, IMatrix3 matrix);
 		public abstract void BuildHotTable(int video_type);
 		public abstract uint HSVtoRGB(int H, int S, int V);
-		public abstract IIPoint2 CPInitPos_ { set; }
+		public virtual IIPoint2 CPInitPos_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
 		public abstract IColPick CurColPick { get; }
 		public abstract IIAssemblyMgr AssemblyMgr { get; }
 		public abstract IIAssembly GetAssemblyInterface(IBaseInterface baseIfc);

@@ -209,12 +209,6 @@ namespace Autodesk.Max.Plugins
 	public class IDerivedObject : Implemented
 	{
 	}
-	public class IIFileResolutionManager : Implemented
-	{
-	}
-	public class IIGameBezierKey : Implemented
-	{
-	}
 	public class IIndirectRefTargContainer : Implemented
 	{
 	}

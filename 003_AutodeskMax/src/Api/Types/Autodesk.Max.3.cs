@@ -1738,8 +1738,8 @@ namespace Autodesk.Max
 	}
 	public interface IIVertexShader : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
-		System.IntPtr Initialize(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node);
-		System.IntPtr Initialize(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node);
+		int Initialize(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node);
+		int Initialize(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node);
 	}
 	public interface IIVertexVelocity : Autodesk.Max.IIPipelineClient
 	{

@@ -894,7 +894,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 	public interface IARefObject : Autodesk.Max.MaxSDK.Graphics.IIRefObject
 	{
 	}
-	public interface IAtomicRefCounter : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter>, System.IDisposable, Autodesk.Max.INativeObject, Autodesk.Max.IAtomicRefCounter
+	public interface IAtomicRefCounter : Autodesk.Max.IImplementable, System.IEquatable<Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter>, System.IDisposable, Autodesk.Max.INativeObject
 	{
 		int Increment { get; }
 		int Decrement { get; }
@@ -1658,7 +1658,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
 		int AddRef { get; }
 		int Release { get; }
 	}
-	public interface IShadowMapData
+	public interface IShadowMapData : Autodesk.Max.MaxSDK.Util.INoncopyable
 	{
 	}
 	public interface ISimpleRenderGeometry : Autodesk.Max.IIRenderGeometry

@@ -799,9 +799,6 @@ namespace Autodesk.Max
 	{
 		void Shade(Autodesk.Max.IShadeContext sc, Autodesk.Max.IPoint3 p0, Autodesk.Max.IPoint3 p1, Autodesk.Max.IColor color, Autodesk.Max.IColor trans, bool isBG);
 	}
-	public interface IAtomicRefCounter
-	{
-	}
 	public interface IAttachMatDlgUser : Autodesk.Max.IImplementable, Autodesk.Max.INativeObject
 	{
 		int AttachMat { get; set; }

@@ -4,7 +4,7 @@ using Autodesk.Max.MaxSDK.Graphics.Utilities;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
 {
-    public class RMarkerItemKey : RIConsolidationKey, IMarkerItemKey
+    public partial class RMarkerItemKey : RIConsolidationKey, IMarkerItemKey
     {
         internal new IMarkerItemKey Impl { get { return (IMarkerItemKey)Implementation; } }
 

@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
     /// <summary>
     /// Wraps a native mesh edge key. Its flags are read and written on the owning thread.
     /// </summary>
-    public class RMeshEdgeKey : RIConsolidationKey, IMeshEdgeKey
+    public partial class RMeshEdgeKey : RIConsolidationKey, IMeshEdgeKey
     {
         internal new IMeshEdgeKey Impl { get { return (IMeshEdgeKey)Implementation; } }
 

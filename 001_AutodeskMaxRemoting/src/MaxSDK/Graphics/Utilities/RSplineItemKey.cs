@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
     /// <summary>
     /// Wraps a native spline item key so that Assign runs on the owning thread.
     /// </summary>
-    public class RSplineItemKey : RIConsolidationKey, ISplineItemKey
+    public partial class RSplineItemKey : RIConsolidationKey, ISplineItemKey
     {
         internal new ISplineItemKey Impl { get { return (ISplineItemKey)Implementation; } }
 

@@ -85,7 +85,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     private	void	 MonitorNodePool_ImplINodeInstancingPool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // The native pool is given the unwrapped notifier, never the proxy. A null notifier is
         // passed through as null.
-        Impl.MonitorNodePool(notifier==null ? (INodeInstancingPool.IINotifier) null: (INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
+        Impl.MonitorNodePool(notifier==null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier) null: (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
             
 
 
@@ -98,7 +98,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     private	void	 StopMonitoringNodePool_ImplINodeInstancingPool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // Unwraps the notifier the same way as MonitorNodePool, so the native side sees the same
         // object that was registered.
-        Impl.StopMonitoringNodePool(notifier==null ? (INodeInstancingPool.IINotifier) null: (INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
+        Impl.StopMonitoringNodePool(notifier==null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier) null: (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
             
 
 }

@@ -5,6 +5,7 @@ using Autodesk.Max.MaxSDK.Util.TextFile;
 
 namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
 {
+    using IMaxString = Autodesk.Max.MaxSDK.Util.IMaxString;
     /// <summary>
     /// Base of the reader proxies: holds the inner reader, compares by it, and runs the shared
     /// reading calls on the owning thread; strings and characters come back wrapped.

@@ -68,13 +68,13 @@ partial class IDX9VertexShader
   {
     NativeMethods.IDX9VertexShader_EndTriangles(this.unmanaged(), global::Autodesk.Max.Wrappers.ID3D9GraphicsWindow.__ConvertToUnmanaged(gw), fn);
   }
-  public virtual unsafe global::System.IntPtr Initialize(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IINode node)
+  public virtual unsafe int Initialize(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IINode node)
   {
-    return NativeMethods.IDX9VertexShader_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+    return (int)NativeMethods.IDX9VertexShader_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
   }
-  public virtual unsafe global::System.IntPtr Initialize(global::Autodesk.Max.IMNMesh mnmesh, global::Autodesk.Max.IINode node)
+  public virtual unsafe int Initialize(global::Autodesk.Max.IMNMesh mnmesh, global::Autodesk.Max.IINode node)
   {
-    return NativeMethods.IDX9VertexShader_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.MNMesh.__ConvertToUnmanaged(mnmesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+    return (int)NativeMethods.IDX9VertexShader_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.MNMesh.__ConvertToUnmanaged(mnmesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
   }
 }
 }

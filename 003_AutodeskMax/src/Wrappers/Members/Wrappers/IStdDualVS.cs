@@ -14,13 +14,13 @@ partial class IStdDualVS
   {
     return NativeMethods.IStdDualVS_FindNodeIndex(this.unmanaged(), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
   }
-  public virtual unsafe global::System.IntPtr Initialize(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IINode node)
+  public virtual unsafe int Initialize(global::Autodesk.Max.IMesh mesh, global::Autodesk.Max.IINode node)
   {
-    return NativeMethods.IStdDualVS_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+    return (int)NativeMethods.IStdDualVS_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.Mesh.__ConvertToUnmanaged(mesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
   }
-  public virtual unsafe global::System.IntPtr Initialize(global::Autodesk.Max.IMNMesh mnmesh, global::Autodesk.Max.IINode node)
+  public virtual unsafe int Initialize(global::Autodesk.Max.IMNMesh mnmesh, global::Autodesk.Max.IINode node)
   {
-    return NativeMethods.IStdDualVS_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.MNMesh.__ConvertToUnmanaged(mnmesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+    return (int)NativeMethods.IStdDualVS_Initialize(this.unmanaged(), global::Autodesk.Max.Wrappers.MNMesh.__ConvertToUnmanaged(mnmesh), global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
   }
 }
 }

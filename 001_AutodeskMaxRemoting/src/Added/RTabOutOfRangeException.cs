@@ -1,0 +1,11 @@
+namespace Autodesk.Max.Remoting
+{
+	public partial class RTabOutOfRangeException : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable, global::Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException
+	{
+		private global::Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException impl;
+		public RTabOutOfRangeException(global::Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
+		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)impl).NativePointer; } }
+		public virtual void Dispose() { }
+	}
+}
