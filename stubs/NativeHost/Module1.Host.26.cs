@@ -1449,7 +1449,7 @@ internal partial class Module1
 	internal static unsafe float anjw(void* p0) => default;
 	internal static unsafe bool anjx(global::ItemID* p0, global::ItemID* p1) => default;
 	internal static unsafe void aodl(void* p0) { }
-	internal static unsafe void* aodm(ulong p0) => default;
+	internal static unsafe void* aodm(ulong p0) => (void*)HostAlloc((ulong)p0);
 	internal static unsafe uint aojg(global::Autodesk.Max.MaxSDK.PerformanceTools.ThreadTools.ThreadType p0) => default;
 	internal static unsafe void aovu(global::Autodesk.Max.Wrappers.BMM_Color_64 p0, global::BMM_Color_fl p1) { }
 	internal static unsafe char** aqyt(global::acg* p0, int p1) => default;
