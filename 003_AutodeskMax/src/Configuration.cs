@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml.Serialization;
 
 namespace Autodesk.Max
 {
@@ -54,7 +56,30 @@ namespace Autodesk.Max
         /// Additional directories that Max.NET will search for plugin assemblies
         /// </summary>
         public virtual string[] PluginDirectories { get { return additionalPluginDirectories_; } set { additionalPluginDirectories_ = value; } }
-        public virtual void Save() { throw new NotSupportedException(); }
+        /// <summary>
+        /// Writes these settings to FileName, which the Manager reads when it creates its configuration.
+        /// </summary>
+        public virtual void Save()
+        {
+            using (Stream stream = File.Create(FileName))
+                new XmlSerializer(typeof(Configuration)).Serialize(stream, this);
+        }
+
+        /// <summary>
+        /// The settings file, beside Autodesk.Max.dll.
+        /// </summary>
+        internal static string FileName => Path.Combine(Path.GetDirectoryName(typeof(Configuration).Assembly.Location), "Autodesk.Max.Configuration.xml");
+
+        /// <summary>
+        /// The settings of FileName when it is there, else a configuration with every setting at its default.
+        /// </summary>
+        internal static Configuration Load()
+        {
+            if (!File.Exists(FileName))
+                return new Configuration();
+            using (Stream stream = File.OpenRead(FileName))
+                return (Configuration)new XmlSerializer(typeof(Configuration)).Deserialize(stream);
+        }
     }
 
     public partial class Configuration : IConfiguration, IImplementable

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -7,6 +8,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Serialization.Formatters;
 using System.Windows.Forms;
 
 namespace Autodesk.Max
@@ -19,11 +21,12 @@ namespace Autodesk.Max
     {
         readonly System.Windows.Forms.Control hostThread = new System.Windows.Forms.Control();
         readonly Dictionary<string, Assembly> assemblies = new Dictionary<string, Assembly>(StringComparer.OrdinalIgnoreCase);
+        readonly List<FileSystemWatcher> watchers = new List<FileSystemWatcher>();
 
         public Manager()
         {
             hostThread.CreateControl();
-            Configuration = new Configuration();
+            Configuration = global::Autodesk.Max.Configuration.Load();
             Logger = new DefaultLogger();
             Global = new __Global();
             Global.Manager = this;
@@ -35,8 +38,9 @@ namespace Autodesk.Max
         public bool PostLoad { get; private set; }
 
         /// <summary>
-        /// Loads the plugin assemblies when LoadAssembliesOnStartup, then serves an RManager over
-        /// TCP remoting at RemotingPort when AllowRemoting. Call it once the configuration is set.
+        /// Loads the plugin assemblies when LoadAssembliesOnStartup, then watches the plugin folders
+        /// and serves an RManager over TCP remoting at RemotingPort when AllowRemoting. Call it once
+        /// the configuration is set.
         /// </summary>
         public void Start()
         {
@@ -46,11 +50,63 @@ namespace Autodesk.Max
                         foreach (string file in Directory.GetFiles(directory, "*.dll"))
                             LoadAssembly(file);
             PostLoad = true;
+            if (Configuration.PluginDirectories != null)
+                foreach (string directory in Configuration.PluginDirectories)
+                    if (Directory.Exists(directory))
+                        Watch(directory);
             if (Configuration.AllowRemoting)
             {
-                ChannelServices.RegisterChannel(new TcpChannel((int)Configuration.RemotingPort), false);
+                // Clients pass their objects and delegates as arguments, which takes full deserialization.
+                BinaryServerFormatterSinkProvider server = new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full };
+                IDictionary properties = new Hashtable { ["port"] = (int)Configuration.RemotingPort };
+                ChannelServices.RegisterChannel(new TcpChannel(properties, new BinaryClientFormatterSinkProvider(), server), false);
                 Type proxy = Type.GetType("Autodesk.Max.Remoting.RManager, Autodesk.Max.Remoting", true);
                 RemotingServices.Marshal((MarshalByRefObject)Activator.CreateInstance(proxy, (IManager)this), "Manager");
+            }
+        }
+
+        /// <summary>
+        /// Dlls added to a plugin folder are loaded when LoadAddedAssemblies; removed ones are unloaded
+        /// when UnloadRemovedAssemblies. The events run on the host thread.
+        /// </summary>
+        void Watch(string directory)
+        {
+            FileSystemWatcher watcher = new FileSystemWatcher(directory, "*.dll") { SynchronizingObject = this };
+            watcher.Created += (sender, e) => Added(e.FullPath);
+            watcher.Deleted += (sender, e) => Removed(e.FullPath);
+            watcher.EnableRaisingEvents = true;
+            watchers.Add(watcher);
+        }
+
+        void Added(string file)
+        {
+            if (Configuration.LoadAddedAssemblies && !AssemblyLoaded(file))
+                LoadAssembly(file);
+        }
+
+        /// <summary>
+        /// Unloads through UnloadAssembly, so AllowPluginUnloading decides; after an unload the open
+        /// scene is reloaded when ReloadSceneOnUnload.
+        /// </summary>
+        void Removed(string file)
+        {
+            if (!Configuration.UnloadRemovedAssemblies || !AssemblyLoaded(file))
+                return;
+            try
+            {
+                UnloadAssembly(file);
+            }
+            catch (InvalidOperationException e)
+            {
+                Logger.LogError(e.Message);
+                return;
+            }
+            if (Configuration.ReloadSceneOnUnload)
+            {
+                IInterface core = Global.COREInterface;
+                string scene = core?.CurFilePath;
+                if (!string.IsNullOrEmpty(scene))
+                    core.LoadFromFile(scene, true);
             }
         }
 
@@ -82,9 +138,12 @@ namespace Autodesk.Max
             return assemblies.ContainsKey(Key(name));
         }
 
+        /// <summary>
+        /// A path, whether the file is there or not, is known by its file name; else name is an assembly name.
+        /// </summary>
         static string Key(string name)
         {
-            return File.Exists(name) ? Path.GetFileNameWithoutExtension(name) : new AssemblyName(name).Name;
+            return File.Exists(name) || name.IndexOfAny(new[] { '/', '\\' }) >= 0 ? Path.GetFileNameWithoutExtension(name) : new AssemblyName(name).Name;
         }
 
         public bool InvokeRequired
@@ -99,7 +158,15 @@ namespace Autodesk.Max
 
         public object EndInvoke(IAsyncResult result)
         {
-            return hostThread.EndInvoke(result);
+            try
+            {
+                return hostThread.EndInvoke(result);
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
         }
 
         public object Invoke(Delegate method, object[] args)

@@ -87,4 +87,58 @@ public class ManagerTests
         string shown = (string)manager.Invoke(new Func<string>(() => Application.OpenForms.OfType<ExceptionForm>().Single().ExceptionText), null);
         Assert.Contains("plugin failed", shown);
     }
+
+    [Fact]
+    public void APluginCopiedIntoAWatchedFolderIsLoadedAndForgottenWhenDeleted()
+    {
+        Manager manager = StartHost();
+        string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        IConfiguration configuration = manager.Configuration;
+        configuration.PluginDirectories = new[] { folder };
+        configuration.LoadAddedAssemblies = configuration.UnloadRemovedAssemblies = configuration.AllowPluginUnloading = true;
+        manager.Invoke(new Action(manager.Start), null);
+        string plugin = Path.Combine(folder, "TestPlugin.dll");
+        File.Copy(Path.Combine(BuildPlugin(), "TestPlugin.dll"), plugin);
+        Assert.True(SpinWait.SpinUntil(() => manager.AssemblyLoaded("TestPlugin"), TimeSpan.FromSeconds(20)));
+        File.Delete(plugin);
+        Assert.True(SpinWait.SpinUntil(() => !manager.AssemblyLoaded("TestPlugin"), TimeSpan.FromSeconds(20)));
+        Assert.Empty(logger.Errors);
+    }
+
+    [Fact]
+    public void SavedSettingsComeBackInANewManager()
+    {
+        string file = Path.Combine(Path.GetDirectoryName(typeof(Manager).Assembly.Location), "Autodesk.Max.Configuration.xml");
+        try
+        {
+            IConfiguration saved = new Manager().Configuration;
+            saved.RemotingPort = 9100;
+            saved.ReloadSceneOnUnload = true;
+            saved.PluginDirectories = new[] { "plugins" };
+            saved.Save();
+            IConfiguration read = new Manager().Configuration;
+            Assert.Equal(9100u, read.RemotingPort);
+            Assert.True(read.ReloadSceneOnUnload);
+            Assert.Equal(new[] { "plugins" }, read.PluginDirectories);
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
+    [Fact]
+    public void EndInvokeThrowsTheDelegatesOwnException()
+    {
+        Manager manager = StartHost();
+        IAsyncResult result = manager.BeginInvoke(new Action(() => throw new InvalidOperationException()), null);
+        Assert.Throws<InvalidOperationException>(() => manager.EndInvoke(result));
+    }
+
+    [Fact]
+    public void APathThatIsNotThereIsNotLoaded()
+    {
+        Assert.False(StartHost().AssemblyLoaded("/no/such/Plugin.dll"));
+    }
 }
