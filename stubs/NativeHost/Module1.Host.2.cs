@@ -517,8 +517,8 @@ internal partial class Module1
 	internal static unsafe void Box2Value_set_Prev(global::Box2Value* p0, global::Collectable* p1) { }
 	internal static unsafe void Box2Value_set_Tag(global::Box2Value* p0, global::ValueMetaClass* p1) { }
 	internal static unsafe global::Box2* Box2_Assign(global::Box2* p0, global::System.Drawing.Rectangle p1) => p0;
-	internal static unsafe global::Box2* Box2_F_2I() => default;
-	internal static unsafe global::Box2* Box2_F_2I_IPoint2_IPoint2(global::IPoint2* p0, global::IPoint2* p1) => default;
+	internal static unsafe global::Box2* Box2_F_2I() => (global::Box2*)HostAlloc((ulong)sizeof(global::Box2));
+	internal static unsafe global::Box2* Box2_F_2I_IPoint2_IPoint2(global::IPoint2* p0, global::IPoint2* p1) => (global::Box2*)HostAlloc((ulong)sizeof(global::Box2));
 	internal static unsafe int Box2_OperatorEquals(global::Box2* p0, global::Box2* p1) => default;
 	internal static unsafe void Box2_SetH(global::Box2* p0, int p1) { }
 	internal static unsafe void Box2_SetW(global::Box2* p0, int p1) { }
@@ -542,7 +542,7 @@ internal partial class Module1
 	internal static unsafe void Box3Value_set_B(global::Box3Value* p0, global::Box3* p1) { }
 	internal static unsafe int Box3_Contains(global::Box3* p0, global::Box3* p1) => default;
 	internal static unsafe void Box3_EnlargeBy(global::Box3* p0, float p1) { }
-	internal static unsafe global::Box3* Box3_F_2I() => default;
+	internal static unsafe global::Box3* Box3_F_2I() => (global::Box3*)HostAlloc((ulong)sizeof(global::Box3));
 	internal static unsafe void Box3_IncludePoints(global::Box3* p0, global::Point3* p1, int p2, global::Matrix3* p3) { }
 	internal static unsafe global::Box3* Box3_IncreaseBy(global::Box3* p0, global::Box3* p1) => default;
 	internal static unsafe void Box3_Init(global::Box3* p0) { }
@@ -706,7 +706,7 @@ internal partial class Module1
 	internal static unsafe void Candidate_set_Meshverts(global::Candidate* p0, global::Point3* p1) { }
 	internal static unsafe void Candidate_set_Pt(global::Candidate* p0, global::Point3* p1) { }
 	internal static unsafe void Candidate_set_Type(global::Candidate* p0, int p1) { }
-	internal static unsafe global::CapFace* CapFace_F() => default;
+	internal static unsafe global::CapFace* CapFace_F() => (global::CapFace*)HostAlloc((ulong)sizeof(global::CapFace));
 	internal static unsafe bool CapFace_OperatorEquals(global::CapFace* p0, global::CapFace* p1) => default;
 	internal static unsafe uint CapFace_get_Flags(global::CapFace* p0) => default;
 	internal static unsafe int CapFace_get_Va(global::CapFace* p0) => default;
@@ -716,7 +716,7 @@ internal partial class Module1
 	internal static unsafe void CapFace_set_Va(global::CapFace* p0, int p1) { }
 	internal static unsafe void CapFace_set_Vb(global::CapFace* p0, int p1) { }
 	internal static unsafe void CapFace_set_Vc(global::CapFace* p0, int p1) { }
-	internal static unsafe global::CapPatch* CapPatch_F() => default;
+	internal static unsafe global::CapPatch* CapPatch_F() => (global::CapPatch*)HostAlloc((ulong)sizeof(global::CapPatch));
 	internal static unsafe bool CapPatch_OperatorEquals(global::CapPatch* p0, global::CapPatch* p1) => default;
 	internal static unsafe int[] CapPatch_get_Interior(global::CapPatch* p0) => default;
 	internal static unsafe int CapPatch_get_Type(global::CapPatch* p0) => default;
@@ -1280,12 +1280,12 @@ internal partial class Module1
 	internal static unsafe global::Color* Color_DecreaseBy(global::Color* p0, global::Color* p1) => default;
 	internal static unsafe global::Color* Color_Divide(global::Color* p0, global::Color* p1) => default;
 	internal static unsafe global::Color* Color_DivideBy(global::Color* p0, float p1) => default;
-	internal static unsafe global::Color* Color_F() => default;
-	internal static unsafe global::Color* Color_F_1(global::BMM_Color_64* p0) => default;
-	internal static unsafe global::Color* Color_F_1(global::BMM_Color_48* p0) => default;
-	internal static unsafe global::Color* Color_F_1(global::BMM_Color_32* p0) => default;
-	internal static unsafe global::Color* Color_F_1(global::BMM_Color_24* p0) => default;
-	internal static unsafe global::Color* Color_F_1(uint p0) => default;
+	internal static unsafe global::Color* Color_F() => (global::Color*)HostAlloc((ulong)sizeof(global::Color));
+	internal static unsafe global::Color* Color_F_1(global::BMM_Color_64* p0) => (global::Color*)HostAlloc((ulong)sizeof(global::Color));
+	internal static unsafe global::Color* Color_F_1(global::BMM_Color_48* p0) => (global::Color*)HostAlloc((ulong)sizeof(global::Color));
+	internal static unsafe global::Color* Color_F_1(global::BMM_Color_32* p0) => (global::Color*)HostAlloc((ulong)sizeof(global::Color));
+	internal static unsafe global::Color* Color_F_1(global::BMM_Color_24* p0) => (global::Color*)HostAlloc((ulong)sizeof(global::Color));
+	internal static unsafe global::Color* Color_F_1(uint p0) => (global::Color*)HostAlloc((ulong)sizeof(global::Color));
 	internal static unsafe float Color_FindClosestMatchingKelvinTemperature(global::Color* p0) => default;
 	internal static unsafe global::Color* Color_IncreaseBy(global::Color* p0, global::Color* p1) => default;
 	internal static unsafe global::Color* Color_Multiply(global::Color* p0, global::Color* p1) => default;

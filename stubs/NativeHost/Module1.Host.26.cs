@@ -1323,14 +1323,14 @@ internal partial class Module1
 	internal static unsafe global::TempQuietMode* _TempQuietMode_TempQuietMode(global::TempQuietMode* p0, int p1) => default;
 	internal static unsafe void _ToolItem_Delete(void* p0) { HostFree(p0); }
 	internal static unsafe void* _ToolItem_New(ulong p0) => (void*)HostAlloc((ulong)p0);
-	internal static unsafe global::ToolSeparatorItem* _ToolSeparatorItem_ToolSeparatorItem(global::ToolSeparatorItem* p0, int p1, int p2, int p3, int p4) => default;
-	internal static unsafe global::ToolStatusItem* _ToolStatusItem_ToolStatusItem(global::ToolStatusItem* p0, int p1, int p2, int p3, int p4, uint p5, int p6) => default;
+	internal static unsafe global::ToolSeparatorItem* _ToolSeparatorItem_ToolSeparatorItem(global::ToolSeparatorItem* p0, int p1, int p2, int p3, int p4) => p0;
+	internal static unsafe global::ToolStatusItem* _ToolStatusItem_ToolStatusItem(global::ToolStatusItem* p0, int p1, int p2, int p3, int p4, uint p5, int p6) => p0;
 	internal static unsafe global::ValueConverter* _VC() => default;
-	internal static unsafe global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* _ZN7MaxSDK14IPhysicalCamera30RenderTransformEvaluationGuardC1EP5INodei(global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* p0, global::INode* p1, int p2) => default;
-	internal static unsafe global::MaxSDK.Util.CharAccumulator* _ZN7MaxSDK4Util15CharAccumulatorC1Ev(global::MaxSDK.Util.CharAccumulator* p0) => default;
-	internal static unsafe global::MaxSDK.Util.StopWatch* _ZN7MaxSDK4Util9StopWatchC1Ev(global::MaxSDK.Util.StopWatch* p0) => default;
-	internal static unsafe global::MaxSDK.EdgeDescr* _ZN7MaxSDK9EdgeDescrC1Eiif(global::MaxSDK.EdgeDescr* p0, int p1, int p2, float p3) => default;
-	internal static unsafe global::MaxSDK.HoldBegin* _ZN7MaxSDK9HoldBeginC1Ev(global::MaxSDK.HoldBegin* p0) => default;
+	internal static unsafe global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* _ZN7MaxSDK14IPhysicalCamera30RenderTransformEvaluationGuardC1EP5INodei(global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* p0, global::INode* p1, int p2) => p0;
+	internal static unsafe global::MaxSDK.Util.CharAccumulator* _ZN7MaxSDK4Util15CharAccumulatorC1Ev(global::MaxSDK.Util.CharAccumulator* p0) => p0;
+	internal static unsafe global::MaxSDK.Util.StopWatch* _ZN7MaxSDK4Util9StopWatchC1Ev(global::MaxSDK.Util.StopWatch* p0) => p0;
+	internal static unsafe global::MaxSDK.EdgeDescr* _ZN7MaxSDK9EdgeDescrC1Eiif(global::MaxSDK.EdgeDescr* p0, int p1, int p2, float p3) => p0;
+	internal static unsafe global::MaxSDK.HoldBegin* _ZN7MaxSDK9HoldBeginC1Ev(global::MaxSDK.HoldBegin* p0) => p0;
 	internal static unsafe void* _Znwy(ulong p0) => (void*)HostAlloc((ulong)p0);
 	internal static unsafe void __ExceptionPtrCopy(global::std.exception_ptr* p0, global::std.exception_ptr* p1) { }
 	internal static unsafe void __ExceptionPtrDestroy(global::std.exception_ptr* p0) { }
@@ -1369,13 +1369,13 @@ internal partial class Module1
 	internal static unsafe void* afse;
 	internal static unsafe void* afsf;
 	internal static unsafe void* afsl;
-	internal static unsafe global::Matrix3* afto(global::Matrix3* p0, int p1) => default;
+	internal static unsafe global::Matrix3* afto(global::Matrix3* p0, int p1) => p0;
 	internal static unsafe void agea(global::BezFontInfo* p0, int p1) { }
 	internal static unsafe void ague(global::ParticleSys* p0) { }
 	internal static unsafe void agus(global::DialogResizer* p0, uint p1) { }
-	internal static unsafe global::DropClipFormat* agvc(global::DropClipFormat* p0) => default;
+	internal static unsafe global::DropClipFormat* agvc(global::DropClipFormat* p0) => p0;
 	internal static unsafe void agve(global::DynamicMenu* p0, uint p1) { }
-	internal static unsafe global::DBox2* agwc(global::DBox2* p0) => default;
+	internal static unsafe global::DBox2* agwc(global::DBox2* p0) => p0;
 	internal static unsafe global::DMatrix3* agwk(global::DMatrix3* p0, global::DPoint3* p1, global::DPoint3* p2, global::DPoint3* p3, global::DPoint3* p4) => default;
 	internal static unsafe void agwx(global::EdgeClusterList* p0, uint p1) { }
 	internal static unsafe void agyo(global::MXS_Editor_Interface* p0) { }
@@ -1387,10 +1387,10 @@ internal partial class Module1
 	internal static unsafe int ahfd(global::GammaMgr* p0, uint p1) => default;
 	internal static unsafe void ahln(global::MacroRecorder.MacroRecorderDisable* p0) { }
 	internal static unsafe int aijx(global::IKSys.DofSet* p0) => default;
-	internal static unsafe global::IKSys.RootLink* aikv(global::IKSys.RootLink* p0) => default;
+	internal static unsafe global::IKSys.RootLink* aikv(global::IKSys.RootLink* p0) => p0;
 	internal static unsafe void ails(global::ILightingUnits.LightDispInfo* p0, uint p1) { }
-	internal static unsafe global::ILockedTrackImp* aily(global::ILockedTrackImp* p0) => default;
-	internal static unsafe global::MNQuadChamferParameters* aipi(global::MNQuadChamferParameters* p0, global::MNQuadChamferParameters* p1) => default;
+	internal static unsafe global::ILockedTrackImp* aily(global::ILockedTrackImp* p0) => p0;
+	internal static unsafe global::MNQuadChamferParameters* aipi(global::MNQuadChamferParameters* p0, global::MNQuadChamferParameters* p1) => p0;
 	internal static unsafe bool ajhy(global::IParticleChannelMapR* p0) => default;
 	internal static unsafe bool ajhz(global::IParticleChannelMapW* p0, global::Point3* p1) => default;
 	internal static unsafe bool ajhz(global::IParticleChannelMapW* p0, global::uk* p1, global::Point3* p2) => default;

@@ -143,7 +143,7 @@ internal partial class Module1
 	internal static unsafe global::ClassDirectory* aurb() => default;
 	internal static unsafe void aurh(global::Autodesk.Max.Wrappers.Point3 p0, global::Autodesk.Max.Wrappers.Point3 p1, global::Autodesk.Max.Wrappers.Point3 p2) { }
 	internal static unsafe uint aurj(uint p0, uint p1) => default;
-	internal static unsafe global::AssignControllerRestore* auro(global::AssignControllerRestore* p0, int p1) => default;
+	internal static unsafe global::AssignControllerRestore* auro(global::AssignControllerRestore* p0, int p1) => p0;
 	internal static unsafe bool aurp(bool p0) => default;
 	internal static unsafe void aurs(global::Animatable.EnumAnimList* p0) { }
 	internal static unsafe void aurt(int p0) { }
@@ -161,7 +161,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.AssetManagement.IAssetManager* ausn() => default;
 	internal static unsafe ulong auso() => default;
 	internal static unsafe ulong ausp() => default;
-	internal static unsafe global::IMetaDataManager.ParamDescriptor* auyq(global::IMetaDataManager.ParamDescriptor* p0) => default;
+	internal static unsafe global::IMetaDataManager.ParamDescriptor* auyq(global::IMetaDataManager.ParamDescriptor* p0) => p0;
 	internal static unsafe void auzi(global::MaxSDK.IPhysicalCamera.RenderTransformEvaluationGuard* p0) { }
 	internal static unsafe bool avcf(global::IKSys.Link* p0) => default;
 	internal static unsafe void avia(global::ToneOperator* p0, bool p1) { }
@@ -170,8 +170,8 @@ internal partial class Module1
 	internal static unsafe int avzw(global::PatchMesh* p0, int p1) => default;
 	internal static unsafe void awav(global::PatchMesh* p0, int p1, float p2, float p3, float p4) { }
 	internal static unsafe void awaw(global::PatchMesh* p0, int p1, int p2, float p3, float p4, float p5) { }
-	internal static unsafe void* away(global::PatchTVert* p0, float p1, float p2, float p3) => default;
-	internal static unsafe void* away(global::PatchTVert* p0) => default;
+	internal static unsafe void* away(global::PatchTVert* p0, float p1, float p2, float p3) => (void*)p0;
+	internal static unsafe void* away(global::PatchTVert* p0) => (void*)p0;
 	internal static unsafe global::Value* awcj(global::Value* p0) => default;
 	internal static unsafe global::Value* awck(global::Value* p0) => default;
 	internal static unsafe void* awcl(global::MSPlugin* p0, global::MSPlugin* p1, global::ReferenceTarget* p2, global::RemapDir* p3) => default;
@@ -197,7 +197,7 @@ internal partial class Module1
 	internal static unsafe void awsz(global::MenuColors* p0) { }
 	internal static unsafe int awtj(global::Matrix3Stack* p0) => default;
 	internal static unsafe void awtr(global::Matrix3* p0, global::Point3* p1, global::Point3* p2, global::Point3* p3, global::Point3* p4) { }
-	internal static unsafe global::LoadSaveRetargetData* awvp(global::LoadSaveRetargetData* p0) => default;
+	internal static unsafe global::LoadSaveRetargetData* awvp(global::LoadSaveRetargetData* p0) => p0;
 	internal static unsafe global::ParamDef* awyu(global::IParamBlock2* p0, uint p1) => default;
 	internal static unsafe bool awzh(global::INodeTab* p0, global::INode* p1) => default;
 	internal static unsafe int awzj(global::INodeTab* p0, global::INode* p1, int p2, bool p3) => default;
@@ -205,7 +205,7 @@ internal partial class Module1
 	internal static unsafe int awzn(global::INodeTab* p0, global::INode* p1) => default;
 	internal static unsafe void* awzp(global::uj* p0, int p1) => default;
 	internal static unsafe void awzq(global::INodeTab* p0) { }
-	internal static unsafe global::CurvePoint* axcv(global::CurvePoint* p0) => default;
+	internal static unsafe global::CurvePoint* axcv(global::CurvePoint* p0) => p0;
 	internal static unsafe void axfs(global::MaxSDK.xs* p0) { }
 	internal static unsafe global::Point3* axmg(global::vi* p0, int p1) => default;
 	internal static unsafe void axmh(global::Expr* p0, global::Point3* p1) { }
@@ -215,10 +215,10 @@ internal partial class Module1
 	internal static unsafe void* axoo(global::ue* p0, int p1) => default;
 	internal static unsafe global::DelayedMatrix3.DelayedOp* axra(global::MaxSDK.acn* p0, uint p1) => default;
 	internal static unsafe void axrd(global::DelayedMatrix3* p0) { }
-	internal static unsafe global::Quat* axrm(global::Quat* p0, global::Point3* p1, float p2) => default;
-	internal static unsafe global::Quat* axrm(global::Quat* p0, void* p1) => default;
-	internal static unsafe global::DelayedMatrix3.OpQueue* axrv(global::DelayedMatrix3.OpQueue* p0) => default;
-	internal static unsafe global::DelayedMatrix3* axsc(global::DelayedMatrix3* p0, global::DelayedMatrix3* p1) => default;
+	internal static unsafe global::Quat* axrm(global::Quat* p0, global::Point3* p1, float p2) => p0;
+	internal static unsafe global::Quat* axrm(global::Quat* p0, void* p1) => p0;
+	internal static unsafe global::DelayedMatrix3.OpQueue* axrv(global::DelayedMatrix3.OpQueue* p0) => p0;
+	internal static unsafe global::DelayedMatrix3* axsc(global::DelayedMatrix3* p0, global::DelayedMatrix3* p1) => p0;
 	internal static unsafe void* axsi(global::vh* p0, int p1) => default;
 	internal static unsafe void axua(global::ICollision* p0, int p1, float p2) { }
 	internal static unsafe void axub(global::ICollision* p0, int p1, global::INode* p2) { }
@@ -232,8 +232,8 @@ internal partial class Module1
 	internal static unsafe ushort aycl(float p0) => default;
 	internal static unsafe void ayew(void* p0, ulong p1, void* p2, ulong p3) { }
 	internal static unsafe global::vi* ayfa(global::vi* p0, global::vi* p1) => default;
-	internal static unsafe global::AngAxis* ayjl(global::AngAxis* p0, void* p1) => default;
-	internal static unsafe global::Interval* azwj(global::Interval* p0, int p1, int p2) => default;
+	internal static unsafe global::AngAxis* ayjl(global::AngAxis* p0, void* p1) => p0;
+	internal static unsafe global::Interval* azwj(global::Interval* p0, int p1, int p2) => p0;
 	internal static unsafe global::FPValue* azys(global::MaxSDK.we* p0, uint p1) => default;
 	internal static unsafe global::MaxSDK.Util.Char* azz_Get__(global::bal* p0, uint p1) => default;
 	internal static unsafe bool azz_get_AtEnd(global::bal* p0) => default;
@@ -241,7 +241,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Util.Char* baa_Get__(global::bam* p0, uint p1) => default;
 	internal static unsafe bool baa_get_AtEnd(global::bam* p0) => default;
 	internal static unsafe global::MaxSDK.Util.Char* baa_get_Item(global::bam* p0, uint p1) => default;
-	internal static unsafe global::path_properties* baaf(global::path_properties* p0) => default;
+	internal static unsafe global::path_properties* baaf(global::path_properties* p0) => p0;
 	internal static unsafe global::IADTObjMgr* baap() => default;
 	internal static unsafe global::MaxSDK.Util.Char* bab_Get__(global::ban* p0, uint p1) => default;
 	internal static unsafe bool bab_get_AtEnd(global::ban* p0) => default;
@@ -251,7 +251,7 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Graphics.IShaderManagerCreator* babj() => default;
 	internal static unsafe global::MaxSDK.Populate.IPopulateFlow* babl(global::Object* p0) => default;
 	internal static unsafe global::MaxSDK.Populate.IPopulateSeat* babn(global::Object* p0) => default;
-	internal static unsafe void* babq(global::MaxSDK.RenderingAPI.MotionTransforms* p0) => default;
+	internal static unsafe void* babq(global::MaxSDK.RenderingAPI.MotionTransforms* p0) => (void*)p0;
 	internal static unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCast<char> bac_ToMCHAR(global::bao* p0, uint p1) => default;
 	internal static unsafe global::Autodesk.Max.MaxSDK.Util.IMaxStringCast<char> bac_ToOLESTR(global::bao* p0, uint p1) => default;
 	internal static unsafe global::System.IntPtr bac_get_Data(global::bao* p0) => default;
@@ -268,8 +268,8 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Util.Path* bahx(global::baj* p0) => default;
 	internal static unsafe global::MaxSDK.bak* baiq(global::MaxSDK.bak* p0, ulong p1) => default;
 	internal static unsafe global::baj* baiu(global::baj* p0, ulong p1) => default;
-	internal static unsafe global::FaceRemap* bakt(global::FaceRemap* p0, uint p1, uint p2, uint* p3) => default;
-	internal static unsafe global::LightState* balh(global::LightState* p0) => default;
+	internal static unsafe global::FaceRemap* bakt(global::FaceRemap* p0, uint p1, uint p2, uint* p3) => p0;
+	internal static unsafe global::LightState* balh(global::LightState* p0) => p0;
 	internal static unsafe void bams(void* p0, ulong p1, void* p2, ulong p3) { }
 	internal static unsafe global::IContainerObject* baqr(global::Animatable* p0) => default;
 	internal static unsafe global::IContainerObject13* baqs(global::Animatable* p0) => default;
@@ -294,7 +294,7 @@ internal partial class Module1
 	internal static unsafe global::mbm_window* bbdv(global::bcq* p0, int p1) => default;
 	internal static unsafe global::bcq* bbdw(global::bcq* p0, global::bcq* p1) => default;
 	internal static unsafe global::System.IntPtr bbed(global::bcq* p0, int p1) => default;
-	internal static unsafe global::CameraState* bbia(global::CameraState* p0) => default;
+	internal static unsafe global::CameraState* bbia(global::CameraState* p0) => p0;
 	internal static unsafe object bbki(global::NotifyInfo* p0) => default;
 	internal static unsafe int bbu_Append(global::yv* p0, int p1, global::System.IntPtr p2, int p3) => default;
 	internal static unsafe int bbu_Delete(global::yv* p0, int p1, int p2) => default;
@@ -321,12 +321,12 @@ internal partial class Module1
 	internal static unsafe int bcau(global::OperationDesc* p0) => default;
 	internal static unsafe void* bcaw(global::OperationDesc* p0) => default;
 	internal static unsafe int bcax(global::OperationDesc* p0) => default;
-	internal static unsafe void* bcba(global::OperationDesc* p0, int p1) => default;
+	internal static unsafe void* bcba(global::OperationDesc* p0, int p1) => (void*)p0;
 	internal static unsafe void bcbb(global::OperationDesc* p0) { }
 	internal static unsafe int bcbe(global::GartarixTrueBlock* p0) => default;
 	internal static unsafe void bcbf(global::GartarixTrueBlock* p0, int p1) { }
 	internal static unsafe global::Autodesk.Max.MXSDictionaryValue.key_type bcbm(global::MXSDictionaryValue* p0) => default;
-	internal static unsafe void* bcbn(global::GartarixTrueBlockIterator* p0, global::GartarixTrueBlock* p1) => default;
+	internal static unsafe void* bcbn(global::GartarixTrueBlockIterator* p0, global::GartarixTrueBlock* p1) => (void*)p0;
 	internal static unsafe bool bcbx(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
 	internal static unsafe void bcby(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) { }
 	internal static unsafe bool bcbz(global::MaxSDK.Graphics.Utilities.MarkerRenderItem* p0) => default;
@@ -592,15 +592,15 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* bctb(global::MaxSDK.Graphics.MaterialRequiredStreams* p0, global::MaxSDK.Graphics.MaterialRequiredStreams* p1) => default;
 	internal static unsafe void bctc(global::MaxSDK.Graphics.MaterialRequiredStreamElement* p0) { }
 	internal static unsafe void bctf(global::MaxSDK.Graphics.Variable* p0) { }
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, global::MaxSDK.Graphics.Variable* p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, global::MaxSDK.Graphics.IRefObject* p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, double p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, float p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, ulong p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, long p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, uint p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, int p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, ushort p1) => default;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, global::MaxSDK.Graphics.Variable* p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, global::MaxSDK.Graphics.IRefObject* p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, double p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, float p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, ulong p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, long p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, uint p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, int p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.Variable* bctg(global::MaxSDK.Graphics.Variable* p0, ushort p1) => p0;
 	internal static unsafe bool bctm(global::MaxSDK.Graphics.IConsolidationKey* p0, global::MaxSDK.Graphics.IConsolidationKey* p1) => default;
 	internal static unsafe bool bcto(global::MaxSDK.Graphics.IndexBufferHandle* p0, bool p1) => default;
 	internal static unsafe bool bctp(global::MaxSDK.Graphics.IndexBufferHandle* p0, bool p1) => default;
@@ -628,9 +628,9 @@ internal partial class Module1
 	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvv(global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* p0, uint p1) => default;
 	internal static unsafe uint bcvw(global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* p0) => default;
 	internal static unsafe global::MaxSDK.Graphics.MaterialRequiredStreams* bcvx(global::MaxSDK.Graphics.GenerateMeshRenderItemsContext* p0) => default;
-	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvz(global::MaxSDK.Graphics.MeshElementDescription* p0, global::MaxSDK.Graphics.MeshElementDescription* p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvz(global::MaxSDK.Graphics.MeshElementDescription* p0, uint p1) => default;
-	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvz(global::MaxSDK.Graphics.MeshElementDescription* p0) => default;
+	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvz(global::MaxSDK.Graphics.MeshElementDescription* p0, global::MaxSDK.Graphics.MeshElementDescription* p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvz(global::MaxSDK.Graphics.MeshElementDescription* p0, uint p1) => p0;
+	internal static unsafe global::MaxSDK.Graphics.MeshElementDescription* bcvz(global::MaxSDK.Graphics.MeshElementDescription* p0) => p0;
 	internal static unsafe global::pk* bcwf(global::MaxSDK.Graphics.Fragment* p0) => default;
 	internal static unsafe uint bcwg(global::MaxSDK.Graphics.Fragment* p0) => default;
 	internal static unsafe global::MaxSDK.Graphics.IVariableDictionary* bcwh(global::MaxSDK.Graphics.Fragment* p0) => default;

@@ -558,9 +558,9 @@ internal partial class Module1
 	internal static unsafe bool bicm(global::IPFTest* p0, bool p1, global::INode* p2) => default;
 	internal static unsafe bool bicn(global::IPFTest* p0, global::INode* p1, global::INode* p2) => default;
 	internal static unsafe void bicy(global::MXS_Exit_ValueLocalArray_Scope* p0) { }
-	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, int p1, uint p2) => default;
-	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, global::GartarixTrueBlock* p1) => default;
-	internal static unsafe void* bidi(global::GartarixTrueBlock* p0) => default;
+	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, int p1, uint p2) => (void*)p0;
+	internal static unsafe void* bidi(global::GartarixTrueBlock* p0, global::GartarixTrueBlock* p1) => (void*)p0;
+	internal static unsafe void* bidi(global::GartarixTrueBlock* p0) => (void*)p0;
 	internal static unsafe void bidj(global::GartarixTrueBlock* p0, int p1) { }
 	internal static unsafe void bidl(global::IParticleChannelPoint3R* p0, global::Point3* p1, global::Point3* p2) { }
 	internal static unsafe void bidm(global::IParticleChannelMeshR* p0, global::Point3* p1, global::Point3* p2) { }
@@ -1001,7 +1001,7 @@ internal partial class Module1
 	internal static unsafe bool bjur(global::ParamType2 p0) => default;
 	internal static unsafe global::FPStaticMethodInterfaceValue* bjus(global::FPInterface* p0, global::ParamType2 p1, void* p2) => default;
 	internal static unsafe global::FPMixinInterfaceValue* bjut(global::FPInterface* p0) => default;
-	internal static unsafe global::FrameRange* bjuu(global::FrameRange* p0) => default;
+	internal static unsafe global::FrameRange* bjuu(global::FrameRange* p0) => p0;
 	internal static unsafe global::Value* bjuv(float p0) => default;
 	internal static unsafe global::Value* bjuw(float p0) => default;
 	internal static unsafe char* bjvb() => default;
@@ -1012,16 +1012,16 @@ internal partial class Module1
 	internal static unsafe global::Value* bjvo(double p0) => default;
 	internal static unsafe void* bjvq() => default;
 	internal static unsafe bool bjvr(uint p0) => default;
-	internal static unsafe global::DefaultRemapDir* bjvv(global::DefaultRemapDir* p0, int p1) => default;
-	internal static unsafe global::CJobText* bjvx(global::CJobText* p0) => default;
-	internal static unsafe global::CExcepInfo* bjvy(global::CExcepInfo* p0) => default;
-	internal static unsafe global::AnimateSuspend* bjwz(global::AnimateSuspend* p0, byte p1, byte p2, byte p3) => default;
+	internal static unsafe global::DefaultRemapDir* bjvv(global::DefaultRemapDir* p0, int p1) => p0;
+	internal static unsafe global::CJobText* bjvx(global::CJobText* p0) => p0;
+	internal static unsafe global::CExcepInfo* bjvy(global::CExcepInfo* p0) => p0;
+	internal static unsafe global::AnimateSuspend* bjwz(global::AnimateSuspend* p0, byte p1, byte p2, byte p3) => p0;
 	internal static unsafe void bjxa(global::Animatable.EnumAnimList* p0) { }
 	internal static unsafe int bjxb(global::Animatable* p0) => default;
 	internal static unsafe void bjxc(int p0) { }
 	internal static unsafe void bjxd(int p0) { }
 	internal static unsafe int bjxe() => default;
-	internal static unsafe global::ActiveXLicensor* bjxg(global::ActiveXLicensor* p0) => default;
+	internal static unsafe global::ActiveXLicensor* bjxg(global::ActiveXLicensor* p0) => p0;
 	internal static unsafe void bjxi() { }
 	internal static unsafe char* bjxk() => default;
 	internal static unsafe char* bjxl() => default;
@@ -1043,7 +1043,7 @@ internal partial class Module1
 	internal static unsafe bool bjzt() => default;
 	internal static unsafe void bjzu(global::MtlBase* p0, int p1, global::Interval* p2) { }
 	internal static unsafe global::Mtl* bjzv(global::Mtl* p0) => default;
-	internal static unsafe global::MaxSDK.PerformanceTools.TimeBlock* bjzw(global::MaxSDK.PerformanceTools.TimeBlock* p0, uint p1) => default;
+	internal static unsafe global::MaxSDK.PerformanceTools.TimeBlock* bjzw(global::MaxSDK.PerformanceTools.TimeBlock* p0, uint p1) => p0;
 	internal static unsafe double bjzx(uint p0) => default;
 	internal static unsafe void bjzy(uint p0) { }
 	internal static unsafe double bjzz(uint p0) => default;
@@ -1095,9 +1095,9 @@ internal partial class Module1
 	internal static unsafe global::Value* bkfj(global::ReferenceTarget* p0, global::Value* p1, global::Value* p2) => default;
 	internal static unsafe global::Value* bkfk(global::ReferenceTarget* p0, global::Value* p1, global::Value* p2) => default;
 	internal static unsafe global::Value* bkfl(global::Texmap* p0) => default;
-	internal static unsafe global::MAXScriptException.ScopedMXSCallstackCaptureDisable* bkfn(global::MAXScriptException.ScopedMXSCallstackCaptureDisable* p0, global::MAXScript_TLS* p1, bool p2, bool p3) => default;
-	internal static unsafe global::MAXScriptException.ScopedMXSCallstackCaptureDisable* bkfn(global::MAXScriptException.ScopedMXSCallstackCaptureDisable* p0, bool p1, bool p2) => default;
-	internal static unsafe global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable* bkfo(global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable* p0, bool p1) => default;
+	internal static unsafe global::MAXScriptException.ScopedMXSCallstackCaptureDisable* bkfn(global::MAXScriptException.ScopedMXSCallstackCaptureDisable* p0, global::MAXScript_TLS* p1, bool p2, bool p3) => p0;
+	internal static unsafe global::MAXScriptException.ScopedMXSCallstackCaptureDisable* bkfn(global::MAXScriptException.ScopedMXSCallstackCaptureDisable* p0, bool p1, bool p2) => p0;
+	internal static unsafe global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable* bkfo(global::MAXScriptException.ScopedCplusplusCallstackCaptureDisable* p0, bool p1) => p0;
 	internal static unsafe bool bkfp() => default;
 	internal static unsafe void bkfq(bool p0) { }
 	internal static unsafe bool bkfr() => default;
@@ -1110,9 +1110,9 @@ internal partial class Module1
 	internal static unsafe global::Value* bkgg(global::Mtl* p0) => default;
 	internal static unsafe global::Value* bkgj(global::ReferenceTarget* p0) => default;
 	internal static unsafe bool bkgm(global::ClassDesc* p0, global::Class_ID* p1) => default;
-	internal static unsafe global::MaxNet* bkgp(global::MaxNet* p0) => default;
+	internal static unsafe global::MaxNet* bkgp(global::MaxNet* p0) => p0;
 	internal static unsafe bool bkgt(global::Class_ID* p0) => default;
-	internal static unsafe global::MacroEntry.DisableCompileGuard* bkgv(global::MacroEntry.DisableCompileGuard* p0) => default;
+	internal static unsafe global::MacroEntry.DisableCompileGuard* bkgv(global::MacroEntry.DisableCompileGuard* p0) => p0;
 	internal static unsafe void bkgw() { }
 	internal static unsafe void bkgx() { }
 	internal static unsafe void bkgy() { }
@@ -1147,9 +1147,9 @@ internal partial class Module1
 	internal static unsafe bool bkij(global::INode* p0) => default;
 	internal static unsafe bool bkik(global::INode* p0) => default;
 	internal static unsafe bool bkin(global::ParamType2 p0) => default;
-	internal static unsafe global::GenSoftSelData* bkio(global::GenSoftSelData* p0) => default;
-	internal static unsafe global::RandGenerator* bkkk(global::RandGenerator* p0) => default;
-	internal static unsafe global::Random* bkkl(global::Random* p0) => default;
+	internal static unsafe global::GenSoftSelData* bkio(global::GenSoftSelData* p0) => p0;
+	internal static unsafe global::RandGenerator* bkkk(global::RandGenerator* p0) => p0;
+	internal static unsafe global::Random* bkkl(global::Random* p0) => p0;
 	internal static unsafe void bljb(global::BindingModifierSceneRemove* p0, global::Modifier* p1) { }
 	internal static unsafe void bljc(global::BindingModifierSceneRemove* p0) { }
 	internal static unsafe char* bltt(global::WStr* p0) => default;

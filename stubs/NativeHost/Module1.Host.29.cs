@@ -82,11 +82,11 @@ internal partial class Module1
 	internal static unsafe void needs_redraw_clear() { }
 	internal static unsafe void needs_redraw_set() { }
 	internal static unsafe void* @new(ulong p0) => (void*)HostAlloc((ulong)p0);
-	internal static unsafe global::GMatrix* new_GMatrix_0(global::Matrix3 p0) => default;
-	internal static unsafe global::GMatrix* new_GMatrix_1() => default;
-	internal static unsafe global::GWinSetup* new_GWinSetup() => default;
-	internal static unsafe global::InitJointData2* new_InitJointData2_0() => default;
-	internal static unsafe global::InitJointData3* new_InitJointData3_0() => default;
+	internal static unsafe global::GMatrix* new_GMatrix_0(global::Matrix3 p0) => (global::GMatrix*)HostAlloc((ulong)sizeof(global::GMatrix));
+	internal static unsafe global::GMatrix* new_GMatrix_1() => (global::GMatrix*)HostAlloc((ulong)sizeof(global::GMatrix));
+	internal static unsafe global::GWinSetup* new_GWinSetup() => (global::GWinSetup*)HostAlloc((ulong)sizeof(global::GWinSetup));
+	internal static unsafe global::InitJointData2* new_InitJointData2_0() => (global::InitJointData2*)HostAlloc((ulong)sizeof(global::InitJointData2));
+	internal static unsafe global::InitJointData3* new_InitJointData3_0() => (global::InitJointData3*)HostAlloc((ulong)sizeof(global::InitJointData3));
 	internal static unsafe global::System.IntPtr node_find_get_SelArg(global::node_find* p0) => default;
 	internal static unsafe global::System.IntPtr node_find_get_TestArg(global::node_find* p0) => default;
 	internal static unsafe global::System.IntPtr node_get_get_SelArg(global::node_get* p0) => default;
@@ -317,5 +317,5 @@ internal partial class Module1
 	internal static unsafe void z_stream_s_set_TotalOut(global::z_stream_s* p0, global::System.UIntPtr p1) { }
 	internal static unsafe void zfree(void** p0) { }
 	internal static unsafe char* zlibVersion() => default;
-	internal static unsafe global::EventRouter* zwb(global::EventRouter* p0, int p1) => default;
+	internal static unsafe global::EventRouter* zwb(global::EventRouter* p0, int p1) => p0;
 }

@@ -1364,7 +1364,7 @@ internal partial class Module1
 	internal static unsafe int GPort_UpdateColors(global::GPort* p0, global::System.IntPtr p1) => default;
 	internal static unsafe int GPort_get_AnimPalSlot(global::GPort* p0) => default;
 	internal static unsafe global::System.IntPtr GPort_get_Palette(global::GPort* p0) => default;
-	internal static unsafe global::GlobalReferenceMaker.GlobalReferenceDisableGuard* GRM_GRMGuard_Create(bool p0) => default;
+	internal static unsafe global::GlobalReferenceMaker.GlobalReferenceDisableGuard* GRM_GRMGuard_Create(bool p0) => (global::GlobalReferenceMaker.GlobalReferenceDisableGuard*)HostAlloc((ulong)sizeof(global::GlobalReferenceMaker.GlobalReferenceDisableGuard));
 	internal static unsafe bool GRM_GRMGuard__isDisabled() => default;
 	internal static unsafe global::Autodesk.Max.MaxSDK.IArray<global::Autodesk.Max.IGUPHandler> GUPHandlerArray_get_RemoveAll(global::MaxSDK.xs* p0) => default;
 	internal static unsafe global::Autodesk.Max.MaxSDK.IArray<global::Autodesk.Max.IGUPHandler> GUPHandlerArray_get_RemoveFirst(global::MaxSDK.xs* p0) => default;

@@ -403,7 +403,7 @@ unsafe public struct BMM_Color_fl
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct BMM_Color_fl3
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -547,7 +547,7 @@ unsafe public struct BezFontManager
 [StructLayout(LayoutKind.Sequential, Size=76), NativeCppClass]
 unsafe public struct BezFontMetrics
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -1272,7 +1272,7 @@ unsafe public struct CurSelObjectSet
 [StructLayout(LayoutKind.Sequential, Size=28), NativeCppClass]
 unsafe public struct CurvePoint
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2190,7 +2190,7 @@ unsafe public struct FaceEx
 [StructLayout(LayoutKind.Sequential, Size=20), NativeCppClass]
 unsafe public struct FaceRemap
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2328,7 +2328,7 @@ unsafe public struct FragmentDataTex
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct FrameRange
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2346,7 +2346,7 @@ unsafe public struct FreeThunk
 [StructLayout(LayoutKind.Sequential, Size=276), NativeCppClass]
 unsafe public struct Frustum
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2544,7 +2544,7 @@ unsafe public struct GenModSelectionProcessor
 [StructLayout(LayoutKind.Sequential, Size=28), NativeCppClass]
 unsafe public struct GenSoftSelData
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2658,7 +2658,7 @@ unsafe public struct GetTimeDataRequest
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct GfxPickResult
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -5978,7 +5978,7 @@ unsafe public struct IPerezAllWeather
   [StructLayout(LayoutKind.Sequential, Size=20), NativeCppClass]
   unsafe public struct PerezParams
   {
-    private long field00;
+    private int field00;
   }
 }
 
@@ -7614,7 +7614,7 @@ unsafe public struct LightRayTraversal
 [StructLayout(LayoutKind.Sequential, Size=140), NativeCppClass]
 unsafe public struct LightState
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -8348,7 +8348,7 @@ unsafe public struct MeshSelectionConverter
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct MeshSubHitRec
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -8606,7 +8606,7 @@ unsafe public struct MultCurveList
 [StructLayout(LayoutKind.Sequential, Size=60), NativeCppClass]
 unsafe public struct MultFprintParams
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]

@@ -349,13 +349,13 @@ unsafe public struct PatchCapPoly
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct PatchCapVec
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct PatchCapVert
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -577,7 +577,7 @@ unsafe public struct Point2Value
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct Point3
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -792,7 +792,7 @@ unsafe public struct RadiosityMesh
 [StructLayout(LayoutKind.Sequential, Size=1036), NativeCppClass]
 unsafe public struct RandGenerator
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -1150,7 +1150,7 @@ unsafe public struct SSChamferTransformer
 [StructLayout(LayoutKind.Sequential, Size=28), NativeCppClass]
 unsafe public struct SSConstraintPoint
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -1432,7 +1432,7 @@ unsafe public struct ScaleTransformer
 [StructLayout(LayoutKind.Sequential, Size=28), NativeCppClass]
 unsafe public partial struct ScaleValue
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -1660,7 +1660,7 @@ unsafe public struct SetMorphTargetPacket
 [StructLayout(LayoutKind.Sequential, Size=156), NativeCppClass]
 unsafe public partial struct SetXFormPacket
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2386,7 +2386,7 @@ unsafe public struct TMComponentsArg
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct TVFace
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -2841,7 +2841,7 @@ unsafe public struct UVVertSet
 [StructLayout(LayoutKind.Sequential, Size=84), NativeCppClass]
 unsafe public struct UVWMapper
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -3351,7 +3351,7 @@ unsafe public struct bmmHistoryList
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct class_key
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=24), NativeCppClass]
@@ -3500,7 +3500,7 @@ unsafe public struct imrTranslation
 [StructLayout(LayoutKind.Sequential, Size=20), NativeCppClass]
 unsafe public struct layout_data
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -3542,7 +3542,7 @@ unsafe public struct mrShaderFilter
 [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
 unsafe public struct msgdata
 {
-  private long field00;
+  private int field00;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=56), NativeCppClass]

@@ -18,7 +18,7 @@ namespace MaxSDK
   [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
   unsafe public struct EdgeDescr
   {
-    private long field00;
+    private int field00;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -108,7 +108,7 @@ namespace MaxSDK
     [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
     unsafe public struct RGBValue
     {
-      private long field00;
+      private int field00;
     }
   }
 
@@ -446,7 +446,7 @@ namespace MaxSDK.CustomFileStreamAPI
   [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
   unsafe public struct CustomFileStreamHeader
   {
-    private long field00;
+    private int field00;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=1), NativeCppClass]
@@ -955,7 +955,7 @@ namespace MaxSDK.Graphics
   [StructLayout(LayoutKind.Sequential, Size=12), NativeCppClass]
   unsafe public struct MeshElementDescription
   {
-    private long field00;
+    private int field00;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -1039,7 +1039,7 @@ namespace MaxSDK.Graphics
   [StructLayout(LayoutKind.Sequential, Size=36), NativeCppClass]
   unsafe public struct RenderRegion
   {
-    private long field00;
+    private int field00;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
@@ -1829,7 +1829,7 @@ namespace MaxSDK.SkinEngine
   [StructLayout(LayoutKind.Sequential, Size=164), NativeCppClass]
   unsafe public struct CBoneDataClass
   {
-    private long field00;
+    private int field00;
   }
 
   [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
