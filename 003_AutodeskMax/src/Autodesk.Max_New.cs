@@ -57,7 +57,7 @@ namespace Autodesk.Max
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PickModeCallback pluggableClass)
 			{
-				Autodesk.Max.Wrappers.PickModeCallback.__ConvertToUnmanaged((global::Autodesk.Max.IPickModeCallback)pluggableClass);
+				Autodesk.Max.Wrappers.PickModeCallback.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IPickModeCallback Marshal(System.IntPtr handle)
@@ -70,7 +70,7 @@ namespace Autodesk.Max
 		{
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PickNodeCallback pluggableClass)
 			{
-				Autodesk.Max.Wrappers.PickNodeCallback.__ConvertToUnmanaged((global::Autodesk.Max.IPickNodeCallback)pluggableClass);
+				Autodesk.Max.Wrappers.PickNodeCallback.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IPickNodeCallback Marshal(System.IntPtr handle)
@@ -613,7 +613,7 @@ namespace Autodesk.Max
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PolyObject pluggableClass)
 			{
-				Autodesk.Max.Wrappers.PolyObject.__ConvertToUnmanaged((global::Autodesk.Max.IPolyObject)pluggableClass);
+				Autodesk.Max.Wrappers.PolyObject.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IPolyObject Marshal(System.IntPtr handle)
@@ -670,7 +670,7 @@ namespace Autodesk.Max
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PostLoadCallback pluggableClass)
 			{
-				Autodesk.Max.Wrappers.PostLoadCallback.__ConvertToUnmanaged((global::Autodesk.Max.IPostLoadCallback)pluggableClass);
+				Autodesk.Max.Wrappers.PostLoadCallback.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IPostLoadCallback Marshal(System.IntPtr handle)

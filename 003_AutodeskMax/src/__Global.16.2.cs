@@ -18,7 +18,7 @@ namespace Autodesk.Max
 			/// Builds the native-side wrapper for a managed pluggable class, which lets native code
 			/// call into that managed implementation.
 			/// </summary>
-			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IDerivedObject pluggableClass) { global::Autodesk.Max.Wrappers.IDerivedObject.__ConvertToUnmanaged((global::Autodesk.Max.IIDerivedObject)pluggableClass); }
+			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IDerivedObject pluggableClass) { global::Autodesk.Max.Wrappers.IDerivedObject.__ConvertToUnmanaged(pluggableClass); }
 			/// <summary>
 			/// Non-owning wrapper (false) around an existing native derived object.
 			/// </summary>

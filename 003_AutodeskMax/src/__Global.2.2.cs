@@ -20,7 +20,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ActionCallback pluggableClass)
             {
-                global::Autodesk.Max.Wrappers.ActionCallback.__ConvertToUnmanaged((global::Autodesk.Max.IActionCallback)pluggableClass);
+                global::Autodesk.Max.Wrappers.ActionCallback.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe global::Autodesk.Max.IActionCallback Marshal(global::System.IntPtr handle)
             {
@@ -38,7 +38,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ActionItem pluggableClass)
             {
-                global::Autodesk.Max.Wrappers.ActionItem.__ConvertToUnmanaged((global::Autodesk.Max.IActionItem)pluggableClass);
+                global::Autodesk.Max.Wrappers.ActionItem.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe global::Autodesk.Max.IActionItem Marshal(global::System.IntPtr handle)
             {
@@ -205,7 +205,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.Animatable pluggableClass)
             {
-                global::Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged((global::Autodesk.Max.IAnimatable)pluggableClass);
+                global::Autodesk.Max.Wrappers.Animatable.__ConvertToUnmanaged(pluggableClass);
             }
             
             /// <summary>

@@ -145,7 +145,7 @@ namespace Autodesk.Max
           {
             unsafe
             {
-              global::Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.IEnvironmentContainer.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.RenderingAPI.IIEnvironmentContainer)pluggableClass);
+              global::Autodesk.Max.MaxSDK.RenderingAPI.Wrappers.IEnvironmentContainer.__ConvertToUnmanaged(pluggableClass);
             }
           }
 

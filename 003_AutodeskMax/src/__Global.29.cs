@@ -236,7 +236,7 @@ namespace Autodesk.Max
                     /// </summary>
                     public unsafe override void CreateUnmanagedWrapper(Plugins.MaxSDK.Util.Noncopyable pluggableClass)
                     {
-                        global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.Util.INoncopyable)pluggableClass);
+                        global::Autodesk.Max.MaxSDK.Util.Wrappers.Noncopyable.__ConvertToUnmanaged(pluggableClass);
                     }
 
                     public unsafe override MaxSDK.Util.INoncopyable Marshal(IntPtr handle)
@@ -537,7 +537,7 @@ namespace Autodesk.Max
                 /// </summary>
                 public unsafe override void CreateUnmanagedWrapper(Plugins.MaxSDK.IPhysicalCamera pluggableClass)
                 {
-                    global::Autodesk.Max.MaxSDK.Wrappers.IPhysicalCamera.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.IIPhysicalCamera)pluggableClass);
+                    global::Autodesk.Max.MaxSDK.Wrappers.IPhysicalCamera.__ConvertToUnmanaged(pluggableClass);
                 }
 
                 public unsafe override MaxSDK.IIPhysicalCamera Marshal(IntPtr handle)

@@ -19,7 +19,7 @@ namespace Autodesk.Max
                 /// </summary>
                 public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.MaxSDK.ISunPositioner pluggableClass)
                 {
-                    global::Autodesk.Max.MaxSDK.Wrappers.ISunPositioner.__ConvertToUnmanaged((global::Autodesk.Max.MaxSDK.IISunPositioner)pluggableClass);
+                    global::Autodesk.Max.MaxSDK.Wrappers.ISunPositioner.__ConvertToUnmanaged(pluggableClass);
                 }
                 /// <summary>
                 /// Wraps an existing native pointer without taking ownership (false), so disposing

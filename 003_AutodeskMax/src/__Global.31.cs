@@ -54,7 +54,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.AssetEnumCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.AssetEnumCallback.__ConvertToUnmanaged((global::Autodesk.Max.IAssetEnumCallback)pluggableClass);
+                Autodesk.Max.Wrappers.AssetEnumCallback.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IAssetEnumCallback Marshal(System.IntPtr handle)
             {
@@ -74,7 +74,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Atmospheric pluggableClass)
             {
-                Autodesk.Max.Wrappers.Atmospheric.__ConvertToUnmanaged((global::Autodesk.Max.IAtmospheric)pluggableClass);
+                Autodesk.Max.Wrappers.Atmospheric.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IAtmospheric Marshal(System.IntPtr handle)
             {
@@ -102,7 +102,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.AxisChangeCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.AxisChangeCallback.__ConvertToUnmanaged((global::Autodesk.Max.IAxisChangeCallback)pluggableClass);
+                Autodesk.Max.Wrappers.AxisChangeCallback.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IAxisChangeCallback Marshal(System.IntPtr handle)
             {
@@ -390,7 +390,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseBehavior pluggableClass)
             {
-                Autodesk.Max.Wrappers.BaseBehavior.__ConvertToUnmanaged((global::Autodesk.Max.IBaseBehavior)pluggableClass);
+                Autodesk.Max.Wrappers.BaseBehavior.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBaseBehavior Marshal(System.IntPtr handle)
             {
@@ -402,7 +402,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterface pluggableClass)
             {
-                Autodesk.Max.Wrappers.BaseInterface.__ConvertToUnmanaged((global::Autodesk.Max.IBaseInterface)pluggableClass);
+                Autodesk.Max.Wrappers.BaseInterface.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBaseInterface Marshal(System.IntPtr handle)
             {
@@ -414,7 +414,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterfaceServer pluggableClass)
             {
-                Autodesk.Max.Wrappers.BaseInterfaceServer.__ConvertToUnmanaged((global::Autodesk.Max.IBaseInterfaceServer)pluggableClass);
+                Autodesk.Max.Wrappers.BaseInterfaceServer.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBaseInterfaceServer Marshal(System.IntPtr handle)
             {
@@ -426,7 +426,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseObject pluggableClass)
             {
-                Autodesk.Max.Wrappers.BaseObject.__ConvertToUnmanaged((global::Autodesk.Max.IBaseObject)pluggableClass);
+                Autodesk.Max.Wrappers.BaseObject.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBaseObject Marshal(System.IntPtr handle)
             {
@@ -438,7 +438,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseShader pluggableClass)
             {
-                Autodesk.Max.Wrappers.BaseShader.__ConvertToUnmanaged((global::Autodesk.Max.IBaseShader)pluggableClass);
+                Autodesk.Max.Wrappers.BaseShader.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBaseShader Marshal(System.IntPtr handle)
             {
@@ -475,7 +475,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BevelProfileCurveInterface pluggableClass)
             {
-                Autodesk.Max.Wrappers.BevelProfileCurveInterface.__ConvertToUnmanaged((global::Autodesk.Max.IBevelProfileCurveInterface)pluggableClass);
+                Autodesk.Max.Wrappers.BevelProfileCurveInterface.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBevelProfileCurveInterface Marshal(System.IntPtr handle)
             {
@@ -551,7 +551,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BezFontEnumProc pluggableClass)
             {
-                Autodesk.Max.Wrappers.BezFontEnumProc.__ConvertToUnmanaged((global::Autodesk.Max.IBezFontEnumProc)pluggableClass);
+                Autodesk.Max.Wrappers.BezFontEnumProc.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBezFontEnumProc Marshal(System.IntPtr handle)
             {
@@ -751,7 +751,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BitmapIO pluggableClass)
             {
-                Autodesk.Max.Wrappers.BitmapIO.__ConvertToUnmanaged((global::Autodesk.Max.IBitmapIO)pluggableClass);
+                Autodesk.Max.Wrappers.BitmapIO.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IBitmapIO Marshal(System.IntPtr handle)
             {

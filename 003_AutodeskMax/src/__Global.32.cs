@@ -103,7 +103,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BitArrayCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.BitArrayCallback.__ConvertToUnmanaged((global::Autodesk.Max.IBitArrayCallback)pluggableClass);
+                Autodesk.Max.Wrappers.BitArrayCallback.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IBitArrayCallback Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BitArrayCallback((global::BitArrayCallback*)handle.ToPointer(), false);}
@@ -240,7 +240,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CameraObject pluggableClass)
             {
-                Autodesk.Max.Wrappers.CameraObject.__ConvertToUnmanaged((global::Autodesk.Max.ICameraObject)pluggableClass);
+                Autodesk.Max.Wrappers.CameraObject.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override ICameraObject Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CameraObject((global::CameraObject*)handle.ToPointer(), false);}
@@ -337,7 +337,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ClassDesc pluggableClass)
             {
-                Autodesk.Max.Wrappers.ClassDesc.__ConvertToUnmanaged((global::Autodesk.Max.IClassDesc)pluggableClass);
+                Autodesk.Max.Wrappers.ClassDesc.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IClassDesc Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ClassDesc((global::ClassDesc*)handle.ToPointer(), false);}
@@ -352,7 +352,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ClassDesc2 pluggableClass)
             {
-                Autodesk.Max.Wrappers.ClassDesc2.__ConvertToUnmanaged((global::Autodesk.Max.IClassDesc2)pluggableClass);
+                Autodesk.Max.Wrappers.ClassDesc2.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IClassDesc2 Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ClassDesc2((global::ClassDesc2*)handle.ToPointer(), false);}
@@ -622,7 +622,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CommandMode pluggableClass)
             {
-                Autodesk.Max.Wrappers.CommandMode.__ConvertToUnmanaged((global::Autodesk.Max.ICommandMode)pluggableClass);
+                Autodesk.Max.Wrappers.CommandMode.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override ICommandMode Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CommandMode((global::CommandMode*)handle.ToPointer(), false);}

@@ -22,7 +22,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CommandModeChangedCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.CommandModeChangedCallback.__ConvertToUnmanaged((global::Autodesk.Max.ICommandModeChangedCallback)pluggableClass);
+                Autodesk.Max.Wrappers.CommandModeChangedCallback.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe ICommandModeChangedCallback Marshal(IntPtr handle)
             {
@@ -54,7 +54,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ConstObject pluggableClass)
             {
-                Autodesk.Max.Wrappers.ConstObject.__ConvertToUnmanaged((global::Autodesk.Max.IConstObject)pluggableClass);
+                Autodesk.Max.Wrappers.ConstObject.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IConstObject Marshal(IntPtr handle)
             {
@@ -93,7 +93,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Control pluggableClass)
             {
-                Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged((global::Autodesk.Max.IControl)pluggableClass);
+                Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IControl Marshal(IntPtr handle)
             {
@@ -147,7 +147,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CreateMouseCallBack pluggableClass)
             {
-                Autodesk.Max.Wrappers.CreateMouseCallBack.__ConvertToUnmanaged((global::Autodesk.Max.ICreateMouseCallBack)pluggableClass);
+                Autodesk.Max.Wrappers.CreateMouseCallBack.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe ICreateMouseCallBack Marshal(IntPtr handle)
             {
@@ -264,7 +264,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CustAttrib pluggableClass)
             {
-                Autodesk.Max.Wrappers.CustAttrib.__ConvertToUnmanaged((global::Autodesk.Max.ICustAttrib)pluggableClass);
+                Autodesk.Max.Wrappers.CustAttrib.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe ICustAttrib Marshal(IntPtr handle)
             {
@@ -482,7 +482,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DefNoteTrack pluggableClass)
             {
-                Autodesk.Max.Wrappers.DefNoteTrack.__ConvertToUnmanaged((global::Autodesk.Max.IDefNoteTrack)pluggableClass);
+                Autodesk.Max.Wrappers.DefNoteTrack.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IDefNoteTrack Marshal(IntPtr handle)
             {
@@ -651,7 +651,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DependentEnumProc pluggableClass)
             {
-                Autodesk.Max.Wrappers.DependentEnumProc.__ConvertToUnmanaged((global::Autodesk.Max.IDependentEnumProc)pluggableClass);
+                Autodesk.Max.Wrappers.DependentEnumProc.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IDependentEnumProc Marshal(IntPtr handle)
             {
@@ -697,7 +697,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DisplayFilterCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.DisplayFilterCallback.__ConvertToUnmanaged((global::Autodesk.Max.IDisplayFilterCallback)pluggableClass);
+                Autodesk.Max.Wrappers.DisplayFilterCallback.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IDisplayFilterCallback Marshal(IntPtr handle)
             {

@@ -104,7 +104,7 @@ namespace Autodesk.Max
             {
                 // This is the same pattern that every other CreateUnmanagedWrapper in this file
                 // follows.
-                Autodesk.Max.Wrappers.DynamModObject.__ConvertToUnmanaged((global::Autodesk.Max.IDynamModObject)pluggableClass);
+                Autodesk.Max.Wrappers.DynamModObject.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IDynamModObject Marshal(System.IntPtr handle)
             {
@@ -116,7 +116,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DADBitmapCarrier pluggableClass)
             {
-                Autodesk.Max.Wrappers.DADBitmapCarrier.__ConvertToUnmanaged((global::Autodesk.Max.IDADBitmapCarrier)pluggableClass);
+                Autodesk.Max.Wrappers.DADBitmapCarrier.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IDADBitmapCarrier Marshal(System.IntPtr handle)
             {
@@ -297,7 +297,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.EaseCurveList pluggableClass)
             {
-                Autodesk.Max.Wrappers.EaseCurveList.__ConvertToUnmanaged((global::Autodesk.Max.IEaseCurveList)pluggableClass);
+                Autodesk.Max.Wrappers.EaseCurveList.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IEaseCurveList Marshal(System.IntPtr handle)
             {
@@ -381,7 +381,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Effect pluggableClass)
             {
-                Autodesk.Max.Wrappers.Effect.__ConvertToUnmanaged((global::Autodesk.Max.IEffect)pluggableClass);
+                Autodesk.Max.Wrappers.Effect.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IEffect Marshal(System.IntPtr handle)
             {
@@ -393,7 +393,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Effect8 pluggableClass)
             {
-                Autodesk.Max.Wrappers.Effect8.__ConvertToUnmanaged((global::Autodesk.Max.IEffect8)pluggableClass);
+                Autodesk.Max.Wrappers.Effect8.__ConvertToUnmanaged(pluggableClass);
             }
             /// <summary>
             /// The native query can return no object for this effect. In that case the method
@@ -472,7 +472,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.EventUser pluggableClass)
             {
-                Autodesk.Max.Wrappers.EventUser.__ConvertToUnmanaged((global::Autodesk.Max.IEventUser)pluggableClass);
+                Autodesk.Max.Wrappers.EventUser.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IEventUser Marshal(System.IntPtr handle)
             {
@@ -492,7 +492,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ExitMAXCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.ExitMAXCallback.__ConvertToUnmanaged((global::Autodesk.Max.IExitMAXCallback)pluggableClass);
+                Autodesk.Max.Wrappers.ExitMAXCallback.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IExitMAXCallback Marshal(System.IntPtr handle)
             {
@@ -504,7 +504,7 @@ namespace Autodesk.Max
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ExitMAXCallback2 pluggableClass)
             {
-                Autodesk.Max.Wrappers.ExitMAXCallback2.__ConvertToUnmanaged((global::Autodesk.Max.IExitMAXCallback2)pluggableClass);
+                Autodesk.Max.Wrappers.ExitMAXCallback2.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IExitMAXCallback2 Marshal(System.IntPtr handle)
             {

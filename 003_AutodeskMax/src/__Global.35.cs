@@ -112,7 +112,7 @@ namespace Autodesk.Max
             /// counterpart; the result is discarded here, so any registration happens inside
             /// __ConvertToUnmanaged.
             /// </summary>
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FilterKernel pluggableClass) => Autodesk.Max.Wrappers.FilterKernel.__ConvertToUnmanaged((global::Autodesk.Max.IFilterKernel)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FilterKernel pluggableClass) => Autodesk.Max.Wrappers.FilterKernel.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IFilterKernel Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FilterKernel((global::FilterKernel*)handle.ToPointer(), false);
         }
@@ -327,7 +327,7 @@ namespace Autodesk.Max
             /// GenBoxObject, GenCamera, GenCylinder, GenSphere and GeomObject follow the same
             /// pattern.
             /// </summary>
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPInterface pluggableClass) => Autodesk.Max.Wrappers.FPInterface.__ConvertToUnmanaged((global::Autodesk.Max.IFPInterface)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPInterface pluggableClass) => Autodesk.Max.Wrappers.FPInterface.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IFPInterface Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPInterface((global::FPInterface*)handle.ToPointer(), false);
         }
@@ -349,7 +349,7 @@ namespace Autodesk.Max
         }
         public class __GlobalFPMixinInterface : IGlobal.IGlobalFPMixinInterface
         {
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPMixinInterface pluggableClass) => Autodesk.Max.Wrappers.FPMixinInterface.__ConvertToUnmanaged((global::Autodesk.Max.IFPMixinInterface)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPMixinInterface pluggableClass) => Autodesk.Max.Wrappers.FPMixinInterface.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IFPMixinInterface Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPMixinInterface((global::FPMixinInterface*)handle.ToPointer(), false);
         }
@@ -456,13 +456,13 @@ namespace Autodesk.Max
         }
         public class __GlobalGenBoxObject : IGlobal.IGlobalGenBoxObject
         {
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenBoxObject pluggableClass) => Autodesk.Max.Wrappers.GenBoxObject.__ConvertToUnmanaged((global::Autodesk.Max.IGenBoxObject)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenBoxObject pluggableClass) => Autodesk.Max.Wrappers.GenBoxObject.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IGenBoxObject Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenBoxObject((global::GenBoxObject*)handle.ToPointer(), false);
         }
         public class __GlobalGenCamera : IGlobal.IGlobalGenCamera
         {
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenCamera pluggableClass) => Autodesk.Max.Wrappers.GenCamera.__ConvertToUnmanaged((global::Autodesk.Max.IGenCamera)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenCamera pluggableClass) => Autodesk.Max.Wrappers.GenCamera.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IGenCamera Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenCamera((global::GenCamera*)handle.ToPointer(), false);
         }
@@ -472,7 +472,7 @@ namespace Autodesk.Max
         }
         public class __GlobalGenCylinder : IGlobal.IGlobalGenCylinder
         {
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenCylinder pluggableClass) => Autodesk.Max.Wrappers.GenCylinder.__ConvertToUnmanaged((global::Autodesk.Max.IGenCylinder)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenCylinder pluggableClass) => Autodesk.Max.Wrappers.GenCylinder.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IGenCylinder Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenCylinder((global::GenCylinder*)handle.ToPointer(), false);
         }
@@ -486,7 +486,7 @@ namespace Autodesk.Max
         }
         public class __GlobalGenSphere : IGlobal.IGlobalGenSphere
         {
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenSphere pluggableClass) => Autodesk.Max.Wrappers.GenSphere.__ConvertToUnmanaged((global::Autodesk.Max.IGenSphere)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GenSphere pluggableClass) => Autodesk.Max.Wrappers.GenSphere.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IGenSphere Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenSphere((global::GenSphere*)handle.ToPointer(), false);
         }
@@ -496,7 +496,7 @@ namespace Autodesk.Max
         }
         public class __GlobalGeomObject : IGlobal.IGlobalGeomObject
         {
-            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GeomObject pluggableClass) => Autodesk.Max.Wrappers.GeomObject.__ConvertToUnmanaged((global::Autodesk.Max.IGeomObject)pluggableClass);
+            public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GeomObject pluggableClass) => Autodesk.Max.Wrappers.GeomObject.__ConvertToUnmanaged(pluggableClass);
 
             public override unsafe IGeomObject Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GeomObject((global::GeomObject*)handle.ToPointer(), false);
         }

@@ -32,7 +32,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.GizmoObject pluggableClass)
             {
-                Wrappers.GizmoObject.__ConvertToUnmanaged((global::Autodesk.Max.IGizmoObject)pluggableClass);
+                Wrappers.GizmoObject.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IGizmoObject EditOb
@@ -141,7 +141,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.GradTex pluggableClass)
             {
-                Wrappers.GradTex.__ConvertToUnmanaged((global::Autodesk.Max.IGradTex)pluggableClass);
+                Wrappers.GradTex.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IGradTex Marshal( IntPtr handle )
@@ -266,7 +266,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.GUP pluggableClass)
             {
-                Wrappers.GUP.__ConvertToUnmanaged((global::Autodesk.Max.IGUP)pluggableClass);
+                Wrappers.GUP.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IGUP Marshal( IntPtr handle )
@@ -355,7 +355,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.HelperObject pluggableClass)
             {
-                Wrappers.HelperObject.__ConvertToUnmanaged((global::Autodesk.Max.IHelperObject)pluggableClass);
+                Wrappers.HelperObject.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IHelperObject Marshal( IntPtr handle )
@@ -380,7 +380,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.HitByNameDlgCallback pluggableClass)
             {
-                Wrappers.HitByNameDlgCallback.__ConvertToUnmanaged((global::Autodesk.Max.IHitByNameDlgCallback)pluggableClass);
+                Wrappers.HitByNameDlgCallback.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IHitByNameDlgCallback Marshal( IntPtr handle )
@@ -469,7 +469,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.HSVCallback pluggableClass)
             {
-                Wrappers.HSVCallback.__ConvertToUnmanaged((global::Autodesk.Max.IHSVCallback)pluggableClass);
+                Wrappers.HSVCallback.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IHSVCallback Marshal( IntPtr handle )
@@ -525,7 +525,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper( Plugins.ImageFilter pluggableClass)
             {
-                Wrappers.ImageFilter.__ConvertToUnmanaged((global::Autodesk.Max.IImageFilter)pluggableClass);
+                Wrappers.ImageFilter.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override IImageFilter Marshal( IntPtr handle )

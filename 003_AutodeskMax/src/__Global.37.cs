@@ -232,7 +232,7 @@ namespace Autodesk.Max
             /// </summary>
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.InterfaceServer pluggableClass)
             {
-                Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged((global::Autodesk.Max.IInterfaceServer)pluggableClass);
+                Autodesk.Max.Wrappers.InterfaceServer.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IInterfaceServer Marshal(System.IntPtr handle)
             {
@@ -496,7 +496,7 @@ namespace Autodesk.Max
             /// </summary>
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IAtmosphericContainer pluggableClass)
             {
-                Autodesk.Max.Wrappers.IAtmosphericContainer.__ConvertToUnmanaged((global::Autodesk.Max.IIAtmosphericContainer)pluggableClass);
+                Autodesk.Max.Wrappers.IAtmosphericContainer.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIAtmosphericContainer Marshal(System.IntPtr handle)
             {
@@ -528,7 +528,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IAutoMParamDlg pluggableClass)
             {
-                Autodesk.Max.Wrappers.IAutoMParamDlg.__ConvertToUnmanaged((global::Autodesk.Max.IIAutoMParamDlg)pluggableClass);
+                Autodesk.Max.Wrappers.IAutoMParamDlg.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIAutoMParamDlg Marshal(System.IntPtr handle)
             {
@@ -553,7 +553,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IADTCategory pluggableClass)
             {
-                Autodesk.Max.Wrappers.IADTCategory.__ConvertToUnmanaged((global::Autodesk.Max.IIADTCategory)pluggableClass);
+                Autodesk.Max.Wrappers.IADTCategory.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIADTCategory Marshal(System.IntPtr handle)
             {
@@ -593,7 +593,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IADTStyle pluggableClass)
             {
-                Autodesk.Max.Wrappers.IADTStyle.__ConvertToUnmanaged((global::Autodesk.Max.IIADTStyle)pluggableClass);
+                Autodesk.Max.Wrappers.IADTStyle.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIADTStyle Marshal(System.IntPtr handle)
             {
@@ -695,7 +695,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IBaseScriptControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IBaseScriptControl.__ConvertToUnmanaged((global::Autodesk.Max.IIBaseScriptControl)pluggableClass);
+                Autodesk.Max.Wrappers.IBaseScriptControl.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIBaseScriptControl Marshal(System.IntPtr handle)
             {
@@ -706,7 +706,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IBaseScriptControl8 pluggableClass)
             {
-                Autodesk.Max.Wrappers.IBaseScriptControl8.__ConvertToUnmanaged((global::Autodesk.Max.IIBaseScriptControl8)pluggableClass);
+                Autodesk.Max.Wrappers.IBaseScriptControl8.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIBaseScriptControl8 Marshal(System.IntPtr handle)
             {
@@ -717,7 +717,7 @@ namespace Autodesk.Max
         {
             unsafe public override void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.IBaseWireControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IBaseWireControl.__ConvertToUnmanaged((global::Autodesk.Max.IIBaseWireControl)pluggableClass);
+                Autodesk.Max.Wrappers.IBaseWireControl.__ConvertToUnmanaged(pluggableClass);
             }
             unsafe public override global::Autodesk.Max.IIBaseWireControl Marshal(System.IntPtr handle)
             {

@@ -351,7 +351,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IIndirectRefTargContainer pluggableClass)
             {
-                Autodesk.Max.Wrappers.IIndirectRefTargContainer.__ConvertToUnmanaged((global::Autodesk.Max.IIIndirectRefTargContainer)pluggableClass);
+                Autodesk.Max.Wrappers.IIndirectRefTargContainer.__ConvertToUnmanaged(pluggableClass);
             }
             /// <summary>
             /// Builds a new native container from a fresh __Internal value. It returns null when
@@ -588,7 +588,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKMasterControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IKMasterControl.__ConvertToUnmanaged((global::Autodesk.Max.IIKMasterControl)pluggableClass);
+                Autodesk.Max.Wrappers.IKMasterControl.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IIKMasterControl Marshal(IntPtr handle)
             {
@@ -607,7 +607,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSlaveControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IKSlaveControl.__ConvertToUnmanaged((global::Autodesk.Max.IIKSlaveControl)pluggableClass);
+                Autodesk.Max.Wrappers.IKSlaveControl.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IIKSlaveControl Marshal(IntPtr handle)
             {
@@ -626,7 +626,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSolver pluggableClass)
             {
-                Autodesk.Max.Wrappers.IKSolver.__ConvertToUnmanaged((global::Autodesk.Max.IIKSolver)pluggableClass);
+                Autodesk.Max.Wrappers.IKSolver.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe Autodesk.Max.IIKSolver Marshal(IntPtr handle)
             {

@@ -120,7 +120,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ILookatControl pluggableClass)
             {
-            	Autodesk.Max.Wrappers.ILookatControl.__ConvertToUnmanaged((global::Autodesk.Max.IILookatControl)pluggableClass);
+            	Autodesk.Max.Wrappers.ILookatControl.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IILookatControl Marshal(IntPtr handle)
             {
@@ -252,7 +252,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IMenu pluggableClass)
             {
-            	Autodesk.Max.Wrappers.IMenu.__ConvertToUnmanaged((global::Autodesk.Max.IIMenu)pluggableClass);
+            	Autodesk.Max.Wrappers.IMenu.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IIMenu Marshal(IntPtr handle)
             {
@@ -534,7 +534,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IMultiPassCameraEffect pluggableClass)
             {
-            	Autodesk.Max.Wrappers.IMultiPassCameraEffect.__ConvertToUnmanaged((global::Autodesk.Max.IIMultiPassCameraEffect)pluggableClass);
+            	Autodesk.Max.Wrappers.IMultiPassCameraEffect.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IIMultiPassCameraEffect Marshal(IntPtr handle)
             {
@@ -549,7 +549,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IMultiTile pluggableClass)
             {
-            	Autodesk.Max.Wrappers.IMultiTile.__ConvertToUnmanaged((global::Autodesk.Max.IIMultiTile)pluggableClass);
+            	Autodesk.Max.Wrappers.IMultiTile.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IIMultiTile Marshal(IntPtr handle)
             {
@@ -578,7 +578,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IMCControl pluggableClass)
             {
-            	Autodesk.Max.Wrappers.IMCControl.__ConvertToUnmanaged((global::Autodesk.Max.IIMCControl)pluggableClass);
+            	Autodesk.Max.Wrappers.IMCControl.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IIMCControl Marshal(IntPtr handle)
             {
@@ -593,7 +593,7 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IMCParamDlg pluggableClass)
             {
-            	Autodesk.Max.Wrappers.IMCParamDlg.__ConvertToUnmanaged((global::Autodesk.Max.IIMCParamDlg)pluggableClass);
+            	Autodesk.Max.Wrappers.IMCParamDlg.__ConvertToUnmanaged(pluggableClass);
             }
             public override unsafe IIMCParamDlg Marshal(IntPtr handle)
             {

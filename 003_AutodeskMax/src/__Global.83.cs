@@ -108,7 +108,7 @@ namespace Autodesk.Max
             {
                 // Nothing is returned here. Whatever the conversion produces stays with the
                 // wrapper class and is not handed back to the caller.
-                Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged((global::Autodesk.Max.IINode)pluggableClass);
+                Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(pluggableClass);
             }
 
             /// <summary>
@@ -165,7 +165,7 @@ namespace Autodesk.Max
             public override unsafe void CreateUnmanagedWrapper(
                 Autodesk.Max.Plugins.INodeEventCallback pluggableClass)
             {
-                Autodesk.Max.Wrappers.INodeEventCallback.__ConvertToUnmanaged((global::Autodesk.Max.IINodeEventCallback)pluggableClass);
+                Autodesk.Max.Wrappers.INodeEventCallback.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe Autodesk.Max.IINodeEventCallback Marshal(System.IntPtr handle)
@@ -274,7 +274,7 @@ namespace Autodesk.Max
             public override unsafe void CreateUnmanagedWrapper(
                 Autodesk.Max.Plugins.INoiseControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.INoiseControl.__ConvertToUnmanaged((global::Autodesk.Max.IINoiseControl)pluggableClass);
+                Autodesk.Max.Wrappers.INoiseControl.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe Autodesk.Max.IINoiseControl Marshal(System.IntPtr handle)

@@ -609,7 +609,7 @@ namespace Autodesk.Max
 			{
 				// Every other factory here goes from native to managed. This call goes the other
 				// way, from a managed plug-in to unmanaged.
-				global::Autodesk.Max.Wrappers.IProjectionModType.__ConvertToUnmanaged((global::Autodesk.Max.IIProjectionModType)pluggableClass);
+				global::Autodesk.Max.Wrappers.IProjectionModType.__ConvertToUnmanaged(pluggableClass);
 			}
 			
 			public unsafe override IIProjectionModType Marshal(IntPtr handle)

@@ -151,7 +151,7 @@ namespace Autodesk.Max {
 			/// returned by __ConvertToUnmanaged is discarded, so nothing here keeps hold of it.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IQuadMenu pluggableClass) {
-				Wrappers.IQuadMenu.__ConvertToUnmanaged((global::Autodesk.Max.IIQuadMenu)pluggableClass);
+				Wrappers.IQuadMenu.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IIQuadMenu Marshal(IntPtr handle) => new Wrappers.IQuadMenu((IQuadMenu*)((handle)).ToPointer(), false);
@@ -191,7 +191,7 @@ namespace Autodesk.Max {
 			/// effect, as in the other CreateUnmanagedWrapper methods.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRefTargContainer pluggableClass) {
-				Wrappers.IRefTargContainer.__ConvertToUnmanaged((global::Autodesk.Max.IIRefTargContainer)pluggableClass);
+				Wrappers.IRefTargContainer.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			/// <summary>
@@ -231,7 +231,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalIRenderEffectsMgr : IGlobal.IGlobalIRenderEffectsMgr {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRenderEffectsMgr pluggableClass) {
-				Wrappers.IRenderEffectsMgr.__ConvertToUnmanaged((global::Autodesk.Max.IIRenderEffectsMgr)pluggableClass);
+				Wrappers.IRenderEffectsMgr.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IIRenderEffectsMgr Marshal(IntPtr handle) => new Wrappers.IRenderEffectsMgr((IRenderEffectsMgr*)((handle)).ToPointer(), false);
@@ -239,7 +239,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalIRenderElement : IGlobal.IGlobalIRenderElement {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRenderElement pluggableClass) {
-				Wrappers.IRenderElement.__ConvertToUnmanaged((global::Autodesk.Max.IIRenderElement)pluggableClass);
+				Wrappers.IRenderElement.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IIRenderElement Marshal(IntPtr handle) => new Wrappers.IRenderElement((IRenderElement*)((handle)).ToPointer(), false);
@@ -401,7 +401,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalIScanRenderer : IGlobal.IGlobalIScanRenderer {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IScanRenderer pluggableClass) {
-				Wrappers.IScanRenderer.__ConvertToUnmanaged((global::Autodesk.Max.IIScanRenderer)pluggableClass);
+				Wrappers.IScanRenderer.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IIScanRenderer Marshal(IntPtr handle) => new Wrappers.IScanRenderer((IScanRenderer*)((handle)).ToPointer(), false);
@@ -421,7 +421,7 @@ namespace Autodesk.Max {
 
 		public class __GlobalISceneEventCallback : IGlobal.IGlobalISceneEventCallback {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ISceneEventCallback pluggableClass) {
-				Wrappers.ISceneEventCallback.__ConvertToUnmanaged((global::Autodesk.Max.IISceneEventCallback)pluggableClass);
+				Wrappers.ISceneEventCallback.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe IISceneEventCallback Marshal(IntPtr handle) => new Wrappers.ISceneEventCallback((ISceneEventCallback*)((handle)).ToPointer(), false);

@@ -195,7 +195,7 @@ namespace Autodesk.Max {
       public override unsafe void CreateUnmanagedWrapper( Autodesk.Max.Plugins.ISurfPosition pluggableClass ) {
         // Nothing is returned to the caller. Whatever native object results is reached through the
         // wrappers' own bookkeeping, not through this call.
-        Autodesk.Max.Wrappers.ISurfPosition.__ConvertToUnmanaged( (global::Autodesk.Max.IISurfPosition)pluggableClass );
+        Autodesk.Max.Wrappers.ISurfPosition.__ConvertToUnmanaged( pluggableClass );
       }
       /// <summary>
       /// Wraps a native ISurfPosition the host already holds. This is separate from
@@ -336,7 +336,7 @@ namespace Autodesk.Max {
       public override unsafe void CreateUnmanagedWrapper( Autodesk.Max.Plugins.ITrackViewNode pluggableClass ) {
         // The pluggable class is passed straight through, so a null argument reaches
         // __ConvertToUnmanaged unchanged.
-        Autodesk.Max.Wrappers.ITrackViewNode.__ConvertToUnmanaged( (global::Autodesk.Max.IITrackViewNode)pluggableClass );
+        Autodesk.Max.Wrappers.ITrackViewNode.__ConvertToUnmanaged( pluggableClass );
       }
       /// <summary>
       /// Wraps an existing native ITrackViewNode with the flag false, the same as the plain Marshal

@@ -123,7 +123,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefCtrl pluggableClass)
             {
-                Autodesk.Max.Wrappers.IXRefCtrl.__ConvertToUnmanaged((global::Autodesk.Max.IIXRefCtrl)pluggableClass);
+                Autodesk.Max.Wrappers.IXRefCtrl.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override System.Boolean IsIXRefCtrl(Autodesk.Max.IAnimatable animatable)
@@ -176,7 +176,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefMaterial pluggableClass)
             {
-                Autodesk.Max.Wrappers.IXRefMaterial.__ConvertToUnmanaged((global::Autodesk.Max.IIXRefMaterial)pluggableClass);
+                Autodesk.Max.Wrappers.IXRefMaterial.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override System.Boolean IsIXRefMaterial(Autodesk.Max.IAnimatable animatable)
@@ -211,7 +211,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefMaterial18 pluggableClass)
             {
-                Autodesk.Max.Wrappers.IXRefMaterial18.__ConvertToUnmanaged((global::Autodesk.Max.IIXRefMaterial18)pluggableClass);
+                Autodesk.Max.Wrappers.IXRefMaterial18.__ConvertToUnmanaged(pluggableClass);
             }
 
             /// <summary>
@@ -471,7 +471,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LightObject pluggableClass)
             {
-                Autodesk.Max.Wrappers.LightObject.__ConvertToUnmanaged((global::Autodesk.Max.ILightObject)pluggableClass);
+                Autodesk.Max.Wrappers.LightObject.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override Autodesk.Max.ILightObject Marshal(System.IntPtr handle)
@@ -638,7 +638,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.LockableControl.__ConvertToUnmanaged((global::Autodesk.Max.ILockableControl)pluggableClass);
+                Autodesk.Max.Wrappers.LockableControl.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override Autodesk.Max.ILockableControl Marshal(System.IntPtr handle)
@@ -659,7 +659,7 @@ namespace Autodesk.Max
             /// </summary>
             public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdControl pluggableClass)
             {
-                Autodesk.Max.Wrappers.LockableStdControl.__ConvertToUnmanaged((global::Autodesk.Max.ILockableStdControl)pluggableClass);
+                Autodesk.Max.Wrappers.LockableStdControl.__ConvertToUnmanaged(pluggableClass);
             }
 
             public unsafe override Autodesk.Max.ILockableStdControl Marshal(System.IntPtr handle)

@@ -78,7 +78,7 @@ namespace Autodesk.Max {
 			/// plug-in; the returned pointer is discarded here.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MasterPointControl pluggableClass) {
-				Autodesk.Max.Wrappers.MasterPointControl.__ConvertToUnmanaged((global::Autodesk.Max.IMasterPointControl)pluggableClass);
+				Autodesk.Max.Wrappers.MasterPointControl.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public unsafe override Autodesk.Max.IMasterPointControl Marshal(IntPtr handle) {
@@ -203,7 +203,7 @@ namespace Autodesk.Max {
 			/// bake element; the converted pointer is not kept.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxBakeElement pluggableClass) {
-				Autodesk.Max.Wrappers.MaxBakeElement.__ConvertToUnmanaged((global::Autodesk.Max.IMaxBakeElement)pluggableClass);
+				Autodesk.Max.Wrappers.MaxBakeElement.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public unsafe override Autodesk.Max.IMaxBakeElement Marshal(IntPtr handle) {
@@ -345,7 +345,7 @@ namespace Autodesk.Max {
 			/// nothing is returned to the caller.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxRenderElement pluggableClass) {
-				Autodesk.Max.Wrappers.MaxRenderElement.__ConvertToUnmanaged((global::Autodesk.Max.IMaxRenderElement)pluggableClass);
+				Autodesk.Max.Wrappers.MaxRenderElement.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public unsafe override Autodesk.Max.IMaxRenderElement Marshal(IntPtr handle) {
@@ -601,7 +601,7 @@ namespace Autodesk.Max {
 			/// is dropped.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ModelessParamMapClassDesc2 pluggableClass) {
-				Autodesk.Max.Wrappers.ModelessParamMapClassDesc2.__ConvertToUnmanaged((global::Autodesk.Max.IModelessParamMapClassDesc2)pluggableClass);
+				Autodesk.Max.Wrappers.ModelessParamMapClassDesc2.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public unsafe override Autodesk.Max.IModelessParamMapClassDesc2 Marshal(IntPtr handle) {
@@ -616,7 +616,7 @@ namespace Autodesk.Max {
 			/// dropped.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Modifier pluggableClass) {
-				Autodesk.Max.Wrappers.Modifier.__ConvertToUnmanaged((global::Autodesk.Max.IModifier)pluggableClass);
+				Autodesk.Max.Wrappers.Modifier.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			[return: MarshalAs(UnmanagedType.U1)]
@@ -661,7 +661,7 @@ namespace Autodesk.Max {
 			/// is dropped.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MorphControl pluggableClass) {
-				Autodesk.Max.Wrappers.MorphControl.__ConvertToUnmanaged((global::Autodesk.Max.IMorphControl)pluggableClass);
+				Autodesk.Max.Wrappers.MorphControl.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public unsafe override Autodesk.Max.IMorphControl Marshal(IntPtr handle) {
@@ -690,7 +690,7 @@ namespace Autodesk.Max {
 			/// is dropped.
 			/// </summary>
 			public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MouseCallBack pluggableClass) {
-				Autodesk.Max.Wrappers.MouseCallBack.__ConvertToUnmanaged((global::Autodesk.Max.IMouseCallBack)pluggableClass);
+				Autodesk.Max.Wrappers.MouseCallBack.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public unsafe override Autodesk.Max.IMouseCallBack Marshal(IntPtr handle) {

@@ -126,7 +126,7 @@ namespace Autodesk.Max
                 {
                     // The converted pointer is not kept. Anything the conversion sets up must live
                     // on in the wrapper layer.
-                    Autodesk.Max.Wrappers.Mtl.__ConvertToUnmanaged((global::Autodesk.Max.IMtl)pluggableClass);
+                    Autodesk.Max.Wrappers.Mtl.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -154,7 +154,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    Autodesk.Max.Wrappers.MtlBase.__ConvertToUnmanaged((global::Autodesk.Max.IMtlBase)pluggableClass);
+                    Autodesk.Max.Wrappers.MtlBase.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -273,7 +273,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    Autodesk.Max.Wrappers.MultiMtl.__ConvertToUnmanaged((global::Autodesk.Max.IMultiMtl)pluggableClass);
+                    Autodesk.Max.Wrappers.MultiMtl.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -314,7 +314,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    Autodesk.Max.Wrappers.MultiTex.__ConvertToUnmanaged((global::Autodesk.Max.IMultiTex)pluggableClass);
+                    Autodesk.Max.Wrappers.MultiTex.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -356,7 +356,7 @@ namespace Autodesk.Max
             {
                 unsafe
                 {
-                    Autodesk.Max.Wrappers.MultCurveList.__ConvertToUnmanaged((global::Autodesk.Max.IMultCurveList)pluggableClass);
+                    Autodesk.Max.Wrappers.MultCurveList.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 

@@ -21,7 +21,7 @@ public class __GlobalObject : IGlobal.IGlobalObject {
 /// the result is not returned, so the conversion is called only for its side effect.
 /// </summary>
 public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Object pluggableClass) {
-Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged((global::Autodesk.Max.IObject)pluggableClass);
+Autodesk.Max.Wrappers.Object.__ConvertToUnmanaged(pluggableClass);
 }
 public unsafe override IObject Marshal(IntPtr handle) {
 return new Autodesk.Max.Wrappers.Object((global::Object*) handle, false);
@@ -257,7 +257,7 @@ public class __GlobalOSModifier : IGlobal.IGlobalOSModifier {
 /// through conversion.
 /// </summary>
 public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.OSModifier pluggableClass) {
-Autodesk.Max.Wrappers.OSModifier.__ConvertToUnmanaged((global::Autodesk.Max.IOSModifier)pluggableClass);
+Autodesk.Max.Wrappers.OSModifier.__ConvertToUnmanaged(pluggableClass);
 }
 public unsafe override IOSModifier Marshal(IntPtr handle) {
 return new Autodesk.Max.Wrappers.OSModifier((global::OSModifier*) handle, false);
@@ -326,7 +326,7 @@ public class __GlobalParamDlg : IGlobal.IGlobalParamDlg {
 /// Same registration path for a managed parameter dialog.
 /// </summary>
 public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ParamDlg pluggableClass) {
-Autodesk.Max.Wrappers.ParamDlg.__ConvertToUnmanaged((global::Autodesk.Max.IParamDlg)pluggableClass);
+Autodesk.Max.Wrappers.ParamDlg.__ConvertToUnmanaged(pluggableClass);
 }
 public unsafe override IParamDlg Marshal(IntPtr handle) {
 return new Autodesk.Max.Wrappers.ParamDlg((global::ParamDlg*) handle, false);
@@ -386,7 +386,7 @@ public class __GlobalParticleObject : IGlobal.IGlobalParticleObject {
 /// Same registration path for a managed particle object.
 /// </summary>
 public unsafe override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ParticleObject pluggableClass) {
-Autodesk.Max.Wrappers.ParticleObject.__ConvertToUnmanaged((global::Autodesk.Max.IParticleObject)pluggableClass);
+Autodesk.Max.Wrappers.ParticleObject.__ConvertToUnmanaged(pluggableClass);
 }
 public unsafe override IParticleObject Marshal(IntPtr handle) {
 return new Autodesk.Max.Wrappers.ParticleObject((global::ParticleObject*) handle, false);

@@ -232,7 +232,7 @@ namespace Autodesk.Max
             {
                 // Called only for its side effect. The converted result is not returned, so the
                 // caller gets no handle from this method.
-                Autodesk.Max.Wrappers.RadiosityEffect.__ConvertToUnmanaged((global::Autodesk.Max.IRadiosityEffect)pluggableClass);
+                Autodesk.Max.Wrappers.RadiosityEffect.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IRadiosityEffect Marshal(System.IntPtr handle)
@@ -430,7 +430,7 @@ namespace Autodesk.Max
             {
                 // The conversion result is discarded; only the registration side effect of the
                 // call is used.
-                Autodesk.Max.Wrappers.RedrawViewsCallback.__ConvertToUnmanaged((global::Autodesk.Max.IRedrawViewsCallback)pluggableClass);
+                Autodesk.Max.Wrappers.RedrawViewsCallback.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IRedrawViewsCallback Marshal(System.IntPtr handle)
@@ -445,7 +445,7 @@ namespace Autodesk.Max
             {
                 // The return value of the conversion is dropped; this method returns nothing to
                 // the caller.
-                Autodesk.Max.Wrappers.ReferenceMaker.__ConvertToUnmanaged((global::Autodesk.Max.IReferenceMaker)pluggableClass);
+                Autodesk.Max.Wrappers.ReferenceMaker.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IReferenceMaker Marshal(System.IntPtr handle)
@@ -523,7 +523,7 @@ namespace Autodesk.Max
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ReferenceTarget pluggableClass)
             {
                 // Called for its effect alone, like the other CreateUnmanagedWrapper methods.
-                Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged((global::Autodesk.Max.IReferenceTarget)pluggableClass);
+                Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IReferenceTarget Marshal(System.IntPtr handle)
@@ -588,7 +588,7 @@ namespace Autodesk.Max
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Renderer pluggableClass)
             {
                 // The converted renderer is not returned; the call is made only for what it does.
-                Autodesk.Max.Wrappers.Renderer.__ConvertToUnmanaged((global::Autodesk.Max.IRenderer)pluggableClass);
+                Autodesk.Max.Wrappers.Renderer.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IRenderer Marshal(System.IntPtr handle)
@@ -682,7 +682,7 @@ namespace Autodesk.Max
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.RendProgressCallback pluggableClass)
             {
                 // The result is discarded, and the caller receives nothing back.
-                Autodesk.Max.Wrappers.RendProgressCallback.__ConvertToUnmanaged((global::Autodesk.Max.IRendProgressCallback)pluggableClass);
+                Autodesk.Max.Wrappers.RendProgressCallback.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IRendProgressCallback Marshal(System.IntPtr handle)
@@ -704,7 +704,7 @@ namespace Autodesk.Max
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.RestoreObj pluggableClass)
             {
                 // Called only for its side effect; no handle is handed back to the caller.
-                Autodesk.Max.Wrappers.RestoreObj.__ConvertToUnmanaged((global::Autodesk.Max.IRestoreObj)pluggableClass);
+                Autodesk.Max.Wrappers.RestoreObj.__ConvertToUnmanaged(pluggableClass);
             }
 
             public override unsafe IRestoreObj Marshal(System.IntPtr handle)

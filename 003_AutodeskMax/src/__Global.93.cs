@@ -46,7 +46,7 @@ namespace Autodesk.Max {
 			/// object itself and not through a return value.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.Sampler pluggableClass) {
-				global::Autodesk.Max.Wrappers.Sampler.__ConvertToUnmanaged((global::Autodesk.Max.ISampler)pluggableClass);
+				global::Autodesk.Max.Wrappers.Sampler.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.ISampler Marshal(global::System.IntPtr handle) {
@@ -139,7 +139,7 @@ namespace Autodesk.Max {
 			/// Exporters are registered through the same conversion as the other pluggable classes.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SceneExport pluggableClass) {
-				global::Autodesk.Max.Wrappers.SceneExport.__ConvertToUnmanaged((global::Autodesk.Max.ISceneExport)pluggableClass);
+				global::Autodesk.Max.Wrappers.SceneExport.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.ISceneExport Marshal(global::System.IntPtr handle) {
@@ -162,7 +162,7 @@ namespace Autodesk.Max {
 			/// Importers are registered the same way exporters are.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SceneImport pluggableClass) {
-				global::Autodesk.Max.Wrappers.SceneImport.__ConvertToUnmanaged((global::Autodesk.Max.ISceneImport)pluggableClass);
+				global::Autodesk.Max.Wrappers.SceneImport.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.ISceneImport Marshal(global::System.IntPtr handle) {
@@ -402,7 +402,7 @@ namespace Autodesk.Max {
 		public class __GlobalSelectFilterCallback : IGlobal.IGlobalSelectFilterCallback {
 
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SelectFilterCallback pluggableClass) {
-				global::Autodesk.Max.Wrappers.SelectFilterCallback.__ConvertToUnmanaged((global::Autodesk.Max.ISelectFilterCallback)pluggableClass);
+				global::Autodesk.Max.Wrappers.SelectFilterCallback.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.ISelectFilterCallback Marshal(global::System.IntPtr handle) {
@@ -531,7 +531,7 @@ namespace Autodesk.Max {
 			/// this way before native code can call into it.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.Shader pluggableClass) {
-				global::Autodesk.Max.Wrappers.Shader.__ConvertToUnmanaged((global::Autodesk.Max.IShader)pluggableClass);
+				global::Autodesk.Max.Wrappers.Shader.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.IShader Marshal(global::System.IntPtr handle) {
@@ -583,7 +583,7 @@ namespace Autodesk.Max {
 		public class __GlobalShadowType : IGlobal.IGlobalShadowType {
 
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ShadowType pluggableClass) {
-				global::Autodesk.Max.Wrappers.ShadowType.__ConvertToUnmanaged((global::Autodesk.Max.IShadowType)pluggableClass);
+				global::Autodesk.Max.Wrappers.ShadowType.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.IShadowType Marshal(global::System.IntPtr handle) {
@@ -659,7 +659,7 @@ namespace Autodesk.Max {
 		public class __GlobalShapeObject : IGlobal.IGlobalShapeObject {
 
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ShapeObject pluggableClass) {
-				global::Autodesk.Max.Wrappers.ShapeObject.__ConvertToUnmanaged((global::Autodesk.Max.IShapeObject)pluggableClass);
+				global::Autodesk.Max.Wrappers.ShapeObject.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.IShapeObject Marshal(global::System.IntPtr handle) {
@@ -740,7 +740,7 @@ namespace Autodesk.Max {
 			/// through the entry that matches its exact managed base class.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SimpleMod pluggableClass) {
-				global::Autodesk.Max.Wrappers.SimpleMod.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleMod)pluggableClass);
+				global::Autodesk.Max.Wrappers.SimpleMod.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.ISimpleMod Marshal(global::System.IntPtr handle) {
@@ -752,7 +752,7 @@ namespace Autodesk.Max {
 		public class __GlobalSimpleMod2 : IGlobal.IGlobalSimpleMod2 {
 
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SimpleMod2 pluggableClass) {
-				global::Autodesk.Max.Wrappers.SimpleMod2.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleMod2)pluggableClass);
+				global::Autodesk.Max.Wrappers.SimpleMod2.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.ISimpleMod2 Marshal(global::System.IntPtr handle) {
@@ -764,7 +764,7 @@ namespace Autodesk.Max {
 		public class __GlobalSimpleModBase : IGlobal.IGlobalSimpleModBase {
 
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SimpleModBase pluggableClass) {
-				global::Autodesk.Max.Wrappers.SimpleModBase.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleModBase)pluggableClass);
+				global::Autodesk.Max.Wrappers.SimpleModBase.__ConvertToUnmanaged(pluggableClass);
 			}
 
 			public override unsafe global::Autodesk.Max.IIObjParam Ip {
@@ -803,7 +803,7 @@ namespace Autodesk.Max {
 			/// members live in other parts of the type.
 			/// </summary>
 			public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.SimpleObject pluggableClass) {
-				global::Autodesk.Max.Wrappers.SimpleObject.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleObject)pluggableClass);
+				global::Autodesk.Max.Wrappers.SimpleObject.__ConvertToUnmanaged(pluggableClass);
 			}
 
 		}

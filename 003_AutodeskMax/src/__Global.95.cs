@@ -236,7 +236,7 @@ namespace Autodesk.Max
                 {
                     // The return value is discarded, so this call is made only for what the
                     // conversion does to or for pluggableClass on the native side.
-                    Wrappers.Tex3D.__ConvertToUnmanaged((global::Autodesk.Max.ITex3D)pluggableClass);
+                    Wrappers.Tex3D.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -257,7 +257,7 @@ namespace Autodesk.Max
                 {
                     // The converted pointer is thrown away; the call matters only for its side
                     // effect of giving the plug-in a native counterpart.
-                    Wrappers.Texmap.__ConvertToUnmanaged((global::Autodesk.Max.ITexmap)pluggableClass);
+                    Wrappers.Texmap.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -278,7 +278,7 @@ namespace Autodesk.Max
                 {
                     // As with the other plug-in registrations, the result of the conversion is not
                     // kept.
-                    Wrappers.TexmapContainer.__ConvertToUnmanaged((global::Autodesk.Max.ITexmapContainer)pluggableClass);
+                    Wrappers.TexmapContainer.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -309,7 +309,7 @@ namespace Autodesk.Max
                 unsafe
                 {
                     // The method is called for its side effect, and its result is dropped.
-                    Wrappers.TextureOutput.__ConvertToUnmanaged((global::Autodesk.Max.ITextureOutput)pluggableClass);
+                    Wrappers.TextureOutput.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -406,7 +406,7 @@ namespace Autodesk.Max
                 unsafe
                 {
                     // The returned native pointer is not stored here.
-                    Wrappers.TimeChangeCallback.__ConvertToUnmanaged((global::Autodesk.Max.ITimeChangeCallback)pluggableClass);
+                    Wrappers.TimeChangeCallback.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -426,7 +426,7 @@ namespace Autodesk.Max
                 unsafe
                 {
                     // Registration happens inside the conversion, and this method keeps nothing.
-                    Wrappers.TimeMap.__ConvertToUnmanaged((global::Autodesk.Max.ITimeMap)pluggableClass);
+                    Wrappers.TimeMap.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -783,7 +783,7 @@ namespace Autodesk.Max
                 {
                     // The converted pointer is discarded; only the conversion's side effect
                     // matters.
-                    Wrappers.TriObject.__ConvertToUnmanaged((global::Autodesk.Max.ITriObject)pluggableClass);
+                    Wrappers.TriObject.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -1086,7 +1086,7 @@ namespace Autodesk.Max
                 unsafe
                 {
                     // The call is made for its side effect, and its result is not kept.
-                    Wrappers.UserType.__ConvertToUnmanaged((global::Autodesk.Max.IUserType)pluggableClass);
+                    Wrappers.UserType.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 
@@ -1107,7 +1107,7 @@ namespace Autodesk.Max
                 {
                     // This registers the managed utility with the native side; the converted
                     // pointer is discarded.
-                    Wrappers.UtilityObj.__ConvertToUnmanaged((global::Autodesk.Max.IUtilityObj)pluggableClass);
+                    Wrappers.UtilityObj.__ConvertToUnmanaged(pluggableClass);
                 }
             }
 

@@ -209,7 +209,7 @@ namespace Autodesk.Max
 			{
 				unsafe
 				{
-					Autodesk.Max.Wrappers.UVGen.__ConvertToUnmanaged((global::Autodesk.Max.IUVGen)pluggableClass);
+					Autodesk.Max.Wrappers.UVGen.__ConvertToUnmanaged(pluggableClass);
 				}
 			}
 
@@ -674,7 +674,7 @@ namespace Autodesk.Max
 			{
 				unsafe
 				{
-					Autodesk.Max.Wrappers.ViewportDisplayCallback.__ConvertToUnmanaged((global::Autodesk.Max.IViewportDisplayCallback)pluggableClass);
+					Autodesk.Max.Wrappers.ViewportDisplayCallback.__ConvertToUnmanaged(pluggableClass);
 				}
 			}
 
@@ -823,7 +823,7 @@ namespace Autodesk.Max
 			{
 				unsafe
 				{
-					Autodesk.Max.Wrappers.ViewWindow.__ConvertToUnmanaged((global::Autodesk.Max.IViewWindow)pluggableClass);
+					Autodesk.Max.Wrappers.ViewWindow.__ConvertToUnmanaged(pluggableClass);
 				}
 			}
 
@@ -900,7 +900,7 @@ namespace Autodesk.Max
 			{
 				unsafe
 				{
-					Autodesk.Max.Wrappers.WSModifier.__ConvertToUnmanaged((global::Autodesk.Max.IWSModifier)pluggableClass);
+					Autodesk.Max.Wrappers.WSModifier.__ConvertToUnmanaged(pluggableClass);
 				}
 			}
 			public override IWSModifier Marshal(System.IntPtr handle)
@@ -921,7 +921,7 @@ namespace Autodesk.Max
 			{
 				unsafe
 				{
-					Autodesk.Max.Wrappers.WSMObject.__ConvertToUnmanaged((global::Autodesk.Max.IWSMObject)pluggableClass);
+					Autodesk.Max.Wrappers.WSMObject.__ConvertToUnmanaged(pluggableClass);
 				}
 			}
 			public override IWSMObject Marshal(System.IntPtr handle)
@@ -997,7 +997,7 @@ namespace Autodesk.Max
 			{
 				unsafe
 				{
-					Autodesk.Max.Wrappers.XYZGen.__ConvertToUnmanaged((global::Autodesk.Max.IXYZGen)pluggableClass);
+					Autodesk.Max.Wrappers.XYZGen.__ConvertToUnmanaged(pluggableClass);
 				}
 			}
 

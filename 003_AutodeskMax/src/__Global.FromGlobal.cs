@@ -1255,7 +1255,7 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMMod pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleOSMToWSMMod.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleOSMToWSMMod)pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleOSMToWSMMod.__ConvertToUnmanaged(pluggableClass);
 		  }
 		}
 		public class __GlobalSimpleOSMToWSMMod2 : IGlobal.IGlobalSimpleOSMToWSMMod2
@@ -1265,14 +1265,14 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMObject pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleOSMToWSMObject.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleOSMToWSMObject)pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleOSMToWSMObject.__ConvertToUnmanaged(pluggableClass);
 		  }
 		}
 		public class __GlobalSimpleParticle : IGlobal.IGlobalSimpleParticle
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleParticle pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleParticle.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleParticle)pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleParticle.__ConvertToUnmanaged(pluggableClass);
 		  }
 		  public override unsafe ISimpleParticle EditOb
 		  {
@@ -1301,7 +1301,7 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SimpleWSMMod.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleWSMMod)pluggableClass);
+		    Autodesk.Max.Wrappers.SimpleWSMMod.__ConvertToUnmanaged(pluggableClass);
 		  }
 		  public override unsafe IIObjParam Ip
 		  {
@@ -1319,7 +1319,7 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SingleRefMaker pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SingleRefMaker.__ConvertToUnmanaged((global::Autodesk.Max.ISingleRefMaker)pluggableClass);
+		    Autodesk.Max.Wrappers.SingleRefMaker.__ConvertToUnmanaged(pluggableClass);
 		  }
 		}
 		public class __GlobalSnippet : IGlobal.IGlobalSnippet
@@ -1329,14 +1329,14 @@ namespace Autodesk.Max
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SpaceArrayCallback pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SpaceArrayCallback.__ConvertToUnmanaged((global::Autodesk.Max.ISpaceArrayCallback)pluggableClass);
+		    Autodesk.Max.Wrappers.SpaceArrayCallback.__ConvertToUnmanaged(pluggableClass);
 		  }
 		}
 		public class __GlobalSphereGizmoObject : IGlobal.IGlobalSphereGizmoObject
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SphereGizmoObject pluggableClass)
 		  {;
-		    Autodesk.Max.Wrappers.SphereGizmoObject.__ConvertToUnmanaged((global::Autodesk.Max.ISphereGizmoObject)pluggableClass);
+		    Autodesk.Max.Wrappers.SphereGizmoObject.__ConvertToUnmanaged(pluggableClass);
 		  }
 		}
 		public class __GlobalSpline3D : IGlobal.IGlobalSpline3D
@@ -1355,7 +1355,7 @@ namespace Autodesk.Max
 		{
 				public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SplineShape pluggableClass)
 		{
-		Autodesk.Max.Wrappers.SplineShape.__ConvertToUnmanaged((global::Autodesk.Max.ISplineShape)pluggableClass);
+		Autodesk.Max.Wrappers.SplineShape.__ConvertToUnmanaged(pluggableClass);
 		return;
 		}
 		public override void InitSplineShapeAutoConnectControls()
@@ -1600,14 +1600,14 @@ namespace Autodesk.Max
 		{
 		    public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CUIFrameMsgHandler pluggableClass)
 		    {
-		        Autodesk.Max.Wrappers.CUIFrameMsgHandler.__ConvertToUnmanaged((global::Autodesk.Max.ICUIFrameMsgHandler)pluggableClass);
+		        Autodesk.Max.Wrappers.CUIFrameMsgHandler.__ConvertToUnmanaged(pluggableClass);
 		    }
 		}
 		public partial class __GlobalCUIPosData : IGlobal.IGlobalCUIPosData
 		{
 		    public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CUIPosData pluggableClass)
 		    {
-		        Autodesk.Max.Wrappers.CUIPosData.__ConvertToUnmanaged((global::Autodesk.Max.ICUIPosData)pluggableClass);
+		        Autodesk.Max.Wrappers.CUIPosData.__ConvertToUnmanaged(pluggableClass);
 		    }
 		}
 		public class __GlobalIValidityTokenImp : IGlobal.IGlobalIValidityTokenImp
@@ -2082,7 +2082,7 @@ namespace Autodesk.Max
 		{
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ToneOperator pluggableClass)
 			{
-				Autodesk.Max.Wrappers.ToneOperator.__ConvertToUnmanaged((global::Autodesk.Max.IToneOperator)pluggableClass);
+				Autodesk.Max.Wrappers.ToneOperator.__ConvertToUnmanaged(pluggableClass);
 				return;
 			}
 		}
