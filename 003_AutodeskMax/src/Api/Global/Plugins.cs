@@ -29,16 +29,17 @@ namespace Autodesk.Max.Plugins
 			Module1.ReleaseBridged(NativePointer.ToPointer());
 		}
 		/// <summary>
-		/// Compares native addresses, as the wrappers' Equals does: a plugin object by its bridge block,
-		/// any other object by its NativePointer.
+		/// Compares native addresses, as the wrappers' Equals does. Each object has a block of its own, so
+		/// one that has none yet equals only itself.
 		/// </summary>
-		protected unsafe bool NativeEquals(object other)
+		protected bool NativeEquals(object other)
 		{
+			if (ReferenceEquals(this, other))
+				return true;
 			Implemented implemented = other as Implemented;
-			if (implemented != null)
-				return GetOrCreateInternalPointer() == implemented.GetOrCreateInternalPointer();
 			INativeObject native = other as INativeObject;
-			return native != null && (IntPtr)GetOrCreateInternalPointer() == native.NativePointer;
+			IntPtr address = implemented != null ? implemented.NativePointer : native != null ? native.NativePointer : IntPtr.Zero;
+			return NativePointer != IntPtr.Zero && NativePointer == address;
 		}
 	}
 }
