@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, System.Int32 iOE, System.Int32 iIE, System.Int32 iOD, System.Int32 iID, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
+			public override Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, System.Int32 iOE, System.Int32 iIE, System.Int32 iOD, System.Int32 iID, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
 				// When the caller is not on the owning thread, the call is sent through
 				// sync.Invoke, which waits for the real Create to finish there and returns its
 				// result as object, hence the cast. On the owning thread the helper is called
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting {
 			/// the names apart.
 			/// </summary>
 			delegate Autodesk.Max.IToolButtonItem CreateHandler ( Autodesk.Max.ToolItemType t, System.Int32 iOE, System.Int32 iIE, System.Int32 iOD, System.Int32 iID, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori );
-			public Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
+			public override Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
 				// This overload follows the same path as the first one. The icon argument travels
 				// through Invoke still wrapped and is unwrapped only on the owning thread.
 				Autodesk.Max.IToolButtonItem __result = InvokeRequired ? ( Autodesk.Max.IToolButtonItem ) Invoke(new CreateHandler_(Create_ImplToolButtonItem), new System.Object[] {t, pIcon, iW, iH, wd, ht, ID, hID, lbl, ori}) : Create_ImplToolButtonItem( t, pIcon, iW, iH, wd, ht, ID, hID, lbl, ori);
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting {
 				return tmp . Create ( t, pIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) ((IImplementable) pIcon).Implementation : null, iW, iH, wd, ht, ID, hID, lbl, ori ) ;
 			}
 			delegate Autodesk.Max.IToolButtonItem CreateHandler_ ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori );
-			public Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, Autodesk.Max.IMaxBmpFileIcon pInIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
+			public override Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, Autodesk.Max.IMaxBmpFileIcon pInIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
 				// This overload follows the same path as the first one, carrying two icons.
 				Autodesk.Max.IToolButtonItem __result = InvokeRequired ? ( Autodesk.Max.IToolButtonItem ) Invoke(new CreateHandler__(Create_ImplToolButtonItem), new System.Object[] {t, pIcon, pInIcon, iW, iH, wd, ht, ID, hID, lbl, ori}) : Create_ImplToolButtonItem( t, pIcon, pInIcon, iW, iH, wd, ht, ID, hID, lbl, ori);
 				if (__result == null)
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting {
 				return tmp . Create ( t, pIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) ((IImplementable) pIcon).Implementation : null, pInIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) ((IImplementable) pInIcon).Implementation : null, iW, iH, wd, ht, ID, hID, lbl, ori ) ;
 			}
 			delegate Autodesk.Max.IToolButtonItem CreateHandler__ ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, Autodesk.Max.IMaxBmpFileIcon pInIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori );
-			public Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, System.String iconName, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
+			public override Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, System.String iconName, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
 				// This overload follows the same path as the first one. The icon is named by a
 				// string, so nothing is unwrapped.
 				Autodesk.Max.IToolButtonItem __result = InvokeRequired ? ( Autodesk.Max.IToolButtonItem ) Invoke(new CreateHandler___(Create_ImplToolButtonItem), new System.Object[] {t, iconName, iW, iH, wd, ht, ID, hID, lbl, ori}) : Create_ImplToolButtonItem( t, iconName, iW, iH, wd, ht, ID, hID, lbl, ori);
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolImageItem Create ( System.Int32 w, System.Int32 h, System.Int32 k, System.Int32 id, System.Int32 y, System.UInt32 hID, System.Int32 ori ) {
+			public override Autodesk.Max.IToolImageItem Create ( System.Int32 w, System.Int32 h, System.Int32 k, System.Int32 id, System.Int32 y, System.UInt32 hID, System.Int32 ori ) {
 				// Marshalling and null handling match the button factory. Argument order must
 				// match CreateHandler.
 				Autodesk.Max.IToolImageItem __result = InvokeRequired ? ( Autodesk.Max.IToolImageItem ) Invoke(new CreateHandler(Create_ImplToolImageItem), new System.Object[] {w, h, k, id, y, hID, ori}) : Create_ImplToolImageItem( w, h, k, id, y, hID, ori);
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting {
 				return tmp . Create ( w, h, k, id, y, hID, ori ) ;
 			}
 			delegate Autodesk.Max.IToolImageItem CreateHandler ( System.Int32 w, System.Int32 h, System.Int32 k, System.Int32 id, System.Int32 y, System.UInt32 hID, System.Int32 ori );
-			public Autodesk.Max.IToolImageItem Create ( System.String iconName, System.Int32 w, System.Int32 h, System.Int32 id, System.UInt32 hID, System.Int32 ori ) {
+			public override Autodesk.Max.IToolImageItem Create ( System.String iconName, System.Int32 w, System.Int32 h, System.Int32 id, System.UInt32 hID, System.Int32 ori ) {
 				// This string-icon overload follows the same marshalling path and needs its own
 				// handler type.
 				Autodesk.Max.IToolImageItem __result = InvokeRequired ? ( Autodesk.Max.IToolImageItem ) Invoke(new CreateHandler_(Create_ImplToolImageItem), new System.Object[] {iconName, w, h, id, hID, ori}) : Create_ImplToolImageItem( iconName, w, h, id, hID, ori);
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolItem Create (  ) {
+			public override Autodesk.Max.IToolItem Create (  ) {
 				// With no arguments an empty array is still passed, because Invoke takes the
 				// argument list as an array.
 				Autodesk.Max.IToolItem __result = InvokeRequired ? ( Autodesk.Max.IToolItem ) Invoke(new CreateHandler(Create_ImplToolItem), new System.Object[] {}) : Create_ImplToolItem();
@@ -595,7 +595,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolMacroItem Create ( System.Int32 wd, System.Int32 ht, Autodesk.Max.IMacroButtonData data, System.Int32 ori ) {
+			public override Autodesk.Max.IToolMacroItem Create ( System.Int32 wd, System.Int32 ht, Autodesk.Max.IMacroButtonData data, System.Int32 ori ) {
 				// The macro data travels through Invoke still wrapped and is unwrapped on the
 				// owning thread.
 				Autodesk.Max.IToolMacroItem __result = InvokeRequired ? ( Autodesk.Max.IToolMacroItem ) Invoke(new CreateHandler(Create_ImplToolMacroItem), new System.Object[] {wd, ht, data, ori}) : Create_ImplToolMacroItem( wd, ht, data, ori);
@@ -655,7 +655,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolOtherItem Create ( System.String cls, System.Int32 w, System.Int32 h, System.Int32 id, System.UIntPtr style, System.Int32 y, System.String wt, System.UInt32 hID, System.Int32 ori ) {
+			public override Autodesk.Max.IToolOtherItem Create ( System.String cls, System.Int32 w, System.Int32 h, System.Int32 id, System.UIntPtr style, System.Int32 y, System.String wt, System.UInt32 hID, System.Int32 ori ) {
 				// The style value is passed through as UIntPtr without change, so its width
 				// follows the process bitness.
 				Autodesk.Max.IToolOtherItem __result = InvokeRequired ? ( Autodesk.Max.IToolOtherItem ) Invoke(new CreateHandler(Create_ImplToolOtherItem), new System.Object[] {cls, w, h, id, style, y, wt, hID, ori}) : Create_ImplToolOtherItem( cls, w, h, id, style, y, wt, hID, ori);
@@ -827,7 +827,7 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			public Autodesk.Max.IToolTab Create (  ) {
+			public override Autodesk.Max.IToolTab Create (  ) {
 				// Marshalling and null handling match the other item factories. The tab wrapper
 				// inherits this sync object.
 				Autodesk.Max.IToolTab __result = InvokeRequired ? ( Autodesk.Max.IToolTab ) Invoke(new CreateHandler(Create_ImplToolTab), new System.Object[] {}) : Create_ImplToolTab();

@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
 	/// Creates a particle group extension on the owning thread and returns it wrapped, or null when
 	/// the wrapped object returns null.
 	/// </summary>
-	public IIParticleGroupExt Create()
+	public override IIParticleGroupExt Create()
 	{
 		// Checks InvokeRequired first so a call already on the owning thread runs directly;
 		// marshalling from that thread through Invoke would go through the synchronizing object

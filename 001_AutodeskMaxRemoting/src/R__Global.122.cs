@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             /// later calls on the new object are marshalled the same way. A null from the inner
             /// factory is returned as null, never wrapped.
             /// </summary>
-            public virtual INamedPolySelSetList Create()
+            public override INamedPolySelSetList Create()
             {
                 INamedPolySelSetList result;
                 if (InvokeRequired) {
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
             /// Same marshalling rule as the other factories: creation runs on sync's thread, and a
             /// null result comes back as null rather than wrapped.
             /// </summary>
-            public virtual INamedSegSelSetList Create()
+            public override INamedSegSelSetList Create()
             {
                 INamedSegSelSetList result;
                 if (InvokeRequired) {
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
             /// Same marshalling rule as the other factories: creation runs on sync's thread, and a
             /// null result comes back as null rather than wrapped.
             /// </summary>
-            public virtual INamedVertSelSetList Create()
+            public override INamedVertSelSetList Create()
             {
                 INamedVertSelSetList result;
                 if (InvokeRequired) {
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting
             /// A returned name table is wrapped with the shared sync, so its own calls are also
             /// marshalled to the owning thread.
             /// </summary>
-            public virtual INameTab Create()
+            public override INameTab Create()
             {
                 INameTab result;
                 if (InvokeRequired) {
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting
             /// overload with CreateHandler_. Separate delegate types let each method group
             /// conversion pick the matching private overload.
             /// </summary>
-            public virtual INewCollectableLinkedListItem Create()
+            public override INewCollectableLinkedListItem Create()
             {
                 INewCollectableLinkedListItem result;
                 if (InvokeRequired) {
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting
             /// because they are unwrapped to their Implementation before reaching the inner
             /// factory.
             /// </summary>
-            public virtual INewCollectableLinkedListItem Create(ICollectable ptr, INewCollectableLinkedListItem next)
+            public override INewCollectableLinkedListItem Create(ICollectable ptr, INewCollectableLinkedListItem next)
             {
                 INewCollectableLinkedListItem result;
                 if (InvokeRequired) {
@@ -602,7 +602,7 @@ namespace Autodesk.Max.Remoting
             }
             
             
-            public virtual INodeAndAnims Create()
+            public override INodeAndAnims Create()
             {
                 INodeAndAnims result;
                 if (InvokeRequired) {
@@ -626,7 +626,7 @@ namespace Autodesk.Max.Remoting
             /// A copy-style overload. The source is unwrapped before the call, and the result is
             /// rewrapped with the shared sync.
             /// </summary>
-            public virtual INodeAndAnims Create(INodeAndAnims param0)
+            public override INodeAndAnims Create(INodeAndAnims param0)
             {
                 INodeAndAnims result;
                 if (InvokeRequired) {
@@ -696,7 +696,7 @@ namespace Autodesk.Max.Remoting
             /// This call goes straight to Impl on the caller's thread. Unlike the Create methods,
             /// it does not check InvokeRequired.
             /// </summary>
-            public virtual void CreateUnmanagedWrapper(Autodesk.Max.Plugins.NodeDisplayCallback pluggableClass)
+            public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.NodeDisplayCallback pluggableClass)
             {
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
@@ -837,7 +837,7 @@ namespace Autodesk.Max.Remoting
             /// name is passed through unchanged, including null, and reaches the inner factory on
             /// the owning thread.
             /// </summary>
-            public virtual INodeGenericClass Create(string name)
+            public override INodeGenericClass Create(string name)
             {
                 INodeGenericClass result;
                 if (InvokeRequired) {
@@ -950,7 +950,7 @@ namespace Autodesk.Max.Remoting
             /// n is unwrapped to its Implementation before the inner call. Null is allowed and is
             /// passed on as null.
             /// </summary>
-            public virtual INoteAnimProperty Create(INoteTrack n)
+            public override INoteAnimProperty Create(INoteTrack n)
             {
                 INoteAnimProperty result;
                 if (InvokeRequired) {
@@ -1019,7 +1019,7 @@ namespace Autodesk.Max.Remoting
             /// t and f are value types, so they are boxed into the object array when marshalled and
             /// unboxed by the delegate on the owning thread.
             /// </summary>
-            public virtual INoteKey Create(int t, string n, uint f)
+            public override INoteKey Create(int t, string n, uint f)
             {
                 INoteKey result;
                 if (InvokeRequired) {
@@ -1045,7 +1045,7 @@ namespace Autodesk.Max.Remoting
             /// Overload that takes an existing key. CreateHandler_ keeps its delegate distinct from
             /// the three-argument form.
             /// </summary>
-            public virtual INoteKey Create(INoteKey n)
+            public override INoteKey Create(INoteKey n)
             {
                 INoteKey result;
                 if (InvokeRequired) {
@@ -1115,7 +1115,7 @@ namespace Autodesk.Max.Remoting
             /// <summary>
             /// iv is unwrapped to its Implementation when non-null. Null is forwarded as null.
             /// </summary>
-            public virtual INoteKeyClipObject Create(IInterval iv)
+            public override INoteKeyClipObject Create(IInterval iv)
             {
                 INoteKeyClipObject result;
                 if (InvokeRequired) {

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 
 				} }
 
-		public IGlobal.IGlobalIScriptSecurityManager IScriptSecurityManager { get {
+		public override IGlobal.IGlobalIScriptSecurityManager IScriptSecurityManager { get {
 						return new R__GlobalIScriptSecurityManager(Impl.IScriptSecurityManager, __Sync);
 
 				} }
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
 
 				} }
 
-		public IGlobal.IGlobalITangentsComputationCallback ITangentsComputationCallback { get {
+		public override IGlobal.IGlobalITangentsComputationCallback ITangentsComputationCallback { get {
 						return new R__GlobalITangentsComputationCallback(Impl.ITangentsComputationCallback, __Sync);
 
 				} }

@@ -181,7 +181,7 @@ public partial class R__Global : IGlobal, IImplementable
                 #region IGlobalMaterialRequiredStreams Members
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? CreateHandler();
-                public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? Create()
+                public override Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? Create()
                 {
                     // If InvokeRequired is true, the call blocks until the owning thread has run
                     // it, and the result comes back as object to be cast. Otherwise the factory
@@ -206,7 +206,7 @@ public partial class R__Global : IGlobal, IImplementable
                 }
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? CreateHandler_(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? from);
-                public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? Create(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? from)
+                public override Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? Create(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams? from)
                 {
                     var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams?) Invoke(new CreateHandler_(Create_ImplMaterialRequiredStreams), new object?[]{from}) : Create_ImplMaterialRequiredStreams(from);
                     if (result == null)
@@ -402,7 +402,7 @@ public partial class R__Global : IGlobal, IImplementable
                 #region IGlobalMemoryTargetHandle Members
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? CreateHandler();
-                public Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? Create()
+                public override Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? Create()
                 {
                     // A null result from the factory short-circuits to null instead of producing a
                     // wrapper around nothing.
@@ -421,7 +421,7 @@ public partial class R__Global : IGlobal, IImplementable
                 }
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? CreateHandler_(Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? from);
-                public Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? Create(Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? from)
+                public override Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? Create(Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle? from)
                 {
                     var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMemoryTargetHandle?) Invoke(new CreateHandler_(Create_ImplMemoryTargetHandle), new object?[]{from}) : Create_ImplMemoryTargetHandle(from);
                     if (result == null)
@@ -438,7 +438,7 @@ public partial class R__Global : IGlobal, IImplementable
                 }
 
                 private delegate IClass_ID? ClassID_Handler();
-                public IClass_ID? ClassID_
+                public override IClass_ID? ClassID_
                 {
                     get
                     {
@@ -678,7 +678,7 @@ public partial class R__Global : IGlobal, IImplementable
                 #region IGlobalPresentableTargetHandle Members
 
                 private delegate Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle? CreateHandler();
-                public Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle? Create()
+                public override Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle? Create()
                 {
                     var result = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IPresentableTargetHandle?) Invoke(new CreateHandler(Create_ImplPresentableTargetHandle), System.Array.Empty<object>()) : Create_ImplPresentableTargetHandle();
                     if (result == null)
@@ -699,7 +699,7 @@ public partial class R__Global : IGlobal, IImplementable
                 /// ClassID__ and its body is ClassID___ImplPresentableTargetHandle.
                 /// </summary>
                 private delegate IClass_ID? ClassID__Handler();
-                public IClass_ID? ClassID__
+                public override IClass_ID? ClassID__
                 {
                     get
                     {
@@ -768,7 +768,7 @@ public partial class R__Global : IGlobal, IImplementable
 
                 #region IGlobalQueryHandle Members
 
-                public Autodesk.Max.MaxSDK.Graphics.IQueryHandle? Create()
+                public override Autodesk.Max.MaxSDK.Graphics.IQueryHandle? Create()
                 {
                     // When InvokeRequired is false, the factory is called directly on the current
                     // thread with no marshalling.

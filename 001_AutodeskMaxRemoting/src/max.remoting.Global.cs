@@ -1394,7 +1394,7 @@ private IPatchNamedSelClip Create_ImplPatchNamedSelClip(ref string n)
   /// <summary>
   ///  IGlobalPatchObject
   /// </summary>
-  public class  R__GlobalPatchObject : IGlobal.IGlobalPatchObject, IImplementable
+  public partial class  R__GlobalPatchObject : IGlobal.IGlobalPatchObject, IImplementable
   {
 		IGlobal.IGlobalPatchObject impl = null ; 
 

@@ -177,7 +177,7 @@ namespace Autodesk .Max .Remoting
     /// <summary>
     /// Remote wrapper for the factory that builds objects from a simple modifier base.
     /// </summary>
-    public class R__GlobalSimpleOSMToWSMObject : Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject, IImplementable
+    public partial class R__GlobalSimpleOSMToWSMObject : Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject, IImplementable
     {
       public R__GlobalSimpleOSMToWSMObject(Autodesk.Max.IGlobal.IGlobalSimpleOSMToWSMObject impl, System.ComponentModel.ISynchronizeInvoke sync)
       {

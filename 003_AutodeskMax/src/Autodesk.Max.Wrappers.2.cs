@@ -30,7 +30,7 @@ namespace Autodesk.Max
                         }
                     }
 
-                    public class __GlobalSplineRenderItem : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem
+                    public partial class __GlobalSplineRenderItem : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem
                     {
                         public override unsafe ISplineRenderItem Marshal(IntPtr handle)
                         {
@@ -105,7 +105,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalAutoRestoreRenderNodeMaterial : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial
+                public partial class __GlobalAutoRestoreRenderNodeMaterial : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial
                 {
                     public override unsafe IAutoRestoreRenderNodeMaterial Marshal(IntPtr handle)
                     {
@@ -114,7 +114,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalAutoRestoreWorldMatrix : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix
+                public partial class __GlobalAutoRestoreWorldMatrix : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix
                 {
                     public override unsafe IAutoRestoreWorldMatrix Marshal(IntPtr handle)
                     {
@@ -132,7 +132,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalBaseMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseMaterialHandle
+                public partial class __GlobalBaseMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseMaterialHandle
                 {
                     public override unsafe IBaseMaterialHandle Marshal(IntPtr handle)
                     {
@@ -141,7 +141,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalBaseRasterHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseRasterHandle
+                public partial class __GlobalBaseRasterHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseRasterHandle
                 {
                     public override unsafe IBaseRasterHandle Marshal(IntPtr handle)
                     {
@@ -168,7 +168,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalCustomRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderItemHandle
+                public partial class __GlobalCustomRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderItemHandle
                 {
                     public override unsafe ICustomRenderItemHandle Marshal(IntPtr handle)
                     {
@@ -177,7 +177,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalCustomRenderStageHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderStageHandle
+                public partial class __GlobalCustomRenderStageHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderStageHandle
                 {
                     public override unsafe ICustomRenderStageHandle Marshal(IntPtr handle)
                     {
@@ -236,7 +236,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalEffectHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle
+                public partial class __GlobalEffectHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle
                 {
                     public override unsafe IEffectHandle Marshal(IntPtr handle)
                     {
@@ -245,7 +245,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalEffectInstanceHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle
+                public partial class __GlobalEffectInstanceHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle
                 {
                     public override unsafe IEffectInstanceHandle Marshal(IntPtr handle)
                     {
@@ -263,7 +263,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalFragmentGraph : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph
+                public partial class __GlobalFragmentGraph : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph
                 {
                     public override unsafe IFragmentGraph Marshal(IntPtr handle)
                     {
@@ -272,7 +272,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalGenerateMeshRenderItemsContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext
+                public partial class __GlobalGenerateMeshRenderItemsContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext
                 {
                     public override unsafe IGenerateMeshRenderItemsContext Marshal(IntPtr handle)
                     {
@@ -281,7 +281,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalGeometryRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle
+                public partial class __GlobalGeometryRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle
                 {
                     public override unsafe IGeometryRenderItemHandle Marshal(IntPtr handle)
                     {
@@ -299,7 +299,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalHLSLMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle
+                public partial class __GlobalHLSLMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle
                 {
                     /// <summary>
                     /// Static, so every instance of this class shares one ParameterDesc helper once
@@ -327,7 +327,7 @@ namespace Autodesk.Max
                         }
                     }
 
-                    public class __GlobalParameterDesc : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc
+                    public partial class __GlobalParameterDesc : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc
                     {
                         /// <summary>
                         /// Wraps a pointer to the nested ParameterDesc type of the native HLSL
@@ -341,7 +341,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalImmediateFragment : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment
+                public partial class __GlobalImmediateFragment : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment
                 {
                     public override unsafe IImmediateFragment Marshal(IntPtr handle)
                     {
@@ -350,7 +350,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalImmediateRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle
+                public partial class __GlobalImmediateRenderItemHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle
                 {
                     public override unsafe IImmediateRenderItemHandle Marshal(IntPtr handle)
                     {
@@ -359,7 +359,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalIndexBufferHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle
+                public partial class __GlobalIndexBufferHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle
                 {
                     public override unsafe IIndexBufferHandle Marshal(IntPtr handle)
                     {
@@ -440,7 +440,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalIDisposable : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable
+                public partial class __GlobalIDisposable : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable
                 {
                     public override unsafe IIDisposable Marshal(IntPtr handle)
                     {
@@ -494,7 +494,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalIPrimitiveRenderer : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer
+                public partial class __GlobalIPrimitiveRenderer : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer
                 {
                     public override unsafe IIPrimitiveRenderer Marshal(IntPtr handle)
                     {

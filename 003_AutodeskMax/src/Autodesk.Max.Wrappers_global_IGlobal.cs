@@ -24,7 +24,7 @@ namespace Autodesk.Max
 
                 } // class __GlobalIPointCloudVisibleVoxelNode 
 
-                public class __GlobalDoublePoint3 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3
+                public partial class __GlobalDoublePoint3 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3
                 {
                     /// <summary>
                     /// The handle must point to a native DoublePoint3. A handle of any other type
@@ -37,7 +37,7 @@ namespace Autodesk.Max
 
                 } // class __GlobalDoublePoint3 
 
-                public class __GlobalPointCloudVertex : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex
+                public partial class __GlobalPointCloudVertex : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex
                 {
                     /// <summary>
                     /// The handle must point to a native PointCloudVertex. The cast is unchecked.
@@ -49,7 +49,7 @@ namespace Autodesk.Max
 
                 } // class __GlobalPointCloudVertex 
 
-                public class __GlobalUBytePoint4 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4
+                public partial class __GlobalUBytePoint4 : IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4
                 {
                     /// <summary>
                     /// The handle must point to a native UBytePoint4. The cast is unchecked.
@@ -63,7 +63,7 @@ namespace Autodesk.Max
 
             } // class __GlobalPointCloud 
 
-            public class __GlobalPopulate : IGlobal.IGlobalMaxSDK.IGlobalPopulate
+            public partial class __GlobalPopulate : IGlobal.IGlobalMaxSDK.IGlobalPopulate
             {
                 /// <summary>
                 /// This field is a lazily filled, process-wide cache that all instances of
@@ -80,7 +80,7 @@ namespace Autodesk.Max
                     get { return (instanceIPopulate == null) ? instanceIPopulate = new __Global.__GlobalMaxSDK.__GlobalPopulate.__GlobalIPopulate() : instanceIPopulate; }
                 }
 
-                public class __GlobalIPopulate : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulate
+                public partial class __GlobalIPopulate : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulate
                 {
                     /// <summary>
                     /// The handle must point to a native IPopulate. A zero handle still produces a
@@ -128,7 +128,7 @@ namespace Autodesk.Max
                     get { return (instanceIPopulateIdleArea == null) ? instanceIPopulateIdleArea = new __Global.__GlobalMaxSDK.__GlobalPopulate.__GlobalIPopulateIdleArea() : instanceIPopulateIdleArea; }
                 }
 
-                public class __GlobalIPopulateIdleArea : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateIdleArea
+                public partial class __GlobalIPopulateIdleArea : IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateIdleArea
                 {
                     /// <summary>
                     /// The handle must point to a native IPopulateIdleArea. The cast is unchecked.

@@ -107,7 +107,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPlane : IGlobal.IGlobalPlane
+		public partial class __GlobalPlane : IGlobal.IGlobalPlane
 		{
 			public override unsafe IPlane Marshal(System.IntPtr handle)
 			{
@@ -123,7 +123,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPluginMethod : IGlobal.IGlobalPluginMethod
+		public partial class __GlobalPluginMethod : IGlobal.IGlobalPluginMethod
 		{
 			public override unsafe IPluginMethod Marshal(System.IntPtr handle)
 			{
@@ -139,7 +139,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPoint2 : IGlobal.IGlobalPoint2
+		public partial class __GlobalPoint2 : IGlobal.IGlobalPoint2
 		{
 			public override unsafe IPoint2 Create(IIPoint2 a)
 			{
@@ -299,7 +299,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPoint2Value : IGlobal.IGlobalPoint2Value
+		public partial class __GlobalPoint2Value : IGlobal.IGlobalPoint2Value
 		{
 			public override unsafe IPoint2Value Marshal(System.IntPtr handle)
 			{
@@ -307,7 +307,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPoint3 : IGlobal.IGlobalPoint3
+		public partial class __GlobalPoint3 : IGlobal.IGlobalPoint3
 		{
 			public override unsafe IPoint3 Create(IPoint4 p)
 			{
@@ -469,7 +469,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPoint4 : IGlobal.IGlobalPoint4
+		public partial class __GlobalPoint4 : IGlobal.IGlobalPoint4
 		{
 			public override unsafe IPoint4 Create(IPoint3 a, float W)
 			{
@@ -581,7 +581,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPoint4Value : IGlobal.IGlobalPoint4Value
+		public partial class __GlobalPoint4Value : IGlobal.IGlobalPoint4Value
 		{
 			public override unsafe IPoint4Value Marshal(System.IntPtr handle)
 			{
@@ -589,7 +589,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPolyLine : IGlobal.IGlobalPolyLine
+		public partial class __GlobalPolyLine : IGlobal.IGlobalPolyLine
 		{
 			public override unsafe IPolyLine Marshal(System.IntPtr handle)
 			{
@@ -605,7 +605,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPolyObject : IGlobal.IGlobalPolyObject
+		public partial class __GlobalPolyObject : IGlobal.IGlobalPolyObject
 		{
 			/// <summary>
 			/// Turning a managed PolyObject plug-in into a native one goes through the wrapper's
@@ -622,7 +622,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPolyPt : IGlobal.IGlobalPolyPt
+		public partial class __GlobalPolyPt : IGlobal.IGlobalPolyPt
 		{
 			public override unsafe IPolyPt Create()
 			{
@@ -654,7 +654,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPolyShape : IGlobal.IGlobalPolyShape
+		public partial class __GlobalPolyShape : IGlobal.IGlobalPolyShape
 		{
 			public override unsafe IPolyShape Marshal(System.IntPtr handle)
 			{
@@ -803,7 +803,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPreviewParams : IGlobal.IGlobalPreviewParams
+		public partial class __GlobalPreviewParams : IGlobal.IGlobalPreviewParams
 		{
 			public override unsafe IPreviewParams Marshal(System.IntPtr handle)
 			{
@@ -811,7 +811,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPrimitive : IGlobal.IGlobalPrimitive
+		public partial class __GlobalPrimitive : IGlobal.IGlobalPrimitive
 		{
 			public override unsafe IPrimitive Marshal(System.IntPtr handle)
 			{
@@ -819,7 +819,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPrimitiveClass : IGlobal.IGlobalPrimitiveClass
+		public partial class __GlobalPrimitiveClass : IGlobal.IGlobalPrimitiveClass
 		{
 			public override unsafe IPrimitiveClass Marshal(System.IntPtr handle)
 			{
@@ -897,7 +897,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPBAccessor : IGlobal.IGlobalPBAccessor
+		public partial class __GlobalPBAccessor : IGlobal.IGlobalPBAccessor
 		{
 			public override unsafe IPBAccessor Marshal(System.IntPtr handle)
 			{
@@ -905,7 +905,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPBBitmap : IGlobal.IGlobalPBBitmap
+		public partial class __GlobalPBBitmap : IGlobal.IGlobalPBBitmap
 		{
 			public override unsafe IPBBitmap Marshal(System.IntPtr handle)
 			{
@@ -913,7 +913,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPBRescaleParamAccessor : IGlobal.IGlobalPBRescaleParamAccessor
+		public partial class __GlobalPBRescaleParamAccessor : IGlobal.IGlobalPBRescaleParamAccessor
 		{
 			public override unsafe IPBRescaleParamAccessor Marshal(System.IntPtr handle)
 			{
@@ -937,7 +937,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalPFHitData : IGlobal.IGlobalPFHitData
+		public partial class __GlobalPFHitData : IGlobal.IGlobalPFHitData
 		{
 			public override unsafe IPFHitData Marshal(System.IntPtr handle)
 			{

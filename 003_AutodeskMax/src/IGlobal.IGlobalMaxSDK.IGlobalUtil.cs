@@ -472,9 +472,9 @@ namespace Autodesk.Max
 				/// Holds the factories for the nested THREADNAME_INFO type, using the same lazy
 				/// accessor pattern as the outer class.
 				/// </summary>
-				public class __GlobalDebugHelpers : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers
+				public partial class __GlobalDebugHelpers : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers
 				{
-					public class __GlobalTHREADNAME_INFO : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO
+					public partial class __GlobalTHREADNAME_INFO : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO
 					{
 						/// <summary>
 						/// Wraps the memory at handle without copying it or taking ownership. The
@@ -506,7 +506,7 @@ namespace Autodesk.Max
 				/// Groups the text reader and writer factories. Each Marshal below only views an
 				/// existing native object and never frees it.
 				/// </summary>
-				public class __GlobalTextFile : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile
+				public partial class __GlobalTextFile : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile
 				{
 					public class __GlobalBaseTextReader : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader
 					{
@@ -559,7 +559,7 @@ namespace Autodesk.Max
 						}
 					}
 					
-					public class __GlobalReader : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReader
+					public partial class __GlobalReader : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReader
 					{
 						/// <summary>
 						/// Borrowed view, with no copy and no ownership taken.
@@ -584,7 +584,7 @@ namespace Autodesk.Max
 						}
 					}
 					
-					public class __GlobalReaderWriter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReaderWriter
+					public partial class __GlobalReaderWriter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReaderWriter
 					{
 						/// <summary>
 						/// Borrowed view, with no copy and no ownership taken.
@@ -609,7 +609,7 @@ namespace Autodesk.Max
 						}
 					}
 					
-					public class __GlobalWriter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalWriter
+					public partial class __GlobalWriter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalWriter
 					{
 						/// <summary>
 						/// Borrowed view, with no copy and no ownership taken.
@@ -686,7 +686,7 @@ namespace Autodesk.Max
 				/// Factories that open native binary streams. The returned wrappers never own the
 				/// stream, and every factory returns null when the native side returns null.
 				/// </summary>
-				public class __GlobalBinaryStream : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStream
+				public partial class __GlobalBinaryStream : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStream
 				{
 					/// <summary>
 					/// fileName is always converted, so it must not be null. error is optional:

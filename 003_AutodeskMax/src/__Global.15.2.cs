@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that wraps native delegate handles in managed objects.
 		/// </summary>
-		public class __GlobalIDelegate : IGlobal.IGlobalIDelegate
+		public partial class __GlobalIDelegate : IGlobal.IGlobalIDelegate
 		{
 			/// <summary>
 			/// Borrows the handle (false), so the native side keeps ownership.

@@ -9,14 +9,14 @@ namespace Autodesk.Max
     /// </summary>
     public partial class __Global : IGlobal
     {
-        public class __GlobalAccessorError : IGlobal.IGlobalAccessorError
+        public partial class __GlobalAccessorError : IGlobal.IGlobalAccessorError
         {
             public override unsafe global::Autodesk.Max.IAccessorError Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AccessorError((global::AccessorError*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalActionCallback : IGlobal.IGlobalActionCallback
+        public partial class __GlobalActionCallback : IGlobal.IGlobalActionCallback
         {
             public override unsafe void CreateUnmanagedWrapper(global::Autodesk.Max.Plugins.ActionCallback pluggableClass)
             {
@@ -27,7 +27,7 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.ActionCallback((global::ActionCallback*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalActionContext : IGlobal.IGlobalActionContext
+        public partial class __GlobalActionContext : IGlobal.IGlobalActionContext
         {
             public override unsafe global::Autodesk.Max.IActionContext Marshal(global::System.IntPtr handle)
             {
@@ -52,14 +52,14 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.ActionPredicate((global::ActionPredicate*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalActionPredicateClass : IGlobal.IGlobalActionPredicateClass
+        public partial class __GlobalActionPredicateClass : IGlobal.IGlobalActionPredicateClass
         {
             public override unsafe global::Autodesk.Max.IActionPredicateClass Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.ActionPredicateClass((global::ActionPredicateClass*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalActionTable : IGlobal.IGlobalActionTable
+        public partial class __GlobalActionTable : IGlobal.IGlobalActionTable
         {
             public override unsafe global::Autodesk.Max.IActionTable Marshal(global::System.IntPtr handle)
             {
@@ -94,28 +94,28 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.ActiveXLicensor((global::ActiveXLicensor*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAdjEdgeList : IGlobal.IGlobalAdjEdgeList
+        public partial class __GlobalAdjEdgeList : IGlobal.IGlobalAdjEdgeList
         {
             public override unsafe global::Autodesk.Max.IAdjEdgeList Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AdjEdgeList((global::AdjEdgeList*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAdjFace : IGlobal.IGlobalAdjFace
+        public partial class __GlobalAdjFace : IGlobal.IGlobalAdjFace
         {
             public override unsafe global::Autodesk.Max.IAdjFace Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AdjFace((global::AdjFace*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAdjFaceList : IGlobal.IGlobalAdjFaceList
+        public partial class __GlobalAdjFaceList : IGlobal.IGlobalAdjFaceList
         {
             public override unsafe global::Autodesk.Max.IAdjFaceList Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AdjFaceList((global::AdjFaceList*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAngAxis : IGlobal.IGlobalAngAxis
+        public partial class __GlobalAngAxis : IGlobal.IGlobalAngAxis
         {
             /// <summary>
             /// Each Create overload allocates 16 bytes and runs a different native constructor; on
@@ -194,7 +194,7 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.AngAxis((global::AngAxis*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAngAxisValue : IGlobal.IGlobalAngAxisValue
+        public partial class __GlobalAngAxisValue : IGlobal.IGlobalAngAxisValue
         {
             public override unsafe global::Autodesk.Max.IAngAxisValue Marshal(global::System.IntPtr handle)
             {
@@ -340,7 +340,7 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.AnimateSuspend((global::AnimateSuspend*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAnimAppData : IGlobal.IGlobalAnimAppData
+        public partial class __GlobalAnimAppData : IGlobal.IGlobalAnimAppData
         {
             public override unsafe global::Autodesk.Max.IAnimAppData Marshal(global::System.IntPtr handle)
             {
@@ -361,28 +361,28 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.AnimProperty((global::AnimProperty*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAnimPropertyList : IGlobal.IGlobalAnimPropertyList
+        public partial class __GlobalAnimPropertyList : IGlobal.IGlobalAnimPropertyList
         {
             public override unsafe global::Autodesk.Max.IAnimPropertyList Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AnimPropertyList((global::AnimPropertyList*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAnyKey : IGlobal.IGlobalAnyKey
+        public partial class __GlobalAnyKey : IGlobal.IGlobalAnyKey
         {
             public override unsafe global::Autodesk.Max.IAnyKey Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AnyKey((global::AnyKey*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAppendGizmoRestore : IGlobal.IGlobalAppendGizmoRestore
+        public partial class __GlobalAppendGizmoRestore : IGlobal.IGlobalAppendGizmoRestore
         {
             public override unsafe global::Autodesk.Max.IAppendGizmoRestore Marshal(global::System.IntPtr handle)
             {
                 return new global::Autodesk.Max.Wrappers.AppendGizmoRestore((global::AppendGizmoRestore*) handle.ToPointer(), false);
             }
         }
-        public class __GlobalAppDataChunk : IGlobal.IGlobalAppDataChunk
+        public partial class __GlobalAppDataChunk : IGlobal.IGlobalAppDataChunk
         {
             public override unsafe global::Autodesk.Max.IAppDataChunk Marshal(global::System.IntPtr handle)
             {

@@ -113,7 +113,7 @@ namespace Autodesk.Max
 				return new Autodesk.Max.Wrappers.mrShaderDesc((global::mrShaderDesc*) handle.ToPointer(), false);
 			}
 		}
-		public class __GlobalCatAPI : IGlobal.IGlobalCatAPI
+		public partial class __GlobalCatAPI : IGlobal.IGlobalCatAPI
 		{
 			/// <summary>
 			/// Nested factories mirror the native CatAPI namespace. Each wraps its handle in the
@@ -182,7 +182,7 @@ namespace Autodesk.Max
 					return new Autodesk.Max.CatAPI.Wrappers.ITail((global::CatAPI.ITail*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHIKDefinition : IGlobal.IGlobalCatAPI.IGlobalHIKDefinition
+			public partial class __GlobalHIKDefinition : IGlobal.IGlobalCatAPI.IGlobalHIKDefinition
 			{
 				unsafe public override Autodesk.Max.CatAPI.IHIKDefinition Marshal(IntPtr handle)
 				{
@@ -247,9 +247,9 @@ namespace Autodesk.Max
 		/// Nested factories mirror the native GFX_MESH namespace. Both 16-bit and 32-bit index
 		/// types get their own factory, so callers pick the one matching the handle's native type.
 		/// </summary>
-		public class __GlobalGFX_MESH : IGlobal.IGlobalGFX_MESH
+		public partial class __GlobalGFX_MESH : IGlobal.IGlobalGFX_MESH
 		{
-			public class __GlobalHWIndex16Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex16Bit
+			public partial class __GlobalHWIndex16Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex16Bit
 			{
 				/// <summary>
 				/// A handle to a 32-bit index object passed here would be read with the 16-bit
@@ -260,42 +260,42 @@ namespace Autodesk.Max
 					return new Autodesk.Max.GFX_MESH.Wrappers.HWIndex16Bit((global::GFX_MESH.HWIndex16Bit*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHWIndex32Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex32Bit
+			public partial class __GlobalHWIndex32Bit : IGlobal.IGlobalGFX_MESH.IGlobalHWIndex32Bit
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IHWIndex32Bit Marshal(IntPtr handle)
 				{
 					return new Autodesk.Max.GFX_MESH.Wrappers.HWIndex32Bit((global::GFX_MESH.HWIndex32Bit*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHWIndexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWIndexBuffer
+			public partial class __GlobalHWIndexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWIndexBuffer
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IHWIndexBuffer Marshal(IntPtr handle)
 				{
 					return new Autodesk.Max.GFX_MESH.Wrappers.HWIndexBuffer((global::GFX_MESH.HWIndexBuffer*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHWTupleMesh : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMesh
+			public partial class __GlobalHWTupleMesh : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMesh
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IHWTupleMesh Marshal(IntPtr handle)
 				{
 					return new Autodesk.Max.GFX_MESH.Wrappers.HWTupleMesh((global::GFX_MESH.HWTupleMesh*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHWTupleMeshContainer : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMeshContainer
+			public partial class __GlobalHWTupleMeshContainer : IGlobal.IGlobalGFX_MESH.IGlobalHWTupleMeshContainer
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IHWTupleMeshContainer Marshal(IntPtr handle)
 				{
 					return new Autodesk.Max.GFX_MESH.Wrappers.HWTupleMeshContainer((global::GFX_MESH.HWTupleMeshContainer*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHWVertex : IGlobal.IGlobalGFX_MESH.IGlobalHWVertex
+			public partial class __GlobalHWVertex : IGlobal.IGlobalGFX_MESH.IGlobalHWVertex
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IHWVertex Marshal(IntPtr handle)
 				{
 					return new Autodesk.Max.GFX_MESH.Wrappers.HWVertex((global::GFX_MESH.HWVertex*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalHWVertexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer
+			public partial class __GlobalHWVertexBuffer : IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IHWVertexBuffer Marshal(IntPtr handle)
 				{
@@ -316,7 +316,7 @@ namespace Autodesk.Max
 					return new Autodesk.Max.GFX_MESH.Wrappers.IHWSubMesh((global::GFX_MESH.IHWSubMesh*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalMeshVertex : IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex
+			public partial class __GlobalMeshVertex : IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex
 			{
 				unsafe public override Autodesk.Max.GFX_MESH.IMeshVertex Marshal(IntPtr handle)
 				{
@@ -395,7 +395,7 @@ namespace Autodesk.Max
 		}
 		public partial class __GlobalIKSys : IGlobal.IGlobalIKSys
 		{
-			public class __GlobalIterJoint : IGlobal.IGlobalIKSys.IGlobalIterJoint
+			public partial class __GlobalIterJoint : IGlobal.IGlobalIKSys.IGlobalIterJoint
 			{
 				unsafe public override Autodesk.Max.IKSys.IIterJoint Marshal(IntPtr handle)
 				{
@@ -408,7 +408,7 @@ namespace Autodesk.Max
 				/// </summary>
 				public static IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes instanceJointAxes;
 				public override IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes JointAxes => instanceJointAxes ?? (instanceJointAxes = new __GlobalJointAxes());
-				public class __GlobalJointAxes : IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes
+				public partial class __GlobalJointAxes : IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes
 				{
 					unsafe public override Autodesk.Max.IKSys.IterJoint.IJointAxes Marshal(IntPtr handle)
 					{
@@ -423,7 +423,7 @@ namespace Autodesk.Max
 					return new Autodesk.Max.IKSys.Wrappers.IHIIKGoal((global::IKSys.IHIIKGoal*) handle.ToPointer(), false);
 				}
 			}
-			public class __GlobalIIKGoal : IGlobal.IGlobalIKSys.IGlobalIIKGoal
+			public partial class __GlobalIIKGoal : IGlobal.IGlobalIKSys.IGlobalIIKGoal
 			{
 				unsafe public override Autodesk.Max.IKSys.IIIKGoal Marshal(IntPtr handle)
 				{

@@ -13,7 +13,7 @@ namespace Autodesk.Max
     {
         public partial class __GlobalIKSys : IGlobal.IGlobalIKSys
         {
-            public class __GlobalLink : IGlobal.IGlobalIKSys.IGlobalLink
+            public partial class __GlobalLink : IGlobal.IGlobalIKSys.IGlobalLink
             {
                 public unsafe override Autodesk.Max.IKSys.ILink Marshal(System.IntPtr handle)
                 {
@@ -23,7 +23,7 @@ namespace Autodesk.Max
                     return new Autodesk.Max.IKSys.Wrappers.Link((global::IKSys.Link*)handle.ToPointer(), false);
                 }
             }
-            public class __GlobalLinkChain : IGlobal.IGlobalIKSys.IGlobalLinkChain
+            public partial class __GlobalLinkChain : IGlobal.IGlobalIKSys.IGlobalLinkChain
             {
                 public unsafe override Autodesk.Max.IKSys.ILinkChain Marshal(System.IntPtr handle)
                 {
@@ -154,7 +154,7 @@ namespace Autodesk.Max
         }
         public partial class __GlobalMaxSDK : IGlobal.IGlobalMaxSDK
         {
-            public class __GlobalAssetManagement : IGlobal.IGlobalMaxSDK.IGlobalAssetManagement
+            public partial class __GlobalAssetManagement : IGlobal.IGlobalMaxSDK.IGlobalAssetManagement
             {
                 /// <summary>
                 /// These static fields are shared by every __GlobalAssetManagement instance. Each
@@ -196,7 +196,7 @@ namespace Autodesk.Max
                         return instanceAssetId;
                     }
                 }
-                public class __GlobalAssetUser : IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser
+                public partial class __GlobalAssetUser : IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser
                 {
                     /// <summary>
                     /// This reads the count from Module1.bkcd on every call, so two reads can
@@ -243,7 +243,7 @@ namespace Autodesk.Max
                         return new Autodesk.Max.MaxSDK.AssetManagement.Wrappers.IAssetManager((global::MaxSDK.AssetManagement.IAssetManager*)handle.ToPointer(), false);
                     }
                 }
-                public class __GlobalAssetId : IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId
+                public partial class __GlobalAssetId : IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId
                 {
                     public unsafe override Autodesk.Max.MaxSDK.AssetManagement.IAssetId Marshal(System.IntPtr handle)
                     {
@@ -251,7 +251,7 @@ namespace Autodesk.Max
                     }
                 }
             }
-            public class __GlobalChannelData : IGlobal.IGlobalMaxSDK.IGlobalChannelData
+            public partial class __GlobalChannelData : IGlobal.IGlobalMaxSDK.IGlobalChannelData
             {
                 /// <summary>
                 /// These static fields are shared by every __GlobalChannelData instance and follow
@@ -295,14 +295,14 @@ namespace Autodesk.Max
                         return new Autodesk.Max.MaxSDK.ChannelData.Wrappers.IDataChannelEngine((global::MaxSDK.ChannelData.IDataChannelEngine*)handle.ToPointer(), false);
                     }
                 }
-                public class __GlobalIInputData : IGlobal.IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData
+                public partial class __GlobalIInputData : IGlobal.IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData
                 {
                     public unsafe override Autodesk.Max.MaxSDK.ChannelData.IIInputData Marshal(System.IntPtr handle)
                     {
                         return new Autodesk.Max.MaxSDK.ChannelData.Wrappers.IInputData((global::MaxSDK.ChannelData.IInputData*)handle.ToPointer(), false);
                     }
                 }
-                public class __GlobalIOutputData : IGlobal.IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData
+                public partial class __GlobalIOutputData : IGlobal.IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData
                 {
                     public unsafe override Autodesk.Max.MaxSDK.ChannelData.IIOutputData Marshal(System.IntPtr handle)
                     {

@@ -11,7 +11,7 @@ namespace Autodesk.Max
         public partial class __GlobalMaxSDK : Autodesk.Max.IGlobal.IGlobalMaxSDK
         {
             #region Prologue Scope - MaxSDK::CustomFileStreamAPI
-            public class __GlobalCustomFileStreamAPI : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI
+            public partial class __GlobalCustomFileStreamAPI : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI
             {
                 /// <summary>
                 /// Public static cache behind IUnknownDestructorPolicy. It is null until the first
@@ -46,7 +46,7 @@ namespace Autodesk.Max
                 }
                 #endregion
                 #region Class Scope CustomFileStreamAPI::CustomFileStreamHeader
-                public class __GlobalCustomFileStreamHeader : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader
+                public partial class __GlobalCustomFileStreamHeader : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader
                 {
                     /// <summary>
                     /// This type has no Create here, so the only way to get a wrapper is from a
@@ -59,7 +59,7 @@ namespace Autodesk.Max
             }
             #endregion
             #region Prologue Scope - MaxSDK::CUI
-            public class __GlobalCUI : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCUI
+            public partial class __GlobalCUI : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalCUI
             {
                 /// <summary>
                 /// The NS suffix keeps this cache and its property apart from the
@@ -101,7 +101,7 @@ namespace Autodesk.Max
             }
             #endregion
             #region Prologue Scope - MaxSDK::GeomBind
-            public class __GlobalGeomBind : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind
+            public partial class __GlobalGeomBind : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind
             {
                 public static IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext instanceIContext;
                 /// <summary>
@@ -114,7 +114,7 @@ namespace Autodesk.Max
                 public override IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights ISparseVertexWeights { get { return instanceISparseVertexWeights == null ? instanceISparseVertexWeights = new __GlobalISparseVertexWeights() : instanceISparseVertexWeights; } }public static IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy instanceITransformHierarchy;
                 public override IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy ITransformHierarchy { get { return instanceITransformHierarchy == null ? instanceITransformHierarchy = new __GlobalITransformHierarchy() : instanceITransformHierarchy; } }
                 #region Class Scope GeomBind::IContext
-                public class __GlobalIContext : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext
+                public partial class __GlobalIContext : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext
                 {
                     /// <summary>
                     /// Create is a property, yet every read makes a new native context and a new
@@ -126,7 +126,7 @@ namespace Autodesk.Max
                 }
                 #endregion
                 #region Class Scope GeomBind::IMesh
-                public class __GlobalIMesh : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh
+                public partial class __GlobalIMesh : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh
                 {
                     /// <summary>
                     /// Like IContext.Create, every read of this property allocates a new native
@@ -149,7 +149,7 @@ namespace Autodesk.Max
                 }
                 #endregion
                 #region Class Scope GeomBind::ISparseVertexWeights
-                public class __GlobalISparseVertexWeights : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights
+                public partial class __GlobalISparseVertexWeights : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights
                 {
                     /// <summary>
                     /// Cache for the nested Influence helper, which is filled on first read in the
@@ -159,7 +159,7 @@ namespace Autodesk.Max
                     public override unsafe Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights Marshal(System.IntPtr handle) { return (Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights)Autodesk.Max.MaxSDK.GeomBind.Wrappers.ISparseVertexWeights.__Create((global::MaxSDK.GeomBind.ISparseVertexWeights*)handle); }
                     public override IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence Influence { get { return instanceInfluence == null ? instanceInfluence = new __GlobalInfluence() : instanceInfluence; } }
                     #region Class Scope GeomBind::ISparseVertexWeights::Influence
-                    public class __GlobalInfluence : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence
+                    public partial class __GlobalInfluence : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence
                     {
                         /// <summary>
                         /// Wraps one native influence record taken from a sparse weight set. The
@@ -172,7 +172,7 @@ namespace Autodesk.Max
                 }
                 #endregion
                 #region Class Scope GeomBind::ITransformHierarchy
-                public class __GlobalITransformHierarchy : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy
+                public partial class __GlobalITransformHierarchy : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy
                 {
                     /// <summary>
                     /// Like the other GeomBind Create properties, every read allocates a new native

@@ -248,7 +248,7 @@ namespace Autodesk.Max
                         }
                     }
 
-                    public class __GlobalMarkerRenderItem : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem
+                    public partial class __GlobalMarkerRenderItem : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem
                     {
                         public override unsafe global::Autodesk.Max.MaxSDK.Graphics.Utilities.IMarkerRenderItem Marshal(global::System.IntPtr handle)
                         {
@@ -376,7 +376,7 @@ namespace Autodesk.Max
                         }
                     }
 
-                    public class __GlobalMeshEdgeRenderItem : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem
+                    public partial class __GlobalMeshEdgeRenderItem : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem
                     {
                         public override unsafe global::Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeRenderItem Marshal(global::System.IntPtr handle)
                         {

@@ -108,7 +108,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalMaterialRequiredStreams
-				public class __GlobalMaterialRequiredStreams : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams
+				public partial class __GlobalMaterialRequiredStreams : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams
 				{
 				
 					#region Marshal
@@ -215,7 +215,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalMemoryTargetHandle
-				public class __GlobalMemoryTargetHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle
+				public partial class __GlobalMemoryTargetHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle
 				{
 				
 					#region Marshal
@@ -336,7 +336,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalPresentableTargetHandle
-				public class __GlobalPresentableTargetHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle
+				public partial class __GlobalPresentableTargetHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle
 				{
 				
 					#region Marshal
@@ -350,7 +350,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalQueryHandle
-				public class __GlobalQueryHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQueryHandle
+				public partial class __GlobalQueryHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQueryHandle
 				{
 				
 					#region Marshal
@@ -364,7 +364,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRasterizerState
-				public class __GlobalRasterizerState : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState
+				public partial class __GlobalRasterizerState : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState
 				{
 				
 					#region Marshal
@@ -378,7 +378,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRenderItemHandle
-				public class __GlobalRenderItemHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle
+				public partial class __GlobalRenderItemHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle
 				{
 				
 					#region Marshal
@@ -392,7 +392,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRenderItemHandleArray
-				public class __GlobalRenderItemHandleArray : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleArray
+				public partial class __GlobalRenderItemHandleArray : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleArray
 				{
 				
 					#region Marshal
@@ -406,7 +406,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRenderItemHandleDecorator
-				public class __GlobalRenderItemHandleDecorator : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator
+				public partial class __GlobalRenderItemHandleDecorator : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator
 				{
 				
 					#region Marshal
@@ -420,7 +420,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRenderNodeHandle
-				public class __GlobalRenderNodeHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle
+				public partial class __GlobalRenderNodeHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle
 				{
 				
 					#region Marshal
@@ -434,7 +434,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRenderNodeIterator
-				public class __GlobalRenderNodeIterator : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator
+				public partial class __GlobalRenderNodeIterator : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator
 				{
 				
 					#region Marshal
@@ -448,7 +448,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalRenderWorldHandle
-				public class __GlobalRenderWorldHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle
+				public partial class __GlobalRenderWorldHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle
 				{
 				
 					#region Marshal
@@ -462,7 +462,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalSimpleRenderGeometry
-				public class __GlobalSimpleRenderGeometry : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry
+				public partial class __GlobalSimpleRenderGeometry : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry
 				{
 				
 					#region Marshal
@@ -476,7 +476,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalSmartHandle
-				public class __GlobalSmartHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSmartHandle
+				public partial class __GlobalSmartHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSmartHandle
 				{
 				
 					#region Marshal
@@ -490,7 +490,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalSolidColorMaterialHandle
-				public class __GlobalSolidColorMaterialHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle
+				public partial class __GlobalSolidColorMaterialHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle
 				{
 				
 					#region Marshal
@@ -504,7 +504,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalStandardMaterialHandle
-				public class __GlobalStandardMaterialHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle
+				public partial class __GlobalStandardMaterialHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle
 				{
 				
 					#region Marshal
@@ -546,7 +546,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalTargetHandle
-				public class __GlobalTargetHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle
+				public partial class __GlobalTargetHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle
 				{
 				
 					#region Marshal
@@ -560,7 +560,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalTextureHandle
-				public class __GlobalTextureHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle
+				public partial class __GlobalTextureHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle
 				{
 				
 					#region Marshal
@@ -578,7 +578,7 @@ namespace Autodesk.Max
 				/// Factory for the texture handle helper; Create owns its allocation while Marshal
 				/// only borrows.
 				/// </summary>
-				public class __GlobalTextureHandleUtility : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility
+				public partial class __GlobalTextureHandleUtility : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility
 				{
 				
 					#region Create
@@ -602,7 +602,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalTextureMaterialHandle
-				public class __GlobalTextureMaterialHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle
+				public partial class __GlobalTextureMaterialHandle : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle
 				{
 				
 					#region Marshal
@@ -616,7 +616,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalUpdateDisplayContext
-				public class __GlobalUpdateDisplayContext : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateDisplayContext
+				public partial class __GlobalUpdateDisplayContext : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateDisplayContext
 				{
 				
 					#region Marshal
@@ -630,7 +630,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalUpdateNodeContext
-				public class __GlobalUpdateNodeContext : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateNodeContext
+				public partial class __GlobalUpdateNodeContext : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateNodeContext
 				{
 				
 					#region Marshal
@@ -644,7 +644,7 @@ namespace Autodesk.Max
 				#endregion
 				
 				#region IGlobalUpdateViewContext
-				public class __GlobalUpdateViewContext : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateViewContext
+				public partial class __GlobalUpdateViewContext : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateViewContext
 				{
 				
 					#region Marshal

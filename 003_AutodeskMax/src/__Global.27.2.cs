@@ -12,7 +12,7 @@ namespace Autodesk.Max
 		/// Destructor policy factory, where Create allocates a native object and Marshal wraps one
 		/// that already exists.
 		/// </summary>
-		public class __GlobalIDADWindowDestructorPolicy : IGlobal.IGlobalIDADWindowDestructorPolicy
+		public partial class __GlobalIDADWindowDestructorPolicy : IGlobal.IGlobalIDADWindowDestructorPolicy
 		{
 			/// <summary>
 			/// Owning wrapper (true) around a new native object from Module1.bjlo(1), like the

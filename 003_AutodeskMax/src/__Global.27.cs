@@ -146,7 +146,7 @@ namespace Autodesk.Max
                 /// Each of these Marshal-only accessors wraps an existing native handle without
                 /// allocating and offers no Create.
                 /// </summary>
-                public class __GlobalVertexBufferHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexBufferHandle
+                public partial class __GlobalVertexBufferHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexBufferHandle
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle Marshal(System.IntPtr handle)
                     {
@@ -154,7 +154,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalVertexColorMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexColorMaterialHandle
+                public partial class __GlobalVertexColorMaterialHandle : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexColorMaterialHandle
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IVertexColorMaterialHandle Marshal(System.IntPtr handle)
                     {
@@ -170,7 +170,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalViewParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter
+                public partial class __GlobalViewParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IViewParameter Marshal(System.IntPtr handle)
                     {
@@ -214,7 +214,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalDeviceCaps : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps
+                public partial class __GlobalDeviceCaps : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IDeviceCaps Marshal(System.IntPtr handle)
                     {
@@ -222,7 +222,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalEvaluationContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext
+                public partial class __GlobalEvaluationContext : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IEvaluationContext Marshal(System.IntPtr handle)
                     {
@@ -230,7 +230,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalFragmentMessageParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter
+                public partial class __GlobalFragmentMessageParameter : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IFragmentMessageParameter Marshal(System.IntPtr handle)
                     {
@@ -238,7 +238,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalLockedRect : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect
+                public partial class __GlobalLockedRect : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.ILockedRect Marshal(System.IntPtr handle)
                     {
@@ -308,7 +308,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalQuery_Data_SO_Statistics : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics
+                public partial class __GlobalQuery_Data_SO_Statistics : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics Marshal(System.IntPtr handle)
                     {
@@ -316,7 +316,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalRectangleSize : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize
+                public partial class __GlobalRectangleSize : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.IRectangleSize Marshal(System.IntPtr handle)
                     {
@@ -324,7 +324,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalRenderRegion : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderRegion
+                public partial class __GlobalRenderRegion : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderRegion
                 {
                     /// <summary>
                     /// Copy-constructs a native RenderRegion from the argument's native object, in
@@ -417,7 +417,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalTextureCoordStream : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream
+                public partial class __GlobalTextureCoordStream : IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream
                 {
                     public override unsafe Autodesk.Max.MaxSDK.Graphics.ITextureCoordStream Marshal(System.IntPtr handle)
                     {

@@ -229,7 +229,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalIRenderingProcess : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess
+        public partial class __GlobalIRenderingProcess : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess
         {
           /// <summary>
           /// Both cached factories start as null and are created on first access by their getters
@@ -277,7 +277,7 @@ namespace Autodesk.Max
             }
           }
 
-          public class __GlobalNamedTimerGuard : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalNamedTimerGuard
+          public partial class __GlobalNamedTimerGuard : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalNamedTimerGuard
           {
             public override global::Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.INamedTimerGuard Marshal(System.IntPtr handle)
             {
@@ -289,7 +289,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalIRenderSession : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSession
+        public partial class __GlobalIRenderSession : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSession
         {
           public override global::Autodesk.Max.MaxSDK.RenderingAPI.IIRenderSession Marshal(System.IntPtr handle)
           {
@@ -487,7 +487,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalTranslatorStatistics : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorStatistics
+        public partial class __GlobalTranslatorStatistics : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslatorStatistics
         {
           public override global::Autodesk.Max.MaxSDK.RenderingAPI.ITranslatorStatistics Marshal(System.IntPtr handle)
           {
@@ -498,7 +498,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalMotionBlurSettings : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionBlurSettings
+        public partial class __GlobalMotionBlurSettings : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalMotionBlurSettings
         {
           public override global::Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings Marshal(System.IntPtr handle)
           {
@@ -567,7 +567,7 @@ namespace Autodesk.Max
         }
       }
 
-      public class __GlobalSkinEngine : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine
+      public partial class __GlobalSkinEngine : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine
       {
         /// <summary>
         /// Each factory is created on the first read of its property and reused after that. Nothing
@@ -618,7 +618,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalCBoneDataClass : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass
+        public partial class __GlobalCBoneDataClass : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass
         {
           public override global::Autodesk.Max.MaxSDK.SkinEngine.ICBoneDataClass Marshal(System.IntPtr handle)
           {
@@ -629,7 +629,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalCSkinEngine : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine
+        public partial class __GlobalCSkinEngine : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine
         {
           public override global::Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine Marshal(System.IntPtr handle)
           {
@@ -640,7 +640,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalPointDataClass : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass
+        public partial class __GlobalPointDataClass : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass
         {
           public override global::Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass Marshal(System.IntPtr handle)
           {
@@ -655,12 +655,12 @@ namespace Autodesk.Max
         /// Has no members of its own, so the cached StrideArray factory offers only what the
         /// interface supplies.
         /// </summary>
-        public class __GlobalStrideArray : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalStrideArray
+        public partial class __GlobalStrideArray : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalStrideArray
         {
         }
       }
 
-      public class __GlobalThreadingDebuggingTools : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools
+      public partial class __GlobalThreadingDebuggingTools : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools
       {
         /// <summary>
         /// Filled on the first read of WorkerThreadSet and never cleared, including by Disable or
@@ -732,7 +732,7 @@ namespace Autodesk.Max
           }
         }
 
-        public class __GlobalWorkerThreadSet : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet
+        public partial class __GlobalWorkerThreadSet : global::Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet
         {
           public override global::Autodesk.Max.MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet Marshal(System.IntPtr handle)
           {

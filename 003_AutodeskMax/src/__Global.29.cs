@@ -82,11 +82,11 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalCharIterator : IGlobalMaxSDK.IGlobalUtil.IGlobalCharIterator
+                public partial class __GlobalCharIterator : IGlobalMaxSDK.IGlobalUtil.IGlobalCharIterator
                 {
                 }
 
-                public class __GlobalException : IGlobalMaxSDK.IGlobalUtil.IGlobalException
+                public partial class __GlobalException : IGlobalMaxSDK.IGlobalUtil.IGlobalException
                 {
                     public unsafe override MaxSDK.Util.IException Marshal(IntPtr handle)
                     {
@@ -94,7 +94,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalFileMutexObject : IGlobalMaxSDK.IGlobalUtil.IGlobalFileMutexObject
+                public partial class __GlobalFileMutexObject : IGlobalMaxSDK.IGlobalUtil.IGlobalFileMutexObject
                 {
                     public unsafe override MaxSDK.Util.IFileMutexObject Marshal(IntPtr handle)
                     {
@@ -126,7 +126,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalMaxString : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxString
+                public partial class __GlobalMaxString : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxString
                 {
                     /// <summary>
                     /// Copy-constructs a new native string from the native object behind param0;
@@ -207,11 +207,11 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalMaxStringCast : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCast
+                public partial class __GlobalMaxStringCast : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCast
                 {
                 }
 
-                public class __GlobalMaxStringCastCP : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastCP
+                public partial class __GlobalMaxStringCastCP : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastCP
                 {
                     public unsafe override MaxSDK.Util.IMaxStringCastCP Marshal(IntPtr handle)
                     {
@@ -219,7 +219,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalMaxStringCastUTF8 : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastUTF8
+                public partial class __GlobalMaxStringCastUTF8 : IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastUTF8
                 {
                     public unsafe override MaxSDK.Util.IMaxStringCastUTF8 Marshal(IntPtr handle)
                     {
@@ -245,7 +245,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalNullDereferenceException : IGlobalMaxSDK.IGlobalUtil.IGlobalNullDereferenceException
+                public partial class __GlobalNullDereferenceException : IGlobalMaxSDK.IGlobalUtil.IGlobalNullDereferenceException
                 {
                     public unsafe override MaxSDK.Util.INullDereferenceException Marshal(IntPtr handle)
                     {
@@ -253,7 +253,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalOutOfRangeException : IGlobalMaxSDK.IGlobalUtil.IGlobalOutOfRangeException
+                public partial class __GlobalOutOfRangeException : IGlobalMaxSDK.IGlobalUtil.IGlobalOutOfRangeException
                 {
                     public unsafe override MaxSDK.Util.IOutOfRangeException Marshal(IntPtr handle)
                     {
@@ -261,7 +261,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalPath : IGlobalMaxSDK.IGlobalUtil.IGlobalPath
+                public partial class __GlobalPath : IGlobalMaxSDK.IGlobalUtil.IGlobalPath
                 {
                     /// <summary>
                     /// Copy-constructs a native path from other into a new 8-byte block owned by
@@ -319,7 +319,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalRunTimeException : IGlobalMaxSDK.IGlobalUtil.IGlobalRunTimeException
+                public partial class __GlobalRunTimeException : IGlobalMaxSDK.IGlobalUtil.IGlobalRunTimeException
                 {
                     public unsafe override MaxSDK.Util.IRunTimeException Marshal(IntPtr handle)
                     {
@@ -327,7 +327,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalScopedTrace : IGlobalMaxSDK.IGlobalUtil.IGlobalScopedTrace
+                public partial class __GlobalScopedTrace : IGlobalMaxSDK.IGlobalUtil.IGlobalScopedTrace
                 {
                     public unsafe override MaxSDK.Util.IScopedTrace Marshal(IntPtr handle)
                     {
@@ -366,7 +366,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalTabOutOfRangeException : IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException
+                public partial class __GlobalTabOutOfRangeException : IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException
                 {
                     public unsafe override MaxSDK.Util.ITabOutOfRangeException Marshal(IntPtr handle)
                     {
@@ -374,7 +374,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalProcessData3dsMax : IGlobalMaxSDK.IGlobalUtil.IGlobalProcessData3dsMax
+                public partial class __GlobalProcessData3dsMax : IGlobalMaxSDK.IGlobalUtil.IGlobalProcessData3dsMax
                 {
                     public unsafe override MaxSDK.Util.IProcessData3dsMax Marshal(IntPtr handle)
                     {
@@ -383,7 +383,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalBufferProxy : IGlobalMaxSDK.IGlobalBufferProxy
+            public partial class __GlobalBufferProxy : IGlobalMaxSDK.IGlobalBufferProxy
             {
             }
 
@@ -435,7 +435,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalHoldBegin : IGlobalMaxSDK.IGlobalHoldBegin
+            public partial class __GlobalHoldBegin : IGlobalMaxSDK.IGlobalHoldBegin
             {
                 public unsafe override MaxSDK.IHoldBegin Create()
                 {
@@ -475,7 +475,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalIHairModifier : IGlobalMaxSDK.IGlobalIHairModifier
+            public partial class __GlobalIHairModifier : IGlobalMaxSDK.IGlobalIHairModifier
             {
                 /// <summary>
                 /// Lazily created singleton shared by all instances; the check-then-assign in the
@@ -502,7 +502,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalShadingParameters : IGlobalMaxSDK.IGlobalIHairModifier.IGlobalShadingParameters
+                public partial class __GlobalShadingParameters : IGlobalMaxSDK.IGlobalIHairModifier.IGlobalShadingParameters
                 {
                     public unsafe override MaxSDK.IHairModifier.IShadingParameters Marshal(IntPtr handle)
                     {
@@ -527,7 +527,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalIPhysicalCamera : IGlobalMaxSDK.IGlobalIPhysicalCamera
+            public partial class __GlobalIPhysicalCamera : IGlobalMaxSDK.IGlobalIPhysicalCamera
             {
                 public static IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera.IGlobalRenderTransformEvaluationGuard instanceRenderTransformEvaluationGuard;
 
@@ -605,7 +605,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalIPhysicalCameraToneOperator : IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator
+            public partial class __GlobalIPhysicalCameraToneOperator : IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator
             {
                 public static IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters instanceParameters;
 
@@ -627,7 +627,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalParameters : IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters
+                public partial class __GlobalParameters : IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters
                 {
                     public unsafe override MaxSDK.IPhysicalCameraToneOperator.IParameters Marshal(IntPtr handle)
                     {
@@ -636,7 +636,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalIPhysicalCamera_BitmapApertureSampler : IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler
+            public partial class __GlobalIPhysicalCamera_BitmapApertureSampler : IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler
             {
                 public static IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess instanceIApertureBitmapAccess;
 
@@ -681,7 +681,7 @@ namespace Autodesk.Max
                     }
                 }
 
-                public class __GlobalRGBValue : IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue
+                public partial class __GlobalRGBValue : IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue
                 {
                     public unsafe override MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Create()
                     {

@@ -12,7 +12,7 @@ namespace Autodesk.Max
 		/// Factory for this destructor policy: Create allocates a new native object, Marshal only
 		/// wraps an existing one.
 		/// </summary>
-		public class __GlobalICustStatusEditDestructorPolicy : IGlobal.IGlobalICustStatusEditDestructorPolicy
+		public partial class __GlobalICustStatusEditDestructorPolicy : IGlobal.IGlobalICustStatusEditDestructorPolicy
 		{
 			/// <summary>
 			/// The pointer comes from Module1.bjlo(1), and the wrapper is built with true, so it

@@ -109,7 +109,7 @@ namespace Autodesk.Max
                     return new global::Autodesk.Max.MaxSDK.Wrappers.PointToPointPath((global::MaxSDK.PointToPointPath*) handle.ToPointer(), false);
                 }
             }
-            public class __GlobalSingleWeakRefMaker : IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker
+            public partial class __GlobalSingleWeakRefMaker : IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker
             {
                 /// <summary>
                 /// Reads a native int and reinterprets it as uint, so a negative bit pattern comes
@@ -142,14 +142,14 @@ namespace Autodesk.Max
                 
                 
             }
-            public class __GlobalVertexNormal : IGlobal.IGlobalMaxSDK.IGlobalVertexNormal
+            public partial class __GlobalVertexNormal : IGlobal.IGlobalMaxSDK.IGlobalVertexNormal
             {
                 public override unsafe global::Autodesk.Max.MaxSDK.IVertexNormal Marshal(global::System.IntPtr handle)
                 {
                     return new global::Autodesk.Max.MaxSDK.Wrappers.VertexNormal((global::MaxSDK.VertexNormal*) handle.ToPointer(), false);
                 }
             }
-            public class __GlobalWindowsMessageFilter : IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter
+            public partial class __GlobalWindowsMessageFilter : IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter
             {
                 public override unsafe global::Autodesk.Max.MaxSDK.IWindowsMessageFilter Marshal(global::System.IntPtr handle)
                 {
@@ -162,7 +162,7 @@ namespace Autodesk.Max
         /// The two directions are meant to pair up: a scaled value goes to the UI, and an unscaled
         /// value is what gets stored.
         /// </summary>
-        public class __GlobalMAXScript : IGlobal.IGlobalMAXScript
+        public partial class __GlobalMAXScript : IGlobal.IGlobalMAXScript
         {
             ///<summary>Scaling for UI controls the scaled value</summary>
             public override int GetUIScaledValue(float value)
@@ -211,9 +211,9 @@ namespace Autodesk.Max
             }
             
         }
-        public class __GlobalPF : IGlobal.IGlobalPF
+        public partial class __GlobalPF : IGlobal.IGlobalPF
         {
-            public class __GlobalCreatedChannelLinker : IGlobal.IGlobalPF.IGlobalCreatedChannelLinker
+            public partial class __GlobalCreatedChannelLinker : IGlobal.IGlobalPF.IGlobalCreatedChannelLinker
             {
                 public override unsafe global::Autodesk.Max.PF.ICreatedChannelLinker Marshal(global::System.IntPtr handle)
                 {
@@ -233,7 +233,7 @@ namespace Autodesk.Max
         /// Each property copies a native string into a new managed string on every call, so callers
         /// should cache the result if they read it often.
         /// </summary>
-        public class __GlobalUtilityInterface : IGlobal.IGlobalUtilityInterface
+        public partial class __GlobalUtilityInterface : IGlobal.IGlobalUtilityInterface
         {
             public override string RegistryKeyBase
             {
@@ -301,7 +301,7 @@ namespace Autodesk.Max
         public class __GlobalUI : IGlobal.IGlobalUI
         {
         }
-        public class __GlobalbmmHistoryList : IGlobal.IGlobalbmmHistoryList
+        public partial class __GlobalbmmHistoryList : IGlobal.IGlobalbmmHistoryList
         {
             public override unsafe global::Autodesk.Max.IbmmHistoryList Marshal(global::System.IntPtr handle)
             {
@@ -317,7 +317,7 @@ namespace Autodesk.Max
             }
             
         }
-        public class __Globalmsgdata : IGlobal.IGlobalmsgdata
+        public partial class __Globalmsgdata : IGlobal.IGlobalmsgdata
         {
             public override unsafe global::Autodesk.Max.Imsgdata Create()
             {
@@ -348,7 +348,7 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.msgdata((global::msgdata*) handle.ToPointer(), false);
             }
         }
-        public class __Globalmxs_notify_ref_data : IGlobal.IGlobalmxs_notify_ref_data
+        public partial class __Globalmxs_notify_ref_data : IGlobal.IGlobalmxs_notify_ref_data
         {
             public override unsafe global::Autodesk.Max.Imxs_notify_ref_data Marshal(global::System.IntPtr handle)
             {
@@ -383,7 +383,7 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.path_properties((global::path_properties*) handle.ToPointer(), false);
             }
         }
-        public class __Globalpath_property : IGlobal.IGlobalpath_property
+        public partial class __Globalpath_property : IGlobal.IGlobalpath_property
         {
             public override unsafe global::Autodesk.Max.Ipath_property Marshal(global::System.IntPtr handle)
             {
@@ -423,7 +423,7 @@ namespace Autodesk.Max
                 return new global::Autodesk.Max.Wrappers.tooltabentry((global::tooltabentry*) handle.ToPointer(), false);
             }
         }
-        public class __Globalvector : IGlobal.IGlobalvector
+        public partial class __Globalvector : IGlobal.IGlobalvector
         {
             public override unsafe global::Autodesk.Max.Ivector Marshal(global::System.IntPtr handle)
             {

@@ -30,7 +30,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalArgCountError : Autodesk.Max.IGlobal.IGlobalArgCountError
+        public partial class __GlobalArgCountError : Autodesk.Max.IGlobal.IGlobalArgCountError
         {
             public override unsafe Autodesk.Max.IArgCountError Marshal(System.IntPtr handle)
             {
@@ -62,7 +62,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalAssignToConstError : Autodesk.Max.IGlobal.IGlobalAssignToConstError
+        public partial class __GlobalAssignToConstError : Autodesk.Max.IGlobal.IGlobalAssignToConstError
         {
             public override unsafe Autodesk.Max.IAssignToConstError Marshal(System.IntPtr handle)
             {
@@ -90,7 +90,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalAvailableFont : Autodesk.Max.IGlobal.IGlobalAvailableFont
+        public partial class __GlobalAvailableFont : Autodesk.Max.IGlobal.IGlobalAvailableFont
         {
             public override unsafe Autodesk.Max.IAvailableFont Marshal(System.IntPtr handle)
             {
@@ -110,7 +110,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalAColor : Autodesk.Max.IGlobal.IGlobalAColor
+        public partial class __GlobalAColor : Autodesk.Max.IGlobal.IGlobalAColor
         {
             public override unsafe Autodesk.Max.IAColor Create(Autodesk.Max.IBMM_Color_64 c)
             {
@@ -281,7 +281,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSClientInfo : Autodesk.Max.IGlobal.IGlobalATSClientInfo
+        public partial class __GlobalATSClientInfo : Autodesk.Max.IGlobal.IGlobalATSClientInfo
         {
             public override unsafe Autodesk.Max.IATSClientInfo Marshal(System.IntPtr handle)
             {
@@ -289,7 +289,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSExploreProviderParams : Autodesk.Max.IGlobal.IGlobalATSExploreProviderParams
+        public partial class __GlobalATSExploreProviderParams : Autodesk.Max.IGlobal.IGlobalATSExploreProviderParams
         {
             public override unsafe Autodesk.Max.IATSExploreProviderParams Marshal(System.IntPtr handle)
             {
@@ -297,7 +297,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSFileEntry : Autodesk.Max.IGlobal.IGlobalATSFileEntry
+        public partial class __GlobalATSFileEntry : Autodesk.Max.IGlobal.IGlobalATSFileEntry
         {
             public override unsafe Autodesk.Max.IATSFileEntry Marshal(System.IntPtr handle)
             {
@@ -305,7 +305,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSFileList : Autodesk.Max.IGlobal.IGlobalATSFileList
+        public partial class __GlobalATSFileList : Autodesk.Max.IGlobal.IGlobalATSFileList
         {
             public override unsafe Autodesk.Max.IATSFileList Marshal(System.IntPtr handle)
             {
@@ -313,7 +313,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSNotification : Autodesk.Max.IGlobal.IGlobalATSNotification
+        public partial class __GlobalATSNotification : Autodesk.Max.IGlobal.IGlobalATSNotification
         {
             /// <summary>
             /// Only 1 byte is allocated, and no constructor is run before the wrapper takes
@@ -336,7 +336,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSNotifyParams : Autodesk.Max.IGlobal.IGlobalATSNotifyParams
+        public partial class __GlobalATSNotifyParams : Autodesk.Max.IGlobal.IGlobalATSNotifyParams
         {
             public override unsafe Autodesk.Max.IATSNotifyParams Marshal(System.IntPtr handle)
             {
@@ -378,7 +378,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalATSUserList : Autodesk.Max.IGlobal.IGlobalATSUserList
+        public partial class __GlobalATSUserList : Autodesk.Max.IGlobal.IGlobalATSUserList
         {
             public override unsafe Autodesk.Max.IATSUserList Marshal(System.IntPtr handle)
             {
@@ -398,7 +398,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBaseInterface : Autodesk.Max.IGlobal.IGlobalBaseInterface
+        public partial class __GlobalBaseInterface : Autodesk.Max.IGlobal.IGlobalBaseInterface
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterface pluggableClass)
             {
@@ -410,7 +410,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBaseInterfaceServer : Autodesk.Max.IGlobal.IGlobalBaseInterfaceServer
+        public partial class __GlobalBaseInterfaceServer : Autodesk.Max.IGlobal.IGlobalBaseInterfaceServer
         {
             public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterfaceServer pluggableClass)
             {
@@ -507,7 +507,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBezierShape : Autodesk.Max.IGlobal.IGlobalBezierShape
+        public partial class __GlobalBezierShape : Autodesk.Max.IGlobal.IGlobalBezierShape
         {
             public override unsafe Autodesk.Max.IBezierShape Marshal(System.IntPtr handle)
             {
@@ -523,7 +523,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBezierShapeTopology : Autodesk.Max.IGlobal.IGlobalBezierShapeTopology
+        public partial class __GlobalBezierShapeTopology : Autodesk.Max.IGlobal.IGlobalBezierShapeTopology
         {
             public override unsafe Autodesk.Max.IBezierShapeTopology Marshal(System.IntPtr handle)
             {
@@ -539,7 +539,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBezFontDll : Autodesk.Max.IGlobal.IGlobalBezFontDll
+        public partial class __GlobalBezFontDll : Autodesk.Max.IGlobal.IGlobalBezFontDll
         {
             public override unsafe Autodesk.Max.IBezFontDll Marshal(System.IntPtr handle)
             {
@@ -575,7 +575,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBezFontInfo : Autodesk.Max.IGlobal.IGlobalBezFontInfo
+        public partial class __GlobalBezFontInfo : Autodesk.Max.IGlobal.IGlobalBezFontInfo
         {
             public override unsafe Autodesk.Max.IBezFontInfo Create()
             {
@@ -607,7 +607,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBezFontManager : Autodesk.Max.IGlobal.IGlobalBezFontManager
+        public partial class __GlobalBezFontManager : Autodesk.Max.IGlobal.IGlobalBezFontManager
         {
             public override unsafe Autodesk.Max.IBezFontManager Marshal(System.IntPtr handle)
             {
@@ -647,7 +647,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBezFontMgrEnumProc : Autodesk.Max.IGlobal.IGlobalBezFontMgrEnumProc
+        public partial class __GlobalBezFontMgrEnumProc : Autodesk.Max.IGlobal.IGlobalBezFontMgrEnumProc
         {
             public override unsafe Autodesk.Max.IBezFontMgrEnumProc Marshal(System.IntPtr handle)
             {
@@ -655,7 +655,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBigMatrix : Autodesk.Max.IGlobal.IGlobalBigMatrix
+        public partial class __GlobalBigMatrix : Autodesk.Max.IGlobal.IGlobalBigMatrix
         {
             public override unsafe Autodesk.Max.IBigMatrix Marshal(System.IntPtr handle)
             {
@@ -739,7 +739,7 @@ namespace Autodesk.Max
             }
         }
         
-        public class __GlobalBitmapInfo : Autodesk.Max.IGlobal.IGlobalBitmapInfo
+        public partial class __GlobalBitmapInfo : Autodesk.Max.IGlobal.IGlobalBitmapInfo
         {
             public override unsafe Autodesk.Max.IBitmapInfo Marshal(System.IntPtr handle)
             {

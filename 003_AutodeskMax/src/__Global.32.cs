@@ -68,7 +68,7 @@ namespace Autodesk.Max
             public unsafe override IBitmapTex Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BitmapTex((global::BitmapTex*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBitArray : IGlobal.IGlobalBitArray
+        public partial class __GlobalBitArray : IGlobal.IGlobalBitArray
         {
             /// <summary>
             /// Backing field for NumberSetProxy. It stays null until the property is first read.
@@ -109,7 +109,7 @@ namespace Autodesk.Max
             public unsafe override IBitArrayCallback Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BitArrayCallback((global::BitArrayCallback*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBitArrayValue : IGlobal.IGlobalBitArrayValue
+        public partial class __GlobalBitArrayValue : IGlobal.IGlobalBitArrayValue
         {
 
             public unsafe override IBitArrayValue Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BitArrayValue((global::BitArrayValue*)handle.ToPointer(), false);}
@@ -141,7 +141,7 @@ namespace Autodesk.Max
             public unsafe override IBox2 Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Box2((global::Box2*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBox2D : IGlobal.IGlobalBox2D
+        public partial class __GlobalBox2D : IGlobal.IGlobalBox2D
         {
 
             public unsafe override IBox2D Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Box2D((global::Box2D*)handle.ToPointer(), false);}
@@ -153,7 +153,7 @@ namespace Autodesk.Max
             public unsafe override IBox2Value Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Box2Value((global::Box2Value*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBox3 : IGlobal.IGlobalBox3
+        public partial class __GlobalBox3 : IGlobal.IGlobalBox3
         {
 
             public unsafe override IBox3 Create ()
@@ -165,19 +165,19 @@ namespace Autodesk.Max
             public unsafe override IBox3 Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Box3((global::Box3*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBox3Value : IGlobal.IGlobalBox3Value
+        public partial class __GlobalBox3Value : IGlobal.IGlobalBox3Value
         {
 
             public unsafe override IBox3Value Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Box3Value((global::Box3Value*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBoxGizmoObject : IGlobal.IGlobalBoxGizmoObject
+        public partial class __GlobalBoxGizmoObject : IGlobal.IGlobalBoxGizmoObject
         {
 
             public unsafe override IBoxGizmoObject Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BoxGizmoObject((global::BoxGizmoObject*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBoxLineProc : IGlobal.IGlobalBoxLineProc
+        public partial class __GlobalBoxLineProc : IGlobal.IGlobalBoxLineProc
         {
 
             public unsafe override IBoxLineProc Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BoxLineProc((global::BoxLineProc*)handle.ToPointer(), false);}
@@ -189,31 +189,31 @@ namespace Autodesk.Max
             public unsafe override IButtonControl Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ButtonControl((global::ButtonControl*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBMM_IOHandler : IGlobal.IGlobalBMM_IOHandler
+        public partial class __GlobalBMM_IOHandler : IGlobal.IGlobalBMM_IOHandler
         {
 
             public unsafe override IBMM_IOHandler Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BMM_IOHandler((global::BMM_IOHandler*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalBMM_IOList : IGlobal.IGlobalBMM_IOList
+        public partial class __GlobalBMM_IOList : IGlobal.IGlobalBMM_IOList
         {
 
             public unsafe override IBMM_IOList Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.BMM_IOList((global::BMM_IOList*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalCacheClass : IGlobal.IGlobalCacheClass
+        public partial class __GlobalCacheClass : IGlobal.IGlobalCacheClass
         {
 
             public unsafe override ICacheClass Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CacheClass((global::CacheClass*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalCallbackScript : IGlobal.IGlobalCallbackScript
+        public partial class __GlobalCallbackScript : IGlobal.IGlobalCallbackScript
         {
 
             public unsafe override ICallbackScript Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CallbackScript((global::CallbackScript*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalCallContext : IGlobal.IGlobalCallContext
+        public partial class __GlobalCallContext : IGlobal.IGlobalCallContext
         {
 
             public unsafe override ICallContext Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CallContext((global::CallContext*)handle.ToPointer(), false);}
@@ -225,7 +225,7 @@ namespace Autodesk.Max
             public unsafe override ICallStackOverflowException Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CallStackOverflowException((global::CallStackOverflowException*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalCamera : IGlobal.IGlobalCamera
+        public partial class __GlobalCamera : IGlobal.IGlobalCamera
         {
 
             public unsafe override ICamera Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Camera((global::Camera*)handle.ToPointer(), false);}
@@ -252,7 +252,7 @@ namespace Autodesk.Max
             public unsafe override ICandidate Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Candidate((global::Candidate*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalCapFace : IGlobal.IGlobalCapFace
+        public partial class __GlobalCapFace : IGlobal.IGlobalCapFace
         {
 
             /// <summary>
@@ -266,7 +266,7 @@ namespace Autodesk.Max
             public unsafe override ICapFace Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CapFace((global::CapFace*)handle.ToPointer(), false);}
         }
 
-        public unsafe class __GlobalCapPatch : IGlobal.IGlobalCapPatch
+        public unsafe partial class __GlobalCapPatch : IGlobal.IGlobalCapPatch
         {
 
             /// <summary>
@@ -280,7 +280,7 @@ namespace Autodesk.Max
             public unsafe override ICapPatch Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CapPatch((global::CapPatch*)handle.ToPointer(), false);}
         }
 
-        public unsafe class __GlobalCapVert : IGlobal.IGlobalCapVert
+        public unsafe partial class __GlobalCapVert : IGlobal.IGlobalCapVert
         {
 
             public unsafe override ICapVert Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CapVert((global::CapVert*)handle.ToPointer(), false);}
@@ -292,7 +292,7 @@ namespace Autodesk.Max
             public unsafe override IChangeForegroundCallback Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ChangeForegroundCallback((global::ChangeForegroundCallback*)handle.ToPointer(), false);}
         }
 
-        public unsafe class __GlobalChangeFGObject : IGlobal.IGlobalChangeFGObject
+        public unsafe partial class __GlobalChangeFGObject : IGlobal.IGlobalChangeFGObject
         {
 
             public unsafe override IChangeFGObject Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ChangeFGObject((global::ChangeFGObject*)handle.ToPointer(), false);}
@@ -371,19 +371,19 @@ namespace Autodesk.Max
             public unsafe override IClassDirectory Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ClassDirectory((global::ClassDirectory*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalClassEntry : IGlobal.IGlobalClassEntry
+        public partial class __GlobalClassEntry : IGlobal.IGlobalClassEntry
         {
 
             public unsafe override IClassEntry Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ClassEntry((global::ClassEntry*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalClass_ID : IGlobal.IGlobalClass_ID
+        public partial class __GlobalClass_ID : IGlobal.IGlobalClass_ID
         {
 
             public unsafe override IClass_ID Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.Class_ID((global::Class_ID*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalClearAnimFlagEnumProc : IGlobal.IGlobalClearAnimFlagEnumProc
+        public partial class __GlobalClearAnimFlagEnumProc : IGlobal.IGlobalClearAnimFlagEnumProc
         {
 
             public unsafe override IClearAnimFlagEnumProc Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.ClearAnimFlagEnumProc((global::ClearAnimFlagEnumProc*)handle.ToPointer(), false);}
@@ -411,7 +411,7 @@ namespace Autodesk.Max
         /// Exposes the script collector's global state and counters as well as the usual Marshal
         /// entry point.
         /// </summary>
-        public class __GlobalCollectable : IGlobal.IGlobalCollectable
+        public partial class __GlobalCollectable : IGlobal.IGlobalCollectable
         {
             /// <summary>
             /// The native call returns the address of the collector's state, and the first int
@@ -492,7 +492,7 @@ namespace Autodesk.Max
             public unsafe override ICollisionVNormal Marshal(System.IntPtr handle) {return new Autodesk.Max.Wrappers.CollisionVNormal((global::CollisionVNormal*)handle.ToPointer(), false);}
         }
 
-        public class __GlobalColor : IGlobal.IGlobalColor
+        public partial class __GlobalColor : IGlobal.IGlobalColor
         {
 
             /// <summary>

@@ -29,7 +29,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.CommandModeChangedCallback((global::CommandModeChangedCallback*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalCompileError : IGlobal.IGlobalCompileError
+        public partial class __GlobalCompileError : IGlobal.IGlobalCompileError
         {
             public override unsafe ICompileError Marshal(IntPtr handle)
             {
@@ -100,7 +100,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.Control((global::Control*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalConversionError : IGlobal.IGlobalConversionError
+        public partial class __GlobalConversionError : IGlobal.IGlobalConversionError
         {
             public override unsafe IConversionError Marshal(IntPtr handle)
             {
@@ -136,7 +136,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.CreaseSetManager((global::CreaseSetManager*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalCreateInstanceCallParam : IGlobal.IGlobalCreateInstanceCallParam
+        public partial class __GlobalCreateInstanceCallParam : IGlobal.IGlobalCreateInstanceCallParam
         {
             public override unsafe ICreateInstanceCallParam Marshal(IntPtr handle)
             {
@@ -168,14 +168,14 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.CropCallback((global::CropCallback*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalCtrlHitLog : IGlobal.IGlobalCtrlHitLog
+        public partial class __GlobalCtrlHitLog : IGlobal.IGlobalCtrlHitLog
         {
             public override unsafe ICtrlHitLog Marshal(IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.CtrlHitLog((global::CtrlHitLog*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalCtrlHitRecord : IGlobal.IGlobalCtrlHitRecord
+        public partial class __GlobalCtrlHitRecord : IGlobal.IGlobalCtrlHitRecord
         {
             public override unsafe ICtrlHitRecord Marshal(IntPtr handle)
             {
@@ -271,7 +271,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.CustAttrib((global::CustAttrib*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalCylGizmoObject : IGlobal.IGlobalCylGizmoObject
+        public partial class __GlobalCylGizmoObject : IGlobal.IGlobalCylGizmoObject
         {
             public override unsafe ICylGizmoObject Marshal(IntPtr handle)
             {
@@ -404,7 +404,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DataPair((global::DataPair*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDebuggerRuntimeError : IGlobal.IGlobalDebuggerRuntimeError
+        public partial class __GlobalDebuggerRuntimeError : IGlobal.IGlobalDebuggerRuntimeError
         {
             public override unsafe IDebuggerRuntimeError Marshal(IntPtr handle)
             {
@@ -418,7 +418,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DefaultActionSys((global::DefaultActionSys*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDefaultLight : IGlobal.IGlobalDefaultLight
+        public partial class __GlobalDefaultLight : IGlobal.IGlobalDefaultLight
         {
             public override unsafe IDefaultLight Marshal(IntPtr handle)
             {
@@ -489,7 +489,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DefNoteTrack((global::DefNoteTrack*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDelayedMatrix3 : IGlobal.IGlobalDelayedMatrix3
+        public partial class __GlobalDelayedMatrix3 : IGlobal.IGlobalDelayedMatrix3
         {
             /// <summary>
             /// These statics are shared by every instance of this factory and filled lazily by the
@@ -573,7 +573,7 @@ namespace Autodesk.Max
             /// Only marshalling is offered for DelayedOp; there is no Create, so instances come
             /// from native code.
             /// </summary>
-            public class __GlobalDelayedOp : IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp
+            public partial class __GlobalDelayedOp : IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp
             {
                 public override unsafe Autodesk.Max.DelayedMatrix3.IDelayedOp Marshal(IntPtr handle)
                 {
@@ -626,21 +626,21 @@ namespace Autodesk.Max
                 }
             }
         }
-        public class __GlobalDelayedNodeMat : IGlobal.IGlobalDelayedNodeMat
+        public partial class __GlobalDelayedNodeMat : IGlobal.IGlobalDelayedNodeMat
         {
             public override unsafe IDelayedNodeMat Marshal(IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.DelayedNodeMat((global::DelayedNodeMat*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDeletedRestore : IGlobal.IGlobalDeletedRestore
+        public partial class __GlobalDeletedRestore : IGlobal.IGlobalDeletedRestore
         {
             public override unsafe IDeletedRestore Marshal(IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.DeletedRestore((global::DeletedRestore*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDeleteGizmoRestore : IGlobal.IGlobalDeleteGizmoRestore
+        public partial class __GlobalDeleteGizmoRestore : IGlobal.IGlobalDeleteGizmoRestore
         {
             public override unsafe IDeleteGizmoRestore Marshal(IntPtr handle)
             {
@@ -658,7 +658,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DependentEnumProc((global::DependentEnumProc*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDependentIterator : IGlobal.IGlobalDependentIterator
+        public partial class __GlobalDependentIterator : IGlobal.IGlobalDependentIterator
         {
             public override unsafe IDependentIterator Marshal(IntPtr handle)
             {
@@ -672,21 +672,21 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DerefThunk((global::DerefThunk*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDeviceRect : IGlobal.IGlobalDeviceRect
+        public partial class __GlobalDeviceRect : IGlobal.IGlobalDeviceRect
         {
             public override unsafe IDeviceRect Marshal(IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.DeviceRect((global::DeviceRect*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDialogItemSizeData : IGlobal.IGlobalDialogItemSizeData
+        public partial class __GlobalDialogItemSizeData : IGlobal.IGlobalDialogItemSizeData
         {
             public override unsafe IDialogItemSizeData Marshal(IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.DialogItemSizeData((global::DialogItemSizeData*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDialogResizer : IGlobal.IGlobalDialogResizer
+        public partial class __GlobalDialogResizer : IGlobal.IGlobalDialogResizer
         {
             public override unsafe IDialogResizer Marshal(IntPtr handle)
             {
@@ -772,7 +772,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DllDir((global::DllDir*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDotRunParser : IGlobal.IGlobalDotRunParser
+        public partial class __GlobalDotRunParser : IGlobal.IGlobalDotRunParser
         {
             public override unsafe IDotRunParser Marshal(IntPtr handle)
             {
@@ -810,14 +810,14 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.DragAndDropHandler((global::DragAndDropHandler*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDrawLineProc : IGlobal.IGlobalDrawLineProc
+        public partial class __GlobalDrawLineProc : IGlobal.IGlobalDrawLineProc
         {
             public override unsafe IDrawLineProc Marshal(IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.DrawLineProc((global::DrawLineProc*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalDropClipFormat : IGlobal.IGlobalDropClipFormat
+        public partial class __GlobalDropClipFormat : IGlobal.IGlobalDropClipFormat
         {
             public override unsafe IDropClipFormat Create()
             {

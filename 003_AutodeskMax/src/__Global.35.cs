@@ -8,7 +8,7 @@ namespace Autodesk.Max
         public partial class __GlobalFaceCreate : IGlobal.IGlobalFaceCreate
         {
         }
-        public class __GlobalFaceDataFromPatch : IGlobal.IGlobalFaceDataFromPatch
+        public partial class __GlobalFaceDataFromPatch : IGlobal.IGlobalFaceDataFromPatch
         {
             /// <summary>
             /// Marshal methods across this class share one rule: the IntPtr is reinterpreted as the
@@ -17,15 +17,15 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe IFaceDataFromPatch Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceDataFromPatch((global::FaceDataFromPatch*)handle.ToPointer(), false);
         }
-        public class __GlobalFaceElementList : IGlobal.IGlobalFaceElementList
+        public partial class __GlobalFaceElementList : IGlobal.IGlobalFaceElementList
         {
             public override unsafe IFaceElementList Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceElementList((global::FaceElementList*)handle.ToPointer(), false);
         }
-        public class __GlobalFaceEx : IGlobal.IGlobalFaceEx
+        public partial class __GlobalFaceEx : IGlobal.IGlobalFaceEx
         {
             public override unsafe IFaceEx Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceEx((global::FaceEx*)handle.ToPointer(), false);
         }
-        public class __GlobalFaceRemap : IGlobal.IGlobalFaceRemap
+        public partial class __GlobalFaceRemap : IGlobal.IGlobalFaceRemap
         {
             public override unsafe IFaceRemap Create(uint faceIndex, uint flag, System.IntPtr vertexIndexArray)
             {
@@ -75,19 +75,19 @@ namespace Autodesk.Max
             /// </summary>
             public override unsafe IFaceRemap Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceRemap((global::FaceRemap*)handle.ToPointer(), false);
         }
-        public class __GlobalFaceSelectionValue : IGlobal.IGlobalFaceSelectionValue
+        public partial class __GlobalFaceSelectionValue : IGlobal.IGlobalFaceSelectionValue
         {
             public override unsafe IFaceSelectionValue Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceSelectionValue((global::FaceSelectionValue*)handle.ToPointer(), false);
         }
-        public class __GlobalFaceSelectionValueClass : IGlobal.IGlobalFaceSelectionValueClass
+        public partial class __GlobalFaceSelectionValueClass : IGlobal.IGlobalFaceSelectionValueClass
         {
             public override unsafe IFaceSelectionValueClass Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceSelectionValueClass((global::FaceSelectionValueClass*)handle.ToPointer(), false);
         }
-        public class __GlobalFaceSmooth : IGlobal.IGlobalFaceSmooth
+        public partial class __GlobalFaceSmooth : IGlobal.IGlobalFaceSmooth
         {
             public override unsafe IFaceSmooth Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FaceSmooth((global::FaceSmooth*)handle.ToPointer(), false);
         }
-        public class __GlobalFileDropType : IGlobal.IGlobalFileDropType
+        public partial class __GlobalFileDropType : IGlobal.IGlobalFileDropType
         {
             /// <summary>
             /// Each read builds a new managed string copied from the native character data returned
@@ -98,10 +98,10 @@ namespace Autodesk.Max
             /// <summary>
             /// Same pattern as DownloadDirectory, reading through bjvb.
             /// </summary>
-            public override unsafe string DragSetting => new string(global::Module1.bjvb());
+            public override unsafe string DragSetting { get => new string(global::Module1.bjvb()); set => global::Module1.FileDropType_set_DragSetting(value); }
             public override unsafe IFileDropType Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FileDropType((global::FileDropType*)handle.ToPointer(), false);
         }
-        public class __GlobalFileStream : IGlobal.IGlobalFileStream
+        public partial class __GlobalFileStream : IGlobal.IGlobalFileStream
         {
             public override unsafe IFileStream Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FileStream((global::FileStream*)handle.ToPointer(), false);
         }
@@ -116,11 +116,11 @@ namespace Autodesk.Max
 
             public override unsafe IFilterKernel Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FilterKernel((global::FilterKernel*)handle.ToPointer(), false);
         }
-        public class __GlobalFilterList : IGlobal.IGlobalFilterList
+        public partial class __GlobalFilterList : IGlobal.IGlobalFilterList
         {
             public override unsafe IFilterList Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FilterList((global::FilterList*)handle.ToPointer(), false);
         }
-        public class __GlobalFilterManager : IGlobal.IGlobalFilterManager
+        public partial class __GlobalFilterManager : IGlobal.IGlobalFilterManager
         {
             public override unsafe IFilterManager Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FilterManager((global::FilterManager*)handle.ToPointer(), false);
         }
@@ -172,7 +172,7 @@ namespace Autodesk.Max
 
             public override unsafe IFlagUser Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FlagUser((global::FlagUser*)handle.ToPointer(), false);
         }
-        public class __GlobalFloat : IGlobal.IGlobalFloat
+        public partial class __GlobalFloat : IGlobal.IGlobalFloat
         {
             /// <summary>
             /// Returns null instead of an empty wrapper when the native intern call gives back no
@@ -197,7 +197,7 @@ namespace Autodesk.Max
 
             public override unsafe IFloat Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.Float((global::Float*)handle.ToPointer(), false);
         }
-        public class __GlobalFlyOffData : IGlobal.IGlobalFlyOffData
+        public partial class __GlobalFlyOffData : IGlobal.IGlobalFlyOffData
         {
             public override unsafe IFlyOffData Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FlyOffData((global::FlyOffData*)handle.ToPointer(), false);
         }
@@ -252,7 +252,7 @@ namespace Autodesk.Max
 
             public override unsafe IFrameRange Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FrameRange((global::FrameRange*)handle.ToPointer(), false);
         }
-        public class __GlobalFrameRendParams : IGlobal.IGlobalFrameRendParams
+        public partial class __GlobalFrameRendParams : IGlobal.IGlobalFrameRendParams
         {
             public override unsafe IFrameRendParams Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FrameRendParams((global::FrameRendParams*)handle.ToPointer(), false);
         }
@@ -264,7 +264,7 @@ namespace Autodesk.Max
         {
             public override unsafe IFunction Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.Function((global::Function*)handle.ToPointer(), false);
         }
-        public class __GlobalFunctionClass : IGlobal.IGlobalFunctionClass
+        public partial class __GlobalFunctionClass : IGlobal.IGlobalFunctionClass
         {
             public override unsafe IFunctionClass Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FunctionClass((global::FunctionClass*)handle.ToPointer(), false);
         }
@@ -280,17 +280,17 @@ namespace Autodesk.Max
         {
             public override unsafe IFLT_FilterHandler Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FLT_FilterHandler((global::FLT_FilterHandler*)handle.ToPointer(), false);
         }
-        public class __GlobalFLT_FilterList : IGlobal.IGlobalFLT_FilterList
+        public partial class __GlobalFLT_FilterList : IGlobal.IGlobalFLT_FilterList
         {
             public override unsafe IFLT_FilterList Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FLT_FilterList((global::FLT_FilterList*)handle.ToPointer(), false);
         }
-        public class __GlobalFPActionDef : IGlobal.IGlobalFPActionDef
+        public partial class __GlobalFPActionDef : IGlobal.IGlobalFPActionDef
         {
             public override unsafe IFPActionDef Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPActionDef((global::FPActionDef*)handle.ToPointer(), false);
         }
-        public class __GlobalFPEnum : IGlobal.IGlobalFPEnum
+        public partial class __GlobalFPEnum : IGlobal.IGlobalFPEnum
         {
-            public class __Globalenum_code : IGlobal.IGlobalFPEnum.IGlobalenum_code
+            public partial class __Globalenum_code : IGlobal.IGlobalFPEnum.IGlobalenum_code
             {
                 public override unsafe Autodesk.Max.FPEnum.Ienum_code Marshal(System.IntPtr handle) => new Autodesk.Max.FPEnum.Wrappers.enum_code((global::FPEnum.enum_code*)handle.ToPointer(), false);
             }
@@ -316,11 +316,11 @@ namespace Autodesk.Max
                 }
             }
         }
-        public class __GlobalFPFunctionDef : IGlobal.IGlobalFPFunctionDef
+        public partial class __GlobalFPFunctionDef : IGlobal.IGlobalFPFunctionDef
         {
             public override unsafe IFPFunctionDef Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPFunctionDef((global::FPFunctionDef*)handle.ToPointer(), false);
         }
-        public class __GlobalFPInterface : IGlobal.IGlobalFPInterface
+        public partial class __GlobalFPInterface : IGlobal.IGlobalFPInterface
         {
             /// <summary>
             /// Registers a managed FPInterface plug-in with the native side; FPMixinInterface,
@@ -331,7 +331,7 @@ namespace Autodesk.Max
 
             public override unsafe IFPInterface Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPInterface((global::FPInterface*)handle.ToPointer(), false);
         }
-        public class __GlobalFPInterfaceDesc : IGlobal.IGlobalFPInterfaceDesc
+        public partial class __GlobalFPInterfaceDesc : IGlobal.IGlobalFPInterfaceDesc
         {
             public override unsafe IFPInterfaceDesc Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPInterfaceDesc((global::FPInterfaceDesc*)handle.ToPointer(), false);
         }
@@ -339,7 +339,7 @@ namespace Autodesk.Max
         {
             public override unsafe IFPInterfaceValue Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPInterfaceValue((global::FPInterfaceValue*)handle.ToPointer(), false);
         }
-        public class __GlobalFPInterfaceValueClass : IGlobal.IGlobalFPInterfaceValueClass
+        public partial class __GlobalFPInterfaceValueClass : IGlobal.IGlobalFPInterfaceValueClass
         {
             public override unsafe IFPInterfaceValueClass Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPInterfaceValueClass((global::FPInterfaceValueClass*)handle.ToPointer(), false);
         }
@@ -353,7 +353,7 @@ namespace Autodesk.Max
 
             public override unsafe IFPMixinInterface Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPMixinInterface((global::FPMixinInterface*)handle.ToPointer(), false);
         }
-        public class __GlobalFPMixinInterfaceValue : IGlobal.IGlobalFPMixinInterfaceValue
+        public partial class __GlobalFPMixinInterfaceValue : IGlobal.IGlobalFPMixinInterfaceValue
         {
             /// <summary>
             /// fpi is converted to its native pointer before interning; a null result from the
@@ -367,27 +367,27 @@ namespace Autodesk.Max
 
             public override unsafe IFPMixinInterfaceValue Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPMixinInterfaceValue((global::FPMixinInterfaceValue*)handle.ToPointer(), false);
         }
-        public class __GlobalFPMixinInterfaceValueClass : IGlobal.IGlobalFPMixinInterfaceValueClass
+        public partial class __GlobalFPMixinInterfaceValueClass : IGlobal.IGlobalFPMixinInterfaceValueClass
         {
             public override unsafe IFPMixinInterfaceValueClass Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPMixinInterfaceValueClass((global::FPMixinInterfaceValueClass*)handle.ToPointer(), false);
         }
-        public class __GlobalFPParams : IGlobal.IGlobalFPParams
+        public partial class __GlobalFPParams : IGlobal.IGlobalFPParams
         {
             public override unsafe IFPParams Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPParams((global::FPParams*)handle.ToPointer(), false);
         }
-        public class __GlobalFPParamDef : IGlobal.IGlobalFPParamDef
+        public partial class __GlobalFPParamDef : IGlobal.IGlobalFPParamDef
         {
             public override unsafe IFPParamDef Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPParamDef((global::FPParamDef*)handle.ToPointer(), false);
         }
-        public class __GlobalFPParamOptions : IGlobal.IGlobalFPParamOptions
+        public partial class __GlobalFPParamOptions : IGlobal.IGlobalFPParamOptions
         {
             public override unsafe IFPParamOptions Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPParamOptions((global::FPParamOptions*)handle.ToPointer(), false);
         }
-        public class __GlobalFPPropDef : IGlobal.IGlobalFPPropDef
+        public partial class __GlobalFPPropDef : IGlobal.IGlobalFPPropDef
         {
             public override unsafe IFPPropDef Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPPropDef((global::FPPropDef*)handle.ToPointer(), false);
         }
-        public class __GlobalFPStaticInterface : IGlobal.IGlobalFPStaticInterface
+        public partial class __GlobalFPStaticInterface : IGlobal.IGlobalFPStaticInterface
         {
             public override unsafe IFPStaticInterface Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPStaticInterface((global::FPStaticInterface*)handle.ToPointer(), false);
         }
@@ -404,7 +404,7 @@ namespace Autodesk.Max
 
             public override unsafe IFPStaticMethodInterfaceValue Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPStaticMethodInterfaceValue((global::FPStaticMethodInterfaceValue*)handle.ToPointer(), false);
         }
-        public class __GlobalFPStaticMethodInterfaceValueClass : IGlobal.IGlobalFPStaticMethodInterfaceValueClass
+        public partial class __GlobalFPStaticMethodInterfaceValueClass : IGlobal.IGlobalFPStaticMethodInterfaceValueClass
         {
             public override unsafe IFPStaticMethodInterfaceValueClass Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPStaticMethodInterfaceValueClass((global::FPStaticMethodInterfaceValueClass*)handle.ToPointer(), false);
         }
@@ -412,7 +412,7 @@ namespace Autodesk.Max
         {
             public override unsafe IFPValidator Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.FPValidator((global::FPValidator*)handle.ToPointer(), false);
         }
-        public class __GlobalFPValue : IGlobal.IGlobalFPValue
+        public partial class __GlobalFPValue : IGlobal.IGlobalFPValue
         {
             /// <summary>
             /// The native boolean result is cast to bool; the same ParamType2 mapping rule applies
@@ -434,7 +434,7 @@ namespace Autodesk.Max
         {
             public override unsafe IGamConvert8 Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GamConvert8((global::GamConvert8*)handle.ToPointer(), false);
         }
-        public class __GlobalGeneric : IGlobal.IGlobalGeneric
+        public partial class __GlobalGeneric : IGlobal.IGlobalGeneric
         {
             public override unsafe IGeneric Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.Generic((global::Generic*)handle.ToPointer(), false);
         }
@@ -442,15 +442,15 @@ namespace Autodesk.Max
         {
             public override unsafe IGenericCallback Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenericCallback((global::GenericCallback*)handle.ToPointer(), false);
         }
-        public class __GlobalGenericClass : IGlobal.IGlobalGenericClass
+        public partial class __GlobalGenericClass : IGlobal.IGlobalGenericClass
         {
             public override unsafe IGenericClass Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenericClass((global::GenericClass*)handle.ToPointer(), false);
         }
-        public class __GlobalGenericHierarchy : IGlobal.IGlobalGenericHierarchy
+        public partial class __GlobalGenericHierarchy : IGlobal.IGlobalGenericHierarchy
         {
             public override unsafe IGenericHierarchy Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenericHierarchy((global::GenericHierarchy*)handle.ToPointer(), false);
         }
-        public class __GlobalGenericNamedSelSetList : IGlobal.IGlobalGenericNamedSelSetList
+        public partial class __GlobalGenericNamedSelSetList : IGlobal.IGlobalGenericNamedSelSetList
         {
             public override unsafe IGenericNamedSelSetList Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenericNamedSelSetList((global::GenericNamedSelSetList*)handle.ToPointer(), false);
         }
@@ -490,7 +490,7 @@ namespace Autodesk.Max
 
             public override unsafe IGenSphere Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenSphere((global::GenSphere*)handle.ToPointer(), false);
         }
-        public class __GlobalGenSubObjType : IGlobal.IGlobalGenSubObjType
+        public partial class __GlobalGenSubObjType : IGlobal.IGlobalGenSubObjType
         {
             public override unsafe IGenSubObjType Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GenSubObjType((global::GenSubObjType*)handle.ToPointer(), false);
         }
@@ -504,11 +504,11 @@ namespace Autodesk.Max
         {
             public override unsafe IGeomPipelineEnumProc Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GeomPipelineEnumProc((global::GeomPipelineEnumProc*)handle.ToPointer(), false);
         }
-        public class __GlobalGetParamDim : IGlobal.IGlobalGetParamDim
+        public partial class __GlobalGetParamDim : IGlobal.IGlobalGetParamDim
         {
             public override unsafe IGetParamDim Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GetParamDim((global::GetParamDim*)handle.ToPointer(), false);
         }
-        public class __GlobalGetParamName : IGlobal.IGlobalGetParamName
+        public partial class __GlobalGetParamName : IGlobal.IGlobalGetParamName
         {
             public override unsafe IGetParamName Marshal(System.IntPtr handle) => new Autodesk.Max.Wrappers.GetParamName((global::GetParamName*)handle.ToPointer(), false);
         }

@@ -671,7 +671,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalInteger64: IGlobal.IGlobalInteger64
+        public partial class __GlobalInteger64: IGlobal.IGlobalInteger64
         {
             public unsafe override IInteger64 Marshal( IntPtr handle )
             {
@@ -703,7 +703,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalInterface: IGlobal.IGlobalInterface
+        public partial class __GlobalInterface: IGlobal.IGlobalInterface
         {
             /// <summary>
             /// This holds the shared redraw-guard factory. It stays null until

@@ -8,7 +8,7 @@ namespace Autodesk.Max
 {
     public partial class __Global : IGlobal
     {
-        public class __GlobalInterface15 : IGlobal.IGlobalInterface15
+        public partial class __GlobalInterface15 : IGlobal.IGlobalInterface15
         {
             /// <summary>
             /// Each Marshal overload wraps an existing native handle without copying it and passes
@@ -21,56 +21,56 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.Interface15((global::Interface15*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface16 : IGlobal.IGlobalInterface16
+        public partial class __GlobalInterface16 : IGlobal.IGlobalInterface16
         {
             unsafe public override global::Autodesk.Max.IInterface16 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface16((global::Interface16*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface17 : IGlobal.IGlobalInterface17
+        public partial class __GlobalInterface17 : IGlobal.IGlobalInterface17
         {
             unsafe public override global::Autodesk.Max.IInterface17 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface17((global::Interface17*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface18 : IGlobal.IGlobalInterface18
+        public partial class __GlobalInterface18 : IGlobal.IGlobalInterface18
         {
             unsafe public override global::Autodesk.Max.IInterface18 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface18((global::Interface18*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface19 : IGlobal.IGlobalInterface19
+        public partial class __GlobalInterface19 : IGlobal.IGlobalInterface19
         {
             unsafe public override global::Autodesk.Max.IInterface19 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface19((global::Interface19*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface7 : IGlobal.IGlobalInterface7
+        public partial class __GlobalInterface7 : IGlobal.IGlobalInterface7
         {
             unsafe public override global::Autodesk.Max.IInterface7 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface7((global::Interface7*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface8 : IGlobal.IGlobalInterface8
+        public partial class __GlobalInterface8 : IGlobal.IGlobalInterface8
         {
             unsafe public override global::Autodesk.Max.IInterface8 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface8((global::Interface8*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface9 : IGlobal.IGlobalInterface9
+        public partial class __GlobalInterface9 : IGlobal.IGlobalInterface9
         {
             unsafe public override global::Autodesk.Max.IInterface9 Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface9((global::Interface9*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterfaceFunction : IGlobal.IGlobalInterfaceFunction
+        public partial class __GlobalInterfaceFunction : IGlobal.IGlobalInterfaceFunction
         {
             /// <summary>
             /// Converts a function-publishing value into a script value. The enum descriptor is
@@ -202,28 +202,28 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.InterfaceFunction((global::InterfaceFunction*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterfaceFunctionClass : IGlobal.IGlobalInterfaceFunctionClass
+        public partial class __GlobalInterfaceFunctionClass : IGlobal.IGlobalInterfaceFunctionClass
         {
             unsafe public override global::Autodesk.Max.IInterfaceFunctionClass Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.InterfaceFunctionClass((global::InterfaceFunctionClass*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterfaceMethod : IGlobal.IGlobalInterfaceMethod
+        public partial class __GlobalInterfaceMethod : IGlobal.IGlobalInterfaceMethod
         {
             unsafe public override global::Autodesk.Max.IInterfaceMethod Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.InterfaceMethod((global::InterfaceMethod*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterfaceNotifyCallback : IGlobal.IGlobalInterfaceNotifyCallback
+        public partial class __GlobalInterfaceNotifyCallback : IGlobal.IGlobalInterfaceNotifyCallback
         {
             unsafe public override global::Autodesk.Max.IInterfaceNotifyCallback Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.InterfaceNotifyCallback((global::InterfaceNotifyCallback*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterfaceServer : IGlobal.IGlobalInterfaceServer
+        public partial class __GlobalInterfaceServer : IGlobal.IGlobalInterfaceServer
         {
             /// <summary>
             /// Creates the native object that stands in for a managed plug-in instance so the
@@ -239,21 +239,21 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.InterfaceServer((global::InterfaceServer*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterface_ID : IGlobal.IGlobalInterface_ID
+        public partial class __GlobalInterface_ID : IGlobal.IGlobalInterface_ID
         {
             unsafe public override global::Autodesk.Max.IInterface_ID Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.Interface_ID((global::Interface_ID*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterpCtrlUI : IGlobal.IGlobalInterpCtrlUI
+        public partial class __GlobalInterpCtrlUI : IGlobal.IGlobalInterpCtrlUI
         {
             unsafe public override global::Autodesk.Max.IInterpCtrlUI Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.InterpCtrlUI((global::InterpCtrlUI*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterpKeyInfo : IGlobal.IGlobalInterpKeyInfo
+        public partial class __GlobalInterpKeyInfo : IGlobal.IGlobalInterpKeyInfo
         {
             unsafe public override global::Autodesk.Max.IInterpKeyInfo Marshal(System.IntPtr handle)
             {
@@ -274,7 +274,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IntersectionCallback3D((global::IntersectionCallback3D*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalInterval : IGlobal.IGlobalInterval
+        public partial class __GlobalInterval : IGlobal.IGlobalInterval
         {
             unsafe public override global::Autodesk.Max.IInterval Create(int s, int e)
             {
@@ -322,7 +322,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.Interval((global::Interval*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalItemID : IGlobal.IGlobalItemID
+        public partial class __GlobalItemID : IGlobal.IGlobalItemID
         {
             unsafe public override global::Autodesk.Max.IItemID Marshal(System.IntPtr handle)
             {
@@ -350,7 +350,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IActionManager((global::IActionManager*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIActionManager10 : IGlobal.IGlobalIActionManager10
+        public partial class __GlobalIActionManager10 : IGlobal.IGlobalIActionManager10
         {
             unsafe public override global::Autodesk.Max.IIActionManager10 Marshal(System.IntPtr handle)
             {
@@ -427,7 +427,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IAssetAccessor((global::IAssetAccessor*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIAssignVertexColors : IGlobal.IGlobalIAssignVertexColors
+        public partial class __GlobalIAssignVertexColors : IGlobal.IGlobalIAssignVertexColors
         {
             /// <summary>
             /// The options marshaller is created lazily and kept in a static field shared by all
@@ -450,7 +450,7 @@ namespace Autodesk.Max
                     return instanceOptions;
                 }
             }
-            public class __GlobalOptions : IGlobal.IGlobalIAssignVertexColors.IGlobalOptions
+            public partial class __GlobalOptions : IGlobal.IGlobalIAssignVertexColors.IGlobalOptions
             {
                 unsafe public override global::Autodesk.Max.IAssignVertexColors.IOptions Marshal(System.IntPtr handle)
                 {
@@ -458,7 +458,7 @@ namespace Autodesk.Max
                 }
             }
         }
-        public class __GlobalIAssignVertexColors_R7 : IGlobal.IGlobalIAssignVertexColors_R7
+        public partial class __GlobalIAssignVertexColors_R7 : IGlobal.IGlobalIAssignVertexColors_R7
         {
             /// <summary>
             /// Same lazy, process-wide caching as the other nested marshallers; racing threads may
@@ -480,7 +480,7 @@ namespace Autodesk.Max
                     return instanceOptions2;
                 }
             }
-            public class __GlobalOptions2 : IGlobal.IGlobalIAssignVertexColors_R7.IGlobalOptions2
+            public partial class __GlobalOptions2 : IGlobal.IGlobalIAssignVertexColors_R7.IGlobalOptions2
             {
                 unsafe public override global::Autodesk.Max.IAssignVertexColors_R7.IOptions2 Marshal(System.IntPtr handle)
                 {
@@ -560,7 +560,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IADTCategory((global::IADTCategory*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIADTObjMgr : IGlobal.IGlobalIADTObjMgr
+        public partial class __GlobalIADTObjMgr : IGlobal.IGlobalIADTObjMgr
         {
             /// <summary>
             /// Fetches the global object manager on every read rather than caching it. A null
@@ -635,7 +635,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IATSProvider((global::IATSProvider*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIBaseGrip : IGlobal.IGlobalIBaseGrip
+        public partial class __GlobalIBaseGrip : IGlobal.IGlobalIBaseGrip
         {
             /// <summary>
             /// Both nested marshallers are cached lazily and separately; each one is created the
@@ -669,14 +669,14 @@ namespace Autodesk.Max
                     return instanceGripValue;
                 }
             }
-            public class __GlobalComboLabel : IGlobal.IGlobalIBaseGrip.IGlobalComboLabel
+            public partial class __GlobalComboLabel : IGlobal.IGlobalIBaseGrip.IGlobalComboLabel
             {
                 unsafe public override global::Autodesk.Max.IBaseGrip.IComboLabel Marshal(System.IntPtr handle)
                 {
                     return new Autodesk.Max.IBaseGrip.Wrappers.ComboLabel((global::IBaseGrip.ComboLabel*)handle.ToPointer(), false);
                 }
             }
-            public class __GlobalGripValue : IGlobal.IGlobalIBaseGrip.IGlobalGripValue
+            public partial class __GlobalGripValue : IGlobal.IGlobalIBaseGrip.IGlobalGripValue
             {
                 unsafe public override global::Autodesk.Max.IBaseGrip.IGripValue Marshal(System.IntPtr handle)
                 {
@@ -738,28 +738,28 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IBatchRenderView((global::IBatchRenderView*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIBezFloatKey : IGlobal.IGlobalIBezFloatKey
+        public partial class __GlobalIBezFloatKey : IGlobal.IGlobalIBezFloatKey
         {
             unsafe public override global::Autodesk.Max.IIBezFloatKey Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.IBezFloatKey((global::IBezFloatKey*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIBezPoint2Key : IGlobal.IGlobalIBezPoint2Key
+        public partial class __GlobalIBezPoint2Key : IGlobal.IGlobalIBezPoint2Key
         {
             unsafe public override global::Autodesk.Max.IIBezPoint2Key Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.IBezPoint2Key((global::IBezPoint2Key*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIBezPoint3Key : IGlobal.IGlobalIBezPoint3Key
+        public partial class __GlobalIBezPoint3Key : IGlobal.IGlobalIBezPoint3Key
         {
             unsafe public override global::Autodesk.Max.IIBezPoint3Key Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.IBezPoint3Key((global::IBezPoint3Key*)handle.ToPointer(), false);
             }
         }
-        public class __GlobalIBezPoint4Key : IGlobal.IGlobalIBezPoint4Key
+        public partial class __GlobalIBezPoint4Key : IGlobal.IGlobalIBezPoint4Key
         {
             unsafe public override global::Autodesk.Max.IIBezPoint4Key Marshal(System.IntPtr handle)
             {

@@ -654,6 +654,10 @@ namespace Autodesk.Max
                 global::ShapeNamedVertSelClip* result = global::Module1.GetShapeNamedVertSelClip();
                 return ((result == null) ? (null) : (new Autodesk.Max.Wrappers.ShapeNamedVertSelClip(result, false)));
             }
+            set
+            {
+                global::Module1.SetShapeNamedVertSelClip(Autodesk.Max.Wrappers.ShapeNamedVertSelClip.__ConvertToUnmanaged(value));
+            }
         }
         public override unsafe IShapeNamedSegSelClip ShapeNamedSegSelClip_
         {
@@ -662,6 +666,10 @@ namespace Autodesk.Max
                 global::ShapeNamedSegSelClip* result = global::Module1.GetShapeNamedSegSelClip();
                 return ((result == null) ? (null) : (new Autodesk.Max.Wrappers.ShapeNamedSegSelClip(result, false)));
             }
+            set
+            {
+                global::Module1.SetShapeNamedSegSelClip(Autodesk.Max.Wrappers.ShapeNamedSegSelClip.__ConvertToUnmanaged(value));
+            }
         }
         public override unsafe IShapeNamedPolySelClip ShapeNamedPolySelClip_
         {
@@ -669,6 +677,10 @@ namespace Autodesk.Max
             {
                 global::ShapeNamedPolySelClip* result = global::Module1.GetShapeNamedPolySelClip();
                 return ((result == null) ? (null) : (new Autodesk.Max.Wrappers.ShapeNamedPolySelClip(result, false)));
+            }
+            set
+            {
+                global::Module1.SetShapeNamedPolySelClip(Autodesk.Max.Wrappers.ShapeNamedPolySelClip.__ConvertToUnmanaged(value));
             }
         }
         /// <summary>

@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that wraps native Bezier animation key handles in managed objects.
 		/// </summary>
-		public class __GlobalIGameBezierKey : IGlobal.IGlobalIGameBezierKey
+		public partial class __GlobalIGameBezierKey : IGlobal.IGlobalIGameBezierKey
 		{
 			/// <summary>
 			/// Borrowed pointer (false), so the key data stays owned by native code.

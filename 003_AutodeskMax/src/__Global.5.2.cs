@@ -12,7 +12,7 @@ namespace Autodesk.Max
 		/// Destructor policy factory, where Create allocates a native object and Marshal wraps one
 		/// that already exists.
 		/// </summary>
-		public class __GlobalICustToolbarDestructorPolicy : IGlobal.IGlobalICustToolbarDestructorPolicy
+		public partial class __GlobalICustToolbarDestructorPolicy : IGlobal.IGlobalICustToolbarDestructorPolicy
 		{
 			/// <summary>
 			/// Owning wrapper (true) around a fresh native object from Module1.bjlo(1), which

@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that wraps native animation key handles in managed objects.
 		/// </summary>
-		public class __GlobalIGameKey : IGlobal.IGlobalIGameKey
+		public partial class __GlobalIGameKey : IGlobal.IGlobalIGameKey
 		{
 			/// <summary>
 			/// Non-owning wrapper (false) around the native key.

@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that wraps native linear animation key handles in managed objects.
 		/// </summary>
-		public class __GlobalIGameLinearKey : IGlobal.IGlobalIGameLinearKey
+		public partial class __GlobalIGameLinearKey : IGlobal.IGlobalIGameLinearKey
 		{
 			/// <summary>
 			/// Borrowed pointer (false), so the key data is never freed here.

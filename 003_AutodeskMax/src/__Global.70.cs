@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that wraps native sampled animation key handles in managed objects.
 		/// </summary>
-		public class __GlobalIGameSampleKey : IGlobal.IGlobalIGameSampleKey
+		public partial class __GlobalIGameSampleKey : IGlobal.IGlobalIGameSampleKey
 		{
 			/// <summary>
 			/// Non-owning wrapper (false) around the native sample key.

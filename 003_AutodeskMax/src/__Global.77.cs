@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// <summary>
 		/// Factory that wraps native TCB animation key handles in managed objects.
 		/// </summary>
-		public class __GlobalIGameTCBKey : IGlobal.IGlobalIGameTCBKey
+		public partial class __GlobalIGameTCBKey : IGlobal.IGlobalIGameTCBKey
 		{
 			/// <summary>
 			/// Borrowed pointer (false). The key is not freed here.

@@ -10,7 +10,7 @@ namespace Autodesk.Max
         /// pointer to that native type and wraps it. No Marshal here checks the handle, so
         /// IntPtr.Zero still yields a wrapper, built around a null pointer, never a null result.
         /// </summary>
-        public class __GlobalIGeometryChecker : IGlobal.IGlobalIGeometryChecker
+        public partial class __GlobalIGeometryChecker : IGlobal.IGlobalIGeometryChecker
         {
             
             /// <summary>
@@ -45,7 +45,7 @@ namespace Autodesk.Max
             /// Factory for the OutputVal type nested in IGeometryChecker. It is reached only
             /// through the OutputVal property above, not as a sibling of the top-level factories.
             /// </summary>
-            public class __GlobalOutputVal : IGlobal.IGlobalIGeometryChecker.IGlobalOutputVal
+            public partial class __GlobalOutputVal : IGlobal.IGlobalIGeometryChecker.IGlobalOutputVal
             {
                 
                 /// <summary>
@@ -196,7 +196,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IHardwareMaterial3((global::IHardwareMaterial3*) handle.ToPointer());
             }
         }
-        public class __GlobalIHardwareMesh : IGlobal.IGlobalIHardwareMesh
+        public partial class __GlobalIHardwareMesh : IGlobal.IGlobalIHardwareMesh
         {
             
             public override unsafe Autodesk.Max.IIHardwareMesh Marshal(IntPtr handle)
@@ -204,7 +204,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IHardwareMesh((global::IHardwareMesh*) handle.ToPointer());
             }
         }
-        public class __GlobalIHardwareMNMesh : IGlobal.IGlobalIHardwareMNMesh
+        public partial class __GlobalIHardwareMNMesh : IGlobal.IGlobalIHardwareMNMesh
         {
             
             public override unsafe Autodesk.Max.IIHardwareMNMesh Marshal(IntPtr handle)
@@ -479,7 +479,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IIRenderMgr((global::IIRenderMgr*) handle.ToPointer());
             }
         }
-        public class __GlobalIIRenderMgrSelector : IGlobal.IGlobalIIRenderMgrSelector
+        public partial class __GlobalIIRenderMgrSelector : IGlobal.IGlobalIIRenderMgrSelector
         {
             
             public override unsafe Autodesk.Max.IIIRenderMgrSelector Marshal(IntPtr handle)
@@ -495,7 +495,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.IJiggle((global::IJiggle*) handle.ToPointer());
             }
         }
-        public class __GlobalIKey : IGlobal.IGlobalIKey
+        public partial class __GlobalIKey : IGlobal.IGlobalIKey
         {
             
             public override unsafe Autodesk.Max.IIKey Marshal(IntPtr handle)
@@ -708,7 +708,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Holds a nested factory for LightDispInfo, exposed through a lazily created property.
         /// </summary>
-        public class __GlobalILightingUnits : IGlobal.IGlobalILightingUnits
+        public partial class __GlobalILightingUnits : IGlobal.IGlobalILightingUnits
         {
             
             /// <summary>
@@ -734,7 +734,7 @@ namespace Autodesk.Max
                     return instanceLightDispInfo;
                 }
             }
-            public class __GlobalLightDispInfo : IGlobal.IGlobalILightingUnits.IGlobalLightDispInfo
+            public partial class __GlobalLightDispInfo : IGlobal.IGlobalILightingUnits.IGlobalLightDispInfo
             {
                 
                 /// <summary>
@@ -798,7 +798,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.ILinkTMCtrl((global::ILinkTMCtrl*) handle.ToPointer());
             }
         }
-        public class __GlobalILinFloatKey : IGlobal.IGlobalILinFloatKey
+        public partial class __GlobalILinFloatKey : IGlobal.IGlobalILinFloatKey
         {
             
             public override unsafe Autodesk.Max.IILinFloatKey Marshal(IntPtr handle)
@@ -806,7 +806,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.ILinFloatKey((global::ILinFloatKey*) handle.ToPointer());
             }
         }
-        public class __GlobalILinPoint3Key : IGlobal.IGlobalILinPoint3Key
+        public partial class __GlobalILinPoint3Key : IGlobal.IGlobalILinPoint3Key
         {
             
             public override unsafe Autodesk.Max.IILinPoint3Key Marshal(IntPtr handle)
@@ -814,7 +814,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.ILinPoint3Key((global::ILinPoint3Key*) handle.ToPointer());
             }
         }
-        public class __GlobalILinRotKey : IGlobal.IGlobalILinRotKey
+        public partial class __GlobalILinRotKey : IGlobal.IGlobalILinRotKey
         {
             
             public override unsafe Autodesk.Max.IILinRotKey Marshal(IntPtr handle)
@@ -822,7 +822,7 @@ namespace Autodesk.Max
                 return new Autodesk.Max.Wrappers.ILinRotKey((global::ILinRotKey*) handle.ToPointer());
             }
         }
-        public class __GlobalILinScaleKey : IGlobal.IGlobalILinScaleKey
+        public partial class __GlobalILinScaleKey : IGlobal.IGlobalILinScaleKey
         {
             
             public override unsafe Autodesk.Max.IILinScaleKey Marshal(IntPtr handle)

@@ -156,7 +156,7 @@ namespace Autodesk.Max
         /// Like __GlobalINode, this class both registers managed callback classes and wraps native
         /// handles.
         /// </summary>
-        public class __GlobalINodeEventCallback : Autodesk.Max.IGlobal.IGlobalINodeEventCallback
+        public partial class __GlobalINodeEventCallback : Autodesk.Max.IGlobal.IGlobalINodeEventCallback
         {
             /// <summary>
             /// Converts a managed INodeEventCallback implementation so native code can invoke it.
@@ -230,7 +230,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalINodeTab : Autodesk.Max.IGlobal.IGlobalINodeTab
+        public partial class __GlobalINodeTab : Autodesk.Max.IGlobal.IGlobalINodeTab
         {
             public override unsafe Autodesk.Max.IINodeTab Marshal(System.IntPtr handle)
             {
@@ -295,7 +295,7 @@ namespace Autodesk.Max
         /// The pattern from here on is the same for each interface: the handle is reinterpreted as
         /// that interface's native pointer and wrapped. A handle of another type is not detected.
         /// </summary>
-        public class __GlobalIObject : Autodesk.Max.IGlobal.IGlobalIObject
+        public partial class __GlobalIObject : Autodesk.Max.IGlobal.IGlobalIObject
         {
             public override unsafe Autodesk.Max.IIObject Marshal(System.IntPtr handle)
             {
@@ -311,7 +311,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalIObjectValueClass : Autodesk.Max.IGlobal.IGlobalIObjectValueClass
+        public partial class __GlobalIObjectValueClass : Autodesk.Max.IGlobal.IGlobalIObjectValueClass
         {
             public override unsafe Autodesk.Max.IIObjectValueClass Marshal(System.IntPtr handle)
             {
@@ -343,7 +343,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalIObjXRefManager18 : Autodesk.Max.IGlobal.IGlobalIObjXRefManager18
+        public partial class __GlobalIObjXRefManager18 : Autodesk.Max.IGlobal.IGlobalIObjXRefManager18
         {
             public override unsafe Autodesk.Max.IIObjXRefManager18 Marshal(System.IntPtr handle)
             {
@@ -432,7 +432,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalIOurBipExport : Autodesk.Max.IGlobal.IGlobalIOurBipExport
+        public partial class __GlobalIOurBipExport : Autodesk.Max.IGlobal.IGlobalIOurBipExport
         {
             public override unsafe Autodesk.Max.IIOurBipExport Marshal(System.IntPtr handle)
             {
@@ -512,7 +512,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalIParamArray : Autodesk.Max.IGlobal.IGlobalIParamArray
+        public partial class __GlobalIParamArray : Autodesk.Max.IGlobal.IGlobalIParamArray
         {
             public override unsafe Autodesk.Max.IIParamArray Marshal(System.IntPtr handle)
             {

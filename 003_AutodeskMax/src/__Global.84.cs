@@ -201,7 +201,7 @@ namespace Autodesk.Max
 			}
 		}
 		
-		public class __GlobalIParticleGroupExt : IGlobal.IGlobalIParticleGroupExt
+		public partial class __GlobalIParticleGroupExt : IGlobal.IGlobalIParticleGroupExt
 		{
 			public unsafe override IIParticleGroupExt Marshal(IntPtr handle)
 			{
@@ -352,7 +352,7 @@ namespace Autodesk.Max
 		/// Factory for IPerezAllWeather, plus lazy access to a nested factory for its PerezParams
 		/// type.
 		/// </summary>
-		public class __GlobalIPerezAllWeather : IGlobal.IGlobalIPerezAllWeather
+		public partial class __GlobalIPerezAllWeather : IGlobal.IGlobalIPerezAllWeather
 		{
 			/// <summary>
 			/// This field is static, so one PerezParams factory is shared by every instance of this
@@ -394,7 +394,7 @@ namespace Autodesk.Max
 				}
 			}
 			
-			public class __GlobalPerezParams : IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams
+			public partial class __GlobalPerezParams : IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams
 			{
 				/// <summary>
 				/// The wrapper type lives under IPerezAllWeather.Wrappers because PerezParams is a
@@ -511,7 +511,7 @@ namespace Autodesk.Max
 			}
 		}
 		
-		public class __GlobalIPoint2 : IGlobal.IGlobalIPoint2
+		public partial class __GlobalIPoint2 : IGlobal.IGlobalIPoint2
 		{
 			public unsafe override IIPoint2 Marshal(IntPtr handle)
 			{
@@ -519,7 +519,7 @@ namespace Autodesk.Max
 			}
 		}
 		
-		public class __GlobalIPoint3 : IGlobal.IGlobalIPoint3
+		public partial class __GlobalIPoint3 : IGlobal.IGlobalIPoint3
 		{
 			public unsafe override IIPoint3 Marshal(IntPtr handle)
 			{
@@ -622,7 +622,7 @@ namespace Autodesk.Max
 		/// Factory for IProjectionRenderHandler, with a lazily created, statically cached factory
 		/// for its nested ProjectionResult type.
 		/// </summary>
-		public class __GlobalIProjectionRenderHandler : IGlobal.IGlobalIProjectionRenderHandler
+		public partial class __GlobalIProjectionRenderHandler : IGlobal.IGlobalIProjectionRenderHandler
 		{
 			/// <summary>
 			/// Static and shared across all instances. It stays null until ProjectionResult is
@@ -646,7 +646,7 @@ namespace Autodesk.Max
 				}
 			}
 			
-			public class __GlobalProjectionResult : IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult
+			public partial class __GlobalProjectionResult : IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult
 			{
 				public unsafe override IProjectionRenderHandler.IProjectionResult Marshal(IntPtr handle)
 				{
@@ -698,7 +698,7 @@ namespace Autodesk.Max
 			}
 		}
 		
-		public class __GlobalIPFActionExt : IGlobal.IGlobalIPFActionExt
+		public partial class __GlobalIPFActionExt : IGlobal.IGlobalIPFActionExt
 		{
 			public unsafe override IIPFActionExt Marshal(IntPtr handle)
 			{

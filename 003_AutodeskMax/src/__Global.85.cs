@@ -66,11 +66,11 @@ namespace Autodesk.Max {
 			public override unsafe IIPFViewport Marshal(IntPtr handle) => new Wrappers.IPFViewport((IPFViewport*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIPFViewportExtension2 : IGlobal.IGlobalIPFViewportExtension2 {
+		public partial class __GlobalIPFViewportExtension2 : IGlobal.IGlobalIPFViewportExtension2 {
 			public override unsafe IIPFViewportExtension2 Marshal(IntPtr handle) => new Wrappers.IPFViewportExtension2((IPFViewportExtension2*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIPViewItem : IGlobal.IGlobalIPViewItem {
+		public partial class __GlobalIPViewItem : IGlobal.IGlobalIPViewItem {
 			/// <summary>
 			/// Both lengths are passed through as given, with no clamping or sign check, so
 			/// negative or oversized values reach native code unchanged.
@@ -82,11 +82,11 @@ namespace Autodesk.Max {
 			public override unsafe IIPViewItem Marshal(IntPtr handle) => new Wrappers.IPViewItem((IPViewItem*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIPViewItemCreator : IGlobal.IGlobalIPViewItemCreator {
+		public partial class __GlobalIPViewItemCreator : IGlobal.IGlobalIPViewItemCreator {
 			public override unsafe IIPViewItemCreator Marshal(IntPtr handle) => new Wrappers.IPViewItemCreator((IPViewItemCreator*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIPViewManager : IGlobal.IGlobalIPViewManager {
+		public partial class __GlobalIPViewManager : IGlobal.IGlobalIPViewManager {
 			/// <summary>
 			/// Valid indexes for ActionClass and ActionName are presumably 0 to NumActionClasses
 			/// minus 1. No range check is made here before the index reaches native code.
@@ -177,7 +177,7 @@ namespace Autodesk.Max {
 			public override unsafe IIRadiosityRenderParameters Marshal(IntPtr handle) => new Wrappers.IRadiosityRenderParameters((IRadiosityRenderParameters*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIRayTexmap : IGlobal.IGlobalIRayTexmap {
+		public partial class __GlobalIRayTexmap : IGlobal.IGlobalIRayTexmap {
 			public override unsafe IIRayTexmap Marshal(IntPtr handle) => new Wrappers.IRayTexmap((IRayTexmap*)((handle)).ToPointer(), false);
 		}
 
@@ -310,11 +310,11 @@ namespace Autodesk.Max {
 			public override unsafe IIReshadeFragment Marshal(IntPtr handle) => new Wrappers.IReshadeFragment((IReshadeFragment*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIReshading : IGlobal.IGlobalIReshading {
+		public partial class __GlobalIReshading : IGlobal.IGlobalIReshading {
 			public override unsafe IIReshading Marshal(IntPtr handle) => new Wrappers.IReshading((global::IReshading*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIRollupCallback : IGlobal.IGlobalIRollupCallback {
+		public partial class __GlobalIRollupCallback : IGlobal.IGlobalIRollupCallback {
 			public override unsafe IIRollupCallback Marshal(IntPtr handle) => new Wrappers.IRollupCallback((IRollupCallback*)((handle)).ToPointer(), false);
 		}
 
@@ -334,7 +334,7 @@ namespace Autodesk.Max {
 			public override unsafe IIRollupWindow Marshal(IntPtr handle) => new Wrappers.IRollupWindow((IRollupWindow*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIRollupWindowDestructorPolicy : IGlobal.IGlobalIRollupWindowDestructorPolicy {
+		public partial class __GlobalIRollupWindowDestructorPolicy : IGlobal.IGlobalIRollupWindowDestructorPolicy {
 			/// <summary>
 			/// Each call builds a new native object and a new wrapper. Two calls never share an
 			/// instance.
@@ -419,7 +419,7 @@ namespace Autodesk.Max {
 			public override unsafe IISceneCallbackPriority Marshal(IntPtr handle) => new Wrappers.ISceneCallbackPriority((ISceneCallbackPriority*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalISceneEventCallback : IGlobal.IGlobalISceneEventCallback {
+		public partial class __GlobalISceneEventCallback : IGlobal.IGlobalISceneEventCallback {
 			public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ISceneEventCallback pluggableClass) {
 				Wrappers.ISceneEventCallback.__ConvertToUnmanaged((global::Autodesk.Max.IISceneEventCallback)pluggableClass);
 			}
@@ -443,11 +443,11 @@ namespace Autodesk.Max {
 			public override unsafe IIScriptCtrl Marshal(IntPtr handle) => new Wrappers.IScriptCtrl((IScriptCtrl*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalISectList : IGlobal.IGlobalISectList {
+		public partial class __GlobalISectList : IGlobal.IGlobalISectList {
 			public override unsafe IISectList Marshal(IntPtr handle) => new Wrappers.ISectList((ISectList*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalISetIKKeyProp : IGlobal.IGlobalISetIKKeyProp {
+		public partial class __GlobalISetIKKeyProp : IGlobal.IGlobalISetIKKeyProp {
 			public override unsafe IISetIKKeyProp Marshal(IntPtr handle) => new Wrappers.ISetIKKeyProp((ISetIKKeyProp*)((handle)).ToPointer(), false);
 		}
 
@@ -463,7 +463,7 @@ namespace Autodesk.Max {
 			public override unsafe IIShadowLightData Marshal(IntPtr handle) => new Wrappers.IShadowLightData((IShadowLightData*)((handle)).ToPointer(), false);
 		}
 
-		public class __GlobalIShapeRectRenderParams : IGlobal.IGlobalIShapeRectRenderParams {
+		public partial class __GlobalIShapeRectRenderParams : IGlobal.IGlobalIShapeRectRenderParams {
 			public override unsafe IIShapeRectRenderParams Marshal(IntPtr handle) => new Wrappers.IShapeRectRenderParams((IShapeRectRenderParams*)((handle)).ToPointer(), false);
 		}
 

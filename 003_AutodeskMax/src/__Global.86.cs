@@ -49,7 +49,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ISliderControl( (global::ISliderControl*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalISliderControlDestructorPolicy : IGlobal.IGlobalISliderControlDestructorPolicy {
+    public partial class __GlobalISliderControlDestructorPolicy : IGlobal.IGlobalISliderControlDestructorPolicy {
       
       /// <summary>
       /// Each call makes a new native object, so two calls never share one. The same pattern is
@@ -87,7 +87,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ISpinnerControl( (global::ISpinnerControl*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalISpinnerControlDestructorPolicy : IGlobal.IGlobalISpinnerControlDestructorPolicy {
+    public partial class __GlobalISpinnerControlDestructorPolicy : IGlobal.IGlobalISpinnerControlDestructorPolicy {
       
       public override unsafe IISpinnerControlDestructorPolicy Create() {
         // Same construction as the slider policy: a new native object and a true flag. Marshal
@@ -237,19 +237,19 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ITabbedDialog( (global::ITabbedDialog*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITabDialogFilter : IGlobal.IGlobalITabDialogFilter {
+    public partial class __GlobalITabDialogFilter : IGlobal.IGlobalITabDialogFilter {
       
       public override unsafe IITabDialogFilter Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITabDialogFilter( (global::ITabDialogFilter*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITabDialogManager : IGlobal.IGlobalITabDialogManager {
+    public partial class __GlobalITabDialogManager : IGlobal.IGlobalITabDialogManager {
       
       public override unsafe IITabDialogManager Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITabDialogManager( (global::ITabDialogManager*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITabDialogObject : IGlobal.IGlobalITabDialogObject {
+    public partial class __GlobalITabDialogObject : IGlobal.IGlobalITabDialogObject {
       
       public override unsafe IITabDialogObject Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITabDialogObject( (global::ITabDialogObject*)handle.ToPointer(), false);
@@ -261,7 +261,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ITabDialogPluginTab( (global::ITabDialogPluginTab*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITabDialogProc : IGlobal.IGlobalITabDialogProc {
+    public partial class __GlobalITabDialogProc : IGlobal.IGlobalITabDialogProc {
       
       public override unsafe IITabDialogProc Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITabDialogProc( (global::ITabDialogProc*)handle.ToPointer(), false);
@@ -273,7 +273,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ITabPage( (global::ITabPage*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITabPageProc : IGlobal.IGlobalITabPageProc {
+    public partial class __GlobalITabPageProc : IGlobal.IGlobalITabPageProc {
       
       public override unsafe IITabPageProc Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITabPageProc( (global::ITabPageProc*)handle.ToPointer(), false);
@@ -370,37 +370,37 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.ITreeViewUI( (global::ITreeViewUI*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITCBFloatKey : IGlobal.IGlobalITCBFloatKey {
+    public partial class __GlobalITCBFloatKey : IGlobal.IGlobalITCBFloatKey {
       
       public override unsafe IITCBFloatKey Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITCBFloatKey( (global::ITCBFloatKey*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITCBKey : IGlobal.IGlobalITCBKey {
+    public partial class __GlobalITCBKey : IGlobal.IGlobalITCBKey {
       
       public override unsafe IITCBKey Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITCBKey( (global::ITCBKey*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITCBPoint3Key : IGlobal.IGlobalITCBPoint3Key {
+    public partial class __GlobalITCBPoint3Key : IGlobal.IGlobalITCBPoint3Key {
       
       public override unsafe IITCBPoint3Key Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITCBPoint3Key( (global::ITCBPoint3Key*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITCBPoint4Key : IGlobal.IGlobalITCBPoint4Key {
+    public partial class __GlobalITCBPoint4Key : IGlobal.IGlobalITCBPoint4Key {
       
       public override unsafe IITCBPoint4Key Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITCBPoint4Key( (global::ITCBPoint4Key*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITCBRotKey : IGlobal.IGlobalITCBRotKey {
+    public partial class __GlobalITCBRotKey : IGlobal.IGlobalITCBRotKey {
       
       public override unsafe IITCBRotKey Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITCBRotKey( (global::ITCBRotKey*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalITCBScaleKey : IGlobal.IGlobalITCBScaleKey {
+    public partial class __GlobalITCBScaleKey : IGlobal.IGlobalITCBScaleKey {
       
       public override unsafe IITCBScaleKey Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.ITCBScaleKey( (global::ITCBScaleKey*)handle.ToPointer(), false);
@@ -463,7 +463,7 @@ namespace Autodesk.Max {
     /// <summary>
     /// Holds the shared FaceColor factory alongside the usual Marshal.
     /// </summary>
-    public class __GlobalIVertexPaint : IGlobal.IGlobalIVertexPaint {
+    public partial class __GlobalIVertexPaint : IGlobal.IGlobalIVertexPaint {
       /// <summary>
       /// Static, so one FaceColor factory is shared by every __GlobalIVertexPaint instance and not
       /// kept per object.
@@ -489,7 +489,7 @@ namespace Autodesk.Max {
       /// Nested factory for FaceColor, reached only through the FaceColor property of the outer
       /// class.
       /// </summary>
-      public class __GlobalFaceColor : IGlobal.IGlobalIVertexPaint.IGlobalFaceColor {
+      public partial class __GlobalFaceColor : IGlobal.IGlobalIVertexPaint.IGlobalFaceColor {
         
         /// <summary>
         /// Same rule as the other Marshal methods: an unchecked cast and the flag false.
@@ -525,7 +525,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.IVertToolbar( (global::IVertToolbar*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalIVertToolbarDestructorPolicy : IGlobal.IGlobalIVertToolbarDestructorPolicy {
+    public partial class __GlobalIVertToolbarDestructorPolicy : IGlobal.IGlobalIVertToolbarDestructorPolicy {
       
       public override unsafe IIVertToolbarDestructorPolicy Create() {
         // Same construction as the other destructor policies: a new native object and a true flag.
@@ -593,7 +593,7 @@ namespace Autodesk.Max {
         return new Autodesk.Max.Wrappers.IViewPanelManager( (global::IViewPanelManager*)handle.ToPointer(), false);
       }
     }
-    public class __GlobalIVisualMSCallback : IGlobal.IGlobalIVisualMSCallback {
+    public partial class __GlobalIVisualMSCallback : IGlobal.IGlobalIVisualMSCallback {
       
       public override unsafe IIVisualMSCallback Marshal( System.IntPtr handle ) {
         return new Autodesk.Max.Wrappers.IVisualMSCallback( (global::IVisualMSCallback*)handle.ToPointer(), false);

@@ -299,7 +299,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalJointDlgData : IGlobal.IGlobalJointDlgData
+        public partial class __GlobalJointDlgData : IGlobal.IGlobalJointDlgData
         {
 
             public unsafe override Autodesk.Max.IJointDlgData Marshal(System.IntPtr handle)
@@ -311,7 +311,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalJointParams : IGlobal.IGlobalJointParams
+        public partial class __GlobalJointParams : IGlobal.IGlobalJointParams
         {
 
             public unsafe override Autodesk.Max.IJointParams Marshal(System.IntPtr handle)
@@ -323,7 +323,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalJointParams2 : IGlobal.IGlobalJointParams2
+        public partial class __GlobalJointParams2 : IGlobal.IGlobalJointParams2
         {
 
             public unsafe override Autodesk.Max.IJointParams2 Marshal(System.IntPtr handle)
@@ -335,7 +335,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalJPLimitsRestore : IGlobal.IGlobalJPLimitsRestore
+        public partial class __GlobalJPLimitsRestore : IGlobal.IGlobalJPLimitsRestore
         {
 
             public unsafe override Autodesk.Max.IJPLimitsRestore Marshal(System.IntPtr handle)
@@ -383,7 +383,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalLight : IGlobal.IGlobalLight
+        public partial class __GlobalLight : IGlobal.IGlobalLight
         {
 
             public unsafe override Autodesk.Max.ILight Marshal(System.IntPtr handle)
@@ -395,7 +395,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalLightscapeLight : IGlobal.IGlobalLightscapeLight
+        public partial class __GlobalLightscapeLight : IGlobal.IGlobalLightscapeLight
         {
             /// <summary>
             /// Provides an easy extension point to this class
@@ -450,7 +450,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalLightDesc : IGlobal.IGlobalLightDesc
+        public partial class __GlobalLightDesc : IGlobal.IGlobalLightDesc
         {
 
             public unsafe override Autodesk.Max.ILightDesc Marshal(System.IntPtr handle)
@@ -495,7 +495,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalLinearShape : IGlobal.IGlobalLinearShape
+        public partial class __GlobalLinearShape : IGlobal.IGlobalLinearShape
         {
 
             public unsafe override Autodesk.Max.ILinearShape Marshal(System.IntPtr handle)
@@ -507,7 +507,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalLineBuffer : IGlobal.IGlobalLineBuffer
+        public partial class __GlobalLineBuffer : IGlobal.IGlobalLineBuffer
         {
 
             public unsafe override Autodesk.Max.ILineBuffer Marshal(System.IntPtr handle)
@@ -519,7 +519,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalLinkedEntryT : IGlobal.IGlobalLinkedEntryT
+        public partial class __GlobalLinkedEntryT : IGlobal.IGlobalLinkedEntryT
         {
         }
 
@@ -538,7 +538,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalListenerMessageData : IGlobal.IGlobalListenerMessageData
+        public partial class __GlobalListenerMessageData : IGlobal.IGlobalListenerMessageData
         {
 
             public unsafe override Autodesk.Max.IListenerMessageData Marshal(System.IntPtr handle)
@@ -707,7 +707,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalMacroButtonData : IGlobal.IGlobalMacroButtonData
+        public partial class __GlobalMacroButtonData : IGlobal.IGlobalMacroButtonData
         {
 
             public unsafe override Autodesk.Max.IMacroButtonData Marshal(System.IntPtr handle)
@@ -803,12 +803,12 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalMacroRecorder : IGlobal.IGlobalMacroRecorder
+        public partial class __GlobalMacroRecorder : IGlobal.IGlobalMacroRecorder
         {
             /// <summary>
             /// Provides an easy extension point to this class
             /// </summary>
-            public class __GlobalMacroRecorderDisable : IGlobal.IGlobalMacroRecorder.IGlobalMacroRecorderDisable
+            public partial class __GlobalMacroRecorderDisable : IGlobal.IGlobalMacroRecorder.IGlobalMacroRecorderDisable
             {
 
                 /// <summary>
@@ -900,7 +900,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalManipulatorGizmo : IGlobal.IGlobalManipulatorGizmo
+        public partial class __GlobalManipulatorGizmo : IGlobal.IGlobalManipulatorGizmo
         {
 
             /// <summary>
@@ -936,7 +936,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalManipHitData : IGlobal.IGlobalManipHitData
+        public partial class __GlobalManipHitData : IGlobal.IGlobalManipHitData
         {
 
             public unsafe override Autodesk.Max.IManipHitData Marshal(System.IntPtr handle)
@@ -960,7 +960,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalMappedGenericClass : IGlobal.IGlobalMappedGenericClass
+        public partial class __GlobalMappedGenericClass : IGlobal.IGlobalMappedGenericClass
         {
 
             public unsafe override Autodesk.Max.IMappedGenericClass Marshal(System.IntPtr handle)
@@ -972,7 +972,7 @@ namespace Autodesk.Max
         /// <summary>
         /// Provides an easy extension point to this class
         /// </summary>
-        public class __GlobalMappedPrimitive : IGlobal.IGlobalMappedPrimitive
+        public partial class __GlobalMappedPrimitive : IGlobal.IGlobalMappedPrimitive
         {
 
             public unsafe override Autodesk.Max.IMappedPrimitive Marshal(System.IntPtr handle)

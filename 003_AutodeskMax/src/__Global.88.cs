@@ -9,7 +9,7 @@ namespace Autodesk.Max {
 		/// handle with ownership false, so disposing the wrapper leaves the native object to
 		/// whoever supplied the handle.
 		/// </summary>
-		public class __GlobalMappedPrimitiveClass :IGlobal.IGlobalMappedPrimitiveClass {
+		public partial class __GlobalMappedPrimitiveClass :IGlobal.IGlobalMappedPrimitiveClass {
 			public unsafe override Autodesk.Max.IMappedPrimitiveClass Marshal(IntPtr handle) {
 				// The handle is cast without a null or type check; the caller must pass a pointer
 				// that really is a MappedPrimitiveClass.
@@ -20,7 +20,7 @@ namespace Autodesk.Max {
 
 		#region Global mapped primitive interfaces
 		#region IGlobal.IGlobalMapBitArray
-		public class __GlobalMapBitArray :IGlobal.IGlobalMapBitArray {
+		public partial class __GlobalMapBitArray :IGlobal.IGlobalMapBitArray {
 			public unsafe override Autodesk.Max.IMapBitArray Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MapBitArray((global::MapBitArray*)handle.ToPointer(), false);
 			}
@@ -34,7 +34,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMapButtonControl
 		#region IGlobal.IGlobalMapDelta
-		public class __GlobalMapDelta :IGlobal.IGlobalMapDelta {
+		public partial class __GlobalMapDelta :IGlobal.IGlobalMapDelta {
 			public unsafe override Autodesk.Max.IMapDelta Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MapDelta((global::MapDelta*)handle.ToPointer(), false);
 			}
@@ -48,7 +48,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMapSampler
 		#region IGlobal.IGlobalMarketDefaults
-		public class __GlobalMarketDefaults :IGlobal.IGlobalMarketDefaults {
+		public partial class __GlobalMarketDefaults :IGlobal.IGlobalMarketDefaults {
 			[return: MarshalAs(UnmanagedType.U1)]
 			public unsafe override bool CheckNULL(IClass_ID id) {
 				{
@@ -87,7 +87,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMasterPointControl
 		#region IGlobal.IGlobalMaterial
-		public class __GlobalMaterial :IGlobal.IGlobalMaterial {
+		public partial class __GlobalMaterial :IGlobal.IGlobalMaterial {
 			public unsafe override Autodesk.Max.IMaterial Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.Material((global::Material*)handle.ToPointer(), false);
 			}
@@ -176,21 +176,21 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMatrix3
 		#region IGlobal.IGlobalMatrix3Indirect
-		public class __GlobalMatrix3Indirect :IGlobal.IGlobalMatrix3Indirect {
+		public partial class __GlobalMatrix3Indirect :IGlobal.IGlobalMatrix3Indirect {
 			public unsafe override Autodesk.Max.IMatrix3Indirect Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.Matrix3Indirect((global::Matrix3Indirect*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMatrix3Indirect
 		#region IGlobal.IGlobalMatrix3Stack
-		public class __GlobalMatrix3Stack :IGlobal.IGlobalMatrix3Stack {
+		public partial class __GlobalMatrix3Stack :IGlobal.IGlobalMatrix3Stack {
 			public unsafe override Autodesk.Max.IMatrix3Stack Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.Matrix3Stack((global::Matrix3Stack*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMatrix3Stack
 		#region IGlobal.IGlobalMatrix3Value
-		public class __GlobalMatrix3Value :IGlobal.IGlobalMatrix3Value {
+		public partial class __GlobalMatrix3Value :IGlobal.IGlobalMatrix3Value {
 			public unsafe override Autodesk.Max.IMatrix3Value Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.Matrix3Value((global::Matrix3Value*)handle.ToPointer(), false);
 			}
@@ -226,7 +226,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMaxBakeElement8
 		#region IGlobal.IGlobalMaxBmpFileIcon
-		public class __GlobalMaxBmpFileIcon :IGlobal.IGlobalMaxBmpFileIcon {
+		public partial class __GlobalMaxBmpFileIcon :IGlobal.IGlobalMaxBmpFileIcon {
 			public unsafe override Autodesk.Max.IMaxBmpFileIcon Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxBmpFileIcon((global::MaxBmpFileIcon*)handle.ToPointer(), false);
 			}
@@ -240,14 +240,14 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMaxIcon
 		#region IGlobal.IGlobalMaxLocaleHandler
-		public class __GlobalMaxLocaleHandler :IGlobal.IGlobalMaxLocaleHandler {
+		public partial class __GlobalMaxLocaleHandler :IGlobal.IGlobalMaxLocaleHandler {
 			public unsafe override Autodesk.Max.IMaxLocaleHandler Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxLocaleHandler((global::MaxLocaleHandler*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMaxLocaleHandler
 		#region IGlobal.IGlobalMaxMixerManager
-		public class __GlobalMaxMixerManager :IGlobal.IGlobalMaxMixerManager {
+		public partial class __GlobalMaxMixerManager :IGlobal.IGlobalMaxMixerManager {
 			public unsafe override Autodesk.Max.IMaxMixerManager Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxMixerManager((global::MaxMixerManager*)handle.ToPointer(), false);
 			}
@@ -304,28 +304,28 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMaxNetworkInterface2
 		#region IGlobal.IGlobalMaxNetCallBack
-		public class __GlobalMaxNetCallBack :IGlobal.IGlobalMaxNetCallBack {
+		public partial class __GlobalMaxNetCallBack :IGlobal.IGlobalMaxNetCallBack {
 			public unsafe override Autodesk.Max.IMaxNetCallBack Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxNetCallBack((global::MaxNetCallBack*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMaxNetCallBack
 		#region IGlobal.IGlobalMaxNetEngine
-		public class __GlobalMaxNetEngine :IGlobal.IGlobalMaxNetEngine {
+		public partial class __GlobalMaxNetEngine :IGlobal.IGlobalMaxNetEngine {
 			public unsafe override Autodesk.Max.IMaxNetEngine Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxNetEngine((global::MaxNetEngine*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMaxNetEngine
 		#region IGlobal.IGlobalMaxNetFile
-		public class __GlobalMaxNetFile :IGlobal.IGlobalMaxNetFile {
+		public partial class __GlobalMaxNetFile :IGlobal.IGlobalMaxNetFile {
 			public unsafe override Autodesk.Max.IMaxNetFile Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxNetFile((global::MaxNetFile*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMaxNetFile
 		#region IGlobal.IGlobalMaxNetJob
-		public class __GlobalMaxNetJob :IGlobal.IGlobalMaxNetJob {
+		public partial class __GlobalMaxNetJob :IGlobal.IGlobalMaxNetJob {
 			public unsafe override Autodesk.Max.IMaxNetJob Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MaxNetJob((global::MaxNetJob*)handle.ToPointer(), false);
 			}
@@ -405,7 +405,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMergeable
 		#region IGlobal.IGlobalMesh
-		public class __GlobalMesh :IGlobal.IGlobalMesh {
+		public partial class __GlobalMesh :IGlobal.IGlobalMesh {
 			public unsafe override Autodesk.Max.IMesh Marshal(IntPtr handle) {
 				// The mesh is borrowed, not owned: the wrapper must not outlive the native mesh
 				// the handle points to.
@@ -414,35 +414,35 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMesh
 		#region IGlobal.IGlobalMeshAccess
-		public class __GlobalMeshAccess :IGlobal.IGlobalMeshAccess {
+		public partial class __GlobalMeshAccess :IGlobal.IGlobalMeshAccess {
 			public unsafe override Autodesk.Max.IMeshAccess Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshAccess((global::MeshAccess*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshAccess
 		#region IGlobal.IGlobalMeshCapper
-		public class __GlobalMeshCapper :IGlobal.IGlobalMeshCapper {
+		public partial class __GlobalMeshCapper :IGlobal.IGlobalMeshCapper {
 			public unsafe override Autodesk.Max.IMeshCapper Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshCapper((global::MeshCapper*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshCapper
 		#region IGlobal.IGlobalMeshCapInfo
-		public class __GlobalMeshCapInfo :IGlobal.IGlobalMeshCapInfo {
+		public partial class __GlobalMeshCapInfo :IGlobal.IGlobalMeshCapInfo {
 			public unsafe override Autodesk.Max.IMeshCapInfo Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshCapInfo((global::MeshCapInfo*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshCapInfo
 		#region IGlobal.IGlobalMeshCapPoly
-		public class __GlobalMeshCapPoly :IGlobal.IGlobalMeshCapPoly {
+		public partial class __GlobalMeshCapPoly :IGlobal.IGlobalMeshCapPoly {
 			public unsafe override Autodesk.Max.IMeshCapPoly Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshCapPoly((global::MeshCapPoly*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshCapPoly
 		#region IGlobal.IGlobalMeshCapVert
-		public class __GlobalMeshCapVert :IGlobal.IGlobalMeshCapVert {
+		public partial class __GlobalMeshCapVert :IGlobal.IGlobalMeshCapVert {
 			/// <summary>
 			/// Allocates a 0x10-byte block without running any native constructor, and the owning
 			/// wrapper is returned around uninitialised memory.
@@ -457,21 +457,21 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMeshCapVert
 		#region IGlobal.IGlobalMeshChamferData
-		public class __GlobalMeshChamferData :IGlobal.IGlobalMeshChamferData {
+		public partial class __GlobalMeshChamferData :IGlobal.IGlobalMeshChamferData {
 			public unsafe override Autodesk.Max.IMeshChamferData Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshChamferData((global::MeshChamferData*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshChamferData
 		#region IGlobal.IGlobalMeshData
-		public class __GlobalMeshData :IGlobal.IGlobalMeshData {
+		public partial class __GlobalMeshData :IGlobal.IGlobalMeshData {
 			public unsafe override Autodesk.Max.IMeshData Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshData((global::MeshData*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshData
 		#region IGlobal.IGlobalMeshDelta
-		public class __GlobalMeshDelta :IGlobal.IGlobalMeshDelta {
+		public partial class __GlobalMeshDelta :IGlobal.IGlobalMeshDelta {
 			public unsafe override Autodesk.Max.IMeshDelta Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshDelta((global::MeshDelta*)handle.ToPointer(), false);
 			}
@@ -492,35 +492,35 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMeshDeltaUserData
 		#region IGlobal.IGlobalMeshFaceData
-		public class __GlobalMeshFaceData :IGlobal.IGlobalMeshFaceData {
+		public partial class __GlobalMeshFaceData :IGlobal.IGlobalMeshFaceData {
 			public unsafe override Autodesk.Max.IMeshFaceData Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshFaceData((global::MeshFaceData*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshFaceData
 		#region IGlobal.IGlobalMeshMap
-		public class __GlobalMeshMap :IGlobal.IGlobalMeshMap {
+		public partial class __GlobalMeshMap :IGlobal.IGlobalMeshMap {
 			public unsafe override Autodesk.Max.IMeshMap Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshMap((global::MeshMap*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshMap
 		#region IGlobal.IGlobalMeshNamedSelClip
-		public class __GlobalMeshNamedSelClip :IGlobal.IGlobalMeshNamedSelClip {
+		public partial class __GlobalMeshNamedSelClip :IGlobal.IGlobalMeshNamedSelClip {
 			public unsafe override Autodesk.Max.IMeshNamedSelClip Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshNamedSelClip((global::MeshNamedSelClip*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshNamedSelClip
 		#region IGlobal.IGlobalMeshNormalFace
-		public class __GlobalMeshNormalFace :IGlobal.IGlobalMeshNormalFace {
+		public partial class __GlobalMeshNormalFace :IGlobal.IGlobalMeshNormalFace {
 			public unsafe override Autodesk.Max.IMeshNormalFace Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshNormalFace((global::MeshNormalFace*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshNormalFace
 		#region IGlobal.IGlobalMeshNormalSpec
-		public class __GlobalMeshNormalSpec :IGlobal.IGlobalMeshNormalSpec {
+		public partial class __GlobalMeshNormalSpec :IGlobal.IGlobalMeshNormalSpec {
 			public unsafe override Autodesk.Max.IMeshNormalSpec Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshNormalSpec((global::MeshNormalSpec*)handle.ToPointer(), false);
 			}
@@ -548,14 +548,14 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMeshSelection
 		#region IGlobal.IGlobalMeshSelectionConverter
-		public class __GlobalMeshSelectionConverter :IGlobal.IGlobalMeshSelectionConverter {
+		public partial class __GlobalMeshSelectionConverter :IGlobal.IGlobalMeshSelectionConverter {
 			public unsafe override Autodesk.Max.IMeshSelectionConverter Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshSelectionConverter((global::MeshSelectionConverter*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMeshSelectionConverter
 		#region IGlobal.IGlobalMeshTempData
-		public class __GlobalMeshTempData :IGlobal.IGlobalMeshTempData {
+		public partial class __GlobalMeshTempData :IGlobal.IGlobalMeshTempData {
 			public unsafe override Autodesk.Max.IMeshTempData Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MeshTempData((global::MeshTempData*)handle.ToPointer(), false);
 			}
@@ -634,7 +634,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalModifier
 		#region IGlobal.IGlobalModContext
-		public class __GlobalModContext :IGlobal.IGlobalModContext {
+		public partial class __GlobalModContext :IGlobal.IGlobalModContext {
 			public unsafe override Autodesk.Max.IModContext Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.ModContext((global::ModContext*)handle.ToPointer(), false);
 			}
@@ -648,7 +648,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalModContextEnumProc
 		#region IGlobal.IGlobalModContextList
-		public class __GlobalModContextList :IGlobal.IGlobalModContextList {
+		public partial class __GlobalModContextList :IGlobal.IGlobalModContextList {
 			public unsafe override Autodesk.Max.IModContextList Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.ModContextList((global::ModContextList*)handle.ToPointer(), false);
 			}
@@ -677,14 +677,14 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMotionTracker
 		#region IGlobal.IGlobalMotionTrackerClass
-		public class __GlobalMotionTrackerClass :IGlobal.IGlobalMotionTrackerClass {
+		public partial class __GlobalMotionTrackerClass :IGlobal.IGlobalMotionTrackerClass {
 			public unsafe override Autodesk.Max.IMotionTrackerClass Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MotionTrackerClass((global::MotionTrackerClass*)handle.ToPointer(), false);
 			}
 		}
 		#endregion IGlobal.IGlobalMotionTrackerClass
 		#region IGlobal.IGlobalMouseCallBack
-		public class __GlobalMouseCallBack :IGlobal.IGlobalMouseCallBack {
+		public partial class __GlobalMouseCallBack :IGlobal.IGlobalMouseCallBack {
 			/// <summary>
 			/// Builds the native counterpart of the managed mouse callback; the converted pointer
 			/// is dropped.
@@ -699,7 +699,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMouseCallBack
 		#region IGlobal.IGlobalMouseManager
-		public class __GlobalMouseManager :IGlobal.IGlobalMouseManager {
+		public partial class __GlobalMouseManager :IGlobal.IGlobalMouseManager {
 			public unsafe override Autodesk.Max.IMouseManager Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MouseManager((global::MouseManager*)handle.ToPointer(), false);
 			}
@@ -720,7 +720,7 @@ namespace Autodesk.Max {
 		}
 		#endregion IGlobal.IGlobalMouseToolCallBack
 		#region IGlobal.IGlobalMouseToolClass
-		public class __GlobalMouseToolClass :IGlobal.IGlobalMouseToolClass {
+		public partial class __GlobalMouseToolClass :IGlobal.IGlobalMouseToolClass {
 			public unsafe override Autodesk.Max.IMouseToolClass Marshal(IntPtr handle) {
 				return new Autodesk.Max.Wrappers.MouseToolClass((global::MouseToolClass*)handle.ToPointer(), false);
 			}

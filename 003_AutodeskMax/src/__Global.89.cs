@@ -23,7 +23,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMoveCtrlApparatus : IGlobalMoveCtrlApparatus
+        public partial class __GlobalMoveCtrlApparatus : IGlobalMoveCtrlApparatus
         {
             public override IMoveCtrlApparatus Marshal(System.IntPtr handle)
             {
@@ -36,7 +36,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMoveCtrlApparatusCMode : IGlobalMoveCtrlApparatusCMode
+        public partial class __GlobalMoveCtrlApparatusCMode : IGlobalMoveCtrlApparatusCMode
         {
             public override IMoveCtrlApparatusCMode Marshal(System.IntPtr handle)
             {
@@ -49,7 +49,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMoveModBox : IGlobalMoveModBox
+        public partial class __GlobalMoveModBox : IGlobalMoveModBox
         {
             public override IMoveModBox Marshal(System.IntPtr handle)
             {
@@ -62,7 +62,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMoveModBoxCMode : IGlobalMoveModBoxCMode
+        public partial class __GlobalMoveModBoxCMode : IGlobalMoveModBoxCMode
         {
             public override IMoveModBoxCMode Marshal(System.IntPtr handle)
             {
@@ -75,7 +75,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMoveTransformer : IGlobalMoveTransformer
+        public partial class __GlobalMoveTransformer : IGlobalMoveTransformer
         {
             public override IMoveTransformer Marshal(System.IntPtr handle)
             {
@@ -88,7 +88,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMsgFromMax : IGlobalMsgFromMax
+        public partial class __GlobalMsgFromMax : IGlobalMsgFromMax
         {
             public override IMsgFromMax Marshal(System.IntPtr handle)
             {
@@ -101,7 +101,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMsgFromSrv : IGlobalMsgFromSrv
+        public partial class __GlobalMsgFromSrv : IGlobalMsgFromSrv
         {
             public override IMsgFromSrv Marshal(System.IntPtr handle)
             {
@@ -172,7 +172,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMtlBaseLib : IGlobalMtlBaseLib
+        public partial class __GlobalMtlBaseLib : IGlobalMtlBaseLib
         {
             public override IMtlBaseLib Marshal(System.IntPtr handle)
             {
@@ -185,7 +185,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMtlBaseList : IGlobalMtlBaseList
+        public partial class __GlobalMtlBaseList : IGlobalMtlBaseList
         {
             public override IMtlBaseList Marshal(System.IntPtr handle)
             {
@@ -211,7 +211,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMtlDADMgr : IGlobalMtlDADMgr
+        public partial class __GlobalMtlDADMgr : IGlobalMtlDADMgr
         {
             public override IMtlDADMgr Marshal(System.IntPtr handle)
             {
@@ -224,7 +224,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMtlLib : IGlobalMtlLib
+        public partial class __GlobalMtlLib : IGlobalMtlLib
         {
             public override IMtlLib Marshal(System.IntPtr handle)
             {
@@ -237,7 +237,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMtlList : IGlobalMtlList
+        public partial class __GlobalMtlList : IGlobalMtlList
         {
             public override IMtlList Marshal(System.IntPtr handle)
             {
@@ -333,7 +333,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMultCurveAnimProp : IGlobalMultCurveAnimProp
+        public partial class __GlobalMultCurveAnimProp : IGlobalMultCurveAnimProp
         {
             public override IMultCurveAnimProp Marshal(System.IntPtr handle)
             {
@@ -346,7 +346,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMultCurveList : IGlobalMultCurveList
+        public partial class __GlobalMultCurveList : IGlobalMultCurveList
         {
             /// <summary>
             /// Runs the curve-list conversion for the plug-in instance, discarding the returned
@@ -440,7 +440,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXBitMapClass : IGlobalMAXBitMapClass
+        public partial class __GlobalMAXBitMapClass : IGlobalMAXBitMapClass
         {
             public override IMAXBitMapClass Marshal(System.IntPtr handle)
             {
@@ -453,7 +453,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXClass : IGlobalMAXClass
+        public partial class __GlobalMAXClass : IGlobalMAXClass
         {
             public override IValue MakeWrapperFor(IReferenceTarget ref_)
             {
@@ -483,7 +483,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXControlClass : IGlobalMAXControlClass
+        public partial class __GlobalMAXControlClass : IGlobalMAXControlClass
         {
             public override IMAXControlClass Marshal(System.IntPtr handle)
             {
@@ -496,7 +496,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXException : IGlobalMAXException
+        public partial class __GlobalMAXException : IGlobalMAXException
         {
             public override IMAXException Marshal(System.IntPtr handle)
             {
@@ -535,7 +535,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXKey : IGlobalMAXKey
+        public partial class __GlobalMAXKey : IGlobalMAXKey
         {
             public override IMAXKey Marshal(System.IntPtr handle)
             {
@@ -548,7 +548,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXKeyArray : IGlobalMAXKeyArray
+        public partial class __GlobalMAXKeyArray : IGlobalMAXKeyArray
         {
             public override IMAXKeyArray Marshal(System.IntPtr handle)
             {
@@ -561,7 +561,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXKeyArrayClass : IGlobalMAXKeyArrayClass
+        public partial class __GlobalMAXKeyArrayClass : IGlobalMAXKeyArrayClass
         {
             public override IMAXKeyArrayClass Marshal(System.IntPtr handle)
             {
@@ -574,7 +574,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXKeyClass : IGlobalMAXKeyClass
+        public partial class __GlobalMAXKeyClass : IGlobalMAXKeyClass
         {
             public override IMAXKeyClass Marshal(System.IntPtr handle)
             {
@@ -611,7 +611,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXMaterialClass : IGlobalMAXMaterialClass
+        public partial class __GlobalMAXMaterialClass : IGlobalMAXMaterialClass
         {
             public override IMAXMaterialClass Marshal(System.IntPtr handle)
             {
@@ -624,7 +624,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXMaterialLibrary : IGlobalMAXMaterialLibrary
+        public partial class __GlobalMAXMaterialLibrary : IGlobalMAXMaterialLibrary
         {
             public override IValue Intern(IMtlBaseLib ilib)
             {
@@ -648,7 +648,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXMaterialLibraryClass : IGlobalMAXMaterialLibraryClass
+        public partial class __GlobalMAXMaterialLibraryClass : IGlobalMAXMaterialLibraryClass
         {
             public override IMAXMaterialLibraryClass Marshal(System.IntPtr handle)
             {
@@ -674,7 +674,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXMeditMaterialsClass : IGlobalMAXMeditMaterialsClass
+        public partial class __GlobalMAXMeditMaterialsClass : IGlobalMAXMeditMaterialsClass
         {
             public override IMAXMeditMaterialsClass Marshal(System.IntPtr handle)
             {
@@ -687,7 +687,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXModifier : IGlobalMAXModifier
+        public partial class __GlobalMAXModifier : IGlobalMAXModifier
         {
             public override IValue Intern(IModifier imod)
             {
@@ -711,7 +711,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXModifierArray : IGlobalMAXModifierArray
+        public partial class __GlobalMAXModifierArray : IGlobalMAXModifierArray
         {
             public override IMAXModifierArray Marshal(System.IntPtr handle)
             {
@@ -724,7 +724,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXModifierArrayClass : IGlobalMAXModifierArrayClass
+        public partial class __GlobalMAXModifierArrayClass : IGlobalMAXModifierArrayClass
         {
             public override IMAXModifierArrayClass Marshal(System.IntPtr handle)
             {
@@ -737,7 +737,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXModifierClass : IGlobalMAXModifierClass
+        public partial class __GlobalMAXModifierClass : IGlobalMAXModifierClass
         {
             public override IMAXModifierClass Marshal(System.IntPtr handle)
             {
@@ -774,7 +774,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXMtlBaseClass : IGlobalMAXMtlBaseClass
+        public partial class __GlobalMAXMtlBaseClass : IGlobalMAXMtlBaseClass
         {
             public override IMAXMtlBaseClass Marshal(System.IntPtr handle)
             {
@@ -811,7 +811,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXMultiMaterialClass : IGlobalMAXMultiMaterialClass
+        public partial class __GlobalMAXMultiMaterialClass : IGlobalMAXMultiMaterialClass
         {
             public override IMAXMultiMaterialClass Marshal(System.IntPtr handle)
             {
@@ -850,7 +850,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXNamedSetArrayClass : IGlobalMAXNamedSetArrayClass
+        public partial class __GlobalMAXNamedSetArrayClass : IGlobalMAXNamedSetArrayClass
         {
             public override IMAXNamedSetArrayClass Marshal(System.IntPtr handle)
             {
@@ -863,7 +863,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXNamedSetClass : IGlobalMAXNamedSetClass
+        public partial class __GlobalMAXNamedSetClass : IGlobalMAXNamedSetClass
         {
             public override IMAXNamedSetClass Marshal(System.IntPtr handle)
             {
@@ -876,7 +876,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXNode : IGlobalMAXNode
+        public partial class __GlobalMAXNode : IGlobalMAXNode
         {
             public override IValue Intern(IINode init_node)
             {
@@ -900,7 +900,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXNodeChildrenArray : IGlobalMAXNodeChildrenArray
+        public partial class __GlobalMAXNodeChildrenArray : IGlobalMAXNodeChildrenArray
         {
             public override IMAXNodeChildrenArray Marshal(System.IntPtr handle)
             {
@@ -913,7 +913,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXNodeChildrenArrayClass : IGlobalMAXNodeChildrenArrayClass
+        public partial class __GlobalMAXNodeChildrenArrayClass : IGlobalMAXNodeChildrenArrayClass
         {
             public override IMAXNodeChildrenArrayClass Marshal(System.IntPtr handle)
             {
@@ -926,7 +926,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXNodeClass : IGlobalMAXNodeClass
+        public partial class __GlobalMAXNodeClass : IGlobalMAXNodeClass
         {
             public override IMAXNodeClass Marshal(System.IntPtr handle)
             {
@@ -939,7 +939,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXObject : IGlobalMAXObject
+        public partial class __GlobalMAXObject : IGlobalMAXObject
         {
             public override IValue Intern(IObject o)
             {
@@ -963,7 +963,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXObjectClass : IGlobalMAXObjectClass
+        public partial class __GlobalMAXObjectClass : IGlobalMAXObjectClass
         {
             public override IMAXObjectClass Marshal(System.IntPtr handle)
             {
@@ -976,7 +976,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXPB2ArrayParam : IGlobalMAXPB2ArrayParam
+        public partial class __GlobalMAXPB2ArrayParam : IGlobalMAXPB2ArrayParam
         {
             public override IMAXPB2ArrayParam Marshal(System.IntPtr handle)
             {
@@ -989,7 +989,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXPB2ArrayParamClass : IGlobalMAXPB2ArrayParamClass
+        public partial class __GlobalMAXPB2ArrayParamClass : IGlobalMAXPB2ArrayParamClass
         {
             public override IMAXPB2ArrayParamClass Marshal(System.IntPtr handle)
             {

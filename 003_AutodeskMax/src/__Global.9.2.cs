@@ -12,7 +12,7 @@ namespace Autodesk.Max
 		/// Factory for daylight controlled light system wrappers, which also exposes the factory
 		/// for its nested simulation params type.
 		/// </summary>
-		public class __GlobalIDaylightControlledLightSystem : IGlobal.IGlobalIDaylightControlledLightSystem
+		public partial class __GlobalIDaylightControlledLightSystem : IGlobal.IGlobalIDaylightControlledLightSystem
 		{
 			/// <summary>
 			/// This static field caches the nested factory and is shared by every instance of this
@@ -23,7 +23,7 @@ namespace Autodesk.Max
 			/// <summary>
 			/// Factory that wraps native DaylightSimulationParams pointers.
 			/// </summary>
-			public class __GlobalDaylightSimulationParams : IGlobal.IGlobalIDaylightControlledLightSystem.IGlobalDaylightSimulationParams
+			public partial class __GlobalDaylightSimulationParams : IGlobal.IGlobalIDaylightControlledLightSystem.IGlobalDaylightSimulationParams
 			{
 				/// <summary>
 				/// Non-owning wrapper (false) around the nested native struct pointer.

@@ -96,7 +96,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXScriptFunctionClass : IGlobal.IGlobalMAXScriptFunctionClass
+        public partial class __GlobalMAXScriptFunctionClass : IGlobal.IGlobalMAXScriptFunctionClass
         {
             public override unsafe IMAXScriptFunctionClass Marshal(global::System.IntPtr handle)
             {
@@ -112,7 +112,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXScriptRuntimeErrorException : IGlobal.IGlobalMAXScriptRuntimeErrorException
+        public partial class __GlobalMAXScriptRuntimeErrorException : IGlobal.IGlobalMAXScriptRuntimeErrorException
         {
             public override unsafe IMAXScriptRuntimeErrorException Marshal(global::System.IntPtr handle)
             {
@@ -120,7 +120,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXSuperClass : IGlobal.IGlobalMAXSuperClass
+        public partial class __GlobalMAXSuperClass : IGlobal.IGlobalMAXSuperClass
         {
             public override unsafe IMAXSuperClass Marshal(global::System.IntPtr handle)
             {
@@ -152,7 +152,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXTextureClass : IGlobal.IGlobalMAXTextureClass
+        public partial class __GlobalMAXTextureClass : IGlobal.IGlobalMAXTextureClass
         {
             public override unsafe IMAXTextureClass Marshal(global::System.IntPtr handle)
             {
@@ -160,7 +160,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXWrapper : IGlobal.IGlobalMAXWrapper
+        public partial class __GlobalMAXWrapper : IGlobal.IGlobalMAXWrapper
         {
             public override unsafe IValue GetProperty(IReferenceTarget ref_, IValue prop, IValue owner)
             {
@@ -199,7 +199,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMAXWrapperClass : IGlobal.IGlobalMAXWrapperClass
+        public partial class __GlobalMAXWrapperClass : IGlobal.IGlobalMAXWrapperClass
         {
             public override unsafe IMAXWrapperClass Marshal(global::System.IntPtr handle)
             {
@@ -231,7 +231,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMEdge : IGlobal.IGlobalMEdge
+        public partial class __GlobalMEdge : IGlobal.IGlobalMEdge
         {
             public override unsafe IMEdge Marshal(global::System.IntPtr handle)
             {
@@ -239,7 +239,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNChamferData : IGlobal.IGlobalMNChamferData
+        public partial class __GlobalMNChamferData : IGlobal.IGlobalMNChamferData
         {
             public override unsafe IMNChamferData Marshal(global::System.IntPtr handle)
             {
@@ -247,7 +247,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNChamferData10 : IGlobal.IGlobalMNChamferData10
+        public partial class __GlobalMNChamferData10 : IGlobal.IGlobalMNChamferData10
         {
             public override unsafe IMNChamferData10 Marshal(global::System.IntPtr handle)
             {
@@ -255,7 +255,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNDiagonalHitData : IGlobal.IGlobalMNDiagonalHitData
+        public partial class __GlobalMNDiagonalHitData : IGlobal.IGlobalMNDiagonalHitData
         {
             public override unsafe IMNDiagonalHitData Marshal(global::System.IntPtr handle)
             {
@@ -263,7 +263,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNEdge : IGlobal.IGlobalMNEdge
+        public partial class __GlobalMNEdge : IGlobal.IGlobalMNEdge
         {
             public override unsafe IMNEdge Marshal(global::System.IntPtr handle)
             {
@@ -271,7 +271,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNEdgeClusters : IGlobal.IGlobalMNEdgeClusters
+        public partial class __GlobalMNEdgeClusters : IGlobal.IGlobalMNEdgeClusters
         {
             public override unsafe IMNEdgeClusters Marshal(global::System.IntPtr handle)
             {
@@ -279,7 +279,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNFace : IGlobal.IGlobalMNFace
+        public partial class __GlobalMNFace : IGlobal.IGlobalMNFace
         {
             public override unsafe IMNFace Marshal(global::System.IntPtr handle)
             {
@@ -287,7 +287,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNFaceClusters : IGlobal.IGlobalMNFaceClusters
+        public partial class __GlobalMNFaceClusters : IGlobal.IGlobalMNFaceClusters
         {
             public override unsafe IMNFaceClusters Marshal(global::System.IntPtr handle)
             {
@@ -295,7 +295,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNFaceElement : IGlobal.IGlobalMNFaceElement
+        public partial class __GlobalMNFaceElement : IGlobal.IGlobalMNFaceElement
         {
             public override unsafe IMNFaceElement Marshal(global::System.IntPtr handle)
             {
@@ -303,7 +303,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMap : IGlobal.IGlobalMNMap
+        public partial class __GlobalMNMap : IGlobal.IGlobalMNMap
         {
             public override unsafe IMNMap Marshal(global::System.IntPtr handle)
             {
@@ -311,7 +311,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMapFace : IGlobal.IGlobalMNMapFace
+        public partial class __GlobalMNMapFace : IGlobal.IGlobalMNMapFace
         {
             public override unsafe IMNMapFace Marshal(global::System.IntPtr handle)
             {
@@ -319,7 +319,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMapPreserveData : IGlobal.IGlobalMNMapPreserveData
+        public partial class __GlobalMNMapPreserveData : IGlobal.IGlobalMNMapPreserveData
         {
             public override unsafe IMNMapPreserveData Marshal(global::System.IntPtr handle)
             {
@@ -327,7 +327,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMesh : IGlobal.IGlobalMNMesh
+        public partial class __GlobalMNMesh : IGlobal.IGlobalMNMesh
         {
             public override unsafe IMNMesh Marshal(global::System.IntPtr handle)
             {
@@ -335,7 +335,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMeshBorder : IGlobal.IGlobalMNMeshBorder
+        public partial class __GlobalMNMeshBorder : IGlobal.IGlobalMNMeshBorder
         {
             public override unsafe IMNMeshBorder Marshal(global::System.IntPtr handle)
             {
@@ -343,7 +343,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMeshSelectionConverter : IGlobal.IGlobalMNMeshSelectionConverter
+        public partial class __GlobalMNMeshSelectionConverter : IGlobal.IGlobalMNMeshSelectionConverter
         {
             public override unsafe IMNMeshSelectionConverter Marshal(global::System.IntPtr handle)
             {
@@ -351,7 +351,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNMeshUtilities : IGlobal.IGlobalMNMeshUtilities
+        public partial class __GlobalMNMeshUtilities : IGlobal.IGlobalMNMeshUtilities
         {
             public override unsafe IMNMeshUtilities Marshal(global::System.IntPtr handle)
             {
@@ -359,7 +359,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNNormalFace : IGlobal.IGlobalMNNormalFace
+        public partial class __GlobalMNNormalFace : IGlobal.IGlobalMNNormalFace
         {
             public override unsafe IMNNormalFace Marshal(global::System.IntPtr handle)
             {
@@ -367,7 +367,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNNormalSpec : IGlobal.IGlobalMNNormalSpec
+        public partial class __GlobalMNNormalSpec : IGlobal.IGlobalMNNormalSpec
         {
             public override unsafe IMNNormalSpec Marshal(global::System.IntPtr handle)
             {
@@ -375,7 +375,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNQuadChamferExtendedParameters : IGlobal.IGlobalMNQuadChamferExtendedParameters
+        public partial class __GlobalMNQuadChamferExtendedParameters : IGlobal.IGlobalMNQuadChamferExtendedParameters
         {
             public override unsafe IMNQuadChamferExtendedParameters Marshal(global::System.IntPtr handle)
             {
@@ -383,7 +383,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNQuadChamferParameters : IGlobal.IGlobalMNQuadChamferParameters
+        public partial class __GlobalMNQuadChamferParameters : IGlobal.IGlobalMNQuadChamferParameters
         {
             public override unsafe IMNQuadChamferParameters Create(IMNQuadChamferParameters from)
             {
@@ -415,7 +415,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNQuadVertexChamferParameters : IGlobal.IGlobalMNQuadVertexChamferParameters
+        public partial class __GlobalMNQuadVertexChamferParameters : IGlobal.IGlobalMNQuadVertexChamferParameters
         {
             public override unsafe IMNQuadVertexChamferParameters Marshal(global::System.IntPtr handle)
             {
@@ -423,7 +423,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNTempData : IGlobal.IGlobalMNTempData
+        public partial class __GlobalMNTempData : IGlobal.IGlobalMNTempData
         {
             public override unsafe IMNTempData Marshal(global::System.IntPtr handle)
             {
@@ -431,7 +431,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMNVert : IGlobal.IGlobalMNVert
+        public partial class __GlobalMNVert : IGlobal.IGlobalMNVert
         {
             public override unsafe IMNVert Marshal(global::System.IntPtr handle)
             {
@@ -447,7 +447,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMSCustAttrib : IGlobal.IGlobalMSCustAttrib
+        public partial class __GlobalMSCustAttrib : IGlobal.IGlobalMSCustAttrib
         {
             public override unsafe IMSCustAttrib Marshal(global::System.IntPtr handle)
             {
@@ -488,7 +488,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMSCustAttribDefClass : IGlobal.IGlobalMSCustAttribDefClass
+        public partial class __GlobalMSCustAttribDefClass : IGlobal.IGlobalMSCustAttribDefClass
         {
             public override unsafe IMSCustAttribDefClass Marshal(global::System.IntPtr handle)
             {
@@ -504,7 +504,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMSInterval : IGlobal.IGlobalMSInterval
+        public partial class __GlobalMSInterval : IGlobal.IGlobalMSInterval
         {
             public override unsafe IMSInterval Marshal(global::System.IntPtr handle)
             {
@@ -520,7 +520,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMSPluginClassClass : IGlobal.IGlobalMSPluginClassClass
+        public partial class __GlobalMSPluginClassClass : IGlobal.IGlobalMSPluginClassClass
         {
             public override unsafe IMSPluginClassClass Marshal(global::System.IntPtr handle)
             {
@@ -562,7 +562,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMSZipPackage : IGlobal.IGlobalMSZipPackage
+        public partial class __GlobalMSZipPackage : IGlobal.IGlobalMSZipPackage
         {
             public override unsafe IMSZipPackage Marshal(global::System.IntPtr handle)
             {
@@ -578,7 +578,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMXSDictionaryValue : IGlobal.IGlobalMXSDictionaryValue
+        public partial class __GlobalMXSDictionaryValue : IGlobal.IGlobalMXSDictionaryValue
         {
             public override unsafe IMXSDictionaryValue Marshal(global::System.IntPtr handle)
             {
@@ -626,7 +626,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMXS_Editor_Interface : IGlobal.IGlobalMXS_Editor_Interface
+        public partial class __GlobalMXS_Editor_Interface : IGlobal.IGlobalMXS_Editor_Interface
         {
             public override unsafe IMXS_Editor_Interface Marshal(global::System.IntPtr handle)
             {
@@ -634,7 +634,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMXS_Exit_ValueLocal_Scope : IGlobal.IGlobalMXS_Exit_ValueLocal_Scope
+        public partial class __GlobalMXS_Exit_ValueLocal_Scope : IGlobal.IGlobalMXS_Exit_ValueLocal_Scope
         {
             public override unsafe IMXS_Exit_ValueLocal_Scope Marshal(global::System.IntPtr handle)
             {
@@ -642,7 +642,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalMZPExtraction : IGlobal.IGlobalMZPExtraction
+        public partial class __GlobalMZPExtraction : IGlobal.IGlobalMZPExtraction
         {
             public override unsafe IMZPExtraction Marshal(global::System.IntPtr handle)
             {
@@ -650,7 +650,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalName : IGlobal.IGlobalName
+        public partial class __GlobalName : IGlobal.IGlobalName
         {
             public override unsafe IName Marshal(global::System.IntPtr handle)
             {
@@ -658,7 +658,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalNamedPolySelSetList : IGlobal.IGlobalNamedPolySelSetList
+        public partial class __GlobalNamedPolySelSetList : IGlobal.IGlobalNamedPolySelSetList
         {
             public override unsafe INamedPolySelSetList Marshal(global::System.IntPtr handle)
             {
@@ -666,7 +666,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalNamedSegSelSetList : IGlobal.IGlobalNamedSegSelSetList
+        public partial class __GlobalNamedSegSelSetList : IGlobal.IGlobalNamedSegSelSetList
         {
             public override unsafe INamedSegSelSetList Marshal(global::System.IntPtr handle)
             {
@@ -674,7 +674,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalNamedVertSelSetList : IGlobal.IGlobalNamedVertSelSetList
+        public partial class __GlobalNamedVertSelSetList : IGlobal.IGlobalNamedVertSelSetList
         {
             public override unsafe INamedVertSelSetList Marshal(global::System.IntPtr handle)
             {
@@ -698,7 +698,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalNameTab : IGlobal.IGlobalNameTab
+        public partial class __GlobalNameTab : IGlobal.IGlobalNameTab
         {
             public override unsafe INameTab Marshal(global::System.IntPtr handle)
             {
@@ -714,7 +714,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalNewCollectableLinkedListItem : IGlobal.IGlobalNewCollectableLinkedListItem
+        public partial class __GlobalNewCollectableLinkedListItem : IGlobal.IGlobalNewCollectableLinkedListItem
         {
             public override unsafe INewCollectableLinkedListItem Marshal(global::System.IntPtr handle)
             {

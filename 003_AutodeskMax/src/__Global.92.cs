@@ -114,7 +114,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalQuat : IGlobal.IGlobalQuat
+        public partial class __GlobalQuat : IGlobal.IGlobalQuat
         {
             public override unsafe IQuat Create(IPoint3 V, float W)
             {
@@ -218,7 +218,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalQuatValue : IGlobal.IGlobalQuatValue
+        public partial class __GlobalQuatValue : IGlobal.IGlobalQuatValue
         {
             public override unsafe IQuatValue Marshal(System.IntPtr handle)
             {
@@ -366,7 +366,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRandObjLinker : IGlobal.IGlobalRandObjLinker
+        public partial class __GlobalRandObjLinker : IGlobal.IGlobalRandObjLinker
         {
             public override unsafe IRandObjLinker Marshal(System.IntPtr handle)
             {
@@ -374,7 +374,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRay : IGlobal.IGlobalRay
+        public partial class __GlobalRay : IGlobal.IGlobalRay
         {
             public override unsafe IRay Marshal(System.IntPtr handle)
             {
@@ -382,7 +382,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRayValue : IGlobal.IGlobalRayValue
+        public partial class __GlobalRayValue : IGlobal.IGlobalRayValue
         {
             public override unsafe IRayValue Marshal(System.IntPtr handle)
             {
@@ -390,7 +390,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalReadonlyTextFileStream : IGlobal.IGlobalReadonlyTextFileStream
+        public partial class __GlobalReadonlyTextFileStream : IGlobal.IGlobalReadonlyTextFileStream
         {
             public override unsafe IReadonlyTextFileStream Marshal(System.IntPtr handle)
             {
@@ -398,7 +398,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalReadonlyTextFileStreamClass : IGlobal.IGlobalReadonlyTextFileStreamClass
+        public partial class __GlobalReadonlyTextFileStreamClass : IGlobal.IGlobalReadonlyTextFileStreamClass
         {
             public override unsafe IReadonlyTextFileStreamClass Marshal(System.IntPtr handle)
             {
@@ -454,14 +454,14 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalReferenceSaveManager : IGlobal.IGlobalReferenceSaveManager
+        public partial class __GlobalReferenceSaveManager : IGlobal.IGlobalReferenceSaveManager
         {
             public override unsafe IReferenceSaveManager Marshal(System.IntPtr handle)
             {
                 return new Autodesk.Max.Wrappers.ReferenceSaveManager((global::ReferenceSaveManager*)handle.ToPointer(), false);
             }
 
-            public class __GlobalPostSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave
+            public partial class __GlobalPostSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave
             {
                 public override unsafe Autodesk.Max.ReferenceSaveManager.IPostSave Marshal(System.IntPtr handle)
                 {
@@ -485,7 +485,7 @@ namespace Autodesk.Max
                 }
             }
 
-            public class __GlobalPreSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave
+            public partial class __GlobalPreSave : IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave
             {
                 public override unsafe Autodesk.Max.ReferenceSaveManager.IPreSave Marshal(System.IntPtr handle)
                 {
@@ -559,7 +559,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRefTarget : IGlobal.IGlobalRefTarget
+        public partial class __GlobalRefTarget : IGlobal.IGlobalRefTarget
         {
             public override unsafe IRefTarget Marshal(System.IntPtr handle)
             {
@@ -605,7 +605,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRenderGlobalContext : IGlobal.IGlobalRenderGlobalContext
+        public partial class __GlobalRenderGlobalContext : IGlobal.IGlobalRenderGlobalContext
         {
             public override unsafe IRenderGlobalContext Marshal(System.IntPtr handle)
             {
@@ -637,7 +637,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRenderPresetsContext : IGlobal.IGlobalRenderPresetsContext
+        public partial class __GlobalRenderPresetsContext : IGlobal.IGlobalRenderPresetsContext
         {
             public override unsafe IRenderPresetsContext Marshal(System.IntPtr handle)
             {
@@ -653,7 +653,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRendParams : IGlobal.IGlobalRendParams
+        public partial class __GlobalRendParams : IGlobal.IGlobalRendParams
         {
             public override unsafe IRendParams Marshal(System.IntPtr handle)
             {
@@ -691,7 +691,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalResourceMakerCallback : IGlobal.IGlobalResourceMakerCallback
+        public partial class __GlobalResourceMakerCallback : IGlobal.IGlobalResourceMakerCallback
         {
             public override unsafe IResourceMakerCallback Marshal(System.IntPtr handle)
             {
@@ -721,7 +721,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRightClickMenuManager : IGlobal.IGlobalRightClickMenuManager
+        public partial class __GlobalRightClickMenuManager : IGlobal.IGlobalRightClickMenuManager
         {
             public override unsafe IRightClickMenuManager Marshal(System.IntPtr handle)
             {
@@ -777,7 +777,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRotateCtrlApparatus : IGlobal.IGlobalRotateCtrlApparatus
+        public partial class __GlobalRotateCtrlApparatus : IGlobal.IGlobalRotateCtrlApparatus
         {
             public override unsafe IRotateCtrlApparatus Marshal(System.IntPtr handle)
             {
@@ -785,7 +785,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRotateCtrlApparatusCMode : IGlobal.IGlobalRotateCtrlApparatusCMode
+        public partial class __GlobalRotateCtrlApparatusCMode : IGlobal.IGlobalRotateCtrlApparatusCMode
         {
             public override unsafe IRotateCtrlApparatusCMode Marshal(System.IntPtr handle)
             {
@@ -793,7 +793,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRotateModBox : IGlobal.IGlobalRotateModBox
+        public partial class __GlobalRotateModBox : IGlobal.IGlobalRotateModBox
         {
             public override unsafe IRotateModBox Marshal(System.IntPtr handle)
             {
@@ -801,7 +801,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRotateModBoxCMode : IGlobal.IGlobalRotateModBoxCMode
+        public partial class __GlobalRotateModBoxCMode : IGlobal.IGlobalRotateModBoxCMode
         {
             public override unsafe IRotateModBoxCMode Marshal(System.IntPtr handle)
             {
@@ -809,7 +809,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRotateTransformer : IGlobal.IGlobalRotateTransformer
+        public partial class __GlobalRotateTransformer : IGlobal.IGlobalRotateTransformer
         {
             public override unsafe IRotateTransformer Marshal(System.IntPtr handle)
             {
@@ -817,7 +817,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRotationValue : IGlobal.IGlobalRotationValue
+        public partial class __GlobalRotationValue : IGlobal.IGlobalRotationValue
         {
             [return: MarshalAs(UnmanagedType.U1)]
             public override bool IsEuler(int rep)
@@ -850,7 +850,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRuntimeError : IGlobal.IGlobalRuntimeError
+        public partial class __GlobalRuntimeError : IGlobal.IGlobalRuntimeError
         {
             public override unsafe IRuntimeError Marshal(System.IntPtr handle)
             {
@@ -882,7 +882,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalRCMData : IGlobal.IGlobalRCMData
+        public partial class __GlobalRCMData : IGlobal.IGlobalRCMData
         {
             public override unsafe IRCMData Marshal(System.IntPtr handle)
             {

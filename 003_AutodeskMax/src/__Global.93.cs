@@ -9,7 +9,7 @@ using Autodesk.Max.Wrappers.Marshalers;
 namespace Autodesk.Max {
 	public partial class __Global : IGlobal {
 
-		public class __GlobalRNormal : IGlobal.IGlobalRNormal {
+		public partial class __GlobalRNormal : IGlobal.IGlobalRNormal {
 
 			/// <summary>
 			/// Marshal wraps an existing native handle without taking ownership, so the native
@@ -22,7 +22,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalRVertex : IGlobal.IGlobalRVertex {
+		public partial class __GlobalRVertex : IGlobal.IGlobalRVertex {
 
 			public override unsafe global::Autodesk.Max.IRVertex Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.RVertex((global::RVertex*)handle.ToPointer(), false);
@@ -30,7 +30,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSafeArrayWrapper : IGlobal.IGlobalSafeArrayWrapper {
+		public partial class __GlobalSafeArrayWrapper : IGlobal.IGlobalSafeArrayWrapper {
 
 			public override unsafe global::Autodesk.Max.ISafeArrayWrapper Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SafeArrayWrapper((global::SafeArrayWrapper*)handle.ToPointer(), false);
@@ -87,7 +87,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScaleTransformer : IGlobal.IGlobalScaleTransformer {
+		public partial class __GlobalScaleTransformer : IGlobal.IGlobalScaleTransformer {
 
 			public override unsafe global::Autodesk.Max.IScaleTransformer Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScaleTransformer((global::ScaleTransformer*)handle.ToPointer(), false);
@@ -95,7 +95,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScaleValue : IGlobal.IGlobalScaleValue {
+		public partial class __GlobalScaleValue : IGlobal.IGlobalScaleValue {
 
 			public override unsafe global::Autodesk.Max.IScaleValue Create(global::Autodesk.Max.IPoint3 as_) {
 				// The size is the byte count of the native ScaleValue layout. If that layout
@@ -221,7 +221,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedErrorTracebackDisable : IGlobal.IGlobalScopedErrorTracebackDisable {
+		public partial class __GlobalScopedErrorTracebackDisable : IGlobal.IGlobalScopedErrorTracebackDisable {
 
 			public override unsafe global::Autodesk.Max.IScopedErrorTracebackDisable Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedErrorTracebackDisable((global::ScopedErrorTracebackDisable*)handle.ToPointer(), false);
@@ -229,7 +229,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedMaxScriptEvaluationContext : IGlobal.IGlobalScopedMaxScriptEvaluationContext {
+		public partial class __GlobalScopedMaxScriptEvaluationContext : IGlobal.IGlobalScopedMaxScriptEvaluationContext {
 
 			public override unsafe global::Autodesk.Max.IScopedMaxScriptEvaluationContext Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedMaxScriptEvaluationContext((global::ScopedMaxScriptEvaluationContext*)handle.ToPointer(), false);
@@ -237,7 +237,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedMaxScriptSEHandler : IGlobal.IGlobalScopedMaxScriptSEHandler {
+		public partial class __GlobalScopedMaxScriptSEHandler : IGlobal.IGlobalScopedMaxScriptSEHandler {
 
 			public override unsafe global::Autodesk.Max.IScopedMaxScriptSEHandler Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedMaxScriptSEHandler((global::ScopedMaxScriptSEHandler*)handle.ToPointer(), false);
@@ -287,7 +287,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedPushCallContext : IGlobal.IGlobalScopedPushCallContext {
+		public partial class __GlobalScopedPushCallContext : IGlobal.IGlobalScopedPushCallContext {
 
 			public override unsafe global::Autodesk.Max.IScopedPushCallContext Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedPushCallContext((global::ScopedPushCallContext*)handle.ToPointer(), false);
@@ -295,7 +295,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedPushControl : IGlobal.IGlobalScopedPushControl {
+		public partial class __GlobalScopedPushControl : IGlobal.IGlobalScopedPushControl {
 
 			public override unsafe global::Autodesk.Max.IScopedPushControl Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedPushControl((global::ScopedPushControl*)handle.ToPointer(), false);
@@ -311,7 +311,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedPushStruct : IGlobal.IGlobalScopedPushStruct {
+		public partial class __GlobalScopedPushStruct : IGlobal.IGlobalScopedPushStruct {
 
 			public override unsafe global::Autodesk.Max.IScopedPushStruct Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedPushStruct((global::ScopedPushStruct*)handle.ToPointer(), false);
@@ -319,7 +319,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedSaveCurrentFrames : IGlobal.IGlobalScopedSaveCurrentFrames {
+		public partial class __GlobalScopedSaveCurrentFrames : IGlobal.IGlobalScopedSaveCurrentFrames {
 
 			public override unsafe global::Autodesk.Max.IScopedSaveCurrentFrames Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedSaveCurrentFrames((global::ScopedSaveCurrentFrames*)handle.ToPointer(), false);
@@ -327,7 +327,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScopedValueTempArray : IGlobal.IGlobalScopedValueTempArray {
+		public partial class __GlobalScopedValueTempArray : IGlobal.IGlobalScopedValueTempArray {
 
 			public override unsafe global::Autodesk.Max.IScopedValueTempArray Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScopedValueTempArray((global::ScopedValueTempArray*)handle.ToPointer(), false);
@@ -335,7 +335,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScript : IGlobal.IGlobalScript {
+		public partial class __GlobalScript : IGlobal.IGlobalScript {
 
 			public override unsafe global::Autodesk.Max.IScript Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.Script((global::Script*)handle.ToPointer(), false);
@@ -343,7 +343,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScriptEditor : IGlobal.IGlobalScriptEditor {
+		public partial class __GlobalScriptEditor : IGlobal.IGlobalScriptEditor {
 
 			public override unsafe global::Autodesk.Max.IScriptEditor Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScriptEditor((global::ScriptEditor*)handle.ToPointer(), false);
@@ -359,7 +359,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalScriptItem : IGlobal.IGlobalScriptItem {
+		public partial class __GlobalScriptItem : IGlobal.IGlobalScriptItem {
 
 			public override unsafe global::Autodesk.Max.IScriptItem Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ScriptItem((global::ScriptItem*)handle.ToPointer(), false);
@@ -367,7 +367,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSelectionIterator : IGlobal.IGlobalSelectionIterator {
+		public partial class __GlobalSelectionIterator : IGlobal.IGlobalSelectionIterator {
 
 			public override unsafe global::Autodesk.Max.ISelectionIterator Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SelectionIterator((global::SelectionIterator*)handle.ToPointer(), false);
@@ -383,7 +383,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSelectCtrlApparatus : IGlobal.IGlobalSelectCtrlApparatus {
+		public partial class __GlobalSelectCtrlApparatus : IGlobal.IGlobalSelectCtrlApparatus {
 
 			public override unsafe global::Autodesk.Max.ISelectCtrlApparatus Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SelectCtrlApparatus((global::SelectCtrlApparatus*)handle.ToPointer(), false);
@@ -391,7 +391,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSelectCtrlApparatusCMode : IGlobal.IGlobalSelectCtrlApparatusCMode {
+		public partial class __GlobalSelectCtrlApparatusCMode : IGlobal.IGlobalSelectCtrlApparatusCMode {
 
 			public override unsafe global::Autodesk.Max.ISelectCtrlApparatusCMode Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SelectCtrlApparatusCMode((global::SelectCtrlApparatusCMode*)handle.ToPointer(), false);
@@ -411,7 +411,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSelectModBox : IGlobal.IGlobalSelectModBox {
+		public partial class __GlobalSelectModBox : IGlobal.IGlobalSelectModBox {
 
 			public override unsafe global::Autodesk.Max.ISelectModBox Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SelectModBox((global::SelectModBox*)handle.ToPointer(), false);
@@ -419,7 +419,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSelectModBoxCMode : IGlobal.IGlobalSelectModBoxCMode {
+		public partial class __GlobalSelectModBoxCMode : IGlobal.IGlobalSelectModBoxCMode {
 
 			public override unsafe global::Autodesk.Max.ISelectModBoxCMode Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SelectModBoxCMode((global::SelectModBoxCMode*)handle.ToPointer(), false);
@@ -435,7 +435,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSetClass : IGlobal.IGlobalSetClass {
+		public partial class __GlobalSetClass : IGlobal.IGlobalSetClass {
 
 			public override unsafe global::Autodesk.Max.ISetClass Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SetClass((global::SetClass*)handle.ToPointer(), false);
@@ -459,7 +459,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSetMorphTargetPacket : IGlobal.IGlobalSetMorphTargetPacket {
+		public partial class __GlobalSetMorphTargetPacket : IGlobal.IGlobalSetMorphTargetPacket {
 
 			public override unsafe global::Autodesk.Max.ISetMorphTargetPacket Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SetMorphTargetPacket((global::SetMorphTargetPacket*)handle.ToPointer(), false);
@@ -467,7 +467,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSetXFormPacket : IGlobal.IGlobalSetXFormPacket {
+		public partial class __GlobalSetXFormPacket : IGlobal.IGlobalSetXFormPacket {
 
 			/// <summary>
 			/// Both overloads allocate the same 156 bytes, so if the native SetXFormPacket size
@@ -556,7 +556,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShadeOutput : IGlobal.IGlobalShadeOutput {
+		public partial class __GlobalShadeOutput : IGlobal.IGlobalShadeOutput {
 
 			public override unsafe global::Autodesk.Max.IShadeOutput Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShadeOutput((global::ShadeOutput*)handle.ToPointer(), false);
@@ -616,7 +616,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeHierarchy : IGlobal.IGlobalShapeHierarchy {
+		public partial class __GlobalShapeHierarchy : IGlobal.IGlobalShapeHierarchy {
 
 			public override unsafe global::Autodesk.Max.IShapeHierarchy Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeHierarchy((global::ShapeHierarchy*)handle.ToPointer(), false);
@@ -624,7 +624,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeHitData : IGlobal.IGlobalShapeHitData {
+		public partial class __GlobalShapeHitData : IGlobal.IGlobalShapeHitData {
 
 			public override unsafe global::Autodesk.Max.IShapeHitData Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeHitData((global::ShapeHitData*)handle.ToPointer(), false);
@@ -632,7 +632,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeNamedPolySelClip : IGlobal.IGlobalShapeNamedPolySelClip {
+		public partial class __GlobalShapeNamedPolySelClip : IGlobal.IGlobalShapeNamedPolySelClip {
 
 			public override unsafe global::Autodesk.Max.IShapeNamedPolySelClip Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeNamedPolySelClip((global::ShapeNamedPolySelClip*)handle.ToPointer(), false);
@@ -640,7 +640,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeNamedSegSelClip : IGlobal.IGlobalShapeNamedSegSelClip {
+		public partial class __GlobalShapeNamedSegSelClip : IGlobal.IGlobalShapeNamedSegSelClip {
 
 			public override unsafe global::Autodesk.Max.IShapeNamedSegSelClip Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeNamedSegSelClip((global::ShapeNamedSegSelClip*)handle.ToPointer(), false);
@@ -648,7 +648,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeNamedVertSelClip : IGlobal.IGlobalShapeNamedVertSelClip {
+		public partial class __GlobalShapeNamedVertSelClip : IGlobal.IGlobalShapeNamedVertSelClip {
 
 			public override unsafe global::Autodesk.Max.IShapeNamedVertSelClip Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeNamedVertSelClip((global::ShapeNamedVertSelClip*)handle.ToPointer(), false);
@@ -668,7 +668,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapePSel : IGlobal.IGlobalShapePSel {
+		public partial class __GlobalShapePSel : IGlobal.IGlobalShapePSel {
 
 			public override unsafe global::Autodesk.Max.IShapePSel Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapePSel((global::ShapePSel*)handle.ToPointer(), false);
@@ -676,7 +676,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeSubHitRec : IGlobal.IGlobalShapeSubHitRec {
+		public partial class __GlobalShapeSubHitRec : IGlobal.IGlobalShapeSubHitRec {
 
 			public override unsafe global::Autodesk.Max.IShapeSubHitRec Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeSubHitRec((global::ShapeSubHitRec*)handle.ToPointer(), false);
@@ -684,7 +684,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeSSel : IGlobal.IGlobalShapeSSel {
+		public partial class __GlobalShapeSSel : IGlobal.IGlobalShapeSSel {
 
 			public override unsafe global::Autodesk.Max.IShapeSSel Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeSSel((global::ShapeSSel*)handle.ToPointer(), false);
@@ -692,7 +692,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalShapeVSel : IGlobal.IGlobalShapeVSel {
+		public partial class __GlobalShapeVSel : IGlobal.IGlobalShapeVSel {
 
 			public override unsafe global::Autodesk.Max.IShapeVSel Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.ShapeVSel((global::ShapeVSel*)handle.ToPointer(), false);
@@ -700,7 +700,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSignalException : IGlobal.IGlobalSignalException {
+		public partial class __GlobalSignalException : IGlobal.IGlobalSignalException {
 
 			public override unsafe global::Autodesk.Max.ISignalException Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SignalException((global::SignalException*)handle.ToPointer(), false);
@@ -725,7 +725,7 @@ namespace Autodesk.Max {
 
 		}
 
-		public class __GlobalSimpleManipHitData : IGlobal.IGlobalSimpleManipHitData {
+		public partial class __GlobalSimpleManipHitData : IGlobal.IGlobalSimpleManipHitData {
 
 			public override unsafe global::Autodesk.Max.ISimpleManipHitData Marshal(global::System.IntPtr handle) {
 				return new global::Autodesk.Max.Wrappers.SimpleManipHitData((global::SimpleManipHitData*)handle.ToPointer(), false);

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Max {
     public partial class __Global : IGlobal {
-        public class __GlobalStripData : IGlobal.IGlobalStripData {
+        public partial class __GlobalStripData : IGlobal.IGlobalStripData {
             /// <summary>
             /// Every Marshal method in this file follows one rule: the handle is cast straight to
             /// the native type with no validation, and the wrapper is created with
@@ -29,7 +29,7 @@ namespace Autodesk.Max {
             public unsafe override IStructMemberThunk Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.StructMemberThunk((global::StructMemberThunk*)handle.ToPointer(), false); }
         }
-        public class __GlobalStructMethod : IGlobal.IGlobalStructMethod {
+        public partial class __GlobalStructMethod : IGlobal.IGlobalStructMethod {
             public unsafe override IStructMethod Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.StructMethod((global::StructMethod*)handle.ToPointer(), false); }
         }
@@ -37,11 +37,11 @@ namespace Autodesk.Max {
             public unsafe override ISubClassList Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubClassList((global::SubClassList*)handle.ToPointer(), false); }
         }
-        public class __GlobalSubControlSelectionProcessor : IGlobal.IGlobalSubControlSelectionProcessor {
+        public partial class __GlobalSubControlSelectionProcessor : IGlobal.IGlobalSubControlSelectionProcessor {
             public unsafe override ISubControlSelectionProcessor Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubControlSelectionProcessor((global::SubControlSelectionProcessor*)handle.ToPointer(), false); }
         }
-        public class __GlobalSubModSelectionProcessor : IGlobal.IGlobalSubModSelectionProcessor {
+        public partial class __GlobalSubModSelectionProcessor : IGlobal.IGlobalSubModSelectionProcessor {
             public unsafe override ISubModSelectionProcessor Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubModSelectionProcessor((global::SubModSelectionProcessor*)handle.ToPointer(), false); }
         }
@@ -49,15 +49,15 @@ namespace Autodesk.Max {
             public unsafe override ISubObjAxisCallback Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubObjAxisCallback((global::SubObjAxisCallback*)handle.ToPointer(), false); }
         }
-        public class __GlobalSubObjHitList : IGlobal.IGlobalSubObjHitList {
+        public partial class __GlobalSubObjHitList : IGlobal.IGlobalSubObjHitList {
             public unsafe override ISubObjHitList Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubObjHitList((global::SubObjHitList*)handle.ToPointer(), false); }
         }
-        public class __GlobalSubPatchHitList : IGlobal.IGlobalSubPatchHitList {
+        public partial class __GlobalSubPatchHitList : IGlobal.IGlobalSubPatchHitList {
             public unsafe override ISubPatchHitList Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubPatchHitList((global::SubPatchHitList*)handle.ToPointer(), false); }
         }
-        public class __GlobalSubShapeHitList : IGlobal.IGlobalSubShapeHitList {
+        public partial class __GlobalSubShapeHitList : IGlobal.IGlobalSubShapeHitList {
             public unsafe override ISubShapeHitList Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SubShapeHitList((global::SubShapeHitList*)handle.ToPointer(), false); }
         }
@@ -120,11 +120,11 @@ namespace Autodesk.Max {
             public unsafe override ISuspendAll Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SuspendAll((global::SuspendAll*)handle.ToPointer(), false); }
         }
-        public class __GlobalSvGraphNodeReference : IGlobal.IGlobalSvGraphNodeReference {
+        public partial class __GlobalSvGraphNodeReference : IGlobal.IGlobalSvGraphNodeReference {
             public unsafe override ISvGraphNodeReference Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SvGraphNodeReference((global::SvGraphNodeReference*)handle.ToPointer(), false); }
         }
-        public class __GlobalSyntaxError : IGlobal.IGlobalSyntaxError {
+        public partial class __GlobalSyntaxError : IGlobal.IGlobalSyntaxError {
             public unsafe override ISyntaxError Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SyntaxError((global::SyntaxError*)handle.ToPointer(), false); }
         }
@@ -132,7 +132,7 @@ namespace Autodesk.Max {
             public unsafe override ISystemGlobalThunk Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SystemGlobalThunk((global::SystemGlobalThunk*)handle.ToPointer(), false); }
         }
-        public class __GlobalSClassUIInfo : IGlobal.IGlobalSClassUIInfo {
+        public partial class __GlobalSClassUIInfo : IGlobal.IGlobalSClassUIInfo {
             public unsafe override ISClassUIInfo Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SClassUIInfo((global::SClassUIInfo*)handle.ToPointer(), false); }
         }
@@ -172,7 +172,7 @@ namespace Autodesk.Max {
             public unsafe override ISSChamferSelectionProcessor Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSChamferSelectionProcessor((global::SSChamferSelectionProcessor*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSChamferTransformer : IGlobal.IGlobalSSChamferTransformer {
+        public partial class __GlobalSSChamferTransformer : IGlobal.IGlobalSSChamferTransformer {
             public unsafe override ISSChamferTransformer Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSChamferTransformer((global::SSChamferTransformer*)handle.ToPointer(), false); }
         }
@@ -302,11 +302,11 @@ namespace Autodesk.Max {
             public unsafe override ISSFilletSelectionProcessor Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSFilletSelectionProcessor((global::SSFilletSelectionProcessor*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSFilletTransformer : IGlobal.IGlobalSSFilletTransformer {
+        public partial class __GlobalSSFilletTransformer : IGlobal.IGlobalSSFilletTransformer {
             public unsafe override ISSFilletTransformer Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSFilletTransformer((global::SSFilletTransformer*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSNamedSelSetList : IGlobal.IGlobalSSNamedSelSetList {
+        public partial class __GlobalSSNamedSelSetList : IGlobal.IGlobalSSNamedSelSetList {
             public unsafe override ISSNamedSelSetList Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSNamedSelSetList((global::SSNamedSelSetList*)handle.ToPointer(), false); }
         }
@@ -322,11 +322,11 @@ namespace Autodesk.Max {
             public unsafe override ISSOutlineSelectionProcessor Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSOutlineSelectionProcessor((global::SSOutlineSelectionProcessor*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSOutlineTransformer : IGlobal.IGlobalSSOutlineTransformer {
+        public partial class __GlobalSSOutlineTransformer : IGlobal.IGlobalSSOutlineTransformer {
             public unsafe override ISSOutlineTransformer Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSOutlineTransformer((global::SSOutlineTransformer*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSParticle : IGlobal.IGlobalSSParticle {
+        public partial class __GlobalSSParticle : IGlobal.IGlobalSSParticle {
             /// <summary>
             /// This only borrows the particle. Freeing it stays with the code that supplied the
             /// handle.
@@ -334,7 +334,7 @@ namespace Autodesk.Max {
             public unsafe override ISSParticle Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSParticle((global::SSParticle*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSParticleCache : IGlobal.IGlobalSSParticleCache {
+        public partial class __GlobalSSParticleCache : IGlobal.IGlobalSSParticleCache {
             /// <summary>
             /// The cache is borrowed, not owned, so dropping the wrapper leaves the native cache
             /// intact.
@@ -370,7 +370,7 @@ namespace Autodesk.Max {
             public unsafe override ISSSegBreakMouseProc Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSSegBreakMouseProc((global::SSSegBreakMouseProc*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSSegBreakTransformer : IGlobal.IGlobalSSSegBreakTransformer {
+        public partial class __GlobalSSSegBreakTransformer : IGlobal.IGlobalSSSegBreakTransformer {
             public unsafe override ISSSegBreakTransformer Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSSegBreakTransformer((global::SSSegBreakTransformer*)handle.ToPointer(), false); }
         }
@@ -382,7 +382,7 @@ namespace Autodesk.Max {
             public unsafe override ISSSegRefineMouseProc Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSSegRefineMouseProc((global::SSSegRefineMouseProc*)handle.ToPointer(), false); }
         }
-        public class __GlobalSSSpring : IGlobal.IGlobalSSSpring {
+        public partial class __GlobalSSSpring : IGlobal.IGlobalSSSpring {
             public unsafe override ISSSpring Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.SSSpring((global::SSSpring*)handle.ToPointer(), false); }
         }
@@ -414,9 +414,9 @@ namespace Autodesk.Max {
         /// This factory declares no members, so it adds nothing beyond what IGlobal.IGlobalTab
         /// itself supplies.
         /// </summary>
-        public class __GlobalTab : IGlobal.IGlobalTab {
+        public partial class __GlobalTab : IGlobal.IGlobalTab {
         }
-        public class __GlobalTabletCallback : IGlobal.IGlobalTabletCallback {
+        public partial class __GlobalTabletCallback : IGlobal.IGlobalTabletCallback {
             public unsafe override ITabletCallback Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.TabletCallback((global::TabletCallback*)handle.ToPointer(), false); }
         }
@@ -428,7 +428,7 @@ namespace Autodesk.Max {
             public unsafe override ITabletManager Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.TabletManager((global::TabletManager*)handle.ToPointer(), false); }
         }
-        public class __GlobalTabDialogPointer : IGlobal.IGlobalTabDialogPointer {
+        public partial class __GlobalTabDialogPointer : IGlobal.IGlobalTabDialogPointer {
             public unsafe override ITabDialogPointer Marshal(IntPtr handle)
             { return new global::Autodesk.Max.Wrappers.TabDialogPointer((global::TabDialogPointer*)handle.ToPointer(), false); }
         }

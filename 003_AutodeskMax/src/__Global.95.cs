@@ -105,7 +105,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTempStore : IGlobal.IGlobalTempStore
+        public partial class __GlobalTempStore : IGlobal.IGlobalTempStore
         {
             public override ITempStore Marshal(IntPtr handle)
             {
@@ -291,7 +291,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTextureInfo : IGlobal.IGlobalTextureInfo
+        public partial class __GlobalTextureInfo : IGlobal.IGlobalTextureInfo
         {
             public override ITextureInfo Marshal(IntPtr handle)
             {
@@ -322,7 +322,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTexDADMgr : IGlobal.IGlobalTexDADMgr
+        public partial class __GlobalTexDADMgr : IGlobal.IGlobalTexDADMgr
         {
             public override ITexDADMgr Marshal(IntPtr handle)
             {
@@ -366,7 +366,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalThunkClass : IGlobal.IGlobalThunkClass
+        public partial class __GlobalThunkClass : IGlobal.IGlobalThunkClass
         {
             public override IThunkClass Marshal(IntPtr handle)
             {
@@ -499,7 +499,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolButtonItem : IGlobal.IGlobalToolButtonItem
+        public partial class __GlobalToolButtonItem : IGlobal.IGlobalToolButtonItem
         {
             public override IToolButtonItem Marshal(IntPtr handle)
             {
@@ -510,7 +510,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolImageItem : IGlobal.IGlobalToolImageItem
+        public partial class __GlobalToolImageItem : IGlobal.IGlobalToolImageItem
         {
             public override IToolImageItem Marshal(IntPtr handle)
             {
@@ -521,7 +521,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolItem : IGlobal.IGlobalToolItem
+        public partial class __GlobalToolItem : IGlobal.IGlobalToolItem
         {
             public override IToolItem Marshal(IntPtr handle)
             {
@@ -543,7 +543,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolMacroItem : IGlobal.IGlobalToolMacroItem
+        public partial class __GlobalToolMacroItem : IGlobal.IGlobalToolMacroItem
         {
             public override IToolMacroItem Marshal(IntPtr handle)
             {
@@ -554,7 +554,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolOtherItem : IGlobal.IGlobalToolOtherItem
+        public partial class __GlobalToolOtherItem : IGlobal.IGlobalToolOtherItem
         {
             public override IToolOtherItem Marshal(IntPtr handle)
             {
@@ -587,7 +587,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolTab : IGlobal.IGlobalToolTab
+        public partial class __GlobalToolTab : IGlobal.IGlobalToolTab
         {
             public override IToolTab Marshal(IntPtr handle)
             {
@@ -598,7 +598,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalToolTipExtender : IGlobal.IGlobalToolTipExtender
+        public partial class __GlobalToolTipExtender : IGlobal.IGlobalToolTipExtender
         {
             public override IToolTipExtender Marshal(IntPtr handle)
             {
@@ -620,7 +620,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTrackHitRecord : IGlobal.IGlobalTrackHitRecord
+        public partial class __GlobalTrackHitRecord : IGlobal.IGlobalTrackHitRecord
         {
             public override ITrackHitRecord Marshal(IntPtr handle)
             {
@@ -664,7 +664,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTrackViewPick : IGlobal.IGlobalTrackViewPick
+        public partial class __GlobalTrackViewPick : IGlobal.IGlobalTrackViewPick
         {
             public override ITrackViewPick Marshal(IntPtr handle)
             {
@@ -686,7 +686,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTransformer : IGlobal.IGlobalTransformer
+        public partial class __GlobalTransformer : IGlobal.IGlobalTransformer
         {
             public override ITransformer Marshal(IntPtr handle)
             {
@@ -719,7 +719,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTransition : IGlobal.IGlobalTransition
+        public partial class __GlobalTransition : IGlobal.IGlobalTransition
         {
             public override ITransition Marshal(IntPtr handle)
             {
@@ -775,7 +775,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTriObject : IGlobal.IGlobalTriObject
+        public partial class __GlobalTriObject : IGlobal.IGlobalTriObject
         {
             public override void CreateUnmanagedWrapper(Plugins.TriObject pluggableClass)
             {
@@ -796,7 +796,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTriObjectNormalXTC : IGlobal.IGlobalTriObjectNormalXTC
+        public partial class __GlobalTriObjectNormalXTC : IGlobal.IGlobalTriObjectNormalXTC
         {
             public override ITriObjectNormalXTC Marshal(IntPtr handle)
             {
@@ -807,7 +807,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTriStrip : IGlobal.IGlobalTriStrip
+        public partial class __GlobalTriStrip : IGlobal.IGlobalTriStrip
         {
             public override ITriStrip Marshal(IntPtr handle)
             {
@@ -848,7 +848,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTypeError : IGlobal.IGlobalTypeError
+        public partial class __GlobalTypeError : IGlobal.IGlobalTypeError
         {
             public override ITypeError Marshal(IntPtr handle)
             {
@@ -859,7 +859,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTCBGraphParams : IGlobal.IGlobalTCBGraphParams
+        public partial class __GlobalTCBGraphParams : IGlobal.IGlobalTCBGraphParams
         {
             public override ITCBGraphParams Marshal(IntPtr handle)
             {
@@ -874,7 +874,7 @@ namespace Autodesk.Max
         /// Create here hands out memory that has not been constructed, so its fields hold whatever
         /// AllocObject left in them.
         /// </summary>
-        public class __GlobalTVFace : IGlobal.IGlobalTVFace
+        public partial class __GlobalTVFace : IGlobal.IGlobalTVFace
         {
             public override ITVFace Create()
             {
@@ -991,7 +991,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUndoNotify : IGlobal.IGlobalUndoNotify
+        public partial class __GlobalUndoNotify : IGlobal.IGlobalUndoNotify
         {
             public override IUndoNotify Marshal(IntPtr handle)
             {
@@ -1002,7 +1002,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUnknownSystemException : IGlobal.IGlobalUnknownSystemException
+        public partial class __GlobalUnknownSystemException : IGlobal.IGlobalUnknownSystemException
         {
             public override IUnknownSystemException Marshal(IntPtr handle)
             {
@@ -1024,7 +1024,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUserGeneric : IGlobal.IGlobalUserGeneric
+        public partial class __GlobalUserGeneric : IGlobal.IGlobalUserGeneric
         {
             public override IUserGeneric Marshal(IntPtr handle)
             {
@@ -1035,7 +1035,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUserGenericValue : IGlobal.IGlobalUserGenericValue
+        public partial class __GlobalUserGenericValue : IGlobal.IGlobalUserGenericValue
         {
             public override IUserGenericValue Marshal(IntPtr handle)
             {
@@ -1046,7 +1046,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUserGenericValueClass : IGlobal.IGlobalUserGenericValueClass
+        public partial class __GlobalUserGenericValueClass : IGlobal.IGlobalUserGenericValueClass
         {
             public override IUserGenericValueClass Marshal(IntPtr handle)
             {
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUserProp : IGlobal.IGlobalUserProp
+        public partial class __GlobalUserProp : IGlobal.IGlobalUserProp
         {
             public override IUserProp Marshal(IntPtr handle)
             {
@@ -1068,7 +1068,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUserThrownError : IGlobal.IGlobalUserThrownError
+        public partial class __GlobalUserThrownError : IGlobal.IGlobalUserThrownError
         {
             public override IUserThrownError Marshal(IntPtr handle)
             {
@@ -1120,7 +1120,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalURLTab : IGlobal.IGlobalURLTab
+        public partial class __GlobalURLTab : IGlobal.IGlobalURLTab
         {
             public override IURLTab Marshal(IntPtr handle)
             {
@@ -1131,7 +1131,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUScaleCtrlApparatusCMode : IGlobal.IGlobalUScaleCtrlApparatusCMode
+        public partial class __GlobalUScaleCtrlApparatusCMode : IGlobal.IGlobalUScaleCtrlApparatusCMode
         {
             public override IUScaleCtrlApparatusCMode Marshal(IntPtr handle)
             {

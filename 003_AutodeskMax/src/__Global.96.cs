@@ -11,7 +11,7 @@ namespace Autodesk.Max
 		/// Every Marshal method in this class passes false, so the wrapper never frees the native
 		/// object that the handle points to.
 		/// </summary>
-		public class __GlobalUScaleModBoxCMode : IGlobalUScaleModBoxCMode
+		public partial class __GlobalUScaleModBoxCMode : IGlobalUScaleModBoxCMode
 		{
 			public override IUScaleModBoxCMode Marshal(System.IntPtr handle)
 			{
@@ -22,7 +22,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalUTF8Str : IGlobalUTF8Str
+		public partial class __GlobalUTF8Str : IGlobalUTF8Str
 		{
 			public override IUTF8Str Create(Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8 param0)
 			{
@@ -225,7 +225,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalUVVertSet : IGlobalUVVertSet
+		public partial class __GlobalUVVertSet : IGlobalUVVertSet
 		{
 			public override IUVVertSet Marshal(System.IntPtr handle)
 			{
@@ -362,7 +362,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalUVWMapperDesc : IGlobalUVWMapperDesc
+		public partial class __GlobalUVWMapperDesc : IGlobalUVWMapperDesc
 		{
 			public override IUVWMapperDesc Marshal(System.IntPtr handle)
 			{
@@ -406,7 +406,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalValueHolderClass : IGlobalValueHolderClass
+		public partial class __GlobalValueHolderClass : IGlobalValueHolderClass
 		{
 			public override IValueHolderClass Marshal(System.IntPtr handle)
 			{
@@ -521,7 +521,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalValueLoader : IGlobalValueLoader
+		public partial class __GlobalValueLoader : IGlobalValueLoader
 		{
 			public override IValueLoader Marshal(System.IntPtr handle)
 			{
@@ -532,7 +532,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalValueLoadCallback : IGlobalValueLoadCallback
+		public partial class __GlobalValueLoadCallback : IGlobalValueLoadCallback
 		{
 			public override IValueLoadCallback Marshal(System.IntPtr handle)
 			{
@@ -543,7 +543,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalValueLoadPLCB : IGlobalValueLoadPLCB
+		public partial class __GlobalValueLoadPLCB : IGlobalValueLoadPLCB
 		{
 			public override IValueLoadPLCB Marshal(System.IntPtr handle)
 			{
@@ -576,7 +576,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVertexBuffer : IGlobalVertexBuffer
+		public partial class __GlobalVertexBuffer : IGlobalVertexBuffer
 		{
 			public override IVertexBuffer Marshal(System.IntPtr handle)
 			{
@@ -598,7 +598,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVertexNormalsControl : IGlobalVertexNormalsControl
+		public partial class __GlobalVertexNormalsControl : IGlobalVertexNormalsControl
 		{
 			public override IVertexNormalsControl Marshal(System.IntPtr handle)
 			{
@@ -609,7 +609,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVertexShaderCache : IGlobalVertexShaderCache
+		public partial class __GlobalVertexShaderCache : IGlobalVertexShaderCache
 		{
 			public override IVertexShaderCache Marshal(System.IntPtr handle)
 			{
@@ -620,7 +620,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVertMove : IGlobalVertMove
+		public partial class __GlobalVertMove : IGlobalVertMove
 		{
 			public override IVertMove Marshal(System.IntPtr handle)
 			{
@@ -631,7 +631,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVertSelectionValue : IGlobalVertSelectionValue
+		public partial class __GlobalVertSelectionValue : IGlobalVertSelectionValue
 		{
 			public override IVertSelectionValue Marshal(System.IntPtr handle)
 			{
@@ -642,7 +642,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVertSelectionValueClass : IGlobalVertSelectionValueClass
+		public partial class __GlobalVertSelectionValueClass : IGlobalVertSelectionValueClass
 		{
 			public override IVertSelectionValueClass Marshal(System.IntPtr handle)
 			{
@@ -791,7 +791,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalViewFile : IGlobalViewFile
+		public partial class __GlobalViewFile : IGlobalViewFile
 		{
 			public override IViewFile Marshal(System.IntPtr handle)
 			{
@@ -802,7 +802,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalViewParams : IGlobalViewParams
+		public partial class __GlobalViewParams : IGlobalViewParams
 		{
 			public override IViewParams Marshal(System.IntPtr handle)
 			{
@@ -836,7 +836,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVDataDelta : IGlobalVDataDelta
+		public partial class __GlobalVDataDelta : IGlobalVDataDelta
 		{
 			public override IVDataDelta Marshal(System.IntPtr handle)
 			{
@@ -847,7 +847,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalVEdge : IGlobalVEdge
+		public partial class __GlobalVEdge : IGlobalVEdge
 		{
 			public override IVEdge Marshal(System.IntPtr handle)
 			{
@@ -880,7 +880,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalWireMeshData : IGlobalWireMeshData
+		public partial class __GlobalWireMeshData : IGlobalWireMeshData
 		{
 			public override IWireMeshData Marshal(System.IntPtr handle)
 			{
@@ -933,7 +933,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalXFormModes : IGlobalXFormModes
+		public partial class __GlobalXFormModes : IGlobalXFormModes
 		{
 			public override IXFormModes Marshal(System.IntPtr handle)
 			{
@@ -955,7 +955,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalXMLAnimTreeEntryList : IGlobalXMLAnimTreeEntryList
+		public partial class __GlobalXMLAnimTreeEntryList : IGlobalXMLAnimTreeEntryList
 		{
 			public override IXMLAnimTreeEntryList Marshal(System.IntPtr handle)
 			{
@@ -966,7 +966,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalXTCContainer : IGlobalXTCContainer
+		public partial class __GlobalXTCContainer : IGlobalXTCContainer
 		{
 			public override IXTCContainer Marshal(System.IntPtr handle)
 			{
@@ -1010,7 +1010,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalbinding : IGlobalbinding
+		public partial class __Globalbinding : IGlobalbinding
 		{
 			public override Ibinding Marshal(System.IntPtr handle)
 			{
@@ -1021,7 +1021,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalbindShape : IGlobalbindShape
+		public partial class __GlobalbindShape : IGlobalbindShape
 		{
 			public override IbindShape Marshal(System.IntPtr handle)
 			{
@@ -1032,7 +1032,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalclass_key : IGlobalclass_key
+		public partial class __Globalclass_key : IGlobalclass_key
 		{
 			public override Iclass_key Marshal(System.IntPtr handle)
 			{
@@ -1043,7 +1043,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalclass_table : IGlobalclass_table
+		public partial class __Globalclass_table : IGlobalclass_table
 		{
 			public override Iclass_table Marshal(System.IntPtr handle)
 			{
@@ -1054,7 +1054,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globaledit_window : IGlobaledit_window
+		public partial class __Globaledit_window : IGlobaledit_window
 		{
 			public override Iedit_window Marshal(System.IntPtr handle)
 			{
@@ -1065,7 +1065,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalfree_mem : IGlobalfree_mem
+		public partial class __Globalfree_mem : IGlobalfree_mem
 		{
 			public override Ifree_mem Marshal(System.IntPtr handle)
 			{
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globallayout_data : IGloballayout_data
+		public partial class __Globallayout_data : IGloballayout_data
 		{
 			public override Ilayout_data Marshal(System.IntPtr handle)
 			{
@@ -1087,7 +1087,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalmbm_window : IGlobalmbm_window
+		public partial class __Globalmbm_window : IGlobalmbm_window
 		{
 			public override Imbm_window Marshal(System.IntPtr handle)
 			{
@@ -1098,7 +1098,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalmessage_box_data : IGlobalmessage_box_data
+		public partial class __Globalmessage_box_data : IGlobalmessage_box_data
 		{
 			public override Imessage_box_data Marshal(System.IntPtr handle)
 			{
@@ -1109,7 +1109,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalmessage_box_data_ex : IGlobalmessage_box_data_ex
+		public partial class __Globalmessage_box_data_ex : IGlobalmessage_box_data_ex
 		{
 			public override Imessage_box_data_ex Marshal(System.IntPtr handle)
 			{
@@ -1120,7 +1120,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalmxs_value_id_pair : IGlobalmxs_value_id_pair
+		public partial class __Globalmxs_value_id_pair : IGlobalmxs_value_id_pair
 		{
 			public override Imxs_value_id_pair Marshal(System.IntPtr handle)
 			{
@@ -1131,7 +1131,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalparm_desc : IGlobalparm_desc
+		public partial class __Globalparm_desc : IGlobalparm_desc
 		{
 			public override Iparm_desc Marshal(System.IntPtr handle)
 			{
@@ -1142,7 +1142,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalproperty_accessors : IGlobalproperty_accessors
+		public partial class __Globalproperty_accessors : IGlobalproperty_accessors
 		{
 			public override Iproperty_accessors Marshal(System.IntPtr handle)
 			{
@@ -1153,7 +1153,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalrollout_control : IGlobalrollout_control
+		public partial class __Globalrollout_control : IGlobalrollout_control
 		{
 			public override Irollout_control Marshal(System.IntPtr handle)
 			{
@@ -1164,7 +1164,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalsecondary : IGlobalsecondary
+		public partial class __Globalsecondary : IGlobalsecondary
 		{
 			public override Isecondary Marshal(System.IntPtr handle)
 			{
@@ -1175,7 +1175,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalsuperclass_table : IGlobalsuperclass_table
+		public partial class __Globalsuperclass_table : IGlobalsuperclass_table
 		{
 			public override Isuperclass_table Marshal(System.IntPtr handle)
 			{
@@ -1186,7 +1186,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __Globalz_stream_s : IGlobalz_stream_s
+		public partial class __Globalz_stream_s : IGlobalz_stream_s
 		{
 			public override Iz_stream_s Marshal(System.IntPtr handle)
 			{
@@ -1197,7 +1197,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalActionDescription : IGlobalActionDescription
+		public partial class __GlobalActionDescription : IGlobalActionDescription
 		{
 			public override IActionDescription Marshal(System.IntPtr handle)
 			{
@@ -1208,7 +1208,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalAffineParts : IGlobalAffineParts
+		public partial class __GlobalAffineParts : IGlobalAffineParts
 		{
 			public override IAffineParts Marshal(System.IntPtr handle)
 			{
@@ -1219,7 +1219,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalAlertData : IGlobalAlertData
+		public partial class __GlobalAlertData : IGlobalAlertData
 		{
 			public override IAlertData Marshal(System.IntPtr handle)
 			{
@@ -1230,7 +1230,7 @@ namespace Autodesk.Max
 			}
 		}
 
-		public class __GlobalBMMBitmapList : IGlobalBMMBitmapList
+		public partial class __GlobalBMMBitmapList : IGlobalBMMBitmapList
 		{
 			public override IBMMBitmapList Marshal(System.IntPtr handle)
 			{

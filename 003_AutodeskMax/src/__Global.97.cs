@@ -9,7 +9,7 @@ public partial class __Global : IGlobal
 	/// <summary>
 	/// Factory for BMMFilterList wrappers over pointers supplied by the SDK.
 	/// </summary>
-	public class __GlobalBMMFilterList : global::Autodesk.Max.IGlobal.IGlobalBMMFilterList
+	public partial class __GlobalBMMFilterList : global::Autodesk.Max.IGlobal.IGlobalBMMFilterList
 	{
 		/// <summary>
 		/// Every Marshal method in this file follows one rule: it wraps an existing native pointer
@@ -23,7 +23,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMMGammaSettings : global::Autodesk.Max.IGlobal.IGlobalBMMGammaSettings
+	public partial class __GlobalBMMGammaSettings : global::Autodesk.Max.IGlobal.IGlobalBMMGammaSettings
 	{
 		public override unsafe global::Autodesk.Max.IBMMGammaSettings Marshal(IntPtr handle)
 		{
@@ -31,7 +31,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMMImageInfo : global::Autodesk.Max.IGlobal.IGlobalBMMImageInfo
+	public partial class __GlobalBMMImageInfo : global::Autodesk.Max.IGlobal.IGlobalBMMImageInfo
 	{
 		public override unsafe global::Autodesk.Max.IBMMImageInfo Marshal(IntPtr handle)
 		{
@@ -39,7 +39,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMMStorageList : global::Autodesk.Max.IGlobal.IGlobalBMMStorageList
+	public partial class __GlobalBMMStorageList : global::Autodesk.Max.IGlobal.IGlobalBMMStorageList
 	{
 		public override unsafe global::Autodesk.Max.IBMMStorageList Marshal(IntPtr handle)
 		{
@@ -47,7 +47,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMMVfbPalette : global::Autodesk.Max.IGlobal.IGlobalBMMVfbPalette
+	public partial class __GlobalBMMVfbPalette : global::Autodesk.Max.IGlobal.IGlobalBMMVfbPalette
 	{
 		public override unsafe global::Autodesk.Max.IBMMVfbPalette Marshal(IntPtr handle)
 		{
@@ -55,7 +55,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMM_Color_24 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_24
+	public partial class __GlobalBMM_Color_24 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_24
 	{
 		public override unsafe global::Autodesk.Max.IBMM_Color_24 Marshal(IntPtr handle)
 		{
@@ -63,7 +63,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMM_Color_32 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_32
+	public partial class __GlobalBMM_Color_32 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_32
 	{
 		public override unsafe global::Autodesk.Max.IBMM_Color_32 Marshal(IntPtr handle)
 		{
@@ -71,7 +71,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMM_Color_48 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_48
+	public partial class __GlobalBMM_Color_48 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_48
 	{
 		public override unsafe global::Autodesk.Max.IBMM_Color_48 Marshal(IntPtr handle)
 		{
@@ -79,7 +79,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMM_Color_64 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_64
+	public partial class __GlobalBMM_Color_64 : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_64
 	{
 		public override unsafe global::Autodesk.Max.IBMM_Color_64 Marshal(IntPtr handle)
 		{
@@ -90,7 +90,7 @@ public partial class __Global : IGlobal
 	/// <summary>
 	/// Besides wrapping borrowed pointers, this factory exposes the colour clipping function.
 	/// </summary>
-	public class __GlobalBMM_Color_fl : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_fl
+	public partial class __GlobalBMM_Color_fl : global::Autodesk.Max.IGlobal.IGlobalBMM_Color_fl
 	{
 		/// <summary>
 		/// Forwards the float unchanged to aycl. Any clamping or scaling of c happens there, not in
@@ -110,7 +110,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMM_Pyramid : global::Autodesk.Max.IGlobal.IGlobalBMM_Pyramid
+	public partial class __GlobalBMM_Pyramid : global::Autodesk.Max.IGlobal.IGlobalBMM_Pyramid
 	{
 		public override unsafe global::Autodesk.Max.IBMM_Pyramid Marshal(IntPtr handle)
 		{
@@ -118,7 +118,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalBMM_SAT : global::Autodesk.Max.IGlobal.IGlobalBMM_SAT
+	public partial class __GlobalBMM_SAT : global::Autodesk.Max.IGlobal.IGlobalBMM_SAT
 	{
 		public override unsafe global::Autodesk.Max.IBMM_SAT Marshal(IntPtr handle)
 		{
@@ -186,7 +186,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalClassDescReplaced : global::Autodesk.Max.IGlobal.IGlobalClassDescReplaced
+	public partial class __GlobalClassDescReplaced : global::Autodesk.Max.IGlobal.IGlobalClassDescReplaced
 	{
 		public override unsafe global::Autodesk.Max.IClassDescReplaced Marshal(IntPtr handle)
 		{
@@ -194,7 +194,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalClientInfo : global::Autodesk.Max.IGlobal.IGlobalClientInfo
+	public partial class __GlobalClientInfo : global::Autodesk.Max.IGlobal.IGlobalClientInfo
 	{
 		public override unsafe global::Autodesk.Max.IClientInfo Marshal(IntPtr handle)
 		{
@@ -202,7 +202,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalColor24 : global::Autodesk.Max.IGlobal.IGlobalColor24
+	public partial class __GlobalColor24 : global::Autodesk.Max.IGlobal.IGlobalColor24
 	{
 		public override unsafe global::Autodesk.Max.IColor24 Marshal(IntPtr handle)
 		{
@@ -210,7 +210,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalColor48 : global::Autodesk.Max.IGlobal.IGlobalColor48
+	public partial class __GlobalColor48 : global::Autodesk.Max.IGlobal.IGlobalColor48
 	{
 		public override unsafe global::Autodesk.Max.IColor48 Marshal(IntPtr handle)
 		{
@@ -218,7 +218,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalColor64 : global::Autodesk.Max.IGlobal.IGlobalColor64
+	public partial class __GlobalColor64 : global::Autodesk.Max.IGlobal.IGlobalColor64
 	{
 		public override unsafe global::Autodesk.Max.IColor64 Marshal(IntPtr handle)
 		{
@@ -226,7 +226,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalCombustionJob : global::Autodesk.Max.IGlobal.IGlobalCombustionJob
+	public partial class __GlobalCombustionJob : global::Autodesk.Max.IGlobal.IGlobalCombustionJob
 	{
 		public override unsafe global::Autodesk.Max.ICombustionJob Marshal(IntPtr handle)
 		{
@@ -234,7 +234,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalConfigurationBlock : global::Autodesk.Max.IGlobal.IGlobalConfigurationBlock
+	public partial class __GlobalConfigurationBlock : global::Autodesk.Max.IGlobal.IGlobalConfigurationBlock
 	{
 		public override unsafe global::Autodesk.Max.IConfigurationBlock Marshal(IntPtr handle)
 		{
@@ -242,7 +242,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalConstraintInOut : global::Autodesk.Max.IGlobal.IGlobalConstraintInOut
+	public partial class __GlobalConstraintInOut : global::Autodesk.Max.IGlobal.IGlobalConstraintInOut
 	{
 		public override unsafe global::Autodesk.Max.IConstraintInOut Marshal(IntPtr handle)
 		{
@@ -250,7 +250,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalCIRCLE : global::Autodesk.Max.IGlobal.IGlobalCIRCLE
+	public partial class __GlobalCIRCLE : global::Autodesk.Max.IGlobal.IGlobalCIRCLE
 	{
 		public override unsafe global::Autodesk.Max.ICIRCLE Marshal(IntPtr handle)
 		{
@@ -258,7 +258,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalDispInfo : global::Autodesk.Max.IGlobal.IGlobalDispInfo
+	public partial class __GlobalDispInfo : global::Autodesk.Max.IGlobal.IGlobalDispInfo
 	{
 		public override unsafe global::Autodesk.Max.IDispInfo Marshal(IntPtr handle)
 		{
@@ -266,7 +266,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalDumpValueData : global::Autodesk.Max.IGlobal.IGlobalDumpValueData
+	public partial class __GlobalDumpValueData : global::Autodesk.Max.IGlobal.IGlobalDumpValueData
 	{
 		public override unsafe global::Autodesk.Max.IDumpValueData Marshal(IntPtr handle)
 		{
@@ -277,7 +277,7 @@ public partial class __Global : IGlobal
 	/// <summary>
 	/// Create gives an owned instance, and Marshal borrows an existing one.
 	/// </summary>
-	public class __GlobalDxGeneralFunctions : global::Autodesk.Max.IGlobal.IGlobalDxGeneralFunctions
+	public partial class __GlobalDxGeneralFunctions : global::Autodesk.Max.IGlobal.IGlobalDxGeneralFunctions
 	{
 		/// <summary>
 		/// Wraps a 1-byte block from bjlo as an owned object with no constructor call and no null
@@ -297,7 +297,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalDX9VSConstant : global::Autodesk.Max.IGlobal.IGlobalDX9VSConstant
+	public partial class __GlobalDX9VSConstant : global::Autodesk.Max.IGlobal.IGlobalDX9VSConstant
 	{
 		public override unsafe global::Autodesk.Max.IDX9VSConstant Marshal(IntPtr handle)
 		{
@@ -305,7 +305,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalEdge : global::Autodesk.Max.IGlobal.IGlobalEdge
+	public partial class __GlobalEdge : global::Autodesk.Max.IGlobal.IGlobalEdge
 	{
 		public override unsafe global::Autodesk.Max.IEdge Marshal(IntPtr handle)
 		{
@@ -313,7 +313,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalEditFileResult : global::Autodesk.Max.IGlobal.IGlobalEditFileResult
+	public partial class __GlobalEditFileResult : global::Autodesk.Max.IGlobal.IGlobalEditFileResult
 	{
 		public override unsafe global::Autodesk.Max.IEditFileResult Marshal(IntPtr handle)
 		{
@@ -321,7 +321,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalFlectForces : global::Autodesk.Max.IGlobal.IGlobalFlectForces
+	public partial class __GlobalFlectForces : global::Autodesk.Max.IGlobal.IGlobalFlectForces
 	{
 		public override unsafe global::Autodesk.Max.IFlectForces Marshal(IntPtr handle)
 		{
@@ -329,7 +329,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalFBox2 : global::Autodesk.Max.IGlobal.IGlobalFBox2
+	public partial class __GlobalFBox2 : global::Autodesk.Max.IGlobal.IGlobalFBox2
 	{
 		public override unsafe global::Autodesk.Max.IFBox2 Marshal(IntPtr handle)
 		{
@@ -337,7 +337,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGenEdge : global::Autodesk.Max.IGlobal.IGlobalGenEdge
+	public partial class __GlobalGenEdge : global::Autodesk.Max.IGlobal.IGlobalGenEdge
 	{
 		public override unsafe global::Autodesk.Max.IGenEdge Marshal(IntPtr handle)
 		{
@@ -345,7 +345,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGenFace : global::Autodesk.Max.IGlobal.IGlobalGenFace
+	public partial class __GlobalGenFace : global::Autodesk.Max.IGlobal.IGlobalGenFace
 	{
 		public override unsafe global::Autodesk.Max.IGenFace Marshal(IntPtr handle)
 		{
@@ -402,7 +402,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGenTri : global::Autodesk.Max.IGlobal.IGlobalGenTri
+	public partial class __GlobalGenTri : global::Autodesk.Max.IGlobal.IGlobalGenTri
 	{
 		public override unsafe global::Autodesk.Max.IGenTri Marshal(IntPtr handle)
 		{
@@ -410,7 +410,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGenTriPoints : global::Autodesk.Max.IGlobal.IGlobalGenTriPoints
+	public partial class __GlobalGenTriPoints : global::Autodesk.Max.IGlobal.IGlobalGenTriPoints
 	{
 		public override unsafe global::Autodesk.Max.IGenTriPoints Marshal(IntPtr handle)
 		{
@@ -418,7 +418,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGetBoundBoxRequestData : global::Autodesk.Max.IGlobal.IGlobalGetBoundBoxRequestData
+	public partial class __GlobalGetBoundBoxRequestData : global::Autodesk.Max.IGlobal.IGlobalGetBoundBoxRequestData
 	{
 		public override unsafe global::Autodesk.Max.IGetBoundBoxRequestData Marshal(IntPtr handle)
 		{
@@ -426,7 +426,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGetParticleDataRequest : global::Autodesk.Max.IGlobal.IGlobalGetParticleDataRequest
+	public partial class __GlobalGetParticleDataRequest : global::Autodesk.Max.IGlobal.IGlobalGetParticleDataRequest
 	{
 		public override unsafe global::Autodesk.Max.IGetParticleDataRequest Marshal(IntPtr handle)
 		{
@@ -434,7 +434,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGetSubObjectRequestData : global::Autodesk.Max.IGlobal.IGlobalGetSubObjectRequestData
+	public partial class __GlobalGetSubObjectRequestData : global::Autodesk.Max.IGlobal.IGlobalGetSubObjectRequestData
 	{
 		public override unsafe global::Autodesk.Max.IGetSubObjectRequestData Marshal(IntPtr handle)
 		{
@@ -442,7 +442,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGetTimeDataRequest : global::Autodesk.Max.IGlobal.IGlobalGetTimeDataRequest
+	public partial class __GlobalGetTimeDataRequest : global::Autodesk.Max.IGlobal.IGlobalGetTimeDataRequest
 	{
 		public override unsafe global::Autodesk.Max.IGetTimeDataRequest Marshal(IntPtr handle)
 		{
@@ -450,7 +450,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGfxPickResult : global::Autodesk.Max.IGlobal.IGlobalGfxPickResult
+	public partial class __GlobalGfxPickResult : global::Autodesk.Max.IGlobal.IGlobalGfxPickResult
 	{
 		public override unsafe global::Autodesk.Max.IGfxPickResult Marshal(IntPtr handle)
 		{
@@ -458,7 +458,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalGBufData : global::Autodesk.Max.IGlobal.IGlobalGBufData
+	public partial class __GlobalGBufData : global::Autodesk.Max.IGlobal.IGlobalGBufData
 	{
 		public override unsafe global::Autodesk.Max.IGBufData Marshal(IntPtr handle)
 		{
@@ -466,7 +466,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalHitTestRequestData : global::Autodesk.Max.IGlobal.IGlobalHitTestRequestData
+	public partial class __GlobalHitTestRequestData : global::Autodesk.Max.IGlobal.IGlobalHitTestRequestData
 	{
 		public override unsafe global::Autodesk.Max.IHitTestRequestData Marshal(IntPtr handle)
 		{
@@ -474,7 +474,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalHSERVER : global::Autodesk.Max.IGlobal.IGlobalHSERVER
+	public partial class __GlobalHSERVER : global::Autodesk.Max.IGlobal.IGlobalHSERVER
 	{
 		public override unsafe global::Autodesk.Max.IHSERVER Marshal(IntPtr handle)
 		{
@@ -482,7 +482,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalISect : global::Autodesk.Max.IGlobal.IGlobalISect
+	public partial class __GlobalISect : global::Autodesk.Max.IGlobal.IGlobalISect
 	{
 		public override unsafe global::Autodesk.Max.IISect Marshal(IntPtr handle)
 		{
@@ -490,7 +490,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalJob : global::Autodesk.Max.IGlobal.IGlobalJob
+	public partial class __GlobalJob : global::Autodesk.Max.IGlobal.IGlobalJob
 	{
 		public override unsafe global::Autodesk.Max.IJob Marshal(IntPtr handle)
 		{
@@ -498,7 +498,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalJobList : global::Autodesk.Max.IGlobal.IGlobalJobList
+	public partial class __GlobalJobList : global::Autodesk.Max.IGlobal.IGlobalJobList
 	{
 		public override unsafe global::Autodesk.Max.IJobList Marshal(IntPtr handle)
 		{
@@ -506,7 +506,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalJobRenderElement : global::Autodesk.Max.IGlobal.IGlobalJobRenderElement
+	public partial class __GlobalJobRenderElement : global::Autodesk.Max.IGlobal.IGlobalJobRenderElement
 	{
 		public override unsafe global::Autodesk.Max.IJobRenderElement Marshal(IntPtr handle)
 		{
@@ -514,7 +514,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalJobServer : global::Autodesk.Max.IGlobal.IGlobalJobServer
+	public partial class __GlobalJobServer : global::Autodesk.Max.IGlobal.IGlobalJobServer
 	{
 		public override unsafe global::Autodesk.Max.IJobServer Marshal(IntPtr handle)
 		{
@@ -522,7 +522,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalJobText : global::Autodesk.Max.IGlobal.IGlobalJobText
+	public partial class __GlobalJobText : global::Autodesk.Max.IGlobal.IGlobalJobText
 	{
 		public override unsafe global::Autodesk.Max.IJobText Marshal(IntPtr handle)
 		{
@@ -530,7 +530,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalJOBFRAMES : global::Autodesk.Max.IGlobal.IGlobalJOBFRAMES
+	public partial class __GlobalJOBFRAMES : global::Autodesk.Max.IGlobal.IGlobalJOBFRAMES
 	{
 		public override unsafe global::Autodesk.Max.IJOBFRAMES Marshal(IntPtr handle)
 		{
@@ -538,7 +538,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalLayerParentChange : global::Autodesk.Max.IGlobal.IGlobalLayerParentChange
+	public partial class __GlobalLayerParentChange : global::Autodesk.Max.IGlobal.IGlobalLayerParentChange
 	{
 		public override unsafe global::Autodesk.Max.ILayerParentChange Marshal(IntPtr handle)
 		{
@@ -595,7 +595,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalLoadSubAnimInfo : global::Autodesk.Max.IGlobal.IGlobalLoadSubAnimInfo
+	public partial class __GlobalLoadSubAnimInfo : global::Autodesk.Max.IGlobal.IGlobalLoadSubAnimInfo
 	{
 		public override unsafe global::Autodesk.Max.ILoadSubAnimInfo Marshal(IntPtr handle)
 		{
@@ -603,7 +603,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalLogLUV24Pixel : global::Autodesk.Max.IGlobal.IGlobalLogLUV24Pixel
+	public partial class __GlobalLogLUV24Pixel : global::Autodesk.Max.IGlobal.IGlobalLogLUV24Pixel
 	{
 		public override unsafe global::Autodesk.Max.ILogLUV24Pixel Marshal(IntPtr handle)
 		{
@@ -611,7 +611,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalLogLUV32Pixel : global::Autodesk.Max.IGlobal.IGlobalLogLUV32Pixel
+	public partial class __GlobalLogLUV32Pixel : global::Autodesk.Max.IGlobal.IGlobalLogLUV32Pixel
 	{
 		public override unsafe global::Autodesk.Max.ILogLUV32Pixel Marshal(IntPtr handle)
 		{
@@ -619,7 +619,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalManagerInfo : global::Autodesk.Max.IGlobal.IGlobalManagerInfo
+	public partial class __GlobalManagerInfo : global::Autodesk.Max.IGlobal.IGlobalManagerInfo
 	{
 		public override unsafe global::Autodesk.Max.IManagerInfo Marshal(IntPtr handle)
 		{
@@ -627,7 +627,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalMaxJob : global::Autodesk.Max.IGlobal.IGlobalMaxJob
+	public partial class __GlobalMaxJob : global::Autodesk.Max.IGlobal.IGlobalMaxJob
 	{
 		public override unsafe global::Autodesk.Max.IMaxJob Marshal(IntPtr handle)
 		{
@@ -635,7 +635,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalMaxJobRenderElements : global::Autodesk.Max.IGlobal.IGlobalMaxJobRenderElements
+	public partial class __GlobalMaxJobRenderElements : global::Autodesk.Max.IGlobal.IGlobalMaxJobRenderElements
 	{
 		public override unsafe global::Autodesk.Max.IMaxJobRenderElements Marshal(IntPtr handle)
 		{
@@ -643,7 +643,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalMenuEvent : global::Autodesk.Max.IGlobal.IGlobalMenuEvent
+	public partial class __GlobalMenuEvent : global::Autodesk.Max.IGlobal.IGlobalMenuEvent
 	{
 		public override unsafe global::Autodesk.Max.IMenuEvent Marshal(IntPtr handle)
 		{
@@ -654,7 +654,7 @@ public partial class __Global : IGlobal
 	/// <summary>
 	/// MeshSubHitRec supports both owned creation and borrowing.
 	/// </summary>
-	public class __GlobalMeshSubHitRec : global::Autodesk.Max.IGlobal.IGlobalMeshSubHitRec
+	public partial class __GlobalMeshSubHitRec : global::Autodesk.Max.IGlobal.IGlobalMeshSubHitRec
 	{
 		/// <summary>
 		/// Allocates 12 bytes with no constructor call, so the fields of the new MeshSubHitRec are
@@ -693,7 +693,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalMAXScript_TLS : global::Autodesk.Max.IGlobal.IGlobalMAXScript_TLS
+	public partial class __GlobalMAXScript_TLS : global::Autodesk.Max.IGlobal.IGlobalMAXScript_TLS
 	{
 		public override unsafe global::Autodesk.Max.IMAXScript_TLS Marshal(IntPtr handle)
 		{
@@ -701,7 +701,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNameChange : global::Autodesk.Max.IGlobal.IGlobalNameChange
+	public partial class __GlobalNameChange : global::Autodesk.Max.IGlobal.IGlobalNameChange
 	{
 		public override unsafe global::Autodesk.Max.INameChange Marshal(IntPtr handle)
 		{
@@ -709,7 +709,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNetworkStatus : global::Autodesk.Max.IGlobal.IGlobalNetworkStatus
+	public partial class __GlobalNetworkStatus : global::Autodesk.Max.IGlobal.IGlobalNetworkStatus
 	{
 		public override unsafe global::Autodesk.Max.INetworkStatus Marshal(IntPtr handle)
 		{
@@ -717,7 +717,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyCustomAttribute : global::Autodesk.Max.IGlobal.IGlobalNotifyCustomAttribute
+	public partial class __GlobalNotifyCustomAttribute : global::Autodesk.Max.IGlobal.IGlobalNotifyCustomAttribute
 	{
 		public override unsafe global::Autodesk.Max.INotifyCustomAttribute Marshal(IntPtr handle)
 		{
@@ -725,7 +725,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyFileProcessParam : global::Autodesk.Max.IGlobal.IGlobalNotifyFileProcessParam
+	public partial class __GlobalNotifyFileProcessParam : global::Autodesk.Max.IGlobal.IGlobalNotifyFileProcessParam
 	{
 		public override unsafe global::Autodesk.Max.INotifyFileProcessParam Marshal(IntPtr handle)
 		{
@@ -733,7 +733,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyInfo : global::Autodesk.Max.IGlobal.IGlobalNotifyInfo
+	public partial class __GlobalNotifyInfo : global::Autodesk.Max.IGlobal.IGlobalNotifyInfo
 	{
 		public override unsafe global::Autodesk.Max.INotifyInfo Marshal(IntPtr handle)
 		{
@@ -741,7 +741,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyPostMerge2Param : global::Autodesk.Max.IGlobal.IGlobalNotifyPostMerge2Param
+	public partial class __GlobalNotifyPostMerge2Param : global::Autodesk.Max.IGlobal.IGlobalNotifyPostMerge2Param
 	{
 		public override unsafe global::Autodesk.Max.INotifyPostMerge2Param Marshal(IntPtr handle)
 		{
@@ -749,7 +749,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyPostMerge3Param : global::Autodesk.Max.IGlobal.IGlobalNotifyPostMerge3Param
+	public partial class __GlobalNotifyPostMerge3Param : global::Autodesk.Max.IGlobal.IGlobalNotifyPostMerge3Param
 	{
 		public override unsafe global::Autodesk.Max.INotifyPostMerge3Param Marshal(IntPtr handle)
 		{
@@ -757,7 +757,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyPostOpenParam : global::Autodesk.Max.IGlobal.IGlobalNotifyPostOpenParam
+	public partial class __GlobalNotifyPostOpenParam : global::Autodesk.Max.IGlobal.IGlobalNotifyPostOpenParam
 	{
 		public override unsafe global::Autodesk.Max.INotifyPostOpenParam Marshal(IntPtr handle)
 		{
@@ -765,7 +765,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalNotifyPreEval_FrameInfo : global::Autodesk.Max.IGlobal.IGlobalNotifyPreEval_FrameInfo
+	public partial class __GlobalNotifyPreEval_FrameInfo : global::Autodesk.Max.IGlobal.IGlobalNotifyPreEval_FrameInfo
 	{
 		public override unsafe global::Autodesk.Max.INotifyPreEval_FrameInfo Marshal(IntPtr handle)
 		{
@@ -773,7 +773,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalObjectDefinitionChangeNotificationParam : global::Autodesk.Max.IGlobal.IGlobalObjectDefinitionChangeNotificationParam
+	public partial class __GlobalObjectDefinitionChangeNotificationParam : global::Autodesk.Max.IGlobal.IGlobalObjectDefinitionChangeNotificationParam
 	{
 		public override unsafe global::Autodesk.Max.IObjectDefinitionChangeNotificationParam Marshal(IntPtr handle)
 		{
@@ -781,7 +781,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalParamAlias : global::Autodesk.Max.IGlobal.IGlobalParamAlias
+	public partial class __GlobalParamAlias : global::Autodesk.Max.IGlobal.IGlobalParamAlias
 	{
 		public override unsafe global::Autodesk.Max.IParamAlias Marshal(IntPtr handle)
 		{
@@ -789,7 +789,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalParamDef : global::Autodesk.Max.IGlobal.IGlobalParamDef
+	public partial class __GlobalParamDef : global::Autodesk.Max.IGlobal.IGlobalParamDef
 	{
 		public override unsafe global::Autodesk.Max.IParamDef Marshal(IntPtr handle)
 		{
@@ -797,7 +797,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalParticleID : global::Autodesk.Max.IGlobal.IGlobalParticleID
+	public partial class __GlobalParticleID : global::Autodesk.Max.IGlobal.IGlobalParticleID
 	{
 		public override unsafe global::Autodesk.Max.IParticleID Marshal(IntPtr handle)
 		{
@@ -805,7 +805,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalPerformOut : global::Autodesk.Max.IGlobal.IGlobalPerformOut
+	public partial class __GlobalPerformOut : global::Autodesk.Max.IGlobal.IGlobalPerformOut
 	{
 		public override unsafe global::Autodesk.Max.IPerformOut Marshal(IntPtr handle)
 		{
@@ -817,7 +817,7 @@ public partial class __Global : IGlobal
 	/// Besides borrowing PB2Value pointers, this factory also answers whether a parameter type
 	/// needs freeing.
 	/// </summary>
-	public class __GlobalPB2Value : global::Autodesk.Max.IGlobal.IGlobalPB2Value
+	public partial class __GlobalPB2Value : global::Autodesk.Max.IGlobal.IGlobalPB2Value
 	{
 		/// <summary>
 		/// The bool is marshalled as a single byte to match a one-byte native bool, not a four-byte
@@ -841,7 +841,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalPFActiveActionDataRequest : global::Autodesk.Max.IGlobal.IGlobalPFActiveActionDataRequest
+	public partial class __GlobalPFActiveActionDataRequest : global::Autodesk.Max.IGlobal.IGlobalPFActiveActionDataRequest
 	{
 		public override unsafe global::Autodesk.Max.IPFActiveActionDataRequest Marshal(IntPtr handle)
 		{
@@ -849,7 +849,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalRealPixel : global::Autodesk.Max.IGlobal.IGlobalRealPixel
+	public partial class __GlobalRealPixel : global::Autodesk.Max.IGlobal.IGlobalRealPixel
 	{
 		public override unsafe global::Autodesk.Max.IRealPixel Marshal(IntPtr handle)
 		{
@@ -857,7 +857,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalSaveSubAnimInfo : global::Autodesk.Max.IGlobal.IGlobalSaveSubAnimInfo
+	public partial class __GlobalSaveSubAnimInfo : global::Autodesk.Max.IGlobal.IGlobalSaveSubAnimInfo
 	{
 		public override unsafe global::Autodesk.Max.ISaveSubAnimInfo Marshal(IntPtr handle)
 		{
@@ -865,7 +865,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalSceneInfo : global::Autodesk.Max.IGlobal.IGlobalSceneInfo
+	public partial class __GlobalSceneInfo : global::Autodesk.Max.IGlobal.IGlobalSceneInfo
 	{
 		public override unsafe global::Autodesk.Max.ISceneInfo Marshal(IntPtr handle)
 		{
@@ -873,7 +873,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalSchedule : global::Autodesk.Max.IGlobal.IGlobalSchedule
+	public partial class __GlobalSchedule : global::Autodesk.Max.IGlobal.IGlobalSchedule
 	{
 		public override unsafe global::Autodesk.Max.ISchedule Marshal(IntPtr handle)
 		{
@@ -881,7 +881,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalServerInfo : global::Autodesk.Max.IGlobal.IGlobalServerInfo
+	public partial class __GlobalServerInfo : global::Autodesk.Max.IGlobal.IGlobalServerInfo
 	{
 		public override unsafe global::Autodesk.Max.IServerInfo Marshal(IntPtr handle)
 		{
@@ -889,7 +889,7 @@ public partial class __Global : IGlobal
 		}
 	}
 
-	public class __GlobalServerList : global::Autodesk.Max.IGlobal.IGlobalServerList
+	public partial class __GlobalServerList : global::Autodesk.Max.IGlobal.IGlobalServerList
 	{
 		public override unsafe global::Autodesk.Max.IServerList Marshal(IntPtr handle)
 		{

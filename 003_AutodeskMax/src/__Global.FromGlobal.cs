@@ -12,7 +12,7 @@ namespace Autodesk.Max
 {
 	public unsafe partial class __Global : IGlobal
 	{
-		public class __GlobalNodeDisplayCallback : IGlobal.IGlobalNodeDisplayCallback
+		public partial class __GlobalNodeDisplayCallback : IGlobal.IGlobalNodeDisplayCallback
 		{
 		}
 		public class __GlobalNodeDisplayCallbackEx : IGlobal.IGlobalNodeDisplayCallbackEx
@@ -21,16 +21,16 @@ namespace Autodesk.Max
 		public class __GlobalNodeGeneric : IGlobal.IGlobalNodeGeneric
 		{
 		}
-		public class __GlobalNodeGenericClass : IGlobal.IGlobalNodeGenericClass
+		public partial class __GlobalNodeGenericClass : IGlobal.IGlobalNodeGenericClass
 		{
 		}
 		public class __GlobalNodeIterator : IGlobal.IGlobalNodeIterator
 		{
 		}
-		public class __GlobalNoMethodError : IGlobal.IGlobalNoMethodError
+		public partial class __GlobalNoMethodError : IGlobal.IGlobalNoMethodError
 		{
 		}
-		public class __GlobalNoteTrack : IGlobal.IGlobalNoteTrack
+		public partial class __GlobalNoteTrack : IGlobal.IGlobalNoteTrack
 		{
 		}
 		public class __GlobalNoValue : IGlobal.IGlobalNoValue
@@ -99,16 +99,16 @@ namespace Autodesk.Max
 		public class __GlobalNURBSXFormSurface : IGlobal.IGlobalNURBSXFormSurface
 		{
 		}
-		public class __GlobalSimpleObject2 : IGlobal.IGlobalSimpleObject2
+		public partial class __GlobalSimpleObject2 : IGlobal.IGlobalSimpleObject2
 		{
 		}
-		public class __GlobalSimpleObjectBase : IGlobal.IGlobalSimpleObjectBase
+		public partial class __GlobalSimpleObjectBase : IGlobal.IGlobalSimpleObjectBase
 		{
 		}
-		public class __GlobalSimplePolyObject : IGlobal.IGlobalSimplePolyObject
+		public partial class __GlobalSimplePolyObject : IGlobal.IGlobalSimplePolyObject
 		{
 		}
-		public class __GlobalSimpleRandom : IGlobal.IGlobalSimpleRandom
+		public partial class __GlobalSimpleRandom : IGlobal.IGlobalSimpleRandom
 		{
 		}
 		public class __GlobalSimpleShape : IGlobal.IGlobalSimpleShape
@@ -120,13 +120,13 @@ namespace Autodesk.Max
 		public class __GlobalSimpleSplineDlgProc : IGlobal.IGlobalSimpleSplineDlgProc
 		{
 		}
-		public class __GlobalSimpleWSMMod2 : Autodesk.Max.IGlobal.IGlobalSimpleWSMMod2
+		public partial class __GlobalSimpleWSMMod2 : Autodesk.Max.IGlobal.IGlobalSimpleWSMMod2
 		{
 		}
-		public class __GlobalSimpleWSMObject : Autodesk.Max.IGlobal.IGlobalSimpleWSMObject
+		public partial class __GlobalSimpleWSMObject : Autodesk.Max.IGlobal.IGlobalSimpleWSMObject
 		{
 		}
-		public class __GlobalSimpleWSMObject2 : Autodesk.Max.IGlobal.IGlobalSimpleWSMObject2
+		public partial class __GlobalSimpleWSMObject2 : Autodesk.Max.IGlobal.IGlobalSimpleWSMObject2
 		{
 		}
 		public class __GlobalSingleRefMakerPatchMtl : Autodesk.Max.IGlobal.IGlobalSingleRefMakerPatchMtl
@@ -147,7 +147,7 @@ namespace Autodesk.Max
 		public class __GlobalSliderControl : Autodesk.Max.IGlobal.IGlobalSliderControl
 		{
 		}
-		public class __GlobalSoundObj : Autodesk.Max.IGlobal.IGlobalSoundObj
+		public partial class __GlobalSoundObj : Autodesk.Max.IGlobal.IGlobalSoundObj
 		{
 		}
 		public class __GlobalSourceFileWrapper : Autodesk.Max.IGlobal.IGlobalSourceFileWrapper
@@ -156,7 +156,7 @@ namespace Autodesk.Max
 		public class __GlobalSourcePositionWrapper : Autodesk.Max.IGlobal.IGlobalSourcePositionWrapper
 		{
 		}
-		public class __GlobalSpecialFX : Autodesk.Max.IGlobal.IGlobalSpecialFX
+		public partial class __GlobalSpecialFX : Autodesk.Max.IGlobal.IGlobalSpecialFX
 		{
 		}
 		public class __GlobalSpinnerControl : Autodesk.Max.IGlobal.IGlobalSpinnerControl
@@ -171,16 +171,16 @@ namespace Autodesk.Max
 		public class __GlobalSpringSysClient : Autodesk.Max.IGlobal.IGlobalSpringSysClient
 		{
 		}
-		public class __GlobalStaticInterfaceMethod : Autodesk.Max.IGlobal.IGlobalStaticInterfaceMethod
+		public partial class __GlobalStaticInterfaceMethod : Autodesk.Max.IGlobal.IGlobalStaticInterfaceMethod
 		{
 		}
-		public class __GlobalStdControl : Autodesk.Max.IGlobal.IGlobalStdControl
+		public partial class __GlobalStdControl : Autodesk.Max.IGlobal.IGlobalStdControl
 		{
 		}
-		public class __GlobalStdCubic : Autodesk.Max.IGlobal.IGlobalStdCubic
+		public partial class __GlobalStdCubic : Autodesk.Max.IGlobal.IGlobalStdCubic
 		{
 		}
-		public class __GlobalStdFog : Autodesk.Max.IGlobal.IGlobalStdFog
+		public partial class __GlobalStdFog : Autodesk.Max.IGlobal.IGlobalStdFog
 		{
 		}
 		public class __GlobalStdMat : Autodesk.Max.IGlobal.IGlobalStdMat
@@ -189,7 +189,7 @@ namespace Autodesk.Max
 		public class __GlobalStdMat2 : Autodesk.Max.IGlobal.IGlobalStdMat2
 		{
 		}
-		public class __GlobalStdMirror : Autodesk.Max.IGlobal.IGlobalStdMirror
+		public partial class __GlobalStdMirror : Autodesk.Max.IGlobal.IGlobalStdMirror
 		{
 		}
 		public class __GlobalStdTexoutGen : Autodesk.Max.IGlobal.IGlobalStdTexoutGen
@@ -198,7 +198,7 @@ namespace Autodesk.Max
 		public class __GlobalStdUVGen : Autodesk.Max.IGlobal.IGlobalStdUVGen
 		{
 		}
-		public class __GlobalStdXYZGen : Autodesk.Max.IGlobal.IGlobalStdXYZGen
+		public partial class __GlobalStdXYZGen : Autodesk.Max.IGlobal.IGlobalStdXYZGen
 		{
 		}
 		public class __GlobalString : Autodesk.Max.IGlobal.IGlobalString
@@ -315,6 +315,11 @@ namespace Autodesk.Max
 		}
 		public override IIPoint2 CPInitPos_
 		{
+			get
+			{
+				var _ptr = global::Module1.GetCPInitPos();
+				return _ptr == null ? null : new Autodesk.Max.Wrappers.IPoint2(_ptr, false);
+			}
 			set
 			{
 				global::Module1.SetCPInitPos(Autodesk.Max.Wrappers.IPoint2.__ConvertToUnmanaged(value));
@@ -1119,149 +1124,149 @@ namespace Autodesk.Max
 		    int ret = global::Module1.ABS(x);
 		    return (ret);
 		}
-		public class __GlobalNodeAndAnims : IGlobal.IGlobalNodeAndAnims
+		public partial class __GlobalNodeAndAnims : IGlobal.IGlobalNodeAndAnims
 		{
 		}
-		public class __GlobalNoteAnimProperty : IGlobal.IGlobalNoteAnimProperty
+		public partial class __GlobalNoteAnimProperty : IGlobal.IGlobalNoteAnimProperty
 		{
 		}
-		public class __GlobalNoteKey : IGlobal.IGlobalNoteKey
+		public partial class __GlobalNoteKey : IGlobal.IGlobalNoteKey
 		{
 		}
-		public class __GlobalNoteKeyClipObject : IGlobal.IGlobalNoteKeyClipObject
+		public partial class __GlobalNoteKeyClipObject : IGlobal.IGlobalNoteKeyClipObject
 		{
 		}
-		public class __GlobalNoteKeyTab : IGlobal.IGlobalNoteKeyTab
+		public partial class __GlobalNoteKeyTab : IGlobal.IGlobalNoteKeyTab
 		{
 		}
-		public class __GlobalNotifyCollapseEnumProc : IGlobal.IGlobalNotifyCollapseEnumProc
+		public partial class __GlobalNotifyCollapseEnumProc : IGlobal.IGlobalNotifyCollapseEnumProc
 		{
 		}
-		public class __GlobalNotifyCollapseMaintainCustAttribEnumProc : IGlobal.IGlobalNotifyCollapseMaintainCustAttribEnumProc
+		public partial class __GlobalNotifyCollapseMaintainCustAttribEnumProc : IGlobal.IGlobalNotifyCollapseMaintainCustAttribEnumProc
 		{
 		}
-		public class __GlobalNotifyCollapseMaintainCustAttribEnumProc2 : IGlobal.IGlobalNotifyCollapseMaintainCustAttribEnumProc2
+		public partial class __GlobalNotifyCollapseMaintainCustAttribEnumProc2 : IGlobal.IGlobalNotifyCollapseMaintainCustAttribEnumProc2
 		{
 		}
-		public class __GlobalNumList : IGlobal.IGlobalNumList
+		public partial class __GlobalNumList : IGlobal.IGlobalNumList
 		{
 		}
-		public class __GlobalNURBSBlendCurve : IGlobal.IGlobalNURBSBlendCurve
+		public partial class __GlobalNURBSBlendCurve : IGlobal.IGlobalNURBSBlendCurve
 		{
 		}
-		public class __GlobalNURBSChamferCurve : IGlobal.IGlobalNURBSChamferCurve
+		public partial class __GlobalNURBSChamferCurve : IGlobal.IGlobalNURBSChamferCurve
 		{
 		}
-		public class __GlobalNURBSControlVertex : IGlobal.IGlobalNURBSControlVertex
+		public partial class __GlobalNURBSControlVertex : IGlobal.IGlobalNURBSControlVertex
 		{
 		}
-		public class __GlobalNURBSCurve : IGlobal.IGlobalNURBSCurve
+		public partial class __GlobalNURBSCurve : IGlobal.IGlobalNURBSCurve
 		{
 		}
-		public class __GlobalNURBSCurveConstPoint : IGlobal.IGlobalNURBSCurveConstPoint
+		public partial class __GlobalNURBSCurveConstPoint : IGlobal.IGlobalNURBSCurveConstPoint
 		{
 		}
-		public class __GlobalNURBSCurveCurveIntersectionPoint : IGlobal.IGlobalNURBSCurveCurveIntersectionPoint
+		public partial class __GlobalNURBSCurveCurveIntersectionPoint : IGlobal.IGlobalNURBSCurveCurveIntersectionPoint
 		{
 		}
-		public class __GlobalNURBSCurveOnSurface : IGlobal.IGlobalNURBSCurveOnSurface
+		public partial class __GlobalNURBSCurveOnSurface : IGlobal.IGlobalNURBSCurveOnSurface
 		{
 		}
-		public class __GlobalNURBSCurveSurfaceIntersectionPoint : IGlobal.IGlobalNURBSCurveSurfaceIntersectionPoint
+		public partial class __GlobalNURBSCurveSurfaceIntersectionPoint : IGlobal.IGlobalNURBSCurveSurfaceIntersectionPoint
 		{
 		}
-		public class __GlobalNURBSCVCurve : IGlobal.IGlobalNURBSCVCurve
+		public partial class __GlobalNURBSCVCurve : IGlobal.IGlobalNURBSCVCurve
 		{
 		}
-		public class __GlobalNURBSDisplay : IGlobal.IGlobalNURBSDisplay
+		public partial class __GlobalNURBSDisplay : IGlobal.IGlobalNURBSDisplay
 		{
 		}
-		public class __GlobalNURBSFilletCurve : IGlobal.IGlobalNURBSFilletCurve
+		public partial class __GlobalNURBSFilletCurve : IGlobal.IGlobalNURBSFilletCurve
 		{
 		}
-		public class __GlobalNURBSFuseCurveCV : IGlobal.IGlobalNURBSFuseCurveCV
+		public partial class __GlobalNURBSFuseCurveCV : IGlobal.IGlobalNURBSFuseCurveCV
 		{
 		}
-		public class __GlobalNURBSFuseSurfaceCV : IGlobal.IGlobalNURBSFuseSurfaceCV
+		public partial class __GlobalNURBSFuseSurfaceCV : IGlobal.IGlobalNURBSFuseSurfaceCV
 		{
 		}
-		public class __GlobalNURBSIndependentPoint : IGlobal.IGlobalNURBSIndependentPoint
+		public partial class __GlobalNURBSIndependentPoint : IGlobal.IGlobalNURBSIndependentPoint
 		{
 		}
-		public class __GlobalNURBSIsoCurve : IGlobal.IGlobalNURBSIsoCurve
+		public partial class __GlobalNURBSIsoCurve : IGlobal.IGlobalNURBSIsoCurve
 		{
 		}
-		public class __GlobalNURBSMirrorCurve : IGlobal.IGlobalNURBSMirrorCurve
+		public partial class __GlobalNURBSMirrorCurve : IGlobal.IGlobalNURBSMirrorCurve
 		{
 		}
-		public class __GlobalNURBSObject : IGlobal.IGlobalNURBSObject
+		public partial class __GlobalNURBSObject : IGlobal.IGlobalNURBSObject
 		{
 		}
-		public class __GlobalNURBSOffsetCurve : IGlobal.IGlobalNURBSOffsetCurve
+		public partial class __GlobalNURBSOffsetCurve : IGlobal.IGlobalNURBSOffsetCurve
 		{
 		}
-		public class __GlobalNURBSPoint : IGlobal.IGlobalNURBSPoint
+		public partial class __GlobalNURBSPoint : IGlobal.IGlobalNURBSPoint
 		{
 		}
-		public class __GlobalNURBSPointConstPoint : IGlobal.IGlobalNURBSPointConstPoint
+		public partial class __GlobalNURBSPointConstPoint : IGlobal.IGlobalNURBSPointConstPoint
 		{
 		}
-		public class __GlobalNURBSPointCurve : IGlobal.IGlobalNURBSPointCurve
+		public partial class __GlobalNURBSPointCurve : IGlobal.IGlobalNURBSPointCurve
 		{
 		}
-		public class __GlobalNURBSPointCurveOnSurface : IGlobal.IGlobalNURBSPointCurveOnSurface
+		public partial class __GlobalNURBSPointCurveOnSurface : IGlobal.IGlobalNURBSPointCurveOnSurface
 		{
 		}
-		public class __GlobalNURBSProceeduralCurve : IGlobal.IGlobalNURBSProceeduralCurve
+		public partial class __GlobalNURBSProceeduralCurve : IGlobal.IGlobalNURBSProceeduralCurve
 		{
 		}
-		public class __GlobalNURBSProceeduralSurface : IGlobal.IGlobalNURBSProceeduralSurface
+		public partial class __GlobalNURBSProceeduralSurface : IGlobal.IGlobalNURBSProceeduralSurface
 		{
 		}
-		public class __GlobalNURBSProjectNormalCurve : IGlobal.IGlobalNURBSProjectNormalCurve
+		public partial class __GlobalNURBSProjectNormalCurve : IGlobal.IGlobalNURBSProjectNormalCurve
 		{
 		}
-		public class __GlobalNURBSProjectVectorCurve : IGlobal.IGlobalNURBSProjectVectorCurve
+		public partial class __GlobalNURBSProjectVectorCurve : IGlobal.IGlobalNURBSProjectVectorCurve
 		{
 		}
-		public class __GlobalNURBSSet : IGlobal.IGlobalNURBSSet
+		public partial class __GlobalNURBSSet : IGlobal.IGlobalNURBSSet
 		{
 		}
-		public class __GlobalNURBSSurfaceEdgeCurve : IGlobal.IGlobalNURBSSurfaceEdgeCurve
+		public partial class __GlobalNURBSSurfaceEdgeCurve : IGlobal.IGlobalNURBSSurfaceEdgeCurve
 		{
 		}
-		public class __GlobalNURBSSurfaceNormalCurve : IGlobal.IGlobalNURBSSurfaceNormalCurve
+		public partial class __GlobalNURBSSurfaceNormalCurve : IGlobal.IGlobalNURBSSurfaceNormalCurve
 		{
 		}
-		public class __GlobalNURBSSurfConstPoint : IGlobal.IGlobalNURBSSurfConstPoint
+		public partial class __GlobalNURBSSurfConstPoint : IGlobal.IGlobalNURBSSurfConstPoint
 		{
 		}
-		public class __GlobalNURBSSurfSurfIntersectionCurve : IGlobal.IGlobalNURBSSurfSurfIntersectionCurve
+		public partial class __GlobalNURBSSurfSurfIntersectionCurve : IGlobal.IGlobalNURBSSurfSurfIntersectionCurve
 		{
 		}
-		public class __GlobalNURBSTexturePoint : IGlobal.IGlobalNURBSTexturePoint
+		public partial class __GlobalNURBSTexturePoint : IGlobal.IGlobalNURBSTexturePoint
 		{
 		}
-		public class __GlobalNURBSTextureSurface : IGlobal.IGlobalNURBSTextureSurface
+		public partial class __GlobalNURBSTextureSurface : IGlobal.IGlobalNURBSTextureSurface
 		{
 		}
-		public class __GlobalNURBSTrimPoint : IGlobal.IGlobalNURBSTrimPoint
+		public partial class __GlobalNURBSTrimPoint : IGlobal.IGlobalNURBSTrimPoint
 		{
 		}
-		public class __GlobalNURBSXFormCurve : IGlobal.IGlobalNURBSXFormCurve
+		public partial class __GlobalNURBSXFormCurve : IGlobal.IGlobalNURBSXFormCurve
 		{
 		}
-		public class __GlobalSimpleOSMToWSMMod : IGlobal.IGlobalSimpleOSMToWSMMod
+		public partial class __GlobalSimpleOSMToWSMMod : IGlobal.IGlobalSimpleOSMToWSMMod
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMMod pluggableClass)
 		  {;
 		    Autodesk.Max.Wrappers.SimpleOSMToWSMMod.__ConvertToUnmanaged((global::Autodesk.Max.ISimpleOSMToWSMMod)pluggableClass);
 		  }
 		}
-		public class __GlobalSimpleOSMToWSMMod2 : IGlobal.IGlobalSimpleOSMToWSMMod2
+		public partial class __GlobalSimpleOSMToWSMMod2 : IGlobal.IGlobalSimpleOSMToWSMMod2
 		{
 		}
-		public class __GlobalSimpleOSMToWSMObject : IGlobal.IGlobalSimpleOSMToWSMObject
+		public partial class __GlobalSimpleOSMToWSMObject : IGlobal.IGlobalSimpleOSMToWSMObject
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMObject pluggableClass)
 		  {;
@@ -1315,43 +1320,43 @@ namespace Autodesk.Max
 		    }
 		  }
 		}
-		public class __GlobalSingleRefMaker : IGlobal.IGlobalSingleRefMaker
+		public partial class __GlobalSingleRefMaker : IGlobal.IGlobalSingleRefMaker
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SingleRefMaker pluggableClass)
 		  {;
 		    Autodesk.Max.Wrappers.SingleRefMaker.__ConvertToUnmanaged((global::Autodesk.Max.ISingleRefMaker)pluggableClass);
 		  }
 		}
-		public class __GlobalSnippet : IGlobal.IGlobalSnippet
+		public partial class __GlobalSnippet : IGlobal.IGlobalSnippet
 		{
 		}
-		public class __GlobalSpaceArrayCallback : IGlobal.IGlobalSpaceArrayCallback
+		public partial class __GlobalSpaceArrayCallback : IGlobal.IGlobalSpaceArrayCallback
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SpaceArrayCallback pluggableClass)
 		  {;
 		    Autodesk.Max.Wrappers.SpaceArrayCallback.__ConvertToUnmanaged((global::Autodesk.Max.ISpaceArrayCallback)pluggableClass);
 		  }
 		}
-		public class __GlobalSphereGizmoObject : IGlobal.IGlobalSphereGizmoObject
+		public partial class __GlobalSphereGizmoObject : IGlobal.IGlobalSphereGizmoObject
 		{
 		  public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SphereGizmoObject pluggableClass)
 		  {;
 		    Autodesk.Max.Wrappers.SphereGizmoObject.__ConvertToUnmanaged((global::Autodesk.Max.ISphereGizmoObject)pluggableClass);
 		  }
 		}
-		public class __GlobalSpline3D : IGlobal.IGlobalSpline3D
+		public partial class __GlobalSpline3D : IGlobal.IGlobalSpline3D
 		{
 		}
-		public class __GlobalSplineKnot : IGlobal.IGlobalSplineKnot
+		public partial class __GlobalSplineKnot : IGlobal.IGlobalSplineKnot
 		{
 		}
-		public class __GlobalSplineKnotAssy : IGlobal.IGlobalSplineKnotAssy
+		public partial class __GlobalSplineKnotAssy : IGlobal.IGlobalSplineKnotAssy
 		{
 		}
-		public class __GlobalSplinePoint : IGlobal.IGlobalSplinePoint
+		public partial class __GlobalSplinePoint : IGlobal.IGlobalSplinePoint
 		{
 		}
-		public class __GlobalSplineShape : IGlobal.IGlobalSplineShape
+		public partial class __GlobalSplineShape : IGlobal.IGlobalSplineShape
 		{
 				public override unsafe void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SplineShape pluggableClass)
 		{
@@ -1406,28 +1411,28 @@ namespace Autodesk.Max
 		}
 		}
 		}
-		public class __GlobalSpringClass : IGlobal.IGlobalSpringClass
+		public partial class __GlobalSpringClass : IGlobal.IGlobalSpringClass
 		{
 		}
-		public class __GlobalSpringSys : IGlobal.IGlobalSpringSys
+		public partial class __GlobalSpringSys : IGlobal.IGlobalSpringSys
 		{
 		}
-		public class __GlobalSquashCtrlApparatusCMode : IGlobal.IGlobalSquashCtrlApparatusCMode
+		public partial class __GlobalSquashCtrlApparatusCMode : IGlobal.IGlobalSquashCtrlApparatusCMode
 		{
 		}
-		public class __GlobalSquashModBoxCMode : IGlobal.IGlobalSquashModBoxCMode
+		public partial class __GlobalSquashModBoxCMode : IGlobal.IGlobalSquashModBoxCMode
 		{
 		}
-		public class __GlobalStdIKClipObject : IGlobal.IGlobalStdIKClipObject
+		public partial class __GlobalStdIKClipObject : IGlobal.IGlobalStdIKClipObject
 		{
 		}
-		public class __GlobalStringStream : IGlobal.IGlobalStringStream
+		public partial class __GlobalStringStream : IGlobal.IGlobalStringStream
 		{
 		}
-		public class __GlobalStrip : IGlobal.IGlobalStrip
+		public partial class __GlobalStrip : IGlobal.IGlobalStrip
 		{
 		}
-		public class __GlobalimrLightTranslation : IGlobalimrLightTranslation
+		public partial class __GlobalimrLightTranslation : IGlobalimrLightTranslation
 		{
 		    public static IGlobalAreaPrimitive instanceAreaPrimitive;
 		    public static IGlobalVectorStruct instanceVectorStruct;
@@ -1471,7 +1476,7 @@ namespace Autodesk.Max
 		            return globalVectorStruct;
 		        }
 		    }
-		    public class __GlobalAreaPrimitive : IGlobalAreaPrimitive
+		    public partial class __GlobalAreaPrimitive : IGlobalAreaPrimitive
 		    {
 		        public static IGlobalAreaLight_cylinder instanceAreaLight_cylinder;
 		        public static IGlobalAreaLight_disc instanceAreaLight_disc;
@@ -1525,24 +1530,24 @@ namespace Autodesk.Max
 		                return globalAreaLight_sphere;
 		            }
 		        }
-		        public class __GlobalAreaLight_cylinder : IGlobalAreaLight_cylinder
+		        public partial class __GlobalAreaLight_cylinder : IGlobalAreaLight_cylinder
 		        {
 		        }
-		        public class __GlobalAreaLight_disc : IGlobalAreaLight_disc
+		        public partial class __GlobalAreaLight_disc : IGlobalAreaLight_disc
 		        {
 		        }
-		        public class __GlobalAreaLight_rectangle : IGlobalAreaLight_rectangle
+		        public partial class __GlobalAreaLight_rectangle : IGlobalAreaLight_rectangle
 		        {
 		        }
-		        public class __GlobalAreaLight_sphere : IGlobalAreaLight_sphere
+		        public partial class __GlobalAreaLight_sphere : IGlobalAreaLight_sphere
 		        {
 		        }
 		    }
-		    public class __GlobalVectorStruct : IGlobalVectorStruct
+		    public partial class __GlobalVectorStruct : IGlobalVectorStruct
 		    {
 		    }
 		}
-		public class __GlobalimrShaderTranslation : IGlobalimrShaderTranslation
+		public partial class __GlobalimrShaderTranslation : IGlobalimrShaderTranslation
 		{
 		    public static IGlobalAdditionalDependency instanceAdditionalDependency;
 		                public override IGlobalAdditionalDependency AdditionalDependency
@@ -1557,7 +1562,7 @@ namespace Autodesk.Max
 		            return globalAdditionalDependency;
 		        }
 		    }
-		    public class __GlobalAdditionalDependency : IGlobalAdditionalDependency
+		    public partial class __GlobalAdditionalDependency : IGlobalAdditionalDependency
 		    {
 		    }
 		}
@@ -1610,28 +1615,28 @@ namespace Autodesk.Max
 		        Autodesk.Max.Wrappers.CUIPosData.__ConvertToUnmanaged((global::Autodesk.Max.ICUIPosData)pluggableClass);
 		    }
 		}
-		public class __GlobalIValidityTokenImp : IGlobal.IGlobalIValidityTokenImp
+		public partial class __GlobalIValidityTokenImp : IGlobal.IGlobalIValidityTokenImp
 		{
 		}
-		public class __GlobalNodeTab : IGlobal.IGlobalNodeTab
+		public partial class __GlobalNodeTab : IGlobal.IGlobalNodeTab
 		{
 		}
-		public class __Globalgbuff_chan_code : IGlobal.IGlobalgbuff_chan_code
+		public partial class __Globalgbuff_chan_code : IGlobal.IGlobalgbuff_chan_code
 		{
 		}
-		public class __Globalnode_find : IGlobal.IGlobalnode_find
+		public partial class __Globalnode_find : IGlobal.IGlobalnode_find
 		{
 		}
-		public class __Globalnode_get : IGlobal.IGlobalnode_get
+		public partial class __Globalnode_get : IGlobal.IGlobalnode_get
 		{
 		}
-		public class __Globalnode_map : IGlobal.IGlobalnode_map
+		public partial class __Globalnode_map : IGlobal.IGlobalnode_map
 		{
 		}
-		public class __GlobalLightDispInfo : IGlobal.IGlobalLightDispInfo
+		public partial class __GlobalLightDispInfo : IGlobal.IGlobalLightDispInfo
 		{
 		}
-		public class __GlobalICUIFrameDestructorPolicy : Autodesk.Max.IGlobal.IGlobalICUIFrameDestructorPolicy
+		public partial class __GlobalICUIFrameDestructorPolicy : Autodesk.Max.IGlobal.IGlobalICUIFrameDestructorPolicy
 		{
 		}
 	}

@@ -180,7 +180,7 @@ namespace Autodesk.Max
                 /// Factory for ParamBlockData wrappers. It also exposes the nested
                 /// ContainerTypeAndIndex factory.
                 /// </summary>
-                public class __GlobalParamBlockData : IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData
+                public partial class __GlobalParamBlockData : IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData
                 {
                     public unsafe override global::Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData Marshal(global::System.IntPtr handle)
                     {
@@ -211,7 +211,7 @@ namespace Autodesk.Max
                     /// </summary>
                     public static IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex instanceContainerTypeAndIndex;
 
-                    public class __GlobalContainerTypeAndIndex : IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex
+                    public partial class __GlobalContainerTypeAndIndex : IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex
                     {
                         /// <summary>
                         /// Wraps a nested native struct pointer with false as the second argument.
@@ -228,7 +228,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Holds no state. It forwards a single query to the native side.
             /// </summary>
-            public class __GlobalNotificationAPIUtils : IGlobal.IGlobalMaxSDK.IGlobalNotificationAPIUtils
+            public partial class __GlobalNotificationAPIUtils : IGlobal.IGlobalMaxSDK.IGlobalNotificationAPIUtils
             {
                 /// <summary>
                 /// The bool crosses the boundary as one unsigned byte, matching a native one-byte
@@ -244,7 +244,7 @@ namespace Autodesk.Max
             /// Gathers the shading-language factories. Each property below creates its factory on
             /// first read and caches it in a static field.
             /// </summary>
-            public class __GlobalOSL : IGlobal.IGlobalMaxSDK.IGlobalOSL
+            public partial class __GlobalOSL : IGlobal.IGlobalMaxSDK.IGlobalOSL
             {
                 public class __GlobalINodePropertyManager : IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager
                 {
@@ -284,7 +284,7 @@ namespace Autodesk.Max
                         return new global::Autodesk.Max.MaxSDK.OSL.Wrappers.IOSLRaytracingInterface((global::MaxSDK.OSL.IOSLRaytracingInterface*)handle.ToPointer(), false);
                     }
                 }
-                public class __GlobalNodeProperties : IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties
+                public partial class __GlobalNodeProperties : IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties
                 {
                     public unsafe override global::Autodesk.Max.MaxSDK.OSL.INodeProperties Marshal(global::System.IntPtr handle)
                     {
@@ -381,9 +381,9 @@ namespace Autodesk.Max
             /// <summary>
             /// Holds one cached factory for the slate model wrapper.
             /// </summary>
-            public class __GlobalParticleFlow : IGlobal.IGlobalMaxSDK.IGlobalParticleFlow
+            public partial class __GlobalParticleFlow : IGlobal.IGlobalMaxSDK.IGlobalParticleFlow
             {
-                public class __GlobalSlateModelWrapper : IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper
+                public partial class __GlobalSlateModelWrapper : IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper
                 {
                     public unsafe override global::Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper Marshal(global::System.IntPtr handle)
                     {
@@ -409,7 +409,7 @@ namespace Autodesk.Max
             /// Gathers the thread, timer and time-block factories, each cached statically on first
             /// read.
             /// </summary>
-            public class __GlobalPerformanceTools : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools
+            public partial class __GlobalPerformanceTools : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools
             {
                 public class __GlobalThreadTools : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools
                 {
@@ -487,7 +487,7 @@ namespace Autodesk.Max
                 /// Global timers are addressed by a numeric id only. Start, end, clear and get must
                 /// use the same id to refer to one timer, and no state is kept in this class.
                 /// </summary>
-                public class __GlobalTimer : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer
+                public partial class __GlobalTimer : IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer
                 {
                     public override void StartTimerGlobal(uint id)
                     {

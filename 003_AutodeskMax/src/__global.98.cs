@@ -13,7 +13,7 @@ namespace Autodesk.Max
         /// Each nested __Global class turns a raw native handle into its typed wrapper; every
         /// Marshal here passes false for owning.
         /// </summary>
-        public class __GlobalSlot : IGlobal.IGlobalSlot
+        public partial class __GlobalSlot : IGlobal.IGlobalSlot
         {
             /// <inheritdoc/>
             public override unsafe ISlot Marshal(System.IntPtr handle)
@@ -24,7 +24,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalSnapInfo : IGlobal.IGlobalSnapInfo
+        public partial class __GlobalSnapInfo : IGlobal.IGlobalSnapInfo
         {
             /// <inheritdoc/>
             public override unsafe ISnapInfo Marshal(System.IntPtr handle)
@@ -33,7 +33,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalSphereData : IGlobal.IGlobalSphereData
+        public partial class __GlobalSphereData : IGlobal.IGlobalSphereData
         {
             /// <inheritdoc/>
             public override unsafe ISphereData Marshal(System.IntPtr handle)
@@ -42,7 +42,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalStatistics : IGlobal.IGlobalStatistics
+        public partial class __GlobalStatistics : IGlobal.IGlobalStatistics
         {
             /// <inheritdoc/>
             public override unsafe IStatistics Marshal(System.IntPtr handle)
@@ -51,7 +51,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalSubRendParams : IGlobal.IGlobalSubRendParams
+        public partial class __GlobalSubRendParams : IGlobal.IGlobalSubRendParams
         {
             /// <inheritdoc/>
             public override unsafe ISubRendParams Marshal(System.IntPtr handle)
@@ -60,7 +60,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalSurfTabEntry : IGlobal.IGlobalSurfTabEntry
+        public partial class __GlobalSurfTabEntry : IGlobal.IGlobalSurfTabEntry
         {
             /// <inheritdoc/>
             public override unsafe ISurfTabEntry Marshal(System.IntPtr handle)
@@ -69,7 +69,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTabHdr : IGlobal.IGlobalTabHdr
+        public partial class __GlobalTabHdr : IGlobal.IGlobalTabHdr
         {
             /// <inheritdoc/>
             public override unsafe ITabHdr Marshal(System.IntPtr handle)
@@ -78,7 +78,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTangentBasis : IGlobal.IGlobalTangentBasis
+        public partial class __GlobalTangentBasis : IGlobal.IGlobalTangentBasis
         {
             /// <inheritdoc/>
             public override unsafe ITangentBasis Marshal(System.IntPtr handle)
@@ -87,7 +87,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTextBufferOutput : IGlobal.IGlobalTextBufferOutput
+        public partial class __GlobalTextBufferOutput : IGlobal.IGlobalTextBufferOutput
         {
             /// <inheritdoc/>
             public override unsafe ITextBufferOutput Marshal(System.IntPtr handle)
@@ -96,7 +96,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTABDLG_NMHDR : IGlobal.IGlobalTABDLG_NMHDR
+        public partial class __GlobalTABDLG_NMHDR : IGlobal.IGlobalTABDLG_NMHDR
         {
             /// <inheritdoc/>
             public override unsafe ITABDLG_NMHDR Marshal(System.IntPtr handle)
@@ -105,7 +105,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalTMComponentsArg : IGlobal.IGlobalTMComponentsArg
+        public partial class __GlobalTMComponentsArg : IGlobal.IGlobalTMComponentsArg
         {
             /// <inheritdoc/>
             public override unsafe ITMComponentsArg Marshal(System.IntPtr handle)
@@ -114,7 +114,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUserCoord : IGlobal.IGlobalUserCoord
+        public partial class __GlobalUserCoord : IGlobal.IGlobalUserCoord
         {
             /// <inheritdoc/>
             public override unsafe IUserCoord Marshal(System.IntPtr handle)
@@ -123,7 +123,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalUVTangentVectors : IGlobal.IGlobalUVTangentVectors
+        public partial class __GlobalUVTangentVectors : IGlobal.IGlobalUVTangentVectors
         {
             /// <inheritdoc/>
             public override unsafe IUVTangentVectors Marshal(System.IntPtr handle)
@@ -185,7 +185,7 @@ namespace Autodesk.Max
             }
         }
 
-        public class __GlobalWeekSchedule : IGlobal.IGlobalWeekSchedule
+        public partial class __GlobalWeekSchedule : IGlobal.IGlobalWeekSchedule
         {
             /// <inheritdoc/>
             public override unsafe IWeekSchedule Marshal(System.IntPtr handle)

@@ -13,48 +13,48 @@ namespace Autodesk.Max
 			public abstract IAColor Create(uint rgb, float alph);
 			public abstract IAColor Create();
 			public abstract IAColor Marshal(System.IntPtr handle);
-			public virtual IAColor Create(float R, float G, float B, float A) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(double R, double G, double B, double A) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(int R, int G, int B, int A) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(IAColor param0) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(IColor c, float alph) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(IPoint4 p) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(float[] af) { throw new System.NotImplementedException(); }
-			public virtual IAColor Create(IBMM_Color_fl c) { throw new System.NotImplementedException(); }
+			public abstract IAColor Create(float R, float G, float B, float A);
+			public abstract IAColor Create(double R, double G, double B, double A);
+			public abstract IAColor Create(int R, int G, int B, int A);
+			public abstract IAColor Create(IAColor param0);
+			public abstract IAColor Create(IColor c, float alph);
+			public abstract IAColor Create(IPoint4 p);
+			public abstract IAColor Create(float[] af);
+			public abstract IAColor Create(IBMM_Color_fl c);
 		}
 		public abstract unsafe partial class IGlobalATSClientInfo : System.MarshalByRefObject
 		{
 			public abstract IATSClientInfo Marshal(System.IntPtr handle);
-			public virtual IATSClientInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IATSClientInfo Create();
 		}
 		public abstract unsafe partial class IGlobalATSExploreProviderParams : System.MarshalByRefObject
 		{
 			public abstract IATSExploreProviderParams Marshal(System.IntPtr handle);
-			public virtual IATSExploreProviderParams Create() { throw new System.NotImplementedException(); }
+			public abstract IATSExploreProviderParams Create();
 		}
 		public abstract unsafe partial class IGlobalATSFileEntry : System.MarshalByRefObject
 		{
 			public abstract IATSFileEntry Marshal(System.IntPtr handle);
-			public virtual IATSFileEntry Create() { throw new System.NotImplementedException(); }
+			public abstract IATSFileEntry Create();
 		}
 		public abstract unsafe partial class IGlobalATSFileList : System.MarshalByRefObject
 		{
 			public abstract IATSFileList Marshal(System.IntPtr handle);
-			public virtual IATSFileList Create() { throw new System.NotImplementedException(); }
+			public abstract IATSFileList Create();
 		}
 		public abstract unsafe partial class IGlobalATSNotification : System.MarshalByRefObject
 		{
 			public abstract IATSNotification Create();
 			public abstract uint BroadcastATSNotification(uint id, uint uProviderIndex);
 			public abstract IATSNotification Marshal(System.IntPtr handle);
-			public virtual bool RegisterATSNotification(IIATSNotifyCallback pCallback, System.IntPtr pClientPtr) { throw new System.NotImplementedException(); }
-			public virtual bool UnRegisterATSNotification(IIATSNotifyCallback pCallback) { throw new System.NotImplementedException(); }
-			public virtual uint BroadcastATSNotification(IATSNotifyParams pATSNotifyParamsn) { throw new System.NotImplementedException(); }
+			public abstract bool RegisterATSNotification(IIATSNotifyCallback pCallback, System.IntPtr pClientPtr);
+			public abstract bool UnRegisterATSNotification(IIATSNotifyCallback pCallback);
+			public abstract uint BroadcastATSNotification(IATSNotifyParams pATSNotifyParamsn);
 		}
 		public abstract unsafe partial class IGlobalATSNotifyParams : System.MarshalByRefObject
 		{
 			public abstract IATSNotifyParams Marshal(System.IntPtr handle);
-			public virtual IATSNotifyParams Create() { throw new System.NotImplementedException(); }
+			public abstract IATSNotifyParams Create();
 		}
 		public abstract unsafe partial class IGlobalATSUserEntry : System.MarshalByRefObject
 		{
@@ -64,28 +64,28 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalATSUserList : System.MarshalByRefObject
 		{
 			public abstract IATSUserList Marshal(System.IntPtr handle);
-			public virtual IATSUserList Create() { throw new System.NotImplementedException(); }
+			public abstract IATSUserList Create();
 		}
 		public abstract unsafe partial class IGlobalAccessorError : System.MarshalByRefObject
 		{
 			public abstract IAccessorError Marshal(System.IntPtr handle);
-			public virtual IAccessorError Create(IValue t, IValue p) { throw new System.NotImplementedException(); }
+			public abstract IAccessorError Create(IValue t, IValue p);
 		}
 		public abstract unsafe partial class IGlobalActionCallback : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.ActionCallback pluggableClass);
 			public abstract IActionCallback Marshal(System.IntPtr handle);
-			public virtual IActionCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IActionCallback Create();
 		}
 		public abstract unsafe partial class IGlobalActionContext : System.MarshalByRefObject
 		{
 			public abstract IActionContext Marshal(System.IntPtr handle);
-			public virtual IActionContext Create(uint contextId, string pName) { throw new System.NotImplementedException(); }
+			public abstract IActionContext Create(uint contextId, string pName);
 		}
 		public abstract unsafe partial class IGlobalActionDescription : System.MarshalByRefObject
 		{
 			public abstract IActionDescription Marshal(System.IntPtr handle);
-			public virtual IActionDescription Create() { throw new System.NotImplementedException(); }
+			public abstract IActionDescription Create();
 		}
 		public abstract unsafe partial class IGlobalActionItem : System.MarshalByRefObject
 		{
@@ -102,12 +102,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalActionPredicateClass : System.MarshalByRefObject
 		{
 			public abstract IActionPredicateClass Marshal(System.IntPtr handle);
-			public virtual IActionPredicateClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IActionPredicateClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalActionTable : System.MarshalByRefObject
 		{
 			public abstract IActionTable Marshal(System.IntPtr handle);
-			public virtual IActionTable Create(uint id, uint contextId, ref string name) { throw new System.NotImplementedException(); }
+			public abstract IActionTable Create(uint id, uint contextId, ref string name);
 		}
 		public abstract unsafe partial class IGlobalActiveXLicensor : System.MarshalByRefObject
 		{
@@ -117,27 +117,27 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalAdjEdgeList : System.MarshalByRefObject
 		{
 			public abstract IAdjEdgeList Marshal(System.IntPtr handle);
-			public virtual IAdjEdgeList Create(IMesh amesh) { throw new System.NotImplementedException(); }
+			public abstract IAdjEdgeList Create(IMesh amesh);
 		}
 		public abstract unsafe partial class IGlobalAdjFace : System.MarshalByRefObject
 		{
 			public abstract IAdjFace Marshal(System.IntPtr handle);
-			public virtual IAdjFace Create() { throw new System.NotImplementedException(); }
+			public abstract IAdjFace Create();
 		}
 		public abstract unsafe partial class IGlobalAdjFaceList : System.MarshalByRefObject
 		{
 			public abstract IAdjFaceList Marshal(System.IntPtr handle);
-			public virtual IAdjFaceList Create(IMesh mesh, IAdjEdgeList el) { throw new System.NotImplementedException(); }
+			public abstract IAdjFaceList Create(IMesh mesh, IAdjEdgeList el);
 		}
 		public abstract unsafe partial class IGlobalAffineParts : System.MarshalByRefObject
 		{
 			public abstract IAffineParts Marshal(System.IntPtr handle);
-			public virtual IAffineParts Create() { throw new System.NotImplementedException(); }
+			public abstract IAffineParts Create();
 		}
 		public abstract unsafe partial class IGlobalAlertData : System.MarshalByRefObject
 		{
 			public abstract IAlertData Marshal(System.IntPtr handle);
-			public virtual IAlertData Create() { throw new System.NotImplementedException(); }
+			public abstract IAlertData Create();
 		}
 		public abstract unsafe partial class IGlobalAngAxis : System.MarshalByRefObject
 		{
@@ -145,24 +145,24 @@ namespace Autodesk.Max
 			public abstract IAngAxis Create(IQuat q);
 			public abstract IAngAxis Create();
 			public abstract IAngAxis Marshal(System.IntPtr handle);
-			public virtual IAngAxis Create(float x, float y, float z, float ang) { throw new System.NotImplementedException(); }
-			public virtual IAngAxis Create(IPoint3 axis, float angle) { throw new System.NotImplementedException(); }
+			public abstract IAngAxis Create(float x, float y, float z, float ang);
+			public abstract IAngAxis Create(IPoint3 axis, float angle);
 		}
 		public abstract unsafe partial class IGlobalAngAxisValue : System.MarshalByRefObject
 		{
 			public abstract IAngAxisValue Marshal(System.IntPtr handle);
-			public virtual IAngAxisValue Create(IAngAxis iaa) { throw new System.NotImplementedException(); }
-			public virtual IAngAxisValue Create(IQuat q) { throw new System.NotImplementedException(); }
-			public virtual IAngAxisValue Create(IMatrix3 m) { throw new System.NotImplementedException(); }
-			public virtual IAngAxisValue Create(System.IntPtr angles) { throw new System.NotImplementedException(); }
-			public virtual IAngAxisValue Create(float angle, IPoint3 axis) { throw new System.NotImplementedException(); }
-			public virtual IAngAxisValue Create(IValue param0) { throw new System.NotImplementedException(); }
-			public virtual IAngAxisValue Create(IValue angle, IValue axis) { throw new System.NotImplementedException(); }
+			public abstract IAngAxisValue Create(IAngAxis iaa);
+			public abstract IAngAxisValue Create(IQuat q);
+			public abstract IAngAxisValue Create(IMatrix3 m);
+			public abstract IAngAxisValue Create(System.IntPtr angles);
+			public abstract IAngAxisValue Create(float angle, IPoint3 axis);
+			public abstract IAngAxisValue Create(IValue param0);
+			public abstract IAngAxisValue Create(IValue angle, IValue axis);
 		}
 		public abstract unsafe partial class IGlobalAnimAppData : System.MarshalByRefObject
 		{
 			public abstract IAnimAppData Marshal(System.IntPtr handle);
-			public virtual IAnimAppData Create() { throw new System.NotImplementedException(); }
+			public abstract IAnimAppData Create();
 		}
 		public abstract unsafe partial class IGlobalAnimEnum : System.MarshalByRefObject
 		{
@@ -175,7 +175,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalAnimPropertyList : System.MarshalByRefObject
 		{
 			public abstract IAnimPropertyList Marshal(System.IntPtr handle);
-			public virtual IAnimPropertyList Create() { throw new System.NotImplementedException(); }
+			public abstract IAnimPropertyList Create();
 		}
 		public abstract unsafe partial class IGlobalAnimatable : System.MarshalByRefObject
 		{
@@ -211,13 +211,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalAnyKey : System.MarshalByRefObject
 		{
 			public abstract IAnyKey Marshal(System.IntPtr handle);
-			public virtual IAnyKey Create(int size) { throw new System.NotImplementedException(); }
+			public abstract IAnyKey Create(int size);
 		}
 		public abstract unsafe partial class IGlobalAppDataChunk : System.MarshalByRefObject
 		{
 			public abstract IAppDataChunk Marshal(System.IntPtr handle);
-			public virtual IAppDataChunk Create(IClass_ID cid, SClass_ID sid, uint sbid, uint len, System.IntPtr data) { throw new System.NotImplementedException(); }
-			public virtual IAppDataChunk Create() { throw new System.NotImplementedException(); }
+			public abstract IAppDataChunk Create(IClass_ID cid, SClass_ID sid, uint sbid, uint len, System.IntPtr data);
+			public abstract IAppDataChunk Create();
 		}
 		public abstract unsafe partial class IGlobalAppLoad : System.MarshalByRefObject
 		{
@@ -230,7 +230,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalAppendGizmoRestore : System.MarshalByRefObject
 		{
 			public abstract IAppendGizmoRestore Marshal(System.IntPtr handle);
-			public virtual IAppendGizmoRestore Create(ISpecialFX f, IINode n) { throw new System.NotImplementedException(); }
+			public abstract IAppendGizmoRestore Create(ISpecialFX f, IINode n);
 		}
 		public abstract unsafe partial class IGlobalArcballCallback : System.MarshalByRefObject
 		{
@@ -251,13 +251,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalArgCountError : System.MarshalByRefObject
 		{
 			public abstract IArgCountError Marshal(System.IntPtr handle);
-			public virtual IArgCountError Create(string fn, int w, int g) { throw new System.NotImplementedException(); }
+			public abstract IArgCountError Create(string fn, int w, int g);
 		}
 		public abstract unsafe partial class IGlobalArray : System.MarshalByRefObject
 		{
 			public abstract IArray Marshal(System.IntPtr handle);
 			public abstract bool ArrayPerformDeepCopy(bool type);
-			public virtual IArray Create(int init_size) { throw new System.NotImplementedException(); }
+			public abstract IArray Create(int init_size);
 		}
 		public abstract unsafe partial class IGlobalAssetEnumCallback : System.MarshalByRefObject
 		{
@@ -271,7 +271,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalAssignToConstError : System.MarshalByRefObject
 		{
 			public abstract IAssignToConstError Marshal(System.IntPtr handle);
-			public virtual IAssignToConstError Create(IThunk t) { throw new System.NotImplementedException(); }
+			public abstract IAssignToConstError Create(IThunk t);
 		}
 		public abstract unsafe partial class IGlobalAtmospheric : System.MarshalByRefObject
 		{
@@ -285,8 +285,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalAvailableFont : System.MarshalByRefObject
 		{
 			public abstract IAvailableFont Marshal(System.IntPtr handle);
-			public virtual IAvailableFont Create() { throw new System.NotImplementedException(); }
-			public virtual IAvailableFont Create(IBezFontInfo i, System.IntPtr di, IDllData dd) { throw new System.NotImplementedException(); }
+			public abstract IAvailableFont Create();
+			public abstract IAvailableFont Create(IBezFontInfo i, System.IntPtr di, IDllData dd);
 		}
 		public abstract unsafe partial class IGlobalAxisChangeCallback : System.MarshalByRefObject
 		{
@@ -296,22 +296,22 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBMMBitmapList : System.MarshalByRefObject
 		{
 			public abstract IBMMBitmapList Marshal(System.IntPtr handle);
-			public virtual IBMMBitmapList Create() { throw new System.NotImplementedException(); }
+			public abstract IBMMBitmapList Create();
 		}
 		public abstract unsafe partial class IGlobalBMMFilterList : System.MarshalByRefObject
 		{
 			public abstract IBMMFilterList Marshal(System.IntPtr handle);
-			public virtual IBMMFilterList Create() { throw new System.NotImplementedException(); }
+			public abstract IBMMFilterList Create();
 		}
 		public abstract unsafe partial class IGlobalBMMGammaSettings : System.MarshalByRefObject
 		{
 			public abstract IBMMGammaSettings Marshal(System.IntPtr handle);
-			public virtual IBMMGammaSettings Create() { throw new System.NotImplementedException(); }
+			public abstract IBMMGammaSettings Create();
 		}
 		public abstract unsafe partial class IGlobalBMMImageInfo : System.MarshalByRefObject
 		{
 			public abstract IBMMImageInfo Marshal(System.IntPtr handle);
-			public virtual IBMMImageInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IBMMImageInfo Create();
 		}
 		public abstract unsafe partial class IGlobalBMMInterface : System.MarshalByRefObject
 		{
@@ -320,58 +320,58 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBMMStorageList : System.MarshalByRefObject
 		{
 			public abstract IBMMStorageList Marshal(System.IntPtr handle);
-			public virtual IBMMStorageList Create() { throw new System.NotImplementedException(); }
+			public abstract IBMMStorageList Create();
 		}
 		public abstract unsafe partial class IGlobalBMMVfbPalette : System.MarshalByRefObject
 		{
 			public abstract IBMMVfbPalette Marshal(System.IntPtr handle);
-			public virtual IBMMVfbPalette Create() { throw new System.NotImplementedException(); }
+			public abstract IBMMVfbPalette Create();
 		}
 		public abstract unsafe partial class IGlobalBMM_Color_24 : System.MarshalByRefObject
 		{
 			public abstract IBMM_Color_24 Marshal(System.IntPtr handle);
-			public virtual IBMM_Color_24 Create(byte vr, byte vg, byte vb) { throw new System.NotImplementedException(); }
+			public abstract IBMM_Color_24 Create(byte vr, byte vg, byte vb);
 		}
 		public abstract unsafe partial class IGlobalBMM_Color_32 : System.MarshalByRefObject
 		{
 			public abstract IBMM_Color_32 Marshal(System.IntPtr handle);
-			public virtual IBMM_Color_32 Create(byte vr, byte vg, byte vb, byte va) { throw new System.NotImplementedException(); }
+			public abstract IBMM_Color_32 Create(byte vr, byte vg, byte vb, byte va);
 		}
 		public abstract unsafe partial class IGlobalBMM_Color_48 : System.MarshalByRefObject
 		{
 			public abstract IBMM_Color_48 Marshal(System.IntPtr handle);
-			public virtual IBMM_Color_48 Create(ushort vr, ushort vg, ushort vb) { throw new System.NotImplementedException(); }
+			public abstract IBMM_Color_48 Create(ushort vr, ushort vg, ushort vb);
 		}
 		public abstract unsafe partial class IGlobalBMM_Color_64 : System.MarshalByRefObject
 		{
 			public abstract IBMM_Color_64 Marshal(System.IntPtr handle);
-			public virtual IBMM_Color_64 Create(ushort vr, ushort vg, ushort vb, ushort va) { throw new System.NotImplementedException(); }
+			public abstract IBMM_Color_64 Create(ushort vr, ushort vg, ushort vb, ushort va);
 		}
 		public abstract unsafe partial class IGlobalBMM_Color_fl : System.MarshalByRefObject
 		{
 			public abstract ushort ClipColor(float c);
 			public abstract IBMM_Color_fl Marshal(System.IntPtr handle);
-			public virtual IBMM_Color_fl Create(float vr, float vg, float vb, float va) { throw new System.NotImplementedException(); }
+			public abstract IBMM_Color_fl Create(float vr, float vg, float vb, float va);
 		}
 		public abstract unsafe partial class IGlobalBMM_IOHandler : System.MarshalByRefObject
 		{
 			public abstract IBMM_IOHandler Marshal(System.IntPtr handle);
-			public virtual IBMM_IOHandler Create() { throw new System.NotImplementedException(); }
+			public abstract IBMM_IOHandler Create();
 		}
 		public abstract unsafe partial class IGlobalBMM_IOList : System.MarshalByRefObject
 		{
 			public abstract IBMM_IOList Marshal(System.IntPtr handle);
-			public virtual IBMM_IOList Create() { throw new System.NotImplementedException(); }
+			public abstract IBMM_IOList Create();
 		}
 		public abstract unsafe partial class IGlobalBMM_Pyramid : System.MarshalByRefObject
 		{
 			public abstract IBMM_Pyramid Marshal(System.IntPtr handle);
-			public virtual IBMM_Pyramid Create() { throw new System.NotImplementedException(); }
+			public abstract IBMM_Pyramid Create();
 		}
 		public abstract unsafe partial class IGlobalBMM_SAT : System.MarshalByRefObject
 		{
 			public abstract IBMM_SAT Marshal(System.IntPtr handle);
-			public virtual IBMM_SAT Create() { throw new System.NotImplementedException(); }
+			public abstract IBMM_SAT Create();
 		}
 		public abstract unsafe partial class IGlobalBaseBehavior : System.MarshalByRefObject
 		{
@@ -382,13 +382,13 @@ namespace Autodesk.Max
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.BaseInterface pluggableClass);
 			public abstract IBaseInterface Marshal(System.IntPtr handle);
-			public virtual IBaseInterface Create() { throw new System.NotImplementedException(); }
+			public abstract IBaseInterface Create();
 		}
 		public abstract unsafe partial class IGlobalBaseInterfaceServer : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.BaseInterfaceServer pluggableClass);
 			public abstract IBaseInterfaceServer Marshal(System.IntPtr handle);
-			public virtual IBaseInterfaceServer Create() { throw new System.NotImplementedException(); }
+			public abstract IBaseInterfaceServer Create();
 		}
 		public abstract unsafe partial class IGlobalBaseNode : System.MarshalByRefObject
 		{
@@ -437,8 +437,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBezFontDll : System.MarshalByRefObject
 		{
 			public abstract IBezFontDll Marshal(System.IntPtr handle);
-			public virtual IBezFontDll Create() { throw new System.NotImplementedException(); }
-			public virtual IBezFontDll Create(IClassDesc d) { throw new System.NotImplementedException(); }
+			public abstract IBezFontDll Create();
+			public abstract IBezFontDll Create(IClassDesc d);
 		}
 		public abstract unsafe partial class IGlobalBezFontEX : System.MarshalByRefObject
 		{
@@ -457,13 +457,13 @@ namespace Autodesk.Max
 		{
 			public abstract IBezFontInfo Create();
 			public abstract IBezFontInfo Marshal(System.IntPtr handle);
-			public virtual IBezFontInfo Create(string fam, string n, string s, int t, uint f, IBezFontMetrics m) { throw new System.NotImplementedException(); }
-			public virtual IBezFontInfo Create(string n, string s, int t, uint f, IBezFontMetrics m) { throw new System.NotImplementedException(); }
+			public abstract IBezFontInfo Create(string fam, string n, string s, int t, uint f, IBezFontMetrics m);
+			public abstract IBezFontInfo Create(string n, string s, int t, uint f, IBezFontMetrics m);
 		}
 		public abstract unsafe partial class IGlobalBezFontManager : System.MarshalByRefObject
 		{
 			public abstract IBezFontManager Marshal(System.IntPtr handle);
-			public virtual IBezFontManager Create() { throw new System.NotImplementedException(); }
+			public abstract IBezFontManager Create();
 		}
 		public abstract unsafe partial class IGlobalBezFontMetrics : System.MarshalByRefObject
 		{
@@ -473,13 +473,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBezFontMgrEnumProc : System.MarshalByRefObject
 		{
 			public abstract IBezFontMgrEnumProc Marshal(System.IntPtr handle);
-			public virtual IBezFontMgrEnumProc Create() { throw new System.NotImplementedException(); }
+			public abstract IBezFontMgrEnumProc Create();
 		}
 		public abstract unsafe partial class IGlobalBezierShape : System.MarshalByRefObject
 		{
 			public abstract IBezierShape Marshal(System.IntPtr handle);
-			public virtual IBezierShape Create() { throw new System.NotImplementedException(); }
-			public virtual IBezierShape Create(IBezierShape fromShape) { throw new System.NotImplementedException(); }
+			public abstract IBezierShape Create();
+			public abstract IBezierShape Create(IBezierShape fromShape);
 		}
 		public abstract unsafe partial class IGlobalBezierShapeInterface_Ex41 : System.MarshalByRefObject
 		{
@@ -488,14 +488,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBezierShapeTopology : System.MarshalByRefObject
 		{
 			public abstract IBezierShapeTopology Marshal(System.IntPtr handle);
-			public virtual IBezierShapeTopology Create() { throw new System.NotImplementedException(); }
+			public abstract IBezierShapeTopology Create();
 		}
 		public abstract unsafe partial class IGlobalBigMatrix : System.MarshalByRefObject
 		{
 			public abstract IBigMatrix Marshal(System.IntPtr handle);
-			public virtual IBigMatrix Create() { throw new System.NotImplementedException(); }
-			public virtual IBigMatrix Create(int mm, int nn) { throw new System.NotImplementedException(); }
-			public virtual IBigMatrix Create(IBigMatrix from) { throw new System.NotImplementedException(); }
+			public abstract IBigMatrix Create();
+			public abstract IBigMatrix Create(int mm, int nn);
+			public abstract IBigMatrix Create(IBigMatrix from);
 		}
 		public abstract unsafe partial class IGlobalBipMaster : System.MarshalByRefObject
 		{
@@ -505,9 +505,9 @@ namespace Autodesk.Max
 		{
 			public abstract IBitArray Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalBitArray.IGlobalNumberSetProxy NumberSetProxy { get; }
-			public virtual IBitArray Create() { throw new System.NotImplementedException(); }
-			public virtual IBitArray Create(int n) { throw new System.NotImplementedException(); }
-			public virtual IBitArray Create(IBitArray b) { throw new System.NotImplementedException(); }
+			public abstract IBitArray Create();
+			public abstract IBitArray Create(int n);
+			public abstract IBitArray Create(IBitArray b);
 			public abstract unsafe partial class IGlobalNumberSetProxy : System.MarshalByRefObject
 			{
 				public abstract BitArray.INumberSetProxy Marshal(System.IntPtr handle);
@@ -521,9 +521,9 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBitArrayValue : System.MarshalByRefObject
 		{
 			public abstract IBitArrayValue Marshal(System.IntPtr handle);
-			public virtual IBitArrayValue Create() { throw new System.NotImplementedException(); }
-			public virtual IBitArrayValue Create(IBitArray b) { throw new System.NotImplementedException(); }
-			public virtual IBitArrayValue Create(int count) { throw new System.NotImplementedException(); }
+			public abstract IBitArrayValue Create();
+			public abstract IBitArrayValue Create(IBitArray b);
+			public abstract IBitArrayValue Create(int count);
 		}
 		public abstract unsafe partial class IGlobalBitmap : System.MarshalByRefObject
 		{
@@ -573,10 +573,10 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBitmapInfo : System.MarshalByRefObject
 		{
 			public abstract IBitmapInfo Marshal(System.IntPtr handle);
-			public virtual IBitmapInfo Create() { throw new System.NotImplementedException(); }
-			public virtual IBitmapInfo Create(string n) { throw new System.NotImplementedException(); }
-			public virtual IBitmapInfo Create(MaxSDK.AssetManagement.IAssetUser asset) { throw new System.NotImplementedException(); }
-			public virtual IBitmapInfo Create(IBitmapInfo bi) { throw new System.NotImplementedException(); }
+			public abstract IBitmapInfo Create();
+			public abstract IBitmapInfo Create(string n);
+			public abstract IBitmapInfo Create(MaxSDK.AssetManagement.IAssetUser asset);
+			public abstract IBitmapInfo Create(IBitmapInfo bi);
 		}
 		public abstract unsafe partial class IGlobalBitmapLayerUtl : System.MarshalByRefObject
 		{
@@ -628,7 +628,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalBox2D : System.MarshalByRefObject
 		{
 			public abstract IBox2D Marshal(System.IntPtr handle);
-			public virtual IBox2D Create() { throw new System.NotImplementedException(); }
+			public abstract IBox2D Create();
 		}
 		public abstract unsafe partial class IGlobalBox2Value : System.MarshalByRefObject
 		{
@@ -638,30 +638,30 @@ namespace Autodesk.Max
 		{
 			public abstract IBox3 Create();
 			public abstract IBox3 Marshal(System.IntPtr handle);
-			public virtual IBox3 Create(IPoint3 p, IPoint3 q) { throw new System.NotImplementedException(); }
+			public abstract IBox3 Create(IPoint3 p, IPoint3 q);
 		}
 		public abstract unsafe partial class IGlobalBox3Value : System.MarshalByRefObject
 		{
 			public abstract IBox3Value Marshal(System.IntPtr handle);
-			public virtual IBox3Value Create() { throw new System.NotImplementedException(); }
-			public virtual IBox3Value Create(IBox3 box) { throw new System.NotImplementedException(); }
-			public virtual IBox3Value Create(IPoint3 pmin, IPoint3 pmax) { throw new System.NotImplementedException(); }
-			public virtual IBox3Value Create(IValue pmin, IValue pmax) { throw new System.NotImplementedException(); }
-			public virtual IValue MakeCubeUg(IValue arg_list, int count) { throw new System.NotImplementedException(); }
-			public virtual IValue EnlargeByUg(IValue arg_list, int count) { throw new System.NotImplementedException(); }
-			public virtual IValue ExpandToIncludeUg(IValue arg_list, int count) { throw new System.NotImplementedException(); }
+			public abstract IBox3Value Create();
+			public abstract IBox3Value Create(IBox3 box);
+			public abstract IBox3Value Create(IPoint3 pmin, IPoint3 pmax);
+			public abstract IBox3Value Create(IValue pmin, IValue pmax);
+			public abstract IValue MakeCubeUg(IValue arg_list, int count);
+			public abstract IValue EnlargeByUg(IValue arg_list, int count);
+			public abstract IValue ExpandToIncludeUg(IValue arg_list, int count);
 		}
 		public abstract unsafe partial class IGlobalBoxGizmoObject : System.MarshalByRefObject
 		{
 			public abstract IBoxGizmoObject Marshal(System.IntPtr handle);
-			public virtual IBoxGizmoObject Create() { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.BoxGizmoObject pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract IBoxGizmoObject Create();
+			public abstract void CreateUnmanagedWrapper(Plugins.BoxGizmoObject pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalBoxLineProc : System.MarshalByRefObject
 		{
 			public abstract IBoxLineProc Marshal(System.IntPtr handle);
-			public virtual IBoxLineProc Create() { throw new System.NotImplementedException(); }
-			public virtual IBoxLineProc Create(IMatrix3 m) { throw new System.NotImplementedException(); }
+			public abstract IBoxLineProc Create();
+			public abstract IBoxLineProc Create(IMatrix3 m);
 		}
 		public abstract unsafe partial class IGlobalButtonControl : System.MarshalByRefObject
 		{
@@ -685,7 +685,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCIRCLE : System.MarshalByRefObject
 		{
 			public abstract ICIRCLE Marshal(System.IntPtr handle);
-			public virtual ICIRCLE Create() { throw new System.NotImplementedException(); }
+			public abstract ICIRCLE Create();
 		}
 		public abstract unsafe partial class IGlobalCJobText : System.MarshalByRefObject
 		{
@@ -699,23 +699,23 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCUIFrameMsgHandler : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.CUIFrameMsgHandler pluggableClass);
-			public virtual ICUIFrameMsgHandler Create() { throw new System.NotImplementedException(); }
+			public abstract ICUIFrameMsgHandler Create();
 		}
 		public abstract unsafe partial class IGlobalCUIPosData : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.CUIPosData pluggableClass);
-			public virtual ICUIPosData Create() { throw new System.NotImplementedException(); }
+			public abstract ICUIPosData Create();
 		}
 		public abstract unsafe partial class IGlobalCacheClass : System.MarshalByRefObject
 		{
 			public abstract ICacheClass Marshal(System.IntPtr handle);
-			public virtual ICacheClass Create() { throw new System.NotImplementedException(); }
+			public abstract ICacheClass Create();
 		}
 		public abstract unsafe partial class IGlobalCallContext : System.MarshalByRefObject
 		{
 			public abstract ICallContext Marshal(System.IntPtr handle);
-			public virtual ICallContext Create() { throw new System.NotImplementedException(); }
-			public virtual ICallContext Create(ICallContext previous) { throw new System.NotImplementedException(); }
+			public abstract ICallContext Create();
+			public abstract ICallContext Create(ICallContext previous);
 		}
 		public abstract unsafe partial class IGlobalCallStackOverflowException : System.MarshalByRefObject
 		{
@@ -724,13 +724,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCallbackScript : System.MarshalByRefObject
 		{
 			public abstract ICallbackScript Marshal(System.IntPtr handle);
-			public virtual ICallbackScript Create(string iscript, IValue iid, short iflags) { throw new System.NotImplementedException(); }
-			public virtual ICallbackScript Create(IValue function, string iscript, IValue iid, short iflags) { throw new System.NotImplementedException(); }
+			public abstract ICallbackScript Create(string iscript, IValue iid, short iflags);
+			public abstract ICallbackScript Create(IValue function, string iscript, IValue iid, short iflags);
 		}
 		public abstract unsafe partial class IGlobalCamera : System.MarshalByRefObject
 		{
 			public abstract ICamera Marshal(System.IntPtr handle);
-			public virtual ICamera Create() { throw new System.NotImplementedException(); }
+			public abstract ICamera Create();
 		}
 		public abstract unsafe partial class IGlobalCameraObject : System.MarshalByRefObject
 		{
@@ -750,19 +750,19 @@ namespace Autodesk.Max
 		{
 			public abstract ICapFace Create();
 			public abstract ICapFace Marshal(System.IntPtr handle);
-			public virtual ICapFace Create(int a, int b, int c, uint f) { throw new System.NotImplementedException(); }
+			public abstract ICapFace Create(int a, int b, int c, uint f);
 		}
 		public abstract unsafe partial class IGlobalCapPatch : System.MarshalByRefObject
 		{
 			public abstract ICapPatch Create();
 			public abstract ICapPatch Marshal(System.IntPtr handle);
-			public virtual ICapPatch Create(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vca, int vac, int i1, int i2, int i3) { throw new System.NotImplementedException(); }
-			public virtual ICapPatch Create(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vcd, int vdc, int vd, int vda, int vad, int i1, int i2, int i3, int i4) { throw new System.NotImplementedException(); }
+			public abstract ICapPatch Create(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vca, int vac, int i1, int i2, int i3);
+			public abstract ICapPatch Create(int va, int vab, int vba, int vb, int vbc, int vcb, int vc, int vcd, int vdc, int vd, int vda, int vad, int i1, int i2, int i3, int i4);
 		}
 		public abstract unsafe partial class IGlobalCapVert : System.MarshalByRefObject
 		{
 			public abstract ICapVert Marshal(System.IntPtr handle);
-			public virtual ICapVert Create() { throw new System.NotImplementedException(); }
+			public abstract ICapVert Create();
 		}
 		public abstract unsafe partial class IGlobalCatAPI : System.MarshalByRefObject
 		{
@@ -779,7 +779,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalHIKDefinition : System.MarshalByRefObject
 			{
 				public abstract CatAPI.IHIKDefinition Marshal(System.IntPtr handle);
-				public virtual CatAPI.IHIKDefinition Create() { throw new System.NotImplementedException(); }
+				public abstract CatAPI.IHIKDefinition Create();
 			}
 			public abstract unsafe partial class IGlobalIBoneGroupManager : System.MarshalByRefObject
 			{
@@ -821,8 +821,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalChangeFGObject : System.MarshalByRefObject
 		{
 			public abstract IChangeFGObject Marshal(System.IntPtr handle);
-			public virtual IChangeFGObject Create() { throw new System.NotImplementedException(); }
-			public virtual IChangeFGObject Create(IReferenceTarget o) { throw new System.NotImplementedException(); }
+			public abstract IChangeFGObject Create();
+			public abstract IChangeFGObject Create(IReferenceTarget o);
 		}
 		public abstract unsafe partial class IGlobalChangeForegroundCallback : System.MarshalByRefObject
 		{
@@ -861,7 +861,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalClassDescReplaced : System.MarshalByRefObject
 		{
 			public abstract IClassDescReplaced Marshal(System.IntPtr handle);
-			public virtual IClassDescReplaced Create() { throw new System.NotImplementedException(); }
+			public abstract IClassDescReplaced Create();
 		}
 		public abstract unsafe partial class IGlobalClassDirectory : System.MarshalByRefObject
 		{
@@ -871,26 +871,26 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalClassEntry : System.MarshalByRefObject
 		{
 			public abstract IClassEntry Marshal(System.IntPtr handle);
-			public virtual IClassEntry Create() { throw new System.NotImplementedException(); }
-			public virtual IClassEntry Create(IClassEntry ce) { throw new System.NotImplementedException(); }
-			public virtual IClassEntry Create(IClassDesc cld, int dllN, int index, bool load) { throw new System.NotImplementedException(); }
+			public abstract IClassEntry Create();
+			public abstract IClassEntry Create(IClassEntry ce);
+			public abstract IClassEntry Create(IClassDesc cld, int dllN, int index, bool load);
 		}
 		public abstract unsafe partial class IGlobalClass_ID : System.MarshalByRefObject
 		{
 			public abstract IClass_ID Marshal(System.IntPtr handle);
-			public virtual IClass_ID Create() { throw new System.NotImplementedException(); }
-			public virtual IClass_ID Create(IClass_ID cid) { throw new System.NotImplementedException(); }
-			public virtual IClass_ID Create(uint aa, uint bb) { throw new System.NotImplementedException(); }
+			public abstract IClass_ID Create();
+			public abstract IClass_ID Create(IClass_ID cid);
+			public abstract IClass_ID Create(uint aa, uint bb);
 		}
 		public abstract unsafe partial class IGlobalClearAnimFlagEnumProc : System.MarshalByRefObject
 		{
 			public abstract IClearAnimFlagEnumProc Marshal(System.IntPtr handle);
-			public virtual IClearAnimFlagEnumProc Create(uint f) { throw new System.NotImplementedException(); }
+			public abstract IClearAnimFlagEnumProc Create(uint f);
 		}
 		public abstract unsafe partial class IGlobalClientInfo : System.MarshalByRefObject
 		{
 			public abstract IClientInfo Marshal(System.IntPtr handle);
-			public virtual IClientInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IClientInfo Create();
 		}
 		public abstract unsafe partial class IGlobalCodeBlock : System.MarshalByRefObject
 		{
@@ -916,9 +916,9 @@ namespace Autodesk.Max
 			public abstract ulong _NumValuesCreated { get; }
 			public abstract bool ValidateValueLinkages { get; }
 			public abstract ICollectable Marshal(System.IntPtr handle);
-			public virtual void ForAllValues(GlobalDelegates.Delegate23 map_fn, IValueMapper mapper, IValueMetaClass c) { throw new System.NotImplementedException(); }
-			public virtual void HeapFree(System.IntPtr p) { throw new System.NotImplementedException(); }
-			public virtual void ForAllValues(GlobalDelegates.Delegate21 map_fn, IValueMapper mapper, IValueMetaClass c) { throw new System.NotImplementedException(); }
+			public abstract void ForAllValues(GlobalDelegates.Delegate23 map_fn, IValueMapper mapper, IValueMetaClass c);
+			public abstract void HeapFree(System.IntPtr p);
+			public abstract void ForAllValues(GlobalDelegates.Delegate21 map_fn, IValueMapper mapper, IValueMetaClass c);
 		}
 		public abstract unsafe partial class IGlobalCollection : System.MarshalByRefObject
 		{
@@ -957,30 +957,30 @@ namespace Autodesk.Max
 			public abstract IColor Create(uint rgb);
 			public abstract IColor Create();
 			public abstract IColor Marshal(System.IntPtr handle);
-			public virtual IColor Create(float R, float G, float B) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(double R, double G, double B) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(int R, int G, int B) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(IColor param0) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(IPoint3 p) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(float[] af) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(IRealPixel rp) { throw new System.NotImplementedException(); }
-			public virtual IColor Create(IBMM_Color_fl c) { throw new System.NotImplementedException(); }
-			public virtual IColor FromKelvinTemperature(float kelvin_temperature, float intensity) { throw new System.NotImplementedException(); }
+			public abstract IColor Create(float R, float G, float B);
+			public abstract IColor Create(double R, double G, double B);
+			public abstract IColor Create(int R, int G, int B);
+			public abstract IColor Create(IColor param0);
+			public abstract IColor Create(IPoint3 p);
+			public abstract IColor Create(float[] af);
+			public abstract IColor Create(IRealPixel rp);
+			public abstract IColor Create(IBMM_Color_fl c);
+			public abstract IColor FromKelvinTemperature(float kelvin_temperature, float intensity);
 		}
 		public abstract unsafe partial class IGlobalColor24 : System.MarshalByRefObject
 		{
 			public abstract IColor24 Marshal(System.IntPtr handle);
-			public virtual IColor24 Create(byte vr, byte vg, byte vb) { throw new System.NotImplementedException(); }
+			public abstract IColor24 Create(byte vr, byte vg, byte vb);
 		}
 		public abstract unsafe partial class IGlobalColor48 : System.MarshalByRefObject
 		{
 			public abstract IColor48 Marshal(System.IntPtr handle);
-			public virtual IColor48 Create(ushort vr, ushort vg, ushort vb) { throw new System.NotImplementedException(); }
+			public abstract IColor48 Create(ushort vr, ushort vg, ushort vb);
 		}
 		public abstract unsafe partial class IGlobalColor64 : System.MarshalByRefObject
 		{
 			public abstract IColor64 Marshal(System.IntPtr handle);
-			public virtual IColor64 Create(ushort vr, ushort vg, ushort vb, ushort va) { throw new System.NotImplementedException(); }
+			public abstract IColor64 Create(ushort vr, ushort vg, ushort vb, ushort va);
 		}
 		public abstract unsafe partial class IGlobalColorPacker : System.MarshalByRefObject
 		{
@@ -1008,7 +1008,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCombustionJob : System.MarshalByRefObject
 		{
 			public abstract ICombustionJob Marshal(System.IntPtr handle);
-			public virtual ICombustionJob Create() { throw new System.NotImplementedException(); }
+			public abstract ICombustionJob Create();
 		}
 		public abstract unsafe partial class IGlobalCommandMode : System.MarshalByRefObject
 		{
@@ -1028,13 +1028,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCompileError : System.MarshalByRefObject
 		{
 			public abstract ICompileError Marshal(System.IntPtr handle);
-			public virtual ICompileError Create(string d, string i, string l, string f) { throw new System.NotImplementedException(); }
-			public virtual ICompileError Create() { throw new System.NotImplementedException(); }
+			public abstract ICompileError Create(string d, string i, string l, string f);
+			public abstract ICompileError Create();
 		}
 		public abstract unsafe partial class IGlobalConfigurationBlock : System.MarshalByRefObject
 		{
 			public abstract IConfigurationBlock Marshal(System.IntPtr handle);
-			public virtual IConfigurationBlock Create() { throw new System.NotImplementedException(); }
+			public abstract IConfigurationBlock Create();
 		}
 		public abstract unsafe partial class IGlobalConstColorValue : System.MarshalByRefObject
 		{
@@ -1068,7 +1068,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalConstraintInOut : System.MarshalByRefObject
 		{
 			public abstract IConstraintInOut Marshal(System.IntPtr handle);
-			public virtual IConstraintInOut Create() { throw new System.NotImplementedException(); }
+			public abstract IConstraintInOut Create();
 		}
 		public abstract unsafe partial class IGlobalContextThunk : System.MarshalByRefObject
 		{
@@ -1082,7 +1082,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalConversionError : System.MarshalByRefObject
 		{
 			public abstract IConversionError Marshal(System.IntPtr handle);
-			public virtual IConversionError Create(IValue v, string t) { throw new System.NotImplementedException(); }
+			public abstract IConversionError Create(IValue v, string t);
 		}
 		public abstract unsafe partial class IGlobalCountedObject : System.MarshalByRefObject
 		{
@@ -1100,7 +1100,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCreateInstanceCallParam : System.MarshalByRefObject
 		{
 			public abstract ICreateInstanceCallParam Marshal(System.IntPtr handle);
-			public virtual ICreateInstanceCallParam Create(System.IntPtr i, IClassDesc cd) { throw new System.NotImplementedException(); }
+			public abstract ICreateInstanceCallParam Create(System.IntPtr i, IClassDesc cd);
 		}
 		public abstract unsafe partial class IGlobalCreateMouseCallBack : System.MarshalByRefObject
 		{
@@ -1118,13 +1118,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCtrlHitLog : System.MarshalByRefObject
 		{
 			public abstract ICtrlHitLog Marshal(System.IntPtr handle);
-			public virtual ICtrlHitLog Create() { throw new System.NotImplementedException(); }
+			public abstract ICtrlHitLog Create();
 		}
 		public abstract unsafe partial class IGlobalCtrlHitRecord : System.MarshalByRefObject
 		{
 			public abstract ICtrlHitRecord Marshal(System.IntPtr handle);
-			public virtual ICtrlHitRecord Create() { throw new System.NotImplementedException(); }
-			public virtual ICtrlHitRecord Create(ICtrlHitRecord nxt, IINode nr, uint d, uint inf, uint extra) { throw new System.NotImplementedException(); }
+			public abstract ICtrlHitRecord Create();
+			public abstract ICtrlHitRecord Create(ICtrlHitRecord nxt, IINode nr, uint d, uint inf, uint extra);
 		}
 		public abstract unsafe partial class IGlobalCurSelObjectSet : System.MarshalByRefObject
 		{
@@ -1147,8 +1147,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalCylGizmoObject : System.MarshalByRefObject
 		{
 			public abstract ICylGizmoObject Marshal(System.IntPtr handle);
-			public virtual ICylGizmoObject Create() { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.CylGizmoObject pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract ICylGizmoObject Create();
+			public abstract void CreateUnmanagedWrapper(Plugins.CylGizmoObject pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalD3D10SceneLight : System.MarshalByRefObject
 		{
@@ -1166,59 +1166,59 @@ namespace Autodesk.Max
 		{
 			public abstract IDBox2 Create();
 			public abstract IDBox2 Marshal(System.IntPtr handle);
-			public virtual IDBox2 Create(IDPoint2 p, IDPoint2 q) { throw new System.NotImplementedException(); }
+			public abstract IDBox2 Create(IDPoint2 p, IDPoint2 q);
 		}
 		public abstract unsafe partial class IGlobalDMatrix3 : System.MarshalByRefObject
 		{
 			public abstract IDMatrix3 Create(IDPoint3 row0, IDPoint3 row1, IDPoint3 row2, IDPoint3 row3);
 			public abstract IDMatrix3 Marshal(System.IntPtr handle);
-			public virtual IDMatrix3 Create() { throw new System.NotImplementedException(); }
-			public virtual IDMatrix3 Create(bool init) { throw new System.NotImplementedException(); }
+			public abstract IDMatrix3 Create();
+			public abstract IDMatrix3 Create(bool init);
 		}
 		public abstract unsafe partial class IGlobalDOFParams : System.MarshalByRefObject
 		{
 			public abstract IDOFParams Marshal(System.IntPtr handle);
-			public virtual IDOFParams Create() { throw new System.NotImplementedException(); }
+			public abstract IDOFParams Create();
 		}
 		public abstract unsafe partial class IGlobalDPoint2 : System.MarshalByRefObject
 		{
 			public abstract IDPoint2 Marshal(System.IntPtr handle);
-			public virtual IDPoint2 Create() { throw new System.NotImplementedException(); }
-			public virtual IDPoint2 Create(double X, double Y) { throw new System.NotImplementedException(); }
-			public virtual IDPoint2 Create(IDPoint2 a) { throw new System.NotImplementedException(); }
-			public virtual IDPoint2 Create(IPoint2 a) { throw new System.NotImplementedException(); }
-			public virtual IDPoint2 Create(double[] af) { throw new System.NotImplementedException(); }
-			public virtual IDPoint2 Origin { get { throw new System.NotImplementedException(); } }
-			public virtual IDPoint2 XAxis { get { throw new System.NotImplementedException(); } }
-			public virtual IDPoint2 YAxis { get { throw new System.NotImplementedException(); } }
+			public abstract IDPoint2 Create();
+			public abstract IDPoint2 Create(double X, double Y);
+			public abstract IDPoint2 Create(IDPoint2 a);
+			public abstract IDPoint2 Create(IPoint2 a);
+			public abstract IDPoint2 Create(double[] af);
+			public abstract IDPoint2 Origin { get; }
+			public abstract IDPoint2 XAxis { get; }
+			public abstract IDPoint2 YAxis { get; }
 		}
 		public abstract unsafe partial class IGlobalDPoint3 : System.MarshalByRefObject
 		{
 			public abstract IDPoint3 Marshal(System.IntPtr handle);
-			public virtual IDPoint3 Create() { throw new System.NotImplementedException(); }
-			public virtual IDPoint3 Create(double X, double Y, double Z) { throw new System.NotImplementedException(); }
-			public virtual IDPoint3 Create(IDPoint3 a) { throw new System.NotImplementedException(); }
-			public virtual IDPoint3 Create(IPoint3 a) { throw new System.NotImplementedException(); }
-			public virtual IDPoint3 Create(double[] af) { throw new System.NotImplementedException(); }
-			public virtual IDPoint3 Origin { get { throw new System.NotImplementedException(); } }
-			public virtual IDPoint3 XAxis { get { throw new System.NotImplementedException(); } }
-			public virtual IDPoint3 YAxis { get { throw new System.NotImplementedException(); } }
-			public virtual IDPoint3 ZAxis { get { throw new System.NotImplementedException(); } }
+			public abstract IDPoint3 Create();
+			public abstract IDPoint3 Create(double X, double Y, double Z);
+			public abstract IDPoint3 Create(IDPoint3 a);
+			public abstract IDPoint3 Create(IPoint3 a);
+			public abstract IDPoint3 Create(double[] af);
+			public abstract IDPoint3 Origin { get; }
+			public abstract IDPoint3 XAxis { get; }
+			public abstract IDPoint3 YAxis { get; }
+			public abstract IDPoint3 ZAxis { get; }
 		}
 		public abstract unsafe partial class IGlobalDRay : System.MarshalByRefObject
 		{
 			public abstract IDRay Marshal(System.IntPtr handle);
-			public virtual IDRay Create() { throw new System.NotImplementedException(); }
+			public abstract IDRay Create();
 		}
 		public abstract unsafe partial class IGlobalDRay2 : System.MarshalByRefObject
 		{
 			public abstract IDRay2 Marshal(System.IntPtr handle);
-			public virtual IDRay2 Create() { throw new System.NotImplementedException(); }
+			public abstract IDRay2 Create();
 		}
 		public abstract unsafe partial class IGlobalDWORDTab : System.MarshalByRefObject
 		{
 			public abstract IDWORDTab Marshal(System.IntPtr handle);
-			public virtual IDWORDTab Create() { throw new System.NotImplementedException(); }
+			public abstract IDWORDTab Create();
 		}
 		public abstract unsafe partial class IGlobalDX8VSConstant : System.MarshalByRefObject
 		{
@@ -1226,7 +1226,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDX9VSConstant : System.MarshalByRefObject
 		{
 			public abstract IDX9VSConstant Marshal(System.IntPtr handle);
-			public virtual IDX9VSConstant Create() { throw new System.NotImplementedException(); }
+			public abstract IDX9VSConstant Create();
 		}
 		public abstract unsafe partial class IGlobalDataClassDesc : System.MarshalByRefObject
 		{
@@ -1243,11 +1243,11 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDebuggerRuntimeError : System.MarshalByRefObject
 		{
 			public abstract IDebuggerRuntimeError Marshal(System.IntPtr handle);
-			public virtual IDebuggerRuntimeError Create(string d1) { throw new System.NotImplementedException(); }
-			public virtual IDebuggerRuntimeError Create(string d1, string d2) { throw new System.NotImplementedException(); }
-			public virtual IDebuggerRuntimeError Create(string d1, IValue ii) { throw new System.NotImplementedException(); }
-			public virtual IDebuggerRuntimeError Create(string d1, string d2, IValue ii) { throw new System.NotImplementedException(); }
-			public virtual IDebuggerRuntimeError Create(IValue ii) { throw new System.NotImplementedException(); }
+			public abstract IDebuggerRuntimeError Create(string d1);
+			public abstract IDebuggerRuntimeError Create(string d1, string d2);
+			public abstract IDebuggerRuntimeError Create(string d1, IValue ii);
+			public abstract IDebuggerRuntimeError Create(string d1, string d2, IValue ii);
+			public abstract IDebuggerRuntimeError Create(IValue ii);
 		}
 		public abstract unsafe partial class IGlobalDefNoteTrack : System.MarshalByRefObject
 		{
@@ -1261,7 +1261,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDefaultLight : System.MarshalByRefObject
 		{
 			public abstract IDefaultLight Marshal(System.IntPtr handle);
-			public virtual IDefaultLight Create() { throw new System.NotImplementedException(); }
+			public abstract IDefaultLight Create();
 		}
 		public abstract unsafe partial class IGlobalDefaultRemapDir : System.MarshalByRefObject
 		{
@@ -1278,16 +1278,16 @@ namespace Autodesk.Max
 			public abstract IDelayedMatrix3 Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp DelayedOp { get; }
 			public abstract IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue OpQueue { get; }
-			public virtual IDelayedMatrix3 Create() { throw new System.NotImplementedException(); }
+			public abstract IDelayedMatrix3 Create();
 			public abstract unsafe partial class IGlobalDelayedOp : System.MarshalByRefObject
 			{
 				public abstract DelayedMatrix3.IDelayedOp Marshal(System.IntPtr handle);
-				public virtual DelayedMatrix3.IDelayedOp Create() { throw new System.NotImplementedException(); }
-				public virtual DelayedMatrix3.IDelayedOp Create(IPoint3 p) { throw new System.NotImplementedException(); }
-				public virtual DelayedMatrix3.IDelayedOp Create(IQuat q) { throw new System.NotImplementedException(); }
-				public virtual DelayedMatrix3.IDelayedOp Create(float x) { throw new System.NotImplementedException(); }
-				public virtual DelayedMatrix3.IDelayedOp Create(int param0, float y) { throw new System.NotImplementedException(); }
-				public virtual DelayedMatrix3.IDelayedOp Create(int param0, int param1, float z) { throw new System.NotImplementedException(); }
+				public abstract DelayedMatrix3.IDelayedOp Create();
+				public abstract DelayedMatrix3.IDelayedOp Create(IPoint3 p);
+				public abstract DelayedMatrix3.IDelayedOp Create(IQuat q);
+				public abstract DelayedMatrix3.IDelayedOp Create(float x);
+				public abstract DelayedMatrix3.IDelayedOp Create(int param0, float y);
+				public abstract DelayedMatrix3.IDelayedOp Create(int param0, int param1, float z);
 			}
 			public abstract unsafe partial class IGlobalOpQueue : System.MarshalByRefObject
 			{
@@ -1298,19 +1298,19 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDelayedNodeMat : System.MarshalByRefObject
 		{
 			public abstract IDelayedNodeMat Marshal(System.IntPtr handle);
-			public virtual IDelayedNodeMat Create(IINode n, int t0) { throw new System.NotImplementedException(); }
-			public virtual IDelayedNodeMat Create(IDelayedNodeMat src) { throw new System.NotImplementedException(); }
+			public abstract IDelayedNodeMat Create(IINode n, int t0);
+			public abstract IDelayedNodeMat Create(IDelayedNodeMat src);
 		}
 		public abstract unsafe partial class IGlobalDeleteGizmoRestore : System.MarshalByRefObject
 		{
 			public abstract IDeleteGizmoRestore Marshal(System.IntPtr handle);
-			public virtual IDeleteGizmoRestore Create(ISpecialFX a, IINode n, int i) { throw new System.NotImplementedException(); }
+			public abstract IDeleteGizmoRestore Create(ISpecialFX a, IINode n, int i);
 		}
 		public abstract unsafe partial class IGlobalDeletedRestore : System.MarshalByRefObject
 		{
 			public abstract IDeletedRestore Marshal(System.IntPtr handle);
-			public virtual IDeletedRestore Create() { throw new System.NotImplementedException(); }
-			public virtual IDeletedRestore Create(IReferenceMaker an) { throw new System.NotImplementedException(); }
+			public abstract IDeletedRestore Create();
+			public abstract IDeletedRestore Create(IReferenceMaker an);
 		}
 		public abstract unsafe partial class IGlobalDependentEnumProc : System.MarshalByRefObject
 		{
@@ -1320,7 +1320,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDependentIterator : System.MarshalByRefObject
 		{
 			public abstract IDependentIterator Marshal(System.IntPtr handle);
-			public virtual IDependentIterator Create(IReferenceTarget rtarg) { throw new System.NotImplementedException(); }
+			public abstract IDependentIterator Create(IReferenceTarget rtarg);
 		}
 		public abstract unsafe partial class IGlobalDerefThunk : System.MarshalByRefObject
 		{
@@ -1329,24 +1329,24 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDeviceRect : System.MarshalByRefObject
 		{
 			public abstract IDeviceRect Marshal(System.IntPtr handle);
-			public virtual IDeviceRect Create() { throw new System.NotImplementedException(); }
+			public abstract IDeviceRect Create();
 		}
 		public abstract unsafe partial class IGlobalDialogItemSizeData : System.MarshalByRefObject
 		{
 			public abstract IDialogItemSizeData Marshal(System.IntPtr handle);
-			public virtual IDialogItemSizeData Create(System.IntPtr h, uint f) { throw new System.NotImplementedException(); }
+			public abstract IDialogItemSizeData Create(System.IntPtr h, uint f);
 		}
 		public abstract unsafe partial class IGlobalDialogResizer : System.MarshalByRefObject
 		{
 			public abstract IDialogResizer Marshal(System.IntPtr handle);
-			public virtual IDialogResizer Create() { throw new System.NotImplementedException(); }
-			public virtual void SaveDlgPosition(System.IntPtr hDlg, string keyname, string section, string inifn) { throw new System.NotImplementedException(); }
-			public virtual void LoadDlgPosition(System.IntPtr hDlg, string keyname, string section, string inifn) { throw new System.NotImplementedException(); }
+			public abstract IDialogResizer Create();
+			public abstract void SaveDlgPosition(System.IntPtr hDlg, string keyname, string section, string inifn);
+			public abstract void LoadDlgPosition(System.IntPtr hDlg, string keyname, string section, string inifn);
 		}
 		public abstract unsafe partial class IGlobalDispInfo : System.MarshalByRefObject
 		{
 			public abstract IDispInfo Marshal(System.IntPtr handle);
-			public virtual IDispInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IDispInfo Create();
 		}
 		public abstract unsafe partial class IGlobalDisplayFilterCallback : System.MarshalByRefObject
 		{
@@ -1371,7 +1371,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDotRunParser : System.MarshalByRefObject
 		{
 			public abstract IDotRunParser Marshal(System.IntPtr handle);
-			public virtual bool CreateDir(string dir) { throw new System.NotImplementedException(); }
+			public abstract bool CreateDir(string dir);
 		}
 		public abstract unsafe partial class IGlobalDouble : System.MarshalByRefObject
 		{
@@ -1386,14 +1386,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDrawLineProc : System.MarshalByRefObject
 		{
 			public abstract IDrawLineProc Marshal(System.IntPtr handle);
-			public virtual IDrawLineProc Create() { throw new System.NotImplementedException(); }
-			public virtual IDrawLineProc Create(IGraphicsWindow g) { throw new System.NotImplementedException(); }
+			public abstract IDrawLineProc Create();
+			public abstract IDrawLineProc Create(IGraphicsWindow g);
 		}
 		public abstract unsafe partial class IGlobalDropClipFormat : System.MarshalByRefObject
 		{
 			public abstract IDropClipFormat Create();
 			public abstract IDropClipFormat Marshal(System.IntPtr handle);
-			public virtual IDropClipFormat FindClipFormat(IIDataObject pDataObject) { throw new System.NotImplementedException(); }
+			public abstract IDropClipFormat FindClipFormat(IIDataObject pDataObject);
 		}
 		public abstract unsafe partial class IGlobalDropScriptClipFmt : System.MarshalByRefObject
 		{
@@ -1417,19 +1417,19 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDummyObject : System.MarshalByRefObject
 		{
 			public abstract IDummyObject Marshal(System.IntPtr handle);
-			public virtual IDummyObject Create() { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.DummyObject pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract IDummyObject Create();
+			public abstract void CreateUnmanagedWrapper(Plugins.DummyObject pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalDumpValueData : System.MarshalByRefObject
 		{
 			public abstract IDumpValueData Marshal(System.IntPtr handle);
-			public virtual IDumpValueData Create() { throw new System.NotImplementedException(); }
+			public abstract IDumpValueData Create();
 		}
 		public abstract unsafe partial class IGlobalDxGeneralFunctions : System.MarshalByRefObject
 		{
 			public abstract IDxGeneralFunctions Create();
 			public abstract IDxGeneralFunctions Marshal(System.IntPtr handle);
-			public virtual string GetDXResourceFilename(string fileName) { throw new System.NotImplementedException(); }
+			public abstract string GetDXResourceFilename(string fileName);
 		}
 		public abstract unsafe partial class IGlobalDynamHelperObject : System.MarshalByRefObject
 		{
@@ -1443,7 +1443,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalDynamicMenu : System.MarshalByRefObject
 		{
 			public abstract IDynamicMenu Marshal(System.IntPtr handle);
-			public virtual IDynamicMenu Create(IDynamicMenuCallback pCallback) { throw new System.NotImplementedException(); }
+			public abstract IDynamicMenu Create(IDynamicMenuCallback pCallback);
 		}
 		public abstract unsafe partial class IGlobalDynamicMenuCallback : System.MarshalByRefObject
 		{
@@ -1560,43 +1560,43 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalEaseCurveAnimProp : System.MarshalByRefObject
 		{
 			public abstract IEaseCurveAnimProp Marshal(System.IntPtr handle);
-			public virtual IEaseCurveAnimProp Create() { throw new System.NotImplementedException(); }
+			public abstract IEaseCurveAnimProp Create();
 		}
 		public abstract unsafe partial class IGlobalEaseCurveList : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.EaseCurveList pluggableClass);
 			public abstract IEaseCurveList Marshal(System.IntPtr handle);
-			public virtual IEaseCurveList Create() { throw new System.NotImplementedException(); }
+			public abstract IEaseCurveList Create();
 		}
 		public abstract unsafe partial class IGlobalEdge : System.MarshalByRefObject
 		{
 			public abstract IEdge Marshal(System.IntPtr handle);
-			public virtual IEdge Create(ushort fl, uint v0, uint v1, uint f0, uint f1) { throw new System.NotImplementedException(); }
+			public abstract IEdge Create(ushort fl, uint v0, uint v1, uint f0, uint f1);
 		}
 		public abstract unsafe partial class IGlobalEdgeBondage : System.MarshalByRefObject
 		{
 			public abstract IEdgeBondage Marshal(System.IntPtr handle);
-			public virtual IEdgeBondage Create() { throw new System.NotImplementedException(); }
+			public abstract IEdgeBondage Create();
 		}
 		public abstract unsafe partial class IGlobalEdgeClusterList : System.MarshalByRefObject
 		{
 			public abstract IEdgeClusterList Marshal(System.IntPtr handle);
-			public virtual IEdgeClusterList Create(IMesh mesh, IBitArray esel, IAdjEdgeList adj) { throw new System.NotImplementedException(); }
+			public abstract IEdgeClusterList Create(IMesh mesh, IBitArray esel, IAdjEdgeList adj);
 		}
 		public abstract unsafe partial class IGlobalEdgeSelectionValue : System.MarshalByRefObject
 		{
 			public abstract IEdgeSelectionValue Marshal(System.IntPtr handle);
-			public virtual IEdgeSelectionValue Create(IMAXWrapper own, byte stype, int indx) { throw new System.NotImplementedException(); }
+			public abstract IEdgeSelectionValue Create(IMAXWrapper own, byte stype, int indx);
 		}
 		public abstract unsafe partial class IGlobalEdgeSelectionValueClass : System.MarshalByRefObject
 		{
 			public abstract IEdgeSelectionValueClass Marshal(System.IntPtr handle);
-			public virtual IEdgeSelectionValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IEdgeSelectionValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalEditFileResult : System.MarshalByRefObject
 		{
 			public abstract IEditFileResult Marshal(System.IntPtr handle);
-			public virtual IEditFileResult Create() { throw new System.NotImplementedException(); }
+			public abstract IEditFileResult Create();
 		}
 		public abstract unsafe partial class IGlobalEditSSCB : System.MarshalByRefObject
 		{
@@ -1605,7 +1605,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalEditSSMode : System.MarshalByRefObject
 		{
 			public abstract IEditSSMode Marshal(System.IntPtr handle);
-			public virtual IEditSSMode Create(IEditSSCB e, IReferenceTarget rt, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IEditSSMode Create(IEditSSCB e, IReferenceTarget rt, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalEditTextControl : System.MarshalByRefObject
 		{
@@ -1614,7 +1614,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalEditorStyleDef : System.MarshalByRefObject
 		{
 			public abstract IEditorStyleDef Marshal(System.IntPtr handle);
-			public virtual IEditorStyleDef Create() { throw new System.NotImplementedException(); }
+			public abstract IEditorStyleDef Create();
 		}
 		public abstract unsafe partial class IGlobalEditor_Interface : System.MarshalByRefObject
 		{
@@ -1631,7 +1631,7 @@ namespace Autodesk.Max
 			public abstract IEffect8 GetEffect8(IEffect effect);
 			public abstract bool SupportsBitmap(IEffect effect, IBitmap bitmap);
 			public abstract IEffect8 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID MKEffect8InterfaceId { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID MKEffect8InterfaceId { get; }
 		}
 		public abstract unsafe partial class IGlobalEffectDescriptor : System.MarshalByRefObject
 		{
@@ -1647,10 +1647,10 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalEulerAnglesValue : System.MarshalByRefObject
 		{
 			public abstract IEulerAnglesValue Marshal(System.IntPtr handle);
-			public virtual IEulerAnglesValue Create(float ax, float ay, float az) { throw new System.NotImplementedException(); }
-			public virtual IEulerAnglesValue Create(IQuat param0) { throw new System.NotImplementedException(); }
-			public virtual IEulerAnglesValue Create(IMatrix3 param0) { throw new System.NotImplementedException(); }
-			public virtual IEulerAnglesValue Create(IAngAxis param0) { throw new System.NotImplementedException(); }
+			public abstract IEulerAnglesValue Create(float ax, float ay, float az);
+			public abstract IEulerAnglesValue Create(IQuat param0);
+			public abstract IEulerAnglesValue Create(IMatrix3 param0);
+			public abstract IEulerAnglesValue Create(IAngAxis param0);
 		}
 		public abstract unsafe partial class IGlobalEventRouter : System.MarshalByRefObject
 		{
@@ -1665,7 +1665,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalExclList : System.MarshalByRefObject
 		{
 			public abstract IExclList Marshal(System.IntPtr handle);
-			public virtual IExclList Create() { throw new System.NotImplementedException(); }
+			public abstract IExclList Create();
 		}
 		public abstract unsafe partial class IGlobalExitMAXCallback : System.MarshalByRefObject
 		{
@@ -1680,7 +1680,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalExpInterface : System.MarshalByRefObject
 		{
 			public abstract IExpInterface Marshal(System.IntPtr handle);
-			public virtual IExpInterface Create() { throw new System.NotImplementedException(); }
+			public abstract IExpInterface Create();
 		}
 		public abstract unsafe partial class IGlobalExposureMaterialControl : System.MarshalByRefObject
 		{
@@ -1689,27 +1689,27 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalExposureMaterialControlDesc : System.MarshalByRefObject
 		{
 			public abstract IExposureMaterialControlDesc Marshal(System.IntPtr handle);
-			public virtual IExposureMaterialControlDesc Create(IClassDesc cd, int idsDescrString, int idsNoExposureString, int idsInvertSelfIllumString, int idsInvertReflectString, int idsInvertRefractString) { throw new System.NotImplementedException(); }
+			public abstract IExposureMaterialControlDesc Create(IClassDesc cd, int idsDescrString, int idsNoExposureString, int idsInvertSelfIllumString, int idsInvertReflectString, int idsInvertRefractString);
 		}
 		public abstract unsafe partial class IGlobalExpr : System.MarshalByRefObject
 		{
 			public abstract IExpr Marshal(System.IntPtr handle);
-			public virtual IExpr Create() { throw new System.NotImplementedException(); }
+			public abstract IExpr Create();
 		}
 		public abstract unsafe partial class IGlobalExprVar : System.MarshalByRefObject
 		{
 			public abstract IExprVar Marshal(System.IntPtr handle);
-			public virtual IExprVar Create() { throw new System.NotImplementedException(); }
+			public abstract IExprVar Create();
 		}
 		public abstract unsafe partial class IGlobalExtrudeData : System.MarshalByRefObject
 		{
 			public abstract IExtrudeData Marshal(System.IntPtr handle);
-			public virtual IExtrudeData Create() { throw new System.NotImplementedException(); }
+			public abstract IExtrudeData Create();
 		}
 		public abstract unsafe partial class IGlobalFBox2 : System.MarshalByRefObject
 		{
 			public abstract IFBox2 Marshal(System.IntPtr handle);
-			public virtual IFBox2 Create() { throw new System.NotImplementedException(); }
+			public abstract IFBox2 Create();
 		}
 		public abstract unsafe partial class IGlobalFLTInterface : System.MarshalByRefObject
 		{
@@ -1722,41 +1722,41 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFLT_FilterList : System.MarshalByRefObject
 		{
 			public abstract IFLT_FilterList Marshal(System.IntPtr handle);
-			public virtual IFLT_FilterList Create() { throw new System.NotImplementedException(); }
+			public abstract IFLT_FilterList Create();
 		}
 		public abstract unsafe partial class IGlobalFPActionDef : System.MarshalByRefObject
 		{
 			public abstract IFPActionDef Marshal(System.IntPtr handle);
-			public virtual IFPActionDef Create() { throw new System.NotImplementedException(); }
+			public abstract IFPActionDef Create();
 		}
 		public abstract unsafe partial class IGlobalFPEnum : System.MarshalByRefObject
 		{
 			public abstract IFPEnum Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalFPEnum.IGlobalenum_code enum_code { get; }
-			public virtual IFPEnum Create() { throw new System.NotImplementedException(); }
+			public abstract IFPEnum Create();
 			public abstract unsafe partial class IGlobalenum_code : System.MarshalByRefObject
 			{
 				public abstract FPEnum.Ienum_code Marshal(System.IntPtr handle);
-				public virtual FPEnum.Ienum_code Create() { throw new System.NotImplementedException(); }
+				public abstract FPEnum.Ienum_code Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalFPFunctionDef : System.MarshalByRefObject
 		{
 			public abstract IFPFunctionDef Marshal(System.IntPtr handle);
-			public virtual IFPFunctionDef Create() { throw new System.NotImplementedException(); }
+			public abstract IFPFunctionDef Create();
 		}
 		public abstract unsafe partial class IGlobalFPInterface : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.FPInterface pluggableClass);
 			public abstract IFPInterface Marshal(System.IntPtr handle);
-			public virtual IFPInterfaceDesc NullInterface { get { throw new System.NotImplementedException(); } }
+			public abstract IFPInterfaceDesc NullInterface { get; }
 		}
 		public abstract unsafe partial class IGlobalFPInterfaceDesc : System.MarshalByRefObject
 		{
 			public abstract IFPInterfaceDesc Marshal(System.IntPtr handle);
-			public virtual IFPInterfaceDesc Create() { throw new System.NotImplementedException(); }
-			public virtual IFPInterfaceDesc Create(IInterface_ID id, string int_name, System.IntPtr descr, IClassDesc cd, uint flag, params object[] param5) { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.FPInterfaceDesc pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract IFPInterfaceDesc Create();
+			public abstract IFPInterfaceDesc Create(IInterface_ID id, string int_name, System.IntPtr descr, IClassDesc cd, uint flag, params object[] param5);
+			public abstract void CreateUnmanagedWrapper(Plugins.FPInterfaceDesc pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalFPInterfaceValue : System.MarshalByRefObject
 		{
@@ -1765,7 +1765,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFPInterfaceValueClass : System.MarshalByRefObject
 		{
 			public abstract IFPInterfaceValueClass Marshal(System.IntPtr handle);
-			public virtual IFPInterfaceValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IFPInterfaceValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalFPMacroEmitter : System.MarshalByRefObject
 		{
@@ -1780,38 +1780,38 @@ namespace Autodesk.Max
 		{
 			public abstract IFPMixinInterfaceValue Intern(IFPInterface fpi);
 			public abstract IFPMixinInterfaceValue Marshal(System.IntPtr handle);
-			public virtual IFPMixinInterfaceValue Intern(IValue prop_name, IValue target) { throw new System.NotImplementedException(); }
+			public abstract IFPMixinInterfaceValue Intern(IValue prop_name, IValue target);
 		}
 		public abstract unsafe partial class IGlobalFPMixinInterfaceValueClass : System.MarshalByRefObject
 		{
 			public abstract IFPMixinInterfaceValueClass Marshal(System.IntPtr handle);
-			public virtual IFPMixinInterfaceValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IFPMixinInterfaceValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalFPParamDef : System.MarshalByRefObject
 		{
 			public abstract IFPParamDef Marshal(System.IntPtr handle);
-			public virtual IFPParamDef Create() { throw new System.NotImplementedException(); }
+			public abstract IFPParamDef Create();
 		}
 		public abstract unsafe partial class IGlobalFPParamOptions : System.MarshalByRefObject
 		{
 			public abstract IFPParamOptions Marshal(System.IntPtr handle);
-			public virtual IFPParamOptions Create() { throw new System.NotImplementedException(); }
+			public abstract IFPParamOptions Create();
 		}
 		public abstract unsafe partial class IGlobalFPParams : System.MarshalByRefObject
 		{
 			public abstract IFPParams Marshal(System.IntPtr handle);
-			public virtual IFPParams Create() { throw new System.NotImplementedException(); }
-			public virtual IFPParams Create(int count, params object[] param1) { throw new System.NotImplementedException(); }
+			public abstract IFPParams Create();
+			public abstract IFPParams Create(int count, params object[] param1);
 		}
 		public abstract unsafe partial class IGlobalFPPropDef : System.MarshalByRefObject
 		{
 			public abstract IFPPropDef Marshal(System.IntPtr handle);
-			public virtual IFPPropDef Create() { throw new System.NotImplementedException(); }
+			public abstract IFPPropDef Create();
 		}
 		public abstract unsafe partial class IGlobalFPStaticInterface : System.MarshalByRefObject
 		{
 			public abstract IFPStaticInterface Marshal(System.IntPtr handle);
-			public virtual IFPStaticInterface Create() { throw new System.NotImplementedException(); }
+			public abstract IFPStaticInterface Create();
 		}
 		public abstract unsafe partial class IGlobalFPStaticMethodInterfaceValue : System.MarshalByRefObject
 		{
@@ -1821,7 +1821,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFPStaticMethodInterfaceValueClass : System.MarshalByRefObject
 		{
 			public abstract IFPStaticMethodInterfaceValueClass Marshal(System.IntPtr handle);
-			public virtual IFPStaticMethodInterfaceValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IFPStaticMethodInterfaceValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalFPValidator : System.MarshalByRefObject
 		{
@@ -1831,89 +1831,89 @@ namespace Autodesk.Max
 		{
 			public abstract bool IsPointerBasedType(ParamType2 type);
 			public abstract IFPValue Marshal(System.IntPtr handle);
-			public virtual IFPValue Create() { throw new System.NotImplementedException(); }
-			public virtual IFPValue Create(IFPValue from) { throw new System.NotImplementedException(); }
-			public virtual IFPValue Create(int type, params object[] param1) { throw new System.NotImplementedException(); }
+			public abstract IFPValue Create();
+			public abstract IFPValue Create(IFPValue from);
+			public abstract IFPValue Create(int type, params object[] param1);
 		}
 		public abstract unsafe partial class IGlobalFace : System.MarshalByRefObject
 		{
 			public abstract IFace Marshal(System.IntPtr handle);
-			public virtual IFace Create() { throw new System.NotImplementedException(); }
+			public abstract IFace Create();
 		}
 		public abstract unsafe partial class IGlobalFaceChange : System.MarshalByRefObject
 		{
 			public abstract IFaceChange Marshal(System.IntPtr handle);
-			public virtual IFaceChange Create() { throw new System.NotImplementedException(); }
-			public virtual IFaceChange Create(uint ff, uint fl, uint v) { throw new System.NotImplementedException(); }
+			public abstract IFaceChange Create();
+			public abstract IFaceChange Create(uint ff, uint fl, uint v);
 		}
 		public abstract unsafe partial class IGlobalFaceClusterList : System.MarshalByRefObject
 		{
 			public abstract IFaceClusterList Marshal(System.IntPtr handle);
-			public virtual IFaceClusterList Create(IMesh mesh, IAdjFaceList adj, float angle, bool useSel) { throw new System.NotImplementedException(); }
-			public virtual IFaceClusterList Create(IBitArray fsel, IAdjFaceList adj) { throw new System.NotImplementedException(); }
+			public abstract IFaceClusterList Create(IMesh mesh, IAdjFaceList adj, float angle, bool useSel);
+			public abstract IFaceClusterList Create(IBitArray fsel, IAdjFaceList adj);
 		}
 		public abstract unsafe partial class IGlobalFaceCreate : System.MarshalByRefObject
 		{
 			public abstract IFaceCreate Marshal(System.IntPtr handle);
-			public virtual IFaceCreate Create(uint f, IFace fc) { throw new System.NotImplementedException(); }
-			public virtual IFaceCreate Create(IFace fc) { throw new System.NotImplementedException(); }
-			public virtual IFaceCreate Create(uint f) { throw new System.NotImplementedException(); }
-			public virtual IFaceCreate Create() { throw new System.NotImplementedException(); }
-			public virtual IFaceCreate Create(IFaceCreate fc) { throw new System.NotImplementedException(); }
+			public abstract IFaceCreate Create(uint f, IFace fc);
+			public abstract IFaceCreate Create(IFace fc);
+			public abstract IFaceCreate Create(uint f);
+			public abstract IFaceCreate Create();
+			public abstract IFaceCreate Create(IFaceCreate fc);
 		}
 		public abstract unsafe partial class IGlobalFaceDataFromPatch : System.MarshalByRefObject
 		{
 			public abstract IFaceDataFromPatch Marshal(System.IntPtr handle);
-			public virtual IFaceDataFromPatch Create() { throw new System.NotImplementedException(); }
+			public abstract IFaceDataFromPatch Create();
 		}
 		public abstract unsafe partial class IGlobalFaceElementList : System.MarshalByRefObject
 		{
 			public abstract IFaceElementList Marshal(System.IntPtr handle);
-			public virtual IFaceElementList Create(IMesh mesh, IAdjFaceList af) { throw new System.NotImplementedException(); }
+			public abstract IFaceElementList Create(IMesh mesh, IAdjFaceList af);
 		}
 		public abstract unsafe partial class IGlobalFaceEx : System.MarshalByRefObject
 		{
 			public abstract IFaceEx Marshal(System.IntPtr handle);
-			public virtual IFaceEx Create() { throw new System.NotImplementedException(); }
+			public abstract IFaceEx Create();
 		}
 		public abstract unsafe partial class IGlobalFaceRemap : System.MarshalByRefObject
 		{
 			public abstract IFaceRemap Create(uint faceIndex, uint flag, System.IntPtr vertexIndexArray);
 			public abstract IFaceRemap Marshal(System.IntPtr handle);
-			public virtual IFaceRemap Create() { throw new System.NotImplementedException(); }
+			public abstract IFaceRemap Create();
 		}
 		public abstract unsafe partial class IGlobalFaceSelectionValue : System.MarshalByRefObject
 		{
 			public abstract IFaceSelectionValue Marshal(System.IntPtr handle);
-			public virtual IFaceSelectionValue Create(IMAXWrapper own, byte stype, int indx) { throw new System.NotImplementedException(); }
+			public abstract IFaceSelectionValue Create(IMAXWrapper own, byte stype, int indx);
 		}
 		public abstract unsafe partial class IGlobalFaceSelectionValueClass : System.MarshalByRefObject
 		{
 			public abstract IFaceSelectionValueClass Marshal(System.IntPtr handle);
-			public virtual IFaceSelectionValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IFaceSelectionValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalFaceSmooth : System.MarshalByRefObject
 		{
 			public abstract IFaceSmooth Marshal(System.IntPtr handle);
-			public virtual IFaceSmooth Create() { throw new System.NotImplementedException(); }
-			public virtual IFaceSmooth Create(uint ff, uint mk, uint vl) { throw new System.NotImplementedException(); }
+			public abstract IFaceSmooth Create();
+			public abstract IFaceSmooth Create(uint ff, uint mk, uint vl);
 		}
 		public abstract unsafe partial class IGlobalFileDropType : System.MarshalByRefObject
 		{
 			public abstract string DownloadDirectory { get; }
-			public virtual string DragSetting { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
+			public abstract string DragSetting { get; set; }
 			public abstract IFileDropType Marshal(System.IntPtr handle);
-			public virtual IURLTab CurrentPackage { get { throw new System.NotImplementedException(); } }
-			public virtual void Init_() { throw new System.NotImplementedException(); }
-			public virtual IFileDropType FindDropType(string filename, IIDataObject pDataObject) { throw new System.NotImplementedException(); }
-			public virtual bool DownloadPackage(IURLTab package, string szDirectory, System.IntPtr hwnd, bool showProgress) { throw new System.NotImplementedException(); }
-			public virtual bool DownloadUrlToDisk(System.IntPtr hwnd, string szUrl, string szPathname, uint flags) { throw new System.NotImplementedException(); }
-			public virtual void Init() { throw new System.NotImplementedException(); }
+			public abstract IURLTab CurrentPackage { get; }
+			public abstract void Init_();
+			public abstract IFileDropType FindDropType(string filename, IIDataObject pDataObject);
+			public abstract bool DownloadPackage(IURLTab package, string szDirectory, System.IntPtr hwnd, bool showProgress);
+			public abstract bool DownloadUrlToDisk(System.IntPtr hwnd, string szUrl, string szPathname, uint flags);
+			public abstract void Init();
 		}
 		public abstract unsafe partial class IGlobalFileStream : System.MarshalByRefObject
 		{
 			public abstract IFileStream Marshal(System.IntPtr handle);
-			public virtual IFileStream Create() { throw new System.NotImplementedException(); }
+			public abstract IFileStream Create();
 		}
 		public abstract unsafe partial class IGlobalFilterKernel : System.MarshalByRefObject
 		{
@@ -1923,13 +1923,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFilterList : System.MarshalByRefObject
 		{
 			public abstract IFilterList Marshal(System.IntPtr handle);
-			public virtual IFilterList Create() { throw new System.NotImplementedException(); }
+			public abstract IFilterList Create();
 		}
 		public abstract unsafe partial class IGlobalFilterManager : System.MarshalByRefObject
 		{
 			public abstract IFilterManager Marshal(System.IntPtr handle);
-			public virtual IFilterManager Create(IFLTInterface i) { throw new System.NotImplementedException(); }
-			public virtual IFilterManager Create(IFLTInterface i, string name) { throw new System.NotImplementedException(); }
+			public abstract IFilterManager Create(IFLTInterface i);
+			public abstract IFilterManager Create(IFLTInterface i, string name);
 		}
 		public abstract unsafe partial class IGlobalFindCustAttribOwnerDEP : System.MarshalByRefObject
 		{
@@ -1947,19 +1947,19 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFlectForces : System.MarshalByRefObject
 		{
 			public abstract IFlectForces Marshal(System.IntPtr handle);
-			public virtual IFlectForces Create() { throw new System.NotImplementedException(); }
+			public abstract IFlectForces Create();
 		}
 		public abstract unsafe partial class IGlobalFloat : System.MarshalByRefObject
 		{
 			public abstract IValue Intern(float init_val);
 			public abstract IValue HeapIntern(float init_val);
 			public abstract IFloat Marshal(System.IntPtr handle);
-			public virtual IFloat Create(float init_val) { throw new System.NotImplementedException(); }
+			public abstract IFloat Create(float init_val);
 		}
 		public abstract unsafe partial class IGlobalFlyOffData : System.MarshalByRefObject
 		{
 			public abstract IFlyOffData Marshal(System.IntPtr handle);
-			public virtual IFlyOffData Create() { throw new System.NotImplementedException(); }
+			public abstract IFlyOffData Create();
 		}
 		public abstract unsafe partial class IGlobalFnCallPropertyThunk : System.MarshalByRefObject
 		{
@@ -1985,7 +1985,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFrameRendParams : System.MarshalByRefObject
 		{
 			public abstract IFrameRendParams Marshal(System.IntPtr handle);
-			public virtual IFrameRendParams Create() { throw new System.NotImplementedException(); }
+			public abstract IFrameRendParams Create();
 		}
 		public abstract unsafe partial class IGlobalFreeThunk : System.MarshalByRefObject
 		{
@@ -1998,7 +1998,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalFunctionClass : System.MarshalByRefObject
 		{
 			public abstract IFunctionClass Marshal(System.IntPtr handle);
-			public virtual IFunctionClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IFunctionClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalFunctionReturn : System.MarshalByRefObject
 		{
@@ -2007,7 +2007,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGBufData : System.MarshalByRefObject
 		{
 			public abstract IGBufData Marshal(System.IntPtr handle);
-			public virtual IGBufData Create() { throw new System.NotImplementedException(); }
+			public abstract IGBufData Create();
 		}
 		public abstract unsafe partial class IGlobalGBufReader : System.MarshalByRefObject
 		{
@@ -2037,38 +2037,38 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalHWIndex16Bit : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWIndex16Bit Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWIndex16Bit Create(uint indicesPerElement) { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWIndex16Bit Create(uint indicesPerElement);
 			}
 			public abstract unsafe partial class IGlobalHWIndex32Bit : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWIndex32Bit Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWIndex32Bit Create(uint indicesPerElement) { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWIndex32Bit Create(uint indicesPerElement);
 			}
 			public abstract unsafe partial class IGlobalHWIndexBuffer : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWIndexBuffer Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWIndexBuffer Create(uint count, uint indicesPerPrimitive, bool use16Bit) { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWIndexBuffer Create(uint count, uint indicesPerPrimitive, bool use16Bit);
 			}
 			public abstract unsafe partial class IGlobalHWTupleMesh : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWTupleMesh Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWTupleMesh Create(uint vertexType) { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWTupleMesh Create(uint vertexType);
 			}
 			public abstract unsafe partial class IGlobalHWTupleMeshContainer : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWTupleMeshContainer Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWTupleMeshContainer Create() { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWTupleMeshContainer Create();
 			}
 			public abstract unsafe partial class IGlobalHWVertex : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWVertex Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWVertex Create(uint vType) { throw new System.NotImplementedException(); }
-				public virtual GFX_MESH.IHWVertex Create() { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWVertex Create(uint vType);
+				public abstract GFX_MESH.IHWVertex Create();
 			}
 			public abstract unsafe partial class IGlobalHWVertexBuffer : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IHWVertexBuffer Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IHWVertexBuffer Create(uint vType) { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IHWVertexBuffer Create(uint vType);
 			}
 			public abstract unsafe partial class IGlobalIHWDrawMesh : System.MarshalByRefObject
 			{
@@ -2081,7 +2081,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalMeshVertex : System.MarshalByRefObject
 			{
 				public abstract GFX_MESH.IMeshVertex Marshal(System.IntPtr handle);
-				public virtual GFX_MESH.IMeshVertex Create() { throw new System.NotImplementedException(); }
+				public abstract GFX_MESH.IMeshVertex Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalGMatrix : System.MarshalByRefObject
@@ -2114,17 +2114,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGUPList : System.MarshalByRefObject
 		{
 			public abstract IGUPList Marshal(System.IntPtr handle);
-			public virtual IGUPList Create() { throw new System.NotImplementedException(); }
+			public abstract IGUPList Create();
 		}
 		public abstract unsafe partial class IGlobalGUPManager : System.MarshalByRefObject
 		{
 			public abstract IGUPManager Marshal(System.IntPtr handle);
-			public virtual IGUPManager Create(IGUPInterface i) { throw new System.NotImplementedException(); }
+			public abstract IGUPManager Create(IGUPInterface i);
 		}
 		public abstract unsafe partial class IGlobalGWFace : System.MarshalByRefObject
 		{
 			public abstract IGWFace Marshal(System.IntPtr handle);
-			public virtual IGWFace Create() { throw new System.NotImplementedException(); }
+			public abstract IGWFace Create();
 		}
 		public abstract unsafe partial class IGlobalGWinSetup : System.MarshalByRefObject
 		{
@@ -2150,13 +2150,13 @@ namespace Autodesk.Max
 			public abstract IGartarixTrueBlock Create();
 			public abstract int GetMaxNumTrueBlocks(int particleCount);
 			public abstract IGartarixTrueBlock Marshal(System.IntPtr handle);
-			public virtual int SetAllTrueBlocks(int particleCount, ref IGartarixTrueBlock trueBlocks) { throw new System.NotImplementedException(); }
-			public virtual int OptimizeMemoryUsage(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks) { throw new System.NotImplementedException(); }
+			public abstract int SetAllTrueBlocks(int particleCount, ref IGartarixTrueBlock trueBlocks);
+			public abstract int OptimizeMemoryUsage(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks);
 		}
 		public abstract unsafe partial class IGlobalGartarixTrueBlockEnumerator : System.MarshalByRefObject
 		{
 			public abstract IGartarixTrueBlockEnumerator Marshal(System.IntPtr handle);
-			public virtual IGartarixTrueBlockEnumerator Create(ref IGartarixTrueBlock trueBlocks) { throw new System.NotImplementedException(); }
+			public abstract IGartarixTrueBlockEnumerator Create(ref IGartarixTrueBlock trueBlocks);
 		}
 		public abstract unsafe partial class IGlobalGartarixTrueBlockIterator : System.MarshalByRefObject
 		{
@@ -2166,7 +2166,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGartarixTrueEnumerator : System.MarshalByRefObject
 		{
 			public abstract IGartarixTrueEnumerator Marshal(System.IntPtr handle);
-			public virtual IGartarixTrueEnumerator Create(ref System.IntPtr iterIndices) { throw new System.NotImplementedException(); }
+			public abstract IGartarixTrueEnumerator Create(ref System.IntPtr iterIndices);
 		}
 		public abstract unsafe partial class IGlobalGenBoxObject : System.MarshalByRefObject
 		{
@@ -2190,12 +2190,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGenEdge : System.MarshalByRefObject
 		{
 			public abstract IGenEdge Marshal(System.IntPtr handle);
-			public virtual IGenEdge Create() { throw new System.NotImplementedException(); }
+			public abstract IGenEdge Create();
 		}
 		public abstract unsafe partial class IGlobalGenFace : System.MarshalByRefObject
 		{
 			public abstract IGenFace Marshal(System.IntPtr handle);
-			public virtual IGenFace Create() { throw new System.NotImplementedException(); }
+			public abstract IGenFace Create();
 		}
 		public abstract unsafe partial class IGlobalGenLight : System.MarshalByRefObject
 		{
@@ -2218,24 +2218,24 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGenSubObjType : System.MarshalByRefObject
 		{
 			public abstract IGenSubObjType Marshal(System.IntPtr handle);
-			public virtual IGenSubObjType Create(string nm, string pFilePrefix, int idx) { throw new System.NotImplementedException(); }
-			public virtual IGenSubObjType Create(int idx) { throw new System.NotImplementedException(); }
+			public abstract IGenSubObjType Create(string nm, string pFilePrefix, int idx);
+			public abstract IGenSubObjType Create(int idx);
 		}
 		public abstract unsafe partial class IGlobalGenTri : System.MarshalByRefObject
 		{
 			public abstract IGenTri Marshal(System.IntPtr handle);
-			public virtual IGenTri Create() { throw new System.NotImplementedException(); }
+			public abstract IGenTri Create();
 		}
 		public abstract unsafe partial class IGlobalGenTriPoints : System.MarshalByRefObject
 		{
 			public abstract IGenTriPoints Marshal(System.IntPtr handle);
-			public virtual IGenTriPoints Create() { throw new System.NotImplementedException(); }
+			public abstract IGenTriPoints Create();
 		}
 		public abstract unsafe partial class IGlobalGeneric : System.MarshalByRefObject
 		{
 			public abstract IGeneric Marshal(System.IntPtr handle);
-			public virtual IGeneric Create() { throw new System.NotImplementedException(); }
-			public virtual IGeneric Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IGeneric Create();
+			public abstract IGeneric Create(string name);
 		}
 		public abstract unsafe partial class IGlobalGenericCallback : System.MarshalByRefObject
 		{
@@ -2244,17 +2244,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGenericClass : System.MarshalByRefObject
 		{
 			public abstract IGenericClass Marshal(System.IntPtr handle);
-			public virtual IGenericClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IGenericClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalGenericHierarchy : System.MarshalByRefObject
 		{
 			public abstract IGenericHierarchy Marshal(System.IntPtr handle);
-			public virtual IGenericHierarchy Create() { throw new System.NotImplementedException(); }
+			public abstract IGenericHierarchy Create();
 		}
 		public abstract unsafe partial class IGlobalGenericNamedSelSetList : System.MarshalByRefObject
 		{
 			public abstract IGenericNamedSelSetList Marshal(System.IntPtr handle);
-			public virtual IGenericNamedSelSetList Create() { throw new System.NotImplementedException(); }
+			public abstract IGenericNamedSelSetList Create();
 		}
 		public abstract unsafe partial class IGlobalGeoTableItem : System.MarshalByRefObject
 		{
@@ -2271,37 +2271,37 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGetBoundBoxRequestData : System.MarshalByRefObject
 		{
 			public abstract IGetBoundBoxRequestData Marshal(System.IntPtr handle);
-			public virtual IGetBoundBoxRequestData Create() { throw new System.NotImplementedException(); }
+			public abstract IGetBoundBoxRequestData Create();
 		}
 		public abstract unsafe partial class IGlobalGetParamDim : System.MarshalByRefObject
 		{
 			public abstract IGetParamDim Marshal(System.IntPtr handle);
-			public virtual IGetParamDim Create(int i) { throw new System.NotImplementedException(); }
+			public abstract IGetParamDim Create(int i);
 		}
 		public abstract unsafe partial class IGlobalGetParamName : System.MarshalByRefObject
 		{
 			public abstract IGetParamName Marshal(System.IntPtr handle);
-			public virtual IGetParamName Create(string n, int i) { throw new System.NotImplementedException(); }
+			public abstract IGetParamName Create(string n, int i);
 		}
 		public abstract unsafe partial class IGlobalGetParticleDataRequest : System.MarshalByRefObject
 		{
 			public abstract IGetParticleDataRequest Marshal(System.IntPtr handle);
-			public virtual IGetParticleDataRequest Create() { throw new System.NotImplementedException(); }
+			public abstract IGetParticleDataRequest Create();
 		}
 		public abstract unsafe partial class IGlobalGetSubObjectRequestData : System.MarshalByRefObject
 		{
 			public abstract IGetSubObjectRequestData Marshal(System.IntPtr handle);
-			public virtual IGetSubObjectRequestData Create() { throw new System.NotImplementedException(); }
+			public abstract IGetSubObjectRequestData Create();
 		}
 		public abstract unsafe partial class IGlobalGetTimeDataRequest : System.MarshalByRefObject
 		{
 			public abstract IGetTimeDataRequest Marshal(System.IntPtr handle);
-			public virtual IGetTimeDataRequest Create() { throw new System.NotImplementedException(); }
+			public abstract IGetTimeDataRequest Create();
 		}
 		public abstract unsafe partial class IGlobalGfxPickResult : System.MarshalByRefObject
 		{
 			public abstract IGfxPickResult Marshal(System.IntPtr handle);
-			public virtual IGfxPickResult Create() { throw new System.NotImplementedException(); }
+			public abstract IGfxPickResult Create();
 		}
 		public abstract unsafe partial class IGlobalGizmoClass : System.MarshalByRefObject
 		{
@@ -2316,7 +2316,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalGizmoShape : System.MarshalByRefObject
 		{
 			public abstract IGizmoShape Marshal(System.IntPtr handle);
-			public virtual IGizmoShape Create() { throw new System.NotImplementedException(); }
+			public abstract IGizmoShape Create();
 		}
 		public abstract unsafe partial class IGlobalGlobalReferenceMaker : System.MarshalByRefObject
 		{
@@ -2360,7 +2360,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalHSERVER : System.MarshalByRefObject
 		{
 			public abstract IHSERVER Marshal(System.IntPtr handle);
-			public virtual IHSERVER Create() { throw new System.NotImplementedException(); }
+			public abstract IHSERVER Create();
 		}
 		public abstract unsafe partial class IGlobalHSVCallback : System.MarshalByRefObject
 		{
@@ -2378,8 +2378,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalHashTable : System.MarshalByRefObject
 		{
 			public abstract IHashTable Marshal(System.IntPtr handle);
-			public virtual IHashTable Create() { throw new System.NotImplementedException(); }
-			public virtual IHashTable Create(uint primary_size) { throw new System.NotImplementedException(); }
+			public abstract IHashTable Create();
+			public abstract IHashTable Create(uint primary_size);
 		}
 		public abstract unsafe partial class IGlobalHelperObject : System.MarshalByRefObject
 		{
@@ -2389,58 +2389,58 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalHierarchyEntry : System.MarshalByRefObject
 		{
 			public abstract IHierarchyEntry Marshal(System.IntPtr handle);
-			public virtual IHierarchyEntry Create() { throw new System.NotImplementedException(); }
-			public virtual IHierarchyEntry Create(int d, IHierarchyEntry p, IHierarchyEntry s) { throw new System.NotImplementedException(); }
+			public abstract IHierarchyEntry Create();
+			public abstract IHierarchyEntry Create(int d, IHierarchyEntry p, IHierarchyEntry s);
 		}
 		public abstract unsafe partial class IGlobalHitByNameDlgCallback : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.HitByNameDlgCallback pluggableClass);
 			public abstract IHitByNameDlgCallback Marshal(System.IntPtr handle);
-			public virtual IHitByNameDlgCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IHitByNameDlgCallback Create();
 		}
 		public abstract unsafe partial class IGlobalHitData : System.MarshalByRefObject
 		{
 			public abstract IHitData Marshal(System.IntPtr handle);
-			public virtual IHitData Create() { throw new System.NotImplementedException(); }
+			public abstract IHitData Create();
 		}
 		public abstract unsafe partial class IGlobalHitListWrapper : System.MarshalByRefObject
 		{
 			public abstract IHitListWrapper Marshal(System.IntPtr handle);
-			public virtual IHitListWrapper Create() { throw new System.NotImplementedException(); }
+			public abstract IHitListWrapper Create();
 		}
 		public abstract unsafe partial class IGlobalHitLog : System.MarshalByRefObject
 		{
 			public abstract IHitLog Marshal(System.IntPtr handle);
-			public virtual IHitLog Create() { throw new System.NotImplementedException(); }
+			public abstract IHitLog Create();
 		}
 		public abstract unsafe partial class IGlobalHitMesh : System.MarshalByRefObject
 		{
 			public abstract IHitMesh Marshal(System.IntPtr handle);
-			public virtual IHitMesh Create() { throw new System.NotImplementedException(); }
-			public virtual IHitMesh Create(IHitMesh h) { throw new System.NotImplementedException(); }
-			public virtual IHitMesh Create(int n) { throw new System.NotImplementedException(); }
+			public abstract IHitMesh Create();
+			public abstract IHitMesh Create(IHitMesh h);
+			public abstract IHitMesh Create(int n);
 		}
 		public abstract unsafe partial class IGlobalHitRecord : System.MarshalByRefObject
 		{
 			public abstract IHitRecord Marshal(System.IntPtr handle);
-			public virtual IHitRecord Create() { throw new System.NotImplementedException(); }
-			public virtual IHitRecord Create(IINode nr, IModContext mc, uint d, uint inf, IHitData hitdat) { throw new System.NotImplementedException(); }
-			public virtual IHitRecord Create(IHitRecord n, IINode nr, IModContext mc, uint d, uint inf, IHitData hitdat) { throw new System.NotImplementedException(); }
+			public abstract IHitRecord Create();
+			public abstract IHitRecord Create(IINode nr, IModContext mc, uint d, uint inf, IHitData hitdat);
+			public abstract IHitRecord Create(IHitRecord n, IINode nr, IModContext mc, uint d, uint inf, IHitData hitdat);
 		}
 		public abstract unsafe partial class IGlobalHitRegion : System.MarshalByRefObject
 		{
 			public abstract IHitRegion Marshal(System.IntPtr handle);
-			public virtual IHitRegion Create() { throw new System.NotImplementedException(); }
+			public abstract IHitRegion Create();
 		}
 		public abstract unsafe partial class IGlobalHitTestRequestData : System.MarshalByRefObject
 		{
 			public abstract IHitTestRequestData Marshal(System.IntPtr handle);
-			public virtual IHitTestRequestData Create() { throw new System.NotImplementedException(); }
+			public abstract IHitTestRequestData Create();
 		}
 		public abstract unsafe partial class IGlobalHold : System.MarshalByRefObject
 		{
 			public abstract IHold Marshal(System.IntPtr handle);
-			public virtual IHold Create() { throw new System.NotImplementedException(); }
+			public abstract IHold Create();
 		}
 		public abstract unsafe partial class IGlobalHoldSuspend : System.MarshalByRefObject
 		{
@@ -2450,7 +2450,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalHookPoint : System.MarshalByRefObject
 		{
 			public abstract IHookPoint Marshal(System.IntPtr handle);
-			public virtual IHookPoint Create() { throw new System.NotImplementedException(); }
+			public abstract IHookPoint Create();
 		}
 		public abstract unsafe partial class IGlobalI3DXIXRefManager : System.MarshalByRefObject
 		{
@@ -2465,7 +2465,7 @@ namespace Autodesk.Max
 		{
 			public abstract IIADTObjMgr ADTObjMgr { get; }
 			public abstract IIADTObjMgr Marshal(System.IntPtr handle);
-			public virtual void CreateUnmanagedWrapper(Plugins.IADTObjMgr pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.IADTObjMgr pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalIADTStyle : System.MarshalByRefObject
 		{
@@ -2507,7 +2507,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIActionManager10 : System.MarshalByRefObject
 		{
 			public abstract IIActionManager10 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KActionMgr10InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KActionMgr10InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalIActionOptions : System.MarshalByRefObject
 		{
@@ -2557,7 +2557,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalOptions : System.MarshalByRefObject
 			{
 				public abstract IAssignVertexColors.IOptions Marshal(System.IntPtr handle);
-				public virtual IAssignVertexColors.IOptions Create() { throw new System.NotImplementedException(); }
+				public abstract IAssignVertexColors.IOptions Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIAssignVertexColors_R7 : System.MarshalByRefObject
@@ -2567,7 +2567,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalOptions2 : System.MarshalByRefObject
 			{
 				public abstract IAssignVertexColors_R7.IOptions2 Marshal(System.IntPtr handle);
-				public virtual IAssignVertexColors_R7.IOptions2 Create() { throw new System.NotImplementedException(); }
+				public abstract IAssignVertexColors_R7.IOptions2 Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIAtmosphericContainer : System.MarshalByRefObject
@@ -2611,12 +2611,12 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalComboLabel : System.MarshalByRefObject
 			{
 				public abstract IBaseGrip.IComboLabel Marshal(System.IntPtr handle);
-				public virtual IBaseGrip.IComboLabel Create() { throw new System.NotImplementedException(); }
+				public abstract IBaseGrip.IComboLabel Create();
 			}
 			public abstract unsafe partial class IGlobalGripValue : System.MarshalByRefObject
 			{
 				public abstract IBaseGrip.IGripValue Marshal(System.IntPtr handle);
-				public virtual IBaseGrip.IGripValue Create() { throw new System.NotImplementedException(); }
+				public abstract IBaseGrip.IGripValue Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIBaseGrip2 : System.MarshalByRefObject
@@ -2649,32 +2649,32 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIBezFloatKey : System.MarshalByRefObject
 		{
 			public abstract IIBezFloatKey Marshal(System.IntPtr handle);
-			public virtual IIBezFloatKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBezFloatKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBezPoint2Key : System.MarshalByRefObject
 		{
 			public abstract IIBezPoint2Key Marshal(System.IntPtr handle);
-			public virtual IIBezPoint2Key Create() { throw new System.NotImplementedException(); }
+			public abstract IIBezPoint2Key Create();
 		}
 		public abstract unsafe partial class IGlobalIBezPoint3Key : System.MarshalByRefObject
 		{
 			public abstract IIBezPoint3Key Marshal(System.IntPtr handle);
-			public virtual IIBezPoint3Key Create() { throw new System.NotImplementedException(); }
+			public abstract IIBezPoint3Key Create();
 		}
 		public abstract unsafe partial class IGlobalIBezPoint4Key : System.MarshalByRefObject
 		{
 			public abstract IIBezPoint4Key Marshal(System.IntPtr handle);
-			public virtual IIBezPoint4Key Create() { throw new System.NotImplementedException(); }
+			public abstract IIBezPoint4Key Create();
 		}
 		public abstract unsafe partial class IGlobalIBezQuatKey : System.MarshalByRefObject
 		{
 			public abstract IIBezQuatKey Marshal(System.IntPtr handle);
-			public virtual IIBezQuatKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBezQuatKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBezScaleKey : System.MarshalByRefObject
 		{
 			public abstract IIBezScaleKey Marshal(System.IntPtr handle);
-			public virtual IIBezScaleKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBezScaleKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipFootStep : System.MarshalByRefObject
 		{
@@ -2709,7 +2709,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIBipedBodyKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedBodyKey Marshal(System.IntPtr handle);
-			public virtual IIBipedBodyKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedBodyKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedCopy : System.MarshalByRefObject
 		{
@@ -2718,42 +2718,42 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIBipedExport : System.MarshalByRefObject
 		{
 			public abstract IIBipedExport Marshal(System.IntPtr handle);
-			public virtual IIBipedExport Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedExport Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedFSKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedFSKey Marshal(System.IntPtr handle);
-			public virtual IIBipedFSKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedFSKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedHeadKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedHeadKey Marshal(System.IntPtr handle);
-			public virtual IIBipedHeadKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedHeadKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedHorzKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedHorzKey Marshal(System.IntPtr handle);
-			public virtual IIBipedHorzKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedHorzKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedKey Marshal(System.IntPtr handle);
-			public virtual IIBipedKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedPropKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedPropKey Marshal(System.IntPtr handle);
-			public virtual IIBipedPropKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedPropKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedTurnKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedTurnKey Marshal(System.IntPtr handle);
-			public virtual IIBipedTurnKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedTurnKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBipedVertKey : System.MarshalByRefObject
 		{
 			public abstract IIBipedVertKey Marshal(System.IntPtr handle);
-			public virtual IIBipedVertKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBipedVertKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBitmapIO_Bmp : System.MarshalByRefObject
 		{
@@ -2808,7 +2808,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIBoolFloatKey : System.MarshalByRefObject
 		{
 			public abstract IIBoolFloatKey Marshal(System.IntPtr handle);
-			public virtual IIBoolFloatKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIBoolFloatKey Create();
 		}
 		public abstract unsafe partial class IGlobalIBoolObject : System.MarshalByRefObject
 		{
@@ -2845,8 +2845,8 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalICUIFrameDestructorPolicy : System.MarshalByRefObject
 		{
-			public virtual IICUIFrameDestructorPolicy Create() { throw new System.NotImplementedException(); }
-			public virtual void Delete(IICUIFrame iFrame) { throw new System.NotImplementedException(); }
+			public abstract IICUIFrameDestructorPolicy Create();
+			public abstract void Delete(IICUIFrame iFrame);
 		}
 		public abstract unsafe partial class IGlobalICatRegistry : System.MarshalByRefObject
 		{
@@ -2859,7 +2859,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIChkMtlAPI : System.MarshalByRefObject
 		{
 			public abstract IIChkMtlAPI Marshal(System.IntPtr handle);
-			public virtual IIChkMtlAPI Create() { throw new System.NotImplementedException(); }
+			public abstract IIChkMtlAPI Create();
 		}
 		public abstract unsafe partial class IGlobalICollision : System.MarshalByRefObject
 		{
@@ -2882,12 +2882,12 @@ namespace Autodesk.Max
 		{
 			public abstract IIColorSwatchDestructorPolicy Create();
 			public abstract IIColorSwatchDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IIColorSwatch colorSwatch) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IIColorSwatch colorSwatch);
 		}
 		public abstract unsafe partial class IGlobalIColorSwatchRenamer : System.MarshalByRefObject
 		{
 			public abstract IIColorSwatchRenamer Marshal(System.IntPtr handle);
-			public virtual IIColorSwatchRenamer Create() { throw new System.NotImplementedException(); }
+			public abstract IIColorSwatchRenamer Create();
 		}
 		public abstract unsafe partial class IGlobalICommandPanel : System.MarshalByRefObject
 		{
@@ -2906,7 +2906,7 @@ namespace Autodesk.Max
 		{
 			public abstract IIContainerObject13 GetInterface_(IAnimatable anim);
 			public abstract IIContainerObject13 Marshal(System.IntPtr handle);
-			public virtual IIContainerObject13 GetInterface(IAnimatable anim) { throw new System.NotImplementedException(); }
+			public abstract IIContainerObject13 GetInterface(IAnimatable anim);
 		}
 		public abstract unsafe partial class IGlobalIContainerObject16 : System.MarshalByRefObject
 		{
@@ -2952,7 +2952,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustButtonDestructorPolicy Create();
 			public abstract IICustButtonDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustButton btn) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustButton btn);
 		}
 		public abstract unsafe partial class IGlobalICustEdit : System.MarshalByRefObject
 		{
@@ -2962,7 +2962,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustEditDestructorPolicy Create();
 			public abstract IICustEditDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustEdit edit) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustEdit edit);
 		}
 		public abstract unsafe partial class IGlobalICustImage : System.MarshalByRefObject
 		{
@@ -2976,7 +2976,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustImageDestructorPolicy Create();
 			public abstract IICustImageDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustImage custImage) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustImage custImage);
 		}
 		public abstract unsafe partial class IGlobalICustSeparator : System.MarshalByRefObject
 		{
@@ -2986,7 +2986,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustSeparatorDestructorPolicy Create();
 			public abstract IICustSeparatorDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustSeparator custSep) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustSeparator custSep);
 		}
 		public abstract unsafe partial class IGlobalICustStatus : System.MarshalByRefObject
 		{
@@ -2996,7 +2996,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustStatusDestructorPolicy Create();
 			public abstract IICustStatusDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustStatus custStatus) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustStatus custStatus);
 		}
 		public abstract unsafe partial class IGlobalICustStatusEdit : System.MarshalByRefObject
 		{
@@ -3006,7 +3006,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustStatusEditDestructorPolicy Create();
 			public abstract IICustStatusEditDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustStatusEdit statusEdit) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustStatusEdit statusEdit);
 		}
 		public abstract unsafe partial class IGlobalICustToolbar : System.MarshalByRefObject
 		{
@@ -3016,7 +3016,7 @@ namespace Autodesk.Max
 		{
 			public abstract IICustToolbarDestructorPolicy Create();
 			public abstract IICustToolbarDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IICustToolbar custToolbar) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IICustToolbar custToolbar);
 		}
 		public abstract unsafe partial class IGlobalICustomControl : System.MarshalByRefObject
 		{
@@ -3046,7 +3046,7 @@ namespace Autodesk.Max
 		{
 			public abstract IIDADWindowDestructorPolicy Create();
 			public abstract IIDADWindowDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IIDADWindow idw) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IIDADWindow idw);
 		}
 		public abstract unsafe partial class IGlobalIDPair : System.MarshalByRefObject
 		{
@@ -3086,7 +3086,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalDaylightSimulationParams : System.MarshalByRefObject
 			{
 				public abstract IDaylightControlledLightSystem.IDaylightSimulationParams Marshal(System.IntPtr handle);
-				public virtual IDaylightControlledLightSystem.IDaylightSimulationParams Create() { throw new System.NotImplementedException(); }
+				public abstract IDaylightControlledLightSystem.IDaylightSimulationParams Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIDaylightSystem : System.MarshalByRefObject
@@ -3113,7 +3113,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIDelegate : System.MarshalByRefObject
 		{
 			public abstract IIDelegate Marshal(System.IntPtr handle);
-			public virtual IIDelegate Create() { throw new System.NotImplementedException(); }
+			public abstract IIDelegate Create();
 		}
 		public abstract unsafe partial class IGlobalIDerivedObject : System.MarshalByRefObject
 		{
@@ -3229,7 +3229,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIGameBezierKey : System.MarshalByRefObject
 		{
 			public abstract IIGameBezierKey Marshal(System.IntPtr handle);
-			public virtual IIGameBezierKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIGameBezierKey Create();
 		}
 		public abstract unsafe partial class IGlobalIGameCamera : System.MarshalByRefObject
 		{
@@ -3266,7 +3266,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIGameKey : System.MarshalByRefObject
 		{
 			public abstract IIGameKey Marshal(System.IntPtr handle);
-			public virtual IIGameKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIGameKey Create();
 		}
 		public abstract unsafe partial class IGlobalIGameKnot : System.MarshalByRefObject
 		{
@@ -3279,7 +3279,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIGameLinearKey : System.MarshalByRefObject
 		{
 			public abstract IIGameLinearKey Marshal(System.IntPtr handle);
-			public virtual IIGameLinearKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIGameLinearKey Create();
 		}
 		public abstract unsafe partial class IGlobalIGameMaterial : System.MarshalByRefObject
 		{
@@ -3316,7 +3316,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIGameSampleKey : System.MarshalByRefObject
 		{
 			public abstract IIGameSampleKey Marshal(System.IntPtr handle);
-			public virtual IIGameSampleKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIGameSampleKey Create();
 		}
 		public abstract unsafe partial class IGlobalIGameScene : System.MarshalByRefObject
 		{
@@ -3341,7 +3341,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIGameTCBKey : System.MarshalByRefObject
 		{
 			public abstract IIGameTCBKey Marshal(System.IntPtr handle);
-			public virtual IIGameTCBKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIGameTCBKey Create();
 		}
 		public abstract unsafe partial class IGlobalIGameTextureMap : System.MarshalByRefObject
 		{
@@ -3366,7 +3366,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalOutputVal : System.MarshalByRefObject
 			{
 				public abstract IGeometryChecker.IOutputVal Marshal(System.IntPtr handle);
-				public virtual IGeometryChecker.IOutputVal Create() { throw new System.NotImplementedException(); }
+				public abstract IGeometryChecker.IOutputVal Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIGeometryCheckerManager : System.MarshalByRefObject
@@ -3420,7 +3420,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIHardwareMNMesh : System.MarshalByRefObject
 		{
 			public abstract IIHardwareMNMesh Marshal(System.IntPtr handle);
-			public virtual IIHardwareMNMesh Create() { throw new System.NotImplementedException(); }
+			public abstract IIHardwareMNMesh Create();
 		}
 		public abstract unsafe partial class IGlobalIHardwareMaterial : System.MarshalByRefObject
 		{
@@ -3437,7 +3437,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIHardwareMesh : System.MarshalByRefObject
 		{
 			public abstract IIHardwareMesh Marshal(System.IntPtr handle);
-			public virtual IIHardwareMesh Create() { throw new System.NotImplementedException(); }
+			public abstract IIHardwareMesh Create();
 		}
 		public abstract unsafe partial class IGlobalIHardwareRenderer : System.MarshalByRefObject
 		{
@@ -3493,7 +3493,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIIRenderMgrSelector : System.MarshalByRefObject
 		{
 			public abstract IIIRenderMgrSelector Marshal(System.IntPtr handle);
-			public virtual IIIRenderMgrSelector Create() { throw new System.NotImplementedException(); }
+			public abstract IIIRenderMgrSelector Create();
 		}
 		public abstract unsafe partial class IGlobalIIlluminationComponents : System.MarshalByRefObject
 		{
@@ -3606,7 +3606,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalIIKGoal : System.MarshalByRefObject
 			{
 				public abstract IKSys.IIIKGoal Marshal(System.IntPtr handle);
-				public virtual IKSys.IIIKGoal Create() { throw new System.NotImplementedException(); }
+				public abstract IKSys.IIIKGoal Create();
 			}
 			public abstract unsafe partial class IGlobalISplineIKGoal : System.MarshalByRefObject
 			{
@@ -3620,23 +3620,23 @@ namespace Autodesk.Max
 			{
 				public abstract IKSys.IIterJoint Marshal(System.IntPtr handle);
 				public abstract IGlobal.IGlobalIKSys.IGlobalIterJoint.IGlobalJointAxes JointAxes { get; }
-				public virtual IKSys.IIterJoint Create(IKSys.ILinkChain lc) { throw new System.NotImplementedException(); }
+				public abstract IKSys.IIterJoint Create(IKSys.ILinkChain lc);
 				public abstract unsafe partial class IGlobalJointAxes : System.MarshalByRefObject
 				{
 					public abstract IKSys.IterJoint.IJointAxes Marshal(System.IntPtr handle);
-					public virtual IKSys.IterJoint.IJointAxes Create() { throw new System.NotImplementedException(); }
+					public abstract IKSys.IterJoint.IJointAxes Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalLink : System.MarshalByRefObject
 			{
 				public abstract IKSys.ILink Marshal(System.IntPtr handle);
-				public virtual IKSys.ILink Create() { throw new System.NotImplementedException(); }
+				public abstract IKSys.ILink Create();
 			}
 			public abstract unsafe partial class IGlobalLinkChain : System.MarshalByRefObject
 			{
 				public abstract IKSys.ILinkChain Marshal(System.IntPtr handle);
-				public virtual IKSys.ILinkChain Create() { throw new System.NotImplementedException(); }
-				public virtual IKSys.ILinkChain Create(uint lc) { throw new System.NotImplementedException(); }
+				public abstract IKSys.ILinkChain Create();
+				public abstract IKSys.ILinkChain Create(uint lc);
 			}
 			public abstract unsafe partial class IGlobalRootLink : System.MarshalByRefObject
 			{
@@ -3651,7 +3651,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIKey : System.MarshalByRefObject
 		{
 			public abstract IIKey Marshal(System.IntPtr handle);
-			public virtual IIKey Create() { throw new System.NotImplementedException(); }
+			public abstract IIKey Create();
 		}
 		public abstract unsafe partial class IGlobalIKeyControl : System.MarshalByRefObject
 		{
@@ -3712,7 +3712,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalLightDispInfo : System.MarshalByRefObject
 			{
 				public abstract ILightingUnits.ILightDispInfo Marshal(System.IntPtr handle);
-				public virtual ILightingUnits.ILightDispInfo Create() { throw new System.NotImplementedException(); }
+				public abstract ILightingUnits.ILightDispInfo Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalILimitControl : System.MarshalByRefObject
@@ -3723,22 +3723,22 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalILinFloatKey : System.MarshalByRefObject
 		{
 			public abstract IILinFloatKey Marshal(System.IntPtr handle);
-			public virtual IILinFloatKey Create() { throw new System.NotImplementedException(); }
+			public abstract IILinFloatKey Create();
 		}
 		public abstract unsafe partial class IGlobalILinPoint3Key : System.MarshalByRefObject
 		{
 			public abstract IILinPoint3Key Marshal(System.IntPtr handle);
-			public virtual IILinPoint3Key Create() { throw new System.NotImplementedException(); }
+			public abstract IILinPoint3Key Create();
 		}
 		public abstract unsafe partial class IGlobalILinRotKey : System.MarshalByRefObject
 		{
 			public abstract IILinRotKey Marshal(System.IntPtr handle);
-			public virtual IILinRotKey Create() { throw new System.NotImplementedException(); }
+			public abstract IILinRotKey Create();
 		}
 		public abstract unsafe partial class IGlobalILinScaleKey : System.MarshalByRefObject
 		{
 			public abstract IILinScaleKey Marshal(System.IntPtr handle);
-			public virtual IILinScaleKey Create() { throw new System.NotImplementedException(); }
+			public abstract IILinScaleKey Create();
 		}
 		public abstract unsafe partial class IGlobalILinkCtrl : System.MarshalByRefObject
 		{
@@ -4110,7 +4110,7 @@ namespace Autodesk.Max
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.INodeEventCallback pluggableClass);
 			public abstract IINodeEventCallback Marshal(System.IntPtr handle);
-			public virtual IINodeEventCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IINodeEventCallback Create();
 		}
 		public abstract unsafe partial class IGlobalINodeExposure : System.MarshalByRefObject
 		{
@@ -4146,7 +4146,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalINodeTab : System.MarshalByRefObject
 		{
 			public abstract IINodeTab Marshal(System.IntPtr handle);
-			public virtual IINodeTab Create() { throw new System.NotImplementedException(); }
+			public abstract IINodeTab Create();
 		}
 		public abstract unsafe partial class IGlobalINodeTransformMonitor : System.MarshalByRefObject
 		{
@@ -4180,7 +4180,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIObjXRefManager18 : System.MarshalByRefObject
 		{
 			public abstract IIObjXRefManager18 Marshal(System.IntPtr handle);
-			public virtual IIObjXRefManager18 Instance_ { get { throw new System.NotImplementedException(); } }
+			public abstract IIObjXRefManager18 Instance_ { get; }
 		}
 		public abstract unsafe partial class IGlobalIObjXRefManager8 : System.MarshalByRefObject
 		{
@@ -4199,7 +4199,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIObject : System.MarshalByRefObject
 		{
 			public abstract IIObject Marshal(System.IntPtr handle);
-			public virtual IIObject Create() { throw new System.NotImplementedException(); }
+			public abstract IIObject Create();
 		}
 		public abstract unsafe partial class IGlobalIObjectValue : System.MarshalByRefObject
 		{
@@ -4208,7 +4208,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIObjectValueClass : System.MarshalByRefObject
 		{
 			public abstract IIObjectValueClass Marshal(System.IntPtr handle);
-			public virtual IIObjectValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IIObjectValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalIOffScreenBuf : System.MarshalByRefObject
 		{
@@ -4230,7 +4230,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIOurBipExport : System.MarshalByRefObject
 		{
 			public abstract IIOurBipExport Marshal(System.IntPtr handle);
-			public virtual IIOurBipExport Create() { throw new System.NotImplementedException(); }
+			public abstract IIOurBipExport Create();
 		}
 		public abstract unsafe partial class IGlobalIPFAction : System.MarshalByRefObject
 		{
@@ -4240,7 +4240,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIPFActionExt : System.MarshalByRefObject
 		{
 			public abstract IIPFActionExt Marshal(System.IntPtr handle);
-			public virtual IIPFActionExt Create() { throw new System.NotImplementedException(); }
+			public abstract IIPFActionExt Create();
 		}
 		public abstract unsafe partial class IGlobalIPFActionList : System.MarshalByRefObject
 		{
@@ -4305,18 +4305,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIPFViewportExtension2 : System.MarshalByRefObject
 		{
 			public abstract IIPFViewportExtension2 Marshal(System.IntPtr handle);
-			public virtual IIPFViewportExtension2 Create() { throw new System.NotImplementedException(); }
+			public abstract IIPFViewportExtension2 Create();
 		}
 		public abstract unsafe partial class IGlobalIPViewItem : System.MarshalByRefObject
 		{
 			public abstract void SetWireExtension(IINode node, int wireLen, int wireHight);
 			public abstract IIPViewItem Marshal(System.IntPtr handle);
-			public virtual int GetWireExtension(IINode node, ref int wireHeight) { throw new System.NotImplementedException(); }
+			public abstract int GetWireExtension(IINode node, ref int wireHeight);
 		}
 		public abstract unsafe partial class IGlobalIPViewItemCreator : System.MarshalByRefObject
 		{
 			public abstract IIPViewItemCreator Marshal(System.IntPtr handle);
-			public virtual IIPViewItemCreator Create() { throw new System.NotImplementedException(); }
+			public abstract IIPViewItemCreator Create();
 		}
 		public abstract unsafe partial class IGlobalIPViewManager : System.MarshalByRefObject
 		{
@@ -4327,8 +4327,8 @@ namespace Autodesk.Max
 			public abstract IClassDesc PViewItemClass(int index);
 			public abstract string PViewItemName(int index);
 			public abstract IIPViewManager Marshal(System.IntPtr handle);
-			public virtual void RegisterModule(IClass_ID moduleID) { throw new System.NotImplementedException(); }
-			public virtual bool IsModuleRegistered(IClass_ID moduleID) { throw new System.NotImplementedException(); }
+			public abstract void RegisterModule(IClass_ID moduleID);
+			public abstract bool IsModuleRegistered(IClass_ID moduleID);
 		}
 		public abstract unsafe partial class IGlobalIPainterCanvasInterface_V5 : System.MarshalByRefObject
 		{
@@ -4361,7 +4361,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIParamArray : System.MarshalByRefObject
 		{
 			public abstract IIParamArray Marshal(System.IntPtr handle);
-			public virtual IIParamArray Create() { throw new System.NotImplementedException(); }
+			public abstract IIParamArray Create();
 		}
 		public abstract unsafe partial class IGlobalIParamBlock : System.MarshalByRefObject
 		{
@@ -4586,7 +4586,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIParticleGroupExt : System.MarshalByRefObject
 		{
 			public abstract IIParticleGroupExt Marshal(System.IntPtr handle);
-			public virtual IIParticleGroupExt Create() { throw new System.NotImplementedException(); }
+			public abstract IIParticleGroupExt Create();
 		}
 		public abstract unsafe partial class IGlobalIParticleObjectExt : System.MarshalByRefObject
 		{
@@ -4635,7 +4635,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalPerezParams : System.MarshalByRefObject
 			{
 				public abstract IPerezAllWeather.IPerezParams Marshal(System.IntPtr handle);
-				public virtual IPerezAllWeather.IPerezParams Create() { throw new System.NotImplementedException(); }
+				public abstract IPerezAllWeather.IPerezParams Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIPhyBlendedRigidVertex : System.MarshalByRefObject
@@ -4693,18 +4693,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIPoint2 : System.MarshalByRefObject
 		{
 			public abstract IIPoint2 Marshal(System.IntPtr handle);
-			public virtual IIPoint2 Create() { throw new System.NotImplementedException(); }
-			public virtual IIPoint2 Create(int X, int Y) { throw new System.NotImplementedException(); }
-			public virtual IIPoint2 Create(IIPoint2 a) { throw new System.NotImplementedException(); }
-			public virtual IIPoint2 Create(int[] af) { throw new System.NotImplementedException(); }
+			public abstract IIPoint2 Create();
+			public abstract IIPoint2 Create(int X, int Y);
+			public abstract IIPoint2 Create(IIPoint2 a);
+			public abstract IIPoint2 Create(int[] af);
 		}
 		public abstract unsafe partial class IGlobalIPoint3 : System.MarshalByRefObject
 		{
 			public abstract IIPoint3 Marshal(System.IntPtr handle);
-			public virtual IIPoint3 Create() { throw new System.NotImplementedException(); }
-			public virtual IIPoint3 Create(int X, int Y, int Z) { throw new System.NotImplementedException(); }
-			public virtual IIPoint3 Create(IIPoint3 a) { throw new System.NotImplementedException(); }
-			public virtual IIPoint3 Create(int[] ai) { throw new System.NotImplementedException(); }
+			public abstract IIPoint3 Create();
+			public abstract IIPoint3 Create(int X, int Y, int Z);
+			public abstract IIPoint3 Create(IIPoint3 a);
+			public abstract IIPoint3 Create(int[] ai);
 		}
 		public abstract unsafe partial class IGlobalIPointCache : System.MarshalByRefObject
 		{
@@ -4754,7 +4754,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalProjectionResult : System.MarshalByRefObject
 			{
 				public abstract IProjectionRenderHandler.IProjectionResult Marshal(System.IntPtr handle);
-				public virtual IProjectionRenderHandler.IProjectionResult Create() { throw new System.NotImplementedException(); }
+				public abstract IProjectionRenderHandler.IProjectionResult Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIProjectionRenderMgr : System.MarshalByRefObject
@@ -4820,7 +4820,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIRayTexmap : System.MarshalByRefObject
 		{
 			public abstract IIRayTexmap Marshal(System.IntPtr handle);
-			public virtual IIRayTexmap Create() { throw new System.NotImplementedException(); }
+			public abstract IIRayTexmap Create();
 		}
 		public abstract unsafe partial class IGlobalIRefHierarchy : System.MarshalByRefObject
 		{
@@ -4900,12 +4900,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIReshading : System.MarshalByRefObject
 		{
 			public abstract IIReshading Marshal(System.IntPtr handle);
-			public virtual IIReshading Create() { throw new System.NotImplementedException(); }
+			public abstract IIReshading Create();
 		}
 		public abstract unsafe partial class IGlobalIRollupCallback : System.MarshalByRefObject
 		{
 			public abstract IIRollupCallback Marshal(System.IntPtr handle);
-			public virtual IIRollupCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IIRollupCallback Create();
 		}
 		public abstract unsafe partial class IGlobalIRollupPanel : System.MarshalByRefObject
 		{
@@ -4927,7 +4927,7 @@ namespace Autodesk.Max
 		{
 			public abstract IIRollupWindowDestructorPolicy Create();
 			public abstract IIRollupWindowDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IIRollupWindow rw) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IIRollupWindow rw);
 		}
 		public abstract unsafe partial class IGlobalIRootNode : System.MarshalByRefObject
 		{
@@ -4963,7 +4963,7 @@ namespace Autodesk.Max
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.ISceneEventCallback pluggableClass);
 			public abstract IISceneEventCallback Marshal(System.IntPtr handle);
-			public virtual IISceneEventCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IISceneEventCallback Create();
 		}
 		public abstract unsafe partial class IGlobalISceneEventManager : System.MarshalByRefObject
 		{
@@ -4988,17 +4988,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalISect : System.MarshalByRefObject
 		{
 			public abstract IISect Marshal(System.IntPtr handle);
-			public virtual IISect Create() { throw new System.NotImplementedException(); }
+			public abstract IISect Create();
 		}
 		public abstract unsafe partial class IGlobalISectList : System.MarshalByRefObject
 		{
 			public abstract IISectList Marshal(System.IntPtr handle);
-			public virtual IISectList Create() { throw new System.NotImplementedException(); }
+			public abstract IISectList Create();
 		}
 		public abstract unsafe partial class IGlobalISetIKKeyProp : System.MarshalByRefObject
 		{
 			public abstract IISetIKKeyProp Marshal(System.IntPtr handle);
-			public virtual IISetIKKeyProp Create() { throw new System.NotImplementedException(); }
+			public abstract IISetIKKeyProp Create();
 		}
 		public abstract unsafe partial class IGlobalISetKey : System.MarshalByRefObject
 		{
@@ -5015,7 +5015,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIShapeRectRenderParams : System.MarshalByRefObject
 		{
 			public abstract IIShapeRectRenderParams Marshal(System.IntPtr handle);
-			public virtual IIShapeRectRenderParams Create(IShapeObject so) { throw new System.NotImplementedException(); }
+			public abstract IIShapeRectRenderParams Create(IShapeObject so);
 		}
 		public abstract unsafe partial class IGlobalISimpleFaceDataChannel : System.MarshalByRefObject
 		{
@@ -5062,7 +5062,7 @@ namespace Autodesk.Max
 		{
 			public abstract IISliderControlDestructorPolicy Create();
 			public abstract IISliderControlDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IISliderControl slider) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IISliderControl slider);
 		}
 		public abstract unsafe partial class IGlobalISoftSelect : System.MarshalByRefObject
 		{
@@ -5080,7 +5080,7 @@ namespace Autodesk.Max
 		{
 			public abstract IISpinnerControlDestructorPolicy Create();
 			public abstract IISpinnerControlDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IISpinnerControl spin) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IISpinnerControl spin);
 		}
 		public abstract unsafe partial class IGlobalISplineIKControl : System.MarshalByRefObject
 		{
@@ -5157,32 +5157,32 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalITCBFloatKey : System.MarshalByRefObject
 		{
 			public abstract IITCBFloatKey Marshal(System.IntPtr handle);
-			public virtual IITCBFloatKey Create() { throw new System.NotImplementedException(); }
+			public abstract IITCBFloatKey Create();
 		}
 		public abstract unsafe partial class IGlobalITCBKey : System.MarshalByRefObject
 		{
 			public abstract IITCBKey Marshal(System.IntPtr handle);
-			public virtual IITCBKey Create() { throw new System.NotImplementedException(); }
+			public abstract IITCBKey Create();
 		}
 		public abstract unsafe partial class IGlobalITCBPoint3Key : System.MarshalByRefObject
 		{
 			public abstract IITCBPoint3Key Marshal(System.IntPtr handle);
-			public virtual IITCBPoint3Key Create() { throw new System.NotImplementedException(); }
+			public abstract IITCBPoint3Key Create();
 		}
 		public abstract unsafe partial class IGlobalITCBPoint4Key : System.MarshalByRefObject
 		{
 			public abstract IITCBPoint4Key Marshal(System.IntPtr handle);
-			public virtual IITCBPoint4Key Create() { throw new System.NotImplementedException(); }
+			public abstract IITCBPoint4Key Create();
 		}
 		public abstract unsafe partial class IGlobalITCBRotKey : System.MarshalByRefObject
 		{
 			public abstract IITCBRotKey Marshal(System.IntPtr handle);
-			public virtual IITCBRotKey Create() { throw new System.NotImplementedException(); }
+			public abstract IITCBRotKey Create();
 		}
 		public abstract unsafe partial class IGlobalITCBScaleKey : System.MarshalByRefObject
 		{
 			public abstract IITCBScaleKey Marshal(System.IntPtr handle);
-			public virtual IITCBScaleKey Create() { throw new System.NotImplementedException(); }
+			public abstract IITCBScaleKey Create();
 		}
 		public abstract unsafe partial class IGlobalITVUtility : System.MarshalByRefObject
 		{
@@ -5191,17 +5191,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalITabDialogFilter : System.MarshalByRefObject
 		{
 			public abstract IITabDialogFilter Marshal(System.IntPtr handle);
-			public virtual IITabDialogFilter Create() { throw new System.NotImplementedException(); }
+			public abstract IITabDialogFilter Create();
 		}
 		public abstract unsafe partial class IGlobalITabDialogManager : System.MarshalByRefObject
 		{
 			public abstract IITabDialogManager Marshal(System.IntPtr handle);
-			public virtual int AcceptTab(IITabDialogFilter filter, IITabDialogPluginTab tab) { throw new System.NotImplementedException(); }
+			public abstract int AcceptTab(IITabDialogFilter filter, IITabDialogPluginTab tab);
 		}
 		public abstract unsafe partial class IGlobalITabDialogObject : System.MarshalByRefObject
 		{
 			public abstract IITabDialogObject Marshal(System.IntPtr handle);
-			public virtual IITabDialogObject Create() { throw new System.NotImplementedException(); }
+			public abstract IITabDialogObject Create();
 		}
 		public abstract unsafe partial class IGlobalITabDialogPluginTab : System.MarshalByRefObject
 		{
@@ -5210,7 +5210,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalITabDialogProc : System.MarshalByRefObject
 		{
 			public abstract IITabDialogProc Marshal(System.IntPtr handle);
-			public virtual IITabDialogProc Create() { throw new System.NotImplementedException(); }
+			public abstract IITabDialogProc Create();
 		}
 		public abstract unsafe partial class IGlobalITabPage : System.MarshalByRefObject
 		{
@@ -5219,7 +5219,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalITabPageProc : System.MarshalByRefObject
 		{
 			public abstract IITabPageProc Marshal(System.IntPtr handle);
-			public virtual IITabPageProc Create() { throw new System.NotImplementedException(); }
+			public abstract IITabPageProc Create();
 		}
 		public abstract unsafe partial class IGlobalITabbedDialog : System.MarshalByRefObject
 		{
@@ -5316,7 +5316,7 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalIValidityTokenImp : System.MarshalByRefObject
 		{
-			public virtual IIValidityTokenImp Create() { throw new System.NotImplementedException(); }
+			public abstract IIValidityTokenImp Create();
 		}
 		public abstract unsafe partial class IGlobalIVertToolbar : System.MarshalByRefObject
 		{
@@ -5326,7 +5326,7 @@ namespace Autodesk.Max
 		{
 			public abstract IIVertToolbarDestructorPolicy Create();
 			public abstract IIVertToolbarDestructorPolicy Marshal(System.IntPtr handle);
-			public virtual void Delete(IIVertToolbar custVToolbar) { throw new System.NotImplementedException(); }
+			public abstract void Delete(IIVertToolbar custVToolbar);
 		}
 		public abstract unsafe partial class IGlobalIVertexPaint : System.MarshalByRefObject
 		{
@@ -5335,7 +5335,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalFaceColor : System.MarshalByRefObject
 			{
 				public abstract IVertexPaint.IFaceColor Marshal(System.IntPtr handle);
-				public virtual IVertexPaint.IFaceColor Create() { throw new System.NotImplementedException(); }
+				public abstract IVertexPaint.IFaceColor Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalIVertexPaint_R7 : System.MarshalByRefObject
@@ -5389,7 +5389,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIVisualMSCallback : System.MarshalByRefObject
 		{
 			public abstract IIVisualMSCallback Marshal(System.IntPtr handle);
-			public virtual IIVisualMSCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IIVisualMSCallback Create();
 		}
 		public abstract unsafe partial class IGlobalIVisualMSForm : System.MarshalByRefObject
 		{
@@ -5478,17 +5478,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIdentityTM : System.MarshalByRefObject
 		{
 			public abstract IIdentityTM Marshal(System.IntPtr handle);
-			public virtual IIdentityTM Create() { throw new System.NotImplementedException(); }
+			public abstract IIdentityTM Create();
 		}
 		public abstract unsafe partial class IGlobalIllumParams : System.MarshalByRefObject
 		{
 			public abstract IIllumParams Marshal(System.IntPtr handle);
-			public virtual IIllumParams Create(int nUserOut, string pUserNames) { throw new System.NotImplementedException(); }
+			public abstract IIllumParams Create(int nUserOut, string pUserNames);
 		}
 		public abstract unsafe partial class IGlobalIlluminateComponents : System.MarshalByRefObject
 		{
 			public abstract IIlluminateComponents Marshal(System.IntPtr handle);
-			public virtual IIlluminateComponents Create() { throw new System.NotImplementedException(); }
+			public abstract IIlluminateComponents Create();
 		}
 		public abstract unsafe partial class IGlobalImageFileDropType : System.MarshalByRefObject
 		{
@@ -5502,7 +5502,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalImageFilterInfo : System.MarshalByRefObject
 		{
 			public abstract IImageFilterInfo Marshal(System.IntPtr handle);
-			public virtual IImageFilterInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IImageFilterInfo Create();
 		}
 		public abstract unsafe partial class IGlobalImpInterface : System.MarshalByRefObject
 		{
@@ -5525,7 +5525,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalIncompatibleTypes : System.MarshalByRefObject
 		{
 			public abstract IIncompatibleTypes Marshal(System.IntPtr handle);
-			public virtual IIncompatibleTypes Create(IValue v1, IValue v2) { throw new System.NotImplementedException(); }
+			public abstract IIncompatibleTypes Create(IValue v1, IValue v2);
 		}
 		public abstract unsafe partial class IGlobalIndexThunk : System.MarshalByRefObject
 		{
@@ -5542,7 +5542,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalInitJointData : System.MarshalByRefObject
 		{
 			public abstract IInitJointData Marshal(System.IntPtr handle);
-			public virtual IInitJointData Create() { throw new System.NotImplementedException(); }
+			public abstract IInitJointData Create();
 		}
 		public abstract unsafe partial class IGlobalInitJointData2 : System.MarshalByRefObject
 		{
@@ -5557,7 +5557,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalInst : System.MarshalByRefObject
 		{
 			public abstract IInst Marshal(System.IntPtr handle);
-			public virtual IInst Create() { throw new System.NotImplementedException(); }
+			public abstract IInst Create();
 		}
 		public abstract unsafe partial class IGlobalInstanceData : System.MarshalByRefObject
 		{
@@ -5580,8 +5580,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalInteger64 : System.MarshalByRefObject
 		{
 			public abstract IInteger64 Marshal(System.IntPtr handle);
-			public virtual IValue Intern(long init_val) { throw new System.NotImplementedException(); }
-			public virtual IValue HeapIntern(long init_val) { throw new System.NotImplementedException(); }
+			public abstract IValue Intern(long init_val);
+			public abstract IValue HeapIntern(long init_val);
 		}
 		public abstract unsafe partial class IGlobalIntegerPtr : System.MarshalByRefObject
 		{
@@ -5596,73 +5596,73 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalSuspendSceneRedrawGuard : System.MarshalByRefObject
 			{
 				public abstract Interface.ISuspendSceneRedrawGuard Marshal(System.IntPtr handle);
-				public virtual Interface.ISuspendSceneRedrawGuard Create() { throw new System.NotImplementedException(); }
+				public abstract Interface.ISuspendSceneRedrawGuard Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalInterface10 : System.MarshalByRefObject
 		{
 			public abstract IInterface10 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface10InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface10InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface11 : System.MarshalByRefObject
 		{
 			public abstract IInterface11 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface11InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface11InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface12 : System.MarshalByRefObject
 		{
 			public abstract IInterface12 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface12InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface12InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface13 : System.MarshalByRefObject
 		{
 			public abstract IInterface13 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface13InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface13InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface14 : System.MarshalByRefObject
 		{
 			public abstract IInterface14 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface14InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface14InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface15 : System.MarshalByRefObject
 		{
 			public abstract IInterface15 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface15InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface15InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface16 : System.MarshalByRefObject
 		{
 			public abstract IInterface16 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface16InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface16InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface17 : System.MarshalByRefObject
 		{
 			public abstract IInterface17 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface17InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface17InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface18 : System.MarshalByRefObject
 		{
 			public abstract IInterface18 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface18InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface18InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface19 : System.MarshalByRefObject
 		{
 			public abstract IInterface19 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface19InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface19InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface7 : System.MarshalByRefObject
 		{
 			public abstract IInterface7 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface7InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface7InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface8 : System.MarshalByRefObject
 		{
 			public abstract IInterface8 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface8InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface8InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterface9 : System.MarshalByRefObject
 		{
 			public abstract IInterface9 Marshal(System.IntPtr handle);
-			public virtual IInterface_ID KInterface9InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID KInterface9InterfaceID { get; }
 		}
 		public abstract unsafe partial class IGlobalInterfaceFunction : System.MarshalByRefObject
 		{
@@ -5672,47 +5672,47 @@ namespace Autodesk.Max
 			public abstract void ValidateParams(IFPInterface fpi, short fid, IFPParamDef pd, ParamType2 type, int paramNum, IFPValue val, IValue v);
 			public abstract IFPEnum FindEnum(short id, IFPInterfaceDesc fpid);
 			public abstract IInterfaceFunction Marshal(System.IntPtr handle);
-			public virtual void ValToFPValue(IValue v, ParamType2 type, IFPValue fpv, IFPEnum e, ITab<System.IntPtr> stringStorage, IArray valueStore) { throw new System.NotImplementedException(); }
-			public virtual void ValToFPValue(IValue v, ParamType2 type, IFPValue fpv, IFPEnum e, ITab<System.IntPtr> stringStorage) { throw new System.NotImplementedException(); }
-			public virtual void ValToFPValue(IValue v, ParamType2 type, IFPValue fpv, IFPEnum e) { throw new System.NotImplementedException(); }
+			public abstract void ValToFPValue(IValue v, ParamType2 type, IFPValue fpv, IFPEnum e, ITab<System.IntPtr> stringStorage, IArray valueStore);
+			public abstract void ValToFPValue(IValue v, ParamType2 type, IFPValue fpv, IFPEnum e, ITab<System.IntPtr> stringStorage);
+			public abstract void ValToFPValue(IValue v, ParamType2 type, IFPValue fpv, IFPEnum e);
 		}
 		public abstract unsafe partial class IGlobalInterfaceFunctionClass : System.MarshalByRefObject
 		{
 			public abstract IInterfaceFunctionClass Marshal(System.IntPtr handle);
-			public virtual IInterfaceFunctionClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IInterfaceFunctionClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalInterfaceMethod : System.MarshalByRefObject
 		{
 			public abstract IInterfaceMethod Marshal(System.IntPtr handle);
-			public virtual IInterfaceMethod Intern(IFPMixinInterfaceValue fpiv, IFPFunctionDef fd) { throw new System.NotImplementedException(); }
+			public abstract IInterfaceMethod Intern(IFPMixinInterfaceValue fpiv, IFPFunctionDef fd);
 		}
 		public abstract unsafe partial class IGlobalInterfaceNotifyCallback : System.MarshalByRefObject
 		{
 			public abstract IInterfaceNotifyCallback Marshal(System.IntPtr handle);
-			public virtual IInterfaceNotifyCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IInterfaceNotifyCallback Create();
 		}
 		public abstract unsafe partial class IGlobalInterfaceServer : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.InterfaceServer pluggableClass);
 			public abstract IInterfaceServer Marshal(System.IntPtr handle);
-			public virtual IInterfaceServer Create() { throw new System.NotImplementedException(); }
+			public abstract IInterfaceServer Create();
 		}
 		public abstract unsafe partial class IGlobalInterface_ID : System.MarshalByRefObject
 		{
 			public abstract IInterface_ID Marshal(System.IntPtr handle);
-			public virtual IInterface_ID Create() { throw new System.NotImplementedException(); }
-			public virtual IInterface_ID Create(IInterface_ID iid) { throw new System.NotImplementedException(); }
-			public virtual IInterface_ID Create(uint aa, uint bb) { throw new System.NotImplementedException(); }
+			public abstract IInterface_ID Create();
+			public abstract IInterface_ID Create(IInterface_ID iid);
+			public abstract IInterface_ID Create(uint aa, uint bb);
 		}
 		public abstract unsafe partial class IGlobalInterpCtrlUI : System.MarshalByRefObject
 		{
 			public abstract IInterpCtrlUI Marshal(System.IntPtr handle);
-			public virtual IInterpCtrlUI Create(System.IntPtr h, IIObjParam i, IControl c) { throw new System.NotImplementedException(); }
+			public abstract IInterpCtrlUI Create(System.IntPtr h, IIObjParam i, IControl c);
 		}
 		public abstract unsafe partial class IGlobalInterpKeyInfo : System.MarshalByRefObject
 		{
 			public abstract IInterpKeyInfo Marshal(System.IntPtr handle);
-			public virtual IInterpKeyInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IInterpKeyInfo Create();
 		}
 		public abstract unsafe partial class IGlobalIntersectionCallback2D : System.MarshalByRefObject
 		{
@@ -5726,65 +5726,65 @@ namespace Autodesk.Max
 		{
 			public abstract IInterval Create(int s, int e);
 			public abstract IInterval Marshal(System.IntPtr handle);
-			public virtual IInterval Create() { throw new System.NotImplementedException(); }
+			public abstract IInterval Create();
 		}
 		public abstract unsafe partial class IGlobalItemID : System.MarshalByRefObject
 		{
 			public abstract IItemID Marshal(System.IntPtr handle);
-			public virtual IItemID Create() { throw new System.NotImplementedException(); }
+			public abstract IItemID Create();
 		}
 		public abstract unsafe partial class IGlobalJOBFRAMES : System.MarshalByRefObject
 		{
 			public abstract IJOBFRAMES Marshal(System.IntPtr handle);
-			public virtual IJOBFRAMES Create() { throw new System.NotImplementedException(); }
+			public abstract IJOBFRAMES Create();
 		}
 		public abstract unsafe partial class IGlobalJPLimitsRestore : System.MarshalByRefObject
 		{
 			public abstract IJPLimitsRestore Marshal(System.IntPtr handle);
-			public virtual IJPLimitsRestore Create(IJointParams j) { throw new System.NotImplementedException(); }
+			public abstract IJPLimitsRestore Create(IJointParams j);
 		}
 		public abstract unsafe partial class IGlobalJob : System.MarshalByRefObject
 		{
 			public abstract IJob Marshal(System.IntPtr handle);
-			public virtual IJob Create() { throw new System.NotImplementedException(); }
+			public abstract IJob Create();
 		}
 		public abstract unsafe partial class IGlobalJobList : System.MarshalByRefObject
 		{
 			public abstract IJobList Marshal(System.IntPtr handle);
-			public virtual IJobList Create() { throw new System.NotImplementedException(); }
+			public abstract IJobList Create();
 		}
 		public abstract unsafe partial class IGlobalJobRenderElement : System.MarshalByRefObject
 		{
 			public abstract IJobRenderElement Marshal(System.IntPtr handle);
-			public virtual IJobRenderElement Create() { throw new System.NotImplementedException(); }
+			public abstract IJobRenderElement Create();
 		}
 		public abstract unsafe partial class IGlobalJobServer : System.MarshalByRefObject
 		{
 			public abstract IJobServer Marshal(System.IntPtr handle);
-			public virtual IJobServer Create() { throw new System.NotImplementedException(); }
+			public abstract IJobServer Create();
 		}
 		public abstract unsafe partial class IGlobalJobText : System.MarshalByRefObject
 		{
 			public abstract IJobText Marshal(System.IntPtr handle);
-			public virtual IJobText Create() { throw new System.NotImplementedException(); }
+			public abstract IJobText Create();
 		}
 		public abstract unsafe partial class IGlobalJointDlgData : System.MarshalByRefObject
 		{
 			public abstract IJointDlgData Marshal(System.IntPtr handle);
-			public virtual IJointDlgData Create(IInterpCtrlUI ui, IJointParams jp) { throw new System.NotImplementedException(); }
+			public abstract IJointDlgData Create(IInterpCtrlUI ui, IJointParams jp);
 		}
 		public abstract unsafe partial class IGlobalJointParams : System.MarshalByRefObject
 		{
 			public abstract IJointParams Marshal(System.IntPtr handle);
-			public virtual IJointParams Create(uint type, int dofs, float s) { throw new System.NotImplementedException(); }
-			public virtual IJointParams Create(IJointParams j) { throw new System.NotImplementedException(); }
+			public abstract IJointParams Create(uint type, int dofs, float s);
+			public abstract IJointParams Create(IJointParams j);
 		}
 		public abstract unsafe partial class IGlobalJointParams2 : System.MarshalByRefObject
 		{
 			public abstract IJointParams2 Marshal(System.IntPtr handle);
-			public virtual IJointParams2 Create(uint type, int dofs, float s) { throw new System.NotImplementedException(); }
-			public virtual IJointParams2 Create(IJointParams2 j) { throw new System.NotImplementedException(); }
-			public virtual IJointParams2 Create(IJointParams j) { throw new System.NotImplementedException(); }
+			public abstract IJointParams2 Create(uint type, int dofs, float s);
+			public abstract IJointParams2 Create(IJointParams2 j);
+			public abstract IJointParams2 Create(IJointParams j);
 		}
 		public abstract unsafe partial class IGlobalKeyReduceStatus : System.MarshalByRefObject
 		{
@@ -5809,21 +5809,21 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalLayerParentChange : System.MarshalByRefObject
 		{
 			public abstract ILayerParentChange Marshal(System.IntPtr handle);
-			public virtual ILayerParentChange Create() { throw new System.NotImplementedException(); }
+			public abstract ILayerParentChange Create();
 		}
 		public abstract unsafe partial class IGlobalLight : System.MarshalByRefObject
 		{
 			public abstract ILight Marshal(System.IntPtr handle);
-			public virtual ILight Create() { throw new System.NotImplementedException(); }
+			public abstract ILight Create();
 		}
 		public abstract unsafe partial class IGlobalLightDesc : System.MarshalByRefObject
 		{
 			public abstract ILightDesc Marshal(System.IntPtr handle);
-			public virtual ILightDesc Create() { throw new System.NotImplementedException(); }
+			public abstract ILightDesc Create();
 		}
 		public abstract unsafe partial class IGlobalLightDispInfo : System.MarshalByRefObject
 		{
-			public virtual ILightingUnits.ILightDispInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ILightingUnits.ILightDispInfo Create();
 		}
 		public abstract unsafe partial class IGlobalLightObject : System.MarshalByRefObject
 		{
@@ -5844,7 +5844,7 @@ namespace Autodesk.Max
 			public abstract LightscapeLight.IAreaLightCustAttrib GetAreaLightCustAttrib(ICustAttrib attrib);
 			public abstract ILightscapeLight Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalLightscapeLight.IGlobalAreaLightCustAttrib AreaLightCustAttrib { get; }
-			public virtual void CreateUnmanagedWrapper(Plugins.LightscapeLight pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.LightscapeLight pluggableClass);
 			public abstract unsafe partial class IGlobalAreaLightCustAttrib : System.MarshalByRefObject
 			{
 				public abstract LightscapeLight.IAreaLightCustAttrib Marshal(System.IntPtr handle);
@@ -5857,16 +5857,16 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalLineBuffer : System.MarshalByRefObject
 		{
 			public abstract ILineBuffer Marshal(System.IntPtr handle);
-			public virtual ILineBuffer Create() { throw new System.NotImplementedException(); }
+			public abstract ILineBuffer Create();
 		}
 		public abstract unsafe partial class IGlobalLinearShape : System.MarshalByRefObject
 		{
 			public abstract ILinearShape Marshal(System.IntPtr handle);
-			public virtual ILinearShape Create() { throw new System.NotImplementedException(); }
+			public abstract ILinearShape Create();
 		}
 		public abstract unsafe partial class IGlobalLinkedEntryT : System.MarshalByRefObject
 		{
-			public virtual ILinkedEntryT<T> Create<T>(ref T d) { throw new System.NotImplementedException(); }
+			public abstract ILinkedEntryT<T> Create<T>(ref T d);
 		}
 		public abstract unsafe partial class IGlobalListBoxControl : System.MarshalByRefObject
 		{
@@ -5879,7 +5879,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalListenerMessageData : System.MarshalByRefObject
 		{
 			public abstract IListenerMessageData Marshal(System.IntPtr handle);
-			public virtual IListenerMessageData Create(System.UIntPtr wp, System.IntPtr lp, System.IntPtr me) { throw new System.NotImplementedException(); }
+			public abstract IListenerMessageData Create(System.UIntPtr wp, System.IntPtr lp, System.IntPtr me);
 		}
 		public abstract unsafe partial class IGlobalListenerViewWindow : System.MarshalByRefObject
 		{
@@ -5893,7 +5893,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalLoadSubAnimInfo : System.MarshalByRefObject
 		{
 			public abstract ILoadSubAnimInfo Marshal(System.IntPtr handle);
-			public virtual ILoadSubAnimInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ILoadSubAnimInfo Create();
 		}
 		public abstract unsafe partial class IGlobalLocalModData : System.MarshalByRefObject
 		{
@@ -5916,12 +5916,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalLogLUV24Pixel : System.MarshalByRefObject
 		{
 			public abstract ILogLUV24Pixel Marshal(System.IntPtr handle);
-			public virtual ILogLUV24Pixel Create() { throw new System.NotImplementedException(); }
+			public abstract ILogLUV24Pixel Create();
 		}
 		public abstract unsafe partial class IGlobalLogLUV32Pixel : System.MarshalByRefObject
 		{
 			public abstract ILogLUV32Pixel Marshal(System.IntPtr handle);
-			public virtual ILogLUV32Pixel Create() { throw new System.NotImplementedException(); }
+			public abstract ILogLUV32Pixel Create();
 		}
 		public abstract unsafe partial class IGlobalLogSys : System.MarshalByRefObject
 		{
@@ -5942,24 +5942,24 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXBitMapClass : System.MarshalByRefObject
 		{
 			public abstract IMAXBitMapClass Marshal(System.IntPtr handle);
-			public virtual IMAXBitMapClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXBitMapClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXClass : System.MarshalByRefObject
 		{
 			public abstract IValue MakeWrapperFor(IReferenceTarget ref_);
 			public abstract IMAXClass Marshal(System.IntPtr handle);
-			public virtual IMAXClass LookupClass(IClass_ID cid, SClass_ID scid, bool make_new_if_missing) { throw new System.NotImplementedException(); }
-			public virtual IValue GetPb2Property(IIParamBlock2 pb, IParamDef pd, int tabIndex, int t, IInterval valid) { throw new System.NotImplementedException(); }
+			public abstract IMAXClass LookupClass(IClass_ID cid, SClass_ID scid, bool make_new_if_missing);
+			public abstract IValue GetPb2Property(IIParamBlock2 pb, IParamDef pd, int tabIndex, int t, IInterval valid);
 		}
 		public abstract unsafe partial class IGlobalMAXControlClass : System.MarshalByRefObject
 		{
 			public abstract IMAXControlClass Marshal(System.IntPtr handle);
-			public virtual IMAXControlClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXControlClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXException : System.MarshalByRefObject
 		{
 			public abstract IMAXException Marshal(System.IntPtr handle);
-			public virtual IMAXException Create(string msg, int code) { throw new System.NotImplementedException(); }
+			public abstract IMAXException Create(string msg, int code);
 		}
 		public abstract unsafe partial class IGlobalMAXFileOpenDialog : System.MarshalByRefObject
 		{
@@ -5972,23 +5972,23 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXKey : System.MarshalByRefObject
 		{
 			public abstract IMAXKey Marshal(System.IntPtr handle);
-			public virtual IMAXKey Create(IControl icont, int ikey, IParamDimension dim) { throw new System.NotImplementedException(); }
-			public virtual IMAXKey Create(IControl icont, int ikey) { throw new System.NotImplementedException(); }
+			public abstract IMAXKey Create(IControl icont, int ikey, IParamDimension dim);
+			public abstract IMAXKey Create(IControl icont, int ikey);
 		}
 		public abstract unsafe partial class IGlobalMAXKeyArray : System.MarshalByRefObject
 		{
 			public abstract IMAXKeyArray Marshal(System.IntPtr handle);
-			public virtual IMAXKeyArray Create(IControl icont, IParamDimension idim) { throw new System.NotImplementedException(); }
+			public abstract IMAXKeyArray Create(IControl icont, IParamDimension idim);
 		}
 		public abstract unsafe partial class IGlobalMAXKeyArrayClass : System.MarshalByRefObject
 		{
 			public abstract IMAXKeyArrayClass Marshal(System.IntPtr handle);
-			public virtual IMAXKeyArrayClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXKeyArrayClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXKeyClass : System.MarshalByRefObject
 		{
 			public abstract IMAXKeyClass Marshal(System.IntPtr handle);
-			public virtual IMAXKeyClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXKeyClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXMaterial : System.MarshalByRefObject
 		{
@@ -5998,18 +5998,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXMaterialClass : System.MarshalByRefObject
 		{
 			public abstract IMAXMaterialClass Marshal(System.IntPtr handle);
-			public virtual IMAXMaterialClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXMaterialClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXMaterialLibrary : System.MarshalByRefObject
 		{
 			public abstract IValue Intern(IMtlBaseLib ilib);
 			public abstract IMAXMaterialLibrary Marshal(System.IntPtr handle);
-			public virtual IValue Intern_(IMtlBaseLib ilib) { throw new System.NotImplementedException(); }
+			public abstract IValue Intern_(IMtlBaseLib ilib);
 		}
 		public abstract unsafe partial class IGlobalMAXMaterialLibraryClass : System.MarshalByRefObject
 		{
 			public abstract IMAXMaterialLibraryClass Marshal(System.IntPtr handle);
-			public virtual IMAXMaterialLibraryClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXMaterialLibraryClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXMeditMaterials : System.MarshalByRefObject
 		{
@@ -6018,29 +6018,29 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXMeditMaterialsClass : System.MarshalByRefObject
 		{
 			public abstract IMAXMeditMaterialsClass Marshal(System.IntPtr handle);
-			public virtual IMAXMeditMaterialsClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXMeditMaterialsClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXModifier : System.MarshalByRefObject
 		{
 			public abstract IValue Intern(IModifier imod);
 			public abstract IMAXModifier Marshal(System.IntPtr handle);
-			public virtual IMAXModifier Create(IModifier imod) { throw new System.NotImplementedException(); }
+			public abstract IMAXModifier Create(IModifier imod);
 		}
 		public abstract unsafe partial class IGlobalMAXModifierArray : System.MarshalByRefObject
 		{
 			public abstract IMAXModifierArray Marshal(System.IntPtr handle);
-			public virtual IMAXModifierArray Create(IINode node) { throw new System.NotImplementedException(); }
-			public virtual IMAXModifierArray Create(IMAXNode node) { throw new System.NotImplementedException(); }
+			public abstract IMAXModifierArray Create(IINode node);
+			public abstract IMAXModifierArray Create(IMAXNode node);
 		}
 		public abstract unsafe partial class IGlobalMAXModifierArrayClass : System.MarshalByRefObject
 		{
 			public abstract IMAXModifierArrayClass Marshal(System.IntPtr handle);
-			public virtual IMAXModifierArrayClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXModifierArrayClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXModifierClass : System.MarshalByRefObject
 		{
 			public abstract IMAXModifierClass Marshal(System.IntPtr handle);
-			public virtual IMAXModifierClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXModifierClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXMtlBase : System.MarshalByRefObject
 		{
@@ -6050,7 +6050,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXMtlBaseClass : System.MarshalByRefObject
 		{
 			public abstract IMAXMtlBaseClass Marshal(System.IntPtr handle);
-			public virtual IMAXMtlBaseClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXMtlBaseClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXMultiMaterial : System.MarshalByRefObject
 		{
@@ -6060,7 +6060,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXMultiMaterialClass : System.MarshalByRefObject
 		{
 			public abstract IMAXMultiMaterialClass Marshal(System.IntPtr handle);
-			public virtual IMAXMultiMaterialClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXMultiMaterialClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXNamedSet : System.MarshalByRefObject
 		{
@@ -6073,56 +6073,56 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXNamedSetArrayClass : System.MarshalByRefObject
 		{
 			public abstract IMAXNamedSetArrayClass Marshal(System.IntPtr handle);
-			public virtual IMAXNamedSetArrayClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXNamedSetArrayClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXNamedSetClass : System.MarshalByRefObject
 		{
 			public abstract IMAXNamedSetClass Marshal(System.IntPtr handle);
-			public virtual IMAXNamedSetClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXNamedSetClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXNode : System.MarshalByRefObject
 		{
 			public abstract IValue Intern(IINode init_node);
 			public abstract IMAXNode Marshal(System.IntPtr handle);
-			public virtual IValue ConvertTo(IINode node, IClass_ID ccid) { throw new System.NotImplementedException(); }
-			public virtual IMAXNode Create(IINode init_node) { throw new System.NotImplementedException(); }
+			public abstract IValue ConvertTo(IINode node, IClass_ID ccid);
+			public abstract IMAXNode Create(IINode init_node);
 		}
 		public abstract unsafe partial class IGlobalMAXNodeChildrenArray : System.MarshalByRefObject
 		{
 			public abstract IMAXNodeChildrenArray Marshal(System.IntPtr handle);
-			public virtual IMAXNodeChildrenArray Create(IINode parent) { throw new System.NotImplementedException(); }
-			public virtual IMAXNodeChildrenArray Create(IMAXNode parent) { throw new System.NotImplementedException(); }
+			public abstract IMAXNodeChildrenArray Create(IINode parent);
+			public abstract IMAXNodeChildrenArray Create(IMAXNode parent);
 		}
 		public abstract unsafe partial class IGlobalMAXNodeChildrenArrayClass : System.MarshalByRefObject
 		{
 			public abstract IMAXNodeChildrenArrayClass Marshal(System.IntPtr handle);
-			public virtual IMAXNodeChildrenArrayClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXNodeChildrenArrayClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXNodeClass : System.MarshalByRefObject
 		{
 			public abstract IMAXNodeClass Marshal(System.IntPtr handle);
-			public virtual IMAXNodeClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXNodeClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXObject : System.MarshalByRefObject
 		{
 			public abstract IValue Intern(IObject o);
 			public abstract IMAXObject Marshal(System.IntPtr handle);
-			public virtual IMAXObject Create(IObject o) { throw new System.NotImplementedException(); }
+			public abstract IMAXObject Create(IObject o);
 		}
 		public abstract unsafe partial class IGlobalMAXObjectClass : System.MarshalByRefObject
 		{
 			public abstract IMAXObjectClass Marshal(System.IntPtr handle);
-			public virtual IMAXObjectClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXObjectClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXPB2ArrayParam : System.MarshalByRefObject
 		{
 			public abstract IMAXPB2ArrayParam Marshal(System.IntPtr handle);
-			public virtual IValue Intern(IIParamBlock2 pb, IParamDef pd) { throw new System.NotImplementedException(); }
+			public abstract IValue Intern(IIParamBlock2 pb, IParamDef pd);
 		}
 		public abstract unsafe partial class IGlobalMAXPB2ArrayParamClass : System.MarshalByRefObject
 		{
 			public abstract IMAXPB2ArrayParamClass Marshal(System.IntPtr handle);
-			public virtual IMAXPB2ArrayParamClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXPB2ArrayParamClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXScript : System.MarshalByRefObject
 		{
@@ -6130,8 +6130,8 @@ namespace Autodesk.Max
 			public abstract int GetValueUIUnscaled(float value);
 			public abstract float GetUIScaledValueFloat(float value);
 			public abstract float GetValueUIUnscaledFloat(float value);
-			public virtual bool SetMAXScriptListenerLogFile(string filename, string mode) { throw new System.NotImplementedException(); }
-			public virtual bool GetMAXScriptListenerLogFile(ref string listenerLogFileName) { throw new System.NotImplementedException(); }
+			public abstract bool SetMAXScriptListenerLogFile(string filename, string mode);
+			public abstract bool GetMAXScriptListenerLogFile(ref string listenerLogFileName);
 		}
 		public abstract unsafe partial class IGlobalMAXScriptException : System.MarshalByRefObject
 		{
@@ -6142,7 +6142,7 @@ namespace Autodesk.Max
 			public abstract IMAXScriptException Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalMAXScriptException.IGlobalScopedCplusplusCallstackCaptureDisable ScopedCplusplusCallstackCaptureDisable { get; }
 			public abstract IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable ScopedMXSCallstackCaptureDisable { get; }
-			public virtual IMAXScriptException Create() { throw new System.NotImplementedException(); }
+			public abstract IMAXScriptException Create();
 			public abstract unsafe partial class IGlobalScopedCplusplusCallstackCaptureDisable : System.MarshalByRefObject
 			{
 				public abstract MAXScriptException.IScopedCplusplusCallstackCaptureDisable Create(bool disable);
@@ -6162,7 +6162,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXScriptFunctionClass : System.MarshalByRefObject
 		{
 			public abstract IMAXScriptFunctionClass Marshal(System.IntPtr handle);
-			public virtual IMAXScriptFunctionClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXScriptFunctionClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXScriptPrefs : System.MarshalByRefObject
 		{
@@ -6171,18 +6171,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXScriptRuntimeErrorException : System.MarshalByRefObject
 		{
 			public abstract IMAXScriptRuntimeErrorException Marshal(System.IntPtr handle);
-			public virtual IMAXScriptRuntimeErrorException Create() { throw new System.NotImplementedException(); }
-			public virtual IMAXScriptRuntimeErrorException Create(bool doStackCapture) { throw new System.NotImplementedException(); }
+			public abstract IMAXScriptRuntimeErrorException Create();
+			public abstract IMAXScriptRuntimeErrorException Create(bool doStackCapture);
 		}
 		public abstract unsafe partial class IGlobalMAXScript_TLS : System.MarshalByRefObject
 		{
 			public abstract IMAXScript_TLS Marshal(System.IntPtr handle);
-			public virtual IMAXScript_TLS Create() { throw new System.NotImplementedException(); }
+			public abstract IMAXScript_TLS Create();
 		}
 		public abstract unsafe partial class IGlobalMAXSuperClass : System.MarshalByRefObject
 		{
 			public abstract IMAXSuperClass Marshal(System.IntPtr handle);
-			public virtual IMAXSuperClass Create(string cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params object[] param4) { throw new System.NotImplementedException(); }
+			public abstract IMAXSuperClass Create(string cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params object[] param4);
 		}
 		public abstract unsafe partial class IGlobalMAXTexture : System.MarshalByRefObject
 		{
@@ -6192,20 +6192,20 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMAXTextureClass : System.MarshalByRefObject
 		{
 			public abstract IMAXTextureClass Marshal(System.IntPtr handle);
-			public virtual IMAXTextureClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXTextureClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMAXWrapper : System.MarshalByRefObject
 		{
 			public abstract IValue GetProperty(IReferenceTarget ref_, IValue prop, IValue owner);
 			public abstract IValue SetProperty(IReferenceTarget ref_, IValue prop, IValue val);
 			public abstract IMAXWrapper Marshal(System.IntPtr handle);
-			public virtual IControl GetMaxPropController(IReferenceTarget ref_, IValue prop, IParamDimension pdim) { throw new System.NotImplementedException(); }
-			public virtual IValue Load(IILoad iload, ushort chunkID, IValueLoader vload) { throw new System.NotImplementedException(); }
+			public abstract IControl GetMaxPropController(IReferenceTarget ref_, IValue prop, IParamDimension pdim);
+			public abstract IValue Load(IILoad iload, ushort chunkID, IValueLoader vload);
 		}
 		public abstract unsafe partial class IGlobalMAXWrapperClass : System.MarshalByRefObject
 		{
 			public abstract IMAXWrapperClass Marshal(System.IntPtr handle);
-			public virtual IMAXWrapperClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMAXWrapperClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMCDeviceBinding : System.MarshalByRefObject
 		{
@@ -6222,7 +6222,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMEdge : System.MarshalByRefObject
 		{
 			public abstract IMEdge Marshal(System.IntPtr handle);
-			public virtual IMEdge Create() { throw new System.NotImplementedException(); }
+			public abstract IMEdge Create();
 		}
 		public abstract unsafe partial class IGlobalMFL_IOProcessor : System.MarshalByRefObject
 		{
@@ -6231,127 +6231,127 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMNChamferData : System.MarshalByRefObject
 		{
 			public abstract IMNChamferData Marshal(System.IntPtr handle);
-			public virtual IMNChamferData Create() { throw new System.NotImplementedException(); }
-			public virtual IMNChamferData Create(IMNMesh m) { throw new System.NotImplementedException(); }
+			public abstract IMNChamferData Create();
+			public abstract IMNChamferData Create(IMNMesh m);
 		}
 		public abstract unsafe partial class IGlobalMNChamferData10 : System.MarshalByRefObject
 		{
 			public abstract IMNChamferData10 Marshal(System.IntPtr handle);
-			public virtual IMNChamferData10 Create(IMNChamferData in_data) { throw new System.NotImplementedException(); }
+			public abstract IMNChamferData10 Create(IMNChamferData in_data);
 		}
 		public abstract unsafe partial class IGlobalMNDiagonalHitData : System.MarshalByRefObject
 		{
 			public abstract IMNDiagonalHitData Marshal(System.IntPtr handle);
-			public virtual IMNDiagonalHitData Create(int face, int diagonal) { throw new System.NotImplementedException(); }
+			public abstract IMNDiagonalHitData Create(int face, int diagonal);
 		}
 		public abstract unsafe partial class IGlobalMNEdge : System.MarshalByRefObject
 		{
 			public abstract IMNEdge Marshal(System.IntPtr handle);
-			public virtual IMNEdge Create() { throw new System.NotImplementedException(); }
-			public virtual IMNEdge Create(int vv1, int vv2, int fc) { throw new System.NotImplementedException(); }
+			public abstract IMNEdge Create();
+			public abstract IMNEdge Create(int vv1, int vv2, int fc);
 		}
 		public abstract unsafe partial class IGlobalMNEdgeClusters : System.MarshalByRefObject
 		{
 			public abstract IMNEdgeClusters Marshal(System.IntPtr handle);
-			public virtual IMNEdgeClusters Create(IMNMesh mesh, uint clusterFlags) { throw new System.NotImplementedException(); }
+			public abstract IMNEdgeClusters Create(IMNMesh mesh, uint clusterFlags);
 		}
 		public abstract unsafe partial class IGlobalMNFace : System.MarshalByRefObject
 		{
 			public abstract IMNFace Marshal(System.IntPtr handle);
-			public virtual IMNFace Create() { throw new System.NotImplementedException(); }
-			public virtual IMNFace Create(int d) { throw new System.NotImplementedException(); }
-			public virtual IMNFace Create(IMNFace from) { throw new System.NotImplementedException(); }
+			public abstract IMNFace Create();
+			public abstract IMNFace Create(int d);
+			public abstract IMNFace Create(IMNFace from);
 		}
 		public abstract unsafe partial class IGlobalMNFaceClusters : System.MarshalByRefObject
 		{
 			public abstract IMNFaceClusters Marshal(System.IntPtr handle);
-			public virtual IMNFaceClusters Create(IMNMesh mesh, uint clusterFlags) { throw new System.NotImplementedException(); }
-			public virtual IMNFaceClusters Create(IMNMesh mesh, float angle, uint clusterFlags) { throw new System.NotImplementedException(); }
+			public abstract IMNFaceClusters Create(IMNMesh mesh, uint clusterFlags);
+			public abstract IMNFaceClusters Create(IMNMesh mesh, float angle, uint clusterFlags);
 		}
 		public abstract unsafe partial class IGlobalMNFaceElement : System.MarshalByRefObject
 		{
 			public abstract IMNFaceElement Marshal(System.IntPtr handle);
-			public virtual IMNFaceElement Create(IMNMesh mesh) { throw new System.NotImplementedException(); }
+			public abstract IMNFaceElement Create(IMNMesh mesh);
 		}
 		public abstract unsafe partial class IGlobalMNMap : System.MarshalByRefObject
 		{
 			public abstract IMNMap Marshal(System.IntPtr handle);
-			public virtual IMNMap Create() { throw new System.NotImplementedException(); }
+			public abstract IMNMap Create();
 		}
 		public abstract unsafe partial class IGlobalMNMapFace : System.MarshalByRefObject
 		{
 			public abstract IMNMapFace Marshal(System.IntPtr handle);
-			public virtual IMNMapFace Create() { throw new System.NotImplementedException(); }
-			public virtual IMNMapFace Create(int d) { throw new System.NotImplementedException(); }
+			public abstract IMNMapFace Create();
+			public abstract IMNMapFace Create(int d);
 		}
 		public abstract unsafe partial class IGlobalMNMapPreserveData : System.MarshalByRefObject
 		{
 			public abstract IMNMapPreserveData Marshal(System.IntPtr handle);
-			public virtual IMNMapPreserveData Create() { throw new System.NotImplementedException(); }
+			public abstract IMNMapPreserveData Create();
 		}
 		public abstract unsafe partial class IGlobalMNMesh : System.MarshalByRefObject
 		{
 			public abstract IMNMesh Marshal(System.IntPtr handle);
-			public virtual IMNMesh Create() { throw new System.NotImplementedException(); }
-			public virtual IMNMesh Create(IMesh from) { throw new System.NotImplementedException(); }
-			public virtual IMNMesh Create(IMNMesh from) { throw new System.NotImplementedException(); }
+			public abstract IMNMesh Create();
+			public abstract IMNMesh Create(IMesh from);
+			public abstract IMNMesh Create(IMNMesh from);
 		}
 		public abstract unsafe partial class IGlobalMNMeshBorder : System.MarshalByRefObject
 		{
 			public abstract IMNMeshBorder Marshal(System.IntPtr handle);
-			public virtual IMNMeshBorder Create() { throw new System.NotImplementedException(); }
+			public abstract IMNMeshBorder Create();
 		}
 		public abstract unsafe partial class IGlobalMNMeshSelectionConverter : System.MarshalByRefObject
 		{
 			public abstract IMNMeshSelectionConverter Marshal(System.IntPtr handle);
-			public virtual IMNMeshSelectionConverter Create() { throw new System.NotImplementedException(); }
+			public abstract IMNMeshSelectionConverter Create();
 		}
 		public abstract unsafe partial class IGlobalMNMeshUtilities : System.MarshalByRefObject
 		{
 			public abstract IMNMeshUtilities Marshal(System.IntPtr handle);
-			public virtual IMNMeshUtilities Create(IMNMesh mesh) { throw new System.NotImplementedException(); }
+			public abstract IMNMeshUtilities Create(IMNMesh mesh);
 		}
 		public abstract unsafe partial class IGlobalMNNormalFace : System.MarshalByRefObject
 		{
 			public abstract IMNNormalFace Marshal(System.IntPtr handle);
-			public virtual IMNNormalFace Create() { throw new System.NotImplementedException(); }
-			public virtual IMNNormalFace Create(int degree) { throw new System.NotImplementedException(); }
+			public abstract IMNNormalFace Create();
+			public abstract IMNNormalFace Create(int degree);
 		}
 		public abstract unsafe partial class IGlobalMNNormalSpec : System.MarshalByRefObject
 		{
 			public abstract IMNNormalSpec Marshal(System.IntPtr handle);
-			public virtual IMNNormalSpec Create() { throw new System.NotImplementedException(); }
+			public abstract IMNNormalSpec Create();
 		}
 		public abstract unsafe partial class IGlobalMNQuadChamferExtendedParameters : System.MarshalByRefObject
 		{
 			public abstract IMNQuadChamferExtendedParameters Marshal(System.IntPtr handle);
-			public virtual IMNQuadChamferExtendedParameters Create(float amount, float minAmount, float maxAmount, int segments, float tension, float depth, float insetAmount, int insetSegments, float insetOffset, float miterEndBias, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version, float radiusBias, float absWeightScale) { throw new System.NotImplementedException(); }
-			public virtual IMNQuadChamferExtendedParameters Create(IMNQuadChamferParameters baseParams, float radiusBias, float absWeightScale) { throw new System.NotImplementedException(); }
-			public virtual IMNQuadChamferExtendedParameters Create(IMNQuadChamferParameters baseParams) { throw new System.NotImplementedException(); }
+			public abstract IMNQuadChamferExtendedParameters Create(float amount, float minAmount, float maxAmount, int segments, float tension, float depth, float insetAmount, int insetSegments, float insetOffset, float miterEndBias, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version, float radiusBias, float absWeightScale);
+			public abstract IMNQuadChamferExtendedParameters Create(IMNQuadChamferParameters baseParams, float radiusBias, float absWeightScale);
+			public abstract IMNQuadChamferExtendedParameters Create(IMNQuadChamferParameters baseParams);
 		}
 		public abstract unsafe partial class IGlobalMNQuadChamferParameters : System.MarshalByRefObject
 		{
 			public abstract IMNQuadChamferParameters Create(IMNQuadChamferParameters from);
 			public abstract IMNQuadChamferParameters Marshal(System.IntPtr handle);
-			public virtual IMNQuadChamferParameters Create(float amount, int segments, float tension, MNDisp.MN_QCHAM_TYPE resultType, uint flag) { throw new System.NotImplementedException(); }
-			public virtual IMNQuadChamferParameters Create(float amount, int segments, float tension, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version) { throw new System.NotImplementedException(); }
-			public virtual IMNQuadChamferParameters Create(float amount, float minAmount, float maxAmount, int segments, float tension, float depth, float insetAmount, int insetSegments, float insetOffset, float miterEndBias, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version) { throw new System.NotImplementedException(); }
+			public abstract IMNQuadChamferParameters Create(float amount, int segments, float tension, MNDisp.MN_QCHAM_TYPE resultType, uint flag);
+			public abstract IMNQuadChamferParameters Create(float amount, int segments, float tension, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version);
+			public abstract IMNQuadChamferParameters Create(float amount, float minAmount, float maxAmount, int segments, float tension, float depth, float insetAmount, int insetSegments, float insetOffset, float miterEndBias, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, uint flag, int version);
 		}
 		public abstract unsafe partial class IGlobalMNQuadVertexChamferParameters : System.MarshalByRefObject
 		{
 			public abstract IMNQuadVertexChamferParameters Marshal(System.IntPtr handle);
-			public virtual IMNQuadVertexChamferParameters Create(uint flag, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, int segments, float amount, float depth, float absWeightScale, float angleFactorVertex) { throw new System.NotImplementedException(); }
+			public abstract IMNQuadVertexChamferParameters Create(uint flag, uint optionFlags, MNDisp.MN_QCHAM_TYPE resultType, int segments, float amount, float depth, float absWeightScale, float angleFactorVertex);
 		}
 		public abstract unsafe partial class IGlobalMNTempData : System.MarshalByRefObject
 		{
 			public abstract IMNTempData Marshal(System.IntPtr handle);
-			public virtual IMNTempData Create() { throw new System.NotImplementedException(); }
-			public virtual IMNTempData Create(IMNMesh m) { throw new System.NotImplementedException(); }
+			public abstract IMNTempData Create();
+			public abstract IMNTempData Create(IMNMesh m);
 		}
 		public abstract unsafe partial class IGlobalMNVert : System.MarshalByRefObject
 		{
 			public abstract IMNVert Marshal(System.IntPtr handle);
-			public virtual IMNVert Create() { throw new System.NotImplementedException(); }
+			public abstract IMNVert Create();
 		}
 		public abstract unsafe partial class IGlobalMSClassFactory : System.MarshalByRefObject
 		{
@@ -6360,7 +6360,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMSCustAttrib : System.MarshalByRefObject
 		{
 			public abstract IMSCustAttrib Marshal(System.IntPtr handle);
-			public virtual IMSCustAttrib Create(IMSCustAttribDef pc, bool loading) { throw new System.NotImplementedException(); }
+			public abstract IMSCustAttrib Create(IMSCustAttribDef pc, bool loading);
 		}
 		public abstract unsafe partial class IGlobalMSCustAttribDef : System.MarshalByRefObject
 		{
@@ -6372,7 +6372,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMSCustAttribDefClass : System.MarshalByRefObject
 		{
 			public abstract IMSCustAttribDefClass Marshal(System.IntPtr handle);
-			public virtual IMSCustAttribDefClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMSCustAttribDefClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMSDisplayFilterCallback : System.MarshalByRefObject
 		{
@@ -6381,8 +6381,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMSInterval : System.MarshalByRefObject
 		{
 			public abstract IMSInterval Marshal(System.IntPtr handle);
-			public virtual IMSInterval Create(IInterval i) { throw new System.NotImplementedException(); }
-			public virtual IMSInterval Create(int s, int e) { throw new System.NotImplementedException(); }
+			public abstract IMSInterval Create(IInterval i);
+			public abstract IMSInterval Create(int s, int e);
 		}
 		public abstract unsafe partial class IGlobalMSOLEObject : System.MarshalByRefObject
 		{
@@ -6391,7 +6391,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMSPluginClassClass : System.MarshalByRefObject
 		{
 			public abstract IMSPluginClassClass Marshal(System.IntPtr handle);
-			public virtual IMSPluginClassClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMSPluginClassClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMSRightClickMenu : System.MarshalByRefObject
 		{
@@ -6409,10 +6409,10 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMSZipPackage : System.MarshalByRefObject
 		{
 			public abstract IMSZipPackage Marshal(System.IntPtr handle);
-			public virtual bool FileInPackage(string file_name, System.IntPtr extract_dir) { throw new System.NotImplementedException(); }
-			public virtual bool SearchCurrentPackage(string file_name, string found_path) { throw new System.NotImplementedException(); }
-			public virtual string ExpandDir(string dir) { throw new System.NotImplementedException(); }
-			public virtual string ExpandFile(string file_name) { throw new System.NotImplementedException(); }
+			public abstract bool FileInPackage(string file_name, System.IntPtr extract_dir);
+			public abstract bool SearchCurrentPackage(string file_name, string found_path);
+			public abstract string ExpandDir(string dir);
+			public abstract string ExpandFile(string file_name);
 		}
 		public abstract unsafe partial class IGlobalMSZipPackageFileDropType : System.MarshalByRefObject
 		{
@@ -6424,8 +6424,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMXSDictionaryValue : System.MarshalByRefObject
 		{
 			public abstract IMXSDictionaryValue Marshal(System.IntPtr handle);
-			public virtual IMXSDictionaryValue Create(MXSDictionaryValue.key_type keyType) { throw new System.NotImplementedException(); }
-			public virtual bool KeyValueProperType(IValue key, MXSDictionaryValue.key_type keyType) { throw new System.NotImplementedException(); }
+			public abstract IMXSDictionaryValue Create(MXSDictionaryValue.key_type keyType);
+			public abstract bool KeyValueProperType(IValue key, MXSDictionaryValue.key_type keyType);
 		}
 		public abstract unsafe partial class IGlobalMXSEditor_Interface : System.MarshalByRefObject
 		{
@@ -6447,25 +6447,25 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMXS_Editor_Interface : System.MarshalByRefObject
 		{
 			public abstract IMXS_Editor_Interface Marshal(System.IntPtr handle);
-			public virtual IMXS_Editor_Interface Create() { throw new System.NotImplementedException(); }
+			public abstract IMXS_Editor_Interface Create();
 		}
 		public abstract unsafe partial class IGlobalMXS_Exit_ValueLocal_Scope : System.MarshalByRefObject
 		{
 			public abstract IMXS_Exit_ValueLocal_Scope Marshal(System.IntPtr handle);
-			public virtual IMXS_Exit_ValueLocal_Scope Create(bool validateFrame, IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-			public virtual IMXS_Exit_ValueLocal_Scope Create(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
+			public abstract IMXS_Exit_ValueLocal_Scope Create(bool validateFrame, IMAXScript_TLS tls);
+			public abstract IMXS_Exit_ValueLocal_Scope Create(IMAXScript_TLS tls);
 		}
 		public abstract unsafe partial class IGlobalMZPExtraction : System.MarshalByRefObject
 		{
 			public abstract IMZPExtraction Marshal(System.IntPtr handle);
-			public virtual IMZPExtraction Create(string zip_name, string extracted_name) { throw new System.NotImplementedException(); }
+			public abstract IMZPExtraction Create(string zip_name, string extracted_name);
 		}
 		public abstract unsafe partial class IGlobalMacroButtonData : System.MarshalByRefObject
 		{
 			public abstract IMacroButtonData Marshal(System.IntPtr handle);
-			public virtual IMacroButtonData Create() { throw new System.NotImplementedException(); }
-			public virtual IMacroButtonData Create(int tID, int cID, string lbl, string tp, int imID, string imName) { throw new System.NotImplementedException(); }
-			public virtual IMacroButtonData Create(int msID, string lbl, string tp, int imID, string imName) { throw new System.NotImplementedException(); }
+			public abstract IMacroButtonData Create();
+			public abstract IMacroButtonData Create(int tID, int cID, string lbl, string tp, int imID, string imName);
+			public abstract IMacroButtonData Create(int msID, string lbl, string tp, int imID, string imName);
 		}
 		public abstract unsafe partial class IGlobalMacroDir : System.MarshalByRefObject
 		{
@@ -6492,7 +6492,7 @@ namespace Autodesk.Max
 			{
 				public abstract MacroRecorder.IMacroRecorderDisable Create(bool disableNow);
 				public abstract MacroRecorder.IMacroRecorderDisable Marshal(System.IntPtr handle);
-				public virtual MacroRecorder.IMacroRecorderDisable Create() { throw new System.NotImplementedException(); }
+				public abstract MacroRecorder.IMacroRecorderDisable Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalMainThreadTask : System.MarshalByRefObject
@@ -6506,13 +6506,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalManagerInfo : System.MarshalByRefObject
 		{
 			public abstract IManagerInfo Marshal(System.IntPtr handle);
-			public virtual IManagerInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IManagerInfo Create();
 		}
 		public abstract unsafe partial class IGlobalManipHitData : System.MarshalByRefObject
 		{
 			public abstract IManipHitData Marshal(System.IntPtr handle);
-			public virtual IManipHitData Create(IManipulator pManip) { throw new System.NotImplementedException(); }
-			public virtual IManipHitData Create() { throw new System.NotImplementedException(); }
+			public abstract IManipHitData Create(IManipulator pManip);
+			public abstract IManipHitData Create();
 		}
 		public abstract unsafe partial class IGlobalManipHitList : System.MarshalByRefObject
 		{
@@ -6533,18 +6533,18 @@ namespace Autodesk.Max
 			public abstract uint KGizmoApplyUIScaling { get; }
 			public abstract int KDefaultGizmoSize { get; }
 			public abstract IManipulatorGizmo Marshal(System.IntPtr handle);
-			public virtual IManipulatorGizmo Create() { throw new System.NotImplementedException(); }
-			public virtual IManipulatorGizmo Create(IPolyShape pShape, uint flags, IPoint3 unselColor, IPoint3 selColor) { throw new System.NotImplementedException(); }
-			public virtual IManipulatorGizmo Create(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor) { throw new System.NotImplementedException(); }
-			public virtual IManipulatorGizmo Create(MarkerType markerType, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor) { throw new System.NotImplementedException(); }
-			public virtual IManipulatorGizmo Create(string pText, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor) { throw new System.NotImplementedException(); }
+			public abstract IManipulatorGizmo Create();
+			public abstract IManipulatorGizmo Create(IPolyShape pShape, uint flags, IPoint3 unselColor, IPoint3 selColor);
+			public abstract IManipulatorGizmo Create(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor);
+			public abstract IManipulatorGizmo Create(MarkerType markerType, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor);
+			public abstract IManipulatorGizmo Create(string pText, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor);
 		}
 		public abstract unsafe partial class IGlobalMapBitArray : System.MarshalByRefObject
 		{
 			public abstract IMapBitArray Marshal(System.IntPtr handle);
-			public virtual IMapBitArray Create() { throw new System.NotImplementedException(); }
-			public virtual IMapBitArray Create(bool defaultValue) { throw new System.NotImplementedException(); }
-			public virtual IMapBitArray Create(bool textureDefault, bool colorDefault) { throw new System.NotImplementedException(); }
+			public abstract IMapBitArray Create();
+			public abstract IMapBitArray Create(bool defaultValue);
+			public abstract IMapBitArray Create(bool textureDefault, bool colorDefault);
 		}
 		public abstract unsafe partial class IGlobalMapButtonControl : System.MarshalByRefObject
 		{
@@ -6553,7 +6553,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMapDelta : System.MarshalByRefObject
 		{
 			public abstract IMapDelta Marshal(System.IntPtr handle);
-			public virtual IMapDelta Create() { throw new System.NotImplementedException(); }
+			public abstract IMapDelta Create();
 		}
 		public abstract unsafe partial class IGlobalMapSampler : System.MarshalByRefObject
 		{
@@ -6566,25 +6566,25 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMappedGenericClass : System.MarshalByRefObject
 		{
 			public abstract IMappedGenericClass Marshal(System.IntPtr handle);
-			public virtual IMappedGenericClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMappedGenericClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMappedPrimitive : System.MarshalByRefObject
 		{
 			public abstract IMappedPrimitive Marshal(System.IntPtr handle);
-			public virtual IMappedPrimitive Create(string name, GlobalDelegates.Delegate20 fn) { throw new System.NotImplementedException(); }
-			public virtual IMappedPrimitive Create(string name, GlobalDelegates.Delegate20 fn, short init_flags) { throw new System.NotImplementedException(); }
+			public abstract IMappedPrimitive Create(string name, GlobalDelegates.Delegate20 fn);
+			public abstract IMappedPrimitive Create(string name, GlobalDelegates.Delegate20 fn, short init_flags);
 		}
 		public abstract unsafe partial class IGlobalMappedPrimitiveClass : System.MarshalByRefObject
 		{
 			public abstract IMappedPrimitiveClass Marshal(System.IntPtr handle);
-			public virtual IMappedPrimitiveClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMappedPrimitiveClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMarketDefaults : System.MarshalByRefObject
 		{
 			public abstract bool CheckNULL(IClass_ID id);
 			public abstract IMarketDefaults Marshal(System.IntPtr handle);
-			public virtual bool CheckNULL(ref IAnimatable obj) { throw new System.NotImplementedException(); }
-			public virtual bool CheckNULL(ref string str) { throw new System.NotImplementedException(); }
+			public abstract bool CheckNULL(ref IAnimatable obj);
+			public abstract bool CheckNULL(ref string str);
 		}
 		public abstract unsafe partial class IGlobalMarketDefaults13 : System.MarshalByRefObject
 		{
@@ -6598,8 +6598,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMaterial : System.MarshalByRefObject
 		{
 			public abstract IMaterial Marshal(System.IntPtr handle);
-			public virtual IMaterial Create() { throw new System.NotImplementedException(); }
-			public virtual IMaterial Create(IMaterial from) { throw new System.NotImplementedException(); }
+			public abstract IMaterial Create();
+			public abstract IMaterial Create(IMaterial from);
 		}
 		public abstract unsafe partial class IGlobalMatrix2 : System.MarshalByRefObject
 		{
@@ -6612,30 +6612,30 @@ namespace Autodesk.Max
 			public abstract IMatrix3 Create(IPoint3 U, IPoint3 V, IPoint3 N, IPoint3 T);
 			public abstract IMatrix3 Marshal(System.IntPtr handle);
 			public abstract IMatrix3 Create(bool param0);
-			public virtual IMatrix3 Create() { throw new System.NotImplementedException(); }
-			public virtual IMatrix3 Identity { get { throw new System.NotImplementedException(); } }
+			public abstract IMatrix3 Create();
+			public abstract IMatrix3 Identity { get; }
 		}
 		public abstract unsafe partial class IGlobalMatrix3Indirect : System.MarshalByRefObject
 		{
 			public abstract IMatrix3Indirect Marshal(System.IntPtr handle);
-			public virtual IMatrix3Indirect Create() { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Indirect Create(IMatrix3 m) { throw new System.NotImplementedException(); }
+			public abstract IMatrix3Indirect Create();
+			public abstract IMatrix3Indirect Create(IMatrix3 m);
 		}
 		public abstract unsafe partial class IGlobalMatrix3Stack : System.MarshalByRefObject
 		{
 			public abstract IMatrix3Stack Marshal(System.IntPtr handle);
-			public virtual IMatrix3Stack Create() { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Stack Create(int depth) { throw new System.NotImplementedException(); }
+			public abstract IMatrix3Stack Create();
+			public abstract IMatrix3Stack Create(int depth);
 		}
 		public abstract unsafe partial class IGlobalMatrix3Value : System.MarshalByRefObject
 		{
 			public abstract IMatrix3Value Marshal(System.IntPtr handle);
-			public virtual IMatrix3Value Create(int i) { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Value Create(IMatrix3 im) { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Value Create(IQuat q) { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Value Create(IAngAxis aa) { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Value Create(nint angles) { throw new System.NotImplementedException(); }
-			public virtual IMatrix3Value Create(IPoint3 row0, IPoint3 row1, IPoint3 row2, IPoint3 row3) { throw new System.NotImplementedException(); }
+			public abstract IMatrix3Value Create(int i);
+			public abstract IMatrix3Value Create(IMatrix3 im);
+			public abstract IMatrix3Value Create(IQuat q);
+			public abstract IMatrix3Value Create(IAngAxis aa);
+			public abstract IMatrix3Value Create(nint angles);
+			public abstract IMatrix3Value Create(IPoint3 row0, IPoint3 row1, IPoint3 row2, IPoint3 row3);
 		}
 		public abstract unsafe partial class IGlobalMaxBakeElement : System.MarshalByRefObject
 		{
@@ -6653,9 +6653,9 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMaxBmpFileIcon : System.MarshalByRefObject
 		{
 			public abstract IMaxBmpFileIcon Marshal(System.IntPtr handle);
-			public virtual IMaxBmpFileIcon Create(string pFilePrefix, int index) { throw new System.NotImplementedException(); }
-			public virtual IMaxBmpFileIcon Create(string iconName) { throw new System.NotImplementedException(); }
-			public virtual IMaxBmpFileIcon Create(SClass_ID sid, IClass_ID cid) { throw new System.NotImplementedException(); }
+			public abstract IMaxBmpFileIcon Create(string pFilePrefix, int index);
+			public abstract IMaxBmpFileIcon Create(string iconName);
+			public abstract IMaxBmpFileIcon Create(SClass_ID sid, IClass_ID cid);
 		}
 		public abstract unsafe partial class IGlobalMaxIcon : System.MarshalByRefObject
 		{
@@ -6664,22 +6664,22 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMaxJob : System.MarshalByRefObject
 		{
 			public abstract IMaxJob Marshal(System.IntPtr handle);
-			public virtual IMaxJob Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxJob Create();
 		}
 		public abstract unsafe partial class IGlobalMaxJobRenderElements : System.MarshalByRefObject
 		{
 			public abstract IMaxJobRenderElements Marshal(System.IntPtr handle);
-			public virtual IMaxJobRenderElements Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxJobRenderElements Create();
 		}
 		public abstract unsafe partial class IGlobalMaxLocaleHandler : System.MarshalByRefObject
 		{
 			public abstract IMaxLocaleHandler Marshal(System.IntPtr handle);
-			public virtual IMaxLocaleHandler Create(int category, string localeSetting) { throw new System.NotImplementedException(); }
+			public abstract IMaxLocaleHandler Create(int category, string localeSetting);
 		}
 		public abstract unsafe partial class IGlobalMaxMixerManager : System.MarshalByRefObject
 		{
 			public abstract IMaxMixerManager Marshal(System.IntPtr handle);
-			public virtual IMaxMixerManager Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxMixerManager Create();
 		}
 		public abstract unsafe partial class IGlobalMaxNet : System.MarshalByRefObject
 		{
@@ -6689,22 +6689,22 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMaxNetCallBack : System.MarshalByRefObject
 		{
 			public abstract IMaxNetCallBack Marshal(System.IntPtr handle);
-			public virtual IMaxNetCallBack Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxNetCallBack Create();
 		}
 		public abstract unsafe partial class IGlobalMaxNetEngine : System.MarshalByRefObject
 		{
 			public abstract IMaxNetEngine Marshal(System.IntPtr handle);
-			public virtual IMaxNetEngine Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxNetEngine Create();
 		}
 		public abstract unsafe partial class IGlobalMaxNetFile : System.MarshalByRefObject
 		{
 			public abstract IMaxNetFile Marshal(System.IntPtr handle);
-			public virtual IMaxNetFile Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxNetFile Create();
 		}
 		public abstract unsafe partial class IGlobalMaxNetJob : System.MarshalByRefObject
 		{
 			public abstract IMaxNetJob Marshal(System.IntPtr handle);
-			public virtual IMaxNetJob Create() { throw new System.NotImplementedException(); }
+			public abstract IMaxNetJob Create();
 		}
 		public abstract unsafe partial class IGlobalMaxNetManager : System.MarshalByRefObject
 		{

@@ -58,22 +58,22 @@ namespace Autodesk.Max
 			public abstract IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe TexmapThreadSafe { get; }
 			public abstract IGlobal.IGlobalMaxSDK.IGlobalTypedSingleWeakRefMaker TypedSingleWeakRefMaker { get; }
 			public abstract IGlobal.IGlobalMaxSDK.IGlobalVertexNormal VertexNormal { get; }
-			public virtual string GetResourceStringAsMSTR(uint resourceId) { throw new System.NotImplementedException(); }
-			public virtual bool GetResourceStringAsMSTR(uint resourceId, ref string resourceString) { throw new System.NotImplementedException(); }
-			public virtual string GetResourceStringAsMSTR(nint hinstance, uint resourceId) { throw new System.NotImplementedException(); }
-			public virtual bool GetResourceStringAsMSTR(nint hinstance, uint resourceId, ref string resourceString) { throw new System.NotImplementedException(); }
-			public virtual MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Multiply(float a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b) { throw new System.NotImplementedException(); }
-			public virtual MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Multiply(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, float b) { throw new System.NotImplementedException(); }
-			public virtual MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Multiply(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b) { throw new System.NotImplementedException(); }
-			public virtual MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Add(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b) { throw new System.NotImplementedException(); }
-			public virtual MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Subtract(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b) { throw new System.NotImplementedException(); }
-			public virtual void ScaleRect(ref System.Drawing.Rectangle rect, int monitorID) { throw new System.NotImplementedException(); }
-			public virtual void UnscaleRect(ref System.Drawing.Rectangle rect, int monitorID) { throw new System.NotImplementedException(); }
-			public virtual int AnnotateControlName(System.IntPtr hWnd, string name) { throw new System.NotImplementedException(); }
-			public virtual int MaxMessageBox(System.IntPtr parent, string text, string caption, uint type, uint exType, System.IntPtr exRet) { throw new System.NotImplementedException(); }
-			public virtual bool SearchComboBox(System.IntPtr hWnd, char key, string szTrim) { throw new System.NotImplementedException(); }
-			public virtual bool SearchListBox(System.IntPtr hWnd, char key, string szTrim) { throw new System.NotImplementedException(); }
-			public virtual string GetResourceString(uint resourceId) { throw new System.NotImplementedException(); }
+			public abstract string GetResourceStringAsMSTR(uint resourceId);
+			public abstract bool GetResourceStringAsMSTR(uint resourceId, ref string resourceString);
+			public abstract string GetResourceStringAsMSTR(nint hinstance, uint resourceId);
+			public abstract bool GetResourceStringAsMSTR(nint hinstance, uint resourceId, ref string resourceString);
+			public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Multiply(float a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b);
+			public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Multiply(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, float b);
+			public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Multiply(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b);
+			public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Add(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b);
+			public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Subtract(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a, MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b);
+			public abstract void ScaleRect(ref System.Drawing.Rectangle rect, int monitorID);
+			public abstract void UnscaleRect(ref System.Drawing.Rectangle rect, int monitorID);
+			public abstract int AnnotateControlName(System.IntPtr hWnd, string name);
+			public abstract int MaxMessageBox(System.IntPtr parent, string text, string caption, uint type, uint exType, System.IntPtr exRet);
+			public abstract bool SearchComboBox(System.IntPtr hWnd, char key, string szTrim);
+			public abstract bool SearchListBox(System.IntPtr hWnd, char key, string szTrim);
+			public abstract string GetResourceString(uint resourceId);
 			public abstract unsafe partial class IGlobalAssetManagement : System.MarshalByRefObject
 			{
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser AssetUser { get; }
@@ -82,16 +82,16 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalAssetId : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.AssetManagement.IAssetId Marshal(System.IntPtr handle);
-					public virtual MaxSDK.AssetManagement.IAssetId Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.AssetManagement.IAssetId Create();
 				}
 				public abstract unsafe partial class IGlobalAssetUser : System.MarshalByRefObject
 				{
 					public abstract ulong NumCreated { get; }
 					public abstract ulong NumAlive { get; }
 					public abstract MaxSDK.AssetManagement.IAssetUser Marshal(System.IntPtr handle);
-					public virtual MaxSDK.AssetManagement.IAssetUser Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.AssetManagement.IAssetUser Create(MaxSDK.AssetManagement.IAssetId assetId) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.AssetManagement.IAssetUser Create(MaxSDK.AssetManagement.IAssetUser assetU) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.AssetManagement.IAssetUser Create();
+					public abstract MaxSDK.AssetManagement.IAssetUser Create(MaxSDK.AssetManagement.IAssetId assetId);
+					public abstract MaxSDK.AssetManagement.IAssetUser Create(MaxSDK.AssetManagement.IAssetUser assetU);
 				}
 				public abstract unsafe partial class IGlobalIAssetManager : System.MarshalByRefObject
 				{
@@ -101,15 +101,15 @@ namespace Autodesk.Max
 			}
 			public abstract unsafe partial class IGlobalBufferProxy : System.MarshalByRefObject
 			{
-				public virtual MaxSDK.IBufferProxy<ElementType> Create<ElementType>() { throw new System.NotImplementedException(); }
-				public virtual MaxSDK.IBufferProxy<ElementType> Create<ElementType>(System.IntPtr data, uint numElements, uint stride) { throw new System.NotImplementedException(); }
+				public abstract MaxSDK.IBufferProxy<ElementType> Create<ElementType>();
+				public abstract MaxSDK.IBufferProxy<ElementType> Create<ElementType>(System.IntPtr data, uint numElements, uint stride);
 			}
 			public abstract unsafe partial class IGlobalCUI : System.MarshalByRefObject
 			{
 				public abstract MaxSDK.CUI.IIMouseConfigManager IMouseConfigManager { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager IMouseConfigManagerNS { get; }
-				public virtual bool GetOperationShortcut(MaxSDK.CUI.OperationMode eOperation, ref MaxSDK.CUI.KeyOption eKey, ref MaxSDK.CUI.MouseButtonOption eButton) { throw new System.NotImplementedException(); }
-				public virtual bool GetValueOfOperationParameter(MaxSDK.CUI.OperationParameter eParmeter, ref int iValue) { throw new System.NotImplementedException(); }
+				public abstract bool GetOperationShortcut(MaxSDK.CUI.OperationMode eOperation, ref MaxSDK.CUI.KeyOption eKey, ref MaxSDK.CUI.MouseButtonOption eButton);
+				public abstract bool GetValueOfOperationParameter(MaxSDK.CUI.OperationParameter eParmeter, ref int iValue);
 				public abstract unsafe partial class IGlobalIMouseConfigManager : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.CUI.IIMouseConfigManager Marshal(System.IntPtr handle);
@@ -127,28 +127,28 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalIInputData : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.ChannelData.IIInputData Marshal(System.IntPtr handle);
-					public virtual MaxSDK.ChannelData.IIInputData Create(MaxSDK.ChannelData.InputDataType type, nint data) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.ChannelData.IIInputData Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.ChannelData.IIInputData Create(MaxSDK.ChannelData.InputDataType type, nint data);
+					public abstract MaxSDK.ChannelData.IIInputData Create();
 				}
 				public abstract unsafe partial class IGlobalIOutputData : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.ChannelData.IIOutputData Marshal(System.IntPtr handle);
-					public virtual MaxSDK.ChannelData.IIOutputData Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.ChannelData.IIOutputData Create(MaxSDK.ChannelData.OutputDataType type, nint data) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.ChannelData.IIOutputData Create();
+					public abstract MaxSDK.ChannelData.IIOutputData Create(MaxSDK.ChannelData.OutputDataType type, nint data);
 				}
 			}
 			public abstract unsafe partial class IGlobalCustomFileStreamAPI : System.MarshalByRefObject
 			{
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy IUnknownDestructorPolicy { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader CustomFileStreamHeader { get; }
-				public virtual bool DoesCustomFileStreamStorageExist(string fileName) { throw new System.NotImplementedException(); }
-				public virtual IIStorage OpenStorageForWrite(string fileName, ref IIStorage pFileIStorage) { throw new System.NotImplementedException(); }
-				public virtual IIStorage OpenStorageForRead(string fileName, ref IIStorage pFileIStorage) { throw new System.NotImplementedException(); }
-				public virtual MaxSDK.CustomFileStreamAPI.kDeleteStream_result DeleteFileStream(string fileName, string streamName) { throw new System.NotImplementedException(); }
+				public abstract bool DoesCustomFileStreamStorageExist(string fileName);
+				public abstract IIStorage OpenStorageForWrite(string fileName, ref IIStorage pFileIStorage);
+				public abstract IIStorage OpenStorageForRead(string fileName, ref IIStorage pFileIStorage);
+				public abstract MaxSDK.CustomFileStreamAPI.kDeleteStream_result DeleteFileStream(string fileName, string streamName);
 				public abstract unsafe partial class IGlobalCustomFileStreamHeader : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Marshal(System.IntPtr handle);
-					public virtual MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader Create();
 				}
 				public abstract unsafe partial class IGlobalIUnknownDestructorPolicy : System.MarshalByRefObject
 				{
@@ -181,13 +181,13 @@ namespace Autodesk.Max
 				{
 					public abstract MaxSDK.GeomBind.IIContext Create { get; }
 					public abstract MaxSDK.GeomBind.IIContext Marshal(System.IntPtr handle);
-					public virtual void Dispose(MaxSDK.GeomBind.IIContext param0) { throw new System.NotImplementedException(); }
+					public abstract void Dispose(MaxSDK.GeomBind.IIContext param0);
 				}
 				public abstract unsafe partial class IGlobalIMesh : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.GeomBind.IIMesh Create { get; }
 					public abstract MaxSDK.GeomBind.IIMesh Marshal(System.IntPtr handle);
-					public virtual void Dispose(MaxSDK.GeomBind.IIMesh param0) { throw new System.NotImplementedException(); }
+					public abstract void Dispose(MaxSDK.GeomBind.IIMesh param0);
 				}
 				public abstract unsafe partial class IGlobalIProgress : System.MarshalByRefObject
 				{
@@ -200,14 +200,14 @@ namespace Autodesk.Max
 					public abstract unsafe partial class IGlobalInfluence : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Marshal(System.IntPtr handle);
-						public virtual MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Create(uint i, double w) { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Create(uint i, double w);
 					}
 				}
 				public abstract unsafe partial class IGlobalITransformHierarchy : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.GeomBind.IITransformHierarchy Create { get; }
 					public abstract MaxSDK.GeomBind.IITransformHierarchy Marshal(System.IntPtr handle);
-					public virtual void Dispose(MaxSDK.GeomBind.IITransformHierarchy param0) { throw new System.NotImplementedException(); }
+					public abstract void Dispose(MaxSDK.GeomBind.IITransformHierarchy param0);
 				}
 			}
 			public abstract unsafe partial class IGlobalGraphics : System.MarshalByRefObject
@@ -326,27 +326,27 @@ namespace Autodesk.Max
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderRegion RenderRegion { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream SimpleVertexStream { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream TextureCoordStream { get; }
-				public virtual bool IsHardwareHitTesting(IViewExp vpt) { throw new System.NotImplementedException(); }
-				public virtual IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalINormalMappingManager INormalMappingManager { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdChar { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdUnsignedChar { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdWideChar { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdShort { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdUnsignedShort { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdInt { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdUnsignedInt { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdLong { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdUnsignedLong { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdInt64 { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdUnsignedInt64 { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdFloat { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdDouble { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdStringA { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdStringW { get { throw new System.NotImplementedException(); } }
-				public virtual IClass_ID TypeIdDictionary { get { throw new System.NotImplementedException(); } }
-				public virtual MaxSDK.Graphics.IIndexBufferHandle EmptyIndexBufferHandle { get { throw new System.NotImplementedException(); } }
-				public virtual MaxSDK.Graphics.ITargetHandle EmptyTargetHandle { get { throw new System.NotImplementedException(); } }
-				public virtual MaxSDK.Graphics.IVertexBufferHandle EmptyVertexBufferHandle { get { throw new System.NotImplementedException(); } }
+				public abstract bool IsHardwareHitTesting(IViewExp vpt);
+				public abstract IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalINormalMappingManager INormalMappingManager { get; }
+				public abstract IClass_ID TypeIdChar { get; }
+				public abstract IClass_ID TypeIdUnsignedChar { get; }
+				public abstract IClass_ID TypeIdWideChar { get; }
+				public abstract IClass_ID TypeIdShort { get; }
+				public abstract IClass_ID TypeIdUnsignedShort { get; }
+				public abstract IClass_ID TypeIdInt { get; }
+				public abstract IClass_ID TypeIdUnsignedInt { get; }
+				public abstract IClass_ID TypeIdLong { get; }
+				public abstract IClass_ID TypeIdUnsignedLong { get; }
+				public abstract IClass_ID TypeIdInt64 { get; }
+				public abstract IClass_ID TypeIdUnsignedInt64 { get; }
+				public abstract IClass_ID TypeIdFloat { get; }
+				public abstract IClass_ID TypeIdDouble { get; }
+				public abstract IClass_ID TypeIdStringA { get; }
+				public abstract IClass_ID TypeIdStringW { get; }
+				public abstract IClass_ID TypeIdDictionary { get; }
+				public abstract MaxSDK.Graphics.IIndexBufferHandle EmptyIndexBufferHandle { get; }
+				public abstract MaxSDK.Graphics.ITargetHandle EmptyTargetHandle { get; }
+				public abstract MaxSDK.Graphics.IVertexBufferHandle EmptyVertexBufferHandle { get; }
 				public abstract unsafe partial class IGlobalARefObject : System.MarshalByRefObject
 				{
 					public abstract IARefObject Marshal(System.IntPtr handle);
@@ -359,25 +359,25 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalAutoRestoreRenderNodeMaterial : System.MarshalByRefObject
 				{
 					public abstract IAutoRestoreRenderNodeMaterial Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial Create(MaxSDK.Graphics.IRenderNodeHandle node, MaxSDK.Graphics.IBaseMaterialHandle newSolidMeshMaterial) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial Create(MaxSDK.Graphics.IRenderNodeHandle node, MaxSDK.Graphics.IBaseMaterialHandle newSolidMeshMaterial);
 				}
 				public abstract unsafe partial class IGlobalAutoRestoreWorldMatrix : System.MarshalByRefObject
 				{
 					public abstract IAutoRestoreWorldMatrix Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IAutoRestoreWorldMatrix Create(MaxSDK.Graphics.IIPrimitiveRenderer render) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IAutoRestoreWorldMatrix Create(MaxSDK.Graphics.IIPrimitiveRenderer render);
 				}
 				public abstract unsafe partial class IGlobalBaseMaterialHandle : System.MarshalByRefObject
 				{
 					public abstract IBaseMaterialHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IBaseMaterialHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IBaseMaterialHandle Create(MaxSDK.Graphics.IBaseMaterialHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IBaseMaterialHandle Create();
+					public abstract MaxSDK.Graphics.IBaseMaterialHandle Create(MaxSDK.Graphics.IBaseMaterialHandle from);
 				}
 				public abstract unsafe partial class IGlobalBaseRasterHandle : System.MarshalByRefObject
 				{
 					public abstract IBaseRasterHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IBaseRasterHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IBaseRasterHandle Create(MaxSDK.Graphics.IBaseRasterHandle from) { throw new System.NotImplementedException(); }
-					public virtual IClass_ID ClassID { get { throw new System.NotImplementedException(); } }
+					public abstract MaxSDK.Graphics.IBaseRasterHandle Create();
+					public abstract MaxSDK.Graphics.IBaseRasterHandle Create(MaxSDK.Graphics.IBaseRasterHandle from);
+					public abstract IClass_ID ClassID { get; }
 				}
 				public abstract unsafe partial class IGlobalBlendState : System.MarshalByRefObject
 				{
@@ -395,14 +395,14 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalCustomRenderItemHandle : System.MarshalByRefObject
 				{
 					public abstract ICustomRenderItemHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ICustomRenderItemHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.ICustomRenderItemHandle Create(MaxSDK.Graphics.ICustomRenderItemHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ICustomRenderItemHandle Create();
+					public abstract MaxSDK.Graphics.ICustomRenderItemHandle Create(MaxSDK.Graphics.ICustomRenderItemHandle from);
 				}
 				public abstract unsafe partial class IGlobalCustomRenderStageHandle : System.MarshalByRefObject
 				{
 					public abstract ICustomRenderStageHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ICustomRenderStageHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.ICustomRenderStageHandle Create(MaxSDK.Graphics.ICustomRenderStageHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ICustomRenderStageHandle Create();
+					public abstract MaxSDK.Graphics.ICustomRenderStageHandle Create(MaxSDK.Graphics.ICustomRenderStageHandle from);
 				}
 				public abstract unsafe partial class IGlobalDefaultLifeTimePolicy : System.MarshalByRefObject
 				{
@@ -414,7 +414,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalDeviceCaps : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IDeviceCaps Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IDeviceCaps Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IDeviceCaps Create();
 				}
 				public abstract unsafe partial class IGlobalDisplayCallbackContext : System.MarshalByRefObject
 				{
@@ -435,19 +435,19 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalEffectHandle : System.MarshalByRefObject
 				{
 					public abstract IEffectHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IEffectHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IEffectHandle Create(MaxSDK.Graphics.IEffectHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IEffectHandle Create();
+					public abstract MaxSDK.Graphics.IEffectHandle Create(MaxSDK.Graphics.IEffectHandle from);
 				}
 				public abstract unsafe partial class IGlobalEffectInstanceHandle : System.MarshalByRefObject
 				{
 					public abstract IEffectInstanceHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IEffectInstanceHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IEffectInstanceHandle Create(MaxSDK.Graphics.IEffectInstanceHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IEffectInstanceHandle Create();
+					public abstract MaxSDK.Graphics.IEffectInstanceHandle Create(MaxSDK.Graphics.IEffectInstanceHandle from);
 				}
 				public abstract unsafe partial class IGlobalEvaluationContext : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IEvaluationContext Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IEvaluationContext Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IEvaluationContext Create();
 				}
 				public abstract unsafe partial class IGlobalFragment : System.MarshalByRefObject
 				{
@@ -456,34 +456,34 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalFragmentGraph : System.MarshalByRefObject
 				{
 					public abstract IFragmentGraph Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IFragmentGraph Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IFragmentGraph Create();
 				}
 				public abstract unsafe partial class IGlobalFragmentMessageParameter : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IFragmentMessageParameter Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IFragmentMessageParameter Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IFragmentMessageParameter Create();
 				}
 				public abstract unsafe partial class IGlobalGenerateMeshRenderItemsContext : System.MarshalByRefObject
 				{
 					public abstract IGenerateMeshRenderItemsContext Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IGenerateMeshRenderItemsContext Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IGenerateMeshRenderItemsContext Create();
 				}
 				public abstract unsafe partial class IGlobalGeometryRenderItemHandle : System.MarshalByRefObject
 				{
 					public abstract IGeometryRenderItemHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IGeometryRenderItemHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IGeometryRenderItemHandle Create(MaxSDK.Graphics.IGeometryRenderItemHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IGeometryRenderItemHandle Create();
+					public abstract MaxSDK.Graphics.IGeometryRenderItemHandle Create(MaxSDK.Graphics.IGeometryRenderItemHandle from);
 				}
 				public abstract unsafe partial class IGlobalHLSLMaterialHandle : System.MarshalByRefObject
 				{
 					public abstract IHLSLMaterialHandle Marshal(System.IntPtr handle);
 					public abstract IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc ParameterDesc { get; }
-					public virtual MaxSDK.Graphics.IHLSLMaterialHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IHLSLMaterialHandle Create(MaxSDK.Graphics.IHLSLMaterialHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IHLSLMaterialHandle Create();
+					public abstract MaxSDK.Graphics.IHLSLMaterialHandle Create(MaxSDK.Graphics.IHLSLMaterialHandle from);
 					public abstract unsafe partial class IGlobalParameterDesc : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Graphics.HLSLMaterialHandle.IParameterDesc Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Graphics.HLSLMaterialHandle.IParameterDesc Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Graphics.HLSLMaterialHandle.IParameterDesc Create();
 					}
 				}
 				public abstract unsafe partial class IGlobalHitTestContext : System.MarshalByRefObject
@@ -521,7 +521,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalIDisposable : System.MarshalByRefObject
 				{
 					public abstract IIDisposable Marshal(System.IntPtr handle);
-					public virtual IIDisposable Create() { throw new System.NotImplementedException(); }
+					public abstract IIDisposable Create();
 				}
 				public abstract unsafe partial class IGlobalIFixedViewportPipeline : System.MarshalByRefObject
 				{
@@ -549,7 +549,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalIPrimitiveRenderer : System.MarshalByRefObject
 				{
 					public abstract IIPrimitiveRenderer Marshal(System.IntPtr handle);
-					public virtual IColor DefaultMarkerColor { get { throw new System.NotImplementedException(); } }
+					public abstract IColor DefaultMarkerColor { get; }
 				}
 				public abstract unsafe partial class IGlobalIRefObject : System.MarshalByRefObject
 				{
@@ -615,20 +615,20 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalImmediateFragment : System.MarshalByRefObject
 				{
 					public abstract IImmediateFragment Marshal(System.IntPtr handle);
-					public virtual IImmediateFragment Create() { throw new System.NotImplementedException(); }
-					public virtual IImmediateFragment Create(IImmediateFragment from) { throw new System.NotImplementedException(); }
+					public abstract IImmediateFragment Create();
+					public abstract IImmediateFragment Create(IImmediateFragment from);
 				}
 				public abstract unsafe partial class IGlobalImmediateRenderItemHandle : System.MarshalByRefObject
 				{
 					public abstract IImmediateRenderItemHandle Marshal(System.IntPtr handle);
-					public virtual IImmediateRenderItemHandle Create() { throw new System.NotImplementedException(); }
-					public virtual IImmediateRenderItemHandle Create(IImmediateRenderItemHandle from) { throw new System.NotImplementedException(); }
+					public abstract IImmediateRenderItemHandle Create();
+					public abstract IImmediateRenderItemHandle Create(IImmediateRenderItemHandle from);
 				}
 				public abstract unsafe partial class IGlobalIndexBufferHandle : System.MarshalByRefObject
 				{
 					public abstract IIndexBufferHandle Marshal(System.IntPtr handle);
-					public virtual IIndexBufferHandle Create() { throw new System.NotImplementedException(); }
-					public virtual IIndexBufferHandle Create(IIndexBufferHandle from) { throw new System.NotImplementedException(); }
+					public abstract IIndexBufferHandle Create();
+					public abstract IIndexBufferHandle Create(IIndexBufferHandle from);
 				}
 				public abstract unsafe partial class IGlobalInput : System.MarshalByRefObject
 				{
@@ -637,7 +637,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalLockedRect : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ILockedRect Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ILockedRect Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ILockedRect Create();
 				}
 				public abstract unsafe partial class IGlobalMaterialRequiredStreamElement : System.MarshalByRefObject
 				{
@@ -648,8 +648,8 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalMaterialRequiredStreams : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IMaterialRequiredStreams Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IMaterialRequiredStreams Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IMaterialRequiredStreams Create(MaxSDK.Graphics.IMaterialRequiredStreams from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IMaterialRequiredStreams Create();
+					public abstract MaxSDK.Graphics.IMaterialRequiredStreams Create(MaxSDK.Graphics.IMaterialRequiredStreams from);
 				}
 				public abstract unsafe partial class IGlobalMatrix44 : System.MarshalByRefObject
 				{
@@ -661,9 +661,9 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalMemoryTargetHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IMemoryTargetHandle Marshal(System.IntPtr handle);
-					public virtual IClass_ID ClassID_ { get { throw new System.NotImplementedException(); } }
-					public virtual MaxSDK.Graphics.IMemoryTargetHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IMemoryTargetHandle Create(MaxSDK.Graphics.IMemoryTargetHandle from) { throw new System.NotImplementedException(); }
+					public abstract IClass_ID ClassID_ { get; }
+					public abstract MaxSDK.Graphics.IMemoryTargetHandle Create();
+					public abstract MaxSDK.Graphics.IMemoryTargetHandle Create(MaxSDK.Graphics.IMemoryTargetHandle from);
 				}
 				public abstract unsafe partial class IGlobalMeshElementDescription : System.MarshalByRefObject
 				{
@@ -679,77 +679,77 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalPresentableTargetHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IPresentableTargetHandle Marshal(System.IntPtr handle);
-					public virtual IClass_ID ClassID__ { get { throw new System.NotImplementedException(); } }
-					public virtual MaxSDK.Graphics.IPresentableTargetHandle Create() { throw new System.NotImplementedException(); }
+					public abstract IClass_ID ClassID__ { get; }
+					public abstract MaxSDK.Graphics.IPresentableTargetHandle Create();
 				}
 				public abstract unsafe partial class IGlobalQueryHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IQueryHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IQueryHandle Create(MaxSDK.Graphics.IQueryHandle from) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IQueryHandle Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IQueryHandle Create(MaxSDK.Graphics.IQueryHandle from);
+					public abstract MaxSDK.Graphics.IQueryHandle Create();
 				}
 				public abstract unsafe partial class IGlobalQuery_Data_SO_Statistics : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IQuery_Data_SO_Statistics Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IQuery_Data_SO_Statistics Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IQuery_Data_SO_Statistics Create();
 				}
 				public abstract unsafe partial class IGlobalRasterizerState : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRasterizerState Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRasterizerState Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRasterizerState Create();
 				}
 				public abstract unsafe partial class IGlobalRectangleSize : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRectangleSize Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRectangleSize Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRectangleSize Create();
 				}
 				public abstract unsafe partial class IGlobalRenderItemHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderItemHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderItemHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IRenderItemHandle Create(MaxSDK.Graphics.IRenderItemHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRenderItemHandle Create();
+					public abstract MaxSDK.Graphics.IRenderItemHandle Create(MaxSDK.Graphics.IRenderItemHandle from);
 				}
 				public abstract unsafe partial class IGlobalRenderItemHandleArray : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderItemHandleArray Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderItemHandleArray Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IRenderItemHandleArray Create(MaxSDK.Graphics.IRenderItemHandleArray from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRenderItemHandleArray Create();
+					public abstract MaxSDK.Graphics.IRenderItemHandleArray Create(MaxSDK.Graphics.IRenderItemHandleArray from);
 				}
 				public abstract unsafe partial class IGlobalRenderItemHandleDecorator : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderItemHandleDecorator Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderItemHandleDecorator Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IRenderItemHandleDecorator Create(MaxSDK.Graphics.IRenderItemHandleDecorator from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRenderItemHandleDecorator Create();
+					public abstract MaxSDK.Graphics.IRenderItemHandleDecorator Create(MaxSDK.Graphics.IRenderItemHandleDecorator from);
 				}
 				public abstract unsafe partial class IGlobalRenderNodeHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderNodeHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderNodeHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IRenderNodeHandle Create(MaxSDK.Graphics.IRenderNodeHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRenderNodeHandle Create();
+					public abstract MaxSDK.Graphics.IRenderNodeHandle Create(MaxSDK.Graphics.IRenderNodeHandle from);
 				}
 				public abstract unsafe partial class IGlobalRenderNodeIterator : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderNodeIterator Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderNodeIterator Create(MaxSDK.Graphics.IRenderNodeIterator rhs) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRenderNodeIterator Create(MaxSDK.Graphics.IRenderNodeIterator rhs);
 				}
 				public abstract unsafe partial class IGlobalRenderRegion : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderRegion Create(MaxSDK.Graphics.IRenderRegion from);
 					public abstract MaxSDK.Graphics.IRenderRegion Create();
 					public abstract MaxSDK.Graphics.IRenderRegion Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderRegion Create(bool bScalingBeforeClipping, IPoint2 scale, IFBox2 rect, IPoint2 offset) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IRenderRegion Create(bool bScalingBeforeClipping, IPoint2 scale, IFBox2 rect, IPoint2 offset);
 				}
 				public abstract unsafe partial class IGlobalRenderWorldHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IRenderWorldHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IRenderWorldHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IRenderWorldHandle Create(MaxSDK.Graphics.IRenderWorldHandle from) { throw new System.NotImplementedException(); }
-					public virtual IClass_ID ClassID { get { throw new System.NotImplementedException(); } }
+					public abstract MaxSDK.Graphics.IRenderWorldHandle Create();
+					public abstract MaxSDK.Graphics.IRenderWorldHandle Create(MaxSDK.Graphics.IRenderWorldHandle from);
+					public abstract IClass_ID ClassID { get; }
 				}
 				public abstract unsafe partial class IGlobalSimpleRenderGeometry : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ISimpleRenderGeometry Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ISimpleRenderGeometry Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ISimpleRenderGeometry Create();
 				}
 				public abstract unsafe partial class IGlobalSimpleVertexStream : System.MarshalByRefObject
 				{
@@ -759,19 +759,19 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalSmartHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ISmartHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ISmartHandle Create(MaxSDK.Graphics.ISmartHandle param0) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ISmartHandle Create(MaxSDK.Graphics.ISmartHandle param0);
 				}
 				public abstract unsafe partial class IGlobalSolidColorMaterialHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ISolidColorMaterialHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ISolidColorMaterialHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.ISolidColorMaterialHandle Create(MaxSDK.Graphics.ISolidColorMaterialHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ISolidColorMaterialHandle Create();
+					public abstract MaxSDK.Graphics.ISolidColorMaterialHandle Create(MaxSDK.Graphics.ISolidColorMaterialHandle from);
 				}
 				public abstract unsafe partial class IGlobalStandardMaterialHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IStandardMaterialHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IStandardMaterialHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IStandardMaterialHandle Create(MaxSDK.Graphics.IStandardMaterialHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IStandardMaterialHandle Create();
+					public abstract MaxSDK.Graphics.IStandardMaterialHandle Create(MaxSDK.Graphics.IStandardMaterialHandle from);
 				}
 				public abstract unsafe partial class IGlobalStencilOperation : System.MarshalByRefObject
 				{
@@ -784,47 +784,47 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalTargetHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ITargetHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ITargetHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.ITargetHandle Create(MaxSDK.Graphics.ITargetHandle from) { throw new System.NotImplementedException(); }
-					public virtual IClass_ID ClassID_ { get { throw new System.NotImplementedException(); } }
+					public abstract MaxSDK.Graphics.ITargetHandle Create();
+					public abstract MaxSDK.Graphics.ITargetHandle Create(MaxSDK.Graphics.ITargetHandle from);
+					public abstract IClass_ID ClassID_ { get; }
 				}
 				public abstract unsafe partial class IGlobalTextureCoordStream : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ITextureCoordStream Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ITextureCoordStream Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ITextureCoordStream Create();
 				}
 				public abstract unsafe partial class IGlobalTextureHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ITextureHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ITextureHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.ITextureHandle Create(MaxSDK.Graphics.ITextureHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ITextureHandle Create();
+					public abstract MaxSDK.Graphics.ITextureHandle Create(MaxSDK.Graphics.ITextureHandle from);
 				}
 				public abstract unsafe partial class IGlobalTextureHandleUtility : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ITextureHandleUtility Create();
 					public abstract MaxSDK.Graphics.ITextureHandleUtility Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ITextureHandle CreateTextureHandle(ITexmap pTexmap, int t) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ITextureHandle CreateTextureHandle(ITexmap pTexmap, int t);
 				}
 				public abstract unsafe partial class IGlobalTextureMaterialHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.ITextureMaterialHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.ITextureMaterialHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.ITextureMaterialHandle Create(MaxSDK.Graphics.ITextureMaterialHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.ITextureMaterialHandle Create();
+					public abstract MaxSDK.Graphics.ITextureMaterialHandle Create(MaxSDK.Graphics.ITextureMaterialHandle from);
 				}
 				public abstract unsafe partial class IGlobalUpdateDisplayContext : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IUpdateDisplayContext Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IUpdateDisplayContext Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IUpdateDisplayContext Create();
 				}
 				public abstract unsafe partial class IGlobalUpdateNodeContext : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IUpdateNodeContext Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IUpdateNodeContext Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IUpdateNodeContext Create();
 				}
 				public abstract unsafe partial class IGlobalUpdateViewContext : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IUpdateViewContext Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IUpdateViewContext Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IUpdateViewContext Create();
 				}
 				public abstract unsafe partial class IGlobalUtilities : System.MarshalByRefObject
 				{
@@ -858,7 +858,7 @@ namespace Autodesk.Max
 					public abstract unsafe partial class IGlobalMarkerRenderItem : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Graphics.Utilities.IMarkerRenderItem Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Graphics.Utilities.IMarkerRenderItem Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Graphics.Utilities.IMarkerRenderItem Create();
 					}
 					public abstract unsafe partial class IGlobalMeshEdgeConsolidationItemDX11 : System.MarshalByRefObject
 					{
@@ -882,7 +882,7 @@ namespace Autodesk.Max
 					public abstract unsafe partial class IGlobalMeshEdgeRenderItem : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Graphics.Utilities.IMeshEdgeRenderItem Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Graphics.Utilities.IMeshEdgeRenderItem Create(IMesh pMesh, bool fixedSize, bool copyMesh) { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Graphics.Utilities.IMeshEdgeRenderItem Create(IMesh pMesh, bool fixedSize, bool copyMesh);
 					}
 					public abstract unsafe partial class IGlobalSplineConsolidationItem : System.MarshalByRefObject
 					{
@@ -902,7 +902,7 @@ namespace Autodesk.Max
 					public abstract unsafe partial class IGlobalSplineRenderItem : System.MarshalByRefObject
 					{
 						public abstract ISplineRenderItem Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Graphics.Utilities.ISplineRenderItem Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Graphics.Utilities.ISplineRenderItem Create();
 					}
 				}
 				public abstract unsafe partial class IGlobalVariable : System.MarshalByRefObject
@@ -922,19 +922,19 @@ namespace Autodesk.Max
 					public abstract MaxSDK.Graphics.IVariable Create();
 					public abstract uint NetStringCount { get; }
 					public abstract MaxSDK.Graphics.IVariable Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IVariable Create(string str) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IVariable Create(string str);
 				}
 				public abstract unsafe partial class IGlobalVertexBufferHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IVertexBufferHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IVertexBufferHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IVertexBufferHandle Create(MaxSDK.Graphics.IVertexBufferHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IVertexBufferHandle Create();
+					public abstract MaxSDK.Graphics.IVertexBufferHandle Create(MaxSDK.Graphics.IVertexBufferHandle from);
 				}
 				public abstract unsafe partial class IGlobalVertexColorMaterialHandle : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IVertexColorMaterialHandle Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IVertexColorMaterialHandle Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Graphics.IVertexColorMaterialHandle Create(MaxSDK.Graphics.IVertexColorMaterialHandle from) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IVertexColorMaterialHandle Create();
+					public abstract MaxSDK.Graphics.IVertexColorMaterialHandle Create(MaxSDK.Graphics.IVertexColorMaterialHandle from);
 				}
 				public abstract unsafe partial class IGlobalViewFragment : System.MarshalByRefObject
 				{
@@ -943,14 +943,14 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalViewParameter : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Graphics.IViewParameter Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Graphics.IViewParameter Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Graphics.IViewParameter Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalHoldBegin : System.MarshalByRefObject
 			{
 				public abstract MaxSDK.IHoldBegin Create();
 				public abstract MaxSDK.IHoldBegin Marshal(System.IntPtr handle);
-				public virtual MaxSDK.IHoldBegin Create(string message) { throw new System.NotImplementedException(); }
+				public abstract MaxSDK.IHoldBegin Create(string message);
 			}
 			public abstract unsafe partial class IGlobalIActiveShadeFragmentManager : System.MarshalByRefObject
 			{
@@ -963,7 +963,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalShadingParameters : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.IHairModifier.IShadingParameters Marshal(System.IntPtr handle);
-					public virtual MaxSDK.IHairModifier.IShadingParameters Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.IHairModifier.IShadingParameters Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalIHelpSystem : System.MarshalByRefObject
@@ -980,7 +980,7 @@ namespace Autodesk.Max
 				public abstract void CreateUnmanagedWrapper(Plugins.MaxSDK.IPhysicalCamera pluggableClass);
 				public abstract MaxSDK.IIPhysicalCamera Marshal(System.IntPtr handle);
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera.IGlobalRenderTransformEvaluationGuard RenderTransformEvaluationGuard { get; }
-				public virtual IClass_ID ClassID { get { throw new System.NotImplementedException(); } }
+				public abstract IClass_ID ClassID { get; }
 				public abstract unsafe partial class IGlobalRenderTransformEvaluationGuard : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.IPhysicalCamera.IRenderTransformEvaluationGuard Create(IINode node, int t);
@@ -991,11 +991,11 @@ namespace Autodesk.Max
 			{
 				public abstract MaxSDK.IIPhysicalCameraToneOperator Marshal(System.IntPtr handle);
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator.IGlobalParameters Parameters { get; }
-				public virtual IClass_ID ClassID { get { throw new System.NotImplementedException(); } }
+				public abstract IClass_ID ClassID { get; }
 				public abstract unsafe partial class IGlobalParameters : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.IPhysicalCameraToneOperator.IParameters Marshal(System.IntPtr handle);
-					public virtual MaxSDK.IPhysicalCameraToneOperator.IParameters Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.IPhysicalCameraToneOperator.IParameters Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalIPhysicalCamera_BitmapApertureSampler : System.MarshalByRefObject
@@ -1003,7 +1003,7 @@ namespace Autodesk.Max
 				public abstract MaxSDK.IIPhysicalCamera_BitmapApertureSampler Marshal(System.IntPtr handle);
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess IApertureBitmapAccess { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue RGBValue { get; }
-				public virtual MaxSDK.IIPhysicalCamera_BitmapApertureSampler Create(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess aperture_bitmap_access, float center_bias, bool bitmap_affects_exposure) { throw new System.NotImplementedException(); }
+				public abstract MaxSDK.IIPhysicalCamera_BitmapApertureSampler Create(MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess aperture_bitmap_access, float center_bias, bool bitmap_affects_exposure);
 				public abstract unsafe partial class IGlobalIApertureBitmapAccess : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess Marshal(System.IntPtr handle);
@@ -1012,7 +1012,7 @@ namespace Autodesk.Max
 				{
 					public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Create();
 					public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Marshal(System.IntPtr handle);
-					public virtual MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Create(float r, float g, float b) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Create(float r, float g, float b);
 				}
 			}
 			public abstract unsafe partial class IGlobalISunPositioner : System.MarshalByRefObject
@@ -1020,7 +1020,7 @@ namespace Autodesk.Max
 				public abstract void CreateUnmanagedWrapper(Plugins.MaxSDK.ISunPositioner pluggableClass);
 				public abstract MaxSDK.IISunPositioner Marshal(System.IntPtr handle);
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements WeatherMeasurements { get; }
-				public virtual IClass_ID ClassID { get { throw new System.NotImplementedException(); } }
+				public abstract IClass_ID ClassID { get; }
 				public abstract unsafe partial class IGlobalWeatherMeasurements : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.ISunPositioner.IWeatherMeasurements Marshal(System.IntPtr handle);
@@ -1130,20 +1130,20 @@ namespace Autodesk.Max
 				{
 					public abstract MaxSDK.NotificationAPI.IParamBlockData Marshal(System.IntPtr handle);
 					public abstract IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex ContainerTypeAndIndex { get; }
-					public virtual MaxSDK.NotificationAPI.IParamBlockData Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.NotificationAPI.IParamBlockData Create();
 					public abstract unsafe partial class IGlobalContainerTypeAndIndex : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex Marshal(System.IntPtr handle);
-						public virtual MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex Create();
 					}
 				}
 			}
 			public abstract unsafe partial class IGlobalNotificationAPIUtils : System.MarshalByRefObject
 			{
 				public abstract bool IsUsingActiveView(RenderSettingID renderSettingID);
-				public virtual IViewExp GetActiveViewExpIncludingExtendedViews(ref bool outIsAnExtendedView) { throw new System.NotImplementedException(); }
-				public virtual IViewExp GetViewExpFromUndoIDIncludingExtendedViews(int viewUndoID, ref bool outIsAnExtendedView) { throw new System.NotImplementedException(); }
-				public virtual void GetViewportLabelFromUndoIDIncludingExtendedViews(int viewUndoID, ref string outViewportLabel) { throw new System.NotImplementedException(); }
+				public abstract IViewExp GetActiveViewExpIncludingExtendedViews(ref bool outIsAnExtendedView);
+				public abstract IViewExp GetViewExpFromUndoIDIncludingExtendedViews(int viewUndoID, ref bool outIsAnExtendedView);
+				public abstract void GetViewportLabelFromUndoIDIncludingExtendedViews(int viewUndoID, ref string outViewportLabel);
 			}
 			public abstract unsafe partial class IGlobalOSL : System.MarshalByRefObject
 			{
@@ -1176,7 +1176,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalNodeProperties : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.OSL.INodeProperties Marshal(System.IntPtr handle);
-					public virtual MaxSDK.OSL.INodeProperties Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.OSL.INodeProperties Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalParticleFlow : System.MarshalByRefObject
@@ -1185,8 +1185,8 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalSlateModelWrapper : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.ParticleFlow.ISlateModelWrapper Marshal(System.IntPtr handle);
-					public virtual MaxSDK.ParticleFlow.ISlateModelWrapper Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.ParticleFlow.ISlateModelWrapper Create(MaxSDK.ParticleFlow.ISlateModelWrapper slateModelWrapper) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.ParticleFlow.ISlateModelWrapper Create();
+					public abstract MaxSDK.ParticleFlow.ISlateModelWrapper Create(MaxSDK.ParticleFlow.ISlateModelWrapper slateModelWrapper);
 				}
 			}
 			public abstract unsafe partial class IGlobalPerformanceTools : System.MarshalByRefObject
@@ -1216,7 +1216,7 @@ namespace Autodesk.Max
 					public abstract void ClearTimerGlobal(uint id);
 					public abstract double GetTimerGlobal(uint id);
 					public abstract MaxSDK.PerformanceTools.ITimer Marshal(System.IntPtr handle);
-					public virtual MaxSDK.PerformanceTools.ITimer Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.PerformanceTools.ITimer Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalPluginPackageComponent : System.MarshalByRefObject
@@ -1243,7 +1243,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalDoublePoint3 : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.PointCloud.IDoublePoint3 Marshal(System.IntPtr handle);
-					public virtual MaxSDK.PointCloud.IDoublePoint3 Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.PointCloud.IDoublePoint3 Create();
 				}
 				public abstract unsafe partial class IGlobalIPointCloud : System.MarshalByRefObject
 				{
@@ -1260,12 +1260,12 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalPointCloudVertex : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.PointCloud.IPointCloudVertex Marshal(System.IntPtr handle);
-					public virtual MaxSDK.PointCloud.IPointCloudVertex Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.PointCloud.IPointCloudVertex Create();
 				}
 				public abstract unsafe partial class IGlobalUBytePoint4 : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.PointCloud.IUBytePoint4 Marshal(System.IntPtr handle);
-					public virtual MaxSDK.PointCloud.IUBytePoint4 Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.PointCloud.IUBytePoint4 Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalPointToPointPath : System.MarshalByRefObject
@@ -1282,7 +1282,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalIPopulate : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Populate.IIPopulate Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Populate.IIPopulate Instance { get { throw new System.NotImplementedException(); } }
+					public abstract MaxSDK.Populate.IIPopulate Instance { get; }
 				}
 				public abstract unsafe partial class IGlobalIPopulateFlow : System.MarshalByRefObject
 				{
@@ -1292,7 +1292,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalIPopulateIdleArea : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Populate.IIPopulateIdleArea Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Populate.IIPopulateIdleArea Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Populate.IIPopulateIdleArea Create();
 				}
 				public abstract unsafe partial class IGlobalIPopulateSeat : System.MarshalByRefObject
 				{
@@ -1397,7 +1397,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalIRenderSession : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.RenderingAPI.IIRenderSession Marshal(System.IntPtr handle);
-					public virtual MaxSDK.RenderingAPI.IIRenderSession Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.RenderingAPI.IIRenderSession Create();
 				}
 				public abstract unsafe partial class IGlobalIRenderSettingsContainer : System.MarshalByRefObject
 				{
@@ -1424,7 +1424,7 @@ namespace Autodesk.Max
 					public abstract unsafe partial class IGlobalNamedTimerGuard : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.RenderingAPI.IRenderingProcess.INamedTimerGuard Marshal(System.IntPtr handle);
-						public virtual MaxSDK.RenderingAPI.IRenderingProcess.INamedTimerGuard Create(string timer_name, MaxSDK.RenderingAPI.IIRenderingProcess rendering_process, bool pause) { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.RenderingAPI.IRenderingProcess.INamedTimerGuard Create(string timer_name, MaxSDK.RenderingAPI.IIRenderingProcess rendering_process, bool pause);
 					}
 				}
 				public abstract unsafe partial class IGlobalITranslationManager : System.MarshalByRefObject
@@ -1442,8 +1442,8 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalMotionBlurSettings : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.RenderingAPI.IMotionBlurSettings Marshal(System.IntPtr handle);
-					public virtual MaxSDK.RenderingAPI.IMotionBlurSettings Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.RenderingAPI.IMotionBlurSettings Create(int duration, int offset) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.RenderingAPI.IMotionBlurSettings Create();
+					public abstract MaxSDK.RenderingAPI.IMotionBlurSettings Create(int duration, int offset);
 				}
 				public abstract unsafe partial class IGlobalMotionTransforms : System.MarshalByRefObject
 				{
@@ -1490,16 +1490,16 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalTranslatorStatistics : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.RenderingAPI.ITranslatorStatistics Marshal(System.IntPtr handle);
-					public virtual MaxSDK.RenderingAPI.ITranslatorStatistics Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.RenderingAPI.ITranslatorStatistics Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalSingleWeakRefMaker : System.MarshalByRefObject
 			{
 				public abstract uint SuperClassId { get; }
 				public abstract MaxSDK.ISingleWeakRefMaker Marshal(System.IntPtr handle);
-				public virtual MaxSDK.ISingleWeakRefMaker Create(IReferenceTarget refTarg) { throw new System.NotImplementedException(); }
-				public virtual void CreateUnmanagedWrapper(Plugins.MaxSDK.SingleWeakRefMaker pluggableClass) { throw new System.NotImplementedException(); }
-				public virtual MaxSDK.ISingleWeakRefMaker Create() { throw new System.NotImplementedException(); }
+				public abstract MaxSDK.ISingleWeakRefMaker Create(IReferenceTarget refTarg);
+				public abstract void CreateUnmanagedWrapper(Plugins.MaxSDK.SingleWeakRefMaker pluggableClass);
+				public abstract MaxSDK.ISingleWeakRefMaker Create();
 			}
 			public abstract unsafe partial class IGlobalSkinEngine : System.MarshalByRefObject
 			{
@@ -1510,22 +1510,22 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalCBoneDataClass : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.SkinEngine.ICBoneDataClass Marshal(System.IntPtr handle);
-					public virtual MaxSDK.SkinEngine.ICBoneDataClass Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.SkinEngine.ICBoneDataClass Create();
 				}
 				public abstract unsafe partial class IGlobalCSkinEngine : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.SkinEngine.ICSkinEngine Marshal(System.IntPtr handle);
-					public virtual MaxSDK.SkinEngine.ICSkinEngine Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.SkinEngine.ICSkinEngine Create();
 				}
 				public abstract unsafe partial class IGlobalPointDataClass : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.SkinEngine.IPointDataClass Marshal(System.IntPtr handle);
-					public virtual MaxSDK.SkinEngine.IPointDataClass Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.SkinEngine.IPointDataClass Create();
 				}
 				public abstract unsafe partial class IGlobalStrideArray : System.MarshalByRefObject
 				{
-					public virtual MaxSDK.SkinEngine.IStrideArray<T> Create<T>(System.IntPtr pT, uint stride) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.SkinEngine.IStrideArray<T> Create<T>() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.SkinEngine.IStrideArray<T> Create<T>(System.IntPtr pT, uint stride);
+					public abstract MaxSDK.SkinEngine.IStrideArray<T> Create<T>();
 				}
 			}
 			public abstract unsafe partial class IGlobalTexmapThreadSafe : System.MarshalByRefObject
@@ -1543,7 +1543,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalWorkerThreadSet : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet Marshal(System.IntPtr handle);
-					public virtual MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet Create(uint threadID) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet Create(uint threadID);
 				}
 			}
 			public abstract unsafe partial class IGlobalTypedSingleWeakRefMaker : System.MarshalByRefObject
@@ -1585,24 +1585,24 @@ namespace Autodesk.Max
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalStopWatch StopWatch { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException TabOutOfRangeException { get; }
 				public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalProcessData3dsMax ProcessData3dsMax { get; }
-				public virtual System.IntPtr FindProcessMainWindow(uint processId, ref uint maxVersion) { throw new System.NotImplementedException(); }
-				public virtual bool CopyToClipBoard(string text, System.IntPtr hwnd) { throw new System.NotImplementedException(); }
-				public virtual bool ScanDirectoryTree(string treeroot, string filename, ref string targetpath) { throw new System.NotImplementedException(); }
-				public virtual string CaptureCallStack(int skipFirstNStackLevels, int maxStackLevels) { throw new System.NotImplementedException(); }
-				public virtual string GetVersionOfFile(string fileName) { throw new System.NotImplementedException(); }
-				public virtual string MaxBuildNumber { get { throw new System.NotImplementedException(); } }
-				public virtual bool WritePrivateProfileStringW(string pSection, string pKeyName, string pString, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual bool WritePrivateProfileStructW(string pSection, string pKeyName, System.IntPtr pStruct, uint uSizeStruct, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual bool WritePrivateProfileSectionW(string pSection, string pString, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileStringW(string pSection, string pKeyName, string pDefault, string pReturnedString, uint nSize, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileStringW(string pSection, string pKeyName, string pDefault, MaxSDK.IArray<char> returnedString, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual bool GetPrivateProfileStructW(string pSection, string pKeyName, System.IntPtr pStruct, uint uSizeStruct, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileSectionNamesW(string pReturnedString, uint nSize, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileSectionNamesW(MaxSDK.IArray<char> returnedString, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileSectionW(string pSection, string pReturnedString, uint nSize, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileSectionW(string pSection, MaxSDK.IArray<char> returnedString, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual uint GetPrivateProfileIntW(string pSection, string pKeyName, int nDefault, string pFileName) { throw new System.NotImplementedException(); }
-				public virtual void UseLanguagePackLocale() { throw new System.NotImplementedException(); }
+				public abstract System.IntPtr FindProcessMainWindow(uint processId, ref uint maxVersion);
+				public abstract bool CopyToClipBoard(string text, System.IntPtr hwnd);
+				public abstract bool ScanDirectoryTree(string treeroot, string filename, ref string targetpath);
+				public abstract string CaptureCallStack(int skipFirstNStackLevels, int maxStackLevels);
+				public abstract string GetVersionOfFile(string fileName);
+				public abstract string MaxBuildNumber { get; }
+				public abstract bool WritePrivateProfileStringW(string pSection, string pKeyName, string pString, string pFileName);
+				public abstract bool WritePrivateProfileStructW(string pSection, string pKeyName, System.IntPtr pStruct, uint uSizeStruct, string pFileName);
+				public abstract bool WritePrivateProfileSectionW(string pSection, string pString, string pFileName);
+				public abstract uint GetPrivateProfileStringW(string pSection, string pKeyName, string pDefault, string pReturnedString, uint nSize, string pFileName);
+				public abstract uint GetPrivateProfileStringW(string pSection, string pKeyName, string pDefault, MaxSDK.IArray<char> returnedString, string pFileName);
+				public abstract bool GetPrivateProfileStructW(string pSection, string pKeyName, System.IntPtr pStruct, uint uSizeStruct, string pFileName);
+				public abstract uint GetPrivateProfileSectionNamesW(string pReturnedString, uint nSize, string pFileName);
+				public abstract uint GetPrivateProfileSectionNamesW(MaxSDK.IArray<char> returnedString, string pFileName);
+				public abstract uint GetPrivateProfileSectionW(string pSection, string pReturnedString, uint nSize, string pFileName);
+				public abstract uint GetPrivateProfileSectionW(string pSection, MaxSDK.IArray<char> returnedString, string pFileName);
+				public abstract uint GetPrivateProfileIntW(string pSection, string pKeyName, int nDefault, string pFileName);
+				public abstract void UseLanguagePackLocale();
 				public abstract unsafe partial class IGlobalBailOutManager : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IBailOutManager Create();
@@ -1614,7 +1614,7 @@ namespace Autodesk.Max
 					public abstract MaxSDK.Util.IBinaryStream FromFilename(MaxSDK.Util.IMaxString fileName, uint mode, MaxSDK.Util.IMaxString error);
 					public abstract MaxSDK.Util.IBinaryStream FromFileHandle(System.IntPtr handle, bool closeOnDelete);
 					public abstract MaxSDK.Util.IBinaryStream Marshal(System.IntPtr handle);
-					public virtual uint ParseStreamMode(string streamMode) { throw new System.NotImplementedException(); }
+					public abstract uint ParseStreamMode(string streamMode);
 				}
 				public abstract unsafe partial class IGlobalBinaryStreamMemory : System.MarshalByRefObject
 				{
@@ -1629,8 +1629,8 @@ namespace Autodesk.Max
 					public abstract uint UTF8CharLength(byte character);
 					public abstract bool IsUTF16LeadChar(char character);
 					public abstract MaxSDK.Util.IChar Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IChar Create(string param0) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IChar Create(uint code_page, string param1) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IChar Create(string param0);
+					public abstract MaxSDK.Util.IChar Create(uint code_page, string param1);
 				}
 				public abstract unsafe partial class IGlobalCharAccumulator : System.MarshalByRefObject
 				{
@@ -1639,35 +1639,35 @@ namespace Autodesk.Max
 				}
 				public abstract unsafe partial class IGlobalCharIterator : System.MarshalByRefObject
 				{
-					public virtual MaxSDK.Util.ICharIterator<ChType> Create<ChType>() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.ICharIterator<ChType> Create<ChType>(nint ptr) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.ICharIterator<ChType> Create<ChType>(MaxSDK.Util.ICharIterator<ChType> p) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.ICharIterator<ChType> Create<ChType>();
+					public abstract MaxSDK.Util.ICharIterator<ChType> Create<ChType>(nint ptr);
+					public abstract MaxSDK.Util.ICharIterator<ChType> Create<ChType>(MaxSDK.Util.ICharIterator<ChType> p);
 				}
 				public abstract unsafe partial class IGlobalDebugHelpers : System.MarshalByRefObject
 				{
 					public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO THREADNAME_INFO { get; }
-					public virtual void SetThreadName(uint dwThreadID, string pcszThreadName) { throw new System.NotImplementedException(); }
-					public virtual void SetThreadName(string pcszThreadName) { throw new System.NotImplementedException(); }
-					public virtual void SetThreadNameDebug(uint dwThreadID, string pcszThreadName) { throw new System.NotImplementedException(); }
-					public virtual void SetThreadNameDebug(string pcszThreadName) { throw new System.NotImplementedException(); }
-					public virtual void Trace(string lpctszMsg, params object[] param1) { throw new System.NotImplementedException(); }
-					public virtual void Trace0(string lpctszMsg) { throw new System.NotImplementedException(); }
+					public abstract void SetThreadName(uint dwThreadID, string pcszThreadName);
+					public abstract void SetThreadName(string pcszThreadName);
+					public abstract void SetThreadNameDebug(uint dwThreadID, string pcszThreadName);
+					public abstract void SetThreadNameDebug(string pcszThreadName);
+					public abstract void Trace(string lpctszMsg, params object[] param1);
+					public abstract void Trace0(string lpctszMsg);
 					public abstract unsafe partial class IGlobalTHREADNAME_INFO : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO Create(string pcszThreadName, uint dwID) { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO Create(string pcszThreadName, uint dwID);
 					}
 				}
 				public abstract unsafe partial class IGlobalException : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IException Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IException Create(string message) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IException Create(MaxSDK.Util.IException param0) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IException Create(string message);
+					public abstract MaxSDK.Util.IException Create(MaxSDK.Util.IException param0);
 				}
 				public abstract unsafe partial class IGlobalFileMutexObject : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IFileMutexObject Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IFileMutexObject Create(string lpFileName, uint timeOut) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IFileMutexObject Create(string lpFileName, uint timeOut);
 				}
 				public abstract unsafe partial class IGlobalIBailOutBusyProcessManager : System.MarshalByRefObject
 				{
@@ -1688,28 +1688,28 @@ namespace Autodesk.Max
 					public abstract uint NormalizeCP(uint code);
 					public abstract uint CommonLosslessCP(uint codepage1, uint codepage2);
 					public abstract MaxSDK.Util.IMaxString Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IMaxString FromWin32Error(uint err) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxString FromAnsiError(int err) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxString FromMCHAR(string string_, uint length) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxString FromBSTR(string string_, uint length) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxString FromOLESTR(string string_, uint length) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IMaxString FromWin32Error(uint err);
+					public abstract MaxSDK.Util.IMaxString FromAnsiError(int err);
+					public abstract MaxSDK.Util.IMaxString FromMCHAR(string string_, uint length);
+					public abstract MaxSDK.Util.IMaxString FromBSTR(string string_, uint length);
+					public abstract MaxSDK.Util.IMaxString FromOLESTR(string string_, uint length);
 				}
 				public abstract unsafe partial class IGlobalMaxStringCast : System.MarshalByRefObject
 				{
-					public virtual MaxSDK.Util.IMaxStringCast<ChType> Create<ChType>() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxStringCast<ChType> Create<ChType>(MaxSDK.Util.IMaxString string_, nint w) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IMaxStringCast<ChType> Create<ChType>();
+					public abstract MaxSDK.Util.IMaxStringCast<ChType> Create<ChType>(MaxSDK.Util.IMaxString string_, nint w);
 				}
 				public abstract unsafe partial class IGlobalMaxStringCastCP : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IMaxStringCastCP Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IMaxStringCastCP Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxStringCastCP Create(MaxSDK.Util.IMaxString string_, string w) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IMaxStringCastCP Create();
+					public abstract MaxSDK.Util.IMaxStringCastCP Create(MaxSDK.Util.IMaxString string_, string w);
 				}
 				public abstract unsafe partial class IGlobalMaxStringCastUTF8 : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IMaxStringCastUTF8 Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IMaxStringCastUTF8 Create() { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IMaxStringCastUTF8 Create(MaxSDK.Util.IMaxString string_, string w) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IMaxStringCastUTF8 Create();
+					public abstract MaxSDK.Util.IMaxStringCastUTF8 Create(MaxSDK.Util.IMaxString string_, string w);
 				}
 				public abstract unsafe partial class IGlobalNoncopyable : System.MarshalByRefObject
 				{
@@ -1719,35 +1719,35 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalNullDereferenceException : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.INullDereferenceException Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.INullDereferenceException Create(string message) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.INullDereferenceException Create(string message);
 				}
 				public abstract unsafe partial class IGlobalOutOfRangeException : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IOutOfRangeException Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IOutOfRangeException Create(string message) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IOutOfRangeException Create(string message);
 				}
 				public abstract unsafe partial class IGlobalPath : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IPath Create(MaxSDK.Util.IPath other);
 					public abstract MaxSDK.Util.IPath Create();
 					public abstract MaxSDK.Util.IPath Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IPath Create(string pathString) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IPath Create(string pathString);
 				}
 				public abstract unsafe partial class IGlobalProcessData3dsMax : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IProcessData3dsMax Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IProcessData3dsMax Create() { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IProcessData3dsMax Create();
 				}
 				public abstract unsafe partial class IGlobalRunTimeException : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IRunTimeException Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IRunTimeException Create(string message) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IRunTimeException Create(string message);
 				}
 				public abstract unsafe partial class IGlobalScopedTrace : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.IScopedTrace Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.IScopedTrace Create(string function_name) { throw new System.NotImplementedException(); }
-					public virtual MaxSDK.Util.IScopedTrace Create(string function_name, string extra_message) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.IScopedTrace Create(string function_name);
+					public abstract MaxSDK.Util.IScopedTrace Create(string function_name, string extra_message);
 				}
 				public abstract unsafe partial class IGlobalStopWatch : System.MarshalByRefObject
 				{
@@ -1757,7 +1757,7 @@ namespace Autodesk.Max
 				public abstract unsafe partial class IGlobalTabOutOfRangeException : System.MarshalByRefObject
 				{
 					public abstract MaxSDK.Util.ITabOutOfRangeException Marshal(System.IntPtr handle);
-					public virtual MaxSDK.Util.ITabOutOfRangeException Create(string message) { throw new System.NotImplementedException(); }
+					public abstract MaxSDK.Util.ITabOutOfRangeException Create(string message);
 				}
 				public abstract unsafe partial class IGlobalTextFile : System.MarshalByRefObject
 				{
@@ -1766,7 +1766,7 @@ namespace Autodesk.Max
 					public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReader Reader { get; }
 					public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReaderWriter ReaderWriter { get; }
 					public abstract IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalWriter Writer { get; }
-					public virtual bool GetCodePageNumberFromString(string codePageName, ref uint codePage) { throw new System.NotImplementedException(); }
+					public abstract bool GetCodePageNumberFromString(string codePageName, ref uint codePage);
 					public abstract unsafe partial class IGlobalBaseTextReader : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Util.TextFile.IBaseTextReader Marshal(System.IntPtr handle);
@@ -1778,31 +1778,31 @@ namespace Autodesk.Max
 					public abstract unsafe partial class IGlobalReader : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Util.TextFile.IReader Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Util.TextFile.IReader Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Util.TextFile.IReader Create();
 					}
 					public abstract unsafe partial class IGlobalReaderWriter : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Util.TextFile.IReaderWriter Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Util.TextFile.IReaderWriter Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Util.TextFile.IReaderWriter Create();
 					}
 					public abstract unsafe partial class IGlobalWriter : System.MarshalByRefObject
 					{
 						public abstract MaxSDK.Util.TextFile.IWriter Marshal(System.IntPtr handle);
-						public virtual MaxSDK.Util.TextFile.IWriter Create() { throw new System.NotImplementedException(); }
+						public abstract MaxSDK.Util.TextFile.IWriter Create();
 					}
 				}
 			}
 			public abstract unsafe partial class IGlobalVertexNormal : System.MarshalByRefObject
 			{
 				public abstract MaxSDK.IVertexNormal Marshal(System.IntPtr handle);
-				public virtual MaxSDK.IVertexNormal Create() { throw new System.NotImplementedException(); }
-				public virtual MaxSDK.IVertexNormal Create(IPoint3 n, uint s) { throw new System.NotImplementedException(); }
-				public virtual MaxSDK.IVertexNormal Create(MaxSDK.IVertexNormal copyVNormal) { throw new System.NotImplementedException(); }
+				public abstract MaxSDK.IVertexNormal Create();
+				public abstract MaxSDK.IVertexNormal Create(IPoint3 n, uint s);
+				public abstract MaxSDK.IVertexNormal Create(MaxSDK.IVertexNormal copyVNormal);
 			}
 			public abstract unsafe partial class IGlobalWindowsMessageFilter : System.MarshalByRefObject
 			{
 				public abstract MaxSDK.IWindowsMessageFilter Marshal(System.IntPtr handle);
-				public virtual MaxSDK.IWindowsMessageFilter Create() { throw new System.NotImplementedException(); }
+				public abstract MaxSDK.IWindowsMessageFilter Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalMaxShutdownException : System.MarshalByRefObject
@@ -1817,7 +1817,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMenuEvent : System.MarshalByRefObject
 		{
 			public abstract IMenuEvent Marshal(System.IntPtr handle);
-			public virtual IMenuEvent Create() { throw new System.NotImplementedException(); }
+			public abstract IMenuEvent Create();
 		}
 		public abstract unsafe partial class IGlobalMenuItem : System.MarshalByRefObject
 		{
@@ -1830,52 +1830,52 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMesh : System.MarshalByRefObject
 		{
 			public abstract IMesh Marshal(System.IntPtr handle);
-			public virtual IMesh Create() { throw new System.NotImplementedException(); }
-			public virtual IMesh Create(IMesh fromMesh) { throw new System.NotImplementedException(); }
+			public abstract IMesh Create();
+			public abstract IMesh Create(IMesh fromMesh);
 		}
 		public abstract unsafe partial class IGlobalMeshAccess : System.MarshalByRefObject
 		{
 			public abstract IMeshAccess Marshal(System.IntPtr handle);
-			public virtual IMeshAccess Create(IMesh somemesh) { throw new System.NotImplementedException(); }
-			public virtual IMeshAccess Create(IMNMesh somemesh) { throw new System.NotImplementedException(); }
+			public abstract IMeshAccess Create(IMesh somemesh);
+			public abstract IMeshAccess Create(IMNMesh somemesh);
 		}
 		public abstract unsafe partial class IGlobalMeshCapInfo : System.MarshalByRefObject
 		{
 			public abstract IMeshCapInfo Marshal(System.IntPtr handle);
-			public virtual IMeshCapInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshCapInfo Create();
 		}
 		public abstract unsafe partial class IGlobalMeshCapPoly : System.MarshalByRefObject
 		{
 			public abstract IMeshCapPoly Marshal(System.IntPtr handle);
-			public virtual IMeshCapPoly Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshCapPoly Create();
 		}
 		public abstract unsafe partial class IGlobalMeshCapVert : System.MarshalByRefObject
 		{
 			public abstract IMeshCapVert Create();
 			public abstract IMeshCapVert Marshal(System.IntPtr handle);
-			public virtual IMeshCapVert Create(int t, int p, int i, int nv) { throw new System.NotImplementedException(); }
+			public abstract IMeshCapVert Create(int t, int p, int i, int nv);
 		}
 		public abstract unsafe partial class IGlobalMeshCapper : System.MarshalByRefObject
 		{
 			public abstract IMeshCapper Marshal(System.IntPtr handle);
-			public virtual IMeshCapper Create(IPolyShape shape) { throw new System.NotImplementedException(); }
+			public abstract IMeshCapper Create(IPolyShape shape);
 		}
 		public abstract unsafe partial class IGlobalMeshChamferData : System.MarshalByRefObject
 		{
 			public abstract IMeshChamferData Marshal(System.IntPtr handle);
-			public virtual IMeshChamferData Create() { throw new System.NotImplementedException(); }
-			public virtual IMeshChamferData Create(IMesh m) { throw new System.NotImplementedException(); }
+			public abstract IMeshChamferData Create();
+			public abstract IMeshChamferData Create(IMesh m);
 		}
 		public abstract unsafe partial class IGlobalMeshData : System.MarshalByRefObject
 		{
 			public abstract IMeshData Marshal(System.IntPtr handle);
-			public virtual IMeshData Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshData Create();
 		}
 		public abstract unsafe partial class IGlobalMeshDelta : System.MarshalByRefObject
 		{
 			public abstract IMeshDelta Marshal(System.IntPtr handle);
-			public virtual IMeshDelta Create() { throw new System.NotImplementedException(); }
-			public virtual IMeshDelta Create(IMesh m) { throw new System.NotImplementedException(); }
+			public abstract IMeshDelta Create();
+			public abstract IMeshDelta Create(IMesh m);
 		}
 		public abstract unsafe partial class IGlobalMeshDeltaUser : System.MarshalByRefObject
 		{
@@ -1888,27 +1888,27 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMeshFaceData : System.MarshalByRefObject
 		{
 			public abstract IMeshFaceData Marshal(System.IntPtr handle);
-			public virtual IMeshFaceData Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshFaceData Create();
 		}
 		public abstract unsafe partial class IGlobalMeshMap : System.MarshalByRefObject
 		{
 			public abstract IMeshMap Marshal(System.IntPtr handle);
-			public virtual IMeshMap Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshMap Create();
 		}
 		public abstract unsafe partial class IGlobalMeshNamedSelClip : System.MarshalByRefObject
 		{
 			public abstract IMeshNamedSelClip Marshal(System.IntPtr handle);
-			public virtual IMeshNamedSelClip Create(ref string n) { throw new System.NotImplementedException(); }
+			public abstract IMeshNamedSelClip Create(ref string n);
 		}
 		public abstract unsafe partial class IGlobalMeshNormalFace : System.MarshalByRefObject
 		{
 			public abstract IMeshNormalFace Marshal(System.IntPtr handle);
-			public virtual IMeshNormalFace Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshNormalFace Create();
 		}
 		public abstract unsafe partial class IGlobalMeshNormalSpec : System.MarshalByRefObject
 		{
 			public abstract IMeshNormalSpec Marshal(System.IntPtr handle);
-			public virtual IMeshNormalSpec Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshNormalSpec Create();
 		}
 		public abstract unsafe partial class IGlobalMeshOpProgress : System.MarshalByRefObject
 		{
@@ -1925,20 +1925,20 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMeshSelectionConverter : System.MarshalByRefObject
 		{
 			public abstract IMeshSelectionConverter Marshal(System.IntPtr handle);
-			public virtual IMeshSelectionConverter Create() { throw new System.NotImplementedException(); }
+			public abstract IMeshSelectionConverter Create();
 		}
 		public abstract unsafe partial class IGlobalMeshSubHitRec : System.MarshalByRefObject
 		{
 			public abstract IMeshSubHitRec Create();
 			public abstract IMeshSubHitRec Marshal(System.IntPtr handle);
-			public virtual IMeshSubHitRec Create(uint dist, int index) { throw new System.NotImplementedException(); }
-			public virtual IMeshSubHitRec Create(uint dist, int index, IMeshSubHitRec next) { throw new System.NotImplementedException(); }
+			public abstract IMeshSubHitRec Create(uint dist, int index);
+			public abstract IMeshSubHitRec Create(uint dist, int index, IMeshSubHitRec next);
 		}
 		public abstract unsafe partial class IGlobalMeshTempData : System.MarshalByRefObject
 		{
 			public abstract IMeshTempData Marshal(System.IntPtr handle);
-			public virtual IMeshTempData Create() { throw new System.NotImplementedException(); }
-			public virtual IMeshTempData Create(IMesh m) { throw new System.NotImplementedException(); }
+			public abstract IMeshTempData Create();
+			public abstract IMeshTempData Create(IMesh m);
 		}
 		public abstract unsafe partial class IGlobalMetaPartData : System.MarshalByRefObject
 		{
@@ -1974,9 +1974,9 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalModContext : System.MarshalByRefObject
 		{
 			public abstract IModContext Marshal(System.IntPtr handle);
-			public virtual IModContext Create() { throw new System.NotImplementedException(); }
-			public virtual IModContext Create(IModContext mc) { throw new System.NotImplementedException(); }
-			public virtual IModContext Create(IMatrix3 tm, IBox3 box, ILocalModData localData) { throw new System.NotImplementedException(); }
+			public abstract IModContext Create();
+			public abstract IModContext Create(IModContext mc);
+			public abstract IModContext Create(IMatrix3 tm, IBox3 box, ILocalModData localData);
 		}
 		public abstract unsafe partial class IGlobalModContextEnumProc : System.MarshalByRefObject
 		{
@@ -1985,7 +1985,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalModContextList : System.MarshalByRefObject
 		{
 			public abstract IModContextList Marshal(System.IntPtr handle);
-			public virtual IModContextList Create() { throw new System.NotImplementedException(); }
+			public abstract IModContextList Create();
 		}
 		public abstract unsafe partial class IGlobalModelessParamMapClassDesc2 : System.MarshalByRefObject
 		{
@@ -2010,18 +2010,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMotionTrackerClass : System.MarshalByRefObject
 		{
 			public abstract IMotionTrackerClass Marshal(System.IntPtr handle);
-			public virtual IMotionTrackerClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMotionTrackerClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMouseCallBack : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.MouseCallBack pluggableClass);
 			public abstract IMouseCallBack Marshal(System.IntPtr handle);
-			public virtual IMouseCallBack Create() { throw new System.NotImplementedException(); }
+			public abstract IMouseCallBack Create();
 		}
 		public abstract unsafe partial class IGlobalMouseManager : System.MarshalByRefObject
 		{
 			public abstract IMouseManager Marshal(System.IntPtr handle);
-			public virtual IMouseManager Create() { throw new System.NotImplementedException(); }
+			public abstract IMouseManager Create();
 		}
 		public abstract unsafe partial class IGlobalMouseTool : System.MarshalByRefObject
 		{
@@ -2034,7 +2034,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMouseToolClass : System.MarshalByRefObject
 		{
 			public abstract IMouseToolClass Marshal(System.IntPtr handle);
-			public virtual IMouseToolClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IMouseToolClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalMouseToolCommandMode : System.MarshalByRefObject
 		{
@@ -2043,37 +2043,37 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMoveCtrlApparatus : System.MarshalByRefObject
 		{
 			public abstract IMoveCtrlApparatus Marshal(System.IntPtr handle);
-			public virtual IMoveCtrlApparatus Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IMoveCtrlApparatus Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalMoveCtrlApparatusCMode : System.MarshalByRefObject
 		{
 			public abstract IMoveCtrlApparatusCMode Marshal(System.IntPtr handle);
-			public virtual IMoveCtrlApparatusCMode Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IMoveCtrlApparatusCMode Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalMoveModBox : System.MarshalByRefObject
 		{
 			public abstract IMoveModBox Marshal(System.IntPtr handle);
-			public virtual IMoveModBox Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IMoveModBox Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalMoveModBoxCMode : System.MarshalByRefObject
 		{
 			public abstract IMoveModBoxCMode Marshal(System.IntPtr handle);
-			public virtual IMoveModBoxCMode Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IMoveModBoxCMode Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalMoveTransformer : System.MarshalByRefObject
 		{
 			public abstract IMoveTransformer Marshal(System.IntPtr handle);
-			public virtual IMoveTransformer Create(IIObjParam i, bool so) { throw new System.NotImplementedException(); }
+			public abstract IMoveTransformer Create(IIObjParam i, bool so);
 		}
 		public abstract unsafe partial class IGlobalMsgFromMax : System.MarshalByRefObject
 		{
 			public abstract IMsgFromMax Marshal(System.IntPtr handle);
-			public virtual IMsgFromMax Create() { throw new System.NotImplementedException(); }
+			public abstract IMsgFromMax Create();
 		}
 		public abstract unsafe partial class IGlobalMsgFromSrv : System.MarshalByRefObject
 		{
 			public abstract IMsgFromSrv Marshal(System.IntPtr handle);
-			public virtual IMsgFromSrv Create() { throw new System.NotImplementedException(); }
+			public abstract IMsgFromSrv Create();
 		}
 		public abstract unsafe partial class IGlobalMtl : System.MarshalByRefObject
 		{
@@ -2088,13 +2088,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMtlBaseLib : System.MarshalByRefObject
 		{
 			public abstract IMtlBaseLib Marshal(System.IntPtr handle);
-			public virtual IMtlBaseLib Create() { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.MtlBaseLib pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract IMtlBaseLib Create();
+			public abstract void CreateUnmanagedWrapper(Plugins.MtlBaseLib pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalMtlBaseList : System.MarshalByRefObject
 		{
 			public abstract IMtlBaseList Marshal(System.IntPtr handle);
-			public virtual IMtlBaseList Create() { throw new System.NotImplementedException(); }
+			public abstract IMtlBaseList Create();
 		}
 		public abstract unsafe partial class IGlobalMtlButtonControl : System.MarshalByRefObject
 		{
@@ -2103,18 +2103,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMtlDADMgr : System.MarshalByRefObject
 		{
 			public abstract IMtlDADMgr Marshal(System.IntPtr handle);
-			public virtual IMtlDADMgr Create(IParamDlg d) { throw new System.NotImplementedException(); }
+			public abstract IMtlDADMgr Create(IParamDlg d);
 		}
 		public abstract unsafe partial class IGlobalMtlLib : System.MarshalByRefObject
 		{
 			public abstract IMtlLib Marshal(System.IntPtr handle);
-			public virtual IMtlLib Create() { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.MtlLib pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract IMtlLib Create();
+			public abstract void CreateUnmanagedWrapper(Plugins.MtlLib pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalMtlList : System.MarshalByRefObject
 		{
 			public abstract IMtlList Marshal(System.IntPtr handle);
-			public virtual IMtlList Create() { throw new System.NotImplementedException(); }
+			public abstract IMtlList Create();
 		}
 		public abstract unsafe partial class IGlobalMtlMakerCallback : System.MarshalByRefObject
 		{
@@ -2123,13 +2123,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalMultCurveAnimProp : System.MarshalByRefObject
 		{
 			public abstract IMultCurveAnimProp Marshal(System.IntPtr handle);
-			public virtual IMultCurveAnimProp Create() { throw new System.NotImplementedException(); }
+			public abstract IMultCurveAnimProp Create();
 		}
 		public abstract unsafe partial class IGlobalMultCurveList : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.MultCurveList pluggableClass);
 			public abstract IMultCurveList Marshal(System.IntPtr handle);
-			public virtual IMultCurveList Create() { throw new System.NotImplementedException(); }
+			public abstract IMultCurveList Create();
 		}
 		public abstract unsafe partial class IGlobalMultFprintParams : System.MarshalByRefObject
 		{
@@ -2164,14 +2164,14 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalNURBSBlendCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSBlendCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSBlendCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSBlendSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSCVCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSCVCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSCVCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSCVSurface : System.MarshalByRefObject
 		{
@@ -2181,68 +2181,68 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalNURBSChamferCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSChamferCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSChamferCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSControlVertex : System.MarshalByRefObject
 		{
-			public virtual INURBSControlVertex Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSControlVertex Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSCurveConstPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSCurveConstPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSCurveConstPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSCurveCurveIntersectionPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSCurveCurveIntersectionPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSCurveCurveIntersectionPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSCurveOnSurface : System.MarshalByRefObject
 		{
-			public virtual INURBSCurveOnSurface Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSCurveOnSurface Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSCurveSurfaceIntersectionPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSCurveSurfaceIntersectionPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSCurveSurfaceIntersectionPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSDisplay : System.MarshalByRefObject
 		{
-			public virtual INURBSDisplay Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSDisplay Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSExtrudeSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSFilletCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSFilletCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSFilletCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSFilletSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSFuseCurveCV : System.MarshalByRefObject
 		{
-			public virtual INURBSFuseCurveCV Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSFuseCurveCV Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSFuseSurfaceCV : System.MarshalByRefObject
 		{
-			public virtual INURBSFuseSurfaceCV Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSFuseSurfaceCV Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSIndependentPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSIndependentPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSIndependentPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSIsoCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSIsoCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSIsoCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSLatheSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSMirrorCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSMirrorCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSMirrorCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSMirrorSurface : System.MarshalByRefObject
 		{
@@ -2255,75 +2255,75 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalNURBSObject : System.MarshalByRefObject
 		{
-			public virtual INURBSObject Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSObject Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSOffsetCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSOffsetCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSOffsetCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSOffsetSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSPointConstPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSPointConstPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSPointConstPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSPointCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSPointCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSPointCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSPointCurveOnSurface : System.MarshalByRefObject
 		{
-			public virtual INURBSPointCurveOnSurface Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSPointCurveOnSurface Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSPointSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSProceeduralCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSProceeduralCurve Create(GlobalDelegates.Delegate10 param, GlobalDelegates.Delegate11 eval, GlobalDelegates.Delegate12 tan, GlobalDelegates.Delegate13 arclen) { throw new System.NotImplementedException(); }
+			public abstract INURBSProceeduralCurve Create(GlobalDelegates.Delegate10 param, GlobalDelegates.Delegate11 eval, GlobalDelegates.Delegate12 tan, GlobalDelegates.Delegate13 arclen);
 		}
 		public abstract unsafe partial class IGlobalNURBSProceeduralSurface : System.MarshalByRefObject
 		{
-			public virtual INURBSProceeduralSurface Create(GlobalDelegates.Delegate7 param, GlobalDelegates.Delegate8 eval, GlobalDelegates.Delegate9 tan, GlobalDelegates.Delegate8 mixed) { throw new System.NotImplementedException(); }
+			public abstract INURBSProceeduralSurface Create(GlobalDelegates.Delegate7 param, GlobalDelegates.Delegate8 eval, GlobalDelegates.Delegate9 tan, GlobalDelegates.Delegate8 mixed);
 		}
 		public abstract unsafe partial class IGlobalNURBSProjectNormalCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSProjectNormalCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSProjectNormalCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSProjectVectorCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSProjectVectorCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSProjectVectorCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSRuledSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSSet : System.MarshalByRefObject
 		{
-			public virtual INURBSSet Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSSet Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSSurfConstPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSSurfConstPoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSSurfConstPoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSSurfSurfIntersectionCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSSurfSurfIntersectionCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSSurfSurfIntersectionCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNURBSSurfaceEdgeCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSSurfaceEdgeCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSSurfaceEdgeCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSSurfaceNormalCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSSurfaceNormalCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSSurfaceNormalCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSTextureChannel : System.MarshalByRefObject
 		{
@@ -2333,16 +2333,16 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalNURBSTexturePoint : System.MarshalByRefObject
 		{
-			public virtual INURBSTexturePoint Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSTexturePoint Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSTextureSurface : System.MarshalByRefObject
 		{
-			public virtual INURBSTextureSurface Create() { throw new System.NotImplementedException(); }
-			public virtual INURBSTextureSurface Create(INURBSTextureSurface tsurf) { throw new System.NotImplementedException(); }
+			public abstract INURBSTextureSurface Create();
+			public abstract INURBSTextureSurface Create(INURBSTextureSurface tsurf);
 		}
 		public abstract unsafe partial class IGlobalNURBSTrimPoint : System.MarshalByRefObject
 		{
-			public virtual INURBSTrimPoint Create(double parameter, NURBSTrimDirection direction) { throw new System.NotImplementedException(); }
+			public abstract INURBSTrimPoint Create(double parameter, NURBSTrimDirection direction);
 		}
 		public abstract unsafe partial class IGlobalNURBSULoftSurface : System.MarshalByRefObject
 		{
@@ -2352,26 +2352,26 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalNURBSXFormCurve : System.MarshalByRefObject
 		{
-			public virtual INURBSXFormCurve Create() { throw new System.NotImplementedException(); }
+			public abstract INURBSXFormCurve Create();
 		}
 		public abstract unsafe partial class IGlobalNURBSXFormSurface : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNUScaleCtrlApparatusCMode : System.MarshalByRefObject
 		{
-			public virtual INUScaleCtrlApparatusCMode Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract INUScaleCtrlApparatusCMode Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalNUScaleModBoxCMode : System.MarshalByRefObject
 		{
 			public abstract INUScaleModBoxCMode Marshal(System.IntPtr handle);
-			public virtual INUScaleModBoxCMode Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract INUScaleModBoxCMode Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalName : System.MarshalByRefObject
 		{
 			public abstract IName Marshal(System.IntPtr handle);
-			public virtual IValue Intern(string str) { throw new System.NotImplementedException(); }
-			public virtual IValue Intern_(string str) { throw new System.NotImplementedException(); }
-			public virtual IValue FindIntern(string str) { throw new System.NotImplementedException(); }
+			public abstract IValue Intern(string str);
+			public abstract IValue Intern_(string str);
+			public abstract IValue FindIntern(string str);
 		}
 		public abstract unsafe partial class IGlobalNameAccum : System.MarshalByRefObject
 		{
@@ -2380,7 +2380,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalNameChange : System.MarshalByRefObject
 		{
 			public abstract INameChange Marshal(System.IntPtr handle);
-			public virtual INameChange Create() { throw new System.NotImplementedException(); }
+			public abstract INameChange Create();
 		}
 		public abstract unsafe partial class IGlobalNameMaker : System.MarshalByRefObject
 		{
@@ -2389,22 +2389,22 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalNameTab : System.MarshalByRefObject
 		{
 			public abstract INameTab Marshal(System.IntPtr handle);
-			public virtual INameTab Create() { throw new System.NotImplementedException(); }
+			public abstract INameTab Create();
 		}
 		public abstract unsafe partial class IGlobalNamedPolySelSetList : System.MarshalByRefObject
 		{
 			public abstract INamedPolySelSetList Marshal(System.IntPtr handle);
-			public virtual INamedPolySelSetList Create() { throw new System.NotImplementedException(); }
+			public abstract INamedPolySelSetList Create();
 		}
 		public abstract unsafe partial class IGlobalNamedSegSelSetList : System.MarshalByRefObject
 		{
 			public abstract INamedSegSelSetList Marshal(System.IntPtr handle);
-			public virtual INamedSegSelSetList Create() { throw new System.NotImplementedException(); }
+			public abstract INamedSegSelSetList Create();
 		}
 		public abstract unsafe partial class IGlobalNamedVertSelSetList : System.MarshalByRefObject
 		{
 			public abstract INamedVertSelSetList Marshal(System.IntPtr handle);
-			public virtual INamedVertSelSetList Create() { throw new System.NotImplementedException(); }
+			public abstract INamedVertSelSetList Create();
 		}
 		public abstract unsafe partial class IGlobalNaturalLightClassBaseImp : System.MarshalByRefObject
 		{
@@ -2413,29 +2413,29 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalNetworkStatus : System.MarshalByRefObject
 		{
 			public abstract INetworkStatus Marshal(System.IntPtr handle);
-			public virtual INetworkStatus Create() { throw new System.NotImplementedException(); }
+			public abstract INetworkStatus Create();
 		}
 		public abstract unsafe partial class IGlobalNewCollectableLinkedListItem : System.MarshalByRefObject
 		{
 			public abstract INewCollectableLinkedListItem Marshal(System.IntPtr handle);
-			public virtual INewCollectableLinkedListItem Create() { throw new System.NotImplementedException(); }
-			public virtual INewCollectableLinkedListItem Create(ICollectable ptr, INewCollectableLinkedListItem next) { throw new System.NotImplementedException(); }
+			public abstract INewCollectableLinkedListItem Create();
+			public abstract INewCollectableLinkedListItem Create(ICollectable ptr, INewCollectableLinkedListItem next);
 		}
 		public abstract unsafe partial class IGlobalNoMethodError : System.MarshalByRefObject
 		{
-			public virtual INoMethodError Create(string fn, IValue t) { throw new System.NotImplementedException(); }
+			public abstract INoMethodError Create(string fn, IValue t);
 		}
 		public abstract unsafe partial class IGlobalNoValue : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNodeAndAnims : System.MarshalByRefObject
 		{
-			public virtual INodeAndAnims Create() { throw new System.NotImplementedException(); }
-			public virtual INodeAndAnims Create(INodeAndAnims param0) { throw new System.NotImplementedException(); }
+			public abstract INodeAndAnims Create();
+			public abstract INodeAndAnims Create(INodeAndAnims param0);
 		}
 		public abstract unsafe partial class IGlobalNodeDisplayCallback : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.NodeDisplayCallback pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.NodeDisplayCallback pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalNodeDisplayCallbackEx : System.MarshalByRefObject
 		{
@@ -2450,86 +2450,86 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalNodeGenericClass : System.MarshalByRefObject
 		{
-			public virtual INodeGenericClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract INodeGenericClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalNodeIterator : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalNodeTab : System.MarshalByRefObject
 		{
-			public virtual INodeTab Create() { throw new System.NotImplementedException(); }
+			public abstract INodeTab Create();
 		}
 		public abstract unsafe partial class IGlobalNoteAnimProperty : System.MarshalByRefObject
 		{
-			public virtual INoteAnimProperty Create(INoteTrack n) { throw new System.NotImplementedException(); }
+			public abstract INoteAnimProperty Create(INoteTrack n);
 		}
 		public abstract unsafe partial class IGlobalNoteKey : System.MarshalByRefObject
 		{
-			public virtual INoteKey Create(int t, string n, uint f) { throw new System.NotImplementedException(); }
-			public virtual INoteKey Create(INoteKey n) { throw new System.NotImplementedException(); }
+			public abstract INoteKey Create(int t, string n, uint f);
+			public abstract INoteKey Create(INoteKey n);
 		}
 		public abstract unsafe partial class IGlobalNoteKeyClipObject : System.MarshalByRefObject
 		{
-			public virtual INoteKeyClipObject Create(IInterval iv) { throw new System.NotImplementedException(); }
+			public abstract INoteKeyClipObject Create(IInterval iv);
 		}
 		public abstract unsafe partial class IGlobalNoteKeyTab : System.MarshalByRefObject
 		{
-			public virtual INoteKeyTab Create() { throw new System.NotImplementedException(); }
+			public abstract INoteKeyTab Create();
 		}
 		public abstract unsafe partial class IGlobalNoteTrack : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.NoteTrack pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.NoteTrack pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalNotifyCollapseEnumProc : System.MarshalByRefObject
 		{
-			public virtual INotifyCollapseEnumProc Create(bool preCollapse, IINode n, IObject collapsedObj) { throw new System.NotImplementedException(); }
+			public abstract INotifyCollapseEnumProc Create(bool preCollapse, IINode n, IObject collapsedObj);
 		}
 		public abstract unsafe partial class IGlobalNotifyCollapseMaintainCustAttribEnumProc : System.MarshalByRefObject
 		{
-			public virtual INotifyCollapseMaintainCustAttribEnumProc Create(bool preCollapse, IINode n, IObject collapsedObj) { throw new System.NotImplementedException(); }
+			public abstract INotifyCollapseMaintainCustAttribEnumProc Create(bool preCollapse, IINode n, IObject collapsedObj);
 		}
 		public abstract unsafe partial class IGlobalNotifyCollapseMaintainCustAttribEnumProc2 : System.MarshalByRefObject
 		{
-			public virtual INotifyCollapseMaintainCustAttribEnumProc2 Create(bool preCollapse, IINode node, bool ignoreBaseObjectCAs, IObject collapsedObj) { throw new System.NotImplementedException(); }
+			public abstract INotifyCollapseMaintainCustAttribEnumProc2 Create(bool preCollapse, IINode node, bool ignoreBaseObjectCAs, IObject collapsedObj);
 		}
 		public abstract unsafe partial class IGlobalNotifyCustomAttribute : System.MarshalByRefObject
 		{
 			public abstract INotifyCustomAttribute Marshal(System.IntPtr handle);
-			public virtual INotifyCustomAttribute Create(IAnimatable owner, IAnimatable custAttr) { throw new System.NotImplementedException(); }
+			public abstract INotifyCustomAttribute Create(IAnimatable owner, IAnimatable custAttr);
 		}
 		public abstract unsafe partial class IGlobalNotifyFileProcessParam : System.MarshalByRefObject
 		{
 			public abstract INotifyFileProcessParam Marshal(System.IntPtr handle);
-			public virtual INotifyFileProcessParam Create() { throw new System.NotImplementedException(); }
+			public abstract INotifyFileProcessParam Create();
 		}
 		public abstract unsafe partial class IGlobalNotifyInfo : System.MarshalByRefObject
 		{
 			public abstract INotifyInfo Marshal(System.IntPtr handle);
-			public virtual INotifyInfo Create() { throw new System.NotImplementedException(); }
+			public abstract INotifyInfo Create();
 		}
 		public abstract unsafe partial class IGlobalNotifyPostMerge2Param : System.MarshalByRefObject
 		{
 			public abstract INotifyPostMerge2Param Marshal(System.IntPtr handle);
-			public virtual INotifyPostMerge2Param Create() { throw new System.NotImplementedException(); }
+			public abstract INotifyPostMerge2Param Create();
 		}
 		public abstract unsafe partial class IGlobalNotifyPostMerge3Param : System.MarshalByRefObject
 		{
 			public abstract INotifyPostMerge3Param Marshal(System.IntPtr handle);
-			public virtual INotifyPostMerge3Param Create() { throw new System.NotImplementedException(); }
+			public abstract INotifyPostMerge3Param Create();
 		}
 		public abstract unsafe partial class IGlobalNotifyPostOpenParam : System.MarshalByRefObject
 		{
 			public abstract INotifyPostOpenParam Marshal(System.IntPtr handle);
-			public virtual INotifyPostOpenParam Create(FileIOType fileIOType, uint fileSaveVersion, uint fileSaveAsVersion) { throw new System.NotImplementedException(); }
+			public abstract INotifyPostOpenParam Create(FileIOType fileIOType, uint fileSaveVersion, uint fileSaveAsVersion);
 		}
 		public abstract unsafe partial class IGlobalNotifyPreEval_FrameInfo : System.MarshalByRefObject
 		{
 			public abstract INotifyPreEval_FrameInfo Marshal(System.IntPtr handle);
-			public virtual INotifyPreEval_FrameInfo Create() { throw new System.NotImplementedException(); }
+			public abstract INotifyPreEval_FrameInfo Create();
 		}
 		public abstract unsafe partial class IGlobalNumList : System.MarshalByRefObject
 		{
-			public virtual INumList Create() { throw new System.NotImplementedException(); }
+			public abstract INumList Create();
 		}
 		public abstract unsafe partial class IGlobalNumber : System.MarshalByRefObject
 		{
@@ -2541,7 +2541,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalOLEMethodClass : System.MarshalByRefObject
 		{
 			public abstract IOLEMethodClass Marshal(System.IntPtr handle);
-			public virtual IOLEMethodClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IOLEMethodClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalOLEObject : System.MarshalByRefObject
 		{
@@ -2550,7 +2550,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalOLEObjectClass : System.MarshalByRefObject
 		{
 			public abstract IOLEObjectClass Marshal(System.IntPtr handle);
-			public virtual IOLEObjectClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IOLEObjectClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalOSDModifierInterface : System.MarshalByRefObject
 		{
@@ -2564,12 +2564,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalOSnapDecorator : System.MarshalByRefObject
 		{
 			public abstract IOSnapDecorator Marshal(System.IntPtr handle);
-			public virtual IOSnapDecorator Create(IOsnap pOsnap) { throw new System.NotImplementedException(); }
+			public abstract IOSnapDecorator Create(IOsnap pOsnap);
 		}
 		public abstract unsafe partial class IGlobalObjLightDesc : System.MarshalByRefObject
 		{
 			public abstract IObjLightDesc Marshal(System.IntPtr handle);
-			public virtual IObjLightDesc Create(IINode n) { throw new System.NotImplementedException(); }
+			public abstract IObjLightDesc Create(IINode n);
 		}
 		public abstract unsafe partial class IGlobalObject : System.MarshalByRefObject
 		{
@@ -2587,7 +2587,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalObjectDefinitionChangeNotificationParam : System.MarshalByRefObject
 		{
 			public abstract IObjectDefinitionChangeNotificationParam Marshal(System.IntPtr handle);
-			public virtual IObjectDefinitionChangeNotificationParam Create(ObjectDefinitionChangeNotificationParam.ObjectDefinitionType type, System.IntPtr definition) { throw new System.NotImplementedException(); }
+			public abstract IObjectDefinitionChangeNotificationParam Create(ObjectDefinitionChangeNotificationParam.ObjectDefinitionType type, System.IntPtr definition);
 		}
 		public abstract unsafe partial class IGlobalObjectSet : System.MarshalByRefObject
 		{
@@ -2596,14 +2596,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalObjectState : System.MarshalByRefObject
 		{
 			public abstract IObjectState Marshal(System.IntPtr handle);
-			public virtual IObjectState Create() { throw new System.NotImplementedException(); }
-			public virtual IObjectState Create(IObject ob) { throw new System.NotImplementedException(); }
-			public virtual IObjectState Create(IObjectState os) { throw new System.NotImplementedException(); }
+			public abstract IObjectState Create();
+			public abstract IObjectState Create(IObject ob);
+			public abstract IObjectState Create(IObjectState os);
 		}
 		public abstract unsafe partial class IGlobalObjectWrapper : System.MarshalByRefObject
 		{
 			public abstract IObjectWrapper Marshal(System.IntPtr handle);
-			public virtual IObjectWrapper Create() { throw new System.NotImplementedException(); }
+			public abstract IObjectWrapper Create();
 		}
 		public abstract unsafe partial class IGlobalOk : System.MarshalByRefObject
 		{
@@ -2617,8 +2617,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalOpenBezFont : System.MarshalByRefObject
 		{
 			public abstract IOpenBezFont Marshal(System.IntPtr handle);
-			public virtual IOpenBezFont Create() { throw new System.NotImplementedException(); }
-			public virtual IOpenBezFont Create(int i, uint f, int h, IBezFont l) { throw new System.NotImplementedException(); }
+			public abstract IOpenBezFont Create();
+			public abstract IOpenBezFont Create(int i, uint f, int h, IBezFont l);
 		}
 		public abstract unsafe partial class IGlobalOpenSubdivParameters : System.MarshalByRefObject
 		{
@@ -2628,11 +2628,11 @@ namespace Autodesk.Max
 		{
 			public abstract IOperationDesc Create(int commandResId);
 			public abstract IOperationDesc Marshal(System.IntPtr handle);
-			public virtual IOperationDesc Create(string commandName) { throw new System.NotImplementedException(); }
-			public virtual IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst) { throw new System.NotImplementedException(); }
-			public virtual IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst, IReferenceTarget refTarget) { throw new System.NotImplementedException(); }
-			public virtual IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst, IClassDesc classDesc) { throw new System.NotImplementedException(); }
-			public virtual IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst, string commandDetails) { throw new System.NotImplementedException(); }
+			public abstract IOperationDesc Create(string commandName);
+			public abstract IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst);
+			public abstract IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst, IReferenceTarget refTarget);
+			public abstract IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst, IClassDesc classDesc);
+			public abstract IOperationDesc Create(int commandResId, string commandName, System.IntPtr moduleInst, string commandDetails);
 		}
 		public abstract unsafe partial class IGlobalOsnap : System.MarshalByRefObject
 		{
@@ -2641,16 +2641,16 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalOsnapHit : System.MarshalByRefObject
 		{
 			public abstract IOsnapHit Marshal(System.IntPtr handle);
-			public virtual IOsnapHit Create(IPoint3 p3, IOsnap s, int sub, IHitMesh m) { throw new System.NotImplementedException(); }
-			public virtual IOsnapHit Create(IPoint3 pt) { throw new System.NotImplementedException(); }
-			public virtual IOsnapHit Create(IOsnapHit h) { throw new System.NotImplementedException(); }
+			public abstract IOsnapHit Create(IPoint3 p3, IOsnap s, int sub, IHitMesh m);
+			public abstract IOsnapHit Create(IPoint3 pt);
+			public abstract IOsnapHit Create(IOsnapHit h);
 		}
 		public abstract unsafe partial class IGlobalOsnapMarker : System.MarshalByRefObject
 		{
 			public abstract IOsnapMarker Marshal(System.IntPtr handle);
-			public virtual IOsnapMarker Create() { throw new System.NotImplementedException(); }
-			public virtual IOsnapMarker Create(int n, IIPoint3 ppt, System.IntPtr pes) { throw new System.NotImplementedException(); }
-			public virtual IOsnapMarker Create(IOsnapMarker om) { throw new System.NotImplementedException(); }
+			public abstract IOsnapMarker Create();
+			public abstract IOsnapMarker Create(int n, IIPoint3 ppt, System.IntPtr pes);
+			public abstract IOsnapMarker Create(IOsnapMarker om);
 		}
 		public abstract unsafe partial class IGlobalOwnerThunk : System.MarshalByRefObject
 		{
@@ -2664,23 +2664,23 @@ namespace Autodesk.Max
 		{
 			public abstract bool RequiresFree(ParamType2 type);
 			public abstract IPB2Value Marshal(System.IntPtr handle);
-			public virtual IPB2Value Create() { throw new System.NotImplementedException(); }
+			public abstract IPB2Value Create();
 		}
 		public abstract unsafe partial class IGlobalPBAccessor : System.MarshalByRefObject
 		{
 			public abstract IPBAccessor Marshal(System.IntPtr handle);
-			public virtual IPBAccessor Create() { throw new System.NotImplementedException(); }
+			public abstract IPBAccessor Create();
 		}
 		public abstract unsafe partial class IGlobalPBBitmap : System.MarshalByRefObject
 		{
 			public abstract IPBBitmap Marshal(System.IntPtr handle);
-			public virtual IPBBitmap Create(IBitmapInfo @bi) { throw new System.NotImplementedException(); }
-			public virtual IPBBitmap Create() { throw new System.NotImplementedException(); }
+			public abstract IPBBitmap Create(IBitmapInfo @bi);
+			public abstract IPBBitmap Create();
 		}
 		public abstract unsafe partial class IGlobalPBRescaleParamAccessor : System.MarshalByRefObject
 		{
 			public abstract IPBRescaleParamAccessor Marshal(System.IntPtr handle);
-			public virtual IPBRescaleParamAccessor Create() { throw new System.NotImplementedException(); }
+			public abstract IPBRescaleParamAccessor Create();
 		}
 		public abstract unsafe partial class IGlobalPBValidator : System.MarshalByRefObject
 		{
@@ -2692,7 +2692,7 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalCreatedChannelLinker : System.MarshalByRefObject
 			{
 				public abstract PF.ICreatedChannelLinker Marshal(System.IntPtr handle);
-				public virtual PF.ICreatedChannelLinker Create() { throw new System.NotImplementedException(); }
+				public abstract PF.ICreatedChannelLinker Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalPFActionStateDesc : System.MarshalByRefObject
@@ -2702,13 +2702,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPFActiveActionDataRequest : System.MarshalByRefObject
 		{
 			public abstract IPFActiveActionDataRequest Marshal(System.IntPtr handle);
-			public virtual IPFActiveActionDataRequest Create() { throw new System.NotImplementedException(); }
+			public abstract IPFActiveActionDataRequest Create();
 		}
 		public abstract unsafe partial class IGlobalPFHitData : System.MarshalByRefObject
 		{
 			public abstract IPFHitData Marshal(System.IntPtr handle);
-			public virtual IPFHitData Create() { throw new System.NotImplementedException(); }
-			public virtual IPFHitData Create(IINode @pgroup, IINode @alist) { throw new System.NotImplementedException(); }
+			public abstract IPFHitData Create();
+			public abstract IPFHitData Create(IINode @pgroup, IINode @alist);
 		}
 		public abstract unsafe partial class IGlobalPFSimpleAction : System.MarshalByRefObject
 		{
@@ -2746,7 +2746,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalParamAlias : System.MarshalByRefObject
 		{
 			public abstract IParamAlias Marshal(System.IntPtr handle);
-			public virtual IParamAlias Create() { throw new System.NotImplementedException(); }
+			public abstract IParamAlias Create();
 		}
 		public abstract unsafe partial class IGlobalParamBlock : System.MarshalByRefObject
 		{
@@ -2755,40 +2755,40 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalParamBlock2PLCB : System.MarshalByRefObject
 		{
 			public abstract IParamBlock2PLCB Marshal(System.IntPtr handle);
-			public virtual IParamBlock2PLCB Create(IParamVersionDesc v, int cnt, IParamBlockDesc2 pd, IReferenceTarget t, int refNum) { throw new System.NotImplementedException(); }
+			public abstract IParamBlock2PLCB Create(IParamVersionDesc v, int cnt, IParamBlockDesc2 pd, IReferenceTarget t, int refNum);
 		}
 		public abstract unsafe partial class IGlobalParamBlockDesc : System.MarshalByRefObject
 		{
 			public abstract IParamBlockDesc Marshal(System.IntPtr handle);
-			public virtual IParamBlockDesc Create() { throw new System.NotImplementedException(); }
+			public abstract IParamBlockDesc Create();
 		}
 		public abstract unsafe partial class IGlobalParamBlockDesc2 : System.MarshalByRefObject
 		{
 			public abstract IParamBlockDesc2 Marshal(System.IntPtr handle);
 			public abstract IGlobal.IGlobalParamBlockDesc2.IGlobalmap_spec map_spec { get; }
-			public virtual IParamBlockDesc2 Create(short ID, string int_name, System.IntPtr local_name, IClassDesc2 cd, ParamBlock2Flags flags, params object[] param5) { throw new System.NotImplementedException(); }
+			public abstract IParamBlockDesc2 Create(short ID, string int_name, System.IntPtr local_name, IClassDesc2 cd, ParamBlock2Flags flags, params object[] param5);
 			public abstract unsafe partial class IGlobalmap_spec : System.MarshalByRefObject
 			{
 				public abstract ParamBlockDesc2.Imap_spec Marshal(System.IntPtr handle);
-				public virtual ParamBlockDesc2.Imap_spec Create() { throw new System.NotImplementedException(); }
+				public abstract ParamBlockDesc2.Imap_spec Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalParamBlockDescID : System.MarshalByRefObject
 		{
 			public abstract IParamBlockDescID Marshal(System.IntPtr handle);
-			public virtual IParamBlockDescID Create() { throw new System.NotImplementedException(); }
-			public virtual IParamBlockDescID Create(ParamType type, IUserType user, bool animatable, uint id) { throw new System.NotImplementedException(); }
-			public virtual IParamBlockDescID Create(ParamType type, IUserType user, bool animatable, uint id, short pb2_id) { throw new System.NotImplementedException(); }
+			public abstract IParamBlockDescID Create();
+			public abstract IParamBlockDescID Create(ParamType type, IUserType user, bool animatable, uint id);
+			public abstract IParamBlockDescID Create(ParamType type, IUserType user, bool animatable, uint id, short pb2_id);
 		}
 		public abstract unsafe partial class IGlobalParamBlockPLCB : System.MarshalByRefObject
 		{
 			public abstract IParamBlockPLCB Marshal(System.IntPtr handle);
-			public virtual IParamBlockPLCB Create(IParamVersionDesc versions, int count, IParamVersionDesc current, IReferenceTarget target, int refNum) { throw new System.NotImplementedException(); }
+			public abstract IParamBlockPLCB Create(IParamVersionDesc versions, int count, IParamVersionDesc current, IReferenceTarget target, int refNum);
 		}
 		public abstract unsafe partial class IGlobalParamDef : System.MarshalByRefObject
 		{
 			public abstract IParamDef Marshal(System.IntPtr handle);
-			public virtual IParamDef Create() { throw new System.NotImplementedException(); }
+			public abstract IParamDef Create();
 		}
 		public abstract unsafe partial class IGlobalParamDimension : System.MarshalByRefObject
 		{
@@ -2814,37 +2814,37 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalParamRef : System.MarshalByRefObject
 		{
 			public abstract IParamRef Marshal(System.IntPtr handle);
-			public virtual IParamRef Create(short bid, short pid, int index) { throw new System.NotImplementedException(); }
+			public abstract IParamRef Create(short bid, short pid, int index);
 		}
 		public abstract unsafe partial class IGlobalParamUIDesc : System.MarshalByRefObject
 		{
 			public abstract IParamUIDesc Marshal(System.IntPtr handle);
-			public virtual IParamUIDesc Create(int index, EditSpinnerType spinType, int idEdit, int idSpin, float lowLim, float highLim, float scale, IParamDimension dim) { throw new System.NotImplementedException(); }
-			public virtual IParamUIDesc Create(int index, ControlType type, nint ctrlIDs, int count, nint vals) { throw new System.NotImplementedException(); }
-			public virtual IParamUIDesc Create(int index, ControlType type, int id) { throw new System.NotImplementedException(); }
-			public virtual IParamUIDesc Create(int index, EditSpinnerType spinType, int idEdit1, int idSpin1, int idEdit2, int idSpin2, int idEdit3, int idSpin3, float lowLim, float highLim, float scale, IParamDimension dim) { throw new System.NotImplementedException(); }
+			public abstract IParamUIDesc Create(int index, EditSpinnerType spinType, int idEdit, int idSpin, float lowLim, float highLim, float scale, IParamDimension dim);
+			public abstract IParamUIDesc Create(int index, ControlType type, nint ctrlIDs, int count, nint vals);
+			public abstract IParamUIDesc Create(int index, ControlType type, int id);
+			public abstract IParamUIDesc Create(int index, EditSpinnerType spinType, int idEdit1, int idSpin1, int idEdit2, int idSpin2, int idEdit3, int idSpin3, float lowLim, float highLim, float scale, IParamDimension dim);
 		}
 		public abstract unsafe partial class IGlobalParamVersionDesc : System.MarshalByRefObject
 		{
 			public abstract IParamVersionDesc Marshal(System.IntPtr handle);
-			public virtual IParamVersionDesc Create(IParamBlockDescID d, int c, int v) { throw new System.NotImplementedException(); }
+			public abstract IParamVersionDesc Create(IParamBlockDescID d, int c, int v);
 		}
 		public abstract unsafe partial class IGlobalParser : System.MarshalByRefObject
 		{
 			public abstract IParser Marshal(System.IntPtr handle);
-			public virtual IParser Create() { throw new System.NotImplementedException(); }
-			public virtual IParser Create(ICharStream errout) { throw new System.NotImplementedException(); }
-			public virtual IParser Create(IHashTable scope) { throw new System.NotImplementedException(); }
-			public virtual IParser Create(ICharStream errout, IHashTable scope) { throw new System.NotImplementedException(); }
+			public abstract IParser Create();
+			public abstract IParser Create(ICharStream errout);
+			public abstract IParser Create(IHashTable scope);
+			public abstract IParser Create(ICharStream errout, IHashTable scope);
 		}
 		public abstract unsafe partial class IGlobalParticleChannelMask : System.MarshalByRefObject
 		{
 			public abstract int NumStandardParticleChannels { get; }
 			public abstract IParticleChannelMask Null { get; }
 			public abstract IParticleChannelMask Marshal(System.IntPtr handle);
-			public virtual IParticleChannelMask Create() { throw new System.NotImplementedException(); }
-			public virtual IParticleChannelMask Create(IParticleChannelMask param0) { throw new System.NotImplementedException(); }
-			public virtual IParticleChannelMask Create(uint readMask, uint writeMask) { throw new System.NotImplementedException(); }
+			public abstract IParticleChannelMask Create();
+			public abstract IParticleChannelMask Create(IParticleChannelMask param0);
+			public abstract IParticleChannelMask Create(uint readMask, uint writeMask);
 		}
 		public abstract unsafe partial class IGlobalParticleData : System.MarshalByRefObject
 		{
@@ -2852,7 +2852,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalParticleID : System.MarshalByRefObject
 		{
 			public abstract IParticleID Marshal(System.IntPtr handle);
-			public virtual IParticleID Create() { throw new System.NotImplementedException(); }
+			public abstract IParticleID Create();
 		}
 		public abstract unsafe partial class IGlobalParticleMatData : System.MarshalByRefObject
 		{
@@ -2868,7 +2868,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalParticleSys : System.MarshalByRefObject
 		{
 			public abstract IParticleSys Marshal(System.IntPtr handle);
-			public virtual IParticleSys Create() { throw new System.NotImplementedException(); }
+			public abstract IParticleSys Create();
 		}
 		public abstract unsafe partial class IGlobalPartwithMtl : System.MarshalByRefObject
 		{
@@ -2879,31 +2879,31 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPatch : System.MarshalByRefObject
 		{
 			public abstract IPatch Marshal(System.IntPtr handle);
-			public virtual IPatch Create() { throw new System.NotImplementedException(); }
-			public virtual IPatch Create(int type) { throw new System.NotImplementedException(); }
-			public virtual IPatch Create(IPatch fromPatch) { throw new System.NotImplementedException(); }
+			public abstract IPatch Create();
+			public abstract IPatch Create(int type);
+			public abstract IPatch Create(IPatch fromPatch);
 		}
 		public abstract unsafe partial class IGlobalPatchCapInfo : System.MarshalByRefObject
 		{
 			public abstract IPatchCapInfo Marshal(System.IntPtr handle);
-			public virtual IPatchCapInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IPatchCapInfo Create();
 		}
 		public abstract unsafe partial class IGlobalPatchCapPoly : System.MarshalByRefObject
 		{
 			public abstract IPatchCapPoly Marshal(System.IntPtr handle);
-			public virtual IPatchCapPoly Create() { throw new System.NotImplementedException(); }
+			public abstract IPatchCapPoly Create();
 		}
 		public abstract unsafe partial class IGlobalPatchCapVec : System.MarshalByRefObject
 		{
 			public abstract IPatchCapVec Create();
 			public abstract IPatchCapVec Marshal(System.IntPtr handle);
-			public virtual IPatchCapVec Create(int t, int p, int i) { throw new System.NotImplementedException(); }
+			public abstract IPatchCapVec Create(int t, int p, int i);
 		}
 		public abstract unsafe partial class IGlobalPatchCapVert : System.MarshalByRefObject
 		{
 			public abstract IPatchCapVert Create();
 			public abstract IPatchCapVert Marshal(System.IntPtr handle);
-			public virtual IPatchCapVert Create(int t, int p, int i) { throw new System.NotImplementedException(); }
+			public abstract IPatchCapVert Create(int t, int p, int i);
 		}
 		public abstract unsafe partial class IGlobalPatchCapWork : System.MarshalByRefObject
 		{
@@ -2911,36 +2911,36 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPatchCapper : System.MarshalByRefObject
 		{
 			public abstract IPatchCapper Marshal(System.IntPtr handle);
-			public virtual IPatchCapper Create(IBezierShape shape) { throw new System.NotImplementedException(); }
+			public abstract IPatchCapper Create(IBezierShape shape);
 		}
 		public abstract unsafe partial class IGlobalPatchEdge : System.MarshalByRefObject
 		{
 			public abstract IPatchEdge Marshal(System.IntPtr handle);
-			public virtual IPatchEdge Create() { throw new System.NotImplementedException(); }
-			public virtual IPatchEdge Create(IPatchEdge from) { throw new System.NotImplementedException(); }
-			public virtual IPatchEdge Create(int v1, int vec12, int vec21, int v2, int p1, int p2, int aux1, int aux2) { throw new System.NotImplementedException(); }
+			public abstract IPatchEdge Create();
+			public abstract IPatchEdge Create(IPatchEdge from);
+			public abstract IPatchEdge Create(int v1, int vec12, int vec21, int v2, int p1, int p2, int aux1, int aux2);
 		}
 		public abstract unsafe partial class IGlobalPatchHitData : System.MarshalByRefObject
 		{
 			public abstract IPatchHitData Marshal(System.IntPtr handle);
-			public virtual IPatchHitData Create(IPatchMesh patch, int index, int type) { throw new System.NotImplementedException(); }
+			public abstract IPatchHitData Create(IPatchMesh patch, int index, int type);
 		}
 		public abstract unsafe partial class IGlobalPatchMesh : System.MarshalByRefObject
 		{
 			public abstract IPatchMesh Marshal(System.IntPtr handle);
-			public virtual IPatchMesh Create() { throw new System.NotImplementedException(); }
-			public virtual IPatchMesh Create(IPatchMesh fromPatch) { throw new System.NotImplementedException(); }
+			public abstract IPatchMesh Create();
+			public abstract IPatchMesh Create(IPatchMesh fromPatch);
 		}
 		public abstract unsafe partial class IGlobalPatchNamedSelClip : System.MarshalByRefObject
 		{
 			public abstract IPatchNamedSelClip Marshal(System.IntPtr handle);
-			public virtual IPatchNamedSelClip Create(ref string n) { throw new System.NotImplementedException(); }
+			public abstract IPatchNamedSelClip Create(ref string n);
 		}
 		public abstract unsafe partial class IGlobalPatchObject : System.MarshalByRefObject
 		{
 			public abstract IPatchObject Marshal(System.IntPtr handle);
-			public virtual IPatchObject Create() { throw new System.NotImplementedException(); }
-			public virtual void CreateUnmanagedWrapper(Plugins.PatchObject pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract IPatchObject Create();
+			public abstract void CreateUnmanagedWrapper(Plugins.PatchObject pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalPatchObjectRestore : System.MarshalByRefObject
 		{
@@ -2952,7 +2952,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPatchSubHitRec : System.MarshalByRefObject
 		{
 			public abstract IPatchSubHitRec Marshal(System.IntPtr handle);
-			public virtual IPatchSubHitRec Create(uint dist, IPatchMesh patch, int index, int type, IPatchSubHitRec next) { throw new System.NotImplementedException(); }
+			public abstract IPatchSubHitRec Create(uint dist, IPatchMesh patch, int index, int type, IPatchSubHitRec next);
 		}
 		public abstract unsafe partial class IGlobalPatchTVert : System.MarshalByRefObject
 		{
@@ -2963,14 +2963,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPatchVec : System.MarshalByRefObject
 		{
 			public abstract IPatchVec Marshal(System.IntPtr handle);
-			public virtual IPatchVec Create() { throw new System.NotImplementedException(); }
-			public virtual IPatchVec Create(IPatchVec from) { throw new System.NotImplementedException(); }
+			public abstract IPatchVec Create();
+			public abstract IPatchVec Create(IPatchVec from);
 		}
 		public abstract unsafe partial class IGlobalPatchVert : System.MarshalByRefObject
 		{
 			public abstract IPatchVert Marshal(System.IntPtr handle);
-			public virtual IPatchVert Create() { throw new System.NotImplementedException(); }
-			public virtual IPatchVert Create(IPatchVert from) { throw new System.NotImplementedException(); }
+			public abstract IPatchVert Create();
+			public abstract IPatchVert Create(IPatchVert from);
 		}
 		public abstract unsafe partial class IGlobalPathConfigDropType : System.MarshalByRefObject
 		{
@@ -2983,13 +2983,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPerData : System.MarshalByRefObject
 		{
 			public abstract IPerData Marshal(System.IntPtr handle);
-			public virtual IPerData Create() { throw new System.NotImplementedException(); }
-			public virtual IPerData Create(int n, int tp) { throw new System.NotImplementedException(); }
+			public abstract IPerData Create();
+			public abstract IPerData Create(int n, int tp);
 		}
 		public abstract unsafe partial class IGlobalPerformOut : System.MarshalByRefObject
 		{
 			public abstract IPerformOut Marshal(System.IntPtr handle);
-			public virtual IPerformOut Create() { throw new System.NotImplementedException(); }
+			public abstract IPerformOut Create();
 		}
 		public abstract unsafe partial class IGlobalPickAnimatableCallback : System.MarshalByRefObject
 		{
@@ -3040,11 +3040,11 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPlane : System.MarshalByRefObject
 		{
 			public abstract IPlane Marshal(System.IntPtr handle);
-			public virtual IPlane Create(IPoint3 normal, IPoint3 point) { throw new System.NotImplementedException(); }
-			public virtual IPlane Create() { throw new System.NotImplementedException(); }
-			public virtual IPlane MsXYPlane { get { throw new System.NotImplementedException(); } }
-			public virtual IPlane MsXZPlane { get { throw new System.NotImplementedException(); } }
-			public virtual IPlane MsYZPlane { get { throw new System.NotImplementedException(); } }
+			public abstract IPlane Create(IPoint3 normal, IPoint3 point);
+			public abstract IPlane Create();
+			public abstract IPlane MsXYPlane { get; }
+			public abstract IPlane MsXZPlane { get; }
+			public abstract IPlane MsYZPlane { get; }
 		}
 		public abstract unsafe partial class IGlobalPluginLocalThunk : System.MarshalByRefObject
 		{
@@ -3053,7 +3053,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPluginMethod : System.MarshalByRefObject
 		{
 			public abstract IPluginMethod Marshal(System.IntPtr handle);
-			public virtual IPluginMethod Create(IMSPlugin t, IValue f) { throw new System.NotImplementedException(); }
+			public abstract IPluginMethod Create(IMSPlugin t, IValue f);
 		}
 		public abstract unsafe partial class IGlobalPluginParamThunk : System.MarshalByRefObject
 		{
@@ -3068,15 +3068,15 @@ namespace Autodesk.Max
 			public abstract IPoint2 Create(float X, float Y);
 			public abstract IPoint2 Create();
 			public abstract IPoint2 Marshal(System.IntPtr handle);
-			public virtual IPoint2 Create(float[] af) { throw new System.NotImplementedException(); }
+			public abstract IPoint2 Create(float[] af);
 		}
 		public abstract unsafe partial class IGlobalPoint2Value : System.MarshalByRefObject
 		{
 			public abstract IPoint2Value Marshal(System.IntPtr handle);
-			public virtual IPoint2Value Create(IPoint2 ipoint) { throw new System.NotImplementedException(); }
-			public virtual IPoint2Value Create(System.Drawing.Point ipoint) { throw new System.NotImplementedException(); }
-			public virtual IPoint2Value Create(float x, float y) { throw new System.NotImplementedException(); }
-			public virtual IPoint2Value Create(IValue x, IValue y) { throw new System.NotImplementedException(); }
+			public abstract IPoint2Value Create(IPoint2 ipoint);
+			public abstract IPoint2Value Create(System.Drawing.Point ipoint);
+			public abstract IPoint2Value Create(float x, float y);
+			public abstract IPoint2Value Create(IValue x, IValue y);
 		}
 		public abstract unsafe partial class IGlobalPoint3 : System.MarshalByRefObject
 		{
@@ -3088,8 +3088,8 @@ namespace Autodesk.Max
 			public abstract IPoint3 Create(double X, double Y, double Z);
 			public abstract IPoint3 Create(float X, float Y, float Z);
 			public abstract IPoint3 Marshal(System.IntPtr handle);
-			public virtual IPoint3 Create() { throw new System.NotImplementedException(); }
-			public virtual IPoint3 Create(float[] af) { throw new System.NotImplementedException(); }
+			public abstract IPoint3 Create();
+			public abstract IPoint3 Create(float[] af);
 		}
 		public abstract unsafe partial class IGlobalPoint3Value : System.MarshalByRefObject
 		{
@@ -3103,21 +3103,21 @@ namespace Autodesk.Max
 			public abstract IPoint4 Create(float X, float Y, float Z, float W);
 			public abstract IPoint4 Create();
 			public abstract IPoint4 Marshal(System.IntPtr handle);
-			public virtual IPoint4 Create(IPoint4 param0) { throw new System.NotImplementedException(); }
-			public virtual IPoint4 Create(float[] af) { throw new System.NotImplementedException(); }
+			public abstract IPoint4 Create(IPoint4 param0);
+			public abstract IPoint4 Create(float[] af);
 		}
 		public abstract unsafe partial class IGlobalPoint4Value : System.MarshalByRefObject
 		{
 			public abstract IPoint4Value Marshal(System.IntPtr handle);
-			public virtual IPoint4Value Create(IPoint4 init_point) { throw new System.NotImplementedException(); }
-			public virtual IPoint4Value Create(float x, float y, float z, float w) { throw new System.NotImplementedException(); }
-			public virtual IPoint4Value Create(IValue x, IValue y, IValue z, IValue w) { throw new System.NotImplementedException(); }
+			public abstract IPoint4Value Create(IPoint4 init_point);
+			public abstract IPoint4Value Create(float x, float y, float z, float w);
+			public abstract IPoint4Value Create(IValue x, IValue y, IValue z, IValue w);
 		}
 		public abstract unsafe partial class IGlobalPolyLine : System.MarshalByRefObject
 		{
 			public abstract IPolyLine Marshal(System.IntPtr handle);
-			public virtual IPolyLine Create() { throw new System.NotImplementedException(); }
-			public virtual IPolyLine Create(IPolyLine from) { throw new System.NotImplementedException(); }
+			public abstract IPolyLine Create();
+			public abstract IPolyLine Create(IPolyLine from);
 		}
 		public abstract unsafe partial class IGlobalPolyLineProc : System.MarshalByRefObject
 		{
@@ -3127,19 +3127,19 @@ namespace Autodesk.Max
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.PolyObject pluggableClass);
 			public abstract IPolyObject Marshal(System.IntPtr handle);
-			public virtual IPolyObject Create() { throw new System.NotImplementedException(); }
+			public abstract IPolyObject Create();
 		}
 		public abstract unsafe partial class IGlobalPolyPt : System.MarshalByRefObject
 		{
 			public abstract IPolyPt Create();
 			public abstract IPolyPt Marshal(System.IntPtr handle);
-			public virtual IPolyPt Create(IPoint3 ip, uint f, int a, uint f2) { throw new System.NotImplementedException(); }
+			public abstract IPolyPt Create(IPoint3 ip, uint f, int a, uint f2);
 		}
 		public abstract unsafe partial class IGlobalPolyShape : System.MarshalByRefObject
 		{
 			public abstract IPolyShape Marshal(System.IntPtr handle);
-			public virtual IPolyShape Create() { throw new System.NotImplementedException(); }
-			public virtual IPolyShape Create(IPolyShape from) { throw new System.NotImplementedException(); }
+			public abstract IPolyShape Create();
+			public abstract IPolyShape Create(IPolyShape from);
 		}
 		public abstract unsafe partial class IGlobalPostLoadCallback : System.MarshalByRefObject
 		{
@@ -3162,18 +3162,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalPreviewParams : System.MarshalByRefObject
 		{
 			public abstract IPreviewParams Marshal(System.IntPtr handle);
-			public virtual IPreviewParams Create() { throw new System.NotImplementedException(); }
+			public abstract IPreviewParams Create();
 		}
 		public abstract unsafe partial class IGlobalPrimitive : System.MarshalByRefObject
 		{
 			public abstract IPrimitive Marshal(System.IntPtr handle);
-			public virtual IPrimitive Create(string name, GlobalDelegates.Delegate20 fn, short init_flags) { throw new System.NotImplementedException(); }
-			public virtual IPrimitive Create(string name, string structure, GlobalDelegates.Delegate20 fn, short init_flags) { throw new System.NotImplementedException(); }
+			public abstract IPrimitive Create(string name, GlobalDelegates.Delegate20 fn, short init_flags);
+			public abstract IPrimitive Create(string name, string structure, GlobalDelegates.Delegate20 fn, short init_flags);
 		}
 		public abstract unsafe partial class IGlobalPrimitiveClass : System.MarshalByRefObject
 		{
 			public abstract IPrimitiveClass Marshal(System.IntPtr handle);
-			public virtual IPrimitiveClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IPrimitiveClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalPrintManager : System.MarshalByRefObject
 		{
@@ -3206,27 +3206,27 @@ namespace Autodesk.Max
 			public abstract IQuat Create(IAngAxis aa);
 			public abstract IQuat Create(IMatrix3 mat);
 			public abstract IQuat Marshal(System.IntPtr handle);
-			public virtual IQuat Create() { throw new System.NotImplementedException(); }
-			public virtual IQuat Create(float @X, float @Y, float @Z, float @W) { throw new System.NotImplementedException(); }
-			public virtual IQuat Create(double @X, double @Y, double @Z, double @W) { throw new System.NotImplementedException(); }
-			public virtual IQuat Create(IQuat @a) { throw new System.NotImplementedException(); }
-			public virtual IQuat Create(float[] @af) { throw new System.NotImplementedException(); }
+			public abstract IQuat Create();
+			public abstract IQuat Create(float @X, float @Y, float @Z, float @W);
+			public abstract IQuat Create(double @X, double @Y, double @Z, double @W);
+			public abstract IQuat Create(IQuat @a);
+			public abstract IQuat Create(float[] @af);
 		}
 		public abstract unsafe partial class IGlobalQuatValue : System.MarshalByRefObject
 		{
 			public abstract IQuatValue Marshal(System.IntPtr handle);
-			public virtual IQuatValue Create(IQuat @init_quat) { throw new System.NotImplementedException(); }
-			public virtual IQuatValue Create(float w, float x, float y, float z) { throw new System.NotImplementedException(); }
-			public virtual IQuatValue Create(IValue w, IValue x, IValue y, IValue z) { throw new System.NotImplementedException(); }
-			public virtual IQuatValue Create(IValue val) { throw new System.NotImplementedException(); }
-			public virtual IQuatValue Create(IAngAxis aa) { throw new System.NotImplementedException(); }
-			public virtual IQuatValue Create(System.IntPtr angles) { throw new System.NotImplementedException(); }
-			public virtual IQuatValue Create(IMatrix3 m) { throw new System.NotImplementedException(); }
+			public abstract IQuatValue Create(IQuat @init_quat);
+			public abstract IQuatValue Create(float w, float x, float y, float z);
+			public abstract IQuatValue Create(IValue w, IValue x, IValue y, IValue z);
+			public abstract IQuatValue Create(IValue val);
+			public abstract IQuatValue Create(IAngAxis aa);
+			public abstract IQuatValue Create(System.IntPtr angles);
+			public abstract IQuatValue Create(IMatrix3 m);
 		}
 		public abstract unsafe partial class IGlobalRCMData : System.MarshalByRefObject
 		{
 			public abstract IRCMData Marshal(System.IntPtr handle);
-			public virtual IRCMData Create() { throw new System.NotImplementedException(); }
+			public abstract IRCMData Create();
 		}
 		public abstract unsafe partial class IGlobalRCMenu : System.MarshalByRefObject
 		{
@@ -3243,12 +3243,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRNormal : System.MarshalByRefObject
 		{
 			public abstract IRNormal Marshal(System.IntPtr handle);
-			public virtual IRNormal Create() { throw new System.NotImplementedException(); }
+			public abstract IRNormal Create();
 		}
 		public abstract unsafe partial class IGlobalRVertex : System.MarshalByRefObject
 		{
 			public abstract IRVertex Marshal(System.IntPtr handle);
-			public virtual IRVertex Create() { throw new System.NotImplementedException(); }
+			public abstract IRVertex Create();
 		}
 		public abstract unsafe partial class IGlobalRadioControl : System.MarshalByRefObject
 		{
@@ -3276,7 +3276,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRandObjLinker : System.MarshalByRefObject
 		{
 			public abstract IRandObjLinker Marshal(System.IntPtr handle);
-			public virtual IRandObjLinker Create() { throw new System.NotImplementedException(); }
+			public abstract IRandObjLinker Create();
 		}
 		public abstract unsafe partial class IGlobalRandom : System.MarshalByRefObject
 		{
@@ -3287,14 +3287,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRay : System.MarshalByRefObject
 		{
 			public abstract IRay Marshal(System.IntPtr handle);
-			public virtual IRay Create() { throw new System.NotImplementedException(); }
-			public virtual IRay Create(IPoint3 p_p, IPoint3 p_dir) { throw new System.NotImplementedException(); }
+			public abstract IRay Create();
+			public abstract IRay Create(IPoint3 p_p, IPoint3 p_dir);
 		}
 		public abstract unsafe partial class IGlobalRayValue : System.MarshalByRefObject
 		{
 			public abstract IRayValue Marshal(System.IntPtr handle);
-			public virtual IRayValue Create(IPoint3 init_origin, IPoint3 init_dir) { throw new System.NotImplementedException(); }
-			public virtual IRayValue Create(IRay init_ray) { throw new System.NotImplementedException(); }
+			public abstract IRayValue Create(IPoint3 init_origin, IPoint3 init_dir);
+			public abstract IRayValue Create(IRay init_ray);
 		}
 		public abstract unsafe partial class IGlobalReadOnlyThunk : System.MarshalByRefObject
 		{
@@ -3302,17 +3302,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalReadonlyTextFileStream : System.MarshalByRefObject
 		{
 			public abstract IReadonlyTextFileStream Marshal(System.IntPtr handle);
-			public virtual IReadonlyTextFileStream Create() { throw new System.NotImplementedException(); }
+			public abstract IReadonlyTextFileStream Create();
 		}
 		public abstract unsafe partial class IGlobalReadonlyTextFileStreamClass : System.MarshalByRefObject
 		{
 			public abstract IReadonlyTextFileStreamClass Marshal(System.IntPtr handle);
-			public virtual IReadonlyTextFileStreamClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IReadonlyTextFileStreamClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalRealPixel : System.MarshalByRefObject
 		{
 			public abstract IRealPixel Marshal(System.IntPtr handle);
-			public virtual IRealPixel Create() { throw new System.NotImplementedException(); }
+			public abstract IRealPixel Create();
 		}
 		public abstract unsafe partial class IGlobalRealWorldMapSizeInterface : System.MarshalByRefObject
 		{
@@ -3346,9 +3346,9 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRefTarget : System.MarshalByRefObject
 		{
 			public abstract IRefTarget Marshal(System.IntPtr handle);
-			public virtual IRefTarget Create() { throw new System.NotImplementedException(); }
-			public virtual IRefTarget Create(IReferenceTarget ref_, IInterval valid) { throw new System.NotImplementedException(); }
-			public virtual IRefTarget Create(IRefTarget refTarget) { throw new System.NotImplementedException(); }
+			public abstract IRefTarget Create();
+			public abstract IRefTarget Create(IReferenceTarget ref_, IInterval valid);
+			public abstract IRefTarget Create(IRefTarget refTarget);
 		}
 		public abstract unsafe partial class IGlobalReferenceMaker : System.MarshalByRefObject
 		{
@@ -3363,12 +3363,12 @@ namespace Autodesk.Max
 			public abstract unsafe partial class IGlobalPostSave : System.MarshalByRefObject
 			{
 				public abstract ReferenceSaveManager.IPostSave Marshal(System.IntPtr handle);
-				public virtual ReferenceSaveManager.IPostSave Create() { throw new System.NotImplementedException(); }
+				public abstract ReferenceSaveManager.IPostSave Create();
 			}
 			public abstract unsafe partial class IGlobalPreSave : System.MarshalByRefObject
 			{
 				public abstract ReferenceSaveManager.IPreSave Marshal(System.IntPtr handle);
-				public virtual ReferenceSaveManager.IPreSave Create() { throw new System.NotImplementedException(); }
+				public abstract ReferenceSaveManager.IPreSave Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalReferenceTarget : System.MarshalByRefObject
@@ -3391,7 +3391,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRendParams : System.MarshalByRefObject
 		{
 			public abstract IRendParams Marshal(System.IntPtr handle);
-			public virtual IRendParams Create() { throw new System.NotImplementedException(); }
+			public abstract IRendParams Create();
 		}
 		public abstract unsafe partial class IGlobalRendPickProc : System.MarshalByRefObject
 		{
@@ -3409,7 +3409,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRenderGlobalContext : System.MarshalByRefObject
 		{
 			public abstract IRenderGlobalContext Marshal(System.IntPtr handle);
-			public virtual IRenderGlobalContext Create() { throw new System.NotImplementedException(); }
+			public abstract IRenderGlobalContext Create();
 		}
 		public abstract unsafe partial class IGlobalRenderInfo : System.MarshalByRefObject
 		{
@@ -3426,7 +3426,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRenderPresetsContext : System.MarshalByRefObject
 		{
 			public abstract IRenderPresetsContext Marshal(System.IntPtr handle);
-			public virtual IRenderPresetsContext Create(int version, IBitArray categories) { throw new System.NotImplementedException(); }
+			public abstract IRenderPresetsContext Create(int version, IBitArray categories);
 		}
 		public abstract unsafe partial class IGlobalRenderer : System.MarshalByRefObject
 		{
@@ -3436,7 +3436,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalResourceMakerCallback : System.MarshalByRefObject
 		{
 			public abstract IResourceMakerCallback Marshal(System.IntPtr handle);
-			public virtual IResourceMakerCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IResourceMakerCallback Create();
 		}
 		public abstract unsafe partial class IGlobalRestoreObj : System.MarshalByRefObject
 		{
@@ -3450,7 +3450,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRightClickMenuManager : System.MarshalByRefObject
 		{
 			public abstract IRightClickMenuManager Marshal(System.IntPtr handle);
-			public virtual IRightClickMenuManager Create() { throw new System.NotImplementedException(); }
+			public abstract IRightClickMenuManager Create();
 		}
 		public abstract unsafe partial class IGlobalRollout : System.MarshalByRefObject
 		{
@@ -3479,27 +3479,27 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalRotateCtrlApparatus : System.MarshalByRefObject
 		{
 			public abstract IRotateCtrlApparatus Marshal(System.IntPtr handle);
-			public virtual IRotateCtrlApparatus Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IRotateCtrlApparatus Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalRotateCtrlApparatusCMode : System.MarshalByRefObject
 		{
 			public abstract IRotateCtrlApparatusCMode Marshal(System.IntPtr handle);
-			public virtual IRotateCtrlApparatusCMode Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IRotateCtrlApparatusCMode Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalRotateModBox : System.MarshalByRefObject
 		{
 			public abstract IRotateModBox Marshal(System.IntPtr handle);
-			public virtual IRotateModBox Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IRotateModBox Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalRotateModBoxCMode : System.MarshalByRefObject
 		{
 			public abstract IRotateModBoxCMode Marshal(System.IntPtr handle);
-			public virtual IRotateModBoxCMode Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IRotateModBoxCMode Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalRotateTransformer : System.MarshalByRefObject
 		{
 			public abstract IRotateTransformer Marshal(System.IntPtr handle);
-			public virtual IRotateTransformer Create(IIObjParam i, bool so) { throw new System.NotImplementedException(); }
+			public abstract IRotateTransformer Create(IIObjParam i, bool so);
 		}
 		public abstract unsafe partial class IGlobalRotationValue : System.MarshalByRefObject
 		{
@@ -3507,24 +3507,24 @@ namespace Autodesk.Max
 			public abstract bool IsRepetitive(int rep);
 			public abstract bool IsQuat(int rep);
 			public abstract IRotationValue Marshal(System.IntPtr handle);
-			public virtual IRotationValue Create() { throw new System.NotImplementedException(); }
-			public virtual IRotationValue Create(IPoint3 a, RotationValue.EulerType et) { throw new System.NotImplementedException(); }
-			public virtual IRotationValue Create(IQuat q) { throw new System.NotImplementedException(); }
-			public virtual IRotationValue Create(IRotationValue src) { throw new System.NotImplementedException(); }
+			public abstract IRotationValue Create();
+			public abstract IRotationValue Create(IPoint3 a, RotationValue.EulerType et);
+			public abstract IRotationValue Create(IQuat q);
+			public abstract IRotationValue Create(IRotationValue src);
 		}
 		public abstract unsafe partial class IGlobalRuntimeError : System.MarshalByRefObject
 		{
 			public abstract IRuntimeError Marshal(System.IntPtr handle);
-			public virtual IRuntimeError Create(string d1) { throw new System.NotImplementedException(); }
-			public virtual IRuntimeError Create(string d1, string d2) { throw new System.NotImplementedException(); }
-			public virtual IRuntimeError Create(string d1, IValue ii) { throw new System.NotImplementedException(); }
-			public virtual IRuntimeError Create(string d1, string d2, IValue ii) { throw new System.NotImplementedException(); }
-			public virtual IRuntimeError Create(IValue ii) { throw new System.NotImplementedException(); }
+			public abstract IRuntimeError Create(string d1);
+			public abstract IRuntimeError Create(string d1, string d2);
+			public abstract IRuntimeError Create(string d1, IValue ii);
+			public abstract IRuntimeError Create(string d1, string d2, IValue ii);
+			public abstract IRuntimeError Create(IValue ii);
 		}
 		public abstract unsafe partial class IGlobalSClassUIInfo : System.MarshalByRefObject
 		{
 			public abstract ISClassUIInfo Marshal(System.IntPtr handle);
-			public virtual ISClassUIInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ISClassUIInfo Create();
 		}
 		public abstract unsafe partial class IGlobalSFXParamDlg : System.MarshalByRefObject
 		{
@@ -3565,7 +3565,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSSChamferTransformer : System.MarshalByRefObject
 		{
 			public abstract ISSChamferTransformer Marshal(System.IntPtr handle);
-			public virtual ISSChamferTransformer Create(IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISSChamferTransformer Create(IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSSConstraintPoint : System.MarshalByRefObject
 		{
@@ -3628,12 +3628,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSSFilletTransformer : System.MarshalByRefObject
 		{
 			public abstract ISSFilletTransformer Marshal(System.IntPtr handle);
-			public virtual ISSFilletTransformer Create(IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISSFilletTransformer Create(IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSSNamedSelSetList : System.MarshalByRefObject
 		{
 			public abstract ISSNamedSelSetList Marshal(System.IntPtr handle);
-			public virtual ISSNamedSelSetList Create(int type, System.IntPtr ptr) { throw new System.NotImplementedException(); }
+			public abstract ISSNamedSelSetList Create(int type, System.IntPtr ptr);
 		}
 		public abstract unsafe partial class IGlobalSSOutlineCMode : System.MarshalByRefObject
 		{
@@ -3650,17 +3650,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSSOutlineTransformer : System.MarshalByRefObject
 		{
 			public abstract ISSOutlineTransformer Marshal(System.IntPtr handle);
-			public virtual ISSOutlineTransformer Create(IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISSOutlineTransformer Create(IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSSParticle : System.MarshalByRefObject
 		{
 			public abstract ISSParticle Marshal(System.IntPtr handle);
-			public virtual ISSParticle Create() { throw new System.NotImplementedException(); }
+			public abstract ISSParticle Create();
 		}
 		public abstract unsafe partial class IGlobalSSParticleCache : System.MarshalByRefObject
 		{
 			public abstract ISSParticleCache Marshal(System.IntPtr handle);
-			public virtual ISSParticleCache Create() { throw new System.NotImplementedException(); }
+			public abstract ISSParticleCache Create();
 		}
 		public abstract unsafe partial class IGlobalSSPasteTangentCMode : System.MarshalByRefObject
 		{
@@ -3693,7 +3693,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSSSegBreakTransformer : System.MarshalByRefObject
 		{
 			public abstract ISSSegBreakTransformer Marshal(System.IntPtr handle);
-			public virtual ISSSegBreakTransformer Create(IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISSSegBreakTransformer Create(IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSSSegRefineCMode : System.MarshalByRefObject
 		{
@@ -3706,8 +3706,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSSSpring : System.MarshalByRefObject
 		{
 			public abstract ISSSpring Marshal(System.IntPtr handle);
-			public virtual ISSSpring Create() { throw new System.NotImplementedException(); }
-			public virtual ISSSpring Create(ISSConstraintPoint b, IPoint3 l, float t, float d) { throw new System.NotImplementedException(); }
+			public abstract ISSSpring Create();
+			public abstract ISSSpring Create(ISSConstraintPoint b, IPoint3 l, float t, float d);
 		}
 		public abstract unsafe partial class IGlobalSSTrimCMode : System.MarshalByRefObject
 		{
@@ -3736,11 +3736,11 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSafeArrayWrapper : System.MarshalByRefObject
 		{
 			public abstract ISafeArrayWrapper Marshal(System.IntPtr handle);
-			public virtual ISafeArrayWrapper Create() { throw new System.NotImplementedException(); }
-			public virtual ISafeArrayWrapper Create(IArray dataArray, int nDims) { throw new System.NotImplementedException(); }
-			public virtual ISafeArrayWrapper Create(IArray dataArray, IArray lBoundsArray, int nDims) { throw new System.NotImplementedException(); }
-			public virtual int GetDataArrayDimensions(IArray testArray) { throw new System.NotImplementedException(); }
-			public virtual void CheckDataArray(IArray testArray, int nDims, System.IntPtr pCount) { throw new System.NotImplementedException(); }
+			public abstract ISafeArrayWrapper Create();
+			public abstract ISafeArrayWrapper Create(IArray dataArray, int nDims);
+			public abstract ISafeArrayWrapper Create(IArray dataArray, IArray lBoundsArray, int nDims);
+			public abstract int GetDataArrayDimensions(IArray testArray);
+			public abstract void CheckDataArray(IArray testArray, int nDims, System.IntPtr pCount);
 		}
 		public abstract unsafe partial class IGlobalSampler : System.MarshalByRefObject
 		{
@@ -3758,7 +3758,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSaveSubAnimInfo : System.MarshalByRefObject
 		{
 			public abstract ISaveSubAnimInfo Marshal(System.IntPtr handle);
-			public virtual ISaveSubAnimInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ISaveSubAnimInfo Create();
 		}
 		public abstract unsafe partial class IGlobalScaleCtrlApparatus : System.MarshalByRefObject
 		{
@@ -3771,14 +3771,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalScaleTransformer : System.MarshalByRefObject
 		{
 			public abstract IScaleTransformer Marshal(System.IntPtr handle);
-			public virtual IScaleTransformer Create(IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IScaleTransformer Create(IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalScaleValue : System.MarshalByRefObject
 		{
 			public abstract IScaleValue Create(IPoint3 as_);
 			public abstract IScaleValue Marshal(System.IntPtr handle);
-			public virtual IScaleValue Create() { throw new System.NotImplementedException(); }
-			public virtual IScaleValue Create(IPoint3 as_, IQuat aq) { throw new System.NotImplementedException(); }
+			public abstract IScaleValue Create();
+			public abstract IScaleValue Create(IPoint3 as_, IQuat aq);
 		}
 		public abstract unsafe partial class IGlobalSceneExport : System.MarshalByRefObject
 		{
@@ -3797,7 +3797,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSceneInfo : System.MarshalByRefObject
 		{
 			public abstract ISceneInfo Marshal(System.IntPtr handle);
-			public virtual ISceneInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ISceneInfo Create();
 		}
 		public abstract unsafe partial class IGlobalSceneNodeByNameCache : System.MarshalByRefObject
 		{
@@ -3807,7 +3807,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSchedule : System.MarshalByRefObject
 		{
 			public abstract ISchedule Marshal(System.IntPtr handle);
-			public virtual ISchedule Create() { throw new System.NotImplementedException(); }
+			public abstract ISchedule Create();
 		}
 		public abstract unsafe partial class IGlobalSchematicViewProperty : System.MarshalByRefObject
 		{
@@ -3817,17 +3817,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalScopedErrorTracebackDisable : System.MarshalByRefObject
 		{
 			public abstract IScopedErrorTracebackDisable Marshal(System.IntPtr handle);
-			public virtual IScopedErrorTracebackDisable Create(bool doTraceBackDisable, IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
+			public abstract IScopedErrorTracebackDisable Create(bool doTraceBackDisable, IMAXScript_TLS _tls);
 		}
 		public abstract unsafe partial class IGlobalScopedMaxScriptEvaluationContext : System.MarshalByRefObject
 		{
 			public abstract IScopedMaxScriptEvaluationContext Marshal(System.IntPtr handle);
-			public virtual IScopedMaxScriptEvaluationContext Create(bool initThreadLocals, IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
+			public abstract IScopedMaxScriptEvaluationContext Create(bool initThreadLocals, IMAXScript_TLS _tls);
 		}
 		public abstract unsafe partial class IGlobalScopedMaxScriptSEHandler : System.MarshalByRefObject
 		{
 			public abstract IScopedMaxScriptSEHandler Marshal(System.IntPtr handle);
-			public virtual IScopedMaxScriptSEHandler Create() { throw new System.NotImplementedException(); }
+			public abstract IScopedMaxScriptSEHandler Create();
 		}
 		public abstract unsafe partial class IGlobalScopedPrePostRefNotifyDependents : System.MarshalByRefObject
 		{
@@ -3837,12 +3837,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalScopedPushCallContext : System.MarshalByRefObject
 		{
 			public abstract IScopedPushCallContext Marshal(System.IntPtr handle);
-			public virtual IScopedPushCallContext Create(ICallContext c) { throw new System.NotImplementedException(); }
+			public abstract IScopedPushCallContext Create(ICallContext c);
 		}
 		public abstract unsafe partial class IGlobalScopedPushControl : System.MarshalByRefObject
 		{
 			public abstract IScopedPushControl Marshal(System.IntPtr handle);
-			public virtual IScopedPushControl Create(IControl c, IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
+			public abstract IScopedPushControl Create(IControl c, IMAXScript_TLS tls);
 		}
 		public abstract unsafe partial class IGlobalScopedPushPlugin : System.MarshalByRefObject
 		{
@@ -3851,28 +3851,28 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalScopedPushStruct : System.MarshalByRefObject
 		{
 			public abstract IScopedPushStruct Marshal(System.IntPtr handle);
-			public virtual IScopedPushStruct Create(IStruct _struct, IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
+			public abstract IScopedPushStruct Create(IStruct _struct, IMAXScript_TLS tls);
 		}
 		public abstract unsafe partial class IGlobalScopedSaveCurrentFrames : System.MarshalByRefObject
 		{
 			public abstract IScopedSaveCurrentFrames Marshal(System.IntPtr handle);
-			public virtual IScopedSaveCurrentFrames Create(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
+			public abstract IScopedSaveCurrentFrames Create(IMAXScript_TLS tls);
 		}
 		public abstract unsafe partial class IGlobalScopedValueTempArray : System.MarshalByRefObject
 		{
 			public abstract IScopedValueTempArray Marshal(System.IntPtr handle);
-			public virtual IScopedValueTempArray Create(uint count, IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-			public virtual IScopedValueTempArray Create(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
+			public abstract IScopedValueTempArray Create(uint count, IMAXScript_TLS tls);
+			public abstract IScopedValueTempArray Create(IMAXScript_TLS tls);
 		}
 		public abstract unsafe partial class IGlobalScript : System.MarshalByRefObject
 		{
 			public abstract IScript Marshal(System.IntPtr handle);
-			public virtual IScript Create() { throw new System.NotImplementedException(); }
+			public abstract IScript Create();
 		}
 		public abstract unsafe partial class IGlobalScriptEditor : System.MarshalByRefObject
 		{
 			public abstract IScriptEditor Marshal(System.IntPtr handle);
-			public virtual IScriptEditor Create(string ititle) { throw new System.NotImplementedException(); }
+			public abstract IScriptEditor Create(string ititle);
 		}
 		public abstract unsafe partial class IGlobalScriptFileDropType : System.MarshalByRefObject
 		{
@@ -3881,17 +3881,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalScriptItem : System.MarshalByRefObject
 		{
 			public abstract IScriptItem Marshal(System.IntPtr handle);
-			public virtual IScriptItem Create() { throw new System.NotImplementedException(); }
+			public abstract IScriptItem Create();
 		}
 		public abstract unsafe partial class IGlobalSelectCtrlApparatus : System.MarshalByRefObject
 		{
 			public abstract ISelectCtrlApparatus Marshal(System.IntPtr handle);
-			public virtual ISelectCtrlApparatus Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISelectCtrlApparatus Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSelectCtrlApparatusCMode : System.MarshalByRefObject
 		{
 			public abstract ISelectCtrlApparatusCMode Marshal(System.IntPtr handle);
-			public virtual ISelectCtrlApparatusCMode Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISelectCtrlApparatusCMode Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSelectFilterCallback : System.MarshalByRefObject
 		{
@@ -3901,17 +3901,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSelectModBox : System.MarshalByRefObject
 		{
 			public abstract ISelectModBox Marshal(System.IntPtr handle);
-			public virtual ISelectModBox Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISelectModBox Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSelectModBoxCMode : System.MarshalByRefObject
 		{
 			public abstract ISelectModBoxCMode Marshal(System.IntPtr handle);
-			public virtual ISelectModBoxCMode Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISelectModBoxCMode Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSelectionIterator : System.MarshalByRefObject
 		{
 			public abstract ISelectionIterator Marshal(System.IntPtr handle);
-			public virtual ISelectionIterator Create() { throw new System.NotImplementedException(); }
+			public abstract ISelectionIterator Create();
 		}
 		public abstract unsafe partial class IGlobalSelectionProcessor : System.MarshalByRefObject
 		{
@@ -3920,12 +3920,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalServerInfo : System.MarshalByRefObject
 		{
 			public abstract IServerInfo Marshal(System.IntPtr handle);
-			public virtual IServerInfo Create() { throw new System.NotImplementedException(); }
+			public abstract IServerInfo Create();
 		}
 		public abstract unsafe partial class IGlobalServerList : System.MarshalByRefObject
 		{
 			public abstract IServerList Marshal(System.IntPtr handle);
-			public virtual IServerList Create() { throw new System.NotImplementedException(); }
+			public abstract IServerList Create();
 		}
 		public abstract unsafe partial class IGlobalSet : System.MarshalByRefObject
 		{
@@ -3934,7 +3934,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSetClass : System.MarshalByRefObject
 		{
 			public abstract ISetClass Marshal(System.IntPtr handle);
-			public virtual ISetClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract ISetClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalSetKeyModeCallback : System.MarshalByRefObject
 		{
@@ -3947,18 +3947,18 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSetMorphTargetPacket : System.MarshalByRefObject
 		{
 			public abstract ISetMorphTargetPacket Marshal(System.IntPtr handle);
-			public virtual ISetMorphTargetPacket Create(IObject o, string n, IMatrix3 m, bool fc) { throw new System.NotImplementedException(); }
-			public virtual ISetMorphTargetPacket Create(IObject o, string n, bool fc) { throw new System.NotImplementedException(); }
+			public abstract ISetMorphTargetPacket Create(IObject o, string n, IMatrix3 m, bool fc);
+			public abstract ISetMorphTargetPacket Create(IObject o, string n, bool fc);
 		}
 		public abstract unsafe partial class IGlobalSetXFormPacket : System.MarshalByRefObject
 		{
 			public abstract ISetXFormPacket Create();
 			public abstract ISetXFormPacket Create(IMatrix3 mat, IMatrix3 par);
 			public abstract ISetXFormPacket Marshal(System.IntPtr handle);
-			public virtual ISetXFormPacket Create(IPoint3 pt, IMatrix3 par, IMatrix3 a) { throw new System.NotImplementedException(); }
-			public virtual ISetXFormPacket Create(IQuat qt, bool l, IMatrix3 par, IMatrix3 a) { throw new System.NotImplementedException(); }
-			public virtual ISetXFormPacket Create(IAngAxis aA, bool l, IMatrix3 par, IMatrix3 a) { throw new System.NotImplementedException(); }
-			public virtual ISetXFormPacket Create(IPoint3 pt, bool l, IMatrix3 par, IMatrix3 a) { throw new System.NotImplementedException(); }
+			public abstract ISetXFormPacket Create(IPoint3 pt, IMatrix3 par, IMatrix3 a);
+			public abstract ISetXFormPacket Create(IQuat qt, bool l, IMatrix3 par, IMatrix3 a);
+			public abstract ISetXFormPacket Create(IAngAxis aA, bool l, IMatrix3 par, IMatrix3 a);
+			public abstract ISetXFormPacket Create(IPoint3 pt, bool l, IMatrix3 par, IMatrix3 a);
 		}
 		public abstract unsafe partial class IGlobalShadBufRenderer : System.MarshalByRefObject
 		{
@@ -3971,8 +3971,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalShadeOutput : System.MarshalByRefObject
 		{
 			public abstract IShadeOutput Marshal(System.IntPtr handle);
-			public virtual IShadeOutput Create() { throw new System.NotImplementedException(); }
-			public virtual IShadeOutput Create(int nEle) { throw new System.NotImplementedException(); }
+			public abstract IShadeOutput Create();
+			public abstract IShadeOutput Create(int nEle);
 		}
 		public abstract unsafe partial class IGlobalShader : System.MarshalByRefObject
 		{
@@ -4007,28 +4007,28 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalShapeHierarchy : System.MarshalByRefObject
 		{
 			public abstract IShapeHierarchy Marshal(System.IntPtr handle);
-			public virtual IShapeHierarchy Create() { throw new System.NotImplementedException(); }
-			public virtual IShapeHierarchy Create(int polys) { throw new System.NotImplementedException(); }
+			public abstract IShapeHierarchy Create();
+			public abstract IShapeHierarchy Create(int polys);
 		}
 		public abstract unsafe partial class IGlobalShapeHitData : System.MarshalByRefObject
 		{
 			public abstract IShapeHitData Marshal(System.IntPtr handle);
-			public virtual IShapeHitData Create(IBezierShape shape, int poly, int index) { throw new System.NotImplementedException(); }
+			public abstract IShapeHitData Create(IBezierShape shape, int poly, int index);
 		}
 		public abstract unsafe partial class IGlobalShapeNamedPolySelClip : System.MarshalByRefObject
 		{
 			public abstract IShapeNamedPolySelClip Marshal(System.IntPtr handle);
-			public virtual IShapeNamedPolySelClip Create(ref string n) { throw new System.NotImplementedException(); }
+			public abstract IShapeNamedPolySelClip Create(ref string n);
 		}
 		public abstract unsafe partial class IGlobalShapeNamedSegSelClip : System.MarshalByRefObject
 		{
 			public abstract IShapeNamedSegSelClip Marshal(System.IntPtr handle);
-			public virtual IShapeNamedSegSelClip Create(ref string n) { throw new System.NotImplementedException(); }
+			public abstract IShapeNamedSegSelClip Create(ref string n);
 		}
 		public abstract unsafe partial class IGlobalShapeNamedVertSelClip : System.MarshalByRefObject
 		{
 			public abstract IShapeNamedVertSelClip Marshal(System.IntPtr handle);
-			public virtual IShapeNamedVertSelClip Create(ref string n) { throw new System.NotImplementedException(); }
+			public abstract IShapeNamedVertSelClip Create(ref string n);
 		}
 		public abstract unsafe partial class IGlobalShapeObject : System.MarshalByRefObject
 		{
@@ -4038,30 +4038,30 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalShapePSel : System.MarshalByRefObject
 		{
 			public abstract IShapePSel Marshal(System.IntPtr handle);
-			public virtual IShapePSel Create() { throw new System.NotImplementedException(); }
-			public virtual IShapePSel Create(IShapePSel from) { throw new System.NotImplementedException(); }
+			public abstract IShapePSel Create();
+			public abstract IShapePSel Create(IShapePSel from);
 		}
 		public abstract unsafe partial class IGlobalShapeSSel : System.MarshalByRefObject
 		{
 			public abstract IShapeSSel Marshal(System.IntPtr handle);
-			public virtual IShapeSSel Create() { throw new System.NotImplementedException(); }
-			public virtual IShapeSSel Create(IShapeSSel from) { throw new System.NotImplementedException(); }
+			public abstract IShapeSSel Create();
+			public abstract IShapeSSel Create(IShapeSSel from);
 		}
 		public abstract unsafe partial class IGlobalShapeSubHitRec : System.MarshalByRefObject
 		{
 			public abstract IShapeSubHitRec Marshal(System.IntPtr handle);
-			public virtual IShapeSubHitRec Create(uint dist, IBezierShape shape, int poly, int index, IShapeSubHitRec next) { throw new System.NotImplementedException(); }
+			public abstract IShapeSubHitRec Create(uint dist, IBezierShape shape, int poly, int index, IShapeSubHitRec next);
 		}
 		public abstract unsafe partial class IGlobalShapeVSel : System.MarshalByRefObject
 		{
 			public abstract IShapeVSel Marshal(System.IntPtr handle);
-			public virtual IShapeVSel Create() { throw new System.NotImplementedException(); }
-			public virtual IShapeVSel Create(IShapeVSel from) { throw new System.NotImplementedException(); }
+			public abstract IShapeVSel Create();
+			public abstract IShapeVSel Create(IShapeVSel from);
 		}
 		public abstract unsafe partial class IGlobalSignalException : System.MarshalByRefObject
 		{
 			public abstract ISignalException Marshal(System.IntPtr handle);
-			public virtual ISignalException Create() { throw new System.NotImplementedException(); }
+			public abstract ISignalException Create();
 		}
 		public abstract unsafe partial class IGlobalSimpleData : System.MarshalByRefObject
 		{
@@ -4078,8 +4078,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSimpleManipHitData : System.MarshalByRefObject
 		{
 			public abstract ISimpleManipHitData Marshal(System.IntPtr handle);
-			public virtual ISimpleManipHitData Create(int shapeIndex, IManipulator pManip) { throw new System.NotImplementedException(); }
-			public virtual ISimpleManipHitData Create() { throw new System.NotImplementedException(); }
+			public abstract ISimpleManipHitData Create(int shapeIndex, IManipulator pManip);
+			public abstract ISimpleManipHitData Create();
 		}
 		public abstract unsafe partial class IGlobalSimpleManipulator : System.MarshalByRefObject
 		{
@@ -4106,20 +4106,20 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSimpleOSMToWSMMod : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.SimpleOSMToWSMMod pluggableClass);
-			public virtual ISimpleOSMToWSMMod Create() { throw new System.NotImplementedException(); }
-			public virtual ISimpleOSMToWSMMod Create(IINode node) { throw new System.NotImplementedException(); }
+			public abstract ISimpleOSMToWSMMod Create();
+			public abstract ISimpleOSMToWSMMod Create(IINode node);
 		}
 		public abstract unsafe partial class IGlobalSimpleOSMToWSMMod2 : System.MarshalByRefObject
 		{
-			public virtual ISimpleOSMToWSMMod2 Create() { throw new System.NotImplementedException(); }
-			public virtual ISimpleOSMToWSMMod2 Create(IINode node) { throw new System.NotImplementedException(); }
+			public abstract ISimpleOSMToWSMMod2 Create();
+			public abstract ISimpleOSMToWSMMod2 Create(IINode node);
 		}
 		public abstract unsafe partial class IGlobalSimpleOSMToWSMObject : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.SimpleOSMToWSMObject pluggableClass);
-			public virtual ISimpleOSMToWSMObject Create() { throw new System.NotImplementedException(); }
-			public virtual ISimpleOSMToWSMObject Create(ISimpleModBase m) { throw new System.NotImplementedException(); }
-			public virtual ISimpleOSMToWSMObject Create(ISimpleMod m) { throw new System.NotImplementedException(); }
+			public abstract ISimpleOSMToWSMObject Create();
+			public abstract ISimpleOSMToWSMObject Create(ISimpleModBase m);
+			public abstract ISimpleOSMToWSMObject Create(ISimpleMod m);
 		}
 		public abstract unsafe partial class IGlobalSimpleObject : System.MarshalByRefObject
 		{
@@ -4127,11 +4127,11 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalSimpleObject2 : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SimpleObject2 pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SimpleObject2 pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSimpleObjectBase : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SimpleObjectBase pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SimpleObjectBase pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSimpleParticle : System.MarshalByRefObject
 		{
@@ -4141,11 +4141,11 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalSimplePolyObject : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SimplePolyObject pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SimplePolyObject pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSimpleRandom : System.MarshalByRefObject
 		{
-			public virtual ISimpleRandom Create(int seed) { throw new System.NotImplementedException(); }
+			public abstract ISimpleRandom Create(int seed);
 		}
 		public abstract unsafe partial class IGlobalSimpleShape : System.MarshalByRefObject
 		{
@@ -4163,22 +4163,22 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalSimpleWSMMod2 : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SimpleWSMMod2 pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SimpleWSMMod2 pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSimpleWSMObject : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SimpleWSMObject pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SimpleWSMObject pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSimpleWSMObject2 : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SimpleWSMObject2 pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SimpleWSMObject2 pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSingleRefMaker : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.SingleRefMaker pluggableClass);
-			public virtual ISingleRefMaker Create(SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown) { throw new System.NotImplementedException(); }
-			public virtual ISingleRefMaker Create(IReferenceTarget refTarg, SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown) { throw new System.NotImplementedException(); }
-			public virtual ISingleRefMaker Create() { throw new System.NotImplementedException(); }
+			public abstract ISingleRefMaker Create(SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
+			public abstract ISingleRefMaker Create(IReferenceTarget refTarg, SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);
+			public abstract ISingleRefMaker Create();
 		}
 		public abstract unsafe partial class IGlobalSingleRefMakerPatchMtl : System.MarshalByRefObject
 		{
@@ -4201,20 +4201,20 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSlot : System.MarshalByRefObject
 		{
 			public abstract ISlot Marshal(System.IntPtr handle);
-			public virtual ISlot Create() { throw new System.NotImplementedException(); }
+			public abstract ISlot Create();
 		}
 		public abstract unsafe partial class IGlobalSnapInfo : System.MarshalByRefObject
 		{
 			public abstract ISnapInfo Marshal(System.IntPtr handle);
-			public virtual ISnapInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ISnapInfo Create();
 		}
 		public abstract unsafe partial class IGlobalSnippet : System.MarshalByRefObject
 		{
-			public virtual ISnippet Create() { throw new System.NotImplementedException(); }
+			public abstract ISnippet Create();
 		}
 		public abstract unsafe partial class IGlobalSoundObj : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SoundObj pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SoundObj pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSourceFileWrapper : System.MarshalByRefObject
 		{
@@ -4228,48 +4228,48 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSpaceArrayCallback : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.SpaceArrayCallback pluggableClass);
-			public virtual ISpaceArrayCallback Create() { throw new System.NotImplementedException(); }
-			public virtual ISpaceArrayCallback Create(ISpaceArrayCallback other) { throw new System.NotImplementedException(); }
+			public abstract ISpaceArrayCallback Create();
+			public abstract ISpaceArrayCallback Create(ISpaceArrayCallback other);
 		}
 		public abstract unsafe partial class IGlobalSpecialFX : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.SpecialFX pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.SpecialFX pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalSphereData : System.MarshalByRefObject
 		{
 			public abstract ISphereData Marshal(System.IntPtr handle);
-			public virtual ISphereData Create() { throw new System.NotImplementedException(); }
+			public abstract ISphereData Create();
 		}
 		public abstract unsafe partial class IGlobalSphereGizmoObject : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.SphereGizmoObject pluggableClass);
-			public virtual ISphereGizmoObject Create() { throw new System.NotImplementedException(); }
+			public abstract ISphereGizmoObject Create();
 		}
 		public abstract unsafe partial class IGlobalSpinnerControl : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalSpline3D : System.MarshalByRefObject
 		{
-			public virtual ISpline3D Create(int itype, int dtype, int ptype) { throw new System.NotImplementedException(); }
-			public virtual ISpline3D Create(ISpline3D fromSpline) { throw new System.NotImplementedException(); }
+			public abstract ISpline3D Create(int itype, int dtype, int ptype);
+			public abstract ISpline3D Create(ISpline3D fromSpline);
 		}
 		public abstract unsafe partial class IGlobalSplineKnot : System.MarshalByRefObject
 		{
-			public virtual ISplineKnot Create() { throw new System.NotImplementedException(); }
-			public virtual ISplineKnot Create(int k, int l, IPoint3 p, IPoint3 in_, IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f) { throw new System.NotImplementedException(); }
-			public virtual ISplineKnot Create(ISplineKnotAssy k) { throw new System.NotImplementedException(); }
+			public abstract ISplineKnot Create();
+			public abstract ISplineKnot Create(int k, int l, IPoint3 p, IPoint3 in_, IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f);
+			public abstract ISplineKnot Create(ISplineKnotAssy k);
 		}
 		public abstract unsafe partial class IGlobalSplineKnotAssy : System.MarshalByRefObject
 		{
-			public virtual ISplineKnotAssy Create() { throw new System.NotImplementedException(); }
-			public virtual ISplineKnotAssy Create(int k, int l, IPoint3 p, IPoint3 in_, IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f) { throw new System.NotImplementedException(); }
-			public virtual ISplineKnotAssy Create(int k, int l, ISplinePoint p, ISplinePoint in_, ISplinePoint out_, uint f) { throw new System.NotImplementedException(); }
-			public virtual ISplineKnotAssy Create(ISplineKnot k) { throw new System.NotImplementedException(); }
+			public abstract ISplineKnotAssy Create();
+			public abstract ISplineKnotAssy Create(int k, int l, IPoint3 p, IPoint3 in_, IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f);
+			public abstract ISplineKnotAssy Create(int k, int l, ISplinePoint p, ISplinePoint in_, ISplinePoint out_, uint f);
+			public abstract ISplineKnotAssy Create(ISplineKnot k);
 		}
 		public abstract unsafe partial class IGlobalSplinePoint : System.MarshalByRefObject
 		{
-			public virtual ISplinePoint Create() { throw new System.NotImplementedException(); }
-			public virtual ISplinePoint Create(IPoint3 p, int a1, int a2, int a3) { throw new System.NotImplementedException(); }
+			public abstract ISplinePoint Create();
+			public abstract ISplinePoint Create(IPoint3 p, int a1, int a2, int a3);
 		}
 		public abstract unsafe partial class IGlobalSplineShape : System.MarshalByRefObject
 		{
@@ -4278,7 +4278,7 @@ namespace Autodesk.Max
 			public abstract uint UseEndPointAutoConnect { get; set; }
 			public abstract uint PromptForEndPointAutoConnect { get; set; }
 			public abstract float EndPointAutoWeldThreshold { get; set; }
-			public virtual ISplineShape Create() { throw new System.NotImplementedException(); }
+			public abstract ISplineShape Create();
 		}
 		public abstract unsafe partial class IGlobalSplineShapePointTab : System.MarshalByRefObject
 		{
@@ -4288,23 +4288,23 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalSpringClass : System.MarshalByRefObject
 		{
-			public virtual ISpringClass Create() { throw new System.NotImplementedException(); }
+			public abstract ISpringClass Create();
 		}
 		public abstract unsafe partial class IGlobalSpringSys : System.MarshalByRefObject
 		{
-			public virtual ISpringSys Create() { throw new System.NotImplementedException(); }
-			public virtual ISpringSys Create(ISpringSysClient c, int count) { throw new System.NotImplementedException(); }
+			public abstract ISpringSys Create();
+			public abstract ISpringSys Create(ISpringSysClient c, int count);
 		}
 		public abstract unsafe partial class IGlobalSpringSysClient : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalSquashCtrlApparatusCMode : System.MarshalByRefObject
 		{
-			public virtual ISquashCtrlApparatusCMode Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISquashCtrlApparatusCMode Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSquashModBoxCMode : System.MarshalByRefObject
 		{
-			public virtual ISquashModBoxCMode Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISquashModBoxCMode Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalStandardData : System.MarshalByRefObject
 		{
@@ -4320,28 +4320,28 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalStaticInterfaceMethod : System.MarshalByRefObject
 		{
-			public virtual IStaticInterfaceMethod Intern(IFPStaticMethodInterfaceValue fpiv, IFPFunctionDef fd) { throw new System.NotImplementedException(); }
+			public abstract IStaticInterfaceMethod Intern(IFPStaticMethodInterfaceValue fpiv, IFPFunctionDef fd);
 		}
 		public abstract unsafe partial class IGlobalStatistics : System.MarshalByRefObject
 		{
 			public abstract IStatistics Marshal(System.IntPtr handle);
-			public virtual IStatistics Create() { throw new System.NotImplementedException(); }
+			public abstract IStatistics Create();
 		}
 		public abstract unsafe partial class IGlobalStdControl : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.StdControl pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.StdControl pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalStdCubic : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.StdCubic pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.StdCubic pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalStdFog : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.StdFog pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.StdFog pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalStdIKClipObject : System.MarshalByRefObject
 		{
-			public virtual IStdIKClipObject Create(SClass_ID s, IClass_ID c, IJointParams j) { throw new System.NotImplementedException(); }
+			public abstract IStdIKClipObject Create(SClass_ID s, IClass_ID c, IJointParams j);
 		}
 		public abstract unsafe partial class IGlobalStdMat : System.MarshalByRefObject
 		{
@@ -4351,7 +4351,7 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalStdMirror : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.StdMirror pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.StdMirror pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalStdTexoutGen : System.MarshalByRefObject
 		{
@@ -4361,26 +4361,26 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalStdXYZGen : System.MarshalByRefObject
 		{
-			public virtual void CreateUnmanagedWrapper(Plugins.StdXYZGen pluggableClass) { throw new System.NotImplementedException(); }
+			public abstract void CreateUnmanagedWrapper(Plugins.StdXYZGen pluggableClass);
 		}
 		public abstract unsafe partial class IGlobalString : System.MarshalByRefObject
 		{
 		}
 		public abstract unsafe partial class IGlobalStringStream : System.MarshalByRefObject
 		{
-			public virtual IStringStream Create() { throw new System.NotImplementedException(); }
-			public virtual IStringStream Create(string init_string) { throw new System.NotImplementedException(); }
-			public virtual IStringStream Create(int ilen) { throw new System.NotImplementedException(); }
-			public virtual IStringStream Create(IValue init_string_value) { throw new System.NotImplementedException(); }
+			public abstract IStringStream Create();
+			public abstract IStringStream Create(string init_string);
+			public abstract IStringStream Create(int ilen);
+			public abstract IStringStream Create(IValue init_string_value);
 		}
 		public abstract unsafe partial class IGlobalStrip : System.MarshalByRefObject
 		{
-			public virtual IStrip Create() { throw new System.NotImplementedException(); }
+			public abstract IStrip Create();
 		}
 		public abstract unsafe partial class IGlobalStripData : System.MarshalByRefObject
 		{
 			public abstract IStripData Marshal(System.IntPtr handle);
-			public virtual IStripData Create() { throw new System.NotImplementedException(); }
+			public abstract IStripData Create();
 		}
 		public abstract unsafe partial class IGlobalStruct : System.MarshalByRefObject
 		{
@@ -4397,7 +4397,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalStructMethod : System.MarshalByRefObject
 		{
 			public abstract IStructMethod Marshal(System.IntPtr handle);
-			public virtual IStructMethod Create(IStruct t, IValue f, IStructDef d) { throw new System.NotImplementedException(); }
+			public abstract IStructMethod Create(IStruct t, IValue f, IStructDef d);
 		}
 		public abstract unsafe partial class IGlobalSubClassList : System.MarshalByRefObject
 		{
@@ -4406,12 +4406,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSubControlSelectionProcessor : System.MarshalByRefObject
 		{
 			public abstract ISubControlSelectionProcessor Marshal(System.IntPtr handle);
-			public virtual ISubControlSelectionProcessor Create(ITransformCtrlApparatus tc, IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISubControlSelectionProcessor Create(ITransformCtrlApparatus tc, IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSubModSelectionProcessor : System.MarshalByRefObject
 		{
 			public abstract ISubModSelectionProcessor Marshal(System.IntPtr handle);
-			public virtual ISubModSelectionProcessor Create(ITransformModBox mc, IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ISubModSelectionProcessor Create(ITransformModBox mc, IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalSubObjAxisCallback : System.MarshalByRefObject
 		{
@@ -4420,27 +4420,27 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSubObjHitList : System.MarshalByRefObject
 		{
 			public abstract ISubObjHitList Marshal(System.IntPtr handle);
-			public virtual ISubObjHitList Create() { throw new System.NotImplementedException(); }
+			public abstract ISubObjHitList Create();
 		}
 		public abstract unsafe partial class IGlobalSubPatchHitList : System.MarshalByRefObject
 		{
 			public abstract ISubPatchHitList Marshal(System.IntPtr handle);
-			public virtual ISubPatchHitList Create() { throw new System.NotImplementedException(); }
+			public abstract ISubPatchHitList Create();
 		}
 		public abstract unsafe partial class IGlobalSubRendParams : System.MarshalByRefObject
 		{
 			public abstract ISubRendParams Marshal(System.IntPtr handle);
-			public virtual ISubRendParams Create() { throw new System.NotImplementedException(); }
+			public abstract ISubRendParams Create();
 		}
 		public abstract unsafe partial class IGlobalSubShapeHitList : System.MarshalByRefObject
 		{
 			public abstract ISubShapeHitList Marshal(System.IntPtr handle);
-			public virtual ISubShapeHitList Create() { throw new System.NotImplementedException(); }
+			public abstract ISubShapeHitList Create();
 		}
 		public abstract unsafe partial class IGlobalSurfTabEntry : System.MarshalByRefObject
 		{
 			public abstract ISurfTabEntry Marshal(System.IntPtr handle);
-			public virtual ISurfTabEntry Create() { throw new System.NotImplementedException(); }
+			public abstract ISurfTabEntry Create();
 		}
 		public abstract unsafe partial class IGlobalSuspendAll : System.MarshalByRefObject
 		{
@@ -4450,12 +4450,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalSvGraphNodeReference : System.MarshalByRefObject
 		{
 			public abstract ISvGraphNodeReference Marshal(System.IntPtr handle);
-			public virtual ISvGraphNodeReference Create() { throw new System.NotImplementedException(); }
+			public abstract ISvGraphNodeReference Create();
 		}
 		public abstract unsafe partial class IGlobalSyntaxError : System.MarshalByRefObject
 		{
 			public abstract ISyntaxError Marshal(System.IntPtr handle);
-			public virtual ISyntaxError Create(string w, string g, string l, string f) { throw new System.NotImplementedException(); }
+			public abstract ISyntaxError Create(string w, string g, string l, string f);
 		}
 		public abstract unsafe partial class IGlobalSystemGlobalThunk : System.MarshalByRefObject
 		{
@@ -4464,24 +4464,24 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTABDLG_NMHDR : System.MarshalByRefObject
 		{
 			public abstract ITABDLG_NMHDR Marshal(System.IntPtr handle);
-			public virtual ITABDLG_NMHDR Create() { throw new System.NotImplementedException(); }
+			public abstract ITABDLG_NMHDR Create();
 		}
 		public abstract unsafe partial class IGlobalTCBGraphParams : System.MarshalByRefObject
 		{
 			public abstract ITCBGraphParams Marshal(System.IntPtr handle);
-			public virtual ITCBGraphParams Create() { throw new System.NotImplementedException(); }
+			public abstract ITCBGraphParams Create();
 		}
 		public abstract unsafe partial class IGlobalTMComponentsArg : System.MarshalByRefObject
 		{
 			public abstract ITMComponentsArg Marshal(System.IntPtr handle);
-			public virtual ITMComponentsArg Create() { throw new System.NotImplementedException(); }
-			public virtual ITMComponentsArg Create(IPoint3 pos, IInterval posInv, System.IntPtr rot, IInterval rotInv, IScaleValue scl, IInterval sclInv) { throw new System.NotImplementedException(); }
+			public abstract ITMComponentsArg Create();
+			public abstract ITMComponentsArg Create(IPoint3 pos, IInterval posInv, System.IntPtr rot, IInterval rotInv, IScaleValue scl, IInterval sclInv);
 		}
 		public abstract unsafe partial class IGlobalTVFace : System.MarshalByRefObject
 		{
 			public abstract ITVFace Create();
 			public abstract ITVFace Marshal(System.IntPtr handle);
-			public virtual ITVFace Create(uint a, uint b, uint c) { throw new System.NotImplementedException(); }
+			public abstract ITVFace Create(uint a, uint b, uint c);
 		}
 		public abstract unsafe partial class IGlobalTVNodeNotify : System.MarshalByRefObject
 		{
@@ -4495,16 +4495,16 @@ namespace Autodesk.Max
 		}
 		public abstract unsafe partial class IGlobalTab : System.MarshalByRefObject
 		{
-			public virtual ITab<T> Create<T>() { throw new System.NotImplementedException(); }
-			public virtual ITab<T> Create<T>(ITab<T> tb) { throw new System.NotImplementedException(); }
+			public abstract ITab<T> Create<T>();
+			public abstract ITab<T> Create<T>(ITab<T> tb);
 		}
 		public abstract unsafe partial class IGlobalTabDialogPointer : System.MarshalByRefObject
 		{
 			public abstract ITabDialogPointer Marshal(System.IntPtr handle);
-			public virtual ITabDialogPointer Create() { throw new System.NotImplementedException(); }
-			public virtual ITabDialogPointer Create(IITabbedDialog dlg) { throw new System.NotImplementedException(); }
-			public virtual ITabDialogPointer Create(ITabDialogPointer src) { throw new System.NotImplementedException(); }
-			public virtual ITabDialogPointer Create(System.IntPtr parent, System.IntPtr instance, string dlg, IITabDialogProc mainProc, bool multiline, uint helpID, int tabID, IClass_ID dialogID) { throw new System.NotImplementedException(); }
+			public abstract ITabDialogPointer Create();
+			public abstract ITabDialogPointer Create(IITabbedDialog dlg);
+			public abstract ITabDialogPointer Create(ITabDialogPointer src);
+			public abstract ITabDialogPointer Create(System.IntPtr parent, System.IntPtr instance, string dlg, IITabDialogProc mainProc, bool multiline, uint helpID, int tabID, IClass_ID dialogID);
 		}
 		public abstract unsafe partial class IGlobalTabHd : System.MarshalByRefObject
 		{
@@ -4513,7 +4513,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTabHdr : System.MarshalByRefObject
 		{
 			public abstract ITabHdr Marshal(System.IntPtr handle);
-			public virtual ITabHdr Create() { throw new System.NotImplementedException(); }
+			public abstract ITabHdr Create();
 		}
 		public abstract unsafe partial class IGlobalTabMZPExtraction : System.MarshalByRefObject
 		{
@@ -4522,7 +4522,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTabletCallback : System.MarshalByRefObject
 		{
 			public abstract ITabletCallback Marshal(System.IntPtr handle);
-			public virtual ITabletCallback Create() { throw new System.NotImplementedException(); }
+			public abstract ITabletCallback Create();
 		}
 		public abstract unsafe partial class IGlobalTabletManager : System.MarshalByRefObject
 		{
@@ -4531,7 +4531,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTangentBasis : System.MarshalByRefObject
 		{
 			public abstract ITangentBasis Marshal(System.IntPtr handle);
-			public virtual ITangentBasis Create() { throw new System.NotImplementedException(); }
+			public abstract ITangentBasis Create();
 		}
 		public abstract unsafe partial class IGlobalTempBitmapManagerSilentMode : System.MarshalByRefObject
 		{
@@ -4546,7 +4546,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTempStore : System.MarshalByRefObject
 		{
 			public abstract ITempStore Marshal(System.IntPtr handle);
-			public virtual ITempStore Create() { throw new System.NotImplementedException(); }
+			public abstract ITempStore Create();
 		}
 		public abstract unsafe partial class IGlobalTemplate : System.MarshalByRefObject
 		{
@@ -4571,7 +4571,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTexDADMgr : System.MarshalByRefObject
 		{
 			public abstract ITexDADMgr Marshal(System.IntPtr handle);
-			public virtual ITexDADMgr Create(IParamDlg d) { throw new System.NotImplementedException(); }
+			public abstract ITexDADMgr Create(IParamDlg d);
 		}
 		public abstract unsafe partial class IGlobalTexHandle : System.MarshalByRefObject
 		{
@@ -4597,7 +4597,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTextBufferOutput : System.MarshalByRefObject
 		{
 			public abstract ITextBufferOutput Marshal(System.IntPtr handle);
-			public virtual ITextBufferOutput Create() { throw new System.NotImplementedException(); }
+			public abstract ITextBufferOutput Create();
 		}
 		public abstract unsafe partial class IGlobalTextureData : System.MarshalByRefObject
 		{
@@ -4605,7 +4605,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTextureInfo : System.MarshalByRefObject
 		{
 			public abstract ITextureInfo Marshal(System.IntPtr handle);
-			public virtual ITextureInfo Create() { throw new System.NotImplementedException(); }
+			public abstract ITextureInfo Create();
 		}
 		public abstract unsafe partial class IGlobalTextureOutput : System.MarshalByRefObject
 		{
@@ -4619,7 +4619,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalThunkClass : System.MarshalByRefObject
 		{
 			public abstract IThunkClass Marshal(System.IntPtr handle);
-			public virtual IThunkClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IThunkClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalThunkReference : System.MarshalByRefObject
 		{
@@ -4656,21 +4656,21 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalToolButtonItem : System.MarshalByRefObject
 		{
 			public abstract IToolButtonItem Marshal(System.IntPtr handle);
-			public virtual IToolButtonItem Create(ToolItemType t, int iOE, int iIE, int iOD, int iID, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori) { throw new System.NotImplementedException(); }
-			public virtual IToolButtonItem Create(ToolItemType t, IMaxBmpFileIcon pIcon, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori) { throw new System.NotImplementedException(); }
-			public virtual IToolButtonItem Create(ToolItemType t, IMaxBmpFileIcon pIcon, IMaxBmpFileIcon pInIcon, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori) { throw new System.NotImplementedException(); }
-			public virtual IToolButtonItem Create(ToolItemType t, string iconName, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori) { throw new System.NotImplementedException(); }
+			public abstract IToolButtonItem Create(ToolItemType t, int iOE, int iIE, int iOD, int iID, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori);
+			public abstract IToolButtonItem Create(ToolItemType t, IMaxBmpFileIcon pIcon, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori);
+			public abstract IToolButtonItem Create(ToolItemType t, IMaxBmpFileIcon pIcon, IMaxBmpFileIcon pInIcon, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori);
+			public abstract IToolButtonItem Create(ToolItemType t, string iconName, int iW, int iH, int wd, int ht, int ID, uint hID, string lbl, int ori);
 		}
 		public abstract unsafe partial class IGlobalToolImageItem : System.MarshalByRefObject
 		{
 			public abstract IToolImageItem Marshal(System.IntPtr handle);
-			public virtual IToolImageItem Create(int w, int h, int k, int id, int y, uint hID, int ori) { throw new System.NotImplementedException(); }
-			public virtual IToolImageItem Create(string iconName, int w, int h, int id, uint hID, int ori) { throw new System.NotImplementedException(); }
+			public abstract IToolImageItem Create(int w, int h, int k, int id, int y, uint hID, int ori);
+			public abstract IToolImageItem Create(string iconName, int w, int h, int id, uint hID, int ori);
 		}
 		public abstract unsafe partial class IGlobalToolItem : System.MarshalByRefObject
 		{
 			public abstract IToolItem Marshal(System.IntPtr handle);
-			public virtual IToolItem Create() { throw new System.NotImplementedException(); }
+			public abstract IToolItem Create();
 		}
 		public abstract unsafe partial class IGlobalToolLocalThunk : System.MarshalByRefObject
 		{
@@ -4679,12 +4679,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalToolMacroItem : System.MarshalByRefObject
 		{
 			public abstract IToolMacroItem Marshal(System.IntPtr handle);
-			public virtual IToolMacroItem Create(int wd, int ht, IMacroButtonData data, int ori) { throw new System.NotImplementedException(); }
+			public abstract IToolMacroItem Create(int wd, int ht, IMacroButtonData data, int ori);
 		}
 		public abstract unsafe partial class IGlobalToolOtherItem : System.MarshalByRefObject
 		{
 			public abstract IToolOtherItem Marshal(System.IntPtr handle);
-			public virtual IToolOtherItem Create(string cls, int w, int h, int id, System.UIntPtr style, int y, string wt, uint hID, int ori) { throw new System.NotImplementedException(); }
+			public abstract IToolOtherItem Create(string cls, int w, int h, int id, System.UIntPtr style, int y, string wt, uint hID, int ori);
 		}
 		public abstract unsafe partial class IGlobalToolSeparatorItem : System.MarshalByRefObject
 		{
@@ -4699,12 +4699,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalToolTab : System.MarshalByRefObject
 		{
 			public abstract IToolTab Marshal(System.IntPtr handle);
-			public virtual IToolTab Create() { throw new System.NotImplementedException(); }
+			public abstract IToolTab Create();
 		}
 		public abstract unsafe partial class IGlobalToolTipExtender : System.MarshalByRefObject
 		{
 			public abstract IToolTipExtender Marshal(System.IntPtr handle);
-			public virtual IToolTipExtender Create() { throw new System.NotImplementedException(); }
+			public abstract IToolTipExtender Create();
 		}
 		public abstract unsafe partial class IGlobalTrackClipObject : System.MarshalByRefObject
 		{
@@ -4713,7 +4713,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTrackHitRecord : System.MarshalByRefObject
 		{
 			public abstract ITrackHitRecord Marshal(System.IntPtr handle);
-			public virtual ITrackHitRecord Create(uint h, uint f) { throw new System.NotImplementedException(); }
+			public abstract ITrackHitRecord Create(uint h, uint f);
 		}
 		public abstract unsafe partial class IGlobalTrackSelectionSetMgr : System.MarshalByRefObject
 		{
@@ -4730,7 +4730,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTrackViewPick : System.MarshalByRefObject
 		{
 			public abstract ITrackViewPick Marshal(System.IntPtr handle);
-			public virtual ITrackViewPick Create() { throw new System.NotImplementedException(); }
+			public abstract ITrackViewPick Create();
 		}
 		public abstract unsafe partial class IGlobalTrackViewUtility : System.MarshalByRefObject
 		{
@@ -4752,33 +4752,33 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalTransformer : System.MarshalByRefObject
 		{
 			public abstract ITransformer Marshal(System.IntPtr handle);
-			public virtual ITransformer Create(IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract ITransformer Create(IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalTransition : System.MarshalByRefObject
 		{
 			public abstract ITransition Marshal(System.IntPtr handle);
-			public virtual ITransition Create() { throw new System.NotImplementedException(); }
+			public abstract ITransition Create();
 		}
 		public abstract unsafe partial class IGlobalTriObject : System.MarshalByRefObject
 		{
 			public abstract void CreateUnmanagedWrapper(Plugins.TriObject pluggableClass);
 			public abstract ITriObject Marshal(System.IntPtr handle);
-			public virtual ITriObject Create() { throw new System.NotImplementedException(); }
+			public abstract ITriObject Create();
 		}
 		public abstract unsafe partial class IGlobalTriObjectNormalXTC : System.MarshalByRefObject
 		{
 			public abstract ITriObjectNormalXTC Marshal(System.IntPtr handle);
-			public virtual ITriObjectNormalXTC Create() { throw new System.NotImplementedException(); }
+			public abstract ITriObjectNormalXTC Create();
 		}
 		public abstract unsafe partial class IGlobalTriStrip : System.MarshalByRefObject
 		{
 			public abstract ITriStrip Marshal(System.IntPtr handle);
-			public virtual ITriStrip Create() { throw new System.NotImplementedException(); }
+			public abstract ITriStrip Create();
 		}
 		public abstract unsafe partial class IGlobalTypeError : System.MarshalByRefObject
 		{
 			public abstract ITypeError Marshal(System.IntPtr handle);
-			public virtual ITypeError Create(string d, IValue t, IValueMetaClass c) { throw new System.NotImplementedException(); }
+			public abstract ITypeError Create(string d, IValue t, IValueMetaClass c);
 		}
 		public abstract unsafe partial class IGlobalTypedHit : System.MarshalByRefObject
 		{
@@ -4795,17 +4795,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalURLTab : System.MarshalByRefObject
 		{
 			public abstract IURLTab Marshal(System.IntPtr handle);
-			public virtual IURLTab Create() { throw new System.NotImplementedException(); }
+			public abstract IURLTab Create();
 		}
 		public abstract unsafe partial class IGlobalUScaleCtrlApparatusCMode : System.MarshalByRefObject
 		{
 			public abstract IUScaleCtrlApparatusCMode Marshal(System.IntPtr handle);
-			public virtual IUScaleCtrlApparatusCMode Create(IControl c, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IUScaleCtrlApparatusCMode Create(IControl c, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalUScaleModBoxCMode : System.MarshalByRefObject
 		{
 			public abstract IUScaleModBoxCMode Marshal(System.IntPtr handle);
-			public virtual IUScaleModBoxCMode Create(IBaseObject o, IIObjParam i) { throw new System.NotImplementedException(); }
+			public abstract IUScaleModBoxCMode Create(IBaseObject o, IIObjParam i);
 		}
 		public abstract unsafe partial class IGlobalUTF8Str : System.MarshalByRefObject
 		{
@@ -4814,12 +4814,12 @@ namespace Autodesk.Max
 			public abstract IUTF8Str Create(IUTF8Str ws);
 			public abstract IUTF8Str Create();
 			public abstract IUTF8Str Marshal(System.IntPtr handle);
-			public virtual IUTF8Str Create(string cs) { throw new System.NotImplementedException(); }
-			public virtual IUTF8Str FromMaxString(MaxSDK.Util.IMaxString string_) { throw new System.NotImplementedException(); }
-			public virtual IUTF8Str FromUTF8Str(IUTF8Str string_) { throw new System.NotImplementedException(); }
-			public virtual IUTF8Str FromWStr(string string_) { throw new System.NotImplementedException(); }
-			public virtual IUTF8Str FromMCHAR(string string_, uint length) { throw new System.NotImplementedException(); }
-			public virtual IUTF8Str FromMSTR(string string_) { throw new System.NotImplementedException(); }
+			public abstract IUTF8Str Create(string cs);
+			public abstract IUTF8Str FromMaxString(MaxSDK.Util.IMaxString string_);
+			public abstract IUTF8Str FromUTF8Str(IUTF8Str string_);
+			public abstract IUTF8Str FromWStr(string string_);
+			public abstract IUTF8Str FromMCHAR(string string_, uint length);
+			public abstract IUTF8Str FromMSTR(string string_);
 		}
 		public abstract unsafe partial class IGlobalUVGen : System.MarshalByRefObject
 		{
@@ -4829,14 +4829,14 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalUVTangentVectors : System.MarshalByRefObject
 		{
 			public abstract IUVTangentVectors Marshal(System.IntPtr handle);
-			public virtual IUVTangentVectors Create() { throw new System.NotImplementedException(); }
-			public virtual IUVTangentVectors Create(IPoint3 u, IPoint3 v) { throw new System.NotImplementedException(); }
+			public abstract IUVTangentVectors Create();
+			public abstract IUVTangentVectors Create(IPoint3 u, IPoint3 v);
 		}
 		public abstract unsafe partial class IGlobalUVVertSet : System.MarshalByRefObject
 		{
 			public abstract IUVVertSet Marshal(System.IntPtr handle);
-			public virtual IUVVertSet Create() { throw new System.NotImplementedException(); }
-			public virtual IUVVertSet Create(uint i, IPoint3 p) { throw new System.NotImplementedException(); }
+			public abstract IUVVertSet Create();
+			public abstract IUVVertSet Create(uint i, IPoint3 p);
 		}
 		public abstract unsafe partial class IGlobalUVWMapper : System.MarshalByRefObject
 		{
@@ -4848,8 +4848,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalUVWMapperDesc : System.MarshalByRefObject
 		{
 			public abstract IUVWMapperDesc Marshal(System.IntPtr handle);
-			public virtual IUVWMapperDesc Create() { throw new System.NotImplementedException(); }
-			public virtual IUVWMapperDesc Create(IUVWMapperDesc m) { throw new System.NotImplementedException(); }
+			public abstract IUVWMapperDesc Create();
+			public abstract IUVWMapperDesc Create(IUVWMapperDesc m);
 		}
 		public abstract unsafe partial class IGlobalUndefined : System.MarshalByRefObject
 		{
@@ -4858,13 +4858,13 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalUndoNotify : System.MarshalByRefObject
 		{
 			public abstract IUndoNotify Marshal(System.IntPtr handle);
-			public virtual IUndoNotify Create(System.IntPtr hwnd) { throw new System.NotImplementedException(); }
+			public abstract IUndoNotify Create(System.IntPtr hwnd);
 		}
 		public abstract unsafe partial class IGlobalUnknownSystemException : System.MarshalByRefObject
 		{
 			public abstract IUnknownSystemException Marshal(System.IntPtr handle);
-			public virtual IUnknownSystemException Create() { throw new System.NotImplementedException(); }
-			public virtual IUnknownSystemException Create(int skipFirstNStackLevels, string info) { throw new System.NotImplementedException(); }
+			public abstract IUnknownSystemException Create();
+			public abstract IUnknownSystemException Create(int skipFirstNStackLevels, string info);
 		}
 		public abstract unsafe partial class IGlobalUnsupplied : System.MarshalByRefObject
 		{
@@ -4873,35 +4873,35 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalUserCoord : System.MarshalByRefObject
 		{
 			public abstract IUserCoord Marshal(System.IntPtr handle);
-			public virtual IUserCoord Create() { throw new System.NotImplementedException(); }
+			public abstract IUserCoord Create();
 		}
 		public abstract unsafe partial class IGlobalUserGeneric : System.MarshalByRefObject
 		{
 			public abstract IUserGeneric Marshal(System.IntPtr handle);
-			public virtual IUserGeneric Create(IValue n, GlobalDelegates.Delegate20 f) { throw new System.NotImplementedException(); }
-			public virtual IUserGeneric Create(IValue n, GlobalDelegates.Delegate22 f) { throw new System.NotImplementedException(); }
+			public abstract IUserGeneric Create(IValue n, GlobalDelegates.Delegate20 f);
+			public abstract IUserGeneric Create(IValue n, GlobalDelegates.Delegate22 f);
 		}
 		public abstract unsafe partial class IGlobalUserGenericValue : System.MarshalByRefObject
 		{
 			public abstract IUserGenericValue Marshal(System.IntPtr handle);
-			public virtual IUserGenericValue Create(IValue name, IValue old_fn) { throw new System.NotImplementedException(); }
+			public abstract IUserGenericValue Create(IValue name, IValue old_fn);
 		}
 		public abstract unsafe partial class IGlobalUserGenericValueClass : System.MarshalByRefObject
 		{
 			public abstract IUserGenericValueClass Marshal(System.IntPtr handle);
-			public virtual IUserGenericValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IUserGenericValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalUserProp : System.MarshalByRefObject
 		{
 			public abstract IUserProp Marshal(System.IntPtr handle);
-			public virtual IUserProp Create(IValue p, GlobalDelegates.Delegate20 g, GlobalDelegates.Delegate20 s) { throw new System.NotImplementedException(); }
-			public virtual IUserProp Create(IValue p, GlobalDelegates.Delegate22 g, GlobalDelegates.Delegate22 s) { throw new System.NotImplementedException(); }
+			public abstract IUserProp Create(IValue p, GlobalDelegates.Delegate20 g, GlobalDelegates.Delegate20 s);
+			public abstract IUserProp Create(IValue p, GlobalDelegates.Delegate22 g, GlobalDelegates.Delegate22 s);
 		}
 		public abstract unsafe partial class IGlobalUserThrownError : System.MarshalByRefObject
 		{
 			public abstract IUserThrownError Marshal(System.IntPtr handle);
-			public virtual IUserThrownError Create(string d1, IValue ii, bool dbgBreak) { throw new System.NotImplementedException(); }
-			public virtual IUserThrownError Create(string di, bool dbgBreak) { throw new System.NotImplementedException(); }
+			public abstract IUserThrownError Create(string d1, IValue ii, bool dbgBreak);
+			public abstract IUserThrownError Create(string di, bool dbgBreak);
 		}
 		public abstract unsafe partial class IGlobalUserType : System.MarshalByRefObject
 		{
@@ -4917,9 +4917,9 @@ namespace Autodesk.Max
 			public abstract string ProductName { get; }
 			public abstract string CurrentVersion { get; }
 			public abstract void DisplayOutOfMemoryWarning();
-			public virtual bool GetBoolEnvironmentVariable(string pEnvVarName, bool defaultVal) { throw new System.NotImplementedException(); }
-			public virtual bool DisplayOutOfMemoryWarning(string message) { throw new System.NotImplementedException(); }
-			public virtual UtilityInterface.EProductID ProductID { get { throw new System.NotImplementedException(); } }
+			public abstract bool GetBoolEnvironmentVariable(string pEnvVarName, bool defaultVal);
+			public abstract bool DisplayOutOfMemoryWarning(string message);
+			public abstract UtilityInterface.EProductID ProductID { get; }
 		}
 		public abstract unsafe partial class IGlobalUtilityObj : System.MarshalByRefObject
 		{
@@ -4929,12 +4929,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalVDataDelta : System.MarshalByRefObject
 		{
 			public abstract IVDataDelta Marshal(System.IntPtr handle);
-			public virtual IVDataDelta Create() { throw new System.NotImplementedException(); }
+			public abstract IVDataDelta Create();
 		}
 		public abstract unsafe partial class IGlobalVEdge : System.MarshalByRefObject
 		{
 			public abstract IVEdge Marshal(System.IntPtr handle);
-			public virtual IVEdge Create() { throw new System.NotImplementedException(); }
+			public abstract IVEdge Create();
 		}
 		public abstract unsafe partial class IGlobalVIZableClipFmt : System.MarshalByRefObject
 		{
@@ -4956,7 +4956,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalValueHolderClass : System.MarshalByRefObject
 		{
 			public abstract IValueHolderClass Marshal(System.IntPtr handle);
-			public virtual IValueHolderClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IValueHolderClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalValueHolderMember : System.MarshalByRefObject
 		{
@@ -4967,17 +4967,17 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalValueLoadCallback : System.MarshalByRefObject
 		{
 			public abstract IValueLoadCallback Marshal(System.IntPtr handle);
-			public virtual IValueLoadCallback Create() { throw new System.NotImplementedException(); }
+			public abstract IValueLoadCallback Create();
 		}
 		public abstract unsafe partial class IGlobalValueLoadPLCB : System.MarshalByRefObject
 		{
 			public abstract IValueLoadPLCB Marshal(System.IntPtr handle);
-			public virtual IValueLoadPLCB Create() { throw new System.NotImplementedException(); }
+			public abstract IValueLoadPLCB Create();
 		}
 		public abstract unsafe partial class IGlobalValueLoader : System.MarshalByRefObject
 		{
 			public abstract IValueLoader Marshal(System.IntPtr handle);
-			public virtual IValueLoader Create() { throw new System.NotImplementedException(); }
+			public abstract IValueLoader Create();
 		}
 		public abstract unsafe partial class IGlobalValueMapper : System.MarshalByRefObject
 		{
@@ -4990,23 +4990,23 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalVertMove : System.MarshalByRefObject
 		{
 			public abstract IVertMove Marshal(System.IntPtr handle);
-			public virtual IVertMove Create() { throw new System.NotImplementedException(); }
-			public virtual IVertMove Create(uint i, IPoint3 p) { throw new System.NotImplementedException(); }
+			public abstract IVertMove Create();
+			public abstract IVertMove Create(uint i, IPoint3 p);
 		}
 		public abstract unsafe partial class IGlobalVertSelectionValue : System.MarshalByRefObject
 		{
 			public abstract IVertSelectionValue Marshal(System.IntPtr handle);
-			public virtual IVertSelectionValue Create(IMAXWrapper own, byte stype, int indx) { throw new System.NotImplementedException(); }
+			public abstract IVertSelectionValue Create(IMAXWrapper own, byte stype, int indx);
 		}
 		public abstract unsafe partial class IGlobalVertSelectionValueClass : System.MarshalByRefObject
 		{
 			public abstract IVertSelectionValueClass Marshal(System.IntPtr handle);
-			public virtual IVertSelectionValueClass Create(string name) { throw new System.NotImplementedException(); }
+			public abstract IVertSelectionValueClass Create(string name);
 		}
 		public abstract unsafe partial class IGlobalVertexBuffer : System.MarshalByRefObject
 		{
 			public abstract IVertexBuffer Marshal(System.IntPtr handle);
-			public virtual IVertexBuffer Create() { throw new System.NotImplementedException(); }
+			public abstract IVertexBuffer Create();
 		}
 		public abstract unsafe partial class IGlobalVertexNormalsCallback : System.MarshalByRefObject
 		{
@@ -5015,12 +5015,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalVertexNormalsControl : System.MarshalByRefObject
 		{
 			public abstract IVertexNormalsControl Marshal(System.IntPtr handle);
-			public virtual IVertexNormalsControl Create() { throw new System.NotImplementedException(); }
+			public abstract IVertexNormalsControl Create();
 		}
 		public abstract unsafe partial class IGlobalVertexShaderCache : System.MarshalByRefObject
 		{
 			public abstract IVertexShaderCache Marshal(System.IntPtr handle);
-			public virtual IVertexShaderCache Create() { throw new System.NotImplementedException(); }
+			public abstract IVertexShaderCache Create();
 		}
 		public abstract unsafe partial class IGlobalView : System.MarshalByRefObject
 		{
@@ -5049,12 +5049,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalViewFile : System.MarshalByRefObject
 		{
 			public abstract IViewFile Marshal(System.IntPtr handle);
-			public virtual IViewFile Create() { throw new System.NotImplementedException(); }
+			public abstract IViewFile Create();
 		}
 		public abstract unsafe partial class IGlobalViewParams : System.MarshalByRefObject
 		{
 			public abstract IViewParams Marshal(System.IntPtr handle);
-			public virtual IViewParams Create() { throw new System.NotImplementedException(); }
+			public abstract IViewParams Create();
 		}
 		public abstract unsafe partial class IGlobalViewWindow : System.MarshalByRefObject
 		{
@@ -5092,7 +5092,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalWeekSchedule : System.MarshalByRefObject
 		{
 			public abstract IWeekSchedule Marshal(System.IntPtr handle);
-			public virtual IWeekSchedule Create() { throw new System.NotImplementedException(); }
+			public abstract IWeekSchedule Create();
 		}
 		public abstract unsafe partial class IGlobalWindowStream : System.MarshalByRefObject
 		{
@@ -5101,7 +5101,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalWireMeshData : System.MarshalByRefObject
 		{
 			public abstract IWireMeshData Marshal(System.IntPtr handle);
-			public virtual IWireMeshData Create() { throw new System.NotImplementedException(); }
+			public abstract IWireMeshData Create();
 		}
 		public abstract unsafe partial class IGlobalWithTex : System.MarshalByRefObject
 		{
@@ -5109,8 +5109,8 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalXFormModes : System.MarshalByRefObject
 		{
 			public abstract IXFormModes Marshal(System.IntPtr handle);
-			public virtual IXFormModes Create(ICommandMode move_, ICommandMode rotate_, ICommandMode scale_, ICommandMode uscale_, ICommandMode squash_, ICommandMode select_) { throw new System.NotImplementedException(); }
-			public virtual IXFormModes Create() { throw new System.NotImplementedException(); }
+			public abstract IXFormModes Create(ICommandMode move_, ICommandMode rotate_, ICommandMode scale_, ICommandMode uscale_, ICommandMode squash_, ICommandMode select_);
+			public abstract IXFormModes Create();
 		}
 		public abstract unsafe partial class IGlobalXMLAnimTreeEntry : System.MarshalByRefObject
 		{
@@ -5119,12 +5119,12 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalXMLAnimTreeEntryList : System.MarshalByRefObject
 		{
 			public abstract IXMLAnimTreeEntryList Marshal(System.IntPtr handle);
-			public virtual IXMLAnimTreeEntryList Create() { throw new System.NotImplementedException(); }
+			public abstract IXMLAnimTreeEntryList Create();
 		}
 		public abstract unsafe partial class IGlobalXTCContainer : System.MarshalByRefObject
 		{
 			public abstract IXTCContainer Marshal(System.IntPtr handle);
-			public virtual IXTCContainer Create() { throw new System.NotImplementedException(); }
+			public abstract IXTCContainer Create();
 		}
 		public abstract unsafe partial class IGlobalXTCObject : System.MarshalByRefObject
 		{
@@ -5142,27 +5142,27 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalbindShape : System.MarshalByRefObject
 		{
 			public abstract IbindShape Marshal(System.IntPtr handle);
-			public virtual IbindShape Create() { throw new System.NotImplementedException(); }
+			public abstract IbindShape Create();
 		}
 		public abstract unsafe partial class IGlobalbinding : System.MarshalByRefObject
 		{
 			public abstract Ibinding Marshal(System.IntPtr handle);
-			public virtual Ibinding Create() { throw new System.NotImplementedException(); }
+			public abstract Ibinding Create();
 		}
 		public abstract unsafe partial class IGlobalbmmHistoryList : System.MarshalByRefObject
 		{
 			public abstract IbmmHistoryList Marshal(System.IntPtr handle);
-			public virtual IbmmHistoryList Create() { throw new System.NotImplementedException(); }
+			public abstract IbmmHistoryList Create();
 		}
 		public abstract unsafe partial class IGlobalclass_key : System.MarshalByRefObject
 		{
 			public abstract Iclass_key Marshal(System.IntPtr handle);
-			public virtual Iclass_key Create() { throw new System.NotImplementedException(); }
+			public abstract Iclass_key Create();
 		}
 		public abstract unsafe partial class IGlobalclass_table : System.MarshalByRefObject
 		{
 			public abstract Iclass_table Marshal(System.IntPtr handle);
-			public virtual Iclass_table Create() { throw new System.NotImplementedException(); }
+			public abstract Iclass_table Create();
 		}
 		public abstract unsafe partial class IGlobalcrowd_script : System.MarshalByRefObject
 		{
@@ -5171,16 +5171,16 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobaledit_window : System.MarshalByRefObject
 		{
 			public abstract Iedit_window Marshal(System.IntPtr handle);
-			public virtual Iedit_window Create() { throw new System.NotImplementedException(); }
+			public abstract Iedit_window Create();
 		}
 		public abstract unsafe partial class IGlobalfree_mem : System.MarshalByRefObject
 		{
 			public abstract Ifree_mem Marshal(System.IntPtr handle);
-			public virtual Ifree_mem Create() { throw new System.NotImplementedException(); }
+			public abstract Ifree_mem Create();
 		}
 		public abstract unsafe partial class IGlobalgbuff_chan_code : System.MarshalByRefObject
 		{
-			public virtual Igbuff_chan_code Create() { throw new System.NotImplementedException(); }
+			public abstract Igbuff_chan_code Create();
 		}
 		public abstract unsafe partial class IGlobaliMNMESH_GPU_Display : System.MarshalByRefObject
 		{
@@ -5191,34 +5191,34 @@ namespace Autodesk.Max
 			public abstract IimrLightTranslation GetInterface(IInterfaceServer iserver);
 			public abstract IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive AreaPrimitive { get; }
 			public abstract IGlobal.IGlobalimrLightTranslation.IGlobalVectorStruct VectorStruct { get; }
-			public virtual IInterface_ID InterfaceID { get { throw new System.NotImplementedException(); } }
+			public abstract IInterface_ID InterfaceID { get; }
 			public abstract unsafe partial class IGlobalAreaPrimitive : System.MarshalByRefObject
 			{
 				public abstract IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_cylinder AreaLight_cylinder { get; }
 				public abstract IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_disc AreaLight_disc { get; }
 				public abstract IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_rectangle AreaLight_rectangle { get; }
 				public abstract IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_sphere AreaLight_sphere { get; }
-				public virtual imrLightTranslation.IAreaPrimitive Create() { throw new System.NotImplementedException(); }
+				public abstract imrLightTranslation.IAreaPrimitive Create();
 				public abstract unsafe partial class IGlobalAreaLight_cylinder : System.MarshalByRefObject
 				{
-					public virtual imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Create() { throw new System.NotImplementedException(); }
+					public abstract imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Create();
 				}
 				public abstract unsafe partial class IGlobalAreaLight_disc : System.MarshalByRefObject
 				{
-					public virtual imrLightTranslation.AreaPrimitive.IAreaLight_disc Create() { throw new System.NotImplementedException(); }
+					public abstract imrLightTranslation.AreaPrimitive.IAreaLight_disc Create();
 				}
 				public abstract unsafe partial class IGlobalAreaLight_rectangle : System.MarshalByRefObject
 				{
-					public virtual imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Create() { throw new System.NotImplementedException(); }
+					public abstract imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Create();
 				}
 				public abstract unsafe partial class IGlobalAreaLight_sphere : System.MarshalByRefObject
 				{
-					public virtual imrLightTranslation.AreaPrimitive.IAreaLight_sphere Create() { throw new System.NotImplementedException(); }
+					public abstract imrLightTranslation.AreaPrimitive.IAreaLight_sphere Create();
 				}
 			}
 			public abstract unsafe partial class IGlobalVectorStruct : System.MarshalByRefObject
 			{
-				public virtual imrLightTranslation.IVectorStruct Create() { throw new System.NotImplementedException(); }
+				public abstract imrLightTranslation.IVectorStruct Create();
 			}
 		}
 		public abstract unsafe partial class IGlobalimrShaderTranslation : System.MarshalByRefObject
@@ -5226,28 +5226,28 @@ namespace Autodesk.Max
 			public abstract IGlobal.IGlobalimrShaderTranslation.IGlobalAdditionalDependency AdditionalDependency { get; }
 			public abstract unsafe partial class IGlobalAdditionalDependency : System.MarshalByRefObject
 			{
-				public virtual imrShaderTranslation.IAdditionalDependency Create(IReferenceTarget rt, bool assign) { throw new System.NotImplementedException(); }
+				public abstract imrShaderTranslation.IAdditionalDependency Create(IReferenceTarget rt, bool assign);
 			}
 		}
 		public abstract unsafe partial class IGloballayout_data : System.MarshalByRefObject
 		{
 			public abstract Ilayout_data Marshal(System.IntPtr handle);
-			public virtual Ilayout_data Create() { throw new System.NotImplementedException(); }
+			public abstract Ilayout_data Create();
 		}
 		public abstract unsafe partial class IGlobalmbm_window : System.MarshalByRefObject
 		{
 			public abstract Imbm_window Marshal(System.IntPtr handle);
-			public virtual Imbm_window Create() { throw new System.NotImplementedException(); }
+			public abstract Imbm_window Create();
 		}
 		public abstract unsafe partial class IGlobalmessage_box_data : System.MarshalByRefObject
 		{
 			public abstract Imessage_box_data Marshal(System.IntPtr handle);
-			public virtual Imessage_box_data Create() { throw new System.NotImplementedException(); }
+			public abstract Imessage_box_data Create();
 		}
 		public abstract unsafe partial class IGlobalmessage_box_data_ex : System.MarshalByRefObject
 		{
 			public abstract Imessage_box_data_ex Marshal(System.IntPtr handle);
-			public virtual Imessage_box_data_ex Create() { throw new System.NotImplementedException(); }
+			public abstract Imessage_box_data_ex Create();
 		}
 		public abstract unsafe partial class IGlobalmrShaderDesc : System.MarshalByRefObject
 		{
@@ -5257,34 +5257,34 @@ namespace Autodesk.Max
 		{
 			public abstract Imsgdata Create();
 			public abstract Imsgdata Marshal(System.IntPtr handle);
-			public virtual Imsgdata Create(int r, int s, int m) { throw new System.NotImplementedException(); }
+			public abstract Imsgdata Create(int r, int s, int m);
 		}
 		public abstract unsafe partial class IGlobalmxs_notify_ref_data : System.MarshalByRefObject
 		{
 			public abstract Imxs_notify_ref_data Marshal(System.IntPtr handle);
-			public virtual Imxs_notify_ref_data Create(IReferenceTarget hSender, System.UIntPtr partID, RefMessage message) { throw new System.NotImplementedException(); }
+			public abstract Imxs_notify_ref_data Create(IReferenceTarget hSender, System.UIntPtr partID, RefMessage message);
 		}
 		public abstract unsafe partial class IGlobalmxs_value_id_pair : System.MarshalByRefObject
 		{
 			public abstract Imxs_value_id_pair Marshal(System.IntPtr handle);
-			public virtual Imxs_value_id_pair Create() { throw new System.NotImplementedException(); }
+			public abstract Imxs_value_id_pair Create();
 		}
 		public abstract unsafe partial class IGlobalnode_find : System.MarshalByRefObject
 		{
-			public virtual Inode_find Create() { throw new System.NotImplementedException(); }
+			public abstract Inode_find Create();
 		}
 		public abstract unsafe partial class IGlobalnode_get : System.MarshalByRefObject
 		{
-			public virtual Inode_get Create() { throw new System.NotImplementedException(); }
+			public abstract Inode_get Create();
 		}
 		public abstract unsafe partial class IGlobalnode_map : System.MarshalByRefObject
 		{
-			public virtual Inode_map Create() { throw new System.NotImplementedException(); }
+			public abstract Inode_map Create();
 		}
 		public abstract unsafe partial class IGlobalparm_desc : System.MarshalByRefObject
 		{
 			public abstract Iparm_desc Marshal(System.IntPtr handle);
-			public virtual Iparm_desc Create() { throw new System.NotImplementedException(); }
+			public abstract Iparm_desc Create();
 		}
 		public abstract unsafe partial class IGlobalpath_properties : System.MarshalByRefObject
 		{
@@ -5294,22 +5294,22 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalpath_property : System.MarshalByRefObject
 		{
 			public abstract Ipath_property Marshal(System.IntPtr handle);
-			public virtual Ipath_property Create() { throw new System.NotImplementedException(); }
+			public abstract Ipath_property Create();
 		}
 		public abstract unsafe partial class IGlobalproperty_accessors : System.MarshalByRefObject
 		{
 			public abstract Iproperty_accessors Marshal(System.IntPtr handle);
-			public virtual Iproperty_accessors Create() { throw new System.NotImplementedException(); }
+			public abstract Iproperty_accessors Create();
 		}
 		public abstract unsafe partial class IGlobalrollout_control : System.MarshalByRefObject
 		{
 			public abstract Irollout_control Marshal(System.IntPtr handle);
-			public virtual Irollout_control Create() { throw new System.NotImplementedException(); }
+			public abstract Irollout_control Create();
 		}
 		public abstract unsafe partial class IGlobalsecondary : System.MarshalByRefObject
 		{
 			public abstract Isecondary Marshal(System.IntPtr handle);
-			public virtual Isecondary Create() { throw new System.NotImplementedException(); }
+			public abstract Isecondary Create();
 		}
 		public abstract unsafe partial class IGlobalsrc_info : System.MarshalByRefObject
 		{
@@ -5318,7 +5318,7 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalsuperclass_table : System.MarshalByRefObject
 		{
 			public abstract Isuperclass_table Marshal(System.IntPtr handle);
-			public virtual Isuperclass_table Create() { throw new System.NotImplementedException(); }
+			public abstract Isuperclass_table Create();
 		}
 		public abstract unsafe partial class IGlobaltooltabentry : System.MarshalByRefObject
 		{
@@ -5328,15 +5328,15 @@ namespace Autodesk.Max
 		public abstract unsafe partial class IGlobalvector : System.MarshalByRefObject
 		{
 			public abstract Ivector Marshal(System.IntPtr handle);
-			public virtual Ivector Create() { throw new System.NotImplementedException(); }
-			public virtual Ivector Create(float X, float Y, float Z) { throw new System.NotImplementedException(); }
-			public virtual Ivector Create(float xx, float yy, float zz, float ww) { throw new System.NotImplementedException(); }
-			public virtual Ivector Create(IPoint4 p) { throw new System.NotImplementedException(); }
+			public abstract Ivector Create();
+			public abstract Ivector Create(float X, float Y, float Z);
+			public abstract Ivector Create(float xx, float yy, float zz, float ww);
+			public abstract Ivector Create(IPoint4 p);
 		}
 		public abstract unsafe partial class IGlobalz_stream_s : System.MarshalByRefObject
 		{
 			public abstract Iz_stream_s Marshal(System.IntPtr handle);
-			public virtual Iz_stream_s Create() { throw new System.NotImplementedException(); }
+			public abstract Iz_stream_s Create();
 		}
 	}
 }

@@ -1899,9 +1899,9 @@ namespace Autodesk.Max
 		public abstract void BroadcastNotification(SystemNotificationCode code);
 		public abstract IMeshNamedSelClip GetMeshNamedSelClip(int which);
 		public abstract IPatchNamedSelClip GetPatchNamedSelClip(int which);
-		public virtual IShapeNamedVertSelClip ShapeNamedVertSelClip_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
-		public virtual IShapeNamedSegSelClip ShapeNamedSegSelClip_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
-		public virtual IShapeNamedPolySelClip ShapeNamedPolySelClip_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
+		public abstract IShapeNamedVertSelClip ShapeNamedVertSelClip_ { get; set; }
+		public abstract IShapeNamedSegSelClip ShapeNamedSegSelClip_ { get; set; }
+		public abstract IShapeNamedPolySelClip ShapeNamedPolySelClip_ { get; set; }
 		public abstract int HitType_ { get; set; }
 		public abstract bool DoingXORDraw { get; }
 		public abstract bool AttachDefaultClearMapChannel { get; }
@@ -2479,7 +2479,7 @@ namespace Autodesk.Max
 		public abstract void ArbAxis(IPoint3 zAxis, IMatrix3 matrix);
 		public abstract void BuildHotTable(int video_type);
 		public abstract uint HSVtoRGB(int H, int S, int V);
-		public virtual IIPoint2 CPInitPos_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
+		public abstract IIPoint2 CPInitPos_ { get; set; }
 		public abstract IColPick CurColPick { get; }
 		public abstract IIAssemblyMgr AssemblyMgr { get; }
 		public abstract IIAssembly GetAssemblyInterface(IBaseInterface baseIfc);
@@ -2842,746 +2842,746 @@ namespace Autodesk.Max
 		public abstract IGlobal.IGlobalInterface18 Interface18 { get; }
 		public abstract IGlobal.IGlobalInterface19 Interface19 { get; }
 		public abstract IGlobal.IGlobalInterface7 Interface7 { get; }
-		public virtual void AssignJobEx(IMaxNetManager mgr, IMaxNetworkInterface maxIface, IJob job, string archive, IHSERVER servers, ICJobText jobtext, uint blocksize) { throw new System.NotImplementedException(); }
-		public virtual void AssignJobEx(IMaxNetManager mgr, IMaxNetworkInterface2 maxIface, IJob job, string archive, IHSERVER servers, ICJobText jobtext, uint blocksize) { throw new System.NotImplementedException(); }
-		public virtual void AssignJobToServersGroup(IMaxNetManager mgr, IMaxNetworkInterface2 maxIface, IJob job, string archive, string serversGroupName, ICJobText jobtext) { throw new System.NotImplementedException(); }
-		public virtual IValue _GetKeyArg(IValue arg_list, int count, IValue key_name) { throw new System.NotImplementedException(); }
-		public virtual IValue _GetKeyArgOrDefault(IValue arg_list, int count, IValue key_name, IValue def) { throw new System.NotImplementedException(); }
-		public virtual string SaveString(string str) { throw new System.NotImplementedException(); }
-		public virtual int Namify(string n, int type, bool bStripTrailing) { throw new System.NotImplementedException(); }
-		public virtual void InstallUtilityPage(IRollout rollout) { throw new System.NotImplementedException(); }
-		public virtual void DefineSystemGlobal(string name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter) { throw new System.NotImplementedException(); }
-		public virtual void DefineSystemGlobalReplace(string name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter) { throw new System.NotImplementedException(); }
-		public virtual void DefineStructGlobal(string name, string struct_name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter) { throw new System.NotImplementedException(); }
-		public virtual void SetUtilityInstaller(GlobalDelegates.Delegate26 ui) { throw new System.NotImplementedException(); }
-		public virtual void ErrorMessageBox(IMAXScriptException e, string caption) { throw new System.NotImplementedException(); }
-		public virtual bool GetErrorTraceBackDisabled(IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
-		public virtual bool ExecuteMAXScriptScript(string s, bool quietErrors, IFPValue fpv, bool logQuietErrors) { throw new System.NotImplementedException(); }
-		public virtual IValue ExecuteScript(ICharStream source, bool res) { throw new System.NotImplementedException(); }
-		public virtual void FileinScript(string filename) { throw new System.NotImplementedException(); }
-		public virtual bool FileinScriptEx(string filename, string error_message) { throw new System.NotImplementedException(); }
-		public virtual void OpenScriptEditor(string filename) { throw new System.NotImplementedException(); }
-		public virtual uint ProcessDefaultActionVal(IValue inpActionVal, uint defaultAction) { throw new System.NotImplementedException(); }
-		public virtual int _CountWithKeys(IValue arg_list, int count) { throw new System.NotImplementedException(); }
-		public virtual bool FindMxsNameForObj(IAnimatable obj, ref string name, bool explicitName) { throw new System.NotImplementedException(); }
-		public virtual void ReplaceLfWithCrlf(ref string string_) { throw new System.NotImplementedException(); }
-		public virtual void ReplaceCrlfWithLf(ref string string_) { throw new System.NotImplementedException(); }
-		public virtual void CheckFileOpenModeValidity(string mode) { throw new System.NotImplementedException(); }
-		public virtual bool MaxNameMatch(string max_name, string pattern, bool caseSensitive) { throw new System.NotImplementedException(); }
-		public virtual ITab<string> MAXScriptParserKeywords { get { throw new System.NotImplementedException(); } }
-		public virtual bool IsVariableNameValid(string var_name) { throw new System.NotImplementedException(); }
-		public virtual bool IsGlobalVariableNameSettable(string var_name) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 SoftSelectionColor(float selAmount) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 AverageSelVertNormal(IMesh mesh) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 AverageSelVertCenter(IMesh mesh) { throw new System.NotImplementedException(); }
-		public virtual void HiddenFacesToVerts(IMesh mesh, IBitArray alsoHide) { throw new System.NotImplementedException(); }
-		public virtual void SelectionDistance(IPoint3 vertArray, int vertNum, int vertStep, IBitArray selMask, System.IntPtr selDist, float falloffLimit) { throw new System.NotImplementedException(); }
-		public virtual void ClustDistances(IMesh mesh, uint numClusts, System.IntPtr vclust, ITab<float> clustDist) { throw new System.NotImplementedException(); }
-		public virtual void ClustDistances(IMesh mesh, uint numClusts, System.IntPtr vclust, ITab<float> clustDist, int iters, IAdjEdgeList ae) { throw new System.NotImplementedException(); }
-		public virtual void SetMeshIntrFunc(GlobalDelegates.Delegate6 fn) { throw new System.NotImplementedException(); }
-		public virtual void SliceMesh(IMesh mesh, IPoint3 N, float off, bool split, bool remove) { throw new System.NotImplementedException(); }
-		public virtual void ClustDistances(IMNMesh mesh, int numClusts, System.IntPtr vclust, ITab<float> clustDist) { throw new System.NotImplementedException(); }
-		public virtual void ClustDistances(IMNMesh mesh, int numClusts, System.IntPtr vclust, ITab<float> clustDist, int iters) { throw new System.NotImplementedException(); }
-		public virtual int EnumGeomPipeline(IGeomPipelineEnumProc gpep, IINode start, bool includeEmptyDOs) { throw new System.NotImplementedException(); }
-		public virtual int EnumGeomPipeline(IGeomPipelineEnumProc gpep, IObject start, bool includeEmptyDOs) { throw new System.NotImplementedException(); }
-		public virtual int EnumGeomPipeline(IGeomPipelineEnumProc gpep, IIDerivedObject start, int modIndex, bool includeEmptyDOs) { throw new System.NotImplementedException(); }
-		public virtual IMAXClass LookupMAXClass(IClass_ID cid, SClass_ID scid, bool make_new_if_missing) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr MaxwrapperGenref(System.IntPtr pObject, System.IntPtr index) { throw new System.NotImplementedException(); }
-		public virtual GetINodeTabResult GetINodeTabFromValue(IValue val, IINodeTab nodeTab, IINodeTab pResult) { throw new System.NotImplementedException(); }
-		public virtual IINaturalLightClass GetNaturalLightClassInterface(IClassDesc c) { throw new System.NotImplementedException(); }
-		public virtual IISunLight GetSunLightInterface(IAnimatable o) { throw new System.NotImplementedException(); }
-		public virtual IISkyLight GetSkyLightInterface(IAnimatable o) { throw new System.NotImplementedException(); }
-		public virtual int RegisterNotification(GlobalDelegates.Delegate5 proc, object param, SystemNotificationCode code) { throw new System.NotImplementedException(); }
-		public virtual int UnRegisterNotification(GlobalDelegates.Delegate5 proc, object param, SystemNotificationCode code) { throw new System.NotImplementedException(); }
-		public virtual int UnRegisterNotification(GlobalDelegates.Delegate5 proc, object param) { throw new System.NotImplementedException(); }
-		public virtual void SetMeshNamedSelClip(IMeshNamedSelClip clip, int which) { throw new System.NotImplementedException(); }
-		public virtual void SetPatchNamedSelClip(IPatchNamedSelClip clip, int which) { throw new System.NotImplementedException(); }
-		public virtual void GetPolygonCount(int t, IObject pObj, ref int numFaces, ref int numVerts) { throw new System.NotImplementedException(); }
-		public virtual void GetTriMeshFaceCount(int t, IObject pObj, ref int numFaces, ref int numVerts) { throw new System.NotImplementedException(); }
-		public virtual bool RegisterObjectConverter(IObjectConverter conv) { throw new System.NotImplementedException(); }
-		public virtual int CanConvertTriObject(IClass_ID to) { throw new System.NotImplementedException(); }
-		public virtual int CanConvertPatchObject(IClass_ID to) { throw new System.NotImplementedException(); }
-		public virtual int CanConvertSplineShape(IClass_ID to) { throw new System.NotImplementedException(); }
-		public virtual void RegisterCollapseType(IClass_ID cid, string name, bool canSelfConvert) { throw new System.NotImplementedException(); }
-		public virtual void InstallRolloutControl(IValue name, GlobalDelegates.Delegate17 creator) { throw new System.NotImplementedException(); }
-		public virtual void SetPatchIntrFunc(GlobalDelegates.Delegate6 fn) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr CreateInstance(SClass_ID superID, IClass_ID classID) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Add(IPoint2 a, float f) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Normalize(IPoint2 param0) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Multiply(float param0, IPoint2 param1) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Multiply(IPoint2 param0, float param1) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Divide(IPoint2 param0, float param1) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 Normalize(IPoint3 param0) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 FNormalize(IPoint3 param0) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 CrossProd(IPoint3 a, IPoint3 b) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 Normalize(IPoint4 param0) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 FNormalize(IPoint4 param0) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 CrossProd(IPoint4 a, IPoint4 b, IPoint4 c) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 Multiply(float f, IPoint4 a) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 Multiply(IPoint4 a, float f) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 Divide(IPoint4 a, float f) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 Add(IPoint4 a, float f) { throw new System.NotImplementedException(); }
-		public virtual IQuat Multiply(float param0, IQuat param1) { throw new System.NotImplementedException(); }
-		public virtual IQuat Multiply(IQuat param0, float param1) { throw new System.NotImplementedException(); }
-		public virtual IQuat Divide(IQuat param0, float param1) { throw new System.NotImplementedException(); }
-		public virtual IQuat Inverse(IQuat q) { throw new System.NotImplementedException(); }
-		public virtual IQuat Conjugate(IQuat q) { throw new System.NotImplementedException(); }
-		public virtual IQuat LogN(IQuat q) { throw new System.NotImplementedException(); }
-		public virtual IQuat Exp(IQuat q) { throw new System.NotImplementedException(); }
-		public virtual IQuat Slerp(IQuat p, IQuat q, float t) { throw new System.NotImplementedException(); }
-		public virtual IQuat LnDif(IQuat p, IQuat q) { throw new System.NotImplementedException(); }
-		public virtual IQuat QCompA(IQuat qprev, IQuat q, IQuat qnext) { throw new System.NotImplementedException(); }
-		public virtual IQuat Squad(IQuat p, IQuat a, IQuat b, IQuat q, float t) { throw new System.NotImplementedException(); }
-		public virtual IQuat Qorthog(IQuat p, IPoint3 axis) { throw new System.NotImplementedException(); }
-		public virtual IQuat Squadrev(float angle, IPoint3 axis, IQuat p, IQuat a, IQuat b, IQuat q, float t) { throw new System.NotImplementedException(); }
-		public virtual IQuat QFromAngAxis(float ang, IPoint3 axis) { throw new System.NotImplementedException(); }
-		public virtual IQuat TransformQuat(IMatrix3 m, IQuat q) { throw new System.NotImplementedException(); }
-		public virtual IQuat IdentQuat { get { throw new System.NotImplementedException(); } }
-		public virtual bool CanOptimizeDependentNotifications(NotifyDependentsOption notifyDependentsOption, RefMessage message, ref NotifyDependentsOption propagated_notifyDependentsOption) { throw new System.NotImplementedException(); }
-		public virtual void RegisterGlobalReference(global::Autodesk.Max.IGlobalReferenceMaker maker) { throw new System.NotImplementedException(); }
-		public virtual void UnRegisterGlobalReference(global::Autodesk.Max.IGlobalReferenceMaker maker) { throw new System.NotImplementedException(); }
-		public virtual uint IsRefMsgsDisabled { get { throw new System.NotImplementedException(); } }
-		public virtual bool RendererHasRequirement(IRenderer renderer, Renderer.Requirement requirement) { throw new System.NotImplementedException(); }
-		public virtual IValue _GetControlParam(IValue keyparms, int count, IValue key_name) { throw new System.NotImplementedException(); }
-		public virtual IValue _GetControlParamOrDefault(IValue keyparms, int count, IValue key_name, IValue def) { throw new System.NotImplementedException(); }
-		public virtual IValue LoadValue(IILoad iload, IValueLoader vload) { throw new System.NotImplementedException(); }
-		public virtual void OpenScript(string filename, Iedit_window ew, string path) { throw new System.NotImplementedException(); }
-		public virtual Iedit_window ShowEditorPos(string file_name, int pos) { throw new System.NotImplementedException(); }
-		public virtual Iedit_window GetEditorWindow(string file_name) { throw new System.NotImplementedException(); }
-		public virtual bool ShowEditorPosEx(string file_name, int pos) { throw new System.NotImplementedException(); }
-		public virtual bool LocateScriptResourceFile(string scriptFileName, ref string resourceFileName) { throw new System.NotImplementedException(); }
-		public virtual IHashTable LoadScriptResourceFile(string resourceFileName) { throw new System.NotImplementedException(); }
-		public virtual string GetSystemLocaleName(bool user_default_locale) { throw new System.NotImplementedException(); }
-		public virtual int ApplyOffset(IInterface intf, IINode node, float amount) { throw new System.NotImplementedException(); }
-		public virtual int MeasureOffset(IInterface intf, IINode node, IPoint3 point, System.IntPtr result) { throw new System.NotImplementedException(); }
-		public virtual void RegisterSXPReader(string sxpName, IClass_ID cid) { throw new System.NotImplementedException(); }
-		public virtual ITex3D GetSXPReaderClass(string sxpName) { throw new System.NotImplementedException(); }
-		public virtual IMtl NewPhysicalMaterial(string configkey, bool legacy) { throw new System.NotImplementedException(); }
-		public virtual IMtl NewDefaultMaterial(string configkey) { throw new System.NotImplementedException(); }
-		public virtual int GetPrimaryMapSlot(IMtl mtl) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals(string param0, string param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals_(string param0, string param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals__(string param0, string param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals___(string param0, string param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals(int param0, string param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals(string param0, int param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals_(int param0, string param1) { throw new System.NotImplementedException(); }
-		public virtual bool OperatorEquals_(string param0, int param1) { throw new System.NotImplementedException(); }
-		public virtual void SplitFilename(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension) { throw new System.NotImplementedException(); }
-		public virtual void SplitFilename_(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension) { throw new System.NotImplementedException(); }
-		public virtual void SplitFilenameOld(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension) { throw new System.NotImplementedException(); }
-		public virtual void SplitFilenameOld_(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension) { throw new System.NotImplementedException(); }
-		public virtual void SplitPathFile(string full_path, System.IntPtr directory, System.IntPtr filename) { throw new System.NotImplementedException(); }
-		public virtual void SplitPathFileOld(string full_path, System.IntPtr directory, System.IntPtr filename) { throw new System.NotImplementedException(); }
-		public virtual bool MatchPattern(string pString, string pattern, bool ignoreCase) { throw new System.NotImplementedException(); }
-		public virtual int MaxAlphaNumComp(string a, string b) { throw new System.NotImplementedException(); }
-		public virtual int MaxAlphaNumCompI(string a, string b) { throw new System.NotImplementedException(); }
-		public virtual string ExpandFileName(string file_name) { throw new System.NotImplementedException(); }
-		public virtual string ExpandFileDir(string dir_name) { throw new System.NotImplementedException(); }
-		public virtual string ExpandSymbolicPathnameInFileName(string file_name) { throw new System.NotImplementedException(); }
-		public virtual string ExpandSymbolicPathnameInDirName(string dir_name) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult GenNURBSCVSurfaceProceedurally(INURBSProceeduralSurface pSurf, double tolerence, INURBSCVSurface surf) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult GenNURBSCVCurveProceedurally(INURBSProceeduralCurve pCrv, double tolerence, INURBSCVCurve crv) { throw new System.NotImplementedException(); }
-		public virtual IObject CreateNURBSObject(IIObjParam ip, INURBSSet nset, IMatrix3 mat) { throw new System.NotImplementedException(); }
-		public virtual IObject CreateNURBSLatheShape(IIObjParam ip, string name, int t, IShapeObject shape, IMatrix3 axis, float degrees, int capStart, int capEnd, int capType, bool weldCore, bool flipNormals, bool texturing, int segs, bool matIds, bool shapeIDs) { throw new System.NotImplementedException(); }
-		public virtual IObject CreateNURBSExtrudeShape(IIObjParam ip, string name, int t, IShapeObject shape, float amount, int capStart, int capEnd, int capType, bool texturing, bool matIds, bool shapeIDs) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult GetNamedSelSet(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray selSet) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult SetNamedSelSet(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray sel) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult AppendNamedSelSet(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray sel) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult MapNURBSIdToSelSetIndex(IObject pObj, nuint id, ref int index, ref NURBSSubObjectLevel level) { throw new System.NotImplementedException(); }
-		public virtual NURBSResult MapSelSetIndexToNURBSId(IObject pObj, int index, NURBSSubObjectLevel level, ref nuint id) { throw new System.NotImplementedException(); }
-		public virtual int UtilGetFolderPath(nint hwndOwner, int nFolder, nint hToken, uint dwFlags, ref string path) { throw new System.NotImplementedException(); }
-		public virtual bool GetSpecDir(int index, string dirName, ref string specPath) { throw new System.NotImplementedException(); }
-		public virtual bool TryCSIDLDir(int csidl, string dirName, ref string csidlPath) { throw new System.NotImplementedException(); }
-		public virtual IInterface17 UtilGetCOREInterface17() { throw new System.NotImplementedException(); }
-		public virtual IInterface18 UtilGetCOREInterface18() { throw new System.NotImplementedException(); }
-		public virtual IInterface19 UtilGetCOREInterface19() { throw new System.NotImplementedException(); }
-		public virtual int TBMakeSize(ITabHdr pth, int num, int elsize) { throw new System.NotImplementedException(); }
-		public virtual int TBInsertAt(ITabHdr pth, int at, int num, System.IntPtr el, int elsize, int extra) { throw new System.NotImplementedException(); }
-		public virtual int TBCopy(ITabHdr pth, int num, System.IntPtr el, int elsize) { throw new System.NotImplementedException(); }
-		public virtual int TBDelete(ITabHdr pth, int starting, int num, int elsize) { throw new System.NotImplementedException(); }
-		public virtual void TBSetCount(ITabHdr pth, int n, int elsize, bool resize) { throw new System.NotImplementedException(); }
-		public virtual float Noise2(IPoint2 p) { throw new System.NotImplementedException(); }
-		public virtual float Noise3(IPoint3 p) { throw new System.NotImplementedException(); }
-		public virtual float Noise4(IPoint3 p, float time) { throw new System.NotImplementedException(); }
-		public virtual float Noise3DS(IPoint3 p) { throw new System.NotImplementedException(); }
-		public virtual float FBm1(IPoint2 point, float H, float lacunarity, float octaves) { throw new System.NotImplementedException(); }
-		public virtual float FBm1(IPoint3 point, float H, float lacunarity, float octaves) { throw new System.NotImplementedException(); }
-		public virtual IColor ColorSpline(float x, int nknots, IColor knot) { throw new System.NotImplementedException(); }
-		public virtual IAColor AComp(IAColor cbot, IAColor ctop) { throw new System.NotImplementedException(); }
-		public virtual void CellFunction(IPoint3 v, int n, System.IntPtr dist, System.IntPtr celIDs, IPoint3 grads, float gradSmooth) { throw new System.NotImplementedException(); }
-		public virtual void FractalCellFunction(IPoint3 v, float iterations, float lacunarity, int n, System.IntPtr dist, System.IntPtr celIDs, IPoint3 grads, float gradSmooth) { throw new System.NotImplementedException(); }
-		public virtual void SetDisplacmentPreset(int preset, ITessApprox approx) { throw new System.NotImplementedException(); }
-		public virtual void GetUnitDisplayInfo(IDispInfo info) { throw new System.NotImplementedException(); }
-		public virtual int SetUnitDisplayInfo(IDispInfo info) { throw new System.NotImplementedException(); }
-		public virtual float DecodeUniverseValue(string string_, System.IntPtr valid) { throw new System.NotImplementedException(); }
-		public virtual void TimeToString(int t, ref string string_) { throw new System.NotImplementedException(); }
-		public virtual bool StringToTime(string string_, ref int t) { throw new System.NotImplementedException(); }
-		public virtual void RegisterDistanceDefault(string section, string key, float inchesDefault, float metersDefault) { throw new System.NotImplementedException(); }
-		public virtual void RestoreDistanceDefault(string section, string key, float inchesDefault, float metersDefault) { throw new System.NotImplementedException(); }
-		public virtual float GetDistanceDefault(string section, string key) { throw new System.NotImplementedException(); }
-		public virtual void SetDistanceDefault(string section, string key, float value) { throw new System.NotImplementedException(); }
-		public virtual IValue LivePtr(IValue v) { throw new System.NotImplementedException(); }
-		public virtual void SaveErrorSourceData(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-		public virtual void ClearErrorSourceData(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-		public virtual void ViewFileDestroy(IViewFile v) { throw new System.NotImplementedException(); }
-		public virtual float GetFloatFromText(string buf, System.IntPtr valid) { throw new System.NotImplementedException(); }
-		public virtual string GetTextFromFloat(float f, int precision) { throw new System.NotImplementedException(); }
-		public virtual void ShadedRect(System.IntPtr hdc, ref System.Drawing.Rectangle rect) { throw new System.NotImplementedException(); }
-		public virtual void Rect3D(System.IntPtr hdc, ref System.Drawing.Rectangle rect, bool in_) { throw new System.NotImplementedException(); }
-		public virtual void DisplayStringWithEllipses(string displayString, System.IntPtr hWnd, int additionalSpace) { throw new System.NotImplementedException(); }
-		public virtual void XORRect(System.IntPtr hdc, ref System.Drawing.Rectangle r, int border) { throw new System.NotImplementedException(); }
-		public virtual bool DoesFileExist(string file, bool allowDirectory) { throw new System.NotImplementedException(); }
-		public virtual bool DoesFileExist(string file, bool allowDirectory, bool ignoreMissingPathCache) { throw new System.NotImplementedException(); }
-		public virtual bool DoesDirectoryExist(string dir) { throw new System.NotImplementedException(); }
-		public virtual bool DoesDirectoryExist(string dir, bool ignoreMissingPathCache) { throw new System.NotImplementedException(); }
-		public virtual void StripTrailingZeros(string buf) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr MaxMsgBox(System.IntPtr hWndParent, string lpText, string lpCaption, uint type, uint exType, System.IntPtr exRet) { throw new System.NotImplementedException(); }
-		public virtual string GetListBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nListboxItem) { throw new System.NotImplementedException(); }
-		public virtual void GetListBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nListboxItem, ref string itemText) { throw new System.NotImplementedException(); }
-		public virtual string GetListBoxItemText(System.IntPtr hListBoxWnd, int nListboxItem) { throw new System.NotImplementedException(); }
-		public virtual void GetListBoxItemText(System.IntPtr hListBoxWnd, int nListboxItem, ref string itemText) { throw new System.NotImplementedException(); }
-		public virtual string GetComboBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nComboboxItem) { throw new System.NotImplementedException(); }
-		public virtual void GetComboBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nComboboxItem, ref string itemText) { throw new System.NotImplementedException(); }
-		public virtual string GetComboBoxItemText(System.IntPtr hComboBoxWnd, int nComboboxItem) { throw new System.NotImplementedException(); }
-		public virtual void GetComboBoxItemText(System.IntPtr hComboBoxWnd, int nComboboxItem, ref string itemText) { throw new System.NotImplementedException(); }
-		public virtual int Deflate(Iz_stream_s strm, int flush) { throw new System.NotImplementedException(); }
-		public virtual int DeflateEnd(Iz_stream_s strm) { throw new System.NotImplementedException(); }
-		public virtual int Inflate(Iz_stream_s strm, int flush) { throw new System.NotImplementedException(); }
-		public virtual int InflateEnd(Iz_stream_s strm) { throw new System.NotImplementedException(); }
-		public virtual int DeflateReset(Iz_stream_s strm) { throw new System.NotImplementedException(); }
-		public virtual int InflateSetDictionary(Iz_stream_s strm, System.IntPtr dictionary, uint dictLength) { throw new System.NotImplementedException(); }
-		public virtual int InflateSync(Iz_stream_s strm) { throw new System.NotImplementedException(); }
-		public virtual int InflateReset(Iz_stream_s strm) { throw new System.NotImplementedException(); }
-		public virtual int Compress(System.IntPtr dest, System.UIntPtr destLen, System.IntPtr source, System.UIntPtr sourceLen) { throw new System.NotImplementedException(); }
-		public virtual int Uncompress(System.IntPtr dest, System.UIntPtr destLen, System.IntPtr source, System.UIntPtr sourceLen) { throw new System.NotImplementedException(); }
-		public virtual int DeflateInit_(Iz_stream_s strm, int level, string version, int stream_size) { throw new System.NotImplementedException(); }
-		public virtual int InflateInit_(Iz_stream_s strm, string version, int stream_size) { throw new System.NotImplementedException(); }
-		public virtual int DeflateInit2_(Iz_stream_s strm, int level, int method, int windowBits, int memLevel, int strategy, string version, int stream_size) { throw new System.NotImplementedException(); }
-		public virtual bool DoAttachMatOptionDialog(IIObjParam ip, IAttachMatDlgUser user) { throw new System.NotImplementedException(); }
-		public virtual IBevelProfileCurveInterface CreateStandardBevelProfileCurve(IBevelProfileCurveUser user) { throw new System.NotImplementedException(); }
-		public virtual void SetMacroRecorderInterface(IMacroRecorder mri) { throw new System.NotImplementedException(); }
-		public virtual void SetMacroScriptInterface(IMacroDir msd) { throw new System.NotImplementedException(); }
-		public virtual IFPInterface GetCOREInterface(IInterface_ID id) { throw new System.NotImplementedException(); }
-		public virtual IFPInterface GetInterface(SClass_ID super, IClass_ID cls, IInterface_ID id) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr DLSetWindowLongPtr(System.IntPtr hWnd, System.IntPtr pfn) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr DLSetWindowProc(System.IntPtr hWnd, System.IntPtr pfn) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr DLSetClassWindowProc(System.IntPtr hWnd, System.IntPtr pfn) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr DLSetClassWindowProcA(System.IntPtr hWnd, System.IntPtr pfn) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr DLSetClassWindowProcW(System.IntPtr hWnd, System.IntPtr pfn) { throw new System.NotImplementedException(); }
-		public virtual bool DLTextOut(System.IntPtr hDC, int x, int y, string text) { throw new System.NotImplementedException(); }
-		public virtual int DLTabbedTextOut(System.IntPtr hDC, int x, int y, string text, int nTabs, System.IntPtr pTabPositions, int nTabOrigin) { throw new System.NotImplementedException(); }
-		public virtual uint Fnv32Buf(System.IntPtr buf, int len, uint hval) { throw new System.NotImplementedException(); }
-		public virtual IAColor Multiply(float f, IAColor a) { throw new System.NotImplementedException(); }
-		public virtual IAColor Multiply(IAColor a, float f) { throw new System.NotImplementedException(); }
-		public virtual IAColor CompOver(IAColor fg, IAColor bg) { throw new System.NotImplementedException(); }
-		public virtual IArcballDialog CreateArcballDialog(IArcballCallback cb, System.IntPtr hwndOwner, string title) { throw new System.NotImplementedException(); }
-		public virtual int Assert1(int line, string file, string function, string expr) { throw new System.NotImplementedException(); }
-		public virtual int Assert1_(int line, string file, string function, string expr) { throw new System.NotImplementedException(); }
-		public virtual ICAssertCB SetAssertCB(ICAssertCB cb) { throw new System.NotImplementedException(); }
-		public virtual IBitmapStorage BMMCreateStorage(IBitmapManager manager, uint type) { throw new System.NotImplementedException(); }
-		public virtual IBitmapFilter BMMCreateFilter(IBitmapManager manager, uint type) { throw new System.NotImplementedException(); }
-		public virtual IBitmapDither BMMCreateDither(IBitmapManager manager, uint type) { throw new System.NotImplementedException(); }
-		public virtual int BMMCalcPalette(IBitmap map, int colors, IBMM_Color_48 palette) { throw new System.NotImplementedException(); }
-		public virtual byte BMMClosestColor(IBMM_Color_64 color, IBMM_Color_48 palette, int colors) { throw new System.NotImplementedException(); }
-		public virtual void OpenBMM(IBMMInterface i) { throw new System.NotImplementedException(); }
-		public virtual int BMMCreateNumberedFilename(string namein, int frame, string nameout) { throw new System.NotImplementedException(); }
-		public virtual int BMMGetFullFilename(IBitmapInfo bi) { throw new System.NotImplementedException(); }
-		public virtual bool BMMGetFullFilename(string namein, string nameout) { throw new System.NotImplementedException(); }
-		public virtual bool BMMIsFile(string filename) { throw new System.NotImplementedException(); }
-		public virtual void BMMSplitFilename(string name, string directory, string filename, string extension) { throw new System.NotImplementedException(); }
-		public virtual string BMMGetLastErrorText(string lpszBuf, uint dwSize) { throw new System.NotImplementedException(); }
-		public virtual void BMMAppendSlash(string path) { throw new System.NotImplementedException(); }
-		public virtual void BMMRemoveSlash(string path) { throw new System.NotImplementedException(); }
-		public virtual void BMMAppendSlash(ref string path) { throw new System.NotImplementedException(); }
-		public virtual void BMMRemoveSlash(ref string path) { throw new System.NotImplementedException(); }
-		public virtual bool BMMGetUniversalName(string out_uncname, string in_path) { throw new System.NotImplementedException(); }
-		public virtual bool BMMFindNetworkShare(string in_localpath, string out_sharename, string out_sharepath) { throw new System.NotImplementedException(); }
-		public virtual bool BMMGetLocalShare(string local_path, string share) { throw new System.NotImplementedException(); }
-		public virtual void FixPaletteForWindows(IBMM_Color_48 pal, IBMM_Color_48 newpal, int ncols, System.IntPtr remap) { throw new System.NotImplementedException(); }
-		public virtual void PushAllocFrame(IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
-		public virtual void PopAllocFrame(IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
-		public virtual void PopAllocFrame(ref IValue result, IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
-		public virtual void ChooseSpecularMethod(IInterfaceServer s, int t, IRenderGlobalContext rgc) { throw new System.NotImplementedException(); }
-		public virtual void SetErrorCallBack(IIGameErrorCallBack proc) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 Multiply(IPoint3 V, IGMatrix A) { throw new System.NotImplementedException(); }
-		public virtual IIParamPubMgr ParamPubMgr { get { throw new System.NotImplementedException(); } }
-		public virtual IIParticleGroupExt ParticleGroupExtInterface(IINode node) { throw new System.NotImplementedException(); }
-		public virtual IIPFActionExt PFActionExtInterface(IINode node) { throw new System.NotImplementedException(); }
-		public virtual IIPFActionListMaterialHolder PFActionListMaterialHolderInterface(IINode node) { throw new System.NotImplementedException(); }
-		public virtual void ReleasePFIntegrator(IIPFIntegrator integrator) { throw new System.NotImplementedException(); }
-		public virtual IIScriptSecurityManager ScriptSecurityManageInterface { get { throw new System.NotImplementedException(); } }
-		public virtual IIViewPanelManager ViewPanelManager { get { throw new System.NotImplementedException(); } }
-		public virtual Ivector Multiply(float f, Ivector a) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 VtoP4(Ivector v) { throw new System.NotImplementedException(); }
-		public virtual void NeedsRedrawSet(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-		public virtual void NeedsCompleteRedrawSet(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-		public virtual void NeedsRedrawClear(IMAXScript_TLS tls) { throw new System.NotImplementedException(); }
-		public virtual void DiscardISect(IISect is_) { throw new System.NotImplementedException(); }
-		public virtual void DestroyManager(IMaxNetManager mgr) { throw new System.NotImplementedException(); }
-		public virtual bool JobReadMAXProperties(string max_filename, IJob job, ICJobText jobText) { throw new System.NotImplementedException(); }
-		public virtual void JobSetJobDefaults(IJob job) { throw new System.NotImplementedException(); }
-		public virtual void NumberedFilename(string infile, string outfile, int number) { throw new System.NotImplementedException(); }
-		public virtual void Mac2String(System.IntPtr addr, string string_) { throw new System.NotImplementedException(); }
-		public virtual void Mac2StringCondensed(System.IntPtr addr, string string_) { throw new System.NotImplementedException(); }
-		public virtual void StringCondensed2Mac(string string_, System.IntPtr addr) { throw new System.NotImplementedException(); }
-		public virtual bool Maz(string archivename, string file_list, System.IntPtr filesize) { throw new System.NotImplementedException(); }
-		public virtual bool UnMaz(string archivename, string output_path) { throw new System.NotImplementedException(); }
-		public virtual string ResString(int id, string buffer) { throw new System.NotImplementedException(); }
-		public virtual bool ConvertOldJobFile(string oldFile, string newFile) { throw new System.NotImplementedException(); }
-		public virtual bool ConvertOldJobFile(string oldFile, string newFile, int platform) { throw new System.NotImplementedException(); }
-		public virtual IGlobal.IGlobalIAutoBackup IAutoBackup { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalIScriptSecurityManager IScriptSecurityManager { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalITangentsComputationCallback ITangentsComputationCallback { get { throw new System.NotImplementedException(); } }
-		public virtual IRealPixel MakeRealPixel(float r, float g, float b) { throw new System.NotImplementedException(); }
-		public virtual void ExpandRealPixel(IRealPixel rp, ref float r, ref float g, ref float b) { throw new System.NotImplementedException(); }
-		public virtual IColor Multiply(float f, IColor a) { throw new System.NotImplementedException(); }
-		public virtual IColor Multiply(IColor a, float f) { throw new System.NotImplementedException(); }
-		public virtual IColor Divide(IColor a, float f) { throw new System.NotImplementedException(); }
-		public virtual IColor Add(IColor a, float f) { throw new System.NotImplementedException(); }
-		public virtual IColor Add(float f, IColor a) { throw new System.NotImplementedException(); }
-		public virtual IColor Subtract(IColor a, float f) { throw new System.NotImplementedException(); }
-		public virtual IColor Subtract(float f, IColor a) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 RepeatExtrapolate(IInterval range, int t, IPoint3 startVal, IPoint3 endVal, IPoint3 cycleVal) { throw new System.NotImplementedException(); }
-		public virtual bool AreWeAnimating(int t) { throw new System.NotImplementedException(); }
-		public virtual bool AreWeKeying(int t) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue Add(IScaleValue s0, IScaleValue s1) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue Subtract(IScaleValue s0, IScaleValue s1) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue Multiply(IScaleValue s, float f) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue Multiply(float f, IScaleValue s) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue Add(IScaleValue s, float f) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue Add(float f, IScaleValue s) { throw new System.NotImplementedException(); }
-		public virtual IQuat LinearExtrapolate(int t0, int t1, IQuat val0, IQuat val1, IQuat endVal) { throw new System.NotImplementedException(); }
-		public virtual IQuat RepeatExtrapolate(IInterval range, int t, IQuat startVal, IQuat endVal, IQuat cycleVal) { throw new System.NotImplementedException(); }
-		public virtual IQuat IdentityExtrapolate(int endPoint, int t, IQuat endVal) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue LinearExtrapolate(int t0, int t1, IScaleValue val0, IScaleValue val1, IScaleValue endVal) { throw new System.NotImplementedException(); }
-		public virtual IGlobal.IGlobalReadOnlyThunk ReadOnlyThunk { get { throw new System.NotImplementedException(); } }
-		public virtual void ReleaseICustStatus(IICustStatus ics) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICustSeparator(IICustSeparator ics) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICustToolbar(IICustToolbar ict) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseIVertToolbar(IIVertToolbar ict) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICustImage(IICustImage ici) { throw new System.NotImplementedException(); }
-		public virtual void DestroyIOffScreenBuf(IIOffScreenBuf iBuf) { throw new System.NotImplementedException(); }
-		public virtual IIColorSwatch GetIColorSwatch(System.IntPtr hCtrl, IColor col, string name) { throw new System.NotImplementedException(); }
-		public virtual IIColorSwatch GetIColorSwatch(System.IntPtr hCtrl, IAColor col, string name) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseIColorSwatch(IIColorSwatch ics) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseIDADWindow(IIDADWindow idw) { throw new System.NotImplementedException(); }
-		public virtual void DebugOutputString(string string_) { throw new System.NotImplementedException(); }
-		public virtual void InvertAffine(IAffineParts parts, IAffineParts inverse) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 RotateXMatrix(double angle) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 RotateYMatrix(double angle) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 RotateZMatrix(double angle) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 TransMatrix(IDPoint3 p) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 RotateYPRMatrix(double yaw, double pitch, double roll) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 RotAngleAxisMatrix(IDPoint3 axis, double angle) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 Inverse(IDMatrix3 m) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 Multiply(IDMatrix3 a, IDPoint3 v) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 Multiply(IDPoint3 v, IDMatrix3 a) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 VectorTransform(IDMatrix3 m, IDPoint3 v) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 VectorTransform(IDPoint3 v, IDMatrix3 m) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 TransformPlane(IDMatrix3 m, IPoint4 plane) { throw new System.NotImplementedException(); }
-		public virtual IDMatrix3 XFormMat(IDMatrix3 xm, IDMatrix3 m) { throw new System.NotImplementedException(); }
-		public virtual double Length(IDPoint2 p) { throw new System.NotImplementedException(); }
-		public virtual IDPoint2 Normalize(IDPoint2 p) { throw new System.NotImplementedException(); }
-		public virtual IDPoint2 Multiply(double m, IDPoint2 p) { throw new System.NotImplementedException(); }
-		public virtual IDPoint2 Multiply(IDPoint2 p, double m) { throw new System.NotImplementedException(); }
-		public virtual IDPoint2 Divide(IDPoint2 p, double d) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 Normalize(IDPoint3 param0) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 Multiply(double param0, IDPoint3 param1) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 Multiply(IDPoint3 param0, double param1) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 Divide(IDPoint3 param0, double param1) { throw new System.NotImplementedException(); }
-		public virtual IDPoint3 CrossProd(IDPoint3 a, IDPoint3 b) { throw new System.NotImplementedException(); }
-		public virtual void ProcessMAXScriptException(IMAXScriptException e, string caption, bool displayErrorMessageBox, bool showSourcePosition, bool isTerminalHandling, bool quietErrors) { throw new System.NotImplementedException(); }
-		public virtual void OpenFLT(IFLTInterface i) { throw new System.NotImplementedException(); }
-		public virtual uint Fnv1aHashBytes(System.IntPtr first, uint count) { throw new System.NotImplementedException(); }
-		public virtual IValue CreateWrappedMAXScriptFunction(IValue val, IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
-		public virtual bool GetMAXScriptFunctionParameterCount(IValue val, ref int parameterCount) { throw new System.NotImplementedException(); }
-		public virtual bool IsSameMAXScriptFunction(IValue fn1, IValue fn2, IMAXScript_TLS _tls) { throw new System.NotImplementedException(); }
-		public virtual IValue GetWrappedMAXScriptFunction(IValue val) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 GetUIColor(int which) { throw new System.NotImplementedException(); }
-		public virtual void SetUIColor(int which, IPoint3 clr) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 GetDefaultUIColor(int which) { throw new System.NotImplementedException(); }
-		public virtual FacingType WFacingType(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip) { throw new System.NotImplementedException(); }
-		public virtual IIMaxBitmapViewer CreateIMaxBitmapViewer(IBitmap pBitmap, IImageViewer.DisplayStyle displayStyle) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseIMaxBitmapViewer(IIMaxBitmapViewer param0) { throw new System.NotImplementedException(); }
-		public virtual IIKMasterControl CreateIKMasterControl() { throw new System.NotImplementedException(); }
-		public virtual void ReleaseIMenuItem(IIMenuItem param0) { throw new System.NotImplementedException(); }
-		public virtual IMtl CombineMaterials(IMtl mat1, IMtl mat2, ref int mat2Offset) { throw new System.NotImplementedException(); }
-		public virtual IMtl CondenseMatAssignments(IMesh mesh, IMtl mat) { throw new System.NotImplementedException(); }
-		public virtual IMtl CondenseMatAssignments(IBezierShape shape, IMtl mat) { throw new System.NotImplementedException(); }
-		public virtual IMtl CondenseMatAssignments(IPatchMesh patch, IMtl mat) { throw new System.NotImplementedException(); }
-		public virtual void DeleteINodeTransformed(IINodeTransformed n) { throw new System.NotImplementedException(); }
-		public virtual IINodeTransformed CreateINodeTransformed(IINode n, IMatrix3 tm, bool dm) { throw new System.NotImplementedException(); }
-		public virtual void QuatBeginIKParams(IControl cont, IIObjParam ip, uint flags, IAnimatable prev) { throw new System.NotImplementedException(); }
-		public virtual bool CanCopyIKParams(IControl cont, int which) { throw new System.NotImplementedException(); }
-		public virtual IIKClipObject CopyIKParams(IControl cont, int which) { throw new System.NotImplementedException(); }
-		public virtual bool CanPasteIKParams(IControl cont, IIKClipObject co, int which) { throw new System.NotImplementedException(); }
-		public virtual void PasteIKParams(IControl cont, IIKClipObject co, int which) { throw new System.NotImplementedException(); }
-		public virtual void EscapeChecker() { throw new System.NotImplementedException(); }
-		public virtual IIParamBlock2 CreateParameterBlock2(IParamBlockDesc2 pdesc, IReferenceMaker iowner) { throw new System.NotImplementedException(); }
-		public virtual void SetPB2MacroRecorderInterface(IMacroRecorder mri) { throw new System.NotImplementedException(); }
-		public virtual IIParamBlock2 UpdateParameterBlock2(IParamBlockDescID pdescOld, int oldCount, IIParamBlock oldPB, IParamBlockDesc2 pdescNew, IIParamBlock2 newPB) { throw new System.NotImplementedException(); }
-		public virtual int CopyParamBlock2ToParamBlock(IIParamBlock2 pb2, IIParamBlock pb1, IParamBlockDescID pdescPB1, int pb1Count) { throw new System.NotImplementedException(); }
-		public virtual void ProcessPB2ToPB1SaveToPrevious(IReferenceMaker pb2_owner, IIParamBlock2 pb2, int pb2_refno, IParamBlockDescID pdesc, int count, uint version) { throw new System.NotImplementedException(); }
-		public virtual bool IsParamTypeAnimatable(ParamType2 t) { throw new System.NotImplementedException(); }
-		public virtual IIParamBlock CreateParameterBlock(IParamBlockDesc pdesc, int count) { throw new System.NotImplementedException(); }
-		public virtual IIParamBlock CreateParameterBlock(IParamBlockDescID pdesc, int count, uint version) { throw new System.NotImplementedException(); }
-		public virtual IIParamBlock UpdateParameterBlock(IParamBlockDescID pdescOld, int oldCount, IIParamBlock oldPB, IParamBlockDescID pdescNew, int newCount, uint newVersion) { throw new System.NotImplementedException(); }
-		public virtual bool CreateModalParamMap2(short map_id, IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc) { throw new System.NotImplementedException(); }
-		public virtual bool CreateModalParamMap2(IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateModelessParamMap2(short map_id, IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateModelessParamMap2(IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc) { throw new System.NotImplementedException(); }
-		public virtual void DestroyModelessParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateCPParamMap2(short map_id, IIParamBlock2 pb, IInterface ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateCPParamMap2(IIParamBlock2 pb, IInterface ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category) { throw new System.NotImplementedException(); }
-		public virtual void DestroyCPParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateChildCPParamMap2(short map_id, IIParamBlock2 pb, IInterface ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateChildCPParamMap2(IIParamBlock2 pb, IInterface ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc) { throw new System.NotImplementedException(); }
-		public virtual void DestroyChildCPParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateRParamMap2(short map_id, IIParamBlock2 pb, IIRendParams ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, int category) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateRParamMap2(IIParamBlock2 pb, IIRendParams ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, int category) { throw new System.NotImplementedException(); }
-		public virtual void DestroyRParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateChildRParamMap2(short map_id, IIParamBlock2 pb, IIRendParams ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateChildRParamMap2(IIParamBlock2 pb, IIRendParams ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc) { throw new System.NotImplementedException(); }
-		public virtual void DestroyChildRParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateMParamMap2(short map_id, IIParamBlock2 pb, IIMtlParams ip, nint hInst, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateMParamMap2(IIParamBlock2 pb, IIMtlParams ip, nint hInst, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category) { throw new System.NotImplementedException(); }
-		public virtual void DestroyMParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateChildMParamMap2(short map_id, IIParamBlock2 pb, IIMtlParams ip, nint hInst, IIParamMap2 parent, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateChildMParamMap2(IIParamBlock2 pb, IIMtlParams ip, nint hInst, IIParamMap2 parent, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc) { throw new System.NotImplementedException(); }
-		public virtual void DestroyChildMParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateRWParamMap2(short map_id, IIParamBlock2 pb, IIRollupWindow rw, System.IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, bool bindPBlockToMap) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap2 CreateRWParamMap2(IIParamBlock2 pb, IIRollupWindow rw, System.IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, bool bindPBlockToMap) { throw new System.NotImplementedException(); }
-		public virtual void DestroyRWParamMap2(IIParamMap2 m) { throw new System.NotImplementedException(); }
-		public virtual IIAutoMParamDlg CreateAutoMParamDlg(short map_id, System.IntPtr hMedit, IIMtlParams i, IReferenceTarget obj, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, System.IntPtr hOldRollup, int category) { throw new System.NotImplementedException(); }
-		public virtual IIAutoMParamDlg CreateAutoMParamDlg(System.IntPtr hMedit, IIMtlParams i, IReferenceTarget obj, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, System.IntPtr hOldRollup, int category) { throw new System.NotImplementedException(); }
-		public virtual IIAutoEParamDlg CreateAutoEParamDlg(short map_id, IIRendParams i, ISpecialFX e, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category) { throw new System.NotImplementedException(); }
-		public virtual IIAutoEParamDlg CreateAutoEParamDlg(IIRendParams i, ISpecialFX e, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category) { throw new System.NotImplementedException(); }
-		public virtual IIAutoRendererParamDlg CreateAutoRenderParamDlg(short map_id, IIRendParams ip, IRenderer renderer, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category) { throw new System.NotImplementedException(); }
-		public virtual bool CreateModalParamMap(IParamUIDesc desc, int count, IIParamArray pb, int t, System.IntPtr hInst, string dlgTemplate, System.IntPtr hParent, IParamMapUserDlgProc proc) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap CreateCPParamMap(IParamUIDesc desc, int count, IIParamArray pb, IInterface ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap ReplaceCPParamMap(System.IntPtr oldhw, IParamUIDesc desc, int count, IIParamArray pb, IInterface ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags) { throw new System.NotImplementedException(); }
-		public virtual void DestroyCPParamMap(IIParamMap m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap CreateRParamMap(IParamUIDesc desc, int count, IIParamArray pb, IIRendParams ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags) { throw new System.NotImplementedException(); }
-		public virtual void DestroyRParamMap(IIParamMap m) { throw new System.NotImplementedException(); }
-		public virtual IIParamMap CreateMParamMap(IParamUIDesc desc, int count, IIParamArray pb, IIMtlParams ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags) { throw new System.NotImplementedException(); }
-		public virtual void DestroyMParamMap(IIParamMap m) { throw new System.NotImplementedException(); }
-		public virtual IIParamWireMgr ParamWireMgr { get { throw new System.NotImplementedException(); } }
-		public virtual IIBaseWireControl GetWireControlInterface(IAnimatable a) { throw new System.NotImplementedException(); }
-		public virtual IIPoint2 Multiply(int param0, IIPoint2 param1) { throw new System.NotImplementedException(); }
-		public virtual IIPoint2 Multiply(IIPoint2 param0, int param1) { throw new System.NotImplementedException(); }
-		public virtual IIPoint2 Divide(IIPoint2 param0, int param1) { throw new System.NotImplementedException(); }
-		public virtual IIRefHierarchy RefHierarchyInterface { get { throw new System.NotImplementedException(); } }
-		public virtual IIRollupSettings IRollupSettings { get { throw new System.NotImplementedException(); } }
-		public virtual void SetBezierDefaultTangentType(int in_, int out_) { throw new System.NotImplementedException(); }
-		public virtual void GetBezierDefaultTangentType(ref int in_, ref int out_) { throw new System.NotImplementedException(); }
-		public virtual void SetTCBDefaultParams(float t, float c, float b, float easeIn, float easeOut) { throw new System.NotImplementedException(); }
-		public virtual void GetTCBDefaultParams(ref float t, ref float c, ref float b, ref float easeIn, ref float easeOut) { throw new System.NotImplementedException(); }
-		public virtual void RegisterObjectAppDataReader(IObjectDataReaderCallback cb) { throw new System.NotImplementedException(); }
-		public virtual IObject ObjectFromAppData(ITriObject obj, string name, System.IntPtr data, uint len) { throw new System.NotImplementedException(); }
-		public virtual void GetIDStr(string chunk, string idstring) { throw new System.NotImplementedException(); }
-		public virtual int FindAppDataChunk(System.IntPtr appd, uint len, string idstring) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr GetAppDataChunk(System.IntPtr appd, uint len, string idstring) { throw new System.NotImplementedException(); }
-		public virtual IMAXBitMapClass MAXBitMapClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMotionTrackerClass MotionTrackerClass { get { throw new System.NotImplementedException(); } }
-		public virtual IFunctionClass FunctionClass { get { throw new System.NotImplementedException(); } }
-		public virtual IGenericClass GenericClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMappedGenericClass MappedGenericClass { get { throw new System.NotImplementedException(); } }
-		public virtual INodeGenericClass NodeGenericClass { get { throw new System.NotImplementedException(); } }
-		public virtual IPrimitiveClass PrimitiveClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMappedPrimitiveClass MappedPrimitiveClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXScriptFunctionClass MAXScriptFunctionClass { get { throw new System.NotImplementedException(); } }
-		public virtual IUserGenericValueClass UserGenericValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IInterfaceFunctionClass InterfaceFunctionClass { get { throw new System.NotImplementedException(); } }
-		public virtual IActionPredicateClass ActionPredicateClass { get { throw new System.NotImplementedException(); } }
-		public virtual IIObjectValueClass IObjectValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IFPInterfaceValueClass FPInterfaceValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IFPMixinInterfaceValueClass FPMixinInterfaceValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IFPStaticMethodInterfaceValueClass FPStaticMethodInterfaceValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMCGFileDropType McgConfigDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass Point4Controller { get { throw new System.NotImplementedException(); } }
-		public virtual IVertSelectionValueClass VertSelectionValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IFaceSelectionValueClass FaceSelectionValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IEdgeSelectionValueClass EdgeSelectionValueClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMouseToolClass MouseToolClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXKeyArrayClass MAXKeyArrayClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXKeyClass MAXKeyClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXMaterialClass MAXMaterialClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXMultiMaterialClass MAXMultiMaterialClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXMaterialLibraryClass MAXMaterialLibraryClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXTextureClass MAXTextureClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXMtlBaseClass MAXMtlBaseClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXMeditMaterialsClass MAXMeditMaterialsClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXMeditMaterials MeditMaterials { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXWrapperClass MAXWrapperClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXNodeClass MAXNodeClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXNodeChildrenArrayClass MAXNodeChildrenArrayClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXObjectClass MAXObjectClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXPB2ArrayParamClass MAXPB2ArrayParamClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXModifierClass MAXModifierClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXModifierArrayClass MAXModifierArrayClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXControlClass MAXControlClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMSCustAttribDefClass MSCustAttribDefClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMSPluginClassClass MSPluginClassClass { get { throw new System.NotImplementedException(); } }
-		public virtual ISetClass SetClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXNamedSetArrayClass MAXNamedSetArrayClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXNamedSetClass MAXNamedSetClass { get { throw new System.NotImplementedException(); } }
-		public virtual IPrimitive AssignReadOnlyThunkPf { get { throw new System.NotImplementedException(); } }
-		public virtual IOLEObjectClass OLEObjectClass { get { throw new System.NotImplementedException(); } }
-		public virtual IOLEMethodClass OLEMethodClass { get { throw new System.NotImplementedException(); } }
-		public virtual IValueHolderClass ValueHolderClass { get { throw new System.NotImplementedException(); } }
-		public virtual FacingType HFacingType(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip) { throw new System.NotImplementedException(); }
-		public virtual IGraphicsWindow CreateGW(System.IntPtr hWnd, IGWinSetup gws) { throw new System.NotImplementedException(); }
-		public virtual void GetRegionRect(IHitRegion hr, System.Drawing.Rectangle rect) { throw new System.NotImplementedException(); }
-		public virtual int DistToLine(int x, int y, System.IntPtr p1, System.IntPtr p2) { throw new System.NotImplementedException(); }
-		public virtual float DistToSegment(int x, int y, System.IntPtr p1, System.IntPtr p2) { throw new System.NotImplementedException(); }
-		public virtual int ZDepthToLine(int x, int y, System.IntPtr p1, System.IntPtr p2) { throw new System.NotImplementedException(); }
-		public virtual int LineCrossesRect(System.Drawing.Rectangle rc, System.IntPtr p1, System.IntPtr p2) { throw new System.NotImplementedException(); }
-		public virtual int SegCrossesRect(System.Drawing.Rectangle rc, System.IntPtr p1, System.IntPtr p2) { throw new System.NotImplementedException(); }
-		public virtual int SegCrossesCircle(int cx, int cy, int r, System.IntPtr p1, System.IntPtr p2) { throw new System.NotImplementedException(); }
-		public virtual void OpenGUP(IGUPInterface i) { throw new System.NotImplementedException(); }
-		public virtual IGUP OpenGupPlugIn(IClass_ID id) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 BaryCoords(IPoint3 p0, IPoint3 p1, IPoint3 p2, IPoint3 p) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 BaryCoords(IPoint2 p0, IPoint2 p1, IPoint2 p2, IPoint2 p) { throw new System.NotImplementedException(); }
-		public virtual float DistPtToLine(IPoint2 p0, IPoint2 p1, IPoint2 q) { throw new System.NotImplementedException(); }
-		public virtual float Dist3DPtToLine(IPoint3 p0, IPoint3 p1, IPoint3 q) { throw new System.NotImplementedException(); }
-		public virtual void ComputeMikkTangents(IITangentsComputationCallback tangentsComputationCallback) { throw new System.NotImplementedException(); }
-		public virtual IUVTangentVectors ComputeUVTangents(IPoint3 p0, IPoint3 p1, IPoint3 p2, IPoint2 uv0, IPoint2 uv1, IPoint2 uv2) { throw new System.NotImplementedException(); }
-		public virtual uint CompressNormal(IPoint3 p) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 DeCompressNormal(uint n) { throw new System.NotImplementedException(); }
-		public virtual int DefaultEqFn(System.IntPtr key1, System.IntPtr key2) { throw new System.NotImplementedException(); }
-		public virtual System.UIntPtr DefaultHashFn(System.IntPtr key) { throw new System.NotImplementedException(); }
-		public virtual int HotLimit(IColor48 thepix, int method) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr HSVDlgDo(System.IntPtr hwndOwner, System.IntPtr lpc, IIPoint2 spos, IHSVCallback callBack, string name) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr HSVDlgDo(System.IntPtr hwndOwner, IAColor lpc, IIPoint2 spos, IHSVCallback callBack, string name) { throw new System.NotImplementedException(); }
-		public virtual void RGBtoHSV(uint rgb, System.IntPtr ho, System.IntPtr so, System.IntPtr vo) { throw new System.NotImplementedException(); }
-		public virtual void HSVtoHWBt(int h, int s, int v, System.IntPtr ho, System.IntPtr w, System.IntPtr bt) { throw new System.NotImplementedException(); }
-		public virtual void HWBttoHSV(int h, int w, int bt, System.IntPtr ho, System.IntPtr s, System.IntPtr v) { throw new System.NotImplementedException(); }
-		public virtual IColor RGBtoHSV(IColor rgb) { throw new System.NotImplementedException(); }
-		public virtual IColor HSVtoRGB(IColor hsv) { throw new System.NotImplementedException(); }
-		public virtual IColorPicker CreateColorPicker(System.IntPtr hwndOwner, uint initColor, IIPoint2 spos, IHSVCallback pcallback, string name, int objClr) { throw new System.NotImplementedException(); }
-		public virtual IColorPicker CreateColorPicker(System.IntPtr hwndOwner, IAColor initColor, IIPoint2 spos, IHSVCallback pcallback, string name, int objClr) { throw new System.NotImplementedException(); }
-		public virtual IColPick SetCurColPick(IColPick colpick) { throw new System.NotImplementedException(); }
-		public virtual void SaveColors() { throw new System.NotImplementedException(); }
-		public virtual void DeleteColorManager(IIColorManager pColorMan) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue RepeatExtrapolate(IInterval range, int t, IScaleValue startVal, IScaleValue endVal, IScaleValue cycleVal) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue IdentityExtrapolate(int endPoint, int t, IScaleValue endVal) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 LinearExtrapolate(int t0, int t1, IMatrix3 val0, IMatrix3 val1, IMatrix3 endVal) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 RepeatExtrapolate(IInterval range, int t, IMatrix3 startVal, IMatrix3 endVal, IMatrix3 cycleVal) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 IdentityExtrapolate(int endPoint, int t, IMatrix3 endVal) { throw new System.NotImplementedException(); }
-		public virtual IQuat LinearInterpolate(IQuat v0, IQuat v1, float u) { throw new System.NotImplementedException(); }
-		public virtual IScaleValue LinearInterpolate(IScaleValue v0, IScaleValue v1, float u) { throw new System.NotImplementedException(); }
-		public virtual IInterval TestInterval(IInterval iv, uint flags) { throw new System.NotImplementedException(); }
-		public virtual IQuat ScaleQuat(IQuat q, float s) { throw new System.NotImplementedException(); }
-		public virtual IIPublishedCustAttrib GetPublishedCustAttribInterface(IInterfaceServer iServer) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseISpinner(IISpinnerControl isc) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseISlider(IISliderControl isc) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseIRollup(IIRollupWindow irw) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICustEdit(IICustEdit ice) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICustStatusEdit(IICustStatusEdit ice) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICustButton(IICustButton icb) { throw new System.NotImplementedException(); }
-		public virtual int SetAppDataChunk(System.IntPtr pappd, ref uint len, System.IntPtr chunk) { throw new System.NotImplementedException(); }
-		public virtual int DeleteAppDataChunk(System.IntPtr pappd, ref uint len, string idstring) { throw new System.NotImplementedException(); }
-		public virtual IIADTCategory GetADTCategoryInterface(IBaseInterface baseIfc) { throw new System.NotImplementedException(); }
-		public virtual IIADTStyle GetADTStyleInterface(IBaseInterface baseIfc) { throw new System.NotImplementedException(); }
-		public virtual IIBlockRefComponent GetBlockRefComponent(IINode n) { throw new System.NotImplementedException(); }
-		public virtual IILuminaire GetLuminaireInterface(IBaseInterface baseIfc) { throw new System.NotImplementedException(); }
-		public virtual IIObjXRefManager ObjXRefManager { get { throw new System.NotImplementedException(); } }
-		public virtual int ApplyKeyReduction(IControl cont, IInterval range, float thresh, int step, IKeyReduceStatus status) { throw new System.NotImplementedException(); }
-		public virtual IClassDesc LinearShapeDescriptor { get { throw new System.NotImplementedException(); } }
-		public virtual int GetCurLine(System.IntPtr window, ref string line, bool stripEOL) { throw new System.NotImplementedException(); }
-		public virtual void SetEditBoxFont(System.IntPtr window, string font_name) { throw new System.NotImplementedException(); }
-		public virtual void SetEditBoxFontSize(System.IntPtr window, int fontSize) { throw new System.NotImplementedException(); }
-		public virtual bool IsTrialLicense { get { throw new System.NotImplementedException(); } }
-		public virtual bool IsNetworkLicense { get { throw new System.NotImplementedException(); } }
-		public virtual void InitMacroRecorder() { throw new System.NotImplementedException(); }
-		public virtual string CommandNameFromCode(int com) { throw new System.NotImplementedException(); }
-		public virtual IMesh MakeSphere(IPoint3 pos, float radius, int segments) { throw new System.NotImplementedException(); }
-		public virtual IMesh MakeTorus(IPoint3 pos, float radius, float radius2, int segs, int sides) { throw new System.NotImplementedException(); }
-		public virtual IMesh MakeBox(IPoint3 pos, float l, float w, float h, int lsegs, int wsegs, int hsegs) { throw new System.NotImplementedException(); }
-		public virtual IMarketDefaults GetMarketDefaults(string name) { throw new System.NotImplementedException(); }
-		public virtual string GetMarketDefaultsFileName(string name) { throw new System.NotImplementedException(); }
-		public virtual string MarketDefaultsWriteLocation { get { throw new System.NotImplementedException(); } }
-		public virtual IMarketDefaults13 GetMarketDefaults13(string name) { throw new System.NotImplementedException(); }
-		public virtual IMatrix2 RotateMatrix(float angle) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 InverseHighPrecision(IMatrix3 M) { throw new System.NotImplementedException(); }
-		public virtual bool ErrorTraceBackActive { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
-		public virtual bool ErrorTraceBackDisabled { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
-		public virtual int ErrorTraceBackLevel { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
-		public virtual void IncrementErrorTraceBackLevel() { throw new System.NotImplementedException(); }
-		public virtual bool ExecuteMAXScriptScript(string s, bool quietErrors, IFPValue fpv) { throw new System.NotImplementedException(); }
-		public virtual IValue CollectNodes(IValue arg_list, int count) { throw new System.NotImplementedException(); }
-		public virtual APPLICATION_ID AppID { get { throw new System.NotImplementedException(); } }
-		public virtual int TBCopy(ITabHdr pth, int at, int num, System.IntPtr el, int elsize) { throw new System.NotImplementedException(); }
-		public virtual void ReleaseICUIFrame(IICUIFrame icf) { throw new System.NotImplementedException(); }
-		public virtual System.IntPtr CreateCUIFrameWindow(System.IntPtr hParent, string title, int x, int y, int cx, int cy) { throw new System.NotImplementedException(); }
-		public virtual IimrLPE LPE { get { throw new System.NotImplementedException(); } }
-		public virtual IReferenceTarget GetReferenceTarget(IimrShader shader) { throw new System.NotImplementedException(); }
-		public virtual IMAXSuperClass QuatController { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalMetaPartDataMat MetaPartDataMat { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalMetaPartDataMatTex MetaPartDataMatTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalMetaPartDataTex MetaPartDataTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalMSpin MSpin { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalIHLSLTexmap IHLSLTexmap { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalParticleData ParticleData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalParticleMatData ParticleMatData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalParticlePtrTab ParticlePtrTab { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalPartwithMtl PartwithMtl { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalPartwithTex PartwithTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalPatchCapWork PatchCapWork { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalPatchSeg PatchSeg { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalSimpleData SimpleData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalSimpleDataMat SimpleDataMat { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalSimpleDataMatTex SimpleDataMatTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalSimpleDataTex SimpleDataTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalStandardData StandardData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalStandardDataMat StandardDataMat { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalStandardDataMatTex StandardDataMatTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalStandardDataTex StandardDataTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalTextureData TextureData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalTexMatData TexMatData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalWithTex WithTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalWStr WStr { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalCCsPoint3dTAG CCsPoint3dTAG { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalCCsPointTAG CCsPointTAG { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalD3D10SceneLight D3D10SceneLight { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalDX8VSConstant DX8VSConstant { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalEffectsInfo EffectsInfo { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalGroupdata Groupdata { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalIDPair IDPair { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalNET_ARCHIVE_HEADER NET_ARCHIVE_HEADER { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalNET_ARCHIVE_LIST NET_ARCHIVE_LIST { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalSourceInfo SourceInfo { get { throw new System.NotImplementedException(); } }
-		public virtual IIActionItemStandin GetIActionItemStandin(IActionItem a) { throw new System.NotImplementedException(); }
-		public virtual IIAssembly2 GetAssemblyInterface2(IBaseInterface baseIfc) { throw new System.NotImplementedException(); }
-		public virtual bool IsGetACPAsian { get { throw new System.NotImplementedException(); } }
-		public virtual bool IsThemeSupported { get { throw new System.NotImplementedException(); } }
-		public virtual int LockFailureLevel_ { get { throw new System.NotImplementedException(); } set { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalActionItemStandin ActionItemStandin { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalBaseSimpleData BaseSimpleData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalGeoTableItem GeoTableItem { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalInstanceData InstanceData { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalInstanceDataMat InstanceDataMat { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalInstanceDataMatTex InstanceDataMatTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalInstanceDataTex InstanceDataTex { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalISunLightPosition ISunLightPosition { get { throw new System.NotImplementedException(); } }
-		public virtual IGlobal.IGlobalMetaPartData MetaPartData { get { throw new System.NotImplementedException(); } }
-		public virtual float DotProd(IPoint3 a, IPoint3 b) { throw new System.NotImplementedException(); }
-		public virtual IMatrix2 TransMatrix(IPoint2 p) { throw new System.NotImplementedException(); }
-		public virtual IMatrix2 Inverse(IMatrix2 M) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Multiply(IMatrix2 A, IPoint2 V) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 Multiply(IPoint2 V, IMatrix2 A) { throw new System.NotImplementedException(); }
-		public virtual IPoint2 VectorTransform(IMatrix2 M, IPoint2 V) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 RotateXMatrix(float angle) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 RotateYMatrix(float angle) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 RotateZMatrix(float angle) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 TransMatrix(IPoint3 p) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 RotateYPRMatrix(float Yaw, float Pitch, float Roll) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 RotAngleAxisMatrix(IPoint3 axis, float angle) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 Inverse(IMatrix3 M) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 Multiply(IMatrix3 A, IPoint3 V) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 Multiply(IPoint3 V, IMatrix3 A) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 VectorTransform(IMatrix3 M, IPoint3 V) { throw new System.NotImplementedException(); }
-		public virtual IPoint3 VectorTransform(IPoint3 V, IMatrix3 M) { throw new System.NotImplementedException(); }
-		public virtual IPoint4 TransformPlane(IMatrix3 M, IPoint4 plane) { throw new System.NotImplementedException(); }
-		public virtual IMatrix3 XFormMat(IMatrix3 xm, IMatrix3 m) { throw new System.NotImplementedException(); }
-		public virtual void SetUtilityInstaller(GlobalDelegates.Delegate25 ui) { throw new System.NotImplementedException(); }
-		public virtual void PopAllocFrame(ref IValue result) { throw new System.NotImplementedException(); }
-		public virtual bool GetSpecDir(int index, string dirName, string buf) { throw new System.NotImplementedException(); }
-		public virtual bool TryCSIDLDir(int csidl, string dirName, string buf) { throw new System.NotImplementedException(); }
-		public virtual IBezFontManager TheBezFontManager { get { throw new System.NotImplementedException(); } }
-		public virtual ITempStore TmpStore { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID DummyClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IEventRouter DeleteRouter { get { throw new System.NotImplementedException(); } }
-		public virtual IEventRouter BackspaceRouter { get { throw new System.NotImplementedException(); } }
-		public virtual IEventRouter TabkeyRouter { get { throw new System.NotImplementedException(); } }
-		public virtual IGammaMgr GammaMgr { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID GenericShapeClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IHold TheHold { get { throw new System.NotImplementedException(); } }
-		public virtual ISceneFileDropType SceneFileDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IImageFileDropType ImageFileDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IScriptFileDropType ScriptFileDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IDropScriptFileDropType DropScriptFileDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IDropScriptDropType DropScriptDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IBitmapDropType BitmapDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IMSZipPackageFileDropType MsZipPackageFileDropType { get { throw new System.NotImplementedException(); } }
-		public virtual IPathConfigDropType PathConfigDropType { get { throw new System.NotImplementedException(); } }
-		public virtual char[] TexmapCat2d { get { throw new System.NotImplementedException(); } }
-		public virtual char[] TexmapCat3d { get { throw new System.NotImplementedException(); } }
-		public virtual char[] TexmapCatComp { get { throw new System.NotImplementedException(); } }
-		public virtual char[] TexmapCatColmod { get { throw new System.NotImplementedException(); } }
-		public virtual char[] TexmapCatEnv { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID LinearShapeClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass MaxwrapperClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass NonReftargMaxwrapperClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass ReferencetargetClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass ReferencemakerClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass NodeClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXClass InodeObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXClass RootnodeObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass GeomClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass Modifier { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass Shape { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass HelperObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass SpacewarpObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass SpacewarpModifier { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass FloatController { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass Point3Controller { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass PositionController { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass RotationController { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass ScaleController { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass Matrix3Controller { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass MorphController { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass MasterBlockController { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass LightObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass CameraObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass MaterialClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass ShaderClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass TextureMap { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass SystemObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass UtilityPlugin { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass GupPlugin { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass AtmosObject { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass RenderEffect { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass ShadowtypeClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass CustAttribClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass RendererClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass RenderElementClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass BakeElementClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass RadiosityEffectClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass ToneOperatorClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass BitmapIoClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass IksolverClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass MpassCamEffectClass { get { throw new System.NotImplementedException(); } }
-		public virtual IMAXSuperClass TvUtilityClass { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID DerivObjClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID WSMDerivObjClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IIdentityTM IdTM { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID DefObjectClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID MapObjectClassID { get { throw new System.NotImplementedException(); } }
-		public virtual uint[] ChMask { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID PatchObjectClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID PolyObjectClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IReadonlyTextFileStreamClass ReadonlyTextFileStreamClass { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID SplineShapeClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IThunkClass ThunkClass { get { throw new System.NotImplementedException(); } }
-		public virtual IClass_ID TriObjectClassID { get { throw new System.NotImplementedException(); } }
-		public virtual IUndefined Undefined { get { throw new System.NotImplementedException(); } }
-		public virtual IBoolean TrueValue { get { throw new System.NotImplementedException(); } }
-		public virtual IBoolean FalseValue { get { throw new System.NotImplementedException(); } }
-		public virtual IUndefined DontCollect { get { throw new System.NotImplementedException(); } }
-		public virtual IUndefined LoopExit { get { throw new System.NotImplementedException(); } }
-		public virtual IOk Ok { get { throw new System.NotImplementedException(); } }
-		public virtual IEmpty Empty { get { throw new System.NotImplementedException(); } }
-		public virtual IUnsupplied Unsupplied { get { throw new System.NotImplementedException(); } }
-		public virtual INoValue NoValue { get { throw new System.NotImplementedException(); } }
-		public virtual IMocapManager TheMocapManager { get { throw new System.NotImplementedException(); } }
-		public virtual IMixerManager TheMixerManager { get { throw new System.NotImplementedException(); } }
-		public virtual IMaxMixerManager TheMaxMixerManager { get { throw new System.NotImplementedException(); } }
-		public virtual IFPInterfaceDesc GRealWorldMapSizeDesc { get { throw new System.NotImplementedException(); } }
-		public virtual void XORDottedCircle(System.IntPtr hwnd, IIPoint2 p0, IIPoint2 p1, int solidToRight, bool bErase, bool bDelayUpdate) { throw new System.NotImplementedException(); }
-		public virtual void XORDottedPolyline(System.IntPtr hwnd, int count, IIPoint2 pts, int solid, bool bErase, bool bDelayUpdate) { throw new System.NotImplementedException(); }
-		public virtual void XORDottedRect(System.IntPtr hwnd, IIPoint2 p0, IIPoint2 p1, int solidToRight, bool bErase, bool bDelayUpdate) { throw new System.NotImplementedException(); }
-		public virtual void DiagSort(int dnum, System.IntPtr diag) { throw new System.NotImplementedException(); }
+		public abstract void AssignJobEx(IMaxNetManager mgr, IMaxNetworkInterface maxIface, IJob job, string archive, IHSERVER servers, ICJobText jobtext, uint blocksize);
+		public abstract void AssignJobEx(IMaxNetManager mgr, IMaxNetworkInterface2 maxIface, IJob job, string archive, IHSERVER servers, ICJobText jobtext, uint blocksize);
+		public abstract void AssignJobToServersGroup(IMaxNetManager mgr, IMaxNetworkInterface2 maxIface, IJob job, string archive, string serversGroupName, ICJobText jobtext);
+		public abstract IValue _GetKeyArg(IValue arg_list, int count, IValue key_name);
+		public abstract IValue _GetKeyArgOrDefault(IValue arg_list, int count, IValue key_name, IValue def);
+		public abstract string SaveString(string str);
+		public abstract int Namify(string n, int type, bool bStripTrailing);
+		public abstract void InstallUtilityPage(IRollout rollout);
+		public abstract void DefineSystemGlobal(string name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter);
+		public abstract void DefineSystemGlobalReplace(string name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter);
+		public abstract void DefineStructGlobal(string name, string struct_name, GlobalDelegates.Delegate15 getter, GlobalDelegates.Delegate16 setter);
+		public abstract void SetUtilityInstaller(GlobalDelegates.Delegate26 ui);
+		public abstract void ErrorMessageBox(IMAXScriptException e, string caption);
+		public abstract bool GetErrorTraceBackDisabled(IMAXScript_TLS _tls);
+		public abstract bool ExecuteMAXScriptScript(string s, bool quietErrors, IFPValue fpv, bool logQuietErrors);
+		public abstract IValue ExecuteScript(ICharStream source, bool res);
+		public abstract void FileinScript(string filename);
+		public abstract bool FileinScriptEx(string filename, string error_message);
+		public abstract void OpenScriptEditor(string filename);
+		public abstract uint ProcessDefaultActionVal(IValue inpActionVal, uint defaultAction);
+		public abstract int _CountWithKeys(IValue arg_list, int count);
+		public abstract bool FindMxsNameForObj(IAnimatable obj, ref string name, bool explicitName);
+		public abstract void ReplaceLfWithCrlf(ref string string_);
+		public abstract void ReplaceCrlfWithLf(ref string string_);
+		public abstract void CheckFileOpenModeValidity(string mode);
+		public abstract bool MaxNameMatch(string max_name, string pattern, bool caseSensitive);
+		public abstract ITab<string> MAXScriptParserKeywords { get; }
+		public abstract bool IsVariableNameValid(string var_name);
+		public abstract bool IsGlobalVariableNameSettable(string var_name);
+		public abstract IPoint3 SoftSelectionColor(float selAmount);
+		public abstract IPoint3 AverageSelVertNormal(IMesh mesh);
+		public abstract IPoint3 AverageSelVertCenter(IMesh mesh);
+		public abstract void HiddenFacesToVerts(IMesh mesh, IBitArray alsoHide);
+		public abstract void SelectionDistance(IPoint3 vertArray, int vertNum, int vertStep, IBitArray selMask, System.IntPtr selDist, float falloffLimit);
+		public abstract void ClustDistances(IMesh mesh, uint numClusts, System.IntPtr vclust, ITab<float> clustDist);
+		public abstract void ClustDistances(IMesh mesh, uint numClusts, System.IntPtr vclust, ITab<float> clustDist, int iters, IAdjEdgeList ae);
+		public abstract void SetMeshIntrFunc(GlobalDelegates.Delegate6 fn);
+		public abstract void SliceMesh(IMesh mesh, IPoint3 N, float off, bool split, bool remove);
+		public abstract void ClustDistances(IMNMesh mesh, int numClusts, System.IntPtr vclust, ITab<float> clustDist);
+		public abstract void ClustDistances(IMNMesh mesh, int numClusts, System.IntPtr vclust, ITab<float> clustDist, int iters);
+		public abstract int EnumGeomPipeline(IGeomPipelineEnumProc gpep, IINode start, bool includeEmptyDOs);
+		public abstract int EnumGeomPipeline(IGeomPipelineEnumProc gpep, IObject start, bool includeEmptyDOs);
+		public abstract int EnumGeomPipeline(IGeomPipelineEnumProc gpep, IIDerivedObject start, int modIndex, bool includeEmptyDOs);
+		public abstract IMAXClass LookupMAXClass(IClass_ID cid, SClass_ID scid, bool make_new_if_missing);
+		public abstract System.IntPtr MaxwrapperGenref(System.IntPtr pObject, System.IntPtr index);
+		public abstract GetINodeTabResult GetINodeTabFromValue(IValue val, IINodeTab nodeTab, IINodeTab pResult);
+		public abstract IINaturalLightClass GetNaturalLightClassInterface(IClassDesc c);
+		public abstract IISunLight GetSunLightInterface(IAnimatable o);
+		public abstract IISkyLight GetSkyLightInterface(IAnimatable o);
+		public abstract int RegisterNotification(GlobalDelegates.Delegate5 proc, object param, SystemNotificationCode code);
+		public abstract int UnRegisterNotification(GlobalDelegates.Delegate5 proc, object param, SystemNotificationCode code);
+		public abstract int UnRegisterNotification(GlobalDelegates.Delegate5 proc, object param);
+		public abstract void SetMeshNamedSelClip(IMeshNamedSelClip clip, int which);
+		public abstract void SetPatchNamedSelClip(IPatchNamedSelClip clip, int which);
+		public abstract void GetPolygonCount(int t, IObject pObj, ref int numFaces, ref int numVerts);
+		public abstract void GetTriMeshFaceCount(int t, IObject pObj, ref int numFaces, ref int numVerts);
+		public abstract bool RegisterObjectConverter(IObjectConverter conv);
+		public abstract int CanConvertTriObject(IClass_ID to);
+		public abstract int CanConvertPatchObject(IClass_ID to);
+		public abstract int CanConvertSplineShape(IClass_ID to);
+		public abstract void RegisterCollapseType(IClass_ID cid, string name, bool canSelfConvert);
+		public abstract void InstallRolloutControl(IValue name, GlobalDelegates.Delegate17 creator);
+		public abstract void SetPatchIntrFunc(GlobalDelegates.Delegate6 fn);
+		public abstract System.IntPtr CreateInstance(SClass_ID superID, IClass_ID classID);
+		public abstract IPoint2 Add(IPoint2 a, float f);
+		public abstract IPoint2 Normalize(IPoint2 param0);
+		public abstract IPoint2 Multiply(float param0, IPoint2 param1);
+		public abstract IPoint2 Multiply(IPoint2 param0, float param1);
+		public abstract IPoint2 Divide(IPoint2 param0, float param1);
+		public abstract IPoint3 Normalize(IPoint3 param0);
+		public abstract IPoint3 FNormalize(IPoint3 param0);
+		public abstract IPoint3 CrossProd(IPoint3 a, IPoint3 b);
+		public abstract IPoint4 Normalize(IPoint4 param0);
+		public abstract IPoint4 FNormalize(IPoint4 param0);
+		public abstract IPoint4 CrossProd(IPoint4 a, IPoint4 b, IPoint4 c);
+		public abstract IPoint4 Multiply(float f, IPoint4 a);
+		public abstract IPoint4 Multiply(IPoint4 a, float f);
+		public abstract IPoint4 Divide(IPoint4 a, float f);
+		public abstract IPoint4 Add(IPoint4 a, float f);
+		public abstract IQuat Multiply(float param0, IQuat param1);
+		public abstract IQuat Multiply(IQuat param0, float param1);
+		public abstract IQuat Divide(IQuat param0, float param1);
+		public abstract IQuat Inverse(IQuat q);
+		public abstract IQuat Conjugate(IQuat q);
+		public abstract IQuat LogN(IQuat q);
+		public abstract IQuat Exp(IQuat q);
+		public abstract IQuat Slerp(IQuat p, IQuat q, float t);
+		public abstract IQuat LnDif(IQuat p, IQuat q);
+		public abstract IQuat QCompA(IQuat qprev, IQuat q, IQuat qnext);
+		public abstract IQuat Squad(IQuat p, IQuat a, IQuat b, IQuat q, float t);
+		public abstract IQuat Qorthog(IQuat p, IPoint3 axis);
+		public abstract IQuat Squadrev(float angle, IPoint3 axis, IQuat p, IQuat a, IQuat b, IQuat q, float t);
+		public abstract IQuat QFromAngAxis(float ang, IPoint3 axis);
+		public abstract IQuat TransformQuat(IMatrix3 m, IQuat q);
+		public abstract IQuat IdentQuat { get; }
+		public abstract bool CanOptimizeDependentNotifications(NotifyDependentsOption notifyDependentsOption, RefMessage message, ref NotifyDependentsOption propagated_notifyDependentsOption);
+		public abstract void RegisterGlobalReference(global::Autodesk.Max.IGlobalReferenceMaker maker);
+		public abstract void UnRegisterGlobalReference(global::Autodesk.Max.IGlobalReferenceMaker maker);
+		public abstract uint IsRefMsgsDisabled { get; }
+		public abstract bool RendererHasRequirement(IRenderer renderer, Renderer.Requirement requirement);
+		public abstract IValue _GetControlParam(IValue keyparms, int count, IValue key_name);
+		public abstract IValue _GetControlParamOrDefault(IValue keyparms, int count, IValue key_name, IValue def);
+		public abstract IValue LoadValue(IILoad iload, IValueLoader vload);
+		public abstract void OpenScript(string filename, Iedit_window ew, string path);
+		public abstract Iedit_window ShowEditorPos(string file_name, int pos);
+		public abstract Iedit_window GetEditorWindow(string file_name);
+		public abstract bool ShowEditorPosEx(string file_name, int pos);
+		public abstract bool LocateScriptResourceFile(string scriptFileName, ref string resourceFileName);
+		public abstract IHashTable LoadScriptResourceFile(string resourceFileName);
+		public abstract string GetSystemLocaleName(bool user_default_locale);
+		public abstract int ApplyOffset(IInterface intf, IINode node, float amount);
+		public abstract int MeasureOffset(IInterface intf, IINode node, IPoint3 point, System.IntPtr result);
+		public abstract void RegisterSXPReader(string sxpName, IClass_ID cid);
+		public abstract ITex3D GetSXPReaderClass(string sxpName);
+		public abstract IMtl NewPhysicalMaterial(string configkey, bool legacy);
+		public abstract IMtl NewDefaultMaterial(string configkey);
+		public abstract int GetPrimaryMapSlot(IMtl mtl);
+		public abstract bool OperatorEquals(string param0, string param1);
+		public abstract bool OperatorEquals_(string param0, string param1);
+		public abstract bool OperatorEquals__(string param0, string param1);
+		public abstract bool OperatorEquals___(string param0, string param1);
+		public abstract bool OperatorEquals(int param0, string param1);
+		public abstract bool OperatorEquals(string param0, int param1);
+		public abstract bool OperatorEquals_(int param0, string param1);
+		public abstract bool OperatorEquals_(string param0, int param1);
+		public abstract void SplitFilename(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension);
+		public abstract void SplitFilename_(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension);
+		public abstract void SplitFilenameOld(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension);
+		public abstract void SplitFilenameOld_(string full_path, System.IntPtr directory, System.IntPtr filename, System.IntPtr extension);
+		public abstract void SplitPathFile(string full_path, System.IntPtr directory, System.IntPtr filename);
+		public abstract void SplitPathFileOld(string full_path, System.IntPtr directory, System.IntPtr filename);
+		public abstract bool MatchPattern(string pString, string pattern, bool ignoreCase);
+		public abstract int MaxAlphaNumComp(string a, string b);
+		public abstract int MaxAlphaNumCompI(string a, string b);
+		public abstract string ExpandFileName(string file_name);
+		public abstract string ExpandFileDir(string dir_name);
+		public abstract string ExpandSymbolicPathnameInFileName(string file_name);
+		public abstract string ExpandSymbolicPathnameInDirName(string dir_name);
+		public abstract NURBSResult GenNURBSCVSurfaceProceedurally(INURBSProceeduralSurface pSurf, double tolerence, INURBSCVSurface surf);
+		public abstract NURBSResult GenNURBSCVCurveProceedurally(INURBSProceeduralCurve pCrv, double tolerence, INURBSCVCurve crv);
+		public abstract IObject CreateNURBSObject(IIObjParam ip, INURBSSet nset, IMatrix3 mat);
+		public abstract IObject CreateNURBSLatheShape(IIObjParam ip, string name, int t, IShapeObject shape, IMatrix3 axis, float degrees, int capStart, int capEnd, int capType, bool weldCore, bool flipNormals, bool texturing, int segs, bool matIds, bool shapeIDs);
+		public abstract IObject CreateNURBSExtrudeShape(IIObjParam ip, string name, int t, IShapeObject shape, float amount, int capStart, int capEnd, int capType, bool texturing, bool matIds, bool shapeIDs);
+		public abstract NURBSResult GetNamedSelSet(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray selSet);
+		public abstract NURBSResult SetNamedSelSet(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray sel);
+		public abstract NURBSResult AppendNamedSelSet(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray sel);
+		public abstract NURBSResult MapNURBSIdToSelSetIndex(IObject pObj, nuint id, ref int index, ref NURBSSubObjectLevel level);
+		public abstract NURBSResult MapSelSetIndexToNURBSId(IObject pObj, int index, NURBSSubObjectLevel level, ref nuint id);
+		public abstract int UtilGetFolderPath(nint hwndOwner, int nFolder, nint hToken, uint dwFlags, ref string path);
+		public abstract bool GetSpecDir(int index, string dirName, ref string specPath);
+		public abstract bool TryCSIDLDir(int csidl, string dirName, ref string csidlPath);
+		public abstract IInterface17 UtilGetCOREInterface17();
+		public abstract IInterface18 UtilGetCOREInterface18();
+		public abstract IInterface19 UtilGetCOREInterface19();
+		public abstract int TBMakeSize(ITabHdr pth, int num, int elsize);
+		public abstract int TBInsertAt(ITabHdr pth, int at, int num, System.IntPtr el, int elsize, int extra);
+		public abstract int TBCopy(ITabHdr pth, int num, System.IntPtr el, int elsize);
+		public abstract int TBDelete(ITabHdr pth, int starting, int num, int elsize);
+		public abstract void TBSetCount(ITabHdr pth, int n, int elsize, bool resize);
+		public abstract float Noise2(IPoint2 p);
+		public abstract float Noise3(IPoint3 p);
+		public abstract float Noise4(IPoint3 p, float time);
+		public abstract float Noise3DS(IPoint3 p);
+		public abstract float FBm1(IPoint2 point, float H, float lacunarity, float octaves);
+		public abstract float FBm1(IPoint3 point, float H, float lacunarity, float octaves);
+		public abstract IColor ColorSpline(float x, int nknots, IColor knot);
+		public abstract IAColor AComp(IAColor cbot, IAColor ctop);
+		public abstract void CellFunction(IPoint3 v, int n, System.IntPtr dist, System.IntPtr celIDs, IPoint3 grads, float gradSmooth);
+		public abstract void FractalCellFunction(IPoint3 v, float iterations, float lacunarity, int n, System.IntPtr dist, System.IntPtr celIDs, IPoint3 grads, float gradSmooth);
+		public abstract void SetDisplacmentPreset(int preset, ITessApprox approx);
+		public abstract void GetUnitDisplayInfo(IDispInfo info);
+		public abstract int SetUnitDisplayInfo(IDispInfo info);
+		public abstract float DecodeUniverseValue(string string_, System.IntPtr valid);
+		public abstract void TimeToString(int t, ref string string_);
+		public abstract bool StringToTime(string string_, ref int t);
+		public abstract void RegisterDistanceDefault(string section, string key, float inchesDefault, float metersDefault);
+		public abstract void RestoreDistanceDefault(string section, string key, float inchesDefault, float metersDefault);
+		public abstract float GetDistanceDefault(string section, string key);
+		public abstract void SetDistanceDefault(string section, string key, float value);
+		public abstract IValue LivePtr(IValue v);
+		public abstract void SaveErrorSourceData(IMAXScript_TLS tls);
+		public abstract void ClearErrorSourceData(IMAXScript_TLS tls);
+		public abstract void ViewFileDestroy(IViewFile v);
+		public abstract float GetFloatFromText(string buf, System.IntPtr valid);
+		public abstract string GetTextFromFloat(float f, int precision);
+		public abstract void ShadedRect(System.IntPtr hdc, ref System.Drawing.Rectangle rect);
+		public abstract void Rect3D(System.IntPtr hdc, ref System.Drawing.Rectangle rect, bool in_);
+		public abstract void DisplayStringWithEllipses(string displayString, System.IntPtr hWnd, int additionalSpace);
+		public abstract void XORRect(System.IntPtr hdc, ref System.Drawing.Rectangle r, int border);
+		public abstract bool DoesFileExist(string file, bool allowDirectory);
+		public abstract bool DoesFileExist(string file, bool allowDirectory, bool ignoreMissingPathCache);
+		public abstract bool DoesDirectoryExist(string dir);
+		public abstract bool DoesDirectoryExist(string dir, bool ignoreMissingPathCache);
+		public abstract void StripTrailingZeros(string buf);
+		public abstract System.IntPtr MaxMsgBox(System.IntPtr hWndParent, string lpText, string lpCaption, uint type, uint exType, System.IntPtr exRet);
+		public abstract string GetListBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nListboxItem);
+		public abstract void GetListBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nListboxItem, ref string itemText);
+		public abstract string GetListBoxItemText(System.IntPtr hListBoxWnd, int nListboxItem);
+		public abstract void GetListBoxItemText(System.IntPtr hListBoxWnd, int nListboxItem, ref string itemText);
+		public abstract string GetComboBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nComboboxItem);
+		public abstract void GetComboBoxItemText(System.IntPtr hDlg, int nIDDlgItem, int nComboboxItem, ref string itemText);
+		public abstract string GetComboBoxItemText(System.IntPtr hComboBoxWnd, int nComboboxItem);
+		public abstract void GetComboBoxItemText(System.IntPtr hComboBoxWnd, int nComboboxItem, ref string itemText);
+		public abstract int Deflate(Iz_stream_s strm, int flush);
+		public abstract int DeflateEnd(Iz_stream_s strm);
+		public abstract int Inflate(Iz_stream_s strm, int flush);
+		public abstract int InflateEnd(Iz_stream_s strm);
+		public abstract int DeflateReset(Iz_stream_s strm);
+		public abstract int InflateSetDictionary(Iz_stream_s strm, System.IntPtr dictionary, uint dictLength);
+		public abstract int InflateSync(Iz_stream_s strm);
+		public abstract int InflateReset(Iz_stream_s strm);
+		public abstract int Compress(System.IntPtr dest, System.UIntPtr destLen, System.IntPtr source, System.UIntPtr sourceLen);
+		public abstract int Uncompress(System.IntPtr dest, System.UIntPtr destLen, System.IntPtr source, System.UIntPtr sourceLen);
+		public abstract int DeflateInit_(Iz_stream_s strm, int level, string version, int stream_size);
+		public abstract int InflateInit_(Iz_stream_s strm, string version, int stream_size);
+		public abstract int DeflateInit2_(Iz_stream_s strm, int level, int method, int windowBits, int memLevel, int strategy, string version, int stream_size);
+		public abstract bool DoAttachMatOptionDialog(IIObjParam ip, IAttachMatDlgUser user);
+		public abstract IBevelProfileCurveInterface CreateStandardBevelProfileCurve(IBevelProfileCurveUser user);
+		public abstract void SetMacroRecorderInterface(IMacroRecorder mri);
+		public abstract void SetMacroScriptInterface(IMacroDir msd);
+		public abstract IFPInterface GetCOREInterface(IInterface_ID id);
+		public abstract IFPInterface GetInterface(SClass_ID super, IClass_ID cls, IInterface_ID id);
+		public abstract System.IntPtr DLSetWindowLongPtr(System.IntPtr hWnd, System.IntPtr pfn);
+		public abstract System.IntPtr DLSetWindowProc(System.IntPtr hWnd, System.IntPtr pfn);
+		public abstract System.IntPtr DLSetClassWindowProc(System.IntPtr hWnd, System.IntPtr pfn);
+		public abstract System.IntPtr DLSetClassWindowProcA(System.IntPtr hWnd, System.IntPtr pfn);
+		public abstract System.IntPtr DLSetClassWindowProcW(System.IntPtr hWnd, System.IntPtr pfn);
+		public abstract bool DLTextOut(System.IntPtr hDC, int x, int y, string text);
+		public abstract int DLTabbedTextOut(System.IntPtr hDC, int x, int y, string text, int nTabs, System.IntPtr pTabPositions, int nTabOrigin);
+		public abstract uint Fnv32Buf(System.IntPtr buf, int len, uint hval);
+		public abstract IAColor Multiply(float f, IAColor a);
+		public abstract IAColor Multiply(IAColor a, float f);
+		public abstract IAColor CompOver(IAColor fg, IAColor bg);
+		public abstract IArcballDialog CreateArcballDialog(IArcballCallback cb, System.IntPtr hwndOwner, string title);
+		public abstract int Assert1(int line, string file, string function, string expr);
+		public abstract int Assert1_(int line, string file, string function, string expr);
+		public abstract ICAssertCB SetAssertCB(ICAssertCB cb);
+		public abstract IBitmapStorage BMMCreateStorage(IBitmapManager manager, uint type);
+		public abstract IBitmapFilter BMMCreateFilter(IBitmapManager manager, uint type);
+		public abstract IBitmapDither BMMCreateDither(IBitmapManager manager, uint type);
+		public abstract int BMMCalcPalette(IBitmap map, int colors, IBMM_Color_48 palette);
+		public abstract byte BMMClosestColor(IBMM_Color_64 color, IBMM_Color_48 palette, int colors);
+		public abstract void OpenBMM(IBMMInterface i);
+		public abstract int BMMCreateNumberedFilename(string namein, int frame, string nameout);
+		public abstract int BMMGetFullFilename(IBitmapInfo bi);
+		public abstract bool BMMGetFullFilename(string namein, string nameout);
+		public abstract bool BMMIsFile(string filename);
+		public abstract void BMMSplitFilename(string name, string directory, string filename, string extension);
+		public abstract string BMMGetLastErrorText(string lpszBuf, uint dwSize);
+		public abstract void BMMAppendSlash(string path);
+		public abstract void BMMRemoveSlash(string path);
+		public abstract void BMMAppendSlash(ref string path);
+		public abstract void BMMRemoveSlash(ref string path);
+		public abstract bool BMMGetUniversalName(string out_uncname, string in_path);
+		public abstract bool BMMFindNetworkShare(string in_localpath, string out_sharename, string out_sharepath);
+		public abstract bool BMMGetLocalShare(string local_path, string share);
+		public abstract void FixPaletteForWindows(IBMM_Color_48 pal, IBMM_Color_48 newpal, int ncols, System.IntPtr remap);
+		public abstract void PushAllocFrame(IMAXScript_TLS _tls);
+		public abstract void PopAllocFrame(IMAXScript_TLS _tls);
+		public abstract void PopAllocFrame(ref IValue result, IMAXScript_TLS _tls);
+		public abstract void ChooseSpecularMethod(IInterfaceServer s, int t, IRenderGlobalContext rgc);
+		public abstract void SetErrorCallBack(IIGameErrorCallBack proc);
+		public abstract IPoint3 Multiply(IPoint3 V, IGMatrix A);
+		public abstract IIParamPubMgr ParamPubMgr { get; }
+		public abstract IIParticleGroupExt ParticleGroupExtInterface(IINode node);
+		public abstract IIPFActionExt PFActionExtInterface(IINode node);
+		public abstract IIPFActionListMaterialHolder PFActionListMaterialHolderInterface(IINode node);
+		public abstract void ReleasePFIntegrator(IIPFIntegrator integrator);
+		public abstract IIScriptSecurityManager ScriptSecurityManageInterface { get; }
+		public abstract IIViewPanelManager ViewPanelManager { get; }
+		public abstract Ivector Multiply(float f, Ivector a);
+		public abstract IPoint4 VtoP4(Ivector v);
+		public abstract void NeedsRedrawSet(IMAXScript_TLS tls);
+		public abstract void NeedsCompleteRedrawSet(IMAXScript_TLS tls);
+		public abstract void NeedsRedrawClear(IMAXScript_TLS tls);
+		public abstract void DiscardISect(IISect is_);
+		public abstract void DestroyManager(IMaxNetManager mgr);
+		public abstract bool JobReadMAXProperties(string max_filename, IJob job, ICJobText jobText);
+		public abstract void JobSetJobDefaults(IJob job);
+		public abstract void NumberedFilename(string infile, string outfile, int number);
+		public abstract void Mac2String(System.IntPtr addr, string string_);
+		public abstract void Mac2StringCondensed(System.IntPtr addr, string string_);
+		public abstract void StringCondensed2Mac(string string_, System.IntPtr addr);
+		public abstract bool Maz(string archivename, string file_list, System.IntPtr filesize);
+		public abstract bool UnMaz(string archivename, string output_path);
+		public abstract string ResString(int id, string buffer);
+		public abstract bool ConvertOldJobFile(string oldFile, string newFile);
+		public abstract bool ConvertOldJobFile(string oldFile, string newFile, int platform);
+		public abstract IGlobal.IGlobalIAutoBackup IAutoBackup { get; }
+		public abstract IGlobal.IGlobalIScriptSecurityManager IScriptSecurityManager { get; }
+		public abstract IGlobal.IGlobalITangentsComputationCallback ITangentsComputationCallback { get; }
+		public abstract IRealPixel MakeRealPixel(float r, float g, float b);
+		public abstract void ExpandRealPixel(IRealPixel rp, ref float r, ref float g, ref float b);
+		public abstract IColor Multiply(float f, IColor a);
+		public abstract IColor Multiply(IColor a, float f);
+		public abstract IColor Divide(IColor a, float f);
+		public abstract IColor Add(IColor a, float f);
+		public abstract IColor Add(float f, IColor a);
+		public abstract IColor Subtract(IColor a, float f);
+		public abstract IColor Subtract(float f, IColor a);
+		public abstract IPoint3 RepeatExtrapolate(IInterval range, int t, IPoint3 startVal, IPoint3 endVal, IPoint3 cycleVal);
+		public abstract bool AreWeAnimating(int t);
+		public abstract bool AreWeKeying(int t);
+		public abstract IScaleValue Add(IScaleValue s0, IScaleValue s1);
+		public abstract IScaleValue Subtract(IScaleValue s0, IScaleValue s1);
+		public abstract IScaleValue Multiply(IScaleValue s, float f);
+		public abstract IScaleValue Multiply(float f, IScaleValue s);
+		public abstract IScaleValue Add(IScaleValue s, float f);
+		public abstract IScaleValue Add(float f, IScaleValue s);
+		public abstract IQuat LinearExtrapolate(int t0, int t1, IQuat val0, IQuat val1, IQuat endVal);
+		public abstract IQuat RepeatExtrapolate(IInterval range, int t, IQuat startVal, IQuat endVal, IQuat cycleVal);
+		public abstract IQuat IdentityExtrapolate(int endPoint, int t, IQuat endVal);
+		public abstract IScaleValue LinearExtrapolate(int t0, int t1, IScaleValue val0, IScaleValue val1, IScaleValue endVal);
+		public abstract IGlobal.IGlobalReadOnlyThunk ReadOnlyThunk { get; }
+		public abstract void ReleaseICustStatus(IICustStatus ics);
+		public abstract void ReleaseICustSeparator(IICustSeparator ics);
+		public abstract void ReleaseICustToolbar(IICustToolbar ict);
+		public abstract void ReleaseIVertToolbar(IIVertToolbar ict);
+		public abstract void ReleaseICustImage(IICustImage ici);
+		public abstract void DestroyIOffScreenBuf(IIOffScreenBuf iBuf);
+		public abstract IIColorSwatch GetIColorSwatch(System.IntPtr hCtrl, IColor col, string name);
+		public abstract IIColorSwatch GetIColorSwatch(System.IntPtr hCtrl, IAColor col, string name);
+		public abstract void ReleaseIColorSwatch(IIColorSwatch ics);
+		public abstract void ReleaseIDADWindow(IIDADWindow idw);
+		public abstract void DebugOutputString(string string_);
+		public abstract void InvertAffine(IAffineParts parts, IAffineParts inverse);
+		public abstract IDMatrix3 RotateXMatrix(double angle);
+		public abstract IDMatrix3 RotateYMatrix(double angle);
+		public abstract IDMatrix3 RotateZMatrix(double angle);
+		public abstract IDMatrix3 TransMatrix(IDPoint3 p);
+		public abstract IDMatrix3 RotateYPRMatrix(double yaw, double pitch, double roll);
+		public abstract IDMatrix3 RotAngleAxisMatrix(IDPoint3 axis, double angle);
+		public abstract IDMatrix3 Inverse(IDMatrix3 m);
+		public abstract IDPoint3 Multiply(IDMatrix3 a, IDPoint3 v);
+		public abstract IDPoint3 Multiply(IDPoint3 v, IDMatrix3 a);
+		public abstract IDPoint3 VectorTransform(IDMatrix3 m, IDPoint3 v);
+		public abstract IDPoint3 VectorTransform(IDPoint3 v, IDMatrix3 m);
+		public abstract IPoint4 TransformPlane(IDMatrix3 m, IPoint4 plane);
+		public abstract IDMatrix3 XFormMat(IDMatrix3 xm, IDMatrix3 m);
+		public abstract double Length(IDPoint2 p);
+		public abstract IDPoint2 Normalize(IDPoint2 p);
+		public abstract IDPoint2 Multiply(double m, IDPoint2 p);
+		public abstract IDPoint2 Multiply(IDPoint2 p, double m);
+		public abstract IDPoint2 Divide(IDPoint2 p, double d);
+		public abstract IDPoint3 Normalize(IDPoint3 param0);
+		public abstract IDPoint3 Multiply(double param0, IDPoint3 param1);
+		public abstract IDPoint3 Multiply(IDPoint3 param0, double param1);
+		public abstract IDPoint3 Divide(IDPoint3 param0, double param1);
+		public abstract IDPoint3 CrossProd(IDPoint3 a, IDPoint3 b);
+		public abstract void ProcessMAXScriptException(IMAXScriptException e, string caption, bool displayErrorMessageBox, bool showSourcePosition, bool isTerminalHandling, bool quietErrors);
+		public abstract void OpenFLT(IFLTInterface i);
+		public abstract uint Fnv1aHashBytes(System.IntPtr first, uint count);
+		public abstract IValue CreateWrappedMAXScriptFunction(IValue val, IMAXScript_TLS _tls);
+		public abstract bool GetMAXScriptFunctionParameterCount(IValue val, ref int parameterCount);
+		public abstract bool IsSameMAXScriptFunction(IValue fn1, IValue fn2, IMAXScript_TLS _tls);
+		public abstract IValue GetWrappedMAXScriptFunction(IValue val);
+		public abstract IPoint3 GetUIColor(int which);
+		public abstract void SetUIColor(int which, IPoint3 clr);
+		public abstract IPoint3 GetDefaultUIColor(int which);
+		public abstract FacingType WFacingType(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip);
+		public abstract IIMaxBitmapViewer CreateIMaxBitmapViewer(IBitmap pBitmap, IImageViewer.DisplayStyle displayStyle);
+		public abstract void ReleaseIMaxBitmapViewer(IIMaxBitmapViewer param0);
+		public abstract IIKMasterControl CreateIKMasterControl();
+		public abstract void ReleaseIMenuItem(IIMenuItem param0);
+		public abstract IMtl CombineMaterials(IMtl mat1, IMtl mat2, ref int mat2Offset);
+		public abstract IMtl CondenseMatAssignments(IMesh mesh, IMtl mat);
+		public abstract IMtl CondenseMatAssignments(IBezierShape shape, IMtl mat);
+		public abstract IMtl CondenseMatAssignments(IPatchMesh patch, IMtl mat);
+		public abstract void DeleteINodeTransformed(IINodeTransformed n);
+		public abstract IINodeTransformed CreateINodeTransformed(IINode n, IMatrix3 tm, bool dm);
+		public abstract void QuatBeginIKParams(IControl cont, IIObjParam ip, uint flags, IAnimatable prev);
+		public abstract bool CanCopyIKParams(IControl cont, int which);
+		public abstract IIKClipObject CopyIKParams(IControl cont, int which);
+		public abstract bool CanPasteIKParams(IControl cont, IIKClipObject co, int which);
+		public abstract void PasteIKParams(IControl cont, IIKClipObject co, int which);
+		public abstract void EscapeChecker();
+		public abstract IIParamBlock2 CreateParameterBlock2(IParamBlockDesc2 pdesc, IReferenceMaker iowner);
+		public abstract void SetPB2MacroRecorderInterface(IMacroRecorder mri);
+		public abstract IIParamBlock2 UpdateParameterBlock2(IParamBlockDescID pdescOld, int oldCount, IIParamBlock oldPB, IParamBlockDesc2 pdescNew, IIParamBlock2 newPB);
+		public abstract int CopyParamBlock2ToParamBlock(IIParamBlock2 pb2, IIParamBlock pb1, IParamBlockDescID pdescPB1, int pb1Count);
+		public abstract void ProcessPB2ToPB1SaveToPrevious(IReferenceMaker pb2_owner, IIParamBlock2 pb2, int pb2_refno, IParamBlockDescID pdesc, int count, uint version);
+		public abstract bool IsParamTypeAnimatable(ParamType2 t);
+		public abstract IIParamBlock CreateParameterBlock(IParamBlockDesc pdesc, int count);
+		public abstract IIParamBlock CreateParameterBlock(IParamBlockDescID pdesc, int count, uint version);
+		public abstract IIParamBlock UpdateParameterBlock(IParamBlockDescID pdescOld, int oldCount, IIParamBlock oldPB, IParamBlockDescID pdescNew, int newCount, uint newVersion);
+		public abstract bool CreateModalParamMap2(short map_id, IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc);
+		public abstract bool CreateModalParamMap2(IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc);
+		public abstract IIParamMap2 CreateModelessParamMap2(short map_id, IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc);
+		public abstract IIParamMap2 CreateModelessParamMap2(IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc);
+		public abstract void DestroyModelessParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateCPParamMap2(short map_id, IIParamBlock2 pb, IInterface ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category);
+		public abstract IIParamMap2 CreateCPParamMap2(IIParamBlock2 pb, IInterface ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category);
+		public abstract void DestroyCPParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateChildCPParamMap2(short map_id, IIParamBlock2 pb, IInterface ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc);
+		public abstract IIParamMap2 CreateChildCPParamMap2(IIParamBlock2 pb, IInterface ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc);
+		public abstract void DestroyChildCPParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateRParamMap2(short map_id, IIParamBlock2 pb, IIRendParams ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, int category);
+		public abstract IIParamMap2 CreateRParamMap2(IIParamBlock2 pb, IIRendParams ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, int category);
+		public abstract void DestroyRParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateChildRParamMap2(short map_id, IIParamBlock2 pb, IIRendParams ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc);
+		public abstract IIParamMap2 CreateChildRParamMap2(IIParamBlock2 pb, IIRendParams ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc);
+		public abstract void DestroyChildRParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateMParamMap2(short map_id, IIParamBlock2 pb, IIMtlParams ip, nint hInst, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category);
+		public abstract IIParamMap2 CreateMParamMap2(IIParamBlock2 pb, IIMtlParams ip, nint hInst, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category);
+		public abstract void DestroyMParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateChildMParamMap2(short map_id, IIParamBlock2 pb, IIMtlParams ip, nint hInst, IIParamMap2 parent, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc);
+		public abstract IIParamMap2 CreateChildMParamMap2(IIParamBlock2 pb, IIMtlParams ip, nint hInst, IIParamMap2 parent, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc);
+		public abstract void DestroyChildMParamMap2(IIParamMap2 m);
+		public abstract IIParamMap2 CreateRWParamMap2(short map_id, IIParamBlock2 pb, IIRollupWindow rw, System.IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, bool bindPBlockToMap);
+		public abstract IIParamMap2 CreateRWParamMap2(IIParamBlock2 pb, IIRollupWindow rw, System.IntPtr hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, bool bindPBlockToMap);
+		public abstract void DestroyRWParamMap2(IIParamMap2 m);
+		public abstract IIAutoMParamDlg CreateAutoMParamDlg(short map_id, System.IntPtr hMedit, IIMtlParams i, IReferenceTarget obj, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, System.IntPtr hOldRollup, int category);
+		public abstract IIAutoMParamDlg CreateAutoMParamDlg(System.IntPtr hMedit, IIMtlParams i, IReferenceTarget obj, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, System.IntPtr hOldRollup, int category);
+		public abstract IIAutoEParamDlg CreateAutoEParamDlg(short map_id, IIRendParams i, ISpecialFX e, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category);
+		public abstract IIAutoEParamDlg CreateAutoEParamDlg(IIRendParams i, ISpecialFX e, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category);
+		public abstract IIAutoRendererParamDlg CreateAutoRenderParamDlg(short map_id, IIRendParams ip, IRenderer renderer, IIParamBlock2 pb, IClassDesc2 cd, System.IntPtr inst, string dlgTemplate, string title, int rollFlags, IParamMap2UserDlgProc dlgProc, int category);
+		public abstract bool CreateModalParamMap(IParamUIDesc desc, int count, IIParamArray pb, int t, System.IntPtr hInst, string dlgTemplate, System.IntPtr hParent, IParamMapUserDlgProc proc);
+		public abstract IIParamMap CreateCPParamMap(IParamUIDesc desc, int count, IIParamArray pb, IInterface ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags);
+		public abstract IIParamMap ReplaceCPParamMap(System.IntPtr oldhw, IParamUIDesc desc, int count, IIParamArray pb, IInterface ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags);
+		public abstract void DestroyCPParamMap(IIParamMap m);
+		public abstract IIParamMap CreateRParamMap(IParamUIDesc desc, int count, IIParamArray pb, IIRendParams ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags);
+		public abstract void DestroyRParamMap(IIParamMap m);
+		public abstract IIParamMap CreateMParamMap(IParamUIDesc desc, int count, IIParamArray pb, IIMtlParams ip, System.IntPtr hInst, string dlgTemplate, string title, uint flags);
+		public abstract void DestroyMParamMap(IIParamMap m);
+		public abstract IIParamWireMgr ParamWireMgr { get; }
+		public abstract IIBaseWireControl GetWireControlInterface(IAnimatable a);
+		public abstract IIPoint2 Multiply(int param0, IIPoint2 param1);
+		public abstract IIPoint2 Multiply(IIPoint2 param0, int param1);
+		public abstract IIPoint2 Divide(IIPoint2 param0, int param1);
+		public abstract IIRefHierarchy RefHierarchyInterface { get; }
+		public abstract IIRollupSettings IRollupSettings { get; }
+		public abstract void SetBezierDefaultTangentType(int in_, int out_);
+		public abstract void GetBezierDefaultTangentType(ref int in_, ref int out_);
+		public abstract void SetTCBDefaultParams(float t, float c, float b, float easeIn, float easeOut);
+		public abstract void GetTCBDefaultParams(ref float t, ref float c, ref float b, ref float easeIn, ref float easeOut);
+		public abstract void RegisterObjectAppDataReader(IObjectDataReaderCallback cb);
+		public abstract IObject ObjectFromAppData(ITriObject obj, string name, System.IntPtr data, uint len);
+		public abstract void GetIDStr(string chunk, string idstring);
+		public abstract int FindAppDataChunk(System.IntPtr appd, uint len, string idstring);
+		public abstract System.IntPtr GetAppDataChunk(System.IntPtr appd, uint len, string idstring);
+		public abstract IMAXBitMapClass MAXBitMapClass { get; }
+		public abstract IMotionTrackerClass MotionTrackerClass { get; }
+		public abstract IFunctionClass FunctionClass { get; }
+		public abstract IGenericClass GenericClass { get; }
+		public abstract IMappedGenericClass MappedGenericClass { get; }
+		public abstract INodeGenericClass NodeGenericClass { get; }
+		public abstract IPrimitiveClass PrimitiveClass { get; }
+		public abstract IMappedPrimitiveClass MappedPrimitiveClass { get; }
+		public abstract IMAXScriptFunctionClass MAXScriptFunctionClass { get; }
+		public abstract IUserGenericValueClass UserGenericValueClass { get; }
+		public abstract IInterfaceFunctionClass InterfaceFunctionClass { get; }
+		public abstract IActionPredicateClass ActionPredicateClass { get; }
+		public abstract IIObjectValueClass IObjectValueClass { get; }
+		public abstract IFPInterfaceValueClass FPInterfaceValueClass { get; }
+		public abstract IFPMixinInterfaceValueClass FPMixinInterfaceValueClass { get; }
+		public abstract IFPStaticMethodInterfaceValueClass FPStaticMethodInterfaceValueClass { get; }
+		public abstract IMCGFileDropType McgConfigDropType { get; }
+		public abstract IMAXSuperClass Point4Controller { get; }
+		public abstract IVertSelectionValueClass VertSelectionValueClass { get; }
+		public abstract IFaceSelectionValueClass FaceSelectionValueClass { get; }
+		public abstract IEdgeSelectionValueClass EdgeSelectionValueClass { get; }
+		public abstract IMouseToolClass MouseToolClass { get; }
+		public abstract IMAXKeyArrayClass MAXKeyArrayClass { get; }
+		public abstract IMAXKeyClass MAXKeyClass { get; }
+		public abstract IMAXMaterialClass MAXMaterialClass { get; }
+		public abstract IMAXMultiMaterialClass MAXMultiMaterialClass { get; }
+		public abstract IMAXMaterialLibraryClass MAXMaterialLibraryClass { get; }
+		public abstract IMAXTextureClass MAXTextureClass { get; }
+		public abstract IMAXMtlBaseClass MAXMtlBaseClass { get; }
+		public abstract IMAXMeditMaterialsClass MAXMeditMaterialsClass { get; }
+		public abstract IMAXMeditMaterials MeditMaterials { get; }
+		public abstract IMAXWrapperClass MAXWrapperClass { get; }
+		public abstract IMAXNodeClass MAXNodeClass { get; }
+		public abstract IMAXNodeChildrenArrayClass MAXNodeChildrenArrayClass { get; }
+		public abstract IMAXObjectClass MAXObjectClass { get; }
+		public abstract IMAXPB2ArrayParamClass MAXPB2ArrayParamClass { get; }
+		public abstract IMAXModifierClass MAXModifierClass { get; }
+		public abstract IMAXModifierArrayClass MAXModifierArrayClass { get; }
+		public abstract IMAXControlClass MAXControlClass { get; }
+		public abstract IMSCustAttribDefClass MSCustAttribDefClass { get; }
+		public abstract IMSPluginClassClass MSPluginClassClass { get; }
+		public abstract ISetClass SetClass { get; }
+		public abstract IMAXNamedSetArrayClass MAXNamedSetArrayClass { get; }
+		public abstract IMAXNamedSetClass MAXNamedSetClass { get; }
+		public abstract IPrimitive AssignReadOnlyThunkPf { get; }
+		public abstract IOLEObjectClass OLEObjectClass { get; }
+		public abstract IOLEMethodClass OLEMethodClass { get; }
+		public abstract IValueHolderClass ValueHolderClass { get; }
+		public abstract FacingType HFacingType(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip);
+		public abstract IGraphicsWindow CreateGW(System.IntPtr hWnd, IGWinSetup gws);
+		public abstract void GetRegionRect(IHitRegion hr, System.Drawing.Rectangle rect);
+		public abstract int DistToLine(int x, int y, System.IntPtr p1, System.IntPtr p2);
+		public abstract float DistToSegment(int x, int y, System.IntPtr p1, System.IntPtr p2);
+		public abstract int ZDepthToLine(int x, int y, System.IntPtr p1, System.IntPtr p2);
+		public abstract int LineCrossesRect(System.Drawing.Rectangle rc, System.IntPtr p1, System.IntPtr p2);
+		public abstract int SegCrossesRect(System.Drawing.Rectangle rc, System.IntPtr p1, System.IntPtr p2);
+		public abstract int SegCrossesCircle(int cx, int cy, int r, System.IntPtr p1, System.IntPtr p2);
+		public abstract void OpenGUP(IGUPInterface i);
+		public abstract IGUP OpenGupPlugIn(IClass_ID id);
+		public abstract IPoint3 BaryCoords(IPoint3 p0, IPoint3 p1, IPoint3 p2, IPoint3 p);
+		public abstract IPoint3 BaryCoords(IPoint2 p0, IPoint2 p1, IPoint2 p2, IPoint2 p);
+		public abstract float DistPtToLine(IPoint2 p0, IPoint2 p1, IPoint2 q);
+		public abstract float Dist3DPtToLine(IPoint3 p0, IPoint3 p1, IPoint3 q);
+		public abstract void ComputeMikkTangents(IITangentsComputationCallback tangentsComputationCallback);
+		public abstract IUVTangentVectors ComputeUVTangents(IPoint3 p0, IPoint3 p1, IPoint3 p2, IPoint2 uv0, IPoint2 uv1, IPoint2 uv2);
+		public abstract uint CompressNormal(IPoint3 p);
+		public abstract IPoint3 DeCompressNormal(uint n);
+		public abstract int DefaultEqFn(System.IntPtr key1, System.IntPtr key2);
+		public abstract System.UIntPtr DefaultHashFn(System.IntPtr key);
+		public abstract int HotLimit(IColor48 thepix, int method);
+		public abstract System.IntPtr HSVDlgDo(System.IntPtr hwndOwner, System.IntPtr lpc, IIPoint2 spos, IHSVCallback callBack, string name);
+		public abstract System.IntPtr HSVDlgDo(System.IntPtr hwndOwner, IAColor lpc, IIPoint2 spos, IHSVCallback callBack, string name);
+		public abstract void RGBtoHSV(uint rgb, System.IntPtr ho, System.IntPtr so, System.IntPtr vo);
+		public abstract void HSVtoHWBt(int h, int s, int v, System.IntPtr ho, System.IntPtr w, System.IntPtr bt);
+		public abstract void HWBttoHSV(int h, int w, int bt, System.IntPtr ho, System.IntPtr s, System.IntPtr v);
+		public abstract IColor RGBtoHSV(IColor rgb);
+		public abstract IColor HSVtoRGB(IColor hsv);
+		public abstract IColorPicker CreateColorPicker(System.IntPtr hwndOwner, uint initColor, IIPoint2 spos, IHSVCallback pcallback, string name, int objClr);
+		public abstract IColorPicker CreateColorPicker(System.IntPtr hwndOwner, IAColor initColor, IIPoint2 spos, IHSVCallback pcallback, string name, int objClr);
+		public abstract IColPick SetCurColPick(IColPick colpick);
+		public abstract void SaveColors();
+		public abstract void DeleteColorManager(IIColorManager pColorMan);
+		public abstract IScaleValue RepeatExtrapolate(IInterval range, int t, IScaleValue startVal, IScaleValue endVal, IScaleValue cycleVal);
+		public abstract IScaleValue IdentityExtrapolate(int endPoint, int t, IScaleValue endVal);
+		public abstract IMatrix3 LinearExtrapolate(int t0, int t1, IMatrix3 val0, IMatrix3 val1, IMatrix3 endVal);
+		public abstract IMatrix3 RepeatExtrapolate(IInterval range, int t, IMatrix3 startVal, IMatrix3 endVal, IMatrix3 cycleVal);
+		public abstract IMatrix3 IdentityExtrapolate(int endPoint, int t, IMatrix3 endVal);
+		public abstract IQuat LinearInterpolate(IQuat v0, IQuat v1, float u);
+		public abstract IScaleValue LinearInterpolate(IScaleValue v0, IScaleValue v1, float u);
+		public abstract IInterval TestInterval(IInterval iv, uint flags);
+		public abstract IQuat ScaleQuat(IQuat q, float s);
+		public abstract IIPublishedCustAttrib GetPublishedCustAttribInterface(IInterfaceServer iServer);
+		public abstract void ReleaseISpinner(IISpinnerControl isc);
+		public abstract void ReleaseISlider(IISliderControl isc);
+		public abstract void ReleaseIRollup(IIRollupWindow irw);
+		public abstract void ReleaseICustEdit(IICustEdit ice);
+		public abstract void ReleaseICustStatusEdit(IICustStatusEdit ice);
+		public abstract void ReleaseICustButton(IICustButton icb);
+		public abstract int SetAppDataChunk(System.IntPtr pappd, ref uint len, System.IntPtr chunk);
+		public abstract int DeleteAppDataChunk(System.IntPtr pappd, ref uint len, string idstring);
+		public abstract IIADTCategory GetADTCategoryInterface(IBaseInterface baseIfc);
+		public abstract IIADTStyle GetADTStyleInterface(IBaseInterface baseIfc);
+		public abstract IIBlockRefComponent GetBlockRefComponent(IINode n);
+		public abstract IILuminaire GetLuminaireInterface(IBaseInterface baseIfc);
+		public abstract IIObjXRefManager ObjXRefManager { get; }
+		public abstract int ApplyKeyReduction(IControl cont, IInterval range, float thresh, int step, IKeyReduceStatus status);
+		public abstract IClassDesc LinearShapeDescriptor { get; }
+		public abstract int GetCurLine(System.IntPtr window, ref string line, bool stripEOL);
+		public abstract void SetEditBoxFont(System.IntPtr window, string font_name);
+		public abstract void SetEditBoxFontSize(System.IntPtr window, int fontSize);
+		public abstract bool IsTrialLicense { get; }
+		public abstract bool IsNetworkLicense { get; }
+		public abstract void InitMacroRecorder();
+		public abstract string CommandNameFromCode(int com);
+		public abstract IMesh MakeSphere(IPoint3 pos, float radius, int segments);
+		public abstract IMesh MakeTorus(IPoint3 pos, float radius, float radius2, int segs, int sides);
+		public abstract IMesh MakeBox(IPoint3 pos, float l, float w, float h, int lsegs, int wsegs, int hsegs);
+		public abstract IMarketDefaults GetMarketDefaults(string name);
+		public abstract string GetMarketDefaultsFileName(string name);
+		public abstract string MarketDefaultsWriteLocation { get; }
+		public abstract IMarketDefaults13 GetMarketDefaults13(string name);
+		public abstract IMatrix2 RotateMatrix(float angle);
+		public abstract IMatrix3 InverseHighPrecision(IMatrix3 M);
+		public abstract bool ErrorTraceBackActive { get; set; }
+		public abstract bool ErrorTraceBackDisabled { get; set; }
+		public abstract int ErrorTraceBackLevel { get; set; }
+		public abstract void IncrementErrorTraceBackLevel();
+		public abstract bool ExecuteMAXScriptScript(string s, bool quietErrors, IFPValue fpv);
+		public abstract IValue CollectNodes(IValue arg_list, int count);
+		public abstract APPLICATION_ID AppID { get; }
+		public abstract int TBCopy(ITabHdr pth, int at, int num, System.IntPtr el, int elsize);
+		public abstract void ReleaseICUIFrame(IICUIFrame icf);
+		public abstract System.IntPtr CreateCUIFrameWindow(System.IntPtr hParent, string title, int x, int y, int cx, int cy);
+		public abstract IimrLPE LPE { get; }
+		public abstract IReferenceTarget GetReferenceTarget(IimrShader shader);
+		public abstract IMAXSuperClass QuatController { get; }
+		public abstract IGlobal.IGlobalMetaPartDataMat MetaPartDataMat { get; }
+		public abstract IGlobal.IGlobalMetaPartDataMatTex MetaPartDataMatTex { get; }
+		public abstract IGlobal.IGlobalMetaPartDataTex MetaPartDataTex { get; }
+		public abstract IGlobal.IGlobalMSpin MSpin { get; }
+		public abstract IGlobal.IGlobalIHLSLTexmap IHLSLTexmap { get; }
+		public abstract IGlobal.IGlobalParticleData ParticleData { get; }
+		public abstract IGlobal.IGlobalParticleMatData ParticleMatData { get; }
+		public abstract IGlobal.IGlobalParticlePtrTab ParticlePtrTab { get; }
+		public abstract IGlobal.IGlobalPartwithMtl PartwithMtl { get; }
+		public abstract IGlobal.IGlobalPartwithTex PartwithTex { get; }
+		public abstract IGlobal.IGlobalPatchCapWork PatchCapWork { get; }
+		public abstract IGlobal.IGlobalPatchSeg PatchSeg { get; }
+		public abstract IGlobal.IGlobalSimpleData SimpleData { get; }
+		public abstract IGlobal.IGlobalSimpleDataMat SimpleDataMat { get; }
+		public abstract IGlobal.IGlobalSimpleDataMatTex SimpleDataMatTex { get; }
+		public abstract IGlobal.IGlobalSimpleDataTex SimpleDataTex { get; }
+		public abstract IGlobal.IGlobalStandardData StandardData { get; }
+		public abstract IGlobal.IGlobalStandardDataMat StandardDataMat { get; }
+		public abstract IGlobal.IGlobalStandardDataMatTex StandardDataMatTex { get; }
+		public abstract IGlobal.IGlobalStandardDataTex StandardDataTex { get; }
+		public abstract IGlobal.IGlobalTextureData TextureData { get; }
+		public abstract IGlobal.IGlobalTexMatData TexMatData { get; }
+		public abstract IGlobal.IGlobalWithTex WithTex { get; }
+		public abstract IGlobal.IGlobalWStr WStr { get; }
+		public abstract IGlobal.IGlobalCCsPoint3dTAG CCsPoint3dTAG { get; }
+		public abstract IGlobal.IGlobalCCsPointTAG CCsPointTAG { get; }
+		public abstract IGlobal.IGlobalD3D10SceneLight D3D10SceneLight { get; }
+		public abstract IGlobal.IGlobalDX8VSConstant DX8VSConstant { get; }
+		public abstract IGlobal.IGlobalEffectsInfo EffectsInfo { get; }
+		public abstract IGlobal.IGlobalGroupdata Groupdata { get; }
+		public abstract IGlobal.IGlobalIDPair IDPair { get; }
+		public abstract IGlobal.IGlobalNET_ARCHIVE_HEADER NET_ARCHIVE_HEADER { get; }
+		public abstract IGlobal.IGlobalNET_ARCHIVE_LIST NET_ARCHIVE_LIST { get; }
+		public abstract IGlobal.IGlobalSourceInfo SourceInfo { get; }
+		public abstract IIActionItemStandin GetIActionItemStandin(IActionItem a);
+		public abstract IIAssembly2 GetAssemblyInterface2(IBaseInterface baseIfc);
+		public abstract bool IsGetACPAsian { get; }
+		public abstract bool IsThemeSupported { get; }
+		public abstract int LockFailureLevel_ { get; set; }
+		public abstract IGlobal.IGlobalActionItemStandin ActionItemStandin { get; }
+		public abstract IGlobal.IGlobalBaseSimpleData BaseSimpleData { get; }
+		public abstract IGlobal.IGlobalGeoTableItem GeoTableItem { get; }
+		public abstract IGlobal.IGlobalInstanceData InstanceData { get; }
+		public abstract IGlobal.IGlobalInstanceDataMat InstanceDataMat { get; }
+		public abstract IGlobal.IGlobalInstanceDataMatTex InstanceDataMatTex { get; }
+		public abstract IGlobal.IGlobalInstanceDataTex InstanceDataTex { get; }
+		public abstract IGlobal.IGlobalISunLightPosition ISunLightPosition { get; }
+		public abstract IGlobal.IGlobalMetaPartData MetaPartData { get; }
+		public abstract float DotProd(IPoint3 a, IPoint3 b);
+		public abstract IMatrix2 TransMatrix(IPoint2 p);
+		public abstract IMatrix2 Inverse(IMatrix2 M);
+		public abstract IPoint2 Multiply(IMatrix2 A, IPoint2 V);
+		public abstract IPoint2 Multiply(IPoint2 V, IMatrix2 A);
+		public abstract IPoint2 VectorTransform(IMatrix2 M, IPoint2 V);
+		public abstract IMatrix3 RotateXMatrix(float angle);
+		public abstract IMatrix3 RotateYMatrix(float angle);
+		public abstract IMatrix3 RotateZMatrix(float angle);
+		public abstract IMatrix3 TransMatrix(IPoint3 p);
+		public abstract IMatrix3 RotateYPRMatrix(float Yaw, float Pitch, float Roll);
+		public abstract IMatrix3 RotAngleAxisMatrix(IPoint3 axis, float angle);
+		public abstract IMatrix3 Inverse(IMatrix3 M);
+		public abstract IPoint3 Multiply(IMatrix3 A, IPoint3 V);
+		public abstract IPoint3 Multiply(IPoint3 V, IMatrix3 A);
+		public abstract IPoint3 VectorTransform(IMatrix3 M, IPoint3 V);
+		public abstract IPoint3 VectorTransform(IPoint3 V, IMatrix3 M);
+		public abstract IPoint4 TransformPlane(IMatrix3 M, IPoint4 plane);
+		public abstract IMatrix3 XFormMat(IMatrix3 xm, IMatrix3 m);
+		public abstract void SetUtilityInstaller(GlobalDelegates.Delegate25 ui);
+		public abstract void PopAllocFrame(ref IValue result);
+		public abstract bool GetSpecDir(int index, string dirName, string buf);
+		public abstract bool TryCSIDLDir(int csidl, string dirName, string buf);
+		public abstract IBezFontManager TheBezFontManager { get; }
+		public abstract ITempStore TmpStore { get; }
+		public abstract IClass_ID DummyClassID { get; }
+		public abstract IEventRouter DeleteRouter { get; }
+		public abstract IEventRouter BackspaceRouter { get; }
+		public abstract IEventRouter TabkeyRouter { get; }
+		public abstract IGammaMgr GammaMgr { get; }
+		public abstract IClass_ID GenericShapeClassID { get; }
+		public abstract IHold TheHold { get; }
+		public abstract ISceneFileDropType SceneFileDropType { get; }
+		public abstract IImageFileDropType ImageFileDropType { get; }
+		public abstract IScriptFileDropType ScriptFileDropType { get; }
+		public abstract IDropScriptFileDropType DropScriptFileDropType { get; }
+		public abstract IDropScriptDropType DropScriptDropType { get; }
+		public abstract IBitmapDropType BitmapDropType { get; }
+		public abstract IMSZipPackageFileDropType MsZipPackageFileDropType { get; }
+		public abstract IPathConfigDropType PathConfigDropType { get; }
+		public abstract char[] TexmapCat2d { get; }
+		public abstract char[] TexmapCat3d { get; }
+		public abstract char[] TexmapCatComp { get; }
+		public abstract char[] TexmapCatColmod { get; }
+		public abstract char[] TexmapCatEnv { get; }
+		public abstract IClass_ID LinearShapeClassID { get; }
+		public abstract IMAXSuperClass MaxwrapperClass { get; }
+		public abstract IMAXSuperClass NonReftargMaxwrapperClass { get; }
+		public abstract IMAXSuperClass ReferencetargetClass { get; }
+		public abstract IMAXSuperClass ReferencemakerClass { get; }
+		public abstract IMAXSuperClass NodeClass { get; }
+		public abstract IMAXClass InodeObject { get; }
+		public abstract IMAXClass RootnodeObject { get; }
+		public abstract IMAXSuperClass GeomClass { get; }
+		public abstract IMAXSuperClass Modifier { get; }
+		public abstract IMAXSuperClass Shape { get; }
+		public abstract IMAXSuperClass HelperObject { get; }
+		public abstract IMAXSuperClass SpacewarpObject { get; }
+		public abstract IMAXSuperClass SpacewarpModifier { get; }
+		public abstract IMAXSuperClass FloatController { get; }
+		public abstract IMAXSuperClass Point3Controller { get; }
+		public abstract IMAXSuperClass PositionController { get; }
+		public abstract IMAXSuperClass RotationController { get; }
+		public abstract IMAXSuperClass ScaleController { get; }
+		public abstract IMAXSuperClass Matrix3Controller { get; }
+		public abstract IMAXSuperClass MorphController { get; }
+		public abstract IMAXSuperClass MasterBlockController { get; }
+		public abstract IMAXSuperClass LightObject { get; }
+		public abstract IMAXSuperClass CameraObject { get; }
+		public abstract IMAXSuperClass MaterialClass { get; }
+		public abstract IMAXSuperClass ShaderClass { get; }
+		public abstract IMAXSuperClass TextureMap { get; }
+		public abstract IMAXSuperClass SystemObject { get; }
+		public abstract IMAXSuperClass UtilityPlugin { get; }
+		public abstract IMAXSuperClass GupPlugin { get; }
+		public abstract IMAXSuperClass AtmosObject { get; }
+		public abstract IMAXSuperClass RenderEffect { get; }
+		public abstract IMAXSuperClass ShadowtypeClass { get; }
+		public abstract IMAXSuperClass CustAttribClass { get; }
+		public abstract IMAXSuperClass RendererClass { get; }
+		public abstract IMAXSuperClass RenderElementClass { get; }
+		public abstract IMAXSuperClass BakeElementClass { get; }
+		public abstract IMAXSuperClass RadiosityEffectClass { get; }
+		public abstract IMAXSuperClass ToneOperatorClass { get; }
+		public abstract IMAXSuperClass BitmapIoClass { get; }
+		public abstract IMAXSuperClass IksolverClass { get; }
+		public abstract IMAXSuperClass MpassCamEffectClass { get; }
+		public abstract IMAXSuperClass TvUtilityClass { get; }
+		public abstract IClass_ID DerivObjClassID { get; }
+		public abstract IClass_ID WSMDerivObjClassID { get; }
+		public abstract IIdentityTM IdTM { get; }
+		public abstract IClass_ID DefObjectClassID { get; }
+		public abstract IClass_ID MapObjectClassID { get; }
+		public abstract uint[] ChMask { get; }
+		public abstract IClass_ID PatchObjectClassID { get; }
+		public abstract IClass_ID PolyObjectClassID { get; }
+		public abstract IReadonlyTextFileStreamClass ReadonlyTextFileStreamClass { get; }
+		public abstract IClass_ID SplineShapeClassID { get; }
+		public abstract IThunkClass ThunkClass { get; }
+		public abstract IClass_ID TriObjectClassID { get; }
+		public abstract IUndefined Undefined { get; }
+		public abstract IBoolean TrueValue { get; }
+		public abstract IBoolean FalseValue { get; }
+		public abstract IUndefined DontCollect { get; }
+		public abstract IUndefined LoopExit { get; }
+		public abstract IOk Ok { get; }
+		public abstract IEmpty Empty { get; }
+		public abstract IUnsupplied Unsupplied { get; }
+		public abstract INoValue NoValue { get; }
+		public abstract IMocapManager TheMocapManager { get; }
+		public abstract IMixerManager TheMixerManager { get; }
+		public abstract IMaxMixerManager TheMaxMixerManager { get; }
+		public abstract IFPInterfaceDesc GRealWorldMapSizeDesc { get; }
+		public abstract void XORDottedCircle(System.IntPtr hwnd, IIPoint2 p0, IIPoint2 p1, int solidToRight, bool bErase, bool bDelayUpdate);
+		public abstract void XORDottedPolyline(System.IntPtr hwnd, int count, IIPoint2 pts, int solid, bool bErase, bool bDelayUpdate);
+		public abstract void XORDottedRect(System.IntPtr hwnd, IIPoint2 p0, IIPoint2 p1, int solidToRight, bool bErase, bool bDelayUpdate);
+		public abstract void DiagSort(int dnum, System.IntPtr diag);
 	}
 }

@@ -1,0 +1,39 @@
+using System;
+using System.Threading;
+using Xunit;
+
+namespace Autodesk.Max.Remoting.Tests
+{
+    public class GlobalProxyTests : IDisposable
+    {
+        readonly HostThread host = new HostThread();
+
+        public void Dispose() => host.Dispose();
+
+        class Global : __Global
+        {
+            public readonly Factory factory = new Factory();
+            public override IGlobal.IGlobalBitArray BitArray => factory;
+        }
+
+        class Factory : __Global.__GlobalBitArray
+        {
+            public int ThreadId;
+            public override IBitArray Create(int n) { ThreadId = Thread.CurrentThread.ManagedThreadId; return base.Create(n); }
+        }
+
+        [Fact]
+        public void CreateThroughTheProxyRunsOnTheHostThread()
+        {
+            var global = new Global();
+
+            IBitArray bits = new R__Global(global, host).BitArray.Create(8);
+
+            Assert.Equal(host.ThreadId, global.factory.ThreadId);
+            Assert.IsType<RBitArray>(bits);
+            var wrapper = Assert.IsType<Autodesk.Max.Wrappers.BitArray>(((IImplementable)bits).Implementation);
+            Assert.NotEqual(IntPtr.Zero, wrapper.NativePointer);
+            wrapper.Dispose();
+        }
+    }
+}
