@@ -4974,62 +4974,50 @@ namespace Autodesk.Max
 
         public class __GlobalActionItemStandin : global::Autodesk.Max.IGlobal.IGlobalActionItemStandin
         {
-
         }
 
         public class __GlobalBaseSimpleData : global::Autodesk.Max.IGlobal.IGlobalBaseSimpleData
         {
-
         }
 
         public class __GlobalCCsPoint3dTAG : global::Autodesk.Max.IGlobal.IGlobalCCsPoint3dTAG
         {
-
         }
 
         public class __GlobalCCsPointTAG : global::Autodesk.Max.IGlobal.IGlobalCCsPointTAG
         {
-
         }
 
         public class __GlobalD3D10SceneLight : global::Autodesk.Max.IGlobal.IGlobalD3D10SceneLight
         {
-
         }
 
         public class __GlobalDX8VSConstant : global::Autodesk.Max.IGlobal.IGlobalDX8VSConstant
         {
-
         }
 
         public class __GlobalEffectsInfo : global::Autodesk.Max.IGlobal.IGlobalEffectsInfo
         {
-
         }
 
         public class __GlobalGeoTableItem : global::Autodesk.Max.IGlobal.IGlobalGeoTableItem
         {
-
         }
 
         public class __GlobalGroupdata : global::Autodesk.Max.IGlobal.IGlobalGroupdata
         {
-
         }
 
         public class __GlobalIAutoBackup : global::Autodesk.Max.IGlobal.IGlobalIAutoBackup
         {
-
         }
 
         public class __GlobalIDPair : global::Autodesk.Max.IGlobal.IGlobalIDPair
         {
-
         }
 
         public class __GlobalIHLSLTexmap : global::Autodesk.Max.IGlobal.IGlobalIHLSLTexmap
         {
-
         }
 
         public class __GlobalIScriptSecurityManager : global::Autodesk.Max.IGlobal.IGlobalIScriptSecurityManager
@@ -5045,172 +5033,138 @@ namespace Autodesk.Max
 
         public class __GlobalISunLightPosition : global::Autodesk.Max.IGlobal.IGlobalISunLightPosition
         {
-
         }
 
         public class __GlobalITangentsComputationCallback : global::Autodesk.Max.IGlobal.IGlobalITangentsComputationCallback
         {
-
         }
 
         public class __GlobalInstanceData : global::Autodesk.Max.IGlobal.IGlobalInstanceData
         {
-
         }
 
         public class __GlobalInstanceDataMat : global::Autodesk.Max.IGlobal.IGlobalInstanceDataMat
         {
-
         }
 
         public class __GlobalInstanceDataMatTex : global::Autodesk.Max.IGlobal.IGlobalInstanceDataMatTex
         {
-
         }
 
         public class __GlobalInstanceDataTex : global::Autodesk.Max.IGlobal.IGlobalInstanceDataTex
         {
-
         }
 
         public class __GlobalMSpin : global::Autodesk.Max.IGlobal.IGlobalMSpin
         {
-
         }
 
         public class __GlobalMetaPartData : global::Autodesk.Max.IGlobal.IGlobalMetaPartData
         {
-
         }
 
         public class __GlobalMetaPartDataMat : global::Autodesk.Max.IGlobal.IGlobalMetaPartDataMat
         {
-
         }
 
         public class __GlobalMetaPartDataMatTex : global::Autodesk.Max.IGlobal.IGlobalMetaPartDataMatTex
         {
-
         }
 
         public class __GlobalMetaPartDataTex : global::Autodesk.Max.IGlobal.IGlobalMetaPartDataTex
         {
-
         }
 
         public class __GlobalNET_ARCHIVE_HEADER : global::Autodesk.Max.IGlobal.IGlobalNET_ARCHIVE_HEADER
         {
-
         }
 
         public class __GlobalNET_ARCHIVE_LIST : global::Autodesk.Max.IGlobal.IGlobalNET_ARCHIVE_LIST
         {
-
         }
 
         public class __GlobalParticleData : global::Autodesk.Max.IGlobal.IGlobalParticleData
         {
-
         }
 
         public class __GlobalParticleMatData : global::Autodesk.Max.IGlobal.IGlobalParticleMatData
         {
-
         }
 
         public class __GlobalParticlePtrTab : global::Autodesk.Max.IGlobal.IGlobalParticlePtrTab
         {
-
         }
 
         public class __GlobalPartwithMtl : global::Autodesk.Max.IGlobal.IGlobalPartwithMtl
         {
-
         }
 
         public class __GlobalPartwithTex : global::Autodesk.Max.IGlobal.IGlobalPartwithTex
         {
-
         }
 
         public class __GlobalPatchCapWork : global::Autodesk.Max.IGlobal.IGlobalPatchCapWork
         {
-
         }
 
         public class __GlobalPatchSeg : global::Autodesk.Max.IGlobal.IGlobalPatchSeg
         {
-
         }
 
         public class __GlobalReadOnlyThunk : global::Autodesk.Max.IGlobal.IGlobalReadOnlyThunk
         {
-
         }
 
         public class __GlobalSimpleData : global::Autodesk.Max.IGlobal.IGlobalSimpleData
         {
-
         }
 
         public class __GlobalSimpleDataMat : global::Autodesk.Max.IGlobal.IGlobalSimpleDataMat
         {
-
         }
 
         public class __GlobalSimpleDataMatTex : global::Autodesk.Max.IGlobal.IGlobalSimpleDataMatTex
         {
-
         }
 
         public class __GlobalSimpleDataTex : global::Autodesk.Max.IGlobal.IGlobalSimpleDataTex
         {
-
         }
 
         public class __GlobalSourceInfo : global::Autodesk.Max.IGlobal.IGlobalSourceInfo
         {
-
         }
 
         public class __GlobalStandardData : global::Autodesk.Max.IGlobal.IGlobalStandardData
         {
-
         }
 
         public class __GlobalStandardDataMat : global::Autodesk.Max.IGlobal.IGlobalStandardDataMat
         {
-
         }
 
         public class __GlobalStandardDataMatTex : global::Autodesk.Max.IGlobal.IGlobalStandardDataMatTex
         {
-
         }
 
         public class __GlobalStandardDataTex : global::Autodesk.Max.IGlobal.IGlobalStandardDataTex
         {
-
         }
 
         public class __GlobalTexMatData : global::Autodesk.Max.IGlobal.IGlobalTexMatData
         {
-
         }
 
         public class __GlobalTextureData : global::Autodesk.Max.IGlobal.IGlobalTextureData
         {
-
         }
 
         public class __GlobalWStr : global::Autodesk.Max.IGlobal.IGlobalWStr
         {
-
         }
 
         public class __GlobalWithTex : global::Autodesk.Max.IGlobal.IGlobalWithTex
         {
-
         }
     }
 }
