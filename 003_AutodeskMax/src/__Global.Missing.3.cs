@@ -306,7 +306,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.IICUIFrameDestructorPolicy Create()
             {
-                return Module1.ICUIFrameDestructorPolicy_Create();
+                global::ICUIFrameDestructorPolicy* __unmanagedReturnValue;
+                global::ICUIFrameDestructorPolicy* __tmp0 = (global::ICUIFrameDestructorPolicy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_ICUIFrameDestructorPolicy(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.ICUIFrameDestructorPolicy(__unmanagedReturnValue, true);
             }
             public override unsafe void Delete(global::Autodesk.Max.IICUIFrame iFrame)
             {
@@ -2041,7 +2058,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.IIValidityTokenImp Create()
             {
-                return Module1.IValidityTokenImp_Create();
+                global::IValidityTokenImp* __unmanagedReturnValue;
+                global::IValidityTokenImp* __tmp0 = (global::IValidityTokenImp*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_IValidityTokenImp(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.IValidityTokenImp(__unmanagedReturnValue, true);
             }
         }
 

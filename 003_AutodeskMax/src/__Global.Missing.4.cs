@@ -1471,7 +1471,24 @@ namespace Autodesk.Max
                 {
                     public override unsafe global::Autodesk.Max.IIDisposable Create()
                     {
-                        return Module1.MaxSDK_Graphics_IDisposable_Create();
+                        global::MaxSDK.Graphics.IDisposable* __unmanagedReturnValue;
+                        global::MaxSDK.Graphics.IDisposable* __tmp0 = (global::MaxSDK.Graphics.IDisposable*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_MaxSDK_Graphics_IDisposable(__tmp0);
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.IDisposable(__unmanagedReturnValue, true);
                     }
                 }
             }
@@ -2568,11 +2585,45 @@ namespace Autodesk.Max
                 {
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle Create()
                     {
-                        return Module1.MaxSDK_Graphics_TextureHandle_Create();
+                        global::MaxSDK.Graphics.TextureHandle* __unmanagedReturnValue;
+                        global::MaxSDK.Graphics.TextureHandle* __tmp0 = (global::MaxSDK.Graphics.TextureHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_MaxSDK_Graphics_TextureHandle(__tmp0);
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.TextureHandle(__unmanagedReturnValue, true);
                     }
                     public override unsafe global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle Create(global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle from)
                     {
-                        return Module1.MaxSDK_Graphics_TextureHandle_Create(from);
+                        global::MaxSDK.Graphics.TextureHandle* __unmanagedReturnValue;
+                        global::MaxSDK.Graphics.TextureHandle* __tmp0 = (global::MaxSDK.Graphics.TextureHandle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_MaxSDK_Graphics_TextureHandle(__tmp0, (global::MaxSDK.Graphics.TextureHandle*)global::Autodesk.Max.MaxSDK.Graphics.Wrappers.BaseRasterHandle.__ConvertToUnmanaged(from));
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.MaxSDK.Graphics.Wrappers.TextureHandle(__unmanagedReturnValue, true);
                     }
                 }
             }

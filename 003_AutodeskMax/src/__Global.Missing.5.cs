@@ -1260,7 +1260,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.INURBSXFormCurve Create()
             {
-                return Module1.NURBSXFormCurve_Create();
+                global::NURBSXFormCurve* __unmanagedReturnValue;
+                global::NURBSXFormCurve* __tmp0 = (global::NURBSXFormCurve*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_NURBSXFormCurve(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.NURBSXFormCurve(__unmanagedReturnValue, true);
             }
         }
 
@@ -1268,7 +1285,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.INUScaleCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
-                return Module1.NUScaleCtrlApparatusCMode_Create(global::Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(c), global::Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(i));
+                global::NUScaleCtrlApparatusCMode* __unmanagedReturnValue;
+                global::NUScaleCtrlApparatusCMode* __tmp0 = (global::NUScaleCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_NUScaleCtrlApparatusCMode(__tmp0, global::Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(c), global::Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(i));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.NUScaleCtrlApparatusCMode(__unmanagedReturnValue, true);
             }
         }
 

@@ -1158,11 +1158,45 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMMod2 Create()
             {
-                return Module1.SimpleOSMToWSMMod2_Create();
+                global::SimpleOSMToWSMMod2* __unmanagedReturnValue;
+                global::SimpleOSMToWSMMod2* __tmp0 = (global::SimpleOSMToWSMMod2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SimpleOSMToWSMMod2(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SimpleOSMToWSMMod2(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISimpleOSMToWSMMod2 Create(global::Autodesk.Max.IINode node)
             {
-                return Module1.SimpleOSMToWSMMod2_Create(global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+                global::SimpleOSMToWSMMod2* __unmanagedReturnValue;
+                global::SimpleOSMToWSMMod2* __tmp0 = (global::SimpleOSMToWSMMod2*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SimpleOSMToWSMMod2(__tmp0, global::Autodesk.Max.Wrappers.INode.__ConvertToUnmanaged(node));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SimpleOSMToWSMMod2(__unmanagedReturnValue, true);
             }
         }
 
@@ -1261,7 +1295,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISimpleRandom Create(int seed)
             {
-                return Module1.SimpleRandom_Create(seed);
+                global::SimpleRandom* __unmanagedReturnValue;
+                global::SimpleRandom* __tmp0 = (global::SimpleRandom*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SimpleRandom(__tmp0, seed);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SimpleRandom(__unmanagedReturnValue, true);
             }
         }
 
@@ -1593,15 +1644,66 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISplineKnot Create()
             {
-                return Module1.SplineKnot_Create();
+                global::SplineKnot* __unmanagedReturnValue;
+                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnot(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnot(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISplineKnot Create(int k, int l, global::Autodesk.Max.IPoint3 p, global::Autodesk.Max.IPoint3 in_, global::Autodesk.Max.IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f)
             {
-                return Module1.SplineKnot_Create(k, l, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(in_), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(out_), a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
+                global::SplineKnot* __unmanagedReturnValue;
+                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnot(__tmp0, k, l, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(in_), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(out_), a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnot(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISplineKnot Create(global::Autodesk.Max.ISplineKnotAssy k)
             {
-                return Module1.SplineKnot_Create(k);
+                global::SplineKnot* __unmanagedReturnValue;
+                global::SplineKnot* __tmp0 = (global::SplineKnot*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnot(__tmp0, global::Autodesk.Max.Wrappers.SplineKnotAssy.__ConvertToUnmanaged(k));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnot(__unmanagedReturnValue, true);
             }
         }
 
@@ -1609,19 +1711,87 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create()
             {
-                return Module1.SplineKnotAssy_Create();
+                global::SplineKnotAssy* __unmanagedReturnValue;
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnotAssy(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnotAssy(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create(int k, int l, global::Autodesk.Max.IPoint3 p, global::Autodesk.Max.IPoint3 in_, global::Autodesk.Max.IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f)
             {
-                return Module1.SplineKnotAssy_Create(k, l, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(in_), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(out_), a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
+                global::SplineKnotAssy* __unmanagedReturnValue;
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnotAssy(__tmp0, k, l, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(in_), global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(out_), a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnotAssy(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create(int k, int l, global::Autodesk.Max.ISplinePoint p, global::Autodesk.Max.ISplinePoint in_, global::Autodesk.Max.ISplinePoint out_, uint f)
             {
-                return Module1.SplineKnotAssy_Create(k, l, p, in_, out_, f);
+                global::SplineKnotAssy* __unmanagedReturnValue;
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnotAssy(__tmp0, k, l, global::Autodesk.Max.Wrappers.SplinePoint.__ConvertToUnmanaged(p), global::Autodesk.Max.Wrappers.SplinePoint.__ConvertToUnmanaged(in_), global::Autodesk.Max.Wrappers.SplinePoint.__ConvertToUnmanaged(out_), f);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnotAssy(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISplineKnotAssy Create(global::Autodesk.Max.ISplineKnot k)
             {
-                return Module1.SplineKnotAssy_Create(k);
+                global::SplineKnotAssy* __unmanagedReturnValue;
+                global::SplineKnotAssy* __tmp0 = (global::SplineKnotAssy*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplineKnotAssy(__tmp0, global::Autodesk.Max.Wrappers.SplineKnot.__ConvertToUnmanaged(k));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplineKnotAssy(__unmanagedReturnValue, true);
             }
         }
 
@@ -1629,11 +1799,45 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISplinePoint Create()
             {
-                return Module1.SplinePoint_Create();
+                global::SplinePoint* __unmanagedReturnValue;
+                global::SplinePoint* __tmp0 = (global::SplinePoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplinePoint(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplinePoint(__unmanagedReturnValue, true);
             }
             public override unsafe global::Autodesk.Max.ISplinePoint Create(global::Autodesk.Max.IPoint3 p, int a1, int a2, int a3)
             {
-                return Module1.SplinePoint_Create(global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), a1, a2, a3);
+                global::SplinePoint* __unmanagedReturnValue;
+                global::SplinePoint* __tmp0 = (global::SplinePoint*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SplinePoint(__tmp0, global::Autodesk.Max.Wrappers.Point3.__ConvertToUnmanaged(p), a1, a2, a3);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SplinePoint(__unmanagedReturnValue, true);
             }
         }
 
@@ -1666,7 +1870,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISpringClass Create()
             {
-                return Module1.SpringClass_Create();
+                global::SpringClass* __unmanagedReturnValue;
+                global::SpringClass* __tmp0 = (global::SpringClass*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SpringClass(__tmp0);
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SpringClass(__unmanagedReturnValue, true);
             }
         }
 
@@ -1720,7 +1941,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISquashCtrlApparatusCMode Create(global::Autodesk.Max.IControl c, global::Autodesk.Max.IIObjParam i)
             {
-                return Module1.SquashCtrlApparatusCMode_Create(global::Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(c), global::Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(i));
+                global::SquashCtrlApparatusCMode* __unmanagedReturnValue;
+                global::SquashCtrlApparatusCMode* __tmp0 = (global::SquashCtrlApparatusCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SquashCtrlApparatusCMode(__tmp0, global::Autodesk.Max.Wrappers.Control.__ConvertToUnmanaged(c), global::Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(i));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SquashCtrlApparatusCMode(__unmanagedReturnValue, true);
             }
         }
 
@@ -1728,7 +1966,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.ISquashModBoxCMode Create(global::Autodesk.Max.IBaseObject o, global::Autodesk.Max.IIObjParam i)
             {
-                return Module1.SquashModBoxCMode_Create(global::Autodesk.Max.Wrappers.BaseObject.__ConvertToUnmanaged(o), global::Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(i));
+                global::SquashModBoxCMode* __unmanagedReturnValue;
+                global::SquashModBoxCMode* __tmp0 = (global::SquashModBoxCMode*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_SquashModBoxCMode(__tmp0, global::Autodesk.Max.Wrappers.BaseObject.__ConvertToUnmanaged(o), global::Autodesk.Max.Wrappers.IObjParam.__ConvertToUnmanaged(i));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.SquashModBoxCMode(__unmanagedReturnValue, true);
             }
         }
 
@@ -1793,7 +2048,24 @@ namespace Autodesk.Max
         {
             public override unsafe global::Autodesk.Max.IStdIKClipObject Create(global::Autodesk.Max.SClass_ID s, global::Autodesk.Max.IClass_ID c, global::Autodesk.Max.IJointParams j)
             {
-                return Module1.StdIKClipObject_Create(s, global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(c), global::Autodesk.Max.Wrappers.JointParams.__ConvertToUnmanaged(j));
+                global::StdIKClipObject* __unmanagedReturnValue;
+                global::StdIKClipObject* __tmp0 = (global::StdIKClipObject*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                {
+                    bool __noThrow = false;
+                    try {
+                        if (__tmp0 != null) {
+                            __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_StdIKClipObject(__tmp0, s, global::Autodesk.Max.Wrappers.Class_ID.__ConvertToUnmanaged(c), global::Autodesk.Max.Wrappers.JointParams.__ConvertToUnmanaged(j));
+                        } else {
+                            __unmanagedReturnValue = null;
+                        }
+                        __noThrow = true;
+                    } finally {
+                        if (!__noThrow) {
+                            Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                        }
+                    }
+                }
+                return new global::Autodesk.Max.Wrappers.StdIKClipObject(__unmanagedReturnValue, true);
             }
         }
 
@@ -4376,7 +4648,24 @@ namespace Autodesk.Max
             {
                 public override unsafe global::Autodesk.Max.imrLightTranslation.IAreaPrimitive Create()
                 {
-                    return Module1.imrLightTranslation_AreaPrimitive_Create();
+                    global::imrLightTranslation.AreaPrimitive* __unmanagedReturnValue;
+                    global::imrLightTranslation.AreaPrimitive* __tmp0 = (global::imrLightTranslation.AreaPrimitive*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    {
+                        bool __noThrow = false;
+                        try {
+                            if (__tmp0 != null) {
+                                __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrLightTranslation_AreaPrimitive(__tmp0);
+                            } else {
+                                __unmanagedReturnValue = null;
+                            }
+                            __noThrow = true;
+                        } finally {
+                            if (!__noThrow) {
+                                Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                            }
+                        }
+                    }
+                    return new global::Autodesk.Max.imrLightTranslation.Wrappers.AreaPrimitive(__unmanagedReturnValue, true);
                 }
             }
         }
@@ -4389,7 +4678,24 @@ namespace Autodesk.Max
                 {
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Create()
                     {
-                        return Module1.imrLightTranslation_AreaPrimitive_AreaLight_cylinder_Create();
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder* __unmanagedReturnValue;
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_cylinder*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrLightTranslation_AreaPrimitive_AreaLight_cylinder(__tmp0);
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.imrLightTranslation.AreaPrimitive.Wrappers.AreaLight_cylinder(__unmanagedReturnValue, true);
                     }
                 }
             }
@@ -4403,7 +4709,24 @@ namespace Autodesk.Max
                 {
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Create()
                     {
-                        return Module1.imrLightTranslation_AreaPrimitive_AreaLight_disc_Create();
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_disc* __unmanagedReturnValue;
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_disc* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_disc*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrLightTranslation_AreaPrimitive_AreaLight_disc(__tmp0);
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.imrLightTranslation.AreaPrimitive.Wrappers.AreaLight_disc(__unmanagedReturnValue, true);
                     }
                 }
             }
@@ -4417,7 +4740,24 @@ namespace Autodesk.Max
                 {
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Create()
                     {
-                        return Module1.imrLightTranslation_AreaPrimitive_AreaLight_rectangle_Create();
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle* __unmanagedReturnValue;
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_rectangle*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrLightTranslation_AreaPrimitive_AreaLight_rectangle(__tmp0);
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.imrLightTranslation.AreaPrimitive.Wrappers.AreaLight_rectangle(__unmanagedReturnValue, true);
                     }
                 }
             }
@@ -4431,7 +4771,24 @@ namespace Autodesk.Max
                 {
                     public override unsafe global::Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Create()
                     {
-                        return Module1.imrLightTranslation_AreaPrimitive_AreaLight_sphere_Create();
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_sphere* __unmanagedReturnValue;
+                        global::imrLightTranslation.AreaPrimitive.AreaLight_sphere* __tmp0 = (global::imrLightTranslation.AreaPrimitive.AreaLight_sphere*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                        {
+                            bool __noThrow = false;
+                            try {
+                                if (__tmp0 != null) {
+                                    __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrLightTranslation_AreaPrimitive_AreaLight_sphere(__tmp0);
+                                } else {
+                                    __unmanagedReturnValue = null;
+                                }
+                                __noThrow = true;
+                            } finally {
+                                if (!__noThrow) {
+                                    Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                                }
+                            }
+                        }
+                        return new global::Autodesk.Max.imrLightTranslation.AreaPrimitive.Wrappers.AreaLight_sphere(__unmanagedReturnValue, true);
                     }
                 }
             }
@@ -4443,7 +4800,24 @@ namespace Autodesk.Max
             {
                 public override unsafe global::Autodesk.Max.imrLightTranslation.IVectorStruct Create()
                 {
-                    return Module1.imrLightTranslation_VectorStruct_Create();
+                    global::imrLightTranslation.VectorStruct* __unmanagedReturnValue;
+                    global::imrLightTranslation.VectorStruct* __tmp0 = (global::imrLightTranslation.VectorStruct*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    {
+                        bool __noThrow = false;
+                        try {
+                            if (__tmp0 != null) {
+                                __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrLightTranslation_VectorStruct(__tmp0);
+                            } else {
+                                __unmanagedReturnValue = null;
+                            }
+                            __noThrow = true;
+                        } finally {
+                            if (!__noThrow) {
+                                Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                            }
+                        }
+                    }
+                    return new global::Autodesk.Max.imrLightTranslation.Wrappers.VectorStruct(__unmanagedReturnValue, true);
                 }
             }
         }
@@ -4454,7 +4828,24 @@ namespace Autodesk.Max
             {
                 public override unsafe global::Autodesk.Max.imrShaderTranslation.IAdditionalDependency Create(global::Autodesk.Max.IReferenceTarget rt, bool assign)
                 {
-                    return Module1.imrShaderTranslation_AdditionalDependency_Create(global::Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(rt), assign);
+                    global::imrShaderTranslation.AdditionalDependency* __unmanagedReturnValue;
+                    global::imrShaderTranslation.AdditionalDependency* __tmp0 = (global::imrShaderTranslation.AdditionalDependency*)Module1.CRTOP_operator_new__dpv((ulong)8);
+                    {
+                        bool __noThrow = false;
+                        try {
+                            if (__tmp0 != null) {
+                                __unmanagedReturnValue = Module1.CRTOP_m_ctor___ptr64_imrShaderTranslation_AdditionalDependency(__tmp0, global::Autodesk.Max.Wrappers.ReferenceTarget.__ConvertToUnmanaged(rt), assign);
+                            } else {
+                                __unmanagedReturnValue = null;
+                            }
+                            __noThrow = true;
+                        } finally {
+                            if (!__noThrow) {
+                                Module1.___CxxCallUnwindDelDtor((delegate* <void*, void>)(&Module1.CRTOP_operator_delete__Udpv___Ptr), __tmp0);
+                            }
+                        }
+                    }
+                    return new global::Autodesk.Max.imrShaderTranslation.Wrappers.AdditionalDependency(__unmanagedReturnValue, true);
                 }
             }
         }

@@ -1,0 +1,68 @@
+namespace Autodesk.Max.Wrappers
+{
+public class ICUIFrameDestructorPolicy : global::Autodesk.Max.IImplementable, IUnmanagedContainerICUIFrameDestructorPolicy, global::Autodesk.Max.IICUIFrameDestructorPolicy
+{
+  unsafe private global::ICUIFrameDestructorPolicy *unmanaged_;
+  protected bool owning_;
+  unsafe private void SendToPoolOrRunDestructor()
+  {
+    if (this.owning_ && (this.unmanaged_ != null))
+    {
+      NativeMethods.Delete(((void*)this.unmanaged_));
+      this.owning_ = false;
+    }
+  }
+  unsafe public ICUIFrameDestructorPolicy(global::ICUIFrameDestructorPolicy *unmanaged, bool owning)
+  {
+    this.unmanaged_ = unmanaged;
+    this.owning_ = owning;
+  }
+  unsafe public virtual global::ICUIFrameDestructorPolicy *unmanaged()
+  {
+    return this.unmanaged_;
+  }
+  unsafe public static global::ICUIFrameDestructorPolicy *__ConvertToUnmanaged(global::Autodesk.Max.IICUIFrameDestructorPolicy managed)
+  {
+    if (managed == null)
+    {
+      return null;
+    }
+    return ((IUnmanagedContainerICUIFrameDestructorPolicy)(object)((global::Autodesk.Max.IImplementable)(object)managed).Implementation).unmanagedICUIFrameDestructorPolicy();
+  }
+  unsafe public virtual global::ICUIFrameDestructorPolicy *unmanagedICUIFrameDestructorPolicy()
+  {
+    return this.unmanaged();
+  }
+  public virtual unsafe global::System.IntPtr NativePointer {
+    get {
+      return (global::System.IntPtr)this.unmanaged();
+    }
+  }
+  public virtual object Implementation {
+    get {
+      return this;
+    }
+  }
+  public override unsafe int GetHashCode()
+  {
+    return ((global::System.IntPtr)this.unmanaged()).GetHashCode();
+  }
+  public override bool Equals(object obj)
+  {
+    if (obj is global::Autodesk.Max.IImplementable other)
+    {
+      return (GetHashCode() == other.Implementation.GetHashCode());
+    }
+    return false;
+  }
+  protected virtual void Dispose(bool disposing)
+  {
+    SendToPoolOrRunDestructor();
+  }
+  public void Dispose()
+  {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+}
+}
