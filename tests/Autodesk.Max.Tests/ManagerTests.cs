@@ -100,9 +100,11 @@ public class ManagerTests
         manager.Invoke(new Action(manager.Start), null);
         string plugin = Path.Combine(folder, "TestPlugin.dll");
         File.Copy(Path.Combine(BuildPlugin(), "TestPlugin.dll"), plugin);
-        Assert.True(SpinWait.SpinUntil(() => manager.AssemblyLoaded("TestPlugin"), TimeSpan.FromSeconds(20)));
+        // Asked on the host thread, where the manager loads and unloads.
+        Func<bool> loaded = () => (bool)manager.Invoke(new Func<bool>(() => manager.AssemblyLoaded("TestPlugin")), null);
+        Assert.True(SpinWait.SpinUntil(loaded, TimeSpan.FromSeconds(20)));
         File.Delete(plugin);
-        Assert.True(SpinWait.SpinUntil(() => !manager.AssemblyLoaded("TestPlugin"), TimeSpan.FromSeconds(20)));
+        Assert.True(SpinWait.SpinUntil(() => !loaded(), TimeSpan.FromSeconds(20)));
         Assert.Empty(logger.Errors);
     }
 
