@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.Animatable
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return Equals((Autodesk.Max.Animatable.IFlagBitHelper)obj);
+			return Equals(obj as Autodesk.Max.Animatable.IFlagBitHelper);
 		}
 	
 		public bool Equals(Autodesk.Max.Animatable.IFlagBitHelper other) {
