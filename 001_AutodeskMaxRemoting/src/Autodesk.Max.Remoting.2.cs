@@ -79,14 +79,16 @@ namespace Autodesk.Max.Remoting {
       }
       /// <summary>
       /// When marshalled, isUndo is boxed into the argument array and the callee's write to it is
-      /// never copied back, so the caller's isUndo keeps its input value; only the direct path
-      /// updates it.
+      /// copied back from that array, so the caller's isUndo is updated on both paths.
       /// </summary>
       public int Restoring(ref int isUndo) {
-         // The boxed isUndo is passed by value here; reading args[0] after Invoke would be needed
-         // to see the updated flag.
-         if (InvokeRequired)
-            return (int)Invoke(new RestoringHandler(Restoring_ImplHold), new object[]{isUndo});
+         // The boxed isUndo is read back from args[0] after Invoke to see the updated flag.
+         if (InvokeRequired) {
+            object[] args = new object[]{isUndo};
+            int result = (int)Invoke(new RestoringHandler(Restoring_ImplHold), args);
+            isUndo = (int)args[0];
+            return result;
+         }
          return Restoring_ImplHold(ref isUndo);
       }
       int Restoring_ImplHold( ref int isUndo ) {
