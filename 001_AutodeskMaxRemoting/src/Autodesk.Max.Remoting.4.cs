@@ -209,7 +209,11 @@ namespace Autodesk.Max.Remoting
         public IntPtr RetrieveTimeList(ref int ct)
         {
             // On the cross-thread path ct is boxed into the argument array by value.
-            return !InvokeRequired ? RetrieveTimeList_Impl(ref ct) : (IntPtr)Invoke(new RetrieveTimeListHandler(RetrieveTimeList_Impl), new object[] { ct });
+            if (!InvokeRequired) return RetrieveTimeList_Impl(ref ct);
+            object[] args_ = new object[] { ct };
+            IntPtr retval_ = (IntPtr)Invoke(new RetrieveTimeListHandler(RetrieveTimeList_Impl), args_);
+            ct = (int)args_[0];
+            return retval_;
         }
 
         private IntPtr RetrieveTimeList_Impl(ref int ct)
@@ -238,7 +242,12 @@ namespace Autodesk.Max.Remoting
             // same order as the TestHit_Impl signature. index and mirrorOn are boxed by value into
             // that array. Invoke matches arguments by position, so reordering either list without
             // the other sends values to the wrong parameters.
-            return !InvokeRequired ? TestHit_Impl(mousePos, worldPoint, worldNormal, localPoint, localNormal, bary, ref index, node, ref mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal) : (bool)Invoke(new TestHitHandler(TestHit_Impl), new object[] { mousePos, worldPoint, worldNormal, localPoint, localNormal, bary, index, node, mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal });
+            if (!InvokeRequired) return TestHit_Impl(mousePos, worldPoint, worldNormal, localPoint, localNormal, bary, ref index, node, ref mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal);
+            object[] args_ = new object[] { mousePos, worldPoint, worldNormal, localPoint, localNormal, bary, index, node, mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal };
+            bool retval_ = (bool)Invoke(new TestHitHandler(TestHit_Impl), args_);
+            index = (int)args_[6];
+            mirrorOn = (int)args_[8];
+            return retval_;
         }
 
         private bool TestHit_Impl(IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, ref int index, IINode node, ref int mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal)
@@ -272,7 +281,13 @@ namespace Autodesk.Max.Remoting
             // strFromFalloff in seventh place and tabIndex last. Invoke binds by position, not by
             // name, so a swapped pair of IPoint3 arguments would still run and would silently fill
             // the wrong outputs.
-            return !InvokeRequired ? RandomHit_Impl(worldPoint, worldNormal, localPoint, localNormal, bary, ref index, ref strFromFalloff, node, ref mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex) : (bool)Invoke(new RandomHitHandler(RandomHit_Impl), new object[] { worldPoint, worldNormal, localPoint, localNormal, bary, index, strFromFalloff, node, mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex });
+            if (!InvokeRequired) return RandomHit_Impl(worldPoint, worldNormal, localPoint, localNormal, bary, ref index, ref strFromFalloff, node, ref mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex);
+            object[] args_ = new object[] { worldPoint, worldNormal, localPoint, localNormal, bary, index, strFromFalloff, node, mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex };
+            bool retval_ = (bool)Invoke(new RandomHitHandler(RandomHit_Impl), args_);
+            index = (int)args_[5];
+            strFromFalloff = (float)args_[6];
+            mirrorOn = (int)args_[8];
+            return retval_;
         }
 
         private bool RandomHit_Impl(IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, ref int index, ref float strFromFalloff, IINode node, ref int mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal, int tabIndex)
@@ -294,7 +309,13 @@ namespace Autodesk.Max.Remoting
             // This uses the same fourteen-argument layout as RandomHit. The two methods share a
             // parameter list, so any change to one should be mirrored in the other and in both
             // delegate declarations.
-            return !InvokeRequired ? RandomHitAlongStroke_Impl(worldPoint, worldNormal, localPoint, localNormal, bary, ref index, ref strFromFalloff, node, ref mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex) : (bool)Invoke(new RandomHitAlongStrokeHandler(RandomHitAlongStroke_Impl), new object[] { worldPoint, worldNormal, localPoint, localNormal, bary, index, strFromFalloff, node, mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex });
+            if (!InvokeRequired) return RandomHitAlongStroke_Impl(worldPoint, worldNormal, localPoint, localNormal, bary, ref index, ref strFromFalloff, node, ref mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex);
+            object[] args_ = new object[] { worldPoint, worldNormal, localPoint, localNormal, bary, index, strFromFalloff, node, mirrorOn, worldMirrorPoint, worldMirrorNormal, localMirrorPoint, localMirrorNormal, tabIndex };
+            bool retval_ = (bool)Invoke(new RandomHitAlongStrokeHandler(RandomHitAlongStroke_Impl), args_);
+            index = (int)args_[5];
+            strFromFalloff = (float)args_[6];
+            mirrorOn = (int)args_[8];
+            return retval_;
         }
 
         private bool RandomHitAlongStroke_Impl(IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, ref int index, ref float strFromFalloff, IINode node, ref int mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal, int tabIndex)
@@ -669,7 +690,11 @@ namespace Autodesk.Max.Remoting
         {
             // ct travels as a boxed value in the argument array when the call is marshalled, just
             // as it does in RetrieveTimeList.
-            return !InvokeRequired ? GetPredefineStrStrokeData_Impl(ref ct) : (IntPtr)Invoke(new GetPredefineStrStrokeDataHandler(GetPredefineStrStrokeData_Impl), new object[] { ct });
+            if (!InvokeRequired) return GetPredefineStrStrokeData_Impl(ref ct);
+            object[] args_ = new object[] { ct };
+            IntPtr retval_ = (IntPtr)Invoke(new GetPredefineStrStrokeDataHandler(GetPredefineStrStrokeData_Impl), args_);
+            ct = (int)args_[0];
+            return retval_;
         }
 
         private IntPtr GetPredefineStrStrokeData_Impl(ref int ct)
@@ -683,7 +708,11 @@ namespace Autodesk.Max.Remoting
 		/// <returns>Pointer to the predefined size stroke data</returns>
         public IntPtr GetPredefineSizeStrokeData(ref int ct)
         {
-            return !InvokeRequired ? GetPredefineSizeStrokeData_Impl(ref ct) : (IntPtr)Invoke(new GetPredefineSizeStrokeDataHandler(GetPredefineSizeStrokeData_Impl), new object[] { ct });
+            if (!InvokeRequired) return GetPredefineSizeStrokeData_Impl(ref ct);
+            object[] args_ = new object[] { ct };
+            IntPtr retval_ = (IntPtr)Invoke(new GetPredefineSizeStrokeDataHandler(GetPredefineSizeStrokeData_Impl), args_);
+            ct = (int)args_[0];
+            return retval_;
         }
 
         private IntPtr GetPredefineSizeStrokeData_Impl(ref int ct)
@@ -764,7 +793,11 @@ namespace Autodesk.Max.Remoting
         {
             // node is forwarded as given and unwrapped later in the _Impl method. ct is boxed by
             // value into the argument array on the marshalled path.
-            return !InvokeRequired ? RetrievePointGatherWeights_Impl(node, ref ct) : (IntPtr)Invoke(new RetrievePointGatherWeightsHandler(RetrievePointGatherWeights_Impl), new object[] { node, ct });
+            if (!InvokeRequired) return RetrievePointGatherWeights_Impl(node, ref ct);
+            object[] args_ = new object[] { node, ct };
+            IntPtr retval_ = (IntPtr)Invoke(new RetrievePointGatherWeightsHandler(RetrievePointGatherWeights_Impl), args_);
+            ct = (int)args_[1];
+            return retval_;
         }
 
         private IntPtr RetrievePointGatherWeights_Impl(IINode node, ref int ct)
@@ -781,7 +814,11 @@ namespace Autodesk.Max.Remoting
 		/// </returns>      
         public IntPtr RetrievePointGatherStr(IINode node, ref int ct)
         {
-            return !InvokeRequired ? RetrievePointGatherStr_Impl(node, ref ct) : (IntPtr)Invoke(new RetrievePointGatherStrHandler(RetrievePointGatherStr_Impl), new object[] { node, ct });
+            if (!InvokeRequired) return RetrievePointGatherStr_Impl(node, ref ct);
+            object[] args_ = new object[] { node, ct };
+            IntPtr retval_ = (IntPtr)Invoke(new RetrievePointGatherStrHandler(RetrievePointGatherStr_Impl), args_);
+            ct = (int)args_[1];
+            return retval_;
         }
 
         private IntPtr RetrievePointGatherStr_Impl(IINode node, ref int ct)
@@ -798,7 +835,11 @@ namespace Autodesk.Max.Remoting
 		/// </returns>      
         public IntPtr RetrievePointGatherIsMirror(IINode node, ref int ct)
         {
-            return !InvokeRequired ? RetrievePointGatherIsMirror_Impl(node, ref ct) : (IntPtr)Invoke(new RetrievePointGatherIsMirrorHandler(RetrievePointGatherIsMirror_Impl), new object[] { node, ct });
+            if (!InvokeRequired) return RetrievePointGatherIsMirror_Impl(node, ref ct);
+            object[] args_ = new object[] { node, ct };
+            IntPtr retval_ = (IntPtr)Invoke(new RetrievePointGatherIsMirrorHandler(RetrievePointGatherIsMirror_Impl), args_);
+            ct = (int)args_[1];
+            return retval_;
         }
 
         private IntPtr RetrievePointGatherIsMirror_Impl(IINode node, ref int ct)
@@ -817,7 +858,10 @@ namespace Autodesk.Max.Remoting
         {
             // The native result is a single IPoint3 paired with the count in ct. Only that
             // returned point is wrapped as an RPoint3, and null passes through unchanged.
-            IPoint3 retval_ = !InvokeRequired ? RetrievePointGatherPoints_Impl(node, ref ct) : (IPoint3)Invoke(new RetrievePointGatherPointsHandler(RetrievePointGatherPoints_Impl), new object[] { node, ct }); return retval_ == null ? null : new RPoint3(retval_, __Sync);
+            IPoint3 retval_;
+            if (!InvokeRequired) retval_ = RetrievePointGatherPoints_Impl(node, ref ct);
+            else { object[] args_ = new object[] { node, ct }; retval_ = (IPoint3)Invoke(new RetrievePointGatherPointsHandler(RetrievePointGatherPoints_Impl), args_); ct = (int)args_[1]; }
+            return retval_ == null ? null : new RPoint3(retval_, __Sync);
         }
 
         private IPoint3 RetrievePointGatherPoints_Impl(IINode node, ref int ct)
@@ -836,7 +880,10 @@ namespace Autodesk.Max.Remoting
         {
             // Like RetrievePointGatherPoints, only the returned point is wrapped and ct carries
             // the count.
-            IPoint3 retval_ = !InvokeRequired ? RetrievePointGatherNormals_Impl(node, ref ct) : (IPoint3)Invoke(new RetrievePointGatherNormalsHandler(RetrievePointGatherNormals_Impl), new object[] { node, ct }); return retval_ == null ? null : new RPoint3(retval_, __Sync);
+            IPoint3 retval_;
+            if (!InvokeRequired) retval_ = RetrievePointGatherNormals_Impl(node, ref ct);
+            else { object[] args_ = new object[] { node, ct }; retval_ = (IPoint3)Invoke(new RetrievePointGatherNormalsHandler(RetrievePointGatherNormals_Impl), args_); ct = (int)args_[1]; }
+            return retval_ == null ? null : new RPoint3(retval_, __Sync);
         }
 
         private IPoint3 RetrievePointGatherNormals_Impl(IINode node, ref int ct)
@@ -853,7 +900,11 @@ namespace Autodesk.Max.Remoting
 		/// </returns>      
         public IntPtr RetrievePointGatherU(IINode node, ref int ct)
         {
-            return !InvokeRequired ? RetrievePointGatherU_Impl(node, ref ct) : (IntPtr)Invoke(new RetrievePointGatherUHandler(RetrievePointGatherU_Impl), new object[] { node, ct });
+            if (!InvokeRequired) return RetrievePointGatherU_Impl(node, ref ct);
+            object[] args_ = new object[] { node, ct };
+            IntPtr retval_ = (IntPtr)Invoke(new RetrievePointGatherUHandler(RetrievePointGatherU_Impl), args_);
+            ct = (int)args_[1];
+            return retval_;
         }
 
         private IntPtr RetrievePointGatherU_Impl(IINode node, ref int ct)
