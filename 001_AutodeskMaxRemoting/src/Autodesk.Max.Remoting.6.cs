@@ -23,11 +23,22 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public RParamBlockDesc2 (Autodesk.Max.IParamBlockDesc2 impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) { }
     
+        private delegate Autodesk.Max.IIParamMap2 CreateParamMap2Handler(Autodesk.Max.IIObjParam ip, Autodesk.Max.IIMtlParams imp, IntPtr hwnd, Autodesk.Max.IIParamBlock2 pblock);
         public Autodesk.Max.IIParamMap2 CreateParamMap2 (Autodesk.Max.IIObjParam ip, Autodesk.Max.IIMtlParams imp, IntPtr hwnd, Autodesk.Max.IIParamBlock2 pblock)
         {
-          // Forwards directly on the calling thread, without InvokeRequired. Arguments go to Impl
-          // as given, unwrapped, and the result is returned unwrapped.
-          return Impl.CreateParamMap2 (ip, imp, hwnd, pblock);
+          // Marshaled through InvokeRequired like the other calls. Arguments are unwrapped before
+          // they reach Impl, and the result is wrapped with the same synchronizer.
+          Autodesk.Max.IIParamMap2 result;
+          if (InvokeRequired) {
+            result = (Autodesk.Max.IIParamMap2)Invoke (new RParamBlockDesc2.CreateParamMap2Handler (CreateParamMap2_ImplParamBlockDesc2), new object[] { ip, imp, hwnd, pblock });
+          } else {
+            result = CreateParamMap2_ImplParamBlockDesc2 (ip, imp, hwnd, pblock);
+          }
+          return (Autodesk.Max.IIParamMap2)Utilities.UpCast (result, __Sync);
+        }
+        private Autodesk.Max.IIParamMap2 CreateParamMap2_ImplParamBlockDesc2(Autodesk.Max.IIObjParam ip, Autodesk.Max.IIMtlParams imp, IntPtr hwnd, Autodesk.Max.IIParamBlock2 pblock)
+        {
+          return Impl.CreateParamMap2 ((ip != null)?(Autodesk.Max.IIObjParam)((IImplementable)ip).Implementation:null, (imp != null)?(Autodesk.Max.IIMtlParams)((IImplementable)imp).Implementation:null, hwnd, (pblock != null)?(Autodesk.Max.IIParamBlock2)((IImplementable)pblock).Implementation:null);
         }
         /// <summary>
         /// Pointer to the array of paramdef structures describing each parameter.
@@ -635,8 +646,11 @@ namespace Autodesk.Max.Remoting {
     {
       if (InvokeRequired) {
         // On the marshaled path v is boxed into the argument array. Whatever the handler writes to
-        // its ref parameter lands in that array, and this method does not read it back into v.
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        // its ref parameter lands in that array, and this method reads it back into v.
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler (GetValue_ImplParamBlockDesc2), args);
+        v = (System.Single)args[2];
+        return ok;
       }
       // On the direct path v is passed by ref, so a value written by Impl reaches the caller.
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
@@ -651,9 +665,12 @@ namespace Autodesk.Max.Remoting {
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref System.Int32 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       if (InvokeRequired) {
-        // Same as the Single overload. A ref value written during a marshaled call stays in the
-        // argument array.
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        // Same as the Single overload. A ref value written during a marshaled call is read back
+        // from the argument array.
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_ (GetValue_ImplParamBlockDesc2), args);
+        v = (System.Int32)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -729,7 +746,10 @@ namespace Autodesk.Max.Remoting {
       if (InvokeRequired) {
         // As with the other ref overloads, only the direct path passes the caller's v by
         // reference.
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_______ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_______ (GetValue_ImplParamBlockDesc2), args);
+        v = (System.String)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -743,7 +763,10 @@ namespace Autodesk.Max.Remoting {
       if (InvokeRequired) {
         // The ref argument is boxed into the array, so the marshaled call gets a copy of the
         // reference.
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler________ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler________ (GetValue_ImplParamBlockDesc2), args);
+        v = (Autodesk.Max.IMtl)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -756,7 +779,10 @@ namespace Autodesk.Max.Remoting {
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.ITexmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       if (InvokeRequired) {
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_________ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_________ (GetValue_ImplParamBlockDesc2), args);
+        v = (Autodesk.Max.ITexmap)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -768,7 +794,10 @@ namespace Autodesk.Max.Remoting {
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IPBBitmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       if (InvokeRequired) {
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler__________ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler__________ (GetValue_ImplParamBlockDesc2), args);
+        v = (Autodesk.Max.IPBBitmap)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -780,7 +809,10 @@ namespace Autodesk.Max.Remoting {
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IINode v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       if (InvokeRequired) {
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler___________ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler___________ (GetValue_ImplParamBlockDesc2), args);
+        v = (Autodesk.Max.IINode)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -792,7 +824,10 @@ namespace Autodesk.Max.Remoting {
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IReferenceTarget v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       if (InvokeRequired) {
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler____________ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler____________ (GetValue_ImplParamBlockDesc2), args);
+        v = (Autodesk.Max.IReferenceTarget)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
@@ -804,7 +839,10 @@ namespace Autodesk.Max.Remoting {
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IIParamBlock2 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       if (InvokeRequired) {
-        return (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_____________ (GetValue_ImplParamBlockDesc2), new object[] { id, t, v, ivalid, tabIndex });
+        object[] args = new object[] { id, t, v, ivalid, tabIndex };
+        System.Boolean ok = (System.Boolean)Invoke (new RParamBlockDesc2.GetValueHandler_____________ (GetValue_ImplParamBlockDesc2), args);
+        v = (Autodesk.Max.IIParamBlock2)args[2];
+        return ok;
       }
       return GetValue_ImplParamBlockDesc2 (id, t, ref v, ivalid, tabIndex);
     }
