@@ -1526,15 +1526,23 @@ namespace Autodesk.Max.Remoting
 
 				#region CreateUnmanagedWrapper
 				/// <summary>
-				/// Unlike the Create methods, this does not check InvokeRequired, so it runs on the
-				/// caller's thread. It returns nothing, so no result is wrapped.
+				/// Like the Create methods, this checks InvokeRequired and runs on the owning
+				/// thread. It returns nothing, so no result is wrapped.
 				/// </summary>
 				public override void CreateUnmanagedWrapper(
 						Autodesk.Max.Plugins.ViewportDisplayCallback pluggableClass) {
 		            // pluggableClass is passed as given, not unwrapped through IImplementable, and
 		            // null is passed on unchanged.
+		            if (InvokeRequired)
+		                Invoke(new CreateUnmanagedWrapperHandler(CreateUnmanagedWrapper_Impl), new object[] {pluggableClass});
+		            else
+		                CreateUnmanagedWrapper_Impl(pluggableClass);
+		        }
+				private void CreateUnmanagedWrapper_Impl(
+						Autodesk.Max.Plugins.ViewportDisplayCallback pluggableClass) {
 		            Impl.CreateUnmanagedWrapper(pluggableClass);
 		        }
+				private delegate void CreateUnmanagedWrapperHandler(Autodesk.Max.Plugins.ViewportDisplayCallback pluggableClass);
 				#endregion
 
 
