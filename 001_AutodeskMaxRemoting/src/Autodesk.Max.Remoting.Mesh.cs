@@ -2440,7 +2440,10 @@ namespace Autodesk.Max.Remoting {
 			if(!InvokeRequired) {
 				return IntersectRay_ImplMesh(ray, ref at, norm);
 			} else {
-				return (int) Invoke(new IntersectRayHandler(IntersectRay_ImplMesh), new object[] {ray, at, norm});
+				object[] args = new object[] {ray, at, norm};
+				int result = (int) Invoke(new IntersectRayHandler(IntersectRay_ImplMesh), args);
+				at = (float) args[1];
+				return result;
 			}
 		}
 
@@ -2455,7 +2458,11 @@ namespace Autodesk.Max.Remoting {
 			if(!InvokeRequired) {
 				return IntersectRay_ImplMesh(ray, ref at, norm, ref fi, bary);
 			} else {
-				return (int) Invoke(new IntersectRayHandler_(IntersectRay_ImplMesh), new object[] {ray, at, norm, fi, bary});
+				object[] args = new object[] {ray, at, norm, fi, bary};
+				int result = (int) Invoke(new IntersectRayHandler_(IntersectRay_ImplMesh), args);
+				at = (float) args[1];
+				fi = (uint) args[3];
+				return result;
 			}
 		}
 
