@@ -70,8 +70,12 @@ namespace Autodesk.Max.Remoting{
 		}
 		
 		public Boolean GetAction(UInt32  eventID,ref UInt32  action){
-			if(this.InvokeRequired)
-				return (Boolean)this.Invoke(new GetActionHandler(this.GetAction_ImplDefaultActionSys), new object[] { eventID, action});
+			if(this.InvokeRequired){
+				object[] args = new object[] { eventID, action};
+				Boolean result = (Boolean)this.Invoke(new GetActionHandler(this.GetAction_ImplDefaultActionSys), args);
+				action = (UInt32)args[1];
+				return result;
+			}
 			else
 				return this.GetAction_ImplDefaultActionSys( eventID, ref action);
 		}
