@@ -71,7 +71,15 @@ namespace Autodesk.Max.Remoting
         {
             // The result goes through Utilities.UpCast with the same synchronizer, so calls made
             // on the returned material are marshalled like calls made on this proxy.
-            return (IMtlBase)Utilities.UpCast( InvokeRequired ? Invoke(new DoMaterialBrowseDlgHandler(DoMaterialBrowseDlg_ImplIRendParams), hParent, flags, newMat, cancel) : DoMaterialBrowseDlg_ImplIRendParams(hParent, flags, ref newMat, ref cancel), __Sync);
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { hParent, flags, newMat, cancel };
+                object r = Invoke(new DoMaterialBrowseDlgHandler(DoMaterialBrowseDlg_ImplIRendParams), args);
+                newMat = (int)args[2];
+                cancel = (int)args[3];
+                return (IMtlBase)Utilities.UpCast(r, __Sync);
+            }
+            return (IMtlBase)Utilities.UpCast(DoMaterialBrowseDlg_ImplIRendParams(hParent, flags, ref newMat, ref cancel), __Sync);
         }
         private IMtlBase DoMaterialBrowseDlg_ImplIRendParams(IntPtr hParent, uint flags, ref int newMat, ref int cancel)
         {
