@@ -92,7 +92,11 @@ namespace Autodesk.Max.Remoting
         public void PostShade(IShadeContext sc, IIReshadeFragment pFrag, ref int nextTexIndex, IIllumParams ip)
         {
             if (InvokeRequired)
-                Invoke(new PostShadeHandler(PostShade_ImplIReshading), sc, pFrag, nextTexIndex, ip);
+            {
+                object[] args = new object[] { sc, pFrag, nextTexIndex, ip };
+                Invoke(new PostShadeHandler(PostShade_ImplIReshading), args);
+                nextTexIndex = (int)args[2];
+            }
             else
                 PostShade_ImplIReshading(sc, pFrag, ref nextTexIndex, ip);
         }
