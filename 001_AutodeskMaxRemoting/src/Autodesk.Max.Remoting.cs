@@ -138,7 +138,10 @@ namespace Autodesk.Max.Remoting
     public bool CreateRendImgSeq(ref string filename, int objType, IntPtr objPtr)
     {
       if (!InvokeRequired) return  CreateRendImgSeq_ImplCreateRendImgSeqCallback(ref filename, objType, objPtr);
-      else return (bool) Invoke(new CreateRendImgSeqHandler(CreateRendImgSeq_ImplCreateRendImgSeqCallback), new object[] {filename, objType, objPtr});
+      object[] __args = new object[] {filename, objType, objPtr};
+      bool __ret = (bool) Invoke(new CreateRendImgSeqHandler(CreateRendImgSeq_ImplCreateRendImgSeqCallback), __args);
+      filename = (string) __args[0];
+      return __ret;
     }
     /// <summary>
     /// The handler keeps the ref parameter so it matches the signature of the method it wraps.
