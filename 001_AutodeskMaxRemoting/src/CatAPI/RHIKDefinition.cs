@@ -68,9 +68,9 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MPelvis
 		{
-			// Each read builds a fresh RINode, so repeated reads give distinct proxy instances;
-			// compare them with Equals, not by reference.
-			get { return new RINode(this.Impl.MPelvis, base.__Sync);}
+			// Each read of an assigned node builds a fresh RINode, so repeated reads give distinct
+			// proxy instances; compare them with Equals, not by reference.
+			get { IINode node = this.Impl.MPelvis; return node == null ? null : new RINode(node, base.__Sync);}
 			// Only RINode values are accepted: any other IINode, including a null assigned to a
 			// property, fails at the cast instead of being forwarded.
 			set { this.Impl.MPelvis = (IINode)((RINode)value).Implementation;}
