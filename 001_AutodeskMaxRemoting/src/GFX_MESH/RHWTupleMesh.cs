@@ -54,9 +54,8 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		{
 			if (obj == null)
 				return false;
-			// The cast throws InvalidCastException for an object that is not an IHWTupleMesh,
-			// rather than returning false.
-			return Equals((Autodesk.Max.GFX_MESH.IHWTupleMesh)obj);
+			// An object that is not an IHWTupleMesh becomes null here, so the result is false.
+			return Equals(obj as Autodesk.Max.GFX_MESH.IHWTupleMesh);
 		}
 
 		public bool Equals(Autodesk.Max.GFX_MESH.IHWTupleMesh other)
