@@ -864,8 +864,8 @@ namespace Autodesk.Max.Remoting
             }
             // The arguments travel through an object array, so the ref parameter is passed by its
             // current value; the handler writes into that array slot on the owning thread, and
-            // this method returns only the boolean result.
-            return ((bool)(this.Invoke(new CheckCollisionHandler(this.CheckCollision_ImplICollision), new object[] {
+            // that slot is copied back into the caller's variable before returning.
+            var _args = new object[] {
                         t,
                         pos,
                         vel,
@@ -874,7 +874,10 @@ namespace Autodesk.Max.Remoting
                         hitPoint,
                         norm,
                         friction,
-                        inheritedVel})));
+                        inheritedVel};
+            var _result = ((bool)(this.Invoke(new CheckCollisionHandler(this.CheckCollision_ImplICollision), _args)));
+            at = ((float)(_args[4]));
+            return _result;
         }
         
         private bool CheckCollision_ImplICollision(int t, IPoint3 pos, IPoint3 vel, float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
