@@ -68,7 +68,12 @@ namespace Autodesk.Max.Remoting.IImageViewer
             if (!InvokeRequired)
                 return ((IntPtr)EventHandlerCB_ImplPreEventHandlerCallback(hWnd, message, wParam, lParam, ref propagate));
             else
-                return ((IntPtr)Invoke(new EventHandlerCBHandler(EventHandlerCB_ImplPreEventHandlerCallback), new object[] { hWnd, message, wParam, lParam, propagate }));
+            {
+                object[] args = new object[] { hWnd, message, wParam, lParam, propagate };
+                IntPtr result = ((IntPtr)Invoke(new EventHandlerCBHandler(EventHandlerCB_ImplPreEventHandlerCallback), args));
+                propagate = (bool)args[4];
+                return result;
+            }
         }
 
         /// <summary>
