@@ -86,26 +86,28 @@ namespace Autodesk.Max.Remoting.IKSys {
     #region Impl
 
     public Autodesk.Max.IKSys.Link.DofAxis DofAxis {
-      get { return Impl.DofAxis; }
-      set { Impl.DofAxis = value; }
+      get { return InvokeRequired ? (Autodesk.Max.IKSys.Link.DofAxis)Invoke(new DofAxisGetter(() => Impl.DofAxis), new object[]{}) : Impl.DofAxis; }
+      set { if (InvokeRequired) Invoke(new DofAxisSetter(v => Impl.DofAxis = v), new object[]{value}); else Impl.DofAxis = value; }
     }
 
     public float DofValue {
-      get { return Impl.DofValue; }
-      set { Impl.DofValue = value; }
+      get { return InvokeRequired ? (float)Invoke(new DofValueGetter(() => Impl.DofValue), new object[]{}) : Impl.DofValue; }
+      set { if (InvokeRequired) Invoke(new DofValueSetter(v => Impl.DofValue = v), new object[]{value}); else Impl.DofValue = value; }
     }
 
     public float InitValue {
-      get { return Impl.InitValue; }
-      set { Impl.InitValue = value; }
+      get { return InvokeRequired ? (float)Invoke(new InitValueGetter(() => Impl.InitValue), new object[]{}) : Impl.InitValue; }
+      set { if (InvokeRequired) Invoke(new InitValueSetter(v => Impl.InitValue = v), new object[]{value}); else Impl.InitValue = value; }
     }
 
     public Autodesk.Max.IPoint2 Limits {
       get { 
-        return new RPoint2(Impl.Limits, __Sync); 
+        Autodesk.Max.IPoint2 ret = InvokeRequired ? (Autodesk.Max.IPoint2)Invoke(new LimitsGetter(() => Impl.Limits), new object[]{}) : Impl.Limits;
+        return ret == null ? null : new RPoint2(ret, __Sync); 
       }
       set { 
-        Impl.Limits = (Autodesk.Max.IPoint2)(value as RPoint2).Implementation; 
+        LimitsSetter setter = p => Impl.Limits = p != null ? (Autodesk.Max.IPoint2)((p as Autodesk.Max.IImplementable).Implementation) : null;
+        if (InvokeRequired) Invoke(setter, new object[]{value}); else setter(value); 
       }
     }
 
