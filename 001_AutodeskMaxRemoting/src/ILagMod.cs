@@ -34,13 +34,48 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
+                Autodesk.Max.IBitArray ret;
+                if (this.InvokeRequired)
+                {
+                    ret = ((Autodesk.Max.IBitArray)(this.Invoke(new TempBitArrayGetHandler(this.TempBitArrayGet_ImplILagMod), new object[0])));
+                }
+                else
+                {
+                    ret = this.TempBitArrayGet_ImplILagMod();
+                }
+                if ((ret == null))
+                {
+                    return null;
+                }
                 // A new wrapper is made on each read and shares this object's sync.
-                return new Autodesk.Max.Remoting.RBitArray(Impl.TempBitArray, this.__Sync);
+                return new Autodesk.Max.Remoting.RBitArray(ret, this.__Sync);
             }
             set
             {
-                Impl.TempBitArray = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(new TempBitArraySetHandler(this.TempBitArraySet_ImplILagMod), new object[] {
+                            value});
+                }
+                else
+                {
+                    this.TempBitArraySet_ImplILagMod(value);
+                }
             }
+        }
+
+        private delegate Autodesk.Max.IBitArray TempBitArrayGetHandler();
+
+        private Autodesk.Max.IBitArray TempBitArrayGet_ImplILagMod()
+        {
+            return Impl.TempBitArray;
+        }
+
+        private delegate void TempBitArraySetHandler(Autodesk.Max.IBitArray value);
+
+        private void TempBitArraySet_ImplILagMod(Autodesk.Max.IBitArray value)
+        {
+            Impl.TempBitArray = ((value != null) ? ((Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation) : null);
         }
 
         /// <summary>
