@@ -195,9 +195,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
             if (this.InvokeRequired)
             {
                 // On this path filePath goes into an object array for Invoke, and the value the
-                // callee writes back is not copied into the caller's variable. Only the direct
-                // call in the else branch updates the ref argument.
-                return ((bool)(this.Invoke(new GetFullFilePathHandler_(this.GetFullFilePath_ImplAssetUser), filePath)));
+                // callee writes back into that array is copied into the caller's variable.
+                object[] _args = new object[] { filePath };
+                bool _result = ((bool)(this.Invoke(new GetFullFilePathHandler_(this.GetFullFilePath_ImplAssetUser), _args)));
+                filePath = ((string)(_args[0]));
+                return _result;
             }
             else
             {
