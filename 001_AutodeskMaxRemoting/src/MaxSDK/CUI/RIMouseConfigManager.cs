@@ -14,8 +14,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.CUI {
         public bool GetOperationShortcut(Autodesk.Max.MaxSDK.CUI.OperationMode eOperation, ref Autodesk.Max.MaxSDK.CUI.KeyOption eKey, ref Autodesk.Max.MaxSDK.CUI.MouseButtonOption eButton) {
             // Invoke returns object, so the boxed bool is unboxed here. The private _Impl method
             // is the only place that touches Impl.
-            if (InvokeRequired)
-                return (bool)Invoke(new GetOperationShortcutHandler(GetOperationShortcut_ImplIMouseConfigManager), new object[] {eOperation, eKey, eButton});
+            if (InvokeRequired) {
+                object[] args = new object[] {eOperation, eKey, eButton};
+                bool result = (bool)Invoke(new GetOperationShortcutHandler(GetOperationShortcut_ImplIMouseConfigManager), args);
+                eKey = (Autodesk.Max.MaxSDK.CUI.KeyOption)args[1];
+                eButton = (Autodesk.Max.MaxSDK.CUI.MouseButtonOption)args[2];
+                return result;
+            }
             return GetOperationShortcut_ImplIMouseConfigManager(eOperation, ref eKey, ref eButton);
         }
         /// <summary>
@@ -29,8 +34,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.CUI {
         /// values into an object array for Invoke.
         /// </summary>
         public bool GetValueOfOperationParameter(Autodesk.Max.MaxSDK.CUI.OperationParameter parmeter, ref int ivalue) {
-            if (InvokeRequired)
-                return (bool)Invoke(new GetValueOfOperationParameterHandler(GetValueOfOperationParameter_ImplIMouseConfigManager), new object[] {parmeter, ivalue});
+            if (InvokeRequired) {
+                object[] args = new object[] {parmeter, ivalue};
+                bool result = (bool)Invoke(new GetValueOfOperationParameterHandler(GetValueOfOperationParameter_ImplIMouseConfigManager), args);
+                ivalue = (int)args[1];
+                return result;
+            }
             return GetValueOfOperationParameter_ImplIMouseConfigManager(parmeter, ref ivalue);
         }
         private bool GetValueOfOperationParameter_ImplIMouseConfigManager(Autodesk.Max.MaxSDK.CUI.OperationParameter parmeter, ref int ivalue) {
