@@ -15,7 +15,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         public void GetUIName(ref string name) {
             // The string is placed in the Invoke argument array by value.
             if (InvokeRequired) {
-                Invoke(new GetUINameHandler(GetUIName_ImplIDataChannelEngine), new object[] {name});
+                object[] args = new object[] {name};
+                Invoke(new GetUINameHandler(GetUIName_ImplIDataChannelEngine), args);
+                name = (string)args[0];
             } else {
                 GetUIName_ImplIDataChannelEngine(ref name);
             }
@@ -25,7 +27,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         }
         public void GetOperandInfo(ref string info) {
             if (InvokeRequired) {
-                Invoke(new GetOperandInfoHandler(GetOperandInfo_ImplIDataChannelEngine), new object[] {info});
+                object[] args = new object[] {info};
+                Invoke(new GetOperandInfoHandler(GetOperandInfo_ImplIDataChannelEngine), args);
+                info = (string)args[0];
             } else {
                 GetOperandInfo_ImplIDataChannelEngine(ref info);
             }
@@ -35,7 +39,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         }
         public void GetTooltip(ref string name) {
             if (InvokeRequired) {
-                Invoke(new GetTooltipHandler(GetTooltip_ImplIDataChannelEngine), new object[] {name});
+                object[] args = new object[] {name};
+                Invoke(new GetTooltipHandler(GetTooltip_ImplIDataChannelEngine), args);
+                name = (string)args[0];
             } else {
                 GetTooltip_ImplIDataChannelEngine(ref name);
             }
@@ -71,8 +77,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             Impl.InputType(data==null?null:(Autodesk.Max.MaxSDK.ChannelData.IIOutputData)((data as IImplementable).Implementation));
         }
         public bool ValidConditions(ref string errorString) {
-            if (InvokeRequired)
-                return (bool)Invoke(new ValidConditionsHandler(ValidConditions_ImplIDataChannelEngine), new object[] {errorString});
+            if (InvokeRequired) {
+                object[] args = new object[] {errorString};
+                bool result = (bool)Invoke(new ValidConditionsHandler(ValidConditions_ImplIDataChannelEngine), args);
+                errorString = (string)args[0];
+                return result;
+            }
             return ValidConditions_ImplIDataChannelEngine(ref errorString);
         }
         private bool ValidConditions_ImplIDataChannelEngine(ref string errorString) {
