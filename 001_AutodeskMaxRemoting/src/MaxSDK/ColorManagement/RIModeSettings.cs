@@ -293,7 +293,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
       return Impl.NumFileIORules;
     }
     /// <summary>
-    /// The ref parameters carry the rule's fields back to the caller when the call runs inline.
+    /// The ref parameters carry the rule's fields back to the caller.
     /// </summary>
     private delegate bool GetFileIORuleHandler(uint idx, ref string ruleName, ref string pattern, ref string ext, ref string regex, ref string colorSpace);
     
@@ -304,13 +304,20 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
       }
       // When marshalled, the current values of the ref arguments are boxed into a fresh argument
       // array and handed to Invoke.
-      return ((bool)(Invoke(new GetFileIORuleHandler(GetFileIORule_ImplIModeSettings), new object[] {
+      object[] args = new object[] {
                     idx,
                     ruleName,
                     pattern,
                     ext,
                     regex,
-                    colorSpace})));
+                    colorSpace};
+      bool result = ((bool)(Invoke(new GetFileIORuleHandler(GetFileIORule_ImplIModeSettings), args)));
+      ruleName = ((string)(args[1]));
+      pattern = ((string)(args[2]));
+      ext = ((string)(args[3]));
+      regex = ((string)(args[4]));
+      colorSpace = ((string)(args[5]));
+      return result;
     }
 
     private bool GetFileIORule_ImplIModeSettings(uint idx, ref string ruleName, ref string pattern, ref string ext, ref string regex, ref string colorSpace) {
@@ -357,8 +364,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
       Impl.FileIORulesCaseSensitive = bCaseSensitive;
     }
     /// <summary>
-    /// Besides the color space, the method yields through ruleIndex which file rule matched, when
-    /// the call runs inline.
+    /// Besides the color space, the method yields through ruleIndex which file rule matched.
     /// </summary>
     private delegate string GetColorSpaceFromImageFilePathHandler(string filePath, ref uint ruleIndex);
     
@@ -367,9 +373,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
       {
         return GetColorSpaceFromImageFilePath_ImplIModeSettings(filePath, ref ruleIndex);
       }
-      return ((string)(Invoke(new GetColorSpaceFromImageFilePathHandler(GetColorSpaceFromImageFilePath_ImplIModeSettings), new object[] {
+      object[] args = new object[] {
                     filePath,
-                    ruleIndex})));
+                    ruleIndex};
+      string result = ((string)(Invoke(new GetColorSpaceFromImageFilePathHandler(GetColorSpaceFromImageFilePath_ImplIModeSettings), args)));
+      ruleIndex = ((uint)(args[1]));
+      return result;
     }
 
     private string GetColorSpaceFromImageFilePath_ImplIModeSettings(string filePath, ref uint ruleIndex) {
@@ -422,11 +431,16 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
       {
         return GetDefaultDisplayView_ImplIModeSettings(target, ref automatic, ref display, ref view);
       }
-      return ((bool)(Invoke(new GetDefaultDisplayViewHandler(GetDefaultDisplayView_ImplIModeSettings), new object[] {
+      object[] args = new object[] {
                     target,
                     automatic,
                     display,
-                    view})));
+                    view};
+      bool result = ((bool)(Invoke(new GetDefaultDisplayViewHandler(GetDefaultDisplayView_ImplIModeSettings), args)));
+      automatic = ((bool)(args[1]));
+      display = ((string)(args[2]));
+      view = ((string)(args[3]));
+      return result;
     }
 
     private bool GetDefaultDisplayView_ImplIModeSettings(Autodesk.Max.MaxSDK.ColorManagement.DisplayViewTarget target, ref bool automatic, ref string display, ref string view) {
