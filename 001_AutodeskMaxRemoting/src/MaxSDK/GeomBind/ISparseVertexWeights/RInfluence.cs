@@ -17,11 +17,13 @@ public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISp
     /// through its Implementation, not through this wrapper.
     /// </summary>
     Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence impl;
+    ISynchronizeInvoke invoker;
     internal Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence Impl { get { return impl; } }
     public RInfluence(Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence impl, ISynchronizeInvoke sync)
         : base(sync)
     {
         this.impl = impl;
+        this.invoker = sync;
     }
 
     public virtual void Dispose()
@@ -60,19 +62,24 @@ public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISp
     }
 
       /// <summary>
-      /// Unlike the other wrappers, Index and Weight read and write the wrapped object directly on
-      /// the calling thread, with no Invoke to the owning thread.
+      /// Index and Weight read and write the wrapped object on its owning thread, using Invoke
+      /// when called from another thread.
       /// </summary>
       public uint Index
       {
          get
          {
+            if (invoker != null && invoker.InvokeRequired)
+               return (uint)invoker.Invoke(new Func<uint>(() => Impl.Index), null);
             return Impl.Index;
          }
 
          set
          {
-            Impl.Index = value;
+            if (invoker != null && invoker.InvokeRequired)
+               invoker.Invoke(new Action(() => Impl.Index = value), null);
+            else
+               Impl.Index = value;
          }
       }  
   
@@ -80,12 +87,17 @@ public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISp
       {
          get
          {
+            if (invoker != null && invoker.InvokeRequired)
+               return (double)invoker.Invoke(new Func<double>(() => Impl.Weight), null);
             return Impl.Weight;
          }
 
          set
          {
-            Impl.Weight = value;
+            if (invoker != null && invoker.InvokeRequired)
+               invoker.Invoke(new Action(() => Impl.Weight = value), null);
+            else
+               Impl.Weight = value;
          }
       }  
 
