@@ -49,9 +49,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
         public IIConsolidationStrategy Strategy {
             get {
-                // Always wraps, even if Strategy is null; the setter requires an
+                // Wraps a non-null Strategy and returns null otherwise; the setter requires an
                 // RIConsolidationStrategy and throws on any other type or null.
-                return new RIConsolidationStrategy(Impl.Strategy, __Sync);
+                var strategy = Impl.Strategy;
+                return strategy == null ? null : new RIConsolidationStrategy(strategy, __Sync);
             }
             set {
                 Impl.Strategy = (IIConsolidationStrategy) ((RIConsolidationStrategy) value).Implementation;
@@ -59,7 +60,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
         public IIConsolidationKey Key {
             get {
-                return new RIConsolidationKey(Impl.Key, __Sync);
+                var key = Impl.Key;
+                return key == null ? null : new RIConsolidationKey(key, __Sync);
             }
             set {
                 Impl.Key = (IIConsolidationKey) ((RIConsolidationKey) value).Implementation;
