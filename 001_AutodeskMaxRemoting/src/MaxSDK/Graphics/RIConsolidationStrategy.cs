@@ -35,9 +35,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             if (obj == null) {
                 return false;
             }
-            // The cast throws InvalidCastException when obj is not an IIConsolidationStrategy,
-            // rather than returning false.
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy)obj);
+            // An obj that is not an IIConsolidationStrategy becomes null here,
+            // so false is returned.
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy other) {
             if ((object)other == null) {
