@@ -34,9 +34,15 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 		public Boolean GetShaderInputParameterName( Autodesk.Max.MaxSDK.Graphics.IParameterTranslator.SubMtlBaseType type,  Int32 subMtlBaseIndex, ref  String shaderInputParamName)
 		{
-			// The marshalled branch passes shaderInputParamName by value inside the object array.
-			// Only the direct branch passes it by ref to the inner call.
-			if (InvokeRequired) return (Boolean)Invoke(new GetShaderInputParameterNameHandler(GetShaderInputParameterName_ImplIParameterTranslator), new object[] { type, subMtlBaseIndex, shaderInputParamName });
+			// The marshalled branch passes shaderInputParamName inside the object array and copies
+			// the value written there back to the caller. The direct branch passes it by ref.
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { type, subMtlBaseIndex, shaderInputParamName };
+				Boolean result = (Boolean)Invoke(new GetShaderInputParameterNameHandler(GetShaderInputParameterName_ImplIParameterTranslator), args);
+				shaderInputParamName = (String)args[2];
+				return result;
+			}
 			return GetShaderInputParameterName_ImplIParameterTranslator(type, subMtlBaseIndex, ref shaderInputParamName);
 		}
 
