@@ -57,9 +57,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null object that is not an IIPrimitiveRenderer throws InvalidCastException
-            // here rather than returning false.
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)obj);
+            // A non-null object that is not an IIPrimitiveRenderer is not equal, so false is
+            // returned.
+            return obj is Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer other && Equals(other);
         }
 
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer other) {
