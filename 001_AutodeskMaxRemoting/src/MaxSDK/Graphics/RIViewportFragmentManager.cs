@@ -58,9 +58,12 @@ public class RIViewportFragmentManager : RFPStaticInterface, IIViewportFragmentM
     public IClass_ID GetDefaultCustomShadingFragmentClassID (ref Boolean bUseSameFragmentForWireframeViews)
     {
         // On the Invoke path, the flag travels inside an object array, so any value the
-        // implementation writes lands in that array. Only the direct path updates the caller's
+        // implementation writes lands in that array and is copied back to the caller's
         // variable.
-        var result = InvokeRequired ? (IClass_ID) Invoke (new GetDefaultCustomShadingFragmentClassIDHandler (GetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager), new object[] {bUseSameFragmentForWireframeViews}) : GetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager (ref bUseSameFragmentForWireframeViews);
+        bool invoke = InvokeRequired;
+        object[] args = new object[] {bUseSameFragmentForWireframeViews};
+        var result = invoke ? (IClass_ID) Invoke (new GetDefaultCustomShadingFragmentClassIDHandler (GetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager), args) : GetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager (ref bUseSameFragmentForWireframeViews);
+        if (invoke) bUseSameFragmentForWireframeViews = (Boolean)args[0];
         if (result as Object == null) return null;
         // The class ID is wrapped so that further access to it goes through the same sync.
         return new RClass_ID (result, __Sync);
