@@ -95,9 +95,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			
 			if (InvokeRequired)
 			{
-				// On the marshalled path the value is placed in a boxed argument array, so the ref
-				// parameter is written only on the direct path below.
-				Invoke(new GetIntHandler(GetInt_ImplINodePropertyValue), new object[1]{val});
+				// On the marshalled path the value is placed in a boxed argument array and copied
+				// back into the ref parameter afterwards.
+				object[] args = new object[1]{val};
+				Invoke(new GetIntHandler(GetInt_ImplINodePropertyValue), args);
+				val = (int)args[0];
 			}
 			else
 			{
@@ -117,7 +119,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			
 			if (InvokeRequired)
 			{
-				Invoke(new GetFloatHandler(GetFloat_ImplINodePropertyValue), new object[1]{val});
+				object[] args = new object[1]{val};
+				Invoke(new GetFloatHandler(GetFloat_ImplINodePropertyValue), args);
+				val = (float)args[0];
 			}
 			else
 			{
@@ -163,7 +167,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			{
 				// Like GetInt, the string is boxed into the argument array when the call is
 				// marshalled.
-				Invoke(new GetStringHandler(GetString_ImplINodePropertyValue), new object[1]{val});
+				object[] args = new object[1]{val};
+				Invoke(new GetStringHandler(GetString_ImplINodePropertyValue), args);
+				val = (string)args[0];
 			}
 			else
 			{
