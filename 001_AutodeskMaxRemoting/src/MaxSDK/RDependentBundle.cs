@@ -53,14 +53,19 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 		  get
 		  {
-			// Unlike the other members, these accessors are not marshalled. They run on whichever
-			// thread the caller is on.
+			// Like the other members, these accessors are marshalled to the owning thread when
+			// required.
+			if (InvokeRequired)
+			  return (string)this.Invoke(new Func<string>(() => Impl.MUpgradeCode));
 			return Impl.MUpgradeCode;
 		  }
 
 		  set
 		  {
-			Impl.MUpgradeCode = value;
+			if (InvokeRequired)
+			  this.Invoke(new Action<string>(v => Impl.MUpgradeCode = v), value);
+			else
+			  Impl.MUpgradeCode = value;
 		  }
 		}
 
@@ -69,12 +74,17 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 		  get
 		  {
+			if (InvokeRequired)
+			  return (string)this.Invoke(new Func<string>(() => Impl.MVersionMin));
 			return Impl.MVersionMin;
 		  }
 
 		  set
 		  {
-			Impl.MVersionMin = value;
+			if (InvokeRequired)
+			  this.Invoke(new Action<string>(v => Impl.MVersionMin = v), value);
+			else
+			  Impl.MVersionMin = value;
 		  }
 		}
 
@@ -83,12 +93,17 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 		  get
 		  {
+			if (InvokeRequired)
+			  return (string)this.Invoke(new Func<string>(() => Impl.MVersionMax));
 			return Impl.MVersionMax;
 		  }
 
 		  set
 		  {
-			Impl.MVersionMax = value;
+			if (InvokeRequired)
+			  this.Invoke(new Action<string>(v => Impl.MVersionMax = v), value);
+			else
+			  Impl.MVersionMax = value;
 		  }
 		}
 
