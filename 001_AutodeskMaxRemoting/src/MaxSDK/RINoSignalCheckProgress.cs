@@ -63,13 +63,13 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		}
 
 		/// <summary>
-		/// The cast throws InvalidCastException for a non-null object that is not an
-		/// IINoSignalCheckProgress, so Equals can throw rather than return false.
+		/// A non-null object that is not an IINoSignalCheckProgress
+		/// compares unequal, so Equals returns false for it.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((IINoSignalCheckProgress) obj);
+			return Equals(obj as IINoSignalCheckProgress);
 		}
 
 		public object Implementation
