@@ -63,10 +63,12 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			if (InvokeRequired)
 			{
-				// Invoke receives the ref values boxed in an array, and they are never copied
-				// back, so on this path the caller's sampled positions keep the values they had
-				// before the call.
-				Invoke (new SampleApertureHandler(SampleAperture_ImplIPhysicalCamera_BitmapApertureSampler), new Object[] { sample_u,sample_v,sampled_position_u,sampled_position_v,sample_weight });
+				// Invoke receives the ref values boxed in an array; the updated values are read
+				// back from that array into the caller's sampled positions.
+				Object[] args = new Object[] { sample_u,sample_v,sampled_position_u,sampled_position_v,sample_weight };
+				Invoke (new SampleApertureHandler(SampleAperture_ImplIPhysicalCamera_BitmapApertureSampler), args);
+				sampled_position_u = (float) args[2];
+				sampled_position_v = (float) args[3];
 			}
 			else
 			{
