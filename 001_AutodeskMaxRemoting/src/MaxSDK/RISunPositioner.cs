@@ -60,7 +60,14 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// </summary>
         public System.Boolean GetDayOfYear(ref System.Int32 day_of_year, System.Int32 t, Autodesk.Max.IInterval validity)
         {
-            return InvokeRequired ? (System.Boolean)Invoke(new GetDayOfYearHandler(GetDayOfYear_ImplISunPositioner), day_of_year, t, validity) : GetDayOfYear_ImplISunPositioner(ref day_of_year, t, validity);
+            if (InvokeRequired)
+            {
+                var args = new object[] { day_of_year, t, validity };
+                var result = (System.Boolean)Invoke(new GetDayOfYearHandler(GetDayOfYear_ImplISunPositioner), args);
+                day_of_year = (System.Int32)args[0];
+                return result;
+            }
+            return GetDayOfYear_ImplISunPositioner(ref day_of_year, t, validity);
         }
         /// <summary>
         /// The ref parameter is handed straight to the native call, so any value it writes lands in
