@@ -83,13 +83,15 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         {
             get
             {
-                // A new wrapper is built even when Impl.Next is null, so the end of the chain
-                // shows up as a wrapper, never as null here.
-                return new RVertexNormal(Impl.Next, __Sync);
+                // A new wrapper is built only when Impl.Next is not null, so the end of the chain
+                // shows up as null here.
+                IVertexNormal n = Impl.Next;
+                if (n == null) return null;
+                return new RVertexNormal(n, __Sync);
             }
             set
             {
-                Impl.Next = (IVertexNormal)(value as RVertexNormal).Implementation;
+                Impl.Next = value != null ? (IVertexNormal)(value as IImplementable).Implementation : null;
             }
         }
 
