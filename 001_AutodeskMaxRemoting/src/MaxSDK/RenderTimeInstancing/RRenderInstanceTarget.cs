@@ -149,7 +149,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     public bool GetLife(ref float age, ref float lifespan) {
       if (InvokeRequired) {
         // Invoke receives the two values boxed in an object array.
-        return (bool)Invoke(new GetLifeHandler(GetLife_ImplRenderInstanceTarget), new object[]{age, lifespan});
+        var args = new object[]{age, lifespan};
+        var result = (bool)Invoke(new GetLifeHandler(GetLife_ImplRenderInstanceTarget), args);
+        age = (float)args[0];
+        lifespan = (float)args[1];
+        return result;
       }
       return GetLife_ImplRenderInstanceTarget(ref age, ref lifespan);
     }
