@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// object compare equal and hash alike.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IIRenderSettingsContainer)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIRenderSettingsContainer); }
         /// <summary>
         /// The other side is unwrapped the same way, so comparing a proxy with a differently
         /// wrapped view of the same object still matches.
