@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// On the direct path the abort flag is passed by reference to the host; on the marshalled
         /// path it travels boxed in the argument array.
         /// </summary>
-        public void SetTranslationProgressTitle(string title, ref Boolean abort_immediately) { if (InvokeRequired) { Invoke(new SetTranslationProgressTitleHandler(SetTranslationProgressTitle_ImplITranslationProgress), new object[]{title, abort_immediately}); return; } SetTranslationProgressTitle_ImplITranslationProgress(title, ref abort_immediately); }
+        public void SetTranslationProgressTitle(string title, ref Boolean abort_immediately) { if (InvokeRequired) { object[] args = new object[]{title, abort_immediately}; Invoke(new SetTranslationProgressTitleHandler(SetTranslationProgressTitle_ImplITranslationProgress), args); abort_immediately = (Boolean)args[1]; return; } SetTranslationProgressTitle_ImplITranslationProgress(title, ref abort_immediately); }
         private delegate void SetTranslationProgressTitleHandler(string title, ref Boolean abort_immediately);
         private void SetTranslationProgressTitle_ImplITranslationProgress(string title, ref Boolean abort_immediately) { Impl.SetTranslationProgressTitle(title, ref abort_immediately); }
         #endregion
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// Done and total are passed unchanged, with no range check, and the abort flag is handled
         /// as in the title update.
         /// </summary>
-        public void SetTranslationProgress(UInt32 done, UInt32 total, ref Boolean abort_immediately) { if (InvokeRequired) { Invoke(new SetTranslationProgressHandler(SetTranslationProgress_ImplITranslationProgress), new object[]{done, total, abort_immediately}); return; } SetTranslationProgress_ImplITranslationProgress(done, total, ref abort_immediately); }
+        public void SetTranslationProgress(UInt32 done, UInt32 total, ref Boolean abort_immediately) { if (InvokeRequired) { object[] args = new object[]{done, total, abort_immediately}; Invoke(new SetTranslationProgressHandler(SetTranslationProgress_ImplITranslationProgress), args); abort_immediately = (Boolean)args[2]; return; } SetTranslationProgress_ImplITranslationProgress(done, total, ref abort_immediately); }
         private delegate void SetTranslationProgressHandler(UInt32 done, UInt32 total, ref Boolean abort_immediately);
         private void SetTranslationProgress_ImplITranslationProgress(UInt32 done, UInt32 total, ref Boolean abort_immediately) { Impl.SetTranslationProgress(done, total, ref abort_immediately); }
         #endregion
