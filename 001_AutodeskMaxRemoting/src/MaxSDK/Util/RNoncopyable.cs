@@ -67,8 +67,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 	{
 		if(obj == null)
 		return false;
-		// Like the string-cast proxy, a non-null argument of another type throws on this cast.
-		INoncopyable other=(INoncopyable)obj;
+		// A non-null argument of another type yields null here, which compares as not equal.
+		INoncopyable other=obj as INoncopyable;
 		return this.Equals(other);
 	}
 	
