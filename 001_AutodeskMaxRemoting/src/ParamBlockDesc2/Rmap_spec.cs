@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
         {
             // Each read allocates a new wrapper, so compare results with Equals rather than by
             // reference.
-            get { return new RParamMap2UserDlgProc(Impl.DlgProc, __Sync); }
+            get { var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
             // Only an RParamMap2UserDlgProc is accepted; any other implementation throws
             // InvalidCastException, and so does null.
             set { Impl.DlgProc = (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((RParamMap2UserDlgProc)value)).Implementation; }
