@@ -47,9 +47,8 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			}
 
-			// The cast throws InvalidCastException when obj is not an IATSUserList, rather than
-			// returning false.
-			return Equals((IATSUserList)obj);
+			// When obj is not an IATSUserList the conversion yields null, so the result is false.
+			return Equals(obj as IATSUserList);
 		}
 
 		public bool Equals(IATSUserList other) {
