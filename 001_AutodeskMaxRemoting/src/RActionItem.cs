@@ -397,9 +397,14 @@ public class RActionItem : RFPMixinInterface, IActionItem {
 
     public bool GetIconFileName(ref string fileName) {
         // When marshalled, the ref value is copied into the argument array and any update made by
-        // the native call is not copied back into fileName. Only the direct path updates the
-        // caller's variable.
-        return InvokeRequired ? (bool)Invoke(new GetIconFileNameHandler(GetIconFileName_ImplActionItem), new object[] {fileName}) : GetIconFileName_ImplActionItem(ref fileName);
+        // the native call is copied back into fileName from that array.
+        if (InvokeRequired) {
+            object[] args = new object[] {fileName};
+            bool result = (bool)Invoke(new GetIconFileNameHandler(GetIconFileName_ImplActionItem), args);
+            fileName = (string)args[0];
+            return result;
+        }
+        return GetIconFileName_ImplActionItem(ref fileName);
     }
 
     private bool GetIconFileName_ImplActionItem(ref string fileName) {
