@@ -325,9 +325,12 @@ namespace Autodesk.Max.Remoting
       if (InvokeRequired)
       {
             GetButtonTextHandler handler = new GetButtonTextHandler(GetButtonText_ImplActionTable);
-            // Invoke receives the current string value in its argument array. The ref target keeps
-            // whatever it held before the call.
-            return (bool)Invoke( handler, cmdId, buttonText);
+            // Invoke receives the current string value in its argument array, and the value left
+            // there by the call is copied back to the ref target.
+            object[] args = new object[] { cmdId, buttonText };
+            bool result = (bool)Invoke( handler, args);
+            buttonText = (string)args[1];
+            return result;
       }
       
       return GetButtonText_ImplActionTable(cmdId, ref buttonText);
@@ -346,7 +349,10 @@ namespace Autodesk.Max.Remoting
       if (InvokeRequired)
       {
             GetMenuTextHandler handler = new GetMenuTextHandler(GetMenuText_ImplActionTable);
-            return (bool)Invoke( handler, cmdId, menuText);
+            object[] args = new object[] { cmdId, menuText };
+            bool result = (bool)Invoke( handler, args);
+            menuText = (string)args[1];
+            return result;
       }
       
       return GetMenuText_ImplActionTable(cmdId, ref menuText);
@@ -365,7 +371,10 @@ namespace Autodesk.Max.Remoting
       if (InvokeRequired)
       {
             GetDescriptionTextHandler handler = new GetDescriptionTextHandler(GetDescriptionText_ImplActionTable);
-            return (bool)Invoke( handler, cmdId, descText);
+            object[] args = new object[] { cmdId, descText };
+            bool result = (bool)Invoke( handler, args);
+            descText = (string)args[1];
+            return result;
       }
       
       return GetDescriptionText_ImplActionTable(cmdId, ref descText);
@@ -454,7 +463,9 @@ namespace Autodesk.Max.Remoting
       if (InvokeRequired)
       {
             WritePersistentActionIdHandler handler = new WritePersistentActionIdHandler(WritePersistentActionId_ImplActionTable);
-            Invoke(handler, cmdId, idString);
+            object[] args = new object[] { cmdId, idString };
+            Invoke(handler, args);
+            idString = (string)args[1];
       }
       else
         WritePersistentActionId_ImplActionTable(cmdId, ref idString);
