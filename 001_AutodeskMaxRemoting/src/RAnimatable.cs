@@ -179,11 +179,18 @@ namespace Autodesk.Max.Remoting
 		private delegate bool GetMacroRecorderNameHandler (bool used_as_rhs_value, ref string objectSpecifiedName);
 		/// <summary>
 		/// On the marshalled path the arguments travel in an object array, so objectSpecifiedName
-		/// gets a copy of its value. Only the direct path passes it by reference.
+		/// is read back from that array after the call. The direct path passes it by reference.
 		/// </summary>
 		public bool GetMacroRecorderName(bool used_as_rhs_value, ref string objectSpecifiedName)
 		{
-			return InvokeRequired? (bool)Invoke(new GetMacroRecorderNameHandler(GetMacroRecorderName_ImplAnimatable),used_as_rhs_value, objectSpecifiedName) : GetMacroRecorderName_ImplAnimatable(used_as_rhs_value, ref objectSpecifiedName);
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { used_as_rhs_value, objectSpecifiedName };
+				bool result = (bool)Invoke(new GetMacroRecorderNameHandler(GetMacroRecorderName_ImplAnimatable), args);
+				objectSpecifiedName = (string)args[1];
+				return result;
+			}
+			return GetMacroRecorderName_ImplAnimatable(used_as_rhs_value, ref objectSpecifiedName);
 		}
 		private bool GetMacroRecorderName_ImplAnimatable(bool used_as_rhs_value, ref string objectSpecifiedName)
 		{
