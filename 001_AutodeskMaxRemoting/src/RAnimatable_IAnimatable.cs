@@ -517,9 +517,16 @@ namespace Autodesk.Max.Remoting
 		private delegate bool GetNextKeyTimeHandler (int t, uint flags, ref int nt);
 		public bool GetNextKeyTime(int t, uint flags, ref int nt)
 		{
-			// nt is passed by value inside the Invoke argument array; only the direct call passes
-			// it by reference.
-			return InvokeRequired? (bool)Invoke(new GetNextKeyTimeHandler(GetNextKeyTime_ImplAnimatable),t, flags, nt) : GetNextKeyTime_ImplAnimatable(t, flags, ref nt);
+			// nt travels inside the Invoke argument array and is copied back from it afterwards;
+			// the direct call passes it by reference.
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { t, flags, nt };
+				bool result = (bool)Invoke(new GetNextKeyTimeHandler(GetNextKeyTime_ImplAnimatable), args);
+				nt = (int)args[2];
+				return result;
+			}
+			return GetNextKeyTime_ImplAnimatable(t, flags, ref nt);
 		}
 		private bool GetNextKeyTime_ImplAnimatable(int t, uint flags, ref int nt)
 		{
@@ -1354,9 +1361,17 @@ namespace Autodesk.Max.Remoting
 		private delegate bool GetFCurveExtentsHandler (IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
 		public bool GetFCurveExtents(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
 		{
-			// As with the other ref members, min and max are written back only when no marshalling
-			// is needed.
-			return InvokeRequired? (bool)Invoke(new GetFCurveExtentsHandler(GetFCurveExtents_ImplAnimatable),dim, min, max, flags) : GetFCurveExtents_ImplAnimatable(dim, ref min, ref max, flags);
+			// When marshalling is needed, min and max are copied back from the Invoke argument
+			// array after the call.
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { dim, min, max, flags };
+				bool result = (bool)Invoke(new GetFCurveExtentsHandler(GetFCurveExtents_ImplAnimatable), args);
+				min = (float)args[1];
+				max = (float)args[2];
+				return result;
+			}
+			return GetFCurveExtents_ImplAnimatable(dim, ref min, ref max, flags);
 		}
 		private bool GetFCurveExtents_ImplAnimatable(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
 		{
