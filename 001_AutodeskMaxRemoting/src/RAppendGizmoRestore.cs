@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting {
@@ -13,7 +14,7 @@ namespace Autodesk.Max.Remoting {
         /// Setters accept only the matching R wrapper types; a null or foreign implementation
         /// throws on the cast.
         /// </summary>
-        public ISpecialFX Fx { get { return new RSpecialFX(Impl.Fx, __Sync); } set { Impl.Fx = (ISpecialFX)( (RSpecialFX)value ).Implementation; } }
+        public ISpecialFX Fx { get { var fx = ( __Sync != null && __Sync.InvokeRequired ) ? (ISpecialFX)__Sync.Invoke(new Func<ISpecialFX>(() => Impl.Fx), null) : Impl.Fx; return fx == null ? null : new RSpecialFX(fx, __Sync); } set { Impl.Fx = (ISpecialFX)( (RSpecialFX)value ).Implementation; } }
 
         public IINode Node { get { return new RINode(Impl.Node, __Sync); } set { Impl.Node = (IINode)( (RINode)value ).Implementation; } }
 
