@@ -24,9 +24,8 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // The cast throws InvalidCastException when obj is not an IBMM_Pyramid, so comparing with an
-      // unrelated type fails rather than returning false.
-      return Equals((IBMM_Pyramid)obj);
+      // An obj that is not an IBMM_Pyramid compares unequal.
+      return Equals(obj as IBMM_Pyramid);
     }
     public bool Equals(IBMM_Pyramid other) {
       if (null == other) return false;
