@@ -25,8 +25,8 @@ public class RBaseNode : Proxy, IImplementable, Autodesk.Max.IBaseNode, System.I
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // Non-null objects of other types make this cast throw instead of returning false.
-            return Equals((Autodesk.Max.IBaseNode)obj);
+            // Non-null objects of other types compare unequal.
+            return obj is Autodesk.Max.IBaseNode node && Equals(node);
         }
 
         public bool Equals(Autodesk.Max.IBaseNode other) {
