@@ -234,11 +234,16 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public bool OKToChangeTopology(ref string modName)
   {
     // On the forwarded path, modName is boxed into the args array. The value written by the callee
-    // lands in that array, not in the caller's variable.
-    return !this.InvokeRequired ? this.OKToChangeTopology_ImplBaseObject(ref modName) : (bool) this.Invoke((Delegate) new RBaseObject.OKToChangeTopologyHandler(this.OKToChangeTopology_ImplBaseObject), (object[]) new object[1]
+    // lands in that array and is copied back to the caller's variable afterwards.
+    if (!this.InvokeRequired)
+      return this.OKToChangeTopology_ImplBaseObject(ref modName);
+    object[] args = new object[1]
     {
       (object) modName
-    });
+    };
+    bool result = (bool) this.Invoke((Delegate) new RBaseObject.OKToChangeTopologyHandler(this.OKToChangeTopology_ImplBaseObject), args);
+    modName = (string) args[0];
+    return result;
   }
 
   private bool OKToChangeTopology_ImplBaseObject(ref string modName)
