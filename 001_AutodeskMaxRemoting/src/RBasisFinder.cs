@@ -42,9 +42,8 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException when obj is not an IBasisFinder, rather than
-            // returning false.
-            return this.Equals((IBasisFinder)obj);
+            // Returns false when obj is not an IBasisFinder.
+            return this.Equals(obj as IBasisFinder);
         }
 
         public bool Equals(IBasisFinder other)
