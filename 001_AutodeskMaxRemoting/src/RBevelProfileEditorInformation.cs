@@ -98,8 +98,11 @@ namespace Autodesk.Max.Remoting {
             if ((this.InvokeRequired == false)) {
                 return this.GetZoom_ImplBevelProfileEditorInformation(ref z);
             }
-            return ((bool)(this.Invoke(new GetZoomHandler(this.GetZoom_ImplBevelProfileEditorInformation), new object[] {
-                        z})));
+            object[] args = new object[] {
+                        z};
+            bool result = ((bool)(this.Invoke(new GetZoomHandler(this.GetZoom_ImplBevelProfileEditorInformation), args)));
+            z = ((float)(args[0]));
+            return result;
         }
 
         private bool GetZoom_ImplBevelProfileEditorInformation(ref float z) {
@@ -114,9 +117,13 @@ namespace Autodesk.Max.Remoting {
             if ((this.InvokeRequired == false)) {
                 return this.GetScrolls_ImplBevelProfileEditorInformation(ref hs, ref vs);
             }
-            return ((bool)(this.Invoke(new GetScrollsHandler(this.GetScrolls_ImplBevelProfileEditorInformation), new object[] {
+            object[] args = new object[] {
                         hs,
-                        vs})));
+                        vs};
+            bool result = ((bool)(this.Invoke(new GetScrollsHandler(this.GetScrolls_ImplBevelProfileEditorInformation), args)));
+            hs = ((int)(args[0]));
+            vs = ((int)(args[1]));
+            return result;
         }
 
         private bool GetScrolls_ImplBevelProfileEditorInformation(ref int hs, ref int vs) {
