@@ -80,8 +80,11 @@ namespace Autodesk.Max.Remoting {
 		public bool BuildCharacter(uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion) {
 			if (InvokeRequired) {
 				// On the Invoke path, width is boxed into the argument array by value. Whatever
-				// the callee writes to it stays in that array.
-				return (bool) Invoke(new BuildCharacterHandler(BuildCharacter_ImplBezFont), new object[] { index, height, shape, width, fontShapeVersion });
+				// the callee writes to it is read back from that array.
+				object[] args = new object[] { index, height, shape, width, fontShapeVersion };
+				bool result = (bool) Invoke(new BuildCharacterHandler(BuildCharacter_ImplBezFont), args);
+				width = (float) args[3];
+				return result;
 			}
 			// On the direct path, width is passed by ref, so the caller sees the value written by
 			// the host.
