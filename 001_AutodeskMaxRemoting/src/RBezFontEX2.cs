@@ -12,9 +12,12 @@ namespace Autodesk.Max.Remoting {
 
 		public bool BuildCharacterEx(uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion, bool ggo_native) {
 			if (InvokeRequired) {
-				// On this path width travels by value in the argument array. Only the direct path
-				// below passes it by ref.
-				return (bool) Invoke(new BuildCharacterExHandler(BuildCharacterEx_ImplBezFontEX2), new object[] { index, height, shape, width, fontShapeVersion, ggo_native });
+				// On this path width travels in the argument array and is copied back after the call.
+				// The direct path below passes it by ref.
+				object[] args = new object[] { index, height, shape, width, fontShapeVersion, ggo_native };
+				bool result = (bool) Invoke(new BuildCharacterExHandler(BuildCharacterEx_ImplBezFontEX2), args);
+				width = (float) args[3];
+				return result;
 			}
 			return BuildCharacterEx_ImplBezFontEX2(index, height, shape, ref width, fontShapeVersion, ggo_native);
 		}
