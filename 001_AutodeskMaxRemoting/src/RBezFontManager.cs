@@ -123,7 +123,10 @@ namespace Autodesk.Max.Remoting {
 			if (InvokeRequired) {
 				// Through Invoke, width is copied into the argument array. Only the direct call
 				// below passes it by ref.
-				return (bool) Invoke(new BuildCharacterExHandler(BuildCharacterEx_ImplBezFontManager), new object[] { handle, index, height, shape, width, fontShapeVersion, ggo_native });
+				object[] args_ = new object[] { handle, index, height, shape, width, fontShapeVersion, ggo_native };
+				bool result_ = (bool) Invoke(new BuildCharacterExHandler(BuildCharacterEx_ImplBezFontManager), args_);
+				width = (float) args_[4];
+				return result_;
 			}
 			return BuildCharacterEx_ImplBezFontManager(handle, index, height, shape, ref width, fontShapeVersion, ggo_native);
 		}
