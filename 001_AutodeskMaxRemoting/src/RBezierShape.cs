@@ -946,15 +946,18 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	/// <summary>
 	/// The marshalled branch passes polyOut and knotOut as boxed values in the Invoke argument
-	/// array. Whatever the native call writes lands in that array and is not read back here, so
-	/// only the direct branch updates the caller's variables.
+	/// array. Whatever the native call writes lands in that array and is read back into the
+	/// caller's variables.
 	/// </summary>
 	public void GetPolyAndKnot(int index, ref int polyOut, ref int knotOut)
 	{
 		if (base.InvokeRequired)
 		{
 			// Invoke receives copies of polyOut and knotOut, not references to them.
-			Invoke((Delegate)new GetPolyAndKnotHandler(GetPolyAndKnot_ImplBezierShape), index, polyOut, knotOut);
+			object[] args = new object[] { index, polyOut, knotOut };
+			Invoke((Delegate)new GetPolyAndKnotHandler(GetPolyAndKnot_ImplBezierShape), args);
+			polyOut = (int)args[1];
+			knotOut = (int)args[2];
 		}
 		else
 		{
@@ -1665,16 +1668,19 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	}
 
 	/// <summary>
-	/// Like GetPolyAndKnot, only the direct branch writes results back through the ref parameters.
-	/// The marshalled branch leaves the caller's variables as they were.
+	/// Like GetPolyAndKnot, both branches write results back through the ref parameters.
+	/// The marshalled branch reads them from the Invoke argument array.
 	/// </summary>
 	public void GetPolyAndVert(int index, ref int polyOut, ref int vertOut)
 	{
 		if (base.InvokeRequired)
 		{
 			// The boxed copies of polyOut and vertOut receive the native results and are then
-			// dropped.
-			Invoke((Delegate)new GetPolyAndVertHandler(GetPolyAndVert_ImplBezierShape), index, polyOut, vertOut);
+			// read back.
+			object[] args = new object[] { index, polyOut, vertOut };
+			Invoke((Delegate)new GetPolyAndVertHandler(GetPolyAndVert_ImplBezierShape), args);
+			polyOut = (int)args[1];
+			vertOut = (int)args[2];
 		}
 		else
 		{
