@@ -753,23 +753,40 @@ namespace Autodesk.Max.Remoting
 
 
 		/// <summary>
-		/// Bi does not go through InvokeRequired or Invoke; it reads and writes Impl.Bi on the
-		/// caller's thread. The getter wraps whatever Impl.Bi returns in a new RBitmapInfo, null
-		/// included.
+		/// Bi reads and writes Impl.Bi on the owning thread, like the other members. The getter
+		/// wraps a non-null Impl.Bi in a new RBitmapInfo and returns null as null.
 		/// </summary>
 		public IBitmapInfo Bi
 		{
 			get
 			{
-				return new RBitmapInfo(Impl.Bi, __Sync);
+				var result_ = InvokeRequired
+					? (IBitmapInfo)Invoke(new BiHandler(Bi_ImplBitmapIO))
+					: Bi_ImplBitmapIO();
+				return result_ == null ? null : new RBitmapInfo(result_, __Sync);
 			}
 			set
 			{
-				// value must be an RBitmapInfo, because it is cast to that concrete type before
-				// Implementation is read. Any other IBitmapInfo throws an InvalidCastException
-				// here.
-				Impl.Bi = (IBitmapInfo)((RBitmapInfo)(object)value).Implementation;
+				if (InvokeRequired)
+				{
+					Invoke(new BiHandlerSetter(Bi_ImplBitmapIO), value);
+					return;
+				}
+				Bi_ImplBitmapIO(value);
 			}
+		}
+
+		private IBitmapInfo Bi_ImplBitmapIO()
+		{
+			return Impl.Bi;
+		}
+
+		private void Bi_ImplBitmapIO(IBitmapInfo bi)
+		{
+			// A non-null value must be an RBitmapInfo, because it is cast to that concrete type
+			// before Implementation is read. Any other IBitmapInfo throws an InvalidCastException
+			// here. null clears the value.
+			Impl.Bi = (object)bi != null ? (IBitmapInfo)((RBitmapInfo)(object)bi).Implementation : null;
 		}
 
 		/// <summary>
@@ -927,6 +944,14 @@ namespace Autodesk.Max.Remoting
 		/// one must match its _ImplBitmapIO method exactly in parameter types and return type.
 		/// </summary>
 		private delegate string AuthorNameHandler();
+
+		#endregion
+
+		#region Nested type: BiHandler
+
+		private delegate IBitmapInfo BiHandler();
+
+		private delegate void BiHandlerSetter(IBitmapInfo bi);
 
 		#endregion
 
