@@ -494,24 +494,57 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RBMMVfbPalette(Impl.Pal, __Sync);
+				IBMMVfbPalette _retval = !this.InvokeRequired ? Pal_ImplBitmapManager() : (IBMMVfbPalette)Invoke(new PalHandler(Pal_ImplBitmapManager), new object[] { });
+				if (_retval == null) return null;
+				return new RBMMVfbPalette(_retval, __Sync);
 			}
 			set 
 			{
-				Impl.Pal = (IBMMVfbPalette)((RBMMVfbPalette)value).Implementation;
+				if (!this.InvokeRequired) Pal_ImplBitmapManager(value);
+				else Invoke(new PalHandlerSetter(Pal_ImplBitmapManager), new object[] { value });
 			}
+		}
+		
+		delegate IBMMVfbPalette PalHandler();
+		
+		delegate void PalHandlerSetter(IBMMVfbPalette pal);
+
+		IBMMVfbPalette Pal_ImplBitmapManager()
+		{
+			return Impl.Pal;
+		}
+
+		void Pal_ImplBitmapManager(IBMMVfbPalette pal)
+		{
+			Impl.Pal = (IBMMVfbPalette)((RBMMVfbPalette)pal).Implementation;
 		}
 		
 		public IBMM_IOList IoList
 		{
 			get
 			{
-				return new RBMM_IOList(Impl.IoList, __Sync);
+				IBMM_IOList _retval = !this.InvokeRequired ? IoList_ImplBitmapManager() : (IBMM_IOList)Invoke(new IoListHandler(IoList_ImplBitmapManager), new object[] { });
+				return new RBMM_IOList(_retval, __Sync);
 			}
 			set 
 			{
-				Impl.IoList = (IBMM_IOList)((RBMM_IOList)value).Implementation;
+				if (!this.InvokeRequired) IoList_ImplBitmapManager(value);
+				else Invoke(new IoListHandlerSetter(IoList_ImplBitmapManager), new object[] { value });
 			}
+		}
+		
+		delegate IBMM_IOList IoListHandler();
+		
+		delegate void IoListHandlerSetter(IBMM_IOList list);
+
+		IBMM_IOList IoList_ImplBitmapManager()
+		{
+			return Impl.IoList;
+		}
+
+		void IoList_ImplBitmapManager(IBMM_IOList list)
+		{
+			Impl.IoList = (IBMM_IOList)((RBMM_IOList)list).Implementation;
 		}
 		
 		public int DeleteAllMaps
