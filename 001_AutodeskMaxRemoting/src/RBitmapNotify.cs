@@ -50,9 +50,8 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// A non-null object that is not an IBitmapNotify makes this cast throw rather than
-			// return false.
-			return Equals((IBitmapNotify)obj);
+			// A non-null object that is not an IBitmapNotify is not equal.
+			return Equals(obj as IBitmapNotify);
 		}
 
 		/// <summary>
