@@ -53,8 +53,8 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// A non-null object of another type makes this cast throw instead of returning false.
-			return Equals((IBitmapProxyTemporaryDisableGuard)obj);
+			// A non-null object of another type is not equal.
+			return Equals(obj as IBitmapProxyTemporaryDisableGuard);
 		}
 
 		/// <summary>
