@@ -33,17 +33,51 @@ namespace Autodesk.Max.Remoting
     {
       // Wraps the real BitmapInfo in a new RBitmapInfo on every read, so two reads give two
       // distinct wrapper objects. Callers should not compare them by reference.
-      get => (IBitmapInfo) new RBitmapInfo(this.Impl.Bi, this.__Sync);
+      // A null info stays null.
+      get
+      {
+        IBitmapInfo ibitmapInfo = this.InvokeRequired ? (IBitmapInfo) this.Invoke((Delegate) new RBitmapStorage.BiHandler(this.Bi_ImplBitmapStorage), Array.Empty<object>()) : this.Bi_ImplBitmapStorage();
+        return ibitmapInfo == null ? (IBitmapInfo) null : (IBitmapInfo) new RBitmapInfo(ibitmapInfo, this.__Sync);
+      }
       // The value must be an RBitmapInfo, because the real object is taken from its
       // Implementation. Any other IBitmapInfo makes the cast throw InvalidCastException.
-      set => this.Impl.Bi = (IBitmapInfo) ((RBitmapInfo) value).Implementation;
+      set
+      {
+        if (this.InvokeRequired)
+          this.Invoke((Delegate) new RBitmapStorage.SetBiHandler(this.SetBi_ImplBitmapStorage), (object[]) new object[1]
+          {
+            (object) value
+          });
+        else
+          this.SetBi_ImplBitmapStorage(value);
+      }
     }
+
+    private IBitmapInfo Bi_ImplBitmapStorage() => this.Impl.Bi;
+
+    private void SetBi_ImplBitmapStorage(IBitmapInfo value) => this.Impl.Bi = (IBitmapInfo) ((RBitmapInfo) value).Implementation;
 
     public string EvalString
     {
-      get => this.Impl.EvalString;
-      set => this.Impl.EvalString = value;
+      get
+      {
+        return this.InvokeRequired ? (string) this.Invoke((Delegate) new RBitmapStorage.EvalStringHandler(this.EvalString_ImplBitmapStorage), Array.Empty<object>()) : this.EvalString_ImplBitmapStorage();
+      }
+      set
+      {
+        if (this.InvokeRequired)
+          this.Invoke((Delegate) new RBitmapStorage.SetEvalStringHandler(this.SetEvalString_ImplBitmapStorage), (object[]) new object[1]
+          {
+            (object) value
+          });
+        else
+          this.SetEvalString_ImplBitmapStorage(value);
+      }
     }
+
+    private string EvalString_ImplBitmapStorage() => this.Impl.EvalString;
+
+    private void SetEvalString_ImplBitmapStorage(string value) => this.Impl.EvalString = value;
 
     public float SetGamma(float gam)
     {
@@ -1232,13 +1266,20 @@ namespace Autodesk.Max.Remoting
 
     public IntPtr GetChannel(uint channelID, ref uint chanType)
     {
-      // chanType is boxed into the argument array when marshalled. On the direct path it is passed
-      // by ref to the real storage.
-      return this.InvokeRequired ? (IntPtr) this.Invoke((Delegate) new RBitmapStorage.GetChannelHandler(this.GetChannel_ImplBitmapStorage), (object[]) new object[2]
+      // chanType is boxed into the argument array when marshalled and read back from it after the
+      // call. On the direct path it is passed by ref to the real storage.
+      if (this.InvokeRequired)
       {
-        (object) channelID,
-        (object) chanType
-      }) : this.GetChannel_ImplBitmapStorage(channelID, ref chanType);
+        object[] args = new object[2]
+        {
+          (object) channelID,
+          (object) chanType
+        };
+        IntPtr result = (IntPtr) this.Invoke((Delegate) new RBitmapStorage.GetChannelHandler(this.GetChannel_ImplBitmapStorage), args);
+        chanType = (uint) args[1];
+        return result;
+      }
+      return this.GetChannel_ImplBitmapStorage(channelID, ref chanType);
     }
 
     private IntPtr GetChannel_ImplBitmapStorage(uint channelID, ref uint chanType) => this.Impl.GetChannel(channelID, ref chanType);
@@ -1330,6 +1371,14 @@ namespace Autodesk.Max.Remoting
     private delegate int AlphaHandler();
 
     private delegate float AspectHandler();
+
+    private delegate IBitmapInfo BiHandler();
+
+    private delegate void SetBiHandler(IBitmapInfo value);
+
+    private delegate string EvalStringHandler();
+
+    private delegate void SetEvalStringHandler(string value);
 
     private delegate uint ChannelsPresentHandler();
 
