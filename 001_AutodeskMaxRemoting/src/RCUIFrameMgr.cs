@@ -605,7 +605,10 @@ public class RCUIFrameMgr : RBaseInterfaceServer, ICUIFrameMgr, IBaseInterfaceSe
             return ResolveReadPath_ImplCUIFrameMgr(aFilename, ref aResult);
         }
 
-        return (bool)Invoke(new ResolveReadPathHandler(ResolveReadPath_ImplCUIFrameMgr), aFilename, aResult);
+        object[] args = new object[] { aFilename, aResult };
+        bool result = (bool)Invoke(new ResolveReadPathHandler(ResolveReadPath_ImplCUIFrameMgr), args);
+        aResult = (string)args[1];
+        return result;
     }
 
     private bool ResolveReadPath_ImplCUIFrameMgr(string aFilename, ref string aResult)
@@ -622,7 +625,10 @@ public class RCUIFrameMgr : RBaseInterfaceServer, ICUIFrameMgr, IBaseInterfaceSe
             return ResolveWritePath_ImplCUIFrameMgr(aFilename, ref aResult);
         }
 
-        return (bool)Invoke(new ResolveWritePathHandler(ResolveWritePath_ImplCUIFrameMgr), aFilename, aResult);
+        object[] args = new object[] { aFilename, aResult };
+        bool result = (bool)Invoke(new ResolveWritePathHandler(ResolveWritePath_ImplCUIFrameMgr), args);
+        aResult = (string)args[1];
+        return result;
     }
 
     private bool ResolveWritePath_ImplCUIFrameMgr(string aFilename, ref string aResult)
