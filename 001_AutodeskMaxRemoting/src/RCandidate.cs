@@ -62,9 +62,8 @@ namespace Autodesk.Max.Remoting
 		{
 			if ((object)obj == null)
 			return false;
-			// A non-null obj that is not an ICandidate makes this cast throw instead of returning
-			// false.
-			return this.Equals((Autodesk.Max.ICandidate)obj);
+			// A non-null obj that is not an ICandidate gives false.
+			return this.Equals(obj as Autodesk.Max.ICandidate);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICandidate other)
