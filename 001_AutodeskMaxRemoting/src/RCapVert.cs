@@ -106,9 +106,9 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				// A wrapper is built even when the native link is empty, so a null link is not
-				// seen as a null return here.
-				return new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)this.Impl.Prev, this.__Sync);
+				// An empty native link is returned as null; otherwise a wrapper is built.
+				Autodesk.Max.ICapVert prev = this.Impl.Prev;
+				return prev == null ? null : new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)prev, this.__Sync);
 			}
 			set
 			{
@@ -122,7 +122,8 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)this.Impl.Next, this.__Sync);
+				Autodesk.Max.ICapVert next = this.Impl.Next;
+				return next == null ? null : new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)next, this.__Sync);
 			}
 			set
 			{
