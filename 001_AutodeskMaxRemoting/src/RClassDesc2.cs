@@ -450,16 +450,21 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// On the Invoke path pb goes into an object array, so a value the target writes to pb does
-		/// not come back to the caller; only the direct path passes it by reference.
+		/// On the Invoke path pb goes into an object array, and the value the target writes to pb
+		/// is read back from that array; the direct path passes it by reference.
 		/// </summary>
 		public short LastNotifyParamID(global::Autodesk.Max.IReferenceMaker owner, ref global::Autodesk.Max.IIParamBlock2 pb) {
-			var impl = InvokeRequired
-				? (short)Invoke(
+			short impl;
+			if (InvokeRequired) {
+				var args = new object[] { owner, pb };
+				impl = (short)Invoke(
 					new LastNotifyParamIDHandler(LastNotifyParamID_ImplClassDesc2),
-					owner, pb
-				)
-				: LastNotifyParamID_ImplClassDesc2(owner, ref pb);
+					args
+				);
+				pb = (global::Autodesk.Max.IIParamBlock2)args[1];
+			} else {
+				impl = LastNotifyParamID_ImplClassDesc2(owner, ref pb);
+			}
 
 			return impl;
 		}
