@@ -41,8 +41,8 @@ namespace Autodesk.Max.Remoting
       if (obj == null)
         return false;
 
-      // A non-null argument of another type throws on this cast instead of returning false.
-      return Equals ((IColorPacker)obj);
+      // A non-null argument of another type yields false.
+      return Equals (obj as IColorPacker);
     }
 
     public  bool Equals (IColorPacker other)
