@@ -372,7 +372,9 @@ private RefResult PinNodeChanged_ImplControl(RefMessage message, IInterval chang
 			{
 				// val is sent as an element of the argument array. The valid interval is unwrapped
 				// on the owning thread, inside the _ImplControl method.
-				this.Invoke(new GetValueHandler(GetValue_ImplControl), new object[] { t, val, valid, method });
+				object[] __args = new object[] { t, val, valid, method };
+				this.Invoke(new GetValueHandler(GetValue_ImplControl), __args);
+				val = __args[1];
 				return;
 			}
 
