@@ -56,8 +56,8 @@ namespace Autodesk.Max.Remoting
 		{
 			if((object)obj == null)
 				return false;
-			// Throws InvalidCastException when obj is not an IDPoint3.
-			return Equals((IDPoint3)obj);
+			// Returns false when obj is not an IDPoint3.
+			return Equals(obj as IDPoint3);
 		}
 
 
