@@ -132,13 +132,16 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// When marshalled, v is copied into the argument array, and the value written back there
-        /// is never read, so only a direct call on the owning thread returns the read value through
+        /// is copied to v, so both a direct and a marshalled call return the read value through
         /// ref v.
         /// </summary>
         bool IIParamArray.GetValue(int i, int t, ref float v, IInterval ivalid)
         {
             if (!InvokeRequired) return GetValue_ImplIParamArray(i, t, ref v, ivalid);
-            return (bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray(GetValue_ImplIParamArray), new object[] { i, t, v, ivalid });
+            object[] args = new object[] { i, t, v, ivalid };
+            bool result = (bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray(GetValue_ImplIParamArray), args);
+            v = (float)args[2];
+            return result;
         }
         private bool GetValue_ImplIParamArray(int i, int t, ref float v, IInterval ivalid)
         {
@@ -150,7 +153,10 @@ namespace Autodesk.Max.Remoting
         bool IIParamArray.GetValue(int i, int t, ref int v, IInterval ivalid)
         {
             if (!InvokeRequired) return GetValue_ImplIParamArray(i, t, ref v, ivalid);
-            return (bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray_(GetValue_ImplIParamArray), new object[] { i, t, v, ivalid });
+            object[] args = new object[] { i, t, v, ivalid };
+            bool result = (bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray_(GetValue_ImplIParamArray), args);
+            v = (int)args[2];
+            return result;
         }
         private bool GetValue_ImplIParamArray(int i, int t, ref int v, IInterval ivalid)
         {
