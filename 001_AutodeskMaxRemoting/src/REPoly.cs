@@ -842,7 +842,10 @@ public  void EpfnAttach( IINode node, ref bool canUndo, IINode myNode, int t ) {
              if( InvokeRequired ) {
     // Only the boxed copy of canUndo is put in the argument array for the UI thread. Keep this
     // path separate from the direct call below when changing how the ref argument is passed.
-    Invoke(new EpfnAttachHandler(EpfnAttach_ImplEPoly), new object[] { node, canUndo, myNode, t } );
+    object[] args_ = new object[] { node, canUndo, myNode, t };
+    Invoke(new EpfnAttachHandler(EpfnAttach_ImplEPoly), args_ );
+    // The host's write lands in the array element, so it is copied back to the caller here.
+    canUndo = (bool) args_[1];
     return; }
  // On the direct path the ref argument reaches the host unchanged, so the host's write to canUndo
  // lands in the caller's variable.
