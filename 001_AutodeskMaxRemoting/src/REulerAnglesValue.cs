@@ -7,8 +7,7 @@ using System.ComponentModel;
 namespace Autodesk.Max.Remoting
 {
     /// <summary>
-    /// Proxy for an Euler angles script value; each call is marshalled to the owning thread except
-    /// Angles.
+    /// Proxy for an Euler angles script value; each call is marshalled to the owning thread.
     /// </summary>
     public class REulerAnglesValue : Autodesk.Max.Remoting.RValue, IEulerAnglesValue
     {
@@ -20,10 +19,14 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Unlike the other members, Angles reads Impl directly on the calling thread without a
-        /// thread check.
+        /// Like the other members, Angles reads Impl on the owning thread.
         /// </summary>
-        public float[] Angles => Impl.Angles;
+        public float[] Angles => (InvokeRequired) ? (float[])Invoke(new AnglesHandler(Angles_ImplEulerAnglesValue), new object[0]) : Angles_ImplEulerAnglesValue();
+        private delegate float[] AnglesHandler();
+        private float[] Angles_ImplEulerAnglesValue()
+        {
+            return Impl.Angles;
+        }
 
         public global::Autodesk.Max.IValue ClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
         {
