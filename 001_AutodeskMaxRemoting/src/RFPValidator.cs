@@ -20,7 +20,11 @@ namespace Autodesk.Max.Remoting
         {
             // Off the owning thread, the arguments, including msg, are boxed into an array for
             // Invoke.
-            return InvokeRequired ? (bool)Invoke(new ValidateHandler(Validate_ImplFPValidator), new object[]{fpi,fid,paramNum,val,msg}) : Validate_ImplFPValidator( fpi,fid,paramNum,val,ref msg);
+            if (!InvokeRequired) return Validate_ImplFPValidator( fpi,fid,paramNum,val,ref msg);
+            object[] args = new object[]{fpi,fid,paramNum,val,msg};
+            bool result = (bool)Invoke(new ValidateHandler(Validate_ImplFPValidator), args);
+            msg = (string)args[4];
+            return result;
         }
 
         private bool Validate_ImplFPValidator(IFPInterface fpi,short fid,int paramNum,IFPValue val,ref string msg)
