@@ -635,8 +635,12 @@ namespace Autodesk.Max.Remoting {
             // On the marshalled path the current values of v0 and v1 are boxed into the argument
             // array. The ref parameters are then handed to the delegate from that array, not from
             // the caller's variables.
-            if (InvokeRequired)
-                Invoke(new OrderVertsHandler(OrderVerts_ImplFace), new object[] { v0, v1 });
+            if (InvokeRequired) {
+                object[] args = new object[] { v0, v1 };
+                Invoke(new OrderVertsHandler(OrderVerts_ImplFace), args);
+                v0 = (uint)args[0];
+                v1 = (uint)args[1];
+            }
             else
                 OrderVerts_ImplFace(ref v0, ref v1);
         }
