@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IFlyOffData)(obj)));
+            return this.Equals((obj as Autodesk.Max.IFlyOffData));
         }
         
         public bool Equals(Autodesk.Max.IFlyOffData other)
