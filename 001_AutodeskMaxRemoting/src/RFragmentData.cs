@@ -26,7 +26,8 @@ namespace Autodesk.Max.Remoting
             {
                 // Wraps the mesh in a new RMesh on each read; nothing here manages the mesh's
                 // lifetime.
-                return new RMesh(Impl.Pmesh, __Sync);
+                IMesh mesh = Impl.Pmesh;
+                return mesh == null ? null : new RMesh(mesh, __Sync);
             }
             set
             {
