@@ -126,8 +126,12 @@ namespace Autodesk.Max.Remoting {
     public IntPtr GetChannel(uint channelID, ref uint chanType) {
       if (!this.InvokeRequired) {
       return this.GetChannel_ImplGBuffer(channelID, ref chanType);
-      } else
-        return (IntPtr) this.Invoke(new GetChannelHandler(this.GetChannel_ImplGBuffer), channelID, chanType);
+      } else {
+        object[] args = new object[] { channelID, chanType };
+        IntPtr result = (IntPtr) this.Invoke(new GetChannelHandler(this.GetChannel_ImplGBuffer), args);
+        chanType = (uint) args[1];
+        return result;
+      }
     }
   
     private IntPtr GetChannel_ImplGBuffer(uint channelID, ref uint chanType) {
