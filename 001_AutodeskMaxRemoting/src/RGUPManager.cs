@@ -14,6 +14,7 @@ namespace Autodesk.Max.Remoting {
   /// <remarks>See <see cref="Documentation"/> for more information</remarks>
   public class RGUPManager : Proxy, IImplementable, IGUPManager, IEquatable<IGUPManager>, IDisposable, INativeObject {
 
+    private delegate IGUPList GupListHandler();
     private delegate bool InitHandler();
     private delegate IGUPInterface InterfaceHandler();
     private delegate IOResult LoadHandler(IILoad iload);
@@ -71,10 +72,15 @@ namespace Autodesk.Max.Remoting {
 
     public IGUPList GupList {
       get {
-        // Not marshalled and never null-checked: the list is read on the calling thread and always
-        // wrapped.
-        return new RGUPList(Impl.GupList, __Sync);
+        // Marshalled to the synchronizing thread; a null list is returned as null.
+        var obj = InvokeRequired ? (IGUPList)Invoke(new GupListHandler(GupList_ImplGUPManager)) : GupList_ImplGUPManager();
+        if (obj == null) return null;
+        return new RGUPList(obj, __Sync);
       }
+    }
+
+    private IGUPList GupList_ImplGUPManager() {
+      return Impl.GupList;
     }
 
     public bool Ready {
