@@ -32,7 +32,9 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null mesh stays null rather than being wrapped, so callers can still test the
 			// result for null.
-			var __tmp = InvokeRequired ? (IMesh)Invoke((GetRenderMeshHandler)this.GetRenderMesh_ImplGeomObject, new object[]{t, inode, view, needDelete}) : GetRenderMesh_ImplGeomObject(t, inode, view, ref needDelete);
+			IMesh __tmp;
+			if (InvokeRequired) { var __args = new object[]{t, inode, view, needDelete}; __tmp = (IMesh)Invoke((GetRenderMeshHandler)this.GetRenderMesh_ImplGeomObject, __args); needDelete = (int)__args[3]; }
+			else __tmp = GetRenderMesh_ImplGeomObject(t, inode, view, ref needDelete);
 			return __tmp == null ? null : new RMesh(__tmp, __Sync);
 		}
 
@@ -56,7 +58,9 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IMesh GetMultipleRenderMesh(int t, IINode inode, IView view, ref int needDelete, int meshNumber)
 		{
-			var __tmp = InvokeRequired ? (IMesh)Invoke((GetMultipleRenderMeshHandler)this.GetMultipleRenderMesh_ImplGeomObject, new object[]{t, inode, view, needDelete, meshNumber}) : GetMultipleRenderMesh_ImplGeomObject(t, inode, view, ref needDelete, meshNumber);
+			IMesh __tmp;
+			if (InvokeRequired) { var __args = new object[]{t, inode, view, needDelete, meshNumber}; __tmp = (IMesh)Invoke((GetMultipleRenderMeshHandler)this.GetMultipleRenderMesh_ImplGeomObject, __args); needDelete = (int)__args[3]; }
+			else __tmp = GetMultipleRenderMesh_ImplGeomObject(t, inode, view, ref needDelete, meshNumber);
 			return __tmp == null ? null : new RMesh(__tmp, __Sync);
 		}
 
@@ -81,7 +85,9 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPatchMesh GetRenderPatchMesh(int t, IINode inode, IView view, ref int needDelete)
 		{
-			var __tmp = InvokeRequired ? (IPatchMesh)Invoke((GetRenderPatchMeshHandler)this.GetRenderPatchMesh_ImplGeomObject, new object[]{t, inode, view, needDelete}) : GetRenderPatchMesh_ImplGeomObject(t, inode, view, ref needDelete);
+			IPatchMesh __tmp;
+			if (InvokeRequired) { var __args = new object[]{t, inode, view, needDelete}; __tmp = (IPatchMesh)Invoke((GetRenderPatchMeshHandler)this.GetRenderPatchMesh_ImplGeomObject, __args); needDelete = (int)__args[3]; }
+			else __tmp = GetRenderPatchMesh_ImplGeomObject(t, inode, view, ref needDelete);
 			return __tmp == null ? null : new RPatchMesh(__tmp, __Sync);
 		}
 
