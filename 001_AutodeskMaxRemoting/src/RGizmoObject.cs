@@ -27,12 +27,45 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RIParamBlock(Impl.Pblock, __Sync);
+                IIParamBlock tempResult;
+                if (InvokeRequired)
+                {
+                    tempResult = (IIParamBlock)Invoke(new PblockGetHandler(Pblock_GetImplGizmoObject), new object[]{});
+                }
+                else
+                {
+                    tempResult = Pblock_GetImplGizmoObject();
+                }
+                if (tempResult == null)
+                {
+                    return null;
+                }
+                else
+                {
+                    return new RIParamBlock(tempResult, __Sync);
+                }
             }
             set
             {
-                Impl.Pblock = (IIParamBlock)((RIParamBlock)value).Implementation;
+                if (InvokeRequired)
+                {
+                    Invoke(new PblockSetHandler(Pblock_SetImplGizmoObject), new object[]{value});
+                }
+                else
+                {
+                    Pblock_SetImplGizmoObject(value);
+                }
             }
+        }
+
+        private IIParamBlock Pblock_GetImplGizmoObject()
+        {
+            return Impl.Pblock;
+        }
+
+        private void Pblock_SetImplGizmoObject(IIParamBlock value)
+        {
+            Impl.Pblock = value != null ? (IIParamBlock)((RIParamBlock)value).Implementation : null;
         }
 
         public void InvalidateUI()
@@ -183,6 +216,8 @@ namespace Autodesk.Max.Remoting
         private delegate IParamDimension GetParameterDimHandler(int pbIndex);
         private delegate string GetParameterNameHandler(int pbIndex);
         private delegate void InvalidateUIHandler();
+        private delegate IIParamBlock PblockGetHandler();
+        private delegate void PblockSetHandler(IIParamBlock value);
         private delegate IPoint3 WireColorHandler();
     }
 }
