@@ -294,7 +294,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                Invoke(new GetBezierDefaultTangentTypeHandler(GetBezierDefaultTangentType_Impl), new object[] { in_, out_ });
+                object[] args = new object[] { in_, out_ };
+                Invoke(new GetBezierDefaultTangentTypeHandler(GetBezierDefaultTangentType_Impl), args);
+                in_ = (int)args[0];
+                out_ = (int)args[1];
             }
             else
                 GetBezierDefaultTangentType_Impl(ref in_, ref out_);
@@ -324,7 +327,13 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                Invoke(new GetTCBDefaultParamsHandler(GetTCBDefaultParams_Impl), new object[] { t, c, b, easeIn, easeOut });
+                object[] args = new object[] { t, c, b, easeIn, easeOut };
+                Invoke(new GetTCBDefaultParamsHandler(GetTCBDefaultParams_Impl), args);
+                t = (float)args[0];
+                c = (float)args[1];
+                b = (float)args[2];
+                easeIn = (float)args[3];
+                easeOut = (float)args[4];
             }
             else
                 GetTCBDefaultParams_Impl(ref t, ref c, ref b, ref easeIn, ref easeOut);
@@ -404,9 +413,14 @@ namespace Autodesk.Max.Remoting
 
         public override int SetAppDataChunk(IntPtr pappd, ref uint len, IntPtr chunk)
         {
-            return (int)(InvokeRequired
-                ? Invoke(new SetAppDataChunkHandler(SetAppDataChunk_Impl), new object[] { pappd, len, chunk })
-                : SetAppDataChunk_Impl(pappd, ref len, chunk));
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pappd, len, chunk };
+                int ret = (int)Invoke(new SetAppDataChunkHandler(SetAppDataChunk_Impl), args);
+                len = (uint)args[1];
+                return ret;
+            }
+            return SetAppDataChunk_Impl(pappd, ref len, chunk);
         }
 
         private int SetAppDataChunk_Impl(IntPtr pappd, ref uint len, IntPtr chunk)
@@ -416,9 +430,14 @@ namespace Autodesk.Max.Remoting
 
         public override int DeleteAppDataChunk(IntPtr pappd, ref uint len, string idstring)
         {
-            return (int)(InvokeRequired
-                ? Invoke(new DeleteAppDataChunkHandler(DeleteAppDataChunk_Impl), new object[] { pappd, len, idstring })
-                : DeleteAppDataChunk_Impl(pappd, ref len, idstring));
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pappd, len, idstring };
+                int ret = (int)Invoke(new DeleteAppDataChunkHandler(DeleteAppDataChunk_Impl), args);
+                len = (uint)args[1];
+                return ret;
+            }
+            return DeleteAppDataChunk_Impl(pappd, ref len, idstring);
         }
 
         private int DeleteAppDataChunk_Impl(IntPtr pappd, ref uint len, string idstring)
@@ -520,9 +539,14 @@ namespace Autodesk.Max.Remoting
 
         public override int GetCurLine(IntPtr window, ref string line, bool stripEOL)
         {
-            return (int)(InvokeRequired
-                ? Invoke(new GetCurLineHandler(GetCurLine_Impl), new object[] { window, line, stripEOL })
-                : GetCurLine_Impl(window, ref line, stripEOL));
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { window, line, stripEOL };
+                int ret = (int)Invoke(new GetCurLineHandler(GetCurLine_Impl), args);
+                line = (string)args[1];
+                return ret;
+            }
+            return GetCurLine_Impl(window, ref line, stripEOL);
         }
 
         private int GetCurLine_Impl(IntPtr window, ref string line, bool stripEOL)
