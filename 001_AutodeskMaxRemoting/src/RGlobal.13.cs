@@ -790,7 +790,9 @@ namespace Autodesk.Max.Remoting {
 			// call.
 			args[1] = name;
 			args[2] = explicitName;
-			return ((bool)(this.Invoke(d, args)));
+			bool result = ((bool)(this.Invoke(d, args)));
+			name = ((string)(args[1]));
+			return result;
 		}
 		
 		private bool FindMxsNameForObj_Impl(Autodesk.Max.IAnimatable obj, ref string name, bool explicitName) {
@@ -807,6 +809,7 @@ namespace Autodesk.Max.Remoting {
 				object[] args = new object[1];
 				args[0] = string_;
 				this.Invoke(d, args);
+				string_ = ((string)(args[0]));
 			}
 			else {
 				ReplaceLfWithCrlf_Impl(ref string_);
@@ -827,6 +830,7 @@ namespace Autodesk.Max.Remoting {
 				object[] args = new object[1];
 				args[0] = string_;
 				this.Invoke(d, args);
+				string_ = ((string)(args[0]));
 			}
 			else {
 				ReplaceCrlfWithLf_Impl(ref string_);
