@@ -219,8 +219,11 @@ namespace Autodesk.Max.Remoting
             {
                 LocateScriptResourceFileHandler d = new LocateScriptResourceFileHandler(LocateScriptResourceFile_Impl);
                 // The ref argument is placed in the argument array by value, so the delegate
-                // receives its current contents.
-                return (bool)Invoke(d, new object[]{scriptFileName, resourceFileName});
+                // receives its current contents. The value left in the array is copied back.
+                object[] __args = new object[]{scriptFileName, resourceFileName};
+                bool __result = (bool)Invoke(d, __args);
+                resourceFileName = (string)__args[1];
+                return __result;
             }
         }
 
