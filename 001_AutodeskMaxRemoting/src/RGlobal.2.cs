@@ -613,12 +613,16 @@ namespace Autodesk.Max.Remoting
 
     /// <summary>
     /// On the marshalled path the string is placed in the argument array by value, and the ref
-    /// parameter is not reassigned from that array after Invoke.
+    /// parameter is reassigned from that array after Invoke.
     /// </summary>
     public override void BMMAppendSlash(ref string path)
     {
       if (InvokeRequired)
-        Invoke(new BMMAppendSlashHandler_(BMMAppendSlash_Impl), new object[] { path });
+      {
+        object[] __args = new object[] { path };
+        Invoke(new BMMAppendSlashHandler_(BMMAppendSlash_Impl), __args);
+        path = (string)__args[0];
+      }
       else
         BMMAppendSlash_Impl(ref path);
     }
@@ -631,7 +635,11 @@ namespace Autodesk.Max.Remoting
     public override void BMMRemoveSlash(ref string path)
     {
       if (InvokeRequired)
-        Invoke(new BMMRemoveSlashHandler_(BMMRemoveSlash_Impl), new object[] { path });
+      {
+        object[] __args = new object[] { path };
+        Invoke(new BMMRemoveSlashHandler_(BMMRemoveSlash_Impl), __args);
+        path = (string)__args[0];
+      }
       else
         BMMRemoveSlash_Impl(ref path);
     }
@@ -767,13 +775,17 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// On the marshalled path result is boxed into the array, and the ref parameter is not
-    /// reassigned after Invoke. Only the inline path passes result by reference to Impl.
+    /// On the marshalled path result is boxed into the array, and the ref parameter is
+    /// reassigned from that array after Invoke. Only the inline path passes result by reference to Impl.
     /// </summary>
     public override void PopAllocFrame(ref IValue result)
     {
       if (InvokeRequired)
-        Invoke(new PopAllocFrameHandler_(PopAllocFrame_Impl), new object[] { result });
+      {
+        object[] __args = new object[] { result };
+        Invoke(new PopAllocFrameHandler_(PopAllocFrame_Impl), __args);
+        result = (IValue)__args[0];
+      }
       else
         PopAllocFrame_Impl(ref result);
     }
@@ -837,12 +849,18 @@ namespace Autodesk.Max.Remoting
 
     /// <summary>
     /// The inline path passes r, g and b by reference to Impl. The marshalled path boxes copies
-    /// into the argument array and does not read them back.
+    /// into the argument array and reads them back after Invoke.
     /// </summary>
     public override void ExpandRealPixel(IRealPixel rp, ref float r, ref float g, ref float b)
     {
       if (InvokeRequired)
-        Invoke(new ExpandRealPixelHandler(ExpandRealPixel_Impl), new object[] { rp, r, g, b });
+      {
+        object[] __args = new object[] { rp, r, g, b };
+        Invoke(new ExpandRealPixelHandler(ExpandRealPixel_Impl), __args);
+        r = (float)__args[1];
+        g = (float)__args[2];
+        b = (float)__args[3];
+      }
       else
         ExpandRealPixel_Impl(rp, ref r, ref g, ref b);
     }
