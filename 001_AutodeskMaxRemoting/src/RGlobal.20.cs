@@ -266,7 +266,13 @@ namespace Autodesk.Max.Remoting
 		public override NURBSResult MapNURBSIdToSelSetIndex(IObject pObj, UIntPtr id, ref int index, ref NURBSSubObjectLevel level)
 		{
 			if(InvokeRequired)
-				return (NURBSResult)Invoke(new MapNURBSIdToSelSetIndexHandler(MapNURBSIdToSelSetIndex_Impl), new object[4]{pObj, id, index, level});
+			{
+				object[] __args__0 = new object[4]{pObj, id, index, level};
+				NURBSResult __result__ = (NURBSResult)Invoke(new MapNURBSIdToSelSetIndexHandler(MapNURBSIdToSelSetIndex_Impl), __args__0);
+				index = (int)__args__0[2];
+				level = (NURBSSubObjectLevel)__args__0[3];
+				return __result__;
+			}
 			// On the direct path the caller's own variables are passed by ref, so any value the
 			// SDK writes lands in them.
 			return MapNURBSIdToSelSetIndex_Impl( pObj, id, ref index, ref level);
@@ -282,9 +288,14 @@ namespace Autodesk.Max.Remoting
 		public override NURBSResult MapSelSetIndexToNURBSId(IObject pObj, int index, NURBSSubObjectLevel level, ref UIntPtr id)
 		{
 			if(InvokeRequired)
-				return (NURBSResult)Invoke(new MapSelSetIndexToNURBSIdHandler(MapSelSetIndexToNURBSId_Impl), new object[4]{pObj, index, level, id});
+			{
+				object[] __args__0 = new object[4]{pObj, index, level, id};
+				NURBSResult __result__ = (NURBSResult)Invoke(new MapSelSetIndexToNURBSIdHandler(MapSelSetIndexToNURBSId_Impl), __args__0);
+				id = (UIntPtr)__args__0[3];
+				return __result__;
+			}
 			// The id is passed by ref only on this direct path. On the marshalled path it travels
-			// as a boxed copy in the array.
+			// as a boxed copy in the array and is copied back after the call.
 			return MapSelSetIndexToNURBSId_Impl( pObj, index, level, ref id);
 		}
 
