@@ -161,6 +161,7 @@ namespace Autodesk.Max.Remoting {
                 // the array rather than the variable.
                 o[3] = itemText;
                 this.Invoke(d, o);
+                itemText = ((string)(o[3]));
                 return;
             }
             // Only on this path is itemText passed by reference the whole way down to the wrapped
@@ -216,6 +217,7 @@ namespace Autodesk.Max.Remoting {
                 // array for the dispatched call.
                 o[2] = itemText;
                 this.Invoke(d, o);
+                itemText = ((string)(o[2]));
                 return;
             }
             this.GetListBoxItemText_Impl(hListBoxWnd, nListboxItem, ref itemText);
@@ -272,6 +274,7 @@ namespace Autodesk.Max.Remoting {
                 o[2] = nComboboxItem;
                 o[3] = itemText;
                 this.Invoke(d, o);
+                itemText = ((string)(o[3]));
                 return;
             }
             this.GetComboBoxItemText_Impl(hDlg, nIDDlgItem, nComboboxItem, ref itemText);
@@ -319,6 +322,7 @@ namespace Autodesk.Max.Remoting {
                 o[1] = nComboboxItem;
                 o[2] = itemText;
                 this.Invoke(d, o);
+                itemText = ((string)(o[2]));
                 return;
             }
             this.GetComboBoxItemText_Impl(hComboBoxWnd, nComboboxItem, ref itemText);
