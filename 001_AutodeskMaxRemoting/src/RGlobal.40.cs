@@ -665,12 +665,16 @@ namespace Autodesk.Max.Remoting
                 /// </summary>
                 public override bool ScanDirectoryTree(string treeroot, string filename, ref string targetpath)
                 {
-                    return InvokeRequired
-                        ? (bool)Invoke(
-                            new ScanDirectoryTreeHandler(ScanDirectoryTree_Impl), new object[] { treeroot, filename, targetpath }
-                        )
-                        :
-                        ScanDirectoryTree_Impl(treeroot, filename, ref targetpath);
+                    if (InvokeRequired)
+                    {
+                        object[] args = new object[] { treeroot, filename, targetpath };
+                        bool ret = (bool)Invoke(
+                            new ScanDirectoryTreeHandler(ScanDirectoryTree_Impl), args
+                        );
+                        targetpath = (string)args[2];
+                        return ret;
+                    }
+                    return ScanDirectoryTree_Impl(treeroot, filename, ref targetpath);
                 }
 
                 /// <summary>
