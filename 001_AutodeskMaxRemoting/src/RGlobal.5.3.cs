@@ -123,12 +123,16 @@ namespace Autodesk.Max.Remoting
                     /// </summary>
                     public override bool GetCodePageNumberFromString(string codePageName, ref uint codePage)
                     {
-                        return InvokeRequired
-                            ? (bool)Invoke(
-                                new GetCodePageNumberFromStringHandler(GetCodePageNumberFromString_Impl), new object[] { codePageName, codePage }
-                            )
-                            :
-                            GetCodePageNumberFromString_Impl(codePageName, ref codePage);
+                        if (InvokeRequired)
+                        {
+                            object[] args = new object[] { codePageName, codePage };
+                            bool ret = (bool)Invoke(
+                                new GetCodePageNumberFromStringHandler(GetCodePageNumberFromString_Impl), args
+                            );
+                            codePage = (uint)args[1];
+                            return ret;
+                        }
+                        return GetCodePageNumberFromString_Impl(codePageName, ref codePage);
                     }
 
                     /// <summary>
