@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		/// <summary>
 		/// This proxy covers drop-type lookup, package download and URL download. Every member
-		/// except `CurrentPackage` is marshalled to the owning thread.
+		/// including `CurrentPackage` is marshalled to the owning thread.
 		/// </summary>
 		public class RGlobalFileDropType : IGlobal.IGlobalFileDropType, Autodesk.Max.IImplementable {
 			private Autodesk.Max.IGlobal.IGlobalFileDropType impl;
@@ -398,7 +398,16 @@ namespace Autodesk.Max.Remoting {
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
-			public override Autodesk.Max.IURLTab CurrentPackage { get { return new RURLTab(Impl.CurrentPackage, __Sync); } }
+			public override Autodesk.Max.IURLTab CurrentPackage {
+				get {
+					Autodesk.Max.IURLTab _return_value = InvokeRequired ? (Autodesk.Max.IURLTab) Invoke(new CurrentPackageHandler(CurrentPackage_ImplFileDropType), new System.Object[0]) : CurrentPackage_ImplFileDropType();
+					return _return_value == null ? (Autodesk.Max.IURLTab) null : new RURLTab(_return_value, __Sync);
+				}
+			}
+			private Autodesk.Max.IURLTab CurrentPackage_ImplFileDropType() {
+				return Impl.CurrentPackage;
+			}
+			private delegate Autodesk.Max.IURLTab CurrentPackageHandler();
 			/// <summary>
 			/// `Init_` returns nothing, so the `Invoke` result is discarded. The call still blocks
 			/// until the owning thread has finished it.
