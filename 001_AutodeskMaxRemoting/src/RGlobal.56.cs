@@ -463,12 +463,13 @@ using EaseCurveFunc = Autodesk.Max.Wrappers.EaseCurveFunc;
 					Impl.CreateUnmanagedWrapper(pluggableClass);
 				}
 				/// <summary>
-				/// EditOb is read on the calling thread. The value is wrapped without a null check,
-				/// so a null EditOb still yields a non-null RGizmoObject around null.
+				/// EditOb is read on the calling thread. A null EditOb stays null, and any other
+				/// value is wrapped in an RGizmoObject.
 				/// </summary>
 				public override IGizmoObject EditOb {
 					get {
-						return new RGizmoObject(Impl.EditOb, __Sync);
+						IGizmoObject __result = Impl.EditOb;
+						return __result == null ? null : new RGizmoObject(__result, __Sync);
 					}
 				}
 
