@@ -791,8 +791,15 @@ namespace Autodesk.Max.Remoting
          {
             // On the owning thread the call goes straight through with ref semantics. Across
             // threads, obj travels inside the argument array. Any value the factory assigns to obj
-            // then stays in that array and is not copied back into the caller's variable.
-            return !InvokeRequired ? CheckNULL_ImplMarketDefaults(ref obj) : (bool)Invoke(new CheckNULLHandler(CheckNULL_ImplMarketDefaults), new object[] { obj });
+            // is then copied back from that array into the caller's variable.
+            if (!InvokeRequired)
+            {
+               return CheckNULL_ImplMarketDefaults(ref obj);
+            }
+            var args = new object[] { obj };
+            var retVal = (bool)Invoke(new CheckNULLHandler(CheckNULL_ImplMarketDefaults), args);
+            obj = (Autodesk.Max.IAnimatable)args[0];
+            return retVal;
          }
 
          private bool CheckNULL_ImplMarketDefaults(ref Autodesk.Max.IAnimatable obj)
