@@ -878,9 +878,16 @@ namespace Autodesk.Max.Remoting
                 return InvokeRequired
 
 
-				    ? (int)Invoke(new SetAllTrueBlocksHandler(SetAllTrueBlocks_ImplGartarixTrueBlock), particleCount, trueBlocks)
+				    ? SetAllTrueBlocks_MarshalGartarixTrueBlock(particleCount, ref trueBlocks)
 				    : SetAllTrueBlocks_ImplGartarixTrueBlock(particleCount, ref trueBlocks);
             }
+
+			private int SetAllTrueBlocks_MarshalGartarixTrueBlock(int particleCount, ref IGartarixTrueBlock trueBlocks) {
+				object[] args = new object[] { particleCount, trueBlocks };
+				int ret = (int)Invoke(new SetAllTrueBlocksHandler(SetAllTrueBlocks_ImplGartarixTrueBlock), args);
+				trueBlocks = (IGartarixTrueBlock)args[1];
+				return ret;
+			}
 
 			private int SetAllTrueBlocks_ImplGartarixTrueBlock(int particleCount, ref IGartarixTrueBlock trueBlocks) {
 				return Impl.SetAllTrueBlocks(particleCount, ref trueBlocks);
@@ -918,9 +925,16 @@ namespace Autodesk.Max.Remoting
                 return InvokeRequired
 
 
-				    ? (int)Invoke(new OptimizeMemoryUsageHandler(OptimizeMemoryUsage_ImplGartarixTrueBlock), numBlocksSet, numBlocksAllocated, trueBlocks)
+				    ? OptimizeMemoryUsage_MarshalGartarixTrueBlock(numBlocksSet, numBlocksAllocated, ref trueBlocks)
 				    : OptimizeMemoryUsage_ImplGartarixTrueBlock(numBlocksSet, numBlocksAllocated, ref trueBlocks);
             }
+
+			private int OptimizeMemoryUsage_MarshalGartarixTrueBlock(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks) {
+				object[] args = new object[] { numBlocksSet, numBlocksAllocated, trueBlocks };
+				int ret = (int)Invoke(new OptimizeMemoryUsageHandler(OptimizeMemoryUsage_ImplGartarixTrueBlock), args);
+				trueBlocks = (IGartarixTrueBlock)args[2];
+				return ret;
+			}
 
 			private int OptimizeMemoryUsage_ImplGartarixTrueBlock(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks) {
 				return Impl.OptimizeMemoryUsage(numBlocksSet, numBlocksAllocated, ref trueBlocks);
