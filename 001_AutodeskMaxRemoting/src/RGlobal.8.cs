@@ -492,11 +492,17 @@ namespace Autodesk.Max.Remoting {
 
 			/// <summary>
 			/// The ref argument reaches the owning thread only inside the Invoke argument array.
-			/// Any value written back there is not copied into mat2Offset; only the direct call on
-			/// the owning thread passes it by reference.
+			/// Any value written back there is copied into mat2Offset after the call; the direct
+			/// call on the owning thread passes it by reference.
 			/// </summary>
 			public override Autodesk.Max.IMtl CombineMaterials(Autodesk.Max.IMtl mat1, Autodesk.Max.IMtl mat2, ref int mat2Offset) {
-					Autodesk.Max.IMtl result = InvokeRequired? (Autodesk.Max.IMtl)Invoke(new CombineMaterialsHandler(CombineMaterials_Impl), mat1, mat2, mat2Offset) : CombineMaterials_Impl(mat1, mat2, ref mat2Offset);
+					Autodesk.Max.IMtl result;
+					if (InvokeRequired) {
+						object[] args = new object[] { mat1, mat2, mat2Offset };
+						result = (Autodesk.Max.IMtl)Invoke(new CombineMaterialsHandler(CombineMaterials_Impl), args);
+						mat2Offset = (int)args[2];
+					} else
+						result = CombineMaterials_Impl(mat1, mat2, ref mat2Offset);
 					return (Autodesk.Max.IMtl)Utilities.UpCast(result, __Sync);
 			}
 
