@@ -41,9 +41,18 @@ public partial class RGlobalSimpleWSMMod :
     get
     {
       // Each read builds a new RIObjParam around Impl.Ip, so two reads never give the same
-      // reference. The getter is not marshalled, so Impl.Ip is read on the calling thread.
-      return (Autodesk.Max.IIObjParam) new Autodesk.Max.Remoting.RIObjParam(this.Impl.Ip, this.__Sync);
+      // reference. Impl.Ip is read on the owning thread, and a null result stays null.
+      Autodesk.Max.IIObjParam impl = this.InvokeRequired ? (Autodesk.Max.IIObjParam) this.Invoke((Delegate) new Func<Autodesk.Max.IIObjParam>(this.Ip_ImplSimpleWSMMod)) : this.Ip_ImplSimpleWSMMod();
+      if (impl == null)
+        return  null;
+      else
+        return (Autodesk.Max.IIObjParam) new Autodesk.Max.Remoting.RIObjParam(impl, this.__Sync);
     }
+  }
+
+  private Autodesk.Max.IIObjParam Ip_ImplSimpleWSMMod()
+  {
+    return this.Impl.Ip;
   }
 }
 /// <summary>
