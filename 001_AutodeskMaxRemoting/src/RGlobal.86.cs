@@ -569,9 +569,10 @@ namespace Autodesk.Max.Remoting
             /// <param name="pluggableClass">Managed-code tone operator, usually 'this'</param>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ToneOperator pluggableClass)
             {
-                // This call goes straight to the real object on the calling thread. It does not
-                // check InvokeRequired and does not wrap anything.
-                impl.CreateUnmanagedWrapper(pluggableClass);
+                // Off the owning thread the call is marshalled there through Invoke, otherwise it
+                // goes straight to the real object. It does not wrap anything.
+                if (InvokeRequired) Invoke(new Action<Autodesk.Max.Plugins.ToneOperator>(impl.CreateUnmanagedWrapper), pluggableClass);
+                else impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
 
