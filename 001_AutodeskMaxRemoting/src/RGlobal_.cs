@@ -720,7 +720,9 @@ namespace Autodesk.Max.Remoting
             }
             StringToTimeHandler method = new StringToTimeHandler(this.StringToTime_Impl);
             object[] args = new object[] { string_, t };
-            return (bool) this.Invoke(method, args);
+            bool result = (bool) this.Invoke(method, args);
+            t = (int) args[1];
+            return result;
         }
 
         private bool StringToTime_Impl(string string_, ref int t)
@@ -810,6 +812,7 @@ namespace Autodesk.Max.Remoting
                 TimeToStringHandler method = new TimeToStringHandler(this.TimeToString_Impl);
                 object[] args = new object[] { t, string_ };
                 this.Invoke(method, args);
+                string_ = (string) args[1];
             }
             else
             {
