@@ -78,9 +78,9 @@ namespace Autodesk.Max.Remoting {
 
     public IHierarchyEntry Parent {
       get {
-        // Always wraps, even when the implementation has no parent, so callers get a proxy over
-        // null instead of null.
-        return new RHierarchyEntry(Impl.Parent, __Sync);
+        // Returns null when the implementation has no parent; otherwise wraps the parent in a
+        // proxy.
+        return Impl.Parent == null ? null : new RHierarchyEntry(Impl.Parent, __Sync);
       }
       set {
         // The setter casts to RHierarchyEntry, so only this proxy type may be assigned; any other
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting {
 
     public IHierarchyEntry Child {
       get {
-        return new RHierarchyEntry(Impl.Child, __Sync);
+        return Impl.Child == null ? null : new RHierarchyEntry(Impl.Child, __Sync);
       }
       set {
         Impl.Child = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
