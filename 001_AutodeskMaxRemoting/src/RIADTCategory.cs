@@ -176,9 +176,13 @@ using Color = System.Drawing.Color;
 			// The name is passed by reference, so the wrapped object can rewrite it into a unique
 			// form.
 			if (InvokeRequired)
+			{
+				var args = new object[] { name };
 				Invoke(
 					new RIADTCategory.MakeUniqueStyleNameHandler(MakeUniqueStyleName_ImplIADTCategory),
-					new object[] { name });
+					args);
+				name = (string) args[0];
+			}
 			else MakeUniqueStyleName_ImplIADTCategory(ref name);
 		}
 		void
@@ -1041,9 +1045,12 @@ using Color = System.Drawing.Color;
 		{
 			// partID is passed by reference so the wrapped object can change it.
 			if (!InvokeRequired) return NotifyRefChanged_ImplReferenceMaker(changeInt, hTarget, ref partID, message, propagate);
-			return (RefResult) Invoke(
+			var args = new object[] { changeInt, hTarget, partID, message, propagate };
+			var result = (RefResult) Invoke(
 				new RIADTCategory.NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker(NotifyRefChanged_ImplReferenceMaker),
-				new object[] { changeInt, hTarget, partID, message, propagate });
+				args);
+			partID = (UIntPtr) args[2];
+			return result;
 		}
 		RefResult
 		NotifyRefChanged_ImplReferenceMaker(
@@ -1768,9 +1775,13 @@ using Color = System.Drawing.Color;
 		{
 			// min and max are passed by reference so the wrapped object can write the extents.
 			if (!InvokeRequired) return GetSubFCurveExtents_ImplAnimatable(subNum, dim, ref min, ref max, flags);
-			return (bool) Invoke(
+			var args = new object[] { subNum, dim, min, max, flags };
+			var result = (bool) Invoke(
 				new RIADTCategory.GetSubFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetSubFCurveExtents_ImplAnimatable),
-				new object[] { subNum, dim, min, max, flags });
+				args);
+			min = (float) args[2];
+			max = (float) args[3];
+			return result;
 		}
 		bool
 		GetSubFCurveExtents_ImplAnimatable(
@@ -1943,9 +1954,12 @@ using Color = System.Drawing.Color;
 		{
 			// nt is passed by reference to receive the next key time.
 			if (!InvokeRequired) return GetNextKeyTime_ImplAnimatable(t, flags, ref nt);
-			return (bool) Invoke(
+			var args = new object[] { t, flags, nt };
+			var result = (bool) Invoke(
 				new RIADTCategory.GetNextKeyTimeHandlerAutodesk_Max_IAnimatable(GetNextKeyTime_ImplAnimatable),
-				new object[] { t, flags, nt });
+				args);
+			nt = (int) args[2];
+			return result;
 		}
 		bool
 		GetNextKeyTime_ImplAnimatable(
@@ -2923,9 +2937,13 @@ using Color = System.Drawing.Color;
 		{
 			// t and val are passed by reference to carry the selected key's coordinates.
 			if (!InvokeRequired) return GetSelKeyCoords_ImplAnimatable(ref t, ref val, flags);
-			return (int) Invoke(
+			var args = new object[] { t, val, flags };
+			var result = (int) Invoke(
 				new RIADTCategory.GetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(GetSelKeyCoords_ImplAnimatable),
-				  new object[] { t, val, flags });
+				  args);
+			t = (int) args[0];
+			val = (float) args[1];
+			return result;
 		}
 		int
 		GetSelKeyCoords_ImplAnimatable(
@@ -3675,9 +3693,13 @@ using Color = System.Drawing.Color;
 			)
 		{
 			if (!InvokeRequired) return GetFCurveExtents_ImplAnimatable(dim, ref min, ref max, flags);
-			return (bool) Invoke(
+			var args = new object[] { dim, min, max, flags };
+			var result = (bool) Invoke(
 				new RIADTCategory.GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetFCurveExtents_ImplAnimatable),
-				  new object[] { dim, min, max, flags });
+				  args);
+			min = (float) args[1];
+			max = (float) args[2];
+			return result;
 		}
 		bool
 		GetFCurveExtents_ImplAnimatable(
@@ -4987,9 +5009,12 @@ using Color = System.Drawing.Color;
 		{
 			// objectSpecifiedName is passed by reference so the wrapped object can fill in a name.
 			if (!InvokeRequired) return GetMacroRecorderName_ImplAnimatable(used_as_rhs_value, ref objectSpecifiedName);
-			return (bool) Invoke(
+			var args = new object[] { used_as_rhs_value, objectSpecifiedName };
+			var result = (bool) Invoke(
 				new RIADTCategory.GetMacroRecorderNameHandlerAutodesk_Max_IAnimatable(GetMacroRecorderName_ImplAnimatable),
-				  new object[] { used_as_rhs_value, objectSpecifiedName });
+				  args);
+			objectSpecifiedName = (string) args[1];
+			return result;
 		}
 		bool
 		GetMacroRecorderName_ImplAnimatable(
