@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 		/// The string is passed into Invoke as a boxed argument on the marshalled path and by ref
 		/// on the direct path.
 		/// </summary>
-		public void MakeUniqueComponentName( ref System.String name) {if(InvokeRequired){Invoke(new MakeUniqueComponentNameHandler(MakeUniqueComponentName_ImplIADTStyle),name);}else{MakeUniqueComponentName_ImplIADTStyle(ref name);}}
+		public void MakeUniqueComponentName( ref System.String name) {if(InvokeRequired){System.Object[] args = { name }; Invoke(new MakeUniqueComponentNameHandler(MakeUniqueComponentName_ImplIADTStyle),args); name = (System.String)args[0];}else{MakeUniqueComponentName_ImplIADTStyle(ref name);}}
 		private void MakeUniqueComponentName_ImplIADTStyle( ref System.String name) => Impl.MakeUniqueComponentName(ref name);
 
   /// <summary>
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
   /// min and max are boxed into Invoke on the marshalled path and passed by ref only on the direct
   /// path.
   /// </summary>
-  System.Boolean IAnimatable.GetSubFCurveExtents( System.Int32 subNum,IParamDimensionBase dim,ref System.Single min,ref System.Single max,DisplayCurveFlags flags) => InvokeRequired ? (System.Boolean)Invoke(new GetSubFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetSubFCurveExtents_ImplAnimatable),subNum,dim,min,max,flags) : GetSubFCurveExtents_ImplAnimatable( subNum,dim,ref min,ref max,flags);
+  System.Boolean IAnimatable.GetSubFCurveExtents( System.Int32 subNum,IParamDimensionBase dim,ref System.Single min,ref System.Single max,DisplayCurveFlags flags) { if(InvokeRequired){ System.Object[] args = { subNum,dim,min,max,flags }; System.Boolean result = (System.Boolean)Invoke(new GetSubFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetSubFCurveExtents_ImplAnimatable),args); min = (System.Single)args[2]; max = (System.Single)args[3]; return result; } return GetSubFCurveExtents_ImplAnimatable( subNum,dim,ref min,ref max,flags); }
   private System.Boolean GetSubFCurveExtents_ImplAnimatable( System.Int32 subNum,IParamDimensionBase dim,ref System.Single min,ref System.Single max,DisplayCurveFlags flags) =>((IAnimatable)Impl).GetSubFCurveExtents(subNum,dim is null ? null : (IParamDimensionBase)((IImplementable)dim).Implementation,ref min,ref max,flags);
 
   IParamDimension IAnimatable.GetParamDimension( System.Int32 i) { IParamDimension result = InvokeRequired ? (IParamDimension)Invoke(new GetParamDimensionHandlerAutodesk_Max_IAnimatable(GetParamDimension_ImplAnimatable),i) : GetParamDimension_ImplAnimatable( i); return result is null ? null : new RParamDimension(result, __Sync); }
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
   System.Int32 IAnimatable.GetKeyIndex( System.Int32 t) => InvokeRequired ? (System.Int32)Invoke(new GetKeyIndexHandlerAutodesk_Max_IAnimatable(GetKeyIndex_ImplAnimatable),t) : GetKeyIndex_ImplAnimatable( t);
   private System.Int32 GetKeyIndex_ImplAnimatable( System.Int32 t) =>((IAnimatable)Impl).GetKeyIndex(t);
 
-  System.Boolean IAnimatable.GetNextKeyTime( System.Int32 t,System.UInt32 flags,ref System.Int32 nt) => InvokeRequired ? (System.Boolean)Invoke(new GetNextKeyTimeHandlerAutodesk_Max_IAnimatable(GetNextKeyTime_ImplAnimatable),t,flags,nt) : GetNextKeyTime_ImplAnimatable( t,flags,ref nt);
+  System.Boolean IAnimatable.GetNextKeyTime( System.Int32 t,System.UInt32 flags,ref System.Int32 nt) { if(InvokeRequired){ System.Object[] args = { t,flags,nt }; System.Boolean result = (System.Boolean)Invoke(new GetNextKeyTimeHandlerAutodesk_Max_IAnimatable(GetNextKeyTime_ImplAnimatable),args); nt = (System.Int32)args[2]; return result; } return GetNextKeyTime_ImplAnimatable( t,flags,ref nt); }
   private System.Boolean GetNextKeyTime_ImplAnimatable( System.Int32 t,System.UInt32 flags,ref System.Int32 nt) =>((IAnimatable)Impl).GetNextKeyTime(t,flags,ref nt);
 
   void IAnimatable.CopyKeysFromTime( System.Int32 src,System.Int32 dst,System.UInt32 flags) {if(InvokeRequired){Invoke(new CopyKeysFromTimeHandlerAutodesk_Max_IAnimatable(CopyKeysFromTime_ImplAnimatable),src,dst,flags);}else{CopyKeysFromTime_ImplAnimatable(src,dst,flags);}}
@@ -553,7 +553,7 @@ namespace Autodesk.Max.Remoting
   System.Boolean IAnimatable.IsSubCurveSelected( System.Int32 subNum) => InvokeRequired ? (System.Boolean)Invoke(new IsSubCurveSelectedHandlerAutodesk_Max_IAnimatable(IsSubCurveSelected_ImplAnimatable),subNum) : IsSubCurveSelected_ImplAnimatable( subNum);
   private System.Boolean IsSubCurveSelected_ImplAnimatable( System.Int32 subNum) =>((IAnimatable)Impl).IsSubCurveSelected(subNum);
 
-  System.Int32 IAnimatable.GetSelKeyCoords( ref System.Int32 t,ref System.Single val,System.UInt32 flags) => InvokeRequired ? (System.Int32)Invoke(new GetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(GetSelKeyCoords_ImplAnimatable),t,val,flags) : GetSelKeyCoords_ImplAnimatable( ref t,ref val,flags);
+  System.Int32 IAnimatable.GetSelKeyCoords( ref System.Int32 t,ref System.Single val,System.UInt32 flags) { if(InvokeRequired){ System.Object[] args = { t,val,flags }; System.Int32 result = (System.Int32)Invoke(new GetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(GetSelKeyCoords_ImplAnimatable),args); t = (System.Int32)args[0]; val = (System.Single)args[1]; return result; } return GetSelKeyCoords_ImplAnimatable( ref t,ref val,flags); }
   private System.Int32 GetSelKeyCoords_ImplAnimatable( ref System.Int32 t,ref System.Single val,System.UInt32 flags) =>((IAnimatable)Impl).GetSelKeyCoords(ref t,ref val,flags);
 
   void IAnimatable.SetSelKeyCoords( System.Int32 t,System.Single val,System.UInt32 flags) {if(InvokeRequired){Invoke(new SetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(SetSelKeyCoords_ImplAnimatable),t,val,flags);}else{SetSelKeyCoords_ImplAnimatable(t,val,flags);}}
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
   TrackParamsFlags IAnimatable.TrackParamsType { get => InvokeRequired ? (TrackParamsFlags)Invoke(new TrackParamsTypeHandlerAutodesk_Max_IAnimatable(TrackParamsType_ImplAnimatable)) : TrackParamsType_ImplAnimatable();    }
   private TrackParamsFlags TrackParamsType_ImplAnimatable() =>((IAnimatable)Impl).TrackParamsType;
 
-  System.Boolean IAnimatable.GetFCurveExtents( IParamDimensionBase dim,ref System.Single min,ref System.Single max,DisplayCurveFlags flags) => InvokeRequired ? (System.Boolean)Invoke(new GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetFCurveExtents_ImplAnimatable),dim,min,max,flags) : GetFCurveExtents_ImplAnimatable( dim,ref min,ref max,flags);
+  System.Boolean IAnimatable.GetFCurveExtents( IParamDimensionBase dim,ref System.Single min,ref System.Single max,DisplayCurveFlags flags) { if(InvokeRequired){ System.Object[] args = { dim,min,max,flags }; System.Boolean result = (System.Boolean)Invoke(new GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetFCurveExtents_ImplAnimatable),args); min = (System.Single)args[1]; max = (System.Single)args[2]; return result; } return GetFCurveExtents_ImplAnimatable( dim,ref min,ref max,flags); }
   private System.Boolean GetFCurveExtents_ImplAnimatable( IParamDimensionBase dim,ref System.Single min,ref System.Single max,DisplayCurveFlags flags) =>((IAnimatable)Impl).GetFCurveExtents(dim is null ? null : (IParamDimensionBase)((IImplementable)dim).Implementation,ref min,ref max,flags);
 
   void IAnimatable.AddNoteTrack( INoteTrack note) {if(InvokeRequired){Invoke(new AddNoteTrackHandlerAutodesk_Max_IAnimatable(AddNoteTrack_ImplAnimatable),note);}else{AddNoteTrack_ImplAnimatable(note);}}
@@ -838,7 +838,7 @@ namespace Autodesk.Max.Remoting
   System.Boolean IAnimatable.IsParamBlockDesc2Used( IParamBlockDesc2 desc) => InvokeRequired ? (System.Boolean)Invoke(new IsParamBlockDesc2UsedHandlerAutodesk_Max_IAnimatable(IsParamBlockDesc2Used_ImplAnimatable),desc) : IsParamBlockDesc2Used_ImplAnimatable( desc);
   private System.Boolean IsParamBlockDesc2Used_ImplAnimatable( IParamBlockDesc2 desc) =>((IAnimatable)Impl).IsParamBlockDesc2Used(desc is null ? null : (IParamBlockDesc2)((IImplementable)desc).Implementation);
 
-  System.Boolean IAnimatable.GetMacroRecorderName( System.Boolean used_as_rhs_value,ref System.String objectSpecifiedName) => InvokeRequired ? (System.Boolean)Invoke(new GetMacroRecorderNameHandlerAutodesk_Max_IAnimatable(GetMacroRecorderName_ImplAnimatable),used_as_rhs_value,objectSpecifiedName) : GetMacroRecorderName_ImplAnimatable( used_as_rhs_value,ref objectSpecifiedName);
+  System.Boolean IAnimatable.GetMacroRecorderName( System.Boolean used_as_rhs_value,ref System.String objectSpecifiedName) { if(InvokeRequired){ System.Object[] args = { used_as_rhs_value,objectSpecifiedName }; System.Boolean result = (System.Boolean)Invoke(new GetMacroRecorderNameHandlerAutodesk_Max_IAnimatable(GetMacroRecorderName_ImplAnimatable),args); objectSpecifiedName = (System.String)args[1]; return result; } return GetMacroRecorderName_ImplAnimatable( used_as_rhs_value,ref objectSpecifiedName); }
   private System.Boolean GetMacroRecorderName_ImplAnimatable( System.Boolean used_as_rhs_value,ref System.String objectSpecifiedName) =>((IAnimatable)Impl).GetMacroRecorderName(used_as_rhs_value,ref objectSpecifiedName);
 
   /// <summary>
