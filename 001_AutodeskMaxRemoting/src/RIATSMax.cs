@@ -748,9 +748,12 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   {
     if (InvokeRequired)
     {
-        // The array given to Invoke holds only the current comment value. Its slot order matches
-        // CheckinHandler.
-        return (bool)Invoke(new CheckinHandler(Checkin_ImplIATSMax), new object[]{iProviderIndex, fileList, strComment});
+        // The array given to Invoke carries the comment in and is read back afterwards. Its slot
+        // order matches CheckinHandler.
+        var args = new object[]{iProviderIndex, fileList, strComment};
+        var result = (bool)Invoke(new CheckinHandler(Checkin_ImplIATSMax), args);
+        strComment = (String)args[2];
+        return result;
     }
     // On the direct path the ref is forwarded, so any change the service makes reaches the
     // caller's variable.
@@ -770,9 +773,12 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   {
     if (InvokeRequired)
     {
-        // The array given to Invoke holds only the current comment value. Its slot order matches
-        // CheckoutHandler.
-        return (bool)Invoke(new CheckoutHandler(Checkout_ImplIATSMax), new object[]{iProviderIndex, fileList, strComment});
+        // The array given to Invoke carries the comment in and is read back afterwards. Its slot
+        // order matches CheckoutHandler.
+        var args = new object[]{iProviderIndex, fileList, strComment};
+        var result = (bool)Invoke(new CheckoutHandler(Checkout_ImplIATSMax), args);
+        strComment = (String)args[2];
+        return result;
     }
     // On the direct path the ref is forwarded, so any change the service makes reaches the
     // caller's variable.
@@ -807,7 +813,10 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
     if (InvokeRequired)
     {
         // Slot order matches AddFilesHandler: index, list, comment, then the flag table.
-        return (bool)Invoke(new AddFilesHandler(AddFiles_ImplIATSMax), new object[]{iProviderIndex, fileList, strComment, pIsHidden});
+        var args = new object[]{iProviderIndex, fileList, strComment, pIsHidden};
+        var result = (bool)Invoke(new AddFilesHandler(AddFiles_ImplIATSMax), args);
+        strComment = (String)args[2];
+        return result;
     }
     return AddFiles_ImplIATSMax(iProviderIndex, fileList, ref strComment, pIsHidden);
   }
