@@ -334,7 +334,13 @@ namespace Autodesk.Max.Remoting
       if (!InvokeRequired)
         return GetVersionRange_ImplIATSProvider(atsFileList, ref verMin, ref verMax, atsOptions);
       else
-        return (int)Invoke(new GetVersionRangeHandler(GetVersionRange_ImplIATSProvider), new object[] { atsFileList, verMin, verMax, atsOptions });
+      {
+        object[] args = new object[] { atsFileList, verMin, verMax, atsOptions };
+        int result = (int)Invoke(new GetVersionRangeHandler(GetVersionRange_ImplIATSProvider), args);
+        verMin = (uint)args[1];
+        verMax = (uint)args[2];
+        return result;
+      }
     }
 
     private delegate int GetVersionRangeHandler(Autodesk.Max.IATSFileList atsFileList, ref uint verMin, ref uint verMax, uint atsOptions);
