@@ -63,13 +63,18 @@ public class RIAdjustMultipleTangents : Proxy, IImplementable, IIAdjustMultipleT
 
 #pragma warning restore
 	/// <summary>
-	/// When marshalled, angle and length are boxed into the object array, so values written back by
-	/// the implementation are lost to the caller. Only the direct call updates them.
+	/// When marshalled, angle and length are boxed into the object array, and values written back by
+	/// the implementation are copied from it to the caller after the call.
 	/// </summary>
 	public void AdjustInitialTangents(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags, ref float angle, ref float length)
 	{
 		if(InvokeRequired)
-			Invoke(new AdjustInitialTangentsHandler(AdjustInitialTangents_ImplIAdjustMultipleTangents), new object[] { hit, dim, rcGraph, tzoom, tscroll, vzoom, vscroll, dx, dy, flags, angle, length });
+		{
+			object[] args = new object[] { hit, dim, rcGraph, tzoom, tscroll, vzoom, vscroll, dx, dy, flags, angle, length };
+			Invoke(new AdjustInitialTangentsHandler(AdjustInitialTangents_ImplIAdjustMultipleTangents), args);
+			angle = (float)args[10];
+			length = (float)args[11];
+		}
 		else
 			AdjustInitialTangents_ImplIAdjustMultipleTangents(hit, dim, rcGraph, tzoom, tscroll, vzoom, vscroll, dx, dy, flags, ref angle, ref length);
 	}
