@@ -259,8 +259,11 @@ namespace Autodesk.Max.Remoting
 			// path reads depth from the array, not from the caller's variable.
 			if( InvokeRequired )
 			{
-				return (bool)Invoke (new GetScaleInViewSpaceHandler 
-					(GetScaleInViewSpace_ImplIBaseGrip), new object[] {which, depth });
+				object[] args = new object[] {which, depth };
+				bool result = (bool)Invoke (new GetScaleInViewSpaceHandler 
+					(GetScaleInViewSpace_ImplIBaseGrip), args);
+				depth = (Single)args[1];
+				return result;
 			}
 			else
 			{
@@ -284,8 +287,10 @@ namespace Autodesk.Max.Remoting
 			// call passes the caller's variable itself.
 			if( InvokeRequired )
 			{
+				object[] args = new object[] {string_ };
 				Invoke (new GetGripNameHandler 
-					(GetGripName_ImplIBaseGrip), new object[] {string_ });
+					(GetGripName_ImplIBaseGrip), args);
+				string_ = (string)args[0];
 			}
 			else
 			{
@@ -358,8 +363,11 @@ namespace Autodesk.Max.Remoting
 			// caller's variable by ref.
 			if( InvokeRequired )
 			{
-				return (bool)Invoke (new GetTextHandler 
-					(GetText_ImplIBaseGrip), new object[] {which, string_ });
+				object[] args = new object[] {which, string_ };
+				bool result = (bool)Invoke (new GetTextHandler 
+					(GetText_ImplIBaseGrip), args);
+				string_ = (string)args[1];
+				return result;
 			}
 			else
 			{
@@ -380,8 +388,11 @@ namespace Autodesk.Max.Remoting
 		{ 
 			if( InvokeRequired )
 			{
-				return (bool)Invoke (new GetResolvedIconNameHandler 
-					(GetResolvedIconName_ImplIBaseGrip), new object[] {which, string_ });
+				object[] args = new object[] {which, string_ };
+				bool result = (bool)Invoke (new GetResolvedIconNameHandler 
+					(GetResolvedIconName_ImplIBaseGrip), args);
+				string_ = (string)args[1];
+				return result;
 			}
 			else
 			{
@@ -453,8 +464,11 @@ namespace Autodesk.Max.Remoting
 		{ 
 			if( InvokeRequired )
 			{
-				return (bool)Invoke (new GetCommandIconHandler 
-					(GetCommandIcon_ImplIBaseGrip), new object[] {which, string_ });
+				object[] args = new object[] {which, string_ };
+				bool result = (bool)Invoke (new GetCommandIconHandler 
+					(GetCommandIcon_ImplIBaseGrip), args);
+				string_ = (string)args[1];
+				return result;
 			}
 			else
 			{
