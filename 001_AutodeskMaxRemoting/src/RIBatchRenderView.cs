@@ -264,7 +264,10 @@ namespace Autodesk.Max.Remoting
 			{
 				return GetFullPresetPath_ImplIBatchRenderView(ref path);
 			}
-			return (bool)Invoke(new GetFullPresetPathHandler(GetFullPresetPath_ImplIBatchRenderView), path);
+			object[] args = new object[] { path };
+			bool result = (bool)Invoke(new GetFullPresetPathHandler(GetFullPresetPath_ImplIBatchRenderView), args);
+			path = (string)args[0];
+			return result;
 		}
 
 		private bool GetFullPresetPath_ImplIBatchRenderView(ref string path)
