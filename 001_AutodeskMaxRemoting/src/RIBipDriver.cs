@@ -825,7 +825,7 @@ namespace Autodesk.Max.Remoting
 		/// <revisions>
 		/// <version date="8/22/2007">Interface and Implementation added</version>
 		/// </revisions>
-		public bool GetIdLink(IINode node, ref int id, ref int link) { return InvokeRequired? (bool)(Invoke(new GetIdLinkHandler(GetIdLink_ImplIBipDriver),node,id,link)):GetIdLink_ImplIBipDriver(node,ref id,ref link); }
+		public bool GetIdLink(IINode node, ref int id, ref int link) { if(InvokeRequired) { object[] __args__ = new object[]{node,id,link}; bool __ret__ = (bool)(Invoke(new GetIdLinkHandler(GetIdLink_ImplIBipDriver),__args__)); id = (int)__args__[1]; link = (int)__args__[2]; return __ret__; } return GetIdLink_ImplIBipDriver(node,ref id,ref link); }
 		/// <summary>
 		/// On the direct path, id and link are passed to the driver by reference. The node is
 		/// unwrapped first.
@@ -1063,7 +1063,7 @@ namespace Autodesk.Max.Remoting
 		/// <revisions>
 		/// <version date="8/22/2007">Interface and Implementation added</version>
 		/// </revisions>
-		public void GetClavicleVals(int t, int id, ref float val1, ref float val2) { if(InvokeRequired) Invoke(new GetClavicleValsHandler(GetClavicleVals_ImplIBipDriver),t,id,val1,val2); 
+		public void GetClavicleVals(int t, int id, ref float val1, ref float val2) { if(InvokeRequired) { object[] __args__ = new object[]{t,id,val1,val2}; Invoke(new GetClavicleValsHandler(GetClavicleVals_ImplIBipDriver),__args__); val1 = (float)__args__[2]; val2 = (float)__args__[3]; }
 			else GetClavicleVals_ImplIBipDriver(t,id,ref val1,ref val2); }
 		/// <summary>
 		/// On the direct path, val1 and val2 are passed to the driver by reference.
@@ -1075,7 +1075,7 @@ namespace Autodesk.Max.Remoting
 		/// <revisions>
 		/// <version date="8/22/2007">Interface and Implementation added</version>
 		/// </revisions>
-		public void GetHingeVal(int t, int id, ref float val) { if(InvokeRequired) Invoke(new GetHingeValHandler(GetHingeVal_ImplIBipDriver),t,id,val); 
+		public void GetHingeVal(int t, int id, ref float val) { if(InvokeRequired) { object[] __args__ = new object[]{t,id,val}; Invoke(new GetHingeValHandler(GetHingeVal_ImplIBipDriver),__args__); val = (float)__args__[2]; }
 			else GetHingeVal_ImplIBipDriver(t,id,ref val); }
 		/// <summary>
 		/// On the direct path, val is passed to the driver by reference.
@@ -1087,7 +1087,7 @@ namespace Autodesk.Max.Remoting
 		/// <revisions>
 		/// <version date="8/22/2007">Interface and Implementation added</version>
 		/// </revisions>
-		public void GetHorseAnkleVal(int t, int id, ref float val) { if(InvokeRequired) Invoke(new GetHorseAnkleValHandler(GetHorseAnkleVal_ImplIBipDriver),t,id,val); 
+		public void GetHorseAnkleVal(int t, int id, ref float val) { if(InvokeRequired) { object[] __args__ = new object[]{t,id,val}; Invoke(new GetHorseAnkleValHandler(GetHorseAnkleVal_ImplIBipDriver),__args__); val = (float)__args__[2]; }
 			else GetHorseAnkleVal_ImplIBipDriver(t,id,ref val); }
 		private void GetHorseAnkleVal_ImplIBipDriver(int t, int id, ref float val){ impl.GetHorseAnkleVal( t,  id, ref  val);}
 		/// <summary>
@@ -1096,7 +1096,7 @@ namespace Autodesk.Max.Remoting
 		/// <revisions>
 		/// <version date="8/22/2007">Interface and Implementation added</version>
 		/// </revisions>
-		public void GetPelvisVal(int t, ref float val) { if(InvokeRequired) Invoke(new GetPelvisValHandler(GetPelvisVal_ImplIBipDriver),t,val); 
+		public void GetPelvisVal(int t, ref float val) { if(InvokeRequired) { object[] __args__ = new object[]{t,val}; Invoke(new GetPelvisValHandler(GetPelvisVal_ImplIBipDriver),__args__); val = (float)__args__[1]; }
 			else GetPelvisVal_ImplIBipDriver(t,ref val); }
 		private void GetPelvisVal_ImplIBipDriver(int t, ref float val){ impl.GetPelvisVal( t, ref  val);}
 		/// <summary>
@@ -1105,7 +1105,7 @@ namespace Autodesk.Max.Remoting
 		/// <revisions>
 		/// <version date="8/22/2007">Interface and Implementation added</version>
 		/// </revisions>
-		public void GetFingerVal(int t, int id, int link, ref float val) { if(InvokeRequired) Invoke(new GetFingerValHandler(GetFingerVal_ImplIBipDriver),t,id,link,val); 
+		public void GetFingerVal(int t, int id, int link, ref float val) { if(InvokeRequired) { object[] __args__ = new object[]{t,id,link,val}; Invoke(new GetFingerValHandler(GetFingerVal_ImplIBipDriver),__args__); val = (float)__args__[3]; }
 			else GetFingerVal_ImplIBipDriver(t,id,link,ref val); }
 		/// <summary>
 		/// On the direct path, val is passed to the driver by reference. t, id and link are passed
