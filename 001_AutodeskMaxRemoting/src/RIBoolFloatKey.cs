@@ -1,4 +1,5 @@
 using Autodesk.Max;
+using System;
 using System.ComponentModel;
 
 
@@ -17,6 +18,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         internal new IIBoolFloatKey Impl { get { return (IIBoolFloatKey)Implementation; } }
 
+        private readonly ISynchronizeInvoke keySync;
+
         /// <summary>
         /// A proxy to <see cref="T:Autodesk.Max.IBoolFloatKey" /> running in another thread
         /// </summary>
@@ -24,10 +27,26 @@ namespace Autodesk.Max.Remoting
         /// <param name="sync">The Synchronize object</param>
         public RIBoolFloatKey(IIBoolFloatKey impl, ISynchronizeInvoke sync) : base(impl, sync)
         {
+            keySync = sync;
         }
         
         /// <inheritdoc/>
-        public float Val { get { return Impl.Val; } set { Impl.Val = value; } }
+        public float Val
+        {
+            get
+            {
+                if (keySync != null && keySync.InvokeRequired)
+                    return (float)keySync.Invoke(new Func<float>(() => Impl.Val), null);
+                return Impl.Val;
+            }
+            set
+            {
+                if (keySync != null && keySync.InvokeRequired)
+                    keySync.Invoke(new Action(() => Impl.Val = value), null);
+                else
+                    Impl.Val = value;
+            }
+        }
     }
 	
 	#endregion
