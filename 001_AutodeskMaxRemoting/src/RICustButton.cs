@@ -51,15 +51,16 @@ namespace Autodesk.Max.Remoting {
 		// --- Begin Methods
 		delegate void GetTextHandler_(ref string text);
 		/// <summary>
-		/// When marshalled, the ref value is passed through an object array, so any value written
-		/// by the implementation stays in that array and the caller's variable keeps its old value;
-		/// only the direct path updates it.
+		/// When marshalled, the ref value is passed through an object array, and any value written
+		/// by the implementation is copied from that array back to the caller's variable.
 		/// </summary>
 		public void GetText(ref string text) {
 			if( InvokeRequired ) {
 				// The method group binds to the ref overload because the GetTextHandler_ signature
 				// has a ref parameter.
-				this.Invoke(new GetTextHandler_(GetText_ImplICustButton), new object[] {text});
+				object[] _args_ = new object[] {text};
+				this.Invoke(new GetTextHandler_(GetText_ImplICustButton), _args_);
+				text = (string) _args_[0];
 				return;
 			}
 			GetText_ImplICustButton(ref text);
