@@ -34,9 +34,11 @@ namespace Autodesk.Max.Remoting {
 		delegate void GetTextHandler_(ref string text);
 		public void GetText(ref string text) {
 			if( InvokeRequired ) {
-				// As on the button, a value returned through the ref parameter during a marshalled
-				// call stays in the argument array and is not copied back to the caller.
-				this.Invoke(new GetTextHandler_(GetText_ImplICustEdit), new object[] {text});
+				// A value returned through the ref parameter during a marshalled call lands in the
+				// argument array and is copied back to the caller from there.
+				object[] args = new object[] {text};
+				this.Invoke(new GetTextHandler_(GetText_ImplICustEdit), args);
+				text = (string) args[0];
 				return;
 			}
 			GetText_ImplICustEdit(ref text);
