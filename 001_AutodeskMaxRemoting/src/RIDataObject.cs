@@ -25,9 +25,8 @@ public class RIDataObject : Proxy, IImplementable, Autodesk.Max.IIDataObject, Sy
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // The cast throws for non-null objects that are not this interface, rather than
-            // yielding false.
-            return Equals((Autodesk.Max.IIDataObject)obj);
+            // Objects that are not this interface yield false.
+            return obj is Autodesk.Max.IIDataObject other && Equals(other);
         }
 
         public bool Equals(Autodesk.Max.IIDataObject other) {
