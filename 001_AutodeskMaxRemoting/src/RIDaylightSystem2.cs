@@ -115,7 +115,12 @@ namespace Autodesk.Max.Remoting
     #region Methods
     public void GetAltitudeAzimuth(int t, ref float altitude, ref float azimuth)
     {
-      if(InvokeRequired) Invoke(new GetAltitudeAzimuthHandler(GetAltitudeAzimuth_ImplIDaylightSystem2), t, altitude, azimuth);
+      if(InvokeRequired)
+      {
+        var args = new object[] { t, altitude, azimuth };
+        Invoke(new GetAltitudeAzimuthHandler(GetAltitudeAzimuth_ImplIDaylightSystem2), args);
+        altitude = (float)args[1]; azimuth = (float)args[2];
+      }
       else GetAltitudeAzimuth_ImplIDaylightSystem2(t, ref altitude, ref azimuth);
     }
     private delegate void GetAltitudeAzimuthHandler(int t, ref float altitude, ref float azimuth);
@@ -179,7 +184,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool GetTemps(ref float dryBulbTemperature, ref float dewPointTemperature)
     {
-      if(InvokeRequired) return (bool)Invoke(new GetTempsHandler(GetTemps_ImplIDaylightSystem2), dryBulbTemperature, dewPointTemperature);
+      if(InvokeRequired)
+      {
+        var args = new object[] { dryBulbTemperature, dewPointTemperature };
+        var res = (bool)Invoke(new GetTempsHandler(GetTemps_ImplIDaylightSystem2), args);
+        dryBulbTemperature = (float)args[0]; dewPointTemperature = (float)args[1];
+        return res;
+      }
       else return GetTemps_ImplIDaylightSystem2(ref dryBulbTemperature, ref dewPointTemperature);
     }
     private delegate bool GetTempsHandler(ref float dryBulbTemperature, ref float dewPointTemperature);
@@ -190,7 +201,13 @@ namespace Autodesk.Max.Remoting
 
     public bool GetExtraTerrestialRadiation(ref float extraterrestrialHorizontalRadiation, ref float extraterrestrialDirectNormalRadiation)
     {
-      if(InvokeRequired) return (bool)Invoke(new GetExtraTerrestialRadiationHandler(GetExtraTerrestialRadiation_ImplIDaylightSystem2), extraterrestrialHorizontalRadiation, extraterrestrialDirectNormalRadiation);
+      if(InvokeRequired)
+      {
+        var args = new object[] { extraterrestrialHorizontalRadiation, extraterrestrialDirectNormalRadiation };
+        var res = (bool)Invoke(new GetExtraTerrestialRadiationHandler(GetExtraTerrestialRadiation_ImplIDaylightSystem2), args);
+        extraterrestrialHorizontalRadiation = (float)args[0]; extraterrestrialDirectNormalRadiation = (float)args[1];
+        return res;
+      }
       else return GetExtraTerrestialRadiation_ImplIDaylightSystem2(ref extraterrestrialHorizontalRadiation, ref extraterrestrialDirectNormalRadiation);
     }
     private delegate bool GetExtraTerrestialRadiationHandler(ref float extraterrestrialHorizontalRadiation, ref float extraterrestrialDirectNormalRadiation);
@@ -205,7 +222,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool GetRadiation(ref float globalHorizontalRadiation, ref float directNormalRadiation, ref float diffuseHorizontalRadiation)
     {
-      if(InvokeRequired) return (bool)Invoke(new GetRadiationHandler(GetRadiation_ImplIDaylightSystem2), globalHorizontalRadiation, directNormalRadiation, diffuseHorizontalRadiation);
+      if(InvokeRequired)
+      {
+        var args = new object[] { globalHorizontalRadiation, directNormalRadiation, diffuseHorizontalRadiation };
+        var res = (bool)Invoke(new GetRadiationHandler(GetRadiation_ImplIDaylightSystem2), args);
+        globalHorizontalRadiation = (float)args[0]; directNormalRadiation = (float)args[1]; diffuseHorizontalRadiation = (float)args[2];
+        return res;
+      }
       else return GetRadiation_ImplIDaylightSystem2(ref globalHorizontalRadiation, ref directNormalRadiation, ref diffuseHorizontalRadiation);
     }
     private delegate bool GetRadiationHandler(ref float globalHorizontalRadiation, ref float directNormalRadiation, ref float diffuseHorizontalRadiation);
@@ -220,7 +243,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool GetIlluminance(ref float globalHorizontalIlluminance, ref float directNormalIlluminance, ref float diffuseHorizontalIlluminance, ref float zenithIlluminance)
     {
-      if(InvokeRequired) return (bool)Invoke(new GetIlluminanceHandler(GetIlluminance_ImplIDaylightSystem2), globalHorizontalIlluminance, directNormalIlluminance, diffuseHorizontalIlluminance, zenithIlluminance);
+      if(InvokeRequired)
+      {
+        var args = new object[] { globalHorizontalIlluminance, directNormalIlluminance, diffuseHorizontalIlluminance, zenithIlluminance };
+        var res = (bool)Invoke(new GetIlluminanceHandler(GetIlluminance_ImplIDaylightSystem2), args);
+        globalHorizontalIlluminance = (float)args[0]; directNormalIlluminance = (float)args[1]; diffuseHorizontalIlluminance = (float)args[2]; zenithIlluminance = (float)args[3];
+        return res;
+      }
       else return GetIlluminance_ImplIDaylightSystem2(ref globalHorizontalIlluminance, ref directNormalIlluminance, ref diffuseHorizontalIlluminance, ref zenithIlluminance);
     }
     private delegate bool GetIlluminanceHandler(ref float globalHorizontalIlluminance, ref float directNormalIlluminance, ref float diffuseHorizontalIlluminance, ref float zenithIlluminance);
