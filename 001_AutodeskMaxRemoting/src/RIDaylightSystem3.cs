@@ -22,7 +22,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public void GetAltAz(int t, ref float altitude, ref float azimuth)
     {
-      if(InvokeRequired) Invoke(new GetAltAzHandler(GetAltAz_ImplIDaylightSystem3), t, altitude, azimuth);
+      if(InvokeRequired)
+      {
+        object[] args = new object[] { t, altitude, azimuth };
+        Invoke(new GetAltAzHandler(GetAltAz_ImplIDaylightSystem3), args);
+        altitude = (float)args[1];
+        azimuth = (float)args[2];
+      }
       else GetAltAz_ImplIDaylightSystem3(t, ref altitude, ref azimuth);
     }
     private delegate void GetAltAzHandler(int t, ref float altitude, ref float azimuth);
