@@ -17,7 +17,17 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public Autodesk.Max.IINode Create(ref Autodesk.Max.IIDaylightSystem pDaylight)
     {
-      var res = InvokeRequired ? (Autodesk.Max.IINode)Invoke(new CreateHandler(Create_ImplIDaylightSystemFactory), pDaylight) : Create_ImplIDaylightSystemFactory(ref pDaylight);
+      Autodesk.Max.IINode res;
+      if (InvokeRequired)
+      {
+        var args = new object[] { pDaylight };
+        res = (Autodesk.Max.IINode)Invoke(new CreateHandler(Create_ImplIDaylightSystemFactory), args);
+        pDaylight = (Autodesk.Max.IIDaylightSystem)args[0];
+      }
+      else
+      {
+        res = Create_ImplIDaylightSystemFactory(ref pDaylight);
+      }
       return res is null ? null : new Autodesk.Max.Remoting.RINode(res, __Sync);
     }
     private delegate Autodesk.Max.IINode CreateHandler(ref Autodesk.Max.IIDaylightSystem pDaylight);
