@@ -20,7 +20,15 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public Autodesk.Max.IINode Create(ref Autodesk.Max.IIDaylightSystem2 pDaylight, Autodesk.Max.IClass_ID sunClassID, Autodesk.Max.IClass_ID skyClassID)
     {
-      var res = InvokeRequired ? (Autodesk.Max.IINode)Invoke(new CreateHandler(Create_ImplIDaylightSystemFactory2), pDaylight, sunClassID, skyClassID) : Create_ImplIDaylightSystemFactory2(ref pDaylight, sunClassID, skyClassID);
+      Autodesk.Max.IINode res;
+      if (InvokeRequired)
+      {
+        var args = new object[] { pDaylight, sunClassID, skyClassID };
+        res = (Autodesk.Max.IINode)Invoke(new CreateHandler(Create_ImplIDaylightSystemFactory2), args);
+        pDaylight = (Autodesk.Max.IIDaylightSystem2)args[0];
+      }
+      else
+        res = Create_ImplIDaylightSystemFactory2(ref pDaylight, sunClassID, skyClassID);
       return res is null ? null : new Autodesk.Max.Remoting.RINode(res, __Sync);
     }
     private delegate Autodesk.Max.IINode CreateHandler(ref Autodesk.Max.IIDaylightSystem2 pDaylight, Autodesk.Max.IClass_ID sunClassID, Autodesk.Max.IClass_ID skyClassID);
