@@ -60,9 +60,8 @@ namespace Autodesk.Max.Remoting {
 		
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			// The cast throws InvalidCastException when obj is not a callback, instead of
-			// returning false.
-			return Equals((IIFaceDataChannelsEnumCallBack)obj);
+			// An object that is not a callback compares unequal.
+			return Equals(obj as IIFaceDataChannelsEnumCallBack);
 		}
 		
 		public bool Equals(IIFaceDataChannelsEnumCallBack other){
