@@ -229,7 +229,11 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 	{
 		var fun = new GetClassNameHandler (GetClassName_ImplIGameControl);
 		if(InvokeRequired)
-			Invoke (fun, Type, className);
+		{
+			object[] args = new object[] { Type, className };
+			Invoke (fun, args);
+			className = (string)args[1];
+		}
 		else
 			GetClassName_ImplIGameControl (Type, ref className);	
 	}
