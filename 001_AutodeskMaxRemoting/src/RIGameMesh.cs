@@ -663,14 +663,17 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetAlphaVertex_ImplIGameMesh( index, ref alpha );
-			// On the cross-thread path, alpha is boxed into the argument array, so this method's
-			// ref parameter is not assigned from that box after Invoke returns.
-			return (bool)Invoke( new GetAlphaVertexHandler_( GetAlphaVertex_ImplIGameMesh ), (object)index, (object)alpha);
+			// On the cross-thread path, alpha is copied into a local that the marshalled call
+			// writes, and this method's ref parameter is assigned from it after Invoke returns.
+			float value = alpha;
+			bool ok = (bool)Invoke( new System.Func<bool>( () => GetAlphaVertex_ImplIGameMesh( index, ref value ) ) );
+			alpha = value;
+			return ok;
 		}
 		private bool GetAlphaVertex_ImplIGameMesh(int index, ref float alpha)
 		{
-			// The ref is only written through directly when this runs on the owning thread without
-			// going through Invoke.
+			// The ref is written through directly; on the cross-thread path it refers to a local
+			// that the caller copies back.
 			return Impl.GetAlphaVertex(index, ref alpha);
 		}
 		/// <summary>Returns the illumination value of the specified index in the illumination channel.</summary>
@@ -691,9 +694,12 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetIllumVertex_ImplIGameMesh( index, ref illum );
-			// As with GetAlphaVertex, illum is boxed for Invoke, so this method's ref parameter is
-			// not assigned from that box after the call returns.
-			return (bool)Invoke( new GetIllumVertexHandler_( GetIllumVertex_ImplIGameMesh ), (object)index, (object)illum);
+			// As with GetAlphaVertex, illum is copied into a local for the marshalled call, and this
+			// method's ref parameter is assigned from it after the call returns.
+			float value = illum;
+			bool ok = (bool)Invoke( new System.Func<bool>( () => GetIllumVertex_ImplIGameMesh( index, ref value ) ) );
+			illum = value;
+			return ok;
 		}
 		private bool GetIllumVertex_ImplIGameMesh(int index, ref float illum)
 		{
