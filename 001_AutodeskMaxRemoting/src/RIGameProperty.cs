@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
       // The overload is picked by the type of the ref argument. The direct path hands f straight
       // to the native call.
       if (!InvokeRequired) { return GetPropertyValue_ImplIGameProperty(ref f, t, p); }
-      else { return (bool)Invoke(new GetPropertyValueHandler(GetPropertyValue_ImplIGameProperty), new object[] { f, t, p }); }
+      else { var args = new object[] { f, t, p }; var r = (bool)Invoke(new GetPropertyValueHandler(GetPropertyValue_ImplIGameProperty), args); f = (float)args[0]; return r; }
     }
 
     private bool GetPropertyValue_ImplIGameProperty(ref float f, int t, bool p)
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting
       // Picked by an int ref argument. When the call runs on the owning thread, i goes straight
       // through.
       if (!InvokeRequired) { return GetPropertyValue_ImplIGameProperty(ref i, t); }
-      else { return (bool)Invoke(new GetPropertyValueHandler_(GetPropertyValue_ImplIGameProperty), new object[] { i, t }); }
+      else { var args = new object[] { i, t }; var r = (bool)Invoke(new GetPropertyValueHandler_(GetPropertyValue_ImplIGameProperty), args); i = (int)args[0]; return r; }
     }
 
     private bool GetPropertyValue_ImplIGameProperty(ref int i, int t)
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
     {
       // Picked by a string ref argument. On the direct path v goes to the native call unchanged.
       if (!InvokeRequired) { return GetPropertyValue_ImplIGameProperty(ref v, t); }
-      else { return (bool)Invoke(new GetPropertyValueHandler____(GetPropertyValue_ImplIGameProperty), new object[] { v, t }); }
+      else { var args = new object[] { v, t }; var r = (bool)Invoke(new GetPropertyValueHandler____(GetPropertyValue_ImplIGameProperty), args); v = (string)args[0]; return r; }
     }
 
     private bool GetPropertyValue_ImplIGameProperty(ref string v, int t)
