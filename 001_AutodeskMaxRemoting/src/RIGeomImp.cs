@@ -25,9 +25,9 @@ public class RIGeomImp : Proxy, IImplementable, Autodesk.Max.IIGeomImp, System.I
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // The cast throws for a non-null argument of another type, so callers never get false
+            // A non-null argument of another type is not equal, so callers get false
             // for mismatched types.
-            return Equals((Autodesk.Max.IIGeomImp)obj);
+            return Equals(obj as Autodesk.Max.IIGeomImp);
         }
 
         public bool Equals(Autodesk.Max.IIGeomImp other) {
