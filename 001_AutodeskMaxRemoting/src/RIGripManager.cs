@@ -326,7 +326,10 @@ namespace Autodesk.Max.Remoting
 		{
 			if (InvokeRequired)
 			{
-				Invoke(new GetXYLocationHandler(GetXYLocation_ImplIGripManager) , new object[]{x, y});
+				object[] _args = new object[]{x, y};
+				Invoke(new GetXYLocationHandler(GetXYLocation_ImplIGripManager) , _args);
+				x = (float)_args[0];
+				y = (float)_args[1];
 				return;
 			}
 			else
