@@ -328,7 +328,14 @@ namespace Autodesk.Max.Remoting {
 		public    IDefaultLight GetDefaultLights(ref int numDefLights) {
 			// The same-thread path passes numDefLights by reference, so the implementation can
 			// write to the caller's variable directly.
-			IDefaultLight ret = (InvokeRequired) ? (IDefaultLight)Invoke(new GetDefaultLightsHandler(GetDefaultLights_ImplIInteractiveRender),new object[]{ numDefLights }) : GetDefaultLights_ImplIInteractiveRender(ref numDefLights);
+			IDefaultLight ret;
+			if (InvokeRequired) {
+				object[] args = new object[]{ numDefLights };
+				ret = (IDefaultLight)Invoke(new GetDefaultLightsHandler(GetDefaultLights_ImplIInteractiveRender),args);
+				numDefLights = (int)args[0];
+			} else {
+				ret = GetDefaultLights_ImplIInteractiveRender(ref numDefLights);
+			}
 			return (ret==null)?null:new RDefaultLight(ret, __Sync);
 		}
 
