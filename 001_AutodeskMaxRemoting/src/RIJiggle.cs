@@ -11,13 +11,26 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc cref="global::Autodesk.Max.IIJiggle.Partsys" />
 		public global::Autodesk.Max.ISpringSys Partsys
 		{
-			// This accessor calls Impl directly with no InvokeRequired check, and wraps even a
-			// null Partsys in a new RSpringSys.
-			get => new global::Autodesk.Max.Remoting.RSpringSys(Impl.Partsys, __Sync);
+			// This accessor marshals the call when InvokeRequired and maps a null Partsys to null.
+			get
+			{
+				var res_ = InvokeRequired ? (global::Autodesk.Max.ISpringSys)Invoke(new PartsysHandler(Partsys_ImplIJiggle)) : Partsys_ImplIJiggle();
+				return res_ is null ? null : new global::Autodesk.Max.Remoting.RSpringSys(res_, __Sync);
+			}
 			// The setter accepts only an RSpringSys; any other ISpringSys makes the cast throw,
-			// and null gives a null reference on Implementation.
-			set => Impl.Partsys = (global::Autodesk.Max.ISpringSys)((global::Autodesk.Max.Remoting.RSpringSys)(object)value).Implementation;
+			// and null clears the spring system.
+			set
+			{
+				if (InvokeRequired)
+					Invoke(new SetPartsysHandler(SetPartsys_ImplIJiggle), value);
+				else
+					SetPartsys_ImplIJiggle(value);
+			}
 		}
+		private delegate global::Autodesk.Max.ISpringSys PartsysHandler();
+		private global::Autodesk.Max.ISpringSys Partsys_ImplIJiggle() => Impl.Partsys;
+		private delegate void SetPartsysHandler(global::Autodesk.Max.ISpringSys value);
+		private void SetPartsys_ImplIJiggle(global::Autodesk.Max.ISpringSys value) => Impl.Partsys = value is null ? null : (global::Autodesk.Max.ISpringSys)((global::Autodesk.Max.Remoting.RSpringSys)(object)value).Implementation;
 		private delegate global::Autodesk.Max.ISpringSys SpringSystemHandler();
 		/// <inheritdoc cref="global::Autodesk.Max.IIJiggle.SpringSystem" />
 		public global::Autodesk.Max.ISpringSys SpringSystem
