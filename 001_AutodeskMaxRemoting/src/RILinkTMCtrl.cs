@@ -66,9 +66,8 @@ public class RILinkTMCtrl: Proxy , IImplementable, IILinkTMCtrl
 	{
 		if (obj == null)
 			return false;
-		// A non-null object that is not an IILinkTMCtrl throws InvalidCastException here instead
-		// of returning false.
-		return this.Equals((IILinkTMCtrl)obj);
+		// A non-null object that is not an IILinkTMCtrl compares unequal.
+		return this.Equals(obj as IILinkTMCtrl);
 	}
 	public bool Equals(IILinkTMCtrl other)
 	{
