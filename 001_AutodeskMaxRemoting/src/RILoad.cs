@@ -191,10 +191,15 @@ namespace Autodesk.Max.Remoting
 		}
 		public IOResult ReadVoid(byte[] buf, ref uint nwrit) 
 		{
-			// On this path nwrit is only boxed into the argument array. The method still returns
-			// the IOResult from the marshaled call.
+			// On this path nwrit is boxed into the argument array and copied back after the call.
+			// The method still returns the IOResult from the marshaled call.
 			if (InvokeRequired)
-				return (IOResult)Invoke(new ReadVoidHandler(ReadVoid_ImplILoad), new object[]{buf,nwrit});
+			{
+				var args = new object[]{buf,nwrit};
+				var result = (IOResult)Invoke(new ReadVoidHandler(ReadVoid_ImplILoad), args);
+				nwrit = (uint)args[1];
+				return result;
+			}
 			else 
 				return ReadVoid_ImplILoad( buf, ref nwrit);
 		}
