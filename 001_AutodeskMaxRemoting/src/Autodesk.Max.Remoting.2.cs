@@ -359,11 +359,7 @@ namespace Autodesk.Max.Remoting {
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      /// <summary>
-      /// Equals(object) casts directly, so passing an object that is not an IHoldSuspend throws
-      /// InvalidCastException instead of returning false.
-      /// </summary>
-      public  override bool Equals(object obj) { if (obj == null) return false; return Equals((IHoldSuspend)obj); }
+      public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHoldSuspend); }
       /// <summary>
       /// other must also be IImplementable; a plain IHoldSuspend without it causes a
       /// NullReferenceException.
@@ -411,11 +407,7 @@ namespace Autodesk.Max.Remoting {
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      /// <summary>
-      /// Same direct cast as in the other proxies: a foreign type throws rather than comparing
-      /// unequal.
-      /// </summary>
-      public  override bool Equals(object obj) { if (obj == null) return false; return Equals((IHookPoint)obj); }
+      public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHookPoint); }
       public bool Equals(IHookPoint other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
       #endregion IEQUATABLE
       public int UpperPoint { get { return  Impl.UpperPoint; }
@@ -475,7 +467,7 @@ namespace Autodesk.Max.Remoting {
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      public  override bool Equals(object obj) { if (obj == null) return false; return Equals((IHSVCallback)obj); }
+      public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHSVCallback); }
       public bool Equals(IHSVCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
       #endregion IEQUATABLE
       public void ButtonDown() {
@@ -576,7 +568,7 @@ namespace Autodesk.Max.Remoting {
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      public  override bool Equals(object obj) { if (obj == null) return false; return Equals((II3DXIXRefManager)obj); }
+      public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as II3DXIXRefManager); }
       public bool Equals(II3DXIXRefManager other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
       #endregion IEQUATABLE
       public IObject AddXRefObjectFromFile(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser file, string objName) {

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             }
             // The argument is cast before comparing, so the typed Equals always sees an
             // IIBrushPresetContext.
-            return this.Equals(((Autodesk.Max.IIBrushPresetContext)(obj)));
+            return this.Equals((obj as Autodesk.Max.IIBrushPresetContext));
         }
         public bool Equals(Autodesk.Max.IIBrushPresetContext other)
         {
@@ -823,7 +823,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IIBrushPresetParams)(obj)));
+            return this.Equals((obj as Autodesk.Max.IIBrushPresetParams));
         }
         public bool Equals(Autodesk.Max.IIBrushPresetParams other)
         {
@@ -1071,7 +1071,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IIBufferable)(obj)));
+            return this.Equals((obj as Autodesk.Max.IIBufferable));
         }
         public bool Equals(Autodesk.Max.IIBufferable other)
         {

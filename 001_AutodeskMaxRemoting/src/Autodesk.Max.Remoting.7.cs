@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IFBox2)obj);
+                return this.Equals(obj as IFBox2);
             }
             return false;
         }
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGenEdge)obj);
+                return this.Equals(obj as IGenEdge);
             }
             return false;
         }
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGenFace)obj);
+                return this.Equals(obj as IGenFace);
             }
             return false;
         }
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGenSoftSelData)obj);
+                return this.Equals(obj as IGenSoftSelData);
             }
             return false;
         }
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGenTri)obj);
+                return this.Equals(obj as IGenTri);
             }
             return false;
         }
@@ -732,7 +732,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGenTriPoints)obj);
+                return this.Equals(obj as IGenTriPoints);
             }
             return false;
         }
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGetBoundBoxRequestData)obj);
+                return this.Equals(obj as IGetBoundBoxRequestData);
             }
             return false;
         }
@@ -950,7 +950,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGetParticleDataRequest)obj);
+                return this.Equals(obj as IGetParticleDataRequest);
             }
             return false;
         }
@@ -1212,7 +1212,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGetSubObjectRequestData)obj);
+                return this.Equals(obj as IGetSubObjectRequestData);
             }
             return false;
         }
@@ -1327,7 +1327,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGetTimeDataRequest)obj);
+                return this.Equals(obj as IGetTimeDataRequest);
             }
             return false;
         }
@@ -1429,7 +1429,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGfxPickResult)obj);
+                return this.Equals(obj as IGfxPickResult);
             }
             return false;
         }
@@ -1532,7 +1532,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IGBufData)obj);
+                return this.Equals(obj as IGBufData);
             }
             return false;
         }
@@ -1758,7 +1758,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IHitTestRequestData)obj);
+                return this.Equals(obj as IHitTestRequestData);
             }
             return false;
         }
@@ -1932,7 +1932,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj != null)
             {
-                return this.Equals((IHSERVER)obj);
+                return this.Equals(obj as IHSERVER);
             }
             return false;
         }

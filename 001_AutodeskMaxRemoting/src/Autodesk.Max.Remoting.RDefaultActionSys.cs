@@ -53,9 +53,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// Passing an object that is not an IDefaultActionSys throws an InvalidCastException
-			// instead of returning false.
-			return this.Equals((IDefaultActionSys)obj);
+			return this.Equals(obj as IDefaultActionSys);
 		}
 
 		public bool Equals(IDefaultActionSys other) {

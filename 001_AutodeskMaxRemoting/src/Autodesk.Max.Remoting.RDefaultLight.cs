@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return this.Equals((IDefaultLight)obj);
+			return this.Equals(obj as IDefaultLight);
 		}
 
 		public bool Equals(IDefaultLight other) {

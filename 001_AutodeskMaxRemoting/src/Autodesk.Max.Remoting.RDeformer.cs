@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return this.Equals((IDeformer)obj);
+			return this.Equals(obj as IDeformer);
 		}
 
 		public bool Equals(IDeformer other) {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return this.Equals((IDependentEnumProc)obj);
+			return this.Equals(obj as IDependentEnumProc);
 		}
 
 		public bool Equals(IDependentEnumProc other) {

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null) return false;
             // Non-null arguments are cast to IIReshading before comparing; null compares unequal.
-            return this.Equals((IIReshading)obj);
+            return this.Equals(obj as IIReshading);
         }
         
         public bool Equals(IIReshading other)

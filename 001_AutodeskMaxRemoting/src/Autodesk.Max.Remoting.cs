@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// A null argument gives false before the cast is tried.
     /// </summary>
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICreateMouseCallBack) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICreateMouseCallBack); }
     /// <summary>
     /// Equality compares native implementations, not proxy instances. Two separate wrappers of one
     /// native object are equal, and null is never equal.
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICreateRendImgSeqCallback) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICreateRendImgSeqCallback); }
     public bool Equals(Autodesk.Max.ICreateRendImgSeqCallback other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Method Wrappers
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICropCallback) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICropCallback); }
     public bool Equals(Autodesk.Max.ICropCallback other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Property Wrappers
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICtrlHitLog) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICtrlHitLog); }
     public bool Equals(Autodesk.Max.ICtrlHitLog other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Method Wrappers
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICtrlHitRecord) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICtrlHitRecord); }
     public bool Equals(Autodesk.Max.ICtrlHitRecord other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Property Wrappers
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICurvePoint) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICurvePoint); }
     public bool Equals(Autodesk.Max.ICurvePoint other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Property Wrappers
@@ -592,7 +592,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICustomParticleDisplay) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICustomParticleDisplay); }
     public bool Equals(Autodesk.Max.ICustomParticleDisplay other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Method Wrappers
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICAssertCB) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICAssertCB); }
     public bool Equals(Autodesk.Max.ICAssertCB other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Method Wrappers
@@ -762,7 +762,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.ICExcepInfo) obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICExcepInfo); }
     public bool Equals(Autodesk.Max.ICExcepInfo other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
 
     #region Method Wrappers

@@ -25,8 +25,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj of another type makes this cast throw instead of returning false.
-      return Equals((IBMM_SAT)obj);
+      return Equals(obj as IBMM_SAT);
     }
     public bool Equals(IBMM_SAT other) {
       if (null == other) return false;

@@ -21,8 +21,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // The cast throws for any non-null obj that is not an ICameraState.
-      return Equals((ICameraState)obj);
+      return Equals(obj as ICameraState);
     }
     public bool Equals(ICameraState other) {
       if (null == other) return false;

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      return Equals((IClassDescReplaced)obj);
+      return Equals(obj as IClassDescReplaced);
     }
     public bool Equals(IClassDescReplaced other) {
       if (null == other) return false;

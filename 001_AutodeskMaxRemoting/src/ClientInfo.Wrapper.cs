@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      return Equals((IClientInfo)obj);
+      return Equals(obj as IClientInfo);
     }
     public bool Equals(IClientInfo other) {
       if (null == other) return false;

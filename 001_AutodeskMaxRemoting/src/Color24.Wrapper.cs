@@ -23,8 +23,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj that is not an IColor24 makes this cast throw.
-      return Equals((IColor24)obj);
+      return Equals(obj as IColor24);
     }
     public bool Equals(IColor24 other) {
       if (null == other) return false;

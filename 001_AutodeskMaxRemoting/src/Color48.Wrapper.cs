@@ -25,8 +25,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj of any other type makes this cast throw.
-      return Equals((IColor48)obj);
+      return Equals(obj as IColor48);
     }
     public bool Equals(IColor48 other) {
       if (null == other) return false;

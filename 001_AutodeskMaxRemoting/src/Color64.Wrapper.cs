@@ -25,8 +25,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj that is not an IColor64 makes this cast throw.
-      return Equals((IColor64)obj);
+      return Equals(obj as IColor64);
     }
     public bool Equals(IColor64 other) {
       if (null == other) return false;

@@ -25,8 +25,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // The cast throws for a non-null obj of another type.
-      return Equals((ICombustionJob)obj);
+      return Equals(obj as ICombustionJob);
     }
     public bool Equals(ICombustionJob other) {
       if (null == other) return false;

@@ -26,8 +26,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj that is not an IConfigurationBlock makes this cast throw.
-      return Equals((IConfigurationBlock)obj);
+      return Equals(obj as IConfigurationBlock);
     }
     public bool Equals(IConfigurationBlock other) {
       if (null == other) return false;

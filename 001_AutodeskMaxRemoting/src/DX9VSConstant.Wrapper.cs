@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      return Equals((IDX9VSConstant)obj);
+      return Equals(obj as IDX9VSConstant);
     }
     public bool Equals(IDX9VSConstant other) {
       if (null == other) return false;

@@ -23,8 +23,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj that is not an IDispInfo makes this cast throw.
-      return Equals((IDispInfo)obj);
+      return Equals(obj as IDispInfo);
     }
     public bool Equals(IDispInfo other) {
       if (null == other) return false;

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      return Equals((IDumpValueData)obj);
+      return Equals(obj as IDumpValueData);
     }
     public bool Equals(IDumpValueData other) {
       if (null == other) return false;

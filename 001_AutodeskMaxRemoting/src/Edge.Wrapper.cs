@@ -23,8 +23,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // The cast throws for a non-null obj that is not an IEdge.
-      return Equals((IEdge)obj);
+      return Equals(obj as IEdge);
     }
     public bool Equals(IEdge other) {
       if (null == other) return false;

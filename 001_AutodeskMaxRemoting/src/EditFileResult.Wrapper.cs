@@ -23,8 +23,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj of another type makes this cast throw.
-      return Equals((IEditFileResult)obj);
+      return Equals(obj as IEditFileResult);
     }
     public bool Equals(IEditFileResult other) {
       if (null == other) return false;

@@ -24,8 +24,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj that is not an IFlectForces makes this cast throw.
-      return Equals((IFlectForces)obj);
+      return Equals(obj as IFlectForces);
     }
     public bool Equals(IFlectForces other) {
       if (null == other) return false;

@@ -26,8 +26,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (null == obj) return false;
-      // A non-null obj of another type makes this cast throw.
-      return Equals((IDxGeneralFunctions)obj);
+      return Equals(obj as IDxGeneralFunctions);
     }
     public bool Equals(IDxGeneralFunctions other) {
       if (null == other) return false;

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return Equals(((IICatRegistry)(obj)));
+            return Equals((obj as IICatRegistry));
         }
 
         public bool Equals(IICatRegistry other)
@@ -637,8 +637,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null argument of another type makes the cast throw rather than return false.
-            return Equals(((IIChkMtlAPI)(obj)));
+            return Equals((obj as IIChkMtlAPI));
         }
     
         public bool Equals(IIChkMtlAPI other)

@@ -35,11 +35,7 @@ namespace Autodesk.Max.Remoting
       /// equal.
       /// </summary>
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      /// <summary>
-      /// The cast throws InvalidCastException for an object that is not an IIOffScreenBuf, instead
-      /// of returning false.
-      /// </summary>
-      public override bool Equals(object obj) { if (obj == null) return false; return Equals((IIOffScreenBuf)obj); }
+      public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIOffScreenBuf); }
       public bool Equals(IIOffScreenBuf other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
       public RIOffScreenBuf(IIOffScreenBuf impl, ISynchronizeInvoke sync) : base(sync) 

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 
         public override bool Equals(object obj)
         {
-            return obj != null && this.Equals((IAColor)obj);
+            return obj != null && this.Equals(obj as IAColor);
         }
 
         public bool Equals(IAColor other)

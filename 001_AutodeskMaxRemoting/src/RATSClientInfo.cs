@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 
         public override bool Equals(object obj)
         {
-            return obj != null && this.Equals((IATSClientInfo)obj);
+            return obj != null && this.Equals(obj as IATSClientInfo);
         }
 
         public bool Equals(IATSClientInfo other)

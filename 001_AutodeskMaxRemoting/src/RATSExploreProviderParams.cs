@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 
         public override bool Equals(object obj)
         {
-            return obj != null && this.Equals((IATSExploreProviderParams)obj);
+            return obj != null && this.Equals(obj as IATSExploreProviderParams);
         }
 
         public bool Equals(IATSExploreProviderParams other)

@@ -43,8 +43,7 @@ public class RActionContext : Proxy, IImplementable, IActionContext {
 
     public override bool Equals(object obj) {
         if (obj == null) return false;
-        // Throws InvalidCastException for a non-null object that is not an IActionContext.
-        return Equals((IActionContext)obj);
+        return Equals(obj as IActionContext);
     }
 
     public bool Equals(IActionContext other) {

@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null object of another type makes the cast throw rather than return false.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IActionDescription)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IActionDescription); }
         #endregion
 
         #region IActionDescription Members

@@ -62,9 +62,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // A non-null argument that is not an IActiveXLicensor makes this cast throw instead of
-      // returning false.
-      return Equals((IActiveXLicensor)obj);
+      return Equals(obj as IActiveXLicensor);
     }
     #endregion
     #endregion

@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // The cast throws for a non-null argument of another type instead of returning false.
-      return Equals((IAdjEdgeList)obj);
+      return Equals(obj as IAdjEdgeList);
     }
     #endregion
     #endregion

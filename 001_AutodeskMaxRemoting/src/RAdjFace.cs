@@ -53,8 +53,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // The cast throws for a non-null argument of another type.
-      return Equals((IAdjFace)obj);
+      return Equals(obj as IAdjFace);
     }
     #endregion
     #endregion

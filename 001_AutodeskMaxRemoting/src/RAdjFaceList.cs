@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      return Equals((IAdjFaceList)obj);
+      return Equals(obj as IAdjFaceList);
     }
     #endregion
     #endregion

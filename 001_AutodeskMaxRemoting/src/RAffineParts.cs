@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for a non-null argument that is not an IAffineParts.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IAffineParts)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IAffineParts); }
         #endregion
 
         #region IAffineParts Members

@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null object of another type throws on the cast.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IAlertData)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IAlertData); }
         #endregion
 
         #region IAlertData Members

@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // The cast throws for a non-null argument that is not an IAngAxis.
-      return Equals((IAngAxis)obj);
+      return Equals(obj as IAngAxis);
     }
     #endregion
     #endregion

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAnimEnum)obj);
+            return Equals(obj as IAnimEnum);
         }
         public bool Equals(IAnimEnum other) {
             if (other == null)

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAnimProperty)obj);
+            return Equals(obj as IAnimProperty);
         }
         public bool Equals(IAnimProperty other) {
             if (other == null)

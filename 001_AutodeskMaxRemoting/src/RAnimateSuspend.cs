@@ -24,15 +24,10 @@ namespace Autodesk.Max.Remoting {
         public override int GetHashCode() {
             return Implementation.GetHashCode();
         }
-        /// <summary>
-        /// Equality compares Implementations, so two wrappers around the same host object are
-        /// equal. A non-null argument of another type throws on the cast instead of returning
-        /// false.
-        /// </summary>
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAnimateSuspend)obj);
+            return Equals(obj as IAnimateSuspend);
         }
         public bool Equals(IAnimateSuspend other) {
             if (other == null)

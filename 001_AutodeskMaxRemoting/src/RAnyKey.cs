@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAnyKey)obj);
+            return Equals(obj as IAnyKey);
         }
         public bool Equals(IAnyKey other) {
             if (other == null)

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAppDataChunk)obj);
+            return Equals(obj as IAppDataChunk);
         }
         public bool Equals(IAppDataChunk other) {
             if (other == null)

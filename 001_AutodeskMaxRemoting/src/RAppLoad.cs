@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAppLoad)obj);
+            return Equals(obj as IAppLoad);
         }
         public bool Equals(IAppLoad other) {
             if (other == null)

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IAppSave)obj);
+            return Equals(obj as IAppSave);
         }
         public bool Equals(IAppSave other) {
             if (other == null)

@@ -37,13 +37,9 @@ namespace Autodesk.Max.Remoting {
 
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-		/// <summary>
-		/// A non-null object that is not an IArcballCallback makes this cast throw rather than
-		/// return false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((IArcballCallback)obj);
+			return Equals(obj as IArcballCallback);
 		}
 		public bool Equals(IArcballCallback other) {
 			if ((object)other == null) return false;

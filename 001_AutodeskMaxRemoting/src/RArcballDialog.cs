@@ -32,8 +32,7 @@ namespace Autodesk.Max.Remoting {
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			// The cast throws for a non-null argument of another type.
-			return Equals((IArcballDialog)obj);
+			return Equals(obj as IArcballDialog);
 		}
 		public bool Equals(IArcballDialog other) {
 			if ((object)other == null) return false;

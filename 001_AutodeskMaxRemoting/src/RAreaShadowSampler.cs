@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((IAreaShadowSampler)obj);
+			return Equals(obj as IAreaShadowSampler);
 		}
 		public bool Equals(IAreaShadowSampler other) {
 			if ((object)other == null) return false;

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((IAssetEnumCallback)obj);
+			return Equals(obj as IAssetEnumCallback);
 		}
 		public bool Equals(IAssetEnumCallback other) {
 			if ((object)other == null) return false;

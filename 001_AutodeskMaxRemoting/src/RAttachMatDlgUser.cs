@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((IAttachMatDlgUser)obj);
+			return Equals(obj as IAttachMatDlgUser);
 		}
 		public bool Equals(IAttachMatDlgUser other) {
 			if ((object)other == null) return false;

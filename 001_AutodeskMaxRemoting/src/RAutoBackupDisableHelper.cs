@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.IAutoBackupDisableHelper)obj);
+            return Equals(obj as Autodesk.Max.IAutoBackupDisableHelper);
         }
 
         public bool Equals(Autodesk.Max.IAutoBackupDisableHelper other)

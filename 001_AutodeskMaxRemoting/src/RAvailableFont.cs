@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((IAvailableFont)obj);
+			return Equals(obj as IAvailableFont);
 		}
 		public bool Equals(IAvailableFont other) {
 			if ((object)other == null) return false;

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((IAxisChangeCallback)obj);
+			return Equals(obj as IAxisChangeCallback);
 		}
 		public bool Equals(IAxisChangeCallback other) {
 			if ((object)other == null) return false;

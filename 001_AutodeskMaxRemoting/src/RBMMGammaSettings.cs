@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for a non-null object that is not an IBMMGammaSettings.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMGammaSettings)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMMGammaSettings); }
         #endregion
 
         #region IBMMGammaSettings Members

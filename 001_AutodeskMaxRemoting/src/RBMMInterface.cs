@@ -25,8 +25,7 @@ public class RBMMInterface : Proxy, IImplementable, Autodesk.Max.IBMMInterface, 
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // The cast throws on a non-null argument of an unrelated type instead of giving false.
-            return Equals((Autodesk.Max.IBMMInterface)obj);
+            return Equals(obj as Autodesk.Max.IBMMInterface);
         }
 
         public bool Equals(Autodesk.Max.IBMMInterface other) {

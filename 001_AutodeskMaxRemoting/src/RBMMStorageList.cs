@@ -41,10 +41,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for non-null arguments of another type.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMStorageList)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMMStorageList); }
         #endregion
 
         #region IBMMStorageList Members

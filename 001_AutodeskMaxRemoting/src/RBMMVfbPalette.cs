@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null object of another type throws on the cast.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMMVfbPalette)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMMVfbPalette); }
         #endregion
 
         #region IBMMVfbPalette Members

@@ -41,10 +41,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for non-null objects that are not IBMM_Color_24.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMM_Color_24)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMM_Color_24); }
         #endregion
 
         #region IBMM_Color_24 Members

@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for non-null objects of another type.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMM_Color_48)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMM_Color_48); }
         #endregion
 
         #region IBMM_Color_48 Members

@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null argument of another type throws on the cast.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMM_Color_64)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMM_Color_64); }
         #endregion
 
         #region IBMM_Color_64 Members

@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for non-null objects that are not IBMM_Color_fl.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((IBMM_Color_fl)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as IBMM_Color_fl); }
         #endregion
 
         #region IBMM_Color_fl Members

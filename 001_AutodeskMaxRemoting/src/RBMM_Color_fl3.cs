@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.IBMM_Color_fl3)obj);
+            return Equals(obj as Autodesk.Max.IBMM_Color_fl3);
         }
 
         public bool Equals(Autodesk.Max.IBMM_Color_fl3 other)

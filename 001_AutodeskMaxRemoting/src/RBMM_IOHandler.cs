@@ -55,15 +55,11 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null object that is not an IBMM_IOHandler throws InvalidCastException here instead
-		/// of returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null)
 				return false;
-			return Equals((IBMM_IOHandler)obj);
+			return Equals(obj as IBMM_IOHandler);
 		}
 
 		public bool Equals(IBMM_IOHandler other)

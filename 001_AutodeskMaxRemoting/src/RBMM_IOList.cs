@@ -53,8 +53,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// This cast throws for a non-null argument of an unrelated type.
-			return Equals((IBMM_IOList)obj);
+			return Equals(obj as IBMM_IOList);
 		}
 
 		public bool Equals(IBMM_IOList other)

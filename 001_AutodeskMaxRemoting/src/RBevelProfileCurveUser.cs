@@ -33,9 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws for objects that are not bevel profile users instead of reporting
-            // inequality.
-            return this.Equals((IBevelProfileCurveUser)obj);
+            return this.Equals(obj as IBevelProfileCurveUser);
         }
 
         public bool Equals(IBevelProfileCurveUser other)

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            return this.Equals(((IBevelProfileEditorInformation)(obj)));
+            return this.Equals((obj as IBevelProfileEditorInformation));
         }
 
         /// <summary>

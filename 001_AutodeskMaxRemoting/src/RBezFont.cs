@@ -27,9 +27,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException for a non-IBezFont argument. It does not return
-			// false.
-			return Equals((IBezFont) obj);
+			return Equals(obj as IBezFont);
 		}
 
 		public bool Equals(IBezFont other) {

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			return Equals((IBezFontDll) obj);
+			return Equals(obj as IBezFontDll);
 		}
 
 		public bool Equals(IBezFontDll other) {

@@ -26,9 +26,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException for an argument that is not an
-			// IBezFontEnumProc.
-			return Equals((IBezFontEnumProc) obj);
+			return Equals(obj as IBezFontEnumProc);
 		}
 
 		public bool Equals(IBezFontEnumProc other) {

@@ -27,8 +27,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException for an argument that is not an IBezFontInfo.
-			return Equals((IBezFontInfo) obj);
+			return Equals(obj as IBezFontInfo);
 		}
 
 		public bool Equals(IBezFontInfo other) {

@@ -27,8 +27,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException for an argument that is not an IBezFontManager.
-			return Equals((IBezFontManager) obj);
+			return Equals(obj as IBezFontManager);
 		}
 
 		public bool Equals(IBezFontManager other) {

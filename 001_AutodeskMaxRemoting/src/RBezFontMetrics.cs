@@ -27,8 +27,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException for an argument that is not an IBezFontMetrics.
-			return Equals((IBezFontMetrics) obj);
+			return Equals(obj as IBezFontMetrics);
 		}
 
 		public bool Equals(IBezFontMetrics other) {

@@ -27,9 +27,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException for an argument that is not an
-			// IBezFontMgrEnumProc.
-			return Equals((IBezFontMgrEnumProc) obj);
+			return Equals(obj as IBezFontMgrEnumProc);
 		}
 
 		public bool Equals(IBezFontMgrEnumProc other) {

@@ -44,9 +44,7 @@ public override bool Equals(object obj) {
 if (obj == null) {
 return false;
 }
-// The cast throws InvalidCastException when obj is not an IBezierShapeTopology. It does not return
-// false.
-return Equals((IBezierShapeTopology)obj);
+return Equals(obj as IBezierShapeTopology);
 }
 public bool Equals(IBezierShapeTopology other) {
 if (other == null) {

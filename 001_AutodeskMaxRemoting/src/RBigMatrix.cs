@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 			}
 			else
 			{
-				return Equals((Autodesk.Max.IBigMatrix)obj);
+				return Equals(obj as Autodesk.Max.IBigMatrix);
 			}
 		}
 		public bool Equals(Autodesk.Max.IBigMatrix other)

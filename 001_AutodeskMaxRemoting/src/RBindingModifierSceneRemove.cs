@@ -47,9 +47,7 @@ public class RBindingModifierSceneRemove : Proxy, IImplementable, IBindingModifi
         if ((obj == null)) {
             return false;
         }
-        // A non-null object that is not an IBindingModifierSceneRemove makes this cast throw
-        // instead of returning false.
-        return this.Equals(((IBindingModifierSceneRemove)(obj)));
+        return this.Equals((obj as IBindingModifierSceneRemove));
     }
 
     public bool Equals(IBindingModifierSceneRemove other) {

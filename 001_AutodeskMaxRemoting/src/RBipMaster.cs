@@ -25,8 +25,7 @@ public class RBipMaster : Proxy, IImplementable, Autodesk.Max.IBipMaster, System
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // The cast throws for non-null objects of another type rather than returning false.
-            return Equals((Autodesk.Max.IBipMaster)obj);
+            return Equals(obj as Autodesk.Max.IBipMaster);
         }
 
         public bool Equals(Autodesk.Max.IBipMaster other) {

@@ -30,11 +30,7 @@ namespace Autodesk.Max.Remoting
       public object Implementation { get { return ((IImplementable)impl).Implementation; } }
       IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      /// <summary>
-      /// The cast throws InvalidCastException when obj is not an IBitArray, instead of returning
-      /// false.
-      /// </summary>
-      public override bool Equals(object obj) { if (obj == null) return false; return Equals((IBitArray)obj); }
+      public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IBitArray); }
       /// <summary>
       /// Requires other to implement IImplementable; a plain IBitArray without it makes the cast
       /// throw.

@@ -20,10 +20,7 @@ namespace Autodesk.Max.Remoting
       public object Implementation { get { return ((IImplementable)impl).Implementation; } }
       IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      /// <summary>
-      /// The cast throws for a non-IBitArrayCallback argument instead of returning false.
-      /// </summary>
-      public override bool Equals(object obj) { if (obj == null) return false; return Equals((IBitArrayCallback)obj); }
+      public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IBitArrayCallback); }
       public bool Equals(IBitArrayCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
       public void Proc(int n) { if (InvokeRequired) { Invoke(new ProcHandler(Proc_ImplBitArrayCallback), new object[] { n} ); return; } Proc_ImplBitArrayCallback(n); }
       private void Proc_ImplBitArrayCallback(int n) { Impl.Proc(n); }

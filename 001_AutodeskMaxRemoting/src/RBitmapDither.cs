@@ -27,11 +27,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation => ((IImplementable)impl).Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Casts obj to IBitmapDither, so comparing against an unrelated non-null type throws
-        /// rather than returning false.
-        /// </summary>
-        public override bool Equals(object obj) { return obj != null && Equals((IBitmapDither)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapDither); }
         /// <summary>
         /// Equality and hashing go by the unwrapped implementation, so two wrappers around the same
         /// object compare equal.

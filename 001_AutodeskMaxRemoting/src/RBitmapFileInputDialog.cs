@@ -24,10 +24,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation => ((IImplementable)impl).Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// As with the other proxies, obj must be an IBitmapFileInputDialog or the cast throws.
-        /// </summary>
-        public override bool Equals(object obj) { return obj != null && Equals((IBitmapFileInputDialog)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapFileInputDialog); }
         public bool Equals(IBitmapFileInputDialog other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
 
         public bool BrowseBitmapFilesInput(IBitmapInfo info, IntPtr hWnd, string title, bool view)

@@ -23,10 +23,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation => ((IImplementable)impl).Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// obj must be an IBitmapFileOutputDialog or the cast throws.
-        /// </summary>
-        public override bool Equals(object obj) { return obj != null && Equals((IBitmapFileOutputDialog)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapFileOutputDialog); }
         public bool Equals(IBitmapFileOutputDialog other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
 
         public bool BrowseBitmapFilesOutput(IBitmapInfo info, IntPtr hWnd, string title, string extension, string config, string map)

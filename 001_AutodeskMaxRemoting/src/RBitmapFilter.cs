@@ -24,10 +24,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation => ((IImplementable)impl).Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// obj must be an IBitmapFilter or the cast throws.
-        /// </summary>
-        public override bool Equals(object obj) { return obj != null && Equals((IBitmapFilter)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapFilter); }
         public bool Equals(IBitmapFilter other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
 
         /// <summary>

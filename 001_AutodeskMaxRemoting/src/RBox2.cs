@@ -45,12 +45,9 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public override int GetHashCode() => Implementation.GetHashCode();
 
-        /// <summary>
-        /// A non-null argument that is not an IBox2 makes the cast throw rather than return false.
-        /// </summary>
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IBox2)obj);
+            return Equals(obj as IBox2);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IBox2D)obj);
+            return Equals(obj as IBox2D);
         }
 
         /// <summary>

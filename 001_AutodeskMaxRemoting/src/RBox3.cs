@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IBox3)obj);
+            return Equals(obj as IBox3);
         }
 
         /// <summary>

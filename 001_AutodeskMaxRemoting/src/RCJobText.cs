@@ -81,9 +81,7 @@ public class RCJobText : Proxy, IImplementable, ICJobText, IEquatable<ICJobText>
             return false;
         }
 
-        // Any non-null argument that is not an ICJobText throws InvalidCastException here instead
-        // of returning false.
-        return Equals((ICJobText)obj);
+        return Equals(obj as ICJobText);
     }
 
     public bool Equals(ICJobText other)

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((ICacheClass)obj);
+			return Equals(obj as ICacheClass);
 		}
 
 		public bool Equals(ICacheClass other)

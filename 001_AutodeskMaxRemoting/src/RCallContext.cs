@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((ICallContext)obj);
+			return Equals(obj as ICallContext);
 		}
 
 		public bool Equals(ICallContext other)

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((ICallbackScript)obj);
+			return Equals(obj as ICallbackScript);
 		}
 
 		public bool Equals(ICallbackScript other)

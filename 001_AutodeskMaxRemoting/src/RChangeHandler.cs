@@ -49,14 +49,10 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null argument that is not an IChangeHandler throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if(obj == null)	return false;
-			return Equals((IChangeHandler)obj);
+			return Equals(obj as IChangeHandler);
 		}
 
 		public bool Equals(IChangeHandler other)

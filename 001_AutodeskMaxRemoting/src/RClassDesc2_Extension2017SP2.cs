@@ -47,13 +47,10 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null object of an unrelated type throws on the cast instead of returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if(obj == null)	return false;
-			return Equals((IClassDesc2_Extension2017SP2)obj);
+			return Equals(obj as IClassDesc2_Extension2017SP2);
 		}
 
 		public bool Equals(IClassDesc2_Extension2017SP2 other)

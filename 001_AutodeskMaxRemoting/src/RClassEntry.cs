@@ -36,11 +36,7 @@ namespace Autodesk.Max.Remoting
         /// native entry compare equal and hash alike.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// The cast throws InvalidCastException for a non-null object that is not an IClassEntry,
-        /// instead of returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IClassEntry)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IClassEntry); }
         /// <summary>
         /// The other side must implement IImplementable, because the cast is unchecked.
         /// </summary>

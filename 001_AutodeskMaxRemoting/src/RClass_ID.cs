@@ -28,10 +28,7 @@ namespace Autodesk.Max.Remoting
         /// IDs holding equal parts compare unequal here; use OperatorEquals to compare by value.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null object that is not an IClass_ID throws InvalidCastException.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IClass_ID)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IClass_ID); }
         public bool Equals(IClass_ID other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
         public uint PartA

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((ICollectable)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ICollectable); }
         public bool Equals(ICollectable other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
         public Autodesk.Max.ICollectable Next

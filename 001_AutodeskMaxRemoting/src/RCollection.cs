@@ -28,10 +28,7 @@ namespace Autodesk.Max.Remoting
         /// collection are interchangeable as keys.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null argument that is not an ICollection throws InvalidCastException.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((ICollection)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ICollection); }
         public bool Equals(ICollection other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
     }
 }

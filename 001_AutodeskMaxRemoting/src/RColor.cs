@@ -49,16 +49,12 @@ namespace Autodesk.Max.Remoting
       return Implementation.GetHashCode ();
     }
 
-    /// <summary>
-    /// Casts straight to IColor, so a non-null argument of another type throws InvalidCastException
-    /// instead of returning false.
-    /// </summary>
     public override bool Equals (Object obj)
     {
       if (obj == null)
         return false;
 
-      return Equals ((IColor)obj);
+      return Equals (obj as IColor);
     }
 
     /// <summary>

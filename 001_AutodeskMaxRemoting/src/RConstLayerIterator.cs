@@ -25,9 +25,7 @@ public class RConstLayerIterator : Proxy, IImplementable, Autodesk.Max.IConstLay
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // The cast throws for a non-null argument of another type rather than treating it as
-            // unequal.
-            return Equals((Autodesk.Max.IConstLayerIterator)obj);
+            return Equals(obj as Autodesk.Max.IConstLayerIterator);
         }
 
         public bool Equals(Autodesk.Max.IConstLayerIterator other) {

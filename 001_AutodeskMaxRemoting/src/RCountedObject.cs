@@ -24,12 +24,8 @@ namespace Autodesk.Max.Remoting
         public bool Equals(ICountedObject<Obj> other) =>
             ((other != null) && this.Implementation.Equals((other as IImplementable).Implementation));
 
-        /// <summary>
-        /// The direct cast throws InvalidCastException for an object that is not an
-        /// ICountedObject&lt;Obj&gt; rather than returning false.
-        /// </summary>
         public override bool Equals(object obj) =>
-            ((obj != null) && this.Equals((ICountedObject<Obj>) obj));
+            ((obj != null) && this.Equals(obj as ICountedObject<Obj>));
 
         public override int GetHashCode() => 
             this.Implementation.GetHashCode();

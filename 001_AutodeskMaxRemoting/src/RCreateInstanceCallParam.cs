@@ -33,9 +33,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
    }
    public override bool Equals(object obj) {
       if (obj == null) return false;
-      // A non-null object that is not an ICreateInstanceCallParam makes this cast throw
-      // InvalidCastException instead of returning false.
-      return Equals((ICreateInstanceCallParam)obj);
+      return Equals(obj as ICreateInstanceCallParam);
    }
    public bool Equals(ICreateInstanceCallParam other) {
      if (other == null) return false;

@@ -56,9 +56,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if((object)obj == null)
 				return false;
-			// Throws InvalidCastException when obj is not an IDOFParams, instead of returning
-			// false.
-			return Equals((IDOFParams)obj);
+			return Equals(obj as IDOFParams);
 		}
 
 

@@ -57,8 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if((object)obj == null)
 				return false;
-			// Throws InvalidCastException when obj is not an IDPoint2.
-			return Equals((IDPoint2)obj);
+			return Equals(obj as IDPoint2);
 		}
 
 

@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if((object)obj == null)
 				return false;
-			// Throws InvalidCastException when obj is not an IDRay.
-			return Equals((IDRay)obj);
+			return Equals(obj as IDRay);
 		}
 
 

@@ -27,12 +27,9 @@ namespace Autodesk.Max.Remoting {
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();
 	  }
-	  /// <summary>
-	  /// An object that is not an IDX8VSConstant makes the cast throw rather than return false.
-	  /// </summary>
 	  public override bool Equals(object obj) {
 		if (obj == null) return false;
-		return Equals((IDX8VSConstant)obj);
+		return Equals(obj as IDX8VSConstant);
 	  }
 	  public bool Equals(IDX8VSConstant other) {
 		if (other == null) return false;

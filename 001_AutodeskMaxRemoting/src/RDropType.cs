@@ -40,10 +40,8 @@ namespace Autodesk.Max.Remoting
         public override int GetHashCode() {return this.Implementation.GetHashCode();}
         public override bool Equals(object obj)
         {
-            // A non-null argument that is not an IDropType makes the cast throw instead of
-            // returning false.
             if( obj == null )return false;
-            else return this.Equals((IDropType) obj);
+            else return this.Equals(obj as IDropType);
         }
         public bool Equals(IDropType other)
         {

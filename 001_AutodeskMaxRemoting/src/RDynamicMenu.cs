@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if( obj == null )return false;
-            else return this.Equals((IDynamicMenu) obj);
+            else return this.Equals(obj as IDynamicMenu);
         }
         public bool Equals(IDynamicMenu other)
         {

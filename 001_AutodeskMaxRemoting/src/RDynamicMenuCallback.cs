@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if( obj == null )return false;
-            else return this.Equals((IDynamicMenuCallback) obj);
+            else return this.Equals(obj as IDynamicMenuCallback);
         }
         public bool Equals(IDynamicMenuCallback other)
         {

@@ -16,11 +16,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Casts obj to IEdgeBondage, so passing an object of another type throws
-        /// InvalidCastException instead of returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals((IEdgeBondage)obj); }
+        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEdgeBondage); }
         /// <summary>
         /// Two wrappers are equal when their underlying implementations are equal, not when they
         /// are the same wrapper.

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals((IEdgeClusterList)obj); }
+        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEdgeClusterList); }
         public bool Equals(IEdgeClusterList other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
         /// <summary>
         /// Every get builds a new RDWORDTab wrapper. The setter requires an RDWORDTab; another

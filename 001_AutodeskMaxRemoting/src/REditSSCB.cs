@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals((IEditSSCB)obj); }
+        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEditSSCB); }
         public bool Equals(IEditSSCB other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
         /// <summary>
         /// t is forwarded as given; this wrapper does no validation.

@@ -15,10 +15,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-IEditorStyleDef argument throws InvalidCastException on the cast.
-        /// </summary>
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals((IEditorStyleDef)obj); }
+        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEditorStyleDef); }
         public bool Equals(IEditorStyleDef other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
         /// <summary>

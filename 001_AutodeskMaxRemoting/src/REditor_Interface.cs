@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals((IEditor_Interface)obj); }
+        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEditor_Interface); }
         public bool Equals(IEditor_Interface other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
         /// <summary>
         /// Handle is passed through; nothing here checks for IntPtr.Zero.

@@ -22,12 +22,9 @@ namespace Autodesk.Max.Remoting {
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();
 	  }
-	  /// <summary>
-	  /// Passing an object of another type throws from the cast instead of comparing unequal.
-	  /// </summary>
 	  public override bool Equals(object obj) {
 		if (obj == null) return false;
-		return Equals((IEffectsInfo)obj);
+		return Equals(obj as IEffectsInfo);
 	  }
 	  public bool Equals(IEffectsInfo other) {
 		if (other == null) return false;

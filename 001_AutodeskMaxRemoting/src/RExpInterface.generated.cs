@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            return Equals((IExpInterface)obj);
+            return Equals(obj as IExpInterface);
         }
 
         public object Implementation { get {return ((Autodesk.Max.IImplementable)this.impl).Implementation;} }

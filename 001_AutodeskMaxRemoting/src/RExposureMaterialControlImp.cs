@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if(obj == null)	return false;
-			return Equals((IExposureMaterialControlImp<T, B>)obj);
+			return Equals(obj as IExposureMaterialControlImp<T, B>);
 		}
 
 		public bool Equals(IExposureMaterialControlImp<T, B> other)

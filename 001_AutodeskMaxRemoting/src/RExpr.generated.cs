@@ -35,9 +35,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException when obj is not an IExpr rather than returning
-            // false.
-            return Equals((IExpr)obj);
+            return Equals(obj as IExpr);
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws for non-IExprVar arguments instead of returning false.
-            return Equals((IExprVar)obj);
+            return Equals(obj as IExprVar);
         }
 
         public object Implementation { get {return ((Autodesk.Max.IImplementable)this.impl).Implementation;} }

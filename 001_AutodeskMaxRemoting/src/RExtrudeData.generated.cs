@@ -29,8 +29,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws for arguments that are not IExtrudeData.
-            return Equals((IExtrudeData)obj);
+            return Equals(obj as IExtrudeData);
         }
 
         public object Implementation { get {return ((Autodesk.Max.IImplementable)this.impl).Implementation;} }

@@ -39,11 +39,7 @@ namespace Autodesk.Max.Remoting
         /// compare equal and hash alike.
         /// </summary>
         public override int GetHashCode() { return this.Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null argument that is not an IFLTInterface makes this cast throw rather than
-        /// return false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IFLTInterface)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFLTInterface); }
         public bool Equals(IFLTInterface other)
         {
             if ((object)other == null) return false;

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         #endregion
         #region Implementing GetHashCode and Equals
         public override int GetHashCode() { return this.Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IFLT_FilterHandler)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFLT_FilterHandler); }
         public bool Equals(IFLT_FilterHandler other)
         {
             if ((object)other == null) return false;

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         #endregion
         #region Implementing GetHashCode and Equals
         public override int GetHashCode() { return this.Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IFPEnum)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFPEnum); }
         public bool Equals(IFPEnum other)
         {
             if ((object)other == null) return false;

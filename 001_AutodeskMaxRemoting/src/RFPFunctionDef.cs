@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         #endregion
         #region Implementing GetHashCode and Equals
         public override int GetHashCode() { return this.Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IFPFunctionDef)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFPFunctionDef); }
         public bool Equals(IFPFunctionDef other)
         {
             if ((object)other == null) return false;

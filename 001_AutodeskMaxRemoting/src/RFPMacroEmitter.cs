@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (null == obj) return false;
-			// A non-null object of another type throws InvalidCastException here instead of
-			// returning false.
-			return Equals((Autodesk.Max.IFPMacroEmitter)obj);
+			return Equals(obj as Autodesk.Max.IFPMacroEmitter);
 		}
 
 		public bool Equals(Autodesk.Max.IFPMacroEmitter other)

@@ -81,9 +81,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument that is not an IFPParamDef makes this cast throw rather than
-            // return false.
-            return Equals((IFPParamDef)obj);
+            return Equals(obj as IFPParamDef);
         }
 
         /// <summary>

@@ -76,9 +76,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument of another type makes this cast throw instead of returning
-            // false.
-            return Equals((IFPParamOptions)obj);
+            return Equals(obj as IFPParamOptions);
         }
 
         /// <summary>

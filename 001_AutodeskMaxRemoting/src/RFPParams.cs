@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (null == obj) return false;
-			return Equals((Autodesk.Max.IFPParams)obj);
+			return Equals(obj as Autodesk.Max.IFPParams);
 		}
 
 		public bool Equals(Autodesk.Max.IFPParams other)

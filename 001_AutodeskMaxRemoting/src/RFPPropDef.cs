@@ -79,8 +79,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument that is not an IFPPropDef makes this cast throw.
-            return Equals((IFPPropDef)obj);
+            return Equals(obj as IFPPropDef);
         }
 
         /// <summary>

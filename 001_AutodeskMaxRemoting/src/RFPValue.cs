@@ -48,17 +48,13 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.GetHashCode();
 		}
 		
-		/// <summary>
-		/// A non-null object that is not an IFPValue makes this cast throw InvalidCastException
-		/// instead of returning false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) {
 				return false;
 			}
 			// The call resolves to the typed Equals overload, which compares underlying
 			// implementations.
-			return this.Equals((IFPValue)obj);
+			return this.Equals(obj as IFPValue);
 		}
 		
 		/// <see cref="System.IEquatable.Equals" />

@@ -32,11 +32,7 @@ namespace Autodesk.Max.Remoting
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an IFPlane makes the cast throw instead of returning
-        /// false.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.IFPlane)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.IFPlane);}
         public bool  Equals(Autodesk.Max.IFPlane other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         

@@ -49,9 +49,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            // Casts to IFace before comparing. An object of any other type throws
-            // InvalidCastException instead of returning false.
-            return Equals((IFace)obj);
+            return Equals(obj as IFace);
         }
 
         public bool Equals(IFace other) {
@@ -683,7 +681,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceChange)obj);
+            return Equals(obj as IFaceChange);
         }
 
         public bool Equals(IFaceChange other) {
@@ -790,7 +788,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceClusterList)obj);
+            return Equals(obj as IFaceClusterList);
         }
 
         public bool Equals(IFaceClusterList other) {
@@ -909,7 +907,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceCreate)obj);
+            return Equals(obj as IFaceCreate);
         }
 
         public bool Equals(IFaceCreate other) {
@@ -1003,7 +1001,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceDataFromPatch)obj);
+            return Equals(obj as IFaceDataFromPatch);
         }
 
         public bool Equals(IFaceDataFromPatch other) {
@@ -1071,7 +1069,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceElementList)obj);
+            return Equals(obj as IFaceElementList);
         }
 
         public bool Equals(IFaceElementList other) {
@@ -1159,7 +1157,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceEx)obj);
+            return Equals(obj as IFaceEx);
         }
 
         public bool Equals(IFaceEx other) {
@@ -1259,7 +1257,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((IFaceRemap)obj);
+            return Equals(obj as IFaceRemap);
         }
 
         public bool Equals(IFaceRemap other) {

@@ -74,9 +74,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null obj that is not an IFlagUser makes this cast throw InvalidCastException
-            // instead of returning false.
-            return this.Equals(((Autodesk.Max.IFlagUser)(obj)));
+            return this.Equals((obj as Autodesk.Max.IFlagUser));
         }
         
         public bool Equals(Autodesk.Max.IFlagUser other)

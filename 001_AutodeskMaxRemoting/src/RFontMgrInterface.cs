@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IFontMgrInterface)(obj)));
+            return this.Equals((obj as Autodesk.Max.IFontMgrInterface));
         }
         
         public bool Equals(Autodesk.Max.IFontMgrInterface other)

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IFrameRange)(obj)));
+            return this.Equals((obj as Autodesk.Max.IFrameRange));
         }
         
         public bool Equals(Autodesk.Max.IFrameRange other)

@@ -44,11 +44,7 @@ namespace Autodesk.Max.Remoting
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an IFrustum makes the cast throw instead of returning
-        /// false.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.IFrustum)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.IFrustum);}
         /// <summary>
         /// Equality and the hash both go through Implementation, so two wrappers round the same
         /// object compare equal.

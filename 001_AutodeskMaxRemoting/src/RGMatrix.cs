@@ -66,9 +66,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            // The cast throws InvalidCastException when obj is not an IGMatrix, instead of
-            // returning false.
-            return this.Equals(((IGMatrix)(obj)));
+            return this.Equals((obj as IGMatrix));
         }
         
         public bool Equals(IGMatrix other) {

@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            // The cast throws InvalidCastException when obj is not an IGPort, instead of returning
-            // false.
-            return this.Equals(((IGPort)(obj)));
+            return this.Equals((obj as IGPort));
         }
         
         public bool Equals(IGPort other) {

@@ -61,8 +61,7 @@ namespace Autodesk.Max.Remoting {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // A non-IGUPManager argument throws InvalidCastException rather than returning false.
-      return Equals((IGUPManager)obj);
+      return Equals(obj as IGUPManager);
     }
 
     public bool Equals(IGUPManager other) {

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IGWFace)obj);
+      return Equals(obj as IGWFace);
     }
 
     public bool Equals(IGWFace other) {

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IGWinSetup)obj);
+      return Equals(obj as IGWinSetup);
     }
 
     public bool Equals(IGWinSetup other) {

@@ -34,14 +34,11 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.GetHashCode();
 		}
 		
-		/// <summary>
-		/// A non-null object that is not an IGamConvert16 throws InvalidCastException here.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) {
 				return false;
 			}
-			return this.Equals((IGamConvert16)obj);
+			return this.Equals(obj as IGamConvert16);
 		}
 		
 		/// <see cref="System.IEquatable.Equals" />

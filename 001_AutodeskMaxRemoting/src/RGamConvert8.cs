@@ -44,14 +44,10 @@ namespace Autodesk.Max.Remoting
 		{
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// Casts without a type check, so comparing with an object that is not an IGamConvert8
-		/// throws instead of returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((IGamConvert8)obj);
+			return Equals(obj as IGamConvert8);
 		}
 		/// <summary>
 		/// Equality and hashing both go through Implementation, keeping them consistent for

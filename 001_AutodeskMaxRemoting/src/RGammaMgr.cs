@@ -39,14 +39,11 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.GetHashCode();
 		}
 		
-		/// <summary>
-		/// A non-null object that is not an IGammaMgr throws InvalidCastException here.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) {
 				return false;
 			}
-			return this.Equals((IGammaMgr)obj);
+			return this.Equals(obj as IGammaMgr);
 		}
 		
 		/// <see cref="System.IEquatable.Equals" />

@@ -45,8 +45,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // A non-null object of another type makes this cast throw.
-      return Equals((IGartarixTrueBlock)obj);
+      return Equals(obj as IGartarixTrueBlock);
     }
 
     public bool Equals(IGartarixTrueBlock other)

@@ -42,13 +42,10 @@ namespace Autodesk.Max.Remoting
 		{
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// Throws on an object that is not an IGenericCallback rather than returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((IGenericCallback)obj);
+			return Equals(obj as IGenericCallback);
 		}
 		public bool Equals(IGenericCallback other)
 		{

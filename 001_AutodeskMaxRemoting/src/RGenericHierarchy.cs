@@ -43,13 +43,10 @@ namespace Autodesk.Max.Remoting
 		{
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// Throws on an object that is not an IGenericHierarchy rather than returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((IGenericHierarchy)obj);
+			return Equals(obj as IGenericHierarchy);
 		}
 		public bool Equals(IGenericHierarchy other)
 		{

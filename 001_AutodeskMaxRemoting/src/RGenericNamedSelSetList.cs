@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((IGenericNamedSelSetList)obj);
+			return Equals(obj as IGenericNamedSelSetList);
 		}
 		public bool Equals(IGenericNamedSelSetList other)
 		{

@@ -33,8 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // Casting an object that is not an IGeoTableItem throws rather than returning false.
-            return Equals((IGeoTableItem)obj);
+            return Equals(obj as IGeoTableItem);
         }
         public bool Equals(IGeoTableItem other)
         {

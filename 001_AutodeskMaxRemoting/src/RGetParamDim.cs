@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IGetParamDim)obj);
+			return Equals(obj as Autodesk.Max.IGetParamDim);
 		}
 
 		public bool Equals(Autodesk.Max.IGetParamDim other)

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IGetParamName)obj);
+			return Equals(obj as Autodesk.Max.IGetParamName);
 		}
 
 		public bool Equals(Autodesk.Max.IGetParamName other)

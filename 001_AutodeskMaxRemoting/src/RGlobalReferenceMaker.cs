@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            return Equals((IGlobalReferenceMaker)obj);
+            return Equals(obj as IGlobalReferenceMaker);
         }
         
         public bool Equals(IGlobalReferenceMaker other)

@@ -37,9 +37,7 @@ namespace Autodesk.Max.Remoting {
   
     public override bool Equals(object obj) {
       if (obj == null) return false; 
-      // A non-null object that is not an IGripChangedCallback throws InvalidCastException here
-      // rather than returning false.
-      return Equals((IGripChangedCallback) obj);
+      return Equals(obj as IGripChangedCallback);
     }   
   
     public bool Equals(IGripChangedCallback other) {

@@ -22,13 +22,9 @@ namespace Autodesk.Max.Remoting {
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();
 	  }
-	  /// <summary>
-	  /// Only IGroupdata arguments are accepted. Any other non-null type throws
-	  /// InvalidCastException.
-	  /// </summary>
 	  public override bool Equals(object obj) {
 		if (obj == null) return false;
-		return Equals((IGroupdata)obj);
+		return Equals(obj as IGroupdata);
 	  }
 	  public bool Equals(IGroupdata other) {
 		if (other == null) return false;

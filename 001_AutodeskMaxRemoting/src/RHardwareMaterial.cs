@@ -25,9 +25,7 @@ public class RHardwareMaterial : Proxy, IImplementable, Autodesk.Max.IHardwareMa
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // Casting here means a non-null argument of another type raises an exception instead
-            // of comparing unequal.
-            return Equals((Autodesk.Max.IHardwareMaterial)obj);
+            return Equals(obj as Autodesk.Max.IHardwareMaterial);
         }
 
         public bool Equals(Autodesk.Max.IHardwareMaterial other) {

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IHashTabMapper)obj);
+      return Equals(obj as IHashTabMapper);
     }
 
     /// <summary>

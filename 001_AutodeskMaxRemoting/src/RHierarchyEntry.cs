@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IHierarchyEntry)obj);
+      return Equals(obj as IHierarchyEntry);
     }
 
     public bool Equals(IHierarchyEntry other) {

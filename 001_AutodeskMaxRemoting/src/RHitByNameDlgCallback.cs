@@ -41,11 +41,7 @@ namespace Autodesk.Max.Remoting
     /// object compare equal.
     /// </summary>
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    /// <summary>
-    /// A non-null argument that is not an IHitByNameDlgCallback throws InvalidCastException here
-    /// instead of returning false.
-    /// </summary>
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHitByNameDlgCallback)obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitByNameDlgCallback); }
     /// <summary>
     /// The other side must implement IImplementable; otherwise the cast throws.
     /// </summary>

@@ -36,10 +36,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    /// <summary>
-    /// Non-IHitData arguments throw on the cast rather than comparing unequal.
-    /// </summary>
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHitData)obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitData); }
     public bool Equals(IHitData other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
   }

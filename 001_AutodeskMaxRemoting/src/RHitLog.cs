@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHitLog)obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitLog); }
     public bool Equals(IHitLog other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
     public void Clear()

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHitMesh)obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitMesh); }
     public bool Equals(IHitMesh other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
     /// <summary>

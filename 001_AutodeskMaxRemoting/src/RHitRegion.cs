@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHitRegion)obj); }
+    public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitRegion); }
     public bool Equals(IHitRegion other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
     public int Type

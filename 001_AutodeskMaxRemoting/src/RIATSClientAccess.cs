@@ -70,9 +70,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals( object obj )
 		{
 			if ( obj == null) return false; 
-			// A non-null object that is not an IIATSClientAccess makes this cast throw
-			// InvalidCastException rather than return false.
-			return this.Equals( (IIATSClientAccess)obj );
+			return this.Equals( obj as IIATSClientAccess );
 		}
 
 		#endregion

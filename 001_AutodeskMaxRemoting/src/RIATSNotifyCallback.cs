@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      return Equals((IIATSNotifyCallback)obj);
+      return Equals(obj as IIATSNotifyCallback);
     }
 
     public bool Equals(IIATSNotifyCallback other) 

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      return Equals((IIATSProvider)obj);
+      return Equals(obj as IIATSProvider);
     }
 
     public bool Equals(IIATSProvider other) 

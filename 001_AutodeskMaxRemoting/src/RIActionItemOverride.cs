@@ -32,7 +32,7 @@ public override bool Equals( object obj ){
 	if (obj == null) {
 		return false;
 	}
-	return Equals( (IIActionItemOverride) obj );
+	return Equals( obj as IIActionItemOverride );
 }
 public bool Equals( IIActionItemOverride other){
 	if (other == null) {

@@ -46,9 +46,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null object that is not an IIBipFootStep makes this cast throw
-            // InvalidCastException instead of returning false.
-            return Equals((IIBipFootStep)obj);
+            return Equals(obj as IIBipFootStep);
         }
         
         public bool Equals(IIBipFootStep other)

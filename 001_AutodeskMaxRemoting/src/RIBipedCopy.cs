@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Equals((IIBipedCopy)obj);
+			return Equals(obj as IIBipedCopy);
 		}
 
 		public bool Equals(IIBipedCopy other)

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Equals((IIBipedExport)obj);
+			return Equals(obj as IIBipedExport);
 		}
 
 		public bool Equals(IIBipedExport other)

@@ -70,9 +70,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException for a non-null object that is not an
-            // IIBrushPreset instead of returning false.
-            return Equals((IIBrushPreset)obj);
+            return Equals(obj as IIBrushPreset);
         }
         
         /// <summary>

@@ -41,8 +41,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj)
 		{
-			// Throws InvalidCastException when obj is not an IIColorSwatchDestructorPolicy.
-			return obj == null ? false : Equals((IIColorSwatchDestructorPolicy)obj);
+			return obj == null ? false : Equals(obj as IIColorSwatchDestructorPolicy);
 		}
 
 		public bool Equals(Autodesk.Max.IIColorSwatchDestructorPolicy other)

@@ -63,9 +63,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // Passing an object that is not an IIContainerUpdateReplacedNode throws
-            // InvalidCastException instead of returning false.
-            return this.Equals((IIContainerUpdateReplacedNode)(obj));
+            return this.Equals(obj as IIContainerUpdateReplacedNode);
         }
         
         public bool Equals(IIContainerUpdateReplacedNode other)

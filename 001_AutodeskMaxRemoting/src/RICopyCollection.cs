@@ -67,8 +67,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null object that is not an IICopyCollection throws InvalidCastException.
-            return this.Equals((IICopyCollection)(obj));
+            return this.Equals(obj as IICopyCollection);
         }
         
         public bool Equals(IICopyCollection other)

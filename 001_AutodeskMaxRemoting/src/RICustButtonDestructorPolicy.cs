@@ -44,8 +44,7 @@ public class RICustButtonDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImplem
     }
     public override bool Equals(object obj) {
       if(obj == null) return false;
-      // A non-null object of another type makes this cast throw instead of returning false.
-      return Equals((IICustButtonDestructorPolicy)obj);
+      return Equals(obj as IICustButtonDestructorPolicy);
     }
     public bool Equals(IICustButtonDestructorPolicy other) {
       if(other == null) return false;

@@ -40,8 +40,7 @@ public class RICustEditDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImplemen
     }
     public override bool Equals(object obj) {
       if(obj == null) return false;
-      // A non-null argument of another type throws on this cast rather than comparing unequal.
-      return Equals((IICustEditDestructorPolicy)obj);
+      return Equals(obj as IICustEditDestructorPolicy);
     }
     public bool Equals(IICustEditDestructorPolicy other) {
       if(other == null) return false;

@@ -40,8 +40,7 @@ public class RICustImageDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImpleme
     }
     public override bool Equals(object obj) {
       if(obj == null) return false;
-      // Another type throws on this cast rather than returning false.
-      return Equals((IICustImageDestructorPolicy)obj);
+      return Equals(obj as IICustImageDestructorPolicy);
     }
     public bool Equals(IICustImageDestructorPolicy other) {
       if(other == null) return false;

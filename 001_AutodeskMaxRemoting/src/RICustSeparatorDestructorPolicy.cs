@@ -41,8 +41,7 @@ public class RICustSeparatorDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImp
     }
     public override bool Equals(object obj) {
       if(obj == null) return false;
-      // A non-null argument of another type throws on this cast instead of returning false.
-      return Equals((IICustSeparatorDestructorPolicy)obj);
+      return Equals(obj as IICustSeparatorDestructorPolicy);
     }
     public bool Equals(IICustSeparatorDestructorPolicy other) {
       if(other == null) return false;

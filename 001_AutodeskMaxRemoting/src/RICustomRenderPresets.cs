@@ -73,9 +73,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException for an object that is not an
-            // IICustomRenderPresets, instead of returning false.
-            return Equals((IICustomRenderPresets)obj);
+            return Equals(obj as IICustomRenderPresets);
         }
 
         public bool Equals(IICustomRenderPresets other)

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
     public override int GetHashCode() => Implementation.GetHashCode();
 
     public override bool Equals(object obj) =>
-      obj != null && Equals((IIDADWindowDestructorPolicy) obj);
+      obj != null && Equals(obj as IIDADWindowDestructorPolicy);
 
     public bool Equals(IIDADWindowDestructorPolicy other) =>
       other != null && Implementation.Equals(((IImplementable) other).Implementation);

@@ -52,12 +52,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override int GetHashCode() => Implementation.GetHashCode();
 
-    /// <summary>
-    /// The cast throws InvalidCastException for an object that is not an IIDxSceneManager rather
-    /// than returning false.
-    /// </summary>
     public override bool Equals(object obj) =>
-      obj != null && Equals((IIDxSceneManager) obj);
+      obj != null && Equals(obj as IIDxSceneManager);
 
     /// <summary>
     /// Compares innermost objects, so separate proxy instances for one object are equal; other must

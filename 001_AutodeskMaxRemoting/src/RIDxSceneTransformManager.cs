@@ -39,11 +39,8 @@ namespace Autodesk.Max.Remoting
 
     public override int GetHashCode() => Implementation.GetHashCode();
 
-    /// <summary>
-    /// A non-null argument of another type makes the cast throw instead of returning false.
-    /// </summary>
     public override bool Equals(object obj) =>
-      obj != null && Equals((IIDxSceneTransformManager) obj);
+      obj != null && Equals(obj as IIDxSceneTransformManager);
 
     public bool Equals(IIDxSceneTransformManager other) =>
       other != null && Implementation.Equals(((IImplementable) other).Implementation);

@@ -66,9 +66,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            // A non-null object that does not implement IIEffectManager makes this cast throw
-            // InvalidCastException rather than return false.
-            return this.Equals(((IIEffectManager)(obj)));
+            return this.Equals((obj as IIEffectManager));
         }
         
         public bool Equals(IIEffectManager other) {

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            return this.Equals(((IIEffectParser)(obj)));
+            return this.Equals((obj as IIEffectParser));
         }
         
         public bool Equals(IIEffectParser other) {

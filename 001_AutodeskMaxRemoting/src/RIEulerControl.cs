@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            return this.Equals(((IIEulerControl)(obj)));
+            return this.Equals((obj as IIEulerControl));
         }
         
         public bool Equals(IIEulerControl other) {

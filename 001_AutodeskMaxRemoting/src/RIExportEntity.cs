@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
             if ((obj == null)) {
                 return false;
             }
-            return this.Equals(((IIExportEntity)(obj)));
+            return this.Equals((obj as IIExportEntity));
         }
         
         public bool Equals(IIExportEntity other) {

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if(obj == null)	return false;
-			return Equals((IIFFDMod<T>)obj);
+			return Equals(obj as IIFFDMod<T>);
 		}
 
 		public bool Equals(IIFFDMod<T> other)

@@ -61,8 +61,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	{
 		if (obj == null)
 			return false;
-		// The cast applies to any non-null argument, so obj must implement IIGameBezierKey.
-		return Equals ((IIGameBezierKey)obj);
+		return Equals (obj as IIGameBezierKey);
 	} 
 
 	

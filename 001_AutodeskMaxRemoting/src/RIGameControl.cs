@@ -52,8 +52,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 	{
 		if (obj == null)
 			return false;
-		// The cast applies to any non-null argument, so obj must implement IIGameControl.
-		return Equals ((IIGameControl)obj);
+		return Equals (obj as IIGameControl);
 	} 
 
 	

@@ -51,7 +51,7 @@ public class RIGameConversionManager : Proxy, IImplementable, IIGameConversionMa
 	{
 		if (obj == null)
 			return false;
-		return Equals ((IIGameConversionManager)obj);
+		return Equals (obj as IIGameConversionManager);
 	} 
 
 	

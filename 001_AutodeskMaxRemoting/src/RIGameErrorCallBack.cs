@@ -51,7 +51,7 @@ public class RIGameErrorCallBack : Proxy, IImplementable, IIGameErrorCallBack, I
 	{
 		if (obj == null)
 			return false;
-		return Equals ((IIGameErrorCallBack)obj);
+		return Equals (obj as IIGameErrorCallBack);
 	} 
 
 	

@@ -29,8 +29,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj) {
          if (obj == null) return false;
-         // A non-IIGameFX argument makes the cast throw instead of returning false.
-         return Equals((IIGameFX) obj);
+         return Equals(obj as IIGameFX);
       }
 
       public bool Equals(IIGameFX other) {

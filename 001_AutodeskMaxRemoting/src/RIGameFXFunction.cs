@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj) {
          if (obj == null) return false;
-         // A non-IIGameFXFunction argument makes the cast throw instead of returning false.
-         return Equals((IIGameFXFunction) obj);
+         return Equals(obj as IIGameFXFunction);
       }
 
       public bool Equals(IIGameFXFunction other) {

@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj) {
          if (obj == null) return false;
-         // A non-IIGameFXPass argument makes the cast throw instead of returning false.
-         return Equals((IIGameFXPass) obj);
+         return Equals(obj as IIGameFXPass);
       }
 
       public bool Equals(IIGameFXPass other) {

@@ -28,8 +28,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj) {
          if (obj == null) return false;
-         // A non-IIGameFXProperty argument makes the cast throw instead of returning false.
-         return Equals((IIGameFXProperty) obj);
+         return Equals(obj as IIGameFXProperty);
       }
 
       public bool Equals(IIGameFXProperty other) {

@@ -29,8 +29,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj) {
          if (obj == null) return false;
-         // A non-IIGameFXTechnique argument makes the cast throw instead of returning false.
-         return Equals((IIGameFXTechnique) obj);
+         return Equals(obj as IIGameFXTechnique);
       }
 
       public bool Equals(IIGameFXTechnique other) {

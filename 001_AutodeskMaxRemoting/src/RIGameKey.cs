@@ -39,9 +39,7 @@ namespace Autodesk.Max.Remoting {
         }
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            // A non-IIGameKey argument throws InvalidCastException here instead of returning
-            // false.
-            return Equals((IIGameKey)obj);
+            return Equals(obj as IIGameKey);
         }
 
         public bool Equals(IIGameKey other) {

@@ -36,8 +36,7 @@ namespace Autodesk.Max.Remoting {
         }
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            // Casting throws for an object that is not an IIGameKnot, instead of returning false.
-            return Equals((IIGameKnot)obj);
+            return Equals(obj as IIGameKnot);
         }
 
         public bool Equals(IIGameKnot other) {

@@ -35,8 +35,7 @@ namespace Autodesk.Max.Remoting {
         }
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            // A non-IIGameLinearKey argument throws on the cast instead of returning false.
-            return Equals((IIGameLinearKey)obj);
+            return Equals(obj as IIGameLinearKey);
         }
 
         public bool Equals(IIGameLinearKey other) {

@@ -41,9 +41,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // The argument is cast to IIGameNode, so anything that isn't a node fails the cast instead
-      // of returning false.
-      return Equals((IIGameNode)obj);
+      return Equals(obj as IIGameNode);
     }
 
     public bool Equals(IIGameNode other)

@@ -32,9 +32,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // The argument is cast to IIGameProperty, so a value of another type fails the cast instead
-      // of returning false.
-      return Equals((IIGameProperty)obj);
+      return Equals(obj as IIGameProperty);
     }
 
     public bool Equals(IIGameProperty other)

@@ -67,9 +67,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// The cast throws InvalidCastException for any non-null object that does not implement
-			// IIGameRenderedSurface, so Equals(object) does not return false for unrelated types.
-			return Equals((IIGameRenderedSurface)obj);
+			return Equals(obj as IIGameRenderedSurface);
 		}
 		/// <summary>
 		/// Checks to see whether the underlying 3ds Max object is equal to the 3ds Max object underlying another object.

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((IIGameSampleKey)obj);
+			return Equals(obj as IIGameSampleKey);
 		}
 		/// <summary>
 		/// Checks to see whether the underlying 3ds Max object is equal to the 3ds Max object underlying another object.

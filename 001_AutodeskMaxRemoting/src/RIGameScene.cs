@@ -65,9 +65,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// The cast throws for a non-null object that is not an IIGameScene, rather than
-			// returning false.
-			return Equals((IIGameScene)obj);
+			return Equals(obj as IIGameScene);
 		}
 		/// <summary>
 		/// Checks to see whether the underlying 3ds Max object is equal to the 3ds Max object underlying another object.

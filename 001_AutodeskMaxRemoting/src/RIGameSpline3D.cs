@@ -52,9 +52,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{	
 			if (obj == null) return false;
-			// A non-null object of any other type makes this cast throw InvalidCastException
-			// instead of returning false.
-			return Equals((Autodesk.Max.IIGameSpline3D)obj);
+			return Equals(obj as Autodesk.Max.IIGameSpline3D);
 		}
 
 		public bool Equals(Autodesk.Max.IIGameSpline3D other)

@@ -46,9 +46,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{	
 			if (obj == null) return false;
-			// Comparing with an object that is not an IIGameTCBKey throws InvalidCastException
-			// from this cast.
-			return Equals((Autodesk.Max.IIGameTCBKey)obj);
+			return Equals(obj as Autodesk.Max.IIGameTCBKey);
 		}
 
 		public bool Equals(Autodesk.Max.IIGameTCBKey other)

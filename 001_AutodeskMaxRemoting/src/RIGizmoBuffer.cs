@@ -21,11 +21,7 @@ namespace Autodesk.Max.Remoting
         /// same object compare equal.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// The cast throws InvalidCastException rather than returning false when obj is not an
-        /// IIGizmoBuffer.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((IIGizmoBuffer)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGizmoBuffer); }
         public bool Equals(Autodesk.Max.IIGizmoBuffer other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
         /// <summary>
         /// The setter casts value to RClass_ID, so any other IClass_ID implementation throws; the

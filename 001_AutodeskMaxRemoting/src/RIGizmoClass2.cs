@@ -14,11 +14,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null argument of another type throws InvalidCastException instead of returning
-        /// false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((IIGizmoClass2)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGizmoClass2); }
         public bool Equals(Autodesk.Max.IIGizmoClass2 other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
         /// <summary>
         /// Both matrices are unwrapped to their implementations before the native call; either may

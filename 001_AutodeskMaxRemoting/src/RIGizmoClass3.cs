@@ -14,11 +14,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null argument that is not an IIGizmoClass3 makes the cast throw instead of
-        /// returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((IIGizmoClass3)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGizmoClass3); }
         public bool Equals(Autodesk.Max.IIGizmoClass3 other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
         public void ResetRotationPlane() { if (InvokeRequired) { Invoke(new ResetRotationPlaneHandler(ResetRotationPlane_ImplIGizmoClass3)); } else { ResetRotationPlane_ImplIGizmoClass3(); } }
         private void ResetRotationPlane_ImplIGizmoClass3()

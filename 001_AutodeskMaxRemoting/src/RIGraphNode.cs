@@ -14,10 +14,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// The cast throws InvalidCastException when obj is non-null but not an IIGraphNode.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((IIGraphNode)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGraphNode); }
         public bool Equals(Autodesk.Max.IIGraphNode other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
         /// <summary>
         /// The native animatable is fetched on the owning thread, then passed to Utilities.UpCast

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj==null) return false;
-			return Equals((IIGraphObjectManager) obj);
+			return Equals(obj as IIGraphObjectManager);
 		} // Equals
 	
 		/// <summary>

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj==null) return false;
-			return Equals((IIGraphRef) obj);
+			return Equals(obj as IIGraphRef);
 		} // Equals
 	
 		/// <summary>

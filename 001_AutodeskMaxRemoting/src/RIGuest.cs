@@ -66,9 +66,7 @@ namespace Autodesk.Max.Remoting
 			if(obj == null)
 				return false;
 			
-			// The cast throws InvalidCastException when obj is not an IIGuest, instead of
-			// returning false.
-			return this.Equals((IIGuest)obj);
+			return this.Equals(obj as IIGuest);
 		}
 		#region Equals Members
 

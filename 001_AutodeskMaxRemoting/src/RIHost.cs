@@ -41,11 +41,7 @@ namespace Autodesk.Max.Remoting
 		/// object compare equal.
 		/// </summary>
 		public override int GetHashCode() { return this.Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-null obj that is not an IIHost throws InvalidCastException instead of returning
-		/// false.
-		/// </summary>
-		public override bool Equals(object obj) { if (obj == null) return false; return Equals((IIHost)obj); }
+		public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIHost); }
 		public bool Equals(IIHost other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
 		#endregion

@@ -70,9 +70,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException for an object that is not an IIKChainControl,
-            // rather than returning false.
-            return Equals((IIIKChainControl)obj);
+            return Equals(obj as IIIKChainControl);
         }
 
         /// <summary>

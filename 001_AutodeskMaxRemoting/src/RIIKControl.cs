@@ -48,9 +48,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		{
 			if (obj == null)
 				return false;
-			// A non-null object that is not an IIIKControl throws InvalidCastException here
-			// instead of returning false.
-			return Equals((IIIKControl)obj);
+			return Equals(obj as IIIKControl);
 		}
 		public bool Equals( IIIKControl other)
 		{

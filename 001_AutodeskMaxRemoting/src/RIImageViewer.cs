@@ -50,13 +50,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     /// <summary>
-    /// Casts any non-null argument to IIImageViewer, so the argument must implement that interface.
-    /// It must also implement IImplementable for the comparison in Equals(IIImageViewer).
+    /// A non-null argument that is an IIImageViewer must also implement IImplementable for the
+    /// comparison in Equals(IIImageViewer).
     /// </summary>
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      return Equals((IIImageViewer)obj);
+      return Equals(obj as IIImageViewer);
     }
 
     #region IEquatable<IIImageViewer> Members

@@ -43,13 +43,10 @@ namespace Autodesk.Max.Remoting
     #endregion
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    /// <summary>
-    /// The argument must implement IIIndirectReferenceMaker, or the cast throws.
-    /// </summary>
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      return Equals((IIIndirectReferenceMaker)obj);
+      return Equals(obj as IIIndirectReferenceMaker);
     }
 
     #region IEquatable<IIIndirectReferenceMaker> Members

@@ -24,9 +24,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
     if(obj == null) return false;
-      // The cast throws InvalidCastException for an object that is not this interface, rather than
-      // returning false.
-      return Equals((IIKClipObject) obj);
+      return Equals(obj as IIKClipObject);
     }
     public bool Equals(IIKClipObject other) {
     if(other == null) return false;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
     if(obj == null) return false;
-      return Equals((IIKDeriv) obj);
+      return Equals(obj as IIKDeriv);
     }
     public bool Equals(IIKDeriv other) {
     if(other == null) return false;

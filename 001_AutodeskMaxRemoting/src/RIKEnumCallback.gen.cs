@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
     if(obj == null) return false;
-      return Equals((IIKEnumCallback) obj);
+      return Equals(obj as IIKEnumCallback);
     }
     public bool Equals(IIKEnumCallback other) {
     if(other == null) return false;

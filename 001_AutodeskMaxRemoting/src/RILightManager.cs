@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // Throws InvalidCastException for an object that is not an IILightManager, instead of
-      // returning false.
-      return Equals((IILightManager)obj);
+      return Equals(obj as IILightManager);
     }
 
     public bool Equals(IILightManager other)

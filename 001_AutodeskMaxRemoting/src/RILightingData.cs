@@ -46,9 +46,7 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // A non-IILightingData argument makes this cast throw InvalidCastException rather than
-      // return false.
-      return Equals((IILightingData)obj);
+      return Equals(obj as IILightingData);
     }
 
     public bool Equals(IILightingData other)

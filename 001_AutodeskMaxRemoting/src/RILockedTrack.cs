@@ -45,7 +45,7 @@ public class RILockedTrack :
   /// </summary>
   public override int GetHashCode() => this.Implementation.GetHashCode();
 
-  public override bool Equals(object obj) => obj != null && this.Equals((IILockedTrack) obj);
+  public override bool Equals(object obj) => obj != null && this.Equals(obj as IILockedTrack);
 
   public bool Equals(IILockedTrack other)
   {

@@ -42,7 +42,7 @@ public class RILockedTrackClient :
   /// </summary>
   public override int GetHashCode() => this.Implementation.GetHashCode();
 
-  public override bool Equals(object obj) => obj != null && this.Equals((IILockedTrackClient) obj);
+  public override bool Equals(object obj) => obj != null && this.Equals(obj as IILockedTrackClient);
 
   public bool Equals(IILockedTrackClient other)
   {

@@ -22,11 +22,7 @@ namespace Autodesk.Max.Remoting
     public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
     nint global::Autodesk.Max.INativeObject.NativePointer { get { return ((global::Autodesk.Max.INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    /// <summary>
-    /// The cast throws InvalidCastException if obj is not an IIMCapManager, rather than returning
-    /// false.
-    /// </summary>
-    public override bool Equals(object obj) { return obj != null ? Equals((Autodesk.Max.IIMCapManager)obj) : false; }
+    public override bool Equals(object obj) { return obj != null ? Equals(obj as Autodesk.Max.IIMCapManager) : false; }
     /// <summary>
     /// Comparison unwraps other, so a proxy and the raw object it wraps compare as equal.
     /// </summary>

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
             }
             // obj is cast straight to IIMXtrack, so equality is decided by the underlying objects
             // rather than by the proxy instances.
-            return this.Equals((Autodesk.Max.IIMXtrack)obj);
+            return this.Equals(obj as Autodesk.Max.IIMXtrack);
         }
 
         public bool Equals(Autodesk.Max.IIMXtrack other)

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            return Equals((IIMXtrackgroup)obj);
+            return Equals(obj as IIMXtrackgroup);
         }
 
         public bool Equals(Autodesk.Max.IIMXtrackgroup other)

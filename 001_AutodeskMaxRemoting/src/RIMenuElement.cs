@@ -48,9 +48,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException for an object that is not an IIMenuElement
-            // rather than returning false.
-            return this.Equals((Autodesk.Max.IIMenuElement)obj );
+            return this.Equals(obj as Autodesk.Max.IIMenuElement );
         }
         #endregion
 

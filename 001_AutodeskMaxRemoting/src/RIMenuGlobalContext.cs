@@ -48,9 +48,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // An argument that is not an IIMenuGlobalContext makes this cast throw instead of
-            // returning false.
-            return this.Equals((Autodesk.Max.IIMenuGlobalContext)obj );
+            return this.Equals(obj as Autodesk.Max.IIMenuGlobalContext );
         }
         #endregion
 

@@ -36,9 +36,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null object of any other type throws InvalidCastException here instead of
-            // returning false.
-            return Equals((A.IIMenuLocalContext)obj);
+            return Equals(obj as A.IIMenuLocalContext);
         }
 	    public bool Equals(A.IIMenuLocalContext other)
     {

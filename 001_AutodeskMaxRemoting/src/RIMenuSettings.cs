@@ -74,15 +74,11 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode();
         }
         
-        /// <summary>
-        /// Any non-null argument is cast to IIMenuSettings before comparing, so callers are
-        /// expected to pass only objects of that interface.
-        /// </summary>
         public override bool Equals(object obj) {
             if ((obj == null)) {
                 return false;
             }
-            return Equals(((Autodesk.Max.IIMenuSettings)(obj)));
+            return Equals((obj as Autodesk.Max.IIMenuSettings));
         }
         
         /// <summary>

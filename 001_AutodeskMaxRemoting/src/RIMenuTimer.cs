@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
             if ((obj == null)) {
                 return false;
             }
-            return Equals(((Autodesk.Max.IIMenuTimer)(obj)));
+            return Equals((obj as Autodesk.Max.IIMenuTimer));
         }
         
         public bool Equals(Autodesk.Max.IIMenuTimer other) {

@@ -28,9 +28,7 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) {
 			if (obj == null) { return false; }
-			// The cast throws InvalidCastException when obj is not an IIMeshSelect, instead of
-			// returning false.
-			return Equals((IIMeshSelect)obj);
+			return Equals(obj as IIMeshSelect);
 		}
 		public bool Equals(IIMeshSelect other) {
 			if (other == null) { return false; }

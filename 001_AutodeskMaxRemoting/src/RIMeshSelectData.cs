@@ -16,9 +16,7 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) {
 			if (obj == null) { return false; }
-			// A non-IIMeshSelectData argument throws InvalidCastException here rather than
-			// comparing unequal.
-			return Equals((IIMeshSelectData)obj);
+			return Equals(obj as IIMeshSelectData);
 		}
 		public bool Equals(IIMeshSelectData other) {
 			if (other == null) { return false; }

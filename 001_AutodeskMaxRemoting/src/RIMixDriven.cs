@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// The cast throws InvalidCastException for an argument that is not an IIMixDriven
-			// instead of returning false.
-			return Equals((IIMixDriven)obj);
+			return Equals(obj as IIMixDriven);
 		}
 
 		public bool Equals(IIMixDriven other)

@@ -71,8 +71,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // A non-null obj must be an IIMixSlave, or the cast throws.
-            return this.Equals((IIMixSlave)obj);
+            return this.Equals(obj as IIMixSlave);
         }
 
         public bool Equals(IIMixSlave other)

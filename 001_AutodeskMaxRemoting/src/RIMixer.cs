@@ -87,8 +87,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // A non-null obj must be an IIMixer, or the cast throws instead of returning false.
-            return this.Equals((IIMixer)obj);
+            return this.Equals(obj as IIMixer);
         }
 
         public bool Equals(IIMixer other)

@@ -59,7 +59,7 @@ public class RIMultiMenu : Proxy, IImplementable, IIMultiMenu {
 		if (obj == null) return false;
 		// Forwards to the typed overload, which compares the underlying implementations rather
 		// than the proxy references.
-		return Equals((IIMultiMenu)obj);
+		return Equals(obj as IIMultiMenu);
 	}
 	
 	/// <summary>

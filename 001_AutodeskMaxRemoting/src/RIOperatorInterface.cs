@@ -62,9 +62,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      // Any non-null obj is cast to IIOperatorInterface. A different type throws
-      // InvalidCastException instead of returning false.
-      return Equals((IIOperatorInterface)obj);
+      return Equals(obj as IIOperatorInterface);
     }
 
     public bool Equals(Autodesk.Max.IIOperatorInterface other)

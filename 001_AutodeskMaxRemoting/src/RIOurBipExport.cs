@@ -65,9 +65,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// The cast throws InvalidCastException for any non-null object that is not an
-			// IIOurBipExport, instead of returning false.
-			return Equals((IIOurBipExport)obj);
+			return Equals(obj as IIOurBipExport);
 		}
 		
 		public bool Equals(IIOurBipExport other)

@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting
   /// <summary>Determines whether two object instances are the same instance.</summary>
   public override bool Equals(object obj)
   {if (obj == null) return false;
-   // A non-null argument of another type makes this cast throw instead of returning false.
-   return this.Equals((IIPainterCanvasInterface_V26_1)obj);
+   return this.Equals(obj as IIPainterCanvasInterface_V26_1);
   }
   
   public bool Equals(IIPainterCanvasInterface_V26_1 other)

@@ -47,9 +47,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (null == obj) return false;
-			// The cast throws InvalidCastException for an object that is not an
-			// IIPainterCanvasInterface_V5, rather than returning false.
-			return Equals((IIPainterCanvasInterface_V5)obj);
+			return Equals(obj as IIPainterCanvasInterface_V5);
 		}
 		
 		public bool Equals(IIPainterCanvasInterface_V5 other)

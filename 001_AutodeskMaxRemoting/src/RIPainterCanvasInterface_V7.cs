@@ -35,8 +35,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (null == obj) return false;
-			// The cast throws for an object of another type instead of returning false.
-			return Equals((IIPainterCanvasInterface_V7)obj);
+			return Equals(obj as IIPainterCanvasInterface_V7);
 		}
 		
 		public bool Equals(IIPainterCanvasInterface_V7 other)

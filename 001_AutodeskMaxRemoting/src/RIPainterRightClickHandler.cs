@@ -41,17 +41,13 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null object that is not an IIPainterRightClickHandler throws InvalidCastException
-		/// instead of returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null)
 			{
 				return false;
 			}
-			return Equals((IIPainterRightClickHandler)obj);
+			return Equals(obj as IIPainterRightClickHandler);
 		}
 
 		public bool Equals(IIPainterRightClickHandler other)

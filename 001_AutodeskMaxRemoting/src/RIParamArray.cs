@@ -45,8 +45,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			// A non-null object that is not an IIParamArray throws InvalidCastException.
-			return Equals((IIParamArray)obj);
+			return Equals(obj as IIParamArray);
 		}
 
 		public bool Equals(IIParamArray other)

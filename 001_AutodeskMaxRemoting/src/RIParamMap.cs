@@ -33,9 +33,7 @@ public object Implementation { get { return ((IImplementable)impl).Implementatio
         public override bool Equals(object obj)
         {
         if(obj==null) return false;
-        // The cast throws InvalidCastException when obj is not an IIParamMap instead of returning
-        // false.
-        return Equals((IIParamMap)obj);        
+        return Equals(obj as IIParamMap);        
         }
         public bool Equals(IIParamMap other)
         {

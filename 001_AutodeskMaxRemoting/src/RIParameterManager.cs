@@ -46,9 +46,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			// A non-null argument of an unrelated type throws InvalidCastException rather than
-			// returning false.
-			return Equals((IIParameterManager)obj);
+			return Equals(obj as IIParameterManager);
 		}
 
 		public bool Equals(IIParameterManager other)

@@ -37,9 +37,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // An argument that does not implement IIPhyContextExport makes this cast throw instead
-            // of returning false.
-            return Equals((IIPhyContextExport)obj);
+            return Equals(obj as IIPhyContextExport);
         }
         public bool Equals(IIPhyContextExport other)
         {

@@ -31,8 +31,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // An argument of another type throws on this cast instead of returning false.
-            return Equals((IIPhyContextImport)obj);
+            return Equals(obj as IIPhyContextImport);
         }
         public bool Equals(IIPhyContextImport other)
         {

@@ -30,8 +30,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // An argument that does not implement IIPhyVertexExport makes this cast throw.
-            return Equals((IIPhyVertexExport)obj);
+            return Equals(obj as IIPhyVertexExport);
         }
         public bool Equals(IIPhyVertexExport other)
         {

@@ -30,8 +30,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // An argument of another type throws on this cast rather than returning false.
-            return Equals((IIPhyVertexImport)obj);
+            return Equals(obj as IIPhyVertexImport);
         }
         public bool Equals(IIPhyVertexImport other)
         {

@@ -47,9 +47,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null argument that is not an IIPhysiqueExport makes this cast throw
-            // InvalidCastException instead of returning false.
-            return this.Equals((IIPhysiqueExport) obj);
+            return this.Equals(obj as IIPhysiqueExport);
         }
 
         public bool Equals(IIPhysiqueExport other)

@@ -41,9 +41,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null argument that is not an IIPhysiqueImport makes this cast throw
-            // InvalidCastException instead of returning false.
-            return this.Equals((IIPhysiqueImport) obj);
+            return this.Equals(obj as IIPhysiqueImport);
         }
 
         public bool Equals(IIPhysiqueImport other)

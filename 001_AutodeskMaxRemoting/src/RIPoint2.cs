@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null)
 				return (false);
 			// Casts to IIPoint2 before comparing, so the typed overload below decides equality.
-			return (Equals((Autodesk.Max.IIPoint2)obj));
+			return (Equals(obj as Autodesk.Max.IIPoint2));
 		}
 		
 		public bool Equals(Autodesk.Max.IIPoint2 other) {

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 			if (obj == null)
 				return (false);
 			// Casts to IIPoint3 before comparing, so the typed overload below decides equality.
-			return (Equals((Autodesk.Max.IIPoint3)obj));
+			return (Equals(obj as Autodesk.Max.IIPoint3));
 		}
 		
 		public bool Equals(Autodesk.Max.IIPoint3 other) {

@@ -59,11 +59,7 @@ namespace Autodesk.Max.Remoting
         /// object count as equal.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null argument that is not an IIProjectionIntersector makes the cast throw rather
-        /// than return false.
-        /// </summary>
-        public override bool Equals(Object obj) { return (obj!=null ? (Equals((IIProjectionIntersector)obj)) : (false)); }
+        public override bool Equals(Object obj) { return (obj!=null ? (Equals(obj as IIProjectionIntersector)) : (false)); }
         /// <summary>
         /// The other object must implement IImplementable, or the cast throws.
         /// </summary>

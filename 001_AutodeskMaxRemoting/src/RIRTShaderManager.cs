@@ -40,8 +40,7 @@ public class RIRTShaderManager : Proxy, Autodesk.Max.IImplementable, Autodesk.Ma
     {
         if (obj == null)
             return false;
-        // A non-matching type throws InvalidCastException here rather than returning false.
-        return Equals((Autodesk.Max.IIRTShaderManager)obj);
+        return Equals(obj as Autodesk.Max.IIRTShaderManager);
     }
     public bool Equals(Autodesk.Max.IIRTShaderManager other)
     {

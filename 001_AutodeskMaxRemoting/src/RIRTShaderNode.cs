@@ -32,8 +32,7 @@ public class RIRTShaderNode : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.I
     {
         if (obj == null)
             return false;
-        // Casting an unrelated type throws instead of returning false.
-        return Equals((Autodesk.Max.IIRTShaderNode)obj);
+        return Equals(obj as Autodesk.Max.IIRTShaderNode);
     }
     public bool Equals(Autodesk.Max.IIRTShaderNode other)
     {

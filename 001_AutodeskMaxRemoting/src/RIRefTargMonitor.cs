@@ -52,9 +52,7 @@ namespace Autodesk.Max.Remoting {
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            // This cast throws InvalidCastException for an object that is not an IIRefTargMonitor;
-            // it does not return false.
-            return Equals((Autodesk.Max.IIRefTargMonitor)obj);
+            return Equals(obj as Autodesk.Max.IIRefTargMonitor);
         }
 
         public bool Equals(Autodesk.Max.IIRefTargMonitor other) {

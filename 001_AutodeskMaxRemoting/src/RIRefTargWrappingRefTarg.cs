@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting {
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            // A non-null argument of another type throws InvalidCastException instead of returning
-            // false.
-            return Equals((Autodesk.Max.IIRefTargWrappingRefTarg)obj);
+            return Equals(obj as Autodesk.Max.IIRefTargWrappingRefTarg);
         }
 
         public bool Equals(Autodesk.Max.IIRefTargWrappingRefTarg other) {

@@ -40,8 +40,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// A non-null object of another type makes this cast throw rather than return false.
-			return Equals ((IIRenderElementCompatible)obj);
+			return Equals (obj as IIRenderElementCompatible);
 		}
 		
 		public bool Equals(IIRenderElementCompatible other) {

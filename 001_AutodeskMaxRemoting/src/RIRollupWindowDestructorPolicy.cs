@@ -33,9 +33,7 @@ public  class RIRollupWindowDestructorPolicy : Proxy, IImplementable, IIRollupWi
     {
         if (obj == null)
             return false;
-        // An object of another type makes this cast throw InvalidCastException instead of
-        // returning false.
-        return Equals((IIRollupWindowDestructorPolicy)obj);
+        return Equals(obj as IIRollupWindowDestructorPolicy);
     }
 
     public bool Equals(IIRollupWindowDestructorPolicy other)

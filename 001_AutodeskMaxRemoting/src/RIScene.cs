@@ -50,16 +50,12 @@ namespace Autodesk.Max.Remoting
         #endregion
         #region IEquatable<IIScene> Members
 
-        /// <summary>
-        /// The cast throws InvalidCastException when obj is not an IIScene, so comparing against an
-        /// unrelated type fails instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (null == obj)
                 return false;
 
-            return this.Equals((IIScene)obj);
+            return this.Equals(obj as IIScene);
         }
 
         public bool Equals(IIScene other)

@@ -58,9 +58,7 @@ public class RISect : Proxy, IImplementable, IISect {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IISect throws InvalidCastException here instead of
-        // returning false.
-        return Equals((IISect)obj);
+        return Equals(obj as IISect);
     }
 
     #endregion

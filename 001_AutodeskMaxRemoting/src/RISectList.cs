@@ -56,9 +56,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// Any non-null object that is not an IISectList makes this cast throw
-			// InvalidCastException instead of returning false.
-			return Equals((IISectList)obj);
+			return Equals(obj as IISectList);
 		}
 
 		public bool Equals(IISectList other)

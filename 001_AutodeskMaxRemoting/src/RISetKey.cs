@@ -48,9 +48,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// A non-null argument of another type makes this cast throw instead of returning
-			// false.
-			return Equals((IISetKey)obj);
+			return Equals(obj as IISetKey);
 		}
 
 		public bool Equals(IISetKey other)

@@ -47,9 +47,7 @@ internal Autodesk.Max.IIShadowLightData Impl {get {return impl;}}
    public override bool Equals(object obj)
    {
      if (obj == null) return false;
-     // A non-null argument that is not an IIShadowLightData makes this cast throw rather than
-     // return false.
-     return Equals((IIShadowLightData)obj);
+     return Equals(obj as IIShadowLightData);
    }
 
    public bool Equals(IIShadowLightData other)

@@ -82,9 +82,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      // The direct cast throws InvalidCastException for an object that is not an IISkin, rather
-      // than returning false.
-      return this.Equals((IISkin) obj);
+      return this.Equals(obj as IISkin);
     }
 
     public bool Equals(IISkin other)

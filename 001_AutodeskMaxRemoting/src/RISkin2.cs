@@ -43,9 +43,7 @@ namespace Autodesk.Max.Remoting {
 			if ((obj==null)) {
 				return false;
 			}
-			// The cast throws InvalidCastException when obj is not an IISkin2, so comparing with
-			// an unrelated type fails rather than returning false.
-			return Equals(((IISkin2)(obj)));
+			return Equals((obj as IISkin2));
 		}
 		
 		public bool Equals(IISkin2 other) {

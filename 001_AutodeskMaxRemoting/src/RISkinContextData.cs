@@ -43,9 +43,7 @@ namespace Autodesk.Max.Remoting {
 			if ((obj==null)) {
 				return false;
 			}
-			// Throws InvalidCastException for an object that is not an IISkinContextData instead
-			// of returning false.
-			return Equals(((IISkinContextData)(obj)));
+			return Equals((obj as IISkinContextData));
 		}
 		
 		public bool Equals(IISkinContextData other) {

@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
 			if ((obj==null)) {
 				return false;
 			}
-			// Non-matching types throw InvalidCastException here rather than comparing unequal.
-			return Equals(((IISkinImportData)(obj)));
+			return Equals((obj as IISkinImportData));
 		}
 		
 		public bool Equals(IISkinImportData other) {

@@ -54,9 +54,7 @@ namespace Autodesk.Max.Remoting
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException when obj does not implement the interface,
-			// instead of returning false.
-			return Equals((Autodesk.Max.IISpinnerControlDestructorPolicy)obj);
+			return Equals(obj as Autodesk.Max.IISpinnerControlDestructorPolicy);
 		}
 
 		public  bool Equals(Autodesk.Max.IISpinnerControlDestructorPolicy other) {

@@ -51,9 +51,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
         if (obj == null) {return false;}
-        // The cast throws InvalidCastException when obj is not an IISplineOps, rather than
-        // returning false.
-        return Equals((Autodesk.Max.IISplineOps) obj);
+        return Equals(obj as Autodesk.Max.IISplineOps);
         }
         public bool Equals(Autodesk.Max.IISplineOps other)
         {

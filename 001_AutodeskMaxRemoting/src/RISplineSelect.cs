@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
         if (obj == null) {return false;}
-        return Equals((Autodesk.Max.IISplineSelect) obj);
+        return Equals(obj as Autodesk.Max.IISplineSelect);
         }
         public bool Equals(Autodesk.Max.IISplineSelect other)
         {

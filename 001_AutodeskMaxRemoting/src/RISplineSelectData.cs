@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
         if (obj == null) {return false;}
-        return Equals((Autodesk.Max.IISplineSelectData) obj);
+        return Equals(obj as Autodesk.Max.IISplineSelectData);
         }
         public bool Equals(Autodesk.Max.IISplineSelectData other)
         {

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
         if (obj == null) {return false;}
-        return Equals((Autodesk.Max.IIStdDualVSCallback) obj);
+        return Equals(obj as Autodesk.Max.IIStdDualVSCallback);
         }
         public bool Equals(Autodesk.Max.IIStdDualVSCallback other)
         {

@@ -25,9 +25,7 @@ public class RIStorage : Proxy, IImplementable, Autodesk.Max.IIStorage, System.I
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null argument that is not this interface throws here rather than comparing
-            // false.
-            return Equals((Autodesk.Max.IIStorage)obj);
+            return Equals(obj as Autodesk.Max.IIStorage);
         }
 
         public bool Equals(Autodesk.Max.IIStorage other) {

@@ -66,9 +66,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null object that is not an IISubMtlAPI makes this cast throw
-            // InvalidCastException instead of returning false.
-            return this.Equals(((Autodesk.Max.IISubMtlAPI)(obj)));
+            return this.Equals((obj as Autodesk.Max.IISubMtlAPI));
         }
         
         public bool Equals(Autodesk.Max.IISubMtlAPI other)

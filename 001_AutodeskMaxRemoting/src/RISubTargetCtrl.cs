@@ -57,9 +57,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // Casts without a type check, so a foreign non-null object throws rather than
-            // comparing unequal.
-            return this.Equals(((Autodesk.Max.IISubTargetCtrl)(obj)));
+            return this.Equals((obj as Autodesk.Max.IISubTargetCtrl));
         }
         
         public bool Equals(Autodesk.Max.IISubTargetCtrl other)

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IISystemXRef)(obj)));
+            return this.Equals((obj as Autodesk.Max.IISystemXRef));
         }
         
         public bool Equals(Autodesk.Max.IISystemXRef other)

@@ -33,11 +33,7 @@ namespace Autodesk.Max.Remoting
         /// same, which keeps it consistent with Equals.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// The cast throws InvalidCastException for an object that is not an IITabPageProc, rather
-        /// than returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IITabPageProc)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITabPageProc); }
         /// <summary>
         /// Equality compares the underlying implementations, not the proxy references; other must
         /// implement IImplementable.

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IITangentsComputationCallback)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITangentsComputationCallback); }
         public bool Equals(IITangentsComputationCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
     
         private delegate int NumberOfFacesHandler();

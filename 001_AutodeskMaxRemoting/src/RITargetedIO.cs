@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IITargetedIO)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITargetedIO); }
         public bool Equals(IITargetedIO other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
     
         private delegate void AddSaveTargetHandler(int targetIndex, IReferenceTarget rt);

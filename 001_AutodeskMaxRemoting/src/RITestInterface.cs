@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      // A non-null argument of another type throws on the cast rather than comparing unequal.
-      return Equals((IITestInterface)obj);
+      return Equals(obj as IITestInterface);
     }
 
     public bool Equals(Autodesk.Max.IITestInterface other)

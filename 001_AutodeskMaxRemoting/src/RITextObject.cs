@@ -58,9 +58,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // A non-null obj that is not an IITextObject throws InvalidCastException here instead
-            // of returning false.
-            return Equals((IITextObject)obj);
+            return Equals(obj as IITextObject);
         }
 
         public bool Equals(IITextObject other)

@@ -57,9 +57,7 @@ namespace Autodesk.Max.Remoting {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            // An object that is not an IITreeEnumProc throws InvalidCastException here instead of
-            // returning false.
-            return this.Equals((IITreeEnumProc)obj);
+            return this.Equals(obj as IITreeEnumProc);
         } // Equals(object)
 
         public bool Equals(IITreeEnumProc other) {

@@ -68,9 +68,7 @@ namespace Autodesk.Max.Remoting
 		   if(obj == null)
 			  return false;
    
-		   // An object that is not an IIUnReplaceableControl throws InvalidCastException here
-		   // instead of returning false.
-		   return Equals((IIUnReplaceableControl)obj);
+		   return Equals(obj as IIUnReplaceableControl);
 		}
    
 		public bool Equals(IIUnReplaceableControl other)

@@ -67,8 +67,7 @@ namespace Autodesk.Max.Remoting
 		   if(obj == null)
 			  return false;
    
-		   // A non-IIUtil argument throws InvalidCastException instead of returning false.
-		   return Equals((IIUtil)obj);
+		   return Equals(obj as IIUtil);
 		}
    
 		public bool Equals(IIUtil other)

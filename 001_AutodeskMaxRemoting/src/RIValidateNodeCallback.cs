@@ -62,8 +62,7 @@ namespace Autodesk.Max.Remoting
 		   if(obj == null)
 			  return false;
 
-		   // A non-matching type throws InvalidCastException instead of returning false.
-		   return Equals((IIValidateNodeCallback)obj);
+		   return Equals(obj as IIValidateNodeCallback);
 		}
 
 		public bool Equals(IIValidateNodeCallback other)

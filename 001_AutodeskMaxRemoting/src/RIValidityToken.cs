@@ -32,8 +32,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// A non-null object that is not an IIValidityToken makes this cast throw.
-			return Equals ((IIValidityToken)obj);
+			return Equals (obj as IIValidityToken);
 		}
 		
 		public bool Equals(IIValidityToken other) {

@@ -66,8 +66,7 @@ namespace Autodesk.Max.Remoting
 		   if(obj == null)
 			  return false;
    
-		   // A non-IIVertexShader argument throws InvalidCastException.
-		   return Equals((IIVertexShader)obj);
+		   return Equals(obj as IIVertexShader);
 		}
    
 		public bool Equals(IIVertexShader other)

@@ -49,9 +49,7 @@ public class RIWavePaint : Proxy, IImplementable, IIWavePaint
     {
         if (obj == null)
             return false;
-        // The cast throws InvalidCastException for an object that is not an IIWaveSound-style
-        // painter interface rather than returning false.
-        return Equals((IIWavePaint)obj);
+        return Equals(obj as IIWavePaint);
     }
     public bool Equals(IIWavePaint other)
     {

@@ -96,8 +96,7 @@ public class RIWaveSound : Proxy, IImplementable, IIWaveSound
     {
         if (obj == null)
             return false;
-        // A non-null object of another type makes this cast throw instead of returning false.
-        return Equals((IIWaveSound)obj);
+        return Equals(obj as IIWaveSound);
     }
     public bool Equals(IIWaveSound other)
     {

@@ -142,9 +142,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return false;
 		}
-		// The cast throws InvalidCastException for a non-null object that is not IImageFilter,
-		// rather than returning false.
-		return Equals((IImageFilter)obj);
+		return Equals(obj as IImageFilter);
 	}
 
 	public bool Equals(IImageFilter other)

@@ -84,9 +84,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // The cast assumes obj implements IImageFilterInfo. A null obj has already returned
-            // false above.
-            return Equals((IImageFilterInfo)obj);
+            return Equals(obj as IImageFilterInfo);
         }
 
         /// <param name="other">An object to compare with this object.</param>

@@ -73,8 +73,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // Throws InvalidCastException when obj does not implement IImpInterface.
-            return Equals((IImpInterface)obj);
+            return Equals(obj as IImpInterface);
         }
 
         /// <param name="other">An object to compare with this object.</param>

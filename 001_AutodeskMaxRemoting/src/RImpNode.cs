@@ -46,15 +46,11 @@ namespace Autodesk.Max.Remoting
 		{
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// A non-null argument that is not an IImpNode throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj is null)
 				return false;
-			return Equals((IImpNode)obj);
+			return Equals(obj as IImpNode);
 		}
 		/// <summary>
 		/// Identity is the underlying object, not the proxy, so separate wrappers of one node

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj is null)
 				return false;
-			return Equals((IInitJointData)obj);
+			return Equals(obj as IInitJointData);
 		}
 		public bool Equals(IInitJointData other)
 		{

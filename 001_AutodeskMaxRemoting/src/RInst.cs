@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj is null)
 				return false;
-			return Equals((IInst)obj);
+			return Equals(obj as IInst);
 		}
 		public bool Equals(IInst other)
 		{

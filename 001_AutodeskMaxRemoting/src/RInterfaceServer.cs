@@ -32,7 +32,7 @@ public override bool Equals( object obj ){
 	if (obj == null) {
 		return false;
 	}
-	return Equals( (IInterfaceServer) obj );
+	return Equals( obj as IInterfaceServer );
 }
 public bool Equals( IInterfaceServer other){
 	if (other == null) {

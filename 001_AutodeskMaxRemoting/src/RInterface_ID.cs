@@ -36,8 +36,7 @@ public override bool Equals( object obj ){
 	if (obj == null) {
 		return false;
 	}
-	// An argument that is not an IInterface_ID makes this cast throw instead of returning false.
-	return Equals( (IInterface_ID) obj );
+	return Equals( obj as IInterface_ID );
 }
 public bool Equals( IInterface_ID other){
 	if (other == null) {

@@ -31,8 +31,7 @@ public override bool Equals( object obj ){
 	if (obj == null) {
 		return false;
 	}
-	// A non-matching object type makes this cast throw rather than return false.
-	return Equals( (IIntersectionCallback3D) obj );
+	return Equals( obj as IIntersectionCallback3D );
 }
 public bool Equals( IIntersectionCallback3D other){
 	if (other == null) {

@@ -32,7 +32,7 @@ public override bool Equals( object obj ){
 	if (obj == null) {
 		return false;
 	}
-	return Equals( (IInterval) obj );
+	return Equals( obj as IInterval );
 }
 public bool Equals( IInterval other){
 	if (other == null) {

@@ -32,7 +32,7 @@ public override bool Equals( object obj ){
 	if (obj == null) {
 		return false;
 	}
-	return Equals( (IItemID) obj );
+	return Equals( obj as IItemID );
 }
 public bool Equals( IItemID other){
 	if (other == null) {

@@ -50,8 +50,7 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IJOBFRAMES throws InvalidCastException.
-        return Equals((IJOBFRAMES)obj);
+        return Equals(obj as IJOBFRAMES);
     }
 
     #endregion

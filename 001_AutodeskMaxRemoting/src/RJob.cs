@@ -52,8 +52,7 @@ public class RJob : Proxy, IImplementable, IJob {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IJob throws InvalidCastException here.
-        return Equals((IJob)obj);
+        return Equals(obj as IJob);
     }
 
     #endregion

@@ -50,8 +50,7 @@ public class RJobList : Proxy, IImplementable, IJobList {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IJobList throws InvalidCastException.
-        return Equals((IJobList)obj);
+        return Equals(obj as IJobList);
     }
 
     #endregion

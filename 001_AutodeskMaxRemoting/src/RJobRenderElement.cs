@@ -50,8 +50,7 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IJobRenderElement throws InvalidCastException.
-        return Equals((IJobRenderElement)obj);
+        return Equals(obj as IJobRenderElement);
     }
 
     #endregion

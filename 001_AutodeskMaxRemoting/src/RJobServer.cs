@@ -50,8 +50,7 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IJobServer throws InvalidCastException.
-        return Equals((IJobServer)obj);
+        return Equals(obj as IJobServer);
     }
 
     #endregion

@@ -51,8 +51,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IJobText throws InvalidCastException.
-        return Equals((IJobText)obj);
+        return Equals(obj as IJobText);
     }
 
     #endregion

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return this.Equals((IJointDlgData)obj);
+            return this.Equals(obj as IJointDlgData);
         }
 
         public bool Equals(IJointDlgData other) {

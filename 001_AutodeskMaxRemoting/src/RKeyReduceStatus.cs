@@ -36,9 +36,7 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode () { return Implementation.GetHashCode (); }
 		public override bool Equals (object obj) {
 			if (obj == null) { return false; }
-			// A non-null object that is not an IKeyReduceStatus throws InvalidCastException here
-			// instead of returning false.
-			return Equals ((IKeyReduceStatus)obj);
+			return Equals (obj as IKeyReduceStatus);
 		}
 		public bool Equals (IKeyReduceStatus other) {
 			if (other == null) { return false; }

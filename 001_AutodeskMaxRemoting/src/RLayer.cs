@@ -25,8 +25,7 @@ public class RLayer : Proxy, IImplementable, Autodesk.Max.ILayer, System.IEquata
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // Casting means non-null objects of other types throw rather than compare unequal.
-            return Equals((Autodesk.Max.ILayer)obj);
+            return Equals(obj as Autodesk.Max.ILayer);
         }
 
         public bool Equals(Autodesk.Max.ILayer other) {

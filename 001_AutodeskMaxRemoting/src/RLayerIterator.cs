@@ -25,8 +25,7 @@ public class RLayerIterator : Proxy, IImplementable, Autodesk.Max.ILayerIterator
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // Non-null arguments of another type make this cast throw rather than return false.
-            return Equals((Autodesk.Max.ILayerIterator)obj);
+            return Equals(obj as Autodesk.Max.ILayerIterator);
         }
 
         public bool Equals(Autodesk.Max.ILayerIterator other) {

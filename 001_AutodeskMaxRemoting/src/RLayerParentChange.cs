@@ -50,8 +50,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an ILayerParentChange throws InvalidCastException.
-        return Equals((ILayerParentChange)obj);
+        return Equals(obj as ILayerParentChange);
     }
 
     #endregion

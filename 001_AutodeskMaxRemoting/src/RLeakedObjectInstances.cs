@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting
   /// <summary>Determines whether two object instances are the same instance.</summary>
   public override bool Equals(object obj)
   {if (obj == null) return false;
-   // Throws InvalidCastException rather than returning false for unrelated non-null objects.
-   return this.Equals((ILeakedObjectInstances<Obj>)obj);
+   return this.Equals(obj as ILeakedObjectInstances<Obj>);
   }
   
   public bool Equals(ILeakedObjectInstances<Obj> other)

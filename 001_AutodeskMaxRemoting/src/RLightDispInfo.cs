@@ -57,13 +57,9 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode ();
         }
 
-        /// <summary>
-        /// A non-null argument that is not an ILightDispInfo throws InvalidCastException instead of
-        /// returning false.
-        /// </summary>
         public override bool Equals (object obj) {
             if (obj == null) return false;
-            return Equals ((ILightDispInfo)obj);
+            return Equals (obj as ILightDispInfo);
         }
 
         public bool Equals(ILightDispInfo other) {

@@ -34,14 +34,10 @@ namespace Autodesk.Max.Remoting{
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode () { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// Throws InvalidCastException when obj is not an ILightRayTraversal, instead of returning
-		/// false.
-		/// </summary>
 		public override bool Equals (object obj)
 		{
 			if (obj == null) return false;
-			return Equals((ILightRayTraversal)obj);
+			return Equals(obj as ILightRayTraversal);
 		}
 		public bool Equals(ILightRayTraversal other) {
 			if (other == null) return false;

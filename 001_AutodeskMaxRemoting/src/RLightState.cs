@@ -52,8 +52,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an ILightState throws InvalidCastException.
-        return Equals((ILightState)obj);
+        return Equals(obj as ILightState);
     }
 
     #endregion

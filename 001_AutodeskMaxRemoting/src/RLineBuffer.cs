@@ -37,8 +37,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals (object obj)
 		{
 			if (obj == null) return false;
-			// A non-null obj of another type throws InvalidCastException.
-			return Equals((ILineBuffer)obj);
+			return Equals(obj as ILineBuffer);
 		}
 		public bool Equals(ILineBuffer other) {
 			if (other == null) return false;

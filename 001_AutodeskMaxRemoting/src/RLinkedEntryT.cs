@@ -35,8 +35,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals (object obj)
 		{
 			if (obj == null) return false;
-			// A non-null obj of another type throws InvalidCastException.
-			return Equals((ILinkedEntryT<T>)obj);
+			return Equals(obj as ILinkedEntryT<T>);
 		}
 		public bool Equals(ILinkedEntryT<T> other) {
 			if (other == null) return false;

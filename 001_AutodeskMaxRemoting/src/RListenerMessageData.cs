@@ -35,8 +35,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals (object obj)
 		{
 			if (obj == null) return false;
-			// A non-null obj of another type throws InvalidCastException.
-			return Equals((IListenerMessageData)obj);
+			return Equals(obj as IListenerMessageData);
 		}
 		public bool Equals(IListenerMessageData other) {
 			if (other == null) return false;

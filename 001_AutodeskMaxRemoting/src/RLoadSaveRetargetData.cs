@@ -37,8 +37,7 @@ namespace Autodesk.Max.Remoting{
 		public override bool Equals (object obj)
 		{
 			if (obj == null) return false;
-			// A non-null obj of another type throws InvalidCastException.
-			return Equals((ILoadSaveRetargetData)obj);
+			return Equals(obj as ILoadSaveRetargetData);
 		}
 		public bool Equals(ILoadSaveRetargetData other) {
 			if (other == null) return false;

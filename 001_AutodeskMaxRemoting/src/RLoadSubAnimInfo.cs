@@ -50,8 +50,7 @@ public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an ILoadSubAnimInfo throws InvalidCastException.
-        return Equals((ILoadSubAnimInfo)obj);
+        return Equals(obj as ILoadSubAnimInfo);
     }
 
     #endregion

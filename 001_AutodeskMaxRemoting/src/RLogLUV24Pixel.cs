@@ -50,8 +50,7 @@ public class RLogLUV24Pixel : Proxy, IImplementable, ILogLUV24Pixel {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an ILogLUV24Pixel throws InvalidCastException.
-        return Equals((ILogLUV24Pixel)obj);
+        return Equals(obj as ILogLUV24Pixel);
     }
 
     #endregion

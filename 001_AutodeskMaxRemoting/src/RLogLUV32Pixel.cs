@@ -51,8 +51,7 @@ public class RLogLUV32Pixel : Proxy, IImplementable, ILogLUV32Pixel {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an ILogLUV32Pixel throws InvalidCastException.
-        return Equals((ILogLUV32Pixel)obj);
+        return Equals(obj as ILogLUV32Pixel);
     }
 
     #endregion

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
         /// Hashing and equality follow the implementation, not the proxy instance.
         /// </summary>
         public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { return (obj != null) && this.Equals((IMAXException)obj); }
+        public override bool Equals(object obj) { return (obj != null) && this.Equals(obj as IMAXException); }
         public bool Equals(IMAXException other) { return (other != null) && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation); }
         #endregion
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)((IImplementable)this).Implementation).NativePointer; } }
 
         public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { return (obj != null) && this.Equals((IMAXFileOpenDialog)obj); }
+        public override bool Equals(object obj) { return (obj != null) && this.Equals(obj as IMAXFileOpenDialog); }
         public bool Equals(IMAXFileOpenDialog other) { return (other != null) && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation); }
         #endregion
 

@@ -32,11 +32,7 @@ namespace Autodesk.Max.Remoting
         /// compares the same object.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Any non-null argument that is not an IMAXScriptException throws InvalidCastException
-        /// instead of returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IMAXScriptException)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IMAXScriptException); }
         public bool Equals(IMAXScriptException other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
         #region IMAXScriptException Members

@@ -28,11 +28,7 @@ namespace Autodesk.Max.Remoting
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null argument of another type throws InvalidCastException. Equality otherwise goes
-        /// by the underlying object.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IMAXScriptPrefs)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IMAXScriptPrefs); }
         public bool Equals(IMAXScriptPrefs other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
         #region IMAXScriptPrefs Members

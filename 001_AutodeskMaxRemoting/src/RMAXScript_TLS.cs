@@ -50,8 +50,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // A non-null object that is not an IMAXScript_TLS makes this cast throw.
-	    return Equals((IMAXScript_TLS)obj);
+	    return Equals(obj as IMAXScript_TLS);
 	}
 
 	public bool Equals(IMAXScript_TLS other) {

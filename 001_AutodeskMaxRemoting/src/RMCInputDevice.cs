@@ -27,9 +27,7 @@ get{ return ((INativeObject) Implementation).NativePointer; }}
 public override int GetHashCode(){ return Implementation.GetHashCode();}
 public override bool Equals(object obj){
 if (obj==null) return false;
-// The cast throws InvalidCastException for an object that is not an IMCInputDevice, and the other
-// overload throws again if it does not implement IImplementable.
-return Equals((IMCInputDevice) obj);
+return Equals(obj as IMCInputDevice);
 }
 public bool Equals(IMCInputDevice other) {
 if (other==null) return false;

@@ -35,13 +35,9 @@ namespace Autodesk.Max.Remoting {
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// The cast throws InvalidCastException for an object that is not an IMEdge rather than
-        /// returning false.
-        /// </summary>
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IMEdge)obj);
+            return Equals(obj as IMEdge);
         }
         /// <summary>
         /// Compares the unwrapped implementations, so separate proxies over one object are equal;

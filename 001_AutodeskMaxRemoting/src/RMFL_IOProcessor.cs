@@ -28,9 +28,7 @@ public class RMFL_IOProcessor : Proxy, IImplementable, Autodesk.Max.IMFL_IOProce
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // Casts first, so a non-null argument of another type throws rather than returning
-            // false.
-            return Equals((Autodesk.Max.IMFL_IOProcessor)obj);
+            return Equals(obj as Autodesk.Max.IMFL_IOProcessor);
         }
 
         public bool Equals(Autodesk.Max.IMFL_IOProcessor other) {

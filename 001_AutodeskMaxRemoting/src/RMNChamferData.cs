@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IMNChamferData)obj);
+            return Equals(obj as IMNChamferData);
         }
         public bool Equals(IMNChamferData other) {
             if (other == null) return false;

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IMNChamferData10)obj);
+            return Equals(obj as IMNChamferData10);
         }
         public bool Equals(IMNChamferData10 other) {
             if (other == null) return false;

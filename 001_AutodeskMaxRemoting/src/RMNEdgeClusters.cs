@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            return Equals((IMNEdgeClusters)obj);
+            return Equals(obj as IMNEdgeClusters);
         }
         public bool Equals(IMNEdgeClusters other) {
             if (other == null) return false;

@@ -38,7 +38,7 @@ public class RMNMeshBorder : Proxy, IImplementable, IMNMeshBorder, System.IEquat
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        return Equals((Autodesk.Max.IMNMeshBorder)obj);
+        return Equals(obj as Autodesk.Max.IMNMeshBorder);
     }
     /// <summary>
     /// Compares the underlying implementations, so a proxy equals another proxy, or the raw object,

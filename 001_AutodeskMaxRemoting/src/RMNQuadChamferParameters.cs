@@ -47,12 +47,9 @@ public class RMNQuadChamferParameters : Autodesk.Max.Remoting.Proxy, Autodesk.Ma
   /// in dictionaries.
   /// </summary>
   public override int GetHashCode() { return Implementation.GetHashCode(); }
-  /// <summary>
-  /// A non-null object of another type throws InvalidCastException here instead of returning false.
-  /// </summary>
   public override bool Equals(object obj) {
      if (obj == null) return false;
-    return Equals((IMNQuadChamferParameters)obj);
+    return Equals(obj as IMNQuadChamferParameters);
   }
 
   /// <summary>

@@ -35,13 +35,9 @@ public class RMNQuadVertexChamferParameters : Autodesk.Max.Remoting.Proxy, Autod
      get { return (Implementation as INativeObject).NativePointer; } 
   }
   public override int GetHashCode() { return Implementation.GetHashCode(); }
-  /// <summary>
-  /// Passing an object that is not an IMNQuadVertexChamferParameters throws InvalidCastException
-  /// instead of returning false.
-  /// </summary>
   public override bool Equals(object obj) {
      if (obj == null) return false;
-    return Equals((IMNQuadVertexChamferParameters)obj);
+    return Equals(obj as IMNQuadVertexChamferParameters);
   }
 
   /// <summary>

@@ -31,13 +31,9 @@ public class RMSClassFactory : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplem
      get { return (Implementation as INativeObject).NativePointer; } 
   }
   public override int GetHashCode() { return Implementation.GetHashCode(); }
-  /// <summary>
-  /// A non-null object that is not an IMSClassFactory throws InvalidCastException instead of
-  /// returning false.
-  /// </summary>
   public override bool Equals(object obj) {
      if (obj == null) return false;
-    return Equals((IMSClassFactory)obj);
+    return Equals(obj as IMSClassFactory);
   }
 
   /// <summary>

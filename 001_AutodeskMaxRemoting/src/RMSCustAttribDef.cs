@@ -41,9 +41,7 @@ public class RMSCustAttribDef : Proxy, IImplementable, IMSCustAttribDef, System.
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // A non-null object of another type throws InvalidCastException here instead of returning
-        // false.
-        return Equals((IMSCustAttribDef)obj);
+        return Equals(obj as IMSCustAttribDef);
     }
     public bool Equals(IMSCustAttribDef other)
     {

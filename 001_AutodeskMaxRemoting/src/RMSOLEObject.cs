@@ -33,9 +33,7 @@ public class RMSOLEObject : Proxy, IImplementable, IMSOLEObject, System.IEquatab
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // A non-null object of another type throws InvalidCastException rather than returning
-        // false.
-        return Equals((IMSOLEObject)obj);
+        return Equals(obj as IMSOLEObject);
     }
     public bool Equals(IMSOLEObject other)
     {

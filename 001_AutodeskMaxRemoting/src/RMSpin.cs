@@ -25,11 +25,7 @@ namespace Autodesk.Max.Remoting
         /// same native object land in the same hash bucket.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// An object that is not an IMSpin throws InvalidCastException here instead of returning
-        /// false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IMSpin)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IMSpin); }
 
         // IEquatable<IMSpin>
         public bool Equals(IMSpin other)

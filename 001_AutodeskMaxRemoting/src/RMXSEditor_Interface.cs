@@ -52,8 +52,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// A non-null object of another type makes this cast throw instead of returning false.
-			return this.Equals((IMXSEditor_Interface)obj);
+			return this.Equals(obj as IMXSEditor_Interface);
 		}
 
 		public bool Equals(IMXSEditor_Interface other)

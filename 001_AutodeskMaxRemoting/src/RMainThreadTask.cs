@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting
 			if (obj == null) {
 				return false;
 			}
-			// The cast throws InvalidCastException when obj is not an IMainThreadTask, instead of
-			// returning false.
-			return Equals((IMainThreadTask)obj);
+			return Equals(obj as IMainThreadTask);
 		}
 
 		public bool Equals(IMainThreadTask other) {		

@@ -52,8 +52,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IManagerInfo throws InvalidCastException.
-        return Equals((IManagerInfo)obj);
+        return Equals(obj as IManagerInfo);
     }
 
     #endregion

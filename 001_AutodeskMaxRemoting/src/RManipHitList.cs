@@ -25,9 +25,7 @@ public class RManipHitList : Proxy, IImplementable, Autodesk.Max.IManipHitList, 
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null object of an unrelated type makes this cast throw instead of returning
-            // false.
-            return Equals((Autodesk.Max.IManipHitList)obj);
+            return Equals(obj as Autodesk.Max.IManipHitList);
         }
 
         public bool Equals(Autodesk.Max.IManipHitList other) {

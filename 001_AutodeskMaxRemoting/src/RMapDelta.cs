@@ -71,10 +71,6 @@ namespace Autodesk.Max.Remoting
                 return this.Implementation.GetHashCode();
             }
 
-            /// <summary>
-            /// Casts without checking the type, so a non-null object that is not an IMapDelta
-            /// throws InvalidCastException instead of returning false.
-            /// </summary>
             public override bool Equals(object obj)
             {
                 if(obj == null)
@@ -83,7 +79,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return this.Equals((Autodesk.Max.IMapDelta)obj);
+                    return this.Equals(obj as Autodesk.Max.IMapDelta);
                 }
             }
 

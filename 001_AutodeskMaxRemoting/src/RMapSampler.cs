@@ -55,10 +55,6 @@ namespace Autodesk.Max.Remoting
                 return this.Implementation.GetHashCode();
             }
 
-            /// <summary>
-            /// Casts without a type check, so a non-null argument that is not an IMapSampler throws
-            /// rather than returning false.
-            /// </summary>
             public override bool Equals(object obj)
             {
                 if(obj == null)
@@ -67,7 +63,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return this.Equals((Autodesk.Max.IMapSampler)obj);
+                    return this.Equals(obj as Autodesk.Max.IMapSampler);
                 }
             }
 

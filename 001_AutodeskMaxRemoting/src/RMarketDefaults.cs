@@ -108,9 +108,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // Casts without checking the type: a non-null object that is not IMarketDefaults
-            // throws InvalidCastException instead of returning false.
-            return Equals((IMarketDefaults)obj);
+            return Equals(obj as IMarketDefaults);
         }
         public bool Equals(IMarketDefaults other)
         {

@@ -50,14 +50,10 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// The cast throws InvalidCastException for a non-null object that is not an IMatrix3,
-		/// rather than returning false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return Equals((IMatrix3)obj);
+			return Equals(obj as IMatrix3);
 		}
 		/// <summary>
 		/// Compares the unwrapped implementations, so two distinct wrappers over the same native

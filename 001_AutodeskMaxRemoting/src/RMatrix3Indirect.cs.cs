@@ -28,9 +28,7 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) {
             if(obj == null) return false;
-            // The cast throws InvalidCastException for an object that is not an IMatrix3Indirect,
-            // instead of returning false.
-            return Equals((IMatrix3Indirect)obj);
+            return Equals(obj as IMatrix3Indirect);
         }
 		public bool Equals(IMatrix3Indirect other) {
 			if(other == null) return false;

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) {
             if(obj == null) return false;
-            return Equals((IMatrix3Stack)obj);
+            return Equals(obj as IMatrix3Stack);
         }
 		public bool Equals(IMatrix3Stack other) {
 			if(other == null) return false;

@@ -51,8 +51,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IMaxJob throws InvalidCastException.
-        return Equals((IMaxJob)obj);
+        return Equals(obj as IMaxJob);
     }
 
     #endregion

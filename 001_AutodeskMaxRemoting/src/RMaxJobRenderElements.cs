@@ -51,8 +51,7 @@ public class RMaxJobRenderElements : Proxy, IImplementable, IMaxJobRenderElement
 
         if (obj == null) return false;
 
-        // A non-null object that is not an IMaxJobRenderElements throws InvalidCastException.
-        return Equals((IMaxJobRenderElements)obj);
+        return Equals(obj as IMaxJobRenderElements);
     }
 
     #endregion

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
     public object Implementation { get { return ((IImplementable)impl).Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { return obj == null ? false : Equals((IMaxLocaleHandler)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxLocaleHandler); }
     /// <summary>
     /// Two wrappers are equal when their underlying implementations are equal, not when they are
     /// the same wrapper; GetHashCode uses the same object so the two stay consistent.

@@ -17,11 +17,7 @@ namespace Autodesk.Max.Remoting {
     public object Implementation { get { return ((IImplementable)impl).Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    /// <summary>
-    /// The cast throws InvalidCastException for an object that is not an IMaxMixerManager, rather
-    /// than returning false.
-    /// </summary>
-    public override bool Equals(object obj) { return obj == null ? false : Equals((IMaxMixerManager)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxMixerManager); }
     public bool Equals(IMaxMixerManager other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
     public int         NumMaxMixers { get { return InvokeRequired ? (int)Invoke(new NumMaxMixersHandler(NumMaxMixers_ImplMaxMixerManager), new object[]{}) : NumMaxMixers_ImplMaxMixerManager(); } }
     int NumMaxMixers_ImplMaxMixerManager()     { return Impl.NumMaxMixers ; }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// As in the other wrappers, equality compares the wrapped implementations.
     /// </summary>
-    public override bool Equals(object obj) { return obj == null ? false : Equals((IMaxNet)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxNet); }
     public bool Equals(IMaxNet other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
     /// <summary>
     /// The three error members are separate calls, so each one may be marshalled on its own;

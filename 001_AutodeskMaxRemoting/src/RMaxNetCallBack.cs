@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
     public object Implementation { get { return ((IImplementable)impl).Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { return obj == null ? false : Equals((IMaxNetCallBack)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxNetCallBack); }
     public bool Equals(IMaxNetCallBack other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
     /// <summary>
     /// The caller blocks until the callback returns, and the boolean result comes back through the

@@ -45,11 +45,7 @@ namespace Autodesk.Max.Remoting
         /// compare equal and hash alike.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// The cast throws InvalidCastException when obj is not an IMaxNetFile, so Equals never
-        /// returns false for a foreign type.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj==null) return false; return Equals((IMaxNetFile)obj); }
+        public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IMaxNetFile); }
         /// <summary>
         /// The other side must implement IImplementable, or the cast throws.
         /// </summary>

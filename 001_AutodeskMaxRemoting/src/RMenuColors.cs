@@ -17,11 +17,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Casting obj to IMenuColors throws InvalidCastException for an object of another type, so
-        /// this never returns false for a wrong type, only for null.
-        /// </summary>
-        public override bool Equals(object obj) { if(obj == null) return false; return Equals((IMenuColors)obj); }
+        public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMenuColors); }
         /// <summary>
         /// Equality and the hash code both go by the underlying implementation, so two proxies
         /// around the same native object compare equal and hash alike.

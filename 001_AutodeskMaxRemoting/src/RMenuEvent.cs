@@ -49,9 +49,7 @@ public class RMenuEvent : Proxy, IImplementable, IMenuEvent
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // Casting throws InvalidCastException for an object that is not an IMenuEvent, instead of
-	    // returning false.
-	    return Equals((IMenuEvent)obj);
+	    return Equals(obj as IMenuEvent);
 	}
 
 	public bool Equals(IMenuEvent other) {

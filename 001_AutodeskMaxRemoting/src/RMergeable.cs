@@ -17,11 +17,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null object that is not IMergeable makes the cast throw instead of returning
-        /// false.
-        /// </summary>
-        public override bool Equals(object obj) { if(obj == null) return false; return Equals((IMergeable)obj); }
+        public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMergeable); }
         public bool Equals(IMergeable other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
         public IReferenceTarget MergeableRef
         {

@@ -65,9 +65,7 @@ public class RMeshAccess : Proxy , IImplementable, IMeshAccess, System.IEquatabl
             return false;
         }
 
-        // The cast throws InvalidCastException when obj is not an IMeshAccess, rather than
-        // returning false.
-        return Equals( ((IMeshAccess)obj) ); 
+        return Equals( (obj as IMeshAccess) ); 
     }
 
     public bool Equals( IMeshAccess other )

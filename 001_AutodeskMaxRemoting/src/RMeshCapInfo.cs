@@ -57,8 +57,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
             return false;
         }
 
-        // Throws InvalidCastException for a non-null object that is not an IMeshCapInfo.
-        return Equals( ((IMeshCapInfo)obj) ); 
+        return Equals( (obj as IMeshCapInfo) ); 
     }
 
     public bool Equals( IMeshCapInfo other )

@@ -57,8 +57,7 @@ public class RMeshCapPoly : Proxy , IImplementable, IMeshCapPoly, System.IEquata
             return false;
         }
 
-        // Throws InvalidCastException for a non-null object that is not an IMeshCapPoly.
-        return Equals( ((IMeshCapPoly)obj) ); 
+        return Equals( (obj as IMeshCapPoly) ); 
     }
 
     public bool Equals( IMeshCapPoly other )

@@ -57,8 +57,7 @@ public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquata
             return false;
         }
 
-        // Throws InvalidCastException for a non-null object that is not an IMeshCapVert.
-        return Equals( ((IMeshCapVert)obj) ); 
+        return Equals( (obj as IMeshCapVert) ); 
     }
 
     public bool Equals( IMeshCapVert other )

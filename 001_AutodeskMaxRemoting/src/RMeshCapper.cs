@@ -50,9 +50,6 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
         return Implementation.GetHashCode();
     }
 
-    /// <summary>
-    /// Throws InvalidCastException for a non-null object that is not an IMeshCapper.
-    /// </summary>
     public override bool Equals( object obj )
     {
         if( obj == null )
@@ -60,7 +57,7 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
             return false;
         }
 
-        return Equals( ((IMeshCapper)obj) ); 
+        return Equals( (obj as IMeshCapper) ); 
     }
 
     public bool Equals( IMeshCapper other )

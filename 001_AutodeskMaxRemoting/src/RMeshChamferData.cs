@@ -57,8 +57,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
             return false;
         }
 
-        // Throws InvalidCastException for a non-null object that is not an IMeshChamferData.
-        return Equals( ((IMeshChamferData)obj) ); 
+        return Equals( (obj as IMeshChamferData) ); 
     }
 
     public bool Equals( IMeshChamferData other )

@@ -57,8 +57,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
             return false;
         }
 
-        // Throws InvalidCastException for a non-null object that is not an IMeshData.
-        return Equals( ((IMeshData)obj) ); 
+        return Equals( (obj as IMeshData) ); 
     }
 
     public bool Equals( IMeshData other )

@@ -27,9 +27,7 @@ namespace Autodesk.Max.Remoting
     public override int GetHashCode(){ return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // A non-null object of another type makes this cast throw InvalidCastException instead of
-      // returning false.
-      return Equals((IMeshDeltaUserData)obj);
+      return Equals(obj as IMeshDeltaUserData);
     }
     /// <summary>
     /// other must implement IImplementable, since only the unwrapped implementations are compared.

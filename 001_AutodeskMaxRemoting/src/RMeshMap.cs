@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     public override int GetHashCode(){ return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IMeshMap)obj);
+      return Equals(obj as IMeshMap);
     }
     public bool Equals(IMeshMap other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
     /// <summary>

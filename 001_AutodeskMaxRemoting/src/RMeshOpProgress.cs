@@ -21,11 +21,7 @@ namespace Autodesk.Max.Remoting
 		/// object compare equal and hash alike.
 		/// </summary>
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-null object that does not implement IMeshOpProgress throws InvalidCastException
-		/// here instead of returning false.
-		/// </summary>
-		public override bool Equals(object obj) { if(obj == null) return false; return Equals((IMeshOpProgress)obj); }
+		public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMeshOpProgress); }
 		public bool Equals(IMeshOpProgress other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 		private delegate void InitHandler(int total);
 		public void Init(int total) {

@@ -17,10 +17,7 @@ namespace Autodesk.Max.Remoting
 		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; }}
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-null argument of another type throws on the cast rather than returning false.
-		/// </summary>
-		public override bool Equals(object obj) { if(obj == null) return false; return Equals((IMeshRenderData)obj); }
+		public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMeshRenderData); }
 		/// <summary>
 		/// The argument must implement IImplementable, or the cast throws before any comparison.
 		/// </summary>

@@ -47,9 +47,7 @@ public class RMeshSubHitRec : Proxy, IImplementable, IMeshSubHitRec
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // A non-null object of another type throws InvalidCastException here rather than yielding
-	    // false.
-	    return Equals((IMeshSubHitRec)obj);
+	    return Equals(obj as IMeshSubHitRec);
 	}
 
 	public bool Equals(IMeshSubHitRec other) {

@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
             // A null argument is answered here, before the cast and the typed overload are
             // reached.
             if (obj == null) return false;
-            return Equals((IMixerManager)obj);
+            return Equals(obj as IMixerManager);
         }
         public bool Equals(IMixerManager other)
         {

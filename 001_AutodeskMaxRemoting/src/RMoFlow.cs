@@ -25,8 +25,7 @@ public class RMoFlow : Proxy, IImplementable, Autodesk.Max.IMoFlow, System.IEqua
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null argument of another type throws on this cast instead of returning false.
-            return Equals((Autodesk.Max.IMoFlow)obj);
+            return Equals(obj as Autodesk.Max.IMoFlow);
         }
 
         public bool Equals(Autodesk.Max.IMoFlow other) {

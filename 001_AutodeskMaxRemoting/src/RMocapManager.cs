@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Passes the argument on to the typed overload, which compares underlying
             // implementations rather than wrapper references.
-            return Equals((Autodesk.Max.IMocapManager)obj);
+            return Equals(obj as Autodesk.Max.IMocapManager);
         }
         /// <summary>Test for equality between two objects.</summary>
         /// <param name="other">The object to compare to.</param>

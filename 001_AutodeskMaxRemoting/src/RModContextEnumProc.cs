@@ -35,9 +35,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// Any object that is not an IModContextEnumProc makes this cast throw instead of
-			// returning false.
-			return Equals((IModContextEnumProc)obj);
+			return Equals(obj as IModContextEnumProc);
 		}
 
 		public bool Equals(IModContextEnumProc other) {

@@ -31,8 +31,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// A non-null object that is not an IMtlRemap makes this cast throw.
-			return Equals ((IMtlRemap)obj);
+			return Equals (obj as IMtlRemap);
 		}
 		
 		public bool Equals(IMtlRemap other) {

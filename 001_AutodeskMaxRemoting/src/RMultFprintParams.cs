@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
         /// alike.
         /// </summary>
         public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { return (obj != null) && this.Equals((IMultFprintParams)obj); }
+        public override bool Equals(object obj) { return (obj != null) && this.Equals(obj as IMultFprintParams); }
         /// <summary>
         /// Two proxies are equal when their implementations are equal, even if they are separate
         /// wrapper instances.

@@ -32,11 +32,7 @@ namespace Autodesk.Max.Remoting
         /// and match Equals.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Any non-null obj that is not an IMultiSelectCallback throws InvalidCastException rather
-        /// than returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IMultiSelectCallback)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IMultiSelectCallback); }
         /// <summary>
         /// other must implement IImplementable, otherwise this cast throws.
         /// </summary>

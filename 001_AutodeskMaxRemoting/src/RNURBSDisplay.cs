@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj)
       {
-         return (obj == null) ? false : Equals((INURBSDisplay)obj);
+         return (obj == null) ? false : Equals(obj as INURBSDisplay);
       }
 
       public bool Equals(INURBSDisplay other)

@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      // Passing an object that is not an INURBSFuseCurveCV throws InvalidCastException here
-      // instead of returning false.
-      return Equals((INURBSFuseCurveCV) obj);
+      return Equals(obj as INURBSFuseCurveCV);
     }
 
     public bool Equals(INURBSFuseCurveCV other)

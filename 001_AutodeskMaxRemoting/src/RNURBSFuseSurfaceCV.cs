@@ -49,9 +49,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      // A non-null argument of another type throws InvalidCastException rather than returning
-      // false.
-      return Equals((INURBSFuseSurfaceCV) obj);
+      return Equals(obj as INURBSFuseSurfaceCV);
     }
 
     public bool Equals(INURBSFuseSurfaceCV other)

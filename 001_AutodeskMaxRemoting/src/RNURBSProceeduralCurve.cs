@@ -42,9 +42,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// The cast throws InvalidCastException for objects of other types instead of returning
-			// false.
-			return Equals((INURBSProceeduralCurve)obj);
+			return Equals(obj as INURBSProceeduralCurve);
 		}
 
 		public bool Equals(INURBSProceeduralCurve other)

@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// An object that is not an INURBSProceeduralSurface makes this cast throw rather than
-			// return false.
-			return Equals((INURBSProceeduralSurface)obj);
+			return Equals(obj as INURBSProceeduralSurface);
 		}
 
 		public bool Equals(INURBSProceeduralSurface other)

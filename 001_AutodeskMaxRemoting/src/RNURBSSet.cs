@@ -48,9 +48,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		{
 			return false;
 		}
-		// Casting throws InvalidCastException when obj is not an INURBSSet, instead of returning
-		// false.
-		return Equals((INURBSSet)obj);
+		return Equals(obj as INURBSSet);
 	}
 
 	public bool Equals(INURBSSet other)

@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting {
     }
     public override bool Equals(object obj) {
       if (obj == null) return  false;
-      // The cast throws if obj is not an INURBSTextureChannel, rather than returning false.
-      return Equals((INURBSTextureChannel)obj);
+      return Equals(obj as INURBSTextureChannel);
     }
     public bool Equals(INURBSTextureChannel other) {
       if (other == null)

@@ -33,8 +33,7 @@ namespace Autodesk.Max.Remoting {
     }
     public override bool Equals(object obj) {
       if (obj == null) return  false;
-      // A non-null obj of another type makes this cast throw instead of comparing unequal.
-      return Equals((INURBSTextureChannelSet)obj);
+      return Equals(obj as INURBSTextureChannelSet);
     }
     public bool Equals(INURBSTextureChannelSet other) {
       if (other == null)

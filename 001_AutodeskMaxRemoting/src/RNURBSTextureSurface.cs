@@ -61,15 +61,11 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null object that is not an INURBSTextureSurface makes the cast throw
-        /// InvalidCastException instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;
-            return Equals((INURBSTextureSurface)obj);
+            return Equals(obj as INURBSTextureSurface);
         }
 
         /// <summary>

@@ -50,14 +50,11 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null argument of another type makes the cast throw rather than return false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;
-            return Equals((INURBSTrimPoint)obj);
+            return Equals(obj as INURBSTrimPoint);
         }
 
         /// <summary>

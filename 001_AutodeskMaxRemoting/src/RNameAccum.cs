@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      return this.Equals((INameAccum)obj);
+      return this.Equals(obj as INameAccum);
     }
 
     #endregion

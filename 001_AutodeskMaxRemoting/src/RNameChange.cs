@@ -50,8 +50,7 @@ public class RNameChange : Proxy, IImplementable, INameChange
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // Throws InvalidCastException for a non-null argument of another type.
-	    return Equals((INameChange)obj);
+	    return Equals(obj as INameChange);
 	}
 
 	public bool Equals(INameChange other) {

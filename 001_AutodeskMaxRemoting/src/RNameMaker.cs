@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      return this.Equals((INameMaker)obj);
+      return this.Equals(obj as INameMaker);
     }
 
     #endregion

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      return this.Equals((INamedPolySelSetList)obj);
+      return this.Equals(obj as INamedPolySelSetList);
     }
 
     #endregion

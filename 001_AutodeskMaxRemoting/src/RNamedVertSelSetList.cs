@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null)
         return false;
-      return this.Equals((INamedVertSelSetList)obj);
+      return this.Equals(obj as INamedVertSelSetList);
     }
 
     #endregion

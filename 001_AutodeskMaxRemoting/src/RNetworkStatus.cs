@@ -48,8 +48,7 @@ public class RNetworkStatus : Proxy, IImplementable, INetworkStatus
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // The cast throws if obj is not an INetworkStatus.
-	    return Equals((INetworkStatus)obj);
+	    return Equals(obj as INetworkStatus);
 	}
 
 	public bool Equals(INetworkStatus other) {

@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting  {
 		 public override bool Equals(object obj) {
 		   if (obj == null)
 		       return false;
-		   // A non-null object of another type makes this cast throw InvalidCastException instead
-		   // of returning false.
-		   return Equals((Autodesk.Max.INewCollectableLinkedListItem)obj);
+		   return Equals(obj as Autodesk.Max.INewCollectableLinkedListItem);
 		}
 
         public bool	Equals(Autodesk.Max.INewCollectableLinkedListItem other) {

@@ -75,8 +75,7 @@ namespace Autodesk.Max.Remoting  {
 		 public override bool Equals(object obj) {
 		   if (obj == null)
 		       return false;
-		   // A non-null object of another type makes this cast throw InvalidCastException.
-		   return Equals((Autodesk.Max.INodeIterator)obj);
+		   return Equals(obj as Autodesk.Max.INodeIterator);
 		}
 
         public bool	Equals(Autodesk.Max.INodeIterator other) {

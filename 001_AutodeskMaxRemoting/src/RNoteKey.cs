@@ -117,8 +117,7 @@ namespace Autodesk.Max.Remoting  {
 		 public override bool Equals(object obj) {
 		   if (obj == null)
 		       return false;
-		   // A non-null object of another type makes this cast throw InvalidCastException.
-		   return Equals((Autodesk.Max.INoteKey)obj);
+		   return Equals(obj as Autodesk.Max.INoteKey);
 		}
 
         public bool	Equals(Autodesk.Max.INoteKey other) {

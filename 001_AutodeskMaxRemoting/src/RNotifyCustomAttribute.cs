@@ -48,8 +48,7 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // A non-null object of another type throws InvalidCastException here.
-	    return Equals((INotifyCustomAttribute)obj);
+	    return Equals(obj as INotifyCustomAttribute);
 	}
 
 	public bool Equals(INotifyCustomAttribute other) {

@@ -32,10 +32,7 @@ namespace Autodesk.Max.Remoting
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an INotifyFileCheckStatus makes the cast throw.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.INotifyFileCheckStatus)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.INotifyFileCheckStatus);}
         public bool  Equals(Autodesk.Max.INotifyFileCheckStatus other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         

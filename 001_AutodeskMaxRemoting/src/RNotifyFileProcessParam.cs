@@ -48,8 +48,7 @@ public class RNotifyFileProcessParam : Proxy, IImplementable, INotifyFileProcess
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // Throws InvalidCastException for a non-null argument of another type.
-	    return Equals((INotifyFileProcessParam)obj);
+	    return Equals(obj as INotifyFileProcessParam);
 	}
 
 	public bool Equals(INotifyFileProcessParam other) {

@@ -47,8 +47,7 @@ public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // A non-null argument of a different type makes this cast throw.
-	    return Equals((INotifyInfo)obj);
+	    return Equals(obj as INotifyInfo);
 	}
 
 	public bool Equals(INotifyInfo other) {

@@ -32,10 +32,7 @@ namespace Autodesk.Max.Remoting
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an INotifyModAddDelParam makes the cast throw.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.INotifyModAddDelParam)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.INotifyModAddDelParam);}
         public bool  Equals(Autodesk.Max.INotifyModAddDelParam other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         

@@ -48,8 +48,7 @@ public class RNotifyPostMerge2Param : Proxy, IImplementable, INotifyPostMerge2Pa
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // A non-null argument that is not an INotifyPostMerge2Param makes this cast throw.
-	    return Equals((INotifyPostMerge2Param)obj);
+	    return Equals(obj as INotifyPostMerge2Param);
 	}
 
 	public bool Equals(INotifyPostMerge2Param other) {

@@ -48,8 +48,7 @@ public class RNotifyPostMerge3Param : Proxy, IImplementable, INotifyPostMerge3Pa
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // Throws InvalidCastException for a non-null object of another type.
-	    return Equals((INotifyPostMerge3Param)obj);
+	    return Equals(obj as INotifyPostMerge3Param);
 	}
 
 	public bool Equals(INotifyPostMerge3Param other) {

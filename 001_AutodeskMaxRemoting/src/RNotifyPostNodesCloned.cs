@@ -32,10 +32,7 @@ namespace Autodesk.Max.Remoting
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an INotifyPostNodesCloned makes the cast throw.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.INotifyPostNodesCloned)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.INotifyPostNodesCloned);}
         public bool  Equals(Autodesk.Max.INotifyPostNodesCloned other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         

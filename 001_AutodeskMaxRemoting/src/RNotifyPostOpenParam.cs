@@ -49,8 +49,7 @@ public class RNotifyPostOpenParam : Proxy, IImplementable, INotifyPostOpenParam
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // The cast throws if a non-null obj is not an INotifyPostOpenParam.
-	    return Equals((INotifyPostOpenParam)obj);
+	    return Equals(obj as INotifyPostOpenParam);
 	}
 
 	public bool Equals(INotifyPostOpenParam other) {

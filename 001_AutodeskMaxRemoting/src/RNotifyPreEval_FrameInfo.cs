@@ -48,8 +48,7 @@ public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_Fr
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // A non-null argument of another type throws InvalidCastException.
-	    return Equals((INotifyPreEval_FrameInfo)obj);
+	    return Equals(obj as INotifyPreEval_FrameInfo);
 	}
 
 	public bool Equals(INotifyPreEval_FrameInfo other) {

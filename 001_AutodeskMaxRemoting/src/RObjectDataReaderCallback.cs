@@ -64,9 +64,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // The explicit cast throws InvalidCastException for an object that is not this
-            // callback interface, instead of returning false.
-            return Equals((Impl.IObjectDataReaderCallback)(obj));
+            return Equals(obj as Impl.IObjectDataReaderCallback);
         }
 
         public bool Equals(Impl.IObjectDataReaderCallback other)

@@ -48,8 +48,7 @@ public class RObjectDefinitionChangeNotificationParam : Proxy, IImplementable, I
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // Throws InvalidCastException when a non-null obj is not of this interface.
-	    return Equals((IObjectDefinitionChangeNotificationParam)obj);
+	    return Equals(obj as IObjectDefinitionChangeNotificationParam);
 	}
 
 	public bool Equals(IObjectDefinitionChangeNotificationParam other) {

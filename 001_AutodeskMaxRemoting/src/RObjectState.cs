@@ -60,9 +60,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // The explicit cast throws for an argument that is not an object state rather than
-            // returning false.
-            return Equals((Impl.IObjectState)(obj));
+            return Equals(obj as Impl.IObjectState);
         }
 
         public bool Equals(Impl.IObjectState other)

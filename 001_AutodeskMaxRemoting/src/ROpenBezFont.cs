@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // Any non-null object that is not an IOpenBezFont makes this cast throw instead of returning
-      // false.
-      return Equals((IOpenBezFont)obj);
+      return Equals(obj as IOpenBezFont);
     }
 
     public bool Equals(IOpenBezFont other)

@@ -47,8 +47,7 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // A non-null object that is not an IOperationDesc makes this cast throw.
-      return Equals((IOperationDesc)obj);
+      return Equals(obj as IOperationDesc);
     }
 
     public bool Equals(IOperationDesc other)

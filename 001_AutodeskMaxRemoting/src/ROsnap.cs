@@ -49,14 +49,10 @@ namespace Autodesk.Max.Remoting {
       return Implementation.GetHashCode();
     }
 
-    /// <summary>
-    /// An object that is not an IOsnap makes the cast throw InvalidCastException instead of
-    /// returning false.
-    /// </summary>
     public override bool Equals(Object obj) {
       if (obj == null)
         return false;
-      return Equals((IOsnap) obj);
+      return Equals(obj as IOsnap);
     }
 
     /// <summary>

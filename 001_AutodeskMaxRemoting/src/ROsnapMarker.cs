@@ -34,13 +34,10 @@ namespace Autodesk.Max.Remoting {
       return Implementation.GetHashCode();
     }
 
-    /// <summary>
-    /// A non-IOsnapMarker argument makes the cast throw rather than return false.
-    /// </summary>
     public override bool Equals(Object obj) {
       if (obj == null)
         return false;
-      return Equals((IOsnapMarker) obj);
+      return Equals(obj as IOsnapMarker);
     }
 
     public bool Equals(IOsnapMarker other) {

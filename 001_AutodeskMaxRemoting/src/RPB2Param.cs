@@ -45,7 +45,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 			if (obj == null) {
 				return false;
 			}
-			return Equals((IPB2Param) obj);
+			return Equals(obj as IPB2Param);
 		}
 		
 		public bool Equals(Autodesk.Max.IPB2Param other) {

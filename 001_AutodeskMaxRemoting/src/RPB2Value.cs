@@ -63,12 +63,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-IPB2Value argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IPB2Value)obj);
+			return Equals(obj as Autodesk.Max.IPB2Value);
 		}
 
 		public bool Equals (Autodesk.Max.IPB2Value other) {

@@ -45,7 +45,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 			if (obj == null) {
 				return false;
 			}
-			return Equals((IPBBitmap) obj);
+			return Equals(obj as IPBBitmap);
 		}
 		
 		public bool Equals(Autodesk.Max.IPBBitmap other) {

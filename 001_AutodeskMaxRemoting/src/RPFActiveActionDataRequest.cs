@@ -65,12 +65,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-matching type throws InvalidCastException instead of returning false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IPFActiveActionDataRequest)obj);
+			return Equals(obj as Autodesk.Max.IPFActiveActionDataRequest);
 		}
 
 		public bool Equals (Autodesk.Max.IPFActiveActionDataRequest other) {

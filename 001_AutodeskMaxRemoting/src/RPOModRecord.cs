@@ -58,9 +58,7 @@ namespace Autodesk.Max.Remoting {
            if (obj == null) return false;
 
 
-           // A non-null object that is not an IPOModRecord throws InvalidCastException here rather
-           // than returning false.
-           return Equals((IPOModRecord)obj);
+           return Equals(obj as IPOModRecord);
        }
        /// <summary>Compares a POModRecord object to this instance.</summary>
        /// <param name="other">The POModRecord object to compare.</param>

@@ -53,9 +53,7 @@ namespace Autodesk.Max.Remoting {
            if (obj == null) return false;
 
 
-           // A non-null argument of another type throws InvalidCastException instead of returning
-           // false.
-           return Equals((IPRVertex)obj);
+           return Equals(obj as IPRVertex);
        }
        /// <summary>Compares a PRVertex object to this instance.</summary>
        /// <param name="other">The PRVertex object to compare.</param>

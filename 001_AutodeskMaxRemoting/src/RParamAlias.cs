@@ -48,8 +48,7 @@ public class RParamAlias : Proxy, IImplementable, IParamAlias
 	public override bool Equals(object obj) {
 	    if (obj == null)
 	        return false;
-	    // The cast throws for a non-null object of another type.
-	    return Equals((IParamAlias)obj);
+	    return Equals(obj as IParamAlias);
 	}
 
 	public bool Equals(IParamAlias other) {

@@ -25,9 +25,7 @@ public class RParamBlock : Proxy, IImplementable, Autodesk.Max.IParamBlock, Syst
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null argument of a different type throws on this cast instead of comparing
-            // false.
-            return Equals((Autodesk.Max.IParamBlock)obj);
+            return Equals(obj as Autodesk.Max.IParamBlock);
         }
 
         public bool Equals(Autodesk.Max.IParamBlock other) {

@@ -67,9 +67,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            // The cast throws InvalidCastException for any non-null obj that is not an
-            // IParamBlockDesc. It does not return false.
-            return this.Equals((IParamBlockDesc)obj);
+            return this.Equals(obj as IParamBlockDesc);
         }
 
         #endregion

@@ -35,12 +35,8 @@ namespace Autodesk.Max.Remoting
         public override int GetHashCode() =>
             this.Implementation.GetHashCode();
 
-        /// <summary>
-        /// The cast throws InvalidCastException when obj is not an IParamBlockDescID, so comparing
-        /// with an unrelated type fails instead of returning false.
-        /// </summary>
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamBlockDescID) obj);
+            (obj != null) && this.Equals(obj as IParamBlockDescID);
 
         /// <summary>
         /// Compares the unwrapped implementations, so two different wrappers around one native

@@ -75,13 +75,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// The cast throws InvalidCastException when obj is not an IParamDef, so mixed-type
-		/// collections get an exception here, not false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IParamDef)obj);
+			return Equals(obj as Autodesk.Max.IParamDef);
 		}
 
 		/// <summary>

@@ -35,11 +35,8 @@ namespace Autodesk.Max.Remoting
         public override int GetHashCode() =>
             this.Implementation.GetHashCode();
 
-        /// <summary>
-        /// The cast throws for objects of an unrelated type instead of returning false.
-        /// </summary>
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamDimensionBase) obj);
+            (obj != null) && this.Equals(obj as IParamDimensionBase);
 
         public bool Equals(IParamDimensionBase other) =>
             (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);

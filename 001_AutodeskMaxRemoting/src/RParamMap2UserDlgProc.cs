@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             this.Implementation.GetHashCode();
 
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamMap2UserDlgProc) obj);
+            (obj != null) && this.Equals(obj as IParamMap2UserDlgProc);
 
         public bool Equals(IParamMap2UserDlgProc other) =>
             (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);

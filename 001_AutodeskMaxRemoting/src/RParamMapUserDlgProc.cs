@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             this.Implementation.GetHashCode();
 
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamMapUserDlgProc) obj);
+            (obj != null) && this.Equals(obj as IParamMapUserDlgProc);
 
         public bool Equals(IParamMapUserDlgProc other) =>
             (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);

@@ -31,11 +31,8 @@ namespace Autodesk.Max.Remoting
         public override int GetHashCode() =>
             this.Implementation.GetHashCode();
 
-        /// <summary>
-        /// The cast throws when obj is not an IParamRef.
-        /// </summary>
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamRef) obj);
+            (obj != null) && this.Equals(obj as IParamRef);
 
         /// <summary>
         /// Equality depends only on the unwrapped implementation, which is also the value

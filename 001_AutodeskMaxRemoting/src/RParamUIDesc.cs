@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             this.Implementation.GetHashCode();
 
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamUIDesc) obj);
+            (obj != null) && this.Equals(obj as IParamUIDesc);
 
         public bool Equals(IParamUIDesc other) =>
             (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);

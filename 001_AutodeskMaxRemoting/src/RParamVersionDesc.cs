@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             this.Implementation.GetHashCode();
 
         public override bool Equals(object obj) =>
-            (obj != null) && this.Equals((IParamVersionDesc) obj);
+            (obj != null) && this.Equals(obj as IParamVersionDesc);
 
         public bool Equals(IParamVersionDesc other) =>
             (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);

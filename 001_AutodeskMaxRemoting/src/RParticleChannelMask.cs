@@ -41,10 +41,6 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null argument that is not an IParticleChannelMask throws InvalidCastException
-        /// instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if ((object)obj == null)
@@ -52,7 +48,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
         
-            return Equals((IParticleChannelMask) obj);
+            return Equals(obj as IParticleChannelMask);
         }
 
         public bool Equals(IParticleChannelMask other)

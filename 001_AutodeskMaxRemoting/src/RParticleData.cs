@@ -42,9 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             if (obj == null)
                 return false;
-            // Casting an object that does not implement IParticleData throws InvalidCastException
-            // instead of returning false.
-            return Equals((IParticleData)obj);
+            return Equals(obj as IParticleData);
         }
         public bool Equals(IParticleData other)
         {

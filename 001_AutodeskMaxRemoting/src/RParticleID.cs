@@ -66,12 +66,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-IParticleID argument throws InvalidCastException instead of returning false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IParticleID)obj);
+			return Equals(obj as Autodesk.Max.IParticleID);
 		}
 
 		public bool Equals (Autodesk.Max.IParticleID other) {

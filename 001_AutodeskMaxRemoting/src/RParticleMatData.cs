@@ -20,11 +20,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null object of another type throws InvalidCastException instead of returning
-        /// false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IParticleMatData)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IParticleMatData); }
 
         // IEquatable<IParticleMatData>
         public bool Equals(IParticleMatData other)

@@ -78,9 +78,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null object that is not an IParticleSys makes this cast throw
-            // InvalidCastException instead of returning false.
-            return this.Equals(((IParticleSys)(obj)));
+            return this.Equals((obj as IParticleSys));
         }
         
         /// <summary>Calls Equals on the remote implementation object and returns its value.</summary>

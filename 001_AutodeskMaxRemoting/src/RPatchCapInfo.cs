@@ -58,9 +58,7 @@ namespace Autodesk.Max.Remoting
 			if ( obj == null ) {
 				return false ;
 			}
-			// A non-null object that is not an IPatchCapInfo throws InvalidCastException here
-			// instead of returning false.
-			return Equals((IPatchCapInfo)obj);
+			return Equals(obj as IPatchCapInfo);
 		}
 		
 		public bool Equals( IPatchCapInfo other )

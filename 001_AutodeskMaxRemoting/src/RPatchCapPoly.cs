@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting
 			if ( obj == null ) {
 				return false ;
 			}
-			// A non-null argument of another type throws InvalidCastException rather than
-			// returning false.
-			return Equals((IPatchCapPoly)obj);
+			return Equals(obj as IPatchCapPoly);
 		}
 		
 		public bool Equals( IPatchCapPoly other )

@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting
 			if ( obj == null ) {
 				return false ;
 			}
-			// A non-null argument that is not an IPatchCapVec throws InvalidCastException.
-			return Equals((IPatchCapVec)obj);
+			return Equals(obj as IPatchCapVec);
 		}
 		
 		public bool Equals( IPatchCapVec other )

@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting
 			if ( obj == null ) {
 				return false ;
 			}
-			// A non-null argument that is not an IPatchCapVert throws InvalidCastException.
-			return Equals((IPatchCapVert)obj);
+			return Equals(obj as IPatchCapVert);
 		}
 		
 		public bool Equals( IPatchCapVert other )

@@ -19,11 +19,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Equality is by wrapped implementation. An object of another type throws
-        /// InvalidCastException.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IPatchCapWork)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IPatchCapWork); }
 
         // IEquatable<IPatchCapWork>
         public bool Equals(IPatchCapWork other)

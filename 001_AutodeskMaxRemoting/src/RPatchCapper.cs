@@ -68,9 +68,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // A non-null object that is not an IPatchCapper throws InvalidCastException here
-            // instead of returning false.
-            return this.Equals(((IPatchCapper)(obj)));
+            return this.Equals((obj as IPatchCapper));
         }
         
         /// <summary>Calls Equals on the remote implementation object and returns its value.</summary>

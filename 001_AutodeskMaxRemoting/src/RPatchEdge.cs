@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting
 			if ( obj == null ) {
 				return false ;
 			}
-			// A non-null argument that is not an IPatchEdge throws InvalidCastException.
-			return Equals((IPatchEdge)obj);
+			return Equals(obj as IPatchEdge);
 		}
 		
 		public bool Equals( IPatchEdge other )

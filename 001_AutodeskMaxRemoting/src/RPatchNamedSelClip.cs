@@ -44,9 +44,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			// A non-null obj that is not an IPatchNamedSelClip throws InvalidCastException here
-			// instead of returning false.
-			return this.Equals((IPatchNamedSelClip) obj);
+			return this.Equals(obj as IPatchNamedSelClip);
 		}
 		public bool Equals(IPatchNamedSelClip other)
 		{

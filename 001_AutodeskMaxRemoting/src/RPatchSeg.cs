@@ -19,10 +19,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null object that is not an IPatchSeg throws instead of returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IPatchSeg)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IPatchSeg); }
 
         // IEquatable<IPatchSeg>
         public bool Equals(IPatchSeg other)

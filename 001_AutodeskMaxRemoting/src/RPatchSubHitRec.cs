@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			// A non-null object that is not an IPatchSubHitRec throws InvalidCastException here
-			// instead of returning false.
-			return Equals((IPatchSubHitRec) obj);
+			return Equals(obj as IPatchSubHitRec);
 		}
 		public bool Equals(IPatchSubHitRec other)
 		{

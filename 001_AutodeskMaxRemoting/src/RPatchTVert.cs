@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Equals((IPatchTVert) obj);
+			return Equals(obj as IPatchTVert);
 		}
 		public bool Equals(IPatchTVert other)
 		{

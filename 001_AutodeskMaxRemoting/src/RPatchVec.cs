@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Equals((IPatchVec) obj);
+			return Equals(obj as IPatchVec);
 		}
 		public bool Equals(IPatchVec other)
 		{

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Equals((IPatchVert) obj);
+			return Equals(obj as IPatchVert);
 		}
 		public bool Equals(IPatchVert other)
 		{

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Equals((IPerData) obj);
+			return Equals(obj as IPerData);
 		}
 		public bool Equals(IPerData other)
 		{

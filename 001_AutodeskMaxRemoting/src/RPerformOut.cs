@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IPerformOut)obj);
+			return Equals(obj as Autodesk.Max.IPerformOut);
 		}
 
 		public bool Equals (Autodesk.Max.IPerformOut other) {

@@ -41,9 +41,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null object that is not an IPickAnimatableCallback throws InvalidCastException
-            // rather than returning false.
-            return Equals((IPickAnimatableCallback)obj);
+            return Equals(obj as IPickAnimatableCallback);
         }
         public bool Equals(IPickAnimatableCallback other)
         {

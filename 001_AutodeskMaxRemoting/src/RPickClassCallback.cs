@@ -32,14 +32,10 @@ namespace Autodesk.Max.Remoting
         {
            return Implementation.GetHashCode();
         }
-        /// <summary>
-        /// Equality compares the unwrapped native objects, and an object of another interface type
-        /// throws on the cast.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IPickClassCallback)obj);
+            return Equals(obj as IPickClassCallback);
         }
         public bool Equals(IPickClassCallback other)
         {

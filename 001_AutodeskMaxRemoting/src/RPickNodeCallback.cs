@@ -35,8 +35,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // Throws InvalidCastException for a non-null object that is not an IPickNodeCallback.
-            return Equals((IPickNodeCallback)obj);
+            return Equals(obj as IPickNodeCallback);
         }
         public bool Equals(IPickNodeCallback other)
         {

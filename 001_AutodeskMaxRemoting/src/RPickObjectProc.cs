@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IPickObjectProc)obj);
+            return Equals(obj as IPickObjectProc);
         }
         public bool Equals(IPickObjectProc other)
         {

@@ -28,13 +28,10 @@ namespace Autodesk.Max.Remoting
         {
            return Implementation.GetHashCode();
         }
-        /// <summary>
-        /// A non-null object that is not an IPixelBufT&lt;T&gt; throws on the cast.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IPixelBufT<T>)obj);
+            return Equals(obj as IPixelBufT<T>);
         }
         public bool Equals(IPixelBufT<T> other)
         {

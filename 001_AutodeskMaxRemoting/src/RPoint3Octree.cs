@@ -62,9 +62,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // The cast throws InvalidCastException for an object of another type, where
-            // Equals(object) would normally return false.
-            return Equals((Autodesk.Max.IPoint3Octree)obj);
+            return Equals(obj as Autodesk.Max.IPoint3Octree);
         }
 
         public bool Equals(Autodesk.Max.IPoint3Octree other)

@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj) {
       if(obj == null)
         return false;
-      // The direct cast throws InvalidCastException for any non-IPoint4 argument instead of
-      // returning false.
-      return Equals((IPoint4)obj);
+      return Equals(obj as IPoint4);
     }
     public bool Equals(IPoint4 other) {
       if(other == null)

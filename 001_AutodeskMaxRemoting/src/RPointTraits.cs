@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // Throws InvalidCastException for a non-matching type, just like the other proxies.
-            return Equals((Autodesk.Max.IPointTraits<PointType>)obj);
+            return Equals(obj as Autodesk.Max.IPointTraits<PointType>);
         }
 
         public bool Equals(Autodesk.Max.IPointTraits<PointType> other)

@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // An object that is not an IPolyLine makes this cast throw InvalidCastException
-            // instead of returning false.
-            return Equals((IPolyLine)obj);
+            return Equals(obj as IPolyLine);
         }
 
         public bool Equals(IPolyLine other)

@@ -33,9 +33,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // The cast throws for an object that is not an IPolyLineProc instead of returning
-            // false.
-            return Equals((IPolyLineProc)obj);
+            return Equals(obj as IPolyLineProc);
         }
 
         public bool Equals(IPolyLineProc other)

@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
 
         public override bool Equals (object obj)
         {
-            return obj==null? false : Equals((IPolyPt)obj);
+            return obj==null? false : Equals(obj as IPolyPt);
         }
 
         public bool Equals( IPolyPt other )

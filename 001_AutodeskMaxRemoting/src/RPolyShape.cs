@@ -78,17 +78,13 @@ namespace Autodesk.Max.Remoting
             return this.Implementation.GetHashCode();
         }
         
-        /// <summary>
-        /// A non-null object that is not an IPolyShape makes the cast throw InvalidCastException
-        /// instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if ((obj == null))
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IPolyShape)(obj)));
+            return this.Equals((obj as Autodesk.Max.IPolyShape));
         }
         
         /// <summary>

@@ -51,17 +51,13 @@ namespace Autodesk.Max.Remoting
             return this.Implementation.GetHashCode();
         }
         
-        /// <summary>
-        /// A non-null object that is not an IPostPatchProc makes the cast throw instead of
-        /// returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if ((obj == null))
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.IPostPatchProc)(obj)));
+            return this.Equals((obj as Autodesk.Max.IPostPatchProc));
         }
         
         public bool Equals(Autodesk.Max.IPostPatchProc other)

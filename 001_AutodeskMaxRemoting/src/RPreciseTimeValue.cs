@@ -37,13 +37,9 @@ namespace Autodesk.Max.Remoting {
       return Implementation.GetHashCode();
     }
     
-    /// <summary>
-    /// Any non-null object that is not an IPreciseTimeValue makes the cast throw
-    /// InvalidCastException instead of returning false.
-    /// </summary>
     public override bool Equals(Object obj) {
       if (obj == null) return false;
-      return Equals((IPreciseTimeValue)obj);
+      return Equals(obj as IPreciseTimeValue);
     }
     public bool Equals(Autodesk.Max.IPreciseTimeValue other) {
       if ((object)other == null) return false;

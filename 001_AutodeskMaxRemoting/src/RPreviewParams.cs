@@ -24,13 +24,9 @@ namespace Autodesk.Max.Remoting {
       return Implementation.GetHashCode();
     }
     
-    /// <summary>
-    /// A non-null object of another type makes the cast throw InvalidCastException instead of
-    /// returning false.
-    /// </summary>
     public override bool Equals(Object obj) {
       if (obj == null) return false;
-      return Equals((IPreviewParams)obj);
+      return Equals(obj as IPreviewParams);
     }
     public bool Equals(Autodesk.Max.IPreviewParams other) {
       if ((object)other == null) return false;

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     
     public override bool Equals(Object obj) {
       if (obj == null) return false;
-      return Equals((IPrintManager)obj);
+      return Equals(obj as IPrintManager);
     }
     public bool Equals(Autodesk.Max.IPrintManager other) {
       if ((object)other == null) return false;

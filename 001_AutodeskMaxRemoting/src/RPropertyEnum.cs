@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
     
     public override bool Equals(Object obj) {
       if (obj == null) return false;
-      return Equals((IPropertyEnum)obj);
+      return Equals(obj as IPropertyEnum);
     }
     public bool Equals(Autodesk.Max.IPropertyEnum other) {
       if ((object)other == null) return false;

@@ -47,9 +47,7 @@ public class RPtrVector: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementabl
 			if (obj == null) {
 				return false;
 			}
-			// A non-null argument that is not an IPtrVector throws InvalidCastException instead of
-			// returning false.
-			return Equals((IPtrVector) obj);
+			return Equals(obj as IPtrVector);
 		}
 		
 		public bool Equals(Autodesk.Max.IPtrVector other) {

@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting {
            if (obj == null) return false;
 
 
-           // A non-IQuantizer argument throws rather than returning false.
-           return Equals((IQuantizer)obj);
+           return Equals(obj as IQuantizer);
        }
        /// <summary>Compares a Quantizer object to this instance.</summary>
        /// <param name="other">The Quantizer object to compare.</param>

@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting {
            if (obj == null) return false;
 
 
-           // A non-IQuat argument throws InvalidCastException.
-           return Equals((IQuat)obj);
+           return Equals(obj as IQuat);
        }
        /// <summary>Compares a Quat object to this instance.</summary>
        /// <param name="other">The Quat object to compare.</param>

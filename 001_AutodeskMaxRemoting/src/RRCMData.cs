@@ -22,13 +22,10 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() {
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// A non-IRCMData argument throws InvalidCastException rather than returning false.
-		/// </summary>
 		public override bool Equals(Object obj) {
 			if (null == obj)
 				return false;
-			return Equals((Autodesk.Max.IRCMData) obj);
+			return Equals(obj as Autodesk.Max.IRCMData);
 		}
 		public bool Equals(Autodesk.Max.IRCMData other) {
 			if (null == (Object) other)

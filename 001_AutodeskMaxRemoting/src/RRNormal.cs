@@ -22,14 +22,10 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() {
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// A non-null object of another type throws InvalidCastException instead of returning
-		/// false.
-		/// </summary>
 		public override bool Equals(Object obj) {
 			if (null == obj)
 				return false;
-			return Equals((Autodesk.Max.IRNormal) obj);
+			return Equals(obj as Autodesk.Max.IRNormal);
 		}
 		public bool Equals(Autodesk.Max.IRNormal other) {
 			if (null == (Object) other)

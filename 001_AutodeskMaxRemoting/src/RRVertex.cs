@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(Object obj) {
 			if (null == obj)
 				return false;
-			return Equals((Autodesk.Max.IRVertex) obj);
+			return Equals(obj as Autodesk.Max.IRVertex);
 		}
 		public bool Equals(Autodesk.Max.IRVertex other) {
 			if (null == (Object) other)

@@ -34,9 +34,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null) return false;
 
-      // The cast throws InvalidCastException when obj is not an IRandObjLinker, so this never
-      // quietly returns false for a foreign type.
-      return Equals((IRandObjLinker)obj);
+      return Equals(obj as IRandObjLinker);
     }
 
     public bool Equals(IRandObjLinker other)

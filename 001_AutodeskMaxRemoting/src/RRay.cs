@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null) return false;
 
-      return Equals((IRay)obj);
+      return Equals(obj as IRay);
     }
     public bool Equals(IRay other)
     {

@@ -66,12 +66,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-IRealPixel argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IRealPixel)obj);
+			return Equals(obj as Autodesk.Max.IRealPixel);
 		}
 
 		public bool Equals (Autodesk.Max.IRealPixel other) {

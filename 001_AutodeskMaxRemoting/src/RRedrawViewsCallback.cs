@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting
     {
       if (obj == null) return false;
 
-      // Throws InvalidCastException for objects that are not IRedrawViewsCallback.
-      return Equals((IRedrawViewsCallback)obj);
+      return Equals(obj as IRedrawViewsCallback);
     }
 
     public bool Equals(IRedrawViewsCallback other)

@@ -49,9 +49,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
                 
-            // Casting to IRefEnumProc throws for an object of any other type instead of returning
-            // false.
-            return Equals((IRefEnumProc) obj);
+            return Equals(obj as IRefEnumProc);
         }
         
         public bool Equals(IRefEnumProc other)

@@ -38,8 +38,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
                 
-            // This throws InvalidCastException when obj is not an IRefTarget.
-            return Equals((IRefTarget) obj);
+            return Equals(obj as IRefTarget);
         }
         
         public bool Equals(IRefTarget other)

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj) {
       if (obj == null)
         return false;
-      return Equals((IRemapDir)obj);
+      return Equals(obj as IRemapDir);
     }
     /// <summary>
     /// Equality holds when both proxies wrap the same underlying object, not when they are the same

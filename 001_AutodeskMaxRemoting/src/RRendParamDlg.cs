@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((IRendParamDlg)obj);
+			return Equals(obj as IRendParamDlg);
 		}
 
 		public bool Equals(IRendParamDlg other)

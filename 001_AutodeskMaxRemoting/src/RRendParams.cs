@@ -57,9 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			// The cast throws InvalidCastException when obj is not an IRendParams, rather than
-			// returning false.
-			return Equals((IRendParams)obj);
+			return Equals(obj as IRendParams);
 		}
 
 		public bool Equals(IRendParams other)

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((IRendPickProc)obj);
+			return Equals(obj as IRendPickProc);
 		}
 
 		public bool Equals(IRendPickProc other)

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((IRendProgressCallback)obj);
+			return Equals(obj as IRendProgressCallback);
 		}
 
 		public bool Equals(IRendProgressCallback other)

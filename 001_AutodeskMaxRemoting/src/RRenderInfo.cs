@@ -37,11 +37,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public override int GetHashCode() { return this.Implementation.GetHashCode(); }
         
-        /// <summary>
-        /// A non-null object that is not an IRenderInfo throws InvalidCastException instead of
-        /// returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return this.Equals((IRenderInfo)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return this.Equals(obj as IRenderInfo); }
         
         /// <summary>
         /// other must be IImplementable, or the cast throws.

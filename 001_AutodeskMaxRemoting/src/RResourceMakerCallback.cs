@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((IResourceMakerCallback)obj);
+			return Equals(obj as IResourceMakerCallback);
 		}
 
 		public bool Equals(IResourceMakerCallback other)

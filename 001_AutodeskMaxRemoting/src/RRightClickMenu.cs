@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (obj == null)
 				return false;
-			return Equals((IRightClickMenu)obj);
+			return Equals(obj as IRightClickMenu);
 		}
 
 		public bool Equals(IRightClickMenu other)

@@ -52,9 +52,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// A non-null object that is not an IRightClickMenuManager makes this cast throw
-			// InvalidCastException instead of returning false.
-			return Equals((Autodesk.Max.IRightClickMenuManager)obj);
+			return Equals(obj as Autodesk.Max.IRightClickMenuManager);
 		}
 
 		public bool Equals(Autodesk.Max.IRightClickMenuManager other)

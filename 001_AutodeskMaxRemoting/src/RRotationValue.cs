@@ -29,14 +29,10 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() {
 			return Implementation.GetHashCode();
 		}
-		/// <summary>
-		/// A non-null obj that is not an IRotationValue throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
 		public override bool Equals(Object obj) {
 			if (null == obj)
 				return false;
-			return Equals((Autodesk.Max.IRotationValue) obj);
+			return Equals(obj as Autodesk.Max.IRotationValue);
 		}
 		/// <summary>
 		/// Two proxies are equal when their implementations are equal, whatever the proxy

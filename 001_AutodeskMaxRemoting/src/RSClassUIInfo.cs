@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISClassUIInfo)obj);
+            return Equals(obj as ISClassUIInfo);
         }
         public bool Equals(ISClassUIInfo other)
         {

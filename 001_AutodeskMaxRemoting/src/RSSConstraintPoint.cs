@@ -56,9 +56,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // Any non-null object reaches this cast, so passing a value that is not an
-            // ISSConstraintPoint throws instead of returning false.
-            return Equals((ISSConstraintPoint)obj);
+            return Equals(obj as ISSConstraintPoint);
         }
 
         public bool Equals(ISSConstraintPoint other)

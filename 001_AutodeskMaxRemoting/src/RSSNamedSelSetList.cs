@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // Any non-null argument reaches this cast, so an object that is not an
-            // ISSNamedSelSetList throws instead of returning false.
-            return Equals((ISSNamedSelSetList)obj);
+            return Equals(obj as ISSNamedSelSetList);
         }
 
         public bool Equals(ISSNamedSelSetList other)

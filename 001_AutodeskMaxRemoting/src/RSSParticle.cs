@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // Any non-null argument reaches this cast, so an object that is not an ISSParticle
-            // throws instead of returning false.
-            return Equals((ISSParticle)obj);
+            return Equals(obj as ISSParticle);
         }
 
         public bool Equals(ISSParticle other)

@@ -51,9 +51,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            // Any non-null argument reaches this cast, so an object that is not an
-            // ISSParticleCache throws instead of returning false.
-            return Equals((ISSParticleCache)obj);
+            return Equals(obj as ISSParticleCache);
         }
 
         public bool Equals(ISSParticleCache other)

@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            // A non-null object that is not an ISaveEnumProc makes this cast throw
-            // InvalidCastException rather than return false.
-            return Equals((ISaveEnumProc)obj);
+            return Equals(obj as ISaveEnumProc);
         }
         
         public bool Equals(ISaveEnumProc other)

@@ -64,12 +64,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// The cast throws for a non-ISaveSubAnimInfo argument.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.ISaveSubAnimInfo)obj);
+			return Equals(obj as Autodesk.Max.ISaveSubAnimInfo);
 		}
 
 		public bool Equals (Autodesk.Max.ISaveSubAnimInfo other) {

@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            // A non-null object that is not an IScaleValue makes this cast throw instead of
-            // returning false.
-            return Equals((IScaleValue)obj);
+            return Equals(obj as IScaleValue);
         }
         
         public bool Equals(IScaleValue other)

@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting
             if (obj == null)
                 return false;
 
-            // A non-null argument of another type throws InvalidCastException here instead of
-            // giving false.
-            return Equals((ISceneExport)obj);
+            return Equals(obj as ISceneExport);
         }
         
         public bool Equals(ISceneExport other)

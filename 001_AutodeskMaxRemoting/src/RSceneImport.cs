@@ -56,14 +56,10 @@ namespace Autodesk.Max.Remoting {
 
 		public override int GetHashCode() => Implementation.GetHashCode();
 
-		/// <summary>
-		/// A non-null object that is not an ISceneImport makes this cast throw instead of returning
-		/// false.
-		/// </summary>
 		public override bool Equals(Object obj) {
             if (obj == null) 
                 return false;
-            return Equals((ISceneImport)obj);
+            return Equals(obj as ISceneImport);
         }
 
 		public bool Equals(ISceneImport other) {

@@ -65,12 +65,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-ISceneInfo argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.ISceneInfo)obj);
+			return Equals(obj as Autodesk.Max.ISceneInfo);
 		}
 
 		public bool Equals (Autodesk.Max.ISceneInfo other) {

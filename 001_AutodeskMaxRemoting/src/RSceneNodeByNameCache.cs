@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(Object obj) {
             if (obj == null) 
                 return false;
-            return Equals((ISceneNodeByNameCache)obj);
+            return Equals(obj as ISceneNodeByNameCache);
         }
 
 		public bool Equals(ISceneNodeByNameCache other) {

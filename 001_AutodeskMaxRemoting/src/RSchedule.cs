@@ -64,12 +64,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-ISchedule argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.ISchedule)obj);
+			return Equals(obj as Autodesk.Max.ISchedule);
 		}
 
 		public bool Equals (Autodesk.Max.ISchedule other) {

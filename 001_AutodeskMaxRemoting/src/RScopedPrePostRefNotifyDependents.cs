@@ -52,8 +52,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(Object obj) {
             if (obj == null) 
                 return false;
-            // Throws InvalidCastException for a non-null argument of an unrelated type.
-            return Equals((IScopedPrePostRefNotifyDependents)obj);
+            return Equals(obj as IScopedPrePostRefNotifyDependents);
         }
 
 		public bool Equals(IScopedPrePostRefNotifyDependents other) {

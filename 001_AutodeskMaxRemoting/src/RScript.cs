@@ -61,14 +61,12 @@ namespace Autodesk.Max.Remoting
 		
 		public override bool  Equals(System.Object obj)
 		{
-			// Returns false only on null; any non-null argument that is not an IScript makes the
-			// cast below throw InvalidCastException instead of returning false.
 			if (obj == null)
 			{
 				return false;
 			}
 			
-			return Equals((Autodesk.Max.IScript) obj);
+			return Equals(obj as Autodesk.Max.IScript);
 		}
 		
 		

@@ -52,8 +52,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			}
 			
-			// Throws InvalidCastException for a non-null argument that is not an IScriptEditor.
-			return Equals((Autodesk.Max.IScriptEditor) obj);
+			return Equals(obj as Autodesk.Max.IScriptEditor);
 		}
 		
 		

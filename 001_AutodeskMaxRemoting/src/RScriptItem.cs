@@ -58,15 +58,11 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.GetHashCode();
 		}
 		
-		/// <summary>
-		/// A non-null argument that is not an IScriptItem throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if ((obj == null)) {
 				return false;
 			}
-			return this.Equals(((IScriptItem)(obj)));
+			return this.Equals((obj as IScriptItem));
 		}
 		
 		/// <summary>

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 			if ((obj == null)) {
 				return false;
 			}
-			return this.Equals(((ISelectionIterator)(obj)));
+			return this.Equals((obj as ISelectionIterator));
 		}
 		
 		public bool Equals(ISelectionIterator other) {

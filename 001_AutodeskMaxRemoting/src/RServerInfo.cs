@@ -65,12 +65,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-IServerInfo argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IServerInfo)obj);
+			return Equals(obj as Autodesk.Max.IServerInfo);
 		}
 
 		public bool Equals (Autodesk.Max.IServerInfo other) {

@@ -64,12 +64,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-IServerList argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.IServerList)obj);
+			return Equals(obj as Autodesk.Max.IServerList);
 		}
 
 		public bool Equals (Autodesk.Max.IServerList other) {

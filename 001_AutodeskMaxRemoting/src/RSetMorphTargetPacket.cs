@@ -30,9 +30,7 @@ namespace Autodesk.Max.Remoting {
     
     public override bool Equals(Object obj) {
       if (obj == null) return false;
-      // A non-null object that is not an ISetMorphTargetPacket makes this cast throw instead of
-      // returning false.
-      return Equals((ISetMorphTargetPacket)obj);
+      return Equals(obj as ISetMorphTargetPacket);
     }
     
     public bool Equals(ISetMorphTargetPacket other) {

@@ -29,8 +29,7 @@ namespace Autodesk.Max.Remoting {
     
     public override bool Equals(Object obj) {
       if (obj == null) return false;
-      // Casting a non-null object of another type throws rather than returning false.
-      return Equals((ISetXFormPacket)obj);
+      return Equals(obj as ISetXFormPacket);
     }
     
     public bool Equals(ISetXFormPacket other) {

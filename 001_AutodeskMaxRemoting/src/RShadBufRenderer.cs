@@ -23,11 +23,7 @@ namespace Autodesk.Max.Remoting {
     public object Implementation { get { return ((IImplementable)(object)impl).Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    /// <summary>
-    /// The cast throws InvalidCastException for a non-null object that is not an IShadBufRenderer,
-    /// rather than returning false.
-    /// </summary>
-    public override bool Equals(object obj) { if (obj==null) return false; return Equals((IShadBufRenderer)obj); }
+    public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShadBufRenderer); }
     /// <summary>
     /// Equality and hashing follow the native object, so two proxies around the same object compare
     /// equal.

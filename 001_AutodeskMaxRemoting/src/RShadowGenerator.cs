@@ -36,9 +36,7 @@ namespace Autodesk.Max.Remoting {
     }
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // The cast throws InvalidCastException for a non-null object that is not an
-      // IShadowGenerator, instead of returning false.
-      return Equals((IShadowGenerator)obj);
+      return Equals(obj as IShadowGenerator);
     }
     public bool Equals(IShadowGenerator other) {
       if (other == null) return false;

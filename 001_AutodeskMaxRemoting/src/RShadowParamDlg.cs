@@ -34,9 +34,7 @@ namespace Autodesk.Max.Remoting {
     }
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // A non-null object of another type throws InvalidCastException here rather than returning
-      // false.
-      return Equals((IShadowParamDlg)obj);
+      return Equals(obj as IShadowParamDlg);
     }
     public bool Equals(IShadowParamDlg other) {
       if (other == null) return false;

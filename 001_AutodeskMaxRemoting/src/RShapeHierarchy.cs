@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
     public object Implementation { get { return ((IImplementable)(object)impl).Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
-    public override bool Equals(object obj) { if (obj==null) return false; return Equals((IShapeHierarchy)obj); }
+    public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeHierarchy); }
     public bool Equals(IShapeHierarchy other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
     /// <summary>

@@ -67,15 +67,11 @@ namespace Autodesk.Max.Remoting
       return this.Implementation.GetHashCode();
     }
 
-    /// <summary>
-    /// A non-null object that is not an IShapePSel makes the cast throw InvalidCastException
-    /// instead of returning false.
-    /// </summary>
     public override bool Equals(object obj)
     {
       if (obj == null)
         return false;
-      return this.Equals((IShapePSel) obj);
+      return this.Equals(obj as IShapePSel);
     }
 
     /// <summary>

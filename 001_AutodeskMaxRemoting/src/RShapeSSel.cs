@@ -56,14 +56,11 @@ namespace Autodesk.Max.Remoting
       return this.Implementation.GetHashCode();
     }
 
-    /// <summary>
-    /// A non-null object that is not an IShapeSSel makes the cast throw InvalidCastException.
-    /// </summary>
     public override bool Equals(object obj)
     {
       if (obj == null)
         return false;
-      return this.Equals((IShapeSSel) obj);
+      return this.Equals(obj as IShapeSSel);
     }
 
     public bool Equals(IShapeSSel other)

@@ -53,14 +53,11 @@ namespace Autodesk.Max.Remoting
       return this.Implementation.GetHashCode();
     }
 
-    /// <summary>
-    /// A non-null object that is not an IShapeSubHitRec makes the cast throw InvalidCastException.
-    /// </summary>
     public override bool Equals(object obj)
     {
       if (obj == null)
         return false;
-      return this.Equals((IShapeSubHitRec) obj);
+      return this.Equals(obj as IShapeSubHitRec);
     }
 
     public bool Equals(IShapeSubHitRec other)

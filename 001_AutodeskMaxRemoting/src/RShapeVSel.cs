@@ -35,13 +35,9 @@ IShapeVSel impl;
 	{
 		return Implementation.GetHashCode ();
 	}
-	/// <summary>
-	/// A non-null object that is not an IShapeVSel throws InvalidCastException here rather than
-	/// returning false.
-	/// </summary>
 	public override bool Equals (object obj) {
 		if (obj == null) return false;
-		return Equals ((IShapeVSel)obj);
+		return Equals (obj as IShapeVSel);
 	}
 	
 	#region IEquatable

@@ -64,12 +64,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-ISlot argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.ISlot)obj);
+			return Equals(obj as Autodesk.Max.ISlot);
 		}
 
 		public bool Equals (Autodesk.Max.ISlot other) {

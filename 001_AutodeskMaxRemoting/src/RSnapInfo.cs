@@ -65,12 +65,9 @@ namespace Autodesk.Max.Remoting
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-ISnapInfo argument throws InvalidCastException.
-		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.ISnapInfo)obj);
+			return Equals(obj as Autodesk.Max.ISnapInfo);
 		}
 
 		public bool Equals (Autodesk.Max.ISnapInfo other) {

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 		  // A null argument returns false before the cast is reached.
 		  if (obj == null) return false;
-		  return Equals((ISnippet)obj);
+		  return Equals(obj as ISnippet);
 		}
 		public bool Equals(ISnippet other) {
 			// The cast to object forces a reference null test, so no == overload on the interface

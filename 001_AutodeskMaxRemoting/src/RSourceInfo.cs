@@ -22,12 +22,9 @@ namespace Autodesk.Max.Remoting {
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();
 	  }
-	  /// <summary>
-	  /// A non-null argument that is not an ISourceInfo throws from the cast.
-	  /// </summary>
 	  public override bool Equals(object obj) {
 		if (obj == null) return false;
-		return Equals((ISourceInfo)obj);
+		return Equals(obj as ISourceInfo);
 	  }
 	  public bool Equals(ISourceInfo other) {
 		if (other == null) return false;

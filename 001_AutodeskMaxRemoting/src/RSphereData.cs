@@ -43,9 +43,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// A non-null obj that is not an ISphereData makes this cast throw InvalidCastException
-			// rather than return false.
-			return this.Equals((ISphereData)obj);
+			return this.Equals(obj as ISphereData);
 		}
 
 		public bool Equals(ISphereData other)

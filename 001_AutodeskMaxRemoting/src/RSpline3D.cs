@@ -73,10 +73,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override int GetHashCode() => Implementation.GetHashCode();
 
-        /// <summary>
-        /// Any non-null object that is not an ISpline3D makes the cast throw InvalidCastException
-        /// rather than returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null)
@@ -84,7 +80,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
 
-            return this.Equals((ISpline3D)obj);
+            return this.Equals(obj as ISpline3D);
         }
 
         /// <summary>

@@ -47,9 +47,7 @@ namespace Autodesk.Max.Remoting
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// A non-null object that is not an ISplineKnot makes this cast throw
-			// InvalidCastException rather than return false.
-			return Equals((ISplineKnot)obj);
+			return Equals(obj as ISplineKnot);
 		}
 		
 		public bool Equals(ISplineKnot other)

@@ -47,9 +47,7 @@ namespace Autodesk.Max.Remoting {
         }
         public override bool Equals(object obj) {
             if(obj == null) { return false; }
-            // A non-null object that is not an ISplinePoint knot assembly makes this cast throw
-            // InvalidCastException instead of returning false.
-            return Equals((ISplineKnotAssy)obj);
+            return Equals(obj as ISplineKnotAssy);
         }
         public bool Equals(ISplineKnotAssy other) {
             if(other == null) { return false; }

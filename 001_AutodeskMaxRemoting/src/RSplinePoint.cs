@@ -43,9 +43,7 @@ namespace Autodesk.Max.Remoting {
         }
         public override bool Equals(object obj) {
             if(obj == null) { return false; }
-            // A non-null object that is not an ISplinePoint makes this cast throw
-            // InvalidCastException instead of returning false.
-            return Equals((ISplinePoint)obj);
+            return Equals(obj as ISplinePoint);
         }
         public bool Equals(ISplinePoint other) {
             if(other == null) { return false; }

@@ -107,9 +107,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		{
 			return false;
 		}
-		// A non-null object that is not an ISplineShapePointTab throws InvalidCastException here
-		// instead of returning false.
-		return Equals((ISplineShapePointTab)obj);
+		return Equals(obj as ISplineShapePointTab);
 	}
 
 	public bool Equals(ISplineShapePointTab other)

@@ -60,7 +60,7 @@ public class RSplineShapeVertexDelta : Proxy, IImplementable, ISplineShapeVertex
 		{
 			return false;
 		}
-		return Equals((ISplineShapeVertexDelta)obj);
+		return Equals(obj as ISplineShapeVertexDelta);
 	}
 
 	public bool Equals(ISplineShapeVertexDelta other)

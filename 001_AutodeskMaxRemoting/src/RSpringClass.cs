@@ -140,7 +140,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		{
 			return false;
 		}
-		return Equals((ISpringClass)obj);
+		return Equals(obj as ISpringClass);
 	}
 
 	public bool Equals(ISpringClass other)

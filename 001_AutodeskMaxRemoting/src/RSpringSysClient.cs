@@ -41,7 +41,7 @@ public class RSpringSysClient : Proxy, IImplementable, ISpringSysClient, IEquata
 		{
 			return false;
 		}
-		return Equals((ISpringSysClient)obj);
+		return Equals(obj as ISpringSysClient);
 	}
 
 	public bool Equals(ISpringSysClient other)

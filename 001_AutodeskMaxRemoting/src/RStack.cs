@@ -64,8 +64,7 @@ public class RStack<T> : Proxy, IImplementable, IStack<T>
 		{
 			return false;
 		}
-		// A non-null object that is not an IStack<T> throws InvalidCastException here.
-		return Equals((IStack<T>)obj);
+		return Equals(obj as IStack<T>);
 	}
 
 	public bool Equals(IStack<T> other)

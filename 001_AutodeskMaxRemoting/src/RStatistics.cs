@@ -47,8 +47,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an IStatistics.
-			return this.Equals((IStatistics)obj);
+			return this.Equals(obj as IStatistics);
 		}
 
 		public bool Equals(IStatistics other)

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISubObjAxisCallback)obj);
+            return Equals(obj as ISubObjAxisCallback);
         }
         public bool Equals(ISubObjAxisCallback other)
         {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISubObjHitList)obj);
+            return Equals(obj as ISubObjHitList);
         }
         public bool Equals(ISubObjHitList other)
         {

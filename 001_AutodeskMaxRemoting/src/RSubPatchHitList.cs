@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISubPatchHitList)obj);
+            return Equals(obj as ISubPatchHitList);
         }
         public bool Equals(ISubPatchHitList other)
         {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISubShapeHitList)obj);
+            return Equals(obj as ISubShapeHitList);
         }
         public bool Equals(ISubShapeHitList other)
         {

@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an ISurfTabEntry.
-			return this.Equals((ISurfTabEntry)obj);
+			return this.Equals(obj as ISurfTabEntry);
 		}
 
 		public bool Equals(ISurfTabEntry other)

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISuspendAll)obj);
+            return Equals(obj as ISuspendAll);
         }
         public bool Equals(ISuspendAll other)
         {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((ISvGraphNodeReference)obj);
+            return Equals(obj as ISvGraphNodeReference);
         }
         public bool Equals(ISvGraphNodeReference other)
         {

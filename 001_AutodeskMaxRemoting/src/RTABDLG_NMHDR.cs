@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an ITABDLG_NMHDR.
-			return this.Equals((ITABDLG_NMHDR)obj);
+			return this.Equals(obj as ITABDLG_NMHDR);
 		}
 
 		public bool Equals(ITABDLG_NMHDR other)

@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an ITMComponentsArg.
-			return this.Equals((ITMComponentsArg)obj);
+			return this.Equals(obj as ITMComponentsArg);
 		}
 
 		public bool Equals(ITMComponentsArg other)

@@ -31,9 +31,7 @@ namespace Autodesk.Max.Remoting {
     	public override bool Equals(object obj) {
     		if (null == obj)
     			return false;
-    		// Any non-null object that is not an ITVPatch throws InvalidCastException here instead
-    		// of returning false.
-    		return Equals((ITVPatch)obj);  
+    		return Equals(obj as ITVPatch);  
     	}
     	
     	public bool Equals(ITVPatch other) {

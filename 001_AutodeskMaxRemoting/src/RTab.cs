@@ -43,9 +43,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument that is not an ITab<T> throws InvalidCastException instead of
-            // returning false.
-            return Equals((ITab<T>)obj);
+            return Equals(obj as ITab<T>);
         }
 
         public bool Equals( ITab<T> other)

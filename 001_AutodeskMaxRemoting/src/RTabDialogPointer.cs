@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      return Equals((Autodesk.Max.ITabDialogPointer) obj);
+      return Equals(obj as Autodesk.Max.ITabDialogPointer);
     }
 
     public bool Equals(Autodesk.Max.ITabDialogPointer other) {

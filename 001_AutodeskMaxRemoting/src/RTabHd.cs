@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      return Equals((Autodesk.Max.ITabHd<T>) obj);
+      return Equals(obj as Autodesk.Max.ITabHd<T>);
     }
 
     public bool Equals(Autodesk.Max.ITabHd<T> other) {

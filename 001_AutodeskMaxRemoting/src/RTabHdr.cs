@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an ITabHdr.
-			return this.Equals((ITabHdr)obj);
+			return this.Equals(obj as ITabHdr);
 		}
 
 		public bool Equals(ITabHdr other)

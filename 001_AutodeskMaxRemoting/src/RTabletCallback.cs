@@ -34,9 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument that is not an ITabletCallback throws InvalidCastException
-            // instead of returning false.
-            return Equals((ITabletCallback)obj);
+            return Equals(obj as ITabletCallback);
         }
 
         public bool Equals( ITabletCallback other)

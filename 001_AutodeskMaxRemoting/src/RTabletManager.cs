@@ -50,9 +50,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      // A non-null argument that is not an ITabletManager throws InvalidCastException here rather
-      // than returning false.
-      return Equals((Autodesk.Max.ITabletManager) obj);
+      return Equals(obj as Autodesk.Max.ITabletManager);
     }
 
     public bool Equals(Autodesk.Max.ITabletManager other) {

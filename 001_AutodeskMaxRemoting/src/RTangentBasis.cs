@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an ITangentBasis.
-			return this.Equals((ITangentBasis)obj);
+			return this.Equals(obj as ITangentBasis);
 		}
 
 		public bool Equals(ITangentBasis other)

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      return Equals((Autodesk.Max.ITempBitmapManagerSilentMode) obj);
+      return Equals(obj as Autodesk.Max.ITempBitmapManagerSilentMode);
     }
 
     public bool Equals(Autodesk.Max.ITempBitmapManagerSilentMode other) {

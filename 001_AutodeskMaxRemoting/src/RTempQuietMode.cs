@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      return Equals((Autodesk.Max.ITempQuietMode) obj);
+      return Equals(obj as Autodesk.Max.ITempQuietMode);
     }
 
     public bool Equals(Autodesk.Max.ITempQuietMode other) {

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      return Equals((Autodesk.Max.ITempStore) obj);
+      return Equals(obj as Autodesk.Max.ITempStore);
     }
 
     public bool Equals(Autodesk.Max.ITempStore other) {

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
       if (obj == null) {
         return false;
       }
-      return Equals((Autodesk.Max.ITemplate3D) obj);
+      return Equals(obj as Autodesk.Max.ITemplate3D);
     }
 
     public bool Equals(Autodesk.Max.ITemplate3D other) {

@@ -47,9 +47,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// A non-null object that is not an ITessApprox makes this cast throw instead of
-			// returning false.
-			return Equals((ITessApprox)obj);
+			return Equals(obj as ITessApprox);
 		}
 
 		public bool Equals(ITessApprox other) {

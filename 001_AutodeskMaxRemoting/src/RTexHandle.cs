@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// A non-null argument that is not an ITexHandle throws here.
-			return Equals((ITexHandle)obj);
+			return Equals(obj as ITexHandle);
 		}
 
 		public bool Equals(ITexHandle other) {

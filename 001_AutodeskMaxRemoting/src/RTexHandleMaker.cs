@@ -84,9 +84,7 @@ namespace Autodesk.Max.Remoting {
 			return other!=null?Implementation.Equals(((Autodesk.Max.IImplementable)other).@Implementation):false;
 		}
 		public override bool Equals(object obj) {
-			// The cast throws InvalidCastException when obj is not an ITexHandleMaker, so this
-			// does not return false for unrelated types.
-			return (obj!=null)?Equals((Autodesk.Max.ITexHandleMaker)obj):false;
+			return (obj!=null)?Equals(obj as Autodesk.Max.ITexHandleMaker):false;
 		}
 		public override int GetHashCode() {
 			// Hashes the underlying implementation, which keeps the hash consistent with Equals

@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an ITextBufferOutput.
-			return this.Equals((ITextBufferOutput)obj);
+			return this.Equals(obj as ITextBufferOutput);
 		}
 
 		public bool Equals(ITextBufferOutput other)

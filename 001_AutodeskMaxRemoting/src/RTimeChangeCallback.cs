@@ -50,8 +50,7 @@ namespace Autodesk.Max.Remoting {
 			return other!=null?Implementation.Equals(((Autodesk.Max.IImplementable)other).@Implementation):false;
 		}
 		public override bool Equals(object obj) {
-			// Throws InvalidCastException for any object that is not an ITimeChangeCallback.
-			return (obj!=null)?Equals((Autodesk.Max.ITimeChangeCallback)obj):false;
+			return (obj!=null)?Equals(obj as Autodesk.Max.ITimeChangeCallback):false;
 		}
 		public override int GetHashCode() {
 			return Implementation.GetHashCode();

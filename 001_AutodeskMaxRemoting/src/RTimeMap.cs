@@ -58,8 +58,7 @@ namespace Autodesk.Max.Remoting {
 			return other!=null?Implementation.Equals(((Autodesk.Max.IImplementable)other).@Implementation):false;
 		}
 		public override bool Equals(object obj) {
-			// The cast throws when obj is not an ITimeMap.
-			return (obj!=null)?Equals((Autodesk.Max.ITimeMap)obj):false;
+			return (obj!=null)?Equals(obj as Autodesk.Max.ITimeMap):false;
 		}
 		public override int GetHashCode() {
 			// Kept consistent with Equals so that wrappers of one map hash the same.

@@ -34,9 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj is null) return false;
-            // A non-null argument that is not an IToolItem throws InvalidCastException instead of
-            // returning false.
-            return Equals((IToolItem)obj);
+            return Equals(obj as IToolItem);
         }
         public bool Equals(IToolItem other)
         {

@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj is null) return false;
-            // A non-null object that is not an IToolTipExtender throws InvalidCastException.
-            return Equals((IToolTipExtender)obj);
+            return Equals(obj as IToolTipExtender);
         }
         public bool Equals(IToolTipExtender other)
         {

@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj is null) return false;
-            // A non-null object that is not an ITrackClipObject throws InvalidCastException.
-            return Equals((ITrackClipObject)obj);
+            return Equals(obj as ITrackClipObject);
         }
         public bool Equals(ITrackClipObject other)
         {

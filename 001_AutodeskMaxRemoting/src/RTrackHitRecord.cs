@@ -32,8 +32,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj is null) return false;
-            // A non-null object that is not an ITrackHitRecord throws InvalidCastException.
-            return Equals((ITrackHitRecord)obj);
+            return Equals(obj as ITrackHitRecord);
         }
         public bool Equals(ITrackHitRecord other)
         {

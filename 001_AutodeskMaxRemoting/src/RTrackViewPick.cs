@@ -33,8 +33,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj is null) return false;
-            // A non-null object that is not an ITrackViewPick throws InvalidCastException.
-            return Equals((ITrackViewPick)obj);
+            return Equals(obj as ITrackViewPick);
         }
         public bool Equals(ITrackViewPick other)
         {

@@ -52,14 +52,10 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null object that is not an ITranInfo throws InvalidCastException instead of
-        /// returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return this.Equals((ITranInfo)obj);
+            return this.Equals(obj as ITranInfo);
         }
 
         /// <summary>

@@ -38,9 +38,7 @@ namespace Autodesk.Max.Remoting
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // The cast throws InvalidCastException when obj is not an ITransformer, instead of returning
-      // false.
-      return Equals((ITransformer)obj);
+      return Equals(obj as ITransformer);
     }
     public bool Equals(ITransformer other) {
       if (other == null) return false;

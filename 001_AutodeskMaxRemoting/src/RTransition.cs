@@ -67,14 +67,10 @@ namespace Autodesk.Max.Remoting
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null argument that is not an ITransition makes the cast throw InvalidCastException
-        /// instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return this.Equals((ITransition)obj);
+            return this.Equals(obj as ITransition);
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
             if( obj == null ) return false;
             // Delegates to the typed overload, which compares underlying implementations rather
             // than proxy instances.
-            return Equals( (IUTF8Str)obj );
+            return Equals( obj as IUTF8Str );
         }
 
         /// <summary>

@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an IUVTangentVectors.
-			return this.Equals((IUVTangentVectors)obj);
+			return this.Equals(obj as IUVTangentVectors);
 		}
 
 		public bool Equals(IUVTangentVectors other)

@@ -41,9 +41,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null object that is not an IUVVertSet makes this cast throw instead of
-            // returning false.
-            return Equals((IUVVertSet)obj);
+            return Equals(obj as IUVVertSet);
         }
 
         public bool Equals(IUVVertSet other)

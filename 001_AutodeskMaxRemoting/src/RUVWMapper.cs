@@ -38,8 +38,7 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null object of another type makes this cast throw instead of returning false.
-            return Equals((IUVWMapper)obj);
+            return Equals(obj as IUVWMapper);
         }
 
         public bool Equals(IUVWMapper other)

@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an IUserCoord.
-			return this.Equals((IUserCoord)obj);
+			return this.Equals(obj as IUserCoord);
 		}
 
 		public bool Equals(IUserCoord other)

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
     	public override bool Equals(object obj) {
     		if (null == obj)
     			return false;
-    		return Equals((IUserGeneric)obj);  
+    		return Equals(obj as IUserGeneric);  
     	}
     	
     	public bool Equals(IUserGeneric other) {

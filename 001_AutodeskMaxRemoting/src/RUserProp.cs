@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     	public override bool Equals(object obj) {
     		if (null == obj)
     			return false;
-    		return Equals((IUserProp)obj);  
+    		return Equals(obj as IUserProp);  
     	}
     	
     	public bool Equals(IUserProp other) {

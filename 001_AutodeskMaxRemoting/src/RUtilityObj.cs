@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     	public override bool Equals(object obj) {
     		if (null == obj)
     			return false;
-    		return Equals((IUtilityObj)obj);  
+    		return Equals(obj as IUtilityObj);  
     	}
     	
     	public bool Equals(IUtilityObj other) {

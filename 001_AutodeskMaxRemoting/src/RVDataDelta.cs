@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals((Autodesk.Max.IVDataDelta)obj);
+            return this.Equals(obj as Autodesk.Max.IVDataDelta);
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

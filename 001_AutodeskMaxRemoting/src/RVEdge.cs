@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals((Autodesk.Max.IVEdge)obj);
+            return this.Equals(obj as Autodesk.Max.IVEdge);
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

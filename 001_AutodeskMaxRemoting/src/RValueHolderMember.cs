@@ -26,9 +26,7 @@ public class RValueHolderMember : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		if (obj == null) {
 			return false;
 		}
-		// Casting throws InvalidCastException when obj is not an IValueHolderMember, rather than
-		// returning false.
-		return Equals((Autodesk.Max.IValueHolderMember)obj);
+		return Equals(obj as Autodesk.Max.IValueHolderMember);
 	}
 	public bool Equals(Autodesk.Max.IValueHolderMember other) {
 		if (other == null) {

@@ -21,7 +21,7 @@ public class RValueLoadCallback : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		if (obj == null) {
 			return false;
 		}
-		return Equals((Autodesk.Max.IValueLoadCallback)obj);
+		return Equals(obj as Autodesk.Max.IValueLoadCallback);
 	}
 	public bool Equals(Autodesk.Max.IValueLoadCallback other) {
 		if (other == null) {

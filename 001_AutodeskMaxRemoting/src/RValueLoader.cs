@@ -22,7 +22,7 @@ public class RValueLoader : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 		if (obj == null) {
 			return false;
 		}
-		return Equals((Autodesk.Max.IValueLoader)obj);
+		return Equals(obj as Autodesk.Max.IValueLoader);
 	}
 	public bool Equals(Autodesk.Max.IValueLoader other) {
 		if (other == null) {

@@ -21,7 +21,7 @@ public class RValueMapper : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 		if (obj == null) {
 			return false;
 		}
-		return Equals((Autodesk.Max.IValueMapper)obj);
+		return Equals(obj as Autodesk.Max.IValueMapper);
 	}
 	public bool Equals(Autodesk.Max.IValueMapper other) {
 		if (other == null) {

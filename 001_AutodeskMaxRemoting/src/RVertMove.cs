@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
                         {
                                 return false;
                         }
-                        return Equals((Autodesk.Max.IVertMove)obj);
+                        return Equals(obj as Autodesk.Max.IVertMove);
                 }
                 
                 public bool Equals(Autodesk.Max.IVertMove other)

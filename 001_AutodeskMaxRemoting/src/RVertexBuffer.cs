@@ -21,7 +21,7 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 		if (obj == null) {
 			return false;
 		}
-		return Equals((Autodesk.Max.IVertexBuffer)obj);
+		return Equals(obj as Autodesk.Max.IVertexBuffer);
 	}
 	public bool Equals(Autodesk.Max.IVertexBuffer other) {
 		if (other == null) {

@@ -22,7 +22,7 @@ public class RVertexNormalsCallback : Autodesk.Max.Remoting.Proxy, Autodesk.Max.
 		if (obj == null) {
 			return false;
 		}
-		return Equals((Autodesk.Max.IVertexNormalsCallback)obj);
+		return Equals(obj as Autodesk.Max.IVertexNormalsCallback);
 	}
 	public bool Equals(Autodesk.Max.IVertexNormalsCallback other) {
 		if (other == null) {

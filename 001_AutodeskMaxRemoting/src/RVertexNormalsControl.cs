@@ -51,9 +51,7 @@ namespace Autodesk.Max.Remoting {
                         {
                                 return false;
                         }
-                        // The cast throws InvalidCastException when obj is not an
-                        // IVertexNormalsControl, rather than returning false.
-                        return Equals((Autodesk.Max.IVertexNormalsControl)obj);
+                        return Equals(obj as Autodesk.Max.IVertexNormalsControl);
                 }
                 
                 public bool Equals(Autodesk.Max.IVertexNormalsControl other)

@@ -43,9 +43,7 @@ namespace Autodesk.Max.Remoting {
                         {
                                 return false;
                         }
-                        // Throws InvalidCastException for an object of another type instead of
-                        // returning false.
-                        return Equals((Autodesk.Max.IVertexShaderCache)obj);
+                        return Equals(obj as Autodesk.Max.IVertexShaderCache);
                 }
                 
                 public bool Equals(Autodesk.Max.IVertexShaderCache other)

@@ -42,9 +42,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an
-			// IViewWindowMetaData.
-			return this.Equals((IViewWindowMetaData)obj);
+			return this.Equals(obj as IViewWindowMetaData);
 		}
 
 		public bool Equals(IViewWindowMetaData other)

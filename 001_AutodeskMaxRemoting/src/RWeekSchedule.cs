@@ -42,8 +42,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			// Throws InvalidCastException for a non-null object that is not an IWeekSchedule.
-			return this.Equals((IWeekSchedule)obj);
+			return this.Equals(obj as IWeekSchedule);
 		}
 
 		public bool Equals(IWeekSchedule other)

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals((Autodesk.Max.IWireMeshData)obj);
+            return this.Equals(obj as Autodesk.Max.IWireMeshData);
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

@@ -19,11 +19,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// An object that is not an IWithTex throws InvalidCastException instead of returning
-        /// false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IWithTex)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IWithTex); }
 
         // IEquatable<IWithTex>
         public bool Equals(IWithTex other)

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Equals((Autodesk.Max.IXFormModes)obj);
+            return this.Equals(obj as Autodesk.Max.IXFormModes);
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

@@ -20,9 +20,7 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { 
 			if (obj == null) return false; 
-			// Any non-null object that is not an IXTCContainer throws InvalidCastException here
-			// instead of returning false.
-			return Equals((IXTCContainer)obj); 
+			return Equals(obj as IXTCContainer); 
 		}
 		public bool Equals(IXTCContainer other) { 
 			if (other == null) return false; 

@@ -25,8 +25,7 @@ public class Ranimal : Proxy, IImplementable, Autodesk.Max.Ianimal, System.IEqua
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // Non-null arguments of another type make this cast throw instead of comparing false.
-            return Equals((Autodesk.Max.Ianimal)obj);
+            return Equals(obj as Autodesk.Max.Ianimal);
         }
 
         public bool Equals(Autodesk.Max.Ianimal other) {

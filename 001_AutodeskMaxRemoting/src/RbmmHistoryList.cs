@@ -26,7 +26,7 @@ public class RbmmHistoryList : Proxy, IImplementable, Autodesk.Max.IbmmHistoryLi
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            return Equals((Autodesk.Max.IbmmHistoryList)obj);
+            return Equals(obj as Autodesk.Max.IbmmHistoryList);
         }
 
         public bool Equals(Autodesk.Max.IbmmHistoryList other) {

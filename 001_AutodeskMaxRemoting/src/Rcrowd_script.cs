@@ -25,9 +25,7 @@ public class Rcrowd_script : Proxy, IImplementable, Autodesk.Max.Icrowd_script, 
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null argument of an unrelated type throws on this cast instead of giving
-            // false.
-            return Equals((Autodesk.Max.Icrowd_script)obj);
+            return Equals(obj as Autodesk.Max.Icrowd_script);
         }
 
         public bool Equals(Autodesk.Max.Icrowd_script other) {

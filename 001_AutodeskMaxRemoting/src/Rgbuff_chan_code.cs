@@ -26,11 +26,7 @@ namespace Autodesk.Max.Remoting {
 		/// object compare equal.
 		/// </summary>
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-null obj that is not an Igbuff_chan_code throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
-		public override bool Equals(object obj) { return obj == null ? false : Equals((Igbuff_chan_code)obj); }
+		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Igbuff_chan_code); }
 		public bool Equals(Igbuff_chan_code other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
 		public string Name { get { return Impl.Name; } }
 		public int Code { get { return Impl.Code; } set { Impl.Code = value; } }

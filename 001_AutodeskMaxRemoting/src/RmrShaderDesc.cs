@@ -25,8 +25,7 @@ public class RmrShaderDesc : Proxy, IImplementable, Autodesk.Max.ImrShaderDesc, 
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null object of another type throws here rather than yielding false.
-            return Equals((Autodesk.Max.ImrShaderDesc)obj);
+            return Equals(obj as Autodesk.Max.ImrShaderDesc);
         }
 
         public bool Equals(Autodesk.Max.ImrShaderDesc other) {

@@ -25,8 +25,7 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // A non-null argument of another type throws on this cast instead of returning false.
-            return Equals((Autodesk.Max.Imsgdata)obj);
+            return Equals(obj as Autodesk.Max.Imsgdata);
         }
 
         public bool Equals(Autodesk.Max.Imsgdata other) {

@@ -25,7 +25,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            return Equals((Autodesk.Max.Imxs_notify_ref_data)obj);
+            return Equals(obj as Autodesk.Max.Imxs_notify_ref_data);
         }
 
         public bool Equals(Autodesk.Max.Imxs_notify_ref_data other) {

@@ -21,11 +21,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// Passing an object of another type throws InvalidCastException instead of returning
-		/// false.
-		/// </summary>
-		public override bool Equals(object obj) { return obj == null ? false : Equals((Inode_find)obj); }
+		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Inode_find); }
 		public bool Equals(Inode_find other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
 		/// <summary>
 		/// The raw pointers are returned as they are, and nothing here checks their lifetime.

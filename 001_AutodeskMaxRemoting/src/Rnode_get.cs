@@ -18,10 +18,7 @@ namespace Autodesk.Max.Remoting {
 		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A foreign type throws InvalidCastException. Only null gives false.
-		/// </summary>
-		public override bool Equals(object obj) { return obj == null ? false : Equals((Inode_get)obj); }
+		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Inode_get); }
 		public bool Equals(Inode_get other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
 		/// <summary>
 		/// Each read gives a new RPathName. The setter accepts only an RPathName and throws on

@@ -18,10 +18,7 @@ namespace Autodesk.Max.Remoting {
 		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// Equality compares native implementations. An argument of another type throws.
-		/// </summary>
-		public override bool Equals(object obj) { return obj == null ? false : Equals((Inode_map)obj); }
+		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Inode_map); }
 		public bool Equals(Inode_map other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
 		/// <summary>
 		/// The delegate is stored and returned as it is, with no wrapping.

@@ -46,11 +46,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws InvalidCastException for a non-null object that is not an Iparm_desc,
-        /// instead of returning false.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((Iparm_desc)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as Iparm_desc); }
         #endregion
 
         #region Iparm_desc Members

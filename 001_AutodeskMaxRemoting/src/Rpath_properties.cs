@@ -25,8 +25,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            // The cast throws for a non-null object of another type rather than returning false.
-            return Equals((Autodesk.Max.Ipath_properties)obj);
+            return Equals(obj as Autodesk.Max.Ipath_properties);
         }
 
         public bool Equals(Autodesk.Max.Ipath_properties other) {

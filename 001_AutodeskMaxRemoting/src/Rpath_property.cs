@@ -46,9 +46,7 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
 
     public override bool Equals(object obj) {
         if (obj == null) return false;
-        // The cast throws InvalidCastException for any non-null object that is not an
-        // Ipath_property, so Equals can throw instead of returning false.
-        return Equals((Ipath_property)obj);
+        return Equals(obj as Ipath_property);
     }
 
     public bool Equals(Ipath_property other) {

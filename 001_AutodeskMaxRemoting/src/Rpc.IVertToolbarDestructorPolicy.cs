@@ -47,9 +47,7 @@ public class RIVertToolbarDestructorPolicy : Proxy, IImplementable, IIVertToolba
 
 	public override bool Equals(object obj) {
 		if( obj == null ) return false;
-		// The cast throws InvalidCastException if obj is not an IIVertToolbarDestructorPolicy,
-		// rather than returning false.
-		return Equals((IIVertToolbarDestructorPolicy)obj);
+		return Equals(obj as IIVertToolbarDestructorPolicy);
 	}
 
 	#region IEquatable<IIVertToolbarDestructorPolicy> Members

@@ -57,8 +57,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 
 	public override bool Equals(object obj) {
 		if( obj == null ) return false;
-		// Throws on a non-matching type instead of returning false.
-		return Equals((IIViewportButton)obj);
+		return Equals(obj as IIViewportButton);
 	}
 
 	#region IEquatable<IIViewportButton> Members

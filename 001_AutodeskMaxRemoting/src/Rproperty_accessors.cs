@@ -41,10 +41,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null argument of another type throws on the cast rather than comparing unequal.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((Iproperty_accessors)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as Iproperty_accessors); }
         #endregion
 
         #region Iproperty_accessors Members

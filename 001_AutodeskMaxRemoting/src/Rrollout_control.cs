@@ -42,10 +42,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null object of another type makes the cast throw instead of returning false.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((Irollout_control)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as Irollout_control); }
         #endregion
 
         #region Irollout_control Members

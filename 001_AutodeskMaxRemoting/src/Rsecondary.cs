@@ -41,10 +41,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// A non-null argument of another type throws on the cast.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((Isecondary)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as Isecondary); }
         #endregion
 
         #region Isecondary Members

@@ -43,8 +43,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
 
     public override bool Equals(object obj) {
         if (obj == null) return false;
-        // Throws InvalidCastException for a non-null object that is not an Isrc_info.
-        return Equals((Isrc_info)obj);
+        return Equals(obj as Isrc_info);
     }
 
     public bool Equals(Isrc_info other) {

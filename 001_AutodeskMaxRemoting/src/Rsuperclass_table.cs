@@ -41,10 +41,7 @@ namespace Autodesk.Max.Remoting
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
 
-        /// <summary>
-        /// The cast throws for a non-null object that is not an Isuperclass_table.
-        /// </summary>
-        public override bool Equals(Object obj) { return obj == null ? false : Equals((Isuperclass_table)obj); }
+        public override bool Equals(Object obj) { return obj == null ? false : Equals(obj as Isuperclass_table); }
         #endregion
 
         #region Isuperclass_table Members

@@ -43,8 +43,7 @@ public class Rtooltabentry : Proxy, IImplementable, Itooltabentry {
 
     public override bool Equals(object obj) {
         if (obj == null) return false;
-        // Throws InvalidCastException for a non-null object that is not an Itooltabentry.
-        return Equals((Itooltabentry)obj);
+        return Equals(obj as Itooltabentry);
     }
 
     public bool Equals(Itooltabentry other) {

@@ -43,8 +43,7 @@ public class Rvector : Proxy, IImplementable, Ivector {
 
     public override bool Equals(object obj) {
         if (obj == null) return false;
-        // Throws InvalidCastException for a non-null object that is not an Ivector.
-        return Equals((Ivector)obj);
+        return Equals(obj as Ivector);
     }
 
     public bool Equals(Ivector other) {

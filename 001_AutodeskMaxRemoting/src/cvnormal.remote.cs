@@ -21,11 +21,7 @@ namespace Autodesk.Max.Remoting
 		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// Casting a non-null object of another type throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
-		public override bool Equals(object obj) { if (obj==null) return false; return Equals((ICollisionVNormal)obj); }
+		public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as ICollisionVNormal); }
 		public bool Equals(ICollisionVNormal other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 		public IPoint3 Norm { get { return new RPoint3(Impl.Norm, __Sync); } set { Impl.Norm = (IPoint3)(((RPoint3)value).Implementation); } }
 		public uint Smooth { get { return Impl.Smooth; } set { Impl.Smooth = value; } }

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 	public override int GetHashCode() { return Implementation.GetHashCode(); }
 	public override bool Equals(object obj) {
 		if(obj==null) return false;
-		return Equals((IIDialogMonitorNotification)obj);
+		return Equals(obj as IIDialogMonitorNotification);
 	}
 	
 	public bool Equals(IIDialogMonitorNotification other) {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
 		if(obj==null) return false;
 		// Non-null arguments go to the typed overload, which compares their unwrapped
 		// implementations.
-		return Equals((IIDelegate)obj);
+		return Equals(obj as IIDelegate);
 	}
 	
 	public bool Equals(IIDelegate other) {

@@ -35,9 +35,7 @@ namespace Autodesk.Max.Remoting
 
       public override bool Equals(object obj) {
          if (obj == null) return false;
-         // The cast throws InvalidCastException for an object that is not an IimrShaderCreation
-         // rather than returning false.
-         return Equals((IimrShaderCreation) obj);
+         return Equals(obj as IimrShaderCreation);
       }
 
       public bool Equals(IimrShaderCreation other) {

@@ -40,11 +40,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// The cast throws InvalidCastException for an object that is not an IIPatchOps, rather
-        /// than returning false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IIPatchOps)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPatchOps); }
         /// <summary>
         /// Equality compares the underlying objects, not the proxies, so wrapping one object twice
         /// still compares equal.

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((IImplementable)impl).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IIPatchSelectData)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPatchSelectData); }
         public bool Equals(IIPatchSelectData other) { if ((object)other == null) return false; return Implementation.Equals((object)((IImplementable)other).Implementation); }
 
         /// <summary>

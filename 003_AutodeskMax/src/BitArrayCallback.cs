@@ -93,7 +93,7 @@ namespace Autodesk.Max
       [return: MarshalAs(UnmanagedType.U1)]
       public override bool Equals(object obj)
       {
-        return obj == null ? false : Equals((IBitArrayCallback)obj);
+        return obj == null ? false : Equals(obj as IBitArrayCallback);
       }
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -100,7 +100,7 @@ namespace Autodesk.Max
       [return: MarshalAs(UnmanagedType.U1)]
       public override bool Equals(object obj)
       {
-        return obj == null ? false : Equals((IBitmapProxyTemporaryDisableGuard)obj);
+        return obj == null ? false : Equals(obj as IBitmapProxyTemporaryDisableGuard);
       }
 
       [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -89,7 +89,7 @@ namespace Autodesk.Max
       [return: MarshalAs(UnmanagedType.U1)]
       public override bool Equals(object obj)
       {
-        return obj == null ? false : Equals((INumberSetProxy)obj);
+        return obj == null ? false : Equals(obj as INumberSetProxy);
       }
 
       public virtual unsafe bool Not

@@ -49,8 +49,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		{
 			if (obj == null)
 				return false;
-			// The cast throws for a non-IHWVertex argument instead of returning false.
-			return Equals((Autodesk.Max.GFX_MESH.IHWVertex)obj);
+			return Equals(obj as Autodesk.Max.GFX_MESH.IHWVertex);
 		}
 
 		public bool Equals(Autodesk.Max.GFX_MESH.IHWVertex other)

@@ -70,9 +70,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		    {
 			    return false;
 		    }
-		    // A direct cast, so comparing with an object that is not an IHWVertexBuffer throws
-		    // InvalidCastException rather than returning false.
-		    return Equals((Autodesk.Max.GFX_MESH.IHWVertexBuffer)obj);
+		    return Equals(obj as Autodesk.Max.GFX_MESH.IHWVertexBuffer);
 	    }
 
 	    public bool Equals(Autodesk.Max.GFX_MESH.IHWVertexBuffer other)

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		    {
 			    return false;
 		    }
-		    return Equals((Autodesk.Max.GFX_MESH.IIHWDrawMesh)obj);
+		    return Equals(obj as Autodesk.Max.GFX_MESH.IIHWDrawMesh);
 	    }
 
 	    public bool Equals(Autodesk.Max.GFX_MESH.IIHWDrawMesh other)

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		    {
 			    return false;
 		    }
-		    return Equals((Autodesk.Max.GFX_MESH.IMeshVertex)obj);
+		    return Equals(obj as Autodesk.Max.GFX_MESH.IMeshVertex);
 	    }
 
 	    public bool Equals(Autodesk.Max.GFX_MESH.IMeshVertex other)

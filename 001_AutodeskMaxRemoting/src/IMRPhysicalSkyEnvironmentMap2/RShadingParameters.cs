@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
 		public object Implementation { get { return (impl as IImplementable).Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		public override bool Equals(object obj) { return obj != null && Equals((Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters) obj); }
+		public override bool Equals(object obj) { return obj != null && Equals(obj as Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters); }
 		public bool Equals(Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
 		
 		        #region Public Properties & Indexers

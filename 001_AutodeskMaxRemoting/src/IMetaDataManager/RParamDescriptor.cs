@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.IMetaDataManager.IParamDescriptor)obj);
+            return Equals(obj as Autodesk.Max.IMetaDataManager.IParamDescriptor);
         }
 
         public bool Equals(Autodesk.Max.IMetaDataManager.IParamDescriptor other)

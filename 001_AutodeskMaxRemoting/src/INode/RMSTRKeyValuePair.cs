@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.INode
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return Equals((Autodesk.Max.INode.IMSTRKeyValuePair)obj);
+			return Equals(obj as Autodesk.Max.INode.IMSTRKeyValuePair);
 		}
 	
 		public bool Equals(Autodesk.Max.INode.IMSTRKeyValuePair other) {

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.IPerezAllWeather
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.IPerezAllWeather.IPerezParams)obj);
+            return Equals(obj as Autodesk.Max.IPerezAllWeather.IPerezParams);
         }
 
         public bool Equals(Autodesk.Max.IPerezAllWeather.IPerezParams other)

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.IProjectionRenderHandler.IProjectionResult)obj);
+            return Equals(obj as Autodesk.Max.IProjectionRenderHandler.IProjectionResult);
         }
 
         public bool Equals(Autodesk.Max.IProjectionRenderHandler.IProjectionResult other)

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.IVertexPaint
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.IVertexPaint.IFaceColor)obj);
+            return Equals(obj as Autodesk.Max.IVertexPaint.IFaceColor);
         }
 
         public bool Equals(Autodesk.Max.IVertexPaint.IFaceColor other)

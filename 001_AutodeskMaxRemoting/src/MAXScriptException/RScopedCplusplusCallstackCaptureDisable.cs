@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.MAXScriptException
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MAXScriptException.IScopedCplusplusCallstackCaptureDisable)obj);
+            return Equals(obj as Autodesk.Max.MAXScriptException.IScopedCplusplusCallstackCaptureDisable);
         }
 
         public bool Equals(Autodesk.Max.MAXScriptException.IScopedCplusplusCallstackCaptureDisable other)

@@ -36,10 +36,7 @@ namespace Autodesk.Max.Remoting.MNMesh
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an IScopedLockChannels makes the cast throw.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.MNMesh.IScopedLockChannels)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.MNMesh.IScopedLockChannels);}
         public bool  Equals(Autodesk.Max.MNMesh.IScopedLockChannels other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.MacroRecorder
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MacroRecorder.IMacroRecorderDisable)obj);
+            return Equals(obj as Autodesk.Max.MacroRecorder.IMacroRecorderDisable);
         }
 
         public bool Equals(Autodesk.Max.MacroRecorder.IMacroRecorderDisable other)

@@ -61,10 +61,8 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		public override bool Equals(object obj)
 		{
-			// A non-null object of another type makes the cast throw InvalidCastException instead
-			// of returning false.
 			if (obj != null)
-				return this.Equals((IDeleteThisDestructor) obj);
+				return this.Equals(obj as IDeleteThisDestructor);
 			else
 				return false;
 		}

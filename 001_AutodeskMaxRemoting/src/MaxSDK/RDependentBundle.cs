@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  if (obj == null)
 			return false;
 
-		  return Equals((IDependentBundle)obj);
+		  return Equals(obj as IDependentBundle);
 		}
 
 		public bool Equals(IDependentBundle other)

@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public override bool Equals(object obj)
 		{
 			if (obj != null)
-				return this.Equals((IEdgeDescr) obj);
+				return this.Equals(obj as IEdgeDescr);
 			else
 				return false;
 		}

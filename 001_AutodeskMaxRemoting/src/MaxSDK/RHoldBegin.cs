@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public override bool Equals(object obj)
 		{
 			if (obj != null)
-				return this.Equals((IHoldBegin) obj);
+				return this.Equals(obj as IHoldBegin);
 			else
 				return false;
 		}

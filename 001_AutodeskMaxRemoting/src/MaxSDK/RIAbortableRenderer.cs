@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public object Implementation { get { return (impl as IImplementable).Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		public override bool Equals(object obj) { return obj != null && Equals((Autodesk.Max.MaxSDK.IIAbortableRenderer) obj); }
+		public override bool Equals(object obj) { return obj != null && Equals(obj as Autodesk.Max.MaxSDK.IIAbortableRenderer); }
 		public bool Equals(Autodesk.Max.MaxSDK.IIAbortableRenderer other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
 		#region Public Methods
 		public void AbortRender()

@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public override bool Equals(object obj)
 		{
 			if (obj != null)
-				return this.Equals((IIHairModifier) obj);
+				return this.Equals(obj as IIHairModifier);
 			else
 				return false;
 		}

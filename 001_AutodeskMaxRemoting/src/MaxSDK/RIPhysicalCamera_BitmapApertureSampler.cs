@@ -140,9 +140,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// As with the other proxies, a non-null argument of another type makes this cast throw
-			// instead of returning false.
-			return Equals((IIPhysicalCamera_BitmapApertureSampler) obj);
+			return Equals(obj as IIPhysicalCamera_BitmapApertureSampler);
 		}
 
 		public object Implementation

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return Equals((Autodesk.Max.MaxSDK.IMNChannelContainer)obj);
+			return Equals(obj as Autodesk.Max.MaxSDK.IMNChannelContainer);
 		}
 	
 		public bool Equals(Autodesk.Max.MaxSDK.IMNChannelContainer other) {

@@ -41,8 +41,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  if (obj == null)
 			return false;
 
-		  // Any non-null obj that is not an IMaxGuid makes the cast throw.
-		  return Equals((IMaxGuid)obj);
+		  return Equals(obj as IMaxGuid);
 		}
 
 		public bool Equals(IMaxGuid other)

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			return Equals((Autodesk.Max.MaxSDK.IMeshChannelContainer)obj);
+			return Equals(obj as Autodesk.Max.MaxSDK.IMeshChannelContainer);
 		}
 	
 		public bool Equals(Autodesk.Max.MaxSDK.IMeshChannelContainer other) {

@@ -52,10 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// component hash alike and compare equal.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// obj must implement IPluginPackageComponent, because the cast throws for any other type.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((Autodesk.Max.MaxSDK.IPluginPackageComponent)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as Autodesk.Max.MaxSDK.IPluginPackageComponent); }
         /// <summary>
         /// Compares the unwrapped objects, not the proxies themselves.
         /// </summary>

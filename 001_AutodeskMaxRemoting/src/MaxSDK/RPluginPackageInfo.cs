@@ -54,10 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// same bucket.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// Any obj that is not an IPluginPackageInfo makes the cast throw rather than return false.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((Autodesk.Max.MaxSDK.IPluginPackageInfo)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as Autodesk.Max.MaxSDK.IPluginPackageInfo); }
         /// <summary>
         /// Equal exactly when both sides unwrap to equal objects.
         /// </summary>

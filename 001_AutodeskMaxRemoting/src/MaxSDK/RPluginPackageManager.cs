@@ -50,10 +50,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// Hashing and equality follow the unwrapped object, not the proxy.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// obj must implement IPluginPackageManager; any other type makes the cast throw.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((Autodesk.Max.MaxSDK.IPluginPackageManager)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as Autodesk.Max.MaxSDK.IPluginPackageManager); }
         public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageManager other) { if (other == null) { return false; } return Implementation.Equals((other as IImplementable).Implementation); }
         /// <summary>
         /// The two install paths are read directly on the owning thread and marshalled from any

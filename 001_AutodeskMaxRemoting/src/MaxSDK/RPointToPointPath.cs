@@ -50,10 +50,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// Equality and hashing follow the unwrapped object.
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        /// <summary>
-        /// obj must implement IPointToPointPath; any other type makes the cast throw.
-        /// </summary>
-        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals((Autodesk.Max.MaxSDK.IPointToPointPath)obj); }
+        public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as Autodesk.Max.MaxSDK.IPointToPointPath); }
         public bool Equals(Autodesk.Max.MaxSDK.IPointToPointPath other) { if (other == null) { return false; } return Implementation.Equals((other as IImplementable).Implementation); }
         /// <summary>
         /// Every call below is marshalled, and when marshalled, Invoke blocks until the owning

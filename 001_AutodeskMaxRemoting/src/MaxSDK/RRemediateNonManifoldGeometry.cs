@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  if (obj == null)
 			return false;
 
-		  // The cast throws InvalidCastException when obj is not an IRemediateNonManifoldGeometry,
-		  // so Equals does not return false for unrelated types.
-		  return Equals((IRemediateNonManifoldGeometry)obj);
+		  return Equals(obj as IRemediateNonManifoldGeometry);
 		}
 
 		public bool Equals(IRemediateNonManifoldGeometry other)

@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  if (obj == null)
 			return false;
 
-		  // A non-null obj of another type makes this cast throw instead of returning false.
-		  return Equals((ITreeEntry)obj);
+		  return Equals(obj as ITreeEntry);
 		}
 
 		public bool Equals(ITreeEntry other)

@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // The cast throws InvalidCastException for objects that are not IVertexNormal rather
-            // than returning false.
-            return Equals((IVertexNormal)obj);
+            return Equals(obj as IVertexNormal);
         }
 
         public bool Equals(IVertexNormal other)

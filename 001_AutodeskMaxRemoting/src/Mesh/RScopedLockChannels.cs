@@ -47,9 +47,7 @@ namespace Autodesk.Max.Remoting.Mesh
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// A non-null argument of another type makes this cast throw instead of returning
-			// false.
-			return Equals((Autodesk.Max.Mesh.IScopedLockChannels)obj);
+			return Equals(obj as Autodesk.Max.Mesh.IScopedLockChannels);
 		}
 	
 		public bool Equals(Autodesk.Max.Mesh.IScopedLockChannels other) {

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.ParamBlockDesc2.Imap_spec)obj);
+            return Equals(obj as Autodesk.Max.ParamBlockDesc2.Imap_spec);
         }
 
         public bool Equals(Autodesk.Max.ParamBlockDesc2.Imap_spec other)

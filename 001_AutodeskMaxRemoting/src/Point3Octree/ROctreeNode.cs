@@ -32,10 +32,7 @@ namespace Autodesk.Max.Remoting.Point3Octree
         
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
-        /// <summary>
-        /// A non-null object that is not an IOctreeNode makes the cast throw.
-        /// </summary>
-        public override bool  Equals(object obj) { if (obj == null) return false; return Equals((Autodesk.Max.Point3Octree.IOctreeNode)obj);}
+        public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.Point3Octree.IOctreeNode);}
         public bool  Equals(Autodesk.Max.Point3Octree.IOctreeNode other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         

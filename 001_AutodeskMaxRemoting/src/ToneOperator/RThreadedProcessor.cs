@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument that does not implement the interface throws
-            // InvalidCastException here instead of returning false.
-            return Equals((Autodesk.Max.ToneOperator.IThreadedProcessor)obj);
+            return Equals(obj as Autodesk.Max.ToneOperator.IThreadedProcessor);
         }
 
         public bool Equals(Autodesk.Max.ToneOperator.IThreadedProcessor other)

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting.ToneOperator2
 		public object Implementation { get { return (impl as IImplementable).Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		public override bool Equals(object obj) { return obj != null && Equals((Autodesk.Max.ToneOperator2.IThreadedProcessor) obj); }
+		public override bool Equals(object obj) { return obj != null && Equals(obj as Autodesk.Max.ToneOperator2.IThreadedProcessor); }
 		public bool Equals(Autodesk.Max.ToneOperator2.IThreadedProcessor other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
 		#region Public Methods
 		public void ScaledToRGB(System.Single[] energy, IPoint2 xyCoord)

@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting.geom_detail
     {
       if (obj == null)
         return false;
-      // A non-IUnixRect argument makes this cast throw instead of returning false.
-      return this.Equals((Autodesk.Max.geom_detail.IUnixRect) obj);
+      return this.Equals(obj as Autodesk.Max.geom_detail.IUnixRect);
     }
 
     public bool Equals(Autodesk.Max.geom_detail.IUnixRect other)

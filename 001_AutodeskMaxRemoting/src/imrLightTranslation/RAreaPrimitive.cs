@@ -49,12 +49,9 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             return Implementation.GetHashCode ();
         }
 
-        /// <summary>
-        /// A non-null argument of another type throws on the cast instead of returning false.
-        /// </summary>
         public override bool Equals (object obj) {
             if (obj == null) return false;
-            return Equals ((Autodesk.Max.imrLightTranslation.IAreaPrimitive)obj);
+            return Equals (obj as Autodesk.Max.imrLightTranslation.IAreaPrimitive);
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.IAreaPrimitive other) {

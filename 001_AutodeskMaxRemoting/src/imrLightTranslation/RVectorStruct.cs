@@ -57,13 +57,9 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             return Implementation.GetHashCode ();
         }
 
-        /// <summary>
-        /// Any non-null object that is not an IVectorStruct throws InvalidCastException on the cast
-        /// rather than comparing unequal.
-        /// </summary>
         public override bool Equals (object obj) {
             if (obj == null) return false;
-            return Equals ((Autodesk.Max.imrLightTranslation.IVectorStruct)obj);
+            return Equals (obj as Autodesk.Max.imrLightTranslation.IVectorStruct);
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.IVectorStruct other) {

@@ -48,12 +48,9 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
             return Implementation.GetHashCode ();
         }
 
-        /// <summary>
-        /// A non-null argument of another type throws on the cast rather than comparing unequal.
-        /// </summary>
         public override bool Equals (object obj) {
             if (obj == null) return false;
-            return Equals ((Autodesk.Max.imrShaderTranslation.IAdditionalDependency)obj);
+            return Equals (obj as Autodesk.Max.imrShaderTranslation.IAdditionalDependency);
         }
 
         public bool Equals(Autodesk.Max.imrShaderTranslation.IAdditionalDependency other) {

@@ -73,8 +73,7 @@ public partial class AColor : IImplementable,IUnmanagedContainerAColor,IAColor
   {
     if (obj != null)
     {
-      // Throws InvalidCastException for a non-null object that is not an IAColor.
-      return this.Equals((IAColor)obj);
+      return this.Equals(obj as IAColor);
     }
     return false;
   }

@@ -45,7 +45,7 @@ public partial class ATSClientInfo : IImplementable , IUnmanagedContainerATSClie
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IATSClientInfo) obj);
+				return Equals(obj as IATSClientInfo);
 			else return false;
 		}
 		/// <summary>

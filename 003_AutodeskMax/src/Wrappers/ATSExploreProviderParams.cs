@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers {
       if ((obj == null)) {
         return false;
       }
-      return this.Equals(((Autodesk.Max.IATSExploreProviderParams)(obj)));
+      return this.Equals((obj as Autodesk.Max.IATSExploreProviderParams));
     }
     
     /// <summary>

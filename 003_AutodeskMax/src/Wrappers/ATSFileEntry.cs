@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers {
       if ((obj == null)) {
         return false;
       }
-      return this.Equals(((Autodesk.Max.IATSFileEntry)(obj)));
+      return this.Equals((obj as Autodesk.Max.IATSFileEntry));
     }
     
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers {
       if ((obj == null)) {
         return false;
       }
-      return this.Equals(((Autodesk.Max.IATSFileList)(obj)));
+      return this.Equals((obj as Autodesk.Max.IATSFileList));
     }
     
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers {
       if ((obj == null)) {
         return false;
       }
-      return this.Equals(((Autodesk.Max.IATSNotification)(obj)));
+      return this.Equals((obj as Autodesk.Max.IATSNotification));
     }
     
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

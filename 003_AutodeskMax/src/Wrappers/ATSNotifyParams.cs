@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
       if ((obj == null)) {
         return false;
       }
-      return this.Equals(((Autodesk.Max.IATSNotifyParams)(obj)));
+      return this.Equals((obj as Autodesk.Max.IATSNotifyParams));
     }
     
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

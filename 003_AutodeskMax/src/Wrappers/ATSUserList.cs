@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers {
       if ((obj == null)) {
         return false;
       }
-      return this.Equals(((Autodesk.Max.IATSUserList)(obj)));
+      return this.Equals((obj as Autodesk.Max.IATSUserList));
     }
     
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

@@ -143,7 +143,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IActionContext)(obj)));
+                return this.Equals((obj as Autodesk.Max.IActionContext));
             }
             else
             {

@@ -151,7 +151,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IActionDescription)(obj)));
+                return this.Equals((obj as Autodesk.Max.IActionDescription));
             }
             else
             {

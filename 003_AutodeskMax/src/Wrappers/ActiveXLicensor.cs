@@ -164,7 +164,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IActiveXLicensor)(obj)));
+                return this.Equals((obj as Autodesk.Max.IActiveXLicensor));
             }
             else
             {

@@ -273,7 +273,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (((object)obj) != null)
-                return Equals((Autodesk.Max.ICombustionJob)obj);
+                return Equals(obj as Autodesk.Max.ICombustionJob);
             else
                 return false;
         }
@@ -535,7 +535,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (((object)obj) != null)
-                return Equals((Autodesk.Max.IDispInfo)obj);
+                return Equals(obj as Autodesk.Max.IDispInfo);
             else
                 return false;
         }
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (((object)obj) != null)
-                return Equals((Autodesk.Max.IDumpValueData)obj);
+                return Equals(obj as Autodesk.Max.IDumpValueData);
             else
                 return false;
         }
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (((object)obj) != null)
-                return Equals((Autodesk.Max.IDxGeneralFunctions)obj);
+                return Equals(obj as Autodesk.Max.IDxGeneralFunctions);
             else
                 return false;
         }
@@ -919,7 +919,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (((object)obj) != null)
-                return Equals((Autodesk.Max.IDX9VSConstant)obj);
+                return Equals(obj as Autodesk.Max.IDX9VSConstant);
             else
                 return false;
         }

@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((Autodesk.Max.IAnimProperty)obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IAnimProperty);
         }
         #endregion
 

@@ -51,7 +51,7 @@ public partial class AttachMatDlgUser : IImplementable , IUnmanagedContainerAtta
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IAttachMatDlgUser) obj);
+				return Equals(obj as IAttachMatDlgUser);
 			else return false;
 		}
 		protected virtual void Dispose(bool disposing) {

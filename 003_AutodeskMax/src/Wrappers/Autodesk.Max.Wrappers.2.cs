@@ -402,9 +402,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// The cast throws InvalidCastException when obj is not an IIATSProvider instead of
-			// returning false.
-			return obj != null && this.Equals((Autodesk.Max.IIATSProvider) obj);
+			return obj != null && this.Equals(obj as Autodesk.Max.IIATSProvider);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)

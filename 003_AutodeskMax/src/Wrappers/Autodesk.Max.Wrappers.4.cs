@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
       {
-        return obj != null && this.Equals((Autodesk.Max.IIPhyContextExport)obj);
+        return obj != null && this.Equals(obj as Autodesk.Max.IIPhyContextExport);
       }
     
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
       {
-        return obj != null && this.Equals((Autodesk.Max.IIPhysiqueExport)obj);
+        return obj != null && this.Equals(obj as Autodesk.Max.IIPhysiqueExport);
       }
     
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
       {
-        return obj != null && this.Equals((Autodesk.Max.IIPhyContextImport)obj);
+        return obj != null && this.Equals(obj as Autodesk.Max.IIPhyContextImport);
       }
     
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
       {
-        return obj != null && this.Equals((Autodesk.Max.IIPhysiqueImport)obj);
+        return obj != null && this.Equals(obj as Autodesk.Max.IIPhysiqueImport);
       }
     
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
       {
-        return obj != null && this.Equals((Autodesk.Max.IIPhyVertexExport)obj);
+        return obj != null && this.Equals(obj as Autodesk.Max.IIPhyVertexExport);
       }
     
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -655,7 +655,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
       {
-        return obj != null && this.Equals((Autodesk.Max.IIPhyVertexImport)obj);
+        return obj != null && this.Equals(obj as Autodesk.Max.IIPhyVertexImport);
       }
     
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj != null ? Equals((Autodesk.Max.INamedPolySelSetList)obj) : false;
+      return obj != null ? Equals(obj as Autodesk.Max.INamedPolySelSetList) : false;
     }
 
 
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj != null ? Equals((Autodesk.Max.INamedSegSelSetList)obj) : false;
+      return obj != null ? Equals(obj as Autodesk.Max.INamedSegSelSetList) : false;
     }
 
 
@@ -604,7 +604,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj != null ? Equals((Autodesk.Max.INamedVertSelSetList)obj) : false;
+      return obj != null ? Equals(obj as Autodesk.Max.INamedVertSelSetList) : false;
     }
 
 

@@ -145,7 +145,7 @@ namespace Autodesk.Max.MaxSDK.ParticleFlow.Wrappers {
         public override bool Equals(object obj) {
             // Any other type, including null, is never equal.
             if ((obj is Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper)) {
-                return this.Equals(((Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper)(obj)));
+                return this.Equals((obj as Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper));
             }
             else {
                 return false;

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((IValueHolderMember)obj);
+				return Equals(obj as IValueHolderMember);
 			}
 			return false;
 		}
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((IDefaultActionSys)obj);
+				return Equals(obj as IDefaultActionSys);
 			}
 			return false;
 		}
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((ILightState)obj);
+				return Equals(obj as ILightState);
 			}
 			return false;
 		}
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((IDefaultLight)obj);
+				return Equals(obj as IDefaultLight);
 			}
 			return false;
 		}
@@ -777,7 +777,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((IDeformer)obj);
+				return Equals(obj as IDeformer);
 			}
 			return false;
 		}

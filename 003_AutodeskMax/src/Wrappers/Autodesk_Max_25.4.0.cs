@@ -376,7 +376,7 @@ namespace Autodesk.Max.IPerezAllWeather.Wrappers
     public virtual bool Equals(IPerezParams other) => other != null && this.GetHashCode() == ((object) other.Implementation).GetHashCode();
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool Equals(object obj) => obj != null && this.Equals((IPerezParams) obj);
+    public override bool Equals(object obj) => obj != null && this.Equals(obj as IPerezParams);
 
     public virtual unsafe float A
     {

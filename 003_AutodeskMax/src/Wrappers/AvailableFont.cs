@@ -55,7 +55,7 @@ public partial class AvailableFont : IImplementable , IUnmanagedContainerAvailab
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IAvailableFont) obj);
+				return Equals(obj as IAvailableFont);
 			else return false;
 		}
 		unsafe public virtual IBezFontInfo  Info {

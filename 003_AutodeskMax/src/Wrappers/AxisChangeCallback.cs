@@ -61,7 +61,7 @@ public partial class AxisChangeCallback : IImplementable , IUnmanagedContainerAx
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IAxisChangeCallback) obj);
+				return Equals(obj as IAxisChangeCallback);
 			else return false;
 		}
 		/// <summary>

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			if (obj != null) return this.Equals((Autodesk.Max.IBMMGammaSettings)obj);
+			if (obj != null) return this.Equals(obj as Autodesk.Max.IBMMGammaSettings);
 			return false;
 		}
 		

@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((IBMMImageInfo) obj) : false;
+			return obj != null ? Equals(obj as IBMMImageInfo) : false;
 		}
 		
 		public virtual unsafe int Width

@@ -71,7 +71,7 @@ public class BMMInterface : IImplementable, IUnmanagedContainerBMMInterface, IBM
 	{
 		if (obj != null)
 		{
-			return Equals((IBMMInterface)obj);
+			return Equals(obj as IBMMInterface);
 		}
 		return false;
 	}

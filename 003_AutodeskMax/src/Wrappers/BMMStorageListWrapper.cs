@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((IBMMStorageList) obj) : false;
+			return obj != null ? Equals(obj as IBMMStorageList) : false;
 		}
 		
 		public virtual unsafe IBitmapStorage Ptr

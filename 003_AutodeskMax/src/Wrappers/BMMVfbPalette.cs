@@ -101,9 +101,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                // A non-palette argument throws InvalidCastException here instead of returning
-                // false.
-                result = this.Equals((IBMMVfbPalette)obj);
+                result = this.Equals(obj as IBMMVfbPalette);
             }
             else
             {

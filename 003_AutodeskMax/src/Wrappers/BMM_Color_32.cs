@@ -104,8 +104,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                // An object of another type makes this cast throw rather than return false.
-                result = this.Equals((IBMM_Color_32)obj);
+                result = this.Equals(obj as IBMM_Color_32);
             }
             else
             {

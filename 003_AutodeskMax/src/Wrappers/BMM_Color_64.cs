@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((Autodesk.Max.IBMM_Color_64)(obj)));
+        return this.Equals((obj as Autodesk.Max.IBMM_Color_64));
       }
       else {
         return false;

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((Autodesk.Max.IBMM_Color_fl)(obj)));
+        return this.Equals((obj as Autodesk.Max.IBMM_Color_fl));
       }
       else {
         return false;

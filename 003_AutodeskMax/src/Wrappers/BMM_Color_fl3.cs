@@ -98,9 +98,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IBMM_Color_fl3 throws InvalidCastException instead
-            // of returning false.
-            return obj != null && Equals((IBMM_Color_fl3)obj);
+            return obj != null && Equals(obj as IBMM_Color_fl3);
         }
         #endregion
 

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((IBMM_IOHandler)obj) : false;
+			return obj != null ? Equals(obj as IBMM_IOHandler) : false;
 		}
 
 		public virtual unsafe  int NumExtensions {
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((ICallContext)obj) : false;
+			return obj != null ? Equals(obj as ICallContext) : false;
 		}
 		#region IDisposable Support
 		[HandleProcessCorruptedStateExceptions]
@@ -763,7 +763,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((ICameraState)obj) : false;
+			return obj != null ? Equals(obj as ICameraState) : false;
 		}
 
 		public virtual unsafe uint CbStruct {
@@ -970,7 +970,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((ICandidate)obj) : false;
+			return obj != null ? Equals(obj as ICandidate) : false;
 		}
 
 		public virtual unsafe  Max.IPoint3 Pt {

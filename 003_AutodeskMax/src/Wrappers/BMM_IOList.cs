@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = this.Equals((IBMM_IOList)obj);
+                result = this.Equals(obj as IBMM_IOList);
             }
             else
             {

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((IBMM_Pyramid) obj) : false;
+			return obj != null ? Equals(obj as IBMM_Pyramid) : false;
 		}
 		
 		public virtual unsafe ushort Dmax

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null ? Equals((IBMM_SAT) obj) : false;
+			return obj != null ? Equals(obj as IBMM_SAT) : false;
 		}
 		
 		/// <summary>

@@ -72,7 +72,7 @@ public class BaseNode : IImplementable, IUnmanagedContainerBaseNode, IBaseNode
 	{
 		if (obj != null)
 		{
-			return Equals((IBaseNode)obj);
+			return Equals(obj as IBaseNode);
 		}
 		return false;
 	}

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(object obj) 
 		{
 			if (obj != null) 
-				return Equals((Autodesk.Max.IBevelProfileCurveUser)obj);
+				return Equals(obj as Autodesk.Max.IBevelProfileCurveUser);
 			return false;
 		}
 		

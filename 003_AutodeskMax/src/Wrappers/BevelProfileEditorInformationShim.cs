@@ -76,9 +76,8 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) 
 		{
-			// The cast throws for a non-null object of an unrelated type.
 			if (obj != null) 
-				return Equals((Autodesk.Max.IBevelProfileEditorInformation)obj);
+				return Equals(obj as Autodesk.Max.IBevelProfileEditorInformation);
 			return false;
 		}
 		

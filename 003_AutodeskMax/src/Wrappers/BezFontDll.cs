@@ -110,10 +110,8 @@ namespace Autodesk.Max.Wrappers
 
 	  public override bool Equals(object obj)
 	  {
-	    // A non-null obj must implement IBezFontDll, or the cast throws instead of returning
-	    // false.
 	    if (obj != null)
-	    return Equals((IBezFontDll)obj);
+	    return Equals(obj as IBezFontDll);
 	    return false;
 	  }
 
@@ -264,7 +262,7 @@ namespace Autodesk.Max.Wrappers
 	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
-	    return Equals((IBezFontEnumProc)obj);
+	    return Equals(obj as IBezFontEnumProc);
 	    return false;
 	  }
 
@@ -544,7 +542,7 @@ namespace Autodesk.Max.Wrappers
 	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
-	    return Equals((IBezFontMetrics)obj);
+	    return Equals(obj as IBezFontMetrics);
 	    return false;
 	  }
 
@@ -661,7 +659,7 @@ namespace Autodesk.Max.Wrappers
 	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
-	    return Equals((IFontMgrInterface)obj);
+	    return Equals(obj as IFontMgrInterface);
 	    return false;
 	  }
 
@@ -758,7 +756,7 @@ namespace Autodesk.Max.Wrappers
 	  public override bool Equals(object obj)
 	  {
 	    if (obj != null)
-	    return Equals((IBezFontManager)obj);
+	    return Equals(obj as IBezFontManager);
 	    return false;
 	  }
 

@@ -56,7 +56,7 @@ public partial class BezFontInfo : IImplementable , IUnmanagedContainerBezFontIn
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IBezFontInfo) obj);
+				return Equals(obj as IBezFontInfo);
 			else return false;
 		}
 		unsafe public virtual string  Family {

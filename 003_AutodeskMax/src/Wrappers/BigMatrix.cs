@@ -107,9 +107,7 @@ namespace Autodesk.Max.Wrappers
             if (obj == null)
                 return false;
 
-            // A non-null argument that is not an IBigMatrix throws InvalidCastException rather
-            // than returning false.
-            return Equals((Autodesk.Max.IBigMatrix) obj);
+            return Equals(obj as Autodesk.Max.IBigMatrix);
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		override public bool Equals(object obj)
 		{
-			return obj == null ? false : this.Equals(((A.IBindingModifierSceneRemove)obj));
+			return obj == null ? false : this.Equals((obj as A.IBindingModifierSceneRemove));
 		}
 
 		virtual unsafe public void AddModifierToProcess(A.IModifier mod)

@@ -66,8 +66,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			// Any non-null obj that is not an IBipMaster makes this cast throw.
-			return Equals((Autodesk.Max.IBipMaster)obj);
+			return Equals(obj as Autodesk.Max.IBipMaster);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				IBitmapDither other = (IBitmapDither)obj;
+				IBitmapDither other = obj as IBitmapDither;
 				result = Equals(other);
 			}
 			else

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				IBitmapFileInputDialog other = (IBitmapFileInputDialog)obj;
+				IBitmapFileInputDialog other = obj as IBitmapFileInputDialog;
 				result = Equals(other);
 			}
 			else

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				IBitmapFileOutputDialog other = (IBitmapFileOutputDialog)obj;
+				IBitmapFileOutputDialog other = obj as IBitmapFileOutputDialog;
 				result = Equals(other);
 			}
 			else

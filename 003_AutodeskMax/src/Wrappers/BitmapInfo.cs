@@ -107,9 +107,7 @@ namespace Autodesk.Max.Wrappers
             if (obj == null)
                 return false;
 
-            // A non-null argument that is not an IBitmapInfo throws InvalidCastException rather
-            // than returning false.
-            return Equals((Autodesk.Max.IBitmapInfo) obj);
+            return Equals(obj as Autodesk.Max.IBitmapInfo);
         }
 
         unsafe public virtual uint Flags

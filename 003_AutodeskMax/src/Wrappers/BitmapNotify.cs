@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				IBitmapNotify other = (IBitmapNotify)obj;
+				IBitmapNotify other = obj as IBitmapNotify;
 				result = Equals(other);
 			}
 			else

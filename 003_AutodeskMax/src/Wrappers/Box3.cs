@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((IBox3)obj);
+                return Equals(obj as IBox3);
             return false;
         }
         public virtual unsafe Max.IPoint3 Pmin

@@ -72,8 +72,7 @@ namespace Autodesk.Max.Wrappers {
       [return: MarshalAs(UnmanagedType.U1)]
       override public bool Equals(object obj) {
         if ((obj != null)) {
-          // Throws InvalidCastException for a non-null object that is not an ICAssertCB.
-          return Equals(((ICAssertCB)(obj)));
+          return Equals((obj as ICAssertCB));
         } else {
           return false;
         }

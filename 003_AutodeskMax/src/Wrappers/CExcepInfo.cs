@@ -110,9 +110,7 @@ using Autodesk.Max;
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         override public bool Equals(object obj)
         {
-            // A non-null obj that is not an ICExcepInfo throws on the cast instead of returning
-            // false.
-            return obj != null && Equals((ICExcepInfo)obj);
+            return obj != null && Equals(obj as ICExcepInfo);
         }
         
         virtual unsafe public void Clear() {

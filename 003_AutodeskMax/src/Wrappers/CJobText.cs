@@ -98,7 +98,7 @@ using Autodesk.Max;
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         override public bool Equals(object obj)
         {
-            return obj != null && Equals((ICJobText)obj);
+            return obj != null && Equals(obj as ICJobText);
         }
     
         /// <summary>

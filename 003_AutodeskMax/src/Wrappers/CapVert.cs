@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj == null ? false : Equals((Autodesk.Max.ICapVert)obj);
+			return obj == null ? false : Equals(obj as Autodesk.Max.ICapVert);
 		}
 		unsafe public virtual int Vert
 		{

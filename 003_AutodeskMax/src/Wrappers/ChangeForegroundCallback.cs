@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj == null ? false : Equals((Autodesk.Max.IChangeForegroundCallback)obj);
+			return obj == null ? false : Equals(obj as Autodesk.Max.IChangeForegroundCallback);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)

@@ -86,14 +86,11 @@ namespace Autodesk.Max.Wrappers
             return (this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
         }
 
-        /// <summary>
-        /// A non-null obj that is not an IChangeHandler makes the cast throw InvalidCastException.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((IChangeHandler)obj);
+                return Equals(obj as IChangeHandler);
             return false;
         }
 

@@ -83,15 +83,11 @@ namespace Autodesk.Max.Wrappers
             return (this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode());
         }
 
-        /// <summary>
-        /// A non-null argument of another type throws InvalidCastException instead of returning
-        /// false.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((IClassDesc2_Extension2017SP2)obj);
+                return Equals(obj as IClassDesc2_Extension2017SP2);
             return false;
         }
 

@@ -64,8 +64,7 @@ public partial class Collectable : IImplementable,IUnmanagedContainerCollectable
   {
     if (obj != null)
     {
-      // Throws InvalidCastException for a non-null object that is not an ICollectable.
-      return this.Equals((ICollectable)obj);
+      return this.Equals(obj as ICollectable);
     }
     return false;
   }

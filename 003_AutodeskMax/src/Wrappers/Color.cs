@@ -75,8 +75,7 @@ public partial class Color : IImplementable,IUnmanagedContainerColor,IColor
   {
     if (obj != null)
     {
-      // Throws InvalidCastException for a non-null object that is not an IColor.
-      return this.Equals((IColor)obj);
+      return this.Equals(obj as IColor);
     }
     return false;
   }

@@ -104,7 +104,7 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null && Equals((Autodesk.Max.IColor24)obj);
+            return obj != null && Equals(obj as Autodesk.Max.IColor24);
         }
         
         /// <summary>R</summary>

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null && Equals((Autodesk.Max.IColor64)obj);
+            return obj != null && Equals(obj as Autodesk.Max.IColor64);
         }
         
         /// <summary>R</summary>

@@ -46,7 +46,7 @@ virtual public bool Equals(IColorPacker other)
 [return: MarshalAs(UnmanagedType.U1)]
 override public bool Equals(object obj)
 {
-    return ((obj==null) ? false : Equals((IColorPacker)obj));
+    return ((obj==null) ? false : Equals(obj as IColorPacker));
 }
 protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {

@@ -162,7 +162,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(System.Object obj)
 		{
 			if (obj != null)
-				return Equals( (Autodesk.Max.ICommandMode)obj );
+				return Equals( obj as Autodesk.Max.ICommandMode );
 
 			return false;
     	}
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(System.Object obj)
 		{
 			if (obj != null)
-				return Equals( (Autodesk.Max.ICommandModeChangedCallback)obj );
+				return Equals( obj as Autodesk.Max.ICommandModeChangedCallback );
 
 			return false;
     	}
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(System.Object obj)
 		{
 			if (obj != null)
-				return Equals( (Autodesk.Max.IDependentEnumProc)obj );
+				return Equals( obj as Autodesk.Max.IDependentEnumProc );
 
 			return false;
     	}
@@ -673,7 +673,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(System.Object obj)
 		{
 			if (obj != null)
-				return Equals( (Autodesk.Max.IEventUser)obj );
+				return Equals( obj as Autodesk.Max.IEventUser );
 
 			return false;
     	}
@@ -842,7 +842,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(System.Object obj)
 		{
 			if (obj != null)
-				return Equals( (Autodesk.Max.IExitMAXCallback)obj );
+				return Equals( obj as Autodesk.Max.IExitMAXCallback );
 
 			return false;
     	}
@@ -1013,7 +1013,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(System.Object obj)
 		{
 			if (obj != null)
-				return Equals( (Autodesk.Max.IHitByNameDlgCallback)obj );
+				return Equals( obj as Autodesk.Max.IHitByNameDlgCallback );
 
 			return false;
     	}

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			return Equals((IConstLayerIterator)obj);
+			return Equals(obj as IConstLayerIterator);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

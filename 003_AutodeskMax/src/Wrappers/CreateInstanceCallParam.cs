@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj == null ? false : this.Equals((ICreateInstanceCallParam)obj);
+			return obj == null ? false : this.Equals(obj as ICreateInstanceCallParam);
 		}
 
 		/// <summary>

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj == null ? false : this.Equals((ICreateRendImgSeqCallback)obj);
+			return obj == null ? false : this.Equals(obj as ICreateRendImgSeqCallback);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)

@@ -89,9 +89,7 @@ namespace Autodesk.Max.Wrappers {
       [return: MarshalAs(UnmanagedType.U1)]
       override public bool Equals(object obj) {
         if ((obj != null)) {
-          // A non-null object that is not an ICtrlHitLog throws InvalidCastException here rather
-          // than returning false.
-          return Equals(((ICtrlHitLog)(obj)));
+          return Equals((obj as ICtrlHitLog));
         } else {
           return false;
         }

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj == null ? false : this.Equals((ICtrlHitRecord)obj);
+			return obj == null ? false : this.Equals(obj as ICtrlHitRecord);
 		}
 
 		unsafe public virtual ICtrlHitRecord Next

@@ -80,8 +80,7 @@ namespace Autodesk.Max.Wrappers {
       [return: MarshalAs(UnmanagedType.U1)]
       override public bool Equals(object obj) {
         if ((obj != null)) {
-          // Throws InvalidCastException for a non-null object that is not an ICurvePoint.
-          return Equals(((ICurvePoint)(obj)));
+          return Equals((obj as ICurvePoint));
         } else {
           return false;
         }

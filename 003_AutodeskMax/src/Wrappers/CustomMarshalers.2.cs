@@ -642,9 +642,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (obj == null)
                 return false;
-            // obj must implement IIOffScreenBuf. Any other type makes this cast throw
-            // InvalidCastException instead of returning false.
-            return Equals((IIOffScreenBuf)obj);
+            return Equals(obj as IIOffScreenBuf);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -88,9 +88,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // A non-null argument that is not an IMaxNetFile throws InvalidCastException here instead of
-      // returning false.
-      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IMaxNetFile) (obj)))) : (false != false);
+      return ((obj) != (null)) ? (Equals((obj as Autodesk.Max.IMaxNetFile))) : (false != false);
     }
 
     /// <summary>
@@ -569,7 +567,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJobServer) (obj)))) : (false != false);
+      return ((obj) != (null)) ? (Equals((obj as Autodesk.Max.IJobServer))) : (false != false);
     }
 
     public virtual unsafe Autodesk.Max.IHSERVER HServer
@@ -686,7 +684,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IJOBFRAMES) (obj)))) : (false != false);
+      return ((obj) != (null)) ? (Equals((obj as Autodesk.Max.IJOBFRAMES))) : (false != false);
     }
 
     public virtual unsafe char State
@@ -1007,7 +1005,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IManagerInfo) (obj)))) : (false != false);
+      return ((obj) != (null)) ? (Equals((obj as Autodesk.Max.IManagerInfo))) : (false != false);
     }
 
     public virtual unsafe uint Size
@@ -1128,7 +1126,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return ((obj) != (null)) ? (Equals(((Autodesk.Max.IClientInfo) (obj)))) : (false != false);
+      return ((obj) != (null)) ? (Equals((obj as Autodesk.Max.IClientInfo))) : (false != false);
     }
 
     public virtual unsafe uint Size

@@ -161,8 +161,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                // Casting throws InvalidCastException when obj is not an IDPoint2.
-                result = this.Equals((Autodesk.Max.IDPoint2)obj);
+                result = this.Equals(obj as Autodesk.Max.IDPoint2);
             }
             else
             {

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = this.Equals((Autodesk.Max.IDBox2)obj);
+                result = this.Equals(obj as Autodesk.Max.IDBox2);
             }
             else
             {

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj == null ? false : this.Equals((IDOFParams)obj);
+			return obj == null ? false : this.Equals(obj as IDOFParams);
 		}
 
 		[HandleProcessCorruptedStateExceptions]

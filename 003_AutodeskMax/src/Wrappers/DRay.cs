@@ -45,7 +45,7 @@ namespace Autodesk.Max.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
         public virtual bool Equals(IDRay other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { return obj != null && Equals((IDRay)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals(obj as IDRay); }
         
         public virtual unsafe IDPoint3 P
         {

@@ -50,12 +50,8 @@ namespace Autodesk.Max.Wrappers {
 			return GetHashCode() == other.Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null object that is not an IDeviceRect throws InvalidCastException instead of
-		/// returning false.
-		/// </summary>
 		public override unsafe bool Equals(object obj) {
-			if (obj != null) { return Equals((IDeviceRect) obj); } else { return false; }
+			if (obj != null) { return Equals(obj as IDeviceRect); } else { return false; }
 		}
 
 		/// <summary>

@@ -50,11 +50,8 @@ namespace Autodesk.Max.Wrappers {
 			return GetHashCode() == other.Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null argument that is not an IDialogItemSizeData throws InvalidCastException.
-		/// </summary>
 		public override unsafe bool Equals(object obj) {
-			if (obj != null) { return Equals((IDialogItemSizeData) obj); } else { return false; }
+			if (obj != null) { return Equals(obj as IDialogItemSizeData); } else { return false; }
 		}
 
 		/// <summary>

@@ -55,11 +55,8 @@ namespace Autodesk.Max.Wrappers {
 			return GetHashCode() == other.Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// A non-null argument that is not an IDialogResizer throws InvalidCastException.
-		/// </summary>
 		public override unsafe bool Equals(object obj) {
-			if (obj != null) { return Equals((IDialogResizer) obj); } else { return false; }
+			if (obj != null) { return Equals(obj as IDialogResizer); } else { return false; }
 		}
 
 		/// <summary>

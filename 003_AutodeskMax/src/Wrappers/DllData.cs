@@ -58,7 +58,7 @@ public class DllData : IImplementable , IUnmanagedContainerDllData , IDllData {
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IDllData) obj);
+				return Equals(obj as IDllData);
 			else return false;
 		}
 		/// <summary>

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				IDropType other = (IDropType)obj;
+				IDropType other = obj as IDropType;
 				result = Equals(other);
 			}
 			else

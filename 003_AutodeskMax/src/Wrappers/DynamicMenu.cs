@@ -108,9 +108,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				// obj must implement IDynamicMenu. Any other type throws InvalidCastException here
-				// instead of returning false.
-				result = Equals((IDynamicMenu)obj);
+				result = Equals(obj as IDynamicMenu);
 			}
 			else
 			{

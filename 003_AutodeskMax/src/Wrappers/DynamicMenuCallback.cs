@@ -94,9 +94,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				// obj must implement IDynamicMenuCallback. Any other type throws
-				// InvalidCastException instead of returning false.
-				result = Equals((IDynamicMenuCallback)obj);
+				result = Equals(obj as IDynamicMenuCallback);
 			}
 			else
 			{

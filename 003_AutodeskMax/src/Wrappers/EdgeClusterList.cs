@@ -42,7 +42,7 @@ namespace Autodesk.Max.Wrappers
         public virtual object Implementation { get { return this; } }
         public override unsafe int GetHashCode() { var addr = (IntPtr)unmanaged(); return addr.GetHashCode(); } // address as hash code
         public virtual bool Equals(IEdgeClusterList other) { if (other == null) return false; return GetHashCode() == other.Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { return obj != null && Equals((IEdgeClusterList)obj); }
+        public override bool Equals(object obj) { return obj != null && Equals(obj as IEdgeClusterList); }
         
         public virtual unsafe IDWORDTab Clust
         {

@@ -96,9 +96,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IEditFileResult makes the cast throw instead of
-            // returning false.
-            return obj == null ? false : Equals((Autodesk.Max.IEditFileResult) obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IEditFileResult);
         }
 
         unsafe public virtual bool FileNotFound

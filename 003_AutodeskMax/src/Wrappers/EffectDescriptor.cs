@@ -63,9 +63,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null) return false;
 
-			// obj must be null or an IEffectDescriptor; any other type makes the cast throw
-			// instead of returning false.
-			return Equals((IEffectDescriptor)obj);
+			return Equals(obj as IEffectDescriptor);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

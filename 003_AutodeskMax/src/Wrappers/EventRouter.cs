@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null) return false;
 
-			return Equals((IEventRouter)obj);
+			return Equals(obj as IEventRouter);
 		}
 
 		/// <summary>

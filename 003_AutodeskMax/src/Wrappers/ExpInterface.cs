@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            else return Equals((Autodesk.Max.IExpInterface) obj);
+            else return Equals(obj as Autodesk.Max.IExpInterface);
         }
 
         /// <summary>

@@ -92,9 +92,8 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IExpr makes this cast throw InvalidCastException.
             if (obj == null) return false;
-            else return Equals((Autodesk.Max.IExpr) obj);
+            else return Equals(obj as Autodesk.Max.IExpr);
         }
 
         /// <summary>

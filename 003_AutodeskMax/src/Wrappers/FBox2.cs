@@ -101,7 +101,7 @@ namespace Autodesk.Max.Wrappers
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]
       public override bool Equals(object obj)
       {
-         return obj == null ? false : Equals((Autodesk.Max.IFBox2)obj);
+         return obj == null ? false : Equals(obj as Autodesk.Max.IFBox2);
       }
       
       public virtual Autodesk.Max.IPoint2 Pmin

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((Autodesk.Max.IFLT_FilterHandler)(obj)));
+        return this.Equals((obj as Autodesk.Max.IFLT_FilterHandler));
       }
       else {
         return false;

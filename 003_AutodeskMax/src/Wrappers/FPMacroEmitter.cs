@@ -70,8 +70,7 @@ namespace Autodesk.Max.Wrappers
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // The argument is cast, so any non-null object passed in must implement IFPMacroEmitter.
-      if (null != obj) return Equals((IFPMacroEmitter)obj); else return false;
+      if (null != obj) return Equals(obj as IFPMacroEmitter); else return false;
     }
 
     /// <summary>

@@ -39,11 +39,7 @@ namespace Autodesk.Max.Wrappers {
         /// Implementation. Null is never equal.
         /// </summary>
         public virtual bool Equals(Autodesk.Max.IFPParamOptions other) { if (other==null) return false; return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
-        /// <summary>
-        /// A non-null object that is not an IFPParamOptions throws InvalidCastException instead of
-        /// returning false.
-        /// </summary>
-        public override bool Equals(object obj) { return obj != null? Equals((Autodesk.Max.IFPParamOptions)obj): (bool)false; }
+        public override bool Equals(object obj) { return obj != null? Equals(obj as Autodesk.Max.IFPParamOptions): (bool)false; }
         /// <summary>
         /// Reads and writes the first 32-bit field of the native struct. Storing 4294967295 writes
         /// -1 and reads back as 4294967295.

@@ -155,7 +155,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IFPParams)(obj)));
+                return this.Equals((obj as Autodesk.Max.IFPParams));
             }
             else
             {

@@ -82,7 +82,7 @@ public partial class FPValue : IImplementable,IUnmanagedContainerFPValue,IFPValu
   {
     if (obj != null)
     {
-      return this.Equals((IFPValue)obj);
+      return this.Equals(obj as IFPValue);
     }
     return false;
   }

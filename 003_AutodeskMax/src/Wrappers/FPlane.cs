@@ -95,8 +95,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Casting a foreign type throws InvalidCastException rather than returning false.
-            return obj != null && Equals((IFPlane)obj);
+            return obj != null && Equals(obj as IFPlane);
         }
         #endregion
 

@@ -96,8 +96,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-IFSphere argument throws InvalidCastException.
-            return obj != null && Equals((IFSphere)obj);
+            return obj != null && Equals(obj as IFSphere);
         }
         #endregion
 

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers {
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      return obj != null && Equals((Autodesk.Max.IFaceClusterList)obj);
+      return obj != null && Equals(obj as Autodesk.Max.IFaceClusterList);
     }
 
     public virtual unsafe Autodesk.Max.IDWORDTab Clust {

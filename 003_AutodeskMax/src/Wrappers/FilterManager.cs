@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = Equals((IFilterManager) obj);
+                result = Equals(obj as IFilterManager);
             }
             else
             {

@@ -123,9 +123,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IFlagUser makes this cast throw instead of
-            // returning false.
-            return (obj == null) ? false : Equals((IFlagUser)obj);
+            return (obj == null) ? false : Equals(obj as IFlagUser);
         }
 
         #endregion

@@ -103,9 +103,7 @@ namespace Autodesk.Max.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				// obj must implement IFlectForces. Any other type throws InvalidCastException
-				// instead of returning false.
-				result = Equals((IFlectForces)obj);
+				result = Equals(obj as IFlectForces);
 			}
 			else
 			{

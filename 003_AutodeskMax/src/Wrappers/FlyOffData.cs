@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = Equals((IFlyOffData) obj);
+                result = Equals(obj as IFlyOffData);
             }
             else
             {

@@ -88,8 +88,7 @@ namespace Autodesk.Max.Wrappers
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // The argument is cast, so a non-null object must implement IFrameRange.
-      if (null != obj) return Equals((IFrameRange)obj); else return false;
+      if (null != obj) return Equals(obj as IFrameRange); else return false;
     }
 
         /// <summary>

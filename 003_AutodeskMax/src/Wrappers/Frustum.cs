@@ -93,8 +93,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Casting a non-IFrustum object throws instead of returning false.
-            return obj != null && Equals((IFrustum)obj);
+            return obj != null && Equals(obj as IFrustum);
         }
         #endregion
 

@@ -100,7 +100,7 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals((Autodesk.Max.IGUPManager)obj) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IGUPManager) : (bool)false;
         }
 
         #endregion IEquatable members

@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals((Autodesk.Max.IGWinSetup)obj) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IGWinSetup) : (bool)false;
         }
 
         #endregion IEquatable members

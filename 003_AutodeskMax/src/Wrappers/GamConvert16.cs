@@ -82,10 +82,9 @@ ptr = NativePointer;
                       
     [return:  MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null obj that is not an IGamConvert16 throws InvalidCastException.
       if (obj == null) return false;
       return 
-      Equals((IGamConvert16)obj);
+      Equals(obj as IGamConvert16);
     }
 
     /// <summary>

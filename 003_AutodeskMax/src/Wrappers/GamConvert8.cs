@@ -96,10 +96,9 @@ ptr = NativePointer;
                       
     [return:  MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null obj that is not an IGamConvert8 throws InvalidCastException.
       if (obj == null) return false;
       return 
-      Equals((IGamConvert8)obj);
+      Equals(obj as IGamConvert8);
     }
     /// <summary>
     /// Both branches run _Dispose, so an owned pointer is released on either path.

@@ -92,11 +92,9 @@ ptr = NativePointer;
                       
     [return:  MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null obj that is not an IGammaMgr throws InvalidCastException instead of returning
-      // false.
       if (obj == null) return false;
       return 
-      Equals((IGammaMgr)obj);
+      Equals(obj as IGammaMgr);
     }
     
     public virtual unsafe bool Enable

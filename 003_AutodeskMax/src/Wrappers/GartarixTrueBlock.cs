@@ -73,9 +73,7 @@ public class GartarixTrueBlock : IImplementable, IUnmanagedContainerGartarixTrue
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
-		// A non-null obj must implement IGartarixTrueBlock, or the cast throws
-		// InvalidCastException.
-		return (obj != null) ? Equals((IGartarixTrueBlock)obj) : false;
+		return (obj != null) ? Equals(obj as IGartarixTrueBlock) : false;
 	}
 
 	/// <summary>

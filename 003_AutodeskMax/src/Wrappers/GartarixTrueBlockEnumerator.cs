@@ -341,7 +341,7 @@ public class OsnapMarker : Autodesk.Max.IImplementable, IUnmanagedContainerOsnap
 	
 	[return:MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj) {
-	  unchecked { return obj != null ? Equals((Autodesk.Max.IOsnapMarker)obj) : false; }
+	  unchecked { return obj != null ? Equals(obj as Autodesk.Max.IOsnapMarker) : false; }
 	}
 	/// <summary>
 	/// Passes both native pointers to Module1.bfdj; a null om is sent as a null pointer. The

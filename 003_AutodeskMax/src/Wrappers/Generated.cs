@@ -510,7 +510,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if ((obj != null))
             {
-                result = this.Equals(((Autodesk.Max.IHitListWrapper)(obj)));
+                result = this.Equals((obj as Autodesk.Max.IHitListWrapper));
             }
             else
             {
@@ -763,7 +763,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if ((obj != null))
             {
-                result = this.Equals(((Autodesk.Max.IHitLog)(obj)));
+                result = this.Equals((obj as Autodesk.Max.IHitLog));
             }
             else
             {
@@ -1026,7 +1026,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if ((obj != null))
             {
-                result = this.Equals(((Autodesk.Max.IHitMesh)(obj)));
+                result = this.Equals((obj as Autodesk.Max.IHitMesh));
             }
             else
             {
@@ -1289,7 +1289,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if ((obj != null))
             {
-                result = this.Equals(((Autodesk.Max.ICIRCLE)(obj)));
+                result = this.Equals((obj as Autodesk.Max.ICIRCLE));
             }
             else
             {
@@ -1497,7 +1497,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if ((obj != null))
             {
-                result = this.Equals(((Autodesk.Max.IOperationDesc)(obj)));
+                result = this.Equals((obj as Autodesk.Max.IOperationDesc));
             }
             else
             {

@@ -82,11 +82,9 @@ ptr = NativePointer;
                       
     [return:  MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null obj that is not an IGenericCallback throws InvalidCastException instead of
-      // returning false.
       if (obj == null) return false;
       return 
-      Equals((IGenericCallback)obj);
+      Equals(obj as IGenericCallback);
     }
 
     /// <summary>

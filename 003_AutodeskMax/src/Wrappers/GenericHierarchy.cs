@@ -78,14 +78,10 @@ namespace Autodesk.Max.Wrappers {
             return GetHashCode() == ((IImplementable) other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// An object that is not an IGenericHierarchy makes the cast throw InvalidCastException. It
-        /// does not return false.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if (obj != null) {
-                return this.Equals((IGenericHierarchy) obj);
+                return this.Equals(obj as IGenericHierarchy);
             } else {
                 return false;
             }

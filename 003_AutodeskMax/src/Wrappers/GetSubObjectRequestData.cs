@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((Autodesk.Max.IGetSubObjectRequestData) obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IGetSubObjectRequestData);
         }
 
         unsafe public virtual Autodesk.Max.ISubObjAxisCallback Cb

@@ -95,7 +95,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((Autodesk.Max.IGetTimeDataRequest) obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IGetTimeDataRequest);
         }
 
         unsafe public virtual int Time

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
         public virtual bool Equals(IGripChangedCallback other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IGripChangedCallback)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IGripChangedCallback); }
         #endregion
         #endregion
         #region Internal Type Data

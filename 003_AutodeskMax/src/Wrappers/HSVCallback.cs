@@ -81,9 +81,7 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// The cast throws InvalidCastException when obj does not implement IHSVCallback,
-			// rather than returning false.
-			return obj != null && Equals((IHSVCallback)obj);
+			return obj != null && Equals(obj as IHSVCallback);
 		}
 
 		/// <summary>

@@ -71,7 +71,7 @@ public class HardwareMaterial : IImplementable, IUnmanagedContainerHardwareMater
 	{
 		if (obj != null)
 		{
-			return Equals((Autodesk.Max.IHardwareMaterial)obj);
+			return Equals(obj as Autodesk.Max.IHardwareMaterial);
 		}
 		return false;
 	}

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals((Autodesk.Max.IHashTabMapper)obj) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IHashTabMapper) : (bool)false;
         }
 
         #endregion IEquatable members

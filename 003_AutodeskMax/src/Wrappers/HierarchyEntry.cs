@@ -81,10 +81,9 @@ ptr = NativePointer;
                       
     [return:  MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null obj that is not an IHierarchyEntry throws InvalidCastException.
       if (obj == null) return false;
       return 
-      Equals((IHierarchyEntry)obj);
+      Equals(obj as IHierarchyEntry);
     }
     
     /// <summary>

@@ -45,7 +45,7 @@ public partial class IATSClientAccess : IImplementable , IUnmanagedContainerIATS
 		}
 		public override bool Equals(object obj) {
 			if (obj!=null)
-				return Equals((IIATSClientAccess) obj);
+				return Equals(obj as IIATSClientAccess);
 			else return false;
 		}
 		/// <summary>

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IIActionItemOverride other){return (other == null)?false:(GetHashCode() == other.Implementation.GetHashCode());}
 
 		[return: MarshalAs (UnmanagedType.U1)]
-		public override bool Equals(object obj){return (obj != null)?Equals((Autodesk.Max.IIActionItemOverride)obj):false;}
+		public override bool Equals(object obj){return (obj != null)?Equals(obj as Autodesk.Max.IIActionItemOverride):false;}
 
 		/// <summary>
 		/// Releases nothing, whether or not the wrapper was created owning.

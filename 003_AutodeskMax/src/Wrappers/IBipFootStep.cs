@@ -80,9 +80,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj that is not an IIBipFootStep makes the cast throw
-            // InvalidCastException.
-            return ((obj != null) ? this.Equals((IIBipFootStep) obj) : false);
+            return ((obj != null) ? this.Equals(obj as IIBipFootStep) : false);
         }
 
         /// <summary>

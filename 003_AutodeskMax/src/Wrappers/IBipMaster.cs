@@ -90,9 +90,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null object that is not an IIBipMaster makes this cast throw rather than
-			// return false.
-			return obj is null ? false : Equals((IIBipMaster)obj);
+			return obj is null ? false : Equals(obj as IIBipMaster);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)

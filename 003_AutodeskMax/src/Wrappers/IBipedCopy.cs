@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             // obj must be null or an IIBipedCopy; null gives false.
-            return obj != null ? Equals((Autodesk.Max.IIBipedCopy)obj) : false;
+            return obj != null ? Equals(obj as Autodesk.Max.IIBipedCopy) : false;
         }
 
         protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             // obj must be null or an IIBipedExport; null gives false.
-            return obj != null ? Equals((Autodesk.Max.IIBipedExport)obj) : false;
+            return obj != null ? Equals(obj as Autodesk.Max.IIBipedExport) : false;
         }
 
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

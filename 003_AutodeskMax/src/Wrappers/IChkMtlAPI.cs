@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-			return obj != null && Equals((IIChkMtlAPI)obj);
+			return obj != null && Equals(obj as IIChkMtlAPI);
 		}
 
         [HandleProcessCorruptedStateExceptions]

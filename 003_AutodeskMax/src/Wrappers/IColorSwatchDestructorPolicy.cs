@@ -71,8 +71,7 @@ namespace Autodesk.Max.Wrappers {
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null argument of another type makes this cast throw.
-      return (obj != null) ? Equals((IIColorSwatchDestructorPolicy) obj) : false;
+      return (obj != null) ? Equals(obj as IIColorSwatchDestructorPolicy) : false;
     }
 
     [HandleProcessCorruptedStateExceptions]

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
       return (GetHashCode() == other.Implementation.GetHashCode());
     }
     public override bool Equals(System.Object obj) {
-      if (obj is IICopyCollection) return Equals((IICopyCollection)obj);
+      if (obj is IICopyCollection) return Equals(obj as IICopyCollection);
       return false;
     }
     #endregion

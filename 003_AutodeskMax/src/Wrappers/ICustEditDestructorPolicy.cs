@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers {
       }
 
       public override bool Equals(object obj) {
-         return obj != null ? Equals((Autodesk.Max.IICustEditDestructorPolicy) obj) : false;
+         return obj != null ? Equals(obj as Autodesk.Max.IICustEditDestructorPolicy) : false;
       }
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose(bool disposing) {

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Wrappers {
       }
 
       public override bool Equals(object obj) {
-         return obj != null ? Equals((Autodesk.Max.IICustSeparatorDestructorPolicy) obj) : false;
+         return obj != null ? Equals(obj as Autodesk.Max.IICustSeparatorDestructorPolicy) : false;
       }
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose(bool disposing) {

@@ -134,7 +134,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj != null)
-        return Equals((Autodesk.Max.IICustStatusDestructorPolicy) obj);
+        return Equals(obj as Autodesk.Max.IICustStatusDestructorPolicy);
       else
         return false;
     }

@@ -130,7 +130,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj != null)
-        return Equals((Autodesk.Max.IICustStatusEditDestructorPolicy) obj);
+        return Equals(obj as Autodesk.Max.IICustStatusEditDestructorPolicy);
       else
         return false;
     }

@@ -131,7 +131,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj != null)
-        return Equals((Autodesk.Max.IICustToolbarDestructorPolicy) obj);
+        return Equals(obj as Autodesk.Max.IICustToolbarDestructorPolicy);
       else
         return false;
     }

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			
-			return Equals((Autodesk.Max.IIDADWindowDestructorPolicy)obj);
+			return Equals(obj as Autodesk.Max.IIDADWindowDestructorPolicy);
 			
 		}
 

@@ -70,7 +70,7 @@ public class IDataObject : IImplementable, IUnmanagedContainerIDataObject, IIDat
 	{
 		if (obj != null)
 		{
-			return Equals((IIDataObject)obj);
+			return Equals(obj as IIDataObject);
 		}
 		return false;
 	}

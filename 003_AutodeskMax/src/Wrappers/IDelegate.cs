@@ -84,7 +84,7 @@ using System.Runtime.InteropServices ;
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IIDelegate)(obj)));
+                return this.Equals((obj as Autodesk.Max.IIDelegate));
             }
             else
             {

@@ -66,9 +66,7 @@ namespace Autodesk.Max.Wrappers {
 
         [return:MarshalAsAttribute(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // An argument of an unrelated type throws InvalidCastException from the cast instead
-            // of returning false.
-            return null != obj ? Equals((Autodesk.Max.IIDialogMonitorNotification)obj) : false;
+            return null != obj ? Equals(obj as Autodesk.Max.IIDialogMonitorNotification) : false;
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			
-			return Equals((Autodesk.Max.IIDxSceneManager)obj);
+			return Equals(obj as Autodesk.Max.IIDxSceneManager);
 			
 		}
 

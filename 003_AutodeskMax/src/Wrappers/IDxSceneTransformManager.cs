@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			
-			return Equals((Autodesk.Max.IIDxSceneTransformManager)obj);
+			return Equals(obj as Autodesk.Max.IIDxSceneTransformManager);
 			
 		}
 

@@ -28,9 +28,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Throws InvalidCastException if obj is not an IIEffectManager, rather than returning
-            // false.
-            return ((obj != null) && this.Equals((IIEffectManager) obj));
+            return ((obj != null) && this.Equals(obj as IIEffectManager));
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null) return false;
 
-			return Equals((IIEffectParser)obj);
+			return Equals(obj as IIEffectParser);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

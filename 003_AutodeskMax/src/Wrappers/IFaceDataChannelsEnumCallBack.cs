@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((IIFaceDataChannelsEnumCallBack)obj);
+            return obj == null ? false : Equals(obj as IIFaceDataChannelsEnumCallBack);
 
         }
 

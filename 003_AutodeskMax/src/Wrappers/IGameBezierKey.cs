@@ -91,9 +91,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj that is not an IIGameBezierKey throws InvalidCastException instead of
-			// returning false.
-			return (obj!=null?Equals((Autodesk.Max.IIGameBezierKey)obj):false);
+			return (obj!=null?Equals(obj as Autodesk.Max.IIGameBezierKey):false);
 		}
 
 		public virtual unsafe float Fintan

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return (obj!=null?Equals((Autodesk.Max.IIGameProperty)obj):false);
+			return (obj!=null?Equals(obj as Autodesk.Max.IIGameProperty):false);
 		}
 
 		/// <summary>

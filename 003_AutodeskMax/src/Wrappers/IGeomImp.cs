@@ -68,7 +68,7 @@ public class IGeomImp : IImplementable, IUnmanagedContainerIGeomImp, IIGeomImp
 	{
 		if (obj != null)
 		{
-			return Equals((IIGeomImp)obj);
+			return Equals(obj as IIGeomImp);
 		}
 		return false;
 	}

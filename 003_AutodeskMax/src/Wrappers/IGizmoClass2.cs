@@ -71,8 +71,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj must implement IIGizmoClass2, or the cast throws.
-            return ((obj != null) ? Equals((Autodesk.Max.IIGizmoClass2) obj) : false);
+            return ((obj != null) ? Equals(obj as Autodesk.Max.IIGizmoClass2) : false);
         }
 
         /// <summary>

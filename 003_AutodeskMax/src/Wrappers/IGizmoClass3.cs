@@ -69,8 +69,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj of any type not implementing IIGizmoClass3 makes the cast throw.
-            return ((obj != null) ? Equals((Autodesk.Max.IIGizmoClass3) obj) : false);
+            return ((obj != null) ? Equals(obj as Autodesk.Max.IIGizmoClass3) : false);
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return ((obj != null) ? Equals((Autodesk.Max.IIGraphRef) obj) : false);
+            return ((obj != null) ? Equals(obj as Autodesk.Max.IIGraphRef) : false);
         }
 
         /// <summary>

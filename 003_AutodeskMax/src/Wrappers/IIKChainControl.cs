@@ -78,14 +78,11 @@ namespace Autodesk.Max.Wrappers
         return GetHashCode() == other.Implementation.GetHashCode();
 	}
 
-	/// <summary>
-	/// A non-null obj that is not an IIIKChainControl throws InvalidCastException at the cast.
-	/// </summary>
 	unsafe override public bool Equals(object obj)
 	{
 	    if (obj == null)
 			return false;
-	    return Equals((Autodesk.Max.IIIKChainControl)obj);
+	    return Equals(obj as Autodesk.Max.IIIKChainControl);
 	}
 
 

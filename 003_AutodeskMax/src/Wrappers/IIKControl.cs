@@ -73,14 +73,11 @@ namespace Autodesk.Max.Wrappers
         return GetHashCode() == other.Implementation.GetHashCode();
 	}
 
-	/// <summary>
-	/// A non-null obj that is not an IIIKControl throws InvalidCastException at the cast.
-	/// </summary>
 	unsafe override public bool Equals(object obj)
 	{
 	    if (obj == null)
 			return false;
-	    return Equals((Autodesk.Max.IIIKControl)obj);
+	    return Equals(obj as Autodesk.Max.IIIKControl);
 	}
 
 

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj == null ? false : Equals((Autodesk.Max.IIImageViewer) obj);
+			return obj == null ? false : Equals(obj as Autodesk.Max.IIImageViewer);
 		}
 		/// <summary>
 		/// Dispose, protected, implements IDisposable

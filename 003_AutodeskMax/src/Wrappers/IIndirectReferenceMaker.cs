@@ -73,8 +73,7 @@ namespace Autodesk.Max.Wrappers
 		}
 		public override bool Equals(object obj)
 		{
-			// A non-null object of another type makes the cast throw rather than returning false.
-			return obj is null ? false : Equals((Autodesk.Max.IIIndirectReferenceMaker)obj);
+			return obj is null ? false : Equals(obj as Autodesk.Max.IIIndirectReferenceMaker);
 		}
 		protected virtual void Dispose(bool disposing)
 		{

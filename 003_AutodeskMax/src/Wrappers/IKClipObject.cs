@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj == null ? false : this.Equals((IIKClipObject)obj);
+			return obj == null ? false : this.Equals(obj as IIKClipObject);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)

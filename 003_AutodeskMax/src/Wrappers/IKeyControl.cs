@@ -108,10 +108,8 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IIKeyControl makes this cast throw instead of
-            // returning false.
             if (obj != null)
-                return this.Equals((Autodesk.Max.IIKeyControl)obj);
+                return this.Equals(obj as Autodesk.Max.IIKeyControl);
             else
                 return false;
         }

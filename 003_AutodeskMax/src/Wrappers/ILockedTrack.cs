@@ -109,10 +109,8 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IILockedTrack makes this cast throw
-            // InvalidCastException instead of returning false.
             if (obj != null)
-                return this.Equals((Autodesk.Max.IILockedTrack)obj);
+                return this.Equals(obj as Autodesk.Max.IILockedTrack);
             else
                 return false;
         }

@@ -88,9 +88,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // A non-null obj that is not an IILockedTrackClient makes this cast throw
-      // InvalidCastException instead of returning false.
-      return (obj != null) ? Equals((Autodesk.Max.IILockedTrackClient)obj) : false;
+      return (obj != null) ? Equals(obj as Autodesk.Max.IILockedTrackClient) : false;
     }
 
     /// <summary>

@@ -55,8 +55,7 @@ namespace Autodesk.Max.Wrappers {
     }
     public override bool Equals(object obj) {
       if (obj != null) {
-        // obj must implement IIMXtrack, otherwise the cast throws.
-        return Equals((IIMXtrack) obj);
+        return Equals(obj as IIMXtrack);
       }
       return false;
     }

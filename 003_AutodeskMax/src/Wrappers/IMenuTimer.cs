@@ -84,9 +84,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null argument must implement IIMenuTimer, or the cast throws
-            // InvalidCastException.
-            return obj is null? false : Equals((Autodesk.Max.IIMenuTimer) obj);
+            return obj is null? false : Equals(obj as Autodesk.Max.IIMenuTimer);
         }
         
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

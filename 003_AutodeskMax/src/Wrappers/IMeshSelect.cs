@@ -84,9 +84,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null argument must implement IIMeshSelect, or the cast throws
-            // InvalidCastException.
-            return obj is null? false : Equals((Autodesk.Max.IIMeshSelect) obj);
+            return obj is null? false : Equals(obj as Autodesk.Max.IIMeshSelect);
         }
         
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -76,8 +76,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj that is not IIMixer throws InvalidCastException.
-            return ((obj != null) ? this.Equals((IIMixer) obj) : false);
+            return ((obj != null) ? this.Equals(obj as IIMixer) : false);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -76,8 +76,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null obj of another type throws InvalidCastException on the cast.
-            return ((obj != null) ? this.Equals((IIMoFlow) obj) : false);
+            return ((obj != null) ? this.Equals(obj as IIMoFlow) : false);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

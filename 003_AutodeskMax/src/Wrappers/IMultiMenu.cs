@@ -71,9 +71,7 @@ namespace Autodesk.Max.Wrappers
 		}
 		public override bool Equals(object obj)
 		{
-			// A non-null object that is not an IIMultiMenu makes the cast throw instead of
-			// returning false.
-			return obj is null ? false : Equals((Autodesk.Max.IIMultiMenu)obj);
+			return obj is null ? false : Equals(obj as Autodesk.Max.IIMultiMenu);
 		}
 		protected virtual void Dispose(bool disposing)
 		{

@@ -79,10 +79,8 @@ namespace Autodesk.Max.Wrappers {
     
     [return:MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null obj is cast to IIParamMap, so an argument of any other type throws instead of
-      // returning false.
       if ((obj != null)) {
-        return this.Equals(((Autodesk.Max.IIParamMap)(obj)));
+        return this.Equals((obj as Autodesk.Max.IIParamMap));
       }
       else {
         return false;

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
         /// </summary>
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
         public virtual bool Equals(IIPoint3 other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IIPoint3)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPoint3); }
         #endregion
         #endregion
         #region Internal Type Data

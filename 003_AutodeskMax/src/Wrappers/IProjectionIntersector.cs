@@ -93,7 +93,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null && Equals((IIProjectionIntersector)obj);
+			return obj != null && Equals(obj as IIProjectionIntersector);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

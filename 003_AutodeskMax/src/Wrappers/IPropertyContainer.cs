@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((IIPropertyContainer)obj);
+            return obj == null ? false : Equals(obj as IIPropertyContainer);
 
         }
 

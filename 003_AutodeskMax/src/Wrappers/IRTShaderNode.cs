@@ -81,9 +81,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Null returns false. Any other object must implement IIRTShaderNode, or the cast
-			// throws InvalidCastException.
-			return (obj != null) ? Equals((IIRTShaderNode) obj) : false;
+			return (obj != null) ? Equals(obj as IIRTShaderNode) : false;
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -158,8 +156,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Null returns false. A non-IIRTShaderManager argument makes the cast throw.
-			return (obj != null) ? Equals((IIRTShaderManager) obj) : false;
+			return (obj != null) ? Equals(obj as IIRTShaderManager) : false;
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

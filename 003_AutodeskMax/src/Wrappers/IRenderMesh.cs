@@ -60,9 +60,7 @@ namespace Autodesk.Max.Wrappers
     
     public override bool Equals(object obj)
     {
-      // A non-null object that is not an IIRenderMesh makes this cast throw instead of returning
-      // false.
-      return (obj != null) ? Equals((Autodesk.Max.IIRenderMesh)obj) : false;
+      return (obj != null) ? Equals(obj as Autodesk.Max.IIRenderMesh) : false;
     }
     
     protected virtual void Dispose(bool disposing)

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Wrappers
         
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            return obj == null ? false : Equals((Autodesk.Max.IIReshading)obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IIReshading);
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

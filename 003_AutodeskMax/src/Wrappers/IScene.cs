@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj == null ? false : Equals((Autodesk.Max.IIScene)obj);
+			return obj == null ? false : Equals(obj as Autodesk.Max.IIScene);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers {
 		}
 		
 		public override bool Equals(object obj) {
-			return obj == null ? false : Equals((IISectList)obj); 
+			return obj == null ? false : Equals(obj as IISectList); 
 		}
 	
 		/// <summary>

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Wrappers {
 		}
 		
 		public override bool Equals(object obj) {
-			return obj == null ? false : Equals((IISect)obj); 
+			return obj == null ? false : Equals(obj as IISect); 
 		}
 	
 		/// <summary>

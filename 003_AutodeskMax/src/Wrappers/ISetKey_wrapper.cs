@@ -55,7 +55,7 @@ namespace Autodesk.Max.Wrappers {
 		}
 		
 		public override bool Equals(object obj) {
-			return obj == null ? false : Equals((IISetKey)obj); 
+			return obj == null ? false : Equals(obj as IISetKey); 
 		}
 		/// <summary>
 		/// This frees nothing; the native ISetKey is never released through this wrapper.

@@ -82,9 +82,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				// An obj of another type makes this cast throw InvalidCastException instead of
-				// returning false.
-				return Equals((IISpinnerControlDestructorPolicy)obj);
+				return Equals(obj as IISpinnerControlDestructorPolicy);
 			}
 			return false;
 		}

@@ -51,10 +51,7 @@ namespace Autodesk.Max.Wrappers {
       // types over one pointer match.
       return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
     }
-    /// <summary>
-    /// A non-null obj that is not an IISplineOps makes the cast throw.
-    /// </summary>
-    public override bool Equals(object obj) { return obj == null ? false : Equals((Autodesk.Max.IISplineOps)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineOps); }
 
     protected virtual void Dispose(bool disposing) {
     }

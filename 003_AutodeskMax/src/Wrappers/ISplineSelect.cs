@@ -50,10 +50,7 @@ namespace Autodesk.Max.Wrappers {
       // address.
       return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
     }
-    /// <summary>
-    /// obj must implement IISplineSelect; any other non-null type makes the cast throw.
-    /// </summary>
-    public override bool Equals(object obj) { return obj == null ? false : Equals((Autodesk.Max.IISplineSelect)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineSelect); }
 
     protected virtual void Dispose(bool disposing) {
     }

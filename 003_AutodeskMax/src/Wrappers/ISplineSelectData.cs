@@ -50,10 +50,7 @@ namespace Autodesk.Max.Wrappers {
       // address.
       return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
     }
-    /// <summary>
-    /// A non-null obj that is not an IISplineSelectData makes the cast throw.
-    /// </summary>
-    public override bool Equals(object obj) { return obj == null ? false : Equals((Autodesk.Max.IISplineSelectData)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISplineSelectData); }
 
     protected virtual void Dispose(bool disposing) {
     }

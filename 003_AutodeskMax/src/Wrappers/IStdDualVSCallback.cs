@@ -71,8 +71,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				// A non-matching obj type throws InvalidCastException instead of returning false.
-				return Equals((IIStdDualVSCallback)obj);
+				return Equals(obj as IIStdDualVSCallback);
 			}
 			return false;
 		}

@@ -69,7 +69,7 @@ public class IStorage : IImplementable, IUnmanagedContainerIStorage, IIStorage
 	{
 		if (obj != null)
 		{
-			return Equals((IIStorage)obj);
+			return Equals(obj as IIStorage);
 		}
 		return false;
 	}

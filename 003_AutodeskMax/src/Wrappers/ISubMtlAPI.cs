@@ -49,10 +49,7 @@ namespace Autodesk.Max.Wrappers {
       // Compares with the hash of other's Implementation, so equality follows the native pointer.
       return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
     }
-    /// <summary>
-    /// A non-null obj of another type makes the cast throw.
-    /// </summary>
-    public override bool Equals(object obj) { return obj == null ? false : Equals((Autodesk.Max.IISubMtlAPI)obj); }
+    public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Autodesk.Max.IISubMtlAPI); }
 
     protected virtual void Dispose(bool disposing) {
     }

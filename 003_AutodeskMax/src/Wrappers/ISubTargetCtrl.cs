@@ -69,8 +69,7 @@ namespace Autodesk.Max.Wrappers {
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // Any obj that does not implement IISubTargetCtrl throws InvalidCastException.
-      return (obj == null) ? false : Equals((IISubTargetCtrl)obj);
+      return (obj == null) ? false : Equals(obj as IISubTargetCtrl);
     }
 
     /// <summary>

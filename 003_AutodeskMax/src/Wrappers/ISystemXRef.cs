@@ -65,8 +65,7 @@ namespace Autodesk.Max.Wrappers {
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // Casts obj; an object that does not implement IISystemXRef throws InvalidCastException.
-      return (obj == null) ? false : Equals((IISystemXRef)obj);
+      return (obj == null) ? false : Equals(obj as IISystemXRef);
     }
 
     protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing) { 

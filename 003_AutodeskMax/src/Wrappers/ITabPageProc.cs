@@ -67,7 +67,7 @@ namespace Autodesk.Max.Wrappers {
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      return (obj == null) ? false : Equals((IITabPageProc)obj);
+      return (obj == null) ? false : Equals(obj as IITabPageProc);
     }
 
     [HandleProcessCorruptedStateExceptions]

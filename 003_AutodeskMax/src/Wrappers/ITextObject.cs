@@ -138,9 +138,7 @@ namespace Autodesk.Max.Wrappers
             if (obj == null)
                 return false;
 
-            // Any argument that does not implement IITextObject makes this cast throw
-            // InvalidCastException.
-            return Equals((IITextObject)obj);
+            return Equals(obj as IITextObject);
         }
 
         /// <summary>

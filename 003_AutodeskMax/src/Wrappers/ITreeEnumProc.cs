@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals((Autodesk.Max.IITreeEnumProc)obj) : (bool)false;
+            return obj != null ? Equals(obj as Autodesk.Max.IITreeEnumProc) : (bool)false;
         }
 
         #endregion IEquatable members

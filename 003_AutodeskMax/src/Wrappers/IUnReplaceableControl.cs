@@ -127,9 +127,7 @@ namespace Autodesk.Max.Wrappers {
       /// <returns>True if two instances of IIUnReplaceableControl are equal, false if they are not.</returns>
       [return: MarshalAs(UnmanagedType.U1)]
       public override bool Equals(object obj) {
-            // A non-null object that is not an IIUnReplaceableControl makes this cast throw rather
-            // than return false.
-            return obj != null?Equals((Autodesk.Max.IIUnReplaceableControl)(obj)):false;
+            return obj != null?Equals(obj as Autodesk.Max.IIUnReplaceableControl):false;
       }
       
       /// <summary>

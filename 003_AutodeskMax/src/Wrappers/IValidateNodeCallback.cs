@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			
-			return Equals((Autodesk.Max.IIValidateNodeCallback)obj);
+			return Equals(obj as Autodesk.Max.IIValidateNodeCallback);
 			
 		}
 

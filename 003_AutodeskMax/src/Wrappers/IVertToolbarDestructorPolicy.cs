@@ -94,7 +94,7 @@ namespace Autodesk.Max.Wrappers
 				{
 						if (obj != null)
 						{
-								return Equals((IIVertToolbarDestructorPolicy)obj);
+								return Equals(obj as IIVertToolbarDestructorPolicy);
 						}
 						else
 						{

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 				return false;
 			}
 			
-			return Equals((Autodesk.Max.IIVertexShader)obj);
+			return Equals(obj as Autodesk.Max.IIVertexShader);
 			
 		}
 

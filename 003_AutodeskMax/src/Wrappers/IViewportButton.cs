@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
 				{
 						if (obj != null)
 						{
-								return Equals((IIViewportButton)obj);
+								return Equals(obj as IIViewportButton);
 						}
 						else
 						{

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((Autodesk.Max.IIWaveSound)obj);
+                return Equals(obj as Autodesk.Max.IIWaveSound);
             return false;
         }
 

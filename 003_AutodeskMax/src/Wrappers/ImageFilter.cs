@@ -82,9 +82,7 @@ namespace Autodesk.Max.Wrappers
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj that is not an IImageFilter makes the cast throw instead of returning
-			// false.
-			return obj != null && Equals((IImageFilter)obj);
+			return obj != null && Equals(obj as IImageFilter);
 		}
 
 		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

@@ -112,7 +112,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = Equals((IImageFilterInfo) obj);
+                result = Equals(obj as IImageFilterInfo);
             }
             else
             {

@@ -136,7 +136,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((Autodesk.Max.IInterfaceServer)obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IInterfaceServer);
         }
         #endregion
 

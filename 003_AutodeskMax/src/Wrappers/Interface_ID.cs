@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((Autodesk.Max.IInterface_ID)(obj)));
+        return this.Equals((obj as Autodesk.Max.IInterface_ID));
       }
       else {
         return false;

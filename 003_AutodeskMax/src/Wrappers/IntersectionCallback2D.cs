@@ -48,7 +48,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IIntersectionCallback2D other){return (other == null)?false:(GetHashCode() == other.Implementation.GetHashCode());}
 
 		[return: MarshalAs (UnmanagedType.U1)]
-		public override bool Equals(object obj){return (obj != null)?Equals((Autodesk.Max.IIntersectionCallback2D)obj):false;}
+		public override bool Equals(object obj){return (obj != null)?Equals(obj as Autodesk.Max.IIntersectionCallback2D):false;}
 
 		/// <summary>
 		/// Releases nothing; the native object's lifetime is handled outside this wrapper.

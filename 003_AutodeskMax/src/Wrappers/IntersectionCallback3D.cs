@@ -49,7 +49,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IIntersectionCallback3D other){return (other == null)?false:(GetHashCode() == other.Implementation.GetHashCode());}
 
 		[return: MarshalAs (UnmanagedType.U1)]
-		public override bool Equals(object obj){return (obj != null)?Equals((Autodesk.Max.IIntersectionCallback3D)obj):false;}
+		public override bool Equals(object obj){return (obj != null)?Equals(obj as Autodesk.Max.IIntersectionCallback3D):false;}
 
 		/// <summary>
 		/// Nothing is freed here; the native callback is not released through this wrapper.

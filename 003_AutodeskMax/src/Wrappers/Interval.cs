@@ -77,8 +77,7 @@ public partial class Interval : IImplementable,IUnmanagedContainerInterval,IInte
   {
     if (obj != null)
     {
-      // Throws InvalidCastException for a non-null object that is not an IInterval.
-      return this.Equals((IInterval)obj);
+      return this.Equals(obj as IInterval);
     }
     return false;
   }

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Wrappers
 		public virtual bool Equals(Autodesk.Max.IItemID other){return (other == null)?false:(GetHashCode() == other.Implementation.GetHashCode());}
 
 		[return: MarshalAs (UnmanagedType.U1)]
-		public override bool Equals(object obj){return (obj != null)?Equals((Autodesk.Max.IItemID)obj):false;}
+		public override bool Equals(object obj){return (obj != null)?Equals(obj as Autodesk.Max.IItemID):false;}
 
 		/// <summary>
 		/// MpMenu reads and writes the first pointer-sized field of the native ItemID as an IMenu*.

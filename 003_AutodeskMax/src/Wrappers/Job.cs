@@ -78,7 +78,7 @@ public override bool Equals(object obj) {
 bool result;
 
 if (obj != null) {
- result = Equals((IJob)obj);
+ result = Equals(obj as IJob);
 } else {
  result = false;
 }

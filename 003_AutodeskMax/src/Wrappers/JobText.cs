@@ -96,7 +96,7 @@ using Autodesk.Max;
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         override public bool Equals(object obj)
         {
-            return obj != null && Equals((IJobText)obj);
+            return obj != null && Equals(obj as IJobText);
         }
     
         /// <summary>

@@ -69,8 +69,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			// obj must be null or an ILayer. Other types throw on the cast.
-			return Equals((Autodesk.Max.ILayer)obj);
+			return Equals(obj as Autodesk.Max.ILayer);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

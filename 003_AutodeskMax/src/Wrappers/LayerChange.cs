@@ -95,8 +95,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Casting an object that is not an ILayerChange throws InvalidCastException.
-            return obj != null && Equals((ILayerChange)obj);
+            return obj != null && Equals(obj as ILayerChange);
         }
         #endregion
 

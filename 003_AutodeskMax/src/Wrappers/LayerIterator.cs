@@ -67,9 +67,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			// A non-null obj that is not an ILayerIterator throws on the cast instead of returning
-			// false.
-			return Equals((ILayerIterator)obj);
+			return Equals(obj as ILayerIterator);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

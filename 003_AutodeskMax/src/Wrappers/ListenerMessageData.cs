@@ -86,8 +86,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// obj must implement IListenerMessageData, or the cast throws InvalidCastException.
-			return (obj != null) ? Equals((IListenerMessageData)obj) : false;
+			return (obj != null) ? Equals(obj as IListenerMessageData) : false;
 		}
 
 		public virtual unsafe UIntPtr WParam {

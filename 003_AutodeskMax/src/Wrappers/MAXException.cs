@@ -108,7 +108,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return ((obj != null) ? this.Equals((Autodesk.Max.IMAXException) obj) : false);
+            return ((obj != null) ? this.Equals(obj as Autodesk.Max.IMAXException) : false);
         }
 
         public virtual string Message

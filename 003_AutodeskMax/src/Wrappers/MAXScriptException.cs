@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj == null ? false : this.Equals((IMAXScriptException) obj);
+      return obj == null ? false : this.Equals(obj as IMAXScriptException);
     }
 
     unsafe public virtual void CaptureMXSCallstack()

@@ -86,9 +86,7 @@ namespace Autodesk.Max.Wrappers
       [return: System.Runtime.InteropServices.MarshalAsAttribute (System.Runtime.InteropServices.UnmanagedType.U1)]
       public override bool Equals(object obj)
       {
-         // A non-null obj that is not an IMAXScriptPrefs makes the cast throw instead of returning
-         // false.
-         return obj == null ? false : Equals((Autodesk.Max.IMAXScriptPrefs)obj);
+         return obj == null ? false : Equals(obj as Autodesk.Max.IMAXScriptPrefs);
       }
       
       public virtual void Reset()

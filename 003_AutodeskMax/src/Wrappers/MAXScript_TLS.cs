@@ -35,7 +35,7 @@ public partial class MAXScript_TLS :
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
-    { return obj != null && Equals(((Autodesk.Max.IMAXScript_TLS) obj)); }
+    { return obj != null && Equals((obj as Autodesk.Max.IMAXScript_TLS)); }
 
     public virtual unsafe global::MAXScript_TLS* @unmanaged()
     { return unmanaged_; }

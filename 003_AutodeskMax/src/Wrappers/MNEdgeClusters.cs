@@ -77,14 +77,10 @@ public partial class MNEdgeClusters : Autodesk.Max.IImplementable, IUnmanagedCon
             return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
         }
     }
-    /// <summary>
-    /// Casts obj directly, so a non-null object that is not an IMNEdgeClusters throws
-    /// InvalidCastException.
-    /// </summary>
     [return: MarshalAs (UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-        return obj != null ? Equals((Autodesk.Max.IMNEdgeClusters)obj) : false;
+        return obj != null ? Equals(obj as Autodesk.Max.IMNEdgeClusters) : false;
     }
     /// <summary>
     /// The getter builds a fresh non-owning Tab over the native object on each access. The setter

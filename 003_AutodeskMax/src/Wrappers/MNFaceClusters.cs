@@ -72,13 +72,10 @@ public partial class MNFaceClusters : Autodesk.Max.IImplementable, IUnmanagedCon
             return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
         }
     }
-    /// <summary>
-    /// Casts obj directly; a non-null object of another type throws InvalidCastException.
-    /// </summary>
     [return: MarshalAs (UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-        return obj != null ? Equals((Autodesk.Max.IMNFaceClusters)obj) : false;
+        return obj != null ? Equals(obj as Autodesk.Max.IMNFaceClusters) : false;
     }
     /// <summary>
     /// The getter returns a new non-owning Tab on every access. The setter requires value to wrap a

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
     
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals((IMNFaceElement)obj) : false;
+            return obj != null ? Equals(obj as IMNFaceElement) : false;
         }
 
 

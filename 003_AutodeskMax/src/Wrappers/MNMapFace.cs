@@ -76,9 +76,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            // obj must implement IMNMapFace. Any other type makes the cast throw
-            // InvalidCastException instead of returning false.
-            return obj != null ? Equals((IMNMapFace)obj) : false;
+            return obj != null ? Equals(obj as IMNMapFace) : false;
         }
 
         public virtual void Init()

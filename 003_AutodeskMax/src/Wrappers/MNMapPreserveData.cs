@@ -75,8 +75,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            // obj must implement IMNMapPreserveData, or the cast throws InvalidCastException.
-            return obj != null ? Equals((IMNMapPreserveData)obj) : false;
+            return obj != null ? Equals(obj as IMNMapPreserveData) : false;
         }
 
         public virtual void Clear()

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
 
         public override bool Equals(object obj)
         {
-            return obj != null ? Equals((IMNMeshBorder)obj) : false;
+            return obj != null ? Equals(obj as IMNMeshBorder) : false;
         }
 
         public virtual void Clear()

@@ -118,10 +118,8 @@ namespace Autodesk.Max.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Any non-null obj is cast to IMNMeshUtilities. An object of an unrelated type throws
-            // InvalidCastException here instead of returning false.
             if (obj is not null)
-                return this.Equals(((Autodesk.Max.IMNMeshUtilities)obj));
+                return this.Equals((obj as Autodesk.Max.IMNMeshUtilities));
             else
                 return false;
         }

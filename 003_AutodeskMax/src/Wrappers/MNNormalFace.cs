@@ -125,9 +125,8 @@ namespace Autodesk.Max.Wrappers
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null argument of any other type throws InvalidCastException at this cast.
             if (obj is not null)
-                return this.Equals(((Autodesk.Max.IMNNormalFace)obj));
+                return this.Equals((obj as Autodesk.Max.IMNNormalFace));
             else
                 return false;
         }

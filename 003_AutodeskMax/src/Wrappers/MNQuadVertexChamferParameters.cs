@@ -64,7 +64,7 @@ namespace Autodesk.Max.Wrappers {
     }
     public override bool Equals(object obj) {
       if (obj != null) {
-        return Equals((IMNQuadVertexChamferParameters) obj);
+        return Equals(obj as IMNQuadVertexChamferParameters);
       }
       return false;
     }

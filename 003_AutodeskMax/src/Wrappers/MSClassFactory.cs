@@ -72,7 +72,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(System.Object obj)
     {
       if(obj != null)
-        return Equals((Autodesk.Max.IMSClassFactory)obj);
+        return Equals(obj as Autodesk.Max.IMSClassFactory);
       else
         return false;
     }

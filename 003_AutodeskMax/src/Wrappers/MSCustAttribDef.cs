@@ -74,7 +74,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(System.Object obj)
     {
       if(obj != null)
-        return Equals((Autodesk.Max.IMSCustAttribDef)obj);
+        return Equals(obj as Autodesk.Max.IMSCustAttribDef);
       else
         return false;
     }

@@ -80,9 +80,7 @@ public partial class MSOLEObject : IImplementable, IUnmanagedContainerMSOLEObjec
     bool result;
 
     if (obj != null) {
-      // A non-null object that is not an IMSOLEObject throws InvalidCastException here rather than
-      // returning false.
-      result = Equals((IMSOLEObject) obj);
+      result = Equals(obj as IMSOLEObject);
     } else {
       result = false;
     }

@@ -71,8 +71,7 @@ namespace Autodesk.Max.Wrappers
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
     {
-      // A non-null obj of another type makes the cast throw InvalidCastException.
-      return (obj != null)? Equals((Autodesk.Max.IMainThreadTask)obj): false;
+      return (obj != null)? Equals(obj as Autodesk.Max.IMainThreadTask): false;
     }
 
     /// <summary>

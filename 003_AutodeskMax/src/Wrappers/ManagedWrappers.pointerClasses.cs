@@ -126,9 +126,7 @@ namespace Autodesk.Max.Wrappers {
       if (obj == null){
         return false;
       }
-      // A non-null argument that does not implement IIBipDriver makes this cast throw instead of
-      // returning false.
-      return this.Equals((Autodesk.Max.IIBipDriver)(obj));
+      return this.Equals(obj as Autodesk.Max.IIBipDriver);
     }
     /// <summary />
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
@@ -363,8 +361,7 @@ namespace Autodesk.Max.Wrappers {
       if (obj == null){
         return false;
       }
-      // Passing an object that is not an IIMixDriven throws on the cast.
-      return this.Equals((Autodesk.Max.IIMixDriven)(obj));
+      return this.Equals(obj as Autodesk.Max.IIMixDriven);
     }
     /// <summary />
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -91,9 +91,7 @@ namespace Autodesk.Max.Wrappers
 		public override bool Equals(object obj) {
 			if (obj == null)
 				return false;
-			// obj must implement IMapBitArray; for any other type the cast throws instead of
-			// returning false.
-			return Equals((Autodesk.Max.IMapBitArray)obj);
+			return Equals(obj as Autodesk.Max.IMapBitArray);
 		}
 
 		public virtual unsafe void Set(int mapChannel, [MarshalAs(UnmanagedType.U1)] bool val) {

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if (obj != null) {
-                return Equals((Autodesk.Max.IMarketDefaults)obj);
+                return Equals(obj as Autodesk.Max.IMarketDefaults);
             } else {
                 return false;
             }

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Wrappers
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
-			return obj == null ? false : this.Equals((B.IMaxRefEntryData)obj);
+			return obj == null ? false : this.Equals(obj as B.IMaxRefEntryData);
 		}
 
 		public virtual unsafe string NodeName {

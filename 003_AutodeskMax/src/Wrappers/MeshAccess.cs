@@ -86,9 +86,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                // A non-null object that is not an IMeshAccess makes this cast throw
-                // InvalidCastException rather than return false.
-                result = Equals((Autodesk.Max.IMeshAccess)obj);
+                result = Equals(obj as Autodesk.Max.IMeshAccess);
             }
             else
             {

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = Equals((Autodesk.Max.IMeshCapPoly)obj);
+                result = Equals(obj as Autodesk.Max.IMeshCapPoly);
             }
             else
             {

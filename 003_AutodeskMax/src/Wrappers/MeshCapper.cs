@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = Equals((Autodesk.Max.IMeshCapper)obj);
+                result = Equals(obj as Autodesk.Max.IMeshCapper);
             }
             else
             {

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
             bool result;
             if (obj != null)
             {
-                result = Equals((Autodesk.Max.IMeshChamferData)obj);
+                result = Equals(obj as Autodesk.Max.IMeshChamferData);
             }
             else
             {

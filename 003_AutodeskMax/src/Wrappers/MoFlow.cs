@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			return Equals((Autodesk.Max.IMoFlow)obj);
+			return Equals(obj as Autodesk.Max.IMoFlow);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (obj != null)
             {
-                return Equals((IModContextEnumProc)obj);
+                return Equals(obj as IModContextEnumProc);
             }
             return false;
         }

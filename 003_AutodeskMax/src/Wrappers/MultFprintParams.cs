@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return ((obj != null) ? this.Equals((IMultFprintParams) obj) : false);
+            return ((obj != null) ? this.Equals(obj as IMultFprintParams) : false);
         }
 
         unsafe public virtual int Numnewfprints

@@ -92,10 +92,9 @@ public unsafe partial class NURBSProceeduralCurve : IImplementable, IUnmanagedCo
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
-		// A non-null obj that does not implement INURBSProceeduralCurve makes the cast throw.
 		if (obj != null)
 		{
-			return Equals((INURBSProceeduralCurve)obj);
+			return Equals(obj as INURBSProceeduralCurve);
 		}
 		return false;
 	}

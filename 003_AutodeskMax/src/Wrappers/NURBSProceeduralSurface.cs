@@ -91,10 +91,9 @@ public unsafe partial class NURBSProceeduralSurface : IImplementable, IUnmanaged
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
-		// A non-null obj must implement INURBSProceeduralSurface, or the cast throws.
 		if (obj != null)
 		{
-			return Equals((INURBSProceeduralSurface)obj);
+			return Equals(obj as INURBSProceeduralSurface);
 		}
 		return false;
 	}

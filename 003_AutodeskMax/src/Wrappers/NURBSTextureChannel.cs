@@ -85,7 +85,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((INURBSTextureChannel)obj);
+				return Equals(obj as INURBSTextureChannel);
 			}
 			return false;
 		}
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((INURBSTextureChannelSet)obj);
+				return Equals(obj as INURBSTextureChannelSet);
 			}
 			return false;
 		}

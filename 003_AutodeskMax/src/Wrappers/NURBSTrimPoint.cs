@@ -51,8 +51,7 @@ namespace Autodesk.Max.Wrappers{
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
-			// obj must implement INURBSTrimPoint, because the cast throws for any other type.
-			return obj != null ? Equals((Autodesk.Max.INURBSTrimPoint)obj) : false;
+			return obj != null ? Equals(obj as Autodesk.Max.INURBSTrimPoint) : false;
 		}
 		public virtual unsafe double Parameter {
 			get {

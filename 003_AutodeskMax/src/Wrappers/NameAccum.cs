@@ -67,8 +67,7 @@ namespace Autodesk.Max.Wrappers
         {
             if(obj == null)
                 return false;
-            // A non-INameAccum argument throws InvalidCastException instead of returning false.
-            return Equals((INameAccum)obj);
+            return Equals(obj as INameAccum);
         }
         /// <summary>
         /// Empty body. Even when owning is true, the native object is never freed here.

@@ -112,7 +112,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override bool Equals(object obj) => obj != null ? Equals((INameChange)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals(obj as INameChange) : false;
         /// <summary>
         /// This is the original name before it was changed.
         /// </summary>

@@ -109,9 +109,7 @@ namespace Autodesk.Max.Wrappers
         {
             if ((obj != null))
             {
-                // Casting throws for any object that is not an INewCollectableLinkedListItem,
-                // instead of returning false.
-                return Equals(((Autodesk.Max.INewCollectableLinkedListItem)(obj)));
+                return Equals((obj as Autodesk.Max.INewCollectableLinkedListItem));
             }
 
             return false;

@@ -54,11 +54,8 @@ namespace Autodesk.Max.Wrappers {
 			return GetHashCode() == ((IImplementable)other).Implementation.GetHashCode();
 		}
 		
-		/// <summary>
-		/// obj must implement INodeIterator; any other type makes the cast throw.
-		/// </summary>
 		public override bool Equals(object obj) {
-			return obj == null ? false : Equals((INodeIterator)obj); 
+			return obj == null ? false : Equals(obj as INodeIterator); 
 		}
 		/// <summary>
 		/// This releases nothing: the native iterator is never freed through this wrapper.

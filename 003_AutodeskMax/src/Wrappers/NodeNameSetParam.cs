@@ -104,9 +104,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Any non-null object that is not an INodeNameSetParam throws InvalidCastException
-			// here instead of returning false.
-			return (obj != null) ? Equals((INodeNameSetParam)(obj)) : false;
+			return (obj != null) ? Equals(obj as INodeNameSetParam) : false;
 		}
 		public virtual string Oldname
 		{

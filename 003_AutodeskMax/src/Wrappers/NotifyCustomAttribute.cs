@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override bool Equals(object obj) => obj != null ? Equals((INotifyCustomAttribute)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals(obj as INotifyCustomAttribute) : false;
         /// <summary>
         /// Get or Set owner.
         ///</summary>

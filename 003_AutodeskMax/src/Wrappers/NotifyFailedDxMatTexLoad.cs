@@ -100,9 +100,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null argument of any other type causes an InvalidCastException instead of a
-			// false result.
-			return (obj != null) ? Equals((INotifyFailedDxMatTexLoad)(obj)) : false;
+			return (obj != null) ? Equals(obj as INotifyFailedDxMatTexLoad) : false;
 		}
 		public virtual string FileName
 		{

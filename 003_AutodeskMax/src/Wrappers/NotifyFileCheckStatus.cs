@@ -101,8 +101,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null argument of a different type throws InvalidCastException.
-			return (obj != null) ? Equals((INotifyFileCheckStatus)(obj)) : false;
+			return (obj != null) ? Equals(obj as INotifyFileCheckStatus) : false;
 		}
 		public virtual string FilePath
 		{

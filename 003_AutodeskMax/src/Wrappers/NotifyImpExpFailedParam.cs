@@ -101,9 +101,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null argument that is not an INotifyImpExpFailedParam throws instead of
-			// returning false.
-			return (obj != null) ? Equals((INotifyImpExpFailedParam)(obj)) : false;
+			return (obj != null) ? Equals(obj as INotifyImpExpFailedParam) : false;
 		}
 		public virtual string FilePath
 		{

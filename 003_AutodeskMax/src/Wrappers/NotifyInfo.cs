@@ -111,7 +111,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override bool Equals(object obj) => obj != null ? Equals((INotifyInfo)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals(obj as INotifyInfo) : false;
         /// <summary>
         /// Internal use only
         ///</summary>

@@ -96,8 +96,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Passing a non-null object of another type throws InvalidCastException.
-			return (obj != null) ? Equals((INotifyModAddDelParam)(obj)) : false;
+			return (obj != null) ? Equals(obj as INotifyModAddDelParam) : false;
 		}
 		public virtual IINode Node
 		{

@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override bool Equals(object obj) => obj != null ? Equals((INotifyPostMerge2Param)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals(obj as INotifyPostMerge2Param) : false;
         /// <summary>
         /// INTERNAL USE ONLY - File saved version
         ///</summary>

@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override bool Equals(object obj) => obj != null ? Equals((INotifyPostMerge3Param)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals(obj as INotifyPostMerge3Param) : false;
         /// <summary>
         /// INTERNAL USE ONLY - Struct src_size
         ///</summary>

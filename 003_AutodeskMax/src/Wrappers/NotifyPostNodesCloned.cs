@@ -96,8 +96,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Any non-null argument of another type throws InvalidCastException.
-			return (obj != null) ? Equals((INotifyPostNodesCloned)(obj)) : false;
+			return (obj != null) ? Equals(obj as INotifyPostNodesCloned) : false;
 		}
 		public virtual IINodeTab OrigNodes
 		{

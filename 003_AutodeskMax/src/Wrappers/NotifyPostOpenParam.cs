@@ -110,7 +110,7 @@ namespace Autodesk.Max.Wrappers
         /// <see langword="false"/> otherwise.
         /// </returns>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        public override bool Equals(object obj) => obj != null ? Equals((INotifyPostOpenParam)obj) : false;
+        public override bool Equals(object obj) => obj != null ? Equals(obj as INotifyPostOpenParam) : false;
         /// <summary>
         /// INTERNAL USE ONLY - Bit mask for import/Linkage
         ///</summary>

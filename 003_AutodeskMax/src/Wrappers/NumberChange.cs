@@ -94,9 +94,7 @@ namespace Autodesk.Max.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if ((obj != null)) {
-                // A non-null obj that is not an INumberChange throws InvalidCastException here
-                // instead of returning false.
-                return this.Equals(((Autodesk.Max.INumberChange)(obj)));
+                return this.Equals((obj as Autodesk.Max.INumberChange));
             }
             else {
                 return false;

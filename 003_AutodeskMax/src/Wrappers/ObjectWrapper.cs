@@ -133,7 +133,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return obj != null && Equals((IObjectWrapper)obj);
+			return obj != null && Equals(obj as IObjectWrapper);
 		}
 
 		public virtual unsafe void Zero()

@@ -69,7 +69,7 @@ public class ParamBlock : IImplementable, IUnmanagedContainerParamBlock, Autodes
 	{
 		if (obj != null)
 		{
-			return Equals((Autodesk.Max.IParamBlock)obj);
+			return Equals(obj as Autodesk.Max.IParamBlock);
 		}
 		return false;
 	}

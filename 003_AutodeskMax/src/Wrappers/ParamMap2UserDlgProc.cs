@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj == null ? false : Equals((Autodesk.Max.IParamMap2UserDlgProc)obj);
+			return obj == null ? false : Equals(obj as Autodesk.Max.IParamMap2UserDlgProc);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)

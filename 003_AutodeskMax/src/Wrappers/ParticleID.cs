@@ -103,7 +103,7 @@ namespace Autodesk.Max.Wrappers
         [return:MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj != null && Equals((Autodesk.Max.IParticleID)obj);
+            return obj != null && Equals(obj as Autodesk.Max.IParticleID);
         }
         
         /// <summary>Index</summary>

@@ -87,8 +87,7 @@ namespace Autodesk.Max.Wrappers {
       [return: MarshalAs(UnmanagedType.U1)]
       override public bool Equals(object obj) {
         if ((obj != null)) {
-          // Throws InvalidCastException for a non-null object that is not an IParticleSys.
-          return Equals(((IParticleSys)(obj)));
+          return Equals((obj as IParticleSys));
         } else {
           return false;
         }
@@ -223,9 +222,7 @@ namespace Autodesk.Max.Wrappers {
       [return: MarshalAs(UnmanagedType.U1)]
       override public bool Equals(object obj) {
         if ((obj != null)) {
-          // Throws InvalidCastException for a non-null object that is not an
-          // ICustomParticleDisplay.
-          return Equals(((ICustomParticleDisplay)(obj)));
+          return Equals((obj as ICustomParticleDisplay));
         } else {
           return false;
         }

@@ -35,7 +35,7 @@ public class ScopedPrePostRefNotifyDependents :
 
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
-    { return obj != null && Equals(((Autodesk.Max.IScopedPrePostRefNotifyDependents) obj)); }
+    { return obj != null && Equals((obj as Autodesk.Max.IScopedPrePostRefNotifyDependents)); }
 
     public virtual unsafe global::ScopedPrePostRefNotifyDependents* @unmanaged()
     { return unmanaged_; }

@@ -83,9 +83,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // A non-null obj that is not an IIPatchOps throws InvalidCastException instead of returning
-      // false.
-      return Equals((Autodesk.Max.IIPatchOps) obj);
+      return Equals(obj as Autodesk.Max.IIPatchOps);
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -171,9 +169,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      // This casts like IPatchOps.Equals, so an unrelated non-null object throws
-      // InvalidCastException.
-      return Equals((Autodesk.Max.IIPatchSelect) obj);
+      return Equals(obj as Autodesk.Max.IIPatchSelect);
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -263,7 +259,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj == null) return false;
-      return Equals((Autodesk.Max.IIPatchSelectData) obj);
+      return Equals(obj as Autodesk.Max.IIPatchSelectData);
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

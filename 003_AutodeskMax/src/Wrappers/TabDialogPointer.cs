@@ -96,7 +96,7 @@ namespace Autodesk.Max.Wrappers
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
-      return obj != null ? Equals((ITabDialogPointer)obj) : false;
+      return obj != null ? Equals(obj as ITabDialogPointer) : false;
     }
     /// <summary>
     /// Wraps the held dialog without taking ownership, even when the held pointer is null.

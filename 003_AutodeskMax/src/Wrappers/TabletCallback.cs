@@ -45,8 +45,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     public override bool Equals(object obj) {
-      // A non-null obj must implement ITabletCallback, or the cast throws InvalidCastException.
-      return (obj == null) ? false : this.Equals((ITabletCallback) obj);
+      return (obj == null) ? false : this.Equals(obj as ITabletCallback);
     }
     
     [HandleProcessCorruptedStateExceptions] protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

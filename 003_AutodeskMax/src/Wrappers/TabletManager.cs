@@ -47,8 +47,7 @@ namespace Autodesk.Max.Wrappers {
     }
     
     public override bool Equals(object obj) {
-      // Non-null objects that are not ITabletManager make the cast throw InvalidCastException.
-      return (obj == null) ? false : this.Equals((ITabletManager) obj);
+      return (obj == null) ? false : this.Equals(obj as ITabletManager);
     }
     
     /// <summary>

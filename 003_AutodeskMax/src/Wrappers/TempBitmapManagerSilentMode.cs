@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
-      return obj != null ? Equals((ITempBitmapManagerSilentMode)obj) : false;
+      return obj != null ? Equals(obj as ITempBitmapManagerSilentMode) : false;
     }
     /// <summary>
     /// No ownership check here, so borrowed instances from the marshaler can restore too.

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
-      return obj != null ? Equals((ITempQuietMode)obj) : false;
+      return obj != null ? Equals(obj as ITempQuietMode) : false;
     }
     /// <summary>
     /// Works on any instance, owning or borrowed.

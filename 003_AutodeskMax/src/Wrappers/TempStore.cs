@@ -75,7 +75,7 @@ namespace Autodesk.Max.Wrappers
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
-      return obj != null ? Equals((ITempStore)obj) : false;
+      return obj != null ? Equals(obj as ITempStore) : false;
     }
     public virtual unsafe void ClearAll()
     {

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Wrappers
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
-      return obj != null ? Equals((ITemplate)obj) : false;
+      return obj != null ? Equals(obj as ITemplate) : false;
     }
     /// <summary>
     /// Reads and writes the first 4 bytes of the native object as an int. No range check is made,

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Wrappers
     }
     [return: MarshalAs(UnmanagedType.U1)]public override bool Equals(object obj)
     {
-      return obj != null ? Equals((ITemplate3D)obj) : false;
+      return obj != null ? Equals(obj as ITemplate3D) : false;
     }
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(ITexHandle other) {  if (other == null) return false; return this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode(); }
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override bool Equals(object obj) { return obj == null ? false : this.Equals((ITexHandle)obj); }
+		public override bool Equals(object obj) { return obj == null ? false : this.Equals(obj as ITexHandle); }
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
 		public void Dispose(){ Dispose(true); GC.SuppressFinalize(this); }
 	}

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers {
         }
 
         unsafe public override bool Equals(System.Object obj) {
-            return obj != null ? Equals((Autodesk.Max.ITexHandleMaker)obj) : false;
+            return obj != null ? Equals(obj as Autodesk.Max.ITexHandleMaker) : false;
         }
 
         protected virtual void Dispose(bool disposing) {

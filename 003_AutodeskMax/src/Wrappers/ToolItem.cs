@@ -90,7 +90,7 @@ namespace Autodesk.Max.Wrappers
     public override bool Equals(object obj)
     {
       if (obj != null)
-        return Equals((Autodesk.Max.IToolItem) obj);
+        return Equals(obj as Autodesk.Max.IToolItem);
       else
         return false;
     }

@@ -86,9 +86,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // obj must implement IToolTipExtender. Any other non-null type makes the cast throw
-      // InvalidCastException.
-      return obj != null && this.Equals((IToolTipExtender) obj);
+      return obj != null && this.Equals(obj as IToolTipExtender);
     }
 
     [HandleProcessCorruptedStateExceptions]

@@ -71,7 +71,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return obj is Autodesk.Max.ITranInfo ? this.Equals((Autodesk.Max.ITranInfo)obj) : false;
+            return obj is Autodesk.Max.ITranInfo ? this.Equals(obj as Autodesk.Max.ITranInfo) : false;
         }
 
         /// <summary>

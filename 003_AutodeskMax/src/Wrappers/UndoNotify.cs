@@ -274,9 +274,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals( object obj )
     {
-      // A non-null argument that is not an IImpNode throws InvalidCastException instead of
-      // returning false.
-      return obj != null ? Equals( (Autodesk.Max.IImpNode) obj ) : false;
+      return obj != null ? Equals( obj as Autodesk.Max.IImpNode ) : false;
     }
     // Garbage control
     protected virtual void Dispose( [MarshalAs( UnmanagedType.U1 )] bool disposing )
@@ -354,8 +352,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals( object obj )
     {
-      // A non-null argument that is not an IImpInterface throws InvalidCastException.
-      return obj != null ? Equals( (Autodesk.Max.IImpInterface) obj ) : false;
+      return obj != null ? Equals( obj as Autodesk.Max.IImpInterface ) : false;
     }
     // Garbage control
     protected virtual void Dispose( [MarshalAs( UnmanagedType.U1 )] bool disposing )

@@ -89,9 +89,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-            // A non-null object that is not an IUtilityObj makes the cast throw rather than return
-            // false.
-            return (obj != null) ? Equals((IUtilityObj)obj) : false;
+            return (obj != null) ? Equals(obj as IUtilityObj) : false;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]  bool disposing)

@@ -84,9 +84,8 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj that is not an IVEdge makes the cast throw.
 			if (obj != null)
-				return Equals((IVEdge)obj);
+				return Equals(obj as IVEdge);
 			return false;
 		}
 

@@ -92,7 +92,7 @@ namespace Autodesk.Max.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((Autodesk.Max.IValueLoader)(obj)));
+        return this.Equals((obj as Autodesk.Max.IValueLoader));
       }
       else {
         return false;

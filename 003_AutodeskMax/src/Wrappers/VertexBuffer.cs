@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
         #region Methods
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
         public virtual bool Equals(IVertexBuffer other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IVertexBuffer)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IVertexBuffer); }
         #endregion
         #endregion
         #region Internal Type Data

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((IVertexShaderCache)obj);
+				return Equals(obj as IVertexShaderCache);
 			}
 			return false;
 		}

@@ -89,9 +89,8 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj that is not an IViewFile makes this cast throw InvalidCastException.
 			if (obj != null)
-				return Equals((IViewFile)obj);
+				return Equals(obj as IViewFile);
 			return false;
 		}
 

@@ -83,9 +83,8 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj that is not an IViewWindowMetaData makes the cast throw.
 			if (obj != null)
-				return Equals((IViewWindowMetaData)obj);
+				return Equals(obj as IViewWindowMetaData);
 			return false;
 		}
 

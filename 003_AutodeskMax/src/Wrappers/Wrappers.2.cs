@@ -450,9 +450,7 @@ namespace Autodesk.Max.Wrappers
    bool result;
    if (obj != null)
    {
-    // obj must implement IFilterList. Any other type makes the cast throw InvalidCastException
-    // instead of returning false.
-    bool num = Equals((IFilterList)obj);
+    bool num = Equals(obj as IFilterList);
     result = num;
    }
    else
@@ -840,7 +838,7 @@ namespace Autodesk.Max.Wrappers
    bool result;
    if (obj != null)
    {
-    bool num = Equals((IFLTInterface)obj);
+    bool num = Equals(obj as IFLTInterface);
     result = num;
    }
    else

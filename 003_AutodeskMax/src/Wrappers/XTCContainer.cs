@@ -87,7 +87,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((IXTCContainer)obj);
+                return Equals(obj as IXTCContainer);
 
             return false;
         }

@@ -173,9 +173,7 @@ namespace Autodesk.Max.Wrappers {
             if ((obj == null)) {
                 return false;
             }
-            // An object that does not implement IIContainerUpdateReplacedNode makes this cast
-            // throw InvalidCastException instead of returning false.
-            return this.Equals(((Autodesk.Max.IIContainerUpdateReplacedNode)(obj)));
+            return this.Equals((obj as Autodesk.Max.IIContainerUpdateReplacedNode));
         }
         
         /// <summary>
@@ -544,9 +542,7 @@ namespace Autodesk.Max.Wrappers {
             if ((obj == null)) {
                 return false;
             }
-            // An object of any other type throws InvalidCastException here instead of returning
-            // false.
-            return this.Equals(((Autodesk.Max.IITargetedIO)(obj)));
+            return this.Equals((obj as Autodesk.Max.IITargetedIO));
         }
         
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
@@ -621,9 +617,7 @@ namespace Autodesk.Max.Wrappers {
             if ((obj == null)) {
                 return false;
             }
-            // An object of any other type throws InvalidCastException here instead of returning
-            // false.
-            return this.Equals(((Autodesk.Max.IICustomRenderPresets)(obj)));
+            return this.Equals((obj as Autodesk.Max.IICustomRenderPresets));
         }
         
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
@@ -884,9 +878,7 @@ namespace Autodesk.Max.Wrappers {
             if ((obj == null)) {
                 return false;
             }
-            // An object that does not implement IMacroButtonData throws InvalidCastException
-            // instead of returning false.
-            return this.Equals(((Autodesk.Max.IMacroButtonData)(obj)));
+            return this.Equals((obj as Autodesk.Max.IMacroButtonData));
         }
         
         public virtual unsafe int MacroType {

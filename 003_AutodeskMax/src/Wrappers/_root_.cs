@@ -70,7 +70,7 @@ namespace Autodesk.Max.Wrappers
             return GetHashCode() == other.Implementation.GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return Equals((IMeshData)obj); }
+        public override bool Equals(object obj) { return Equals(obj as IMeshData); }
         /// <summary>
         /// Id reads and writes the first 8 bytes of the native object as a 64-bit value, so the
         /// pointer must be non-null. The setter stores the UIntPtr's pointer value there.
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Wrappers
             return GetHashCode() == other.Implementation.GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return Equals((IWireMeshData)obj); }
+        public override bool Equals(object obj) { return Equals(obj as IWireMeshData); }
         public virtual UIntPtr Id { get { unsafe { return (UIntPtr)(ulong)(*(long*)unmanaged()); } } set { unsafe { *(long*)unmanaged() = (long)value.ToPointer(); } } }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Wrappers
             return GetHashCode() == other.Implementation.GetHashCode();
         }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return Equals((IMeshFaceData)obj); }
+        public override bool Equals(object obj) { return Equals(obj as IMeshFaceData); }
         public virtual UIntPtr Id { get { unsafe { return (UIntPtr)(ulong)(*(long*)unmanaged()); } } set { unsafe { *(long*)unmanaged() = (long)value.ToPointer(); } } }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			return Equals((Ianimal)obj);
+			return Equals(obj as Ianimal);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((Ibinding)obj);
+                return Equals(obj as Ibinding);
 
             return false;
         }

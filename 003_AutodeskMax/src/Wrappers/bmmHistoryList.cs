@@ -85,7 +85,7 @@ public unsafe partial class bmmHistoryList : Autodesk.Max.IImplementable, IUnman
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.IbmmHistoryList)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.IbmmHistoryList);
   }
   #endregion
   public virtual unsafe void SetDlgInfo(

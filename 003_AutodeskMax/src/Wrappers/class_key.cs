@@ -81,7 +81,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((Iclass_key)obj);
+                return Equals(obj as Iclass_key);
 
             return false;
         }

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((Iclass_table)obj);
+                return Equals(obj as Iclass_table);
 
             return false;
         }

@@ -128,9 +128,7 @@ public partial class UVTangentVectors:IImplementable, IUnmanagedContainerUVTange
 	}
 	[return:MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj) {
-		// The cast throws InvalidCastException for non-null objects that do not implement
-		// IUVTangentVectors.
-		return obj==null?false:Equals((IUVTangentVectors)obj);
+		return obj==null?false:Equals(obj as IUVTangentVectors);
 	}
 	/// <summary>
 	/// Reads the start of the native object as a Point3. The Point3 wrapper does not own that

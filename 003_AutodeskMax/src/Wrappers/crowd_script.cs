@@ -63,7 +63,7 @@ namespace Autodesk.Max.Wrappers
 		{
 			if (obj == null)
 				return false;
-			return Equals((Icrowd_script)obj);
+			return Equals(obj as Icrowd_script);
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

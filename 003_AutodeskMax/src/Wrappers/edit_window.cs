@@ -82,7 +82,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((Iedit_window)obj);
+                return Equals(obj as Iedit_window);
 
             return false;
         }

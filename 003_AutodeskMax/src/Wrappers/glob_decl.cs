@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (obj == null)
                 return false;
-            return this.Equals((Autodesk.Max.IIShadowLightData)obj);
+            return this.Equals(obj as Autodesk.Max.IIShadowLightData);
         }
 
         /// <summary>
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Wrappers
         {
             if (obj == null)
                 return false;
-            return this.Equals((Autodesk.Max.IISkinContextData)obj);
+            return this.Equals(obj as Autodesk.Max.IISkinContextData);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -77,7 +77,7 @@ public unsafe class mrShaderDesc : Autodesk.Max.IImplementable, IUnmanagedContai
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.ImrShaderDesc)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.ImrShaderDesc);
   }
   #endregion
   #region IDisposable methods

@@ -83,7 +83,7 @@ public unsafe partial class msgdata : Autodesk.Max.IImplementable, IUnmanagedCon
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.Imsgdata)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.Imsgdata);
   }
   #endregion
   /// <summary>

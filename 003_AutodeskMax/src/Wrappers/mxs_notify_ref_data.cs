@@ -84,7 +84,7 @@ public unsafe partial class mxs_notify_ref_data : Autodesk.Max.IImplementable, I
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.Imxs_notify_ref_data)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.Imxs_notify_ref_data);
   }
   #endregion
   /// <summary>

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((Inode_map)obj);
+                return Equals(obj as Inode_map);
             return false;
         }
 

@@ -106,7 +106,7 @@ namespace Autodesk.Max.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return ((obj != null) ? this.Equals((Autodesk.Max.Iparm_desc) obj) : false);
+            return ((obj != null) ? this.Equals(obj as Autodesk.Max.Iparm_desc) : false);
         }
 
         public virtual Autodesk.Max.IValue Name

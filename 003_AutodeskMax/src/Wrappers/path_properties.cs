@@ -85,7 +85,7 @@ public unsafe partial class path_properties : Autodesk.Max.IImplementable, IUnma
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.Ipath_properties)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.Ipath_properties);
   }
   #endregion
   /// <summary>

@@ -85,7 +85,7 @@ public unsafe partial class path_property : Autodesk.Max.IImplementable, IUnmana
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.Ipath_property)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.Ipath_property);
   }
   #endregion
   /// <summary>

@@ -119,7 +119,7 @@ namespace Autodesk.Max.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj == null ? false : this.Equals((Isrc_info) obj);
+      return obj == null ? false : this.Equals(obj as Isrc_info);
     }
 
     unsafe public virtual Isrc_info Next

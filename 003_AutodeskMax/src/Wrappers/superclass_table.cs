@@ -99,7 +99,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			if (obj != null) return this.Equals((Autodesk.Max.Isuperclass_table)obj);
+			if (obj != null) return this.Equals(obj as Autodesk.Max.Isuperclass_table);
 			return false;
 		}
 		

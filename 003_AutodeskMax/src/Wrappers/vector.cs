@@ -85,7 +85,7 @@ public unsafe partial class vector : Autodesk.Max.IImplementable, IUnmanagedCont
   public override bool Equals(
     object obj)
   {
-    return obj == null ? false : Equals((Autodesk.Max.Ivector)obj);
+    return obj == null ? false : Equals(obj as Autodesk.Max.Ivector);
   }
   #endregion
   /// <summary>

@@ -97,7 +97,7 @@ namespace Autodesk.Max.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			if (obj != null) return this.Equals((Autodesk.Max.Iz_stream_s)obj);
+			if (obj != null) return this.Equals(obj as Autodesk.Max.Iz_stream_s);
 			return false;
 		}
 		

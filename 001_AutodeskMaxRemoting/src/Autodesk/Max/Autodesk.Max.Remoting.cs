@@ -490,7 +490,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Implements System.Object
             /// </summary>
-            public override bool Equals(object obj) { return (obj == null) ? false : Equals((IRandom)obj); }
+            public override bool Equals(object obj) { return (obj == null) ? false : Equals(obj as IRandom); }
             /// <summary>
             /// Implements IEquatable<IRandom>
             /// </summary>
@@ -573,7 +573,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Implements System.Object
             /// </summary>
-            public override bool Equals(object obj) { return (obj == null) ? false : Equals((IRandGenerator)obj); }
+            public override bool Equals(object obj) { return (obj == null) ? false : Equals(obj as IRandGenerator); }
             /// <summary>
             /// Implements IEquatable<IRandGenerator>
             /// </summary>

@@ -103,12 +103,9 @@ namespace Autodesk.Max {
       /// alike.
       /// </summary>
       public override int GetHashCode() { return Implementation.GetHashCode(); }
-      /// <summary>
-      /// A non-null argument of another type makes the cast throw instead of returning false.
-      /// </summary>
       public override bool Equals(object obj) {
         if (obj == null) return false;
-        return this.Equals((IFaceSmooth) obj);
+        return this.Equals(obj as IFaceSmooth);
       }
       public bool Equals(IFaceSmooth other) {
         if ((object) other == null) return false;
@@ -511,7 +508,7 @@ namespace Autodesk.Max {
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public override bool Equals(object obj) {
         if (obj == null) return false;
-        return this.Equals((IFilterList) obj);
+        return this.Equals(obj as IFilterList);
       }
       public bool Equals(IFilterList other) {
         // The cast to object makes the null test a reference check even if an equality operator is
@@ -666,7 +663,7 @@ namespace Autodesk.Max {
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public override bool Equals(object obj) {
         if (obj == null) return false;
-        return this.Equals((IFilterManager) obj);
+        return this.Equals(obj as IFilterManager);
       }
       public bool Equals(IFilterManager other) {
         if ((object) other == null) return false;

@@ -68,9 +68,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
             {
                 return false;
             }
-            // An object that is not an IAssetId throws InvalidCastException here rather than
-            // returning false.
-            return this.Equals(((IAssetId)(obj)));
+            return this.Equals((obj as IAssetId));
         }
         
         public bool Equals(IAssetId other)

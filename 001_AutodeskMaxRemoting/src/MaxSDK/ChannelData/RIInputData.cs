@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((Autodesk.Max.MaxSDK.ChannelData.IIInputData)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.ChannelData.IIInputData);
         }
         public bool Equals(Autodesk.Max.MaxSDK.ChannelData.IIInputData other) {
             if ((object)other == null)

@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((Autodesk.Max.MaxSDK.ChannelData.IIOutputData)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.ChannelData.IIOutputData);
         }
         public bool Equals(Autodesk.Max.MaxSDK.ChannelData.IIOutputData other) {
             if ((object)other == null)

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((CM.IColorConverter<TSRC, TDST>)obj);
+			return Equals(obj as CM.IColorConverter<TSRC, TDST>);
 		}
 
 		public bool Equals(CM.IColorConverter<TSRC, TDST> other)

@@ -54,8 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// Throws InvalidCastException when obj is not an IIColorEngine.
-			return Equals((CM.IIColorEngine)obj);
+			return Equals(obj as CM.IIColorEngine);
 		}
 
 		public bool Equals(CM.IIColorEngine other)

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((CM.IIColorPipeline)obj);
+			return Equals(obj as CM.IIColorPipeline);
 		}
 
 		public bool Equals(CM.IIColorPipeline other)

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
         return false;
       }
       // A non-null argument is cast to the settings interface before comparing.
-      return this.Equals(((Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings)(obj)));
+      return this.Equals((obj as Autodesk.Max.MaxSDK.ColorManagement.IIModeSettings));
     }
     
     /// <summary>

@@ -54,9 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// A non-IImageLayoutInfo argument throws InvalidCastException instead of returning
-			// false.
-			return Equals((CM.IImageLayoutInfo)obj);
+			return Equals(obj as CM.IImageLayoutInfo);
 		}
 
 		public bool Equals(CM.IImageLayoutInfo other)

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((CM.IInputColorSpaceInfo)obj);
+			return Equals(obj as CM.IInputColorSpaceInfo);
 		}
 
 		public bool Equals(CM.IInputColorSpaceInfo other)

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            return Equals((Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader);
         }
         public bool Equals(Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader other) {
             if ((object)other == null)

@@ -30,9 +30,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
         public override bool Equals(object obj) {
             if (obj == null)
                 return false;
-            // An argument of any other type makes this cast throw InvalidCastException instead of
-            // returning false.
-            return Equals((Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy);
         }
         public bool Equals(Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy other) {
             if ((object)other == null)

@@ -46,7 +46,7 @@ public class RIContext: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IICo
     public override bool Equals(object obj)
     {
         if (obj==null) return false;
-        return Equals((Autodesk.Max.MaxSDK.GeomBind.IIContext)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IIContext);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IIContext other)

@@ -42,7 +42,7 @@ public class RIMesh: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IIMesh
     public override bool Equals(object obj)
     {
         if (obj==null) return false;
-        return Equals((Autodesk.Max.MaxSDK.GeomBind.IIMesh)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IIMesh);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IIMesh other)

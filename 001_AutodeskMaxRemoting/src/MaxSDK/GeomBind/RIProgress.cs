@@ -42,7 +42,7 @@ public class RIProgress: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IIP
     public override bool Equals(object obj)
     {
         if (obj==null) return false;
-        return Equals((Autodesk.Max.MaxSDK.GeomBind.IIProgress)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IIProgress);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IIProgress other)

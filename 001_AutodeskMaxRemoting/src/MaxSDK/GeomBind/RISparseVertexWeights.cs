@@ -42,7 +42,7 @@ public class RISparseVertexWeights: Proxy, IImplementable, Autodesk.Max.MaxSDK.G
     public override bool Equals(object obj)
     {
         if (obj==null) return false;
-        return Equals((Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights other)

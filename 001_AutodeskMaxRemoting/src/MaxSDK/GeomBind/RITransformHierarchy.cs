@@ -42,7 +42,7 @@ public class RITransformHierarchy: Proxy, IImplementable, Autodesk.Max.MaxSDK.Ge
     public override bool Equals(object obj)
     {
         if (obj==null) return false;
-        return Equals((Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy other)

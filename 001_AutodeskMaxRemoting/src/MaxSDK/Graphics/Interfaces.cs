@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter) obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter other)
         {
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial) obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial other)
         {
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix) obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix other)
         {
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IBlendState) obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IBlendState);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IBlendState other)
         {
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IConnectionPoint) obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IConnectionPoint);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IConnectionPoint other)
         {

@@ -35,9 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            // A non-null object that is not an IConsolidationData throws on this cast instead of
-            // returning false.
-            return Equals((IConsolidationData)obj);
+            return Equals(obj as IConsolidationData);
         }
         
         public bool Equals(IConsolidationData other)            {

@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            // The cast throws InvalidCastException for an unrelated type rather than returning
-            // false.
-            return this.Equals((Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType>)obj);
+            return this.Equals(obj as Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType>);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IDefaultLifeTimePolicy<RefObjectType> other)
         {

@@ -44,8 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            // Objects of another type throw on this cast instead of comparing unequal.
-            return this.Equals((Autodesk.Max.MaxSDK.Graphics.IDepthStencilState)obj);
+            return this.Equals(obj as Autodesk.Max.MaxSDK.Graphics.IDepthStencilState);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IDepthStencilState other)
         {

@@ -34,9 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            // Comparing with an object of another type throws from this cast rather than returning
-            // false.
-            return Equals((IDeviceCaps)obj);
+            return Equals(obj as IDeviceCaps);
         }
         
         public bool Equals(IDeviceCaps other)            {

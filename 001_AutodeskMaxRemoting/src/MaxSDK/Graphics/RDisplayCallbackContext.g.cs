@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)(obj)));
+            return this.Equals((obj as Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext));
         }
         
         /// <summary>

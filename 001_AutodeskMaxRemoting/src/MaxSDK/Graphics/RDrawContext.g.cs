@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            return this.Equals(((Autodesk.Max.MaxSDK.Graphics.IDrawContext)(obj)));
+            return this.Equals((obj as Autodesk.Max.MaxSDK.Graphics.IDrawContext));
         }
         
         /// <summary>

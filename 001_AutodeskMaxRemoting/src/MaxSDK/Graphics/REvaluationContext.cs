@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            // The cast throws for objects that are not IEvaluationContext.
-            return Equals((IEvaluationContext)obj);
+            return Equals(obj as IEvaluationContext);
         }
         
         public bool Equals(IEvaluationContext other)            {

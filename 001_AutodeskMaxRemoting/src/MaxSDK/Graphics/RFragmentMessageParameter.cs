@@ -35,9 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            // A non-null argument of another type makes this cast throw instead of returning
-            // false.
-            return Equals((IFragmentMessageParameter)obj);
+            return Equals(obj as IFragmentMessageParameter);
         }
         
         public bool Equals(IFragmentMessageParameter other)            {

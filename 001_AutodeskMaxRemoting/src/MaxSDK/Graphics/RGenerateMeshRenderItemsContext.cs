@@ -38,15 +38,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// Throws InvalidCastException rather than returning false when obj is not an
-		/// IGenerateMeshRenderItemsContext.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null)
 				return false;
-			return Equals((Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)obj);
+			return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext other)

@@ -30,11 +30,7 @@ public class RHitTestContext : Proxy, IImplementable, IHitTestContext
     /// compare equal.
     /// </summary>
     public override int GetHashCode() => Implementation.GetHashCode();
-    /// <summary>
-    /// Casting to IHitTestContext throws for an object of any other type rather than returning
-    /// false.
-    /// </summary>
-    public override bool Equals(object obj) => obj == null ? false : Equals((IHitTestContext)obj);
+    public override bool Equals(object obj) => obj == null ? false : Equals(obj as IHitTestContext);
     public bool Equals(IHitTestContext other) => other == null ? false : Implementation.Equals(((IImplementable)other).Implementation);
 
     // HIT TEST CONTEXT METHODS

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IIActiveShadeFragment)obj);
+      return Equals(obj as IIActiveShadeFragment);
     }
 
     public bool Equals(IIActiveShadeFragment other) {

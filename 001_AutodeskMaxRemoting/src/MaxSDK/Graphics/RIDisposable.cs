@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             if (obj == null) {
                 return false;
             }
-            // A non-IIDisposable argument makes the cast throw rather than return false.
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IIDisposable)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIDisposable);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIDisposable other) {
             if ((object)other == null) {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             if (obj == null) {
                 return false;
             }
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline other) {
             if ((object)other == null) {

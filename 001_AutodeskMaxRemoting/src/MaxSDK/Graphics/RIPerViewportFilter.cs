@@ -60,7 +60,7 @@ public class RIPerViewportFilter : Proxy, IImplementable, IIPerViewportFilter
     public override bool Equals (object obj)
     {
         if (obj == null) return false;
-        return Equals ((IIPerViewportFilter)obj);
+        return Equals (obj as IIPerViewportFilter);
     }
 
     public bool Equals (IIPerViewportFilter other)

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         public override bool Equals(object obj) {
             if (obj is null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IIRefObject)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIRefObject);
         }
 
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIRefObject other) {

@@ -52,9 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // Any object that is not an IIRenderItemContainer makes the cast throw
-            // InvalidCastException rather than return false.
-            return Equals((IIRenderItemContainer)obj);
+            return Equals(obj as IIRenderItemContainer);
         }
         public bool Equals(IIRenderItemContainer other)
         {

@@ -125,15 +125,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
       {
          return Implementation.GetHashCode();
       }
-      /// <summary>
-      /// Casts without a type check, so passing an object that is not an IIRenderStateManager
-      /// throws InvalidCastException instead of returning false.
-      /// </summary>
       public override bool Equals(object obj)
       {
          if (obj == null)
             return false;
-         return Equals((IIRenderStateManager)obj);
+         return Equals(obj as IIRenderStateManager);
       }
       /// <summary>
       /// Two proxies are equal when they wrap the same underlying implementation, even if they are

@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
                 return false;
             // Non-null objects are cast to IIVirtualDevice and compared through the typed
             // overload.
-            return Equals((IIVirtualDevice)obj);
+            return Equals(obj as IIVirtualDevice);
         }
 
         /// <summary>

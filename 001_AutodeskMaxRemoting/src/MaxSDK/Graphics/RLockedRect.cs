@@ -34,8 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            // Throws on objects that are not ILockedRect instead of returning false.
-            return Equals((ILockedRect)obj);
+            return Equals(obj as ILockedRect);
         }
         
         public bool Equals(ILockedRect other)            {

@@ -52,9 +52,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    // The cast throws InvalidCastException when obj is not an IMaterialRequiredStreamElement,
-    // instead of returning false.
-    return Equals((IMaterialRequiredStreamElement)obj);
+    return Equals(obj as IMaterialRequiredStreamElement);
 }
 
 public bool Equals(IMaterialRequiredStreamElement other)

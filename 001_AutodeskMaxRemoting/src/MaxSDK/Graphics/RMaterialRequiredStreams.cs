@@ -52,9 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     {
       if (obj == null)
         return false;
-      // The cast throws InvalidCastException, not false, when obj is not an
-      // IMaterialRequiredStreams.
-      return Equals((IMaterialRequiredStreams)obj);
+      return Equals(obj as IMaterialRequiredStreams);
     }
 
     public bool Equals(IMaterialRequiredStreams other)

@@ -71,9 +71,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             if (obj == null)
                 return false;
-            // Throws InvalidCastException for a non-null object that is not an IMatrix44, rather
-            // than returning false.
-            return Equals((IMatrix44)obj);
+            return Equals(obj as IMatrix44);
         }
 
         public bool Equals(IMatrix44 other)

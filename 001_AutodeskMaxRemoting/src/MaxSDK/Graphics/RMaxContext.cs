@@ -23,12 +23,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  public override int GetHashCode() {
 		return Implementation.GetHashCode();
 	  }
-	  /// <summary>
-	  /// A non-null argument that is not this IMaxContext type throws from the cast.
-	  /// </summary>
 	  public override bool Equals(object obj) {
 		if (obj == null) return false;
-		return Equals((Autodesk.Max.MaxSDK.Graphics.IMaxContext)obj);
+		return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IMaxContext);
 	  }
 	  public bool Equals(Autodesk.Max.MaxSDK.Graphics.IMaxContext other) {
 		if (other == null) return false;

@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             if (obj == null)
                 return false;
-            // Throws InvalidCastException for a non-null object that is not an
-            // IMeshElementDescription.
-            return Equals((IMeshElementDescription)obj);
+            return Equals(obj as IMeshElementDescription);
         }
 
         public bool Equals(IMeshElementDescription other)

@@ -40,7 +40,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    return Equals((IQuery_Data_SO_Statistics)obj);
+    return Equals(obj as IQuery_Data_SO_Statistics);
 }
 
 public bool Equals(IQuery_Data_SO_Statistics other)

@@ -39,7 +39,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    return Equals((IRectangleSize)obj);
+    return Equals(obj as IRectangleSize);
 }
 
 public bool Equals(IRectangleSize other)

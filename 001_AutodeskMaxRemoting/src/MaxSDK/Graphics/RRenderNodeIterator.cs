@@ -45,9 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		
 		public override bool Equals(object obj) {
 			if (obj == null) return false;
-			// The cast throws for a non-null object that is not an IRenderNodeIterator, instead of
-			// returning false.
-			return Equals((IRenderNodeIterator)obj);
+			return Equals(obj as IRenderNodeIterator);
 		}
 		
 		public bool Equals(IRenderNodeIterator other) {

@@ -39,7 +39,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    return Equals((IRenderRegion)obj);
+    return Equals(obj as IRenderRegion);
 }
 
 public bool Equals(IRenderRegion other)

@@ -28,10 +28,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		public virtual void Dispose() { }
 		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// An argument of another type throws InvalidCastException instead of returning false.
-		/// </summary>
-		public override bool Equals(object obj) { return obj == null ? false : Equals((ISafeReferenceObjectProxy<RefObjectType>)obj); }
+		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as ISafeReferenceObjectProxy<RefObjectType>); }
 		public bool Equals(ISafeReferenceObjectProxy<RefObjectType> other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
 		/// <summary>
 		/// This is a property, but reading it changes the native reference count, so each read adds

@@ -39,7 +39,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    return Equals((ISimpleVertexStream)obj);
+    return Equals(obj as ISimpleVertexStream);
 }
 
 public bool Equals(ISimpleVertexStream other)

@@ -66,9 +66,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 return false;
             }
-            // A non-null object that is not an ISmartHandle makes this cast throw instead of
-            // returning false.
-            return this.Equals((Autodesk.Max.MaxSDK.Graphics.ISmartHandle)obj);
+            return this.Equals(obj as Autodesk.Max.MaxSDK.Graphics.ISmartHandle);
         }
         
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.ISmartHandle other)

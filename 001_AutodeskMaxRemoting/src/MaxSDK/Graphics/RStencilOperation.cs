@@ -69,9 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null object that is not an IStencilOperation throws InvalidCastException
-            // instead of returning false.
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IStencilOperation)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IStencilOperation);
         }
         
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IStencilOperation other)

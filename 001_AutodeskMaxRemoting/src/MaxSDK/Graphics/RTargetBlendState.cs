@@ -44,14 +44,10 @@ get {return ((INativeObject)Implementation).NativePointer;}
 public override int GetHashCode(){
 return this.Implementation.GetHashCode();
 }
-/// <summary>
-/// A non-null argument of another type makes the cast throw InvalidCastException instead of
-/// returning false.
-/// </summary>
 public override bool Equals(object obj){
 if(obj == null)
  return false;
-return Equals((Autodesk.Max.MaxSDK.Graphics.ITargetBlendState)obj);
+return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ITargetBlendState);
 }
 /// <summary>
 /// Two wrappers are equal when they wrap the same underlying object. The argument must implement

@@ -39,7 +39,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    return Equals((ITextureCoordStream)obj);
+    return Equals(obj as ITextureCoordStream);
 }
 
 public bool Equals(ITextureCoordStream other)

@@ -29,14 +29,10 @@ get {return ((INativeObject)Implementation).NativePointer;}
 public override int GetHashCode(){
 return this.Implementation.GetHashCode();
 }
-/// <summary>
-/// Comparing against an object of another type throws InvalidCastException rather than returning
-/// false.
-/// </summary>
 public override bool Equals(object obj){
 if(obj == null)
  return false;
-return Equals((Autodesk.Max.MaxSDK.Graphics.ITextureHandleUtility)obj);
+return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ITextureHandleUtility);
 }
 public bool Equals(Autodesk.Max.MaxSDK.Graphics.ITextureHandleUtility other){
 if(other == null)

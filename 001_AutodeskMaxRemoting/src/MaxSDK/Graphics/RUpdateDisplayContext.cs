@@ -29,7 +29,7 @@ return this.Implementation.GetHashCode();
 public override bool Equals(object obj){
 if(obj == null)
  return false;
-return Equals((Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)obj);
+return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext);
 }
 public bool Equals(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext other){
 if(other == null)

@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         public override bool Equals(Object obj) {
             if (obj == null) return false;
-            // The cast throws InvalidCastException when obj is not an IUpdateNodeContext, rather
-            // than returning false.
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext);
         }
 
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext other) {

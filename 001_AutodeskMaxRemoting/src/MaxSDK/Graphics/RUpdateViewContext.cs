@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         public override bool Equals(Object obj) {
             if (obj == null) return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IUpdateViewContext)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IUpdateViewContext);
         }
 
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IUpdateViewContext other) {

@@ -79,7 +79,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
         {
             if (obj == null)
                 return false;
-            return Equals((Autodesk.Max.MaxSDK.Graphics.IVariable)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IVariable);
         }
         /// <summary>
         /// Each call that returns a variable builds a new wrapper, so reference equality between

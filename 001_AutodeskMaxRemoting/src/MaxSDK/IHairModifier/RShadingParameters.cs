@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IShadingParameters)obj);
+            return Equals(obj as IShadingParameters);
         }
 
         public bool Equals(IShadingParameters other)

@@ -34,13 +34,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera {
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null argument of another type throws InvalidCastException.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IRenderTransformEvaluationGuard)obj);
+            return Equals(obj as IRenderTransformEvaluationGuard);
         }
 
         public bool Equals(IRenderTransformEvaluationGuard other)

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IParameters)obj);
+            return Equals(obj as IParameters);
         }
 
         public bool Equals(IParameters other)

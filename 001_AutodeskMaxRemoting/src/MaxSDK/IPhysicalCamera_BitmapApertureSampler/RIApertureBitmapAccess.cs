@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IIApertureBitmapAccess)obj);
+            return Equals(obj as IIApertureBitmapAccess);
         }
 
         public bool Equals(IIApertureBitmapAccess other)

@@ -34,14 +34,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// Objects that are not IRGBValue throw InvalidCastException here rather than comparing
-        /// unequal.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IRGBValue)obj);
+            return Equals(obj as IRGBValue);
         }
 
         public bool Equals(IRGBValue other)

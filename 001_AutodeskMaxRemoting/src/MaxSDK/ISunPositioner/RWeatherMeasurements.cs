@@ -40,9 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null object of another type throws InvalidCastException instead of returning
-            // false.
-            return Equals((IWeatherMeasurements)obj);
+            return Equals(obj as IWeatherMeasurements);
         }
 
         public bool Equals(IWeatherMeasurements other)

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 		{
 			if (obj == null)
 				return false;
-			return this.Equals(((Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent)(obj)));
+			return this.Equals((obj as Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent));
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IIGenericEvent other)

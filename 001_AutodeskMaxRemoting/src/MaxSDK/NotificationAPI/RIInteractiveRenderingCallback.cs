@@ -46,9 +46,7 @@ public class RIInteractiveRenderingCallback : Proxy, IImplementable, IIInteracti
             return false;
         }
 
-        // The cast throws InvalidCastException for an object that does not implement the callback
-        // interface, instead of returning false.
-        return this.Equals((IIInteractiveRenderingCallback)obj);
+        return this.Equals(obj as IIInteractiveRenderingCallback);
     }
 
     public bool Equals(IIInteractiveRenderingCallback other)

@@ -44,7 +44,7 @@ public class RIInteractiveRenderingClient : Proxy, IImplementable, IIInteractive
             return false;
         }
 
-        return this.Equals((IIInteractiveRenderingClient)obj);
+        return this.Equals(obj as IIInteractiveRenderingClient);
     }
 
     public bool Equals(IIInteractiveRenderingClient other)

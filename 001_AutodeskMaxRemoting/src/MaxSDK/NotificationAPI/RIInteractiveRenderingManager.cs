@@ -41,7 +41,7 @@ public class RIInteractiveRenderingManager : Proxy, IImplementable, IIInteractiv
             return false;
         }
 
-        return this.Equals((IIInteractiveRenderingManager)obj);
+        return this.Equals(obj as IIInteractiveRenderingManager);
     }
 
     public bool Equals(IIInteractiveRenderingManager other)

@@ -44,8 +44,7 @@ public class RINotificationCallback : Proxy, IImplementable, IINotificationCallb
             return false;
         }
 
-        // An argument of another type makes this cast throw instead of returning false.
-        return this.Equals((IINotificationCallback)obj);
+        return this.Equals(obj as IINotificationCallback);
     }
 
     public bool Equals(IINotificationCallback other)

@@ -44,7 +44,7 @@ public class RINotificationClient : Proxy, IImplementable, IINotificationClient,
             return false;
         }
 
-        return this.Equals((IINotificationClient)obj);
+        return this.Equals(obj as IINotificationClient);
     }
 
     public bool Equals(IINotificationClient other)

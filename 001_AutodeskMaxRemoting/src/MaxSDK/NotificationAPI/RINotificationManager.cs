@@ -41,7 +41,7 @@ public class RINotificationManager : Proxy, IImplementable, IINotificationManage
             return false;
         }
 
-        return this.Equals((IINotificationManager)obj);
+        return this.Equals(obj as IINotificationManager);
     }
 
     public bool Equals(IINotificationManager other)

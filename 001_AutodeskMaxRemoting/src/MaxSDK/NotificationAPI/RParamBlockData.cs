@@ -37,15 +37,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
             return Implementation.GetHashCode();
         }
         
-        /// <summary>
-        /// A non-null object of any other type makes the cast throw InvalidCastException instead of
-        /// returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;
-            return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData)obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData);
         }
         
         public bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData other)

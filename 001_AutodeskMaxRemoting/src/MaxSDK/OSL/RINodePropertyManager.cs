@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			{
 				return false;
 			}
-			return Equals((IINodePropertyManager)obj);
+			return Equals(obj as IINodePropertyManager);
 		}
 
 		public bool Equals(IINodePropertyManager other)

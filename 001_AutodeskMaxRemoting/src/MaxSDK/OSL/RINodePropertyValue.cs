@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			{
 				return false;
 			}
-			return Equals((IINodePropertyValue)obj);
+			return Equals(obj as IINodePropertyValue);
 		}
 
 		public bool Equals(IINodePropertyValue other)

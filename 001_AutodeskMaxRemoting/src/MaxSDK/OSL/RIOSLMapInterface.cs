@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			{
 				return false;
 			}
-			return Equals((IIOSLMapInterface)obj);
+			return Equals(obj as IIOSLMapInterface);
 		}
 
 		public bool Equals(IIOSLMapInterface other)

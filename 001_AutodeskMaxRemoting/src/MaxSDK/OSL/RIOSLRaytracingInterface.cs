@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			{
 				return false;
 			}
-			return Equals((IIOSLRaytracingInterface)obj);
+			return Equals(obj as IIOSLRaytracingInterface);
 		}
 
 		public bool Equals(IIOSLRaytracingInterface other)

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			{
 				return false;
 			}
-			return Equals((INodeProperties)obj);
+			return Equals(obj as INodeProperties);
 		}
 
 		public bool Equals(INodeProperties other)

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ParticleFlow
 			{
 				return false;
 			}
-			return Equals((ISlateModelWrapper)obj);
+			return Equals(obj as ISlateModelWrapper);
 		}
 
 		public bool Equals(ISlateModelWrapper other)

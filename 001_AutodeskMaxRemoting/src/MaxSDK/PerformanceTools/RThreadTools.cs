@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 			{
 				return false;
 			}
-			return Equals((IThreadTools)obj);
+			return Equals(obj as IThreadTools);
 		}
 
 		public bool Equals(IThreadTools other)

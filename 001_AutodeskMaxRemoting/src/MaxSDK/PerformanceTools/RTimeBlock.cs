@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 			{
 				return false;
 			}
-			return Equals((ITimeBlock)obj);
+			return Equals(obj as ITimeBlock);
 		}
 
 		public bool Equals(ITimeBlock other)

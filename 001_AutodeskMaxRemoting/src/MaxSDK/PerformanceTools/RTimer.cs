@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 			{
 				return false;
 			}
-			return Equals((ITimer)obj);
+			return Equals(obj as ITimer);
 		}
 
 		public bool Equals(ITimer other)

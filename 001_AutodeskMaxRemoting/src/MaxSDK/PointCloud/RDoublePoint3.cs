@@ -35,8 +35,7 @@ public class RDoublePoint3 : Proxy, IImplementable, IDoublePoint3
 	public override bool Equals(object obj)
 	{
 		if (Object.ReferenceEquals(obj, null)) return false; 
-		// Casts like the other proxies; a foreign non-null type throws instead of returning false.
-		return Equals((IDoublePoint3)obj);
+		return Equals(obj as IDoublePoint3);
 	}
 	public bool Equals(IDoublePoint3 other)
 	{

@@ -40,9 +40,7 @@ public class RIPointCloudVisibleVoxelNode : Proxy, IImplementable, IIPointCloudV
 	public override bool Equals(object obj)
 	{
 		if (Object.ReferenceEquals(obj, null)) return false; 
-		// A non-null obj of another type makes this cast throw InvalidCastException rather than
-		// return false.
-		return Equals((IIPointCloudVisibleVoxelNode)obj);
+		return Equals(obj as IIPointCloudVisibleVoxelNode);
 	}
 	public bool Equals(IIPointCloudVisibleVoxelNode other)
 	{

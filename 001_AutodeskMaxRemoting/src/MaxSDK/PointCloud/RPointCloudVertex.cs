@@ -35,7 +35,7 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	public override bool Equals(object obj)
 	{
 		if (Object.ReferenceEquals(obj, null)) return false; 
-		return Equals((IPointCloudVertex)obj);
+		return Equals(obj as IPointCloudVertex);
 	}
 	public bool Equals(IPointCloudVertex other)
 	{

@@ -35,9 +35,7 @@ public class RUBytePoint4 : Proxy, IImplementable, IUBytePoint4
 	public override bool Equals(object obj)
 	{
 		if (Object.ReferenceEquals(obj, null)) return false; 
-		// Follows the same equality pattern as the other proxies: null gives false, and a
-		// mismatched type throws.
-		return Equals((IUBytePoint4)obj);
+		return Equals(obj as IUBytePoint4);
 	}
 	public bool Equals(IUBytePoint4 other)
 	{

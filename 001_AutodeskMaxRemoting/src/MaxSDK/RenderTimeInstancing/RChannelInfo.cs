@@ -32,8 +32,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // The cast throws InvalidCastException when obj is not an IChannelInfo.
-      return Equals((IChannelInfo)obj);
+      return Equals(obj as IChannelInfo);
     }
 
     public bool Equals(IChannelInfo other) {

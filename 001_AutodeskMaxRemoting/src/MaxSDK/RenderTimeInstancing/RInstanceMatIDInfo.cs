@@ -27,8 +27,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      // The cast throws InvalidCastException when obj is not an IInstanceMatIDInfo.
-      return Equals((IInstanceMatIDInfo)obj);
+      return Equals(obj as IInstanceMatIDInfo);
     }
 
     public bool Equals(IInstanceMatIDInfo other) {

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     public override bool Equals(object obj) {
       if (obj == null) return false;
-      return Equals((IInstanceUVWInfo)obj);
+      return Equals(obj as IInstanceUVWInfo);
     }
 
     public bool Equals(IInstanceUVWInfo other) {

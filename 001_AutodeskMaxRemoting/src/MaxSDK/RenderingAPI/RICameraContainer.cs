@@ -54,11 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		// explicit interface references.
 		//
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-null obj is cast to IICameraContainer before comparison, so obj must implement
-		/// that interface.
-		/// </summary>
-		public override bool Equals(object obj) { return (obj == null) ? false : Equals((Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer)obj); }
+		public override bool Equals(object obj) { return (obj == null) ? false : Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer); }
 
 		//
 		// Custom IEquatable implementation to improve performance

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         public object Implementation { get { return (impl as IImplementable).Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IITranslationProgress)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITranslationProgress); }
         public bool Equals(IITranslationProgress other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
 
         #region

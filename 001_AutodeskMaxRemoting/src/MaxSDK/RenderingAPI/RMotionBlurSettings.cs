@@ -39,8 +39,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement IMotionBlurSettings, or the cast throws.
-        return this.Equals((IMotionBlurSettings)obj);
+        return this.Equals(obj as IMotionBlurSettings);
     }
 
     public bool Equals(IMotionBlurSettings other)

@@ -39,8 +39,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement IMotionTransforms, or the cast throws.
-        return this.Equals((IMotionTransforms)obj);
+        return this.Equals(obj as IMotionTransforms);
     }
 
     public bool Equals(IMotionTransforms other)

@@ -39,8 +39,7 @@ public class RTranslatorStatistics : Proxy, IImplementable, ITranslatorStatistic
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement ITranslatorStatistics, or the cast throws.
-        return this.Equals((ITranslatorStatistics)obj);
+        return this.Equals(obj as ITranslatorStatistics);
     }
 
     public bool Equals(ITranslatorStatistics other)

@@ -108,14 +108,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// Throws InvalidCastException when obj is not an ICBoneDataClass.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if ((object)obj == null)
 				return false;
-			return this.Equals((Autodesk.Max.MaxSDK.SkinEngine.ICBoneDataClass) obj);
+			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.ICBoneDataClass);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.ICBoneDataClass other)

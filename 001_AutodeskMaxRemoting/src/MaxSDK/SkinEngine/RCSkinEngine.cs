@@ -139,14 +139,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// Throws InvalidCastException when obj is not an ICSkinEngine.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if ((object)obj == null)
 				return false;
-			return this.Equals((Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine) obj);
+			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine other)

@@ -192,14 +192,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// Throws InvalidCastException when obj is not an IPointDataClass.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if ((object)obj == null)
 				return false;
-			return this.Equals((Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass) obj);
+			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass other)

@@ -102,14 +102,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			return Implementation.GetHashCode();
 		}
 
-		/// <summary>
-		/// Throws InvalidCastException when obj is not an IStrideArray&lt;T&gt;.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if ((object)obj == null)
 				return false;
-			return this.Equals((Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<T>) obj);
+			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<T>);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<T> other)

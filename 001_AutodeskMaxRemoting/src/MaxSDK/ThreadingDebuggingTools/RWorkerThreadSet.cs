@@ -85,15 +85,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.ThreadingDebuggingTools
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// The cast throws InvalidCastException for objects that do not implement IWorkerThreadSet
-        /// instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if ((object)obj == null)
                 return false;
-            return this.Equals((Autodesk.Max.MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet) obj);
+            return this.Equals(obj as Autodesk.Max.MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet);
         }
 
         /// <summary>

@@ -34,13 +34,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util {
             return Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null object that is not IBailOutManager throws InvalidCastException.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return Equals((IBailOutManager)obj);
+            return Equals(obj as IBailOutManager);
         }
 
         public bool Equals(IBailOutManager other)

@@ -35,12 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// </summary>
         public override int GetHashCode() => Implementation.GetHashCode();
 
-        /// <summary>
-        /// Equality is by the unwrapped implementation, so two proxies around the same object
-        /// compare equal even if created separately. The cast throws if obj is not an
-        /// IBinaryStream.
-        /// </summary>
-        public override bool Equals(object obj) => obj is null == false && Equals((IBinaryStream)obj);
+        public override bool Equals(object obj) => obj is null == false && Equals(obj as IBinaryStream);
 
         /// <summary>
         /// The other side must also be IImplementable, otherwise the cast throws instead of
@@ -277,7 +272,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 
         public override int GetHashCode() => Implementation.GetHashCode();
 
-        public override bool Equals(object obj) => obj is null == false && Equals((IChar)obj);
+        public override bool Equals(object obj) => obj is null == false && Equals(obj as IChar);
 
         public bool Equals(IChar other) => other is null == false && Implementation.Equals(((IImplementable)(other)).Implementation);
 
@@ -576,7 +571,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 
         public override int GetHashCode() => Implementation.GetHashCode();
 
-        public override bool Equals(object obj) => obj is null == false && Equals((ICharAccumulator)obj);
+        public override bool Equals(object obj) => obj is null == false && Equals(obj as ICharAccumulator);
 
         public bool Equals(ICharAccumulator other) => other is null == false && Implementation.Equals(((IImplementable)(other)).Implementation);
 

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 		  if (obj == null)
 			return false;
 
-		  return Equals((IBufferedFile)obj);
+		  return Equals(obj as IBufferedFile);
 		}
 
 		public bool Equals(IBufferedFile other)

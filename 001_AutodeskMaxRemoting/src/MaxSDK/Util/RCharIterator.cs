@@ -34,9 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (obj == null)
                 return false;
-            // The cast throws InvalidCastException when obj is not an ICharIterator, instead of
-            // returning false.
-            return Equals((ICharIterator<ChType>)obj);
+            return Equals(obj as ICharIterator<ChType>);
         }
         public bool Equals(ICharIterator<ChType> other)
         {

@@ -37,8 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (obj == null)
                 return false;
-            // Throws InvalidCastException when obj is not an IException.
-            return Equals((IException)obj);
+            return Equals(obj as IException);
         }
         public bool Equals(IException other)
         {

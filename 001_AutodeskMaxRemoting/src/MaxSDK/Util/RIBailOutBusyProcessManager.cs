@@ -32,8 +32,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (obj == null)
                 return false;
-            // Throws InvalidCastException for an object of another type.
-            return Equals((IIBailOutBusyProcessManager)obj);
+            return Equals(obj as IIBailOutBusyProcessManager);
         }
         public bool Equals(IIBailOutBusyProcessManager other)
         {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (obj == null)
                 return false;
-            return Equals((IITipSystem)obj);
+            return Equals(obj as IITipSystem);
         }
         public bool Equals(IITipSystem other)
         {

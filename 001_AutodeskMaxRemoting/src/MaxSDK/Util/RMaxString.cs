@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (obj == null)
                 return false;
-            return Equals((IMaxString)obj);
+            return Equals(obj as IMaxString);
         }
         public bool Equals(IMaxString other)
         {

@@ -64,9 +64,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 	{
 		if(obj == null)
 		return false;
-		// A non-null object that is not an IMaxStringCast<ChType> makes this cast throw
-		// InvalidCastException instead of returning false.
-		IMaxStringCast<ChType> other=(IMaxStringCast<ChType>)obj;
+		IMaxStringCast<ChType> other=obj as IMaxStringCast<ChType>;
 		return this.Equals(other);
 	}
 	

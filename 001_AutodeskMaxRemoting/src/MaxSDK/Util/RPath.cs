@@ -51,9 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         public override bool Equals(Object obj)
         {
             if (obj == null) return false;
-            // The direct cast throws InvalidCastException for a non-path argument instead of
-            // returning false.
-            return Equals((IPath)obj);
+            return Equals(obj as IPath);
         }
         public bool Equals(IPath other)
         {

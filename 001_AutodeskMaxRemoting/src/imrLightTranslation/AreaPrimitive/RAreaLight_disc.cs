@@ -49,12 +49,9 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             return Implementation.GetHashCode ();
         }
 
-        /// <summary>
-        /// A non-null argument of another type throws on the cast rather than returning false.
-        /// </summary>
         public override bool Equals (object obj) {
             if (obj == null) return false;
-            return Equals ((Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)obj);
+            return Equals (obj as Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc);
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc other) {

@@ -53,13 +53,9 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             return Implementation.GetHashCode ();
         }
 
-        /// <summary>
-        /// A non-null argument of another type throws InvalidCastException rather than returning
-        /// false.
-        /// </summary>
         public override bool Equals (object obj) {
             if (obj == null) return false;
-            return Equals ((Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)obj);
+            return Equals (obj as Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere);
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere other) {

@@ -105,9 +105,7 @@ namespace Autodesk.Max.Animatable.Wrappers
         {
             if (obj != null)
             {
-                // Throws InvalidCastException for objects of other types instead of returning
-                // false.
-                return Equals((Autodesk.Max.Animatable.IEnumAnimList)obj);
+                return Equals(obj as Autodesk.Max.Animatable.IEnumAnimList);
             }
             else
             {

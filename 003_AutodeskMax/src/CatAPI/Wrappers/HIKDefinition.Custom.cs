@@ -91,9 +91,7 @@ namespace Autodesk.Max.CatAPI.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null object that is not an IHIKDefinition makes this cast throw rather than
-			// return false.
-			return (obj == null) ? false : this.Equals((IHIKDefinition)obj);
+			return (obj == null) ? false : this.Equals(obj as IHIKDefinition);
 		}
 	
 		/// <summary>

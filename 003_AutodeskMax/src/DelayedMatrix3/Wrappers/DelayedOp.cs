@@ -88,7 +88,7 @@ namespace Autodesk.Max.DelayedMatrix3.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((IDelayedOp)(obj)));
+        return this.Equals((obj as IDelayedOp));
       }
       else {
         return false;

@@ -104,7 +104,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     /// <summary>Same as c++ impl</summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      return (obj == null) ? false : Equals((IHWVertex)obj);
+      return (obj == null) ? false : Equals(obj as IHWVertex);
     }
 
     #endregion

@@ -100,7 +100,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     /// <summary>Same as c++ impl</summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      return (obj == null) ? false : Equals((IMeshVertex)obj);
+      return (obj == null) ? false : Equals(obj as IMeshVertex);
     }
 
     #endregion

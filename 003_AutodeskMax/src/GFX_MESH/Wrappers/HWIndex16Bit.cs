@@ -86,10 +86,8 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     /// <inheritdoc/>
     [return:global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null object that does not implement IHWIndex16Bit throws InvalidCastException here
-      // instead of returning false.
       return obj != null ?
-        Equals((IHWIndex16Bit)obj)
+        Equals(obj as IHWIndex16Bit)
         : false;
     }
 

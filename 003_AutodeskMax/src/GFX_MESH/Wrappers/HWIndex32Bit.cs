@@ -82,10 +82,8 @@ namespace Autodesk.Max.GFX_MESH.Wrappers {
     /// <inheritdoc/>
     [return:global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // A non-null argument of another type throws InvalidCastException instead of returning
-      // false.
       return obj != null ?
-        Equals((IHWIndex32Bit)obj)
+        Equals(obj as IHWIndex32Bit)
         : false;
     }
 

@@ -39,7 +39,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// Equality follows the native address, so two wrappers around one buffer compare equal.
         /// </summary>
         public virtual bool Equals(IHWIndexBuffer other) { return (other == null) ? false : (this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()); }
-        public override bool Equals(object obj) { return (obj == null) ? false : this.Equals((IHWIndexBuffer)obj); }
+        public override bool Equals(object obj) { return (obj == null) ? false : this.Equals(obj as IHWIndexBuffer); }
 
         unsafe public virtual void FreeBuffer() { global::Module1.bdff(this.@unmanaged()); }
         unsafe public virtual uint NumberPrimitives { get { return global::Module1.bdfe(this.@unmanaged()); } }

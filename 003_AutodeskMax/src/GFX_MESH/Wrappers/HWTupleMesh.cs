@@ -144,7 +144,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         }
         public override unsafe int GetHashCode() { return ((IntPtr)unmanaged()).GetHashCode(); }
         public virtual bool Equals(IHWTupleMesh other) { if (other == null) return false; return GetHashCode() == ((IImplementable)other).Implementation. GetHashCode(); }
-        public override bool Equals(object obj) { if (obj == null) return false; return Equals((IHWTupleMesh)obj); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHWTupleMesh); }
         #endregion
         #endregion
         #region Internal Type Data

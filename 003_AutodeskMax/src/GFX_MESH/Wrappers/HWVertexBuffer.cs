@@ -40,7 +40,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         /// comparison uses the hash of its address.
         /// </summary>
         public virtual bool Equals(IHWVertexBuffer other) { return (other == null) ? false : (this.GetHashCode() == ((IImplementable)other).Implementation.GetHashCode()); }
-        public override bool Equals(object obj) { return (obj == null) ? false : this.Equals((IHWVertexBuffer)obj); }
+        public override bool Equals(object obj) { return (obj == null) ? false : this.Equals(obj as IHWVertexBuffer); }
 
         /// <summary>
         /// FreeBuffer calls native code regardless of owning_ and keeps both the pointer and the

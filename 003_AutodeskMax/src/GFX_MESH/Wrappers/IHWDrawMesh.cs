@@ -87,7 +87,7 @@ namespace Autodesk.Max.GFX_MESH.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.GFX_MESH.IIHWDrawMesh)(obj)));
+                return this.Equals((obj as Autodesk.Max.GFX_MESH.IIHWDrawMesh));
             }
             else
             {

@@ -95,7 +95,7 @@ public partial class IHWSubMesh : Autodesk.Max.IImplementable,
 	[return: MarshalAs (UnmanagedType.U1)]
 	public override bool Equals (object obj) {
 		// A null argument gives false before any cast is attempted.
-		return (obj != null) && Equals ((IIHWSubMesh)obj);
+		return (obj != null) && Equals (obj as IIHWSubMesh);
 	}
 
 	protected  virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool A_0) {

@@ -118,7 +118,7 @@ namespace Autodesk.Max.GlobalReferenceMaker.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return this.Equals((IGlobalReferenceDisableGuard)obj);
+                return this.Equals(obj as IGlobalReferenceDisableGuard);
             else
                 return false;
         }

@@ -89,7 +89,7 @@ namespace Autodesk.Max.IDaylightControlledLightSystem.Wrappers
         {
             if ((obj != null))
             {
-                return this.Equals(((Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams)(obj)));
+                return this.Equals((obj as Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams));
             }
             else
             {

@@ -83,8 +83,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// obj must implement IPostDisplayCallback; otherwise the cast throws.
-			return obj == null ? false : Equals((IPostDisplayCallback) obj);
+			return obj == null ? false : Equals(obj as IPostDisplayCallback);
 		}
 		/// <summary>
 		/// Dispose, protected, implements IDisposable

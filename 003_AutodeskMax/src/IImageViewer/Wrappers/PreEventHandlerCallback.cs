@@ -83,9 +83,7 @@ namespace Autodesk.Max.IImageViewer.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// A non-null obj of a type other than IPreEventHandlerCallback makes the cast throw
-			// InvalidCastException.
-			return obj == null ? false : Equals((IPreEventHandlerCallback) obj);
+			return obj == null ? false : Equals(obj as IPreEventHandlerCallback);
 		}
 		/// <summary>
 		/// Dispose, protected, implements IDisposable

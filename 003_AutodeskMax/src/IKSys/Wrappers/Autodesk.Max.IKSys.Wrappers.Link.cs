@@ -83,7 +83,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 
         public override unsafe bool Equals(object obj)
         {
-            return obj is Autodesk.Max.IKSys.ILink && this.Equals((Autodesk.Max.IKSys.ILink)obj);
+            return obj is Autodesk.Max.IKSys.ILink && this.Equals(obj as Autodesk.Max.IKSys.ILink);
         }
 
         public virtual unsafe Autodesk.Max.IKSys.Link.DofAxis DofAxis

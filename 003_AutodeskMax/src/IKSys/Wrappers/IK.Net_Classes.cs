@@ -201,8 +201,7 @@ namespace Autodesk.Max.IKSys.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is not an IRootLink.
-            return obj == null ? false : Equals((Autodesk.Max.IKSys.IRootLink)obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.IKSys.IRootLink);
         }
         public virtual IPoint3 RotXYZ
         {

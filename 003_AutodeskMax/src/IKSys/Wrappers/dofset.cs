@@ -77,7 +77,7 @@ namespace Autodesk.Max.IKSys.Wrappers
 	{
 	    if (obj == null)
 			return false;
-	    return Equals((Autodesk.Max.IKSys.IDofSet)obj);
+	    return Equals(obj as Autodesk.Max.IKSys.IDofSet);
 	}
 
 		/// <summary>

@@ -75,14 +75,11 @@ namespace Autodesk.Max.IKSys.Wrappers
         return GetHashCode() == other.Implementation.GetHashCode();
 	}
 
-	/// <summary>
-	/// A non-null obj that is not an IZeroPlaneMap throws InvalidCastException at the cast.
-	/// </summary>
 	unsafe override public bool Equals(object obj)
 	{
 	    if (obj == null)
 			return false;
-	    return Equals((Autodesk.Max.IKSys.IZeroPlaneMap)obj);
+	    return Equals(obj as Autodesk.Max.IKSys.IZeroPlaneMap);
 	}
 
 

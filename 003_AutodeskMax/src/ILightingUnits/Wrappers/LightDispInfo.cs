@@ -96,9 +96,7 @@ namespace Autodesk.Max.ILightingUnits.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// The cast throws InvalidCastException for objects that are not ILightDispInfo, rather
-			// than returning false.
-			return obj != null && Equals((ILightDispInfo)obj);
+			return obj != null && Equals(obj as ILightDispInfo);
 		}
 
 		/// <summary>

@@ -70,7 +70,7 @@ namespace Autodesk.Max.INode.Wrappers
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
-			return obj == null ? false : this.Equals((IMSTRKeyValuePair)obj);
+			return obj == null ? false : this.Equals(obj as IMSTRKeyValuePair);
 		}
 
 		public virtual unsafe string MKey {

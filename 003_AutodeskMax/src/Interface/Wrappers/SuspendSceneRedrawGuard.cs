@@ -114,7 +114,7 @@ namespace Autodesk.Max.Interface.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return this.Equals((ISuspendSceneRedrawGuard)obj);
+                return this.Equals(obj as ISuspendSceneRedrawGuard);
             else
                 return false;
         }

@@ -302,9 +302,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
 
     [return: MarshalAs (UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // Any non-null object that is not an IScopedCplusplusCallstackCaptureDisable makes the cast
-      // throw instead of returning false.
-      return obj == null ? false : Equals((IScopedCplusplusCallstackCaptureDisable) obj);
+      return obj == null ? false : Equals(obj as IScopedCplusplusCallstackCaptureDisable);
     }
 
     unsafe public virtual void Enable() {
@@ -471,8 +469,7 @@ namespace Autodesk.Max.MAXScriptException.Wrappers
 
     [return: MarshalAs (UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      // Casts without a type check, so an unrelated non-null object throws.
-      return obj == null ? false : Equals((IScopedMXSCallstackCaptureDisable) obj);
+      return obj == null ? false : Equals(obj as IScopedMXSCallstackCaptureDisable);
     }
 
     unsafe public virtual void Enable() {

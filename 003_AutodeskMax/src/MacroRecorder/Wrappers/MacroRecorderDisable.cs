@@ -101,9 +101,7 @@ namespace Autodesk.Max.MacroRecorder.Wrappers
       [return: MarshalAs(UnmanagedType.U1)]
       public override bool Equals(object obj)
       {
-         // An object that is not an IMacroRecorderDisable throws InvalidCastException here rather
-         // than returning false.
-         return obj != null ? Equals((IMacroRecorderDisable)(obj)) : false;
+         return obj != null ? Equals(obj as IMacroRecorderDisable) : false;
       }
 
       /// <summary>

@@ -84,8 +84,7 @@ namespace Autodesk.Max.MaxSDK.Graphics
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-          // An object that is not IIDisposable makes the cast throw rather than returning false.
-          return obj != null ? Equals((Autodesk.Max.MaxSDK.Graphics.IIDisposable)obj) : false;
+          return obj != null ? Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIDisposable) : false;
         }
 
     		[HandleProcessCorruptedStateExceptions]

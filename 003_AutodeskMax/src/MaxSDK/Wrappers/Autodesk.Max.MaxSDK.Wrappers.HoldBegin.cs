@@ -82,7 +82,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
         public override unsafe bool Equals(object obj)
         {
-            return obj is Autodesk.Max.MaxSDK.IHoldBegin && this.Equals((Autodesk.Max.MaxSDK.IHoldBegin)obj);
+            return obj is Autodesk.Max.MaxSDK.IHoldBegin && this.Equals(obj as Autodesk.Max.MaxSDK.IHoldBegin);
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
-			return obj == null ? false : this.Equals((IDependentBundle)obj);
+			return obj == null ? false : this.Equals(obj as IDependentBundle);
 		}
 
 		public virtual unsafe string MUpgradeCode {

@@ -95,7 +95,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     [return : MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
       if ((obj != null)) {
-        return this.Equals(((IEdgeDescr)(obj)));
+        return this.Equals((obj as IEdgeDescr));
       }
       else {
         return false;

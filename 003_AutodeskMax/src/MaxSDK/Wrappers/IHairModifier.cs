@@ -70,7 +70,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
     public override bool Equals(object obj)
     {
       return (obj != null
-          ? Equals((IIHairModifier)obj)
+          ? Equals(obj as IIHairModifier)
           : false);
     }
     /// <summary>

@@ -89,9 +89,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			// Throws InvalidCastException when obj does not implement IINoSignalCheckProgress,
-			// instead of returning false.
-			return this.Equals((IINoSignalCheckProgress)obj);
+			return this.Equals(obj as IINoSignalCheckProgress);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

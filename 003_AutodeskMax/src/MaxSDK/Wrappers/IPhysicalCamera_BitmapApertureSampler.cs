@@ -104,7 +104,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			return this.Equals((IIPhysicalCamera_BitmapApertureSampler)obj);
+			return this.Equals(obj as IIPhysicalCamera_BitmapApertureSampler);
 		}
 
 		public unsafe virtual bool IsSamplerValid

@@ -78,8 +78,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is not an IDeleteThisDestructor.
-            return obj == null ? false : Equals((Autodesk.Max.MaxSDK.IDeleteThisDestructor)obj);
+            return obj == null ? false : Equals(obj as Autodesk.Max.MaxSDK.IDeleteThisDestructor);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)

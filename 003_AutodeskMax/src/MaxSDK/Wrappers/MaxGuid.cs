@@ -89,7 +89,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
-			return obj == null ? false : this.Equals((IMaxGuid)obj);
+			return obj == null ? false : this.Equals(obj as IMaxGuid);
 		}
 
 		public virtual unsafe bool IsValid {

@@ -84,7 +84,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 			{
 				return false;
 			}
-			return this.Equals((IPluginPackageComponent)obj);
+			return this.Equals(obj as IPluginPackageComponent);
 		}
 
 		public unsafe virtual string ComponentName

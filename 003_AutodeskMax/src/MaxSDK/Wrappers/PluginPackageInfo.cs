@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			bool result;
 			if (obj != null)
-				result = Equals((IPluginPackageInfo)obj);
+				result = Equals(obj as IPluginPackageInfo);
 			else
 				result = false;
 			return result;

@@ -73,7 +73,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			bool result;
 			if (obj != null)
-				result = Equals((IPluginPackageManager)obj);
+				result = Equals(obj as IPluginPackageManager);
 			else
 				result = false;
 			return result;

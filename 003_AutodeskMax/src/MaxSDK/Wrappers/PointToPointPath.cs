@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 		{
 			bool result;
 			if (obj != null)
-				result = Equals((IPointToPointPath)obj);
+				result = Equals(obj as IPointToPointPath);
 			else
 				result = false;
 			return result;

@@ -94,8 +94,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if ((obj != null)) {
-                // A non-null object of any other type throws InvalidCastException.
-                return this.Equals(((IRemediateNonManifoldGeometry)(obj)));
+                return this.Equals((obj as IRemediateNonManifoldGeometry));
             }
             else {
                 return false;

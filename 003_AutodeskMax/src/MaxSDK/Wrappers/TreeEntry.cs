@@ -94,7 +94,7 @@ public partial class TreeEntry : IImplementable, IUnmanagedContainerTreeEntry, I
 	{
 		if (obj != null)
 		{
-			return Equals((ITreeEntry)obj);
+			return Equals(obj as ITreeEntry);
 		}
 		return false;
 	}

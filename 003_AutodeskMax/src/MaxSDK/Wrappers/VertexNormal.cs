@@ -45,9 +45,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers
 
         public override  bool Equals(object obj)
         {
-            // A non-null obj must implement IVertexNormal; any other type throws
-            // InvalidCastException at the cast.
-            return obj != null ? Equals((IVertexNormal)obj) : false;
+            return obj != null ? Equals(obj as IVertexNormal) : false;
         }
         public virtual unsafe IVertexNormal Assign(IVertexNormal from)
         {

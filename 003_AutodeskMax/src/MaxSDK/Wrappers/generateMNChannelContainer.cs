@@ -130,9 +130,7 @@ namespace Autodesk.Max.MaxSDK.Wrappers {
     {
       if (obj != null)
       {
-        // The cast throws InvalidCastException for objects that do not implement the interface.
-        // Only null returns false.
-        return Equals((IMNChannelContainer)obj);
+        return Equals(obj as IMNChannelContainer);
       }
       return false;
     }
@@ -447,7 +445,7 @@ namespace Autodesk.Max.Wrappers {
     {
       if (obj != null)
       {
-        return Equals((Autodesk.Max.IPoint3Octree)obj);
+        return Equals(obj as Autodesk.Max.IPoint3Octree);
       }
       return false;
     }
@@ -899,7 +897,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     {
       if (obj != null)
       {
-        return Equals((IIPerViewportFilter)obj);
+        return Equals(obj as IIPerViewportFilter);
       }
       return false;
     }
@@ -1111,7 +1109,7 @@ namespace Autodesk.Max.Wrappers {
     {
       if (obj != null)
       {
-        return Equals((Autodesk.Max.IAutoBackupDisableHelper)obj);
+        return Equals(obj as Autodesk.Max.IAutoBackupDisableHelper);
       }
       return false;
     }

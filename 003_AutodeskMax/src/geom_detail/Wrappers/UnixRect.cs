@@ -93,9 +93,7 @@ namespace Autodesk.Max.geom_detail.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if ((obj != null)) {
-                // A non-null object of another type causes InvalidCastException, not a false
-                // result.
-                return this.Equals(((IUnixRect)(obj)));
+                return this.Equals((obj as IUnixRect));
             }
             else {
                 return false;

@@ -55,9 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement.IColorPipeline
     {
       if (obj == null)
         return false;
-      // The cast throws InvalidCastException when obj does not implement IIParameter, rather than
-      // returning false.
-      return this.Equals((Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter) obj);
+      return this.Equals(obj as Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter other)

@@ -48,9 +48,7 @@ public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISp
     public override bool Equals(object obj)
     {
         if (obj==null) return false;
-        // The cast throws InvalidCastException when obj is not an IInfluence, so comparing with an
-        // unrelated type throws rather than returning false.
-        return Equals((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence);
     }
 
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence other)

@@ -40,7 +40,7 @@ public override bool Equals(object obj)
 {
     if (obj == null) 
         return false;
-    return Equals((IParameterDesc)obj);
+    return Equals(obj as IParameterDesc);
 }
 
 public bool Equals(IParameterDesc other)

@@ -63,9 +63,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// The cast throws InvalidCastException for an object that is not an IInstanceData,
-			// rather than returning false.
-			return Equals((AMGI.IInstanceData)obj);
+			return Equals(obj as AMGI.IInstanceData);
 		}
 
 		public bool Equals(AMGI.IInstanceData other)

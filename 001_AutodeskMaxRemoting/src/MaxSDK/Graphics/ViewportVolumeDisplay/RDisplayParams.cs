@@ -26,11 +26,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
 		public override int GetHashCode(){ return Implementation.GetHashCode(); }
-		/// <summary>
-		/// The cast throws InvalidCastException for any object that is not an IDisplayParams, so
-		/// Equals(object) does not simply return false for a foreign type.
-		/// </summary>
-		public override bool Equals(object obj){ if(obj == null) return false; return Equals((Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams)obj); }
+		public override bool Equals(object obj){ if(obj == null) return false; return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams); }
 		/// <summary>
 		/// Equality and the hash code both use the unwrapped object, so two proxies around the same
 		/// native object compare equal and hash alike.

@@ -23,10 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
 		public override int GetHashCode(){ return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-IGridGPUParams argument throws InvalidCastException instead of returning false.
-		/// </summary>
-		public override bool Equals(object obj){ if(obj == null) return false; return Equals((Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)obj); }
+		public override bool Equals(object obj){ if(obj == null) return false; return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams); }
 		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle M3DTexture { 

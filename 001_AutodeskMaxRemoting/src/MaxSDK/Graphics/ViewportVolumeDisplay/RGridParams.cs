@@ -23,10 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
 		public override int GetHashCode(){ return Implementation.GetHashCode(); }
-		/// <summary>
-		/// A non-IGridParams argument throws InvalidCastException.
-		/// </summary>
-		public override bool Equals(object obj){ if(obj == null) return false; return Equals((Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams)obj); }
+		public override bool Equals(object obj){ if(obj == null) return false; return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams); }
 		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 		
 		public int MGridWidth { 

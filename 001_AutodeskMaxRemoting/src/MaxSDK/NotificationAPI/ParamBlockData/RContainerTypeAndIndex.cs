@@ -26,9 +26,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI.ParamBlockData
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // A non-null argument that does not implement IContainerTypeAndIndex makes this cast
-            // throw InvalidCastException rather than return false.
-            return Equals((Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex) obj);
+            return Equals(obj as Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex);
         }
         public bool Equals(Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex other)
         {

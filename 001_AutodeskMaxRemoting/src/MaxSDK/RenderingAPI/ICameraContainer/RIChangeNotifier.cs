@@ -40,8 +40,7 @@ public class RIChangeNotifier : Proxy, IImplementable, IIChangeNotifier
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement this namespace's IIChangeNotifier, or the cast throws.
-        return this.Equals((IIChangeNotifier)obj);
+        return this.Equals(obj as IIChangeNotifier);
     }
 
     public bool Equals(IIChangeNotifier other)

@@ -41,8 +41,7 @@ public class RIFrameBufferReader : Proxy, IImplementable, IIFrameBufferReader
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement IIFrameBufferReader, or the cast throws.
-        return this.Equals((IIFrameBufferReader)obj);
+        return this.Equals(obj as IIFrameBufferReader);
     }
 
     public bool Equals(IIFrameBufferReader other)

@@ -40,8 +40,7 @@ public class RIMainThreadJob : Proxy, IImplementable, IIMainThreadJob
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement IIMainThreadJob, or the cast throws.
-        return this.Equals((IIMainThreadJob)obj);
+        return this.Equals(obj as IIMainThreadJob);
     }
 
     public bool Equals(IIMainThreadJob other)

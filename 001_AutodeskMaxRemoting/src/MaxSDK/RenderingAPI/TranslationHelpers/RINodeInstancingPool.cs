@@ -49,8 +49,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     public override bool Equals(object obj)
     {
         if (obj == null) return false;
-        // obj must implement IINodeInstancingPool, or this cast throws instead of returning false.
-        return this.Equals((IINodeInstancingPool)obj);
+        return this.Equals(obj as IINodeInstancingPool);
     }
 
     public bool Equals(IINodeInstancingPool other)

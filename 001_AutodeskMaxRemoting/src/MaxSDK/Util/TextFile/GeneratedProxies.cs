@@ -937,7 +937,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.DebugHelpers
             }
             // Any object that is not null is cast to the record interface. The comparison then
             // runs on implementations.
-            return this.Equals(((Autodesk.Max.MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO)(obj)));
+            return this.Equals((obj as Autodesk.Max.MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO));
         }
         public bool Equals(Autodesk.Max.MaxSDK.Util.DebugHelpers.ITHREADNAME_INFO other)
         {

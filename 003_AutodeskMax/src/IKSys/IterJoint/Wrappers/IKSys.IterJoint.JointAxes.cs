@@ -100,7 +100,7 @@ namespace Autodesk.Max.IKSys.IterJoint.Wrappers {
     /// <summary>Same as c++ impl</summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj) {
-      return (obj == null) ? false : Equals((IJointAxes)obj);
+      return (obj == null) ? false : Equals(obj as IJointAxes);
     }
 
     #endregion

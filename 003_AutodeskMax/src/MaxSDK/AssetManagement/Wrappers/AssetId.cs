@@ -115,7 +115,7 @@ namespace Autodesk.Max.MaxSDK.AssetManagement.Wrappers
 
         public override bool Equals(object obj)
         {
-            return obj == null ? false : Equals((IAssetId)obj);
+            return obj == null ? false : Equals(obj as IAssetId);
 
         }
 

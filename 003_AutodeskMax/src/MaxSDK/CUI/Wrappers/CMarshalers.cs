@@ -117,7 +117,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights)obj) : false;
+			return obj != null ? this.Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -235,7 +235,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IIMesh)obj) : false;
+			return obj != null ? this.Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IIMesh) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -345,7 +345,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)obj) : false;
+			return obj != null ? this.Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -455,7 +455,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IIProgress)obj) : false;
+			return obj != null ? this.Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IIProgress) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -565,7 +565,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.IIContext)obj) : false;
+			return obj != null ? this.Equals(obj as Autodesk.Max.MaxSDK.GeomBind.IIContext) : false;
 		}
 
 		unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -718,7 +718,7 @@ namespace Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public override bool Equals(object obj)
 		{
-			return obj != null ? this.Equals((Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence)obj) : false;
+			return obj != null ? this.Equals(obj as Autodesk.Max.MaxSDK.GeomBind.ISparseVertexWeights.IInfluence) : false;
 		}
 		/// <summary>
 		/// Index reinterprets the first four bytes of the native Influence as a signed int and

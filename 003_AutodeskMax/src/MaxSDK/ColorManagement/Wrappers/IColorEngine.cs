@@ -84,7 +84,7 @@ public class IColorEngine : IImplementable, IUnmanagedContainerIColorEngine, IIC
 	{
 		if (obj != null)
 		{
-			return Equals((IIColorEngine)obj);
+			return Equals(obj as IIColorEngine);
 		}
 		return false;
 	}

@@ -68,7 +68,7 @@ namespace Autodesk.Max.MaxSDK.ColorManagement.Wrappers
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj) {
-			return obj == null ? false : this.Equals((IIColorPipeline)obj);
+			return obj == null ? false : this.Equals(obj as IIColorPipeline);
 		}
 
 		public virtual IIColorEngine Engine {

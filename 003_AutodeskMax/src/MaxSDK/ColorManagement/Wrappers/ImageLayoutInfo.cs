@@ -96,10 +96,9 @@ public class ImageLayoutInfo : IImplementable, IUnmanagedContainerImageLayoutInf
 	[return: MarshalAs(UnmanagedType.I1)]
 	public override bool Equals(object obj)
 	{
-		// Any non-null object that is not an IImageLayoutInfo throws on the cast.
 		if (obj != null)
 		{
-			return Equals((IImageLayoutInfo)obj);
+			return Equals(obj as IImageLayoutInfo);
 		}
 		return false;
 	}

@@ -102,7 +102,7 @@ public partial class InputColorSpaceInfo : IImplementable, IUnmanagedContainerIn
 	{
 		if (obj != null)
 		{
-			return Equals((IInputColorSpaceInfo)obj);
+			return Equals(obj as IInputColorSpaceInfo);
 		}
 		return false;
 	}

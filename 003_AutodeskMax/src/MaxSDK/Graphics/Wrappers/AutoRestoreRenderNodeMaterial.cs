@@ -80,9 +80,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public override bool Equals(object obj)
     {
-      // A non-null obj that does not implement IAutoRestoreRenderNodeMaterial throws
-      // InvalidCastException here rather than returning false.
-      return obj != null ?  Equals((IAutoRestoreRenderNodeMaterial)obj) : false;
+      return obj != null ?  Equals(obj as IAutoRestoreRenderNodeMaterial) : false;
     }
 
     /// <summary>

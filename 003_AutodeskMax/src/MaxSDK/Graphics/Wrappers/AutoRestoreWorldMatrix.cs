@@ -79,8 +79,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // obj must implement IAutoRestoreWorldMatrix, or the cast throws.
-      return obj != null && this.Equals((IAutoRestoreWorldMatrix) obj);
+      return obj != null && this.Equals(obj as IAutoRestoreWorldMatrix);
     }
 
     [HandleProcessCorruptedStateExceptions]

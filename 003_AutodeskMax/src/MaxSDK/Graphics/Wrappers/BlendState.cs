@@ -66,8 +66,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Casting throws InvalidCastException when obj is not an IBlendState.
-			return obj != null && Equals((IBlendState)obj);
+			return obj != null && Equals(obj as IBlendState);
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

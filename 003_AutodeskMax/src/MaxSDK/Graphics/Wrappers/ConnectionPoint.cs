@@ -67,8 +67,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// Casting throws InvalidCastException when obj is not an IConnectionPoint.
-			return obj != null && Equals((IConnectionPoint)obj);
+			return obj != null && Equals(obj as IConnectionPoint);
 		}
 
 		[HandleProcessCorruptedStateExceptions]

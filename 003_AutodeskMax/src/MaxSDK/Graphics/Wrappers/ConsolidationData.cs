@@ -104,8 +104,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj does not implement IConsolidationData.
-            return ((obj != null) ? this.Equals(((IConsolidationData)(obj))) : false);
+            return ((obj != null) ? this.Equals((obj as IConsolidationData)) : false);
         }
         
         /// <summary>

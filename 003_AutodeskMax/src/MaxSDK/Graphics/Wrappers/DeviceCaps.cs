@@ -70,7 +70,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return ((obj != null) ? Equals((IDeviceCaps)obj) : false);
+			return ((obj != null) ? Equals(obj as IDeviceCaps) : false);
 		}
 		/// <summary>
 		/// Reads and writes go straight to the native struct, converting between the managed and

@@ -68,8 +68,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public override bool Equals(object obj)
     {
-      // A non-null object of another type throws InvalidCastException here.
-      return obj != null ?  Equals((IDrawContext)obj) : false;
+      return obj != null ?  Equals(obj as IDrawContext) : false;
     }
     /// <summary>
     /// Nothing native to release, so both the disposing and finalizer paths do nothing.

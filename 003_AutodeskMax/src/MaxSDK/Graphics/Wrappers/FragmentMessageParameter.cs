@@ -103,9 +103,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		public override bool Equals(object obj)
 		{
 			if (((object)obj) != null) {
-				// A non-null obj that does not implement IFragmentMessageParameter throws
-				// InvalidCastException instead of returning false.
-				return this.Equals((IFragmentMessageParameter)obj);
+				return this.Equals(obj as IFragmentMessageParameter);
 			} else {
 				return false;
 			}

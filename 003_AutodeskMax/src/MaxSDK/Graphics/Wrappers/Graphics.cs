@@ -258,7 +258,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             bool flag;
             if (obj != null)
-                flag = Equals((IVariable)obj);
+                flag = Equals(obj as IVariable);
             else
                 flag = false;
             return flag;
@@ -888,7 +888,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             bool flag;
             if (obj != null)
-                flag = Equals((IRasterizerState)obj);
+                flag = Equals(obj as IRasterizerState);
             else
                 flag = false;
             return flag;

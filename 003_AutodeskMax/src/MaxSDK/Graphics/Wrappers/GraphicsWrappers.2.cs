@@ -85,9 +85,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((obj != null))
             {
-                // The cast throws InvalidCastException when obj is not an ITargetBlendState. It is
-                // not treated as unequal.
-                return Equals(((ITargetBlendState)obj));
+                return Equals((obj as ITargetBlendState));
             }
             else
             {
@@ -345,8 +343,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((obj != null))
             {
-                // The cast throws when obj is not an ITextureHandleUtility.
-                return Equals(((ITextureHandleUtility)obj));
+                return Equals((obj as ITextureHandleUtility));
             }
             else
             {
@@ -813,8 +810,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((obj != null))
             {
-                // The cast throws when obj is not an IEvaluationContext.
-                return Equals(((IEvaluationContext)obj));
+                return Equals((obj as IEvaluationContext));
             }
             else
             {

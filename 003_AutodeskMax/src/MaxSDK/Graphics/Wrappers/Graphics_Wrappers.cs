@@ -594,8 +594,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         {
             if ((obj != null))
             {
-                // Casting a non-null object of another type throws instead of yielding false.
-                return Equals(((IIConsolidationStrategy)(obj)));
+                return Equals((obj as IIConsolidationStrategy));
             }
             else
             {

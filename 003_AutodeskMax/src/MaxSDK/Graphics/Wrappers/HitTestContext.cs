@@ -79,7 +79,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     public override bool Equals(System.Object obj)
     {
       if (obj != null)
-        return Equals((IHitTestContext)obj);
+        return Equals(obj as IHitTestContext);
       else return false;
     }
 

@@ -69,7 +69,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return ((obj != null) ? Equals((IIFixedViewportPipeline)obj) : false);
+			return ((obj != null) ? Equals(obj as IIFixedViewportPipeline) : false);
 		}
 
 		/// <summary>

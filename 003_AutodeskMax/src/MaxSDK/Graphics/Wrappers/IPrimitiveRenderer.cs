@@ -72,7 +72,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 		[return:MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return ((obj != null) ? Equals((IIPrimitiveRenderer)obj) : false);
+			return ((obj != null) ? Equals(obj as IIPrimitiveRenderer) : false);
 		}
 
 		/// <summary>

@@ -82,8 +82,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Casting a non-null object of another type throws rather than returning false.
-            return (obj != null) ? Equals((IIRenderItemContainer)obj) : false;
+            return (obj != null) ? Equals(obj as IIRenderItemContainer) : false;
         }
         
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)

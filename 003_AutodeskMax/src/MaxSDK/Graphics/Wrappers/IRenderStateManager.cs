@@ -59,8 +59,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     }
 
     public override bool Equals(object obj) {
-      // Throws InvalidCastException when obj is not an IIRenderStateManager.
-      return obj != null ? Equals((IIRenderStateManager) obj) : false;
+      return obj != null ? Equals(obj as IIRenderStateManager) : false;
     }
 
     /// <summary>

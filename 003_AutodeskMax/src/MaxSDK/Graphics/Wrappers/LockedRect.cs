@@ -107,8 +107,7 @@ public partial class LockedRect:IImplementable, IUnmanagedContainerLockedRect, I
 	{
 		if (obj != null)
 		{
-			// Throws for a non-null object that is not an ILockedRect.
-			return Equals((ILockedRect)obj);
+			return Equals(obj as ILockedRect);
 		}
 		return false;
 	}

@@ -78,8 +78,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // obj must implement IMaterialRequiredStreams, or the cast throws.
-      return obj != null && this.Equals((IMaterialRequiredStreams) obj);
+      return obj != null && this.Equals(obj as IMaterialRequiredStreams);
     }
 
     public virtual unsafe IMaterialRequiredStreams Assign(IMaterialRequiredStreams from)

@@ -102,7 +102,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
                      if (obj != null) {
-                return Equals((IMeshElementDescription) obj);
+                return Equals(obj as IMeshElementDescription);
             }
             return false;
         }

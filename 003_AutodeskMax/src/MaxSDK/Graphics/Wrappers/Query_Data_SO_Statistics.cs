@@ -80,13 +80,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return (GetHashCode() == other.Implementation.GetHashCode());
     }
 
-    /// <summary>
-    /// An object that is not an IQuery_Data_SO_Statistics makes the cast throw instead of returning
-    /// false.
-    /// </summary>
     public override bool Equals(object obj) {
       if (obj != null) {
-        return Equals((Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IQuery_Data_SO_Statistics);
       } else
       {
         return false;

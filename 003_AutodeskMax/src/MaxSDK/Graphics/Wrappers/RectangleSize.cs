@@ -80,12 +80,9 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
       return (GetHashCode() == other.Implementation.GetHashCode());
     }
 
-    /// <summary>
-    /// An object that is not an IRectangleSize makes the cast throw rather than return false.
-    /// </summary>
     public override bool Equals(object obj) {
       if (obj != null) {
-        return Equals((Autodesk.Max.MaxSDK.Graphics.IRectangleSize)obj);
+        return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IRectangleSize);
       } else
       {
         return false;

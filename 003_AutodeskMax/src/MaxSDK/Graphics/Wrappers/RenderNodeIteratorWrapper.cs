@@ -146,9 +146,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
         public override bool Equals(System.Object obj)
         {
-            // A non-null argument that does not implement IRenderNodeIterator throws
-            // InvalidCastException here instead of returning false.
-            return obj == null ? false : this.Equals((Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator)obj);
+            return obj == null ? false : this.Equals(obj as Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator);
         }
         #endregion // Equals
         

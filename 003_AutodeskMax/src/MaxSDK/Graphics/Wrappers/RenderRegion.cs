@@ -70,8 +70,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers {
     }
 
     public override bool Equals(object obj) {
-      // Throws InvalidCastException when obj is not an IRenderRegion.
-      return obj != null ? Equals((IRenderRegion) obj) : false;
+      return obj != null ? Equals(obj as IRenderRegion) : false;
     }
 
     public virtual unsafe bool MbScalingBeforeClipping {

@@ -60,7 +60,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         public override bool Equals(object obj)
         {
             if (obj != null)
-                return Equals((ISimpleVertexStream)obj);
+                return Equals(obj as ISimpleVertexStream);
             return false;
         }
         /// <summary>

@@ -65,9 +65,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
 
     public override bool Equals(object obj)
     {
-      // A non-null argument of another type throws InvalidCastException instead of returning
-      // false.
-      return obj != null ?  Equals((ISmartHandle)obj) : false;
+      return obj != null ?  Equals(obj as ISmartHandle) : false;
     }
     public virtual unsafe bool IsValid
     {

@@ -41,7 +41,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IStencilOperation other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return (null == obj) ? false : Equals((IStencilOperation)obj); }
+        public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IStencilOperation); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
         /// <summary>
         /// Suppresses finalization even though no finalizer is declared here, so that a subclass
@@ -71,7 +71,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IDepthStencilState other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return (null == obj) ? false : Equals((IDepthStencilState)obj); }
+        public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IDepthStencilState); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
     }
@@ -131,7 +131,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IDisplayCallbackContext other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return (null == obj) ? false : Equals((IDisplayCallbackContext)obj); }
+        public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IDisplayCallbackContext); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
     }
@@ -232,7 +232,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool Equals(IIVirtualDevice other) { return (null == other) ? false : GetHashCode() == ((global::Autodesk.Max.IImplementable)other).Implementation.GetHashCode(); }
         [return: MarshalAs(UnmanagedType.U1)]
-        public override bool Equals(object obj) { return (null == obj) ? false : Equals((IIVirtualDevice)obj); }
+        public override bool Equals(object obj) { return (null == obj) ? false : Equals(obj as IIVirtualDevice); }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
     }

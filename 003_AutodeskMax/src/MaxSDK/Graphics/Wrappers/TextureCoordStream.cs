@@ -104,8 +104,7 @@ public partial class TextureCoordStream:IImplementable, IUnmanagedContainerTextu
 	{
 		if (obj != null)
 		{
-			// A non-null object that is not an ITextureCoordStream makes the cast throw.
-			return Equals((ITextureCoordStream)obj);
+			return Equals(obj as ITextureCoordStream);
 		}
 		return false;
 	}

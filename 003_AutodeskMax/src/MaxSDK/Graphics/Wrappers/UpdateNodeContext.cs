@@ -89,9 +89,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IUpdateNodeContext throws InvalidCastException
-            // instead of returning false.
-            return (obj != null) ? Equals((IUpdateNodeContext)obj) : false;
+            return (obj != null) ? Equals(obj as IUpdateNodeContext) : false;
         }
         
         public virtual unsafe IRenderNodeHandle RenderNode

@@ -84,8 +84,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.Wrappers
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null argument of another type makes the cast throw.
-            return (obj != null) ? Equals((IUpdateViewContext)obj) : false;
+            return (obj != null) ? Equals(obj as IUpdateViewContext) : false;
         }
         
         public virtual unsafe IViewExp View

@@ -92,9 +92,8 @@ namespace Autodesk.Max.MaxSDK.IHairModifier.Wrappers
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // A non-IShadingParameters argument throws InvalidCastException instead of returning false.
       return (obj != null
-          ? Equals((IShadingParameters)obj)
+          ? Equals(obj as IShadingParameters)
           : false);
     }
     public virtual unsafe Autodesk.Max.IMtl Shader

@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera.Wrappers
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
-         return (obj != null) ? Equals((IRenderTransformEvaluationGuard)obj) : false;
+         return (obj != null) ? Equals(obj as IRenderTransformEvaluationGuard) : false;
       }
 
        /// <summary>

@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCameraToneOperator.Wrappers
 			{
 				return false;
 			}
-			return this.Equals((IParameters)obj);
+			return this.Equals(obj as IParameters);
 		}
 
 		public unsafe virtual IColor WhitePoint

@@ -116,9 +116,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
         {
             if (obj != null)
             {
-                // The cast throws InvalidCastException when obj is not an IIApertureBitmapAccess,
-                // rather than returning false.
-                return Equals((Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess);
             }
             else
             {

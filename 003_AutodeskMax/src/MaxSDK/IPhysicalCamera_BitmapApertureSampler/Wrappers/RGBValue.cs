@@ -103,7 +103,7 @@ namespace Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.Wrappers
 			{
 				return false;
 			}
-			return this.Equals((IRGBValue)obj);
+			return this.Equals(obj as IRGBValue);
 		}
 
 		public unsafe virtual float R

@@ -105,7 +105,7 @@ namespace Autodesk.Max.MaxSDK.ISunPositioner.Wrappers
 			{
 				return false;
 			}
-			return this.Equals((IWeatherMeasurements)obj);
+			return this.Equals(obj as IWeatherMeasurements);
 		}
 
 		public unsafe virtual float DiffuseHorizontalIlluminance

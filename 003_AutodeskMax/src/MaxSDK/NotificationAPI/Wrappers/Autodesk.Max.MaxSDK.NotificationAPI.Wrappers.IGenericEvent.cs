@@ -109,9 +109,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         {
             if ((obj != null))
             {
-                // A non-null object that is not an IIGenericEvent throws InvalidCastException
-                // instead of returning false.
-                return this.Equals((IIGenericEvent)(obj));
+                return this.Equals(obj as IIGenericEvent);
             }
 
             return false;

@@ -107,8 +107,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         {
             if ((obj != null))
             {
-                // Throws InvalidCastException for non-null objects of another type.
-                return this.Equals((IIInteractiveRenderingCallback)(obj));
+                return this.Equals(obj as IIInteractiveRenderingCallback);
             }
 
             return false;

@@ -105,8 +105,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
         {
             if ((obj != null))
             {
-                // Casting a non-null object of another type throws instead of returning false.
-                return this.Equals((IINotificationClient)(obj));
+                return this.Equals(obj as IINotificationClient);
             }
 
             return false;

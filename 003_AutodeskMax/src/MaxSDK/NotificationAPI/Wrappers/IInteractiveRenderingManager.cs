@@ -94,14 +94,11 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// Casts without a type check, so an unrelated object throws InvalidCastException.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj != null)
             {
-                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingManager);
             }
             return false;
         }

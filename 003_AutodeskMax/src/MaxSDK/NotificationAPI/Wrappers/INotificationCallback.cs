@@ -92,14 +92,11 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.Wrappers
             return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// A non-null argument of another type makes the cast throw instead of returning false.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (obj != null)
             {
-                return Equals((Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback);
             }
             return false;
         }

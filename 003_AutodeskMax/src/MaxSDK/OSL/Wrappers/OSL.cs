@@ -122,8 +122,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object of an unrelated type throws InvalidCastException from the cast.
-            return obj != null ? Equals((INodeProperties)obj) : false;
+            return obj != null ? Equals(obj as INodeProperties) : false;
         }
 
         /// <summary>
@@ -232,8 +231,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object of an unrelated type throws InvalidCastException from the cast.
-            return obj != null ? Equals((IINodePropertyManager)obj) : false;
+            return obj != null ? Equals(obj as IINodePropertyManager) : false;
         }
 
         /// <summary>
@@ -419,8 +417,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object of an unrelated type throws InvalidCastException from the cast.
-            return obj != null ? Equals((IINodePropertyValue)obj) : false;
+            return obj != null ? Equals(obj as IINodePropertyValue) : false;
         }
 
         /// <summary>
@@ -732,8 +729,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object of an unrelated type throws InvalidCastException from the cast.
-            return obj != null ? Equals((IIOSLMapInterface)obj) : false;
+            return obj != null ? Equals(obj as IIOSLMapInterface) : false;
         }
 
         /// <summary>
@@ -917,8 +913,7 @@ namespace Autodesk.Max.MaxSDK.OSL.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object of an unrelated type throws InvalidCastException from the cast.
-            return obj != null ? Equals((IIOSLRaytracingInterface)obj) : false;
+            return obj != null ? Equals(obj as IIOSLRaytracingInterface) : false;
         }
 
         /// <summary>

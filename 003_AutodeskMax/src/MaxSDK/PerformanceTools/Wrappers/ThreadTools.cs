@@ -105,9 +105,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
         }
         public override bool Equals(object obj)
         {
-            // A non-null object that is not IThreadTools makes this cast throw instead of
-            // returning false.
-            return obj != null ? Equals((IThreadTools)obj) : false;
+            return obj != null ? Equals(obj as IThreadTools) : false;
         }
 
         /// <summary>

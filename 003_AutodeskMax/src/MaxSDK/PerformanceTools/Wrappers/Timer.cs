@@ -106,9 +106,7 @@ namespace Autodesk.Max.MaxSDK.PerformanceTools.Wrappers
         }
         public override bool Equals(object obj)
         {
-            // A non-null object that is not ITimer makes this cast throw instead of returning
-            // false.
-            return obj != null ? Equals((ITimer)obj) : false;
+            return obj != null ? Equals(obj as ITimer) : false;
         }
 
         /// <summary>

@@ -106,9 +106,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
         }
         public override bool Equals(object obj)
         {
-            // A non-null object that is not IDoublePoint3 makes this cast throw instead of
-            // returning false.
-            return obj != null ? Equals((IDoublePoint3)obj) : false;
+            return obj != null ? Equals(obj as IDoublePoint3) : false;
         }
 
         /// <summary>

@@ -82,9 +82,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers
         }
         public override bool Equals(object obj)
         {
-            // A non-null object that is not IIPointCloudVisibleVoxelNode makes this cast throw
-            // instead of returning false.
-            return obj != null ? Equals((IIPointCloudVisibleVoxelNode)obj) : false;
+            return obj != null ? Equals(obj as IIPointCloudVisibleVoxelNode) : false;
         }
 
         /// <summary>

@@ -86,9 +86,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 				return  false;
 			}
 			
-			// Passing an object of another type throws InvalidCastException instead of returning
-			// false.
-			return  Equals((IPointCloudVertex)obj);
+			return  Equals(obj as IPointCloudVertex);
 		}
 		/// <summary>
 		/// Returns a non-owning view into the vertex's own position field; it is valid only while

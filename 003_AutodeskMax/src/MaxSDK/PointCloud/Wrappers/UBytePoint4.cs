@@ -87,9 +87,7 @@ namespace Autodesk.Max.MaxSDK.PointCloud.Wrappers {
 				return  false;
 			}
 			
-			// A non-null object that is not an IUBytePoint4 makes this cast throw rather than
-			// return false.
-			return  Equals((IUBytePoint4)obj);
+			return  Equals(obj as IUBytePoint4);
 		}
 		/// <summary>
 		/// X and R both read and write the first byte, so they are two names for the same storage.

@@ -99,7 +99,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				result = Equals((IChannelInfo)obj);
+				result = Equals(obj as IChannelInfo);
 			}
 			else
 			{

@@ -92,7 +92,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				result = Equals((IInstanceMatIDInfo)obj);
+				result = Equals(obj as IInstanceMatIDInfo);
 			}
 			else
 			{

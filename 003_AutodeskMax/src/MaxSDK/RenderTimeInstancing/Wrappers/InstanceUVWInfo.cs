@@ -91,7 +91,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				result = Equals((IInstanceUVWInfo)obj);
+				result = Equals(obj as IInstanceUVWInfo);
 			}
 			else
 			{

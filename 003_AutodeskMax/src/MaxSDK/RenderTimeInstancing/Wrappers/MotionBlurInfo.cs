@@ -101,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.RenderTimeInstancing.Wrappers
 			bool result;
 			if (obj != null)
 			{
-				result = Equals((IMotionBlurInfo)obj);
+				result = Equals(obj as IMotionBlurInfo);
 			}
 			else
 			{

@@ -111,7 +111,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
 
             if (obj != null)
-                return Equals((Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer);
             return false;
         }
         #region IDisposable

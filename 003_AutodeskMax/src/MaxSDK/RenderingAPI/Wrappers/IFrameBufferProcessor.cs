@@ -107,7 +107,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
 
             if (obj != null)
-                return Equals((Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor);
             return false;
         }
         #region IDisposable

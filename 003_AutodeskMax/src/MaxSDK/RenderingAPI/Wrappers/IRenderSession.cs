@@ -104,7 +104,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
 
             if (obj != null)
-                return Equals((Autodesk.Max.MaxSDK.RenderingAPI.IIRenderSession)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IIRenderSession);
             return false;
         }
         ///<summary>

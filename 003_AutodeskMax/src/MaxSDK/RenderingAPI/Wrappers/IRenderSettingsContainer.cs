@@ -92,9 +92,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if (null != obj) {
-                // A non-null object of another type throws InvalidCastException instead of
-                // returning false.
-                return Equals((IIRenderSettingsContainer)obj);
+                return Equals(obj as IIRenderSettingsContainer);
             }
             return false;
         }

@@ -93,9 +93,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if (null != obj) {
-                // A non-null object that is not an IIRenderingLogger throws InvalidCastException
-                // instead of returning false.
-                return Equals((IIRenderingLogger)obj);
+                return Equals(obj as IIRenderingLogger);
             }
             return false;
         }

@@ -117,7 +117,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
 
             if (obj != null)
-                return Equals((Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings);
             return false;
         }
         

@@ -119,7 +119,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.Wrappers
         {
 
             if (obj != null)
-                return Equals((Autodesk.Max.MaxSDK.RenderingAPI.IMotionTransforms)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IMotionTransforms);
             return false;
         }
         public virtual unsafe Autodesk.Max.IMatrix3 ShutterOpen

@@ -94,9 +94,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(System.Object obj)
         {
-            // A non-null object that is not an IPointDataClass throws InvalidCastException instead
-            // of returning false.
-            return obj != null ? Equals((IPointDataClass)obj) : false;
+            return obj != null ? Equals(obj as IPointDataClass) : false;
         }
         #endregion
 

@@ -94,10 +94,6 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// Throws InvalidCastException instead of returning false when obj is not an
-        /// ICBoneDataClass.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
@@ -105,7 +101,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             {
                 return false;
             }
-            return this.Equals((ICBoneDataClass)obj);
+            return this.Equals(obj as ICBoneDataClass);
         }
 
         /// <summary>

@@ -83,9 +83,6 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// Throws InvalidCastException rather than returning false when obj is not an ICSkinEngine.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
@@ -93,7 +90,7 @@ namespace Autodesk.Max.MaxSDK.SkinEngine.Wrappers
             {
                 return false;
             }
-            return this.Equals((ICSkinEngine)obj);
+            return this.Equals(obj as ICSkinEngine);
         }
 
         /// <summary>

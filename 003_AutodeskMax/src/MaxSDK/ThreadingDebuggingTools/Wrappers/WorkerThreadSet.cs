@@ -96,8 +96,7 @@ namespace Autodesk.Max.MaxSDK.ThreadingDebuggingTools.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(System.Object obj)
         {
-            // A non-null object that is not an IWorkerThreadSet throws InvalidCastException.
-            return obj != null ? Equals((IWorkerThreadSet)obj) : false;
+            return obj != null ? Equals(obj as IWorkerThreadSet) : false;
         }
         #endregion
 

@@ -380,9 +380,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		{
 			if (obj != null)
 			{
-				// The cast throws InvalidCastException for a non-null object of another type,
-				// instead of returning false.
-				return Equals((IIBailOutBusyProcessManager)obj);
+				return Equals(obj as IIBailOutBusyProcessManager);
 			}
 			return false;
 		}
@@ -595,7 +593,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 		{
 			if (obj != null)
 			{
-				return Equals((IITipSystem)obj);
+				return Equals(obj as IITipSystem);
 			}
 			return false;
 		}

@@ -97,8 +97,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(System.Object obj)
         {
-            // A non-null object that is not an IBailOutManager throws InvalidCastException.
-            return obj != null ? Equals((IBailOutManager)obj) : false;
+            return obj != null ? Equals(obj as IBailOutManager) : false;
         }
         #endregion
 

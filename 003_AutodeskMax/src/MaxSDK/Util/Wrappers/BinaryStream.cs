@@ -84,8 +84,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(System.Object obj)
         {
-            // A non-null object that is not an IBinaryStream throws InvalidCastException.
-            return obj != null ? Equals((IBinaryStream)obj) : false;
+            return obj != null ? Equals(obj as IBinaryStream) : false;
         }
         #endregion
 

@@ -86,7 +86,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj == null ? false : this.Equals((IChar) obj);
+      return obj == null ? false : this.Equals(obj as IChar);
     }
 
     /// <summary>

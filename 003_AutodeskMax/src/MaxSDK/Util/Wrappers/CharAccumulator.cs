@@ -112,7 +112,7 @@ public partial class CharAccumulator : IImplementable, IUnmanagedContainerCharAc
     {
         if (obj == null)
             return false;
-        return Equals((ICharAccumulator)obj);
+        return Equals(obj as ICharAccumulator);
     }
 
     virtual unsafe public string Get

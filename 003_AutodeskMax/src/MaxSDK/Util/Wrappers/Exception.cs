@@ -90,7 +90,7 @@ public partial class Exception : IImplementable, IUnmanagedContainerException, I
     {
         if (obj == null)
             return false;
-        return Equals((IException)obj);
+        return Equals(obj as IException);
     }
 
     virtual unsafe public IException Assign(IException param0)

@@ -436,9 +436,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null argument that does not implement IStopWatch makes the cast throw
-            // InvalidCastException instead of returning false.
-            return obj != null ? Equals((IStopWatch)obj) : false;
+            return obj != null ? Equals(obj as IStopWatch) : false;
         }
 
         /// <summary>
@@ -698,7 +696,7 @@ namespace Autodesk.Max.MaxSDK.Util.Wrappers
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            return obj != null ? Equals((IProcessData3dsMax)obj) : false;
+            return obj != null ? Equals(obj as IProcessData3dsMax) : false;
         }
 
         /// <summary>

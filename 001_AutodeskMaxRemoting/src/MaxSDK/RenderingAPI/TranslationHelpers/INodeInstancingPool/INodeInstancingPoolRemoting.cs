@@ -37,9 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// A non-null object that is not an IIManager makes this cast throw
-			// InvalidCastException instead of returning false.
-			return Equals((Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IIManager)obj);
+			return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IIManager);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IIManager other)
@@ -75,7 +73,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return Equals((Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)obj);
+			return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier other)

@@ -87,9 +87,7 @@ namespace Autodesk.Max.MaxSDK.Graphics.HLSLMaterialHandle.Wrappers
         {
             if ((obj != null))
             {
-                // A non-null object that is not an IParameterDesc makes this cast throw instead of
-                // returning false.
-                return Equals(((IParameterDesc)(obj)));
+                return Equals((obj as IParameterDesc));
             }
             else
             {

@@ -86,9 +86,7 @@ public partial class InstanceData:
 		return GetHashCode() == other.Implementation.GetHashCode();
 	}
 	unsafe public override bool Equals( object obj ) {
-		// A non-null argument that is not an IInstanceData makes this cast throw instead of
-		// returning false.
-		return obj != null ? Equals( ( IInstanceData ) obj ) : false;
+		return obj != null ? Equals( obj as IInstanceData ) : false;
 	}
 	/// summary
 	///Number of instances contained by this data object. Must

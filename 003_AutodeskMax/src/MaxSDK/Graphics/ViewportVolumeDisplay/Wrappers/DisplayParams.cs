@@ -82,8 +82,7 @@ public partial class DisplayParams:
 		return GetHashCode() == other.Implementation.GetHashCode();
 	}
 	unsafe public override bool Equals( object obj ) {
-		// A non-null argument of another type makes this cast throw.
-		return obj != null ? Equals( ( IDisplayParams ) obj ) : false;
+		return obj != null ? Equals( obj as IDisplayParams ) : false;
 	}
 	unsafe public virtual IMatrix3 MNodeTM {
 		 get {

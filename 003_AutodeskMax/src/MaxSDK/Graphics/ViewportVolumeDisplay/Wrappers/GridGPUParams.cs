@@ -86,8 +86,7 @@ public partial class GridGPUParams:
 		return GetHashCode() == other.Implementation.GetHashCode();
 	}
 	unsafe public override bool Equals( object obj ) {
-		// A non-null object of another type makes this cast throw instead of returning false.
-		return obj != null ? Equals( ( IGridGPUParams ) obj ) : false;
+		return obj != null ? Equals( obj as IGridGPUParams ) : false;
 	}
 	unsafe public virtual ITextureHandle M3DTexture {
 		 get {

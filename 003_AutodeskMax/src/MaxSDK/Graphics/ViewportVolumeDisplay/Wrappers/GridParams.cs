@@ -79,8 +79,7 @@ public partial class GridParams:
 		return GetHashCode() == other.Implementation.GetHashCode();
 	}
 	unsafe public override bool Equals( object obj ) {
-		// A non-null object of another type makes this cast throw instead of returning false.
-		return obj != null ? Equals( ( IGridParams ) obj ) : false;
+		return obj != null ? Equals( obj as IGridParams ) : false;
 	}
 	/// <summary>
 	/// The grid width is the 32-bit value stored at the start of the native object. The setter

@@ -122,9 +122,7 @@ namespace Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.Wrappers
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-null object that is not an IContainerTypeAndIndex throws InvalidCastException
-            // here instead of returning false.
-            return obj != null ? Equals((IContainerTypeAndIndex)obj) : false;
+            return obj != null ? Equals(obj as IContainerTypeAndIndex) : false;
         }
 
         /// <summary>

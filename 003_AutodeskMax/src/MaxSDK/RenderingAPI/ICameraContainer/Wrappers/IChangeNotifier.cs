@@ -116,9 +116,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.Wrappers
             if (obj == null)
                 return false;
 
-            // A non-null object that is not an IIChangeNotifier throws InvalidCastException here
-            // instead of returning false.
-            return this.Equals((IIChangeNotifier)obj);
+            return this.Equals(obj as IIChangeNotifier);
         }
         #endregion Equals
 

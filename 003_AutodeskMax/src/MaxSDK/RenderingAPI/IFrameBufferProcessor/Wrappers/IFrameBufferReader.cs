@@ -106,7 +106,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.Wrappers
         {
 
             if (obj != null)
-                return Equals((Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader)obj);
+                return Equals(obj as Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader);
             return false;
         }
         #region IDisposable

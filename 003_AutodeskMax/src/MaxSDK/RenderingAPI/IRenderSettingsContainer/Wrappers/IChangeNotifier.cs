@@ -91,9 +91,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if (null != obj) {
-                // A non-null object of another type throws InvalidCastException instead of
-                // returning false.
-                return Equals((IIChangeNotifier)obj);
+                return Equals(obj as IIChangeNotifier);
             }
             return false;
         }

@@ -90,9 +90,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.Wrappers {
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
             if (null != obj) {
-                // A non-null object of another type throws InvalidCastException instead of
-                // returning false.
-                return Equals((IIMainThreadJob)obj);
+                return Equals(obj as IIMainThreadJob);
             }
             return false;
         }

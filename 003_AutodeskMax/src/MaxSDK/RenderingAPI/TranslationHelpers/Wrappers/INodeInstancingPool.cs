@@ -111,9 +111,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.Wrappers
             if (obj == null)
                 return false;
 
-            // A non-null object of another type throws InvalidCastException instead of returning
-            // false.
-            return this.Equals((IINodeInstancingPool)obj);
+            return this.Equals(obj as IINodeInstancingPool);
         }
         #endregion Equals
 

@@ -71,9 +71,7 @@ namespace Autodesk.Max.MaxSDK.Util.DebugHelpers.Wrappers
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null object that does not implement ITHREADNAME_INFO makes the cast throw
-            // instead of returning false.
-            return obj != null ? Equals((ITHREADNAME_INFO)obj) : false;
+            return obj != null ? Equals(obj as ITHREADNAME_INFO) : false;
         }
 
         /// <summary>

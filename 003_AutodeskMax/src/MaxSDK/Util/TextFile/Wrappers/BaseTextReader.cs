@@ -99,9 +99,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
-         // A non-null argument that is not an IBaseTextReader throws InvalidCastException here
-         // rather than returning false.
-         return (obj != null) ? Equals((IBaseTextReader)obj) : false;
+         return (obj != null) ? Equals(obj as IBaseTextReader) : false;
       }
 
        /// <summary>
@@ -222,7 +220,7 @@ namespace Autodesk.Max.MaxSDK.Util.TextFile.Wrappers
       }
        [return: MarshalAs(UnmanagedType.I1)]public override bool Equals(object obj)
       {
-         return (obj != null) ? Equals((IBaseTextWriter)obj) : false;
+         return (obj != null) ? Equals(obj as IBaseTextWriter) : false;
       }
 
        protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)

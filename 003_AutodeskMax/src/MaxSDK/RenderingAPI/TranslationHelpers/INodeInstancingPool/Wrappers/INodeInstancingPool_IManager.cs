@@ -90,9 +90,6 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             return GetHashCode() == ((Autodesk.Max.IImplementable)other).Implementation.GetHashCode();
         }
 
-        /// <summary>
-        /// Throws InvalidCastException rather than returning false when obj is not an IIManager.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
@@ -100,7 +97,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             {
                 return false;
             }
-            return this.Equals((IIManager)obj);
+            return this.Equals(obj as IIManager);
         }
 
         /// <summary>

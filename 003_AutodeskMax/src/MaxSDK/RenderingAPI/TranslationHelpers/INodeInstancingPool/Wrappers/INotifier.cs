@@ -110,8 +110,7 @@ namespace Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPoo
             if (obj == null)
                 return false;
 
-            // A non-null object that is not an IINotifier throws InvalidCastException.
-            return this.Equals((IINotifier)obj);
+            return this.Equals(obj as IINotifier);
         }
         #endregion Equals
 
