@@ -107,9 +107,8 @@ namespace Autodesk.Max.Remoting {
 				}
 			}
 			public override void CreateUnmanagedWrapper ( Autodesk.Max.Plugins.TimeMap pluggableClass ) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.TimeMap>(CreateUnmanagedWrapper), pluggableClass); return; }
 				IGlobal.IGlobalTimeMap tmp = Impl;
-				// This is forwarded on the calling thread without marshalling, like the callback
-				// wrapper's method.
 				tmp .  CreateUnmanagedWrapper ( pluggableClass ) ;
 			}
 			private IGlobal.IGlobalTimeMap impl;

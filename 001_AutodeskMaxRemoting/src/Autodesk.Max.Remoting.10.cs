@@ -127,11 +127,9 @@ namespace Autodesk.Max.Remoting
 			
 			#region Methods
 			
-			/// <summary>
-			/// Forwards on the caller's thread, with no marshalling, unlike the Create methods.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IScanRenderer pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IScanRenderer>(CreateUnmanagedWrapper), pluggableClass); return; }
 				// The pluggable class is passed through unchanged, not unwrapped.
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
@@ -407,11 +405,9 @@ namespace Autodesk.Max.Remoting
 			
 			#region Methods
 			
-			/// <summary>
-			/// Forwards straight to Impl on the caller's thread, without going through the invoker.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ISceneEventCallback pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ISceneEventCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 			

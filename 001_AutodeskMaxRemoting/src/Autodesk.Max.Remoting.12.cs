@@ -187,11 +187,8 @@ namespace Autodesk.Max.Remoting {
                 }
             }
 
-            /// <summary>
-            /// Forwarded on the calling thread without marshalling, unlike Create; callers must
-            /// already be on the right thread if the inner call needs it.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PolyObject pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.PolyObject>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 
@@ -433,11 +430,8 @@ namespace Autodesk.Max.Remoting {
                 }
             }
 
-            /// <summary>
-            /// Runs on the caller's thread; the pluggable class is passed through without
-            /// unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PostLoadCallback pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.PostLoadCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -1308,12 +1308,9 @@ namespace Autodesk.Max.Remoting
                 }
             }
 
-            /// <summary>
-            /// Unlike the other factories, this always runs on the calling thread without checking
-            /// InvokeRequired. pluggableClass is handed to impl as it is, without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ClassDesc pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ClassDesc>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -546,12 +546,8 @@ namespace Autodesk.Max.Remoting
       		  public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
       		  public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method,args); }
       		  public bool InvokeRequired {get { return sync.InvokeRequired; }}
-		  /// <summary>
-		  /// This call does not check InvokeRequired. It goes straight to the underlying object on
-		  /// whatever thread the caller is on, and the plug-in instance is passed unchanged rather
-		  /// than unwrapped.
-		  /// </summary>
 		  override public void  CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefCtrl pluggableClass)  {
+				      if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IXRefCtrl>(CreateUnmanagedWrapper), pluggableClass); return; }
 				      Impl.CreateUnmanagedWrapper(pluggableClass);
 				}
 		  private delegate bool IsIXRefCtrlHandler(Autodesk.Max.IAnimatable animatable) ;

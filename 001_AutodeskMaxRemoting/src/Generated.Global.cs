@@ -127,6 +127,7 @@ public partial class RGlobal : IGlobal, IImplementable {
 		public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 		public bool InvokeRequired { get { return sync.InvokeRequired; } }
 		public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.HitByNameDlgCallback pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.HitByNameDlgCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 		}
 		private delegate IHitByNameDlgCallback CreateHandler();

@@ -538,12 +538,9 @@ public partial class R__Global : IGlobal, IImplementable
             }
         }
 
-        /// <summary>
-        /// Unlike the Create methods, this calls impl directly on whatever thread the caller is on,
-        /// without checking InvokeRequired. The pluggable class is passed as given, not unwrapped.
-        /// </summary>
         public override void CreateUnmanagedWrapper(ParamDlg pluggableClass)
         {
+            if (InvokeRequired) { Invoke(new System.Action<ParamDlg>(CreateUnmanagedWrapper), pluggableClass); return; }
             impl.CreateUnmanagedWrapper(pluggableClass);
         }
     }

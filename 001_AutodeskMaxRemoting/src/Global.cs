@@ -301,7 +301,8 @@ namespace Autodesk.Max.Remoting
 					/// caller's thread. The pluggable class is passed as-is, not unwrapped, because
 					/// it is a managed plugin object rather than a proxy.
 					/// </summary>
-					public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxSDK.RenderingAPI.IEnvironmentContainer pluggableClass) {  Impl.CreateUnmanagedWrapper(pluggableClass); }
+					public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxSDK.RenderingAPI.IEnvironmentContainer pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.RenderingAPI.IEnvironmentContainer>(CreateUnmanagedWrapper), pluggableClass); return; }  Impl.CreateUnmanagedWrapper(pluggableClass); }
 				}
 				/// <summary>
 				/// <b>Docs:</b> MaxSDK>>IFrameBufferProcessor*

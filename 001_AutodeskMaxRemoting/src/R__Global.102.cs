@@ -405,11 +405,8 @@ namespace Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
-			/// <summary>
-			/// This is forwarded straight to the host with no thread check, so it runs on the
-			/// calling thread. The pluggable class is passed unwrapped, as the caller's own object.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IProjectionModType pluggableClass) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IProjectionModType>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -757,8 +757,7 @@ namespace Autodesk.Max.Remoting {
     
             /// <generated/>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRefTargContainer pluggableClass) {
-                // This runs on the calling thread with no marshalling, so it must be called from
-                // the owning thread.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IRefTargContainer>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             /// <generated/>
@@ -1064,8 +1063,7 @@ namespace Autodesk.Max.Remoting {
     
             /// <generated/>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRenderEffectsMgr pluggableClass) {
-                // This calls Impl directly on the current thread, so the owning thread is
-                // required.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IRenderEffectsMgr>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
     
@@ -1137,8 +1135,7 @@ namespace Autodesk.Max.Remoting {
     
             /// <generated/>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IRenderElement pluggableClass) {
-                // This calls Impl directly on the current thread, so the owning thread is
-                // required.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IRenderElement>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
     

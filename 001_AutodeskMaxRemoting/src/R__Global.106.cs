@@ -204,12 +204,9 @@ namespace Autodesk.Max.Remoting
 
             #endregion
 
-            /// <summary>
-            /// Called straight on the real object with no check of InvokeRequired, so this runs on
-            /// the caller's thread. The plug-in class is passed as given, without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(ISurfPosition pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<ISurfPosition>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -54,11 +54,8 @@ namespace Autodesk.Max.Remoting {
 			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 			#endregion
 
-			/// <summary>
-			/// The call goes straight to the implementation on the current thread, with no check of
-			/// InvokeRequired, unlike Create in the key wrappers.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ITrackViewNode pluggableClass) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ITrackViewNode>(CreateUnmanagedWrapper), pluggableClass); return; }
 				this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -180,11 +180,8 @@ namespace Autodesk.Max.Remoting {
       }
       public bool InvokeRequired => sync.InvokeRequired;
 
-      /// <summary>
-      /// Unlike the query members, this call goes straight to Impl on the calling thread without
-      /// checking InvokeRequired, and the plugin object is passed as is, without being unwrapped.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefCtrl pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IXRefCtrl>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       /// <summary>
@@ -293,11 +290,8 @@ namespace Autodesk.Max.Remoting {
       }
       public bool InvokeRequired => sync.InvokeRequired;
 
-      /// <summary>
-      /// Goes to Impl directly on the calling thread with no InvokeRequired check; the pluggable
-      /// class is not unwrapped.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefMaterial pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IXRefMaterial>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       public override bool IsIXRefMaterial(Autodesk.Max.IAnimatable animatable) {
@@ -349,10 +343,8 @@ namespace Autodesk.Max.Remoting {
       }
       public bool InvokeRequired => sync.InvokeRequired;
 
-      /// <summary>
-      /// Forwarded directly on the calling thread, like the other CreateUnmanagedWrapper members.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IXRefMaterial18 pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IXRefMaterial18>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       /// <summary>

@@ -655,12 +655,9 @@ namespace Autodesk.Max.Remoting
                return sync.InvokeRequired;
             }
          }
-         /// <summary>
-         /// Forwards directly to the native factory on the calling thread. The pluggable class is
-         /// passed as-is, without unwrapping.
-         /// </summary>
          public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LightObject pluggableClass)
          {
+            if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.LightObject>(CreateUnmanagedWrapper), pluggableClass); return; }
             Impl.CreateUnmanagedWrapper(pluggableClass);
          }
       }

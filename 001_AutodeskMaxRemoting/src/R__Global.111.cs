@@ -251,12 +251,9 @@ namespace Autodesk.Max.Remoting
                             get { return sync.InvokeRequired; }
                         }
 
-/// <summary>
-/// This call is forwarded straight to the wrapped factory on the caller's thread, with no Invoke
-/// routing.
-/// </summary>
 public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableControl pluggableClass)
 {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.LockableControl>(CreateUnmanagedWrapper), pluggableClass); return; }
     impl.CreateUnmanagedWrapper(pluggableClass);
 }
         }
@@ -310,11 +307,9 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableControl
                             get { return sync.InvokeRequired; }
                         }
 
-/// <summary>
-/// Forwarded directly on the caller's thread, like the lockable-control variant.
-/// </summary>
 public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdControl pluggableClass)
 {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.LockableStdControl>(CreateUnmanagedWrapper), pluggableClass); return; }
     impl.CreateUnmanagedWrapper(pluggableClass);
 }
         }

@@ -1041,12 +1041,9 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
 
-            /// <summary>
-            /// This call goes straight to impl on the calling thread. It does not check
-            /// InvokeRequired, and pluggableClass is passed as is without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MasterPointControl pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MasterPointControl>(CreateUnmanagedWrapper), pluggableClass); return; }
                 impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

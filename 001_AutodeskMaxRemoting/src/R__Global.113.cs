@@ -316,7 +316,8 @@ namespace Autodesk.Max.Remoting {
 			/// This call is not marshalled. It runs on the caller's thread, unlike the Create
 			/// methods in this file.
 			/// </summary>
-			public override  void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxRenderElement pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+			public override  void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxRenderElement pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxRenderElement>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
 
 			#endregion
 		}

@@ -135,13 +135,9 @@ namespace Autodesk.Max.Remoting
 
 			#region function CreateUnmanagedWrapper
 
-			/// <summary>
-			/// This call goes straight to Impl without checking InvokeRequired, so it runs on
-			/// whatever thread the caller is on. pluggableClass is passed as is, without
-			/// unwrapping.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ModelessParamMapClassDesc2 pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ModelessParamMapClassDesc2>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 
@@ -208,12 +204,9 @@ namespace Autodesk.Max.Remoting
 
 			#region function CreateUnmanagedWrapper
 
-			/// <summary>
-			/// This call is not marshalled: it runs on the caller's thread even when InvokeRequired
-			/// is true.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Modifier pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Modifier>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 
@@ -572,11 +565,9 @@ namespace Autodesk.Max.Remoting
 
 			#region function CreateUnmanagedWrapper
 
-			/// <summary>
-			/// This call runs on the caller's thread whatever InvokeRequired reports.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MorphControl pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MorphControl>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 
@@ -785,6 +776,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MouseCallBack pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MouseCallBack>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 

@@ -692,12 +692,9 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
             
-            /// <summary>
-            /// This call goes straight to Impl on the caller's thread. Unlike the Create methods,
-            /// it does not check InvokeRequired.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.NodeDisplayCallback pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.NodeDisplayCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -939,8 +939,7 @@ namespace Autodesk.Max.Remoting
       /// </remarks>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PickModeCallback pluggableClass)
       {
-        // Runs on the calling thread without going through the sync object, unlike the Create
-        // methods.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.PickModeCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
@@ -1000,8 +999,7 @@ namespace Autodesk.Max.Remoting
       /// </remarks>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.PickNodeCallback pluggableClass)
       {
-        // Runs on the calling thread without going through the sync object, unlike the Create
-        // methods.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.PickNodeCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

@@ -203,11 +203,9 @@ public partial class R__GlobalRadiosityEffect : IGlobal.IGlobalRadiosityEffect, 
         }
     }
     
-    /// <summary>
-    /// This call goes straight to Impl on the calling thread without passing through Invoke.
-    /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.RadiosityEffect pluggableClass)
     {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.RadiosityEffect>(CreateUnmanagedWrapper), pluggableClass); return; }
         this.Impl.CreateUnmanagedWrapper(pluggableClass);
     }
 }
@@ -1197,12 +1195,9 @@ public partial class R__GlobalRedrawViewsCallback : IGlobal.IGlobalRedrawViewsCa
         }
     }
     
-    /// <summary>
-    /// The pluggable class is handed to Impl directly on the calling thread, with no marshalling or
-    /// unwrapping.
-    /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.RedrawViewsCallback pluggableClass)
     {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.RedrawViewsCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
         this.Impl.CreateUnmanagedWrapper(pluggableClass);
     }
 }

@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 			public override void CreateUnmanagedWrapper (ReferenceMaker pluggableClass)
 			{
-				// This call goes straight to the underlying factory on the calling thread; it is
-				// not routed through the synchronizer.
+				if (InvokeRequired) { Invoke(new System.Action<ReferenceMaker>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper (pluggableClass);
 			}
 		}
@@ -248,11 +247,9 @@ namespace Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
-			/// <summary>
-			/// This forwards on the calling thread without consulting InvokeRequired.
-			/// </summary>
 			public override void CreateUnmanagedWrapper (ReferenceTarget pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<ReferenceTarget>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper (pluggableClass);
 			}
 		}
@@ -576,12 +573,9 @@ namespace Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
-			/// <summary>
-			/// This forwards directly to the underlying factory on the caller's thread, with no
-			/// marshalling.
-			/// </summary>
 			public override void CreateUnmanagedWrapper (Autodesk.Max.Plugins.Renderer pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Renderer>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper (pluggableClass);
 			}
 		}

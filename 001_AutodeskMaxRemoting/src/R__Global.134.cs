@@ -161,11 +161,8 @@ if(__retVal == null) return null;
       #endregion
       #region IGlobalRendProgressCallback Implementation
 
-      /// <summary>
-      /// Unlike the Create members, this is not marshalled. It calls impl on the caller's thread,
-      /// and pluggableClass is passed as is, without unwrapping.
-      /// </summary>
       public override void CreateUnmanagedWrapper(RendProgressCallback pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<RendProgressCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       #endregion
@@ -230,11 +227,8 @@ if(__retVal == null) return null;
       #endregion
       #region IGlobalRestoreObj Implementation
 
-      /// <summary>
-      /// Runs on the caller's thread, with pluggableClass passed through unchanged, the same as the
-      /// RendProgressCallback case.
-      /// </summary>
       public override void CreateUnmanagedWrapper(RestoreObj pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<RestoreObj>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       #endregion

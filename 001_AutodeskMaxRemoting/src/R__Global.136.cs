@@ -715,14 +715,9 @@ namespace Autodesk.Max.Remoting
             #endregion -- -- -- - Implemented interfaces -- -- -- --
 
             #region -- -- -- -- Members -- -- -- --
-            /// <summary>
-            /// Unlike the factories, this call goes straight to the implementation without checking
-            /// InvokeRequired, so it runs on the caller's thread. The pluggable class is passed
-            /// without unwrapping because it is not a remoting wrapper type. Nothing is returned,
-            /// so there is nothing to wrap.
-            /// </summary>
             public override void CreateUnmanagedWrapper(SelectFilterCallback pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<SelectFilterCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             #endregion -- -- -- - Members -- -- -- --

@@ -137,12 +137,9 @@ namespace Autodesk.Max.Remoting
             #endregion
 
             #region generic proxy for IShape
-            /// <summary>
-            /// Called directly on the caller's thread, with the plug-in class handed over unchanged
-            /// rather than unwrapped.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ShapeObject pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ShapeObject>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             #endregion
@@ -556,6 +553,7 @@ namespace Autodesk.Max.Remoting
             #region generic proxy for IShape
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleMod pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleMod>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             #endregion
@@ -589,6 +587,7 @@ namespace Autodesk.Max.Remoting
             #region generic proxy for IShape
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleMod2 pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleMod2>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             #endregion
@@ -621,6 +620,7 @@ namespace Autodesk.Max.Remoting
             #region generic proxy for IShape
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleModBase pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleModBase>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
 
@@ -659,6 +659,7 @@ namespace Autodesk.Max.Remoting
             #region generic proxy for IShape
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleObject pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleObject>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             #endregion
@@ -692,6 +693,7 @@ namespace Autodesk.Max.Remoting
             #region generic proxy for IShape
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleObject2 pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleObject2>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             #endregion
@@ -724,6 +726,7 @@ namespace Autodesk.Max.Remoting
             #region generic proxy for IShape
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleObjectBase pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleObjectBase>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             #endregion
@@ -754,11 +757,9 @@ namespace Autodesk.Max.Remoting
             #endregion
 
             #region generic proxy for IShape
-            /// <summary>
-            /// Passes the plug-in class straight through on the caller's thread.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMMod pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleOSMToWSMMod>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
             /// <summary>

@@ -83,8 +83,7 @@ namespace Autodesk.Max.Remoting
 
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SplineShape pluggableClass)
       {
-        // This call is not marshalled. It goes straight to the implementation on whatever thread
-        // the caller is on.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SplineShape>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
 
@@ -772,8 +771,7 @@ namespace Autodesk.Max.Remoting
 
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.StdControl pluggableClass)
       {
-        // Like the other CreateUnmanagedWrapper members, this bypasses sync and runs on the
-        // caller's thread.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.StdControl>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
@@ -824,7 +822,7 @@ namespace Autodesk.Max.Remoting
 
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.StdCubic pluggableClass)
       {
-        // This is called directly on the current thread without marshalling.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.StdCubic>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

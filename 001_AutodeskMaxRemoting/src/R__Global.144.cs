@@ -490,8 +490,7 @@ namespace Autodesk.Max.Remoting {
 
             /// <inheritdoc/>
             public override void CreateUnmanagedWrapper(Tex3D pluggableClass) {
-                // No marshalling happens here, unlike the Create methods. The call always runs on
-                // the caller's thread and directly on the real object.
+                if (InvokeRequired) { Invoke(new System.Action<Tex3D>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -535,8 +534,7 @@ namespace Autodesk.Max.Remoting {
 
             /// <inheritdoc/>
             public override void CreateUnmanagedWrapper(Texmap pluggableClass) {
-                // This call is forwarded directly on the calling thread without going through the
-                // sync object.
+                if (InvokeRequired) { Invoke(new System.Action<Texmap>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -580,7 +578,7 @@ namespace Autodesk.Max.Remoting {
 
             /// <inheritdoc/>
             public override void CreateUnmanagedWrapper(TexmapContainer pluggableClass) {
-                // This call is forwarded directly with no thread check.
+                if (InvokeRequired) { Invoke(new System.Action<TexmapContainer>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -679,7 +677,7 @@ namespace Autodesk.Max.Remoting {
 
             /// <inheritdoc/>
             public override void CreateUnmanagedWrapper(TextureOutput pluggableClass) {
-                // This call is forwarded directly with no thread check.
+                if (InvokeRequired) { Invoke(new System.Action<TextureOutput>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

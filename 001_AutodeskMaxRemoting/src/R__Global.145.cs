@@ -832,6 +832,7 @@ namespace Autodesk.Max.Remoting {
 
 			#region CreateUnmanagedWrapper
 			public override void CreateUnmanagedWrapper (Autodesk.Max.Plugins.TriObject pluggableClass) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.TriObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 				impl.CreateUnmanagedWrapper (pluggableClass);
 			}
 			#endregion

@@ -1006,8 +1006,7 @@ namespace Autodesk.Max.Remoting
 			}
 			public override  void CreateUnmanagedWrapper( Autodesk.Max.Plugins.UtilityObj pluggableClass )
 			{
-				// Like the other CreateUnmanagedWrapper, this forwards directly on the calling
-				// thread. The pluggable class is passed as it is.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.UtilityObj>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper( pluggableClass );
 			}
 			public override  Autodesk.Max.IUtilityObj Marshal( System.IntPtr handle )

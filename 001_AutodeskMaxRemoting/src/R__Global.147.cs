@@ -250,12 +250,9 @@ namespace Autodesk.Max.Remoting
             public object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
             public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
-            /// <summary>
-            /// The pluggable class is not unwrapped. It is handed to the implementation as is and
-            /// the call runs on the caller's thread, even when InvokeRequired is true.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.UVGen pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.UVGen>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -173,11 +173,8 @@ namespace Autodesk.Max.Remoting {
         public bool InvokeRequired{ get { return sync.InvokeRequired; } }
         #endregion Banning Declarations for R__GlobalViewWindow
 
-        /// <summary>
-        /// Registration of the pluggable class goes straight to the real object on the calling
-        /// thread and is never marshaled. Nothing is returned, so there is nothing to wrap.
-        /// </summary>
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ViewWindow pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ViewWindow>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 		}
 	};
@@ -388,11 +385,8 @@ namespace Autodesk.Max.Remoting {
         public bool InvokeRequired{ get { return sync.InvokeRequired; } }
         #endregion Banning Declarations for R__GlobalWSModifier
 
-        /// <summary>
-        /// This call is forwarded directly on the calling thread and is not marshaled through the
-        /// invoker.
-        /// </summary>
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.WSModifier pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.WSModifier>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 		}
 	};
@@ -424,11 +418,8 @@ namespace Autodesk.Max.Remoting {
         public bool InvokeRequired{ get { return sync.InvokeRequired; } }
         #endregion Banning Declarations for R__GlobalWSMObject
 
-        /// <summary>
-        /// This call is forwarded directly on the calling thread and is not marshaled through the
-        /// invoker.
-        /// </summary>
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.WSMObject pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.WSMObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 		}
 	};
@@ -664,11 +655,8 @@ namespace Autodesk.Max.Remoting {
         public bool InvokeRequired{ get { return sync.InvokeRequired; } }
         #endregion Banning Declarations for R__GlobalXYZGen
 
-        /// <summary>
-        /// This call is forwarded directly on the calling thread and is not marshaled through the
-        /// invoker.
-        /// </summary>
         public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.XYZGen pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.XYZGen>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 		}
 	};

@@ -42,12 +42,9 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired {get { return sync.InvokeRequired; } }
 			
-			/// <summary>
-			/// This runs on the calling thread without checking InvokeRequired. pluggableClass is
-			/// passed unchanged, and no result is wrapped.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MultiTex pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MultiTex>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 			

@@ -87,6 +87,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override void CreateUnmanagedWrapper(SoundObj pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<SoundObj>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass); 
             }
         }

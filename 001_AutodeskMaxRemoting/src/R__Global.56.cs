@@ -241,9 +241,7 @@ namespace Autodesk.Max.Remoting
 					/// </summary>
 					public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxSDK.Util.Noncopyable pluggableClass)
 					{
-						// Unlike the Create methods, this call is not routed through the invoker.
-						// It runs on the caller's thread and forwards pluggableClass as given,
-						// without unwrapping it.
+						if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.Util.Noncopyable>(CreateUnmanagedWrapper), pluggableClass); return; }
 						Impl.CreateUnmanagedWrapper(pluggableClass);
 					}
 				}

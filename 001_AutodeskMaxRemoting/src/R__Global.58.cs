@@ -376,13 +376,9 @@ namespace Autodesk.Max.Remoting
                 }
                 public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
-                /// <summary>
-                /// This call goes straight to Impl on the current thread without checking
-                /// InvokeRequired, unlike ClassID below. pluggableClass is passed as given and is
-                /// not unwrapped.
-                /// </summary>
                 public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.MaxSDK.ISunPositioner pluggableClass)
                 {
+                    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.ISunPositioner>(CreateUnmanagedWrapper), pluggableClass); return; }
                     Impl.CreateUnmanagedWrapper( pluggableClass);
                 }
                 public override Autodesk.Max.IClass_ID ClassID

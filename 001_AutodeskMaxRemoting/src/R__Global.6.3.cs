@@ -42,12 +42,9 @@ namespace Autodesk.Max.Remoting
 			public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
 			public bool InvokeRequired {get { return sync.InvokeRequired; } }
 			
-			/// <summary>
-			/// This runs on the calling thread without checking InvokeRequired. pluggableClass is
-			/// passed as is, not unwrapped, and nothing is returned to wrap.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Mtl pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Mtl>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 			

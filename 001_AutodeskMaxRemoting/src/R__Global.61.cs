@@ -1523,8 +1523,7 @@ namespace Autodesk.Max.Remoting
 
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterface pluggableClass)
             {
-                // This runs on the calling thread without marshalling, unlike Create below. The
-                // pluggable class is passed as is and is not unwrapped.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BaseInterface>(CreateUnmanagedWrapper), pluggableClass); return; }
                 impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

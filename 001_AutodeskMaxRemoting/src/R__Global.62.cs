@@ -55,6 +55,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseInterfaceServer pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BaseInterfaceServer>(CreateUnmanagedWrapper), pluggableClass); return; }
                 // Registration goes straight to the implementation without thread routing, unlike
                 // Create.
                 Impl.CreateUnmanagedWrapper(pluggableClass);
@@ -259,8 +260,7 @@ namespace Autodesk.Max.Remoting
             /// </remarks>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BaseShader pluggableClass)
             {
-                // Like the other CreateUnmanagedWrapper members, this forwards the pluggable class
-                // directly without thread routing.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BaseShader>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BevelProfileCurveInterface pluggableClass)
             {
-                // Forwarded directly to the implementation on the caller's thread.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BevelProfileCurveInterface>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -1126,8 +1126,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BezFontEnumProc pluggableClass)
             {
-                // Forwarded directly to the implementation on the caller's thread, without
-                // routing.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BezFontEnumProc>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

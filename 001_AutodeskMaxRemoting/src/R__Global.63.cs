@@ -671,12 +671,9 @@ public partial class R__Global : IGlobal, IImplementable
 			return sync.InvokeRequired;
 		}
 	}
-	/// <summary>
-	/// This call is not marshalled: it runs on whatever thread calls it, even when InvokeRequired
-	/// is true, and the plug-in class is passed through without unwrapping.
-	/// </summary>
 	public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BitmapIO pluggableClass)
 	{
+		if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BitmapIO>(CreateUnmanagedWrapper), pluggableClass); return; }
 		Impl.CreateUnmanagedWrapper(pluggableClass);
 	}
 	}

@@ -768,9 +768,7 @@ namespace Autodesk.Max.Remoting
             
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.BitArrayCallback pluggableClass)
             {
-                // Forwarded directly on the calling thread; this call does not go through the
-                // synchronization object, and the plug-in object is passed as is without
-                // unwrapping.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.BitArrayCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

@@ -729,11 +729,8 @@ namespace Autodesk.Max.Remoting {
 					return sync.InvokeRequired;
 				}
 			}
-			/// <summary>
-			/// This call runs directly on the calling thread, without Invoke, and nothing comes
-			/// back to wrap. pluggableClass is handed over as it is, not unwrapped.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CameraObject pluggableClass) {
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.CameraObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -452,11 +452,8 @@ namespace Autodesk.Max.Remoting {
             }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
-            /// <summary>
-            /// Forwards directly on the calling thread and does not check InvokeRequired, unlike
-            /// the Create methods. The pluggable class is passed as given, without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ClassDesc pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ClassDesc>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -495,11 +492,8 @@ namespace Autodesk.Max.Remoting {
             }
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
-            /// <summary>
-            /// Forwards directly on the calling thread, as in R__GlobalClassDesc. The argument is
-            /// passed without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ClassDesc2 pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ClassDesc2>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }

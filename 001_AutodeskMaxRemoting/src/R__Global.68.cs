@@ -80,8 +80,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 			
 			/** Public Member Methods*/
 			public override void CreateUnmanagedWrapper(CommandMode pluggableClass) {
-				// This is not routed through the invoker. It runs on the calling thread, and
-				// pluggableClass is passed as given, without unwrapping.
+				if (InvokeRequired) { Invoke(new System.Action<CommandMode>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -140,7 +139,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 			
 			/** Public Member Methods*/
 			public override void CreateUnmanagedWrapper(CommandModeChangedCallback pluggableClass) {
-				// This runs on the calling thread, like every CreateUnmanagedWrapper in this file.
+				if (InvokeRequired) { Invoke(new System.Action<CommandModeChangedCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -368,6 +367,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 			}
 			
 			public override void CreateUnmanagedWrapper(ConstObject pluggableClass) {
+				if (InvokeRequired) { Invoke(new System.Action<ConstObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -593,7 +593,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 			
 			/** Public Member Methods*/
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Control pluggableClass) {
-				// This runs on the calling thread and does not go through the invoker.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Control>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -945,7 +945,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 			
 			/** Public Member Methods*/
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.CreateMouseCallBack pluggableClass) {
-				// This runs on the calling thread, and pluggableClass is forwarded as it is.
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.CreateMouseCallBack>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -122,12 +122,9 @@ namespace Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired { get => sync.InvokeRequired; }
-			/// <summary>
-			/// This call is not marshalled. It runs on the caller's thread, and pluggableClass is
-			/// passed through without unwrapping because it is a plug-in class, not a wrapper.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DefNoteTrack pluggableClass)
 			{
+				 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.DefNoteTrack>(CreateUnmanagedWrapper), pluggableClass); return; }
 				 Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -576,12 +573,9 @@ namespace Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired { get => sync.InvokeRequired; }
-			/// <summary>
-			/// As with DefNoteTrack, this runs on the caller's thread without marshalling, and the
-			/// pluggable class goes through as given.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DependentEnumProc pluggableClass)
 			{
+				 if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.DependentEnumProc>(CreateUnmanagedWrapper), pluggableClass); return; }
 				 Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

@@ -235,12 +235,9 @@ namespace Autodesk.Max.Remoting
 			}
 			
 
-			/// <summary>
-			/// This runs on the calling thread, not through Invoke. The caller must already be on
-			/// the owning thread if Impl requires it.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DynamModObject pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.DynamModObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -311,12 +308,9 @@ namespace Autodesk.Max.Remoting
 			}
 			
 
-			/// <summary>
-			/// This is called directly, not marshalled. Thread affinity is the caller's
-			/// responsibility.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.DADBitmapCarrier pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.DADBitmapCarrier>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

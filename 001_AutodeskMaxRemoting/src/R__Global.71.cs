@@ -87,8 +87,7 @@ namespace Autodesk.Max.Remoting
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.EaseCurveList pluggableClass)
 
                     {
-                // The pluggable class is handed on as given, on the calling thread, without being
-                // routed through sync.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.EaseCurveList>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 
@@ -695,6 +694,7 @@ namespace Autodesk.Max.Remoting
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Effect pluggableClass)
 
                     {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Effect>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -749,6 +749,7 @@ namespace Autodesk.Max.Remoting
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Effect8 pluggableClass)
 
                     {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Effect8>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
 

@@ -375,7 +375,8 @@ namespace Autodesk.Max.Remoting {
 			/// This call goes straight to Impl on the calling thread, with no InvokeRequired check,
 			/// so it is not marshalled to the owning thread the way the Create methods are.
 			/// </summary>
-			public override void CreateUnmanagedWrapper(GenBoxObject pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+			public override void CreateUnmanagedWrapper(GenBoxObject pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<GenBoxObject>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
 		public partial class R__GlobalGenCamera : IGlobal.IGlobalGenCamera, IImplementable {
 			private IGlobal.IGlobalGenCamera impl;
@@ -395,7 +396,8 @@ namespace Autodesk.Max.Remoting {
 			/// <summary>
 			/// This call also goes to Impl on the calling thread without being marshalled.
 			/// </summary>
-			public override void CreateUnmanagedWrapper(GenCamera pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+			public override void CreateUnmanagedWrapper(GenCamera pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<GenCamera>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
 		public partial class R__GlobalGenControlSelectionProcessor : IGlobal.IGlobalGenControlSelectionProcessor, IImplementable {
 			private IGlobal.IGlobalGenControlSelectionProcessor impl;
@@ -430,7 +432,8 @@ namespace Autodesk.Max.Remoting {
 			/// <summary>
 			/// This call also goes to Impl on the calling thread without being marshalled.
 			/// </summary>
-			public override void CreateUnmanagedWrapper(GenCylinder pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+			public override void CreateUnmanagedWrapper(GenCylinder pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<GenCylinder>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
 		public partial class R__GlobalGenLight : IGlobal.IGlobalGenLight, IImplementable {
 			private IGlobal.IGlobalGenLight impl;
@@ -480,7 +483,8 @@ namespace Autodesk.Max.Remoting {
 			/// <summary>
 			/// This call also goes to Impl on the calling thread without being marshalled.
 			/// </summary>
-			public override void CreateUnmanagedWrapper(GenSphere pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+			public override void CreateUnmanagedWrapper(GenSphere pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<GenSphere>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
 		}
 	}
 }

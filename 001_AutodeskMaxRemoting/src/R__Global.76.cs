@@ -129,12 +129,9 @@ namespace Autodesk.Max.Remoting
       }
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
-      /// <summary>
-      /// Unlike the Create methods, this call goes straight to the native object on the caller's
-      /// thread with no marshalling, and the plug-in instance is passed through unwrapped.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GeomObject pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.GeomObject>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
@@ -310,12 +307,9 @@ namespace Autodesk.Max.Remoting
       }
       public bool InvokeRequired { get => sync.InvokeRequired; }
       protected ISynchronizeInvoke __Sync { get => sync; }
-      /// <summary>
-      /// Forwarded directly on the caller's thread without marshalling, like the other
-      /// CreateUnmanagedWrapper members.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GizmoObject pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.GizmoObject>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       /// <summary>
@@ -520,6 +514,7 @@ namespace Autodesk.Max.Remoting
       protected ISynchronizeInvoke __Sync { get => sync; }
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.GradTex pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.GradTex>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

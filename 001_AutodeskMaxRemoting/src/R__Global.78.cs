@@ -942,12 +942,9 @@ namespace Autodesk.Max.Remoting
                     return this.sync.InvokeRequired;
                 }
             }
-            /// <summary>
-            /// This member calls Impl directly without checking InvokeRequired, so it runs on the
-            /// caller's thread. The pluggable class is passed through unwrapped.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.InterfaceServer pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.InterfaceServer>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             public override IInterfaceServer Create()

@@ -97,11 +97,9 @@ namespace Autodesk.Max.Remoting
             {
                 return Impl.Create();
             }
-            /// <summary>
-            /// This call is not marshalled; it runs on the caller's thread.
-            /// </summary>
             public override void CreateUnmanagedWrapper(SpaceArrayCallback pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<SpaceArrayCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass); 
             }
             /// <summary>

@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
             #region CreateUnmanagedWrapper
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IAutoMParamDlg pluggableClass)
             {
-                // Forwards directly on the calling thread, with no switch to the owning thread.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IAutoMParamDlg>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             #endregion // CreateUnmanagedWrapper
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
             #region CreateUnmanagedWrapper
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IADTCategory pluggableClass)
             {
-                // Forwards directly on the calling thread, with no switch to the owning thread.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IADTCategory>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             #endregion // CreateUnmanagedWrapper
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting
             #region CreateUnmanagedWrapper
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IADTStyle pluggableClass)
             {
-                // Forwards directly on the calling thread, with no switch to the owning thread.
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IADTStyle>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             #endregion // CreateUnmanagedWrapper

@@ -274,11 +274,8 @@ get {
 
 			
  
-			/// <summary>
-			/// This call goes straight to the wrapped object and does not pass through the
-			/// synchronizer. It runs on whatever thread the caller is on.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IBoolCntrl pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IBoolCntrl>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -400,11 +397,8 @@ get {
 
 			
  
-			/// <summary>
-			/// As with the other CreateUnmanagedWrapper calls, this is forwarded directly without
-			/// the InvokeRequired check, so it runs on the calling thread.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IBoolObject pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IBoolObject>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}
@@ -922,11 +916,8 @@ get {
 
 			
  
-			/// <summary>
-			/// This is forwarded directly to the wrapped object on the calling thread. No
-			/// marshaling is done here.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ICollision pluggableClass) {
+			if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ICollision>(CreateUnmanagedWrapper), pluggableClass); return; }
 			this.Impl.CreateUnmanagedWrapper(pluggableClass);
 			}
 		}

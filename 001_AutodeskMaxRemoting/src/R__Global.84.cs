@@ -387,12 +387,9 @@ public partial class R__GlobalICurve : Autodesk.Max.IGlobal.IGlobalICurve, Autod
   public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
   public bool InvokeRequired { get => sync.InvokeRequired; }
 
-  /// <summary>
-  /// This is not marshalled. The call runs on the caller's own thread, whatever InvokeRequired
-  /// reports, and pluggableClass is handed over without unwrapping.
-  /// </summary>
   public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ICurve pluggableClass)
   {
+      if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ICurve>(CreateUnmanagedWrapper), pluggableClass); return; }
       Impl.CreateUnmanagedWrapper(pluggableClass);
   }
 }
@@ -421,12 +418,9 @@ public partial class R__GlobalICurveCtl : Autodesk.Max.IGlobal.IGlobalICurveCtl,
   public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
   public bool InvokeRequired { get => sync.InvokeRequired; }
 
-  /// <summary>
-  /// Like the curve wrapper, this goes straight to Impl on the calling thread, with no marshalling
-  /// and no unwrapping of pluggableClass.
-  /// </summary>
   public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ICurveCtl pluggableClass)
   {
+      if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ICurveCtl>(CreateUnmanagedWrapper), pluggableClass); return; }
       Impl.CreateUnmanagedWrapper(pluggableClass);
   }
 }

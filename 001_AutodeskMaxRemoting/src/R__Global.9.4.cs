@@ -81,12 +81,9 @@ namespace Autodesk.Max.Remoting
                 }
             }
 
-            /// <summary>
-            /// This call is passed straight through without thread marshalling, unlike the Create
-            /// methods elsewhere.
-            /// </summary>
             public override void CreateUnmanagedWrapper(SpecialFX pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<SpecialFX>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass); 
             }
         }

@@ -427,7 +427,8 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     /// Forwarded straight to Impl on the calling thread, with no InvokeRequired check, unlike the
     /// Create methods.
     /// </summary>
-    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKMasterControl pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKMasterControl pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKMasterControl>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
   }
   /// <summary>
   /// Wrapper whose only forwarded factory call passes the managed plug-in object on to Impl.
@@ -455,7 +456,8 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     /// <summary>
     /// Forwarded straight to Impl on the calling thread, without marshalling.
     /// </summary>
-    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSlaveControl pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSlaveControl pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKSlaveControl>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
   }
   /// <summary>
   /// Wrapper whose only forwarded factory call passes the managed plug-in object on to Impl.
@@ -483,7 +485,8 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
     /// <summary>
     /// Forwarded straight to Impl on the calling thread, without marshalling.
     /// </summary>
-    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSolver pluggableClass) { Impl.CreateUnmanagedWrapper(pluggableClass); }
+    public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.IKSolver pluggableClass) {
+if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IKSolver>(CreateUnmanagedWrapper), pluggableClass); return; } Impl.CreateUnmanagedWrapper(pluggableClass); }
   }
   public partial class R__GlobalILagMod : Autodesk.Max.IGlobal.IGlobalILagMod, Autodesk.Max.IImplementable{
     Autodesk.Max.IGlobal.IGlobalILagMod impl;

@@ -265,11 +265,8 @@ namespace Autodesk.Max.Remoting
             public bool InvokeRequired => this.sync.InvokeRequired;
     		
             #endregion
-            /// <summary>
-            /// The pluggable object is passed to the real factory as is, with no thread check and
-            /// no unwrapping. This differs from the marshalled members of these wrappers.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.INode pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.INode>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
         }
@@ -396,11 +393,8 @@ namespace Autodesk.Max.Remoting
             public bool InvokeRequired => this.sync.InvokeRequired;
     		
             #endregion
-            /// <summary>
-            /// Like the other CreateUnmanagedWrapper, this hands the pluggable object straight to
-            /// the real factory on the calling thread.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.INodeEventCallback pluggableClass) {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.INodeEventCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
                 Impl.CreateUnmanagedWrapper(pluggableClass);
             }
             public override Autodesk.Max.IINodeEventCallback Create() {

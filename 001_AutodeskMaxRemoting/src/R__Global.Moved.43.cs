@@ -40,12 +40,9 @@ namespace Autodesk.Max.Remoting
         public partial class R__GlobalSingleWeakRefMaker
         {
 
-          /// <summary>
-          /// Unlike Create, this calls the host directly on the calling thread without checking
-          /// InvokeRequired.
-          /// </summary>
           public override void CreateUnmanagedWrapper ( SingleWeakRefMaker pluggableClass )
           {
+              if (InvokeRequired) { Invoke(new System.Action<SingleWeakRefMaker>(CreateUnmanagedWrapper), pluggableClass); return; }
               this.Impl.CreateUnmanagedWrapper(pluggableClass);
           }
         }

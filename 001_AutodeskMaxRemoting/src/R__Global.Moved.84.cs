@@ -15,11 +15,9 @@ public partial class R__Global
 public partial class R__GlobalSingleRefMaker
 {
 
-  /// <summary>
-  /// This is not marshalled; the call runs on whichever thread invokes it.
-  /// </summary>
   public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SingleRefMaker pluggableClass)
   {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SingleRefMaker>(CreateUnmanagedWrapper), pluggableClass); return; }
     this.Impl.CreateUnmanagedWrapper(pluggableClass);
   }
 }

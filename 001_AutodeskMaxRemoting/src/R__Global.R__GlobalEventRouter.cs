@@ -196,6 +196,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.EventUser pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.EventUser>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 				return;
 			}
@@ -386,12 +387,9 @@ namespace Autodesk.Max.Remoting
 			}
 
 	#endregion
-			/// <summary>
-			/// This is called directly on the calling thread, not through the synchronizer. The
-			/// plugin object is handed over unwrapped.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ExitMAXCallback pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ExitMAXCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 				return;
 			}
@@ -469,12 +467,9 @@ namespace Autodesk.Max.Remoting
 			}
 
 	#endregion
-			/// <summary>
-			/// This is called directly on the calling thread, not through the synchronizer. The
-			/// plugin object is handed over unwrapped.
-			/// </summary>
 			public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ExitMAXCallback2 pluggableClass)
 			{
+				if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ExitMAXCallback2>(CreateUnmanagedWrapper), pluggableClass); return; }
 				Impl.CreateUnmanagedWrapper(pluggableClass);
 				return;
 			}

@@ -25,13 +25,9 @@ namespace Autodesk.Max.Remoting
       public object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
-      /// <summary>
-      /// Called directly on impl without checking InvokeRequired, so it runs on the caller's
-      /// thread, unlike the marshalled factory calls. The argument is passed through without
-      /// unwrapping.
-      /// </summary>
       public override void CreateUnmanagedWrapper(INoiseControl pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<INoiseControl>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

@@ -42,10 +42,8 @@ namespace Autodesk.Max.Remoting {
       public Object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
       public Object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
-      /// <summary>
-      /// Calls impl at once on the caller's thread. It does not check InvokeRequired.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SceneExport pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SceneExport>(CreateUnmanagedWrapper), pluggableClass); return; }
         // pluggableClass is passed through as given, with no unwrapping through IImplementable.
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }

@@ -42,10 +42,8 @@ namespace Autodesk.Max.Remoting {
       public Object EndInvoke(IAsyncResult result) { return sync.EndInvoke(result); }
       public Object Invoke(Delegate method, params object[] args) { return sync.Invoke(method, args); }
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
-      /// <summary>
-      /// Runs directly on the caller's thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SceneImport pluggableClass) {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SceneImport>(CreateUnmanagedWrapper), pluggableClass); return; }
         // pluggableClass is handed to impl as given, not through IImplementable.
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }

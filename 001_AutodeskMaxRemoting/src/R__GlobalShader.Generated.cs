@@ -74,12 +74,9 @@ namespace Autodesk.Max.Remoting
                 }
             }
             
-            /// <summary>
-            /// Called directly on the current thread. Unlike the Create methods, it performs no
-            /// InvokeRequired check, and the plugin object is passed as-is without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Shader pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Shader>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(
                     pluggableClass);
             }

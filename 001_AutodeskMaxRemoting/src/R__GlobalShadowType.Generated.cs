@@ -80,12 +80,9 @@ namespace Autodesk.Max.Remoting
                 }
             }
             
-            /// <summary>
-            /// Runs on the calling thread with no marshalling, and the plugin object goes to the
-            /// native factory without unwrapping.
-            /// </summary>
             public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.ShadowType pluggableClass)
             {
+                if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ShadowType>(CreateUnmanagedWrapper), pluggableClass); return; }
                 this.Impl.CreateUnmanagedWrapper(
                     pluggableClass);
             }

@@ -39,12 +39,9 @@ public partial class R__Global {
 
     public bool InvokeRequired => sync.InvokeRequired;
 
-    /// <summary>
-    /// Forwards directly without a thread check, so the caller must already be on the right thread
-    /// if the underlying call requires it.
-    /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPInterface pluggableClass)
     {
+      if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.FPInterface>(CreateUnmanagedWrapper), pluggableClass); return; }
       Impl.CreateUnmanagedWrapper(pluggableClass);
     }
 

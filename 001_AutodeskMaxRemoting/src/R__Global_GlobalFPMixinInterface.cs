@@ -38,11 +38,9 @@ public partial class R__Global {
 
     public bool InvokeRequired => sync.InvokeRequired;
 
-    /// <summary>
-    /// Runs on the calling thread, and pluggableClass is passed through without being unwrapped.
-    /// </summary>
     public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.FPMixinInterface pluggableClass)
     {
+      if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.FPMixinInterface>(CreateUnmanagedWrapper), pluggableClass); return; }
       Impl.CreateUnmanagedWrapper(pluggableClass);
     }
 

@@ -684,12 +684,9 @@ public R__GlobalAssetEnumCallback(IGlobal.IGlobalAssetEnumCallback impl,System.C
   return sync.Invoke(method,args);
  }
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
-						/// <summary>
-						/// This call is not marshalled. It runs on the calling thread even when
-						/// InvokeRequired is true, and pluggableClass is passed without unwrapping.
-						/// </summary>
 						public override	void CreateUnmanagedWrapper(Autodesk.Max.Plugins.AssetEnumCallback pluggableClass)
 						{
+							if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.AssetEnumCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 							Impl.CreateUnmanagedWrapper(pluggableClass);
 						}
 }
@@ -783,12 +780,9 @@ public R__GlobalAtmospheric(IGlobal.IGlobalAtmospheric impl,System.ComponentMode
   return sync.Invoke(method,args);
  }
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
-						/// <summary>
-						/// As with the asset callback, this call is not marshalled and returns
-						/// nothing to wrap.
-						/// </summary>
 						public override	void CreateUnmanagedWrapper(Autodesk.Max.Plugins.Atmospheric pluggableClass)
 						{
+							if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.Atmospheric>(CreateUnmanagedWrapper), pluggableClass); return; }
 							Impl.CreateUnmanagedWrapper(pluggableClass);
 						}
 }
@@ -939,12 +933,9 @@ public R__GlobalAxisChangeCallback(IGlobal.IGlobalAxisChangeCallback impl,System
   return sync.Invoke(method,args);
  }
  public bool InvokeRequired{get{return sync.InvokeRequired;}}
-						/// <summary>
-						/// Not marshalled either. The call runs on the caller's thread whatever
-						/// InvokeRequired reports.
-						/// </summary>
 						public override	void CreateUnmanagedWrapper(Autodesk.Max.Plugins.AxisChangeCallback pluggableClass)
 						{
+							if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.AxisChangeCallback>(CreateUnmanagedWrapper), pluggableClass); return; }
 							Impl.CreateUnmanagedWrapper(pluggableClass);
 						}
 }

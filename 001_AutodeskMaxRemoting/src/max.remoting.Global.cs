@@ -227,12 +227,9 @@ public override IParticleChannelMask Marshal( IntPtr handle)
       } 
     }
 
-    /// <summary>
-    /// This call goes straight to the underlying factory on the calling thread, without the
-    /// InvokeRequired check.
-    /// </summary>
     public override void CreateUnmanagedWrapper( Autodesk.Max.Plugins.ParticleObject pluggableClass)
 {
+    if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.ParticleObject>(CreateUnmanagedWrapper), pluggableClass); return; }
     Impl.CreateUnmanagedWrapper( pluggableClass);
 }
 

@@ -231,12 +231,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check, and passes
-      /// pluggableClass without unwrapping it.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleOSMToWSMObject pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleOSMToWSMObject>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       
@@ -342,11 +339,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleParticle pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleParticle>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       
@@ -431,11 +426,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimplePolyObject pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimplePolyObject>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
@@ -750,11 +743,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleWSMMod>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       
@@ -828,11 +819,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMMod2 pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleWSMMod2>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
@@ -894,11 +883,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMObject pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleWSMObject>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }
@@ -960,11 +947,9 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Calls straight through on the current thread, with no InvokeRequired check.
-      /// </summary>
       public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.SimpleWSMObject2 pluggableClass)
       {
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.SimpleWSMObject2>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
     }

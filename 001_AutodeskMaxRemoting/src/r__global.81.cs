@@ -784,8 +784,7 @@ namespace Autodesk.Max.Remoting
       public override void CreateUnmanagedWrapper(
   Autodesk.Max.Plugins.IBaseWireControl pluggableClass
   ) {
-        // This is forwarded directly on the calling thread and sync is not consulted. Any thread
-        // requirement of the underlying call is the caller's to meet.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IBaseWireControl>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
 
@@ -837,8 +836,7 @@ namespace Autodesk.Max.Remoting
       public override void CreateUnmanagedWrapper(
   Autodesk.Max.Plugins.IBaseScriptControl pluggableClass
   ) {
-        // Forwarded directly on the calling thread without going through sync. Calling it on the
-        // owning thread is up to the caller.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IBaseScriptControl>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
 
@@ -890,8 +888,7 @@ namespace Autodesk.Max.Remoting
       public override void CreateUnmanagedWrapper(
   Autodesk.Max.Plugins.IBaseScriptControl8 pluggableClass
   ) {
-        // Forwarded directly on the calling thread without going through sync. Calling it on the
-        // owning thread is up to the caller.
+        if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.IBaseScriptControl8>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
 
