@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting
             if ((this.InvokeRequired == false)) {
                 return this.CheckCollision_ImplICollision(t, pos, radius, vel, dt, ref at, hitPoint, norm, friction, inheritedVel);
             }
-            return ((bool)(this.Invoke(new CheckCollisionHandler_(this.CheckCollision_ImplICollision), new object[] {
+            var _args = new object[] {
                         t,
                         pos,
                         radius,
@@ -906,7 +906,10 @@ namespace Autodesk.Max.Remoting
                         hitPoint,
                         norm,
                         friction,
-                        inheritedVel})));
+                        inheritedVel};
+            var _result = ((bool)(this.Invoke(new CheckCollisionHandler_(this.CheckCollision_ImplICollision), _args)));
+            at = ((float)(_args[5]));
+            return _result;
         }
         
         private bool CheckCollision_ImplICollision(int t, IPoint3 pos, float radius, IPoint3 vel, float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
@@ -923,7 +926,7 @@ namespace Autodesk.Max.Remoting
             if ((this.InvokeRequired == false)) {
                 return this.CheckCollision_ImplICollision(t, box, vel, dt, ref at, hitPoint, norm, friction, inheritedVel);
             }
-            return ((bool)(this.Invoke(new CheckCollisionHandler__(this.CheckCollision_ImplICollision), new object[] {
+            var _args = new object[] {
                         t,
                         box,
                         vel,
@@ -932,7 +935,10 @@ namespace Autodesk.Max.Remoting
                         hitPoint,
                         norm,
                         friction,
-                        inheritedVel})));
+                        inheritedVel};
+            var _result = ((bool)(this.Invoke(new CheckCollisionHandler__(this.CheckCollision_ImplICollision), _args)));
+            at = ((float)(_args[4]));
+            return _result;
         }
         
         private bool CheckCollision_ImplICollision(int t, IBox3 box, IPoint3 vel, float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
@@ -948,7 +954,7 @@ namespace Autodesk.Max.Remoting
             if ((this.InvokeRequired == false)) {
                 return this.CheckCollision_ImplICollision(t, edgeA, edgeB, vel, dt, ref at, hitPoint, norm, friction, inheritedVel);
             }
-            return ((bool)(this.Invoke(new CheckCollisionHandler___(this.CheckCollision_ImplICollision), new object[] {
+            var _args = new object[] {
                         t,
                         edgeA,
                         edgeB,
@@ -958,7 +964,10 @@ namespace Autodesk.Max.Remoting
                         hitPoint,
                         norm,
                         friction,
-                        inheritedVel})));
+                        inheritedVel};
+            var _result = ((bool)(this.Invoke(new CheckCollisionHandler___(this.CheckCollision_ImplICollision), _args)));
+            at = ((float)(_args[5]));
+            return _result;
         }
         
         private bool CheckCollision_ImplICollision(int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)

@@ -318,7 +318,10 @@ public RefResult PinNodeChanged(RefMessage message, IInterval changeInt, ref nui
 if (InvokeRequired)
 {
 // The arguments go into an object array for Invoke, so partID is sent as a boxed copy.
-return (RefResult)this.Invoke(new PinNodeChangedHandler(PinNodeChanged_ImplControl), new object[] {message, changeInt, partID});}
+object[] __args = new object[] {message, changeInt, partID};
+RefResult __result = (RefResult)this.Invoke(new PinNodeChangedHandler(PinNodeChanged_ImplControl), __args);
+partID = (nuint)__args[2];
+return __result;}
 return PinNodeChanged_ImplControl(message, changeInt, ref partID);}
 /// <summary>
 /// changeInt follows the same unwrap rule as the other wrapped arguments. message and partID pass

@@ -28,7 +28,10 @@ namespace Autodesk.Max.Remoting
             }
             // Through Invoke, t is copied into the argument array as a boxed int before the call.
             // The caller's variable is not handed to the native method itself.
-            return (bool)Invoke(new GetInheritFromSkyHandler(this.GetInheritFromSky_ImplIMRPhysicalSkyEnvironmentMap), new object[] { t, valid });
+            object[] args = new object[] { t, valid };
+            bool result = (bool)Invoke(new GetInheritFromSkyHandler(this.GetInheritFromSky_ImplIMRPhysicalSkyEnvironmentMap), args);
+            t = (int)args[0];
+            return result;
         }
 
         bool GetInheritFromSky_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
@@ -61,7 +64,10 @@ namespace Autodesk.Max.Remoting
             {
                 return GetBackgroundEnabled_ImplIMRPhysicalSkyEnvironmentMap(ref t, valid);
             }
-            return (bool)Invoke(new GetBackgroundEnabledHandler(this.GetBackgroundEnabled_ImplIMRPhysicalSkyEnvironmentMap), new object[] { t, valid });
+            object[] args = new object[] { t, valid };
+            bool result = (bool)Invoke(new GetBackgroundEnabledHandler(this.GetBackgroundEnabled_ImplIMRPhysicalSkyEnvironmentMap), args);
+            t = (int)args[0];
+            return result;
         }
 
         bool GetBackgroundEnabled_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
@@ -93,7 +99,10 @@ namespace Autodesk.Max.Remoting
             {
                 return GetSunDiskIntensity_ImplIMRPhysicalSkyEnvironmentMap(ref t, valid);
             }
-            return (float)Invoke(new GetSunDiskIntensityHandler(this.GetSunDiskIntensity_ImplIMRPhysicalSkyEnvironmentMap), new object[] { t, valid });
+            object[] args = new object[] { t, valid };
+            float result = (float)Invoke(new GetSunDiskIntensityHandler(this.GetSunDiskIntensity_ImplIMRPhysicalSkyEnvironmentMap), args);
+            t = (int)args[0];
+            return result;
         }
 
         float GetSunDiskIntensity_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
@@ -121,7 +130,10 @@ namespace Autodesk.Max.Remoting
             {
                 return GetSunDiskScale_ImplIMRPhysicalSkyEnvironmentMap(ref t, valid);
             }
-            return (float)Invoke(new GetSunDiskScaleHandler(this.GetSunDiskScale_ImplIMRPhysicalSkyEnvironmentMap), new object[] { t, valid });
+            object[] args = new object[] { t, valid };
+            float result = (float)Invoke(new GetSunDiskScaleHandler(this.GetSunDiskScale_ImplIMRPhysicalSkyEnvironmentMap), args);
+            t = (int)args[0];
+            return result;
         }
 
         float GetSunDiskScale_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
@@ -149,7 +161,10 @@ namespace Autodesk.Max.Remoting
             {
                 return GetSunGlowIntensity_ImplIMRPhysicalSkyEnvironmentMap(ref t, valid);
             }
-            return (float)Invoke(new GetSunGlowIntensityHandler(this.GetSunGlowIntensity_ImplIMRPhysicalSkyEnvironmentMap), new object[] { t, valid });
+            object[] args = new object[] { t, valid };
+            float result = (float)Invoke(new GetSunGlowIntensityHandler(this.GetSunGlowIntensity_ImplIMRPhysicalSkyEnvironmentMap), args);
+            t = (int)args[0];
+            return result;
         }
 
         float GetSunGlowIntensity_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
@@ -185,7 +200,9 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                noname = (Autodesk.Max.ITexmap)Invoke(new GetBackgroundHandler(this.GetBackground_ImplIMRPhysicalSkyEnvironmentMap), new object[] { t, valid });
+                object[] args = new object[] { t, valid };
+                noname = (Autodesk.Max.ITexmap)Invoke(new GetBackgroundHandler(this.GetBackground_ImplIMRPhysicalSkyEnvironmentMap), args);
+                t = (int)args[0];
             }
             // Every result, null or not, goes through UpCast. Its output must be an ITexmap for
             // the cast to succeed.

@@ -124,8 +124,10 @@ namespace Autodesk.Max.Remoting
             else {
                 // Invoke receives its arguments as an object array, so the token is passed as a
                 // boxed element of that array.
-                Invoke(new UpdateValidityTokenHandler(UpdateValidityToken_ImplIMenuSettings), new object[] {
-                            token});
+                object[] args = new object[] {
+                            token};
+                Invoke(new UpdateValidityTokenHandler(UpdateValidityToken_ImplIMenuSettings), args);
+                token = ((uint)(args[0]));
             }
         }
         

@@ -37,7 +37,7 @@ public class RIPFOperator : RFPMixinInterface, IIPFOperator
 	/// On the direct path timeEnd is passed by reference into the native call. On the marshalled
 	/// path it travels inside the boxed argument array.
 	/// </summary>
-	public bool Proceed(IIObject pCont, int timeStart, ref int timeEnd, IObject pSystem, IINode pNode, IINode actionNode, IFPInterface integrator) { System.Delegate d = new ProceedHandler_( Proceed_ImplIPFOperator ); return (InvokeRequired) ? (bool)Invoke(d,new object[]{pCont, timeStart, timeEnd, pSystem, pNode, actionNode, integrator}) : (bool)Proceed_ImplIPFOperator(pCont, timeStart, ref timeEnd, pSystem, pNode, actionNode, integrator); }
+	public bool Proceed(IIObject pCont, int timeStart, ref int timeEnd, IObject pSystem, IINode pNode, IINode actionNode, IFPInterface integrator) { System.Delegate d = new ProceedHandler_( Proceed_ImplIPFOperator ); if (InvokeRequired) { object[] args = new object[]{pCont, timeStart, timeEnd, pSystem, pNode, actionNode, integrator}; bool result = (bool)Invoke(d,args); timeEnd = (int)args[2]; return result; } return (bool)Proceed_ImplIPFOperator(pCont, timeStart, ref timeEnd, pSystem, pNode, actionNode, integrator); }
 	private bool Proceed_ImplIPFOperator(IIObject pCont, int timeStart, ref int timeEnd, IObject pSystem, IINode pNode, IINode actionNode, IFPInterface integrator)
 	{
 		// The native call receives timeEnd by reference from this frame. The integrator is cast

@@ -311,7 +311,15 @@ namespace Autodesk.Max.Remoting
 
 		public bool TransferSurplusContainer(ref IIObject pCont, ref IINode actionListTo)
 		{
-		  return this.InvokeRequired ? (bool)this.Invoke(new TransferSurplusContainerHandler(this.TransferSurplusContainer_ImplIParticleGroup), pCont, actionListTo) : this.TransferSurplusContainer_ImplIParticleGroup(ref pCont, ref actionListTo);
+		  if (this.InvokeRequired)
+		  {
+		      object[] args = new object[] { pCont, actionListTo };
+		      bool result = (bool)this.Invoke(new TransferSurplusContainerHandler(this.TransferSurplusContainer_ImplIParticleGroup), args);
+		      pCont = (IIObject)args[0];
+		      actionListTo = (IINode)args[1];
+		      return result;
+		  }
+		  return this.TransferSurplusContainer_ImplIParticleGroup(ref pCont, ref actionListTo);
 		}
 
 		private bool TransferSurplusContainer_ImplIParticleGroup(ref IIObject pCont, ref IINode actionListTo)
@@ -334,7 +342,14 @@ namespace Autodesk.Max.Remoting
 
 		public bool IsSync(ref int time)
 		{
-		  return this.InvokeRequired ? (bool)this.Invoke(new IsSyncHandler(this.IsSync_ImplIParticleGroup), time) : this.IsSync_ImplIParticleGroup(ref time);
+		  if (this.InvokeRequired)
+		  {
+		      object[] args = new object[] { time };
+		      bool result = (bool)this.Invoke(new IsSyncHandler(this.IsSync_ImplIParticleGroup), args);
+		      time = (int)args[0];
+		      return result;
+		  }
+		  return this.IsSync_ImplIParticleGroup(ref time);
 		}
 
 		private bool IsSync_ImplIParticleGroup(ref int time)

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         {
             float retValue;
             // On the marshalled path, totalweight is boxed into the argument array for Invoke.
-            if (InvokeRequired) retValue =(float)Invoke(new GetWeightHandler(GetWeight_ImplIPhyFloatingVertex),i,totalweight);
+            if (InvokeRequired) { object[] args = new object[] {i,totalweight}; retValue =(float)Invoke(new GetWeightHandler(GetWeight_ImplIPhyFloatingVertex),args); totalweight = (float)args[1]; }
             else retValue =GetWeight_ImplIPhyFloatingVertex(i,ref totalweight);
             return retValue;
         }

@@ -121,7 +121,10 @@ namespace Autodesk.Max.Remoting
 			else
 			{
 				// The boxed values in the argument array are what the worker receives.
-				return (IOResult)Invoke(new WriteVoidHandler (WriteVoid_ImplISave), new object[] {buf, nwrit});
+				object[] args = new object[] {buf, nwrit};
+				IOResult result = (IOResult)Invoke(new WriteVoidHandler (WriteVoid_ImplISave), args);
+				nwrit = (uint)args[1];
+				return result;
 			}
 		}
 		IOResult WriteVoid_ImplISave(byte[] buf, ref uint nwrit)

@@ -111,7 +111,9 @@ namespace Autodesk.Max.Remoting
         {
 			if (InvokeRequired)
 				{
-					this.Invoke(new GetUIParamHandler(GetUIParam_ImplISplineOps), new object[]{uiCode, ret});
+					object[] args = new object[]{uiCode, ret};
+					this.Invoke(new GetUIParamHandler(GetUIParam_ImplISplineOps), args);
+					ret = (int)args[1];
 					return;
 				}
 				// On the owning thread the call goes straight through, and ret is filled by
@@ -147,7 +149,9 @@ namespace Autodesk.Max.Remoting
         {
 			if (InvokeRequired)
 				{
-					this.Invoke(new GetUIParamHandler_(GetUIParam_ImplISplineOps), new object[]{uiCode,ret});
+					object[] args = new object[]{uiCode,ret};
+					this.Invoke(new GetUIParamHandler_(GetUIParam_ImplISplineOps), args);
+					ret = (float)args[1];
 					return;
 				}
 				GetUIParam_ImplISplineOps(uiCode,ref ret);

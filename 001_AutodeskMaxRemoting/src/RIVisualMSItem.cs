@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         /// The four values are declared ref, and the direct path passes the caller's variables by
         /// reference.
         /// </summary>
-        public void GetShape(ref int left, ref int top, ref int width, ref int height) { if (InvokeRequired) { Invoke(new GetShapeHandler(GetShape_ImplIVisualMSItem), new object[]{ left, top, width, height }); return; } GetShape_ImplIVisualMSItem(ref left, ref top, ref width, ref height); }
+        public void GetShape(ref int left, ref int top, ref int width, ref int height) { if (InvokeRequired) { object[] args = new object[]{ left, top, width, height }; Invoke(new GetShapeHandler(GetShape_ImplIVisualMSItem), args); left = (int)args[0]; top = (int)args[1]; width = (int)args[2]; height = (int)args[3]; return; } GetShape_ImplIVisualMSItem(ref left, ref top, ref width, ref height); }
         private delegate void GetShapeHandler(ref int left, ref int top, ref int width, ref int height);
         private void GetShape_ImplIVisualMSItem(ref int left, ref int top, ref int width, ref int height) { Impl.GetShape(ref left, ref top, ref width, ref height); }
         /// <summary>

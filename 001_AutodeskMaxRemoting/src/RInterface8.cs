@@ -358,12 +358,18 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// The direct path writes the SDK's values back through the refs. The marshalled path
-        /// passes the current values as boxed elements of the Invoke argument array.
+        /// passes the current values as boxed elements of the Invoke argument array and copies
+        /// the values written there back into the refs after the call.
         /// </summary>
         public void GetDefaultTangentType(ref int dfltInTangentType, ref int dfltOutTangentType)
         {
             if (InvokeRequired)
-                Invoke(new GetDefaultTangentTypeHandler(GetDefaultTangentType_ImplInterface8), dfltInTangentType, dfltOutTangentType);
+            {
+                object[] args = new object[] { dfltInTangentType, dfltOutTangentType };
+                Invoke(new GetDefaultTangentTypeHandler(GetDefaultTangentType_ImplInterface8), args);
+                dfltInTangentType = (int)args[0];
+                dfltOutTangentType = (int)args[1];
+            }
             else
                 GetDefaultTangentType_ImplInterface8(ref dfltInTangentType, ref dfltOutTangentType);
         }
@@ -492,12 +498,19 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// On the marshalled path, filename and initialDir go into the Invoke argument array as
-        /// boxed values. Only the direct path passes them by reference.
+        /// boxed values and are copied back from it after the call. Only the direct path passes
+        /// them by reference.
         /// </summary>
         public bool DoMaxSaveAsDialog(IntPtr parentWnd, string title, ref string filename, ref string initialDir, IFilterList extensionList)
         {
             if (InvokeRequired)
-                return (bool)Invoke(new DoMaxSaveAsDialogHandler(DoMaxSaveAsDialog_ImplInterface8), parentWnd, title, filename, initialDir, extensionList);
+            {
+                object[] args = new object[] { parentWnd, title, filename, initialDir, extensionList };
+                bool result = (bool)Invoke(new DoMaxSaveAsDialogHandler(DoMaxSaveAsDialog_ImplInterface8), args);
+                filename = (string)args[2];
+                initialDir = (string)args[3];
+                return result;
+            }
             else
                 return DoMaxSaveAsDialog_ImplInterface8(parentWnd, title, ref filename, ref initialDir, extensionList);
         }
@@ -515,7 +528,13 @@ namespace Autodesk.Max.Remoting
         public bool DoMaxOpenDialog(IntPtr parentWnd, string title, ref string filename, ref string initialDir, IFilterList extensionList)
         {
             if (InvokeRequired)
-                return (bool)Invoke(new DoMaxOpenDialogHandler(DoMaxOpenDialog_ImplInterface8), parentWnd, title, filename, initialDir, extensionList);
+            {
+                object[] args = new object[] { parentWnd, title, filename, initialDir, extensionList };
+                bool result = (bool)Invoke(new DoMaxOpenDialogHandler(DoMaxOpenDialog_ImplInterface8), args);
+                filename = (string)args[2];
+                initialDir = (string)args[3];
+                return result;
+            }
             else
                 return DoMaxOpenDialog_ImplInterface8(parentWnd, title, ref filename, ref initialDir, extensionList);
         }

@@ -17,13 +17,18 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// On the marshalled path aDir travels as a boxed element of the Invoke argument array.
-        /// Only the direct path passes it by reference.
+        /// On the marshalled path aDir travels as a boxed element of the Invoke argument array and
+        /// is copied back from it after the call. Only the direct path passes it by reference.
         /// </summary>
         public bool DoMaxBrowseForFolder(IntPtr aOwner, string aInstructions, ref string aDir)
         {
             if (InvokeRequired)
-                return (bool)Invoke(new DoMaxBrowseForFolderHandler(DoMaxBrowseForFolder_ImplInterface9), aOwner, aInstructions, aDir);
+            {
+                object[] args = new object[] { aOwner, aInstructions, aDir };
+                bool result = (bool)Invoke(new DoMaxBrowseForFolderHandler(DoMaxBrowseForFolder_ImplInterface9), args);
+                aDir = (string)args[2];
+                return result;
+            }
             else
                 return DoMaxBrowseForFolder_ImplInterface9(aOwner, aInstructions, ref aDir);
         }

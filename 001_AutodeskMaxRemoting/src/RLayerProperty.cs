@@ -72,12 +72,16 @@ namespace Autodesk.Max.Remoting
 
     /// <summary>
     /// Off the owning thread, d is copied into the argument array. Any value the wrapped call
-    /// writes is left in that array and not copied back to d.
+    /// writes there is copied back to d after the call.
     /// </summary>
     public void SetProperty(ref string d)
     {
       if (InvokeRequired)
-        Invoke(new SetPropertyHandler___(this.SetProperty_ImplLayerProperty), new object[] { d });
+      {
+        object[] args = new object[] { d };
+        Invoke(new SetPropertyHandler___(this.SetProperty_ImplLayerProperty), args);
+        d = (string)args[0];
+      }
       else
         SetProperty_ImplLayerProperty(ref d);
     }
@@ -112,9 +116,12 @@ namespace Autodesk.Max.Remoting
         return GetProperty_ImplLayerProperty(ref i);
       else
       {
-        // On the marshalled path i is passed by value in the array, so only the owning-thread path
-        // returns the updated i.
-        return (Boolean)Invoke(new GetPropertyHandler(this.GetProperty_ImplLayerProperty), new object[] { i });
+        // On the marshalled path i is passed in the array, and the updated i is copied back from
+        // it after the call.
+        object[] args = new object[] { i };
+        Boolean result = (Boolean)Invoke(new GetPropertyHandler(this.GetProperty_ImplLayerProperty), args);
+        i = (Int32)args[0];
+        return result;
       }
     }
 
@@ -132,7 +139,10 @@ namespace Autodesk.Max.Remoting
         return GetProperty_ImplLayerProperty(ref f);
       else
       {
-        return (Boolean)Invoke(new GetPropertyHandler_(this.GetProperty_ImplLayerProperty), new object[] { f });
+        object[] args = new object[] { f };
+        Boolean result = (Boolean)Invoke(new GetPropertyHandler_(this.GetProperty_ImplLayerProperty), args);
+        f = (Single)args[0];
+        return result;
       }
     }
 
@@ -171,7 +181,10 @@ namespace Autodesk.Max.Remoting
         return GetProperty_ImplLayerProperty(ref n);
       else
       {
-        return (Boolean)Invoke(new GetPropertyHandler___(this.GetProperty_ImplLayerProperty), new object[] { n });
+        object[] args = new object[] { n };
+        Boolean result = (Boolean)Invoke(new GetPropertyHandler___(this.GetProperty_ImplLayerProperty), args);
+        n = (string)args[0];
+        return result;
       }
     }
 
@@ -264,13 +277,17 @@ namespace Autodesk.Max.Remoting
     
 
     /// <summary>
-    /// Like ref SetProperty, a value written to name reaches the caller only when no marshalling
-    /// happens.
+    /// Like ref SetProperty, a value written to name reaches the caller on both paths; when
+    /// marshalled it is copied back from the argument array.
     /// </summary>
     public void SetName(ref string name)
     {
       if (InvokeRequired)
-        Invoke(new SetNameHandler(this.SetName_ImplLayerProperty), new object[] { name });
+      {
+        object[] args = new object[] { name };
+        Invoke(new SetNameHandler(this.SetName_ImplLayerProperty), args);
+        name = (string)args[0];
+      }
       else
         SetName_ImplLayerProperty(ref name);
     }

@@ -42,7 +42,10 @@ namespace Autodesk.Max.Remoting {
             if( !this.InvokeRequired ) return this.BrowseMAXFileSave_ImplMAXFileSaveDialog(ref fileName);
             // When marshalled, the file name is carried in the Invoke argument array, and the bool
             // result is unboxed.
-            return (bool)this.Invoke(new BrowseMAXFileSaveHandler(this.BrowseMAXFileSave_ImplMAXFileSaveDialog), new object[] { fileName });
+            object[] args = new object[] { fileName };
+            bool result = (bool)this.Invoke(new BrowseMAXFileSaveHandler(this.BrowseMAXFileSave_ImplMAXFileSaveDialog), args);
+            fileName = (string)args[0];
+            return result;
         }
         /// <summary>
         /// Forwards directly; this runs only on the owning thread or through Invoke.

@@ -24,7 +24,14 @@ namespace Autodesk.Max.Remoting {
         private delegate bool IsRenderableHandler();
 
         public IMesh GetRenderMesh(Int32 t, Autodesk.Max.IINode inode, Autodesk.Max.IView view, ref Int32 needDelete) {
-            var result = (this.InvokeRequired) ? (IMesh)this.Invoke(new GetRenderMeshHandler(this.GetRenderMesh_ImplMSPluginGeomObject), t, inode, view, needDelete) : GetRenderMesh_ImplMSPluginGeomObject(t, inode, view, ref needDelete);
+            IMesh result;
+            if (this.InvokeRequired) {
+                object[] args = new object[] { t, inode, view, needDelete };
+                result = (IMesh)this.Invoke(new GetRenderMeshHandler(this.GetRenderMesh_ImplMSPluginGeomObject), args);
+                needDelete = (Int32)args[3];
+            } else {
+                result = GetRenderMesh_ImplMSPluginGeomObject(t, inode, view, ref needDelete);
+            }
             // A null mesh stays null; any other result is wrapped with the same synchronizer, so
             // later calls on it are marshalled too.
             return (result == null) ? (RMesh)null : new RMesh(result, __Sync);

@@ -41,7 +41,10 @@ namespace Autodesk.Max.Remoting
             // Invoke blocks until the owning thread has run the delegate, then returns its result
             // as object. The (bool) cast unboxes it, so the delegate's return type must stay bool.
             // The argument array is built from the values current at call time.
-            return (bool)Invoke(new PrepareVolumeHandler(PrepareVolume_ImplMaxOpenVDBInterface), new object [] {handle, voxelSize, halfWidth}); }
+            object [] args = new object [] {handle, voxelSize, halfWidth};
+            bool result = (bool)Invoke(new PrepareVolumeHandler(PrepareVolume_ImplMaxOpenVDBInterface), args);
+            handle = (Int32)args[0];
+            return result; }
         /// <summary>
         /// A dedicated delegate type is declared for each method rather than Func&lt;&gt;. One
         /// reason is that ref parameters cannot be expressed with the generic Func/Action
@@ -64,7 +67,10 @@ namespace Autodesk.Max.Remoting
             // As with PrepareVolume, cloneHandle travels to the owning thread as a boxed element
             // of the object array. The array's order must match the delegate's parameter order,
             // since Invoke binds arguments by position.
-            return (bool)Invoke(new CloneVolumeHandler(CloneVolume_ImplMaxOpenVDBInterface), new object [] {fromHandle, cloneHandle}); }
+            object [] args = new object [] {fromHandle, cloneHandle};
+            bool result = (bool)Invoke(new CloneVolumeHandler(CloneVolume_ImplMaxOpenVDBInterface), args);
+            cloneHandle = (Int32)args[1];
+            return result; }
         private delegate bool CloneVolumeHandler(Int32 fromHandle, ref Int32 cloneHandle);
         private bool CloneVolume_ImplMaxOpenVDBInterface(Int32 fromHandle, ref Int32 cloneHandle)
         { return Impl.CloneVolume(fromHandle, ref cloneHandle); }
@@ -76,7 +82,10 @@ namespace Autodesk.Max.Remoting
             // The gridTypes tab is passed as the same reference. Anything the callee writes into
             // that tab is therefore visible to the caller after Invoke returns, because only the
             // reference is placed in the array.
-            return (bool)Invoke(new VolumeFileInfoHandler(VolumeFileInfo_ImplMaxOpenVDBInterface), new object [] {filename, numberOfGrids, gridTypes}); }
+            object [] args = new object [] {filename, numberOfGrids, gridTypes};
+            bool result = (bool)Invoke(new VolumeFileInfoHandler(VolumeFileInfo_ImplMaxOpenVDBInterface), args);
+            numberOfGrids = (Int32)args[1];
+            return result; }
         private delegate bool VolumeFileInfoHandler(string filename, ref Int32 numberOfGrids, ITab<int> gridTypes);
         /// <summary>
         /// Wrapper objects are unwrapped before they reach Impl. A null argument stays null, and
@@ -320,7 +329,10 @@ namespace Autodesk.Max.Remoting
             // insideVolumeOut is boxed into the argument array like the other ref parameters. The
             // point wrapper itself is passed as a reference and unwrapped only inside the _Impl
             // method.
-            return (bool)Invoke(new TestPointInsideLevelSetHandler(TestPointInsideLevelSet_ImplMaxOpenVDBInterface), new object [] {gridHandle, point, insideVolumeOut}); }
+            object [] args = new object [] {gridHandle, point, insideVolumeOut};
+            bool result = (bool)Invoke(new TestPointInsideLevelSetHandler(TestPointInsideLevelSet_ImplMaxOpenVDBInterface), args);
+            insideVolumeOut = (bool)args[2];
+            return result; }
         private delegate bool TestPointInsideLevelSetHandler(Int32 gridHandle, IPoint3 point, ref bool insideVolumeOut);
         private bool TestPointInsideLevelSet_ImplMaxOpenVDBInterface(Int32 gridHandle, IPoint3 point, ref bool insideVolumeOut)
         { return Impl.TestPointInsideLevelSet(gridHandle, point == null? null: (IPoint3)((IImplementable)point).Implementation, ref insideVolumeOut); }

@@ -59,7 +59,9 @@ namespace Autodesk.Max.Remoting
     private delegate void ButtonOpHandler(Autodesk.Max.meshButtonOp opcode);
     public void GetUIParam(Autodesk.Max.meshUIParam uiCode, ref System.Int32 ret){
       if (InvokeRequired) {
-        Invoke(new GetUIParamHandler(this.GetUIParam_ImplMeshDeltaUser), new object[]{uiCode, ret});
+        object[] args = new object[]{uiCode, ret};
+        Invoke(new GetUIParamHandler(this.GetUIParam_ImplMeshDeltaUser), args);
+        ret = (System.Int32)args[1];
         return;
       }
       this.GetUIParam_ImplMeshDeltaUser(uiCode, ref ret);
@@ -87,7 +89,9 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public void GetUIParam(Autodesk.Max.meshUIParam uiCode, ref System.Single ret){
       if (InvokeRequired) {
-        Invoke(new GetUIParamHandler_(this.GetUIParam_ImplMeshDeltaUser), new object[]{uiCode, ret});
+        object[] args = new object[]{uiCode, ret};
+        Invoke(new GetUIParamHandler_(this.GetUIParam_ImplMeshDeltaUser), args);
+        ret = (System.Single)args[1];
         return;
       }
       this.GetUIParam_ImplMeshDeltaUser(uiCode, ref ret);

@@ -51,12 +51,14 @@ namespace Autodesk.Max.Remoting {
 
 		public void GetMorphTargName(int i,ref string name) {
 			if (InvokeRequired) {
-				// When marshalled, the name written by the native call is lost and name keeps its
-				// incoming value.
-				Invoke(new GetMorphTargNameHandler(GetMorphTargName_ImplMorphControl), i, name);
+				// When marshalled, the name written by the native call lands in the argument array
+				// and is copied back into name from there.
+				object[] args = new object[] {i, name};
+				Invoke(new GetMorphTargNameHandler(GetMorphTargName_ImplMorphControl), args);
+				name = (string)args[1];
 				return;
 			}
-			// Only the direct call delivers the target name back to the caller.
+			// The direct call delivers the target name back to the caller through the ref.
 			GetMorphTargName_ImplMorphControl(i, ref name);
 		}
 		/** Member function for GetMorphTargName */

@@ -103,9 +103,9 @@ namespace Autodesk.Max.Remoting
 		public void GetNumPts(ref int u, ref int v)
 		{
 			// Invoke receives boxed copies of u and v inside the object array. Values written on
-			// the other thread therefore do not reach the caller's variables on this path. Only
-			// the direct path fills them.
-			if (InvokeRequired) { Invoke(new GetNumPtsHandler(GetNumPts_ImplNURBSPointSurface), new object[] {u, v}); return; }
+			// the other thread land in that array and are copied back into the caller's variables
+			// after the call.
+			if (InvokeRequired) { object[] args = new object[] {u, v}; Invoke(new GetNumPtsHandler(GetNumPts_ImplNURBSPointSurface), args); u = (int)args[0]; v = (int)args[1]; return; }
 			GetNumPts_ImplNURBSPointSurface(ref u, ref v);
 		}
 		

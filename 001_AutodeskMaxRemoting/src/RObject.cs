@@ -83,7 +83,12 @@ namespace Autodesk.Max.Remoting
 		public bool IntersectRay(int t, IRay r, ref float at, IPoint3 norm)
 		{
 			if (InvokeRequired)
-				return (bool)Invoke(new IntersectRayHandler(IntersectRay_ImplObject), t, r, at, norm);
+			{
+				object[] args = new object[] { t, r, at, norm };
+				bool result = (bool)Invoke(new IntersectRayHandler(IntersectRay_ImplObject), args);
+				at = (float)args[2];
+				return result;
+			}
 			return IntersectRay_ImplObject(t, r, ref at, norm);
 		}
 		/// <summary>
@@ -462,7 +467,13 @@ namespace Autodesk.Max.Remoting
 		public bool PolygonCount(int t, ref int numFaces, ref int numVerts)
 		{
 			if (InvokeRequired)
-				return (bool)Invoke(new PolygonCountHandler(PolygonCount_ImplObject), t, numFaces, numVerts);
+			{
+				object[] args = new object[] { t, numFaces, numVerts };
+				bool result = (bool)Invoke(new PolygonCountHandler(PolygonCount_ImplObject), args);
+				numFaces = (int)args[1];
+				numVerts = (int)args[2];
+				return result;
+			}
 			return PolygonCount_ImplObject(t, ref numFaces, ref numVerts);
 		}
 		private bool PolygonCount_ImplObject(int t, ref int numFaces, ref int numVerts)
@@ -1061,7 +1072,10 @@ namespace Autodesk.Max.Remoting
 		{
 			if (InvokeRequired)
 			{
-				Invoke(new SurfaceClosedHandler(SurfaceClosed_ImplObject), t, surface, uClosed, vClosed);
+				object[] args = new object[] { t, surface, uClosed, vClosed };
+				Invoke(new SurfaceClosedHandler(SurfaceClosed_ImplObject), args);
+				uClosed = (int)args[2];
+				vClosed = (int)args[3];
 				return;
 			}
 			SurfaceClosed_ImplObject(t, surface, ref uClosed, ref vClosed);
@@ -1076,7 +1090,15 @@ namespace Autodesk.Max.Remoting
 		public bool GetExtendedProperties(int t, ref string prop1Label, ref string prop1Data, ref string prop2Label, ref string prop2Data)
 		{
 			if (InvokeRequired)
-				return (bool)Invoke(new GetExtendedPropertiesHandler(GetExtendedProperties_ImplObject), t, prop1Label, prop1Data, prop2Label, prop2Data);
+			{
+				object[] args = new object[] { t, prop1Label, prop1Data, prop2Label, prop2Data };
+				bool result = (bool)Invoke(new GetExtendedPropertiesHandler(GetExtendedProperties_ImplObject), args);
+				prop1Label = (string)args[1];
+				prop1Data = (string)args[2];
+				prop2Label = (string)args[3];
+				prop2Data = (string)args[4];
+				return result;
+			}
 			return GetExtendedProperties_ImplObject(t, ref prop1Label, ref prop1Data, ref prop2Label, ref prop2Data);
 		}
 		private bool GetExtendedProperties_ImplObject(int t, ref string prop1Label, ref string prop1Data, ref string prop2Label, ref string prop2Data)

@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
       // On the marshalled path, info is copied into the argument array; on the direct path it is
       // passed by reference.
       if (InvokeRequired)
-        { Invoke(new GetVendorInformationHandler(GetVendorInformation_ImplRenderer), new object[] { info}); return; }
+        { object[] args = new object[] { info}; Invoke(new GetVendorInformationHandler(GetVendorInformation_ImplRenderer), args); info = (string)args[0]; return; }
       GetVendorInformation_ImplRenderer(ref info);
     }
     private void GetVendorInformation_ImplRenderer(ref string info)
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting {
       // Same two paths as GetVendorInformation: the marshalled call copies info into the argument
       // array, the direct call passes it by reference.
       if (InvokeRequired)
-        { Invoke(new GetPlatformInformationHandler(GetPlatformInformation_ImplRenderer), new object[] { info}); return; }
+        { object[] args = new object[] { info}; Invoke(new GetPlatformInformationHandler(GetPlatformInformation_ImplRenderer), args); info = (string)args[0]; return; }
       GetPlatformInformation_ImplRenderer(ref info);
     }
     private void GetPlatformInformation_ImplRenderer(ref string info)

@@ -417,7 +417,10 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.GetRenderMeshInfoHandler(this.GetRenderMeshInfo_ImplShapeObject), (object) t, (object) inode, (object) view, (object) nverts, (object) nfaces);
+        object[] args = new object[] { (object) t, (object) inode, (object) view, (object) nverts, (object) nfaces };
+        this.Invoke((Delegate) new RShapeObject.GetRenderMeshInfoHandler(this.GetRenderMeshInfo_ImplShapeObject), args);
+        nverts = (int) args[3];
+        nfaces = (int) args[4];
       }
       else
       {

@@ -74,10 +74,10 @@ public class RTVFace : Proxy, IImplementable, ITVFace
 
     /// <summary>
     /// When invoked on another thread the values are boxed into the argument array and the
-    /// reordered results are never copied back, so v0 and v1 stay unchanged. The direct path
-    /// updates them in place.
+    /// reordered results are copied back from it into v0 and v1. The direct path updates them
+    /// in place.
     /// </summary>
-    public void OrderVerts(ref uint v0,ref uint v1){if(InvokeRequired)Invoke((OrderVertsHandler)OrderVerts_ImplTVFace, new object[]{v0, v1} );else OrderVerts_ImplTVFace(ref v0, ref v1);}
+    public void OrderVerts(ref uint v0,ref uint v1){if(InvokeRequired){object[] args=new object[]{v0, v1};Invoke((OrderVertsHandler)OrderVerts_ImplTVFace, args );v0=(uint)args[0];v1=(uint)args[1];}else OrderVerts_ImplTVFace(ref v0, ref v1);}
     private void OrderVerts_ImplTVFace(ref uint v0,ref uint v1)
     {
         Impl.OrderVerts(ref v0, ref v1);

@@ -37,11 +37,11 @@ namespace Autodesk.Max.Remoting {
 			return Impl.Find((IXMLAnimTreeEntry)(which as IImplementable)?.Implementation);
 		}
 		/// <summary>
-		/// Across threads the name sits in a copied argument array, so any value written back to
-		/// the ref parameter is not copied back to the caller's variable; on the owning thread it
-		/// is.
+		/// Across threads the name sits in a copied argument array, and any value written back to
+		/// the ref parameter is copied from that array to the caller's variable; on the owning
+		/// thread it is written directly.
 		/// </summary>
-		public int Find(ref string name, int unique) { return InvokeRequired ? (int)Invoke(new FindHandler_(Find_ImplXMLAnimTreeEntryList), new object[] { name, unique }) : Find_ImplXMLAnimTreeEntryList (ref name, unique); }
+		public int Find(ref string name, int unique) { if (InvokeRequired) { object[] args = new object[] { name, unique }; int result = (int)Invoke(new FindHandler_(Find_ImplXMLAnimTreeEntryList), args); name = (string)args[0]; return result; } return Find_ImplXMLAnimTreeEntryList (ref name, unique); }
 		delegate int FindHandler_(ref string name, int unique);
 		private int Find_ImplXMLAnimTreeEntryList(ref string name, int unique) {
 			return Impl.Find(ref name, unique);

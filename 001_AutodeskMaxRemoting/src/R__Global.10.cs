@@ -782,7 +782,12 @@ namespace Autodesk.Max.Remoting
 		public override bool FindMxsNameForObj(IAnimatable obj, ref string name, bool explicitName)
 		{
 			if (InvokeRequired)
-				return (bool)Invoke(new FindMxsNameForObjHandler(FindMxsNameForObj_Impl), new object[] { obj, name, explicitName });
+			{
+				object[] args = new object[] { obj, name, explicitName };
+				bool result = (bool)Invoke(new FindMxsNameForObjHandler(FindMxsNameForObj_Impl), args);
+				name = (string)args[1];
+				return result;
+			}
 
 				return FindMxsNameForObj_Impl(obj, ref name, explicitName);
 		}
@@ -796,7 +801,9 @@ namespace Autodesk.Max.Remoting
 		{
 			if (InvokeRequired)
 			{
-				Invoke(new ReplaceLfWithCrlfHandler(ReplaceLfWithCrlf_Impl), new object[] { string_ });
+				object[] args = new object[] { string_ };
+				Invoke(new ReplaceLfWithCrlfHandler(ReplaceLfWithCrlf_Impl), args);
+				string_ = (string)args[0];
 				return;
 			}
 			
@@ -812,7 +819,9 @@ namespace Autodesk.Max.Remoting
 		{
 			if (InvokeRequired)
 			{
-				Invoke(new ReplaceCrlfWithLfHandler(ReplaceCrlfWithLf_Impl), new object[] { string_ });
+				object[] args = new object[] { string_ };
+				Invoke(new ReplaceCrlfWithLfHandler(ReplaceCrlfWithLf_Impl), args);
+				string_ = (string)args[0];
 				return;
 			}
 			

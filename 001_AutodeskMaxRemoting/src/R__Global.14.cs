@@ -219,13 +219,18 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// When marshalled, the ref argument is boxed into the object array and the return value
-        /// comes back from Invoke. Only the direct branch passes the caller's variable by
-        /// reference.
+        /// comes back from Invoke; the ref argument is then copied back from the array. Only the
+        /// direct branch passes the caller's variable by reference.
         /// </summary>
         public override bool CanOptimizeDependentNotifications(NotifyDependentsOption notifyDependentsOption, RefMessage message, ref NotifyDependentsOption propagated_notifyDependentsOption)
         {
             if (InvokeRequired)
-               return (bool)Invoke(new CanOptimizeDependentNotificationsHandler(CanOptimizeDependentNotifications_Impl), new object[] { notifyDependentsOption, message, propagated_notifyDependentsOption });
+            {
+                object[] args = new object[] { notifyDependentsOption, message, propagated_notifyDependentsOption };
+                bool result = (bool)Invoke(new CanOptimizeDependentNotificationsHandler(CanOptimizeDependentNotifications_Impl), args);
+                propagated_notifyDependentsOption = (NotifyDependentsOption)args[2];
+                return result;
+            }
             else
                 return CanOptimizeDependentNotifications_Impl(notifyDependentsOption, message, ref propagated_notifyDependentsOption);
         }
@@ -529,12 +534,18 @@ namespace Autodesk.Max.Remoting
 
         /// <summary>
         /// Same pattern as CanOptimizeDependentNotifications. The ref string travels boxed in the
-        /// object array on the marshalled path, and by reference only on the direct path.
+        /// object array on the marshalled path and is copied back from it after the call; only
+        /// the direct path passes it by reference.
         /// </summary>
         public override bool LocateScriptResourceFile(string scriptFileName,ref string resourceFileName)
         {
             if (InvokeRequired)
-               return (bool)Invoke(new LocateScriptResourceFileHandler(LocateScriptResourceFile_Impl), new object[] { scriptFileName,resourceFileName });
+            {
+                object[] args = new object[] { scriptFileName,resourceFileName };
+                bool result = (bool)Invoke(new LocateScriptResourceFileHandler(LocateScriptResourceFile_Impl), args);
+                resourceFileName = (string)args[1];
+                return result;
+            }
             else
                 return LocateScriptResourceFile_Impl(scriptFileName,ref resourceFileName);
         }

@@ -796,7 +796,9 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    {
       if (InvokeRequired)
       {
-         Invoke(new BMMAppendSlashHandler_(BMMAppendSlash_Impl), new Object[]{path});
+         Object[] args = new Object[]{path};
+         Invoke(new BMMAppendSlashHandler_(BMMAppendSlash_Impl), args);
+         path = (string)args[0];
          return;
       }
       // The direct path forwards the caller's variable by ref, so any reassignment by Impl reaches
@@ -813,7 +815,9 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    {
       if (InvokeRequired)
       {
-         Invoke(new BMMRemoveSlashHandler_(BMMRemoveSlash_Impl), new Object[]{path});
+         Object[] args = new Object[]{path};
+         Invoke(new BMMRemoveSlashHandler_(BMMRemoveSlash_Impl), args);
+         path = (string)args[0];
          return;
       }
       BMMRemoveSlash_Impl(ref path);
@@ -957,7 +961,9 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    {
       if (InvokeRequired)
       {
-         Invoke(new PopAllocFrameHandler_(PopAllocFrame_Impl), new Object[]{result, _tls});
+         Object[] args = new Object[]{result, _tls};
+         Invoke(new PopAllocFrameHandler_(PopAllocFrame_Impl), args);
+         result = (Autodesk.Max.IValue)args[0];
          return;
       }
       // On the direct path, result is forwarded by ref, so Impl can reassign the caller's

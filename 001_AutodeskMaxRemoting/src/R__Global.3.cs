@@ -49,15 +49,19 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// The ref parameters are written back only on the direct path, where they are passed by
-        /// reference into ExpandRealPixel_Impl.
+        /// The ref parameters are written back on both paths: directly by reference into
+        /// ExpandRealPixel_Impl, or copied back from the Invoke argument array when marshalled.
         /// </summary>
         public override void ExpandRealPixel(IRealPixel rp, ref float r, ref float g, ref float b)
         {
             if (InvokeRequired)
             {
                 // On this path r, g and b are boxed into the argument array.
-                Invoke(new ExpandRealPixelHandler(ExpandRealPixel_Impl), new object[] { rp, r,  g,  b });
+                object[] args = new object[] { rp, r,  g,  b };
+                Invoke(new ExpandRealPixelHandler(ExpandRealPixel_Impl), args);
+                r = (float)args[1];
+                g = (float)args[2];
+                b = (float)args[3];
                 return;
             }
             ExpandRealPixel_Impl(rp, ref r, ref g, ref b);

@@ -81,9 +81,15 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override Autodesk.Max.IShapeNamedPolySelClip Create(ref string n)
             {
-                var __result__ = this.InvokeRequired
-                  ? (Autodesk.Max.IShapeNamedPolySelClip)Invoke(new CreateHandler(Create_ImplShapeNamedPolySelClip), new object[] { n })
-                  : Create_ImplShapeNamedPolySelClip(ref n);
+                Autodesk.Max.IShapeNamedPolySelClip __result__;
+                if (this.InvokeRequired)
+                {
+                    var __args__ = new object[] { n };
+                    __result__ = (Autodesk.Max.IShapeNamedPolySelClip)Invoke(new CreateHandler(Create_ImplShapeNamedPolySelClip), __args__);
+                    n = (string)__args__[0];
+                }
+                else
+                    __result__ = Create_ImplShapeNamedPolySelClip(ref n);
                 // A null native result is returned as null, not wrapped.
                 if (__result__ == null)
                   return null;

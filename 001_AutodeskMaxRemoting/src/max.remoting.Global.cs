@@ -1366,10 +1366,13 @@ private IPatchMesh Create_ImplPatchMesh(IPatchMesh fromPatch)
     /// </summary>
     public override IPatchNamedSelClip Create(ref string n)
 {
-    IPatchNamedSelClip v =  InvokeRequired ?
-        (IPatchNamedSelClip)this.Invoke( new CreateHandler(this.Create_ImplPatchNamedSelClip),n
-          ) : this.Create_ImplPatchNamedSelClip(ref n)
-;
+    IPatchNamedSelClip v;
+    if (InvokeRequired) {
+        object[] args = new object[] { n };
+        v = (IPatchNamedSelClip)this.Invoke( new CreateHandler(this.Create_ImplPatchNamedSelClip), args );
+        n = (string)args[0];
+    } else
+        v = this.Create_ImplPatchNamedSelClip(ref n);
     return  v == null ? null : new RPatchNamedSelClip( v, __Sync );
 }
 /// <summary>

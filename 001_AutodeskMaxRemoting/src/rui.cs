@@ -784,7 +784,10 @@ public class RIColorManager : RFPStaticInterface, Autodesk.Max.IIColorManager
     {
         if (InvokeRequired)
         {
-            return (bool)Invoke(new ResolveIconFolderHandler(ResolveIconFolder_ImplIColorManager), new object[] { pFilename, path });
+            object[] args = new object[] { pFilename, path };
+            bool result = (bool)Invoke(new ResolveIconFolderHandler(ResolveIconFolder_ImplIColorManager), args);
+            path = (string)args[1];
+            return result;
         }
         else
         {
