@@ -485,7 +485,10 @@ namespace Autodesk.Max.Remoting
       if (InvokeRequired)
       {
             ReadPersistentActionIdHandler handler = new ReadPersistentActionIdHandler(ReadPersistentActionId_ImplActionTable);
-            return (int)Invoke( handler, idString);
+            object[] args = new object[] { idString };
+            int result = (int)Invoke( handler, args);
+            idString = (string)args[0];
+            return result;
       }
       
       return ReadPersistentActionId_ImplActionTable(ref idString);

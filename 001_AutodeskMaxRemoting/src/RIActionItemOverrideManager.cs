@@ -96,11 +96,15 @@ public class RIActionItemOverrideManager : RFPStaticInterface, IIActionItemOverr
 	/// <param name="overrideDescription">An optional description which overrides the generic menu entry text.</param>
 	public void RegisterActionItemOverride(IActionItem aItem, ref string overrideDescription)
 	{
-		// On the marshalled path the string is placed in Invoke's argument array by value, so a
-		// description written back by the implementation does not reach the caller's ref variable.
-		// Only the direct path updates it.
+		// On the marshalled path the string is placed in Invoke's argument array, and a
+		// description written back by the implementation is copied from that array to the
+		// caller's ref variable. Both paths update it.
 		if(InvokeRequired)
-			Invoke(new RegisterActionItemOverrideHandler(RegisterActionItemOverride_ImplIActionItemOverrideManager), aItem, overrideDescription);
+		{
+			object[] args = new object[] { aItem, overrideDescription };
+			Invoke(new RegisterActionItemOverrideHandler(RegisterActionItemOverride_ImplIActionItemOverrideManager), args);
+			overrideDescription = (string)args[1];
+		}
 		else
 			RegisterActionItemOverride_ImplIActionItemOverrideManager(aItem, ref overrideDescription);
 	}
@@ -136,11 +140,16 @@ public class RIActionItemOverrideManager : RFPStaticInterface, IIActionItemOverr
 	/// </summary>
 	public bool IsActionItemRegistered(IActionItem aItem, ref string description)
 	{
-		// As with registration, the ref description is only written back when the call runs
-		// directly. Across threads the caller keeps its original string.
-		return InvokeRequired
-		? (bool)Invoke(new IsActionItemRegisteredHandler(IsActionItemRegistered_ImplIActionItemOverrideManager), aItem, description)
-		: IsActionItemRegistered_ImplIActionItemOverrideManager(aItem, ref description);
+		// As with registration, the ref description is written back on both paths. Across
+		// threads it is copied from Invoke's argument array.
+		if(InvokeRequired)
+		{
+			object[] args = new object[] { aItem, description };
+			bool result = (bool)Invoke(new IsActionItemRegisteredHandler(IsActionItemRegistered_ImplIActionItemOverrideManager), args);
+			description = (string)args[1];
+			return result;
+		}
+		return IsActionItemRegistered_ImplIActionItemOverrideManager(aItem, ref description);
 	}
 	private delegate bool IsActionItemRegisteredHandler(IActionItem aItem, ref string description);
 

@@ -51,9 +51,12 @@ namespace Autodesk.Max.Remoting
                 // Invoke returns object, so the result arrives boxed and is unboxed back to float.
                 // The arguments travel as an object array in the same order as the delegate's
                 // parameters.
-                return ((float)(this.Invoke(new GetMultiplierHandler(this.GetMultiplier_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetMultiplierHandler(this.GetMultiplier_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -107,9 +110,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetHaze_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetHazeHandler(this.GetHaze_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetHazeHandler(this.GetHaze_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -148,9 +154,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetRedBlueShift_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetRedBlueShiftHandler(this.GetRedBlueShift_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetRedBlueShiftHandler(this.GetRedBlueShift_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -188,9 +197,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetSaturation_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetSaturationHandler(this.GetSaturation_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetSaturationHandler(this.GetSaturation_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -232,9 +244,11 @@ namespace Autodesk.Max.Remoting
                 _tmp = this.GetGroundColor_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                _tmp = ((IAColor)(this.Invoke(new GetGroundColorHandler(this.GetGroundColor_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                _tmp = ((IAColor)(this.Invoke(new GetGroundColorHandler(this.GetGroundColor_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
             }
 			
             // A null from the wrapped object is returned as null rather than being wrapped, so
@@ -289,9 +303,11 @@ namespace Autodesk.Max.Remoting
                 _tmp = this.GetNightColor_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                _tmp = ((IAColor)(this.Invoke(new GetNightColorHandler(this.GetNightColor_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                _tmp = ((IAColor)(this.Invoke(new GetNightColorHandler(this.GetNightColor_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
             }
 			
             // A null from the wrapped object is returned as null rather than being wrapped.
@@ -338,9 +354,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetHorizonBlur_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetHorizonBlurHandler(this.GetHorizonBlur_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetHorizonBlurHandler(this.GetHorizonBlur_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -378,9 +397,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetHorizonHeight_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetHorizonHeightHandler(this.GetHorizonHeight_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetHorizonHeightHandler(this.GetHorizonHeight_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -420,9 +442,12 @@ namespace Autodesk.Max.Remoting
             }
             else {
                 // The boxed result is unboxed to bool.
-                return ((bool)(this.Invoke(new GetAerialPerspectiveHandler(this.GetAerialPerspective_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                bool result = ((bool)(this.Invoke(new GetAerialPerspectiveHandler(this.GetAerialPerspective_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -460,9 +485,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetVisibilityDistance_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetVisibilityDistanceHandler(this.GetVisibilityDistance_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetVisibilityDistanceHandler(this.GetVisibilityDistance_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -503,9 +531,12 @@ namespace Autodesk.Max.Remoting
             else {
                 // Unboxing to the enum type works because Invoke returns the enum value boxed as
                 // that same type.
-                return ((Autodesk.Max.IMRPhysicalSkyInterface.SkyModel)(this.Invoke(new GetSkyModelHandler(this.GetSkyModel_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                Autodesk.Max.IMRPhysicalSkyInterface.SkyModel result = ((Autodesk.Max.IMRPhysicalSkyInterface.SkyModel)(this.Invoke(new GetSkyModelHandler(this.GetSkyModel_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -545,9 +576,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetPerezDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetPerezDiffuseHorizIlluminanceHandler(this.GetPerezDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetPerezDiffuseHorizIlluminanceHandler(this.GetPerezDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -587,9 +621,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetPerezDirectNormalIlluminance_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetPerezDirectNormalIlluminanceHandler(this.GetPerezDirectNormalIlluminance_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetPerezDirectNormalIlluminanceHandler(this.GetPerezDirectNormalIlluminance_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -629,9 +666,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetCIEDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((float)(this.Invoke(new GetCIEDiffuseHorizIlluminanceHandler(this.GetCIEDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                float result = ((float)(this.Invoke(new GetCIEDiffuseHorizIlluminanceHandler(this.GetCIEDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -670,9 +710,12 @@ namespace Autodesk.Max.Remoting
                 return this.GetCIEModel_ImplIMRPhysicalSkyInterface(ref t, valid);
             }
             else {
-                return ((Autodesk.Max.IMRPhysicalSkyInterface.CIEModel)(this.Invoke(new GetCIEModelHandler(this.GetCIEModel_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                                 t,
-                                valid})));
+                                valid};
+                Autodesk.Max.IMRPhysicalSkyInterface.CIEModel result = ((Autodesk.Max.IMRPhysicalSkyInterface.CIEModel)(this.Invoke(new GetCIEModelHandler(this.GetCIEModel_ImplIMRPhysicalSkyInterface), args)));
+                t = ((int)(args[0]));
+                return result;
             }
         }
         
@@ -711,14 +754,20 @@ namespace Autodesk.Max.Remoting
             if (this.InvokeRequired) {
                 // The five coefficients are placed into the argument array in the same order as
                 // the delegate's parameters, followed by t and valid.
-                this.Invoke(new GetPerezABCDEHandler(this.GetPerezABCDE_ImplIMRPhysicalSkyInterface), new object[] {
+                object[] args = new object[] {
                             A,
                             B,
                             C,
                             D,
                             E,
                             t,
-                            valid});
+                            valid};
+                this.Invoke(new GetPerezABCDEHandler(this.GetPerezABCDE_ImplIMRPhysicalSkyInterface), args);
+                A = ((float)(args[0]));
+                B = ((float)(args[1]));
+                C = ((float)(args[2]));
+                D = ((float)(args[3]));
+                E = ((float)(args[4]));
             }
             else {
                 this.GetPerezABCDE_ImplIMRPhysicalSkyInterface(ref A, ref B, ref C, ref D, ref E, t, valid);

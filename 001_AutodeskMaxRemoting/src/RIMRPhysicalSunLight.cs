@@ -33,8 +33,11 @@ namespace Autodesk.Max.Remoting {
 				// parameter included, or the delegate will not bind to it.
 				GetInheritFromSkyHandler c = new GetInheritFromSkyHandler(GetInheritFromSky_ImplIMRPhysicalSunLight);
 				// Arguments are boxed into an object array for Invoke. Any change the wrapped call
-				// makes to t lands in that array, not in the caller's variable.
-				return (bool)Invoke(c, new object[] { t, valid });
+				// makes to t lands in that array and is copied back to the caller's variable.
+				object[] args = new object[] { t, valid };
+				bool result = (bool)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetInheritFromSky_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -70,7 +73,10 @@ namespace Autodesk.Max.Remoting {
 		public bool GetPhotonTargetEnabled(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetPhotonTargetEnabledHandler c = new GetPhotonTargetEnabledHandler(GetPhotonTargetEnabled_ImplIMRPhysicalSunLight);
-				return (bool)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				bool result = (bool)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetPhotonTargetEnabled_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -97,7 +103,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetPhotonTarget(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetPhotonTargetHandler c = new GetPhotonTargetHandler(GetPhotonTarget_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetPhotonTarget_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -129,7 +138,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetMultiplier(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetMultiplierHandler c = new GetMultiplierHandler(GetMultiplier_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetMultiplier_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -155,7 +167,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetSkyMultiplier(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetSkyMultiplierHandler c = new GetSkyMultiplierHandler(GetSkyMultiplier_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetSkyMultiplier_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -182,7 +197,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetHaze(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetHazeHandler c = new GetHazeHandler(GetHaze_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetHaze_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -205,7 +223,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetRedBlueShift(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetRedBlueShiftHandler c = new GetRedBlueShiftHandler(GetRedBlueShift_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetRedBlueShift_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -228,7 +249,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetSaturation(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetSaturationHandler c = new GetSaturationHandler(GetSaturation_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetSaturation_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -251,7 +275,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetHorizonHeight(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetHorizonHeightHandler c = new GetHorizonHeightHandler(GetHorizonHeight_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetHorizonHeight_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -274,7 +301,10 @@ namespace Autodesk.Max.Remoting {
 		public float GetShadowSoftness(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetShadowSoftnessHandler c = new GetShadowSoftnessHandler(GetShadowSoftness_ImplIMRPhysicalSunLight);
-				return (float)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				float result = (float)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetShadowSoftness_ImplIMRPhysicalSunLight (ref t, valid);
 		}
@@ -300,7 +330,10 @@ namespace Autodesk.Max.Remoting {
 		public int GetShadowSamples(ref int t, Aut.IInterval valid) {
 			if (this.InvokeRequired) {
 				GetShadowSamplesHandler c = new GetShadowSamplesHandler(GetShadowSamples_ImplIMRPhysicalSunLight);
-				return (int)Invoke(c, new object[] { t, valid });
+				object[] args = new object[] { t, valid };
+				int result = (int)Invoke(c, args);
+				t = (int)args[0];
+				return result;
 			} else
 				return GetShadowSamples_ImplIMRPhysicalSunLight (ref t, valid);
 		}

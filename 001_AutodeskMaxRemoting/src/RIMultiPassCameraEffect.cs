@@ -121,8 +121,15 @@ public class RIMultiPassCameraEffect : RReferenceTarget, IIMultiPassCameraEffect
 	/// at a specific time.</param>
 	public IViewParams Apply(IINode pCameraNode, ICameraObject pCameraObject, int passNum, ref int overrideRenderTime) {
 		// When marshaled, overrideRenderTime is boxed into the array, and the handler's change is
-		// written back only to that array element. The direct path updates the caller's variable.
-		IViewParams res = InvokeRequired ? (IViewParams)Invoke(new ApplyHandler(Apply_ImplIMultiPassCameraEffect), new object[] {pCameraNode, pCameraObject, passNum, overrideRenderTime}) : Apply_ImplIMultiPassCameraEffect(pCameraNode, pCameraObject, passNum, ref overrideRenderTime);
+		// copied back from that array element to the caller's variable.
+		IViewParams res;
+		if (InvokeRequired) {
+			object[] args = new object[] {pCameraNode, pCameraObject, passNum, overrideRenderTime};
+			res = (IViewParams)Invoke(new ApplyHandler(Apply_ImplIMultiPassCameraEffect), args);
+			overrideRenderTime = (int)args[3];
+		}
+		else
+			res = Apply_ImplIMultiPassCameraEffect(pCameraNode, pCameraObject, passNum, ref overrideRenderTime);
 		// Each call wraps the result in a new RViewParams sharing this sync object. A null result
 		// stays null.
 		return (res == null) ? null : new RViewParams(res,__Sync);

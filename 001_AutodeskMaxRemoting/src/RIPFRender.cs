@@ -69,9 +69,17 @@ namespace Autodesk.Max.Remoting
         /// <param name="pSystem">The particle flow system containing the track.</param>
         public IMesh GetRenderMesh(IIObject pCont, int t, IObject pSystem, IINode inode, IView view, ref int needDelete)
         {
-            // The marshalled path copies needDelete into the argument array. Only the direct path
-            // passes the caller's variable by reference.
-            var result = InvokeRequired ? (IMesh)Invoke(new GetRenderMeshHandler(GetRenderMesh_ImplIPFRender), new object[] { pCont, t, pSystem, inode, view, needDelete }) : GetRenderMesh_ImplIPFRender(pCont, t, pSystem, inode, view, ref needDelete);
+            // The marshalled path copies needDelete into the argument array and back out of it
+            // afterwards. Only the direct path passes the caller's variable by reference.
+            IMesh result;
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pCont, t, pSystem, inode, view, needDelete };
+                result = (IMesh)Invoke(new GetRenderMeshHandler(GetRenderMesh_ImplIPFRender), args);
+                needDelete = (int)args[5];
+            }
+            else
+                result = GetRenderMesh_ImplIPFRender(pCont, t, pSystem, inode, view, ref needDelete);
             // A null mesh stays null rather than being wrapped, so callers can test for null as
             // usual.
             if (result == null)
@@ -114,7 +122,15 @@ namespace Autodesk.Max.Remoting
         {
             // Same shape as GetRenderMesh, with meshNumber selecting the mesh. It is forwarded
             // unchecked, so its valid range comes from NumberOfRenderMeshes.
-            var result = InvokeRequired ? (IMesh)Invoke(new GetMultipleRenderMeshHandler(GetMultipleRenderMesh_ImplIPFRender), new object[] { pCont, t, pSystem, inode, view, needDelete, meshNumber }) : GetMultipleRenderMesh_ImplIPFRender(pCont, t, pSystem, inode, view, ref needDelete, meshNumber);
+            IMesh result;
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pCont, t, pSystem, inode, view, needDelete, meshNumber };
+                result = (IMesh)Invoke(new GetMultipleRenderMeshHandler(GetMultipleRenderMesh_ImplIPFRender), args);
+                needDelete = (int)args[5];
+            }
+            else
+                result = GetMultipleRenderMesh_ImplIPFRender(pCont, t, pSystem, inode, view, ref needDelete, meshNumber);
             if (result == null)
                 return null;
             // The wrapper shares the sync object, just like the single render mesh.
@@ -154,7 +170,15 @@ namespace Autodesk.Max.Remoting
         {
             // The patch mesh result follows the same null check and wrapping rule as the triangle
             // mesh.
-            var result = InvokeRequired ? (IPatchMesh)Invoke(new GetRenderPatchMeshHandler(GetRenderPatchMesh_ImplIPFRender), new object[] { pCont, t, pSystem, inode, view, needDelete }) : GetRenderPatchMesh_ImplIPFRender(pCont, t, pSystem, inode, view, ref needDelete);
+            IPatchMesh result;
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pCont, t, pSystem, inode, view, needDelete };
+                result = (IPatchMesh)Invoke(new GetRenderPatchMeshHandler(GetRenderPatchMesh_ImplIPFRender), args);
+                needDelete = (int)args[5];
+            }
+            else
+                result = GetRenderPatchMesh_ImplIPFRender(pCont, t, pSystem, inode, view, ref needDelete);
             if (result == null)
                 return null;
             // RPatchMesh carries the sync object so further access is marshalled.

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     public void GetID(int index,ref int particleIndex,ref int particleBorn) {
-      if (InvokeRequired) {  Invoke(new GetIDHandler(GetID_ImplIParticleChannelIDR),new object[]{index,particleIndex,particleBorn});  return;} 
+      if (InvokeRequired) {  object[] args = new object[]{index,particleIndex,particleBorn};  Invoke(new GetIDHandler(GetID_ImplIParticleChannelIDR),args);  particleIndex = (int)args[1];  particleBorn = (int)args[2];  return;} 
       GetID_ImplIParticleChannelIDR(index,ref particleIndex, ref particleBorn);
     }
     private delegate void GetIDHandler(int index,ref int particleIndex,ref int particleBorn);

@@ -27,12 +27,13 @@ namespace Autodesk.Max.Remoting
         }
 
         /// <summary>
-        /// Off the host thread, localIndex is passed to Invoke by value, inside the argument array.
-        /// Only the direct path runs the call with the caller's own variable.
+        /// Off the host thread, localIndex is passed to Invoke by value, inside the argument array,
+        /// and copied back from it afterwards. Only the direct path runs the call with the caller's
+        /// own variable.
         /// </summary>
         public System.Int32 GetFirstTrue(ref System.Int32 localIndex)
         {
-            if (!InvokeRequired) return GetFirstTrue_ImplIParticleChannelTrueFalseIterator(ref localIndex);else return (System.Int32)Invoke(new GetFirstTrueHandler(GetFirstTrue_ImplIParticleChannelTrueFalseIterator), localIndex);
+            if (!InvokeRequired) return GetFirstTrue_ImplIParticleChannelTrueFalseIterator(ref localIndex);else { object[] args = new object[] { localIndex }; System.Int32 result = (System.Int32)Invoke(new GetFirstTrueHandler(GetFirstTrue_ImplIParticleChannelTrueFalseIterator), args); localIndex = (System.Int32)args[0]; return result; }
         }
         private delegate System.Int32 GetFirstTrueHandler(ref System.Int32 localIndex);
         /// <summary>
@@ -60,7 +61,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public System.Int32 GetNextTrue(ref System.Int32 localIndex)
         {
-            if (!InvokeRequired) return GetNextTrue_ImplIParticleChannelTrueFalseIterator(ref localIndex);else return (System.Int32)Invoke(new GetNextTrueHandler(GetNextTrue_ImplIParticleChannelTrueFalseIterator), localIndex);
+            if (!InvokeRequired) return GetNextTrue_ImplIParticleChannelTrueFalseIterator(ref localIndex);else { object[] args = new object[] { localIndex }; System.Int32 result = (System.Int32)Invoke(new GetNextTrueHandler(GetNextTrue_ImplIParticleChannelTrueFalseIterator), args); localIndex = (System.Int32)args[0]; return result; }
         }
         private delegate System.Int32 GetNextTrueHandler(ref System.Int32 localIndex);
         private System.Int32 GetNextTrue_ImplIParticleChannelTrueFalseIterator(ref System.Int32 localIndex)

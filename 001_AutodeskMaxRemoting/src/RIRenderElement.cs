@@ -124,9 +124,8 @@ namespace Autodesk.Max.Remoting {
 
         public void SetPBBitmap(ref Autodesk.Max.IPBBitmap pPBBitmap) {
             // On the Invoke path the bitmap reference is copied into the array, and any
-            // reassignment by the implementation is lost. Only the direct path updates the
-            // caller's variable.
-            if (InvokeRequired) {Invoke(new SetPBBitmapHandler(this.SetPBBitmap_ImplIRenderElement), new object[] { pPBBitmap });return;}
+            // reassignment by the implementation is copied back from it to the caller's variable.
+            if (InvokeRequired) {object[] args = new object[] { pPBBitmap };Invoke(new SetPBBitmapHandler(this.SetPBBitmap_ImplIRenderElement), args);pPBBitmap = (Autodesk.Max.IPBBitmap)args[0];return;}
             SetPBBitmap_ImplIRenderElement(ref pPBBitmap);
         }
         private void SetPBBitmap_ImplIRenderElement(ref Autodesk.Max.IPBBitmap pPBBitmap) {
@@ -138,9 +137,9 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
 
         public void GetPBBitmap(ref Autodesk.Max.IPBBitmap pPBBitmap) {
-            // The result comes back through ref, so from a thread that needs Invoke the caller's
-            // pPBBitmap stays as it was passed in.
-            if (InvokeRequired) {Invoke(new GetPBBitmapHandler(this.GetPBBitmap_ImplIRenderElement), new object[] { pPBBitmap });return;}
+            // The result comes back through ref, so from a thread that needs Invoke it is copied
+            // back from the argument array into the caller's pPBBitmap.
+            if (InvokeRequired) {object[] args = new object[] { pPBBitmap };Invoke(new GetPBBitmapHandler(this.GetPBBitmap_ImplIRenderElement), args);pPBBitmap = (Autodesk.Max.IPBBitmap)args[0];return;}
             GetPBBitmap_ImplIRenderElement(ref pPBBitmap);
         }
         private void GetPBBitmap_ImplIRenderElement(ref Autodesk.Max.IPBBitmap pPBBitmap) {

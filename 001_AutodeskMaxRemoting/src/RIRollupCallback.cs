@@ -40,8 +40,8 @@ public class RIRollupCallback : RInterfaceServer, IIRollupCallback, IInterfaceSe
     }
  
     /// <summary>
-    /// Across threads, sid travels boxed in the argument array and Invoke does not copy it back, so
-    /// the caller's sid is only updated when no marshalling is needed.
+    /// Across threads, sid travels boxed in the argument array and is copied back from it after
+    /// Invoke, so the caller's sid is updated on both paths.
     /// </summary>
     public bool GetEditObjClassID(ref uint sid, IClass_ID cid)
     {
@@ -51,9 +51,12 @@ public class RIRollupCallback : RInterfaceServer, IIRollupCallback, IInterfaceSe
         }
         else
         {
-            // Only the current value of sid is copied into the array here; any change made on the
-            // owning thread stays in the array.
-            return (bool)Invoke(new GetEditObjClassIDHandler(GetEditObjClassID_ImplIRollupCallback), new Object[] { sid, cid });
+            // The current value of sid is copied into the array here; any change made on the
+            // owning thread is copied back from the array.
+            Object[] args = new Object[] { sid, cid };
+            bool result = (bool)Invoke(new GetEditObjClassIDHandler(GetEditObjClassID_ImplIRollupCallback), args);
+            sid = (uint)args[0];
+            return result;
         }
     }
     

@@ -244,16 +244,22 @@ namespace Autodesk.Max.Remoting
 
 		/// <summary>
 		/// When InvokeRequired is true the ref values are copied into the argument array, and the
-		/// results written there are never copied back, so x, y, width, height and both areas keep
-		/// what the caller passed. Only a call on the main thread sees the updated values.
+		/// results written there are copied back to x, y, width, height and both areas, so both
+		/// paths see the updated values.
 		/// </summary>
 		public void FnGetArea(IBitArray faceSelection, ref float x, ref float y, ref float width, ref float height, ref float uvArea, ref float geomArea)
 		{
 			if(InvokeRequired)
 			{
-			   // Invoke writes ref results into this array, but the array is not kept, so nothing
-			   // is read back from it.
-			   Invoke(new FnGetAreaHandler(FnGetArea_ImplIUnwrapMod4), new object[]{faceSelection,x,y,width,height,uvArea,geomArea});
+			   // Invoke writes ref results into this array, and they are read back from it.
+			   object[] args = new object[]{faceSelection,x,y,width,height,uvArea,geomArea};
+			   Invoke(new FnGetAreaHandler(FnGetArea_ImplIUnwrapMod4), args);
+			   x = (float)args[1];
+			   y = (float)args[2];
+			   width = (float)args[3];
+			   height = (float)args[4];
+			   uvArea = (float)args[5];
+			   geomArea = (float)args[6];
 			}
 			else 
 			{

@@ -260,7 +260,9 @@ namespace Autodesk.Max.Remoting
             if(InvokeRequired) {
                 // Invoke takes its arguments as an object array. The helper's ref parameter is
                 // filled in from that array when the call is marshalled.
-                Invoke(new FormatRenderTimeHandler(FormatRenderTime_ImplInterface10), msec, str, hundredths);
+                object[] args = new object[] { msec, str, hundredths };
+                Invoke(new FormatRenderTimeHandler(FormatRenderTime_ImplInterface10), args);
+                str = (string)args[1];
                 return;
             }
             FormatRenderTime_ImplInterface10(msec, ref str, hundredths);

@@ -42,7 +42,10 @@ namespace Autodesk.Max.Remoting {
             if( !this.InvokeRequired ) return this.BrowseMAXFileOpen_ImplMAXFileOpenDialog(ref fileName, defDir, defFile);
             // When marshalled, the file name travels inside the Invoke argument array, and the
             // bool result is unboxed.
-            return (bool)this.Invoke(new BrowseMAXFileOpenHandler(this.BrowseMAXFileOpen_ImplMAXFileOpenDialog), new object[] { fileName, defDir, defFile });
+            object[] args = new object[] { fileName, defDir, defFile };
+            bool result = (bool)this.Invoke(new BrowseMAXFileOpenHandler(this.BrowseMAXFileOpen_ImplMAXFileOpenDialog), args);
+            fileName = (string)args[0];
+            return result;
         }
         /// <summary>
         /// The directory and file handles are forwarded as raw IntPtr values without any

@@ -361,9 +361,14 @@ IMSPlugin
 
         public RefResult NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate)
         {
-            return this.InvokeRequired
-                    ? (RefResult)this.Invoke(new NotifyRefChangedHandler(this.NotifyRefChanged_ImplMSPlugin), changeInt, hTarget, partID, message, propagate)
-                    : this.NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
+            if (this.InvokeRequired)
+            {
+                object[] args = new object[] { changeInt, hTarget, partID, message, propagate };
+                RefResult result = (RefResult)this.Invoke(new NotifyRefChangedHandler(this.NotifyRefChanged_ImplMSPlugin), args);
+                partID = (UIntPtr)args[2];
+                return result;
+            }
+            return this.NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
         }
 
         private RefResult NotifyRefChanged_ImplMSPlugin(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate)

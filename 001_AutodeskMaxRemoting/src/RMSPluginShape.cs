@@ -45,7 +45,10 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null mesh is wrapped with this instance's sync object so later calls on it
 			// stay on the owning thread. Null passes through as null.
-			var result_ = InvokeRequired ? (IMesh)Invoke(new GetRenderMeshHandler(GetRenderMesh_ImplMSPluginShape), t, inode, view, needDelete) : GetRenderMesh_ImplMSPluginShape(t, inode, view, ref needDelete); return result_ != null ? new RMesh(result_, __Sync) : null;
+			IMesh result_;
+			if (InvokeRequired) { object[] args = new object[] { t, inode, view, needDelete }; result_ = (IMesh)Invoke(new GetRenderMeshHandler(GetRenderMesh_ImplMSPluginShape), args); needDelete = (System.Int32)args[3]; }
+			else result_ = GetRenderMesh_ImplMSPluginShape(t, inode, view, ref needDelete);
+			return result_ != null ? new RMesh(result_, __Sync) : null;
 		}
 
 		private IMesh GetRenderMesh_ImplMSPluginShape(System.Int32 t, IINode inode, IView view, ref System.Int32 needDelete)
@@ -291,7 +294,17 @@ namespace Autodesk.Max.Remoting
 		private delegate System.Boolean GetExtendedPropertiesHandler(System.Int32 t, ref System.String prop1Label, ref System.String prop1Data, ref System.String prop2Label, ref System.String prop2Data);
 		public System.Boolean GetExtendedProperties(System.Int32 t, ref System.String prop1Label, ref System.String prop1Data, ref System.String prop2Label, ref System.String prop2Data)
 		{
-			return InvokeRequired ? (System.Boolean)Invoke(new GetExtendedPropertiesHandler(GetExtendedProperties_ImplMSPluginShape), t, prop1Label, prop1Data, prop2Label, prop2Data) : GetExtendedProperties_ImplMSPluginShape(t, ref prop1Label, ref prop1Data, ref prop2Label, ref prop2Data);
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { t, prop1Label, prop1Data, prop2Label, prop2Data };
+				System.Boolean result = (System.Boolean)Invoke(new GetExtendedPropertiesHandler(GetExtendedProperties_ImplMSPluginShape), args);
+				prop1Label = (System.String)args[1];
+				prop1Data = (System.String)args[2];
+				prop2Label = (System.String)args[3];
+				prop2Data = (System.String)args[4];
+				return result;
+			}
+			return GetExtendedProperties_ImplMSPluginShape(t, ref prop1Label, ref prop1Data, ref prop2Label, ref prop2Data);
 		}
 
 		private System.Boolean GetExtendedProperties_ImplMSPluginShape(System.Int32 t, ref System.String prop1Label, ref System.String prop1Data, ref System.String prop2Label, ref System.String prop2Data)

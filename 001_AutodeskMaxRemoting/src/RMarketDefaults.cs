@@ -611,8 +611,11 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
             {
                 // On this path val is boxed into the argument array, and any value written back
-                // lands in that array.
-                return (bool)Invoke(new GetIntHandler_(this.GetInt_ImplMarketDefaults), new object[] { key, val });
+                // lands in that array and is copied back to val.
+                object[] args = new object[] { key, val };
+                bool result = (bool)Invoke(new GetIntHandler_(this.GetInt_ImplMarketDefaults), args);
+                val = (int)args[1];
+                return result;
             }
             else
             {
@@ -632,8 +635,11 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
             {
                 // ct is boxed here, so a count written back by impl is stored in the argument
-                // array.
-                return (bool)Invoke(new GetIntArrayHandler(this.GetIntArray_ImplMarketDefaults), new object[] { key, ct, array, arrayCt });
+                // array and copied back to ct.
+                object[] args = new object[] { key, ct, array, arrayCt };
+                bool result = (bool)Invoke(new GetIntArrayHandler(this.GetIntArray_ImplMarketDefaults), args);
+                ct = (int)args[1];
+                return result;
             }
             else
             {
@@ -651,7 +657,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return (bool)Invoke(new GetFloatHandler_(this.GetFloat_ImplMarketDefaults), new object[] { key, val });
+                object[] args = new object[] { key, val };
+                bool result = (bool)Invoke(new GetFloatHandler_(this.GetFloat_ImplMarketDefaults), args);
+                val = (float)args[1];
+                return result;
             }
             else
             {
@@ -669,7 +678,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return (bool)Invoke(new GetFloatArrayHandler(this.GetFloatArray_ImplMarketDefaults), new object[] { key, ct, array, arrayCt });
+                object[] args = new object[] { key, ct, array, arrayCt };
+                bool result = (bool)Invoke(new GetFloatArrayHandler(this.GetFloatArray_ImplMarketDefaults), args);
+                ct = (int)args[1];
+                return result;
             }
             else
             {

@@ -1979,16 +1979,19 @@ namespace Autodesk.Max.Remoting
       }
     }
     /// <summary>
-    /// The marshalled branch passes numCr and numCl boxed in an object array and never reads them
-    /// back. A caller on another thread therefore keeps its own values, while a caller on the
-    /// owning thread gets them updated through ref.
+    /// The marshalled branch passes numCr and numCl boxed in an object array and reads them back
+    /// afterwards. A caller on another thread therefore gets them updated from that array, while a
+    /// caller on the owning thread gets them updated through ref.
     /// </summary>
     public void GetSavingPermutations (ref int numCr, ref int numCl, ITab<int> vPermute, ITab<int> vPReverse)
     {
       if (InvokeRequired) {
-        // Invoke writes ref results back into this array, not into the caller's variables. The
-        // array is discarded here, so whatever the native call produced is lost on this path.
-        Invoke (new GetSavingPermutationsHandler (GetSavingPermutations_ImplMeshDelta), new object[]{numCr, numCl, vPermute, vPReverse});
+        // Invoke writes ref results back into this array, not into the caller's variables, so
+        // they are copied from the array into numCr and numCl here.
+        object[] args = new object[]{numCr, numCl, vPermute, vPReverse};
+        Invoke (new GetSavingPermutationsHandler (GetSavingPermutations_ImplMeshDelta), args);
+        numCr = (int)args[0];
+        numCl = (int)args[1];
         return;
       }
       // Calls the implementation directly with ref, so a caller already on the owning thread sees

@@ -48,7 +48,13 @@ namespace Autodesk.Max.Remoting
         public void GetPosition(int t, ref float x, ref float y, ref float z)
         {
             if (InvokeRequired)
-                Invoke(new GetPositionHandler_(GetPosition_ImplNURBSPoint), t, x, y, z);
+            {
+                object[] args = new object[] { t, x, y, z };
+                Invoke(new GetPositionHandler_(GetPosition_ImplNURBSPoint), args);
+                x = (float)args[1];
+                y = (float)args[2];
+                z = (float)args[3];
+            }
             else
                 GetPosition_ImplNURBSPoint(t, ref x, ref y, ref z);
         }
@@ -64,7 +70,13 @@ namespace Autodesk.Max.Remoting
         public void GetPosition(int t, ref double x, ref double y, ref double z)
         {
             if (InvokeRequired)
-                Invoke(new GetPositionHandler__(GetPosition_ImplNURBSPoint), t, x, y, z);
+            {
+                object[] args = new object[] { t, x, y, z };
+                Invoke(new GetPositionHandler__(GetPosition_ImplNURBSPoint), args);
+                x = (double)args[1];
+                y = (double)args[2];
+                z = (double)args[3];
+            }
             else
                 GetPosition_ImplNURBSPoint(t, ref x, ref y, ref z);
         }

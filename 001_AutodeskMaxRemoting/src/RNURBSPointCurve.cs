@@ -81,7 +81,11 @@ namespace Autodesk.Max.Remoting
         public void GetNumPts(ref int num)
         {
             if (InvokeRequired)
-                Invoke(new GetNumPtsHandler(GetNumPts_ImplNURBSPointCurve), num);
+            {
+                object[] args = new object[] { num };
+                Invoke(new GetNumPtsHandler(GetNumPts_ImplNURBSPointCurve), args);
+                num = (int)args[0];
+            }
             else
                 GetNumPts_ImplNURBSPointCurve(ref num);
         }

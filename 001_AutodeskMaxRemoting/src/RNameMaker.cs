@@ -84,7 +84,11 @@ namespace Autodesk.Max.Remoting
       // On another thread the name goes into an argument array for Invoke; on the owning thread it
       // is passed by reference directly.
       if (this.InvokeRequired)
-        this.Invoke(new MakeUniqueNameHandler(this.MakeUniqueName_ImplNameMaker), new object[]{ name});
+      {
+        object[] args = new object[]{ name};
+        this.Invoke(new MakeUniqueNameHandler(this.MakeUniqueName_ImplNameMaker), args);
+        name = (string)args[0];
+      }
       else
         this.MakeUniqueName_ImplNameMaker(ref name);
     }
@@ -97,7 +101,11 @@ namespace Autodesk.Max.Remoting
     {
       // Marshalled through Invoke from other threads; called directly on the owning thread.
       if (this.InvokeRequired)
-        this.Invoke(new AddNameHandler(this.AddName_ImplNameMaker), new object[]{ name});
+      {
+        object[] args = new object[]{ name};
+        this.Invoke(new AddNameHandler(this.AddName_ImplNameMaker), args);
+        name = (string)args[0];
+      }
       else
         this.AddName_ImplNameMaker(ref name);
     }
@@ -111,7 +119,12 @@ namespace Autodesk.Max.Remoting
       // The result comes back boxed from Invoke and is unboxed to bool.
       if (!this.InvokeRequired)
         return this.NameExists_ImplNameMaker(ref name); else
-        return (bool)this.Invoke(new NameExistsHandler(this.NameExists_ImplNameMaker), new object[]{ name});
+      {
+        object[] args = new object[]{ name};
+        bool result = (bool)this.Invoke(new NameExistsHandler(this.NameExists_ImplNameMaker), args);
+        name = (string)args[0];
+        return result;
+      }
     }
     private bool NameExists_ImplNameMaker(ref string name) 
     { return this.Impl.NameExists(ref name); }

@@ -2169,14 +2169,17 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     }
 
     /// <summary>
-    /// When marshalled, name is boxed into the argument array, so the caller's variable is not
-    /// updated from that array. Only the direct path passes name by reference.
+    /// When marshalled, name is boxed into the argument array, and the caller's variable is
+    /// updated from that array afterwards. Only the direct path passes name by reference.
     /// </summary>
     public bool GetUniqueSetName(ref string name)
     {
         if (InvokeRequired)
         {
-            return (bool)Invoke(new GetUniqueSetNameHandler(GetUniqueSetName_ImplPatchObject), name);
+            object[] args = new object[] { name };
+            bool result = (bool)Invoke(new GetUniqueSetNameHandler(GetUniqueSetName_ImplPatchObject), args);
+            name = (string)args[0];
+            return result;
         }
 
         return GetUniqueSetName_ImplPatchObject(ref name);
@@ -2368,7 +2371,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (InvokeRequired)
         {
-            Invoke(new DoAttachHandler(DoAttach_ImplPatchObject), node, attPatch, canUndo);
+            object[] args = new object[] { node, attPatch, canUndo };
+            Invoke(new DoAttachHandler(DoAttach_ImplPatchObject), args);
+            canUndo = (bool)args[2];
             return;
         }
 
@@ -2568,8 +2573,11 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (InvokeRequired)
         {
-            return (uint)Invoke(new GetSelSmoothBitsHandler(GetSelSmoothBits_ImplPatchObject),
-                invalid);
+            object[] args = new object[] { invalid };
+            uint result = (uint)Invoke(new GetSelSmoothBitsHandler(GetSelSmoothBits_ImplPatchObject),
+                args);
+            invalid = (uint)args[0];
+            return result;
         }
 
         return GetSelSmoothBits_ImplPatchObject(ref invalid);
@@ -3155,13 +3163,16 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     }
 
     /// <summary>
-    /// newIndex is ref, so the direct path updates it. The Invoke path sends a boxed copy.
+    /// newIndex is ref, so the direct path updates it. The Invoke path sends a boxed copy and
+    /// reads the updated value back from it.
     /// </summary>
     public void CreateVertex(IPoint3 pt, ref int newIndex)
     {
         if (InvokeRequired)
         {
-            Invoke(new CreateVertexHandler(CreateVertex_ImplPatchObject), pt, newIndex);
+            object[] args = new object[] { pt, newIndex };
+            Invoke(new CreateVertexHandler(CreateVertex_ImplPatchObject), args);
+            newIndex = (int)args[1];
             return;
         }
 
@@ -3640,7 +3651,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (InvokeRequired)
         {
-            Invoke(new GetUIParamHandlerAutodesk_Max_IIPatchOps(GetUIParam_ImplIPatchOps), uiCode, ret);
+            object[] args = new object[] { uiCode, ret };
+            Invoke(new GetUIParamHandlerAutodesk_Max_IIPatchOps(GetUIParam_ImplIPatchOps), args);
+            ret = (int)args[1];
             return;
         }
 
@@ -3676,7 +3689,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (InvokeRequired)
         {
-            Invoke(new GetUIParamHandlerAutodesk_Max_IIPatchOps_(GetUIParam_ImplIPatchOps), uiCode, ret);
+            object[] args = new object[] { uiCode, ret };
+            Invoke(new GetUIParamHandlerAutodesk_Max_IIPatchOps_(GetUIParam_ImplIPatchOps), args);
+            ret = (float)args[1];
             return;
         }
 

@@ -126,9 +126,13 @@ namespace Autodesk.Max.Remoting
     public void AddControl(IRollout ro, System.IntPtr parent, System.IntPtr hInst, ref int current_y)
     {
       // On the Invoke path, current_y is boxed into the object array. The helper's updates to it
-      // land in that array, not in the caller's variable.
+      // land in that array and are copied back to the caller's variable.
       if (InvokeRequired)
-        Invoke(new AddControlHandler(AddControl_ImplRolloutControl), new object[]{ro, parent, hInst, current_y});
+      {
+        object[] args = new object[]{ro, parent, hInst, current_y};
+        Invoke(new AddControlHandler(AddControl_ImplRolloutControl), args);
+        current_y = (int)args[3];
+      }
       else
         AddControl_ImplRolloutControl(ro, parent, hInst, ref current_y);
     }
@@ -145,7 +149,11 @@ namespace Autodesk.Max.Remoting
     public void AdjustControl(ref int current_y)
     {
       if (InvokeRequired)
-        Invoke(new AdjustControlHandler(AdjustControl_ImplRolloutControl), new object[]{current_y});
+      {
+        object[] args = new object[]{current_y};
+        Invoke(new AdjustControlHandler(AdjustControl_ImplRolloutControl), args);
+        current_y = (int)args[0];
+      }
       else
         AdjustControl_ImplRolloutControl(ref current_y);
     }
@@ -249,7 +257,11 @@ namespace Autodesk.Max.Remoting
     {
       // current_y behaves as in AddControl when marshalled.
       if (InvokeRequired)
-        Invoke(new ComputeLayoutHandler_(ComputeLayout_ImplRolloutControl), new object[]{ro, pos, current_y});
+      {
+        object[] args = new object[]{ro, pos, current_y};
+        Invoke(new ComputeLayoutHandler_(ComputeLayout_ImplRolloutControl), args);
+        current_y = (int)args[2];
+      }
       else
         ComputeLayout_ImplRolloutControl(ro, pos, ref current_y);
     }
@@ -265,7 +277,11 @@ namespace Autodesk.Max.Remoting
     public void ProcessLayoutParams(IRollout ro, Ilayout_data pos, ref int current_y)
     {
       if (InvokeRequired)
-        Invoke(new ProcessLayoutParamsHandler(ProcessLayoutParams_ImplRolloutControl), new object[]{ro, pos, current_y});
+      {
+        object[] args = new object[]{ro, pos, current_y};
+        Invoke(new ProcessLayoutParamsHandler(ProcessLayoutParams_ImplRolloutControl), args);
+        current_y = (int)args[2];
+      }
       else
         ProcessLayoutParams_ImplRolloutControl(ro, pos, ref current_y);
     }
@@ -281,7 +297,11 @@ namespace Autodesk.Max.Remoting
     public void SetupLayout(IRollout ro, Ilayout_data pos, ref int current_y)
     {
       if (InvokeRequired)
-        Invoke(new SetupLayoutHandler(SetupLayout_ImplRolloutControl), new object[]{ro, pos, current_y});
+      {
+        object[] args = new object[]{ro, pos, current_y};
+        Invoke(new SetupLayoutHandler(SetupLayout_ImplRolloutControl), args);
+        current_y = (int)args[2];
+      }
       else
         SetupLayout_ImplRolloutControl(ro, pos, ref current_y);
     }

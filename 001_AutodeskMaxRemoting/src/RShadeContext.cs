@@ -811,7 +811,14 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public bool GetCache ( ITexmap  map, ref  float f) 
         {
-		    return InvokeRequired ? (bool)Invoke(new GetCacheHandler_(GetCache_ImplShadeContext), map, f) : GetCache_ImplShadeContext(map, ref f);
+            if ( InvokeRequired)
+            {
+                object[] args = new object[] { map, f };
+                bool result = (bool)Invoke(new GetCacheHandler_(GetCache_ImplShadeContext), args);
+                f = (float)args[1];
+                return result;
+            }
+            return GetCache_ImplShadeContext(map, ref f);
         }
         private bool GetCache_ImplShadeContext ( ITexmap  map, ref  float f) 
         { 

@@ -481,7 +481,12 @@ namespace Autodesk.Max.Remoting
 		///Get name for new set that doesn't conflict with existing
 		///</summary>
 		public bool GetUniqueSetName([In, Out] ref string name) {
-			if (InvokeRequired) return (bool)Invoke(new GetUniqueSetNameHandler(GetUniqueSetName_ImplSplineShape), new object[]{ name });
+			if (InvokeRequired) {
+				object[] args = new object[]{ name };
+				bool result = (bool)Invoke(new GetUniqueSetNameHandler(GetUniqueSetName_ImplSplineShape), args);
+				name = (string)args[0];
+				return result;
+			}
 			return GetUniqueSetName_ImplSplineShape(ref name);
 		}
 
@@ -1385,7 +1390,12 @@ namespace Autodesk.Max.Remoting
 		///returns spline index     - knot/hit handling only
 		///</summary>
 		public int DoAttach([MarshalAs(UnmanagedType.Interface)] IINode node, ref bool canUndo) {
-			if (InvokeRequired) return (int)Invoke(new DoAttachHandler(DoAttach_ImplSplineShape), new object[]{ node, canUndo });
+			if (InvokeRequired) {
+				object[] args = new object[]{ node, canUndo };
+				int result = (int)Invoke(new DoAttachHandler(DoAttach_ImplSplineShape), args);
+				canUndo = (bool)args[1];
+				return result;
+			}
 			return DoAttach_ImplSplineShape(node, ref canUndo);
 		}
 
@@ -2709,7 +2719,9 @@ namespace Autodesk.Max.Remoting
 		}
 		void IISplineOps.GetUIParam([MarshalAs(UnmanagedType.I1)] splineUIParam uiCode, ref int ret) {
 			if (InvokeRequired) {
-				Invoke(new GetUIParamHandlerAutodesk_Max_IISplineOps(GetUIParam_ImplISplineOps), new object[]{ uiCode, ret });
+				object[] args = new object[]{ uiCode, ret };
+				Invoke(new GetUIParamHandlerAutodesk_Max_IISplineOps(GetUIParam_ImplISplineOps), args);
+				ret = (int)args[1];
 				return;
 			}
 			GetUIParam_ImplISplineOps(uiCode, ref ret);
@@ -2731,7 +2743,9 @@ namespace Autodesk.Max.Remoting
 		}
 		void IISplineOps.GetUIParam([MarshalAs(UnmanagedType.I1)] splineUIParam uiCode, ref float ret) {
 			if (InvokeRequired) {
-				Invoke(new GetUIParamHandlerAutodesk_Max_IISplineOps_(GetUIParam_ImplISplineOps), new object[]{ uiCode, ret });
+				object[] args = new object[]{ uiCode, ret };
+				Invoke(new GetUIParamHandlerAutodesk_Max_IISplineOps_(GetUIParam_ImplISplineOps), args);
+				ret = (float)args[1];
 				return;
 			}
 			GetUIParam_ImplISplineOps(uiCode, ref ret);

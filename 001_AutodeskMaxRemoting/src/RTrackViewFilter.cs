@@ -26,9 +26,16 @@ namespace Autodesk.Max.Remoting
         }
         public bool TextColor(IAnimatable anim, IAnimatable client, int subNum, ref System.Drawing.Color color)
         {
-            // When marshalled, the boxed color is not copied back, so a color set by the filter
-            // reaches the caller only on the direct path.
-            return InvokeRequired ? (bool)Invoke(new TextColorHandler(TextColor_ImplTrackViewFilter), new object[] { anim, client, subNum, color }) : TextColor_ImplTrackViewFilter(anim, client, subNum, ref color);
+            // When marshalled, the boxed color is copied back from the argument array, so a color
+            // set by the filter reaches the caller on both paths.
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { anim, client, subNum, color };
+                bool result = (bool)Invoke(new TextColorHandler(TextColor_ImplTrackViewFilter), args);
+                color = (System.Drawing.Color)args[3];
+                return result;
+            }
+            return TextColor_ImplTrackViewFilter(anim, client, subNum, ref color);
         }
         private bool TextColor_ImplTrackViewFilter(IAnimatable anim, IAnimatable client, int subNum, ref System.Drawing.Color color)
         {

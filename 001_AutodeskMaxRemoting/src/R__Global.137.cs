@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
                 IShapeNamedSegSelClip retvalue2 = null;
                 // The string is boxed into Invoke's argument array; the delegate's ref parameter
                 // receives that array element.
-                if (InvokeRequired) retvalue2 = (Autodesk.Max.IShapeNamedSegSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedSegSelClip), n);
+                if (InvokeRequired) { object[] args = new object[] { n }; retvalue2 = (Autodesk.Max.IShapeNamedSegSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedSegSelClip), args); n = (string)args[0]; }
                 else retvalue2 = Create_ImplShapeNamedSegSelClip( ref n);
                 if (retvalue2 == null) return null;
                 // The new object shares this factory's synchronizer, so its own calls are
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
                 IShapeNamedVertSelClip retvalue2 = null;
                 // The string travels in Invoke's object array to the ref parameter of the
                 // delegate.
-                if (InvokeRequired) retvalue2 = (Autodesk.Max.IShapeNamedVertSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedVertSelClip), n);
+                if (InvokeRequired) { object[] args = new object[] { n }; retvalue2 = (Autodesk.Max.IShapeNamedVertSelClip)Invoke(new CreateHandler(Create_ImplShapeNamedVertSelClip), args); n = (string)args[0]; }
                 else retvalue2 = Create_ImplShapeNamedVertSelClip( ref n);
                 if (retvalue2 == null) return null;
                 // Wrapping with __Sync keeps the created clip tied to this factory's thread.

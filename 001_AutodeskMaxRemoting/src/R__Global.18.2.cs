@@ -51,9 +51,12 @@ namespace Autodesk.Max.Remoting
         // On the owning thread the call is direct, so any change to wireHeight reaches the caller.
         if (!this.InvokeRequired)
           return this.GetWireExtension_ImplIPViewItem(node, ref wireHeight);
-        // Here wireHeight goes into the argument array and only the int result is unboxed and
-        // returned.
-        return (int)this.Invoke(new GetWireExtensionHandler(GetWireExtension_ImplIPViewItem), node, wireHeight);
+        // Here wireHeight goes into the argument array and is copied back from it; the int
+        // result is unboxed and returned.
+        object[] args = new object[] { node, wireHeight };
+        int result = (int)this.Invoke(new GetWireExtensionHandler(GetWireExtension_ImplIPViewItem), args);
+        wireHeight = (int)args[1];
+        return result;
       }
       public override void SetWireExtension(IINode node, int wireLen, int wireHight)
       {

@@ -489,10 +489,19 @@ namespace Autodesk.Max.Remoting
 		{
 			// The combined material is passed to Utilities.UpCast with __Sync, like the other
 			// material-returning calls.
-			return (IMtl)Utilities.UpCast(InvokeRequired ? (IMtl)Invoke(
-				new CombineMaterialsHandler(CombineMaterials_Impl),
-				new Object[] { mat1, mat2, mat2Offset }
-			) : CombineMaterials_Impl(mat1, mat2, ref mat2Offset), __Sync);
+			IMtl result;
+			if (InvokeRequired)
+			{
+				Object[] args = new Object[] { mat1, mat2, mat2Offset };
+				result = (IMtl)Invoke(
+					new CombineMaterialsHandler(CombineMaterials_Impl),
+					args
+				);
+				mat2Offset = (Int32)args[2];
+			}
+			else
+				result = CombineMaterials_Impl(mat1, mat2, ref mat2Offset);
+			return (IMtl)Utilities.UpCast(result, __Sync);
 		}
 		private IMtl CombineMaterials_Impl(IMtl mat1, IMtl mat2, ref Int32 mat2Offset)
 		{

@@ -489,8 +489,11 @@ namespace Autodesk.Max.Remoting{
   /// </summary>
    public override void GetBezierDefaultTangentType (ref int in_, ref int out_)
      { if (InvokeRequired)
-         { this.Invoke(new Autodesk.Max.Remoting.R__Global.GetBezierDefaultTangentTypeHandler(GetBezierDefaultTangentType_Impl), new object[]{in_, out_});
+         { object[] args = new object[]{in_, out_};
+ 	      this.Invoke(new Autodesk.Max.Remoting.R__Global.GetBezierDefaultTangentTypeHandler(GetBezierDefaultTangentType_Impl), args);
  	      // On the marshalled path the ref values are boxed into the object array for Invoke.
+ 	      in_ = (int)args[0];
+ 	      out_ = (int)args[1];
  	      return;
 	  }
     // On the direct path the native call writes into the caller's variables through ref.
@@ -533,8 +536,14 @@ namespace Autodesk.Max.Remoting{
   /// </summary>
    public override void GetTCBDefaultParams (ref float t, ref float c, ref float b, ref float easeIn, ref float easeOut)
      { if (InvokeRequired)
-         { this.Invoke(new Autodesk.Max.Remoting.R__Global.GetTCBDefaultParamsHandler(GetTCBDefaultParams_Impl), new object[]{t, c, b, easeIn, easeOut});
+         { object[] args = new object[]{t, c, b, easeIn, easeOut};
+ 	      this.Invoke(new Autodesk.Max.Remoting.R__Global.GetTCBDefaultParamsHandler(GetTCBDefaultParams_Impl), args);
  	      // On the marshalled path the five ref floats are boxed into the object array.
+ 	      t = (float)args[0];
+ 	      c = (float)args[1];
+ 	      b = (float)args[2];
+ 	      easeIn = (float)args[3];
+ 	      easeOut = (float)args[4];
  	      return;
 	  }
     // On the direct path the native getter writes each value through its ref.

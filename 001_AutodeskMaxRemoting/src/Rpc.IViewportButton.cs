@@ -106,9 +106,11 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 
 	public void SetLabel(ref string label) {
 		if(InvokeRequired) {
-			// When marshalled, the label travels in an object array, so a value the implementation
-			// writes back to label is not returned to the caller; only the direct path does that.
-			Invoke(new SetLabelHandler(SetLabel_ImplIViewportButton), new object[] {label});
+			// When marshalled, the label travels in an object array, and a value the implementation
+			// writes back to label is copied from that array to the caller.
+			object[] args = new object[] {label};
+			Invoke(new SetLabelHandler(SetLabel_ImplIViewportButton), args);
+			label = (string)args[0];
 			return;
 		}
 		SetLabel_ImplIViewportButton(ref label);

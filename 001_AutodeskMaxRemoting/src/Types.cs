@@ -164,7 +164,15 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     /// </summary>
     public void GetTileOffset(int t, ref float ut, ref float vt, ref float uo, ref float vo, ref float a, int channel) {
         if (InvokeRequired)
-            Invoke(new GetTileOffsetHandler(GetTileOffset_ImplNURBSSurface),new object[]{t, ut, vt, uo, vo, a, channel});
+        {
+            object[] args = new object[]{t, ut, vt, uo, vo, a, channel};
+            Invoke(new GetTileOffsetHandler(GetTileOffset_ImplNURBSSurface),args);
+            ut = (float)args[1];
+            vt = (float)args[2];
+            uo = (float)args[3];
+            vo = (float)args[4];
+            a = (float)args[5];
+        }
         else
             GetTileOffset_ImplNURBSSurface(t, ref ut, ref vt, ref uo, ref vo, ref a, channel);
     }
@@ -275,7 +283,14 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     /// </summary>
     public void GetParameterRange(int t, ref double uMin, ref double uMax, ref double vMin, ref double vMax) {
         if (InvokeRequired)
-            Invoke(new GetParameterRangeHandler(GetParameterRange_ImplNURBSSurface),new object[]{t, uMin, uMax, vMin, vMax});
+        {
+            object[] args = new object[]{t, uMin, uMax, vMin, vMax};
+            Invoke(new GetParameterRangeHandler(GetParameterRange_ImplNURBSSurface),args);
+            uMin = (double)args[1];
+            uMax = (double)args[2];
+            vMin = (double)args[3];
+            vMax = (double)args[4];
+        }
         else
             GetParameterRange_ImplNURBSSurface(t, ref uMin, ref uMax, ref vMin, ref vMax);
     }
@@ -290,7 +305,15 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     public bool GetNURBSData(int t, ref int degreeInU, ref int degreeInV, ref int numInU, ref int numInV, ITab<INURBSControlVertex> cvs, ref int numKnotsInU, ref int numKnotsInV, ITab<double> uKnots, ITab<double> vKnots) {
         if (!InvokeRequired)
             return this.GetNURBSData_ImplNURBSSurface(t, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs, ref numKnotsInU, ref numKnotsInV, uKnots, vKnots);
-        return (bool)Invoke(new GetNURBSDataHandler(GetNURBSData_ImplNURBSSurface),new object[]{t, degreeInU, degreeInV, numInU, numInV, cvs, numKnotsInU, numKnotsInV, uKnots, vKnots});
+        object[] args = new object[]{t, degreeInU, degreeInV, numInU, numInV, cvs, numKnotsInU, numKnotsInV, uKnots, vKnots};
+        bool result = (bool)Invoke(new GetNURBSDataHandler(GetNURBSData_ImplNURBSSurface),args);
+        degreeInU = (int)args[1];
+        degreeInV = (int)args[2];
+        numInU = (int)args[3];
+        numInV = (int)args[4];
+        numKnotsInU = (int)args[6];
+        numKnotsInV = (int)args[7];
+        return result;
     }
         private bool GetNURBSData_ImplNURBSSurface(int t, ref int degreeInU, ref int degreeInV, ref int numInU, ref int numInV, ITab<INURBSControlVertex> cvs, ref int numKnotsInU, ref int numKnotsInV, ITab<double> uKnots, ITab<double> vKnots) {
             return Impl.GetNURBSData(t, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnotsInU, ref numKnotsInV, uKnots == null ? null : (ITab<double>)((IImplementable)uKnots).Implementation, vKnots == null ? null : (ITab<double>)((IImplementable)vKnots).Implementation);
@@ -302,7 +325,15 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     public bool GetCLPTextureSurfaceData(int t, int channel, ref int degreeInU, ref int degreeInV, ref int numInU, ref int numInV, ITab<INURBSControlVertex> cvs, ref int numKnotsInU, ref int numKnotsInV, ITab<double> uKnots, ITab<double> vKnots) {
         if (!InvokeRequired)
             return this.GetCLPTextureSurfaceData_ImplNURBSSurface(t, channel, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs, ref numKnotsInU, ref numKnotsInV, uKnots, vKnots);
-        return (bool)Invoke(new GetCLPTextureSurfaceDataHandler(GetCLPTextureSurfaceData_ImplNURBSSurface),new object[]{t, channel, degreeInU, degreeInV, numInU, numInV, cvs, numKnotsInU, numKnotsInV, uKnots, vKnots});
+        object[] args = new object[]{t, channel, degreeInU, degreeInV, numInU, numInV, cvs, numKnotsInU, numKnotsInV, uKnots, vKnots};
+        bool result = (bool)Invoke(new GetCLPTextureSurfaceDataHandler(GetCLPTextureSurfaceData_ImplNURBSSurface),args);
+        degreeInU = (int)args[2];
+        degreeInV = (int)args[3];
+        numInU = (int)args[4];
+        numInV = (int)args[5];
+        numKnotsInU = (int)args[7];
+        numKnotsInV = (int)args[8];
+        return result;
     }
         private bool GetCLPTextureSurfaceData_ImplNURBSSurface(int t, int channel, ref int degreeInU, ref int degreeInV, ref int numInU, ref int numInV, ITab<INURBSControlVertex> cvs, ref int numKnotsInU, ref int numKnotsInV, ITab<double> uKnots, ITab<double> vKnots) {
             return Impl.GetCLPTextureSurfaceData(t, channel, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnotsInU, ref numKnotsInV, uKnots == null ? null : (ITab<double>)((IImplementable)uKnots).Implementation, vKnots == null ? null : (ITab<double>)((IImplementable)vKnots).Implementation);
@@ -333,7 +364,12 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     public bool Get2dTrimCurveData(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
         if (!InvokeRequired)
             return this.Get2dTrimCurveData_ImplNURBSSurface(t, loop, curve, ref degree, ref numCVs, cvs, ref numKnots, knots);
-        return (bool)Invoke(new Get2dTrimCurveDataHandler(Get2dTrimCurveData_ImplNURBSSurface),new object[]{t, loop, curve, degree, numCVs, cvs, numKnots, knots});
+        object[] args = new object[]{t, loop, curve, degree, numCVs, cvs, numKnots, knots};
+        bool result = (bool)Invoke(new Get2dTrimCurveDataHandler(Get2dTrimCurveData_ImplNURBSSurface),args);
+        degree = (int)args[3];
+        numCVs = (int)args[4];
+        numKnots = (int)args[6];
+        return result;
     }
         private bool Get2dTrimCurveData_ImplNURBSSurface(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
             return Impl.Get2dTrimCurveData(t, loop, curve, ref degree, ref numCVs, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnots, knots == null ? null : (ITab<double>)((IImplementable)knots).Implementation);
@@ -342,7 +378,12 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     public bool Get3dTrimCurveData(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
         if (!InvokeRequired)
             return this.Get3dTrimCurveData_ImplNURBSSurface(t, loop, curve, ref degree, ref numCVs, cvs, ref numKnots, knots);
-        return (bool)Invoke(new Get3dTrimCurveDataHandler(Get3dTrimCurveData_ImplNURBSSurface),new object[]{t, loop, curve, degree, numCVs, cvs, numKnots, knots});
+        object[] args = new object[]{t, loop, curve, degree, numCVs, cvs, numKnots, knots};
+        bool result = (bool)Invoke(new Get3dTrimCurveDataHandler(Get3dTrimCurveData_ImplNURBSSurface),args);
+        degree = (int)args[3];
+        numCVs = (int)args[4];
+        numKnots = (int)args[6];
+        return result;
     }
         private bool Get3dTrimCurveData_ImplNURBSSurface(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
             return Impl.Get3dTrimCurveData(t, loop, curve, ref degree, ref numCVs, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnots, knots == null ? null : (ITab<double>)((IImplementable)knots).Implementation);

@@ -89,7 +89,9 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                Invoke(new GetUIParamHandler(GetUIParam_ImplIPatchOps), new object[] { uiCode, ret });
+                object[] args = new object[] { uiCode, ret };
+                Invoke(new GetUIParamHandler(GetUIParam_ImplIPatchOps), args);
+                ret = (int)args[1];
                 return;
             }
             GetUIParam_ImplIPatchOps(uiCode, ref ret);
@@ -126,7 +128,9 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                Invoke(new GetUIParamHandler_(GetUIParam_ImplIPatchOps), new object[] { uiCode, ret });
+                object[] args = new object[] { uiCode, ret };
+                Invoke(new GetUIParamHandler_(GetUIParam_ImplIPatchOps), args);
+                ret = (float)args[1];
                 return;
             }
             GetUIParam_ImplIPatchOps(uiCode, ref ret);
