@@ -435,9 +435,17 @@ namespace Autodesk.Max.Remoting
 		private delegate bool GetSubFCurveExtentsHandler (int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
 		public bool GetSubFCurveExtents(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
 		{
-			// Through Invoke, min and max are boxed copies, so the ref values are updated only on
-			// the direct path.
-			return InvokeRequired? (bool)Invoke(new GetSubFCurveExtentsHandler(GetSubFCurveExtents_ImplAnimatable),subNum, dim, min, max, flags) : GetSubFCurveExtents_ImplAnimatable(subNum, dim, ref min, ref max, flags);
+			// Through Invoke, min and max are boxed into the argument array and copied back from it
+			// after the call; the direct path passes them by reference.
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { subNum, dim, min, max, flags };
+				bool result = (bool)Invoke(new GetSubFCurveExtentsHandler(GetSubFCurveExtents_ImplAnimatable), args);
+				min = (float)args[2];
+				max = (float)args[3];
+				return result;
+			}
+			return GetSubFCurveExtents_ImplAnimatable(subNum, dim, ref min, ref max, flags);
 		}
 		private bool GetSubFCurveExtents_ImplAnimatable(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
 		{
@@ -1082,12 +1090,20 @@ namespace Autodesk.Max.Remoting
 		}
 		private delegate int GetSelKeyCoordsHandler (ref int t, ref float val, uint flags);
 		/// <summary>
-		/// Only the direct path returns updated t and val to the caller; the marshalled path passes
-		/// copies.
+		/// Both paths return updated t and val to the caller; the marshalled path copies them back
+		/// from the argument array.
 		/// </summary>
 		public int GetSelKeyCoords(ref int t, ref float val, uint flags)
 		{
-			return InvokeRequired? (int)Invoke(new GetSelKeyCoordsHandler(GetSelKeyCoords_ImplAnimatable),t, val, flags) : GetSelKeyCoords_ImplAnimatable(ref t, ref val, flags);
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { t, val, flags };
+				int result = (int)Invoke(new GetSelKeyCoordsHandler(GetSelKeyCoords_ImplAnimatable), args);
+				t = (int)args[0];
+				val = (float)args[1];
+				return result;
+			}
+			return GetSelKeyCoords_ImplAnimatable(ref t, ref val, flags);
 		}
 		private int GetSelKeyCoords_ImplAnimatable(ref int t, ref float val, uint flags)
 		{

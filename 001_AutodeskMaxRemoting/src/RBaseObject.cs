@@ -817,12 +817,14 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     if (this.InvokeRequired)
     {
-      // On this forwarded path, any value the callee writes to setName stays in the args array.
-      // The caller's variable is not touched here.
-      this.Invoke((Delegate) new RBaseObject.ActivateSubSelSetHandler(this.ActivateSubSelSet_ImplBaseObject), (object[]) new object[1]
+      // On this forwarded path, any value the callee writes to setName lands in the args array
+      // and is copied back to the caller's variable from there.
+      object[] args = new object[1]
       {
         (object) setName
-      });
+      };
+      this.Invoke((Delegate) new RBaseObject.ActivateSubSelSetHandler(this.ActivateSubSelSet_ImplBaseObject), args);
+      setName = (string) args[0];
     }
     else
     {
@@ -847,10 +849,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     {
       // Forwarded the same way as ActivateSubSelSet. The boxed setName is what the worker
       // receives.
-      this.Invoke((Delegate) new RBaseObject.NewSetFromCurSelHandler(this.NewSetFromCurSel_ImplBaseObject), (object[]) new object[1]
+      object[] args = new object[1]
       {
         (object) setName
-      });
+      };
+      this.Invoke((Delegate) new RBaseObject.NewSetFromCurSelHandler(this.NewSetFromCurSel_ImplBaseObject), args);
+      setName = (string) args[0];
     }
     else
     {
@@ -873,10 +877,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     if (this.InvokeRequired)
     {
-      this.Invoke((Delegate) new RBaseObject.RemoveSubSelSetHandler(this.RemoveSubSelSet_ImplBaseObject), (object[]) new object[1]
+      object[] args = new object[1]
       {
         (object) setName
-      });
+      };
+      this.Invoke((Delegate) new RBaseObject.RemoveSubSelSetHandler(this.RemoveSubSelSet_ImplBaseObject), args);
+      setName = (string) args[0];
     }
     else
     {
@@ -940,11 +946,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     if (this.InvokeRequired)
     {
       // Both the index and the new name are boxed in parameter order: i first, then newName.
-      this.Invoke((Delegate) new RBaseObject.SetNamedSelSetNameHandler(this.SetNamedSelSetName_ImplBaseObject), (object[]) new object[2]
+      object[] args = new object[2]
       {
         (object) i,
         (object) newName
-      });
+      };
+      this.Invoke((Delegate) new RBaseObject.SetNamedSelSetNameHandler(this.SetNamedSelSetName_ImplBaseObject), args);
+      newName = (string) args[1];
     }
     else
     {
@@ -967,12 +975,14 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     if (this.InvokeRequired)
     {
       // The boxed order must be newName, sets, op to match NewSetByOperatorHandler.
-      this.Invoke((Delegate) new RBaseObject.NewSetByOperatorHandler(this.NewSetByOperator_ImplBaseObject), (object[]) new object[3]
+      object[] args = new object[3]
       {
         (object) newName,
         (object) sets,
         (object) op
-      });
+      };
+      this.Invoke((Delegate) new RBaseObject.NewSetByOperatorHandler(this.NewSetByOperator_ImplBaseObject), args);
+      newName = (string) args[0];
     }
     else
     {

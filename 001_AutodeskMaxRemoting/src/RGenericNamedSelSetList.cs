@@ -80,14 +80,22 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Through Invoke a ref argument is copied into the array, so a change the native call
-		/// makes to name is not seen by the caller; only the direct path updates it.
+		/// Through Invoke a ref argument is copied into the array, and a change the native call
+		/// makes to name is copied back from it, so the caller sees it on both paths.
 		/// </summary>
 		public IBitArray GetSet ( ref String name )
 		{
-			IBitArray val = InvokeRequired? (IBitArray)Invoke(
+			IBitArray val;
+			if (InvokeRequired)
+			{
+				object[] args = new object[] { name };
+				val = (IBitArray)Invoke(
 					new GetSetHandler(GetSet_ImplGenericNamedSelSetList),
-					new object[] { name }) : GetSet_ImplGenericNamedSelSetList( ref name );
+					args);
+				name = (String)args[0];
+			}
+			else
+				val = GetSet_ImplGenericNamedSelSetList( ref name );
 			return val == null? null: new RBitArray( val, __Sync);
 		}
 
@@ -209,15 +217,20 @@ namespace Autodesk.Max.Remoting
         private delegate bool RemoveSetHandler(ref string name);
 
         /// <summary>
-        /// As with GetSet, name written back by the native call reaches the caller only on the
-        /// direct path, not through Invoke.
+        /// As with GetSet, name written back by the native call reaches the caller on both paths;
+        /// through Invoke it is copied back from the argument array.
         /// </summary>
         public bool RemoveSet(ref string name)
 		{
 			if (InvokeRequired)
-				return (bool)Invoke(
+			{
+				object[] args = new object[] { name };
+				bool result = (bool)Invoke(
                     new RemoveSetHandler(RemoveSet_ImplGenericNamedSelSetList),
-				     new object[] { name });
+				     args);
+				name = (string)args[0];
+				return result;
+			}
 
 			return RemoveSet_ImplGenericNamedSelSetList( ref name );
 		}
@@ -352,15 +365,21 @@ namespace Autodesk.Max.Remoting
         private delegate bool RenameSetHandler(ref String oldName, ref String newName);
 
         /// <summary>
-        /// Both names are copied into the Invoke array, so neither ref value is returned to the
-        /// caller when marshalled.
+        /// Both names are copied into the Invoke array and copied back from it, so both ref values
+        /// are returned to the caller when marshalled.
         /// </summary>
         public bool RenameSet(ref String oldName,ref String newName)
 		{
 			if (InvokeRequired)
-				return (bool)Invoke(
+			{
+				object[] args = new object[] { oldName,newName };
+				bool result = (bool)Invoke(
                     new RenameSetHandler(RenameSet_ImplGenericNamedSelSetList),
-				     new object[] { oldName,newName });
+				     args);
+				oldName = (String)args[0];
+				newName = (String)args[1];
+				return result;
+			}
 
 			return RenameSet_ImplGenericNamedSelSetList( ref oldName, ref newName );
 		}

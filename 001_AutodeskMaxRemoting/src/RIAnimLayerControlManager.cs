@@ -174,11 +174,11 @@ namespace Autodesk.Max.Remoting
     /// <param name="name">the layer name</param>
     /// <param name="nodeTab">array of some nodes</param>
     /// <param name="useActiveControllerType">a controller</param>
-    public void AddLayer(ref string name, ITab<IINode> nodeTab, bool useActiveControllerType) {          if (InvokeRequired) Invoke(new AddLayerHandler(AddLayer_ImplIAnimLayerControlManager), new object[] { name, nodeTab, useActiveControllerType });          else AddLayer_ImplIAnimLayerControlManager(ref name, nodeTab, useActiveControllerType); }
+    public void AddLayer(ref string name, ITab<IINode> nodeTab, bool useActiveControllerType) {          if (InvokeRequired) { object[] args = new object[] { name, nodeTab, useActiveControllerType }; Invoke(new AddLayerHandler(AddLayer_ImplIAnimLayerControlManager), args); name = (string)args[0]; }          else AddLayer_ImplIAnimLayerControlManager(ref name, nodeTab, useActiveControllerType); }
     delegate void AddLayerHandler(ref string name, ITab<IINode> nodeTab, bool useActiveControllerType);
     /// <summary>
     /// name is passed by ref to Impl here. On the Invoke path, the public method copies name into
-    /// the object array, so only the direct path writes the value back to the caller's variable.
+    /// the object array and back out of it, so both paths write the value back to the caller's variable.
     /// </summary>
     void AddLayer_ImplIAnimLayerControlManager(ref string name, ITab<IINode> nodeTab, bool useActiveControllerType) { Impl.AddLayer(ref name, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null, useActiveControllerType); }
     /// <summary>

@@ -42,7 +42,20 @@ public class RILockedContainerUpdate :
   {
     // On the marshalled path log is boxed into the argument array, whereas the direct path passes
     // the caller's variable itself.
-    return !this.InvokeRequired ? this.PreReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, masterAnim, man, ref log) : (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PreReplacementHandler(this.PreReplacement_ImplILockedContainerUpdate), (object) sourceNode, (object) sourceAnim, (object) masterNode, (object) masterAnim, (object) man, (object) log);
+    if (!this.InvokeRequired)
+      return this.PreReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, masterAnim, man, ref log);
+    object[] args = new object[6]
+    {
+      (object) sourceNode,
+      (object) sourceAnim,
+      (object) masterNode,
+      (object) masterAnim,
+      (object) man,
+      (object) log
+    };
+    bool result = (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PreReplacementHandler(this.PreReplacement_ImplILockedContainerUpdate), args);
+    log = (string) args[5];
+    return result;
   }
 
   private bool PreReplacement_ImplILockedContainerUpdate(
@@ -68,7 +81,19 @@ public class RILockedContainerUpdate :
     IIContainerUpdateReplacedNode man,
     ref string log)
   {
-    return !this.InvokeRequired ? this.PostReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, man, ref log) : (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PostReplacementHandler(this.PostReplacement_ImplILockedContainerUpdate), (object) sourceNode, (object) sourceAnim, (object) masterNode, (object) man, (object) log);
+    if (!this.InvokeRequired)
+      return this.PostReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, man, ref log);
+    object[] args = new object[5]
+    {
+      (object) sourceNode,
+      (object) sourceAnim,
+      (object) masterNode,
+      (object) man,
+      (object) log
+    };
+    bool result = (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PostReplacementHandler(this.PostReplacement_ImplILockedContainerUpdate), args);
+    log = (string) args[4];
+    return result;
   }
 
   private bool PostReplacement_ImplILockedContainerUpdate(

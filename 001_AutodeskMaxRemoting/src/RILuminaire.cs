@@ -90,7 +90,11 @@ namespace Autodesk.Max.Remoting
 		public void SetRGBFilterColor(IPoint3 value, ref int time )
 		{
 			if (InvokeRequired) 
-                Invoke(new SetRGBFilterColorHandler(SetRGBFilterColor_ImplILuminaire), new object[] { value, time });
+			{
+                object[] args = new object[] { value, time };
+                Invoke(new SetRGBFilterColorHandler(SetRGBFilterColor_ImplILuminaire), args);
+                time = (int)args[1];
+			}
 			else
                 SetRGBFilterColor_ImplILuminaire(value, ref time );
 		}
@@ -107,7 +111,11 @@ namespace Autodesk.Max.Remoting
 			IPoint3 retval;
 
 			if (InvokeRequired)
-                retval = (IPoint3)Invoke(new GetRGBFilterColorHandler(GetRGBFilterColor_ImplILuminaire), new object[] { time, valid });
+			{
+                object[] args = new object[] { time, valid };
+                retval = (IPoint3)Invoke(new GetRGBFilterColorHandler(GetRGBFilterColor_ImplILuminaire), args);
+                time = (int)args[0];
+			}
 			else
                 retval = GetRGBFilterColor_ImplILuminaire(ref time, valid );
 
@@ -128,7 +136,11 @@ namespace Autodesk.Max.Remoting
 			IPoint3 retval;
 
 			if (InvokeRequired)
-                retval = (IPoint3)Invoke(new GetRGBFilterColorHandler_(GetRGBFilterColor_ImplILuminaire), new object[] { time });
+			{
+                object[] args = new object[] { time };
+                retval = (IPoint3)Invoke(new GetRGBFilterColorHandler_(GetRGBFilterColor_ImplILuminaire), args);
+                time = (int)args[0];
+			}
 			else
                 retval = GetRGBFilterColor_ImplILuminaire(ref time );
 
@@ -144,7 +156,11 @@ namespace Autodesk.Max.Remoting
 		public void SetUseState(bool onOff, ref int time )
 		{
 			if (InvokeRequired) 
-                Invoke(new SetUseStateHandler(SetUseState_ImplILuminaire), new object[] { onOff, time });
+			{
+                object[] args = new object[] { onOff, time };
+                Invoke(new SetUseStateHandler(SetUseState_ImplILuminaire), args);
+                time = (int)args[1];
+			}
 			else
                 SetUseState_ImplILuminaire(onOff, ref time );
 		}
@@ -157,7 +173,11 @@ namespace Autodesk.Max.Remoting
 			bool retval;
 
 			if (InvokeRequired)
-                retval = (bool)Invoke(new GetUseStateHandler(GetUseState_ImplILuminaire), new object[] { time, valid });
+			{
+                object[] args = new object[] { time, valid };
+                retval = (bool)Invoke(new GetUseStateHandler(GetUseState_ImplILuminaire), args);
+                time = (int)args[0];
+			}
 			else
                 retval = GetUseState_ImplILuminaire(ref time, valid );
 
@@ -172,7 +192,11 @@ namespace Autodesk.Max.Remoting
 			bool retval;
 
 			if (InvokeRequired)
-                retval = (bool)Invoke(new GetUseStateHandler_(GetUseState_ImplILuminaire), new object[] { time });
+			{
+                object[] args = new object[] { time };
+                retval = (bool)Invoke(new GetUseStateHandler_(GetUseState_ImplILuminaire), args);
+                time = (int)args[0];
+			}
 			else
                 retval = GetUseState_ImplILuminaire(ref time );
 

@@ -117,7 +117,13 @@ namespace Autodesk.Max.Remoting
         {
             // Arguments go to the owning thread in an object array. The ref values are boxed into
             // that array, so the array, not the caller's variables, is what the delegate receives.
-            if (this.InvokeRequired) this.Invoke(new TranslateHandler(Translate_ImplIMeshWrapper), new object[] { rawTriIndex, faceIndex, faceTriIndex });
+            if (this.InvokeRequired)
+            {
+                object[] args = new object[] { rawTriIndex, faceIndex, faceTriIndex };
+                this.Invoke(new TranslateHandler(Translate_ImplIMeshWrapper), args);
+                faceIndex = (int)args[1];
+                faceTriIndex = (int)args[2];
+            }
             else this.Translate_ImplIMeshWrapper(rawTriIndex, ref faceIndex, ref faceTriIndex);
         }
 

@@ -101,7 +101,13 @@ namespace Autodesk.Max.Remoting {
 			// testResult and testTime are unwrapped.
 			if (!InvokeRequired)
 				return ProceedStep2_ImplIPFTest(timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, testResult, testTime); else
-                return (bool)Invoke(new ProceedStep2Handler(ProceedStep2_ImplIPFTest), new object[] { timeStartTick, timeStartFraction, timeEndTick, timeEndFraction, testResult, testTime });
+			{
+                object[] args = new object[] { timeStartTick, timeStartFraction, timeEndTick, timeEndFraction, testResult, testTime };
+                bool result = (bool)Invoke(new ProceedStep2Handler(ProceedStep2_ImplIPFTest), args);
+                timeEndTick = (int)args[2];
+                timeEndFraction = (float)args[3];
+                return result;
+			}
 		}
 
 		/// <summary></summary>

@@ -194,7 +194,12 @@ namespace Autodesk.Max.Remoting
             // ref parameters are passed to Invoke inside an object array holding the current
             // values.
             if (InvokeRequired)
-                Invoke(new GetUpdateIntervalHandler(GetUpdateInterval_ImplIParticleObjectExt), new object[]{start, finish});
+            {
+                object[] args = new object[]{start, finish};
+                Invoke(new GetUpdateIntervalHandler(GetUpdateInterval_ImplIParticleObjectExt), args);
+                start = (int)args[0];
+                finish = (int)args[1];
+            }
             else
                 GetUpdateInterval_ImplIParticleObjectExt(ref start, ref finish);
         }
@@ -318,7 +323,12 @@ namespace Autodesk.Max.Remoting
             if (!InvokeRequired)
                 return HasParticleBornIndex_ImplIParticleObjectExt(bornIndex, ref index);
             else
-                return (bool)Invoke(new HasParticleBornIndexHandler(HasParticleBornIndex_ImplIParticleObjectExt), new object[]{bornIndex, index});
+            {
+                object[] args = new object[]{bornIndex, index};
+                bool result = (bool)Invoke(new HasParticleBornIndexHandler(HasParticleBornIndex_ImplIParticleObjectExt), args);
+                index = (int)args[1];
+                return result;
+            }
         }
         private bool HasParticleBornIndex_ImplIParticleObjectExt(int bornIndex, ref int index)
         {

@@ -94,7 +94,13 @@ namespace Autodesk.Max.Remoting
             // Invoke takes arguments as an object array, so the floats are boxed into it for the
             // call on the owning thread.
             if (InvokeRequired)
-                Invoke(new GetBarycentricCoordsHandler_(GetBarycentricCoords_ImplIProjection_WorkingModelInfo), new object[] { b0, b1, b2 });
+            {
+                object[] args = new object[] { b0, b1, b2 };
+                Invoke(new GetBarycentricCoordsHandler_(GetBarycentricCoords_ImplIProjection_WorkingModelInfo), args);
+                b0 = (float)args[0];
+                b1 = (float)args[1];
+                b2 = (float)args[2];
+            }
             else
                 GetBarycentricCoords_ImplIProjection_WorkingModelInfo(ref b0, ref b1, ref b2);
         }

@@ -136,9 +136,12 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				// Invoke receives a fresh array, so any value the callee assigns to the ref
-				// argument stays in that array.
-				return (bool)Invoke(new SetExpressionHandler(SetExpression_ImplIScriptCtrl), new object[]{expression});
+				// Invoke receives a fresh array; any value the callee assigns to the ref
+				// argument lands in that array and is copied back from it.
+				object[] args = new object[]{expression};
+				bool result = (bool)Invoke(new SetExpressionHandler(SetExpression_ImplIScriptCtrl), args);
+				expression = (string)args[0];
+				return result;
 			}
 			else { return SetExpression_ImplIScriptCtrl(ref expression);} 
 		}
@@ -191,15 +194,18 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Same calling pattern as SetExpression: the string travels by reference only on the
-		/// direct path.
+		/// Same calling pattern as SetExpression: the string travels by reference on the direct
+		/// path and is copied back from the argument array on the marshalled path.
 		/// </summary>
 		public bool SetDescription(ref string expression)
 		{
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new SetDescriptionHandler(SetDescription_ImplIScriptCtrl), new object[]{expression});
+				object[] args = new object[]{expression};
+				bool result = (bool)Invoke(new SetDescriptionHandler(SetDescription_ImplIScriptCtrl), args);
+				expression = (string)args[0];
+				return result;
 			}
 			else { return SetDescription_ImplIScriptCtrl(ref expression);} 
 		}
@@ -220,7 +226,10 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new AddConstantHandler(AddConstant_ImplIScriptCtrl), new object[]{name, val});
+				object[] args = new object[]{name, val};
+				bool result = (bool)Invoke(new AddConstantHandler(AddConstant_ImplIScriptCtrl), args);
+				name = (string)args[0];
+				return result;
 			}
 			else { return AddConstant_ImplIScriptCtrl(ref name, val);} 
 		}
@@ -243,7 +252,10 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new AddTargetHandler(AddTarget_ImplIScriptCtrl), new object[]{name, target, ticks, owner});
+				object[] args = new object[]{name, target, ticks, owner};
+				bool result = (bool)Invoke(new AddTargetHandler(AddTarget_ImplIScriptCtrl), args);
+				name = (string)args[0];
+				return result;
 			}
 			else { return AddTarget_ImplIScriptCtrl(ref name, target, ticks, owner);} 
 		}
@@ -262,7 +274,10 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new AddObjectHandler(AddObject_ImplIScriptCtrl), new object[]{name, obj});
+				object[] args = new object[]{name, obj};
+				bool result = (bool)Invoke(new AddObjectHandler(AddObject_ImplIScriptCtrl), args);
+				name = (string)args[0];
+				return result;
 			}
 			else { return AddObject_ImplIScriptCtrl(ref name, obj);} 
 		}
@@ -279,7 +294,10 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new AddNodeHandler(AddNode_ImplIScriptCtrl), new object[]{name, theNode});
+				object[] args = new object[]{name, theNode};
+				bool result = (bool)Invoke(new AddNodeHandler(AddNode_ImplIScriptCtrl), args);
+				name = (string)args[0];
+				return result;
 			}
 			else { return AddNode_ImplIScriptCtrl(ref name, theNode);} 
 		}
@@ -513,15 +531,18 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// The name is looked up by the native controller; on the marshalled path it is passed by
-		/// value like the other ref strings.
+		/// The name is looked up by the native controller; on the marshalled path it is passed in
+		/// the argument array and copied back, like the other ref strings.
 		/// </summary>
 		public bool VariableExists(ref string name)
 		{
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new VariableExistsHandler(VariableExists_ImplIScriptCtrl), new object[]{name});
+				object[] args = new object[]{name};
+				bool result = (bool)Invoke(new VariableExistsHandler(VariableExists_ImplIScriptCtrl), args);
+				name = (string)args[0];
+				return result;
 			}
 			else { return VariableExists_ImplIScriptCtrl(ref name);} 
 		}
@@ -538,7 +559,10 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				return (bool)Invoke(new RenameVariableHandler(RenameVariable_ImplIScriptCtrl), new object[]{which, name});
+				object[] args = new object[]{which, name};
+				bool result = (bool)Invoke(new RenameVariableHandler(RenameVariable_ImplIScriptCtrl), args);
+				name = (string)args[1];
+				return result;
 			}
 			else { return RenameVariable_ImplIScriptCtrl(which, ref name);} 
 		}
@@ -652,7 +676,10 @@ namespace Autodesk.Max.Remoting
 	    	
 			if (InvokeRequired) 
 			{
-				return (int)Invoke(new GetVarIndexHandler(GetVarIndex_ImplIScriptCtrl), new object[]{name});
+				object[] args = new object[]{name};
+				int result = (int)Invoke(new GetVarIndexHandler(GetVarIndex_ImplIScriptCtrl), args);
+				name = (string)args[0];
+				return result;
 			}
 			else { return GetVarIndex_ImplIScriptCtrl(ref name);} 
 		}

@@ -226,16 +226,22 @@ namespace Autodesk.Max.Remoting
     }
 
     /// <summary>
-    /// ref toolTip is only honoured on the direct path. When marshalled, the value is boxed into
-    /// the argument array, and any change the wrapped call makes is not copied back into toolTip.
+    /// ref toolTip is honoured on both paths. When marshalled, the value is boxed into the
+    /// argument array, and any change the wrapped call makes is copied back into toolTip.
     /// </summary>
     public void UpdateShapes(int t, ref string toolTip)
     {
       if (this.InvokeRequired)
       {
-        // The boxed string is a copy of the reference, so reassignment inside
-        // UpdateShapes_ImplISimpleManipulator does not reach the caller's variable.
-        this.Invoke((Delegate) new RISimpleManipulator.UpdateShapesHandler(this.UpdateShapes_ImplISimpleManipulator), (object) t, (object) toolTip);
+        // A reassignment inside UpdateShapes_ImplISimpleManipulator lands in the argument array
+        // and is copied back from there to the caller's variable.
+        object[] args = new object[2]
+        {
+          (object) t,
+          (object) toolTip
+        };
+        this.Invoke((Delegate) new RISimpleManipulator.UpdateShapesHandler(this.UpdateShapes_ImplISimpleManipulator), args);
+        toolTip = (string) args[1];
       }
       else
         this.UpdateShapes_ImplISimpleManipulator(t, ref toolTip);

@@ -60,14 +60,14 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The delegate type declares script as ref, so the direct path can pass it by reference.
         /// </summary>
-        public bool GenScript(ref string script, string indent) { return InvokeRequired ? (bool)Invoke(new GenScriptHandler(GenScript_ImplIVisualMSForm), new object[]{ script, indent }) : GenScript_ImplIVisualMSForm(ref script, indent); }
+        public bool GenScript(ref string script, string indent) { if (InvokeRequired) { object[] args = new object[]{ script, indent }; bool result = (bool)Invoke(new GenScriptHandler(GenScript_ImplIVisualMSForm), args); script = (string)args[0]; return result; } return GenScript_ImplIVisualMSForm(ref script, indent); }
         private delegate bool GenScriptHandler(ref string script, string indent);
         private bool GenScript_ImplIVisualMSForm(ref string script, string indent) { return Impl.GenScript(ref script, indent); }
         /// <summary>
         /// Both bounds are declared ref, and the direct path passes the caller's variables by
         /// reference.
         /// </summary>
-        public bool HasSourceBounds(ref int from, ref int to) { return InvokeRequired ? (bool)Invoke(new HasSourceBoundsHandler(HasSourceBounds_ImplIVisualMSForm), new object[]{ from, to }) : HasSourceBounds_ImplIVisualMSForm(ref from, ref to); }
+        public bool HasSourceBounds(ref int from, ref int to) { if (InvokeRequired) { object[] args = new object[]{ from, to }; bool result = (bool)Invoke(new HasSourceBoundsHandler(HasSourceBounds_ImplIVisualMSForm), args); from = (int)args[0]; to = (int)args[1]; return result; } return HasSourceBounds_ImplIVisualMSForm(ref from, ref to); }
         private delegate bool HasSourceBoundsHandler(ref int from, ref int to);
         private bool HasSourceBounds_ImplIVisualMSForm(ref int from, ref int to) { return Impl.HasSourceBounds(ref from, ref to); }
 

@@ -16,7 +16,10 @@ namespace Autodesk.Max.Remoting {
 			} else {
 				// The col argument goes into a new object array for the hand-off, so the value the
 				// owning thread works on is the boxed copy held in that array.
-				return (bool)Invoke(new NodeColorPickerHandler(NodeColorPicker_ImplInterface), new object[]{ hWnd, col });
+				object[] args = new object[]{ hWnd, col };
+				bool result = (bool)Invoke(new NodeColorPickerHandler(NodeColorPicker_ImplInterface), args);
+				col = (System.Drawing.Color)args[1];
+				return result;
 			}
 		}
 		/// <summary>

@@ -103,7 +103,11 @@ namespace Autodesk.Max.Remoting
 			}
 			else
 			{
-				return (bool)this.Invoke(new IlluminateHandler(Illuminate_ImplLightDesc), new object[] {sc, normal, color, dir, dot_nl, diffuseCoef});
+				object[] args = new object[] {sc, normal, color, dir, dot_nl, diffuseCoef};
+				bool result = (bool)this.Invoke(new IlluminateHandler(Illuminate_ImplLightDesc), args);
+				dot_nl = (float)args[4];
+				diffuseCoef = (float)args[5];
+				return result;
 			}
 		}
 		private bool Illuminate_ImplLightDesc(IShadeContext sc, IPoint3 normal, IColor color, IPoint3 dir, ref float dot_nl, ref float diffuseCoef)

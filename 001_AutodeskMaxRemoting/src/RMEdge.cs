@@ -148,12 +148,15 @@ namespace Autodesk.Max.Remoting {
 
         /// <summary>
         /// When marshalled, seam is copied into the argument array and the ref write-back from the
-        /// handler is not copied back, so only the direct path updates seam.
+        /// handler is copied back from it, so both paths update seam.
         /// </summary>
         public IPoint3 ButterFlyMapSubdivide(IMesh mesh, IAdjFaceList af, float tens, int mp, ref bool seam, IPoint3 side2) {
             IPoint3 result;
-            if (InvokeRequired)
-                result = (IPoint3)Invoke(new ButterFlyMapSubdivideHandler(ButterFlyMapSubdivide_ImplMEdge), new object[] {mesh, af, tens, mp, seam, side2});
+            if (InvokeRequired) {
+                object[] args = new object[] {mesh, af, tens, mp, seam, side2};
+                result = (IPoint3)Invoke(new ButterFlyMapSubdivideHandler(ButterFlyMapSubdivide_ImplMEdge), args);
+                seam = (bool)args[4];
+            }
             else
                 result = ButterFlyMapSubdivide_ImplMEdge(mesh, af, tens, mp, ref seam, side2);
             if (result == null) return null;

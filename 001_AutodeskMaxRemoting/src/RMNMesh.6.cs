@@ -220,7 +220,10 @@ namespace Autodesk.Max.Remoting
             }
             // Invoke takes an object array, so the ref argument is passed as a boxed copy of its
             // current value.
-            return (int)this.Invoke(new IntersectRayHandler(this.IntersectRay_ImplMNMesh), ray, at, norm);
+            object[] args = new object[] { ray, at, norm };
+            int result = (int)this.Invoke(new IntersectRayHandler(this.IntersectRay_ImplMNMesh), args);
+            at = (float)args[1];
+            return result;
         }
 
         private int IntersectRay_ImplMNMesh(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm)
@@ -245,7 +248,11 @@ namespace Autodesk.Max.Remoting
             }
             // at and fi travel through Invoke's object array as boxed copies, the same way as in
             // the shorter overload.
-            return (int)this.Invoke(new IntersectRayHandler_(this.IntersectRay_ImplMNMesh), ray, at, norm, fi, bary);
+            object[] args = new object[] { ray, at, norm, fi, bary };
+            int result = (int)this.Invoke(new IntersectRayHandler_(this.IntersectRay_ImplMNMesh), args);
+            at = (float)args[1];
+            fi = (int)args[3];
+            return result;
         }
 
         private int IntersectRay_ImplMNMesh(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi, Autodesk.Max.ITab<float> bary)
@@ -267,7 +274,11 @@ namespace Autodesk.Max.Remoting
             }
             // IntPtr is a value type, so the cast unboxes the result returned from the owning
             // thread.
-            return (System.IntPtr)this.Invoke(new IntersectRayHandler__(this.IntersectRay_ImplMNMesh), ray, at, norm, fi);
+            object[] args = new object[] { ray, at, norm, fi };
+            System.IntPtr result = (System.IntPtr)this.Invoke(new IntersectRayHandler__(this.IntersectRay_ImplMNMesh), args);
+            at = (float)args[1];
+            fi = (int)args[3];
+            return result;
         }
 
         private System.IntPtr IntersectRay_ImplMNMesh(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi)

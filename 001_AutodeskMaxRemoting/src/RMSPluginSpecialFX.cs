@@ -64,7 +64,11 @@ namespace Autodesk.Max.Remoting
 			// delegate. Otherwise the call runs directly on the current thread, so the caller sees
 			// the same ordering either way.
 			if(this.InvokeRequired)
-				this.Invoke(new GetClassNameHandler(GetClassName_ImplMSPluginSpecialFX), s);
+			{
+				object[] args = new object[] { s };
+				this.Invoke(new GetClassNameHandler(GetClassName_ImplMSPluginSpecialFX), args);
+				s = (String)args[0];
+			}
 			else
 				GetClassName_ImplMSPluginSpecialFX(ref s);
 		}

@@ -50,9 +50,14 @@ namespace Autodesk.Max.Remoting
         public int FindMtlByName(ref string name)
         {
             // The name is boxed into the argument array, so a value the native side writes back
-            // through ref is lost when the call is marshalled.
+            // through ref is copied back from that array when the call is marshalled.
             if (this.InvokeRequired)
-                return (int)this.Invoke(new FindMtlByNameHandler(FindMtlByName_ImplMtlBaseList), new object[] { name });
+            {
+                object[] args = new object[] { name };
+                int result = (int)this.Invoke(new FindMtlByNameHandler(FindMtlByName_ImplMtlBaseList), args);
+                name = (string)args[0];
+                return result;
+            }
             else
                 return this.FindMtlByName_ImplMtlBaseList(ref name);
         }

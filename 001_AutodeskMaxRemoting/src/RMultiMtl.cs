@@ -23,8 +23,8 @@ namespace Autodesk.Max.Remoting
         public void GetSubMtlName(int mtlid, ref string s)
         {
             // Marshalled path: the string is passed inside the argument array, and any value
-            // written back is not copied into s.
-            if (InvokeRequired) { Invoke(new GetSubMtlNameHandler(GetSubMtlName_ImplMultiMtl), new object[] { mtlid, s }); return; }
+            // written back is copied from it into s.
+            if (InvokeRequired) { object[] args = new object[] { mtlid, s }; Invoke(new GetSubMtlNameHandler(GetSubMtlName_ImplMultiMtl), args); s = (string)args[1]; return; }
             GetSubMtlName_ImplMultiMtl(mtlid, ref s);
         }
         delegate void GetSubMtlNameHandler(int mtlid, ref string s);
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         }
         public void SetSubMtlAndName(int mtlid, IMtl m, ref string subMtlName)
         {
-            if (InvokeRequired) { Invoke(new SetSubMtlAndNameHandler(SetSubMtlAndName_ImplMultiMtl), new object[] { mtlid, m, subMtlName }); return; }
+            if (InvokeRequired) { object[] args = new object[] { mtlid, m, subMtlName }; Invoke(new SetSubMtlAndNameHandler(SetSubMtlAndName_ImplMultiMtl), args); subMtlName = (string)args[2]; return; }
             SetSubMtlAndName_ImplMultiMtl(mtlid, m, ref subMtlName);
         }
         delegate void SetSubMtlAndNameHandler(int mtlid, IMtl m, ref string subMtlName);

@@ -1163,7 +1163,13 @@ namespace Autodesk.Max.Remoting
         public int IntersectRay(IRay ray, ref float intersectAt, IPoint3 norm, ref int fi, ITab<float> bary)
         {
             if (this.InvokeRequired)
-                return (int)Invoke(new IntersectRayHandler(this.IntersectRay_ImplObjectWrapper), new object[]{ray, intersectAt, norm, fi, bary});
+            {
+                object[] args = new object[]{ray, intersectAt, norm, fi, bary};
+                int result = (int)Invoke(new IntersectRayHandler(this.IntersectRay_ImplObjectWrapper), args);
+                intersectAt = (float)args[1];
+                fi = (int)args[3];
+                return result;
+            }
             else
                 return IntersectRay_ImplObjectWrapper(ray, ref intersectAt, norm, ref fi, bary);
         }

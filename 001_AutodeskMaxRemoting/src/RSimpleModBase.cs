@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting {
 		/// The cross-thread path passes the current values as an argument array for Invoke. The
 		/// same-thread path passes them by reference.
 		/// </summary>
-		public bool GetModLimits(int t, ref float zmin, ref float zmax, ref int axis) { if(InvokeRequired) return (bool)Invoke(new GetModLimitsHandler(GetModLimits_ImplSimpleModBase), t, zmin, zmax, axis); else return  GetModLimits_ImplSimpleModBase(t, ref zmin, ref zmax, ref axis);}
+		public bool GetModLimits(int t, ref float zmin, ref float zmax, ref int axis) { if(InvokeRequired) { object[] args = new object[] { t, zmin, zmax, axis }; bool result = (bool)Invoke(new GetModLimitsHandler(GetModLimits_ImplSimpleModBase), args); zmin = (float)args[1]; zmax = (float)args[2]; axis = (int)args[3]; return result; } else return  GetModLimits_ImplSimpleModBase(t, ref zmin, ref zmax, ref axis);}
 		private delegate IMatrix3 CompMatrixHandler(int t,IModContext mc,IMatrix3 ntm,IInterval valid,bool needOffset);
 		private delegate void CompOffsetHandler(int t,IMatrix3 offset,IMatrix3 invoffset);
 		private delegate void SimpleModBaseCloneHandler(ISimpleModBase smodSource,IRemapDir remap);

@@ -18,10 +18,9 @@ public class RTVNodeNotify : Proxy, IImplementable, ITVNodeNotify
 
     /// <summary>
     /// When invoked on another thread, partID is boxed into the argument array and any change the
-    /// implementation makes is not written back; only the direct path updates the caller's
-    /// variable.
+    /// implementation makes is copied back from it, so both paths update the caller's variable.
     /// </summary>
-    public RefResult NotifyRefChanged(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate){if(InvokeRequired) return(RefResult)Invoke((NotifyRefChangedHandler)NotifyRefChanged_ImplTVNodeNotify, new object?[]{changeInt, hTarget, partID, message, propagate} );else return NotifyRefChanged_ImplTVNodeNotify(changeInt, hTarget, ref partID, message, propagate);}
+    public RefResult NotifyRefChanged(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate){if(InvokeRequired){object?[] args = new object?[]{changeInt, hTarget, partID, message, propagate}; RefResult result = (RefResult)Invoke((NotifyRefChangedHandler)NotifyRefChanged_ImplTVNodeNotify, args); partID = (UIntPtr)args[2]; return result;}else return NotifyRefChanged_ImplTVNodeNotify(changeInt, hTarget, ref partID, message, propagate);}
     private RefResult NotifyRefChanged_ImplTVNodeNotify(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate)
     {
         // Arguments are unwrapped to their implementations, and null passes through as null.

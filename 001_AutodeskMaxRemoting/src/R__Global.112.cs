@@ -893,7 +893,10 @@ namespace Autodesk.Max.Remoting
                 if (!InvokeRequired) { return CheckNULL_ImplMarketDefaults(ref obj); }
                 // The result comes back boxed as object and is unboxed to bool. If the native call
                 // throws, the exception surfaces from Invoke.
-                return (bool)Invoke((CheckNULLHandler)CheckNULL_ImplMarketDefaults, new object[] { obj });
+                object[] args = new object[] { obj };
+                bool result = (bool)Invoke((CheckNULLHandler)CheckNULL_ImplMarketDefaults, args);
+                obj = (Autodesk.Max.IAnimatable)args[0];
+                return result;
             }
 
             bool CheckNULL_ImplMarketDefaults(ref Autodesk.Max.IAnimatable obj)
@@ -908,7 +911,10 @@ namespace Autodesk.Max.Remoting
             public override bool CheckNULL(ref string str)
             {
                 if (!InvokeRequired) { return CheckNULL_ImplMarketDefaults(ref str); }
-                return (bool)Invoke((CheckNULLHandler_)CheckNULL_ImplMarketDefaults, new object[] { str });
+                object[] args = new object[] { str };
+                bool result = (bool)Invoke((CheckNULLHandler_)CheckNULL_ImplMarketDefaults, args);
+                str = (string)args[0];
+                return result;
             }
 
             bool CheckNULL_ImplMarketDefaults(ref string str)

@@ -271,7 +271,9 @@ public partial class R__Global :  IGlobal, IImplementable {
       public override IMeshNamedSelClip Create(ref string n){
          // Off the owning thread, the name is boxed into the argument array for Invoke. On the
          // owning thread it is passed by reference directly to the factory.
-         IMeshNamedSelClip result = (InvokeRequired) ? (IMeshNamedSelClip) Invoke(new CreateHandler(Create_ImplMeshNamedSelClip), new object[] {n}) : Create_ImplMeshNamedSelClip(ref n);
+         IMeshNamedSelClip result;
+         if (InvokeRequired) { object[] args = new object[] {n}; result = (IMeshNamedSelClip) Invoke(new CreateHandler(Create_ImplMeshNamedSelClip), args); n = (string) args[0]; }
+         else result = Create_ImplMeshNamedSelClip(ref n);
          return result==null ? null : new RMeshNamedSelClip(result, __Sync); }
       // delegates:
       private delegate IMeshNamedSelClip CreateHandler(ref string n);

@@ -692,8 +692,8 @@ namespace Autodesk.Max.Remoting
 
             /// <summary>
             /// Two things are easy to miss here. On the direct path, trueBlocks goes to the SDK by
-            /// reference. On the marshalled path, it travels inside the Invoke argument array, so
-            /// the caller's variable is not rebound from that array afterwards. Also, trueBlocks is
+            /// reference. On the marshalled path, it travels inside the Invoke argument array, and
+            /// the caller's variable is rebound from that array afterwards. Also, trueBlocks is
             /// passed without being unwrapped, unlike the reference arguments in the Create
             /// overloads.
             /// </summary>
@@ -701,9 +701,14 @@ namespace Autodesk.Max.Remoting
             {
                 // The marshalled result comes back boxed in an object and is unboxed to int. The
                 // SDK method must therefore return an int.
-                return InvokeRequired
-                    ? (int) Invoke(new SetAllTrueBlocksHandler(SetAllTrueBlocks_ImplGartarixTrueBlock), particleCount, trueBlocks)
-                    : SetAllTrueBlocks_ImplGartarixTrueBlock(particleCount, ref trueBlocks);
+                if (InvokeRequired)
+                {
+                    object[] args = new object[] { particleCount, trueBlocks };
+                    int result = (int) Invoke(new SetAllTrueBlocksHandler(SetAllTrueBlocks_ImplGartarixTrueBlock), args);
+                    trueBlocks = (IGartarixTrueBlock) args[1];
+                    return result;
+                }
+                return SetAllTrueBlocks_ImplGartarixTrueBlock(particleCount, ref trueBlocks);
             }
 
             private delegate int SetAllTrueBlocksHandler(int particleCount, ref IGartarixTrueBlock trueBlocks);
@@ -735,9 +740,14 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override int OptimizeMemoryUsage(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks)
             {
-                return InvokeRequired
-                    ? (int) Invoke(new OptimizeMemoryUsageHandler(OptimizeMemoryUsage_ImplGartarixTrueBlock), numBlocksSet, numBlocksAllocated, trueBlocks)
-                    : OptimizeMemoryUsage_ImplGartarixTrueBlock(numBlocksSet, numBlocksAllocated, ref trueBlocks);
+                if (InvokeRequired)
+                {
+                    object[] args = new object[] { numBlocksSet, numBlocksAllocated, trueBlocks };
+                    int result = (int) Invoke(new OptimizeMemoryUsageHandler(OptimizeMemoryUsage_ImplGartarixTrueBlock), args);
+                    trueBlocks = (IGartarixTrueBlock) args[2];
+                    return result;
+                }
+                return OptimizeMemoryUsage_ImplGartarixTrueBlock(numBlocksSet, numBlocksAllocated, ref trueBlocks);
             }
 
             private delegate int OptimizeMemoryUsageHandler(int numBlocksSet, int numBlocksAllocated, ref IGartarixTrueBlock trueBlocks);
@@ -789,9 +799,15 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override IGartarixTrueBlockEnumerator Create(ref IGartarixTrueBlock trueBlocks)
             {
-                var retval = InvokeRequired
-                    ? (IGartarixTrueBlockEnumerator) Invoke(new CreateHandler(Create_ImplGartarixTrueBlockEnumerator), trueBlocks)
-                    : Create_ImplGartarixTrueBlockEnumerator(ref trueBlocks);
+                IGartarixTrueBlockEnumerator retval;
+                if (InvokeRequired)
+                {
+                    object[] args = new object[] { trueBlocks };
+                    retval = (IGartarixTrueBlockEnumerator) Invoke(new CreateHandler(Create_ImplGartarixTrueBlockEnumerator), args);
+                    trueBlocks = (IGartarixTrueBlock) args[0];
+                }
+                else
+                    retval = Create_ImplGartarixTrueBlockEnumerator(ref trueBlocks);
                 return retval != null ? new RGartarixTrueBlockEnumerator(retval, __Sync) : null;
             }
 

@@ -32,7 +32,9 @@ namespace Autodesk.Max.Remoting
         // The delegate type with one trailing underscore picks the overload that takes a dialog
         // handle and an item ID. The three `GetComboBoxItemText_Impl` overloads share one name, so
         // the delegate's signature is what chooses among them.
-        Invoke(new GetComboBoxItemTextHandler_(GetComboBoxItemText_Impl), hDlg, nIDDlgItem, nComboboxItem, itemText);
+        object[] args = new object[] { hDlg, nIDDlgItem, nComboboxItem, itemText };
+        Invoke(new GetComboBoxItemTextHandler_(GetComboBoxItemText_Impl), args);
+        itemText = (string)args[3];
         // A void call has no result to return from `Invoke`, so the method returns here. Without
         // this return the call would run a second time on the calling thread.
         return;
@@ -70,7 +72,9 @@ namespace Autodesk.Max.Remoting
       {
         // Three trailing underscores select the overload that takes a window handle, an index and
         // a ref string.
-        Invoke(new GetComboBoxItemTextHandler___(GetComboBoxItemText_Impl), hComboBoxWnd, nComboboxItem, itemText);
+        object[] args = new object[] { hComboBoxWnd, nComboboxItem, itemText };
+        Invoke(new GetComboBoxItemTextHandler___(GetComboBoxItemText_Impl), args);
+        itemText = (string)args[2];
         return;
       }
       GetComboBoxItemText_Impl(hComboBoxWnd, nComboboxItem, ref itemText); 

@@ -465,13 +465,20 @@ namespace Autodesk.Max.Remoting
 
     /// <summary>
     /// parameterCount is passed by ref on the direct path, so Impl can update the caller's variable
-    /// there. On the marshalled path it is boxed into an object array.
+    /// there. On the marshalled path it is boxed into an object array and copied back from it.
     /// </summary>
     public override bool GetMAXScriptFunctionParameterCount(IValue val, ref int parameterCount)
     {
       if (!this.InvokeRequired)
         return this.GetMAXScriptFunctionParameterCount_Impl(val, ref parameterCount);
-      return (bool) this.Invoke((System.Delegate) new R__Global.GetMAXScriptFunctionParameterCountHandler(this.GetMAXScriptFunctionParameterCount_Impl), (object) val, (object) parameterCount);
+      object[] args = new object[2]
+      {
+        (object) val,
+        (object) parameterCount
+      };
+      bool result = (bool) this.Invoke((System.Delegate) new R__Global.GetMAXScriptFunctionParameterCountHandler(this.GetMAXScriptFunctionParameterCount_Impl), args);
+      parameterCount = (int) args[1];
+      return result;
     }
 
     private bool GetMAXScriptFunctionParameterCount_Impl(IValue val, ref int parameterCount)

@@ -10,9 +10,14 @@ namespace Autodesk.Max.Remoting
 
         public override int SetAppDataChunk(IntPtr pappd, ref uint len, IntPtr chunk)
         {
-            return (int)(InvokeRequired
-                ? Invoke(new SetAppDataChunkHandler(SetAppDataChunk_Impl), new object[] { pappd, len, chunk })
-                : SetAppDataChunk_Impl(pappd, ref len, chunk));
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pappd, len, chunk };
+                int result = (int)Invoke(new SetAppDataChunkHandler(SetAppDataChunk_Impl), args);
+                len = (uint)args[1];
+                return result;
+            }
+            return SetAppDataChunk_Impl(pappd, ref len, chunk);
         }
 
         private int SetAppDataChunk_Impl(IntPtr pappd, ref uint len, IntPtr chunk)
@@ -22,9 +27,14 @@ namespace Autodesk.Max.Remoting
 
         public override int DeleteAppDataChunk(IntPtr pappd, ref uint len, string idstring)
         {
-            return (int)(InvokeRequired
-                ? Invoke(new DeleteAppDataChunkHandler(DeleteAppDataChunk_Impl), new object[] { pappd, len, idstring })
-                : DeleteAppDataChunk_Impl(pappd, ref len, idstring));
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { pappd, len, idstring };
+                int result = (int)Invoke(new DeleteAppDataChunkHandler(DeleteAppDataChunk_Impl), args);
+                len = (uint)args[1];
+                return result;
+            }
+            return DeleteAppDataChunk_Impl(pappd, ref len, idstring);
         }
 
         private int DeleteAppDataChunk_Impl(IntPtr pappd, ref uint len, string idstring)
@@ -126,9 +136,14 @@ namespace Autodesk.Max.Remoting
 
         public override int GetCurLine(IntPtr window, ref string line, bool stripEOL)
         {
-            return (int)(InvokeRequired
-                ? Invoke(new GetCurLineHandler(GetCurLine_Impl), new object[] { window, line, stripEOL })
-                : GetCurLine_Impl(window, ref line, stripEOL));
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { window, line, stripEOL };
+                int result = (int)Invoke(new GetCurLineHandler(GetCurLine_Impl), args);
+                line = (string)args[1];
+                return result;
+            }
+            return GetCurLine_Impl(window, ref line, stripEOL);
         }
 
         private int GetCurLine_Impl(IntPtr window, ref string line, bool stripEOL)

@@ -386,7 +386,10 @@ namespace Autodesk.Max.Remoting
 				if (!InvokeRequired)
 					return GetMAXScriptListenerLogFile_Impl(ref listenerLogFileName);
 
-			return (bool)Invoke((R__GlobalMAXScript.GetMAXScriptListenerLogFileHandler)GetMAXScriptListenerLogFile_Impl, listenerLogFileName);
+			object[] args = new object[] { listenerLogFileName };
+			bool result = (bool)Invoke((R__GlobalMAXScript.GetMAXScriptListenerLogFileHandler)GetMAXScriptListenerLogFile_Impl, args);
+			listenerLogFileName = (string)args[0];
+			return result;
 			}
 			private bool GetMAXScriptListenerLogFile_Impl(ref string listenerLogFileName)
 			{
