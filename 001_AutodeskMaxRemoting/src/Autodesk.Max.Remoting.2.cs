@@ -611,7 +611,7 @@ namespace Autodesk.Max.Remoting {
       /// proxies.
       /// </summary>
       public IPoint3 L { get {
-            return new RPoint3(Impl.L, __Sync); }
+            var v_ = Impl.L; return v_ == null ? null : new RPoint3(v_, __Sync); }
          // The setter casts to RPoint3 directly; a null value or a point from another
          // implementation throws instead of being forwarded.
          set { Impl.L = (IPoint3)((RPoint3)value).Implementation; }
@@ -653,35 +653,35 @@ namespace Autodesk.Max.Remoting {
       /// null or other IColor types.
       /// </summary>
       public IColor RawColor { get {
-            return new RColor(Impl.RawColor, __Sync); }
+            var v_ = Impl.RawColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.RawColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor FilteredColor { get {
-            return new RColor(Impl.FilteredColor, __Sync); }
+            var v_ = Impl.FilteredColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.FilteredColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor ShadowColor { get {
-            return new RColor(Impl.ShadowColor, __Sync); }
+            var v_ = Impl.ShadowColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.ShadowColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor LightAmbientColor { get {
-            return new RColor(Impl.LightAmbientColor, __Sync); }
+            var v_ = Impl.LightAmbientColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.LightAmbientColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor LightDiffuseColor { get {
-            return new RColor(Impl.LightDiffuseColor, __Sync); }
+            var v_ = Impl.LightDiffuseColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.LightDiffuseColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor LightSpecularColor { get {
-            return new RColor(Impl.LightSpecularColor, __Sync); }
+            var v_ = Impl.LightSpecularColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.LightSpecularColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor FinalColor { get {
-            return new RColor(Impl.FinalColor, __Sync); }
+            var v_ = Impl.FinalColor; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.FinalColor = (IColor)((RColor)value).Implementation; }
       }
       public IColor FinalColorNS { get {
-            return new RColor(Impl.FinalColorNS, __Sync); }
+            var v_ = Impl.FinalColorNS; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.FinalColorNS = (IColor)((RColor)value).Implementation; }
       }
       public int NUserIllumOut { get {
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Remoting {
             return Impl.UserIllumNames; }
       }
       public IColor UserIllumOut { get {
-            return new RColor(Impl.UserIllumOut, __Sync); }
+            var v_ = Impl.UserIllumOut; return v_ == null ? null : new RColor(v_, __Sync); }
          set { Impl.UserIllumOut = (IColor)((RColor)value).Implementation; }
       }
       public int NUserIllumChannels {

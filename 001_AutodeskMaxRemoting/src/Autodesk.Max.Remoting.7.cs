@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint2(this.Impl.Pmin, base.__Sync);
+                var v_ = this.Impl.Pmin; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
             {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint2(this.Impl.Pmax, base.__Sync);
+                var v_ = this.Impl.Pmax; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
             {
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.V0, base.__Sync);
+                var v_ = this.Impl.V0; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.V1, base.__Sync);
+                var v_ = this.Impl.V1; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -798,7 +798,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.V2, base.__Sync);
+                var v_ = this.Impl.V2; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -889,7 +889,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RINode(this.Impl.Inode, base.__Sync);
+                var v_ = this.Impl.Inode; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
             {
@@ -901,7 +901,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RViewExp(this.Impl.Vp, base.__Sync);
+                var v_ = this.Impl.Vp; return v_ == null ? null : new RViewExp(v_, base.__Sync);
             }
             set
             {
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RBox3(this.Impl.Box, base.__Sync);
+                var v_ = this.Impl.Box; return v_ == null ? null : new RBox3(v_, base.__Sync);
             }
             set
             {
@@ -1028,7 +1028,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RINode(this.Impl.PGroup, base.__Sync);
+                var v_ = this.Impl.PGroup; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
             {
@@ -1040,7 +1040,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPreciseTimeValue(this.Impl.Time, base.__Sync);
+                var v_ = this.Impl.Time; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
             {
@@ -1052,7 +1052,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPreciseTimeValue(this.Impl.Age, base.__Sync);
+                var v_ = this.Impl.Age; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
             {
@@ -1064,7 +1064,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPreciseTimeValue(this.Impl.LifeSpan, base.__Sync);
+                var v_ = this.Impl.LifeSpan; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
             {
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPreciseTimeValue(this.Impl.EventTime, base.__Sync);
+                var v_ = this.Impl.EventTime; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
             {
@@ -1088,7 +1088,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.Position, base.__Sync);
+                var v_ = this.Impl.Position; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -1100,7 +1100,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.Speed, base.__Sync);
+                var v_ = this.Impl.Speed; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -1112,7 +1112,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.Acceleration, base.__Sync);
+                var v_ = this.Impl.Acceleration; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -1124,7 +1124,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RQuat(this.Impl.Orientation, base.__Sync);
+                var v_ = this.Impl.Orientation; return v_ == null ? null : new RQuat(v_, base.__Sync);
             }
             set
             {
@@ -1136,7 +1136,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RAngAxis(this.Impl.Spin, base.__Sync);
+                var v_ = this.Impl.Spin; return v_ == null ? null : new RAngAxis(v_, base.__Sync);
             }
             set
             {
@@ -1148,7 +1148,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(this.Impl.Scale, base.__Sync);
+                var v_ = this.Impl.Scale; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
             {
@@ -1175,7 +1175,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RMesh(this.Impl.Shape, base.__Sync);
+                var v_ = this.Impl.Shape; return v_ == null ? null : new RMesh(v_, base.__Sync);
             }
             set
             {
@@ -1254,7 +1254,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RSubObjAxisCallback(this.Impl.Cb, base.__Sync);
+                var v_ = this.Impl.Cb; return v_ == null ? null : new RSubObjAxisCallback(v_, base.__Sync);
             }
             set
             {
@@ -1278,7 +1278,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RINode(this.Impl.Node, base.__Sync);
+                var v_ = this.Impl.Node; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
             {
@@ -1290,7 +1290,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RModContext(this.Impl.Mc, base.__Sync);
+                var v_ = this.Impl.Mc; return v_ == null ? null : new RModContext(v_, base.__Sync);
             }
             set
             {
@@ -1609,7 +1609,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint2(this.Impl.Uv, base.__Sync);
+                var v_ = this.Impl.Uv; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
             {
@@ -1633,7 +1633,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RRealPixel(this.Impl.Realpix, base.__Sync);
+                var v_ = this.Impl.Realpix; return v_ == null ? null : new RRealPixel(v_, base.__Sync);
             }
             set
             {
@@ -1673,7 +1673,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor24(this.Impl.Color, base.__Sync);
+                var v_ = this.Impl.Color; return v_ == null ? null : new RColor24(v_, base.__Sync);
             }
             set
             {
@@ -1685,7 +1685,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor24(this.Impl.Transp, base.__Sync);
+                var v_ = this.Impl.Transp; return v_ == null ? null : new RColor24(v_, base.__Sync);
             }
             set
             {
@@ -1697,7 +1697,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor24(this.Impl.Weight, base.__Sync);
+                var v_ = this.Impl.Weight; return v_ == null ? null : new RColor24(v_, base.__Sync);
             }
             set
             {
@@ -1709,7 +1709,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint2(this.Impl.Veloc, base.__Sync);
+                var v_ = this.Impl.Veloc; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
             {
@@ -1808,7 +1808,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RINode(this.Impl.Inode, base.__Sync);
+                var v_ = this.Impl.Inode; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
             {
@@ -1859,7 +1859,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RIPoint2(this.Impl.P, base.__Sync);
+                var v_ = this.Impl.P; return v_ == null ? null : new RIPoint2(v_, base.__Sync);
             }
             set
             {
@@ -1871,7 +1871,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RViewExp(this.Impl.Vpt, base.__Sync);
+                var v_ = this.Impl.Vpt; return v_ == null ? null : new RViewExp(v_, base.__Sync);
             }
             set
             {
@@ -1883,7 +1883,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RModContext(this.Impl.Mc, base.__Sync);
+                var v_ = this.Impl.Mc; return v_ == null ? null : new RModContext(v_, base.__Sync);
             }
             set
             {

@@ -2525,13 +2525,13 @@ namespace Autodesk.Max.Remoting {
 		/// RPoint3. The setter casts the value to RPoint3, so a non-RPoint3 value throws
 		/// InvalidCastException and null throws NullReferenceException.
 		/// </summary>
-		public IPoint3 CurVCArray { get { return new RPoint3(Impl.CurVCArray, __Sync); } set { Impl.CurVCArray = (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 CurVCArray { get { var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.CurVCArray = (IPoint3) ((RPoint3) value).Implementation; } }
 
-		public ITVFace CurVCFace { get { return new RTVFace(Impl.CurVCFace, __Sync); } set { Impl.CurVCFace = (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace CurVCFace { get { var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { Impl.CurVCFace = (ITVFace) ((RTVFace) value).Implementation; } }
 
-		public IPoint3 VertColArray { get { return new RPoint3(Impl.VertColArray, __Sync); } set { Impl.VertColArray = (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 VertColArray { get { var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.VertColArray = (IPoint3) ((RPoint3) value).Implementation; } }
 
-		public ITVFace VcFaceData { get { return new RTVFace(Impl.VcFaceData, __Sync); } set { Impl.VcFaceData = (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace VcFaceData { get { var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { Impl.VcFaceData = (ITVFace) ((RTVFace) value).Implementation; } }
 
 		public int NumMaps_ { get { return Impl.NumMaps_; } set { Impl.NumMaps_ = value; } }
 
@@ -2541,19 +2541,19 @@ namespace Autodesk.Max.Remoting {
 		/// The setter only accepts an RBitArray, because the value is cast to that class to reach
 		/// its Implementation.
 		/// </summary>
-		public IBitArray VdSupport { get { return new RBitArray(Impl.VdSupport, __Sync); } set { Impl.VdSupport = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VdSupport { get { var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.VdSupport = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IPerData VData { get { return new RPerData(Impl.VData, __Sync); } set { Impl.VData = (IPerData) ((RPerData) value).Implementation; } }
+		public IPerData VData { get { var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { Impl.VData = (IPerData) ((RPerData) value).Implementation; } }
 
 		public ushort MtlIndex { get { return Impl.MtlIndex; } set { Impl.MtlIndex = value; } }
 
-		public IBitArray VertSel_ { get { return new RBitArray(Impl.VertSel_, __Sync); } set { Impl.VertSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertSel_ { get { var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.VertSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray FaceSel_ { get { return new RBitArray(Impl.FaceSel_, __Sync); } set { Impl.FaceSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray FaceSel_ { get { var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.FaceSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray EdgeSel { get { return new RBitArray(Impl.EdgeSel, __Sync); } set { Impl.EdgeSel = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray EdgeSel { get { var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.EdgeSel = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray VertHide { get { return new RBitArray(Impl.VertHide, __Sync); } set { Impl.VertHide = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertHide { get { var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.VertHide = (IBitArray) ((RBitArray) value).Implementation; } }
 
 		public uint DispFlags { get { return Impl.DispFlags; } set { Impl.DispFlags = value; } }
 
@@ -2561,7 +2561,7 @@ namespace Autodesk.Max.Remoting {
 
 		public int NormalsBuilt { get { return Impl.NormalsBuilt; } set { Impl.NormalsBuilt = value; } }
 
-		public IMeshRenderData RenderData_ { get { return new RMeshRenderData(Impl.RenderData_, __Sync); } set { Impl.RenderData_ = (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
+		public IMeshRenderData RenderData_ { get { var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { Impl.RenderData_ = (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
 
 		/// <summary>
 		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter requires an

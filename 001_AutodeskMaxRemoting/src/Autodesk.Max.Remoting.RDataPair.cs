@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting{
 		public  IValue V1{
 
 			get{
-				return  new RValue(Impl.V1, __Sync);
+				var v_ = Impl.V1; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
 			set {
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting{
 		public  IValue V2{
 
 			get{
-				return  new RValue(Impl.V2, __Sync);
+				var v_ = Impl.V2; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
 			set {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting{
 		public  IValue V1Name{
 
 			get{
-				return  new RValue(Impl.V1Name, __Sync);
+				var v_ = Impl.V1Name; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
 			set {
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting{
 		public  IValue V2Name{
 
 			get{
-				return  new RValue(Impl.V2Name, __Sync);
+				var v_ = Impl.V2Name; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
 			set {

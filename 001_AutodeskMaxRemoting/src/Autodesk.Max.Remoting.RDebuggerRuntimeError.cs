@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting{
 		public  IValueHolderMember Info{
 
 			get{
-				return  new RValueHolderMember(Impl.Info, __Sync);
+				var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
 			}
 
 			set {

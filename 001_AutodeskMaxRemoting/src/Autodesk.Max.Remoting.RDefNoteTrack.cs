@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting{
 		public  INoteKeyTab Keys{
 
 			get{
-				return  new RNoteKeyTab(Impl.Keys, __Sync);
+				var v_ = Impl.Keys; return v_ == null ? null : new RNoteKeyTab(v_, __Sync);
 			}
 
 			set {

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting{
 		public  ILightState Ls{
 
 			get{
-				return  new RLightState(Impl.Ls, __Sync);
+				var v_ = Impl.Ls; return v_ == null ? null : new RLightState(v_, __Sync);
 			}
 
 			set {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting{
 		public  IMatrix3 Tm{
 
 			get{
-				return  new RMatrix3(Impl.Tm, __Sync);
+				var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 
 			set {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting{
 		public  ISpecialFX Fx{
 
 			get{
-				return  new RSpecialFX(Impl.Fx, __Sync);
+				var v_ = Impl.Fx; return v_ == null ? null : new RSpecialFX(v_, __Sync);
 			}
 
 			set {
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting{
 
 			get{
 				// Read directly on the calling thread; each read returns a new RINode.
-				return  new RINode(Impl.Node, __Sync);
+				var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 
 			set {

@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
       get {
         // The returned node is wrapped with the same synchronizer as this record, so calls on it
         // go to the same owning thread. This getter calls Impl directly, not through Invoke.
-        return new Autodesk.Max.Remoting.RINode(Impl.NodeRef, __Sync);
+        var v_ = Impl.NodeRef; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
       }
       set {
         // The value must be an RINode proxy. The cast unwraps it to the native node before the
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting
       get {
         // Each read builds a new RPoint2 wrapper. Compare two reads with Equals, which compares
         // the wrapped implementations, not with reference equality.
-        return new Autodesk.Max.Remoting.RPoint2(Impl.P, __Sync);
+        var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set {
         // Only RPoint2 proxies are accepted here. The native point behind the proxy is what gets
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting
 
     public Autodesk.Max.IPoint2 In {
       get {
-        return new Autodesk.Max.Remoting.RPoint2(Impl.In, __Sync);
+        var v_ = Impl.In; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set {
         Impl.In = (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
 
     public Autodesk.Max.IPoint2 Out {
       get {
-        return new Autodesk.Max.Remoting.RPoint2(Impl.Out, __Sync);
+        var v_ = Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set {
         Impl.Out = (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;

@@ -33,10 +33,10 @@ namespace Autodesk.Max.Remoting {
     public IClassDesc OldClassDesc {
       // Each read builds a fresh RClassDesc around the current value and hands it the same sync
       // object, so repeated reads return different wrapper instances that still compare equal.
-      get { return new RClassDesc(Impl.OldClassDesc, __Sync); }
+      get { var v_ = Impl.OldClassDesc; return v_ == null ? null : new RClassDesc(v_, __Sync); }
     }
     public IClassDesc NewClassDesc {
-      get { return new RClassDesc(Impl.NewClassDesc, __Sync); }
+      get { var v_ = Impl.NewClassDesc; return v_ == null ? null : new RClassDesc(v_, __Sync); }
     }
   }
 }

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
     }
     public IConfigurationBlock Cfg {
       // Each read builds a new RConfigurationBlock that shares this proxy's sync object.
-      get { return new RConfigurationBlock(Impl.Cfg, __Sync); }
+      get { var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
       // The value must be an RConfigurationBlock, otherwise the cast throws; a null value throws
       // NullReferenceException when Implementation is read.
       set { Impl.Cfg = (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }

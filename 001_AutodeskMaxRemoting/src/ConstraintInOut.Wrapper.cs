@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
     }
     public IPoint3 Vel {
       // Each read creates a new RPoint3 that shares this proxy's sync object.
-      get { return new RPoint3(Impl.Vel, __Sync); }
+      get { var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value must be an RPoint3; any other IPoint3 makes the cast throw, and null throws when
       // Implementation is read.
       set { Impl.Vel = (IPoint3)((RPoint3)value).Implementation; }
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting {
       set { Impl.Speed = value; }
     }
     public IPoint3 Pos {
-      get { return new RPoint3(Impl.Pos, __Sync); }
+      get { var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync); }
       set { Impl.Pos = (IPoint3)((RPoint3)value).Implementation; }
     }
     public IPoint3 DesGoal {
-      get { return new RPoint3(Impl.DesGoal, __Sync); }
+      get { var v_ = Impl.DesGoal; return v_ == null ? null : new RPoint3(v_, __Sync); }
       set { Impl.DesGoal = (IPoint3)((RPoint3)value).Implementation; }
     }
   }

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
     }
     public IValue Locals {
       // Each read makes a new RValue that shares this proxy's sync object.
-      get { return new RValue(Impl.Locals, __Sync); }
+      get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
       // The value must be an RValue, otherwise the cast throws; null throws when Implementation is
       // read.
       set { Impl.Locals = (IValue)((RValue)value).Implementation; }
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
       set { Impl.IndentLevel = value; }
     }
     public IValue Owner {
-      get { return new RValue(Impl.Owner, __Sync); }
+      get { var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); }
       set { Impl.Owner = (IValue)((RValue)value).Implementation; }
     }
   }

@@ -40,13 +40,13 @@ namespace Autodesk.Max.Remoting {
     }
     public IPoint3 FlectForce {
       // Each read makes a new RPoint3 that shares this proxy's sync object.
-      get { return new RPoint3(Impl.FlectForce, __Sync); }
+      get { var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value must be an RPoint3, otherwise the cast throws; null throws when Implementation
       // is read.
       set { Impl.FlectForce = (IPoint3)((RPoint3)value).Implementation; }
     }
     public IPoint3 ApplyAt {
-      get { return new RPoint3(Impl.ApplyAt, __Sync); }
+      get { var v_ = Impl.ApplyAt; return v_ == null ? null : new RPoint3(v_, __Sync); }
       set { Impl.ApplyAt = (IPoint3)((RPoint3)value).Implementation; }
     }
     public int Num {

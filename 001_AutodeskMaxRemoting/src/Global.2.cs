@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													return new RInterface_ID(Impl.KInterface10InterfaceID, __Sync);
+													var v_ = Impl.KInterface10InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													return new RInterface_ID(Impl.KInterface11InterfaceID, __Sync);
+													var v_ = Impl.KInterface11InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													return new RInterface_ID(Impl.KInterface12InterfaceID, __Sync);
+													var v_ = Impl.KInterface12InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													return new RInterface_ID(Impl.KInterface13InterfaceID, __Sync);
+													var v_ = Impl.KInterface13InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -661,7 +661,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													return new RInterface_ID(Impl.KInterface14InterfaceID, __Sync);
+													var v_ = Impl.KInterface14InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting
 					{
 						get 
 						{
-													return new RInterface_ID(Impl.KInterface15InterfaceID, __Sync);
+													var v_ = Impl.KInterface15InterfaceID; return v_ == null ? null : new RInterface_ID(v_, __Sync);
 						}
 					}
 		}

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IDWORDTab List {
       get {
-        return new RDWORDTab(Impl.List, __Sync);
+        var v_ = Impl.List; return v_ == null ? null : new RDWORDTab(v_, __Sync);
       }
       set {
         Impl.List = (Autodesk.Max.IDWORDTab) ((RDWORDTab)value).Implementation;

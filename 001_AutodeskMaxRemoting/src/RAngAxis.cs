@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IPoint3 Axis {
       get {
-        return new RPoint3(Impl.Axis, __Sync);
+        var v_ = Impl.Axis; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set {
         Impl.Axis = (Autodesk.Max.IPoint3) ((RPoint3)value).Implementation;

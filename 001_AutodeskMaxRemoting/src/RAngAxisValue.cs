@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IAngAxis Aa {
       get {
-        return new RAngAxis(Impl.Aa, __Sync);
+        var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync);
       }
       set {
         Impl.Aa = (Autodesk.Max.IAngAxis) ((RAngAxis)value).Implementation;

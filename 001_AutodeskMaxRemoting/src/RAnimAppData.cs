@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public ITab<IAppDataChunk> Chunks { get { return new RTab<IAppDataChunk>(Impl.Chunks, __Sync); } set { Impl.Chunks = (ITab<IAppDataChunk>)( (RTab<IAppDataChunk>)value ).Implementation; } }
 
-        public IAppDataChunk LastSearch { get { return new RAppDataChunk(Impl.LastSearch, __Sync); } set { Impl.LastSearch = (IAppDataChunk)( (RAppDataChunk)value ).Implementation; } }
+        public IAppDataChunk LastSearch { get { var v_ = Impl.LastSearch; return v_ == null ? null : new RAppDataChunk(v_, __Sync); } set { Impl.LastSearch = (IAppDataChunk)( (RAppDataChunk)value ).Implementation; } }
 
         /// <summary>
         /// A null result stays null instead of being wrapped, so callers can test for a missing

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         /// ClassID is the only property re-wrapped; the others are values or arrays passed straight
         /// through.
         /// </summary>
-        public IClass_ID ClassID { get { return new RClass_ID(Impl.ClassID, __Sync); } set { Impl.ClassID = (IClass_ID)( (RClass_ID)value ).Implementation; } }
+        public IClass_ID ClassID { get { var v_ = Impl.ClassID; return v_ == null ? null : new RClass_ID(v_, __Sync); } set { Impl.ClassID = (IClass_ID)( (RClass_ID)value ).Implementation; } }
 
         public SClass_ID SuperClassID { get { return Impl.SuperClassID; } set { Impl.SuperClassID = value; } }
 

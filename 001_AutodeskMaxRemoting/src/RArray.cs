@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		public IValue Data { get {
-				return new RValue(Impl.Data, __Sync);
+				var v_ = Impl.Data; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set {
 				// The setter casts to RValue, so only RValue instances are accepted here.

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // Always wraps, even when the native value is null, so callers get a proxy
                     // around null instead of null.
-                    return new Autodesk.Max.Remoting.RIAutoBackup(Impl.MAutobackupInterface, __Sync);
+                    var v_ = Impl.MAutobackupInterface; return v_ == null ? null : new Autodesk.Max.Remoting.RIAutoBackup(v_, __Sync);
                 }
             
                 set

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IBezFontInfo Info { get {
 				// A fresh RBezFontInfo wrapper is built on every read.
-				return new RBezFontInfo(Impl.Info, __Sync);
+				var v_ = Impl.Info; return v_ == null ? null : new RBezFontInfo(v_, __Sync);
 			}
 			set {
 				// Only RBezFontInfo instances can be assigned; any other IBezFontInfo makes the
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		public IDllData DllData { get {
-				return new RDllData(Impl.DllData, __Sync);
+				var v_ = Impl.DllData; return v_ == null ? null : new RDllData(v_, __Sync);
 			}
 			set {
 				// The setter accepts only RDllData wrappers.

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 			get {
 				// Each read makes a new RClassDesc around the host descriptor. This holds even if
 				// the host value is null.
-				return new RClassDesc(Impl.Dll, __Sync);
+				var v_ = Impl.Dll; return v_ == null ? null : new RClassDesc(v_, __Sync);
 			}
 			set {
 				// Only an RClassDesc can be assigned. Any other IClassDesc, or null, throws.

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			get {
 				// Each read wraps the host metrics in a new RBezFontMetrics.
-				return new RBezFontMetrics(Impl.Metrics, __Sync);
+				var v_ = Impl.Metrics; return v_ == null ? null : new RBezFontMetrics(v_, __Sync);
 			}
 			set {
 				// Only an RBezFontMetrics can be assigned. Its host object is what gets stored.

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
 			get {
 				// Each read makes a new RBezFontManager. This holds even if the host manager is
 				// null.
-				return new RBezFontManager(Impl.Mgr, __Sync);
+				var v_ = Impl.Mgr; return v_ == null ? null : new RBezFontManager(v_, __Sync);
 			}
 			set {
 				// Only an RBezFontManager can be assigned. Any other manager, or null, throws.

@@ -1052,7 +1052,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		get
 		{
 			// A new RPatchCapInfo is built on every read, even when the native value is null.
-			return new RPatchCapInfo(Impl.PatchCap, base.__Sync);
+			var v_ = Impl.PatchCap; return v_ == null ? null : new RPatchCapInfo(v_, base.__Sync);
 		}
 		set
 		{
@@ -1080,7 +1080,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			// A new wrapper is built on each read, and it is not null-checked the way method
 			// results are.
-			return new RSpline3D(Impl.Splines, base.__Sync);
+			var v_ = Impl.Splines; return v_ == null ? null : new RSpline3D(v_, base.__Sync);
 		}
 		set
 		{
@@ -1133,7 +1133,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RShapeVSel(Impl.VertSel, base.__Sync);
+			var v_ = Impl.VertSel; return v_ == null ? null : new RShapeVSel(v_, base.__Sync);
 		}
 		set
 		{
@@ -1146,7 +1146,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RShapeSSel(Impl.SegSel, base.__Sync);
+			var v_ = Impl.SegSel; return v_ == null ? null : new RShapeSSel(v_, base.__Sync);
 		}
 		set
 		{
@@ -1159,7 +1159,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RShapePSel(Impl.PolySel, base.__Sync);
+			var v_ = Impl.PolySel; return v_ == null ? null : new RShapePSel(v_, base.__Sync);
 		}
 		set
 		{

@@ -80,7 +80,7 @@ Impl.Kcount = (ITab<int>) ((RTab<int>) value).Implementation;
 public IBitArray Closed
 {
 get {
-return new RBitArray(Impl.Closed, __Sync);
+var v_ = Impl.Closed; return v_ == null ? null : new RBitArray(v_, __Sync);
 }
 set {
 // Only an RBitArray can be assigned. It is unwrapped to its host object before being stored.

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IValue FileName
         {
-            get { return new RValue(Impl.FileName, __Sync); }
+            get { var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync); }
             // The setter unwraps the value, so it must be an RValue; a null or any other IValue
             // implementation fails the cast.
             set { Impl.FileName = (IValue)((RValue)value).Implementation; }
@@ -29,13 +29,13 @@ namespace Autodesk.Max.Remoting
 
         public IValue MaxBitmap
         {
-            get { return new RValue(Impl.MaxBitmap, __Sync); }
+            get { var v_ = Impl.MaxBitmap; return v_ == null ? null : new RValue(v_, __Sync); }
             set { Impl.MaxBitmap = (IValue)((RValue)value).Implementation; }
         }
 
         public IValue IconName
         {
-            get { return new RValue(Impl.IconName, __Sync); }
+            get { var v_ = Impl.IconName; return v_ == null ? null : new RValue(v_, __Sync); }
             set { Impl.IconName = (IValue)((RValue)value).Implementation; }
         }
 

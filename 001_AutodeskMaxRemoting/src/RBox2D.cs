@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
                     // Every read builds a new RPoint2 around the current Min. Changing that
                     // wrapper changes the box's point only if the native property returns a
                     // reference rather than a copy.
-                    return new RPoint2(Impl.Min, __Sync);
+                    var v_ = Impl.Min; return v_ == null ? null : new RPoint2(v_, __Sync);
               }
               set
               {
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
         {
               get
               {
-                    return new RPoint2(Impl.Max, __Sync);
+                    var v_ = Impl.Max; return v_ == null ? null : new RPoint2(v_, __Sync);
               }
               set
               {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
               get
               {
                     // B is read on the calling thread and wrapped each time, without Invoke.
-                    return new RBox2(Impl.B, __Sync);
+                    var v_ = Impl.B; return v_ == null ? null : new RBox2(v_, __Sync);
               }
               set
               {

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
               get
               {
                     // Pmin and Pmax are read and written on the calling thread, without Invoke.
-                    return new RPoint3(Impl.Pmin, __Sync);
+                    var v_ = Impl.Pmin; return v_ == null ? null : new RPoint3(v_, __Sync);
               }
               set
               {
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
         {
               get
               {
-                    return new RPoint3(Impl.Pmax, __Sync);
+                    var v_ = Impl.Pmax; return v_ == null ? null : new RPoint3(v_, __Sync);
               }
               set
               {

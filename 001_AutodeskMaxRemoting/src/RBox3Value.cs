@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The getter returns a fresh wrapper on every read, so two reads are distinct
 				// wrapper objects around the same box.
-				return new RBox3(Impl.B, __Sync);
+				var v_ = Impl.B; return v_ == null ? null : new RBox3(v_, __Sync);
 			}
 			set
 			{

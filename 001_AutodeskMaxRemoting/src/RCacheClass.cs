@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Each read returns a new RPoint3 wrapper.
-				return new RPoint3(Impl.Vel, __Sync);
+				var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Pos, __Sync);
+				var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{

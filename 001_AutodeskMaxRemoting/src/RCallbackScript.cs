@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// A new wrapper is made on each read, even when the wrapped value is null.
-				return new RValue(Impl.Code, __Sync);
+				var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RValue(Impl.Id, __Sync);
+				var v_ = Impl.Id; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set
 			{

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Each read makes a new RPoint3 wrapper, so reference comparison between two reads
 				// fails; use Equals.
-				return new Autodesk.Max.Remoting.RPoint3((Autodesk.Max.IPoint3)this.Impl.Pt, this.__Sync);
+				var v_ = (Autodesk.Max.IPoint3)this.Impl.Pt; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
 			}
 			set
 			{
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.RPoint3((Autodesk.Max.IPoint3)this.Impl.Meshverts, this.__Sync);
+				var v_ = (Autodesk.Max.IPoint3)this.Impl.Meshverts; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
 			}
 			set
 			{

@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)this.Impl.Smaller, this.__Sync);
+				var v_ = (Autodesk.Max.ICapVert)this.Impl.Smaller; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
 			}
 			set
 			{
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)this.Impl.Bigger, this.__Sync);
+				var v_ = (Autodesk.Max.ICapVert)this.Impl.Bigger; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
 			}
 			set
 			{

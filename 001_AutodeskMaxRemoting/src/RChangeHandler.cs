@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 		{ 
 			get 
 			{
-				return new RValue(Impl.Fn, __Sync);
+				var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 		{ 
 			get 
 			{
-				return new RValue(Impl.Attribute, __Sync);
+				var v_ = Impl.Attribute; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		{ 
 			get 
 			{
-				return new RValue(Impl.Id, __Sync);
+				var v_ = Impl.Id; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 		{ 
 			get 
 			{
-				return new RValue(Impl.HandleAt, __Sync);
+				var v_ = Impl.HandleAt; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         {
             // Every read builds a new RValue, so reference equality between two reads does not
             // hold.
-            get { return (Autodesk.Max.IValue)new RValue((IValue)Impl.Code, __Sync); }
+            get { var v_ = (IValue)Impl.Code; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             // The setter only accepts an RValue. Any other IValue, including null, throws on the
             // cast or dereference.
             set { Impl.Code = (IValue)((RValue)value).Implementation; }
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IValue Locals
         {
-            get { return (Autodesk.Max.IValue)new RValue((IValue)Impl.Locals, __Sync); }
+            get { var v_ = (IValue)Impl.Locals; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             set { Impl.Locals = (IValue)((RValue)value).Implementation; }
         }
 
@@ -40,14 +40,14 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IHashTable LocalScope
         {
-            get { return (Autodesk.Max.IHashTable)new RHashTable((IHashTable)Impl.LocalScope, __Sync); }
+            get { var v_ = (IHashTable)Impl.LocalScope; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
             // The value must be an RHashTable, which is unwrapped to its native table.
             set { Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; }
         }
 
         public Autodesk.Max.IHashTable Handlers
         {
-            get { return (Autodesk.Max.IHashTable)new RHashTable((IHashTable)Impl.Handlers, __Sync); }
+            get { var v_ = (IHashTable)Impl.Handlers; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
             set { Impl.Handlers = (IHashTable)((RHashTable)value).Implementation; }
         }
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IName Name
         {
-            get { return (Autodesk.Max.IName)new RName((IName)Impl.Name, __Sync); }
+            get { var v_ = (IName)Impl.Name; return v_ == null ? null : (Autodesk.Max.IName)new RName(v_, __Sync); }
             set { Impl.Name = (IName)((RName)value).Implementation; }
         }
     }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.ICodeBlock Block
         {
-            get { return (Autodesk.Max.ICodeBlock)new RCodeBlock((ICodeBlock)Impl.Block, __Sync); }
+            get { var v_ = (ICodeBlock)Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
             // The value must be an RCodeBlock. Other ICodeBlock implementations throw
             // InvalidCastException.
             set { Impl.Block = (ICodeBlock)((RCodeBlock)value).Implementation; }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IValue Fn
         {
-            get { return (Autodesk.Max.IValue)new RValue((IValue)Impl.Fn, __Sync); }
+            get { var v_ = (IValue)Impl.Fn; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             // The value must be an RValue proxy. Null throws because the setter dereferences it.
             set { Impl.Fn = (IValue)((RValue)value).Implementation; }
         }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IValue ArgList
         {
-            get { return (Autodesk.Max.IValue)new RValue((IValue)Impl.ArgList, __Sync); }
+            get { var v_ = (IValue)Impl.ArgList; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             set { Impl.ArgList = (IValue)((RValue)value).Implementation; }
         }
 

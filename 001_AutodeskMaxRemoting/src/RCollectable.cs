@@ -31,14 +31,14 @@ namespace Autodesk.Max.Remoting
         {
             // Wraps without a null check, so at the end of the list this returns a proxy around
             // null, not null.
-            get { return (Autodesk.Max.ICollectable)new RCollectable((ICollectable)Impl.Next, __Sync); }
+            get { var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
             // The value must be an RCollectable. Null throws NullReferenceException.
             set { Impl.Next = (ICollectable)((RCollectable)value).Implementation; }
         }
 
         public Autodesk.Max.ICollectable Prev
         {
-            get { return (Autodesk.Max.ICollectable)new RCollectable((ICollectable)Impl.Prev, __Sync); }
+            get { var v_ = (ICollectable)Impl.Prev; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
             set { Impl.Prev = (ICollectable)((RCollectable)value).Implementation; }
         }
 

@@ -17,14 +17,14 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IIParamBlock2 Pblock
         {
             // A new proxy is built on every read, and a null native block still gets wrapped.
-            get { return (Autodesk.Max.IIParamBlock2)new RIParamBlock2((IIParamBlock2)Impl.Pblock, __Sync); }
+            get { var v_ = (IIParamBlock2)Impl.Pblock; return v_ == null ? null : (Autodesk.Max.IIParamBlock2)new RIParamBlock2(v_, __Sync); }
             // The value must be an RIParamBlock2 proxy. Other implementations or null throw.
             set { Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
         }
 
         public Autodesk.Max.IInterval Validity
         {
-            get { return (Autodesk.Max.IInterval)new RInterval((IInterval)Impl.Validity, __Sync); }
+            get { var v_ = (IInterval)Impl.Validity; return v_ == null ? null : (Autodesk.Max.IInterval)new RInterval(v_, __Sync); }
             set { Impl.Validity = (IInterval)((RInterval)value).Implementation; }
         }
 
@@ -36,13 +36,13 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IPoint3 OutBary
         {
-            get { return (Autodesk.Max.IPoint3)new RPoint3((IPoint3)Impl.OutBary, __Sync); }
+            get { var v_ = (IPoint3)Impl.OutBary; return v_ == null ? null : (Autodesk.Max.IPoint3)new RPoint3(v_, __Sync); }
             set { Impl.OutBary = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 Tm
         {
-            get { return (Autodesk.Max.IMatrix3)new RMatrix3((IMatrix3)Impl.Tm, __Sync); }
+            get { var v_ = (IMatrix3)Impl.Tm; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
             set { Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation; }
         }
 
@@ -52,25 +52,25 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.IMatrix3 Invtm
         {
-            get { return (Autodesk.Max.IMatrix3)new RMatrix3((IMatrix3)Impl.Invtm, __Sync); }
+            get { var v_ = (IMatrix3)Impl.Invtm; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
             set { Impl.Invtm = (IMatrix3)((RMatrix3)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 TmPrev
         {
-            get { return (Autodesk.Max.IMatrix3)new RMatrix3((IMatrix3)Impl.TmPrev, __Sync); }
+            get { var v_ = (IMatrix3)Impl.TmPrev; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
             set { Impl.TmPrev = (IMatrix3)((RMatrix3)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 InvtmPrev
         {
-            get { return (Autodesk.Max.IMatrix3)new RMatrix3((IMatrix3)Impl.InvtmPrev, __Sync); }
+            get { var v_ = (IMatrix3)Impl.InvtmPrev; return v_ == null ? null : (Autodesk.Max.IMatrix3)new RMatrix3(v_, __Sync); }
             set { Impl.InvtmPrev = (IMatrix3)((RMatrix3)value).Implementation; }
         }
 
         public Autodesk.Max.IMesh Dmesh
         {
-            get { return (Autodesk.Max.IMesh)new RMesh((IMesh)Impl.Dmesh, __Sync); }
+            get { var v_ = (IMesh)Impl.Dmesh; return v_ == null ? null : (Autodesk.Max.IMesh)new RMesh(v_, __Sync); }
             set { Impl.Dmesh = (IMesh)((RMesh)value).Implementation; }
         }
 
@@ -92,13 +92,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ICollisionVNormal Vnorms
         {
             // The value is wrapped as a single RCollisionVNormal proxy.
-            get { return (Autodesk.Max.ICollisionVNormal)new RCollisionVNormal((ICollisionVNormal)Impl.Vnorms, __Sync); }
+            get { var v_ = (ICollisionVNormal)Impl.Vnorms; return v_ == null ? null : (Autodesk.Max.ICollisionVNormal)new RCollisionVNormal(v_, __Sync); }
             set { Impl.Vnorms = (ICollisionVNormal)((RCollisionVNormal)value).Implementation; }
         }
 
         public Autodesk.Max.IPoint3 Fnorms
         {
-            get { return (Autodesk.Max.IPoint3)new RPoint3((IPoint3)Impl.Fnorms, __Sync); }
+            get { var v_ = (IPoint3)Impl.Fnorms; return v_ == null ? null : (Autodesk.Max.IPoint3)new RPoint3(v_, __Sync); }
             set { Impl.Fnorms = (IPoint3)((RPoint3)value).Implementation; }
         }
 

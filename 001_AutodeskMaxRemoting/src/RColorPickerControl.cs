@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
     public IValue Color
     {
       // Always wraps the result, even when Impl.Color is null, so callers never get null back.
-      get { return new RValue (Impl.Color, __Sync); }
+      get { var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
       // The setter accepts only an RValue; any other IValue throws InvalidCastException, and null
       // throws NullReferenceException.
       set { Impl.Color = (Autodesk.Max.IValue)((RValue)value).Implementation; }
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 
     public IIColorSwatch Csw
     {
-      get { return new RIColorSwatch (Impl.Csw, __Sync); }
+      get { var v_ = Impl.Csw; return v_ == null ? null : new RIColorSwatch(v_, __Sync); }
       // The setter accepts only an RIColorSwatch; other implementations fail the cast.
       set { Impl.Csw = (Autodesk.Max.IIColorSwatch)((RIColorSwatch)value).Implementation; }
     }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 
     public IValue Title
     {
-      get { return new RValue (Impl.Title, __Sync); }
+      get { var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
       set { Impl.Title = (Autodesk.Max.IValue)((RValue)value).Implementation; }
     }
 

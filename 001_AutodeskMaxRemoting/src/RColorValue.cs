@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     public IAColor Color
     {
       // Not marshalled, and the result is always wrapped, even when it is null.
-      get { return new RAColor (Impl.Color, __Sync); }
+      get { var v_ = Impl.Color; return v_ == null ? null : new RAColor(v_, __Sync); }
       // Only an RAColor is accepted; any other IAColor implementation throws InvalidCastException.
       set { Impl.Color = (Autodesk.Max.IAColor)((RAColor)value).Implementation; }
     }

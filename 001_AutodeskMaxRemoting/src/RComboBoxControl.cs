@@ -26,7 +26,7 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 	  get {
 	    // Each read builds a new RArray around the current array, so two reads give different
 	    // proxy objects for the same underlying array.
-	    return new RArray(Impl.ItemArray, __Sync);
+	    var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 	  }
 	  set {
 	    // Only an RArray is accepted; any other IArray fails the cast, and a null value throws

@@ -22,7 +22,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  get {
 	    // Every read wraps the thunk in a new RThunk, even if it is null; nothing is marshalled
 	    // here.
-	    return new RThunk(Impl.Thunk, __Sync);
+	    var v_ = Impl.Thunk; return v_ == null ? null : new RThunk(v_, __Sync);
 	  }
 	  set {
 	    // The setter accepts only an RThunk; any other IThunk, or null, throws before the
@@ -32,7 +32,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	}
 	public IValue Frame {
 	  get {
-	    return new RValue(Impl.Frame, __Sync);
+	    var v_ = Impl.Frame; return v_ == null ? null : new RValue(v_, __Sync);
 	  }
 	  set {
 	    // Only an RValue is accepted; any other IValue, or null, throws.

@@ -44,7 +44,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
       set { Impl.Instance = value; }
    }
    public IClassDesc Cd {
-      get { return new RClassDesc(Impl.Cd, __Sync); }
+      get { var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
       // The setter requires an RClassDesc; any other IClassDesc makes the cast throw
       // InvalidCastException, and a null value throws NullReferenceException.
       set { Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }

@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 
 		public IMatrix3 EeTM {
 			get {
-				return new RMatrix3(Impl.EeTM, __Sync);
+				var v_ = Impl.EeTM; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set {
 				// Throws InvalidCastException unless value is an RMatrix3 proxy. A null value

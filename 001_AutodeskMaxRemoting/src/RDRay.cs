@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 		public IDPoint3 P {
 			get {
 				// Each read creates a new proxy without checking for null and without Invoke.
-				return new RDPoint3(Impl.P, __Sync);
+				var v_ = Impl.P; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set {
 				// Throws InvalidCastException unless value is an RDPoint3 proxy. A null value
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 
 		public IDPoint3 Dir {
 			get {
-				return new RDPoint3(Impl.Dir, __Sync);
+				var v_ = Impl.Dir; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set {
 				// Assigning requires an RDPoint3 proxy. A plain IDPoint3 cannot be passed.

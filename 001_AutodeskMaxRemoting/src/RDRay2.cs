@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 		public IDPoint2 P {
 			get {
 				// Each read creates a new proxy over P on the calling thread.
-				return new RDPoint2(Impl.P, __Sync);
+				var v_ = Impl.P; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
 			set {
 				// Throws InvalidCastException unless value is an RDPoint2 proxy. A null value
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 
 		public IDPoint2 Dir {
 			get {
-				return new RDPoint2(Impl.Dir, __Sync);
+				var v_ = Impl.Dir; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
 			set {
 				// Only an RDPoint2 proxy is accepted. Its implementation is what gets stored.

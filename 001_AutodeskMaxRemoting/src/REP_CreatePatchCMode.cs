@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Every get builds a fresh wrapper, so two reads are never reference-equal.
-				return new RChangeFGObject(Impl.FgProc, __Sync);
+				var v_ = Impl.FgProc; return v_ == null ? null : new RChangeFGObject(v_, __Sync);
 			}
 			
 			set
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchObject(Impl.Po, __Sync);
+				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Read-only; the mouse proc comes back wrapped with the same synchronizer.
-				return new REP_CreatePatchMouseProc(Impl.Proc, __Sync);
+				var v_ = Impl.Proc; return v_ == null ? null : new REP_CreatePatchMouseProc(v_, __Sync);
 			}
 		}
 	}

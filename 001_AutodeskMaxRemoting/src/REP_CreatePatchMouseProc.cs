@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchObject(Impl.Po, __Sync);
+				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Each read allocates a new RIObjParam around the native object.
-				return new RIObjParam(Impl.MpIP, __Sync);
+				var v_ = Impl.MpIP; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			
 			set
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Point getters also create a new RIPoint2 on every read.
-				return new RIPoint2(Impl.Anchor, __Sync);
+				var v_ = Impl.Anchor; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIPoint2(Impl.LastPoint, __Sync);
+				var v_ = Impl.LastPoint; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIPoint2(Impl.StartPoint, __Sync);
+				var v_ = Impl.StartPoint; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// A new wrapper is created on each read and shares this wrapper's synchronizer.
-				return new RChangeFGObject(Impl.FgProc, __Sync);
+				var v_ = Impl.FgProc; return v_ == null ? null : new RChangeFGObject(v_, __Sync);
 			}
 			
 			set
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchObject(Impl.Po, __Sync);
+				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Read-only property that wraps the native weld mouse proc on every access.
-				return new REP_VertWeldMouseProc(Impl.Proc, __Sync);
+				var v_ = Impl.Proc; return v_ == null ? null : new REP_VertWeldMouseProc(v_, __Sync);
 			}
 		}
 	}

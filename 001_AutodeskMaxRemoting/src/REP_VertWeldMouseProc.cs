@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchObject(Impl.Po, __Sync);
+				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIObjParam(Impl.MpIP, __Sync);
+				var v_ = Impl.MpIP; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			
 			set
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Each read wraps the native point in a new RIPoint2.
-				return new RIPoint2(Impl.Anchor, __Sync);
+				var v_ = Impl.Anchor; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIPoint2(Impl.LastPoint, __Sync);
+				var v_ = Impl.LastPoint; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 
 		public IEaseCurveList El {
 			// Each read wraps El in a new proxy.
-			get { return new REaseCurveList(Impl.El, __Sync); }
+			get { var v_ = Impl.El; return v_ == null ? null : new REaseCurveList(v_, __Sync); }
 			// Throws InvalidCastException unless value is an REaseCurveList proxy. A null value
 			// throws NullReferenceException.
 			set { Impl.El = (IEaseCurveList)((REaseCurveList)value).Implementation; }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         /// Every get builds a new RDWORDTab wrapper. The setter requires an RDWORDTab; another
         /// IDWORDTab throws InvalidCastException, and null throws NullReferenceException.
         /// </summary>
-        public IDWORDTab Clust { get { return new RDWORDTab(Impl.Clust, __Sync); } set { Impl.Clust = (IDWORDTab)((RDWORDTab)value).Implementation; } }
+        public IDWORDTab Clust { get { var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); } set { Impl.Clust = (IDWORDTab)((RDWORDTab)value).Implementation; } }
         public uint Count { get { return Impl.Count; } set { Impl.Count = value; } }
         /// <summary>
         /// Marshalled like the indexer; f and e are passed through without range checks.

@@ -16,9 +16,9 @@ namespace Autodesk.Max.Remoting
         /// The getter always wraps, even when the underlying value is null. The setter requires an
         /// RValue; another IValue throws.
         /// </summary>
-        public IValue Text { get { return new RValue(Impl.Text, __Sync); } set { Impl.Text = (IValue)((RValue)value).Implementation; } }
+        public IValue Text { get { var v_ = Impl.Text; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Text = (IValue)((RValue)value).Implementation; } }
 
-        public IValue Bold { get { return new RValue(Impl.Bold, __Sync); } set { Impl.Bold = (IValue)((RValue)value).Implementation; } }
+        public IValue Bold { get { var v_ = Impl.Bold; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Bold = (IValue)((RValue)value).Implementation; } }
 
         /// <summary>
         /// Flag forwarded directly on the calling thread.

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
                 // A new wrapper is created on every read, so reference equality between reads does
                 // not hold; Equals compares the implementations instead. The getter runs on the
                 // caller's thread.
-                return new RIScene(this.Impl.TheScene, this.__Sync);
+                var v_ = this.Impl.TheScene; return v_ == null ? null : new RIScene(v_, this.__Sync);
             }
             set
             {

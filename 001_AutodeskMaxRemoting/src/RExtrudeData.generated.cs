@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read returns a new RPoint3 wrapping the current value, so reads do not
                 // share an instance.
-                return new RPoint3(this.Impl.Edge, this.__Sync);
+                var v_ = this.Impl.Edge; return v_ == null ? null : new RPoint3(v_, this.__Sync);
             }
             set
             {
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         public IPoint3 BevelDir
         {get
             {
-                return new RPoint3(this.Impl.BevelDir, this.__Sync);
+                var v_ = this.Impl.BevelDir; return v_ == null ? null : new RPoint3(v_, this.__Sync);
             }
             set
             {

@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
             get {
                 // A new wrapper is built on every read, even when the wrapped icon is null, so the
                 // result is never null.
-                return new RMaxIcon(Impl.Icon, __Sync);
+                var v_ = Impl.Icon; return v_ == null ? null : new RMaxIcon(v_, __Sync);
             }
             set {
                 // Only an RMaxIcon is accepted; any other implementation or null throws on the
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
             get {
                 // Always returns a new wrapper, so reference comparison between two reads is
                 // false; Equals compares the wrapped objects.
-                return new RFPMacroEmitter(Impl.MacroEmitter, __Sync);
+                var v_ = Impl.MacroEmitter; return v_ == null ? null : new RFPMacroEmitter(v_, __Sync);
             }
             set {
                 // The value must be an RFPMacroEmitter; other types or null throw.

@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IFPActionDef ActionDef {
             get {
                 // A fresh wrapper per read, even around null.
-                return new RFPActionDef(Impl.ActionDef, __Sync);
+                var v_ = Impl.ActionDef; return v_ == null ? null : new RFPActionDef(v_, __Sync);
             }
             set {
                 Impl.ActionDef = (Autodesk.Max.IFPActionDef)((RFPActionDef)value).Implementation;

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Every get builds a fresh wrapper, so two reads are never the same reference; compare
 			// them with Equals.
-			get { return new RInterface_ID(Impl.Id_, __Sync); }
+			get { var v_ = Impl.Id_; return v_ == null ? null : new RInterface_ID(v_, __Sync); }
 			// Property setters here are not marshalled, and they cast the value to the matching
 			// wrapper type, so passing a raw object or another wrapper throws
 			// InvalidCastException.
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IClassDesc Cd
 		{
-			get { return new RClassDesc(Impl.Cd, __Sync); }
+			get { var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
 			set { Impl.Cd = (Autodesk.Max.IClassDesc)((RClassDesc)value).Implementation; }
 		}
 
@@ -75,13 +75,13 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IRollout Rollout
 		{
-			get { return new RRollout(Impl.Rollout, __Sync); }
+			get { var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
 			set { Impl.Rollout = (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
 		}
 
 		public Autodesk.Max.IActionTable ActionTable_
 		{
-			get { return new RActionTable(Impl.ActionTable_, __Sync); }
+			get { var v_ = Impl.ActionTable_; return v_ == null ? null : new RActionTable(v_, __Sync); }
 			set { Impl.ActionTable_ = (Autodesk.Max.IActionTable)((RActionTable)value).Implementation; }
 		}
 

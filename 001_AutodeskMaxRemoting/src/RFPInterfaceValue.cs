@@ -18,19 +18,19 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IFPInterface Fpi
 		{
-			get { return new RFPInterface(Impl.Fpi, __Sync); }
+			get { var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
 			set { Impl.Fpi = (Autodesk.Max.IFPInterface)((RFPInterface)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable Fns
 		{
-			get { return new RHashTable(Impl.Fns, __Sync); }
+			get { var v_ = Impl.Fns; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			set { Impl.Fns = (Autodesk.Max.IHashTable)((RHashTable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable Props
 		{
-			get { return new RHashTable(Impl.Props, __Sync); }
+			get { var v_ = Impl.Props; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			set { Impl.Props = (Autodesk.Max.IHashTable)((RHashTable)value).Implementation; }
 		}
 

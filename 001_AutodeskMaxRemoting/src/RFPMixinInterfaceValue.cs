@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IFPInterface Fpi
 		{
-			get { return new RFPInterface(Impl.Fpi, __Sync); }
+			get { var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
 			set { Impl.Fpi = (Autodesk.Max.IFPInterface)((RFPInterface)value).Implementation; }
 		}
 

@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                 return new RFPParamOptions(Impl.Options,__Sync);
+                 var v_ = Impl.Options; return v_ == null ? null : new RFPParamOptions(v_, __Sync);
             
             }
 		set

@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
             {
                  // A new proxy is built on every read, so callers should compare results with
                  // Equals, not by reference.
-                 return new RFPValue(Impl.RangeLow,__Sync);
+                 var v_ = Impl.RangeLow; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
 		set
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                 return new RFPValue(Impl.RangeHigh,__Sync);
+                 var v_ = Impl.RangeHigh; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
 		set
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
             {
                  // Wraps whatever the options hold. If no validator is set, the proxy wraps null,
                  // and using it fails only when a member is called.
-                 return new RFPValidator(Impl.Validator,__Sync);
+                 var v_ = Impl.Validator; return v_ == null ? null : new RFPValidator(v_, __Sync);
             
             }
 		set
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                 return new RFPValue(Impl.KeyargDefault,__Sync);
+                 var v_ = Impl.KeyargDefault; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
 		set

@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
             {
                  // Each read wraps the nested definition in a new RFPParamDef proxy that shares
                  // this proxy's synchronizing object.
-                 return new RFPParamDef(Impl.SetterParam,__Sync);
+                 var v_ = Impl.SetterParam; return v_ == null ? null : new RFPParamDef(v_, __Sync);
             
             }
 		set

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                  // A new RFPInterface proxy is built on every read.
-                 return new RFPInterface(Impl.Fpi,__Sync);
+                 var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync);
             
             }
             set
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                 return new RFPValue(Impl.Value,__Sync);
+                 var v_ = Impl.Value; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
             set

@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting {
 		public IPoint3 P {
 			// Each read builds a new RPoint3, so two reads return distinct proxies that compare
 			// equal only through Equals, not by reference.
-			get { return new RPoint3(Impl.P, __Sync); }
+			get { var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The setter casts straight to RPoint3, so a value of another IPoint3 type throws
 			// InvalidCastException and null throws NullReferenceException. The same holds for
 			// every wrapped setter below.
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.P4" />
 		public IPoint4 P4 {
-			get { return new RPoint4(Impl.P4, __Sync); }
+			get { var v_ = Impl.P4; return v_ == null ? null : new RPoint4(v_, __Sync); }
 			set { Impl.P4 = (IPoint4)((RPoint4)value).Implementation; }
 		}
 		
@@ -160,97 +160,97 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bm" />
 		public IPBBitmap Bm {
-			get { return new RPBBitmap(Impl.Bm, __Sync); }
+			get { var v_ = Impl.Bm; return v_ == null ? null : new RPBBitmap(v_, __Sync); }
 			set { Impl.Bm = (IPBBitmap)((RPBBitmap)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Mtl" />
 		public IMtl Mtl {
-			get { return new RMtl(Impl.Mtl, __Sync); }
+			get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
 			set { Impl.Mtl = (IMtl)((RMtl)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Tex" />
 		public ITexmap Tex {
-			get { return new RTexmap(Impl.Tex, __Sync); }
+			get { var v_ = Impl.Tex; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			set { Impl.Tex = (ITexmap)((RTexmap)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.N" />
 		public IINode N {
-			get { return new RINode(Impl.N, __Sync); }
+			get { var v_ = Impl.N; return v_ == null ? null : new RINode(v_, __Sync); }
 			set { Impl.N = (IINode)((RINode)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.R" />
 		public IReferenceTarget R {
-			get { return new RReferenceTarget(Impl.R, __Sync); }
+			get { var v_ = Impl.R; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
 			set { Impl.R = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.M" />
 		public IMatrix3 M {
-			get { return new RMatrix3(Impl.M, __Sync); }
+			get { var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			set { Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Aa" />
 		public IAngAxis Aa {
-			get { return new RAngAxis(Impl.Aa, __Sync); }
+			get { var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }
 			set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Q" />
 		public IQuat Q {
-			get { return new RQuat(Impl.Q, __Sync); }
+			get { var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
 			set { Impl.Q = (IQuat)((RQuat)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ray" />
 		public IRay Ray {
-			get { return new RRay(Impl.Ray, __Sync); }
+			get { var v_ = Impl.Ray; return v_ == null ? null : new RRay(v_, __Sync); }
 			set { Impl.Ray = (IRay)((RRay)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P2" />
 		public IPoint2 P2 {
-			get { return new RPoint2(Impl.P2, __Sync); }
+			get { var v_ = Impl.P2; return v_ == null ? null : new RPoint2(v_, __Sync); }
 			set { Impl.P2 = (IPoint2)((RPoint2)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bits" />
 		public IBitArray Bits {
-			get { return new RBitArray(Impl.Bits, __Sync); }
+			get { var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); }
 			set { Impl.Bits = (IBitArray)((RBitArray)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Cd" />
 		public IClassDesc Cd {
-			get { return new RClassDesc(Impl.Cd, __Sync); }
+			get { var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
 			set { Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Msh" />
 		public IMesh Msh {
-			get { return new RMesh(Impl.Msh, __Sync); }
+			get { var v_ = Impl.Msh; return v_ == null ? null : new RMesh(v_, __Sync); }
 			set { Impl.Msh = (IMesh)((RMesh)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Obj" />
 		public IObject Obj {
-			get { return new RObject(Impl.Obj, __Sync); }
+			get { var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }
 			set { Impl.Obj = (IObject)((RObject)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ctrl" />
 		public IControl Ctrl {
-			get { return new RControl(Impl.Ctrl, __Sync); }
+			get { var v_ = Impl.Ctrl; return v_ == null ? null : new RControl(v_, __Sync); }
 			set { Impl.Ctrl = (IControl)((RControl)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Intvl" />
 		public IInterval Intvl {
-			get { return new RInterval(Impl.Intvl, __Sync); }
+			get { var v_ = Impl.Intvl; return v_ == null ? null : new RInterval(v_, __Sync); }
 			set { Impl.Intvl = (IInterval)((RInterval)value).Implementation; }
 		}
 		
@@ -268,13 +268,13 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.Iobj" />
 		public IIObject Iobj {
-			get { return new RIObject(Impl.Iobj, __Sync); }
+			get { var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
 			set { Impl.Iobj = (IIObject)((RIObject)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Fpi" />
 		public IFPInterface Fpi {
-			get { return new RFPInterface(Impl.Fpi, __Sync); }
+			get { var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
 			set { Impl.Fpi = (IFPInterface)((RFPInterface)value).Implementation; }
 		}
 		
@@ -286,13 +286,13 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.Clr" />
 		public IColor Clr {
-			get { return new RColor(Impl.Clr, __Sync); }
+			get { var v_ = Impl.Clr; return v_ == null ? null : new RColor(v_, __Sync); }
 			set { Impl.Clr = (IColor)((RColor)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Aclr" />
 		public IAColor Aclr {
-			get { return new RAColor(Impl.Aclr, __Sync); }
+			get { var v_ = Impl.Aclr; return v_ == null ? null : new RAColor(v_, __Sync); }
 			set { Impl.Aclr = (IAColor)((RAColor)value).Implementation; }
 		}
 		
@@ -300,13 +300,13 @@ namespace Autodesk.Max.Remoting {
 		public IFPValue Fpv {
 			// Nested values are wrapped in RFPValue again with the same sync object, so they
 			// marshal onto the same thread.
-			get { return new RFPValue(Impl.Fpv, __Sync); }
+			get { var v_ = Impl.Fpv; return v_ == null ? null : new RFPValue(v_, __Sync); }
 			set { Impl.Fpv = (IFPValue)((RFPValue)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.V" />
 		public IValue V {
-			get { return new RValue(Impl.V, __Sync); }
+			get { var v_ = Impl.V; return v_ == null ? null : new RValue(v_, __Sync); }
 			set { Impl.V = (IValue)((RValue)value).Implementation; }
 		}
 		
@@ -336,13 +336,13 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.B3" />
 		public IBox3 B3 {
-			get { return new RBox3(Impl.B3, __Sync); }
+			get { var v_ = Impl.B3; return v_ == null ? null : new RBox3(v_, __Sync); }
 			set { Impl.B3 = (IBox3)((RBox3)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bezshape" />
 		public IBezierShape Bezshape {
-			get { return new RBezierShape(Impl.Bezshape, __Sync); }
+			get { var v_ = Impl.Bezshape; return v_ == null ? null : new RBezierShape(v_, __Sync); }
 			set { Impl.Bezshape = (IBezierShape)((RBezierShape)value).Implementation; }
 		}
 		

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IPoint3 Normal  {
             // Each read returns a new RPoint3 wrapper on the same sync object.
-            get { return new RPoint3(Impl.Normal,__Sync);}
+            get { var v_ = Impl.Normal; return v_ == null ? null : new RPoint3(v_, __Sync);}
             set { Impl.Normal = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         

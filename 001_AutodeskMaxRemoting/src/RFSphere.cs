@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         ///          Sphere's center.
         ///          </summary>
         public Autodesk.Max.IPoint3 Center  {
-            get { return new RPoint3(Impl.Center,__Sync);}
+            get { var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
             set { Impl.Center = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }

@@ -820,7 +820,7 @@ namespace Autodesk.Max.Remoting {
         public IDWORDTab Clust {
             // Every read wraps the current native table in a new RDWORDTab. Two reads return
             // different proxy instances over the same table.
-            get => new RDWORDTab(Impl.Clust, __Sync) ;
+            get { var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // The assigned value must be an RDWORDTab. Any other IDWORDTab throws
             // InvalidCastException, and null throws NullReferenceException.
             set => Impl.Clust = (IDWORDTab) ((RDWORDTab) value).Implementation;
@@ -944,7 +944,7 @@ namespace Autodesk.Max.Remoting {
         public IFace Face {
             // Returns a new RFace around the current face on every read. The wrapper is created
             // even when the underlying face is null.
-            get => new RFace(Impl.Face, __Sync) ;
+            get { var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
             // Requires an RFace. The wrapped implementation is stored, not the proxy itself.
             set => Impl.Face = (IFace) ((RFace) value).Implementation;
         }
@@ -1100,7 +1100,7 @@ namespace Autodesk.Max.Remoting {
 
         public IDWORDTab Elem {
             // Every read creates a new RDWORDTab proxy bound to this proxy's synchronizer.
-            get => new RDWORDTab(Impl.Elem, __Sync) ;
+            get { var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // Only an RDWORDTab is accepted. Null or another implementation of IDWORDTab throws
             // before the table is changed.
             set => Impl.Elem = (IDWORDTab) ((RDWORDTab) value).Implementation;

@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
                 // Every read builds a new wrapper, so two reads give different instances that
                 // still compare equal by implementation; a null MpIcon is wrapped rather than
                 // returned as null.
-                return new Autodesk.Max.Remoting.RMaxBmpFileIcon(this.Impl.MpIcon, this.__Sync);
+                var v_ = this.Impl.MpIcon; return v_ == null ? null : new Autodesk.Max.Remoting.RMaxBmpFileIcon(v_, this.__Sync);
             }
             set
             {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RMaxBmpFileIcon(this.Impl.MpInIcon, this.__Sync);
+                var v_ = this.Impl.MpInIcon; return v_ == null ? null : new Autodesk.Max.Remoting.RMaxBmpFileIcon(v_, this.__Sync);
             }
             set
             {

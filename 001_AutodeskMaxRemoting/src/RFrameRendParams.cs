@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A new RColor is built on every read, so callers that change the returned object
                 // must assign it back through the setter.
-                return new Autodesk.Max.Remoting.RColor(this.Impl.Ambient, this.__Sync);
+                var v_ = this.Impl.Ambient; return v_ == null ? null : new Autodesk.Max.Remoting.RColor(v_, this.__Sync);
             }
             set
             {
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RColor(this.Impl.Background, this.__Sync);
+                var v_ = this.Impl.Background; return v_ == null ? null : new Autodesk.Max.Remoting.RColor(v_, this.__Sync);
             }
             set
             {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RColor(this.Impl.GlobalLightLevel, this.__Sync);
+                var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new Autodesk.Max.Remoting.RColor(v_, this.__Sync);
             }
             set
             {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RPoint2(this.Impl.BlowupCenter, this.__Sync);
+                var v_ = this.Impl.BlowupCenter; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, this.__Sync);
             }
             set
             {
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RPoint2(this.Impl.BlowupFactor, this.__Sync);
+                var v_ = this.Impl.BlowupFactor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, this.__Sync);
             }
             set
             {

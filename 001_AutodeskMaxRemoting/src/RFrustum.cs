@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint3 MPosEye  {
             // Each read builds a new wrapper on the same sync object, so two reads are equal by
             // Equals but not by reference.
-            get { return new RPoint3(Impl.MPosEye,__Sync);}
+            get { var v_ = Impl.MPosEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // The setter casts straight to RPoint3, so a point from any other wrapper class
             // throws, and a null value throws before reaching Impl.
             set { Impl.MPosEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
         ///           Read-Write: 
         ///          </summary>
         public Autodesk.Max.IPoint3 MDirEye  {
-            get { return new RPoint3(Impl.MDirEye,__Sync);}
+            get { var v_ = Impl.MDirEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
             set { Impl.MDirEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
         ///           Read-Write: 
         ///          </summary>
         public Autodesk.Max.IPoint3 MDirUp  {
-            get { return new RPoint3(Impl.MDirUp,__Sync);}
+            get { var v_ = Impl.MDirUp; return v_ == null ? null : new RPoint3(v_, __Sync);}
             set { Impl.MDirUp = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint2 MCenterBias  {
             // Same pattern for 2D points: a fresh RPoint2 per read, and only RPoint2 values are
             // taken on set.
-            get { return new RPoint2(Impl.MCenterBias,__Sync);}
+            get { var v_ = Impl.MCenterBias; return v_ == null ? null : new RPoint2(v_, __Sync);}
             set { Impl.MCenterBias = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
         }
         
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
         ///           Read-Write: 
         ///          </summary>
         public Autodesk.Max.IPoint2 MCenterScale  {
-            get { return new RPoint2(Impl.MCenterScale,__Sync);}
+            get { var v_ = Impl.MCenterScale; return v_ == null ? null : new RPoint2(v_, __Sync);}
             set { Impl.MCenterScale = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
         }
         

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Every read wraps the holder in a new proxy; the setter accepts only
                 // RValueHolderMember values and throws for anything else.
-                return new Autodesk.Max.Remoting.RValueHolderMember(this.Impl.ReturnResult, this.__Sync);
+                var v_ = this.Impl.ReturnResult; return v_ == null ? null : new Autodesk.Max.Remoting.RValueHolderMember(v_, this.__Sync);
             }
             set
             {

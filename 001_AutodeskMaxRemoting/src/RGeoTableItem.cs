@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read wraps the matrix in a new RMatrix3, so results never match by
                 // reference.
-                return new RMatrix3(Impl.MMatrix, __Sync);
+                var v_ = Impl.MMatrix; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set
             {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RNameTab(Impl.MNames, __Sync);
+                var v_ = Impl.MNames; return v_ == null ? null : new RNameTab(v_, __Sync);
             }
             set
             {
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(Impl.MScale, __Sync);
+                var v_ = Impl.MScale; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             {

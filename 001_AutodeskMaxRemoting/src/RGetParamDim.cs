@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		
 		public IParamDimension Dim {
 			// The getter always returns a new wrapper, even when Impl.Dim is null.
-			get { return new RParamDimension(Impl.Dim, __Sync); }
+			get { var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
 			// Only an RParamDimension can be assigned; any other implementation throws
 			// InvalidCastException.
 			set { Impl.Dim = (IParamDimension)((RParamDimension)value).Implementation; }

@@ -22,11 +22,11 @@ namespace Autodesk.Max.Remoting
 		/// wrapper without a null check. Each set accepts only the matching R wrapper type and
 		/// throws InvalidCastException for anything else.
 		/// </summary>
-		public IISkin BonesMod { get { return new RISkin(Impl.BonesMod, __Sync); }
+		public IISkin BonesMod { get { var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
 			set { Impl.BonesMod = (IISkin)((RISkin)value).Implementation; }
 		}
 
-		public IIParamBlock2 PblockGizmoData { get { return new RIParamBlock2(Impl.PblockGizmoData, __Sync); }
+		public IIParamBlock2 PblockGizmoData { get { var v_ = Impl.PblockGizmoData; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
 			set { Impl.PblockGizmoData = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
 		}
 

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 
     public IHierarchyEntry Sibling {
       get {
-        return new RHierarchyEntry(Impl.Sibling, __Sync);
+        var v_ = Impl.Sibling; return v_ == null ? null : new RHierarchyEntry(v_, __Sync);
       }
       set {
         Impl.Sibling = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;

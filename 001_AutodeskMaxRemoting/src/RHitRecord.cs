@@ -41,14 +41,14 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IINode NodeRef
     {
-      get { return new RINode(Impl.NodeRef, __Sync); }
+      get { var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }
       // The setter requires an RINode; any other IINode throws on the cast.
       set { Impl.NodeRef = (IINode)((RINode)value).Implementation; }
     }
 
     public IModContext ModContext
     {
-      get { return new RModContext(Impl.ModContext, __Sync); }
+      get { var v_ = Impl.ModContext; return v_ == null ? null : new RModContext(v_, __Sync); }
       // Needs an RModContext; other implementations throw InvalidCastException.
       set { Impl.ModContext = (IModContext)((RModContext)value).Implementation; }
     }
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 
     public IHitData HitData
     {
-      get { return new RHitData(Impl.HitData, __Sync); }
+      get { var v_ = Impl.HitData; return v_ == null ? null : new RHitData(v_, __Sync); }
       set { Impl.HitData = (IHitData)((RHitData)value).Implementation; }
     }
 

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public ICIRCLE Circle
     {
-      get { return new RCIRCLE(Impl.Circle, __Sync); }
+      get { var v_ = Impl.Circle; return v_ == null ? null : new RCIRCLE(v_, __Sync); }
       set { Impl.Circle = (ICIRCLE)((RCIRCLE)value).Implementation; }
     }
 

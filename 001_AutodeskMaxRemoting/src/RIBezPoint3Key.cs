@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Intan, __Sync);
+				var v_ = Impl.Intan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Outtan, __Sync);
+				var v_ = Impl.Outtan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Val, __Sync);
+				var v_ = Impl.Val; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.InLength, __Sync);
+				var v_ = Impl.InLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.OutLength, __Sync);
+				var v_ = Impl.OutLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{

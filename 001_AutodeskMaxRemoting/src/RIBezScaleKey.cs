@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Intan, __Sync);
+				var v_ = Impl.Intan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Outtan, __Sync);
+				var v_ = Impl.Outtan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RScaleValue(Impl.Val, __Sync);
+				var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.InLength, __Sync);
+				var v_ = Impl.InLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.OutLength, __Sync);
+				var v_ = Impl.OutLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Each read builds a new RMatrix3 around the native matrix.
-				return new RMatrix3(Impl.Mat, __Sync);
+				var v_ = Impl.Mat; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set
 			{

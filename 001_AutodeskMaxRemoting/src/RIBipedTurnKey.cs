@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RQuat(Impl.Q, __Sync);
+				var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set
 			{

@@ -112,31 +112,31 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IPoint3 Pintan
 	{ 
-		get { return new RPoint3 (Impl.Pintan, __Sync); }
+		get { var v_ = Impl.Pintan; return v_ == null ? null : new RPoint3(v_, __Sync); }
 		set { Impl.Pintan = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 Pouttan
 	{ 
-		get { return new RPoint3 (Impl.Pouttan, __Sync); }
+		get { var v_ = Impl.Pouttan; return v_ == null ? null : new RPoint3(v_, __Sync); }
 		set { Impl.Pouttan = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 Pval
 	{ 
-		get { return new RPoint3 (Impl.Pval, __Sync); }
+		get { var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync); }
 		set { Impl.Pval = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 PinLength
 	{ 
-		get { return new RPoint3 (Impl.PinLength, __Sync); }
+		get { var v_ = Impl.PinLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
 		set { Impl.PinLength = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 PoutLength
 	{ 
-		get { return new RPoint3 (Impl.PoutLength, __Sync); }
+		get { var v_ = Impl.PoutLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
 		set { Impl.PoutLength = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
@@ -145,7 +145,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IQuat Qval
 	{ 
-		get { return new RQuat (Impl.Qval, __Sync); }
+		get { var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync); }
 		set { Impl.Qval = (IQuat)((RQuat)value).Implementation; }
 	}
 	
@@ -154,7 +154,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IScaleValue Sval
 	{ 
-		get { return new RScaleValue (Impl.Sval, __Sync); }
+		get { var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync); }
 		set { Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation; }
 	}
 	
@@ -163,31 +163,31 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IPoint4 P4intan
 	{ 
-		get { return new RPoint4 (Impl.P4intan, __Sync); }
+		get { var v_ = Impl.P4intan; return v_ == null ? null : new RPoint4(v_, __Sync); }
 		set { Impl.P4intan = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4outtan
 	{ 
-		get { return new RPoint4 (Impl.P4outtan, __Sync); }
+		get { var v_ = Impl.P4outtan; return v_ == null ? null : new RPoint4(v_, __Sync); }
 		set { Impl.P4outtan = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4inLength
 	{ 
-		get { return new RPoint4 (Impl.P4inLength, __Sync); }
+		get { var v_ = Impl.P4inLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
 		set { Impl.P4inLength = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4outLength
 	{ 
-		get { return new RPoint4 (Impl.P4outLength, __Sync); }
+		get { var v_ = Impl.P4outLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
 		set { Impl.P4outLength = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4val
 	{ 
-		get { return new RPoint4 (Impl.P4val, __Sync); }
+		get { var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync); }
 		set { Impl.P4val = (IPoint4)((RPoint4)value).Implementation; }
 	}
 

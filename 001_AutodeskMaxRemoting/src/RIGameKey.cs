@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
         public IIGameTCBKey TcbKey {
             get {
                 // A new wrapper is made on every read, even when Impl.TcbKey is null.
-                return new RIGameTCBKey(Impl.TcbKey, __Sync);
+                var v_ = Impl.TcbKey; return v_ == null ? null : new RIGameTCBKey(v_, __Sync);
             }
             set {
                 // The setter accepts only an RIGameTCBKey. Any other IIGameTCBKey throws
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
 
         public IIGameBezierKey BezierKey {
             get {
-                return new RIGameBezierKey(Impl.BezierKey, __Sync);
+                var v_ = Impl.BezierKey; return v_ == null ? null : new RIGameBezierKey(v_, __Sync);
             }
             set {
                 // Same rule as TcbKey: only an RIGameBezierKey wrapper is accepted.
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting {
 
         public IIGameLinearKey LinearKey {
             get {
-                return new RIGameLinearKey(Impl.LinearKey, __Sync);
+                var v_ = Impl.LinearKey; return v_ == null ? null : new RIGameLinearKey(v_, __Sync);
             }
             set {
                 // Only an RIGameLinearKey wrapper is accepted.
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting {
 
         public IIGameSampleKey SampleKey {
             get {
-                return new RIGameSampleKey(Impl.SampleKey, __Sync);
+                var v_ = Impl.SampleKey; return v_ == null ? null : new RIGameSampleKey(v_, __Sync);
             }
             set {
                 // Only an RIGameSampleKey wrapper is accepted.

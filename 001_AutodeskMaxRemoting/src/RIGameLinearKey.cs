@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
         public IPoint3 Pval {
             get {
                 // A new RPoint3 wrapper is created on every read, without a null check.
-                return new RPoint3(Impl.Pval, __Sync);
+                var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set {
                 // Only an RPoint3 wrapper is accepted. A plain IPoint3 throws
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting {
 
         public IQuat Qval {
             get {
-                return new RQuat(Impl.Qval, __Sync);
+                var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync);
             }
             set {
                 // Only an RQuat wrapper is accepted.
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
 
         public IScaleValue Sval {
             get {
-                return new RScaleValue(Impl.Sval, __Sync);
+                var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
             }
             set {
                 // Only an RScaleValue wrapper is accepted.

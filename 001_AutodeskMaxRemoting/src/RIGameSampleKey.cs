@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 				// Unlike the scene and skin wrappers, key accessors never check InvokeRequired and
 				// always run on the caller's thread. Each get builds a new RPoint3, so repeated
 				// reads give distinct wrappers that still compare equal through Implementation.
-				return new RPoint3(Impl.Pval, __Sync);
+				var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set {
 				// The setter accepts only an RPoint3: any other IPoint3 makes the cast throw
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 P4val
 		{
 			get {
-				return new RPoint4(Impl.P4val, __Sync);
+				var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set {
 				Impl.P4val = (IPoint4)((RPoint4)value).Implementation;
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
 		public IQuat Qval
 		{
 			get {
-				return new RQuat(Impl.Qval, __Sync);
+				var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set {
 				// As with Pval, the value must be this remoting wrapper type so that its
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 		public IScaleValue Sval
 		{
 			get {
-				return new RScaleValue(Impl.Sval, __Sync);
+				var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
 			set {
 				Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 		public IGMatrix Gval
 		{
 			get {
-				return new RGMatrix(Impl.Gval, __Sync);
+				var v_ = Impl.Gval; return v_ == null ? null : new RGMatrix(v_, __Sync);
 			}
 			set {
 				Impl.Gval = (IGMatrix)((RGMatrix)value).Implementation;

@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each read wraps the native value in a new RPoint3, so changing the returned object
 			// is only seen if the wrapper writes through to the native value.
-			get{return new RPoint3(Impl.Pval, __Sync);}
+			get{var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			// The setter accepts only an RPoint3; any other IPoint3 implementation throws
 			// InvalidCastException, and null throws NullReferenceException.
 			set{Impl.Pval = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;}
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns> Returns The 4-float Position value at this knot, for use by certain controllers. (defaults to [0,0,0,0]). </returns>
 		public IPoint4 P4val
 		{
-			get{return new RPoint4(Impl.P4val, __Sync);}
+			get{var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);}
 			// Same rule as Pval: only an RPoint4 is accepted, and its native Implementation is
 			// what gets stored.
 			set{Impl.P4val = (Autodesk.Max.IPoint4)((RPoint4)value).Implementation;}
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns> Returns the The Angle-Axis rotation value for this knot, for use on rotation controllers. (defaults to [0,0,0,0]). </returns>
 		public IAngAxis Aval
 		{
-			get{return new RAngAxis(Impl.Aval, __Sync);}
+			get{var v_ = Impl.Aval; return v_ == null ? null : new RAngAxis(v_, __Sync);}
 			// Only an RAngAxis can be assigned; other IAngAxis implementations fail the cast.
 			set{Impl.Aval = (Autodesk.Max.IAngAxis)((RAngAxis)value).Implementation;}
 		}
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns> Returns The Scale value at this knot, for use on scaling controllers (defaults to [0,0,0,0]. </returns>
 		public IScaleValue Sval
 		{
-			get{return new RScaleValue(Impl.Sval, __Sync);}
+			get{var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);}
 			// Only an RScaleValue can be assigned; other IScaleValue implementations fail the
 			// cast.
 			set{Impl.Sval = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;}

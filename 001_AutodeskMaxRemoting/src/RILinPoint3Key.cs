@@ -26,7 +26,7 @@ public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 	{
 		get 
 		{
-			return new RPoint3((Autodesk.Max.IPoint3)Impl.Val, this.__Sync);
+			var v_ = (Autodesk.Max.IPoint3)Impl.Val; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 		}
 		set
 		{

@@ -23,7 +23,7 @@ public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
 	{
 		get 
 		{
-			return new RQuat((Autodesk.Max.IQuat)Impl.Val, this.__Sync);
+			var v_ = (Autodesk.Max.IQuat)Impl.Val; return v_ == null ? null : new RQuat(v_, this.__Sync);
 		}
 		set
 		{

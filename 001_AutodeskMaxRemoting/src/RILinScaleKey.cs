@@ -27,7 +27,7 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 	{
 		get 
 		{
-			return new RScaleValue((Autodesk.Max.IScaleValue)Impl.Val, this.__Sync);
+			var v_ = (Autodesk.Max.IScaleValue)Impl.Val; return v_ == null ? null : new RScaleValue(v_, this.__Sync);
 		}
 		set
 		{

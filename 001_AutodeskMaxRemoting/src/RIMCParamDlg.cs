@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
       { 
         // A fresh wrapper is built on each read, so two reads give different proxy instances over
         // the same binding.
-        return new RMCDeviceBinding(Impl.Binding, this.__Sync);
+        var v_ = Impl.Binding; return v_ == null ? null : new RMCDeviceBinding(v_, this.__Sync);
       }
       set
       { 
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       { 
-        return new RIRollupWindow(Impl.IRoll, this.__Sync);
+        var v_ = Impl.IRoll; return v_ == null ? null : new RIRollupWindow(v_, this.__Sync);
       }
       set
       { 

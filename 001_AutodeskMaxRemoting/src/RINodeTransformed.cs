@@ -19,14 +19,14 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IINode Node {
             // Always builds a new wrapper, so two reads never return the same object.
-            get { return new RINode(Impl.Node, __Sync); }
+            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); }
             // Assigning anything other than an RINode throws an InvalidCastException, and
             // assigning null throws a NullReferenceException.
             set { Impl.Node = (Autodesk.Max.IINode)((RINode)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 Tm {
-            get { return new RMatrix3(Impl.Tm, __Sync); }
+            get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
             // Same rule as Node: only an RMatrix3 can be assigned.
             set { Impl.Tm = (Autodesk.Max.IMatrix3)((RMatrix3)value).Implementation; }
         }

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IIObject Iobj {
             // Read and written directly on the caller's thread, without Invoke.
-            get { return new RIObject(Impl.Iobj, __Sync); }
+            get { var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
             // Only an RIObject can be assigned here; other implementations throw on the cast.
             set { Impl.Iobj = (Autodesk.Max.IIObject)((RIObject)value).Implementation; }
         }

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get 
 			{
-				return new RISect(Impl.First, __Sync);
+				var v_ = Impl.First; return v_ == null ? null : new RISect(v_, __Sync);
 			}
 			set 
 			{

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		public IPoint4 Val {
 			// Each read wraps the native value in a new RPoint4 proxy that shares this key's
 			// synchronizer.
-			get { return new RPoint4(Impl.Val, __Sync); }
+			get { var v_ = Impl.Val; return v_ == null ? null : new RPoint4(v_, __Sync); }
 			// Only RPoint4 proxies can be assigned; any other IPoint4 implementation fails the
 			// cast.
 			set { Impl.Val = (IPoint4)((RPoint4)(Object)value).Implementation; }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		public IAngAxis Val {
 			// Each read creates a new RAngAxis proxy around the native value, bound to the same
 			// synchronizer.
-			get { return new RAngAxis(Impl.Val, __Sync); }
+			get { var v_ = Impl.Val; return v_ == null ? null : new RAngAxis(v_, __Sync); }
 			// The assigned value must be an RAngAxis proxy, because the cast unwraps it to its
 			// implementation object.
 			set { Impl.Val = (IAngAxis)((RAngAxis)(Object)value).Implementation; }

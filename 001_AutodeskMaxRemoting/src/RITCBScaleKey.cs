@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		public IScaleValue Val {
 			// Each read wraps the native value in a new RScaleValue proxy that shares this key's
 			// synchronizer.
-			get { return new RScaleValue(Impl.Val, __Sync); }
+			get { var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, __Sync); }
 			// Only RScaleValue proxies are accepted here; any other IScaleValue throws an invalid
 			// cast on assignment.
 			set { Impl.Val = (IScaleValue)((RScaleValue)(Object)value).Implementation; }

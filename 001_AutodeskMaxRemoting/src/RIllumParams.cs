@@ -22,7 +22,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		{
 			// A new RColor-style wrapper is built on every get, so two reads give distinct proxy
 			// objects; compare them with Equals, not by reference.
-			return new RShader(Impl.PShader, __Sync);
+			var v_ = Impl.PShader; return v_ == null ? null : new RShader(v_, __Sync);
 		}
 		set
 		{
@@ -36,7 +36,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RMtl(Impl.PMtl, __Sync);
+			var v_ = Impl.PMtl; return v_ == null ? null : new RMtl(v_, __Sync);
 		}
 		set
 		{
@@ -124,7 +124,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.AmbIllumOut, __Sync);
+			var v_ = Impl.AmbIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -138,7 +138,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.DiffIllumOut, __Sync);
+			var v_ = Impl.DiffIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -150,7 +150,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.TransIllumOut, __Sync);
+			var v_ = Impl.TransIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -162,7 +162,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.SelfIllumOut, __Sync);
+			var v_ = Impl.SelfIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -174,7 +174,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.SpecIllumOut, __Sync);
+			var v_ = Impl.SpecIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -186,7 +186,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.ReflIllumOut, __Sync);
+			var v_ = Impl.ReflIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -215,7 +215,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.UserIllumOut, __Sync);
+			var v_ = Impl.UserIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -251,7 +251,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.FinalC, __Sync);
+			var v_ = Impl.FinalC; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{
@@ -263,7 +263,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	{
 		get
 		{
-			return new RColor(Impl.FinalT, __Sync);
+			var v_ = Impl.FinalT; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
 		{

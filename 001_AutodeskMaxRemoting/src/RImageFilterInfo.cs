@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IBitmapInfo Mask {
             get
             {
-                return new Autodesk.Max.Remoting.RBitmapInfo(Impl.Mask, __Sync);
+                var v_ = Impl.Mask; return v_ == null ? null : new Autodesk.Max.Remoting.RBitmapInfo(v_, __Sync);
             }
             set
             {
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IBitmapInfo ImgQueue {
             get
             {
-                return new Autodesk.Max.Remoting.RBitmapInfo(Impl.ImgQueue, __Sync);
+                var v_ = Impl.ImgQueue; return v_ == null ? null : new Autodesk.Max.Remoting.RBitmapInfo(v_, __Sync);
             }
             set
             {
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IFrameRange QueueRange {
             get
             {
-                return new Autodesk.Max.Remoting.RFrameRange(Impl.QueueRange, __Sync);
+                var v_ = Impl.QueueRange; return v_ == null ? null : new Autodesk.Max.Remoting.RFrameRange(v_, __Sync);
             }
             set
             {
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IFrameRange ExecutionRange {
             get
             {
-                return new Autodesk.Max.Remoting.RFrameRange(Impl.ExecutionRange, __Sync);
+                var v_ = Impl.ExecutionRange; return v_ == null ? null : new Autodesk.Max.Remoting.RFrameRange(v_, __Sync);
             }
             set
             {
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IFrameRange FilterRange {
             get
             {
-                return new Autodesk.Max.Remoting.RFrameRange(Impl.FilterRange, __Sync);
+                var v_ = Impl.FilterRange; return v_ == null ? null : new Autodesk.Max.Remoting.RFrameRange(v_, __Sync);
             }
             set
             {

@@ -63,19 +63,19 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint3 Min
 		{
-			get => new RPoint3(Impl.Min, __Sync);
+			get { var v_ = Impl.Min; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set => Impl.Min = (IPoint3)((RPoint3)value).Implementation;
 		}
 
 		public IPoint3 Max
 		{
-			get => new RPoint3(Impl.Max, __Sync);
+			get { var v_ = Impl.Max; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set => Impl.Max = (IPoint3)((RPoint3)value).Implementation;
 		}
 
 		public IPoint3 Damping
 		{
-			get => new RPoint3(Impl.Damping, __Sync);
+			get { var v_ = Impl.Damping; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set => Impl.Damping = (IPoint3)((RPoint3)value).Implementation;
 		}
 	}

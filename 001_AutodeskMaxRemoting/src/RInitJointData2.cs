@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint3 PreferredAngle
 		{
-			get => new RPoint3(Impl.PreferredAngle, __Sync);
+			get { var v_ = Impl.PreferredAngle; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set => Impl.PreferredAngle = (IPoint3)((RPoint3)value).Implementation;
 		}
 

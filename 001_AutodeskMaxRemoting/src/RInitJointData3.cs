@@ -27,13 +27,13 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint3 Spring
 		{
-			get => new RPoint3(Impl.Spring, __Sync);
+			get { var v_ = Impl.Spring; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set => Impl.Spring = (IPoint3)((RPoint3)value).Implementation;
 		}
 
 		public IPoint3 SpringTension
 		{
-			get => new RPoint3(Impl.SpringTension, __Sync);
+			get { var v_ = Impl.SpringTension; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set => Impl.SpringTension = (IPoint3)((RPoint3)value).Implementation;
 		}
 	}

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // A null node is wrapped in RINode rather than returned as null.
-                return new RINode(Impl.Objectptr, __Sync);
+                var v_ = Impl.Objectptr; return v_ == null ? null : new RINode(v_, __Sync);
             }
             set
             {

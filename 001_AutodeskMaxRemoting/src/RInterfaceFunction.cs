@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         {
             // Wraps without a null check, so a null native Fpid still yields a wrapper. Every read
             // allocates a new wrapper.
-            get { return new RFPInterfaceDesc(Impl.Fpid, __Sync); }
+            get { var v_ = Impl.Fpid; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync); }
             // Accepts only an RFPInterfaceDesc. Any other IFPInterfaceDesc, or null, throws on the
             // cast or the member access.
             set { Impl.Fpid = (IFPInterfaceDesc)((RFPInterfaceDesc)value).Implementation; }
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 
         public IFPFunctionDef Fd
         {
-            get { return new RFPFunctionDef(Impl.Fd, __Sync); }
+            get { var v_ = Impl.Fd; return v_ == null ? null : new RFPFunctionDef(v_, __Sync); }
             // Accepts only an RFPFunctionDef, by the same rule as Fpid.
             set { Impl.Fd = (IFPFunctionDef)((RFPFunctionDef)value).Implementation; }
         }

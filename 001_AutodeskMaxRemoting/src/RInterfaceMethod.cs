@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 
         public IFPMixinInterfaceValue Fpiv
         {
-            get { return new RFPMixinInterfaceValue(Impl.Fpiv, __Sync); }
+            get { var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
             // Needs a concrete RFPMixinInterfaceValue. Null or another implementation throws.
             set { Impl.Fpiv = (IFPMixinInterfaceValue)((RFPMixinInterfaceValue)value).Implementation; }
         }

@@ -21,12 +21,12 @@ public nint HParams{
 }
 public IIObjParam Ip{
 	// Each read builds a new wrapper, so compare the results with Equals, not by reference.
-	get{ return new RIObjParam( Impl.Ip, this.__Sync);}
+	get{ var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, this.__Sync);}
 	// The value must be an RIObjParam; any other IIObjParam throws an InvalidCastException.
 	set{ Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation;}
 }
 public IControl Cont{
-	get{ return new RControl( Impl.Cont, this.__Sync);}
+	get{ var v_ = Impl.Cont; return v_ == null ? null : new RControl(v_, this.__Sync);}
 	set{ Impl.Cont = (IControl)((RControl)value).Implementation;}
 }
 }}

@@ -42,12 +42,12 @@ public bool Equals( IItemID other){
 }
 public   IIMenu MpMenu{
 	// A fresh RIMenu is built on every read, even when the wrapped menu is the same.
-	get{ return new RIMenu( Impl.MpMenu, this.__Sync);}
+	get{ var v_ = Impl.MpMenu; return v_ == null ? null : new RIMenu(v_, this.__Sync);}
 	// The value must be an RIMenu; other IIMenu types throw when cast.
 	set{ Impl.MpMenu = (IIMenu)((RIMenu)value).Implementation;}
 }
 public   IIMenuItem MpItem{
-	get{ return new RIMenuItem( Impl.MpItem, this.__Sync);}
+	get{ var v_ = Impl.MpItem; return v_ == null ? null : new RIMenuItem(v_, this.__Sync);}
 	// The value must be an RIMenuItem; other IIMenuItem types throw when cast.
 	set{ Impl.MpItem = (IIMenuItem)((RIMenuItem)value).Implementation;}
 }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         public IJointParams Jp {
             get {
                 // Jp returns a new RJointParams on every read, sharing __Sync.
-                return new RJointParams(Impl.Jp, __Sync);
+                var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync);
             }
             set {
                 // The value must be an RJointParams, or the cast throws InvalidCastException.

@@ -23,14 +23,14 @@ namespace Autodesk.Max.Remoting
 
         public IInterpCtrlUI Ui {
             // Ui returns a new wrapper on every read, sharing __Sync.
-            get { return new RInterpCtrlUI( Impl.Ui, __Sync); }
+            get { var v_ = Impl.Ui; return v_ == null ? null : new RInterpCtrlUI(v_, __Sync); }
             // The setter only accepts an RInterpCtrlUI. Any other implementation of IInterpCtrlUI
             // throws InvalidCastException.
             set { Impl.Ui = (IInterpCtrlUI)((RInterpCtrlUI)value).Implementation; }
         }
 
         public IJointParams Jp {
-            get { return new RJointParams(Impl.Jp, __Sync); }
+            get { var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); }
             // Jp must be given as an RJointParams, or the cast throws.
             set { Impl.Jp = (IJointParams)((RJointParams)value).Implementation; }
         }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public IINode SelfNode {
-			get { return new RINode (Impl.SelfNode, __Sync); }
+			get { var v_ = Impl.SelfNode; return v_ == null ? null : new RINode(v_, __Sync); }
 			set { Impl.SelfNode = (IINode)((RINode)value).Implementation; }
 		}
 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IMatrix3 InverseTM {
 			// The returned RMatrix3 is bound to the same sync object as this wrapper.
-			get { return new RMatrix3 (Impl.InverseTM, __Sync); }
+			get { var v_ = Impl.InverseTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			set { Impl.InverseTM = (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public IPoint3 HitPoint {
-			get { return new RPoint3 (Impl.HitPoint, __Sync); }
+			get { var v_ = Impl.HitPoint; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			set { Impl.HitPoint = (IPoint3)((RPoint3)value).Implementation; }
 		}
 

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IINode Node  {
             // A new node wrapper on each read; compare results with Equals, not by reference.
-            get { return new RINode(Impl.Node,__Sync);}
+            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
             // Only an RINode is accepted; a null or another IINode throws before Impl changes.
             set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         ///          the old layer of node
         ///          </summary>
         public Autodesk.Max.IILayer Oldlayer  {
-            get { return new RILayer(Impl.Oldlayer,__Sync);}
+            get { var v_ = Impl.Oldlayer; return v_ == null ? null : new RILayer(v_, __Sync);}
             // Old and new layer setters take only RILayer values.
             set { Impl.Oldlayer = (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
         }
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         ///          the new layer of node
         ///          </summary>
         public Autodesk.Max.IILayer Newlayer  {
-            get { return new RILayer(Impl.Newlayer,__Sync);}
+            get { var v_ = Impl.Newlayer; return v_ == null ? null : new RILayer(v_, __Sync);}
             set { Impl.Newlayer = (Autodesk.Max.IILayer)((RILayer)((object)value)).Implementation;}
         }
         

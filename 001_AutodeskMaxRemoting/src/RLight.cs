@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new RPoint3 is created on every read, so compare colours by value rather than by
             // reference.
-            get { return new RPoint3(Impl.Color, __Sync); }
+            get { var v_ = Impl.Color; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // The value must be an RPoint3; a plain IPoint3 from elsewhere fails the cast.
             set { Impl.Color = (IPoint3)((RPoint3)value).Implementation; }
         }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         ///          Light Position (World coords)
         ///          </summary>
         public Autodesk.Max.IPoint3 Pos  {
-            get { return new RPoint3(Impl.Pos,__Sync);}
+            get { var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);}
             set { Impl.Pos = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IColor Col  {
             // Only RColor values are accepted on set.
-            get { return new RColor(Impl.Col,__Sync);}
+            get { var v_ = Impl.Col; return v_ == null ? null : new RColor(v_, __Sync);}
             set { Impl.Col = (Autodesk.Max.IColor)((RColor)((object)value)).Implementation;}
         }
         

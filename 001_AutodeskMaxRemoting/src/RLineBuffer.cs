@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting{
 
 		public IPoint3 Position {
 			get {
-				return new RPoint3(Impl.Position,__Sync);
+				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set {
 					// Only an RPoint3 is accepted; any other IPoint3 throws on the cast.

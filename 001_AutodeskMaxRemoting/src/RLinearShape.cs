@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public IPolyShape Shape {
 			get {
-				return new RPolyShape(Impl.Shape,__Sync);
+				var v_ = Impl.Shape; return v_ == null ? null : new RPolyShape(v_, __Sync);
 			}
 			set {
 					// The setter only accepts an RPolyShape; any other IPolyShape fails the cast.

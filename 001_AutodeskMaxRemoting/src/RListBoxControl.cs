@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public IArray ItemArray {
 			get {
-				return new RArray(Impl.ItemArray,__Sync);
+				var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 			}
 			set {
 					Impl.ItemArray = (IArray)((RArray)value).Implementation;

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting{
 		public IWindowStream EditStream {
 			get {
 				// Each read wraps the stream anew, so two reads give distinct wrappers.
-				return new RWindowStream(Impl.EditStream,__Sync);
+				var v_ = Impl.EditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set {
 					// The setter accepts only an RWindowStream; any other IWindowStream fails the
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting{
 
 		public IWindowStream MacrorecStream {
 			get {
-				return new RWindowStream(Impl.MacrorecStream,__Sync);
+				var v_ = Impl.MacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set {
 					Impl.MacrorecStream = (IWindowStream)((RWindowStream)value).Implementation;
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting{
 
 		public IWindowStream MiniEditStream {
 			get {
-				return new RWindowStream(Impl.MiniEditStream,__Sync);
+				var v_ = Impl.MiniEditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set {
 					Impl.MiniEditStream = (IWindowStream)((RWindowStream)value).Implementation;
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting{
 
 		public IWindowStream MiniMacrorecStream {
 			get {
-				return new RWindowStream(Impl.MiniMacrorecStream,__Sync);
+				var v_ = Impl.MiniMacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set {
 					Impl.MiniMacrorecStream = (IWindowStream)((RWindowStream)value).Implementation;
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting{
 
 		public IPipe SourcePipe {
 			get {
-				return new RPipe(Impl.SourcePipe,__Sync);
+				var v_ = Impl.SourcePipe; return v_ == null ? null : new RPipe(v_, __Sync);
 			}
 			set {
 					// Only an RPipe is accepted; other IPipe implementations throw on the cast.
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting{
 
 		public IListenerViewWindow Lvw {
 			get {
-				return new RListenerViewWindow(Impl.Lvw,__Sync);
+				var v_ = Impl.Lvw; return v_ == null ? null : new RListenerViewWindow(v_, __Sync);
 			}
 			set {
 					// Only an RListenerViewWindow is accepted; other implementations throw on the

@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public IPoint3 Scale {
 			get {
-				return new RPoint3(Impl.Scale,__Sync);
+				var v_ = Impl.Scale; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set {
 					Impl.Scale = (IPoint3)((RPoint3)value).Implementation;

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// This runs on the calling thread with no Invoke. A fresh proxy is made on every
 				// read, even when the result is null.
-				return new RValueHolderMember(Impl.LoopResult, __Sync);
+				var v_ = Impl.LoopResult; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
 			}
 			set
 			{

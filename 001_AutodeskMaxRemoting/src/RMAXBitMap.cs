@@ -15,12 +15,12 @@ namespace Autodesk.Max.Remoting {
         public IBitmapInfo Bi {
             // Each read builds a new wrapper around the current native value, so two reads give
             // distinct proxy instances.
-            get { return new RBitmapInfo(this.Impl.Bi, this.__Sync); }
+            get { var v_ = this.Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, this.__Sync); }
             // The setter unwraps the proxy, so it accepts only an RBitmapInfo.
             set { this.Impl.Bi = (IBitmapInfo)((RBitmapInfo)value).Implementation; }
         }
         public IBitmap Bm {
-            get { return new RBitmap(this.Impl.Bm, this.__Sync); }
+            get { var v_ = this.Impl.Bm; return v_ == null ? null : new RBitmap(v_, this.__Sync); }
             set { this.Impl.Bm = (IBitmap)((RBitmap)value).Implementation; }
         }
         public ITab<IMotionTracker> Trackers {
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
             set { this.Impl.Trackers = (ITab<IMotionTracker>)((RTab<IMotionTracker>)value).Implementation; }
         }
         public IMotionTracker Dragger {
-            get { return new RMotionTracker(this.Impl.Dragger, this.__Sync); }
+            get { var v_ = this.Impl.Dragger; return v_ == null ? null : new RMotionTracker(v_, this.__Sync); }
             set { this.Impl.Dragger = (IMotionTracker)((RMotionTracker)value).Implementation; }
         }
         public IntPtr MainWindowProc {
@@ -37,11 +37,11 @@ namespace Autodesk.Max.Remoting {
             set { this.Impl.MainWindowProc = value; }
         }
         public IGBuffer Gb {
-            get { return new RGBuffer(this.Impl.Gb, this.__Sync); }
+            get { var v_ = this.Impl.Gb; return v_ == null ? null : new RGBuffer(v_, this.__Sync); }
             set { this.Impl.Gb = (IGBuffer)((RGBuffer)value).Implementation; }
         }
         public IGBufReader Gbr {
-            get { return new RGBufReader(this.Impl.Gbr, this.__Sync); }
+            get { var v_ = this.Impl.Gbr; return v_ == null ? null : new RGBufReader(v_, this.__Sync); }
             set { this.Impl.Gbr = (IGBufReader)((RGBufReader)value).Implementation; }
         }
         public short Flags_ {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
             set { this.Impl.Flags_ = value; }
         }
         public IBitmapNotify BmNotify {
-            get { return new RBitmapNotify(this.Impl.BmNotify, this.__Sync); }
+            get { var v_ = this.Impl.BmNotify; return v_ == null ? null : new RBitmapNotify(v_, this.__Sync); }
             set { this.Impl.BmNotify = (IBitmapNotify)((RBitmapNotify)value).Implementation; }
         }
 

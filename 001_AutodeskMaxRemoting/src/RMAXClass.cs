@@ -12,12 +12,12 @@ namespace Autodesk.Max.Remoting {
         public RMAXClass(IMAXClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {}
 
         public IValue Name {
-            get { return new RValue(this.Impl.Name, this.__Sync); }
+            get { var v_ = this.Impl.Name; return v_ == null ? null : new RValue(v_, this.__Sync); }
             // The setter unwraps the value, so only RValue instances are accepted.
             set { this.Impl.Name = (IValue)((RValue)value).Implementation; }
         }
         public IClass_ID ClassId {
-            get { return new RClass_ID(this.Impl.ClassId, this.__Sync); }
+            get { var v_ = this.Impl.ClassId; return v_ == null ? null : new RClass_ID(v_, this.__Sync); }
             set { this.Impl.ClassId = (IClass_ID)((RClass_ID)value).Implementation; }
         }
         /// <summary>
@@ -25,31 +25,31 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public SClass_ID SclassId { get { return this.Impl.SclassId; } set { this.Impl.SclassId = value; } }
         public IClassDesc Cd {
-            get { return new RClassDesc(this.Impl.Cd, this.__Sync); }
+            get { var v_ = this.Impl.Cd; return v_ == null ? null : new RClassDesc(v_, this.__Sync); }
             set { this.Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
         }
         public IClassDesc2 Cd2 {
-            get { return new RClassDesc2(this.Impl.Cd2, this.__Sync); }
+            get { var v_ = this.Impl.Cd2; return v_ == null ? null : new RClassDesc2(v_, this.__Sync); }
             set { this.Impl.Cd2 = (IClassDesc2)((RClassDesc2)value).Implementation; }
         }
         public short MdFlags { get { return this.Impl.MdFlags; } set { this.Impl.MdFlags = value; } }
         public int NParms { get { return this.Impl.NParms; } set { this.Impl.NParms = value; } }
         public Iparm_desc Parms {
             // The parameter descriptors are wrapped in a new Rparm_desc on each read.
-            get { return new Rparm_desc(this.Impl.Parms, this.__Sync); }
+            get { var v_ = this.Impl.Parms; return v_ == null ? null : new Rparm_desc(v_, this.__Sync); }
             set { this.Impl.Parms = (Iparm_desc)((Rparm_desc)value).Implementation; }
         }
         public IMAXSuperClass Superclass {
-            get { return new RMAXSuperClass(this.Impl.Superclass, this.__Sync); }
+            get { var v_ = this.Impl.Superclass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); }
             set { this.Impl.Superclass = (IMAXSuperClass)((RMAXSuperClass)value).Implementation; }
         }
         public short ParamblockRefNo { get { return this.Impl.ParamblockRefNo; } set { this.Impl.ParamblockRefNo = value; } }
         public IValue Category {
-            get { return new RValue(this.Impl.Category, this.__Sync); }
+            get { var v_ = this.Impl.Category; return v_ == null ? null : new RValue(v_, this.__Sync); }
             set { this.Impl.Category = (IValue)((RValue)value).Implementation; }
         }
         public IHashTable Interfaces {
-            get { return new RHashTable(this.Impl.Interfaces, this.__Sync); }
+            get { var v_ = this.Impl.Interfaces; return v_ == null ? null : new RHashTable(v_, this.__Sync); }
             set { this.Impl.Interfaces = (IHashTable)((RHashTable)value).Implementation; }
         }
 

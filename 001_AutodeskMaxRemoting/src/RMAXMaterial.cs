@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting{
         /// an RMtl and throws InvalidCastException for anything else.
         /// </summary>
         public new IMtl Mat { 
-            get { return new RMtl(Impl.Mat, __Sync); } 
+            get { var v_ = Impl.Mat; return v_ == null ? null : new RMtl(v_, __Sync); } 
             set { Impl.Mat = (global::Autodesk.Max.IMtl)((RMtl)value).Implementation; } 
         }
     }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting{
         /// unwraps it before storing.
         /// </summary>
         public new IModifier Mod { 
-            get { return new RModifier(Impl.Mod, __Sync); } 
+            get { var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync); } 
             set { Impl.Mod = (global::Autodesk.Max.IModifier)((RModifier)value).Implementation; } 
         }
     }

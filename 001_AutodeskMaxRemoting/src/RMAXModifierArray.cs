@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting{
         /// unless given an RMAXNode.
         /// </summary>
         public IMAXNode Node { 
-            get { return new RMAXNode(Impl.Node, __Sync); } 
+            get { var v_ = Impl.Node; return v_ == null ? null : new RMAXNode(v_, __Sync); } 
             set { Impl.Node = (global::Autodesk.Max.IMAXNode)((RMAXNode)value).Implementation; } 
         }
         /// <summary>

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting{
         /// Each read wraps a new RMtlBase; the setter accepts only an RMtlBase and unwraps it.
         /// </summary>
         public new IMtlBase Mtl { 
-            get { return new RMtlBase(Impl.Mtl, __Sync); } 
+            get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtlBase(v_, __Sync); } 
             set { Impl.Mtl = (global::Autodesk.Max.IMtlBase)((RMtlBase)value).Implementation; } 
         }
     }

@@ -18,8 +18,8 @@ namespace Autodesk.Max.Remoting
         /// Both getters wrap without a null check. Each setter accepts only its matching proxy
         /// class, RIParamBlock2 or RParamDef.
         /// </summary>
-        public IIParamBlock2 Pblock { get { return new RIParamBlock2(Impl.Pblock, __Sync); } set { Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; } }
-        public IParamDef Pdef { get { return new RParamDef(Impl.Pdef, __Sync); } set { Impl.Pdef = (IParamDef)((RParamDef)value).Implementation; } }
+        public IIParamBlock2 Pblock { get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; } }
+        public IParamDef Pdef { get { var v_ = Impl.Pdef; return v_ == null ? null : new RParamDef(v_, __Sync); } set { Impl.Pdef = (IParamDef)((RParamDef)value).Implementation; } }
 
         /// <summary>
         /// The call runs on the owning thread when required. A non-null result is wrapped as a

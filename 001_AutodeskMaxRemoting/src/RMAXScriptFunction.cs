@@ -24,14 +24,14 @@ namespace Autodesk.Max.Remoting
         /// Getters build a new proxy on every read, even when the underlying value is null. Setters
         /// require the exact proxy class named in the cast.
         /// </summary>
-        public IValue Keyparms { get { return new RValue(Impl.Keyparms, __Sync); } set { Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
-        public IValue Body { get { return new RValue(Impl.Body, __Sync); } set { Impl.Body = (IValue)((RValue)value).Implementation; } }
-        public IHashTable LocalScope { get { return new RHashTable(Impl.LocalScope, __Sync); } set { Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; } }
+        public IValue Keyparms { get { var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
+        public IValue Body { get { var v_ = Impl.Body; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Body = (IValue)((RValue)value).Implementation; } }
+        public IHashTable LocalScope { get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; } }
         /// <summary>
         /// The delegate is passed through as is, with no proxy or thread marshalling around it.
         /// </summary>
         public GlobalDelegates.Delegate20 CCallableFn { get { return Impl.CCallableFn; } set { Impl.CCallableFn = value; } }
-        public IArray ParamNames { get { return new RArray(Impl.ParamNames, __Sync); } set { Impl.ParamNames = (IArray)((RArray)value).Implementation; } }
-        public IValue Owner { get { return new RValue(Impl.Owner, __Sync); } set { Impl.Owner = (IValue)((RValue)value).Implementation; } }
+        public IArray ParamNames { get { var v_ = Impl.ParamNames; return v_ == null ? null : new RArray(v_, __Sync); } set { Impl.ParamNames = (IArray)((RArray)value).Implementation; } }
+        public IValue Owner { get { var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Owner = (IValue)((RValue)value).Implementation; } }
     }
 }

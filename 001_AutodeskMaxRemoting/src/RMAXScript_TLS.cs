@@ -67,7 +67,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		/// still equal by Equals.
 		/// </summary>
 		public IMAXScript_TLS Next {
-		get { return new RMAXScript_TLS(Impl.Next, __Sync); }
+		get { var v_ = Impl.Next; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
 		// Setters of object-typed fields accept only the matching R proxy: any other
 		// implementation throws InvalidCastException, and null throws NullReferenceException,
 		// because the proxy's Implementation is unwrapped before it is stored.
@@ -75,7 +75,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IMAXScript_TLS Prev {
-		get { return new RMAXScript_TLS(Impl.Prev, __Sync); }
+		get { var v_ = Impl.Prev; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
 		set { Impl.Prev = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
 	}
 	
@@ -97,19 +97,19 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public INewCollectableLinkedListItem LastNewCollectable {
 		// Same pattern as Next: reading wraps the stored item in a new proxy, and writing unwraps
 		// a proxy of the matching type.
-		get { return new RNewCollectableLinkedListItem(Impl.LastNewCollectable, __Sync); }
+		get { var v_ = Impl.LastNewCollectable; return v_ == null ? null : new RNewCollectableLinkedListItem(v_, __Sync); }
 		set { Impl.LastNewCollectable = (INewCollectableLinkedListItem)((RNewCollectableLinkedListItem)value).Implementation; }
 	}
 	
 	public ICharStream CurrentStdout {
 		// The setter needs an RCharStream; a stream from elsewhere cannot be assigned directly.
-		get { return new RCharStream(Impl.CurrentStdout, __Sync); }
+		get { var v_ = Impl.CurrentStdout; return v_ == null ? null : new RCharStream(v_, __Sync); }
 		set { Impl.CurrentStdout = (ICharStream)((RCharStream)value).Implementation; }
 	}
 	
 	public IString UndoLabel {
 		// Only an RString proxy is accepted; its Implementation is what gets stored.
-		get { return new RString(Impl.UndoLabel, __Sync); }
+		get { var v_ = Impl.UndoLabel; return v_ == null ? null : new RString(v_, __Sync); }
 		set { Impl.UndoLabel = (IString)((RString)value).Implementation; }
 	}
 	
@@ -121,27 +121,27 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IValue CurrentFrame {
 		// The IValue fields all take RValue proxies on write and return new RValue wrappers on
 		// read.
-		get { return new RValue(Impl.CurrentFrame, __Sync); }
+		get { var v_ = Impl.CurrentFrame; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentFrame = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentScanFrame {
-		get { return new RValue(Impl.CurrentScanFrame, __Sync); }
+		get { var v_ = Impl.CurrentScanFrame; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentScanFrame = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentLocalsFrame {
-		get { return new RValue(Impl.CurrentLocalsFrame, __Sync); }
+		get { var v_ = Impl.CurrentLocalsFrame; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentLocalsFrame = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentResult {
-		get { return new RValue(Impl.CurrentResult, __Sync); }
+		get { var v_ = Impl.CurrentResult; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentResult = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue LastNewHeapValue {
-		get { return new RValue(Impl.LastNewHeapValue, __Sync); }
+		get { var v_ = Impl.LastNewHeapValue; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.LastNewHeapValue = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -156,12 +156,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IStruct CurrentStruct {
-		get { return new RStruct(Impl.CurrentStruct, __Sync); }
+		get { var v_ = Impl.CurrentStruct; return v_ == null ? null : new RStruct(v_, __Sync); }
 		set { Impl.CurrentStruct = (IStruct)((RStruct)value).Implementation; }
 	}
 	
 	public IValue CurrentContainer {
-		get { return new RValue(Impl.CurrentContainer, __Sync); }
+		get { var v_ = Impl.CurrentContainer; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentContainer = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -171,17 +171,17 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IValue ContainerProp {
-		get { return new RValue(Impl.ContainerProp, __Sync); }
+		get { var v_ = Impl.ContainerProp; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.ContainerProp = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentProp {
-		get { return new RValue(Impl.CurrentProp, __Sync); }
+		get { var v_ = Impl.CurrentProp; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentProp = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue SourceFile {
-		get { return new RValue(Impl.SourceFile, __Sync); }
+		get { var v_ = Impl.SourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.SourceFile = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -219,7 +219,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IValue CurrentLevel {
-		get { return new RValue(Impl.CurrentLevel, __Sync); }
+		get { var v_ = Impl.CurrentLevel; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentLevel = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -234,12 +234,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IValue CurrentCoordsys {
-		get { return new RValue(Impl.CurrentCoordsys, __Sync); }
+		get { var v_ = Impl.CurrentCoordsys; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentCoordsys = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CenterMode {
-		get { return new RValue(Impl.CenterMode, __Sync); }
+		get { var v_ = Impl.CenterMode; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CenterMode = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -259,7 +259,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IMSZipPackage CurrentPkg {
-		get { return new RMSZipPackage(Impl.CurrentPkg, __Sync); }
+		get { var v_ = Impl.CurrentPkg; return v_ == null ? null : new RMSZipPackage(v_, __Sync); }
 		// The setter needs an RMSZipPackage proxy; the getter returns a new one on every read.
 		set { Impl.CurrentPkg = (IMSZipPackage)((RMSZipPackage)value).Implementation; }
 	}
@@ -284,7 +284,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IControl CurrentController {
 		// Only an RControl proxy can be assigned here.
-		get { return new RControl(Impl.CurrentController, __Sync); }
+		get { var v_ = Impl.CurrentController; return v_ == null ? null : new RControl(v_, __Sync); }
 		set { Impl.CurrentController = (IControl)((RControl)value).Implementation; }
 	}
 	
@@ -296,12 +296,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IMAXScriptException CurrentException {
 		// Exception fields take and return proxies of the exact R type, just like the other
 		// object-typed fields.
-		get { return new RMAXScriptException(Impl.CurrentException, __Sync); }
+		get { var v_ = Impl.CurrentException; return v_ == null ? null : new RMAXScriptException(v_, __Sync); }
 		set { Impl.CurrentException = (IMAXScriptException)((RMAXScriptException)value).Implementation; }
 	}
 	
 	public IUnknownSystemException CurrentUnknownSystemException {
-		get { return new RUnknownSystemException(Impl.CurrentUnknownSystemException, __Sync); }
+		get { var v_ = Impl.CurrentUnknownSystemException; return v_ == null ? null : new RUnknownSystemException(v_, __Sync); }
 		set { Impl.CurrentUnknownSystemException = (IUnknownSystemException)((RUnknownSystemException)value).Implementation; }
 	}
 	
@@ -316,7 +316,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IValue ErrSourceFile {
-		get { return new RValue(Impl.ErrSourceFile, __Sync); }
+		get { var v_ = Impl.ErrSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.ErrSourceFile = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -331,7 +331,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 	
 	public IValue CurrentFrameOwner {
-		get { return new RValue(Impl.CurrentFrameOwner, __Sync); }
+		get { var v_ = Impl.CurrentFrameOwner; return v_ == null ? null : new RValue(v_, __Sync); }
 		set { Impl.CurrentFrameOwner = (IValue)((RValue)value).Implementation; }
 	}
 	
@@ -360,7 +360,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IStringStream ResourceValueReader {
 		// Only an RStringStream proxy can be assigned.
-		get { return new RStringStream(Impl.ResourceValueReader, __Sync); }
+		get { var v_ = Impl.ResourceValueReader; return v_ == null ? null : new RStringStream(v_, __Sync); }
 		set { Impl.ResourceValueReader = (IStringStream)((RStringStream)value).Implementation; }
 	}
 	

@@ -28,12 +28,12 @@ namespace Autodesk.Max.Remoting
 		/// The getter wraps without a null check, so a null Name comes back as an RValue around
 		/// null; the setter casts to RValue, so passing a raw IValue or null throws.
 		/// </summary>
-		public IValue Name { get { return new RValue(Impl.Name, __Sync); } set {Impl.Name = (IValue)((RValue)value).Implementation;}}
+		public IValue Name { get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set {Impl.Name = (IValue)((RValue)value).Implementation;}}
 		public SClass_ID SclassId { get { return Impl.SclassId; } set {Impl.SclassId = value;}}
 		/// <summary>
 		/// Same wrapping rule as Name: the setter only accepts an RValue proxy.
 		/// </summary>
-		public IValue Superclass { get { return new RValue(Impl.Superclass, __Sync); } set {Impl.Superclass = (IValue)((RValue)value).Implementation;}}
+		public IValue Superclass { get { var v_ = Impl.Superclass; return v_ == null ? null : new RValue(v_, __Sync); } set {Impl.Superclass = (IValue)((RValue)value).Implementation;}}
 		/// <summary>
 		/// Property accessors read and write the native object directly on the calling thread; only
 		/// NumSuperclasses and the methods below are marshalled.
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The setter accepts only an Rparm_desc proxy, whose Implementation is stored.
 		/// </summary>
-		public Iparm_desc Parms { get { return new Rparm_desc(Impl.Parms, __Sync); } set {Impl.Parms = (Iparm_desc)((Rparm_desc)value).Implementation;}}
+		public Iparm_desc Parms { get { var v_ = Impl.Parms; return v_ == null ? null : new Rparm_desc(v_, __Sync); } set {Impl.Parms = (Iparm_desc)((Rparm_desc)value).Implementation;}}
 		public short NumSuperclasses
 		{
 			get

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 		/// Not marshalled, and the getter wraps even a null Map; the setter requires an RTexmap
 		/// proxy.
 		/// </summary>
-		public ITexmap Map { get { return new RTexmap(Impl.Map, __Sync); } set {Impl.Map = (ITexmap)((RTexmap)value).Implementation;}}
+		public ITexmap Map { get { var v_ = Impl.Map; return v_ == null ? null : new RTexmap(v_, __Sync); } set {Impl.Map = (ITexmap)((RTexmap)value).Implementation;}}
 
 		#endregion
 	}

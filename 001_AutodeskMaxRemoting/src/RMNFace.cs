@@ -102,7 +102,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Each read builds a new RBitArray wrapper around the native array, so two reads are
       // distinct wrapper objects over the same native data.
-      get { return new RBitArray(Impl.Visedg, __Sync); }
+      get { var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
       // The setter casts the incoming value to RBitArray, so any other IBitArray implementation,
       // or null, throws InvalidCastException or NullReferenceException instead of being stored.
       set { Impl.Visedg = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
@@ -110,13 +110,13 @@ public class RMNFace : RFlagUser, IMNFace
 
    public Autodesk.Max.IBitArray Edgsel
    {
-      get { return new RBitArray(Impl.Edgsel, __Sync); }
+      get { var v_ = Impl.Edgsel; return v_ == null ? null : new RBitArray(v_, __Sync); }
       set { Impl.Edgsel = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
    }
 
    public Autodesk.Max.IBitArray Bndedg
    {
-      get { return new RBitArray(Impl.Bndedg, __Sync); }
+      get { var v_ = Impl.Bndedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
       set { Impl.Bndedg = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
    }
 

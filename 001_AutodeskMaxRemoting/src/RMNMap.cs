@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RMNMapFace(Impl.F_, __Sync);
+				var v_ = Impl.F_; return v_ == null ? null : new RMNMapFace(v_, __Sync);
 			}
 			set
 			{
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.V_, __Sync);
+				var v_ = Impl.V_; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{

@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each get builds a new RMNVert around the current native value, so two reads give
                 // two distinct proxy objects.
-                return new RMNVert(this.Impl.V_, this.__Sync);
+                var v_ = this.Impl.V_; return v_ == null ? null : new RMNVert(v_, this.__Sync);
             }
             set
             {
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Wraps a fresh proxy on every read, as V_ does.
-                return new RMNEdge(this.Impl.E_, this.__Sync);
+                var v_ = this.Impl.E_; return v_ == null ? null : new RMNEdge(v_, this.__Sync);
             }
             set
             {
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Wraps a fresh proxy on every read, as V_ does.
-                return new RMNFace(this.Impl.F_, this.__Sync);
+                var v_ = this.Impl.F_; return v_ == null ? null : new RMNFace(v_, this.__Sync);
             }
             set
             {
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Returns a new RPerData wrapper on each read, tied to this mesh's sync object.
-                return new RPerData(this.Impl.Vd, this.__Sync);
+                var v_ = this.Impl.Vd; return v_ == null ? null : new RPerData(v_, this.__Sync);
             }
             set
             {
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Returns a new RBitArray wrapper on each read. Changes made through it affect the
                 // native array that the mesh holds.
-                return new RBitArray(this.Impl.VdSupport, this.__Sync);
+                var v_ = this.Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, this.__Sync);
             }
             set
             {
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Returns a new RPerData wrapper on each read, as Vd does.
-                return new RPerData(this.Impl.Ed, this.__Sync);
+                var v_ = this.Impl.Ed; return v_ == null ? null : new RPerData(v_, this.__Sync);
             }
             set
             {
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Returns a new RBitArray wrapper on each read, as VdSupport does.
-                return new RBitArray(this.Impl.EdSupport, this.__Sync);
+                var v_ = this.Impl.EdSupport; return v_ == null ? null : new RBitArray(v_, this.__Sync);
             }
             set
             {

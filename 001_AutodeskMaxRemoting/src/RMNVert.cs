@@ -20,7 +20,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
   /// </summary>
   public Autodesk.Max.IPoint3 P {
     get {
-      return new Autodesk.Max.Remoting.RPoint3(Impl.P, __Sync);
+      var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
     }
     // The value must be an RPoint3; any other IPoint3, or null, throws on the cast before the
     // point is set.

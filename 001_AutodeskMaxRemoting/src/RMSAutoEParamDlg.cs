@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 	        get { 
 					// The native value is wrapped even when it is null, so the caller gets a
 					// wrapper around null instead of null.
-					return new RSFXParamDlg(Impl.DelegateDlg, __Sync);
+					var v_ = Impl.DelegateDlg; return v_ == null ? null : new RSFXParamDlg(v_, __Sync);
 			} 
 			
 			set 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IMSPlugin Plugin { 
 	        get { 
-					return new RMSPlugin(Impl.Plugin, __Sync);
+					var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, __Sync);
 			} 
 			
 			set 
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IRollout Ro { 
 	        get { 
-					return new RRollout(Impl.Ro, __Sync);
+					var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync);
 			} 
 			
 			set 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 	
 		public ISpecialFX Sfx { 
 	        get { 
-					return new RSpecialFX(Impl.Sfx, __Sync);
+					var v_ = Impl.Sfx; return v_ == null ? null : new RSpecialFX(v_, __Sync);
 			} 
 			
 			set 
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IIRendParams Ip { 
 	        get { 
-					return new RIRendParams(Impl.Ip, __Sync);
+					var v_ = Impl.Ip; return v_ == null ? null : new RIRendParams(v_, __Sync);
 			} 
 			
 			set 

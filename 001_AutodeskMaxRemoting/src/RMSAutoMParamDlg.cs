@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IParamDlg DelegateDlg { 
 	        get { 
-					return new RParamDlg(Impl.DelegateDlg, __Sync);
+					var v_ = Impl.DelegateDlg; return v_ == null ? null : new RParamDlg(v_, __Sync);
 			} 
 			
 			set 
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IMSPlugin Plugin { 
 	        get { 
-					return new RMSPlugin(Impl.Plugin, __Sync);
+					var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, __Sync);
 			} 
 			
 			set 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IRollout Ro { 
 	        get { 
-					return new RRollout(Impl.Ro, __Sync);
+					var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync);
 			} 
 			
 			set 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 	        get { 
 					// Always wraps the value as RReferenceTarget, so callers cannot downcast the
 					// result to a material wrapper.
-					return new RReferenceTarget(Impl.Mtl, __Sync);
+					var v_ = Impl.Mtl; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			} 
 			
 			set 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IIMtlParams Ip { 
 	        get { 
-					return new RIMtlParams(Impl.Ip, __Sync);
+					var v_ = Impl.Ip; return v_ == null ? null : new RIMtlParams(v_, __Sync);
 			} 
 			
 			set 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 	
 		public ITexDADMgr TexDadMgr { 
 	        get { 
-					return new RTexDADMgr(Impl.TexDadMgr, __Sync);
+					var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync);
 			} 
 			
 			set 
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 	
 		public IMtlDADMgr MtlDadMgr { 
 	        get { 
-					return new RMtlDADMgr(Impl.MtlDadMgr, __Sync);
+					var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync);
 			} 
 			
 			set 

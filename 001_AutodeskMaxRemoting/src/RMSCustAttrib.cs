@@ -25,13 +25,13 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     /// setter expects an RIObjParam wrapper and throws InvalidCastException for any other
     /// IIObjParam; passing null throws NullReferenceException.
     /// </summary>
-    public IIObjParam Cip { get { return new RIObjParam(Impl.Cip, __Sync); } set { Impl.Cip = (IIObjParam)((RIObjParam)(object)value).Implementation; } }
+    public IIObjParam Cip { get { var v_ = Impl.Cip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { Impl.Cip = (IIObjParam)((RIObjParam)(object)value).Implementation; } }
 
     /// <summary>
     /// Same rule as Cip: the getter always wraps, even a null result, and the setter accepts only
     /// an RIMtlParams wrapper.
     /// </summary>
-    public IIMtlParams Mip { get { return new RIMtlParams(Impl.Mip, __Sync); } set { Impl.Mip = (IIMtlParams)((RIMtlParams)(object)value).Implementation; } }
+    public IIMtlParams Mip { get { var v_ = Impl.Mip; return v_ == null ? null : new RIMtlParams(v_, __Sync); } set { Impl.Mip = (IIMtlParams)((RIMtlParams)(object)value).Implementation; } }
 
     public string Name_ { get { return Impl.Name_; } set { Impl.Name_ = value; } }
 

@@ -53,7 +53,7 @@ public class RMSCustAttribDef : Proxy, IImplementable, IMSCustAttribDef, System.
     /// DefData is read and written directly, not marshalled. Its setter accepts only RValue
     /// wrappers.
     /// </summary>
-    public IValue DefData { get { return new RValue(Impl.DefData, __Sync); } set { Impl.DefData = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue DefData { get { var v_ = Impl.DefData; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.DefData = (IValue)((RValue)(object)value).Implementation; } }
 
     public string Source { get { return Impl.Source; } set { Impl.Source = value; } }
 

@@ -17,6 +17,6 @@ public class RMSDisplayFilterCallback : RDisplayFilterCallback, IMSDisplayFilter
 
     public char[] Dname { get { return Impl.Dname; } }
 
-    public IValue DisplayFiltersFns { get { return new RValue(Impl.DisplayFiltersFns, __Sync); } set { Impl.DisplayFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue DisplayFiltersFns { get { var v_ = Impl.DisplayFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.DisplayFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
 }
 }

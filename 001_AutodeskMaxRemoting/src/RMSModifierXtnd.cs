@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	        get { 
 					// Read without marshalling, and wrapped as a plain RModifier whatever its
 					// runtime type.
-					return new RModifier(Impl.Delegate, __Sync);
+					var v_ = Impl.Delegate; return v_ == null ? null : new RModifier(v_, __Sync);
 			} 
 			
 			set 

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	        get { 
 					// Read on the calling thread, and always wrapped as RMtl, even when the value
 					// is null.
-					return new RMtl(Impl.Delegate, __Sync);
+					var v_ = Impl.Delegate; return v_ == null ? null : new RMtl(v_, __Sync);
 			} 
 			
 			set 

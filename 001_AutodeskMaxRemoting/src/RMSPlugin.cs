@@ -27,7 +27,7 @@ IMSPlugin
         {
             get
             {
-                return (IValue) new RValue(Impl.Locals, __Sync);
+                var v_ = Impl.Locals; return v_ == null ? null : (IValue) new RValue(v_, __Sync);
             }
             set
             {
@@ -75,7 +75,7 @@ IMSPlugin
         {
             get
             {
-                return (IReferenceTarget) new RReferenceTarget(Impl.Ref, __Sync);
+                var v_ = Impl.Ref; return v_ == null ? null : (IReferenceTarget) new RReferenceTarget(v_, __Sync);
             }
             set
             {
@@ -107,7 +107,7 @@ IMSPlugin
         {
             get
             {
-                return (IILoad) new RILoad(Impl.Iload, __Sync);
+                var v_ = Impl.Iload; return v_ == null ? null : (IILoad) new RILoad(v_, __Sync);
             }
             set
             {

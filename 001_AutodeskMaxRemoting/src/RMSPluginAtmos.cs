@@ -26,7 +26,7 @@ IMSPluginAtmos
         {
             get
             {
-                return (IMSAutoEParamDlg) new RMSAutoEParamDlg(Impl.MasterFXDlg, __Sync);
+                var v_ = Impl.MasterFXDlg; return v_ == null ? null : (IMSAutoEParamDlg) new RMSAutoEParamDlg(v_, __Sync);
             }
             set
             {

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public IMSPlugin Plugin {
             get {
-                return new RMSPlugin(Impl.Plugin, this.__Sync);
+                var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, this.__Sync);
             }
             // The setter accepts only an RMSPlugin. Any other IMSPlugin implementation fails the
             // cast with InvalidCastException. Unlike the other members, this property does not
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public IReferenceTarget BaseObj {
             get {
-                return new RReferenceTarget(Impl.BaseObj, this.__Sync);
+                var v_ = Impl.BaseObj; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
             set {
                 Impl.BaseObj = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation;

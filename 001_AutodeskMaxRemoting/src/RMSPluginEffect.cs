@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         public IMSAutoEParamDlg MasterFXDlg {
-            get { return new RMSAutoEParamDlg(Impl.MasterFXDlg, __Sync); }
+            get { var v_ = Impl.MasterFXDlg; return v_ == null ? null : new RMSAutoEParamDlg(v_, __Sync); }
             // The value must be an RMSAutoEParamDlg, or the cast throws; the underlying dialog is
             // stored, not the wrapper.
             set { Impl.MasterFXDlg = (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation; }

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A new wrapper is built on every read, so two reads give two distinct wrapper
                 // instances around the same object.
-                return new RIObjParam(this.Impl.Ip, this.__Sync);
+                var v_ = this.Impl.Ip; return v_ == null ? null : new RIObjParam(v_, this.__Sync);
             }
             set
             {

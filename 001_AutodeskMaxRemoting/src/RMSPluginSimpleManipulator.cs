@@ -36,7 +36,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
                 
         // The result is wrapped with no null check, so a null inner value comes back as a proxy
         // around null rather than as null.
-        get { return new RIObjParam(Impl.Ip, __Sync); }
+        get { var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); }
         
         
         

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Each read builds a fresh proxy, so two reads never return the same reference.
-                return new RIObjParam(Impl.Ip_, __Sync);
+                var v_ = Impl.Ip_; return v_ == null ? null : new RIObjParam(v_, __Sync);
             }
             set
             {
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RMatrix3Value(Impl.Transform, __Sync);
+                var v_ = Impl.Transform; return v_ == null ? null : new RMatrix3Value(v_, __Sync);
             }
             set
             {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RMatrix3Value(Impl.InverseTransform, __Sync);
+                var v_ = Impl.InverseTransform; return v_ == null ? null : new RMatrix3Value(v_, __Sync);
             }
             set
             {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3Value(Impl.Min, __Sync);
+                var v_ = Impl.Min; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
             {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3Value(Impl.Max, __Sync);
+                var v_ = Impl.Max; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
             {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3Value(Impl.Center, __Sync);
+                var v_ = Impl.Center; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
             {
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3Value(Impl.Extent, __Sync);
+                var v_ = Impl.Extent; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
             {
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RBox3Value(Impl.Bbox, __Sync);
+                var v_ = Impl.Bbox; return v_ == null ? null : new RBox3Value(v_, __Sync);
             }
             set
             {

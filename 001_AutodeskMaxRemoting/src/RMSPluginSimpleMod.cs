@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
 				// A new wrapper is made on every read, so two reads give two distinct wrapper
 				// objects around the same native value. A null native value is wrapped as well,
 				// since this getter has no null check, unlike the methods below.
-				return new RIObjParam(Impl.Ip, __Sync);
+				var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			set
 			{
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3Value(Impl.Vec, __Sync);
+				var v_ = Impl.Vec; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
 			{
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3Value(Impl.Extent, __Sync);
+				var v_ = Impl.Extent; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
 			{
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3Value(Impl.Min, __Sync);
+				var v_ = Impl.Min; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
 			{
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3Value(Impl.Max, __Sync);
+				var v_ = Impl.Max; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
 			{
@@ -348,7 +348,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3Value(Impl.Center, __Sync);
+				var v_ = Impl.Center; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
 			{
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.LastIn, __Sync);
+				var v_ = Impl.LastIn; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -403,7 +403,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.LastOut, __Sync);
+				var v_ = Impl.LastOut; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
       {
          get
          {
-            return new Autodesk.Max.Remoting.RIObjParam(Impl.Ip, __Sync);
+            var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RIObjParam(v_, __Sync);
          }
          set
          {

@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Each read builds a new wrapper around the current value, so two reads return
 				// different wrapper instances.
-				return new RIRendParams(this.Impl.Ip, this.__Sync);
+				var v_ = this.Impl.Ip; return v_ == null ? null : new RIRendParams(v_, this.__Sync);
 			}
 			set
 			{

@@ -34,12 +34,12 @@ namespace Autodesk.Max.Remoting
         /// setter casts the value to RInterface, so it accepts only a remoting proxy, not a raw
         /// native interface.
         /// </summary>
-        public Autodesk.Max.IInterface Ip { get { return new Autodesk.Max.Remoting.RInterface(Impl.Ip, this.__Sync); } set { Impl.Ip = (Autodesk.Max.IInterface)((Autodesk.Max.Remoting.RInterface)value).Implementation; } }
+        public Autodesk.Max.IInterface Ip { get { var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } set { Impl.Ip = (Autodesk.Max.IInterface)((Autodesk.Max.Remoting.RInterface)value).Implementation; } }
         /// <summary>
         /// Same shape as Ip: direct access with no marshalling, a fresh RITVUtility on each read,
         /// and a setter that requires an RITVUtility proxy.
         /// </summary>
-        public Autodesk.Max.IITVUtility Iu { get { return new Autodesk.Max.Remoting.RITVUtility(Impl.Iu, this.__Sync); } set { Impl.Iu = (Autodesk.Max.IITVUtility)((Autodesk.Max.Remoting.RITVUtility)value).Implementation; } }
+        public Autodesk.Max.IITVUtility Iu { get { var v_ = Impl.Iu; return v_ == null ? null : new Autodesk.Max.Remoting.RITVUtility(v_, this.__Sync); } set { Impl.Iu = (Autodesk.Max.IITVUtility)((Autodesk.Max.Remoting.RITVUtility)value).Implementation; } }
 
         //
         // Method wrappers for class MSPlugin
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
         // Method wrappers for class Value
         //
 
-        Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { return new Autodesk.Max.Remoting.RValueMetaClass(Impl.Tag, this.__Sync); } set { Impl.Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; } }
+        Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, this.__Sync); } set { Impl.Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; } }
 
         /// <summary>
         /// The metaclass is unwrapped before the check, so comparison happens between native
@@ -912,8 +912,8 @@ namespace Autodesk.Max.Remoting
         // Method wrappers for class Collectable
         //
 
-        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { return new Autodesk.Max.Remoting.RCollectable(Impl.Next, this.__Sync); } set { Impl.Next = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
-        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { return new Autodesk.Max.Remoting.RCollectable(Impl.Prev, this.__Sync); } set { Impl.Prev = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
+        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { Impl.Next = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
+        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { Impl.Prev = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
         /// <summary>
         /// Byte and short flag fields pass straight through to Impl with no thread hop.
         /// </summary>

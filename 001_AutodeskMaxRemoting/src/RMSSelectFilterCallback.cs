@@ -17,6 +17,6 @@ public class RMSSelectFilterCallback : RSelectFilterCallback, IMSSelectFilterCal
 
     public char[] Dname { get { return Impl.Dname; } }
 
-    public IValue SelectFiltersFns { get { return new RValue(Impl.SelectFiltersFns, __Sync); } set { Impl.SelectFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue SelectFiltersFns { get { var v_ = Impl.SelectFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.SelectFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
 }
 }

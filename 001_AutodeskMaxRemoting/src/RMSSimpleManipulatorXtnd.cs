@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		public ISimpleManipulator Delegate {
 			// Each read builds a new RSimpleManipulator around the native delegate, so two reads
 			// give different wrapper instances over the same object.
-			get { return new RSimpleManipulator(Impl.Delegate, __Sync); }
+			get { var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleManipulator(v_, __Sync); }
 			// The setter unwraps to the native object, so the value must be an RSimpleManipulator;
 			// any other ISimpleManipulator fails the cast with InvalidCastException, and null
 			// fails with NullReferenceException.

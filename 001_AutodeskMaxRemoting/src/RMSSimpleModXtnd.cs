@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public ISimpleMod Delegate {
 			// A new wrapper is made on every read, and it shares this proxy's synchronizer.
-			get { return new RSimpleMod(Impl.Delegate, __Sync); }
+			get { var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleMod(v_, __Sync); }
 			// The value must be an RSimpleMod so that its native object can be stored. Another
 			// implementation throws InvalidCastException and null throws NullReferenceException.
 			set { Impl.Delegate = (ISimpleMod)((RSimpleMod)(object)value).Implementation; }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 		public ISimpleObject Delegate {
 			// Each read wraps the native delegate anew, so compare the results with Equals and not
 			// by reference.
-			get { return new RSimpleObject(Impl.Delegate, __Sync); }
+			get { var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleObject(v_, __Sync); }
 			// Only an RSimpleObject can be assigned, because the native object is taken from it.
 			// Null or a foreign type throws.
 			set { Impl.Delegate = (ISimpleObject)((RSimpleObject)(object)value).Implementation; }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		/// Passes the wrapped texmap delegate through without any marshalling of its own.
 		/// </summary>
 		public ITexmap Delegate {
-			get { return new RTexmap(Impl.Delegate, __Sync); }
+			get { var v_ = Impl.Delegate; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The value must be an RTexmap, since its Implementation is what gets stored natively.
 			// Null throws.
 			set { Impl.Delegate = (ITexmap)((RTexmap)(object)value).Implementation; }

@@ -28,7 +28,7 @@ public class RMSZipPackage : RValue, IMSZipPackage, IValue, ICollectable, System
     /// <summary>
     /// Read-only, and wrapped on each access, so every call returns a new wrapper object.
     /// </summary>
-    public Autodesk.Max.ITabMZPExtraction Extractions { get { return new RTabMZPExtraction(Impl.Extractions, __Sync); } }
+    public Autodesk.Max.ITabMZPExtraction Extractions { get { var v_ = Impl.Extractions; return v_ == null ? null : new RTabMZPExtraction(v_, __Sync); } }
 
     public Autodesk.Max.MSZipPackage.clear_modes ClearMode { get { return Impl.ClearMode; } set { Impl.ClearMode = value; } }
 

@@ -20,7 +20,7 @@ public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileD
     /// <summary>
     /// The setter accepts only an RDropType wrapper and is not marshalled.
     /// </summary>
-    public IDropType DropFileType { get { return new RDropType(Impl.DropFileType, __Sync); } set { Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
+    public IDropType DropFileType { get { var v_ = Impl.DropFileType; return v_ == null ? null : new RDropType(v_, __Sync); } set { Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
 
     bool Autodesk.Max.IFileDropType.CheckDropType(string filename)
     {

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IPoint3 Spinaxis
         {
-            get { return new RPoint3(Impl.Spinaxis, __Sync); }
+            get { var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { Impl.Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
         }
 

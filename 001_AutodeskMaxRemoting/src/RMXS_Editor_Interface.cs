@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read builds a new proxy, so compare results with Equals rather than by
                 // reference.
-                return new REditor_Interface(this.Impl.EditorInterfaceInstance, this.__Sync);
+                var v_ = this.Impl.EditorInterfaceInstance; return v_ == null ? null : new REditor_Interface(v_, this.__Sync);
             }
             set
             {
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Each read returns a fresh wrapper that shares this proxy's sync object.
-                return new RMXSEditor_Interface3(this.Impl.MXSEditorInterfaceInstance, this.__Sync);
+                var v_ = this.Impl.MXSEditorInterfaceInstance; return v_ == null ? null : new RMXSEditor_Interface3(v_, this.__Sync);
             }
             set
             {

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Unlike ActionItem_, this does no null check, so a null item still comes back
 				// wrapped in a proxy.
-				return new RActionItem(Impl.ActionItem, __Sync);
+				var v_ = Impl.ActionItem; return v_ == null ? null : new RActionItem(v_, __Sync);
 			}
 			set
 			{

@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Unlike the methods above, this getter and the setter below read and write the
                 // implementation directly on the calling thread, without InvokeRequired or Invoke.
-                return new RManipulator(this.Impl.MpManip, this.__Sync);
+                var v_ = this.Impl.MpManip; return v_ == null ? null : new RManipulator(v_, this.__Sync);
             }
             set
             {
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Read directly on the calling thread, and always wrapped in a new RValue, even
                 // when the implementation returns null.
-                return new RValue(this.Impl.Map, this.__Sync);
+                var v_ = this.Impl.Map; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
             set
             {
@@ -783,7 +783,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read builds a new RICustButton around the implementation's button, without
                 // marshalling to the owning thread.
-                return new RICustButton(this.Impl.Btn, this.__Sync);
+                var v_ = this.Impl.Btn; return v_ == null ? null : new RICustButton(v_, this.__Sync);
             }
             set
             {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 M {
 			// Unlike the other members, M is read and written without thread routing. Each read
 			// wraps the matrix in a new RMatrix3, even when it is null.
-			get { return new RMatrix3(Impl.M, __Sync); }
+			get { var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The setter accepts only an RMatrix3; any other IMatrix3 throws InvalidCastException,
 			// and null throws NullReferenceException.
 			set { Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read builds a new RColor, so two reads return distinct proxy instances that
                 // still compare by their implementation.
-                return new RColor(Impl.MTitleBarBackgroundColor, __Sync);
+                var v_ = Impl.MTitleBarBackgroundColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MTitleBarTextColor, __Sync);
+                var v_ = Impl.MTitleBarTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MItemBackgroundColor, __Sync);
+                var v_ = Impl.MItemBackgroundColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MItemTextColor, __Sync);
+                var v_ = Impl.MItemTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MLastExecutedItemTextColor, __Sync);
+                var v_ = Impl.MLastExecutedItemTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MHighlightedItemBackgroundColor, __Sync);
+                var v_ = Impl.MHighlightedItemBackgroundColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MHighlightedItemTextColor, __Sync);
+                var v_ = Impl.MHighlightedItemTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MBorderColor, __Sync);
+                var v_ = Impl.MBorderColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MDisabledShadowColor, __Sync);
+                var v_ = Impl.MDisabledShadowColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RColor(Impl.MDisabledHighlightColor, __Sync);
+                var v_ = Impl.MDisabledHighlightColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Wraps the result in a new RValue on every read, sharing this proxy's sync
                 // object.
-                return new RValue(Impl.Name, __Sync);
+                var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
             {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RValue(Impl.Caption, __Sync);
+                var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
             {
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RValue(Impl.FltFn, __Sync);
+                var v_ = Impl.FltFn; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
             {
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RValue(Impl.Keyparms, __Sync);
+                var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
             {
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Always wraps, so the result is never null even when the underlying Menu is.
-                return new RRCMenu(Impl.Menu, __Sync);
+                var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync);
             }
             set
             {

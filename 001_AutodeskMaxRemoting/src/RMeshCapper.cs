@@ -88,7 +88,7 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
         get
         {
             // Each read makes a new proxy, so repeated reads give distinct but equal instances.
-            return new RMeshCapPoly( Impl.Polys, __Sync );
+            var v_ = Impl.Polys; return v_ == null ? null : new RMeshCapPoly(v_, __Sync);
         }
 
         set

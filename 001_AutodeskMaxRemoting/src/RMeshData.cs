@@ -100,7 +100,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         {
-            return new RGWFace( Impl.Faces, __Sync );
+            var v_ = Impl.Faces; return v_ == null ? null : new RGWFace(v_, __Sync);
         }
 
         set
@@ -194,7 +194,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
         get
         {
             // Each read wraps the returned point in a new RPoint3 proxy.
-            return new RPoint3( Impl.Xyz, __Sync );
+            var v_ = Impl.Xyz; return v_ == null ? null : new RPoint3(v_, __Sync);
         }
 
         set
@@ -222,7 +222,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         {
-            return new RPoint3( Impl.Nor, __Sync );
+            var v_ = Impl.Nor; return v_ == null ? null : new RPoint3(v_, __Sync);
         }
 
         set
@@ -248,7 +248,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         {
-            return new RPoint3( Impl.FaceNor, __Sync );
+            var v_ = Impl.FaceNor; return v_ == null ? null : new RPoint3(v_, __Sync);
         }
 
         set
@@ -312,7 +312,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
         get
         {
             // A new RMaterial is made on every read, even when the implementation returns null.
-            return new RMaterial( Impl.MtlArray, __Sync );
+            var v_ = Impl.MtlArray; return v_ == null ? null : new RMaterial(v_, __Sync);
         }
 
         set
@@ -340,7 +340,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
         {
             // Each read wraps the bit array in a new RBitArray; the setter needs an RBitArray and
             // unwraps it.
-            return new RBitArray( Impl.FaceSel, __Sync );
+            var v_ = Impl.FaceSel; return v_ == null ? null : new RBitArray(v_, __Sync);
         }
 
         set
@@ -353,7 +353,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         {
-            return new RBitArray( Impl.EdgeSel, __Sync );
+            var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync);
         }
 
         set

@@ -1821,7 +1821,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.VDelete_, __Sync);
+        var v_ = Impl.VDelete_; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1876,7 +1876,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.FDelete_, __Sync);
+        var v_ = Impl.FDelete_; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1887,7 +1887,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.Vsel, __Sync);
+        var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1898,7 +1898,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.Esel, __Sync);
+        var v_ = Impl.Esel; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1909,7 +1909,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.Fsel, __Sync);
+        var v_ = Impl.Fsel; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1920,7 +1920,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.Vhide, __Sync);
+        var v_ = Impl.Vhide; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1935,7 +1935,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RMapDelta (Impl.Map_, __Sync);
+        var v_ = Impl.Map_; return v_ == null ? null : new RMapDelta(v_, __Sync);
       }
       set
       {
@@ -1946,7 +1946,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.MapSupport_, __Sync);
+        var v_ = Impl.MapSupport_; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {
@@ -1960,7 +1960,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RVDataDelta (Impl.Vd, __Sync);
+        var v_ = Impl.Vd; return v_ == null ? null : new RVDataDelta(v_, __Sync);
       }
       set
       {
@@ -1971,7 +1971,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBitArray (Impl.VdSupport, __Sync);
+        var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
       {

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
       get {
         // Every read builds a new RGWFace around the current value, so two reads are different
         // proxies.
-        return new Autodesk.Max.Remoting.RGWFace(Impl.Faces, this.__Sync);
+        var v_ = Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
       set{
         // value must be an RGWFace. Any other IGWFace throws InvalidCastException, and null throws
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IPoint3 FaceNor{
       get {
-        return new Autodesk.Max.Remoting.RPoint3(Impl.FaceNor, this.__Sync);
+        var v_ = Impl.FaceNor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{
         // Same rule as Faces: only an RPoint3 is accepted, and its implementation is stored.
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IGWFace NorFaces{
       get {
-        return new Autodesk.Max.Remoting.RGWFace(Impl.NorFaces, this.__Sync);
+        var v_ = Impl.NorFaces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
       set{
         Impl.NorFaces = (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IBitArray FaceSel{
       get {
-        return new Autodesk.Max.Remoting.RBitArray(Impl.FaceSel, this.__Sync);
+        var v_ = Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
       set{
         Impl.FaceSel = (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IBitArray EdgeSel{
       get {
-        return new Autodesk.Max.Remoting.RBitArray(Impl.EdgeSel, this.__Sync);
+        var v_ = Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
       set{
         Impl.EdgeSel = (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IPoint3 Xyz{
       get {
-        return new Autodesk.Max.Remoting.RPoint3(Impl.Xyz, this.__Sync);
+        var v_ = Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{
         Impl.Xyz = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IPoint3 Nor{
       get {
-        return new Autodesk.Max.Remoting.RPoint3(Impl.Nor, this.__Sync);
+        var v_ = Impl.Nor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{
         Impl.Nor = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IMaterial MtlArray{
       get {
-        return new Autodesk.Max.Remoting.RMaterial(Impl.MtlArray, this.__Sync);
+        var v_ = Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync);
       }
       set{
         // Only an RMaterial is accepted, and the native material behind it is what gets stored.

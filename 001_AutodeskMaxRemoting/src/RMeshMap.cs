@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.IPoint3 Tv{
       get {
-        return new Autodesk.Max.Remoting.RPoint3(Impl.Tv, this.__Sync);
+        var v_ = Impl.Tv; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{
         Impl.Tv = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
     }
     public Autodesk.Max.ITVFace Tf{
       get {
-        return new Autodesk.Max.Remoting.RTVFace(Impl.Tf, this.__Sync);
+        var v_ = Impl.Tf; return v_ == null ? null : new Autodesk.Max.Remoting.RTVFace(v_, this.__Sync);
       }
       set{
         Impl.Tf = (ITVFace)((Autodesk.Max.Remoting.RTVFace)value).Implementation;

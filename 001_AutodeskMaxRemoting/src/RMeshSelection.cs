@@ -17,12 +17,12 @@ namespace Autodesk.Max.Remoting
 		/// calling thread. The Owner setter requires an RMAXWrapper; any other implementation
 		/// throws on the cast.
 		/// </summary>
-		public Autodesk.Max.IMAXWrapper Owner { get { return new RMAXWrapper(Impl.Owner, __Sync); } set { Impl.Owner = (IMAXWrapper)((RMAXWrapper)value).Implementation; } }
+		public Autodesk.Max.IMAXWrapper Owner { get { var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { Impl.Owner = (IMAXWrapper)((RMAXWrapper)value).Implementation; } }
 		public byte SelType { get { return Impl.SelType; } set { Impl.SelType = value; } }
 		/// <summary>
 		/// The Vsel setter accepts only an RBitArray and stores its unwrapped implementation.
 		/// </summary>
-		public IBitArray Vsel { get { return new RBitArray(Impl.Vsel, __Sync); } set { Impl.Vsel = (IBitArray)((RBitArray)value).Implementation; } }
+		public IBitArray Vsel { get { var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.Vsel = (IBitArray)((RBitArray)value).Implementation; } }
 		public int Index { get { return Impl.Index; } set { Impl.Index = value; } }
 		public string NssName { get { return Impl.NssName; } set { Impl.NssName = value; } }
 		private delegate IMeshSelection NewSelHandler(Autodesk.Max.IMAXWrapper own, byte stype, int indx);

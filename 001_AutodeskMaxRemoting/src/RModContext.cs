@@ -14,19 +14,19 @@ namespace Autodesk.Max.Remoting {
 
 		public IMatrix3 Tm { get { 
 			// A null native matrix is still wrapped, so callers never see null here.
-			return new RMatrix3(Impl.Tm, __Sync); }
+			var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 		set { 
 			// The setter requires an RMatrix3; any other implementation or null throws on the cast
 			// or dereference.
 			Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
 		} }
 		public IBox3 Box { get { 
-			return new RBox3(Impl.Box, __Sync); }
+			var v_ = Impl.Box; return v_ == null ? null : new RBox3(v_, __Sync); }
 		set { 
 			Impl.Box = (IBox3)((RBox3)value).Implementation;
 		} }
 		public ILocalModData LocalData { get { 
-			return new RLocalModData(Impl.LocalData, __Sync); }
+			var v_ = Impl.LocalData; return v_ == null ? null : new RLocalModData(v_, __Sync); }
 		set { 
 			Impl.LocalData = (ILocalModData)((RLocalModData)value).Implementation;
 		} }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         {
             // The bitmap is wrapped anew on every read, with the same synchroniser as this
             // tracker.
-            get { return new RMAXBitMap(Impl.Mbm, base.__Sync); }
+            get { var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, base.__Sync); }
             // Only an RMAXBitMap proxy can be assigned, because its native bitmap is taken and
             // stored.
             set { Impl.Mbm = (Autodesk.Max.IMAXBitMap)(value as RMAXBitMap).Implementation; }
@@ -494,24 +494,24 @@ namespace Autodesk.Max.Remoting
         public RMouseTool(Autodesk.Max.IMouseTool impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
         public new Autodesk.Max.IValue Name
         {
-            get { return new RValue(Impl.Name, base.__Sync); }
+            get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, base.__Sync); }
             // Name hides the base member with new so it returns the script value wrapped for this
             // tool. A value written here must be an RValue, because its native object is stored.
             set { Impl.Name = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public new Autodesk.Max.IHashTable LocalScope
         {
-            get { return new RHashTable(Impl.LocalScope, base.__Sync); }
+            get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
             set { Impl.LocalScope = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
         }
         public Autodesk.Max.IValue Locals
         {
-            get { return new RValue(Impl.Locals, base.__Sync); }
+            get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, base.__Sync); }
             set { Impl.Locals = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public Autodesk.Max.IValue LocalInits
         {
-            get { return new RValue(Impl.LocalInits, base.__Sync); }
+            get { var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, base.__Sync); }
             set { Impl.LocalInits = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public int LocalCount
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
         }
         public new Autodesk.Max.IHashTable Handlers
         {
-            get { return new RHashTable(Impl.Handlers, base.__Sync); }
+            get { var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
             set { Impl.Handlers = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
         }
         public short Flags_
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Remoting
         }
         public Autodesk.Max.IValue Prompt
         {
-            get { return new RValue(Impl.Prompt, base.__Sync); }
+            get { var v_ = Impl.Prompt; return v_ == null ? null : new RValue(v_, base.__Sync); }
             set { Impl.Prompt = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public bool InitValues
@@ -558,16 +558,16 @@ namespace Autodesk.Max.Remoting
         {
             // Cmdmode can only be read; the command mode belongs to the tool and is wrapped anew
             // on each read.
-            get { return new RMouseToolCommandMode(Impl.Cmdmode, base.__Sync); }
+            get { var v_ = Impl.Cmdmode; return v_ == null ? null : new RMouseToolCommandMode(v_, base.__Sync); }
         }
         public Autodesk.Max.IValue Result
         {
-            get { return new RValue(Impl.Result, base.__Sync); }
+            get { var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, base.__Sync); }
             set { Impl.Result = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public Autodesk.Max.IValue SnapMode
         {
-            get { return new RValue(Impl.SnapMode, base.__Sync); }
+            get { var v_ = Impl.SnapMode; return v_ == null ? null : new RValue(v_, base.__Sync); }
             set { Impl.SnapMode = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         new private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
@@ -622,24 +622,24 @@ namespace Autodesk.Max.Remoting
         public RMouseToolCallBack(Autodesk.Max.IMouseToolCallBack impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
         public Autodesk.Max.IMouseTool Tool
         {
-            get { return new RMouseTool(Impl.Tool, base.__Sync); }
+            get { var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, base.__Sync); }
             // The incoming tool must be an RMouseTool, because its native object is taken from
             // that proxy before it is stored.
             set { Impl.Tool = (Autodesk.Max.IMouseTool)(value as RMouseTool).Implementation; }
         }
         public Autodesk.Max.IIPoint2 LastMp
         {
-            get { return new RIPoint2(Impl.LastMp, base.__Sync); }
+            get { var v_ = Impl.LastMp; return v_ == null ? null : new RIPoint2(v_, base.__Sync); }
             set { Impl.LastMp = (Autodesk.Max.IIPoint2)(value as RIPoint2).Implementation; }
         }
         public Autodesk.Max.IPoint3 LastWp
         {
-            get { return new RPoint3(Impl.LastWp, base.__Sync); }
+            get { var v_ = Impl.LastWp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
             set { Impl.LastWp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
         }
         public Autodesk.Max.IPoint3 LastCpp
         {
-            get { return new RPoint3(Impl.LastCpp, base.__Sync); }
+            get { var v_ = Impl.LastCpp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
             set { Impl.LastCpp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
         }
     }
@@ -664,7 +664,7 @@ namespace Autodesk.Max.Remoting
         {
             // The callback is wrapped on every read, so callers always get a proxy bound to the
             // same synchroniser as this mode.
-            get { return new RMouseToolCallBack(Impl.Proc, base.__Sync); }
+            get { var v_ = Impl.Proc; return v_ == null ? null : new RMouseToolCallBack(v_, base.__Sync); }
         }
         public bool Active
         {

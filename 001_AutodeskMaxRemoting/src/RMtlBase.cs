@@ -509,7 +509,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Each read builds a new RQuat around the current native value.
-                return new RQuat(Impl.MeditRotate, __Sync);
+                var v_ = Impl.MeditRotate; return v_ == null ? null : new RQuat(v_, __Sync);
             }
             set
             {

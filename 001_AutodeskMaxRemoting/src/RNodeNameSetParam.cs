@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         ///          Node of the rename.
         ///          </summary>
         public Autodesk.Max.IINode Node  {
-            get { return new RINode(Impl.Node,__Sync);}
+            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
             set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting  {
 			get {
 				// Unlike the other members, this runs on the calling thread with no marshalling,
 				// and wraps the note even when it is null.
-				return new RNoteTrack(Impl.Note, __Sync);
+				var v_ = Impl.Note; return v_ == null ? null : new RNoteTrack(v_, __Sync);
 			}
 			set {
 				// The value must be an RNoteTrack; another type throws InvalidCastException, and

@@ -63,13 +63,13 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 		public IAnimatable MOwner {
 		// Every read returns a new RAnimatable; compare results with Equals, not reference
 		// equality.
-		get { return new RAnimatable(Impl.MOwner, __Sync); }
+		get { var v_ = Impl.MOwner; return v_ == null ? null : new RAnimatable(v_, __Sync); }
 		// Only an RAnimatable can be assigned; other implementations and null throw.
 		set { Impl.MOwner = (IAnimatable)((RAnimatable)value).Implementation; }
 	}
 	
 	public IAnimatable MCustomAttribute {
-		get { return new RAnimatable(Impl.MCustomAttribute, __Sync); }
+		get { var v_ = Impl.MCustomAttribute; return v_ == null ? null : new RAnimatable(v_, __Sync); }
 		set { Impl.MCustomAttribute = (IAnimatable)((RAnimatable)value).Implementation; }
 	}
 	

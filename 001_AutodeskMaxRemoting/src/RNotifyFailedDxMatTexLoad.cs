@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IMtl Mtl  {
             // Each read wraps the material in a new RMtl.
-            get { return new RMtl(Impl.Mtl,__Sync);}
+            get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync);}
             // Only an RMtl is accepted; any other IMtl throws on the cast.
             set { Impl.Mtl = (Autodesk.Max.IMtl)((RMtl)((object)value)).Implementation;}
         }

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         ///          Node of the modifier.
         ///          </summary>
         public Autodesk.Max.IINode Node  {
-            get { return new RINode(Impl.Node,__Sync);}
+            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
             set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IModifier Mod  {
             // Each read wraps the modifier in a new RModifier.
-            get { return new RModifier(Impl.Mod,__Sync);}
+            get { var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync);}
             set { Impl.Mod = (Autodesk.Max.IModifier)((RModifier)((object)value)).Implementation;}
         }
         
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IModContext Mc  {
             // The setter takes only an RModContext.
-            get { return new RModContext(Impl.Mc,__Sync);}
+            get { var v_ = Impl.Mc; return v_ == null ? null : new RModContext(v_, __Sync);}
             set { Impl.Mc = (Autodesk.Max.IModContext)((RModContext)((object)value)).Implementation;}
         }
         

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IINodeTab OrigNodes  {
             // The list comes back wrapped in a new RINodeTab on each read.
-            get { return new RINodeTab(Impl.OrigNodes,__Sync);}
+            get { var v_ = Impl.OrigNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
             set { Impl.OrigNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
         }
         
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         ///          The list of cloned nodes. The array is zero based.
         ///          </summary>
         public Autodesk.Max.IINodeTab ClonedNodes  {
-            get { return new RINodeTab(Impl.ClonedNodes,__Sync);}
+            get { var v_ = Impl.ClonedNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
             set { Impl.ClonedNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
         }
         

@@ -62,23 +62,23 @@ public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_Fr
 	#region INotifyPreEval_FrameInfo
 		public IView View {
 		// A new RView is made on every read, so compare results with Equals.
-		get { return new RView(Impl.View, __Sync); }
+		get { var v_ = Impl.View; return v_ == null ? null : new RView(v_, __Sync); }
 		// Each setter accepts only its matching R proxy type; anything else or null throws.
 		set { Impl.View = (IView)((RView)value).Implementation; }
 	}
 	
 	public IFrameRendParams Frp {
-		get { return new RFrameRendParams(Impl.Frp, __Sync); }
+		get { var v_ = Impl.Frp; return v_ == null ? null : new RFrameRendParams(v_, __Sync); }
 		set { Impl.Frp = (IFrameRendParams)((RFrameRendParams)value).Implementation; }
 	}
 	
 	public IINode ViewNode {
-		get { return new RINode(Impl.ViewNode, __Sync); }
+		get { var v_ = Impl.ViewNode; return v_ == null ? null : new RINode(v_, __Sync); }
 		set { Impl.ViewNode = (IINode)((RINode)value).Implementation; }
 	}
 	
 	public IViewParams ViewParams {
-		get { return new RViewParams(Impl.ViewParams, __Sync); }
+		get { var v_ = Impl.ViewParams; return v_ == null ? null : new RViewParams(v_, __Sync); }
 		set { Impl.ViewParams = (IViewParams)((RViewParams)value).Implementation; }
 	}
 	

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public IOLEObject OleObj {
       get {
-        return new ROLEObject(Impl.OleObj, this.__Sync); 
+        var v_ = Impl.OleObj; return v_ == null ? null : new ROLEObject(v_, this.__Sync); 
       }
       set {
           // Only a ROLEObject is accepted; other IOLEObject values make the cast throw.

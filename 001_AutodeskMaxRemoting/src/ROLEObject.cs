@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public IValue ProgID {
       get {
-        return new RValue(Impl.ProgID, this.__Sync); 
+        var v_ = Impl.ProgID; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set {
           Impl.ProgID = (IValue) ((RValue) value).Implementation;

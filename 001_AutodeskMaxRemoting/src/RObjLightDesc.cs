@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
       {
         // A new wrapper is created on every read, so two reads give distinct wrapper objects
         // around the same implementation.
-        return new RLightState(Impl.Ls, __Sync);
+        var v_ = Impl.Ls; return v_ == null ? null : new RLightState(v_, __Sync);
       }
       set
       {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RINode(Impl.Inode, __Sync);
+        var v_ = Impl.Inode; return v_ == null ? null : new RINode(v_, __Sync);
       }
       set
       {
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RPoint3(Impl.LightPos, __Sync);
+        var v_ = Impl.LightPos; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set
       {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RMatrix3(Impl.LightToWorld, __Sync);
+        var v_ = Impl.LightToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
       {
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RMatrix3(Impl.WorldToLight, __Sync);
+        var v_ = Impl.WorldToLight; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
       {
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RMatrix3(Impl.LightToCam, __Sync);
+        var v_ = Impl.LightToCam; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
       {
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RMatrix3(Impl.CamToLight, __Sync);
+        var v_ = Impl.CamToLight; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
       {

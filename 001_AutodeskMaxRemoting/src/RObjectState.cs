@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Unlike the other getters, this builds a proxy without a null check and reads on
 				// the calling thread, so a null object still yields a proxy.
-				return new RObject(Impl.Obj, __Sync);
+				var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync);
 			}
 			set 
 			{

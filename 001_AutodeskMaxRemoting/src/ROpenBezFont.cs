@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return new RBezFont(Impl.Loader, __Sync);
+        var v_ = Impl.Loader; return v_ == null ? null : new RBezFont(v_, __Sync);
       }
       set
       {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
     public IValue Cell {
       get {
         // Always wraps, even when the host returns null, so callers never see null here.
-        return new RValue(Impl.Cell, this.__Sync); 
+        var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set {
           // The setter accepts only an RValue; any other IValue makes the cast throw, and null

@@ -100,7 +100,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		public IParamDimension Dim {
 			get {
 				// Each read creates a new RParamDimension wrapper.
-				return new RParamDimension(Impl.Dim, __Sync);
+				var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync);
 			}
 			set {
 				// Only an RParamDimension can be assigned here. A null or foreign implementation

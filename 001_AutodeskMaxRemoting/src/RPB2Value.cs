@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPoint2 P2 { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint2(Impl.P2, __Sync);
+				var v_ = Impl.P2; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
 			set {
 				Impl.P2 = (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IPoint3 P { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint3(Impl.P, __Sync);
+				var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set {
 				Impl.P = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPoint4 P4 { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint4(Impl.P4, __Sync);
+				var v_ = Impl.P4; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint4(v_, __Sync);
 			}
 			set {
 				Impl.P4 = (Autodesk.Max.IPoint4)((Autodesk.Max.Remoting.RPoint4)value).Implementation;
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IMatrix3 M { 
 			get {
-				return new Autodesk.Max.Remoting.RMatrix3(Impl.M, __Sync);
+				var v_ = Impl.M; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
 			set {
 				Impl.M = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPBBitmap Bm { 
 			get {
-				return new Autodesk.Max.Remoting.RPBBitmap(Impl.Bm, __Sync);
+				var v_ = Impl.Bm; return v_ == null ? null : new Autodesk.Max.Remoting.RPBBitmap(v_, __Sync);
 			}
 			set {
 				Impl.Bm = (Autodesk.Max.IPBBitmap)((Autodesk.Max.Remoting.RPBBitmap)value).Implementation;
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IReferenceTarget R { 
 			get {
-				return new Autodesk.Max.Remoting.RReferenceTarget(Impl.R, __Sync);
+				var v_ = Impl.R; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
 			}
 			set {
 				Impl.R = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)value).Implementation;
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IControl Control { 
 			get {
-				return new Autodesk.Max.Remoting.RControl(Impl.Control, __Sync);
+				var v_ = Impl.Control; return v_ == null ? null : new Autodesk.Max.Remoting.RControl(v_, __Sync);
 			}
 			set {
 				Impl.Control = (Autodesk.Max.IControl)((Autodesk.Max.Remoting.RControl)value).Implementation;

@@ -59,7 +59,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 			get {
 				// A wrapper is always created, even when the native value is null. This differs
 				// from Clone, which maps null to null.
-				return new RBitmapInfo(Impl.Bi, __Sync);
+				var v_ = Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, __Sync);
 			}
 			set {
 				// Only RBitmapInfo is accepted. A null value throws.
@@ -68,7 +68,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		}
 		public IBitmap Bm {
 			get {
-				return new RBitmap(Impl.Bm, __Sync);
+				var v_ = Impl.Bm; return v_ == null ? null : new RBitmap(v_, __Sync);
 			}
 			set {
 				Impl.Bm = (Autodesk.Max.IBitmap)(((Autodesk.Max.Remoting.RBitmap)(object)value).Implementation);

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IINode ActionNode { 
 			get {
-				return new Autodesk.Max.Remoting.RINode(Impl.ActionNode, __Sync);
+				var v_ = Impl.ActionNode; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
 			set {
 				Impl.ActionNode = (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IFPMixinInterface IActionList { 
 			get {
-				return new Autodesk.Max.Remoting.RFPMixinInterface(Impl.IActionList, __Sync);
+				var v_ = Impl.IActionList; return v_ == null ? null : new Autodesk.Max.Remoting.RFPMixinInterface(v_, __Sync);
 			}
 			set {
 				Impl.IActionList = (Autodesk.Max.IFPMixinInterface)((Autodesk.Max.Remoting.RFPMixinInterface)value).Implementation;

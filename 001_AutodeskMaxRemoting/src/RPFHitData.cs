@@ -21,7 +21,7 @@ public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 		public IINode ParticleGroupNode {
 			get {
 				// A new RINode wrapper is created on every read.
-				return new RINode(Impl.ParticleGroupNode, __Sync);
+				var v_ = Impl.ParticleGroupNode; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 			set {
 				// Only RINode values can be assigned. A null value throws.
@@ -30,7 +30,7 @@ public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 		}
 		public IINode ActionListNode {
 			get {
-				return new RINode(Impl.ActionListNode, __Sync);
+				var v_ = Impl.ActionListNode; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 			set {
 				Impl.ActionListNode = (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);

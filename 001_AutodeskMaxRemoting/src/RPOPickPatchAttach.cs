@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
          get {
              // Wraps on every read, so each get returns a new proxy; compare with Equals, not
              // reference equality. This getter does not switch threads.
-             return new RPatchObject(Impl.Po, __Sync);
+             var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
          }
          set {
              // The setter accepts only an RPatchObject; any other IPatchObject, including null,

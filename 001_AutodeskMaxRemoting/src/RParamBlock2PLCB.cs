@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // A new proxy is built on every read, so two reads of Versions are not the
                     // same reference. Compare them with Equals, not ==.
-                    return new RParamVersionDesc(Impl.Versions, this.__Sync);
+                    var v_ = Impl.Versions; return v_ == null ? null : new RParamVersionDesc(v_, this.__Sync);
                 }
             }
             set
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // As with Versions, every read returns a fresh wrapper that shares this
                     // object's sync.
-                    return new RParamBlockDesc2(Impl.Curdesc, this.__Sync);
+                    var v_ = Impl.Curdesc; return v_ == null ? null : new RParamBlockDesc2(v_, this.__Sync);
                 }
             }
             set
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 {
-                    return new RReferenceTarget(Impl.Targ, this.__Sync);
+                    var v_ = Impl.Targ; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
                 }
             }
             set

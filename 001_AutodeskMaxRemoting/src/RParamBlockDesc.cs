@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
             {
                 {
                     // Wraps the user type in a new RUserType on each read.
-                    return new RUserType(Impl.User, this.__Sync);
+                    var v_ = Impl.User; return v_ == null ? null : new RUserType(v_, this.__Sync);
                 }
             }
             set

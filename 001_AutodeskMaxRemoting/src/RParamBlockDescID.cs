@@ -55,8 +55,7 @@ namespace Autodesk.Max.Remoting
 
         public IUserType User
         {
-            get => 
-                new RUserType(this.Impl.User, base.__Sync);
+            get { var v_ = this.Impl.User; return v_ == null ? null : new RUserType(v_, base.__Sync); }
             // Only an RUserType is accepted here; any other IUserType implementation fails the
             // cast.
             set => 

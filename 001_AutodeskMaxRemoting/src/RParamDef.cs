@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IParamDimension Dim { 
 			get {
-				return new Autodesk.Max.Remoting.RParamDimension(Impl.Dim, __Sync);
+				var v_ = Impl.Dim; return v_ == null ? null : new Autodesk.Max.Remoting.RParamDimension(v_, __Sync);
 			}
 			set {
 				// The setter accepts only an RParamDimension. Any other IParamDimension throws
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IPB2Value Def { 
 			get {
-				return new Autodesk.Max.Remoting.RPB2Value(Impl.Def, __Sync);
+				var v_ = Impl.Def; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set {
 				Impl.Def = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPB2Value MsDef { 
 			get {
-				return new Autodesk.Max.Remoting.RPB2Value(Impl.MsDef, __Sync);
+				var v_ = Impl.MsDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set {
 				Impl.MsDef = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPB2Value CurDef { 
 			get {
-				return new Autodesk.Max.Remoting.RPB2Value(Impl.CurDef, __Sync);
+				var v_ = Impl.CurDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set {
 				Impl.CurDef = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPB2Value RangeLow { 
 			get {
-				return new Autodesk.Max.Remoting.RPB2Value(Impl.RangeLow, __Sync);
+				var v_ = Impl.RangeLow; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set {
 				Impl.RangeLow = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPB2Value RangeHigh { 
 			get {
-				return new Autodesk.Max.Remoting.RPB2Value(Impl.RangeHigh, __Sync);
+				var v_ = Impl.RangeHigh; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set {
 				Impl.RangeHigh = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IPBValidator Validator { 
 			get {
-				return new Autodesk.Max.Remoting.RPBValidator(Impl.Validator, __Sync);
+				var v_ = Impl.Validator; return v_ == null ? null : new Autodesk.Max.Remoting.RPBValidator(v_, __Sync);
 			}
 			set {
 				Impl.Validator = (Autodesk.Max.IPBValidator)((Autodesk.Max.Remoting.RPBValidator)value).Implementation;
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPBAccessor Accessor { 
 			get {
-				return new Autodesk.Max.Remoting.RPBAccessor(Impl.Accessor, __Sync);
+				var v_ = Impl.Accessor; return v_ == null ? null : new Autodesk.Max.Remoting.RPBAccessor(v_, __Sync);
 			}
 			set {
 				Impl.Accessor = (Autodesk.Max.IPBAccessor)((Autodesk.Max.Remoting.RPBAccessor)value).Implementation;
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IClass_ID ClassId { 
 			get {
-				return new Autodesk.Max.Remoting.RClass_ID(Impl.ClassId, __Sync);
+				var v_ = Impl.ClassId; return v_ == null ? null : new Autodesk.Max.Remoting.RClass_ID(v_, __Sync);
 			}
 			set {
 				Impl.ClassId = (Autodesk.Max.IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation;

@@ -132,8 +132,7 @@ namespace Autodesk.Max.Remoting
         {
             // Builds a new wrapper on every read, so two reads give different instances that still
             // compare equal.
-            get => 
-                new RParamDimension(this.Impl.Dim, base.__Sync);
+            get { var v_ = this.Impl.Dim; return v_ == null ? null : new RParamDimension(v_, base.__Sync); }
             // Only an RParamDimension is accepted, so the setter fails the cast for any other
             // IParamDimension.
             set => 

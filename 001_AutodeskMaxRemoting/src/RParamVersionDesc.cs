@@ -41,8 +41,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new RParamBlockDescID is built on every read. Because equality compares the
             // wrapped implementation, reads of the same descriptor still compare equal.
-            get => 
-                new RParamBlockDescID(this.Impl.Desc, base.__Sync);
+            get { var v_ = this.Impl.Desc; return v_ == null ? null : new RParamBlockDescID(v_, base.__Sync); }
             // The setter must be given an RParamBlockDescID, or the cast throws.
             set => 
                 this.Impl.Desc = (IParamBlockDescID) ((RParamBlockDescID) value).Implementation;

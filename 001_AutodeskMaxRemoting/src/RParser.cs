@@ -29,13 +29,13 @@ namespace Autodesk.Max.Remoting
         /// only accepts an RCharStream; any other ICharStream throws InvalidCastException, and null
         /// throws NullReferenceException.
         /// </summary>
-        public ICharStream Source { get { return new RCharStream(Impl.Source, __Sync); } set { Impl.Source = (ICharStream)((RCharStream)value).Implementation; } }
+        public ICharStream Source { get { var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { Impl.Source = (ICharStream)((RCharStream)value).Implementation; } }
         public lex_token Token { get { return Impl.Token; } set { Impl.Token = value; } }
         /// <summary>
         /// Unlike Compile, this wraps even a null TokenValue, so callers get a proxy around null
         /// rather than null.
         /// </summary>
-        public IValue TokenValue { get { return new RValue(Impl.TokenValue, __Sync); } set { Impl.TokenValue = (IValue)((RValue)value).Implementation; } }
+        public IValue TokenValue { get { var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.TokenValue = (IValue)((RValue)value).Implementation; } }
         public bool AtEol { get { return Impl.AtEol; } set { Impl.AtEol = value; } }
         public bool BackTracked { get { return Impl.BackTracked; } set { Impl.BackTracked = value; } }
         public bool EolAtBackTrack { get { return Impl.EolAtBackTrack; } set { Impl.EolAtBackTrack = value; } }
@@ -55,22 +55,22 @@ namespace Autodesk.Max.Remoting
         /// The setter requires an RHashTable proxy; the getter wraps whatever scope Impl returns,
         /// including null.
         /// </summary>
-        public IHashTable CurrentScope { get { return new RHashTable(Impl.CurrentScope, __Sync); } set { Impl.CurrentScope = (IHashTable)((RHashTable)value).Implementation; } }
+        public IHashTable CurrentScope { get { var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { Impl.CurrentScope = (IHashTable)((RHashTable)value).Implementation; } }
         public int ParmCount { get { return Impl.ParmCount; } set { Impl.ParmCount = value; } }
         public int KeyparmCount { get { return Impl.KeyparmCount; } set { Impl.KeyparmCount = value; } }
         public int LocalCount { get { return Impl.LocalCount; } set { Impl.LocalCount = value; } }
         public int FrameIndex { get { return Impl.FrameIndex; } set { Impl.FrameIndex = value; } }
         public int FrameLevel { get { return Impl.FrameLevel; } set { Impl.FrameLevel = value; } }
         public int ExprLevel { get { return Impl.ExprLevel; } set { Impl.ExprLevel = value; } }
-        public ICharStream StdoutStream { get { return new RCharStream(Impl.StdoutStream, __Sync); } set { Impl.StdoutStream = (ICharStream)((RCharStream)value).Implementation; } }
-        public IValue LookaheadFactor { get { return new RValue(Impl.LookaheadFactor, __Sync); } set { Impl.LookaheadFactor = (IValue)((RValue)value).Implementation; } }
+        public ICharStream StdoutStream { get { var v_ = Impl.StdoutStream; return v_ == null ? null : new RCharStream(v_, __Sync); } set { Impl.StdoutStream = (ICharStream)((RCharStream)value).Implementation; } }
+        public IValue LookaheadFactor { get { var v_ = Impl.LookaheadFactor; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.LookaheadFactor = (IValue)((RValue)value).Implementation; } }
         /// <summary>
         /// Returns the array Impl exposes, not a proxied copy, so writes into it reach the parser's
         /// buffer.
         /// </summary>
         public char[] LineBuf { get { return Impl.LineBuf; } }
         public string LineBufP { get { return Impl.LineBufP; } set { Impl.LineBufP = value; } }
-        public ICharStream SourceCapture { get { return new RCharStream(Impl.SourceCapture, __Sync); } set { Impl.SourceCapture = (ICharStream)((RCharStream)value).Implementation; } }
+        public ICharStream SourceCapture { get { var v_ = Impl.SourceCapture; return v_ == null ? null : new RCharStream(v_, __Sync); } set { Impl.SourceCapture = (ICharStream)((RCharStream)value).Implementation; } }
         public int UngetchCount { get { return Impl.UngetchCount; } set { Impl.UngetchCount = value; } }
         /// <summary>
         /// Each read wraps the stack in a new RTab. Assigning requires an RTab&lt;ICharStream&gt;
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         public int PrevLastTokEndLine { get { return Impl.PrevLastTokEndLine; } set { Impl.PrevLastTokEndLine = value; } }
         public int NextLastTokEnd { get { return Impl.NextLastTokEnd; } set { Impl.NextLastTokEnd = value; } }
         public int NextLastTokEndLine { get { return Impl.NextLastTokEndLine; } set { Impl.NextLastTokEndLine = value; } }
-        public ICodeBlock CodeBlock { get { return new RCodeBlock(Impl.CodeBlock, __Sync); } set { Impl.CodeBlock = (ICodeBlock)((RCodeBlock)value).Implementation; } }
+        public ICodeBlock CodeBlock { get { var v_ = Impl.CodeBlock; return v_ == null ? null : new RCodeBlock(v_, __Sync); } set { Impl.CodeBlock = (ICodeBlock)((RCodeBlock)value).Implementation; } }
         public int CodeBlockLevel { get { return Impl.CodeBlockLevel; } set { Impl.CodeBlockLevel = value; } }
         public int CurrentY { get { return Impl.CurrentY; } set { Impl.CurrentY = value; } }
         public int BottomY { get { return Impl.BottomY; } set { Impl.BottomY = value; } }

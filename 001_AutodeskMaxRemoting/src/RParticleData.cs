@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read allocates a new wrapper; compare results with Equals, not by
                 // reference.
-                return new RPoint3(Impl.Position, __Sync);
+                var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RPoint3(Impl.Velocity, __Sync);
+                var v_ = Impl.Velocity; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             {
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RMatrix3(Impl.Tform, __Sync);
+                var v_ = Impl.Tform; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set
             {
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // A null Src gets wrapped rather than returned as null.
-                return new RObject(Impl.Src, __Sync);
+                var v_ = Impl.Src; return v_ == null ? null : new RObject(v_, __Sync);
             }
             set
             {

@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
             {
                 // This wraps whatever Polys returns without a null check, unlike the indexer
                 // below, which returns null for a null poly.
-                return new RPatchCapPoly(this.Impl.Polys, this.__Sync);
+                var v_ = this.Impl.Polys; return v_ == null ? null : new RPatchCapPoly(v_, this.__Sync);
             }
             set
             {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public IPatchMesh Patch
 		{
-			get {return new RPatchMesh(Impl.Patch,this.__Sync );}
+			get {var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, this.__Sync);}
 			// Only an RPatchMesh is accepted; any other IPatchMesh throws InvalidCastException.
 			set {Impl.Patch = (IPatchMesh)((RPatchMesh)value).Implementation;}
 		}

@@ -2060,7 +2060,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The getter wraps without checking for null, so it always returns a wrapper even
 				// if Impl returns null.
-				return new RPatch(Impl.Patches, __Sync);
+				var v_ = Impl.Patches; return v_ == null ? null : new RPatch(v_, __Sync);
 			}
 
 			set 
@@ -2075,7 +2075,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchVec(Impl.Vecs, __Sync);
+				var v_ = Impl.Vecs; return v_ == null ? null : new RPatchVec(v_, __Sync);
 			}
 
 			set 
@@ -2089,7 +2089,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchEdge(Impl.Edges, __Sync);
+				var v_ = Impl.Edges; return v_ == null ? null : new RPatchEdge(v_, __Sync);
 			}
 
 			set 
@@ -2157,7 +2157,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPoint3(Impl.Normals, __Sync);
+				var v_ = Impl.Normals; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 
 			set 
@@ -2184,7 +2184,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchVert(Impl.Verts, __Sync);
+				var v_ = Impl.Verts; return v_ == null ? null : new RPatchVert(v_, __Sync);
 			}
 
 			set 
@@ -2237,7 +2237,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RBitArray(Impl.VecSel_, __Sync);
+				var v_ = Impl.VecSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
@@ -2251,7 +2251,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RBitArray(Impl.VertSel_, __Sync);
+				var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
@@ -2264,7 +2264,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RBitArray(Impl.EdgeSel_, __Sync);
+				var v_ = Impl.EdgeSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
@@ -2277,7 +2277,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RBitArray(Impl.PatchSel_, __Sync);
+				var v_ = Impl.PatchSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
@@ -2443,7 +2443,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RBitArray(Impl.BevelEdges, __Sync);
+				var v_ = Impl.BevelEdges; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 

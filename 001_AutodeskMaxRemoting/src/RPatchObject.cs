@@ -461,7 +461,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         // Each read builds a new RInterval around the current native value, so two reads give two
         // distinct wrapper instances.
-        get => (IInterval)new RInterval(Impl.GeomValid, __Sync);
+        get { var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         // The setter casts straight to RInterval, so a value of any other IInterval type throws
         // InvalidCastException, and a null value throws NullReferenceException at the
         // Implementation access.
@@ -470,19 +470,19 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     public IInterval TopoValid
     {
-        get => (IInterval)new RInterval(Impl.TopoValid, __Sync);
+        get { var v_ = Impl.TopoValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         set => Impl.TopoValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
     }
 
     public IInterval TexmapValid
     {
-        get => (IInterval)new RInterval(Impl.TexmapValid, __Sync);
+        get { var v_ = Impl.TexmapValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         set => Impl.TexmapValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
     }
 
     public IInterval SelectValid
     {
-        get => (IInterval)new RInterval(Impl.SelectValid, __Sync);
+        get { var v_ = Impl.SelectValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         set => Impl.SelectValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
     }
 
@@ -496,7 +496,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         // A new RPatchMesh is made on every read and shares this object's synchronizer. It is not
         // cached.
-        get => (IPatchMesh)new RPatchMesh(Impl.Patch, __Sync);
+        get { var v_ = Impl.Patch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
         // The value must be an RPatchMesh; the cast rejects other IPatchMesh implementations.
         set => Impl.Patch = (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation;
     }
@@ -509,7 +509,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     public IMasterPointControl MasterCont
     {
-        get => (IMasterPointControl)new RMasterPointControl(Impl.MasterCont, __Sync);
+        get { var v_ = Impl.MasterCont; return v_ == null ? null : (IMasterPointControl)new RMasterPointControl(v_, __Sync); }
         set => Impl.MasterCont = (Autodesk.Max.IMasterPointControl)((RMasterPointControl)value).Implementation;
     }
 
@@ -531,7 +531,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     public IPatchMesh RememberedPatch
     {
-        get => (IPatchMesh)new RPatchMesh(Impl.RememberedPatch, __Sync);
+        get { var v_ = Impl.RememberedPatch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
         set => Impl.RememberedPatch = (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation;
     }
 
@@ -604,43 +604,43 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     public IPoint3 CopiedTangent
     {
         // A wrapper is rebuilt around the stored tangent on every read.
-        get => (IPoint3)new RPoint3(Impl.CopiedTangent, __Sync);
+        get { var v_ = Impl.CopiedTangent; return v_ == null ? null : (IPoint3)new RPoint3(v_, __Sync); }
         set => Impl.CopiedTangent = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;
     }
 
     public IGenericNamedSelSetList HselSet
     {
-        get => (IGenericNamedSelSetList)new RGenericNamedSelSetList(Impl.HselSet, __Sync);
+        get { var v_ = Impl.HselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
         set => Impl.HselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
     }
 
     public IGenericNamedSelSetList VselSet
     {
-        get => (IGenericNamedSelSetList)new RGenericNamedSelSetList(Impl.VselSet, __Sync);
+        get { var v_ = Impl.VselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
         set => Impl.VselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
     }
 
     public IGenericNamedSelSetList EselSet
     {
-        get => (IGenericNamedSelSetList)new RGenericNamedSelSetList(Impl.EselSet, __Sync);
+        get { var v_ = Impl.EselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
         set => Impl.EselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
     }
 
     public IGenericNamedSelSetList PselSet
     {
-        get => (IGenericNamedSelSetList)new RGenericNamedSelSetList(Impl.PselSet, __Sync);
+        get { var v_ = Impl.PselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
         set => Impl.PselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
     }
 
     public ISingleRefMakerPatchNode Noderef
     {
-        get => (ISingleRefMakerPatchNode)new RSingleRefMakerPatchNode(Impl.Noderef, __Sync);
+        get { var v_ = Impl.Noderef; return v_ == null ? null : (ISingleRefMakerPatchNode)new RSingleRefMakerPatchNode(v_, __Sync); }
         set => Impl.Noderef = (Autodesk.Max.ISingleRefMakerPatchNode)((RSingleRefMakerPatchNode)value).Implementation;
     }
 
     public ISingleRefMakerPatchMtl Mtlref
     {
-        get => (ISingleRefMakerPatchMtl)new RSingleRefMakerPatchMtl(Impl.Mtlref, __Sync);
+        get { var v_ = Impl.Mtlref; return v_ == null ? null : (ISingleRefMakerPatchMtl)new RSingleRefMakerPatchMtl(v_, __Sync); }
         set => Impl.Mtlref = (Autodesk.Max.ISingleRefMakerPatchMtl)((RSingleRefMakerPatchMtl)value).Implementation;
     }
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-					return new RPOModRecord(Impl.Rec, __Sync); 
+					var v_ = Impl.Rec; return v_ == null ? null : new RPOModRecord(v_, __Sync); 
 			}
 			set
 			{
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 			{
 					// The getter wraps the value without checking for null and reads it on the
 					// calling thread, not through Invoke.
-					return new RPatchObject(Impl.Po, __Sync); 
+					var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync); 
 			}
 			set
 			{

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			{
 					// Plain properties read and write on the calling thread; only members with a
 					// handler delegate are marshalled.
-					return new RPatchMesh(Impl.Patch, __Sync); 
+					var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, __Sync); 
 			}
 			set
 			{

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-					return new RPoint3(Impl.P, __Sync); 
+					var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); 
 			}
 			set
 			{

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 			{
 					// RootSetThunk and RootSet are wrapped without a null check, so a null native
 					// value still gives a proxy.
-					return new RThunk(Impl.RootSetThunk, __Sync); 
+					var v_ = Impl.RootSetThunk; return v_ == null ? null : new RThunk(v_, __Sync); 
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-					return new RValue(Impl.RootSet, __Sync); 
+					var v_ = Impl.RootSet; return v_ == null ? null : new RValue(v_, __Sync); 
 			}
 			set
 			{

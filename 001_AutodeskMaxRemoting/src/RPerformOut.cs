@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IPoint3 Frc { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint3(Impl.Frc, __Sync);
+				var v_ = Impl.Frc; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set {
 				Impl.Frc = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPoint3 Goal { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint3(Impl.Goal, __Sync);
+				var v_ = Impl.Goal; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set {
 				Impl.Goal = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each read wraps the native filter in a new proxy, so two reads give two proxies that
             // share one native object.
-            get { return new RPickerControlFilter(Impl.PickFilter, __Sync); }
+            get { var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
             // The setter needs an RPickerControlFilter; any other IPickerControlFilter fails the
             // cast, and a null value throws before it reaches the native object.
             set { Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
@@ -31,13 +31,13 @@ namespace Autodesk.Max.Remoting
 
         public IPickerControlMode PickMode
         {
-            get { return new RPickerControlMode(Impl.PickMode, __Sync); }
+            get { var v_ = Impl.PickMode; return v_ == null ? null : new RPickerControlMode(v_, __Sync); }
             set { Impl.PickMode = ((RPickerControlMode)value).Implementation as Autodesk.Max.IPickerControlMode; }
         }
 
         public IICustButton CustButton
         {
-            get { return new RICustButton(Impl.CustButton, __Sync); }
+            get { var v_ = Impl.CustButton; return v_ == null ? null : new RICustButton(v_, __Sync); }
             set { Impl.CustButton = ((RICustButton)value).Implementation as Autodesk.Max.IICustButton; }
         }
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         {
             // The getter always wraps, even when the native value is null, so a caller never
             // receives null here.
-            get { return new RValue(Impl.PickedObject, __Sync); }
+            get { var v_ = Impl.PickedObject; return v_ == null ? null : new RValue(v_, __Sync); }
             set { Impl.PickedObject = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }
 

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 
         public IValue FilterFn
         {
-            get { return new RValue(Impl.FilterFn, __Sync); }
+            get { var v_ = Impl.FilterFn; return v_ == null ? null : new RValue(v_, __Sync); }
             set { Impl.FilterFn = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }
 
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // The getter builds a new proxy on each read, sharing the same sync object as this
             // proxy.
-            get { return new RPickerControl(Impl.Picker, __Sync); }
+            get { var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
             // A value that is not an RPickerControl fails the cast, and a null value throws.
             set { Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
         }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new proxy is returned on every read, so compare results with Equals, never by
             // reference.
-            get { return new RPickerControlFilter(Impl.PickFilter, __Sync); }
+            get { var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
             set { Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
         }
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
         public IPickerControl Picker
         {
-            get { return new RPickerControl(Impl.Picker, __Sync); }
+            get { var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
             // The setter only accepts an RPickerControl and unwraps it to its native object.
             set { Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
         }

@@ -21,26 +21,26 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.MaxSDK.Util.IChar WriteBuffer
         {
-            get { return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.WriteBuffer, __Sync); }
+            get { var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             // Any IChar that is not an RChar fails the cast, and a null value throws.
             set { Impl.WriteBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar WriteCursor
         {
-            get { return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.WriteCursor, __Sync); }
+            get { var v_ = Impl.WriteCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             set { Impl.WriteCursor = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadBuffer
         {
-            get { return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.ReadBuffer, __Sync); }
+            get { var v_ = Impl.ReadBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             set { Impl.ReadBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadCursor
         {
-            get { return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.ReadCursor, __Sync); }
+            get { var v_ = Impl.ReadCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             set { Impl.ReadCursor = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IFileStream Log
         {
-            get { return new RFileStream(Impl.Log, __Sync); }
+            get { var v_ = Impl.Log; return v_ == null ? null : new RFileStream(v_, __Sync); }
             set { Impl.Log = ((RFileStream)value).Implementation as Autodesk.Max.IFileStream; }
         }
 
@@ -95,25 +95,25 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Isrc_info Markers
         {
-            get { return new Rsrc_info(Impl.Markers, __Sync); }
+            get { var v_ = Impl.Markers; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
             set { Impl.Markers = ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Isrc_info MarkerTail
         {
-            get { return new Rsrc_info(Impl.MarkerTail, __Sync); }
+            get { var v_ = Impl.MarkerTail; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
             set { Impl.MarkerTail = ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar NextSourceStart
         {
-            get { return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.NextSourceStart, __Sync); }
+            get { var v_ = Impl.NextSourceStart; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             set { Impl.NextSourceStart = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public IValue WriteSourceFile
         {
-            get { return new RValue(Impl.WriteSourceFile, __Sync); }
+            get { var v_ = Impl.WriteSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
             set { Impl.WriteSourceFile = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }
 
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.MaxSDK.Util.IChar LastCharacterOfLastBuffer
         {
-            get { return new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.LastCharacterOfLastBuffer, __Sync); }
+            get { var v_ = Impl.LastCharacterOfLastBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             set { Impl.LastCharacterOfLastBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
     }

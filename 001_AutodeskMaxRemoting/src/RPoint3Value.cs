@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             // every read, even when P is null.
             get
             {
-                return new RPoint3(Impl.P, __Sync);
+                var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
       get {
         // A new RPoint4 is built on every get, so two reads give distinct proxies that still
         // compare equal via Equals. A null Impl.P is wrapped, not passed through as null.
-        return new RPoint4(Impl.P, __Sync);
+        var v_ = Impl.P; return v_ == null ? null : new RPoint4(v_, __Sync);
       }
       set {
         // The setter only accepts RPoint4; any other IPoint4 throws InvalidCastException, and null

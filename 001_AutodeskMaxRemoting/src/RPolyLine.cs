@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Always builds a new wrapper and has no null check, so a null native box comes
                 // back as a wrapper around null.
-                return new RBox3(Impl.BdgBox, __Sync);
+                var v_ = Impl.BdgBox; return v_ == null ? null : new RBox3(v_, __Sync);
             }
 
             set

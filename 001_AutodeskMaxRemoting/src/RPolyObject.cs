@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RMNMesh(Impl.Mm,__Sync);
+                var v_ = Impl.Mm; return v_ == null ? null : new RMNMesh(v_, __Sync);
             }
             set
             {
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read returns a new wrapper around the point's position. Compare the results
                 // with Equals, not reference identity.
-                return new RPoint3(Impl.P,__Sync);
+                var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             {

@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RShapeVSel(this.Impl.VertSel, this.__Sync);
+                var v_ = this.Impl.VertSel; return v_ == null ? null : new Autodesk.Max.Remoting.RShapeVSel(v_, this.__Sync);
             }
             set
             {
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RShapeSSel(this.Impl.SegSel, this.__Sync);
+                var v_ = this.Impl.SegSel; return v_ == null ? null : new Autodesk.Max.Remoting.RShapeSSel(v_, this.__Sync);
             }
             set
             {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RShapePSel(this.Impl.PolySel, this.__Sync);
+                var v_ = this.Impl.PolySel; return v_ == null ? null : new Autodesk.Max.Remoting.RShapePSel(v_, this.__Sync);
             }
             set
             {
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RMeshCapInfo(this.Impl.MorphCap, this.__Sync);
+                var v_ = this.Impl.MorphCap; return v_ == null ? null : new Autodesk.Max.Remoting.RMeshCapInfo(v_, this.__Sync);
             }
             set
             {
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RMeshCapInfo(this.Impl.GridCap, this.__Sync);
+                var v_ = this.Impl.GridCap; return v_ == null ? null : new Autodesk.Max.Remoting.RMeshCapInfo(v_, this.__Sync);
             }
             set
             {
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RPatchCapInfo(this.Impl.PatchCap, this.__Sync);
+                var v_ = this.Impl.PatchCap; return v_ == null ? null : new Autodesk.Max.Remoting.RPatchCapInfo(v_, this.__Sync);
             }
             set
             {
@@ -238,7 +238,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RShapeHierarchy(this.Impl.CachedHier, this.__Sync);
+                var v_ = this.Impl.CachedHier; return v_ == null ? null : new Autodesk.Max.Remoting.RShapeHierarchy(v_, this.__Sync);
             }
             set
             {
@@ -789,7 +789,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RBox3(this.Impl.BdgBox, this.__Sync);
+                var v_ = this.Impl.BdgBox; return v_ == null ? null : new Autodesk.Max.Remoting.RBox3(v_, this.__Sync);
             }
             set
             {

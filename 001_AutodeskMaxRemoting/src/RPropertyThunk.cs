@@ -13,9 +13,9 @@ namespace Autodesk.Max.Remoting {
     /// The getter always wraps, even a null value. The setter needs an RValue: any other IValue
     /// throws InvalidCastException and null throws NullReferenceException.
     /// </summary>
-    public Autodesk.Max.IValue TargetCode { get { return new Autodesk.Max.Remoting.RValue(Impl.TargetCode, __Sync); } set { Impl.TargetCode = (IValue)((Remoting.RValue)value).Implementation; } }
+    public Autodesk.Max.IValue TargetCode { get { var v_ = Impl.TargetCode; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { Impl.TargetCode = (IValue)((Remoting.RValue)value).Implementation; } }
 
-    public Autodesk.Max.IValue PropertyName { get { return new Autodesk.Max.Remoting.RValue(Impl.PropertyName, __Sync); } set { Impl.PropertyName = (IValue)((Remoting.RValue)value).Implementation; } }
+    public Autodesk.Max.IValue PropertyName { get { var v_ = Impl.PropertyName; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { Impl.PropertyName = (IValue)((Remoting.RValue)value).Implementation; } }
 
     private delegate Autodesk.Max.IValue EvalHandler(Autodesk.Max.IValue arg_list, int count);
     /// <summary>

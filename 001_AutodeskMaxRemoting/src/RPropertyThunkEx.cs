@@ -38,7 +38,7 @@ public class RPropertyThunkEx: Autodesk.Max.Remoting.RPropertyThunk, IPropertyTh
 			get {
 				// A new wrapper is built on every read, so two reads never give the same
 				// reference.
-				return new RValue(Impl.NestedPropName, __Sync);
+				var v_ = Impl.NestedPropName; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set {
 				// The setter accepts only an RValue. Any other IValue implementation fails this

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
 			/// Setter needs an RRightClickMenu; the getter always makes a new wrapper.
 			/// </summary>
 			public Autodesk.Max.IRightClickMenu Menu {
-				get { return new RRightClickMenu(Impl.Menu, __Sync); }
+				get { var v_ = Impl.Menu; return v_ == null ? null : new RRightClickMenu(v_, __Sync); }
 				set { Impl.Menu = (Autodesk.Max.IRightClickMenu)((Autodesk.Max.Remoting.RRightClickMenu)value).Implementation; }
 			}
 

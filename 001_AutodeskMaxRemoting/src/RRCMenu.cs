@@ -15,17 +15,17 @@ namespace Autodesk.Max.Remoting {
 			/// proxy type.
 			/// </summary>
 			public Autodesk.Max.IValue Name {
-				get { return new RValue(Impl.Name, __Sync); }
+				get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
 				set { Impl.Name = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Autodesk.Max.IHashTable LocalScope {
-				get { return new RHashTable(Impl.LocalScope, __Sync); }
+				get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
 				set { Impl.LocalScope = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
 			}
 
 			public Autodesk.Max.IMenuItem Items {
-				get { return new RMenuItem(Impl.Items, __Sync); }
+				get { var v_ = Impl.Items; return v_ == null ? null : new RMenuItem(v_, __Sync); }
 				set { Impl.Items = (Autodesk.Max.IMenuItem)((Autodesk.Max.Remoting.RMenuItem)value).Implementation; }
 			}
 
@@ -39,12 +39,12 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			public Autodesk.Max.IValue Locals {
-				get { return new RValue(Impl.Locals, __Sync); }
+				get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
 				set { Impl.Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Autodesk.Max.IValue LocalInits {
-				get { return new RValue(Impl.LocalInits, __Sync); }
+				get { var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
 				set { Impl.LocalInits = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			public Autodesk.Max.IHashTable Handlers {
-				get { return new RHashTable(Impl.Handlers, __Sync); }
+				get { var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
 				set { Impl.Handlers = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
 			}
 
@@ -77,11 +77,11 @@ namespace Autodesk.Max.Remoting {
 			/// Read-only here; the interface exposes no setter.
 			/// </summary>
 			public Autodesk.Max.IMSRightClickMenu Msmenu {
-				get { return new RMSRightClickMenu(Impl.Msmenu, __Sync); }
+				get { var v_ = Impl.Msmenu; return v_ == null ? null : new RMSRightClickMenu(v_, __Sync); }
 			}
 
 			public Autodesk.Max.IValue Result {
-				get { return new RValue(Impl.Result, __Sync); }
+				get { var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
 				set { Impl.Result = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			public Autodesk.Max.IRCMenu Rcmenu {
-				get { return new RRCMenu(Impl.Rcmenu, __Sync); }
+				get { var v_ = Impl.Rcmenu; return v_ == null ? null : new RRCMenu(v_, __Sync); }
 				set { Impl.Rcmenu = (Autodesk.Max.IRCMenu)((Autodesk.Max.Remoting.RRCMenu)value).Implementation; }
 			}
 

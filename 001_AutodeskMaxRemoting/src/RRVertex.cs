@@ -48,12 +48,12 @@ namespace Autodesk.Max.Remoting {
 			/// Each read makes a new RRNormal; setter accepts only RRNormal.
 			/// </summary>
 			public Autodesk.Max.IRNormal Rn {
-				get { return new RRNormal(Impl.Rn, __Sync); }
+				get { var v_ = Impl.Rn; return v_ == null ? null : new RRNormal(v_, __Sync); }
 				set { Impl.Rn = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
 			}
 
 			public Autodesk.Max.IRNormal Ern {
-				get { return new RRNormal(Impl.Ern, __Sync); }
+				get { var v_ = Impl.Ern; return v_ == null ? null : new RRNormal(v_, __Sync); }
 				set { Impl.Ern = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
 			}
 	}

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
     public IPoint3 P
     {
       // Each read returns a fresh RPoint3 wrapper sharing this proxy's synchronizer.
-      get { return new RPoint3(Impl.P, this.__Sync); }
+      get { var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
       // The setter accepts only an RPoint3; any other IPoint3 throws InvalidCastException, and
       // null throws NullReferenceException.
       set { Impl.P = (IPoint3)((RPoint3)value).Implementation; }
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
     public IPoint3 Dir
     {
-      get { return new RPoint3(Impl.Dir, this.__Sync); }
+      get { var v_ = Impl.Dir; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
       set { Impl.Dir = (IPoint3)((RPoint3)value).Implementation; }
     }
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
     public IRay R
     {
       // Reads are not marshalled, unlike the Vf methods below.
-      get { return new RRay(Impl.R, this.__Sync); }
+      get { var v_ = Impl.R; return v_ == null ? null : new RRay(v_, this.__Sync); }
       // Only an RRay is accepted; null or other IRay types throw.
       set { Impl.R = (IRay)((RRay)value).Implementation; }
     }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
     public IValue Value
     {
       // Unmarshalled read; the result is always wrapped, even when Impl.Value is null.
-      get { return new RValue(Impl.Value, this.__Sync); }
+      get { var v_ = Impl.Value; return v_ == null ? null : new RValue(v_, this.__Sync); }
       // Only an RValue (or subclass) is accepted; null or other IValue types throw.
       set { Impl.Value = (IValue)((RValue)value).Implementation; }
     }

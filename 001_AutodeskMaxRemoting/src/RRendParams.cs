@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each read builds a fresh RTexmap around the current value, so two reads give
 			// distinct but equal proxies.
-			get { return new RTexmap(Impl.EnvMap, __Sync); }
+			get { var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The setter unwraps to the implementation, so value must be an RTexmap; any other
 			// ITexmap, or null, throws here.
 			set { Impl.EnvMap = (ITexmap)((RTexmap)value).Implementation; }
@@ -206,25 +206,25 @@ namespace Autodesk.Max.Remoting
 
 		public IAtmospheric Atmos
 		{
-			get { return new RAtmospheric(Impl.Atmos, __Sync); }
+			get { var v_ = Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, __Sync); }
 			set { Impl.Atmos = (IAtmospheric)((RAtmospheric)value).Implementation; }
 		}
 
 		public IEffect Effect
 		{
-			get { return new REffect(Impl.Effect, __Sync); }
+			get { var v_ = Impl.Effect; return v_ == null ? null : new REffect(v_, __Sync); }
 			set { Impl.Effect = (IEffect)((REffect)value).Implementation; }
 		}
 
 		public IRadiosityEffect PRadiosity
 		{
-			get { return new RRadiosityEffect(Impl.PRadiosity, __Sync); }
+			get { var v_ = Impl.PRadiosity; return v_ == null ? null : new RRadiosityEffect(v_, __Sync); }
 			set { Impl.PRadiosity = (IRadiosityEffect)((RRadiosityEffect)value).Implementation; }
 		}
 
 		public IToneOperator PToneOp
 		{
-			get { return new RToneOperator(Impl.PToneOp, __Sync); }
+			get { var v_ = Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, __Sync); }
 			set { Impl.PToneOp = (IToneOperator)((RToneOperator)value).Implementation; }
 		}
 

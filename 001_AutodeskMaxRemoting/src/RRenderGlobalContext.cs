@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
         /// throws NullReferenceException. The same pattern applies to every wrapped property down
         /// to PToneOp.
         /// </summary>
-        public IRenderer Renderer { get { return new RRenderer(this.Impl.Renderer, this.__Sync); } set { this.Impl.Renderer = (IRenderer) ((RRenderer) value).Implementation; } }
+        public IRenderer Renderer { get { var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { this.Impl.Renderer = (IRenderer) ((RRenderer) value).Implementation; } }
         
         public int ProjType { get { return this.Impl.ProjType; } set { this.Impl.ProjType = value; } }
         
@@ -39,9 +39,9 @@ namespace Autodesk.Max.Remoting {
         
         public bool Antialias { get { return this.Impl.Antialias; } set { this.Impl.Antialias = value; } }
         
-        public IMatrix3 CamToWorld { get { return new RMatrix3(this.Impl.CamToWorld, this.__Sync); } set { this.Impl.CamToWorld = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        public IMatrix3 CamToWorld { get { var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { this.Impl.CamToWorld = (IMatrix3) ((RMatrix3) value).Implementation; } }
         
-        public IMatrix3 WorldToCam { get { return new RMatrix3(this.Impl.WorldToCam, this.__Sync); } set { this.Impl.WorldToCam = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        public IMatrix3 WorldToCam { get { var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { this.Impl.WorldToCam = (IMatrix3) ((RMatrix3) value).Implementation; } }
         
         public float NearRange { get { return this.Impl.NearRange; } set { this.Impl.NearRange = value; } }
         
@@ -51,13 +51,13 @@ namespace Autodesk.Max.Remoting {
         
         public float FrameDur { get { return this.Impl.FrameDur; } set { this.Impl.FrameDur = value; } }
         
-        public ITexmap EnvMap { get { return new RTexmap(this.Impl.EnvMap, this.__Sync); } set { this.Impl.EnvMap = (ITexmap) ((RTexmap) value).Implementation; } }
+        public ITexmap EnvMap { get { var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { this.Impl.EnvMap = (ITexmap) ((RTexmap) value).Implementation; } }
         
-        public IColor GlobalLightLevel { get { return new RColor(this.Impl.GlobalLightLevel, this.__Sync); } set { this.Impl.GlobalLightLevel = (IColor) ((RColor) value).Implementation; } }
+        public IColor GlobalLightLevel { get { var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { this.Impl.GlobalLightLevel = (IColor) ((RColor) value).Implementation; } }
         
-        public IAtmospheric Atmos { get { return new RAtmospheric(this.Impl.Atmos, this.__Sync); } set { this.Impl.Atmos = (IAtmospheric) ((RAtmospheric) value).Implementation; } }
+        public IAtmospheric Atmos { get { var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { this.Impl.Atmos = (IAtmospheric) ((RAtmospheric) value).Implementation; } }
         
-        public IToneOperator PToneOp { get { return new RToneOperator(this.Impl.PToneOp, this.__Sync); } set { this.Impl.PToneOp = (IToneOperator) ((RToneOperator) value).Implementation; } }
+        public IToneOperator PToneOp { get { var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { this.Impl.PToneOp = (IToneOperator) ((RToneOperator) value).Implementation; } }
         
         public int Time { get { return this.Impl.Time; } set { this.Impl.Time = value; } }
         

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting {
         /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The getter always
         /// wraps, and the setter needs an RBox2.
         /// </summary>
-        public IBox2 Region { get { return new RBox2(this.Impl.Region, this.__Sync); } set { this.Impl.Region = (IBox2) ((RBox2) value).Implementation; } }
+        public IBox2 Region { get { var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { this.Impl.Region = (IBox2) ((RBox2) value).Implementation; } }
         
         private delegate IPoint2 MapWorldToScreenHandler(IPoint3 p, int field);
         /// <summary>

@@ -72,7 +72,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     {
         // Each read builds a new wrapper, so reference equality between two reads fails; use
         // Equals.
-        get => new RMtl(Impl.Mtl, __Sync);
+        get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
         // The setter only accepts an RMtl; any other IMtl makes the cast throw.
         set => Impl.Mtl = (IMtl)((RMtl)value).Implementation;
     }
@@ -85,7 +85,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
 
     public IMesh Mesh
     {
-        get => new RMesh(Impl.Mesh, __Sync);
+        get { var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // As with Mtl, only the matching R-wrapper type is accepted here.
         set => Impl.Mesh = (IMesh)((RMesh)value).Implementation;
     }
@@ -116,38 +116,38 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
 
     public IMatrix3 ObjToWorld
     {
-        get => new RMatrix3(Impl.ObjToWorld, __Sync);
+        get { var v_ = Impl.ObjToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         // The four matrix setters require RMatrix3 values for the same reason.
         set => Impl.ObjToWorld = (IMatrix3)((RMatrix3)value).Implementation;
     }
 
     public IMatrix3 ObjToCam
     {
-        get => new RMatrix3(Impl.ObjToCam, __Sync);
+        get { var v_ = Impl.ObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         set => Impl.ObjToCam = (IMatrix3)((RMatrix3)value).Implementation;
     }
 
     public IMatrix3 NormalObjToCam
     {
-        get => new RMatrix3(Impl.NormalObjToCam, __Sync);
+        get { var v_ = Impl.NormalObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         set => Impl.NormalObjToCam = (IMatrix3)((RMatrix3)value).Implementation;
     }
 
     public IMatrix3 CamToObj
     {
-        get => new RMatrix3(Impl.CamToObj, __Sync);
+        get { var v_ = Impl.CamToObj; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         set => Impl.CamToObj = (IMatrix3)((RMatrix3)value).Implementation;
     }
 
     public IBox3 ObBox
     {
-        get => new RBox3(Impl.ObBox, __Sync);
+        get { var v_ = Impl.ObBox; return v_ == null ? null : new RBox3(v_, __Sync); }
         set => Impl.ObBox = (IBox3)((RBox3)value).Implementation;
     }
 
     public IPoint3 Center
     {
-        get => new RPoint3(Impl.Center, __Sync);
+        get { var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }
         set => Impl.Center = (IPoint3)((RPoint3)value).Implementation;
     }
 

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each get builds a new proxy, so two reads give distinct objects that still compare
 			// equal through their implementations.
-			get { return new RValue(Impl.Name, __Sync); }
+			get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
 			// Setters unwrap the proxy; a value that is not an RValue throws InvalidCastException,
 			// and null throws NullReferenceException.
 			set { Impl.Name = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
@@ -30,26 +30,26 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IValue Title
 		{
-			get { return new RValue(Impl.Title, __Sync); }
+			get { var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
 			set { Impl.Title = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable LocalScope
 		{
-			get { return new RHashTable(Impl.LocalScope, __Sync); }
+			get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			// The value must be an RHashTable; a plain IHashTable from elsewhere fails the cast.
 			set { Impl.LocalScope = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue Locals
 		{
-			get { return new RValue(Impl.Locals, __Sync); }
+			get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
 			set { Impl.Locals = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue LocalInits
 		{
-			get { return new RValue(Impl.LocalInits, __Sync); }
+			get { var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
 			set { Impl.LocalInits = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Wraps whatever Impl.Controls returns without a null check, so a rollout with no
 			// controls still gives a proxy around null.
-			get { return new RRolloutControl(Impl.Controls, __Sync); }
+			get { var v_ = Impl.Controls; return v_ == null ? null : new RRolloutControl(v_, __Sync); }
 			set { Impl.Controls = (Autodesk.Max.IRolloutControl) ((RRolloutControl)value).Implementation; }
 		}
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IHashTable Handlers
 		{
-			get { return new RHashTable(Impl.Handlers, __Sync); }
+			get { var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			set { Impl.Handlers = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
 		}
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IInterface Ip
 		{
-			get { return new RInterface(Impl.Ip, __Sync); }
+			get { var v_ = Impl.Ip; return v_ == null ? null : new RInterface(v_, __Sync); }
 			set { Impl.Ip = (Autodesk.Max.IInterface) ((RInterface)value).Implementation; }
 		}
 
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.ICharStream Source
 		{
-			get { return new RCharStream(Impl.Source, __Sync); }
+			get { var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); }
 			set { Impl.Source = (Autodesk.Max.ICharStream) ((RCharStream)value).Implementation; }
 		}
 
@@ -223,25 +223,25 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutChangeCallback Tcb
 		{
 			// A rollout with no change callback still yields a proxy, wrapping null.
-			get { return new RRolloutChangeCallback(Impl.Tcb, __Sync); }
+			get { var v_ = Impl.Tcb; return v_ == null ? null : new RRolloutChangeCallback(v_, __Sync); }
 			set { Impl.Tcb = (Autodesk.Max.IRolloutChangeCallback) ((RRolloutChangeCallback)value).Implementation; }
 		}
 
 		public Autodesk.Max.IIMtlParams Imp
 		{
-			get { return new RIMtlParams(Impl.Imp, __Sync); }
+			get { var v_ = Impl.Imp; return v_ == null ? null : new RIMtlParams(v_, __Sync); }
 			set { Impl.Imp = (Autodesk.Max.IIMtlParams) ((RIMtlParams)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITexDADMgr TexDadMgr
 		{
-			get { return new RTexDADMgr(Impl.TexDadMgr, __Sync); }
+			get { var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync); }
 			set { Impl.TexDadMgr = (Autodesk.Max.ITexDADMgr) ((RTexDADMgr)value).Implementation; }
 		}
 
 		public Autodesk.Max.IMtlDADMgr MtlDadMgr
 		{
-			get { return new RMtlDADMgr(Impl.MtlDadMgr, __Sync); }
+			get { var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync); }
 			set { Impl.MtlDadMgr = (Autodesk.Max.IMtlDADMgr) ((RMtlDADMgr)value).Implementation; }
 		}
 
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IRolloutFloater Rof
 		{
-			get { return new RRolloutFloater(Impl.Rof, __Sync); }
+			get { var v_ = Impl.Rof; return v_ == null ? null : new RRolloutFloater(v_, __Sync); }
 			set { Impl.Rof = (Autodesk.Max.IRolloutFloater) ((RRolloutFloater)value).Implementation; }
 		}
 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRollout Ro
 		{
 			// Always returns a new proxy, even when Impl.Ro is null.
-			get { return new RRollout(Impl.Ro, __Sync); }
+			get { var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync); }
 			// Only an RRollout proxy is accepted; the native rollout inside it is stored.
 			set { Impl.Ro = (Autodesk.Max.IRollout) ((RRollout)value).Implementation; }
 		}

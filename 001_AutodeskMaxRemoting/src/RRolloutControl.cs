@@ -33,11 +33,11 @@ namespace Autodesk.Max.Remoting
     /// require an RValue: any other IValue fails the cast, and null throws when Implementation is
     /// read.
     /// </summary>
-    public IValue Name { get { return new RValue(Impl.Name, __Sync); } set { Impl.Name = (IValue)((RValue)value).Implementation; } }
+    public IValue Name { get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Name = (IValue)((RValue)value).Implementation; } }
 
-    public IValue Caption { get { return new RValue(Impl.Caption, __Sync); } set { Impl.Caption = (IValue)((RValue)value).Implementation; } }
+    public IValue Caption { get { var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Caption = (IValue)((RValue)value).Implementation; } }
 
-    public IValue InitCaption { get { return new RValue(Impl.InitCaption, __Sync); } set { Impl.InitCaption = (IValue)((RValue)value).Implementation; } }
+    public IValue InitCaption { get { var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.InitCaption = (IValue)((RValue)value).Implementation; } }
 
     /// <summary>
     /// Value-type properties such as bool, int, ushort and short are passed through unchanged and
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool Enabled { get { return Impl.Enabled; } set { Impl.Enabled = value; } }
 
-    public IValue Keyparms { get { return new RValue(Impl.Keyparms, __Sync); } set { Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
+    public IValue Keyparms { get { var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
 
     public int KeyparmCount { get { return Impl.KeyparmCount; } set { Impl.KeyparmCount = value; } }
 
@@ -53,14 +53,14 @@ namespace Autodesk.Max.Remoting
     /// Same rule as the IValue properties: the setter accepts only an RRollout, and the getter
     /// wraps even a null rollout.
     /// </summary>
-    public IRollout ParentRollout { get { return new RRollout(Impl.ParentRollout, __Sync); } set { Impl.ParentRollout = (IRollout)((RRollout)value).Implementation; } }
+    public IRollout ParentRollout { get { var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { Impl.ParentRollout = (IRollout)((RRollout)value).Implementation; } }
 
     public ushort ControlId { get { return Impl.ControlId; } set { Impl.ControlId = value; } }
 
     /// <summary>
     /// The setter accepts only an RPB2Param; any other IPB2Param fails the cast.
     /// </summary>
-    public IPB2Param Pid { get { return new RPB2Param(Impl.Pid, __Sync); } set { Impl.Pid = (IPB2Param)((RPB2Param)value).Implementation; } }
+    public IPB2Param Pid { get { var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { Impl.Pid = (IPB2Param)((RPB2Param)value).Implementation; } }
 
     public short Flags_ { get { return Impl.Flags_; } set { Impl.Flags_ = value; } }
 

@@ -23,6 +23,6 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// The setter accepts only an RRollout, and the getter wraps even a null rollout.
     /// </summary>
-    public IRollout Rollout { get { return new RRollout(Impl.Rollout, __Sync); } set { Impl.Rollout = (IRollout)((RRollout)value).Implementation; } }
+    public IRollout Rollout { get { var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { Impl.Rollout = (IRollout)((RRollout)value).Implementation; } }
   }
 }

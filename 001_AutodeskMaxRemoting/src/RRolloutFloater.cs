@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 		/// IIRollupWindow implementation fails that cast.
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
-			get { return new RIRollupWindow(Impl.Irw,__Sync); }
+			get { var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
 			set { Impl.Irw = (Autodesk.Max.IIRollupWindow) ((RIRollupWindow) value).Implementation; }
 		}
 

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 			/// InvalidCastException.
 			/// </summary>
 			public Autodesk.Max.IRollout Rollout {
-				get { return new RRollout(Impl.Rollout, __Sync); }
+				get { var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
 				set { Impl.Rollout = (Autodesk.Max.IRollout)((Autodesk.Max.Remoting.RRollout)value).Implementation; }
 			}
 	}

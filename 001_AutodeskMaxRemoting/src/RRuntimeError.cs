@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
 			/// Setter requires an RValueHolderMember; other implementations fail the cast.
 			/// </summary>
 			public Autodesk.Max.IValueHolderMember Info {
-				get { return new RValueHolderMember(Impl.Info, __Sync); }
+				get { var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync); }
 				set { Impl.Info = (Autodesk.Max.IValueHolderMember)((Autodesk.Max.Remoting.RValueHolderMember)value).Implementation; }
 			}
 

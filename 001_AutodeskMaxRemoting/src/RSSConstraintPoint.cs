@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each read builds a new RPoint3 that carries this proxy's sync object, so later calls
             // on the point are marshalled too.
-            get => new RPoint3(this.Impl.Pos, this.__Sync);
+            get { var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // The setter accepts only an RPoint3; it passes the inner point through, and any other
             // IPoint3 fails the cast.
             set => this.Impl.Pos = (IPoint3)((RPoint3)value).Implementation;
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 
         public IPoint3 Vel
         {
-            get => new RPoint3(this.Impl.Vel, this.__Sync);
+            get { var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             set => this.Impl.Vel = (IPoint3)((RPoint3)value).Implementation;
         }
 

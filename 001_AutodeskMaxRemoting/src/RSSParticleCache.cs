@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each read builds a new RPoint3 with this proxy's sync object, so calls made later on
             // the point are marshalled.
-            get => new RPoint3(this.Impl.Pos, this.__Sync);
+            get { var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // The setter accepts only an RPoint3 and stores its inner point; any other IPoint3
             // fails the cast.
             set => this.Impl.Pos = (IPoint3)((RPoint3)value).Implementation;
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 
         public IPoint3 Vel
         {
-            get => new RPoint3(this.Impl.Vel, this.__Sync);
+            get { var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // Same as Pos: the value must be an RPoint3, or the cast throws.
             set => this.Impl.Vel = (IPoint3)((RPoint3)value).Implementation;
         }

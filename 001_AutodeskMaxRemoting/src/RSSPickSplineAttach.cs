@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new RSplineShape(Impl.Ss, __Sync);
+                var v_ = Impl.Ss; return v_ == null ? null : new RSplineShape(v_, __Sync);
             }
             // The setter only accepts an RSplineShape; any other ISplineShape fails the cast with
             // an InvalidCastException.

@@ -12,12 +12,12 @@ namespace Autodesk.Max.Remoting {
 			/// Setters need RValue proxies; other IValue implementations fail the cast.
 			/// </summary>
 			public Autodesk.Max.IValue DataArray {
-				get { return new RValue(Impl.DataArray, __Sync); }
+				get { var v_ = Impl.DataArray; return v_ == null ? null : new RValue(v_, __Sync); }
 				set { Impl.DataArray = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Autodesk.Max.IValue LBoundsArray {
-				get { return new RValue(Impl.LBoundsArray, __Sync); }
+				get { var v_ = Impl.LBoundsArray; return v_ == null ? null : new RValue(v_, __Sync); }
 				set { Impl.LBoundsArray = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IINode Node { 
 			get {
-				return new Autodesk.Max.Remoting.RINode(Impl.Node, __Sync);
+				var v_ = Impl.Node; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
 			set {
 				Impl.Node = (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IPoint3 S
         {
-            get { return new RPoint3(Impl.S, __Sync); }
+            get { var v_ = Impl.S; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { Impl.S = (IPoint3)((RPoint3)value).Implementation; }
         }
         
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IQuat Q
         {
-            get { return new RQuat(Impl.Q, __Sync); }
+            get { var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
             set { Impl.Q = (IQuat)((RQuat)value).Implementation; }
         }
         

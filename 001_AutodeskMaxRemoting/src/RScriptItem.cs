@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public ISnippet Snip {
 			get {
-				return new RSnippet(this.Impl.Snip, this.__Sync);
+				var v_ = this.Impl.Snip; return v_ == null ? null : new RSnippet(v_, this.__Sync);
 			}
 			set {
 				this.Impl.Snip = ((Impl.ISnippet)(((RSnippet)(value)).Implementation));
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting {
 		
 		public Ivector FlowPos {
 			get {
-				return new Rvector(this.Impl.FlowPos, this.__Sync);
+				var v_ = this.Impl.FlowPos; return v_ == null ? null : new Rvector(v_, this.__Sync);
 			}
 			set {
 				this.Impl.FlowPos = ((Impl.Ivector)(((Rvector)(value)).Implementation));
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting {
 		
 		public IPoint3 FlowPivot {
 			get {
-				return new RPoint3(this.Impl.FlowPivot, this.__Sync);
+				var v_ = this.Impl.FlowPivot; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
 			set {
 				this.Impl.FlowPivot = ((Impl.IPoint3)(((RPoint3)(value)).Implementation));

@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IConfigurationBlock Cfg { 
 			get {
-				return new Autodesk.Max.Remoting.RConfigurationBlock(Impl.Cfg, __Sync);
+				var v_ = Impl.Cfg; return v_ == null ? null : new Autodesk.Max.Remoting.RConfigurationBlock(v_, __Sync);
 			}
 			set {
 				Impl.Cfg = (Autodesk.Max.IConfigurationBlock)((Autodesk.Max.Remoting.RConfigurationBlock)value).Implementation;
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.INetworkStatus NetStatus { 
 			get {
-				return new Autodesk.Max.Remoting.RNetworkStatus(Impl.NetStatus, __Sync);
+				var v_ = Impl.NetStatus; return v_ == null ? null : new Autodesk.Max.Remoting.RNetworkStatus(v_, __Sync);
 			}
 			set {
 				Impl.NetStatus = (Autodesk.Max.INetworkStatus)((Autodesk.Max.Remoting.RNetworkStatus)value).Implementation;

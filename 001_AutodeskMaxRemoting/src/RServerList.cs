@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IHSERVER HServer { 
 			get {
-				return new Autodesk.Max.Remoting.RHSERVER(Impl.HServer, __Sync);
+				var v_ = Impl.HServer; return v_ == null ? null : new Autodesk.Max.Remoting.RHSERVER(v_, __Sync);
 			}
 			set {
 				Impl.HServer = (Autodesk.Max.IHSERVER)((Autodesk.Max.Remoting.RHSERVER)value).Implementation;
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IServerInfo Info { 
 			get {
-				return new Autodesk.Max.Remoting.RServerInfo(Impl.Info, __Sync);
+				var v_ = Impl.Info; return v_ == null ? null : new Autodesk.Max.Remoting.RServerInfo(v_, __Sync);
 			}
 			set {
 				Impl.Info = (Autodesk.Max.IServerInfo)((Autodesk.Max.Remoting.RServerInfo)value).Implementation;

@@ -41,8 +41,8 @@ namespace Autodesk.Max.Remoting {
     /// Each get returns a new RMatrix3 wrapper; the setter accepts only an RMatrix3, and any other
     /// IMatrix3 makes the cast throw.
     /// </summary>
-    public IMatrix3 Tm{ get { return new RMatrix3(Impl.Tm, __Sync); }  set { Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation; } }
-    public IObject Obj{ get { return new RObject(Impl.Obj, __Sync); }  set { Impl.Obj = (IObject)((RObject)value).Implementation; } }
+    public IMatrix3 Tm{ get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IObject Obj{ get { var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }  set { Impl.Obj = (IObject)((RObject)value).Implementation; } }
     public String Name{ get { return Impl.Name; }  set { Impl.Name = value; } }
     public bool ForceCreate{ get { return Impl.ForceCreate; }  set { Impl.ForceCreate = value; } }
   }

@@ -41,11 +41,11 @@ namespace Autodesk.Max.Remoting {
     /// The matrix, point, quaternion and angle-axis getters build a new wrapper on every read;
     /// setters require the matching R wrapper type or the cast throws.
     /// </summary>
-    public IMatrix3 TmParent{ get { return new RMatrix3(Impl.TmParent, __Sync); }  set { Impl.TmParent = (IMatrix3)((RMatrix3)value).Implementation; } }
-    public IMatrix3 TmAxis{ get { return new RMatrix3(Impl.TmAxis, __Sync); }  set { Impl.TmAxis = (IMatrix3)((RMatrix3)value).Implementation; } }
-    public IPoint3 P{ get { return new RPoint3(Impl.P, __Sync); }  set { Impl.P = (IPoint3)((RPoint3)value).Implementation; } }
-    public IQuat Q{ get { return new RQuat(Impl.Q, __Sync); }  set { Impl.Q = (IQuat)((RQuat)value).Implementation; } }
-    public IAngAxis Aa{ get { return new RAngAxis(Impl.Aa, __Sync); }  set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; } }
+    public IMatrix3 TmParent{ get { var v_ = Impl.TmParent; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { Impl.TmParent = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IMatrix3 TmAxis{ get { var v_ = Impl.TmAxis; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { Impl.TmAxis = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IPoint3 P{ get { var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }  set { Impl.P = (IPoint3)((RPoint3)value).Implementation; } }
+    public IQuat Q{ get { var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }  set { Impl.Q = (IQuat)((RQuat)value).Implementation; } }
+    public IAngAxis Aa{ get { var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }  set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; } }
     public bool LocalOrigin{ get { return Impl.LocalOrigin; }  set { Impl.LocalOrigin = value; } }
   }
 }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         /// InvalidCastException, and null throws NullReferenceException when Implementation is
         /// read. The getter always builds a new wrapper, even when Impl.AmbientLight is null.
         /// </summary>
-        public IColor AmbientLight { get { return new RColor ( Impl.AmbientLight, __Sync); } set { Impl.AmbientLight = (Autodesk.Max.IColor)((RColor)value).Implementation; } }
+        public IColor AmbientLight { get { var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { Impl.AmbientLight = (Autodesk.Max.IColor)((RColor)value).Implementation; } }
         public int NLights { get { return Impl.NLights; } set { Impl.NLights = value; } }
         public int RayLevel { get { return Impl.RayLevel; } set { Impl.RayLevel = value; } }
         public int XshadeID { get { return Impl.XshadeID; } set { Impl.XshadeID = value; } }
@@ -41,17 +41,17 @@ namespace Autodesk.Max.Remoting
         /// The setter requires an RLightDesc, in the same way as AmbientLight requires an RColor.
         /// Compare AtmosSkipLight_, whose setter takes any IImplementable and passes null through.
         /// </summary>
-        public ILightDesc AtmosSkipLight { get { return new RLightDesc ( Impl.AtmosSkipLight, __Sync); } set { Impl.AtmosSkipLight = (Autodesk.Max.ILightDesc)((RLightDesc)value).Implementation; } }
+        public ILightDesc AtmosSkipLight { get { var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { Impl.AtmosSkipLight = (Autodesk.Max.ILightDesc)((RLightDesc)value).Implementation; } }
         /// <summary>
         /// The setter requires an RRenderGlobalContext. A null value or another
         /// IRenderGlobalContext implementation throws.
         /// </summary>
-        public IRenderGlobalContext GlobContext { get { return new RRenderGlobalContext ( Impl.GlobContext, __Sync); } set { Impl.GlobContext = (Autodesk.Max.IRenderGlobalContext)((RRenderGlobalContext)value).Implementation; } }
+        public IRenderGlobalContext GlobContext { get { var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { Impl.GlobContext = (Autodesk.Max.IRenderGlobalContext)((RRenderGlobalContext)value).Implementation; } }
         /// <summary>
         /// The setter requires an RShadeOutput. The getter hands out a fresh wrapper on each read,
         /// so two reads never give reference-equal objects.
         /// </summary>
-        public IShadeOutput Out { get { return new RShadeOutput ( Impl.Out, __Sync); } set { Impl.Out = (Autodesk.Max.IShadeOutput)((RShadeOutput)value).Implementation; } }
+        public IShadeOutput Out { get { var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { Impl.Out = (Autodesk.Max.IShadeOutput)((RShadeOutput)value).Implementation; } }
         /// <summary>
         /// The void-call pattern used throughout: when the caller is off the owning thread, the
         /// call is sent through Invoke, which blocks until it completes, and the method returns at

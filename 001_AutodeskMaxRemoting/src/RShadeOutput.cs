@@ -28,9 +28,9 @@ namespace Autodesk.Max.Remoting {
     /// <see cref='Autodesk.Max.IShadeOutput.Flags'/>
     public uint Flags { get { return Impl.Flags;} set { Impl.Flags = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.C'/>
-    public IColor C { get { return new RColor(Impl.C, __Sync);} set { Impl.C = (IColor)((RColor)value).Implementation;} }
+    public IColor C { get { var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { Impl.C = (IColor)((RColor)value).Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.T'/>
-    public IColor T { get { return new RColor(Impl.T, __Sync);} set { Impl.T = (IColor)((RColor)value).Implementation;} }
+    public IColor T { get { var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { Impl.T = (IColor)((RColor)value).Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.Ior'/>
     public float Ior { get { return Impl.Ior;} set { Impl.Ior = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.GbufId'/>

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
     /// Not marshalled. The setter accepts only an RBezierShape, and each read returns a fresh
     /// wrapper.
     /// </summary>
-    public IBezierShape Shape { get { return new RBezierShape(Impl.Shape,__Sync); } set { Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation; } }
+    public IBezierShape Shape { get { var v_ = Impl.Shape; return v_ == null ? null : new RBezierShape(v_, __Sync); } set { Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation; } }
 
     /// <summary>
     /// Plain value, read and written on the calling thread.

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return (IBitArray) new RBitArray(this.Impl.Sel, this.__Sync);
+        var v_ = this.Impl.Sel; return v_ == null ? null : (IBitArray) new RBitArray(v_, this.__Sync);
       }
       set
       {

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return (IBezierShape) new RBezierShape(this.Impl.Shape, this.__Sync);
+        var v_ = this.Impl.Shape; return v_ == null ? null : (IBezierShape) new RBezierShape(v_, this.__Sync);
       }
       set
       {

@@ -62,7 +62,7 @@ public int Polys {
 public IBitArray Sel { 
 	// Each read returns a fresh RBitArray wrapper, so wrappers from two reads are distinct
 	// objects.
-	get { return new RBitArray (Impl.Sel, __Sync); }
+	get { var v_ = Impl.Sel; return v_ == null ? null : new RBitArray(v_, __Sync); }
 	// Only an RBitArray can be assigned; any other IBitArray fails the cast.
 	set {Impl.Sel = (IBitArray)((RBitArray)value).Implementation;}
 }

@@ -20,8 +20,8 @@ namespace Autodesk.Max.Remoting {
         /// Like the other accessors, these read and write Impl without marshalling. Setter values
         /// must be RMesh and RInterval proxies, because their Implementation is assigned directly.
         /// </summary>
-        public IMesh Mesh { get { return new RMesh(Impl.Mesh, __Sync); } set { Impl.Mesh = (IMesh)((RMesh)value).Implementation; } }
-        public IInterval Ivalid { get { return new RInterval(Impl.Ivalid, __Sync); } set { Impl.Ivalid = (IInterval)((RInterval)value).Implementation; } }
+        public IMesh Mesh { get { var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); } set { Impl.Mesh = (IMesh)((RMesh)value).Implementation; } }
+        public IInterval Ivalid { get { var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync); } set { Impl.Ivalid = (IInterval)((RInterval)value).Implementation; } }
         /// <summary>
         /// A plain bool needs no wrapping or unwrapping.
         /// </summary>

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Wraps without a null check, so a null native value still yields a non-null proxy
                 // around null.
-                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Pblock, this.__Sync);
+                var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
             {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RParticleSys(Impl.Parts, this.__Sync);
+                var v_ = Impl.Parts; return v_ == null ? null : new Autodesk.Max.Remoting.RParticleSys(v_, this.__Sync);
             }
             set
             {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RMesh(Impl.Mesh, this.__Sync);
+                var v_ = Impl.Mesh; return v_ == null ? null : new Autodesk.Max.Remoting.RMesh(v_, this.__Sync);
             }
             set
             {
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RInterval(Impl.Mvalid, this.__Sync);
+                var v_ = Impl.Mvalid; return v_ == null ? null : new Autodesk.Max.Remoting.RInterval(v_, this.__Sync);
             }
             set
             {
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RMetaParticle(Impl.Metap, this.__Sync);
+                var v_ = Impl.Metap; return v_ == null ? null : new Autodesk.Max.Remoting.RMetaParticle(v_, this.__Sync);
             }
             set
             {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Pblock, this.__Sync);
+                var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
             {
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RPolyShape(Impl.Shape, this.__Sync);
+                var v_ = Impl.Shape; return v_ == null ? null : new Autodesk.Max.Remoting.RPolyShape(v_, this.__Sync);
             }
             set
             {
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RInterval(Impl.Ivalid, this.__Sync);
+                var v_ = Impl.Ivalid; return v_ == null ? null : new Autodesk.Max.Remoting.RInterval(v_, this.__Sync);
             }
             set
             {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Ipblock, this.__Sync);
+                var v_ = Impl.Ipblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
             {
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RIParamBlock(Impl.Pblock, this.__Sync);
+                var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
             {
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // The getter always wraps, even when the native shape is null.
-                return new Autodesk.Max.Remoting.RBezierShape(Impl.Shape, this.__Sync);
+                var v_ = Impl.Shape; return v_ == null ? null : new Autodesk.Max.Remoting.RBezierShape(v_, this.__Sync);
             }
             set
             {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return new Autodesk.Max.Remoting.RInterval(Impl.Ivalid, this.__Sync);
+                var v_ = Impl.Ivalid; return v_ == null ? null : new Autodesk.Max.Remoting.RInterval(v_, this.__Sync);
             }
             set
             {

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Property accessors are not marshalled, so they touch the native object on the
 				// calling thread.
-				return new RWSMObject(Impl.ObRef, __Sync);
+				var v_ = Impl.ObRef; return v_ == null ? null : new RWSMObject(v_, __Sync);
 			}
 
 			set
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RINode(Impl.NodeRef, __Sync);
+				var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 
 			set
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIParamBlock(Impl.Pblock, __Sync);
+				var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock(v_, __Sync);
 			}
 
 			set

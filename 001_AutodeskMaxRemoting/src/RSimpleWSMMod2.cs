@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIParamBlock2(Impl.Pblock2, __Sync);
+				var v_ = Impl.Pblock2; return v_ == null ? null : new RIParamBlock2(v_, __Sync);
 			}
 
 			set

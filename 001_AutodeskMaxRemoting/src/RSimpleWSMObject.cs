@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RIParamBlock(Impl.Pblock, __Sync);
+				var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock(v_, __Sync);
 			}
 
 			set
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RMesh(Impl.Mesh, __Sync);
+				var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync);
 			}
 
 			set
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The getter wraps whatever the native object holds and never checks for null, so
 				// a missing interval still comes back as a wrapper.
-				return new RInterval(Impl.Ivalid, __Sync);
+				var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync);
 			}
 
 			set

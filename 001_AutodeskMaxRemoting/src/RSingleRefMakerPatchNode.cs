@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RPatchObject(Impl.Po, __Sync);
+				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 
 			set

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return new RSplineShape(Impl.Ss, __Sync);
+				var v_ = Impl.Ss; return v_ == null ? null : new RSplineShape(v_, __Sync);
 			}
 
 			set

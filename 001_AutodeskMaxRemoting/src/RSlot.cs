@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.ISlot Next { 
 			get {
-				return new Autodesk.Max.Remoting.RSlot(Impl.Next, __Sync);
+				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSlot(v_, __Sync);
 			}
 			set {
 				Impl.Next = (Autodesk.Max.ISlot)((Autodesk.Max.Remoting.RSlot)value).Implementation;

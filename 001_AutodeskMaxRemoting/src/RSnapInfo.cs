@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IMatrix3 Plane { 
 			get {
-				return new Autodesk.Max.Remoting.RMatrix3(Impl.Plane, __Sync);
+				var v_ = Impl.Plane; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
 			set {
 				Impl.Plane = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public Autodesk.Max.IPoint3 BestWorld { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint3(Impl.BestWorld, __Sync);
+				var v_ = Impl.BestWorld; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set {
 				Impl.BestWorld = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IPoint2 BestScreen { 
 			get {
-				return new Autodesk.Max.Remoting.RPoint2(Impl.BestScreen, __Sync);
+				var v_ = Impl.BestScreen; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
 			set {
 				Impl.BestScreen = (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;

@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				// Every read builds a new RAssetUser, so two reads are not the same reference.
 				// Compare them with Equals.
-				return new Autodesk.Max.Remoting.MaxSDK.AssetManagement.RAssetUser(Impl.File, __Sync);
+				var v_ = Impl.File; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.AssetManagement.RAssetUser(v_, __Sync);
 			}
 		}
 		public int Posx
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.RTransition(Impl.Transitions, __Sync);
+				var v_ = Impl.Transitions; return v_ == null ? null : new Autodesk.Max.Remoting.RTransition(v_, __Sync);
 			}
 			set
 			{
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				// A new RSnippet is created on each read. Walking a Next chain allocates one proxy
 				// per step.
-				return new Autodesk.Max.Remoting.RSnippet(Impl.Next, __Sync);
+				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSnippet(v_, __Sync);
 			}
 			set
 			{
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.Ranimal(Impl.A, __Sync);
+				var v_ = Impl.A; return v_ == null ? null : new Autodesk.Max.Remoting.Ranimal(v_, __Sync);
 			}
 			set
 			{

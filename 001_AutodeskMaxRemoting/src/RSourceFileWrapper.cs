@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				// A new RValue is created on every read, so compare results with Equals rather
 				// than by reference.
-				return new Autodesk.Max.Remoting.RValue(Impl.FileName, __Sync);
+				var v_ = Impl.FileName; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			get
 			{
-				return new Autodesk.Max.Remoting.RValue(Impl.Code, __Sync);
+				var v_ = Impl.Code; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			}
 			set
 			{
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
 			{
 				// The package is wrapped as RMSZipPackage, and its setter requires that same proxy
 				// type.
-				return new Autodesk.Max.Remoting.RMSZipPackage(Impl.Package, __Sync);
+				var v_ = Impl.Package; return v_ == null ? null : new Autodesk.Max.Remoting.RMSZipPackage(v_, __Sync);
 			}
 			set
 			{

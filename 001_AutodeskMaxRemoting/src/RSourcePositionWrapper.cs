@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         {
             // The getter wraps even a null Code in a new RValue, while the setter casts the
             // incoming value to RValue and throws if it is a different IValue or null.
-            get => new RValue(Impl.Code, this.__Sync); set => Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation);
+            get { var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set => Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation);
         }
         public System.UInt32 Pos
         {

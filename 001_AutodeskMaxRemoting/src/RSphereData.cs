@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
 		/// Each read returns a new RPoint3 wrapper; a set needs an RPoint3, since any other IPoint3
 		/// makes the as-cast null and throws.
 		/// </summary>
-		public IPoint3 Center { get{ return new RPoint3(Impl.Center, __Sync); }set { Impl.Center = (IPoint3)(value as RPoint3).Implementation; } }
+		public IPoint3 Center { get{ var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }set { Impl.Center = (IPoint3)(value as RPoint3).Implementation; } }
 		public System.Single Radius { get{ return Impl.Radius; }set { Impl.Radius = (System.Single)value; } }
 		public System.Single Oradius { get{ return Impl.Oradius; }set { Impl.Oradius = (System.Single)value; } }
 		public System.Single Rsquare { get{ return Impl.Rsquare; }set { Impl.Rsquare = (System.Single)value; } }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			// The getter never checks InvokeRequired, so it reads the native object on the calling
 			// thread. It always wraps the result, even when the native value is null.
 			get {
-				return new RSingleRefMakerSplineNode(Impl.Noderef, __Sync);
+				var v_ = Impl.Noderef; return v_ == null ? null : new RSingleRefMakerSplineNode(v_, __Sync);
 			}
 			set {
 				// The value must be an RSingleRefMakerSplineNode proxy, or the cast throws
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 			get {
 				// Wraps the native material reference maker in a new proxy on every read, without
 				// marshalling to the owning thread.
-				return new RSingleRefMakerSplineMtl(Impl.Mtlref, __Sync);
+				var v_ = Impl.Mtlref; return v_ == null ? null : new RSingleRefMakerSplineMtl(v_, __Sync);
 			}
 			set {
 				// Only an RSingleRefMakerSplineMtl proxy is accepted here. Any other
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 			get {
 				// Each read builds a new RBezierShape around the native shape. Two reads give two
 				// distinct proxy objects.
-				return new RBezierShape(Impl.Shape, __Sync);
+				var v_ = Impl.Shape; return v_ == null ? null : new RBezierShape(v_, __Sync);
 			}
 			set {
 				// Only an RBezierShape proxy can be assigned, because its Implementation is what
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
 			get {
 				// The list is wrapped with the same synchronizer, so calls made through the
 				// returned proxy are marshalled the same way as calls on this object.
-				return new RNamedVertSelSetList(Impl.VselSet, __Sync);
+				var v_ = Impl.VselSet; return v_ == null ? null : new RNamedVertSelSetList(v_, __Sync);
 			}
 			set {
 				// The value must be an RNamedVertSelSetList; other INamedVertSelSetList
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
 		///</summary>
 		public INamedSegSelSetList SselSet {
 			get {
-				return new RNamedSegSelSetList(Impl.SselSet, __Sync);
+				var v_ = Impl.SselSet; return v_ == null ? null : new RNamedSegSelSetList(v_, __Sync);
 			}
 			set {
 				// The value must be an RNamedSegSelSetList proxy; its native list replaces the
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
 		///</summary>
 		public INamedPolySelSetList PselSet {
 			get {
-				return new RNamedPolySelSetList(Impl.PselSet, __Sync);
+				var v_ = Impl.PselSet; return v_ == null ? null : new RNamedPolySelSetList(v_, __Sync);
 			}
 			set {
 				// The value must be an RNamedPolySelSetList proxy; its native list replaces the
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 			get {
 				// The controller is wrapped even when the native value is null, unlike the
 				// method-style accessors further down, which return null.
-				return new RMasterPointControl(Impl.MasterCont, __Sync);
+				var v_ = Impl.MasterCont; return v_ == null ? null : new RMasterPointControl(v_, __Sync);
 			}
 			set {
 				// Only an RMasterPointControl proxy is accepted.
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting
 		public ISplineKnot KnotPoint1 {
 			get {
 				// The snap knot is wrapped fresh on each read, so it is not marshalled.
-				return new RSplineKnot(Impl.KnotPoint1, __Sync);
+				var v_ = Impl.KnotPoint1; return v_ == null ? null : new RSplineKnot(v_, __Sync);
 			}
 			set {
 				// The value must be an RSplineKnot proxy.
@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting
 		public ISplineKnot KnotPoint2 {
 			get {
 				// Same as KnotPoint1: the result is wrapped with no thread check.
-				return new RSplineKnot(Impl.KnotPoint2, __Sync);
+				var v_ = Impl.KnotPoint2; return v_ == null ? null : new RSplineKnot(v_, __Sync);
 			}
 			set {
 				// Only an RSplineKnot proxy can be assigned.

@@ -22,7 +22,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		{
 			// Every read returns a fresh RPoint3 wrapper, so mutating it mutates the native point,
 			// not a copy held here.
-			return new RPoint3(Impl.Vel, __Sync);
+			var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
 		{
@@ -36,7 +36,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	{
 		get
 		{
-			return new RPoint3(Impl.Pos, __Sync);
+			var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
 		{
@@ -48,7 +48,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	{
 		get
 		{
-			return new RPoint3(Impl.InitPos, __Sync);
+			var v_ = Impl.InitPos; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
 		{
@@ -84,7 +84,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	{
 		get
 		{
-			return new RPoint3(Impl.LocalPt, __Sync);
+			var v_ = Impl.LocalPt; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
 		{

@@ -16,7 +16,7 @@ public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod
 	{
 		get
 		{
-			return new RFPStaticMethodInterfaceValue(Impl.Fpiv, __Sync);
+			var v_ = Impl.Fpiv; return v_ == null ? null : new RFPStaticMethodInterfaceValue(v_, __Sync);
 		}
 		set
 		{

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			// A new RJointParams is created on every read, so two reads give distinct wrapper
 			// instances.
 			get
-			{  return new RJointParams(Impl.Jp, __Sync); } 
+			{  var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); } 
 			set
 			{  Impl.Jp = (IJointParams)((RJointParams)value).Implementation; } 
 		}
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		public IClass_ID Cid
 		{ 
 			get
-			{  return new RClass_ID(Impl.Cid, __Sync); } 
+			{  var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync); } 
 			// Likewise only an RClass_ID is accepted, and its implementation is stored.
 			set
 			{  Impl.Cid = (IClass_ID)((RClass_ID)value).Implementation; } 

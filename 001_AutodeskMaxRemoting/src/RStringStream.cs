@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Each read returns a fresh RParser wrapper sharing this proxy's synchronizer.
-				return new Autodesk.Max.Remoting.RParser(Impl.Reader, this.__Sync);
+				var v_ = Impl.Reader; return v_ == null ? null : new Autodesk.Max.Remoting.RParser(v_, this.__Sync);
 			}
 			set
 			{

@@ -24,17 +24,17 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The structdef of the struct. 
         /// </summary>
-        public IStructDef Definition { get { return new RStructDef( Impl.Definition, this.__Sync); } set { Impl.Definition = (IStructDef)((RStructDef)value).Implementation; } }
+        public IStructDef Definition { get { var v_ = Impl.Definition; return v_ == null ? null : new RStructDef(v_, this.__Sync); } set { Impl.Definition = (IStructDef)((RStructDef)value).Implementation; } }
 
         /// <summary>
         /// The struct's member data.
         /// </summary>
-        public IValue MemberData { get { return new RValue( Impl.MemberData, this.__Sync); } set { Impl.MemberData = (IValue)((RValue)value).Implementation; } }
+        public IValue MemberData { get { var v_ = Impl.MemberData; return v_ == null ? null : new RValue(v_, this.__Sync); } set { Impl.MemberData = (IValue)((RValue)value).Implementation; } }
 
         /// <summary>
         /// Where the struct's members are stored. 
         /// </summary>
-        public IHashTable MemberFns { get { return new RHashTable( Impl.MemberFns, this.__Sync); } set { Impl.MemberFns = (IHashTable)((RHashTable)value).Implementation; } }
+        public IHashTable MemberFns { get { var v_ = Impl.MemberFns; return v_ == null ? null : new RHashTable(v_, this.__Sync); } set { Impl.MemberFns = (IHashTable)((RHashTable)value).Implementation; } }
         
     }
 }

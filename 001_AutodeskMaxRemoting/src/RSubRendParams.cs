@@ -40,8 +40,8 @@ namespace Autodesk.Max.Remoting {
 		/// Setting needs an RPoint2; another IPoint2 makes the as-cast null and throws
 		/// NullReferenceException.
 		/// </summary>
-		public IPoint2 BlowupCenter { get{ return new RPoint2(Impl.BlowupCenter, __Sync); }set { Impl.BlowupCenter = (IPoint2)(value as RPoint2).Implementation; } }
-		public IPoint2 BlowupFactor { get{ return new RPoint2(Impl.BlowupFactor, __Sync); }set { Impl.BlowupFactor = (IPoint2)(value as RPoint2).Implementation; } }
+		public IPoint2 BlowupCenter { get{ var v_ = Impl.BlowupCenter; return v_ == null ? null : new RPoint2(v_, __Sync); }set { Impl.BlowupCenter = (IPoint2)(value as RPoint2).Implementation; } }
+		public IPoint2 BlowupFactor { get{ var v_ = Impl.BlowupFactor; return v_ == null ? null : new RPoint2(v_, __Sync); }set { Impl.BlowupFactor = (IPoint2)(value as RPoint2).Implementation; } }
 		/// <summary>
 		/// Runs directly on the owning thread; otherwise Invoke blocks until the owning thread has
 		/// run it and unboxes its result as IntPtr.

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         }
         public new IIGraphNode GNode
         {
-            get { return new RIGraphNode(Impl.GNode, __Sync); }
+            get { var v_ = Impl.GNode; return v_ == null ? null : new RIGraphNode(v_, __Sync); }
             set
             {
                 Impl.GNode = (IIGraphNode)((RIGraphNode)value).Implementation;

@@ -58,15 +58,15 @@ namespace Autodesk.Max.Remoting {
 		/// Setters need this module's wrapper types; a bare implementation makes the as-cast null
 		/// and throws NullReferenceException.
 		/// </summary>
-		public IPoint3 Position { get{ return new RPoint3(Impl.Position, __Sync); }set { Impl.Position = (IPoint3)(value as RPoint3).Implementation; } }
-		public IInterval PosValidity { get{ return new RInterval(Impl.PosValidity, __Sync); }set { Impl.PosValidity = (IInterval)(value as RInterval).Implementation; } }
+		public IPoint3 Position { get{ var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync); }set { Impl.Position = (IPoint3)(value as RPoint3).Implementation; } }
+		public IInterval PosValidity { get{ var v_ = Impl.PosValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { Impl.PosValidity = (IInterval)(value as RInterval).Implementation; } }
 		/// <summary>
 		/// The pointer is passed through as is; nothing here interprets or owns what it points at.
 		/// </summary>
 		public System.IntPtr Rotation { get{ return Impl.Rotation; }set { Impl.Rotation = (System.IntPtr)value; } }
-		public IInterval RotValidity { get{ return new RInterval(Impl.RotValidity, __Sync); }set { Impl.RotValidity = (IInterval)(value as RInterval).Implementation; } }
+		public IInterval RotValidity { get{ var v_ = Impl.RotValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { Impl.RotValidity = (IInterval)(value as RInterval).Implementation; } }
 		public Autodesk.Max.TMComponentsArg.RotationRep RotRep { get{ return Impl.RotRep; }set { Impl.RotRep = (Autodesk.Max.TMComponentsArg.RotationRep)value; } }
-		public IScaleValue Scale { get{ return new RScaleValue(Impl.Scale, __Sync); }set { Impl.Scale = (IScaleValue)(value as RScaleValue).Implementation; } }
-		public IInterval SclValidity { get{ return new RInterval(Impl.SclValidity, __Sync); }set { Impl.SclValidity = (IInterval)(value as RInterval).Implementation; } }
+		public IScaleValue Scale { get{ var v_ = Impl.Scale; return v_ == null ? null : new RScaleValue(v_, __Sync); }set { Impl.Scale = (IScaleValue)(value as RScaleValue).Implementation; } }
+		public IInterval SclValidity { get{ var v_ = Impl.SclValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { Impl.SclValidity = (IInterval)(value as RInterval).Implementation; } }
 	}
 }

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
     public IPoint2 Pts {
       get {
         // Every read builds a new RPoint2 wrapper, so two reads are never the same reference.
-        return new RPoint2(Impl.Pts, __Sync);
+        var v_ = Impl.Pts; return v_ == null ? null : new RPoint2(v_, __Sync);
       }
       set {
         // The cast requires an RPoint2; any other IPoint2, or null, throws here.

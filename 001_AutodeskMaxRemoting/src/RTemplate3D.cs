@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
     public IPoint3 Pts {
       get {
         // Every read builds a new RPoint3 wrapper, so two reads are never the same reference.
-        return new RPoint3(Impl.Pts, __Sync);
+        var v_ = Impl.Pts; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set {
         // The cast requires an RPoint3; any other IPoint3, or null, throws here.

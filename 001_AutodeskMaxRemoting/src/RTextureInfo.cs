@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 TextTM {
 			// A new wrapper is built on every read, so two reads give different proxy objects for
 			// the same matrix.
-			get { return new RMatrix3(Impl.TextTM, __Sync); }
+			get { var v_ = Impl.TextTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The value must be an RMatrix3; any other IMatrix3 or null makes the cast fail.
 			set { Impl.TextTM = (IMatrix3)((RMatrix3)value).Implementation; }
 		}

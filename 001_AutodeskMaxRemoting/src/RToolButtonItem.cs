@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each read builds a new wrapper around the current icon, so two reads give distinct
             // wrapper objects that compare equal through Equals.
-            get => new RMaxBmpFileIcon(Impl.MpIcon, __Sync);
+            get { var v_ = Impl.MpIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // The value must be an RMaxBmpFileIcon; any other IMaxBmpFileIcon throws
             // InvalidCastException, and null throws NullReferenceException when Implementation is
             // read.
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         }
         public IMaxBmpFileIcon MpInIcon
         {
-            get => new RMaxBmpFileIcon(Impl.MpInIcon, __Sync);
+            get { var v_ = Impl.MpInIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // Same rule as MpIcon: only an RMaxBmpFileIcon wrapper is accepted.
             set => Impl.MpInIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation;
         }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         }
         public IMouseTool Tool
         {
-            get => new RMouseTool(Impl.Tool, __Sync);
+            get { var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, __Sync); }
             // Only an RMouseTool wrapper is accepted; other implementations or null throw.
             set => Impl.Tool = (IMouseTool)((RMouseTool)value).Implementation;
         }

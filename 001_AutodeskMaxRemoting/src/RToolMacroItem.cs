@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
         }
         public IMacroButtonData Md
         {
-            get => new RMacroButtonData(Impl.Md, __Sync);
+            get { var v_ = Impl.Md; return v_ == null ? null : new RMacroButtonData(v_, __Sync); }
             // The value must be an RMacroButtonData wrapper, otherwise the cast or the
             // Implementation read throws.
             set => Impl.Md = (IMacroButtonData)((RMacroButtonData)value).Implementation;

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         {
             // A new RInterval is built on every read; a null Clip still gets wrapped rather than
             // returning null.
-            get => new RInterval(Impl.Clip, __Sync);
+            get { var v_ = Impl.Clip; return v_ == null ? null : new RInterval(v_, __Sync); }
             // Only an RInterval wrapper is accepted as the value.
             set => Impl.Clip = (IInterval)((RInterval)value).Implementation;
         }

@@ -43,13 +43,13 @@ namespace Autodesk.Max.Remoting
         public IReferenceTarget Anim
         {
             // Anim is wrapped even when null, so callers never see null here.
-            get => new RReferenceTarget(Impl.Anim, __Sync);
+            get { var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Only an RReferenceTarget wrapper is accepted as the value.
             set => Impl.Anim = (IReferenceTarget)((RReferenceTarget)value).Implementation;
         }
         public IReferenceTarget Client
         {
-            get => new RReferenceTarget(Impl.Client, __Sync);
+            get { var v_ = Impl.Client; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             set => Impl.Client = (IReferenceTarget)((RReferenceTarget)value).Implementation;
         }
         public int SubNum

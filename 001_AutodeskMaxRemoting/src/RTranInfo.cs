@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
         public Ipath_properties Prop
         {
             // Creates a new Rpath_properties on every access and does not check for null.
-            get { return new Rpath_properties(Impl.Prop, __Sync); }
+            get { var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
         }
         public char[] Note
         {

@@ -318,13 +318,13 @@ namespace Autodesk.Max.Remoting
         public ISnippet From
         {
             // Wraps without a null check, so a null From still yields a non-null RSnippet.
-            get { return new RSnippet(Impl.From, __Sync); }
+            get { var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
             { Impl.From = (ISnippet)((RSnippet)value).Implementation;}
         }
         public ISnippet To
         {
-            get { return new RSnippet(Impl.To, __Sync); }
+            get { var v_ = Impl.To; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
             { Impl.To = (ISnippet)((RSnippet)value).Implementation;}
         }
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Ipath_properties Prop
         {
-            get { return new Rpath_properties(Impl.Prop, __Sync); }
+            get { var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
         }
         public int Randpct
         {
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting
         public ITranInfo TranList
         {
             // Wraps without a null check and creates a new RTranInfo on every read.
-            get { return new RTranInfo(Impl.TranList, __Sync); }
+            get { var v_ = Impl.TranList; return v_ == null ? null : new RTranInfo(v_, __Sync); }
             set
             { Impl.TranList = (ITranInfo)((RTranInfo)value).Implementation;}
         }

@@ -25,7 +25,7 @@ public class RTriObject : RGeomObject, ITriObject
     /// </summary>
     public IMesh Mesh
     {
-        get => new RMesh(Impl.Mesh, __Sync);
+        get { var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // The setter accepts only an RMesh; any other IMesh, including null, throws on the cast
         // before the implementation is touched.
         set => Impl.Mesh = (IMesh) ((RMesh) value).Implementation;
@@ -34,7 +34,7 @@ public class RTriObject : RGeomObject, ITriObject
     {
         // Always returns a new wrapper, even when the implementation returns null, so callers
         // cannot test this property for null.
-        get => new RTessApprox(Impl.MDispApprox, __Sync);
+        get { var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
         set => Impl.MDispApprox = (ITessApprox) ((RTessApprox) value).Implementation;
     }
     public bool MSubDivideDisplacement { get => Impl.MSubDivideDisplacement; set => Impl.MSubDivideDisplacement = value; }

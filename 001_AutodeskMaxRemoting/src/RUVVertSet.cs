@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
             get {
                 // Every read makes a new RPoint3, so two reads give different proxies that still
                 // compare equal.
-                return new RPoint3(Impl.V, __Sync);
+                var v_ = Impl.V; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set {
                 // The value must be an RPoint3, or the cast throws. A null value throws as well.

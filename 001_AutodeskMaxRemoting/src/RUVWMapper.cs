@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         public IMatrix3 Tm {
             get {
                 // Each read wraps the matrix in a new RMatrix3 proxy.
-                return new RMatrix3(Impl.Tm, __Sync);
+                var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set {
                 // The value must be an RMatrix3 proxy. Any other IMatrix3, or null, throws.

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public  IValue Name {
             get {
-                return new RValue(Impl.Name, __Sync);
+                var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set {
                 Impl.Name = (IValue)((RValue)value).Implementation;

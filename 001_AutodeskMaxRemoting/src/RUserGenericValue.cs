@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
         }
         public  IValue FnName {
             get {
-                return new RValue(Impl.FnName, __Sync);
+                var v_ = Impl.FnName; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set {
                 Impl.FnName = (IValue)((RValue)value).Implementation;
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
         }
         public  IValue OldFn {
             get {
-                return new RValue(Impl.OldFn, __Sync);
+                var v_ = Impl.OldFn; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set {
                 Impl.OldFn = (IValue)((RValue)value).Implementation;

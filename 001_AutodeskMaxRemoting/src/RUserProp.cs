@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public  IValue Prop {
             get {
-                return new RValue(Impl.Prop, __Sync);
+                var v_ = Impl.Prop; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set {
                 Impl.Prop = (IValue)((RValue)value).Implementation;

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public  IValueHolderMember Info {
             get {
-                return new RValueHolderMember(Impl.Info, __Sync);
+                var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
             }
             set {
                 Impl.Info = (IValueHolderMember)((RValueHolderMember)value).Implementation;

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IPerData Out
         {
-            get => new Autodesk.Max.Remoting.RPerData(this.Impl.Out, this.__Sync);
+            get { var v_ = this.Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPerData(v_, this.__Sync); }
 
             set => this.Impl.Out = (Autodesk.Max.IPerData)((Autodesk.Max.Remoting.RPerData)value).Implementation;
         }

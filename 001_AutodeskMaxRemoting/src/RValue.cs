@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			// without a null check. A null tag still yields a non-null wrapper.
 			get
 			{
-				return new Autodesk.Max.Remoting.RValueMetaClass(Impl.Tag, __Sync);
+				var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
 			}
 			// The setter hard-casts to RValueMetaClass, not to IImplementable. Any other
 			// IValueMetaClass implementation, including another wrapper type, fails the cast with

@@ -16,7 +16,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			get{
  				// Wraps the result even when Impl.UserProps is null, so callers never see null
  				// here.
- 				return new RUserProp(Impl.UserProps,__Sync);}
+ 				var v_ = Impl.UserProps; return v_ == null ? null : new RUserProp(v_, __Sync);}
 			set{
 				// The setter needs an RUserProp: a null value or any other IUserProp
 				// implementation throws at the cast.
@@ -32,7 +32,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		 }
 	public Autodesk.Max.IUserGeneric UserGens {
 			get{
- 				return new RUserGeneric(Impl.UserGens,__Sync);}
+ 				var v_ = Impl.UserGens; return v_ == null ? null : new RUserGeneric(v_, __Sync);}
 			set{
 				Impl.UserGens=(Autodesk.Max.IUserGeneric)((Autodesk.Max.Remoting.RUserGeneric)value).Implementation;
 			}

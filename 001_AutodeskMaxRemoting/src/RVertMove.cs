@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
                                 get {
                                 // A new wrapper is built on every read, so changes to Dv through
                                 // that wrapper reach the inner point only if it is not a copy.
-                                return new RPoint3(Impl.Dv, __Sync);
+                                var v_ = Impl.Dv; return v_ == null ? null : new RPoint3(v_, __Sync);
                                 }
                                 set {
                                 // Throws InvalidCastException for any IPoint3 that is not an

@@ -32,7 +32,7 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 	public Autodesk.Max.IPoint3 Position {
 			get{
  				// Wraps Impl.Position even when it is null, so callers never get null back.
- 				return new RPoint3(Impl.Position,__Sync);}
+ 				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			set{
 				// Only an RPoint3 can be assigned; another IPoint3 or null throws at the cast.
 				Impl.Position=(Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;

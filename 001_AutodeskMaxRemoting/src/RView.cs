@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
                                 get {
                                 // Each read builds a new RMatrix3 wrapper around the current inner
                                 // matrix.
-                                return new RMatrix3(Impl.WorldToView, __Sync);
+                                var v_ = Impl.WorldToView; return v_ == null ? null : new RMatrix3(v_, __Sync);
                                 }
                                 set {
                                 // Throws InvalidCastException for an IMatrix3 that is not an
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
                         
                         public Autodesk.Max.IMatrix3 AffineTM  { 
                                 get {
-                                return new RMatrix3(Impl.AffineTM, __Sync);
+                                var v_ = Impl.AffineTM; return v_ == null ? null : new RMatrix3(v_, __Sync);
                                 }
                                 set {
                                 Impl.AffineTM =  (Autodesk.Max.IMatrix3)((RMatrix3)value)?.Implementation;

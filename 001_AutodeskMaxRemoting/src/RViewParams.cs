@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IMatrix3 PrevAffineTM
         {
-            get => new Autodesk.Max.Remoting.RMatrix3(this.Impl.PrevAffineTM, this.__Sync);
+            get { var v_ = this.Impl.PrevAffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
 
             set => this.Impl.PrevAffineTM = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
         }
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IMatrix3 AffineTM
         {
-            get => new Autodesk.Max.Remoting.RMatrix3(this.Impl.AffineTM, this.__Sync);
+            get { var v_ = this.Impl.AffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
 
             set => this.Impl.AffineTM = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
         }

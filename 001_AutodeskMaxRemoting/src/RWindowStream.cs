@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IListener Listener
         {
-            get => new Autodesk.Max.Remoting.RListener(this.Impl.Listener, this.__Sync);
+            get { var v_ = this.Impl.Listener; return v_ == null ? null : new Autodesk.Max.Remoting.RListener(v_, this.__Sync); }
 
             set => this.Impl.Listener = (Autodesk.Max.IListener)((Autodesk.Max.Remoting.RListener)value).Implementation;
         }
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICharStream Log
         {
-            get => new Autodesk.Max.Remoting.RCharStream(this.Impl.Log, this.__Sync);
+            get { var v_ = this.Impl.Log; return v_ == null ? null : new Autodesk.Max.Remoting.RCharStream(v_, this.__Sync); }
 
             set => this.Impl.Log = (Autodesk.Max.ICharStream)((Autodesk.Max.Remoting.RCharStream)value).Implementation;
         }

@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IGWFace Faces
         {
-            get => new Autodesk.Max.Remoting.RGWFace(this.Impl.Faces, this.__Sync);
+            get { var v_ = this.Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync); }
 
             set => this.Impl.Faces = (Autodesk.Max.IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
         }
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IPoint3 Xyz
         {
-            get => new Autodesk.Max.Remoting.RPoint3(this.Impl.Xyz, this.__Sync);
+            get { var v_ = this.Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync); }
 
             set => this.Impl.Xyz = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
         }
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IBitArray FaceSel
         {
-            get => new Autodesk.Max.Remoting.RBitArray(this.Impl.FaceSel, this.__Sync);
+            get { var v_ = this.Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
 
             set => this.Impl.FaceSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
         }
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IBitArray EdgeSel
         {
-            get => new Autodesk.Max.Remoting.RBitArray(this.Impl.EdgeSel, this.__Sync);
+            get { var v_ = this.Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
 
             set => this.Impl.EdgeSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
         }
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IMaterial MtlArray
         {
-            get => new Autodesk.Max.Remoting.RMaterial(this.Impl.MtlArray, this.__Sync);
+            get { var v_ = this.Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync); }
 
             set => this.Impl.MtlArray = (Autodesk.Max.IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation;
         }

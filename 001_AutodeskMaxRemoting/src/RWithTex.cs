@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Tv
         {
             // Each read makes a new wrapper; a write accepts only an RPoint3 proxy.
-            get { return new RPoint3(Impl.Tv, __Sync); }
+            get { var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { Impl.Tv = (IPoint3)((RPoint3)value).Implementation; }
         }
 

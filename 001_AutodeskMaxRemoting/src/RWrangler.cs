@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
 	  /// host.
 	  /// </summary>
 	  public IIParamBlock2 Pblock {
-		get { return new RIParamBlock2(Impl.Pblock, __Sync); }
+		get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
 		set { Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
 	  }
 	  /// <summary>

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICommandMode Move
         {
-            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Move, this.__Sync);
+            get { var v_ = this.Impl.Move; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
             set => this.Impl.Move = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
         }
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICommandMode Rotate
         {
-            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Rotate, this.__Sync);
+            get { var v_ = this.Impl.Rotate; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
             set => this.Impl.Rotate = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
         }
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICommandMode Scale
         {
-            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Scale, this.__Sync);
+            get { var v_ = this.Impl.Scale; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
             set => this.Impl.Scale = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
         }
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICommandMode Uscale
         {
-            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Uscale, this.__Sync);
+            get { var v_ = this.Impl.Uscale; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
             set => this.Impl.Uscale = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
         }
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICommandMode Squash
         {
-            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Squash, this.__Sync);
+            get { var v_ = this.Impl.Squash; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
             set => this.Impl.Squash = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
         }
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICommandMode Select
         {
-            get => new Autodesk.Max.Remoting.RCommandMode(this.Impl.Select, this.__Sync);
+            get { var v_ = this.Impl.Select; return v_ == null ? null : new Autodesk.Max.Remoting.RCommandMode(v_, this.__Sync); }
 
             set => this.Impl.Select = (Autodesk.Max.ICommandMode)((Autodesk.Max.Remoting.RCommandMode)value).Implementation;
         }

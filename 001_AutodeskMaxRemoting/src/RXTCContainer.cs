@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		/// The setter casts the value to RXTCObject, so setting a plain IXTCObject throws, and
 		/// setting null throws NullReferenceException.
 		/// </summary>
-		public IXTCObject Obj { get { return new RXTCObject(Impl.Obj, __Sync); } set { Impl.Obj = (IXTCObject)((RXTCObject)value).Implementation; } }	
+		public IXTCObject Obj { get { var v_ = Impl.Obj; return v_ == null ? null : new RXTCObject(v_, __Sync); } set { Impl.Obj = (IXTCObject)((RXTCObject)value).Implementation; } }	
 		public int Prio { get { return Impl.Prio; } set { Impl.Prio = value; } }	
 		public int BranchID { get { return Impl.BranchID; } set { Impl.BranchID = value; } }	
 	}	

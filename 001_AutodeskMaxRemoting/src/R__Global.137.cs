@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting
             /// Each read builds a new RIObjParam around the current value, so two reads give
             /// distinct proxy objects; the read itself is not marshalled.
             /// </summary>
-            public override IIObjParam Ip { get { return new RIObjParam(Impl.Ip, __Sync); } }
+            public override IIObjParam Ip { get { var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } }
             #endregion
         }
 

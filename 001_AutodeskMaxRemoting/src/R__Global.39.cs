@@ -1041,7 +1041,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each type identifier read makes a new RClass_ID that shares the synchronizer. The
           // inner value is fetched on the calling thread and is not marshalled.
-          get { return new RClass_ID(Impl.TypeIdChar, __Sync); }
+          get { var v_ = Impl.TypeIdChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1049,7 +1049,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedChar
         {
-          get { return new RClass_ID(Impl.TypeIdUnsignedChar, __Sync); }
+          get { var v_ = Impl.TypeIdUnsignedChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdWideChar
         {
-          get { return new RClass_ID(Impl.TypeIdWideChar, __Sync); }
+          get { var v_ = Impl.TypeIdWideChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1065,7 +1065,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdShort
         {
-          get { return new RClass_ID(Impl.TypeIdShort, __Sync); }
+          get { var v_ = Impl.TypeIdShort; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedShort
         {
-          get { return new RClass_ID(Impl.TypeIdUnsignedShort, __Sync); }
+          get { var v_ = Impl.TypeIdUnsignedShort; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1081,7 +1081,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdInt
         {
-          get { return new RClass_ID(Impl.TypeIdInt, __Sync); }
+          get { var v_ = Impl.TypeIdInt; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1089,7 +1089,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedInt
         {
-          get { return new RClass_ID(Impl.TypeIdUnsignedInt, __Sync); }
+          get { var v_ = Impl.TypeIdUnsignedInt; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1097,7 +1097,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdLong
         {
-          get { return new RClass_ID(Impl.TypeIdLong, __Sync); }
+          get { var v_ = Impl.TypeIdLong; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1105,7 +1105,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedLong
         {
-          get { return new RClass_ID(Impl.TypeIdUnsignedLong, __Sync); }
+          get { var v_ = Impl.TypeIdUnsignedLong; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1113,7 +1113,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdInt64
         {
-          get { return new RClass_ID(Impl.TypeIdInt64, __Sync); }
+          get { var v_ = Impl.TypeIdInt64; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1121,7 +1121,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedInt64
         {
-          get { return new RClass_ID(Impl.TypeIdUnsignedInt64, __Sync); }
+          get { var v_ = Impl.TypeIdUnsignedInt64; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1129,7 +1129,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdFloat
         {
-          get { return new RClass_ID(Impl.TypeIdFloat, __Sync); }
+          get { var v_ = Impl.TypeIdFloat; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1137,7 +1137,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdDouble
         {
-          get { return new RClass_ID(Impl.TypeIdDouble, __Sync); }
+          get { var v_ = Impl.TypeIdDouble; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1145,7 +1145,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdStringA
         {
-          get { return new RClass_ID(Impl.TypeIdStringA, __Sync); }
+          get { var v_ = Impl.TypeIdStringA; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1153,7 +1153,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdStringW
         {
-          get { return new RClass_ID(Impl.TypeIdStringW, __Sync); }
+          get { var v_ = Impl.TypeIdStringW; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1161,7 +1161,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdDictionary
         {
-          get { return new RClass_ID(Impl.TypeIdDictionary, __Sync); }
+          get { var v_ = Impl.TypeIdDictionary; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1171,7 +1171,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each read wraps a fresh handle object, so repeated reads do not return the same
           // wrapper reference.
-          get { return new Autodesk.Max.Remoting.MaxSDK.Graphics.RIndexBufferHandle(Impl.EmptyIndexBufferHandle, __Sync); }
+          get { var v_ = Impl.EmptyIndexBufferHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RIndexBufferHandle(v_, __Sync); }
         }
 
         /// <summary>
@@ -1180,7 +1180,7 @@ namespace Autodesk.Max.Remoting
         public override Autodesk.Max.MaxSDK.Graphics.ITargetHandle EmptyTargetHandle
         {
           // Each read returns a new wrapper around the inner empty handle.
-          get { return new Autodesk.Max.Remoting.MaxSDK.Graphics.RTargetHandle(Impl.EmptyTargetHandle, __Sync); }
+          get { var v_ = Impl.EmptyTargetHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RTargetHandle(v_, __Sync); }
         }
 
         /// <summary>
@@ -1189,7 +1189,7 @@ namespace Autodesk.Max.Remoting
         public override Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle EmptyVertexBufferHandle
         {
           // Each read returns a new wrapper around the inner empty handle.
-          get { return new Autodesk.Max.Remoting.MaxSDK.Graphics.RVertexBufferHandle(Impl.EmptyVertexBufferHandle, __Sync); }
+          get { var v_ = Impl.EmptyVertexBufferHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RVertexBufferHandle(v_, __Sync); }
         }
 
         /// <summary>

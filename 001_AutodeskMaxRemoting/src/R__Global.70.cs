@@ -911,7 +911,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// This property reads Impl on the calling thread, not through Invoke. The
 					// value is wrapped without a null check.
-					return new RDPoint2(Impl.Origin, __Sync );
+					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
 
@@ -921,7 +921,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// This is read on the calling thread and wrapped without a null check, as for
 					// Origin.
-					return new RDPoint2(Impl.XAxis, __Sync );
+					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
 
@@ -931,7 +931,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// This is read on the calling thread and wrapped without a null check, as for
 					// Origin.
-					return new RDPoint2(Impl.YAxis, __Sync );
+					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
 		}
@@ -1118,7 +1118,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// This property reads Impl directly on the calling thread and wraps the value
 					// without a null check.
-					return new RDPoint3(Impl.Origin, __Sync );
+					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
 
@@ -1127,7 +1127,7 @@ namespace Autodesk.Max.Remoting
 				get
 				{
 					// This is read directly and wrapped without a null check, as for Origin.
-					return new RDPoint3(Impl.XAxis, __Sync );
+					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
 
@@ -1136,7 +1136,7 @@ namespace Autodesk.Max.Remoting
 				get
 				{
 					// This is read directly and wrapped without a null check, as for Origin.
-					return new RDPoint3(Impl.YAxis, __Sync );
+					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
 
@@ -1145,7 +1145,7 @@ namespace Autodesk.Max.Remoting
 				get
 				{
 					// This is read directly and wrapped without a null check, as for Origin.
-					return new RDPoint3(Impl.ZAxis, __Sync );
+					var v_ = Impl.ZAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
 		}

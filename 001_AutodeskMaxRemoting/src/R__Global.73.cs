@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting {
         get {
           // This getter reads Impl directly on the calling thread, without the InvokeRequired
           // check the other members use. It always builds a new wrapper on each read.
-          return new RURLTab(this.Impl.CurrentPackage, this.__Sync);
+          var v_ = this.Impl.CurrentPackage; return v_ == null ? null : new RURLTab(v_, this.__Sync);
         }
       }
 

@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       public override IGizmoObject EditOb
       {
-        get => new RGizmoObject(Impl.EditOb, __Sync);
+        get { var v_ = Impl.EditOb; return v_ == null ? null : new RGizmoObject(v_, __Sync); }
       }
     }
     public partial class R__GlobalGizmoShape : IGlobal.IGlobalGizmoShape, IImplementable

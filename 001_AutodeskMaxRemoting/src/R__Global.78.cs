@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface7InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface7InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface8InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface8InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface9InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface9InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface16InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface16InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface17InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface17InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface18InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface18InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 {
-                    return new RInterface_ID(Impl.KInterface19InterfaceID, this.__Sync);
+                    var v_ = Impl.KInterface19InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
         }

@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
 							// The returned color is wrapped with the same invoker, so its members
 							// are reached through the owning thread. Unlike Instance, this getter
 							// reads Impl on the calling thread without checking InvokeRequired.
-							return new RColor(Impl.DefaultMarkerColor, __Sync);
+							var v_ = Impl.DefaultMarkerColor; return v_ == null ? null : new RColor(v_, __Sync);
 						}
 					}
 				}

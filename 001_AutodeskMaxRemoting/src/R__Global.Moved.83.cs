@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 					// Reads Ip on the calling thread without marshalling. Each read builds a new
 					// RIObjParam, so two reads give different wrapper objects. The value is
 					// wrapped without a null check.
-					return new Remoting.RIObjParam(this.Impl.Ip, this.__Sync);
+					var v_ = this.Impl.Ip; return v_ == null ? null : new Remoting.RIObjParam(v_, this.__Sync);
 				}
 			}
 		}

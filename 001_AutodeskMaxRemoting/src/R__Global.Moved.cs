@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 
 		public override IMAXSuperClass QuatController
 		{
-			get { return new RMAXSuperClass(this.Impl.QuatController, this.__Sync); } 
+			get { var v_ = this.Impl.QuatController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
     }
 }

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // Wraps whatever the property returns, including null, in a new RMacroEntry on
                     // every read.
-                    return new RMacroEntry(Impl.CurrentDropscript,__Sync);
+                    var v_ = Impl.CurrentDropscript; return v_ == null ? null : new RMacroEntry(v_, __Sync);
                 }
             }
         }

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // Wraps whatever the property returns, including null, in a new RIDataObject
                     // on every read.
-                    return new RIDataObject(Impl.CurrentDataobject,__Sync);
+                    var v_ = Impl.CurrentDataobject; return v_ == null ? null : new RIDataObject(v_, __Sync);
                 }
             }
             

@@ -51,7 +51,7 @@ public partial class R__Global {
     /// </summary>
     public override Autodesk.Max.IFPInterfaceDesc NullInterface
     {
-      get{ return new RFPInterfaceDesc(Impl.NullInterface, __Sync);}
+      get{ var v_ = Impl.NullInterface; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync);}
     }
   
   }

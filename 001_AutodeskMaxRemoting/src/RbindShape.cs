@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 	/// </summary>
 	public IPoint3 BindPoint {
 		get {
-			return new RPoint3(Impl.BindPoint, __Sync);
+			var v_ = Impl.BindPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set {
 			// The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 
 	public IPoint3 SegPoint {
 		get {
-			return new RPoint3(Impl.SegPoint, __Sync);
+			var v_ = Impl.SegPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set {
 			Impl.SegPoint = (IPoint3)((RPoint3)value).Implementation;

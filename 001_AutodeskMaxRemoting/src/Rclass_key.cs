@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 	public IClass_ID Cid {
 		get {
 			// Wraps whatever the record holds, null included; nothing here checks for null.
-			return new RClass_ID(Impl.Cid, __Sync);
+			var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync);
 		}
 		set {
 			// The setter only accepts the RClass_ID proxy type, so any other IClass_ID fails the

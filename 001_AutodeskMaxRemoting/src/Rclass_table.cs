@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		get {
 			// Each read builds a new proxy. Compare entries with Equals rather than reference
 			// equality.
-			return new Rclass_key(Impl.Key, __Sync);
+			var v_ = Impl.Key; return v_ == null ? null : new Rclass_key(v_, __Sync);
 		}
 		set {
 			// The setter requires an Rclass_key proxy; any other Iclass_key fails the cast.
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 	public IMAXClass MxClass {
 		get {
-			return new RMAXClass(Impl.MxClass, __Sync);
+			var v_ = Impl.MxClass; return v_ == null ? null : new RMAXClass(v_, __Sync);
 		}
 		set {
 			Impl.MxClass = (IMAXClass)((RMAXClass)value).Implementation;

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		get {
 			// A fresh wrapper is built even for a missing neighbour. Check Implementation, not the
 			// wrapper, for an end of list.
-			return new Redit_window(Impl.Next, __Sync);
+			var v_ = Impl.Next; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
 		set {
 			// Assigning a link stores the unwrapped record, so the native list sees the real
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 
 	public Iedit_window Prev {
 		get {
-			return new Redit_window(Impl.Prev, __Sync);
+			var v_ = Impl.Prev; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
 		set {
 			Impl.Prev = (Iedit_window)((Redit_window)value).Implementation;
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 
 	public IValue FileName {
 		get {
-			return new RValue(Impl.FileName, __Sync);
+			var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync);
 		}
 		set {
 			Impl.FileName = (IValue)((RValue)value).Implementation;

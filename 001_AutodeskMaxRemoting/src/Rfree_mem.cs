@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		get {
 			// A new wrapper on every read. Walking the list builds one proxy per step, and those
 			// proxies are not reused.
-			return new Rfree_mem(Impl.Next, __Sync);
+			var v_ = Impl.Next; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
 		set {
 			Impl.Next = (Ifree_mem)((Rfree_mem)value).Implementation;
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 	public Ifree_mem Prev {
 		get {
-			return new Rfree_mem(Impl.Prev, __Sync);
+			var v_ = Impl.Prev; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
 		set {
 			Impl.Prev = (Ifree_mem)((Rfree_mem)value).Implementation;

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 	public IMAXBitMap Mbm {
 		get {
 			// Wraps the current bitmap in a new proxy each time, so compare with Equals.
-			return new RMAXBitMap(Impl.Mbm, __Sync);
+			var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, __Sync);
 		}
 		set {
 			// The setter only accepts an RMAXBitMap, so any other IMAXBitMap fails the cast.

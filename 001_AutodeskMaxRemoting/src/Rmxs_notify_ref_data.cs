@@ -36,7 +36,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
         public Autodesk.Max.IReferenceTarget HSender {
             // Every read builds a new proxy; these compare equal by implementation, not by
             // reference.
-            get { return new RReferenceTarget(Impl.HSender, __Sync); }
+            get { var v_ = Impl.HSender; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // The setter requires the value to be this proxy type; any other implementation of the
             // interface makes the cast throw.
             set { Impl.HSender = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
@@ -44,7 +44,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
 
         public Autodesk.Max.IInterval ChangeInt {
             // A new interval proxy is made on every read, sharing this object's synchronizer.
-            get { return new RInterval(Impl.ChangeInt, __Sync); }
+            get { var v_ = Impl.ChangeInt; return v_ == null ? null : new RInterval(v_, __Sync); }
             // The value must be an interval proxy, and its unwrapped implementation is stored, not
             // the proxy itself.
             set { Impl.ChangeInt = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
@@ -72,7 +72,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
         }
 
         public Autodesk.Max.IReferenceTarget HTarg {
-            get { return new RReferenceTarget(Impl.HTarg, __Sync); }
+            get { var v_ = Impl.HTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Same wrapping rule as the sender: a fresh proxy on each read, and the setter
             // requires a proxy argument.
             set { Impl.HTarg = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 	public IValue Val {
 		get {
 			// Each read returns a new RValue around the stored value.
-			return new RValue(Impl.Val, __Sync);
+			var v_ = Impl.Val; return v_ == null ? null : new RValue(v_, __Sync);
 		}
 		set {
 			// The setter only accepts RValue proxies; any other IValue fails the cast.

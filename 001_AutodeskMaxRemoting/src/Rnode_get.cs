@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 		/// Each read gives a new RPathName. The setter accepts only an RPathName and throws on
 		/// null.
 		/// </summary>
-		public IPathName Path { get { return new RPathName(Impl.Path, __Sync); } set { Impl.Path = (IPathName)((RPathName)(object)value).Implementation; } }
+		public IPathName Path { get { var v_ = Impl.Path; return v_ == null ? null : new RPathName(v_, __Sync); } set { Impl.Path = (IPathName)((RPathName)(object)value).Implementation; } }
 		public IntPtr SelArg { get { return Impl.SelArg; } }
 
 	}

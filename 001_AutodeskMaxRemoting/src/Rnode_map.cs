@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		/// Each read wraps the native value anew, so returned instances are never reference-equal.
 		/// The setter needs an RValue.
 		/// </summary>
-		public IValue ArgList { get { return new RValue(Impl.ArgList, __Sync); } set { Impl.ArgList = (IValue)((RValue)(object)value).Implementation; } }
+		public IValue ArgList { get { var v_ = Impl.ArgList; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.ArgList = (IValue)((RValue)(object)value).Implementation; } }
 		public int Count { get { return Impl.Count; } set { Impl.Count = value; } }
 		public IntPtr SelArg { get { return Impl.SelArg; } }
 		public int GetIndex { get { return Impl.GetIndex; } set { Impl.GetIndex = value; } }
@@ -36,11 +36,11 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Only an RValue can be assigned, and null throws.
 		/// </summary>
-		public IValue GetResultP { get { return new RValue(Impl.GetResultP, __Sync); } set { Impl.GetResultP = (IValue)((RValue)(object)value).Implementation; } }
+		public IValue GetResultP { get { var v_ = Impl.GetResultP; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.GetResultP = (IValue)((RValue)(object)value).Implementation; } }
 		/// <summary>
 		/// Each read gives a new RArray, and the setter needs an RArray.
 		/// </summary>
-		public IArray Collection { get { return new RArray(Impl.Collection, __Sync); } set { Impl.Collection = (IArray)((RArray)(object)value).Implementation; } }
+		public IArray Collection { get { var v_ = Impl.Collection; return v_ == null ? null : new RArray(v_, __Sync); } set { Impl.Collection = (IArray)((RArray)(object)value).Implementation; } }
 		public short Flags { get { return Impl.Flags; } set { Impl.Flags = value; } }
 
 	}

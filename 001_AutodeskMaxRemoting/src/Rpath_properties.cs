@@ -63,7 +63,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
         public Autodesk.Max.Ivector Direction {
             // Each read makes a fresh vector proxy over the current value, sharing this object's
             // synchronizer.
-            get { return new Rvector(Impl.Direction, __Sync); }
+            get { var v_ = Impl.Direction; return v_ == null ? null : new Rvector(v_, __Sync); }
             // The setter accepts only a vector proxy; any other implementation of the interface
             // makes the cast throw.
             set { Impl.Direction = (Autodesk.Max.Ivector)((Rvector)value).Implementation; }
@@ -72,19 +72,19 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
         public Autodesk.Max.Ipath_property MinSpeed {
             // A new proxy on each read, so comparisons between results must use Equals rather than
             // reference identity.
-            get { return new Rpath_property(Impl.MinSpeed, __Sync); }
+            get { var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
             // Stores the unwrapped implementation; passing anything other than the proxy type
             // throws.
             set { Impl.MinSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MaxSpeed {
-            get { return new Rpath_property(Impl.MaxSpeed, __Sync); }
+            get { var v_ = Impl.MaxSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
             set { Impl.MaxSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property Stop {
-            get { return new Rpath_property(Impl.Stop, __Sync); }
+            get { var v_ = Impl.Stop; return v_ == null ? null : new Rpath_property(v_, __Sync); }
             set { Impl.Stop = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 }

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		/// and each get returns a new wrapper, so two reads are distinct proxies over the same
 		/// native object.
 		/// </summary>
-		public IIParamBlock2 Pblock { get { return new RIParamBlock2(Impl.Pblock, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
-		public IInterval Validity { get { return new RInterval(Impl.Validity, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
-		public IMatrix3 Tm { get { return new RMatrix3(Impl.Tm, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 Invtm { get { return new RMatrix3(Impl.Invtm, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 PrevInvTm { get { return new RMatrix3(Impl.PrevInvTm, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IIParamBlock2 Pblock { get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
+		public IInterval Validity { get { var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
+		public IMatrix3 Tm { get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 Invtm { get { var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 PrevInvTm { get { var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
 		/// <summary>
 		/// Plain values pass straight through with no thread marshalling.
 		/// </summary>

@@ -16,17 +16,17 @@ namespace Autodesk.Max.Remoting
 		/// Accessors run on the calling thread without marshalling, and each get creates a fresh
 		/// wrapper around the native value.
 		/// </summary>
-		public IIParamBlock2 Pblock { get { return new RIParamBlock2(Impl.Pblock, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
-		public IInterval Validity { get { return new RInterval(Impl.Validity, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
-		public IMatrix3 Tm { get { return new RMatrix3(Impl.Tm, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 Invtm { get { return new RMatrix3(Impl.Invtm, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 PrevInvTm { get { return new RMatrix3(Impl.PrevInvTm, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IIParamBlock2 Pblock { get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
+		public IInterval Validity { get { var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
+		public IMatrix3 Tm { get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 Invtm { get { var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 PrevInvTm { get { var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
 
 		/// <summary>
 		/// The setter requires an RPoint3; any other IPoint3 implementation throws
 		/// InvalidCastException.
 		/// </summary>
-		public IPoint3 Vc { get { return new RPoint3(Impl.Vc, __Sync); } set { Impl.Vc = (IPoint3)(((RPoint3)value).Implementation); } }
+		public IPoint3 Vc { get { var v_ = Impl.Vc; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.Vc = (IPoint3)(((RPoint3)value).Implementation); } }
 		public float Radius { get { return Impl.Radius; } set { Impl.Radius = value; } }
 		private delegate void SetRadiusHandler(int t, float r);
 		public void SetRadius(int t, float r)

@@ -23,13 +23,13 @@ namespace Autodesk.Max.Remoting
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as ICollisionVNormal); }
 		public bool Equals(ICollisionVNormal other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
-		public IPoint3 Norm { get { return new RPoint3(Impl.Norm, __Sync); } set { Impl.Norm = (IPoint3)(((RPoint3)value).Implementation); } }
+		public IPoint3 Norm { get { var v_ = Impl.Norm; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.Norm = (IPoint3)(((RPoint3)value).Implementation); } }
 		public uint Smooth { get { return Impl.Smooth; } set { Impl.Smooth = value; } }
 		/// <summary>
 		/// Next is wrapped without a null check, so the end of the chain still yields a wrapper,
 		/// around null, whose Implementation access will throw.
 		/// </summary>
-		public ICollisionVNormal Next { get { return new RCollisionVNormal(Impl.Next, __Sync); } set { Impl.Next = (ICollisionVNormal)(((RCollisionVNormal)value).Implementation); } }
+		public ICollisionVNormal Next { get { var v_ = Impl.Next; return v_ == null ? null : new RCollisionVNormal(v_, __Sync); } set { Impl.Next = (ICollisionVNormal)(((RCollisionVNormal)value).Implementation); } }
 		public bool Init { get { return Impl.Init; } set { Impl.Init = value; } }
 	}
 }

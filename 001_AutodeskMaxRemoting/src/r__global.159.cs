@@ -353,7 +353,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return new RSimpleParticle(Impl.EditOb, __Sync);
+          var v_ = Impl.EditOb; return v_ == null ? null : new RSimpleParticle(v_, __Sync);
         }
       }
       
@@ -365,7 +365,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return new RIObjParam(Impl.Ip, __Sync);
+          var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
         }
       }
     }
@@ -757,7 +757,7 @@ namespace Autodesk .Max .Remoting
       {
         get
         {
-          return new RIObjParam(Impl.Ip, __Sync);
+          var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
         }
       }
     }

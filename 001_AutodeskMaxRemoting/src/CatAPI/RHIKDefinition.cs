@@ -78,19 +78,19 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MLeftThigh
 		{
-			get { return new RINode(this.Impl.MLeftThigh, base.__Sync);}
+			get { var v_ = this.Impl.MLeftThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftThigh = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftCalf
 		{
-			get { return new RINode(this.Impl.MLeftCalf, base.__Sync);}
+			get { var v_ = this.Impl.MLeftCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftCalf = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftAnkle
 		{
-			get { return new RINode(this.Impl.MLeftAnkle, base.__Sync);}
+			get { var v_ = this.Impl.MLeftAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftAnkle = (IINode)((RINode)value).Implementation;}
 		}
 
@@ -105,19 +105,19 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MRightThigh
 		{
-			get { return new RINode(this.Impl.MRightThigh, base.__Sync);}
+			get { var v_ = this.Impl.MRightThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightThigh = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightCalf
 		{
-			get { return new RINode(this.Impl.MRightCalf, base.__Sync);}
+			get { var v_ = this.Impl.MRightCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightCalf = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightAnkle
 		{
-			get { return new RINode(this.Impl.MRightAnkle, base.__Sync);}
+			get { var v_ = this.Impl.MRightAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightAnkle = (IINode)((RINode)value).Implementation;}
 		}
 
@@ -133,31 +133,31 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MRibcage
 		{
-			get { return new RINode(this.Impl.MRibcage, base.__Sync);}
+			get { var v_ = this.Impl.MRibcage; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRibcage = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftCollar
 		{
-			get { return new RINode(this.Impl.MLeftCollar, base.__Sync);}
+			get { var v_ = this.Impl.MLeftCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftCollar = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftUpperArm
 		{
-			get { return new RINode(this.Impl.MLeftUpperArm, base.__Sync);}
+			get { var v_ = this.Impl.MLeftUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftUpperArm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftForearm
 		{
-			get { return new RINode(this.Impl.MLeftForearm, base.__Sync);}
+			get { var v_ = this.Impl.MLeftForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftForearm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftPalm
 		{
-			get { return new RINode(this.Impl.MLeftPalm, base.__Sync);}
+			get { var v_ = this.Impl.MLeftPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MLeftPalm = (IINode)((RINode)value).Implementation;}
 		}
 
@@ -168,25 +168,25 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MRightCollar
 		{
-			get { return new RINode(this.Impl.MRightCollar, base.__Sync);}
+			get { var v_ = this.Impl.MRightCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightCollar = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightUpperArm
 		{
-			get { return new RINode(this.Impl.MRightUpperArm, base.__Sync);}
+			get { var v_ = this.Impl.MRightUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightUpperArm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightForearm
 		{
-			get { return new RINode(this.Impl.MRightForearm, base.__Sync);}
+			get { var v_ = this.Impl.MRightForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightForearm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightPalm
 		{
-			get { return new RINode(this.Impl.MRightPalm, base.__Sync);}
+			get { var v_ = this.Impl.MRightPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MRightPalm = (IINode)((RINode)value).Implementation;}
 		}
 
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MHead
 		{
-			get { return new RINode(this.Impl.MHead, base.__Sync);}
+			get { var v_ = this.Impl.MHead; return v_ == null ? null : new RINode(v_, base.__Sync);}
 			set { this.Impl.MHead = (IINode)((RINode)value).Implementation;}
 		}
 

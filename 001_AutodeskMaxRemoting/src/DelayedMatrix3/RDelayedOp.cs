@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             {
                 // Each read wraps the current argument in a new RQuat bound to this wrapper's
                 // invoker.
-                return new RQuat(Impl.Arg, this.__Sync);
+                var v_ = Impl.Arg; return v_ == null ? null : new RQuat(v_, this.__Sync);
             }
             set
             {

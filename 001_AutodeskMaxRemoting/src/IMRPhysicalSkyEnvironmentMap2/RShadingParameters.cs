@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         {
             // Each get builds a new RPoint3 around the current value and passes this proxy's
             // synchronizer along.
-            get { return new Autodesk.Max.Remoting.RPoint3(Impl.SunDirection, __Sync); }
+            get { var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
             // The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
             // null throws NullReferenceException when Implementation is read.
             set { Impl.SunDirection = (Autodesk.Max.IPoint3) ((Autodesk.Max.Remoting.RPoint3) value).Implementation; }
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         }
         public Autodesk.Max.IAColor RgbUnitConversion
         {
-            get { return new Autodesk.Max.Remoting.RAColor(Impl.RgbUnitConversion, __Sync); }
+            get { var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             // As with SunDirection, only an RAColor is accepted, and null is not.
             set { Impl.RgbUnitConversion = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         {
             // A new RTexmap wraps every read, so two reads of the same slot are never the same
             // reference; compare them with Equals.
-            get { return new Autodesk.Max.Remoting.RTexmap(Impl.HazeTexture, __Sync); }
+            get { var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             // Only an RTexmap is accepted. Null cannot be passed through this setter, because its
             // Implementation is read.
             set { Impl.HazeTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         }
         public Autodesk.Max.ITexmap RedBlueShiftTexture
         {
-            get { return new Autodesk.Max.Remoting.RTexmap(Impl.RedBlueShiftTexture, __Sync); }
+            get { var v_ = Impl.RedBlueShiftTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             set { Impl.RedBlueShiftTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single Saturation
@@ -81,27 +81,27 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         }
         public Autodesk.Max.ITexmap SaturationTexture
         {
-            get { return new Autodesk.Max.Remoting.RTexmap(Impl.SaturationTexture, __Sync); }
+            get { var v_ = Impl.SaturationTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             set { Impl.SaturationTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public Autodesk.Max.IAColor GroundColor
         {
-            get { return new Autodesk.Max.Remoting.RAColor(Impl.GroundColor, __Sync); }
+            get { var v_ = Impl.GroundColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             set { Impl.GroundColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public Autodesk.Max.ITexmap GroundColorTexture
         {
-            get { return new Autodesk.Max.Remoting.RTexmap(Impl.GroundColorTexture, __Sync); }
+            get { var v_ = Impl.GroundColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             set { Impl.GroundColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public Autodesk.Max.IAColor NightColor
         {
-            get { return new Autodesk.Max.Remoting.RAColor(Impl.NightColor, __Sync); }
+            get { var v_ = Impl.NightColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             set { Impl.NightColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public Autodesk.Max.ITexmap NightColorTexture
         {
-            get { return new Autodesk.Max.Remoting.RTexmap(Impl.NightColorTexture, __Sync); }
+            get { var v_ = Impl.NightColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             set { Impl.NightColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single HorizonHeight
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         }
         public Autodesk.Max.ITexmap BackgroundTexture
         {
-            get { return new Autodesk.Max.Remoting.RTexmap(Impl.BackgroundTexture, __Sync); }
+            get { var v_ = Impl.BackgroundTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             set { Impl.BackgroundTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single SunDiskScale

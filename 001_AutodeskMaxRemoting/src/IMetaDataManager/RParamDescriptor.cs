@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public Autodesk.Max.IPB2Value MDefValue
         {
-            get { return new RPB2Value(Impl.MDefValue, __Sync); }
+            get { var v_ = Impl.MDefValue; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             // Only RPB2Value wrappers can be assigned; passing a raw native value or null fails
             // the cast.
             set { Impl.MDefValue = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public Autodesk.Max.IPB2Value MRangeLow
         {
-            get { return new RPB2Value(Impl.MRangeLow, __Sync); }
+            get { var v_ = Impl.MRangeLow; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             // The low and high range are set independently, and nothing here checks that low is at
             // most high.
             set { Impl.MRangeLow = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public Autodesk.Max.IPB2Value MRangeHigh
         {
-            get { return new RPB2Value(Impl.MRangeHigh, __Sync); }
+            get { var v_ = Impl.MRangeHigh; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             set { Impl.MRangeHigh = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
         }
 
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public Autodesk.Max.IIPoint2 MOffset
         {
-            get { return new RIPoint2(Impl.MOffset, __Sync); }
+            get { var v_ = Impl.MOffset; return v_ == null ? null : new RIPoint2(v_, __Sync); }
             set { Impl.MOffset = (Autodesk.Max.IIPoint2)((IImplementable)((RIPoint2)value)).Implementation; }
         }
 
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public Autodesk.Max.IColor MHighlightColor
         {
-            get { return new RColor(Impl.MHighlightColor, __Sync); }
+            get { var v_ = Impl.MHighlightColor; return v_ == null ? null : new RColor(v_, __Sync); }
             // Each get returns a new RColor wrapper, so mutations must be written back through the
             // setter to be relied upon.
             set { Impl.MHighlightColor = (Autodesk.Max.IColor)((IImplementable)((RColor)value)).Implementation; }

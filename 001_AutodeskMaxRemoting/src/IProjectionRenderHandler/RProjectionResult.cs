@@ -51,14 +51,14 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
         public Autodesk.Max.IRenderInstance Inst
         {
             // Each read returns a fresh wrapper around the same native instance.
-            get { return new RRenderInstance(Impl.Inst, __Sync); }
+            get { var v_ = Impl.Inst; return v_ == null ? null : new RRenderInstance(v_, __Sync); }
             // The setter needs the concrete RRenderInstance; a foreign implementation throws.
             set { Impl.Inst = (Autodesk.Max.IRenderInstance)((IImplementable)((RRenderInstance)value)).Implementation; }
         }
 
         public Autodesk.Max.IIMeshWrapper Mesh
         {
-            get { return new RIMeshWrapper(Impl.Mesh, __Sync); }
+            get { var v_ = Impl.Mesh; return v_ == null ? null : new RIMeshWrapper(v_, __Sync); }
             set { Impl.Mesh = (Autodesk.Max.IIMeshWrapper)((IImplementable)((RIMeshWrapper)value)).Implementation; }
         }
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
 
         public Autodesk.Max.IPoint3 FaceBary
         {
-            get { return new RPoint3(Impl.FaceBary, __Sync); }
+            get { var v_ = Impl.FaceBary; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // Assigning sets the native reference to the point's underlying object, so later
             // changes to that point show through here.
             set { Impl.FaceBary = (Autodesk.Max.IPoint3)((IImplementable)((RPoint3)value)).Implementation; }

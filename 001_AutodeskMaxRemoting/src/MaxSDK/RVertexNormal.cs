@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
             get
             {
                 // Each read builds a new wrapper; compare results with Equals, not by reference.
-                return new RPoint3(Impl.Norm, __Sync);
+                var v_ = Impl.Norm; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             {

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Rectangle {
             get {
-                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle (Impl.Rectangle, __Sync);
+                var v_ = Impl.Rectangle; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle(v_, __Sync);
             }
             // The setter accepts only an RAreaLight_rectangle; any other IAreaLight_rectangle
             // implementation throws InvalidCastException, and null throws NullReferenceException
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Disc {
             get {
-                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc (Impl.Disc, __Sync);
+                var v_ = Impl.Disc; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc(v_, __Sync);
             }
             set {
                 Impl.Disc = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc)value).Implementation);
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Sphere {
             get {
-                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere (Impl.Sphere, __Sync);
+                var v_ = Impl.Sphere; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere(v_, __Sync);
             }
             set {
                 Impl.Sphere = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere)value).Implementation);
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Cylinder {
             get {
-                return new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder (Impl.Cylinder, __Sync);
+                var v_ = Impl.Cylinder; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder(v_, __Sync);
             }
             set {
                 Impl.Cylinder = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder)value).Implementation);

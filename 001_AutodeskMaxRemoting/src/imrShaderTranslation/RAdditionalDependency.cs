@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
         /// </summary>
         public IReferenceTarget RefTarg {
             get {
-                return new RReferenceTarget (Impl.RefTarg, __Sync);
+                var v_ = Impl.RefTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
             }
             // Only an RReferenceTarget is accepted; another IReferenceTarget implementation throws
             // InvalidCastException and null throws when Implementation is read.

@@ -26,7 +26,7 @@ namespace Autodesk.Max
                 // Each read builds a new RQuat around the current native quaternion, passing on
                 // this proxy's synchronizer. Two reads give distinct proxy objects, so compare
                 // them with Equals rather than by reference.
-                get { return new Autodesk.Max.Remoting.RQuat(Impl.Q, __Sync); }
+                get { var v_ = Impl.Q; return v_ == null ? null : new Autodesk.Max.Remoting.RQuat(v_, __Sync); }
                 // The setter only accepts an RQuat. Any other IQuat, or null, fails the "as" cast,
                 // and the Implementation read then throws a NullReferenceException. The native Q
                 // receives the wrapped object, not the proxy.

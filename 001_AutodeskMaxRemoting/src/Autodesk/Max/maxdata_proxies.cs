@@ -217,13 +217,13 @@ namespace Autodesk.Max {
       /// wrapper instances.
       /// </summary>
       public  ICharStream Log {
-        get { return new RCharStream(Impl.Log, __Sync); }
+        get { var v_ = Impl.Log; return v_ == null ? null : new RCharStream(v_, __Sync); }
         // The setter needs an RCharStream; any other ICharStream implementation fails the cast.
         set { Impl.Log = (ICharStream) ((RCharStream) value).Implementation; }
       }
       
       public  IParser Reader {
-        get { return new RParser(Impl.Reader, __Sync); }
+        get { var v_ = Impl.Reader; return v_ == null ? null : new RParser(v_, __Sync); }
         // Same rule as Log: only an RParser is accepted when setting.
         set { Impl.Reader = (IParser) ((RParser) value).Implementation; }
       }
@@ -675,7 +675,7 @@ namespace Autodesk.Max {
       /// null.
       /// </summary>
       public  IFLT_FilterList FltList {
-        get { return new RFLT_FilterList(Impl.FltList, __Sync); }
+        get { var v_ = Impl.FltList; return v_ == null ? null : new RFLT_FilterList(v_, __Sync); }
       }
       
       private delegate IFLTInterface IFaceHandler();
@@ -860,13 +860,13 @@ namespace Autodesk.Max {
       
       public  IReferenceMaker Rm {
         // The getter always wraps, so a null Rm still yields a wrapper.
-        get { return new RReferenceMaker(Impl.Rm, __Sync); }
+        get { var v_ = Impl.Rm; return v_ == null ? null : new RReferenceMaker(v_, __Sync); }
         // Setting requires an RReferenceMaker; other implementations fail the cast.
         set { Impl.Rm = (IReferenceMaker) ((RReferenceMaker) value).Implementation; }
       }
       
       public  ICustAttrib TargCa {
-        get { return new RCustAttrib(Impl.TargCa, __Sync); }
+        get { var v_ = Impl.TargCa; return v_ == null ? null : new RCustAttrib(v_, __Sync); }
         // Setting requires an RCustAttrib instance.
         set { Impl.TargCa = (ICustAttrib) ((RCustAttrib) value).Implementation; }
       }
@@ -880,7 +880,7 @@ namespace Autodesk.Max {
       public RFindMAXWrapperEnum(IFindMAXWrapperEnum impl, ISynchronizeInvoke sync) : base(impl, sync) {}
       
       public  IValue Result {
-        get { return new RValue(Impl.Result, __Sync); }
+        get { var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
         // Setting requires an RValue; any other IValue fails the cast.
         set { Impl.Result = (IValue) ((RValue) value).Implementation; }
       }

@@ -55,12 +55,12 @@ public bool Equals(IRenderRegion other)
     /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2: any other
     /// IPoint2 throws InvalidCastException, and null throws NullReferenceException.
     /// </summary>
-    public IPoint2 MScreenSpaceScale { get { return new RPoint2(Impl.MScreenSpaceScale, __Sync); } set { Impl.MScreenSpaceScale = (IPoint2)((RPoint2)value).Implementation; } }
+    public IPoint2 MScreenSpaceScale { get { var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { Impl.MScreenSpaceScale = (IPoint2)((RPoint2)value).Implementation; } }
     /// <summary>
     /// The setter only accepts RFBox2 instances, for the same reason as the point setters.
     /// </summary>
-    public IFBox2 MPostRenderClippingRegion { get { return new RFBox2(Impl.MPostRenderClippingRegion, __Sync); } set { Impl.MPostRenderClippingRegion = (IFBox2)((RFBox2)value).Implementation; } }
-    public IPoint2 MScreenSpaceOffset { get { return new RPoint2(Impl.MScreenSpaceOffset, __Sync); } set { Impl.MScreenSpaceOffset = (IPoint2)((RPoint2)value).Implementation; } }
+    public IFBox2 MPostRenderClippingRegion { get { var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { Impl.MPostRenderClippingRegion = (IFBox2)((RFBox2)value).Implementation; } }
+    public IPoint2 MScreenSpaceOffset { get { var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { Impl.MScreenSpaceOffset = (IPoint2)((RPoint2)value).Implementation; } }
 
     public IRenderRegion Assign(IRenderRegion from)
     {

@@ -53,9 +53,9 @@ public bool Equals(ISimpleVertexStream other)
     /// <summary>
     /// The setter requires an RPoint3 proxy. Any other IPoint3 throws on the cast.
     /// </summary>
-    public IPoint3 Positions { get { return new RPoint3(Impl.Positions, __Sync); } set { Impl.Positions = (IPoint3)((RPoint3)value).Implementation; } }
-    public IPoint3 Normals { get { return new RPoint3(Impl.Normals, __Sync); } set { Impl.Normals = (IPoint3)((RPoint3)value).Implementation; } }
-    public IPoint4 Colors { get { return new RPoint4(Impl.Colors, __Sync); } set { Impl.Colors = (IPoint4)((RPoint4)value).Implementation; } }
+    public IPoint3 Positions { get { var v_ = Impl.Positions; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.Positions = (IPoint3)((RPoint3)value).Implementation; } }
+    public IPoint3 Normals { get { var v_ = Impl.Normals; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.Normals = (IPoint3)((RPoint3)value).Implementation; } }
+    public IPoint4 Colors { get { var v_ = Impl.Colors; return v_ == null ? null : new RPoint4(v_, __Sync); } set { Impl.Colors = (IPoint4)((RPoint4)value).Implementation; } }
     /// <summary>
     /// Read-only. Each read builds a new array, so writing into the returned array never changes
     /// the wrapped streams.

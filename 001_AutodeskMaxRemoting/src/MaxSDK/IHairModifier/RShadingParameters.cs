@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
             get
             {
                 // A new RMtl wrapper is built on every read.
-                return new RMtl(Impl.Shader, __Sync);
+                var v_ = Impl.Shader; return v_ == null ? null : new RMtl(v_, __Sync);
             }
             set
             {
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         {
             get
             {
-                return new RColor(Impl.SpecularTint, __Sync);
+                var v_ = Impl.SpecularTint; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         {
             get
             {
-                return new RColor(Impl.SpecularTint2, __Sync);
+                var v_ = Impl.SpecularTint2; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
             {
                 // Each read builds a new RColor wrapper, so repeated reads are different instances
                 // that still compare equal.
-                return new RColor(Impl.WhitePoint, __Sync);
+                var v_ = Impl.WhitePoint; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
             {

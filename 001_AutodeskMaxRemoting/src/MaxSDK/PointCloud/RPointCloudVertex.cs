@@ -47,20 +47,20 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	}
 	public IDoublePoint3 MPosition
 	{
-		get { return new RDoublePoint3(Impl.MPosition, __Sync); }
+		get { var v_ = Impl.MPosition; return v_ == null ? null : new RDoublePoint3(v_, __Sync); }
 		// The setter assumes the value is an RDoublePoint3; any other IDoublePoint3 implementation
 		// throws on the cast, and null throws too.
 		set { Impl.MPosition = (IDoublePoint3)((RDoublePoint3)value).Implementation; }
 	}
 	public IUBytePoint4 MColor
 	{
-		get { return new RUBytePoint4(Impl.MColor, __Sync); }
+		get { var v_ = Impl.MColor; return v_ == null ? null : new RUBytePoint4(v_, __Sync); }
 		// Same rule as MPosition: only RUBytePoint4 values are accepted.
 		set { Impl.MColor = (IUBytePoint4)((RUBytePoint4)value).Implementation; }
 	}
 	public IDoublePoint3 MNormal
 	{
-		get { return new RDoublePoint3(Impl.MNormal, __Sync); }
+		get { var v_ = Impl.MNormal; return v_ == null ? null : new RDoublePoint3(v_, __Sync); }
 		set { Impl.MNormal = (IDoublePoint3)((RDoublePoint3)value).Implementation; }
 	}
 }

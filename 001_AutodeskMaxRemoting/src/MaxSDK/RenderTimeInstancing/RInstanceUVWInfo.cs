@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
       get {
         // A new wrapper is created on each get, so two reads give distinct wrappers. Those
         // wrappers compare equal through Equals.
-        return new RPoint3(Impl.Value, __Sync);
+        var v_ = Impl.Value; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set {
         // The setter accepts only an RPoint3. Any other IPoint3 makes the cast throw, and a null

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     public Autodesk.Max.IInterval ShutterInterval {
       get {
         // Each read returns a fresh RInterval around the SDK interval.
-        return new RInterval(Impl.ShutterInterval, __Sync);
+        var v_ = Impl.ShutterInterval; return v_ == null ? null : new RInterval(v_, __Sync);
       }
       set {
         // The value must be an RInterval. Any other IInterval, or null, throws.

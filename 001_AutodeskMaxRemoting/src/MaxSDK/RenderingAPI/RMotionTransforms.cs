@@ -53,7 +53,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
         get { 
             // Each read wraps the current native value in a new proxy. Reference comparisons
             // between two reads never match.
-            return new RMatrix3(Impl.ShutterOpen,__Sync); } 
+            var v_ = Impl.ShutterOpen; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
          set {  
                 // The setter needs an RMatrix3 proxy. Any other IMatrix3 fails the cast, and null
@@ -64,7 +64,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
 
 	public	IMatrix3  ShutterClose { 
         get { 
-            return new RMatrix3(Impl.ShutterClose,__Sync); } 
+            var v_ = Impl.ShutterClose; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
          set {  
                 // Same rule as ShutterOpen: the value must be an RMatrix3.
@@ -74,7 +74,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
 
 	public	IMotionBlurSettings  ShutterSettings { 
         get { 
-            return new RMotionBlurSettings(Impl.ShutterSettings,__Sync); } 
+            var v_ = Impl.ShutterSettings; return v_ == null ? null : new RMotionBlurSettings(v_, __Sync); } 
             
          set {  
                 // The value must be an RMotionBlurSettings, and its underlying settings object is

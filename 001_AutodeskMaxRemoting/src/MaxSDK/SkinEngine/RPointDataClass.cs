@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		{
 			get
 			{
-				return new RPoint3(Impl.MInitialPos, this.__Sync);
+				var v_ = Impl.MInitialPos; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
 			// Only an RPoint3 is accepted: any other IPoint3 throws InvalidCastException, and null
 			// throws NullReferenceException when Implementation is read.

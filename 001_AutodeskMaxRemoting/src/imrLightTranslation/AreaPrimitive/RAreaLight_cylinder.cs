@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct Axis {
             get {
-                return new RVectorStruct (Impl.Axis, __Sync);
+                var v_ = Impl.Axis; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             // Only an RVectorStruct is accepted; another IVectorStruct implementation throws
             // InvalidCastException and null throws when Implementation is read.

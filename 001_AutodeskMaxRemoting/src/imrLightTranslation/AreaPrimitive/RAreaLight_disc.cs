@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct Normal {
             get {
-                return new RVectorStruct (Impl.Normal, __Sync);
+                var v_ = Impl.Normal; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             // Only an RVectorStruct is accepted; any other IVectorStruct implementation throws
             // InvalidCastException, and null throws when Implementation is read.

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeU {
             get {
-                return new RVectorStruct (Impl.EdgeU, __Sync);
+                var v_ = Impl.EdgeU; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             // The setter requires an RVectorStruct; other IVectorStruct implementations throw
             // InvalidCastException and null throws when Implementation is read.
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeV {
             get {
-                return new RVectorStruct (Impl.EdgeV, __Sync);
+                var v_ = Impl.EdgeV; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             set {
                 Impl.EdgeV = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);

@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			
 				// Each get allocates a new proxy around the current value, so successive reads
 				// give distinct wrappers that still compare equal through Implementation.
-				return new RMatrix3(Impl.PMatrices, __Sync);
+				var v_ = Impl.PMatrices; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set
 			{
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PPositions, __Sync);
+				var v_ = Impl.PPositions; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint4(Impl.POrientationsAsPoint4, __Sync);
+				var v_ = Impl.POrientationsAsPoint4; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
 			{
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RQuat(Impl.POrientationsAsQuat, __Sync);
+				var v_ = Impl.POrientationsAsQuat; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set
 			{
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PScales, __Sync);
+				var v_ = Impl.PScales; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RBaseMaterialHandle(Impl.PViewportMaterials, __Sync);
+				var v_ = Impl.PViewportMaterials; return v_ == null ? null : new RBaseMaterialHandle(v_, __Sync);
 			}
 			set
 			{
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel1, __Sync);
+				var v_ = Impl.PUVWMapChannel1; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel2, __Sync);
+				var v_ = Impl.PUVWMapChannel2; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -298,7 +298,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel3, __Sync);
+				var v_ = Impl.PUVWMapChannel3; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel4, __Sync);
+				var v_ = Impl.PUVWMapChannel4; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -350,7 +350,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel5, __Sync);
+				var v_ = Impl.PUVWMapChannel5; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel6, __Sync);
+				var v_ = Impl.PUVWMapChannel6; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel7, __Sync);
+				var v_ = Impl.PUVWMapChannel7; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RPoint3(Impl.PUVWMapChannel8, __Sync);
+				var v_ = Impl.PUVWMapChannel8; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
 			{
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RAColor(Impl.PColors, __Sync);
+				var v_ = Impl.PColors; return v_ == null ? null : new RAColor(v_, __Sync);
 			}
 			set
 			{
@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			get
 			{
 			
-				return new RColor(Impl.PVertexColorsAsColor, __Sync);
+				var v_ = Impl.PVertexColorsAsColor; return v_ == null ? null : new RColor(v_, __Sync);
 			}
 			set
 			{

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public IMatrix3 MNodeTM { 
 			// Each read builds a new RMatrix3 wrapper. Callers should compare these wrappers with
 			// Equals, not by reference.
-			get { return new RMatrix3(Impl.MNodeTM, __Sync); } 
+			get { var v_ = Impl.MNodeTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
 			// The setter accepts only an RMatrix3. Any other IMatrix3 throws InvalidCastException,
 			// and null throws NullReferenceException. The same rule holds for every wrapped-type
 			// setter below.
@@ -45,13 +45,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public IMatrix3 MObjectTM { 
-			get { return new RMatrix3(Impl.MObjectTM, __Sync); } 
+			get { var v_ = Impl.MObjectTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
 			set { Impl.MObjectTM = (IMatrix3)((RMatrix3)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams MGridGPUParams { 
-			get { return new RGridGPUParams(Impl.MGridGPUParams, __Sync); } 
+			get { var v_ = Impl.MGridGPUParams; return v_ == null ? null : new RGridGPUParams(v_, __Sync); } 
 			set { Impl.MGridGPUParams = (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)((RGridGPUParams)value).Implementation; } 
 		}
 		
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MDensityTransferTexture { 
-			get { return new RTextureHandle(Impl.MDensityTransferTexture, __Sync); } 
+			get { var v_ = Impl.MDensityTransferTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			set { Impl.MDensityTransferTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public IAColor MVoxelsColor { 
-			get { return new RAColor(Impl.MVoxelsColor, __Sync); } 
+			get { var v_ = Impl.MVoxelsColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
 			set { Impl.MVoxelsColor = (IAColor)((RAColor)value).Implementation; } 
 		}
 		
@@ -123,19 +123,19 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public IAColor MGridColor { 
-			get { return new RAColor(Impl.MGridColor, __Sync); } 
+			get { var v_ = Impl.MGridColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
 			set { Impl.MGridColor = (IAColor)((RAColor)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMap { 
-			get { return new RTextureHandle(Impl.MGridGradientMap, __Sync); } 
+			get { var v_ = Impl.MGridGradientMap; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			set { Impl.MGridGradientMap = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMapAlpha { 
-			get { return new RTextureHandle(Impl.MGridGradientMapAlpha, __Sync); } 
+			get { var v_ = Impl.MGridGradientMapAlpha; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			set { Impl.MGridGradientMapAlpha = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public IMatrix3 MSliceCoordinates { 
-			get { return new RMatrix3(Impl.MSliceCoordinates, __Sync); } 
+			get { var v_ = Impl.MSliceCoordinates; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
 			set { Impl.MSliceCoordinates = (IMatrix3)((RMatrix3)value).Implementation; } 
 		}
 		

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle M3DTexture { 
 			// Each read returns a fresh RTextureHandle around the current handle, so references
 			// taken earlier do not follow later sets.
-			get { return new RTextureHandle(Impl.M3DTexture, __Sync); } 
+			get { var v_ = Impl.M3DTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			// Only an RTextureHandle is accepted here. A null value fails on the Implementation
 			// access.
 			set { Impl.M3DTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MOctreeTexture { 
-			get { return new RTextureHandle(Impl.MOctreeTexture, __Sync); } 
+			get { var v_ = Impl.MOctreeTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			set { Impl.MOctreeTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// point or as an array of MNumVoxelsPositions entries is decided there.
 		/// </summary>
 		public IPoint3 MpVoxelPositions { 
-			get { return new RPoint3(Impl.MpVoxelPositions, __Sync); } 
+			get { var v_ = Impl.MpVoxelPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			set { Impl.MpVoxelPositions = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
@@ -59,13 +59,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		
 		public IPoint3 MVoxelsSize { 
-			get { return new RPoint3(Impl.MVoxelsSize, __Sync); } 
+			get { var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			set { Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
-			get { return new RBox3(Impl.MNodeLocalBoundingBox, __Sync); } 
+			get { var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
 			set { Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
 		}
 		

@@ -101,20 +101,20 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public IPoint3 MpVoxelsPositions { 
 			// A fresh RPoint3 is returned on every read.
-			get { return new RPoint3(Impl.MpVoxelsPositions, __Sync); } 
+			get { var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			// Only an RPoint3 is accepted. Other IPoint3 types, or null, throw.
 			set { Impl.MpVoxelsPositions = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public IPoint3 MVoxelsSize { 
-			get { return new RPoint3(Impl.MVoxelsSize, __Sync); } 
+			get { var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			set { Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
-			get { return new RBox3(Impl.MNodeLocalBoundingBox, __Sync); } 
+			get { var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
 			set { Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
 		}
 		
