@@ -1338,8 +1338,8 @@ public  class REPolyMod:
 	public void EpModDetachToObject(ref string newObjectName, int t)
 	{
 		// On the Invoke path the string is copied into the object array. Any value the call writes
-		// goes into that array slot, not into newObjectName.
-		if (InvokeRequired) { Invoke(new EpModDetachToObjectHandler(EpModDetachToObject_ImplEPolyMod), new object[]{newObjectName, t}); return; }
+		// goes into that array slot and is copied back into newObjectName.
+		if (InvokeRequired) { object[] args = new object[]{newObjectName, t}; Invoke(new EpModDetachToObjectHandler(EpModDetachToObject_ImplEPolyMod), args); newObjectName = (string)args[0]; return; }
 		EpModDetachToObject_ImplEPolyMod(ref newObjectName, t);
 	}
 
@@ -1354,7 +1354,7 @@ public  class REPolyMod:
 	/// </summary>
 	public void EpModCreateShape(ref string shapeObjectName, int t)
 	{
-		if (InvokeRequired) { Invoke(new EpModCreateShapeHandler(EpModCreateShape_ImplEPolyMod), new object[]{shapeObjectName, t}); return; }
+		if (InvokeRequired) { object[] args = new object[]{shapeObjectName, t}; Invoke(new EpModCreateShapeHandler(EpModCreateShape_ImplEPolyMod), args); shapeObjectName = (string)args[0]; return; }
 		EpModCreateShape_ImplEPolyMod(ref shapeObjectName, t);
 	}
 

@@ -85,9 +85,15 @@ namespace Autodesk.Max.Remoting
 		public bool DropPackage(IntPtr hwnd, ref Point point, IURLTab package)
 		{
 			// Invoke copies point into the argument array, so changes made by the native call are
-			// not written back to the caller's point on this path. They are only written back when
-			// the call runs directly.
-			return base.InvokeRequired ? ((bool)Invoke(new DropPackageHandler(DropPackage_ImplIDragAndDropMgr), new object[3] { hwnd, point, package })) : DropPackage_ImplIDragAndDropMgr(hwnd, ref point, package);
+			// written back to the caller's point from that array on this path.
+			if (base.InvokeRequired)
+			{
+				object[] args = new object[3] { hwnd, point, package };
+				bool result = (bool)Invoke(new DropPackageHandler(DropPackage_ImplIDragAndDropMgr), args);
+				point = (Point)args[1];
+				return result;
+			}
+			return DropPackage_ImplIDragAndDropMgr(hwnd, ref point, package);
 		}
 
 		private bool DropPackage_ImplIDragAndDropMgr(IntPtr hwnd, ref Point point, IURLTab package)

@@ -256,9 +256,13 @@ namespace Autodesk.Max.Remoting
         {
             if (base.InvokeRequired)
             {
+                object[] args = new object[] {yaw, pitch, roll};
                 base.Invoke(new Autodesk.Max.Remoting.RIMXclip8.GetTransitionYawPitchRollHandler(
                     this.GetTransitionYawPitchRoll_ImplIMXclip8), 
-                    new object[] {yaw, pitch, roll});
+                    args);
+                yaw = (bool)args[0];
+                pitch = (bool)args[1];
+                roll = (bool)args[2];
             }
             else
             {
@@ -296,9 +300,13 @@ namespace Autodesk.Max.Remoting
         {
             if (base.InvokeRequired)
             {
+                object[] args = new object[] {yaw, pitch, roll};
                 base.Invoke(new Autodesk.Max.Remoting.RIMXclip8.GetTransitionYawPitchRollAngleHandler(
                     this.GetTransitionYawPitchRollAngle_ImplIMXclip8), 
-                    new object[] {yaw, pitch, roll});
+                    args);
+                yaw = (float)args[0];
+                pitch = (float)args[1];
+                roll = (float)args[2];
             }
             else
             {
@@ -334,8 +342,12 @@ namespace Autodesk.Max.Remoting
         {
             if (base.InvokeRequired)
             {
+                object[] args = new object[] {x,y,z};
                 base.Invoke(new Autodesk.Max.Remoting.RIMXclip8.GetTransitionXYZHandler(this.GetTransitionXYZ_ImplIMXclip8), 
-                    new object[] {x,y,z});
+                    args);
+                x = (bool)args[0];
+                y = (bool)args[1];
+                z = (bool)args[2];
             }
             else
             {

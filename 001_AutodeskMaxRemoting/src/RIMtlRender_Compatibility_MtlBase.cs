@@ -89,9 +89,18 @@ public class RIMtlRender_Compatibility_MtlBase : RFPStaticInterface, IIMtlRender
 	/// <param name="disabledIndex">The index to the disabled icon in the imageList.</param>
 	public bool GetCustomMtlBrowserIcon(ref nint hImageList, ref int inactiveIndex, ref int activeIndex, ref int disabledIndex) {
 		// On the marshaled path the four values are copied into an object array. The handler
-		// writes its outputs into that array, not into the caller's variables. The direct path
-		// passes the caller's variables by reference.
-		return InvokeRequired ? (bool)Invoke(new GetCustomMtlBrowserIconHandler(GetCustomMtlBrowserIcon_ImplIMtlRender_Compatibility_MtlBase), new object[] {hImageList, inactiveIndex, activeIndex, disabledIndex}) : GetCustomMtlBrowserIcon_ImplIMtlRender_Compatibility_MtlBase(ref hImageList, ref inactiveIndex, ref activeIndex, ref disabledIndex);
+		// writes its outputs into that array, and they are copied back into the caller's
+		// variables. The direct path passes the caller's variables by reference.
+		if (InvokeRequired) {
+			object[] args = new object[] {hImageList, inactiveIndex, activeIndex, disabledIndex};
+			bool result = (bool)Invoke(new GetCustomMtlBrowserIconHandler(GetCustomMtlBrowserIcon_ImplIMtlRender_Compatibility_MtlBase), args);
+			hImageList = (nint)args[0];
+			inactiveIndex = (int)args[1];
+			activeIndex = (int)args[2];
+			disabledIndex = (int)args[3];
+			return result;
+		}
+		return GetCustomMtlBrowserIcon_ImplIMtlRender_Compatibility_MtlBase(ref hImageList, ref inactiveIndex, ref activeIndex, ref disabledIndex);
 	}
 	
 	private delegate bool GetCustomMtlBrowserIconHandler(ref nint hImageList, ref int inactiveIndex, ref int activeIndex, ref int disabledIndex);

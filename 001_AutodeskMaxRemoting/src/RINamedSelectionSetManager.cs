@@ -36,7 +36,10 @@ namespace Autodesk.Max.Remoting
 		public bool AddNewNamedSelSet(ITab<IINode> nodes, ref string name)
 		{
 			if (!InvokeRequired) return AddNewNamedSelSet_ImplINamedSelectionSetManager(nodes, ref name);
-			return (bool)Invoke(new AddNewNamedSelSetHandler(AddNewNamedSelSet_ImplINamedSelectionSetManager), new object[] { nodes, name });
+			object[] args = new object[] { nodes, name };
+			bool result = (bool)Invoke(new AddNewNamedSelSetHandler(AddNewNamedSelSet_ImplINamedSelectionSetManager), args);
+			name = (string)args[1];
+			return result;
 		}
 		/// <summary>
 		/// Node tabs must be remoting wrappers that implement IImplementable. The native tab is
@@ -51,7 +54,10 @@ namespace Autodesk.Max.Remoting
 		public bool RemoveNamedSelSet(ref string name)
 		{
 			if (!InvokeRequired) return RemoveNamedSelSet_ImplINamedSelectionSetManager(ref name);
-			return (bool)Invoke(new RemoveNamedSelSetHandler(RemoveNamedSelSet_ImplINamedSelectionSetManager), new object[] { name });
+			object[] args = new object[] { name };
+			bool result = (bool)Invoke(new RemoveNamedSelSetHandler(RemoveNamedSelSet_ImplINamedSelectionSetManager), args);
+			name = (string)args[0];
+			return result;
 		}
 		private bool RemoveNamedSelSet_ImplINamedSelectionSetManager(ref string name)
 		{
@@ -90,7 +96,10 @@ namespace Autodesk.Max.Remoting
 		public bool SetNamedSelSetName(int setNum, ref string name)
 		{
 			if (!InvokeRequired) return SetNamedSelSetName_ImplINamedSelectionSetManager(setNum, ref name);
-			return (bool)Invoke(new SetNamedSelSetNameHandler(SetNamedSelSetName_ImplINamedSelectionSetManager), new object[] { setNum, name });
+			object[] args = new object[] { setNum, name };
+			bool result = (bool)Invoke(new SetNamedSelSetNameHandler(SetNamedSelSetName_ImplINamedSelectionSetManager), args);
+			name = (string)args[1];
+			return result;
 		}
 		private bool SetNamedSelSetName_ImplINamedSelectionSetManager(int setNum, ref string name)
 		{
@@ -140,7 +149,10 @@ namespace Autodesk.Max.Remoting
 		public bool ReplaceNamedSelSet(ITab<IINode> nodes, ref string name)
 		{
 			if (!InvokeRequired) return ReplaceNamedSelSet_ImplINamedSelectionSetManager(nodes, ref name);
-			return (bool)Invoke(new ReplaceNamedSelSetHandler_(ReplaceNamedSelSet_ImplINamedSelectionSetManager), new object[] { nodes, name });
+			object[] args = new object[] { nodes, name };
+			bool result = (bool)Invoke(new ReplaceNamedSelSetHandler_(ReplaceNamedSelSet_ImplINamedSelectionSetManager), args);
+			name = (string)args[1];
+			return result;
 		}
 		private bool ReplaceNamedSelSet_ImplINamedSelectionSetManager(ITab<IINode> nodes, ref string name)
 		{

@@ -1701,7 +1701,9 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                Invoke(new GetUserPropBufferHandler(GetUserPropBuffer_ImplINode), buf);
+                object[] args = new object[] { buf };
+                Invoke(new GetUserPropBufferHandler(GetUserPropBuffer_ImplINode), args);
+                buf = (string)args[0];
             }
             else
             {
@@ -1754,7 +1756,10 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)Invoke(new GetUserPropStringHandler(GetUserPropString_ImplINode), key, string_);
+                object[] args = new object[] { key, string_ };
+                bool result = (bool)Invoke(new GetUserPropStringHandler(GetUserPropString_ImplINode), args);
+                string_ = (string)args[1];
+                return result;
             }
         }
 
@@ -1778,7 +1783,10 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)Invoke(new GetUserPropIntHandler(GetUserPropInt_ImplINode), key, val);
+                object[] args = new object[] { key, val };
+                bool result = (bool)Invoke(new GetUserPropIntHandler(GetUserPropInt_ImplINode), args);
+                val = (int)args[1];
+                return result;
             }
         }
 
@@ -1802,7 +1810,10 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)Invoke(new GetUserPropFloatHandler(GetUserPropFloat_ImplINode), key, val);
+                object[] args = new object[] { key, val };
+                bool result = (bool)Invoke(new GetUserPropFloatHandler(GetUserPropFloat_ImplINode), args);
+                val = (float)args[1];
+                return result;
             }
         }
 
@@ -1826,7 +1837,10 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)Invoke(new GetUserPropBoolHandler(GetUserPropBool_ImplINode), key, b);
+                object[] args = new object[] { key, b };
+                bool result = (bool)Invoke(new GetUserPropBoolHandler(GetUserPropBool_ImplINode), args);
+                b = (int)args[1];
+                return result;
             }
         }
 

@@ -393,9 +393,12 @@ namespace Autodesk.Max.Remoting
                 return HasDynamicName_ImplIPViewItem(ref nameSuffix);
             } else {
                 // When marshalled, nameSuffix goes in an argument array, so the suffix the native
-                // item writes lands in that array and is not copied back into the caller's ref
-                // variable; only the direct path updates it.
-                return (bool)Invoke(new HasDynamicNameHandler(HasDynamicName_ImplIPViewItem), new object[] { nameSuffix});
+                // item writes lands in that array and is copied back into the caller's ref
+                // variable from there.
+                object[] args = new object[] { nameSuffix};
+                bool result = (bool)Invoke(new HasDynamicNameHandler(HasDynamicName_ImplIPViewItem), args);
+                nameSuffix = (string)args[0];
+                return result;
             }
         }
         private bool HasDynamicName_ImplIPViewItem(ref string nameSuffix) {

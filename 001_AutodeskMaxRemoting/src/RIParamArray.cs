@@ -115,8 +115,11 @@ namespace Autodesk.Max.Remoting
 				return GetValue_ImplIParamArray(i, t, ref v, ivalid);
 			}
 			// Invoke receives v boxed inside an object array, so an assignment made on the owning
-			// thread goes to that boxed copy.
-			return (bool)Invoke(new GetValueHandler(GetValue_ImplIParamArray), i, t, v, ivalid);
+			// thread goes to that boxed copy, which is then copied back into v.
+			object[] args = new object[] { i, t, v, ivalid };
+			bool result = (bool)Invoke(new GetValueHandler(GetValue_ImplIParamArray), args);
+			v = (float)args[2];
+			return result;
 		}
 
 		/// <summary>
@@ -135,7 +138,10 @@ namespace Autodesk.Max.Remoting
 			{
 				return GetValue_ImplIParamArray(i, t, ref v, ivalid);
 			}
-			return (bool)Invoke(new GetValueHandler_(GetValue_ImplIParamArray), i, t, v, ivalid);
+			object[] args = new object[] { i, t, v, ivalid };
+			bool result = (bool)Invoke(new GetValueHandler_(GetValue_ImplIParamArray), args);
+			v = (int)args[2];
+			return result;
 		}
 
 		private bool GetValue_ImplIParamArray(int i, int t, ref int v, IInterval ivalid)

@@ -590,7 +590,9 @@ namespace Autodesk.Max.Remoting
     {
       if (InvokeRequired)
       {
-        Invoke(new AppendSlashHandler_(AppendSlash_ImplIPathConfigMgr), new object [] { path });
+        object[] args = new object [] { path };
+        Invoke(new AppendSlashHandler_(AppendSlash_ImplIPathConfigMgr), args);
+        path = (string)args[0];
       }
       else
       {
@@ -608,7 +610,9 @@ namespace Autodesk.Max.Remoting
     {
       if (InvokeRequired)
       {
-        Invoke(new RemoveSlashHandler_(RemoveSlash_ImplIPathConfigMgr), new object [] { path });
+        object[] args = new object [] { path };
+        Invoke(new RemoveSlashHandler_(RemoveSlash_ImplIPathConfigMgr), args);
+        path = (string)args[0];
       }
       else
       {

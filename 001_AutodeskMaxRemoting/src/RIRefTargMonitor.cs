@@ -75,9 +75,14 @@ namespace Autodesk.Max.Remoting {
 
         public Autodesk.Max.RefResult ProcessRefTargMonitorMsg(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref nuint partID, Autodesk.Max.RefMessage message, bool fromMonitoredTarget, bool propagate, Autodesk.Max.IRefTargMonitorRefMaker caller) {
             // On the Invoke path partID is copied into the object array, and the value written
-            // back there is never copied out. The ref update to the caller's partID happens only
-            // on the direct path.
-            return InvokeRequired ? (Autodesk.Max.RefResult)Invoke(new ProcessRefTargMonitorMsgHandler(this.ProcessRefTargMonitorMsg_ImplIRefTargMonitor), new object[] { changeInt, hTarget, partID, message, fromMonitoredTarget, propagate, caller }) : ProcessRefTargMonitorMsg_ImplIRefTargMonitor(changeInt, hTarget, ref partID, message, fromMonitoredTarget, propagate, caller);
+            // back there is copied out to the caller's partID after the call.
+            if (InvokeRequired) {
+                object[] args = new object[] { changeInt, hTarget, partID, message, fromMonitoredTarget, propagate, caller };
+                Autodesk.Max.RefResult result = (Autodesk.Max.RefResult)Invoke(new ProcessRefTargMonitorMsgHandler(this.ProcessRefTargMonitorMsg_ImplIRefTargMonitor), args);
+                partID = (nuint)args[2];
+                return result;
+            }
+            return ProcessRefTargMonitorMsg_ImplIRefTargMonitor(changeInt, hTarget, ref partID, message, fromMonitoredTarget, propagate, caller);
         }
         private Autodesk.Max.RefResult ProcessRefTargMonitorMsg_ImplIRefTargMonitor(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref nuint partID, Autodesk.Max.RefMessage message, bool fromMonitoredTarget, bool propagate, Autodesk.Max.IRefTargMonitorRefMaker caller) {
           // Every reference argument is unwrapped separately, and each one may be null on its own.

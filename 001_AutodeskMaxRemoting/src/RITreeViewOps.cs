@@ -88,7 +88,13 @@ namespace Autodesk.Max.Remoting
 			// On the marshalled path the four values are boxed into an object array and the worker
 			// runs against that array.
 			if(InvokeRequired)
-				Invoke(new GetSelTrackHandler(GetSelTrack_ImplITreeViewOps),new object[]{i,anim,client,subNum});
+			{
+				object[] args = new object[]{i,anim,client,subNum};
+				Invoke(new GetSelTrackHandler(GetSelTrack_ImplITreeViewOps),args);
+				anim = (IAnimatable)args[1];
+				client = (IAnimatable)args[2];
+				subNum = (System.Int32)args[3];
+			}
 			else
 				GetSelTrack_ImplITreeViewOps(i,ref anim,ref client,ref subNum);
 		}

@@ -190,7 +190,11 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		// The by-ref name is packed into the argument array for the cross-thread path. The direct
 		// path passes it by reference.
 		if (InvokeRequired)
-			Invoke(new MakeNameUniqueHandler(MakeNameUnique_ImplInterface), new object[]{ name });
+		{
+			object[] args = new object[]{ name };
+			Invoke(new MakeNameUniqueHandler(MakeNameUnique_ImplInterface), args);
+			name = (string)args[0];
+		}
 		else
 			MakeNameUnique_ImplInterface(ref name);
 	} //MakeNameUnique
@@ -643,7 +647,11 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		// All ten arguments cross in one array. The order must match the ConvertMtl_ImplInterface
 		// parameter list exactly, because Invoke binds the arguments by position.
 		if (InvokeRequired)
-			Invoke(new ConvertMtlHandler(ConvertMtl_ImplInterface), new object[]{ t, gm, mtl, doTex, subNum, vis, needDecal, node, needTex, gw });
+		{
+			object[] args = new object[]{ t, gm, mtl, doTex, subNum, vis, needDecal, node, needTex, gw };
+			Invoke(new ConvertMtlHandler(ConvertMtl_ImplInterface), args);
+			needDecal = (int)args[6];
+		}
 		else
 			ConvertMtl_ImplInterface(t, gm, mtl, doTex, subNum, vis, ref needDecal, node, needTex, gw);
 	} //ConvertMtl

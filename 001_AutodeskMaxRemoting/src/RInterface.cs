@@ -453,7 +453,17 @@ namespace Autodesk.Max.Remoting {
 		/// The result comes back through Utilities.UpCast with __Sync. The ref arguments are passed
 		/// through to the wrapped call on the direct path.
 		/// </summary>
-		public Autodesk.Max.IMtlBase DoMaterialBrowseDlg(System.IntPtr hParent, Autodesk.Max.MaterialBrowseFlags vflags, ref int newMat, ref int cancel) { return (Autodesk.Max.IMtlBase)Utilities.UpCast((InvokeRequired)?((Autodesk.Max.IMtlBase) Invoke(new DoMaterialBrowseDlgHandler(DoMaterialBrowseDlg_ImplInterface), new object[]{hParent, vflags, newMat, cancel})):DoMaterialBrowseDlg_ImplInterface(hParent, vflags, ref newMat, ref cancel), __Sync); }
+		public Autodesk.Max.IMtlBase DoMaterialBrowseDlg(System.IntPtr hParent, Autodesk.Max.MaterialBrowseFlags vflags, ref int newMat, ref int cancel) {
+			Autodesk.Max.IMtlBase result;
+			if (InvokeRequired) {
+				object[] args = new object[]{hParent, vflags, newMat, cancel};
+				result = (Autodesk.Max.IMtlBase) Invoke(new DoMaterialBrowseDlgHandler(DoMaterialBrowseDlg_ImplInterface), args);
+				newMat = (int)args[2];
+				cancel = (int)args[3];
+			}
+			else
+				result = DoMaterialBrowseDlg_ImplInterface(hParent, vflags, ref newMat, ref cancel);
+			return (Autodesk.Max.IMtlBase)Utilities.UpCast(result, __Sync); }
 		private Autodesk.Max.IMtlBase DoMaterialBrowseDlg_ImplInterface(System.IntPtr hParent, Autodesk.Max.MaterialBrowseFlags vflags, ref int newMat, ref int cancel) { return Impl.DoMaterialBrowseDlg(hParent, vflags, ref newMat, ref cancel); }
 		/// <summary>
 		/// slot is passed through unchanged, and mb is unwrapped, with null kept as null.

@@ -115,10 +115,12 @@ namespace Autodesk.Max.Remoting {
 		{
 			if (this.InvokeRequired)
 			{
-				// Here the marshalled path passes name as a plain array element and returns
-				// without copying anything back. Only the direct path below hands name to the
-				// native call by reference.
-				this.Invoke(new GetCurRefCoordSysNameHandler(this.GetCurRefCoordSysName_ImplInterface7), name);
+				// Here the marshalled path passes name as a plain array element and copies it
+				// back from the array before returning. Only the direct path below hands name to
+				// the native call by reference.
+				object[] args = new object[] { name };
+				this.Invoke(new GetCurRefCoordSysNameHandler(this.GetCurRefCoordSysName_ImplInterface7), args);
+				name = (string)args[0];
 				return;
 			}
 		    this.GetCurRefCoordSysName_ImplInterface7(ref name);
@@ -1274,10 +1276,17 @@ namespace Autodesk.Max.Remoting {
 		public IMtl FindMtlNameInScene(ref string name)
 		{
 			string name_ref = name;
-			// The marshalled branch gets back only the return value from Invoke, and name_ref is
-			// not re-read from any argument array. On the direct branch the native call can change
-			// name_ref through the reference.
-			IMtl result = (this.InvokeRequired) ? (IMtl)this.Invoke(new FindMtlNameInSceneHandler(this.FindMtlNameInScene_ImplInterface7), name_ref) : this.FindMtlNameInScene_ImplInterface7(ref name_ref);;
+			// The marshalled branch re-reads name_ref from the argument array after Invoke. On the
+			// direct branch the native call can change name_ref through the reference.
+			IMtl result;
+			if (this.InvokeRequired)
+			{
+				object[] args = new object[] { name_ref };
+				result = (IMtl)this.Invoke(new FindMtlNameInSceneHandler(this.FindMtlNameInScene_ImplInterface7), args);
+				name_ref = (string)args[0];
+			}
+			else
+				result = this.FindMtlNameInScene_ImplInterface7(ref name_ref);;
 			// The local is always copied back into name, so the caller sees whatever name_ref
 			// holds after the branch.
 			name = name_ref;;
@@ -2499,9 +2508,11 @@ namespace Autodesk.Max.Remoting {
 			bool result;
 			if (this.InvokeRequired)
 			{
-				// In the marshalled branch only the boxed bool from Invoke is used, and
-				// fileName_ref is not refreshed from any argument array before it is copied back.
-				result = (bool)this.Invoke(new DoMaxFileSaveAsDlgHandler(this.DoMaxFileSaveAsDlg_ImplInterface7), fileName_ref, setAsCurrent);
+				// In the marshalled branch fileName_ref is refreshed from the argument array
+				// before it is copied back.
+				object[] args = new object[] { fileName_ref, setAsCurrent };
+				result = (bool)this.Invoke(new DoMaxFileSaveAsDlgHandler(this.DoMaxFileSaveAsDlg_ImplInterface7), args);
+				fileName_ref = (string)args[0];
 				fileName = fileName_ref;;
 				return result;
 			}
@@ -2524,7 +2535,9 @@ namespace Autodesk.Max.Remoting {
 			bool result;
 			if (this.InvokeRequired)
 			{
-				result = (bool)this.Invoke(new DoMaxFileOpenDlgHandler(this.DoMaxFileOpenDlg_ImplInterface7), fileName_ref, defDir, defFile);
+				object[] args = new object[] { fileName_ref, defDir, defFile };
+				result = (bool)this.Invoke(new DoMaxFileOpenDlgHandler(this.DoMaxFileOpenDlg_ImplInterface7), args);
+				fileName_ref = (string)args[0];
 				fileName = fileName_ref;;
 				return result;
 			}
@@ -2541,7 +2554,9 @@ namespace Autodesk.Max.Remoting {
 			bool result;
 			if (this.InvokeRequired)
 			{
-				result = (bool)this.Invoke(new DoMaxFileMergeDlgHandler(this.DoMaxFileMergeDlg_ImplInterface7), fileName_ref, defDir, defFile);
+				object[] args = new object[] { fileName_ref, defDir, defFile };
+				result = (bool)this.Invoke(new DoMaxFileMergeDlgHandler(this.DoMaxFileMergeDlg_ImplInterface7), args);
+				fileName_ref = (string)args[0];
 				fileName = fileName_ref;;
 				return result;
 			}
@@ -2558,7 +2573,9 @@ namespace Autodesk.Max.Remoting {
 			bool result;
 			if (this.InvokeRequired)
 			{
-				result = (bool)this.Invoke(new DoMaxFileXRefDlgHandler(this.DoMaxFileXRefDlg_ImplInterface7), fileName_ref, defDir, defFile);
+				object[] args = new object[] { fileName_ref, defDir, defFile };
+				result = (bool)this.Invoke(new DoMaxFileXRefDlgHandler(this.DoMaxFileXRefDlg_ImplInterface7), args);
+				fileName_ref = (string)args[0];
 				fileName = fileName_ref;;
 				return result;
 			}
@@ -2653,9 +2670,18 @@ namespace Autodesk.Max.Remoting {
 		{
 			int modStackIdx_ref = modStackIdx;
 			int derivedObjIdx_ref = derivedObjIdx;
-			IIDerivedObject result = (this.InvokeRequired) ? (IIDerivedObject)this.Invoke(new FindModifierHandler(this.FindModifier_ImplInterface7), node, mod, modStackIdx_ref, derivedObjIdx_ref) : this.FindModifier_ImplInterface7(node, mod, ref modStackIdx_ref, ref derivedObjIdx_ref);;
+			IIDerivedObject result;
+			if (this.InvokeRequired)
+			{
+				object[] args = new object[] { node, mod, modStackIdx_ref, derivedObjIdx_ref };
+				result = (IIDerivedObject)this.Invoke(new FindModifierHandler(this.FindModifier_ImplInterface7), args);
+				modStackIdx_ref = (int)args[2];
+				derivedObjIdx_ref = (int)args[3];
+			}
+			else
+				result = this.FindModifier_ImplInterface7(node, mod, ref modStackIdx_ref, ref derivedObjIdx_ref);;
 			// The locals are always copied back, so after a marshalled call the caller's indices
-			// hold the values they had on entry.
+			// hold the values read back from the argument array.
 			modStackIdx = modStackIdx_ref;;
 			derivedObjIdx = derivedObjIdx_ref;;
 			// The derived object result goes through Utilities.UpCast with the shared sync object.
@@ -2673,7 +2699,16 @@ namespace Autodesk.Max.Remoting {
 		{
 			int idx_ref = idx;
 			IModifier mod_ref = mod;
-			IIDerivedObject result = (this.InvokeRequired) ? (IIDerivedObject)this.Invoke(new FindModifierHandler_(this.FindModifier_ImplInterface7), node, modIdx, idx_ref, mod_ref) : this.FindModifier_ImplInterface7(node, modIdx, ref idx_ref, ref mod_ref);;
+			IIDerivedObject result;
+			if (this.InvokeRequired)
+			{
+				object[] args = new object[] { node, modIdx, idx_ref, mod_ref };
+				result = (IIDerivedObject)this.Invoke(new FindModifierHandler_(this.FindModifier_ImplInterface7), args);
+				idx_ref = (int)args[2];
+				mod_ref = (IModifier)args[3];
+			}
+			else
+				result = this.FindModifier_ImplInterface7(node, modIdx, ref idx_ref, ref mod_ref);;
 			idx = idx_ref;;
 			// mod is copied back from the local after either branch. On the direct branch it may
 			// then hold whatever object the native call stored, which is not wrapped here.
@@ -2691,7 +2726,16 @@ namespace Autodesk.Max.Remoting {
 		{
 			int modStackIdx_ref = modStackIdx;
 			int dobjidx_ref = dobjidx;
-			IIDerivedObject result = (this.InvokeRequired) ? (IIDerivedObject)this.Invoke(new FindModifierHandler__(this.FindModifier_ImplInterface7), node, mod, mc, modStackIdx_ref, dobjidx_ref) : this.FindModifier_ImplInterface7(node, mod, mc, ref modStackIdx_ref, ref dobjidx_ref);;
+			IIDerivedObject result;
+			if (this.InvokeRequired)
+			{
+				object[] args = new object[] { node, mod, mc, modStackIdx_ref, dobjidx_ref };
+				result = (IIDerivedObject)this.Invoke(new FindModifierHandler__(this.FindModifier_ImplInterface7), args);
+				modStackIdx_ref = (int)args[3];
+				dobjidx_ref = (int)args[4];
+			}
+			else
+				result = this.FindModifier_ImplInterface7(node, mod, mc, ref modStackIdx_ref, ref dobjidx_ref);;
 			modStackIdx = modStackIdx_ref;;
 			dobjidx = dobjidx_ref;;
 			return (IIDerivedObject)Utilities.UpCast(result, this.__Sync);

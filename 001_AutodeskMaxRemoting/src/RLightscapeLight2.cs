@@ -39,7 +39,11 @@ namespace Autodesk.Max.Remoting
 			}
 			else
 			{
-				return (bool)this.Invoke(new BakeWebDistributionHandler(BakeWebDistribution_ImplLightscapeLight2), new object[] {bakedDistribution, bakedWidth, bakedHeight});
+				object[] args = new object[] {bakedDistribution, bakedWidth, bakedHeight};
+				bool result = (bool)this.Invoke(new BakeWebDistributionHandler(BakeWebDistribution_ImplLightscapeLight2), args);
+				bakedWidth = (uint)args[1];
+				bakedHeight = (uint)args[2];
+				return result;
 			}
 		}
 		private bool BakeWebDistribution_ImplLightscapeLight2(IArray<float> bakedDistribution, ref uint bakedWidth, ref uint bakedHeight)

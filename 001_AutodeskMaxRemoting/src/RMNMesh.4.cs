@@ -171,7 +171,10 @@ namespace Autodesk.Max.Remoting
 			{
 				// The ref values are boxed into the array when this path runs. The direct path
 				// below passes the caller's variables by reference.
-				Invoke(new SeparateFaceHandler(SeparateFace_ImplMNMesh), new object[] {ff, a, b, nf, ne, neVis, neSel, track});
+				object[] args = new object[] {ff, a, b, nf, ne, neVis, neSel, track};
+				Invoke(new SeparateFaceHandler(SeparateFace_ImplMNMesh), args);
+				nf = (int)args[3];
+				ne = (int)args[4];
 				return;
 			}
             // On the owning thread, nf and ne go straight through as ref, so the native call can

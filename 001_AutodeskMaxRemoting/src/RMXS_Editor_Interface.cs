@@ -493,9 +493,12 @@ namespace Autodesk.Max.Remoting
             {
                 // In the marshaled branch the ints are boxed into the argument array. Only the
                 // direct branch below passes the caller's variables by reference.
-                this.Invoke(new RMXS_Editor_Interface.EditorGetCodePageAndCharacterSetHandler(this.EditorGetCodePageAndCharacterSet_ImplMXS_Editor_Interface), new object[] {
+                object[] args = new object[] {
                         code_page,
-                        character_set});
+                        character_set};
+                this.Invoke(new RMXS_Editor_Interface.EditorGetCodePageAndCharacterSetHandler(this.EditorGetCodePageAndCharacterSet_ImplMXS_Editor_Interface), args);
+                code_page = ((int)(args[0]));
+                character_set = ((int)(args[1]));
             }
             else
             {

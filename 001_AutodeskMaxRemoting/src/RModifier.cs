@@ -325,11 +325,14 @@ namespace Autodesk.Max.Remoting {
 		public void GetIDerivedObject(IModContext mc,ref IIDerivedObject derObj,ref int modIndex) {
 			if (InvokeRequired) {
 				// On the marshalled path the ref values are boxed into the argument array and any
-				// update made by the native call is not copied back into derObj or modIndex.
-				Invoke(new GetIDerivedObjectHandler(GetIDerivedObject_ImplModifier), mc, derObj, modIndex);
+				// update made by the native call is copied back into derObj and modIndex.
+				object[] args = new object[] { mc, derObj, modIndex };
+				Invoke(new GetIDerivedObjectHandler(GetIDerivedObject_ImplModifier), args);
+				derObj = (IIDerivedObject)args[1];
+				modIndex = (int)args[2];
 				return;
 			}
-			// Only this direct path lets the native call write back through the ref parameters.
+			// On this direct path the native call writes back through the ref parameters.
 			GetIDerivedObject_ImplModifier(mc, ref derObj, ref modIndex);
 		}
 		/** Member function for GetIDerivedObject */
@@ -352,10 +355,15 @@ namespace Autodesk.Max.Remoting {
 		private delegate void CopyAdditionalChannelsHandler(IObject fromObj,IObject toObj);
 
 		public IINode GetNodeFromModData(ILocalModData data, ref int index) {
-			// As with other ref calls, index is updated only when no marshalling is needed; the
-			// returned node is wrapped either way.
-			var ret = InvokeRequired ? (IINode)Invoke(new GetNodeFromModDataHandler(GetNodeFromModData_ImplModifier), data, index) : 
-				GetNodeFromModData_ImplModifier(data, ref index);
+			// As with other ref calls, index is updated on both paths (from the argument array when
+			// marshalled); the returned node is wrapped either way.
+			IINode ret;
+			if (InvokeRequired) {
+				object[] args = new object[] { data, index };
+				ret = (IINode)Invoke(new GetNodeFromModDataHandler(GetNodeFromModData_ImplModifier), args);
+				index = (int)args[1];
+			} else
+				ret = GetNodeFromModData_ImplModifier(data, ref index);
 			// Returning null keeps "no node found" distinguishable from a wrapped node.
 			return ret == null ? null : new RINode(ret, __Sync);
 		}
@@ -366,8 +374,13 @@ namespace Autodesk.Max.Remoting {
 		private delegate IINode GetNodeFromModDataHandler(ILocalModData data, ref int index);
 
 		public IINode GetNodeFromModContext(IModContext mc, ref int index) {
-			var ret = InvokeRequired ? (IINode)Invoke(new GetNodeFromModContextHandler(GetNodeFromModContext_ImplModifier), mc, index) : 
-				GetNodeFromModContext_ImplModifier(mc, ref index);
+			IINode ret;
+			if (InvokeRequired) {
+				object[] args = new object[] { mc, index };
+				ret = (IINode)Invoke(new GetNodeFromModContextHandler(GetNodeFromModContext_ImplModifier), args);
+				index = (int)args[1];
+			} else
+				ret = GetNodeFromModContext_ImplModifier(mc, ref index);
 			return ret == null ? null : new RINode(ret, __Sync);
 		}
 		/** Member function for GetNodeFromModContext */

@@ -38,9 +38,15 @@ namespace Autodesk.Max.Remoting
         }
         public int FindMtlByName(ref string name)
         {
-            // When marshalled, the name is copied into the argument array. Only the returned index
-            // reaches the caller.
-            if (InvokeRequired) return (int)Invoke(new FindMtlByNameHandler(FindMtlByName_ImplMtlList), new object[] { name });
+            // When marshalled, the name is copied into the argument array and read back from it
+            // after the call, together with the returned index.
+            if (InvokeRequired)
+            {
+                object[] args = new object[] { name };
+                int result = (int)Invoke(new FindMtlByNameHandler(FindMtlByName_ImplMtlList), args);
+                name = (string)args[0];
+                return result;
+            }
             return FindMtlByName_ImplMtlList(ref name);
         }
         delegate int FindMtlByNameHandler(ref string name);

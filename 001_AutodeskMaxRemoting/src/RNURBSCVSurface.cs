@@ -312,7 +312,10 @@ namespace Autodesk.Max.Remoting
          // path passes the caller's variables by reference.
          if (InvokeRequired)
          {
-            Invoke(new GetNumCVsHandler(GetNumCVs_ImplNURBSCVSurface), new object[] { u, v });
+            object[] args = new object[] { u, v };
+            Invoke(new GetNumCVsHandler(GetNumCVs_ImplNURBSCVSurface), args);
+            u = (int)args[0];
+            v = (int)args[1];
          }
          else
          {
@@ -450,7 +453,10 @@ namespace Autodesk.Max.Remoting
          // marshalled.
          if (InvokeRequired)
          {
-            Invoke(new EdgesOverlapHandler(EdgesOverlap_ImplNURBSCVSurface), new object[] { uOverlap, vOverlap });
+            object[] args = new object[] { uOverlap, vOverlap };
+            Invoke(new EdgesOverlapHandler(EdgesOverlap_ImplNURBSCVSurface), args);
+            uOverlap = (int)args[0];
+            vOverlap = (int)args[1];
          }
          else
          {

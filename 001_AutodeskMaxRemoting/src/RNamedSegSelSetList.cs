@@ -113,7 +113,11 @@ namespace Autodesk.Max.Remoting
     public void AppendSet(Autodesk.Max.IShapeSSel nset, ref string name)
     {
       if (this.InvokeRequired)
-        this.Invoke(new AppendSetHandler(this.AppendSet_ImplNamedSegSelSetList), new object[]{ nset, name});
+      {
+        object[] args = new object[]{ nset, name};
+        this.Invoke(new AppendSetHandler(this.AppendSet_ImplNamedSegSelSetList), args);
+        name = (string)args[1];
+      }
       else
         this.AppendSet_ImplNamedSegSelSetList(nset, ref name);
     }
@@ -126,7 +130,12 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DeleteSet_ImplNamedSegSelSetList(ref name); else
-        return (bool)this.Invoke(new DeleteSetHandler(this.DeleteSet_ImplNamedSegSelSetList), new object[]{ name});
+      {
+        object[] args = new object[]{ name};
+        bool result = (bool)this.Invoke(new DeleteSetHandler(this.DeleteSet_ImplNamedSegSelSetList), args);
+        name = (string)args[0];
+        return result;
+      }
     }
     private bool DeleteSet_ImplNamedSegSelSetList(ref string name) 
     { return this.Impl.DeleteSet(ref name); }
@@ -184,7 +193,12 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.FindSet_ImplNamedSegSelSetList(ref name); else
-        return (int)this.Invoke(new FindSetHandler(this.FindSet_ImplNamedSegSelSetList), new object[]{ name});
+      {
+        object[] args = new object[]{ name};
+        int result = (int)this.Invoke(new FindSetHandler(this.FindSet_ImplNamedSegSelSetList), args);
+        name = (string)args[0];
+        return result;
+      }
     }
     private int FindSet_ImplNamedSegSelSetList(ref string name) 
     { return this.Impl.FindSet(ref name); }
@@ -192,7 +206,13 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.RenameSet_ImplNamedSegSelSetList(ref oldName, ref newName); else
-        return (bool)this.Invoke(new RenameSetHandler(this.RenameSet_ImplNamedSegSelSetList), new object[]{ oldName, newName});
+      {
+        object[] args = new object[]{ oldName, newName};
+        bool result = (bool)this.Invoke(new RenameSetHandler(this.RenameSet_ImplNamedSegSelSetList), args);
+        oldName = (string)args[0];
+        newName = (string)args[1];
+        return result;
+      }
     }
     private bool RenameSet_ImplNamedSegSelSetList(ref string oldName, ref string newName) 
     { return this.Impl.RenameSet(ref oldName, ref newName); }

@@ -38,12 +38,14 @@ namespace Autodesk.Max.Remoting {
 
 		private delegate void ExitContextHandler_(ref IValue result);
 		/// <summary>
-		/// The result is boxed into the argument array for Invoke, so a value written by the worker
-		/// on that path is not copied back to result.
+		/// The result is boxed into the argument array for Invoke, and a value written by the worker
+		/// on that path is copied back to result from there.
 		/// </summary>
 		public void ExitContext(ref IValue result) {
 			if (InvokeRequired) {
-				Invoke(new ExitContextHandler_(ExitContext_ImplScopedMaxScriptEvaluationContext), result);
+				object[] args = new object[] { result };
+				Invoke(new ExitContextHandler_(ExitContext_ImplScopedMaxScriptEvaluationContext), args);
+				result = (IValue)args[0];
 				return;
 			}
 			ExitContext_ImplScopedMaxScriptEvaluationContext(ref result);

@@ -373,10 +373,12 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
             {
                 // Invoke receives copies of seg and param boxed in the argument array, so the
-                // values the wrapped spline writes back land in that array and are never copied
-                // into the caller's ref variables. Only the inline path, taken when InvokeRequired
-                // is false, updates seg and param.
-                Invoke(new FindSegAndParamHandler(FindSegAndParam_ImplSpline3D), new object[] { u, ptype, seg, param });
+                // values the wrapped spline writes back land in that array and are copied from
+                // there into the caller's ref variables.
+                object[] args = new object[] { u, ptype, seg, param };
+                Invoke(new FindSegAndParamHandler(FindSegAndParam_ImplSpline3D), args);
+                seg = (int)args[2];
+                param = (float)args[3];
                 return;
             }
             // Only this inline path passes seg and param by reference, so the caller sees the

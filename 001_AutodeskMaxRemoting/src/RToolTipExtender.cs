@@ -58,9 +58,9 @@ namespace Autodesk.Max.Remoting
         public void GetToolTip(IntPtr hWnd, ref string toolTipOut)
         {
             // When marshalled, toolTipOut is boxed into the argument array and the value written
-            // by the callee is never copied back, so the caller keeps its original string; only
-            // the direct path updates it.
-            if (InvokeRequired) Invoke(new GetToolTipHandler(GetToolTip_ImplToolTipExtender), new object[] { hWnd, toolTipOut });
+            // by the callee is copied back from it, so the caller gets the updated string on
+            // both paths.
+            if (InvokeRequired) { object[] args = new object[] { hWnd, toolTipOut }; Invoke(new GetToolTipHandler(GetToolTip_ImplToolTipExtender), args); toolTipOut = (string)args[1]; }
             else GetToolTip_ImplToolTipExtender(hWnd, ref toolTipOut);
         }
         private void GetToolTip_ImplToolTipExtender(IntPtr hWnd, ref string toolTipOut)

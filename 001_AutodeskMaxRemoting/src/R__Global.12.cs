@@ -387,7 +387,10 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public override void GetPolygonCount ( int t , IObject pObj , ref int numFaces , ref int numVerts ) {
       if ( InvokeRequired ) {
-        Invoke ( new GetPolygonCountHandler ( GetPolygonCount_Impl ) , t , pObj , numFaces , numVerts );
+        object[] args = new object[] { t , pObj , numFaces , numVerts };
+        Invoke ( new GetPolygonCountHandler ( GetPolygonCount_Impl ) , args );
+        numFaces = ( int ) args[2];
+        numVerts = ( int ) args[3];
         return;
       }
       GetPolygonCount_Impl ( t , pObj , ref numFaces , ref numVerts );
@@ -401,7 +404,10 @@ namespace Autodesk.Max.Remoting {
     }
     public override void GetTriMeshFaceCount ( int t , IObject pObj , ref int numFaces , ref int numVerts ) {
       if ( InvokeRequired ) {
-        Invoke ( new GetTriMeshFaceCountHandler ( GetTriMeshFaceCount_Impl ) , t , pObj , numFaces , numVerts );
+        object[] args = new object[] { t , pObj , numFaces , numVerts };
+        Invoke ( new GetTriMeshFaceCountHandler ( GetTriMeshFaceCount_Impl ) , args );
+        numFaces = ( int ) args[2];
+        numVerts = ( int ) args[3];
         return;
       }
       GetTriMeshFaceCount_Impl ( t , pObj , ref numFaces , ref numVerts );

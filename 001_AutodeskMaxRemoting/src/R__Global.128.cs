@@ -100,7 +100,15 @@ namespace Autodesk.Max.Remoting
             {
                 // When marshaled, the pointer travels inside the argument array; on the owning
                 // thread the local variable is passed by ref directly.
-                IGartarixTrueEnumerator ret = InvokeRequired ? (IGartarixTrueEnumerator)Invoke(new CreateHandler(Create_ImplGartarixTrueEnumerator), new object[] { iterIndices }) : Create_ImplGartarixTrueEnumerator(ref iterIndices);
+                IGartarixTrueEnumerator ret;
+                if (InvokeRequired)
+                {
+                    object[] args = new object[] { iterIndices };
+                    ret = (IGartarixTrueEnumerator)Invoke(new CreateHandler(Create_ImplGartarixTrueEnumerator), args);
+                    iterIndices = (System.IntPtr)args[0];
+                }
+                else
+                    ret = Create_ImplGartarixTrueEnumerator(ref iterIndices);
                 if (ret == null) return null;
                 return new RGartarixTrueEnumerator(ret, __Sync);
             }

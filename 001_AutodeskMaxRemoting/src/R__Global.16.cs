@@ -497,7 +497,11 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return ((NURBSResult)this.Invoke(new MapNURBSIdToSelSetIndexHandler(this.MapNURBSIdToSelSetIndex_Impl), new object[] { pObj, id, index, level }));
+                object[] args = new object[] { pObj, id, index, level };
+                var result = ((NURBSResult)this.Invoke(new MapNURBSIdToSelSetIndexHandler(this.MapNURBSIdToSelSetIndex_Impl), args));
+                index = (int)args[2];
+                level = (NURBSSubObjectLevel)args[3];
+                return result;
             }
             return this.MapNURBSIdToSelSetIndex_Impl(pObj, id, ref index, ref level);
         }
@@ -515,7 +519,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return ((NURBSResult)this.Invoke(new MapSelSetIndexToNURBSIdHandler(this.MapSelSetIndexToNURBSId_Impl), new object[] { pObj, index, level, id }));
+                object[] args = new object[] { pObj, index, level, id };
+                var result = ((NURBSResult)this.Invoke(new MapSelSetIndexToNURBSIdHandler(this.MapSelSetIndexToNURBSId_Impl), args));
+                id = (nuint)args[3];
+                return result;
             }
             return this.MapSelSetIndexToNURBSId_Impl(pObj, index, level, ref id);
         }
@@ -651,7 +658,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return ((int)this.Invoke(new UtilGetFolderPathHandler(this.UtilGetFolderPath_Impl), new object[] { hwndOwner, nFolder, hToken, dwFlags, path }));
+                object[] args = new object[] { hwndOwner, nFolder, hToken, dwFlags, path };
+                var result = ((int)this.Invoke(new UtilGetFolderPathHandler(this.UtilGetFolderPath_Impl), args));
+                path = (string)args[4];
+                return result;
             }
             return this.UtilGetFolderPath_Impl(hwndOwner, nFolder, hToken, dwFlags, ref path);
         }
@@ -705,7 +715,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return ((bool)this.Invoke(new GetSpecDirHandler(this.GetSpecDir_Impl), new object[] { index, dirName, specPath }));
+                object[] args = new object[] { index, dirName, specPath };
+                var result = ((bool)this.Invoke(new GetSpecDirHandler(this.GetSpecDir_Impl), args));
+                specPath = (string)args[2];
+                return result;
             }
             return this.GetSpecDir_Impl(index, dirName, ref specPath);
         }
@@ -723,7 +736,10 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return ((bool)this.Invoke(new TryCSIDLDirHandler(this.TryCSIDLDir_Impl), new object[] { csidl, dirName, csidlPath }));
+                object[] args = new object[] { csidl, dirName, csidlPath };
+                var result = ((bool)this.Invoke(new TryCSIDLDirHandler(this.TryCSIDLDir_Impl), args));
+                csidlPath = (string)args[2];
+                return result;
             }
             return this.TryCSIDLDir_Impl(csidl, dirName, ref csidlPath);
         }

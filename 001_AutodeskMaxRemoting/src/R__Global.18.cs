@@ -123,7 +123,11 @@ namespace Autodesk.Max.Remoting
          // there is no result to return. The marshalled call passes the current string_ value as a
          // plain argument inside Invoke's object array.
          if (InvokeRequired)
-            Invoke(new TimeToStringHandler(TimeToString_Impl), t, string_);
+         {
+            object[] args = new object[] { t, string_ };
+            Invoke(new TimeToStringHandler(TimeToString_Impl), args);
+            string_ = (string)args[1];
+         }
          else
             TimeToString_Impl(t, ref string_);
       }
@@ -142,7 +146,12 @@ namespace Autodesk.Max.Remoting
          if (!InvokeRequired)
             return StringToTime_Impl(string_, ref t);
          else
-            return (bool)Invoke(new StringToTimeHandler(StringToTime_Impl), string_, t);
+         {
+            object[] args = new object[] { string_, t };
+            bool result = (bool)Invoke(new StringToTimeHandler(StringToTime_Impl), args);
+            t = (int)args[1];
+            return result;
+         }
       }
       private bool StringToTime_Impl(string string_, ref int t)
       {
@@ -696,7 +705,11 @@ namespace Autodesk.Max.Remoting
          // On the marshalled path rect is boxed into Invoke's argument array as a copy of the
          // caller's struct.
          if (InvokeRequired)
-            Invoke(new ShadedRectHandler(ShadedRect_Impl), hdc, rect);
+         {
+            object[] args = new object[] { hdc, rect };
+            Invoke(new ShadedRectHandler(ShadedRect_Impl), args);
+            rect = (System.Drawing.Rectangle)args[1];
+         }
          else
             ShadedRect_Impl(hdc, ref rect);
       }
@@ -713,7 +726,11 @@ namespace Autodesk.Max.Remoting
       public override void Rect3D(IntPtr hdc, ref System.Drawing.Rectangle rect, bool in_)
       {
          if (InvokeRequired)
-            Invoke(new Rect3DHandler(Rect3D_Impl), hdc, rect, in_);
+         {
+            object[] args = new object[] { hdc, rect, in_ };
+            Invoke(new Rect3DHandler(Rect3D_Impl), args);
+            rect = (System.Drawing.Rectangle)args[1];
+         }
          else
             Rect3D_Impl(hdc, ref rect, in_);
       }
@@ -786,7 +803,11 @@ namespace Autodesk.Max.Remoting
       public override void XORRect(IntPtr hdc, ref System.Drawing.Rectangle r, int border)
       {
          if (InvokeRequired)
-            Invoke(new XORRectHandler(XORRect_Impl), hdc, r, border);
+         {
+            object[] args = new object[] { hdc, r, border };
+            Invoke(new XORRectHandler(XORRect_Impl), args);
+            r = (System.Drawing.Rectangle)args[1];
+         }
          else
             XORRect_Impl(hdc, ref r, border);
       }
@@ -1093,7 +1114,11 @@ namespace Autodesk.Max.Remoting
       public override void GetListBoxItemText(IntPtr hDlg, int nIDDlgItem, int nListboxItem, ref string itemText)
       {
          if (InvokeRequired)
-            Invoke(new GetListBoxItemTextHandler_(GetListBoxItemText_Impl), hDlg, nIDDlgItem, nListboxItem, itemText);
+         {
+            object[] args = new object[] { hDlg, nIDDlgItem, nListboxItem, itemText };
+            Invoke(new GetListBoxItemTextHandler_(GetListBoxItemText_Impl), args);
+            itemText = (string)args[3];
+         }
          else
             GetListBoxItemText_Impl(hDlg, nIDDlgItem, nListboxItem, ref itemText);
       }
@@ -1127,7 +1152,11 @@ namespace Autodesk.Max.Remoting
       public override void GetListBoxItemText(IntPtr hListBoxWnd, int nListboxItem, ref string itemText)
       {
          if (InvokeRequired)
-            Invoke(new GetListBoxItemTextHandler___(GetListBoxItemText_Impl), hListBoxWnd, nListboxItem, itemText);
+         {
+            object[] args = new object[] { hListBoxWnd, nListboxItem, itemText };
+            Invoke(new GetListBoxItemTextHandler___(GetListBoxItemText_Impl), args);
+            itemText = (string)args[2];
+         }
          else
             GetListBoxItemText_Impl(hListBoxWnd, nListboxItem, ref itemText);
       }

@@ -461,12 +461,11 @@ public partial class R__Global : IGlobal, IImplementable {
 		
 
 			/// <summary>
-			/// When marshalled, pFileIStorage is passed boxed in the args array, so a value the
-			/// implementation assigns to it is not copied back to the caller; only the direct path
-			/// updates the ref argument.
+			/// When marshalled, pFileIStorage is passed boxed in the args array, and a value the
+			/// implementation assigns to it is copied back to the caller from that array.
 			/// </summary>
 			public override IIStorage OpenStorageForWrite(string fileName, ref IIStorage pFileIStorage) {
-				 { var ___result = InvokeRequired ? (IIStorage)Invoke(new OpenStorageForWriteHandler(OpenStorageForWrite_Impl), fileName, pFileIStorage) : OpenStorageForWrite_Impl(fileName, ref pFileIStorage); return ___result == null ? null : new Autodesk.Max.Remoting.RIStorage (___result, __Sync); }
+				 { IIStorage ___result; if (InvokeRequired) { var ___args = new object[] { fileName, pFileIStorage }; ___result = (IIStorage)Invoke(new OpenStorageForWriteHandler(OpenStorageForWrite_Impl), ___args); pFileIStorage = (IIStorage)___args[1]; } else ___result = OpenStorageForWrite_Impl(fileName, ref pFileIStorage); return ___result == null ? null : new Autodesk.Max.Remoting.RIStorage (___result, __Sync); }
 			}
 			private IIStorage OpenStorageForWrite_Impl(string fileName, ref IIStorage pFileIStorage) {
 				return Impl.OpenStorageForWrite(fileName, ref pFileIStorage);
@@ -474,12 +473,11 @@ public partial class R__Global : IGlobal, IImplementable {
 		
 
 			/// <summary>
-			/// When marshalled, pFileIStorage is passed boxed in the args array, so a value the
-			/// implementation assigns to it is not copied back to the caller; only the direct path
-			/// updates the ref argument.
+			/// When marshalled, pFileIStorage is passed boxed in the args array, and a value the
+			/// implementation assigns to it is copied back to the caller from that array.
 			/// </summary>
 			public override IIStorage OpenStorageForRead(string fileName, ref IIStorage pFileIStorage) {
-				 { var ___result = InvokeRequired ? (IIStorage)Invoke(new OpenStorageForReadHandler(OpenStorageForRead_Impl), fileName, pFileIStorage) : OpenStorageForRead_Impl(fileName, ref pFileIStorage); return ___result == null ? null : new Autodesk.Max.Remoting.RIStorage (___result, __Sync); }
+				 { IIStorage ___result; if (InvokeRequired) { var ___args = new object[] { fileName, pFileIStorage }; ___result = (IIStorage)Invoke(new OpenStorageForReadHandler(OpenStorageForRead_Impl), ___args); pFileIStorage = (IIStorage)___args[1]; } else ___result = OpenStorageForRead_Impl(fileName, ref pFileIStorage); return ___result == null ? null : new Autodesk.Max.Remoting.RIStorage (___result, __Sync); }
 			}
 			private IIStorage OpenStorageForRead_Impl(string fileName, ref IIStorage pFileIStorage) {
 				return Impl.OpenStorageForRead(fileName, ref pFileIStorage);

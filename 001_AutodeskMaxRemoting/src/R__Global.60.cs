@@ -1059,13 +1059,18 @@ namespace Autodesk.Max.Remoting
         }
       }
             /// <summary>
-            /// Only in, not ref, on the marshalled path: Invoke receives name boxed in its args
-            /// array, so a value the native Create writes back to name is never copied to the
-            /// caller. The direct path passes ref name, so there the caller does see any change.
-            /// Callers off the owning thread must not rely on name being updated.
+            /// On the marshalled path Invoke receives name boxed in its args array, and a value the
+            /// native Create writes back to name is copied from that array to the caller. The
+            /// direct path passes ref name, so there the caller sees any change directly.
             /// </summary>
             public override global::Autodesk.Max.IActionTable Create(uint id, uint contextId, ref string name) {
-        global::Autodesk.Max.IActionTable result = InvokeRequired ? (global::Autodesk.Max.IActionTable) Invoke(new CreateHandler(this.Create_ImplActionTable), id, contextId, name) : this.Create_ImplActionTable(id, contextId, ref name);
+        global::Autodesk.Max.IActionTable result;
+        if (InvokeRequired) {
+          object[] args = new object[] { id, contextId, name };
+          result = (global::Autodesk.Max.IActionTable) Invoke(new CreateHandler(this.Create_ImplActionTable), args);
+          name = (string)args[2];
+        } else
+          result = this.Create_ImplActionTable(id, contextId, ref name);
         if(result == null)
           return null;
         return new global::Autodesk.Max.Remoting.RActionTable(result, __Sync);

@@ -629,7 +629,14 @@ namespace Autodesk.Max.Remoting
 				/// <summary> Summary description for MaxSDK/Util/Util.FindProcessMainWindow </summary>
 				public override IntPtr FindProcessMainWindow(uint processId,ref uint maxVersion)
 				{
-					return InvokeRequired?((IntPtr)Invoke(new FindProcessMainWindowHandler(this.FindProcessMainWindow_Impl),processId,maxVersion)):(FindProcessMainWindow_Impl(processId,ref maxVersion));
+					if(InvokeRequired)
+					{
+						object[] args=new object[]{processId,maxVersion};
+						IntPtr result=(IntPtr)Invoke(new FindProcessMainWindowHandler(this.FindProcessMainWindow_Impl),args);
+						maxVersion=(uint)args[1];
+						return result;
+					}
+					return (FindProcessMainWindow_Impl(processId,ref maxVersion));
 				}
 
 				private delegate IntPtr FindProcessMainWindowHandler(uint processId,ref uint maxVersion);
@@ -719,7 +726,14 @@ namespace Autodesk.Max.Remoting
 				/// <summary> Summary description for MaxSDK/Util/Util.ScanDirectoryTree </summary>
 				public override bool ScanDirectoryTree(string treeroot,string filename,ref string targetpath)
 				{
-					return InvokeRequired?((bool)Invoke(new ScanDirectoryTreeHandler(this.ScanDirectoryTree_Impl),treeroot,filename,targetpath)):(ScanDirectoryTree_Impl(treeroot,filename,ref targetpath));
+					if(InvokeRequired)
+					{
+						object[] args=new object[]{treeroot,filename,targetpath};
+						bool result=(bool)Invoke(new ScanDirectoryTreeHandler(this.ScanDirectoryTree_Impl),args);
+						targetpath=(string)args[2];
+						return result;
+					}
+					return (ScanDirectoryTree_Impl(treeroot,filename,ref targetpath));
 				}
 
 				private delegate bool ScanDirectoryTreeHandler(string treeroot,string filename,ref string targetpath);

@@ -24,10 +24,16 @@ public class RIVertexVelocity : RIPipelineClient, IIVertexVelocity {
 	#region IIVertexVelocity Members
 
 	public IPoint3 Velocity(ref int numVelocityVerts) {
-		// When marshalled, the ref value is packed into an object array, so any update the
-		// implementation makes to numVelocityVerts stays in that array and does not reach the
-		// caller; only the direct path writes it back.
-		IPoint3 __result = InvokeRequired ? (IPoint3) Invoke(new VelocityHandler(Velocity_ImplIVertexVelocity), new object[] {numVelocityVerts}) : Velocity_ImplIVertexVelocity(ref numVelocityVerts);
+		// When marshalled, the ref value is packed into an object array, and any update the
+		// implementation makes to numVelocityVerts is copied back from that array to the caller.
+		IPoint3 __result;
+		if (InvokeRequired) {
+			object[] __args = new object[] {numVelocityVerts};
+			__result = (IPoint3) Invoke(new VelocityHandler(Velocity_ImplIVertexVelocity), __args);
+			numVelocityVerts = (int)__args[0];
+		}
+		else
+			__result = Velocity_ImplIVertexVelocity(ref numVelocityVerts);
 		// A null result is returned as null, not wrapped, so callers can test for absence.
 		if(__result == null) return null;
 		return new RPoint3(__result,__Sync);

@@ -380,10 +380,12 @@ public class RIColorPipelineMgr : RFPStaticInterface, IIColorPipelineMgr
 			// the implementation reach the caller.
 			return GetDisplayForDesktopCoordinate_ImplIColorPipelineMgr(ref p);
 		}
-		// On the marshalled path p travels boxed inside the argument array, so any change the
-		// implementation makes to it is not copied back to the caller's p; only the direct path
-		// above passes it by reference.
-		return (string)Invoke(new GetDisplayForDesktopCoordinateHandler(GetDisplayForDesktopCoordinate_ImplIColorPipelineMgr), p);
+		// On the marshalled path p travels boxed inside the argument array, and the value the
+		// implementation leaves there is copied back to the caller's p after the call.
+		object[] args = new object[] {p};
+		string result = (string)Invoke(new GetDisplayForDesktopCoordinateHandler(GetDisplayForDesktopCoordinate_ImplIColorPipelineMgr), args);
+		p = (Point)args[0];
+		return result;
 	}
 
 	private string GetDisplayForDesktopCoordinate_ImplIColorPipelineMgr(ref Point p)
