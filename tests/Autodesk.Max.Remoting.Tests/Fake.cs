@@ -39,6 +39,7 @@ namespace Autodesk.Max.Remoting.Tests
         {
             var call = (IMethodCallMessage)msg;
             var method = (MethodInfo)call.MethodBase;
+            var args = call.Args;
             object result = null;
             if (method.DeclaringType == typeof(object))
             {
@@ -55,11 +56,11 @@ namespace Autodesk.Max.Remoting.Tests
             {
                 LastThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
                 LastCall = method.Name;
-                result = handler?.Invoke(method.Name, call.Args);
+                result = handler?.Invoke(method.Name, args);
                 if (result == null && method.ReturnType.IsValueType && method.ReturnType != typeof(void))
                     result = Activator.CreateInstance(method.ReturnType);
             }
-            return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+            return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
         }
     }
 }

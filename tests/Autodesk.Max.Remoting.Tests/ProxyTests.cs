@@ -78,7 +78,31 @@ namespace Autodesk.Max.Remoting.Tests
             Assert.False(a.Equals("not a point"));
             Assert.False(a.Equals((IPoint3)null));
             var tab = new RTab<int>(Api<ITab<int>>(null, typeof(IImplementable)), host);
-            Assert.Throws<InvalidCastException>(() => tab.Equals("not a tab"));
+            Assert.False(tab.Equals("not a tab"));
+        }
+
+        [Fact]
+        public void RefArgumentsComeBackFromTheHostThread()
+        {
+            var impl = Api<IDefaultActionSys>((name, args) => { if (name != "GetAction") return null; args[1] = 7u; return true; }, typeof(IImplementable));
+            uint action = 1;
+
+            Assert.True(new RDefaultActionSys(impl, host).GetAction(3, ref action));
+            Assert.Equal(host.ThreadId, Fake.Of(impl).LastThreadId);
+            Assert.Equal(7u, action);
+        }
+
+        [Fact]
+        public void NullHostValueGivesNullAndAPropertyRunsOnTheHostThread()
+        {
+            var next = Api<ICapVert>(null, typeof(IImplementable));
+            var impl = Api<ICapVert>((name, args) => name == "get_Next" ? next : null, typeof(IImplementable));
+
+            Assert.Null(new RCapVert(impl, host).Prev);
+            Assert.Same(next, ((IImplementable)new RCapVert(impl, host).Next).Implementation);
+            var key = Api<IIBoolFloatKey>((name, args) => name == "get_Val" ? (object)2f : null, typeof(IImplementable));
+            Assert.Equal(2f, new RIBoolFloatKey(key, host).Val);
+            Assert.Equal(host.ThreadId, Fake.Of(key).LastThreadId);
         }
 
         [Fact]
