@@ -28,231 +28,231 @@ namespace Autodesk.Max.Remoting
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator RenderItemHandleDecorator
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandleDecorator>(() => this.RenderItemHandleDecorator));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRenderItemHandleDecorator(this.Impl.RenderItemHandleDecorator, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle RenderNodeHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeHandle>(() => this.RenderNodeHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRenderNodeHandle(this.Impl.RenderNodeHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator RenderNodeIterator
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderNodeIterator>(() => this.RenderNodeIterator));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRenderNodeIterator(this.Impl.RenderNodeIterator, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle RenderWorldHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderWorldHandle>(() => this.RenderWorldHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRenderWorldHandle(this.Impl.RenderWorldHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry SimpleRenderGeometry
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleRenderGeometry>(() => this.SimpleRenderGeometry));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalSimpleRenderGeometry(this.Impl.SimpleRenderGeometry, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSmartHandle SmartHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSmartHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSmartHandle>(() => this.SmartHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalSmartHandle(this.Impl.SmartHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle SolidColorMaterialHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSolidColorMaterialHandle>(() => this.SolidColorMaterialHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalSolidColorMaterialHandle(this.Impl.SolidColorMaterialHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle StandardMaterialHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStandardMaterialHandle>(() => this.StandardMaterialHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalStandardMaterialHandle(this.Impl.StandardMaterialHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStencilOperation StencilOperation
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStencilOperation)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalStencilOperation>(() => this.StencilOperation));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalStencilOperation(this.Impl.StencilOperation, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetBlendState TargetBlendState
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetBlendState)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetBlendState>(() => this.TargetBlendState));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalTargetBlendState(this.Impl.TargetBlendState, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle TargetHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTargetHandle>(() => this.TargetHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalTargetHandle(this.Impl.TargetHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle TextureHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandle>(() => this.TextureHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalTextureHandle(this.Impl.TextureHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility TextureHandleUtility
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureHandleUtility>(() => this.TextureHandleUtility));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalTextureHandleUtility(this.Impl.TextureHandleUtility, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle TextureMaterialHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureMaterialHandle>(() => this.TextureMaterialHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalTextureMaterialHandle(this.Impl.TextureMaterialHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateDisplayContext UpdateDisplayContext
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateDisplayContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateDisplayContext>(() => this.UpdateDisplayContext));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUpdateDisplayContext(this.Impl.UpdateDisplayContext, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateNodeContext UpdateNodeContext
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateNodeContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateNodeContext>(() => this.UpdateNodeContext));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUpdateNodeContext(this.Impl.UpdateNodeContext, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateViewContext UpdateViewContext
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateViewContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUpdateViewContext>(() => this.UpdateViewContext));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUpdateViewContext(this.Impl.UpdateViewContext, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVariable Variable
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVariable)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVariable>(() => this.Variable));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalVariable(this.Impl.Variable, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexBufferHandle VertexBufferHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexBufferHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexBufferHandle>(() => this.VertexBufferHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalVertexBufferHandle(this.Impl.VertexBufferHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexColorMaterialHandle VertexColorMaterialHandle
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexColorMaterialHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalVertexColorMaterialHandle>(() => this.VertexColorMaterialHandle));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalVertexColorMaterialHandle(this.Impl.VertexColorMaterialHandle, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewFragment ViewFragment
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewFragment)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewFragment>(() => this.ViewFragment));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalViewFragment(this.Impl.ViewFragment, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter ViewParameter
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalViewParameter>(() => this.ViewParameter));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalViewParameter(this.Impl.ViewParameter, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConsolidationData ConsolidationData
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConsolidationData)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConsolidationData>(() => this.ConsolidationData));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalConsolidationData(this.Impl.ConsolidationData, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps DeviceCaps
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDeviceCaps>(() => this.DeviceCaps));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalDeviceCaps(this.Impl.DeviceCaps, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext EvaluationContext
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEvaluationContext>(() => this.EvaluationContext));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalEvaluationContext(this.Impl.EvaluationContext, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter FragmentMessageParameter
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentMessageParameter>(() => this.FragmentMessageParameter));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalFragmentMessageParameter(this.Impl.FragmentMessageParameter, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect LockedRect
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalLockedRect>(() => this.LockedRect));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalLockedRect(this.Impl.LockedRect, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreamElement MaterialRequiredStreamElement
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreamElement)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreamElement>(() => this.MaterialRequiredStreamElement));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalMaterialRequiredStreamElement(this.Impl.MaterialRequiredStreamElement, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics Query_Data_SO_Statistics
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQuery_Data_SO_Statistics>(() => this.Query_Data_SO_Statistics));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalQuery_Data_SO_Statistics(this.Impl.Query_Data_SO_Statistics, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize RectangleSize
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRectangleSize>(() => this.RectangleSize));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRectangleSize(this.Impl.RectangleSize, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderRegion RenderRegion
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderRegion)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderRegion>(() => this.RenderRegion));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRenderRegion(this.Impl.RenderRegion, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream SimpleVertexStream
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalSimpleVertexStream>(() => this.SimpleVertexStream));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalSimpleVertexStream(this.Impl.SimpleVertexStream, __Sync);
                     }
                 }
                 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream TextureCoordStream
                 {
                     get
-                    {
+                    { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalTextureCoordStream>(() => this.TextureCoordStream));
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalTextureCoordStream(this.Impl.TextureCoordStream, __Sync);
                     }
                 }
@@ -325,91 +325,91 @@ namespace Autodesk.Max.Remoting
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationItem MarkerConsolidationItem
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationItem>(() => this.MarkerConsolidationItem));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMarkerConsolidationItem(this.Impl.MarkerConsolidationItem, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationStrategy MarkerConsolidationStrategy
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationStrategy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerConsolidationStrategy>(() => this.MarkerConsolidationStrategy));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMarkerConsolidationStrategy(this.Impl.MarkerConsolidationStrategy, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerItemKey MarkerItemKey
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerItemKey)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerItemKey>(() => this.MarkerItemKey));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMarkerItemKey(this.Impl.MarkerItemKey, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem MarkerRenderItem
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMarkerRenderItem>(() => this.MarkerRenderItem));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMarkerRenderItem(this.Impl.MarkerRenderItem, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX11 MeshEdgeConsolidationItemDX11
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX11)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX11>(() => this.MeshEdgeConsolidationItemDX11));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMeshEdgeConsolidationItemDX11(this.Impl.MeshEdgeConsolidationItemDX11, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX9 MeshEdgeConsolidationItemDX9
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX9)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationItemDX9>(() => this.MeshEdgeConsolidationItemDX9));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMeshEdgeConsolidationItemDX9(this.Impl.MeshEdgeConsolidationItemDX9, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationStrategy MeshEdgeConsolidationStrategy
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationStrategy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeConsolidationStrategy>(() => this.MeshEdgeConsolidationStrategy));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMeshEdgeConsolidationStrategy(this.Impl.MeshEdgeConsolidationStrategy, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey MeshEdgeKey
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeKey>(() => this.MeshEdgeKey));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMeshEdgeKey(this.Impl.MeshEdgeKey, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem MeshEdgeRenderItem
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem>(() => this.MeshEdgeRenderItem));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalMeshEdgeRenderItem(this.Impl.MeshEdgeRenderItem, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem SplineConsolidationItem
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationItem>(() => this.SplineConsolidationItem));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalSplineConsolidationItem(this.Impl.SplineConsolidationItem, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy SplineConsolidationStrategy
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineConsolidationStrategy>(() => this.SplineConsolidationStrategy));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalSplineConsolidationStrategy(this.Impl.SplineConsolidationStrategy, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey SplineItemKey
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineItemKey>(() => this.SplineItemKey));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalSplineItemKey(this.Impl.SplineItemKey, __Sync);
                         }
                     }
                     public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem SplineRenderItem
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem>(() => this.SplineRenderItem));
                             return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalUtilities.R__GlobalSplineRenderItem(this.Impl.SplineRenderItem, __Sync);
                         }
                     }

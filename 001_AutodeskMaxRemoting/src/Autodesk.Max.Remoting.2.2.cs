@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
 							// Each read builds a new wrapper around the current underlying value,
 							// so two reads give two distinct wrapper objects. Callers should not
 							// compare them by reference.
-							get {return new RGlobal.RGlobalIVertexPaint.RGlobalFaceColor(Impl.FaceColor, __Sync);}
+							get { if (InvokeRequired) return (IGlobal.IGlobalIVertexPaint.IGlobalFaceColor)Invoke(new System.Func<IGlobal.IGlobalIVertexPaint.IGlobalFaceColor>(() => this.FaceColor));return new RGlobal.RGlobalIVertexPaint.RGlobalFaceColor(Impl.FaceColor, __Sync);}
 						}
 
 						public class RGlobalFaceColor : IGlobal.IGlobalIVertexPaint.IGlobalFaceColor, IImplementable

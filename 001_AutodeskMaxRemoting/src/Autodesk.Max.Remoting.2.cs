@@ -410,44 +410,44 @@ namespace Autodesk.Max.Remoting {
       public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHookPoint); }
       public bool Equals(IHookPoint other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
       #endregion IEQUATABLE
-      public int UpperPoint { get { return  Impl.UpperPoint; }
-         set { Impl.UpperPoint = value; }
+      public int UpperPoint { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UpperPoint)); return  Impl.UpperPoint; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UpperPoint = value)); return; } Impl.UpperPoint = value; }
       }
-      public int LowerPoint { get { return  Impl.LowerPoint; }
-         set { Impl.LowerPoint = value; }
+      public int LowerPoint { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LowerPoint)); return  Impl.LowerPoint; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LowerPoint = value)); return; } Impl.LowerPoint = value; }
       }
-      public int UpperVec { get { return  Impl.UpperVec; }
-         set { Impl.UpperVec = value; }
+      public int UpperVec { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UpperVec)); return  Impl.UpperVec; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UpperVec = value)); return; } Impl.UpperVec = value; }
       }
-      public int LowerVec { get { return  Impl.LowerVec; }
-         set { Impl.LowerVec = value; }
+      public int LowerVec { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LowerVec)); return  Impl.LowerVec; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LowerVec = value)); return; } Impl.LowerVec = value; }
       }
-      public int UpperHookVec { get { return  Impl.UpperHookVec; }
-         set { Impl.UpperHookVec = value; }
+      public int UpperHookVec { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UpperHookVec)); return  Impl.UpperHookVec; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UpperHookVec = value)); return; } Impl.UpperHookVec = value; }
       }
-      public int LowerHookVec { get { return  Impl.LowerHookVec; }
-         set { Impl.LowerHookVec = value; }
+      public int LowerHookVec { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LowerHookVec)); return  Impl.LowerHookVec; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LowerHookVec = value)); return; } Impl.LowerHookVec = value; }
       }
-      public int HookPoint_ { get { return  Impl.HookPoint_; }
-         set { Impl.HookPoint_ = value; }
+      public int HookPoint_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HookPoint_)); return  Impl.HookPoint_; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HookPoint_ = value)); return; } Impl.HookPoint_ = value; }
       }
-      public int UpperPatch { get { return  Impl.UpperPatch; }
-         set { Impl.UpperPatch = value; }
+      public int UpperPatch { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UpperPatch)); return  Impl.UpperPatch; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UpperPatch = value)); return; } Impl.UpperPatch = value; }
       }
-      public int LowerPatch { get { return  Impl.LowerPatch; }
-         set { Impl.LowerPatch = value; }
+      public int LowerPatch { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LowerPatch)); return  Impl.LowerPatch; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LowerPatch = value)); return; } Impl.LowerPatch = value; }
       }
-      public int HookPatch { get { return  Impl.HookPatch; }
-         set { Impl.HookPatch = value; }
+      public int HookPatch { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HookPatch)); return  Impl.HookPatch; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HookPatch = value)); return; } Impl.HookPatch = value; }
       }
-      public int HookEdge { get { return  Impl.HookEdge; }
-         set { Impl.HookEdge = value; }
+      public int HookEdge { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HookEdge)); return  Impl.HookEdge; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HookEdge = value)); return; } Impl.HookEdge = value; }
       }
-      public int UpperEdge { get { return  Impl.UpperEdge; }
-         set { Impl.UpperEdge = value; }
+      public int UpperEdge { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UpperEdge)); return  Impl.UpperEdge; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UpperEdge = value)); return; } Impl.UpperEdge = value; }
       }
-      public int LowerEdge { get { return  Impl.LowerEdge; }
-         set { Impl.LowerEdge = value; }
+      public int LowerEdge { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LowerEdge)); return  Impl.LowerEdge; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LowerEdge = value)); return; } Impl.LowerEdge = value; }
       }
    }
    /// <summary>
@@ -610,93 +610,93 @@ namespace Autodesk.Max.Remoting {
       /// Each get wraps the current native point in a fresh RPoint3, so two reads give two distinct
       /// proxies.
       /// </summary>
-      public IPoint3 L { get {
+      public IPoint3 L { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.L));
             var v_ = Impl.L; return v_ == null ? null : new RPoint3(v_, __Sync); }
          // The setter casts to RPoint3 directly; a null value or a point from another
          // implementation throws instead of being forwarded.
-         set { Impl.L = (IPoint3)((RPoint3)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = (IPoint3)((RPoint3)value).Implementation; }
       }
-      public float Nl { get {
+      public float Nl { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Nl));
             return Impl.Nl; }
-         set { Impl.Nl = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nl = value)); return; } Impl.Nl = value; }
       }
-      public float GeometricAtten { get {
+      public float GeometricAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.GeometricAtten));
             return Impl.GeometricAtten; }
-         set { Impl.GeometricAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.GeometricAtten = value)); return; } Impl.GeometricAtten = value; }
       }
-      public float ShapeAtten { get {
+      public float ShapeAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ShapeAtten));
             return Impl.ShapeAtten; }
-         set { Impl.ShapeAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShapeAtten = value)); return; } Impl.ShapeAtten = value; }
       }
-      public float DistanceAtten { get {
+      public float DistanceAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DistanceAtten));
             return Impl.DistanceAtten; }
-         set { Impl.DistanceAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.DistanceAtten = value)); return; } Impl.DistanceAtten = value; }
       }
-      public float ShadowAtten { get {
+      public float ShadowAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ShadowAtten));
             return Impl.ShadowAtten; }
-         set { Impl.ShadowAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowAtten = value)); return; } Impl.ShadowAtten = value; }
       }
-      public float AmbientAtten { get {
+      public float AmbientAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AmbientAtten));
             return Impl.AmbientAtten; }
-         set { Impl.AmbientAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientAtten = value)); return; } Impl.AmbientAtten = value; }
       }
-      public float DiffuseAtten { get {
+      public float DiffuseAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DiffuseAtten));
             return Impl.DiffuseAtten; }
-         set { Impl.DiffuseAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.DiffuseAtten = value)); return; } Impl.DiffuseAtten = value; }
       }
-      public float SpecularAtten { get {
+      public float SpecularAtten { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.SpecularAtten));
             return Impl.SpecularAtten; }
-         set { Impl.SpecularAtten = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularAtten = value)); return; } Impl.SpecularAtten = value; }
       }
       /// <summary>
       /// Colour getters allocate a new RColor each time; setters require an RColor and throw on
       /// null or other IColor types.
       /// </summary>
-      public IColor RawColor { get {
+      public IColor RawColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.RawColor));
             var v_ = Impl.RawColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.RawColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.RawColor = value)); return; } Impl.RawColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor FilteredColor { get {
+      public IColor FilteredColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FilteredColor));
             var v_ = Impl.FilteredColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.FilteredColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilteredColor = value)); return; } Impl.FilteredColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor ShadowColor { get {
+      public IColor ShadowColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.ShadowColor));
             var v_ = Impl.ShadowColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.ShadowColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowColor = value)); return; } Impl.ShadowColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor LightAmbientColor { get {
+      public IColor LightAmbientColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightAmbientColor));
             var v_ = Impl.LightAmbientColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.LightAmbientColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightAmbientColor = value)); return; } Impl.LightAmbientColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor LightDiffuseColor { get {
+      public IColor LightDiffuseColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightDiffuseColor));
             var v_ = Impl.LightDiffuseColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.LightDiffuseColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightDiffuseColor = value)); return; } Impl.LightDiffuseColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor LightSpecularColor { get {
+      public IColor LightSpecularColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightSpecularColor));
             var v_ = Impl.LightSpecularColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.LightSpecularColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightSpecularColor = value)); return; } Impl.LightSpecularColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor FinalColor { get {
+      public IColor FinalColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalColor));
             var v_ = Impl.FinalColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.FinalColor = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColor = value)); return; } Impl.FinalColor = (IColor)((RColor)value).Implementation; }
       }
-      public IColor FinalColorNS { get {
+      public IColor FinalColorNS { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalColorNS));
             var v_ = Impl.FinalColorNS; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.FinalColorNS = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColorNS = value)); return; } Impl.FinalColorNS = (IColor)((RColor)value).Implementation; }
       }
-      public int NUserIllumOut { get {
+      public int NUserIllumOut { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NUserIllumOut));
             return Impl.NUserIllumOut; }
-         set { Impl.NUserIllumOut = value; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.NUserIllumOut = value)); return; } Impl.NUserIllumOut = value; }
       }
       /// <summary>
       /// Read-only: the interface offers no setter for the names.
       /// </summary>
-      public string UserIllumNames { get {
+      public string UserIllumNames { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.UserIllumNames));
             return Impl.UserIllumNames; }
       }
-      public IColor UserIllumOut { get {
+      public IColor UserIllumOut { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.UserIllumOut));
             var v_ = Impl.UserIllumOut; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { Impl.UserIllumOut = (IColor)((RColor)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; } Impl.UserIllumOut = (IColor)((RColor)value).Implementation; }
       }
       public int NUserIllumChannels {
          get {

@@ -46,10 +46,10 @@ namespace Autodesk.Max.Remoting {
         public Autodesk.Max.IParamDef Paramdefs {
             // Every read builds a fresh wrapper with no null check. Callers get a new RParamDef
             // each time, never the same instance, even when Impl.Paramdefs is null.
-            get { return new RParamDef (Impl.Paramdefs, __Sync) { }; }
+            get { if (InvokeRequired) return (Autodesk.Max.IParamDef)Invoke(new System.Func<Autodesk.Max.IParamDef>(() => this.Paramdefs)); return new RParamDef (Impl.Paramdefs, __Sync) { }; }
             // The assigned value must be an RParamDef, or the cast throws InvalidCastException. A
             // null value throws NullReferenceException when Implementation is read.
-            set { Impl.Paramdefs = (Autodesk.Max.IParamDef)((RParamDef)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = (Autodesk.Max.IParamDef)((RParamDef)value).Implementation; }
         }
     
         /// <summary>
@@ -58,10 +58,10 @@ namespace Autodesk.Max.Remoting {
         public Autodesk.Max.IClassDesc2 Cd {
             // A new wrapper is built on every read with the same synchronizer, so calls through
             // the returned descriptor are marshaled as well.
-            get { return new RClassDesc2 (Impl.Cd, __Sync) { }; }
+            get { if (InvokeRequired) return (Autodesk.Max.IClassDesc2)Invoke(new System.Func<Autodesk.Max.IClassDesc2>(() => this.Cd)); return new RClassDesc2 (Impl.Cd, __Sync) { }; }
             // Only an RClassDesc2 is accepted here. Other IClassDesc2 implementations fail the
             // cast, and null fails on Implementation.
-            set { Impl.Cd = (Autodesk.Max.IClassDesc2)((RClassDesc2)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = (Autodesk.Max.IClassDesc2)((RClassDesc2)value).Implementation; }
         }
     
         /// <summary>
@@ -69,46 +69,46 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public System.String IntName {
             // Read-only, with no setter passed through.
-            get { return Impl.IntName; }
+            get { if (InvokeRequired) return (System.String)Invoke(new System.Func<System.String>(() => this.IntName)); return Impl.IntName; }
         }
         /// <summary>
         /// Localized name
         /// </summary>
         public IntPtr LocalName {
-            get { return Impl.LocalName; }
-            set { Impl.LocalName = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.LocalName)); return Impl.LocalName; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalName = value)); return; } Impl.LocalName = value; }
         }
     
         /// <summary>
         /// The id of the paramblock descriptor
         /// </summary>
         public short Id {
-            get { return Impl.Id; }
-            set { Impl.Id = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Id)); return Impl.Id; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; } Impl.Id = value; }
         }
     
         /// <summary>
         /// Number of parameters
         /// </summary>
         public System.UInt16 Count {
-            get { return Impl.Count; }
-            set { Impl.Count = value; }
+            get { if (InvokeRequired) return (System.UInt16)Invoke(new System.Func<System.UInt16>(() => this.Count)); return Impl.Count; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; }
         }
     
         /// <summary>
         /// Version number of the structure
         /// </summary>
         public System.UInt32 Version {
-            get { return Impl.Version; }
-            set { Impl.Version = value; }
+            get { if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Version)); return Impl.Version; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; } Impl.Version = value; }
         }
     
         /// <summary>
         /// Used to initialize flags in the parameter block when it is instantiated.
         /// </summary>
         public System.UInt16 Flags {
-            get { return Impl.Flags; }
-            set { Impl.Flags = value; }
+            get { if (InvokeRequired) return (System.UInt16)Invoke(new System.Func<System.UInt16>(() => this.Flags)); return Impl.Flags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; }
         }
     
         /// <summary>
@@ -117,40 +117,40 @@ namespace Autodesk.Max.Remoting {
         /// of the parameter block.
         /// </summary>
         public System.Int32 RefNo {
-            get { return Impl.RefNo; }
-            set { Impl.RefNo = value; }
+            get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.RefNo)); return Impl.RefNo; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefNo = value)); return; } Impl.RefNo = value; }
         }
     
         /// <summary>
         /// The dlg template resource id for the paramblock
         /// </summary>
         public System.Int32 DlgTemplate {
-            get { return Impl.DlgTemplate; }
-            set { Impl.DlgTemplate = value; }
+            get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.DlgTemplate)); return Impl.DlgTemplate; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgTemplate = value)); return; } Impl.DlgTemplate = value; }
         }
     
         /// <summary>
         /// The string resource Id
         /// </summary>
         public System.Int32 Title {
-            get { return Impl.Title; }
-            set { Impl.Title = value; }
+            get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Title)); return Impl.Title; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value; }
         }
     
         /// <summary>
         /// A list of test flags that are validated before the rollout is displayed.
         /// </summary>
         public System.Int32 TestFlags {
-            get { return Impl.TestFlags; }
-            set { Impl.TestFlags = value; }
+            get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.TestFlags)); return Impl.TestFlags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TestFlags = value)); return; } Impl.TestFlags = value; }
         }
     
         /// <summary>
         /// Rollup flags used to initialize the rollout state.
         /// </summary>
         public System.Int32 RollupFlags {
-            get { return Impl.RollupFlags; }
-            set { Impl.RollupFlags = value; }
+            get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.RollupFlags)); return Impl.RollupFlags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RollupFlags = value)); return; } Impl.RollupFlags = value; }
         }
     
         /// <summary>
@@ -158,24 +158,24 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public Autodesk.Max.IParamMap2UserDlgProc DlgProc {
             // Wraps on every read with no null check, like the other reference-typed properties.
-            get { return new RParamMap2UserDlgProc (Impl.DlgProc, __Sync) { }; }
+            get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); return new RParamMap2UserDlgProc (Impl.DlgProc, __Sync) { }; }
             // The value must be an RParamMap2UserDlgProc. A null value or another implementation
             // throws before Impl is touched.
-            set { Impl.DlgProc = (Autodesk.Max.IParamMap2UserDlgProc)((RParamMap2UserDlgProc)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = (Autodesk.Max.IParamMap2UserDlgProc)((RParamMap2UserDlgProc)value).Implementation; }
         }
     
         public System.Int32 Category {
-            get { return Impl.Category; }
-            set { Impl.Category = value; }
+            get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Category)); return Impl.Category; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; } Impl.Category = value; }
         }
     
         public Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec> MapSpecs {
             // The tab is wrapped in RTab on each read, so element access goes through the
             // synchronizer too.
-            get { return new RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec> (Impl.MapSpecs, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>>(() => this.MapSpecs)); return new RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec> (Impl.MapSpecs, __Sync); }
             // Only an RTab of Imap_spec is accepted. The underlying tab, not the wrapper, is
             // stored in Impl.
-            set { Impl.MapSpecs = (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)((RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSpecs = value)); return; } Impl.MapSpecs = (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)((RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)value).Implementation; }
         }
     
         /// <summary>
@@ -183,9 +183,9 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public Autodesk.Max.IRollout Rollout {
             // Wraps on every read, and returns a non-null RRollout even when Impl.Rollout is null.
-            get { return new RRollout (Impl.Rollout, __Sync) { }; }
+            get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); return new RRollout (Impl.Rollout, __Sync) { }; }
             // Requires an RRollout. Null or a foreign implementation throws.
-            set { Impl.Rollout = (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
         }
     
         /// <summary>
@@ -193,9 +193,9 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public Autodesk.Max.IIParamBlock2 ClassParams {
             // Wraps on every read with no null check.
-            get { return new RIParamBlock2 (Impl.ClassParams, __Sync) { }; }
+            get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.ClassParams)); return new RIParamBlock2 (Impl.ClassParams, __Sync) { }; }
             // Requires an RIParamBlock2. Null or a foreign implementation throws.
-            set { Impl.ClassParams = (Autodesk.Max.IIParamBlock2)((RIParamBlock2)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = (Autodesk.Max.IIParamBlock2)((RIParamBlock2)value).Implementation; }
         }
     
         /// <summary>

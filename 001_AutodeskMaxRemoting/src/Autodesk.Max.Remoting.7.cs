@@ -126,11 +126,11 @@ namespace Autodesk.Max.Remoting
         public IPoint2 Pmin
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Pmin));
                 var v_ = this.Impl.Pmin; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                 // The value must be an RPoint2, because the cast is what unwraps it to the native
                 // point. A null value or another IPoint2 implementation throws here.
                 this.Impl.Pmin = (IPoint2)((RPoint2)value).Implementation;
@@ -140,11 +140,11 @@ namespace Autodesk.Max.Remoting
         public IPoint2 Pmax
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Pmax));
                 var v_ = this.Impl.Pmax; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
                 this.Impl.Pmax = (IPoint2)((RPoint2)value).Implementation;
             }
         }
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
         public uint[] F
         {
             get
-            {
+            { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.F));
                 return this.Impl.F;
             }
         }
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
         public uint[] V
         {
             get
-            {
+            { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.V));
                 return this.Impl.V;
             }
         }
@@ -429,11 +429,11 @@ namespace Autodesk.Max.Remoting
         public ushort NumVerts
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.NumVerts));
                 return this.Impl.NumVerts;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.NumVerts = value)); return; }
                 this.Impl.NumVerts = value;
             }
         }
@@ -444,11 +444,11 @@ namespace Autodesk.Max.Remoting
         public IntPtr Verts
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Verts));
                 return this.Impl.Verts;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
                 this.Impl.Verts = value;
             }
         }
@@ -523,11 +523,11 @@ namespace Autodesk.Max.Remoting
         public bool UseSoftSel
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseSoftSel));
                 return this.Impl.UseSoftSel;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.UseSoftSel = value)); return; }
                 this.Impl.UseSoftSel = value;
             }
         }
@@ -535,11 +535,11 @@ namespace Autodesk.Max.Remoting
         public bool UseEdgeDist
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseEdgeDist));
                 return this.Impl.UseEdgeDist;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.UseEdgeDist = value)); return; }
                 this.Impl.UseEdgeDist = value;
             }
         }
@@ -547,11 +547,11 @@ namespace Autodesk.Max.Remoting
         public int EdgeIts
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EdgeIts));
                 return this.Impl.EdgeIts;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeIts = value)); return; }
                 this.Impl.EdgeIts = value;
             }
         }
@@ -559,11 +559,11 @@ namespace Autodesk.Max.Remoting
         public bool IgnoreBack
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IgnoreBack));
                 return this.Impl.IgnoreBack;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IgnoreBack = value)); return; }
                 this.Impl.IgnoreBack = value;
             }
         }
@@ -571,11 +571,11 @@ namespace Autodesk.Max.Remoting
         public float Falloff
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Falloff));
                 return this.Impl.Falloff;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Falloff = value)); return; }
                 this.Impl.Falloff = value;
             }
         }
@@ -583,11 +583,11 @@ namespace Autodesk.Max.Remoting
         public float Pinch
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Pinch));
                 return this.Impl.Pinch;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pinch = value)); return; }
                 this.Impl.Pinch = value;
             }
         }
@@ -595,11 +595,11 @@ namespace Autodesk.Max.Remoting
         public float Bubble
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Bubble));
                 return this.Impl.Bubble;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Bubble = value)); return; }
                 this.Impl.Bubble = value;
             }
         }
@@ -670,11 +670,11 @@ namespace Autodesk.Max.Remoting
         public int V0
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V0));
                 return this.Impl.V0;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V0 = value)); return; }
                 this.Impl.V0 = value;
             }
         }
@@ -682,11 +682,11 @@ namespace Autodesk.Max.Remoting
         public int V1
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V1));
                 return this.Impl.V1;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
                 this.Impl.V1 = value;
             }
         }
@@ -694,11 +694,11 @@ namespace Autodesk.Max.Remoting
         public int V2
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V2));
                 return this.Impl.V2;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
                 this.Impl.V2 = value;
             }
         }
@@ -773,11 +773,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 V0
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.V0));
                 var v_ = this.Impl.V0; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V0 = value)); return; }
                 this.Impl.V0 = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -785,11 +785,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 V1
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.V1));
                 var v_ = this.Impl.V1; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
                 this.Impl.V1 = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -797,11 +797,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 V2
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.V2));
                 var v_ = this.Impl.V2; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
                 this.Impl.V2 = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -872,11 +872,11 @@ namespace Autodesk.Max.Remoting
         public int T
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T));
                 return this.Impl.T;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 this.Impl.T = value;
             }
         }
@@ -888,11 +888,11 @@ namespace Autodesk.Max.Remoting
         public IINode Inode
         {
             get
-            {
+            { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Inode));
                 var v_ = this.Impl.Inode; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
                 this.Impl.Inode = (IINode)((RINode)value).Implementation;
             }
         }
@@ -900,11 +900,11 @@ namespace Autodesk.Max.Remoting
         public IViewExp Vp
         {
             get
-            {
+            { if (InvokeRequired) return (IViewExp)Invoke(new System.Func<IViewExp>(() => this.Vp));
                 var v_ = this.Impl.Vp; return v_ == null ? null : new RViewExp(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vp = value)); return; }
                 this.Impl.Vp = (IViewExp)((RViewExp)value).Implementation;
             }
         }
@@ -912,11 +912,11 @@ namespace Autodesk.Max.Remoting
         public IBox3 Box
         {
             get
-            {
+            { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.Box));
                 var v_ = this.Impl.Box; return v_ == null ? null : new RBox3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Box = value)); return; }
                 this.Impl.Box = (IBox3)((RBox3)value).Implementation;
             }
         }
@@ -987,11 +987,11 @@ namespace Autodesk.Max.Remoting
         public int Index
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
                 return this.Impl.Index;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
                 this.Impl.Index = value;
             }
         }
@@ -999,11 +999,11 @@ namespace Autodesk.Max.Remoting
         public int Count
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
                 return this.Impl.Count;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
                 this.Impl.Count = value;
             }
         }
@@ -1011,11 +1011,11 @@ namespace Autodesk.Max.Remoting
         public int BornIndex
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BornIndex));
                 return this.Impl.BornIndex;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.BornIndex = value)); return; }
                 this.Impl.BornIndex = value;
             }
         }
@@ -1027,11 +1027,11 @@ namespace Autodesk.Max.Remoting
         public IINode PGroup
         {
             get
-            {
+            { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.PGroup));
                 var v_ = this.Impl.PGroup; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.PGroup = value)); return; }
                 this.Impl.PGroup = (IINode)((RINode)value).Implementation;
             }
         }
@@ -1039,11 +1039,11 @@ namespace Autodesk.Max.Remoting
         public IPreciseTimeValue Time
         {
             get
-            {
+            { if (InvokeRequired) return (IPreciseTimeValue)Invoke(new System.Func<IPreciseTimeValue>(() => this.Time));
                 var v_ = this.Impl.Time; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }
                 this.Impl.Time = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
             }
         }
@@ -1051,11 +1051,11 @@ namespace Autodesk.Max.Remoting
         public IPreciseTimeValue Age
         {
             get
-            {
+            { if (InvokeRequired) return (IPreciseTimeValue)Invoke(new System.Func<IPreciseTimeValue>(() => this.Age));
                 var v_ = this.Impl.Age; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Age = value)); return; }
                 this.Impl.Age = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
             }
         }
@@ -1063,11 +1063,11 @@ namespace Autodesk.Max.Remoting
         public IPreciseTimeValue LifeSpan
         {
             get
-            {
+            { if (InvokeRequired) return (IPreciseTimeValue)Invoke(new System.Func<IPreciseTimeValue>(() => this.LifeSpan));
                 var v_ = this.Impl.LifeSpan; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.LifeSpan = value)); return; }
                 this.Impl.LifeSpan = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
             }
         }
@@ -1075,11 +1075,11 @@ namespace Autodesk.Max.Remoting
         public IPreciseTimeValue EventTime
         {
             get
-            {
+            { if (InvokeRequired) return (IPreciseTimeValue)Invoke(new System.Func<IPreciseTimeValue>(() => this.EventTime));
                 var v_ = this.Impl.EventTime; return v_ == null ? null : new RPreciseTimeValue(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EventTime = value)); return; }
                 this.Impl.EventTime = (IPreciseTimeValue)((RPreciseTimeValue)value).Implementation;
             }
         }
@@ -1087,11 +1087,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Position
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Position));
                 var v_ = this.Impl.Position; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
                 this.Impl.Position = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -1099,11 +1099,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Speed
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Speed));
                 var v_ = this.Impl.Speed; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Speed = value)); return; }
                 this.Impl.Speed = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -1111,11 +1111,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Acceleration
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Acceleration));
                 var v_ = this.Impl.Acceleration; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Acceleration = value)); return; }
                 this.Impl.Acceleration = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -1123,11 +1123,11 @@ namespace Autodesk.Max.Remoting
         public IQuat Orientation
         {
             get
-            {
+            { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Orientation));
                 var v_ = this.Impl.Orientation; return v_ == null ? null : new RQuat(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Orientation = value)); return; }
                 this.Impl.Orientation = (IQuat)((RQuat)value).Implementation;
             }
         }
@@ -1135,11 +1135,11 @@ namespace Autodesk.Max.Remoting
         public IAngAxis Spin
         {
             get
-            {
+            { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Spin));
                 var v_ = this.Impl.Spin; return v_ == null ? null : new RAngAxis(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Spin = value)); return; }
                 this.Impl.Spin = (IAngAxis)((RAngAxis)value).Implementation;
             }
         }
@@ -1147,11 +1147,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Scale
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Scale));
                 var v_ = this.Impl.Scale; return v_ == null ? null : new RPoint3(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
                 this.Impl.Scale = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -1159,11 +1159,11 @@ namespace Autodesk.Max.Remoting
         public bool Selected
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Selected));
                 return this.Impl.Selected;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Selected = value)); return; }
                 this.Impl.Selected = value;
             }
         }
@@ -1174,11 +1174,11 @@ namespace Autodesk.Max.Remoting
         public IMesh Shape
         {
             get
-            {
+            { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Shape));
                 var v_ = this.Impl.Shape; return v_ == null ? null : new RMesh(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
                 this.Impl.Shape = (IMesh)((RMesh)value).Implementation;
             }
         }
@@ -1253,11 +1253,11 @@ namespace Autodesk.Max.Remoting
         public ISubObjAxisCallback Cb
         {
             get
-            {
+            { if (InvokeRequired) return (ISubObjAxisCallback)Invoke(new System.Func<ISubObjAxisCallback>(() => this.Cb));
                 var v_ = this.Impl.Cb; return v_ == null ? null : new RSubObjAxisCallback(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Cb = value)); return; }
                 this.Impl.Cb = (ISubObjAxisCallback)((RSubObjAxisCallback)value).Implementation;
             }
         }
@@ -1265,11 +1265,11 @@ namespace Autodesk.Max.Remoting
         public int T
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T));
                 return this.Impl.T;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 this.Impl.T = value;
             }
         }
@@ -1277,11 +1277,11 @@ namespace Autodesk.Max.Remoting
         public IINode Node
         {
             get
-            {
+            { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node));
                 var v_ = this.Impl.Node; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
                 this.Impl.Node = (IINode)((RINode)value).Implementation;
             }
         }
@@ -1289,11 +1289,11 @@ namespace Autodesk.Max.Remoting
         public IModContext Mc
         {
             get
-            {
+            { if (InvokeRequired) return (IModContext)Invoke(new System.Func<IModContext>(() => this.Mc));
                 var v_ = this.Impl.Mc; return v_ == null ? null : new RModContext(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; }
                 this.Impl.Mc = (IModContext)((RModContext)value).Implementation;
             }
         }
@@ -1367,11 +1367,11 @@ namespace Autodesk.Max.Remoting
         public int Time
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time));
                 return this.Impl.Time;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }
                 this.Impl.Time = value;
             }
         }
@@ -1379,11 +1379,11 @@ namespace Autodesk.Max.Remoting
         public int Start
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start));
                 return this.Impl.Start;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
                 this.Impl.Start = value;
             }
         }
@@ -1391,11 +1391,11 @@ namespace Autodesk.Max.Remoting
         public int Finish
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Finish));
                 return this.Impl.Finish;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Finish = value)); return; }
                 this.Impl.Finish = value;
             }
         }
@@ -1470,11 +1470,11 @@ namespace Autodesk.Max.Remoting
         public int GotHit
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GotHit));
                 return this.Impl.GotHit;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GotHit = value)); return; }
                 this.Impl.GotHit = value;
             }
         }
@@ -1482,11 +1482,11 @@ namespace Autodesk.Max.Remoting
         public uint HitEpsilon
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HitEpsilon));
                 return this.Impl.HitEpsilon;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.HitEpsilon = value)); return; }
                 this.Impl.HitEpsilon = value;
             }
         }
@@ -1494,11 +1494,11 @@ namespace Autodesk.Max.Remoting
         public uint HitDist
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HitDist));
                 return this.Impl.HitDist;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.HitDist = value)); return; }
                 this.Impl.HitDist = value;
             }
         }
@@ -1569,11 +1569,11 @@ namespace Autodesk.Max.Remoting
         public float Z
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z));
                 return this.Impl.Z;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; }
                 this.Impl.Z = value;
             }
         }
@@ -1581,11 +1581,11 @@ namespace Autodesk.Max.Remoting
         public byte MtlId
         {
             get
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.MtlId));
                 return this.Impl.MtlId;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlId = value)); return; }
                 this.Impl.MtlId = value;
             }
         }
@@ -1593,11 +1593,11 @@ namespace Autodesk.Max.Remoting
         public ushort NodeId
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.NodeId));
                 return this.Impl.NodeId;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeId = value)); return; }
                 this.Impl.NodeId = value;
             }
         }
@@ -1608,11 +1608,11 @@ namespace Autodesk.Max.Remoting
         public IPoint2 Uv
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Uv));
                 var v_ = this.Impl.Uv; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Uv = value)); return; }
                 this.Impl.Uv = (IPoint2)((RPoint2)value).Implementation;
             }
         }
@@ -1620,11 +1620,11 @@ namespace Autodesk.Max.Remoting
         public uint Normal
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Normal));
                 return this.Impl.Normal;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; }
                 this.Impl.Normal = value;
             }
         }
@@ -1632,11 +1632,11 @@ namespace Autodesk.Max.Remoting
         public IRealPixel Realpix
         {
             get
-            {
+            { if (InvokeRequired) return (IRealPixel)Invoke(new System.Func<IRealPixel>(() => this.Realpix));
                 var v_ = this.Impl.Realpix; return v_ == null ? null : new RRealPixel(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Realpix = value)); return; }
                 this.Impl.Realpix = (IRealPixel)((RRealPixel)value).Implementation;
             }
         }
@@ -1644,11 +1644,11 @@ namespace Autodesk.Max.Remoting
         public byte Coverage
         {
             get
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Coverage));
                 return this.Impl.Coverage;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Coverage = value)); return; }
                 this.Impl.Coverage = value;
             }
         }
@@ -1656,11 +1656,11 @@ namespace Autodesk.Max.Remoting
         public ushort RendId
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.RendId));
                 return this.Impl.RendId;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.RendId = value)); return; }
                 this.Impl.RendId = value;
             }
         }
@@ -1672,11 +1672,11 @@ namespace Autodesk.Max.Remoting
         public IColor24 Color
         {
             get
-            {
+            { if (InvokeRequired) return (IColor24)Invoke(new System.Func<IColor24>(() => this.Color));
                 var v_ = this.Impl.Color; return v_ == null ? null : new RColor24(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
                 this.Impl.Color = (IColor24)((RColor24)value).Implementation;
             }
         }
@@ -1684,11 +1684,11 @@ namespace Autodesk.Max.Remoting
         public IColor24 Transp
         {
             get
-            {
+            { if (InvokeRequired) return (IColor24)Invoke(new System.Func<IColor24>(() => this.Transp));
                 var v_ = this.Impl.Transp; return v_ == null ? null : new RColor24(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Transp = value)); return; }
                 this.Impl.Transp = (IColor24)((RColor24)value).Implementation;
             }
         }
@@ -1696,11 +1696,11 @@ namespace Autodesk.Max.Remoting
         public IColor24 Weight
         {
             get
-            {
+            { if (InvokeRequired) return (IColor24)Invoke(new System.Func<IColor24>(() => this.Weight));
                 var v_ = this.Impl.Weight; return v_ == null ? null : new RColor24(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Weight = value)); return; }
                 this.Impl.Weight = (IColor24)((RColor24)value).Implementation;
             }
         }
@@ -1708,11 +1708,11 @@ namespace Autodesk.Max.Remoting
         public IPoint2 Veloc
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Veloc));
                 var v_ = this.Impl.Veloc; return v_ == null ? null : new RPoint2(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Veloc = value)); return; }
                 this.Impl.Veloc = (IPoint2)((RPoint2)value).Implementation;
             }
         }
@@ -1720,11 +1720,11 @@ namespace Autodesk.Max.Remoting
         public ushort Mask
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Mask));
                 return this.Impl.Mask;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mask = value)); return; }
                 this.Impl.Mask = value;
             }
         }
@@ -1795,11 +1795,11 @@ namespace Autodesk.Max.Remoting
         public int T
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T));
                 return this.Impl.T;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 this.Impl.T = value;
             }
         }
@@ -1807,11 +1807,11 @@ namespace Autodesk.Max.Remoting
         public IINode Inode
         {
             get
-            {
+            { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Inode));
                 var v_ = this.Impl.Inode; return v_ == null ? null : new RINode(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
                 this.Impl.Inode = (IINode)((RINode)value).Implementation;
             }
         }
@@ -1819,11 +1819,11 @@ namespace Autodesk.Max.Remoting
         public int Type
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
                 return this.Impl.Type;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
                 this.Impl.Type = value;
             }
         }
@@ -1831,11 +1831,11 @@ namespace Autodesk.Max.Remoting
         public int Crossing
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Crossing));
                 return this.Impl.Crossing;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Crossing = value)); return; }
                 this.Impl.Crossing = value;
             }
         }
@@ -1843,11 +1843,11 @@ namespace Autodesk.Max.Remoting
         public int Flags
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Flags));
                 return this.Impl.Flags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 this.Impl.Flags = value;
             }
         }
@@ -1858,11 +1858,11 @@ namespace Autodesk.Max.Remoting
         public IIPoint2 P
         {
             get
-            {
+            { if (InvokeRequired) return (IIPoint2)Invoke(new System.Func<IIPoint2>(() => this.P));
                 var v_ = this.Impl.P; return v_ == null ? null : new RIPoint2(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
                 this.Impl.P = (IIPoint2)((RIPoint2)value).Implementation;
             }
         }
@@ -1870,11 +1870,11 @@ namespace Autodesk.Max.Remoting
         public IViewExp Vpt
         {
             get
-            {
+            { if (InvokeRequired) return (IViewExp)Invoke(new System.Func<IViewExp>(() => this.Vpt));
                 var v_ = this.Impl.Vpt; return v_ == null ? null : new RViewExp(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vpt = value)); return; }
                 this.Impl.Vpt = (IViewExp)((RViewExp)value).Implementation;
             }
         }
@@ -1882,11 +1882,11 @@ namespace Autodesk.Max.Remoting
         public IModContext Mc
         {
             get
-            {
+            { if (InvokeRequired) return (IModContext)Invoke(new System.Func<IModContext>(() => this.Mc));
                 var v_ = this.Impl.Mc; return v_ == null ? null : new RModContext(v_, base.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; }
                 this.Impl.Mc = (IModContext)((RModContext)value).Implementation;
             }
         }
@@ -1894,11 +1894,11 @@ namespace Autodesk.Max.Remoting
         public int HitResult
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HitResult));
                 return this.Impl.HitResult;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.HitResult = value)); return; }
                 this.Impl.HitResult = value;
             }
         }
@@ -1972,7 +1972,7 @@ namespace Autodesk.Max.Remoting
         public byte[] Addr
         {
             get
-            {
+            { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Addr));
                 return this.Impl.Addr;
             }
         }

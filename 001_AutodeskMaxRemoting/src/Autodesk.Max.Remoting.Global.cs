@@ -689,7 +689,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override Autodesk.Max.MSCustAttribDef.version_handling_behavior SceneLoadVersionHandling
             {
-                get { return Impl.SceneLoadVersionHandling; }
+                get { if (InvokeRequired) return (Autodesk.Max.MSCustAttribDef.version_handling_behavior)Invoke(new System.Func<Autodesk.Max.MSCustAttribDef.version_handling_behavior>(() => this.SceneLoadVersionHandling)); return Impl.SceneLoadVersionHandling; }
             }
 
             /// <summary>
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override Autodesk.Max.MSCustAttribDef.version_handling_behavior SceneMergeVersionHandling
             {
-                get { return Impl.SceneMergeVersionHandling; }
+                get { if (InvokeRequired) return (Autodesk.Max.MSCustAttribDef.version_handling_behavior)Invoke(new System.Func<Autodesk.Max.MSCustAttribDef.version_handling_behavior>(() => this.SceneMergeVersionHandling)); return Impl.SceneMergeVersionHandling; }
             }
 
             private delegate Autodesk.Max.IMSCustAttribDef FindHandler(Autodesk.Max.IClass_ID attrib_id);

@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities Utilities
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities>(() => this.Utilities));
 						// The wrapper receives __Sync, so calls made through the returned object
 						// are marshalled the same way as calls on this class.
 						return new R__GlobalGraphics.R__GlobalUtilities(Impl.Utilities, __Sync);
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter AtomicRefCounter
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAtomicRefCounter>(() => this.AtomicRefCounter));
 						return new R__GlobalGraphics.R__GlobalAtomicRefCounter(Impl.AtomicRefCounter, __Sync);
 					}
 				}
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial AutoRestoreRenderNodeMaterial
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreRenderNodeMaterial>(() => this.AutoRestoreRenderNodeMaterial));
 						return new R__GlobalGraphics.R__GlobalAutoRestoreRenderNodeMaterial(Impl.AutoRestoreRenderNodeMaterial, __Sync);
 					}
 				}
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix AutoRestoreWorldMatrix
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix>(() => this.AutoRestoreWorldMatrix));
 						return new R__GlobalGraphics.R__GlobalAutoRestoreWorldMatrix(Impl.AutoRestoreWorldMatrix, __Sync);
 					}
 				}
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalARefObject ARefObject
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalARefObject)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalARefObject>(() => this.ARefObject));
 						return new R__GlobalGraphics.R__GlobalARefObject(Impl.ARefObject, __Sync);
 					}
 				}
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseMaterialHandle BaseMaterialHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseMaterialHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseMaterialHandle>(() => this.BaseMaterialHandle));
 						return new R__GlobalGraphics.R__GlobalBaseMaterialHandle(Impl.BaseMaterialHandle, __Sync);
 					}
 				}
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseRasterHandle BaseRasterHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseRasterHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseRasterHandle>(() => this.BaseRasterHandle));
 						return new R__GlobalGraphics.R__GlobalBaseRasterHandle(Impl.BaseRasterHandle, __Sync);
 					}
 				}
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBlendState BlendState
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBlendState)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBlendState>(() => this.BlendState));
 						return new R__GlobalGraphics.R__GlobalBlendState(Impl.BlendState, __Sync);
 					}
 				}
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConnectionPoint ConnectionPoint
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConnectionPoint)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalConnectionPoint>(() => this.ConnectionPoint));
 						return new R__GlobalGraphics.R__GlobalConnectionPoint(Impl.ConnectionPoint, __Sync);
 					}
 				}
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderItemHandle CustomRenderItemHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderItemHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderItemHandle>(() => this.CustomRenderItemHandle));
 						return new R__GlobalGraphics.R__GlobalCustomRenderItemHandle(Impl.CustomRenderItemHandle, __Sync);
 					}
 				}
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderStageHandle CustomRenderStageHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderStageHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderStageHandle>(() => this.CustomRenderStageHandle));
 						return new R__GlobalGraphics.R__GlobalCustomRenderStageHandle(Impl.CustomRenderStageHandle, __Sync);
 					}
 				}
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDefaultLifeTimePolicy DefaultLifeTimePolicy
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDefaultLifeTimePolicy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDefaultLifeTimePolicy>(() => this.DefaultLifeTimePolicy));
 						return new R__GlobalGraphics.R__GlobalDefaultLifeTimePolicy(Impl.DefaultLifeTimePolicy, __Sync);
 					}
 				}
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDepthStencilState DepthStencilState
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDepthStencilState)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDepthStencilState>(() => this.DepthStencilState));
 						return new R__GlobalGraphics.R__GlobalDepthStencilState(Impl.DepthStencilState, __Sync);
 					}
 				}
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayCallbackContext DisplayCallbackContext
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayCallbackContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayCallbackContext>(() => this.DisplayCallbackContext));
 						return new R__GlobalGraphics.R__GlobalDisplayCallbackContext(Impl.DisplayCallbackContext, __Sync);
 					}
 				}
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayTextureHelper DisplayTextureHelper
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayTextureHelper)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayTextureHelper>(() => this.DisplayTextureHelper));
 						return new R__GlobalGraphics.R__GlobalDisplayTextureHelper(Impl.DisplayTextureHelper, __Sync);
 					}
 				}
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayTextureHelperExt DisplayTextureHelperExt
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayTextureHelperExt)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDisplayTextureHelperExt>(() => this.DisplayTextureHelperExt));
 						return new R__GlobalGraphics.R__GlobalDisplayTextureHelperExt(Impl.DisplayTextureHelperExt, __Sync);
 					}
 				}
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDrawContext DrawContext
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDrawContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDrawContext>(() => this.DrawContext));
 						return new R__GlobalGraphics.R__GlobalDrawContext(Impl.DrawContext, __Sync);
 					}
 				}
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle EffectHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectHandle>(() => this.EffectHandle));
 						return new R__GlobalGraphics.R__GlobalEffectHandle(Impl.EffectHandle, __Sync);
 					}
 				}
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle EffectInstanceHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalEffectInstanceHandle>(() => this.EffectInstanceHandle));
 						return new R__GlobalGraphics.R__GlobalEffectInstanceHandle(Impl.EffectInstanceHandle, __Sync);
 					}
 				}
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragment Fragment
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragment)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragment>(() => this.Fragment));
 						return new R__GlobalGraphics.R__GlobalFragment(Impl.Fragment, __Sync);
 					}
 				}
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph FragmentGraph
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalFragmentGraph>(() => this.FragmentGraph));
 						return new R__GlobalGraphics.R__GlobalFragmentGraph(Impl.FragmentGraph, __Sync);
 					}
 				}
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext GenerateMeshRenderItemsContext
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGenerateMeshRenderItemsContext>(() => this.GenerateMeshRenderItemsContext));
 						return new R__GlobalGraphics.R__GlobalGenerateMeshRenderItemsContext(Impl.GenerateMeshRenderItemsContext, __Sync);
 					}
 				}
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle GeometryRenderItemHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalGeometryRenderItemHandle>(() => this.GeometryRenderItemHandle));
 						return new R__GlobalGraphics.R__GlobalGeometryRenderItemHandle(Impl.GeometryRenderItemHandle, __Sync);
 					}
 				}
@@ -425,7 +425,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHitTestContext HitTestContext
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHitTestContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHitTestContext>(() => this.HitTestContext));
 						return new R__GlobalGraphics.R__GlobalHitTestContext(Impl.HitTestContext, __Sync);
 					}
 				}
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle HLSLMaterialHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle>(() => this.HLSLMaterialHandle));
 						return new R__GlobalGraphics.R__GlobalHLSLMaterialHandle(Impl.HLSLMaterialHandle, __Sync);
 					}
 				}
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment ImmediateFragment
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateFragment>(() => this.ImmediateFragment));
 						return new R__GlobalGraphics.R__GlobalImmediateFragment(Impl.ImmediateFragment, __Sync);
 					}
 				}
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle ImmediateRenderItemHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalImmediateRenderItemHandle>(() => this.ImmediateRenderItemHandle));
 						return new R__GlobalGraphics.R__GlobalImmediateRenderItemHandle(Impl.ImmediateRenderItemHandle, __Sync);
 					}
 				}
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle IndexBufferHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIndexBufferHandle>(() => this.IndexBufferHandle));
 						return new R__GlobalGraphics.R__GlobalIndexBufferHandle(Impl.IndexBufferHandle, __Sync);
 					}
 				}
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalInput Input
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalInput)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalInput>(() => this.Input));
 						return new R__GlobalGraphics.R__GlobalInput(Impl.Input, __Sync);
 					}
 				}
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICamera ICamera
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICamera)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICamera>(() => this.ICamera));
 						return new R__GlobalGraphics.R__GlobalICamera(Impl.ICamera, __Sync);
 					}
 				}
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationKey IConsolidationKey
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationKey)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationKey>(() => this.IConsolidationKey));
 						return new R__GlobalGraphics.R__GlobalIConsolidationKey(Impl.IConsolidationKey, __Sync);
 					}
 				}
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationRenderItem IConsolidationRenderItem
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationRenderItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationRenderItem>(() => this.IConsolidationRenderItem));
 						return new R__GlobalGraphics.R__GlobalIConsolidationRenderItem(Impl.IConsolidationRenderItem, __Sync);
 					}
 				}
@@ -497,7 +497,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationStrategy IConsolidationStrategy
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationStrategy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIConsolidationStrategy>(() => this.IConsolidationStrategy));
 						return new R__GlobalGraphics.R__GlobalIConsolidationStrategy(Impl.IConsolidationStrategy, __Sync);
 					}
 				}
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICustomRenderItem ICustomRenderItem
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICustomRenderItem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalICustomRenderItem>(() => this.ICustomRenderItem));
 						return new R__GlobalGraphics.R__GlobalICustomRenderItem(Impl.ICustomRenderItem, __Sync);
 					}
 				}
@@ -513,7 +513,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayCallback IDisplayCallback
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayCallback)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayCallback>(() => this.IDisplayCallback));
 						return new R__GlobalGraphics.R__GlobalIDisplayCallback(Impl.IDisplayCallback, __Sync);
 					}
 				}
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayManager IDisplayManagerNS
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisplayManager>(() => this.IDisplayManagerNS));
 						return new R__GlobalGraphics.R__GlobalIDisplayManager(Impl.IDisplayManagerNS, __Sync);
 					}
 				}
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable IDisposable
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIDisposable>(() => this.IDisposable));
 						return new R__GlobalGraphics.R__GlobalIDisposable(Impl.IDisposable, __Sync);
 					}
 				}
@@ -542,7 +542,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIFixedViewportPipeline IFixedViewportPipeline
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIFixedViewportPipeline)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIFixedViewportPipeline>(() => this.IFixedViewportPipeline));
 						return new R__GlobalGraphics.R__GlobalIFixedViewportPipeline(Impl.IFixedViewportPipeline, __Sync);
 					}
 				}
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIHLSLMaterialTranslator IHLSLMaterialTranslator
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIHLSLMaterialTranslator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIHLSLMaterialTranslator>(() => this.IHLSLMaterialTranslator));
 						return new R__GlobalGraphics.R__GlobalIHLSLMaterialTranslator(Impl.IHLSLMaterialTranslator, __Sync);
 					}
 				}
@@ -558,7 +558,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIMeshDisplay2 IMeshDisplay2
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIMeshDisplay2)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIMeshDisplay2>(() => this.IMeshDisplay2));
 						return new R__GlobalGraphics.R__GlobalIMeshDisplay2(Impl.IMeshDisplay2, __Sync);
 					}
 				}
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalINormalMappingManager INormalMappingManager
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalINormalMappingManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalINormalMappingManager>(() => this.INormalMappingManager));
 						return new R__GlobalGraphics.R__GlobalINormalMappingManager(Impl.INormalMappingManager, __Sync);
 					}
 				}
@@ -574,7 +574,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIObjectDisplay2 IObjectDisplay2
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIObjectDisplay2)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIObjectDisplay2>(() => this.IObjectDisplay2));
 						return new R__GlobalGraphics.R__GlobalIObjectDisplay2(Impl.IObjectDisplay2, __Sync);
 					}
 				}
@@ -582,7 +582,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIParameterTranslator IParameterTranslator
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIParameterTranslator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIParameterTranslator>(() => this.IParameterTranslator));
 						return new R__GlobalGraphics.R__GlobalIParameterTranslator(Impl.IParameterTranslator, __Sync);
 					}
 				}
@@ -590,7 +590,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer IPrimitiveRenderer
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIPrimitiveRenderer>(() => this.IPrimitiveRenderer));
 						return new R__GlobalGraphics.R__GlobalIPrimitiveRenderer(Impl.IPrimitiveRenderer, __Sync);
 					}
 				}
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRefObject IRefObject
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRefObject)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRefObject>(() => this.IRefObject));
 						return new R__GlobalGraphics.R__GlobalIRefObject(Impl.IRefObject, __Sync);
 					}
 				}
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderGeometry IRenderGeometry
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderGeometry)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderGeometry>(() => this.IRenderGeometry));
 						return new R__GlobalGraphics.R__GlobalIRenderGeometry(Impl.IRenderGeometry, __Sync);
 					}
 				}
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderItemContainer IRenderItemContainer
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderItemContainer)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderItemContainer>(() => this.IRenderItemContainer));
 						return new R__GlobalGraphics.R__GlobalIRenderItemContainer(Impl.IRenderItemContainer, __Sync);
 					}
 				}
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderStateManager IRenderStateManager
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderStateManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderStateManager>(() => this.IRenderStateManager));
 						return new R__GlobalGraphics.R__GlobalIRenderStateManager(Impl.IRenderStateManager, __Sync);
 					}
 				}
@@ -630,7 +630,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView IRenderView
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView>(() => this.IRenderView));
 						return new R__GlobalGraphics.R__GlobalIRenderView(Impl.IRenderView, __Sync);
 					}
 				}
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView2 IRenderView2
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView2)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIRenderView2>(() => this.IRenderView2));
 						return new R__GlobalGraphics.R__GlobalIRenderView2(Impl.IRenderView2, __Sync);
 					}
 				}
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManager IShaderManager
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManager>(() => this.IShaderManager));
 						return new R__GlobalGraphics.R__GlobalIShaderManager(Impl.IShaderManager, __Sync);
 					}
 				}
@@ -658,7 +658,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManagerCreator IShaderManagerCreator
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManagerCreator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIShaderManagerCreator>(() => this.IShaderManagerCreator));
 						return new R__GlobalGraphics.R__GlobalIShaderManagerCreator(Impl.IShaderManagerCreator, __Sync);
 					}
 				}
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterial ISimpleMaterial
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterial)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterial>(() => this.ISimpleMaterial));
 						return new R__GlobalGraphics.R__GlobalISimpleMaterial(Impl.ISimpleMaterial, __Sync);
 					}
 				}
@@ -674,7 +674,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterialExt ISimpleMaterialExt
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterialExt)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalISimpleMaterialExt>(() => this.ISimpleMaterialExt));
 						return new R__GlobalGraphics.R__GlobalISimpleMaterialExt(Impl.ISimpleMaterialExt, __Sync);
 					}
 				}
@@ -682,7 +682,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalITextureDisplay ITextureDisplay
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalITextureDisplay)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalITextureDisplay>(() => this.ITextureDisplay));
 						return new R__GlobalGraphics.R__GlobalITextureDisplay(Impl.ITextureDisplay, __Sync);
 					}
 				}
@@ -690,7 +690,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVariableDictionary IVariableDictionary
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVariableDictionary)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVariableDictionary>(() => this.IVariableDictionary));
 						return new R__GlobalGraphics.R__GlobalIVariableDictionary(Impl.IVariableDictionary, __Sync);
 					}
 				}
@@ -698,7 +698,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIView IView
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIView)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIView>(() => this.IView));
 						return new R__GlobalGraphics.R__GlobalIView(Impl.IView, __Sync);
 					}
 				}
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIViewportViewSetting IViewportViewSetting
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIViewportViewSetting)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIViewportViewSetting>(() => this.IViewportViewSetting));
 						return new R__GlobalGraphics.R__GlobalIViewportViewSetting(Impl.IViewportViewSetting, __Sync);
 					}
 				}
@@ -714,7 +714,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVirtualDevice IVirtualDevice
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVirtualDevice)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalIVirtualDevice>(() => this.IVirtualDevice));
 						return new R__GlobalGraphics.R__GlobalIVirtualDevice(Impl.IVirtualDevice, __Sync);
 					}
 				}
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams MaterialRequiredStreams
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMaterialRequiredStreams>(() => this.MaterialRequiredStreams));
 						return new R__GlobalGraphics.R__GlobalMaterialRequiredStreams(Impl.MaterialRequiredStreams, __Sync);
 					}
 				}
@@ -730,7 +730,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMatrix44 Matrix44
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMatrix44)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMatrix44>(() => this.Matrix44));
 						return new R__GlobalGraphics.R__GlobalMatrix44(Impl.Matrix44, __Sync);
 					}
 				}
@@ -738,7 +738,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle MemoryTargetHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMemoryTargetHandle>(() => this.MemoryTargetHandle));
 						return new R__GlobalGraphics.R__GlobalMemoryTargetHandle(Impl.MemoryTargetHandle, __Sync);
 					}
 				}
@@ -746,7 +746,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMeshElementDescription MeshElementDescription
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMeshElementDescription)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalMeshElementDescription>(() => this.MeshElementDescription));
 						return new R__GlobalGraphics.R__GlobalMeshElementDescription(Impl.MeshElementDescription, __Sync);
 					}
 				}
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalOutput Output
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalOutput)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalOutput>(() => this.Output));
 						return new R__GlobalGraphics.R__GlobalOutput(Impl.Output, __Sync);
 					}
 				}
@@ -762,7 +762,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle PresentableTargetHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalPresentableTargetHandle>(() => this.PresentableTargetHandle));
 						return new R__GlobalGraphics.R__GlobalPresentableTargetHandle(Impl.PresentableTargetHandle, __Sync);
 					}
 				}
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQueryHandle QueryHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQueryHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalQueryHandle>(() => this.QueryHandle));
 						return new R__GlobalGraphics.R__GlobalQueryHandle(Impl.QueryHandle, __Sync);
 					}
 				}
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState RasterizerState
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRasterizerState>(() => this.RasterizerState));
 						return new R__GlobalGraphics.R__GlobalRasterizerState(Impl.RasterizerState, __Sync);
 					}
 				}
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle RenderItemHandle
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalRenderItemHandle>(() => this.RenderItemHandle));
 						return new R__GlobalGraphics.R__GlobalRenderItemHandle(Impl.RenderItemHandle, __Sync);
 					}
 				}

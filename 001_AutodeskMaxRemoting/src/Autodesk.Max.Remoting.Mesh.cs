@@ -2494,9 +2494,9 @@ namespace Autodesk.Max.Remoting {
 		/// The fields from here down read and write Impl directly on the calling thread, without
 		/// the InvokeRequired check used above.
 		/// </summary>
-		public int NumVerts_ { get { return Impl.NumVerts_; } set { Impl.NumVerts_ = value; } }
+		public int NumVerts_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVerts_)); return Impl.NumVerts_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumVerts_ = value)); return; } Impl.NumVerts_ = value; } }
 
-		public int NumFaces_ { get { return Impl.NumFaces_; } set { Impl.NumFaces_ = value; } }
+		public int NumFaces_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumFaces_)); return Impl.NumFaces_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumFaces_ = value)); return; } Impl.NumFaces_ = value; } }
 
 		/// <summary>
 		/// Array-backed collections are not exposed through the proxy. Reading any of these
@@ -2506,34 +2506,34 @@ namespace Autodesk.Max.Remoting {
 
 		public System.Collections.Generic.IList<IPoint3> Verts { get { throw new System.NotSupportedException(); } }
 
-		public int NumTVerts_ { get { return Impl.NumTVerts_; } set { Impl.NumTVerts_ = value; } }
+		public int NumTVerts_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumTVerts_)); return Impl.NumTVerts_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumTVerts_ = value)); return; } Impl.NumTVerts_ = value; } }
 
 		public System.Collections.Generic.IList<IPoint3> TVerts { get { throw new System.NotSupportedException(); } }
 
 		public System.Collections.Generic.IList<ITVFace> TvFace { get { throw new System.NotSupportedException(); } }
 
-		public int NumCVerts { get { return Impl.NumCVerts; } set { Impl.NumCVerts = value; } }
+		public int NumCVerts { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumCVerts)); return Impl.NumCVerts; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumCVerts = value)); return; } Impl.NumCVerts = value; } }
 
 		public System.Collections.Generic.IList<IPoint3> VertCol { get { throw new System.NotSupportedException(); } }
 
 		public System.Collections.Generic.IList<ITVFace> VcFace { get { throw new System.NotSupportedException(); } }
 
-		public int CurVCChan { get { return Impl.CurVCChan; } set { Impl.CurVCChan = value; } }
+		public int CurVCChan { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurVCChan)); return Impl.CurVCChan; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCChan = value)); return; } Impl.CurVCChan = value; } }
 
 		/// <summary>
 		/// The getter wraps without a null check, so a null CurVCArray still comes back as an
 		/// RPoint3. The setter casts the value to RPoint3, so a non-RPoint3 value throws
 		/// InvalidCastException and null throws NullReferenceException.
 		/// </summary>
-		public IPoint3 CurVCArray { get { var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.CurVCArray = (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = (IPoint3) ((RPoint3) value).Implementation; } }
 
-		public ITVFace CurVCFace { get { var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { Impl.CurVCFace = (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = (ITVFace) ((RTVFace) value).Implementation; } }
 
-		public IPoint3 VertColArray { get { var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.VertColArray = (IPoint3) ((RPoint3) value).Implementation; } }
+		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = (IPoint3) ((RPoint3) value).Implementation; } }
 
-		public ITVFace VcFaceData { get { var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { Impl.VcFaceData = (ITVFace) ((RTVFace) value).Implementation; } }
+		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = (ITVFace) ((RTVFace) value).Implementation; } }
 
-		public int NumMaps_ { get { return Impl.NumMaps_; } set { Impl.NumMaps_ = value; } }
+		public int NumMaps_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumMaps_)); return Impl.NumMaps_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumMaps_ = value)); return; } Impl.NumMaps_ = value; } }
 
 		public System.Collections.Generic.IList<IMeshMap> Maps { get { throw new System.NotSupportedException(); } }
 
@@ -2541,50 +2541,50 @@ namespace Autodesk.Max.Remoting {
 		/// The setter only accepts an RBitArray, because the value is cast to that class to reach
 		/// its Implementation.
 		/// </summary>
-		public IBitArray VdSupport { get { var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.VdSupport = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IPerData VData { get { var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { Impl.VData = (IPerData) ((RPerData) value).Implementation; } }
+		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = (IPerData) ((RPerData) value).Implementation; } }
 
-		public ushort MtlIndex { get { return Impl.MtlIndex; } set { Impl.MtlIndex = value; } }
+		public ushort MtlIndex { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.MtlIndex)); return Impl.MtlIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlIndex = value)); return; } Impl.MtlIndex = value; } }
 
-		public IBitArray VertSel_ { get { var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.VertSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray FaceSel_ { get { var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.FaceSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray EdgeSel { get { var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.EdgeSel = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public IBitArray VertHide { get { var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.VertHide = (IBitArray) ((RBitArray) value).Implementation; } }
+		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = (IBitArray) ((RBitArray) value).Implementation; } }
 
-		public uint DispFlags { get { return Impl.DispFlags; } set { Impl.DispFlags = value; } }
+		public uint DispFlags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags)); return Impl.DispFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; } Impl.DispFlags = value; } }
 
-		public uint SelLevel { get { return Impl.SelLevel; } set { Impl.SelLevel = value; } }
+		public uint SelLevel { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SelLevel)); return Impl.SelLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelLevel = value)); return; } Impl.SelLevel = value; } }
 
-		public int NormalsBuilt { get { return Impl.NormalsBuilt; } set { Impl.NormalsBuilt = value; } }
+		public int NormalsBuilt { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalsBuilt)); return Impl.NormalsBuilt; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalsBuilt = value)); return; } Impl.NormalsBuilt = value; } }
 
-		public IMeshRenderData RenderData_ { get { var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { Impl.RenderData_ = (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
+		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = (IMeshRenderData) ((RMeshRenderData) value).Implementation; } }
 
 		/// <summary>
 		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter requires an
 		/// RTab&lt;IStrip&gt; for the same unwrapping reason as the other field setters.
 		/// </summary>
-		public ITab<IStrip> Stab { get { return new RTab<IStrip>(Impl.Stab, __Sync); } set { Impl.Stab = (ITab<IStrip>) ((RTab<IStrip>) value).Implementation; } }
+		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); return new RTab<IStrip>(Impl.Stab, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = (ITab<IStrip>) ((RTab<IStrip>) value).Implementation; } }
 
-		public ITab<uint> NorInd { get { return new RTab<uint>(Impl.NorInd, __Sync); } set { Impl.NorInd = (ITab<uint>) ((RTab<uint>) value).Implementation; } }
+		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); return new RTab<uint>(Impl.NorInd, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = (ITab<uint>) ((RTab<uint>) value).Implementation; } }
 
-		public int NormalCount { get { return Impl.NormalCount; } set { Impl.NormalCount = value; } }
+		public int NormalCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalCount)); return Impl.NormalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalCount = value)); return; } Impl.NormalCount = value; } }
 
 		public System.Collections.Generic.IList<IPoint3> GfxNormals { get { throw new System.NotSupportedException(); } }
 
 		/// <summary>
 		/// The int array is returned as the mesh gives it, with no wrapping.
 		/// </summary>
-		public int[] NumTexCoords { get { return Impl.NumTexCoords; } }
+		public int[] NumTexCoords { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.NumTexCoords)); return Impl.NumTexCoords; } }
 
 		public IPoint3[] TexCoords { get { throw new System.NotSupportedException(); } }
 
-		public ITab<ITriStrip> Tstab { get { return new RTab<ITriStrip>(Impl.Tstab, __Sync); } set { Impl.Tstab = (ITab<ITriStrip>) ((RTab<ITriStrip>) value).Implementation; } }
+		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); return new RTab<ITriStrip>(Impl.Tstab, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = (ITab<ITriStrip>) ((RTab<ITriStrip>) value).Implementation; } }
 
-		public System.IntPtr VFlags { get { return Impl.VFlags; } set { Impl.VFlags = value; } }
+		public System.IntPtr VFlags { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.VFlags)); return Impl.VFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VFlags = value)); return; } Impl.VFlags = value; } }
 
 
 		public void Init() {

@@ -24,11 +24,11 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public  IValue V1{
 
-			get{
+			get{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V1));
 				var v_ = Impl.V1; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
 				// The setter only accepts an RValue; any other IValue throws an
 				// InvalidCastException, and null throws a NullReferenceException.
 				Impl.V1 = (IValue)((RValue)value).Implementation;
@@ -37,33 +37,33 @@ namespace Autodesk.Max.Remoting{
 
 		public  IValue V2{
 
-			get{
+			get{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V2));
 				var v_ = Impl.V2; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
 				Impl.V2 = (IValue)((RValue)value).Implementation;
 			}
 		}
 
 		public  IValue V1Name{
 
-			get{
+			get{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V1Name));
 				var v_ = Impl.V1Name; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1Name = value)); return; }
 				Impl.V1Name = (IValue)((RValue)value).Implementation;
 			}
 		}
 
 		public  IValue V2Name{
 
-			get{
+			get{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V2Name));
 				var v_ = Impl.V2Name; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2Name = value)); return; }
 				Impl.V2Name = (IValue)((RValue)value).Implementation;
 			}
 		}

@@ -24,33 +24,33 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public string  Desc1{
 
-			get{
+			get{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Desc1));
 				return Impl.Desc1;
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc1 = value)); return; }
 				Impl.Desc1 = value;
 			}
 		}
 
 		public string  Desc2{
 
-			get{
+			get{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Desc2));
 				return Impl.Desc2;
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc2 = value)); return; }
 				Impl.Desc2 = value;
 			}
 		}
 
 		public  IValueHolderMember Info{
 
-			get{
+			get{ if (InvokeRequired) return (IValueHolderMember)Invoke(new System.Func<IValueHolderMember>(() => this.Info));
 				var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				// Only an RValueHolderMember is accepted here; other implementations fail the
 				// cast.
 				Impl.Info = (IValueHolderMember)((RValueHolderMember)value).Implementation;

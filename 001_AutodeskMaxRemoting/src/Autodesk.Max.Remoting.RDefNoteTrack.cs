@@ -23,22 +23,22 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public  INoteKeyTab Keys{
 
-			get{
+			get{ if (InvokeRequired) return (INoteKeyTab)Invoke(new System.Func<INoteKeyTab>(() => this.Keys));
 				var v_ = Impl.Keys; return v_ == null ? null : new RNoteKeyTab(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keys = value)); return; }
 				Impl.Keys = (INoteKeyTab)((RNoteKeyTab)value).Implementation;
 			}
 		}
 
 		public string  TrackName{
 
-			get{
+			get{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.TrackName));
 				return Impl.TrackName;
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TrackName = value)); return; }
 				Impl.TrackName = value;
 			}
 		}

@@ -60,11 +60,11 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public  ILightState Ls{
 
-			get{
+			get{ if (InvokeRequired) return (ILightState)Invoke(new System.Func<ILightState>(() => this.Ls));
 				var v_ = Impl.Ls; return v_ == null ? null : new RLightState(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
 				// Only an RLightState is accepted; other ILightState implementations fail the
 				// cast.
 				Impl.Ls = (ILightState)((RLightState)value).Implementation;
@@ -73,11 +73,11 @@ namespace Autodesk.Max.Remoting{
 
 		public  IMatrix3 Tm{
 
-			get{
+			get{ if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm));
 				var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
 				Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
 			}
 		}

@@ -19,23 +19,23 @@ namespace Autodesk.Max.Remoting{
 
 		public  ISpecialFX Fx{
 
-			get{
+			get{ if (InvokeRequired) return (ISpecialFX)Invoke(new System.Func<ISpecialFX>(() => this.Fx));
 				var v_ = Impl.Fx; return v_ == null ? null : new RSpecialFX(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fx = value)); return; }
 				Impl.Fx = (ISpecialFX)((RSpecialFX)value).Implementation;
 			}
 		}
 
 		public  IINode Node{
 
-			get{
+			get{ if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node));
 				// Read directly on the calling thread; each read returns a new RINode.
 				var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
 				// Only an RINode is accepted; other IINode implementations fail the cast.
 				Impl.Node = (IINode)((RINode)value).Implementation;
 			}
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting{
 
 		public int  Num{
 
-			get{
+			get{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Num));
 				return Impl.Num;
 			}
 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Num = value)); return; }
 				Impl.Num = value;
 			}
 		}

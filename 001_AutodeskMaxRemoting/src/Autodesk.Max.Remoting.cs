@@ -417,28 +417,28 @@ namespace Autodesk.Max.Remoting
     /// This reads and writes Impl directly, without Invoke.
     /// </summary>
     public uint Distance {
-      get {
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Distance));
         return Impl.Distance;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Distance = value)); return; }
         Impl.Distance = value;
       }
     }
 
     public uint HitInfo {
-      get {
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HitInfo));
         return Impl.HitInfo;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitInfo = value)); return; }
         Impl.HitInfo = value;
       }
     }
 
     public uint InfoExtra {
-      get {
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.InfoExtra));
         return Impl.InfoExtra;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.InfoExtra = value)); return; }
         Impl.InfoExtra = value;
       }
     }
@@ -488,12 +488,12 @@ namespace Autodesk.Max.Remoting
 
     #region Property Wrappers
     public Autodesk.Max.IPoint2 P {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.P));
         // Each read builds a new RPoint2 wrapper. Compare two reads with Equals, which compares
         // the wrapped implementations, not with reference equality.
         var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // Only RPoint2 proxies are accepted here. The native point behind the proxy is what gets
         // stored on the wrapped curve point.
         Impl.P = (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
@@ -501,28 +501,28 @@ namespace Autodesk.Max.Remoting
     }
 
     public Autodesk.Max.IPoint2 In {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.In));
         var v_ = Impl.In; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.In = value)); return; }
         Impl.In = (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
       }
     }
 
     public Autodesk.Max.IPoint2 Out {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.Out));
         var v_ = Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; }
         Impl.Out = (Autodesk.Max.IPoint2) ((Autodesk.Max.Remoting.RPoint2) value).Implementation;
       }
     }
 
     public int Flags {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Flags));
         return Impl.Flags;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
         Impl.Flags = value;
       }
     }

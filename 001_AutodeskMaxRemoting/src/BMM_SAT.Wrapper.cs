@@ -36,20 +36,20 @@ namespace Autodesk.Max.Remoting {
     /// ownership of what it points to.
     /// </summary>
     public System.IntPtr SatR {
-      get { return Impl.SatR; }
-      set { Impl.SatR = value; }
+      get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.SatR)); return Impl.SatR; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.SatR = value)); return; } Impl.SatR = value; }
     }
     public System.IntPtr SatG {
-      get { return Impl.SatG; }
-      set { Impl.SatG = value; }
+      get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.SatG)); return Impl.SatG; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.SatG = value)); return; } Impl.SatG = value; }
     }
     public System.IntPtr SatB {
-      get { return Impl.SatB; }
-      set { Impl.SatB = value; }
+      get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.SatB)); return Impl.SatB; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.SatB = value)); return; } Impl.SatB = value; }
     }
     public System.IntPtr SatA {
-      get { return Impl.SatA; }
-      set { Impl.SatA = value; }
+      get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.SatA)); return Impl.SatA; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.SatA = value)); return; } Impl.SatA = value; }
     }
   }
 }

@@ -30,19 +30,19 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public int X {
-      get { return Impl.X; }
-      set { Impl.X = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.X)); return Impl.X; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; }
     }
     public int Y {
-      get { return Impl.Y; }
-      set { Impl.Y = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Y)); return Impl.Y; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y = value; }
     }
     /// <summary>
     /// Any int is passed through; nothing here rejects a negative value.
     /// </summary>
     public int R {
-      get { return Impl.R; }
-      set { Impl.R = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.R)); return Impl.R; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; }
     }
   }
 }

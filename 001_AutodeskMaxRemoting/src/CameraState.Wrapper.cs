@@ -32,48 +32,48 @@ namespace Autodesk.Max.Remoting {
     /// Passed through unchanged; nothing here checks it against the real structure size.
     /// </summary>
     public uint CbStruct {
-      get { return Impl.CbStruct; }
-      set { Impl.CbStruct = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CbStruct)); return Impl.CbStruct; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.CbStruct = value)); return; } Impl.CbStruct = value; }
     }
     public bool IsOrtho {
-      get { return Impl.IsOrtho; }
-      set { Impl.IsOrtho = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsOrtho)); return Impl.IsOrtho; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsOrtho = value)); return; } Impl.IsOrtho = value; }
     }
     public float Fov {
-      get { return Impl.Fov; }
-      set { Impl.Fov = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fov)); return Impl.Fov; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fov = value)); return; } Impl.Fov = value; }
     }
     public float Tdist {
-      get { return Impl.Tdist; }
-      set { Impl.Tdist = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tdist)); return Impl.Tdist; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tdist = value)); return; } Impl.Tdist = value; }
     }
     public bool HorzLine {
-      get { return Impl.HorzLine; }
-      set { Impl.HorzLine = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.HorzLine)); return Impl.HorzLine; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HorzLine = value)); return; } Impl.HorzLine = value; }
     }
     /// <summary>
     /// Kept as an int exactly as the wrapped object exposes it, although IsOrtho and HorzLine are
     /// bools.
     /// </summary>
     public int ManualClip {
-      get { return Impl.ManualClip; }
-      set { Impl.ManualClip = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ManualClip)); return Impl.ManualClip; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ManualClip = value)); return; } Impl.ManualClip = value; }
     }
     public float Hither {
-      get { return Impl.Hither; }
-      set { Impl.Hither = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Hither)); return Impl.Hither; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hither = value)); return; } Impl.Hither = value; }
     }
     public float Yon {
-      get { return Impl.Yon; }
-      set { Impl.Yon = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Yon)); return Impl.Yon; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Yon = value)); return; } Impl.Yon = value; }
     }
     public float NearRange {
-      get { return Impl.NearRange; }
-      set { Impl.NearRange = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.NearRange)); return Impl.NearRange; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NearRange = value)); return; } Impl.NearRange = value; }
     }
     public float FarRange {
-      get { return Impl.FarRange; }
-      set { Impl.FarRange = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FarRange)); return Impl.FarRange; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FarRange = value)); return; } Impl.FarRange = value; }
     }
   }
 }

@@ -33,10 +33,10 @@ namespace Autodesk.Max.Remoting {
     public IClassDesc OldClassDesc {
       // Each read builds a fresh RClassDesc around the current value and hands it the same sync
       // object, so repeated reads return different wrapper instances that still compare equal.
-      get { var v_ = Impl.OldClassDesc; return v_ == null ? null : new RClassDesc(v_, __Sync); }
+      get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.OldClassDesc)); var v_ = Impl.OldClassDesc; return v_ == null ? null : new RClassDesc(v_, __Sync); }
     }
     public IClassDesc NewClassDesc {
-      get { var v_ = Impl.NewClassDesc; return v_ == null ? null : new RClassDesc(v_, __Sync); }
+      get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.NewClassDesc)); var v_ = Impl.NewClassDesc; return v_ == null ? null : new RClassDesc(v_, __Sync); }
     }
   }
 }

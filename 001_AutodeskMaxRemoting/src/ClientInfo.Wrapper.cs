@@ -28,33 +28,33 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public uint Size {
-      get { return Impl.Size; }
-      set { Impl.Size = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Size)); return Impl.Size; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; } Impl.Size = value; }
     }
     public uint Version {
-      get { return Impl.Version; }
-      set { Impl.Version = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Version)); return Impl.Version; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; } Impl.Version = value; }
     }
     public IConfigurationBlock Cfg {
       // Each read builds a new RConfigurationBlock that shares this proxy's sync object.
-      get { var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
+      get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg)); var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
       // The value must be an RConfigurationBlock, otherwise the cast throws; a null value throws
       // NullReferenceException when Implementation is read.
-      set { Impl.Cfg = (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = (IConfigurationBlock)((RConfigurationBlock)value).Implementation; }
     }
     public bool Controller {
-      get { return Impl.Controller; }
-      set { Impl.Controller = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Controller)); return Impl.Controller; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controller = value)); return; } Impl.Controller = value; }
     }
     public short UdpPort {
-      get { return Impl.UdpPort; }
-      set { Impl.UdpPort = value; }
+      get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.UdpPort)); return Impl.UdpPort; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.UdpPort = value)); return; } Impl.UdpPort = value; }
     }
     /// <summary>
     /// Returns the array the wrapped object gives back; there is no setter.
     /// </summary>
     public char[] Reserved {
-      get { return Impl.Reserved; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved)); return Impl.Reserved; }
     }
   }
 }

@@ -33,16 +33,16 @@ namespace Autodesk.Max.Remoting {
     /// Byte channels; for example, 255 is full intensity at this depth.
     /// </summary>
     public byte R {
-      get { return Impl.R; }
-      set { Impl.R = value; }
+      get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.R)); return Impl.R; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; }
     }
     public byte G {
-      get { return Impl.G; }
-      set { Impl.G = value; }
+      get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.G)); return Impl.G; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; }
     }
     public byte B {
-      get { return Impl.B; }
-      set { Impl.B = value; }
+      get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.B)); return Impl.B; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
     }
   }
 }

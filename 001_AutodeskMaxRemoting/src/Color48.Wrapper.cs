@@ -35,16 +35,16 @@ namespace Autodesk.Max.Remoting {
     /// ushort channel; for example, 65535 is the largest value it can hold.
     /// </summary>
     public ushort R {
-      get { return Impl.R; }
-      set { Impl.R = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.R)); return Impl.R; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; }
     }
     public ushort G {
-      get { return Impl.G; }
-      set { Impl.G = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.G)); return Impl.G; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; }
     }
     public ushort B {
-      get { return Impl.B; }
-      set { Impl.B = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.B)); return Impl.B; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
     }
   }
 }

@@ -32,23 +32,23 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public ushort R {
-      get { return Impl.R; }
-      set { Impl.R = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.R)); return Impl.R; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; }
     }
     public ushort G {
-      get { return Impl.G; }
-      set { Impl.G = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.G)); return Impl.G; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; }
     }
     public ushort B {
-      get { return Impl.B; }
-      set { Impl.B = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.B)); return Impl.B; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
     }
     /// <summary>
     /// The extra channel over RColor48; it has the same ushort range of 0 to 65535.
     /// </summary>
     public ushort A {
-      get { return Impl.A; }
-      set { Impl.A = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.A)); return Impl.A; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.A = value)); return; } Impl.A = value; }
     }
   }
 }

@@ -32,14 +32,14 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public bool Init {
-      get { return Impl.Init; }
-      set { Impl.Init = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Init)); return Impl.Init; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Init = value)); return; } Impl.Init = value; }
     }
     /// <summary>
     /// Returns the wrapped object's array with no setter.
     /// </summary>
     public char[] Reserved {
-      get { return Impl.Reserved; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved)); return Impl.Reserved; }
     }
   }
 }

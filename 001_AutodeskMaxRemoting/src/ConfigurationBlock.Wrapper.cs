@@ -33,64 +33,64 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public uint DwNumberOfProcessors {
-      get { return Impl.DwNumberOfProcessors; }
-      set { Impl.DwNumberOfProcessors = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwNumberOfProcessors)); return Impl.DwNumberOfProcessors; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwNumberOfProcessors = value)); return; } Impl.DwNumberOfProcessors = value; }
     }
     public uint DwMajorVersion {
-      get { return Impl.DwMajorVersion; }
-      set { Impl.DwMajorVersion = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwMajorVersion)); return Impl.DwMajorVersion; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwMajorVersion = value)); return; } Impl.DwMajorVersion = value; }
     }
     public uint DwMinorVersion {
-      get { return Impl.DwMinorVersion; }
-      set { Impl.DwMinorVersion = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwMinorVersion)); return Impl.DwMinorVersion; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwMinorVersion = value)); return; } Impl.DwMinorVersion = value; }
     }
     public uint DwBuildNumber {
-      get { return Impl.DwBuildNumber; }
-      set { Impl.DwBuildNumber = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwBuildNumber)); return Impl.DwBuildNumber; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwBuildNumber = value)); return; } Impl.DwBuildNumber = value; }
     }
     public uint DwPlatformId {
-      get { return Impl.DwPlatformId; }
-      set { Impl.DwPlatformId = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwPlatformId)); return Impl.DwPlatformId; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwPlatformId = value)); return; } Impl.DwPlatformId = value; }
     }
     /// <summary>
     /// The array comes straight from the wrapped object and there is no setter; any change made to
     /// its elements depends on whether the wrapped object returned its own storage.
     /// </summary>
     public char[] SzCSDVersion {
-      get { return Impl.SzCSDVersion; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.SzCSDVersion)); return Impl.SzCSDVersion; }
     }
     public char[] User {
-      get { return Impl.User; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.User)); return Impl.User; }
     }
     public char[] Tempdir {
-      get { return Impl.Tempdir; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Tempdir)); return Impl.Tempdir; }
     }
     public char[] Name {
-      get { return Impl.Name; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name)); return Impl.Name; }
     }
     /// <summary>
     /// A single char, unlike the char[] fields around it.
     /// </summary>
     public char WorkDisk {
-      get { return Impl.WorkDisk; }
-      set { Impl.WorkDisk = value; }
+      get { if (InvokeRequired) return (char)Invoke(new System.Func<char>(() => this.WorkDisk)); return Impl.WorkDisk; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorkDisk = value)); return; } Impl.WorkDisk = value; }
     }
     public uint Disks {
-      get { return Impl.Disks; }
-      set { Impl.Disks = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Disks)); return Impl.Disks; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Disks = value)); return; } Impl.Disks = value; }
     }
     /// <summary>
     /// No setter; Disks is a separate settable count, and this code never checks it against this
     /// array's length.
     /// </summary>
     public uint[] DiskSpace {
-      get { return Impl.DiskSpace; }
+      get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.DiskSpace)); return Impl.DiskSpace; }
     }
     public byte[] Mac {
-      get { return Impl.Mac; }
+      get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Mac)); return Impl.Mac; }
     }
     public char[] Reserved {
-      get { return Impl.Reserved; }
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved)); return Impl.Reserved; }
     }
   }
 }

@@ -30,38 +30,38 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public int DispType {
-      get { return Impl.DispType; }
-      set { Impl.DispType = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DispType)); return Impl.DispType; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DispType = value)); return; } Impl.DispType = value; }
     }
     public int MetricDisp {
-      get { return Impl.MetricDisp; }
-      set { Impl.MetricDisp = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MetricDisp)); return Impl.MetricDisp; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MetricDisp = value)); return; } Impl.MetricDisp = value; }
     }
     public int UsDisp {
-      get { return Impl.UsDisp; }
-      set { Impl.UsDisp = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UsDisp)); return Impl.UsDisp; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.UsDisp = value)); return; } Impl.UsDisp = value; }
     }
     public int UsFrac {
-      get { return Impl.UsFrac; }
-      set { Impl.UsFrac = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UsFrac)); return Impl.UsFrac; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.UsFrac = value)); return; } Impl.UsFrac = value; }
     }
     /// <summary>
     /// The only reference-typed member; the string is passed through unchanged, null included.
     /// </summary>
     public System.String CustomName {
-      get { return Impl.CustomName; }
-      set { Impl.CustomName = value; }
+      get { if (InvokeRequired) return (System.String)Invoke(new System.Func<System.String>(() => this.CustomName)); return Impl.CustomName; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomName = value)); return; } Impl.CustomName = value; }
     }
     /// <summary>
     /// Passed through as is; nothing here checks the value.
     /// </summary>
     public float CustomValue {
-      get { return Impl.CustomValue; }
-      set { Impl.CustomValue = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.CustomValue)); return Impl.CustomValue; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomValue = value)); return; } Impl.CustomValue = value; }
     }
     public int CustomUnit {
-      get { return Impl.CustomUnit; }
-      set { Impl.CustomUnit = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CustomUnit)); return Impl.CustomUnit; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomUnit = value)); return; } Impl.CustomUnit = value; }
     }
   }
 }

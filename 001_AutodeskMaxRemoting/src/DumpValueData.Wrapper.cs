@@ -34,18 +34,18 @@ namespace Autodesk.Max.Remoting {
     }
     public IValue Locals {
       // Each read makes a new RValue that shares this proxy's sync object.
-      get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
+      get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
       // The value must be an RValue, otherwise the cast throws; null throws when Implementation is
       // read.
-      set { Impl.Locals = (IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = (IValue)((RValue)value).Implementation; }
     }
     public int IndentLevel {
-      get { return Impl.IndentLevel; }
-      set { Impl.IndentLevel = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IndentLevel)); return Impl.IndentLevel; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.IndentLevel = value)); return; } Impl.IndentLevel = value; }
     }
     public IValue Owner {
-      get { var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { Impl.Owner = (IValue)((RValue)value).Implementation; }
+      get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = (IValue)((RValue)value).Implementation; }
     }
   }
 }

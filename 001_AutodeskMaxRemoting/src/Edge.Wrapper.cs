@@ -30,17 +30,17 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public ushort Flags {
-      get { return Impl.Flags; }
-      set { Impl.Flags = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Flags)); return Impl.Flags; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; }
     }
     /// <summary>
     /// Returns the wrapped object's array with no setter.
     /// </summary>
     public uint[] V {
-      get { return Impl.V; }
+      get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.V)); return Impl.V; }
     }
     public uint[] F {
-      get { return Impl.F; }
+      get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.F)); return Impl.F; }
     }
   }
 }

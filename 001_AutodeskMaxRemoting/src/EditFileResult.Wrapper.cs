@@ -33,23 +33,23 @@ namespace Autodesk.Max.Remoting {
     /// The three flags are separate bools, and nothing here keeps them mutually exclusive.
     /// </summary>
     public bool FileNotFound {
-      get { return Impl.FileNotFound; }
-      set { Impl.FileNotFound = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FileNotFound)); return Impl.FileNotFound; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileNotFound = value)); return; } Impl.FileNotFound = value; }
     }
     public bool FileAlreadyOpen {
-      get { return Impl.FileAlreadyOpen; }
-      set { Impl.FileAlreadyOpen = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FileAlreadyOpen)); return Impl.FileAlreadyOpen; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileAlreadyOpen = value)); return; } Impl.FileAlreadyOpen = value; }
     }
     public bool FileNewOpen {
-      get { return Impl.FileNewOpen; }
-      set { Impl.FileNewOpen = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FileNewOpen)); return Impl.FileNewOpen; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileNewOpen = value)); return; } Impl.FileNewOpen = value; }
     }
     /// <summary>
     /// The handle is passed through unchanged; this proxy does not own it or release it.
     /// </summary>
     public System.IntPtr EditHwnd {
-      get { return Impl.EditHwnd; }
-      set { Impl.EditHwnd = value; }
+      get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.EditHwnd)); return Impl.EditHwnd; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditHwnd = value)); return; } Impl.EditHwnd = value; }
     }
   }
 }

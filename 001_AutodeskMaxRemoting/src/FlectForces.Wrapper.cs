@@ -31,27 +31,27 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public int T1 {
-      get { return Impl.T1; }
-      set { Impl.T1 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T1)); return Impl.T1; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.T1 = value)); return; } Impl.T1 = value; }
     }
     public int T2 {
-      get { return Impl.T2; }
-      set { Impl.T2 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T2)); return Impl.T2; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.T2 = value)); return; } Impl.T2 = value; }
     }
     public IPoint3 FlectForce {
       // Each read makes a new RPoint3 that shares this proxy's sync object.
-      get { var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
+      get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlectForce)); var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value must be an RPoint3, otherwise the cast throws; null throws when Implementation
       // is read.
-      set { Impl.FlectForce = (IPoint3)((RPoint3)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = (IPoint3)((RPoint3)value).Implementation; }
     }
     public IPoint3 ApplyAt {
-      get { var v_ = Impl.ApplyAt; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { Impl.ApplyAt = (IPoint3)((RPoint3)value).Implementation; }
+      get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.ApplyAt)); var v_ = Impl.ApplyAt; return v_ == null ? null : new RPoint3(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = (IPoint3)((RPoint3)value).Implementation; }
     }
     public int Num {
-      get { return Impl.Num; }
-      set { Impl.Num = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Num)); return Impl.Num; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Num = value)); return; } Impl.Num = value; }
     }
   }
 }

@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting
 						public override Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard SuspendSceneRedrawGuard
 					{
 						get 
-						{
+						{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard>(() => this.SuspendSceneRedrawGuard));
 													return new global::Autodesk.Max.Remoting.R__Global.R__GlobalInterface.R__GlobalSuspendSceneRedrawGuard(Impl.SuspendSceneRedrawGuard, __Sync);
 						}
 					}

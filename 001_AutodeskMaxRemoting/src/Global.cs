@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting
 					/// than by reference. The getter reads Impl.IChangeNotifier on the calling
 					/// thread, without marshalling.
 					/// </summary>
-					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier IChangeNotifier { get { return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalICameraContainer.R__GlobalIChangeNotifier(this.Impl.IChangeNotifier, this.__Sync);} }
+					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier IChangeNotifier { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier>(() => this.IChangeNotifier)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalICameraContainer.R__GlobalIChangeNotifier(this.Impl.IChangeNotifier, this.__Sync);} }
 				}
 				/// <summary>
 				/// <b>Docs:</b> MaxSDK>>IEnvironmentContainer*
@@ -355,7 +355,7 @@ if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.Rende
 					/// reads is never guaranteed. The underlying IFrameBufferReader is fetched on
 					/// the calling thread.
 					/// </summary>
-					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader IFrameBufferReader { get { return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIFrameBufferProcessor.R__GlobalIFrameBufferReader(this.Impl.IFrameBufferReader, this.__Sync);} }
+					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader IFrameBufferReader { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader>(() => this.IFrameBufferReader)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIFrameBufferProcessor.R__GlobalIFrameBufferReader(this.Impl.IFrameBufferReader, this.__Sync);} }
 				}
 				/// <summary>
 				/// <b>Docs:</b> MaxSDK>>interactive_IRenderSession*
@@ -498,12 +498,12 @@ if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.Rende
 					/// Creates a new job proxy per access, bound to this process's sync object. The
 					/// getter itself does not marshal.
 					/// </summary>
-					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob IMainThreadJob { get { return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIRenderingProcess.R__GlobalIMainThreadJob(this.Impl.IMainThreadJob, this.__Sync);} }
+					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob IMainThreadJob { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob>(() => this.IMainThreadJob)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIRenderingProcess.R__GlobalIMainThreadJob(this.Impl.IMainThreadJob, this.__Sync);} }
 					/// <summary>
 					/// Creates a new timer-guard proxy per access. Because Dispose on the proxy is
 					/// empty, disposing it does not release the guard it wraps.
 					/// </summary>
-					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalNamedTimerGuard NamedTimerGuard { get { return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIRenderingProcess.R__GlobalNamedTimerGuard(this.Impl.NamedTimerGuard, this.__Sync);} }
+					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalNamedTimerGuard NamedTimerGuard { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalNamedTimerGuard)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalNamedTimerGuard>(() => this.NamedTimerGuard)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIRenderingProcess.R__GlobalNamedTimerGuard(this.Impl.NamedTimerGuard, this.__Sync);} }
 				}
 			}
 		}

@@ -72,11 +72,11 @@ namespace Autodesk.Max.Remoting
         public float R
         {
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
                 this.Impl.R = value;
             }
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.R));
                 return this.Impl.R;
             }
         }
@@ -84,11 +84,11 @@ namespace Autodesk.Max.Remoting
         public float G
         {
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; }
                 this.Impl.G = value;
             }
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.G));
                 return this.Impl.G;
             }
         }
@@ -96,11 +96,11 @@ namespace Autodesk.Max.Remoting
         public float B
         {
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
                 this.Impl.B = value;
             }
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.B));
                 return this.Impl.B;
             }
         }
@@ -108,11 +108,11 @@ namespace Autodesk.Max.Remoting
         public float A
         {
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.A = value)); return; }
                 this.Impl.A = value;
             }
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.A));
                 return this.Impl.A;
             }
         }

@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
         public int MCmdID
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCmdID));
                 int ret = Impl.MCmdID;
                 return ret;
             } 
-            set { Impl.MCmdID = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCmdID = value)); return; } Impl.MCmdID = value; } 
         }
         /// <summary>
         /// The value is stored as written. This proxy does not check that the resource exists.
@@ -67,29 +67,29 @@ namespace Autodesk.Max.Remoting
         public int MDescriptionResourceID
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MDescriptionResourceID));
                 int ret = Impl.MDescriptionResourceID;
                 return ret;
             } 
-            set { Impl.MDescriptionResourceID = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDescriptionResourceID = value)); return; } Impl.MDescriptionResourceID = value; } 
         }
         public int MShortNameResourceID
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MShortNameResourceID));
                 int ret = Impl.MShortNameResourceID;
                 return ret;
             } 
-            set { Impl.MShortNameResourceID = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MShortNameResourceID = value)); return; } Impl.MShortNameResourceID = value; } 
         }
         public int MCategoryResourceID
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCategoryResourceID));
                 int ret = Impl.MCategoryResourceID;
                 return ret;
             } 
-            set { Impl.MCategoryResourceID = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCategoryResourceID = value)); return; } Impl.MCategoryResourceID = value; } 
         }
         #endregion
     }

@@ -31,12 +31,12 @@ public class RActionItem : RFPMixinInterface, IActionItem {
     /// The one member here that is not marshalled: it reads and writes Impl on the calling thread.
     /// </summary>
     public IActionTable MpTable {
-        get {
+        get { if (InvokeRequired) return (IActionTable)Invoke(new System.Func<IActionTable>(() => this.MpTable));
             // Wraps even a null table, unlike Table, which returns null instead.
             Autodesk.Max.Remoting.RActionTable result = new Autodesk.Max.Remoting.RActionTable(Impl.MpTable, __Sync);
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpTable = value)); return; }
             
             // The value must be an RActionTable. Null or another IActionTable throws.
             Impl.MpTable = (IActionTable)((Autodesk.Max.Remoting.RActionTable)value).Implementation;

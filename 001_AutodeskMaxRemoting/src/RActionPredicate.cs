@@ -28,12 +28,12 @@ public class RActionPredicate : RInterfaceFunction, IActionPredicate {
     /// Read and written directly on the calling thread, with no marshalling.
     /// </summary>
     public Int16 Pred {
-        get {
+        get { if (InvokeRequired) return (Int16)Invoke(new System.Func<Int16>(() => this.Pred));
             
             Int16 result = Impl.Pred;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pred = value)); return; }
             
             Impl.Pred = value;
             

@@ -75,10 +75,10 @@ namespace Autodesk.Max.Remoting
     /// instance; any other IDWORDTab, or null, makes the cast or member access throw.
     /// </summary>
     public IDWORDTab List {
-      get {
+      get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.List));
         var v_ = Impl.List; return v_ == null ? null : new RDWORDTab(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
         Impl.List = (Autodesk.Max.IDWORDTab) ((RDWORDTab)value).Implementation;
       }
     }
@@ -89,10 +89,10 @@ namespace Autodesk.Max.Remoting
     /// Implementation is stored into the native list.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IMEdge> Edges {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IMEdge>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IMEdge>>(() => this.Edges));
         return new RTab<Autodesk.Max.IMEdge>(Impl.Edges, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
         Impl.Edges = (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((RTab<Autodesk.Max.IMEdge>)value).Implementation;
       }
     }
@@ -102,10 +102,10 @@ namespace Autodesk.Max.Remoting
     /// Plain int, forwarded without wrapping or marshalling.
     /// </summary>
     public int Nverts {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nverts));
         return Impl.Nverts;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nverts = value)); return; }
         Impl.Nverts = value;
       }
     }

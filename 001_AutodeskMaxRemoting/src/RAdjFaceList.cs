@@ -74,10 +74,10 @@ namespace Autodesk.Max.Remoting
     /// its Implementation; other types, or null, throw.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IAdjFace> List {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IAdjFace>>(() => this.List));
         return new RTab<Autodesk.Max.IAdjFace>(Impl.List, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
         Impl.List = (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>) ((RTab<Autodesk.Max.IAdjFace>)value).Implementation;
       }
     }

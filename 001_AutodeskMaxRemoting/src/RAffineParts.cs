@@ -101,11 +101,11 @@ namespace Autodesk.Max.Remoting
         public float F
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.F));
                 float ret = Impl.F;
                 return ret;
             } 
-            set { Impl.F = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.F = value)); return; } Impl.F = value; } 
         }
         #endregion
     }

@@ -51,31 +51,31 @@ namespace Autodesk.Max.Remoting
         public bool AlertEnabled
         { 
             get 
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AlertEnabled));
                 bool ret = Impl.AlertEnabled;
                 return ret;
             } 
-            set { Impl.AlertEnabled = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AlertEnabled = value)); return; } Impl.AlertEnabled = value; } 
         }
         public uint Notifications
         { 
             get 
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Notifications));
                 uint ret = Impl.Notifications;
                 return ret;
             } 
             // The mask is stored as given. This proxy does not check which bits are set.
-            set { Impl.Notifications = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Notifications = value)); return; } Impl.Notifications = value; } 
         }
         public int NthFrames
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NthFrames));
                 int ret = Impl.NthFrames;
                 return ret;
             } 
             // Values of zero or below are passed through without checks.
-            set { Impl.NthFrames = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NthFrames = value)); return; } Impl.NthFrames = value; } 
         }
         #endregion
     }

@@ -75,10 +75,10 @@ namespace Autodesk.Max.Remoting
     /// stores its Implementation.
     /// </summary>
     public IPoint3 Axis {
-      get {
+      get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Axis));
         var v_ = Impl.Axis; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
         Impl.Axis = (Autodesk.Max.IPoint3) ((RPoint3)value).Implementation;
       }
     }
@@ -88,10 +88,10 @@ namespace Autodesk.Max.Remoting
     /// Plain float, forwarded without marshalling.
     /// </summary>
     public float Angle {
-      get {
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Angle));
         return Impl.Angle;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Angle = value)); return; }
         Impl.Angle = value;
       }
     }

@@ -31,10 +31,10 @@ namespace Autodesk.Max.Remoting
     /// Implementation.
     /// </summary>
     public IAngAxis Aa {
-      get {
+      get { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aa));
         var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; }
         Impl.Aa = (Autodesk.Max.IAngAxis) ((RAngAxis)value).Implementation;
       }
     }

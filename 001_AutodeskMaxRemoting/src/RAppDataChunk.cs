@@ -39,18 +39,18 @@ namespace Autodesk.Max.Remoting {
         /// ClassID is the only property re-wrapped; the others are values or arrays passed straight
         /// through.
         /// </summary>
-        public IClass_ID ClassID { get { var v_ = Impl.ClassID; return v_ == null ? null : new RClass_ID(v_, __Sync); } set { Impl.ClassID = (IClass_ID)( (RClass_ID)value ).Implementation; } }
+        public IClass_ID ClassID { get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.ClassID)); var v_ = Impl.ClassID; return v_ == null ? null : new RClass_ID(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassID = value)); return; } Impl.ClassID = (IClass_ID)( (RClass_ID)value ).Implementation; } }
 
-        public SClass_ID SuperClassID { get { return Impl.SuperClassID; } set { Impl.SuperClassID = value; } }
+        public SClass_ID SuperClassID { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SuperClassID)); return Impl.SuperClassID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SuperClassID = value)); return; } Impl.SuperClassID = value; } }
 
-        public uint SubID { get { return Impl.SubID; } set { Impl.SubID = value; } }
+        public uint SubID { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SubID)); return Impl.SubID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SubID = value)); return; } Impl.SubID = value; } }
 
-        public uint Length { get { return Impl.Length; } set { Impl.Length = value; } }
+        public uint Length { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Length)); return Impl.Length; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Length = value)); return; } Impl.Length = value; } }
 
         /// <summary>
         /// The array is handed across as is, with no copy made here.
         /// </summary>
-        public byte[] Data { get { return Impl.Data; } set { Impl.Data = value; } }
+        public byte[] Data { get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Data)); return Impl.Data; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; } Impl.Data = value; } }
 
         private delegate IOResult LoadHandler( IILoad iload );			public IOResult Load( IILoad iload ) { return InvokeRequired ? (IOResult)Invoke( new LoadHandler( Load_ImplAppDataChunk ), iload ) : Load_ImplAppDataChunk( iload ); }
         private IOResult Load_ImplAppDataChunk( IILoad iload ) { return Impl.Load( iload != null ? (IILoad)( (IImplementable)iload ).Implementation : null ); }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public ISpecialFX Fx { get { var fx = ( __Sync != null && __Sync.InvokeRequired ) ? (ISpecialFX)__Sync.Invoke(new Func<ISpecialFX>(() => Impl.Fx), null) : Impl.Fx; return fx == null ? null : new RSpecialFX(fx, __Sync); } set { Impl.Fx = (ISpecialFX)( (RSpecialFX)value ).Implementation; } }
 
-        public IINode Node { get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { Impl.Node = (IINode)( (RINode)value ).Implementation; } }
+        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (IINode)( (RINode)value ).Implementation; } }
 
     }
 }

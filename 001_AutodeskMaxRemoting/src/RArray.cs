@@ -22,24 +22,24 @@ namespace Autodesk.Max.Remoting {
 		/// Unlike the methods below, Size, DataSize and Data touch Impl directly on the calling
 		/// thread without marshalling.
 		/// </summary>
-		public int Size { get {
+		public int Size { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Size));
 				return Impl.Size;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
 				Impl.Size = value;
 			}
 		}
-		public int DataSize { get {
+		public int DataSize { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DataSize));
 				return Impl.DataSize;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataSize = value)); return; }
 				Impl.DataSize = value;
 			}
 		}
-		public IValue Data { get {
+		public IValue Data { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Data));
 				var v_ = Impl.Data; return v_ == null ? null : new RValue(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
 				// The setter casts to RValue, so only RValue instances are accepted here.
 				Impl.Data = (IValue)((RValue)value).Implementation;
 			}

@@ -70,14 +70,14 @@ namespace Autodesk.Max.Remoting
             {
 
                 get
-                {
+                { if (InvokeRequired) return (Autodesk.Max.IIAutoBackup)Invoke(new System.Func<Autodesk.Max.IIAutoBackup>(() => this.MAutobackupInterface));
                     // Always wraps, even when the native value is null, so callers get a proxy
                     // around null instead of null.
                     var v_ = Impl.MAutobackupInterface; return v_ == null ? null : new Autodesk.Max.Remoting.RIAutoBackup(v_, __Sync);
                 }
             
                 set
-                {
+                { if (InvokeRequired) { Invoke(new System.Action(() => this.MAutobackupInterface = value)); return; }
                     // The value must be an RIAutoBackup. Any other implementation throws
                     // InvalidCastException, and null throws NullReferenceException.
                     Impl.MAutobackupInterface = (Autodesk.Max.IIAutoBackup)((Autodesk.Max.Remoting.RIAutoBackup)value).Implementation;

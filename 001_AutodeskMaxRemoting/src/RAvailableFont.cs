@@ -38,28 +38,28 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		public IBezFontInfo Info { get {
+		public IBezFontInfo Info { get { if (InvokeRequired) return (IBezFontInfo)Invoke(new System.Func<IBezFontInfo>(() => this.Info));
 				// A fresh RBezFontInfo wrapper is built on every read.
 				var v_ = Impl.Info; return v_ == null ? null : new RBezFontInfo(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				// Only RBezFontInfo instances can be assigned; any other IBezFontInfo makes the
 				// cast throw.
 				Impl.Info = (IBezFontInfo)((RBezFontInfo)value).Implementation;
 			}
 		}
-		public IDllData DllData { get {
+		public IDllData DllData { get { if (InvokeRequired) return (IDllData)Invoke(new System.Func<IDllData>(() => this.DllData));
 				var v_ = Impl.DllData; return v_ == null ? null : new RDllData(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DllData = value)); return; }
 				// The setter accepts only RDllData wrappers.
 				Impl.DllData = (IDllData)((RDllData)value).Implementation;
 			}
 		}
-		public IntPtr DllIndex { get {
+		public IntPtr DllIndex { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.DllIndex));
 				return Impl.DllIndex;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DllIndex = value)); return; }
 				Impl.DllIndex = value;
 			}
 		}

@@ -76,11 +76,11 @@ namespace Autodesk.Max.Remoting
         public bool Out
         { 
             get 
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Out));
                 bool ret = Impl.Out;
                 return ret;
             } 
-            set { Impl.Out = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; } Impl.Out = value; } 
         }
         #endregion
     }

@@ -51,50 +51,50 @@ namespace Autodesk.Max.Remoting
         public int Width
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width));
                 int ret = Impl.Width;
                 return ret;
             } 
             // Zero or negative widths are stored as given. This proxy does not validate them.
-            set { Impl.Width = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; } Impl.Width = value; } 
         }
         public int Height
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height));
                 int ret = Impl.Height;
                 return ret;
             } 
-            set { Impl.Height = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; } Impl.Height = value; } 
         }
         public float Aspect
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Aspect));
                 float ret = Impl.Aspect;
                 return ret;
             } 
             // The float is stored unchecked, so zero, NaN or infinity reach the record as they
             // are.
-            set { Impl.Aspect = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aspect = value)); return; } Impl.Aspect = value; } 
         }
         public float Gamma
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Gamma));
                 float ret = Impl.Gamma;
                 return ret;
             } 
-            set { Impl.Gamma = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gamma = value)); return; } Impl.Gamma = value; } 
         }
         public uint Flags
         { 
             get 
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 uint ret = Impl.Flags;
                 return ret;
             } 
-            set { Impl.Flags = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } 
         }
         #endregion
     }

@@ -55,29 +55,29 @@ namespace Autodesk.Max.Remoting
         public byte R
         { 
             get 
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.R));
                 byte ret = Impl.R;
                 return ret;
             } 
-            set { Impl.R = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; } 
         }
         public byte G
         { 
             get 
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.G));
                 byte ret = Impl.G;
                 return ret;
             } 
-            set { Impl.G = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; } 
         }
         public byte B
         { 
             get 
-            {
+            { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.B));
                 byte ret = Impl.B;
                 return ret;
             } 
-            set { Impl.B = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; } 
         }
         #endregion
     }

@@ -54,29 +54,29 @@ namespace Autodesk.Max.Remoting
         public ushort R
         { 
             get 
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.R));
                 ushort ret = Impl.R;
                 return ret;
             } 
-            set { Impl.R = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; } 
         }
         public ushort G
         { 
             get 
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.G));
                 ushort ret = Impl.G;
                 return ret;
             } 
-            set { Impl.G = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; } 
         }
         public ushort B
         { 
             get 
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.B));
                 ushort ret = Impl.B;
                 return ret;
             } 
-            set { Impl.B = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; } 
         }
         #endregion
     }

@@ -54,38 +54,38 @@ namespace Autodesk.Max.Remoting
         public float R
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.R));
                 float ret = Impl.R;
                 return ret;
             } 
-            set { Impl.R = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; } 
         }
         public float G
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.G));
                 float ret = Impl.G;
                 return ret;
             } 
-            set { Impl.G = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; } 
         }
         public float B
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.B));
                 float ret = Impl.B;
                 return ret;
             } 
-            set { Impl.B = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; } 
         }
         public float A
         { 
             get 
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.A));
                 float ret = Impl.A;
                 return ret;
             } 
-            set { Impl.A = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.A = value)); return; } Impl.A = value; } 
         }
         #endregion
     }

@@ -74,12 +74,12 @@ namespace Autodesk.Max.Remoting
             {
 
                 get
-                {
+                { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.R));
                     return Impl.R;
                 }
             
                 set
-                {
+                { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
                     Impl.R = value;
                 }
             
@@ -89,12 +89,12 @@ namespace Autodesk.Max.Remoting
             {
 
                 get
-                {
+                { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.G));
                     return Impl.G;
                 }
             
                 set
-                {
+                { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; }
                     Impl.G = value;
                 }
             
@@ -104,12 +104,12 @@ namespace Autodesk.Max.Remoting
             {
 
                 get
-                {
+                { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.B));
                     return Impl.B;
                 }
             
                 set
-                {
+                { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
                     Impl.B = value;
                 }
             

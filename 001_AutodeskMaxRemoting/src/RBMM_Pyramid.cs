@@ -32,18 +32,18 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
     public ushort Dmax {
-      get { return Impl.Dmax; }
-      set { Impl.Dmax = value; }
+      get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Dmax)); return Impl.Dmax; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dmax = value)); return; } Impl.Dmax = value; }
     }
     /// <summary>
     /// Only a getter is exposed, so the pointer can be read here but never replaced through this
     /// proxy.
     /// </summary>
     public IntPtr Map {
-      get { return Impl.Map; }
+      get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Map)); return Impl.Map; }
     }
     public IntPtr Alpha {
-      get { return Impl.Alpha; }
+      get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Alpha)); return Impl.Alpha; }
     }
   }
 }

@@ -29,11 +29,11 @@ namespace Autodesk.Max.Remoting
         public float Spinrate
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Spinrate));
                 return Impl.Spinrate;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinrate = value)); return; }
                 Impl.Spinrate = value;
             }
         }
@@ -53,11 +53,11 @@ namespace Autodesk.Max.Remoting
         public float Spinphase
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Spinphase));
                 return Impl.Spinphase;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinphase = value)); return; }
                 Impl.Spinphase = value;
             }
         }
@@ -68,22 +68,22 @@ namespace Autodesk.Max.Remoting
         public int Table
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Table));
                 return Impl.Table;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Table = value)); return; }
                 Impl.Table = value;
             }
         }
         public int Sub
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Sub));
                 return Impl.Sub;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Sub = value)); return; }
                 Impl.Sub = value;
             }
         }

@@ -38,12 +38,12 @@ namespace Autodesk.Max.Remoting {
 
 		public IClassDesc Dll
 		{
-			get {
+			get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Dll));
 				// Each read makes a new RClassDesc around the host descriptor. This holds even if
 				// the host value is null.
 				var v_ = Impl.Dll; return v_ == null ? null : new RClassDesc(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dll = value)); return; }
 				// Only an RClassDesc can be assigned. Any other IClassDesc, or null, throws.
 				Impl.Dll = (IClassDesc) ((RClassDesc) value).Implementation;
 			}

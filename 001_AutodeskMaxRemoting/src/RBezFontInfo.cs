@@ -39,61 +39,61 @@ namespace Autodesk.Max.Remoting {
 
 		public string Family
 		{
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Family));
 				return Impl.Family;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Family = value)); return; }
 				Impl.Family = value;
 			}
 		}
 
 		public string Name
 		{
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));
 				return Impl.Name;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
 				Impl.Name = value;
 			}
 		}
 
 		public string Style
 		{
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Style));
 				return Impl.Style;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Style = value)); return; }
 				Impl.Style = value;
 			}
 		}
 
 		public int Type
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
 				return Impl.Type;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}
 
 		public uint Flags
 		{
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}
 
 		public IBezFontMetrics Metrics
 		{
-			get {
+			get { if (InvokeRequired) return (IBezFontMetrics)Invoke(new System.Func<IBezFontMetrics>(() => this.Metrics));
 				// Each read wraps the host metrics in a new RBezFontMetrics.
 				var v_ = Impl.Metrics; return v_ == null ? null : new RBezFontMetrics(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Metrics = value)); return; }
 				// Only an RBezFontMetrics can be assigned. Its host object is what gets stored.
 				Impl.Metrics = (IBezFontMetrics) ((RBezFontMetrics) value).Implementation;
 			}

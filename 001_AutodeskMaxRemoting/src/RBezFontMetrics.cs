@@ -42,110 +42,110 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public int Height
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height));
 				return Impl.Height;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; }
 				Impl.Height = value;
 			}
 		}
 
 		public int Ascent
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Ascent));
 				return Impl.Ascent;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ascent = value)); return; }
 				Impl.Ascent = value;
 			}
 		}
 
 		public int Descent
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Descent));
 				return Impl.Descent;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Descent = value)); return; }
 				Impl.Descent = value;
 			}
 		}
 
 		public int InternalLeading
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.InternalLeading));
 				return Impl.InternalLeading;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalLeading = value)); return; }
 				Impl.InternalLeading = value;
 			}
 		}
 
 		public int ExternalLeading
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ExternalLeading));
 				return Impl.ExternalLeading;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ExternalLeading = value)); return; }
 				Impl.ExternalLeading = value;
 			}
 		}
 
 		public int AveCharWidth
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AveCharWidth));
 				return Impl.AveCharWidth;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AveCharWidth = value)); return; }
 				Impl.AveCharWidth = value;
 			}
 		}
 
 		public int MaxCharWidth
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MaxCharWidth));
 				return Impl.MaxCharWidth;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxCharWidth = value)); return; }
 				Impl.MaxCharWidth = value;
 			}
 		}
 
 		public int Weight
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Weight));
 				return Impl.Weight;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Weight = value)); return; }
 				Impl.Weight = value;
 			}
 		}
 
 		public int Overhang
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Overhang));
 				return Impl.Overhang;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Overhang = value)); return; }
 				Impl.Overhang = value;
 			}
 		}
 
 		public int DigitizedAspectX
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DigitizedAspectX));
 				return Impl.DigitizedAspectX;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DigitizedAspectX = value)); return; }
 				Impl.DigitizedAspectX = value;
 			}
 		}
 
 		public int DigitizedAspectY
 		{
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DigitizedAspectY));
 				return Impl.DigitizedAspectY;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DigitizedAspectY = value)); return; }
 				Impl.DigitizedAspectY = value;
 			}
 		}
@@ -155,50 +155,50 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public byte Italic
 		{
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Italic));
 				return Impl.Italic;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Italic = value)); return; }
 				Impl.Italic = value;
 			}
 		}
 
 		public byte Underlined
 		{
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Underlined));
 				return Impl.Underlined;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Underlined = value)); return; }
 				Impl.Underlined = value;
 			}
 		}
 
 		public byte StruckOut
 		{
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.StruckOut));
 				return Impl.StruckOut;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.StruckOut = value)); return; }
 				Impl.StruckOut = value;
 			}
 		}
 
 		public byte PitchAndFamily
 		{
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.PitchAndFamily));
 				return Impl.PitchAndFamily;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PitchAndFamily = value)); return; }
 				Impl.PitchAndFamily = value;
 			}
 		}
 
 		public byte CharSet
 		{
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.CharSet));
 				return Impl.CharSet;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CharSet = value)); return; }
 				Impl.CharSet = value;
 			}
 		}
@@ -208,40 +208,40 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public uint Flags
 		{
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}
 
 		public uint SizeEM
 		{
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SizeEM));
 				return Impl.SizeEM;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SizeEM = value)); return; }
 				Impl.SizeEM = value;
 			}
 		}
 
 		public uint CellHeight
 		{
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CellHeight));
 				return Impl.CellHeight;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CellHeight = value)); return; }
 				Impl.CellHeight = value;
 			}
 		}
 
 		public uint AvgWidth
 		{
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.AvgWidth));
 				return Impl.AvgWidth;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AvgWidth = value)); return; }
 				Impl.AvgWidth = value;
 			}
 		}

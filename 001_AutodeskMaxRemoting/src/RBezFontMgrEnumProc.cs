@@ -39,12 +39,12 @@ namespace Autodesk.Max.Remoting {
 
 		public IBezFontManager Mgr
 		{
-			get {
+			get { if (InvokeRequired) return (IBezFontManager)Invoke(new System.Func<IBezFontManager>(() => this.Mgr));
 				// Each read makes a new RBezFontManager. This holds even if the host manager is
 				// null.
 				var v_ = Impl.Mgr; return v_ == null ? null : new RBezFontManager(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
 				// Only an RBezFontManager can be assigned. Any other manager, or null, throws.
 				Impl.Mgr = (IBezFontManager) ((RBezFontManager) value).Implementation;
 			}

@@ -1050,12 +1050,12 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IPatchCapInfo PatchCap
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IPatchCapInfo)Invoke(new System.Func<IPatchCapInfo>(() => this.PatchCap));
 			// A new RPatchCapInfo is built on every read, even when the native value is null.
 			var v_ = Impl.PatchCap; return v_ == null ? null : new RPatchCapInfo(v_, base.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
 			// The value must be an RPatchCapInfo. Any other type throws InvalidCastException from
 			// the cast, and null throws NullReferenceException when Implementation is read.
 			Impl.PatchCap = (IPatchCapInfo)((RPatchCapInfo)value).Implementation;
@@ -1065,11 +1065,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public bool PatchCapCacheValid
 	{
 		get
-		{
+		{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.PatchCapCacheValid));
 			return Impl.PatchCapCacheValid;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCapCacheValid = value)); return; }
 			Impl.PatchCapCacheValid = value;
 		}
 	}
@@ -1077,13 +1077,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public ISpline3D Splines
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ISpline3D)Invoke(new System.Func<ISpline3D>(() => this.Splines));
 			// A new wrapper is built on each read, and it is not null-checked the way method
 			// results are.
 			var v_ = Impl.Splines; return v_ == null ? null : new RSpline3D(v_, base.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Splines = value)); return; }
 			// Only an RSpline3D is accepted. Any other ISpline3D fails the cast.
 			Impl.Splines = (ISpline3D)((RSpline3D)value).Implementation;
 		}
@@ -1096,11 +1096,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int SplineCount_
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SplineCount_));
 			return Impl.SplineCount_;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SplineCount_ = value)); return; }
 			Impl.SplineCount_ = value;
 		}
 	}
@@ -1108,11 +1108,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int Steps
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Steps));
 			return Impl.Steps;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Steps = value)); return; }
 			Impl.Steps = value;
 		}
 	}
@@ -1120,11 +1120,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public bool Optimize
 	{
 		get
-		{
+		{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Optimize));
 			return Impl.Optimize;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Optimize = value)); return; }
 			Impl.Optimize = value;
 		}
 	}
@@ -1132,11 +1132,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IShapeVSel VertSel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IShapeVSel)Invoke(new System.Func<IShapeVSel>(() => this.VertSel));
 			var v_ = Impl.VertSel; return v_ == null ? null : new RShapeVSel(v_, base.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
 			// The setter requires an RShapeVSel. A foreign IShapeVSel or null throws.
 			Impl.VertSel = (IShapeVSel)((RShapeVSel)value).Implementation;
 		}
@@ -1145,11 +1145,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IShapeSSel SegSel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IShapeSSel)Invoke(new System.Func<IShapeSSel>(() => this.SegSel));
 			var v_ = Impl.SegSel; return v_ == null ? null : new RShapeSSel(v_, base.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
 			// The setter requires an RShapeSSel. A foreign IShapeSSel or null throws.
 			Impl.SegSel = (IShapeSSel)((RShapeSSel)value).Implementation;
 		}
@@ -1158,11 +1158,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IShapePSel PolySel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IShapePSel)Invoke(new System.Func<IShapePSel>(() => this.PolySel));
 			var v_ = Impl.PolySel; return v_ == null ? null : new RShapePSel(v_, base.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
 			// The setter requires an RShapePSel. A foreign IShapePSel or null throws.
 			Impl.PolySel = (IShapePSel)((RShapePSel)value).Implementation;
 		}
@@ -1171,11 +1171,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int BezVecPoly
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BezVecPoly));
 			return Impl.BezVecPoly;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.BezVecPoly = value)); return; }
 			Impl.BezVecPoly = value;
 		}
 	}
@@ -1183,11 +1183,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int BezVecVert
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BezVecVert));
 			return Impl.BezVecVert;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.BezVecVert = value)); return; }
 			Impl.BezVecVert = value;
 		}
 	}
@@ -1195,11 +1195,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public uint SelLevel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SelLevel));
 			return Impl.SelLevel;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SelLevel = value)); return; }
 			Impl.SelLevel = value;
 		}
 	}
@@ -1207,11 +1207,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public uint DispFlags
 	{
 		get
-		{
+		{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags));
 			return Impl.DispFlags;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; }
 			Impl.DispFlags = value;
 		}
 	}
@@ -1223,11 +1223,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public nint MpVertexWeights
 	{
 		get
-		{
+		{ if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.MpVertexWeights));
 			return Impl.MpVertexWeights;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpVertexWeights = value)); return; }
 			Impl.MpVertexWeights = value;
 		}
 	}
@@ -1235,11 +1235,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int NumVertexWeights
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVertexWeights));
 			return Impl.NumVertexWeights;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumVertexWeights = value)); return; }
 			Impl.NumVertexWeights = value;
 		}
 	}
@@ -1250,11 +1250,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public nint MpVertexEdgeDists
 	{
 		get
-		{
+		{ if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.MpVertexEdgeDists));
 			return Impl.MpVertexEdgeDists;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpVertexEdgeDists = value)); return; }
 			Impl.MpVertexEdgeDists = value;
 		}
 	}
@@ -1265,11 +1265,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public nint MpVertexDists
 	{
 		get
-		{
+		{ if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.MpVertexDists));
 			return Impl.MpVertexDists;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpVertexDists = value)); return; }
 			Impl.MpVertexDists = value;
 		}
 	}
@@ -1277,11 +1277,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public float MFalloff
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFalloff));
 			return Impl.MFalloff;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MFalloff = value)); return; }
 			Impl.MFalloff = value;
 		}
 	}
@@ -1289,11 +1289,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public float MPinch
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MPinch));
 			return Impl.MPinch;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MPinch = value)); return; }
 			Impl.MPinch = value;
 		}
 	}
@@ -1301,11 +1301,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public float MBubble
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MBubble));
 			return Impl.MBubble;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBubble = value)); return; }
 			Impl.MBubble = value;
 		}
 	}
@@ -1313,11 +1313,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int MEdgeDist
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MEdgeDist));
 			return Impl.MEdgeDist;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MEdgeDist = value)); return; }
 			Impl.MEdgeDist = value;
 		}
 	}
@@ -1325,11 +1325,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int MUseEdgeDist
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MUseEdgeDist));
 			return Impl.MUseEdgeDist;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MUseEdgeDist = value)); return; }
 			Impl.MUseEdgeDist = value;
 		}
 	}
@@ -1337,11 +1337,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int MAffectBackface
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MAffectBackface));
 			return Impl.MAffectBackface;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MAffectBackface = value)); return; }
 			Impl.MAffectBackface = value;
 		}
 	}
@@ -1349,11 +1349,11 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public int MUseSoftSelections
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MUseSoftSelections));
 			return Impl.MUseSoftSelections;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MUseSoftSelections = value)); return; }
 			Impl.MUseSoftSelections = value;
 		}
 	}

@@ -15,20 +15,20 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public bool MUseAreaSelect
 		{
-			get {
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MUseAreaSelect));
 				return Impl.MUseAreaSelect;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MUseAreaSelect = value)); return; }
 				Impl.MUseAreaSelect = value;
 			}
 		}
 
 		public float MAreaSelect
 		{
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MAreaSelect));
 				return Impl.MAreaSelect;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MAreaSelect = value)); return; }
 				Impl.MAreaSelect = value;
 			}
 		}

@@ -56,10 +56,10 @@ return Implementation.Equals(((IImplementable)other).Implementation);
 }
 public bool Ready
 {
-get {
+get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Ready));
 return Impl.Ready;
 }
-set {
+set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ready = value)); return; }
 Impl.Ready = value;
 }
 }
@@ -68,10 +68,10 @@ Impl.Ready = value;
 /// </summary>
 public ITab<int> Kcount
 {
-get {
+get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Kcount));
 return new RTab<int>(Impl.Kcount, __Sync);
 }
-set {
+set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
 // Only an RTab<int> can be assigned. Any other ITab<int> throws InvalidCastException, and null
 // throws NullReferenceException.
 Impl.Kcount = (ITab<int>) ((RTab<int>) value).Implementation;
@@ -79,10 +79,10 @@ Impl.Kcount = (ITab<int>) ((RTab<int>) value).Implementation;
 }
 public IBitArray Closed
 {
-get {
+get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Closed));
 var v_ = Impl.Closed; return v_ == null ? null : new RBitArray(v_, __Sync);
 }
-set {
+set { if (InvokeRequired) { Invoke(new System.Action(() => this.Closed = value)); return; }
 // Only an RBitArray can be assigned. It is unwrapped to its host object before being stored.
 Impl.Closed = (IBitArray) ((RBitArray) value).Implementation;
 }

@@ -89,33 +89,33 @@ namespace Autodesk.Max.Remoting
 		public  int M
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.M));
 					return Impl.M;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; }
 					Impl.M = value;
 			}
 		}
 		public  int N
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.N));
 					return Impl.N;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; }
 					Impl.N = value;
 			}
 		}
 		public  IntPtr Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Val));
 					return Impl.Val;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 					Impl.Val = value;
 			}
 		}

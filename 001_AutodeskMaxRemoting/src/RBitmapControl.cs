@@ -21,22 +21,22 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IValue FileName
         {
-            get { var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync); }
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FileName)); var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync); }
             // The setter unwraps the value, so it must be an RValue; a null or any other IValue
             // implementation fails the cast.
-            set { Impl.FileName = (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; } Impl.FileName = (IValue)((RValue)value).Implementation; }
         }
 
         public IValue MaxBitmap
         {
-            get { var v_ = Impl.MaxBitmap; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { Impl.MaxBitmap = (IValue)((RValue)value).Implementation; }
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.MaxBitmap)); var v_ = Impl.MaxBitmap; return v_ == null ? null : new RValue(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxBitmap = value)); return; } Impl.MaxBitmap = (IValue)((RValue)value).Implementation; }
         }
 
         public IValue IconName
         {
-            get { var v_ = Impl.IconName; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { Impl.IconName = (IValue)((RValue)value).Implementation; }
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.IconName)); var v_ = Impl.IconName; return v_ == null ? null : new RValue(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconName = value)); return; } Impl.IconName = (IValue)((RValue)value).Implementation; }
         }
 
         /// <summary>
@@ -44,26 +44,26 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Bitmap Bitmap
         {
-            get { return Impl.Bitmap; }
-            set { Impl.Bitmap = value; }
+            get { if (InvokeRequired) return (Bitmap)Invoke(new System.Func<Bitmap>(() => this.Bitmap)); return Impl.Bitmap; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bitmap = value)); return; } Impl.Bitmap = value; }
         }
 
         public bool ApplyUIScaling
         {
-            get { return Impl.ApplyUIScaling; }
-            set { Impl.ApplyUIScaling = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ApplyUIScaling)); return Impl.ApplyUIScaling; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyUIScaling = value)); return; } Impl.ApplyUIScaling = value; }
         }
 
         public int ImageWidth
         {
-            get { return Impl.ImageWidth; }
-            set { Impl.ImageWidth = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageWidth)); return Impl.ImageWidth; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImageWidth = value)); return; } Impl.ImageWidth = value; }
         }
 
         public int ImageHeight
         {
-            get { return Impl.ImageHeight; }
-            set { Impl.ImageHeight = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageHeight)); return Impl.ImageHeight; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImageHeight = value)); return; } Impl.ImageHeight = value; }
         }
     }
 }

@@ -54,14 +54,14 @@ namespace Autodesk.Max.Remoting
         public IPoint2 Min 
         {
               get
-              {
+              { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Min));
                     // Every read builds a new RPoint2 around the current Min. Changing that
                     // wrapper changes the box's point only if the native property returns a
                     // reference rather than a copy.
                     var v_ = Impl.Min; return v_ == null ? null : new RPoint2(v_, __Sync);
               }
               set
-              {
+              { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                     // The value must be an RPoint2. Any other IPoint2, or null, throws on the
                     // cast.
                     Impl.Min = (IPoint2)((RPoint2)value).Implementation;
@@ -71,11 +71,11 @@ namespace Autodesk.Max.Remoting
         public IPoint2 Max 
         {
               get
-              {
+              { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Max));
                     var v_ = Impl.Max; return v_ == null ? null : new RPoint2(v_, __Sync);
               }
               set
-              {
+              { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
                     Impl.Max = (IPoint2)((RPoint2)value).Implementation;
               }
         }

@@ -58,11 +58,11 @@ namespace Autodesk.Max.Remoting {
         public IPoint3 Pmax 
         {
               get
-              {
+              { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pmax));
                     var v_ = Impl.Pmax; return v_ == null ? null : new RPoint3(v_, __Sync);
               }
               set
-              {
+              { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
                     Impl.Pmax = (IPoint3)((RPoint3)value).Implementation;
               }
         }

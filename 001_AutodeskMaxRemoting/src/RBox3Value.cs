@@ -27,13 +27,13 @@ namespace Autodesk.Max.Remoting
 		public IBox3 B
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.B));
 				// The getter returns a fresh wrapper on every read, so two reads are distinct
 				// wrapper objects around the same box.
 				var v_ = Impl.B; return v_ == null ? null : new RBox3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
 				Impl.B = (IBox3)((RBox3)(object)value).Implementation;
 			}
 		}

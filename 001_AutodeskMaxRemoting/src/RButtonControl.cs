@@ -27,11 +27,11 @@ namespace Autodesk.Max.Remoting
 		public IntPtr Images
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Images));
 				return Impl.Images;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Images = value)); return; }
 				Impl.Images = value;
 			}
 		}
@@ -39,11 +39,11 @@ namespace Autodesk.Max.Remoting
 		public int ImageWidth
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageWidth));
 				return Impl.ImageWidth;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ImageWidth = value)); return; }
 				Impl.ImageWidth = value;
 			}
 		}
@@ -51,11 +51,11 @@ namespace Autodesk.Max.Remoting
 		public int ImageHeight
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageHeight));
 				return Impl.ImageHeight;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ImageHeight = value)); return; }
 				Impl.ImageHeight = value;
 			}
 		}
@@ -63,11 +63,11 @@ namespace Autodesk.Max.Remoting
 		public int IOutEn
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IOutEn));
 				return Impl.IOutEn;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IOutEn = value)); return; }
 				Impl.IOutEn = value;
 			}
 		}
@@ -75,11 +75,11 @@ namespace Autodesk.Max.Remoting
 		public int IInEn
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IInEn));
 				return Impl.IInEn;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IInEn = value)); return; }
 				Impl.IInEn = value;
 			}
 		}
@@ -87,11 +87,11 @@ namespace Autodesk.Max.Remoting
 		public int IOutDis
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IOutDis));
 				return Impl.IOutDis;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IOutDis = value)); return; }
 				Impl.IOutDis = value;
 			}
 		}
@@ -99,11 +99,11 @@ namespace Autodesk.Max.Remoting
 		public int IInDis
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IInDis));
 				return Impl.IInDis;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IInDis = value)); return; }
 				Impl.IInDis = value;
 			}
 		}
@@ -111,11 +111,11 @@ namespace Autodesk.Max.Remoting
 		public string MToolTip
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MToolTip));
 				return Impl.MToolTip;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MToolTip = value)); return; }
 				Impl.MToolTip = value;
 			}
 		}
@@ -123,11 +123,11 @@ namespace Autodesk.Max.Remoting
 		public int Colortheme
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Colortheme));
 				return Impl.Colortheme;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Colortheme = value)); return; }
 				Impl.Colortheme = value;
 			}
 		}
@@ -135,11 +135,11 @@ namespace Autodesk.Max.Remoting
 		public string ImagesFilename
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ImagesFilename));
 				return Impl.ImagesFilename;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ImagesFilename = value)); return; }
 				Impl.ImagesFilename = value;
 			}
 		}
@@ -147,11 +147,11 @@ namespace Autodesk.Max.Remoting
 		public string IconName
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconName));
 				return Impl.IconName;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IconName = value)); return; }
 				Impl.IconName = value;
 			}
 		}

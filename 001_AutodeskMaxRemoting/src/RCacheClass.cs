@@ -65,12 +65,12 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Vel
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel));
 				// Each read returns a new RPoint3 wrapper.
 				var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
 				// Only RPoint3 values are accepted. Other IPoint3 implementations fail the cast.
 				Impl.Vel = (IPoint3)((RPoint3)(object)value).Implementation;
 			}
@@ -79,11 +79,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Pos
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos));
 				var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
 				Impl.Pos = (IPoint3)((RPoint3)(object)value).Implementation;
 			}
 		}

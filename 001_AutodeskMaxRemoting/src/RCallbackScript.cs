@@ -65,11 +65,11 @@ namespace Autodesk.Max.Remoting
 		public string Script
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Script));
 				return Impl.Script;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Script = value)); return; }
 				Impl.Script = value;
 			}
 		}
@@ -77,12 +77,12 @@ namespace Autodesk.Max.Remoting
 		public IValue Code
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Code));
 				// A new wrapper is made on each read, even when the wrapped value is null.
 				var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
 				// The setter accepts only an RValue; any other IValue fails the cast.
 				Impl.Code = (IValue)((RValue)(object)value).Implementation;
 			}
@@ -91,11 +91,11 @@ namespace Autodesk.Max.Remoting
 		public IValue Id
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Id));
 				var v_ = Impl.Id; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
 				Impl.Id = (IValue)((RValue)(object)value).Implementation;
 			}
 		}
@@ -103,11 +103,11 @@ namespace Autodesk.Max.Remoting
 		public short Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags));
 				return Impl.Flags;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}

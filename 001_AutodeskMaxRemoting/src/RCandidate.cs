@@ -76,13 +76,13 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IPoint3 Pt
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Pt));
 				// Each read makes a new RPoint3 wrapper, so reference comparison between two reads
 				// fails; use Equals.
 				var v_ = (Autodesk.Max.IPoint3)this.Impl.Pt; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pt = value)); return; }
 				// Only an RPoint3 is accepted; any other IPoint3, or null, makes the cast or the
 				// member access throw.
 				this.Impl.Pt = ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
@@ -92,11 +92,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Type
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Type));
 				return this.Impl.Type;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				this.Impl.Type = value;
 			}
 		}
@@ -104,11 +104,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Count
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Count));
 				return this.Impl.Count;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
 				this.Impl.Count = value;
 			}
 		}
@@ -116,11 +116,11 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IPoint3 Meshverts
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Meshverts));
 				var v_ = (Autodesk.Max.IPoint3)this.Impl.Meshverts; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Meshverts = value)); return; }
 				this.Impl.Meshverts = ((Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)(object)value).Implementation);
 			}
 		}

@@ -73,11 +73,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Va
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Va));
 				return this.Impl.Va;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Va = value)); return; }
 				this.Impl.Va = value;
 			}
 		}
@@ -85,11 +85,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Vb
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Vb));
 				return this.Impl.Vb;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vb = value)); return; }
 				this.Impl.Vb = value;
 			}
 		}
@@ -97,11 +97,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Vc
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Vc));
 				return this.Impl.Vc;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vc = value)); return; }
 				this.Impl.Vc = value;
 			}
 		}
@@ -109,11 +109,11 @@ namespace Autodesk.Max.Remoting
 		public System.UInt32 Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Flags));
 				return this.Impl.Flags;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				this.Impl.Flags = value;
 			}
 		}

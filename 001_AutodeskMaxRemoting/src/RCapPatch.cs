@@ -70,11 +70,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Type
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Type));
 				return this.Impl.Type;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				this.Impl.Type = value;
 			}
 		}
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		public System.Int32[] Verts
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.Verts));
 				// Returns the array the native object hands back as it stands; the wrapper makes
 				// no copy of its own.
 				return this.Impl.Verts;
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 		public System.Int32[] Vecs
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.Vecs));
 				return this.Impl.Vecs;
 			}
 		}
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		public System.Int32[] Interior
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.Interior));
 				return this.Impl.Interior;
 			}
 		}

@@ -69,11 +69,11 @@ namespace Autodesk.Max.Remoting
 		public System.Int32 Vert
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Vert));
 				return this.Impl.Vert;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vert = value)); return; }
 				this.Impl.Vert = value;
 			}
 		}
@@ -81,11 +81,11 @@ namespace Autodesk.Max.Remoting
 		public System.UInt32 Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Flags));
 				return this.Impl.Flags;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				this.Impl.Flags = value;
 			}
 		}
@@ -93,11 +93,11 @@ namespace Autodesk.Max.Remoting
 		public System.Single Ang
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Ang));
 				return this.Impl.Ang;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ang = value)); return; }
 				this.Impl.Ang = value;
 			}
 		}
@@ -105,13 +105,13 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ICapVert Prev
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Prev));
 				// An empty native link is returned as null; otherwise a wrapper is built.
 				Autodesk.Max.ICapVert prev = this.Impl.Prev;
 				return prev == null ? null : new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)prev, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
 				// The setter needs an RCapVert; null or another ICapVert implementation throws, so
 				// a link cannot be cleared through this wrapper.
 				this.Impl.Prev = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
@@ -121,12 +121,12 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ICapVert Next
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Next));
 				Autodesk.Max.ICapVert next = this.Impl.Next;
 				return next == null ? null : new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)next, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 				this.Impl.Next = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}
@@ -134,11 +134,11 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ICapVert Smaller
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Smaller));
 				var v_ = (Autodesk.Max.ICapVert)this.Impl.Smaller; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Smaller = value)); return; }
 				this.Impl.Smaller = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}
@@ -146,11 +146,11 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ICapVert Bigger
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Bigger));
 				var v_ = (Autodesk.Max.ICapVert)this.Impl.Bigger; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Bigger = value)); return; }
 				this.Impl.Bigger = ((Autodesk.Max.ICapVert)((Autodesk.Max.Remoting.RCapVert)(object)value).Implementation);
 			}
 		}

@@ -70,12 +70,12 @@ namespace Autodesk.Max.Remoting
 		public IValue Fn 
 		{ 
 			get 
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn));
 				var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; }
 				Impl.Fn = (IValue)((RValue)value).Implementation;
 			}
 		}	
@@ -83,12 +83,12 @@ namespace Autodesk.Max.Remoting
 		public IValue Attribute 
 		{ 
 			get 
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Attribute));
 				var v_ = Impl.Attribute; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Attribute = value)); return; }
 				Impl.Attribute = (IValue)((RValue)value).Implementation;
 			}
 		}	
@@ -96,12 +96,12 @@ namespace Autodesk.Max.Remoting
 		public IValue Id 
 		{ 
 			get 
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Id));
 				var v_ = Impl.Id; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
 				Impl.Id = (IValue)((RValue)value).Implementation;
 			}
 		}	
@@ -109,19 +109,19 @@ namespace Autodesk.Max.Remoting
 		public IValue HandleAt 
 		{ 
 			get 
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.HandleAt));
 				var v_ = Impl.HandleAt; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HandleAt = value)); return; }
 				Impl.HandleAt = (IValue)((RValue)value).Implementation;
 			}
 		}	
 	
-		public short ParameterCount { get { return Impl.ParameterCount; } set { Impl.ParameterCount = value; } } 
+		public short ParameterCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.ParameterCount)); return Impl.ParameterCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParameterCount = value)); return; } Impl.ParameterCount = value; } } 
 		
-		public short Flags { get { return Impl.Flags; } set { Impl.Flags = value; } } 
+		public short Flags { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } } 
 		
 		/// <summary>
 		/// Setting requires an RTab&lt;IReferenceTarget&gt;, and any other ITab implementation
@@ -130,12 +130,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IReferenceTarget> Targets 
 		{ 
 			get 
-			{
+			{ if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.Targets));
 				return new RTab<IReferenceTarget>(Impl.Targets, __Sync);
 			}
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Targets = value)); return; }
 				Impl.Targets = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation;
 			}
 		}	

@@ -26,8 +26,8 @@ namespace Autodesk.Max.Remoting
         {
             // Reads and writes here are not marshalled, so they run on whatever thread the caller
             // is on.
-            get { return Impl.Checked; }
-            set { Impl.Checked = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Checked)); return Impl.Checked; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Checked = value)); return; } Impl.Checked = value; }
         }
 
         #endregion

@@ -25,69 +25,69 @@ namespace Autodesk.Max.Remoting
 
         public int Checked
         {
-            get { return Impl.Checked; }
-            set { Impl.Checked = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Checked)); return Impl.Checked; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Checked = value)); return; } Impl.Checked = value; }
         }
         /// <summary>
         /// The handle is passed through untouched; this wrapper neither owns it nor frees it.
         /// </summary>
         public IntPtr Images
         {
-            get { return Impl.Images; }
-            set { Impl.Images = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Images)); return Impl.Images; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Images = value)); return; } Impl.Images = value; }
         }
         public int ImageWidth
         {
-            get { return Impl.ImageWidth; }
-            set { Impl.ImageWidth = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageWidth)); return Impl.ImageWidth; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImageWidth = value)); return; } Impl.ImageWidth = value; }
         }
         public int ImageHeight
         {
-            get { return Impl.ImageHeight; }
-            set { Impl.ImageHeight = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageHeight)); return Impl.ImageHeight; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImageHeight = value)); return; } Impl.ImageHeight = value; }
         }
         public int IOutEn
         {
-            get { return Impl.IOutEn; }
-            set { Impl.IOutEn = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IOutEn)); return Impl.IOutEn; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IOutEn = value)); return; } Impl.IOutEn = value; }
         }
         public int IInEn
         {
-            get { return Impl.IInEn; }
-            set { Impl.IInEn = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IInEn)); return Impl.IInEn; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IInEn = value)); return; } Impl.IInEn = value; }
         }
         public int IOutDis
         {
-            get { return Impl.IOutDis; }
-            set { Impl.IOutDis = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IOutDis)); return Impl.IOutDis; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IOutDis = value)); return; } Impl.IOutDis = value; }
         }
         public int IInDis
         {
-            get { return Impl.IInDis; }
-            set { Impl.IInDis = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IInDis)); return Impl.IInDis; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IInDis = value)); return; } Impl.IInDis = value; }
         }
         /// <summary>
         /// The text goes straight to the implementation without being marshalled or checked.
         /// </summary>
         public string MToolTip
         {
-            get { return Impl.MToolTip; }
-            set { Impl.MToolTip = value; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MToolTip)); return Impl.MToolTip; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MToolTip = value)); return; } Impl.MToolTip = value; }
         }
         public int Colortheme
         {
-            get { return Impl.Colortheme; }
-            set { Impl.Colortheme = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Colortheme)); return Impl.Colortheme; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Colortheme = value)); return; } Impl.Colortheme = value; }
         }
         public string ImagesFilename
         {
-            get { return Impl.ImagesFilename; }
-            set { Impl.ImagesFilename = value; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ImagesFilename)); return Impl.ImagesFilename; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImagesFilename = value)); return; } Impl.ImagesFilename = value; }
         }
         public string IconName
         {
-            get { return Impl.IconName; }
-            set { Impl.IconName = value; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconName)); return Impl.IconName; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconName = value)); return; } Impl.IconName = value; }
         }
 
         #endregion

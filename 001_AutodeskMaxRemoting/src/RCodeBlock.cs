@@ -20,47 +20,47 @@ namespace Autodesk.Max.Remoting
         {
             // Every read builds a new RValue, so reference equality between two reads does not
             // hold.
-            get { var v_ = (IValue)Impl.Code; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = (IValue)Impl.Code; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
             // The setter only accepts an RValue. Any other IValue, including null, throws on the
             // cast or dereference.
-            set { Impl.Code = (IValue)((RValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = (IValue)((RValue)value).Implementation; }
         }
 
         public Autodesk.Max.IValue Locals
         {
-            get { var v_ = (IValue)Impl.Locals; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
-            set { Impl.Locals = (IValue)((RValue)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = (IValue)Impl.Locals; return v_ == null ? null : (Autodesk.Max.IValue)new RValue(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = (IValue)((RValue)value).Implementation; }
         }
 
         public int LocalCount
         {
-            get { return (Int32)Impl.LocalCount; }
-            set { Impl.LocalCount = (Int32)value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LocalCount)); return (Int32)Impl.LocalCount; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = (Int32)value; }
         }
 
         public Autodesk.Max.IHashTable LocalScope
         {
-            get { var v_ = (IHashTable)Impl.LocalScope; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = (IHashTable)Impl.LocalScope; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
             // The value must be an RHashTable, which is unwrapped to its native table.
-            set { Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; }
         }
 
         public Autodesk.Max.IHashTable Handlers
         {
-            get { var v_ = (IHashTable)Impl.Handlers; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
-            set { Impl.Handlers = (IHashTable)((RHashTable)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = (IHashTable)Impl.Handlers; return v_ == null ? null : (Autodesk.Max.IHashTable)new RHashTable(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = (IHashTable)((RHashTable)value).Implementation; }
         }
 
         public bool Initialized
         {
-            get { return (Boolean)Impl.Initialized; }
-            set { Impl.Initialized = (Boolean)value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Initialized)); return (Boolean)Impl.Initialized; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Initialized = value)); return; } Impl.Initialized = (Boolean)value; }
         }
 
         public Autodesk.Max.IName Name
         {
-            get { var v_ = (IName)Impl.Name; return v_ == null ? null : (Autodesk.Max.IName)new RName(v_, __Sync); }
-            set { Impl.Name = (IName)((RName)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IName)Invoke(new System.Func<Autodesk.Max.IName>(() => this.Name)); var v_ = (IName)Impl.Name; return v_ == null ? null : (Autodesk.Max.IName)new RName(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = (IName)((RName)value).Implementation; }
         }
     }
 }

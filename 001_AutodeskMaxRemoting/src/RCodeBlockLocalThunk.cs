@@ -16,16 +16,16 @@ namespace Autodesk.Max.Remoting
 
         public int Index
         {
-            get { return (Int32)Impl.Index; }
-            set { Impl.Index = (Int32)value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return (Int32)Impl.Index; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = (Int32)value; }
         }
 
         public Autodesk.Max.ICodeBlock Block
         {
-            get { var v_ = (ICodeBlock)Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ICodeBlock)Invoke(new System.Func<Autodesk.Max.ICodeBlock>(() => this.Block)); var v_ = (ICodeBlock)Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
             // The value must be an RCodeBlock. Other ICodeBlock implementations throw
             // InvalidCastException.
-            set { Impl.Block = (ICodeBlock)((RCodeBlock)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Block = value)); return; } Impl.Block = (ICodeBlock)((RCodeBlock)value).Implementation; }
         }
     }
 }

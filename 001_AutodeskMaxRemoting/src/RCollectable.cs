@@ -31,34 +31,34 @@ namespace Autodesk.Max.Remoting
         {
             // Wraps without a null check, so at the end of the list this returns a proxy around
             // null, not null.
-            get { var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
             // The value must be an RCollectable. Null throws NullReferenceException.
-            set { Impl.Next = (ICollectable)((RCollectable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = (ICollectable)((RCollectable)value).Implementation; }
         }
 
         public Autodesk.Max.ICollectable Prev
         {
-            get { var v_ = (ICollectable)Impl.Prev; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
-            set { Impl.Prev = (ICollectable)((RCollectable)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Prev)); var v_ = (ICollectable)Impl.Prev; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = (ICollectable)((RCollectable)value).Implementation; }
         }
 
         public byte Flags
         {
             // Direct read with no thread marshalling, unlike the methods below.
-            get { return (Byte)Impl.Flags; }
-            set { Impl.Flags = (Byte)value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags)); return (Byte)Impl.Flags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = (Byte)value; }
         }
 
         public byte Flags2
         {
-            get { return (Byte)Impl.Flags2; }
-            set { Impl.Flags2 = (Byte)value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags2)); return (Byte)Impl.Flags2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags2 = value)); return; } Impl.Flags2 = (Byte)value; }
         }
 
         public short Flags3
         {
-            get { return (Int16)Impl.Flags3; }
-            set { Impl.Flags3 = (Int16)value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags3)); return (Int16)Impl.Flags3; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags3 = value)); return; } Impl.Flags3 = (Int16)value; }
         }
 
         public void Collect()

@@ -110,8 +110,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public float R
     {
-      get { return Impl.R; }
-      set { Impl.R = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.R)); return Impl.R; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; }
     }
 
     #endregion // IColor R
@@ -120,8 +120,8 @@ namespace Autodesk.Max.Remoting
 
     public float G
     {
-      get { return Impl.G; }
-      set { Impl.G = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.G)); return Impl.G; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; }
     }
 
     #endregion // IColor G
@@ -130,8 +130,8 @@ namespace Autodesk.Max.Remoting
 
     public float B
     {
-      get { return Impl.B; }
-      set { Impl.B = value; }
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.B)); return Impl.B; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
     }
 
     #endregion // IColor B

@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting
     public IValue Color
     {
       // Always wraps the result, even when Impl.Color is null, so callers never get null back.
-      get { var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
+      get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
       // The setter accepts only an RValue; any other IValue throws InvalidCastException, and null
       // throws NullReferenceException.
-      set { Impl.Color = (Autodesk.Max.IValue)((RValue)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = (Autodesk.Max.IValue)((RValue)value).Implementation; }
     }
 
     #endregion // IColorPickerControl Color
@@ -34,9 +34,9 @@ namespace Autodesk.Max.Remoting
 
     public IIColorSwatch Csw
     {
-      get { var v_ = Impl.Csw; return v_ == null ? null : new RIColorSwatch(v_, __Sync); }
+      get { if (InvokeRequired) return (IIColorSwatch)Invoke(new System.Func<IIColorSwatch>(() => this.Csw)); var v_ = Impl.Csw; return v_ == null ? null : new RIColorSwatch(v_, __Sync); }
       // The setter accepts only an RIColorSwatch; other implementations fail the cast.
-      set { Impl.Csw = (Autodesk.Max.IIColorSwatch)((RIColorSwatch)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Csw = value)); return; } Impl.Csw = (Autodesk.Max.IIColorSwatch)((RIColorSwatch)value).Implementation; }
     }
 
     #endregion // IColorPickerControl Csw
@@ -45,8 +45,8 @@ namespace Autodesk.Max.Remoting
 
     public IValue Title
     {
-      get { var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { Impl.Title = (Autodesk.Max.IValue)((RValue)value).Implementation; }
+      get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Title)); var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = (Autodesk.Max.IValue)((RValue)value).Implementation; }
     }
 
     #endregion // IColorPickerControl Title
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
 
     public bool NotifyAfterAccept
     {
-      get { return Impl.NotifyAfterAccept; }
-      set { Impl.NotifyAfterAccept = value; }
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NotifyAfterAccept)); return Impl.NotifyAfterAccept; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyAfterAccept = value)); return; } Impl.NotifyAfterAccept = value; }
     }
 
     #endregion // IColorPickerControl NotifyAfterAccept

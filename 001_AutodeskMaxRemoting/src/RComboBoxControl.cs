@@ -23,38 +23,38 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 //-- public interface
 
 	public IArray ItemArray {
-	  get {
+	  get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.ItemArray));
 	    // Each read builds a new RArray around the current array, so two reads give different
 	    // proxy objects for the same underlying array.
 	    var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
 	    // Only an RArray is accepted; any other IArray fails the cast, and a null value throws
 	    // before anything is assigned.
 	    Impl.ItemArray = (IArray)((RArray)value).Implementation;
 	  }
 	}
 	public int Selection {
-	  get {
+	  get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Selection));
 	    return Impl.Selection;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Selection = value)); return; }
 	    Impl.Selection = value;
 	  }
 	}
 	public short Type {
-	  get {
+	  get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Type));
 	    return Impl.Type;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 	    Impl.Type = value;
 	  }
 	}
 	public short Flags__ {
-	  get {
+	  get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags__));
 	    return Impl.Flags__;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags__ = value)); return; }
 	    Impl.Flags__ = value;
 	  }
 	}

@@ -22,36 +22,36 @@ public class RCompileError : RMAXScriptException, ICompileError {
 //-- protected override
 
 	public string Description {
-	  get {
+	  get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Description));
 	    // The string properties call the wrapped object directly on the caller's thread; only
 	    // SetFile is marshalled.
 	    return Impl.Description;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; }
 	    Impl.Description = value;
 	  }
 	}
 	public string Info {
-	  get {
+	  get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Info));
 	    return Impl.Info;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 	    Impl.Info = value;
 	  }
 	}
 	public string Line {
-	  get {
+	  get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Line));
 	    return Impl.Line;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Line = value)); return; }
 	    Impl.Line = value;
 	  }
 	}
 	public string File {
-	  get {
+	  get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.File));
 	    return Impl.File;
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
 	    Impl.File = value;
 	  }
 	}

@@ -19,22 +19,22 @@ public class RContextThunk : RThunk, IContextThunk {
 //-- public interface
 
 	public IThunk Thunk {
-	  get {
+	  get { if (InvokeRequired) return (IThunk)Invoke(new System.Func<IThunk>(() => this.Thunk));
 	    // Every read wraps the thunk in a new RThunk, even if it is null; nothing is marshalled
 	    // here.
 	    var v_ = Impl.Thunk; return v_ == null ? null : new RThunk(v_, __Sync);
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }
 	    // The setter accepts only an RThunk; any other IThunk, or null, throws before the
 	    // assignment.
 	    Impl.Thunk = (IThunk)((RThunk)value).Implementation;
 	  }
 	}
 	public IValue Frame {
-	  get {
+	  get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Frame));
 	    var v_ = Impl.Frame; return v_ == null ? null : new RValue(v_, __Sync);
 	  }
-	  set {
+	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
 	    // Only an RValue is accepted; any other IValue, or null, throws.
 	    Impl.Frame = (IValue)((RValue)value).Implementation;
 	  }

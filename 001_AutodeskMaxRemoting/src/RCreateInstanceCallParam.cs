@@ -40,14 +40,14 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
      return Implementation.Equals(((IImplementable)other).Implementation);
    }
    public IntPtr Instance {
-      get { return Impl.Instance; }
-      set { Impl.Instance = value; }
+      get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Instance)); return Impl.Instance; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Instance = value)); return; } Impl.Instance = value; }
    }
    public IClassDesc Cd {
-      get { var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
+      get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
       // The setter requires an RClassDesc; any other IClassDesc makes the cast throw
       // InvalidCastException, and a null value throws NullReferenceException.
-      set { Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
    }
 }
 } /* namespace Autodesk.Max.Remoting */

@@ -77,15 +77,15 @@ using Object = System.Object;
 		{
 			// These accessors run on the calling thread without marshalling, unlike the other
 			// members. A new wrapper is built on every get.
-			get { return new RDPoint2(impl.Pmin, __Sync); }
+			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmin)); return new RDPoint2(impl.Pmin, __Sync); }
 			// The setter only accepts an RDPoint2; any other IDPoint2 throws an
 			// InvalidCastException, and null throws a NullReferenceException.
-			set { impl.Pmin = (IDPoint2)((RDPoint2)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; } impl.Pmin = (IDPoint2)((RDPoint2)value).Implementation; }
 		}
 		public IDPoint2 Pmax
 		{
-			get { return new RDPoint2(impl.Pmax, __Sync); }
-			set { impl.Pmax = (IDPoint2)((RDPoint2)value).Implementation; }
+			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmax)); return new RDPoint2(impl.Pmax, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; } impl.Pmax = (IDPoint2)((RDPoint2)value).Implementation; }
 		}
 
 		private delegate void InitHandler();

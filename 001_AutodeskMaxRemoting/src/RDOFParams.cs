@@ -76,51 +76,51 @@ namespace Autodesk.Max.Remoting
 		/// The array getters read straight from the wrapped object without switching threads.
 		/// </summary>
 		public bool[] Display {
-			get {
+			get { if (InvokeRequired) return (bool[])Invoke(new System.Func<bool[]>(() => this.Display));
 				return Impl.Display;
 			}
 		}
 	
 	
 		public bool[] Limit {
-			get {
+			get { if (InvokeRequired) return (bool[])Invoke(new System.Func<bool[]>(() => this.Limit));
 				return Impl.Limit;
 			}
 		}
 	
 	
 		public float[] Min {
-			get {
+			get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Min));
 				return Impl.Min;
 			}
 		}
 	
 	
 		public float[] Max {
-			get {
+			get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Max));
 				return Impl.Max;
 			}
 		}
 	
 	
 		public float[] Curval {
-			get {
+			get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Curval));
 				return Impl.Curval;
 			}
 		}
 	
 	
 		public bool[] Sel {
-			get {
+			get { if (InvokeRequired) return (bool[])Invoke(new System.Func<bool[]>(() => this.Sel));
 				return Impl.Sel;
 			}
 		}
 		
 		public bool EndEffector {
-			get {
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EndEffector));
 				return Impl.EndEffector;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EndEffector = value)); return; }
 				Impl.EndEffector = value;
 			}
 		}
@@ -128,10 +128,10 @@ namespace Autodesk.Max.Remoting
 
 
 		public IMatrix3 EeTM {
-			get {
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.EeTM));
 				var v_ = Impl.EeTM; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EeTM = value)); return; }
 				// Throws InvalidCastException unless value is an RMatrix3 proxy. A null value
 				// throws NullReferenceException.
 				Impl.EeTM = (IMatrix3)((RMatrix3)value).Implementation;

@@ -77,20 +77,20 @@ namespace Autodesk.Max.Remoting
 		/// X and Y are read and written on the calling thread, with no Invoke.
 		/// </summary>
 		public double X {
-			get {
+			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.X));
 				return Impl.X;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; }
 				Impl.X = value;
 			}
 		}
 	
 	
 		public double Y {
-			get {
+			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Y));
 				return Impl.Y;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; }
 				Impl.Y = value;
 			}
 		}

@@ -76,30 +76,30 @@ namespace Autodesk.Max.Remoting
 		/// X, Y and Z are read and written on the calling thread without Invoke.
 		/// </summary>
 		public double X {
-			get {
+			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.X));
 				return Impl.X;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; }
 				Impl.X = value;
 			}
 		}
 	
 	
 		public double Y {
-			get {
+			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Y));
 				return Impl.Y;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; }
 				Impl.Y = value;
 			}
 		}
 	
 	
 		public double Z {
-			get {
+			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Z));
 				return Impl.Z;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; }
 				Impl.Z = value;
 			}
 		}

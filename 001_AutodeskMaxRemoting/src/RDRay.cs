@@ -84,10 +84,10 @@ namespace Autodesk.Max.Remoting
 
 
 		public IDPoint3 Dir {
-			get {
+			get { if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.Dir));
 				var v_ = Impl.Dir; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Assigning requires an RDPoint3 proxy. A plain IDPoint3 cannot be passed.
 				Impl.Dir = (IDPoint3)((RDPoint3)value).Implementation;
 			}

@@ -70,11 +70,11 @@ namespace Autodesk.Max.Remoting
 
 
 		public IDPoint2 P {
-			get {
+			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.P));
 				// Each read creates a new proxy over P on the calling thread.
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Throws InvalidCastException unless value is an RDPoint2 proxy. A null value
 				// throws NullReferenceException.
 				Impl.P = (IDPoint2)((RDPoint2)value).Implementation;
@@ -84,10 +84,10 @@ namespace Autodesk.Max.Remoting
 
 
 		public IDPoint2 Dir {
-			get {
+			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Dir));
 				var v_ = Impl.Dir; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Only an RDPoint2 proxy is accepted. Its implementation is what gets stored.
 				Impl.Dir = (IDPoint2)((RDPoint2)value).Implementation;
 			}

@@ -38,20 +38,20 @@ namespace Autodesk.Max.Remoting {
 		return Implementation.Equals(((IImplementable)other).Implementation);
 	  }
 	  public float A {
-		get { return Impl.A; }
-		set { Impl.A = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.A)); return Impl.A; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.A = value)); return; } Impl.A = value; }
 	  }
 	  public float B {
-		get { return Impl.B; }
-		set { Impl.B = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.B)); return Impl.B; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
 	  }
 	  public float C {
-		get { return Impl.C; }
-		set { Impl.C = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.C)); return Impl.C; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.C = value)); return; } Impl.C = value; }
 	  }
 	  public float D {
-		get { return Impl.D; }
-		set { Impl.D = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.D)); return Impl.D; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.D = value)); return; } Impl.D = value; }
 	  }
 	  /// <summary>
 	  /// This indexer is read-only. Its get marshals through GetHandler when called off the owning

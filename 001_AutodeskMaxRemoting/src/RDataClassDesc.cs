@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
         public uint ClassIDA
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ClassIDA));
                 return Impl.ClassIDA;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassIDA = value)); return; }
                 Impl.ClassIDA = value;
             }
         }
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting
         public uint ClassIDB
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ClassIDB));
                 return Impl.ClassIDB;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassIDB = value)); return; }
                 Impl.ClassIDB = value;
             }
         }
@@ -81,11 +81,11 @@ namespace Autodesk.Max.Remoting
         public SClass_ID SuperClassID_
         {
             get
-            {
+            { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SuperClassID_));
                 return Impl.SuperClassID_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SuperClassID_ = value)); return; }
                 Impl.SuperClassID_ = value;
             }
         }
@@ -94,11 +94,11 @@ namespace Autodesk.Max.Remoting
         public string ClassName_
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ClassName_));
                 return Impl.ClassName_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassName_ = value)); return; }
                 Impl.ClassName_ = value;
             }
         }
@@ -107,11 +107,11 @@ namespace Autodesk.Max.Remoting
         public uint IsPublic_
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.IsPublic_));
                 return Impl.IsPublic_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IsPublic_ = value)); return; }
                 Impl.IsPublic_ = value;
             }
         }
@@ -120,11 +120,11 @@ namespace Autodesk.Max.Remoting
         public uint OkToCreate_
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.OkToCreate_));
                 return Impl.OkToCreate_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.OkToCreate_ = value)); return; }
                 Impl.OkToCreate_ = value;
             }
         }
@@ -133,11 +133,11 @@ namespace Autodesk.Max.Remoting
         public uint ExtCount
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ExtCount));
                 return Impl.ExtCount;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ExtCount = value)); return; }
                 Impl.ExtCount = value;
             }
         }
@@ -146,11 +146,11 @@ namespace Autodesk.Max.Remoting
         public string Ext
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Ext));
                 return Impl.Ext;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ext = value)); return; }
                 Impl.Ext = value;
             }
         }
@@ -159,11 +159,11 @@ namespace Autodesk.Max.Remoting
         public string ShortDesc
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ShortDesc));
                 return Impl.ShortDesc;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ShortDesc = value)); return; }
                 Impl.ShortDesc = value;
             }
         }
@@ -172,11 +172,11 @@ namespace Autodesk.Max.Remoting
         public string LongDesc
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.LongDesc));
                 return Impl.LongDesc;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.LongDesc = value)); return; }
                 Impl.LongDesc = value;
             }
         }
@@ -185,11 +185,11 @@ namespace Autodesk.Max.Remoting
         public uint SupportsOptions
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SupportsOptions));
                 return Impl.SupportsOptions;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SupportsOptions = value)); return; }
                 Impl.SupportsOptions = value;
             }
         }
@@ -198,11 +198,11 @@ namespace Autodesk.Max.Remoting
         public uint Capability
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Capability));
                 return Impl.Capability;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Capability = value)); return; }
                 Impl.Capability = value;
             }
         }
@@ -211,11 +211,11 @@ namespace Autodesk.Max.Remoting
         public uint InputTypeA
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.InputTypeA));
                 return Impl.InputTypeA;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.InputTypeA = value)); return; }
                 Impl.InputTypeA = value;
             }
         }
@@ -224,11 +224,11 @@ namespace Autodesk.Max.Remoting
         public uint InputTypeB
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.InputTypeB));
                 return Impl.InputTypeB;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.InputTypeB = value)); return; }
                 Impl.InputTypeB = value;
             }
         }
@@ -237,11 +237,11 @@ namespace Autodesk.Max.Remoting
         public string InternalName_
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalName_));
                 return Impl.InternalName_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalName_ = value)); return; }
                 Impl.InternalName_ = value;
             }
         }
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
             // This property has only a getter, so InternalNamePtr cannot be set through this
             // wrapper.
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalNamePtr));
                 return Impl.InternalNamePtr;
             }
         }
@@ -261,11 +261,11 @@ namespace Autodesk.Max.Remoting
         public bool UseOnlyInternalNameForMAXScriptExposure_
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseOnlyInternalNameForMAXScriptExposure_));
                 return Impl.UseOnlyInternalNameForMAXScriptExposure_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.UseOnlyInternalNameForMAXScriptExposure_ = value)); return; }
                 Impl.UseOnlyInternalNameForMAXScriptExposure_ = value;
             }
         }

@@ -85,11 +85,11 @@ namespace Autodesk.Max.Remoting
 		public float Left
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Left));
 				return Impl.Left;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Left = value)); return; }
 				Impl.Left = value;
 			}
 		}
@@ -100,11 +100,11 @@ namespace Autodesk.Max.Remoting
 		public float Bottom
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Bottom));
 				return Impl.Bottom;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Bottom = value)); return; }
 				Impl.Bottom = value;
 			}
 		}
@@ -115,11 +115,11 @@ namespace Autodesk.Max.Remoting
 		public float Right
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Right));
 				return Impl.Right;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Right = value)); return; }
 				Impl.Right = value;
 			}
 		}

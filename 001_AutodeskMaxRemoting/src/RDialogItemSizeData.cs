@@ -102,11 +102,11 @@ namespace Autodesk.Max.Remoting
 		public uint Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 				return Impl.Flags;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				// Stored as given with no range check. The bits are the position flags named in
 				// the summary.
 				Impl.Flags = value;

@@ -23,13 +23,13 @@ namespace Autodesk.Max.Remoting
 		public IChangeFGObject FgProc
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IChangeFGObject)Invoke(new System.Func<IChangeFGObject>(() => this.FgProc));
 				// Every get builds a fresh wrapper, so two reads are never reference-equal.
 				var v_ = Impl.FgProc; return v_ == null ? null : new RChangeFGObject(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The value must be an RChangeFGObject; any other implementation or null throws on
 				// the cast.
 				Impl.FgProc = (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
@@ -39,12 +39,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchObject Po
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
 				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		public IEP_CreatePatchMouseProc Proc
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IEP_CreatePatchMouseProc)Invoke(new System.Func<IEP_CreatePatchMouseProc>(() => this.Proc));
 				// Read-only; the mouse proc comes back wrapped with the same synchronizer.
 				var v_ = Impl.Proc; return v_ == null ? null : new REP_CreatePatchMouseProc(v_, __Sync);
 			}

@@ -23,12 +23,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchObject Po
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
 				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
@@ -36,13 +36,13 @@ namespace Autodesk.Max.Remoting
 		public IIObjParam MpIP
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.MpIP));
 				// Each read allocates a new RIObjParam around the native object.
 				var v_ = Impl.MpIP; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
 				// Setters accept only the matching R wrapper type; anything else fails the cast.
 				Impl.MpIP = (IIObjParam)((RIObjParam)(value)).Implementation;
 			}
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		public int[] Verts
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Verts));
 				// The native array is returned directly, not copied or wrapped.
 				return Impl.Verts;
 			}
@@ -60,13 +60,13 @@ namespace Autodesk.Max.Remoting
 		public IIPoint2 Anchor
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIPoint2)Invoke(new System.Func<IIPoint2>(() => this.Anchor));
 				// Point getters also create a new RIPoint2 on every read.
 				var v_ = Impl.Anchor; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Anchor = value)); return; }
 				Impl.Anchor = (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
@@ -74,12 +74,12 @@ namespace Autodesk.Max.Remoting
 		public IIPoint2 LastPoint
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIPoint2)Invoke(new System.Func<IIPoint2>(() => this.LastPoint));
 				var v_ = Impl.LastPoint; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastPoint = value)); return; }
 				Impl.LastPoint = (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
@@ -87,12 +87,12 @@ namespace Autodesk.Max.Remoting
 		public IIPoint2 StartPoint
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIPoint2)Invoke(new System.Func<IIPoint2>(() => this.StartPoint));
 				var v_ = Impl.StartPoint; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.StartPoint = value)); return; }
 				Impl.StartPoint = (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}

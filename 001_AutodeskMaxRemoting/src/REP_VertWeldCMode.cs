@@ -23,13 +23,13 @@ namespace Autodesk.Max.Remoting
 		public IChangeFGObject FgProc
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IChangeFGObject)Invoke(new System.Func<IChangeFGObject>(() => this.FgProc));
 				// A new wrapper is created on each read and shares this wrapper's synchronizer.
 				var v_ = Impl.FgProc; return v_ == null ? null : new RChangeFGObject(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The cast requires an RChangeFGObject; null or a foreign implementation throws.
 				Impl.FgProc = (IChangeFGObject)((RChangeFGObject)(value)).Implementation;
 			}
@@ -38,12 +38,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchObject Po
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
 				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
 			}
 		}
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		public IEP_VertWeldMouseProc Proc
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IEP_VertWeldMouseProc)Invoke(new System.Func<IEP_VertWeldMouseProc>(() => this.Proc));
 				// Read-only property that wraps the native weld mouse proc on every access.
 				var v_ = Impl.Proc; return v_ == null ? null : new REP_VertWeldMouseProc(v_, __Sync);
 			}

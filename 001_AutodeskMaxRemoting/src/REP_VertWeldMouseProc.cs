@@ -22,12 +22,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchObject Po
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
 				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				// Only an RPatchObject is accepted; the cast throws on anything else, including
 				// null.
 				Impl.Po = (IPatchObject)((RPatchObject)(value)).Implementation;
@@ -37,12 +37,12 @@ namespace Autodesk.Max.Remoting
 		public IIObjParam MpIP
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.MpIP));
 				var v_ = Impl.MpIP; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
 				Impl.MpIP = (IIObjParam)((RIObjParam)(value)).Implementation;
 			}
 		}
@@ -50,13 +50,13 @@ namespace Autodesk.Max.Remoting
 		public int FromVert
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FromVert));
 				// Vertex indices pass through unchanged, with no range check at this layer.
 				return Impl.FromVert;
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FromVert = value)); return; }
 				Impl.FromVert = value;
 			}
 		}
@@ -64,12 +64,12 @@ namespace Autodesk.Max.Remoting
 		public int ToVert
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ToVert));
 				return Impl.ToVert;
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ToVert = value)); return; }
 				Impl.ToVert = value;
 			}
 		}
@@ -77,13 +77,13 @@ namespace Autodesk.Max.Remoting
 		public IIPoint2 Anchor
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIPoint2)Invoke(new System.Func<IIPoint2>(() => this.Anchor));
 				// Each read wraps the native point in a new RIPoint2.
 				var v_ = Impl.Anchor; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Anchor = value)); return; }
 				Impl.Anchor = (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}
@@ -91,12 +91,12 @@ namespace Autodesk.Max.Remoting
 		public IIPoint2 LastPoint
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIPoint2)Invoke(new System.Func<IIPoint2>(() => this.LastPoint));
 				var v_ = Impl.LastPoint; return v_ == null ? null : new RIPoint2(v_, __Sync);
 			}
 			
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastPoint = value)); return; }
 				Impl.LastPoint = (IIPoint2)((RIPoint2)(value)).Implementation;
 			}
 		}

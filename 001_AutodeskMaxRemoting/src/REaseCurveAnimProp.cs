@@ -19,10 +19,10 @@ namespace Autodesk.Max.Remoting
 
 		public IEaseCurveList El {
 			// Each read wraps El in a new proxy.
-			get { var v_ = Impl.El; return v_ == null ? null : new REaseCurveList(v_, __Sync); }
+			get { if (InvokeRequired) return (IEaseCurveList)Invoke(new System.Func<IEaseCurveList>(() => this.El)); var v_ = Impl.El; return v_ == null ? null : new REaseCurveList(v_, __Sync); }
 			// Throws InvalidCastException unless value is an REaseCurveList proxy. A null value
 			// throws NullReferenceException.
-			set { Impl.El = (IEaseCurveList)((REaseCurveList)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.El = value)); return; } Impl.El = (IEaseCurveList)((REaseCurveList)value).Implementation; }
 		}
 	}
 }

@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting
         /// are the same wrapper.
         /// </summary>
         public bool Equals(IEdgeBondage other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
-        public float Dist { get { return Impl.Dist; } set { Impl.Dist = value; } }
-        public int V1 { get { return Impl.V1; } set { Impl.V1 = value; } }
-        public int V2 { get { return Impl.V2; } set { Impl.V2 = value; } }
-        public int Flags { get { return Impl.Flags; } set { Impl.Flags = value; } }
+        public float Dist { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Dist)); return Impl.Dist; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; } Impl.Dist = value; } }
+        public int V1 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V1)); return Impl.V1; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; } Impl.V1 = value; } }
+        public int V2 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V2)); return Impl.V2; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; } Impl.V2 = value; } }
+        public int Flags { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } }
     }
 
 }

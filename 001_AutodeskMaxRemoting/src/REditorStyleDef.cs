@@ -23,17 +23,17 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public char[] Font => Impl.Font;
 
-        public int Size { get { return Impl.Size; } set { Impl.Size = value; } }
-        public int Fore { get { return Impl.Fore; } set { Impl.Fore = value; } }
-        public int Back { get { return Impl.Back; } set { Impl.Back = value; } }
-        public bool Bold { get { return Impl.Bold; } set { Impl.Bold = value; } }
-        public bool Italics { get { return Impl.Italics; } set { Impl.Italics = value; } }
-        public bool Eolfilled { get { return Impl.Eolfilled; } set { Impl.Eolfilled = value; } }
-        public bool Underlined { get { return Impl.Underlined; } set { Impl.Underlined = value; } }
+        public int Size { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Size)); return Impl.Size; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; } Impl.Size = value; } }
+        public int Fore { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Fore)); return Impl.Fore; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fore = value)); return; } Impl.Fore = value; } }
+        public int Back { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Back)); return Impl.Back; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Back = value)); return; } Impl.Back = value; } }
+        public bool Bold { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Bold)); return Impl.Bold; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bold = value)); return; } Impl.Bold = value; } }
+        public bool Italics { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Italics)); return Impl.Italics; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Italics = value)); return; } Impl.Italics = value; } }
+        public bool Eolfilled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Eolfilled)); return Impl.Eolfilled; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Eolfilled = value)); return; } Impl.Eolfilled = value; } }
+        public bool Underlined { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Underlined)); return Impl.Underlined; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Underlined = value)); return; } Impl.Underlined = value; } }
         /// <summary>
         /// Flags value forwarded unchanged in both directions.
         /// </summary>
-        public Autodesk.Max.EditorStyleDef.flags Specified { get { return Impl.Specified; } set { Impl.Specified = value; } }
+        public Autodesk.Max.EditorStyleDef.flags Specified { get { if (InvokeRequired) return (Autodesk.Max.EditorStyleDef.flags)Invoke(new System.Func<Autodesk.Max.EditorStyleDef.flags>(() => this.Specified)); return Impl.Specified; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Specified = value)); return; } Impl.Specified = value; } }
     }
 
 }

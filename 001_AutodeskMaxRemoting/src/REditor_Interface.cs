@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Handle is passed through; nothing here checks for IntPtr.Zero.
         /// </summary>
-        public IntPtr EditorInstance { get { return Impl.EditorInstance; } set { Impl.EditorInstance = value; } }
+        public IntPtr EditorInstance { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.EditorInstance)); return Impl.EditorInstance; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditorInstance = value)); return; } Impl.EditorInstance = value; } }
     }
 
 }

@@ -34,20 +34,20 @@ namespace Autodesk.Max.Remoting {
 	  /// These four fields pass straight through to Impl in both directions.
 	  /// </summary>
 	  public int Refnum {
-		get { return Impl.Refnum; }
-		set { Impl.Refnum = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Refnum)); return Impl.Refnum; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Refnum = value)); return; } Impl.Refnum = value; }
 	  }
 	  public bool Test {
-		get { return Impl.Test; }
-		set { Impl.Test = value; }
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Test)); return Impl.Test; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Test = value)); return; } Impl.Test = value; }
 	  }
 	  public int Trefnum {
-		get { return Impl.Trefnum; }
-		set { Impl.Trefnum = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Trefnum)); return Impl.Trefnum; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Trefnum = value)); return; } Impl.Trefnum = value; }
 	  }
 	  public int Frefnum {
-		get { return Impl.Frefnum; }
-		set { Impl.Frefnum = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Frefnum)); return Impl.Frefnum; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frefnum = value)); return; } Impl.Frefnum = value; }
 	  }
 	}
 

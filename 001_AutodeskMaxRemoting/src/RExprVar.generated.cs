@@ -47,33 +47,33 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public string Name
         {get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));
                 return this.Impl.Name;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 this.Impl.Name = value;
             }
         }
 
         public int Type
         {get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
                 return this.Impl.Type;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
                 this.Impl.Type = value;
             }
         }
 
         public int RegNum
         {get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RegNum));
                 return this.Impl.RegNum;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.RegNum = value)); return; }
                 this.Impl.RegNum = value;
             }
         }

@@ -46,57 +46,57 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int U
         {get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.U));
                 return this.Impl.U;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.U = value)); return; }
                 this.Impl.U = value;
             }
         }
 
         public int L
         {get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.L));
                 return this.Impl.L;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; }
                 this.Impl.L = value;
             }
         }
 
         public int Uvec
         {get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Uvec));
                 return this.Impl.Uvec;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Uvec = value)); return; }
                 this.Impl.Uvec = value;
             }
         }
 
         public int Lvec
         {get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Lvec));
                 return this.Impl.Lvec;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Lvec = value)); return; }
                 this.Impl.Lvec = value;
             }
         }
 
         public IPoint3 Edge
         {get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Edge));
                 // Each read returns a new RPoint3 wrapping the current value, so reads do not
                 // share an instance.
                 var v_ = this.Impl.Edge; return v_ == null ? null : new RPoint3(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Edge = value)); return; }
                 // Only an RPoint3 is accepted; any other IPoint3 implementation, or null, throws.
                 this.Impl.Edge = (IPoint3)((RPoint3)value).Implementation;
             }
@@ -104,11 +104,11 @@ namespace Autodesk.Max.Remoting
 
         public IPoint3 BevelDir
         {get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.BevelDir));
                 var v_ = this.Impl.BevelDir; return v_ == null ? null : new RPoint3(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.BevelDir = value)); return; }
                 this.Impl.BevelDir = (IPoint3)((RPoint3)value).Implementation;
             }
         }

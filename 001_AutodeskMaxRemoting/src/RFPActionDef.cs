@@ -37,93 +37,93 @@ namespace Autodesk.Max.Remoting
         }
         #endregion
         public uint CbStruct {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CbStruct));
                 return Impl.CbStruct;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CbStruct = value)); return; }
                 Impl.CbStruct = value;
             }
         }
 
         public string InternalCat {
-            get {
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalCat));
                 return Impl.InternalCat;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalCat = value)); return; }
                 Impl.InternalCat = value;
             }
         }
 
         public System.IntPtr Category {
-            get {
+            get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.Category));
                 return Impl.Category;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; }
                 Impl.Category = value;
             }
         }
 
         public short IsEnabledId {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.IsEnabledId));
                 return Impl.IsEnabledId;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsEnabledId = value)); return; }
                 Impl.IsEnabledId = value;
             }
         }
 
         public short IsCheckedId {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.IsCheckedId));
                 return Impl.IsCheckedId;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsCheckedId = value)); return; }
                 Impl.IsCheckedId = value;
             }
         }
 
         public short IsVisibleId {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.IsVisibleId));
                 return Impl.IsVisibleId;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsVisibleId = value)); return; }
                 Impl.IsVisibleId = value;
             }
         }
 
         public int IconResID {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IconResID));
                 return Impl.IconResID;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconResID = value)); return; }
                 Impl.IconResID = value;
             }
         }
 
         public string IconFile {
-            get {
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconFile));
                 return Impl.IconFile;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconFile = value)); return; }
                 Impl.IconFile = value;
             }
         }
 
         public short IconIndex {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.IconIndex));
                 return Impl.IconIndex;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconIndex = value)); return; }
                 Impl.IconIndex = value;
             }
         }
 
         public Autodesk.Max.IMaxIcon Icon {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.IMaxIcon)Invoke(new System.Func<Autodesk.Max.IMaxIcon>(() => this.Icon));
                 // A new wrapper is built on every read, even when the wrapped icon is null, so the
                 // result is never null.
                 var v_ = Impl.Icon; return v_ == null ? null : new RMaxIcon(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }
                 // Only an RMaxIcon is accepted; any other implementation or null throws on the
                 // cast.
                 Impl.Icon = (Autodesk.Max.IMaxIcon)((RMaxIcon)value).Implementation;
@@ -131,84 +131,84 @@ namespace Autodesk.Max.Remoting
         }
 
         public System.IntPtr ButtonText {
-            get {
+            get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.ButtonText));
                 return Impl.ButtonText;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ButtonText = value)); return; }
                 Impl.ButtonText = value;
             }
         }
 
         public System.IntPtr ToolTip {
-            get {
+            get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.ToolTip));
                 return Impl.ToolTip;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ToolTip = value)); return; }
                 Impl.ToolTip = value;
             }
         }
 
         public System.IntPtr MenuText {
-            get {
+            get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.MenuText));
                 return Impl.MenuText;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MenuText = value)); return; }
                 Impl.MenuText = value;
             }
         }
 
         public Autodesk.Max.ControlType2 CtrlType {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.ControlType2)Invoke(new System.Func<Autodesk.Max.ControlType2>(() => this.CtrlType));
                 return Impl.CtrlType;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlType = value)); return; }
                 Impl.CtrlType = value;
             }
         }
 
         public int CtrlPbID {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CtrlPbID));
                 return Impl.CtrlPbID;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlPbID = value)); return; }
                 Impl.CtrlPbID = value;
             }
         }
 
         public short CtrlMapID {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.CtrlMapID));
                 return Impl.CtrlMapID;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlMapID = value)); return; }
                 Impl.CtrlMapID = value;
             }
         }
 
         public int CtrlId {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CtrlId));
                 return Impl.CtrlId;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlId = value)); return; }
                 Impl.CtrlId = value;
             }
         }
 
         public System.Drawing.Color CtrlHiCol {
-            get {
+            get { if (InvokeRequired) return (System.Drawing.Color)Invoke(new System.Func<System.Drawing.Color>(() => this.CtrlHiCol));
                 return Impl.CtrlHiCol;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlHiCol = value)); return; }
                 Impl.CtrlHiCol = value;
             }
         }
 
         public Autodesk.Max.IFPMacroEmitter MacroEmitter {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.IFPMacroEmitter)Invoke(new System.Func<Autodesk.Max.IFPMacroEmitter>(() => this.MacroEmitter));
                 // Always returns a new wrapper, so reference comparison between two reads is
                 // false; Equals compares the wrapped objects.
                 var v_ = Impl.MacroEmitter; return v_ == null ? null : new RFPMacroEmitter(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroEmitter = value)); return; }
                 // The value must be an RFPMacroEmitter; other types or null throw.
                 Impl.MacroEmitter = (Autodesk.Max.IFPMacroEmitter)((RFPMacroEmitter)value).Implementation;
             }

@@ -37,21 +37,21 @@ namespace Autodesk.Max.Remoting
         }
         #endregion
         public short Id {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Id));
                 return Impl.Id;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
                 Impl.Id = value;
             }
         }
 
         public Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code> Enumeration {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>>(() => this.Enumeration));
                 // Each read wraps the table anew; writes accept only an RTab of the same element
                 // type and throw for anything else or null.
                 return new RTab<Autodesk.Max.FPEnum.Ienum_code>(Impl.Enumeration, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumeration = value)); return; }
                 Impl.Enumeration = (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)((RTab<Autodesk.Max.FPEnum.Ienum_code>)value).Implementation;
             }
         }

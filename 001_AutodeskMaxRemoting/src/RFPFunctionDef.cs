@@ -37,83 +37,83 @@ namespace Autodesk.Max.Remoting
         }
         #endregion
         public uint CbStruct {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CbStruct));
                 return Impl.CbStruct;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CbStruct = value)); return; }
                 Impl.CbStruct = value;
             }
         }
 
         public short Id {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Id));
                 return Impl.Id;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
                 Impl.Id = value;
             }
         }
 
         public string InternalName {
-            get {
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalName));
                 return Impl.InternalName;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalName = value)); return; }
                 Impl.InternalName = value;
             }
         }
 
         public System.IntPtr Description {
-            get {
+            get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.Description));
                 return Impl.Description;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; }
                 Impl.Description = value;
             }
         }
 
         public ushort Flags {
-            get {
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Flags));
                 return Impl.Flags;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
 
         public ParamType2 ResultType {
-            get {
+            get { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.ResultType));
                 return Impl.ResultType;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResultType = value)); return; }
                 Impl.ResultType = value;
             }
         }
 
         public short EnumID {
-            get {
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.EnumID));
                 return Impl.EnumID;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnumID = value)); return; }
                 Impl.EnumID = value;
             }
         }
 
         public Autodesk.Max.IFPActionDef ActionDef {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.IFPActionDef)Invoke(new System.Func<Autodesk.Max.IFPActionDef>(() => this.ActionDef));
                 // A fresh wrapper per read, even around null.
                 var v_ = Impl.ActionDef; return v_ == null ? null : new RFPActionDef(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionDef = value)); return; }
                 Impl.ActionDef = (Autodesk.Max.IFPActionDef)((RFPActionDef)value).Implementation;
             }
         }
 
         public Autodesk.Max.ITab<Autodesk.Max.IFPParamDef> Params {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>>(() => this.Params));
                 return new RTab<Autodesk.Max.IFPParamDef>(Impl.Params, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Params = value)); return; }
                 // Only an RTab wrapper can be assigned; its implementation is stored, not the
                 // wrapper.
                 Impl.Params = (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((RTab<Autodesk.Max.IFPParamDef>)value).Implementation;

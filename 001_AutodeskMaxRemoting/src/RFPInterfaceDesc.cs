@@ -24,65 +24,65 @@ namespace Autodesk.Max.Remoting
 		{
 			// Every get builds a fresh wrapper, so two reads are never the same reference; compare
 			// them with Equals.
-			get { var v_ = Impl.Id_; return v_ == null ? null : new RInterface_ID(v_, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.Id_)); var v_ = Impl.Id_; return v_ == null ? null : new RInterface_ID(v_, __Sync); }
 			// Property setters here are not marshalled, and they cast the value to the matching
 			// wrapper type, so passing a raw object or another wrapper throws
 			// InvalidCastException.
-			set { Impl.Id_ = (Autodesk.Max.IInterface_ID)((RInterface_ID)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id_ = value)); return; } Impl.Id_ = (Autodesk.Max.IInterface_ID)((RInterface_ID)value).Implementation; }
 		}
 
 		public string InternalName
 		{
-			get { return Impl.InternalName; }
-			set { Impl.InternalName = value; }
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalName)); return Impl.InternalName; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalName = value)); return; } Impl.InternalName = value; }
 		}
 
 		public System.IntPtr Description
 		{
-			get { return Impl.Description; }
-			set { Impl.Description = value; }
+			get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.Description)); return Impl.Description; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; } Impl.Description = value; }
 		}
 
 		public Autodesk.Max.IClassDesc Cd
 		{
-			get { var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-			set { Impl.Cd = (Autodesk.Max.IClassDesc)((RClassDesc)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IClassDesc)Invoke(new System.Func<Autodesk.Max.IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = (Autodesk.Max.IClassDesc)((RClassDesc)value).Implementation; }
 		}
 
 		public ushort Flags
 		{
-			get { return Impl.Flags; }
-			set { Impl.Flags = value; }
+			get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Flags)); return Impl.Flags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef> Functions
 		{
-			get { return new RTab<Autodesk.Max.IFPFunctionDef>(Impl.Functions, __Sync); }
-			set { Impl.Functions = (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)((RTab<Autodesk.Max.IFPFunctionDef>)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>>(() => this.Functions)); return new RTab<Autodesk.Max.IFPFunctionDef>(Impl.Functions, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Functions = value)); return; } Impl.Functions = (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)((RTab<Autodesk.Max.IFPFunctionDef>)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPPropDef> Props
 		{
-			get { return new RTab<Autodesk.Max.IFPPropDef>(Impl.Props, __Sync); }
-			set { Impl.Props = (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)((RTab<Autodesk.Max.IFPPropDef>)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>>(() => this.Props)); return new RTab<Autodesk.Max.IFPPropDef>(Impl.Props, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)((RTab<Autodesk.Max.IFPPropDef>)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPEnum> Enumerations
 		{
-			get { return new RTab<Autodesk.Max.IFPEnum>(Impl.Enumerations, __Sync); }
-			set { Impl.Enumerations = (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)((RTab<Autodesk.Max.IFPEnum>)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPEnum>>(() => this.Enumerations)); return new RTab<Autodesk.Max.IFPEnum>(Impl.Enumerations, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumerations = value)); return; } Impl.Enumerations = (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)((RTab<Autodesk.Max.IFPEnum>)value).Implementation; }
 		}
 
 		public Autodesk.Max.IRollout Rollout
 		{
-			get { var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
-			set { Impl.Rollout = (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = (Autodesk.Max.IRollout)((RRollout)value).Implementation; }
 		}
 
 		public Autodesk.Max.IActionTable ActionTable_
 		{
-			get { var v_ = Impl.ActionTable_; return v_ == null ? null : new RActionTable(v_, __Sync); }
-			set { Impl.ActionTable_ = (Autodesk.Max.IActionTable)((RActionTable)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IActionTable)Invoke(new System.Func<Autodesk.Max.IActionTable>(() => this.ActionTable_)); var v_ = Impl.ActionTable_; return v_ == null ? null : new RActionTable(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionTable_ = value)); return; } Impl.ActionTable_ = (Autodesk.Max.IActionTable)((RActionTable)value).Implementation; }
 		}
 
 		public void Init()

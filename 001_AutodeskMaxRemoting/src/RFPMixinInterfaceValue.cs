@@ -18,14 +18,14 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IFPInterface Fpi
 		{
-			get { var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { Impl.Fpi = (Autodesk.Max.IFPInterface)((RFPInterface)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IFPInterface)Invoke(new System.Func<Autodesk.Max.IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = (Autodesk.Max.IFPInterface)((RFPInterface)value).Implementation; }
 		}
 
 		public Autodesk.Max.BaseInterface.LifetimeType Lifetime
 		{
-			get { return Impl.Lifetime; }
-			set { Impl.Lifetime = value; }
+			get { if (InvokeRequired) return (Autodesk.Max.BaseInterface.LifetimeType)Invoke(new System.Func<Autodesk.Max.BaseInterface.LifetimeType>(() => this.Lifetime)); return Impl.Lifetime; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lifetime = value)); return; } Impl.Lifetime = value; }
 		}
 
 		public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)

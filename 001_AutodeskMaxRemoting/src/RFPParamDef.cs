@@ -101,66 +101,66 @@ namespace Autodesk.Max.Remoting
         public uint CbStruct
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CbStruct));
                 return Impl.CbStruct;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CbStruct = value)); return; }
                 Impl.CbStruct = value;
             }
         }
         public string InternalName
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalName));
                 return Impl.InternalName;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalName = value)); return; }
                 Impl.InternalName = value;
             }
         }
         public IntPtr Description
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Description));
                 return Impl.Description;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; }
                 Impl.Description = value;
             }
         }
         public ParamType2 Type
         {
             get
-            {
+            { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.Type));
                 return Impl.Type;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
                 Impl.Type = value;
             }
         }
         public short EnumID
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.EnumID));
                 return Impl.EnumID;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EnumID = value)); return; }
                 Impl.EnumID = value;
             }
         }
         public ushort Flags
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Flags));
                 return Impl.Flags;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
@@ -171,12 +171,12 @@ namespace Autodesk.Max.Remoting
         public IFPParamOptions Options
         {
             get
-            {
+            { if (InvokeRequired) return (IFPParamOptions)Invoke(new System.Func<IFPParamOptions>(() => this.Options));
                  var v_ = Impl.Options; return v_ == null ? null : new RFPParamOptions(v_, __Sync);
             
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; }
                 // Only an RFPParamOptions is accepted. Any other IFPParamOptions makes the cast
                 // throw, and null leads to a NullReferenceException.
                 Impl.Options = (IFPParamOptions)((RFPParamOptions)value).Implementation;

@@ -95,11 +95,11 @@ namespace Autodesk.Max.Remoting
         public uint CbStruct
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CbStruct));
                 return Impl.CbStruct;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CbStruct = value)); return; }
                 Impl.CbStruct = value;
             }
         }
@@ -109,14 +109,14 @@ namespace Autodesk.Max.Remoting
         public IFPValue RangeLow
         {
             get
-            {
+            { if (InvokeRequired) return (IFPValue)Invoke(new System.Func<IFPValue>(() => this.RangeLow));
                  // A new proxy is built on every read, so callers should compare results with
                  // Equals, not by reference.
                  var v_ = Impl.RangeLow; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
                 // Only an RFPValue is accepted. Other IFPValue implementations throw on the cast,
                 // and null leads to a NullReferenceException.
                 Impl.RangeLow = (IFPValue)((RFPValue)value).Implementation;
@@ -128,12 +128,12 @@ namespace Autodesk.Max.Remoting
         public IFPValue RangeHigh
         {
             get
-            {
+            { if (InvokeRequired) return (IFPValue)Invoke(new System.Func<IFPValue>(() => this.RangeHigh));
                  var v_ = Impl.RangeHigh; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
                 // Same restriction as RangeLow: the value must be an RFPValue, or the cast throws.
                 Impl.RangeHigh = (IFPValue)((RFPValue)value).Implementation;
             }
@@ -144,14 +144,14 @@ namespace Autodesk.Max.Remoting
         public IFPValidator Validator
         {
             get
-            {
+            { if (InvokeRequired) return (IFPValidator)Invoke(new System.Func<IFPValidator>(() => this.Validator));
                  // Wraps whatever the options hold. If no validator is set, the proxy wraps null,
                  // and using it fails only when a member is called.
                  var v_ = Impl.Validator; return v_ == null ? null : new RFPValidator(v_, __Sync);
             
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
                 // Only an RFPValidator is accepted. A null value leads to a NullReferenceException
                 // rather than clearing the validator.
                 Impl.Validator = (IFPValidator)((RFPValidator)value).Implementation;
@@ -163,12 +163,12 @@ namespace Autodesk.Max.Remoting
         public IFPValue KeyargDefault
         {
             get
-            {
+            { if (InvokeRequired) return (IFPValue)Invoke(new System.Func<IFPValue>(() => this.KeyargDefault));
                  var v_ = Impl.KeyargDefault; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyargDefault = value)); return; }
                 // The value must be an RFPValue, or the cast throws.
                 Impl.KeyargDefault = (IFPValue)((RFPValue)value).Implementation;
             }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Not marshalled: the array is read on the caller's thread, and the wrapper marshals
 			// later element access.
-			get { return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IFPValue>(Impl.Params, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>>(() => this.Params)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IFPValue>(Impl.Params, __Sync); }
 		}
 
 		public void Load(int count, params object[] param1)

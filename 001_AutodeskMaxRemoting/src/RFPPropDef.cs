@@ -98,11 +98,11 @@ namespace Autodesk.Max.Remoting
         public uint CbStruct
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.CbStruct));
                 return Impl.CbStruct;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CbStruct = value)); return; }
                 Impl.CbStruct = value;
             }
         }
@@ -112,12 +112,12 @@ namespace Autodesk.Max.Remoting
         public short GetterId
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.GetterId));
                 // Getter and setter IDs are plain shorts, passed through without conversion.
                 return Impl.GetterId;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GetterId = value)); return; }
                 Impl.GetterId = value;
             }
         }
@@ -127,22 +127,22 @@ namespace Autodesk.Max.Remoting
         public short SetterId
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.SetterId));
                 return Impl.SetterId;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterId = value)); return; }
                 Impl.SetterId = value;
             }
         }
         public string InternalName
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InternalName));
                 return Impl.InternalName;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.InternalName = value)); return; }
                 Impl.InternalName = value;
             }
         }
@@ -152,22 +152,22 @@ namespace Autodesk.Max.Remoting
         public IntPtr Description
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Description));
                 return Impl.Description;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; }
                 Impl.Description = value;
             }
         }
         public ushort Flags
         {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Flags));
                 return Impl.Flags;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
@@ -178,22 +178,22 @@ namespace Autodesk.Max.Remoting
         public ParamType2 PropType
         {
             get
-            {
+            { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.PropType));
                 return Impl.PropType;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.PropType = value)); return; }
                 Impl.PropType = value;
             }
         }
         public short EnumID
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.EnumID));
                 return Impl.EnumID;
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EnumID = value)); return; }
                 Impl.EnumID = value;
             }
         }
@@ -203,14 +203,14 @@ namespace Autodesk.Max.Remoting
         public IFPParamDef SetterParam
         {
             get
-            {
+            { if (InvokeRequired) return (IFPParamDef)Invoke(new System.Func<IFPParamDef>(() => this.SetterParam));
                  // Each read wraps the nested definition in a new RFPParamDef proxy that shares
                  // this proxy's synchronizing object.
                  var v_ = Impl.SetterParam; return v_ == null ? null : new RFPParamDef(v_, __Sync);
             
             }
 		set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterParam = value)); return; }
                 // Only an RFPParamDef is accepted. Any other implementation, or null, makes this
                 // line throw.
                 Impl.SetterParam = (IFPParamDef)((RFPParamDef)value).Implementation;

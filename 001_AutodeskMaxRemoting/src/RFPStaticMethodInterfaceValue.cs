@@ -22,13 +22,13 @@ namespace Autodesk.Max.Remoting
         public IFPInterface Fpi
         {
             get
-            {
+            { if (InvokeRequired) return (IFPInterface)Invoke(new System.Func<IFPInterface>(() => this.Fpi));
                  // A new RFPInterface proxy is built on every read.
                  var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync);
             
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; }
                 // Only an RFPInterface is accepted, or the cast throws.
                 Impl.Fpi = (IFPInterface)((RFPInterface)value).Implementation;
             }
@@ -36,23 +36,23 @@ namespace Autodesk.Max.Remoting
         public IFPValue Value
         {
             get
-            {
+            { if (InvokeRequired) return (IFPValue)Invoke(new System.Func<IFPValue>(() => this.Value));
                  var v_ = Impl.Value; return v_ == null ? null : new RFPValue(v_, __Sync);
             
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
                 Impl.Value = (IFPValue)((RFPValue)value).Implementation;
             }
         }
         public Autodesk.Max.BaseInterface.LifetimeType Lifetime
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.BaseInterface.LifetimeType)Invoke(new System.Func<Autodesk.Max.BaseInterface.LifetimeType>(() => this.Lifetime));
                 return Impl.Lifetime;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Lifetime = value)); return; }
                 Impl.Lifetime = value;
             }
         }

@@ -80,500 +80,500 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.I" />
 		public int I {
-			get { return Impl.I; }
-			set { Impl.I = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.I)); return Impl.I; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.I = value)); return; } Impl.I = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.F" />
 		public float F {
-			get { return Impl.F; }
-			set { Impl.F = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.F)); return Impl.F; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.F = value)); return; } Impl.F = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.D" />
 		public uint D {
-			get { return Impl.D; }
-			set { Impl.D = value; }
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.D)); return Impl.D; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.D = value)); return; } Impl.D = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.B" />
 		public bool B {
-			get { return Impl.B; }
-			set { Impl.B = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.B)); return Impl.B; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Intptr" />
 		public IntPtr Intptr {
-			get { return Impl.Intptr; }
-			set { Impl.Intptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Intptr)); return Impl.Intptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intptr = value)); return; } Impl.Intptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Dbl" />
 		public double Dbl {
-			get { return Impl.Dbl; }
-			set { Impl.Dbl = value; }
+			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Dbl)); return Impl.Dbl; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dbl = value)); return; } Impl.Dbl = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Iptr" />
 		public IntPtr Iptr {
-			get { return Impl.Iptr; }
-			set { Impl.Iptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Iptr)); return Impl.Iptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iptr = value)); return; } Impl.Iptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Fptr" />
 		public IntPtr Fptr {
-			get { return Impl.Fptr; }
-			set { Impl.Fptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Fptr)); return Impl.Fptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fptr = value)); return; } Impl.Fptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P" />
 		public IPoint3 P {
 			// Each read builds a new RPoint3, so two reads return distinct proxies that compare
 			// equal only through Equals, not by reference.
-			get { var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The setter casts straight to RPoint3, so a value of another IPoint3 type throws
 			// InvalidCastException and null throws NullReferenceException. The same holds for
 			// every wrapped setter below.
-			set { Impl.P = (IPoint3)((RPoint3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = (IPoint3)((RPoint3)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P4" />
 		public IPoint4 P4 {
-			get { var v_ = Impl.P4; return v_ == null ? null : new RPoint4(v_, __Sync); }
-			set { Impl.P4 = (IPoint4)((RPoint4)value).Implementation; }
+			get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4)); var v_ = Impl.P4; return v_ == null ? null : new RPoint4(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4 = value)); return; } Impl.P4 = (IPoint4)((RPoint4)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.T" />
 		public int T {
-			get { return Impl.T; }
-			set { Impl.T = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T)); return Impl.T; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; } Impl.T = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.S" />
-		public string S { get { return Impl.S; } }
+		public string S { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.S)); return Impl.S; } }
 		
 		/// <see cref="Autodesk.Max.IFPValue.Tstr" />
 		public IntPtr Tstr {
-			get { return Impl.Tstr; }
-			set { Impl.Tstr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Tstr)); return Impl.Tstr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstr = value)); return; } Impl.Tstr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bm" />
 		public IPBBitmap Bm {
-			get { var v_ = Impl.Bm; return v_ == null ? null : new RPBBitmap(v_, __Sync); }
-			set { Impl.Bm = (IPBBitmap)((RPBBitmap)value).Implementation; }
+			get { if (InvokeRequired) return (IPBBitmap)Invoke(new System.Func<IPBBitmap>(() => this.Bm)); var v_ = Impl.Bm; return v_ == null ? null : new RPBBitmap(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; } Impl.Bm = (IPBBitmap)((RPBBitmap)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Mtl" />
 		public IMtl Mtl {
-			get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
-			set { Impl.Mtl = (IMtl)((RMtl)value).Implementation; }
+			get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = (IMtl)((RMtl)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Tex" />
 		public ITexmap Tex {
-			get { var v_ = Impl.Tex; return v_ == null ? null : new RTexmap(v_, __Sync); }
-			set { Impl.Tex = (ITexmap)((RTexmap)value).Implementation; }
+			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Tex)); var v_ = Impl.Tex; return v_ == null ? null : new RTexmap(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tex = value)); return; } Impl.Tex = (ITexmap)((RTexmap)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.N" />
 		public IINode N {
-			get { var v_ = Impl.N; return v_ == null ? null : new RINode(v_, __Sync); }
-			set { Impl.N = (IINode)((RINode)value).Implementation; }
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RINode(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; } Impl.N = (IINode)((RINode)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.R" />
 		public IReferenceTarget R {
-			get { var v_ = Impl.R; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-			set { Impl.R = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.R)); var v_ = Impl.R; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.M" />
 		public IMatrix3 M {
-			get { var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			set { Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.M)); var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Aa" />
 		public IAngAxis Aa {
-			get { var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }
-			set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; }
+			get { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aa)); var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; } Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Q" />
 		public IQuat Q {
-			get { var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
-			set { Impl.Q = (IQuat)((RQuat)value).Implementation; }
+			get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = (IQuat)((RQuat)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ray" />
 		public IRay Ray {
-			get { var v_ = Impl.Ray; return v_ == null ? null : new RRay(v_, __Sync); }
-			set { Impl.Ray = (IRay)((RRay)value).Implementation; }
+			get { if (InvokeRequired) return (IRay)Invoke(new System.Func<IRay>(() => this.Ray)); var v_ = Impl.Ray; return v_ == null ? null : new RRay(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ray = value)); return; } Impl.Ray = (IRay)((RRay)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P2" />
 		public IPoint2 P2 {
-			get { var v_ = Impl.P2; return v_ == null ? null : new RPoint2(v_, __Sync); }
-			set { Impl.P2 = (IPoint2)((RPoint2)value).Implementation; }
+			get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P2)); var v_ = Impl.P2; return v_ == null ? null : new RPoint2(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2 = value)); return; } Impl.P2 = (IPoint2)((RPoint2)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bits" />
 		public IBitArray Bits {
-			get { var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); }
-			set { Impl.Bits = (IBitArray)((RBitArray)value).Implementation; }
+			get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Bits)); var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; } Impl.Bits = (IBitArray)((RBitArray)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Cd" />
 		public IClassDesc Cd {
-			get { var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-			set { Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
+			get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = (IClassDesc)((RClassDesc)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Msh" />
 		public IMesh Msh {
-			get { var v_ = Impl.Msh; return v_ == null ? null : new RMesh(v_, __Sync); }
-			set { Impl.Msh = (IMesh)((RMesh)value).Implementation; }
+			get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Msh)); var v_ = Impl.Msh; return v_ == null ? null : new RMesh(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Msh = value)); return; } Impl.Msh = (IMesh)((RMesh)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Obj" />
 		public IObject Obj {
-			get { var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }
-			set { Impl.Obj = (IObject)((RObject)value).Implementation; }
+			get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = (IObject)((RObject)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ctrl" />
 		public IControl Ctrl {
-			get { var v_ = Impl.Ctrl; return v_ == null ? null : new RControl(v_, __Sync); }
-			set { Impl.Ctrl = (IControl)((RControl)value).Implementation; }
+			get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.Ctrl)); var v_ = Impl.Ctrl; return v_ == null ? null : new RControl(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ctrl = value)); return; } Impl.Ctrl = (IControl)((RControl)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Intvl" />
 		public IInterval Intvl {
-			get { var v_ = Impl.Intvl; return v_ == null ? null : new RInterval(v_, __Sync); }
-			set { Impl.Intvl = (IInterval)((RInterval)value).Implementation; }
+			get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Intvl)); var v_ = Impl.Intvl; return v_ == null ? null : new RInterval(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intvl = value)); return; } Impl.Intvl = (IInterval)((RInterval)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Pt" />
 		public IntPtr Pt {
-			get { return Impl.Pt; }
-			set { Impl.Pt = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Pt)); return Impl.Pt; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pt = value)); return; } Impl.Pt = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Hwnd" />
 		public IntPtr Hwnd {
-			get { return Impl.Hwnd; }
-			set { Impl.Hwnd = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwnd)); return Impl.Hwnd; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; } Impl.Hwnd = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Iobj" />
 		public IIObject Iobj {
-			get { var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
-			set { Impl.Iobj = (IIObject)((RIObject)value).Implementation; }
+			get { if (InvokeRequired) return (IIObject)Invoke(new System.Func<IIObject>(() => this.Iobj)); var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iobj = value)); return; } Impl.Iobj = (IIObject)((RIObject)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Fpi" />
 		public IFPInterface Fpi {
-			get { var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { Impl.Fpi = (IFPInterface)((RFPInterface)value).Implementation; }
+			get { if (InvokeRequired) return (IFPInterface)Invoke(new System.Func<IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = (IFPInterface)((RFPInterface)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Ptr" />
 		public IntPtr Ptr {
-			get { return Impl.Ptr; }
-			set { Impl.Ptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Ptr)); return Impl.Ptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; } Impl.Ptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Clr" />
 		public IColor Clr {
-			get { var v_ = Impl.Clr; return v_ == null ? null : new RColor(v_, __Sync); }
-			set { Impl.Clr = (IColor)((RColor)value).Implementation; }
+			get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.Clr)); var v_ = Impl.Clr; return v_ == null ? null : new RColor(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clr = value)); return; } Impl.Clr = (IColor)((RColor)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Aclr" />
 		public IAColor Aclr {
-			get { var v_ = Impl.Aclr; return v_ == null ? null : new RAColor(v_, __Sync); }
-			set { Impl.Aclr = (IAColor)((RAColor)value).Implementation; }
+			get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.Aclr)); var v_ = Impl.Aclr; return v_ == null ? null : new RAColor(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aclr = value)); return; } Impl.Aclr = (IAColor)((RAColor)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Fpv" />
 		public IFPValue Fpv {
 			// Nested values are wrapped in RFPValue again with the same sync object, so they
 			// marshal onto the same thread.
-			get { var v_ = Impl.Fpv; return v_ == null ? null : new RFPValue(v_, __Sync); }
-			set { Impl.Fpv = (IFPValue)((RFPValue)value).Implementation; }
+			get { if (InvokeRequired) return (IFPValue)Invoke(new System.Func<IFPValue>(() => this.Fpv)); var v_ = Impl.Fpv; return v_ == null ? null : new RFPValue(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpv = value)); return; } Impl.Fpv = (IFPValue)((RFPValue)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.V" />
 		public IValue V {
-			get { var v_ = Impl.V; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { Impl.V = (IValue)((RValue)value).Implementation; }
+			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RValue(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = (IValue)((RValue)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Dptr" />
 		public IntPtr Dptr {
-			get { return Impl.Dptr; }
-			set { Impl.Dptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Dptr)); return Impl.Dptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dptr = value)); return; } Impl.Dptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bptr" />
 		public bool Bptr {
-			get { return Impl.Bptr; }
-			set { Impl.Bptr = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Bptr)); return Impl.Bptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bptr = value)); return; } Impl.Bptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Intptrptr" />
 		public IntPtr Intptrptr {
-			get { return Impl.Intptrptr; }
-			set { Impl.Intptrptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Intptrptr)); return Impl.Intptrptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intptrptr = value)); return; } Impl.Intptrptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Dblptr" />
 		public IntPtr Dblptr {
-			get { return Impl.Dblptr; }
-			set { Impl.Dblptr = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Dblptr)); return Impl.Dblptr; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dblptr = value)); return; } Impl.Dblptr = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.B3" />
 		public IBox3 B3 {
-			get { var v_ = Impl.B3; return v_ == null ? null : new RBox3(v_, __Sync); }
-			set { Impl.B3 = (IBox3)((RBox3)value).Implementation; }
+			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.B3)); var v_ = Impl.B3; return v_ == null ? null : new RBox3(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B3 = value)); return; } Impl.B3 = (IBox3)((RBox3)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.Bezshape" />
 		public IBezierShape Bezshape {
-			get { var v_ = Impl.Bezshape; return v_ == null ? null : new RBezierShape(v_, __Sync); }
-			set { Impl.Bezshape = (IBezierShape)((RBezierShape)value).Implementation; }
+			get { if (InvokeRequired) return (IBezierShape)Invoke(new System.Func<IBezierShape>(() => this.Bezshape)); var v_ = Impl.Bezshape; return v_ == null ? null : new RBezierShape(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bezshape = value)); return; } Impl.Bezshape = (IBezierShape)((RBezierShape)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.ITab" />
 		public ITab<int> ITab {
 			// Tables are wrapped whole in RTab<T>; element access goes through that proxy, not
 			// through this one.
-			get { return new RTab<int>(Impl.ITab, __Sync); }
-			set { Impl.ITab = (ITab<int>)((RTab<int>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.ITab)); return new RTab<int>(Impl.ITab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ITab = value)); return; } Impl.ITab = (ITab<int>)((RTab<int>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.FTab" />
 		public ITab<float> FTab {
-			get { return new RTab<float>(Impl.FTab, __Sync); }
-			set { Impl.FTab = (ITab<float>)((RTab<float>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.FTab)); return new RTab<float>(Impl.FTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FTab = value)); return; } Impl.FTab = (ITab<float>)((RTab<float>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.PTab" />
 		public ITab<IPoint3> PTab {
-			get { return new RTab<IPoint3>(Impl.PTab, __Sync); }
-			set { Impl.PTab = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PTab)); return new RTab<IPoint3>(Impl.PTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PTab = value)); return; } Impl.PTab = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P4Tab" />
 		public ITab<IPoint4> P4Tab {
-			get { return new RTab<IPoint4>(Impl.P4Tab, __Sync); }
-			set { Impl.P4Tab = (ITab<IPoint4>)((RTab<IPoint4>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IPoint4>)Invoke(new System.Func<ITab<IPoint4>>(() => this.P4Tab)); return new RTab<IPoint4>(Impl.P4Tab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4Tab = value)); return; } Impl.P4Tab = (ITab<IPoint4>)((RTab<IPoint4>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.TTab" />
 		public ITab<int> TTab {
-			get { return new RTab<int>(Impl.TTab, __Sync); }
-			set { Impl.TTab = (ITab<int>)((RTab<int>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.TTab)); return new RTab<int>(Impl.TTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TTab = value)); return; } Impl.TTab = (ITab<int>)((RTab<int>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.STab" />
 		public ITab<string> STab {
-			get { return new RTab<string>(Impl.STab, __Sync); }
-			set { Impl.STab = (ITab<string>)((RTab<string>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<string>)Invoke(new System.Func<ITab<string>>(() => this.STab)); return new RTab<string>(Impl.STab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.STab = value)); return; } Impl.STab = (ITab<string>)((RTab<string>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.TstrTab" />
 		public ITab<IntPtr> TstrTab {
-			get { return new RTab<IntPtr>(Impl.TstrTab, __Sync); }
-			set { Impl.TstrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.TstrTab)); return new RTab<IntPtr>(Impl.TstrTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TstrTab = value)); return; } Impl.TstrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BmTab" />
 		public ITab<IPBBitmap> BmTab {
-			get { return new RTab<IPBBitmap>(Impl.BmTab, __Sync); }
-			set { Impl.BmTab = (ITab<IPBBitmap>)((RTab<IPBBitmap>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IPBBitmap>)Invoke(new System.Func<ITab<IPBBitmap>>(() => this.BmTab)); return new RTab<IPBBitmap>(Impl.BmTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BmTab = value)); return; } Impl.BmTab = (ITab<IPBBitmap>)((RTab<IPBBitmap>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.MtlTab" />
 		public ITab<IMtl> MtlTab {
-			get { return new RTab<IMtl>(Impl.MtlTab, __Sync); }
-			set { Impl.MtlTab = (ITab<IMtl>)((RTab<IMtl>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IMtl>)Invoke(new System.Func<ITab<IMtl>>(() => this.MtlTab)); return new RTab<IMtl>(Impl.MtlTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlTab = value)); return; } Impl.MtlTab = (ITab<IMtl>)((RTab<IMtl>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.TexTab" />
 		public ITab<ITexmap> TexTab {
-			get { return new RTab<ITexmap>(Impl.TexTab, __Sync); }
-			set { Impl.TexTab = (ITab<ITexmap>)((RTab<ITexmap>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<ITexmap>)Invoke(new System.Func<ITab<ITexmap>>(() => this.TexTab)); return new RTab<ITexmap>(Impl.TexTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexTab = value)); return; } Impl.TexTab = (ITab<ITexmap>)((RTab<ITexmap>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.NTab" />
 		public ITab<IINode> NTab {
-			get { return new RTab<IINode>(Impl.NTab, __Sync); }
-			set { Impl.NTab = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.NTab)); return new RTab<IINode>(Impl.NTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NTab = value)); return; } Impl.NTab = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.RTab" />
 		public ITab<IReferenceTarget> RTab {
-			get { return new RTab<IReferenceTarget>(Impl.RTab, __Sync); }
-			set { Impl.RTab = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.RTab)); return new RTab<IReferenceTarget>(Impl.RTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RTab = value)); return; } Impl.RTab = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.M3Tab" />
 		public ITab<IMatrix3> M3Tab {
-			get { return new RTab<IMatrix3>(Impl.M3Tab, __Sync); }
-			set { Impl.M3Tab = (ITab<IMatrix3>)((RTab<IMatrix3>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.M3Tab)); return new RTab<IMatrix3>(Impl.M3Tab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3Tab = value)); return; } Impl.M3Tab = (ITab<IMatrix3>)((RTab<IMatrix3>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.AaTab" />
 		public ITab<IAngAxis> AaTab {
-			get { return new RTab<IAngAxis>(Impl.AaTab, __Sync); }
-			set { Impl.AaTab = (ITab<IAngAxis>)((RTab<IAngAxis>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IAngAxis>)Invoke(new System.Func<ITab<IAngAxis>>(() => this.AaTab)); return new RTab<IAngAxis>(Impl.AaTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AaTab = value)); return; } Impl.AaTab = (ITab<IAngAxis>)((RTab<IAngAxis>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.QTab" />
 		public ITab<IQuat> QTab {
-			get { return new RTab<IQuat>(Impl.QTab, __Sync); }
-			set { Impl.QTab = (ITab<IQuat>)((RTab<IQuat>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IQuat>)Invoke(new System.Func<ITab<IQuat>>(() => this.QTab)); return new RTab<IQuat>(Impl.QTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.QTab = value)); return; } Impl.QTab = (ITab<IQuat>)((RTab<IQuat>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.RayTab" />
 		public ITab<IRay> RayTab {
-			get { return new RTab<IRay>(Impl.RayTab, __Sync); }
-			set { Impl.RayTab = (ITab<IRay>)((RTab<IRay>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IRay>)Invoke(new System.Func<ITab<IRay>>(() => this.RayTab)); return new RTab<IRay>(Impl.RayTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RayTab = value)); return; } Impl.RayTab = (ITab<IRay>)((RTab<IRay>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.P2Tab" />
 		public ITab<IPoint2> P2Tab {
-			get { return new RTab<IPoint2>(Impl.P2Tab, __Sync); }
-			set { Impl.P2Tab = (ITab<IPoint2>)((RTab<IPoint2>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IPoint2>)Invoke(new System.Func<ITab<IPoint2>>(() => this.P2Tab)); return new RTab<IPoint2>(Impl.P2Tab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2Tab = value)); return; } Impl.P2Tab = (ITab<IPoint2>)((RTab<IPoint2>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BitsTab" />
 		public ITab<IBitArray> BitsTab {
-			get { return new RTab<IBitArray>(Impl.BitsTab, __Sync); }
-			set { Impl.BitsTab = (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.BitsTab)); return new RTab<IBitArray>(Impl.BitsTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BitsTab = value)); return; } Impl.BitsTab = (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.CdTab" />
 		public ITab<IClassDesc> CdTab {
-			get { return new RTab<IClassDesc>(Impl.CdTab, __Sync); }
-			set { Impl.CdTab = (ITab<IClassDesc>)((RTab<IClassDesc>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IClassDesc>)Invoke(new System.Func<ITab<IClassDesc>>(() => this.CdTab)); return new RTab<IClassDesc>(Impl.CdTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CdTab = value)); return; } Impl.CdTab = (ITab<IClassDesc>)((RTab<IClassDesc>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.MshTab" />
 		public ITab<IMesh> MshTab {
-			get { return new RTab<IMesh>(Impl.MshTab, __Sync); }
-			set { Impl.MshTab = (ITab<IMesh>)((RTab<IMesh>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IMesh>)Invoke(new System.Func<ITab<IMesh>>(() => this.MshTab)); return new RTab<IMesh>(Impl.MshTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MshTab = value)); return; } Impl.MshTab = (ITab<IMesh>)((RTab<IMesh>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.ObjTab" />
 		public ITab<IObject> ObjTab {
-			get { return new RTab<IObject>(Impl.ObjTab, __Sync); }
-			set { Impl.ObjTab = (ITab<IObject>)((RTab<IObject>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IObject>)Invoke(new System.Func<ITab<IObject>>(() => this.ObjTab)); return new RTab<IObject>(Impl.ObjTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ObjTab = value)); return; } Impl.ObjTab = (ITab<IObject>)((RTab<IObject>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.CtrlTab" />
 		public ITab<IControl> CtrlTab {
-			get { return new RTab<IControl>(Impl.CtrlTab, __Sync); }
-			set { Impl.CtrlTab = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.CtrlTab)); return new RTab<IControl>(Impl.CtrlTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlTab = value)); return; } Impl.CtrlTab = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.IntvlTab" />
 		public ITab<IInterval> IntvlTab {
-			get { return new RTab<IInterval>(Impl.IntvlTab, __Sync); }
-			set { Impl.IntvlTab = (ITab<IInterval>)((RTab<IInterval>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IInterval>)Invoke(new System.Func<ITab<IInterval>>(() => this.IntvlTab)); return new RTab<IInterval>(Impl.IntvlTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IntvlTab = value)); return; } Impl.IntvlTab = (ITab<IInterval>)((RTab<IInterval>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.PtTab" />
 		public ITab<IntPtr> PtTab {
-			get { return new RTab<IntPtr>(Impl.PtTab, __Sync); }
-			set { Impl.PtTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.PtTab)); return new RTab<IntPtr>(Impl.PtTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PtTab = value)); return; } Impl.PtTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.HwndTab" />
 		public ITab<IntPtr> HwndTab {
-			get { return new RTab<IntPtr>(Impl.HwndTab, __Sync); }
-			set { Impl.HwndTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.HwndTab)); return new RTab<IntPtr>(Impl.HwndTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HwndTab = value)); return; } Impl.HwndTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.IobjTab" />
 		public ITab<IIObject> IobjTab {
-			get { return new RTab<IIObject>(Impl.IobjTab, __Sync); }
-			set { Impl.IobjTab = (ITab<IIObject>)((RTab<IIObject>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IIObject>)Invoke(new System.Func<ITab<IIObject>>(() => this.IobjTab)); return new RTab<IIObject>(Impl.IobjTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IobjTab = value)); return; } Impl.IobjTab = (ITab<IIObject>)((RTab<IIObject>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.FpiTab" />
 		public ITab<IFPInterface> FpiTab {
-			get { return new RTab<IFPInterface>(Impl.FpiTab, __Sync); }
-			set { Impl.FpiTab = (ITab<IFPInterface>)((RTab<IFPInterface>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IFPInterface>)Invoke(new System.Func<ITab<IFPInterface>>(() => this.FpiTab)); return new RTab<IFPInterface>(Impl.FpiTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FpiTab = value)); return; } Impl.FpiTab = (ITab<IFPInterface>)((RTab<IFPInterface>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.PtrTab" />
 		public ITab<IntPtr> PtrTab {
-			get { return new RTab<IntPtr>(Impl.PtrTab, __Sync); }
-			set { Impl.PtrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.PtrTab)); return new RTab<IntPtr>(Impl.PtrTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PtrTab = value)); return; } Impl.PtrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.ClrTab" />
 		public ITab<IColor> ClrTab {
-			get { return new RTab<IColor>(Impl.ClrTab, __Sync); }
-			set { Impl.ClrTab = (ITab<IColor>)((RTab<IColor>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IColor>)Invoke(new System.Func<ITab<IColor>>(() => this.ClrTab)); return new RTab<IColor>(Impl.ClrTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClrTab = value)); return; } Impl.ClrTab = (ITab<IColor>)((RTab<IColor>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.AclrTab" />
 		public ITab<IAColor> AclrTab {
-			get { return new RTab<IAColor>(Impl.AclrTab, __Sync); }
-			set { Impl.AclrTab = (ITab<IAColor>)((RTab<IAColor>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IAColor>)Invoke(new System.Func<ITab<IAColor>>(() => this.AclrTab)); return new RTab<IAColor>(Impl.AclrTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AclrTab = value)); return; } Impl.AclrTab = (ITab<IAColor>)((RTab<IAColor>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.FpvTab" />
 		public ITab<IFPValue> FpvTab {
-			get { return new RTab<IFPValue>(Impl.FpvTab, __Sync); }
-			set { Impl.FpvTab = (ITab<IFPValue>)((RTab<IFPValue>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IFPValue>)Invoke(new System.Func<ITab<IFPValue>>(() => this.FpvTab)); return new RTab<IFPValue>(Impl.FpvTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FpvTab = value)); return; } Impl.FpvTab = (ITab<IFPValue>)((RTab<IFPValue>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.VTab" />
 		public ITab<IValue> VTab {
-			get { return new RTab<IValue>(Impl.VTab, __Sync); }
-			set { Impl.VTab = (ITab<IValue>)((RTab<IValue>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IValue>)Invoke(new System.Func<ITab<IValue>>(() => this.VTab)); return new RTab<IValue>(Impl.VTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VTab = value)); return; } Impl.VTab = (ITab<IValue>)((RTab<IValue>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.DTab" />
 		public ITab<uint> DTab {
-			get { return new RTab<uint>(Impl.DTab, __Sync); }
-			set { Impl.DTab = (ITab<uint>)((RTab<uint>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.DTab)); return new RTab<uint>(Impl.DTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DTab = value)); return; } Impl.DTab = (ITab<uint>)((RTab<uint>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BTab" />
 		public ITab<bool> BTab {
-			get { return new RTab<bool>(Impl.BTab, __Sync); }
-			set { Impl.BTab = (ITab<bool>)((RTab<bool>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<bool>)Invoke(new System.Func<ITab<bool>>(() => this.BTab)); return new RTab<bool>(Impl.BTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BTab = value)); return; } Impl.BTab = (ITab<bool>)((RTab<bool>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.IntptrTab" />
 		public ITab<IntPtr> IntptrTab {
-			get { return new RTab<IntPtr>(Impl.IntptrTab, __Sync); }
-			set { Impl.IntptrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.IntptrTab)); return new RTab<IntPtr>(Impl.IntptrTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IntptrTab = value)); return; } Impl.IntptrTab = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.DblTab" />
 		public ITab<double> DblTab {
-			get { return new RTab<double>(Impl.DblTab, __Sync); }
-			set { Impl.DblTab = (ITab<double>)((RTab<double>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<double>)Invoke(new System.Func<ITab<double>>(() => this.DblTab)); return new RTab<double>(Impl.DblTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DblTab = value)); return; } Impl.DblTab = (ITab<double>)((RTab<double>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.B3Tab" />
 		public ITab<IBox3> B3Tab {
-			get { return new RTab<IBox3>(Impl.B3Tab, __Sync); }
-			set { Impl.B3Tab = (ITab<IBox3>)((RTab<IBox3>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IBox3>)Invoke(new System.Func<ITab<IBox3>>(() => this.B3Tab)); return new RTab<IBox3>(Impl.B3Tab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B3Tab = value)); return; } Impl.B3Tab = (ITab<IBox3>)((RTab<IBox3>)value).Implementation; }
 		}
 		
 		/// <see cref="Autodesk.Max.IFPValue.BezshapeTab" />
 		public ITab<IBezierShape> BezshapeTab {
-			get { return new RTab<IBezierShape>(Impl.BezshapeTab, __Sync); }
-			set { Impl.BezshapeTab = (ITab<IBezierShape>)((RTab<IBezierShape>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IBezierShape>)Invoke(new System.Func<ITab<IBezierShape>>(() => this.BezshapeTab)); return new RTab<IBezierShape>(Impl.BezshapeTab, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezshapeTab = value)); return; } Impl.BezshapeTab = (ITab<IBezierShape>)((RTab<IBezierShape>)value).Implementation; }
 		}
 		
 		#region method wrappers

@@ -46,8 +46,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IPoint3 Normal  {
             // Each read returns a new RPoint3 wrapper on the same sync object.
-            get { var v_ = Impl.Normal; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { Impl.Normal = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Normal)); var v_ = Impl.Normal; return v_ == null ? null : new RPoint3(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; } Impl.Normal = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
         ///          Distance from 0 to plane measured along normal.
         ///          </summary>
         public float Distance  {
-            get { return Impl.Distance;}
-            set { Impl.Distance = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Distance)); return Impl.Distance;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Distance = value)); return; } Impl.Distance = value;}
         }
         
         

@@ -45,9 +45,9 @@ namespace Autodesk.Max.Remoting
         ///          Sphere's center.
         ///          </summary>
         public Autodesk.Max.IPoint3 Center  {
-            get { var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync);}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
-            set { Impl.Center = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; } Impl.Center = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
         ///          Sphere's radius
         ///          </summary>
         public float Radius  {
-            get { return Impl.Radius;}
-            set { Impl.Radius = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Radius)); return Impl.Radius;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; } Impl.Radius = value;}
         }
         
     }

@@ -104,8 +104,8 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public uint SmGroup {
             // Reads directly on the calling thread, with no marshalling.
-            get => Impl.SmGroup;
-            set => Impl.SmGroup = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.SmGroup)) : Impl.SmGroup;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.SmGroup = value)); else Impl.SmGroup = value; }
         }
 
         /// <summary>
@@ -175,8 +175,8 @@ namespace Autodesk.Max.Remoting {
         public uint Flags {
             // Flag bits are read and written on the calling thread without marshalling, unlike
             // MatID.
-            get => Impl.Flags;
-            set => Impl.Flags = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
 
         /// <summary>
@@ -714,18 +714,18 @@ namespace Autodesk.Max.Remoting {
         /// Read and written on the calling thread.
         /// </summary>
         public uint F {
-            get => Impl.F;
-            set => Impl.F = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.F)) : Impl.F;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.F = value)); else Impl.F = value; }
         }
 
         public uint Flags {
-            get => Impl.Flags;
-            set => Impl.Flags = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
 
         public uint Val {
-            get => Impl.Val;
-            set => Impl.Val = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Val)) : Impl.Val;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Val = value)); else Impl.Val = value; }
         }
 
         #endregion
@@ -820,10 +820,10 @@ namespace Autodesk.Max.Remoting {
         public IDWORDTab Clust {
             // Every read wraps the current native table in a new RDWORDTab. Two reads return
             // different proxy instances over the same table.
-            get { var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
+            get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // The assigned value must be an RDWORDTab. Any other IDWORDTab throws
             // InvalidCastException, and null throws NullReferenceException.
-            set => Impl.Clust = (IDWORDTab) ((RDWORDTab) value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = (IDWORDTab) ((RDWORDTab) value).Implementation; }
         }
 
         /// <summary>
@@ -831,8 +831,8 @@ namespace Autodesk.Max.Remoting {
         /// unchanged.
         /// </summary>
         public uint Count {
-            get => Impl.Count;
-            set => Impl.Count = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Count)) : Impl.Count;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Count = value)); else Impl.Count = value; }
         }
 
         /// <summary>
@@ -937,16 +937,16 @@ namespace Autodesk.Max.Remoting {
         #region Properties
 
         public uint Original {
-            get => Impl.Original;
-            set => Impl.Original = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Original)) : Impl.Original;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Original = value)); else Impl.Original = value; }
         }
 
         public IFace Face {
             // Returns a new RFace around the current face on every read. The wrapper is created
             // even when the underlying face is null.
-            get { var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
+            get { if (InvokeRequired) return (IFace)Invoke(new System.Func<IFace>(() => this.Face)); var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
             // Requires an RFace. The wrapped implementation is stored, not the proxy itself.
-            set => Impl.Face = (IFace) ((RFace) value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = (IFace) ((RFace) value).Implementation; }
         }
 
         #endregion
@@ -1034,8 +1034,8 @@ namespace Autodesk.Max.Remoting {
         /// OwningPatch is forwarded directly on the calling thread.
         /// </summary>
         public int OwningPatch {
-            get => Impl.OwningPatch;
-            set => Impl.OwningPatch = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.OwningPatch)) : Impl.OwningPatch;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.OwningPatch = value)); else Impl.OwningPatch = value; }
         }
 
         #endregion
@@ -1100,15 +1100,15 @@ namespace Autodesk.Max.Remoting {
 
         public IDWORDTab Elem {
             // Every read creates a new RDWORDTab proxy bound to this proxy's synchronizer.
-            get { var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
+            get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // Only an RDWORDTab is accepted. Null or another implementation of IDWORDTab throws
             // before the table is changed.
-            set => Impl.Elem = (IDWORDTab) ((RDWORDTab) value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = (IDWORDTab) ((RDWORDTab) value).Implementation; }
         }
 
         public uint Count {
-            get => Impl.Count;
-            set => Impl.Count = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Count)) : Impl.Count;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Count = value)); else Impl.Count = value; }
         }
 
         /// <summary>
@@ -1203,26 +1203,26 @@ namespace Autodesk.Max.Remoting {
         public uint[] Alpha => Impl.Alpha;
 
         public uint SmGrp {
-            get => Impl.SmGrp;
-            set => Impl.SmGrp = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.SmGrp)) : Impl.SmGrp;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.SmGrp = value)); else Impl.SmGrp = value; }
         }
 
         public int MatID {
-            get => Impl.MatID;
-            set => Impl.MatID = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.MatID)) : Impl.MatID;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MatID = value)); else Impl.MatID = value; }
         }
 
         public uint Flags {
-            get => Impl.Flags;
-            set => Impl.Flags = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
 
         /// <summary>
         /// Read and written without marshalling.
         /// </summary>
         public int MeshFaceIndex {
-            get => Impl.MeshFaceIndex;
-            set => Impl.MeshFaceIndex = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.MeshFaceIndex)) : Impl.MeshFaceIndex;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MeshFaceIndex = value)); else Impl.MeshFaceIndex = value; }
         }
 
         public uint[] EdgeVis => Impl.EdgeVis;
@@ -1290,13 +1290,13 @@ namespace Autodesk.Max.Remoting {
         /// F and Flags pass straight through on the calling thread.
         /// </summary>
         public uint F {
-            get => Impl.F;
-            set => Impl.F = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.F)) : Impl.F;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.F = value)); else Impl.F = value; }
         }
 
         public uint Flags {
-            get => Impl.Flags;
-            set => Impl.Flags = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
 
         /// <summary>

@@ -31,11 +31,11 @@ namespace Autodesk.Max.Remoting
         public float Value
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Value));
                 return this.Impl.Value;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
                 this.Impl.Value = value;
             }
         }

@@ -75,11 +75,11 @@ namespace Autodesk.Max.Remoting
         public int IOutEn
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IOutEn));
                 return this.Impl.IOutEn;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IOutEn = value)); return; }
                 this.Impl.IOutEn = value;
             }
         }
@@ -87,11 +87,11 @@ namespace Autodesk.Max.Remoting
         public int IInEn
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IInEn));
                 return this.Impl.IInEn;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IInEn = value)); return; }
                 this.Impl.IInEn = value;
             }
         }
@@ -99,11 +99,11 @@ namespace Autodesk.Max.Remoting
         public int IOutDis
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IOutDis));
                 return this.Impl.IOutDis;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IOutDis = value)); return; }
                 this.Impl.IOutDis = value;
             }
         }
@@ -111,11 +111,11 @@ namespace Autodesk.Max.Remoting
         public int IInDis
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IInDis));
                 return this.Impl.IInDis;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IInDis = value)); return; }
                 this.Impl.IInDis = value;
             }
         }
@@ -123,14 +123,14 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMaxBmpFileIcon MpIcon
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMaxBmpFileIcon)Invoke(new System.Func<Autodesk.Max.IMaxBmpFileIcon>(() => this.MpIcon));
                 // Every read builds a new wrapper, so two reads give different instances that
                 // still compare equal by implementation; a null MpIcon is wrapped rather than
                 // returned as null.
                 var v_ = this.Impl.MpIcon; return v_ == null ? null : new Autodesk.Max.Remoting.RMaxBmpFileIcon(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MpIcon = value)); return; }
                 // The setter accepts only an RMaxBmpFileIcon: any other IMaxBmpFileIcon makes this
                 // cast throw InvalidCastException, and null throws NullReferenceException.
                 this.Impl.MpIcon = ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
@@ -140,11 +140,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMaxBmpFileIcon MpInIcon
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMaxBmpFileIcon)Invoke(new System.Func<Autodesk.Max.IMaxBmpFileIcon>(() => this.MpInIcon));
                 var v_ = this.Impl.MpInIcon; return v_ == null ? null : new Autodesk.Max.Remoting.RMaxBmpFileIcon(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MpInIcon = value)); return; }
                 this.Impl.MpInIcon = ((Autodesk.Max.IMaxBmpFileIcon)(((Autodesk.Max.Remoting.RMaxBmpFileIcon)(value)).Implementation));
             }
         }

@@ -23,14 +23,14 @@ namespace Autodesk.Max.Remoting
         public IMesh Pmesh
         {
             get
-            {
+            { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Pmesh));
                 // Wraps the mesh in a new RMesh on each read; nothing here manages the mesh's
                 // lifetime.
                 IMesh mesh = Impl.Pmesh;
                 return mesh == null ? null : new RMesh(mesh, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmesh = value)); return; }
                 Impl.Pmesh = (IMesh)((RMesh)value).Implementation;
             }
         }
@@ -45,13 +45,13 @@ namespace Autodesk.Max.Remoting
         float IMSpin.Mass
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass));
                 // IMSpin members are explicit, so they are reached only through an IMSpin
                 // reference, and each one casts Impl.
                 return ((IMSpin)Impl).Mass;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Mass = value)); return; }
                 ((IMSpin)Impl).Mass = value;
             }
         }

@@ -26,13 +26,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IColor Ambient
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.Ambient));
                 // A new RColor is built on every read, so callers that change the returned object
                 // must assign it back through the setter.
                 var v_ = this.Impl.Ambient; return v_ == null ? null : new Autodesk.Max.Remoting.RColor(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ambient = value)); return; }
                 // Only RColor values are accepted; any other IColor fails the cast and throws.
                 this.Impl.Ambient = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
             }
@@ -41,11 +41,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IColor Background
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.Background));
                 var v_ = this.Impl.Background; return v_ == null ? null : new Autodesk.Max.Remoting.RColor(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Background = value)); return; }
                 this.Impl.Background = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
             }
         }
@@ -53,11 +53,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IColor GlobalLightLevel
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.GlobalLightLevel));
                 var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new Autodesk.Max.Remoting.RColor(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; }
                 this.Impl.GlobalLightLevel = ((Autodesk.Max.IColor)(((Autodesk.Max.Remoting.RColor)(value)).Implementation));
             }
         }
@@ -65,11 +65,11 @@ namespace Autodesk.Max.Remoting
         public float FrameDuration
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FrameDuration));
                 return this.Impl.FrameDuration;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameDuration = value)); return; }
                 this.Impl.FrameDuration = value;
             }
         }
@@ -77,11 +77,11 @@ namespace Autodesk.Max.Remoting
         public float RelSubFrameDuration
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.RelSubFrameDuration));
                 return this.Impl.RelSubFrameDuration;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.RelSubFrameDuration = value)); return; }
                 this.Impl.RelSubFrameDuration = value;
             }
         }
@@ -93,11 +93,11 @@ namespace Autodesk.Max.Remoting
         public int Regxmin
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Regxmin));
                 return this.Impl.Regxmin;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Regxmin = value)); return; }
                 this.Impl.Regxmin = value;
             }
         }
@@ -105,11 +105,11 @@ namespace Autodesk.Max.Remoting
         public int Regxmax
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Regxmax));
                 return this.Impl.Regxmax;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Regxmax = value)); return; }
                 this.Impl.Regxmax = value;
             }
         }
@@ -117,11 +117,11 @@ namespace Autodesk.Max.Remoting
         public int Regymin
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Regymin));
                 return this.Impl.Regymin;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Regymin = value)); return; }
                 this.Impl.Regymin = value;
             }
         }
@@ -129,11 +129,11 @@ namespace Autodesk.Max.Remoting
         public int Regymax
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Regymax));
                 return this.Impl.Regymax;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Regymax = value)); return; }
                 this.Impl.Regymax = value;
             }
         }
@@ -141,11 +141,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint2 BlowupCenter
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.BlowupCenter));
                 var v_ = this.Impl.BlowupCenter; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; }
                 this.Impl.BlowupCenter = ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
             }
         }
@@ -153,11 +153,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint2 BlowupFactor
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.BlowupFactor));
                 var v_ = this.Impl.BlowupFactor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; }
                 this.Impl.BlowupFactor = ((Autodesk.Max.IPoint2)(((Autodesk.Max.Remoting.RPoint2)(value)).Implementation));
             }
         }

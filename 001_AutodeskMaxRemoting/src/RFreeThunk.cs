@@ -26,11 +26,11 @@ namespace Autodesk.Max.Remoting
         public int Level
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Level));
                 return this.Impl.Level;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Level = value)); return; }
                 this.Impl.Level = value;
             }
         }
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Remoting
         public int Index
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
                 return this.Impl.Index;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
                 this.Impl.Index = value;
             }
         }

@@ -62,26 +62,26 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint3 MPosEye  {
             // Each read builds a new wrapper on the same sync object, so two reads are equal by
             // Equals but not by reference.
-            get { var v_ = Impl.MPosEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MPosEye)); var v_ = Impl.MPosEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
             // The setter casts straight to RPoint3, so a point from any other wrapper class
             // throws, and a null value throws before reaching Impl.
-            set { Impl.MPosEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosEye = value)); return; } Impl.MPosEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public Autodesk.Max.IPoint3 MDirEye  {
-            get { var v_ = Impl.MDirEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { Impl.MDirEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MDirEye)); var v_ = Impl.MDirEye; return v_ == null ? null : new RPoint3(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirEye = value)); return; } Impl.MDirEye = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public Autodesk.Max.IPoint3 MDirUp  {
-            get { var v_ = Impl.MDirUp; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { Impl.MDirUp = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MDirUp)); var v_ = Impl.MDirUp; return v_ == null ? null : new RPoint3(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirUp = value)); return; } Impl.MDirUp = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -90,16 +90,16 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint2 MCenterBias  {
             // Same pattern for 2D points: a fresh RPoint2 per read, and only RPoint2 values are
             // taken on set.
-            get { var v_ = Impl.MCenterBias; return v_ == null ? null : new RPoint2(v_, __Sync);}
-            set { Impl.MCenterBias = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.MCenterBias)); var v_ = Impl.MCenterBias; return v_ == null ? null : new RPoint2(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCenterBias = value)); return; } Impl.MCenterBias = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public Autodesk.Max.IPoint2 MCenterScale  {
-            get { var v_ = Impl.MCenterScale; return v_ == null ? null : new RPoint2(v_, __Sync);}
-            set { Impl.MCenterScale = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.MCenterScale)); var v_ = Impl.MCenterScale; return v_ == null ? null : new RPoint2(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCenterScale = value)); return; } Impl.MCenterScale = (Autodesk.Max.IPoint2)((RPoint2)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -116,8 +116,8 @@ namespace Autodesk.Max.Remoting
         ///           Read-Write: 
         ///          </summary>
         public float MFFarClip  {
-            get { return Impl.MFFarClip;}
-            set { Impl.MFFarClip = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFFarClip)); return Impl.MFFarClip;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFFarClip = value)); return; } Impl.MFFarClip = value;}
         }
         
         /// <summary>
@@ -125,56 +125,56 @@ namespace Autodesk.Max.Remoting
         ///          If true then the view is perspective, else the view is parallel.
         ///          </summary>
         public bool MBPerspective  {
-            get { return Impl.MBPerspective;}
-            set { Impl.MBPerspective = value;}
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MBPerspective)); return Impl.MBPerspective;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MBPerspective = value)); return; } Impl.MBPerspective = value;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public bool MBEnaBiasScale  {
-            get { return Impl.MBEnaBiasScale;}
-            set { Impl.MBEnaBiasScale = value;}
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MBEnaBiasScale)); return Impl.MBEnaBiasScale;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MBEnaBiasScale = value)); return; } Impl.MBEnaBiasScale = value;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public float MFFovX  {
-            get { return Impl.MFFovX;}
-            set { Impl.MFFovX = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFFovX)); return Impl.MFFovX;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFFovX = value)); return; } Impl.MFFovX = value;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public float MFFovY  {
-            get { return Impl.MFFovY;}
-            set { Impl.MFFovY = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFFovY)); return Impl.MFFovY;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFFovY = value)); return; } Impl.MFFovY = value;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public float MFAspect  {
-            get { return Impl.MFAspect;}
-            set { Impl.MFAspect = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFAspect)); return Impl.MFAspect;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFAspect = value)); return; } Impl.MFAspect = value;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public float MFWidth  {
-            get { return Impl.MFWidth;}
-            set { Impl.MFWidth = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFWidth)); return Impl.MFWidth;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFWidth = value)); return; } Impl.MFWidth = value;}
         }
         
         /// <summary>
         ///           Read-Write: 
         ///          </summary>
         public float MFHeight  {
-            get { return Impl.MFHeight;}
-            set { Impl.MFHeight = value;}
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFHeight)); return Impl.MFHeight;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFHeight = value)); return; } Impl.MFHeight = value;}
         }
         
         

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         public string Name
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));
                 return this.Impl.Name;
             }
         }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         public string StructName
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.StructName));
                 return this.Impl.StructName;
             }
         }

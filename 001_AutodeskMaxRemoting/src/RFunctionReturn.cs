@@ -24,13 +24,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValueHolderMember ReturnResult
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IValueHolderMember)Invoke(new System.Func<Autodesk.Max.IValueHolderMember>(() => this.ReturnResult));
                 // Every read wraps the holder in a new proxy; the setter accepts only
                 // RValueHolderMember values and throws for anything else.
                 var v_ = this.Impl.ReturnResult; return v_ == null ? null : new Autodesk.Max.Remoting.RValueHolderMember(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ReturnResult = value)); return; }
                 this.Impl.ReturnResult = ((Autodesk.Max.IValueHolderMember)(((Autodesk.Max.Remoting.RValueHolderMember)(value)).Implementation));
             }
         }

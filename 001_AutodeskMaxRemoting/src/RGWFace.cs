@@ -60,16 +60,16 @@ namespace Autodesk.Max.Remoting {
     /// implementation, not through the owning thread.
     /// </summary>
     public uint[] V {
-      get {
+      get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.V));
         return Impl.V;
       }
     }
 
     public uint Flags {
-      get {
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
         return Impl.Flags;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
         Impl.Flags = value;
       }
     }

@@ -55,28 +55,28 @@ namespace Autodesk.Max.Remoting {
     /// Caption, renderer and device are handed back as arrays straight from the implementation.
     /// </summary>
     public char[] Caption {
-      get {
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Caption));
         return Impl.Caption;
       }
     }
 
     public char[] Renderer {
-      get {
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Renderer));
         return Impl.Renderer;
       }
     }
 
     public char[] Device {
-      get {
+      get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Device));
         return Impl.Device;
       }
     }
 
     public uint WinStyle {
-      get {
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.WinStyle));
         return Impl.WinStyle;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.WinStyle = value)); return; }
         Impl.WinStyle = value;
       }
     }
@@ -86,46 +86,46 @@ namespace Autodesk.Max.Remoting {
     /// to change them.
     /// </summary>
     public System.Drawing.Point Size {
-      get {
+      get { if (InvokeRequired) return (System.Drawing.Point)Invoke(new System.Func<System.Drawing.Point>(() => this.Size));
         return Impl.Size;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
         Impl.Size = value;
       }
     }
 
     public System.Drawing.Point Place {
-      get {
+      get { if (InvokeRequired) return (System.Drawing.Point)Invoke(new System.Func<System.Drawing.Point>(() => this.Place));
         return Impl.Place;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Place = value)); return; }
         Impl.Place = value;
       }
     }
 
     public IntPtr Id {
-      get {
+      get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Id));
         return Impl.Id;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
         Impl.Id = value;
       }
     }
 
     public int Type {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
         return Impl.Type;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
         Impl.Type = value;
       }
     }
 
     public bool QuietMode {
-      get {
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.QuietMode));
         return Impl.QuietMode;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.QuietMode = value)); return; }
         Impl.QuietMode = value;
       }
     }

@@ -61,54 +61,54 @@ namespace Autodesk.Max.Remoting {
 		public bool Enable {
 			// The plain fields are read and written on the caller's thread without marshalling,
 			// unlike IsEnabled, DisplayGamma and the FileIn/FileOut accessors below.
-			get { return Impl.Enable; }
-			set { Impl.Enable = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Enable)); return Impl.Enable; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enable = value)); return; } Impl.Enable = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.DithTrue" />
 		public bool DithTrue {
-			get { return Impl.DithTrue; }
-			set { Impl.DithTrue = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DithTrue)); return Impl.DithTrue; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DithTrue = value)); return; } Impl.DithTrue = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.DithPaletted" />
 		public bool DithPaletted {
-			get { return Impl.DithPaletted; }
-			set { Impl.DithPaletted = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DithPaletted)); return Impl.DithPaletted; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DithPaletted = value)); return; } Impl.DithPaletted = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.DispGamma" />
 		public float DispGamma {
-			get { return Impl.DispGamma; }
-			set { Impl.DispGamma = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DispGamma)); return Impl.DispGamma; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DispGamma = value)); return; } Impl.DispGamma = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.FileInGamma" />
 		public float FileInGamma {
-			get { return Impl.FileInGamma; }
-			set { Impl.FileInGamma = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FileInGamma)); return Impl.FileInGamma; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileInGamma = value)); return; } Impl.FileInGamma = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.FileOutGamma" />
 		public float FileOutGamma {
-			get { return Impl.FileOutGamma; }
-			set { Impl.FileOutGamma = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FileOutGamma)); return Impl.FileOutGamma; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileOutGamma = value)); return; } Impl.FileOutGamma = value; }
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.DispGamtab" />
-		public byte[] DispGamtab { get { return Impl.DispGamtab; } }
+		public byte[] DispGamtab { get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.DispGamtab)); return Impl.DispGamtab; } }
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.DispGamtabw" />
-		public byte[] DispGamtabw { get { return Impl.DispGamtabw; } }
+		public byte[] DispGamtabw { get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.DispGamtabw)); return Impl.DispGamtabw; } }
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.FileInGamtab" />
-		public byte[] FileInGamtab { get { return Impl.FileInGamtab; } }
+		public byte[] FileInGamtab { get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.FileInGamtab)); return Impl.FileInGamtab; } }
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.FileInDegamtab" />
-		public ushort[] FileInDegamtab { get { return Impl.FileInDegamtab; } }
+		public ushort[] FileInDegamtab { get { if (InvokeRequired) return (ushort[])Invoke(new System.Func<ushort[]>(() => this.FileInDegamtab)); return Impl.FileInDegamtab; } }
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.FileOutGamtab" />
-		public ushort[] FileOutGamtab { get { return Impl.FileOutGamtab; } }
+		public ushort[] FileOutGamtab { get { if (InvokeRequired) return (ushort[])Invoke(new System.Func<ushort[]>(() => this.FileOutGamtab)); return Impl.FileOutGamtab; } }
 		
 		#region method wrappers
 		

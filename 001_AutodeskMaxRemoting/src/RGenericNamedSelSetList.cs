@@ -63,20 +63,20 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public ITab<IntPtr> Names 
 		{
-			get { return new RTab<IntPtr>(impl.Names, __Sync); }
-			set { impl.Names = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.Names)); return new RTab<IntPtr>(impl.Names, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } impl.Names = (ITab<IntPtr>)((RTab<IntPtr>)value).Implementation; }
 		}
 
 		public ITab<IBitArray> Sets 
 		{
-			get { return new RTab<IBitArray>(impl.Sets, __Sync); }
-			set { impl.Sets = (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); return new RTab<IBitArray>(impl.Sets, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } impl.Sets = (ITab<IBitArray>)((RTab<IBitArray>)value).Implementation; }
 		}
 
 		public ITab<uint> Ids 
 		{
-			get { return new RTab<uint>(impl.Ids, __Sync); }
-			set { impl.Ids = (ITab<uint>)((RTab<uint>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Ids)); return new RTab<uint>(impl.Ids, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ids = value)); return; } impl.Ids = (ITab<uint>)((RTab<uint>)value).Implementation; }
 		}
 
 		/// <summary>

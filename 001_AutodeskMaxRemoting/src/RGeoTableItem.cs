@@ -48,11 +48,11 @@ namespace Autodesk.Max.Remoting
         public bool MGeoInfo
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MGeoInfo));
                 return Impl.MGeoInfo;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MGeoInfo = value)); return; }
                 Impl.MGeoInfo = value;
             }
         }
@@ -60,13 +60,13 @@ namespace Autodesk.Max.Remoting
         public IMatrix3 MMatrix
         {
             get
-            {
+            { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MMatrix));
                 // Each read wraps the matrix in a new RMatrix3, so results never match by
                 // reference.
                 var v_ = Impl.MMatrix; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MMatrix = value)); return; }
                 Impl.MMatrix = (IMatrix3)((RMatrix3)value).Implementation;
             }
         }
@@ -75,11 +75,11 @@ namespace Autodesk.Max.Remoting
         public INameTab MNames
         {
             get
-            {
+            { if (InvokeRequired) return (INameTab)Invoke(new System.Func<INameTab>(() => this.MNames));
                 var v_ = Impl.MNames; return v_ == null ? null : new RNameTab(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MNames = value)); return; }
                 // Only an RNameTab is accepted; any other INameTab, or null, throws on the cast.
                 Impl.MNames = (INameTab)((RNameTab)value).Implementation;
             }
@@ -89,11 +89,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 MScale
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MScale));
                 var v_ = Impl.MScale; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MScale = value)); return; }
                 Impl.MScale = (IPoint3)((RPoint3)value).Implementation;
             }
         }

@@ -51,15 +51,15 @@ namespace Autodesk.Max.Remoting
 		
 		public IParamDimension Dim {
 			// The getter always returns a new wrapper, even when Impl.Dim is null.
-			get { var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
+			get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
 			// Only an RParamDimension can be assigned; any other implementation throws
 			// InvalidCastException.
-			set { Impl.Dim = (IParamDimension)((RParamDimension)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; } Impl.Dim = (IParamDimension)((RParamDimension)value).Implementation; }
 		}
 		
 		public int Index {
-			get { return Impl.Index; }
-			set { Impl.Index = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
 		}
 	}
 } // namespace Autodesk.Max.Remoting

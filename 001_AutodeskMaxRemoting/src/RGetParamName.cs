@@ -49,13 +49,13 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		public string Name {
-			get { return Impl.Name; }
-			set { Impl.Name = value; }
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; }
 		}
 		
 		public int Index {
-			get { return Impl.Index; }
-			set { Impl.Index = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
 		}
 	}
 } // namespace Autodesk.Max.Remoting

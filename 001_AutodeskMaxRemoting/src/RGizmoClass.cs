@@ -22,12 +22,12 @@ namespace Autodesk.Max.Remoting
 		/// wrapper without a null check. Each set accepts only the matching R wrapper type and
 		/// throws InvalidCastException for anything else.
 		/// </summary>
-		public IISkin BonesMod { get { var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
-			set { Impl.BonesMod = (IISkin)((RISkin)value).Implementation; }
+		public IISkin BonesMod { get { if (InvokeRequired) return (IISkin)Invoke(new System.Func<IISkin>(() => this.BonesMod)); var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = (IISkin)((RISkin)value).Implementation; }
 		}
 
-		public IIParamBlock2 PblockGizmoData { get { var v_ = Impl.PblockGizmoData; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
-			set { Impl.PblockGizmoData = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
+		public IIParamBlock2 PblockGizmoData { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.PblockGizmoData)); var v_ = Impl.PblockGizmoData; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PblockGizmoData = value)); return; } Impl.PblockGizmoData = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
 		}
 
 		/// <summary>

@@ -22,8 +22,8 @@ namespace Autodesk.Max.Remoting {
     /// thread.
     /// </summary>
     public int StartY { 
-      get { return (this.Impl.StartY); } 
-      set { this.Impl.StartY = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StartY)); return (this.Impl.StartY); } 
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.StartY = value)); return; } this.Impl.StartY = value; }
     }
     } // RGroupStartControl
 } //Autodesk.Max.Remoting

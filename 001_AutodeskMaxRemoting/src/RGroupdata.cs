@@ -34,24 +34,24 @@ namespace Autodesk.Max.Remoting {
 	  /// These values are read from and written to Impl directly, with no conversion.
 	  /// </summary>
 	  public float StepSize {
-		get { return Impl.StepSize; }
-		set { Impl.StepSize = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.StepSize)); return Impl.StepSize; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.StepSize = value)); return; } Impl.StepSize = value; }
 	  }
 	  public float Starttime {
-		get { return Impl.Starttime; }
-		set { Impl.Starttime = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Starttime)); return Impl.Starttime; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Starttime = value)); return; } Impl.Starttime = value; }
 	  }
 	  public int Count {
-		get { return Impl.Count; }
-		set { Impl.Count = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count)); return Impl.Count; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; }
 	  }
 	  public bool Valid {
-		get { return Impl.Valid; }
-		set { Impl.Valid = value; }
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Valid)); return Impl.Valid; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Valid = value)); return; } Impl.Valid = value; }
 	  }
 	  public float Tvalid {
-		get { return Impl.Tvalid; }
-		set { Impl.Tvalid = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tvalid)); return Impl.Tvalid; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tvalid = value)); return; } Impl.Tvalid = value; }
 	  }
 	}
 

@@ -59,30 +59,30 @@ namespace Autodesk.Max.Remoting {
     }
 
     public int Data {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Data));
         return Impl.Data;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
         Impl.Data = value;
       }
     }
 
     public int Children {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Children));
         return Impl.Children;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Children = value)); return; }
         Impl.Children = value;
       }
     }
 
     public IHierarchyEntry Parent {
-      get {
+      get { if (InvokeRequired) return (IHierarchyEntry)Invoke(new System.Func<IHierarchyEntry>(() => this.Parent));
         // Returns null when the implementation has no parent; otherwise wraps the parent in a
         // proxy.
         return Impl.Parent == null ? null : new RHierarchyEntry(Impl.Parent, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; }
         // The setter casts to RHierarchyEntry, so only this proxy type may be assigned; any other
         // type throws InvalidCastException, and so does null.
         Impl.Parent = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
@@ -90,28 +90,28 @@ namespace Autodesk.Max.Remoting {
     }
 
     public IHierarchyEntry Sibling {
-      get {
+      get { if (InvokeRequired) return (IHierarchyEntry)Invoke(new System.Func<IHierarchyEntry>(() => this.Sibling));
         var v_ = Impl.Sibling; return v_ == null ? null : new RHierarchyEntry(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sibling = value)); return; }
         Impl.Sibling = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
       }
     }
 
     public IHierarchyEntry Child {
-      get {
+      get { if (InvokeRequired) return (IHierarchyEntry)Invoke(new System.Func<IHierarchyEntry>(() => this.Child));
         return Impl.Child == null ? null : new RHierarchyEntry(Impl.Child, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Child = value)); return; }
         Impl.Child = (IHierarchyEntry)((RHierarchyEntry)value).Implementation;
       }
     }
 
     public string SortKey {
-      get {
+      get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.SortKey));
         return Impl.SortKey;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.SortKey = value)); return; }
         Impl.SortKey = value;
       }
     }

@@ -41,34 +41,34 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IINode NodeRef
     {
-      get { var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }
+      get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.NodeRef)); var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }
       // The setter requires an RINode; any other IINode throws on the cast.
-      set { Impl.NodeRef = (IINode)((RINode)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; } Impl.NodeRef = (IINode)((RINode)value).Implementation; }
     }
 
     public IModContext ModContext
     {
-      get { var v_ = Impl.ModContext; return v_ == null ? null : new RModContext(v_, __Sync); }
+      get { if (InvokeRequired) return (IModContext)Invoke(new System.Func<IModContext>(() => this.ModContext)); var v_ = Impl.ModContext; return v_ == null ? null : new RModContext(v_, __Sync); }
       // Needs an RModContext; other implementations throw InvalidCastException.
-      set { Impl.ModContext = (IModContext)((RModContext)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ModContext = value)); return; } Impl.ModContext = (IModContext)((RModContext)value).Implementation; }
     }
 
     public uint Distance
     {
-      get { return Impl.Distance; }
-      set { Impl.Distance = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Distance)); return Impl.Distance; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Distance = value)); return; } Impl.Distance = value; }
     }
 
     public uint HitInfo
     {
-      get { return Impl.HitInfo; }
-      set { Impl.HitInfo = value; }
+      get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HitInfo)); return Impl.HitInfo; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitInfo = value)); return; } Impl.HitInfo = value; }
     }
 
     public IHitData HitData
     {
-      get { var v_ = Impl.HitData; return v_ == null ? null : new RHitData(v_, __Sync); }
-      set { Impl.HitData = (IHitData)((RHitData)value).Implementation; }
+      get { if (InvokeRequired) return (IHitData)Invoke(new System.Func<IHitData>(() => this.HitData)); var v_ = Impl.HitData; return v_ == null ? null : new RHitData(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitData = value)); return; } Impl.HitData = (IHitData)((RHitData)value).Implementation; }
     }
 
     /// <summary>

@@ -38,26 +38,26 @@ namespace Autodesk.Max.Remoting
 
     public int Type
     {
-      get { return Impl.Type; }
-      set { Impl.Type = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type)); return Impl.Type; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } Impl.Type = value; }
     }
 
     public int Dir
     {
-      get { return Impl.Dir; }
-      set { Impl.Dir = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Dir)); return Impl.Dir; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; } Impl.Dir = value; }
     }
 
     public int Crossing
     {
-      get { return Impl.Crossing; }
-      set { Impl.Crossing = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Crossing)); return Impl.Crossing; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Crossing = value)); return; } Impl.Crossing = value; }
     }
 
     public int Epsilon
     {
-      get { return Impl.Epsilon; }
-      set { Impl.Epsilon = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Epsilon)); return Impl.Epsilon; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Epsilon = value)); return; } Impl.Epsilon = value; }
     }
 
     /// <summary>
@@ -66,14 +66,14 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public System.Drawing.Point Pt
     {
-      get { return Impl.Pt; }
-      set { Impl.Pt = value; }
+      get { if (InvokeRequired) return (System.Drawing.Point)Invoke(new System.Func<System.Drawing.Point>(() => this.Pt)); return Impl.Pt; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pt = value)); return; } Impl.Pt = value; }
     }
 
     public System.Drawing.Rectangle Rect
     {
-      get { return Impl.Rect; }
-      set { Impl.Rect = value; }
+      get { if (InvokeRequired) return (System.Drawing.Rectangle)Invoke(new System.Func<System.Drawing.Rectangle>(() => this.Rect)); return Impl.Rect; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rect = value)); return; } Impl.Rect = value; }
     }
 
     /// <summary>
@@ -81,8 +81,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public ICIRCLE Circle
     {
-      get { var v_ = Impl.Circle; return v_ == null ? null : new RCIRCLE(v_, __Sync); }
-      set { Impl.Circle = (ICIRCLE)((RCIRCLE)value).Implementation; }
+      get { if (InvokeRequired) return (ICIRCLE)Invoke(new System.Func<ICIRCLE>(() => this.Circle)); var v_ = Impl.Circle; return v_ == null ? null : new RCIRCLE(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Circle = value)); return; } Impl.Circle = (ICIRCLE)((RCIRCLE)value).Implementation; }
     }
 
     /// <summary>
@@ -90,8 +90,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IntPtr Pts
     {
-      get { return Impl.Pts; }
-      set { Impl.Pts = value; }
+      get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Pts)); return Impl.Pts; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; } Impl.Pts = value; }
     }
   }
 }

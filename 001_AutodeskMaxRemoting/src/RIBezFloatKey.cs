@@ -21,11 +21,11 @@ namespace Autodesk.Max.Remoting
 		public float Intan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Intan));
 				return Impl.Intan;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				Impl.Intan = value;
 			}
 		}
@@ -33,11 +33,11 @@ namespace Autodesk.Max.Remoting
 		public float Outtan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Outtan));
 				return Impl.Outtan;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
 				Impl.Outtan = value;
 			}
 		}
@@ -45,11 +45,11 @@ namespace Autodesk.Max.Remoting
 		public float Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Val));
 				return Impl.Val;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				Impl.Val = value;
 			}
 		}
@@ -57,11 +57,11 @@ namespace Autodesk.Max.Remoting
 		public float InLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.InLength));
 				return Impl.InLength;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
 				Impl.InLength = value;
 			}
 		}
@@ -69,11 +69,11 @@ namespace Autodesk.Max.Remoting
 		public float OutLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.OutLength));
 				return Impl.OutLength;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
 				Impl.OutLength = value;
 			}
 		}

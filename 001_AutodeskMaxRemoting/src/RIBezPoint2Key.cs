@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint2 Intan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Intan));
 				var v_ = Impl.Intan; return v_ == null ? null : new RPoint2(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				// The setter accepts only an RPoint2 proxy. Any other IPoint2 throws
 				// InvalidCastException on the cast, and null throws when Implementation is read.
 				Impl.Intan = (IPoint2)((RPoint2)value).Implementation;
@@ -31,11 +31,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint2 Outtan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Outtan));
 				var v_ = Impl.Outtan; return v_ == null ? null : new RPoint2(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
 				Impl.Outtan = (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint2 Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Val));
 				var v_ = Impl.Val; return v_ == null ? null : new RPoint2(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				Impl.Val = (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint2 InLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.InLength));
 				var v_ = Impl.InLength; return v_ == null ? null : new RPoint2(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
 				Impl.InLength = (IPoint2)((RPoint2)value).Implementation;
 			}
 		}
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint2 OutLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.OutLength));
 				var v_ = Impl.OutLength; return v_ == null ? null : new RPoint2(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
 				Impl.OutLength = (IPoint2)((RPoint2)value).Implementation;
 			}
 		}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Intan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Intan));
 				var v_ = Impl.Intan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				// The setter requires an RPoint3 instance. Other implementations fail the cast,
 				// and null fails on Implementation.
 				Impl.Intan = (IPoint3)((RPoint3)value).Implementation;
@@ -31,11 +31,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Outtan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Outtan));
 				var v_ = Impl.Outtan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
 				Impl.Outtan = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Val));
 				var v_ = Impl.Val; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				Impl.Val = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 InLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.InLength));
 				var v_ = Impl.InLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
 				Impl.InLength = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 OutLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.OutLength));
 				var v_ = Impl.OutLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
 				Impl.OutLength = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 Intan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Intan));
 				var v_ = Impl.Intan; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				// The setter requires an RPoint4 instance. Other implementations fail the cast,
 				// and null fails on Implementation.
 				Impl.Intan = (IPoint4)((RPoint4)value).Implementation;
@@ -31,11 +31,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 Outtan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Outtan));
 				var v_ = Impl.Outtan; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
 				Impl.Outtan = (IPoint4)((RPoint4)value).Implementation;
 			}
 		}
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Val));
 				var v_ = Impl.Val; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				Impl.Val = (IPoint4)((RPoint4)value).Implementation;
 			}
 		}
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 InLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.InLength));
 				var v_ = Impl.InLength; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
 				Impl.InLength = (IPoint4)((RPoint4)value).Implementation;
 			}
 		}
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint4 OutLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.OutLength));
 				var v_ = Impl.OutLength; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
 				Impl.OutLength = (IPoint4)((RPoint4)value).Implementation;
 			}
 		}

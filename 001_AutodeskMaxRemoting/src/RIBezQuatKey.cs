@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public IQuat Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Val));
 				var v_ = Impl.Val; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter requires an RQuat instance. It is unwrapped to the native quaternion.
 				Impl.Val = (IQuat)((RQuat)value).Implementation;
 			}

@@ -18,11 +18,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Intan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Intan));
 				var v_ = Impl.Intan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				Impl.Intan = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -30,11 +30,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Outtan
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Outtan));
 				var v_ = Impl.Outtan; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
 				Impl.Outtan = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting
 		public IScaleValue Val
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Val));
 				var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter requires an RScaleValue instance. Any other IScaleValue fails the
 				// cast.
 				Impl.Val = (IScaleValue)((RScaleValue)value).Implementation;
@@ -56,11 +56,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 InLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.InLength));
 				var v_ = Impl.InLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
 				Impl.InLength = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 OutLength
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.OutLength));
 				var v_ = Impl.OutLength; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
 				Impl.OutLength = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}

@@ -22,11 +22,11 @@ namespace Autodesk.Max.Remoting
 		public float IkBlend
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.IkBlend));
 				return Impl.IkBlend;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IkBlend = value)); return; }
 				Impl.IkBlend = value;
 			}
 		}
@@ -34,11 +34,11 @@ namespace Autodesk.Max.Remoting
 		public float IkAnkleTen
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.IkAnkleTen));
 				return Impl.IkAnkleTen;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IkAnkleTen = value)); return; }
 				Impl.IkAnkleTen = value;
 			}
 		}
@@ -49,11 +49,11 @@ namespace Autodesk.Max.Remoting
 		public int IkSpace
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IkSpace));
 				return Impl.IkSpace;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IkSpace = value)); return; }
 				Impl.IkSpace = value;
 			}
 		}
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Remoting
 		public int IkJoinedPivot
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IkJoinedPivot));
 				return Impl.IkJoinedPivot;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IkJoinedPivot = value)); return; }
 				Impl.IkJoinedPivot = value;
 			}
 		}
@@ -73,11 +73,11 @@ namespace Autodesk.Max.Remoting
 		public int IkPivotIndex
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IkPivotIndex));
 				return Impl.IkPivotIndex;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IkPivotIndex = value)); return; }
 				Impl.IkPivotIndex = value;
 			}
 		}
@@ -85,11 +85,11 @@ namespace Autodesk.Max.Remoting
 		public int IkNumPivots
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IkNumPivots));
 				return Impl.IkNumPivots;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.IkNumPivots = value)); return; }
 				Impl.IkNumPivots = value;
 			}
 		}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public uint EdgeSel
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.EdgeSel));
 				return Impl.EdgeSel;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; }
 				Impl.EdgeSel = value;
 			}
 		}
@@ -29,11 +29,11 @@ namespace Autodesk.Max.Remoting
 		public bool Active
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Active));
 				return Impl.Active;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; }
 				Impl.Active = value;
 			}
 		}
@@ -41,12 +41,12 @@ namespace Autodesk.Max.Remoting
 		public IMatrix3 Mat
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Mat));
 				// Each read builds a new RMatrix3 around the native matrix.
 				var v_ = Impl.Mat; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; }
 				// The setter requires an RMatrix3 instance. Other IMatrix3 implementations fail
 				// the cast.
 				Impl.Mat = (IMatrix3)((RMatrix3)value).Implementation;
@@ -56,11 +56,11 @@ namespace Autodesk.Max.Remoting
 		public int Side
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Side));
 				return Impl.Side;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Side = value)); return; }
 				Impl.Side = value;
 			}
 		}
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting
 		public int Duration
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Duration));
 				return Impl.Duration;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Duration = value)); return; }
 				Impl.Duration = value;
 			}
 		}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public float HeadBlend
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.HeadBlend));
 				return Impl.HeadBlend;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HeadBlend = value)); return; }
 				Impl.HeadBlend = value;
 			}
 		}

@@ -18,11 +18,11 @@ namespace Autodesk.Max.Remoting
 		public float X
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X));
 				return Impl.X;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; }
 				Impl.X = value;
 			}
 		}
@@ -30,11 +30,11 @@ namespace Autodesk.Max.Remoting
 		public float Y
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y));
 				return Impl.Y;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; }
 				Impl.Y = value;
 			}
 		}
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting
 		public float BalFac
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.BalFac));
 				return Impl.BalFac;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BalFac = value)); return; }
 				Impl.BalFac = value;
 			}
 		}

@@ -18,11 +18,11 @@ namespace Autodesk.Max.Remoting
 		public float Tens
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tens));
 				return Impl.Tens;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tens = value)); return; }
 				Impl.Tens = value;
 			}
 		}
@@ -30,11 +30,11 @@ namespace Autodesk.Max.Remoting
 		public float Cont
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Cont));
 				return Impl.Cont;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; }
 				Impl.Cont = value;
 			}
 		}
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting
 		public float Bias
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Bias));
 				return Impl.Bias;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Bias = value)); return; }
 				Impl.Bias = value;
 			}
 		}
@@ -54,11 +54,11 @@ namespace Autodesk.Max.Remoting
 		public float EaseIn
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.EaseIn));
 				return Impl.EaseIn;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EaseIn = value)); return; }
 				Impl.EaseIn = value;
 			}
 		}
@@ -66,11 +66,11 @@ namespace Autodesk.Max.Remoting
 		public float EaseOut
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.EaseOut));
 				return Impl.EaseOut;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EaseOut = value)); return; }
 				Impl.EaseOut = value;
 			}
 		}
@@ -81,11 +81,11 @@ namespace Autodesk.Max.Remoting
 		public int Type
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
 				return Impl.Type;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public int PosSpace
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PosSpace));
 				return Impl.PosSpace;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PosSpace = value)); return; }
 				Impl.PosSpace = value;
 			}
 		}
@@ -29,11 +29,11 @@ namespace Autodesk.Max.Remoting
 		public int RotSpace
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RotSpace));
 				return Impl.RotSpace;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotSpace = value)); return; }
 				Impl.RotSpace = value;
 			}
 		}

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
 		public IQuat Q
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q));
 				var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
 				// The setter requires an RQuat instance. Null or any other IQuat fails.
 				Impl.Q = (IQuat)((RQuat)value).Implementation;
 			}

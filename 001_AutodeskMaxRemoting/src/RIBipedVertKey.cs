@@ -40,8 +40,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public float DynBlend
         {
-            get { return Impl.DynBlend; }
-            set { Impl.DynBlend = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DynBlend)); return Impl.DynBlend; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DynBlend = value)); return; } Impl.DynBlend = value; }
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public float BallTens
         {
-            get { return Impl.BallTens; }
-            set { Impl.BallTens = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.BallTens)); return Impl.BallTens; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BallTens = value)); return; } Impl.BallTens = value; }
         }
 
         #endregion

@@ -77,32 +77,32 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	
 	public float Fintan
 	{ 
-		get { return Impl.Fintan; }
-		set { Impl.Fintan = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fintan)); return Impl.Fintan; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fintan = value)); return; } Impl.Fintan = value; }
 	}
 	
 	public float Fouttan
 	{ 
-		get { return Impl.Fouttan; }
-		set { Impl.Fouttan = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fouttan)); return Impl.Fouttan; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fouttan = value)); return; } Impl.Fouttan = value; }
 	}
 	
 	public float Fval
 	{ 
-		get { return Impl.Fval; }
-		set { Impl.Fval = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fval)); return Impl.Fval; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fval = value)); return; } Impl.Fval = value; }
 	}
 	
 	public float FinLength
 	{ 
-		get { return Impl.FinLength; }
-		set { Impl.FinLength = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FinLength)); return Impl.FinLength; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinLength = value)); return; } Impl.FinLength = value; }
 	}
 	
 	public float FoutLength
 	{ 
-		get { return Impl.FoutLength; }
-		set { Impl.FoutLength = value; }
+		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FoutLength)); return Impl.FoutLength; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FoutLength = value)); return; } Impl.FoutLength = value; }
 	}
 	
 	/// <summary>
@@ -112,32 +112,32 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IPoint3 Pintan
 	{ 
-		get { var v_ = Impl.Pintan; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { Impl.Pintan = (IPoint3)((RPoint3)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pintan)); var v_ = Impl.Pintan; return v_ == null ? null : new RPoint3(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pintan = value)); return; } Impl.Pintan = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 Pouttan
 	{ 
-		get { var v_ = Impl.Pouttan; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { Impl.Pouttan = (IPoint3)((RPoint3)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pouttan)); var v_ = Impl.Pouttan; return v_ == null ? null : new RPoint3(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pouttan = value)); return; } Impl.Pouttan = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 Pval
 	{ 
-		get { var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { Impl.Pval = (IPoint3)((RPoint3)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval)); var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; } Impl.Pval = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 PinLength
 	{ 
-		get { var v_ = Impl.PinLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { Impl.PinLength = (IPoint3)((RPoint3)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PinLength)); var v_ = Impl.PinLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PinLength = value)); return; } Impl.PinLength = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	public IPoint3 PoutLength
 	{ 
-		get { var v_ = Impl.PoutLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { Impl.PoutLength = (IPoint3)((RPoint3)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PoutLength)); var v_ = Impl.PoutLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PoutLength = value)); return; } Impl.PoutLength = (IPoint3)((RPoint3)value).Implementation; }
 	}
 	
 	/// <summary>
@@ -145,8 +145,8 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IQuat Qval
 	{ 
-		get { var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync); }
-		set { Impl.Qval = (IQuat)((RQuat)value).Implementation; }
+		get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Qval)); var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; } Impl.Qval = (IQuat)((RQuat)value).Implementation; }
 	}
 	
 	/// <summary>
@@ -154,8 +154,8 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IScaleValue Sval
 	{ 
-		get { var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync); }
-		set { Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation; }
+		get { if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval)); var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; } Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation; }
 	}
 	
 	/// <summary>
@@ -163,32 +163,32 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	/// </summary>
 	public IPoint4 P4intan
 	{ 
-		get { var v_ = Impl.P4intan; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { Impl.P4intan = (IPoint4)((RPoint4)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4intan)); var v_ = Impl.P4intan; return v_ == null ? null : new RPoint4(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4intan = value)); return; } Impl.P4intan = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4outtan
 	{ 
-		get { var v_ = Impl.P4outtan; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { Impl.P4outtan = (IPoint4)((RPoint4)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4outtan)); var v_ = Impl.P4outtan; return v_ == null ? null : new RPoint4(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4outtan = value)); return; } Impl.P4outtan = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4inLength
 	{ 
-		get { var v_ = Impl.P4inLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { Impl.P4inLength = (IPoint4)((RPoint4)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4inLength)); var v_ = Impl.P4inLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4inLength = value)); return; } Impl.P4inLength = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4outLength
 	{ 
-		get { var v_ = Impl.P4outLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { Impl.P4outLength = (IPoint4)((RPoint4)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4outLength)); var v_ = Impl.P4outLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4outLength = value)); return; } Impl.P4outLength = (IPoint4)((RPoint4)value).Implementation; }
 	}
 	
 	public IPoint4 P4val
 	{ 
-		get { var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { Impl.P4val = (IPoint4)((RPoint4)value).Implementation; }
+		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4val)); var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; } Impl.P4val = (IPoint4)((RPoint4)value).Implementation; }
 	}
 
 }

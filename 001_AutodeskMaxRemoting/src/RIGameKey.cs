@@ -50,10 +50,10 @@ namespace Autodesk.Max.Remoting {
 
         #region PropertyAccessors
         public int T {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T));
                 return Impl.T;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 Impl.T = value;
             }
         }
@@ -63,10 +63,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public uint Flags {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 return Impl.Flags;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
@@ -76,11 +76,11 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IIGameTCBKey TcbKey {
-            get {
+            get { if (InvokeRequired) return (IIGameTCBKey)Invoke(new System.Func<IIGameTCBKey>(() => this.TcbKey));
                 // A new wrapper is made on every read, even when Impl.TcbKey is null.
                 var v_ = Impl.TcbKey; return v_ == null ? null : new RIGameTCBKey(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }
                 // The setter accepts only an RIGameTCBKey. Any other IIGameTCBKey throws
                 // InvalidCastException, and null throws NullReferenceException.
                 Impl.TcbKey = (IIGameTCBKey)((RIGameTCBKey)value).Implementation;
@@ -92,10 +92,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IIGameBezierKey BezierKey {
-            get {
+            get { if (InvokeRequired) return (IIGameBezierKey)Invoke(new System.Func<IIGameBezierKey>(() => this.BezierKey));
                 var v_ = Impl.BezierKey; return v_ == null ? null : new RIGameBezierKey(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezierKey = value)); return; }
                 // Same rule as TcbKey: only an RIGameBezierKey wrapper is accepted.
                 Impl.BezierKey = (IIGameBezierKey)((RIGameBezierKey)value).Implementation;
             }
@@ -106,10 +106,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IIGameLinearKey LinearKey {
-            get {
+            get { if (InvokeRequired) return (IIGameLinearKey)Invoke(new System.Func<IIGameLinearKey>(() => this.LinearKey));
                 var v_ = Impl.LinearKey; return v_ == null ? null : new RIGameLinearKey(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LinearKey = value)); return; }
                 // Only an RIGameLinearKey wrapper is accepted.
                 Impl.LinearKey = (IIGameLinearKey)((RIGameLinearKey)value).Implementation;
             }
@@ -120,10 +120,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IIGameSampleKey SampleKey {
-            get {
+            get { if (InvokeRequired) return (IIGameSampleKey)Invoke(new System.Func<IIGameSampleKey>(() => this.SampleKey));
                 var v_ = Impl.SampleKey; return v_ == null ? null : new RIGameSampleKey(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SampleKey = value)); return; }
                 // Only an RIGameSampleKey wrapper is accepted.
                 Impl.SampleKey = (IIGameSampleKey)((RIGameSampleKey)value).Implementation;
             }

@@ -46,10 +46,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public float Fval {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fval));
                 return Impl.Fval;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fval = value)); return; }
                 Impl.Fval = value;
             }
         }
@@ -59,11 +59,11 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IPoint3 Pval {
-            get {
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));
                 // A new RPoint3 wrapper is created on every read, without a null check.
                 var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
                 // Only an RPoint3 wrapper is accepted. A plain IPoint3 throws
                 // InvalidCastException.
                 Impl.Pval = (IPoint3)((RPoint3)value).Implementation;
@@ -75,10 +75,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IQuat Qval {
-            get {
+            get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Qval));
                 var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
                 // Only an RQuat wrapper is accepted.
                 Impl.Qval = (IQuat)((RQuat)value).Implementation;
             }
@@ -89,10 +89,10 @@ namespace Autodesk.Max.Remoting {
         #region PropertyAccessors
 
         public IScaleValue Sval {
-            get {
+            get { if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval));
                 var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
                 // Only an RScaleValue wrapper is accepted.
                 Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
             }

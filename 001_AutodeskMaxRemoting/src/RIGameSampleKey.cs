@@ -105,10 +105,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint4 P4val
 		{
-			get {
+			get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4val));
 				var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }
 				Impl.P4val = (IPoint4)((RPoint4)value).Implementation;
 			}
 		}
@@ -119,12 +119,12 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public float Fval
 		{
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fval));
 				// A plain float needs no wrapping, so it is passed straight through in both
 				// directions.
 				return Impl.Fval;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fval = value)); return; }
 				Impl.Fval = value;
 			}
 		}
@@ -135,10 +135,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IQuat Qval
 		{
-			get {
+			get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Qval));
 				var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
 				// As with Pval, the value must be this remoting wrapper type so that its
 				// underlying object can be unwrapped and stored.
 				Impl.Qval = (IQuat)((RQuat)value).Implementation;
@@ -151,10 +151,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IScaleValue Sval
 		{
-			get {
+			get { if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval));
 				var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
 				Impl.Sval = (IScaleValue)((RScaleValue)value).Implementation;
 			}
 		}
@@ -165,10 +165,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IGMatrix Gval
 		{
-			get {
+			get { if (InvokeRequired) return (IGMatrix)Invoke(new System.Func<IGMatrix>(() => this.Gval));
 				var v_ = Impl.Gval; return v_ == null ? null : new RGMatrix(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gval = value)); return; }
 				Impl.Gval = (IGMatrix)((RGMatrix)value).Implementation;
 			}
 		}

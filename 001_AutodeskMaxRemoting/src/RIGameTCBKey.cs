@@ -62,43 +62,43 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unlike the other proxies, these accessors do not marshal to the main thread, so they
 			// run on whichever thread calls them.
-			get{return Impl.Tens;}
-			set{Impl.Tens = value;}
+			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tens));return Impl.Tens;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tens = value)); return; }Impl.Tens = value;}
 		}
 		/// <summary> The continuity coefficient (defaults to 0.0). </summary>
 		/// <returns> Returns The continuity coefficient (defaults to 0.0). </returns>
 		public float Cont
 		{
-			get{return Impl.Cont;}
-			set{Impl.Cont = value;}
+			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Cont));return Impl.Cont;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; }Impl.Cont = value;}
 		}
 		/// <summary> The bias coefficient (defaults to 0.0). </summary>
 		/// <returns> Returns The bias coefficient (defaults to 0.0). </returns>
 		public float Bias
 		{
-			get{return Impl.Bias;}
-			set{Impl.Bias = value;}
+			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Bias));return Impl.Bias;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Bias = value)); return; }Impl.Bias = value;}
 		}
 		/// <summary> The spline ease-in factor for this knot.  Use this on point 3 controllers.  (defaults to 0.0). </summary>
 		/// <returns> Returns The spline ease-in factor (defaults to 0.0). </returns>
 		public float EaseIn
 		{
-			get{return Impl.EaseIn;}
-			set{Impl.EaseIn = value;}
+			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.EaseIn));return Impl.EaseIn;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.EaseIn = value)); return; }Impl.EaseIn = value;}
 		}
 		/// <summary> The spline ease-out factor for this knot.  Use this on point 3 controllers.  (defaults to 0.0). </summary>
 		/// <returns> Returns The spline ease-out factor (defaults to 0.0). </returns>
 		public float EaseOut
 		{
-			get{return Impl.EaseOut;}
-			set{Impl.EaseOut = value;}
+			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.EaseOut));return Impl.EaseOut;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.EaseOut = value)); return; }Impl.EaseOut = value;}
 		}
 		/// <summary> The Float value at this knot, for use on Float controllers. </summary>
 		/// <returns> Returns The Float value at this knot, for use on Float controllers.  (defaults to 0.0). </returns>
 		public float Fval
 		{
-			get{return Impl.Fval;}
-			set{Impl.Fval = value;}
+			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fval));return Impl.Fval;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fval = value)); return; }Impl.Fval = value;}
 		}
 		/// <summary> The Position value at this knot, for use on Position controllers. </summary>
 		/// <returns> Returns The Position value at this knot, for use on Position controllers.  (defaults to [0,0,0]). </returns>
@@ -106,36 +106,36 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each read wraps the native value in a new RPoint3, so changing the returned object
 			// is only seen if the wrapper writes through to the native value.
-			get{var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);}
+			get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			// The setter accepts only an RPoint3; any other IPoint3 implementation throws
 			// InvalidCastException, and null throws NullReferenceException.
-			set{Impl.Pval = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }Impl.Pval = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;}
 		}
 		/// <summary> The 4-float Position value at this knot, for use by certain controllers. </summary>
 		/// <returns> Returns The 4-float Position value at this knot, for use by certain controllers. (defaults to [0,0,0,0]). </returns>
 		public IPoint4 P4val
 		{
-			get{var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);}
+			get{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4val));var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);}
 			// Same rule as Pval: only an RPoint4 is accepted, and its native Implementation is
 			// what gets stored.
-			set{Impl.P4val = (Autodesk.Max.IPoint4)((RPoint4)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }Impl.P4val = (Autodesk.Max.IPoint4)((RPoint4)value).Implementation;}
 		}
 		/// <summary> The Angle-Axis rotation value for this knot, for use on rotation controllers. </summary>
 		/// <returns> Returns the The Angle-Axis rotation value for this knot, for use on rotation controllers. (defaults to [0,0,0,0]). </returns>
 		public IAngAxis Aval
 		{
-			get{var v_ = Impl.Aval; return v_ == null ? null : new RAngAxis(v_, __Sync);}
+			get{ if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aval));var v_ = Impl.Aval; return v_ == null ? null : new RAngAxis(v_, __Sync);}
 			// Only an RAngAxis can be assigned; other IAngAxis implementations fail the cast.
-			set{Impl.Aval = (Autodesk.Max.IAngAxis)((RAngAxis)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aval = value)); return; }Impl.Aval = (Autodesk.Max.IAngAxis)((RAngAxis)value).Implementation;}
 		}
 		/// <summary> The Scale value at this knot, for use on scaling controllers. </summary>
 		/// <returns> Returns The Scale value at this knot, for use on scaling controllers (defaults to [0,0,0,0]. </returns>
 		public IScaleValue Sval
 		{
-			get{var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);}
+			get{ if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval));var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);}
 			// Only an RScaleValue can be assigned; other IScaleValue implementations fail the
 			// cast.
-			set{Impl.Sval = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }Impl.Sval = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;}
 		}
 	}
 }

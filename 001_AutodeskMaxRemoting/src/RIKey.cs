@@ -24,8 +24,8 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public bool Equals(global::Autodesk.Max.IIKey other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
 		/// <inheritdoc cref="global::Autodesk.Max.IIKey.Time" />
-		public int Time { get => Impl.Time; set => Impl.Time = value; }
+		public int Time { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Time)) : Impl.Time; set { if (InvokeRequired) Invoke(new System.Action(() => this.Time = value)); else Impl.Time = value; } }
 		/// <inheritdoc cref="global::Autodesk.Max.IIKey.Flags" />
-		public uint Flags { get => Impl.Flags; set => Impl.Flags = value; }
+		public uint Flags { get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags; set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; } }
 	}
 }

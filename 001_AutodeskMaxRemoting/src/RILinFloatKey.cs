@@ -26,11 +26,11 @@ public class RILinFloatKey: RIKey, Autodesk.Max.IILinFloatKey
 	public  float Val
 	{
 		get 
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Val));
 			return Impl.Val;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			Impl.Val = value;
 		}
 	}

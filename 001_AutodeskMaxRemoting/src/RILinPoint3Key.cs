@@ -25,11 +25,11 @@ public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 	public  Autodesk.Max.IPoint3 Val
 	{
 		get 
-		{
+		{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Val));
 			var v_ = (Autodesk.Max.IPoint3)Impl.Val; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RPoint3; any other IPoint3, or null, makes this cast throw.
 			Impl.Val = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;
 		}

@@ -22,11 +22,11 @@ public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
 	public  Autodesk.Max.IQuat Val
 	{
 		get 
-		{
+		{ if (InvokeRequired) return (Autodesk.Max.IQuat)Invoke(new System.Func<Autodesk.Max.IQuat>(() => this.Val));
 			var v_ = (Autodesk.Max.IQuat)Impl.Val; return v_ == null ? null : new RQuat(v_, this.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RQuat; any other IQuat, or null, makes this cast throw.
 			Impl.Val = (Autodesk.Max.IQuat)((RQuat)value).Implementation;
 		}

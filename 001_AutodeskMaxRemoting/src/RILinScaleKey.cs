@@ -26,11 +26,11 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 	public  Autodesk.Max.IScaleValue Val
 	{
 		get 
-		{
+		{ if (InvokeRequired) return (Autodesk.Max.IScaleValue)Invoke(new System.Func<Autodesk.Max.IScaleValue>(() => this.Val));
 			var v_ = (Autodesk.Max.IScaleValue)Impl.Val; return v_ == null ? null : new RScaleValue(v_, this.__Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value must be an RScaleValue; any other IScaleValue, or null, makes this cast
 			// throw.
 			Impl.Val = (Autodesk.Max.IScaleValue)((RScaleValue)value).Implementation;

@@ -15,13 +15,13 @@ namespace Autodesk.Max.Remoting
     public Autodesk.Max.IMCDeviceBinding Binding
     {
       get
-      { 
+      { if (InvokeRequired) return (Autodesk.Max.IMCDeviceBinding)Invoke(new System.Func<Autodesk.Max.IMCDeviceBinding>(() => this.Binding)); 
         // A fresh wrapper is built on each read, so two reads give different proxy instances over
         // the same binding.
         var v_ = Impl.Binding; return v_ == null ? null : new RMCDeviceBinding(v_, this.__Sync);
       }
       set
-      { 
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Binding = value)); return; } 
         // The direct cast throws unless value is an RMCDeviceBinding proxy; raw bindings are
         // refused, and a null value throws NullReferenceException.
         Impl.Binding = (Autodesk.Max.IMCDeviceBinding)((RMCDeviceBinding)value).Implementation;
@@ -30,11 +30,11 @@ namespace Autodesk.Max.Remoting
     public Autodesk.Max.IIRollupWindow IRoll
     {
       get
-      { 
+      { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.IRoll)); 
         var v_ = Impl.IRoll; return v_ == null ? null : new RIRollupWindow(v_, this.__Sync);
       }
       set
-      { 
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.IRoll = value)); return; } 
         // As above, only an RIRollupWindow proxy is accepted here.
         Impl.IRoll = (Autodesk.Max.IIRollupWindow)((RIRollupWindow)value).Implementation;
       }

@@ -19,21 +19,21 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IINode Node {
             // Always builds a new wrapper, so two reads never return the same object.
-            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); }
             // Assigning anything other than an RINode throws an InvalidCastException, and
             // assigning null throws a NullReferenceException.
-            set { Impl.Node = (Autodesk.Max.IINode)((RINode)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (Autodesk.Max.IINode)((RINode)value).Implementation; }
         }
 
         public Autodesk.Max.IMatrix3 Tm {
-            get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
             // Same rule as Node: only an RMatrix3 can be assigned.
-            set { Impl.Tm = (Autodesk.Max.IMatrix3)((RMatrix3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = (Autodesk.Max.IMatrix3)((RMatrix3)value).Implementation; }
         }
 
         public bool DeleteMe_ {
-            get { return Impl.DeleteMe_; }
-            set { Impl.DeleteMe_ = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DeleteMe_)); return Impl.DeleteMe_; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DeleteMe_ = value)); return; } Impl.DeleteMe_ = value; }
         }
         }
 }

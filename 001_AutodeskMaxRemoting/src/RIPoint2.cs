@@ -63,9 +63,9 @@ namespace Autodesk.Max.Remoting {
 		
 		#region IIPoint2 implementation
 
-			public int X { get { return Impl.X; } set { Impl.X = value; } }
+			public int X { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.X)); return Impl.X; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; } }
 
-			public int Y { get { return Impl.Y; } set { Impl.Y = value; } }
+			public int Y { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Y)); return Impl.Y; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y = value; } }
 
 			
 			

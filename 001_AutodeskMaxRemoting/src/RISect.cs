@@ -80,42 +80,42 @@ public class RISect : Proxy, IImplementable, IISect {
 
     
     public float T {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.T));
             return (float)(Impl.T);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
             Impl.T = (float)(value);
         }
     }
 
     
     public Boolean Exit {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Exit));
             return (Boolean)(Impl.Exit);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Exit = value)); return; }
             Impl.Exit = (Boolean)(value);
         }
     }
 
     
     public Boolean BackFace {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.BackFace));
             return (Boolean)(Impl.BackFace);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackFace = value)); return; }
             Impl.BackFace = (Boolean)(value);
         }
     }
 
     
     public IRenderInstance Inst {
-        get {
+        get { if (InvokeRequired) return (IRenderInstance)Invoke(new System.Func<IRenderInstance>(() => this.Inst));
             // Each read builds a new wrapper, so two reads give distinct references that still
             // compare equal through Equals.
             return (IRenderInstance)(new RRenderInstance(Impl.Inst, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
             // The setter only accepts an RRenderInstance; any other IRenderInstance throws
             // InvalidCastException, and null throws NullReferenceException.
             Impl.Inst = (IRenderInstance)(((RRenderInstance)value).Implementation);
@@ -124,72 +124,72 @@ public class RISect : Proxy, IImplementable, IISect {
 
     
     public int Fnum {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Fnum));
             return (int)(Impl.Fnum);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fnum = value)); return; }
             Impl.Fnum = (int)(value);
         }
     }
 
     
     public IPoint3 Bc {
-        get {
+        get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Bc));
             return (IPoint3)(new RPoint3(Impl.Bc, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bc = value)); return; }
             Impl.Bc = (IPoint3)(((RPoint3)value).Implementation);
         }
     }
 
     
     public IPoint3 P {
-        get {
+        get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
             return (IPoint3)(new RPoint3(Impl.P, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
             Impl.P = (IPoint3)(((RPoint3)value).Implementation);
         }
     }
 
     
     public IPoint3 Pc {
-        get {
+        get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pc));
             return (IPoint3)(new RPoint3(Impl.Pc, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pc = value)); return; }
             Impl.Pc = (IPoint3)(((RPoint3)value).Implementation);
         }
     }
 
     
     public UInt32 Matreq {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Matreq));
             return (UInt32)(Impl.Matreq);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Matreq = value)); return; }
             Impl.Matreq = (UInt32)(value);
         }
     }
 
     
     public int MtlNum {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MtlNum));
             return (int)(Impl.MtlNum);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlNum = value)); return; }
             Impl.MtlNum = (int)(value);
         }
     }
 
     
     public IISect Next {
-        get {
+        get { if (InvokeRequired) return (IISect)Invoke(new System.Func<IISect>(() => this.Next));
             // Even when the underlying Next is null, the getter returns a wrapper rather than
             // null.
             return (IISect)(new RISect(Impl.Next, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             // Stores the innermost object, not the wrapper. Reading Next back therefore gives a
             // new RISect.
             Impl.Next = (IISect)(((RISect)value).Implementation);

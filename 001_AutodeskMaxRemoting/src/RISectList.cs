@@ -73,11 +73,11 @@ namespace Autodesk.Max.Remoting
 		public IISect First
 		{
 			get 
-			{
+			{ if (InvokeRequired) return (IISect)Invoke(new System.Func<IISect>(() => this.First));
 				var v_ = Impl.First; return v_ == null ? null : new RISect(v_, __Sync);
 			}
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.First = value)); return; }
 				// The setter requires an RISect and stores its native object; any other non-null
 				// type makes the cast throw.
 				Impl.First = (IISect)((RISect)value).Implementation;

@@ -24,36 +24,36 @@ namespace Autodesk.Max.Remoting {
 		public float Tens {
 			// Each of these five accessors reads or writes the wrapped key directly on the calling
 			// thread, and no range check is made on the value.
-			get { return Impl.Tens; }
-			set { Impl.Tens = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tens)); return Impl.Tens; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tens = value)); return; } Impl.Tens = value; }
 		}
 
 		/*! Get key continuity */
 		/*! Set key continuity */
 		public float Cont {
-			get { return Impl.Cont; }
-			set { Impl.Cont = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Cont)); return Impl.Cont; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; } Impl.Cont = value; }
 		}
 
 		/*! Get key bias */
 		/*! Set key bias */
 		public float Bias {
-			get { return Impl.Bias; }
-			set { Impl.Bias = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Bias)); return Impl.Bias; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bias = value)); return; } Impl.Bias = value; }
 		}
 
 		/*! Get key ease in */
 		/*! Set key ease in */
 		public float EaseIn {
-			get { return Impl.EaseIn; }
-			set { Impl.EaseIn = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.EaseIn)); return Impl.EaseIn; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EaseIn = value)); return; } Impl.EaseIn = value; }
 		}
 
 		/*! Get key ease out */
 		/*! Set key ease out */
 		public float EaseOut {
-			get { return Impl.EaseOut; }
-			set { Impl.EaseOut = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.EaseOut)); return Impl.EaseOut; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EaseOut = value)); return; } Impl.EaseOut = value; }
 		}
 	}
 }

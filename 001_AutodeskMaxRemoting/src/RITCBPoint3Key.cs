@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting {
 		public IPoint3 Val {
 			// Each read wraps the native value in a new RPoint3 proxy bound to the same
 			// synchronizer, so two reads never return the same object.
-			get { var v_ = Impl.Val; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RPoint3(v_, __Sync); }
 			// The value assigned must be an RPoint3 proxy; any other IPoint3 throws an invalid
 			// cast.
-			set { Impl.Val = (IPoint3)((RPoint3)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IPoint3)((RPoint3)(Object)value).Implementation; }
 		}
 	}
 }

@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting {
 		public IPoint4 Val {
 			// Each read wraps the native value in a new RPoint4 proxy that shares this key's
 			// synchronizer.
-			get { var v_ = Impl.Val; return v_ == null ? null : new RPoint4(v_, __Sync); }
+			get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RPoint4(v_, __Sync); }
 			// Only RPoint4 proxies can be assigned; any other IPoint4 implementation fails the
 			// cast.
-			set { Impl.Val = (IPoint4)((RPoint4)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IPoint4)((RPoint4)(Object)value).Implementation; }
 		}
 	}
 }

@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting {
 		public IAngAxis Val {
 			// Each read creates a new RAngAxis proxy around the native value, bound to the same
 			// synchronizer.
-			get { var v_ = Impl.Val; return v_ == null ? null : new RAngAxis(v_, __Sync); }
+			get { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RAngAxis(v_, __Sync); }
 			// The assigned value must be an RAngAxis proxy, because the cast unwraps it to its
 			// implementation object.
-			set { Impl.Val = (IAngAxis)((RAngAxis)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IAngAxis)((RAngAxis)(Object)value).Implementation; }
 		}
 	}
 }

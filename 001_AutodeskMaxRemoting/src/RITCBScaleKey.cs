@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting {
 		public IScaleValue Val {
 			// Each read wraps the native value in a new RScaleValue proxy that shares this key's
 			// synchronizer.
-			get { var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, __Sync); }
+			get { if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Val)); var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, __Sync); }
 			// Only RScaleValue proxies are accepted here; any other IScaleValue throws an invalid
 			// cast on assignment.
-			set { Impl.Val = (IScaleValue)((RScaleValue)(Object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = (IScaleValue)((RScaleValue)(Object)value).Implementation; }
 		}
 	}
 }

@@ -19,13 +19,13 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IShader PShader
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IShader)Invoke(new System.Func<IShader>(() => this.PShader));
 			// A new RColor-style wrapper is built on every get, so two reads give distinct proxy
 			// objects; compare them with Equals, not by reference.
 			var v_ = Impl.PShader; return v_ == null ? null : new RShader(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PShader = value)); return; }
 			// The setter accepts only an RShader proxy: a null value or any other IShader
 			// implementation throws on the cast before the native object is touched.
 			Impl.PShader = (IShader)((RShader)(object)value).Implementation;
@@ -35,11 +35,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IMtl PMtl
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.PMtl));
 			var v_ = Impl.PMtl; return v_ == null ? null : new RMtl(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PMtl = value)); return; }
 			// Same rule as PShader: value must be an RMtl proxy and must not be null.
 			Impl.PMtl = (IMtl)((RMtl)(object)value).Implementation;
 		}
@@ -48,11 +48,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public float FinalOpac
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FinalOpac));
 			return Impl.FinalOpac;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.FinalOpac = value)); return; }
 			Impl.FinalOpac = value;
 		}
 	}
@@ -60,11 +60,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public float ReflectAmt
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ReflectAmt));
 			return Impl.ReflectAmt;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.ReflectAmt = value)); return; }
 			Impl.ReflectAmt = value;
 		}
 	}
@@ -72,11 +72,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public float RefractAmt
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.RefractAmt));
 			return Impl.RefractAmt;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.RefractAmt = value)); return; }
 			Impl.RefractAmt = value;
 		}
 	}
@@ -84,11 +84,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public uint HasComponents
 	{
 		get
-		{
+		{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HasComponents));
 			return Impl.HasComponents;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.HasComponents = value)); return; }
 			Impl.HasComponents = value;
 		}
 	}
@@ -96,11 +96,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public uint StdParams
 	{
 		get
-		{
+		{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.StdParams));
 			return Impl.StdParams;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.StdParams = value)); return; }
 			Impl.StdParams = value;
 		}
 	}
@@ -111,11 +111,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IntPtr StdIDToChannel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.StdIDToChannel));
 			return Impl.StdIDToChannel;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.StdIDToChannel = value)); return; }
 			Impl.StdIDToChannel = value;
 		}
 	}
@@ -123,11 +123,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor AmbIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbIllumOut));
 			var v_ = Impl.AmbIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.AmbIllumOut = value)); return; }
 			// Colour setters unwrap an RColor to its native object; a plain IColor or null throws
 			// here, unlike SetUserIllumOutput, which accepts null.
 			Impl.AmbIllumOut = (IColor)((RColor)(object)value).Implementation;
@@ -137,11 +137,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor DiffIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.DiffIllumOut));
 			var v_ = Impl.DiffIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.DiffIllumOut = value)); return; }
 			Impl.DiffIllumOut = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -149,11 +149,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor TransIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.TransIllumOut));
 			var v_ = Impl.TransIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.TransIllumOut = value)); return; }
 			Impl.TransIllumOut = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -161,11 +161,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor SelfIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.SelfIllumOut));
 			var v_ = Impl.SelfIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SelfIllumOut = value)); return; }
 			Impl.SelfIllumOut = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -173,11 +173,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor SpecIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.SpecIllumOut));
 			var v_ = Impl.SpecIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SpecIllumOut = value)); return; }
 			Impl.SpecIllumOut = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -185,11 +185,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor ReflIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.ReflIllumOut));
 			var v_ = Impl.ReflIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.ReflIllumOut = value)); return; }
 			Impl.ReflIllumOut = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -197,11 +197,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public int NUserIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NUserIllumOut));
 			return Impl.NUserIllumOut;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.NUserIllumOut = value)); return; }
 			Impl.NUserIllumOut = value;
 		}
 	}
@@ -214,11 +214,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor UserIllumOut
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.UserIllumOut));
 			var v_ = Impl.UserIllumOut; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; }
 			Impl.UserIllumOut = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -226,11 +226,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public float DiffIllumIntens
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DiffIllumIntens));
 			return Impl.DiffIllumIntens;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.DiffIllumIntens = value)); return; }
 			Impl.DiffIllumIntens = value;
 		}
 	}
@@ -238,11 +238,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public float FinalAttenuation
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FinalAttenuation));
 			return Impl.FinalAttenuation;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.FinalAttenuation = value)); return; }
 			Impl.FinalAttenuation = value;
 		}
 	}
@@ -250,11 +250,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor FinalC
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalC));
 			var v_ = Impl.FinalC; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.FinalC = value)); return; }
 			Impl.FinalC = (IColor)((RColor)(object)value).Implementation;
 		}
 	}
@@ -262,11 +262,11 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 	public IColor FinalT
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalT));
 			var v_ = Impl.FinalT; return v_ == null ? null : new RColor(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.FinalT = value)); return; }
 			Impl.FinalT = (IColor)((RColor)(object)value).Implementation;
 		}
 	}

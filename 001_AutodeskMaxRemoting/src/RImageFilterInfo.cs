@@ -111,33 +111,33 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public bool Maskenabled {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Maskenabled));
                 return Impl.Maskenabled;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Maskenabled = value)); return; }
                 Impl.Maskenabled = value;
             }
         }
 
         public bool EvCopy {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EvCopy));
                 return Impl.EvCopy;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EvCopy = value)); return; }
                 Impl.EvCopy = value;
             }
         }
 
         public bool Invertedmask {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Invertedmask));
                 return Impl.Invertedmask;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Invertedmask = value)); return; }
                 Impl.Invertedmask = value;
             }
         }
@@ -149,11 +149,11 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.IBitmapInfo Mask {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IBitmapInfo)Invoke(new System.Func<Autodesk.Max.IBitmapInfo>(() => this.Mask));
                 var v_ = Impl.Mask; return v_ == null ? null : new Autodesk.Max.Remoting.RBitmapInfo(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mask = value)); return; }
                 // The cast requires value to be an RBitmapInfo. The wrapped object is given the
                 // inner implementation, never the proxy.
                 Impl.Mask = (Autodesk.Max.IBitmapInfo)((Autodesk.Max.Remoting.RBitmapInfo)value).Implementation;
@@ -162,22 +162,22 @@ namespace Autodesk.Max.Remoting
 
         public ushort Maskflag {
             get
-            {
+            { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Maskflag));
                 return Impl.Maskflag;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Maskflag = value)); return; }
                 Impl.Maskflag = value;
             }
         }
 
         public Autodesk.Max.IBitmapInfo ImgQueue {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IBitmapInfo)Invoke(new System.Func<Autodesk.Max.IBitmapInfo>(() => this.ImgQueue));
                 var v_ = Impl.ImgQueue; return v_ == null ? null : new Autodesk.Max.Remoting.RBitmapInfo(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ImgQueue = value)); return; }
                 Impl.ImgQueue = (Autodesk.Max.IBitmapInfo)((Autodesk.Max.Remoting.RBitmapInfo)value).Implementation;
             }
         }
@@ -188,33 +188,33 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.IFrameRange QueueRange {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IFrameRange)Invoke(new System.Func<Autodesk.Max.IFrameRange>(() => this.QueueRange));
                 var v_ = Impl.QueueRange; return v_ == null ? null : new Autodesk.Max.Remoting.RFrameRange(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.QueueRange = value)); return; }
                 Impl.QueueRange = (Autodesk.Max.IFrameRange)((Autodesk.Max.Remoting.RFrameRange)value).Implementation;
             }
         }
 
         public Autodesk.Max.IFrameRange ExecutionRange {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IFrameRange)Invoke(new System.Func<Autodesk.Max.IFrameRange>(() => this.ExecutionRange));
                 var v_ = Impl.ExecutionRange; return v_ == null ? null : new Autodesk.Max.Remoting.RFrameRange(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ExecutionRange = value)); return; }
                 Impl.ExecutionRange = (Autodesk.Max.IFrameRange)((Autodesk.Max.Remoting.RFrameRange)value).Implementation;
             }
         }
 
         public Autodesk.Max.IFrameRange FilterRange {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IFrameRange)Invoke(new System.Func<Autodesk.Max.IFrameRange>(() => this.FilterRange));
                 var v_ = Impl.FilterRange; return v_ == null ? null : new Autodesk.Max.Remoting.RFrameRange(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterRange = value)); return; }
                 Impl.FilterRange = (Autodesk.Max.IFrameRange)((Autodesk.Max.Remoting.RFrameRange)value).Implementation;
             }
         }

@@ -63,20 +63,20 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint3 Min
 		{
-			get { var v_ = Impl.Min; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set => Impl.Min = (IPoint3)((RPoint3)value).Implementation;
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Min)); var v_ = Impl.Min; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Min = value)); else Impl.Min = (IPoint3)((RPoint3)value).Implementation; }
 		}
 
 		public IPoint3 Max
 		{
-			get { var v_ = Impl.Max; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set => Impl.Max = (IPoint3)((RPoint3)value).Implementation;
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Max)); var v_ = Impl.Max; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Max = value)); else Impl.Max = (IPoint3)((RPoint3)value).Implementation; }
 		}
 
 		public IPoint3 Damping
 		{
-			get { var v_ = Impl.Damping; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set => Impl.Damping = (IPoint3)((RPoint3)value).Implementation;
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Damping)); var v_ = Impl.Damping; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Damping = value)); else Impl.Damping = (IPoint3)((RPoint3)value).Implementation; }
 		}
 	}
 }

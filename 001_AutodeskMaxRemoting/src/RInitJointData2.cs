@@ -23,14 +23,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint3 PreferredAngle
 		{
-			get { var v_ = Impl.PreferredAngle; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set => Impl.PreferredAngle = (IPoint3)((RPoint3)value).Implementation;
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PreferredAngle)); var v_ = Impl.PreferredAngle; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.PreferredAngle = value)); else Impl.PreferredAngle = (IPoint3)((RPoint3)value).Implementation; }
 		}
 
 		public uint Flags
 		{
-			get => Impl.Flags;
-			set => Impl.Flags = value;
+			get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
 		}
 	}
 }

@@ -27,14 +27,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IPoint3 Spring
 		{
-			get { var v_ = Impl.Spring; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set => Impl.Spring = (IPoint3)((RPoint3)value).Implementation;
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Spring)); var v_ = Impl.Spring; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Spring = value)); else Impl.Spring = (IPoint3)((RPoint3)value).Implementation; }
 		}
 
 		public IPoint3 SpringTension
 		{
-			get { var v_ = Impl.SpringTension; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set => Impl.SpringTension = (IPoint3)((RPoint3)value).Implementation;
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.SpringTension)); var v_ = Impl.SpringTension; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.SpringTension = value)); else Impl.SpringTension = (IPoint3)((RPoint3)value).Implementation; }
 		}
 	}
 }

@@ -52,14 +52,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public GlobalDelegates.Delegate34 Func
 		{
-			get => Impl.Func;
-			set => Impl.Func = value;
+			get => InvokeRequired ? (GlobalDelegates.Delegate34)Invoke(new System.Func<GlobalDelegates.Delegate34>(() => this.Func)) : Impl.Func;
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Func = value)); else Impl.Func = value; }
 		}
 
 		public float SVal
 		{
-			get => Impl.SVal;
-			set => Impl.SVal = value;
+			get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.SVal)) : Impl.SVal;
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.SVal = value)); else Impl.SVal = value; }
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         public byte[] Ofs
         {
             get
-            {
+            { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Ofs));
                 // Returns the wrapped object's array directly, without copying it.
                 return Impl.Ofs;
             }
@@ -29,11 +29,11 @@ namespace Autodesk.Max.Remoting
         public float Animoffset
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Animoffset));
                 return Impl.Animoffset;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Animoffset = value)); return; }
                 Impl.Animoffset = value;
             }
         }
@@ -42,12 +42,12 @@ namespace Autodesk.Max.Remoting
         public IINode Objectptr
         {
             get
-            {
+            { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Objectptr));
                 // A null node is wrapped in RINode rather than returned as null.
                 var v_ = Impl.Objectptr; return v_ == null ? null : new RINode(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Objectptr = value)); return; }
                 Impl.Objectptr = (IINode)((RINode)value).Implementation;
             }
         }

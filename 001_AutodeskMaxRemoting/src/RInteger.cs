@@ -19,8 +19,8 @@ namespace Autodesk.Max.Remoting
 
 		public int Value
 		{
-			get => Impl.Value;
-			set => Impl.Value = value;
+			get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Value)) : Impl.Value;
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Value = value)); else Impl.Value = value; }
 		}
 	}
 }

@@ -20,8 +20,8 @@ namespace Autodesk.Max.Remoting
 
 		public IntPtr Value
 		{
-			get => Impl.Value;
-			set => Impl.Value = value;
+			get => InvokeRequired ? (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Value)) : Impl.Value;
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Value = value)); else Impl.Value = value; }
 		}
 	}
 }

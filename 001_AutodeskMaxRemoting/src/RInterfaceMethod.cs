@@ -16,9 +16,9 @@ namespace Autodesk.Max.Remoting
 
         public IFPMixinInterfaceValue Fpiv
         {
-            get { var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
+            get { if (InvokeRequired) return (IFPMixinInterfaceValue)Invoke(new System.Func<IFPMixinInterfaceValue>(() => this.Fpiv)); var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
             // Needs a concrete RFPMixinInterfaceValue. Null or another implementation throws.
-            set { Impl.Fpiv = (IFPMixinInterfaceValue)((RFPMixinInterfaceValue)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = (IFPMixinInterfaceValue)((RFPMixinInterfaceValue)value).Implementation; }
         }
 
         /// <summary>

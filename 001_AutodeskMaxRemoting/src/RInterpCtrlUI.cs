@@ -16,17 +16,17 @@ internal new IInterpCtrlUI Impl{
 public RInterpCtrlUI( IInterpCtrlUI impl, ISynchronizeInvoke sync ) : base(impl, sync) {
 }
 public nint HParams{
-	get{ return Impl.HParams;}
-	set{ Impl.HParams = value;}
+	get{ if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.HParams)); return Impl.HParams;}
+	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.HParams = value)); return; } Impl.HParams = value;}
 }
 public IIObjParam Ip{
 	// Each read builds a new wrapper, so compare the results with Equals, not by reference.
-	get{ var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, this.__Sync);}
+	get{ if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, this.__Sync);}
 	// The value must be an RIObjParam; any other IIObjParam throws an InvalidCastException.
-	set{ Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation;}
+	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation;}
 }
 public IControl Cont{
-	get{ var v_ = Impl.Cont; return v_ == null ? null : new RControl(v_, this.__Sync);}
-	set{ Impl.Cont = (IControl)((RControl)value).Implementation;}
+	get{ if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.Cont)); var v_ = Impl.Cont; return v_ == null ? null : new RControl(v_, this.__Sync);}
+	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; } Impl.Cont = (IControl)((RControl)value).Implementation;}
 }
 }}

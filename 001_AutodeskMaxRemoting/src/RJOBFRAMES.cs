@@ -71,31 +71,31 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
 
     
     public Char State {
-        get {
+        get { if (InvokeRequired) return (Char)Invoke(new System.Func<Char>(() => this.State));
             return (Char)(Impl.State);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; }
             Impl.State = (Char)(value);
         }
     }
 
     
     public int Frame {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Frame));
             return (int)(Impl.Frame);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
             Impl.Frame = (int)(value);
         }
     }
 
     
     public IHSERVER HServer {
-        get {
+        get { if (InvokeRequired) return (IHSERVER)Invoke(new System.Func<IHSERVER>(() => this.HServer));
             // Every read returns a new RHSERVER that shares this proxy's sync object.
             return (IHSERVER)(new RHSERVER(Impl.HServer, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Only an RHSERVER is accepted, and null throws.
             Impl.HServer = (IHSERVER)(((RHSERVER)value).Implementation);
         }
@@ -103,10 +103,10 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
 
     
     public UInt32 Elapsed {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Elapsed));
             return (UInt32)(Impl.Elapsed);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elapsed = value)); return; }
             Impl.Elapsed = (UInt32)(value);
         }
     }

@@ -15,11 +15,11 @@ namespace Autodesk.Max.Remoting
             : base(impl, sync) {
         }
         public IJointParams Jp {
-            get {
+            get { if (InvokeRequired) return (IJointParams)Invoke(new System.Func<IJointParams>(() => this.Jp));
                 // Jp returns a new RJointParams on every read, sharing __Sync.
                 var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }
                 // The value must be an RJointParams, or the cast throws InvalidCastException.
                 Impl.Jp = (IJointParams)((RJointParams)value).Implementation;
             }
@@ -29,32 +29,32 @@ namespace Autodesk.Max.Remoting
         /// do not go through Invoke.
         /// </summary>
         public float[] Umin {
-            get {
+            get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Umin));
                 return Impl.Umin;
             }
         }
         public float[] Umax {
-            get {
+            get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Umax));
                 return Impl.Umax;
             }
         }
         public float[] Uspring {
-            get {
+            get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Uspring));
                 return Impl.Uspring;
             }
         }
         public float[] Rmin {
-            get {
+            get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Rmin));
                 return Impl.Rmin;
             }
         }
         public float[] Rmax {
-            get {
+            get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Rmax));
                 return Impl.Rmax;
             }
         }
         public float[] Rspring {
-            get {
+            get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Rspring));
                 return Impl.Rspring;
             }
         }

@@ -74,50 +74,50 @@ public class RJob : Proxy, IImplementable, IJob {
 
     
     public UInt32 Size {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Size));
             return (UInt32)(Impl.Size);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
             Impl.Size = (UInt32)(value);
         }
     }
 
     
     public UInt32 Version {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Version));
             return (UInt32)(Impl.Version);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; }
             Impl.Version = (UInt32)(value);
         }
     }
 
     
     public UInt32 ServerPid {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.ServerPid));
             return (UInt32)(Impl.ServerPid);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.ServerPid = value)); return; }
             Impl.ServerPid = (UInt32)(value);
         }
     }
 
     
     public UInt32 Flags {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Flags));
             return (UInt32)(Impl.Flags);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
             Impl.Flags = (UInt32)(value);
         }
     }
 
     
     public UInt32 HJob {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.HJob));
             return (UInt32)(Impl.HJob);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.HJob = value)); return; }
             Impl.HJob = (UInt32)(value);
         }
     }
@@ -128,78 +128,78 @@ public class RJob : Proxy, IImplementable, IJob {
     /// change only through that array.
     /// </summary>
     public char[] Name {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name));
             return (char[])(Impl.Name);
         }
     }
 
     
     public UInt32 Filesize {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Filesize));
             return (UInt32)(Impl.Filesize);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filesize = value)); return; }
             Impl.Filesize = (UInt32)(value);
         }
     }
 
     
     public UInt32 Filesizeextracted {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Filesizeextracted));
             return (UInt32)(Impl.Filesizeextracted);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filesizeextracted = value)); return; }
             Impl.Filesizeextracted = (UInt32)(value);
         }
     }
 
     
     public DateTime Submission {
-        get {
+        get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.Submission));
             return (DateTime)(Impl.Submission);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Submission = value)); return; }
             Impl.Submission = (DateTime)(value);
         }
     }
 
     
     public DateTime Startjob {
-        get {
+        get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.Startjob));
             return (DateTime)(Impl.Startjob);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Startjob = value)); return; }
             Impl.Startjob = (DateTime)(value);
         }
     }
 
     
     public DateTime Endjob {
-        get {
+        get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.Endjob));
             return (DateTime)(Impl.Endjob);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Endjob = value)); return; }
             Impl.Endjob = (DateTime)(value);
         }
     }
 
     
     public int Servercount {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Servercount));
             return (int)(Impl.Servercount);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Servercount = value)); return; }
             Impl.Servercount = (int)(value);
         }
     }
 
     
     public IAlertData Alerts {
-        get {
+        get { if (InvokeRequired) return (IAlertData)Invoke(new System.Func<IAlertData>(() => this.Alerts));
             // A new RAlertData is made on every read, even if Impl.Alerts is null.
             return (IAlertData)(new RAlertData(Impl.Alerts, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alerts = value)); return; }
             // The value must be an RAlertData; other IAlertData types fail the cast.
             Impl.Alerts = (IAlertData)(((RAlertData)value).Implementation);
         }
@@ -207,98 +207,98 @@ public class RJob : Proxy, IImplementable, IJob {
 
     
     public int Jobtextcount {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Jobtextcount));
             return (int)(Impl.Jobtextcount);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jobtextcount = value)); return; }
             Impl.Jobtextcount = (int)(value);
         }
     }
 
     
     public int Firstframe {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Firstframe));
             return (int)(Impl.Firstframe);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Firstframe = value)); return; }
             Impl.Firstframe = (int)(value);
         }
     }
 
     
     public int Lastframe {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Lastframe));
             return (int)(Impl.Lastframe);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lastframe = value)); return; }
             Impl.Lastframe = (int)(value);
         }
     }
 
     
     public int Step {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Step));
             return (int)(Impl.Step);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Step = value)); return; }
             Impl.Step = (int)(value);
         }
     }
 
     
     public int Width {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width));
             return (int)(Impl.Width);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; }
             Impl.Width = (int)(value);
         }
     }
 
     
     public int Height {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height));
             return (int)(Impl.Height);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; }
             Impl.Height = (int)(value);
         }
     }
 
     
     public int FramesCompleted {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FramesCompleted));
             return (int)(Impl.FramesCompleted);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.FramesCompleted = value)); return; }
             Impl.FramesCompleted = (int)(value);
         }
     }
 
     
     public Char Priority {
-        get {
+        get { if (InvokeRequired) return (Char)Invoke(new System.Func<Char>(() => this.Priority));
             return (Char)(Impl.Priority);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Priority = value)); return; }
             Impl.Priority = (Char)(value);
         }
     }
 
     
     public char[] Reserved {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
             return (char[])(Impl.Reserved);
         }
     }
 
     
     public IMaxJob MaxJob {
-        get {
+        get { if (InvokeRequired) return (IMaxJob)Invoke(new System.Func<IMaxJob>(() => this.MaxJob));
             // A new wrapper is made on every read; use Equals rather than reference comparison.
             return (IMaxJob)(new RMaxJob(Impl.MaxJob, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
             // The value must be an RMaxJob, and a null value throws before anything is assigned.
             Impl.MaxJob = (IMaxJob)(((RMaxJob)value).Implementation);
         }
@@ -306,10 +306,10 @@ public class RJob : Proxy, IImplementable, IJob {
 
     
     public ICombustionJob CombustionJob {
-        get {
+        get { if (InvokeRequired) return (ICombustionJob)Invoke(new System.Func<ICombustionJob>(() => this.CombustionJob));
             return (ICombustionJob)(new RCombustionJob(Impl.CombustionJob, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.CombustionJob = value)); return; }
             // The value must be an RCombustionJob; other ICombustionJob types fail the cast.
             Impl.CombustionJob = (ICombustionJob)(((RCombustionJob)value).Implementation);
         }

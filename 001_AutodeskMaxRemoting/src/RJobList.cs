@@ -71,11 +71,11 @@ public class RJobList : Proxy, IImplementable, IJobList {
 
     
     public IJob Job {
-        get {
+        get { if (InvokeRequired) return (IJob)Invoke(new System.Func<IJob>(() => this.Job));
             // Each read wraps Impl.Job in a new RJob, sharing this proxy's sync object.
             return (IJob)(new RJob(Impl.Job, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Job = value)); return; }
             // Accepts only an RJob; the innermost object is stored.
             Impl.Job = (IJob)(((RJob)value).Implementation);
         }
@@ -83,20 +83,20 @@ public class RJobList : Proxy, IImplementable, IJobList {
 
     
     public UInt32 HJob {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.HJob));
             return (UInt32)(Impl.HJob);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.HJob = value)); return; }
             Impl.HJob = (UInt32)(value);
         }
     }
 
     
     public UInt16 State {
-        get {
+        get { if (InvokeRequired) return (UInt16)Invoke(new System.Func<UInt16>(() => this.State));
             return (UInt16)(Impl.State);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; }
             Impl.State = (UInt16)(value);
         }
     }

@@ -70,47 +70,47 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
 
     
     public Boolean Enabled {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Enabled));
             return (Boolean)(Impl.Enabled);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; }
             Impl.Enabled = (Boolean)(value);
         }
     }
 
     
     public Boolean Filterenabled {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Filterenabled));
             return (Boolean)(Impl.Filterenabled);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filterenabled = value)); return; }
             Impl.Filterenabled = (Boolean)(value);
         }
     }
 
     
     public Boolean AtmosphereApplied {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AtmosphereApplied));
             return (Boolean)(Impl.AtmosphereApplied);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosphereApplied = value)); return; }
             Impl.AtmosphereApplied = (Boolean)(value);
         }
     }
 
     
     public Boolean ShadowsApplied {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.ShadowsApplied));
             return (Boolean)(Impl.ShadowsApplied);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowsApplied = value)); return; }
             Impl.ShadowsApplied = (Boolean)(value);
         }
     }
 
     
     public char[] Name {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name));
             // Returns the array held by Impl with no setter, so callers edit it in place if at
             // all.
             return (char[])(Impl.Name);
@@ -119,7 +119,7 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
 
     
     public char[] Output {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Output));
             // Like Name, Output is read-only here and handed back as is.
             return (char[])(Impl.Output);
         }

@@ -71,11 +71,11 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
 
     
     public IHSERVER HServer {
-        get {
+        get { if (InvokeRequired) return (IHSERVER)Invoke(new System.Func<IHSERVER>(() => this.HServer));
             // Every read creates a new RHSERVER; compare with Equals.
             return (IHSERVER)(new RHSERVER(Impl.HServer, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Only an RHSERVER is accepted; null throws NullReferenceException.
             Impl.HServer = (IHSERVER)(((RHSERVER)value).Implementation);
         }
@@ -83,60 +83,60 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
 
     
     public Char Status {
-        get {
+        get { if (InvokeRequired) return (Char)Invoke(new System.Func<Char>(() => this.Status));
             return (Char)(Impl.Status);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Status = value)); return; }
             Impl.Status = (Char)(value);
         }
     }
 
     
     public Boolean Failed {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Failed));
             return (Boolean)(Impl.Failed);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Failed = value)); return; }
             Impl.Failed = (Boolean)(value);
         }
     }
 
     
     public Boolean Active {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Active));
             return (Boolean)(Impl.Active);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; }
             Impl.Active = (Boolean)(value);
         }
     }
 
     
     public int CurFrame {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurFrame));
             return (int)(Impl.CurFrame);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurFrame = value)); return; }
             Impl.CurFrame = (int)(value);
         }
     }
 
     
     public float Thours {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Thours));
             return (float)(Impl.Thours);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thours = value)); return; }
             Impl.Thours = (float)(value);
         }
     }
 
     
     public int Frames {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Frames));
             return (int)(Impl.Frames);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frames = value)); return; }
             Impl.Frames = (int)(value);
         }
     }

@@ -70,38 +70,38 @@ public class RJobText : Proxy, IImplementable, IJobText {
 
     
     public JOB_TEXT_TYPE Type {
-        get {
+        get { if (InvokeRequired) return (JOB_TEXT_TYPE)Invoke(new System.Func<JOB_TEXT_TYPE>(() => this.Type));
             return (JOB_TEXT_TYPE)(Impl.Type);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
             Impl.Type = (JOB_TEXT_TYPE)(value);
         }
     }
 
     
     public char[] Text {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Text));
             return (char[])(Impl.Text);
         }
     }
 
     
     public ITextBufferOutput Output {
-        get {
+        get { if (InvokeRequired) return (ITextBufferOutput)Invoke(new System.Func<ITextBufferOutput>(() => this.Output));
             // Impl.Output is wrapped fresh on each read, even when it is null.
             return (ITextBufferOutput)(new RTextBufferOutput(Impl.Output, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Output = value)); return; }
             Impl.Output = (ITextBufferOutput)(((RTextBufferOutput)value).Implementation);
         }
     }
 
     
     public IJobRenderElement Re {
-        get {
+        get { if (InvokeRequired) return (IJobRenderElement)Invoke(new System.Func<IJobRenderElement>(() => this.Re));
             return (IJobRenderElement)(new RJobRenderElement(Impl.Re, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Only an RJobRenderElement is accepted; its innermost object is stored.
             Impl.Re = (IJobRenderElement)(((RJobRenderElement)value).Implementation);
         }

@@ -27,42 +27,42 @@ namespace Autodesk.Max.Remoting
         /// setters store the given pointer as it is.
         /// </summary>
         public IntPtr Min {
-            get {
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Min));
                 return (IntPtr)Impl.Min;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                 Impl.Min = value;
             }
         }
         public IntPtr Max {
-            get {
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Max));
                 return (IntPtr)Impl.Max;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
                 Impl.Max = value;
             }
         }
         public IntPtr Damping {
-            get {
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Damping));
                 return (IntPtr)Impl.Damping;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Damping = value)); return; }
                 Impl.Damping = value;
             }
         }
         public IntPtr Spring {
-            get {
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Spring));
                 return (IntPtr)Impl.Spring;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spring = value)); return; }
                 Impl.Spring = value;
             }
         }
         public IntPtr Stens {
-            get {
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Stens));
                 return (IntPtr)Impl.Stens;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stens = value)); return; }
                 Impl.Stens = value;
             }
         }
@@ -70,26 +70,26 @@ namespace Autodesk.Max.Remoting
         /// Scale, Flags and Dofs read and write Impl directly and do not go through Invoke.
         /// </summary>
         public float Scale {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Scale));
                 return Impl.Scale;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
                 Impl.Scale = value;
             }
         }
         public uint Flags {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 return Impl.Flags;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
         public int Dofs {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Dofs));
                 return Impl.Dofs;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dofs = value)); return; }
                 Impl.Dofs = value;
             }
         }

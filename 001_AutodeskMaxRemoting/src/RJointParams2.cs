@@ -25,10 +25,10 @@ namespace Autodesk.Max.Remoting
         /// IntPtr without Invoke.
         /// </summary>
         public IntPtr PreferredAngle {
-            get {
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.PreferredAngle));
                 return (IntPtr)Impl.PreferredAngle;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PreferredAngle = value)); return; }
                 Impl.PreferredAngle = value;
             }
         }

@@ -15,11 +15,11 @@ namespace Autodesk.Max.Remoting {
 		public ITab<IEdgeBondage> EdgeSprings {
 			// Each read builds a new RTab wrapper, so two reads are distinct wrapper instances
 			// over the same table.
-			get { return new RTab<IEdgeBondage> (Impl.EdgeSprings, __Sync); }
+			get { if (InvokeRequired) return (ITab<IEdgeBondage>)Invoke(new System.Func<ITab<IEdgeBondage>>(() => this.EdgeSprings)); return new RTab<IEdgeBondage> (Impl.EdgeSprings, __Sync); }
 			// Setters accept only values of the matching R wrapper type; any other implementation
 			// of the interface throws InvalidCastException, and null throws
 			// NullReferenceException.
-			set { Impl.EdgeSprings = (ITab<IEdgeBondage>)((RTab<IEdgeBondage>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = (ITab<IEdgeBondage>)((RTab<IEdgeBondage>)value).Implementation; }
 		}
 
 		public int Id {
@@ -30,102 +30,102 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public IINode SelfNode {
-			get { var v_ = Impl.SelfNode; return v_ == null ? null : new RINode(v_, __Sync); }
-			set { Impl.SelfNode = (IINode)((RINode)value).Implementation; }
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.SelfNode)); var v_ = Impl.SelfNode; return v_ == null ? null : new RINode(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = (IINode)((RINode)value).Implementation; }
 		}
 
 		public ITab<ISpringClass> SpringList {
-			get { return new RTab<ISpringClass> (Impl.SpringList, __Sync); }
-			set { Impl.SpringList = (ITab<ISpringClass>)((RTab<ISpringClass>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<ISpringClass>)Invoke(new System.Func<ITab<ISpringClass>>(() => this.SpringList)); return new RTab<ISpringClass> (Impl.SpringList, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = (ITab<ISpringClass>)((RTab<ISpringClass>)value).Implementation; }
 		}
 
 		public ITab<ICacheClass> WholeFrameCache {
-			get { return new RTab<ICacheClass> (Impl.WholeFrameCache, __Sync); }
-			set { Impl.WholeFrameCache = (ITab<ICacheClass>)((RTab<ICacheClass>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<ICacheClass>)Invoke(new System.Func<ITab<ICacheClass>>(() => this.WholeFrameCache)); return new RTab<ICacheClass> (Impl.WholeFrameCache, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = (ITab<ICacheClass>)((RTab<ICacheClass>)value).Implementation; }
 		}
 
 		/// <summary>
 		/// Esel, Wsel and Psel are byte tables, wrapped the same way as the other tables.
 		/// </summary>
 		public ITab<byte> Esel {
-			get { return new RTab<byte> (Impl.Esel, __Sync); }
-			set { Impl.Esel = (ITab<byte>)((RTab<byte>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Esel)); return new RTab<byte> (Impl.Esel, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public ITab<byte> Wsel {
-			get { return new RTab<byte> (Impl.Wsel, __Sync); }
-			set { Impl.Wsel = (ITab<byte>)((RTab<byte>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Wsel)); return new RTab<byte> (Impl.Wsel, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public ITab<byte> Psel {
-			get { return new RTab<byte> (Impl.Psel, __Sync); }
-			set { Impl.Psel = (ITab<byte>)((RTab<byte>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Psel)); return new RTab<byte> (Impl.Psel, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = (ITab<byte>)((RTab<byte>)value).Implementation; }
 		}
 
 		public IMatrix3 InverseTM {
 			// The returned RMatrix3 is bound to the same sync object as this wrapper.
-			get { var v_ = Impl.InverseTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			set { Impl.InverseTM = (IMatrix3)((RMatrix3)value).Implementation; }
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.InverseTM)); var v_ = Impl.InverseTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 
 		public bool IsMesh {
-			get { return Impl.IsMesh; }
-			set { Impl.IsMesh = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsMesh)); return Impl.IsMesh; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsMesh = value)); return; } Impl.IsMesh = value; }
 		}
 
 		public bool IsPatch {
-			get { return Impl.IsPatch; }
-			set { Impl.IsPatch = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsPatch)); return Impl.IsPatch; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsPatch = value)); return; } Impl.IsPatch = value; }
 		}
 
 		public bool AddSprings {
-			get { return Impl.AddSprings; }
-			set { Impl.AddSprings = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AddSprings)); return Impl.AddSprings; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AddSprings = value)); return; } Impl.AddSprings = value; }
 		}
 
 		public bool RemoveSprings {
-			get { return Impl.RemoveSprings; }
-			set { Impl.RemoveSprings = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.RemoveSprings)); return Impl.RemoveSprings; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RemoveSprings = value)); return; } Impl.RemoveSprings = value; }
 		}
 
 		public bool ComputeEdges {
-			get { return Impl.ComputeEdges; }
-			set { Impl.ComputeEdges = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ComputeEdges)); return Impl.ComputeEdges; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ComputeEdges = value)); return; } Impl.ComputeEdges = value; }
 		}
 
 		public bool IgnoreInteriorHandles {
-			get { return Impl.IgnoreInteriorHandles; }
-			set { Impl.IgnoreInteriorHandles = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IgnoreInteriorHandles)); return Impl.IgnoreInteriorHandles; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IgnoreInteriorHandles = value)); return; } Impl.IgnoreInteriorHandles = value; }
 		}
 
 		public bool SimpleSoft {
-			get { return Impl.SimpleSoft; }
-			set { Impl.SimpleSoft = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SimpleSoft)); return Impl.SimpleSoft; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SimpleSoft = value)); return; } Impl.SimpleSoft = value; }
 		}
 
 		public IPoint3 HitPoint {
-			get { var v_ = Impl.HitPoint; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { Impl.HitPoint = (IPoint3)((RPoint3)value).Implementation; }
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.HitPoint)); var v_ = Impl.HitPoint; return v_ == null ? null : new RPoint3(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = (IPoint3)((RPoint3)value).Implementation; }
 		}
 
 		public bool IsHit {
-			get { return Impl.IsHit; }
-			set { Impl.IsHit = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsHit)); return Impl.IsHit; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsHit = value)); return; } Impl.IsHit = value; }
 		}
 
 		public int LastFrame {
-			get { return Impl.LastFrame; }
-			set { Impl.LastFrame = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LastFrame)); return Impl.LastFrame; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastFrame = value)); return; } Impl.LastFrame = value; }
 		}
 
 		public bool NukeRenderCache {
-			get { return Impl.NukeRenderCache; }
-			set { Impl.NukeRenderCache = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NukeRenderCache)); return Impl.NukeRenderCache; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NukeRenderCache = value)); return; } Impl.NukeRenderCache = value; }
 		}
 
 		public ITab<IPoint3> PointCache {
-			get { return new RTab<IPoint3> (Impl.PointCache, __Sync); }
-			set { Impl.PointCache = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointCache)); return new RTab<IPoint3> (Impl.PointCache, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; }
 		}
 		#endregion
 	}

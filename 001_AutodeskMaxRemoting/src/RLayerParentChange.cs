@@ -71,10 +71,10 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
 
     
     public IILayer LayerChanged {
-        get {
+        get { if (InvokeRequired) return (IILayer)Invoke(new System.Func<IILayer>(() => this.LayerChanged));
             return (IILayer)(new RILayer(Impl.LayerChanged, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.LayerChanged = value)); return; }
             // Accepts only an RILayer, and stores its innermost object.
             Impl.LayerChanged = (IILayer)(((RILayer)value).Implementation);
         }
@@ -82,11 +82,11 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
 
     
     public IILayer OldParent {
-        get {
+        get { if (InvokeRequired) return (IILayer)Invoke(new System.Func<IILayer>(() => this.OldParent));
             // Wraps even a null OldParent, so callers cannot test the result against null.
             return (IILayer)(new RILayer(Impl.OldParent, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldParent = value)); return; }
             Impl.OldParent = (IILayer)(((RILayer)value).Implementation);
         }
     }

@@ -19,17 +19,17 @@ namespace Autodesk.Max.Remoting
 
         public LightType Type
         {
-            get { return Impl.Type; }
-            set { Impl.Type = value; }
+            get { if (InvokeRequired) return (LightType)Invoke(new System.Func<LightType>(() => this.Type)); return Impl.Type; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } Impl.Type = value; }
         }
 
         public IPoint3 Color
         {
             // A new RPoint3 is created on every read, so compare colours by value rather than by
             // reference.
-            get { var v_ = Impl.Color; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // The value must be an RPoint3; a plain IPoint3 from elsewhere fails the cast.
-            set { Impl.Color = (IPoint3)((RPoint3)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         /// <summary>
@@ -37,68 +37,68 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int AttenType
         {
-            get { return Impl.AttenType; }
-            set { Impl.AttenType = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AttenType)); return Impl.AttenType; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttenType = value)); return; } Impl.AttenType = value; }
         }
 
         public float AttenStart
         {
-            get { return Impl.AttenStart; }
-            set { Impl.AttenStart = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AttenStart)); return Impl.AttenStart; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttenStart = value)); return; } Impl.AttenStart = value; }
         }
 
         public float AttenEnd
         {
-            get { return Impl.AttenEnd; }
-            set { Impl.AttenEnd = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AttenEnd)); return Impl.AttenEnd; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttenEnd = value)); return; } Impl.AttenEnd = value; }
         }
 
         public float Intensity
         {
-            get { return Impl.Intensity; }
-            set { Impl.Intensity = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Intensity)); return Impl.Intensity; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intensity = value)); return; } Impl.Intensity = value; }
         }
 
         public float HotSpotAngle
         {
-            get { return Impl.HotSpotAngle; }
-            set { Impl.HotSpotAngle = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.HotSpotAngle)); return Impl.HotSpotAngle; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HotSpotAngle = value)); return; } Impl.HotSpotAngle = value; }
         }
 
         public float FallOffAngle
         {
-            get { return Impl.FallOffAngle; }
-            set { Impl.FallOffAngle = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FallOffAngle)); return Impl.FallOffAngle; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FallOffAngle = value)); return; } Impl.FallOffAngle = value; }
         }
 
         public int Shape
         {
-            get { return Impl.Shape; }
-            set { Impl.Shape = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Shape)); return Impl.Shape; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; } Impl.Shape = value; }
         }
 
         public float Aspect
         {
-            get { return Impl.Aspect; }
-            set { Impl.Aspect = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Aspect)); return Impl.Aspect; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aspect = value)); return; } Impl.Aspect = value; }
         }
 
         public int Overshoot
         {
-            get { return Impl.Overshoot; }
-            set { Impl.Overshoot = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Overshoot)); return Impl.Overshoot; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Overshoot = value)); return; } Impl.Overshoot = value; }
         }
 
         public bool AffectDiffuse
         {
-            get { return Impl.AffectDiffuse; }
-            set { Impl.AffectDiffuse = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AffectDiffuse)); return Impl.AffectDiffuse; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffectDiffuse = value)); return; } Impl.AffectDiffuse = value; }
         }
 
         public bool AffectSpecular
         {
-            get { return Impl.AffectSpecular; }
-            set { Impl.AffectSpecular = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AffectSpecular)); return Impl.AffectSpecular; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffectSpecular = value)); return; } Impl.AffectSpecular = value; }
         }
         #endregion
     }

@@ -27,11 +27,11 @@ namespace Autodesk.Max.Remoting
 		public bool AffectDiffuse
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AffectDiffuse));
 				return Impl.AffectDiffuse;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.AffectDiffuse = value)); return; }
 				Impl.AffectDiffuse = value;
 			}
 		}
@@ -41,11 +41,11 @@ namespace Autodesk.Max.Remoting
 		public bool AffectSpecular
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AffectSpecular));
 				return Impl.AffectSpecular;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.AffectSpecular = value)); return; }
 				Impl.AffectSpecular = value;
 			}
 		}
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
 		public bool AmbientOnly
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AmbientOnly));
 				return Impl.AmbientOnly;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientOnly = value)); return; }
 				Impl.AmbientOnly = value;
 			}
 		}
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting
 		public uint Extra
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Extra));
 				return Impl.Extra;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Extra = value)); return; }
 				Impl.Extra = value;
 			}
 		}

@@ -23,8 +23,8 @@ namespace Autodesk.Max.Remoting
         ///          Light Position (World coords)
         ///          </summary>
         public Autodesk.Max.IPoint3 Pos  {
-            get { var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);}
-            set { Impl.Pos = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Pos)); var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = (Autodesk.Max.IPoint3)((RPoint3)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -33,8 +33,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IColor Col  {
             // Only RColor values are accepted on set.
-            get { var v_ = Impl.Col; return v_ == null ? null : new RColor(v_, __Sync);}
-            set { Impl.Col = (Autodesk.Max.IColor)((RColor)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.Col)); var v_ = Impl.Col; return v_ == null ? null : new RColor(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Col = value)); return; } Impl.Col = (Autodesk.Max.IColor)((RColor)((object)value)).Implementation;}
         }
         
     }

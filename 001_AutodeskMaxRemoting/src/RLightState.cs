@@ -73,22 +73,22 @@ public class RLightState : Proxy, IImplementable, ILightState {
 
     
     public LightType Type {
-        get {
+        get { if (InvokeRequired) return (LightType)Invoke(new System.Func<LightType>(() => this.Type));
             return (LightType)(Impl.Type);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
             Impl.Type = (LightType)(value);
         }
     }
 
     
     public IMatrix3 Tm {
-        get {
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm));
             // A new RMatrix3 is made on every read. Changes made through it reach whatever object
             // Impl.Tm returned.
             return (IMatrix3)(new RMatrix3(Impl.Tm, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
             // Accepts only an RMatrix3; other IMatrix3 types fail the cast.
             Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation);
         }
@@ -96,11 +96,11 @@ public class RLightState : Proxy, IImplementable, ILightState {
 
     
     public IColor Color {
-        get {
+        get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.Color));
             // Each read wraps Impl.Color in a new RColor.
             return (IColor)(new RColor(Impl.Color, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
             // Accepts only an RColor; null throws NullReferenceException.
             Impl.Color = (IColor)(((RColor)value).Implementation);
         }
@@ -108,182 +108,182 @@ public class RLightState : Proxy, IImplementable, ILightState {
 
     
     public float Intens {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Intens));
             return (float)(Impl.Intens);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intens = value)); return; }
             Impl.Intens = (float)(value);
         }
     }
 
     
     public float Hotsize {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Hotsize));
             return (float)(Impl.Hotsize);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hotsize = value)); return; }
             Impl.Hotsize = (float)(value);
         }
     }
 
     
     public float Fallsize {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fallsize));
             return (float)(Impl.Fallsize);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fallsize = value)); return; }
             Impl.Fallsize = (float)(value);
         }
     }
 
     
     public int UseNearAtten {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseNearAtten));
             // This flag is an int rather than a Boolean and is passed through unchanged.
             return (int)(Impl.UseNearAtten);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseNearAtten = value)); return; }
             Impl.UseNearAtten = (int)(value);
         }
     }
 
     
     public float NearAttenStart {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.NearAttenStart));
             return (float)(Impl.NearAttenStart);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.NearAttenStart = value)); return; }
             Impl.NearAttenStart = (float)(value);
         }
     }
 
     
     public float NearAttenEnd {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.NearAttenEnd));
             return (float)(Impl.NearAttenEnd);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.NearAttenEnd = value)); return; }
             Impl.NearAttenEnd = (float)(value);
         }
     }
 
     
     public int UseAtten {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseAtten));
             // Like UseNearAtten, this is an int flag passed through as is.
             return (int)(Impl.UseAtten);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseAtten = value)); return; }
             Impl.UseAtten = (int)(value);
         }
     }
 
     
     public float AttenStart {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AttenStart));
             return (float)(Impl.AttenStart);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttenStart = value)); return; }
             Impl.AttenStart = (float)(value);
         }
     }
 
     
     public float AttenEnd {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AttenEnd));
             return (float)(Impl.AttenEnd);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttenEnd = value)); return; }
             Impl.AttenEnd = (float)(value);
         }
     }
 
     
     public int Shape {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Shape));
             return (int)(Impl.Shape);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
             Impl.Shape = (int)(value);
         }
     }
 
     
     public float Aspect {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Aspect));
             return (float)(Impl.Aspect);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aspect = value)); return; }
             Impl.Aspect = (float)(value);
         }
     }
 
     
     public Boolean Overshoot {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Overshoot));
             return (Boolean)(Impl.Overshoot);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Overshoot = value)); return; }
             Impl.Overshoot = (Boolean)(value);
         }
     }
 
     
     public Boolean Shadow {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Shadow));
             return (Boolean)(Impl.Shadow);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shadow = value)); return; }
             Impl.Shadow = (Boolean)(value);
         }
     }
 
     
     public Boolean On {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.On));
             return (Boolean)(Impl.On);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.On = value)); return; }
             Impl.On = (Boolean)(value);
         }
     }
 
     
     public Boolean AffectDiffuse {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AffectDiffuse));
             return (Boolean)(Impl.AffectDiffuse);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffectDiffuse = value)); return; }
             Impl.AffectDiffuse = (Boolean)(value);
         }
     }
 
     
     public Boolean AffectSpecular {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AffectSpecular));
             return (Boolean)(Impl.AffectSpecular);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffectSpecular = value)); return; }
             Impl.AffectSpecular = (Boolean)(value);
         }
     }
 
     
     public Boolean AmbientOnly {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AmbientOnly));
             return (Boolean)(Impl.AmbientOnly);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientOnly = value)); return; }
             Impl.AmbientOnly = (Boolean)(value);
         }
     }
 
     
     public UInt32 Extra {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Extra));
             return (UInt32)(Impl.Extra);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Extra = value)); return; }
             Impl.Extra = (UInt32)(value);
         }
     }

@@ -46,20 +46,20 @@ namespace Autodesk.Max.Remoting{
 		#region ILineBuffer properties
 
 		public IPoint3 Position {
-			get {
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Position));
 				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 					// Only an RPoint3 is accepted; any other IPoint3 throws on the cast.
 					Impl.Position = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
 		public UInt32 Color {
-			get {
+			get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Color));
 				return Impl.Color;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
 					Impl.Color = (UInt32)value;
 			}
 		}

@@ -25,10 +25,10 @@ namespace Autodesk.Max.Remoting{
 		/// shape.
 		/// </summary>
 		public IPolyShape Shape {
-			get {
+			get { if (InvokeRequired) return (IPolyShape)Invoke(new System.Func<IPolyShape>(() => this.Shape));
 				var v_ = Impl.Shape; return v_ == null ? null : new RPolyShape(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
 					// The setter only accepts an RPolyShape; any other IPolyShape fails the cast.
 					// Unlike the methods, it runs on the calling thread without switching.
 					Impl.Shape = (IPolyShape)((RPolyShape)value).Implementation;

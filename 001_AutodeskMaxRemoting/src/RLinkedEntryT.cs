@@ -44,10 +44,10 @@ namespace Autodesk.Max.Remoting{
 		#region ILinkedEntryT<T> properties
 
 		public T Data {
-			get {
+			get { if (InvokeRequired) return (T)Invoke(new System.Func<T>(() => this.Data));
 				return Impl.Data;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
 					Impl.Data = value;
 			}
 		}
@@ -56,10 +56,10 @@ namespace Autodesk.Max.Remoting{
 		/// Next is passed through as a raw pointer, not wrapped in a proxy.
 		/// </summary>
 		public IntPtr Next {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Next));
 				return Impl.Next;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 					Impl.Next = value;
 			}
 		}

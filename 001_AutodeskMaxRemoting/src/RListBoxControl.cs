@@ -19,10 +19,10 @@ namespace Autodesk.Max.Remoting{
 		/// Each read creates a new RArray; the setter accepts only an RArray.
 		/// </summary>
 		public IArray ItemArray {
-			get {
+			get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.ItemArray));
 				var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
 					Impl.ItemArray = (IArray)((RArray)value).Implementation;
 			}
 		}
@@ -31,10 +31,10 @@ namespace Autodesk.Max.Remoting{
 		/// Forwarded on the calling thread.
 		/// </summary>
 		public Int32 Selection {
-			get {
+			get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.Selection));
 				return Impl.Selection;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Selection = value)); return; }
 					Impl.Selection = value;
 			}
 		}

@@ -24,65 +24,65 @@ namespace Autodesk.Max.Remoting{
 		/// Window handles are passed through unchanged as raw pointers.
 		/// </summary>
 		public IntPtr ListenerWindow {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.ListenerWindow));
 				return Impl.ListenerWindow;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ListenerWindow = value)); return; }
 					Impl.ListenerWindow = value;
 			}
 		}
 
 		public IntPtr EditBox {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.EditBox));
 				return Impl.EditBox;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditBox = value)); return; }
 					Impl.EditBox = value;
 			}
 		}
 
 		public IntPtr MacrorecBox {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MacrorecBox));
 				return Impl.MacrorecBox;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacrorecBox = value)); return; }
 					Impl.MacrorecBox = value;
 			}
 		}
 
 		public IntPtr MiniListener {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MiniListener));
 				return Impl.MiniListener;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniListener = value)); return; }
 					Impl.MiniListener = value;
 			}
 		}
 
 		public IntPtr MiniEdit {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MiniEdit));
 				return Impl.MiniEdit;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniEdit = value)); return; }
 					Impl.MiniEdit = value;
 			}
 		}
 
 		public IntPtr MiniMacrorec {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MiniMacrorec));
 				return Impl.MiniMacrorec;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniMacrorec = value)); return; }
 					Impl.MiniMacrorec = value;
 			}
 		}
 
 		public IWindowStream EditStream {
-			get {
+			get { if (InvokeRequired) return (IWindowStream)Invoke(new System.Func<IWindowStream>(() => this.EditStream));
 				// Each read wraps the stream anew, so two reads give distinct wrappers.
 				var v_ = Impl.EditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditStream = value)); return; }
 					// The setter accepts only an RWindowStream; any other IWindowStream fails the
 					// cast.
 					Impl.EditStream = (IWindowStream)((RWindowStream)value).Implementation;
@@ -90,56 +90,56 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		public IWindowStream MacrorecStream {
-			get {
+			get { if (InvokeRequired) return (IWindowStream)Invoke(new System.Func<IWindowStream>(() => this.MacrorecStream));
 				var v_ = Impl.MacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacrorecStream = value)); return; }
 					Impl.MacrorecStream = (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
 		public IWindowStream MiniEditStream {
-			get {
+			get { if (InvokeRequired) return (IWindowStream)Invoke(new System.Func<IWindowStream>(() => this.MiniEditStream));
 				var v_ = Impl.MiniEditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniEditStream = value)); return; }
 					Impl.MiniEditStream = (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
 		public IWindowStream MiniMacrorecStream {
-			get {
+			get { if (InvokeRequired) return (IWindowStream)Invoke(new System.Func<IWindowStream>(() => this.MiniMacrorecStream));
 				var v_ = Impl.MiniMacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniMacrorecStream = value)); return; }
 					Impl.MiniMacrorecStream = (IWindowStream)((RWindowStream)value).Implementation;
 			}
 		}
 
 		public IPipe SourcePipe {
-			get {
+			get { if (InvokeRequired) return (IPipe)Invoke(new System.Func<IPipe>(() => this.SourcePipe));
 				var v_ = Impl.SourcePipe; return v_ == null ? null : new RPipe(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourcePipe = value)); return; }
 					// Only an RPipe is accepted; other IPipe implementations throw on the cast.
 					Impl.SourcePipe = (IPipe)((RPipe)value).Implementation;
 			}
 		}
 
 		public Int32 Flags_ {
-			get {
+			get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.Flags_));
 				return Impl.Flags_;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }
 					Impl.Flags_ = value;
 			}
 		}
 
 		public IListenerViewWindow Lvw {
-			get {
+			get { if (InvokeRequired) return (IListenerViewWindow)Invoke(new System.Func<IListenerViewWindow>(() => this.Lvw));
 				var v_ = Impl.Lvw; return v_ == null ? null : new RListenerViewWindow(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lvw = value)); return; }
 					// Only an RListenerViewWindow is accepted; other implementations throw on the
 					// cast.
 					Impl.Lvw = (IListenerViewWindow)((RListenerViewWindow)value).Implementation;
@@ -150,19 +150,19 @@ namespace Autodesk.Max.Remoting{
 		/// Callback delegates are stored and returned as given, without wrapping.
 		/// </summary>
 		public GlobalDelegates.Delegate42 MsgOutputCbPrecall {
-			get {
+			get { if (InvokeRequired) return (GlobalDelegates.Delegate42)Invoke(new System.Func<GlobalDelegates.Delegate42>(() => this.MsgOutputCbPrecall));
 				return Impl.MsgOutputCbPrecall;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MsgOutputCbPrecall = value)); return; }
 					Impl.MsgOutputCbPrecall = value;
 			}
 		}
 
 		public GlobalDelegates.Delegate42 MsgOutputCbPostcall {
-			get {
+			get { if (InvokeRequired) return (GlobalDelegates.Delegate42)Invoke(new System.Func<GlobalDelegates.Delegate42>(() => this.MsgOutputCbPostcall));
 				return Impl.MsgOutputCbPostcall;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MsgOutputCbPostcall = value)); return; }
 					Impl.MsgOutputCbPostcall = value;
 			}
 		}

@@ -47,28 +47,28 @@ namespace Autodesk.Max.Remoting{
 		/// Message parameters are passed through as raw values and are never interpreted here.
 		/// </summary>
 		public UIntPtr WParam {
-			get {
+			get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.WParam));
 				return Impl.WParam;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WParam = value)); return; }
 					Impl.WParam = value;
 			}
 		}
 
 		public IntPtr LParam {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.LParam));
 				return Impl.LParam;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LParam = value)); return; }
 					Impl.LParam = value;
 			}
 		}
 
 		public IntPtr MessageEvent {
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MessageEvent));
 				return Impl.MessageEvent;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MessageEvent = value)); return; }
 					Impl.MessageEvent = value;
 			}
 		}

@@ -49,28 +49,28 @@ namespace Autodesk.Max.Remoting{
 		/// String values, null included, pass through unchanged in both directions.
 		/// </summary>
 		public String CurrentNodeName {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.CurrentNodeName));
 				return Impl.CurrentNodeName;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentNodeName = value)); return; }
 					Impl.CurrentNodeName = value;
 			}
 		}
 
 		public String IncomingNodeName {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.IncomingNodeName));
 				return Impl.IncomingNodeName;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IncomingNodeName = value)); return; }
 					Impl.IncomingNodeName = value;
 			}
 		}
 
 		public Boolean Absolute {
-			get {
+			get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Absolute));
 				return Impl.Absolute;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Absolute = value)); return; }
 					Impl.Absolute = value;
 			}
 		}
@@ -79,64 +79,64 @@ namespace Autodesk.Max.Remoting{
 		/// Each read wraps the point anew; the setter accepts only an RPoint3.
 		/// </summary>
 		public IPoint3 Scale {
-			get {
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Scale));
 				var v_ = Impl.Scale; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
 					Impl.Scale = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
 
 		public String CurrentBase {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.CurrentBase));
 				return Impl.CurrentBase;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentBase = value)); return; }
 					Impl.CurrentBase = value;
 			}
 		}
 
 		public String IncomingBase {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.IncomingBase));
 				return Impl.IncomingBase;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IncomingBase = value)); return; }
 					Impl.IncomingBase = value;
 			}
 		}
 
 		public String CurrentBaseChain {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.CurrentBaseChain));
 				return Impl.CurrentBaseChain;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentBaseChain = value)); return; }
 					Impl.CurrentBaseChain = value;
 			}
 		}
 
 		public String CurrentEndChain {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.CurrentEndChain));
 				return Impl.CurrentEndChain;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentEndChain = value)); return; }
 					Impl.CurrentEndChain = value;
 			}
 		}
 
 		public String IncomingBaseChain {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.IncomingBaseChain));
 				return Impl.IncomingBaseChain;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IncomingBaseChain = value)); return; }
 					Impl.IncomingBaseChain = value;
 			}
 		}
 
 		public String IncomingEndChain {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.IncomingEndChain));
 				return Impl.IncomingEndChain;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IncomingEndChain = value)); return; }
 					Impl.IncomingEndChain = value;
 			}
 		}
@@ -145,19 +145,19 @@ namespace Autodesk.Max.Remoting{
 		/// A plain bool forwarded as is.
 		/// </summary>
 		public Boolean FKRetargetingEnabled {
-			get {
+			get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.FKRetargetingEnabled));
 				return Impl.FKRetargetingEnabled;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FKRetargetingEnabled = value)); return; }
 					Impl.FKRetargetingEnabled = value;
 			}
 		}
 
 		public String FKChainBase {
-			get {
+			get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.FKChainBase));
 				return Impl.FKChainBase;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FKChainBase = value)); return; }
 					Impl.FKChainBase = value;
 			}
 		}

@@ -71,7 +71,7 @@ public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
 
     
     public char[] Name {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name));
             // Returns Impl's array itself, with no copy and no setter.
             return (char[])(Impl.Name);
         }
@@ -79,10 +79,10 @@ public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
 
     
     public int Type {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
             return (int)(Impl.Type);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
             Impl.Type = (int)(value);
         }
     }

@@ -22,19 +22,19 @@ namespace Autodesk.Max.Remoting{
 		/// Both values pass straight through; this class applies no range checks.
 		/// </summary>
 		public Int32 FrameLevel {
-			get {
+			get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.FrameLevel));
 				return Impl.FrameLevel;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameLevel = value)); return; }
 					Impl.FrameLevel = value;
 			}
 		}
 
 		public Int32 Index {
-			get {
+			get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.Index));
 				return Impl.Index;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
 					Impl.Index = value;
 			}
 		}

@@ -83,7 +83,7 @@ public class RLogLUV24Pixel : Proxy, IImplementable, ILogLUV24Pixel {
 
     
     public byte[] Value {
-        get {
+        get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Value));
             // Returns Impl's byte array as is; there is no setter.
             return (byte[])(Impl.Value);
         }

@@ -84,10 +84,10 @@ public class RLogLUV32Pixel : Proxy, IImplementable, ILogLUV32Pixel {
 
     
     public uint Value {
-        get {
+        get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Value));
             return (uint)(Impl.Value);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
             Impl.Value = (uint)(value);
         }
     }

@@ -15,42 +15,42 @@ namespace Autodesk.Max.Remoting {
         public IBitmapInfo Bi {
             // Each read builds a new wrapper around the current native value, so two reads give
             // distinct proxy instances.
-            get { var v_ = this.Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, this.__Sync); }
+            get { if (InvokeRequired) return (IBitmapInfo)Invoke(new System.Func<IBitmapInfo>(() => this.Bi)); var v_ = this.Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, this.__Sync); }
             // The setter unwraps the proxy, so it accepts only an RBitmapInfo.
-            set { this.Impl.Bi = (IBitmapInfo)((RBitmapInfo)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; } this.Impl.Bi = (IBitmapInfo)((RBitmapInfo)value).Implementation; }
         }
         public IBitmap Bm {
-            get { var v_ = this.Impl.Bm; return v_ == null ? null : new RBitmap(v_, this.__Sync); }
-            set { this.Impl.Bm = (IBitmap)((RBitmap)value).Implementation; }
+            get { if (InvokeRequired) return (IBitmap)Invoke(new System.Func<IBitmap>(() => this.Bm)); var v_ = this.Impl.Bm; return v_ == null ? null : new RBitmap(v_, this.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; } this.Impl.Bm = (IBitmap)((RBitmap)value).Implementation; }
         }
         public ITab<IMotionTracker> Trackers {
             // The tracker list is wrapped in a new RTab on each read.
-            get { return new RTab<IMotionTracker>(this.Impl.Trackers, this.__Sync); }
-            set { this.Impl.Trackers = (ITab<IMotionTracker>)((RTab<IMotionTracker>)value).Implementation; }
+            get { if (InvokeRequired) return (ITab<IMotionTracker>)Invoke(new System.Func<ITab<IMotionTracker>>(() => this.Trackers)); return new RTab<IMotionTracker>(this.Impl.Trackers, this.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Trackers = value)); return; } this.Impl.Trackers = (ITab<IMotionTracker>)((RTab<IMotionTracker>)value).Implementation; }
         }
         public IMotionTracker Dragger {
-            get { var v_ = this.Impl.Dragger; return v_ == null ? null : new RMotionTracker(v_, this.__Sync); }
-            set { this.Impl.Dragger = (IMotionTracker)((RMotionTracker)value).Implementation; }
+            get { if (InvokeRequired) return (IMotionTracker)Invoke(new System.Func<IMotionTracker>(() => this.Dragger)); var v_ = this.Impl.Dragger; return v_ == null ? null : new RMotionTracker(v_, this.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dragger = value)); return; } this.Impl.Dragger = (IMotionTracker)((RMotionTracker)value).Implementation; }
         }
         public IntPtr MainWindowProc {
-            get { return this.Impl.MainWindowProc; }
-            set { this.Impl.MainWindowProc = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MainWindowProc)); return this.Impl.MainWindowProc; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MainWindowProc = value)); return; } this.Impl.MainWindowProc = value; }
         }
         public IGBuffer Gb {
-            get { var v_ = this.Impl.Gb; return v_ == null ? null : new RGBuffer(v_, this.__Sync); }
-            set { this.Impl.Gb = (IGBuffer)((RGBuffer)value).Implementation; }
+            get { if (InvokeRequired) return (IGBuffer)Invoke(new System.Func<IGBuffer>(() => this.Gb)); var v_ = this.Impl.Gb; return v_ == null ? null : new RGBuffer(v_, this.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gb = value)); return; } this.Impl.Gb = (IGBuffer)((RGBuffer)value).Implementation; }
         }
         public IGBufReader Gbr {
-            get { var v_ = this.Impl.Gbr; return v_ == null ? null : new RGBufReader(v_, this.__Sync); }
-            set { this.Impl.Gbr = (IGBufReader)((RGBufReader)value).Implementation; }
+            get { if (InvokeRequired) return (IGBufReader)Invoke(new System.Func<IGBufReader>(() => this.Gbr)); var v_ = this.Impl.Gbr; return v_ == null ? null : new RGBufReader(v_, this.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gbr = value)); return; } this.Impl.Gbr = (IGBufReader)((RGBufReader)value).Implementation; }
         }
         public short Flags_ {
-            get { return this.Impl.Flags_; }
-            set { this.Impl.Flags_ = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return this.Impl.Flags_; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } this.Impl.Flags_ = value; }
         }
         public IBitmapNotify BmNotify {
-            get { var v_ = this.Impl.BmNotify; return v_ == null ? null : new RBitmapNotify(v_, this.__Sync); }
-            set { this.Impl.BmNotify = (IBitmapNotify)((RBitmapNotify)value).Implementation; }
+            get { if (InvokeRequired) return (IBitmapNotify)Invoke(new System.Func<IBitmapNotify>(() => this.BmNotify)); var v_ = this.Impl.BmNotify; return v_ == null ? null : new RBitmapNotify(v_, this.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BmNotify = value)); return; } this.Impl.BmNotify = (IBitmapNotify)((RBitmapNotify)value).Implementation; }
         }
 
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);

@@ -39,8 +39,8 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public int ErrorCode {
             // This holds an HRESULT as a signed int, so failure codes are negative.
-            get { return this.Impl.ErrorCode; }
-            set { this.Impl.ErrorCode = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ErrorCode)); return this.Impl.ErrorCode; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrorCode = value)); return; } this.Impl.ErrorCode = value; }
         }
     }
 }

@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting{
         /// the methods below.
         /// </summary>
         public int KeyIndex { 
-            get { return Impl.KeyIndex; } 
-            set { Impl.KeyIndex = value; } 
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyIndex)); return Impl.KeyIndex; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyIndex = value)); return; } Impl.KeyIndex = value; } 
         }
         /// <summary>
         /// When InvokeRequired is true the call is posted through Invoke and blocks until the

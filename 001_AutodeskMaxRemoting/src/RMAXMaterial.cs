@@ -15,8 +15,8 @@ namespace Autodesk.Max.Remoting{
         /// an RMtl and throws InvalidCastException for anything else.
         /// </summary>
         public new IMtl Mat { 
-            get { var v_ = Impl.Mat; return v_ == null ? null : new RMtl(v_, __Sync); } 
-            set { Impl.Mat = (global::Autodesk.Max.IMtl)((RMtl)value).Implementation; } 
+            get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mat)); var v_ = Impl.Mat; return v_ == null ? null : new RMtl(v_, __Sync); } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; } Impl.Mat = (global::Autodesk.Max.IMtl)((RMtl)value).Implementation; } 
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting{
         /// Each read builds a new RMtlBaseLib around the current native value; the call is not
         /// marshaled.
         /// </summary>
-        public IMtlBaseLib NewLib { get { var v_ = Impl.NewLib; return v_ == null ? null : new RMtlBaseLib(v_, __Sync); } }
-        public IMtlBaseLib Lib { get { var v_ = Impl.Lib; return v_ == null ? null : new RMtlBaseLib(v_, __Sync); } }
+        public IMtlBaseLib NewLib { get { if (InvokeRequired) return (IMtlBaseLib)Invoke(new System.Func<IMtlBaseLib>(() => this.NewLib)); var v_ = Impl.NewLib; return v_ == null ? null : new RMtlBaseLib(v_, __Sync); } }
+        public IMtlBaseLib Lib { get { if (InvokeRequired) return (IMtlBaseLib)Invoke(new System.Func<IMtlBaseLib>(() => this.Lib)); var v_ = Impl.Lib; return v_ == null ? null : new RMtlBaseLib(v_, __Sync); } }
     }
 }

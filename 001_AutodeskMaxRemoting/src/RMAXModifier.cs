@@ -15,8 +15,8 @@ namespace Autodesk.Max.Remoting{
         /// unwraps it before storing.
         /// </summary>
         public new IModifier Mod { 
-            get { var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync); } 
-            set { Impl.Mod = (global::Autodesk.Max.IModifier)((RModifier)value).Implementation; } 
+            get { if (InvokeRequired) return (IModifier)Invoke(new System.Func<IModifier>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync); } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = (global::Autodesk.Max.IModifier)((RModifier)value).Implementation; } 
         }
     }
 }

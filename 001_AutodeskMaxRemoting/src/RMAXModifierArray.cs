@@ -15,8 +15,8 @@ namespace Autodesk.Max.Remoting{
         /// unless given an RMAXNode.
         /// </summary>
         public IMAXNode Node { 
-            get { var v_ = Impl.Node; return v_ == null ? null : new RMAXNode(v_, __Sync); } 
-            set { Impl.Node = (global::Autodesk.Max.IMAXNode)((RMAXNode)value).Implementation; } 
+            get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RMAXNode(v_, __Sync); } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (global::Autodesk.Max.IMAXNode)((RMAXNode)value).Implementation; } 
         }
         /// <summary>
         /// When InvokeRequired, the call blocks on the owning thread; a non-null result comes back

@@ -14,8 +14,8 @@ namespace Autodesk.Max.Remoting{
         /// Each read wraps a new RMtlBase; the setter accepts only an RMtlBase and unwraps it.
         /// </summary>
         public new IMtlBase Mtl { 
-            get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtlBase(v_, __Sync); } 
-            set { Impl.Mtl = (global::Autodesk.Max.IMtlBase)((RMtlBase)value).Implementation; } 
+            get { if (InvokeRequired) return (IMtlBase)Invoke(new System.Func<IMtlBase>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtlBase(v_, __Sync); } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = (global::Autodesk.Max.IMtlBase)((RMtlBase)value).Implementation; } 
         }
     }
 }

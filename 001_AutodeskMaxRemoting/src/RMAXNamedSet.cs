@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         /// This property is not marshalled through Invoke. It reads and writes the underlying
         /// object directly on the calling thread.
         /// </summary>
-        public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+        public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
         
         /// <summary>
         /// The call runs on the owning thread when InvokeRequired and inline otherwise. The result

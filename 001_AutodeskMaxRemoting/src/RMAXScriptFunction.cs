@@ -16,22 +16,22 @@ namespace Autodesk.Max.Remoting
         /// These counts and flags are read and written directly on the calling thread, without
         /// Invoke.
         /// </summary>
-        public short ParameterCount { get { return Impl.ParameterCount; } set { Impl.ParameterCount = value; } }
-        public short LocalCount { get { return Impl.LocalCount; } set { Impl.LocalCount = value; } }
-        public short KeyparmCount { get { return Impl.KeyparmCount; } set { Impl.KeyparmCount = value; } }
-        public short Flags_ { get { return Impl.Flags_; } set { Impl.Flags_ = value; } }
+        public short ParameterCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.ParameterCount)); return Impl.ParameterCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParameterCount = value)); return; } Impl.ParameterCount = value; } }
+        public short LocalCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.LocalCount)); return Impl.LocalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; } }
+        public short KeyparmCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
+        public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
         /// <summary>
         /// Getters build a new proxy on every read, even when the underlying value is null. Setters
         /// require the exact proxy class named in the cast.
         /// </summary>
-        public IValue Keyparms { get { var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
-        public IValue Body { get { var v_ = Impl.Body; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Body = (IValue)((RValue)value).Implementation; } }
-        public IHashTable LocalScope { get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; } }
+        public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
+        public IValue Body { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Body)); var v_ = Impl.Body; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Body = value)); return; } Impl.Body = (IValue)((RValue)value).Implementation; } }
+        public IHashTable LocalScope { get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = (IHashTable)((RHashTable)value).Implementation; } }
         /// <summary>
         /// The delegate is passed through as is, with no proxy or thread marshalling around it.
         /// </summary>
-        public GlobalDelegates.Delegate20 CCallableFn { get { return Impl.CCallableFn; } set { Impl.CCallableFn = value; } }
-        public IArray ParamNames { get { var v_ = Impl.ParamNames; return v_ == null ? null : new RArray(v_, __Sync); } set { Impl.ParamNames = (IArray)((RArray)value).Implementation; } }
-        public IValue Owner { get { var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Owner = (IValue)((RValue)value).Implementation; } }
+        public GlobalDelegates.Delegate20 CCallableFn { get { if (InvokeRequired) return (GlobalDelegates.Delegate20)Invoke(new System.Func<GlobalDelegates.Delegate20>(() => this.CCallableFn)); return Impl.CCallableFn; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CCallableFn = value)); return; } Impl.CCallableFn = value; } }
+        public IArray ParamNames { get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.ParamNames)); var v_ = Impl.ParamNames; return v_ == null ? null : new RArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParamNames = value)); return; } Impl.ParamNames = (IArray)((RArray)value).Implementation; } }
+        public IValue Owner { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = (IValue)((RValue)value).Implementation; } }
     }
 }

@@ -37,45 +37,45 @@ namespace Autodesk.Max.Remoting
         /// Preference properties are forwarded on the calling thread, not through Invoke. Only
         /// Reset below is marshalled.
         /// </summary>
-        public int LoadStartupScripts { get { return Impl.LoadStartupScripts; } set { Impl.LoadStartupScripts = value; } }
+        public int LoadStartupScripts { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LoadStartupScripts)); return Impl.LoadStartupScripts; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LoadStartupScripts = value)); return; } Impl.LoadStartupScripts = value; } }
 
-        public int LoadSaveSceneScripts { get { return Impl.LoadSaveSceneScripts; } set { Impl.LoadSaveSceneScripts = value; } }
+        public int LoadSaveSceneScripts { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LoadSaveSceneScripts)); return Impl.LoadSaveSceneScripts; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LoadSaveSceneScripts = value)); return; } Impl.LoadSaveSceneScripts = value; } }
 
-        public int LoadSavePersistentGlobals { get { return Impl.LoadSavePersistentGlobals; } set { Impl.LoadSavePersistentGlobals = value; } }
+        public int LoadSavePersistentGlobals { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LoadSavePersistentGlobals)); return Impl.LoadSavePersistentGlobals; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LoadSavePersistentGlobals = value)); return; } Impl.LoadSavePersistentGlobals = value; } }
 
-        public string Font { get { return Impl.Font; } set { Impl.Font = value; } }
+        public string Font { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Font)); return Impl.Font; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Font = value)); return; } Impl.Font = value; } }
 
-        public int FontSize { get { return Impl.FontSize; } set { Impl.FontSize = value; } }
+        public int FontSize { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FontSize)); return Impl.FontSize; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FontSize = value)); return; } Impl.FontSize = value; } }
 
-        public int AutoOpenListener { get { return Impl.AutoOpenListener; } set { Impl.AutoOpenListener = value; } }
+        public int AutoOpenListener { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AutoOpenListener)); return Impl.AutoOpenListener; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AutoOpenListener = value)); return; } Impl.AutoOpenListener = value; } }
 
-        public float InitialHeapSize { get { return Impl.InitialHeapSize; } set { Impl.InitialHeapSize = value; } }
+        public float InitialHeapSize { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.InitialHeapSize)); return Impl.InitialHeapSize; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitialHeapSize = value)); return; } Impl.InitialHeapSize = value; } }
 
-        public int EnableMacroRecorder { get { return Impl.EnableMacroRecorder; } set { Impl.EnableMacroRecorder = value; } }
+        public int EnableMacroRecorder { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EnableMacroRecorder)); return Impl.EnableMacroRecorder; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnableMacroRecorder = value)); return; } Impl.EnableMacroRecorder = value; } }
 
-        public int ShowCommandPanelSwitch { get { return Impl.ShowCommandPanelSwitch; } set { Impl.ShowCommandPanelSwitch = value; } }
+        public int ShowCommandPanelSwitch { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShowCommandPanelSwitch)); return Impl.ShowCommandPanelSwitch; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowCommandPanelSwitch = value)); return; } Impl.ShowCommandPanelSwitch = value; } }
 
-        public int ShowToolSelections { get { return Impl.ShowToolSelections; } set { Impl.ShowToolSelections = value; } }
+        public int ShowToolSelections { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShowToolSelections)); return Impl.ShowToolSelections; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowToolSelections = value)); return; } Impl.ShowToolSelections = value; } }
 
-        public int ShowMenuSelections { get { return Impl.ShowMenuSelections; } set { Impl.ShowMenuSelections = value; } }
+        public int ShowMenuSelections { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShowMenuSelections)); return Impl.ShowMenuSelections; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowMenuSelections = value)); return; } Impl.ShowMenuSelections = value; } }
 
-        public int AbsoluteSceneNames { get { return Impl.AbsoluteSceneNames; } set { Impl.AbsoluteSceneNames = value; } }
+        public int AbsoluteSceneNames { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AbsoluteSceneNames)); return Impl.AbsoluteSceneNames; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AbsoluteSceneNames = value)); return; } Impl.AbsoluteSceneNames = value; } }
 
-        public int AbsoluteSubObjects { get { return Impl.AbsoluteSubObjects; } set { Impl.AbsoluteSubObjects = value; } }
+        public int AbsoluteSubObjects { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AbsoluteSubObjects)); return Impl.AbsoluteSubObjects; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AbsoluteSubObjects = value)); return; } Impl.AbsoluteSubObjects = value; } }
 
-        public int AbsoluteTransforms { get { return Impl.AbsoluteTransforms; } set { Impl.AbsoluteTransforms = value; } }
+        public int AbsoluteTransforms { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AbsoluteTransforms)); return Impl.AbsoluteTransforms; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AbsoluteTransforms = value)); return; } Impl.AbsoluteTransforms = value; } }
 
-        public int UseFastNodeNameLookup { get { return Impl.UseFastNodeNameLookup; } set { Impl.UseFastNodeNameLookup = value; } }
+        public int UseFastNodeNameLookup { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseFastNodeNameLookup)); return Impl.UseFastNodeNameLookup; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseFastNodeNameLookup = value)); return; } Impl.UseFastNodeNameLookup = value; } }
 
-        public int ShowGCStatus { get { return Impl.ShowGCStatus; } set { Impl.ShowGCStatus = value; } }
+        public int ShowGCStatus { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShowGCStatus)); return Impl.ShowGCStatus; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowGCStatus = value)); return; } Impl.ShowGCStatus = value; } }
 
-        public int ShowEditorPath { get { return Impl.ShowEditorPath; } set { Impl.ShowEditorPath = value; } }
+        public int ShowEditorPath { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShowEditorPath)); return Impl.ShowEditorPath; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowEditorPath = value)); return; } Impl.ShowEditorPath = value; } }
 
-        public int UseMultiThreadedUsedMacroscriptCompile { get { return Impl.UseMultiThreadedUsedMacroscriptCompile; } set { Impl.UseMultiThreadedUsedMacroscriptCompile = value; } }
+        public int UseMultiThreadedUsedMacroscriptCompile { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseMultiThreadedUsedMacroscriptCompile)); return Impl.UseMultiThreadedUsedMacroscriptCompile; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseMultiThreadedUsedMacroscriptCompile = value)); return; } Impl.UseMultiThreadedUsedMacroscriptCompile = value; } }
 
-        public int LogUsedMacroscriptCompiles { get { return Impl.LogUsedMacroscriptCompiles; } set { Impl.LogUsedMacroscriptCompiles = value; } }
+        public int LogUsedMacroscriptCompiles { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LogUsedMacroscriptCompiles)); return Impl.LogUsedMacroscriptCompiles; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LogUsedMacroscriptCompiles = value)); return; } Impl.LogUsedMacroscriptCompiles = value; } }
 
-        public int PreValidateResourceValues { get { return Impl.PreValidateResourceValues; } set { Impl.PreValidateResourceValues = value; } }
+        public int PreValidateResourceValues { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PreValidateResourceValues)); return Impl.PreValidateResourceValues; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PreValidateResourceValues = value)); return; } Impl.PreValidateResourceValues = value; } }
 
         /// <summary>
         /// Runs on the owning thread when required and blocks until the reset completes.

@@ -67,301 +67,301 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		/// still equal by Equals.
 		/// </summary>
 		public IMAXScript_TLS Next {
-		get { var v_ = Impl.Next; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
+		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Next)); var v_ = Impl.Next; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
 		// Setters of object-typed fields accept only the matching R proxy: any other
 		// implementation throws InvalidCastException, and null throws NullReferenceException,
 		// because the proxy's Implementation is unwrapped before it is stored.
-		set { Impl.Next = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
 	}
 	
 	public IMAXScript_TLS Prev {
-		get { var v_ = Impl.Prev; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
-		set { Impl.Prev = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
+		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Prev)); var v_ = Impl.Prev; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = (IMAXScript_TLS)((RMAXScript_TLS)value).Implementation; }
 	}
 	
 	public IntPtr MyThread {
-		get { return Impl.MyThread; }
-		set { Impl.MyThread = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MyThread)); return Impl.MyThread; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MyThread = value)); return; } Impl.MyThread = value; }
 	}
 	
 	public UInt32 MyThreadId {
-		get { return Impl.MyThreadId; }
-		set { Impl.MyThreadId = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.MyThreadId)); return Impl.MyThreadId; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MyThreadId = value)); return; } Impl.MyThreadId = value; }
 	}
 	
 	public Boolean SehSet {
-		get { return Impl.SehSet; }
-		set { Impl.SehSet = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.SehSet)); return Impl.SehSet; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SehSet = value)); return; } Impl.SehSet = value; }
 	}
 	
 	public INewCollectableLinkedListItem LastNewCollectable {
 		// Same pattern as Next: reading wraps the stored item in a new proxy, and writing unwraps
 		// a proxy of the matching type.
-		get { var v_ = Impl.LastNewCollectable; return v_ == null ? null : new RNewCollectableLinkedListItem(v_, __Sync); }
-		set { Impl.LastNewCollectable = (INewCollectableLinkedListItem)((RNewCollectableLinkedListItem)value).Implementation; }
+		get { if (InvokeRequired) return (INewCollectableLinkedListItem)Invoke(new System.Func<INewCollectableLinkedListItem>(() => this.LastNewCollectable)); var v_ = Impl.LastNewCollectable; return v_ == null ? null : new RNewCollectableLinkedListItem(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewCollectable = value)); return; } Impl.LastNewCollectable = (INewCollectableLinkedListItem)((RNewCollectableLinkedListItem)value).Implementation; }
 	}
 	
 	public ICharStream CurrentStdout {
 		// The setter needs an RCharStream; a stream from elsewhere cannot be assigned directly.
-		get { var v_ = Impl.CurrentStdout; return v_ == null ? null : new RCharStream(v_, __Sync); }
-		set { Impl.CurrentStdout = (ICharStream)((RCharStream)value).Implementation; }
+		get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.CurrentStdout)); var v_ = Impl.CurrentStdout; return v_ == null ? null : new RCharStream(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStdout = value)); return; } Impl.CurrentStdout = (ICharStream)((RCharStream)value).Implementation; }
 	}
 	
 	public IString UndoLabel {
 		// Only an RString proxy is accepted; its Implementation is what gets stored.
-		get { var v_ = Impl.UndoLabel; return v_ == null ? null : new RString(v_, __Sync); }
-		set { Impl.UndoLabel = (IString)((RString)value).Implementation; }
+		get { if (InvokeRequired) return (IString)Invoke(new System.Func<IString>(() => this.UndoLabel)); var v_ = Impl.UndoLabel; return v_ == null ? null : new RString(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoLabel = value)); return; } Impl.UndoLabel = (IString)((RString)value).Implementation; }
 	}
 	
 	public bool ForceListenerOpen {
-		get { return Impl.ForceListenerOpen; }
-		set { Impl.ForceListenerOpen = value; }
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ForceListenerOpen)); return Impl.ForceListenerOpen; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ForceListenerOpen = value)); return; } Impl.ForceListenerOpen = value; }
 	}
 	
 	public IValue CurrentFrame {
 		// The IValue fields all take RValue proxies on write and return new RValue wrappers on
 		// read.
-		get { var v_ = Impl.CurrentFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentFrame = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrame)); var v_ = Impl.CurrentFrame; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrame = value)); return; } Impl.CurrentFrame = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentScanFrame {
-		get { var v_ = Impl.CurrentScanFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentScanFrame = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentScanFrame)); var v_ = Impl.CurrentScanFrame; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScanFrame = value)); return; } Impl.CurrentScanFrame = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentLocalsFrame {
-		get { var v_ = Impl.CurrentLocalsFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentLocalsFrame = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentLocalsFrame)); var v_ = Impl.CurrentLocalsFrame; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLocalsFrame = value)); return; } Impl.CurrentLocalsFrame = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentResult {
-		get { var v_ = Impl.CurrentResult; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentResult = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentResult)); var v_ = Impl.CurrentResult; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentResult = value)); return; } Impl.CurrentResult = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue LastNewHeapValue {
-		get { var v_ = Impl.LastNewHeapValue; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.LastNewHeapValue = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.LastNewHeapValue)); var v_ = Impl.LastNewHeapValue; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewHeapValue = value)); return; } Impl.LastNewHeapValue = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public int StackLimit {
-		get { return Impl.StackLimit; }
-		set { Impl.StackLimit = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StackLimit)); return Impl.StackLimit; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.StackLimit = value)); return; } Impl.StackLimit = value; }
 	}
 	
 	public IntPtr StackBase {
-		get { return Impl.StackBase; }
-		set { Impl.StackBase = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.StackBase)); return Impl.StackBase; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.StackBase = value)); return; } Impl.StackBase = value; }
 	}
 	
 	public IStruct CurrentStruct {
-		get { var v_ = Impl.CurrentStruct; return v_ == null ? null : new RStruct(v_, __Sync); }
-		set { Impl.CurrentStruct = (IStruct)((RStruct)value).Implementation; }
+		get { if (InvokeRequired) return (IStruct)Invoke(new System.Func<IStruct>(() => this.CurrentStruct)); var v_ = Impl.CurrentStruct; return v_ == null ? null : new RStruct(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStruct = value)); return; } Impl.CurrentStruct = (IStruct)((RStruct)value).Implementation; }
 	}
 	
 	public IValue CurrentContainer {
-		get { var v_ = Impl.CurrentContainer; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentContainer = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentContainer)); var v_ = Impl.CurrentContainer; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentContainer = value)); return; } Impl.CurrentContainer = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public int ContainerIndex {
-		get { return Impl.ContainerIndex; }
-		set { Impl.ContainerIndex = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ContainerIndex)); return Impl.ContainerIndex; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ContainerIndex = value)); return; } Impl.ContainerIndex = value; }
 	}
 	
 	public IValue ContainerProp {
-		get { var v_ = Impl.ContainerProp; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.ContainerProp = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ContainerProp)); var v_ = Impl.ContainerProp; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ContainerProp = value)); return; } Impl.ContainerProp = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CurrentProp {
-		get { var v_ = Impl.CurrentProp; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentProp = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentProp)); var v_ = Impl.CurrentProp; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentProp = value)); return; } Impl.CurrentProp = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue SourceFile {
-		get { var v_ = Impl.SourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.SourceFile = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.SourceFile)); var v_ = Impl.SourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceFile = value)); return; } Impl.SourceFile = (IValue)((RValue)value).Implementation; }
 	}
 	
 	/// <summary>
 	/// Source position and line are pointer-sized unsigned values and are copied as they are.
 	/// </summary>
 	public UIntPtr SourcePos {
-		get { return Impl.SourcePos; }
-		set { Impl.SourcePos = value; }
+		get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.SourcePos)); return Impl.SourcePos; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourcePos = value)); return; } Impl.SourcePos = value; }
 	}
 	
 	public UIntPtr SourceLine {
-		get { return Impl.SourceLine; }
-		set { Impl.SourceLine = value; }
+		get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.SourceLine)); return Impl.SourceLine; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceLine = value)); return; } Impl.SourceLine = value; }
 	}
 	
 	public int NeedsRedraw {
-		get { return Impl.NeedsRedraw; }
-		set { Impl.NeedsRedraw = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NeedsRedraw)); return Impl.NeedsRedraw; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NeedsRedraw = value)); return; } Impl.NeedsRedraw = value; }
 	}
 	
 	public Boolean RedrawMode {
-		get { return Impl.RedrawMode; }
-		set { Impl.RedrawMode = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.RedrawMode)); return Impl.RedrawMode; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedrawMode = value)); return; } Impl.RedrawMode = value; }
 	}
 	
 	public Boolean PivotMode {
-		get { return Impl.PivotMode; }
-		set { Impl.PivotMode = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.PivotMode)); return Impl.PivotMode; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PivotMode = value)); return; } Impl.PivotMode = value; }
 	}
 	
 	public Boolean UndoMode {
-		get { return Impl.UndoMode; }
-		set { Impl.UndoMode = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.UndoMode)); return Impl.UndoMode; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoMode = value)); return; } Impl.UndoMode = value; }
 	}
 	
 	public IValue CurrentLevel {
-		get { var v_ = Impl.CurrentLevel; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentLevel = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentLevel)); var v_ = Impl.CurrentLevel; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLevel = value)); return; } Impl.CurrentLevel = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public Boolean UseTimeContext {
-		get { return Impl.UseTimeContext; }
-		set { Impl.UseTimeContext = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.UseTimeContext)); return Impl.UseTimeContext; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseTimeContext = value)); return; } Impl.UseTimeContext = value; }
 	}
 	
 	public int CurrentTime {
-		get { return Impl.CurrentTime; }
-		set { Impl.CurrentTime = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurrentTime)); return Impl.CurrentTime; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentTime = value)); return; } Impl.CurrentTime = value; }
 	}
 	
 	public IValue CurrentCoordsys {
-		get { var v_ = Impl.CurrentCoordsys; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentCoordsys = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentCoordsys)); var v_ = Impl.CurrentCoordsys; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentCoordsys = value)); return; } Impl.CurrentCoordsys = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public IValue CenterMode {
-		get { var v_ = Impl.CenterMode; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CenterMode = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CenterMode)); var v_ = Impl.CenterMode; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CenterMode = value)); return; } Impl.CenterMode = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public int RandAccum {
-		get { return Impl.RandAccum; }
-		set { Impl.RandAccum = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RandAccum)); return Impl.RandAccum; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.RandAccum = value)); return; } Impl.RandAccum = value; }
 	}
 	
 	public IntPtr MessageEvent {
-		get { return Impl.MessageEvent; }
-		set { Impl.MessageEvent = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MessageEvent)); return Impl.MessageEvent; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MessageEvent = value)); return; } Impl.MessageEvent = value; }
 	}
 	
 	public int StreamRandAccum {
-		get { return Impl.StreamRandAccum; }
-		set { Impl.StreamRandAccum = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StreamRandAccum)); return Impl.StreamRandAccum; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.StreamRandAccum = value)); return; } Impl.StreamRandAccum = value; }
 	}
 	
 	public IMSZipPackage CurrentPkg {
-		get { var v_ = Impl.CurrentPkg; return v_ == null ? null : new RMSZipPackage(v_, __Sync); }
+		get { if (InvokeRequired) return (IMSZipPackage)Invoke(new System.Func<IMSZipPackage>(() => this.CurrentPkg)); var v_ = Impl.CurrentPkg; return v_ == null ? null : new RMSZipPackage(v_, __Sync); }
 		// The setter needs an RMSZipPackage proxy; the getter returns a new one on every read.
-		set { Impl.CurrentPkg = (IMSZipPackage)((RMSZipPackage)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentPkg = value)); return; } Impl.CurrentPkg = (IMSZipPackage)((RMSZipPackage)value).Implementation; }
 	}
 	
 	/// <summary>
 	/// Raw pointers pass through untouched; the proxy neither checks nor owns them.
 	/// </summary>
 	public IntPtr AllocFrame {
-		get { return Impl.AllocFrame; }
-		set { Impl.AllocFrame = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.AllocFrame)); return Impl.AllocFrame; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.AllocFrame = value)); return; } Impl.AllocFrame = value; }
 	}
 	
 	public IntPtr AllocTos {
-		get { return Impl.AllocTos; }
-		set { Impl.AllocTos = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.AllocTos)); return Impl.AllocTos; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.AllocTos = value)); return; } Impl.AllocTos = value; }
 	}
 	
 	public IntPtr AllocStackLim {
-		get { return Impl.AllocStackLim; }
-		set { Impl.AllocStackLim = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.AllocStackLim)); return Impl.AllocStackLim; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.AllocStackLim = value)); return; } Impl.AllocStackLim = value; }
 	}
 	
 	public IControl CurrentController {
 		// Only an RControl proxy can be assigned here.
-		get { var v_ = Impl.CurrentController; return v_ == null ? null : new RControl(v_, __Sync); }
-		set { Impl.CurrentController = (IControl)((RControl)value).Implementation; }
+		get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.CurrentController)); var v_ = Impl.CurrentController; return v_ == null ? null : new RControl(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentController = value)); return; } Impl.CurrentController = (IControl)((RControl)value).Implementation; }
 	}
 	
 	public Boolean TryMode {
-		get { return Impl.TryMode; }
-		set { Impl.TryMode = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.TryMode)); return Impl.TryMode; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.TryMode = value)); return; } Impl.TryMode = value; }
 	}
 	
 	public IMAXScriptException CurrentException {
 		// Exception fields take and return proxies of the exact R type, just like the other
 		// object-typed fields.
-		get { var v_ = Impl.CurrentException; return v_ == null ? null : new RMAXScriptException(v_, __Sync); }
-		set { Impl.CurrentException = (IMAXScriptException)((RMAXScriptException)value).Implementation; }
+		get { if (InvokeRequired) return (IMAXScriptException)Invoke(new System.Func<IMAXScriptException>(() => this.CurrentException)); var v_ = Impl.CurrentException; return v_ == null ? null : new RMAXScriptException(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentException = value)); return; } Impl.CurrentException = (IMAXScriptException)((RMAXScriptException)value).Implementation; }
 	}
 	
 	public IUnknownSystemException CurrentUnknownSystemException {
-		get { var v_ = Impl.CurrentUnknownSystemException; return v_ == null ? null : new RUnknownSystemException(v_, __Sync); }
-		set { Impl.CurrentUnknownSystemException = (IUnknownSystemException)((RUnknownSystemException)value).Implementation; }
+		get { if (InvokeRequired) return (IUnknownSystemException)Invoke(new System.Func<IUnknownSystemException>(() => this.CurrentUnknownSystemException)); var v_ = Impl.CurrentUnknownSystemException; return v_ == null ? null : new RUnknownSystemException(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentUnknownSystemException = value)); return; } Impl.CurrentUnknownSystemException = (IUnknownSystemException)((RUnknownSystemException)value).Implementation; }
 	}
 	
 	public Boolean ThreadNotActive {
-		get { return Impl.ThreadNotActive; }
-		set { Impl.ThreadNotActive = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.ThreadNotActive)); return Impl.ThreadNotActive; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ThreadNotActive = value)); return; } Impl.ThreadNotActive = value; }
 	}
 	
 	public Boolean ErrOccurred {
-		get { return Impl.ErrOccurred; }
-		set { Impl.ErrOccurred = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.ErrOccurred)); return Impl.ErrOccurred; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrOccurred = value)); return; } Impl.ErrOccurred = value; }
 	}
 	
 	public IValue ErrSourceFile {
-		get { var v_ = Impl.ErrSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.ErrSourceFile = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ErrSourceFile)); var v_ = Impl.ErrSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceFile = value)); return; } Impl.ErrSourceFile = (IValue)((RValue)value).Implementation; }
 	}
 	
 	public UIntPtr ErrSourcePos {
-		get { return Impl.ErrSourcePos; }
-		set { Impl.ErrSourcePos = value; }
+		get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.ErrSourcePos)); return Impl.ErrSourcePos; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourcePos = value)); return; } Impl.ErrSourcePos = value; }
 	}
 	
 	public UIntPtr ErrSourceLine {
-		get { return Impl.ErrSourceLine; }
-		set { Impl.ErrSourceLine = value; }
+		get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.ErrSourceLine)); return Impl.ErrSourceLine; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceLine = value)); return; } Impl.ErrSourceLine = value; }
 	}
 	
 	public IValue CurrentFrameOwner {
-		get { var v_ = Impl.CurrentFrameOwner; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { Impl.CurrentFrameOwner = (IValue)((RValue)value).Implementation; }
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrameOwner)); var v_ = Impl.CurrentFrameOwner; return v_ == null ? null : new RValue(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrameOwner = value)); return; } Impl.CurrentFrameOwner = (IValue)((RValue)value).Implementation; }
 	}
 	
 	/// <summary>
 	/// The member name is kept as it stands so that it matches the interface.
 	/// </summary>
 	public Boolean IsDubuggerThread {
-		get { return Impl.IsDubuggerThread; }
-		set { Impl.IsDubuggerThread = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.IsDubuggerThread)); return Impl.IsDubuggerThread; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsDubuggerThread = value)); return; } Impl.IsDubuggerThread = value; }
 	}
 	
 	public UInt32 SourceFlags {
-		get { return Impl.SourceFlags; }
-		set { Impl.SourceFlags = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.SourceFlags)); return Impl.SourceFlags; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceFlags = value)); return; } Impl.SourceFlags = value; }
 	}
 	
 	public UInt32 ErrSourceFlags {
-		get { return Impl.ErrSourceFlags; }
-		set { Impl.ErrSourceFlags = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.ErrSourceFlags)); return Impl.ErrSourceFlags; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceFlags = value)); return; } Impl.ErrSourceFlags = value; }
 	}
 	
 	public Boolean DisableTraceBack {
-		get { return Impl.DisableTraceBack; }
-		set { Impl.DisableTraceBack = value; }
+		get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.DisableTraceBack)); return Impl.DisableTraceBack; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.DisableTraceBack = value)); return; } Impl.DisableTraceBack = value; }
 	}
 	
 	public IStringStream ResourceValueReader {
 		// Only an RStringStream proxy can be assigned.
-		get { var v_ = Impl.ResourceValueReader; return v_ == null ? null : new RStringStream(v_, __Sync); }
-		set { Impl.ResourceValueReader = (IStringStream)((RStringStream)value).Implementation; }
+		get { if (InvokeRequired) return (IStringStream)Invoke(new System.Func<IStringStream>(() => this.ResourceValueReader)); var v_ = Impl.ResourceValueReader; return v_ == null ? null : new RStringStream(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResourceValueReader = value)); return; } Impl.ResourceValueReader = (IStringStream)((RStringStream)value).Implementation; }
 	}
 	
 #endregion

@@ -28,11 +28,11 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
     /// reference. The setter needs an RTab produced by this layer: any other ITab fails the cast
     /// with InvalidCastException, and null fails on the Implementation access.
     /// </summary>
-    public ITab<IReferenceTarget> Refs { get { return new RTab<IReferenceTarget>(Impl.Refs, __Sync); } set { Impl.Refs = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; } }
+    public ITab<IReferenceTarget> Refs { get { if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.Refs)); return new RTab<IReferenceTarget>(Impl.Refs, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Refs = value)); return; } Impl.Refs = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; } }
     /// <summary>
     /// This property is also read and written on the caller's thread without going through Invoke.
     /// </summary>
-    public Int16 RefDeleted_ { get { return Impl.RefDeleted_; } set { Impl.RefDeleted_ = value; } }
+    public Int16 RefDeleted_ { get { if (InvokeRequired) return (Int16)Invoke(new System.Func<Int16>(() => this.RefDeleted_)); return Impl.RefDeleted_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefDeleted_ = value)); return; } Impl.RefDeleted_ = value; } }
     /// <summary>
     /// Every IValue member follows one pattern. When InvokeRequired is true, the call is posted
     /// through Invoke, which blocks until the owning thread has run the private helper. Otherwise

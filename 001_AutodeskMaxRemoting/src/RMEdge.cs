@@ -51,9 +51,9 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// F and V are read directly on the calling thread without marshalling.
         /// </summary>
-        public uint[] F { get { return Impl.F; } }
+        public uint[] F { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.F)); return Impl.F; } }
 
-        public uint[] V { get { return Impl.V; } }
+        public uint[] V { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.V)); return Impl.V; } }
 
         /// <summary>
         /// Proxy arguments are unwrapped to their implementations on the owning thread before the

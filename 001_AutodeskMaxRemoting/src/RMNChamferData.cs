@@ -40,18 +40,18 @@ namespace Autodesk.Max.Remoting {
         /// These property accessors run on the calling thread without marshalling, and each get
         /// returns a new RTab wrapper; there is no null check, so a null table is still wrapped.
         /// </summary>
-        public ITab<IPoint3> Vdir { get {
-            return new RTab<IPoint3>(Impl.Vdir, __Sync); } set {
+        public ITab<IPoint3> Vdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vdir));
+            return new RTab<IPoint3>(Impl.Vdir, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
             // The setter casts straight to RTab, so assigning any other ITab implementation or
             // null throws instead of being unwrapped.
             Impl.Vdir = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; } }
 
-        public ITab<float> Vmax { get {
-            return new RTab<float>(Impl.Vmax, __Sync); } set {
+        public ITab<float> Vmax { get { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Vmax));
+            return new RTab<float>(Impl.Vmax, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vmax = value)); return; }
             Impl.Vmax = (ITab<float>)((RTab<float>)value).Implementation; } }
 
-        public ITab<IPoint3> Mdir { get {
-            return new RTab<IPoint3>(Impl.Mdir, __Sync); } set {
+        public ITab<IPoint3> Mdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Mdir));
+            return new RTab<IPoint3>(Impl.Mdir, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mdir = value)); return; }
             Impl.Mdir = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation; } }
 
         public void InitToMesh(IMNMesh m) {

@@ -17,15 +17,15 @@ namespace Autodesk.Max.Remoting {
         /// Field accessors are not marshalled and touch the implementation from whatever thread
         /// calls them.
         /// </summary>
-        public int V1 { get { return Impl.V1; } set { Impl.V1 = value; } }
+        public int V1 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V1)); return Impl.V1; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; } Impl.V1 = value; } }
 
-        public int V2 { get { return Impl.V2; } set { Impl.V2 = value; } }
+        public int V2 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V2)); return Impl.V2; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; } Impl.V2 = value; } }
 
-        public int F1 { get { return Impl.F1; } set { Impl.F1 = value; } }
+        public int F1 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.F1)); return Impl.F1; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.F1 = value)); return; } Impl.F1 = value; } }
 
-        public int F2 { get { return Impl.F2; } set { Impl.F2 = value; } }
+        public int F2 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.F2)); return Impl.F2; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.F2 = value)); return; } Impl.F2 = value; } }
 
-        public int Track { get { return Impl.Track; } set { Impl.Track = value; } }
+        public int Track { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Track)); return Impl.Track; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Track = value)); return; } Impl.Track = value; } }
 
         public void Init() {
             if (InvokeRequired)

@@ -25,13 +25,13 @@ public class RMNFace : RFlagUser, IMNFace
    public int Deg
    { 
       get 
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Deg));
          // This getter and setter, like the other plain fields here, run on the calling thread
          // with no marshalling to the owning thread.
          return Impl.Deg;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Deg = value)); return; }
          Impl.Deg = value;
       }
    }
@@ -39,7 +39,7 @@ public class RMNFace : RFlagUser, IMNFace
    public System.Collections.Generic.IList<int> Vtx
    { 
       get 
-      {
+      { if (InvokeRequired) return (System.Collections.Generic.IList<int>)Invoke(new System.Func<System.Collections.Generic.IList<int>>(() => this.Vtx));
          // Returns the native list as is, without a proxy wrapper, so element access on it is not
          // marshalled to the owning thread.
          return Impl.Vtx;
@@ -49,7 +49,7 @@ public class RMNFace : RFlagUser, IMNFace
    public System.Collections.Generic.IList<int> Edg
    { 
       get 
-      {
+      { if (InvokeRequired) return (System.Collections.Generic.IList<int>)Invoke(new System.Func<System.Collections.Generic.IList<int>>(() => this.Edg));
          return Impl.Edg;
       }
    }
@@ -57,7 +57,7 @@ public class RMNFace : RFlagUser, IMNFace
    public System.Collections.Generic.IList<int> Diag
    { 
       get 
-      {
+      { if (InvokeRequired) return (System.Collections.Generic.IList<int>)Invoke(new System.Func<System.Collections.Generic.IList<int>>(() => this.Diag));
          return Impl.Diag;
       }
    }
@@ -65,11 +65,11 @@ public class RMNFace : RFlagUser, IMNFace
    public System.UInt32 SmGroup
    { 
       get 
-      {
+      { if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.SmGroup));
          return Impl.SmGroup;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.SmGroup = value)); return; }
          Impl.SmGroup = value;
       }
    }
@@ -77,11 +77,11 @@ public class RMNFace : RFlagUser, IMNFace
    public System.UInt16 Material
    { 
       get 
-      {
+      { if (InvokeRequired) return (System.UInt16)Invoke(new System.Func<System.UInt16>(() => this.Material));
          return Impl.Material;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Material = value)); return; }
          Impl.Material = value;
       }
    }
@@ -89,11 +89,11 @@ public class RMNFace : RFlagUser, IMNFace
    public int Track
    { 
       get 
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Track));
          return Impl.Track;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Track = value)); return; }
          Impl.Track = value;
       }
    }
@@ -102,22 +102,22 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Each read builds a new RBitArray wrapper around the native array, so two reads are
       // distinct wrapper objects over the same native data.
-      get { var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
+      get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Visedg)); var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
       // The setter casts the incoming value to RBitArray, so any other IBitArray implementation,
       // or null, throws InvalidCastException or NullReferenceException instead of being stored.
-      set { Impl.Visedg = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
    }
 
    public Autodesk.Max.IBitArray Edgsel
    {
-      get { var v_ = Impl.Edgsel; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      set { Impl.Edgsel = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
+      get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Edgsel)); var v_ = Impl.Edgsel; return v_ == null ? null : new RBitArray(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edgsel = value)); return; } Impl.Edgsel = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
    }
 
    public Autodesk.Max.IBitArray Bndedg
    {
-      get { var v_ = Impl.Bndedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      set { Impl.Bndedg = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
+      get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Bndedg)); var v_ = Impl.Bndedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bndedg = value)); return; } Impl.Bndedg = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation; }
    }
 
    delegate void InitHandler();

@@ -67,18 +67,18 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    {
       // Each read wraps the native table in a new RTab sharing this sync; the setter only accepts
       // an RTab<int> and throws on any other ITab.
-      get { return new RTab<int>(Impl.Clust, __Sync); }
-      set { Impl.Clust = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation; }
+      get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Clust)); return new RTab<int>(Impl.Clust, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation; }
    }
    public int Count
    { 
       get 
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
          // Count is read and written on the calling thread without marshalling.
          return Impl.Count;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
          Impl.Count = value;
       }
    }

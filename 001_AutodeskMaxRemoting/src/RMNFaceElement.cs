@@ -59,17 +59,17 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
    {
       // Returns a new RTab wrapper on every read; the setter accepts only an RTab<int> and throws
       // on other ITab types.
-      get { return new RTab<int>(Impl.Elem, __Sync); }
-      set { Impl.Elem = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation; }
+      get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Elem)); return new RTab<int>(Impl.Elem, __Sync); }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elem = value)); return; } Impl.Elem = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation; }
    }
    public int Count
    { 
       get 
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
          return Impl.Count;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
          Impl.Count = value;
       }
    }

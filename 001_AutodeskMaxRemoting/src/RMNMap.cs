@@ -205,11 +205,11 @@ namespace Autodesk.Max.Remoting
 		public IMNMapFace F_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IMNMapFace)Invoke(new System.Func<IMNMapFace>(() => this.F_));
 				var v_ = Impl.F_; return v_ == null ? null : new RMNMapFace(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
 				// Only an RMNMapFace is accepted here. Any other IMNMapFace fails the cast, and
 				// null throws on the Implementation access.
 				Impl.F_ = ((IMNMapFace)((RMNMapFace)value).Implementation);
@@ -219,11 +219,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 V_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.V_));
 				var v_ = Impl.V_; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
 				// The value must be an RPoint3, for the same reason as the F_ setter.
 				Impl.V_ = ((IPoint3)((RPoint3)value).Implementation);
 			}
@@ -232,11 +232,11 @@ namespace Autodesk.Max.Remoting
 		public int Numv
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Numv));
 				return Impl.Numv;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Numv = value)); return; }
 				Impl.Numv = value;
 			}
 		}
@@ -244,11 +244,11 @@ namespace Autodesk.Max.Remoting
 		public int Numf
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Numf));
 				return Impl.Numf;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Numf = value)); return; }
 				Impl.Numf = value;
 			}
 		}

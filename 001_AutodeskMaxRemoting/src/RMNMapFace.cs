@@ -45,11 +45,11 @@ namespace Autodesk.Max.Remoting
 		public int Deg
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Deg));
 				return Impl.Deg;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Deg = value)); return; }
 				Impl.Deg = value;
 			}
 		}
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Remoting
 		public IntPtr Tv
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Tv));
 				return Impl.Tv;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; }
 				Impl.Tv = value;
 			}
 		}

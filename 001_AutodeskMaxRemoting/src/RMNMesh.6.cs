@@ -368,13 +368,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMNVert V_
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMNVert)Invoke(new System.Func<Autodesk.Max.IMNVert>(() => this.V_));
                 // Each get builds a new RMNVert around the current native value, so two reads give
                 // two distinct proxy objects.
                 var v_ = this.Impl.V_; return v_ == null ? null : new RMNVert(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
                 // value must be an RMNVert. Any other IMNVert fails the cast with
                 // InvalidCastException, and null throws when Implementation is read.
                 this.Impl.V_ = (Autodesk.Max.IMNVert)((RMNVert)value).Implementation;
@@ -384,12 +384,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMNEdge E_
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMNEdge)Invoke(new System.Func<Autodesk.Max.IMNEdge>(() => this.E_));
                 // Wraps a fresh proxy on every read, as V_ does.
                 var v_ = this.Impl.E_; return v_ == null ? null : new RMNEdge(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.E_ = value)); return; }
                 // Requires an RMNEdge proxy. Null or a foreign implementation throws.
                 this.Impl.E_ = (Autodesk.Max.IMNEdge)((RMNEdge)value).Implementation;
             }
@@ -398,12 +398,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMNFace F_
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMNFace)Invoke(new System.Func<Autodesk.Max.IMNFace>(() => this.F_));
                 // Wraps a fresh proxy on every read, as V_ does.
                 var v_ = this.Impl.F_; return v_ == null ? null : new RMNFace(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
                 // Requires an RMNFace proxy. Null or a foreign implementation throws.
                 this.Impl.F_ = (Autodesk.Max.IMNFace)((RMNFace)value).Implementation;
             }
@@ -416,11 +416,11 @@ namespace Autodesk.Max.Remoting
         public int Numv
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Numv));
                 return this.Impl.Numv;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Numv = value)); return; }
                 this.Impl.Numv = value;
             }
         }
@@ -428,11 +428,11 @@ namespace Autodesk.Max.Remoting
         public int Nume
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nume));
                 return this.Impl.Nume;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Nume = value)); return; }
                 this.Impl.Nume = value;
             }
         }
@@ -440,11 +440,11 @@ namespace Autodesk.Max.Remoting
         public int Numf
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Numf));
                 return this.Impl.Numf;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Numf = value)); return; }
                 this.Impl.Numf = value;
             }
         }
@@ -452,11 +452,11 @@ namespace Autodesk.Max.Remoting
         public int Numm
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Numm));
                 return this.Impl.Numm;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Numm = value)); return; }
                 this.Impl.Numm = value;
             }
         }
@@ -464,12 +464,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPerData Vd
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IPerData)Invoke(new System.Func<Autodesk.Max.IPerData>(() => this.Vd));
                 // Returns a new RPerData wrapper on each read, tied to this mesh's sync object.
                 var v_ = this.Impl.Vd; return v_ == null ? null : new RPerData(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
                 // value must be an RPerData proxy, or the cast throws.
                 this.Impl.Vd = (Autodesk.Max.IPerData)((RPerData)value).Implementation;
             }
@@ -478,13 +478,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IBitArray VdSupport
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.VdSupport));
                 // Returns a new RBitArray wrapper on each read. Changes made through it affect the
                 // native array that the mesh holds.
                 var v_ = this.Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
                 // value must be an RBitArray proxy, or the cast throws.
                 this.Impl.VdSupport = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
             }
@@ -493,12 +493,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPerData Ed
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IPerData)Invoke(new System.Func<Autodesk.Max.IPerData>(() => this.Ed));
                 // Returns a new RPerData wrapper on each read, as Vd does.
                 var v_ = this.Impl.Ed; return v_ == null ? null : new RPerData(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ed = value)); return; }
                 this.Impl.Ed = (Autodesk.Max.IPerData)((RPerData)value).Implementation;
             }
         }
@@ -506,12 +506,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IBitArray EdSupport
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.EdSupport));
                 // Returns a new RBitArray wrapper on each read, as VdSupport does.
                 var v_ = this.Impl.EdSupport; return v_ == null ? null : new RBitArray(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EdSupport = value)); return; }
                 this.Impl.EdSupport = (Autodesk.Max.IBitArray)((RBitArray)value).Implementation;
             }
         }
@@ -522,11 +522,11 @@ namespace Autodesk.Max.Remoting
         public int SelLevel
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SelLevel));
                 return this.Impl.SelLevel;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SelLevel = value)); return; }
                 this.Impl.SelLevel = value;
             }
         }
@@ -537,11 +537,11 @@ namespace Autodesk.Max.Remoting
         public uint DispFlags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags));
                 return this.Impl.DispFlags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; }
                 this.Impl.DispFlags = value;
             }
         }
@@ -549,12 +549,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ITab<int> Vedg
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Vedg));
                 // Wraps the native int tab. Writes through the wrapper reach the native mesh.
                 return new RTab<int>(this.Impl.Vedg, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vedg = value)); return; }
                 // value must be an RTab<int>. Another ITab<int> implementation throws
                 // InvalidCastException.
                 this.Impl.Vedg = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
@@ -564,12 +564,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ITab<int> Vfac
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Vfac));
                 // Wraps the native int tab, as Vedg does.
                 return new RTab<int>(this.Impl.Vfac, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vfac = value)); return; }
                 this.Impl.Vfac = (Autodesk.Max.ITab<int>)((RTab<int>)value).Implementation;
             }
         }

@@ -19,20 +19,20 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
   /// Each read returns a new RPoint3 wrapper bound to this proxy's sync.
   /// </summary>
   public Autodesk.Max.IPoint3 P {
-    get {
+    get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.P));
       var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
     }
     // The value must be an RPoint3; any other IPoint3, or null, throws on the cast before the
     // point is set.
-    set {
+    set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
       Impl.P = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
     }
   }
   public int Orig {
-    get {
+    get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Orig));
       return Impl.Orig;
     }
-    set {
+    set { if (InvokeRequired) { Invoke(new System.Action(() => this.Orig = value)); return; }
       Impl.Orig = value;
     }
   }

@@ -27,12 +27,12 @@ namespace Autodesk.Max.Remoting
 		/// wrapper instances that compare equal.
 		/// </summary>
 		public ITab<ISFXParamDlg> SecondaryDlgs { 
-	        get { 
+	        get { if (InvokeRequired) return (ITab<ISFXParamDlg>)Invoke(new System.Func<ITab<ISFXParamDlg>>(() => this.SecondaryDlgs)); 
 					return new RTab<ISFXParamDlg>(Impl.SecondaryDlgs, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
 				// The setter throws unless value is exactly the matching R wrapper type; null also
 				// throws.
 				Impl.SecondaryDlgs = (ITab<ISFXParamDlg>)((RTab<ISFXParamDlg>)value).Implementation;
@@ -40,58 +40,58 @@ namespace Autodesk.Max.Remoting
 		}
 	
 		public ISFXParamDlg DelegateDlg { 
-	        get { 
+	        get { if (InvokeRequired) return (ISFXParamDlg)Invoke(new System.Func<ISFXParamDlg>(() => this.DelegateDlg)); 
 					// The native value is wrapped even when it is null, so the caller gets a
 					// wrapper around null instead of null.
 					var v_ = Impl.DelegateDlg; return v_ == null ? null : new RSFXParamDlg(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
 				Impl.DelegateDlg = (ISFXParamDlg)((RSFXParamDlg)value).Implementation;
 			}
 		}
 	
 		public IMSPlugin Plugin { 
-	        get { 
+	        get { if (InvokeRequired) return (IMSPlugin)Invoke(new System.Func<IMSPlugin>(() => this.Plugin)); 
 					var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
 				Impl.Plugin = (IMSPlugin)((RMSPlugin)value).Implementation;
 			}
 		}
 	
 		public IRollout Ro { 
-	        get { 
+	        get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.Ro)); 
 					var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
 				Impl.Ro = (IRollout)((RRollout)value).Implementation;
 			}
 		}
 	
 		public ISpecialFX Sfx { 
-	        get { 
+	        get { if (InvokeRequired) return (ISpecialFX)Invoke(new System.Func<ISpecialFX>(() => this.Sfx)); 
 					var v_ = Impl.Sfx; return v_ == null ? null : new RSpecialFX(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sfx = value)); return; }
 				Impl.Sfx = (ISpecialFX)((RSpecialFX)value).Implementation;
 			}
 		}
 	
 		public IIRendParams Ip { 
-	        get { 
+	        get { if (InvokeRequired) return (IIRendParams)Invoke(new System.Func<IIRendParams>(() => this.Ip)); 
 					var v_ = Impl.Ip; return v_ == null ? null : new RIRendParams(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				Impl.Ip = (IIRendParams)((RIRendParams)value).Implementation;
 			}
 		}

@@ -23,58 +23,58 @@ namespace Autodesk.Max.Remoting
 	    }
 	
 		public ITab<IParamDlg> SecondaryDlgs { 
-	        get { 
+	        get { if (InvokeRequired) return (ITab<IParamDlg>)Invoke(new System.Func<ITab<IParamDlg>>(() => this.SecondaryDlgs)); 
 					return new RTab<IParamDlg>(Impl.SecondaryDlgs, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
 				Impl.SecondaryDlgs = (ITab<IParamDlg>)((RTab<IParamDlg>)value).Implementation;
 			}
 		}
 	
 		public IParamDlg DelegateDlg { 
-	        get { 
+	        get { if (InvokeRequired) return (IParamDlg)Invoke(new System.Func<IParamDlg>(() => this.DelegateDlg)); 
 					var v_ = Impl.DelegateDlg; return v_ == null ? null : new RParamDlg(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
 				Impl.DelegateDlg = (IParamDlg)((RParamDlg)value).Implementation;
 			}
 		}
 	
 		public IMSPlugin Plugin { 
-	        get { 
+	        get { if (InvokeRequired) return (IMSPlugin)Invoke(new System.Func<IMSPlugin>(() => this.Plugin)); 
 					var v_ = Impl.Plugin; return v_ == null ? null : new RMSPlugin(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
 				Impl.Plugin = (IMSPlugin)((RMSPlugin)value).Implementation;
 			}
 		}
 	
 		public IRollout Ro { 
-	        get { 
+	        get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.Ro)); 
 					var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
 				Impl.Ro = (IRollout)((RRollout)value).Implementation;
 			}
 		}
 	
 		public IReferenceTarget Mtl { 
-	        get { 
+	        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Mtl)); 
 					// Always wraps the value as RReferenceTarget, so callers cannot downcast the
 					// result to a material wrapper.
 					var v_ = Impl.Mtl; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; }
 				// Only an RReferenceTarget or a subclass of it is accepted, and other
 				// IReferenceTarget implementations throw.
 				Impl.Mtl = (IReferenceTarget)((RReferenceTarget)value).Implementation;
@@ -82,34 +82,34 @@ namespace Autodesk.Max.Remoting
 		}
 	
 		public IIMtlParams Ip { 
-	        get { 
+	        get { if (InvokeRequired) return (IIMtlParams)Invoke(new System.Func<IIMtlParams>(() => this.Ip)); 
 					var v_ = Impl.Ip; return v_ == null ? null : new RIMtlParams(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				Impl.Ip = (IIMtlParams)((RIMtlParams)value).Implementation;
 			}
 		}
 	
 		public ITexDADMgr TexDadMgr { 
-	        get { 
+	        get { if (InvokeRequired) return (ITexDADMgr)Invoke(new System.Func<ITexDADMgr>(() => this.TexDadMgr)); 
 					var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; }
 				Impl.TexDadMgr = (ITexDADMgr)((RTexDADMgr)value).Implementation;
 			}
 		}
 	
 		public IMtlDADMgr MtlDadMgr { 
-	        get { 
+	        get { if (InvokeRequired) return (IMtlDADMgr)Invoke(new System.Func<IMtlDADMgr>(() => this.MtlDadMgr)); 
 					var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; }
 				Impl.MtlDadMgr = (IMtlDADMgr)((RMtlDADMgr)value).Implementation;
 			}
 		}
@@ -117,6 +117,6 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The raw window handle is passed through unchanged on the calling thread.
 		/// </summary>
-		public IntPtr Hwmedit { get { return Impl.Hwmedit; } set { Impl.Hwmedit = value; } } 
+		public IntPtr Hwmedit { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwmedit)); return Impl.Hwmedit; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hwmedit = value)); return; } Impl.Hwmedit = value; } } 
 	}
 }

@@ -53,9 +53,9 @@ public class RMSCustAttribDef : Proxy, IImplementable, IMSCustAttribDef, System.
     /// DefData is read and written directly, not marshalled. Its setter accepts only RValue
     /// wrappers.
     /// </summary>
-    public IValue DefData { get { var v_ = Impl.DefData; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.DefData = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue DefData { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.DefData)); var v_ = Impl.DefData; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DefData = value)); return; } Impl.DefData = (IValue)((RValue)(object)value).Implementation; } }
 
-    public string Source { get { return Impl.Source; } set { Impl.Source = value; } }
+    public string Source { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Source)); return Impl.Source; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value; } }
 
     public void Init(int local_count, IValue inits, IHashTable local_scope, IHashTable handlers, IArray pblock_defs, IArray iremap_param_names, IArray rollouts, ICharStream source)
     {

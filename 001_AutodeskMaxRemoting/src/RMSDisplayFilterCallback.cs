@@ -15,8 +15,8 @@ public class RMSDisplayFilterCallback : RDisplayFilterCallback, IMSDisplayFilter
     public RMSDisplayFilterCallback(IMSDisplayFilterCallback impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    public char[] Dname { get { return Impl.Dname; } }
+    public char[] Dname { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Dname)); return Impl.Dname; } }
 
-    public IValue DisplayFiltersFns { get { var v_ = Impl.DisplayFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.DisplayFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
+    public IValue DisplayFiltersFns { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.DisplayFiltersFns)); var v_ = Impl.DisplayFiltersFns; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DisplayFiltersFns = value)); return; } Impl.DisplayFiltersFns = (IValue)((RValue)(object)value).Implementation; } }
 }
 }

@@ -23,14 +23,14 @@ namespace Autodesk.Max.Remoting
 	    }
 	
 		public IModifier Delegate { 
-	        get { 
+	        get { if (InvokeRequired) return (IModifier)Invoke(new System.Func<IModifier>(() => this.Delegate)); 
 					// Read without marshalling, and wrapped as a plain RModifier whatever its
 					// runtime type.
 					var v_ = Impl.Delegate; return v_ == null ? null : new RModifier(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Throws unless value is an RModifier, and null throws as well.
 				Impl.Delegate = (IModifier)((RModifier)value).Implementation;
 			}

@@ -23,14 +23,14 @@ namespace Autodesk.Max.Remoting
 	    }
 	
 		public IMtl Delegate { 
-	        get { 
+	        get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Delegate)); 
 					// Read on the calling thread, and always wrapped as RMtl, even when the value
 					// is null.
 					var v_ = Impl.Delegate; return v_ == null ? null : new RMtl(v_, __Sync);
 			} 
 			
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Only an RMtl is accepted; any other IMtl or null throws on the cast.
 				Impl.Delegate = (IMtl)((RMtl)value).Implementation;
 			}

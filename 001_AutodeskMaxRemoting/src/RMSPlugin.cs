@@ -26,11 +26,11 @@ IMSPlugin
         public IValue Locals
         {
             get
-            {
+            { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Locals));
                 var v_ = Impl.Locals; return v_ == null ? null : (IValue) new RValue(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; }
                 Impl.Locals = (IValue)((RValue)value).Implementation;
             }
         }
@@ -42,11 +42,11 @@ IMSPlugin
         public short Flags_
         {
             get
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_));
                 return Impl.Flags_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }
                 Impl.Flags_ = value;
             }
         }
@@ -58,11 +58,11 @@ IMSPlugin
         public int Version
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Version));
                 return Impl.Version;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; }
                 Impl.Version = value;
             }
         }
@@ -74,11 +74,11 @@ IMSPlugin
         public IReferenceTarget Ref
         {
             get
-            {
+            { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Ref));
                 var v_ = Impl.Ref; return v_ == null ? null : (IReferenceTarget) new RReferenceTarget(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ref = value)); return; }
                 Impl.Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation;
             }
         }
@@ -90,11 +90,11 @@ IMSPlugin
         public ITab<IIParamBlock2> Pblocks
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => this.Pblocks));
                 return (ITab<IIParamBlock2>) new RTab<IIParamBlock2>(Impl.Pblocks, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblocks = value)); return; }
                 Impl.Pblocks = (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)value).Implementation;
             }
         }
@@ -106,11 +106,11 @@ IMSPlugin
         public IILoad Iload
         {
             get
-            {
+            { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => this.Iload));
                 var v_ = Impl.Iload; return v_ == null ? null : (IILoad) new RILoad(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Iload = value)); return; }
                 Impl.Iload = (IILoad)((RILoad)value).Implementation;
             }
         }

@@ -25,11 +25,11 @@ IMSPluginAtmos
         public IMSAutoEParamDlg MasterFXDlg
         {
             get
-            {
+            { if (InvokeRequired) return (IMSAutoEParamDlg)Invoke(new System.Func<IMSAutoEParamDlg>(() => this.MasterFXDlg));
                 var v_ = Impl.MasterFXDlg; return v_ == null ? null : (IMSAutoEParamDlg) new RMSAutoEParamDlg(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterFXDlg = value)); return; }
                 Impl.MasterFXDlg = (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation;
             }
         }

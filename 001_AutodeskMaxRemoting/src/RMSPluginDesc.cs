@@ -56,10 +56,10 @@ namespace Autodesk.Max.Remoting {
         /// an RReferenceTarget and runs on the calling thread.
         /// </summary>
         public IReferenceTarget BaseObj {
-            get {
+            get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.BaseObj));
                 var v_ = Impl.BaseObj; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BaseObj = value)); return; }
                 Impl.BaseObj = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation;
             }
         }

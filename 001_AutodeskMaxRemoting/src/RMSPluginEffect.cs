@@ -14,10 +14,10 @@ namespace Autodesk.Max.Remoting {
         }
 
         public IMSAutoEParamDlg MasterFXDlg {
-            get { var v_ = Impl.MasterFXDlg; return v_ == null ? null : new RMSAutoEParamDlg(v_, __Sync); }
+            get { if (InvokeRequired) return (IMSAutoEParamDlg)Invoke(new System.Func<IMSAutoEParamDlg>(() => this.MasterFXDlg)); var v_ = Impl.MasterFXDlg; return v_ == null ? null : new RMSAutoEParamDlg(v_, __Sync); }
             // The value must be an RMSAutoEParamDlg, or the cast throws; the underlying dialog is
             // stored, not the wrapper.
-            set { Impl.MasterFXDlg = (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterFXDlg = value)); return; } Impl.MasterFXDlg = (IMSAutoEParamDlg)((RMSAutoEParamDlg)value).Implementation; }
         }
 
     }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// new wrapper, even when the result is null. The setter throws unless value is an
         /// RIObjParam, including when it is null.
         /// </summary>
-        public IIObjParam Ip { get { var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; } }
+        public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; } }
         public void GetClassName(ref string s)
         {
             // Invoke cannot pass a ref parameter directly, so the string travels in an argument

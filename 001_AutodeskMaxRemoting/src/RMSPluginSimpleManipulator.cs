@@ -36,13 +36,13 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
                 
         // The result is wrapped with no null check, so a null inner value comes back as a proxy
         // around null rather than as null.
-        get { var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); }
+        get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); }
         
         
         
         // The value must be an RIObjParam proxy. Any other IIObjParam throws InvalidCastException,
         // and null throws NullReferenceException when Implementation is read.
-        set { Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; }
         
         
         

@@ -26,12 +26,12 @@ namespace Autodesk.Max.Remoting
         public new IIObjParam Ip_
         {
             get
-            {
+            { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip_));
                 // Each read builds a fresh proxy, so two reads never return the same reference.
                 var v_ = Impl.Ip_; return v_ == null ? null : new RIObjParam(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip_ = value)); return; }
                 // Setters accept only proxies: any other implementation throws
                 // InvalidCastException, and a null value throws NullReferenceException. The inner
                 // object is what reaches the real plugin.
@@ -41,77 +41,77 @@ namespace Autodesk.Max.Remoting
         public IMatrix3Value Transform
         {
             get
-            {
+            { if (InvokeRequired) return (IMatrix3Value)Invoke(new System.Func<IMatrix3Value>(() => this.Transform));
                 var v_ = Impl.Transform; return v_ == null ? null : new RMatrix3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Transform = value)); return; }
                 Impl.Transform = (IMatrix3Value)((RMatrix3Value)value).Implementation;
             }
         }
         public IMatrix3Value InverseTransform
         {
             get
-            {
+            { if (InvokeRequired) return (IMatrix3Value)Invoke(new System.Func<IMatrix3Value>(() => this.InverseTransform));
                 var v_ = Impl.InverseTransform; return v_ == null ? null : new RMatrix3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTransform = value)); return; }
                 Impl.InverseTransform = (IMatrix3Value)((RMatrix3Value)value).Implementation;
             }
         }
         public IPoint3Value Min
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Min));
                 var v_ = Impl.Min; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                 Impl.Min = (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IPoint3Value Max
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Max));
                 var v_ = Impl.Max; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
                 Impl.Max = (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IPoint3Value Center
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Center));
                 var v_ = Impl.Center; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
                 Impl.Center = (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IPoint3Value Extent
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Extent));
                 var v_ = Impl.Extent; return v_ == null ? null : new RPoint3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
                 Impl.Extent = (IPoint3Value)((RPoint3Value)value).Implementation;
             }
         }
         public IBox3Value Bbox
         {
             get
-            {
+            { if (InvokeRequired) return (IBox3Value)Invoke(new System.Func<IBox3Value>(() => this.Bbox));
                 var v_ = Impl.Bbox; return v_ == null ? null : new RBox3Value(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Bbox = value)); return; }
                 Impl.Bbox = (IBox3Value)((RBox3Value)value).Implementation;
             }
         }

@@ -276,14 +276,14 @@ namespace Autodesk.Max.Remoting
 		public IIObjParam Ip
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip));
 				// A new wrapper is made on every read, so two reads give two distinct wrapper
 				// objects around the same native value. A null native value is wrapped as well,
 				// since this getter has no null check, unlike the methods below.
 				var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				// The setter accepts only an RIObjParam. Any other IIObjParam throws
 				// InvalidCastException, and null throws NullReferenceException when Implementation
 				// is read.
@@ -299,11 +299,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3Value Vec
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Vec));
 				var v_ = Impl.Vec; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vec = value)); return; }
 				Impl.Vec = (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
@@ -311,11 +311,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3Value Extent
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Extent));
 				var v_ = Impl.Extent; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
 				Impl.Extent = (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
@@ -323,11 +323,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3Value Min
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Min));
 				var v_ = Impl.Min; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
 				Impl.Min = (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
@@ -335,11 +335,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3Value Max
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Max));
 				var v_ = Impl.Max; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
 				Impl.Max = (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
@@ -347,11 +347,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3Value Center
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3Value)Invoke(new System.Func<IPoint3Value>(() => this.Center));
 				var v_ = Impl.Center; return v_ == null ? null : new RPoint3Value(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
 				Impl.Center = (IPoint3Value)((RPoint3Value)value).Implementation;
 			}
 		}
@@ -363,11 +363,11 @@ namespace Autodesk.Max.Remoting
 		public bool Busy
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Busy));
 				return Impl.Busy;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Busy = value)); return; }
 				Impl.Busy = value;
 			}
 		}
@@ -375,11 +375,11 @@ namespace Autodesk.Max.Remoting
 		public int LastTime
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LastTime));
 				return Impl.LastTime;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastTime = value)); return; }
 				Impl.LastTime = value;
 			}
 		}
@@ -390,11 +390,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 LastIn
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.LastIn));
 				var v_ = Impl.LastIn; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastIn = value)); return; }
 				Impl.LastIn = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}
@@ -402,11 +402,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 LastOut
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.LastOut));
 				var v_ = Impl.LastOut; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastOut = value)); return; }
 				Impl.LastOut = (IPoint3)((RPoint3)value).Implementation;
 			}
 		}

@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting
       public Autodesk.Max.IIObjParam Ip
       {
          get
-         {
+         { if (InvokeRequired) return (Autodesk.Max.IIObjParam)Invoke(new System.Func<Autodesk.Max.IIObjParam>(() => this.Ip));
             var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RIObjParam(v_, __Sync);
          }
          set
-         {
+         { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
             Impl.Ip = (Autodesk.Max.IIObjParam)((Autodesk.Max.Remoting.RIObjParam)(object)value).Implementation;
          }
       }

@@ -308,13 +308,13 @@ namespace Autodesk.Max.Remoting
 		public IIRendParams Ip
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIRendParams)Invoke(new System.Func<IIRendParams>(() => this.Ip));
 				// Each read builds a new wrapper around the current value, so two reads return
 				// different wrapper instances.
 				var v_ = this.Impl.Ip; return v_ == null ? null : new RIRendParams(v_, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				// The value must be an RIRendParams, since the setter casts to it and stores the
 				// object it holds. Any other type throws InvalidCastException, and null throws
 				// NullReferenceException.

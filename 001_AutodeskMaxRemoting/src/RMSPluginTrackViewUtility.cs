@@ -34,12 +34,12 @@ namespace Autodesk.Max.Remoting
         /// setter casts the value to RInterface, so it accepts only a remoting proxy, not a raw
         /// native interface.
         /// </summary>
-        public Autodesk.Max.IInterface Ip { get { var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } set { Impl.Ip = (Autodesk.Max.IInterface)((Autodesk.Max.Remoting.RInterface)value).Implementation; } }
+        public Autodesk.Max.IInterface Ip { get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (Autodesk.Max.IInterface)((Autodesk.Max.Remoting.RInterface)value).Implementation; } }
         /// <summary>
         /// Same shape as Ip: direct access with no marshalling, a fresh RITVUtility on each read,
         /// and a setter that requires an RITVUtility proxy.
         /// </summary>
-        public Autodesk.Max.IITVUtility Iu { get { var v_ = Impl.Iu; return v_ == null ? null : new Autodesk.Max.Remoting.RITVUtility(v_, this.__Sync); } set { Impl.Iu = (Autodesk.Max.IITVUtility)((Autodesk.Max.Remoting.RITVUtility)value).Implementation; } }
+        public Autodesk.Max.IITVUtility Iu { get { if (InvokeRequired) return (Autodesk.Max.IITVUtility)Invoke(new System.Func<Autodesk.Max.IITVUtility>(() => this.Iu)); var v_ = Impl.Iu; return v_ == null ? null : new Autodesk.Max.Remoting.RITVUtility(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iu = value)); return; } Impl.Iu = (Autodesk.Max.IITVUtility)((Autodesk.Max.Remoting.RITVUtility)value).Implementation; } }
 
         //
         // Method wrappers for class MSPlugin
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
         // Method wrappers for class Value
         //
 
-        Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, this.__Sync); } set { Impl.Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; } }
+        Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((Autodesk.Max.IValue)this).Tag)); var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; } Impl.Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; } }
 
         /// <summary>
         /// The metaclass is unwrapped before the check, so comparison happens between native
@@ -912,14 +912,14 @@ namespace Autodesk.Max.Remoting
         // Method wrappers for class Collectable
         //
 
-        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { Impl.Next = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
-        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { Impl.Prev = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
+        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Next)); var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Next = value)); return; } Impl.Next = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
+        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; } Impl.Prev = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)value).Implementation; } }
         /// <summary>
         /// Byte and short flag fields pass straight through to Impl with no thread hop.
         /// </summary>
-        byte Autodesk.Max.ICollectable.Flags { get { return Impl.Flags; } set { Impl.Flags = value; } }
-        byte Autodesk.Max.ICollectable.Flags2 { get { return Impl.Flags2; } set { Impl.Flags2 = value; } }
-        short Autodesk.Max.ICollectable.Flags3 { get { return Impl.Flags3; } set { Impl.Flags3 = value; } }
+        byte Autodesk.Max.ICollectable.Flags { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags = value)); return; } Impl.Flags = value; } }
+        byte Autodesk.Max.ICollectable.Flags2 { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags2)); return Impl.Flags2; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags2 = value)); return; } Impl.Flags2 = value; } }
+        short Autodesk.Max.ICollectable.Flags3 { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.ICollectable)this).Flags3)); return Impl.Flags3; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags3 = value)); return; } Impl.Flags3 = value; } }
 
         /// <summary>
         /// Runs the native collection on the owning thread when needed, and the caller blocks until

@@ -14,6 +14,6 @@ public class RMSRightClickMenu : RRightClickMenu, IMSRightClickMenu, IRightClick
     /// The getter always wraps, even null. The setter accepts only an RRCMenu wrapper and is not
     /// marshalled.
     /// </summary>
-    public IRCMenu Menu { get { var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync); } set { Impl.Menu = (IRCMenu)((RRCMenu)(object)value).Implementation; } }
+    public IRCMenu Menu { get { if (InvokeRequired) return (IRCMenu)Invoke(new System.Func<IRCMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = (IRCMenu)((RRCMenu)(object)value).Implementation; } }
 }
 }

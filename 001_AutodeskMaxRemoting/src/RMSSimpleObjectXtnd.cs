@@ -24,10 +24,10 @@ namespace Autodesk.Max.Remoting {
 		public ISimpleObject Delegate {
 			// Each read wraps the native delegate anew, so compare the results with Equals and not
 			// by reference.
-			get { var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleObject(v_, __Sync); }
+			get { if (InvokeRequired) return (ISimpleObject)Invoke(new System.Func<ISimpleObject>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RSimpleObject(v_, __Sync); }
 			// Only an RSimpleObject can be assigned, because the native object is taken from it.
 			// Null or a foreign type throws.
-			set { Impl.Delegate = (ISimpleObject)((RSimpleObject)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = (ISimpleObject)((RSimpleObject)(object)value).Implementation; }
 		}
 
 	};

@@ -22,10 +22,10 @@ namespace Autodesk.Max.Remoting {
 		/// Passes the wrapped texmap delegate through without any marshalling of its own.
 		/// </summary>
 		public ITexmap Delegate {
-			get { var v_ = Impl.Delegate; return v_ == null ? null : new RTexmap(v_, __Sync); }
+			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The value must be an RTexmap, since its Implementation is what gets stored natively.
 			// Null throws.
-			set { Impl.Delegate = (ITexmap)((RTexmap)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; } Impl.Delegate = (ITexmap)((RTexmap)(object)value).Implementation; }
 		}
 
 	};

@@ -13,7 +13,7 @@ public class RMSTime : RValue, IMSTime, IValue, ICollectable, System.IEquatable<
     public RMSTime(IMSTime impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    public int Time { get { return Impl.Time; } set { Impl.Time = value; } }
+    public int Time { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time)); return Impl.Time; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; } Impl.Time = value; } }
 
     public IValue ClassOfVf(IValue arg_list, int count)
     {

@@ -13,14 +13,14 @@ public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileD
     public RMSZipPackageFileDropType(IMSZipPackageFileDropType impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    public string ExtractDir { get { return Impl.ExtractDir; } set { Impl.ExtractDir = value; } }
+    public string ExtractDir { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ExtractDir)); return Impl.ExtractDir; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ExtractDir = value)); return; } Impl.ExtractDir = value; } }
 
-    public string DropFile { get { return Impl.DropFile; } set { Impl.DropFile = value; } }
+    public string DropFile { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.DropFile)); return Impl.DropFile; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFile = value)); return; } Impl.DropFile = value; } }
 
     /// <summary>
     /// The setter accepts only an RDropType wrapper and is not marshalled.
     /// </summary>
-    public IDropType DropFileType { get { var v_ = Impl.DropFileType; return v_ == null ? null : new RDropType(v_, __Sync); } set { Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
+    public IDropType DropFileType { get { if (InvokeRequired) return (IDropType)Invoke(new System.Func<IDropType>(() => this.DropFileType)); var v_ = Impl.DropFileType; return v_ == null ? null : new RDropType(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFileType = value)); return; } Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
 
     bool Autodesk.Max.IFileDropType.CheckDropType(string filename)
     {

@@ -36,8 +36,8 @@ namespace Autodesk.Max.Remoting
 
         public float Mass
         {
-            get { return Impl.Mass; }
-            set { Impl.Mass = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Mass)); return Impl.Mass; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mass = value)); return; } Impl.Mass = value; }
         }
 
         /// <summary>
@@ -46,14 +46,14 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IPoint3 Spinaxis
         {
-            get { var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { Impl.Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Spinaxis)); var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinaxis = value)); return; } Impl.Spinaxis = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         public float Stretch
         {
-            get { return Impl.Stretch; }
-            set { Impl.Stretch = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Stretch)); return Impl.Stretch; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stretch = value)); return; } Impl.Stretch = value; }
         }
 
         public RMSpin(IMSpin impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }

@@ -97,13 +97,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IEditor_Interface EditorInterfaceInstance
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IEditor_Interface)Invoke(new System.Func<Autodesk.Max.IEditor_Interface>(() => this.EditorInterfaceInstance));
                 // Each read builds a new proxy, so compare results with Equals rather than by
                 // reference.
                 var v_ = this.Impl.EditorInterfaceInstance; return v_ == null ? null : new REditor_Interface(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.EditorInterfaceInstance = value)); return; }
                 // The value must be an REditor_Interface. It is unwrapped so that Impl only ever
                 // receives the underlying object.
                 this.Impl.EditorInterfaceInstance = ((global::Autodesk.Max.IEditor_Interface)(((REditor_Interface)(value)).Implementation));
@@ -113,12 +113,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMXSEditor_Interface3 MXSEditorInterfaceInstance
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMXSEditor_Interface3)Invoke(new System.Func<Autodesk.Max.IMXSEditor_Interface3>(() => this.MXSEditorInterfaceInstance));
                 // Each read returns a fresh wrapper that shares this proxy's sync object.
                 var v_ = this.Impl.MXSEditorInterfaceInstance; return v_ == null ? null : new RMXSEditor_Interface3(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MXSEditorInterfaceInstance = value)); return; }
                 // The value must be an RMXSEditor_Interface3. Its Implementation is what gets
                 // stored.
                 this.Impl.MXSEditorInterfaceInstance = ((global::Autodesk.Max.IMXSEditor_Interface3)(((RMXSEditor_Interface3)(value)).Implementation));

@@ -78,11 +78,11 @@ namespace Autodesk.Max.Remoting
         public string ZipName
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ZipName));
                 return this.Impl.ZipName;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ZipName = value)); return; }
                 this.Impl.ZipName = value;
             }
         }
@@ -90,11 +90,11 @@ namespace Autodesk.Max.Remoting
         public string ExtractedName
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ExtractedName));
                 return this.Impl.ExtractedName;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ExtractedName = value)); return; }
                 this.Impl.ExtractedName = value;
             }
         }

@@ -31,52 +31,52 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public int MacroType
 		{
-			get { return Impl.MacroType; }
-			set { Impl.MacroType = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MacroType)); return Impl.MacroType; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroType = value)); return; } Impl.MacroType = value; }
 		}
 		public uint TblID
 		{
-			get { return Impl.TblID; }
-			set { Impl.TblID = value; }
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.TblID)); return Impl.TblID; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TblID = value)); return; } Impl.TblID = value; }
 		}
 		public int CmdID
 		{
-			get { return Impl.CmdID; }
-			set { Impl.CmdID = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CmdID)); return Impl.CmdID; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CmdID = value)); return; } Impl.CmdID = value; }
 		}
 		public int MacroScriptID
 		{
-			get { return Impl.MacroScriptID; }
-			set { Impl.MacroScriptID = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MacroScriptID)); return Impl.MacroScriptID; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroScriptID = value)); return; } Impl.MacroScriptID = value; }
 		}
-		public string Label { get { return Impl.Label; } }
-		public string Tip { get { return Impl.Tip; } }
-		public string ImageName { get { return Impl.ImageName; } }
+		public string Label { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Label)); return Impl.Label; } }
+		public string Tip { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Tip)); return Impl.Tip; } }
+		public string ImageName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ImageName)); return Impl.ImageName; } }
 		public int ImageID
 		{
-			get { return Impl.ImageID; }
-			set { Impl.ImageID = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImageID)); return Impl.ImageID; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImageID = value)); return; } Impl.ImageID = value; }
 		}
 		public IActionItem ActionItem
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IActionItem)Invoke(new System.Func<IActionItem>(() => this.ActionItem));
 				// Unlike ActionItem_, this does no null check, so a null item still comes back
 				// wrapped in a proxy.
 				var v_ = Impl.ActionItem; return v_ == null ? null : new RActionItem(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ActionItem = value)); return; }
 				// The value must be an RActionItem, or the cast throws. Null also fails here,
 				// because the cast succeeds and .Implementation is then called on null.
 				Impl.ActionItem = (IActionItem)((RActionItem)value).Implementation;
 			}
 		}
-		public string IconName { get { return Impl.IconName; } }
+		public string IconName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconName)); return Impl.IconName; } }
 		public uint Flags
 		{
-			get { return Impl.Flags; }
-			set { Impl.Flags = value; }
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags)); return Impl.Flags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; }
 		}
 		public IMacroButtonData Assign(IMacroButtonData mbd)
 		{

@@ -73,31 +73,31 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
 
     
     public UInt32 Size {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Size));
             return (UInt32)(Impl.Size);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
             Impl.Size = (UInt32)(value);
         }
     }
 
     
     public UInt32 Version {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Version));
             return (UInt32)(Impl.Version);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; }
             Impl.Version = (UInt32)(value);
         }
     }
 
     
     public IConfigurationBlock Cfg {
-        get {
+        get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg));
             // Each read creates a new RConfigurationBlock, even if Impl.Cfg is null.
             return (IConfigurationBlock)(new RConfigurationBlock(Impl.Cfg, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
             // Accepts only an RConfigurationBlock; null throws NullReferenceException.
             Impl.Cfg = (IConfigurationBlock)(((RConfigurationBlock)value).Implementation);
         }
@@ -105,10 +105,10 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
 
     
     public INetworkStatus NetStatus {
-        get {
+        get { if (InvokeRequired) return (INetworkStatus)Invoke(new System.Func<INetworkStatus>(() => this.NetStatus));
             return (INetworkStatus)(new RNetworkStatus(Impl.NetStatus, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
             // Accepts only an RNetworkStatus, and stores its innermost object.
             Impl.NetStatus = (INetworkStatus)(((RNetworkStatus)value).Implementation);
         }
@@ -116,27 +116,27 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
 
     
     public int Servers {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Servers));
             return (int)(Impl.Servers);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Servers = value)); return; }
             Impl.Servers = (int)(value);
         }
     }
 
     
     public int Jobs {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Jobs));
             return (int)(Impl.Jobs);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jobs = value)); return; }
             Impl.Jobs = (int)(value);
         }
     }
 
     
     public char[] Reserved {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
             return (char[])(Impl.Reserved);
         }
     }

@@ -205,12 +205,12 @@ namespace Autodesk.Max.Remoting
         public Int32 MShapeIndex
         {
             get
-            {
+            { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.MShapeIndex));
                 // Read and written directly on the calling thread, with no marshalling.
                 return this.Impl.MShapeIndex;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MShapeIndex = value)); return; }
                 this.Impl.MShapeIndex = value;
             }
         }
@@ -762,13 +762,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue Map
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Map));
                 // Read directly on the calling thread, and always wrapped in a new RValue, even
                 // when the implementation returns null.
                 var v_ = this.Impl.Map; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }
                 // The assigned value must be an RValue so its implementation can be stored; other
                 // types throw InvalidCastException and null throws when dereferenced.
                 this.Impl.Map = (Autodesk.Max.IValue) ((RValue) value).Implementation;
@@ -780,13 +780,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IICustButton Btn
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IICustButton)Invoke(new System.Func<Autodesk.Max.IICustButton>(() => this.Btn));
                 // Each read builds a new RICustButton around the implementation's button, without
                 // marshalling to the owning thread.
                 var v_ = this.Impl.Btn; return v_ == null ? null : new RICustButton(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Btn = value)); return; }
                 // Only RICustButton values are accepted; the wrapped button is stored, not the
                 // wrapper.
                 this.Impl.Btn = (Autodesk.Max.IICustButton) ((RICustButton) value).Implementation;

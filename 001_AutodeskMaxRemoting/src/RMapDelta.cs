@@ -444,35 +444,35 @@ namespace Autodesk.Max.Remoting
     public uint Vnum
     {
         get
-        {
+        { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Vnum));
           return Impl.Vnum;
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Vnum = value)); return; }
           Impl.Vnum = value;
         }
     }
     public uint Fnum
     {
         get
-        {
+        { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Fnum));
           return Impl.Fnum;
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Fnum = value)); return; }
           Impl.Fnum = value;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.IUVVertSet> VSet
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>>(() => this.VSet));
           // Each read wraps the current table in a new RTab, so two reads return different wrapper
           // instances over the same table.
           return new RTab<Autodesk.Max.IUVVertSet>(Impl.VSet, __Sync);
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.VSet = value)); return; }
           // The setter accepts only an RTab; any other ITab implementation makes the cast throw
           // InvalidCastException.
           Impl.VSet = (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)((RTab<Autodesk.Max.IUVVertSet>)value).Implementation;
@@ -481,33 +481,33 @@ namespace Autodesk.Max.Remoting
     public Autodesk.Max.ITab<Autodesk.Max.IPoint3> VCreate_
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IPoint3>>(() => this.VCreate_));
           return new RTab<Autodesk.Max.IPoint3>(Impl.VCreate_, __Sync);
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.VCreate_ = value)); return; }
           Impl.VCreate_ = (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)((RTab<Autodesk.Max.IPoint3>)value).Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.ITVFace> FCreate_
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ITVFace>>(() => this.FCreate_));
           return new RTab<Autodesk.Max.ITVFace>(Impl.FCreate_, __Sync);
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
           Impl.FCreate_ = (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)((RTab<Autodesk.Max.ITVFace>)value).Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.IFaceRemap> FRemap_
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>>(() => this.FRemap_));
           return new RTab<Autodesk.Max.IFaceRemap>(Impl.FRemap_, __Sync);
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
           Impl.FRemap_ = (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)((RTab<Autodesk.Max.IFaceRemap>)value).Implementation;
         }
     }

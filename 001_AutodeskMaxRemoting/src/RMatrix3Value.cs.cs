@@ -14,10 +14,10 @@ namespace Autodesk.Max.Remoting {
 		public IMatrix3 M {
 			// Unlike the other members, M is read and written without thread routing. Each read
 			// wraps the matrix in a new RMatrix3, even when it is null.
-			get { var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.M)); var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The setter accepts only an RMatrix3; any other IMatrix3 throws InvalidCastException,
 			// and null throws NullReferenceException.
-			set { Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 		public IValue ClassOfVf(IValue arg_list, int count) {
 			IValue _result = InvokeRequired

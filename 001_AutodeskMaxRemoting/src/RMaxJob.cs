@@ -70,78 +70,78 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
 
     
     public Boolean Init {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Init));
             return (Boolean)(Impl.Init);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Init = value)); return; }
             Impl.Init = (Boolean)(value);
         }
     }
 
     
     public Boolean Gammacorrection {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Gammacorrection));
             return (Boolean)(Impl.Gammacorrection);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gammacorrection = value)); return; }
             Impl.Gammacorrection = (Boolean)(value);
         }
     }
 
     
     public float Gammavaluein {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Gammavaluein));
             return (float)(Impl.Gammavaluein);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gammavaluein = value)); return; }
             Impl.Gammavaluein = (float)(value);
         }
     }
 
     
     public float Gammavalueout {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Gammavalueout));
             return (float)(Impl.Gammavalueout);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gammavalueout = value)); return; }
             Impl.Gammavalueout = (float)(value);
         }
     }
 
     
     public float Pixelaspect {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Pixelaspect));
             return (float)(Impl.Pixelaspect);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pixelaspect = value)); return; }
             Impl.Pixelaspect = (float)(value);
         }
     }
 
     
     public char[] Camera {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Camera));
             return (char[])(Impl.Camera);
         }
     }
 
     
     public ISceneInfo SceneInfo {
-        get {
+        get { if (InvokeRequired) return (ISceneInfo)Invoke(new System.Func<ISceneInfo>(() => this.SceneInfo));
             // A new RSceneInfo is made on every read; compare with Equals.
             return (ISceneInfo)(new RSceneInfo(Impl.SceneInfo, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.SceneInfo = value)); return; }
             Impl.SceneInfo = (ISceneInfo)(((RSceneInfo)value).Implementation);
         }
     }
 
     
     public IMaxJobRenderElements Re {
-        get {
+        get { if (InvokeRequired) return (IMaxJobRenderElements)Invoke(new System.Func<IMaxJobRenderElements>(() => this.Re));
             return (IMaxJobRenderElements)(new RMaxJobRenderElements(Impl.Re, __Sync));
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Accepts only an RMaxJobRenderElements; other implementations fail the cast.
             Impl.Re = (IMaxJobRenderElements)(((RMaxJobRenderElements)value).Implementation);
         }
@@ -149,7 +149,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
 
     
     public char[] Reserved {
-        get {
+        get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
             return (char[])(Impl.Reserved);
         }
     }

@@ -74,10 +74,10 @@ public class RMaxJobRenderElements : Proxy, IImplementable, IMaxJobRenderElement
 
     
     public Boolean Enabled {
-        get {
+        get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Enabled));
             return (Boolean)(Impl.Enabled);
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; }
             Impl.Enabled = (Boolean)(value);
         }
     }

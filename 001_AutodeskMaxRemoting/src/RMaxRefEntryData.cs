@@ -45,8 +45,8 @@ namespace Autodesk.Max.Remoting
         ///          Node name.
         ///          </summary>
         public string NodeName  {
-            get { return Impl.NodeName;}
-            set { Impl.NodeName = value;}
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.NodeName)); return Impl.NodeName;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeName = value)); return; } Impl.NodeName = value;}
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public uint NodeHandle  {
             // Handles are unsigned, so they can never be negative.
-            get { return Impl.NodeHandle;}
-            set { Impl.NodeHandle = value;}
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NodeHandle)); return Impl.NodeHandle;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeHandle = value)); return; } Impl.NodeHandle = value;}
         }
         
         /// <summary>
@@ -64,8 +64,8 @@ namespace Autodesk.Max.Remoting
         ///          Parent node handle.
         ///          </summary>
         public uint ParentNodeHandle  {
-            get { return Impl.ParentNodeHandle;}
-            set { Impl.ParentNodeHandle = value;}
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ParentNodeHandle)); return Impl.ParentNodeHandle;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentNodeHandle = value)); return; } Impl.ParentNodeHandle = value;}
         }
         
         /// <summary>
@@ -73,8 +73,8 @@ namespace Autodesk.Max.Remoting
         ///          Node level.
         ///          </summary>
         public int NodeLevel  {
-            get { return Impl.NodeLevel;}
-            set { Impl.NodeLevel = value;}
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NodeLevel)); return Impl.NodeLevel;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeLevel = value)); return; } Impl.NodeLevel = value;}
         }
         
         

@@ -27,13 +27,13 @@ namespace Autodesk.Max.Remoting
         public IColor MTitleBarBackgroundColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MTitleBarBackgroundColor));
                 // Each read builds a new RColor, so two reads return distinct proxy instances that
                 // still compare by their implementation.
                 var v_ = Impl.MTitleBarBackgroundColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarBackgroundColor = value)); return; }
                 // The value must be an RColor; any other IColor fails the cast, and a null value
                 // throws when Implementation is read.
                 Impl.MTitleBarBackgroundColor = (IColor)((RColor)value).Implementation;
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting
         public IColor MTitleBarTextColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MTitleBarTextColor));
                 var v_ = Impl.MTitleBarTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarTextColor = value)); return; }
                 Impl.MTitleBarTextColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
         public IColor MItemBackgroundColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MItemBackgroundColor));
                 var v_ = Impl.MItemBackgroundColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemBackgroundColor = value)); return; }
                 Impl.MItemBackgroundColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
         public IColor MItemTextColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MItemTextColor));
                 var v_ = Impl.MItemTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemTextColor = value)); return; }
                 Impl.MItemTextColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -79,11 +79,11 @@ namespace Autodesk.Max.Remoting
         public IColor MLastExecutedItemTextColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MLastExecutedItemTextColor));
                 var v_ = Impl.MLastExecutedItemTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MLastExecutedItemTextColor = value)); return; }
                 Impl.MLastExecutedItemTextColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -91,11 +91,11 @@ namespace Autodesk.Max.Remoting
         public IColor MHighlightedItemBackgroundColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MHighlightedItemBackgroundColor));
                 var v_ = Impl.MHighlightedItemBackgroundColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemBackgroundColor = value)); return; }
                 Impl.MHighlightedItemBackgroundColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -103,11 +103,11 @@ namespace Autodesk.Max.Remoting
         public IColor MHighlightedItemTextColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MHighlightedItemTextColor));
                 var v_ = Impl.MHighlightedItemTextColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemTextColor = value)); return; }
                 Impl.MHighlightedItemTextColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -115,11 +115,11 @@ namespace Autodesk.Max.Remoting
         public IColor MBorderColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MBorderColor));
                 var v_ = Impl.MBorderColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MBorderColor = value)); return; }
                 Impl.MBorderColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -127,11 +127,11 @@ namespace Autodesk.Max.Remoting
         public IColor MDisabledShadowColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MDisabledShadowColor));
                 var v_ = Impl.MDisabledShadowColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledShadowColor = value)); return; }
                 Impl.MDisabledShadowColor = (IColor)((RColor)value).Implementation;
             }
         }
@@ -139,11 +139,11 @@ namespace Autodesk.Max.Remoting
         public IColor MDisabledHighlightColor
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.MDisabledHighlightColor));
                 var v_ = Impl.MDisabledHighlightColor; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledHighlightColor = value)); return; }
                 Impl.MDisabledHighlightColor = (IColor)((RColor)value).Implementation;
             }
         }

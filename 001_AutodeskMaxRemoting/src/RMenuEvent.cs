@@ -63,13 +63,13 @@ public class RMenuEvent : Proxy, IImplementable, IMenuEvent
 
 	#region IMenuEvent
 		public Event MEvent {
-		get { return Impl.MEvent; }
-		set { Impl.MEvent = value; }
+		get { if (InvokeRequired) return (Event)Invoke(new System.Func<Event>(() => this.MEvent)); return Impl.MEvent; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvent = value)); return; } Impl.MEvent = value; }
 	}
 	
 	public UInt32 MEventParam {
-		get { return Impl.MEventParam; }
-		set { Impl.MEventParam = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.MEventParam)); return Impl.MEventParam; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEventParam = value)); return; } Impl.MEventParam = value; }
 	}
 	
 #endregion

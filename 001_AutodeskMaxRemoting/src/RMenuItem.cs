@@ -27,13 +27,13 @@ namespace Autodesk.Max.Remoting
         public IValue Name
         {
             get
-            {
+            { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name));
                 // Wraps the result in a new RValue on every read, sharing this proxy's sync
                 // object.
                 var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The value must be an RValue proxy; a plain IValue or null fails at the cast or
                 // at Implementation.
                 Impl.Name = (IValue)((RValue)value).Implementation;
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting
         public IValue Caption
         {
             get
-            {
+            { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption));
                 var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; }
                 Impl.Caption = (IValue)((RValue)value).Implementation;
             }
         }
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
         public IValue FltFn
         {
             get
-            {
+            { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FltFn));
                 var v_ = Impl.FltFn; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.FltFn = value)); return; }
                 Impl.FltFn = (IValue)((RValue)value).Implementation;
             }
         }
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
         public IValue Keyparms
         {
             get
-            {
+            { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms));
                 var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; }
                 Impl.Keyparms = (IValue)((RValue)value).Implementation;
             }
         }
@@ -79,12 +79,12 @@ namespace Autodesk.Max.Remoting
         public IRCMenu Menu
         {
             get
-            {
+            { if (InvokeRequired) return (IRCMenu)Invoke(new System.Func<IRCMenu>(() => this.Menu));
                 // Always wraps, so the result is never null even when the underlying Menu is.
                 var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; }
                 Impl.Menu = (IRCMenu)((RRCMenu)value).Implementation;
             }
         }
@@ -92,12 +92,12 @@ namespace Autodesk.Max.Remoting
         public IntPtr Hmenu
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hmenu));
                 // Handles and counts are value types, so they pass through without wrapping.
                 return Impl.Hmenu;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Hmenu = value)); return; }
                 Impl.Hmenu = value;
             }
         }
@@ -105,11 +105,11 @@ namespace Autodesk.Max.Remoting
         public uint HmenuIndex
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HmenuIndex));
                 return Impl.HmenuIndex;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.HmenuIndex = value)); return; }
                 Impl.HmenuIndex = value;
             }
         }
@@ -117,11 +117,11 @@ namespace Autodesk.Max.Remoting
         public int KeyparmCount
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount));
                 return Impl.KeyparmCount;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; }
                 Impl.KeyparmCount = value;
             }
         }
@@ -129,11 +129,11 @@ namespace Autodesk.Max.Remoting
         public uint Flags_
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags_));
                 return Impl.Flags_;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }
                 Impl.Flags_ = value;
             }
         }

@@ -73,7 +73,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
     public Autodesk.Max.MaxSDK.IArray<ICapFace> Faces
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<ICapFace>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<ICapFace>>(() => this.Faces));
             return new Autodesk.Max.Remoting.MaxSDK.RArray<ICapFace>( Impl.Faces, __Sync );
         }
     }
@@ -81,7 +81,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
     public Autodesk.Max.MaxSDK.IArray<IMeshCapVert> Verts
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IMeshCapVert>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IMeshCapVert>>(() => this.Verts));
             return new Autodesk.Max.Remoting.MaxSDK.RArray<IMeshCapVert>( Impl.Verts, __Sync );
         }
     }
@@ -89,12 +89,12 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
     public ITab<IPoint3> NewVerts
     {
         get
-        {
+        { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));
             return new RTab<IPoint3>( Impl.NewVerts, __Sync );
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }
             // Only an RTab<IPoint3> is accepted; other ITab implementations throw
             // InvalidCastException.
             Impl.NewVerts = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;

@@ -73,12 +73,12 @@ public class RMeshCapPoly : Proxy , IImplementable, IMeshCapPoly, System.IEquata
     public int NumVerts
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVerts));
             return Impl.NumVerts;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumVerts = value)); return; }
             Impl.NumVerts = value;
         }
     }
@@ -89,12 +89,12 @@ public class RMeshCapPoly : Proxy , IImplementable, IMeshCapPoly, System.IEquata
     public nint Verts
     {
         get
-        {
+        { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Verts));
             return Impl.Verts;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
             Impl.Verts = value;
         }
     }

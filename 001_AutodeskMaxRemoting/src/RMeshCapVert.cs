@@ -73,12 +73,12 @@ public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquata
     public int Type
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
             return Impl.Type;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
             Impl.Type = value;
         }
     }
@@ -86,12 +86,12 @@ public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquata
     public int Poly
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Poly));
             return Impl.Poly;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Poly = value)); return; }
             Impl.Poly = value;
         }
     }
@@ -99,12 +99,12 @@ public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquata
     public int Index
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
             return Impl.Index;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
             Impl.Index = value;
         }
     }
@@ -112,12 +112,12 @@ public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquata
     public int NewVert
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NewVert));
             return Impl.NewVert;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVert = value)); return; }
             Impl.NewVert = value;
         }
     }

@@ -73,12 +73,12 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
     public int NumPolys
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPolys));
             return Impl.NumPolys;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumPolys = value)); return; }
             Impl.NumPolys = value;
         }
     }
@@ -86,13 +86,13 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
     public IMeshCapPoly Polys
     {
         get
-        {
+        { if (InvokeRequired) return (IMeshCapPoly)Invoke(new System.Func<IMeshCapPoly>(() => this.Polys));
             // Each read makes a new proxy, so repeated reads give distinct but equal instances.
             var v_ = Impl.Polys; return v_ == null ? null : new RMeshCapPoly(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
             // The setter accepts only an RMeshCapPoly; any other IMeshCapPoly throws
             // InvalidCastException, and null throws NullReferenceException.
             Impl.Polys = (IMeshCapPoly) ((RMeshCapPoly)(object)value).Implementation;

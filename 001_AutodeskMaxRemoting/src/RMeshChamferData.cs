@@ -73,12 +73,12 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
     public ITab<IPoint3> Vdir
     {
         get
-        {
+        { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vdir));
             return new RTab<IPoint3>( Impl.Vdir, __Sync );
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
             // Setters require the matching RTab proxy type; a null value throws
             // NullReferenceException when cast.
             Impl.Vdir = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
@@ -88,12 +88,12 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
     public ITab<float> Vmax
     {
         get
-        {
+        { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Vmax));
             return new RTab<float>( Impl.Vmax, __Sync );
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Vmax = value)); return; }
             Impl.Vmax = (ITab<float>) ((RTab<float>)(object)value).Implementation;
         }
     }
@@ -101,12 +101,12 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
     public ITab<IPoint3> Mdir
     {
         get
-        {
+        { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Mdir));
             return new RTab<IPoint3>( Impl.Mdir, __Sync );
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Mdir = value)); return; }
             Impl.Mdir = (ITab<IPoint3>) ((RTab<IPoint3>)(object)value).Implementation;
         }
     }

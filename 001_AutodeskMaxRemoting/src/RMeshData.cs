@@ -73,12 +73,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public nuint Id
     {
         get
-        {
+        { if (InvokeRequired) return (nuint)Invoke(new System.Func<nuint>(() => this.Id));
             return Impl.Id;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
             Impl.Id = value;
         }
     }
@@ -86,12 +86,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int NumFaces
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumFaces));
             return Impl.NumFaces;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumFaces = value)); return; }
             Impl.NumFaces = value;
         }
     }
@@ -99,12 +99,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IGWFace Faces
     {
         get
-        {
+        { if (InvokeRequired) return (IGWFace)Invoke(new System.Func<IGWFace>(() => this.Faces));
             var v_ = Impl.Faces; return v_ == null ? null : new RGWFace(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
             // Accepts only an RGWFace; another IGWFace throws InvalidCastException and null throws
             // NullReferenceException.
             Impl.Faces = (IGWFace) ((RGWFace)(object)value).Implementation;
@@ -114,12 +114,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int NumStrips
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumStrips));
             return Impl.NumStrips;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumStrips = value)); return; }
             Impl.NumStrips = value;
         }
     }
@@ -127,12 +127,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int StartStrip
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StartStrip));
             return Impl.StartStrip;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.StartStrip = value)); return; }
             Impl.StartStrip = value;
         }
     }
@@ -140,12 +140,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int EndStrip
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EndStrip));
             return Impl.EndStrip;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.EndStrip = value)); return; }
             Impl.EndStrip = value;
         }
     }
@@ -153,12 +153,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public ITab<ITriStrip> Strips
     {
         get
-        {
+        { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Strips));
             return new RTab<ITriStrip>( Impl.Strips, __Sync );
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Strips = value)); return; }
             Impl.Strips = (ITab<ITriStrip>) ((RTab<ITriStrip>)(object)value).Implementation;
         }
     }
@@ -166,12 +166,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public uint MapFlags
     {
         get
-        {
+        { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MapFlags));
             return Impl.MapFlags;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.MapFlags = value)); return; }
             Impl.MapFlags = value;
         }
     }
@@ -179,12 +179,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int NumXYZ
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumXYZ));
             return Impl.NumXYZ;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumXYZ = value)); return; }
             Impl.NumXYZ = value;
         }
     }
@@ -192,13 +192,13 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IPoint3 Xyz
     {
         get
-        {
+        { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Xyz));
             // Each read wraps the returned point in a new RPoint3 proxy.
             var v_ = Impl.Xyz; return v_ == null ? null : new RPoint3(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Xyz = value)); return; }
             // The setter unwraps an RPoint3 to its implementation; other IPoint3 types throw
             // InvalidCastException.
             Impl.Xyz = (IPoint3) ((RPoint3)(object)value).Implementation;
@@ -208,12 +208,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int NumNor
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumNor));
             return Impl.NumNor;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumNor = value)); return; }
             Impl.NumNor = value;
         }
     }
@@ -221,12 +221,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IPoint3 Nor
     {
         get
-        {
+        { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Nor));
             var v_ = Impl.Nor; return v_ == null ? null : new RPoint3(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.Nor = value)); return; }
             Impl.Nor = (IPoint3) ((RPoint3)(object)value).Implementation;
         }
     }
@@ -234,12 +234,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public ITab<uint> NorIndex
     {
         get
-        {
+        { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorIndex));
             return new RTab<uint>( Impl.NorIndex, __Sync );
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NorIndex = value)); return; }
             Impl.NorIndex = (ITab<uint>) ((RTab<uint>)(object)value).Implementation;
         }
     }
@@ -247,12 +247,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IPoint3 FaceNor
     {
         get
-        {
+        { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FaceNor));
             var v_ = Impl.FaceNor; return v_ == null ? null : new RPoint3(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceNor = value)); return; }
             Impl.FaceNor = (IPoint3) ((RPoint3)(object)value).Implementation;
         }
     }
@@ -264,7 +264,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int[] NumRGB
     {
         get
-        {
+        { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.NumRGB));
             return Impl.NumRGB;
         }
     }
@@ -272,7 +272,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public Autodesk.Max.IPoint3[] Rgb
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.IPoint3[])Invoke(new System.Func<Autodesk.Max.IPoint3[]>(() => this.Rgb));
             // The elements are IPoint3 values from the implementation, not RPoint3 proxies.
             return Impl.Rgb;
         }
@@ -281,7 +281,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int[] NumUVW
     {
         get
-        {
+        { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.NumUVW));
             return Impl.NumUVW;
         }
     }
@@ -289,7 +289,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public Autodesk.Max.IPoint3[] Uvw
     {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.IPoint3[])Invoke(new System.Func<Autodesk.Max.IPoint3[]>(() => this.Uvw));
             return Impl.Uvw;
         }
     }
@@ -297,12 +297,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int NumMtl
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumMtl));
             return Impl.NumMtl;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.NumMtl = value)); return; }
             Impl.NumMtl = value;
         }
     }
@@ -310,13 +310,13 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IMaterial MtlArray
     {
         get
-        {
+        { if (InvokeRequired) return (IMaterial)Invoke(new System.Func<IMaterial>(() => this.MtlArray));
             // A new RMaterial is made on every read, even when the implementation returns null.
             var v_ = Impl.MtlArray; return v_ == null ? null : new RMaterial(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlArray = value)); return; }
             Impl.MtlArray = (IMaterial) ((RMaterial)(object)value).Implementation;
         }
     }
@@ -324,12 +324,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public int DisplayFlags
     {
         get
-        {
+        { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DisplayFlags));
             return Impl.DisplayFlags;
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.DisplayFlags = value)); return; }
             Impl.DisplayFlags = value;
         }
     }
@@ -337,14 +337,14 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IBitArray FaceSel
     {
         get
-        {
+        { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel));
             // Each read wraps the bit array in a new RBitArray; the setter needs an RBitArray and
             // unwraps it.
             var v_ = Impl.FaceSel; return v_ == null ? null : new RBitArray(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel = value)); return; }
             Impl.FaceSel = (IBitArray) ((RBitArray)(object)value).Implementation;
         }
     }
@@ -352,12 +352,12 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     public IBitArray EdgeSel
     {
         get
-        {
+        { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel));
             var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync);
         }
 
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; }
             Impl.EdgeSel = (IBitArray) ((RBitArray)(object)value).Implementation;
         }
     }

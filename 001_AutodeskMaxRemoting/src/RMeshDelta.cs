@@ -1765,22 +1765,22 @@ namespace Autodesk.Max.Remoting
     public uint Vnum
     {
       get
-      {
+      { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Vnum));
         return Impl.Vnum;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Vnum = value)); return; }
         Impl.Vnum = value;
       }
     }
     public uint Fnum
     {
       get
-      {
+      { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Fnum));
         return Impl.Fnum;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Fnum = value)); return; }
         Impl.Fnum = value;
       }
     }
@@ -1791,25 +1791,25 @@ namespace Autodesk.Max.Remoting
     public ITab<IVertMove> VMove
     {
       get
-      {
+      { if (InvokeRequired) return (ITab<IVertMove>)Invoke(new System.Func<ITab<IVertMove>>(() => this.VMove));
         return new RTab<IVertMove> (Impl.VMove, __Sync);
       }
       // The setter casts value straight to RTab<IVertMove>. A null, or any other ITab
       // implementation, throws here instead of being passed through, unlike method arguments,
       // which map null to null.
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.VMove = value)); return; }
         Impl.VMove = (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
       }
     }
     public ITab<IVertMove> VClone_
     {
       get
-      {
+      { if (InvokeRequired) return (ITab<IVertMove>)Invoke(new System.Func<ITab<IVertMove>>(() => this.VClone_));
         return new RTab<IVertMove> (Impl.VClone_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.VClone_ = value)); return; }
         Impl.VClone_ = (ITab<IVertMove>)((RTab<IVertMove>)(value)).Implementation;
       }
     }
@@ -1820,110 +1820,110 @@ namespace Autodesk.Max.Remoting
     public IBitArray VDelete_
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VDelete_));
         var v_ = Impl.VDelete_; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.VDelete_ = value)); return; }
         Impl.VDelete_ = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public ITab<IFaceCreate> FCreate_
     {
       get
-      {
+      { if (InvokeRequired) return (ITab<IFaceCreate>)Invoke(new System.Func<ITab<IFaceCreate>>(() => this.FCreate_));
         return new RTab<IFaceCreate> (Impl.FCreate_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
         Impl.FCreate_ = (ITab<IFaceCreate>)((RTab<IFaceCreate>)(value)).Implementation;
       }
     }
     public ITab<IFaceRemap> FRemap_
     {
       get
-      {
+      { if (InvokeRequired) return (ITab<IFaceRemap>)Invoke(new System.Func<ITab<IFaceRemap>>(() => this.FRemap_));
         return new RTab<IFaceRemap> (Impl.FRemap_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
         Impl.FRemap_ = (ITab<IFaceRemap>)((RTab<IFaceRemap>)(value)).Implementation;
       }
     }
     public ITab<IFaceChange> FChange_
     {
       get
-      {
+      { if (InvokeRequired) return (ITab<IFaceChange>)Invoke(new System.Func<ITab<IFaceChange>>(() => this.FChange_));
         return new RTab<IFaceChange> (Impl.FChange_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.FChange_ = value)); return; }
         Impl.FChange_ = (ITab<IFaceChange>)((RTab<IFaceChange>)(value)).Implementation;
       }
     }
     public ITab<IFaceSmooth> FSmooth_
     {
       get
-      {
+      { if (InvokeRequired) return (ITab<IFaceSmooth>)Invoke(new System.Func<ITab<IFaceSmooth>>(() => this.FSmooth_));
         return new RTab<IFaceSmooth> (Impl.FSmooth_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.FSmooth_ = value)); return; }
         Impl.FSmooth_ = (ITab<IFaceSmooth>)((RTab<IFaceSmooth>)(value)).Implementation;
       }
     }
     public IBitArray FDelete_
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FDelete_));
         var v_ = Impl.FDelete_; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.FDelete_ = value)); return; }
         Impl.FDelete_ = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Vsel
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vsel));
         var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; }
         Impl.Vsel = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Esel
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Esel));
         var v_ = Impl.Esel; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; }
         Impl.Esel = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Fsel
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Fsel));
         var v_ = Impl.Fsel; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Fsel = value)); return; }
         Impl.Fsel = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
     public IBitArray Vhide
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vhide));
         var v_ = Impl.Vhide; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Vhide = value)); return; }
         Impl.Vhide = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
@@ -1934,22 +1934,22 @@ namespace Autodesk.Max.Remoting
     public IMapDelta Map_
     {
       get
-      {
+      { if (InvokeRequired) return (IMapDelta)Invoke(new System.Func<IMapDelta>(() => this.Map_));
         var v_ = Impl.Map_; return v_ == null ? null : new RMapDelta(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Map_ = value)); return; }
         Impl.Map_ = (IMapDelta)((RMapDelta)(value)).Implementation;
       }
     }
     public IBitArray MapSupport_
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.MapSupport_));
         var v_ = Impl.MapSupport_; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSupport_ = value)); return; }
         Impl.MapSupport_ = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
@@ -1959,22 +1959,22 @@ namespace Autodesk.Max.Remoting
     public IVDataDelta Vd
     {
       get
-      {
+      { if (InvokeRequired) return (IVDataDelta)Invoke(new System.Func<IVDataDelta>(() => this.Vd));
         var v_ = Impl.Vd; return v_ == null ? null : new RVDataDelta(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
         Impl.Vd = (IVDataDelta)((RVDataDelta)(value)).Implementation;
       }
     }
     public IBitArray VdSupport
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport));
         var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
         Impl.VdSupport = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }

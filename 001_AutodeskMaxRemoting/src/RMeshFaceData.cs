@@ -24,79 +24,79 @@ namespace Autodesk.Max.Remoting
     }
     public bool Equals(IMeshFaceData other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
     public System.UIntPtr Id{
-      get {
+      get { if (InvokeRequired) return (System.UIntPtr)Invoke(new System.Func<System.UIntPtr>(() => this.Id));
         return Impl.Id;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
         Impl.Id = value;
       }
     }
     public System.Int32 NumFaces{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.NumFaces));
         return Impl.NumFaces;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumFaces = value)); return; }
         Impl.NumFaces = value;
       }
     }
     public Autodesk.Max.IGWFace Faces{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IGWFace)Invoke(new System.Func<Autodesk.Max.IGWFace>(() => this.Faces));
         // Every read builds a new RGWFace around the current value, so two reads are different
         // proxies.
         var v_ = Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
         // value must be an RGWFace. Any other IGWFace throws InvalidCastException, and null throws
         // NullReferenceException when Implementation is read.
         Impl.Faces = (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
       }
     }
     public Autodesk.Max.IPoint3 FaceNor{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.FaceNor));
         var v_ = Impl.FaceNor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceNor = value)); return; }
         // Same rule as Faces: only an RPoint3 is accepted, and its implementation is stored.
         Impl.FaceNor = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
     public Autodesk.Max.IGWFace NorFaces{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IGWFace)Invoke(new System.Func<Autodesk.Max.IGWFace>(() => this.NorFaces));
         var v_ = Impl.NorFaces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorFaces = value)); return; }
         Impl.NorFaces = (IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
       }
     }
     public System.UInt32 MapFlags{
-      get {
+      get { if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.MapFlags));
         return Impl.MapFlags;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MapFlags = value)); return; }
         Impl.MapFlags = value;
       }
     }
     public System.Int32 DisplayFlags{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.DisplayFlags));
         return Impl.DisplayFlags;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.DisplayFlags = value)); return; }
         Impl.DisplayFlags = value;
       }
     }
     public Autodesk.Max.IBitArray FaceSel{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.FaceSel));
         var v_ = Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel = value)); return; }
         Impl.FaceSel = (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
       }
     }
     public Autodesk.Max.IBitArray EdgeSel{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.EdgeSel));
         var v_ = Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; }
         Impl.EdgeSel = (IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
       }
     }
@@ -104,44 +104,44 @@ namespace Autodesk.Max.Remoting
     /// The array comes straight from Impl and is not wrapped. There is no setter.
     /// </summary>
     public System.Int32[] NumClrFaces{
-      get {
+      get { if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.NumClrFaces));
         return Impl.NumClrFaces;
       }
     }
     public System.Int32[] NumTexFaces{
-      get {
+      get { if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.NumTexFaces));
         return Impl.NumTexFaces;
       }
     }
     public System.Int32 NumXYZ{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.NumXYZ));
         return Impl.NumXYZ;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumXYZ = value)); return; }
         Impl.NumXYZ = value;
       }
     }
     public Autodesk.Max.IPoint3 Xyz{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Xyz));
         var v_ = Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Xyz = value)); return; }
         Impl.Xyz = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
     public System.Int32 NumNor{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.NumNor));
         return Impl.NumNor;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumNor = value)); return; }
         Impl.NumNor = value;
       }
     }
     public Autodesk.Max.IPoint3 Nor{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Nor));
         var v_ = Impl.Nor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Nor = value)); return; }
         Impl.Nor = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
@@ -150,36 +150,36 @@ namespace Autodesk.Max.Remoting
     /// its implementation.
     /// </summary>
     public Autodesk.Max.ITab<System.UInt32> NorIndex{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.ITab<System.UInt32>)Invoke(new System.Func<Autodesk.Max.ITab<System.UInt32>>(() => this.NorIndex));
         return new Autodesk.Max.Remoting.RTab<System.UInt32>(Impl.NorIndex, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorIndex = value)); return; }
         Impl.NorIndex = (ITab<System.UInt32>)((Autodesk.Max.Remoting.RTab<System.UInt32>)value).Implementation;
       }
     }
     public System.Int32[] NumRGB{
-      get {
+      get { if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.NumRGB));
         return Impl.NumRGB;
       }
     }
     public System.Int32[] NumUVW{
-      get {
+      get { if (InvokeRequired) return (System.Int32[])Invoke(new System.Func<System.Int32[]>(() => this.NumUVW));
         return Impl.NumUVW;
       }
     }
     public System.Int32 NumMat{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.NumMat));
         return Impl.NumMat;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumMat = value)); return; }
         Impl.NumMat = value;
       }
     }
     public Autodesk.Max.IMaterial MtlArray{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IMaterial)Invoke(new System.Func<Autodesk.Max.IMaterial>(() => this.MtlArray));
         var v_ = Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlArray = value)); return; }
         // Only an RMaterial is accepted, and the native material behind it is what gets stored.
         Impl.MtlArray = (IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation;
       }

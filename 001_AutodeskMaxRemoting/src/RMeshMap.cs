@@ -27,42 +27,42 @@ namespace Autodesk.Max.Remoting
     /// No marshalling here: this is read and written on whatever thread calls it.
     /// </summary>
     public System.UInt32 Flags{
-      get {
+      get { if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Flags));
         return Impl.Flags;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
         Impl.Flags = value;
       }
     }
     public Autodesk.Max.IPoint3 Tv{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Tv));
         var v_ = Impl.Tv; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; }
         Impl.Tv = (IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
       }
     }
     public Autodesk.Max.ITVFace Tf{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.ITVFace)Invoke(new System.Func<Autodesk.Max.ITVFace>(() => this.Tf));
         var v_ = Impl.Tf; return v_ == null ? null : new Autodesk.Max.Remoting.RTVFace(v_, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tf = value)); return; }
         Impl.Tf = (ITVFace)((Autodesk.Max.Remoting.RTVFace)value).Implementation;
       }
     }
     public System.Int32 Vnum{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Vnum));
         return Impl.Vnum;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vnum = value)); return; }
         Impl.Vnum = value;
       }
     }
     public System.Int32 Fnum{
-      get {
+      get { if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Fnum));
         return Impl.Fnum;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fnum = value)); return; }
         Impl.Fnum = value;
       }
     }

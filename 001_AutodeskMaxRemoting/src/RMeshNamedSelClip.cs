@@ -24,10 +24,10 @@ namespace Autodesk.Max.Remoting
     }
     public bool Equals(IMeshNamedSelClip other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
     public System.String Name{
-      get {
+      get { if (InvokeRequired) return (System.String)Invoke(new System.Func<System.String>(() => this.Name));
         return Impl.Name;
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
         Impl.Name = value;
       }
     }
@@ -36,10 +36,10 @@ namespace Autodesk.Max.Remoting
     /// stores its implementation.
     /// </summary>
     public Autodesk.Max.ITab<Autodesk.Max.IBitArray> Sets{
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IBitArray>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IBitArray>>(() => this.Sets));
         return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(Impl.Sets, this.__Sync);
       }
-      set{
+      set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; }
         Impl.Sets = (ITab<IBitArray>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>)value).Implementation;
       }
     }

@@ -61,18 +61,18 @@ public class RMeshSubHitRec : Proxy, IImplementable, IMeshSubHitRec
 
 	#region IMeshSubHitRec
 		public UInt32 Dist {
-		get { return Impl.Dist; }
-		set { Impl.Dist = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Dist)); return Impl.Dist; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; } Impl.Dist = value; }
 	}
 	
 	public int Index {
-		get { return Impl.Index; }
-		set { Impl.Index = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
 	}
 	
 	public int Index2 {
-		get { return Impl.Index2; }
-		set { Impl.Index2 = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index2)); return Impl.Index2; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index2 = value)); return; } Impl.Index2 = value; }
 	}
 	
 #endregion

@@ -21,11 +21,11 @@ namespace Autodesk.Max.Remoting
     public Single Mass
     {
       get
-      {
+      { if (InvokeRequired) return (Single)Invoke(new System.Func<Single>(() => this.Mass));
         return Impl.Mass;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Mass = value)); return; }
         Impl.Mass = value;
       }
     }
@@ -33,11 +33,11 @@ namespace Autodesk.Max.Remoting
     public Single Tension
     {
       get
-      {
+      { if (InvokeRequired) return (Single)Invoke(new System.Func<Single>(() => this.Tension));
         return Impl.Tension;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Tension = value)); return; }
         Impl.Tension = value;
       }
     }

@@ -12,22 +12,22 @@ namespace Autodesk.Max.Remoting {
 				System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		public IMatrix3 Tm { get { 
+		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); 
 			// A null native matrix is still wrapped, so callers never see null here.
 			var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-		set { 
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } 
 			// The setter requires an RMatrix3; any other implementation or null throws on the cast
 			// or dereference.
 			Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
 		} }
-		public IBox3 Box { get { 
+		public IBox3 Box { get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.Box)); 
 			var v_ = Impl.Box; return v_ == null ? null : new RBox3(v_, __Sync); }
-		set { 
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Box = value)); return; } 
 			Impl.Box = (IBox3)((RBox3)value).Implementation;
 		} }
-		public ILocalModData LocalData { get { 
+		public ILocalModData LocalData { get { if (InvokeRequired) return (ILocalModData)Invoke(new System.Func<ILocalModData>(() => this.LocalData)); 
 			var v_ = Impl.LocalData; return v_ == null ? null : new RLocalModData(v_, __Sync); }
-		set { 
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalData = value)); return; } 
 			Impl.LocalData = (ILocalModData)((RLocalModData)value).Implementation;
 		} }
 

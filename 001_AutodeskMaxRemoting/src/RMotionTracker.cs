@@ -19,85 +19,85 @@ namespace Autodesk.Max.Remoting
         {
             // The bitmap is wrapped anew on every read, with the same synchroniser as this
             // tracker.
-            get { var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, base.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMAXBitMap)Invoke(new System.Func<Autodesk.Max.IMAXBitMap>(() => this.Mbm)); var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, base.__Sync); }
             // Only an RMAXBitMap proxy can be assigned, because its native bitmap is taken and
             // stored.
-            set { Impl.Mbm = (Autodesk.Max.IMAXBitMap)(value as RMAXBitMap).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; } Impl.Mbm = (Autodesk.Max.IMAXBitMap)(value as RMAXBitMap).Implementation; }
         }
         public int Index
         {
-            get { return Impl.Index; }
-            set { Impl.Index = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
         }
         public int CurFrame
         {
-            get { return Impl.CurFrame; }
-            set { Impl.CurFrame = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurFrame)); return Impl.CurFrame; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurFrame = value)); return; } Impl.CurFrame = value; }
         }
         public System.Drawing.Point Center
         {
-            get { return Impl.Center; }
-            set { Impl.Center = value; }
+            get { if (InvokeRequired) return (System.Drawing.Point)Invoke(new System.Func<System.Drawing.Point>(() => this.Center)); return Impl.Center; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; } Impl.Center = value; }
         }
         public System.Drawing.Rectangle Bounds
         {
-            get { return Impl.Bounds; }
-            set { Impl.Bounds = value; }
+            get { if (InvokeRequired) return (System.Drawing.Rectangle)Invoke(new System.Func<System.Drawing.Rectangle>(() => this.Bounds)); return Impl.Bounds; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bounds = value)); return; } Impl.Bounds = value; }
         }
         public System.Drawing.Rectangle MotionBounds
         {
-            get { return Impl.MotionBounds; }
-            set { Impl.MotionBounds = value; }
+            get { if (InvokeRequired) return (System.Drawing.Rectangle)Invoke(new System.Func<System.Drawing.Rectangle>(() => this.MotionBounds)); return Impl.MotionBounds; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MotionBounds = value)); return; } Impl.MotionBounds = value; }
         }
         public System.Drawing.Point MouseDownAt
         {
-            get { return Impl.MouseDownAt; }
-            set { Impl.MouseDownAt = value; }
+            get { if (InvokeRequired) return (System.Drawing.Point)Invoke(new System.Func<System.Drawing.Point>(() => this.MouseDownAt)); return Impl.MouseDownAt; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MouseDownAt = value)); return; } Impl.MouseDownAt = value; }
         }
         public int HandleX
         {
-            get { return Impl.HandleX; }
-            set { Impl.HandleX = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HandleX)); return Impl.HandleX; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HandleX = value)); return; } Impl.HandleX = value; }
         }
         public int HandleY
         {
-            get { return Impl.HandleY; }
-            set { Impl.HandleY = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HandleY)); return Impl.HandleY; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HandleY = value)); return; } Impl.HandleY = value; }
         }
         public int Handle
         {
-            get { return Impl.Handle; }
-            set { Impl.Handle = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Handle)); return Impl.Handle; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handle = value)); return; } Impl.Handle = value; }
         }
         public IntPtr Target
         {
-            get { return Impl.Target; }
-            set { Impl.Target = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Target)); return Impl.Target; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; } Impl.Target = value; }
         }
         public IntPtr TrackCache
         {
-            get { return Impl.TrackCache; }
-            set { Impl.TrackCache = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.TrackCache)); return Impl.TrackCache; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TrackCache = value)); return; } Impl.TrackCache = value; }
         }
         public short CompareMode
         {
-            get { return Impl.CompareMode; }
-            set { Impl.CompareMode = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.CompareMode)); return Impl.CompareMode; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CompareMode = value)); return; } Impl.CompareMode = value; }
         }
         public float MatchDistance
         {
-            get { return Impl.MatchDistance; }
-            set { Impl.MatchDistance = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MatchDistance)); return Impl.MatchDistance; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MatchDistance = value)); return; } Impl.MatchDistance = value; }
         }
         public System.Drawing.Bitmap IdBitmap
         {
-            get { return Impl.IdBitmap; }
-            set { Impl.IdBitmap = value; }
+            get { if (InvokeRequired) return (System.Drawing.Bitmap)Invoke(new System.Func<System.Drawing.Bitmap>(() => this.IdBitmap)); return Impl.IdBitmap; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdBitmap = value)); return; } Impl.IdBitmap = value; }
         }
         public short Flags_
         {
-            get { return Impl.Flags_; }
-            set { Impl.Flags_ = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; }
         }
         /// <summary>
         /// new hides the base class's delegate of the same name, so this proxy binds the call to
@@ -494,81 +494,81 @@ namespace Autodesk.Max.Remoting
         public RMouseTool(Autodesk.Max.IMouseTool impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
         public new Autodesk.Max.IValue Name
         {
-            get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, base.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, base.__Sync); }
             // Name hides the base member with new so it returns the script value wrapped for this
             // tool. A value written here must be an RValue, because its native object is stored.
-            set { Impl.Name = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public new Autodesk.Max.IHashTable LocalScope
         {
-            get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
-            set { Impl.LocalScope = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
         }
         public Autodesk.Max.IValue Locals
         {
-            get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { Impl.Locals = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public Autodesk.Max.IValue LocalInits
         {
-            get { var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { Impl.LocalInits = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public int LocalCount
         {
-            get { return Impl.LocalCount; }
-            set { Impl.LocalCount = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LocalCount)); return Impl.LocalCount; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; }
         }
         public new Autodesk.Max.IHashTable Handlers
         {
-            get { var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
-            set { Impl.Handlers = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = (Autodesk.Max.IHashTable)(value as RHashTable).Implementation; }
         }
         public short Flags_
         {
-            get { return Impl.Flags_; }
-            set { Impl.Flags_ = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; }
         }
         public int CmdClass
         {
-            get { return Impl.CmdClass; }
-            set { Impl.CmdClass = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CmdClass)); return Impl.CmdClass; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CmdClass = value)); return; } Impl.CmdClass = value; }
         }
         public int NumPoints
         {
-            get { return Impl.NumPoints; }
-            set { Impl.NumPoints = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPoints)); return Impl.NumPoints; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumPoints = value)); return; } Impl.NumPoints = value; }
         }
         public Autodesk.Max.IValue Prompt
         {
-            get { var v_ = Impl.Prompt; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { Impl.Prompt = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Prompt)); var v_ = Impl.Prompt; return v_ == null ? null : new RValue(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; } Impl.Prompt = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public bool InitValues
         {
-            get { return Impl.InitValues; }
-            set { Impl.InitValues = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InitValues)); return Impl.InitValues; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitValues = value)); return; } Impl.InitValues = value; }
         }
         public bool EndToolMode
         {
-            get { return Impl.EndToolMode; }
-            set { Impl.EndToolMode = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EndToolMode)); return Impl.EndToolMode; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.EndToolMode = value)); return; } Impl.EndToolMode = value; }
         }
         public Autodesk.Max.IMouseToolCommandMode Cmdmode
         {
             // Cmdmode can only be read; the command mode belongs to the tool and is wrapped anew
             // on each read.
-            get { var v_ = Impl.Cmdmode; return v_ == null ? null : new RMouseToolCommandMode(v_, base.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMouseToolCommandMode)Invoke(new System.Func<Autodesk.Max.IMouseToolCommandMode>(() => this.Cmdmode)); var v_ = Impl.Cmdmode; return v_ == null ? null : new RMouseToolCommandMode(v_, base.__Sync); }
         }
         public Autodesk.Max.IValue Result
         {
-            get { var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { Impl.Result = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         public Autodesk.Max.IValue SnapMode
         {
-            get { var v_ = Impl.SnapMode; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { Impl.SnapMode = (Autodesk.Max.IValue)(value as RValue).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.SnapMode)); var v_ = Impl.SnapMode; return v_ == null ? null : new RValue(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SnapMode = value)); return; } Impl.SnapMode = (Autodesk.Max.IValue)(value as RValue).Implementation; }
         }
         new private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         /// <summary>
@@ -622,25 +622,25 @@ namespace Autodesk.Max.Remoting
         public RMouseToolCallBack(Autodesk.Max.IMouseToolCallBack impl, System.ComponentModel.ISynchronizeInvoke sync): base(impl, sync) { }
         public Autodesk.Max.IMouseTool Tool
         {
-            get { var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, base.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMouseTool)Invoke(new System.Func<Autodesk.Max.IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, base.__Sync); }
             // The incoming tool must be an RMouseTool, because its native object is taken from
             // that proxy before it is stored.
-            set { Impl.Tool = (Autodesk.Max.IMouseTool)(value as RMouseTool).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tool = value)); return; } Impl.Tool = (Autodesk.Max.IMouseTool)(value as RMouseTool).Implementation; }
         }
         public Autodesk.Max.IIPoint2 LastMp
         {
-            get { var v_ = Impl.LastMp; return v_ == null ? null : new RIPoint2(v_, base.__Sync); }
-            set { Impl.LastMp = (Autodesk.Max.IIPoint2)(value as RIPoint2).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IIPoint2)Invoke(new System.Func<Autodesk.Max.IIPoint2>(() => this.LastMp)); var v_ = Impl.LastMp; return v_ == null ? null : new RIPoint2(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastMp = value)); return; } Impl.LastMp = (Autodesk.Max.IIPoint2)(value as RIPoint2).Implementation; }
         }
         public Autodesk.Max.IPoint3 LastWp
         {
-            get { var v_ = Impl.LastWp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
-            set { Impl.LastWp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.LastWp)); var v_ = Impl.LastWp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastWp = value)); return; } Impl.LastWp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
         }
         public Autodesk.Max.IPoint3 LastCpp
         {
-            get { var v_ = Impl.LastCpp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
-            set { Impl.LastCpp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.LastCpp)); var v_ = Impl.LastCpp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCpp = value)); return; } Impl.LastCpp = (Autodesk.Max.IPoint3)(value as RPoint3).Implementation; }
         }
     }
     /// <summary>
@@ -664,27 +664,27 @@ namespace Autodesk.Max.Remoting
         {
             // The callback is wrapped on every read, so callers always get a proxy bound to the
             // same synchroniser as this mode.
-            get { var v_ = Impl.Proc; return v_ == null ? null : new RMouseToolCallBack(v_, base.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMouseToolCallBack)Invoke(new System.Func<Autodesk.Max.IMouseToolCallBack>(() => this.Proc)); var v_ = Impl.Proc; return v_ == null ? null : new RMouseToolCallBack(v_, base.__Sync); }
         }
         public bool Active
         {
-            get { return Impl.Active; }
-            set { Impl.Active = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Active)); return Impl.Active; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; } Impl.Active = value; }
         }
         public string Prompt
         {
-            get { return Impl.Prompt; }
-            set { Impl.Prompt = value; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Prompt)); return Impl.Prompt; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; } Impl.Prompt = value; }
         }
         public int NumPoints
         {
-            get { return Impl.NumPoints; }
-            set { Impl.NumPoints = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPoints)); return Impl.NumPoints; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumPoints = value)); return; } Impl.NumPoints = value; }
         }
         public int CmdClass
         {
-            get { return Impl.CmdClass; }
-            set { Impl.CmdClass = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CmdClass)); return Impl.CmdClass; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CmdClass = value)); return; } Impl.CmdClass = value; }
         }
         /// <summary>
         /// Each delegate name carries the interface name so it stays distinct from delegates the

@@ -507,12 +507,12 @@ namespace Autodesk.Max.Remoting
         public IQuat MeditRotate
         {
             get
-            {
+            { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.MeditRotate));
                 // Each read builds a new RQuat around the current native value.
                 var v_ = Impl.MeditRotate; return v_ == null ? null : new RQuat(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MeditRotate = value)); return; }
                 // The assigned value is cast to RQuat. Any other IQuat implementation throws
                 // InvalidCastException, and null throws NullReferenceException.
                 Impl.MeditRotate = ((RQuat)value).Implementation as IQuat;
@@ -522,11 +522,11 @@ namespace Autodesk.Max.Remoting
         public uint GbufID
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.GbufID));
                 return Impl.GbufID;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GbufID = value)); return; }
                 Impl.GbufID = value;
             }
         }

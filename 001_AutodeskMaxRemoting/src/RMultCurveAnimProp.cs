@@ -15,6 +15,6 @@ namespace Autodesk.Max.Remoting
         /// every read. The setter requires an RMultCurveList: any other type throws
         /// InvalidCastException, and null throws NullReferenceException.
         /// </summary>
-        public IMultCurveList Ml { get { var v_ = Impl.Ml; return v_ == null ? null : new RMultCurveList(v_, __Sync); } set { Impl.Ml = (IMultCurveList)((RMultCurveList)value).Implementation; } }
+        public IMultCurveList Ml { get { if (InvokeRequired) return (IMultCurveList)Invoke(new System.Func<IMultCurveList>(() => this.Ml)); var v_ = Impl.Ml; return v_ == null ? null : new RMultCurveList(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ml = value)); return; } Impl.Ml = (IMultCurveList)((RMultCurveList)value).Implementation; } }
     }
 }

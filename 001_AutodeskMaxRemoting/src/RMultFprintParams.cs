@@ -60,112 +60,112 @@ namespace Autodesk.Max.Remoting {
         /// Multi-footprint parameters.
         /// </summary>
         public float Aswid {
-            get { return this.Impl.Aswid; }
-            set { this.Impl.Aswid = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Aswid)); return this.Impl.Aswid; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aswid = value)); return; } this.Impl.Aswid = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Pswid {
-            get { return this.Impl.Pswid; }
-            set { this.Impl.Pswid = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Pswid)); return this.Impl.Pswid; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pswid = value)); return; } this.Impl.Pswid = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Aslen {
-            get { return this.Impl.Aslen; }
-            set { this.Impl.Aslen = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Aslen)); return this.Impl.Aslen; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aslen = value)); return; } this.Impl.Aslen = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Pslen {
-            get { return this.Impl.Pslen; }
-            set { this.Impl.Pslen = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Pslen)); return this.Impl.Pslen; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pslen = value)); return; } this.Impl.Pslen = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Ashgt {
-            get { return this.Impl.Ashgt; }
-            set { this.Impl.Ashgt = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ashgt)); return this.Impl.Ashgt; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ashgt = value)); return; } this.Impl.Ashgt = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public int Cycle {
-            get { return this.Impl.Cycle; }
-            set { this.Impl.Cycle = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Cycle)); return this.Impl.Cycle; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cycle = value)); return; } this.Impl.Cycle = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Aslen2 {
-            get { return this.Impl.Aslen2; }
-            set { this.Impl.Aslen2 = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Aslen2)); return this.Impl.Aslen2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aslen2 = value)); return; } this.Impl.Aslen2 = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Pslen2 {
-            get { return this.Impl.Pslen2; }
-            set { this.Impl.Pslen2 = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Pslen2)); return this.Impl.Pslen2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pslen2 = value)); return; } this.Impl.Pslen2 = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public float Ashgt2 {
-            get { return this.Impl.Ashgt2; }
-            set { this.Impl.Ashgt2 = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ashgt2)); return this.Impl.Ashgt2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ashgt2 = value)); return; } this.Impl.Ashgt2 = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public int Cycle2 {
-            get { return this.Impl.Cycle2; }
-            set { this.Impl.Cycle2 = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Cycle2)); return this.Impl.Cycle2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cycle2 = value)); return; } this.Impl.Cycle2 = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public int AutoTiming {
-            get { return this.Impl.AutoTiming; }
-            set { this.Impl.AutoTiming = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AutoTiming)); return this.Impl.AutoTiming; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AutoTiming = value)); return; } this.Impl.AutoTiming = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public int InterpTiming {
-            get { return this.Impl.InterpTiming; }
-            set { this.Impl.InterpTiming = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.InterpTiming)); return this.Impl.InterpTiming; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InterpTiming = value)); return; } this.Impl.InterpTiming = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public int Alternate {
-            get { return this.Impl.Alternate; }
-            set { this.Impl.Alternate = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Alternate)); return this.Impl.Alternate; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Alternate = value)); return; } this.Impl.Alternate = value; }
         }
 
         /// <summary>
         /// Multi-footprint parameters.
         /// </summary>
         public int MultiInsertInTime {
-            get { return this.Impl.MultiInsertInTime; }
-            set { this.Impl.MultiInsertInTime = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MultiInsertInTime)); return this.Impl.MultiInsertInTime; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MultiInsertInTime = value)); return; } this.Impl.MultiInsertInTime = value; }
         }
 
         /// <summary>

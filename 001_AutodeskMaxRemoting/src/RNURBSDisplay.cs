@@ -58,64 +58,64 @@ namespace Autodesk.Max.Remoting
       // Member = MDisplayCurves
       public bool MDisplayCurves
       {
-         get { return Impl.MDisplayCurves; }
-         set { Impl.MDisplayCurves = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplayCurves)); return Impl.MDisplayCurves; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayCurves = value)); return; } Impl.MDisplayCurves = value; }
       }
 
       // Member = MDisplaySurfaces
       public bool MDisplaySurfaces
       {
-         get { return Impl.MDisplaySurfaces; }
-         set { Impl.MDisplaySurfaces = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplaySurfaces)); return Impl.MDisplaySurfaces; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplaySurfaces = value)); return; } Impl.MDisplaySurfaces = value; }
       }
 
       // Member = MDisplayLattices
       public bool MDisplayLattices
       {
-         get { return Impl.MDisplayLattices; }
-         set { Impl.MDisplayLattices = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplayLattices)); return Impl.MDisplayLattices; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayLattices = value)); return; } Impl.MDisplayLattices = value; }
       }
 
       // Member = MDisplaySurfCVLattices
       public bool MDisplaySurfCVLattices
       {
-         get { return Impl.MDisplaySurfCVLattices; }
-         set { Impl.MDisplaySurfCVLattices = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplaySurfCVLattices)); return Impl.MDisplaySurfCVLattices; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplaySurfCVLattices = value)); return; } Impl.MDisplaySurfCVLattices = value; }
       }
 
       // Member = MDisplayCurveCVLattices
       public bool MDisplayCurveCVLattices
       {
-         get { return Impl.MDisplayCurveCVLattices; }
-         set { Impl.MDisplayCurveCVLattices = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplayCurveCVLattices)); return Impl.MDisplayCurveCVLattices; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayCurveCVLattices = value)); return; } Impl.MDisplayCurveCVLattices = value; }
       }
 
       // Member = MDisplayDependents
       public bool MDisplayDependents
       {
-         get { return Impl.MDisplayDependents; }
-         set { Impl.MDisplayDependents = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplayDependents)); return Impl.MDisplayDependents; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayDependents = value)); return; } Impl.MDisplayDependents = value; }
       }
 
       // Member = MDisplayTrimming
       public bool MDisplayTrimming
       {
-         get { return Impl.MDisplayTrimming; }
-         set { Impl.MDisplayTrimming = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplayTrimming)); return Impl.MDisplayTrimming; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayTrimming = value)); return; } Impl.MDisplayTrimming = value; }
       }
 
       // Member = MDegradeOnMove
       public bool MDegradeOnMove
       {
-         get { return Impl.MDegradeOnMove; }
-         set { Impl.MDegradeOnMove = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDegradeOnMove)); return Impl.MDegradeOnMove; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDegradeOnMove = value)); return; } Impl.MDegradeOnMove = value; }
       }
 
       // Member = MDisplayShadedLattice
       public bool MDisplayShadedLattice
       {
-         get { return Impl.MDisplayShadedLattice; }
-         set { Impl.MDisplayShadedLattice = value; }
+         get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MDisplayShadedLattice)); return Impl.MDisplayShadedLattice; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayShadedLattice = value)); return; } Impl.MDisplayShadedLattice = value; }
       }
 
       // Member = Assign

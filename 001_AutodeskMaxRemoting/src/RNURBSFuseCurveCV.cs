@@ -68,26 +68,26 @@ namespace Autodesk.Max.Remoting
 
     public int MCurve1
     {
-      get { return impl.MCurve1; }
-      set { impl.MCurve1 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCurve1)); return impl.MCurve1; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCurve1 = value)); return; } impl.MCurve1 = value; }
     }
 
     public int MCurve2
     {
-      get { return impl.MCurve2; }
-      set { impl.MCurve2 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCurve2)); return impl.MCurve2; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCurve2 = value)); return; } impl.MCurve2 = value; }
     }
 
     public int MCV1
     {
-      get { return Impl.MCV1; }
-      set { Impl.MCV1 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCV1)); return Impl.MCV1; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCV1 = value)); return; } Impl.MCV1 = value; }
     }
 
     public int MCV2
     {
-      get { return impl.MCV2; }
-      set { impl.MCV2 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCV2)); return impl.MCV2; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCV2 = value)); return; } impl.MCV2 = value; }
     }
   }
 }

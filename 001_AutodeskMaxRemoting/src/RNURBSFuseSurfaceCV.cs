@@ -63,8 +63,8 @@ namespace Autodesk.Max.Remoting
 
     public int MSurf1
     {
-      get { return impl.MSurf1; }
-      set { impl.MSurf1 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MSurf1)); return impl.MSurf1; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSurf1 = value)); return; } impl.MSurf1 = value; }
     }
 
     /// <summary>
@@ -72,8 +72,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public int MSurf2
     {
-      get { return impl.MSurf2; }
-      set { impl.MSurf2 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MSurf2)); return impl.MSurf2; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSurf2 = value)); return; } impl.MSurf2 = value; }
     }
 
     /// <summary>
@@ -81,8 +81,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public int MRow1
     {
-      get { return Impl.MRow1; }
-      set { Impl.MRow1 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MRow1)); return Impl.MRow1; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRow1 = value)); return; } Impl.MRow1 = value; }
     }
 
     /// <summary>
@@ -91,8 +91,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public int MCol1
     {
-      get { return impl.MCol1; }
-      set { impl.MCol1 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCol1)); return impl.MCol1; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCol1 = value)); return; } impl.MCol1 = value; }
     }
 
     /// <summary>
@@ -101,8 +101,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public int MRow2
     {
-      get { return impl.MRow2; }
-      set { impl.MRow2 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MRow2)); return impl.MRow2; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRow2 = value)); return; } impl.MRow2 = value; }
     }
 
     /// <summary>
@@ -111,8 +111,8 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public int MCol2
     {
-      get { return impl.MCol2; }
-      set { impl.MCol2 = value; }
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCol2)); return impl.MCol2; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCol2 = value)); return; } impl.MCol2 = value; }
     }
   }
 }

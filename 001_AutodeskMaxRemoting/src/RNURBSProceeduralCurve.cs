@@ -55,12 +55,12 @@ namespace Autodesk.Max.Remoting
 		/// These delegate properties read and write the implementation on the calling thread, with
 		/// no Invoke.
 		/// </summary>
-		public GlobalDelegates.Delegate10 MParamProc { get { return Impl.MParamProc; } set { Impl.MParamProc = value; } }
+		public GlobalDelegates.Delegate10 MParamProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate10)Invoke(new System.Func<GlobalDelegates.Delegate10>(() => this.MParamProc)); return Impl.MParamProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamProc = value)); return; } Impl.MParamProc = value; } }
 		
-		public GlobalDelegates.Delegate11 MEvalProc { get { return Impl.MEvalProc; } set { Impl.MEvalProc = value; } }
+		public GlobalDelegates.Delegate11 MEvalProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate11)Invoke(new System.Func<GlobalDelegates.Delegate11>(() => this.MEvalProc)); return Impl.MEvalProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalProc = value)); return; } Impl.MEvalProc = value; } }
 		
-		public GlobalDelegates.Delegate12 MEvalTanProc { get { return Impl.MEvalTanProc; } set { Impl.MEvalTanProc = value; } }
+		public GlobalDelegates.Delegate12 MEvalTanProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate12)Invoke(new System.Func<GlobalDelegates.Delegate12>(() => this.MEvalTanProc)); return Impl.MEvalTanProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalTanProc = value)); return; } Impl.MEvalTanProc = value; } }
 		
-		public GlobalDelegates.Delegate13 MArcLengthProc { get { return Impl.MArcLengthProc; } set { Impl.MArcLengthProc = value; } }
+		public GlobalDelegates.Delegate13 MArcLengthProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate13)Invoke(new System.Func<GlobalDelegates.Delegate13>(() => this.MArcLengthProc)); return Impl.MArcLengthProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MArcLengthProc = value)); return; } Impl.MArcLengthProc = value; } }
 	}
 }

@@ -54,12 +54,12 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Get and set go straight to the implementation on the caller's thread.
 		/// </summary>
-		public GlobalDelegates.Delegate7 MParamProc { get { return Impl.MParamProc; } set { Impl.MParamProc = value; } }
+		public GlobalDelegates.Delegate7 MParamProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate7)Invoke(new System.Func<GlobalDelegates.Delegate7>(() => this.MParamProc)); return Impl.MParamProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamProc = value)); return; } Impl.MParamProc = value; } }
 		
-		public GlobalDelegates.Delegate8 MEvalProc { get { return Impl.MEvalProc; } set { Impl.MEvalProc = value; } }
+		public GlobalDelegates.Delegate8 MEvalProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate8)Invoke(new System.Func<GlobalDelegates.Delegate8>(() => this.MEvalProc)); return Impl.MEvalProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalProc = value)); return; } Impl.MEvalProc = value; } }
 		
-		public GlobalDelegates.Delegate9 MEvalTanProc { get { return Impl.MEvalTanProc; } set { Impl.MEvalTanProc = value; } }
+		public GlobalDelegates.Delegate9 MEvalTanProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate9)Invoke(new System.Func<GlobalDelegates.Delegate9>(() => this.MEvalTanProc)); return Impl.MEvalTanProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalTanProc = value)); return; } Impl.MEvalTanProc = value; } }
 		
-		public GlobalDelegates.Delegate8 MEvalMixedProc { get { return Impl.MEvalMixedProc; } set { Impl.MEvalMixedProc = value; } }
+		public GlobalDelegates.Delegate8 MEvalMixedProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate8)Invoke(new System.Func<GlobalDelegates.Delegate8>(() => this.MEvalMixedProc)); return Impl.MEvalMixedProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalMixedProc = value)); return; } Impl.MEvalMixedProc = value; } }
 	}
 }

@@ -67,13 +67,13 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	public ITab<INURBSFuseSurfaceCV> MSurfFuse
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ITab<INURBSFuseSurfaceCV>)Invoke(new System.Func<ITab<INURBSFuseSurfaceCV>>(() => this.MSurfFuse));
 			// Each get builds a new RTab wrapper, so successive reads return distinct proxy
 			// instances over the same table.
 			return new RTab<INURBSFuseSurfaceCV>(Impl.MSurfFuse, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSurfFuse = value)); return; }
 			// The setter only accepts an RTab; any other ITab implementation throws on the cast,
 			// and a null value throws on reading Implementation.
 			Impl.MSurfFuse = (ITab<INURBSFuseSurfaceCV>)((RTab<INURBSFuseSurfaceCV>)(object)value).Implementation;
@@ -83,11 +83,11 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	public ITab<INURBSFuseCurveCV> MCurveFuse
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ITab<INURBSFuseCurveCV>)Invoke(new System.Func<ITab<INURBSFuseCurveCV>>(() => this.MCurveFuse));
 			return new RTab<INURBSFuseCurveCV>(Impl.MCurveFuse, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.MCurveFuse = value)); return; }
 			Impl.MCurveFuse = (ITab<INURBSFuseCurveCV>)((RTab<INURBSFuseCurveCV>)(object)value).Implementation;
 		}
 	}

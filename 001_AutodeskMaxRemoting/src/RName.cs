@@ -31,11 +31,11 @@ namespace Autodesk.Max.Remoting
         public string String
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.String));
                 return this.Impl.String;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.String = value)); return; }
                 this.Impl.String = value;
             }
         }

@@ -63,11 +63,11 @@ public class RNameChange : Proxy, IImplementable, INameChange
 
 	#region INameChange
 		public String Oldname {
-		get { return Impl.Oldname; }
+		get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Oldname)); return Impl.Oldname; }
 	}
 	
 	public String Newname {
-		get { return Impl.Newname; }
+		get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Newname)); return Impl.Newname; }
 	}
 	
 #endregion

@@ -61,35 +61,35 @@ public class RNetworkStatus : Proxy, IImplementable, INetworkStatus
 
 	#region INetworkStatus
 		public UInt32 DroppedPackets {
-		get { return Impl.DroppedPackets; }
-		set { Impl.DroppedPackets = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.DroppedPackets)); return Impl.DroppedPackets; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.DroppedPackets = value)); return; } Impl.DroppedPackets = value; }
 	}
 	
 	public UInt32 BadPackets {
-		get { return Impl.BadPackets; }
-		set { Impl.BadPackets = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.BadPackets)); return Impl.BadPackets; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BadPackets = value)); return; } Impl.BadPackets = value; }
 	}
 	
 	public UInt32 Tcprequests {
-		get { return Impl.Tcprequests; }
-		set { Impl.Tcprequests = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Tcprequests)); return Impl.Tcprequests; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcprequests = value)); return; } Impl.Tcprequests = value; }
 	}
 	
 	public UInt32 Udprequests {
-		get { return Impl.Udprequests; }
-		set { Impl.Udprequests = value; }
+		get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Udprequests)); return Impl.Udprequests; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Udprequests = value)); return; } Impl.Udprequests = value; }
 	}
 	
 	public DateTime BootTime {
-		get { return Impl.BootTime; }
-		set { Impl.BootTime = value; }
+		get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.BootTime)); return Impl.BootTime; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BootTime = value)); return; } Impl.BootTime = value; }
 	}
 	
 	/// <summary>
 	/// Returns whatever array the implementation hands back; this proxy adds no copying of its own.
 	/// </summary>
 	public char[] Reserved {
-		get { return Impl.Reserved; }
+		get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved)); return Impl.Reserved; }
 	}
 	
 #endregion

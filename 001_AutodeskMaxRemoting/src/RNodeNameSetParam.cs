@@ -57,8 +57,8 @@ namespace Autodesk.Max.Remoting
         ///          Node of the rename.
         ///          </summary>
         public Autodesk.Max.IINode Node  {
-            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
-            set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         
     }

@@ -21,12 +21,12 @@ namespace Autodesk.Max.Remoting  {
 		// INoteAnimProperty
 
 		public Autodesk.Max.INoteTrack Note {
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.INoteTrack)Invoke(new System.Func<Autodesk.Max.INoteTrack>(() => this.Note));
 				// Unlike the other members, this runs on the calling thread with no marshalling,
 				// and wraps the note even when it is null.
 				var v_ = Impl.Note; return v_ == null ? null : new RNoteTrack(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
 				// The value must be an RNoteTrack; another type throws InvalidCastException, and
 				// null throws a NullReferenceException.
 				Impl.Note = (Autodesk.Max.INoteTrack)((RNoteTrack)value).Implementation;

@@ -31,32 +31,32 @@ namespace Autodesk.Max.Remoting  {
 		#region Proxy
  
 		public int Time {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time));
 				// Time, Note and Flags read and write the native key directly on the calling
 				// thread, unlike the flag methods below.
 				return Impl.Time;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }
 				Impl.Time = value;
 			}
 		}
 
 
 		public string Note {
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Note));
 				return Impl.Note;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
 				Impl.Note = value;
 			}
 		}
 
 
 		public uint Flags {
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}

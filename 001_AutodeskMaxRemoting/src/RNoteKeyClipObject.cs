@@ -16,10 +16,10 @@ namespace Autodesk.Max.Remoting
       /// Each read builds a new RNoteKeyTab around the current tab, so two reads never return the
       /// same wrapper instance.
       /// </summary>
-      public INoteKeyTab Tab { get { var v_ = Impl.Tab; return v_ == null ? null : new RNoteKeyTab(v_, __Sync); } 
+      public INoteKeyTab Tab { get { if (InvokeRequired) return (INoteKeyTab)Invoke(new System.Func<INoteKeyTab>(() => this.Tab)); var v_ = Impl.Tab; return v_ == null ? null : new RNoteKeyTab(v_, __Sync); } 
        // The setter casts straight to RNoteKeyTab, so it only accepts a tab that came from this
        // remoting layer.
-       set {Impl.Tab = (INoteKeyTab)((RNoteKeyTab)value).Implementation; } 
+       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tab = value)); return; }Impl.Tab = (INoteKeyTab)((RNoteKeyTab)value).Implementation; } 
     }
    }
 }

@@ -63,14 +63,14 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 		public IAnimatable MOwner {
 		// Every read returns a new RAnimatable; compare results with Equals, not reference
 		// equality.
-		get { var v_ = Impl.MOwner; return v_ == null ? null : new RAnimatable(v_, __Sync); }
+		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MOwner)); var v_ = Impl.MOwner; return v_ == null ? null : new RAnimatable(v_, __Sync); }
 		// Only an RAnimatable can be assigned; other implementations and null throw.
-		set { Impl.MOwner = (IAnimatable)((RAnimatable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOwner = value)); return; } Impl.MOwner = (IAnimatable)((RAnimatable)value).Implementation; }
 	}
 	
 	public IAnimatable MCustomAttribute {
-		get { var v_ = Impl.MCustomAttribute; return v_ == null ? null : new RAnimatable(v_, __Sync); }
-		set { Impl.MCustomAttribute = (IAnimatable)((RAnimatable)value).Implementation; }
+		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MCustomAttribute)); var v_ = Impl.MCustomAttribute; return v_ == null ? null : new RAnimatable(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCustomAttribute = value)); return; } Impl.MCustomAttribute = (IAnimatable)((RAnimatable)value).Implementation; }
 	}
 	
 #endregion

@@ -58,9 +58,9 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IMtl Mtl  {
             // Each read wraps the material in a new RMtl.
-            get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync);}
+            get { if (InvokeRequired) return (Autodesk.Max.IMtl)Invoke(new System.Func<Autodesk.Max.IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync);}
             // Only an RMtl is accepted; any other IMtl throws on the cast.
-            set { Impl.Mtl = (Autodesk.Max.IMtl)((RMtl)((object)value)).Implementation;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = (Autodesk.Max.IMtl)((RMtl)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -68,8 +68,8 @@ namespace Autodesk.Max.Remoting
         ///          force texture to reload on the next TexmapReload() call if set to TRUE.
         ///          </summary>
         public bool ForceReload  {
-            get { return Impl.ForceReload;}
-            set { Impl.ForceReload = value;}
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ForceReload)); return Impl.ForceReload;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ForceReload = value)); return; } Impl.ForceReload = value;}
         }
         
     }

@@ -52,8 +52,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public int IStatus  {
             // The status is a plain int and is passed through with no range check.
-            get { return Impl.IStatus;}
-            set { Impl.IStatus = value;}
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IStatus)); return Impl.IStatus;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IStatus = value)); return; } Impl.IStatus = value;}
         }
         
     }

@@ -61,12 +61,12 @@ public class RNotifyFileProcessParam : Proxy, IImplementable, INotifyFileProcess
 
 	#region INotifyFileProcessParam
 		public int IType {
-		get { return Impl.IType; }
-		set { Impl.IType = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IType)); return Impl.IType; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.IType = value)); return; } Impl.IType = value; }
 	}
 	
 	public string Fname {
-		get { return Impl.Fname; }
+		get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Fname)); return Impl.Fname; }
 	}
 	
 #endregion

@@ -27,8 +27,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public bool FileOperationSuccessful  {
             // A plain pass-through; the merge-time rules above are not enforced here.
-            get { return Impl.FileOperationSuccessful;}
-            set { Impl.FileOperationSuccessful = value;}
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FileOperationSuccessful)); return Impl.FileOperationSuccessful;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileOperationSuccessful = value)); return; } Impl.FileOperationSuccessful = value;}
         }
         
     }

@@ -52,8 +52,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public int ImpexpCode  {
             // The code is a plain int passed through with no check.
-            get { return Impl.ImpexpCode;}
-            set { Impl.ImpexpCode = value;}
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ImpexpCode)); return Impl.ImpexpCode;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ImpexpCode = value)); return; } Impl.ImpexpCode = value;}
         }
         
     }

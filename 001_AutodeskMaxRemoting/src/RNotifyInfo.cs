@@ -60,8 +60,8 @@ public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
 
 	#region INotifyInfo
 		public int Intcode {
-		get { return Impl.Intcode; }
-		set { Impl.Intcode = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Intcode)); return Impl.Intcode; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Intcode = value)); return; } Impl.Intcode = value; }
 	}
 	
 	/// <summary>
@@ -69,8 +69,8 @@ public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
 	/// the sync context.
 	/// </summary>
 	public object CallParam {
-		get { return Impl.CallParam; }
-		set { Impl.CallParam = value; }
+		get { if (InvokeRequired) return (object)Invoke(new System.Func<object>(() => this.CallParam)); return Impl.CallParam; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CallParam = value)); return; } Impl.CallParam = value; }
 	}
 	
 #endregion

@@ -45,8 +45,8 @@ namespace Autodesk.Max.Remoting
         ///          Node of the modifier.
         ///          </summary>
         public Autodesk.Max.IINode Node  {
-            get { var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
-            set { Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (Autodesk.Max.IINode)((RINode)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IModifier Mod  {
             // Each read wraps the modifier in a new RModifier.
-            get { var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync);}
-            set { Impl.Mod = (Autodesk.Max.IModifier)((RModifier)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IModifier)Invoke(new System.Func<Autodesk.Max.IModifier>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = (Autodesk.Max.IModifier)((RModifier)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -65,8 +65,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IModContext Mc  {
             // The setter takes only an RModContext.
-            get { var v_ = Impl.Mc; return v_ == null ? null : new RModContext(v_, __Sync);}
-            set { Impl.Mc = (Autodesk.Max.IModContext)((RModContext)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IModContext)Invoke(new System.Func<Autodesk.Max.IModContext>(() => this.Mc)); var v_ = Impl.Mc; return v_ == null ? null : new RModContext(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; } Impl.Mc = (Autodesk.Max.IModContext)((RModContext)((object)value)).Implementation;}
         }
         
     }

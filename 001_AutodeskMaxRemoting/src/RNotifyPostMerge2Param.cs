@@ -65,13 +65,13 @@ public class RNotifyPostMerge2Param : Proxy, IImplementable, INotifyPostMerge2Pa
 		/// checks.
 		/// </summary>
 		public uint FileSaveVersion {
-		get { return Impl.FileSaveVersion; }
-		set { Impl.FileSaveVersion = value; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.FileSaveVersion)); return Impl.FileSaveVersion; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileSaveVersion = value)); return; } Impl.FileSaveVersion = value; }
 	}
 	
 	public uint FileSaveAsVersion {
-		get { return Impl.FileSaveAsVersion; }
-		set { Impl.FileSaveAsVersion = value; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.FileSaveAsVersion)); return Impl.FileSaveAsVersion; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileSaveAsVersion = value)); return; } Impl.FileSaveAsVersion = value; }
 	}
 	
 #endregion

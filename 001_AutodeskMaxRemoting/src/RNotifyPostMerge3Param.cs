@@ -65,31 +65,31 @@ public class RNotifyPostMerge3Param : Proxy, IImplementable, INotifyPostMerge3Pa
 		/// callers set.
 		/// </summary>
 		public uint StructSize {
-		get { return Impl.StructSize; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.StructSize)); return Impl.StructSize; }
 	}
 	
 	public string FilePath {
-		get { return Impl.FilePath; }
+		get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.FilePath)); return Impl.FilePath; }
 	}
 	
 	public bool MergeSuccess {
-		get { return Impl.MergeSuccess; }
-		set { Impl.MergeSuccess = value; }
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MergeSuccess)); return Impl.MergeSuccess; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MergeSuccess = value)); return; } Impl.MergeSuccess = value; }
 	}
 	
 	public uint FileSaveVersion {
-		get { return Impl.FileSaveVersion; }
-		set { Impl.FileSaveVersion = value; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.FileSaveVersion)); return Impl.FileSaveVersion; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileSaveVersion = value)); return; } Impl.FileSaveVersion = value; }
 	}
 	
 	public uint FileSaveAsVersion {
-		get { return Impl.FileSaveAsVersion; }
-		set { Impl.FileSaveAsVersion = value; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.FileSaveAsVersion)); return Impl.FileSaveAsVersion; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileSaveAsVersion = value)); return; } Impl.FileSaveAsVersion = value; }
 	}
 	
 	public bool IsXrefMerge {
-		get { return Impl.IsXrefMerge; }
-		set { Impl.IsXrefMerge = value; }
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsXrefMerge)); return Impl.IsXrefMerge; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsXrefMerge = value)); return; } Impl.IsXrefMerge = value; }
 	}
 	
 #endregion

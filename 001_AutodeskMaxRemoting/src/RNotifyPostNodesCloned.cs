@@ -46,8 +46,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.IINodeTab OrigNodes  {
             // The list comes back wrapped in a new RINodeTab on each read.
-            get { var v_ = Impl.OrigNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
-            set { Impl.OrigNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IINodeTab)Invoke(new System.Func<Autodesk.Max.IINodeTab>(() => this.OrigNodes)); var v_ = Impl.OrigNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OrigNodes = value)); return; } Impl.OrigNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
         ///          The list of cloned nodes. The array is zero based.
         ///          </summary>
         public Autodesk.Max.IINodeTab ClonedNodes  {
-            get { var v_ = Impl.ClonedNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
-            set { Impl.ClonedNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
+            get { if (InvokeRequired) return (Autodesk.Max.IINodeTab)Invoke(new System.Func<Autodesk.Max.IINodeTab>(() => this.ClonedNodes)); var v_ = Impl.ClonedNodes; return v_ == null ? null : new RINodeTab(v_, __Sync);}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClonedNodes = value)); return; } Impl.ClonedNodes = (Autodesk.Max.IINodeTab)((RINodeTab)((object)value)).Implementation;}
         }
         
         /// <summary>
@@ -65,8 +65,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public Autodesk.Max.CloneType CloneType  {
             // An enum value copied straight through.
-            get { return Impl.CloneType;}
-            set { Impl.CloneType = value;}
+            get { if (InvokeRequired) return (Autodesk.Max.CloneType)Invoke(new System.Func<Autodesk.Max.CloneType>(() => this.CloneType)); return Impl.CloneType;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CloneType = value)); return; } Impl.CloneType = value;}
         }
         
     }

@@ -66,18 +66,18 @@ public class RNotifyPostOpenParam : Proxy, IImplementable, INotifyPostOpenParam
 		/// of Autodesk.Max.
 		/// </summary>
 		public FileIOType FileIOType {
-		get { return Impl.FileIOType; }
-		set { Impl.FileIOType = value; }
+		get { if (InvokeRequired) return (FileIOType)Invoke(new System.Func<FileIOType>(() => this.FileIOType)); return Impl.FileIOType; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileIOType = value)); return; } Impl.FileIOType = value; }
 	}
 	
 	public uint FileSaveVersion {
-		get { return Impl.FileSaveVersion; }
-		set { Impl.FileSaveVersion = value; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.FileSaveVersion)); return Impl.FileSaveVersion; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileSaveVersion = value)); return; } Impl.FileSaveVersion = value; }
 	}
 	
 	public uint FileSaveAsVersion {
-		get { return Impl.FileSaveAsVersion; }
-		set { Impl.FileSaveAsVersion = value; }
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.FileSaveAsVersion)); return Impl.FileSaveAsVersion; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileSaveAsVersion = value)); return; } Impl.FileSaveAsVersion = value; }
 	}
 	
 #endregion

@@ -46,8 +46,8 @@ namespace Autodesk.Max.Remoting
         ///          </summary>
         public int NewNumber  {
             // New and old numbers are plain ints with no check that they differ.
-            get { return Impl.NewNumber;}
-            set { Impl.NewNumber = value;}
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NewNumber)); return Impl.NewNumber;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewNumber = value)); return; } Impl.NewNumber = value;}
         }
         
         /// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
         ///          Old number
         ///          </summary>
         public int OldNumber  {
-            get { return Impl.OldNumber;}
-            set { Impl.OldNumber = value;}
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.OldNumber)); return Impl.OldNumber;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldNumber = value)); return; } Impl.OldNumber = value;}
         }
         
     }

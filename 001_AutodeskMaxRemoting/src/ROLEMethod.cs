@@ -14,10 +14,10 @@ namespace Autodesk.Max.Remoting {
     /// Read and written on the calling thread; the getter always wraps, even a null result.
     /// </summary>
     public IOLEObject OleObj {
-      get {
+      get { if (InvokeRequired) return (IOLEObject)Invoke(new System.Func<IOLEObject>(() => this.OleObj));
         var v_ = Impl.OleObj; return v_ == null ? null : new ROLEObject(v_, this.__Sync); 
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.OleObj = value)); return; }
           // Only a ROLEObject is accepted; other IOLEObject values make the cast throw.
           Impl.OleObj = (IOLEObject) ((ROLEObject) value).Implementation;
       }

@@ -19,10 +19,10 @@ namespace Autodesk.Max.Remoting {
     /// Read and written without Invoke; the getter always wraps, and the setter requires an RValue.
     /// </summary>
     public IValue ProgID {
-      get {
+      get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ProgID));
         var v_ = Impl.ProgID; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProgID = value)); return; }
           Impl.ProgID = (IValue) ((RValue) value).Implementation;
       }
     }
@@ -31,10 +31,10 @@ namespace Autodesk.Max.Remoting {
     /// The dispatch pointer is passed through raw, on the calling thread.
     /// </summary>
     public IntPtr Pdisp {
-      get {
+      get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Pdisp));
           return Impl.Pdisp;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdisp = value)); return; }
           Impl.Pdisp = value;
       }
     }

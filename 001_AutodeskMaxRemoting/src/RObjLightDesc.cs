@@ -27,13 +27,13 @@ namespace Autodesk.Max.Remoting
     public ILightState Ls
     {
       get
-      {
+      { if (InvokeRequired) return (ILightState)Invoke(new System.Func<ILightState>(() => this.Ls));
         // A new wrapper is created on every read, so two reads give distinct wrapper objects
         // around the same implementation.
         var v_ = Impl.Ls; return v_ == null ? null : new RLightState(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
         // The setter needs an RLightState; any other ILightState fails the cast, and a null value
         // throws when Implementation is read.
         Impl.Ls = (ILightState)((RLightState)value).Implementation;
@@ -43,11 +43,11 @@ namespace Autodesk.Max.Remoting
     public IINode Inode
     {
       get
-      {
+      { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Inode));
         var v_ = Impl.Inode; return v_ == null ? null : new RINode(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
         Impl.Inode = (IINode)((RINode)value).Implementation;
       }
     }
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
     public bool UniformScale
     {
       get
-      {
+      { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UniformScale));
         return Impl.UniformScale;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.UniformScale = value)); return; }
         Impl.UniformScale = value;
       }
     }
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
     public IPoint3 LightPos
     {
       get
-      {
+      { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.LightPos));
         var v_ = Impl.LightPos; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.LightPos = value)); return; }
         Impl.LightPos = (IPoint3)((RPoint3)value).Implementation;
       }
     }
@@ -79,11 +79,11 @@ namespace Autodesk.Max.Remoting
     public IMatrix3 LightToWorld
     {
       get
-      {
+      { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.LightToWorld));
         var v_ = Impl.LightToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToWorld = value)); return; }
         Impl.LightToWorld = (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
@@ -91,11 +91,11 @@ namespace Autodesk.Max.Remoting
     public IMatrix3 WorldToLight
     {
       get
-      {
+      { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.WorldToLight));
         var v_ = Impl.WorldToLight; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToLight = value)); return; }
         Impl.WorldToLight = (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
@@ -103,11 +103,11 @@ namespace Autodesk.Max.Remoting
     public IMatrix3 LightToCam
     {
       get
-      {
+      { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.LightToCam));
         var v_ = Impl.LightToCam; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToCam = value)); return; }
         Impl.LightToCam = (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
@@ -115,11 +115,11 @@ namespace Autodesk.Max.Remoting
     public IMatrix3 CamToLight
     {
       get
-      {
+      { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToLight));
         var v_ = Impl.CamToLight; return v_ == null ? null : new RMatrix3(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToLight = value)); return; }
         Impl.CamToLight = (IMatrix3)((RMatrix3)value).Implementation;
       }
     }
@@ -127,11 +127,11 @@ namespace Autodesk.Max.Remoting
     public int RenderNumber
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RenderNumber));
         return Impl.RenderNumber;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderNumber = value)); return; }
         Impl.RenderNumber= value;
       }
     }

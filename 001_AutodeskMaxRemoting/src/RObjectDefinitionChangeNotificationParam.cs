@@ -61,16 +61,16 @@ public class RObjectDefinitionChangeNotificationParam : Proxy, IImplementable, I
 
 	#region IObjectDefinitionChangeNotificationParam
 		public Autodesk.Max.ObjectDefinitionChangeNotificationParam.ObjectDefinitionType MType {
-		get { return Impl.MType; }
-		set { Impl.MType = value; }
+		get { if (InvokeRequired) return (Autodesk.Max.ObjectDefinitionChangeNotificationParam.ObjectDefinitionType)Invoke(new System.Func<Autodesk.Max.ObjectDefinitionChangeNotificationParam.ObjectDefinitionType>(() => this.MType)); return Impl.MType; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MType = value)); return; } Impl.MType = value; }
 	}
 	
 	/// <summary>
 	/// A raw pointer copied through as it is; the proxy neither interprets nor frees it.
 	/// </summary>
 	public IntPtr MDefinition {
-		get { return Impl.MDefinition; }
-		set { Impl.MDefinition = value; }
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MDefinition)); return Impl.MDefinition; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDefinition = value)); return; } Impl.MDefinition = value; }
 	}
 	
 #endregion

@@ -20,11 +20,11 @@ namespace Autodesk.Max.Remoting
 		public string SetName 
         {
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.SetName));
 				return Impl.SetName;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SetName = value)); return; }
 				Impl.SetName = value;
 			}
 		}
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         public IntPtr SelectorArg
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.SelectorArg));
                 return Impl.SelectorArg;
             }
         }

@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting
     public int Index
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
         return Impl.Index;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
         Impl.Index = value;
       }
     }
@@ -80,11 +80,11 @@ namespace Autodesk.Max.Remoting
     public uint Flags
     {
       get
-      {
+      { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
         return Impl.Flags;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
         Impl.Flags = value;
       }
     }
@@ -92,11 +92,11 @@ namespace Autodesk.Max.Remoting
     public int Handle
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Handle));
         return Impl.Handle;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Handle = value)); return; }
         Impl.Handle= value;
       }
     }
@@ -104,11 +104,11 @@ namespace Autodesk.Max.Remoting
     public int Count
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
         return Impl.Count;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
         Impl.Count= value;
       }
     }
@@ -116,11 +116,11 @@ namespace Autodesk.Max.Remoting
     public IBezFont Loader
     {
       get
-      {
+      { if (InvokeRequired) return (IBezFont)Invoke(new System.Func<IBezFont>(() => this.Loader));
         var v_ = Impl.Loader; return v_ == null ? null : new RBezFont(v_, __Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Loader = value)); return; }
         Impl.Loader = (IBezFont)((RBezFont)value).Implementation;
       }
     }

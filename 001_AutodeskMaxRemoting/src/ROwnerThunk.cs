@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting {
     }
 
     public IValue Cell {
-      get {
+      get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Cell));
         // Always wraps, even when the host returns null, so callers never see null here.
         var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
           // The setter accepts only an RValue; any other IValue makes the cast throw, and null
           // throws when Implementation is read.
           Impl.Cell = (IValue) ((RValue) value).Implementation;

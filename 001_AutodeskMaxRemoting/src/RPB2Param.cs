@@ -58,61 +58,61 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		}
 		
 		public short Id {
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Id));
 				return Impl.Id;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
 				Impl.Id = (short)value;
 			}
 		}
 		public int Index {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
 				return Impl.Index;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
 				Impl.Index = (int)value;
 			}
 		}
 		public int TabIndex {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TabIndex));
 				return Impl.TabIndex;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TabIndex = value)); return; }
 				Impl.TabIndex = (int)value;
 			}
 		}
 		public int BlockId {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BlockId));
 				return Impl.BlockId;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlockId = value)); return; }
 				Impl.BlockId = (int)value;
 			}
 		}
 		public int Subobjno {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Subobjno));
 				return Impl.Subobjno;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Subobjno = value)); return; }
 				Impl.Subobjno = (int)value;
 			}
 		}
 		public IParamDimension Dim {
-			get {
+			get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim));
 				// Each read creates a new RParamDimension wrapper.
 				var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
 				// Only an RParamDimension can be assigned here. A null or foreign implementation
 				// throws.
 				Impl.Dim = (Autodesk.Max.IParamDimension)(((Autodesk.Max.Remoting.RParamDimension)(object)value).Implementation);
 			}
 		}
 		public ParamType2 Type {
-			get {
+			get { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.Type));
 				return Impl.Type;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}

@@ -78,28 +78,28 @@ namespace Autodesk.Max.Remoting
 		#region IPB2Value Members
 
 		public int I { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.I));
 				return Impl.I;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.I = value)); return; }
 				Impl.I = value;
 			}
 		}
 
 		public float F { 
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.F));
 				return Impl.F;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.F = value)); return; }
 				Impl.F = value;
 			}
 		}
 
 		public Autodesk.Max.IPoint2 P2 { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.P2));
 				var v_ = Impl.P2; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2 = value)); return; }
 				Impl.P2 = (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;
 			}
 		}
@@ -109,52 +109,52 @@ namespace Autodesk.Max.Remoting
 		/// wrapper whose Implementation throws.
 		/// </summary>
 		public Autodesk.Max.IPoint3 P { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.P));
 				var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				Impl.P = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPoint4 P4 { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint4)Invoke(new System.Func<Autodesk.Max.IPoint4>(() => this.P4));
 				var v_ = Impl.P4; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint4(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4 = value)); return; }
 				Impl.P4 = (Autodesk.Max.IPoint4)((Autodesk.Max.Remoting.RPoint4)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IMatrix3 M { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.M));
 				var v_ = Impl.M; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; }
 				Impl.M = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
 			}
 		}
 
 		public int T { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T));
 				return Impl.T;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
 				Impl.T = value;
 			}
 		}
 
 		public string S { 
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.S));
 				return Impl.S;
 			}
 		}
 
 		public Autodesk.Max.IPBBitmap Bm { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPBBitmap)Invoke(new System.Func<Autodesk.Max.IPBBitmap>(() => this.Bm));
 				var v_ = Impl.Bm; return v_ == null ? null : new Autodesk.Max.Remoting.RPBBitmap(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; }
 				Impl.Bm = (Autodesk.Max.IPBBitmap)((Autodesk.Max.Remoting.RPBBitmap)value).Implementation;
 			}
 		}
@@ -164,28 +164,28 @@ namespace Autodesk.Max.Remoting
 		/// NullReferenceException when Implementation is read.
 		/// </summary>
 		public Autodesk.Max.IReferenceTarget R { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.R));
 				var v_ = Impl.R; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
 				Impl.R = (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IControl Control { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IControl)Invoke(new System.Func<Autodesk.Max.IControl>(() => this.Control));
 				var v_ = Impl.Control; return v_ == null ? null : new Autodesk.Max.Remoting.RControl(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Control = value)); return; }
 				Impl.Control = (Autodesk.Max.IControl)((Autodesk.Max.Remoting.RControl)value).Implementation;
 			}
 		}
 
 		public byte Flags { 
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}

@@ -56,21 +56,21 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		}
 		
 		public IBitmapInfo Bi {
-			get {
+			get { if (InvokeRequired) return (IBitmapInfo)Invoke(new System.Func<IBitmapInfo>(() => this.Bi));
 				// A wrapper is always created, even when the native value is null. This differs
 				// from Clone, which maps null to null.
 				var v_ = Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
 				// Only RBitmapInfo is accepted. A null value throws.
 				Impl.Bi = (Autodesk.Max.IBitmapInfo)(((Autodesk.Max.Remoting.RBitmapInfo)(object)value).Implementation);
 			}
 		}
 		public IBitmap Bm {
-			get {
+			get { if (InvokeRequired) return (IBitmap)Invoke(new System.Func<IBitmap>(() => this.Bm));
 				var v_ = Impl.Bm; return v_ == null ? null : new RBitmap(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; }
 				Impl.Bm = (Autodesk.Max.IBitmap)(((Autodesk.Max.Remoting.RBitmap)(object)value).Implementation);
 			}
 		}

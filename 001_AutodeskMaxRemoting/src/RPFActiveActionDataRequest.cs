@@ -84,19 +84,19 @@ namespace Autodesk.Max.Remoting
 		/// read allocates a new wrapper.
 		/// </summary>
 		public Autodesk.Max.IINode ActionNode { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.ActionNode));
 				var v_ = Impl.ActionNode; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionNode = value)); return; }
 				Impl.ActionNode = (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
 			}
 		}
 
 		public int Active { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Active));
 				return Impl.Active;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; }
 				Impl.Active = value;
 			}
 		}
@@ -105,10 +105,10 @@ namespace Autodesk.Max.Remoting
 		/// Same rule as ActionNode: only an RFPMixinInterface can be written.
 		/// </summary>
 		public Autodesk.Max.IFPMixinInterface IActionList { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IFPMixinInterface)Invoke(new System.Func<Autodesk.Max.IFPMixinInterface>(() => this.IActionList));
 				var v_ = Impl.IActionList; return v_ == null ? null : new Autodesk.Max.Remoting.RFPMixinInterface(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IActionList = value)); return; }
 				Impl.IActionList = (Autodesk.Max.IFPMixinInterface)((Autodesk.Max.Remoting.RFPMixinInterface)value).Implementation;
 			}
 		}

@@ -19,20 +19,20 @@ public class RPFHitData: Autodesk.Max.Remoting.RHitData, IPFHitData
 		{
 		}
 		public IINode ParticleGroupNode {
-			get {
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.ParticleGroupNode));
 				// A new RINode wrapper is created on every read.
 				var v_ = Impl.ParticleGroupNode; return v_ == null ? null : new RINode(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParticleGroupNode = value)); return; }
 				// Only RINode values can be assigned. A null value throws.
 				Impl.ParticleGroupNode = (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
 			}
 		}
 		public IINode ActionListNode {
-			get {
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.ActionListNode));
 				var v_ = Impl.ActionListNode; return v_ == null ? null : new RINode(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionListNode = value)); return; }
 				Impl.ActionListNode = (Autodesk.Max.IINode)(((Autodesk.Max.Remoting.RINode)(object)value).Implementation);
 			}
 		}

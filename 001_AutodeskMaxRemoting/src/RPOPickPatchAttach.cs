@@ -33,12 +33,12 @@ namespace Autodesk.Max.Remoting {
       /// Gets or sets the associated PatchObject.
       /// </summary>
      public IPatchObject Po {
-         get {
+         get { if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
              // Wraps on every read, so each get returns a new proxy; compare with Equals, not
              // reference equality. This getter does not switch threads.
              var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
          }
-         set {
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
              // The setter accepts only an RPatchObject; any other IPatchObject, including null,
              // throws on the cast or on Implementation.
              Impl.Po = (IPatchObject)((RPatchObject)value).Implementation;

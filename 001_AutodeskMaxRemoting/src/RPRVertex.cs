@@ -70,19 +70,19 @@ namespace Autodesk.Max.Remoting {
      /// Gets or sets the vertex flags.
       /// </summary>
      public uint RFlags {
-         get {
+         get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.RFlags));
              // Unlike most members here, the flags are read and written on the calling thread with
              // no switch to the owning thread.
              return Impl.RFlags;
          }
-         set {
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.RFlags = value)); return; }
              Impl.RFlags = value;
          }
      }
 
      /// <summary>Gets the position of the vertex.</summary>
      public int[] Pos {
-         get {
+         get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Pos));
              // Returns whatever array the implementation returns, also without a thread switch;
              // writes into it are not passed back through this proxy.
              return Impl.Pos;

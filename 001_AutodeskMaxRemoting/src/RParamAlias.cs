@@ -61,20 +61,20 @@ public class RParamAlias : Proxy, IImplementable, IParamAlias
 
 	#region IParamAlias
 		public string Alias {
-		get { return Impl.Alias; }
+		get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Alias)); return Impl.Alias; }
 	}
 	
 	/// <summary>
 	/// A 16-bit id; values that do not fit in a short cannot be passed without an explicit cast.
 	/// </summary>
 	public short Id {
-		get { return Impl.Id; }
-		set { Impl.Id = value; }
+		get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Id)); return Impl.Id; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; } Impl.Id = value; }
 	}
 	
 	public int TabIndex {
-		get { return Impl.TabIndex; }
-		set { Impl.TabIndex = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TabIndex)); return Impl.TabIndex; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.TabIndex = value)); return; } Impl.TabIndex = value; }
 	}
 	
 #endregion

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         public IParamVersionDesc Versions
         {
             get
-            {
+            { if (InvokeRequired) return (IParamVersionDesc)Invoke(new System.Func<IParamVersionDesc>(() => this.Versions));
                 {
                     // A new proxy is built on every read, so two reads of Versions are not the
                     // same reference. Compare them with Equals, not ==.
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Versions = value)); return; }
                 // The value must be an RParamVersionDesc. Any other implementation throws
                 // InvalidCastException, and null throws NullReferenceException when Implementation
                 // is read.
@@ -44,13 +44,13 @@ namespace Autodesk.Max.Remoting
         public int Count
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
                 {
                     return this.Impl.Count;
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
                 Impl.Count = (int)value;
             }
         }
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         public IParamBlockDesc2 Curdesc
         {
             get
-            {
+            { if (InvokeRequired) return (IParamBlockDesc2)Invoke(new System.Func<IParamBlockDesc2>(() => this.Curdesc));
                 {
                     // As with Versions, every read returns a fresh wrapper that shares this
                     // object's sync.
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Curdesc = value)); return; }
                 // Only an RParamBlockDesc2 proxy is accepted here. Its wrapped native object is
                 // what gets stored.
                 Impl.Curdesc = (IParamBlockDesc2)((RParamBlockDesc2)value).Implementation;
@@ -76,13 +76,13 @@ namespace Autodesk.Max.Remoting
         public IReferenceTarget Targ
         {
             get
-            {
+            { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Targ));
                 {
                     var v_ = Impl.Targ; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Targ = value)); return; }
                 // Only an RReferenceTarget proxy is accepted, and null fails when Implementation
                 // is dereferenced.
                 Impl.Targ = (IReferenceTarget)((RReferenceTarget)value).Implementation;
@@ -92,13 +92,13 @@ namespace Autodesk.Max.Remoting
         public int PbRefNum
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PbRefNum));
                 {
                     return this.Impl.PbRefNum;
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.PbRefNum = value)); return; }
                 Impl.PbRefNum = (int)value;
             }
         }

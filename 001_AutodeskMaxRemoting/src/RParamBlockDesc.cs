@@ -90,13 +90,13 @@ namespace Autodesk.Max.Remoting
         public ParamType Type
         {
             get
-            {
+            { if (InvokeRequired) return (ParamType)Invoke(new System.Func<ParamType>(() => this.Type));
                 {
                     return this.Impl.Type;
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
                 Impl.Type = (ParamType)value;
             }
         }
@@ -104,14 +104,14 @@ namespace Autodesk.Max.Remoting
         public IUserType User
         {
             get
-            {
+            { if (InvokeRequired) return (IUserType)Invoke(new System.Func<IUserType>(() => this.User));
                 {
                     // Wraps the user type in a new RUserType on each read.
                     var v_ = Impl.User; return v_ == null ? null : new RUserType(v_, this.__Sync);
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.User = value)); return; }
                 // Accepts only an RUserType proxy and stores its wrapped native object.
                 Impl.User = (IUserType)((RUserType)value).Implementation;
             }
@@ -120,13 +120,13 @@ namespace Autodesk.Max.Remoting
         public bool Animatable
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Animatable));
                 {
                     return this.Impl.Animatable;
                 }
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Animatable = value)); return; }
                 Impl.Animatable = (bool)value;
             }
         }

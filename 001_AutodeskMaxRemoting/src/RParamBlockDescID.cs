@@ -47,43 +47,34 @@ namespace Autodesk.Max.Remoting
 
         public ParamType Type
         {
-            get => 
-                this.Impl.Type;
-            set => 
-                this.Impl.Type = value;
+            get => InvokeRequired ? (ParamType)Invoke(new System.Func<ParamType>(() => this.Type)) : this.Impl.Type;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Type = value)); else this.Impl.Type = value; }
         }
 
         public IUserType User
         {
-            get { var v_ = this.Impl.User; return v_ == null ? null : new RUserType(v_, base.__Sync); }
+            get { if (InvokeRequired) return (IUserType)Invoke(new System.Func<IUserType>(() => this.User)); var v_ = this.Impl.User; return v_ == null ? null : new RUserType(v_, base.__Sync); }
             // Only an RUserType is accepted here; any other IUserType implementation fails the
             // cast.
-            set => 
-                this.Impl.User = (IUserType) ((RUserType) value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.User = value)); else this.Impl.User = (IUserType) ((RUserType) value).Implementation; }
         }
 
         public bool Animatable
         {
-            get => 
-                this.Impl.Animatable;
-            set => 
-                this.Impl.Animatable = value;
+            get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.Animatable)) : this.Impl.Animatable;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Animatable = value)); else this.Impl.Animatable = value; }
         }
 
         public uint Id
         {
-            get => 
-                this.Impl.Id;
-            set => 
-                this.Impl.Id = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Id)) : this.Impl.Id;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Id = value)); else this.Impl.Id = value; }
         }
 
         public short Pb2Id
         {
-            get => 
-                this.Impl.Pb2Id;
-            set => 
-                this.Impl.Pb2Id = value;
+            get => InvokeRequired ? (short)Invoke(new System.Func<short>(() => this.Pb2Id)) : this.Impl.Pb2Id;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pb2Id = value)); else this.Impl.Pb2Id = value; }
         }
     }
 }

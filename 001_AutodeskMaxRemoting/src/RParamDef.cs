@@ -93,52 +93,52 @@ namespace Autodesk.Max.Remoting
 		#region IParamDef Members
 
 		public uint Size { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Size));
 				return Impl.Size;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
 				Impl.Size = value;
 			}
 		}
 
 		public short Id { 
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Id));
 				return Impl.Id;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
 				Impl.Id = value;
 			}
 		}
 
 		public string IntName { 
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IntName));
 				return Impl.IntName;
 			}
 		}
 
 		public ParamType2 Type { 
-			get {
+			get { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.Type));
 				return Impl.Type;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}
 
 		public ulong Flags { 
-			get {
+			get { if (InvokeRequired) return (ulong)Invoke(new System.Func<ulong>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}
 
 		public IntPtr LocalName { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.LocalName));
 				return Impl.LocalName;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalName = value)); return; }
 				Impl.LocalName = value;
 			}
 		}
@@ -148,10 +148,10 @@ namespace Autodesk.Max.Remoting
 		/// compare them with Equals.
 		/// </summary>
 		public Autodesk.Max.IParamDimension Dim { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IParamDimension)Invoke(new System.Func<Autodesk.Max.IParamDimension>(() => this.Dim));
 				var v_ = Impl.Dim; return v_ == null ? null : new Autodesk.Max.Remoting.RParamDimension(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
 				// The setter accepts only an RParamDimension. Any other IParamDimension throws
 				// InvalidCastException, and null throws when Implementation is read.
 				Impl.Dim = (Autodesk.Max.IParamDimension)((Autodesk.Max.Remoting.RParamDimension)value).Implementation;
@@ -163,55 +163,55 @@ namespace Autodesk.Max.Remoting
 		/// each read, and only an RPB2Value accepted on write.
 		/// </summary>
 		public Autodesk.Max.IPB2Value Def { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.Def));
 				var v_ = Impl.Def; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Def = value)); return; }
 				Impl.Def = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPB2Value MsDef { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MsDef));
 				var v_ = Impl.MsDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MsDef = value)); return; }
 				Impl.MsDef = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPB2Value CurDef { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.CurDef));
 				var v_ = Impl.CurDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurDef = value)); return; }
 				Impl.CurDef = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
 		public int Description { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Description));
 				return Impl.Description;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; }
 				Impl.Description = value;
 			}
 		}
 
 		public Autodesk.Max.IPB2Value RangeLow { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.RangeLow));
 				var v_ = Impl.RangeLow; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
 				Impl.RangeLow = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPB2Value RangeHigh { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.RangeHigh));
 				var v_ = Impl.RangeHigh; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
 				Impl.RangeHigh = (Autodesk.Max.IPB2Value)((Autodesk.Max.Remoting.RPB2Value)value).Implementation;
 			}
 		}
@@ -221,196 +221,196 @@ namespace Autodesk.Max.Remoting
 		/// Implementation throws NullReferenceException.
 		/// </summary>
 		public Autodesk.Max.IPBValidator Validator { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPBValidator)Invoke(new System.Func<Autodesk.Max.IPBValidator>(() => this.Validator));
 				var v_ = Impl.Validator; return v_ == null ? null : new Autodesk.Max.Remoting.RPBValidator(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
 				Impl.Validator = (Autodesk.Max.IPBValidator)((Autodesk.Max.Remoting.RPBValidator)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPBAccessor Accessor { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPBAccessor)Invoke(new System.Func<Autodesk.Max.IPBAccessor>(() => this.Accessor));
 				var v_ = Impl.Accessor; return v_ == null ? null : new Autodesk.Max.Remoting.RPBAccessor(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Accessor = value)); return; }
 				Impl.Accessor = (Autodesk.Max.IPBAccessor)((Autodesk.Max.Remoting.RPBAccessor)value).Implementation;
 			}
 		}
 
 		public short TabSize { 
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.TabSize));
 				return Impl.TabSize;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TabSize = value)); return; }
 				Impl.TabSize = value;
 			}
 		}
 
 		public short RefNo { 
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.RefNo));
 				return Impl.RefNo;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefNo = value)); return; }
 				Impl.RefNo = value;
 			}
 		}
 
 		public short SubobjNo { 
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.SubobjNo));
 				return Impl.SubobjNo;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SubobjNo = value)); return; }
 				Impl.SubobjNo = value;
 			}
 		}
 
 		public Autodesk.Max.IClass_ID ClassId { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IClass_ID)Invoke(new System.Func<Autodesk.Max.IClass_ID>(() => this.ClassId));
 				var v_ = Impl.ClassId; return v_ == null ? null : new Autodesk.Max.Remoting.RClass_ID(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; }
 				Impl.ClassId = (Autodesk.Max.IClass_ID)((Autodesk.Max.Remoting.RClass_ID)value).Implementation;
 			}
 		}
 
 		public SClass_ID SclassId { 
-			get {
+			get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId));
 				return Impl.SclassId;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; }
 				Impl.SclassId = value;
 			}
 		}
 
 		public ControlType2 CtrlType { 
-			get {
+			get { if (InvokeRequired) return (ControlType2)Invoke(new System.Func<ControlType2>(() => this.CtrlType));
 				return Impl.CtrlType;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlType = value)); return; }
 				Impl.CtrlType = value;
 			}
 		}
 
 		public EditSpinnerType SpinType { 
-			get {
+			get { if (InvokeRequired) return (EditSpinnerType)Invoke(new System.Func<EditSpinnerType>(() => this.SpinType));
 				return Impl.SpinType;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpinType = value)); return; }
 				Impl.SpinType = value;
 			}
 		}
 
 		public IntPtr CtrlIDs { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.CtrlIDs));
 				return Impl.CtrlIDs;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlIDs = value)); return; }
 				Impl.CtrlIDs = value;
 			}
 		}
 
 		public short CtrlCount { 
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.CtrlCount));
 				return Impl.CtrlCount;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CtrlCount = value)); return; }
 				Impl.CtrlCount = value;
 			}
 		}
 
 		public IntPtr ValBits { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.ValBits));
 				return Impl.ValBits;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ValBits = value)); return; }
 				Impl.ValBits = value;
 			}
 		}
 
 		public IntPtr ValBitsFloat { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.ValBitsFloat));
 				return Impl.ValBitsFloat;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ValBitsFloat = value)); return; }
 				Impl.ValBitsFloat = value;
 			}
 		}
 
 		public float Scale { 
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Scale));
 				return Impl.Scale;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
 				Impl.Scale = value;
 			}
 		}
 
 		public int NumSegs { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumSegs));
 				return Impl.NumSegs;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumSegs = value)); return; }
 				Impl.NumSegs = value;
 			}
 		}
 
 		public IntPtr EnableCtrls { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.EnableCtrls));
 				return Impl.EnableCtrls;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnableCtrls = value)); return; }
 				Impl.EnableCtrls = value;
 			}
 		}
 
 		public short EnableCount { 
-			get {
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.EnableCount));
 				return Impl.EnableCount;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnableCount = value)); return; }
 				Impl.EnableCount = value;
 			}
 		}
 
 		public int Prompt { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Prompt));
 				return Impl.Prompt;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; }
 				Impl.Prompt = value;
 			}
 		}
 
 		public int Caption { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Caption));
 				return Impl.Caption;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; }
 				Impl.Caption = value;
 			}
 		}
 
 		public int ToolTip { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ToolTip));
 				return Impl.ToolTip;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ToolTip = value)); return; }
 				Impl.ToolTip = value;
 			}
 		}
 
 		public string InitFile { 
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.InitFile));
 				return Impl.InitFile;
 			}
 		}
 
 		public int FileTypes { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FileTypes));
 				return Impl.FileTypes;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileTypes = value)); return; }
 				Impl.FileTypes = value;
 			}
 		}
@@ -420,25 +420,25 @@ namespace Autodesk.Max.Remoting
 		/// Implementation can be unwrapped.
 		/// </summary>
 		public Autodesk.Max.ITab<short> Maps { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<short>)Invoke(new System.Func<Autodesk.Max.ITab<short>>(() => this.Maps));
 				return new Autodesk.Max.Remoting.RTab<short>(Impl.Maps, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maps = value)); return; }
 				Impl.Maps = (Autodesk.Max.ITab<short>)((Autodesk.Max.Remoting.RTab<short>)value).Implementation;
 			}
 		}
 
 		public string DynFileTypes { 
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.DynFileTypes));
 				return Impl.DynFileTypes;
 			}
 		}
 
 		public Autodesk.Max.MaxSDK.AssetManagement.AssetType AssetTypeId { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.AssetManagement.AssetType)Invoke(new System.Func<Autodesk.Max.MaxSDK.AssetManagement.AssetType>(() => this.AssetTypeId));
 				return Impl.AssetTypeId;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AssetTypeId = value)); return; }
 				Impl.AssetTypeId = value;
 			}
 		}

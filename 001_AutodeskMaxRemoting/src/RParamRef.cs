@@ -43,26 +43,20 @@ namespace Autodesk.Max.Remoting
 
         public short BlockId
         {
-            get => 
-                this.Impl.BlockId;
-            set => 
-                this.Impl.BlockId = value;
+            get => InvokeRequired ? (short)Invoke(new System.Func<short>(() => this.BlockId)) : this.Impl.BlockId;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.BlockId = value)); else this.Impl.BlockId = value; }
         }
 
         public short ParamId
         {
-            get => 
-                this.Impl.ParamId;
-            set => 
-                this.Impl.ParamId = value;
+            get => InvokeRequired ? (short)Invoke(new System.Func<short>(() => this.ParamId)) : this.Impl.ParamId;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.ParamId = value)); else this.Impl.ParamId = value; }
         }
 
         public int TabIndex
         {
-            get => 
-                this.Impl.TabIndex;
-            set => 
-                this.Impl.TabIndex = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.TabIndex)) : this.Impl.TabIndex;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.TabIndex = value)); else this.Impl.TabIndex = value; }
         }
     }
 }

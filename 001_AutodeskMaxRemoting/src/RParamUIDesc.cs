@@ -39,26 +39,20 @@ namespace Autodesk.Max.Remoting
 
         public int PbIndex
         {
-            get => 
-                this.Impl.PbIndex;
-            set => 
-                this.Impl.PbIndex = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.PbIndex)) : this.Impl.PbIndex;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.PbIndex = value)); else this.Impl.PbIndex = value; }
         }
 
         public ParamType Ptype
         {
-            get => 
-                this.Impl.Ptype;
-            set => 
-                this.Impl.Ptype = value;
+            get => InvokeRequired ? (ParamType)Invoke(new System.Func<ParamType>(() => this.Ptype)) : this.Impl.Ptype;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Ptype = value)); else this.Impl.Ptype = value; }
         }
 
         public ControlType Ctype
         {
-            get => 
-                this.Impl.Ctype;
-            set => 
-                this.Impl.Ctype = value;
+            get => InvokeRequired ? (ControlType)Invoke(new System.Func<ControlType>(() => this.Ctype)) : this.Impl.Ctype;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Ctype = value)); else this.Impl.Ctype = value; }
         }
 
         /// <summary>
@@ -74,69 +68,54 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public nint Ids
         {
-            get => 
-                this.Impl.Ids;
-            set => 
-                this.Impl.Ids = value;
+            get => InvokeRequired ? (nint)Invoke(new System.Func<nint>(() => this.Ids)) : this.Impl.Ids;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Ids = value)); else this.Impl.Ids = value; }
         }
 
         public nint Vals
         {
-            get => 
-                this.Impl.Vals;
-            set => 
-                this.Impl.Vals = value;
+            get => InvokeRequired ? (nint)Invoke(new System.Func<nint>(() => this.Vals)) : this.Impl.Vals;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vals = value)); else this.Impl.Vals = value; }
         }
 
         public int Count
         {
-            get => 
-                this.Impl.Count;
-            set => 
-                this.Impl.Count = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Count)) : this.Impl.Count;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Count = value)); else this.Impl.Count = value; }
         }
 
         public EditSpinnerType SpinType
         {
-            get => 
-                this.Impl.SpinType;
-            set => 
-                this.Impl.SpinType = value;
+            get => InvokeRequired ? (EditSpinnerType)Invoke(new System.Func<EditSpinnerType>(() => this.SpinType)) : this.Impl.SpinType;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.SpinType = value)); else this.Impl.SpinType = value; }
         }
 
         public float LowLim
         {
-            get => 
-                this.Impl.LowLim;
-            set => 
-                this.Impl.LowLim = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.LowLim)) : this.Impl.LowLim;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.LowLim = value)); else this.Impl.LowLim = value; }
         }
 
         public float HighLim
         {
-            get => 
-                this.Impl.HighLim;
-            set => 
-                this.Impl.HighLim = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.HighLim)) : this.Impl.HighLim;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.HighLim = value)); else this.Impl.HighLim = value; }
         }
 
         public float Scale
         {
-            get => 
-                this.Impl.Scale;
-            set => 
-                this.Impl.Scale = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Scale)) : this.Impl.Scale;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Scale = value)); else this.Impl.Scale = value; }
         }
 
         public IParamDimension Dim
         {
             // Builds a new wrapper on every read, so two reads give different instances that still
             // compare equal.
-            get { var v_ = this.Impl.Dim; return v_ == null ? null : new RParamDimension(v_, base.__Sync); }
+            get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = this.Impl.Dim; return v_ == null ? null : new RParamDimension(v_, base.__Sync); }
             // Only an RParamDimension is accepted, so the setter fails the cast for any other
             // IParamDimension.
-            set => 
-                this.Impl.Dim = (IParamDimension) ((RParamDimension) value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Dim = value)); else this.Impl.Dim = (IParamDimension) ((RParamDimension) value).Implementation; }
         }
     }
 }

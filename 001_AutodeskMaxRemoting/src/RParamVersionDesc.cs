@@ -41,26 +41,21 @@ namespace Autodesk.Max.Remoting
         {
             // A new RParamBlockDescID is built on every read. Because equality compares the
             // wrapped implementation, reads of the same descriptor still compare equal.
-            get { var v_ = this.Impl.Desc; return v_ == null ? null : new RParamBlockDescID(v_, base.__Sync); }
+            get { if (InvokeRequired) return (IParamBlockDescID)Invoke(new System.Func<IParamBlockDescID>(() => this.Desc)); var v_ = this.Impl.Desc; return v_ == null ? null : new RParamBlockDescID(v_, base.__Sync); }
             // The setter must be given an RParamBlockDescID, or the cast throws.
-            set => 
-                this.Impl.Desc = (IParamBlockDescID) ((RParamBlockDescID) value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Desc = value)); else this.Impl.Desc = (IParamBlockDescID) ((RParamBlockDescID) value).Implementation; }
         }
 
         public int Count
         {
-            get => 
-                this.Impl.Count;
-            set => 
-                this.Impl.Count = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Count)) : this.Impl.Count;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Count = value)); else this.Impl.Count = value; }
         }
 
         public uint Version
         {
-            get => 
-                this.Impl.Version;
-            set => 
-                this.Impl.Version = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Version)) : this.Impl.Version;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Version = value)); else this.Impl.Version = value; }
         }
     }
 }

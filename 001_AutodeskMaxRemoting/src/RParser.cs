@@ -29,71 +29,71 @@ namespace Autodesk.Max.Remoting
         /// only accepts an RCharStream; any other ICharStream throws InvalidCastException, and null
         /// throws NullReferenceException.
         /// </summary>
-        public ICharStream Source { get { var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { Impl.Source = (ICharStream)((RCharStream)value).Implementation; } }
-        public lex_token Token { get { return Impl.Token; } set { Impl.Token = value; } }
+        public ICharStream Source { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = (ICharStream)((RCharStream)value).Implementation; } }
+        public lex_token Token { get { if (InvokeRequired) return (lex_token)Invoke(new System.Func<lex_token>(() => this.Token)); return Impl.Token; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Token = value)); return; } Impl.Token = value; } }
         /// <summary>
         /// Unlike Compile, this wraps even a null TokenValue, so callers get a proxy around null
         /// rather than null.
         /// </summary>
-        public IValue TokenValue { get { var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.TokenValue = (IValue)((RValue)value).Implementation; } }
-        public bool AtEol { get { return Impl.AtEol; } set { Impl.AtEol = value; } }
-        public bool BackTracked { get { return Impl.BackTracked; } set { Impl.BackTracked = value; } }
-        public bool EolAtBackTrack { get { return Impl.EolAtBackTrack; } set { Impl.EolAtBackTrack = value; } }
-        public bool QuotedLevelName { get { return Impl.QuotedLevelName; } set { Impl.QuotedLevelName = value; } }
-        public bool Spaced { get { return Impl.Spaced; } set { Impl.Spaced = value; } }
-        public bool SpaceBefore { get { return Impl.SpaceBefore; } set { Impl.SpaceBefore = value; } }
-        public bool SpaceAfter { get { return Impl.SpaceAfter; } set { Impl.SpaceAfter = value; } }
-        public bool ThrowsOk { get { return Impl.ThrowsOk; } set { Impl.ThrowsOk = value; } }
-        public bool InMacroscript { get { return Impl.InMacroscript; } set { Impl.InMacroscript = value; } }
-        public bool NoFreeRefs { get { return Impl.NoFreeRefs; } set { Impl.NoFreeRefs = value; } }
-        public bool NoStackRefs { get { return Impl.NoStackRefs; } set { Impl.NoStackRefs = value; } }
-        public bool DottedNamesOk { get { return Impl.DottedNamesOk; } set { Impl.DottedNamesOk = value; } }
-        public bool IgnoreStringEscapes { get { return Impl.IgnoreStringEscapes; } set { Impl.IgnoreStringEscapes = value; } }
-        public bool MzpNames { get { return Impl.MzpNames; } set { Impl.MzpNames = value; } }
-        public bool InAttributesDef { get { return Impl.InAttributesDef; } set { Impl.InAttributesDef = value; } }
+        public IValue TokenValue { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.TokenValue)); var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokenValue = value)); return; } Impl.TokenValue = (IValue)((RValue)value).Implementation; } }
+        public bool AtEol { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AtEol)); return Impl.AtEol; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtEol = value)); return; } Impl.AtEol = value; } }
+        public bool BackTracked { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BackTracked)); return Impl.BackTracked; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackTracked = value)); return; } Impl.BackTracked = value; } }
+        public bool EolAtBackTrack { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EolAtBackTrack)); return Impl.EolAtBackTrack; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EolAtBackTrack = value)); return; } Impl.EolAtBackTrack = value; } }
+        public bool QuotedLevelName { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.QuotedLevelName)); return Impl.QuotedLevelName; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.QuotedLevelName = value)); return; } Impl.QuotedLevelName = value; } }
+        public bool Spaced { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Spaced)); return Impl.Spaced; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spaced = value)); return; } Impl.Spaced = value; } }
+        public bool SpaceBefore { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SpaceBefore)); return Impl.SpaceBefore; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpaceBefore = value)); return; } Impl.SpaceBefore = value; } }
+        public bool SpaceAfter { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SpaceAfter)); return Impl.SpaceAfter; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpaceAfter = value)); return; } Impl.SpaceAfter = value; } }
+        public bool ThrowsOk { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ThrowsOk)); return Impl.ThrowsOk; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ThrowsOk = value)); return; } Impl.ThrowsOk = value; } }
+        public bool InMacroscript { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InMacroscript)); return Impl.InMacroscript; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InMacroscript = value)); return; } Impl.InMacroscript = value; } }
+        public bool NoFreeRefs { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NoFreeRefs)); return Impl.NoFreeRefs; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NoFreeRefs = value)); return; } Impl.NoFreeRefs = value; } }
+        public bool NoStackRefs { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NoStackRefs)); return Impl.NoStackRefs; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NoStackRefs = value)); return; } Impl.NoStackRefs = value; } }
+        public bool DottedNamesOk { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DottedNamesOk)); return Impl.DottedNamesOk; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DottedNamesOk = value)); return; } Impl.DottedNamesOk = value; } }
+        public bool IgnoreStringEscapes { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IgnoreStringEscapes)); return Impl.IgnoreStringEscapes; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.IgnoreStringEscapes = value)); return; } Impl.IgnoreStringEscapes = value; } }
+        public bool MzpNames { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MzpNames)); return Impl.MzpNames; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MzpNames = value)); return; } Impl.MzpNames = value; } }
+        public bool InAttributesDef { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InAttributesDef)); return Impl.InAttributesDef; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InAttributesDef = value)); return; } Impl.InAttributesDef = value; } }
         /// <summary>
         /// The setter requires an RHashTable proxy; the getter wraps whatever scope Impl returns,
         /// including null.
         /// </summary>
-        public IHashTable CurrentScope { get { var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { Impl.CurrentScope = (IHashTable)((RHashTable)value).Implementation; } }
-        public int ParmCount { get { return Impl.ParmCount; } set { Impl.ParmCount = value; } }
-        public int KeyparmCount { get { return Impl.KeyparmCount; } set { Impl.KeyparmCount = value; } }
-        public int LocalCount { get { return Impl.LocalCount; } set { Impl.LocalCount = value; } }
-        public int FrameIndex { get { return Impl.FrameIndex; } set { Impl.FrameIndex = value; } }
-        public int FrameLevel { get { return Impl.FrameLevel; } set { Impl.FrameLevel = value; } }
-        public int ExprLevel { get { return Impl.ExprLevel; } set { Impl.ExprLevel = value; } }
-        public ICharStream StdoutStream { get { var v_ = Impl.StdoutStream; return v_ == null ? null : new RCharStream(v_, __Sync); } set { Impl.StdoutStream = (ICharStream)((RCharStream)value).Implementation; } }
-        public IValue LookaheadFactor { get { var v_ = Impl.LookaheadFactor; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.LookaheadFactor = (IValue)((RValue)value).Implementation; } }
+        public IHashTable CurrentScope { get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.CurrentScope)); var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScope = value)); return; } Impl.CurrentScope = (IHashTable)((RHashTable)value).Implementation; } }
+        public int ParmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ParmCount)); return Impl.ParmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParmCount = value)); return; } Impl.ParmCount = value; } }
+        public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
+        public int LocalCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LocalCount)); return Impl.LocalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; } }
+        public int FrameIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FrameIndex)); return Impl.FrameIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameIndex = value)); return; } Impl.FrameIndex = value; } }
+        public int FrameLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FrameLevel)); return Impl.FrameLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameLevel = value)); return; } Impl.FrameLevel = value; } }
+        public int ExprLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ExprLevel)); return Impl.ExprLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ExprLevel = value)); return; } Impl.ExprLevel = value; } }
+        public ICharStream StdoutStream { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.StdoutStream)); var v_ = Impl.StdoutStream; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.StdoutStream = value)); return; } Impl.StdoutStream = (ICharStream)((RCharStream)value).Implementation; } }
+        public IValue LookaheadFactor { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.LookaheadFactor)); var v_ = Impl.LookaheadFactor; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LookaheadFactor = value)); return; } Impl.LookaheadFactor = (IValue)((RValue)value).Implementation; } }
         /// <summary>
         /// Returns the array Impl exposes, not a proxied copy, so writes into it reach the parser's
         /// buffer.
         /// </summary>
-        public char[] LineBuf { get { return Impl.LineBuf; } }
-        public string LineBufP { get { return Impl.LineBufP; } set { Impl.LineBufP = value; } }
-        public ICharStream SourceCapture { get { var v_ = Impl.SourceCapture; return v_ == null ? null : new RCharStream(v_, __Sync); } set { Impl.SourceCapture = (ICharStream)((RCharStream)value).Implementation; } }
-        public int UngetchCount { get { return Impl.UngetchCount; } set { Impl.UngetchCount = value; } }
+        public char[] LineBuf { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.LineBuf)); return Impl.LineBuf; } }
+        public string LineBufP { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.LineBufP)); return Impl.LineBufP; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LineBufP = value)); return; } Impl.LineBufP = value; } }
+        public ICharStream SourceCapture { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.SourceCapture)); var v_ = Impl.SourceCapture; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceCapture = value)); return; } Impl.SourceCapture = (ICharStream)((RCharStream)value).Implementation; } }
+        public int UngetchCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UngetchCount)); return Impl.UngetchCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.UngetchCount = value)); return; } Impl.UngetchCount = value; } }
         /// <summary>
         /// Each read wraps the stack in a new RTab. Assigning requires an RTab&lt;ICharStream&gt;
         /// proxy.
         /// </summary>
-        public ITab<ICharStream> SrcStack { get { return new RTab<ICharStream>(Impl.SrcStack, __Sync); } set { Impl.SrcStack = (ITab<ICharStream>)((RTab<ICharStream>)value).Implementation; } }
-        public ITab<ICharStream> SrcCaptureStack { get { return new RTab<ICharStream>(Impl.SrcCaptureStack, __Sync); } set { Impl.SrcCaptureStack = (ITab<ICharStream>)((RTab<ICharStream>)value).Implementation; } }
-        public ITab<int> SrcStackEncryptionKeys { get { return new RTab<int>(Impl.SrcStackEncryptionKeys, __Sync); } set { Impl.SrcStackEncryptionKeys = (ITab<int>)((RTab<int>)value).Implementation; } }
-        public int TokStart { get { return Impl.TokStart; } set { Impl.TokStart = value; } }
-        public int LastTokEnd { get { return Impl.LastTokEnd; } set { Impl.LastTokEnd = value; } }
-        public int TokStartLine { get { return Impl.TokStartLine; } set { Impl.TokStartLine = value; } }
-        public int LastTokEndLine { get { return Impl.LastTokEndLine; } set { Impl.LastTokEndLine = value; } }
-        public int PrevLastTokEnd { get { return Impl.PrevLastTokEnd; } set { Impl.PrevLastTokEnd = value; } }
-        public int PrevLastTokEndLine { get { return Impl.PrevLastTokEndLine; } set { Impl.PrevLastTokEndLine = value; } }
-        public int NextLastTokEnd { get { return Impl.NextLastTokEnd; } set { Impl.NextLastTokEnd = value; } }
-        public int NextLastTokEndLine { get { return Impl.NextLastTokEndLine; } set { Impl.NextLastTokEndLine = value; } }
-        public ICodeBlock CodeBlock { get { var v_ = Impl.CodeBlock; return v_ == null ? null : new RCodeBlock(v_, __Sync); } set { Impl.CodeBlock = (ICodeBlock)((RCodeBlock)value).Implementation; } }
-        public int CodeBlockLevel { get { return Impl.CodeBlockLevel; } set { Impl.CodeBlockLevel = value; } }
-        public int CurrentY { get { return Impl.CurrentY; } set { Impl.CurrentY = value; } }
-        public int BottomY { get { return Impl.BottomY; } set { Impl.BottomY = value; } }
-        public int GroupNum { get { return Impl.GroupNum; } set { Impl.GroupNum = value; } }
-        public int EolWhitespaceStart { get { return Impl.EolWhitespaceStart; } set { Impl.EolWhitespaceStart = value; } }
-        public int EolWhitespaceEnd { get { return Impl.EolWhitespaceEnd; } set { Impl.EolWhitespaceEnd = value; } }
+        public ITab<ICharStream> SrcStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcStack)); return new RTab<ICharStream>(Impl.SrcStack, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStack = value)); return; } Impl.SrcStack = (ITab<ICharStream>)((RTab<ICharStream>)value).Implementation; } }
+        public ITab<ICharStream> SrcCaptureStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcCaptureStack)); return new RTab<ICharStream>(Impl.SrcCaptureStack, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcCaptureStack = value)); return; } Impl.SrcCaptureStack = (ITab<ICharStream>)((RTab<ICharStream>)value).Implementation; } }
+        public ITab<int> SrcStackEncryptionKeys { get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.SrcStackEncryptionKeys)); return new RTab<int>(Impl.SrcStackEncryptionKeys, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStackEncryptionKeys = value)); return; } Impl.SrcStackEncryptionKeys = (ITab<int>)((RTab<int>)value).Implementation; } }
+        public int TokStart { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TokStart)); return Impl.TokStart; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokStart = value)); return; } Impl.TokStart = value; } }
+        public int LastTokEnd { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LastTokEnd)); return Impl.LastTokEnd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastTokEnd = value)); return; } Impl.LastTokEnd = value; } }
+        public int TokStartLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TokStartLine)); return Impl.TokStartLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokStartLine = value)); return; } Impl.TokStartLine = value; } }
+        public int LastTokEndLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LastTokEndLine)); return Impl.LastTokEndLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastTokEndLine = value)); return; } Impl.LastTokEndLine = value; } }
+        public int PrevLastTokEnd { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PrevLastTokEnd)); return Impl.PrevLastTokEnd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevLastTokEnd = value)); return; } Impl.PrevLastTokEnd = value; } }
+        public int PrevLastTokEndLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PrevLastTokEndLine)); return Impl.PrevLastTokEndLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevLastTokEndLine = value)); return; } Impl.PrevLastTokEndLine = value; } }
+        public int NextLastTokEnd { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NextLastTokEnd)); return Impl.NextLastTokEnd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextLastTokEnd = value)); return; } Impl.NextLastTokEnd = value; } }
+        public int NextLastTokEndLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NextLastTokEndLine)); return Impl.NextLastTokEndLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextLastTokEndLine = value)); return; } Impl.NextLastTokEndLine = value; } }
+        public ICodeBlock CodeBlock { get { if (InvokeRequired) return (ICodeBlock)Invoke(new System.Func<ICodeBlock>(() => this.CodeBlock)); var v_ = Impl.CodeBlock; return v_ == null ? null : new RCodeBlock(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CodeBlock = value)); return; } Impl.CodeBlock = (ICodeBlock)((RCodeBlock)value).Implementation; } }
+        public int CodeBlockLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CodeBlockLevel)); return Impl.CodeBlockLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CodeBlockLevel = value)); return; } Impl.CodeBlockLevel = value; } }
+        public int CurrentY { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurrentY)); return Impl.CurrentY; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentY = value)); return; } Impl.CurrentY = value; } }
+        public int BottomY { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BottomY)); return Impl.BottomY; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BottomY = value)); return; } Impl.BottomY = value; } }
+        public int GroupNum { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GroupNum)); return Impl.GroupNum; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroupNum = value)); return; } Impl.GroupNum = value; } }
+        public int EolWhitespaceStart { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EolWhitespaceStart)); return Impl.EolWhitespaceStart; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EolWhitespaceStart = value)); return; } Impl.EolWhitespaceStart = value; } }
+        public int EolWhitespaceEnd { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EolWhitespaceEnd)); return Impl.EolWhitespaceEnd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EolWhitespaceEnd = value)); return; } Impl.EolWhitespaceEnd = value; } }
         /// <summary>
         /// Marshals onto the synchronizer's thread when needed. A null result stays null instead of
         /// being wrapped, so callers can test for failure.

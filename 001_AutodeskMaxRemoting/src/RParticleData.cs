@@ -58,13 +58,13 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Position
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Position));
                 // Each read allocates a new wrapper; compare results with Equals, not by
                 // reference.
                 var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
                 // The setter only accepts RPoint3; any other IPoint3 implementation throws on the
                 // cast, and a null value throws as well.
                 Impl.Position = (IPoint3)((RPoint3)value).Implementation;
@@ -75,11 +75,11 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Velocity
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Velocity));
                 var v_ = Impl.Velocity; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Velocity = value)); return; }
                 Impl.Velocity = (IPoint3)((RPoint3)value).Implementation;
             }
         }
@@ -88,11 +88,11 @@ namespace Autodesk.Max.Remoting
         public float Size
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Size));
                 return Impl.Size;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
                 Impl.Size = value;
             }
         }
@@ -101,11 +101,11 @@ namespace Autodesk.Max.Remoting
         public float Life
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Life));
                 return Impl.Life;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Life = value)); return; }
                 Impl.Life = value;
             }
         }
@@ -114,11 +114,11 @@ namespace Autodesk.Max.Remoting
         public float Age
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Age));
                 return Impl.Age;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Age = value)); return; }
                 Impl.Age = value;
             }
         }
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
         public byte[] Type
         {
             get
-            {
+            { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Type));
                 // Returns the wrapped object's array directly, without copying it.
                 return Impl.Type;
             }
@@ -137,11 +137,11 @@ namespace Autodesk.Max.Remoting
         public IMatrix3 Tform
         {
             get
-            {
+            { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tform));
                 var v_ = Impl.Tform; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Tform = value)); return; }
                 Impl.Tform = (IMatrix3)((RMatrix3)value).Implementation;
             }
         }
@@ -150,12 +150,12 @@ namespace Autodesk.Max.Remoting
         public IObject Src
         {
             get
-            {
+            { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Src));
                 // A null Src gets wrapped rather than returned as null.
                 var v_ = Impl.Src; return v_ == null ? null : new RObject(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Src = value)); return; }
                 Impl.Src = (IObject)((RObject)value).Implementation;
             }
         }

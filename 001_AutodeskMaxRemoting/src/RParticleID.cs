@@ -81,19 +81,19 @@ namespace Autodesk.Max.Remoting
 		#region IParticleID Members
 
 		public int Index { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
 				return Impl.Index;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
 				Impl.Index = value;
 			}
 		}
 
 		public int Born { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Born));
 				return Impl.Born;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Born = value)); return; }
 				Impl.Born = value;
 			}
 		}

@@ -35,14 +35,14 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public ushort Mtltbl
         {
-            get { return Impl.Mtltbl; }
-            set { Impl.Mtltbl = value; }
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Mtltbl)); return Impl.Mtltbl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtltbl = value)); return; } Impl.Mtltbl = value; }
         }
 
         public ushort Matid
         {
-            get { return Impl.Matid; }
-            set { Impl.Matid = value; }
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Matid)); return Impl.Matid; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Matid = value)); return; } Impl.Matid = value; }
         }
 
         public RParticleMatData(IParticleMatData impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }

@@ -116,11 +116,11 @@ namespace Autodesk.Max.Remoting
         public ITab<IPoint3> Vels
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vels));
                 return new RTab<IPoint3>(this.Impl.Vels, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vels = value)); return; }
                 this.Impl.Vels = ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
             }
         }
@@ -129,11 +129,11 @@ namespace Autodesk.Max.Remoting
         public ITab<int> Ages
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Ages));
                 return new RTab<int>(this.Impl.Ages, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ages = value)); return; }
                 this.Impl.Ages = ((ITab<int>)(((RTab<int>)(value)).Implementation));
             }
         }
@@ -142,11 +142,11 @@ namespace Autodesk.Max.Remoting
         public ITab<float> Radius
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Radius));
                 return new RTab<float>(this.Impl.Radius, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
                 this.Impl.Radius = ((ITab<float>)(((RTab<float>)(value)).Implementation));
             }
         }
@@ -155,11 +155,11 @@ namespace Autodesk.Max.Remoting
         public ITab<float> Tension
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Tension));
                 return new RTab<float>(this.Impl.Tension, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Tension = value)); return; }
                 this.Impl.Tension = ((ITab<float>)(((RTab<float>)(value)).Implementation));
             }
         }
@@ -168,11 +168,11 @@ namespace Autodesk.Max.Remoting
         public float Size
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Size));
                 return this.Impl.Size;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
                 this.Impl.Size = value;
             }
         }

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         public int[] V
         {
             get
-            {
+            { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.V));
                 // The arrays come back exactly as Impl returns them, with no wrapping.
                 return this.Impl.V;
             }
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
         public int[] Vec
         {
             get
-            {
+            { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Vec));
                 return this.Impl.Vec;
             }
         }
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         public int[] Interior
         {
             get
-            {
+            { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Interior));
                 return this.Impl.Interior;
             }
         }
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         public IPoint3[] Aux
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3[])Invoke(new System.Func<IPoint3[]>(() => this.Aux));
                 // The IPoint3 elements are not wrapped in RPoint3, unlike the points returned by
                 // Interp and the tangent methods.
                 return this.Impl.Aux;
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
         public int[] Edge
         {
             get
-            {
+            { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Edge));
                 return this.Impl.Edge;
             }
         }
@@ -97,11 +97,11 @@ namespace Autodesk.Max.Remoting
         public uint SmGroup
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SmGroup));
                 return this.Impl.SmGroup;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SmGroup = value)); return; }
                 this.Impl.SmGroup = value;
             }
         }
@@ -110,11 +110,11 @@ namespace Autodesk.Max.Remoting
         public uint Flags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 return this.Impl.Flags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 this.Impl.Flags = value;
             }
         }
@@ -123,11 +123,11 @@ namespace Autodesk.Max.Remoting
         public int Aux1
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux1));
                 return this.Impl.Aux1;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Aux1 = value)); return; }
                 this.Impl.Aux1 = value;
             }
         }
@@ -136,11 +136,11 @@ namespace Autodesk.Max.Remoting
         public int Aux2
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux2));
                 return this.Impl.Aux2;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Aux2 = value)); return; }
                 this.Impl.Aux2 = value;
             }
         }

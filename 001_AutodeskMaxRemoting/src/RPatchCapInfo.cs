@@ -74,31 +74,31 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each read builds a new RArray around the current collection, so callers should not
 			// rely on reference identity between reads.
-			get {return new RArray<ICapPatch>(Impl.Patches,this.__Sync );}
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<ICapPatch>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<ICapPatch>>(() => this.Patches));return new RArray<ICapPatch>(Impl.Patches,this.__Sync );}
 		}
 
 		public Autodesk.Max.MaxSDK.IArray<IPatchCapVert> Verts
 		{
-			get {return new RArray<IPatchCapVert>(Impl.Verts,this.__Sync );}
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IPatchCapVert>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IPatchCapVert>>(() => this.Verts));return new RArray<IPatchCapVert>(Impl.Verts,this.__Sync );}
 		}
 
 		public Autodesk.Max.MaxSDK.IArray<IPatchCapVec> Vecs
 		{
-			get {return new RArray<IPatchCapVec>(Impl.Vecs,this.__Sync );}
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IPatchCapVec>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IPatchCapVec>>(() => this.Vecs));return new RArray<IPatchCapVec>(Impl.Vecs,this.__Sync );}
 		}
 
 		public ITab<IPoint3> NewVerts
 		{
-			get {return new RTab<IPoint3>(Impl.NewVerts,this.__Sync );}
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));return new RTab<IPoint3>(Impl.NewVerts,this.__Sync );}
 			// The setter only accepts an RTab; any other ITab implementation throws
 			// InvalidCastException, and null throws NullReferenceException.
-			set {Impl.NewVerts = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
 		}
 
 		public ITab<IPoint3> NewVecs
 		{
-			get {return new RTab<IPoint3>(Impl.NewVecs,this.__Sync );}
-			set {Impl.NewVecs = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVecs));return new RTab<IPoint3>(Impl.NewVecs,this.__Sync );}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVecs = value)); return; }Impl.NewVecs = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;}
 		}
 
 		public IPatchCapInfo Assign( IPatchCapInfo from )

@@ -67,14 +67,14 @@ namespace Autodesk.Max.Remoting
 		}
 		public int NumVerts
 		{
-			get {return Impl.NumVerts;}
-			set {Impl.NumVerts = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVerts));return Impl.NumVerts;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumVerts = value)); return; }Impl.NumVerts = value;}
 		}
 
 		public int NumVecs
 		{
-			get {return Impl.NumVecs;}
-			set {Impl.NumVecs = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVecs));return Impl.NumVecs;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumVecs = value)); return; }Impl.NumVecs = value;}
 		}
 
 		/// <summary>
@@ -83,14 +83,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IntPtr Verts
 		{
-			get {return Impl.Verts;}
-			set {Impl.Verts = value;}
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Verts));return Impl.Verts;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }Impl.Verts = value;}
 		}
 
 		public IntPtr Vecs
 		{
-			get {return Impl.Vecs;}
-			set {Impl.Vecs = value;}
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Vecs));return Impl.Vecs;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }Impl.Vecs = value;}
 		}
 
 		public void Init( ISpline3D spline )

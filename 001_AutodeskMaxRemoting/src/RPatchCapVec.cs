@@ -66,20 +66,20 @@ namespace Autodesk.Max.Remoting
 		}
 		public int Type
 		{
-			get {return Impl.Type;}
-			set {Impl.Type = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));return Impl.Type;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }Impl.Type = value;}
 		}
 
 		public int Poly
 		{
-			get {return Impl.Poly;}
-			set {Impl.Poly = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Poly));return Impl.Poly;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Poly = value)); return; }Impl.Poly = value;}
 		}
 
 		public int Index
 		{
-			get {return Impl.Index;}
-			set {Impl.Index = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));return Impl.Index;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }Impl.Index = value;}
 		}
 
 		/// <summary>

@@ -86,12 +86,12 @@ namespace Autodesk.Max.Remoting
         public int NumPolys
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPolys));
                 // Properties are not marshalled. They touch Impl on the calling thread.
                 return this.Impl.NumPolys;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.NumPolys = value)); return; }
                 this.Impl.NumPolys = value;
             }
         }
@@ -100,13 +100,13 @@ namespace Autodesk.Max.Remoting
         public IPatchCapPoly Polys
         {
             get
-            {
+            { if (InvokeRequired) return (IPatchCapPoly)Invoke(new System.Func<IPatchCapPoly>(() => this.Polys));
                 // This wraps whatever Polys returns without a null check, unlike the indexer
                 // below, which returns null for a null poly.
                 var v_ = this.Impl.Polys; return v_ == null ? null : new RPatchCapPoly(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
                 // Only an RPatchCapPoly is accepted. Any other implementation throws
                 // InvalidCastException.
                 this.Impl.Polys = ((IPatchCapPoly)(((RPatchCapPoly)(value)).Implementation));

@@ -67,46 +67,46 @@ namespace Autodesk.Max.Remoting
 		}
 		public int V1
 		{
-			get {return Impl.V1;}
-			set {Impl.V1 = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V1));return Impl.V1;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }Impl.V1 = value;}
 		}
 
 		public int Vec12
 		{
-			get {return Impl.Vec12;}
-			set {Impl.Vec12 = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vec12));return Impl.Vec12;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vec12 = value)); return; }Impl.Vec12 = value;}
 		}
 
 		public int Vec21
 		{
-			get {return Impl.Vec21;}
-			set {Impl.Vec21 = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vec21));return Impl.Vec21;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vec21 = value)); return; }Impl.Vec21 = value;}
 		}
 
 		public int V2
 		{
-			get {return Impl.V2;}
-			set {Impl.V2 = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V2));return Impl.V2;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }Impl.V2 = value;}
 		}
 
 		public ITab<int> Patches
 		{
 			// Each read builds a new RTab around the current list of patch indices.
-			get {return new RTab<int>(Impl.Patches,this.__Sync );}
+			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));return new RTab<int>(Impl.Patches,this.__Sync );}
 			// Only an RTab is accepted here; any other ITab throws InvalidCastException.
-			set {Impl.Patches = (ITab<int>)((RTab<int>)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }Impl.Patches = (ITab<int>)((RTab<int>)value).Implementation;}
 		}
 
 		public int Aux1
 		{
-			get {return Impl.Aux1;}
-			set {Impl.Aux1 = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux1));return Impl.Aux1;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aux1 = value)); return; }Impl.Aux1 = value;}
 		}
 
 		public int Aux2
 		{
-			get {return Impl.Aux2;}
-			set {Impl.Aux2 = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux2));return Impl.Aux2;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aux2 = value)); return; }Impl.Aux2 = value;}
 		}
 
 		public IOResult Save( IISave isave )

@@ -29,21 +29,21 @@ namespace Autodesk.Max.Remoting
 		}
 		public IPatchMesh Patch
 		{
-			get {var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, this.__Sync);}
+			get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch));var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, this.__Sync);}
 			// Only an RPatchMesh is accepted; any other IPatchMesh throws InvalidCastException.
-			set {Impl.Patch = (IPatchMesh)((RPatchMesh)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }Impl.Patch = (IPatchMesh)((RPatchMesh)value).Implementation;}
 		}
 
 		public int Index
 		{
-			get {return Impl.Index;}
-			set {Impl.Index = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));return Impl.Index;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }Impl.Index = value;}
 		}
 
 		public int Type
 		{
-			get {return Impl.Type;}
-			set {Impl.Type = value;}
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));return Impl.Type;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }Impl.Type = value;}
 		}
 
 	}

@@ -2005,12 +2005,12 @@ namespace Autodesk.Max.Remoting
 		public int NumVerts_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVerts_));
 				return Impl.NumVerts_;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumVerts_ = value)); return; }
 				Impl.NumVerts_ = value;
 			}
 		}
@@ -2018,12 +2018,12 @@ namespace Autodesk.Max.Remoting
 		public int NumVecs_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVecs_));
 				return Impl.NumVecs_;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumVecs_ = value)); return; }
 				Impl.NumVecs_ = value;
 			}
 		}
@@ -2031,12 +2031,12 @@ namespace Autodesk.Max.Remoting
 		public int NumPatches_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPatches_));
 				return Impl.NumPatches_;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumPatches_ = value)); return; }
 				Impl.NumPatches_ = value;
 			}
 		}
@@ -2044,12 +2044,12 @@ namespace Autodesk.Max.Remoting
 		public int NumEdges_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumEdges_));
 				return Impl.NumEdges_;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumEdges_ = value)); return; }
 				Impl.NumEdges_ = value;
 			}
 		}
@@ -2057,14 +2057,14 @@ namespace Autodesk.Max.Remoting
 		public IPatch Patches
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatch)Invoke(new System.Func<IPatch>(() => this.Patches));
 				// The getter wraps without checking for null, so it always returns a wrapper even
 				// if Impl returns null.
 				var v_ = Impl.Patches; return v_ == null ? null : new RPatch(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The assigned value is cast to RPatch. Any other IPatch implementation throws
 				// InvalidCastException, and null throws NullReferenceException.
 				Impl.Patches = (IPatch)((RPatch)value).Implementation;
@@ -2074,12 +2074,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchVec Vecs
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchVec)Invoke(new System.Func<IPatchVec>(() => this.Vecs));
 				var v_ = Impl.Vecs; return v_ == null ? null : new RPatchVec(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }
 				// The value must be an RPatchVec. Null throws NullReferenceException.
 				Impl.Vecs = (IPatchVec)((RPatchVec)value).Implementation;
 			}
@@ -2088,12 +2088,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchEdge Edges
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchEdge)Invoke(new System.Func<IPatchEdge>(() => this.Edges));
 				var v_ = Impl.Edges; return v_ == null ? null : new RPatchEdge(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
 				// The value must be an RPatchEdge. Null throws NullReferenceException.
 				Impl.Edges = (IPatchEdge)((RPatchEdge)value).Implementation;
 			}
@@ -2102,12 +2102,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IHookPoint> Hooks
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IHookPoint>)Invoke(new System.Func<ITab<IHookPoint>>(() => this.Hooks));
 				return new RTab<IHookPoint>(Impl.Hooks, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hooks = value)); return; }
 				// The value must be the RTab wrapper with the same element type, not just any
 				// ITab.
 				Impl.Hooks = (ITab<IHookPoint>)((RTab<IHookPoint>)value).Implementation;
@@ -2117,12 +2117,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> HookTopoMarkers
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.HookTopoMarkers));
 				return new RTab<IPoint3>(Impl.HookTopoMarkers, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkers = value)); return; }
 				Impl.HookTopoMarkers = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
@@ -2130,12 +2130,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> HookTopoMarkersA
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.HookTopoMarkersA));
 				return new RTab<IPoint3>(Impl.HookTopoMarkersA, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersA = value)); return; }
 				Impl.HookTopoMarkersA = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
@@ -2143,12 +2143,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> HookTopoMarkersB
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.HookTopoMarkersB));
 				return new RTab<IPoint3>(Impl.HookTopoMarkersB, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersB = value)); return; }
 				Impl.HookTopoMarkersB = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
@@ -2156,12 +2156,12 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Normals
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Normals));
 				var v_ = Impl.Normals; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; }
 				// The value must be an RPoint3. Null throws NullReferenceException.
 				Impl.Normals = (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -2170,12 +2170,12 @@ namespace Autodesk.Max.Remoting
 		public bool NormalsBuilt
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NormalsBuilt));
 				return Impl.NormalsBuilt;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NormalsBuilt = value)); return; }
 				Impl.NormalsBuilt = value;
 			}
 		}
@@ -2183,12 +2183,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchVert Verts
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchVert)Invoke(new System.Func<IPatchVert>(() => this.Verts));
 				var v_ = Impl.Verts; return v_ == null ? null : new RPatchVert(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
 				// The value must be an RPatchVert. Null throws NullReferenceException.
 				Impl.Verts = (IPatchVert)((RPatchVert)value).Implementation;
 			}
@@ -2197,12 +2197,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<int> NumTVerts_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.NumTVerts_));
 				return new RTab<int>(Impl.NumTVerts_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumTVerts_ = value)); return; }
 				Impl.NumTVerts_ = (ITab<int>)((RTab<int>)value).Implementation;
 			}
 		}
@@ -2210,12 +2210,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPatchTVert> TVerts
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IPatchTVert>)Invoke(new System.Func<ITab<IPatchTVert>>(() => this.TVerts));
 				return new RTab<IPatchTVert>(Impl.TVerts, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TVerts = value)); return; }
 				Impl.TVerts = (ITab<IPatchTVert>)((RTab<IPatchTVert>)value).Implementation;
 			}
 		}
@@ -2223,12 +2223,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<ITVPatch> TvPatches
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<ITVPatch>)Invoke(new System.Func<ITab<ITVPatch>>(() => this.TvPatches));
 				return new RTab<ITVPatch>(Impl.TvPatches, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TvPatches = value)); return; }
 				Impl.TvPatches = (ITab<ITVPatch>)((RTab<ITVPatch>)value).Implementation;
 			}
 		}
@@ -2236,12 +2236,12 @@ namespace Autodesk.Max.Remoting
 		public IBitArray VecSel_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VecSel_));
 				var v_ = Impl.VecSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VecSel_ = value)); return; }
 				// The value must be an RBitArray. Null throws NullReferenceException.
 				Impl.VecSel_ = (IBitArray)((RBitArray)value).Implementation;
 			}
@@ -2250,12 +2250,12 @@ namespace Autodesk.Max.Remoting
 		public IBitArray VertSel_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_));
 				var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; }
 				Impl.VertSel_ = (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
@@ -2263,12 +2263,12 @@ namespace Autodesk.Max.Remoting
 		public IBitArray EdgeSel_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel_));
 				var v_ = Impl.EdgeSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel_ = value)); return; }
 				Impl.EdgeSel_ = (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
@@ -2276,12 +2276,12 @@ namespace Autodesk.Max.Remoting
 		public IBitArray PatchSel_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.PatchSel_));
 				var v_ = Impl.PatchSel_; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchSel_ = value)); return; }
 				Impl.PatchSel_ = (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
@@ -2289,12 +2289,12 @@ namespace Autodesk.Max.Remoting
 		public int BezVecVert
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BezVecVert));
 				return Impl.BezVecVert;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BezVecVert = value)); return; }
 				Impl.BezVecVert = value;
 			}
 		}
@@ -2302,12 +2302,12 @@ namespace Autodesk.Max.Remoting
 		public System.UInt32 DispFlags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.DispFlags));
 				return Impl.DispFlags;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; }
 				Impl.DispFlags = value;
 			}
 		}
@@ -2315,12 +2315,12 @@ namespace Autodesk.Max.Remoting
 		public System.UInt32 SelLevel
 		{
 			get
-			{
+			{ if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.SelLevel));
 				return Impl.SelLevel;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SelLevel = value)); return; }
 				Impl.SelLevel = value;
 			}
 		}
@@ -2328,12 +2328,12 @@ namespace Autodesk.Max.Remoting
 		public int CacheSteps
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CacheSteps));
 				return Impl.CacheSteps;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.CacheSteps = value)); return; }
 				Impl.CacheSteps = value;
 			}
 		}
@@ -2341,12 +2341,12 @@ namespace Autodesk.Max.Remoting
 		public bool CacheAdaptive
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.CacheAdaptive));
 				return Impl.CacheAdaptive;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.CacheAdaptive = value)); return; }
 				Impl.CacheAdaptive = value;
 			}
 		}
@@ -2354,12 +2354,12 @@ namespace Autodesk.Max.Remoting
 		public bool UnrelaxedMeshValid
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UnrelaxedMeshValid));
 				return Impl.UnrelaxedMeshValid;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.UnrelaxedMeshValid = value)); return; }
 				Impl.UnrelaxedMeshValid = value;
 			}
 		}
@@ -2367,12 +2367,12 @@ namespace Autodesk.Max.Remoting
 		public bool RelaxedMeshValid
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.RelaxedMeshValid));
 				return Impl.RelaxedMeshValid;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RelaxedMeshValid = value)); return; }
 				Impl.RelaxedMeshValid = value;
 			}
 		}
@@ -2380,12 +2380,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> ExtrudeDeltas
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.ExtrudeDeltas));
 				return new RTab<IPoint3>(Impl.ExtrudeDeltas, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExtrudeDeltas = value)); return; }
 				Impl.ExtrudeDeltas = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
@@ -2393,7 +2393,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.MaxSDK.IArray<IExtrudeData> ExtrudeData
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IExtrudeData>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IExtrudeData>>(() => this.ExtrudeData));
 				// This member is read-only and wraps the array with the RArray type from the
 				// MaxSDK remoting namespace.
 				return new Autodesk.Max.Remoting.MaxSDK.RArray<IExtrudeData>(Impl.ExtrudeData, __Sync);
@@ -2403,12 +2403,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<IPoint3> EdgeNormals
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.EdgeNormals));
 				return new RTab<IPoint3>(Impl.EdgeNormals, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeNormals = value)); return; }
 				Impl.EdgeNormals = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
 			}
 		}
@@ -2416,12 +2416,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<int> NewEdges
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.NewEdges));
 				return new RTab<int>(Impl.NewEdges, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewEdges = value)); return; }
 				Impl.NewEdges = (ITab<int>)((RTab<int>)value).Implementation;
 			}
 		}
@@ -2429,12 +2429,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<int> NewVerts
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.NewVerts));
 				return new RTab<int>(Impl.NewVerts, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }
 				Impl.NewVerts = (ITab<int>)((RTab<int>)value).Implementation;
 			}
 		}
@@ -2442,12 +2442,12 @@ namespace Autodesk.Max.Remoting
 		public IBitArray BevelEdges
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.BevelEdges));
 				var v_ = Impl.BevelEdges; return v_ == null ? null : new RBitArray(v_, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BevelEdges = value)); return; }
 				Impl.BevelEdges = (IBitArray)((RBitArray)value).Implementation;
 			}
 		}
@@ -2455,12 +2455,12 @@ namespace Autodesk.Max.Remoting
 		public ITab<float> EdgeDistances
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.EdgeDistances));
 				return new RTab<float>(Impl.EdgeDistances, __Sync);
 			}
 
 			set 
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeDistances = value)); return; }
 				Impl.EdgeDistances = (ITab<float>)((RTab<float>)value).Implementation;
 			}
 		}
@@ -2468,12 +2468,12 @@ namespace Autodesk.Max.Remoting
 		public float MFalloff
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFalloff));
 				return Impl.MFalloff;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MFalloff = value)); return; }
 				Impl.MFalloff = value;
 			}
 		}
@@ -2481,12 +2481,12 @@ namespace Autodesk.Max.Remoting
 		public float MPinch
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MPinch));
 				return Impl.MPinch;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MPinch = value)); return; }
 				Impl.MPinch = value;
 			}
 		}
@@ -2494,12 +2494,12 @@ namespace Autodesk.Max.Remoting
 		public float MBubble
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MBubble));
 				return Impl.MBubble;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBubble = value)); return; }
 				Impl.MBubble = value;
 			}
 		}
@@ -2507,12 +2507,12 @@ namespace Autodesk.Max.Remoting
 		public int MEdgeDist
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MEdgeDist));
 				return Impl.MEdgeDist;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MEdgeDist = value)); return; }
 				Impl.MEdgeDist = value;
 			}
 		}
@@ -2520,12 +2520,12 @@ namespace Autodesk.Max.Remoting
 		public int MUseEdgeDist
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MUseEdgeDist));
 				return Impl.MUseEdgeDist;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MUseEdgeDist = value)); return; }
 				Impl.MUseEdgeDist = value;
 			}
 		}
@@ -2533,12 +2533,12 @@ namespace Autodesk.Max.Remoting
 		public int MAffectBackface
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MAffectBackface));
 				return Impl.MAffectBackface;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MAffectBackface = value)); return; }
 				Impl.MAffectBackface = value;
 			}
 		}
@@ -2546,12 +2546,12 @@ namespace Autodesk.Max.Remoting
 		public int MUseSoftSelections
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MUseSoftSelections));
 				return Impl.MUseSoftSelections;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MUseSoftSelections = value)); return; }
 				Impl.MUseSoftSelections = value;
 			}
 		}

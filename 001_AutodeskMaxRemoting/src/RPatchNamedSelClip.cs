@@ -56,16 +56,16 @@ namespace Autodesk.Max.Remoting
 		}
 	      #region FrameworkProperties
 	      public string Name {
-	      	get { return Impl.Name; }
-	            set { Impl.Name = value; }
+	      	get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; }
+	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; }
 	      }
 	      public ITab<IBitArray> Sets {
 	      	// Sets is wrapped in a new RTab on each get, using this proxy's synchronizer, so the
 	      	// returned table is a fresh wrapper every time.
-	      	get { return new RTab<IBitArray>(Impl.Sets, __Sync); }
+	      	get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); return new RTab<IBitArray>(Impl.Sets, __Sync); }
 	            // The setter needs an RTab, because it casts the value to RTab and stores that
 	            // wrapper's Implementation.
-	            set { Impl.Sets = (ITab<IBitArray>) ((RTab<IBitArray>) value).Implementation; }
+	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IBitArray>) ((RTab<IBitArray>) value).Implementation; }
 	      }
 	    #endregion
 	}

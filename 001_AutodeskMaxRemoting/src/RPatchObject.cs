@@ -453,195 +453,195 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     /// </summary>
     public int LoadRefVersion
     {
-        get => Impl.LoadRefVersion;
-        set => Impl.LoadRefVersion = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.LoadRefVersion)) : Impl.LoadRefVersion;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.LoadRefVersion = value)); else Impl.LoadRefVersion = value; }
     }
 
     public IInterval GeomValid
     {
         // Each read builds a new RInterval around the current native value, so two reads give two
         // distinct wrapper instances.
-        get { var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
+        get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.GeomValid)); var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         // The setter casts straight to RInterval, so a value of any other IInterval type throws
         // InvalidCastException, and a null value throws NullReferenceException at the
         // Implementation access.
-        set => Impl.GeomValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
     }
 
     public IInterval TopoValid
     {
-        get { var v_ = Impl.TopoValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set => Impl.TopoValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
+        get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.TopoValid)); var v_ = Impl.TopoValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TopoValid = value)); else Impl.TopoValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
     }
 
     public IInterval TexmapValid
     {
-        get { var v_ = Impl.TexmapValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set => Impl.TexmapValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
+        get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.TexmapValid)); var v_ = Impl.TexmapValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TexmapValid = value)); else Impl.TexmapValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
     }
 
     public IInterval SelectValid
     {
-        get { var v_ = Impl.SelectValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set => Impl.SelectValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation;
+        get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.SelectValid)); var v_ = Impl.SelectValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.SelectValid = value)); else Impl.SelectValid = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
     }
 
     public uint ValidBits
     {
-        get => Impl.ValidBits;
-        set => Impl.ValidBits = value;
+        get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.ValidBits)) : Impl.ValidBits;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ValidBits = value)); else Impl.ValidBits = value; }
     }
 
     public IPatchMesh Patch
     {
         // A new RPatchMesh is made on every read and shares this object's synchronizer. It is not
         // cached.
-        get { var v_ = Impl.Patch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
+        get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch)); var v_ = Impl.Patch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
         // The value must be an RPatchMesh; the cast rejects other IPatchMesh implementations.
-        set => Impl.Patch = (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Patch = value)); else Impl.Patch = (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation; }
     }
 
     public int PatchSelSubType
     {
-        get => Impl.PatchSelSubType;
-        set => Impl.PatchSelSubType = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.PatchSelSubType)) : Impl.PatchSelSubType;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.PatchSelSubType = value)); else Impl.PatchSelSubType = value; }
     }
 
     public IMasterPointControl MasterCont
     {
-        get { var v_ = Impl.MasterCont; return v_ == null ? null : (IMasterPointControl)new RMasterPointControl(v_, __Sync); }
-        set => Impl.MasterCont = (Autodesk.Max.IMasterPointControl)((RMasterPointControl)value).Implementation;
+        get { if (InvokeRequired) return (IMasterPointControl)Invoke(new System.Func<IMasterPointControl>(() => this.MasterCont)); var v_ = Impl.MasterCont; return v_ == null ? null : (IMasterPointControl)new RMasterPointControl(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.MasterCont = value)); else Impl.MasterCont = (Autodesk.Max.IMasterPointControl)((RMasterPointControl)value).Implementation; }
     }
 
     public ITab<IControl> VertCont
     {
         // Wraps the native controller table in a new RTab on each read; edits through it reach the
         // same native table.
-        get => (ITab<IControl>)new RTab<IControl>(Impl.VertCont, __Sync);
+        get => InvokeRequired ? (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VertCont)) : (ITab<IControl>)new RTab<IControl>(Impl.VertCont, __Sync);
         // Only an RTab<IControl> is accepted here, because its Implementation is the table that
         // gets stored.
-        set => Impl.VertCont = (ITab<IControl>)((RTab<IControl>)value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
     }
 
     public ITab<IControl> VecCont
     {
-        get => (ITab<IControl>)new RTab<IControl>(Impl.VecCont, __Sync);
-        set => Impl.VecCont = (ITab<IControl>)((RTab<IControl>)value).Implementation;
+        get => InvokeRequired ? (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VecCont)) : (ITab<IControl>)new RTab<IControl>(Impl.VecCont, __Sync);
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VecCont = value)); else Impl.VecCont = (ITab<IControl>)((RTab<IControl>)value).Implementation; }
     }
 
     public IPatchMesh RememberedPatch
     {
-        get { var v_ = Impl.RememberedPatch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
-        set => Impl.RememberedPatch = (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation;
+        get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.RememberedPatch)); var v_ = Impl.RememberedPatch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedPatch = value)); else Impl.RememberedPatch = (Autodesk.Max.IPatchMesh)((RPatchMesh)value).Implementation; }
     }
 
     public int RememberedIndex
     {
-        get => Impl.RememberedIndex;
-        set => Impl.RememberedIndex = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.RememberedIndex)) : Impl.RememberedIndex;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedIndex = value)); else Impl.RememberedIndex = value; }
     }
 
     public int RememberedData
     {
-        get => Impl.RememberedData;
-        set => Impl.RememberedData = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.RememberedData)) : Impl.RememberedData;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedData = value)); else Impl.RememberedData = value; }
     }
 
     public bool DoingHandles
     {
-        get => Impl.DoingHandles;
-        set => Impl.DoingHandles = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.DoingHandles)) : Impl.DoingHandles;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.DoingHandles = value)); else Impl.DoingHandles = value; }
     }
 
     public bool ShowMesh
     {
-        get => Impl.ShowMesh;
-        set => Impl.ShowMesh = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.ShowMesh)) : Impl.ShowMesh;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ShowMesh = value)); else Impl.ShowMesh = value; }
     }
 
     public bool Propagate
     {
-        get => Impl.Propagate;
-        set => Impl.Propagate = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.Propagate)) : Impl.Propagate;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Propagate = value)); else Impl.Propagate = value; }
     }
 
     public bool InExtrude
     {
-        get => Impl.InExtrude;
-        set => Impl.InExtrude = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.InExtrude)) : Impl.InExtrude;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.InExtrude = value)); else Impl.InExtrude = value; }
     }
 
     public bool InBevel
     {
-        get => Impl.InBevel;
-        set => Impl.InBevel = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.InBevel)) : Impl.InBevel;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.InBevel = value)); else Impl.InBevel = value; }
     }
 
     public bool InPatchCreate
     {
-        get => Impl.InPatchCreate;
-        set => Impl.InPatchCreate = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.InPatchCreate)) : Impl.InPatchCreate;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.InPatchCreate = value)); else Impl.InPatchCreate = value; }
     }
 
     public uint EpFlags
     {
-        get => Impl.EpFlags;
-        set => Impl.EpFlags = value;
+        get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.EpFlags)) : Impl.EpFlags;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.EpFlags = value)); else Impl.EpFlags = value; }
     }
 
     public bool CopyTanLength
     {
-        get => Impl.CopyTanLength;
-        set => Impl.CopyTanLength = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.CopyTanLength)) : Impl.CopyTanLength;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CopyTanLength = value)); else Impl.CopyTanLength = value; }
     }
 
     public bool TangentCopied
     {
-        get => Impl.TangentCopied;
-        set => Impl.TangentCopied = value;
+        get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.TangentCopied)) : Impl.TangentCopied;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TangentCopied = value)); else Impl.TangentCopied = value; }
     }
 
     public IPoint3 CopiedTangent
     {
         // A wrapper is rebuilt around the stored tangent on every read.
-        get { var v_ = Impl.CopiedTangent; return v_ == null ? null : (IPoint3)new RPoint3(v_, __Sync); }
-        set => Impl.CopiedTangent = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation;
+        get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CopiedTangent)); var v_ = Impl.CopiedTangent; return v_ == null ? null : (IPoint3)new RPoint3(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CopiedTangent = value)); else Impl.CopiedTangent = (Autodesk.Max.IPoint3)((RPoint3)value).Implementation; }
     }
 
     public IGenericNamedSelSetList HselSet
     {
-        get { var v_ = Impl.HselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set => Impl.HselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
+        get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.HselSet)); var v_ = Impl.HselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.HselSet = value)); else Impl.HselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
     }
 
     public IGenericNamedSelSetList VselSet
     {
-        get { var v_ = Impl.VselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set => Impl.VselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
+        get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.VselSet)); var v_ = Impl.VselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VselSet = value)); else Impl.VselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
     }
 
     public IGenericNamedSelSetList EselSet
     {
-        get { var v_ = Impl.EselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set => Impl.EselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
+        get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.EselSet)); var v_ = Impl.EselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.EselSet = value)); else Impl.EselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
     }
 
     public IGenericNamedSelSetList PselSet
     {
-        get { var v_ = Impl.PselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set => Impl.PselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation;
+        get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.PselSet)); var v_ = Impl.PselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.PselSet = value)); else Impl.PselSet = (Autodesk.Max.IGenericNamedSelSetList)((RGenericNamedSelSetList)value).Implementation; }
     }
 
     public ISingleRefMakerPatchNode Noderef
     {
-        get { var v_ = Impl.Noderef; return v_ == null ? null : (ISingleRefMakerPatchNode)new RSingleRefMakerPatchNode(v_, __Sync); }
-        set => Impl.Noderef = (Autodesk.Max.ISingleRefMakerPatchNode)((RSingleRefMakerPatchNode)value).Implementation;
+        get { if (InvokeRequired) return (ISingleRefMakerPatchNode)Invoke(new System.Func<ISingleRefMakerPatchNode>(() => this.Noderef)); var v_ = Impl.Noderef; return v_ == null ? null : (ISingleRefMakerPatchNode)new RSingleRefMakerPatchNode(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Noderef = value)); else Impl.Noderef = (Autodesk.Max.ISingleRefMakerPatchNode)((RSingleRefMakerPatchNode)value).Implementation; }
     }
 
     public ISingleRefMakerPatchMtl Mtlref
     {
-        get { var v_ = Impl.Mtlref; return v_ == null ? null : (ISingleRefMakerPatchMtl)new RSingleRefMakerPatchMtl(v_, __Sync); }
-        set => Impl.Mtlref = (Autodesk.Max.ISingleRefMakerPatchMtl)((RSingleRefMakerPatchMtl)value).Implementation;
+        get { if (InvokeRequired) return (ISingleRefMakerPatchMtl)Invoke(new System.Func<ISingleRefMakerPatchMtl>(() => this.Mtlref)); var v_ = Impl.Mtlref; return v_ == null ? null : (ISingleRefMakerPatchMtl)new RSingleRefMakerPatchMtl(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtlref = value)); else Impl.Mtlref = (Autodesk.Max.ISingleRefMakerPatchMtl)((RSingleRefMakerPatchMtl)value).Implementation; }
     }
 
     /// <summary>

@@ -24,11 +24,11 @@ namespace Autodesk.Max.Remoting
 		public IPOModRecord Rec
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPOModRecord)Invoke(new System.Func<IPOModRecord>(() => this.Rec));
 					var v_ = Impl.Rec; return v_ == null ? null : new RPOModRecord(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rec = value)); return; }
 				// The setter only takes an RPOModRecord; any other IPOModRecord, or null, throws
 				// on the cast.
 				Impl.Rec = (IPOModRecord) ((RPOModRecord)value).Implementation;

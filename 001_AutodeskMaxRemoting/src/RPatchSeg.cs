@@ -33,20 +33,20 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int Vert
         {
-            get { return Impl.Vert; }
-            set { Impl.Vert = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vert)); return Impl.Vert; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vert = value)); return; } Impl.Vert = value; }
         }
 
         public int Vec1
         {
-            get { return Impl.Vec1; }
-            set { Impl.Vec1 = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vec1)); return Impl.Vec1; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vec1 = value)); return; } Impl.Vec1 = value; }
         }
 
         public int Vec2
         {
-            get { return Impl.Vec2; }
-            set { Impl.Vec2 = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vec2)); return Impl.Vec2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vec2 = value)); return; } Impl.Vec2 = value; }
         }
 
         public RPatchSeg(IPatchSeg impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }

@@ -65,46 +65,46 @@ namespace Autodesk.Max.Remoting
 		public uint Dist
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Dist));
 					return Impl.Dist; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; }
 				Impl.Dist = value;
 			}
 		}
 		public IPatchMesh Patch
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch));
 					// Plain properties read and write on the calling thread; only members with a
 					// handler delegate are marshalled.
 					var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }
 				Impl.Patch = (IPatchMesh) ((RPatchMesh)value).Implementation;
 			}
 		}
 		public int Index
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
 					return Impl.Index; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
 				Impl.Index = value;
 			}
 		}
 		public int Type
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
 					return Impl.Type; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}

@@ -60,11 +60,11 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 P
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
 					var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Only an RPoint3 is accepted; null or another IPoint3 throws on the cast.
 				Impl.P = (IPoint3) ((RPoint3)value).Implementation;
 			}
@@ -72,11 +72,11 @@ namespace Autodesk.Max.Remoting
 		public int Aux1
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux1));
 					return Impl.Aux1; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aux1 = value)); return; }
 				Impl.Aux1 = value;
 			}
 		}

@@ -66,35 +66,35 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 P
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
 					var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				Impl.P = (IPoint3) ((RPoint3)value).Implementation;
 			}
 		}
 		public int Vert
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vert));
 					return Impl.Vert; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vert = value)); return; }
 				Impl.Vert = value;
 			}
 		}
 		public ITab<int> Patches
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));
 					// Each read returns a fresh RTab around the native list, so changes through it
 					// reach this vector's Patches.
 					return new RTab<int>(Impl.Patches, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The setter needs an RTab<int>; a plain ITab<int> or null throws on the cast.
 				Impl.Patches = (ITab<int>) ((RTab<int>)value).Implementation;
 			}
@@ -102,33 +102,33 @@ namespace Autodesk.Max.Remoting
 		public uint Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 					return Impl.Flags; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}
 		public int Aux1
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux1));
 					return Impl.Aux1; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aux1 = value)); return; }
 				Impl.Aux1 = value;
 			}
 		}
 		public int Aux2
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux2));
 					return Impl.Aux2; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aux2 = value)); return; }
 				Impl.Aux2 = value;
 			}
 		}

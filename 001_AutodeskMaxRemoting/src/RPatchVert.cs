@@ -76,24 +76,24 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 P
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
 					var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				Impl.P = (IPoint3) ((RPoint3)value).Implementation;
 			}
 		}
 		public ITab<int> Vectors
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Vectors));
 					// Vectors, Patches and Edges each give a new RTab around the native list on
 					// every read, so two reads are two proxies over the same data.
 					return new RTab<int>(Impl.Vectors, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
 				// All three list setters need an RTab<int>; null or another ITab<int>
 				// implementation throws on the cast.
 				Impl.Vectors = (ITab<int>) ((RTab<int>)value).Implementation;
@@ -102,55 +102,55 @@ namespace Autodesk.Max.Remoting
 		public ITab<int> Patches
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));
 					return new RTab<int>(Impl.Patches, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				Impl.Patches = (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}
 		public ITab<int> Edges
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Edges));
 					return new RTab<int>(Impl.Edges, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
 				Impl.Edges = (ITab<int>) ((RTab<int>)value).Implementation;
 			}
 		}
 		public uint Flags
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 					return Impl.Flags; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}
 		public int Aux1
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux1));
 					return Impl.Aux1; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aux1 = value)); return; }
 				Impl.Aux1 = value;
 			}
 		}
 		public int Aux2
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux2));
 					return Impl.Aux2; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aux2 = value)); return; }
 				Impl.Aux2 = value;
 			}
 		}

@@ -23,29 +23,29 @@ namespace Autodesk.Max.Remoting
 		public int Flags_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Flags_));
 					return Impl.Flags_; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }
 				Impl.Flags_ = value;
 			}
 		}
 		public short NLevels
 		{
 			get
-			{
+			{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.NLevels));
 					return Impl.NLevels; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NLevels = value)); return; }
 				Impl.NLevels = value;
 			}
 		}
 		public string PathLevels
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.PathLevels));
 					// Read only; the string is returned directly, not marshalled.
 					return Impl.PathLevels; 
 			}
@@ -53,13 +53,13 @@ namespace Autodesk.Max.Remoting
 		public IThunk RootSetThunk
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IThunk)Invoke(new System.Func<IThunk>(() => this.RootSetThunk));
 					// RootSetThunk and RootSet are wrapped without a null check, so a null native
 					// value still gives a proxy.
 					var v_ = Impl.RootSetThunk; return v_ == null ? null : new RThunk(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSetThunk = value)); return; }
 				// Setters need the concrete proxy types RThunk and RValue; other implementations
 				// or null throw on the cast.
 				Impl.RootSetThunk = (IThunk) ((RThunk)value).Implementation;
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting
 		public IValue RootSet
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.RootSet));
 					var v_ = Impl.RootSet; return v_ == null ? null : new RValue(v_, __Sync); 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSet = value)); return; }
 				Impl.RootSet = (IValue) ((RValue)value).Implementation;
 			}
 		}

@@ -83,33 +83,33 @@ namespace Autodesk.Max.Remoting
 		public int Dnum
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Dnum));
 					return Impl.Dnum; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Dnum = value)); return; }
 				Impl.Dnum = value;
 			}
 		}
 		public int Type
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
 					return Impl.Type; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}
 		public int Alloc
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Alloc));
 					return Impl.Alloc; 
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Alloc = value)); return; }
 				Impl.Alloc = value;
 			}
 		}

@@ -81,28 +81,28 @@ namespace Autodesk.Max.Remoting
 		/// IPoint3 throws InvalidCastException.
 		/// </summary>
 		public Autodesk.Max.IPoint3 Frc { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Frc));
 				var v_ = Impl.Frc; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frc = value)); return; }
 				Impl.Frc = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPoint3 Goal { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Goal));
 				var v_ = Impl.Goal; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Goal = value)); return; }
 				Impl.Goal = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
 			}
 		}
 
 		public float Speedwt { 
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Speedwt));
 				return Impl.Speedwt;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Speedwt = value)); return; }
 				Impl.Speedwt = value;
 		}
 	}
@@ -111,10 +111,10 @@ namespace Autodesk.Max.Remoting
 		/// A plain float pass-through. Writes go straight to Impl without range checks.
 		/// </summary>
 		public float SpeedAtGoalwt { 
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.SpeedAtGoalwt));
 				return Impl.SpeedAtGoalwt;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpeedAtGoalwt = value)); return; }
 				Impl.SpeedAtGoalwt = value;
 			}
 		}

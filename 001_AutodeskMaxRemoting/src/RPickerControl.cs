@@ -23,36 +23,36 @@ namespace Autodesk.Max.Remoting
         {
             // Each read wraps the native filter in a new proxy, so two reads give two proxies that
             // share one native object.
-            get { var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
+            get { if (InvokeRequired) return (IPickerControlFilter)Invoke(new System.Func<IPickerControlFilter>(() => this.PickFilter)); var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
             // The setter needs an RPickerControlFilter; any other IPickerControlFilter fails the
             // cast, and a null value throws before it reaches the native object.
-            set { Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickFilter = value)); return; } Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
         }
 
         public IPickerControlMode PickMode
         {
-            get { var v_ = Impl.PickMode; return v_ == null ? null : new RPickerControlMode(v_, __Sync); }
-            set { Impl.PickMode = ((RPickerControlMode)value).Implementation as Autodesk.Max.IPickerControlMode; }
+            get { if (InvokeRequired) return (IPickerControlMode)Invoke(new System.Func<IPickerControlMode>(() => this.PickMode)); var v_ = Impl.PickMode; return v_ == null ? null : new RPickerControlMode(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickMode = value)); return; } Impl.PickMode = ((RPickerControlMode)value).Implementation as Autodesk.Max.IPickerControlMode; }
         }
 
         public IICustButton CustButton
         {
-            get { var v_ = Impl.CustButton; return v_ == null ? null : new RICustButton(v_, __Sync); }
-            set { Impl.CustButton = ((RICustButton)value).Implementation as Autodesk.Max.IICustButton; }
+            get { if (InvokeRequired) return (IICustButton)Invoke(new System.Func<IICustButton>(() => this.CustButton)); var v_ = Impl.CustButton; return v_ == null ? null : new RICustButton(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustButton = value)); return; } Impl.CustButton = ((RICustButton)value).Implementation as Autodesk.Max.IICustButton; }
         }
 
         public IValue PickedObject
         {
             // The getter always wraps, even when the native value is null, so a caller never
             // receives null here.
-            get { var v_ = Impl.PickedObject; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { Impl.PickedObject = ((RValue)value).Implementation as Autodesk.Max.IValue; }
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.PickedObject)); var v_ = Impl.PickedObject; return v_ == null ? null : new RValue(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickedObject = value)); return; } Impl.PickedObject = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }
 
         public String MToolTip
         {
-            get { return Impl.MToolTip; }
-            set { Impl.MToolTip = value; }
+            get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.MToolTip)); return Impl.MToolTip; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MToolTip = value)); return; } Impl.MToolTip = value; }
         }
     }
 }

@@ -19,17 +19,17 @@ namespace Autodesk.Max.Remoting
 
         public IValue FilterFn
         {
-            get { var v_ = Impl.FilterFn; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { Impl.FilterFn = ((RValue)value).Implementation as Autodesk.Max.IValue; }
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FilterFn)); var v_ = Impl.FilterFn; return v_ == null ? null : new RValue(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterFn = value)); return; } Impl.FilterFn = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }
 
         public IPickerControl Picker
         {
             // The getter builds a new proxy on each read, sharing the same sync object as this
             // proxy.
-            get { var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
+            get { if (InvokeRequired) return (IPickerControl)Invoke(new System.Func<IPickerControl>(() => this.Picker)); var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
             // A value that is not an RPickerControl fails the cast, and a null value throws.
-            set { Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
         }
     }
 }

@@ -20,21 +20,21 @@ namespace Autodesk.Max.Remoting
         {
             // A new proxy is returned on every read, so compare results with Equals, never by
             // reference.
-            get { var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
-            set { Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
+            get { if (InvokeRequired) return (IPickerControlFilter)Invoke(new System.Func<IPickerControlFilter>(() => this.PickFilter)); var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickFilter = value)); return; } Impl.PickFilter = ((RPickerControlFilter)value).Implementation as Autodesk.Max.IPickerControlFilter; }
         }
 
         public string Msg
         {
-            get { return Impl.Msg; }
-            set { Impl.Msg = value; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Msg)); return Impl.Msg; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Msg = value)); return; } Impl.Msg = value; }
         }
 
         public IPickerControl Picker
         {
-            get { var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
+            get { if (InvokeRequired) return (IPickerControl)Invoke(new System.Func<IPickerControl>(() => this.Picker)); var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
             // The setter only accepts an RPickerControl and unwraps it to its native object.
-            set { Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = ((RPickerControl)value).Implementation as Autodesk.Max.IPickerControl; }
         }
     }
 }

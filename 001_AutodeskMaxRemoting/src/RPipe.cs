@@ -21,27 +21,27 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.MaxSDK.Util.IChar WriteBuffer
         {
-            get { var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteBuffer)); var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             // Any IChar that is not an RChar fails the cast, and a null value throws.
-            set { Impl.WriteBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar WriteCursor
         {
-            get { var v_ = Impl.WriteCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { Impl.WriteCursor = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteCursor)); var v_ = Impl.WriteCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteCursor = value)); return; } Impl.WriteCursor = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadBuffer
         {
-            get { var v_ = Impl.ReadBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { Impl.ReadBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.ReadBuffer)); var v_ = Impl.ReadBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadBuffer = value)); return; } Impl.ReadBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadCursor
         {
-            get { var v_ = Impl.ReadCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { Impl.ReadCursor = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.ReadCursor)); var v_ = Impl.ReadCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadCursor = value)); return; } Impl.ReadCursor = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Int32 UngetchCount
         {
-            get { return Impl.UngetchCount; }
-            set { Impl.UngetchCount = value; }
+            get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.UngetchCount)); return Impl.UngetchCount; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.UngetchCount = value)); return; } Impl.UngetchCount = value; }
         }
 
         /// <summary>
@@ -59,26 +59,26 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IntPtr PipeEvent
         {
-            get { return Impl.PipeEvent; }
-            set { Impl.PipeEvent = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.PipeEvent)); return Impl.PipeEvent; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PipeEvent = value)); return; } Impl.PipeEvent = value; }
         }
 
         public IntPtr RestartEvent
         {
-            get { return Impl.RestartEvent; }
-            set { Impl.RestartEvent = value; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.RestartEvent)); return Impl.RestartEvent; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RestartEvent = value)); return; } Impl.RestartEvent = value; }
         }
 
         public Boolean Waiting
         {
-            get { return Impl.Waiting; }
-            set { Impl.Waiting = value; }
+            get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Waiting)); return Impl.Waiting; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Waiting = value)); return; } Impl.Waiting = value; }
         }
 
         public Boolean Stopped
         {
-            get { return Impl.Stopped; }
-            set { Impl.Stopped = value; }
+            get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Stopped)); return Impl.Stopped; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stopped = value)); return; } Impl.Stopped = value; }
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IFileStream Log
         {
-            get { var v_ = Impl.Log; return v_ == null ? null : new RFileStream(v_, __Sync); }
-            set { Impl.Log = ((RFileStream)value).Implementation as Autodesk.Max.IFileStream; }
+            get { if (InvokeRequired) return (IFileStream)Invoke(new System.Func<IFileStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RFileStream(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = ((RFileStream)value).Implementation as Autodesk.Max.IFileStream; }
         }
 
         /// <summary>
@@ -95,26 +95,26 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Isrc_info Markers
         {
-            get { var v_ = Impl.Markers; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
-            set { Impl.Markers = ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
+            get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.Markers)); var v_ = Impl.Markers; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Markers = value)); return; } Impl.Markers = ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Isrc_info MarkerTail
         {
-            get { var v_ = Impl.MarkerTail; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
-            set { Impl.MarkerTail = ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
+            get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.MarkerTail)); var v_ = Impl.MarkerTail; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MarkerTail = value)); return; } Impl.MarkerTail = ((Rsrc_info)value).Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar NextSourceStart
         {
-            get { var v_ = Impl.NextSourceStart; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { Impl.NextSourceStart = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.NextSourceStart)); var v_ = Impl.NextSourceStart; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextSourceStart = value)); return; } Impl.NextSourceStart = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public IValue WriteSourceFile
         {
-            get { var v_ = Impl.WriteSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { Impl.WriteSourceFile = ((RValue)value).Implementation as Autodesk.Max.IValue; }
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.WriteSourceFile)); var v_ = Impl.WriteSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteSourceFile = value)); return; } Impl.WriteSourceFile = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public UInt32 WriteSourceOffset
         {
-            get { return Impl.WriteSourceOffset; }
-            set { Impl.WriteSourceOffset = value; }
+            get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.WriteSourceOffset)); return Impl.WriteSourceOffset; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteSourceOffset = value)); return; } Impl.WriteSourceOffset = value; }
         }
 
         /// <summary>
@@ -131,8 +131,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.MaxSDK.Util.IChar LastCharacterOfLastBuffer
         {
-            get { var v_ = Impl.LastCharacterOfLastBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { Impl.LastCharacterOfLastBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.LastCharacterOfLastBuffer)); var v_ = Impl.LastCharacterOfLastBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCharacterOfLastBuffer = value)); return; } Impl.LastCharacterOfLastBuffer = ((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
     }
 }

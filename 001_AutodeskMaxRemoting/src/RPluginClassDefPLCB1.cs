@@ -37,10 +37,10 @@ namespace Autodesk.Max.Remoting {
 		public ITab<IILoad> RegisteredILoads {
 			// Each read wraps the native tab anew. Changes made through the result act on the same
 			// native tab.
-			get { return new RTab<IILoad>(Impl.RegisteredILoads, __Sync); }
+			get { if (InvokeRequired) return (ITab<IILoad>)Invoke(new System.Func<ITab<IILoad>>(() => this.RegisteredILoads)); return new RTab<IILoad>(Impl.RegisteredILoads, __Sync); }
 			// The setter stores the native object of an RTab<IILoad>; any other ITab
 			// implementation throws InvalidCastException.
-			set { Impl.RegisteredILoads = (ITab<IILoad>)((RTab<IILoad>)(object)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RegisteredILoads = value)); return; } Impl.RegisteredILoads = (ITab<IILoad>)((RTab<IILoad>)(object)value).Implementation; }
 		}
 
 		/// <summary>

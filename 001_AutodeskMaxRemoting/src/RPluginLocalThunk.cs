@@ -19,8 +19,8 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Index and ReInit are read and written on the calling thread, without Invoke.
 		/// </summary>
-		public int Index { get { return Impl.Index; }  set { Impl.Index = value; } }
+		public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
 
-		public bool ReInit { get { return Impl.ReInit; }  set { Impl.ReInit = value; } }
+		public bool ReInit { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ReInit)); return Impl.ReInit; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReInit = value)); return; } Impl.ReInit = value; } }
 	}
 }

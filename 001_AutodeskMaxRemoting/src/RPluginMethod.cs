@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 		/// Fn is accessed without Invoke. The getter wraps even a null Impl.Fn; the setter requires
 		/// an RValue and throws on null or any other IValue type.
 		/// </summary>
-		public IValue Fn { get { var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { Impl.Fn = (IValue)(((RValue)(value)).Implementation); } }
+		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = (IValue)(((RValue)(value)).Implementation); } }
 
 		/// <summary>
 		/// The returned value is always wrapped as a plain RValue, so callers cannot cast it to a

@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting
 
         public bool Updatenow
         {
-            get { return Impl.Updatenow; }
-            set { Impl.Updatenow = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Updatenow)); return Impl.Updatenow; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Updatenow = value)); return; } Impl.Updatenow = value; }
         }
 
         /// <summary>
@@ -25,32 +25,32 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public ITab<IINode> InputList
         {
-            get { return new RTab<IINode>(Impl.InputList, __Sync); }
-            set { Impl.InputList = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+            get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.InputList)); return new RTab<IINode>(Impl.InputList, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InputList = value)); return; } Impl.InputList = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
         }
 
         public ITab<ISourceInfo> Source
         {
-            get { return new RTab<ISourceInfo>(Impl.Source, __Sync); }
-            set { Impl.Source = (ITab<ISourceInfo>)((RTab<ISourceInfo>)value).Implementation; }
+            get { if (InvokeRequired) return (ITab<ISourceInfo>)Invoke(new System.Func<ITab<ISourceInfo>>(() => this.Source)); return new RTab<ISourceInfo>(Impl.Source, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = (ITab<ISourceInfo>)((RTab<ISourceInfo>)value).Implementation; }
         }
 
         public ITab<IEffectsInfo> Effects
         {
-            get { return new RTab<IEffectsInfo>(Impl.Effects, __Sync); }
-            set { Impl.Effects = (ITab<IEffectsInfo>)((RTab<IEffectsInfo>)value).Implementation; }
+            get { if (InvokeRequired) return (ITab<IEffectsInfo>)Invoke(new System.Func<ITab<IEffectsInfo>>(() => this.Effects)); return new RTab<IEffectsInfo>(Impl.Effects, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effects = value)); return; } Impl.Effects = (ITab<IEffectsInfo>)((RTab<IEffectsInfo>)value).Implementation; }
         }
 
         public int Podnum
         {
-            get { return Impl.Podnum; }
-            set { Impl.Podnum = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Podnum)); return Impl.Podnum; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podnum = value)); return; } Impl.Podnum = value; }
         }
 
         public int Groupnum
         {
-            get { return Impl.Groupnum; }
-            set { Impl.Groupnum = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Groupnum)); return Impl.Groupnum; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Groupnum = value)); return; } Impl.Groupnum = value; }
         }
 
         private delegate void GetGroupStatsHandler(int gnum, IGroupdata gdata, IPodObj plist);

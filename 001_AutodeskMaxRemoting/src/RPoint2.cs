@@ -61,9 +61,9 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// X and Y are read and written on the calling thread, without Invoke.
 		/// </summary>
-		public float X { get { return Impl.X; }  set { Impl.X = value; } }
+		public float X { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; } }
 
-		public float Y { get { return Impl.Y; }  set { Impl.Y = value; } }
+		public float Y { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y)); return Impl.Y; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y = value; } }
 
 		/// <summary>
 		/// The index is passed straight to Impl with no range check here.

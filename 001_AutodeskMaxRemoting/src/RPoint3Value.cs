@@ -29,11 +29,11 @@ namespace Autodesk.Max.Remoting
             // Not marshalled: Impl.P is read on the calling thread, and a new RPoint3 is made on
             // every read, even when P is null.
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
                 var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
                 // Accepts only an RPoint3 proxy; any other IPoint3, including a raw
                 // implementation, throws InvalidCastException, and null throws
                 // NullReferenceException.

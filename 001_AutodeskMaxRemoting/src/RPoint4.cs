@@ -55,37 +55,37 @@ namespace Autodesk.Max.Remoting {
     /// members, which marshal through Invoke.
     /// </summary>
     public float X {
-      get {
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X));
         return Impl.X;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; }
         Impl.X = value;
       }
     }
 
     public float Y {
-      get {
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y));
         return Impl.Y;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; }
         Impl.Y = value;
       }
     }
 
     public float Z {
-      get {
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z));
         return Impl.Z;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; }
         Impl.Z = value;
       }
     }
 
     public float W {
-      get {
+      get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.W));
         return Impl.W;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.W = value)); return; }
         Impl.W = value;
       }
     }

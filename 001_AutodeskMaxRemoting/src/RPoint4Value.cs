@@ -15,12 +15,12 @@ namespace Autodesk.Max.Remoting {
     public RPoint4Value(IPoint4Value impl, ISynchronizeInvoke sync) : base((IValue)impl, sync) {}
 
     public IPoint4 P {
-      get {
+      get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P));
         // A new RPoint4 is built on every get, so two reads give distinct proxies that still
         // compare equal via Equals. A null Impl.P is wrapped, not passed through as null.
         var v_ = Impl.P; return v_ == null ? null : new RPoint4(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // The setter only accepts RPoint4; any other IPoint4 throws InvalidCastException, and null
         // throws NullReferenceException.
         Impl.P = (IPoint4)((RPoint4)value).Implementation;

@@ -425,12 +425,12 @@ namespace Autodesk.Max.Remoting
         public int NumPts
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPts));
                 return Impl.NumPts;
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.NumPts = value)); return; }
                 Impl.NumPts = value;
             }
         }
@@ -446,12 +446,12 @@ namespace Autodesk.Max.Remoting
         public uint Flags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 return Impl.Flags;
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
@@ -459,14 +459,14 @@ namespace Autodesk.Max.Remoting
         public IBox3 BdgBox
         {
             get
-            {
+            { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.BdgBox));
                 // Always builds a new wrapper and has no null check, so a null native box comes
                 // back as a wrapper around null.
                 var v_ = Impl.BdgBox; return v_ == null ? null : new RBox3(v_, __Sync);
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
                 // The setter requires an RBox3. Any other IBox3 makes the cast throw, and a null
                 // value throws on the cast's member access.
                 Impl.BdgBox = (IBox3)((RBox3)value).Implementation;
@@ -476,12 +476,12 @@ namespace Autodesk.Max.Remoting
         public float CachedLength
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.CachedLength));
                 return Impl.CachedLength;
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CachedLength = value)); return; }
                 Impl.CachedLength = value;
             }
         }
@@ -493,12 +493,12 @@ namespace Autodesk.Max.Remoting
         public IntPtr Lengths
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Lengths));
                 return Impl.Lengths;
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Lengths = value)); return; }
                 Impl.Lengths = value;
             }
         }
@@ -506,12 +506,12 @@ namespace Autodesk.Max.Remoting
         public IntPtr Percents
         {
             get
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Percents));
                 return Impl.Percents;
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Percents = value)); return; }
                 Impl.Percents = value;
             }
         }
@@ -519,12 +519,12 @@ namespace Autodesk.Max.Remoting
         public bool CacheValid
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.CacheValid));
                 return Impl.CacheValid;
             }
 
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CacheValid = value)); return; }
                 Impl.CacheValid = value;
             }
         }

@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
         public IMNMesh Mm
         {
             get
-            {
+            { if (InvokeRequired) return (IMNMesh)Invoke(new System.Func<IMNMesh>(() => this.Mm));
                 var v_ = Impl.Mm; return v_ == null ? null : new RMNMesh(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mm = value)); return; }
                 // The value must be an RMNMesh; any other IMNMesh implementation throws
                 // InvalidCastException, and null throws NullReferenceException. The unwrapped
                 // object, not the wrapper, is what gets stored.
@@ -383,13 +383,13 @@ namespace Autodesk.Max.Remoting
         public IPoint3 P
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
                 // Each read returns a new wrapper around the point's position. Compare the results
                 // with Equals, not reference identity.
                 var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
                 // Only an RPoint3 is accepted here; any other IPoint3 throws InvalidCastException.
                 Impl.P = (IPoint3)((RPoint3)value).Implementation;
             }
@@ -398,11 +398,11 @@ namespace Autodesk.Max.Remoting
         public uint Flags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 return Impl.Flags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 Impl.Flags = value;
             }
         }
@@ -410,11 +410,11 @@ namespace Autodesk.Max.Remoting
         public uint Flags2
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags2));
                 return Impl.Flags2;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags2 = value)); return; }
                 Impl.Flags2 = value;
             }
         }
@@ -422,11 +422,11 @@ namespace Autodesk.Max.Remoting
         public int Aux
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Aux));
                 return Impl.Aux;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Aux = value)); return; }
                 Impl.Aux = value;
             }
         }

@@ -108,11 +108,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IShapeVSel VertSel
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IShapeVSel)Invoke(new System.Func<Autodesk.Max.IShapeVSel>(() => this.VertSel));
                 var v_ = this.Impl.VertSel; return v_ == null ? null : new Autodesk.Max.Remoting.RShapeVSel(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
                 this.Impl.VertSel = ((Autodesk.Max.IShapeVSel)(((Autodesk.Max.Remoting.RShapeVSel)(value)).Implementation));
             }
         }
@@ -124,11 +124,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IShapeSSel SegSel
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IShapeSSel)Invoke(new System.Func<Autodesk.Max.IShapeSSel>(() => this.SegSel));
                 var v_ = this.Impl.SegSel; return v_ == null ? null : new Autodesk.Max.Remoting.RShapeSSel(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
                 this.Impl.SegSel = ((Autodesk.Max.IShapeSSel)(((Autodesk.Max.Remoting.RShapeSSel)(value)).Implementation));
             }
         }
@@ -140,11 +140,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IShapePSel PolySel
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IShapePSel)Invoke(new System.Func<Autodesk.Max.IShapePSel>(() => this.PolySel));
                 var v_ = this.Impl.PolySel; return v_ == null ? null : new Autodesk.Max.Remoting.RShapePSel(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
                 this.Impl.PolySel = ((Autodesk.Max.IShapePSel)(((Autodesk.Max.Remoting.RShapePSel)(value)).Implementation));
             }
         }
@@ -156,11 +156,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMeshCapInfo MorphCap
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMeshCapInfo)Invoke(new System.Func<Autodesk.Max.IMeshCapInfo>(() => this.MorphCap));
                 var v_ = this.Impl.MorphCap; return v_ == null ? null : new Autodesk.Max.Remoting.RMeshCapInfo(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MorphCap = value)); return; }
                 this.Impl.MorphCap = ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
             }
         }
@@ -168,11 +168,11 @@ namespace Autodesk.Max.Remoting
         public bool MorphCapCacheValid
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MorphCapCacheValid));
                 return this.Impl.MorphCapCacheValid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MorphCapCacheValid = value)); return; }
                 this.Impl.MorphCapCacheValid = value;
             }
         }
@@ -183,11 +183,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IMeshCapInfo GridCap
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMeshCapInfo)Invoke(new System.Func<Autodesk.Max.IMeshCapInfo>(() => this.GridCap));
                 var v_ = this.Impl.GridCap; return v_ == null ? null : new Autodesk.Max.Remoting.RMeshCapInfo(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GridCap = value)); return; }
                 this.Impl.GridCap = ((Autodesk.Max.IMeshCapInfo)(((Autodesk.Max.Remoting.RMeshCapInfo)(value)).Implementation));
             }
         }
@@ -195,11 +195,11 @@ namespace Autodesk.Max.Remoting
         public bool GridCapCacheValid
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.GridCapCacheValid));
                 return this.Impl.GridCapCacheValid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GridCapCacheValid = value)); return; }
                 this.Impl.GridCapCacheValid = value;
             }
         }
@@ -210,11 +210,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPatchCapInfo PatchCap
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IPatchCapInfo)Invoke(new System.Func<Autodesk.Max.IPatchCapInfo>(() => this.PatchCap));
                 var v_ = this.Impl.PatchCap; return v_ == null ? null : new Autodesk.Max.Remoting.RPatchCapInfo(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
                 this.Impl.PatchCap = ((Autodesk.Max.IPatchCapInfo)(((Autodesk.Max.Remoting.RPatchCapInfo)(value)).Implementation));
             }
         }
@@ -222,11 +222,11 @@ namespace Autodesk.Max.Remoting
         public bool PatchCapCacheValid
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.PatchCapCacheValid));
                 return this.Impl.PatchCapCacheValid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCapCacheValid = value)); return; }
                 this.Impl.PatchCapCacheValid = value;
             }
         }
@@ -237,11 +237,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IShapeHierarchy CachedHier
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IShapeHierarchy)Invoke(new System.Func<Autodesk.Max.IShapeHierarchy>(() => this.CachedHier));
                 var v_ = this.Impl.CachedHier; return v_ == null ? null : new Autodesk.Max.Remoting.RShapeHierarchy(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CachedHier = value)); return; }
                 this.Impl.CachedHier = ((Autodesk.Max.IShapeHierarchy)(((Autodesk.Max.Remoting.RShapeHierarchy)(value)).Implementation));
             }
         }
@@ -249,11 +249,11 @@ namespace Autodesk.Max.Remoting
         public bool HierCacheValid
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.HierCacheValid));
                 return this.Impl.HierCacheValid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.HierCacheValid = value)); return; }
                 this.Impl.HierCacheValid = value;
             }
         }
@@ -750,11 +750,11 @@ namespace Autodesk.Max.Remoting
         public int NumLines
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumLines));
                 return this.Impl.NumLines;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.NumLines = value)); return; }
                 this.Impl.NumLines = value;
             }
         }
@@ -773,11 +773,11 @@ namespace Autodesk.Max.Remoting
         public uint Flags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                 return this.Impl.Flags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                 this.Impl.Flags = value;
             }
         }
@@ -788,11 +788,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IBox3 BdgBox
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IBox3)Invoke(new System.Func<Autodesk.Max.IBox3>(() => this.BdgBox));
                 var v_ = this.Impl.BdgBox; return v_ == null ? null : new Autodesk.Max.Remoting.RBox3(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
                 this.Impl.BdgBox = ((Autodesk.Max.IBox3)(((Autodesk.Max.Remoting.RBox3)(value)).Implementation));
             }
         }
@@ -800,11 +800,11 @@ namespace Autodesk.Max.Remoting
         public uint SelLevel
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SelLevel));
                 return this.Impl.SelLevel;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SelLevel = value)); return; }
                 this.Impl.SelLevel = value;
             }
         }
@@ -812,11 +812,11 @@ namespace Autodesk.Max.Remoting
         public uint DispFlags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags));
                 return this.Impl.DispFlags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; }
                 this.Impl.DispFlags = value;
             }
         }

@@ -37,45 +37,45 @@ namespace Autodesk.Max.Remoting {
     /// Every property here gets and sets the wrapped object on the calling thread with no
     /// marshalling, so callers on other threads reach it directly.
     /// </summary>
-    public bool OutputType { get { return Impl.OutputType; } set { Impl.OutputType = value; } }
+    public bool OutputType { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.OutputType)); return Impl.OutputType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.OutputType = value)); return; } Impl.OutputType = value; } }
 
-    public int PctSize { get { return Impl.PctSize; } set { Impl.PctSize = value; } }
+    public int PctSize { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PctSize)); return Impl.PctSize; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PctSize = value)); return; } Impl.PctSize = value; } }
 
-    public int Start { get { return Impl.Start; } set { Impl.Start = value; } }
+    public int Start { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start)); return Impl.Start; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; } Impl.Start = value; } }
 
-    public int End { get { return Impl.End; } set { Impl.End = value; } }
+    public int End { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.End)); return Impl.End; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.End = value)); return; } Impl.End = value; } }
 
-    public int Skip { get { return Impl.Skip; } set { Impl.Skip = value; } }
+    public int Skip { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Skip)); return Impl.Skip; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Skip = value)); return; } Impl.Skip = value; } }
 
-    public int Fps { get { return Impl.Fps; } set { Impl.Fps = value; } }
+    public int Fps { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Fps)); return Impl.Fps; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fps = value)); return; } Impl.Fps = value; } }
 
-    public bool DspGeometry { get { return Impl.DspGeometry; } set { Impl.DspGeometry = value; } }
+    public bool DspGeometry { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspGeometry)); return Impl.DspGeometry; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspGeometry = value)); return; } Impl.DspGeometry = value; } }
 
-    public bool DspShapes { get { return Impl.DspShapes; } set { Impl.DspShapes = value; } }
+    public bool DspShapes { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspShapes)); return Impl.DspShapes; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspShapes = value)); return; } Impl.DspShapes = value; } }
 
-    public bool DspLights { get { return Impl.DspLights; } set { Impl.DspLights = value; } }
+    public bool DspLights { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspLights)); return Impl.DspLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspLights = value)); return; } Impl.DspLights = value; } }
 
-    public bool DspCameras { get { return Impl.DspCameras; } set { Impl.DspCameras = value; } }
+    public bool DspCameras { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspCameras)); return Impl.DspCameras; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspCameras = value)); return; } Impl.DspCameras = value; } }
 
-    public bool DspHelpers { get { return Impl.DspHelpers; } set { Impl.DspHelpers = value; } }
+    public bool DspHelpers { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspHelpers)); return Impl.DspHelpers; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspHelpers = value)); return; } Impl.DspHelpers = value; } }
 
-    public bool DspSpaceWarps { get { return Impl.DspSpaceWarps; } set { Impl.DspSpaceWarps = value; } }
+    public bool DspSpaceWarps { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspSpaceWarps)); return Impl.DspSpaceWarps; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspSpaceWarps = value)); return; } Impl.DspSpaceWarps = value; } }
 
-    public bool DspParticles { get { return Impl.DspParticles; } set { Impl.DspParticles = value; } }
+    public bool DspParticles { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspParticles)); return Impl.DspParticles; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspParticles = value)); return; } Impl.DspParticles = value; } }
 
-    public bool DspBones { get { return Impl.DspBones; } set { Impl.DspBones = value; } }
+    public bool DspBones { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspBones)); return Impl.DspBones; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspBones = value)); return; } Impl.DspBones = value; } }
 
-    public bool DspGrid { get { return Impl.DspGrid; } set { Impl.DspGrid = value; } }
+    public bool DspGrid { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspGrid)); return Impl.DspGrid; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspGrid = value)); return; } Impl.DspGrid = value; } }
 
-    public bool DspSafeFrame { get { return Impl.DspSafeFrame; } set { Impl.DspSafeFrame = value; } }
+    public bool DspSafeFrame { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspSafeFrame)); return Impl.DspSafeFrame; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspSafeFrame = value)); return; } Impl.DspSafeFrame = value; } }
 
-    public bool DspFrameNums { get { return Impl.DspFrameNums; } set { Impl.DspFrameNums = value; } }
+    public bool DspFrameNums { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspFrameNums)); return Impl.DspFrameNums; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspFrameNums = value)); return; } Impl.DspFrameNums = value; } }
 
-    public bool DspBkg { get { return Impl.DspBkg; } set { Impl.DspBkg = value; } }
+    public bool DspBkg { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DspBkg)); return Impl.DspBkg; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DspBkg = value)); return; } Impl.DspBkg = value; } }
 
-    public int RndLevel { get { return Impl.RndLevel; } set { Impl.RndLevel = value; } }
+    public int RndLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RndLevel)); return Impl.RndLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RndLevel = value)); return; } Impl.RndLevel = value; } }
 
-    public bool UseMPCamEffect { get { return Impl.UseMPCamEffect; } set { Impl.UseMPCamEffect = value; } }
+    public bool UseMPCamEffect { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseMPCamEffect)); return Impl.UseMPCamEffect; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseMPCamEffect = value)); return; } Impl.UseMPCamEffect = value; } }
 
     #endregion
   }

@@ -14,9 +14,9 @@ namespace Autodesk.Max.Remoting {
     /// Flags_ and FnPtr are read and written on the calling thread; the delegate is handed over as
     /// is, without wrapping.
     /// </summary>
-    public short Flags_ { get { return Impl.Flags_; } set { Impl.Flags_ = value; } }
+    public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
 
-    public Autodesk.Max.GlobalDelegates.Delegate20 FnPtr { get { return Impl.FnPtr; } set { Impl.FnPtr = value; } }
+    public Autodesk.Max.GlobalDelegates.Delegate20 FnPtr { get { if (InvokeRequired) return (Autodesk.Max.GlobalDelegates.Delegate20)Invoke(new System.Func<Autodesk.Max.GlobalDelegates.Delegate20>(() => this.FnPtr)); return Impl.FnPtr; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FnPtr = value)); return; } Impl.FnPtr = value; } }
 
     #endregion
   }

@@ -19,28 +19,28 @@ public class RPropertyThunkEx: Autodesk.Max.Remoting.RPropertyThunk, IPropertyTh
 		{
 		}
 		public string PropertyNameAsParsed {
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.PropertyNameAsParsed));
 				return Impl.PropertyNameAsParsed;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PropertyNameAsParsed = value)); return; }
 				Impl.PropertyNameAsParsed = (string)value;
 			}
 		}
 		public string NestedPropertyNameAsParsed {
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.NestedPropertyNameAsParsed));
 				return Impl.NestedPropertyNameAsParsed;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NestedPropertyNameAsParsed = value)); return; }
 				Impl.NestedPropertyNameAsParsed = (string)value;
 			}
 		}
 		public IValue NestedPropName {
-			get {
+			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.NestedPropName));
 				// A new wrapper is built on every read, so two reads never give the same
 				// reference.
 				var v_ = Impl.NestedPropName; return v_ == null ? null : new RValue(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NestedPropName = value)); return; }
 				// The setter accepts only an RValue. Any other IValue implementation fails this
 				// cast with InvalidCastException.
 				Impl.NestedPropName = (Autodesk.Max.IValue)(((Autodesk.Max.Remoting.RValue)(object)value).Implementation);

@@ -71,10 +71,10 @@ namespace Autodesk.Max.Remoting {
      /// <summary>
      /// The components are read and written on the calling thread, unlike the rest of the class.
      /// </summary>
-     public float X { get { return Impl.X; } set { Impl.X= value; } }
-     public float Y { get { return Impl.Y; } set { Impl.Y= value; } }
-     public float Z { get { return Impl.Z; } set { Impl.Z= value; } }
-     public float W { get { return Impl.W; } set { Impl.W= value; } }
+     public float X { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X= value; } }
+     public float Y { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y)); return Impl.Y; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y= value; } }
+     public float Z { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z)); return Impl.Z; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; } Impl.Z= value; } }
+     public float W { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.W)); return Impl.W; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.W = value)); return; } Impl.W= value; } }
 
      public float this[ int i ] {
          get {

@@ -36,21 +36,21 @@ namespace Autodesk.Max.Remoting {
 			/// Setter needs an RRightClickMenu; the getter always makes a new wrapper.
 			/// </summary>
 			public Autodesk.Max.IRightClickMenu Menu {
-				get { var v_ = Impl.Menu; return v_ == null ? null : new RRightClickMenu(v_, __Sync); }
-				set { Impl.Menu = (Autodesk.Max.IRightClickMenu)((Autodesk.Max.Remoting.RRightClickMenu)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IRightClickMenu)Invoke(new System.Func<Autodesk.Max.IRightClickMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRightClickMenu(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = (Autodesk.Max.IRightClickMenu)((Autodesk.Max.Remoting.RRightClickMenu)value).Implementation; }
 			}
 
 			/// <summary>
 			/// Ids are copied through unchanged with no marshalling.
 			/// </summary>
 			public UInt32 MenuId {
-				get { return Impl.MenuId; }
-				set { Impl.MenuId = value; }
+				get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.MenuId)); return Impl.MenuId; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.MenuId = value)); return; } Impl.MenuId = value; }
 			}
 
 			public UInt32 ManagerId {
-				get { return Impl.ManagerId; }
-				set { Impl.ManagerId = value; }
+				get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.ManagerId)); return Impl.ManagerId; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.ManagerId = value)); return; } Impl.ManagerId = value; }
 			}
 	}
 }

@@ -15,18 +15,18 @@ namespace Autodesk.Max.Remoting {
 			/// proxy type.
 			/// </summary>
 			public Autodesk.Max.IValue Name {
-				get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { Impl.Name = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Autodesk.Max.IHashTable LocalScope {
-				get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
-				set { Impl.LocalScope = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
 			}
 
 			public Autodesk.Max.IMenuItem Items {
-				get { var v_ = Impl.Items; return v_ == null ? null : new RMenuItem(v_, __Sync); }
-				set { Impl.Items = (Autodesk.Max.IMenuItem)((Autodesk.Max.Remoting.RMenuItem)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IMenuItem)Invoke(new System.Func<Autodesk.Max.IMenuItem>(() => this.Items)); var v_ = Impl.Items; return v_ == null ? null : new RMenuItem(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } Impl.Items = (Autodesk.Max.IMenuItem)((Autodesk.Max.Remoting.RMenuItem)value).Implementation; }
 			}
 
 			/// <summary>
@@ -34,55 +34,55 @@ namespace Autodesk.Max.Remoting {
 			/// Items or Locals.
 			/// </summary>
 			public Int32 ItemCount {
-				get { return Impl.ItemCount; }
-				set { Impl.ItemCount = value; }
+				get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.ItemCount)); return Impl.ItemCount; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemCount = value)); return; } Impl.ItemCount = value; }
 			}
 
 			public Autodesk.Max.IValue Locals {
-				get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { Impl.Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Autodesk.Max.IValue LocalInits {
-				get { var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { Impl.LocalInits = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Int32 LocalCount {
-				get { return Impl.LocalCount; }
-				set { Impl.LocalCount = value; }
+				get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.LocalCount)); return Impl.LocalCount; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; }
 			}
 
 			public Autodesk.Max.IHashTable Handlers {
-				get { var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
-				set { Impl.Handlers = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = (Autodesk.Max.IHashTable)((Autodesk.Max.Remoting.RHashTable)value).Implementation; }
 			}
 
 			public Int16 Flags_ {
-				get { return Impl.Flags_; }
-				set { Impl.Flags_ = value; }
+				get { if (InvokeRequired) return (Int16)Invoke(new System.Func<Int16>(() => this.Flags_)); return Impl.Flags_; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; }
 			}
 
 			public Boolean InitValues {
-				get { return Impl.InitValues; }
-				set { Impl.InitValues = value; }
+				get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.InitValues)); return Impl.InitValues; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitValues = value)); return; } Impl.InitValues = value; }
 			}
 
 			public Boolean EndRcmenuMode {
-				get { return Impl.EndRcmenuMode; }
-				set { Impl.EndRcmenuMode = value; }
+				get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.EndRcmenuMode)); return Impl.EndRcmenuMode; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.EndRcmenuMode = value)); return; } Impl.EndRcmenuMode = value; }
 			}
 
 			/// <summary>
 			/// Read-only here; the interface exposes no setter.
 			/// </summary>
 			public Autodesk.Max.IMSRightClickMenu Msmenu {
-				get { var v_ = Impl.Msmenu; return v_ == null ? null : new RMSRightClickMenu(v_, __Sync); }
+				get { if (InvokeRequired) return (Autodesk.Max.IMSRightClickMenu)Invoke(new System.Func<Autodesk.Max.IMSRightClickMenu>(() => this.Msmenu)); var v_ = Impl.Msmenu; return v_ == null ? null : new RMSRightClickMenu(v_, __Sync); }
 			}
 
 			public Autodesk.Max.IValue Result {
-				get { var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { Impl.Result = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			/// <summary>

@@ -10,13 +10,13 @@ namespace Autodesk.Max.Remoting {
 		}
 		public RRCMenuItemThunk(Autodesk.Max.IRCMenuItemThunk impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
 			public Int32 Index {
-				get { return Impl.Index; }
-				set { Impl.Index = value; }
+				get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.Index)); return Impl.Index; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
 			}
 
 			public Autodesk.Max.IRCMenu Rcmenu {
-				get { var v_ = Impl.Rcmenu; return v_ == null ? null : new RRCMenu(v_, __Sync); }
-				set { Impl.Rcmenu = (Autodesk.Max.IRCMenu)((Autodesk.Max.Remoting.RRCMenu)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IRCMenu)Invoke(new System.Func<Autodesk.Max.IRCMenu>(() => this.Rcmenu)); var v_ = Impl.Rcmenu; return v_ == null ? null : new RRCMenu(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rcmenu = value)); return; } Impl.Rcmenu = (Autodesk.Max.IRCMenu)((Autodesk.Max.Remoting.RRCMenu)value).Implementation; }
 			}
 
 			/// <summary>

@@ -33,28 +33,28 @@ namespace Autodesk.Max.Remoting {
 			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
 		}
 			public UInt32 RFlags {
-				get { return Impl.RFlags; }
-				set { Impl.RFlags = value; }
+				get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.RFlags)); return Impl.RFlags; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.RFlags = value)); return; } Impl.RFlags = value; }
 			}
 
 			/// <summary>
 			/// Returns the wrapped array itself, not a copy made here.
 			/// </summary>
 			public Int32[] Pos {
-				get { return Impl.Pos; }
+				get { if (InvokeRequired) return (Int32[])Invoke(new System.Func<Int32[]>(() => this.Pos)); return Impl.Pos; }
 			}
 
 			/// <summary>
 			/// Each read makes a new RRNormal; setter accepts only RRNormal.
 			/// </summary>
 			public Autodesk.Max.IRNormal Rn {
-				get { var v_ = Impl.Rn; return v_ == null ? null : new RRNormal(v_, __Sync); }
-				set { Impl.Rn = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Rn)); var v_ = Impl.Rn; return v_ == null ? null : new RRNormal(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rn = value)); return; } Impl.Rn = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
 			}
 
 			public Autodesk.Max.IRNormal Ern {
-				get { var v_ = Impl.Ern; return v_ == null ? null : new RRNormal(v_, __Sync); }
-				set { Impl.Ern = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Ern)); var v_ = Impl.Ern; return v_ == null ? null : new RRNormal(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ern = value)); return; } Impl.Ern = (Autodesk.Max.IRNormal)((Autodesk.Max.Remoting.RRNormal)value).Implementation; }
 			}
 	}
 }

@@ -81,37 +81,37 @@ namespace Autodesk.Max.Remoting
 		#region IRealPixel Members
 
 		public byte R { 
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.R));
 				return Impl.R;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
 				Impl.R = value;
 			}
 		}
 
 		public byte G { 
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.G));
 				return Impl.G;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; }
 				Impl.G = value;
 			}
 		}
 
 		public byte B { 
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.B));
 				return Impl.B;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
 				Impl.B = value;
 			}
 		}
 
 		public byte E { 
-			get {
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.E));
 				return Impl.E;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.E = value)); return; }
 				Impl.E = value;
 			}
 		}

@@ -70,210 +70,210 @@ namespace Autodesk.Max.Remoting
 
 		public RendType RendType
 		{
-			get { return Impl.RendType; }
-			set { Impl.RendType = value; }
+			get { if (InvokeRequired) return (RendType)Invoke(new System.Func<RendType>(() => this.RendType)); return Impl.RendType; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RendType = value)); return; } Impl.RendType = value; }
 		}
 
 		public bool IsNetRender
 		{
-			get { return Impl.IsNetRender; }
-			set { Impl.IsNetRender = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsNetRender)); return Impl.IsNetRender; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsNetRender = value)); return; } Impl.IsNetRender = value; }
 		}
 
 		public bool FieldRender
 		{
-			get { return Impl.FieldRender; }
-			set { Impl.FieldRender = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FieldRender)); return Impl.FieldRender; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldRender = value)); return; } Impl.FieldRender = value; }
 		}
 
 		public int FieldOrder
 		{
-			get { return Impl.FieldOrder; }
-			set { Impl.FieldOrder = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FieldOrder)); return Impl.FieldOrder; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldOrder = value)); return; } Impl.FieldOrder = value; }
 		}
 
 		public int FrameDur
 		{
-			get { return Impl.FrameDur; }
-			set { Impl.FrameDur = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FrameDur)); return Impl.FrameDur; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameDur = value)); return; } Impl.FrameDur = value; }
 		}
 
 		public bool ColorCheck
 		{
-			get { return Impl.ColorCheck; }
-			set { Impl.ColorCheck = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ColorCheck)); return Impl.ColorCheck; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ColorCheck = value)); return; } Impl.ColorCheck = value; }
 		}
 
 		public int VidCorrectMethod
 		{
-			get { return Impl.VidCorrectMethod; }
-			set { Impl.VidCorrectMethod = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.VidCorrectMethod)); return Impl.VidCorrectMethod; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VidCorrectMethod = value)); return; } Impl.VidCorrectMethod = value; }
 		}
 
 		public int NtscPAL
 		{
-			get { return Impl.NtscPAL; }
-			set { Impl.NtscPAL = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NtscPAL)); return Impl.NtscPAL; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NtscPAL = value)); return; } Impl.NtscPAL = value; }
 		}
 
 		public bool SuperBlack
 		{
-			get { return Impl.SuperBlack; }
-			set { Impl.SuperBlack = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SuperBlack)); return Impl.SuperBlack; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SuperBlack = value)); return; } Impl.SuperBlack = value; }
 		}
 
 		public int SbThresh
 		{
-			get { return Impl.SbThresh; }
-			set { Impl.SbThresh = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SbThresh)); return Impl.SbThresh; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SbThresh = value)); return; } Impl.SbThresh = value; }
 		}
 
 		public bool RendHidden
 		{
-			get { return Impl.RendHidden; }
-			set { Impl.RendHidden = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.RendHidden)); return Impl.RendHidden; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RendHidden = value)); return; } Impl.RendHidden = value; }
 		}
 
 		public bool Force2Side
 		{
-			get { return Impl.Force2Side; }
-			set { Impl.Force2Side = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Force2Side)); return Impl.Force2Side; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Force2Side = value)); return; } Impl.Force2Side = value; }
 		}
 
 		public bool InMtlEdit
 		{
-			get { return Impl.InMtlEdit; }
-			set { Impl.InMtlEdit = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InMtlEdit)); return Impl.InMtlEdit; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InMtlEdit = value)); return; } Impl.InMtlEdit = value; }
 		}
 
 		public float MtlEditTile
 		{
-			get { return Impl.MtlEditTile; }
-			set { Impl.MtlEditTile = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MtlEditTile)); return Impl.MtlEditTile; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlEditTile = value)); return; } Impl.MtlEditTile = value; }
 		}
 
 		public bool MtlEditAA
 		{
-			get { return Impl.MtlEditAA; }
-			set { Impl.MtlEditAA = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MtlEditAA)); return Impl.MtlEditAA; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlEditAA = value)); return; } Impl.MtlEditAA = value; }
 		}
 
 		public bool MultiThread
 		{
-			get { return Impl.MultiThread; }
-			set { Impl.MultiThread = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MultiThread)); return Impl.MultiThread; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MultiThread = value)); return; } Impl.MultiThread = value; }
 		}
 
 		public bool UseEnvironAlpha
 		{
-			get { return Impl.UseEnvironAlpha; }
-			set { Impl.UseEnvironAlpha = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseEnvironAlpha)); return Impl.UseEnvironAlpha; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseEnvironAlpha = value)); return; } Impl.UseEnvironAlpha = value; }
 		}
 
 		public bool DontAntialiasBG
 		{
-			get { return Impl.DontAntialiasBG; }
-			set { Impl.DontAntialiasBG = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DontAntialiasBG)); return Impl.DontAntialiasBG; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DontAntialiasBG = value)); return; } Impl.DontAntialiasBG = value; }
 		}
 
 		public bool UseDisplacement
 		{
-			get { return Impl.UseDisplacement; }
-			set { Impl.UseDisplacement = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseDisplacement)); return Impl.UseDisplacement; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseDisplacement = value)); return; } Impl.UseDisplacement = value; }
 		}
 
 		public bool UseRadiosity
 		{
-			get { return Impl.UseRadiosity; }
-			set { Impl.UseRadiosity = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseRadiosity)); return Impl.UseRadiosity; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseRadiosity = value)); return; } Impl.UseRadiosity = value; }
 		}
 
 		public bool ComputeRadiosity
 		{
-			get { return Impl.ComputeRadiosity; }
-			set { Impl.ComputeRadiosity = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ComputeRadiosity)); return Impl.ComputeRadiosity; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ComputeRadiosity = value)); return; } Impl.ComputeRadiosity = value; }
 		}
 
 		public ITexmap EnvMap
 		{
 			// Each read builds a fresh RTexmap around the current value, so two reads give
 			// distinct but equal proxies.
-			get { var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
+			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The setter unwraps to the implementation, so value must be an RTexmap; any other
 			// ITexmap, or null, throws here.
-			set { Impl.EnvMap = (ITexmap)((RTexmap)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = (ITexmap)((RTexmap)value).Implementation; }
 		}
 
 		public IAtmospheric Atmos
 		{
-			get { var v_ = Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, __Sync); }
-			set { Impl.Atmos = (IAtmospheric)((RAtmospheric)value).Implementation; }
+			get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } Impl.Atmos = (IAtmospheric)((RAtmospheric)value).Implementation; }
 		}
 
 		public IEffect Effect
 		{
-			get { var v_ = Impl.Effect; return v_ == null ? null : new REffect(v_, __Sync); }
-			set { Impl.Effect = (IEffect)((REffect)value).Implementation; }
+			get { if (InvokeRequired) return (IEffect)Invoke(new System.Func<IEffect>(() => this.Effect)); var v_ = Impl.Effect; return v_ == null ? null : new REffect(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effect = value)); return; } Impl.Effect = (IEffect)((REffect)value).Implementation; }
 		}
 
 		public IRadiosityEffect PRadiosity
 		{
-			get { var v_ = Impl.PRadiosity; return v_ == null ? null : new RRadiosityEffect(v_, __Sync); }
-			set { Impl.PRadiosity = (IRadiosityEffect)((RRadiosityEffect)value).Implementation; }
+			get { if (InvokeRequired) return (IRadiosityEffect)Invoke(new System.Func<IRadiosityEffect>(() => this.PRadiosity)); var v_ = Impl.PRadiosity; return v_ == null ? null : new RRadiosityEffect(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PRadiosity = value)); return; } Impl.PRadiosity = (IRadiosityEffect)((RRadiosityEffect)value).Implementation; }
 		}
 
 		public IToneOperator PToneOp
 		{
-			get { var v_ = Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, __Sync); }
-			set { Impl.PToneOp = (IToneOperator)((RToneOperator)value).Implementation; }
+			get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } Impl.PToneOp = (IToneOperator)((RToneOperator)value).Implementation; }
 		}
 
 		public int FirstFrame
 		{
-			get { return Impl.FirstFrame; }
-			set { Impl.FirstFrame = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FirstFrame)); return Impl.FirstFrame; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FirstFrame = value)); return; } Impl.FirstFrame = value; }
 		}
 
 		public int ScanBandHeight
 		{
-			get { return Impl.ScanBandHeight; }
-			set { Impl.ScanBandHeight = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ScanBandHeight)); return Impl.ScanBandHeight; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ScanBandHeight = value)); return; } Impl.ScanBandHeight = value; }
 		}
 
 		public uint ExtraFlags
 		{
-			get { return Impl.ExtraFlags; }
-			set { Impl.ExtraFlags = value; }
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ExtraFlags)); return Impl.ExtraFlags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ExtraFlags = value)); return; } Impl.ExtraFlags = value; }
 		}
 
 		public int Width
 		{
-			get { return Impl.Width; }
-			set { Impl.Width = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width)); return Impl.Width; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; } Impl.Width = value; }
 		}
 
 		public int Height
 		{
-			get { return Impl.Height; }
-			set { Impl.Height = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height)); return Impl.Height; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; } Impl.Height = value; }
 		}
 
 		public bool FilterBG
 		{
-			get { return Impl.FilterBG; }
-			set { Impl.FilterBG = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FilterBG)); return Impl.FilterBG; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterBG = value)); return; } Impl.FilterBG = value; }
 		}
 
 		public bool AlphaOutOnAdditive
 		{
-			get { return Impl.AlphaOutOnAdditive; }
-			set { Impl.AlphaOutOnAdditive = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AlphaOutOnAdditive)); return Impl.AlphaOutOnAdditive; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AlphaOutOnAdditive = value)); return; } Impl.AlphaOutOnAdditive = value; }
 		}
 
 		public bool SimplifyAreaLights
 		{
-			get { return Impl.SimplifyAreaLights; }
-			set { Impl.SimplifyAreaLights = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SimplifyAreaLights)); return Impl.SimplifyAreaLights; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SimplifyAreaLights = value)); return; } Impl.SimplifyAreaLights = value; }
 		}
 
 		public IIRenderElementMgr RenderElementMgr

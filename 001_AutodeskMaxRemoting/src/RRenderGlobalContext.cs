@@ -21,65 +21,65 @@ namespace Autodesk.Max.Remoting {
         /// throws NullReferenceException. The same pattern applies to every wrapped property down
         /// to PToneOp.
         /// </summary>
-        public IRenderer Renderer { get { var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { this.Impl.Renderer = (IRenderer) ((RRenderer) value).Implementation; } }
+        public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = (IRenderer) ((RRenderer) value).Implementation; } }
         
-        public int ProjType { get { return this.Impl.ProjType; } set { this.Impl.ProjType = value; } }
+        public int ProjType { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ProjType)); return this.Impl.ProjType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProjType = value)); return; } this.Impl.ProjType = value; } }
         
-        public int DevWidth { get { return this.Impl.DevWidth; } set { this.Impl.DevWidth = value; } }
+        public int DevWidth { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DevWidth)); return this.Impl.DevWidth; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DevWidth = value)); return; } this.Impl.DevWidth = value; } }
         
-        public int DevHeight { get { return this.Impl.DevHeight; } set { this.Impl.DevHeight = value; } }
+        public int DevHeight { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DevHeight)); return this.Impl.DevHeight; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DevHeight = value)); return; } this.Impl.DevHeight = value; } }
         
-        public float Xscale { get { return this.Impl.Xscale; } set { this.Impl.Xscale = value; } }
+        public float Xscale { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Xscale)); return this.Impl.Xscale; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Xscale = value)); return; } this.Impl.Xscale = value; } }
         
-        public float Yscale { get { return this.Impl.Yscale; } set { this.Impl.Yscale = value; } }
+        public float Yscale { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Yscale)); return this.Impl.Yscale; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Yscale = value)); return; } this.Impl.Yscale = value; } }
         
-        public float Xc { get { return this.Impl.Xc; } set { this.Impl.Xc = value; } }
+        public float Xc { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Xc)); return this.Impl.Xc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Xc = value)); return; } this.Impl.Xc = value; } }
         
-        public float Yc { get { return this.Impl.Yc; } set { this.Impl.Yc = value; } }
+        public float Yc { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Yc)); return this.Impl.Yc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Yc = value)); return; } this.Impl.Yc = value; } }
         
-        public bool Antialias { get { return this.Impl.Antialias; } set { this.Impl.Antialias = value; } }
+        public bool Antialias { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Antialias)); return this.Impl.Antialias; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Antialias = value)); return; } this.Impl.Antialias = value; } }
         
-        public IMatrix3 CamToWorld { get { var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { this.Impl.CamToWorld = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        public IMatrix3 CamToWorld { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToWorld)); var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToWorld = value)); return; } this.Impl.CamToWorld = (IMatrix3) ((RMatrix3) value).Implementation; } }
         
-        public IMatrix3 WorldToCam { get { var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { this.Impl.WorldToCam = (IMatrix3) ((RMatrix3) value).Implementation; } }
+        public IMatrix3 WorldToCam { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.WorldToCam)); var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToCam = value)); return; } this.Impl.WorldToCam = (IMatrix3) ((RMatrix3) value).Implementation; } }
         
-        public float NearRange { get { return this.Impl.NearRange; } set { this.Impl.NearRange = value; } }
+        public float NearRange { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.NearRange)); return this.Impl.NearRange; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NearRange = value)); return; } this.Impl.NearRange = value; } }
         
-        public float FarRange { get { return this.Impl.FarRange; } set { this.Impl.FarRange = value; } }
+        public float FarRange { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FarRange)); return this.Impl.FarRange; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FarRange = value)); return; } this.Impl.FarRange = value; } }
         
-        public float DevAspect { get { return this.Impl.DevAspect; } set { this.Impl.DevAspect = value; } }
+        public float DevAspect { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DevAspect)); return this.Impl.DevAspect; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DevAspect = value)); return; } this.Impl.DevAspect = value; } }
         
-        public float FrameDur { get { return this.Impl.FrameDur; } set { this.Impl.FrameDur = value; } }
+        public float FrameDur { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FrameDur)); return this.Impl.FrameDur; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameDur = value)); return; } this.Impl.FrameDur = value; } }
         
-        public ITexmap EnvMap { get { var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { this.Impl.EnvMap = (ITexmap) ((RTexmap) value).Implementation; } }
+        public ITexmap EnvMap { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } this.Impl.EnvMap = (ITexmap) ((RTexmap) value).Implementation; } }
         
-        public IColor GlobalLightLevel { get { var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { this.Impl.GlobalLightLevel = (IColor) ((RColor) value).Implementation; } }
+        public IColor GlobalLightLevel { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.GlobalLightLevel)); var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; } this.Impl.GlobalLightLevel = (IColor) ((RColor) value).Implementation; } }
         
-        public IAtmospheric Atmos { get { var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { this.Impl.Atmos = (IAtmospheric) ((RAtmospheric) value).Implementation; } }
+        public IAtmospheric Atmos { get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } this.Impl.Atmos = (IAtmospheric) ((RAtmospheric) value).Implementation; } }
         
-        public IToneOperator PToneOp { get { var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { this.Impl.PToneOp = (IToneOperator) ((RToneOperator) value).Implementation; } }
+        public IToneOperator PToneOp { get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } this.Impl.PToneOp = (IToneOperator) ((RToneOperator) value).Implementation; } }
         
-        public int Time { get { return this.Impl.Time; } set { this.Impl.Time = value; } }
+        public int Time { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time)); return this.Impl.Time; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; } this.Impl.Time = value; } }
         
-        public bool WireMode { get { return this.Impl.WireMode; } set { this.Impl.WireMode = value; } }
+        public bool WireMode { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.WireMode)); return this.Impl.WireMode; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WireMode = value)); return; } this.Impl.WireMode = value; } }
         
-        public float WireThick { get { return this.Impl.WireThick; } set { this.Impl.WireThick = value; } }
+        public float WireThick { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.WireThick)); return this.Impl.WireThick; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WireThick = value)); return; } this.Impl.WireThick = value; } }
         
-        public bool Force2Side { get { return this.Impl.Force2Side; } set { this.Impl.Force2Side = value; } }
+        public bool Force2Side { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Force2Side)); return this.Impl.Force2Side; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Force2Side = value)); return; } this.Impl.Force2Side = value; } }
         
-        public bool InMtlEdit { get { return this.Impl.InMtlEdit; } set { this.Impl.InMtlEdit = value; } }
+        public bool InMtlEdit { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InMtlEdit)); return this.Impl.InMtlEdit; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InMtlEdit = value)); return; } this.Impl.InMtlEdit = value; } }
         
-        public bool FieldRender { get { return this.Impl.FieldRender; } set { this.Impl.FieldRender = value; } }
+        public bool FieldRender { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FieldRender)); return this.Impl.FieldRender; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldRender = value)); return; } this.Impl.FieldRender = value; } }
         
-        public bool FirstField { get { return this.Impl.FirstField; } set { this.Impl.FirstField = value; } }
+        public bool FirstField { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FirstField)); return this.Impl.FirstField; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FirstField = value)); return; } this.Impl.FirstField = value; } }
         
-        public bool FieldOrder { get { return this.Impl.FieldOrder; } set { this.Impl.FieldOrder = value; } }
+        public bool FieldOrder { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FieldOrder)); return this.Impl.FieldOrder; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldOrder = value)); return; } this.Impl.FieldOrder = value; } }
         
-        public bool ObjMotBlur { get { return this.Impl.ObjMotBlur; } set { this.Impl.ObjMotBlur = value; } }
+        public bool ObjMotBlur { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ObjMotBlur)); return this.Impl.ObjMotBlur; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ObjMotBlur = value)); return; } this.Impl.ObjMotBlur = value; } }
         
-        public int NBlurFrames { get { return this.Impl.NBlurFrames; } set { this.Impl.NBlurFrames = value; } }
+        public int NBlurFrames { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NBlurFrames)); return this.Impl.NBlurFrames; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NBlurFrames = value)); return; } this.Impl.NBlurFrames = value; } }
         
-        public bool SimplifyAreaLights { get { return this.Impl.SimplifyAreaLights; } set { this.Impl.SimplifyAreaLights = value; } }
+        public bool SimplifyAreaLights { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SimplifyAreaLights)); return this.Impl.SimplifyAreaLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SimplifyAreaLights = value)); return; } this.Impl.SimplifyAreaLights = value; } }
         
         /// <summary>
         /// Each delegate matches the signature of its private _Impl method, so Invoke can run that

@@ -44,30 +44,30 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public bool Equals(IRenderInfo other) { if (other == null) return false; return this.Implementation.Equals(((IImplementable)other).Implementation); }
         
-        public ProjectionType ProjType { get { return this.Impl.ProjType; } set { this.Impl.ProjType = value; } }
+        public ProjectionType ProjType { get { if (InvokeRequired) return (ProjectionType)Invoke(new System.Func<ProjectionType>(() => this.ProjType)); return this.Impl.ProjType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProjType = value)); return; } this.Impl.ProjType = value; } }
         
-        public float Kx { get { return this.Impl.Kx; } set { this.Impl.Kx = value; } }
+        public float Kx { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Kx)); return this.Impl.Kx; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kx = value)); return; } this.Impl.Kx = value; } }
         
-        public float Ky { get { return this.Impl.Ky; } set { this.Impl.Ky = value; } }
+        public float Ky { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ky)); return this.Impl.Ky; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ky = value)); return; } this.Impl.Ky = value; } }
         
-        public float Xc { get { return this.Impl.Xc; } set { this.Impl.Xc = value; } }
+        public float Xc { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Xc)); return this.Impl.Xc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Xc = value)); return; } this.Impl.Xc = value; } }
         
-        public float Yc { get { return this.Impl.Yc; } set { this.Impl.Yc = value; } }
+        public float Yc { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Yc)); return this.Impl.Yc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Yc = value)); return; } this.Impl.Yc = value; } }
         
-        public bool FieldRender { get { return this.Impl.FieldRender; } set { this.Impl.FieldRender = value; } }
+        public bool FieldRender { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FieldRender)); return this.Impl.FieldRender; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldRender = value)); return; } this.Impl.FieldRender = value; } }
         
-        public bool FieldOdd { get { return this.Impl.FieldOdd; } set { this.Impl.FieldOdd = value; } }
+        public bool FieldOdd { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FieldOdd)); return this.Impl.FieldOdd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldOdd = value)); return; } this.Impl.FieldOdd = value; } }
         
         /// <summary>
         /// Returns the array from Impl as is, with no copy and no thread marshalling.
         /// </summary>
-        public Int32[] RenderTime { get { return this.Impl.RenderTime; } }
+        public Int32[] RenderTime { get { if (InvokeRequired) return (Int32[])Invoke(new System.Func<Int32[]>(() => this.RenderTime)); return this.Impl.RenderTime; } }
         
         /// <summary>
         /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The getter always
         /// wraps, and the setter needs an RBox2.
         /// </summary>
-        public IBox2 Region { get { var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { this.Impl.Region = (IBox2) ((RBox2) value).Implementation; } }
+        public IBox2 Region { get { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.Region)); var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Region = value)); return; } this.Impl.Region = (IBox2) ((RBox2) value).Implementation; } }
         
         private delegate IPoint2 MapWorldToScreenHandler(IPoint3 p, int field);
         /// <summary>

@@ -64,97 +64,97 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     public uint Flags
     {
         // Plain properties like this one read and write Impl directly, without switching threads.
-        get => Impl.Flags;
-        set => Impl.Flags = value;
+        get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
     }
 
     public IMtl Mtl
     {
         // Each read builds a new wrapper, so reference equality between two reads fails; use
         // Equals.
-        get { var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
+        get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
         // The setter only accepts an RMtl; any other IMtl makes the cast throw.
-        set => Impl.Mtl = (IMtl)((RMtl)value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtl = value)); else Impl.Mtl = (IMtl)((RMtl)value).Implementation; }
     }
 
     public float WireSize
     {
-        get => Impl.WireSize;
-        set => Impl.WireSize = value;
+        get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.WireSize)) : Impl.WireSize;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.WireSize = value)); else Impl.WireSize = value; }
     }
 
     public IMesh Mesh
     {
-        get { var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
+        get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // As with Mtl, only the matching R-wrapper type is accepted here.
-        set => Impl.Mesh = (IMesh)((RMesh)value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = (IMesh)((RMesh)value).Implementation; }
     }
 
     public float Vis
     {
-        get => Impl.Vis;
-        set => Impl.Vis = value;
+        get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Vis)) : Impl.Vis;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Vis = value)); else Impl.Vis = value; }
     }
 
     public int NodeID
     {
-        get => Impl.NodeID;
-        set => Impl.NodeID = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.NodeID)) : Impl.NodeID;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.NodeID = value)); else Impl.NodeID = value; }
     }
 
     public int ObjMotBlurFrame
     {
-        get => Impl.ObjMotBlurFrame;
-        set => Impl.ObjMotBlurFrame = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.ObjMotBlurFrame)) : Impl.ObjMotBlurFrame;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjMotBlurFrame = value)); else Impl.ObjMotBlurFrame = value; }
     }
 
     public int ObjBlurID
     {
-        get => Impl.ObjBlurID;
-        set => Impl.ObjBlurID = value;
+        get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.ObjBlurID)) : Impl.ObjBlurID;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjBlurID = value)); else Impl.ObjBlurID = value; }
     }
 
     public IMatrix3 ObjToWorld
     {
-        get { var v_ = Impl.ObjToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToWorld)); var v_ = Impl.ObjToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         // The four matrix setters require RMatrix3 values for the same reason.
-        set => Impl.ObjToWorld = (IMatrix3)((RMatrix3)value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToWorld = value)); else Impl.ObjToWorld = (IMatrix3)((RMatrix3)value).Implementation; }
     }
 
     public IMatrix3 ObjToCam
     {
-        get { var v_ = Impl.ObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set => Impl.ObjToCam = (IMatrix3)((RMatrix3)value).Implementation;
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToCam)); var v_ = Impl.ObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToCam = value)); else Impl.ObjToCam = (IMatrix3)((RMatrix3)value).Implementation; }
     }
 
     public IMatrix3 NormalObjToCam
     {
-        get { var v_ = Impl.NormalObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set => Impl.NormalObjToCam = (IMatrix3)((RMatrix3)value).Implementation;
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.NormalObjToCam)); var v_ = Impl.NormalObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.NormalObjToCam = value)); else Impl.NormalObjToCam = (IMatrix3)((RMatrix3)value).Implementation; }
     }
 
     public IMatrix3 CamToObj
     {
-        get { var v_ = Impl.CamToObj; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set => Impl.CamToObj = (IMatrix3)((RMatrix3)value).Implementation;
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToObj)); var v_ = Impl.CamToObj; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CamToObj = value)); else Impl.CamToObj = (IMatrix3)((RMatrix3)value).Implementation; }
     }
 
     public IBox3 ObBox
     {
-        get { var v_ = Impl.ObBox; return v_ == null ? null : new RBox3(v_, __Sync); }
-        set => Impl.ObBox = (IBox3)((RBox3)value).Implementation;
+        get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.ObBox)); var v_ = Impl.ObBox; return v_ == null ? null : new RBox3(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObBox = value)); else Impl.ObBox = (IBox3)((RBox3)value).Implementation; }
     }
 
     public IPoint3 Center
     {
-        get { var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }
-        set => Impl.Center = (IPoint3)((RPoint3)value).Implementation;
+        get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Center = value)); else Impl.Center = (IPoint3)((RPoint3)value).Implementation; }
     }
 
     public float Radsq
     {
-        get => Impl.Radsq;
-        set => Impl.Radsq = value;
+        get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Radsq)) : Impl.Radsq;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Radsq = value)); else Impl.Radsq = value; }
     }
 
     private delegate void SetFlagHandler(uint f, bool b);

@@ -22,79 +22,79 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each get builds a new proxy, so two reads give distinct objects that still compare
 			// equal through their implementations.
-			get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
 			// Setters unwrap the proxy; a value that is not an RValue throws InvalidCastException,
 			// and null throws NullReferenceException.
-			set { Impl.Name = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue Title
 		{
-			get { var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { Impl.Title = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Title)); var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable LocalScope
 		{
-			get { var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			// The value must be an RHashTable; a plain IHashTable from elsewhere fails the cast.
-			set { Impl.LocalScope = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue Locals
 		{
-			get { var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { Impl.Locals = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue LocalInits
 		{
-			get { var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { Impl.LocalInits = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = (Autodesk.Max.IValue) ((RValue)value).Implementation; }
 		}
 
 		public int LocalCount
 		{
-			get { return Impl.LocalCount; }
-			set { Impl.LocalCount = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LocalCount)); return Impl.LocalCount; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; }
 		}
 
 		public Autodesk.Max.IRolloutControl Controls
 		{
 			// Wraps whatever Impl.Controls returns without a null check, so a rollout with no
 			// controls still gives a proxy around null.
-			get { var v_ = Impl.Controls; return v_ == null ? null : new RRolloutControl(v_, __Sync); }
-			set { Impl.Controls = (Autodesk.Max.IRolloutControl) ((RRolloutControl)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IRolloutControl)Invoke(new System.Func<Autodesk.Max.IRolloutControl>(() => this.Controls)); var v_ = Impl.Controls; return v_ == null ? null : new RRolloutControl(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controls = value)); return; } Impl.Controls = (Autodesk.Max.IRolloutControl) ((RRolloutControl)value).Implementation; }
 		}
 
 		public int ControlCount
 		{
-			get { return Impl.ControlCount; }
-			set { Impl.ControlCount = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ControlCount)); return Impl.ControlCount; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ControlCount = value)); return; } Impl.ControlCount = value; }
 		}
 
 		public Autodesk.Max.IHashTable Handlers
 		{
-			get { var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { Impl.Handlers = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = (Autodesk.Max.IHashTable) ((RHashTable)value).Implementation; }
 		}
 
 		public short Flags_
 		{
-			get { return Impl.Flags_; }
-			set { Impl.Flags_ = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; }
 		}
 
 		public short Order
 		{
-			get { return Impl.Order; }
-			set { Impl.Order = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Order)); return Impl.Order; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Order = value)); return; } Impl.Order = value; }
 		}
 
 		public Autodesk.Max.IInterface Ip
 		{
-			get { var v_ = Impl.Ip; return v_ == null ? null : new RInterface(v_, __Sync); }
-			set { Impl.Ip = (Autodesk.Max.IInterface) ((RInterface)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RInterface(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (Autodesk.Max.IInterface) ((RInterface)value).Implementation; }
 		}
 
 		/// <summary>
@@ -102,173 +102,173 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public IntPtr Page
 		{
-			get { return Impl.Page; }
-			set { Impl.Page = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Page)); return Impl.Page; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Page = value)); return; } Impl.Page = value; }
 		}
 
 		public IntPtr RolloutDc
 		{
-			get { return Impl.RolloutDc; }
-			set { Impl.RolloutDc = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.RolloutDc)); return Impl.RolloutDc; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RolloutDc = value)); return; } Impl.RolloutDc = value; }
 		}
 
 		public IntPtr Font
 		{
-			get { return Impl.Font; }
-			set { Impl.Font = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Font)); return Impl.Font; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Font = value)); return; } Impl.Font = value; }
 		}
 
 		public int TextHeight
 		{
-			get { return Impl.TextHeight; }
-			set { Impl.TextHeight = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TextHeight)); return Impl.TextHeight; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextHeight = value)); return; } Impl.TextHeight = value; }
 		}
 
 		public int DefaultControlLeading
 		{
-			get { return Impl.DefaultControlLeading; }
-			set { Impl.DefaultControlLeading = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DefaultControlLeading)); return Impl.DefaultControlLeading; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DefaultControlLeading = value)); return; } Impl.DefaultControlLeading = value; }
 		}
 
 		public int RolloutWidth
 		{
-			get { return Impl.RolloutWidth; }
-			set { Impl.RolloutWidth = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RolloutWidth)); return Impl.RolloutWidth; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RolloutWidth = value)); return; } Impl.RolloutWidth = value; }
 		}
 
 		public int RolloutHeight
 		{
-			get { return Impl.RolloutHeight; }
-			set { Impl.RolloutHeight = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RolloutHeight)); return Impl.RolloutHeight; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RolloutHeight = value)); return; } Impl.RolloutHeight = value; }
 		}
 
 		public int RolloutCategory
 		{
-			get { return Impl.RolloutCategory; }
-			set { Impl.RolloutCategory = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RolloutCategory)); return Impl.RolloutCategory; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RolloutCategory = value)); return; } Impl.RolloutCategory = value; }
 		}
 
 		public int CurrentWidth
 		{
-			get { return Impl.CurrentWidth; }
-			set { Impl.CurrentWidth = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurrentWidth)); return Impl.CurrentWidth; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentWidth = value)); return; } Impl.CurrentWidth = value; }
 		}
 
 		public int CurrentLeft
 		{
-			get { return Impl.CurrentLeft; }
-			set { Impl.CurrentLeft = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurrentLeft)); return Impl.CurrentLeft; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLeft = value)); return; } Impl.CurrentLeft = value; }
 		}
 
 		public int HOffset
 		{
-			get { return Impl.HOffset; }
-			set { Impl.HOffset = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.HOffset)); return Impl.HOffset; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HOffset = value)); return; } Impl.HOffset = value; }
 		}
 
 		public int VOffset
 		{
-			get { return Impl.VOffset; }
-			set { Impl.VOffset = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.VOffset)); return Impl.VOffset; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VOffset = value)); return; } Impl.VOffset = value; }
 		}
 
 		public int MaxY
 		{
-			get { return Impl.MaxY; }
-			set { Impl.MaxY = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MaxY)); return Impl.MaxY; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxY = value)); return; } Impl.MaxY = value; }
 		}
 
 		public int LastY
 		{
-			get { return Impl.LastY; }
-			set { Impl.LastY = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LastY)); return Impl.LastY; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastY = value)); return; } Impl.LastY = value; }
 		}
 
 		public int AcrossCount
 		{
-			get { return Impl.AcrossCount; }
-			set { Impl.AcrossCount = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.AcrossCount)); return Impl.AcrossCount; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AcrossCount = value)); return; } Impl.AcrossCount = value; }
 		}
 
 		public ushort CloseButtonId
 		{
-			get { return Impl.CloseButtonId; }
-			set { Impl.CloseButtonId = value; }
+			get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.CloseButtonId)); return Impl.CloseButtonId; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CloseButtonId = value)); return; } Impl.CloseButtonId = value; }
 		}
 
 		public bool Selected
 		{
-			get { return Impl.Selected; }
-			set { Impl.Selected = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Selected)); return Impl.Selected; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Selected = value)); return; } Impl.Selected = value; }
 		}
 
 		public bool Disabled
 		{
-			get { return Impl.Disabled; }
-			set { Impl.Disabled = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Disabled)); return Impl.Disabled; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Disabled = value)); return; } Impl.Disabled = value; }
 		}
 
 		public Autodesk.Max.ICharStream Source
 		{
-			get { var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); }
-			set { Impl.Source = (Autodesk.Max.ICharStream) ((RCharStream)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ICharStream)Invoke(new System.Func<Autodesk.Max.ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = (Autodesk.Max.ICharStream) ((RCharStream)value).Implementation; }
 		}
 
 		public bool InitValues
 		{
-			get { return Impl.InitValues; }
-			set { Impl.InitValues = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InitValues)); return Impl.InitValues; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitValues = value)); return; } Impl.InitValues = value; }
 		}
 
 		public Autodesk.Max.IRolloutChangeCallback Tcb
 		{
 			// A rollout with no change callback still yields a proxy, wrapping null.
-			get { var v_ = Impl.Tcb; return v_ == null ? null : new RRolloutChangeCallback(v_, __Sync); }
-			set { Impl.Tcb = (Autodesk.Max.IRolloutChangeCallback) ((RRolloutChangeCallback)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IRolloutChangeCallback)Invoke(new System.Func<Autodesk.Max.IRolloutChangeCallback>(() => this.Tcb)); var v_ = Impl.Tcb; return v_ == null ? null : new RRolloutChangeCallback(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcb = value)); return; } Impl.Tcb = (Autodesk.Max.IRolloutChangeCallback) ((RRolloutChangeCallback)value).Implementation; }
 		}
 
 		public Autodesk.Max.IIMtlParams Imp
 		{
-			get { var v_ = Impl.Imp; return v_ == null ? null : new RIMtlParams(v_, __Sync); }
-			set { Impl.Imp = (Autodesk.Max.IIMtlParams) ((RIMtlParams)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IIMtlParams)Invoke(new System.Func<Autodesk.Max.IIMtlParams>(() => this.Imp)); var v_ = Impl.Imp; return v_ == null ? null : new RIMtlParams(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Imp = value)); return; } Impl.Imp = (Autodesk.Max.IIMtlParams) ((RIMtlParams)value).Implementation; }
 		}
 
 		public Autodesk.Max.ITexDADMgr TexDadMgr
 		{
-			get { var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync); }
-			set { Impl.TexDadMgr = (Autodesk.Max.ITexDADMgr) ((RTexDADMgr)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ITexDADMgr)Invoke(new System.Func<Autodesk.Max.ITexDADMgr>(() => this.TexDadMgr)); var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; } Impl.TexDadMgr = (Autodesk.Max.ITexDADMgr) ((RTexDADMgr)value).Implementation; }
 		}
 
 		public Autodesk.Max.IMtlDADMgr MtlDadMgr
 		{
-			get { var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync); }
-			set { Impl.MtlDadMgr = (Autodesk.Max.IMtlDADMgr) ((RMtlDADMgr)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IMtlDADMgr)Invoke(new System.Func<Autodesk.Max.IMtlDADMgr>(() => this.MtlDadMgr)); var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; } Impl.MtlDadMgr = (Autodesk.Max.IMtlDADMgr) ((RMtlDADMgr)value).Implementation; }
 		}
 
 		public IntPtr HwMtlEdit
 		{
-			get { return Impl.HwMtlEdit; }
-			set { Impl.HwMtlEdit = value; }
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.HwMtlEdit)); return Impl.HwMtlEdit; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HwMtlEdit = value)); return; } Impl.HwMtlEdit = value; }
 		}
 
 		public Autodesk.Max.IRolloutFloater Rof
 		{
-			get { var v_ = Impl.Rof; return v_ == null ? null : new RRolloutFloater(v_, __Sync); }
-			set { Impl.Rof = (Autodesk.Max.IRolloutFloater) ((RRolloutFloater)value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IRolloutFloater)Invoke(new System.Func<Autodesk.Max.IRolloutFloater>(() => this.Rof)); var v_ = Impl.Rof; return v_ == null ? null : new RRolloutFloater(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rof = value)); return; } Impl.Rof = (Autodesk.Max.IRolloutFloater) ((RRolloutFloater)value).Implementation; }
 		}
 
 		public ushort NextId
 		{
-			get { return Impl.NextId; }
-			set { Impl.NextId = value; }
+			get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.NextId)); return Impl.NextId; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextId = value)); return; } Impl.NextId = value; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IRolloutControl> IdMap
 		{
-			get { return new RTab<Autodesk.Max.IRolloutControl>(Impl.IdMap, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>>(() => this.IdMap)); return new RTab<Autodesk.Max.IRolloutControl>(Impl.IdMap, __Sync); }
 			// Only an RTab of the same element type is accepted; other ITab implementations fail
 			// the cast.
-			set { Impl.IdMap = (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((RTab<Autodesk.Max.IRolloutControl>)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdMap = value)); return; } Impl.IdMap = (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((RTab<Autodesk.Max.IRolloutControl>)value).Implementation; }
 		}
 
 		public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)

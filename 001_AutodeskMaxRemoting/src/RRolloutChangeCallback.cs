@@ -20,9 +20,9 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRollout Ro
 		{
 			// Always returns a new proxy, even when Impl.Ro is null.
-			get { var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync); }
+			get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Ro)); var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync); }
 			// Only an RRollout proxy is accepted; the native rollout inside it is stored.
-			set { Impl.Ro = (Autodesk.Max.IRollout) ((RRollout)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; } Impl.Ro = (Autodesk.Max.IRollout) ((RRollout)value).Implementation; }
 		}
 	}
 }

@@ -33,36 +33,36 @@ namespace Autodesk.Max.Remoting
     /// require an RValue: any other IValue fails the cast, and null throws when Implementation is
     /// read.
     /// </summary>
-    public IValue Name { get { var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Name = (IValue)((RValue)value).Implementation; } }
+    public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = (IValue)((RValue)value).Implementation; } }
 
-    public IValue Caption { get { var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Caption = (IValue)((RValue)value).Implementation; } }
+    public IValue Caption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption)); var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; } Impl.Caption = (IValue)((RValue)value).Implementation; } }
 
-    public IValue InitCaption { get { var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.InitCaption = (IValue)((RValue)value).Implementation; } }
+    public IValue InitCaption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.InitCaption)); var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitCaption = value)); return; } Impl.InitCaption = (IValue)((RValue)value).Implementation; } }
 
     /// <summary>
     /// Value-type properties such as bool, int, ushort and short are passed through unchanged and
     /// need no wrapping.
     /// </summary>
-    public bool Enabled { get { return Impl.Enabled; } set { Impl.Enabled = value; } }
+    public bool Enabled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Enabled)); return Impl.Enabled; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; } Impl.Enabled = value; } }
 
-    public IValue Keyparms { get { var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
+    public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = (IValue)((RValue)value).Implementation; } }
 
-    public int KeyparmCount { get { return Impl.KeyparmCount; } set { Impl.KeyparmCount = value; } }
+    public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
 
     /// <summary>
     /// Same rule as the IValue properties: the setter accepts only an RRollout, and the getter
     /// wraps even a null rollout.
     /// </summary>
-    public IRollout ParentRollout { get { var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { Impl.ParentRollout = (IRollout)((RRollout)value).Implementation; } }
+    public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = (IRollout)((RRollout)value).Implementation; } }
 
-    public ushort ControlId { get { return Impl.ControlId; } set { Impl.ControlId = value; } }
+    public ushort ControlId { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.ControlId)); return Impl.ControlId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ControlId = value)); return; } Impl.ControlId = value; } }
 
     /// <summary>
     /// The setter accepts only an RPB2Param; any other IPB2Param fails the cast.
     /// </summary>
-    public IPB2Param Pid { get { var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { Impl.Pid = (IPB2Param)((RPB2Param)value).Implementation; } }
+    public IPB2Param Pid { get { if (InvokeRequired) return (IPB2Param)Invoke(new System.Func<IPB2Param>(() => this.Pid)); var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pid = value)); return; } Impl.Pid = (IPB2Param)((RPB2Param)value).Implementation; } }
 
-    public short Flags_ { get { return Impl.Flags_; } set { Impl.Flags_ = value; } }
+    public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
 
     /// <summary>
     /// Each call gets a private delegate that matches the impl method, so Invoke can run it on the

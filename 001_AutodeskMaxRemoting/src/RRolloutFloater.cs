@@ -30,13 +30,13 @@ namespace Autodesk.Max.Remoting {
 		/// on the calling thread, without going through Invoke.
 		/// </summary>
 		public nint Window { 
-			get { return Impl.Window; }
-			set { Impl.Window = value; }
+			get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Window)); return Impl.Window; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Window = value)); return; } Impl.Window = value; }
 		}
 
 		public nint RuWindow { 
-			get { return Impl.RuWindow; }
-			set { Impl.RuWindow = value; }
+			get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.RuWindow)); return Impl.RuWindow; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RuWindow = value)); return; } Impl.RuWindow = value; }
 		}
 
 		/// <summary>
@@ -45,8 +45,8 @@ namespace Autodesk.Max.Remoting {
 		/// IIRollupWindow implementation fails that cast.
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
-			get { var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
-			set { Impl.Irw = (Autodesk.Max.IIRollupWindow) ((RIRollupWindow) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.Irw)); var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = (Autodesk.Max.IIRollupWindow) ((RIRollupWindow) value).Implementation; }
 		}
 
 		/// <summary>
@@ -55,33 +55,33 @@ namespace Autodesk.Max.Remoting {
 		/// return separate instances.
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
-			get { return new RTab<Autodesk.Max.IRollout>(Impl.Rollouts,__Sync); }
-			set { Impl.Rollouts = (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((RTab<Autodesk.Max.IRollout>) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); return new RTab<Autodesk.Max.IRollout>(Impl.Rollouts,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((RTab<Autodesk.Max.IRollout>) value).Implementation; }
 		}
 
 		public int Width { 
-			get { return Impl.Width; }
-			set { Impl.Width = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width)); return Impl.Width; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; } Impl.Width = value; }
 		}
 
 		public int Height { 
-			get { return Impl.Height; }
-			set { Impl.Height = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height)); return Impl.Height; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; } Impl.Height = value; }
 		}
 
 		public int Left { 
-			get { return Impl.Left; }
-			set { Impl.Left = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Left)); return Impl.Left; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Left = value)); return; } Impl.Left = value; }
 		}
 
 		public int Top { 
-			get { return Impl.Top; }
-			set { Impl.Top = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Top)); return Impl.Top; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Top = value)); return; } Impl.Top = value; }
 		}
 
 		public int RolloutWidthDelta { 
-			get { return Impl.RolloutWidthDelta; }
-			set { Impl.RolloutWidthDelta = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RolloutWidthDelta)); return Impl.RolloutWidthDelta; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RolloutWidthDelta = value)); return; } Impl.RolloutWidthDelta = value; }
 		}
 
 		/// <summary>
@@ -89,13 +89,13 @@ namespace Autodesk.Max.Remoting {
 		/// stored value; no other call is made.
 		/// </summary>
 		public bool InDelete { 
-			get { return Impl.InDelete; }
-			set { Impl.InDelete = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InDelete)); return Impl.InDelete; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InDelete = value)); return; } Impl.InDelete = value; }
 		}
 
 		public uint Options { 
-			get { return Impl.Options; }
-			set { Impl.Options = value; }
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Options)); return Impl.Options; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; } Impl.Options = value; }
 		}
 
 		/// <summary>

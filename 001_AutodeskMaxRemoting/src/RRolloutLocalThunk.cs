@@ -10,8 +10,8 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public RRolloutLocalThunk(Autodesk.Max.IRolloutLocalThunk impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
 			public Int32 Index {
-				get { return Impl.Index; }
-				set { Impl.Index = value; }
+				get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.Index)); return Impl.Index; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
 			}
 
 			/// <summary>
@@ -19,8 +19,8 @@ namespace Autodesk.Max.Remoting {
 			/// InvalidCastException.
 			/// </summary>
 			public Autodesk.Max.IRollout Rollout {
-				get { var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
-				set { Impl.Rollout = (Autodesk.Max.IRollout)((Autodesk.Max.Remoting.RRollout)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = (Autodesk.Max.IRollout)((Autodesk.Max.Remoting.RRollout)value).Implementation; }
 			}
 	}
 }

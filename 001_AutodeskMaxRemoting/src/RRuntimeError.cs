@@ -13,21 +13,21 @@ namespace Autodesk.Max.Remoting {
 			/// Desc1, Desc2 and Info go straight to Impl without marshalling, unlike Init.
 			/// </summary>
 			public String Desc1 {
-				get { return Impl.Desc1; }
-				set { Impl.Desc1 = value; }
+				get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Desc1)); return Impl.Desc1; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc1 = value)); return; } Impl.Desc1 = value; }
 			}
 
 			public String Desc2 {
-				get { return Impl.Desc2; }
-				set { Impl.Desc2 = value; }
+				get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Desc2)); return Impl.Desc2; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc2 = value)); return; } Impl.Desc2 = value; }
 			}
 
 			/// <summary>
 			/// Setter requires an RValueHolderMember; other implementations fail the cast.
 			/// </summary>
 			public Autodesk.Max.IValueHolderMember Info {
-				get { var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync); }
-				set { Impl.Info = (Autodesk.Max.IValueHolderMember)((Autodesk.Max.Remoting.RValueHolderMember)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValueHolderMember)Invoke(new System.Func<Autodesk.Max.IValueHolderMember>(() => this.Info)); var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; } Impl.Info = (Autodesk.Max.IValueHolderMember)((Autodesk.Max.Remoting.RValueHolderMember)value).Implementation; }
 			}
 
 			/// <summary>

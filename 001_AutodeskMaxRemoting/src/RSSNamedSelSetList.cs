@@ -74,8 +74,8 @@ namespace Autodesk.Max.Remoting
         public IntPtr Ptr
         {
             // The raw pointer is handed across unchanged; no wrapper is built around it.
-            get => this.Impl.Ptr;
-            set => this.Impl.Ptr = value;
+            get => InvokeRequired ? (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Ptr)) : this.Impl.Ptr;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Ptr = value)); else this.Impl.Ptr = value; }
         }
 
 

@@ -68,24 +68,24 @@ namespace Autodesk.Max.Remoting
         {
             // Each read builds a new RPoint3 with this proxy's sync object, so calls made later on
             // the point are marshalled.
-            get { var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // The setter accepts only an RPoint3 and stores its inner point; any other IPoint3
             // fails the cast.
-            set => this.Impl.Pos = (IPoint3)((RPoint3)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         public IPoint3 Vel
         {
-            get { var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // Same as Pos: the value must be an RPoint3, or the cast throws.
-            set => this.Impl.Vel = (IPoint3)((RPoint3)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         public ms.IArray<ISSConstraintPoint> Bone
         {
             // Read-only. Each access wraps the bone array anew, so element access goes through
             // RArray with the shared sync object.
-            get { return new RArray<ISSConstraintPoint>(this.Impl.Bone, this.__Sync); }
+            get { if (InvokeRequired) return (ms.IArray<ISSConstraintPoint>)Invoke(new System.Func<ms.IArray<ISSConstraintPoint>>(() => this.Bone)); return new RArray<ISSConstraintPoint>(this.Impl.Bone, this.__Sync); }
         }
     }
 }

@@ -25,12 +25,12 @@ namespace Autodesk.Max.Remoting
         public ISplineShape Ss
         {
             get
-            {
+            { if (InvokeRequired) return (ISplineShape)Invoke(new System.Func<ISplineShape>(() => this.Ss));
                 var v_ = Impl.Ss; return v_ == null ? null : new RSplineShape(v_, __Sync);
             }
             // The setter only accepts an RSplineShape; any other ISplineShape fails the cast with
             // an InvalidCastException.
-            set { Impl.Ss = (ISplineShape)((RSplineShape)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; } Impl.Ss = (ISplineShape)((RSplineShape)value).Implementation; }
         }
 
         private delegate bool FilterHandlerAutodesk_Max_IPickNodeCallback( IINode node);

@@ -12,21 +12,21 @@ namespace Autodesk.Max.Remoting {
 			/// Setters need RValue proxies; other IValue implementations fail the cast.
 			/// </summary>
 			public Autodesk.Max.IValue DataArray {
-				get { var v_ = Impl.DataArray; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { Impl.DataArray = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.DataArray)); var v_ = Impl.DataArray; return v_ == null ? null : new RValue(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataArray = value)); return; } Impl.DataArray = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			public Autodesk.Max.IValue LBoundsArray {
-				get { var v_ = Impl.LBoundsArray; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { Impl.LBoundsArray = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
+				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LBoundsArray)); var v_ = Impl.LBoundsArray; return v_ == null ? null : new RValue(v_, __Sync); }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LBoundsArray = value)); return; } Impl.LBoundsArray = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation; }
 			}
 
 			/// <summary>
 			/// NumDims is copied through unchecked against the bounds array.
 			/// </summary>
 			public Int32 NumDims {
-				get { return Impl.NumDims; }
-				set { Impl.NumDims = value; }
+				get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.NumDims)); return Impl.NumDims; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumDims = value)); return; } Impl.NumDims = value; }
 			}
 
 			/// <summary>

@@ -83,19 +83,19 @@ namespace Autodesk.Max.Remoting
 		/// InvalidCastException.
 		/// </summary>
 		public Autodesk.Max.IINode Node { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IINode)Invoke(new System.Func<Autodesk.Max.IINode>(() => this.Node));
 				var v_ = Impl.Node; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
 				Impl.Node = (Autodesk.Max.IINode)((Autodesk.Max.Remoting.RINode)value).Implementation;
 			}
 		}
 
 		public int Type { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
 				return Impl.Type;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
 				Impl.Type = value;
 			}
 		}

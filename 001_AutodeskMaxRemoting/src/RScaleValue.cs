@@ -69,8 +69,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IPoint3 S
         {
-            get { var v_ = Impl.S; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { Impl.S = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.S)); var v_ = Impl.S; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.S = value)); return; } Impl.S = (IPoint3)((RPoint3)value).Implementation; }
         }
         
         /// <summary>
@@ -78,8 +78,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IQuat Q
         {
-            get { var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
-            set { Impl.Q = (IQuat)((RQuat)value).Implementation; }
+            get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = (IQuat)((RQuat)value).Implementation; }
         }
         
         /// <summary>

@@ -80,37 +80,37 @@ namespace Autodesk.Max.Remoting
 		#region ISceneInfo Members
 
 		public int Objects { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Objects));
 				return Impl.Objects;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Objects = value)); return; }
 				Impl.Objects = value;
 			}
 		}
 
 		public int Faces { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Faces));
 				return Impl.Faces;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
 				Impl.Faces = value;
 			}
 		}
 
 		public int Lights { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Lights));
 				return Impl.Lights;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lights = value)); return; }
 				Impl.Lights = value;
 			}
 		}
 
 		public int Start { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start));
 				return Impl.Start;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
 				Impl.Start = value;
 			}
 		}
@@ -119,19 +119,19 @@ namespace Autodesk.Max.Remoting
 		/// End is written without any comparison to Start.
 		/// </summary>
 		public int End { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.End));
 				return Impl.End;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.End = value)); return; }
 				Impl.End = value;
 			}
 		}
 
 		public uint Flags { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}

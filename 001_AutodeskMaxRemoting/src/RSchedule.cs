@@ -82,10 +82,10 @@ namespace Autodesk.Max.Remoting
 		/// No range is enforced. Any uint value is passed to Impl as given.
 		/// </summary>
 		public uint Hour { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Hour));
 				return Impl.Hour;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hour = value)); return; }
 				Impl.Hour = value;
 			}
 		}

@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
 		public  char[] Name
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name)); 
 		         char[] result = Impl.Name;
 		         
 				 return result;
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 		public  Autodesk.Max.IPoint3 Startpos
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Startpos)); 
 		         // A null native point is still wrapped here, so callers never see null from this
 		         // getter, unlike the StartPos property below.
 		         Autodesk.Max.IPoint3  result = Impl.Startpos;
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 		         return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startpos = value)); return; } 
 		         // The setter needs an RPoint3 specifically: any other IPoint3 throws
 		         // InvalidCastException, and a null value throws NullReferenceException.
 		         Impl.Startpos = (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
@@ -129,13 +129,13 @@ namespace Autodesk.Max.Remoting
 		public  float Startrot
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Startrot)); 
 		         float result = Impl.Startrot;
 		         
 				 return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startrot = value)); return; } 
 		         Impl.Startrot = value;
 		         
 		    }
@@ -146,13 +146,13 @@ namespace Autodesk.Max.Remoting
 		public  int Startframe
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Startframe)); 
 		         int result = Impl.Startframe;
 		         
 				 return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startframe = value)); return; } 
 		         Impl.Startframe = value;
 		         
 		    }
@@ -163,13 +163,13 @@ namespace Autodesk.Max.Remoting
 		public  int Nitems
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nitems)); 
 		         int result = Impl.Nitems;
 		         
 				 return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Nitems = value)); return; } 
 		         Impl.Nitems = value;
 		         
 		    }
@@ -180,13 +180,13 @@ namespace Autodesk.Max.Remoting
 		public  int Maxitems
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Maxitems)); 
 		         int result = Impl.Maxitems;
 		         
 				 return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Maxitems = value)); return; } 
 		         Impl.Maxitems = value;
 		         
 		    }
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
 		public  Autodesk.Max.IScriptItem Items
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (Autodesk.Max.IScriptItem)Invoke(new System.Func<Autodesk.Max.IScriptItem>(() => this.Items)); 
 		         // Wrapped even when null, the same as Startpos.
 		         Autodesk.Max.IScriptItem  result = Impl.Items;
 		         {
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
 		         return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } 
 		         // Accepts only RScriptItem, the same restriction as the Startpos setter.
 		         Impl.Items = (Autodesk.Max.IScriptItem) ((RScriptItem) value).Implementation;
 		         
@@ -219,13 +219,13 @@ namespace Autodesk.Max.Remoting
 		public  int Nlayers
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nlayers)); 
 		         int result = Impl.Nlayers;
 		         
 				 return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Nlayers = value)); return; } 
 		         Impl.Nlayers = value;
 		         
 		    }
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
 		public  Autodesk.Max.ILayer Layers
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (Autodesk.Max.ILayer)Invoke(new System.Func<Autodesk.Max.ILayer>(() => this.Layers)); 
 		         // Layers and EditLayer both hand back a fresh RLayer on every read, so two reads
 		         // yield distinct proxies that are nonetheless Equal.
 		         Autodesk.Max.ILayer  result = Impl.Layers;
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
 		         return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Layers = value)); return; } 
 		         Impl.Layers = (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
 		         
 		    }
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
 		public  Autodesk.Max.ILayer EditLayer
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (Autodesk.Max.ILayer)Invoke(new System.Func<Autodesk.Max.ILayer>(() => this.EditLayer)); 
 		         Autodesk.Max.ILayer  result = Impl.EditLayer;
 		         {
 		         	Autodesk.Max.ILayer resultR = new RLayer(result, this.__Sync);
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting
 		         return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.EditLayer = value)); return; } 
 		         Impl.EditLayer = (Autodesk.Max.ILayer) ((RLayer) value).Implementation;
 		         
 		    }
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
 		public  Autodesk.Max.IScript Next
 		{
 		    get
-		    { 
+		    { if (InvokeRequired) return (Autodesk.Max.IScript)Invoke(new System.Func<Autodesk.Max.IScript>(() => this.Next)); 
 		         // A new RScript is built on each read, even when there is no next script, so a
 		         // loop ending on null will never see null here.
 		         Autodesk.Max.IScript  result = Impl.Next;
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
 		         return result;
 		    }
 		    set
-		    { 
+		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } 
 		         // Accepts only RScript values; a null value throws.
 		         Impl.Next = (Autodesk.Max.IScript) ((RScript) value).Implementation;
 		         

@@ -81,73 +81,73 @@ namespace Autodesk.Max.Remoting {
 		/// that are not the matching R* proxy, and NullReferenceException for null.
 		/// </summary>
 		public ISnippet Snip {
-			get {
+			get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.Snip));
 				var v_ = this.Impl.Snip; return v_ == null ? null : new RSnippet(v_, this.__Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Snip = value)); return; }
 				this.Impl.Snip = ((Impl.ISnippet)(((RSnippet)(value)).Implementation));
 			}
 		}
 		
 		public int Transindex {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Transindex));
 				return this.Impl.Transindex;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Transindex = value)); return; }
 				this.Impl.Transindex = value;
 			}
 		}
 		
 		public Ivector FlowPos {
-			get {
+			get { if (InvokeRequired) return (Ivector)Invoke(new System.Func<Ivector>(() => this.FlowPos));
 				var v_ = this.Impl.FlowPos; return v_ == null ? null : new Rvector(v_, this.__Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowPos = value)); return; }
 				this.Impl.FlowPos = ((Impl.Ivector)(((Rvector)(value)).Implementation));
 			}
 		}
 		
 		public IPoint3 FlowPivot {
-			get {
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlowPivot));
 				var v_ = this.Impl.FlowPivot; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowPivot = value)); return; }
 				this.Impl.FlowPivot = ((Impl.IPoint3)(((RPoint3)(value)).Implementation));
 			}
 		}
 		
 		public float FlowYaw {
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FlowYaw));
 				return this.Impl.FlowYaw;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowYaw = value)); return; }
 				this.Impl.FlowYaw = value;
 			}
 		}
 		
 		public int GlobSnipstart {
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GlobSnipstart));
 				return this.Impl.GlobSnipstart;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobSnipstart = value)); return; }
 				this.Impl.GlobSnipstart = value;
 			}
 		}
 		
 		public string TempSnipName {
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.TempSnipName));
 				return this.Impl.TempSnipName;
 			}
 		}
 		
 		public int[] FootholdFrame {
-			get {
+			get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.FootholdFrame));
 				return this.Impl.FootholdFrame;
 			}
 		}
 		
 		public int[] FootliftFrame {
-			get {
+			get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.FootliftFrame));
 				return this.Impl.FootliftFrame;
 			}
 		}

@@ -80,46 +80,46 @@ namespace Autodesk.Max.Remoting
 		#region IServerInfo Members
 
 		public uint Size { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Size));
 				return Impl.Size;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
 				Impl.Size = value;
 			}
 		}
 
 		public uint Version { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Version));
 				return Impl.Version;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; }
 				Impl.Version = value;
 			}
 		}
 
 		public uint TotalFrames { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.TotalFrames));
 				return Impl.TotalFrames;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TotalFrames = value)); return; }
 				Impl.TotalFrames = value;
 			}
 		}
 
 		public float TotalTime { 
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.TotalTime));
 				return Impl.TotalTime;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TotalTime = value)); return; }
 				Impl.TotalTime = value;
 			}
 		}
 
 		public float Index { 
-			get {
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Index));
 				return Impl.Index;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
 				Impl.Index = value;
 			}
 		}
@@ -129,10 +129,10 @@ namespace Autodesk.Max.Remoting
 		/// InvalidCastException.
 		/// </summary>
 		public Autodesk.Max.IConfigurationBlock Cfg { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IConfigurationBlock)Invoke(new System.Func<Autodesk.Max.IConfigurationBlock>(() => this.Cfg));
 				var v_ = Impl.Cfg; return v_ == null ? null : new Autodesk.Max.Remoting.RConfigurationBlock(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
 				Impl.Cfg = (Autodesk.Max.IConfigurationBlock)((Autodesk.Max.Remoting.RConfigurationBlock)value).Implementation;
 			}
 		}
@@ -141,10 +141,10 @@ namespace Autodesk.Max.Remoting
 		/// Writes accept only an RNetworkStatus. Null throws when Implementation is read.
 		/// </summary>
 		public Autodesk.Max.INetworkStatus NetStatus { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.INetworkStatus)Invoke(new System.Func<Autodesk.Max.INetworkStatus>(() => this.NetStatus));
 				var v_ = Impl.NetStatus; return v_ == null ? null : new Autodesk.Max.Remoting.RNetworkStatus(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
 				Impl.NetStatus = (Autodesk.Max.INetworkStatus)((Autodesk.Max.Remoting.RNetworkStatus)value).Implementation;
 			}
 		}
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 		/// Returns the array that Impl hands back. This proxy makes no copy of its own.
 		/// </summary>
 		public char[] Reserved { 
-			get {
+			get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
 				return Impl.Reserved;
 			}
 		}

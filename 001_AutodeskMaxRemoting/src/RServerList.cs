@@ -82,19 +82,19 @@ namespace Autodesk.Max.Remoting
 		/// Writes require an RHSERVER. Other IHSERVER implementations throw InvalidCastException.
 		/// </summary>
 		public Autodesk.Max.IHSERVER HServer { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IHSERVER)Invoke(new System.Func<Autodesk.Max.IHSERVER>(() => this.HServer));
 				var v_ = Impl.HServer; return v_ == null ? null : new Autodesk.Max.Remoting.RHSERVER(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
 				Impl.HServer = (Autodesk.Max.IHSERVER)((Autodesk.Max.Remoting.RHSERVER)value).Implementation;
 			}
 		}
 
 		public ushort State { 
-			get {
+			get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.State));
 				return Impl.State;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; }
 				Impl.State = value;
 			}
 		}
@@ -103,28 +103,28 @@ namespace Autodesk.Max.Remoting
 		/// Reading Info twice gives two different references; compare them with Equals.
 		/// </summary>
 		public Autodesk.Max.IServerInfo Info { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IServerInfo)Invoke(new System.Func<Autodesk.Max.IServerInfo>(() => this.Info));
 				var v_ = Impl.Info; return v_ == null ? null : new Autodesk.Max.Remoting.RServerInfo(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				Impl.Info = (Autodesk.Max.IServerInfo)((Autodesk.Max.Remoting.RServerInfo)value).Implementation;
 			}
 		}
 
 		public uint HJob { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.HJob));
 				return Impl.HJob;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HJob = value)); return; }
 				Impl.HJob = value;
 			}
 		}
 
 		public int Frame { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Frame));
 				return Impl.Frame;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
 				Impl.Frame = value;
 			}
 		}
@@ -133,10 +133,10 @@ namespace Autodesk.Max.Remoting
 		/// The DateTime passes through unchanged in both directions.
 		/// </summary>
 		public DateTime FrameStarted { 
-			get {
+			get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.FrameStarted));
 				return Impl.FrameStarted;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameStarted = value)); return; }
 				Impl.FrameStarted = value;
 			}
 		}

@@ -36,16 +36,16 @@ namespace Autodesk.Max.Remoting {
       if (other == null) return false;
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
-    public SetXFormCommand Command{ get { return Impl.Command; }  set { Impl.Command = value; } }
+    public SetXFormCommand Command{ get { if (InvokeRequired) return (SetXFormCommand)Invoke(new System.Func<SetXFormCommand>(() => this.Command)); return Impl.Command; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Command = value)); return; } Impl.Command = value; } }
     /// <summary>
     /// The matrix, point, quaternion and angle-axis getters build a new wrapper on every read;
     /// setters require the matching R wrapper type or the cast throws.
     /// </summary>
-    public IMatrix3 TmParent{ get { var v_ = Impl.TmParent; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { Impl.TmParent = (IMatrix3)((RMatrix3)value).Implementation; } }
-    public IMatrix3 TmAxis{ get { var v_ = Impl.TmAxis; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { Impl.TmAxis = (IMatrix3)((RMatrix3)value).Implementation; } }
-    public IPoint3 P{ get { var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }  set { Impl.P = (IPoint3)((RPoint3)value).Implementation; } }
-    public IQuat Q{ get { var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }  set { Impl.Q = (IQuat)((RQuat)value).Implementation; } }
-    public IAngAxis Aa{ get { var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }  set { Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; } }
-    public bool LocalOrigin{ get { return Impl.LocalOrigin; }  set { Impl.LocalOrigin = value; } }
+    public IMatrix3 TmParent{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TmParent)); var v_ = Impl.TmParent; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmParent = value)); return; } Impl.TmParent = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IMatrix3 TmAxis{ get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TmAxis)); var v_ = Impl.TmAxis; return v_ == null ? null : new RMatrix3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmAxis = value)); return; } Impl.TmAxis = (IMatrix3)((RMatrix3)value).Implementation; } }
+    public IPoint3 P{ get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = (IPoint3)((RPoint3)value).Implementation; } }
+    public IQuat Q{ get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = (IQuat)((RQuat)value).Implementation; } }
+    public IAngAxis Aa{ get { if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aa)); var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; } Impl.Aa = (IAngAxis)((RAngAxis)value).Implementation; } }
+    public bool LocalOrigin{ get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.LocalOrigin)); return Impl.LocalOrigin; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalOrigin = value)); return; } Impl.LocalOrigin = value; } }
   }
 }

@@ -22,36 +22,36 @@ namespace Autodesk.Max.Remoting
         /// These plain pass-through properties call Impl directly on the calling thread, with no
         /// InvokeRequired check.
         /// </summary>
-        public SCMode Mode { get { return Impl.Mode; } set { Impl.Mode = value; } }
-        public bool DoMaps { get { return Impl.DoMaps; } set { Impl.DoMaps = value; } }
-        public bool FilterMaps { get { return Impl.FilterMaps; } set { Impl.FilterMaps = value; } }
-        public bool Shadow { get { return Impl.Shadow; } set { Impl.Shadow = value; } }
-        public bool BackFace { get { return Impl.BackFace; } set { Impl.BackFace = value; } }
-        public int MtlNum { get { return Impl.MtlNum; } set { Impl.MtlNum = value; } }
+        public SCMode Mode { get { if (InvokeRequired) return (SCMode)Invoke(new System.Func<SCMode>(() => this.Mode)); return Impl.Mode; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mode = value)); return; } Impl.Mode = value; } }
+        public bool DoMaps { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DoMaps)); return Impl.DoMaps; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DoMaps = value)); return; } Impl.DoMaps = value; } }
+        public bool FilterMaps { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FilterMaps)); return Impl.FilterMaps; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterMaps = value)); return; } Impl.FilterMaps = value; } }
+        public bool Shadow { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Shadow)); return Impl.Shadow; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shadow = value)); return; } Impl.Shadow = value; } }
+        public bool BackFace { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BackFace)); return Impl.BackFace; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackFace = value)); return; } Impl.BackFace = value; } }
+        public int MtlNum { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MtlNum)); return Impl.MtlNum; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlNum = value)); return; } Impl.MtlNum = value; } }
         /// <summary>
         /// The setter casts the value to RColor. A value that is not an RColor throws
         /// InvalidCastException, and null throws NullReferenceException when Implementation is
         /// read. The getter always builds a new wrapper, even when Impl.AmbientLight is null.
         /// </summary>
-        public IColor AmbientLight { get { var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { Impl.AmbientLight = (Autodesk.Max.IColor)((RColor)value).Implementation; } }
-        public int NLights { get { return Impl.NLights; } set { Impl.NLights = value; } }
-        public int RayLevel { get { return Impl.RayLevel; } set { Impl.RayLevel = value; } }
-        public int XshadeID { get { return Impl.XshadeID; } set { Impl.XshadeID = value; } }
+        public IColor AmbientLight { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbientLight)); var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientLight = value)); return; } Impl.AmbientLight = (Autodesk.Max.IColor)((RColor)value).Implementation; } }
+        public int NLights { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NLights)); return Impl.NLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NLights = value)); return; } Impl.NLights = value; } }
+        public int RayLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RayLevel)); return Impl.RayLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RayLevel = value)); return; } Impl.RayLevel = value; } }
+        public int XshadeID { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.XshadeID)); return Impl.XshadeID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.XshadeID = value)); return; } Impl.XshadeID = value; } }
         /// <summary>
         /// The setter requires an RLightDesc, in the same way as AmbientLight requires an RColor.
         /// Compare AtmosSkipLight_, whose setter takes any IImplementable and passes null through.
         /// </summary>
-        public ILightDesc AtmosSkipLight { get { var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { Impl.AtmosSkipLight = (Autodesk.Max.ILightDesc)((RLightDesc)value).Implementation; } }
+        public ILightDesc AtmosSkipLight { get { if (InvokeRequired) return (ILightDesc)Invoke(new System.Func<ILightDesc>(() => this.AtmosSkipLight)); var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosSkipLight = value)); return; } Impl.AtmosSkipLight = (Autodesk.Max.ILightDesc)((RLightDesc)value).Implementation; } }
         /// <summary>
         /// The setter requires an RRenderGlobalContext. A null value or another
         /// IRenderGlobalContext implementation throws.
         /// </summary>
-        public IRenderGlobalContext GlobContext { get { var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { Impl.GlobContext = (Autodesk.Max.IRenderGlobalContext)((RRenderGlobalContext)value).Implementation; } }
+        public IRenderGlobalContext GlobContext { get { if (InvokeRequired) return (IRenderGlobalContext)Invoke(new System.Func<IRenderGlobalContext>(() => this.GlobContext)); var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobContext = value)); return; } Impl.GlobContext = (Autodesk.Max.IRenderGlobalContext)((RRenderGlobalContext)value).Implementation; } }
         /// <summary>
         /// The setter requires an RShadeOutput. The getter hands out a fresh wrapper on each read,
         /// so two reads never give reference-equal objects.
         /// </summary>
-        public IShadeOutput Out { get { var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { Impl.Out = (Autodesk.Max.IShadeOutput)((RShadeOutput)value).Implementation; } }
+        public IShadeOutput Out { get { if (InvokeRequired) return (IShadeOutput)Invoke(new System.Func<IShadeOutput>(() => this.Out)); var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; } Impl.Out = (Autodesk.Max.IShadeOutput)((RShadeOutput)value).Implementation; } }
         /// <summary>
         /// The void-call pattern used throughout: when the caller is off the owning thread, the
         /// call is sent through Invoke, which blocks until it completes, and the method returns at

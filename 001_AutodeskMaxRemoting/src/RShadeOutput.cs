@@ -26,17 +26,17 @@ namespace Autodesk.Max.Remoting {
     ///   <para>IShadeOutput Properties:</para>
     /// </summary>
     /// <see cref='Autodesk.Max.IShadeOutput.Flags'/>
-    public uint Flags { get { return Impl.Flags;} set { Impl.Flags = value;} }
+    public uint Flags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags)); return Impl.Flags;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.C'/>
-    public IColor C { get { var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { Impl.C = (IColor)((RColor)value).Implementation;} }
+    public IColor C { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.C)); var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.C = value)); return; } Impl.C = (IColor)((RColor)value).Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.T'/>
-    public IColor T { get { var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { Impl.T = (IColor)((RColor)value).Implementation;} }
+    public IColor T { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.T)); var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; } Impl.T = (IColor)((RColor)value).Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.Ior'/>
-    public float Ior { get { return Impl.Ior;} set { Impl.Ior = value;} }
+    public float Ior { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ior)); return Impl.Ior;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ior = value)); return; } Impl.Ior = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.GbufId'/>
-    public int GbufId { get { return Impl.GbufId;} set { Impl.GbufId = value;} }
+    public int GbufId { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GbufId)); return Impl.GbufId;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.GbufId = value)); return; } Impl.GbufId = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.NElements'/>
-    public int NElements { get { return Impl.NElements;} set { Impl.NElements = value;} }
+    public int NElements { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NElements)); return Impl.NElements;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.NElements = value)); return; } Impl.NElements = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.MixIn(Autodesk.Max.IShadeOutput,System.Single)'/>
     public void MixIn(IShadeOutput a, float f) {
       // When called off the owning thread, Invoke blocks until the owning thread runs the call; on

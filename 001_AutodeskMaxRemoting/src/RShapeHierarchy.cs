@@ -23,13 +23,13 @@ namespace Autodesk.Max.Remoting {
     /// getter allocates a new wrapper on every read. The setter requires an RGenericHierarchy; any
     /// other implementation throws InvalidCastException, and null throws NullReferenceException.
     /// </summary>
-    public IGenericHierarchy Hier { get { var v_ = Impl.Hier; return v_ == null ? null : new RGenericHierarchy(v_, __Sync); } set { Impl.Hier = (IGenericHierarchy)((RGenericHierarchy)(object)value).Implementation; } }
+    public IGenericHierarchy Hier { get { if (InvokeRequired) return (IGenericHierarchy)Invoke(new System.Func<IGenericHierarchy>(() => this.Hier)); var v_ = Impl.Hier; return v_ == null ? null : new RGenericHierarchy(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hier = value)); return; } Impl.Hier = (IGenericHierarchy)((RGenericHierarchy)(object)value).Implementation; } }
 
     /// <summary>
     /// Same rules as Hier: no marshalling, a new wrapper per read, and the setter accepts only
     /// RBitArray.
     /// </summary>
-    public IBitArray Reverse { get { var v_ = Impl.Reverse; return v_ == null ? null : new RBitArray(v_, __Sync); } set { Impl.Reverse = (IBitArray)((RBitArray)(object)value).Implementation; } }
+    public IBitArray Reverse { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Reverse)); var v_ = Impl.Reverse; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reverse = value)); return; } Impl.Reverse = (IBitArray)((RBitArray)(object)value).Implementation; } }
 
     private void New_ImplShapeHierarchy(int polys) {
       Impl.New(polys);

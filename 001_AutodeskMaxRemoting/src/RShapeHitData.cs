@@ -14,14 +14,14 @@ namespace Autodesk.Max.Remoting {
     /// Not marshalled. The setter accepts only an RBezierShape, and each read returns a fresh
     /// wrapper.
     /// </summary>
-    public IBezierShape Shape { get { var v_ = Impl.Shape; return v_ == null ? null : new RBezierShape(v_, __Sync); } set { Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation; } }
+    public IBezierShape Shape { get { if (InvokeRequired) return (IBezierShape)Invoke(new System.Func<IBezierShape>(() => this.Shape)); var v_ = Impl.Shape; return v_ == null ? null : new RBezierShape(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; } Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation; } }
 
     /// <summary>
     /// Plain value, read and written on the calling thread.
     /// </summary>
-    public int Poly { get { return Impl.Poly; } set { Impl.Poly = value; } }
+    public int Poly { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Poly)); return Impl.Poly; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Poly = value)); return; } Impl.Poly = value; } }
 
-    public int Index { get { return Impl.Index; } set { Impl.Index = value; } }
+    public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
 
   }
 }

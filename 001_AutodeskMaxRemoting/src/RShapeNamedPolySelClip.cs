@@ -25,13 +25,13 @@ namespace Autodesk.Max.Remoting {
     /// Accessed on the calling thread without Invoke, unlike the marshalled methods in other
     /// proxies.
     /// </summary>
-    public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+    public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
     /// <summary>
     /// Each read wraps the native table anew. The setter accepts only an RTab of IShapePSel;
     /// another ITab implementation throws InvalidCastException.
     /// </summary>
-    public ITab<IShapePSel> Sets { get { return new RTab<IShapePSel>(Impl.Sets,__Sync); } set { Impl.Sets = (ITab<IShapePSel>)((RTab<IShapePSel>)(object)value).Implementation; } }
+    public ITab<IShapePSel> Sets { get { if (InvokeRequired) return (ITab<IShapePSel>)Invoke(new System.Func<ITab<IShapePSel>>(() => this.Sets)); return new RTab<IShapePSel>(Impl.Sets,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapePSel>)((RTab<IShapePSel>)(object)value).Implementation; } }
 
   }
 }

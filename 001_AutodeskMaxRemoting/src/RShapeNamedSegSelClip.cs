@@ -21,13 +21,13 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeNamedSegSelClip); }
     public bool Equals(IShapeNamedSegSelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
-    public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+    public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
     /// <summary>
     /// Not marshalled. Each read returns a new RTab wrapper, and the setter casts to RTab, so only
     /// tables from this layer can be assigned.
     /// </summary>
-    public ITab<IShapeSSel> Sets { get { return new RTab<IShapeSSel>(Impl.Sets,__Sync); } set { Impl.Sets = (ITab<IShapeSSel>)((RTab<IShapeSSel>)(object)value).Implementation; } }
+    public ITab<IShapeSSel> Sets { get { if (InvokeRequired) return (ITab<IShapeSSel>)Invoke(new System.Func<ITab<IShapeSSel>>(() => this.Sets)); return new RTab<IShapeSSel>(Impl.Sets,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapeSSel>)((RTab<IShapeSSel>)(object)value).Implementation; } }
 
   }
 }

@@ -24,13 +24,13 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// Read and written directly on the calling thread; no thread check is made.
     /// </summary>
-    public string Name { get { return Impl.Name; } set { Impl.Name = value; } }
+    public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
     /// <summary>
     /// Each read wraps the native table anew. The setter accepts only an RTab of IShapeVSel; null
     /// throws NullReferenceException.
     /// </summary>
-    public ITab<IShapeVSel> Sets { get { return new RTab<IShapeVSel>(Impl.Sets,__Sync); } set { Impl.Sets = (ITab<IShapeVSel>)((RTab<IShapeVSel>)(object)value).Implementation; } }
+    public ITab<IShapeVSel> Sets { get { if (InvokeRequired) return (ITab<IShapeVSel>)Invoke(new System.Func<ITab<IShapeVSel>>(() => this.Sets)); return new RTab<IShapeVSel>(Impl.Sets,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapeVSel>)((RTab<IShapeVSel>)(object)value).Implementation; } }
 
   }
 }

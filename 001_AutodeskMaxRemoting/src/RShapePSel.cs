@@ -88,11 +88,11 @@ namespace Autodesk.Max.Remoting
     public int Polys
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Polys));
         return this.Impl.Polys;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
         this.Impl.Polys = value;
       }
     }
@@ -104,13 +104,13 @@ namespace Autodesk.Max.Remoting
     public IBitArray Sel
     {
       get
-      {
+      { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel));
         var v_ = this.Impl.Sel; return v_ == null ? null : (IBitArray) new RBitArray(v_, this.__Sync);
       }
       // Only an RBitArray can be assigned; any other IBitArray throws InvalidCastException, and
       // null throws NullReferenceException.
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
         this.Impl.Sel = (IBitArray) ((RBitArray) value).Implementation;
       }
     }

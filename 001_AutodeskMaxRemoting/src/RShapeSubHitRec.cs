@@ -70,11 +70,11 @@ namespace Autodesk.Max.Remoting
     public uint Dist
     {
       get
-      {
+      { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Dist));
         return this.Impl.Dist;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; }
         this.Impl.Dist = value;
       }
     }
@@ -86,11 +86,11 @@ namespace Autodesk.Max.Remoting
     public IBezierShape Shape
     {
       get
-      {
+      { if (InvokeRequired) return (IBezierShape)Invoke(new System.Func<IBezierShape>(() => this.Shape));
         var v_ = this.Impl.Shape; return v_ == null ? null : (IBezierShape) new RBezierShape(v_, this.__Sync);
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
         this.Impl.Shape = (IBezierShape) ((RBezierShape) value).Implementation;
       }
     }
@@ -98,11 +98,11 @@ namespace Autodesk.Max.Remoting
     public int Poly
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Poly));
         return this.Impl.Poly;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Poly = value)); return; }
         this.Impl.Poly = value;
       }
     }
@@ -110,11 +110,11 @@ namespace Autodesk.Max.Remoting
     public int Index
     {
       get
-      {
+      { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index));
         return this.Impl.Index;
       }
       set
-      {
+      { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
         this.Impl.Index = value;
       }
     }

@@ -56,15 +56,15 @@ IShapeVSel impl;
 /// Property accessors call Impl directly, with no thread switch, unlike the methods below.
 /// </summary>
 public int Polys { 
-	get {return Impl.Polys; }
-	set {Impl.Polys = value;}
+	get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Polys));return Impl.Polys; }
+	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }Impl.Polys = value;}
 }
 public IBitArray Sel { 
 	// Each read returns a fresh RBitArray wrapper, so wrappers from two reads are distinct
 	// objects.
-	get { var v_ = Impl.Sel; return v_ == null ? null : new RBitArray(v_, __Sync); }
+	get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel)); var v_ = Impl.Sel; return v_ == null ? null : new RBitArray(v_, __Sync); }
 	// Only an RBitArray can be assigned; any other IBitArray fails the cast.
-	set {Impl.Sel = (IBitArray)((RBitArray)value).Implementation;}
+	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }Impl.Sel = (IBitArray)((RBitArray)value).Implementation;}
 }
 
 public IShapeVSel Assign (IShapeVSel from) { 

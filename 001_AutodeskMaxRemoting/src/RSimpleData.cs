@@ -14,14 +14,14 @@ namespace Autodesk.Max.Remoting
 
         public short Sdtype
         {
-            get { return Impl.Sdtype; }
-            set { Impl.Sdtype = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Sdtype)); return Impl.Sdtype; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sdtype = value)); return; } Impl.Sdtype = value; }
         }
 
         public float Dither
         {
-            get { return Impl.Dither; }
-            set { Impl.Dither = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Dither)); return Impl.Dither; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dither = value)); return; } Impl.Dither = value; }
         }
 
 

@@ -20,12 +20,12 @@ namespace Autodesk.Max.Remoting {
         /// Like the other accessors, these read and write Impl without marshalling. Setter values
         /// must be RMesh and RInterval proxies, because their Implementation is assigned directly.
         /// </summary>
-        public IMesh Mesh { get { var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); } set { Impl.Mesh = (IMesh)((RMesh)value).Implementation; } }
-        public IInterval Ivalid { get { var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync); } set { Impl.Ivalid = (IInterval)((RInterval)value).Implementation; } }
+        public IMesh Mesh { get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = (IMesh)((RMesh)value).Implementation; } }
+        public IInterval Ivalid { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Ivalid)); var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; } Impl.Ivalid = (IInterval)((RInterval)value).Implementation; } }
         /// <summary>
         /// A plain bool needs no wrapping or unwrapping.
         /// </summary>
-        public bool SuspendSnap { get { return Impl.SuspendSnap; } set { Impl.SuspendSnap = value; } }
+        public bool SuspendSnap { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SuspendSnap)); return Impl.SuspendSnap; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SuspendSnap = value)); return; } Impl.SuspendSnap = value; } }
 
 		private void UpdateMesh_ImplSimpleObjectBase(int t) {
 		Impl.UpdateMesh(t); }

@@ -31,13 +31,13 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IIParamBlock Pblock
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IIParamBlock)Invoke(new System.Func<Autodesk.Max.IIParamBlock>(() => this.Pblock));
                 // Wraps without a null check, so a null native value still yields a non-null proxy
                 // around null.
                 var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
                 // The setter requires an RIParamBlock proxy: a null value or any other
                 // IIParamBlock implementation throws before the native object is touched.
                 Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
@@ -46,33 +46,33 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IParticleSys Parts
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IParticleSys)Invoke(new System.Func<Autodesk.Max.IParticleSys>(() => this.Parts));
                 var v_ = Impl.Parts; return v_ == null ? null : new Autodesk.Max.Remoting.RParticleSys(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Parts = value)); return; }
                 Impl.Parts = (Autodesk.Max.IParticleSys)((Autodesk.Max.Remoting.RParticleSys)value).Implementation;
             }
         }
         public int Tvalid
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Tvalid));
                 return Impl.Tvalid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Tvalid = value)); return; }
                 Impl.Tvalid = value;
             }
         }
         public bool Valid
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Valid));
                 return Impl.Valid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Valid = value)); return; }
                 Impl.Valid = value;
             }
         }
@@ -83,55 +83,55 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.ITab<Autodesk.Max.IForceField> Fields
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IForceField>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IForceField>>(() => this.Fields));
                 return new Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>(Impl.Fields, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Fields = value)); return; }
                 Impl.Fields = (Autodesk.Max.ITab<Autodesk.Max.IForceField>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IForceField>)value).Implementation;
             }
         }
         public Autodesk.Max.ITab<Autodesk.Max.ICollisionObject> Cobjs
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>>(() => this.Cobjs));
                 return new Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>(Impl.Cobjs, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Cobjs = value)); return; }
                 Impl.Cobjs = (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.ICollisionObject>)value).Implementation;
             }
         }
         public Autodesk.Max.IMesh Mesh
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMesh)Invoke(new System.Func<Autodesk.Max.IMesh>(() => this.Mesh));
                 var v_ = Impl.Mesh; return v_ == null ? null : new Autodesk.Max.Remoting.RMesh(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; }
                 Impl.Mesh = (Autodesk.Max.IMesh)((Autodesk.Max.Remoting.RMesh)value).Implementation;
             }
         }
         public Autodesk.Max.IInterval Mvalid
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.Mvalid));
                 var v_ = Impl.Mvalid; return v_ == null ? null : new Autodesk.Max.Remoting.RInterval(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mvalid = value)); return; }
                 Impl.Mvalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
             }
         }
         public Autodesk.Max.IMetaParticle Metap
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IMetaParticle)Invoke(new System.Func<Autodesk.Max.IMetaParticle>(() => this.Metap));
                 var v_ = Impl.Metap; return v_ == null ? null : new Autodesk.Max.Remoting.RMetaParticle(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Metap = value)); return; }
                 Impl.Metap = (Autodesk.Max.IMetaParticle)((Autodesk.Max.Remoting.RMetaParticle)value).Implementation;
             }
         }

@@ -23,11 +23,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IIParamBlock Pblock
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IIParamBlock)Invoke(new System.Func<Autodesk.Max.IIParamBlock>(() => this.Pblock));
                 var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
                 Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
             }
         }
@@ -38,11 +38,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPolyShape Shape
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IPolyShape)Invoke(new System.Func<Autodesk.Max.IPolyShape>(() => this.Shape));
                 var v_ = Impl.Shape; return v_ == null ? null : new Autodesk.Max.Remoting.RPolyShape(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
                 // The assigned value must be an RPolyShape created by this layer; null or another
                 // implementation throws an InvalidCastException or NullReferenceException.
                 Impl.Shape = (Autodesk.Max.IPolyShape)((Autodesk.Max.Remoting.RPolyShape)value).Implementation;
@@ -51,11 +51,11 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IInterval Ivalid
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.Ivalid));
                 var v_ = Impl.Ivalid; return v_ == null ? null : new Autodesk.Max.Remoting.RInterval(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
                 Impl.Ivalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
             }
         }
@@ -65,11 +65,11 @@ namespace Autodesk.Max.Remoting
         public bool SuspendSnap
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SuspendSnap));
                 return Impl.SuspendSnap;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SuspendSnap = value)); return; }
                 Impl.SuspendSnap = value;
             }
         }

@@ -27,56 +27,56 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IIParamBlock Ipblock
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IIParamBlock)Invoke(new System.Func<Autodesk.Max.IIParamBlock>(() => this.Ipblock));
                 var v_ = Impl.Ipblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ipblock = value)); return; }
                 Impl.Ipblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
             }
         }
         public Autodesk.Max.IIParamBlock Pblock
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IIParamBlock)Invoke(new System.Func<Autodesk.Max.IIParamBlock>(() => this.Pblock));
                 var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
                 Impl.Pblock = (Autodesk.Max.IIParamBlock)((Autodesk.Max.Remoting.RIParamBlock)value).Implementation;
             }
         }
         public Autodesk.Max.IBezierShape Shape
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IBezierShape)Invoke(new System.Func<Autodesk.Max.IBezierShape>(() => this.Shape));
                 // The getter always wraps, even when the native shape is null.
                 var v_ = Impl.Shape; return v_ == null ? null : new Autodesk.Max.Remoting.RBezierShape(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
                 Impl.Shape = (Autodesk.Max.IBezierShape)((Autodesk.Max.Remoting.RBezierShape)value).Implementation;
             }
         }
         public Autodesk.Max.IInterval Ivalid
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.Ivalid));
                 var v_ = Impl.Ivalid; return v_ == null ? null : new Autodesk.Max.Remoting.RInterval(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
                 Impl.Ivalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
             }
         }
         public bool SuspendSnap
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SuspendSnap));
                 return Impl.SuspendSnap;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SuspendSnap = value)); return; }
                 Impl.SuspendSnap = value;
             }
         }

@@ -26,14 +26,14 @@ namespace Autodesk.Max.Remoting
 		public IWSMObject ObRef
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IWSMObject)Invoke(new System.Func<IWSMObject>(() => this.ObRef));
 				// Property accessors are not marshalled, so they touch the native object on the
 				// calling thread.
 				var v_ = Impl.ObRef; return v_ == null ? null : new RWSMObject(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ObRef = value)); return; }
 				// The setter casts directly to RWSMObject, so assigning null or a value that is
 				// not this wrapper type throws an exception.
 				Impl.ObRef = (IWSMObject) ((RWSMObject) value).Implementation;
@@ -43,12 +43,12 @@ namespace Autodesk.Max.Remoting
 		public IINode NodeRef
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.NodeRef));
 				var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
 				Impl.NodeRef = (IINode) ((RINode) value).Implementation;
 			}
 		}
@@ -56,12 +56,12 @@ namespace Autodesk.Max.Remoting
 		public IIParamBlock Pblock
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIParamBlock)Invoke(new System.Func<IIParamBlock>(() => this.Pblock));
 				var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
 				Impl.Pblock = (IIParamBlock) ((RIParamBlock) value).Implementation;
 			}
 		}

@@ -20,12 +20,12 @@ namespace Autodesk.Max.Remoting
 		public IIParamBlock2 Pblock2
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock2));
 				var v_ = Impl.Pblock2; return v_ == null ? null : new RIParamBlock2(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock2 = value)); return; }
 				Impl.Pblock2 = (IIParamBlock2) ((RIParamBlock2) value).Implementation;
 			}
 		}

@@ -21,12 +21,12 @@ namespace Autodesk.Max.Remoting
 		public IIParamBlock Pblock
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IIParamBlock)Invoke(new System.Func<IIParamBlock>(() => this.Pblock));
 				var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
 				Impl.Pblock = (IIParamBlock) ((RIParamBlock) value).Implementation;
 			}
 		}
@@ -34,12 +34,12 @@ namespace Autodesk.Max.Remoting
 		public IMesh Mesh
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh));
 				var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; }
 				Impl.Mesh = (IMesh) ((RMesh) value).Implementation;
 			}
 		}
@@ -47,14 +47,14 @@ namespace Autodesk.Max.Remoting
 		public IInterval Ivalid
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Ivalid));
 				// The getter wraps whatever the native object holds and never checks for null, so
 				// a missing interval still comes back as a wrapper.
 				var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
 				Impl.Ivalid = (IInterval) ((RInterval) value).Implementation;
 			}
 		}

@@ -20,13 +20,13 @@ namespace Autodesk.Max.Remoting
 		public IntPtr Hwnd
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwnd));
 				// The raw window handle passes through unchanged.
 				return Impl.Hwnd;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; }
 				Impl.Hwnd = value;
 			}
 		}
@@ -34,12 +34,12 @@ namespace Autodesk.Max.Remoting
 		public IPatchObject Po
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPatchObject)Invoke(new System.Func<IPatchObject>(() => this.Po));
 				var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				Impl.Po = (IPatchObject) ((RPatchObject) value).Implementation;
 			}
 		}

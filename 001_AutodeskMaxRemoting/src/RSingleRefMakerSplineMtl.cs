@@ -20,13 +20,13 @@ namespace Autodesk.Max.Remoting
 		public IntPtr Hwnd
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwnd));
 				// The raw window handle passes through unchanged.
 				return Impl.Hwnd;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; }
 				Impl.Hwnd = value;
 			}
 		}
@@ -34,12 +34,12 @@ namespace Autodesk.Max.Remoting
 		public ISplineShape Ss
 		{
 			get
-			{
+			{ if (InvokeRequired) return (ISplineShape)Invoke(new System.Func<ISplineShape>(() => this.Ss));
 				var v_ = Impl.Ss; return v_ == null ? null : new RSplineShape(v_, __Sync);
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; }
 				Impl.Ss = (ISplineShape) ((RSplineShape) value).Implementation;
 			}
 		}

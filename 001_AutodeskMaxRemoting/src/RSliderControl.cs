@@ -19,12 +19,12 @@ namespace Autodesk.Max.Remoting
 		public float Value
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Value));
 				return Impl.Value;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
 				// No range check is made against Min or Max here.
 				Impl.Value = value;
 			}
@@ -33,12 +33,12 @@ namespace Autodesk.Max.Remoting
 		public float Max
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Max));
 				return Impl.Max;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
 				Impl.Max = value;
 			}
 		}
@@ -46,12 +46,12 @@ namespace Autodesk.Max.Remoting
 		public float Min
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Min));
 				return Impl.Min;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
 				Impl.Min = value;
 			}
 		}
@@ -59,12 +59,12 @@ namespace Autodesk.Max.Remoting
 		public int Ticks
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Ticks));
 				return Impl.Ticks;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ticks = value)); return; }
 				Impl.Ticks = value;
 			}
 		}
@@ -72,12 +72,12 @@ namespace Autodesk.Max.Remoting
 		public int SliderType
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SliderType));
 				return Impl.SliderType;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SliderType = value)); return; }
 				Impl.SliderType = value;
 			}
 		}
@@ -85,12 +85,12 @@ namespace Autodesk.Max.Remoting
 		public bool Vertical
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Vertical));
 				return Impl.Vertical;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vertical = value)); return; }
 				Impl.Vertical = value;
 			}
 		}
@@ -98,12 +98,12 @@ namespace Autodesk.Max.Remoting
 		public bool Sliding
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Sliding));
 				return Impl.Sliding;
 			}
 
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sliding = value)); return; }
 				Impl.Sliding = value;
 			}
 		}

@@ -79,10 +79,10 @@ namespace Autodesk.Max.Remoting
 		#region ISlot Members
 
 		public IntPtr Key { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Key));
 				return Impl.Key;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
 				Impl.Key = value;
 			}
 		}
@@ -92,19 +92,19 @@ namespace Autodesk.Max.Remoting
 		/// the pointer.
 		/// </summary>
 		public IntPtr Pdata { 
-			get {
+			get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Pdata));
 				return Impl.Pdata;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdata = value)); return; }
 				Impl.Pdata = value;
 			}
 		}
 
 		public int Nbytes { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nbytes));
 				return Impl.Nbytes;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nbytes = value)); return; }
 				Impl.Nbytes = value;
 			}
 		}
@@ -114,10 +114,10 @@ namespace Autodesk.Max.Remoting
 		/// Implementation throws, not as a null return.
 		/// </summary>
 		public Autodesk.Max.ISlot Next { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.ISlot)Invoke(new System.Func<Autodesk.Max.ISlot>(() => this.Next));
 				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSlot(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 				Impl.Next = (Autodesk.Max.ISlot)((Autodesk.Max.Remoting.RSlot)value).Implementation;
 			}
 		}

@@ -80,64 +80,64 @@ namespace Autodesk.Max.Remoting
 		#region ISnapInfo Members
 
 		public int SnapType { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SnapType));
 				return Impl.SnapType;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SnapType = value)); return; }
 				Impl.SnapType = value;
 			}
 		}
 
 		public int Strength { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Strength));
 				return Impl.Strength;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Strength = value)); return; }
 				Impl.Strength = value;
 			}
 		}
 
 		public int VertPriority { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.VertPriority));
 				return Impl.VertPriority;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertPriority = value)); return; }
 				Impl.VertPriority = value;
 			}
 		}
 
 		public int EdgePriority { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EdgePriority));
 				return Impl.EdgePriority;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgePriority = value)); return; }
 				Impl.EdgePriority = value;
 			}
 		}
 
 		public int GIntPriority { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GIntPriority));
 				return Impl.GIntPriority;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.GIntPriority = value)); return; }
 				Impl.GIntPriority = value;
 			}
 		}
 
 		public int GLinePriority { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GLinePriority));
 				return Impl.GLinePriority;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.GLinePriority = value)); return; }
 				Impl.GLinePriority = value;
 			}
 		}
 
 		public uint Flags { 
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
 				return Impl.Flags;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 				Impl.Flags = value;
 			}
 		}
@@ -146,10 +146,10 @@ namespace Autodesk.Max.Remoting
 		/// Each read wraps Impl.Plane in a new RMatrix3. Writes accept only an RMatrix3.
 		/// </summary>
 		public Autodesk.Max.IMatrix3 Plane { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.Plane));
 				var v_ = Impl.Plane; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plane = value)); return; }
 				Impl.Plane = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
 			}
 		}
@@ -159,19 +159,19 @@ namespace Autodesk.Max.Remoting
 		/// here.
 		/// </summary>
 		public Autodesk.Max.IPoint3 BestWorld { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.BestWorld));
 				var v_ = Impl.BestWorld; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestWorld = value)); return; }
 				Impl.BestWorld = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
 			}
 		}
 
 		public Autodesk.Max.IPoint2 BestScreen { 
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IPoint2)Invoke(new System.Func<Autodesk.Max.IPoint2>(() => this.BestScreen));
 				var v_ = Impl.BestScreen; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestScreen = value)); return; }
 				Impl.BestScreen = (Autodesk.Max.IPoint2)((Autodesk.Max.Remoting.RPoint2)value).Implementation;
 			}
 		}
@@ -180,19 +180,19 @@ namespace Autodesk.Max.Remoting
 		/// A plain int pass-through. No validation is done against Strength or Priority.
 		/// </summary>
 		public int BestDist { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BestDist));
 				return Impl.BestDist;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestDist = value)); return; }
 				Impl.BestDist = value;
 			}
 		}
 
 		public int Priority { 
-			get {
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Priority));
 				return Impl.Priority;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Priority = value)); return; }
 				Impl.Priority = value;
 			}
 		}

@@ -104,69 +104,69 @@ namespace Autodesk.Max.Remoting {
 		public int Visited
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Visited));
 				return Impl.Visited;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Visited = value)); return; }
 				Impl.Visited = value;
 			}
 		}
 		public float DistanceToStop
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DistanceToStop));
 				return Impl.DistanceToStop;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DistanceToStop = value)); return; }
 				Impl.DistanceToStop = value;
 			}
 		}
 		public float DistanceToLoop
 		{
 			get
-			{
+			{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DistanceToLoop));
 				return Impl.DistanceToLoop;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DistanceToLoop = value)); return; }
 				Impl.DistanceToLoop = value;
 			}
 		}
 		public int Start
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start));
 				return Impl.Start;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
 				Impl.Start = value;
 			}
 		}
 		public int End
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.End));
 				return Impl.End;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.End = value)); return; }
 				Impl.End = value;
 			}
 		}
 		public char[] Sname
 		{
 			get
-			{
+			{ if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Sname));
 				return Impl.Sname;
 			}
 		}
 		public Autodesk.Max.MaxSDK.AssetManagement.IAssetUser File
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)Invoke(new System.Func<Autodesk.Max.MaxSDK.AssetManagement.IAssetUser>(() => this.File));
 				// Every read builds a new RAssetUser, so two reads are not the same reference.
 				// Compare them with Equals.
 				var v_ = Impl.File; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.AssetManagement.RAssetUser(v_, __Sync);
@@ -175,110 +175,110 @@ namespace Autodesk.Max.Remoting {
 		public int Posx
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Posx));
 				return Impl.Posx;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Posx = value)); return; }
 				Impl.Posx = value;
 			}
 		}
 		public int Posy
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Posy));
 				return Impl.Posy;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Posy = value)); return; }
 				Impl.Posy = value;
 			}
 		}
 		public int Width
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width));
 				return Impl.Width;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; }
 				Impl.Width = value;
 			}
 		}
 		public int NTrans
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NTrans));
 				return Impl.NTrans;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NTrans = value)); return; }
 				Impl.NTrans = value;
 			}
 		}
 		public int Curtime
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Curtime));
 				return Impl.Curtime;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Curtime = value)); return; }
 				Impl.Curtime = value;
 			}
 		}
 		public int Active
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Active));
 				return Impl.Active;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; }
 				Impl.Active = value;
 			}
 		}
 		public int Validload
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Validload));
 				return Impl.Validload;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Validload = value)); return; }
 				Impl.Validload = value;
 			}
 		}
 		public bool Randstart
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Randstart));
 				return Impl.Randstart;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Randstart = value)); return; }
 				Impl.Randstart = value;
 			}
 		}
 		public int Randstartpct
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Randstartpct));
 				return Impl.Randstartpct;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Randstartpct = value)); return; }
 				Impl.Randstartpct = value;
 			}
 		}
 		public Autodesk.Max.ITransition Transitions
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.ITransition)Invoke(new System.Func<Autodesk.Max.ITransition>(() => this.Transitions));
 				var v_ = Impl.Transitions; return v_ == null ? null : new Autodesk.Max.Remoting.RTransition(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Transitions = value)); return; }
 				// The value must be an RTransition. It is unwrapped so the native side receives
 				// its own object and never a proxy.
 				Impl.Transitions = (Autodesk.Max.ITransition)((Autodesk.Max.Remoting.RTransition)value).Implementation;
@@ -287,46 +287,46 @@ namespace Autodesk.Max.Remoting {
 		public IntPtr Hwnd
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwnd));
 				return Impl.Hwnd;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; }
 				Impl.Hwnd = value;
 			}
 		}
 		public int Orgposx
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Orgposx));
 				return Impl.Orgposx;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Orgposx = value)); return; }
 				Impl.Orgposx = value;
 			}
 		}
 		public int Orgposy
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Orgposy));
 				return Impl.Orgposy;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Orgposy = value)); return; }
 				Impl.Orgposy = value;
 			}
 		}
 		public Autodesk.Max.ISnippet Next
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.ISnippet)Invoke(new System.Func<Autodesk.Max.ISnippet>(() => this.Next));
 				// A new RSnippet is created on each read. Walking a Next chain allocates one proxy
 				// per step.
 				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSnippet(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 				// The value must be an RSnippet, and the native field receives the unwrapped
 				// object.
 				Impl.Next = (Autodesk.Max.ISnippet)((Autodesk.Max.Remoting.RSnippet)value).Implementation;
@@ -335,11 +335,11 @@ namespace Autodesk.Max.Remoting {
 		public Autodesk.Max.Ianimal A
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.Ianimal)Invoke(new System.Func<Autodesk.Max.Ianimal>(() => this.A));
 				var v_ = Impl.A; return v_ == null ? null : new Autodesk.Max.Remoting.Ranimal(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.A = value)); return; }
 				Impl.A = (Autodesk.Max.Ianimal)((Autodesk.Max.Remoting.Ranimal)value).Implementation;
 			}
 		}

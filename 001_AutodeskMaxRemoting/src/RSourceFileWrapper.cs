@@ -28,13 +28,13 @@ namespace Autodesk.Max.Remoting {
 		public Autodesk.Max.IValue FileName
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.FileName));
 				// A new RValue is created on every read, so compare results with Equals rather
 				// than by reference.
 				var v_ = Impl.FileName; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
 				// The value must be an RValue. The native field receives the unwrapped object.
 				Impl.FileName = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
 			}
@@ -42,24 +42,24 @@ namespace Autodesk.Max.Remoting {
 		public Autodesk.Max.IValue Code
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code));
 				var v_ = Impl.Code; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
 				Impl.Code = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
 			}
 		}
 		public Autodesk.Max.IMSZipPackage Package
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IMSZipPackage)Invoke(new System.Func<Autodesk.Max.IMSZipPackage>(() => this.Package));
 				// The package is wrapped as RMSZipPackage, and its setter requires that same proxy
 				// type.
 				var v_ = Impl.Package; return v_ == null ? null : new Autodesk.Max.Remoting.RMSZipPackage(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Package = value)); return; }
 				Impl.Package = (Autodesk.Max.IMSZipPackage)((Autodesk.Max.Remoting.RMSZipPackage)value).Implementation;
 			}
 		}
@@ -69,33 +69,33 @@ namespace Autodesk.Max.Remoting {
 		public uint Pos
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Pos));
 				return Impl.Pos;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
 				Impl.Pos = value;
 			}
 		}
 		public uint Line
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Line));
 				return Impl.Line;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Line = value)); return; }
 				Impl.Line = value;
 			}
 		}
 		public uint Flags_
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags_));
 				return Impl.Flags_;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }
 				Impl.Flags_ = value;
 			}
 		}

@@ -34,8 +34,8 @@ namespace Autodesk.Max.Remoting {
 	  /// This value is read from and written to Impl unchanged.
 	  /// </summary>
 	  public int Refnum {
-		get { return Impl.Refnum; }
-		set { Impl.Refnum = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Refnum)); return Impl.Refnum; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Refnum = value)); return; } Impl.Refnum = value; }
 	  }
 	}
 

@@ -25,15 +25,15 @@ namespace Autodesk.Max.Remoting
         {
             // The getter wraps even a null Code in a new RValue, while the setter casts the
             // incoming value to RValue and throws if it is a different IValue or null.
-            get { var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set => Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation);
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation); }
         }
         public System.UInt32 Pos
         {
-            get => Impl.Pos; set => Impl.Pos = value;
+            get => InvokeRequired ? (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Pos)) : Impl.Pos; set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else Impl.Pos = value; }
         }
         public System.UInt32 Line
         {
-            get => Impl.Line; set => Impl.Line = value;
+            get => InvokeRequired ? (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Line)) : Impl.Line; set { if (InvokeRequired) Invoke(new System.Action(() => this.Line = value)); else Impl.Line = value; }
         }
         #endregion
         #region Methods

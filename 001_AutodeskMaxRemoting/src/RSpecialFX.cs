@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public string Name
         {
-            get => Impl.Name; set => Impl.Name = value;
+            get => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.Name)) : Impl.Name; set { if (InvokeRequired) Invoke(new System.Action(() => this.Name = value)); else Impl.Name = value; }
         }
         /// <summary>
         /// The trailing underscore keeps this read-only member apart from the settable Name

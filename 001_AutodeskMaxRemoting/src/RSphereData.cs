@@ -61,10 +61,10 @@ namespace Autodesk.Max.Remoting {
 		/// Each read returns a new RPoint3 wrapper; a set needs an RPoint3, since any other IPoint3
 		/// makes the as-cast null and throws.
 		/// </summary>
-		public IPoint3 Center { get{ var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }set { Impl.Center = (IPoint3)(value as RPoint3).Implementation; } }
-		public System.Single Radius { get{ return Impl.Radius; }set { Impl.Radius = (System.Single)value; } }
-		public System.Single Oradius { get{ return Impl.Oradius; }set { Impl.Oradius = (System.Single)value; } }
-		public System.Single Rsquare { get{ return Impl.Rsquare; }set { Impl.Rsquare = (System.Single)value; } }
-		public System.Single Tover4 { get{ return Impl.Tover4; }set { Impl.Tover4 = (System.Single)value; } }
+		public IPoint3 Center { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; } Impl.Center = (IPoint3)(value as RPoint3).Implementation; } }
+		public System.Single Radius { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Radius)); return Impl.Radius; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; } Impl.Radius = (System.Single)value; } }
+		public System.Single Oradius { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Oradius)); return Impl.Oradius; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Oradius = value)); return; } Impl.Oradius = (System.Single)value; } }
+		public System.Single Rsquare { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Rsquare)); return Impl.Rsquare; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rsquare = value)); return; } Impl.Rsquare = (System.Single)value; } }
+		public System.Single Tover4 { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Tover4)); return Impl.Tover4; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tover4 = value)); return; } Impl.Tover4 = (System.Single)value; } }
 	}
 }

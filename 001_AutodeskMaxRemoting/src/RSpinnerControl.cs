@@ -15,27 +15,27 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public float Fvalue
         {
-            get => Impl.Fvalue; set => Impl.Fvalue = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Fvalue)) : Impl.Fvalue; set { if (InvokeRequired) Invoke(new System.Action(() => this.Fvalue = value)); else Impl.Fvalue = value; }
         }
         public int Ivalue
         {
-            get => Impl.Ivalue; set => Impl.Ivalue = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Ivalue)) : Impl.Ivalue; set { if (InvokeRequired) Invoke(new System.Action(() => this.Ivalue = value)); else Impl.Ivalue = value; }
         }
         public float Max
         {
-            get => Impl.Max; set => Impl.Max = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Max)) : Impl.Max; set { if (InvokeRequired) Invoke(new System.Action(() => this.Max = value)); else Impl.Max = value; }
         }
         public float Min
         {
-            get => Impl.Min; set => Impl.Min = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Min)) : Impl.Min; set { if (InvokeRequired) Invoke(new System.Action(() => this.Min = value)); else Impl.Min = value; }
         }
         public float Scale
         {
-            get => Impl.Scale; set => Impl.Scale = value;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Scale)) : Impl.Scale; set { if (InvokeRequired) Invoke(new System.Action(() => this.Scale = value)); else Impl.Scale = value; }
         }
         public EditSpinnerType SpinType
         {
-            get => Impl.SpinType; set => Impl.SpinType = value;
+            get => InvokeRequired ? (EditSpinnerType)Invoke(new System.Func<EditSpinnerType>(() => this.SpinType)) : Impl.SpinType; set { if (InvokeRequired) Invoke(new System.Action(() => this.SpinType = value)); else Impl.SpinType = value; }
         }
     }
 }

@@ -42,12 +42,12 @@ namespace Autodesk.Max.Remoting
 		///An instance of a ISingleRefMakerSplineMtl class
 		///</remarks>
 		public ISingleRefMakerSplineMtl Mtlref {
-			get {
+			get { if (InvokeRequired) return (ISingleRefMakerSplineMtl)Invoke(new System.Func<ISingleRefMakerSplineMtl>(() => this.Mtlref));
 				// Wraps the native material reference maker in a new proxy on every read, without
 				// marshalling to the owning thread.
 				var v_ = Impl.Mtlref; return v_ == null ? null : new RSingleRefMakerSplineMtl(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtlref = value)); return; }
 				// Only an RSingleRefMakerSplineMtl proxy is accepted here. Any other
 				// implementation fails the cast, and null fails on Implementation.
 				Impl.Mtlref = (ISingleRefMakerSplineMtl)((RSingleRefMakerSplineMtl)(object)value).Implementation;
@@ -59,12 +59,12 @@ namespace Autodesk.Max.Remoting
 		///A BezierShape object
 		///</summary>
 		public IBezierShape Shape {
-			get {
+			get { if (InvokeRequired) return (IBezierShape)Invoke(new System.Func<IBezierShape>(() => this.Shape));
 				// Each read builds a new RBezierShape around the native shape. Two reads give two
 				// distinct proxy objects.
 				var v_ = Impl.Shape; return v_ == null ? null : new RBezierShape(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
 				// Only an RBezierShape proxy can be assigned, because its Implementation is what
 				// reaches the native side.
 				Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation;
@@ -85,36 +85,36 @@ namespace Autodesk.Max.Remoting
 		///Whether to show vertex numbers
 		///</summary>
 		public bool ShowVertNumbers {
-			get { return Impl.ShowVertNumbers; }
-			set { Impl.ShowVertNumbers = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ShowVertNumbers)); return Impl.ShowVertNumbers; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowVertNumbers = value)); return; } Impl.ShowVertNumbers = value; }
 		}
 
 		///<summary>
 		///Whether to show vertex numbers only for sel verts
 		///</summary>
 		public bool SVNSelectedOnly {
-			get { return Impl.SVNSelectedOnly; }
-			set { Impl.SVNSelectedOnly = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SVNSelectedOnly)); return Impl.SVNSelectedOnly; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SVNSelectedOnly = value)); return; } Impl.SVNSelectedOnly = value; }
 		}
 
 		///<summary>
 		///Editshape flags
 		///</summary>
 		public uint EsFlags {
-			get { return Impl.EsFlags; }
-			set { Impl.EsFlags = value; }
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.EsFlags)); return Impl.EsFlags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EsFlags = value)); return; } Impl.EsFlags = value; }
 		}
 
 		///<summary>
 		///Named vertex selection sets
 		///</summary>
 		public INamedVertSelSetList VselSet {
-			get {
+			get { if (InvokeRequired) return (INamedVertSelSetList)Invoke(new System.Func<INamedVertSelSetList>(() => this.VselSet));
 				// The list is wrapped with the same synchronizer, so calls made through the
 				// returned proxy are marshalled the same way as calls on this object.
 				var v_ = Impl.VselSet; return v_ == null ? null : new RNamedVertSelSetList(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VselSet = value)); return; }
 				// The value must be an RNamedVertSelSetList; other INamedVertSelSetList
 				// implementations throw on the cast.
 				Impl.VselSet = (INamedVertSelSetList)((RNamedVertSelSetList)(object)value).Implementation;
@@ -125,10 +125,10 @@ namespace Autodesk.Max.Remoting
 		///Named segment selection sets
 		///</summary>
 		public INamedSegSelSetList SselSet {
-			get {
+			get { if (InvokeRequired) return (INamedSegSelSetList)Invoke(new System.Func<INamedSegSelSetList>(() => this.SselSet));
 				var v_ = Impl.SselSet; return v_ == null ? null : new RNamedSegSelSetList(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SselSet = value)); return; }
 				// The value must be an RNamedSegSelSetList proxy; its native list replaces the
 				// current one.
 				Impl.SselSet = (INamedSegSelSetList)((RNamedSegSelSetList)(object)value).Implementation;
@@ -139,10 +139,10 @@ namespace Autodesk.Max.Remoting
 		///Named polygon selection sets
 		///</summary>
 		public INamedPolySelSetList PselSet {
-			get {
+			get { if (InvokeRequired) return (INamedPolySelSetList)Invoke(new System.Func<INamedPolySelSetList>(() => this.PselSet));
 				var v_ = Impl.PselSet; return v_ == null ? null : new RNamedPolySelSetList(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PselSet = value)); return; }
 				// The value must be an RNamedPolySelSetList proxy; its native list replaces the
 				// current one.
 				Impl.PselSet = (INamedPolySelSetList)((RNamedPolySelSetList)(object)value).Implementation;
@@ -153,12 +153,12 @@ namespace Autodesk.Max.Remoting
 		///Master point controller
 		///</summary>
 		public IMasterPointControl MasterCont {
-			get {
+			get { if (InvokeRequired) return (IMasterPointControl)Invoke(new System.Func<IMasterPointControl>(() => this.MasterCont));
 				// The controller is wrapped even when the native value is null, unlike the
 				// method-style accessors further down, which return null.
 				var v_ = Impl.MasterCont; return v_ == null ? null : new RMasterPointControl(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterCont = value)); return; }
 				// Only an RMasterPointControl proxy is accepted.
 				Impl.MasterCont = (IMasterPointControl)((RMasterPointControl)(object)value).Implementation;
 			}
@@ -168,11 +168,11 @@ namespace Autodesk.Max.Remoting
 		///Controller array
 		///</summary>
 		public ITab<IControl> Cont {
-			get {
+			get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.Cont));
 				// The controller table is wrapped in an RTab sharing this object's synchronizer.
 				return new RTab<IControl>(Impl.Cont, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cont = value)); return; }
 				// The value must be an RTab<IControl>; the boxing through object is what lets the
 				// generic cast compile.
 				Impl.Cont = (ITab<IControl>)((RTab<IControl>)(object)value).Implementation;
@@ -183,83 +183,83 @@ namespace Autodesk.Max.Remoting
 		///interactive options
 		///</summary>
 		public bool ShowVerts {
-			get { return Impl.ShowVerts; }
-			set { Impl.ShowVerts = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ShowVerts)); return Impl.ShowVerts; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowVerts = value)); return; } Impl.ShowVerts = value; }
 		}
 
 		///<summary>
 		///Show selected splines
 		///</summary>
 		public bool ShowSelected {
-			get { return Impl.ShowSelected; }
-			set { Impl.ShowSelected = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ShowSelected)); return Impl.ShowSelected; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowSelected = value)); return; } Impl.ShowSelected = value; }
 		}
 
 		///<summary>
 		///Connect refined points are smooth
 		///</summary>
 		public bool SmoothRefineConnect {
-			get { return Impl.SmoothRefineConnect; }
-			set { Impl.SmoothRefineConnect = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.SmoothRefineConnect)); return Impl.SmoothRefineConnect; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SmoothRefineConnect = value)); return; } Impl.SmoothRefineConnect = value; }
 		}
 
 		///<summary>
 		///Closed refine connect option
 		///</summary>
 		public bool ClosedRefineConnect {
-			get { return Impl.ClosedRefineConnect; }
-			set { Impl.ClosedRefineConnect = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ClosedRefineConnect)); return Impl.ClosedRefineConnect; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClosedRefineConnect = value)); return; } Impl.ClosedRefineConnect = value; }
 		}
 
 		///<summary>
 		///Bind to first vertex
 		///</summary>
 		public bool BindFirst {
-			get { return Impl.BindFirst; }
-			set { Impl.BindFirst = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BindFirst)); return Impl.BindFirst; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindFirst = value)); return; } Impl.BindFirst = value; }
 		}
 
 		///<summary>
 		///Bind to last vertex
 		///</summary>
 		public bool BindLast {
-			get { return Impl.BindLast; }
-			set { Impl.BindLast = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BindLast)); return Impl.BindLast; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindLast = value)); return; } Impl.BindLast = value; }
 		}
 
 		///<summary>
 		///Refine connect is on
 		///</summary>
 		public bool RConnect {
-			get { return Impl.RConnect; }
-			set { Impl.RConnect = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.RConnect)); return Impl.RConnect; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RConnect = value)); return; } Impl.RConnect = value; }
 		}
 
 		///<summary>
 		///Whether we're using area-select
 		///</summary>
 		public bool UseAreaSelect {
-			get { return Impl.UseAreaSelect; }
-			set { Impl.UseAreaSelect = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseAreaSelect)); return Impl.UseAreaSelect; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseAreaSelect = value)); return; } Impl.UseAreaSelect = value; }
 		}
 
 		///<summary>
 		///The area selection area
 		///</summary>
 		public float AreaSelect {
-			get { return Impl.AreaSelect; }
-			set { Impl.AreaSelect = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AreaSelect)); return Impl.AreaSelect; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AreaSelect = value)); return; } Impl.AreaSelect = value; }
 		}
 
 		///<summary>
 		///Snap knots
 		///</summary>
 		public ISplineKnot KnotPoint1 {
-			get {
+			get { if (InvokeRequired) return (ISplineKnot)Invoke(new System.Func<ISplineKnot>(() => this.KnotPoint1));
 				// The snap knot is wrapped fresh on each read, so it is not marshalled.
 				var v_ = Impl.KnotPoint1; return v_ == null ? null : new RSplineKnot(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.KnotPoint1 = value)); return; }
 				// The value must be an RSplineKnot proxy.
 				Impl.KnotPoint1 = (ISplineKnot)((RSplineKnot)(object)value).Implementation;
 			}
@@ -269,11 +269,11 @@ namespace Autodesk.Max.Remoting
 		///Snap knots
 		///</summary>
 		public ISplineKnot KnotPoint2 {
-			get {
+			get { if (InvokeRequired) return (ISplineKnot)Invoke(new System.Func<ISplineKnot>(() => this.KnotPoint2));
 				// Same as KnotPoint1: the result is wrapped with no thread check.
 				var v_ = Impl.KnotPoint2; return v_ == null ? null : new RSplineKnot(v_, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.KnotPoint2 = value)); return; }
 				// Only an RSplineKnot proxy can be assigned.
 				Impl.KnotPoint2 = (ISplineKnot)((RSplineKnot)(object)value).Implementation;
 			}
@@ -283,59 +283,59 @@ namespace Autodesk.Max.Remoting
 		///For refine connect
 		///</summary>
 		public int StartSegRC {
-			get { return Impl.StartSegRC; }
-			set { Impl.StartSegRC = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StartSegRC)); return Impl.StartSegRC; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.StartSegRC = value)); return; } Impl.StartSegRC = value; }
 		}
 
 		///<summary>
 		///For refine connect
 		///</summary>
 		public int StartSegSplineRC {
-			get { return Impl.StartSegSplineRC; }
-			set { Impl.StartSegSplineRC = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StartSegSplineRC)); return Impl.StartSegSplineRC; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.StartSegSplineRC = value)); return; } Impl.StartSegSplineRC = value; }
 		}
 
 		///<summary>
 		///For refine connect
 		///</summary>
 		public int StartSplineRC {
-			get { return Impl.StartSplineRC; }
-			set { Impl.StartSplineRC = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.StartSplineRC)); return Impl.StartSplineRC; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.StartSplineRC = value)); return; } Impl.StartSplineRC = value; }
 		}
 
 		///<summary>
 		///For refine connect
 		///</summary>
 		public int EndSegRC {
-			get { return Impl.EndSegRC; }
-			set { Impl.EndSegRC = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EndSegRC)); return Impl.EndSegRC; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EndSegRC = value)); return; } Impl.EndSegRC = value; }
 		}
 
 		///<summary>
 		///For refine connect
 		///</summary>
 		public int EndSegSplineRC {
-			get { return Impl.EndSegSplineRC; }
-			set { Impl.EndSegSplineRC = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EndSegSplineRC)); return Impl.EndSegSplineRC; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EndSegSplineRC = value)); return; } Impl.EndSegSplineRC = value; }
 		}
 
 		///<summary>
 		///For refine connect
 		///</summary>
 		public int EndSplineRC {
-			get { return Impl.EndSplineRC; }
-			set { Impl.EndSplineRC = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.EndSplineRC)); return Impl.EndSplineRC; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EndSplineRC = value)); return; } Impl.EndSplineRC = value; }
 		}
 
 		///<summary>
 		///snap points
 		///</summary>
 		public ITab<IPoint3> PointList {
-			get {
+			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointList));
 				// The snap point table is wrapped in an RTab that uses this object's synchronizer.
 				return new RTab<IPoint3>(Impl.PointList, __Sync);
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointList = value)); return; }
 				// Only an RTab<IPoint3> proxy can be assigned.
 				Impl.PointList = (ITab<IPoint3>)((RTab<IPoint3>)(object)value).Implementation;
 			}

@@ -19,11 +19,11 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	public int Polys
 	{
 		get
-		{
+		{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Polys));
 			return Impl.Polys;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
 			Impl.Polys = value;
 		}
 	}
@@ -31,11 +31,11 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	public nint PUsed
 	{
 		get
-		{
+		{ if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.PUsed));
 			return Impl.PUsed;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUsed = value)); return; }
 			Impl.PUsed = value;
 		}
 	}
@@ -47,11 +47,11 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	public ITab<IPoint3> Ptab
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Ptab));
 			return new RTab<IPoint3>(Impl.Ptab, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
 			// The setter casts to RTab, so it throws InvalidCastException for any other ITab, and
 			// NullReferenceException for null.
 			Impl.Ptab = (ITab<IPoint3>)((RTab<IPoint3>)value).Implementation;
@@ -61,11 +61,11 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	public ITab<int> Ktab
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Ktab));
 			return new RTab<int>(Impl.Ktab, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ktab = value)); return; }
 			Impl.Ktab = (ITab<int>)((RTab<int>)value).Implementation;
 		}
 	}
@@ -73,11 +73,11 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 	public ITab<int> Ltab
 	{
 		get
-		{
+		{ if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Ltab));
 			return new RTab<int>(Impl.Ltab, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ltab = value)); return; }
 			Impl.Ltab = (ITab<int>)((RTab<int>)value).Implementation;
 		}
 	}

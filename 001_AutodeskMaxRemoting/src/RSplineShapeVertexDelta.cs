@@ -37,7 +37,7 @@ public class RSplineShapeVertexDelta : Proxy, IImplementable, ISplineShapeVertex
 	/// Each read wraps the current native table in a new proxy that shares this wrapper's
 	/// synchronizer.
 	/// </summary>
-	public ISplineShapePointTab Dtab { get { var v_ = Impl.Dtab; return v_ == null ? null : new RSplineShapePointTab(v_, __Sync); } }
+	public ISplineShapePointTab Dtab { get { if (InvokeRequired) return (ISplineShapePointTab)Invoke(new System.Func<ISplineShapePointTab>(() => this.Dtab)); var v_ = Impl.Dtab; return v_ == null ? null : new RSplineShapePointTab(v_, __Sync); } }
 
 	public RSplineShapeVertexDelta(ISplineShapeVertexDelta impl, System.ComponentModel.ISynchronizeInvoke sync)
 		: base(sync)

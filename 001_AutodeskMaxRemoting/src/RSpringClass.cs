@@ -19,13 +19,13 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public IPoint3 Vel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel));
 			// Every read returns a fresh RPoint3 wrapper, so mutating it mutates the native point,
 			// not a copy held here.
 			var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
 			// Only RPoint3 values are accepted. Any other IPoint3 implementation throws
 			// InvalidCastException.
 			Impl.Vel = (IPoint3)((RPoint3)value).Implementation;
@@ -35,11 +35,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public IPoint3 Pos
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos));
 			var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
 			Impl.Pos = (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
@@ -47,11 +47,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public IPoint3 InitPos
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.InitPos));
 			var v_ = Impl.InitPos; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitPos = value)); return; }
 			Impl.InitPos = (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
@@ -59,11 +59,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public float InheritVel
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.InheritVel));
 			return Impl.InheritVel;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.InheritVel = value)); return; }
 			Impl.InheritVel = value;
 		}
 	}
@@ -71,11 +71,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public bool Modified
 	{
 		get
-		{
+		{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Modified));
 			return Impl.Modified;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Modified = value)); return; }
 			Impl.Modified = value;
 		}
 	}
@@ -83,11 +83,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public IPoint3 LocalPt
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.LocalPt));
 			var v_ = Impl.LocalPt; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.LocalPt = value)); return; }
 			Impl.LocalPt = (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
@@ -95,11 +95,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public float Dist
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Dist));
 			return Impl.Dist;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; }
 			Impl.Dist = value;
 		}
 	}
@@ -107,11 +107,11 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 	public float Mass
 	{
 		get
-		{
+		{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Mass));
 			return Impl.Mass;
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mass = value)); return; }
 			Impl.Mass = value;
 		}
 	}

@@ -15,11 +15,11 @@ public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod
 	public IFPStaticMethodInterfaceValue Fpiv
 	{
 		get
-		{
+		{ if (InvokeRequired) return (IFPStaticMethodInterfaceValue)Invoke(new System.Func<IFPStaticMethodInterfaceValue>(() => this.Fpiv));
 			var v_ = Impl.Fpiv; return v_ == null ? null : new RFPStaticMethodInterfaceValue(v_, __Sync);
 		}
 		set
-		{
+		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; }
 			// The setter accepts only RFPStaticMethodInterfaceValue. Other implementations throw
 			// InvalidCastException.
 			Impl.Fpiv = (IFPStaticMethodInterfaceValue)((RFPStaticMethodInterfaceValue)value).Implementation;

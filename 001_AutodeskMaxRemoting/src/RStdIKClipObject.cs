@@ -29,26 +29,26 @@ namespace Autodesk.Max.Remoting
 			// A new RJointParams is created on every read, so two reads give distinct wrapper
 			// instances.
 			get
-			{  var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); } 
+			{ if (InvokeRequired) return (IJointParams)Invoke(new System.Func<IJointParams>(() => this.Jp));  var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); } 
 			set
-			{  Impl.Jp = (IJointParams)((RJointParams)value).Implementation; } 
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }  Impl.Jp = (IJointParams)((RJointParams)value).Implementation; } 
 		}
 
 		public SClass_ID Sid
 		{ 
 			get
-			{  return Impl.Sid; } 
+			{ if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.Sid));  return Impl.Sid; } 
 			set
-			{  Impl.Sid = value; } 
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sid = value)); return; }  Impl.Sid = value; } 
 		}
 
 		public IClass_ID Cid
 		{ 
 			get
-			{  var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync); } 
+			{ if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.Cid));  var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync); } 
 			// Likewise only an RClass_ID is accepted, and its implementation is stored.
 			set
-			{  Impl.Cid = (IClass_ID)((RClass_ID)value).Implementation; } 
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }  Impl.Cid = (IClass_ID)((RClass_ID)value).Implementation; } 
 		}
 
 	}

@@ -579,11 +579,11 @@ public class RStdUVGen : RUVGen, IStdUVGen
     public nint MGeoRefInfo
     {
         get
-        {
+        { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.MGeoRefInfo));
             return Impl.MGeoRefInfo;
         }
         set
-        {
+        { if (InvokeRequired) { Invoke(new System.Action(() => this.MGeoRefInfo = value)); return; }
             Impl.MGeoRefInfo = value;
         }
     }

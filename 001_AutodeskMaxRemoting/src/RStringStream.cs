@@ -36,13 +36,13 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.MaxSDK.Util.ICharIterator<char> Cursor
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.ICharIterator<char>>(() => this.Cursor));
 				// Wraps a new iterator proxy on every read, so two reads give different wrapper
 				// objects over the same iterator.
 				return new Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>(Impl.Cursor, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }
 				// The setter accepts only an RCharIterator proxy; any other ICharIterator makes
 				// the cast throw, and null throws when Implementation is read.
 				Impl.Cursor = (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((Autodesk.Max.Remoting.MaxSDK.Util.RCharIterator<char>)value).Implementation;
@@ -53,11 +53,11 @@ namespace Autodesk.Max.Remoting
 		public uint BufLen
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.BufLen));
 				return Impl.BufLen;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BufLen = value)); return; }
 				Impl.BufLen = value;
 			}
 		}
@@ -66,11 +66,11 @@ namespace Autodesk.Max.Remoting
 		public int UngetcharCount
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UngetcharCount));
 				return Impl.UngetcharCount;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.UngetcharCount = value)); return; }
 				Impl.UngetcharCount = value;
 			}
 		}
@@ -79,12 +79,12 @@ namespace Autodesk.Max.Remoting
 		public IParser Reader
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IParser)Invoke(new System.Func<IParser>(() => this.Reader));
 				// Each read returns a fresh RParser wrapper sharing this proxy's synchronizer.
 				var v_ = Impl.Reader; return v_ == null ? null : new Autodesk.Max.Remoting.RParser(v_, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; }
 				// Only an RParser is accepted; the raw parser it holds is what gets stored.
 				Impl.Reader = (IParser)((Autodesk.Max.Remoting.RParser)value).Implementation;
 			}

@@ -63,27 +63,27 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The material ID for the strip.
         /// </summary>
-        public ushort MID { get { return Impl.MID; } set { Impl.MID = value; } }
+        public ushort MID { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.MID)); return Impl.MID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MID = value)); return; } Impl.MID = value; } }
 
         /// <summary>
         /// Smoothing group.
         /// </summary>
-        public uint SmGrp { get { return Impl.SmGrp; } set { Impl.SmGrp = value; } }
+        public uint SmGrp { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SmGrp)); return Impl.SmGrp; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SmGrp = value)); return; } Impl.SmGrp = value; } }
 
         /// <summary>
         /// Vertex indices.
         /// </summary>
-        public ITab<uint> V { get { return new RTab<uint>(Impl.V, this.__Sync); } set { Impl.V = (ITab<uint>)((RTab<uint>)value).Implementation; } }
+        public ITab<uint> V { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); return new RTab<uint>(Impl.V, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = (ITab<uint>)((RTab<uint>)value).Implementation; } }
 
         /// <summary>
         /// Normal indices.
         /// </summary>
-        public ITab<uint> N { get { return new RTab<uint>(Impl.N, this.__Sync); } set { Impl.N = (ITab<uint>)((RTab<uint>)value).Implementation; } }
+        public ITab<uint> N { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); return new RTab<uint>(Impl.N, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; } Impl.N = (ITab<uint>)((RTab<uint>)value).Implementation; } }
 
         /// <summary>
         /// Texture vertex indices.
         /// </summary>
-        public ITab<uint> Tv { get { return new RTab<uint>(Impl.Tv, this.__Sync); } set { Impl.Tv = (ITab<uint>)((RTab<uint>)value).Implementation; } }
+        public ITab<uint> Tv { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Tv)); return new RTab<uint>(Impl.Tv, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = (ITab<uint>)((RTab<uint>)value).Implementation; } }
 
     	/// <summary>
     	/// Add a vertex to the strip.

@@ -49,12 +49,12 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The number of faces in the array.
         /// </summary>
-        public int Ct {  get { return Impl.Ct; } set { Impl.Ct = value; } }
+        public int Ct {  get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Ct)); return Impl.Ct; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ct = value)); return; } Impl.Ct = value; } }
 
         /// <summary>
         /// The array of faces.
         /// </summary>
-        public uint[] F {  get { return Impl.F; } }
+        public uint[] F {  get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.F)); return Impl.F; } }
 
     	/// <summary>
     	/// Add a face to the strip data.

@@ -22,26 +22,26 @@ namespace Autodesk.Max.Remoting {
 		public RSubRendParams(ISubRendParams impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		public RendType RendType { get{ return Impl.RendType; }set { Impl.RendType = (RendType)value; } }
-		public System.Boolean FieldRender { get{ return Impl.FieldRender; }set { Impl.FieldRender = (System.Boolean)value; } }
-		public System.Boolean EvenLines { get{ return Impl.EvenLines; }set { Impl.EvenLines = (System.Boolean)value; } }
-		public System.Boolean DoingMirror { get{ return Impl.DoingMirror; }set { Impl.DoingMirror = (System.Boolean)value; } }
-		public System.Boolean DoEnvMap { get{ return Impl.DoEnvMap; }set { Impl.DoEnvMap = (System.Boolean)value; } }
-		public System.Int32 DevWidth { get{ return Impl.DevWidth; }set { Impl.DevWidth = (System.Int32)value; } }
-		public System.Int32 DevHeight { get{ return Impl.DevHeight; }set { Impl.DevHeight = (System.Int32)value; } }
-		public System.Single DevAspect { get{ return Impl.DevAspect; }set { Impl.DevAspect = (System.Single)value; } }
-		public System.Int32 Xorg { get{ return Impl.Xorg; }set { Impl.Xorg = (System.Int32)value; } }
-		public System.Int32 Yorg { get{ return Impl.Yorg; }set { Impl.Yorg = (System.Int32)value; } }
-		public System.Int32 Xmin { get{ return Impl.Xmin; }set { Impl.Xmin = (System.Int32)value; } }
-		public System.Int32 Xmax { get{ return Impl.Xmax; }set { Impl.Xmax = (System.Int32)value; } }
-		public System.Int32 Ymin { get{ return Impl.Ymin; }set { Impl.Ymin = (System.Int32)value; } }
-		public System.Int32 Ymax { get{ return Impl.Ymax; }set { Impl.Ymax = (System.Int32)value; } }
+		public RendType RendType { get{ if (InvokeRequired) return (RendType)Invoke(new System.Func<RendType>(() => this.RendType)); return Impl.RendType; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.RendType = value)); return; } Impl.RendType = (RendType)value; } }
+		public System.Boolean FieldRender { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.FieldRender)); return Impl.FieldRender; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.FieldRender = value)); return; } Impl.FieldRender = (System.Boolean)value; } }
+		public System.Boolean EvenLines { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.EvenLines)); return Impl.EvenLines; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.EvenLines = value)); return; } Impl.EvenLines = (System.Boolean)value; } }
+		public System.Boolean DoingMirror { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.DoingMirror)); return Impl.DoingMirror; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DoingMirror = value)); return; } Impl.DoingMirror = (System.Boolean)value; } }
+		public System.Boolean DoEnvMap { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.DoEnvMap)); return Impl.DoEnvMap; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DoEnvMap = value)); return; } Impl.DoEnvMap = (System.Boolean)value; } }
+		public System.Int32 DevWidth { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.DevWidth)); return Impl.DevWidth; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DevWidth = value)); return; } Impl.DevWidth = (System.Int32)value; } }
+		public System.Int32 DevHeight { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.DevHeight)); return Impl.DevHeight; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DevHeight = value)); return; } Impl.DevHeight = (System.Int32)value; } }
+		public System.Single DevAspect { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.DevAspect)); return Impl.DevAspect; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DevAspect = value)); return; } Impl.DevAspect = (System.Single)value; } }
+		public System.Int32 Xorg { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Xorg)); return Impl.Xorg; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Xorg = value)); return; } Impl.Xorg = (System.Int32)value; } }
+		public System.Int32 Yorg { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Yorg)); return Impl.Yorg; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Yorg = value)); return; } Impl.Yorg = (System.Int32)value; } }
+		public System.Int32 Xmin { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Xmin)); return Impl.Xmin; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Xmin = value)); return; } Impl.Xmin = (System.Int32)value; } }
+		public System.Int32 Xmax { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Xmax)); return Impl.Xmax; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Xmax = value)); return; } Impl.Xmax = (System.Int32)value; } }
+		public System.Int32 Ymin { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Ymin)); return Impl.Ymin; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ymin = value)); return; } Impl.Ymin = (System.Int32)value; } }
+		public System.Int32 Ymax { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Ymax)); return Impl.Ymax; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ymax = value)); return; } Impl.Ymax = (System.Int32)value; } }
 		/// <summary>
 		/// Setting needs an RPoint2; another IPoint2 makes the as-cast null and throws
 		/// NullReferenceException.
 		/// </summary>
-		public IPoint2 BlowupCenter { get{ var v_ = Impl.BlowupCenter; return v_ == null ? null : new RPoint2(v_, __Sync); }set { Impl.BlowupCenter = (IPoint2)(value as RPoint2).Implementation; } }
-		public IPoint2 BlowupFactor { get{ var v_ = Impl.BlowupFactor; return v_ == null ? null : new RPoint2(v_, __Sync); }set { Impl.BlowupFactor = (IPoint2)(value as RPoint2).Implementation; } }
+		public IPoint2 BlowupCenter { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupCenter)); var v_ = Impl.BlowupCenter; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; } Impl.BlowupCenter = (IPoint2)(value as RPoint2).Implementation; } }
+		public IPoint2 BlowupFactor { get{ if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.BlowupFactor)); var v_ = Impl.BlowupFactor; return v_ == null ? null : new RPoint2(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; } Impl.BlowupFactor = (IPoint2)(value as RPoint2).Implementation; } }
 		/// <summary>
 		/// Runs directly on the owning thread; otherwise Invoke blocks until the owning thread has
 		/// run it and unboxes its result as IntPtr.

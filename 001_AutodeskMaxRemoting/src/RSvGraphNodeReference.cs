@@ -44,17 +44,17 @@ namespace Autodesk.Max.Remoting
         }
         public new IIGraphNode GNode
         {
-            get { var v_ = Impl.GNode; return v_ == null ? null : new RIGraphNode(v_, __Sync); }
+            get { if (InvokeRequired) return (IIGraphNode)Invoke(new System.Func<IIGraphNode>(() => this.GNode)); var v_ = Impl.GNode; return v_ == null ? null : new RIGraphNode(v_, __Sync); }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.GNode = value)); return; }
                 Impl.GNode = (IIGraphNode)((RIGraphNode)value).Implementation;
             }
         }
         public SvTraverseStatus Stat
         {
-            get { return Impl.Stat; }
+            get { if (InvokeRequired) return (SvTraverseStatus)Invoke(new System.Func<SvTraverseStatus>(() => this.Stat)); return Impl.Stat; }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Stat = value)); return; }
                 Impl.Stat = value;
             }
         }

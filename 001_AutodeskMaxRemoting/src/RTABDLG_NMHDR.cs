@@ -56,6 +56,6 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		public IntPtr DwInitParam { get{ return Impl.DwInitParam; }set { Impl.DwInitParam = (IntPtr)value; } }
+		public IntPtr DwInitParam { get{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.DwInitParam)); return Impl.DwInitParam; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwInitParam = value)); return; } Impl.DwInitParam = (IntPtr)value; } }
 	}
 }

@@ -22,11 +22,11 @@ public class RTCBGraphParams : Proxy, IImplementable, ITCBGraphParams
     /// These spline values are read and written on the calling thread, without checking
     /// InvokeRequired.
     /// </summary>
-    public float Tens {get=>Impl.Tens; set => Impl.Tens = value;}
-    public float Cont {get=>Impl.Cont; set => Impl.Cont = value;}
-    public float Bias {get=>Impl.Bias; set => Impl.Bias = value;}
-    public float EaseFrom {get=>Impl.EaseFrom; set => Impl.EaseFrom = value;}
-    public float EaseTo {get=>Impl.EaseTo; set => Impl.EaseTo = value;}
+    public float Tens {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Tens)) : Impl.Tens; set { if (InvokeRequired) Invoke(new System.Action(() => this.Tens = value)); else Impl.Tens = value; }}
+    public float Cont {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Cont)) : Impl.Cont; set { if (InvokeRequired) Invoke(new System.Action(() => this.Cont = value)); else Impl.Cont = value; }}
+    public float Bias {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Bias)) : Impl.Bias; set { if (InvokeRequired) Invoke(new System.Action(() => this.Bias = value)); else Impl.Bias = value; }}
+    public float EaseFrom {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.EaseFrom)) : Impl.EaseFrom; set { if (InvokeRequired) Invoke(new System.Action(() => this.EaseFrom = value)); else Impl.EaseFrom = value; }}
+    public float EaseTo {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.EaseTo)) : Impl.EaseTo; set { if (InvokeRequired) Invoke(new System.Action(() => this.EaseTo = value)); else Impl.EaseTo = value; }}
     #endregion
 
     /// <summary>

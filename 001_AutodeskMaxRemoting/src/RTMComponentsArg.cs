@@ -58,15 +58,15 @@ namespace Autodesk.Max.Remoting {
 		/// Setters need this module's wrapper types; a bare implementation makes the as-cast null
 		/// and throws NullReferenceException.
 		/// </summary>
-		public IPoint3 Position { get{ var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync); }set { Impl.Position = (IPoint3)(value as RPoint3).Implementation; } }
-		public IInterval PosValidity { get{ var v_ = Impl.PosValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { Impl.PosValidity = (IInterval)(value as RInterval).Implementation; } }
+		public IPoint3 Position { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Position)); var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; } Impl.Position = (IPoint3)(value as RPoint3).Implementation; } }
+		public IInterval PosValidity { get{ if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.PosValidity)); var v_ = Impl.PosValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.PosValidity = value)); return; } Impl.PosValidity = (IInterval)(value as RInterval).Implementation; } }
 		/// <summary>
 		/// The pointer is passed through as is; nothing here interprets or owns what it points at.
 		/// </summary>
-		public System.IntPtr Rotation { get{ return Impl.Rotation; }set { Impl.Rotation = (System.IntPtr)value; } }
-		public IInterval RotValidity { get{ var v_ = Impl.RotValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { Impl.RotValidity = (IInterval)(value as RInterval).Implementation; } }
-		public Autodesk.Max.TMComponentsArg.RotationRep RotRep { get{ return Impl.RotRep; }set { Impl.RotRep = (Autodesk.Max.TMComponentsArg.RotationRep)value; } }
-		public IScaleValue Scale { get{ var v_ = Impl.Scale; return v_ == null ? null : new RScaleValue(v_, __Sync); }set { Impl.Scale = (IScaleValue)(value as RScaleValue).Implementation; } }
-		public IInterval SclValidity { get{ var v_ = Impl.SclValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { Impl.SclValidity = (IInterval)(value as RInterval).Implementation; } }
+		public System.IntPtr Rotation { get{ if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.Rotation)); return Impl.Rotation; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rotation = value)); return; } Impl.Rotation = (System.IntPtr)value; } }
+		public IInterval RotValidity { get{ if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.RotValidity)); var v_ = Impl.RotValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.RotValidity = value)); return; } Impl.RotValidity = (IInterval)(value as RInterval).Implementation; } }
+		public Autodesk.Max.TMComponentsArg.RotationRep RotRep { get{ if (InvokeRequired) return (Autodesk.Max.TMComponentsArg.RotationRep)Invoke(new System.Func<Autodesk.Max.TMComponentsArg.RotationRep>(() => this.RotRep)); return Impl.RotRep; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.RotRep = value)); return; } Impl.RotRep = (Autodesk.Max.TMComponentsArg.RotationRep)value; } }
+		public IScaleValue Scale { get{ if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Scale)); var v_ = Impl.Scale; return v_ == null ? null : new RScaleValue(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; } Impl.Scale = (IScaleValue)(value as RScaleValue).Implementation; } }
+		public IInterval SclValidity { get{ if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.SclValidity)); var v_ = Impl.SclValidity; return v_ == null ? null : new RInterval(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclValidity = value)); return; } Impl.SclValidity = (IInterval)(value as RInterval).Implementation; } }
 	}
 }

@@ -21,7 +21,7 @@ public class RTVFace : Proxy, IImplementable, ITVFace
     /// <summary>
     /// Returns the implementation's array as is, read on the calling thread.
     /// </summary>
-    public uint[] T{get=>Impl.T;}
+    public uint[] T{get => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.T)) : Impl.T;}
     #endregion
 
     #region Methods

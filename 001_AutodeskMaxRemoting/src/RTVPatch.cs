@@ -42,9 +42,9 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// These three array getters read Impl directly on the calling thread, without marshalling.
         /// </summary>
-        public  int[] Tv { get { return Impl.Tv; } }
-        public  int[] Handles { get { return Impl.Handles; } }
-        public  int[] Interiors { get { return Impl.Interiors; } }
+        public  int[] Tv { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Tv)); return Impl.Tv; } }
+        public  int[] Handles { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Handles)); return Impl.Handles; } }
+        public  int[] Interiors { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Interiors)); return Impl.Interiors; } }
         /// <summary>
         /// Each public method follows the same pattern. Off the owning thread it calls Invoke and
         /// blocks until the private twin has run there. On the owning thread it calls the twin

@@ -48,26 +48,26 @@ namespace Autodesk.Max.Remoting {
     }
 
     public int Count {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
         return Impl.Count;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
         // Writes the count straight through with no range check against Nalloc.
         Impl.Count = value;
       }
     }
 
     public int Nalloc {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Nalloc));
         return Impl.Nalloc;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nalloc = value)); return; }
         Impl.Nalloc = value;
       }
     }
 
     public T[] Data {
-      get {
+      get { if (InvokeRequired) return (T[])Invoke(new System.Func<T[]>(() => this.Data));
         // Returns the array the wrapped object gives, so any copying depends on that object.
         return Impl.Data;
       }

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		public System.Int32 Count { get{ return Impl.Count; }set { Impl.Count = (System.Int32)value; } }
-		public System.Int32 Nalloc { get{ return Impl.Nalloc; }set { Impl.Nalloc = (System.Int32)value; } }
+		public System.Int32 Count { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Count)); return Impl.Count; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = (System.Int32)value; } }
+		public System.Int32 Nalloc { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Nalloc)); return Impl.Nalloc; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nalloc = value)); return; } Impl.Nalloc = (System.Int32)value; } }
 	}
 }

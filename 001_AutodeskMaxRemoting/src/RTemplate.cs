@@ -53,29 +53,29 @@ namespace Autodesk.Max.Remoting {
     /// marshalled.
     /// </summary>
     public int Points {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Points));
         return Impl.Points;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
         Impl.Points = value;
       }
     }
 
     public bool Closed {
-      get {
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Closed));
         return Impl.Closed;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Closed = value)); return; }
         Impl.Closed = value;
       }
     }
 
     public IPoint2 Pts {
-      get {
+      get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.Pts));
         // Every read builds a new RPoint2 wrapper, so two reads are never the same reference.
         var v_ = Impl.Pts; return v_ == null ? null : new RPoint2(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
         // The cast requires an RPoint2; any other IPoint2, or null, throws here.
         Impl.Pts = (IPoint2) ((RPoint2) value).Implementation;
       }

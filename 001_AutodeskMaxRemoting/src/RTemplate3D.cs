@@ -49,29 +49,29 @@ namespace Autodesk.Max.Remoting {
     }
 
     public int Points {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Points));
         return Impl.Points;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
         Impl.Points = value;
       }
     }
 
     public bool Closed {
-      get {
+      get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Closed));
         return Impl.Closed;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Closed = value)); return; }
         Impl.Closed = value;
       }
     }
 
     public IPoint3 Pts {
-      get {
+      get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pts));
         // Every read builds a new RPoint3 wrapper, so two reads are never the same reference.
         var v_ = Impl.Pts; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
         // The cast requires an RPoint3; any other IPoint3, or null, throws here.
         Impl.Pts = (IPoint3) ((RPoint3) value).Implementation;
       }

@@ -65,83 +65,83 @@ namespace Autodesk.Max.Remoting {
 		/// no marshalling.
 		/// </summary>
 		public TessType Type {
-			get { return Impl.Type; }
-			set { Impl.Type = value; }
+			get { if (InvokeRequired) return (TessType)Invoke(new System.Func<TessType>(() => this.Type)); return Impl.Type; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } Impl.Type = value; }
 		}
 
 		public ViewConfig VptCfg {
-			get { return Impl.VptCfg; }
-			set { Impl.VptCfg = value; }
+			get { if (InvokeRequired) return (ViewConfig)Invoke(new System.Func<ViewConfig>(() => this.VptCfg)); return Impl.VptCfg; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VptCfg = value)); return; } Impl.VptCfg = value; }
 		}
 
 		public TessSubdivStyle Subdiv {
-			get { return Impl.Subdiv; }
-			set { Impl.Subdiv = value; }
+			get { if (InvokeRequired) return (TessSubdivStyle)Invoke(new System.Func<TessSubdivStyle>(() => this.Subdiv)); return Impl.Subdiv; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Subdiv = value)); return; } Impl.Subdiv = value; }
 		}
 
 		public bool View {
-			get { return Impl.View; }
-			set { Impl.View = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.View)); return Impl.View; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.View = value)); return; } Impl.View = value; }
 		}
 
 		public float Merge {
-			get { return Impl.Merge; }
-			set { Impl.Merge = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Merge)); return Impl.Merge; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Merge = value)); return; } Impl.Merge = value; }
 		}
 
 		public int U {
-			get { return Impl.U; }
-			set { Impl.U = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.U)); return Impl.U; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.U = value)); return; } Impl.U = value; }
 		}
 
 		public int V {
-			get { return Impl.V; }
-			set { Impl.V = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V)); return Impl.V; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = value; }
 		}
 
 		public int UIso {
-			get { return Impl.UIso; }
-			set { Impl.UIso = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UIso)); return Impl.UIso; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UIso = value)); return; } Impl.UIso = value; }
 		}
 
 		public int VIso {
-			get { return Impl.VIso; }
-			set { Impl.VIso = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.VIso)); return Impl.VIso; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.VIso = value)); return; } Impl.VIso = value; }
 		}
 
 		public float Ang {
-			get { return Impl.Ang; }
-			set { Impl.Ang = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ang)); return Impl.Ang; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ang = value)); return; } Impl.Ang = value; }
 		}
 
 		public float Dist {
-			get { return Impl.Dist; }
-			set { Impl.Dist = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Dist)); return Impl.Dist; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; } Impl.Dist = value; }
 		}
 
 		public float Edge {
-			get { return Impl.Edge; }
-			set { Impl.Edge = value; }
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Edge)); return Impl.Edge; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edge = value)); return; } Impl.Edge = value; }
 		}
 
 		public int MinSub {
-			get { return Impl.MinSub; }
-			set { Impl.MinSub = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MinSub)); return Impl.MinSub; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSub = value)); return; } Impl.MinSub = value; }
 		}
 
 		public int MaxSub {
-			get { return Impl.MaxSub; }
-			set { Impl.MaxSub = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MaxSub)); return Impl.MaxSub; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxSub = value)); return; } Impl.MaxSub = value; }
 		}
 
 		public int MaxTris {
-			get { return Impl.MaxTris; }
-			set { Impl.MaxTris = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MaxTris)); return Impl.MaxTris; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxTris = value)); return; } Impl.MaxTris = value; }
 		}
 
 		public bool ShowInteriorFaces {
-			get { return Impl.ShowInteriorFaces; }
-			set { Impl.ShowInteriorFaces = value; }
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ShowInteriorFaces)); return Impl.ShowInteriorFaces; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShowInteriorFaces = value)); return; } Impl.ShowInteriorFaces = value; }
 		}
 
 		private delegate ITessApprox AssignHandler(ITessApprox tess);

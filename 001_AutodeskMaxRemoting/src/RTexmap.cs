@@ -213,8 +213,8 @@ namespace Autodesk.Max.Remoting {
 		/// marshalling.
 		/// </summary>
 		public int CacheID {
-			get { return Impl.CacheID; }
-			set { Impl.CacheID = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CacheID)); return Impl.CacheID; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CacheID = value)); return; } Impl.CacheID = value; }
 		}
 
 		private delegate IntPtr GetVPDisplayDIBHandler(int t, ITexHandleMaker thmaker, IInterval valid, bool mono, int forceW, int forceH);

@@ -54,12 +54,12 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		public System.Boolean Device { get{ return Impl.Device; }set { Impl.Device = (System.Boolean)value; } }
-		public System.Single Gamma { get{ return Impl.Gamma; }set { Impl.Gamma = (System.Single)value; } }
+		public System.Boolean Device { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.Device)); return Impl.Device; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Device = value)); return; } Impl.Device = (System.Boolean)value; } }
+		public System.Single Gamma { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Gamma)); return Impl.Gamma; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gamma = value)); return; } Impl.Gamma = (System.Single)value; } }
 		/// <summary>
 		/// Returns whatever array the wrapped object hands back; this wrapper neither copies nor
 		/// guards it.
 		/// </summary>
-		public System.Char[] Data { get{ return Impl.Data; }}
+		public System.Char[] Data { get{ if (InvokeRequired) return (System.Char[])Invoke(new System.Func<System.Char[]>(() => this.Data)); return Impl.Data; }}
 	}
 }

@@ -17,71 +17,71 @@ namespace Autodesk.Max.Remoting {
 		#endregion // Impl
 		#region ITextureInfo implementation
 		public int UseTex {
-			get { return Impl.UseTex; }
-			set { Impl.UseTex = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseTex)); return Impl.UseTex; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseTex = value)); return; } Impl.UseTex = value; }
 		}
 
 		public int FaceMap {
-			get { return Impl.FaceMap; }
-			set { Impl.FaceMap = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FaceMap)); return Impl.FaceMap; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceMap = value)); return; } Impl.FaceMap = value; }
 		}
 
 		public UIntPtr TextHandle {
-			get { return Impl.TextHandle; }
-			set { Impl.TextHandle = value; }
+			get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.TextHandle)); return Impl.TextHandle; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextHandle = value)); return; } Impl.TextHandle = value; }
 		}
 
 		public int UvwSource {
-			get { return Impl.UvwSource; }
-			set { Impl.UvwSource = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UvwSource)); return Impl.UvwSource; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.UvwSource = value)); return; } Impl.UvwSource = value; }
 		}
 
 		public int MapChannel {
-			get { return Impl.MapChannel; }
-			set { Impl.MapChannel = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MapChannel)); return Impl.MapChannel; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapChannel = value)); return; } Impl.MapChannel = value; }
 		}
 
 		public IMatrix3 TextTM {
 			// A new wrapper is built on every read, so two reads give different proxy objects for
 			// the same matrix.
-			get { var v_ = Impl.TextTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TextTM)); var v_ = Impl.TextTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The value must be an RMatrix3; any other IMatrix3 or null makes the cast fail.
-			set { Impl.TextTM = (IMatrix3)((RMatrix3)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextTM = value)); return; } Impl.TextTM = (IMatrix3)((RMatrix3)value).Implementation; }
 		}
 
 		public byte[] Tiling {
 			// The array is returned as the implementation gives it, with no wrapping.
-			get { return Impl.Tiling; }
+			get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Tiling)); return Impl.Tiling; }
 		}
 
 		public byte ColorOp {
-			get { return Impl.ColorOp; }
-			set { Impl.ColorOp = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.ColorOp)); return Impl.ColorOp; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ColorOp = value)); return; } Impl.ColorOp = value; }
 		}
 
 		public byte ColorAlphaSource {
-			get { return Impl.ColorAlphaSource; }
-			set { Impl.ColorAlphaSource = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.ColorAlphaSource)); return Impl.ColorAlphaSource; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ColorAlphaSource = value)); return; } Impl.ColorAlphaSource = value; }
 		}
 
 		public byte ColorScale {
-			get { return Impl.ColorScale; }
-			set { Impl.ColorScale = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.ColorScale)); return Impl.ColorScale; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ColorScale = value)); return; } Impl.ColorScale = value; }
 		}
 
 		public byte AlphaOp {
-			get { return Impl.AlphaOp; }
-			set { Impl.AlphaOp = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.AlphaOp)); return Impl.AlphaOp; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AlphaOp = value)); return; } Impl.AlphaOp = value; }
 		}
 
 		public byte AlphaAlphaSource {
-			get { return Impl.AlphaAlphaSource; }
-			set { Impl.AlphaAlphaSource = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.AlphaAlphaSource)); return Impl.AlphaAlphaSource; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AlphaAlphaSource = value)); return; } Impl.AlphaAlphaSource = value; }
 		}
 
 		public byte AlphaScale {
-			get { return Impl.AlphaScale; }
-			set { Impl.AlphaScale = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.AlphaScale)); return Impl.AlphaScale; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.AlphaScale = value)); return; } Impl.AlphaScale = value; }
 		}
 
 		private delegate ITextureInfo AssignHandler(ITextureInfo from);

@@ -13,23 +13,23 @@ namespace Autodesk.Max.Remoting {
 			System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 		public Autodesk.Max.IValue Name {
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name));
 				// Unlike the methods below, this getter does not marshal to the owning thread. It
 				// also wraps the value even when it is null.
 				return new Autodesk.Max.Remoting.RValue(Impl.@Name, __Sync);
 			} 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
 				// The value must be an RValue or the cast throws. Passing null throws a
 				// NullReferenceException when Implementation is read.
 				Impl.Name = (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)value).@Implementation;
 			}
 		}
 		public bool ClearContainer {
-			get {
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ClearContainer));
 				// The getter and setter touch Impl directly, with no thread marshalling.
 				return Impl.ClearContainer;
 			} 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClearContainer = value)); return; }
 				Impl.ClearContainer = value;
 			}
 		}

@@ -10,20 +10,20 @@ namespace Autodesk.Max.Remoting {
 			System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 		public bool Set {
-			get {
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Set));
 				// Set and Filter access Impl directly, with no thread marshalling.
 				return Impl.@Set;
 			} 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Set = value)); return; }
 				Impl.Set = value;
 			}
 		}
 		public Autodesk.Max.IImageFilter Filter {
-			get {
+			get { if (InvokeRequired) return (Autodesk.Max.IImageFilter)Invoke(new System.Func<Autodesk.Max.IImageFilter>(() => this.Filter));
 				// Always wraps the filter, even when it is null.
 				return new Autodesk.Max.Remoting.RImageFilter(Impl.@Filter, __Sync);
 			} 
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filter = value)); return; }
 				// The value must be an RImageFilter, and it must not be null.
 				Impl.Filter = (Autodesk.Max.IImageFilter)((Autodesk.Max.Remoting.RImageFilter)value).@Implementation;
 			}

@@ -14,55 +14,55 @@ namespace Autodesk.Max.Remoting
         }
         public int IOutEn
         {
-            get => Impl.IOutEn;
-            set => Impl.IOutEn = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.IOutEn)) : Impl.IOutEn;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.IOutEn = value)); else Impl.IOutEn = value; }
         }
         public int IInEn
         {
-            get => Impl.IInEn;
-            set => Impl.IInEn = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.IInEn)) : Impl.IInEn;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.IInEn = value)); else Impl.IInEn = value; }
         }
         public int IOutDis
         {
-            get => Impl.IOutDis;
-            set => Impl.IOutDis = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.IOutDis)) : Impl.IOutDis;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.IOutDis = value)); else Impl.IOutDis = value; }
         }
         public int IInDis
         {
-            get => Impl.IInDis;
-            set => Impl.IInDis = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.IInDis)) : Impl.IInDis;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.IInDis = value)); else Impl.IInDis = value; }
         }
         public int Iw
         {
-            get => Impl.Iw;
-            set => Impl.Iw = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Iw)) : Impl.Iw;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Iw = value)); else Impl.Iw = value; }
         }
         public int Ih
         {
-            get => Impl.Ih;
-            set => Impl.Ih = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Ih)) : Impl.Ih;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Ih = value)); else Impl.Ih = value; }
         }
         public string Label => Impl.Label;
         public IMaxBmpFileIcon MpIcon
         {
             // Each read builds a new wrapper around the current icon, so two reads give distinct
             // wrapper objects that compare equal through Equals.
-            get { var v_ = Impl.MpIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
+            get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpIcon)); var v_ = Impl.MpIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // The value must be an RMaxBmpFileIcon; any other IMaxBmpFileIcon throws
             // InvalidCastException, and null throws NullReferenceException when Implementation is
             // read.
-            set => Impl.MpIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
         }
         public IMaxBmpFileIcon MpInIcon
         {
-            get { var v_ = Impl.MpInIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
+            get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpInIcon)); var v_ = Impl.MpInIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // Same rule as MpIcon: only an RMaxBmpFileIcon wrapper is accepted.
-            set => Impl.MpInIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = (IMaxBmpFileIcon)((RMaxBmpFileIcon)value).Implementation; }
         }
         public string MIconName
         {
-            get => Impl.MIconName;
-            set => Impl.MIconName = value;
+            get => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.MIconName)) : Impl.MIconName;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MIconName = value)); else Impl.MIconName = value; }
         }
     }
 }

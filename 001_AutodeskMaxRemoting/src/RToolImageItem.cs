@@ -14,18 +14,18 @@ namespace Autodesk.Max.Remoting
         }
         public int Y
         {
-            get => Impl.Y;
-            set => Impl.Y = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Y)) : Impl.Y;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Y = value)); else Impl.Y = value; }
         }
         public int IlIndex
         {
-            get => Impl.IlIndex;
-            set => Impl.IlIndex = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.IlIndex)) : Impl.IlIndex;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.IlIndex = value)); else Impl.IlIndex = value; }
         }
         public string IconName
         {
-            get => Impl.IconName;
-            set => Impl.IconName = value;
+            get => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.IconName)) : Impl.IconName;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.IconName = value)); else Impl.IconName = value; }
         }
     }
 }

@@ -44,33 +44,33 @@ namespace Autodesk.Max.Remoting
         }
         public ToolItemType Type
         {
-            get => Impl.Type;
-            set => Impl.Type = value;
+            get => InvokeRequired ? (ToolItemType)Invoke(new System.Func<ToolItemType>(() => this.Type)) : Impl.Type;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Type = value)); else Impl.Type = value; }
         }
         public int Id
         {
-            get => Impl.Id;
-            set => Impl.Id = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Id)) : Impl.Id;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Id = value)); else Impl.Id = value; }
         }
         public uint HelpID
         {
-            get => Impl.HelpID;
-            set => Impl.HelpID = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.HelpID)) : Impl.HelpID;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.HelpID = value)); else Impl.HelpID = value; }
         }
         public int W
         {
-            get => Impl.W;
-            set => Impl.W = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.W)) : Impl.W;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.W = value)); else Impl.W = value; }
         }
         public int H
         {
-            get => Impl.H;
-            set => Impl.H = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.H)) : Impl.H;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.H = value)); else Impl.H = value; }
         }
         public int Orient
         {
-            get => Impl.Orient;
-            set => Impl.Orient = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Orient)) : Impl.Orient;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Orient = value)); else Impl.Orient = value; }
         }
     }
 }

@@ -14,14 +14,14 @@ namespace Autodesk.Max.Remoting
         }
         public int Index
         {
-            get => Impl.Index;
-            set => Impl.Index = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Index)) : Impl.Index;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Index = value)); else Impl.Index = value; }
         }
         public IMouseTool Tool
         {
-            get { var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, __Sync); }
+            get { if (InvokeRequired) return (IMouseTool)Invoke(new System.Func<IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, __Sync); }
             // Only an RMouseTool wrapper is accepted; other implementations or null throw.
-            set => Impl.Tool = (IMouseTool)((RMouseTool)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Tool = value)); else Impl.Tool = (IMouseTool)((RMouseTool)value).Implementation; }
         }
     }
 }

@@ -15,13 +15,13 @@ namespace Autodesk.Max.Remoting
         }
         public int Y
         {
-            get => Impl.Y;
-            set => Impl.Y = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Y)) : Impl.Y;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Y = value)); else Impl.Y = value; }
         }
         public UIntPtr Style
         {
-            get => Impl.Style;
-            set => Impl.Style = value;
+            get => InvokeRequired ? (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.Style)) : Impl.Style;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Style = value)); else Impl.Style = value; }
         }
         public string ClassName => Impl.ClassName;
         public string WindowText => Impl.WindowText;

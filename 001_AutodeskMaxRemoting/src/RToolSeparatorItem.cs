@@ -13,8 +13,8 @@ namespace Autodesk.Max.Remoting
         }
         public int Vis
         {
-            get => Impl.Vis;
-            set => Impl.Vis = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Vis)) : Impl.Vis;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vis = value)); else Impl.Vis = value; }
         }
     }
 }

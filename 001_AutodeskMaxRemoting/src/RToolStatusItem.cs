@@ -13,8 +13,8 @@ namespace Autodesk.Max.Remoting
         }
         public bool Fixed
         {
-            get => Impl.Fixed;
-            set => Impl.Fixed = value;
+            get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.Fixed)) : Impl.Fixed;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Fixed = value)); else Impl.Fixed = value; }
         }
     }
 }

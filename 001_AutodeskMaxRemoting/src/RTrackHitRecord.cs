@@ -41,13 +41,13 @@ namespace Autodesk.Max.Remoting
         }
         public uint Hit
         {
-            get => Impl.Hit;
-            set => Impl.Hit = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Hit)) : Impl.Hit;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Hit = value)); else Impl.Hit = value; }
         }
         public uint Flags
         {
-            get => Impl.Flags;
-            set => Impl.Flags = value;
+            get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
     }
 }

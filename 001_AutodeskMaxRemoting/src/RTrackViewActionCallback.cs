@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting
         }
         public IntPtr MhWnd
         {
-            get => Impl.MhWnd;
-            set => Impl.MhWnd = value;
+            get => InvokeRequired ? (IntPtr)Invoke(new System.Func<IntPtr>(() => this.MhWnd)) : Impl.MhWnd;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MhWnd = value)); else Impl.MhWnd = value; }
         }
         public void SetHWnd(IntPtr hWnd)
         {

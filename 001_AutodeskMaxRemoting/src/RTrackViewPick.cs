@@ -43,19 +43,19 @@ namespace Autodesk.Max.Remoting
         public IReferenceTarget Anim
         {
             // Anim is wrapped even when null, so callers never see null here.
-            get { var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
+            get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Anim)); var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Only an RReferenceTarget wrapper is accepted as the value.
-            set => Impl.Anim = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
         }
         public IReferenceTarget Client
         {
-            get { var v_ = Impl.Client; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-            set => Impl.Client = (IReferenceTarget)((RReferenceTarget)value).Implementation;
+            get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Client)); var v_ = Impl.Client; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Client = value)); else Impl.Client = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
         }
         public int SubNum
         {
-            get => Impl.SubNum;
-            set => Impl.SubNum = value;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.SubNum)) : Impl.SubNum;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.SubNum = value)); else Impl.SubNum = value; }
         }
         /// <summary>
         /// Compares field values through the wrapped pick, unlike Equals, which compares

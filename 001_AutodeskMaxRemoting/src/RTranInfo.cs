@@ -291,85 +291,85 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int Start1
         {
-            get { return Impl.Start1; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start1)); return Impl.Start1; }
             set
-            { Impl.Start1 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Start1 = value)); return; } Impl.Start1 = value;}
         }
         public int Start2
         {
-            get { return Impl.Start2; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start2)); return Impl.Start2; }
             set
-            { Impl.Start2 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Start2 = value)); return; } Impl.Start2 = value;}
         }
         public int Length
         {
-            get { return Impl.Length; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Length)); return Impl.Length; }
             set
-            { Impl.Length = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Length = value)); return; } Impl.Length = value;}
         }
         public int Rolling1
         {
-            get { return Impl.Rolling1; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Rolling1)); return Impl.Rolling1; }
             set
-            { Impl.Rolling1 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Rolling1 = value)); return; } Impl.Rolling1 = value;}
         }
         public int Rolling2
         {
-            get { return Impl.Rolling2; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Rolling2)); return Impl.Rolling2; }
             set
-            { Impl.Rolling2 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Rolling2 = value)); return; } Impl.Rolling2 = value;}
         }
         public int Randpct
         {
-            get { return Impl.Randpct; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Randpct)); return Impl.Randpct; }
             set
-            { Impl.Randpct = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Randpct = value)); return; } Impl.Randpct = value;}
         }
         public int TransFocus
         {
-            get { return Impl.TransFocus; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TransFocus)); return Impl.TransFocus; }
             set
-            { Impl.TransFocus = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.TransFocus = value)); return; } Impl.TransFocus = value;}
         }
         public float Angle
         {
-            get { return Impl.Angle; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Angle)); return Impl.Angle; }
             set
-            { Impl.Angle = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Angle = value)); return; } Impl.Angle = value;}
         }
         public float Easein
         {
-            get { return Impl.Easein; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Easein)); return Impl.Easein; }
             set
-            { Impl.Easein = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Easein = value)); return; } Impl.Easein = value;}
         }
         public float Easeout
         {
-            get { return Impl.Easeout; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Easeout)); return Impl.Easeout; }
             set
-            { Impl.Easeout = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Easeout = value)); return; } Impl.Easeout = value;}
         }
         public float Cost
         {
-            get { return Impl.Cost; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Cost)); return Impl.Cost; }
             set
-            { Impl.Cost = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Cost = value)); return; } Impl.Cost = value;}
         }
         public float FlowAngle
         {
-            get { return Impl.FlowAngle; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FlowAngle)); return Impl.FlowAngle; }
             set
-            { Impl.FlowAngle = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowAngle = value)); return; } Impl.FlowAngle = value;}
         }
         public Ipath_properties Prop
         {
             // Creates a new Rpath_properties on every access and does not check for null.
-            get { var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
+            get { if (InvokeRequired) return (Ipath_properties)Invoke(new System.Func<Ipath_properties>(() => this.Prop)); var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
         }
         public char[] Note
         {
             // Returns the wrapped object's array directly without wrapping or marshalling.
-            get { return Impl.Note; }
+            get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Note)); return Impl.Note; }
         }
 
         /// <summary>

@@ -318,142 +318,142 @@ namespace Autodesk.Max.Remoting
         public ISnippet From
         {
             // Wraps without a null check, so a null From still yields a non-null RSnippet.
-            get { var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }
+            get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.From)); var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
-            { Impl.From = (ISnippet)((RSnippet)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.From = value)); return; } Impl.From = (ISnippet)((RSnippet)value).Implementation;}
         }
         public ISnippet To
         {
-            get { var v_ = Impl.To; return v_ == null ? null : new RSnippet(v_, __Sync); }
+            get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.To)); var v_ = Impl.To; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
-            { Impl.To = (ISnippet)((RSnippet)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.To = value)); return; } Impl.To = (ISnippet)((RSnippet)value).Implementation;}
         }
         public int Active
         {
-            get { return Impl.Active; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Active)); return Impl.Active; }
             set
-            { Impl.Active = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; } Impl.Active = value;}
         }
         public int Selected
         {
-            get { return Impl.Selected; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Selected)); return Impl.Selected; }
             set
-            { Impl.Selected = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Selected = value)); return; } Impl.Selected = value;}
         }
         public int Start1
         {
-            get { return Impl.Start1; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start1)); return Impl.Start1; }
             set
-            { Impl.Start1 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Start1 = value)); return; } Impl.Start1 = value;}
         }
         public int Start2
         {
-            get { return Impl.Start2; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start2)); return Impl.Start2; }
             set
-            { Impl.Start2 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Start2 = value)); return; } Impl.Start2 = value;}
         }
         public int Length
         {
-            get { return Impl.Length; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Length)); return Impl.Length; }
             set
-            { Impl.Length = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Length = value)); return; } Impl.Length = value;}
         }
         public int Rolling1
         {
-            get { return Impl.Rolling1; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Rolling1)); return Impl.Rolling1; }
             set
-            { Impl.Rolling1 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Rolling1 = value)); return; } Impl.Rolling1 = value;}
         }
         public int Rolling2
         {
-            get { return Impl.Rolling2; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Rolling2)); return Impl.Rolling2; }
             set
-            { Impl.Rolling2 = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Rolling2 = value)); return; } Impl.Rolling2 = value;}
         }
         public float Easein
         {
-            get { return Impl.Easein; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Easein)); return Impl.Easein; }
             set
-            { Impl.Easein = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Easein = value)); return; } Impl.Easein = value;}
         }
         public float Easeout
         {
-            get { return Impl.Easeout; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Easeout)); return Impl.Easeout; }
             set
-            { Impl.Easeout = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Easeout = value)); return; } Impl.Easeout = value;}
         }
         public float Angle
         {
-            get { return Impl.Angle; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Angle)); return Impl.Angle; }
             set
-            { Impl.Angle = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Angle = value)); return; } Impl.Angle = value;}
         }
         public float FlowAngle
         {
-            get { return Impl.FlowAngle; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FlowAngle)); return Impl.FlowAngle; }
             set
-            { Impl.FlowAngle = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowAngle = value)); return; } Impl.FlowAngle = value;}
         }
         public int TransFocus
         {
-            get { return Impl.TransFocus; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TransFocus)); return Impl.TransFocus; }
             set
-            { Impl.TransFocus = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.TransFocus = value)); return; } Impl.TransFocus = value;}
         }
         /// <summary>
         /// Read-only; a new Rpath_properties wrapper is created on every access.
         /// </summary>
         public Ipath_properties Prop
         {
-            get { var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
+            get { if (InvokeRequired) return (Ipath_properties)Invoke(new System.Func<Ipath_properties>(() => this.Prop)); var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
         }
         public int Randpct
         {
-            get { return Impl.Randpct; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Randpct)); return Impl.Randpct; }
             set
-            { Impl.Randpct = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Randpct = value)); return; } Impl.Randpct = value;}
         }
         public float Cost
         {
-            get { return Impl.Cost; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Cost)); return Impl.Cost; }
             set
-            { Impl.Cost = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Cost = value)); return; } Impl.Cost = value;}
         }
         public int Index
         {
-            get { return Impl.Index; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }
             set
-            { Impl.Index = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value;}
         }
         public int NTransInfo
         {
-            get { return Impl.NTransInfo; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NTransInfo)); return Impl.NTransInfo; }
             set
-            { Impl.NTransInfo = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.NTransInfo = value)); return; } Impl.NTransInfo = value;}
         }
         public int MaxTransInfo
         {
-            get { return Impl.MaxTransInfo; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MaxTransInfo)); return Impl.MaxTransInfo; }
             set
-            { Impl.MaxTransInfo = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxTransInfo = value)); return; } Impl.MaxTransInfo = value;}
         }
         public ITranInfo TranList
         {
             // Wraps without a null check and creates a new RTranInfo on every read.
-            get { var v_ = Impl.TranList; return v_ == null ? null : new RTranInfo(v_, __Sync); }
+            get { if (InvokeRequired) return (ITranInfo)Invoke(new System.Func<ITranInfo>(() => this.TranList)); var v_ = Impl.TranList; return v_ == null ? null : new RTranInfo(v_, __Sync); }
             set
-            { Impl.TranList = (ITranInfo)((RTranInfo)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.TranList = value)); return; } Impl.TranList = (ITranInfo)((RTranInfo)value).Implementation;}
         }
         public char[] Note
         {
             // Returns the wrapped object's array as is, without wrapping or marshalling.
-            get { return Impl.Note; }
+            get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Note)); return Impl.Note; }
         }
         public IntPtr Hwnd
         {
-            get { return Impl.Hwnd; }
+            get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwnd)); return Impl.Hwnd; }
             set
-            { Impl.Hwnd = value;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Hwnd = value)); return; } Impl.Hwnd = value;}
         }
 
         /// <summary>

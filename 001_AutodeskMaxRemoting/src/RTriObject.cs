@@ -25,10 +25,10 @@ public class RTriObject : RGeomObject, ITriObject
     /// </summary>
     public IMesh Mesh
     {
-        get { var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
+        get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // The setter accepts only an RMesh; any other IMesh, including null, throws on the cast
         // before the implementation is touched.
-        set => Impl.Mesh = (IMesh) ((RMesh) value).Implementation;
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = (IMesh) ((RMesh) value).Implementation; }
     }
     public ITessApprox? MDispApprox
     {
@@ -37,9 +37,9 @@ public class RTriObject : RGeomObject, ITriObject
         get { var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
         set => Impl.MDispApprox = (ITessApprox) ((RTessApprox) value).Implementation;
     }
-    public bool MSubDivideDisplacement { get => Impl.MSubDivideDisplacement; set => Impl.MSubDivideDisplacement = value; }
-    public bool MDisableDisplacement { get => Impl.MDisableDisplacement; set => Impl.MDisableDisplacement = value; }
-    public bool MSplitMesh { get => Impl.MSplitMesh; set => Impl.MSplitMesh = value; }
+    public bool MSubDivideDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MSubDivideDisplacement)) : Impl.MSubDivideDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MSubDivideDisplacement = value)); else Impl.MSubDivideDisplacement = value; } }
+    public bool MDisableDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MDisableDisplacement)) : Impl.MDisableDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MDisableDisplacement = value)); else Impl.MDisableDisplacement = value; } }
+    public bool MSplitMesh { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MSplitMesh)) : Impl.MSplitMesh; set { if (InvokeRequired) Invoke(new System.Action(() => this.MSplitMesh = value)); else Impl.MSplitMesh = value; } }
 
 
     #endregion

@@ -24,18 +24,18 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     /// The plain properties below read and write the implementation on the calling thread, without
     /// checking InvokeRequired.
     /// </summary>
-    public uint RndMode {get=>Impl.RndMode; set => Impl.RndMode = value;}
-    public ushort MID { get => Impl.MID; set => Impl.MID = value; }
-    public ushort MaxID { get => Impl.MaxID; set => Impl.MaxID = value; }
-    public uint SmGrp { get => Impl.SmGrp; set => Impl.SmGrp = value; }
-    public int ClrMode {get=>Impl.ClrMode; set => Impl.ClrMode = value;}
-    public int TexMode {get=>Impl.TexMode; set => Impl.TexMode = value;}
+    public uint RndMode {get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.RndMode)) : Impl.RndMode; set { if (InvokeRequired) Invoke(new System.Action(() => this.RndMode = value)); else Impl.RndMode = value; }}
+    public ushort MID { get => InvokeRequired ? (ushort)Invoke(new System.Func<ushort>(() => this.MID)) : Impl.MID; set { if (InvokeRequired) Invoke(new System.Action(() => this.MID = value)); else Impl.MID = value; } }
+    public ushort MaxID { get => InvokeRequired ? (ushort)Invoke(new System.Func<ushort>(() => this.MaxID)) : Impl.MaxID; set { if (InvokeRequired) Invoke(new System.Action(() => this.MaxID = value)); else Impl.MaxID = value; } }
+    public uint SmGrp { get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.SmGrp)) : Impl.SmGrp; set { if (InvokeRequired) Invoke(new System.Action(() => this.SmGrp = value)); else Impl.SmGrp = value; } }
+    public int ClrMode {get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.ClrMode)) : Impl.ClrMode; set { if (InvokeRequired) Invoke(new System.Action(() => this.ClrMode = value)); else Impl.ClrMode = value; }}
+    public int TexMode {get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.TexMode)) : Impl.TexMode; set { if (InvokeRequired) Invoke(new System.Action(() => this.TexMode = value)); else Impl.TexMode = value; }}
     /// <summary>
     /// Each read builds a new RTab, so two reads give separate wrappers over the same table; the
     /// setter needs an RTab and throws on any other ITab.
     /// </summary>
-    public ITab<uint> V {get=>new RTab<uint>(Impl.V, __Sync); set => Impl.V = (ITab<uint>) ((RTab<uint>) value).Implementation;}
-    public ITab<uint> N {get=>new RTab<uint>(Impl.N, __Sync); set => Impl.N = (ITab<uint>) ((RTab<uint>) value).Implementation;}
+    public ITab<uint> V {get => InvokeRequired ? (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)) : new RTab<uint>(Impl.V, __Sync); set { if (InvokeRequired) Invoke(new System.Action(() => this.V = value)); else Impl.V = (ITab<uint>) ((RTab<uint>) value).Implementation; }}
+    public ITab<uint> N {get => InvokeRequired ? (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)) : new RTab<uint>(Impl.N, __Sync); set { if (InvokeRequired) Invoke(new System.Action(() => this.N = value)); else Impl.N = (ITab<uint>) ((RTab<uint>) value).Implementation; }}
     /// <summary>
     /// Null stays null; otherwise every table in the array is wrapped. The array is rebuilt on each
     /// read, so writing into it does not change the strip.

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
         internal new IURLTab Impl { get { return (IURLTab)Implementation; } }
         public RURLTab(IURLTab impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
-        public  bool Downloaded {get {return Impl.Downloaded;} set {Impl.Downloaded=value;} }
+        public  bool Downloaded {get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Downloaded));return Impl.Downloaded;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Downloaded = value)); return; }Impl.Downloaded=value;} }
         public  void Add( string url) {
             if(InvokeRequired) {
                 Invoke(new AddHandler(Add_ImplURLTab), url); 

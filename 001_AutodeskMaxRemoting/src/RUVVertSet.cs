@@ -52,21 +52,21 @@ namespace Autodesk.Max.Remoting
 
     
         public uint Vid {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Vid));
                 return Impl.Vid;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vid = value)); return; }
                 Impl.Vid = value;
             }
         }
 
         public IPoint3 V {
-            get {
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.V));
                 // Every read makes a new RPoint3, so two reads give different proxies that still
                 // compare equal.
                 var v_ = Impl.V; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; }
                 // The value must be an RPoint3, or the cast throws. A null value throws as well.
                 Impl.V = (IPoint3)((RPoint3)value).Implementation;
             }

@@ -49,83 +49,83 @@ namespace Autodesk.Max.Remoting
 
     
         public int Type {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
                 return Impl.Type;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
                 Impl.Type = value;
             }
         }
 
         public int Cap {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Cap));
                 return Impl.Cap;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cap = value)); return; }
                 Impl.Cap = value;
             }
         }
 
         public float Utile {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Utile));
                 return Impl.Utile;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Utile = value)); return; }
                 Impl.Utile = value;
             }
         }
 
         public float Vtile {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Vtile));
                 return Impl.Vtile;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vtile = value)); return; }
                 Impl.Vtile = value;
             }
         }
 
         public float Wtile {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Wtile));
                 return Impl.Wtile;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wtile = value)); return; }
                 Impl.Wtile = value;
             }
         }
 
         public int Uflip {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Uflip));
                 return Impl.Uflip;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Uflip = value)); return; }
                 Impl.Uflip = value;
             }
         }
 
         public int Vflip {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Vflip));
                 return Impl.Vflip;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vflip = value)); return; }
                 Impl.Vflip = value;
             }
         }
 
         public int Wflip {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Wflip));
                 return Impl.Wflip;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wflip = value)); return; }
                 Impl.Wflip = value;
             }
         }
 
         public IMatrix3 Tm {
-            get {
+            get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm));
                 // Each read wraps the matrix in a new RMatrix3 proxy.
                 var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
                 // The value must be an RMatrix3 proxy. Any other IMatrix3, or null, throws.
                 Impl.Tm = (IMatrix3)((RMatrix3)value).Implementation;
             }

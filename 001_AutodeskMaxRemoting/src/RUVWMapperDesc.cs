@@ -21,10 +21,10 @@ namespace Autodesk.Max.Remoting
     }
 
     public int Channel {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Channel));
             return Impl.Channel;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Channel = value)); return; }
             Impl.Channel = value;
         }
     }

@@ -38,16 +38,16 @@ namespace Autodesk.Max.Remoting {
         /// RValue and throws for null or any other IValue.
         /// </summary>
         public  IValue Name {
-            get {
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name));
                 var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 Impl.Name = (IValue)((RValue)value).Implementation;
             }
         }
         /// <summary>
         /// The delegate is stored and returned as is, with no wrapping.
         /// </summary>
-        public  GlobalDelegates.Delegate20 Fn { get {return Impl.Fn;} set {Impl.Fn=value;} }
+        public  GlobalDelegates.Delegate20 Fn { get { if (InvokeRequired) return (GlobalDelegates.Delegate20)Invoke(new System.Func<GlobalDelegates.Delegate20>(() => this.Fn));return Impl.Fn;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; }Impl.Fn=value;} }
     }
 }

@@ -13,18 +13,18 @@ namespace Autodesk.Max.Remoting {
         public RUserGenericValue(IUserGenericValue impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
         public  IValue FnName {
-            get {
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FnName));
                 var v_ = Impl.FnName; return v_ == null ? null : new RValue(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FnName = value)); return; }
                 Impl.FnName = (IValue)((RValue)value).Implementation;
             }
         }
         public  IValue OldFn {
-            get {
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.OldFn));
                 var v_ = Impl.OldFn; return v_ == null ? null : new RValue(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldFn = value)); return; }
                 Impl.OldFn = (IValue)((RValue)value).Implementation;
             }
         }

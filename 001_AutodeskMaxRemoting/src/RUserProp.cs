@@ -38,14 +38,14 @@ namespace Autodesk.Max.Remoting {
         /// A null value or a non-RValue argument makes the setter throw.
         /// </summary>
         public  IValue Prop {
-            get {
+            get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Prop));
                 var v_ = Impl.Prop; return v_ == null ? null : new RValue(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prop = value)); return; }
                 Impl.Prop = (IValue)((RValue)value).Implementation;
             }
         }
-        public  GlobalDelegates.Delegate20 Getter { get {return Impl.Getter;} set {Impl.Getter=value;} }
-        public  GlobalDelegates.Delegate20 Setter { get {return Impl.Setter;} set {Impl.Setter=value;} }
+        public  GlobalDelegates.Delegate20 Getter { get { if (InvokeRequired) return (GlobalDelegates.Delegate20)Invoke(new System.Func<GlobalDelegates.Delegate20>(() => this.Getter));return Impl.Getter;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Getter = value)); return; }Impl.Getter=value;} }
+        public  GlobalDelegates.Delegate20 Setter { get { if (InvokeRequired) return (GlobalDelegates.Delegate20)Invoke(new System.Func<GlobalDelegates.Delegate20>(() => this.Setter));return Impl.Setter;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Setter = value)); return; }Impl.Setter=value;} }
     }
 }

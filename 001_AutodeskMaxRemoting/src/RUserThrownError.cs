@@ -12,19 +12,19 @@ namespace Autodesk.Max.Remoting {
         internal new IUserThrownError Impl { get { return (IUserThrownError)Implementation; } }
         public RUserThrownError(IUserThrownError impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
-        public  string Desc {get {return Impl.Desc;} set {Impl.Desc=value;} }
+        public  string Desc {get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Desc));return Impl.Desc;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc = value)); return; }Impl.Desc=value;} }
         /// <summary>
         /// Info needs an RValueHolderMember when set. The getter wraps even a null member.
         /// </summary>
         public  IValueHolderMember Info {
-            get {
+            get { if (InvokeRequired) return (IValueHolderMember)Invoke(new System.Func<IValueHolderMember>(() => this.Info));
                 var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
                 Impl.Info = (IValueHolderMember)((RValueHolderMember)value).Implementation;
             }
         }
-        public  bool DebugBreak {get {return Impl.DebugBreak;} set {Impl.DebugBreak=value;} }
+        public  bool DebugBreak {get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DebugBreak));return Impl.DebugBreak;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.DebugBreak = value)); return; }Impl.DebugBreak=value;} }
         /// <summary>
         /// The arguments are handed over in order to the owning thread. ii is unwrapped there, and
         /// null stays null.

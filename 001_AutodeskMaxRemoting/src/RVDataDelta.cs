@@ -56,9 +56,9 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IPerData Out
         {
-            get { var v_ = this.Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPerData(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IPerData)Invoke(new System.Func<Autodesk.Max.IPerData>(() => this.Out)); var v_ = this.Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPerData(v_, this.__Sync); }
 
-            set => this.Impl.Out = (Autodesk.Max.IPerData)((Autodesk.Max.Remoting.RPerData)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Out = value)); else this.Impl.Out = (Autodesk.Max.IPerData)((Autodesk.Max.Remoting.RPerData)value).Implementation; }
         }
 
         #region IVDataDelta Members

@@ -9,45 +9,45 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 	internal new Autodesk.Max.IValueMetaClass Impl { get { return (Autodesk.Max.IValueMetaClass)Implementation; } }
 		public RValueMetaClass(Autodesk.Max.IValueMetaClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
 	public string Name {
-			get{
+			get{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));
  				return Impl.Name;}
 		 }
 	public Autodesk.Max.IUserProp UserProps {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IUserProp)Invoke(new System.Func<Autodesk.Max.IUserProp>(() => this.UserProps));
  				// Wraps the result even when Impl.UserProps is null, so callers never see null
  				// here.
  				var v_ = Impl.UserProps; return v_ == null ? null : new RUserProp(v_, __Sync);}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserProps = value)); return; }
 				// The setter needs an RUserProp: a null value or any other IUserProp
 				// implementation throws at the cast.
 				Impl.UserProps=(Autodesk.Max.IUserProp)((Autodesk.Max.Remoting.RUserProp)value).Implementation;
 			}
 		 }
 	public short UpropCount {
-			get{
+			get{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.UpropCount));
  				return Impl.UpropCount;}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UpropCount = value)); return; }
 				Impl.UpropCount=value;
 			}
 		 }
 	public Autodesk.Max.IUserGeneric UserGens {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IUserGeneric)Invoke(new System.Func<Autodesk.Max.IUserGeneric>(() => this.UserGens));
  				var v_ = Impl.UserGens; return v_ == null ? null : new RUserGeneric(v_, __Sync);}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserGens = value)); return; }
 				Impl.UserGens=(Autodesk.Max.IUserGeneric)((Autodesk.Max.Remoting.RUserGeneric)value).Implementation;
 			}
 		 }
 	public short UgenCount {
-			get{
+			get{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.UgenCount));
  				return Impl.UgenCount;}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UgenCount = value)); return; }
 				Impl.UgenCount=value;
 			}
 		 }
 	public Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc> PropInterfaces {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>>(() => this.PropInterfaces));
  				return new RTab<Autodesk.Max.IFPInterfaceDesc>(Impl.PropInterfaces,__Sync);}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.PropInterfaces = value)); return; }
 				Impl.PropInterfaces=(Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IFPInterfaceDesc>)value).Implementation;
 			}
 		 }

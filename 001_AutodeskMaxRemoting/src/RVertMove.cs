@@ -50,22 +50,22 @@ namespace Autodesk.Max.Remoting {
                 }
                 
                         public uint Vid  { 
-                                get {
+                                get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Vid));
                                 // Not marshalled, unlike Assign below.
                                 return Impl.Vid;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vid = value)); return; }
                                 Impl.Vid =  value;
                                 }
                         }
                         
                         public Autodesk.Max.IPoint3 Dv  { 
-                                get {
+                                get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Dv));
                                 // A new wrapper is built on every read, so changes to Dv through
                                 // that wrapper reach the inner point only if it is not a copy.
                                 var v_ = Impl.Dv; return v_ == null ? null : new RPoint3(v_, __Sync);
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dv = value)); return; }
                                 // Throws InvalidCastException for any IPoint3 that is not an
                                 // RPoint3; a null value is passed on as null.
                                 Impl.Dv =  (Autodesk.Max.IPoint3)((RPoint3)value)?.Implementation;

@@ -30,18 +30,18 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
 	}
 	public Autodesk.Max.IPoint3 Position {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Position));
  				// Wraps Impl.Position even when it is null, so callers never get null back.
  				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 				// Only an RPoint3 can be assigned; another IPoint3 or null throws at the cast.
 				Impl.Position=(Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
 			}
 		 }
 	public uint Color {
-			get{
+			get{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Color));
  				return Impl.Color;}
-			set{
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
 				Impl.Color=value;
 			}
 		 }

@@ -18,31 +18,31 @@ namespace Autodesk.Max.Remoting {
                 private delegate System.IntPtr ExecuteHandler( int cmd , System.UIntPtr arg1 , System.UIntPtr arg2 , System.UIntPtr arg3);
                 private delegate Autodesk.Max.IPoint2 ViewToScreenHandler( Autodesk.Max.IPoint3 p);
                         public float ScreenW  { 
-                                get {
+                                get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ScreenW));
                                 // Not marshalled, so this runs on whatever thread reads it.
                                 return Impl.ScreenW;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.ScreenW = value)); return; }
                                 Impl.ScreenW =  value;
                                 }
                         }
                         
                         public float ScreenH  { 
-                                get {
+                                get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ScreenH));
                                 return Impl.ScreenH;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.ScreenH = value)); return; }
                                 Impl.ScreenH =  value;
                                 }
                         }
                         
                         public Autodesk.Max.IMatrix3 WorldToView  { 
-                                get {
+                                get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.WorldToView));
                                 // Each read builds a new RMatrix3 wrapper around the current inner
                                 // matrix.
                                 var v_ = Impl.WorldToView; return v_ == null ? null : new RMatrix3(v_, __Sync);
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToView = value)); return; }
                                 // Throws InvalidCastException for an IMatrix3 that is not an
                                 // RMatrix3; null is passed on as null.
                                 Impl.WorldToView =  (Autodesk.Max.IMatrix3)((RMatrix3)value)?.Implementation;
@@ -50,46 +50,46 @@ namespace Autodesk.Max.Remoting {
                         }
                         
                         public int ProjType  { 
-                                get {
+                                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ProjType));
                                 return Impl.ProjType;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProjType = value)); return; }
                                 Impl.ProjType =  value;
                                 }
                         }
                         
                         public float Fov  { 
-                                get {
+                                get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fov));
                                 return Impl.Fov;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fov = value)); return; }
                                 Impl.Fov =  value;
                                 }
                         }
                         
                         public float PixelSize  { 
-                                get {
+                                get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.PixelSize));
                                 return Impl.PixelSize;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.PixelSize = value)); return; }
                                 Impl.PixelSize =  value;
                                 }
                         }
                         
                         public Autodesk.Max.IMatrix3 AffineTM  { 
-                                get {
+                                get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.AffineTM));
                                 var v_ = Impl.AffineTM; return v_ == null ? null : new RMatrix3(v_, __Sync);
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffineTM = value)); return; }
                                 Impl.AffineTM =  (Autodesk.Max.IMatrix3)((RMatrix3)value)?.Implementation;
                                 }
                         }
                         
                         public uint Flags  { 
-                                get {
+                                get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags));
                                 return Impl.Flags;
                                 }
-                                set {
+                                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
                                 Impl.Flags =  value;
                                 }
                         }

@@ -14,81 +14,81 @@ namespace Autodesk.Max.Remoting
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IMatrix3 PrevAffineTM
         {
-            get { var v_ = this.Impl.PrevAffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.PrevAffineTM)); var v_ = this.Impl.PrevAffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
 
-            set => this.Impl.PrevAffineTM = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.PrevAffineTM = value)); else this.Impl.PrevAffineTM = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IMatrix3 AffineTM
         {
-            get { var v_ = this.Impl.AffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.AffineTM)); var v_ = this.Impl.AffineTM; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, this.__Sync); }
 
-            set => this.Impl.AffineTM = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.AffineTM = value)); else this.Impl.AffineTM = (Autodesk.Max.IMatrix3)((Autodesk.Max.Remoting.RMatrix3)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public int ProjType
         {
-            get => this.Impl.ProjType;
+            get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.ProjType)) : this.Impl.ProjType;
 
-            set => this.Impl.ProjType = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.ProjType = value)); else this.Impl.ProjType = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float Hither
         {
-            get => this.Impl.Hither;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Hither)) : this.Impl.Hither;
 
-            set => this.Impl.Hither = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Hither = value)); else this.Impl.Hither = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float Yon
         {
-            get => this.Impl.Yon;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Yon)) : this.Impl.Yon;
 
-            set => this.Impl.Yon = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Yon = value)); else this.Impl.Yon = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float Distance
         {
-            get => this.Impl.Distance;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Distance)) : this.Impl.Distance;
 
-            set => this.Impl.Distance = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Distance = value)); else this.Impl.Distance = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float Zoom
         {
-            get => this.Impl.Zoom;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Zoom)) : this.Impl.Zoom;
 
-            set => this.Impl.Zoom = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Zoom = value)); else this.Impl.Zoom = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float Fov
         {
-            get => this.Impl.Fov;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Fov)) : this.Impl.Fov;
 
-            set => this.Impl.Fov = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Fov = value)); else this.Impl.Fov = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float NearRange
         {
-            get => this.Impl.NearRange;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.NearRange)) : this.Impl.NearRange;
 
-            set => this.Impl.NearRange = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.NearRange = value)); else this.Impl.NearRange = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public float FarRange
         {
-            get => this.Impl.FarRange;
+            get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.FarRange)) : this.Impl.FarRange;
 
-            set => this.Impl.FarRange = value;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.FarRange = value)); else this.Impl.FarRange = value; }
         }
 
         #region IViewParams Members

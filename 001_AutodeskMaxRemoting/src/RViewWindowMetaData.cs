@@ -56,6 +56,6 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		public Autodesk.Max.ViewWindowMetaData.CreationTypeEnum MCreationType { get{ return Impl.MCreationType; }set { Impl.MCreationType = (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)value; } }
+		public Autodesk.Max.ViewWindowMetaData.CreationTypeEnum MCreationType { get{ if (InvokeRequired) return (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)Invoke(new System.Func<Autodesk.Max.ViewWindowMetaData.CreationTypeEnum>(() => this.MCreationType)); return Impl.MCreationType; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCreationType = value)); return; } Impl.MCreationType = (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)value; } }
 	}
 }

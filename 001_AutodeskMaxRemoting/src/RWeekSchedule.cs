@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		public System.Int32 AttendedPriority { get{ return Impl.AttendedPriority; }set { Impl.AttendedPriority = (System.Int32)value; } }
-		public System.Int32 UnattendedPriority { get{ return Impl.UnattendedPriority; }set { Impl.UnattendedPriority = (System.Int32)value; } }
+		public System.Int32 AttendedPriority { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.AttendedPriority)); return Impl.AttendedPriority; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttendedPriority = value)); return; } Impl.AttendedPriority = (System.Int32)value; } }
+		public System.Int32 UnattendedPriority { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.UnattendedPriority)); return Impl.UnattendedPriority; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UnattendedPriority = value)); return; } Impl.UnattendedPriority = (System.Int32)value; } }
 	}
 }

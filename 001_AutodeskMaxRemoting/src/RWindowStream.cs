@@ -12,46 +12,46 @@ namespace Autodesk.Max.Remoting
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public nint Window { get => this.Impl.Window; set => this.Impl.Window = value; }
+        public nint Window { get => InvokeRequired ? (nint)Invoke(new System.Func<nint>(() => this.Window)) : this.Impl.Window; set { if (InvokeRequired) Invoke(new System.Action(() => this.Window = value)); else this.Impl.Window = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public int Cursor { get => this.Impl.Cursor; set => this.Impl.Cursor = value; }
+        public int Cursor { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Cursor)) : this.Impl.Cursor; set { if (InvokeRequired) Invoke(new System.Action(() => this.Cursor = value)); else this.Impl.Cursor = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public string Title { get => this.Impl.Title; set => this.Impl.Title = value; }
+        public string Title { get => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.Title)) : this.Impl.Title; set { if (InvokeRequired) Invoke(new System.Action(() => this.Title = value)); else this.Impl.Title = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IListener Listener
         {
-            get { var v_ = this.Impl.Listener; return v_ == null ? null : new Autodesk.Max.Remoting.RListener(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IListener)Invoke(new System.Func<Autodesk.Max.IListener>(() => this.Listener)); var v_ = this.Impl.Listener; return v_ == null ? null : new Autodesk.Max.Remoting.RListener(v_, this.__Sync); }
 
-            set => this.Impl.Listener = (Autodesk.Max.IListener)((Autodesk.Max.Remoting.RListener)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Listener = value)); else this.Impl.Listener = (Autodesk.Max.IListener)((Autodesk.Max.Remoting.RListener)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.ICharStream Log
         {
-            get { var v_ = this.Impl.Log; return v_ == null ? null : new Autodesk.Max.Remoting.RCharStream(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ICharStream)Invoke(new System.Func<Autodesk.Max.ICharStream>(() => this.Log)); var v_ = this.Impl.Log; return v_ == null ? null : new Autodesk.Max.Remoting.RCharStream(v_, this.__Sync); }
 
-            set => this.Impl.Log = (Autodesk.Max.ICharStream)((Autodesk.Max.Remoting.RCharStream)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Log = value)); else this.Impl.Log = (Autodesk.Max.ICharStream)((Autodesk.Max.Remoting.RCharStream)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public char[] WputsBuf
         {
-            get => this.Impl.WputsBuf;
+            get => InvokeRequired ? (char[])Invoke(new System.Func<char[]>(() => this.WputsBuf)) : this.Impl.WputsBuf;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public string WputsP
         {
-            get => this.Impl.WputsP; set => this.Impl.WputsP = value;
+            get => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.WputsP)) : this.Impl.WputsP; set { if (InvokeRequired) Invoke(new System.Action(() => this.WputsP = value)); else this.Impl.WputsP = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public System.IntPtr Echo
         {
-            get => this.Impl.Echo; set => this.Impl.Echo = value;
+            get => InvokeRequired ? (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.Echo)) : this.Impl.Echo; set { if (InvokeRequired) Invoke(new System.Action(() => this.Echo = value)); else this.Impl.Echo = value; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]

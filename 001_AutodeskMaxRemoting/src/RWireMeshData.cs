@@ -52,58 +52,58 @@ namespace Autodesk.Max.Remoting
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public nuint Id { get => this.Impl.Id; set => this.Impl.Id = value; }
+        public nuint Id { get => InvokeRequired ? (nuint)Invoke(new System.Func<nuint>(() => this.Id)) : this.Impl.Id; set { if (InvokeRequired) Invoke(new System.Action(() => this.Id = value)); else this.Impl.Id = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public int NumFaces { get => this.Impl.NumFaces; set => this.Impl.NumFaces = value; }
+        public int NumFaces { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.NumFaces)) : this.Impl.NumFaces; set { if (InvokeRequired) Invoke(new System.Action(() => this.NumFaces = value)); else this.Impl.NumFaces = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IGWFace Faces
         {
-            get { var v_ = this.Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IGWFace)Invoke(new System.Func<Autodesk.Max.IGWFace>(() => this.Faces)); var v_ = this.Impl.Faces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync); }
 
-            set => this.Impl.Faces = (Autodesk.Max.IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Faces = value)); else this.Impl.Faces = (Autodesk.Max.IGWFace)((Autodesk.Max.Remoting.RGWFace)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public int NumXYZ { get => this.Impl.NumXYZ; set => this.Impl.NumXYZ = value; }
+        public int NumXYZ { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.NumXYZ)) : this.Impl.NumXYZ; set { if (InvokeRequired) Invoke(new System.Action(() => this.NumXYZ = value)); else this.Impl.NumXYZ = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IPoint3 Xyz
         {
-            get { var v_ = this.Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Xyz)); var v_ = this.Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync); }
 
-            set => this.Impl.Xyz = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Xyz = value)); else this.Impl.Xyz = (Autodesk.Max.IPoint3)((Autodesk.Max.Remoting.RPoint3)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public int DisplayFlags { get => this.Impl.DisplayFlags; set => this.Impl.DisplayFlags = value; }
+        public int DisplayFlags { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.DisplayFlags)) : this.Impl.DisplayFlags; set { if (InvokeRequired) Invoke(new System.Action(() => this.DisplayFlags = value)); else this.Impl.DisplayFlags = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IBitArray FaceSel
         {
-            get { var v_ = this.Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.FaceSel)); var v_ = this.Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
 
-            set => this.Impl.FaceSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.FaceSel = value)); else this.Impl.FaceSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IBitArray EdgeSel
         {
-            get { var v_ = this.Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.EdgeSel)); var v_ = this.Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync); }
 
-            set => this.Impl.EdgeSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.EdgeSel = value)); else this.Impl.EdgeSel = (Autodesk.Max.IBitArray)((Autodesk.Max.Remoting.RBitArray)value).Implementation; }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
-        public int NumMat { get => this.Impl.NumMat; set => this.Impl.NumMat = value; }
+        public int NumMat { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.NumMat)) : this.Impl.NumMat; set { if (InvokeRequired) Invoke(new System.Action(() => this.NumMat = value)); else this.Impl.NumMat = value; } }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("MaxSDK.Dotnet.Interface.Generator", "0.1")]
         public Autodesk.Max.IMaterial MtlArray
         {
-            get { var v_ = this.Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IMaterial)Invoke(new System.Func<Autodesk.Max.IMaterial>(() => this.MtlArray)); var v_ = this.Impl.MtlArray; return v_ == null ? null : new Autodesk.Max.Remoting.RMaterial(v_, this.__Sync); }
 
-            set => this.Impl.MtlArray = (Autodesk.Max.IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation;
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MtlArray = value)); else this.Impl.MtlArray = (Autodesk.Max.IMaterial)((Autodesk.Max.Remoting.RMaterial)value).Implementation; }
         }
     }
 }

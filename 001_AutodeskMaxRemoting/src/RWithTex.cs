@@ -30,15 +30,15 @@ namespace Autodesk.Max.Remoting
 
         public byte Bytype
         {
-            get { return Impl.Bytype; }
-            set { Impl.Bytype = value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Bytype)); return Impl.Bytype; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bytype = value)); return; } Impl.Bytype = value; }
         }
 
         public IPoint3 Tv
         {
             // Each read makes a new wrapper; a write accepts only an RPoint3 proxy.
-            get { var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { Impl.Tv = (IPoint3)((RPoint3)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Tv)); var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = (IPoint3)((RPoint3)value).Implementation; }
         }
 
         public RWithTex(IWithTex impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }

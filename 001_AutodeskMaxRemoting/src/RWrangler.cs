@@ -20,31 +20,31 @@ namespace Autodesk.Max.Remoting {
 	  /// RTab&lt;IINode&gt;; any other ITab&lt;IINode&gt; fails the cast.
 	  /// </summary>
 	  public ITab<IINode> Podlist {
-		get { return new RTab<IINode>(Impl.Podlist, __Sync); }
-		set { Impl.Podlist = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
+		get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.Podlist)); return new RTab<IINode>(Impl.Podlist, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podlist = value)); return; } Impl.Podlist = (ITab<IINode>)((RTab<IINode>)value).Implementation; }
 	  }
 	  public int Podmax {
-		get { return Impl.Podmax; }
-		set { Impl.Podmax = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Podmax)); return Impl.Podmax; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podmax = value)); return; } Impl.Podmax = value; }
 	  }
 	  public int Groupmax {
-		get { return Impl.Groupmax; }
-		set { Impl.Groupmax = value; }
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Groupmax)); return Impl.Groupmax; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Groupmax = value)); return; } Impl.Groupmax = value; }
 	  }
 	  /// <summary>
 	  /// The setter has the same rule as Podlist: only an RTab proxy can be unwrapped here.
 	  /// </summary>
 	  public ITab<ITVNodeNotify> NotifyCBs {
-		get { return new RTab<ITVNodeNotify>(Impl.NotifyCBs, __Sync); }
-		set { Impl.NotifyCBs = (ITab<ITVNodeNotify>)((RTab<ITVNodeNotify>)value).Implementation; }
+		get { if (InvokeRequired) return (ITab<ITVNodeNotify>)Invoke(new System.Func<ITab<ITVNodeNotify>>(() => this.NotifyCBs)); return new RTab<ITVNodeNotify>(Impl.NotifyCBs, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = (ITab<ITVNodeNotify>)((RTab<ITVNodeNotify>)value).Implementation; }
 	  }
 	  /// <summary>
 	  /// The setter accepts only an RIParamBlock2; its Implementation is what is stored on the
 	  /// host.
 	  /// </summary>
 	  public IIParamBlock2 Pblock {
-		get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
-		set { Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
+		get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; }
 	  }
 	  /// <summary>
 	  /// The arguments are boxed into an object array in delegate parameter order; Invoke relies on

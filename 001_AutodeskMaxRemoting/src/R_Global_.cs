@@ -624,7 +624,7 @@ public partial class R__GlobalMAXScriptException : Autodesk.Max.IGlobal.IGlobalM
 	override public Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable ScopedMXSCallstackCaptureDisable {
 		// Builds a new wrapper on every read and shares __Sync with it, like
 		// ScopedCplusplusCallstackCaptureDisable.
-		get { return new R__GlobalScopedMXSCallstackCaptureDisable(Impl.ScopedMXSCallstackCaptureDisable, __Sync); }
+		get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable>(() => this.ScopedMXSCallstackCaptureDisable)); return new R__GlobalScopedMXSCallstackCaptureDisable(Impl.ScopedMXSCallstackCaptureDisable, __Sync); }
 	}
 #region R__GlobalScopedCplusplusCallstackCaptureDisable class
 /// <summary>

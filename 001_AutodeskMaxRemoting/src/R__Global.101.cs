@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
 			/// the same owning thread as this wrapper.
 			/// </summary>
 			public override Autodesk.Max.IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams PerezParams { get 
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIPerezAllWeather.IGlobalPerezParams>(() => this.PerezParams));
 				return new R__GlobalPerezParams(Impl.PerezParams,  __Sync);
 			}
 			}

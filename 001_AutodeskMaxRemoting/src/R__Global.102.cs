@@ -437,7 +437,7 @@ namespace Autodesk.Max.Remoting
 			/// reads are not reference-equal. The getter reads Impl.ProjectionResult on the calling
 			/// thread without marshalling.
 			/// </summary>
-			public override IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult ProjectionResult { get => new R__GlobalProjectionResult(Impl.ProjectionResult, __Sync); }
+			public override IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult ProjectionResult { get => InvokeRequired ? (IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult)Invoke(new System.Func<IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult>(() => this.ProjectionResult)) : new R__GlobalProjectionResult(Impl.ProjectionResult, __Sync); }
 			/// <summary>
 			/// This is a nested factory wrapper reached only through the ProjectionResult property.
 			/// It shares the parent's sync object, so its Create goes to the same owning thread.

@@ -611,7 +611,7 @@ namespace Autodesk.Max.Remoting {
 			/// return different wrapper objects, and comparing them by reference does not work.
 			/// Impl.FaceColor is read on the calling thread, not marshalled.
 			/// </summary>
-			public override IGlobal.IGlobalIVertexPaint.IGlobalFaceColor FaceColor { get { return new R__GlobalIVertexPaint.R__GlobalFaceColor(Impl.FaceColor, this.__Sync); } }
+			public override IGlobal.IGlobalIVertexPaint.IGlobalFaceColor FaceColor { get { if (InvokeRequired) return (IGlobal.IGlobalIVertexPaint.IGlobalFaceColor)Invoke(new System.Func<IGlobal.IGlobalIVertexPaint.IGlobalFaceColor>(() => this.FaceColor)); return new R__GlobalIVertexPaint.R__GlobalFaceColor(Impl.FaceColor, this.__Sync); } }
 			public partial class R__GlobalFaceColor : IGlobal.IGlobalIVertexPaint.IGlobalFaceColor, IImplementable {
 				private IGlobal.IGlobalIVertexPaint.IGlobalFaceColor impl;
 				private ISynchronizeInvoke sync;

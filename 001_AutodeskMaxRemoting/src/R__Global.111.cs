@@ -823,7 +823,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
                 // Every read builds a fresh wrapper around the engine's current nested factory, so
                 // two reads give two distinct objects. Unlike the Create methods there is no null
                 // check here: a null inner factory is still wrapped.
-                get { return new R__GlobalDisableCompileGuard(impl.DisableCompileGuard, __Sync); }
+                get { if (InvokeRequired) return (IGlobal.IGlobalMacroEntry.IGlobalDisableCompileGuard)Invoke(new System.Func<IGlobal.IGlobalMacroEntry.IGlobalDisableCompileGuard>(() => this.DisableCompileGuard)); return new R__GlobalDisableCompileGuard(impl.DisableCompileGuard, __Sync); }
             }
         }
 

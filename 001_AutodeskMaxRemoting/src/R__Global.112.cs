@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoDontDisplay
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoDontDisplay));
                     return Impl.KGizmoDontDisplay;
                 }
             }
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoDontHitTest
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoDontHitTest));
                     return Impl.KGizmoDontHitTest;
                 }
             }
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoScaleToViewport
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoScaleToViewport));
                     return Impl.KGizmoScaleToViewport;
                 }
             }
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoUseRelativeScreenSpace
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoUseRelativeScreenSpace));
                     return Impl.KGizmoUseRelativeScreenSpace;
                 }
             }
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoUseScreenSpace
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoUseScreenSpace));
                     return Impl.KGizmoUseScreenSpace;
                 }
             }
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoActiveViewportOnly
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoActiveViewportOnly));
                     return Impl.KGizmoActiveViewportOnly;
                 }
             }
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
             public override uint KGizmoApplyUIScaling
             {
                 get
-                {
+                { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.KGizmoApplyUIScaling));
                     return Impl.KGizmoApplyUIScaling;
                 }
             }
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
             public override int KDefaultGizmoSize
             {
                 get
-                {
+                { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KDefaultGizmoSize));
                     return Impl.KDefaultGizmoSize;
                 }
             }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
             public override Autodesk.Max.IPlane MsXYPlane
             {
                 get
-                {
+                { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsXYPlane));
                     return new global::Autodesk.Max.Remoting.RPlane((global::Autodesk.Max.IPlane)(Impl.MsXYPlane), __Sync);
                 }
             }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
             public override Autodesk.Max.IPlane MsXZPlane
             {
                 get
-                {
+                { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsXZPlane));
                     return new global::Autodesk.Max.Remoting.RPlane((global::Autodesk.Max.IPlane)(Impl.MsXZPlane), __Sync);
                 }
             }
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
             public override Autodesk.Max.IPlane MsYZPlane
             {
                 get
-                {
+                { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsYZPlane));
                     return new global::Autodesk.Max.Remoting.RPlane((global::Autodesk.Max.IPlane)(Impl.MsYZPlane), __Sync);
                 }
             }

@@ -466,7 +466,7 @@ public partial class R__GlobalRandom : IGlobal.IGlobalRandom, IImplementable
     /// through Invoke.
     /// </summary>
     public override int SRandMax {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SRandMax));
             return Impl.SRandMax;
         }
     }
@@ -547,7 +547,7 @@ public partial class R__GlobalRandGenerator : IGlobal.IGlobalRandGenerator, IImp
     /// RandMax is read directly from Impl without thread switching.
     /// </summary>
     public override uint RandMax {
-        get {
+        get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.RandMax));
             return Impl.RandMax;
         }
     }

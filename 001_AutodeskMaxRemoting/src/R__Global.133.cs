@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave PostSave
 			{
-				get{
+				get{ if (InvokeRequired) return (IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave)Invoke(new System.Func<IGlobal.IGlobalReferenceSaveManager.IGlobalPostSave>(() => this.PostSave));
 					return new R__GlobalPostSave(Impl.PostSave, __Sync);
 				}
 			}
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave PreSave
 			{
-				get{
+				get{ if (InvokeRequired) return (IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave)Invoke(new System.Func<IGlobal.IGlobalReferenceSaveManager.IGlobalPreSave>(() => this.PreSave));
 					return new R__GlobalPreSave(Impl.PreSave, __Sync);
 				}
 			}

@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting
             /// Read straight from the wrapped object on the caller's thread, without going through
             /// Invoke.
             /// </summary>
-            public override int KNoneSelected { get { return Impl.KNoneSelected; } }
+            public override int KNoneSelected { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KNoneSelected)); return Impl.KNoneSelected; } }
         }
 
          /// <summary>
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting
             /// Each read builds a new RIObjParam around the current value, so two reads give
             /// distinct proxy objects; the read itself is not marshalled.
             /// </summary>
-            public override IIObjParam Ip { get { var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } }
+            public override IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } }
             #endregion
         }
 

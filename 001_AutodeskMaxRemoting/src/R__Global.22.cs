@@ -724,212 +724,212 @@ namespace Autodesk.Max.Remoting
 		/// and is a different instance every time.
 		/// </summary>
 		public override	Autodesk.Max.IGlobal.IGlobalMFL_IOProcessor MFL_IOProcessor {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMFL_IOProcessor)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMFL_IOProcessor>(() => this.MFL_IOProcessor));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalMFL_IOProcessor( Impl.MFL_IOProcessor,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalManipHitList ManipHitList {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalManipHitList)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalManipHitList>(() => this.ManipHitList));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalManipHitList( Impl.ManipHitList,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalIDataObject IDataObject {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIDataObject)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIDataObject>(() => this.IDataObject));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalIDataObject( Impl.IDataObject,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalHardwareMaterial HardwareMaterial {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalHardwareMaterial)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalHardwareMaterial>(() => this.HardwareMaterial));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalHardwareMaterial( Impl.HardwareMaterial,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalParamBlock ParamBlock {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalParamBlock)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalParamBlock>(() => this.ParamBlock));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalParamBlock( Impl.ParamBlock,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalIGeomImp IGeomImp {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIGeomImp)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIGeomImp>(() => this.IGeomImp));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalIGeomImp( Impl.IGeomImp,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalBaseNode BaseNode {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalBaseNode)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalBaseNode>(() => this.BaseNode));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalBaseNode( Impl.BaseNode,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalIStorage IStorage {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIStorage)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIStorage>(() => this.IStorage));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalIStorage( Impl.IStorage,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalBMMInterface BMMInterface {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalBMMInterface)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalBMMInterface>(() => this.BMMInterface));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalBMMInterface( Impl.BMMInterface,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalLayerIterator LayerIterator {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalLayerIterator)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalLayerIterator>(() => this.LayerIterator));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalLayerIterator( Impl.LayerIterator,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalConstLayerIterator ConstLayerIterator {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalConstLayerIterator)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalConstLayerIterator>(() => this.ConstLayerIterator));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalConstLayerIterator( Impl.ConstLayerIterator,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalMoFlow MoFlow {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMoFlow)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMoFlow>(() => this.MoFlow));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalMoFlow( Impl.MoFlow,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalLayer Layer {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalLayer)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalLayer>(() => this.Layer));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalLayer( Impl.Layer,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalcrowd_script crowd_script {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalcrowd_script)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalcrowd_script>(() => this.crowd_script));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalcrowd_script( Impl.crowd_script,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalBipMaster BipMaster {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalBipMaster)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalBipMaster>(() => this.BipMaster));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalBipMaster( Impl.BipMaster,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalanimal animal {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalanimal)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalanimal>(() => this.animal));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalanimal( Impl.animal,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalmrShaderDesc mrShaderDesc {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalmrShaderDesc)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalmrShaderDesc>(() => this.mrShaderDesc));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalmrShaderDesc( Impl.mrShaderDesc,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalCatAPI CatAPI {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalCatAPI)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalCatAPI>(() => this.CatAPI));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalCatAPI( Impl.CatAPI,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalCommonRendererUI CommonRendererUI {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalCommonRendererUI)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalCommonRendererUI>(() => this.CommonRendererUI));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalCommonRendererUI( Impl.CommonRendererUI,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalGFX_MESH GFX_MESH {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalGFX_MESH)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalGFX_MESH>(() => this.GFX_MESH));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalGFX_MESH( Impl.GFX_MESH,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalImportExportInterface ImportExportInterface {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalImportExportInterface)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalImportExportInterface>(() => this.ImportExportInterface));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalImportExportInterface( Impl.ImportExportInterface,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalIKSys IKSys {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIKSys)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIKSys>(() => this.IKSys));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalIKSys( Impl.IKSys,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalMaxSDK MaxSDK {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK>(() => this.MaxSDK));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK( Impl.MaxSDK,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalMAXScript MAXScript {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMAXScript)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMAXScript>(() => this.MAXScript));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalMAXScript( Impl.MAXScript,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalNodeEventNamespace NodeEventNamespace {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalNodeEventNamespace)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalNodeEventNamespace>(() => this.NodeEventNamespace));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalNodeEventNamespace( Impl.NodeEventNamespace,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalPF PF {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalPF)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalPF>(() => this.PF));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalPF( Impl.PF,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalUtilityInterface UtilityInterface {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalUtilityInterface)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalUtilityInterface>(() => this.UtilityInterface));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalUtilityInterface( Impl.UtilityInterface,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalUI UI {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalUI)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalUI>(() => this.UI));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalUI( Impl.UI,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalbmmHistoryList bmmHistoryList {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalbmmHistoryList)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalbmmHistoryList>(() => this.bmmHistoryList));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalbmmHistoryList( Impl.bmmHistoryList,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display iMNMESH_GPU_Display {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobaliMNMESH_GPU_Display>(() => this.iMNMESH_GPU_Display));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobaliMNMESH_GPU_Display( Impl.iMNMESH_GPU_Display,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalmsgdata msgdata {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalmsgdata)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalmsgdata>(() => this.msgdata));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalmsgdata( Impl.msgdata,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data mxs_notify_ref_data {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalmxs_notify_ref_data>(() => this.mxs_notify_ref_data));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalmxs_notify_ref_data( Impl.mxs_notify_ref_data,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalpath_properties path_properties {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalpath_properties)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalpath_properties>(() => this.path_properties));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalpath_properties( Impl.path_properties,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalpath_property path_property {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalpath_property)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalpath_property>(() => this.path_property));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalpath_property( Impl.path_property,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalsrc_info src_info {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalsrc_info)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalsrc_info>(() => this.src_info));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalsrc_info( Impl.src_info,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobaltooltabentry tooltabentry {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobaltooltabentry)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobaltooltabentry>(() => this.tooltabentry));
 				return new Autodesk.Max.Remoting.R__Global.R__Globaltooltabentry( Impl.tooltabentry,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalvector vector {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalvector)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalvector>(() => this.vector));
 				return new Autodesk.Max.Remoting.R__Global.R__Globalvector( Impl.vector,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAccessorError AccessorError {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAccessorError)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAccessorError>(() => this.AccessorError));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAccessorError( Impl.AccessorError,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalActionCallback ActionCallback {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActionCallback)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActionCallback>(() => this.ActionCallback));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActionCallback( Impl.ActionCallback,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalActionContext ActionContext {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActionContext)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActionContext>(() => this.ActionContext));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActionContext( Impl.ActionContext,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalActionItem ActionItem {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActionItem)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActionItem>(() => this.ActionItem));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActionItem( Impl.ActionItem,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalActionPredicate ActionPredicate {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActionPredicate)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActionPredicate>(() => this.ActionPredicate));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActionPredicate( Impl.ActionPredicate,__Sync);
 			}
 		}
@@ -938,107 +938,107 @@ namespace Autodesk.Max.Remoting
 		/// R__GlobalActionPredicateClass. Both names must stay as they are to match IGlobal.
 		/// </summary>
 		public override	Autodesk.Max.IGlobal.IGlobalActionPredicateClass ActionPredicateClassNS {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActionPredicateClass)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActionPredicateClass>(() => this.ActionPredicateClassNS));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActionPredicateClass( Impl.ActionPredicateClassNS,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalActionTable ActionTable {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActionTable)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActionTable>(() => this.ActionTable));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActionTable( Impl.ActionTable,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalActiveXLicensor ActiveXLicensor {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalActiveXLicensor)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalActiveXLicensor>(() => this.ActiveXLicensor));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalActiveXLicensor( Impl.ActiveXLicensor,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAdjEdgeList AdjEdgeList {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAdjEdgeList)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAdjEdgeList>(() => this.AdjEdgeList));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAdjEdgeList( Impl.AdjEdgeList,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAdjFace AdjFace {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAdjFace)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAdjFace>(() => this.AdjFace));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAdjFace( Impl.AdjFace,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAdjFaceList AdjFaceList {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAdjFaceList)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAdjFaceList>(() => this.AdjFaceList));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAdjFaceList( Impl.AdjFaceList,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAngAxis AngAxis {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAngAxis)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAngAxis>(() => this.AngAxis));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAngAxis( Impl.AngAxis,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAngAxisValue AngAxisValue {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAngAxisValue)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAngAxisValue>(() => this.AngAxisValue));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAngAxisValue( Impl.AngAxisValue,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimatable Animatable {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimatable)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimatable>(() => this.Animatable));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimatable( Impl.Animatable,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl AnimatableRolloutControl {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimatableRolloutControl>(() => this.AnimatableRolloutControl));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimatableRolloutControl( Impl.AnimatableRolloutControl,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimateSuspend AnimateSuspend {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimateSuspend)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimateSuspend>(() => this.AnimateSuspend));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimateSuspend( Impl.AnimateSuspend,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimAppData AnimAppData {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimAppData)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimAppData>(() => this.AnimAppData));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimAppData( Impl.AnimAppData,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimEnum AnimEnum {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimEnum)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimEnum>(() => this.AnimEnum));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimEnum( Impl.AnimEnum,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimProperty AnimProperty {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimProperty)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimProperty>(() => this.AnimProperty));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimProperty( Impl.AnimProperty,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnimPropertyList AnimPropertyList {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnimPropertyList)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnimPropertyList>(() => this.AnimPropertyList));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnimPropertyList( Impl.AnimPropertyList,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAnyKey AnyKey {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAnyKey)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAnyKey>(() => this.AnyKey));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAnyKey( Impl.AnyKey,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAppendGizmoRestore AppendGizmoRestore {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAppendGizmoRestore)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAppendGizmoRestore>(() => this.AppendGizmoRestore));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAppendGizmoRestore( Impl.AppendGizmoRestore,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAppDataChunk AppDataChunk {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAppDataChunk)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAppDataChunk>(() => this.AppDataChunk));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAppDataChunk( Impl.AppDataChunk,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAppLoad AppLoad {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAppLoad)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAppLoad>(() => this.AppLoad));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAppLoad( Impl.AppLoad,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalAppSave AppSave {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalAppSave)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalAppSave>(() => this.AppSave));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalAppSave( Impl.AppSave,__Sync);
 			}
 		}
 		public override	Autodesk.Max.IGlobal.IGlobalArcballCallback ArcballCallback {
-			get{
+			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalArcballCallback)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalArcballCallback>(() => this.ArcballCallback));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalArcballCallback( Impl.ArcballCallback,__Sync);
 			}
 		}

@@ -11,224 +11,224 @@ namespace Autodesk.Max.Remoting {
     /// between reads will not match. Callers that use one sub-interface repeatedly should keep the
     /// returned wrapper rather than read the property again.
     /// </summary>
-    public override IGlobal.IGlobalIJiggle IJiggle { get { return new R__GlobalIJiggle(Impl.IJiggle, __Sync); } }
+    public override IGlobal.IGlobalIJiggle IJiggle { get { if (InvokeRequired) return (IGlobal.IGlobalIJiggle)Invoke(new System.Func<IGlobal.IGlobalIJiggle>(() => this.IJiggle)); return new R__GlobalIJiggle(Impl.IJiggle, __Sync); } }
     /// <summary>
     /// The wrapper type is always named R__Global followed by the sub-interface name, and it is
     /// passed the matching member of Impl. When adding a property, the getter, the wrapper type and
     /// the Impl member must all name the same sub-interface, or calls reach the wrong target.
     /// </summary>
-    public override IGlobal.IGlobalIKey IKey { get { return new R__GlobalIKey(Impl.IKey, __Sync); } }
-    public override IGlobal.IGlobalIKeyControl IKeyControl { get { return new R__GlobalIKeyControl(Impl.IKeyControl, __Sync); } }
+    public override IGlobal.IGlobalIKey IKey { get { if (InvokeRequired) return (IGlobal.IGlobalIKey)Invoke(new System.Func<IGlobal.IGlobalIKey>(() => this.IKey)); return new R__GlobalIKey(Impl.IKey, __Sync); } }
+    public override IGlobal.IGlobalIKeyControl IKeyControl { get { if (InvokeRequired) return (IGlobal.IGlobalIKeyControl)Invoke(new System.Func<IGlobal.IGlobalIKeyControl>(() => this.IKeyControl)); return new R__GlobalIKeyControl(Impl.IKeyControl, __Sync); } }
     /// <summary>
     /// Numbered and suffixed variants such as IKeyControl2 have their own wrapper types and their
     /// own Impl members. They are not derived from the unnumbered property, so each one needs its
     /// own getter.
     /// </summary>
-    public override IGlobal.IGlobalIKeyControl2 IKeyControl2 { get { return new R__GlobalIKeyControl2(Impl.IKeyControl2, __Sync); } }
-    public override IGlobal.IGlobalIKeyProperty IKeyProperty { get { return new R__GlobalIKeyProperty(Impl.IKeyProperty, __Sync); } }
-    public override IGlobal.IGlobalIKChainActions IKChainActions { get { return new R__GlobalIKChainActions(Impl.IKChainActions, __Sync); } }
-    public override IGlobal.IGlobalIKClipObject IKClipObject { get { return new R__GlobalIKClipObject(Impl.IKClipObject, __Sync); } }
-    public override IGlobal.IGlobalIKCmdOps IKCmdOps { get { return new R__GlobalIKCmdOps(Impl.IKCmdOps, __Sync); } }
-    public override IGlobal.IGlobalIKCmdOpsEx IKCmdOpsEx { get { return new R__GlobalIKCmdOpsEx(Impl.IKCmdOpsEx, __Sync); } }
-    public override IGlobal.IGlobalIKDeriv IKDeriv { get { return new R__GlobalIKDeriv(Impl.IKDeriv, __Sync); } }
-    public override IGlobal.IGlobalIKEnumCallback IKEnumCallback { get { return new R__GlobalIKEnumCallback(Impl.IKEnumCallback, __Sync); } }
-    public override IGlobal.IGlobalIKMasterControl IKMasterControl { get { return new R__GlobalIKMasterControl(Impl.IKMasterControl, __Sync); } }
-    public override IGlobal.IGlobalIKSlaveControl IKSlaveControl { get { return new R__GlobalIKSlaveControl(Impl.IKSlaveControl, __Sync); } }
-    public override IGlobal.IGlobalIKSolver IKSolver { get { return new R__GlobalIKSolver(Impl.IKSolver, __Sync); } }
-    public override IGlobal.IGlobalILagMod ILagMod { get { return new R__GlobalILagMod(Impl.ILagMod, __Sync); } }
+    public override IGlobal.IGlobalIKeyControl2 IKeyControl2 { get { if (InvokeRequired) return (IGlobal.IGlobalIKeyControl2)Invoke(new System.Func<IGlobal.IGlobalIKeyControl2>(() => this.IKeyControl2)); return new R__GlobalIKeyControl2(Impl.IKeyControl2, __Sync); } }
+    public override IGlobal.IGlobalIKeyProperty IKeyProperty { get { if (InvokeRequired) return (IGlobal.IGlobalIKeyProperty)Invoke(new System.Func<IGlobal.IGlobalIKeyProperty>(() => this.IKeyProperty)); return new R__GlobalIKeyProperty(Impl.IKeyProperty, __Sync); } }
+    public override IGlobal.IGlobalIKChainActions IKChainActions { get { if (InvokeRequired) return (IGlobal.IGlobalIKChainActions)Invoke(new System.Func<IGlobal.IGlobalIKChainActions>(() => this.IKChainActions)); return new R__GlobalIKChainActions(Impl.IKChainActions, __Sync); } }
+    public override IGlobal.IGlobalIKClipObject IKClipObject { get { if (InvokeRequired) return (IGlobal.IGlobalIKClipObject)Invoke(new System.Func<IGlobal.IGlobalIKClipObject>(() => this.IKClipObject)); return new R__GlobalIKClipObject(Impl.IKClipObject, __Sync); } }
+    public override IGlobal.IGlobalIKCmdOps IKCmdOps { get { if (InvokeRequired) return (IGlobal.IGlobalIKCmdOps)Invoke(new System.Func<IGlobal.IGlobalIKCmdOps>(() => this.IKCmdOps)); return new R__GlobalIKCmdOps(Impl.IKCmdOps, __Sync); } }
+    public override IGlobal.IGlobalIKCmdOpsEx IKCmdOpsEx { get { if (InvokeRequired) return (IGlobal.IGlobalIKCmdOpsEx)Invoke(new System.Func<IGlobal.IGlobalIKCmdOpsEx>(() => this.IKCmdOpsEx)); return new R__GlobalIKCmdOpsEx(Impl.IKCmdOpsEx, __Sync); } }
+    public override IGlobal.IGlobalIKDeriv IKDeriv { get { if (InvokeRequired) return (IGlobal.IGlobalIKDeriv)Invoke(new System.Func<IGlobal.IGlobalIKDeriv>(() => this.IKDeriv)); return new R__GlobalIKDeriv(Impl.IKDeriv, __Sync); } }
+    public override IGlobal.IGlobalIKEnumCallback IKEnumCallback { get { if (InvokeRequired) return (IGlobal.IGlobalIKEnumCallback)Invoke(new System.Func<IGlobal.IGlobalIKEnumCallback>(() => this.IKEnumCallback)); return new R__GlobalIKEnumCallback(Impl.IKEnumCallback, __Sync); } }
+    public override IGlobal.IGlobalIKMasterControl IKMasterControl { get { if (InvokeRequired) return (IGlobal.IGlobalIKMasterControl)Invoke(new System.Func<IGlobal.IGlobalIKMasterControl>(() => this.IKMasterControl)); return new R__GlobalIKMasterControl(Impl.IKMasterControl, __Sync); } }
+    public override IGlobal.IGlobalIKSlaveControl IKSlaveControl { get { if (InvokeRequired) return (IGlobal.IGlobalIKSlaveControl)Invoke(new System.Func<IGlobal.IGlobalIKSlaveControl>(() => this.IKSlaveControl)); return new R__GlobalIKSlaveControl(Impl.IKSlaveControl, __Sync); } }
+    public override IGlobal.IGlobalIKSolver IKSolver { get { if (InvokeRequired) return (IGlobal.IGlobalIKSolver)Invoke(new System.Func<IGlobal.IGlobalIKSolver>(() => this.IKSolver)); return new R__GlobalIKSolver(Impl.IKSolver, __Sync); } }
+    public override IGlobal.IGlobalILagMod ILagMod { get { if (InvokeRequired) return (IGlobal.IGlobalILagMod)Invoke(new System.Func<IGlobal.IGlobalILagMod>(() => this.ILagMod)); return new R__GlobalILagMod(Impl.ILagMod, __Sync); } }
     /// <summary>
     /// Properties ending in NS map to a wrapper and nested interface type without that suffix, here
     /// R__GlobalILayer and IGlobalILayer. The Impl member keeps the NS name, so the suffix must
     /// stay on both the override and the Impl access.
     /// </summary>
-    public override IGlobal.IGlobalILayer ILayerNS { get { return new R__GlobalILayer(Impl.ILayerNS, __Sync); } }
-    public override IGlobal.IGlobalILayerControl ILayerControl { get { return new R__GlobalILayerControl(Impl.ILayerControl, __Sync); } }
-    public override IGlobal.IGlobalILayerDisplayProperties ILayerDisplayProperties { get { return new R__GlobalILayerDisplayProperties(Impl.ILayerDisplayProperties, __Sync); } }
-    public override IGlobal.IGlobalILayerEx ILayerEx { get { return new R__GlobalILayerEx(Impl.ILayerEx, __Sync); } }
-    public override IGlobal.IGlobalILayerManager ILayerManager { get { return new R__GlobalILayerManager(Impl.ILayerManager, __Sync); } }
-    public override IGlobal.IGlobalILayerManagerEx ILayerManagerEx { get { return new R__GlobalILayerManagerEx(Impl.ILayerManagerEx, __Sync); } }
-    public override IGlobal.IGlobalILayerProperties ILayerProperties { get { return new R__GlobalILayerProperties(Impl.ILayerProperties, __Sync); } }
-    public override IGlobal.IGlobalILightingData ILightingData { get { return new R__GlobalILightingData(Impl.ILightingData, __Sync); } }
-    public override IGlobal.IGlobalILightingUnits ILightingUnits { get { return new R__GlobalILightingUnits(Impl.ILightingUnits, __Sync); } }
-    public override IGlobal.IGlobalILightManager ILightManager { get { return new R__GlobalILightManager(Impl.ILightManager, __Sync); } }
-    public override IGlobal.IGlobalILimitControl ILimitControl { get { return new R__GlobalILimitControl(Impl.ILimitControl, __Sync); } }
-    public override IGlobal.IGlobalILinkCtrl ILinkCtrl { get { return new R__GlobalILinkCtrl(Impl.ILinkCtrl, __Sync); } }
-    public override IGlobal.IGlobalILinkTMCtrl ILinkTMCtrl { get { return new R__GlobalILinkTMCtrl(Impl.ILinkTMCtrl, __Sync); } }
-    public override IGlobal.IGlobalILinFloatKey ILinFloatKey { get { return new R__GlobalILinFloatKey(Impl.ILinFloatKey, __Sync); } }
-    public override IGlobal.IGlobalILinPoint3Key ILinPoint3Key { get { return new R__GlobalILinPoint3Key(Impl.ILinPoint3Key, __Sync); } }
-    public override IGlobal.IGlobalILinRotKey ILinRotKey { get { return new R__GlobalILinRotKey(Impl.ILinRotKey, __Sync); } }
-    public override IGlobal.IGlobalILinScaleKey ILinScaleKey { get { return new R__GlobalILinScaleKey(Impl.ILinScaleKey, __Sync); } }
-    public override IGlobal.IGlobalIListControl IListControl { get { return new R__GlobalIListControl(Impl.IListControl, __Sync); } }
-    public override IGlobal.IGlobalILoad ILoad { get { return new R__GlobalILoad(Impl.ILoad, __Sync); } }
-    public override IGlobal.IGlobalILoadSaveAnimation ILoadSaveAnimation { get { return new R__GlobalILoadSaveAnimation(Impl.ILoadSaveAnimation, __Sync); } }
+    public override IGlobal.IGlobalILayer ILayerNS { get { if (InvokeRequired) return (IGlobal.IGlobalILayer)Invoke(new System.Func<IGlobal.IGlobalILayer>(() => this.ILayerNS)); return new R__GlobalILayer(Impl.ILayerNS, __Sync); } }
+    public override IGlobal.IGlobalILayerControl ILayerControl { get { if (InvokeRequired) return (IGlobal.IGlobalILayerControl)Invoke(new System.Func<IGlobal.IGlobalILayerControl>(() => this.ILayerControl)); return new R__GlobalILayerControl(Impl.ILayerControl, __Sync); } }
+    public override IGlobal.IGlobalILayerDisplayProperties ILayerDisplayProperties { get { if (InvokeRequired) return (IGlobal.IGlobalILayerDisplayProperties)Invoke(new System.Func<IGlobal.IGlobalILayerDisplayProperties>(() => this.ILayerDisplayProperties)); return new R__GlobalILayerDisplayProperties(Impl.ILayerDisplayProperties, __Sync); } }
+    public override IGlobal.IGlobalILayerEx ILayerEx { get { if (InvokeRequired) return (IGlobal.IGlobalILayerEx)Invoke(new System.Func<IGlobal.IGlobalILayerEx>(() => this.ILayerEx)); return new R__GlobalILayerEx(Impl.ILayerEx, __Sync); } }
+    public override IGlobal.IGlobalILayerManager ILayerManager { get { if (InvokeRequired) return (IGlobal.IGlobalILayerManager)Invoke(new System.Func<IGlobal.IGlobalILayerManager>(() => this.ILayerManager)); return new R__GlobalILayerManager(Impl.ILayerManager, __Sync); } }
+    public override IGlobal.IGlobalILayerManagerEx ILayerManagerEx { get { if (InvokeRequired) return (IGlobal.IGlobalILayerManagerEx)Invoke(new System.Func<IGlobal.IGlobalILayerManagerEx>(() => this.ILayerManagerEx)); return new R__GlobalILayerManagerEx(Impl.ILayerManagerEx, __Sync); } }
+    public override IGlobal.IGlobalILayerProperties ILayerProperties { get { if (InvokeRequired) return (IGlobal.IGlobalILayerProperties)Invoke(new System.Func<IGlobal.IGlobalILayerProperties>(() => this.ILayerProperties)); return new R__GlobalILayerProperties(Impl.ILayerProperties, __Sync); } }
+    public override IGlobal.IGlobalILightingData ILightingData { get { if (InvokeRequired) return (IGlobal.IGlobalILightingData)Invoke(new System.Func<IGlobal.IGlobalILightingData>(() => this.ILightingData)); return new R__GlobalILightingData(Impl.ILightingData, __Sync); } }
+    public override IGlobal.IGlobalILightingUnits ILightingUnits { get { if (InvokeRequired) return (IGlobal.IGlobalILightingUnits)Invoke(new System.Func<IGlobal.IGlobalILightingUnits>(() => this.ILightingUnits)); return new R__GlobalILightingUnits(Impl.ILightingUnits, __Sync); } }
+    public override IGlobal.IGlobalILightManager ILightManager { get { if (InvokeRequired) return (IGlobal.IGlobalILightManager)Invoke(new System.Func<IGlobal.IGlobalILightManager>(() => this.ILightManager)); return new R__GlobalILightManager(Impl.ILightManager, __Sync); } }
+    public override IGlobal.IGlobalILimitControl ILimitControl { get { if (InvokeRequired) return (IGlobal.IGlobalILimitControl)Invoke(new System.Func<IGlobal.IGlobalILimitControl>(() => this.ILimitControl)); return new R__GlobalILimitControl(Impl.ILimitControl, __Sync); } }
+    public override IGlobal.IGlobalILinkCtrl ILinkCtrl { get { if (InvokeRequired) return (IGlobal.IGlobalILinkCtrl)Invoke(new System.Func<IGlobal.IGlobalILinkCtrl>(() => this.ILinkCtrl)); return new R__GlobalILinkCtrl(Impl.ILinkCtrl, __Sync); } }
+    public override IGlobal.IGlobalILinkTMCtrl ILinkTMCtrl { get { if (InvokeRequired) return (IGlobal.IGlobalILinkTMCtrl)Invoke(new System.Func<IGlobal.IGlobalILinkTMCtrl>(() => this.ILinkTMCtrl)); return new R__GlobalILinkTMCtrl(Impl.ILinkTMCtrl, __Sync); } }
+    public override IGlobal.IGlobalILinFloatKey ILinFloatKey { get { if (InvokeRequired) return (IGlobal.IGlobalILinFloatKey)Invoke(new System.Func<IGlobal.IGlobalILinFloatKey>(() => this.ILinFloatKey)); return new R__GlobalILinFloatKey(Impl.ILinFloatKey, __Sync); } }
+    public override IGlobal.IGlobalILinPoint3Key ILinPoint3Key { get { if (InvokeRequired) return (IGlobal.IGlobalILinPoint3Key)Invoke(new System.Func<IGlobal.IGlobalILinPoint3Key>(() => this.ILinPoint3Key)); return new R__GlobalILinPoint3Key(Impl.ILinPoint3Key, __Sync); } }
+    public override IGlobal.IGlobalILinRotKey ILinRotKey { get { if (InvokeRequired) return (IGlobal.IGlobalILinRotKey)Invoke(new System.Func<IGlobal.IGlobalILinRotKey>(() => this.ILinRotKey)); return new R__GlobalILinRotKey(Impl.ILinRotKey, __Sync); } }
+    public override IGlobal.IGlobalILinScaleKey ILinScaleKey { get { if (InvokeRequired) return (IGlobal.IGlobalILinScaleKey)Invoke(new System.Func<IGlobal.IGlobalILinScaleKey>(() => this.ILinScaleKey)); return new R__GlobalILinScaleKey(Impl.ILinScaleKey, __Sync); } }
+    public override IGlobal.IGlobalIListControl IListControl { get { if (InvokeRequired) return (IGlobal.IGlobalIListControl)Invoke(new System.Func<IGlobal.IGlobalIListControl>(() => this.IListControl)); return new R__GlobalIListControl(Impl.IListControl, __Sync); } }
+    public override IGlobal.IGlobalILoad ILoad { get { if (InvokeRequired) return (IGlobal.IGlobalILoad)Invoke(new System.Func<IGlobal.IGlobalILoad>(() => this.ILoad)); return new R__GlobalILoad(Impl.ILoad, __Sync); } }
+    public override IGlobal.IGlobalILoadSaveAnimation ILoadSaveAnimation { get { if (InvokeRequired) return (IGlobal.IGlobalILoadSaveAnimation)Invoke(new System.Func<IGlobal.IGlobalILoadSaveAnimation>(() => this.ILoadSaveAnimation)); return new R__GlobalILoadSaveAnimation(Impl.ILoadSaveAnimation, __Sync); } }
     /// <summary>
     /// ILoadSaveAnimation10 is a separate member from ILoadSaveAnimation. Reading one does not give
     /// access to the other.
     /// </summary>
-    public override IGlobal.IGlobalILoadSaveAnimation10 ILoadSaveAnimation10 { get { return new R__GlobalILoadSaveAnimation10(Impl.ILoadSaveAnimation10, __Sync); } }
-    public override IGlobal.IGlobalILockedContainerUpdate ILockedContainerUpdate { get { return new R__GlobalILockedContainerUpdate(Impl.ILockedContainerUpdate, __Sync); } }
-    public override IGlobal.IGlobalILockedTrack ILockedTrack { get { return new R__GlobalILockedTrack(Impl.ILockedTrack, __Sync); } }
-    public override IGlobal.IGlobalILockedTracksMan ILockedTracksMan { get { return new R__GlobalILockedTracksMan(Impl.ILockedTracksMan, __Sync); } }
-    public override IGlobal.IGlobalILockedTrackClient ILockedTrackClient { get { return new R__GlobalILockedTrackClient(Impl.ILockedTrackClient, __Sync); } }
-    public override IGlobal.IGlobalILockedTrackImp ILockedTrackImp { get { return new R__GlobalILockedTrackImp(Impl.ILockedTrackImp, __Sync); } }
-    public override IGlobal.IGlobalILookatControl ILookatControl { get { return new R__GlobalILookatControl(Impl.ILookatControl, __Sync); } }
+    public override IGlobal.IGlobalILoadSaveAnimation10 ILoadSaveAnimation10 { get { if (InvokeRequired) return (IGlobal.IGlobalILoadSaveAnimation10)Invoke(new System.Func<IGlobal.IGlobalILoadSaveAnimation10>(() => this.ILoadSaveAnimation10)); return new R__GlobalILoadSaveAnimation10(Impl.ILoadSaveAnimation10, __Sync); } }
+    public override IGlobal.IGlobalILockedContainerUpdate ILockedContainerUpdate { get { if (InvokeRequired) return (IGlobal.IGlobalILockedContainerUpdate)Invoke(new System.Func<IGlobal.IGlobalILockedContainerUpdate>(() => this.ILockedContainerUpdate)); return new R__GlobalILockedContainerUpdate(Impl.ILockedContainerUpdate, __Sync); } }
+    public override IGlobal.IGlobalILockedTrack ILockedTrack { get { if (InvokeRequired) return (IGlobal.IGlobalILockedTrack)Invoke(new System.Func<IGlobal.IGlobalILockedTrack>(() => this.ILockedTrack)); return new R__GlobalILockedTrack(Impl.ILockedTrack, __Sync); } }
+    public override IGlobal.IGlobalILockedTracksMan ILockedTracksMan { get { if (InvokeRequired) return (IGlobal.IGlobalILockedTracksMan)Invoke(new System.Func<IGlobal.IGlobalILockedTracksMan>(() => this.ILockedTracksMan)); return new R__GlobalILockedTracksMan(Impl.ILockedTracksMan, __Sync); } }
+    public override IGlobal.IGlobalILockedTrackClient ILockedTrackClient { get { if (InvokeRequired) return (IGlobal.IGlobalILockedTrackClient)Invoke(new System.Func<IGlobal.IGlobalILockedTrackClient>(() => this.ILockedTrackClient)); return new R__GlobalILockedTrackClient(Impl.ILockedTrackClient, __Sync); } }
+    public override IGlobal.IGlobalILockedTrackImp ILockedTrackImp { get { if (InvokeRequired) return (IGlobal.IGlobalILockedTrackImp)Invoke(new System.Func<IGlobal.IGlobalILockedTrackImp>(() => this.ILockedTrackImp)); return new R__GlobalILockedTrackImp(Impl.ILockedTrackImp, __Sync); } }
+    public override IGlobal.IGlobalILookatControl ILookatControl { get { if (InvokeRequired) return (IGlobal.IGlobalILookatControl)Invoke(new System.Func<IGlobal.IGlobalILookatControl>(() => this.ILookatControl)); return new R__GlobalILookatControl(Impl.ILookatControl, __Sync); } }
     /// <summary>
     /// The underscore in the name is carried unchanged into the wrapper type and the Impl member.
     /// </summary>
-    public override IGlobal.IGlobalILookatControl_Extension ILookatControl_Extension { get { return new R__GlobalILookatControl_Extension(Impl.ILookatControl_Extension, __Sync); } }
-    public override IGlobal.IGlobalILookAtConstRotation ILookAtConstRotation { get { return new R__GlobalILookAtConstRotation(Impl.ILookAtConstRotation, __Sync); } }
-    public override IGlobal.IGlobalILuminaire ILuminaire { get { return new R__GlobalILuminaire(Impl.ILuminaire, __Sync); } }
-    public override IGlobal.IGlobalIMainThreadTaskManager IMainThreadTaskManager { get { return new R__GlobalIMainThreadTaskManager(Impl.IMainThreadTaskManager, __Sync); } }
-    public override IGlobal.IGlobalIManipulatorMgr IManipulatorMgr { get { return new R__GlobalIManipulatorMgr(Impl.IManipulatorMgr, __Sync); } }
+    public override IGlobal.IGlobalILookatControl_Extension ILookatControl_Extension { get { if (InvokeRequired) return (IGlobal.IGlobalILookatControl_Extension)Invoke(new System.Func<IGlobal.IGlobalILookatControl_Extension>(() => this.ILookatControl_Extension)); return new R__GlobalILookatControl_Extension(Impl.ILookatControl_Extension, __Sync); } }
+    public override IGlobal.IGlobalILookAtConstRotation ILookAtConstRotation { get { if (InvokeRequired) return (IGlobal.IGlobalILookAtConstRotation)Invoke(new System.Func<IGlobal.IGlobalILookAtConstRotation>(() => this.ILookAtConstRotation)); return new R__GlobalILookAtConstRotation(Impl.ILookAtConstRotation, __Sync); } }
+    public override IGlobal.IGlobalILuminaire ILuminaire { get { if (InvokeRequired) return (IGlobal.IGlobalILuminaire)Invoke(new System.Func<IGlobal.IGlobalILuminaire>(() => this.ILuminaire)); return new R__GlobalILuminaire(Impl.ILuminaire, __Sync); } }
+    public override IGlobal.IGlobalIMainThreadTaskManager IMainThreadTaskManager { get { if (InvokeRequired) return (IGlobal.IGlobalIMainThreadTaskManager)Invoke(new System.Func<IGlobal.IGlobalIMainThreadTaskManager>(() => this.IMainThreadTaskManager)); return new R__GlobalIMainThreadTaskManager(Impl.IMainThreadTaskManager, __Sync); } }
+    public override IGlobal.IGlobalIManipulatorMgr IManipulatorMgr { get { if (InvokeRequired) return (IGlobal.IGlobalIManipulatorMgr)Invoke(new System.Func<IGlobal.IGlobalIManipulatorMgr>(() => this.IManipulatorMgr)); return new R__GlobalIManipulatorMgr(Impl.IManipulatorMgr, __Sync); } }
     /// <summary>
     /// Same NS rule as ILayerNS: the wrapper and nested type are named IMaterial, while the
     /// override and Impl member use IMaterialNS.
     /// </summary>
-    public override IGlobal.IGlobalIMaterial IMaterialNS { get { return new R__GlobalIMaterial(Impl.IMaterialNS, __Sync); } }
-    public override IGlobal.IGlobalIMaterialBrowserEntryInfo IMaterialBrowserEntryInfo { get { return new R__GlobalIMaterialBrowserEntryInfo(Impl.IMaterialBrowserEntryInfo, __Sync); } }
-    public override IGlobal.IGlobalIMaterialViewportShading IMaterialViewportShading { get { return new R__GlobalIMaterialViewportShading(Impl.IMaterialViewportShading, __Sync); } }
-    public override IGlobal.IGlobalIMaxBitmapViewer IMaxBitmapViewer { get { return new R__GlobalIMaxBitmapViewer(Impl.IMaxBitmapViewer, __Sync); } }
+    public override IGlobal.IGlobalIMaterial IMaterialNS { get { if (InvokeRequired) return (IGlobal.IGlobalIMaterial)Invoke(new System.Func<IGlobal.IGlobalIMaterial>(() => this.IMaterialNS)); return new R__GlobalIMaterial(Impl.IMaterialNS, __Sync); } }
+    public override IGlobal.IGlobalIMaterialBrowserEntryInfo IMaterialBrowserEntryInfo { get { if (InvokeRequired) return (IGlobal.IGlobalIMaterialBrowserEntryInfo)Invoke(new System.Func<IGlobal.IGlobalIMaterialBrowserEntryInfo>(() => this.IMaterialBrowserEntryInfo)); return new R__GlobalIMaterialBrowserEntryInfo(Impl.IMaterialBrowserEntryInfo, __Sync); } }
+    public override IGlobal.IGlobalIMaterialViewportShading IMaterialViewportShading { get { if (InvokeRequired) return (IGlobal.IGlobalIMaterialViewportShading)Invoke(new System.Func<IGlobal.IGlobalIMaterialViewportShading>(() => this.IMaterialViewportShading)); return new R__GlobalIMaterialViewportShading(Impl.IMaterialViewportShading, __Sync); } }
+    public override IGlobal.IGlobalIMaxBitmapViewer IMaxBitmapViewer { get { if (InvokeRequired) return (IGlobal.IGlobalIMaxBitmapViewer)Invoke(new System.Func<IGlobal.IGlobalIMaxBitmapViewer>(() => this.IMaxBitmapViewer)); return new R__GlobalIMaxBitmapViewer(Impl.IMaxBitmapViewer, __Sync); } }
     /// <summary>
     /// Same NS rule: the wrapper is R__GlobalIMenu, reached through IMenuNS.
     /// </summary>
-    public override IGlobal.IGlobalIMenu IMenuNS { get { return new R__GlobalIMenu(Impl.IMenuNS, __Sync); } }
-    public override IGlobal.IGlobalIMenuBar IMenuBar { get { return new R__GlobalIMenuBar(Impl.IMenuBar, __Sync); } }
-    public override IGlobal.IGlobalIMenuBarContext IMenuBarContext { get { return new R__GlobalIMenuBarContext(Impl.IMenuBarContext, __Sync); } }
-    public override IGlobal.IGlobalIMenuContext IMenuContext { get { return new R__GlobalIMenuContext(Impl.IMenuContext, __Sync); } }
-    public override IGlobal.IGlobalIMenuElement IMenuElement { get { return new R__GlobalIMenuElement(Impl.IMenuElement, __Sync); } }
-    public override IGlobal.IGlobalIMenuGlobalContext IMenuGlobalContext { get { return new R__GlobalIMenuGlobalContext(Impl.IMenuGlobalContext, __Sync); } }
+    public override IGlobal.IGlobalIMenu IMenuNS { get { if (InvokeRequired) return (IGlobal.IGlobalIMenu)Invoke(new System.Func<IGlobal.IGlobalIMenu>(() => this.IMenuNS)); return new R__GlobalIMenu(Impl.IMenuNS, __Sync); } }
+    public override IGlobal.IGlobalIMenuBar IMenuBar { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuBar)Invoke(new System.Func<IGlobal.IGlobalIMenuBar>(() => this.IMenuBar)); return new R__GlobalIMenuBar(Impl.IMenuBar, __Sync); } }
+    public override IGlobal.IGlobalIMenuBarContext IMenuBarContext { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuBarContext)Invoke(new System.Func<IGlobal.IGlobalIMenuBarContext>(() => this.IMenuBarContext)); return new R__GlobalIMenuBarContext(Impl.IMenuBarContext, __Sync); } }
+    public override IGlobal.IGlobalIMenuContext IMenuContext { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuContext)Invoke(new System.Func<IGlobal.IGlobalIMenuContext>(() => this.IMenuContext)); return new R__GlobalIMenuContext(Impl.IMenuContext, __Sync); } }
+    public override IGlobal.IGlobalIMenuElement IMenuElement { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuElement)Invoke(new System.Func<IGlobal.IGlobalIMenuElement>(() => this.IMenuElement)); return new R__GlobalIMenuElement(Impl.IMenuElement, __Sync); } }
+    public override IGlobal.IGlobalIMenuGlobalContext IMenuGlobalContext { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuGlobalContext)Invoke(new System.Func<IGlobal.IGlobalIMenuGlobalContext>(() => this.IMenuGlobalContext)); return new R__GlobalIMenuGlobalContext(Impl.IMenuGlobalContext, __Sync); } }
     /// <summary>
     /// Same NS rule: the wrapper is R__GlobalIMenuItem, reached through IMenuItemNS.
     /// </summary>
-    public override IGlobal.IGlobalIMenuItem IMenuItemNS { get { return new R__GlobalIMenuItem(Impl.IMenuItemNS, __Sync); } }
-    public override IGlobal.IGlobalIMenuItemExtension IMenuItemExtension { get { return new R__GlobalIMenuItemExtension(Impl.IMenuItemExtension, __Sync); } }
-    public override IGlobal.IGlobalIMenuLocalContext IMenuLocalContext { get { return new R__GlobalIMenuLocalContext(Impl.IMenuLocalContext, __Sync); } }
-    public override IGlobal.IGlobalIMenuManager IMenuManager { get { return new R__GlobalIMenuManager(Impl.IMenuManager, __Sync); } }
-    public override IGlobal.IGlobalIMenuManagerExtension IMenuManagerExtension { get { return new R__GlobalIMenuManagerExtension(Impl.IMenuManagerExtension, __Sync); } }
-    public override IGlobal.IGlobalIMenuSettings IMenuSettings { get { return new R__GlobalIMenuSettings(Impl.IMenuSettings, __Sync); } }
-    public override IGlobal.IGlobalIMenuTimer IMenuTimer { get { return new R__GlobalIMenuTimer(Impl.IMenuTimer, __Sync); } }
-    public override IGlobal.IGlobalIMergeManager IMergeManager { get { return new R__GlobalIMergeManager(Impl.IMergeManager, __Sync); } }
-    public override IGlobal.IGlobalIMeshDeformPWMod IMeshDeformPWMod { get { return new R__GlobalIMeshDeformPWMod(Impl.IMeshDeformPWMod, __Sync); } }
-    public override IGlobal.IGlobalIMeshSelect IMeshSelect { get { return new R__GlobalIMeshSelect(Impl.IMeshSelect, __Sync); } }
-    public override IGlobal.IGlobalIMeshSelectData IMeshSelectData { get { return new R__GlobalIMeshSelectData(Impl.IMeshSelectData, __Sync); } }
-    public override IGlobal.IGlobalIMeshWrapper IMeshWrapper { get { return new R__GlobalIMeshWrapper(Impl.IMeshWrapper, __Sync); } }
-    public override IGlobal.IGlobalIMetaDataManager IMetaDataManager { get { return new R__GlobalIMetaDataManager(Impl.IMetaDataManager, __Sync); } }
-    public override IGlobal.IGlobalIMixer IMixer { get { return new R__GlobalIMixer(Impl.IMixer, __Sync); } }
-    public override IGlobal.IGlobalIMixer8 IMixer8 { get { return new R__GlobalIMixer8(Impl.IMixer8, __Sync); } }
-    public override IGlobal.IGlobalIMixSlave IMixSlave { get { return new R__GlobalIMixSlave(Impl.IMixSlave, __Sync); } }
-    public override IGlobal.IGlobalIMorphByBone IMorphByBone { get { return new R__GlobalIMorphByBone(Impl.IMorphByBone, __Sync); } }
+    public override IGlobal.IGlobalIMenuItem IMenuItemNS { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuItem)Invoke(new System.Func<IGlobal.IGlobalIMenuItem>(() => this.IMenuItemNS)); return new R__GlobalIMenuItem(Impl.IMenuItemNS, __Sync); } }
+    public override IGlobal.IGlobalIMenuItemExtension IMenuItemExtension { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuItemExtension)Invoke(new System.Func<IGlobal.IGlobalIMenuItemExtension>(() => this.IMenuItemExtension)); return new R__GlobalIMenuItemExtension(Impl.IMenuItemExtension, __Sync); } }
+    public override IGlobal.IGlobalIMenuLocalContext IMenuLocalContext { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuLocalContext)Invoke(new System.Func<IGlobal.IGlobalIMenuLocalContext>(() => this.IMenuLocalContext)); return new R__GlobalIMenuLocalContext(Impl.IMenuLocalContext, __Sync); } }
+    public override IGlobal.IGlobalIMenuManager IMenuManager { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuManager)Invoke(new System.Func<IGlobal.IGlobalIMenuManager>(() => this.IMenuManager)); return new R__GlobalIMenuManager(Impl.IMenuManager, __Sync); } }
+    public override IGlobal.IGlobalIMenuManagerExtension IMenuManagerExtension { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuManagerExtension)Invoke(new System.Func<IGlobal.IGlobalIMenuManagerExtension>(() => this.IMenuManagerExtension)); return new R__GlobalIMenuManagerExtension(Impl.IMenuManagerExtension, __Sync); } }
+    public override IGlobal.IGlobalIMenuSettings IMenuSettings { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuSettings)Invoke(new System.Func<IGlobal.IGlobalIMenuSettings>(() => this.IMenuSettings)); return new R__GlobalIMenuSettings(Impl.IMenuSettings, __Sync); } }
+    public override IGlobal.IGlobalIMenuTimer IMenuTimer { get { if (InvokeRequired) return (IGlobal.IGlobalIMenuTimer)Invoke(new System.Func<IGlobal.IGlobalIMenuTimer>(() => this.IMenuTimer)); return new R__GlobalIMenuTimer(Impl.IMenuTimer, __Sync); } }
+    public override IGlobal.IGlobalIMergeManager IMergeManager { get { if (InvokeRequired) return (IGlobal.IGlobalIMergeManager)Invoke(new System.Func<IGlobal.IGlobalIMergeManager>(() => this.IMergeManager)); return new R__GlobalIMergeManager(Impl.IMergeManager, __Sync); } }
+    public override IGlobal.IGlobalIMeshDeformPWMod IMeshDeformPWMod { get { if (InvokeRequired) return (IGlobal.IGlobalIMeshDeformPWMod)Invoke(new System.Func<IGlobal.IGlobalIMeshDeformPWMod>(() => this.IMeshDeformPWMod)); return new R__GlobalIMeshDeformPWMod(Impl.IMeshDeformPWMod, __Sync); } }
+    public override IGlobal.IGlobalIMeshSelect IMeshSelect { get { if (InvokeRequired) return (IGlobal.IGlobalIMeshSelect)Invoke(new System.Func<IGlobal.IGlobalIMeshSelect>(() => this.IMeshSelect)); return new R__GlobalIMeshSelect(Impl.IMeshSelect, __Sync); } }
+    public override IGlobal.IGlobalIMeshSelectData IMeshSelectData { get { if (InvokeRequired) return (IGlobal.IGlobalIMeshSelectData)Invoke(new System.Func<IGlobal.IGlobalIMeshSelectData>(() => this.IMeshSelectData)); return new R__GlobalIMeshSelectData(Impl.IMeshSelectData, __Sync); } }
+    public override IGlobal.IGlobalIMeshWrapper IMeshWrapper { get { if (InvokeRequired) return (IGlobal.IGlobalIMeshWrapper)Invoke(new System.Func<IGlobal.IGlobalIMeshWrapper>(() => this.IMeshWrapper)); return new R__GlobalIMeshWrapper(Impl.IMeshWrapper, __Sync); } }
+    public override IGlobal.IGlobalIMetaDataManager IMetaDataManager { get { if (InvokeRequired) return (IGlobal.IGlobalIMetaDataManager)Invoke(new System.Func<IGlobal.IGlobalIMetaDataManager>(() => this.IMetaDataManager)); return new R__GlobalIMetaDataManager(Impl.IMetaDataManager, __Sync); } }
+    public override IGlobal.IGlobalIMixer IMixer { get { if (InvokeRequired) return (IGlobal.IGlobalIMixer)Invoke(new System.Func<IGlobal.IGlobalIMixer>(() => this.IMixer)); return new R__GlobalIMixer(Impl.IMixer, __Sync); } }
+    public override IGlobal.IGlobalIMixer8 IMixer8 { get { if (InvokeRequired) return (IGlobal.IGlobalIMixer8)Invoke(new System.Func<IGlobal.IGlobalIMixer8>(() => this.IMixer8)); return new R__GlobalIMixer8(Impl.IMixer8, __Sync); } }
+    public override IGlobal.IGlobalIMixSlave IMixSlave { get { if (InvokeRequired) return (IGlobal.IGlobalIMixSlave)Invoke(new System.Func<IGlobal.IGlobalIMixSlave>(() => this.IMixSlave)); return new R__GlobalIMixSlave(Impl.IMixSlave, __Sync); } }
+    public override IGlobal.IGlobalIMorphByBone IMorphByBone { get { if (InvokeRequired) return (IGlobal.IGlobalIMorphByBone)Invoke(new System.Func<IGlobal.IGlobalIMorphByBone>(() => this.IMorphByBone)); return new R__GlobalIMorphByBone(Impl.IMorphByBone, __Sync); } }
     /// <summary>
     /// Same NS rule: the wrapper is R__GlobalIMoFlow, reached through IMoFlowNS.
     /// </summary>
-    public override IGlobal.IGlobalIMoFlow IMoFlowNS { get { return new R__GlobalIMoFlow(Impl.IMoFlowNS, __Sync); } }
-    public override IGlobal.IGlobalIMtlBrowserFilter IMtlBrowserFilter { get { return new R__GlobalIMtlBrowserFilter(Impl.IMtlBrowserFilter, __Sync); } }
-    public override IGlobal.IGlobalIMtlBrowserFilter_Manager IMtlBrowserFilter_Manager { get { return new R__GlobalIMtlBrowserFilter_Manager(Impl.IMtlBrowserFilter_Manager, __Sync); } }
-    public override IGlobal.IGlobalIMtlEditInterface IMtlEditInterface { get { return new R__GlobalIMtlEditInterface(Impl.IMtlEditInterface, __Sync); } }
-    public override IGlobal.IGlobalIMtlParams IMtlParams { get { return new R__GlobalIMtlParams(Impl.IMtlParams, __Sync); } }
-    public override IGlobal.IGlobalIMtlRender_Compatibility_MtlBase IMtlRender_Compatibility_MtlBase { get { return new R__GlobalIMtlRender_Compatibility_MtlBase(Impl.IMtlRender_Compatibility_MtlBase, __Sync); } }
-    public override IGlobal.IGlobalIMtlRender_Compatibility_Renderer IMtlRender_Compatibility_Renderer { get { return new R__GlobalIMtlRender_Compatibility_Renderer(Impl.IMtlRender_Compatibility_Renderer, __Sync); } }
-    public override IGlobal.IGlobalIMultiMenu IMultiMenu { get { return new R__GlobalIMultiMenu(Impl.IMultiMenu, __Sync); } }
-    public override IGlobal.IGlobalIMultiPassCameraEffect IMultiPassCameraEffect { get { return new R__GlobalIMultiPassCameraEffect(Impl.IMultiPassCameraEffect, __Sync); } }
-    public override IGlobal.IGlobalIMultiTile IMultiTile { get { return new R__GlobalIMultiTile(Impl.IMultiTile, __Sync); } }
-    public override IGlobal.IGlobalIMBOps IMBOps { get { return new R__GlobalIMBOps(Impl.IMBOps, __Sync); } }
-    public override IGlobal.IGlobalIMCapManager IMCapManager { get { return new R__GlobalIMCapManager(Impl.IMCapManager, __Sync); } }
-    public override IGlobal.IGlobalIMCControl IMCControl { get { return new R__GlobalIMCControl(Impl.IMCControl, __Sync); } }
-    public override IGlobal.IGlobalIMCParamDlg IMCParamDlg { get { return new R__GlobalIMCParamDlg(Impl.IMCParamDlg, __Sync); } }
+    public override IGlobal.IGlobalIMoFlow IMoFlowNS { get { if (InvokeRequired) return (IGlobal.IGlobalIMoFlow)Invoke(new System.Func<IGlobal.IGlobalIMoFlow>(() => this.IMoFlowNS)); return new R__GlobalIMoFlow(Impl.IMoFlowNS, __Sync); } }
+    public override IGlobal.IGlobalIMtlBrowserFilter IMtlBrowserFilter { get { if (InvokeRequired) return (IGlobal.IGlobalIMtlBrowserFilter)Invoke(new System.Func<IGlobal.IGlobalIMtlBrowserFilter>(() => this.IMtlBrowserFilter)); return new R__GlobalIMtlBrowserFilter(Impl.IMtlBrowserFilter, __Sync); } }
+    public override IGlobal.IGlobalIMtlBrowserFilter_Manager IMtlBrowserFilter_Manager { get { if (InvokeRequired) return (IGlobal.IGlobalIMtlBrowserFilter_Manager)Invoke(new System.Func<IGlobal.IGlobalIMtlBrowserFilter_Manager>(() => this.IMtlBrowserFilter_Manager)); return new R__GlobalIMtlBrowserFilter_Manager(Impl.IMtlBrowserFilter_Manager, __Sync); } }
+    public override IGlobal.IGlobalIMtlEditInterface IMtlEditInterface { get { if (InvokeRequired) return (IGlobal.IGlobalIMtlEditInterface)Invoke(new System.Func<IGlobal.IGlobalIMtlEditInterface>(() => this.IMtlEditInterface)); return new R__GlobalIMtlEditInterface(Impl.IMtlEditInterface, __Sync); } }
+    public override IGlobal.IGlobalIMtlParams IMtlParams { get { if (InvokeRequired) return (IGlobal.IGlobalIMtlParams)Invoke(new System.Func<IGlobal.IGlobalIMtlParams>(() => this.IMtlParams)); return new R__GlobalIMtlParams(Impl.IMtlParams, __Sync); } }
+    public override IGlobal.IGlobalIMtlRender_Compatibility_MtlBase IMtlRender_Compatibility_MtlBase { get { if (InvokeRequired) return (IGlobal.IGlobalIMtlRender_Compatibility_MtlBase)Invoke(new System.Func<IGlobal.IGlobalIMtlRender_Compatibility_MtlBase>(() => this.IMtlRender_Compatibility_MtlBase)); return new R__GlobalIMtlRender_Compatibility_MtlBase(Impl.IMtlRender_Compatibility_MtlBase, __Sync); } }
+    public override IGlobal.IGlobalIMtlRender_Compatibility_Renderer IMtlRender_Compatibility_Renderer { get { if (InvokeRequired) return (IGlobal.IGlobalIMtlRender_Compatibility_Renderer)Invoke(new System.Func<IGlobal.IGlobalIMtlRender_Compatibility_Renderer>(() => this.IMtlRender_Compatibility_Renderer)); return new R__GlobalIMtlRender_Compatibility_Renderer(Impl.IMtlRender_Compatibility_Renderer, __Sync); } }
+    public override IGlobal.IGlobalIMultiMenu IMultiMenu { get { if (InvokeRequired) return (IGlobal.IGlobalIMultiMenu)Invoke(new System.Func<IGlobal.IGlobalIMultiMenu>(() => this.IMultiMenu)); return new R__GlobalIMultiMenu(Impl.IMultiMenu, __Sync); } }
+    public override IGlobal.IGlobalIMultiPassCameraEffect IMultiPassCameraEffect { get { if (InvokeRequired) return (IGlobal.IGlobalIMultiPassCameraEffect)Invoke(new System.Func<IGlobal.IGlobalIMultiPassCameraEffect>(() => this.IMultiPassCameraEffect)); return new R__GlobalIMultiPassCameraEffect(Impl.IMultiPassCameraEffect, __Sync); } }
+    public override IGlobal.IGlobalIMultiTile IMultiTile { get { if (InvokeRequired) return (IGlobal.IGlobalIMultiTile)Invoke(new System.Func<IGlobal.IGlobalIMultiTile>(() => this.IMultiTile)); return new R__GlobalIMultiTile(Impl.IMultiTile, __Sync); } }
+    public override IGlobal.IGlobalIMBOps IMBOps { get { if (InvokeRequired) return (IGlobal.IGlobalIMBOps)Invoke(new System.Func<IGlobal.IGlobalIMBOps>(() => this.IMBOps)); return new R__GlobalIMBOps(Impl.IMBOps, __Sync); } }
+    public override IGlobal.IGlobalIMCapManager IMCapManager { get { if (InvokeRequired) return (IGlobal.IGlobalIMCapManager)Invoke(new System.Func<IGlobal.IGlobalIMCapManager>(() => this.IMCapManager)); return new R__GlobalIMCapManager(Impl.IMCapManager, __Sync); } }
+    public override IGlobal.IGlobalIMCControl IMCControl { get { if (InvokeRequired) return (IGlobal.IGlobalIMCControl)Invoke(new System.Func<IGlobal.IGlobalIMCControl>(() => this.IMCControl)); return new R__GlobalIMCControl(Impl.IMCControl, __Sync); } }
+    public override IGlobal.IGlobalIMCParamDlg IMCParamDlg { get { if (InvokeRequired) return (IGlobal.IGlobalIMCParamDlg)Invoke(new System.Func<IGlobal.IGlobalIMCParamDlg>(() => this.IMCParamDlg)); return new R__GlobalIMCParamDlg(Impl.IMCParamDlg, __Sync); } }
     /// <summary>
     /// Each numbered IMNMeshUtilities member gets its own wrapper. The listing order here is not
     /// numeric, since 8 comes after 18, so new numbers should be placed by name, not by value.
     /// </summary>
-    public override IGlobal.IGlobalIMNMeshUtilities10 IMNMeshUtilities10 { get { return new R__GlobalIMNMeshUtilities10(Impl.IMNMeshUtilities10, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities13 IMNMeshUtilities13 { get { return new R__GlobalIMNMeshUtilities13(Impl.IMNMeshUtilities13, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities14 IMNMeshUtilities14 { get { return new R__GlobalIMNMeshUtilities14(Impl.IMNMeshUtilities14, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities15 IMNMeshUtilities15 { get { return new R__GlobalIMNMeshUtilities15(Impl.IMNMeshUtilities15, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities16 IMNMeshUtilities16 { get { return new R__GlobalIMNMeshUtilities16(Impl.IMNMeshUtilities16, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities17 IMNMeshUtilities17 { get { return new R__GlobalIMNMeshUtilities17(Impl.IMNMeshUtilities17, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities18 IMNMeshUtilities18 { get { return new R__GlobalIMNMeshUtilities18(Impl.IMNMeshUtilities18, __Sync); } }
-    public override IGlobal.IGlobalIMNMeshUtilities8 IMNMeshUtilities8 { get { return new R__GlobalIMNMeshUtilities8(Impl.IMNMeshUtilities8, __Sync); } }
-    public override IGlobal.IGlobalIMNTempData10 IMNTempData10 { get { return new R__GlobalIMNTempData10(Impl.IMNTempData10, __Sync); } }
-    public override IGlobal.IGlobalIMSZipMgr IMSZipMgr { get { return new R__GlobalIMSZipMgr(Impl.IMSZipMgr, __Sync); } }
-    public override IGlobal.IGlobalIMXclip IMXclip { get { return new R__GlobalIMXclip(Impl.IMXclip, __Sync); } }
-    public override IGlobal.IGlobalIMXclip8 IMXclip8 { get { return new R__GlobalIMXclip8(Impl.IMXclip8, __Sync); } }
-    public override IGlobal.IGlobalIMXtrack IMXtrack { get { return new R__GlobalIMXtrack(Impl.IMXtrack, __Sync); } }
-    public override IGlobal.IGlobalIMXtrack8 IMXtrack8 { get { return new R__GlobalIMXtrack8(Impl.IMXtrack8, __Sync); } }
-    public override IGlobal.IGlobalIMXtrackgroup IMXtrackgroup { get { return new R__GlobalIMXtrackgroup(Impl.IMXtrackgroup, __Sync); } }
-    public override IGlobal.IGlobalIMXtrackgroup8 IMXtrackgroup8 { get { return new R__GlobalIMXtrackgroup8(Impl.IMXtrackgroup8, __Sync); } }
-    public override IGlobal.IGlobalIMXSDebugger IMXSDebugger { get { return new R__GlobalIMXSDebugger(Impl.IMXSDebugger, __Sync); } }
-    public override IGlobal.IGlobalIMXSParticleContainer IMXSParticleContainer { get { return new R__GlobalIMXSParticleContainer(Impl.IMXSParticleContainer, __Sync); } }
-    public override IGlobal.IGlobalINamedSelectionSetManager INamedSelectionSetManager { get { return new R__GlobalINamedSelectionSetManager(Impl.INamedSelectionSetManager, __Sync); } }
-    public override IGlobal.IGlobalINaturalLightClass INaturalLightClass { get { return new R__GlobalINaturalLightClass(Impl.INaturalLightClass, __Sync); } }
-    public override IGlobal.IGlobalINetCreateHelpers INetCreateHelpers { get { return new R__GlobalINetCreateHelpers(Impl.INetCreateHelpers, __Sync); } }
-    public override IGlobal.IGlobalINewSubTexmapNotification INewSubTexmapNotification { get { return new R__GlobalINewSubTexmapNotification(Impl.INewSubTexmapNotification, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities10 IMNMeshUtilities10 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities10)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities10>(() => this.IMNMeshUtilities10)); return new R__GlobalIMNMeshUtilities10(Impl.IMNMeshUtilities10, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities13 IMNMeshUtilities13 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities13)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities13>(() => this.IMNMeshUtilities13)); return new R__GlobalIMNMeshUtilities13(Impl.IMNMeshUtilities13, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities14 IMNMeshUtilities14 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities14)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities14>(() => this.IMNMeshUtilities14)); return new R__GlobalIMNMeshUtilities14(Impl.IMNMeshUtilities14, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities15 IMNMeshUtilities15 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities15)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities15>(() => this.IMNMeshUtilities15)); return new R__GlobalIMNMeshUtilities15(Impl.IMNMeshUtilities15, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities16 IMNMeshUtilities16 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities16)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities16>(() => this.IMNMeshUtilities16)); return new R__GlobalIMNMeshUtilities16(Impl.IMNMeshUtilities16, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities17 IMNMeshUtilities17 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities17)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities17>(() => this.IMNMeshUtilities17)); return new R__GlobalIMNMeshUtilities17(Impl.IMNMeshUtilities17, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities18 IMNMeshUtilities18 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities18)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities18>(() => this.IMNMeshUtilities18)); return new R__GlobalIMNMeshUtilities18(Impl.IMNMeshUtilities18, __Sync); } }
+    public override IGlobal.IGlobalIMNMeshUtilities8 IMNMeshUtilities8 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNMeshUtilities8)Invoke(new System.Func<IGlobal.IGlobalIMNMeshUtilities8>(() => this.IMNMeshUtilities8)); return new R__GlobalIMNMeshUtilities8(Impl.IMNMeshUtilities8, __Sync); } }
+    public override IGlobal.IGlobalIMNTempData10 IMNTempData10 { get { if (InvokeRequired) return (IGlobal.IGlobalIMNTempData10)Invoke(new System.Func<IGlobal.IGlobalIMNTempData10>(() => this.IMNTempData10)); return new R__GlobalIMNTempData10(Impl.IMNTempData10, __Sync); } }
+    public override IGlobal.IGlobalIMSZipMgr IMSZipMgr { get { if (InvokeRequired) return (IGlobal.IGlobalIMSZipMgr)Invoke(new System.Func<IGlobal.IGlobalIMSZipMgr>(() => this.IMSZipMgr)); return new R__GlobalIMSZipMgr(Impl.IMSZipMgr, __Sync); } }
+    public override IGlobal.IGlobalIMXclip IMXclip { get { if (InvokeRequired) return (IGlobal.IGlobalIMXclip)Invoke(new System.Func<IGlobal.IGlobalIMXclip>(() => this.IMXclip)); return new R__GlobalIMXclip(Impl.IMXclip, __Sync); } }
+    public override IGlobal.IGlobalIMXclip8 IMXclip8 { get { if (InvokeRequired) return (IGlobal.IGlobalIMXclip8)Invoke(new System.Func<IGlobal.IGlobalIMXclip8>(() => this.IMXclip8)); return new R__GlobalIMXclip8(Impl.IMXclip8, __Sync); } }
+    public override IGlobal.IGlobalIMXtrack IMXtrack { get { if (InvokeRequired) return (IGlobal.IGlobalIMXtrack)Invoke(new System.Func<IGlobal.IGlobalIMXtrack>(() => this.IMXtrack)); return new R__GlobalIMXtrack(Impl.IMXtrack, __Sync); } }
+    public override IGlobal.IGlobalIMXtrack8 IMXtrack8 { get { if (InvokeRequired) return (IGlobal.IGlobalIMXtrack8)Invoke(new System.Func<IGlobal.IGlobalIMXtrack8>(() => this.IMXtrack8)); return new R__GlobalIMXtrack8(Impl.IMXtrack8, __Sync); } }
+    public override IGlobal.IGlobalIMXtrackgroup IMXtrackgroup { get { if (InvokeRequired) return (IGlobal.IGlobalIMXtrackgroup)Invoke(new System.Func<IGlobal.IGlobalIMXtrackgroup>(() => this.IMXtrackgroup)); return new R__GlobalIMXtrackgroup(Impl.IMXtrackgroup, __Sync); } }
+    public override IGlobal.IGlobalIMXtrackgroup8 IMXtrackgroup8 { get { if (InvokeRequired) return (IGlobal.IGlobalIMXtrackgroup8)Invoke(new System.Func<IGlobal.IGlobalIMXtrackgroup8>(() => this.IMXtrackgroup8)); return new R__GlobalIMXtrackgroup8(Impl.IMXtrackgroup8, __Sync); } }
+    public override IGlobal.IGlobalIMXSDebugger IMXSDebugger { get { if (InvokeRequired) return (IGlobal.IGlobalIMXSDebugger)Invoke(new System.Func<IGlobal.IGlobalIMXSDebugger>(() => this.IMXSDebugger)); return new R__GlobalIMXSDebugger(Impl.IMXSDebugger, __Sync); } }
+    public override IGlobal.IGlobalIMXSParticleContainer IMXSParticleContainer { get { if (InvokeRequired) return (IGlobal.IGlobalIMXSParticleContainer)Invoke(new System.Func<IGlobal.IGlobalIMXSParticleContainer>(() => this.IMXSParticleContainer)); return new R__GlobalIMXSParticleContainer(Impl.IMXSParticleContainer, __Sync); } }
+    public override IGlobal.IGlobalINamedSelectionSetManager INamedSelectionSetManager { get { if (InvokeRequired) return (IGlobal.IGlobalINamedSelectionSetManager)Invoke(new System.Func<IGlobal.IGlobalINamedSelectionSetManager>(() => this.INamedSelectionSetManager)); return new R__GlobalINamedSelectionSetManager(Impl.INamedSelectionSetManager, __Sync); } }
+    public override IGlobal.IGlobalINaturalLightClass INaturalLightClass { get { if (InvokeRequired) return (IGlobal.IGlobalINaturalLightClass)Invoke(new System.Func<IGlobal.IGlobalINaturalLightClass>(() => this.INaturalLightClass)); return new R__GlobalINaturalLightClass(Impl.INaturalLightClass, __Sync); } }
+    public override IGlobal.IGlobalINetCreateHelpers INetCreateHelpers { get { if (InvokeRequired) return (IGlobal.IGlobalINetCreateHelpers)Invoke(new System.Func<IGlobal.IGlobalINetCreateHelpers>(() => this.INetCreateHelpers)); return new R__GlobalINetCreateHelpers(Impl.INetCreateHelpers, __Sync); } }
+    public override IGlobal.IGlobalINewSubTexmapNotification INewSubTexmapNotification { get { if (InvokeRequired) return (IGlobal.IGlobalINewSubTexmapNotification)Invoke(new System.Func<IGlobal.IGlobalINewSubTexmapNotification>(() => this.INewSubTexmapNotification)); return new R__GlobalINewSubTexmapNotification(Impl.INewSubTexmapNotification, __Sync); } }
     /// <summary>
     /// INode has no NS suffix, unlike the other bare namespace-style members. The override name
     /// matches the Impl member exactly.
     /// </summary>
-    public override IGlobal.IGlobalINode INode { get { return new R__GlobalINode(Impl.INode, __Sync); } }
-    public override IGlobal.IGlobalINodeBakeProjProperties INodeBakeProjProperties { get { return new R__GlobalINodeBakeProjProperties(Impl.INodeBakeProjProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeBakeProperties INodeBakeProperties { get { return new R__GlobalINodeBakeProperties(Impl.INodeBakeProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeDisplayControl INodeDisplayControl { get { return new R__GlobalINodeDisplayControl(Impl.INodeDisplayControl, __Sync); } }
-    public override IGlobal.IGlobalINodeDisplayProperties INodeDisplayProperties { get { return new R__GlobalINodeDisplayProperties(Impl.INodeDisplayProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeEventCallback INodeEventCallback { get { return new R__GlobalINodeEventCallback(Impl.INodeEventCallback, __Sync); } }
-    public override IGlobal.IGlobalINodeExposure INodeExposure { get { return new R__GlobalINodeExposure(Impl.INodeExposure, __Sync); } }
-    public override IGlobal.IGlobalINodeGIProperties INodeGIProperties { get { return new R__GlobalINodeGIProperties(Impl.INodeGIProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeGIProperties2 INodeGIProperties2 { get { return new R__GlobalINodeGIProperties2(Impl.INodeGIProperties2, __Sync); } }
-    public override IGlobal.IGlobalINodeLayerProperties INodeLayerProperties { get { return new R__GlobalINodeLayerProperties(Impl.INodeLayerProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeMentalRayProperties INodeMentalRayProperties { get { return new R__GlobalINodeMentalRayProperties(Impl.INodeMentalRayProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeMonitor INodeMonitor { get { return new R__GlobalINodeMonitor(Impl.INodeMonitor, __Sync); } }
-    public override IGlobal.IGlobalINodeShadingProperties INodeShadingProperties { get { return new R__GlobalINodeShadingProperties(Impl.INodeShadingProperties, __Sync); } }
-    public override IGlobal.IGlobalINodeTab INodeTab { get { return new R__GlobalINodeTab(Impl.INodeTab, __Sync); } }
-    public override IGlobal.IGlobalINodeTransformed INodeTransformed { get { return new R__GlobalINodeTransformed(Impl.INodeTransformed, __Sync); } }
-    public override IGlobal.IGlobalINodeTransformMonitor INodeTransformMonitor { get { return new R__GlobalINodeTransformMonitor(Impl.INodeTransformMonitor, __Sync); } }
-    public override IGlobal.IGlobalINodeValidity INodeValidity { get { return new R__GlobalINodeValidity(Impl.INodeValidity, __Sync); } }
-    public override IGlobal.IGlobalINoiseControl INoiseControl { get { return new R__GlobalINoiseControl(Impl.INoiseControl, __Sync); } }
-    public override IGlobal.IGlobalINVIDIARenderersHelper INVIDIARenderersHelper { get { return new R__GlobalINVIDIARenderersHelper(Impl.INVIDIARenderersHelper, __Sync); } }
+    public override IGlobal.IGlobalINode INode { get { if (InvokeRequired) return (IGlobal.IGlobalINode)Invoke(new System.Func<IGlobal.IGlobalINode>(() => this.INode)); return new R__GlobalINode(Impl.INode, __Sync); } }
+    public override IGlobal.IGlobalINodeBakeProjProperties INodeBakeProjProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeBakeProjProperties)Invoke(new System.Func<IGlobal.IGlobalINodeBakeProjProperties>(() => this.INodeBakeProjProperties)); return new R__GlobalINodeBakeProjProperties(Impl.INodeBakeProjProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeBakeProperties INodeBakeProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeBakeProperties)Invoke(new System.Func<IGlobal.IGlobalINodeBakeProperties>(() => this.INodeBakeProperties)); return new R__GlobalINodeBakeProperties(Impl.INodeBakeProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeDisplayControl INodeDisplayControl { get { if (InvokeRequired) return (IGlobal.IGlobalINodeDisplayControl)Invoke(new System.Func<IGlobal.IGlobalINodeDisplayControl>(() => this.INodeDisplayControl)); return new R__GlobalINodeDisplayControl(Impl.INodeDisplayControl, __Sync); } }
+    public override IGlobal.IGlobalINodeDisplayProperties INodeDisplayProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeDisplayProperties)Invoke(new System.Func<IGlobal.IGlobalINodeDisplayProperties>(() => this.INodeDisplayProperties)); return new R__GlobalINodeDisplayProperties(Impl.INodeDisplayProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeEventCallback INodeEventCallback { get { if (InvokeRequired) return (IGlobal.IGlobalINodeEventCallback)Invoke(new System.Func<IGlobal.IGlobalINodeEventCallback>(() => this.INodeEventCallback)); return new R__GlobalINodeEventCallback(Impl.INodeEventCallback, __Sync); } }
+    public override IGlobal.IGlobalINodeExposure INodeExposure { get { if (InvokeRequired) return (IGlobal.IGlobalINodeExposure)Invoke(new System.Func<IGlobal.IGlobalINodeExposure>(() => this.INodeExposure)); return new R__GlobalINodeExposure(Impl.INodeExposure, __Sync); } }
+    public override IGlobal.IGlobalINodeGIProperties INodeGIProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeGIProperties)Invoke(new System.Func<IGlobal.IGlobalINodeGIProperties>(() => this.INodeGIProperties)); return new R__GlobalINodeGIProperties(Impl.INodeGIProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeGIProperties2 INodeGIProperties2 { get { if (InvokeRequired) return (IGlobal.IGlobalINodeGIProperties2)Invoke(new System.Func<IGlobal.IGlobalINodeGIProperties2>(() => this.INodeGIProperties2)); return new R__GlobalINodeGIProperties2(Impl.INodeGIProperties2, __Sync); } }
+    public override IGlobal.IGlobalINodeLayerProperties INodeLayerProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeLayerProperties)Invoke(new System.Func<IGlobal.IGlobalINodeLayerProperties>(() => this.INodeLayerProperties)); return new R__GlobalINodeLayerProperties(Impl.INodeLayerProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeMentalRayProperties INodeMentalRayProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeMentalRayProperties)Invoke(new System.Func<IGlobal.IGlobalINodeMentalRayProperties>(() => this.INodeMentalRayProperties)); return new R__GlobalINodeMentalRayProperties(Impl.INodeMentalRayProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeMonitor INodeMonitor { get { if (InvokeRequired) return (IGlobal.IGlobalINodeMonitor)Invoke(new System.Func<IGlobal.IGlobalINodeMonitor>(() => this.INodeMonitor)); return new R__GlobalINodeMonitor(Impl.INodeMonitor, __Sync); } }
+    public override IGlobal.IGlobalINodeShadingProperties INodeShadingProperties { get { if (InvokeRequired) return (IGlobal.IGlobalINodeShadingProperties)Invoke(new System.Func<IGlobal.IGlobalINodeShadingProperties>(() => this.INodeShadingProperties)); return new R__GlobalINodeShadingProperties(Impl.INodeShadingProperties, __Sync); } }
+    public override IGlobal.IGlobalINodeTab INodeTab { get { if (InvokeRequired) return (IGlobal.IGlobalINodeTab)Invoke(new System.Func<IGlobal.IGlobalINodeTab>(() => this.INodeTab)); return new R__GlobalINodeTab(Impl.INodeTab, __Sync); } }
+    public override IGlobal.IGlobalINodeTransformed INodeTransformed { get { if (InvokeRequired) return (IGlobal.IGlobalINodeTransformed)Invoke(new System.Func<IGlobal.IGlobalINodeTransformed>(() => this.INodeTransformed)); return new R__GlobalINodeTransformed(Impl.INodeTransformed, __Sync); } }
+    public override IGlobal.IGlobalINodeTransformMonitor INodeTransformMonitor { get { if (InvokeRequired) return (IGlobal.IGlobalINodeTransformMonitor)Invoke(new System.Func<IGlobal.IGlobalINodeTransformMonitor>(() => this.INodeTransformMonitor)); return new R__GlobalINodeTransformMonitor(Impl.INodeTransformMonitor, __Sync); } }
+    public override IGlobal.IGlobalINodeValidity INodeValidity { get { if (InvokeRequired) return (IGlobal.IGlobalINodeValidity)Invoke(new System.Func<IGlobal.IGlobalINodeValidity>(() => this.INodeValidity)); return new R__GlobalINodeValidity(Impl.INodeValidity, __Sync); } }
+    public override IGlobal.IGlobalINoiseControl INoiseControl { get { if (InvokeRequired) return (IGlobal.IGlobalINoiseControl)Invoke(new System.Func<IGlobal.IGlobalINoiseControl>(() => this.INoiseControl)); return new R__GlobalINoiseControl(Impl.INoiseControl, __Sync); } }
+    public override IGlobal.IGlobalINVIDIARenderersHelper INVIDIARenderersHelper { get { if (InvokeRequired) return (IGlobal.IGlobalINVIDIARenderersHelper)Invoke(new System.Func<IGlobal.IGlobalINVIDIARenderersHelper>(() => this.INVIDIARenderersHelper)); return new R__GlobalINVIDIARenderersHelper(Impl.INVIDIARenderersHelper, __Sync); } }
     /// <summary>
     /// Same NS rule: the wrapper is R__GlobalIObject, reached through IObjectNS.
     /// </summary>
-    public override IGlobal.IGlobalIObject IObjectNS { get { return new R__GlobalIObject(Impl.IObjectNS, __Sync); } }
-    public override IGlobal.IGlobalIObjectValue IObjectValue { get { return new R__GlobalIObjectValue(Impl.IObjectValue, __Sync); } }
+    public override IGlobal.IGlobalIObject IObjectNS { get { if (InvokeRequired) return (IGlobal.IGlobalIObject)Invoke(new System.Func<IGlobal.IGlobalIObject>(() => this.IObjectNS)); return new R__GlobalIObject(Impl.IObjectNS, __Sync); } }
+    public override IGlobal.IGlobalIObjectValue IObjectValue { get { if (InvokeRequired) return (IGlobal.IGlobalIObjectValue)Invoke(new System.Func<IGlobal.IGlobalIObjectValue>(() => this.IObjectValue)); return new R__GlobalIObjectValue(Impl.IObjectValue, __Sync); } }
     /// <summary>
     /// Same NS rule: the wrapper is R__GlobalIObjectValueClass, reached through
     /// IObjectValueClassNS.
     /// </summary>
-    public override IGlobal.IGlobalIObjectValueClass IObjectValueClassNS { get { return new R__GlobalIObjectValueClass(Impl.IObjectValueClassNS, __Sync); } }
-    public override IGlobal.IGlobalIObjCreate IObjCreate { get { return new R__GlobalIObjCreate(Impl.IObjCreate, __Sync); } }
-    public override IGlobal.IGlobalIObjParam IObjParam { get { return new R__GlobalIObjParam(Impl.IObjParam, __Sync); } }
-    public override IGlobal.IGlobalIObjXRefManager IObjXRefManager { get { return new R__GlobalIObjXRefManager(Impl.IObjXRefManager, __Sync); } }
+    public override IGlobal.IGlobalIObjectValueClass IObjectValueClassNS { get { if (InvokeRequired) return (IGlobal.IGlobalIObjectValueClass)Invoke(new System.Func<IGlobal.IGlobalIObjectValueClass>(() => this.IObjectValueClassNS)); return new R__GlobalIObjectValueClass(Impl.IObjectValueClassNS, __Sync); } }
+    public override IGlobal.IGlobalIObjCreate IObjCreate { get { if (InvokeRequired) return (IGlobal.IGlobalIObjCreate)Invoke(new System.Func<IGlobal.IGlobalIObjCreate>(() => this.IObjCreate)); return new R__GlobalIObjCreate(Impl.IObjCreate, __Sync); } }
+    public override IGlobal.IGlobalIObjParam IObjParam { get { if (InvokeRequired) return (IGlobal.IGlobalIObjParam)Invoke(new System.Func<IGlobal.IGlobalIObjParam>(() => this.IObjParam)); return new R__GlobalIObjParam(Impl.IObjParam, __Sync); } }
+    public override IGlobal.IGlobalIObjXRefManager IObjXRefManager { get { if (InvokeRequired) return (IGlobal.IGlobalIObjXRefManager)Invoke(new System.Func<IGlobal.IGlobalIObjXRefManager>(() => this.IObjXRefManager)); return new R__GlobalIObjXRefManager(Impl.IObjXRefManager, __Sync); } }
     /// <summary>
     /// Each numbered IObjXRefManager member has its own wrapper, listed by name rather than by
     /// number.
     /// </summary>
-    public override IGlobal.IGlobalIObjXRefManager18 IObjXRefManager18 { get { return new R__GlobalIObjXRefManager18(Impl.IObjXRefManager18, __Sync); } }
-    public override IGlobal.IGlobalIObjXRefManager8 IObjXRefManager8 { get { return new R__GlobalIObjXRefManager8(Impl.IObjXRefManager8, __Sync); } }
-    public override IGlobal.IGlobalIObjXRefRecord IObjXRefRecord { get { return new R__GlobalIObjXRefRecord(Impl.IObjXRefRecord, __Sync); } }
-    public override IGlobal.IGlobalIObjXRefRecord16 IObjXRefRecord16 { get { return new R__GlobalIObjXRefRecord16(Impl.IObjXRefRecord16, __Sync); } }
-    public override IGlobal.IGlobalIOffScreenBuf IOffScreenBuf { get { return new R__GlobalIOffScreenBuf(Impl.IOffScreenBuf, __Sync); } }
-    public override IGlobal.IGlobalIOrientConstRotation IOrientConstRotation { get { return new R__GlobalIOrientConstRotation(Impl.IOrientConstRotation, __Sync); } }
-    public override IGlobal.IGlobalIOsnapManager IOsnapManager { get { return new R__GlobalIOsnapManager(Impl.IOsnapManager, __Sync); } }
-    public override IGlobal.IGlobalIOsnapManager7 IOsnapManager7 { get { return new R__GlobalIOsnapManager7(Impl.IOsnapManager7, __Sync); } }
-    public override IGlobal.IGlobalIOurBipExport IOurBipExport { get { return new R__GlobalIOurBipExport(Impl.IOurBipExport, __Sync); } }
+    public override IGlobal.IGlobalIObjXRefManager18 IObjXRefManager18 { get { if (InvokeRequired) return (IGlobal.IGlobalIObjXRefManager18)Invoke(new System.Func<IGlobal.IGlobalIObjXRefManager18>(() => this.IObjXRefManager18)); return new R__GlobalIObjXRefManager18(Impl.IObjXRefManager18, __Sync); } }
+    public override IGlobal.IGlobalIObjXRefManager8 IObjXRefManager8 { get { if (InvokeRequired) return (IGlobal.IGlobalIObjXRefManager8)Invoke(new System.Func<IGlobal.IGlobalIObjXRefManager8>(() => this.IObjXRefManager8)); return new R__GlobalIObjXRefManager8(Impl.IObjXRefManager8, __Sync); } }
+    public override IGlobal.IGlobalIObjXRefRecord IObjXRefRecord { get { if (InvokeRequired) return (IGlobal.IGlobalIObjXRefRecord)Invoke(new System.Func<IGlobal.IGlobalIObjXRefRecord>(() => this.IObjXRefRecord)); return new R__GlobalIObjXRefRecord(Impl.IObjXRefRecord, __Sync); } }
+    public override IGlobal.IGlobalIObjXRefRecord16 IObjXRefRecord16 { get { if (InvokeRequired) return (IGlobal.IGlobalIObjXRefRecord16)Invoke(new System.Func<IGlobal.IGlobalIObjXRefRecord16>(() => this.IObjXRefRecord16)); return new R__GlobalIObjXRefRecord16(Impl.IObjXRefRecord16, __Sync); } }
+    public override IGlobal.IGlobalIOffScreenBuf IOffScreenBuf { get { if (InvokeRequired) return (IGlobal.IGlobalIOffScreenBuf)Invoke(new System.Func<IGlobal.IGlobalIOffScreenBuf>(() => this.IOffScreenBuf)); return new R__GlobalIOffScreenBuf(Impl.IOffScreenBuf, __Sync); } }
+    public override IGlobal.IGlobalIOrientConstRotation IOrientConstRotation { get { if (InvokeRequired) return (IGlobal.IGlobalIOrientConstRotation)Invoke(new System.Func<IGlobal.IGlobalIOrientConstRotation>(() => this.IOrientConstRotation)); return new R__GlobalIOrientConstRotation(Impl.IOrientConstRotation, __Sync); } }
+    public override IGlobal.IGlobalIOsnapManager IOsnapManager { get { if (InvokeRequired) return (IGlobal.IGlobalIOsnapManager)Invoke(new System.Func<IGlobal.IGlobalIOsnapManager>(() => this.IOsnapManager)); return new R__GlobalIOsnapManager(Impl.IOsnapManager, __Sync); } }
+    public override IGlobal.IGlobalIOsnapManager7 IOsnapManager7 { get { if (InvokeRequired) return (IGlobal.IGlobalIOsnapManager7)Invoke(new System.Func<IGlobal.IGlobalIOsnapManager7>(() => this.IOsnapManager7)); return new R__GlobalIOsnapManager7(Impl.IOsnapManager7, __Sync); } }
+    public override IGlobal.IGlobalIOurBipExport IOurBipExport { get { if (InvokeRequired) return (IGlobal.IGlobalIOurBipExport)Invoke(new System.Func<IGlobal.IGlobalIOurBipExport>(() => this.IOurBipExport)); return new R__GlobalIOurBipExport(Impl.IOurBipExport, __Sync); } }
     /// <summary>
     /// Version-suffixed names such as _V5 and _V5_1 are separate members, and each keeps its exact
     /// suffix in the wrapper type and in Impl.
     /// </summary>
-    public override IGlobal.IGlobalIPainterCanvasInterface_V5 IPainterCanvasInterface_V5 { get { return new R__GlobalIPainterCanvasInterface_V5(Impl.IPainterCanvasInterface_V5, __Sync); } }
-    public override IGlobal.IGlobalIPainterCanvasInterface_V5_1 IPainterCanvasInterface_V5_1 { get { return new R__GlobalIPainterCanvasInterface_V5_1(Impl.IPainterCanvasInterface_V5_1, __Sync); } }
-    public override IGlobal.IGlobalIPainterCanvasInterface_V7 IPainterCanvasInterface_V7 { get { return new R__GlobalIPainterCanvasInterface_V7(Impl.IPainterCanvasInterface_V7, __Sync); } }
-    public override IGlobal.IGlobalIPainterInterface_V14 IPainterInterface_V14 { get { return new R__GlobalIPainterInterface_V14(Impl.IPainterInterface_V14, __Sync); } }
-    public override IGlobal.IGlobalIPainterInterface_V5 IPainterInterface_V5 { get { return new R__GlobalIPainterInterface_V5(Impl.IPainterInterface_V5, __Sync); } }
-    public override IGlobal.IGlobalIPainterInterface_V7 IPainterInterface_V7 { get { return new R__GlobalIPainterInterface_V7(Impl.IPainterInterface_V7, __Sync); } }
-    public override IGlobal.IGlobalIPainterRightClickHandler IPainterRightClickHandler { get { return new R__GlobalIPainterRightClickHandler(Impl.IPainterRightClickHandler, __Sync); } }
-    public override IGlobal.IGlobalIParameterManager IParameterManager { get { return new R__GlobalIParameterManager(Impl.IParameterManager, __Sync); } }
-    public override IGlobal.IGlobalIParamArray IParamArray { get { return new R__GlobalIParamArray(Impl.IParamArray, __Sync); } }
+    public override IGlobal.IGlobalIPainterCanvasInterface_V5 IPainterCanvasInterface_V5 { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterCanvasInterface_V5)Invoke(new System.Func<IGlobal.IGlobalIPainterCanvasInterface_V5>(() => this.IPainterCanvasInterface_V5)); return new R__GlobalIPainterCanvasInterface_V5(Impl.IPainterCanvasInterface_V5, __Sync); } }
+    public override IGlobal.IGlobalIPainterCanvasInterface_V5_1 IPainterCanvasInterface_V5_1 { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterCanvasInterface_V5_1)Invoke(new System.Func<IGlobal.IGlobalIPainterCanvasInterface_V5_1>(() => this.IPainterCanvasInterface_V5_1)); return new R__GlobalIPainterCanvasInterface_V5_1(Impl.IPainterCanvasInterface_V5_1, __Sync); } }
+    public override IGlobal.IGlobalIPainterCanvasInterface_V7 IPainterCanvasInterface_V7 { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterCanvasInterface_V7)Invoke(new System.Func<IGlobal.IGlobalIPainterCanvasInterface_V7>(() => this.IPainterCanvasInterface_V7)); return new R__GlobalIPainterCanvasInterface_V7(Impl.IPainterCanvasInterface_V7, __Sync); } }
+    public override IGlobal.IGlobalIPainterInterface_V14 IPainterInterface_V14 { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterInterface_V14)Invoke(new System.Func<IGlobal.IGlobalIPainterInterface_V14>(() => this.IPainterInterface_V14)); return new R__GlobalIPainterInterface_V14(Impl.IPainterInterface_V14, __Sync); } }
+    public override IGlobal.IGlobalIPainterInterface_V5 IPainterInterface_V5 { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterInterface_V5)Invoke(new System.Func<IGlobal.IGlobalIPainterInterface_V5>(() => this.IPainterInterface_V5)); return new R__GlobalIPainterInterface_V5(Impl.IPainterInterface_V5, __Sync); } }
+    public override IGlobal.IGlobalIPainterInterface_V7 IPainterInterface_V7 { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterInterface_V7)Invoke(new System.Func<IGlobal.IGlobalIPainterInterface_V7>(() => this.IPainterInterface_V7)); return new R__GlobalIPainterInterface_V7(Impl.IPainterInterface_V7, __Sync); } }
+    public override IGlobal.IGlobalIPainterRightClickHandler IPainterRightClickHandler { get { if (InvokeRequired) return (IGlobal.IGlobalIPainterRightClickHandler)Invoke(new System.Func<IGlobal.IGlobalIPainterRightClickHandler>(() => this.IPainterRightClickHandler)); return new R__GlobalIPainterRightClickHandler(Impl.IPainterRightClickHandler, __Sync); } }
+    public override IGlobal.IGlobalIParameterManager IParameterManager { get { if (InvokeRequired) return (IGlobal.IGlobalIParameterManager)Invoke(new System.Func<IGlobal.IGlobalIParameterManager>(() => this.IParameterManager)); return new R__GlobalIParameterManager(Impl.IParameterManager, __Sync); } }
+    public override IGlobal.IGlobalIParamArray IParamArray { get { if (InvokeRequired) return (IGlobal.IGlobalIParamArray)Invoke(new System.Func<IGlobal.IGlobalIParamArray>(() => this.IParamArray)); return new R__GlobalIParamArray(Impl.IParamArray, __Sync); } }
     /// <summary>
     /// Same NS rule: the wrapper is R__GlobalIParamBlock, reached through IParamBlockNS.
     /// IParamBlock2 has no suffix and maps directly.
     /// </summary>
-    public override IGlobal.IGlobalIParamBlock IParamBlockNS { get { return new R__GlobalIParamBlock(Impl.IParamBlockNS, __Sync); } }
-    public override IGlobal.IGlobalIParamBlock2 IParamBlock2 { get { return new R__GlobalIParamBlock2(Impl.IParamBlock2, __Sync); } }
-    public override IGlobal.IGlobalIParamBlock2PostLoadInfo IParamBlock2PostLoadInfo { get { return new R__GlobalIParamBlock2PostLoadInfo(Impl.IParamBlock2PostLoadInfo, __Sync); } }
+    public override IGlobal.IGlobalIParamBlock IParamBlockNS { get { if (InvokeRequired) return (IGlobal.IGlobalIParamBlock)Invoke(new System.Func<IGlobal.IGlobalIParamBlock>(() => this.IParamBlockNS)); return new R__GlobalIParamBlock(Impl.IParamBlockNS, __Sync); } }
+    public override IGlobal.IGlobalIParamBlock2 IParamBlock2 { get { if (InvokeRequired) return (IGlobal.IGlobalIParamBlock2)Invoke(new System.Func<IGlobal.IGlobalIParamBlock2>(() => this.IParamBlock2)); return new R__GlobalIParamBlock2(Impl.IParamBlock2, __Sync); } }
+    public override IGlobal.IGlobalIParamBlock2PostLoadInfo IParamBlock2PostLoadInfo { get { if (InvokeRequired) return (IGlobal.IGlobalIParamBlock2PostLoadInfo)Invoke(new System.Func<IGlobal.IGlobalIParamBlock2PostLoadInfo>(() => this.IParamBlock2PostLoadInfo)); return new R__GlobalIParamBlock2PostLoadInfo(Impl.IParamBlock2PostLoadInfo, __Sync); } }
     #endregion
   } //End Of Class  R__Global
 }

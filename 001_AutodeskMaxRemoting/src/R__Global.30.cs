@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 			// the proxy do. If Impl is null, the read throws NullReferenceException here rather
 			// than inside the proxy. The property name carries the NS suffix but the proxy type
 			// does not, and new entries of that kind have to keep the same pairing.
-			get { return new R__GlobalMappedPrimitiveClass(Impl.MappedPrimitiveClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMappedPrimitiveClass)Invoke(new System.Func<IGlobal.IGlobalMappedPrimitiveClass>(() => this.MappedPrimitiveClassNS)); return new R__GlobalMappedPrimitiveClass(Impl.MappedPrimitiveClassNS, __Sync); }
 		}
 
 		/// <summary>
@@ -31,27 +31,27 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMapBitArray MapBitArray
 		{
-			get { return new R__GlobalMapBitArray(Impl.MapBitArray, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMapBitArray)Invoke(new System.Func<IGlobal.IGlobalMapBitArray>(() => this.MapBitArray)); return new R__GlobalMapBitArray(Impl.MapBitArray, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMapButtonControl MapButtonControl
 		{
-			get { return new R__GlobalMapButtonControl(Impl.MapButtonControl, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMapButtonControl)Invoke(new System.Func<IGlobal.IGlobalMapButtonControl>(() => this.MapButtonControl)); return new R__GlobalMapButtonControl(Impl.MapButtonControl, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMapDelta MapDelta
 		{
-			get { return new R__GlobalMapDelta(Impl.MapDelta, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMapDelta)Invoke(new System.Func<IGlobal.IGlobalMapDelta>(() => this.MapDelta)); return new R__GlobalMapDelta(Impl.MapDelta, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMapSampler MapSampler
 		{
-			get { return new R__GlobalMapSampler(Impl.MapSampler, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMapSampler)Invoke(new System.Func<IGlobal.IGlobalMapSampler>(() => this.MapSampler)); return new R__GlobalMapSampler(Impl.MapSampler, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMarketDefaults MarketDefaults
 		{
-			get { return new R__GlobalMarketDefaults(Impl.MarketDefaults, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMarketDefaults)Invoke(new System.Func<IGlobal.IGlobalMarketDefaults>(() => this.MarketDefaults)); return new R__GlobalMarketDefaults(Impl.MarketDefaults, __Sync); }
 		}
 
 		/// <summary>
@@ -61,47 +61,47 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMarketDefaults13 MarketDefaults13
 		{
-			get { return new R__GlobalMarketDefaults13(Impl.MarketDefaults13, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMarketDefaults13)Invoke(new System.Func<IGlobal.IGlobalMarketDefaults13>(() => this.MarketDefaults13)); return new R__GlobalMarketDefaults13(Impl.MarketDefaults13, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMasterPointControl MasterPointControl
 		{
-			get { return new R__GlobalMasterPointControl(Impl.MasterPointControl, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMasterPointControl)Invoke(new System.Func<IGlobal.IGlobalMasterPointControl>(() => this.MasterPointControl)); return new R__GlobalMasterPointControl(Impl.MasterPointControl, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaterial Material
 		{
-			get { return new R__GlobalMaterial(Impl.Material, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaterial)Invoke(new System.Func<IGlobal.IGlobalMaterial>(() => this.Material)); return new R__GlobalMaterial(Impl.Material, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMatrix2 Matrix2
 		{
-			get { return new R__GlobalMatrix2(Impl.Matrix2, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMatrix2)Invoke(new System.Func<IGlobal.IGlobalMatrix2>(() => this.Matrix2)); return new R__GlobalMatrix2(Impl.Matrix2, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMatrix3 Matrix3
 		{
-			get { return new R__GlobalMatrix3(Impl.Matrix3, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMatrix3)Invoke(new System.Func<IGlobal.IGlobalMatrix3>(() => this.Matrix3)); return new R__GlobalMatrix3(Impl.Matrix3, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMatrix3Indirect Matrix3Indirect
 		{
-			get { return new R__GlobalMatrix3Indirect(Impl.Matrix3Indirect, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMatrix3Indirect)Invoke(new System.Func<IGlobal.IGlobalMatrix3Indirect>(() => this.Matrix3Indirect)); return new R__GlobalMatrix3Indirect(Impl.Matrix3Indirect, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMatrix3Stack Matrix3Stack
 		{
-			get { return new R__GlobalMatrix3Stack(Impl.Matrix3Stack, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMatrix3Stack)Invoke(new System.Func<IGlobal.IGlobalMatrix3Stack>(() => this.Matrix3Stack)); return new R__GlobalMatrix3Stack(Impl.Matrix3Stack, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMatrix3Value Matrix3Value
 		{
-			get { return new R__GlobalMatrix3Value(Impl.Matrix3Value, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMatrix3Value)Invoke(new System.Func<IGlobal.IGlobalMatrix3Value>(() => this.Matrix3Value)); return new R__GlobalMatrix3Value(Impl.Matrix3Value, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxBakeElement MaxBakeElement
 		{
-			get { return new R__GlobalMaxBakeElement(Impl.MaxBakeElement, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxBakeElement)Invoke(new System.Func<IGlobal.IGlobalMaxBakeElement>(() => this.MaxBakeElement)); return new R__GlobalMaxBakeElement(Impl.MaxBakeElement, __Sync); }
 		}
 
 		/// <summary>
@@ -110,37 +110,37 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMaxBakeElement10 MaxBakeElement10
 		{
-			get { return new R__GlobalMaxBakeElement10(Impl.MaxBakeElement10, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxBakeElement10)Invoke(new System.Func<IGlobal.IGlobalMaxBakeElement10>(() => this.MaxBakeElement10)); return new R__GlobalMaxBakeElement10(Impl.MaxBakeElement10, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxBakeElement8 MaxBakeElement8
 		{
-			get { return new R__GlobalMaxBakeElement8(Impl.MaxBakeElement8, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxBakeElement8)Invoke(new System.Func<IGlobal.IGlobalMaxBakeElement8>(() => this.MaxBakeElement8)); return new R__GlobalMaxBakeElement8(Impl.MaxBakeElement8, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxBmpFileIcon MaxBmpFileIcon
 		{
-			get { return new R__GlobalMaxBmpFileIcon(Impl.MaxBmpFileIcon, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxBmpFileIcon)Invoke(new System.Func<IGlobal.IGlobalMaxBmpFileIcon>(() => this.MaxBmpFileIcon)); return new R__GlobalMaxBmpFileIcon(Impl.MaxBmpFileIcon, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxIcon MaxIcon
 		{
-			get { return new R__GlobalMaxIcon(Impl.MaxIcon, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxIcon)Invoke(new System.Func<IGlobal.IGlobalMaxIcon>(() => this.MaxIcon)); return new R__GlobalMaxIcon(Impl.MaxIcon, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxLocaleHandler MaxLocaleHandler
 		{
-			get { return new R__GlobalMaxLocaleHandler(Impl.MaxLocaleHandler, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxLocaleHandler)Invoke(new System.Func<IGlobal.IGlobalMaxLocaleHandler>(() => this.MaxLocaleHandler)); return new R__GlobalMaxLocaleHandler(Impl.MaxLocaleHandler, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxMixerManager MaxMixerManager
 		{
-			get { return new R__GlobalMaxMixerManager(Impl.MaxMixerManager, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxMixerManager)Invoke(new System.Func<IGlobal.IGlobalMaxMixerManager>(() => this.MaxMixerManager)); return new R__GlobalMaxMixerManager(Impl.MaxMixerManager, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNet MaxNet
 		{
-			get { return new R__GlobalMaxNet(Impl.MaxNet, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNet)Invoke(new System.Func<IGlobal.IGlobalMaxNet>(() => this.MaxNet)); return new R__GlobalMaxNet(Impl.MaxNet, __Sync); }
 		}
 
 		/// <summary>
@@ -149,42 +149,42 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMaxNetworkInterface MaxNetworkInterface
 		{
-			get { return new R__GlobalMaxNetworkInterface(Impl.MaxNetworkInterface, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetworkInterface)Invoke(new System.Func<IGlobal.IGlobalMaxNetworkInterface>(() => this.MaxNetworkInterface)); return new R__GlobalMaxNetworkInterface(Impl.MaxNetworkInterface, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNetworkInterface2 MaxNetworkInterface2
 		{
-			get { return new R__GlobalMaxNetworkInterface2(Impl.MaxNetworkInterface2, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetworkInterface2)Invoke(new System.Func<IGlobal.IGlobalMaxNetworkInterface2>(() => this.MaxNetworkInterface2)); return new R__GlobalMaxNetworkInterface2(Impl.MaxNetworkInterface2, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNetCallBack MaxNetCallBack
 		{
-			get { return new R__GlobalMaxNetCallBack(Impl.MaxNetCallBack, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetCallBack)Invoke(new System.Func<IGlobal.IGlobalMaxNetCallBack>(() => this.MaxNetCallBack)); return new R__GlobalMaxNetCallBack(Impl.MaxNetCallBack, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNetEngine MaxNetEngine
 		{
-			get { return new R__GlobalMaxNetEngine(Impl.MaxNetEngine, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetEngine)Invoke(new System.Func<IGlobal.IGlobalMaxNetEngine>(() => this.MaxNetEngine)); return new R__GlobalMaxNetEngine(Impl.MaxNetEngine, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNetFile MaxNetFile
 		{
-			get { return new R__GlobalMaxNetFile(Impl.MaxNetFile, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetFile)Invoke(new System.Func<IGlobal.IGlobalMaxNetFile>(() => this.MaxNetFile)); return new R__GlobalMaxNetFile(Impl.MaxNetFile, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNetJob MaxNetJob
 		{
-			get { return new R__GlobalMaxNetJob(Impl.MaxNetJob, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetJob)Invoke(new System.Func<IGlobal.IGlobalMaxNetJob>(() => this.MaxNetJob)); return new R__GlobalMaxNetJob(Impl.MaxNetJob, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxNetManager MaxNetManager
 		{
-			get { return new R__GlobalMaxNetManager(Impl.MaxNetManager, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxNetManager)Invoke(new System.Func<IGlobal.IGlobalMaxNetManager>(() => this.MaxNetManager)); return new R__GlobalMaxNetManager(Impl.MaxNetManager, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMaxRenderElement MaxRenderElement
 		{
-			get { return new R__GlobalMaxRenderElement(Impl.MaxRenderElement, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxRenderElement)Invoke(new System.Func<IGlobal.IGlobalMaxRenderElement>(() => this.MaxRenderElement)); return new R__GlobalMaxRenderElement(Impl.MaxRenderElement, __Sync); }
 		}
 
 		/// <summary>
@@ -193,142 +193,142 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMaxShutdownException MaxShutdownException
 		{
-			get { return new R__GlobalMaxShutdownException(Impl.MaxShutdownException, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMaxShutdownException)Invoke(new System.Func<IGlobal.IGlobalMaxShutdownException>(() => this.MaxShutdownException)); return new R__GlobalMaxShutdownException(Impl.MaxShutdownException, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMenuColors MenuColors
 		{
-			get { return new R__GlobalMenuColors(Impl.MenuColors, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMenuColors)Invoke(new System.Func<IGlobal.IGlobalMenuColors>(() => this.MenuColors)); return new R__GlobalMenuColors(Impl.MenuColors, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMenuItem MenuItem
 		{
-			get { return new R__GlobalMenuItem(Impl.MenuItem, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMenuItem)Invoke(new System.Func<IGlobal.IGlobalMenuItem>(() => this.MenuItem)); return new R__GlobalMenuItem(Impl.MenuItem, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMergeable Mergeable
 		{
-			get { return new R__GlobalMergeable(Impl.Mergeable, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMergeable)Invoke(new System.Func<IGlobal.IGlobalMergeable>(() => this.Mergeable)); return new R__GlobalMergeable(Impl.Mergeable, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMesh Mesh
 		{
-			get { return new R__GlobalMesh(Impl.Mesh, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMesh)Invoke(new System.Func<IGlobal.IGlobalMesh>(() => this.Mesh)); return new R__GlobalMesh(Impl.Mesh, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshAccess MeshAccess
 		{
-			get { return new R__GlobalMeshAccess(Impl.MeshAccess, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshAccess)Invoke(new System.Func<IGlobal.IGlobalMeshAccess>(() => this.MeshAccess)); return new R__GlobalMeshAccess(Impl.MeshAccess, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshCapper MeshCapper
 		{
-			get { return new R__GlobalMeshCapper(Impl.MeshCapper, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshCapper)Invoke(new System.Func<IGlobal.IGlobalMeshCapper>(() => this.MeshCapper)); return new R__GlobalMeshCapper(Impl.MeshCapper, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshCapInfo MeshCapInfo
 		{
-			get { return new R__GlobalMeshCapInfo(Impl.MeshCapInfo, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshCapInfo)Invoke(new System.Func<IGlobal.IGlobalMeshCapInfo>(() => this.MeshCapInfo)); return new R__GlobalMeshCapInfo(Impl.MeshCapInfo, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshCapPoly MeshCapPoly
 		{
-			get { return new R__GlobalMeshCapPoly(Impl.MeshCapPoly, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshCapPoly)Invoke(new System.Func<IGlobal.IGlobalMeshCapPoly>(() => this.MeshCapPoly)); return new R__GlobalMeshCapPoly(Impl.MeshCapPoly, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshCapVert MeshCapVert
 		{
-			get { return new R__GlobalMeshCapVert(Impl.MeshCapVert, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshCapVert)Invoke(new System.Func<IGlobal.IGlobalMeshCapVert>(() => this.MeshCapVert)); return new R__GlobalMeshCapVert(Impl.MeshCapVert, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshChamferData MeshChamferData
 		{
-			get { return new R__GlobalMeshChamferData(Impl.MeshChamferData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshChamferData)Invoke(new System.Func<IGlobal.IGlobalMeshChamferData>(() => this.MeshChamferData)); return new R__GlobalMeshChamferData(Impl.MeshChamferData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshData MeshData
 		{
-			get { return new R__GlobalMeshData(Impl.MeshData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshData)Invoke(new System.Func<IGlobal.IGlobalMeshData>(() => this.MeshData)); return new R__GlobalMeshData(Impl.MeshData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshDelta MeshDelta
 		{
-			get { return new R__GlobalMeshDelta(Impl.MeshDelta, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshDelta)Invoke(new System.Func<IGlobal.IGlobalMeshDelta>(() => this.MeshDelta)); return new R__GlobalMeshDelta(Impl.MeshDelta, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshDeltaUser MeshDeltaUser
 		{
-			get { return new R__GlobalMeshDeltaUser(Impl.MeshDeltaUser, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshDeltaUser)Invoke(new System.Func<IGlobal.IGlobalMeshDeltaUser>(() => this.MeshDeltaUser)); return new R__GlobalMeshDeltaUser(Impl.MeshDeltaUser, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshDeltaUserData MeshDeltaUserData
 		{
-			get { return new R__GlobalMeshDeltaUserData(Impl.MeshDeltaUserData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshDeltaUserData)Invoke(new System.Func<IGlobal.IGlobalMeshDeltaUserData>(() => this.MeshDeltaUserData)); return new R__GlobalMeshDeltaUserData(Impl.MeshDeltaUserData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshFaceData MeshFaceData
 		{
-			get { return new R__GlobalMeshFaceData(Impl.MeshFaceData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshFaceData)Invoke(new System.Func<IGlobal.IGlobalMeshFaceData>(() => this.MeshFaceData)); return new R__GlobalMeshFaceData(Impl.MeshFaceData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshMap MeshMap
 		{
-			get { return new R__GlobalMeshMap(Impl.MeshMap, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshMap)Invoke(new System.Func<IGlobal.IGlobalMeshMap>(() => this.MeshMap)); return new R__GlobalMeshMap(Impl.MeshMap, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshNamedSelClip MeshNamedSelClip
 		{
-			get { return new R__GlobalMeshNamedSelClip(Impl.MeshNamedSelClip, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshNamedSelClip)Invoke(new System.Func<IGlobal.IGlobalMeshNamedSelClip>(() => this.MeshNamedSelClip)); return new R__GlobalMeshNamedSelClip(Impl.MeshNamedSelClip, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshNormalFace MeshNormalFace
 		{
-			get { return new R__GlobalMeshNormalFace(Impl.MeshNormalFace, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshNormalFace)Invoke(new System.Func<IGlobal.IGlobalMeshNormalFace>(() => this.MeshNormalFace)); return new R__GlobalMeshNormalFace(Impl.MeshNormalFace, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshNormalSpec MeshNormalSpec
 		{
-			get { return new R__GlobalMeshNormalSpec(Impl.MeshNormalSpec, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshNormalSpec)Invoke(new System.Func<IGlobal.IGlobalMeshNormalSpec>(() => this.MeshNormalSpec)); return new R__GlobalMeshNormalSpec(Impl.MeshNormalSpec, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshOpProgress MeshOpProgress
 		{
-			get { return new R__GlobalMeshOpProgress(Impl.MeshOpProgress, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshOpProgress)Invoke(new System.Func<IGlobal.IGlobalMeshOpProgress>(() => this.MeshOpProgress)); return new R__GlobalMeshOpProgress(Impl.MeshOpProgress, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshRenderData MeshRenderData
 		{
-			get { return new R__GlobalMeshRenderData(Impl.MeshRenderData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshRenderData)Invoke(new System.Func<IGlobal.IGlobalMeshRenderData>(() => this.MeshRenderData)); return new R__GlobalMeshRenderData(Impl.MeshRenderData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshSelection MeshSelection
 		{
-			get { return new R__GlobalMeshSelection(Impl.MeshSelection, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshSelection)Invoke(new System.Func<IGlobal.IGlobalMeshSelection>(() => this.MeshSelection)); return new R__GlobalMeshSelection(Impl.MeshSelection, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshSelectionConverter MeshSelectionConverter
 		{
-			get { return new R__GlobalMeshSelectionConverter(Impl.MeshSelectionConverter, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshSelectionConverter)Invoke(new System.Func<IGlobal.IGlobalMeshSelectionConverter>(() => this.MeshSelectionConverter)); return new R__GlobalMeshSelectionConverter(Impl.MeshSelectionConverter, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMeshTempData MeshTempData
 		{
-			get { return new R__GlobalMeshTempData(Impl.MeshTempData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMeshTempData)Invoke(new System.Func<IGlobal.IGlobalMeshTempData>(() => this.MeshTempData)); return new R__GlobalMeshTempData(Impl.MeshTempData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMetaParticle MetaParticle
 		{
-			get { return new R__GlobalMetaParticle(Impl.MetaParticle, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMetaParticle)Invoke(new System.Func<IGlobal.IGlobalMetaParticle>(() => this.MetaParticle)); return new R__GlobalMetaParticle(Impl.MetaParticle, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMixerManager MixerManager
 		{
-			get { return new R__GlobalMixerManager(Impl.MixerManager, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMixerManager)Invoke(new System.Func<IGlobal.IGlobalMixerManager>(() => this.MixerManager)); return new R__GlobalMixerManager(Impl.MixerManager, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMocapManager MocapManager
 		{
-			get { return new R__GlobalMocapManager(Impl.MocapManager, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMocapManager)Invoke(new System.Func<IGlobal.IGlobalMocapManager>(() => this.MocapManager)); return new R__GlobalMocapManager(Impl.MocapManager, __Sync); }
 		}
 
 		/// <summary>
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalModelessParamMapClassDesc2 ModelessParamMapClassDesc2
 		{
-			get { return new R__GlobalModelessParamMapClassDesc2(Impl.ModelessParamMapClassDesc2, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalModelessParamMapClassDesc2)Invoke(new System.Func<IGlobal.IGlobalModelessParamMapClassDesc2>(() => this.ModelessParamMapClassDesc2)); return new R__GlobalModelessParamMapClassDesc2(Impl.ModelessParamMapClassDesc2, __Sync); }
 		}
 
 		/// <summary>
@@ -346,32 +346,32 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalModifier ModifierNS
 		{
-			get { return new R__GlobalModifier(Impl.ModifierNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalModifier)Invoke(new System.Func<IGlobal.IGlobalModifier>(() => this.ModifierNS)); return new R__GlobalModifier(Impl.ModifierNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalModContext ModContext
 		{
-			get { return new R__GlobalModContext(Impl.ModContext, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalModContext)Invoke(new System.Func<IGlobal.IGlobalModContext>(() => this.ModContext)); return new R__GlobalModContext(Impl.ModContext, __Sync); }
 		}
 
 		public override IGlobal.IGlobalModContextEnumProc ModContextEnumProc
 		{
-			get { return new R__GlobalModContextEnumProc(Impl.ModContextEnumProc, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalModContextEnumProc)Invoke(new System.Func<IGlobal.IGlobalModContextEnumProc>(() => this.ModContextEnumProc)); return new R__GlobalModContextEnumProc(Impl.ModContextEnumProc, __Sync); }
 		}
 
 		public override IGlobal.IGlobalModContextList ModContextList
 		{
-			get { return new R__GlobalModContextList(Impl.ModContextList, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalModContextList)Invoke(new System.Func<IGlobal.IGlobalModContextList>(() => this.ModContextList)); return new R__GlobalModContextList(Impl.ModContextList, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMorphControl MorphControl
 		{
-			get { return new R__GlobalMorphControl(Impl.MorphControl, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMorphControl)Invoke(new System.Func<IGlobal.IGlobalMorphControl>(() => this.MorphControl)); return new R__GlobalMorphControl(Impl.MorphControl, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMotionTracker MotionTracker
 		{
-			get { return new R__GlobalMotionTracker(Impl.MotionTracker, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMotionTracker)Invoke(new System.Func<IGlobal.IGlobalMotionTracker>(() => this.MotionTracker)); return new R__GlobalMotionTracker(Impl.MotionTracker, __Sync); }
 		}
 
 		/// <summary>
@@ -380,27 +380,27 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMotionTrackerClass MotionTrackerClassNS
 		{
-			get { return new R__GlobalMotionTrackerClass(Impl.MotionTrackerClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMotionTrackerClass)Invoke(new System.Func<IGlobal.IGlobalMotionTrackerClass>(() => this.MotionTrackerClassNS)); return new R__GlobalMotionTrackerClass(Impl.MotionTrackerClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMouseCallBack MouseCallBack
 		{
-			get { return new R__GlobalMouseCallBack(Impl.MouseCallBack, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMouseCallBack)Invoke(new System.Func<IGlobal.IGlobalMouseCallBack>(() => this.MouseCallBack)); return new R__GlobalMouseCallBack(Impl.MouseCallBack, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMouseManager MouseManager
 		{
-			get { return new R__GlobalMouseManager(Impl.MouseManager, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMouseManager)Invoke(new System.Func<IGlobal.IGlobalMouseManager>(() => this.MouseManager)); return new R__GlobalMouseManager(Impl.MouseManager, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMouseTool MouseTool
 		{
-			get { return new R__GlobalMouseTool(Impl.MouseTool, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMouseTool)Invoke(new System.Func<IGlobal.IGlobalMouseTool>(() => this.MouseTool)); return new R__GlobalMouseTool(Impl.MouseTool, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMouseToolCallBack MouseToolCallBack
 		{
-			get { return new R__GlobalMouseToolCallBack(Impl.MouseToolCallBack, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMouseToolCallBack)Invoke(new System.Func<IGlobal.IGlobalMouseToolCallBack>(() => this.MouseToolCallBack)); return new R__GlobalMouseToolCallBack(Impl.MouseToolCallBack, __Sync); }
 		}
 
 		/// <summary>
@@ -408,127 +408,127 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMouseToolClass MouseToolClassNS
 		{
-			get { return new R__GlobalMouseToolClass(Impl.MouseToolClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMouseToolClass)Invoke(new System.Func<IGlobal.IGlobalMouseToolClass>(() => this.MouseToolClassNS)); return new R__GlobalMouseToolClass(Impl.MouseToolClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMouseToolCommandMode MouseToolCommandMode
 		{
-			get { return new R__GlobalMouseToolCommandMode(Impl.MouseToolCommandMode, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMouseToolCommandMode)Invoke(new System.Func<IGlobal.IGlobalMouseToolCommandMode>(() => this.MouseToolCommandMode)); return new R__GlobalMouseToolCommandMode(Impl.MouseToolCommandMode, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMoveCtrlApparatus MoveCtrlApparatus
 		{
-			get { return new R__GlobalMoveCtrlApparatus(Impl.MoveCtrlApparatus, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMoveCtrlApparatus)Invoke(new System.Func<IGlobal.IGlobalMoveCtrlApparatus>(() => this.MoveCtrlApparatus)); return new R__GlobalMoveCtrlApparatus(Impl.MoveCtrlApparatus, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMoveCtrlApparatusCMode MoveCtrlApparatusCMode
 		{
-			get { return new R__GlobalMoveCtrlApparatusCMode(Impl.MoveCtrlApparatusCMode, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMoveCtrlApparatusCMode)Invoke(new System.Func<IGlobal.IGlobalMoveCtrlApparatusCMode>(() => this.MoveCtrlApparatusCMode)); return new R__GlobalMoveCtrlApparatusCMode(Impl.MoveCtrlApparatusCMode, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMoveModBox MoveModBox
 		{
-			get { return new R__GlobalMoveModBox(Impl.MoveModBox, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMoveModBox)Invoke(new System.Func<IGlobal.IGlobalMoveModBox>(() => this.MoveModBox)); return new R__GlobalMoveModBox(Impl.MoveModBox, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMoveModBoxCMode MoveModBoxCMode
 		{
-			get { return new R__GlobalMoveModBoxCMode(Impl.MoveModBoxCMode, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMoveModBoxCMode)Invoke(new System.Func<IGlobal.IGlobalMoveModBoxCMode>(() => this.MoveModBoxCMode)); return new R__GlobalMoveModBoxCMode(Impl.MoveModBoxCMode, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMoveTransformer MoveTransformer
 		{
-			get { return new R__GlobalMoveTransformer(Impl.MoveTransformer, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMoveTransformer)Invoke(new System.Func<IGlobal.IGlobalMoveTransformer>(() => this.MoveTransformer)); return new R__GlobalMoveTransformer(Impl.MoveTransformer, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMsgFromMax MsgFromMax
 		{
-			get { return new R__GlobalMsgFromMax(Impl.MsgFromMax, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMsgFromMax)Invoke(new System.Func<IGlobal.IGlobalMsgFromMax>(() => this.MsgFromMax)); return new R__GlobalMsgFromMax(Impl.MsgFromMax, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMsgFromSrv MsgFromSrv
 		{
-			get { return new R__GlobalMsgFromSrv(Impl.MsgFromSrv, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMsgFromSrv)Invoke(new System.Func<IGlobal.IGlobalMsgFromSrv>(() => this.MsgFromSrv)); return new R__GlobalMsgFromSrv(Impl.MsgFromSrv, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtl Mtl
 		{
-			get { return new R__GlobalMtl(Impl.Mtl, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtl)Invoke(new System.Func<IGlobal.IGlobalMtl>(() => this.Mtl)); return new R__GlobalMtl(Impl.Mtl, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlBase MtlBase
 		{
-			get { return new R__GlobalMtlBase(Impl.MtlBase, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlBase)Invoke(new System.Func<IGlobal.IGlobalMtlBase>(() => this.MtlBase)); return new R__GlobalMtlBase(Impl.MtlBase, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlBaseLib MtlBaseLib
 		{
-			get { return new R__GlobalMtlBaseLib(Impl.MtlBaseLib, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlBaseLib)Invoke(new System.Func<IGlobal.IGlobalMtlBaseLib>(() => this.MtlBaseLib)); return new R__GlobalMtlBaseLib(Impl.MtlBaseLib, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlBaseList MtlBaseList
 		{
-			get { return new R__GlobalMtlBaseList(Impl.MtlBaseList, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlBaseList)Invoke(new System.Func<IGlobal.IGlobalMtlBaseList>(() => this.MtlBaseList)); return new R__GlobalMtlBaseList(Impl.MtlBaseList, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlButtonControl MtlButtonControl
 		{
-			get { return new R__GlobalMtlButtonControl(Impl.MtlButtonControl, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlButtonControl)Invoke(new System.Func<IGlobal.IGlobalMtlButtonControl>(() => this.MtlButtonControl)); return new R__GlobalMtlButtonControl(Impl.MtlButtonControl, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlDADMgr MtlDADMgr
 		{
-			get { return new R__GlobalMtlDADMgr(Impl.MtlDADMgr, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlDADMgr)Invoke(new System.Func<IGlobal.IGlobalMtlDADMgr>(() => this.MtlDADMgr)); return new R__GlobalMtlDADMgr(Impl.MtlDADMgr, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlLib MtlLib
 		{
-			get { return new R__GlobalMtlLib(Impl.MtlLib, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlLib)Invoke(new System.Func<IGlobal.IGlobalMtlLib>(() => this.MtlLib)); return new R__GlobalMtlLib(Impl.MtlLib, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlList MtlList
 		{
-			get { return new R__GlobalMtlList(Impl.MtlList, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlList)Invoke(new System.Func<IGlobal.IGlobalMtlList>(() => this.MtlList)); return new R__GlobalMtlList(Impl.MtlList, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMtlMakerCallback MtlMakerCallback
 		{
-			get { return new R__GlobalMtlMakerCallback(Impl.MtlMakerCallback, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMtlMakerCallback)Invoke(new System.Func<IGlobal.IGlobalMtlMakerCallback>(() => this.MtlMakerCallback)); return new R__GlobalMtlMakerCallback(Impl.MtlMakerCallback, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMultiMtl MultiMtl
 		{
-			get { return new R__GlobalMultiMtl(Impl.MultiMtl, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMultiMtl)Invoke(new System.Func<IGlobal.IGlobalMultiMtl>(() => this.MultiMtl)); return new R__GlobalMultiMtl(Impl.MultiMtl, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMultiSelectCallback MultiSelectCallback
 		{
-			get { return new R__GlobalMultiSelectCallback(Impl.MultiSelectCallback, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMultiSelectCallback)Invoke(new System.Func<IGlobal.IGlobalMultiSelectCallback>(() => this.MultiSelectCallback)); return new R__GlobalMultiSelectCallback(Impl.MultiSelectCallback, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMultiTex MultiTex
 		{
-			get { return new R__GlobalMultiTex(Impl.MultiTex, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMultiTex)Invoke(new System.Func<IGlobal.IGlobalMultiTex>(() => this.MultiTex)); return new R__GlobalMultiTex(Impl.MultiTex, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMultCurveAnimProp MultCurveAnimProp
 		{
-			get { return new R__GlobalMultCurveAnimProp(Impl.MultCurveAnimProp, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMultCurveAnimProp)Invoke(new System.Func<IGlobal.IGlobalMultCurveAnimProp>(() => this.MultCurveAnimProp)); return new R__GlobalMultCurveAnimProp(Impl.MultCurveAnimProp, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMultCurveList MultCurveList
 		{
-			get { return new R__GlobalMultCurveList(Impl.MultCurveList, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMultCurveList)Invoke(new System.Func<IGlobal.IGlobalMultCurveList>(() => this.MultCurveList)); return new R__GlobalMultCurveList(Impl.MultCurveList, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMultFprintParams MultFprintParams
 		{
-			get { return new R__GlobalMultFprintParams(Impl.MultFprintParams, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMultFprintParams)Invoke(new System.Func<IGlobal.IGlobalMultFprintParams>(() => this.MultFprintParams)); return new R__GlobalMultFprintParams(Impl.MultFprintParams, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXBitMap MAXBitMap
 		{
-			get { return new R__GlobalMAXBitMap(Impl.MAXBitMap, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXBitMap)Invoke(new System.Func<IGlobal.IGlobalMAXBitMap>(() => this.MAXBitMap)); return new R__GlobalMAXBitMap(Impl.MAXBitMap, __Sync); }
 		}
 
 		/// <summary>
@@ -538,42 +538,42 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMAXBitMapClass MAXBitMapClassNS
 		{
-			get { return new R__GlobalMAXBitMapClass(Impl.MAXBitMapClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXBitMapClass)Invoke(new System.Func<IGlobal.IGlobalMAXBitMapClass>(() => this.MAXBitMapClassNS)); return new R__GlobalMAXBitMapClass(Impl.MAXBitMapClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXClass MAXClass
 		{
-			get { return new R__GlobalMAXClass(Impl.MAXClass, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXClass)Invoke(new System.Func<IGlobal.IGlobalMAXClass>(() => this.MAXClass)); return new R__GlobalMAXClass(Impl.MAXClass, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXControlClass MAXControlClassNS
 		{
-			get { return new R__GlobalMAXControlClass(Impl.MAXControlClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXControlClass)Invoke(new System.Func<IGlobal.IGlobalMAXControlClass>(() => this.MAXControlClassNS)); return new R__GlobalMAXControlClass(Impl.MAXControlClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXException MAXException
 		{
-			get { return new R__GlobalMAXException(Impl.MAXException, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXException)Invoke(new System.Func<IGlobal.IGlobalMAXException>(() => this.MAXException)); return new R__GlobalMAXException(Impl.MAXException, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXFileOpenDialog MAXFileOpenDialog
 		{
-			get { return new R__GlobalMAXFileOpenDialog(Impl.MAXFileOpenDialog, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXFileOpenDialog)Invoke(new System.Func<IGlobal.IGlobalMAXFileOpenDialog>(() => this.MAXFileOpenDialog)); return new R__GlobalMAXFileOpenDialog(Impl.MAXFileOpenDialog, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXFileSaveDialog MAXFileSaveDialog
 		{
-			get { return new R__GlobalMAXFileSaveDialog(Impl.MAXFileSaveDialog, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXFileSaveDialog)Invoke(new System.Func<IGlobal.IGlobalMAXFileSaveDialog>(() => this.MAXFileSaveDialog)); return new R__GlobalMAXFileSaveDialog(Impl.MAXFileSaveDialog, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXKey MAXKey
 		{
-			get { return new R__GlobalMAXKey(Impl.MAXKey, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXKey)Invoke(new System.Func<IGlobal.IGlobalMAXKey>(() => this.MAXKey)); return new R__GlobalMAXKey(Impl.MAXKey, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXKeyArray MAXKeyArray
 		{
-			get { return new R__GlobalMAXKeyArray(Impl.MAXKeyArray, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXKeyArray)Invoke(new System.Func<IGlobal.IGlobalMAXKeyArray>(() => this.MAXKeyArray)); return new R__GlobalMAXKeyArray(Impl.MAXKeyArray, __Sync); }
 		}
 
 		/// <summary>
@@ -582,137 +582,137 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMAXKeyArrayClass MAXKeyArrayClassNS
 		{
-			get { return new R__GlobalMAXKeyArrayClass(Impl.MAXKeyArrayClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXKeyArrayClass)Invoke(new System.Func<IGlobal.IGlobalMAXKeyArrayClass>(() => this.MAXKeyArrayClassNS)); return new R__GlobalMAXKeyArrayClass(Impl.MAXKeyArrayClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXKeyClass MAXKeyClassNS
 		{
-			get { return new R__GlobalMAXKeyClass(Impl.MAXKeyClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXKeyClass)Invoke(new System.Func<IGlobal.IGlobalMAXKeyClass>(() => this.MAXKeyClassNS)); return new R__GlobalMAXKeyClass(Impl.MAXKeyClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMaterial MAXMaterial
 		{
-			get { return new R__GlobalMAXMaterial(Impl.MAXMaterial, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMaterial)Invoke(new System.Func<IGlobal.IGlobalMAXMaterial>(() => this.MAXMaterial)); return new R__GlobalMAXMaterial(Impl.MAXMaterial, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMaterialClass MAXMaterialClassNS
 		{
-			get { return new R__GlobalMAXMaterialClass(Impl.MAXMaterialClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMaterialClass)Invoke(new System.Func<IGlobal.IGlobalMAXMaterialClass>(() => this.MAXMaterialClassNS)); return new R__GlobalMAXMaterialClass(Impl.MAXMaterialClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMaterialLibrary MAXMaterialLibrary
 		{
-			get { return new R__GlobalMAXMaterialLibrary(Impl.MAXMaterialLibrary, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMaterialLibrary)Invoke(new System.Func<IGlobal.IGlobalMAXMaterialLibrary>(() => this.MAXMaterialLibrary)); return new R__GlobalMAXMaterialLibrary(Impl.MAXMaterialLibrary, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMaterialLibraryClass MAXMaterialLibraryClassNS
 		{
-			get { return new R__GlobalMAXMaterialLibraryClass(Impl.MAXMaterialLibraryClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMaterialLibraryClass)Invoke(new System.Func<IGlobal.IGlobalMAXMaterialLibraryClass>(() => this.MAXMaterialLibraryClassNS)); return new R__GlobalMAXMaterialLibraryClass(Impl.MAXMaterialLibraryClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMeditMaterials MAXMeditMaterials
 		{
-			get { return new R__GlobalMAXMeditMaterials(Impl.MAXMeditMaterials, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMeditMaterials)Invoke(new System.Func<IGlobal.IGlobalMAXMeditMaterials>(() => this.MAXMeditMaterials)); return new R__GlobalMAXMeditMaterials(Impl.MAXMeditMaterials, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMeditMaterialsClass MAXMeditMaterialsClassNS
 		{
-			get { return new R__GlobalMAXMeditMaterialsClass(Impl.MAXMeditMaterialsClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMeditMaterialsClass)Invoke(new System.Func<IGlobal.IGlobalMAXMeditMaterialsClass>(() => this.MAXMeditMaterialsClassNS)); return new R__GlobalMAXMeditMaterialsClass(Impl.MAXMeditMaterialsClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXModifier MAXModifier
 		{
-			get { return new R__GlobalMAXModifier(Impl.MAXModifier, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXModifier)Invoke(new System.Func<IGlobal.IGlobalMAXModifier>(() => this.MAXModifier)); return new R__GlobalMAXModifier(Impl.MAXModifier, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXModifierArray MAXModifierArray
 		{
-			get { return new R__GlobalMAXModifierArray(Impl.MAXModifierArray, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXModifierArray)Invoke(new System.Func<IGlobal.IGlobalMAXModifierArray>(() => this.MAXModifierArray)); return new R__GlobalMAXModifierArray(Impl.MAXModifierArray, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXModifierArrayClass MAXModifierArrayClassNS
 		{
-			get { return new R__GlobalMAXModifierArrayClass(Impl.MAXModifierArrayClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXModifierArrayClass)Invoke(new System.Func<IGlobal.IGlobalMAXModifierArrayClass>(() => this.MAXModifierArrayClassNS)); return new R__GlobalMAXModifierArrayClass(Impl.MAXModifierArrayClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXModifierClass MAXModifierClassNS
 		{
-			get { return new R__GlobalMAXModifierClass(Impl.MAXModifierClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXModifierClass)Invoke(new System.Func<IGlobal.IGlobalMAXModifierClass>(() => this.MAXModifierClassNS)); return new R__GlobalMAXModifierClass(Impl.MAXModifierClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMtlBase MAXMtlBase
 		{
-			get { return new R__GlobalMAXMtlBase(Impl.MAXMtlBase, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMtlBase)Invoke(new System.Func<IGlobal.IGlobalMAXMtlBase>(() => this.MAXMtlBase)); return new R__GlobalMAXMtlBase(Impl.MAXMtlBase, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMtlBaseClass MAXMtlBaseClassNS
 		{
-			get { return new R__GlobalMAXMtlBaseClass(Impl.MAXMtlBaseClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMtlBaseClass)Invoke(new System.Func<IGlobal.IGlobalMAXMtlBaseClass>(() => this.MAXMtlBaseClassNS)); return new R__GlobalMAXMtlBaseClass(Impl.MAXMtlBaseClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMultiMaterial MAXMultiMaterial
 		{
-			get { return new R__GlobalMAXMultiMaterial(Impl.MAXMultiMaterial, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMultiMaterial)Invoke(new System.Func<IGlobal.IGlobalMAXMultiMaterial>(() => this.MAXMultiMaterial)); return new R__GlobalMAXMultiMaterial(Impl.MAXMultiMaterial, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXMultiMaterialClass MAXMultiMaterialClassNS
 		{
-			get { return new R__GlobalMAXMultiMaterialClass(Impl.MAXMultiMaterialClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXMultiMaterialClass)Invoke(new System.Func<IGlobal.IGlobalMAXMultiMaterialClass>(() => this.MAXMultiMaterialClassNS)); return new R__GlobalMAXMultiMaterialClass(Impl.MAXMultiMaterialClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNamedSet MAXNamedSet
 		{
-			get { return new R__GlobalMAXNamedSet(Impl.MAXNamedSet, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNamedSet)Invoke(new System.Func<IGlobal.IGlobalMAXNamedSet>(() => this.MAXNamedSet)); return new R__GlobalMAXNamedSet(Impl.MAXNamedSet, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNamedSetArray MAXNamedSetArray
 		{
-			get { return new R__GlobalMAXNamedSetArray(Impl.MAXNamedSetArray, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNamedSetArray)Invoke(new System.Func<IGlobal.IGlobalMAXNamedSetArray>(() => this.MAXNamedSetArray)); return new R__GlobalMAXNamedSetArray(Impl.MAXNamedSetArray, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNamedSetArrayClass MAXNamedSetArrayClassNS
 		{
-			get { return new R__GlobalMAXNamedSetArrayClass(Impl.MAXNamedSetArrayClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNamedSetArrayClass)Invoke(new System.Func<IGlobal.IGlobalMAXNamedSetArrayClass>(() => this.MAXNamedSetArrayClassNS)); return new R__GlobalMAXNamedSetArrayClass(Impl.MAXNamedSetArrayClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNamedSetClass MAXNamedSetClassNS
 		{
-			get { return new R__GlobalMAXNamedSetClass(Impl.MAXNamedSetClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNamedSetClass)Invoke(new System.Func<IGlobal.IGlobalMAXNamedSetClass>(() => this.MAXNamedSetClassNS)); return new R__GlobalMAXNamedSetClass(Impl.MAXNamedSetClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNode MAXNode
 		{
-			get { return new R__GlobalMAXNode(Impl.MAXNode, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNode)Invoke(new System.Func<IGlobal.IGlobalMAXNode>(() => this.MAXNode)); return new R__GlobalMAXNode(Impl.MAXNode, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNodeChildrenArray MAXNodeChildrenArray
 		{
-			get { return new R__GlobalMAXNodeChildrenArray(Impl.MAXNodeChildrenArray, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNodeChildrenArray)Invoke(new System.Func<IGlobal.IGlobalMAXNodeChildrenArray>(() => this.MAXNodeChildrenArray)); return new R__GlobalMAXNodeChildrenArray(Impl.MAXNodeChildrenArray, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNodeChildrenArrayClass MAXNodeChildrenArrayClassNS
 		{
-			get { return new R__GlobalMAXNodeChildrenArrayClass(Impl.MAXNodeChildrenArrayClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNodeChildrenArrayClass)Invoke(new System.Func<IGlobal.IGlobalMAXNodeChildrenArrayClass>(() => this.MAXNodeChildrenArrayClassNS)); return new R__GlobalMAXNodeChildrenArrayClass(Impl.MAXNodeChildrenArrayClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXNodeClass MAXNodeClassNS
 		{
-			get { return new R__GlobalMAXNodeClass(Impl.MAXNodeClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXNodeClass)Invoke(new System.Func<IGlobal.IGlobalMAXNodeClass>(() => this.MAXNodeClassNS)); return new R__GlobalMAXNodeClass(Impl.MAXNodeClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXObject MAXObject
 		{
-			get { return new R__GlobalMAXObject(Impl.MAXObject, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXObject)Invoke(new System.Func<IGlobal.IGlobalMAXObject>(() => this.MAXObject)); return new R__GlobalMAXObject(Impl.MAXObject, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXObjectClass MAXObjectClassNS
 		{
-			get { return new R__GlobalMAXObjectClass(Impl.MAXObjectClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXObjectClass)Invoke(new System.Func<IGlobal.IGlobalMAXObjectClass>(() => this.MAXObjectClassNS)); return new R__GlobalMAXObjectClass(Impl.MAXObjectClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXPB2ArrayParam MAXPB2ArrayParam
 		{
-			get { return new R__GlobalMAXPB2ArrayParam(Impl.MAXPB2ArrayParam, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXPB2ArrayParam)Invoke(new System.Func<IGlobal.IGlobalMAXPB2ArrayParam>(() => this.MAXPB2ArrayParam)); return new R__GlobalMAXPB2ArrayParam(Impl.MAXPB2ArrayParam, __Sync); }
 		}
 
 		/// <summary>
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMAXPB2ArrayParamClass MAXPB2ArrayParamClassNS
 		{
-			get { return new R__GlobalMAXPB2ArrayParamClass(Impl.MAXPB2ArrayParamClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXPB2ArrayParamClass)Invoke(new System.Func<IGlobal.IGlobalMAXPB2ArrayParamClass>(() => this.MAXPB2ArrayParamClassNS)); return new R__GlobalMAXPB2ArrayParamClass(Impl.MAXPB2ArrayParamClassNS, __Sync); }
 		}
 
 		/// <summary>
@@ -730,77 +730,77 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMAXScriptException MAXScriptException
 		{
-			get { return new R__GlobalMAXScriptException(Impl.MAXScriptException, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXScriptException)Invoke(new System.Func<IGlobal.IGlobalMAXScriptException>(() => this.MAXScriptException)); return new R__GlobalMAXScriptException(Impl.MAXScriptException, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXScriptFunction MAXScriptFunction
 		{
-			get { return new R__GlobalMAXScriptFunction(Impl.MAXScriptFunction, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXScriptFunction)Invoke(new System.Func<IGlobal.IGlobalMAXScriptFunction>(() => this.MAXScriptFunction)); return new R__GlobalMAXScriptFunction(Impl.MAXScriptFunction, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXScriptFunctionClass MAXScriptFunctionClassNS
 		{
-			get { return new R__GlobalMAXScriptFunctionClass(Impl.MAXScriptFunctionClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXScriptFunctionClass)Invoke(new System.Func<IGlobal.IGlobalMAXScriptFunctionClass>(() => this.MAXScriptFunctionClassNS)); return new R__GlobalMAXScriptFunctionClass(Impl.MAXScriptFunctionClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXScriptPrefs MAXScriptPrefs
 		{
-			get { return new R__GlobalMAXScriptPrefs(Impl.MAXScriptPrefs, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXScriptPrefs)Invoke(new System.Func<IGlobal.IGlobalMAXScriptPrefs>(() => this.MAXScriptPrefs)); return new R__GlobalMAXScriptPrefs(Impl.MAXScriptPrefs, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXScriptRuntimeErrorException MAXScriptRuntimeErrorException
 		{
-			get { return new R__GlobalMAXScriptRuntimeErrorException(Impl.MAXScriptRuntimeErrorException, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXScriptRuntimeErrorException)Invoke(new System.Func<IGlobal.IGlobalMAXScriptRuntimeErrorException>(() => this.MAXScriptRuntimeErrorException)); return new R__GlobalMAXScriptRuntimeErrorException(Impl.MAXScriptRuntimeErrorException, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXSuperClass MAXSuperClass
 		{
-			get { return new R__GlobalMAXSuperClass(Impl.MAXSuperClass, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXSuperClass)Invoke(new System.Func<IGlobal.IGlobalMAXSuperClass>(() => this.MAXSuperClass)); return new R__GlobalMAXSuperClass(Impl.MAXSuperClass, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXTexture MAXTexture
 		{
-			get { return new R__GlobalMAXTexture(Impl.MAXTexture, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXTexture)Invoke(new System.Func<IGlobal.IGlobalMAXTexture>(() => this.MAXTexture)); return new R__GlobalMAXTexture(Impl.MAXTexture, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXTextureClass MAXTextureClassNS
 		{
-			get { return new R__GlobalMAXTextureClass(Impl.MAXTextureClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXTextureClass)Invoke(new System.Func<IGlobal.IGlobalMAXTextureClass>(() => this.MAXTextureClassNS)); return new R__GlobalMAXTextureClass(Impl.MAXTextureClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXWrapper MAXWrapper
 		{
-			get { return new R__GlobalMAXWrapper(Impl.MAXWrapper, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXWrapper)Invoke(new System.Func<IGlobal.IGlobalMAXWrapper>(() => this.MAXWrapper)); return new R__GlobalMAXWrapper(Impl.MAXWrapper, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMAXWrapperClass MAXWrapperClassNS
 		{
-			get { return new R__GlobalMAXWrapperClass(Impl.MAXWrapperClassNS, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMAXWrapperClass)Invoke(new System.Func<IGlobal.IGlobalMAXWrapperClass>(() => this.MAXWrapperClassNS)); return new R__GlobalMAXWrapperClass(Impl.MAXWrapperClassNS, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMCDeviceBinding MCDeviceBinding
 		{
-			get { return new R__GlobalMCDeviceBinding(Impl.MCDeviceBinding, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMCDeviceBinding)Invoke(new System.Func<IGlobal.IGlobalMCDeviceBinding>(() => this.MCDeviceBinding)); return new R__GlobalMCDeviceBinding(Impl.MCDeviceBinding, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMCGFileDropType MCGFileDropType
 		{
-			get { return new R__GlobalMCGFileDropType(Impl.MCGFileDropType, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMCGFileDropType)Invoke(new System.Func<IGlobal.IGlobalMCGFileDropType>(() => this.MCGFileDropType)); return new R__GlobalMCGFileDropType(Impl.MCGFileDropType, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMCInputDevice MCInputDevice
 		{
-			get { return new R__GlobalMCInputDevice(Impl.MCInputDevice, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMCInputDevice)Invoke(new System.Func<IGlobal.IGlobalMCInputDevice>(() => this.MCInputDevice)); return new R__GlobalMCInputDevice(Impl.MCInputDevice, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMEdge MEdge
 		{
-			get { return new R__GlobalMEdge(Impl.MEdge, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMEdge)Invoke(new System.Func<IGlobal.IGlobalMEdge>(() => this.MEdge)); return new R__GlobalMEdge(Impl.MEdge, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNChamferData MNChamferData
 		{
-			get { return new R__GlobalMNChamferData(Impl.MNChamferData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNChamferData)Invoke(new System.Func<IGlobal.IGlobalMNChamferData>(() => this.MNChamferData)); return new R__GlobalMNChamferData(Impl.MNChamferData, __Sync); }
 		}
 
 		/// <summary>
@@ -809,57 +809,57 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMNChamferData10 MNChamferData10
 		{
-			get { return new R__GlobalMNChamferData10(Impl.MNChamferData10, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNChamferData10)Invoke(new System.Func<IGlobal.IGlobalMNChamferData10>(() => this.MNChamferData10)); return new R__GlobalMNChamferData10(Impl.MNChamferData10, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNDiagonalHitData MNDiagonalHitData
 		{
-			get { return new R__GlobalMNDiagonalHitData(Impl.MNDiagonalHitData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNDiagonalHitData)Invoke(new System.Func<IGlobal.IGlobalMNDiagonalHitData>(() => this.MNDiagonalHitData)); return new R__GlobalMNDiagonalHitData(Impl.MNDiagonalHitData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNEdge MNEdge
 		{
-			get { return new R__GlobalMNEdge(Impl.MNEdge, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNEdge)Invoke(new System.Func<IGlobal.IGlobalMNEdge>(() => this.MNEdge)); return new R__GlobalMNEdge(Impl.MNEdge, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNEdgeClusters MNEdgeClusters
 		{
-			get { return new R__GlobalMNEdgeClusters(Impl.MNEdgeClusters, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNEdgeClusters)Invoke(new System.Func<IGlobal.IGlobalMNEdgeClusters>(() => this.MNEdgeClusters)); return new R__GlobalMNEdgeClusters(Impl.MNEdgeClusters, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNFace MNFace
 		{
-			get { return new R__GlobalMNFace(Impl.MNFace, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNFace)Invoke(new System.Func<IGlobal.IGlobalMNFace>(() => this.MNFace)); return new R__GlobalMNFace(Impl.MNFace, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNFaceClusters MNFaceClusters
 		{
-			get { return new R__GlobalMNFaceClusters(Impl.MNFaceClusters, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNFaceClusters)Invoke(new System.Func<IGlobal.IGlobalMNFaceClusters>(() => this.MNFaceClusters)); return new R__GlobalMNFaceClusters(Impl.MNFaceClusters, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNFaceElement MNFaceElement
 		{
-			get { return new R__GlobalMNFaceElement(Impl.MNFaceElement, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNFaceElement)Invoke(new System.Func<IGlobal.IGlobalMNFaceElement>(() => this.MNFaceElement)); return new R__GlobalMNFaceElement(Impl.MNFaceElement, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNMap MNMap
 		{
-			get { return new R__GlobalMNMap(Impl.MNMap, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNMap)Invoke(new System.Func<IGlobal.IGlobalMNMap>(() => this.MNMap)); return new R__GlobalMNMap(Impl.MNMap, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNMapFace MNMapFace
 		{
-			get { return new R__GlobalMNMapFace(Impl.MNMapFace, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNMapFace)Invoke(new System.Func<IGlobal.IGlobalMNMapFace>(() => this.MNMapFace)); return new R__GlobalMNMapFace(Impl.MNMapFace, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNMapPreserveData MNMapPreserveData
 		{
-			get { return new R__GlobalMNMapPreserveData(Impl.MNMapPreserveData, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNMapPreserveData)Invoke(new System.Func<IGlobal.IGlobalMNMapPreserveData>(() => this.MNMapPreserveData)); return new R__GlobalMNMapPreserveData(Impl.MNMapPreserveData, __Sync); }
 		}
 
 		public override IGlobal.IGlobalMNMesh MNMesh
 		{
-			get { return new R__GlobalMNMesh(Impl.MNMesh, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNMesh)Invoke(new System.Func<IGlobal.IGlobalMNMesh>(() => this.MNMesh)); return new R__GlobalMNMesh(Impl.MNMesh, __Sync); }
 		}
 
 		/// <summary>
@@ -869,7 +869,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMNMeshBorder MNMeshBorder
 		{
-			get { return new R__GlobalMNMeshBorder(Impl.MNMeshBorder, __Sync); }
+			get { if (InvokeRequired) return (IGlobal.IGlobalMNMeshBorder)Invoke(new System.Func<IGlobal.IGlobalMNMeshBorder>(() => this.MNMeshBorder)); return new R__GlobalMNMeshBorder(Impl.MNMeshBorder, __Sync); }
 		}
 
 		#endregion

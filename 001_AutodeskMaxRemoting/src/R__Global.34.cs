@@ -424,52 +424,52 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override IGlobalIBoneGroupManager IBoneGroupManager
 			{
-				get {return new R__GlobalCatAPI.R__GlobalIBoneGroupManager(this.Impl.IBoneGroupManager, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalIBoneGroupManager)Invoke(new System.Func<IGlobalIBoneGroupManager>(() => this.IBoneGroupManager));return new R__GlobalCatAPI.R__GlobalIBoneGroupManager(this.Impl.IBoneGroupManager, this.__Sync); }
 			}
 
 			public override IGlobalICATControl ICATControl
 			{
-				get {return new R__GlobalCatAPI.R__GlobalICATControl(this.Impl.ICATControl, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalICATControl)Invoke(new System.Func<IGlobalICATControl>(() => this.ICATControl));return new R__GlobalCatAPI.R__GlobalICATControl(this.Impl.ICATControl, this.__Sync); }
 			}
 
 			public override IGlobalICATParent ICATParent
 			{
-				get {return new R__GlobalCatAPI.R__GlobalICATParent(this.Impl.ICATParent, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalICATParent)Invoke(new System.Func<IGlobalICATParent>(() => this.ICATParent));return new R__GlobalCatAPI.R__GlobalICATParent(this.Impl.ICATParent, this.__Sync); }
 			}
 
 			public override IGlobalIHub IHub
 			{
-				get {return new R__GlobalCatAPI.R__GlobalIHub(this.Impl.IHub, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalIHub)Invoke(new System.Func<IGlobalIHub>(() => this.IHub));return new R__GlobalCatAPI.R__GlobalIHub(this.Impl.IHub, this.__Sync); }
 			}
 
 			public override IGlobalILayerRoot ILayerRoot
 			{
-				get {return new R__GlobalCatAPI.R__GlobalILayerRoot(this.Impl.ILayerRoot, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalILayerRoot)Invoke(new System.Func<IGlobalILayerRoot>(() => this.ILayerRoot));return new R__GlobalCatAPI.R__GlobalILayerRoot(this.Impl.ILayerRoot, this.__Sync); }
 			}
 
 			public override IGlobalILimb ILimb
 			{
-				get {return new R__GlobalCatAPI.R__GlobalILimb(this.Impl.ILimb, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalILimb)Invoke(new System.Func<IGlobalILimb>(() => this.ILimb));return new R__GlobalCatAPI.R__GlobalILimb(this.Impl.ILimb, this.__Sync); }
 			}
 
 			public override IGlobalINodeControl INodeControl
 			{
-				get {return new R__GlobalCatAPI.R__GlobalINodeControl(this.Impl.INodeControl, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalINodeControl)Invoke(new System.Func<IGlobalINodeControl>(() => this.INodeControl));return new R__GlobalCatAPI.R__GlobalINodeControl(this.Impl.INodeControl, this.__Sync); }
 			}
 
 			public override IGlobalISpine ISpine
 			{
-				get {return new R__GlobalCatAPI.R__GlobalISpine(this.Impl.ISpine, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalISpine)Invoke(new System.Func<IGlobalISpine>(() => this.ISpine));return new R__GlobalCatAPI.R__GlobalISpine(this.Impl.ISpine, this.__Sync); }
 			}
 
 			public override IGlobalITail ITail
 			{
-				get {return new R__GlobalCatAPI.R__GlobalITail(this.Impl.ITail, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalITail)Invoke(new System.Func<IGlobalITail>(() => this.ITail));return new R__GlobalCatAPI.R__GlobalITail(this.Impl.ITail, this.__Sync); }
 			}
 
 			public override IGlobalHIKDefinition HIKDefinition
 			{
-				get {return new R__GlobalCatAPI.R__GlobalHIKDefinition(this.Impl.HIKDefinition, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalHIKDefinition)Invoke(new System.Func<IGlobalHIKDefinition>(() => this.HIKDefinition));return new R__GlobalCatAPI.R__GlobalHIKDefinition(this.Impl.HIKDefinition, this.__Sync); }
 			}
 
 			public partial class R__GlobalIBoneGroupManager : 
@@ -1222,27 +1222,27 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override IGlobalHWIndex16Bit HWIndex16Bit
 			{
-				get {return new R__GlobalGFX_MESH.R__GlobalHWIndex16Bit(this.Impl.HWIndex16Bit, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalHWIndex16Bit)Invoke(new System.Func<IGlobalHWIndex16Bit>(() => this.HWIndex16Bit));return new R__GlobalGFX_MESH.R__GlobalHWIndex16Bit(this.Impl.HWIndex16Bit, this.__Sync); }
 			}
 
 			public override IGlobalHWIndex32Bit HWIndex32Bit
 			{
-				get {return new R__GlobalGFX_MESH.R__GlobalHWIndex32Bit(this.Impl.HWIndex32Bit, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalHWIndex32Bit)Invoke(new System.Func<IGlobalHWIndex32Bit>(() => this.HWIndex32Bit));return new R__GlobalGFX_MESH.R__GlobalHWIndex32Bit(this.Impl.HWIndex32Bit, this.__Sync); }
 			}
 
 			public override IGlobalHWIndexBuffer HWIndexBuffer
 			{
-				get {return new R__GlobalGFX_MESH.R__GlobalHWIndexBuffer(this.Impl.HWIndexBuffer, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalHWIndexBuffer)Invoke(new System.Func<IGlobalHWIndexBuffer>(() => this.HWIndexBuffer));return new R__GlobalGFX_MESH.R__GlobalHWIndexBuffer(this.Impl.HWIndexBuffer, this.__Sync); }
 			}
 
 			public override IGlobalHWTupleMesh HWTupleMesh
 			{
-				get {return new R__GlobalGFX_MESH.R__GlobalHWTupleMesh(this.Impl.HWTupleMesh, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalHWTupleMesh)Invoke(new System.Func<IGlobalHWTupleMesh>(() => this.HWTupleMesh));return new R__GlobalGFX_MESH.R__GlobalHWTupleMesh(this.Impl.HWTupleMesh, this.__Sync); }
 			}
 
 			public override IGlobalHWTupleMeshContainer HWTupleMeshContainer
 			{
-				get {return new R__GlobalGFX_MESH.R__GlobalHWTupleMeshContainer(this.Impl.HWTupleMeshContainer, this.__Sync); }
+				get { if (InvokeRequired) return (IGlobalHWTupleMeshContainer)Invoke(new System.Func<IGlobalHWTupleMeshContainer>(() => this.HWTupleMeshContainer));return new R__GlobalGFX_MESH.R__GlobalHWTupleMeshContainer(this.Impl.HWTupleMeshContainer, this.__Sync); }
 			}
 
 		}

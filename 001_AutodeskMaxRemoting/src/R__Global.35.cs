@@ -21,28 +21,28 @@ namespace Autodesk.Max.Remoting
 			/// reference. The wrapper carries this object's synchronizer, so calls made through it
 			/// are marshalled to the same owning thread.
 			/// </summary>
-			public override IGlobal.IGlobalGFX_MESH.IGlobalHWVertex HWVertex { get { return new R__GlobalGFX_MESH.R__GlobalHWVertex(this.Impl.HWVertex, __Sync); } }
+			public override IGlobal.IGlobalGFX_MESH.IGlobalHWVertex HWVertex { get { if (InvokeRequired) return (IGlobal.IGlobalGFX_MESH.IGlobalHWVertex)Invoke(new System.Func<IGlobal.IGlobalGFX_MESH.IGlobalHWVertex>(() => this.HWVertex)); return new R__GlobalGFX_MESH.R__GlobalHWVertex(this.Impl.HWVertex, __Sync); } }
 
 			/// <summary>
 			/// A new wrapper is built on every access and shares __Sync; nothing is cached, so
 			/// holding on to the result is cheaper than reading the property repeatedly.
 			/// </summary>
-			public override IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer HWVertexBuffer { get { return new R__GlobalGFX_MESH.R__GlobalHWVertexBuffer(this.Impl.HWVertexBuffer, __Sync); } }
+			public override IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer HWVertexBuffer { get { if (InvokeRequired) return (IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer)Invoke(new System.Func<IGlobal.IGlobalGFX_MESH.IGlobalHWVertexBuffer>(() => this.HWVertexBuffer)); return new R__GlobalGFX_MESH.R__GlobalHWVertexBuffer(this.Impl.HWVertexBuffer, __Sync); } }
 
 			/// <summary>
 			/// Fresh wrapper per access, bound to the same synchronizer as this object.
 			/// </summary>
-			public override IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh IHWDrawMesh { get { return new R__GlobalGFX_MESH.R__GlobalIHWDrawMesh(this.Impl.IHWDrawMesh, __Sync); } }
+			public override IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh IHWDrawMesh { get { if (InvokeRequired) return (IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh)Invoke(new System.Func<IGlobal.IGlobalGFX_MESH.IGlobalIHWDrawMesh>(() => this.IHWDrawMesh)); return new R__GlobalGFX_MESH.R__GlobalIHWDrawMesh(this.Impl.IHWDrawMesh, __Sync); } }
 
 			/// <summary>
 			/// Fresh wrapper per access, bound to the same synchronizer as this object.
 			/// </summary>
-			public override IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh IHWSubMesh { get { return new R__GlobalGFX_MESH.R__GlobalIHWSubMesh(this.Impl.IHWSubMesh, __Sync); } }
+			public override IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh IHWSubMesh { get { if (InvokeRequired) return (IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh)Invoke(new System.Func<IGlobal.IGlobalGFX_MESH.IGlobalIHWSubMesh>(() => this.IHWSubMesh)); return new R__GlobalGFX_MESH.R__GlobalIHWSubMesh(this.Impl.IHWSubMesh, __Sync); } }
 
 			/// <summary>
 			/// Fresh wrapper per access, bound to the same synchronizer as this object.
 			/// </summary>
-			public override IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex MeshVertex { get { return new R__GlobalGFX_MESH.R__GlobalMeshVertex(this.Impl.MeshVertex, __Sync); } }
+			public override IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex MeshVertex { get { if (InvokeRequired) return (IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex)Invoke(new System.Func<IGlobal.IGlobalGFX_MESH.IGlobalMeshVertex>(() => this.MeshVertex)); return new R__GlobalGFX_MESH.R__GlobalMeshVertex(this.Impl.MeshVertex, __Sync); } }
 
 			#region Nested class R__GlobalGFX_MESHHWIndex16Bit
 
@@ -827,20 +827,20 @@ namespace Autodesk.Max.Remoting
 			/// Each of these properties builds a new nested wrapper on every read and shares this
 			/// object's synchronizer; none is cached.
 			/// </summary>
-			public override IGlobal.IGlobalIKSys.IGlobalIterJoint IterJoint { get { return new R__GlobalIKSys.R__GlobalIterJoint(this.Impl.IterJoint, __Sync); } }
+			public override IGlobal.IGlobalIKSys.IGlobalIterJoint IterJoint { get { if (InvokeRequired) return (IGlobal.IGlobalIKSys.IGlobalIterJoint)Invoke(new System.Func<IGlobal.IGlobalIKSys.IGlobalIterJoint>(() => this.IterJoint)); return new R__GlobalIKSys.R__GlobalIterJoint(this.Impl.IterJoint, __Sync); } }
 
-			public override IGlobal.IGlobalIKSys.IGlobalIHIIKGoal IHIIKGoal { get { return new R__GlobalIKSys.R__GlobalIHIIKGoal(this.Impl.IHIIKGoal, __Sync); } }
+			public override IGlobal.IGlobalIKSys.IGlobalIHIIKGoal IHIIKGoal { get { if (InvokeRequired) return (IGlobal.IGlobalIKSys.IGlobalIHIIKGoal)Invoke(new System.Func<IGlobal.IGlobalIKSys.IGlobalIHIIKGoal>(() => this.IHIIKGoal)); return new R__GlobalIKSys.R__GlobalIHIIKGoal(this.Impl.IHIIKGoal, __Sync); } }
 
-			public override IGlobal.IGlobalIKSys.IGlobalIIKGoal IIKGoal { get { return new R__GlobalIKSys.R__GlobalIIKGoal(this.Impl.IIKGoal, __Sync); } }
+			public override IGlobal.IGlobalIKSys.IGlobalIIKGoal IIKGoal { get { if (InvokeRequired) return (IGlobal.IGlobalIKSys.IGlobalIIKGoal)Invoke(new System.Func<IGlobal.IGlobalIKSys.IGlobalIIKGoal>(() => this.IIKGoal)); return new R__GlobalIKSys.R__GlobalIIKGoal(this.Impl.IIKGoal, __Sync); } }
 
-			public override IGlobal.IGlobalIKSys.IGlobalISplineIKGoal ISplineIKGoal { get { return new R__GlobalIKSys.R__GlobalISplineIKGoal(this.Impl.ISplineIKGoal, __Sync); } }
+			public override IGlobal.IGlobalIKSys.IGlobalISplineIKGoal ISplineIKGoal { get { if (InvokeRequired) return (IGlobal.IGlobalIKSys.IGlobalISplineIKGoal)Invoke(new System.Func<IGlobal.IGlobalIKSys.IGlobalISplineIKGoal>(() => this.ISplineIKGoal)); return new R__GlobalIKSys.R__GlobalISplineIKGoal(this.Impl.ISplineIKGoal, __Sync); } }
 
-			public override IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2 ISplineIKGoal2 { get { return new R__GlobalIKSys.R__GlobalISplineIKGoal2(this.Impl.ISplineIKGoal2, __Sync); } }
+			public override IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2 ISplineIKGoal2 { get { if (InvokeRequired) return (IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2)Invoke(new System.Func<IGlobal.IGlobalIKSys.IGlobalISplineIKGoal2>(() => this.ISplineIKGoal2)); return new R__GlobalIKSys.R__GlobalISplineIKGoal2(this.Impl.ISplineIKGoal2, __Sync); } }
 
 			/// <summary>
 			/// Fresh Link wrapper per access, bound to the same synchronizer.
 			/// </summary>
-			public override IGlobal.IGlobalIKSys.IGlobalLink Link { get { return new R__GlobalIKSys.R__GlobalLink(this.Impl.Link, __Sync); } }
+			public override IGlobal.IGlobalIKSys.IGlobalLink Link { get { if (InvokeRequired) return (IGlobal.IGlobalIKSys.IGlobalLink)Invoke(new System.Func<IGlobal.IGlobalIKSys.IGlobalLink>(() => this.Link)); return new R__GlobalIKSys.R__GlobalLink(this.Impl.Link, __Sync); } }
 		}
 
 		#endregion

@@ -259,199 +259,199 @@ private int DefaultToolTipMaxWidth_Impl(){
 /// two reads by reference gives false.
 /// </summary>
 public override IGlobal.IGlobalMaxSDK.IGlobalAssetManagement AssetManagement{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalAssetManagement)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalAssetManagement>(() => this.AssetManagement));
       // The result of Impl is wrapped without a null check, so a null from the host becomes a
       // proxy around null. Its Implementation property would then throw on first use.
       return new R__GlobalAssetManagement(Impl.AssetManagement
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalChannelData ChannelData{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalChannelData)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalChannelData>(() => this.ChannelData));
       return new R__GlobalChannelData(Impl.ChannelData
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI CustomFileStreamAPI{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalCustomFileStreamAPI>(() => this.CustomFileStreamAPI));
       return new R__GlobalCustomFileStreamAPI(Impl.CustomFileStreamAPI
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalCUI CUI{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalCUI)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalCUI>(() => this.CUI));
       return new R__GlobalCUI(Impl.CUI
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalDebuggingTools DebuggingTools{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalDebuggingTools)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalDebuggingTools>(() => this.DebuggingTools));
       return new R__GlobalDebuggingTools(Impl.DebuggingTools
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalGeomBind GeomBind{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind>(() => this.GeomBind));
       return new R__GlobalGeomBind(Impl.GeomBind
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalGraphics Graphics{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics>(() => this.Graphics));
       return new R__GlobalGraphics(Impl.Graphics
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI NotificationAPI{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI>(() => this.NotificationAPI));
       return new R__GlobalNotificationAPI(Impl.NotificationAPI
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalNotificationAPIUtils NotificationAPIUtils{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalNotificationAPIUtils)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalNotificationAPIUtils>(() => this.NotificationAPIUtils));
       return new R__GlobalNotificationAPIUtils(Impl.NotificationAPIUtils
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalOSL OSL{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL>(() => this.OSL));
       return new R__GlobalOSL(Impl.OSL
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalParticleFlow ParticleFlow{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalParticleFlow)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalParticleFlow>(() => this.ParticleFlow));
       return new R__GlobalParticleFlow(Impl.ParticleFlow
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools PerformanceTools{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools>(() => this.PerformanceTools));
       return new R__GlobalPerformanceTools(Impl.PerformanceTools
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPointCloud PointCloud{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPointCloud)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPointCloud>(() => this.PointCloud));
       return new R__GlobalPointCloud(Impl.PointCloud
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPopulate Populate{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPopulate)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPopulate>(() => this.Populate));
       return new R__GlobalPopulate(Impl.Populate
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI RenderingAPI{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI>(() => this.RenderingAPI));
       return new R__GlobalRenderingAPI(Impl.RenderingAPI
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalSkinEngine SkinEngine{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalSkinEngine)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalSkinEngine>(() => this.SkinEngine));
       return new R__GlobalSkinEngine(Impl.SkinEngine
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools ThreadingDebuggingTools{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools>(() => this.ThreadingDebuggingTools));
       return new R__GlobalThreadingDebuggingTools(Impl.ThreadingDebuggingTools
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalUtil Util{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil>(() => this.Util));
       return new R__GlobalUtil(Impl.Util
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalBufferProxy BufferProxy{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalBufferProxy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalBufferProxy>(() => this.BufferProxy));
       return new R__GlobalBufferProxy(Impl.BufferProxy
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalDeleteThisDestructor DeleteThisDestructor{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalDeleteThisDestructor)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalDeleteThisDestructor>(() => this.DeleteThisDestructor));
       return new R__GlobalDeleteThisDestructor(Impl.DeleteThisDestructor
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalEdgeDescr EdgeDescr{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalEdgeDescr)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalEdgeDescr>(() => this.EdgeDescr));
       return new R__GlobalEdgeDescr(Impl.EdgeDescr
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalHoldBegin HoldBegin{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalHoldBegin)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalHoldBegin>(() => this.HoldBegin));
       return new R__GlobalHoldBegin(Impl.HoldBegin
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalIActiveShadeFragmentManager IActiveShadeFragmentManager{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalIActiveShadeFragmentManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalIActiveShadeFragmentManager>(() => this.IActiveShadeFragmentManager));
       return new R__GlobalIActiveShadeFragmentManager(Impl.IActiveShadeFragmentManager
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalIHairModifier IHairModifier{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalIHairModifier)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalIHairModifier>(() => this.IHairModifier));
       return new R__GlobalIHairModifier(Impl.IHairModifier
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalIHelpSystem IHelpSystem{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalIHelpSystem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalIHelpSystem>(() => this.IHelpSystem));
       return new R__GlobalIHelpSystem(Impl.IHelpSystem
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalINoSignalCheckProgress INoSignalCheckProgress{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalINoSignalCheckProgress)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalINoSignalCheckProgress>(() => this.INoSignalCheckProgress));
       return new R__GlobalINoSignalCheckProgress(Impl.INoSignalCheckProgress
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera IPhysicalCamera{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera>(() => this.IPhysicalCamera));
       return new R__GlobalIPhysicalCamera(Impl.IPhysicalCamera
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator IPhysicalCameraToneOperator{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCameraToneOperator>(() => this.IPhysicalCameraToneOperator));
       return new R__GlobalIPhysicalCameraToneOperator(Impl.IPhysicalCameraToneOperator
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler IPhysicalCamera_BitmapApertureSampler{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler>(() => this.IPhysicalCamera_BitmapApertureSampler));
       return new R__GlobalIPhysicalCamera_BitmapApertureSampler(Impl.IPhysicalCamera_BitmapApertureSampler
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalISunPositioner ISunPositioner{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalISunPositioner)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalISunPositioner>(() => this.ISunPositioner));
       return new R__GlobalISunPositioner(Impl.ISunPositioner
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPluginPackageComponent PluginPackageComponent{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPluginPackageComponent)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPluginPackageComponent>(() => this.PluginPackageComponent));
       return new R__GlobalPluginPackageComponent(Impl.PluginPackageComponent
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPluginPackageInfo PluginPackageInfo{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPluginPackageInfo)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPluginPackageInfo>(() => this.PluginPackageInfo));
       return new R__GlobalPluginPackageInfo(Impl.PluginPackageInfo
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPluginPackageManager PluginPackageManager{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPluginPackageManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPluginPackageManager>(() => this.PluginPackageManager));
       return new R__GlobalPluginPackageManager(Impl.PluginPackageManager
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalPointToPointPath PointToPointPath{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPointToPointPath)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPointToPointPath>(() => this.PointToPointPath));
       return new R__GlobalPointToPointPath(Impl.PointToPointPath
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker SingleWeakRefMaker{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalSingleWeakRefMaker>(() => this.SingleWeakRefMaker));
       return new R__GlobalSingleWeakRefMaker(Impl.SingleWeakRefMaker
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe TexmapThreadSafe{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalTexmapThreadSafe>(() => this.TexmapThreadSafe));
       return new R__GlobalTexmapThreadSafe(Impl.TexmapThreadSafe
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalTypedSingleWeakRefMaker TypedSingleWeakRefMaker{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalTypedSingleWeakRefMaker)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalTypedSingleWeakRefMaker>(() => this.TypedSingleWeakRefMaker));
       return new R__GlobalTypedSingleWeakRefMaker(Impl.TypedSingleWeakRefMaker
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalVertexNormal VertexNormal{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalVertexNormal)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalVertexNormal>(() => this.VertexNormal));
       return new R__GlobalVertexNormal(Impl.VertexNormal
 , __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter WindowsMessageFilter{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter>(() => this.WindowsMessageFilter));
       return new R__GlobalWindowsMessageFilter(Impl.WindowsMessageFilter
 , __Sync);
     }}
@@ -498,16 +498,16 @@ public partial class R__GlobalAssetManagement : IGlobal.IGlobalMaxSDK.IGlobalAss
     	/// Like the getters above, these run on the calling thread with no InvokeRequired check.
     	/// </summary>
     	public override IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser AssetUser{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser>(() => this.AssetUser));
 
       return new R__GlobalAssetUser(Impl.AssetUser, __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalIAssetManager IAssetManager{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalIAssetManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalIAssetManager>(() => this.IAssetManager));
       return new R__GlobalIAssetManager(Impl.IAssetManager, __Sync);
     }}
 public override IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId AssetId{
-    get {
+    get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetId>(() => this.AssetId));
       return new R__GlobalAssetId(Impl.AssetId, __Sync);
     }}
 

@@ -214,7 +214,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			/// wraps the value, even when it is null.
 			/// </summary>
 			public override IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine IDataChannelEngine {
-				get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIDataChannelEngine(Impl.IDataChannelEngine, __Sync); }
+				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine)Invoke(new System.Func<IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine>(() => this.IDataChannelEngine)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIDataChannelEngine(Impl.IDataChannelEngine, __Sync); }
 			}
 			
 
@@ -223,7 +223,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			/// null inner value yields a non-null wrapper.
 			/// </summary>
 			public override IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData IInputData {
-				get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIInputData(Impl.IInputData, __Sync); }
+				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData)Invoke(new System.Func<IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData>(() => this.IInputData)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIInputData(Impl.IInputData, __Sync); }
 			}
 			
 
@@ -232,7 +232,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			/// null inner value yields a non-null wrapper.
 			/// </summary>
 			public override IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData IOutputData {
-				get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIOutputData(Impl.IOutputData, __Sync); }
+				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData)Invoke(new System.Func<IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData>(() => this.IOutputData)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIOutputData(Impl.IOutputData, __Sync); }
 			}
 			
 
@@ -501,7 +501,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			/// thread and wraps the result unconditionally, including null.
 			/// </summary>
 			public override IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy IUnknownDestructorPolicy {
-				get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalCustomFileStreamAPI.R__GlobalIUnknownDestructorPolicy(Impl.IUnknownDestructorPolicy, __Sync); }
+				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy)Invoke(new System.Func<IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalIUnknownDestructorPolicy>(() => this.IUnknownDestructorPolicy)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalCustomFileStreamAPI.R__GlobalIUnknownDestructorPolicy(Impl.IUnknownDestructorPolicy, __Sync); }
 			}
 			
 
@@ -510,7 +510,7 @@ public partial class R__Global : IGlobal, IImplementable {
 			/// including null.
 			/// </summary>
 			public override IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader CustomFileStreamHeader {
-				get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalCustomFileStreamAPI.R__GlobalCustomFileStreamHeader(Impl.CustomFileStreamHeader, __Sync); }
+				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader)Invoke(new System.Func<IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader>(() => this.CustomFileStreamHeader)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalCustomFileStreamAPI.R__GlobalCustomFileStreamHeader(Impl.CustomFileStreamHeader, __Sync); }
 			}
 			
 

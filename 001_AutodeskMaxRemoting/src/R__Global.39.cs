@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
           // Each read builds a new wrapper that shares this object's synchronizer, so nested calls
           // marshal to the same thread. The inner IMouseConfigManagerNS is itself read directly on
           // the calling thread.
-          get { return new R__GlobalIMouseConfigManager(Impl.IMouseConfigManagerNS, this.__Sync); }
+          get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager>(() => this.IMouseConfigManagerNS)); return new R__GlobalIMouseConfigManager(Impl.IMouseConfigManagerNS, this.__Sync); }
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
         {
           // The inner IContext is read without marshalling. Only members called on the returned
           // wrapper are routed through __Sync.
-          get { return new R__GlobalIContext(Impl.IContext, __Sync); }
+          get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext>(() => this.IContext)); return new R__GlobalIContext(Impl.IContext, __Sync); }
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each read returns a new wrapper over Impl.IMesh that shares this synchronizer; the
           // inner read itself is not marshalled.
-          get { return new R__GlobalIMesh(Impl.IMesh, __Sync); }
+          get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh>(() => this.IMesh)); return new R__GlobalIMesh(Impl.IMesh, __Sync); }
         }
 
         /// <summary>
@@ -674,7 +674,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each read returns a new wrapper sharing __Sync; nested Influence reads are wrapped the
           // same way.
-          get { return new R__GlobalISparseVertexWeights(Impl.ISparseVertexWeights, __Sync); }
+          get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights>(() => this.ISparseVertexWeights)); return new R__GlobalISparseVertexWeights(Impl.ISparseVertexWeights, __Sync); }
         }
 
         /// <summary>
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting
           {
             // The returned wrapper keeps the same synchronizer, so Influence.Create is marshalled
             // like the other members.
-            get { return new R__GlobalInfluence(Impl.Influence, __Sync); }
+            get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalISparseVertexWeights.IGlobalInfluence>(() => this.Influence)); return new R__GlobalInfluence(Impl.Influence, __Sync); }
           }
 
           /// <summary>
@@ -851,7 +851,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each read returns a new wrapper over the inner ITransformHierarchy, with calls routed
           // through the shared synchronizer.
-          get { return new R__GlobalITransformHierarchy(Impl.ITransformHierarchy, __Sync); }
+          get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalITransformHierarchy>(() => this.ITransformHierarchy)); return new R__GlobalITransformHierarchy(Impl.ITransformHierarchy, __Sync); }
         }
 
         /// <summary>
@@ -1041,7 +1041,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each type identifier read makes a new RClass_ID that shares the synchronizer. The
           // inner value is fetched on the calling thread and is not marshalled.
-          get { var v_ = Impl.TypeIdChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdChar)); var v_ = Impl.TypeIdChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1049,7 +1049,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedChar
         {
-          get { var v_ = Impl.TypeIdUnsignedChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdUnsignedChar)); var v_ = Impl.TypeIdUnsignedChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdWideChar
         {
-          get { var v_ = Impl.TypeIdWideChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdWideChar)); var v_ = Impl.TypeIdWideChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1065,7 +1065,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdShort
         {
-          get { var v_ = Impl.TypeIdShort; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdShort)); var v_ = Impl.TypeIdShort; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedShort
         {
-          get { var v_ = Impl.TypeIdUnsignedShort; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdUnsignedShort)); var v_ = Impl.TypeIdUnsignedShort; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1081,7 +1081,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdInt
         {
-          get { var v_ = Impl.TypeIdInt; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdInt)); var v_ = Impl.TypeIdInt; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1089,7 +1089,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedInt
         {
-          get { var v_ = Impl.TypeIdUnsignedInt; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdUnsignedInt)); var v_ = Impl.TypeIdUnsignedInt; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1097,7 +1097,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdLong
         {
-          get { var v_ = Impl.TypeIdLong; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdLong)); var v_ = Impl.TypeIdLong; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1105,7 +1105,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedLong
         {
-          get { var v_ = Impl.TypeIdUnsignedLong; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdUnsignedLong)); var v_ = Impl.TypeIdUnsignedLong; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1113,7 +1113,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdInt64
         {
-          get { var v_ = Impl.TypeIdInt64; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdInt64)); var v_ = Impl.TypeIdInt64; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1121,7 +1121,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdUnsignedInt64
         {
-          get { var v_ = Impl.TypeIdUnsignedInt64; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdUnsignedInt64)); var v_ = Impl.TypeIdUnsignedInt64; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1129,7 +1129,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdFloat
         {
-          get { var v_ = Impl.TypeIdFloat; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdFloat)); var v_ = Impl.TypeIdFloat; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1137,7 +1137,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdDouble
         {
-          get { var v_ = Impl.TypeIdDouble; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdDouble)); var v_ = Impl.TypeIdDouble; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1145,7 +1145,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdStringA
         {
-          get { var v_ = Impl.TypeIdStringA; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdStringA)); var v_ = Impl.TypeIdStringA; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1153,7 +1153,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdStringW
         {
-          get { var v_ = Impl.TypeIdStringW; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdStringW)); var v_ = Impl.TypeIdStringW; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1161,7 +1161,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdDictionary
         {
-          get { var v_ = Impl.TypeIdDictionary; return v_ == null ? null : new RClass_ID(v_, __Sync); }
+          get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdDictionary)); var v_ = Impl.TypeIdDictionary; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 
         /// <summary>
@@ -1171,7 +1171,7 @@ namespace Autodesk.Max.Remoting
         {
           // Each read wraps a fresh handle object, so repeated reads do not return the same
           // wrapper reference.
-          get { var v_ = Impl.EmptyIndexBufferHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RIndexBufferHandle(v_, __Sync); }
+          get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle>(() => this.EmptyIndexBufferHandle)); var v_ = Impl.EmptyIndexBufferHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RIndexBufferHandle(v_, __Sync); }
         }
 
         /// <summary>
@@ -1180,7 +1180,7 @@ namespace Autodesk.Max.Remoting
         public override Autodesk.Max.MaxSDK.Graphics.ITargetHandle EmptyTargetHandle
         {
           // Each read returns a new wrapper around the inner empty handle.
-          get { var v_ = Impl.EmptyTargetHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RTargetHandle(v_, __Sync); }
+          get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITargetHandle>(() => this.EmptyTargetHandle)); var v_ = Impl.EmptyTargetHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RTargetHandle(v_, __Sync); }
         }
 
         /// <summary>
@@ -1189,7 +1189,7 @@ namespace Autodesk.Max.Remoting
         public override Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle EmptyVertexBufferHandle
         {
           // Each read returns a new wrapper around the inner empty handle.
-          get { var v_ = Impl.EmptyVertexBufferHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RVertexBufferHandle(v_, __Sync); }
+          get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle>(() => this.EmptyVertexBufferHandle)); var v_ = Impl.EmptyVertexBufferHandle; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Graphics.RVertexBufferHandle(v_, __Sync); }
         }
 
         /// <summary>

@@ -760,7 +760,7 @@ namespace Autodesk.Max.Remoting {
 					/// check.
 					/// </summary>
 					public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc ParameterDesc {
-						get {
+						get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc>(() => this.ParameterDesc));
 							return new R__GlobalParameterDesc(this.Impl.ParameterDesc, this.__Sync);
 						}
 					}

@@ -243,97 +243,97 @@ namespace Autodesk.Max.Remoting
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateInteractiveRenderingClient IImmediateInteractiveRenderingClient
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIImmediateInteractiveRenderingClient(Impl.IImmediateInteractiveRenderingClient,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateInteractiveRenderingClient)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateInteractiveRenderingClient>(() => this.IImmediateInteractiveRenderingClient)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIImmediateInteractiveRenderingClient(Impl.IImmediateInteractiveRenderingClient,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateNotificationClient IImmediateNotificationClient
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIImmediateNotificationClient(Impl.IImmediateNotificationClient,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateNotificationClient)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIImmediateNotificationClient>(() => this.IImmediateNotificationClient)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIImmediateNotificationClient(Impl.IImmediateNotificationClient,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingCallback IInteractiveRenderingCallback
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIInteractiveRenderingCallback(Impl.IInteractiveRenderingCallback,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingCallback)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingCallback>(() => this.IInteractiveRenderingCallback)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIInteractiveRenderingCallback(Impl.IInteractiveRenderingCallback,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingClient IInteractiveRenderingClient
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIInteractiveRenderingClient(Impl.IInteractiveRenderingClient,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingClient)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingClient>(() => this.IInteractiveRenderingClient)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIInteractiveRenderingClient(Impl.IInteractiveRenderingClient,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingManager IInteractiveRenderingManager
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIInteractiveRenderingManager(Impl.IInteractiveRenderingManager,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingManager)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIInteractiveRenderingManager>(() => this.IInteractiveRenderingManager)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIInteractiveRenderingManager(Impl.IInteractiveRenderingManager,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIMaterialEvent IMaterialEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIMaterialEvent(Impl.IMaterialEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIMaterialEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIMaterialEvent>(() => this.IMaterialEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIMaterialEvent(Impl.IMaterialEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeEvent INodeEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINodeEvent(Impl.INodeEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeEvent>(() => this.INodeEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINodeEvent(Impl.INodeEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeParamBlockEvent INodeParamBlockEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINodeParamBlockEvent(Impl.INodeParamBlockEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeParamBlockEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodeParamBlockEvent>(() => this.INodeParamBlockEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINodeParamBlockEvent(Impl.INodeParamBlockEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodePropertyEvent INodePropertyEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINodePropertyEvent(Impl.INodePropertyEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodePropertyEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINodePropertyEvent>(() => this.INodePropertyEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINodePropertyEvent(Impl.INodePropertyEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationCallback INotificationCallback
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINotificationCallback(Impl.INotificationCallback,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationCallback)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationCallback>(() => this.INotificationCallback)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINotificationCallback(Impl.INotificationCallback,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationClient INotificationClient
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINotificationClient(Impl.INotificationClient,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationClient)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationClient>(() => this.INotificationClient)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINotificationClient(Impl.INotificationClient,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationManager INotificationManager
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINotificationManager(Impl.INotificationManager,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationManager)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalINotificationManager>(() => this.INotificationManager)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalINotificationManager(Impl.INotificationManager,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandInteractiveRenderingClient IOnDemandInteractiveRenderingClient
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIOnDemandInteractiveRenderingClient(Impl.IOnDemandInteractiveRenderingClient,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandInteractiveRenderingClient)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandInteractiveRenderingClient>(() => this.IOnDemandInteractiveRenderingClient)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIOnDemandInteractiveRenderingClient(Impl.IOnDemandInteractiveRenderingClient,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandNotificationClient IOnDemandNotificationClient
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIOnDemandNotificationClient(Impl.IOnDemandNotificationClient,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandNotificationClient)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIOnDemandNotificationClient>(() => this.IOnDemandNotificationClient)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIOnDemandNotificationClient(Impl.IOnDemandNotificationClient,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIReferenceTargetEvent IReferenceTargetEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIReferenceTargetEvent(Impl.IReferenceTargetEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIReferenceTargetEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIReferenceTargetEvent>(() => this.IReferenceTargetEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIReferenceTargetEvent(Impl.IReferenceTargetEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalISceneNodeEvent ISceneNodeEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalISceneNodeEvent(Impl.ISceneNodeEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalISceneNodeEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalISceneNodeEvent>(() => this.ISceneNodeEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalISceneNodeEvent(Impl.ISceneNodeEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalITexmapEvent ITexmapEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalITexmapEvent(Impl.ITexmapEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalITexmapEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalITexmapEvent>(() => this.ITexmapEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalITexmapEvent(Impl.ITexmapEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIViewEvent IViewEvent
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIViewEvent(Impl.IViewEvent,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIViewEvent)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalIViewEvent>(() => this.IViewEvent)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalIViewEvent(Impl.IViewEvent,__Sync); }
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData ParamBlockData
                 {
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalParamBlockData(Impl.ParamBlockData,__Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData>(() => this.ParamBlockData)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalParamBlockData(Impl.ParamBlockData,__Sync); }
                 }
                 
                 /// <summary>

@@ -954,7 +954,7 @@ namespace Autodesk.Max.Remoting
                     public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex ContainerTypeAndIndex
                     {
                         get
-                        {
+                        { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex>(() => this.ContainerTypeAndIndex));
                             return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalNotificationAPI.R__GlobalParamBlockData.R__GlobalContainerTypeAndIndex(this.Impl.ContainerTypeAndIndex, this.__Sync);
                         }
                     }

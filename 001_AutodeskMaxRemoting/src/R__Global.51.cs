@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloud IPointCloud {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloud)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloud>(() => this.IPointCloud));
                         // There is no thread check here. Impl.IPointCloud is read on the calling
                         // thread. A new wrapper is built on every read, so reference equality
                         // between two reads never holds. The wrapper receives this object's
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting
                 /// passing the shared synchronizer on.
                 /// </summary>
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx IPointCloudEx {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx>(() => this.IPointCloudEx));
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPointCloud.R__GlobalIPointCloudEx(this.Impl.IPointCloudEx, this.__Sync);
                     }
                 }
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting
                 /// synchronizer is passed down unchanged.
                 /// </summary>
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudVisibleVoxelNode IPointCloudVisibleVoxelNode {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudVisibleVoxelNode)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudVisibleVoxelNode>(() => this.IPointCloudVisibleVoxelNode));
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPointCloud.R__GlobalIPointCloudVisibleVoxelNode(this.Impl.IPointCloudVisibleVoxelNode, this.__Sync);
                     }
                 }
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
                 /// made through it are marshalled with the same rule.
                 /// </summary>
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3 DoublePoint3 {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalDoublePoint3>(() => this.DoublePoint3));
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPointCloud.R__GlobalDoublePoint3(this.Impl.DoublePoint3, this.__Sync);
                     }
                 }
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
                 /// same synchronizer.
                 /// </summary>
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex PointCloudVertex {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalPointCloudVertex>(() => this.PointCloudVertex));
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPointCloud.R__GlobalPointCloudVertex(this.Impl.PointCloudVertex, this.__Sync);
                     }
                 }
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
                 /// This is a new wrapper on every access, handed this object's synchronizer.
                 /// </summary>
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4 UBytePoint4 {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalUBytePoint4>(() => this.UBytePoint4));
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPointCloud.R__GlobalUBytePoint4(this.Impl.UBytePoint4, this.__Sync);
                     }
                 }
@@ -823,7 +823,7 @@ namespace Autodesk.Max.Remoting
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateFlow IPopulateFlow {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateFlow)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateFlow>(() => this.IPopulateFlow));
                         // This is a fresh wrapper per read, sharing the synchronizer so that
                         // GetPopulateFlowInterface is marshalled.
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPopulate.R__GlobalIPopulateFlow(this.Impl.IPopulateFlow, this.__Sync);
@@ -831,7 +831,7 @@ namespace Autodesk.Max.Remoting
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateIdleArea IPopulateIdleArea {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateIdleArea)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateIdleArea>(() => this.IPopulateIdleArea));
                         // This wraps the idle-area helper with the same synchronizer. A new object
                         // is created on each access.
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPopulate.R__GlobalIPopulateIdleArea(this.Impl.IPopulateIdleArea, this.__Sync);
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting
                 }
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateSeat IPopulateSeat {
-                    get {
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateSeat)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulateSeat>(() => this.IPopulateSeat));
                         // This is the same pattern as the other Populate properties.
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPopulate.R__GlobalIPopulateSeat(this.Impl.IPopulateSeat, this.__Sync);
                     }

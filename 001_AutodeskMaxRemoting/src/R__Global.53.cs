@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
           public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier IChangeNotifier
           {
             get
-            {
+            { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderSettingsContainer.IGlobalIChangeNotifier>(() => this.IChangeNotifier));
               // A new wrapper is built on every get, so two reads return different objects around
               // the same Impl.IChangeNotifier. Comparing them by reference does not match.
               // Impl.IChangeNotifier is read on the calling thread without going through sync.

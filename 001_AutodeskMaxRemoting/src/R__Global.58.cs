@@ -190,13 +190,13 @@ namespace Autodesk.Max.Remoting
                 {
                     // A new proxy is built on every read. Impl.IApertureBitmapAccess is read on
                     // the calling thread, and the result is wrapped even when it is null.
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCamera_BitmapApertureSampler.R__GlobalIApertureBitmapAccess(Impl.IApertureBitmapAccess, __Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess>(() => this.IApertureBitmapAccess)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCamera_BitmapApertureSampler.R__GlobalIApertureBitmapAccess(Impl.IApertureBitmapAccess, __Sync); }
                 }
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue RGBValue
                 {
                     // Like IApertureBitmapAccess, this getter builds a fresh proxy on each read
                     // and passes the same sync down to it.
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCamera_BitmapApertureSampler.R__GlobalRGBValue(Impl.RGBValue, __Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue>(() => this.RGBValue)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCamera_BitmapApertureSampler.R__GlobalRGBValue(Impl.RGBValue, __Sync); }
                 }
                 public partial class R__GlobalIApertureBitmapAccess : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess, Autodesk.Max.IImplementable
                 {
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // Impl.WeatherMeasurements is read on the current thread and wrapped with no
                     // null check, so a null impl is turned into a proxy whose Impl is null.
-                    get { return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalISunPositioner.R__GlobalWeatherMeasurements(Impl.WeatherMeasurements, __Sync); }
+                    get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements>(() => this.WeatherMeasurements)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalISunPositioner.R__GlobalWeatherMeasurements(Impl.WeatherMeasurements, __Sync); }
                 }
                 public partial class R__GlobalWeatherMeasurements : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements, Autodesk.Max.IImplementable
                 {
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // SuperClassId is read directly on the calling thread. Its uint value is
                     // returned as is and needs no wrapping.
-                    get { return Impl.SuperClassId; }
+                    get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SuperClassId)); return Impl.SuperClassId; }
                 }
 
             }

@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
             public override Autodesk.Max.IGlobal.IGlobalBitArray.IGlobalNumberSetProxy NumberSetProxy
             {
                 get
-                {
+                { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalBitArray.IGlobalNumberSetProxy)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalBitArray.IGlobalNumberSetProxy>(() => this.NumberSetProxy));
                     // Reads the host property on the calling thread and wraps the result without a
                     // null check.
                     return new R__GlobalNumberSetProxy(this.Impl.NumberSetProxy, this.__Sync);

@@ -36,12 +36,12 @@ namespace  Autodesk.Max.Remoting
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 
 			public override collectable_state State {
-				get {
+				get { if (InvokeRequired) return (collectable_state)Invoke(new System.Func<collectable_state>(() => this.State));
 					return Impl.State;
 				}
 			}
 			public override bool FullCollectNextHoldFlush {
-				get {
+				get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FullCollectNextHoldFlush));
 					return Impl.FullCollectNextHoldFlush;
 				}
 			}

@@ -196,12 +196,12 @@ namespace Autodesk.Max.Remoting
 			/// a new wrapper. Two reads therefore give distinct objects, and reference equality
 			/// between them does not hold.
 			/// </summary>
-			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp DelayedOp { get => new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalDelayedOp(Impl.DelayedOp, __Sync); }
+			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp DelayedOp { get => InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp>(() => this.DelayedOp)) : new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalDelayedOp(Impl.DelayedOp, __Sync); }
 			/// <summary>
 			/// Like DelayedOp, each read allocates a fresh wrapper with the same sync. Nothing is
 			/// cached.
 			/// </summary>
-			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue OpQueue { get => new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalOpQueue(Impl.OpQueue, __Sync); }
+			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue OpQueue { get => InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalOpQueue>(() => this.OpQueue)) : new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalOpQueue(Impl.OpQueue, __Sync); }
 			
 			public partial class R__GlobalDelayedOp : Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp, IImplementable
 			{

@@ -918,7 +918,7 @@ namespace Autodesk.Max.Remoting
 			public override IDPoint2 XAxis
 			{
 				get
-				{
+				{ if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.XAxis));
 					// This is read on the calling thread and wrapped without a null check, as for
 					// Origin.
 					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
@@ -928,7 +928,7 @@ namespace Autodesk.Max.Remoting
 			public override IDPoint2 YAxis
 			{
 				get
-				{
+				{ if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.YAxis));
 					// This is read on the calling thread and wrapped without a null check, as for
 					// Origin.
 					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
@@ -1115,7 +1115,7 @@ namespace Autodesk.Max.Remoting
 			public override IDPoint3 Origin
 			{
 				get
-				{
+				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.Origin));
 					// This property reads Impl directly on the calling thread and wraps the value
 					// without a null check.
 					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint3(v_, __Sync);
@@ -1125,7 +1125,7 @@ namespace Autodesk.Max.Remoting
 			public override IDPoint3 XAxis
 			{
 				get
-				{
+				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.XAxis));
 					// This is read directly and wrapped without a null check, as for Origin.
 					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
@@ -1134,7 +1134,7 @@ namespace Autodesk.Max.Remoting
 			public override IDPoint3 YAxis
 			{
 				get
-				{
+				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.YAxis));
 					// This is read directly and wrapped without a null check, as for Origin.
 					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
@@ -1143,7 +1143,7 @@ namespace Autodesk.Max.Remoting
 			public override IDPoint3 ZAxis
 			{
 				get
-				{
+				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.ZAxis));
 					// This is read directly and wrapped without a null check, as for Origin.
 					var v_ = Impl.ZAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}

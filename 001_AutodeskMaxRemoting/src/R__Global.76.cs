@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       public override IGizmoObject EditOb
       {
-        get { var v_ = Impl.EditOb; return v_ == null ? null : new RGizmoObject(v_, __Sync); }
+        get { if (InvokeRequired) return (IGizmoObject)Invoke(new System.Func<IGizmoObject>(() => this.EditOb)); var v_ = Impl.EditOb; return v_ == null ? null : new RGizmoObject(v_, __Sync); }
       }
     }
     public partial class R__GlobalGizmoShape : IGlobal.IGlobalGizmoShape, IImplementable
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       public override Autodesk.Max.IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard GlobalReferenceDisableGuard
       {
-        get => new R__GlobalGlobalReferenceDisableGuard(Impl.GlobalReferenceDisableGuard, __Sync);
+        get => InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard>(() => this.GlobalReferenceDisableGuard)) : new R__GlobalGlobalReferenceDisableGuard(Impl.GlobalReferenceDisableGuard, __Sync);
       }
       public partial class R__GlobalGlobalReferenceDisableGuard : IGlobal.IGlobalGlobalReferenceMaker.IGlobalGlobalReferenceDisableGuard, IImplementable
       {

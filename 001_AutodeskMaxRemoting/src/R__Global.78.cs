@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface7InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface7InterfaceID));
                     var v_ = Impl.KInterface7InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface8InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface8InterfaceID));
                     var v_ = Impl.KInterface8InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface9InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface9InterfaceID));
                     var v_ = Impl.KInterface9InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface16InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface16InterfaceID));
                     var v_ = Impl.KInterface16InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface17InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface17InterfaceID));
                     var v_ = Impl.KInterface17InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface18InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface18InterfaceID));
                     var v_ = Impl.KInterface18InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
             public override IInterface_ID KInterface19InterfaceID
             {
                 get
-                {
+                { if (InvokeRequired) return (IInterface_ID)Invoke(new System.Func<IInterface_ID>(() => this.KInterface19InterfaceID));
                     var v_ = Impl.KInterface19InterfaceID; return v_ == null ? null : new RInterface_ID(v_, this.__Sync);
                 }
             }

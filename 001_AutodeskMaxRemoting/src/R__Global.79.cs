@@ -548,7 +548,7 @@ namespace Autodesk.Max.Remoting
       /// the real property is read on the caller's thread. Unlike the factory methods, there is no
       /// null check, so a null value still gets a wrapper.
       /// </summary>
-      public override Autodesk.Max.IInterface_ID KActionMgr10InterfaceID { get { return new global::Autodesk.Max.Remoting.RInterface_ID(Impl.KActionMgr10InterfaceID, __Sync); } }
+      public override Autodesk.Max.IInterface_ID KActionMgr10InterfaceID { get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KActionMgr10InterfaceID)); return new global::Autodesk.Max.Remoting.RInterface_ID(Impl.KActionMgr10InterfaceID, __Sync); } }
       #endregion //IIActionManager10 API
     }
     #endregion //IIActionManager10 API 
@@ -1044,7 +1044,7 @@ namespace Autodesk.Max.Remoting
       /// Each read makes a new R__GlobalOptions wrapper around the current Impl.Options, with this
       /// class's synchroniser. The read is not marshalled and has no null check.
       /// </summary>
-      public override Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions Options { get { return new global::Autodesk.Max.Remoting.R__Global.R__GlobalIAssignVertexColors.R__GlobalOptions(Impl.Options, __Sync); } }
+      public override Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions Options { get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions>(() => this.Options)); return new global::Autodesk.Max.Remoting.R__Global.R__GlobalIAssignVertexColors.R__GlobalOptions(Impl.Options, __Sync); } }
     }
     #endregion //IIAssignVertexColors API 
 

@@ -872,7 +872,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each read builds a fresh wrapper around the current Impl.Options2, sharing this
                 // wrapper's sync; two reads give two distinct wrapper objects.
-                get { return new R__GlobalOptions2(Impl.Options2, __Sync); }
+                get { if (InvokeRequired) return (IGlobal.IGlobalIAssignVertexColors_R7.IGlobalOptions2)Invoke(new System.Func<IGlobal.IGlobalIAssignVertexColors_R7.IGlobalOptions2>(() => this.Options2)); return new R__GlobalOptions2(Impl.Options2, __Sync); }
             }
 
             /// <summary>
@@ -1223,7 +1223,7 @@ namespace Autodesk.Max.Remoting
             /// are not reference-equal across reads.
             /// </summary>
             public override IGlobal.IGlobalIBaseGrip.IGlobalComboLabel ComboLabel
-            { get { return new R__GlobalComboLabel(Impl.ComboLabel, __Sync); } }
+            { get { if (InvokeRequired) return (IGlobal.IGlobalIBaseGrip.IGlobalComboLabel)Invoke(new System.Func<IGlobal.IGlobalIBaseGrip.IGlobalComboLabel>(() => this.ComboLabel)); return new R__GlobalComboLabel(Impl.ComboLabel, __Sync); } }
 
             #endregion // ComboLabel
 
@@ -1232,7 +1232,7 @@ namespace Autodesk.Max.Remoting
             /// Each read makes a new wrapper around Impl.GripValue that shares this wrapper's sync.
             /// </summary>
             public override IGlobal.IGlobalIBaseGrip.IGlobalGripValue GripValue
-            { get { return new R__GlobalGripValue(Impl.GripValue, __Sync); } }
+            { get { if (InvokeRequired) return (IGlobal.IGlobalIBaseGrip.IGlobalGripValue)Invoke(new System.Func<IGlobal.IGlobalIBaseGrip.IGlobalGripValue>(() => this.GripValue)); return new R__GlobalGripValue(Impl.GripValue, __Sync); } }
 
             #endregion // GripValue
         }

@@ -481,7 +481,7 @@ public partial class R__Global :  IGlobal, IImplementable
 		public override IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback PostDisplayCallback
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback)Invoke(new System.Func<IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback>(() => this.PostDisplayCallback));
 				// The inner callback is read on the calling thread and wrapped unconditionally. A
 				// null inner value yields a wrapper around null, not null.
 				return new R__Global.R__GlobalIImageViewer.R__GlobalPostDisplayCallback(Impl.PostDisplayCallback, __Sync);
@@ -545,7 +545,7 @@ public partial class R__Global :  IGlobal, IImplementable
 		public override IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback PreEventHandlerCallback
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback)Invoke(new System.Func<IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback>(() => this.PreEventHandlerCallback));
 				// The inner callback is read on the calling thread and wrapped unconditionally, so
 				// a null inner value still produces a wrapper.
 				return new R__Global.R__GlobalIImageViewer.R__GlobalPreEventHandlerCallback(Impl.PreEventHandlerCallback, __Sync);
@@ -878,7 +878,7 @@ public partial class R__Global :  IGlobal, IImplementable
 		public override IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback IProgressCallback
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback)Invoke(new System.Func<IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback>(() => this.IProgressCallback));
 				// Read on the calling thread and always wrapped, even when the inner value is
 				// null.
 				return new R__Global.R__GlobalIInteractiveRender.R__GlobalIProgressCallback(Impl.IProgressCallback, __Sync);

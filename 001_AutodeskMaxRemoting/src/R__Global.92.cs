@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
             /// The wrapper shares this object's synchronizer.
             /// </summary>
             public override IGlobal.IGlobalILightingUnits.IGlobalLightDispInfo LightDispInfo {
-                get {
+                get { if (InvokeRequired) return (IGlobal.IGlobalILightingUnits.IGlobalLightDispInfo)Invoke(new System.Func<IGlobal.IGlobalILightingUnits.IGlobalLightDispInfo>(() => this.LightDispInfo));
                     return new R__GlobalLightDispInfo (this.Impl.LightDispInfo, __Sync);
                 }
             }

@@ -518,7 +518,7 @@ namespace Autodesk.Max.Remoting {
       /// null, so two reads never give the same reference.
       /// </summary>
       public override IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor ParamDescriptor {
-        get {
+        get { if (InvokeRequired) return (IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor)Invoke(new System.Func<IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor>(() => this.ParamDescriptor));
           return new R__GlobalParamDescriptor(this.Impl.ParamDescriptor, this.__Sync);
         }
       }

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager INodePropertyManager {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager>(() => this.INodePropertyManager));
               // The inner property is read on the calling thread, not through sync. A new proxy is
               // built on every access, so two reads never return the same reference.
               return new R__GlobalINodePropertyManager(this.Impl.INodePropertyManager, __Sync);
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyValue INodePropertyValue {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyValue)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyValue>(() => this.INodePropertyValue));
               // A new proxy is built on every read, and the inner value is read on the calling
               // thread.
               return new R__GlobalINodePropertyValue(this.Impl.INodePropertyValue, __Sync);
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLGlobalInterface IOSLGlobalInterface {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLGlobalInterface)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLGlobalInterface>(() => this.IOSLGlobalInterface));
               // A new proxy is built on every read, and the inner value is read on the calling
               // thread.
               return new R__GlobalIOSLGlobalInterface(this.Impl.IOSLGlobalInterface, __Sync);
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLMapInterface IOSLMapInterface {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLMapInterface)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLMapInterface>(() => this.IOSLMapInterface));
               // A new proxy is built on every read, and the inner value is read on the calling
               // thread.
               return new R__GlobalIOSLMapInterface(this.Impl.IOSLMapInterface, __Sync);
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLRaytracingInterface IOSLRaytracingInterface {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLRaytracingInterface)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalIOSLRaytracingInterface>(() => this.IOSLRaytracingInterface));
               // A new proxy is built on every read, and the inner value is read on the calling
               // thread.
               return new R__GlobalIOSLRaytracingInterface(this.Impl.IOSLRaytracingInterface, __Sync);
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties NodeProperties {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalNodeProperties>(() => this.NodeProperties));
               // A new proxy is built on every read, and the inner value is read on the calling
               // thread.
               return new R__GlobalNodeProperties(this.Impl.NodeProperties, __Sync);
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper SlateModelWrapper {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper>(() => this.SlateModelWrapper));
               // The inner factory is read on the calling thread and wrapped with this proxy's
               // sync. A new wrapper is made on each read.
               return new R__GlobalSlateModelWrapper(this.Impl.SlateModelWrapper, __Sync);
@@ -783,7 +783,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools ThreadTools {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools>(() => this.ThreadTools));
               // The inner factory is read on the calling thread and wrapped with the shared sync.
               // A new wrapper is made on each read.
               return new R__GlobalThreadTools(this.Impl.ThreadTools, __Sync);
@@ -791,7 +791,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer Timer {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer>(() => this.Timer));
               // The inner factory is read on the calling thread and wrapped with the shared sync.
               // A new wrapper is made on each read.
               return new R__GlobalTimer(this.Impl.Timer, __Sync);
@@ -799,7 +799,7 @@ namespace Autodesk.Max.Remoting {
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock TimeBlock {
-            get{
+            get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock>(() => this.TimeBlock));
               // The inner factory is read on the calling thread and wrapped with the shared sync.
               // A new wrapper is made on each read.
               return new R__GlobalTimeBlock(this.Impl.TimeBlock, __Sync);

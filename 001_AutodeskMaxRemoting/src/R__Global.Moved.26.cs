@@ -7,7 +7,7 @@ namespace Autodesk.Max.Remoting
         public override IGlobal.IGlobalICUIFrameDestructorPolicy ICUIFrameDestructorPolicy
         {
             get
-            {
+            { if (InvokeRequired) return (IGlobal.IGlobalICUIFrameDestructorPolicy)Invoke(new System.Func<IGlobal.IGlobalICUIFrameDestructorPolicy>(() => this.ICUIFrameDestructorPolicy));
                 return new R__GlobalICUIFrameDestructorPolicy(Impl.ICUIFrameDestructorPolicy, __Sync);
             }
         }
@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         public override IGlobal.IGlobalINodeTab INodeTabNS
         {
             get
-            {
+            { if (InvokeRequired) return (IGlobal.IGlobalINodeTab)Invoke(new System.Func<IGlobal.IGlobalINodeTab>(() => this.INodeTabNS));
                 return new R__GlobalINodeTab(Impl.INodeTabNS, __Sync);
             }
         }

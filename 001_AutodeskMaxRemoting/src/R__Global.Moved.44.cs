@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
                         public override IGlobal.IGlobalimrLightTranslation.IGlobalVectorStruct VectorStruct
                         {
                                 get
-                                {
+                                { if (InvokeRequired) return (IGlobal.IGlobalimrLightTranslation.IGlobalVectorStruct)Invoke(new System.Func<IGlobal.IGlobalimrLightTranslation.IGlobalVectorStruct>(() => this.VectorStruct));
                                         // Same pattern as AreaPrimitive: read directly and wrapped
                                         // with this wrapper's synchronizer.
                                         return new R__GlobalVectorStruct(Impl.VectorStruct, __Sync);
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
                                 public override IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_cylinder AreaLight_cylinder
                                 {
                                         get
-                                        {
+                                        { if (InvokeRequired) return (IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_cylinder)Invoke(new System.Func<IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_cylinder>(() => this.AreaLight_cylinder));
                                                 // Each shape accessor returns a new wrapper on every
                                                 // read, so two reads give two distinct objects.
                                                 return new R__GlobalAreaLight_cylinder(Impl.AreaLight_cylinder, __Sync);
@@ -214,21 +214,21 @@ namespace Autodesk.Max.Remoting
                                 public override IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_disc AreaLight_disc
                                 {
                                         get
-                                        {
+                                        { if (InvokeRequired) return (IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_disc)Invoke(new System.Func<IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_disc>(() => this.AreaLight_disc));
                                                 return new R__GlobalAreaLight_disc(Impl.AreaLight_disc, __Sync);
                                         }
                                 }
                                 public override IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_rectangle AreaLight_rectangle
                                 {
                                         get
-                                        {
+                                        { if (InvokeRequired) return (IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_rectangle)Invoke(new System.Func<IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_rectangle>(() => this.AreaLight_rectangle));
                                                 return new R__GlobalAreaLight_rectangle(Impl.AreaLight_rectangle, __Sync);
                                         }
                                 }
                                 public override IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_sphere AreaLight_sphere
                                 {
                                         get
-                                        {
+                                        { if (InvokeRequired) return (IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_sphere)Invoke(new System.Func<IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive.IGlobalAreaLight_sphere>(() => this.AreaLight_sphere));
                                                 return new R__GlobalAreaLight_sphere(Impl.AreaLight_sphere, __Sync);
                                         }
                                 }
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting
                         public override IGlobal.IGlobalimrShaderTranslation.IGlobalAdditionalDependency AdditionalDependency
                         {
                                 get
-                                {
+                                { if (InvokeRequired) return (IGlobal.IGlobalimrShaderTranslation.IGlobalAdditionalDependency)Invoke(new System.Func<IGlobal.IGlobalimrShaderTranslation.IGlobalAdditionalDependency>(() => this.AdditionalDependency));
                                         // A new wrapper is built on every read, sharing this
                                         // wrapper's synchronizer.
                                         return new R__GlobalAdditionalDependency(Impl.AdditionalDependency, __Sync);

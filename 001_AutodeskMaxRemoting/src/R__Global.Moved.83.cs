@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 			/// <para>name: ip</para>
 			/// </summary>
 			public override Autodesk.Max.IIObjParam   Ip {
-				get {
+				get { if (InvokeRequired) return (Autodesk.Max.IIObjParam)Invoke(new System.Func<Autodesk.Max.IIObjParam>(() => this.Ip));
 					// Reads Ip on the calling thread without marshalling. Each read builds a new
 					// RIObjParam, so two reads give different wrapper objects. The value is
 					// wrapped without a null check.

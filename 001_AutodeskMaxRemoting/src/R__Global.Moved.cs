@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 
 		public override IMAXSuperClass QuatController
 		{
-			get { var v_ = this.Impl.QuatController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
+			get { if (InvokeRequired) return (IMAXSuperClass)Invoke(new System.Func<IMAXSuperClass>(() => this.QuatController)); var v_ = this.Impl.QuatController; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); } 
 		}
     }
 }

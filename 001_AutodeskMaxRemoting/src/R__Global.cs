@@ -166,22 +166,22 @@ namespace Autodesk.Max.Remoting
         /// gives them, with no wrapper and no marshalling. Whether an array is shared with the
         /// wrapped instance depends on that instance.
         /// </summary>
-        public override char[] TexmapCat2d { get { return this.Impl.TexmapCat2d; } }
-        public override char[] TexmapCat3d { get { return this.Impl.TexmapCat3d; } }
-        public override char[] TexmapCatComp { get { return this.Impl.TexmapCatComp; } }
-        public override char[] TexmapCatColmod { get { return this.Impl.TexmapCatColmod; } }
-        public override char[] TexmapCatEnv { get { return this.Impl.TexmapCatEnv; } }
+        public override char[] TexmapCat2d { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCat2d)); return this.Impl.TexmapCat2d; } }
+        public override char[] TexmapCat3d { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCat3d)); return this.Impl.TexmapCat3d; } }
+        public override char[] TexmapCatComp { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatComp)); return this.Impl.TexmapCatComp; } }
+        public override char[] TexmapCatColmod { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatColmod)); return this.Impl.TexmapCatColmod; } }
+        public override char[] TexmapCatEnv { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatEnv)); return this.Impl.TexmapCatEnv; } }
         /// <summary>
         /// This value is read on the calling thread. It can differ from what the owning thread
         /// would see at the same moment.
         /// </summary>
-        public override bool CheckMaxscriptInterrupt { get { return this.Impl.CheckMaxscriptInterrupt; } }
-        public override int MAXScriptSignals { get { return this.Impl.MAXScriptSignals; } }
+        public override bool CheckMaxscriptInterrupt { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.CheckMaxscriptInterrupt)); return this.Impl.CheckMaxscriptInterrupt; } }
+        public override int MAXScriptSignals { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MAXScriptSignals)); return this.Impl.MAXScriptSignals; } }
         public override global::Autodesk.Max.IParamDimension DefaultDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.DefaultDim, this.__Sync); } }
         public override global::Autodesk.Max.IClass_ID LinearShapeClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.LinearShapeClassID, this.__Sync); } }
-        public override bool EndKeyboardInput { get { return this.Impl.EndKeyboardInput; } }
-        public override bool StartKeyboardInput { get { return this.Impl.StartKeyboardInput; } }
-        public override string KeyboardInput { get { return this.Impl.KeyboardInput; } }
+        public override bool EndKeyboardInput { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EndKeyboardInput)); return this.Impl.EndKeyboardInput; } }
+        public override bool StartKeyboardInput { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.StartKeyboardInput)); return this.Impl.StartKeyboardInput; } }
+        public override string KeyboardInput { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.KeyboardInput)); return this.Impl.KeyboardInput; } }
         /// <summary>
         /// Values such as this one are wrapped with RValue and the shared sync, so calls on the
         /// result marshal the same way.
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
         public override global::Autodesk.Max.IMAXSuperClass TvUtilityClass { get { return new global::Autodesk.Max.Remoting.RMAXSuperClass(this.Impl.TvUtilityClass, this.__Sync); } }
         public override global::Autodesk.Max.IHashTable EnglishToLocal { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.EnglishToLocal, this.__Sync); } }
         public override global::Autodesk.Max.IHashTable LocalToEnglish { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.LocalToEnglish, this.__Sync); } }
-        public override bool NonEnglishNumerics { get { return this.Impl.NonEnglishNumerics; } }
+        public override bool NonEnglishNumerics { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NonEnglishNumerics)); return this.Impl.NonEnglishNumerics; } }
         public override global::Autodesk.Max.IInterface MAXScriptInterface { get { return new global::Autodesk.Max.Remoting.RInterface(this.Impl.MAXScriptInterface, this.__Sync); } }
         public override global::Autodesk.Max.IInterface7 MAXScriptInterface7 { get { return new global::Autodesk.Max.Remoting.RInterface7(this.Impl.MAXScriptInterface7, this.__Sync); } }
         public override global::Autodesk.Max.IInterface8 MAXScriptInterface8 { get { return new global::Autodesk.Max.Remoting.RInterface8(this.Impl.MAXScriptInterface8, this.__Sync); } }
@@ -245,20 +245,20 @@ namespace Autodesk.Max.Remoting
         public override global::Autodesk.Max.IInterface17 MAXScriptInterface17 { get { return new global::Autodesk.Max.Remoting.RInterface17(this.Impl.MAXScriptInterface17, this.__Sync); } }
         public override global::Autodesk.Max.IInterface18 MAXScriptInterface18 { get { return new global::Autodesk.Max.Remoting.RInterface18(this.Impl.MAXScriptInterface18, this.__Sync); } }
         public override global::Autodesk.Max.IInterface19 MAXScriptInterface19 { get { return new global::Autodesk.Max.Remoting.RInterface19(this.Impl.MAXScriptInterface19, this.__Sync); } }
-        public override bool EscapeEnabled { get { return this.Impl.EscapeEnabled; } }
-        public override bool MAXScriptDetaching { get { return this.Impl.MAXScriptDetaching; } }
-        public override bool MAXScriptRunning { get { return this.Impl.MAXScriptRunning; } }
+        public override bool EscapeEnabled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EscapeEnabled)); return this.Impl.EscapeEnabled; } }
+        public override bool MAXScriptDetaching { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MAXScriptDetaching)); return this.Impl.MAXScriptDetaching; } }
+        public override bool MAXScriptRunning { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MAXScriptRunning)); return this.Impl.MAXScriptRunning; } }
         /// <summary>
         /// The window handle is returned as a raw IntPtr. Window APIs called with it from another
         /// thread are not routed through sync.
         /// </summary>
-        public override System.IntPtr MainThreadWindow { get { return this.Impl.MainThreadWindow; } }
-        public override bool ProgressBarUp { get { return this.Impl.ProgressBarUp; } }
+        public override System.IntPtr MainThreadWindow { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.MainThreadWindow)); return this.Impl.MainThreadWindow; } }
+        public override bool ProgressBarUp { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ProgressBarUp)); return this.Impl.ProgressBarUp; } }
         public override global::Autodesk.Max.IIMXSDebugger TheMXSDebugger { get { return new global::Autodesk.Max.Remoting.RIMXSDebugger(this.Impl.TheMXSDebugger, this.__Sync); } }
         public override global::Autodesk.Max.IHashTable Globals { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Globals, this.__Sync); } }
         public override global::Autodesk.Max.IHashTable Persistents { get { return new global::Autodesk.Max.Remoting.RHashTable(this.Impl.Persistents, this.__Sync); } }
         public override global::Autodesk.Max.IListener TheListener { get { return new global::Autodesk.Max.Remoting.RListener(this.Impl.TheListener, this.__Sync); } }
-        public override System.IntPtr TheListenerWindow { get { return this.Impl.TheListenerWindow; } }
+        public override System.IntPtr TheListenerWindow { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.TheListenerWindow)); return this.Impl.TheListenerWindow; } }
         public override global::Autodesk.Max.IRandGenerator ClassIDRandGenerator { get { return new global::Autodesk.Max.Remoting.RRandGenerator(this.Impl.ClassIDRandGenerator, this.__Sync); } }
         public override global::Autodesk.Max.IVertSelectionValueClass VertSelectionValueClass { get { return new global::Autodesk.Max.Remoting.RVertSelectionValueClass(this.Impl.VertSelectionValueClass, this.__Sync); } }
         public override global::Autodesk.Max.IFaceSelectionValueClass FaceSelectionValueClass { get { return new global::Autodesk.Max.Remoting.RFaceSelectionValueClass(this.Impl.FaceSelectionValueClass, this.__Sync); } }
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting
         public override global::Autodesk.Max.IIdentityTM IdTM { get { return new global::Autodesk.Max.Remoting.RIdentityTM(this.Impl.IdTM, this.__Sync); } }
         public override global::Autodesk.Max.IClass_ID DefObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.DefObjectClassID, this.__Sync); } }
         public override global::Autodesk.Max.IClass_ID MapObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.MapObjectClassID, this.__Sync); } }
-        public override uint[] ChMask { get { return this.Impl.ChMask; } }
+        public override uint[] ChMask { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.ChMask)); return this.Impl.ChMask; } }
         public override global::Autodesk.Max.IClass_ID PatchObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.PatchObjectClassID, this.__Sync); } }
         public override global::Autodesk.Max.IClass_ID PolyObjectClassID { get { return new global::Autodesk.Max.Remoting.RClass_ID(this.Impl.PolyObjectClassID, this.__Sync); } }
         public override global::Autodesk.Max.IReadonlyTextFileStreamClass ReadonlyTextFileStreamClass { get { return new global::Autodesk.Max.Remoting.RReadonlyTextFileStreamClass(this.Impl.ReadonlyTextFileStreamClass, this.__Sync); } }
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
         /// Implementation.
         /// </summary>
         public override global::Autodesk.Max.IUndefined Undefined { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.Undefined, this.__Sync); } }
-        public override bool DontThrowAccessorError { get { return this.Impl.DontThrowAccessorError; } }
+        public override bool DontThrowAccessorError { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DontThrowAccessorError)); return this.Impl.DontThrowAccessorError; } }
         public override global::Autodesk.Max.IBoolean TrueValue { get { return new global::Autodesk.Max.Remoting.RBoolean(this.Impl.TrueValue, this.__Sync); } }
         public override global::Autodesk.Max.IBoolean FalseValue { get { return new global::Autodesk.Max.Remoting.RBoolean(this.Impl.FalseValue, this.__Sync); } }
         public override global::Autodesk.Max.IUndefined DontCollect { get { return new global::Autodesk.Max.Remoting.RUndefined(this.Impl.DontCollect, this.__Sync); } }
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// This index is read on the calling thread and returned unchanged.
         /// </summary>
-        public override int ThreadLocalsIndex { get { return this.Impl.ThreadLocalsIndex; } }
+        public override int ThreadLocalsIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ThreadLocalsIndex)); return this.Impl.ThreadLocalsIndex; } }
         public override global::Autodesk.Max.IMXS_Editor_Interface TheMxsEditorInterface { get { return new global::Autodesk.Max.Remoting.RMXS_Editor_Interface(this.Impl.TheMxsEditorInterface, this.__Sync); } }
         public override global::Autodesk.Max.IOLEObjectClass OLEObjectClass { get { return new global::Autodesk.Max.Remoting.ROLEObjectClass(this.Impl.OLEObjectClass, this.__Sync); } }
         public override global::Autodesk.Max.IOLEMethodClass OLEMethodClass { get { return new global::Autodesk.Max.Remoting.ROLEMethodClass(this.Impl.OLEMethodClass, this.__Sync); } }

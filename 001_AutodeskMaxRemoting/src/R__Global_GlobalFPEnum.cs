@@ -26,7 +26,7 @@ public partial class R__Global {
     /// </summary>
     public override IGlobal.IGlobalFPEnum.IGlobalenum_code enum_code
     {
-      get{ return new R__Globalenum_code(Impl.enum_code, __Sync);}
+      get{ if (InvokeRequired) return (IGlobal.IGlobalFPEnum.IGlobalenum_code)Invoke(new System.Func<IGlobal.IGlobalFPEnum.IGlobalenum_code>(() => this.enum_code)); return new R__Globalenum_code(Impl.enum_code, __Sync);}
     }
   
     /// <summary>

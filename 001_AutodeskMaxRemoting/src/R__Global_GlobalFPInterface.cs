@@ -51,7 +51,7 @@ public partial class R__Global {
     /// </summary>
     public override Autodesk.Max.IFPInterfaceDesc NullInterface
     {
-      get{ var v_ = Impl.NullInterface; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync);}
+      get{ if (InvokeRequired) return (Autodesk.Max.IFPInterfaceDesc)Invoke(new System.Func<Autodesk.Max.IFPInterfaceDesc>(() => this.NullInterface)); var v_ = Impl.NullInterface; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync);}
     }
   
   }

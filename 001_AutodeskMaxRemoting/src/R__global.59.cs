@@ -524,7 +524,7 @@ namespace Autodesk.Max.Remoting
 			public override Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker CreatedChannelLinker
 			{
 				get
-				{return new R__Global.R__GlobalPF.R__GlobalCreatedChannelLinker(Impl.CreatedChannelLinker, __Sync);}
+				{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker>(() => this.CreatedChannelLinker));return new R__Global.R__GlobalPF.R__GlobalCreatedChannelLinker(Impl.CreatedChannelLinker, __Sync);}
 			}
 			public partial class R__GlobalCreatedChannelLinker : Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker, Autodesk.Max.IImplementable
 			{

@@ -54,28 +54,28 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public int PointSplineIndex {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PointSplineIndex));
 			return Impl.PointSplineIndex;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointSplineIndex = value)); return; }
 			Impl.PointSplineIndex = value;
 		}
 	}
 
 	public int SegSplineIndex {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SegSplineIndex));
 			return Impl.SegSplineIndex;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SegSplineIndex = value)); return; }
 			Impl.SegSplineIndex = value;
 		}
 	}
 
 	public int Seg {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Seg));
 			return Impl.Seg;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Seg = value)); return; }
 			Impl.Seg = value;
 		}
 	}
@@ -84,10 +84,10 @@ namespace Autodesk.Max.Remoting
 	/// Each read returns a new RPoint3 proxy around the current native point.
 	/// </summary>
 	public IPoint3 BindPoint {
-		get {
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.BindPoint));
 			var v_ = Impl.BindPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindPoint = value)); return; }
 			// The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
 			// null throws NullReferenceException.
 			Impl.BindPoint = (IPoint3)((RPoint3)value).Implementation;
@@ -95,19 +95,19 @@ namespace Autodesk.Max.Remoting
 	}
 
 	public IPoint3 SegPoint {
-		get {
+		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.SegPoint));
 			var v_ = Impl.SegPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SegPoint = value)); return; }
 			Impl.SegPoint = (IPoint3)((RPoint3)value).Implementation;
 		}
 	}
 
 	public bool IsEnd {
-		get {
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsEnd));
 			return Impl.IsEnd;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsEnd = value)); return; }
 			Impl.IsEnd = value;
 		}
 	}

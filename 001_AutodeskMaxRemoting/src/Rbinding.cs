@@ -61,19 +61,19 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public IntPtr Key {
-		get {
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Key));
 			return Impl.Key;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
 			Impl.Key = value;
 		}
 	}
 
 	public IntPtr Value {
-		get {
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Value));
 			return Impl.Value;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
 			Impl.Value = value;
 		}
 	}

@@ -53,11 +53,11 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public IClass_ID Cid {
-		get {
+		get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.Cid));
 			// Wraps whatever the record holds, null included; nothing here checks for null.
 			var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }
 			// The setter only accepts the RClass_ID proxy type, so any other IClass_ID fails the
 			// cast.
 			Impl.Cid = (IClass_ID)((RClass_ID)value).Implementation;
@@ -65,10 +65,10 @@ namespace Autodesk.Max.Remoting
 	}
 
 	public SClass_ID Scid {
-		get {
+		get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.Scid));
 			return Impl.Scid;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scid = value)); return; }
 			Impl.Scid = value;
 		}
 	}

@@ -53,22 +53,22 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public Iclass_key Key {
-		get {
+		get { if (InvokeRequired) return (Iclass_key)Invoke(new System.Func<Iclass_key>(() => this.Key));
 			// Each read builds a new proxy. Compare entries with Equals rather than reference
 			// equality.
 			var v_ = Impl.Key; return v_ == null ? null : new Rclass_key(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
 			// The setter requires an Rclass_key proxy; any other Iclass_key fails the cast.
 			Impl.Key = (Iclass_key)((Rclass_key)value).Implementation;
 		}
 	}
 
 	public IMAXClass MxClass {
-		get {
+		get { if (InvokeRequired) return (IMAXClass)Invoke(new System.Func<IMAXClass>(() => this.MxClass));
 			var v_ = Impl.MxClass; return v_ == null ? null : new RMAXClass(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MxClass = value)); return; }
 			Impl.MxClass = (IMAXClass)((RMAXClass)value).Implementation;
 		}
 	}

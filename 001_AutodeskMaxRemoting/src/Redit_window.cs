@@ -53,12 +53,12 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public Iedit_window Next {
-		get {
+		get { if (InvokeRequired) return (Iedit_window)Invoke(new System.Func<Iedit_window>(() => this.Next));
 			// A fresh wrapper is built even for a missing neighbour. Check Implementation, not the
 			// wrapper, for an end of list.
 			var v_ = Impl.Next; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 			// Assigning a link stores the unwrapped record, so the native list sees the real
 			// neighbour. The value must be a Redit_window.
 			Impl.Next = (Iedit_window)((Redit_window)value).Implementation;
@@ -66,55 +66,55 @@ namespace Autodesk.Max.Remoting
 	}
 
 	public Iedit_window Prev {
-		get {
+		get { if (InvokeRequired) return (Iedit_window)Invoke(new System.Func<Iedit_window>(() => this.Prev));
 			var v_ = Impl.Prev; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
 			Impl.Prev = (Iedit_window)((Redit_window)value).Implementation;
 		}
 	}
 
 	public IValue FileName {
-		get {
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FileName));
 			var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
 			Impl.FileName = (IValue)((RValue)value).Implementation;
 		}
 	}
 
 	public IntPtr Window {
-		get {
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Window));
 			return Impl.Window;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Window = value)); return; }
 			Impl.Window = value;
 		}
 	}
 
 	public IntPtr EditBox {
-		get {
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.EditBox));
 			return Impl.EditBox;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditBox = value)); return; }
 			Impl.EditBox = value;
 		}
 	}
 
 	public int SrOffset {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SrOffset));
 			return Impl.SrOffset;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrOffset = value)); return; }
 			Impl.SrOffset = value;
 		}
 	}
 
 	public int ClickTos {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ClickTos));
 			return Impl.ClickTos;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClickTos = value)); return; }
 			Impl.ClickTos = value;
 		}
 	}
@@ -123,25 +123,25 @@ namespace Autodesk.Max.Remoting
 	/// Returns the array from Impl as is, and there is no setter.
 	/// </summary>
 	public int[] ClickAt {
-		get {
+		get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.ClickAt));
 			return Impl.ClickAt;
 		}
 	}
 
 	public bool Editing {
-		get {
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Editing));
 			return Impl.Editing;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Editing = value)); return; }
 			Impl.Editing = value;
 		}
 	}
 
 	public bool NeedsSave {
-		get {
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.NeedsSave));
 			return Impl.NeedsSave;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NeedsSave = value)); return; }
 			Impl.NeedsSave = value;
 		}
 	}

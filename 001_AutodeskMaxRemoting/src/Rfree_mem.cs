@@ -54,30 +54,30 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public Ifree_mem Next {
-		get {
+		get { if (InvokeRequired) return (Ifree_mem)Invoke(new System.Func<Ifree_mem>(() => this.Next));
 			// A new wrapper on every read. Walking the list builds one proxy per step, and those
 			// proxies are not reused.
 			var v_ = Impl.Next; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 			Impl.Next = (Ifree_mem)((Rfree_mem)value).Implementation;
 		}
 	}
 
 	public Ifree_mem Prev {
-		get {
+		get { if (InvokeRequired) return (Ifree_mem)Invoke(new System.Func<Ifree_mem>(() => this.Prev));
 			var v_ = Impl.Prev; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
 			Impl.Prev = (Ifree_mem)((Rfree_mem)value).Implementation;
 		}
 	}
 
 	public uint Size {
-		get {
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Size));
 			return Impl.Size;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
 			// This writes straight into the native record with no range check.
 			Impl.Size = value;
 		}

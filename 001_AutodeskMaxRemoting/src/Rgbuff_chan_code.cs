@@ -28,8 +28,8 @@ namespace Autodesk.Max.Remoting {
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Igbuff_chan_code); }
 		public bool Equals(Igbuff_chan_code other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
-		public string Name { get { return Impl.Name; } }
-		public int Code { get { return Impl.Code; } set { Impl.Code = value; } }
+		public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } }
+		public int Code { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Code)); return Impl.Code; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = value; } }
 
 	}
 

@@ -54,28 +54,28 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public int Left {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Left));
 			return Impl.Left;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Left = value)); return; }
 			Impl.Left = value;
 		}
 	}
 
 	public int Top {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Top));
 			return Impl.Top;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Top = value)); return; }
 			Impl.Top = value;
 		}
 	}
 
 	public int Width {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width));
 			return Impl.Width;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; }
 			// Width and Height are stored as given, so negative or zero values pass through
 			// unchanged.
 			Impl.Width = value;
@@ -83,19 +83,19 @@ namespace Autodesk.Max.Remoting
 	}
 
 	public int Height {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height));
 			return Impl.Height;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; }
 			Impl.Height = value;
 		}
 	}
 
 	public int Columns {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Columns));
 			return Impl.Columns;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Columns = value)); return; }
 			Impl.Columns = value;
 		}
 	}

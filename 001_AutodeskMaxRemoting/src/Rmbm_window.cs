@@ -53,20 +53,20 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public IntPtr Window {
-		get {
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Window));
 			return Impl.Window;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Window = value)); return; }
 			Impl.Window = value;
 		}
 	}
 
 	public IMAXBitMap Mbm {
-		get {
+		get { if (InvokeRequired) return (IMAXBitMap)Invoke(new System.Func<IMAXBitMap>(() => this.Mbm));
 			// Wraps the current bitmap in a new proxy each time, so compare with Equals.
 			var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; }
 			// The setter only accepts an RMAXBitMap, so any other IMAXBitMap fails the cast.
 			Impl.Mbm = (IMAXBitMap)((RMAXBitMap)value).Implementation;
 		}

@@ -54,31 +54,31 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public string Title {
-		get {
+		get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Title));
 			return Impl.Title;
 		}
 	}
 
 	public string Message {
-		get {
+		get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Message));
 			return Impl.Message;
 		}
 	}
 
 	public bool Beep {
-		get {
+		get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Beep));
 			return Impl.Beep;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Beep = value)); return; }
 			Impl.Beep = value;
 		}
 	}
 
 	public int Flags {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Flags));
 			return Impl.Flags;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
 			Impl.Flags = value;
 		}
 	}
@@ -87,10 +87,10 @@ namespace Autodesk.Max.Remoting
 	/// Result is settable like the other fields and is neither validated nor marshalled.
 	/// </summary>
 	public int Result {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Result));
 			return Impl.Result;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; }
 			Impl.Result = value;
 		}
 	}

@@ -23,28 +23,28 @@ namespace Autodesk.Max.Remoting
 		internal new Imessage_box_data_ex Impl { get { return (Imessage_box_data_ex) Implementation; } }
 
 	public IntPtr Parent {
-		get {
+		get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Parent));
 			return Impl.Parent;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; }
 			Impl.Parent = value;
 		}
 	}
 
 	public uint Flags2 {
-		get {
+		get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags2));
 			return Impl.Flags2;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags2 = value)); return; }
 			Impl.Flags2 = value;
 		}
 	}
 
 	public UIntPtr Reserved {
-		get {
+		get { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.Reserved));
 			return Impl.Reserved;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reserved = value)); return; }
 			Impl.Reserved = value;
 		}
 	}

@@ -41,13 +41,13 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
         }
 
         public int Subindex {
-            get { return Impl.Subindex; }
-            set { Impl.Subindex = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Subindex)); return Impl.Subindex; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Subindex = value)); return; } Impl.Subindex = value; }
         }
 
         public int Msg {
-            get { return Impl.Msg; }
-            set { Impl.Msg = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Msg)); return Impl.Msg; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Msg = value)); return; } Impl.Msg = value; }
         }
 }
 }

@@ -36,51 +36,51 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
         public Autodesk.Max.IReferenceTarget HSender {
             // Every read builds a new proxy; these compare equal by implementation, not by
             // reference.
-            get { var v_ = Impl.HSender; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HSender)); var v_ = Impl.HSender; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // The setter requires the value to be this proxy type; any other implementation of the
             // interface makes the cast throw.
-            set { Impl.HSender = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HSender = value)); return; } Impl.HSender = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
         }
 
         public Autodesk.Max.IInterval ChangeInt {
             // A new interval proxy is made on every read, sharing this object's synchronizer.
-            get { var v_ = Impl.ChangeInt; return v_ == null ? null : new RInterval(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.ChangeInt)); var v_ = Impl.ChangeInt; return v_ == null ? null : new RInterval(v_, __Sync); }
             // The value must be an interval proxy, and its unwrapped implementation is stored, not
             // the proxy itself.
-            set { Impl.ChangeInt = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChangeInt = value)); return; } Impl.ChangeInt = (Autodesk.Max.IInterval)((RInterval)value).Implementation; }
         }
 
         public System.UIntPtr PartID {
             // Value-type fields pass straight through without wrapping or marshalling.
-            get { return Impl.PartID; }
-            set { Impl.PartID = value; }
+            get { if (InvokeRequired) return (System.UIntPtr)Invoke(new System.Func<System.UIntPtr>(() => this.PartID)); return Impl.PartID; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PartID = value)); return; } Impl.PartID = value; }
         }
 
         public Autodesk.Max.RefMessage Message {
-            get { return Impl.Message; }
-            set { Impl.Message = value; }
+            get { if (InvokeRequired) return (Autodesk.Max.RefMessage)Invoke(new System.Func<Autodesk.Max.RefMessage>(() => this.Message)); return Impl.Message; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Message = value)); return; } Impl.Message = value; }
         }
 
         public Autodesk.Max.SClass_ID Sclass {
-            get { return Impl.Sclass; }
-            set { Impl.Sclass = value; }
+            get { if (InvokeRequired) return (Autodesk.Max.SClass_ID)Invoke(new System.Func<Autodesk.Max.SClass_ID>(() => this.Sclass)); return Impl.Sclass; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sclass = value)); return; } Impl.Sclass = value; }
         }
 
         public bool Propagate {
-            get { return Impl.Propagate; }
-            set { Impl.Propagate = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Propagate)); return Impl.Propagate; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Propagate = value)); return; } Impl.Propagate = value; }
         }
 
         public Autodesk.Max.IReferenceTarget HTarg {
-            get { var v_ = Impl.HTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HTarg)); var v_ = Impl.HTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Same wrapping rule as the sender: a fresh proxy on each read, and the setter
             // requires a proxy argument.
-            set { Impl.HTarg = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HTarg = value)); return; } Impl.HTarg = (Autodesk.Max.IReferenceTarget)((RReferenceTarget)value).Implementation; }
         }
 
         public Autodesk.Max.RefResult Result {
-            get { return Impl.Result; }
-            set { Impl.Result = value; }
+            get { if (InvokeRequired) return (Autodesk.Max.RefResult)Invoke(new System.Func<Autodesk.Max.RefResult>(() => this.Result)); return Impl.Result; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value; }
         }
 }
 }

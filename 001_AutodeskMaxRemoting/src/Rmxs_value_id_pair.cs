@@ -53,20 +53,20 @@ namespace Autodesk.Max.Remoting
 	
 		
 	public int Id {
-		get {
+		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Id));
 			return Impl.Id;
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
 			Impl.Id = value;
 		}
 	}
 
 	public IValue Val {
-		get {
+		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Val));
 			// Each read returns a new RValue around the stored value.
 			var v_ = Impl.Val; return v_ == null ? null : new RValue(v_, __Sync);
 		}
-		set {
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The setter only accepts RValue proxies; any other IValue fails the cast.
 			Impl.Val = (IValue)((RValue)value).Implementation;
 		}

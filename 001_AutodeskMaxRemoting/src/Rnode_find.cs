@@ -26,8 +26,8 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// The raw pointers are returned as they are, and nothing here checks their lifetime.
 		/// </summary>
-		public IntPtr TestArg { get { return Impl.TestArg; } }
-		public IntPtr SelArg { get { return Impl.SelArg; } }
+		public IntPtr TestArg { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.TestArg)); return Impl.TestArg; } }
+		public IntPtr SelArg { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.SelArg)); return Impl.SelArg; } }
 
 	}
 

@@ -23,25 +23,25 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// The delegate is stored and returned as it is, with no wrapping.
 		/// </summary>
-		public GlobalDelegates.Delegate23 CfnPtr { get { return Impl.CfnPtr; } set { Impl.CfnPtr = value; } }
+		public GlobalDelegates.Delegate23 CfnPtr { get { if (InvokeRequired) return (GlobalDelegates.Delegate23)Invoke(new System.Func<GlobalDelegates.Delegate23>(() => this.CfnPtr)); return Impl.CfnPtr; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CfnPtr = value)); return; } Impl.CfnPtr = value; } }
 		/// <summary>
 		/// Each read wraps the native value anew, so returned instances are never reference-equal.
 		/// The setter needs an RValue.
 		/// </summary>
-		public IValue ArgList { get { var v_ = Impl.ArgList; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.ArgList = (IValue)((RValue)(object)value).Implementation; } }
-		public int Count { get { return Impl.Count; } set { Impl.Count = value; } }
-		public IntPtr SelArg { get { return Impl.SelArg; } }
-		public int GetIndex { get { return Impl.GetIndex; } set { Impl.GetIndex = value; } }
-		public int GetCount { get { return Impl.GetCount; } set { Impl.GetCount = value; } }
+		public IValue ArgList { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ArgList)); var v_ = Impl.ArgList; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ArgList = value)); return; } Impl.ArgList = (IValue)((RValue)(object)value).Implementation; } }
+		public int Count { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
+		public IntPtr SelArg { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.SelArg)); return Impl.SelArg; } }
+		public int GetIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GetIndex)); return Impl.GetIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetIndex = value)); return; } Impl.GetIndex = value; } }
+		public int GetCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.GetCount)); return Impl.GetCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetCount = value)); return; } Impl.GetCount = value; } }
 		/// <summary>
 		/// Only an RValue can be assigned, and null throws.
 		/// </summary>
-		public IValue GetResultP { get { var v_ = Impl.GetResultP; return v_ == null ? null : new RValue(v_, __Sync); } set { Impl.GetResultP = (IValue)((RValue)(object)value).Implementation; } }
+		public IValue GetResultP { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.GetResultP)); var v_ = Impl.GetResultP; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GetResultP = value)); return; } Impl.GetResultP = (IValue)((RValue)(object)value).Implementation; } }
 		/// <summary>
 		/// Each read gives a new RArray, and the setter needs an RArray.
 		/// </summary>
-		public IArray Collection { get { var v_ = Impl.Collection; return v_ == null ? null : new RArray(v_, __Sync); } set { Impl.Collection = (IArray)((RArray)(object)value).Implementation; } }
-		public short Flags { get { return Impl.Flags; } set { Impl.Flags = value; } }
+		public IArray Collection { get { if (InvokeRequired) return (IArray)Invoke(new System.Func<IArray>(() => this.Collection)); var v_ = Impl.Collection; return v_ == null ? null : new RArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Collection = value)); return; } Impl.Collection = (IArray)((RArray)(object)value).Implementation; } }
+		public short Flags { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } }
 
 	}
 

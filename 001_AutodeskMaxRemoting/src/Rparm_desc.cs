@@ -74,65 +74,65 @@ namespace Autodesk.Max.Remoting
         public metadata_flag DescType
         { 
             get 
-            {
+            { if (InvokeRequired) return (metadata_flag)Invoke(new System.Func<metadata_flag>(() => this.DescType));
                 metadata_flag ret = Impl.DescType;
                 return ret;
             } 
-            set { Impl.DescType = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DescType = value)); return; } Impl.DescType = value; } 
         }
         public parm_desc_flags Flags
         { 
             get 
-            {
+            { if (InvokeRequired) return (parm_desc_flags)Invoke(new System.Func<parm_desc_flags>(() => this.Flags));
                 parm_desc_flags ret = Impl.Flags;
                 return ret;
             } 
-            set { Impl.Flags = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; } 
         }
         public int ParmId
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ParmId));
                 int ret = Impl.ParmId;
                 return ret;
             } 
-            set { Impl.ParmId = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParmId = value)); return; } Impl.ParmId = value; } 
         }
         public short Pb2BlockId
         { 
             get 
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Pb2BlockId));
                 short ret = Impl.Pb2BlockId;
                 return ret;
             } 
-            set { Impl.Pb2BlockId = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pb2BlockId = value)); return; } Impl.Pb2BlockId = value; } 
         }
         public short Pb2ParamId
         { 
             get 
-            {
+            { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Pb2ParamId));
                 short ret = Impl.Pb2ParamId;
                 return ret;
             } 
-            set { Impl.Pb2ParamId = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pb2ParamId = value)); return; } Impl.Pb2ParamId = value; } 
         }
         public int Pb2TabIndex
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Pb2TabIndex));
                 int ret = Impl.Pb2TabIndex;
                 return ret;
             } 
-            set { Impl.Pb2TabIndex = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pb2TabIndex = value)); return; } Impl.Pb2TabIndex = value; } 
         }
         public ParamType Type
         { 
             get 
-            {
+            { if (InvokeRequired) return (ParamType)Invoke(new System.Func<ParamType>(() => this.Type));
                 global::Autodesk.Max.ParamType ret = Impl.Type;
                 return ret;
             } 
-            set { Impl.Type = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } Impl.Type = value; } 
         }
         #endregion
     }

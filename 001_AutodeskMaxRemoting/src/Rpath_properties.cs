@@ -36,56 +36,56 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
         public float TurnAngle {
             // Float fields are read and written directly on the calling thread, with no
             // marshalling.
-            get { return Impl.TurnAngle; }
-            set { Impl.TurnAngle = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.TurnAngle)); return Impl.TurnAngle; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TurnAngle = value)); return; } Impl.TurnAngle = value; }
         }
 
         public float LineDistance {
-            get { return Impl.LineDistance; }
-            set { Impl.LineDistance = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.LineDistance)); return Impl.LineDistance; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LineDistance = value)); return; } Impl.LineDistance = value; }
         }
 
         public float PathDistance {
-            get { return Impl.PathDistance; }
-            set { Impl.PathDistance = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.PathDistance)); return Impl.PathDistance; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PathDistance = value)); return; } Impl.PathDistance = value; }
         }
 
         public float AverageSpeed {
-            get { return Impl.AverageSpeed; }
-            set { Impl.AverageSpeed = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.AverageSpeed)); return Impl.AverageSpeed; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AverageSpeed = value)); return; } Impl.AverageSpeed = value; }
         }
 
         public float SpeedChange {
-            get { return Impl.SpeedChange; }
-            set { Impl.SpeedChange = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.SpeedChange)); return Impl.SpeedChange; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpeedChange = value)); return; } Impl.SpeedChange = value; }
         }
 
         public Autodesk.Max.Ivector Direction {
             // Each read makes a fresh vector proxy over the current value, sharing this object's
             // synchronizer.
-            get { var v_ = Impl.Direction; return v_ == null ? null : new Rvector(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.Ivector)Invoke(new System.Func<Autodesk.Max.Ivector>(() => this.Direction)); var v_ = Impl.Direction; return v_ == null ? null : new Rvector(v_, __Sync); }
             // The setter accepts only a vector proxy; any other implementation of the interface
             // makes the cast throw.
-            set { Impl.Direction = (Autodesk.Max.Ivector)((Rvector)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Direction = value)); return; } Impl.Direction = (Autodesk.Max.Ivector)((Rvector)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MinSpeed {
             // A new proxy on each read, so comparisons between results must use Equals rather than
             // reference identity.
-            get { var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MinSpeed)); var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
             // Stores the unwrapped implementation; passing anything other than the proxy type
             // throws.
-            set { Impl.MinSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MaxSpeed {
-            get { var v_ = Impl.MaxSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            set { Impl.MaxSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MaxSpeed)); var v_ = Impl.MaxSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxSpeed = value)); return; } Impl.MaxSpeed = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 
         public Autodesk.Max.Ipath_property Stop {
-            get { var v_ = Impl.Stop; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            set { Impl.Stop = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.Stop)); var v_ = Impl.Stop; return v_ == null ? null : new Rpath_property(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stop = value)); return; } Impl.Stop = (Autodesk.Max.Ipath_property)((Rpath_property)value).Implementation; }
         }
 }
 }

@@ -66,12 +66,12 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
     /// directly on the calling thread, with no Invoke.
     /// </summary>
     public float Val {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Val));
             
             float result = Impl.Val;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
             
             Impl.Val = value;
             
@@ -82,12 +82,12 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
     #region public int time
 
     public int Time {
-        get {
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time));
             
             int result = Impl.Time;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }
             
             Impl.Time = value;
             
@@ -98,12 +98,12 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
     #region public float distance
 
     public float Distance {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Distance));
             
             float result = Impl.Distance;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Distance = value)); return; }
             
             Impl.Distance = value;
             

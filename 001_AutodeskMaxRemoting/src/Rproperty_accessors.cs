@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         public String Name
         { 
             get 
-            {
+            { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Name));
                 string ret = Impl.Name;
                 return ret;
             } 

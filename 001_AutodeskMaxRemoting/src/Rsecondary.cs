@@ -50,11 +50,11 @@ namespace Autodesk.Max.Remoting
         public uint Size
         { 
             get 
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Size));
                 uint ret = Impl.Size;
                 return ret;
             } 
-            set { Impl.Size = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; } Impl.Size = value; } 
         }
         public global::Autodesk.Max.Ibinding Bindings
         { 

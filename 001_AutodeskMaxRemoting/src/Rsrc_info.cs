@@ -60,14 +60,14 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     /// Accessed on the calling thread without marshalling.
     /// </summary>
     public Isrc_info Next {
-        get {
+        get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.Next));
             
             // Always wraps, even when Impl.Next is null, so callers get a proxy over null rather
             // than null. Check Implementation before following the chain.
             Rsrc_info result = new Rsrc_info(Impl.Next, __Sync);
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             
             // Only RSrc_info values are accepted. Any other Isrc_info, or null, throws on the cast
             // or dereference.
@@ -79,12 +79,12 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     #region public Autodesk.Max.MaxSDK.Util.IChar start
 
     public Autodesk.Max.MaxSDK.Util.IChar Start {
-        get {
+        get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.Start));
             
             Autodesk.Max.Remoting.MaxSDK.Util.RChar result = new Autodesk.Max.Remoting.MaxSDK.Util.RChar(Impl.Start, __Sync);
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
             // Same rule as Next: the value must be an RChar proxy.
             Impl.Start = (Autodesk.Max.MaxSDK.Util.IChar)((Autodesk.Max.Remoting.MaxSDK.Util.RChar)value).Implementation;
@@ -95,12 +95,12 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     #region public IValue File
 
     public IValue File {
-        get {
+        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.File));
             
             Autodesk.Max.Remoting.RValue result = new Autodesk.Max.Remoting.RValue(Impl.File, __Sync);
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
             
             // The value must be an RValue proxy, since any other IValue throws here.
             Impl.File = (IValue)((Autodesk.Max.Remoting.RValue)value).Implementation;
@@ -112,12 +112,12 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     #region public UInt32 offset
 
     public UInt32 Offset {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Offset));
             
             UInt32 result = Impl.Offset;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Offset = value)); return; }
             
             Impl.Offset = value;
             
@@ -128,12 +128,12 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     #region public UInt32 linenumber
 
     public UInt32 Linenumber {
-        get {
+        get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Linenumber));
             
             UInt32 result = Impl.Linenumber;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Linenumber = value)); return; }
             
             Impl.Linenumber = value;
             

@@ -50,11 +50,11 @@ namespace Autodesk.Max.Remoting
         public SClass_ID Key
         { 
             get 
-            {
+            { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.Key));
                 global::Autodesk.Max.SClass_ID ret = Impl.Key;
                 return ret;
             } 
-            set { Impl.Key = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; } Impl.Key = value; } 
         }
         public global::Autodesk.Max.IMAXSuperClass MxSuperclass
         { 

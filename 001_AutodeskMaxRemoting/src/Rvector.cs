@@ -60,12 +60,12 @@ public class Rvector : Proxy, IImplementable, Ivector {
     /// Not marshalled, so reads and writes happen on whichever thread calls.
     /// </summary>
     public float X {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X));
             
             float result = Impl.X;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; }
             
             Impl.X = value;
             
@@ -75,12 +75,12 @@ public class Rvector : Proxy, IImplementable, Ivector {
     #region public float y
 
     public float Y {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y));
             
             float result = Impl.Y;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; }
             
             Impl.Y = value;
             
@@ -90,12 +90,12 @@ public class Rvector : Proxy, IImplementable, Ivector {
     #region public float z
 
     public float Z {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z));
             
             float result = Impl.Z;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; }
             
             Impl.Z = value;
             
@@ -105,12 +105,12 @@ public class Rvector : Proxy, IImplementable, Ivector {
     #region public float w
 
     public float W {
-        get {
+        get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.W));
             
             float result = Impl.W;
             return result;
         }
-        set {
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.W = value)); return; }
             
             Impl.W = value;
             

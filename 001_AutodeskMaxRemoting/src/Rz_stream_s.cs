@@ -55,20 +55,20 @@ namespace Autodesk.Max.Remoting
         public IntPtr NextIn
         { 
             get 
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.NextIn));
                 System.IntPtr ret = Impl.NextIn;
                 return ret;
             } 
-            set { Impl.NextIn = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextIn = value)); return; } Impl.NextIn = value; } 
         }
         public uint AvailIn
         { 
             get 
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.AvailIn));
                 uint ret = Impl.AvailIn;
                 return ret;
             } 
-            set { Impl.AvailIn = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AvailIn = value)); return; } Impl.AvailIn = value; } 
         }
         /// <summary>
         /// UIntPtr is pointer-sized, so this counter's width follows the process bitness.
@@ -76,11 +76,11 @@ namespace Autodesk.Max.Remoting
         public UIntPtr TotalIn
         { 
             get 
-            {
+            { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.TotalIn));
                 System.UIntPtr ret = Impl.TotalIn;
                 return ret;
             } 
-            set { Impl.TotalIn = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TotalIn = value)); return; } Impl.TotalIn = value; } 
         }
         /// <summary>
         /// Raw native address, stored as given. It must stay consistent with AvailOut.
@@ -88,38 +88,38 @@ namespace Autodesk.Max.Remoting
         public IntPtr NextOut
         { 
             get 
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.NextOut));
                 System.IntPtr ret = Impl.NextOut;
                 return ret;
             } 
-            set { Impl.NextOut = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextOut = value)); return; } Impl.NextOut = value; } 
         }
         public uint AvailOut
         { 
             get 
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.AvailOut));
                 uint ret = Impl.AvailOut;
                 return ret;
             } 
-            set { Impl.AvailOut = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AvailOut = value)); return; } Impl.AvailOut = value; } 
         }
         public UIntPtr TotalOut
         { 
             get 
-            {
+            { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.TotalOut));
                 System.UIntPtr ret = Impl.TotalOut;
                 return ret;
             } 
-            set { Impl.TotalOut = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TotalOut = value)); return; } Impl.TotalOut = value; } 
         }
         public String Msg
         { 
             get 
-            {
+            { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Msg));
                 string ret = Impl.Msg;
                 return ret;
             } 
-            set { Impl.Msg = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Msg = value)); return; } Impl.Msg = value; } 
         }
         /// <summary>
         /// Passed through as an opaque pointer. This proxy never dereferences it.
@@ -127,38 +127,38 @@ namespace Autodesk.Max.Remoting
         public IntPtr Opaque
         { 
             get 
-            {
+            { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Opaque));
                 System.IntPtr ret = Impl.Opaque;
                 return ret;
             } 
-            set { Impl.Opaque = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Opaque = value)); return; } Impl.Opaque = value; } 
         }
         public int DataType
         { 
             get 
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DataType));
                 int ret = Impl.DataType;
                 return ret;
             } 
-            set { Impl.DataType = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataType = value)); return; } Impl.DataType = value; } 
         }
         public UIntPtr Adler
         { 
             get 
-            {
+            { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.Adler));
                 System.UIntPtr ret = Impl.Adler;
                 return ret;
             } 
-            set { Impl.Adler = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Adler = value)); return; } Impl.Adler = value; } 
         }
         public UIntPtr Reserved
         { 
             get 
-            {
+            { if (InvokeRequired) return (UIntPtr)Invoke(new System.Func<UIntPtr>(() => this.Reserved));
                 System.UIntPtr ret = Impl.Reserved;
                 return ret;
             } 
-            set { Impl.Reserved = value; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reserved = value)); return; } Impl.Reserved = value; } 
         }
         #endregion
     }

@@ -17,24 +17,24 @@ namespace Autodesk.Max.Remoting
 		/// and each get returns a new wrapper, so two reads are distinct proxies over the same
 		/// native object.
 		/// </summary>
-		public IIParamBlock2 Pblock { get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
-		public IInterval Validity { get { var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
-		public IMatrix3 Tm { get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 Invtm { get { var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 PrevInvTm { get { var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
+		public IInterval Validity { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Validity)); var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
+		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 Invtm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Invtm)); var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 PrevInvTm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PrevInvTm)); var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevInvTm = value)); return; } Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
 		/// <summary>
 		/// Plain values pass straight through with no thread marshalling.
 		/// </summary>
-		public int InitialTime { get { return Impl.InitialTime; } set { Impl.InitialTime = value; } }
+		public int InitialTime { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.InitialTime)); return Impl.InitialTime; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitialTime = value)); return; } Impl.InitialTime = value; } }
 		/// <summary>
 		/// The list setter accepts only RTab wrappers; other ITab implementations throw on the
 		/// cast.
 		/// </summary>
-		public ITab<IMatrix3> InvTmList { get { return new RTab<IMatrix3>(Impl.InvTmList, __Sync); } set { Impl.InvTmList = (ITab<IMatrix3>)(((RTab<IMatrix3>)value).Implementation); } }
+		public ITab<IMatrix3> InvTmList { get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.InvTmList)); return new RTab<IMatrix3>(Impl.InvTmList, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvTmList = value)); return; } Impl.InvTmList = (ITab<IMatrix3>)(((RTab<IMatrix3>)value).Implementation); } }
 
-		public float Width { get { return Impl.Width; } set { Impl.Width = value; } }
-		public float Height { get { return Impl.Height; } set { Impl.Height = value; } }
-		public int Quality { get { return Impl.Quality; } set { Impl.Quality = value; } }
+		public float Width { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Width)); return Impl.Width; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; } Impl.Width = value; } }
+		public float Height { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Height)); return Impl.Height; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; } Impl.Height = value; } }
+		public int Quality { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Quality)); return Impl.Quality; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Quality = value)); return; } Impl.Quality = value; } }
 		private delegate void SetWidthHandler(int t, float w);
 		public void SetWidth(int t, float w)
 		{

@@ -16,18 +16,18 @@ namespace Autodesk.Max.Remoting
 		/// Accessors run on the calling thread without marshalling, and each get creates a fresh
 		/// wrapper around the native value.
 		/// </summary>
-		public IIParamBlock2 Pblock { get { var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
-		public IInterval Validity { get { var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
-		public IMatrix3 Tm { get { var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 Invtm { get { var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
-		public IMatrix3 PrevInvTm { get { var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
+		public IInterval Validity { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Validity)); var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
+		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 Invtm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Invtm)); var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = (IMatrix3)(((RMatrix3)value).Implementation); } }
+		public IMatrix3 PrevInvTm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PrevInvTm)); var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevInvTm = value)); return; } Impl.PrevInvTm = (IMatrix3)(((RMatrix3)value).Implementation); } }
 
 		/// <summary>
 		/// The setter requires an RPoint3; any other IPoint3 implementation throws
 		/// InvalidCastException.
 		/// </summary>
-		public IPoint3 Vc { get { var v_ = Impl.Vc; return v_ == null ? null : new RPoint3(v_, __Sync); } set { Impl.Vc = (IPoint3)(((RPoint3)value).Implementation); } }
-		public float Radius { get { return Impl.Radius; } set { Impl.Radius = value; } }
+		public IPoint3 Vc { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vc)); var v_ = Impl.Vc; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vc = value)); return; } Impl.Vc = (IPoint3)(((RPoint3)value).Implementation); } }
+		public float Radius { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Radius)); return Impl.Radius; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; } Impl.Radius = value; } }
 		private delegate void SetRadiusHandler(int t, float r);
 		public void SetRadius(int t, float r)
 		{

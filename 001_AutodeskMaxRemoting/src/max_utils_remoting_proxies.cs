@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting
 					{
 						// A new wrapper is built on every read and shares this object's
 						// synchronizer; Impl.THREADNAME_INFO is read on the calling thread.
-						get { return new R__GlobalTHREADNAME_INFO(Impl.THREADNAME_INFO, this.__Sync); }
+						get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO>(() => this.THREADNAME_INFO)); return new R__GlobalTHREADNAME_INFO(Impl.THREADNAME_INFO, this.__Sync); }
 					}
 				}
 			}
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalITipSystem ITipSystem
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalITipSystem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalITipSystem>(() => this.ITipSystem));
 						// Plain nested-group accessors read Impl directly, without marshalling,
 						// and build a new wrapper on every access, so two reads never return the
 						// same instance.
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers DebugHelpers
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers>(() => this.DebugHelpers));
 						return new R__GlobalDebugHelpers(Impl.DebugHelpers, this.__Sync);
 					}
 				}
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile TextFile
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile>(() => this.TextFile));
 						return new R__GlobalTextFile(Impl.TextFile, this.__Sync);
 					}
 				}
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBailOutManager BailOutManagerNS
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBailOutManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBailOutManager>(() => this.BailOutManagerNS));
 						return new R__GlobalBailOutManager(Impl.BailOutManagerNS, this.__Sync);
 					}
 				}
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStream BinaryStream
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStream)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStream>(() => this.BinaryStream));
 						return new R__GlobalBinaryStream(Impl.BinaryStream, this.__Sync);
 					}
 				}
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStreamMemory BinaryStreamMemory
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStreamMemory)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalBinaryStreamMemory>(() => this.BinaryStreamMemory));
 						return new R__GlobalBinaryStreamMemory(Impl.BinaryStreamMemory, this.__Sync);
 					}
 				}
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalChar Char
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalChar)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalChar>(() => this.Char));
 						return new R__GlobalChar(Impl.Char, this.__Sync);
 					}
 				}
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalCharAccumulator CharAccumulator
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalCharAccumulator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalCharAccumulator>(() => this.CharAccumulator));
 						return new R__GlobalCharAccumulator(Impl.CharAccumulator, this.__Sync);
 					}
 				}
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalCharIterator CharIterator
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalCharIterator)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalCharIterator>(() => this.CharIterator));
 						return new R__GlobalCharIterator(Impl.CharIterator, this.__Sync);
 					}
 				}
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalException Exception
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalException)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalException>(() => this.Exception));
 						return new R__GlobalException(Impl.Exception, this.__Sync);
 					}
 				}
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalFileMutexObject FileMutexObject
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalFileMutexObject)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalFileMutexObject>(() => this.FileMutexObject));
 						return new R__GlobalFileMutexObject(Impl.FileMutexObject, this.__Sync);
 					}
 				}
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalIBailOutBusyProcessManager IBailOutBusyProcessManager
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalIBailOutBusyProcessManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalIBailOutBusyProcessManager>(() => this.IBailOutBusyProcessManager));
 						return new R__GlobalIBailOutBusyProcessManager(Impl.IBailOutBusyProcessManager, this.__Sync);
 					}
 				}
@@ -474,7 +474,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalIDlgShowingStatusForPolyObj IDlgShowingStatusForPolyObj
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalIDlgShowingStatusForPolyObj)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalIDlgShowingStatusForPolyObj>(() => this.IDlgShowingStatusForPolyObj));
 						return new R__GlobalIDlgShowingStatusForPolyObj(Impl.IDlgShowingStatusForPolyObj, this.__Sync);
 					}
 				}
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxString MaxString
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxString)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxString>(() => this.MaxString));
 						return new R__GlobalMaxString(Impl.MaxString, this.__Sync);
 					}
 				}
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCast MaxStringCast
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCast)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCast>(() => this.MaxStringCast));
 						return new R__GlobalMaxStringCast(Impl.MaxStringCast, this.__Sync);
 					}
 				}
@@ -498,7 +498,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastCP MaxStringCastCP
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastCP)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastCP>(() => this.MaxStringCastCP));
 						return new R__GlobalMaxStringCastCP(Impl.MaxStringCastCP, this.__Sync);
 					}
 				}
@@ -506,7 +506,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastUTF8 MaxStringCastUTF8
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastUTF8)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalMaxStringCastUTF8>(() => this.MaxStringCastUTF8));
 						return new R__GlobalMaxStringCastUTF8(Impl.MaxStringCastUTF8, this.__Sync);
 					}
 				}
@@ -514,7 +514,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNoncopyable Noncopyable
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNoncopyable)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNoncopyable>(() => this.Noncopyable));
 						return new R__GlobalNoncopyable(Impl.Noncopyable, this.__Sync);
 					}
 				}
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNullDereferenceException NullDereferenceException
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNullDereferenceException)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNullDereferenceException>(() => this.NullDereferenceException));
 						return new R__GlobalNullDereferenceException(Impl.NullDereferenceException, this.__Sync);
 					}
 				}
@@ -530,7 +530,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalOutOfRangeException OutOfRangeException
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalOutOfRangeException)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalOutOfRangeException>(() => this.OutOfRangeException));
 						return new R__GlobalOutOfRangeException(Impl.OutOfRangeException, this.__Sync);
 					}
 				}
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalPath Path
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalPath)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalPath>(() => this.Path));
 						return new R__GlobalPath(Impl.Path, this.__Sync);
 					}
 				}
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalRunTimeException RunTimeException
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalRunTimeException)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalRunTimeException>(() => this.RunTimeException));
 						return new R__GlobalRunTimeException(Impl.RunTimeException, this.__Sync);
 					}
 				}
@@ -554,7 +554,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalScopedTrace ScopedTrace
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalScopedTrace)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalScopedTrace>(() => this.ScopedTrace));
 						return new R__GlobalScopedTrace(Impl.ScopedTrace, this.__Sync);
 					}
 				}
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalStopWatch StopWatch
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalStopWatch)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalStopWatch>(() => this.StopWatch));
 						return new R__GlobalStopWatch(Impl.StopWatch, this.__Sync);
 					}
 				}
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException TabOutOfRangeException
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException>(() => this.TabOutOfRangeException));
 						return new R__GlobalTabOutOfRangeException(Impl.TabOutOfRangeException, this.__Sync);
 					}
 				}
@@ -578,7 +578,7 @@ namespace Autodesk.Max.Remoting
 				public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalProcessData3dsMax ProcessData3dsMax
 				{
 					get
-					{
+					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalProcessData3dsMax)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalProcessData3dsMax>(() => this.ProcessData3dsMax));
 						return new R__GlobalProcessData3dsMax(Impl.ProcessData3dsMax, this.__Sync);
 					}
 				}
@@ -644,7 +644,7 @@ namespace Autodesk.Max.Remoting
 					public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader BaseTextReader
 					{
 						get
-						{
+						{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextReader>(() => this.BaseTextReader));
 							return new R__GlobalBaseTextReader(Impl.BaseTextReader, this.__Sync);
 						}
 					}
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Remoting
 					public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextWriter BaseTextWriter
 					{
 						get
-						{
+						{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextWriter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalBaseTextWriter>(() => this.BaseTextWriter));
 							return new R__GlobalBaseTextWriter(Impl.BaseTextWriter, this.__Sync);
 						}
 					}
@@ -660,7 +660,7 @@ namespace Autodesk.Max.Remoting
 					public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReader Reader
 					{
 						get
-						{
+						{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReader)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReader>(() => this.Reader));
 							return new R__GlobalReader(Impl.Reader, this.__Sync);
 						}
 					}
@@ -668,7 +668,7 @@ namespace Autodesk.Max.Remoting
 					public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReaderWriter ReaderWriter
 					{
 						get
-						{
+						{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReaderWriter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalReaderWriter>(() => this.ReaderWriter));
 							return new R__GlobalReaderWriter(Impl.ReaderWriter, this.__Sync);
 						}
 					}
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
 					public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalWriter Writer
 					{
 						get
-						{
+						{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalWriter)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTextFile.IGlobalWriter>(() => this.Writer));
 							return new R__GlobalWriter(Impl.Writer, this.__Sync);
 						}
 					}

@@ -352,7 +352,7 @@ namespace Autodesk .Max .Remoting
       public override Autodesk.Max.ISimpleParticle EditOb
       {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.ISimpleParticle)Invoke(new System.Func<Autodesk.Max.ISimpleParticle>(() => this.EditOb));
           var v_ = Impl.EditOb; return v_ == null ? null : new RSimpleParticle(v_, __Sync);
         }
       }
@@ -364,7 +364,7 @@ namespace Autodesk .Max .Remoting
       public override Autodesk.Max.IIObjParam Ip
       {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.IIObjParam)Invoke(new System.Func<Autodesk.Max.IIObjParam>(() => this.Ip));
           var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
         }
       }
@@ -756,7 +756,7 @@ namespace Autodesk .Max .Remoting
       public override Autodesk.Max.IIObjParam Ip
       {
         get
-        {
+        { if (InvokeRequired) return (Autodesk.Max.IIObjParam)Invoke(new System.Func<Autodesk.Max.IIObjParam>(() => this.Ip));
           var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
         }
       }

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
 	/// returned as it is, not wrapped.
 	/// </summary>
 	public IList<IModifier> Modifiers { 
-			get {
+			get { if (InvokeRequired) return (IList<IModifier>)Invoke(new System.Func<IList<IModifier>>(() => this.Modifiers));
 		return Impl.Modifiers;
 			}
 		}

@@ -70,28 +70,28 @@ namespace Autodesk.Max.Remoting.CatAPI
 		{
 			// Each read of an assigned node builds a fresh RINode, so repeated reads give distinct
 			// proxy instances; compare them with Equals, not by reference.
-			get { IINode node = this.Impl.MPelvis; return node == null ? null : new RINode(node, base.__Sync);}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MPelvis)); IINode node = this.Impl.MPelvis; return node == null ? null : new RINode(node, base.__Sync);}
 			// Only RINode values are accepted: any other IINode, including a null assigned to a
 			// property, fails at the cast instead of being forwarded.
-			set { this.Impl.MPelvis = (IINode)((RINode)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPelvis = value)); return; } this.Impl.MPelvis = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftThigh
 		{
-			get { var v_ = this.Impl.MLeftThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftThigh = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftThigh)); var v_ = this.Impl.MLeftThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftThigh = value)); return; } this.Impl.MLeftThigh = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftCalf
 		{
-			get { var v_ = this.Impl.MLeftCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftCalf = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftCalf)); var v_ = this.Impl.MLeftCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftCalf = value)); return; } this.Impl.MLeftCalf = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftAnkle
 		{
-			get { var v_ = this.Impl.MLeftAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftAnkle = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftAnkle)); var v_ = this.Impl.MLeftAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftAnkle = value)); return; } this.Impl.MLeftAnkle = (IINode)((RINode)value).Implementation;}
 		}
 
 		/// <summary>
@@ -105,20 +105,20 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MRightThigh
 		{
-			get { var v_ = this.Impl.MRightThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightThigh = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightThigh)); var v_ = this.Impl.MRightThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightThigh = value)); return; } this.Impl.MRightThigh = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightCalf
 		{
-			get { var v_ = this.Impl.MRightCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightCalf = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightCalf)); var v_ = this.Impl.MRightCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightCalf = value)); return; } this.Impl.MRightCalf = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightAnkle
 		{
-			get { var v_ = this.Impl.MRightAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightAnkle = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightAnkle)); var v_ = this.Impl.MRightAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightAnkle = value)); return; } this.Impl.MRightAnkle = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode[,] MRightToes
@@ -133,32 +133,32 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MRibcage
 		{
-			get { var v_ = this.Impl.MRibcage; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRibcage = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRibcage)); var v_ = this.Impl.MRibcage; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRibcage = value)); return; } this.Impl.MRibcage = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftCollar
 		{
-			get { var v_ = this.Impl.MLeftCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftCollar = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftCollar)); var v_ = this.Impl.MLeftCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftCollar = value)); return; } this.Impl.MLeftCollar = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftUpperArm
 		{
-			get { var v_ = this.Impl.MLeftUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftUpperArm = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftUpperArm)); var v_ = this.Impl.MLeftUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftUpperArm = value)); return; } this.Impl.MLeftUpperArm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftForearm
 		{
-			get { var v_ = this.Impl.MLeftForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftForearm = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftForearm)); var v_ = this.Impl.MLeftForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftForearm = value)); return; } this.Impl.MLeftForearm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MLeftPalm
 		{
-			get { var v_ = this.Impl.MLeftPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MLeftPalm = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftPalm)); var v_ = this.Impl.MLeftPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftPalm = value)); return; } this.Impl.MLeftPalm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode[,] MLeftFingers
@@ -168,26 +168,26 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MRightCollar
 		{
-			get { var v_ = this.Impl.MRightCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightCollar = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightCollar)); var v_ = this.Impl.MRightCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightCollar = value)); return; } this.Impl.MRightCollar = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightUpperArm
 		{
-			get { var v_ = this.Impl.MRightUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightUpperArm = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightUpperArm)); var v_ = this.Impl.MRightUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightUpperArm = value)); return; } this.Impl.MRightUpperArm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightForearm
 		{
-			get { var v_ = this.Impl.MRightForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightForearm = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightForearm)); var v_ = this.Impl.MRightForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightForearm = value)); return; } this.Impl.MRightForearm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode MRightPalm
 		{
-			get { var v_ = this.Impl.MRightPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MRightPalm = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightPalm)); var v_ = this.Impl.MRightPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightPalm = value)); return; } this.Impl.MRightPalm = (IINode)((RINode)value).Implementation;}
 		}
 
 		public IINode[,] MRightFingers
@@ -202,8 +202,8 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 		public IINode MHead
 		{
-			get { var v_ = this.Impl.MHead; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { this.Impl.MHead = (IINode)((RINode)value).Implementation;}
+			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MHead)); var v_ = this.Impl.MHead; return v_ == null ? null : new RINode(v_, base.__Sync);}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHead = value)); return; } this.Impl.MHead = (IINode)((RINode)value).Implementation;}
 		}
 
 		#endregion

@@ -63,11 +63,11 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
         public Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode Code
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode)Invoke(new System.Func<Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode>(() => this.Code));
                 return Impl.Code;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
                 Impl.Code = (Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode)value;
             }
         }
@@ -75,13 +75,13 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
         public IQuat Arg
         {
             get
-            {
+            { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Arg));
                 // Each read wraps the current argument in a new RQuat bound to this wrapper's
                 // invoker.
                 var v_ = Impl.Arg; return v_ == null ? null : new RQuat(v_, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Arg = value)); return; }
                 // The value assigned must be an RQuat. Another IQuat implementation throws
                 // InvalidCastException, and null throws NullReferenceException.
                 Impl.Arg = (global::Autodesk.Max.IQuat)((RQuat)value).Implementation;

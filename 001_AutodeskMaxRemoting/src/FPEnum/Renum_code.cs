@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.FPEnum
         public string Name
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));
                 return Impl.Name;
             }
         }
@@ -74,11 +74,11 @@ namespace Autodesk.Max.Remoting.FPEnum
         public int Code
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Code));
                 return Impl.Code;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
                 // The code is forwarded without checking it for uniqueness within its enum.
                 Impl.Code = (int)value;
             }

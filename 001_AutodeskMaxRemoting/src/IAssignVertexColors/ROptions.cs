@@ -71,11 +71,11 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public int MapChannel
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MapChannel));
                 return Impl.MapChannel;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MapChannel = value)); return; }
                 Impl.MapChannel = (int)value;
             }
         }
@@ -83,14 +83,14 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public bool MixVertColors
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MixVertColors));
                 return Impl.MixVertColors;
             }
             // Each bool option is written straight to the wrapped object. No option here adjusts
             // another, so a combination such as RadiosityOnly with UseRadiosity off is passed
             // through as set.
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MixVertColors = value)); return; }
                 Impl.MixVertColors = (bool)value;
             }
         }
@@ -98,11 +98,11 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public bool CastShadows
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.CastShadows));
                 return Impl.CastShadows;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.CastShadows = value)); return; }
                 Impl.CastShadows = (bool)value;
             }
         }
@@ -110,11 +110,11 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public bool UseMaps
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseMaps));
                 return Impl.UseMaps;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.UseMaps = value)); return; }
                 Impl.UseMaps = (bool)value;
             }
         }
@@ -122,11 +122,11 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public bool UseRadiosity
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.UseRadiosity));
                 return Impl.UseRadiosity;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.UseRadiosity = value)); return; }
                 Impl.UseRadiosity = (bool)value;
             }
         }
@@ -134,11 +134,11 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public bool RadiosityOnly
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.RadiosityOnly));
                 return Impl.RadiosityOnly;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.RadiosityOnly = value)); return; }
                 Impl.RadiosityOnly = (bool)value;
             }
         }
@@ -150,11 +150,11 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public Autodesk.Max.LightingModel.LightingModel LightingModel
         {
             get
-            {
+            { if (InvokeRequired) return (Autodesk.Max.LightingModel.LightingModel)Invoke(new System.Func<Autodesk.Max.LightingModel.LightingModel>(() => this.LightingModel));
                 return Impl.LightingModel;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.LightingModel = value)); return; }
                 Impl.LightingModel = (Autodesk.Max.LightingModel.LightingModel)value;
             }
         }

@@ -26,13 +26,13 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors_R7
         public bool ReuseIllumination
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ReuseIllumination));
                 // This is read directly on the calling thread, in the same way as the base class's
                 // option members.
                 return Impl.ReuseIllumination;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ReuseIllumination = value)); return; }
                 Impl.ReuseIllumination = (bool)value;
             }
         }

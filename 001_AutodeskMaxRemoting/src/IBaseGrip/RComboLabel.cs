@@ -77,11 +77,11 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public string MLabel
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MLabel));
                 return Impl.MLabel;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MLabel = value)); return; }
                 // The string is forwarded unchanged. Null and empty are not checked here, so how
                 // they are handled is up to the wrapped object.
                 Impl.MLabel = (string)value;
@@ -95,11 +95,11 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public string MIcon
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MIcon));
                 return Impl.MIcon;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MIcon = value)); return; }
                 // The icon string is stored whether or not USE_ICON is enabled. That flag only
                 // decides whether the value gets used.
                 Impl.MIcon = (string)value;

@@ -71,13 +71,13 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public int MInt
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MInt));
                 // Each typed member reads its own slot. Which slot is meaningful depends on the
                 // element's kind, and this wrapper does not check that.
                 return Impl.MInt;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MInt = value)); return; }
                 Impl.MInt = (int)value;
             }
         }
@@ -88,11 +88,11 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public float MFloat
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MFloat));
                 return Impl.MFloat;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MFloat = value)); return; }
                 Impl.MFloat = (float)value;
             }
         }
@@ -103,13 +103,13 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public int MCombo
         {
             get
-            {
+            { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MCombo));
                 // The combo value is a plain int choice index. It is not checked against the
                 // number of labels available.
                 return Impl.MCombo;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MCombo = value)); return; }
                 Impl.MCombo = (int)value;
             }
         }
@@ -120,11 +120,11 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public bool Mbool
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Mbool));
                 return Impl.Mbool;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbool = value)); return; }
                 Impl.Mbool = (bool)value;
             }
         }
@@ -135,12 +135,12 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public uint MFlag
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MFlag));
                 // The flag is a raw unsigned bit field that is passed through without masking.
                 return Impl.MFlag;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MFlag = value)); return; }
                 Impl.MFlag = (uint)value;
             }
         }

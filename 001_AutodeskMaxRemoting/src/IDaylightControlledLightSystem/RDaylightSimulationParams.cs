@@ -75,11 +75,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MDryBulbTemperature
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MDryBulbTemperature));
                 return Impl.MDryBulbTemperature;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDryBulbTemperature = value)); return; }
                 // The float cast is an identity conversion, so the value is not rounded or
                 // converted on the way in.
                 Impl.MDryBulbTemperature = (float)value;
@@ -89,11 +89,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MDewPointTemperature
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MDewPointTemperature));
                 return Impl.MDewPointTemperature;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDewPointTemperature = value)); return; }
                 Impl.MDewPointTemperature = (float)value;
             }
         }
@@ -105,11 +105,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MDirectNormalIrradiance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MDirectNormalIrradiance));
                 return Impl.MDirectNormalIrradiance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirectNormalIrradiance = value)); return; }
                 Impl.MDirectNormalIrradiance = (float)value;
             }
         }
@@ -117,11 +117,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MDiffuseHorizontalIrradiance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MDiffuseHorizontalIrradiance));
                 return Impl.MDiffuseHorizontalIrradiance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDiffuseHorizontalIrradiance = value)); return; }
                 Impl.MDiffuseHorizontalIrradiance = (float)value;
             }
         }
@@ -129,11 +129,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MDirectNormalIlluminance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MDirectNormalIlluminance));
                 return Impl.MDirectNormalIlluminance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDirectNormalIlluminance = value)); return; }
                 Impl.MDirectNormalIlluminance = (float)value;
             }
         }
@@ -141,11 +141,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MDiffuseHorizontalIlluminance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MDiffuseHorizontalIlluminance));
                 return Impl.MDiffuseHorizontalIlluminance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MDiffuseHorizontalIlluminance = value)); return; }
                 Impl.MDiffuseHorizontalIlluminance = (float)value;
             }
         }
@@ -157,11 +157,11 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public float MZenithLuminance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MZenithLuminance));
                 return Impl.MZenithLuminance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MZenithLuminance = value)); return; }
                 Impl.MZenithLuminance = (float)value;
             }
         }

@@ -63,13 +63,13 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
         public ITab<int> MIndex
         {
             get
-            {
+            { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.MIndex));
                 // Each read creates a new RTab around the same table, bound to this object's
                 // invoker, so repeated reads give distinct wrappers.
                 return new RTab<int>(Impl.MIndex, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; }
                 // The value assigned must be an RTab<int>. Any other ITab<int> implementation
                 // throws InvalidCastException, and null throws NullReferenceException.
                 Impl.MIndex = (ITab<int>)((RTab<int>)value).Implementation;

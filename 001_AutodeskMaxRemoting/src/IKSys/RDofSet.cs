@@ -66,10 +66,10 @@ namespace Autodesk.Max.Remoting.IKSys {
 		public uint Bits {
 			
 			// Bits is read and written directly, with no marshalling, unlike the methods below.
-			get {
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Bits));
 				return this.Impl.Bits;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; }
 				this.Impl.Bits = value;
 			}
 		}

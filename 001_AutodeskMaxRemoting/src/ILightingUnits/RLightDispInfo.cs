@@ -94,11 +94,11 @@ namespace Autodesk.Max.Remoting.ILightingUnits
         public string LuminanceUnits
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.LuminanceUnits));
                 return Impl.LuminanceUnits;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.LuminanceUnits = value)); return; }
                 Impl.LuminanceUnits = (string)value;
             }
         }
@@ -106,11 +106,11 @@ namespace Autodesk.Max.Remoting.ILightingUnits
         public string IlluminanceUnits
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IlluminanceUnits));
                 return Impl.IlluminanceUnits;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.IlluminanceUnits = value)); return; }
                 Impl.IlluminanceUnits = (string)value;
             }
         }

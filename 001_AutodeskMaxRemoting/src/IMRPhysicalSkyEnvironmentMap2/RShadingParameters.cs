@@ -32,147 +32,147 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         {
             // Each get builds a new RPoint3 around the current value and passes this proxy's
             // synchronizer along.
-            get { var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.SunDirection)); var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
             // The value must be an RPoint3. Any other IPoint3 throws InvalidCastException, and
             // null throws NullReferenceException when Implementation is read.
-            set { Impl.SunDirection = (Autodesk.Max.IPoint3) ((Autodesk.Max.Remoting.RPoint3) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = (Autodesk.Max.IPoint3) ((Autodesk.Max.Remoting.RPoint3) value).Implementation; }
         }
         public System.Single Multiplier
         {
             // Scalars pass straight through with no range check here; any limits are the
             // implementation's.
-            get { return Impl.Multiplier; }
-            set { Impl.Multiplier = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Multiplier)); return Impl.Multiplier; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Multiplier = value)); return; } Impl.Multiplier = value; }
         }
         public Autodesk.Max.IAColor RgbUnitConversion
         {
-            get { var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.RgbUnitConversion)); var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             // As with SunDirection, only an RAColor is accepted, and null is not.
-            set { Impl.RgbUnitConversion = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public System.Single Haze
         {
-            get { return Impl.Haze; }
-            set { Impl.Haze = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Haze)); return Impl.Haze; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Haze = value)); return; } Impl.Haze = value; }
         }
         public Autodesk.Max.ITexmap HazeTexture
         {
             // A new RTexmap wraps every read, so two reads of the same slot are never the same
             // reference; compare them with Equals.
-            get { var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.HazeTexture)); var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             // Only an RTexmap is accepted. Null cannot be passed through this setter, because its
             // Implementation is read.
-            set { Impl.HazeTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single RedBlueShift
         {
-            get { return Impl.RedBlueShift; }
-            set { Impl.RedBlueShift = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.RedBlueShift)); return Impl.RedBlueShift; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShift = value)); return; } Impl.RedBlueShift = value; }
         }
         public Autodesk.Max.ITexmap RedBlueShiftTexture
         {
-            get { var v_ = Impl.RedBlueShiftTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { Impl.RedBlueShiftTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.RedBlueShiftTexture)); var v_ = Impl.RedBlueShiftTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single Saturation
         {
-            get { return Impl.Saturation; }
-            set { Impl.Saturation = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Saturation)); return Impl.Saturation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Saturation = value)); return; } Impl.Saturation = value; }
         }
         public Autodesk.Max.ITexmap SaturationTexture
         {
-            get { var v_ = Impl.SaturationTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { Impl.SaturationTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.SaturationTexture)); var v_ = Impl.SaturationTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public Autodesk.Max.IAColor GroundColor
         {
-            get { var v_ = Impl.GroundColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { Impl.GroundColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.GroundColor)); var v_ = Impl.GroundColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public Autodesk.Max.ITexmap GroundColorTexture
         {
-            get { var v_ = Impl.GroundColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { Impl.GroundColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.GroundColorTexture)); var v_ = Impl.GroundColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public Autodesk.Max.IAColor NightColor
         {
-            get { var v_ = Impl.NightColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { Impl.NightColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.NightColor)); var v_ = Impl.NightColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = (Autodesk.Max.IAColor) ((Autodesk.Max.Remoting.RAColor) value).Implementation; }
         }
         public Autodesk.Max.ITexmap NightColorTexture
         {
-            get { var v_ = Impl.NightColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { Impl.NightColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.NightColorTexture)); var v_ = Impl.NightColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single HorizonHeight
         {
-            get { return Impl.HorizonHeight; }
-            set { Impl.HorizonHeight = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.HorizonHeight)); return Impl.HorizonHeight; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HorizonHeight = value)); return; } Impl.HorizonHeight = value; }
         }
         public System.Single HorizonBlur
         {
-            get { return Impl.HorizonBlur; }
-            set { Impl.HorizonBlur = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.HorizonBlur)); return Impl.HorizonBlur; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HorizonBlur = value)); return; } Impl.HorizonBlur = value; }
         }
         public Autodesk.Max.ITexmap BackgroundTexture
         {
-            get { var v_ = Impl.BackgroundTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { Impl.BackgroundTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.BackgroundTexture)); var v_ = Impl.BackgroundTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = (Autodesk.Max.ITexmap) ((Autodesk.Max.Remoting.RTexmap) value).Implementation; }
         }
         public System.Single SunDiskScale
         {
-            get { return Impl.SunDiskScale; }
-            set { Impl.SunDiskScale = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.SunDiskScale)); return Impl.SunDiskScale; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDiskScale = value)); return; } Impl.SunDiskScale = value; }
         }
         public System.Single SunDiskIntensity
         {
-            get { return Impl.SunDiskIntensity; }
-            set { Impl.SunDiskIntensity = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.SunDiskIntensity)); return Impl.SunDiskIntensity; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDiskIntensity = value)); return; } Impl.SunDiskIntensity = value; }
         }
         public System.Single SunGlowIntensity
         {
-            get { return Impl.SunGlowIntensity; }
-            set { Impl.SunGlowIntensity = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.SunGlowIntensity)); return Impl.SunGlowIntensity; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunGlowIntensity = value)); return; } Impl.SunGlowIntensity = value; }
         }
         public System.Single VisibilityDistance
         {
-            get { return Impl.VisibilityDistance; }
-            set { Impl.VisibilityDistance = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.VisibilityDistance)); return Impl.VisibilityDistance; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.VisibilityDistance = value)); return; } Impl.VisibilityDistance = value; }
         }
         public System.Boolean UseCustomPerezLuminanceCoefficients
         {
-            get { return Impl.UseCustomPerezLuminanceCoefficients; }
-            set { Impl.UseCustomPerezLuminanceCoefficients = value; }
+            get { if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.UseCustomPerezLuminanceCoefficients)); return Impl.UseCustomPerezLuminanceCoefficients; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseCustomPerezLuminanceCoefficients = value)); return; } Impl.UseCustomPerezLuminanceCoefficients = value; }
         }
         public System.Single CustomPerezA
         {
-            get { return Impl.CustomPerezA; }
-            set { Impl.CustomPerezA = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.CustomPerezA)); return Impl.CustomPerezA; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomPerezA = value)); return; } Impl.CustomPerezA = value; }
         }
         public System.Single CustomPerezB
         {
-            get { return Impl.CustomPerezB; }
-            set { Impl.CustomPerezB = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.CustomPerezB)); return Impl.CustomPerezB; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomPerezB = value)); return; } Impl.CustomPerezB = value; }
         }
         public System.Single CustomPerezC
         {
-            get { return Impl.CustomPerezC; }
-            set { Impl.CustomPerezC = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.CustomPerezC)); return Impl.CustomPerezC; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomPerezC = value)); return; } Impl.CustomPerezC = value; }
         }
         public System.Single CustomPerezD
         {
-            get { return Impl.CustomPerezD; }
-            set { Impl.CustomPerezD = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.CustomPerezD)); return Impl.CustomPerezD; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomPerezD = value)); return; } Impl.CustomPerezD = value; }
         }
         public System.Single CustomPerezE
         {
-            get { return Impl.CustomPerezE; }
-            set { Impl.CustomPerezE = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.CustomPerezE)); return Impl.CustomPerezE; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomPerezE = value)); return; } Impl.CustomPerezE = value; }
         }
         public System.Single CustomPerezDiffuseHorizontalIlluminance
         {
-            get { return Impl.CustomPerezDiffuseHorizontalIlluminance; }
-            set { Impl.CustomPerezDiffuseHorizontalIlluminance = value; }
+            get { if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.CustomPerezDiffuseHorizontalIlluminance)); return Impl.CustomPerezDiffuseHorizontalIlluminance; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.CustomPerezDiffuseHorizontalIlluminance = value)); return; } Impl.CustomPerezDiffuseHorizontalIlluminance = value; }
         }
         #endregion
 

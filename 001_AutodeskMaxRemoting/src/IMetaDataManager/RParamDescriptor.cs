@@ -49,102 +49,102 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public string MName
         {
-            get { return Impl.MName; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MName)); return Impl.MName; }
         }
 
         public ParamType2 MDataType
         {
-            get { return Impl.MDataType; }
-            set { Impl.MDataType = value; }
+            get { if (InvokeRequired) return (ParamType2)Invoke(new System.Func<ParamType2>(() => this.MDataType)); return Impl.MDataType; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDataType = value)); return; } Impl.MDataType = value; }
         }
 
         public Autodesk.Max.IPB2Value MDefValue
         {
-            get { var v_ = Impl.MDefValue; return v_ == null ? null : new RPB2Value(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MDefValue)); var v_ = Impl.MDefValue; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             // Only RPB2Value wrappers can be assigned; passing a raw native value or null fails
             // the cast.
-            set { Impl.MDefValue = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDefValue = value)); return; } Impl.MDefValue = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
         }
 
         public ulong MFlags
         {
-            get { return Impl.MFlags; }
-            set { Impl.MFlags = value; }
+            get { if (InvokeRequired) return (ulong)Invoke(new System.Func<ulong>(() => this.MFlags)); return Impl.MFlags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFlags = value)); return; } Impl.MFlags = value; }
         }
 
         public Autodesk.Max.IPB2Value MRangeLow
         {
-            get { var v_ = Impl.MRangeLow; return v_ == null ? null : new RPB2Value(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MRangeLow)); var v_ = Impl.MRangeLow; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             // The low and high range are set independently, and nothing here checks that low is at
             // most high.
-            set { Impl.MRangeLow = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRangeLow = value)); return; } Impl.MRangeLow = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
         }
 
         public Autodesk.Max.IPB2Value MRangeHigh
         {
-            get { var v_ = Impl.MRangeHigh; return v_ == null ? null : new RPB2Value(v_, __Sync); }
-            set { Impl.MRangeHigh = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MRangeHigh)); var v_ = Impl.MRangeHigh; return v_ == null ? null : new RPB2Value(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRangeHigh = value)); return; } Impl.MRangeHigh = (Autodesk.Max.IPB2Value)((IImplementable)((RPB2Value)value)).Implementation; }
         }
 
         public ControlType2 MCtrlType
         {
-            get { return Impl.MCtrlType; }
-            set { Impl.MCtrlType = value; }
+            get { if (InvokeRequired) return (ControlType2)Invoke(new System.Func<ControlType2>(() => this.MCtrlType)); return Impl.MCtrlType; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCtrlType = value)); return; } Impl.MCtrlType = value; }
         }
 
         public string MCtrlLabel
         {
-            get { return Impl.MCtrlLabel; }
+            get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MCtrlLabel)); return Impl.MCtrlLabel; }
         }
 
         public int MWidth
         {
-            get { return Impl.MWidth; }
-            set { Impl.MWidth = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MWidth)); return Impl.MWidth; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MWidth = value)); return; } Impl.MWidth = value; }
         }
 
         public int MHeight
         {
-            get { return Impl.MHeight; }
-            set { Impl.MHeight = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MHeight)); return Impl.MHeight; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHeight = value)); return; } Impl.MHeight = value; }
         }
 
         public Autodesk.Max.IIPoint2 MOffset
         {
-            get { var v_ = Impl.MOffset; return v_ == null ? null : new RIPoint2(v_, __Sync); }
-            set { Impl.MOffset = (Autodesk.Max.IIPoint2)((IImplementable)((RIPoint2)value)).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IIPoint2)Invoke(new System.Func<Autodesk.Max.IIPoint2>(() => this.MOffset)); var v_ = Impl.MOffset; return v_ == null ? null : new RIPoint2(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOffset = value)); return; } Impl.MOffset = (Autodesk.Max.IIPoint2)((IImplementable)((RIPoint2)value)).Implementation; }
         }
 
         public Autodesk.Max.IMetaDataManager.ControlAlign MCtrlAlign
         {
-            get { return Impl.MCtrlAlign; }
-            set { Impl.MCtrlAlign = value; }
+            get { if (InvokeRequired) return (Autodesk.Max.IMetaDataManager.ControlAlign)Invoke(new System.Func<Autodesk.Max.IMetaDataManager.ControlAlign>(() => this.MCtrlAlign)); return Impl.MCtrlAlign; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCtrlAlign = value)); return; } Impl.MCtrlAlign = value; }
         }
 
         public bool MSliderHorizontal
         {
-            get { return Impl.MSliderHorizontal; }
-            set { Impl.MSliderHorizontal = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MSliderHorizontal)); return Impl.MSliderHorizontal; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliderHorizontal = value)); return; } Impl.MSliderHorizontal = value; }
         }
 
         public int MSliderTicks
         {
-            get { return Impl.MSliderTicks; }
-            set { Impl.MSliderTicks = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MSliderTicks)); return Impl.MSliderTicks; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliderTicks = value)); return; } Impl.MSliderTicks = value; }
         }
 
         public bool MLabelOnTop
         {
-            get { return Impl.MLabelOnTop; }
-            set { Impl.MLabelOnTop = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MLabelOnTop)); return Impl.MLabelOnTop; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLabelOnTop = value)); return; } Impl.MLabelOnTop = value; }
         }
 
         public Autodesk.Max.IColor MHighlightColor
         {
-            get { var v_ = Impl.MHighlightColor; return v_ == null ? null : new RColor(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.MHighlightColor)); var v_ = Impl.MHighlightColor; return v_ == null ? null : new RColor(v_, __Sync); }
             // Each get returns a new RColor wrapper, so mutations must be written back through the
             // setter to be relied upon.
-            set { Impl.MHighlightColor = (Autodesk.Max.IColor)((IImplementable)((RColor)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightColor = value)); return; } Impl.MHighlightColor = (Autodesk.Max.IColor)((IImplementable)((RColor)value)).Implementation; }
         }
     }
 }

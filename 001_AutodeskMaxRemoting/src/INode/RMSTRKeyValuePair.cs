@@ -55,18 +55,18 @@ namespace Autodesk.Max.Remoting.INode
 		/// calling thread.
 		/// </summary>
 		public string MKey {
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MKey));
 				return Impl.MKey;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MKey = value)); return; }
 				Impl.MKey = value;
 			}
 		}
 		public string MValue {
-			get {
+			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MValue));
 				return Impl.MValue;
 			}
-			set {
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MValue = value)); return; }
 				Impl.MValue = value;
 			}
 		}

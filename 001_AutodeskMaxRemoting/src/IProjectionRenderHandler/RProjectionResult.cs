@@ -51,47 +51,47 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
         public Autodesk.Max.IRenderInstance Inst
         {
             // Each read returns a fresh wrapper around the same native instance.
-            get { var v_ = Impl.Inst; return v_ == null ? null : new RRenderInstance(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IRenderInstance)Invoke(new System.Func<Autodesk.Max.IRenderInstance>(() => this.Inst)); var v_ = Impl.Inst; return v_ == null ? null : new RRenderInstance(v_, __Sync); }
             // The setter needs the concrete RRenderInstance; a foreign implementation throws.
-            set { Impl.Inst = (Autodesk.Max.IRenderInstance)((IImplementable)((RRenderInstance)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; } Impl.Inst = (Autodesk.Max.IRenderInstance)((IImplementable)((RRenderInstance)value)).Implementation; }
         }
 
         public Autodesk.Max.IIMeshWrapper Mesh
         {
-            get { var v_ = Impl.Mesh; return v_ == null ? null : new RIMeshWrapper(v_, __Sync); }
-            set { Impl.Mesh = (Autodesk.Max.IIMeshWrapper)((IImplementable)((RIMeshWrapper)value)).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.IIMeshWrapper)Invoke(new System.Func<Autodesk.Max.IIMeshWrapper>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RIMeshWrapper(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = (Autodesk.Max.IIMeshWrapper)((IImplementable)((RIMeshWrapper)value)).Implementation; }
         }
 
         public float Dist
         {
-            get { return Impl.Dist; }
-            set { Impl.Dist = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Dist)); return Impl.Dist; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; } Impl.Dist = value; }
         }
 
         public int FaceIndex
         {
-            get { return Impl.FaceIndex; }
-            set { Impl.FaceIndex = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FaceIndex)); return Impl.FaceIndex; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceIndex = value)); return; } Impl.FaceIndex = value; }
         }
 
         public Autodesk.Max.IPoint3 FaceBary
         {
-            get { var v_ = Impl.FaceBary; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.FaceBary)); var v_ = Impl.FaceBary; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // Assigning sets the native reference to the point's underlying object, so later
             // changes to that point show through here.
-            set { Impl.FaceBary = (Autodesk.Max.IPoint3)((IImplementable)((RPoint3)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceBary = value)); return; } Impl.FaceBary = (Autodesk.Max.IPoint3)((IImplementable)((RPoint3)value)).Implementation; }
         }
 
         public bool IsBackfacing
         {
-            get { return Impl.IsBackfacing; }
-            set { Impl.IsBackfacing = value; }
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsBackfacing)); return Impl.IsBackfacing; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IsBackfacing = value)); return; } Impl.IsBackfacing = value; }
         }
 
         public int Err
         {
-            get { return Impl.Err; }
-            set { Impl.Err = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Err)); return Impl.Err; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Err = value)); return; } Impl.Err = value; }
         }
     }
 }

@@ -47,16 +47,16 @@ namespace Autodesk.Max.Remoting.MaxSDK
 
         public T this[uint i] { get { return Call(() => Impl[i]); } }
         public T At(uint index) { return Call(() => Impl.At(index)); }
-        public T First { get { return Call(() => Impl.First); } }
-        public T Last { get { return Call(() => Impl.Last); } }
-        public IntPtr AsArrayPtr { get { return Call(() => Impl.AsArrayPtr); } }
-        public Autodesk.Max.MaxSDK.IArray<T> RemoveFirst { get { return Wrap(Call(() => Impl.RemoveFirst)); } }
-        public Autodesk.Max.MaxSDK.IArray<T> RemoveLast { get { return Wrap(Call(() => Impl.RemoveLast)); } }
-        public Autodesk.Max.MaxSDK.IArray<T> RemoveAll { get { return Wrap(Call(() => Impl.RemoveAll)); } }
-        public uint Length { get { return Call(() => Impl.Length); } }
-        public bool IsEmpty { get { return Call(() => Impl.IsEmpty); } }
-        public uint LengthUsed { get { return Call(() => Impl.LengthUsed); } }
-        public uint LengthReserved { get { return Call(() => Impl.LengthReserved); } }
-        public uint GrowLength { get { return Call(() => Impl.GrowLength); } }
+        public T First { get { if (InvokeRequired) return (T)Invoke(new System.Func<T>(() => this.First)); return Call(() => Impl.First); } }
+        public T Last { get { if (InvokeRequired) return (T)Invoke(new System.Func<T>(() => this.Last)); return Call(() => Impl.Last); } }
+        public IntPtr AsArrayPtr { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.AsArrayPtr)); return Call(() => Impl.AsArrayPtr); } }
+        public Autodesk.Max.MaxSDK.IArray<T> RemoveFirst { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<T>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<T>>(() => this.RemoveFirst)); return Wrap(Call(() => Impl.RemoveFirst)); } }
+        public Autodesk.Max.MaxSDK.IArray<T> RemoveLast { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<T>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<T>>(() => this.RemoveLast)); return Wrap(Call(() => Impl.RemoveLast)); } }
+        public Autodesk.Max.MaxSDK.IArray<T> RemoveAll { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<T>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<T>>(() => this.RemoveAll)); return Wrap(Call(() => Impl.RemoveAll)); } }
+        public uint Length { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Length)); return Call(() => Impl.Length); } }
+        public bool IsEmpty { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsEmpty)); return Call(() => Impl.IsEmpty); } }
+        public uint LengthUsed { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.LengthUsed)); return Call(() => Impl.LengthUsed); } }
+        public uint LengthReserved { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.LengthReserved)); return Call(() => Impl.LengthReserved); } }
+        public uint GrowLength { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.GrowLength)); return Call(() => Impl.GrowLength); } }
     }
 }

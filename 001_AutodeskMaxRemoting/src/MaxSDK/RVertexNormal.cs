@@ -53,12 +53,12 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         public IPoint3 Norm
         {
             get
-            {
+            { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Norm));
                 // Each read builds a new wrapper; compare results with Equals, not by reference.
                 var v_ = Impl.Norm; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Norm = value)); return; }
                 // Only RPoint3 values are accepted; any other IPoint3, including null, fails with
                 // a NullReferenceException at the as-cast.
                 Impl.Norm = (IPoint3)(value as RPoint3).Implementation;
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         public uint Smooth
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Smooth));
                 return Impl.Smooth;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Smooth = value)); return; }
                 Impl.Smooth = value;
             }
         }
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         public IVertexNormal Next
         {
             get
-            {
+            { if (InvokeRequired) return (IVertexNormal)Invoke(new System.Func<IVertexNormal>(() => this.Next));
                 // A new wrapper is built only when Impl.Next is not null, so the end of the chain
                 // shows up as null here.
                 IVertexNormal n = Impl.Next;
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
                 return new RVertexNormal(n, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
                 Impl.Next = value != null ? (IVertexNormal)(value as IImplementable).Implementation : null;
             }
         }
@@ -96,11 +96,11 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         public bool Init
         {
             get
-            {
+            { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Init));
                 return Impl.Init;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Init = value)); return; }
                 Impl.Init = value;
             }
         }

@@ -50,48 +50,48 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
 
         public short MapId
         {
-            get { return Impl.MapId; }
-            set { Impl.MapId = value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.MapId)); return Impl.MapId; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapId = value)); return; } Impl.MapId = value; }
         }
 
         public int DlgTemplate
         {
-            get { return Impl.DlgTemplate; }
-            set { Impl.DlgTemplate = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DlgTemplate)); return Impl.DlgTemplate; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgTemplate = value)); return; } Impl.DlgTemplate = value; }
         }
 
         public int Title
         {
-            get { return Impl.Title; }
-            set { Impl.Title = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Title)); return Impl.Title; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value; }
         }
 
         public int TestFlags
         {
-            get { return Impl.TestFlags; }
-            set { Impl.TestFlags = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TestFlags)); return Impl.TestFlags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.TestFlags = value)); return; } Impl.TestFlags = value; }
         }
 
         public int RollupFlags
         {
-            get { return Impl.RollupFlags; }
-            set { Impl.RollupFlags = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RollupFlags)); return Impl.RollupFlags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RollupFlags = value)); return; } Impl.RollupFlags = value; }
         }
 
         public Autodesk.Max.IParamMap2UserDlgProc DlgProc
         {
             // Each read allocates a new wrapper, so compare results with Equals rather than by
             // reference.
-            get { var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
             // Only an RParamMap2UserDlgProc is accepted; any other implementation throws
             // InvalidCastException, and so does null.
-            set { Impl.DlgProc = (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((RParamMap2UserDlgProc)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((RParamMap2UserDlgProc)value)).Implementation; }
         }
 
         public int Category
         {
-            get { return Impl.Category; }
-            set { Impl.Category = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Category)); return Impl.Category; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; } Impl.Category = value; }
         }
     }
 }

@@ -50,8 +50,8 @@ namespace Autodesk.Max.Remoting.Point3Octree
         public uint MPointIndexOffset  {
             // The type is uint, so a negative offset cannot be held here; such a value shows up as
             // a large unsigned number.
-            get { return Impl.MPointIndexOffset;}
-            set { Impl.MPointIndexOffset = value;}
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MPointIndexOffset)); return Impl.MPointIndexOffset;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPointIndexOffset = value)); return; } Impl.MPointIndexOffset = value;}
         }
         
         /// <summary>
@@ -60,8 +60,8 @@ namespace Autodesk.Max.Remoting.Point3Octree
         ///          </summary>
         public uint MPointCnt  {
             // The count is unsigned, so zero is its lowest value.
-            get { return Impl.MPointCnt;}
-            set { Impl.MPointCnt = value;}
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MPointCnt)); return Impl.MPointCnt;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPointCnt = value)); return; } Impl.MPointCnt = value;}
         }
         
         /// <summary>
@@ -75,8 +75,8 @@ namespace Autodesk.Max.Remoting.Point3Octree
         public bool MHasChildFlag  {
             // A plain pass-through; nothing here keeps the flag in line with the count or the
             // offset.
-            get { return Impl.MHasChildFlag;}
-            set { Impl.MHasChildFlag = value;}
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MHasChildFlag)); return Impl.MHasChildFlag;}
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHasChildFlag = value)); return; } Impl.MHasChildFlag = value;}
         }
         
     }

@@ -68,13 +68,13 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// different instances that still compare equal through Equals.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle Rectangle {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle>(() => this.Rectangle));
                 var v_ = Impl.Rectangle; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle(v_, __Sync);
             }
             // The setter accepts only an RAreaLight_rectangle; any other IAreaLight_rectangle
             // implementation throws InvalidCastException, and null throws NullReferenceException
             // when Implementation is read.
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rectangle = value)); return; }
                 Impl.Rectangle = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_rectangle)value).Implementation);
             }
         }
@@ -82,10 +82,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_disc.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc Disc {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc>(() => this.Disc));
                 var v_ = Impl.Disc; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Disc = value)); return; }
                 Impl.Disc = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc)value).Implementation);
             }
         }
@@ -93,10 +93,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_sphere.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere Sphere {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere>(() => this.Sphere));
                 var v_ = Impl.Sphere; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sphere = value)); return; }
                 Impl.Sphere = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere)value).Implementation);
             }
         }
@@ -104,10 +104,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// Like Rectangle: a new proxy per read, and assignment requires an RAreaLight_cylinder.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder Cylinder {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder>(() => this.Cylinder));
                 var v_ = Impl.Cylinder; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cylinder = value)); return; }
                 Impl.Cylinder = (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder)value).Implementation);
             }
         }

@@ -73,26 +73,26 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
 
 
         public float X {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X));
                 return Impl.X;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; }
                 Impl.X = value;
             }
         }
         public float Y {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y));
                 return Impl.Y;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; }
                 Impl.Y = value;
             }
         }
         public float Z {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z));
                 return Impl.Z;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; }
                 Impl.Z = value;
             }
         }

@@ -66,20 +66,20 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
         /// Each read wraps the target in a new RReferenceTarget sharing this proxy's synchronizer.
         /// </summary>
         public IReferenceTarget RefTarg {
-            get {
+            get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.RefTarg));
                 var v_ = Impl.RefTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
             }
             // Only an RReferenceTarget is accepted; another IReferenceTarget implementation throws
             // InvalidCastException and null throws when Implementation is read.
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefTarg = value)); return; }
                 Impl.RefTarg = (Autodesk.Max.IReferenceTarget)(((RReferenceTarget)value).Implementation);
             }
         }
         public bool AssignAsChild {
-            get {
+            get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AssignAsChild));
                 return Impl.AssignAsChild;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.AssignAsChild = value)); return; }
                 Impl.AssignAsChild = value;
             }
         }

@@ -26,11 +26,11 @@ namespace Autodesk.Max
                 // Each read builds a new RQuat around the current native quaternion, passing on
                 // this proxy's synchronizer. Two reads give distinct proxy objects, so compare
                 // them with Equals rather than by reference.
-                get { var v_ = Impl.Q; return v_ == null ? null : new Autodesk.Max.Remoting.RQuat(v_, __Sync); }
+                get { if (InvokeRequired) return (Autodesk.Max.IQuat)Invoke(new System.Func<Autodesk.Max.IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new Autodesk.Max.Remoting.RQuat(v_, __Sync); }
                 // The setter only accepts an RQuat. Any other IQuat, or null, fails the "as" cast,
                 // and the Implementation read then throws a NullReferenceException. The native Q
                 // receives the wrapped object, not the proxy.
-                set { Impl.Q = (Autodesk.Max.IQuat)(value as Autodesk.Max.Remoting.RQuat).Implementation; }
+                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = (Autodesk.Max.IQuat)(value as Autodesk.Max.Remoting.RQuat).Implementation; }
             }
             /// <summary>
             /// <para>--- native routine args: arg_list (Value *), count (int) returns: ClassOf (Value *) ---</para>
@@ -434,19 +434,19 @@ namespace Autodesk.Max
             public RRadioControl(IRadioControl impl, ISynchronizeInvoke sync) : base(impl, sync) { }
             public int State
             {
-                get { return (int)Impl.State; }
-                set { Impl.State = value; }
+                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.State)); return (int)Impl.State; }
+                set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; } Impl.State = value; }
             }
             public int BtnCount
             {
-                get { return (int)Impl.BtnCount; }
-                set { Impl.BtnCount = value; }
+                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BtnCount)); return (int)Impl.BtnCount; }
+                set { if (InvokeRequired) { Invoke(new System.Action(() => this.BtnCount = value)); return; } Impl.BtnCount = value; }
             }
             public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2> Offsets
             {
                 // Each read wraps the native array in a new RArray proxy, passing on this
                 // control's synchronizer.
-                get { return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IIPoint2>(Impl.Offsets, __Sync); }
+                get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2>>(() => this.Offsets)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IIPoint2>(Impl.Offsets, __Sync); }
             }
         }
     }

@@ -119,18 +119,18 @@ namespace Autodesk.Max {
       /// the owning thread.
       /// </summary>
       public uint F {
-        get { return Impl.F; }
-        set { Impl.F = value; }
+        get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.F)); return Impl.F; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.F = value)); return; } Impl.F = value; }
       }
       
       public uint Mask {
-        get { return Impl.Mask; }
-        set { Impl.Mask = value; }
+        get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Mask)); return Impl.Mask; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mask = value)); return; } Impl.Mask = value; }
       }
       
       public uint Val {
-        get { return Impl.Val; }
-        set { Impl.Val = value; }
+        get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Val)); return Impl.Val; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; } Impl.Val = value; }
       }
       
       /// <summary>
@@ -208,8 +208,8 @@ namespace Autodesk.Max {
       public RFileStream(IFileStream impl, ISynchronizeInvoke sync) : base(impl, sync) {}
       
       public string Mode {
-        get { return Impl.Mode; }
-        set { Impl.Mode = value; }
+        get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Mode)); return Impl.Mode; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mode = value)); return; } Impl.Mode = value; }
       }
       
       /// <summary>
@@ -217,15 +217,15 @@ namespace Autodesk.Max {
       /// wrapper instances.
       /// </summary>
       public  ICharStream Log {
-        get { var v_ = Impl.Log; return v_ == null ? null : new RCharStream(v_, __Sync); }
+        get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RCharStream(v_, __Sync); }
         // The setter needs an RCharStream; any other ICharStream implementation fails the cast.
-        set { Impl.Log = (ICharStream) ((RCharStream) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = (ICharStream) ((RCharStream) value).Implementation; }
       }
       
       public  IParser Reader {
-        get { var v_ = Impl.Reader; return v_ == null ? null : new RParser(v_, __Sync); }
+        get { if (InvokeRequired) return (IParser)Invoke(new System.Func<IParser>(() => this.Reader)); var v_ = Impl.Reader; return v_ == null ? null : new RParser(v_, __Sync); }
         // Same rule as Log: only an RParser is accepted when setting.
-        set { Impl.Reader = (IParser) ((RParser) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; } Impl.Reader = (IParser) ((RParser) value).Implementation; }
       }
       
       /// <summary>
@@ -675,7 +675,7 @@ namespace Autodesk.Max {
       /// null.
       /// </summary>
       public  IFLT_FilterList FltList {
-        get { var v_ = Impl.FltList; return v_ == null ? null : new RFLT_FilterList(v_, __Sync); }
+        get { if (InvokeRequired) return (IFLT_FilterList)Invoke(new System.Func<IFLT_FilterList>(() => this.FltList)); var v_ = Impl.FltList; return v_ == null ? null : new RFLT_FilterList(v_, __Sync); }
       }
       
       private delegate IFLTInterface IFaceHandler();
@@ -860,15 +860,15 @@ namespace Autodesk.Max {
       
       public  IReferenceMaker Rm {
         // The getter always wraps, so a null Rm still yields a wrapper.
-        get { var v_ = Impl.Rm; return v_ == null ? null : new RReferenceMaker(v_, __Sync); }
+        get { if (InvokeRequired) return (IReferenceMaker)Invoke(new System.Func<IReferenceMaker>(() => this.Rm)); var v_ = Impl.Rm; return v_ == null ? null : new RReferenceMaker(v_, __Sync); }
         // Setting requires an RReferenceMaker; other implementations fail the cast.
-        set { Impl.Rm = (IReferenceMaker) ((RReferenceMaker) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rm = value)); return; } Impl.Rm = (IReferenceMaker) ((RReferenceMaker) value).Implementation; }
       }
       
       public  ICustAttrib TargCa {
-        get { var v_ = Impl.TargCa; return v_ == null ? null : new RCustAttrib(v_, __Sync); }
+        get { if (InvokeRequired) return (ICustAttrib)Invoke(new System.Func<ICustAttrib>(() => this.TargCa)); var v_ = Impl.TargCa; return v_ == null ? null : new RCustAttrib(v_, __Sync); }
         // Setting requires an RCustAttrib instance.
-        set { Impl.TargCa = (ICustAttrib) ((RCustAttrib) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargCa = value)); return; } Impl.TargCa = (ICustAttrib) ((RCustAttrib) value).Implementation; }
       }
     }
     
@@ -880,9 +880,9 @@ namespace Autodesk.Max {
       public RFindMAXWrapperEnum(IFindMAXWrapperEnum impl, ISynchronizeInvoke sync) : base(impl, sync) {}
       
       public  IValue Result {
-        get { var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
+        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
         // Setting requires an RValue; any other IValue fails the cast.
-        set { Impl.Result = (IValue) ((RValue) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = (IValue) ((RValue) value).Implementation; }
       }
     }
   }

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting.IKSys.IterJoint {
 		/// owning thread.
 		/// </summary>
 		public char[] MAxes {
-			get {
+			get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.MAxes));
 				return Impl.MAxes;
 			}
 		}

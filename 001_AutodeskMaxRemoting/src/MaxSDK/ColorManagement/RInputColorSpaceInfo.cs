@@ -67,12 +67,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public string ColorSpaceAssigned
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ColorSpaceAssigned));
 			
 				return Impl.ColorSpaceAssigned;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ColorSpaceAssigned = value)); return; }
 			
 				Impl.ColorSpaceAssigned 	= value;
 			}
@@ -80,12 +80,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public string ColorSpaceRequested
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ColorSpaceRequested));
 			
 				return Impl.ColorSpaceRequested;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ColorSpaceRequested = value)); return; }
 			
 				Impl.ColorSpaceRequested 	= value;
 			}
@@ -93,12 +93,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public string RuleName
 		{
 			get
-			{
+			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.RuleName));
 			
 				return Impl.RuleName;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RuleName = value)); return; }
 			
 				Impl.RuleName 	= value;
 			}
@@ -106,12 +106,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public CM.ColSpaceSource ColorSpaceRequestSource
 		{
 			get
-			{
+			{ if (InvokeRequired) return (CM.ColSpaceSource)Invoke(new System.Func<CM.ColSpaceSource>(() => this.ColorSpaceRequestSource));
 			
 				return Impl.ColorSpaceRequestSource;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ColorSpaceRequestSource = value)); return; }
 			
 				Impl.ColorSpaceRequestSource 	= value;
 			}
@@ -119,12 +119,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public CM.ColSpaceSource ColorSpaceAssignSource
 		{
 			get
-			{
+			{ if (InvokeRequired) return (CM.ColSpaceSource)Invoke(new System.Func<CM.ColSpaceSource>(() => this.ColorSpaceAssignSource));
 			
 				return Impl.ColorSpaceAssignSource;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ColorSpaceAssignSource = value)); return; }
 			
 				Impl.ColorSpaceAssignSource 	= value;
 			}
@@ -132,12 +132,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public CM.ColSpaceStatus ColorSpaceStatus
 		{
 			get
-			{
+			{ if (InvokeRequired) return (CM.ColSpaceStatus)Invoke(new System.Func<CM.ColSpaceStatus>(() => this.ColorSpaceStatus));
 			
 				return Impl.ColorSpaceStatus;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ColorSpaceStatus = value)); return; }
 			
 				Impl.ColorSpaceStatus 	= value;
 			}

@@ -13,10 +13,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
         /// Plain pass-through of the header's ushort version field. No range check is applied here.
         /// </summary>
         public ushort MVersion {
-            get {
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.MVersion));
                 return Impl.MVersion;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVersion = value)); return; }
                 Impl.MVersion = value;
             }
         }
@@ -25,18 +25,18 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
         /// the caller.
         /// </summary>
         public uint MPrivateFlags {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MPrivateFlags));
                 return Impl.MPrivateFlags;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPrivateFlags = value)); return; }
                 Impl.MPrivateFlags = value;
             }
         }
         public uint MPublicFlags {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MPublicFlags));
                 return Impl.MPublicFlags;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPublicFlags = value)); return; }
                 Impl.MPublicFlags = value;
             }
         }

@@ -46,22 +46,22 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
         public IIConsolidationStrategy Strategy {
-            get {
+            get { if (InvokeRequired) return (IIConsolidationStrategy)Invoke(new System.Func<IIConsolidationStrategy>(() => this.Strategy));
                 // Wraps a non-null Strategy and returns null otherwise; the setter requires an
                 // RIConsolidationStrategy and throws on any other type or null.
                 var strategy = Impl.Strategy;
                 return strategy == null ? null : new RIConsolidationStrategy(strategy, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Strategy = value)); return; }
                 Impl.Strategy = (IIConsolidationStrategy) ((RIConsolidationStrategy) value).Implementation;
             }
         }
         public IIConsolidationKey Key {
-            get {
+            get { if (InvokeRequired) return (IIConsolidationKey)Invoke(new System.Func<IIConsolidationKey>(() => this.Key));
                 var key = Impl.Key;
                 return key == null ? null : new RIConsolidationKey(key, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
                 Impl.Key = (IIConsolidationKey) ((RIConsolidationKey) value).Implementation;
             }
         }

@@ -45,10 +45,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
         public GraphicFeatureLevel FeatureLevel {
-            get {
+            get { if (InvokeRequired) return (GraphicFeatureLevel)Invoke(new System.Func<GraphicFeatureLevel>(() => this.FeatureLevel));
                 return Impl.FeatureLevel;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FeatureLevel = value)); return; }
                 Impl.FeatureLevel = value;
             }
         }

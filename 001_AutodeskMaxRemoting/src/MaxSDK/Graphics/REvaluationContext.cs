@@ -45,18 +45,18 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
         public uint ViewDirtyFlag {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ViewDirtyFlag));
                 return Impl.ViewDirtyFlag;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ViewDirtyFlag = value)); return; }
                 Impl.ViewDirtyFlag = value;
             }
         }
         public FrameType FrameType {
-            get {
+            get { if (InvokeRequired) return (FrameType)Invoke(new System.Func<FrameType>(() => this.FrameType));
                 return Impl.FrameType;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameType = value)); return; }
                 Impl.FrameType = value;
             }
         }

@@ -46,10 +46,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
         public uint MessageID {
-            get {
+            get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MessageID));
                 return Impl.MessageID;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MessageID = value)); return; }
                 Impl.MessageID = value;
             }
         }
@@ -57,26 +57,26 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         /// Pointer-sized values are passed through unchanged; their meaning depends on MessageID.
         /// </summary>
         public nint Parameter1 {
-            get {
+            get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Parameter1));
                 return Impl.Parameter1;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parameter1 = value)); return; }
                 Impl.Parameter1 = value;
             }
         }
         public nint Parameter2 {
-            get {
+            get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Parameter2));
                 return Impl.Parameter2;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parameter2 = value)); return; }
                 Impl.Parameter2 = value;
             }
         }
         public nint Parameter3 {
-            get {
+            get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Parameter3));
                 return Impl.Parameter3;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parameter3 = value)); return; }
                 Impl.Parameter3 = value;
             }
         }

@@ -45,10 +45,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
         public int Pitch {
-            get {
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Pitch));
                 return Impl.Pitch;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pitch = value)); return; }
                 Impl.Pitch = value;
             }
         }
@@ -57,10 +57,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         /// it points to.
         /// </summary>
         public nint PBits {
-            get {
+            get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.PBits));
                 return Impl.PBits;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PBits = value)); return; }
                 Impl.PBits = value;
             }
         }

@@ -94,11 +94,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _11
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._11));
                 return Impl._11;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._11 = value)); return; }
                 Impl._11 = value;
             }
         }
@@ -106,11 +106,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _12
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._12));
                 return Impl._12;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._12 = value)); return; }
                 Impl._12 = value;
             }
         }
@@ -118,11 +118,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _13
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._13));
                 return Impl._13;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._13 = value)); return; }
                 Impl._13 = value;
             }
         }
@@ -130,11 +130,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _14
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._14));
                 return Impl._14;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._14 = value)); return; }
                 Impl._14 = value;
             }
         }
@@ -142,11 +142,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _21
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._21));
                 return Impl._21;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._21 = value)); return; }
                 Impl._21 = value;
             }
         }
@@ -154,11 +154,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _22
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._22));
                 return Impl._22;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._22 = value)); return; }
                 Impl._22 = value;
             }
         }
@@ -166,11 +166,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _23
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._23));
                 return Impl._23;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._23 = value)); return; }
                 Impl._23 = value;
             }
         }
@@ -178,11 +178,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _24
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._24));
                 return Impl._24;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._24 = value)); return; }
                 Impl._24 = value;
             }
         }
@@ -190,11 +190,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _31
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._31));
                 return Impl._31;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._31 = value)); return; }
                 Impl._31 = value;
             }
         }
@@ -202,11 +202,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _32
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._32));
                 return Impl._32;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._32 = value)); return; }
                 Impl._32 = value;
             }
         }
@@ -214,11 +214,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _33
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._33));
                 return Impl._33;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._33 = value)); return; }
                 Impl._33 = value;
             }
         }
@@ -226,11 +226,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _34
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._34));
                 return Impl._34;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._34 = value)); return; }
                 Impl._34 = value;
             }
         }
@@ -238,11 +238,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _41
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._41));
                 return Impl._41;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._41 = value)); return; }
                 Impl._41 = value;
             }
         }
@@ -250,11 +250,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _42
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._42));
                 return Impl._42;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._42 = value)); return; }
                 Impl._42 = value;
             }
         }
@@ -262,11 +262,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _43
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._43));
                 return Impl._43;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._43 = value)); return; }
                 Impl._43 = value;
             }
         }
@@ -274,11 +274,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public float _44
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this._44));
                 return Impl._44;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this._44 = value)); return; }
                 Impl._44 = value;
             }
         }

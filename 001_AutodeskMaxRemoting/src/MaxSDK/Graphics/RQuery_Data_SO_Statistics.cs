@@ -54,7 +54,7 @@ public bool Equals(IQuery_Data_SO_Statistics other)
     /// <summary>
     /// Both counters are unsigned 64-bit values, passed through unchanged in both directions.
     /// </summary>
-    public ulong NumPrimitivesWritten { get { return Impl.NumPrimitivesWritten; } set { Impl.NumPrimitivesWritten = value; } }
-    public ulong PrimitivesStorageNeeded { get { return Impl.PrimitivesStorageNeeded; } set { Impl.PrimitivesStorageNeeded = value; } }
+    public ulong NumPrimitivesWritten { get { if (InvokeRequired) return (ulong)Invoke(new System.Func<ulong>(() => this.NumPrimitivesWritten)); return Impl.NumPrimitivesWritten; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumPrimitivesWritten = value)); return; } Impl.NumPrimitivesWritten = value; } }
+    public ulong PrimitivesStorageNeeded { get { if (InvokeRequired) return (ulong)Invoke(new System.Func<ulong>(() => this.PrimitivesStorageNeeded)); return Impl.PrimitivesStorageNeeded; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrimitivesStorageNeeded = value)); return; } Impl.PrimitivesStorageNeeded = value; } }
 }
 }

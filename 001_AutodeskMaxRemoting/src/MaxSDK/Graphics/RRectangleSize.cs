@@ -53,7 +53,7 @@ public bool Equals(IRectangleSize other)
     /// <summary>
     /// Cx and Cy are unsigned, so negative sizes cannot be represented.
     /// </summary>
-    public uint Cx { get { return Impl.Cx; } set { Impl.Cx = value; } }
-    public uint Cy { get { return Impl.Cy; } set { Impl.Cy = value; } }
+    public uint Cx { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Cx)); return Impl.Cx; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cx = value)); return; } Impl.Cx = value; } }
+    public uint Cy { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Cy)); return Impl.Cy; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cy = value)); return; } Impl.Cy = value; } }
 }
 }

@@ -50,17 +50,17 @@ public bool Equals(IRenderRegion other)
 }
 
 
-    public bool MbScalingBeforeClipping { get { return Impl.MbScalingBeforeClipping; } set { Impl.MbScalingBeforeClipping = value; } }
+    public bool MbScalingBeforeClipping { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbScalingBeforeClipping)); return Impl.MbScalingBeforeClipping; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbScalingBeforeClipping = value)); return; } Impl.MbScalingBeforeClipping = value; } }
     /// <summary>
     /// The getter wraps a new RPoint2 on every read. The setter requires an RPoint2: any other
     /// IPoint2 throws InvalidCastException, and null throws NullReferenceException.
     /// </summary>
-    public IPoint2 MScreenSpaceScale { get { var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { Impl.MScreenSpaceScale = (IPoint2)((RPoint2)value).Implementation; } }
+    public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = (IPoint2)((RPoint2)value).Implementation; } }
     /// <summary>
     /// The setter only accepts RFBox2 instances, for the same reason as the point setters.
     /// </summary>
-    public IFBox2 MPostRenderClippingRegion { get { var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { Impl.MPostRenderClippingRegion = (IFBox2)((RFBox2)value).Implementation; } }
-    public IPoint2 MScreenSpaceOffset { get { var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { Impl.MScreenSpaceOffset = (IPoint2)((RPoint2)value).Implementation; } }
+    public IFBox2 MPostRenderClippingRegion { get { if (InvokeRequired) return (IFBox2)Invoke(new System.Func<IFBox2>(() => this.MPostRenderClippingRegion)); var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPostRenderClippingRegion = value)); return; } Impl.MPostRenderClippingRegion = (IFBox2)((RFBox2)value).Implementation; } }
+    public IPoint2 MScreenSpaceOffset { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceOffset)); var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceOffset = value)); return; } Impl.MScreenSpaceOffset = (IPoint2)((RPoint2)value).Implementation; } }
 
     public IRenderRegion Assign(IRenderRegion from)
     {

@@ -50,11 +50,11 @@ public bool Equals(ITextureCoordStream other)
 }
 
 
-    public int Dimension { get { return Impl.Dimension; } set { Impl.Dimension = value; } }
+    public int Dimension { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Dimension)); return Impl.Dimension; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dimension = value)); return; } Impl.Dimension = value; } }
     /// <summary>
     /// A raw native address, passed through unchanged. The proxy neither owns nor frees the memory,
     /// and does not check it against Dimension.
     /// </summary>
-    public IntPtr Data { get { return Impl.Data; } set { Impl.Data = value; } }
+    public IntPtr Data { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Data)); return Impl.Data; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; } Impl.Data = value; } }
 }
 }

@@ -53,12 +53,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public IMtl Shader
         {
             get
-            {
+            { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Shader));
                 // A new RMtl wrapper is built on every read.
                 var v_ = Impl.Shader; return v_ == null ? null : new RMtl(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Shader = value)); return; }
                 // The setter accepts only RMtl; other IMtl values or null throw
                 // NullReferenceException.
                 Impl.Shader = (IMtl)(value as RMtl).Implementation;
@@ -68,11 +68,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public float Ambdiff
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ambdiff));
                 return Impl.Ambdiff;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ambdiff = value)); return; }
                 Impl.Ambdiff = value;
             }
         }
@@ -80,11 +80,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public float Gloss
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Gloss));
                 return Impl.Gloss;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Gloss = value)); return; }
                 Impl.Gloss = value;
             }
         }
@@ -92,11 +92,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public float Specular
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Specular));
                 return Impl.Specular;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Specular = value)); return; }
                 Impl.Specular = value;
             }
         }
@@ -104,11 +104,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public IColor SpecularTint
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.SpecularTint));
                 var v_ = Impl.SpecularTint; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint = value)); return; }
                 // The same rule holds for both specular tints: the value must be an RColor.
                 Impl.SpecularTint = (IColor)(value as RColor).Implementation;
             }
@@ -117,11 +117,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IHairModifier {
         public IColor SpecularTint2
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.SpecularTint2));
                 var v_ = Impl.SpecularTint2; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.SpecularTint2 = value)); return; }
                 Impl.SpecularTint2 = (IColor)(value as RColor).Implementation;
             }
         }

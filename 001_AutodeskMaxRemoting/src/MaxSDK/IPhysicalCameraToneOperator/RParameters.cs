@@ -53,13 +53,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public IColor WhitePoint
         {
             get
-            {
+            { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.WhitePoint));
                 // Each read builds a new RColor wrapper, so repeated reads are different instances
                 // that still compare equal.
                 var v_ = Impl.WhitePoint; return v_ == null ? null : new RColor(v_, __Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.WhitePoint = value)); return; }
                 // Only RColor instances can be assigned; a null or foreign IColor makes the
                 // as-cast yield null and throws NullReferenceException.
                 Impl.WhitePoint = (IColor)(value as RColor).Implementation;
@@ -69,11 +69,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float ApertureFNumber
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ApertureFNumber));
                 return Impl.ApertureFNumber;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ApertureFNumber = value)); return; }
                 Impl.ApertureFNumber = value;
             }
         }
@@ -84,11 +84,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float ShutterSeconds
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ShutterSeconds));
                 return Impl.ShutterSeconds;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterSeconds = value)); return; }
                 Impl.ShutterSeconds = value;
             }
         }
@@ -96,11 +96,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Iso
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Iso));
                 return Impl.Iso;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Iso = value)); return; }
                 Impl.Iso = value;
             }
         }
@@ -108,11 +108,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Ev
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ev));
                 return Impl.Ev;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Ev = value)); return; }
                 Impl.Ev = value;
             }
         }
@@ -120,11 +120,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Vignetting
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Vignetting));
                 return Impl.Vignetting;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Vignetting = value)); return; }
                 Impl.Vignetting = value;
             }
         }
@@ -132,11 +132,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Highlights
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Highlights));
                 return Impl.Highlights;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Highlights = value)); return; }
                 Impl.Highlights = value;
             }
         }
@@ -144,11 +144,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Gamma
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Gamma));
                 return Impl.Gamma;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Gamma = value)); return; }
                 Impl.Gamma = value;
             }
         }
@@ -156,11 +156,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Shadows
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Shadows));
                 return Impl.Shadows;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Shadows = value)); return; }
                 Impl.Shadows = value;
             }
         }
@@ -168,11 +168,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCameraToneOperator {
         public float Saturation
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Saturation));
                 return Impl.Saturation;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Saturation = value)); return; }
                 Impl.Saturation = value;
             }
         }

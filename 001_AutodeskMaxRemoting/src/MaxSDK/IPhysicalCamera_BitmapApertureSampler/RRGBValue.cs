@@ -50,11 +50,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
         public float R
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.R));
                 return Impl.R;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
                 Impl.R = value;
             }
         }
@@ -62,11 +62,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
         public float G
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.G));
                 return Impl.G;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; }
                 Impl.G = value;
             }
         }
@@ -74,11 +74,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera_BitmapApertureSampler {
         public float B
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.B));
                 return Impl.B;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
                 Impl.B = value;
             }
         }

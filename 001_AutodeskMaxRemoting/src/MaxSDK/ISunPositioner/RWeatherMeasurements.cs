@@ -53,11 +53,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
         public float DiffuseHorizontalIlluminance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DiffuseHorizontalIlluminance));
                 return Impl.DiffuseHorizontalIlluminance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DiffuseHorizontalIlluminance = value)); return; }
                 Impl.DiffuseHorizontalIlluminance = value;
             }
         }
@@ -65,11 +65,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
         public float DirectNormalIlluminance
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DirectNormalIlluminance));
                 return Impl.DirectNormalIlluminance;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DirectNormalIlluminance = value)); return; }
                 Impl.DirectNormalIlluminance = value;
             }
         }
@@ -77,11 +77,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
         public float DewPointTemperature
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DewPointTemperature));
                 return Impl.DewPointTemperature;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DewPointTemperature = value)); return; }
                 Impl.DewPointTemperature = value;
             }
         }
@@ -92,11 +92,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
         public float DewPointTemperatureValid
         {
             get
-            {
+            { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.DewPointTemperatureValid));
                 return Impl.DewPointTemperatureValid;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DewPointTemperatureValid = value)); return; }
                 Impl.DewPointTemperatureValid = value;
             }
         }

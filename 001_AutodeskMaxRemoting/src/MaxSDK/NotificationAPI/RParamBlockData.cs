@@ -51,12 +51,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
             // The other object must implement IImplementable, or the cast throws.
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
-        public Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType MParamBlockType { get { return Impl.MParamBlockType; } set { Impl.MParamBlockType = value; } }
+        public Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType MParamBlockType { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType)Invoke(new System.Func<Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType>(() => this.MParamBlockType)); return Impl.MParamBlockType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamBlockType = value)); return; } Impl.MParamBlockType = value; } }
         /// <summary>
         /// A new RArray wrapper is built on every read, sharing the synchronizer so that element
         /// access can be marshalled.
         /// </summary>
-        public Autodesk.Max.MaxSDK.IArray<int> MParametersIDsUpdatedInThatParamBlock { get { return new RArray<int>(Impl.MParametersIDsUpdatedInThatParamBlock, __Sync); } }
-        public Autodesk.Max.MaxSDK.IArray<string> MParametersNames { get { return new RArray<string>(Impl.MParametersNames, __Sync); } }
+        public Autodesk.Max.MaxSDK.IArray<int> MParametersIDsUpdatedInThatParamBlock { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<int>>(() => this.MParametersIDsUpdatedInThatParamBlock)); return new RArray<int>(Impl.MParametersIDsUpdatedInThatParamBlock, __Sync); } }
+        public Autodesk.Max.MaxSDK.IArray<string> MParametersNames { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<string>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<string>>(() => this.MParametersNames)); return new RArray<string>(Impl.MParametersNames, __Sync); } }
     }
 }

@@ -47,18 +47,18 @@ public class RDoublePoint3 : Proxy, IImplementable, IDoublePoint3
 	}
 	public double X
 	{
-		get { return Impl.X; }
-		set { Impl.X = value; }
+		get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.X)); return Impl.X; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; }
 	}
 	public double Y
 	{
-		get { return Impl.Y; }
-		set { Impl.Y = value; }
+		get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Y)); return Impl.Y; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y = value; }
 	}
 	public double Z
 	{
-		get { return Impl.Z; }
-		set { Impl.Z = value; }
+		get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.Z)); return Impl.Z; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; } Impl.Z = value; }
 	}
 }
 }

@@ -47,43 +47,43 @@ public class RUBytePoint4 : Proxy, IImplementable, IUBytePoint4
 	}
 	public byte X
 	{
-		get { return Impl.X; }
-		set { Impl.X = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.X)); return Impl.X; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; }
 	}
 	public byte Y
 	{
-		get { return Impl.Y; }
-		set { Impl.Y = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Y)); return Impl.Y; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y = value; }
 	}
 	public byte Z
 	{
-		get { return Impl.Z; }
-		set { Impl.Z = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Z)); return Impl.Z; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; } Impl.Z = value; }
 	}
 	public byte W
 	{
-		get { return Impl.W; }
-		set { Impl.W = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.W)); return Impl.W; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.W = value)); return; } Impl.W = value; }
 	}
 	public byte R
 	{
-		get { return Impl.R; }
-		set { Impl.R = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.R)); return Impl.R; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value; }
 	}
 	public byte G
 	{
-		get { return Impl.G; }
-		set { Impl.G = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.G)); return Impl.G; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.G = value)); return; } Impl.G = value; }
 	}
 	public byte B
 	{
-		get { return Impl.B; }
-		set { Impl.B = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.B)); return Impl.B; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; } Impl.B = value; }
 	}
 	public byte A
 	{
-		get { return Impl.A; }
-		set { Impl.A = value; }
+		get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.A)); return Impl.A; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.A = value)); return; } Impl.A = value; }
 	}
 }
 }

@@ -57,10 +57,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the custom channels name
     /// </summary>
     public string Name {
-      get {
+      get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));
         return Impl.Name;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
         Impl.Name = value;
       }
     }
@@ -69,10 +69,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the custom channels type
     /// </summary>
     public Autodesk.Max.MaxSDK.RenderTimeInstancing.ChannelInfo.TypeID Type {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.RenderTimeInstancing.ChannelInfo.TypeID)Invoke(new System.Func<Autodesk.Max.MaxSDK.RenderTimeInstancing.ChannelInfo.TypeID>(() => this.Type));
         return Impl.Type;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
         Impl.Type = value;
       }
     }
@@ -82,10 +82,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// When interacting with the iii)
     /// </summary>
     public int ChannelID {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ChannelID));
         return Impl.ChannelID;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChannelID = value)); return; }
         Impl.ChannelID = value;
       }
     }
@@ -94,10 +94,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the size of the custom channel in bytes
     /// </summary>
     public int Size {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Size));
         return Impl.Size;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
         Impl.Size = value;
       }
     }

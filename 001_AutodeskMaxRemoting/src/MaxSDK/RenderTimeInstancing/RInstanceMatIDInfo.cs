@@ -51,10 +51,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the original materialID
     /// </summary>
     public int SrcID {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SrcID));
         return Impl.SrcID;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcID = value)); return; }
         Impl.SrcID = value;
       }
     }
@@ -63,10 +63,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the overridden materialID
     /// </summary>
     public int DestID {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DestID));
         return Impl.DestID;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DestID = value)); return; }
         Impl.DestID = value;
       }
     }

@@ -50,10 +50,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the UVW channel being overridden
     /// </summary>
     public int Channel {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Channel));
         return Impl.Channel;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Channel = value)); return; }
         Impl.Channel = value;
       }
     }
@@ -62,12 +62,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     /// Returns the value of the overridden UVW channel
     /// </summary>
     public Autodesk.Max.IPoint3 Value {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Value));
         // A new wrapper is created on each get, so two reads give distinct wrappers. Those
         // wrappers compare equal through Equals.
         var v_ = Impl.Value; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
         // The setter accepts only an RPoint3. Any other IPoint3 makes the cast throw, and a null
         // value throws as well.
         Impl.Value = (IPoint3)((RPoint3)value).Implementation;

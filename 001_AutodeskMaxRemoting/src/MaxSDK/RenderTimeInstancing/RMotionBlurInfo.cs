@@ -47,30 +47,30 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     }
 
     public Autodesk.Max.MaxSDK.RenderTimeInstancing.MotionBlurInfo.MBFlags Flags {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.RenderTimeInstancing.MotionBlurInfo.MBFlags)Invoke(new System.Func<Autodesk.Max.MaxSDK.RenderTimeInstancing.MotionBlurInfo.MBFlags>(() => this.Flags));
         return Impl.Flags;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
         Impl.Flags = value;
       }
     }
 
     public Autodesk.Max.IInterval ShutterInterval {
-      get {
+      get { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.ShutterInterval));
         // Each read returns a fresh RInterval around the SDK interval.
         var v_ = Impl.ShutterInterval; return v_ == null ? null : new RInterval(v_, __Sync);
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterInterval = value)); return; }
         // The value must be an RInterval. Any other IInterval, or null, throws.
         Impl.ShutterInterval = (IInterval)((RInterval)value).Implementation;
       }
     }
 
     public int NumberOfTMs {
-      get {
+      get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumberOfTMs));
         return Impl.NumberOfTMs;
       }
-      set {
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumberOfTMs = value)); return; }
         Impl.NumberOfTMs = value;
       }
     }

@@ -54,10 +54,10 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
 	/// without checking InvokeRequired.
 	/// </summary>
 	public	int  ShutterDuration { 
-        get { 
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShutterDuration)); 
             return Impl.ShutterDuration; } 
             
-         set {  
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterDuration = value)); return; }  
                 Impl.ShutterDuration = (int)value;  
             } }
 			
@@ -66,10 +66,10 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
 	/// Like ShutterDuration, this is read and written on the calling thread.
 	/// </summary>
 	public	int  ShutterOffset { 
-        get { 
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShutterOffset)); 
             return Impl.ShutterOffset; } 
             
-         set {  
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOffset = value)); return; }  
                 Impl.ShutterOffset = (int)value;  
             } }
 			

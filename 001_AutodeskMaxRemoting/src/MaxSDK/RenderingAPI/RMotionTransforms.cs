@@ -50,12 +50,12 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
     }
 
 	public	IMatrix3  ShutterOpen { 
-        get { 
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ShutterOpen)); 
             // Each read wraps the current native value in a new proxy. Reference comparisons
             // between two reads never match.
             var v_ = Impl.ShutterOpen; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
-         set {  
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOpen = value)); return; }  
                 // The setter needs an RMatrix3 proxy. Any other IMatrix3 fails the cast, and null
                 // throws when Implementation is read.
                 Impl.ShutterOpen = (IMatrix3)((RMatrix3)value).Implementation;  
@@ -63,20 +63,20 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
 			
 
 	public	IMatrix3  ShutterClose { 
-        get { 
+        get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ShutterClose)); 
             var v_ = Impl.ShutterClose; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
             
-         set {  
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterClose = value)); return; }  
                 // Same rule as ShutterOpen: the value must be an RMatrix3.
                 Impl.ShutterClose = (IMatrix3)((RMatrix3)value).Implementation;  
             } }
 			
 
 	public	IMotionBlurSettings  ShutterSettings { 
-        get { 
+        get { if (InvokeRequired) return (IMotionBlurSettings)Invoke(new System.Func<IMotionBlurSettings>(() => this.ShutterSettings)); 
             var v_ = Impl.ShutterSettings; return v_ == null ? null : new RMotionBlurSettings(v_, __Sync); } 
             
-         set {  
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterSettings = value)); return; }  
                 // The value must be an RMotionBlurSettings, and its underlying settings object is
                 // what gets stored.
                 Impl.ShutterSettings = (IMotionBlurSettings)((RMotionBlurSettings)value).Implementation;  

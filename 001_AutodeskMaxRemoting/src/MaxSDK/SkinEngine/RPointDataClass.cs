@@ -38,11 +38,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public int MNumBones
 		{
 			get
-			{
+			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MNumBones));
 				return Impl.MNumBones;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MNumBones = value)); return; }
 				Impl.MNumBones = value;
 			}
 		}
@@ -54,13 +54,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.IPoint3 MInitialPos
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.MInitialPos));
 				var v_ = Impl.MInitialPos; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
 			// Only an RPoint3 is accepted: any other IPoint3 throws InvalidCastException, and null
 			// throws NullReferenceException when Implementation is read.
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MInitialPos = value)); return; }
 				Impl.MInitialPos = (Autodesk.Max.IPoint3) ((RPoint3) value).Implementation;
 			}
 		}
@@ -71,13 +71,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int> MBoneIndices
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MBoneIndices));
 				return new RStrideArray<int>(Impl.MBoneIndices, this.__Sync);
 			}
 			// The setter stores the unwrapped array, so value must be an RStrideArray<int>; other
 			// implementations or null throw.
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneIndices = value)); return; }
 				Impl.MBoneIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
 			}
 		}
@@ -89,11 +89,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float> MBoneWeights
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>>(() => this.MBoneWeights));
 				return new RStrideArray<float>(Impl.MBoneWeights, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MBoneWeights = value)); return; }
 				Impl.MBoneWeights = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
 			}
 		}
@@ -101,11 +101,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int> MSubCurveIndices
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MSubCurveIndices));
 				return new RStrideArray<int>(Impl.MSubCurveIndices, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubCurveIndices = value)); return; }
 				Impl.MSubCurveIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>) ((RStrideArray<int>) value).Implementation;
 			}
 		}
@@ -113,11 +113,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int> MSubSegIndices
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>>(() => this.MSubSegIndices));
 				return new RStrideArray<int>(Impl.MSubSegIndices, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegIndices = value)); return; }
 				Impl.MSubSegIndices = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<int>)((RStrideArray<int>)value).Implementation;
 			}
 		}
@@ -125,11 +125,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float> MSubSegDistance
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>>(() => this.MSubSegDistance));
 				return new RStrideArray<float>(Impl.MSubSegDistance, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MSubSegDistance = value)); return; }
 				Impl.MSubSegDistance = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<float>) ((RStrideArray<float>) value).Implementation;
 			}
 		}
@@ -137,11 +137,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3> MTangents
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>>(() => this.MTangents));
 				return new RStrideArray<Autodesk.Max.IPoint3>(Impl.MTangents, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MTangents = value)); return; }
 				Impl.MTangents = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
 			}
 		}
@@ -149,11 +149,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		public Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3> MOPoints
 		{
 			get
-			{
+			{ if (InvokeRequired) return (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>)Invoke(new System.Func<Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>>(() => this.MOPoints));
 				return new RStrideArray<Autodesk.Max.IPoint3>(Impl.MOPoints, this.__Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MOPoints = value)); return; }
 				Impl.MOPoints = (Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<Autodesk.Max.IPoint3>) ((RStrideArray<Autodesk.Max.IPoint3>) value).Implementation;
 			}
 		}

@@ -67,20 +67,20 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// the result if it is used more than once.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct Axis {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.Axis));
                 var v_ = Impl.Axis; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             // Only an RVectorStruct is accepted; another IVectorStruct implementation throws
             // InvalidCastException and null throws when Implementation is read.
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
                 Impl.Axis = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }
         }
         public float Radius {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Radius));
                 return Impl.Radius;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
                 Impl.Radius = value;
             }
         }

@@ -68,20 +68,20 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// Equals but are distinct instances.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct Normal {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.Normal));
                 var v_ = Impl.Normal; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             // Only an RVectorStruct is accepted; any other IVectorStruct implementation throws
             // InvalidCastException, and null throws when Implementation is read.
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; }
                 Impl.Normal = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }
         }
         public float Radius {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Radius));
                 return Impl.Radius;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
                 Impl.Radius = value;
             }
         }

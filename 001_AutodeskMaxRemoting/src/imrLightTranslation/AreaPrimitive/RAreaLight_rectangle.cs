@@ -67,12 +67,12 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// Each read builds a new RVectorStruct over the edge, sharing this proxy's synchronizer.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeU {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.EdgeU));
                 var v_ = Impl.EdgeU; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             // The setter requires an RVectorStruct; other IVectorStruct implementations throw
             // InvalidCastException and null throws when Implementation is read.
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeU = value)); return; }
                 Impl.EdgeU = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }
         }
@@ -80,10 +80,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         /// Same rules as EdgeU: a fresh proxy per read, and assignment requires an RVectorStruct.
         /// </summary>
         public Autodesk.Max.imrLightTranslation.IVectorStruct EdgeV {
-            get {
+            get { if (InvokeRequired) return (Autodesk.Max.imrLightTranslation.IVectorStruct)Invoke(new System.Func<Autodesk.Max.imrLightTranslation.IVectorStruct>(() => this.EdgeV));
                 var v_ = Impl.EdgeV; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeV = value)); return; }
                 Impl.EdgeV = (Autodesk.Max.imrLightTranslation.IVectorStruct)(((RVectorStruct)value).Implementation);
             }
         }

@@ -69,10 +69,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
 
 
         public float Radius {
-            get {
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Radius));
                 return Impl.Radius;
             }
-            set {
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
                 Impl.Radius = value;
             }
         }

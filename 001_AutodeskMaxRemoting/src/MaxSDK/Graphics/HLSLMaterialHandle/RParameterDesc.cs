@@ -51,10 +51,10 @@ public bool Equals(IParameterDesc other)
 }
 
 
-    public ParameterType ParameterType { get { return Impl.ParameterType; } set { Impl.ParameterType = value; } }
+    public ParameterType ParameterType { get { if (InvokeRequired) return (ParameterType)Invoke(new System.Func<ParameterType>(() => this.ParameterType)); return Impl.ParameterType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParameterType = value)); return; } Impl.ParameterType = value; } }
     /// <summary>
     /// The string is passed through unchanged in both directions, including null.
     /// </summary>
-    public string ParameterName { get { return Impl.ParameterName; } set { Impl.ParameterName = value; } }
+    public string ParameterName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.ParameterName)); return Impl.ParameterName; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParameterName = value)); return; } Impl.ParameterName = value; } }
 }
 }

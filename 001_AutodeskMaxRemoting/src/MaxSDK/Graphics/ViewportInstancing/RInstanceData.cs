@@ -79,12 +79,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumInstances
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumInstances));
 			
 				return Impl.NumInstances;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumInstances = value)); return; }
 			
 				Impl.NumInstances 	= value;
 			}
@@ -92,12 +92,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public bool BTransformationsAreInWorldSpace
 		{
 			get
-			{
+			{ if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BTransformationsAreInWorldSpace));
 			
 				return Impl.BTransformationsAreInWorldSpace;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BTransformationsAreInWorldSpace = value)); return; }
 			
 				Impl.BTransformationsAreInWorldSpace 	= value;
 			}
@@ -105,14 +105,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IMatrix3 PMatrices
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PMatrices));
 			
 				// Each get allocates a new proxy around the current value, so successive reads
 				// give distinct wrappers that still compare equal through Implementation.
 				var v_ = Impl.PMatrices; return v_ == null ? null : new RMatrix3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PMatrices = value)); return; }
 			
 				// Setters accept only RMatrix3; any other IMatrix3 fails the cast, and a null
 				// value throws NullReferenceException on Implementation. The other wrapped-pointer
@@ -123,12 +123,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PPositions
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PPositions));
 			
 				var v_ = Impl.PPositions; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PPositions = value)); return; }
 			
 				Impl.PPositions 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -136,12 +136,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint4 POrientationsAsPoint4
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.POrientationsAsPoint4));
 			
 				var v_ = Impl.POrientationsAsPoint4; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsPoint4 = value)); return; }
 			
 				Impl.POrientationsAsPoint4 	= (IPoint4)((RPoint4)value).Implementation;
 			}
@@ -153,12 +153,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumOrientationsAsPoint4
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumOrientationsAsPoint4));
 			
 				return Impl.NumOrientationsAsPoint4;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumOrientationsAsPoint4 = value)); return; }
 			
 				Impl.NumOrientationsAsPoint4 	= value;
 			}
@@ -166,12 +166,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IQuat POrientationsAsQuat
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.POrientationsAsQuat));
 			
 				var v_ = Impl.POrientationsAsQuat; return v_ == null ? null : new RQuat(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsQuat = value)); return; }
 			
 				Impl.POrientationsAsQuat 	= (IQuat)((RQuat)value).Implementation;
 			}
@@ -179,12 +179,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumOrientationsAsQuat
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumOrientationsAsQuat));
 			
 				return Impl.NumOrientationsAsQuat;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumOrientationsAsQuat = value)); return; }
 			
 				Impl.NumOrientationsAsQuat 	= value;
 			}
@@ -192,12 +192,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PScales
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PScales));
 			
 				var v_ = Impl.PScales; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PScales = value)); return; }
 			
 				Impl.PScales 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -205,12 +205,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumScales
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumScales));
 			
 				return Impl.NumScales;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumScales = value)); return; }
 			
 				Impl.NumScales 	= value;
 			}
@@ -218,12 +218,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public AMG.IBaseMaterialHandle PViewportMaterials
 		{
 			get
-			{
+			{ if (InvokeRequired) return (AMG.IBaseMaterialHandle)Invoke(new System.Func<AMG.IBaseMaterialHandle>(() => this.PViewportMaterials));
 			
 				var v_ = Impl.PViewportMaterials; return v_ == null ? null : new RBaseMaterialHandle(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PViewportMaterials = value)); return; }
 			
 				Impl.PViewportMaterials 	= (AMG.IBaseMaterialHandle)((RBaseMaterialHandle)value).Implementation;
 			}
@@ -231,12 +231,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumViewportMaterials
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumViewportMaterials));
 			
 				return Impl.NumViewportMaterials;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumViewportMaterials = value)); return; }
 			
 				Impl.NumViewportMaterials 	= value;
 			}
@@ -244,12 +244,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel1
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel1));
 			
 				var v_ = Impl.PUVWMapChannel1; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel1 = value)); return; }
 			
 				Impl.PUVWMapChannel1 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -257,12 +257,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel1
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel1));
 			
 				return Impl.NumUVWMapChannel1;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel1 = value)); return; }
 			
 				Impl.NumUVWMapChannel1 	= value;
 			}
@@ -270,12 +270,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel2
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel2));
 			
 				var v_ = Impl.PUVWMapChannel2; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel2 = value)); return; }
 			
 				Impl.PUVWMapChannel2 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -283,12 +283,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel2
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel2));
 			
 				return Impl.NumUVWMapChannel2;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel2 = value)); return; }
 			
 				Impl.NumUVWMapChannel2 	= value;
 			}
@@ -296,12 +296,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel3
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel3));
 			
 				var v_ = Impl.PUVWMapChannel3; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel3 = value)); return; }
 			
 				Impl.PUVWMapChannel3 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -309,12 +309,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel3
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel3));
 			
 				return Impl.NumUVWMapChannel3;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel3 = value)); return; }
 			
 				Impl.NumUVWMapChannel3 	= value;
 			}
@@ -322,12 +322,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel4
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel4));
 			
 				var v_ = Impl.PUVWMapChannel4; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel4 = value)); return; }
 			
 				Impl.PUVWMapChannel4 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -335,12 +335,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel4
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel4));
 			
 				return Impl.NumUVWMapChannel4;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel4 = value)); return; }
 			
 				Impl.NumUVWMapChannel4 	= value;
 			}
@@ -348,12 +348,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel5
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel5));
 			
 				var v_ = Impl.PUVWMapChannel5; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel5 = value)); return; }
 			
 				Impl.PUVWMapChannel5 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -361,12 +361,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel5
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel5));
 			
 				return Impl.NumUVWMapChannel5;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel5 = value)); return; }
 			
 				Impl.NumUVWMapChannel5 	= value;
 			}
@@ -374,12 +374,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel6
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel6));
 			
 				var v_ = Impl.PUVWMapChannel6; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel6 = value)); return; }
 			
 				Impl.PUVWMapChannel6 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -387,12 +387,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel6
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel6));
 			
 				return Impl.NumUVWMapChannel6;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel6 = value)); return; }
 			
 				Impl.NumUVWMapChannel6 	= value;
 			}
@@ -400,12 +400,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel7
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel7));
 			
 				var v_ = Impl.PUVWMapChannel7; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel7 = value)); return; }
 			
 				Impl.PUVWMapChannel7 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -413,12 +413,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel7
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel7));
 			
 				return Impl.NumUVWMapChannel7;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel7 = value)); return; }
 			
 				Impl.NumUVWMapChannel7 	= value;
 			}
@@ -426,12 +426,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IPoint3 PUVWMapChannel8
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PUVWMapChannel8));
 			
 				var v_ = Impl.PUVWMapChannel8; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel8 = value)); return; }
 			
 				Impl.PUVWMapChannel8 	= (IPoint3)((RPoint3)value).Implementation;
 			}
@@ -439,12 +439,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumUVWMapChannel8
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumUVWMapChannel8));
 			
 				return Impl.NumUVWMapChannel8;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumUVWMapChannel8 = value)); return; }
 			
 				Impl.NumUVWMapChannel8 	= value;
 			}
@@ -452,12 +452,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IAColor PColors
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.PColors));
 			
 				var v_ = Impl.PColors; return v_ == null ? null : new RAColor(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PColors = value)); return; }
 			
 				Impl.PColors 	= (IAColor)((RAColor)value).Implementation;
 			}
@@ -465,12 +465,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumColors
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumColors));
 			
 				return Impl.NumColors;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumColors = value)); return; }
 			
 				Impl.NumColors 	= value;
 			}
@@ -478,12 +478,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IColor PVertexColorsAsColor
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.PVertexColorsAsColor));
 			
 				var v_ = Impl.PVertexColorsAsColor; return v_ == null ? null : new RColor(v_, __Sync);
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PVertexColorsAsColor = value)); return; }
 			
 				Impl.PVertexColorsAsColor 	= (IColor)((RColor)value).Implementation;
 			}
@@ -491,12 +491,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumVertexColorsAsColor
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumVertexColorsAsColor));
 			
 				return Impl.NumVertexColorsAsColor;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumVertexColorsAsColor = value)); return; }
 			
 				Impl.NumVertexColorsAsColor 	= value;
 			}
@@ -507,12 +507,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public IntPtr PVertexColorsAsDWORD
 		{
 			get
-			{
+			{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.PVertexColorsAsDWORD));
 			
 				return Impl.PVertexColorsAsDWORD;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PVertexColorsAsDWORD = value)); return; }
 			
 				Impl.PVertexColorsAsDWORD 	= value;
 			}
@@ -520,12 +520,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 		public uint NumVertexColorsAsDWORD
 		{
 			get
-			{
+			{ if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.NumVertexColorsAsDWORD));
 			
 				return Impl.NumVertexColorsAsDWORD;
 			}
 			set
-			{
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumVertexColorsAsDWORD = value)); return; }
 			
 				Impl.NumVertexColorsAsDWORD 	= value;
 			}

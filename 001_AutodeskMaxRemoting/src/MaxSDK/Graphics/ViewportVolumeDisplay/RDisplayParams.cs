@@ -36,137 +36,137 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public IMatrix3 MNodeTM { 
 			// Each read builds a new RMatrix3 wrapper. Callers should compare these wrappers with
 			// Equals, not by reference.
-			get { var v_ = Impl.MNodeTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MNodeTM)); var v_ = Impl.MNodeTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
 			// The setter accepts only an RMatrix3. Any other IMatrix3 throws InvalidCastException,
 			// and null throws NullReferenceException. The same rule holds for every wrapped-type
 			// setter below.
-			set { Impl.MNodeTM = (IMatrix3)((RMatrix3)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeTM = value)); return; } Impl.MNodeTM = (IMatrix3)((RMatrix3)value).Implementation; } 
 		}
 		
 		
 		public IMatrix3 MObjectTM { 
-			get { var v_ = Impl.MObjectTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
-			set { Impl.MObjectTM = (IMatrix3)((RMatrix3)value).Implementation; } 
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MObjectTM)); var v_ = Impl.MObjectTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MObjectTM = value)); return; } Impl.MObjectTM = (IMatrix3)((RMatrix3)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams MGridGPUParams { 
-			get { var v_ = Impl.MGridGPUParams; return v_ == null ? null : new RGridGPUParams(v_, __Sync); } 
-			set { Impl.MGridGPUParams = (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)((RGridGPUParams)value).Implementation; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams>(() => this.MGridGPUParams)); var v_ = Impl.MGridGPUParams; return v_ == null ? null : new RGridGPUParams(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGPUParams = value)); return; } Impl.MGridGPUParams = (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)((RGridGPUParams)value).Implementation; } 
 		}
 		
 		
 		public float MLevelSetSurfaceValue { 
-			get { return Impl.MLevelSetSurfaceValue; } 
-			set { Impl.MLevelSetSurfaceValue = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MLevelSetSurfaceValue)); return Impl.MLevelSetSurfaceValue; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLevelSetSurfaceValue = value)); return; } Impl.MLevelSetSurfaceValue = value; } 
 		}
 		
 		
 		public int  MRayMarchingMaxIterations { 
-			get { return Impl.MRayMarchingMaxIterations; } 
-			set { Impl.MRayMarchingMaxIterations = value; } 
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MRayMarchingMaxIterations)); return Impl.MRayMarchingMaxIterations; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRayMarchingMaxIterations = value)); return; } Impl.MRayMarchingMaxIterations = value; } 
 		}
 		
 		
 		public float MSamplingThreshold { 
-			get { return Impl.MSamplingThreshold; } 
-			set { Impl.MSamplingThreshold = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MSamplingThreshold)); return Impl.MSamplingThreshold; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSamplingThreshold = value)); return; } Impl.MSamplingThreshold = value; } 
 		}
 		
 		
 		public float MOpacityMultiplier { 
-			get { return Impl.MOpacityMultiplier; } 
-			set { Impl.MOpacityMultiplier = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MOpacityMultiplier)); return Impl.MOpacityMultiplier; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOpacityMultiplier = value)); return; } Impl.MOpacityMultiplier = value; } 
 		}
 		
 		
 		public bool MbViewPointInsideVolume { 
-			get { return Impl.MbViewPointInsideVolume; } 
-			set { Impl.MbViewPointInsideVolume = value; } 
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbViewPointInsideVolume)); return Impl.MbViewPointInsideVolume; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbViewPointInsideVolume = value)); return; } Impl.MbViewPointInsideVolume = value; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.DisplayType MDisplayType { 
-			get { return Impl.MDisplayType; } 
-			set { Impl.MDisplayType = value; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.DisplayType)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.DisplayType>(() => this.MDisplayType)); return Impl.MDisplayType; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisplayType = value)); return; } Impl.MDisplayType = value; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MDensityTransferTexture { 
-			get { var v_ = Impl.MDensityTransferTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { Impl.MDensityTransferTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MDensityTransferTexture)); var v_ = Impl.MDensityTransferTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDensityTransferTexture = value)); return; } Impl.MDensityTransferTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
 		
 		public uint MMaxVoxelsDisplayed { 
-			get { return Impl.MMaxVoxelsDisplayed; } 
-			set { Impl.MMaxVoxelsDisplayed = value; } 
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MMaxVoxelsDisplayed)); return Impl.MMaxVoxelsDisplayed; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MMaxVoxelsDisplayed = value)); return; } Impl.MMaxVoxelsDisplayed = value; } 
 		}
 		
 		
 		public IAColor MVoxelsColor { 
-			get { var v_ = Impl.MVoxelsColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
-			set { Impl.MVoxelsColor = (IAColor)((RAColor)value).Implementation; } 
+			get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.MVoxelsColor)); var v_ = Impl.MVoxelsColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsColor = value)); return; } Impl.MVoxelsColor = (IAColor)((RAColor)value).Implementation; } 
 		}
 		
 		
 		public int MMaxIterations { 
-			get { return Impl.MMaxIterations; } 
-			set { Impl.MMaxIterations = value; } 
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MMaxIterations)); return Impl.MMaxIterations; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MMaxIterations = value)); return; } Impl.MMaxIterations = value; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridColorType MGridColorType { 
-			get { return Impl.MGridColorType; } 
-			set { Impl.MGridColorType = value; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridColorType)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridColorType>(() => this.MGridColorType)); return Impl.MGridColorType; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridColorType = value)); return; } Impl.MGridColorType = value; } 
 		}
 		
 		
 		public IAColor MGridColor { 
-			get { var v_ = Impl.MGridColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
-			set { Impl.MGridColor = (IAColor)((RAColor)value).Implementation; } 
+			get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.MGridColor)); var v_ = Impl.MGridColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridColor = value)); return; } Impl.MGridColor = (IAColor)((RAColor)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMap { 
-			get { var v_ = Impl.MGridGradientMap; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { Impl.MGridGradientMap = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MGridGradientMap)); var v_ = Impl.MGridGradientMap; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGradientMap = value)); return; } Impl.MGridGradientMap = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMapAlpha { 
-			get { var v_ = Impl.MGridGradientMapAlpha; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { Impl.MGridGradientMapAlpha = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MGridGradientMapAlpha)); var v_ = Impl.MGridGradientMapAlpha; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGradientMapAlpha = value)); return; } Impl.MGridGradientMapAlpha = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
 		
 		public float MBlackbodyIntensity { 
-			get { return Impl.MBlackbodyIntensity; } 
-			set { Impl.MBlackbodyIntensity = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MBlackbodyIntensity)); return Impl.MBlackbodyIntensity; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MBlackbodyIntensity = value)); return; } Impl.MBlackbodyIntensity = value; } 
 		}
 		
 		
 		public bool MBlackbodyNormalize { 
-			get { return Impl.MBlackbodyNormalize; } 
-			set { Impl.MBlackbodyNormalize = value; } 
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MBlackbodyNormalize)); return Impl.MBlackbodyNormalize; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MBlackbodyNormalize = value)); return; } Impl.MBlackbodyNormalize = value; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.SliceAxis MSliceAxis { 
-			get { return Impl.MSliceAxis; } 
-			set { Impl.MSliceAxis = value; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.SliceAxis)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.SliceAxis>(() => this.MSliceAxis)); return Impl.MSliceAxis; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliceAxis = value)); return; } Impl.MSliceAxis = value; } 
 		}
 		
 		
 		public IMatrix3 MSliceCoordinates { 
-			get { var v_ = Impl.MSliceCoordinates; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
-			set { Impl.MSliceCoordinates = (IMatrix3)((RMatrix3)value).Implementation; } 
+			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MSliceCoordinates)); var v_ = Impl.MSliceCoordinates; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliceCoordinates = value)); return; } Impl.MSliceCoordinates = (IMatrix3)((RMatrix3)value).Implementation; } 
 		}
 		
 		
 		public float MSliceAxisThickness { 
-			get { return Impl.MSliceAxisThickness; } 
-			set { Impl.MSliceAxisThickness = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MSliceAxisThickness)); return Impl.MSliceAxisThickness; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliceAxisThickness = value)); return; } Impl.MSliceAxisThickness = value; } 
 		}
 		
 		

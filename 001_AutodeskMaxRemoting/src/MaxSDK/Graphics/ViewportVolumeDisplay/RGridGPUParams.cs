@@ -29,16 +29,16 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle M3DTexture { 
 			// Each read returns a fresh RTextureHandle around the current handle, so references
 			// taken earlier do not follow later sets.
-			get { var v_ = Impl.M3DTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.M3DTexture)); var v_ = Impl.M3DTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			// Only an RTextureHandle is accepted here. A null value fails on the Implementation
 			// access.
-			set { Impl.M3DTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3DTexture = value)); return; } Impl.M3DTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MOctreeTexture { 
-			get { var v_ = Impl.MOctreeTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { Impl.MOctreeTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MOctreeTexture)); var v_ = Impl.MOctreeTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOctreeTexture = value)); return; } Impl.MOctreeTexture = (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((RTextureHandle)value).Implementation; } 
 		}
 		
 		
@@ -47,38 +47,38 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// point or as an array of MNumVoxelsPositions entries is decided there.
 		/// </summary>
 		public IPoint3 MpVoxelPositions { 
-			get { var v_ = Impl.MpVoxelPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { Impl.MpVoxelPositions = (IPoint3)((RPoint3)value).Implementation; } 
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelPositions)); var v_ = Impl.MpVoxelPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelPositions = value)); return; } Impl.MpVoxelPositions = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public uint MNumVoxelsPositions { 
-			get { return Impl.MNumVoxelsPositions; } 
-			set { Impl.MNumVoxelsPositions = value; } 
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MNumVoxelsPositions)); return Impl.MNumVoxelsPositions; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNumVoxelsPositions = value)); return; } Impl.MNumVoxelsPositions = value; } 
 		}
 		
 		
 		public IPoint3 MVoxelsSize { 
-			get { var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MVoxelsSize)); var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
-			get { var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
-			set { Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
+			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.MNodeLocalBoundingBox)); var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
 		}
 		
 		
 		public bool MbIsLevelSetGrid { 
-			get { return Impl.MbIsLevelSetGrid; } 
-			set { Impl.MbIsLevelSetGrid = value; } 
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbIsLevelSetGrid)); return Impl.MbIsLevelSetGrid; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbIsLevelSetGrid = value)); return; } Impl.MbIsLevelSetGrid = value; } 
 		}
 		
 		
 		public float MBackgroundValue { 
-			get { return Impl.MBackgroundValue; } 
-			set { Impl.MBackgroundValue = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MBackgroundValue)); return Impl.MBackgroundValue; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MBackgroundValue = value)); return; } Impl.MBackgroundValue = value; } 
 		}
 		
 		

@@ -27,20 +27,20 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 		
 		public int MGridWidth { 
-			get { return Impl.MGridWidth; } 
-			set { Impl.MGridWidth = value; } 
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MGridWidth)); return Impl.MGridWidth; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridWidth = value)); return; } Impl.MGridWidth = value; } 
 		}
 		
 		
 		public int MGridHeight { 
-			get { return Impl.MGridHeight; } 
-			set { Impl.MGridHeight = value; } 
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MGridHeight)); return Impl.MGridHeight; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridHeight = value)); return; } Impl.MGridHeight = value; } 
 		}
 		
 		
 		public int MGridDepth { 
-			get { return Impl.MGridDepth; } 
-			set { Impl.MGridDepth = value; } 
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MGridDepth)); return Impl.MGridDepth; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridDepth = value)); return; } Impl.MGridDepth = value; } 
 		}
 		
 		
@@ -49,8 +49,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// MGridWidth, MGridHeight and MGridDepth.
 		/// </summary>
 		public nint MpVoxelsGridValues { 
-			get { return Impl.MpVoxelsGridValues; } 
-			set { Impl.MpVoxelsGridValues = value; } 
+			get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.MpVoxelsGridValues)); return Impl.MpVoxelsGridValues; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsGridValues = value)); return; } Impl.MpVoxelsGridValues = value; } 
 		}
 		
 		
@@ -58,76 +58,76 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// A raw native address, passed through like MpVoxelsGridValues without any check.
 		/// </summary>
 		public nint MpBackgroundValue { 
-			get { return Impl.MpBackgroundValue; } 
-			set { Impl.MpBackgroundValue = value; } 
+			get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.MpBackgroundValue)); return Impl.MpBackgroundValue; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpBackgroundValue = value)); return; } Impl.MpBackgroundValue = value; } 
 		}
 		
 		
 		public bool MbIsLevelSetGrid { 
-			get { return Impl.MbIsLevelSetGrid; } 
-			set { Impl.MbIsLevelSetGrid = value; } 
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbIsLevelSetGrid)); return Impl.MbIsLevelSetGrid; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbIsLevelSetGrid = value)); return; } Impl.MbIsLevelSetGrid = value; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridType MGridType { 
-			get { return Impl.MGridType; } 
-			set { Impl.MGridType = value; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridType)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.GridType>(() => this.MGridType)); return Impl.MGridType; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridType = value)); return; } Impl.MGridType = value; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.NormalizationType MNormalizationType { 
-			get { return Impl.MNormalizationType; } 
-			set { Impl.MNormalizationType = value; } 
+			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.NormalizationType)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.NormalizationType>(() => this.MNormalizationType)); return Impl.MNormalizationType; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNormalizationType = value)); return; } Impl.MNormalizationType = value; } 
 		}
 		
 		
 		public float MManualNormalizationRangeMin { 
-			get { return Impl.MManualNormalizationRangeMin; } 
-			set { Impl.MManualNormalizationRangeMin = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MManualNormalizationRangeMin)); return Impl.MManualNormalizationRangeMin; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MManualNormalizationRangeMin = value)); return; } Impl.MManualNormalizationRangeMin = value; } 
 		}
 		
 		
 		public float MManualNormalizationRangeMax { 
-			get { return Impl.MManualNormalizationRangeMax; } 
-			set { Impl.MManualNormalizationRangeMax = value; } 
+			get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.MManualNormalizationRangeMax)); return Impl.MManualNormalizationRangeMax; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MManualNormalizationRangeMax = value)); return; } Impl.MManualNormalizationRangeMax = value; } 
 		}
 		
 		
 		public uint MNumVoxelsPositions { 
-			get { return Impl.MNumVoxelsPositions; } 
-			set { Impl.MNumVoxelsPositions = value; } 
+			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MNumVoxelsPositions)); return Impl.MNumVoxelsPositions; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNumVoxelsPositions = value)); return; } Impl.MNumVoxelsPositions = value; } 
 		}
 		
 		
 		public IPoint3 MpVoxelsPositions { 
 			// A fresh RPoint3 is returned on every read.
-			get { var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelsPositions)); var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			// Only an RPoint3 is accepted. Other IPoint3 types, or null, throw.
-			set { Impl.MpVoxelsPositions = (IPoint3)((RPoint3)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public IPoint3 MVoxelsSize { 
-			get { var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
+			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MVoxelsSize)); var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = (IPoint3)((RPoint3)value).Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
-			get { var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
-			set { Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
+			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.MNodeLocalBoundingBox)); var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = (IBox3)((RBox3)value).Implementation; } 
 		}
 		
 		
 		public bool MbComputeWireframeMesh { 
-			get { return Impl.MbComputeWireframeMesh; } 
-			set { Impl.MbComputeWireframeMesh = value; } 
+			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MbComputeWireframeMesh)); return Impl.MbComputeWireframeMesh; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MbComputeWireframeMesh = value)); return; } Impl.MbComputeWireframeMesh = value; } 
 		}
 		
 		
 		public int MWireframeLevel { 
-			get { return Impl.MWireframeLevel; } 
-			set { Impl.MWireframeLevel = value; } 
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MWireframeLevel)); return Impl.MWireframeLevel; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MWireframeLevel = value)); return; } Impl.MWireframeLevel = value; } 
 		}
 		
 		

@@ -40,13 +40,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI.ParamBlockData
         {
             // These field accessors go straight to the wrapped object with no thread marshalling,
             // unlike the operator methods below.
-            get { return Impl.MType; }
-            set { Impl.MType = value; }
+            get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType)Invoke(new System.Func<Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType>(() => this.MType)); return Impl.MType; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MType = value)); return; } Impl.MType = value; }
         }
         public int MIndex
         {
-            get { return Impl.MIndex; }
-            set { Impl.MIndex = value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MIndex)); return Impl.MIndex; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; } Impl.MIndex = value; }
         }
         public bool OperatorEquals(Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex other)
         {

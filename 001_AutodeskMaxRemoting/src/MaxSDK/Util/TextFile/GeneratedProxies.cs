@@ -950,11 +950,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.DebugHelpers
         public uint DwType
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwType));
                 return this.Impl.DwType;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DwType = value)); return; }
                 this.Impl.DwType = value;
             }
         }
@@ -964,29 +964,29 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.DebugHelpers
         public string SzName
         {
             get
-            {
+            { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.SzName));
                 return this.Impl.SzName;
             }
         }
         public uint DwThreadID
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwThreadID));
                 return this.Impl.DwThreadID;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DwThreadID = value)); return; }
                 this.Impl.DwThreadID = value;
             }
         }
         public uint DwFlags
         {
             get
-            {
+            { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwFlags));
                 return this.Impl.DwFlags;
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.DwFlags = value)); return; }
                 this.Impl.DwFlags = value;
             }
         }

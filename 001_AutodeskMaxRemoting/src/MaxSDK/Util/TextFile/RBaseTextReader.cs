@@ -56,8 +56,8 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         public uint ReadCharUTF32(bool peek) { return Call(() => impl.ReadCharUTF32(peek)); }
         public IMaxString ReadChars(uint nchars) { return Wrap(Call(() => impl.ReadChars(nchars))); }
         public IMaxString ReadLine(uint nchars, bool dontReturnEOL) { return Wrap(Call(() => impl.ReadLine(nchars, dontReturnEOL))); }
-        public uint Position { get { return Call(() => impl.Position); } }
-        public uint LineNumber { get { return Call(() => impl.LineNumber); } }
+        public uint Position { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Position)); return Call(() => impl.Position); } }
+        public uint LineNumber { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.LineNumber)); return Call(() => impl.LineNumber); } }
         public IChar ReadChar(bool peek)
         {
             IChar c = Call(() => impl.ReadChar(peek));
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
             return Call(() => impl.UnreadChar(inner));
         }
         public uint Seek(int offset, int origin) { return Call(() => impl.Seek(offset, origin)); }
-        public bool IsFileOpen { get { return Call(() => impl.IsFileOpen); } }
-        public bool IsEndOfFile { get { return Call(() => impl.IsEndOfFile); } }
+        public bool IsFileOpen { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsFileOpen)); return Call(() => impl.IsFileOpen); } }
+        public bool IsEndOfFile { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.IsEndOfFile)); return Call(() => impl.IsEndOfFile); } }
     }
 }
