@@ -196,9 +196,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					// Identity is read on the calling thread with no marshaling, unlike Create,
-					// and the result is wrapped without a null check, so a null from the factory
-					// still yields a wrapper around null.
+					// Identity is read on the calling thread with no marshaling, unlike Create.
 					var v_ = Impl.Identity; return v_ == null ? null : new RMatrix3(v_, __Sync);
 				}
 			}

@@ -2521,8 +2521,7 @@ namespace Autodesk.Max.Remoting {
 		public int CurVCChan { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurVCChan)); return Impl.CurVCChan; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCChan = value)); return; } Impl.CurVCChan = value; } }
 
 		/// <summary>
-		/// The getter wraps without a null check, so a null CurVCArray still comes back as an
-		/// RPoint3. The setter casts the value to RPoint3, so a non-RPoint3 value throws
+		/// The setter casts the value to RPoint3, so a non-RPoint3 value throws
 		/// InvalidCastException and null throws NullReferenceException.
 		/// </summary>
 		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = (IPoint3) ((RPoint3) value).Implementation; } }

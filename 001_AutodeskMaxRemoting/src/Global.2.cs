@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting
 						/// <summary>
 						/// Unlike the Create methods, this getter reads
 						/// Impl.SuspendSceneRedrawGuard on the calling thread, without checking
-						/// InvokeRequired. It also wraps the result even when that result is null.
+						/// InvokeRequired.
 						/// </summary>
 						public override Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard SuspendSceneRedrawGuard
 					{

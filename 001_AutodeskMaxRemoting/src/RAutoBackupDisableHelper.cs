@@ -71,8 +71,6 @@ namespace Autodesk.Max.Remoting
 
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IIAutoBackup)Invoke(new System.Func<Autodesk.Max.IIAutoBackup>(() => this.MAutobackupInterface));
-                    // Always wraps, even when the native value is null, so callers get a proxy
-                    // around null instead of null.
                     var v_ = Impl.MAutobackupInterface; return v_ == null ? null : new Autodesk.Max.Remoting.RIAutoBackup(v_, __Sync);
                 }
             

@@ -39,8 +39,7 @@ namespace Autodesk.Max.Remoting {
 		public IClassDesc Dll
 		{
 			get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Dll));
-				// Each read makes a new RClassDesc around the host descriptor. This holds even if
-				// the host value is null.
+				// Each read makes a new RClassDesc around the host descriptor.
 				var v_ = Impl.Dll; return v_ == null ? null : new RClassDesc(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dll = value)); return; }

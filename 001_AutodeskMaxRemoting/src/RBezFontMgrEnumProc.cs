@@ -40,8 +40,7 @@ namespace Autodesk.Max.Remoting {
 		public IBezFontManager Mgr
 		{
 			get { if (InvokeRequired) return (IBezFontManager)Invoke(new System.Func<IBezFontManager>(() => this.Mgr));
-				// Each read makes a new RBezFontManager. This holds even if the host manager is
-				// null.
+				// Each read makes a new RBezFontManager.
 				var v_ = Impl.Mgr; return v_ == null ? null : new RBezFontManager(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }

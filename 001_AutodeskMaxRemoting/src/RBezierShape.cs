@@ -1051,7 +1051,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		get
 		{ if (InvokeRequired) return (IPatchCapInfo)Invoke(new System.Func<IPatchCapInfo>(() => this.PatchCap));
-			// A new RPatchCapInfo is built on every read, even when the native value is null.
+			// A new RPatchCapInfo is built on every read.
 			var v_ = Impl.PatchCap; return v_ == null ? null : new RPatchCapInfo(v_, base.__Sync);
 		}
 		set
@@ -1078,8 +1078,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		get
 		{ if (InvokeRequired) return (ISpline3D)Invoke(new System.Func<ISpline3D>(() => this.Splines));
-			// A new wrapper is built on each read, and it is not null-checked the way method
-			// results are.
+			// A new wrapper is built on each read.
 			var v_ = Impl.Splines; return v_ == null ? null : new RSpline3D(v_, base.__Sync);
 		}
 		set

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Code));
-				// A new wrapper is made on each read, even when the wrapped value is null.
+				// A new wrapper is made on each read.
 				var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set

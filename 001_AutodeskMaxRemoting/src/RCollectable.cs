@@ -29,8 +29,6 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.ICollectable Next
         {
-            // Wraps without a null check, so at the end of the list this returns a proxy around
-            // null, not null.
             get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
             // The value must be an RCollectable. Null throws NullReferenceException.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = (ICollectable)((RCollectable)value).Implementation; }

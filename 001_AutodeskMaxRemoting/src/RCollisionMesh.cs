@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IIParamBlock2 Pblock
         {
-            // A new proxy is built on every read, and a null native block still gets wrapped.
+            // A new proxy is built on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.Pblock)); var v_ = (IIParamBlock2)Impl.Pblock; return v_ == null ? null : (Autodesk.Max.IIParamBlock2)new RIParamBlock2(v_, __Sync); }
             // The value must be an RIParamBlock2 proxy. Other implementations or null throw.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = (IIParamBlock2)((RIParamBlock2)value).Implementation; }

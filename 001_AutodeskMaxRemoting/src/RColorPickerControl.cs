@@ -21,7 +21,6 @@ namespace Autodesk.Max.Remoting
 
     public IValue Color
     {
-      // Always wraps the result, even when Impl.Color is null, so callers never get null back.
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
       // The setter accepts only an RValue; any other IValue throws InvalidCastException, and null
       // throws NullReferenceException.

@@ -20,8 +20,7 @@ public class RContextThunk : RThunk, IContextThunk {
 
 	public IThunk Thunk {
 	  get { if (InvokeRequired) return (IThunk)Invoke(new System.Func<IThunk>(() => this.Thunk));
-	    // Every read wraps the thunk in a new RThunk, even if it is null; nothing is marshalled
-	    // here.
+	    // Every read wraps a non-null thunk in a new RThunk; nothing is marshalled here.
 	    var v_ = Impl.Thunk; return v_ == null ? null : new RThunk(v_, __Sync);
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }

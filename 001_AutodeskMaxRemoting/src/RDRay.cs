@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
 		public IDPoint3 P {
 			get {
-				// Each read creates a new proxy without checking for null and without Invoke.
+				// Each read creates a new proxy without Invoke.
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint3(v_, __Sync);
 			}
 			set {

@@ -13,8 +13,7 @@ namespace Autodesk.Max.Remoting
 
 
         /// <summary>
-        /// The getter always wraps, even when the underlying value is null. The setter requires an
-        /// RValue; another IValue throws.
+        /// The setter requires an RValue; another IValue throws.
         /// </summary>
         public IValue Text { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Text)); var v_ = Impl.Text; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Text = value)); return; } Impl.Text = (IValue)((RValue)value).Implementation; } }
 

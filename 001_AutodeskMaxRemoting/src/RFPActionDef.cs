@@ -119,8 +119,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IMaxIcon Icon {
             get { if (InvokeRequired) return (Autodesk.Max.IMaxIcon)Invoke(new System.Func<Autodesk.Max.IMaxIcon>(() => this.Icon));
-                // A new wrapper is built on every read, even when the wrapped icon is null, so the
-                // result is never null.
+                // A new wrapper is built on every read.
                 var v_ = Impl.Icon; return v_ == null ? null : new RMaxIcon(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }

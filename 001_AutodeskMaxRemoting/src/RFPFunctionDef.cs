@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
 
         public Autodesk.Max.IFPActionDef ActionDef {
             get { if (InvokeRequired) return (Autodesk.Max.IFPActionDef)Invoke(new System.Func<Autodesk.Max.IFPActionDef>(() => this.ActionDef));
-                // A fresh wrapper per read, even around null.
+                // A fresh wrapper per read.
                 var v_ = Impl.ActionDef; return v_ == null ? null : new RFPActionDef(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionDef = value)); return; }

@@ -145,8 +145,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IFPValidator)Invoke(new System.Func<IFPValidator>(() => this.Validator));
-                 // Wraps whatever the options hold. If no validator is set, the proxy wraps null,
-                 // and using it fails only when a member is called.
                  var v_ = Impl.Validator; return v_ == null ? null : new RFPValidator(v_, __Sync);
             
             }

@@ -942,8 +942,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         public IFace Face {
-            // Returns a new RFace around the current face on every read. The wrapper is created
-            // even when the underlying face is null.
+            // Returns a new RFace around the current face on every read.
             get { if (InvokeRequired) return (IFace)Invoke(new System.Func<IFace>(() => this.Face)); var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
             // Requires an RFace. The wrapped implementation is stored, not the proxy itself.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = (IFace) ((RFace) value).Implementation; }

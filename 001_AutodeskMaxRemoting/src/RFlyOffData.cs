@@ -124,9 +124,8 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IMaxBmpFileIcon)Invoke(new System.Func<Autodesk.Max.IMaxBmpFileIcon>(() => this.MpIcon));
-                // Every read builds a new wrapper, so two reads give different instances that
-                // still compare equal by implementation; a null MpIcon is wrapped rather than
-                // returned as null.
+                // Every read builds a new wrapper, so two reads give different instances that still
+                // compare equal by implementation.
                 var v_ = this.Impl.MpIcon; return v_ == null ? null : new Autodesk.Max.Remoting.RMaxBmpFileIcon(v_, this.__Sync);
             }
             set

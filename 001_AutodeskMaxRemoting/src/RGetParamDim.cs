@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		public IParamDimension Dim {
-			// The getter always returns a new wrapper, even when Impl.Dim is null.
+			// The getter returns a new wrapper, or null when Impl.Dim is null.
 			get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
 			// Only an RParamDimension can be assigned; any other implementation throws
 			// InvalidCastException.

@@ -19,8 +19,8 @@ namespace Autodesk.Max.Remoting
 		public RGizmoClass(IGizmoClass impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 		/// <summary>
 		/// The BonesMod and PblockGizmoData accessors are not marshalled. Each get creates a new
-		/// wrapper without a null check. Each set accepts only the matching R wrapper type and
-		/// throws InvalidCastException for anything else.
+		/// wrapper. Each set accepts only the matching R wrapper type and throws
+		/// InvalidCastException for anything else.
 		/// </summary>
 		public IISkin BonesMod { get { if (InvokeRequired) return (IISkin)Invoke(new System.Func<IISkin>(() => this.BonesMod)); var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = (IISkin)((RISkin)value).Implementation; }

@@ -36,8 +36,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(IHitRecord other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
     /// <summary>
-    /// Unlike Next, these accessors run on the calling thread without Invoke and wrap without a
-    /// null check.
+    /// Unlike Next, these accessors run on the calling thread without Invoke.
     /// </summary>
     public IINode NodeRef
     {

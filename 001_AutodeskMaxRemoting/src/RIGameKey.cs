@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting {
 
         public IIGameTCBKey TcbKey {
             get { if (InvokeRequired) return (IIGameTCBKey)Invoke(new System.Func<IIGameTCBKey>(() => this.TcbKey));
-                // A new wrapper is made on every read, even when Impl.TcbKey is null.
+                // A new wrapper is made on every read.
                 var v_ = Impl.TcbKey; return v_ == null ? null : new RIGameTCBKey(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }

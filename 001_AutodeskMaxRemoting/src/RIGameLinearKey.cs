@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
 
         public IPoint3 Pval {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));
-                // A new RPoint3 wrapper is created on every read, without a null check.
+                // A new RPoint3 wrapper is created on every read.
                 var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }

@@ -43,7 +43,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Objectptr));
-                // A null node is wrapped in RINode rather than returned as null.
                 var v_ = Impl.Objectptr; return v_ == null ? null : new RINode(v_, __Sync);
             }
             set

@@ -17,8 +17,7 @@ namespace Autodesk.Max.Remoting
 
         public IFPInterfaceDesc Fpid
         {
-            // Wraps without a null check, so a null native Fpid still yields a wrapper. Every read
-            // allocates a new wrapper.
+            // Every read allocates a new wrapper.
             get { if (InvokeRequired) return (IFPInterfaceDesc)Invoke(new System.Func<IFPInterfaceDesc>(() => this.Fpid)); var v_ = Impl.Fpid; return v_ == null ? null : new RFPInterfaceDesc(v_, __Sync); }
             // Accepts only an RFPInterfaceDesc. Any other IFPInterfaceDesc, or null, throws on the
             // cast or the member access.

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// This runs on the calling thread with no Invoke. A fresh proxy is made on every
-				// read, even when the result is null.
+				// read.
 				var v_ = Impl.LoopResult; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
 			}
 			set

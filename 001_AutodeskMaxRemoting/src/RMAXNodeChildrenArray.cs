@@ -20,9 +20,8 @@ namespace Autodesk.Max.Remoting
         public RMAXNodeChildrenArray(IMAXNodeChildrenArray impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
         /// <summary>
-        /// The getter wraps without a null check, so a null parent still yields a proxy around
-        /// null. The setter accepts only an RMAXNode instance and throws InvalidCastException for
-        /// other IMAXNode types.
+        /// The setter accepts only an RMAXNode instance and throws InvalidCastException for other
+        /// IMAXNode types.
         /// </summary>
         public IMAXNode Parent { get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Parent)); var v_ = Impl.Parent; return v_ == null ? null : new RMAXNode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; } Impl.Parent = (IMAXNode)((RMAXNode)value).Implementation; } }
 

@@ -25,8 +25,7 @@ namespace Autodesk.Max.Remoting
 		#region Properties
 
 		/// <summary>
-		/// The getter wraps without a null check, so a null Name comes back as an RValue around
-		/// null; the setter casts to RValue, so passing a raw IValue or null throws.
+		/// The setter casts to RValue, so passing a raw IValue or null throws.
 		/// </summary>
 		public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }Impl.Name = (IValue)((RValue)value).Implementation;}}
 		public SClass_ID SclassId { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId)); return Impl.SclassId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; }Impl.SclassId = value;}}
@@ -73,8 +72,7 @@ namespace Autodesk.Max.Remoting
 			// The index is passed through unchecked; its valid range is whatever the native
 			// GetSuperclass accepts, presumably below NumSuperclasses.
 			var retval = InvokeRequired ?  (IMAXSuperClass)Invoke(new GetSuperclassHandler(GetSuperclass_ImplMAXSuperClass), index):GetSuperclass_ImplMAXSuperClass( index);
-			// A null result stays null rather than becoming a proxy around null, unlike the
-			// property getters.
+			// A null result stays null rather than becoming a proxy around null.
 			return retval == null ? null : new RMAXSuperClass(retval, __Sync);
 		}
 		private delegate IMAXSuperClass GetSuperclassHandler(int index);

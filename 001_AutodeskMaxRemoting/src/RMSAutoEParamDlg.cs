@@ -41,8 +41,6 @@ namespace Autodesk.Max.Remoting
 	
 		public ISFXParamDlg DelegateDlg { 
 	        get { if (InvokeRequired) return (ISFXParamDlg)Invoke(new System.Func<ISFXParamDlg>(() => this.DelegateDlg)); 
-					// The native value is wrapped even when it is null, so the caller gets a
-					// wrapper around null instead of null.
 					var v_ = Impl.DelegateDlg; return v_ == null ? null : new RSFXParamDlg(v_, __Sync);
 			} 
 			

@@ -28,8 +28,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     public IIObjParam Cip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Cip)); var v_ = Impl.Cip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cip = value)); return; } Impl.Cip = (IIObjParam)((RIObjParam)(object)value).Implementation; } }
 
     /// <summary>
-    /// Same rule as Cip: the getter always wraps, even a null result, and the setter accepts only
-    /// an RIMtlParams wrapper.
+    /// Same rule as Cip: the setter accepts only an RIMtlParams wrapper.
     /// </summary>
     public IIMtlParams Mip { get { if (InvokeRequired) return (IIMtlParams)Invoke(new System.Func<IIMtlParams>(() => this.Mip)); var v_ = Impl.Mip; return v_ == null ? null : new RIMtlParams(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mip = value)); return; } Impl.Mip = (IIMtlParams)((RIMtlParams)(object)value).Implementation; } }
 

@@ -21,8 +21,8 @@ namespace Autodesk.Max.Remoting
 
         public RMSPluginObject(IMSPluginObject<TYPE> impl, ISynchronizeInvoke sync) : base(impl, sync) { }
         /// <summary>
-        /// The getter reads Impl.Ip on the calling thread without marshalling and always returns a
-        /// new wrapper, even when the result is null. The setter throws unless value is an
+        /// The getter reads Impl.Ip on the calling thread without marshalling and returns a new
+        /// wrapper, or null when the result is null. The setter throws unless value is an
         /// RIObjParam, including when it is null.
         /// </summary>
         public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; } }

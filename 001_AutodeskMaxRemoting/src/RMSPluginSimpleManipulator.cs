@@ -34,8 +34,6 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      public  IIObjParam Ip {
     
                 
-        // The result is wrapped with no null check, so a null inner value comes back as a proxy
-        // around null rather than as null.
         get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); }
         
         

@@ -278,8 +278,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{ if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip));
 				// A new wrapper is made on every read, so two reads give two distinct wrapper
-				// objects around the same native value. A null native value is wrapped as well,
-				// since this getter has no null check, unlike the methods below.
+				// objects around the same native value.
 				var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync);
 			}
 			set
@@ -293,8 +292,7 @@ namespace Autodesk.Max.Remoting
 
 		/// <summary>
 		/// Vec, Extent, Min, Max and Center follow the same pattern as Ip. Each read gives a fresh
-		/// RPoint3Value, even around null. Each write requires an RPoint3Value whose Implementation
-		/// is stored.
+		/// RPoint3Value. Each write requires an RPoint3Value whose Implementation is stored.
 		/// </summary>
 		public IPoint3Value Vec
 		{

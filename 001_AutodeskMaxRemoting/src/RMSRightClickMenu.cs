@@ -11,8 +11,7 @@ public class RMSRightClickMenu : RRightClickMenu, IMSRightClickMenu, IRightClick
     {}
 
     /// <summary>
-    /// The getter always wraps, even null. The setter accepts only an RRCMenu wrapper and is not
-    /// marshalled.
+    /// The setter accepts only an RRCMenu wrapper and is not marshalled.
     /// </summary>
     public IRCMenu Menu { get { if (InvokeRequired) return (IRCMenu)Invoke(new System.Func<IRCMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = (IRCMenu)((RRCMenu)(object)value).Implementation; } }
 }

@@ -61,8 +61,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IActionItem)Invoke(new System.Func<IActionItem>(() => this.ActionItem));
-				// Unlike ActionItem_, this does no null check, so a null item still comes back
-				// wrapped in a proxy.
 				var v_ = Impl.ActionItem; return v_ == null ? null : new RActionItem(v_, __Sync);
 			}
 			set

@@ -763,8 +763,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Map));
-                // Read directly on the calling thread, and always wrapped in a new RValue, even
-                // when the implementation returns null.
+                // Read directly on the calling thread; each read makes a new RValue.
                 var v_ = this.Impl.Map; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
             set

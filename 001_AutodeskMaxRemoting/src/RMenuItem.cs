@@ -80,7 +80,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IRCMenu)Invoke(new System.Func<IRCMenu>(() => this.Menu));
-                // Always wraps, so the result is never null even when the underlying Menu is.
                 var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync);
             }
             set

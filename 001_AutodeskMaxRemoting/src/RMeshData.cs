@@ -311,7 +311,7 @@ public class RMeshData : Proxy , IImplementable, IMeshData, System.IEquatable<IM
     {
         get
         { if (InvokeRequired) return (IMaterial)Invoke(new System.Func<IMaterial>(() => this.MtlArray));
-            // A new RMaterial is made on every read, even when the implementation returns null.
+            // A new RMaterial is made on every read.
             var v_ = Impl.MtlArray; return v_ == null ? null : new RMaterial(v_, __Sync);
         }
 

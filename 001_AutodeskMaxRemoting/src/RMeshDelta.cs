@@ -1927,10 +1927,6 @@ namespace Autodesk.Max.Remoting
         Impl.Vhide = (IBitArray)((RBitArray)(value)).Implementation;
       }
     }
-    /// <summary>
-    /// The getter wraps Impl.Map_ without a null check, unlike Map(int), which returns null when
-    /// the native result is null.
-    /// </summary>
     public IMapDelta Map_
     {
       get

@@ -13,7 +13,6 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); 
-			// A null native matrix is still wrapped, so callers never see null here.
 			var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } 
 			// The setter requires an RMatrix3; any other implementation or null throws on the cast

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     /// <summary>
-    /// Read and written on the calling thread; the getter always wraps, even a null result.
+    /// Read and written on the calling thread.
     /// </summary>
     public IOLEObject OleObj {
       get { if (InvokeRequired) return (IOLEObject)Invoke(new System.Func<IOLEObject>(() => this.OleObj));

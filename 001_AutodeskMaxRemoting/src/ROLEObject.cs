@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     /// <summary>
-    /// Read and written without Invoke; the getter always wraps, and the setter requires an RValue.
+    /// Read and written without Invoke; the setter requires an RValue.
     /// </summary>
     public IValue ProgID {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ProgID));

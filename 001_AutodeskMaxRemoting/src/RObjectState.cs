@@ -81,8 +81,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get 
 			{
-				// Unlike the other getters, this builds a proxy without a null check and reads on
-				// the calling thread, so a null object still yields a proxy.
+				// Unlike the other getters, this reads on the calling thread.
 				var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync);
 			}
 			set 

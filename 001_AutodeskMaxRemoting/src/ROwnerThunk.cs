@@ -15,7 +15,6 @@ namespace Autodesk.Max.Remoting {
 
     public IValue Cell {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Cell));
-        // Always wraps, even when the host returns null, so callers never see null here.
         var v_ = Impl.Cell; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }

@@ -105,8 +105,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		/// <summary>
-		/// Reads wrap whatever Impl.P returns in a new RPoint3. A null native value yields a
-		/// wrapper whose Implementation throws.
+		/// Each read wraps Impl.P in a new RPoint3.
 		/// </summary>
 		public Autodesk.Max.IPoint3 P { 
 			get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.P));

@@ -57,8 +57,6 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		
 		public IBitmapInfo Bi {
 			get { if (InvokeRequired) return (IBitmapInfo)Invoke(new System.Func<IBitmapInfo>(() => this.Bi));
-				// A wrapper is always created, even when the native value is null. This differs
-				// from Clone, which maps null to null.
 				var v_ = Impl.Bi; return v_ == null ? null : new RBitmapInfo(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }

@@ -216,10 +216,6 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		/// <summary>
-		/// If the native validator is null, the returned wrapper still exists, but its
-		/// Implementation throws NullReferenceException.
-		/// </summary>
 		public Autodesk.Max.IPBValidator Validator { 
 			get { if (InvokeRequired) return (Autodesk.Max.IPBValidator)Invoke(new System.Func<Autodesk.Max.IPBValidator>(() => this.Validator));
 				var v_ = Impl.Validator; return v_ == null ? null : new Autodesk.Max.Remoting.RPBValidator(v_, __Sync);

@@ -31,10 +31,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public ICharStream Source { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = (ICharStream)((RCharStream)value).Implementation; } }
         public lex_token Token { get { if (InvokeRequired) return (lex_token)Invoke(new System.Func<lex_token>(() => this.Token)); return Impl.Token; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Token = value)); return; } Impl.Token = value; } }
-        /// <summary>
-        /// Unlike Compile, this wraps even a null TokenValue, so callers get a proxy around null
-        /// rather than null.
-        /// </summary>
         public IValue TokenValue { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.TokenValue)); var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokenValue = value)); return; } Impl.TokenValue = (IValue)((RValue)value).Implementation; } }
         public bool AtEol { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AtEol)); return Impl.AtEol; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtEol = value)); return; } Impl.AtEol = value; } }
         public bool BackTracked { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BackTracked)); return Impl.BackTracked; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackTracked = value)); return; } Impl.BackTracked = value; } }
@@ -52,8 +48,7 @@ namespace Autodesk.Max.Remoting
         public bool MzpNames { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MzpNames)); return Impl.MzpNames; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MzpNames = value)); return; } Impl.MzpNames = value; } }
         public bool InAttributesDef { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InAttributesDef)); return Impl.InAttributesDef; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InAttributesDef = value)); return; } Impl.InAttributesDef = value; } }
         /// <summary>
-        /// The setter requires an RHashTable proxy; the getter wraps whatever scope Impl returns,
-        /// including null.
+        /// The setter requires an RHashTable proxy.
         /// </summary>
         public IHashTable CurrentScope { get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.CurrentScope)); var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScope = value)); return; } Impl.CurrentScope = (IHashTable)((RHashTable)value).Implementation; } }
         public int ParmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ParmCount)); return Impl.ParmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParmCount = value)); return; } Impl.ParmCount = value; } }

@@ -151,7 +151,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Src));
-                // A null Src gets wrapped rather than returned as null.
                 var v_ = Impl.Src; return v_ == null ? null : new RObject(v_, __Sync);
             }
             set

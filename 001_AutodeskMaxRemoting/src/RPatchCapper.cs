@@ -101,8 +101,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IPatchCapPoly)Invoke(new System.Func<IPatchCapPoly>(() => this.Polys));
-                // This wraps whatever Polys returns without a null check, unlike the indexer
-                // below, which returns null for a null poly.
                 var v_ = this.Impl.Polys; return v_ == null ? null : new RPatchCapPoly(v_, this.__Sync);
             }
             set

@@ -2058,8 +2058,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IPatch)Invoke(new System.Func<IPatch>(() => this.Patches));
-				// The getter wraps without checking for null, so it always returns a wrapper even
-				// if Impl returns null.
 				var v_ = Impl.Patches; return v_ == null ? null : new RPatch(v_, __Sync);
 			}
 

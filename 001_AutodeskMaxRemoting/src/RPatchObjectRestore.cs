@@ -38,8 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-					// The getter wraps the value without checking for null and reads it on the
-					// calling thread, not through Invoke.
+					// The getter reads the value on the calling thread, not through Invoke.
 					var v_ = Impl.Po; return v_ == null ? null : new RPatchObject(v_, __Sync); 
 			}
 			set

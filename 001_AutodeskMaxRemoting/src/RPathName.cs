@@ -54,8 +54,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IThunk)Invoke(new System.Func<IThunk>(() => this.RootSetThunk));
-					// RootSetThunk and RootSet are wrapped without a null check, so a null native
-					// value still gives a proxy.
 					var v_ = Impl.RootSetThunk; return v_ == null ? null : new RThunk(v_, __Sync); 
 			}
 			set

@@ -43,8 +43,6 @@ namespace Autodesk.Max.Remoting
 
         public IValue PickedObject
         {
-            // The getter always wraps, even when the native value is null, so a caller never
-            // receives null here.
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.PickedObject)); var v_ = Impl.PickedObject; return v_ == null ? null : new RValue(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickedObject = value)); return; } Impl.PickedObject = ((RValue)value).Implementation as Autodesk.Max.IValue; }
         }

@@ -81,9 +81,6 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stopped = value)); return; } Impl.Stopped = value; }
         }
 
-        /// <summary>
-        /// The getter always wraps, even when no log is set, so it never returns null.
-        /// </summary>
         public IFileStream Log
         {
             get { if (InvokeRequired) return (IFileStream)Invoke(new System.Func<IFileStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RFileStream(v_, __Sync); }

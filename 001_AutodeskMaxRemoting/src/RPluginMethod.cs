@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// Fn is accessed without Invoke. The getter wraps even a null Impl.Fn; the setter requires
-		/// an RValue and throws on null or any other IValue type.
+		/// Fn is accessed without Invoke. The setter requires an RValue and throws on null or any
+		/// other IValue type.
 		/// </summary>
 		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = (IValue)(((RValue)(value)).Implementation); } }
 

@@ -17,8 +17,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// P is accessed without Invoke. The getter wraps even a null point; the setter requires an
-		/// RPoint2 and throws on null or any other IPoint2.
+		/// P is accessed without Invoke. The setter requires an RPoint2 and throws on null or any
+		/// other IPoint2.
 		/// </summary>
 		public IPoint2 P { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint2(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = (IPoint2)(((RPoint2)(value)).Implementation); } }
 

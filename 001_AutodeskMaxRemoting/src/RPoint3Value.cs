@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         public IPoint3 P
         {
             // Not marshalled: Impl.P is read on the calling thread, and a new RPoint3 is made on
-            // every read, even when P is null.
+            // every read.
             get
             { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
                 var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync);

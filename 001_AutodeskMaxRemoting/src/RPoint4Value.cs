@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
     public IPoint4 P {
       get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P));
         // A new RPoint4 is built on every get, so two reads give distinct proxies that still
-        // compare equal via Equals. A null Impl.P is wrapped, not passed through as null.
+        // compare equal via Equals.
         var v_ = Impl.P; return v_ == null ? null : new RPoint4(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }

@@ -460,8 +460,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.BdgBox));
-                // Always builds a new wrapper and has no null check, so a null native box comes
-                // back as a wrapper around null.
+                // Builds a new wrapper on every read.
                 var v_ = Impl.BdgBox; return v_ == null ? null : new RBox3(v_, __Sync);
             }
 

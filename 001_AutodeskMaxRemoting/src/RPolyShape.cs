@@ -150,8 +150,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Get wraps whatever the wrapped shape returns, even null, unlike the method results
-        /// below, which are null-checked. Set accepts only an RMeshCapInfo.
+        /// Set accepts only an RMeshCapInfo.
         /// </summary>
         public Autodesk.Max.IMeshCapInfo MorphCap
         {
@@ -232,7 +231,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Get wraps even a null hierarchy. Set accepts only an RShapeHierarchy.
+        /// Set accepts only an RShapeHierarchy.
         /// </summary>
         public Autodesk.Max.IShapeHierarchy CachedHier
         {
@@ -783,7 +782,7 @@ namespace Autodesk.Max.Remoting
         }
         
         /// <summary>
-        /// Get wraps even a null box. Set accepts only an RBox3.
+        /// Set accepts only an RBox3.
         /// </summary>
         public Autodesk.Max.IBox3 BdgBox
         {

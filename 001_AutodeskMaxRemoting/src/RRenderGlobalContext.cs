@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
         public RRenderGlobalContext(IRenderGlobalContext impl, ISynchronizeInvoke sync) : base (impl, sync) {}
         
         /// <summary>
-        /// The getter always returns a new wrapper, even when the native value is null. The setter
+        /// The getter returns a new wrapper, or null when the native value is null. The setter
         /// accepts only an RRenderer. Any other IRenderer throws InvalidCastException, and null
         /// throws NullReferenceException. The same pattern applies to every wrapped property down
         /// to PToneOp.
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting {
         private delegate void RenderElementMgrHandlerSetter(IIRenderElementMgr pIRenderElementMgr);
         /// <summary>
         /// Null passes through in both directions. The getter returns null rather than a wrapper
-        /// around null, unlike the plain properties above.
+        /// around null.
         /// </summary>
         public IIRenderElementMgr RenderElementMgr { get { var _result_ = this.InvokeRequired ? (IIRenderElementMgr) this.Invoke(new RenderElementMgrHandler(this.RenderElementMgr_ImplRenderGlobalContext), new object[0]) : this.RenderElementMgr_ImplRenderGlobalContext(); return (_result_ == null) ? (IIRenderElementMgr) null : new RIRenderElementMgr(_result_, this.__Sync); } set { if (this.InvokeRequired) this.Invoke(new RenderElementMgrHandlerSetter(this.RenderElementMgr_ImplRenderGlobalContext), new object[] {value}); else this.RenderElementMgr_ImplRenderGlobalContext(value); } }
         private IIRenderElementMgr RenderElementMgr_ImplRenderGlobalContext() {

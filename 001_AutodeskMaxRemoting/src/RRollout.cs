@@ -61,8 +61,6 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IRolloutControl Controls
 		{
-			// Wraps whatever Impl.Controls returns without a null check, so a rollout with no
-			// controls still gives a proxy around null.
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutControl)Invoke(new System.Func<Autodesk.Max.IRolloutControl>(() => this.Controls)); var v_ = Impl.Controls; return v_ == null ? null : new RRolloutControl(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controls = value)); return; } Impl.Controls = (Autodesk.Max.IRolloutControl) ((RRolloutControl)value).Implementation; }
 		}
@@ -222,7 +220,6 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IRolloutChangeCallback Tcb
 		{
-			// A rollout with no change callback still yields a proxy, wrapping null.
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutChangeCallback)Invoke(new System.Func<Autodesk.Max.IRolloutChangeCallback>(() => this.Tcb)); var v_ = Impl.Tcb; return v_ == null ? null : new RRolloutChangeCallback(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcb = value)); return; } Impl.Tcb = (Autodesk.Max.IRolloutChangeCallback) ((RRolloutChangeCallback)value).Implementation; }
 		}
@@ -276,8 +273,7 @@ namespace Autodesk.Max.Remoting
 			// The result comes back raw from the native side and is rewrapped on the calling
 			// thread, using the same sync object for later calls.
 			Autodesk.Max.IValue _retval = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplRollout), new object[]{arg_list, count}) : ClassOfVf_ImplRollout(arg_list, count);
-			// A null result stays null rather than becoming a proxy around null, unlike the
-			// property getters.
+			// A null result stays null rather than becoming a proxy around null.
 			if ( _retval == null ) return null;
 			return new RValue(_retval, __Sync);
 		}

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IRollout Ro
 		{
-			// Always returns a new proxy, even when Impl.Ro is null.
+			// Returns a new proxy, or null when Impl.Ro is null.
 			get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Ro)); var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync); }
 			// Only an RRollout proxy is accepted; the native rollout inside it is stored.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; } Impl.Ro = (Autodesk.Max.IRollout) ((RRollout)value).Implementation; }

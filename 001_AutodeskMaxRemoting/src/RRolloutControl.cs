@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 
     /// <summary>
     /// These get/set properties go straight to Impl on the calling thread, with no InvokeRequired
-    /// check. Getters always build a new RValue, even when the native value is null. Setters
+    /// check. Getters build a new RValue, or return null when the native value is null. Setters
     /// require an RValue: any other IValue fails the cast, and null throws when Implementation is
     /// read.
     /// </summary>
@@ -50,8 +50,7 @@ namespace Autodesk.Max.Remoting
     public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
 
     /// <summary>
-    /// Same rule as the IValue properties: the setter accepts only an RRollout, and the getter
-    /// wraps even a null rollout.
+    /// Same rule as the IValue properties: the setter accepts only an RRollout.
     /// </summary>
     public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = (IRollout)((RRollout)value).Implementation; } }
 
@@ -76,8 +75,7 @@ namespace Autodesk.Max.Remoting
       IValue ret_ = InvokeRequired ?
         (IValue)Invoke(new ClassOfVfHandler(ClassOfVf_ImplRolloutControl), new object[]{arg_list, count}) :
         ClassOfVf_ImplRolloutControl(arg_list, count);
-      // A native null stays null rather than becoming an empty wrapper, unlike the property
-      // getters above.
+      // A native null stays null rather than becoming an empty wrapper.
       return ret_ == null ? null : new RValue(ret_, __Sync);
     }
     private IValue ClassOfVf_ImplRolloutControl(IValue arg_list, int count)

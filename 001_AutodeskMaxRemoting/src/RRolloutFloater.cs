@@ -40,9 +40,8 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		/// <summary>
-		/// The getter wraps whatever Impl.Irw returns, with no null check. The setter expects an
-		/// RIRollupWindow, because it casts the value straight to that type to unwrap it; any other
-		/// IIRollupWindow implementation fails that cast.
+		/// The setter expects an RIRollupWindow, because it casts the value straight to that type
+		/// to unwrap it; any other IIRollupWindow implementation fails that cast.
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
 			get { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.Irw)); var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }

@@ -63,9 +63,8 @@ namespace Autodesk.Max.Remoting
         
         /// <summary>
         /// Unlike the other members, the S and Q accessors are not marshalled and run on the
-        /// calling thread. The getter wraps the result without a null check. The setter requires an
-        /// RPoint3: any other IPoint3 throws InvalidCastException, and a null value throws
-        /// NullReferenceException.
+        /// calling thread. The setter requires an RPoint3: any other IPoint3 throws
+        /// InvalidCastException, and a null value throws NullReferenceException.
         /// </summary>
         public IPoint3 S
         {

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The setter casts the value to RColor. A value that is not an RColor throws
         /// InvalidCastException, and null throws NullReferenceException when Implementation is
-        /// read. The getter always builds a new wrapper, even when Impl.AmbientLight is null.
+        /// read. The getter builds a new wrapper, or returns null when Impl.AmbientLight is null.
         /// </summary>
         public IColor AmbientLight { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbientLight)); var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientLight = value)); return; } Impl.AmbientLight = (Autodesk.Max.IColor)((RColor)value).Implementation; } }
         public int NLights { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NLights)); return Impl.NLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NLights = value)); return; } Impl.NLights = value; } }

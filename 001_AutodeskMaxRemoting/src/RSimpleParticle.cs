@@ -32,8 +32,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IIParamBlock)Invoke(new System.Func<Autodesk.Max.IIParamBlock>(() => this.Pblock));
-                // Wraps without a null check, so a null native value still yields a non-null proxy
-                // around null.
                 var v_ = Impl.Pblock; return v_ == null ? null : new Autodesk.Max.Remoting.RIParamBlock(v_, this.__Sync);
             }
             set
@@ -256,8 +254,7 @@ namespace Autodesk.Max.Remoting
             // Invoke returns object, so the result is cast back; the cast must match the handler's
             // return type or it fails at run time.
             var result = InvokeRequired ? (Autodesk.Max.IInterval)Invoke(new GetValidityHandler(GetValidity_ImplSimpleParticle), t) : GetValidity_ImplSimpleParticle(t);
-            // Unlike the property getters, method results keep null as null instead of wrapping
-            // it.
+            // Method results keep null as null instead of wrapping it.
             return (result==null)?null:new Autodesk.Max.Remoting.RInterval(result, this.__Sync);
         }
         Autodesk.Max.IInterval GetValidity_ImplSimpleParticle(int t)

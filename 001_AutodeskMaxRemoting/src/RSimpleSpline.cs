@@ -50,7 +50,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IBezierShape)Invoke(new System.Func<Autodesk.Max.IBezierShape>(() => this.Shape));
-                // The getter always wraps, even when the native shape is null.
                 var v_ = Impl.Shape; return v_ == null ? null : new Autodesk.Max.Remoting.RBezierShape(v_, this.__Sync);
             }
             set

@@ -48,8 +48,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Ivalid));
-				// The getter wraps whatever the native object holds and never checks for null, so
-				// a missing interval still comes back as a wrapper.
 				var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync);
 			}
 

@@ -109,10 +109,6 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		/// <summary>
-		/// A new RSlot is built even when Impl.Next is null, so a chain's end shows up only when
-		/// Implementation throws, not as a null return.
-		/// </summary>
 		public Autodesk.Max.ISlot Next { 
 			get { if (InvokeRequired) return (Autodesk.Max.ISlot)Invoke(new System.Func<Autodesk.Max.ISlot>(() => this.Next));
 				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSlot(v_, __Sync);

@@ -23,8 +23,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.IValue Code
         {
-            // The getter wraps even a null Code in a new RValue, while the setter casts the
-            // incoming value to RValue and throws if it is a different IValue or null.
+            // The setter casts the incoming value to RValue and throws if it is a different IValue
+            // or null.
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = (Autodesk.Max.IValue)(((RValue)value).Implementation); }
         }
         public System.UInt32 Pos

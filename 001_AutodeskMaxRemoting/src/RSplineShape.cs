@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		///</remarks>
 		public ISingleRefMakerSplineNode Noderef {
 			// The getter never checks InvokeRequired, so it reads the native object on the calling
-			// thread. It always wraps the result, even when the native value is null.
+			// thread.
 			get {
 				var v_ = Impl.Noderef; return v_ == null ? null : new RSingleRefMakerSplineNode(v_, __Sync);
 			}
@@ -154,8 +154,6 @@ namespace Autodesk.Max.Remoting
 		///</summary>
 		public IMasterPointControl MasterCont {
 			get { if (InvokeRequired) return (IMasterPointControl)Invoke(new System.Func<IMasterPointControl>(() => this.MasterCont));
-				// The controller is wrapped even when the native value is null, unlike the
-				// method-style accessors further down, which return null.
 				var v_ = Impl.MasterCont; return v_ == null ? null : new RMasterPointControl(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterCont = value)); return; }

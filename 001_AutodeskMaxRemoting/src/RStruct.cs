@@ -14,10 +14,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         internal new IStruct Impl { get { return (IStruct) this.Implementation; } }
 
-        /// <summary>
-        /// The property getters here wrap without a null check, so a null native member yields a
-        /// proxy over null.
-        /// </summary>
         public RStruct(IStruct impl, ISynchronizeInvoke sync):base( impl, sync) { }
 
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
     public class RStructMethod : RValue, IStructMethod 
     {
         /// <summary>
-        /// Proxy over IStructMethod; the property getters wrap without a null check.
+        /// Proxy over IStructMethod.
         /// </summary>
         internal new IStructMethod Impl { get { return (IStructMethod) this.Implementation; } }
 

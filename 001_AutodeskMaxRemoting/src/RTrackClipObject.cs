@@ -43,8 +43,7 @@ namespace Autodesk.Max.Remoting
         }
         public IInterval Clip
         {
-            // A new RInterval is built on every read; a null Clip still gets wrapped rather than
-            // returning null.
+            // A new RInterval is built on every read.
             get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Clip)); var v_ = Impl.Clip; return v_ == null ? null : new RInterval(v_, __Sync); }
             // Only an RInterval wrapper is accepted as the value.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Clip = value)); else Impl.Clip = (IInterval)((RInterval)value).Implementation; }

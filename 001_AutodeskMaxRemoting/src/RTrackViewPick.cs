@@ -42,7 +42,6 @@ namespace Autodesk.Max.Remoting
         }
         public IReferenceTarget Anim
         {
-            // Anim is wrapped even when null, so callers never see null here.
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Anim)); var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Only an RReferenceTarget wrapper is accepted as the value.
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = (IReferenceTarget)((RReferenceTarget)value).Implementation; }

@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
         }
         public Ipath_properties Prop
         {
-            // Creates a new Rpath_properties on every access and does not check for null.
+            // Creates a new Rpath_properties on every access.
             get { if (InvokeRequired) return (Ipath_properties)Invoke(new System.Func<Ipath_properties>(() => this.Prop)); var v_ = Impl.Prop; return v_ == null ? null : new Rpath_properties(v_, __Sync); }
         }
         public char[] Note

@@ -317,7 +317,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public ISnippet From
         {
-            // Wraps without a null check, so a null From still yields a non-null RSnippet.
             get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.From)); var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.From = value)); return; } Impl.From = (ISnippet)((RSnippet)value).Implementation;}
@@ -439,7 +438,7 @@ namespace Autodesk.Max.Remoting
         }
         public ITranInfo TranList
         {
-            // Wraps without a null check and creates a new RTranInfo on every read.
+            // Creates a new RTranInfo on every read.
             get { if (InvokeRequired) return (ITranInfo)Invoke(new System.Func<ITranInfo>(() => this.TranList)); var v_ = Impl.TranList; return v_ == null ? null : new RTranInfo(v_, __Sync); }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.TranList = value)); return; } Impl.TranList = (ITranInfo)((RTranInfo)value).Implementation;}

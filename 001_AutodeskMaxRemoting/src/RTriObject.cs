@@ -32,8 +32,7 @@ public class RTriObject : RGeomObject, ITriObject
     }
     public ITessApprox? MDispApprox
     {
-        // Always returns a new wrapper, even when the implementation returns null, so callers
-        // cannot test this property for null.
+        // Returns a new wrapper, or null when the implementation returns null.
         get { var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
         set => Impl.MDispApprox = (ITessApprox) ((RTessApprox) value).Implementation;
     }

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
     		return Implementation.Equals(((IImplementable)other).Implementation);  
     	}
         /// <summary>
-        /// The getter always returns a new RValue, even when Impl.Name is null. The setter needs an
+        /// The getter returns a new RValue, or null when Impl.Name is null. The setter needs an
         /// RValue and throws for null or any other IValue.
         /// </summary>
         public  IValue Name {

@@ -5,8 +5,7 @@ using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting {
     /// <summary>
-    /// FnName and OldFn are not marshalled. The getters wrap whatever comes back, null included,
-    /// and the setters need an RValue.
+    /// FnName and OldFn are not marshalled, and the setters need an RValue.
     /// </summary>
     public class RUserGenericValue : RFunction, IUserGenericValue {
         internal new IUserGenericValue Impl { get { return (IUserGenericValue)Implementation; } }

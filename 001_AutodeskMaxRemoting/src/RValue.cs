@@ -20,8 +20,7 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.IValueMetaClass Tag
 		{
-			// Unlike LocalBaseClass, this getter reads the tag on the calling thread and wraps it
-			// without a null check. A null tag still yields a non-null wrapper.
+			// Unlike LocalBaseClass, this getter reads the tag on the calling thread.
 			get
 			{
 				var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);

@@ -14,8 +14,6 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		 }
 	public Autodesk.Max.IUserProp UserProps {
 			get{ if (InvokeRequired) return (Autodesk.Max.IUserProp)Invoke(new System.Func<Autodesk.Max.IUserProp>(() => this.UserProps));
- 				// Wraps the result even when Impl.UserProps is null, so callers never see null
- 				// here.
  				var v_ = Impl.UserProps; return v_ == null ? null : new RUserProp(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserProps = value)); return; }
 				// The setter needs an RUserProp: a null value or any other IUserProp

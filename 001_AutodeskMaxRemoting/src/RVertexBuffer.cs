@@ -31,7 +31,6 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 	}
 	public Autodesk.Max.IPoint3 Position {
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Position));
- 				// Wraps Impl.Position even when it is null, so callers never get null back.
  				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 				// Only an RPoint3 can be assigned; another IPoint3 or null throws at the cast.

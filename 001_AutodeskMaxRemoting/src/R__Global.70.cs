@@ -909,8 +909,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					// This property reads Impl on the calling thread, not through Invoke. The
-					// value is wrapped without a null check.
+					// This property reads Impl on the calling thread, not through Invoke.
 					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
@@ -919,8 +918,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.XAxis));
-					// This is read on the calling thread and wrapped without a null check, as for
-					// Origin.
+					// This is read on the calling thread, as for Origin.
 					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
@@ -929,8 +927,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.YAxis));
-					// This is read on the calling thread and wrapped without a null check, as for
-					// Origin.
+					// This is read on the calling thread, as for Origin.
 					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
@@ -1116,8 +1113,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.Origin));
-					// This property reads Impl directly on the calling thread and wraps the value
-					// without a null check.
+					// This property reads Impl directly on the calling thread.
 					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
@@ -1126,7 +1122,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.XAxis));
-					// This is read directly and wrapped without a null check, as for Origin.
+					// This is read directly, as for Origin.
 					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
@@ -1135,7 +1131,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.YAxis));
-					// This is read directly and wrapped without a null check, as for Origin.
+					// This is read directly, as for Origin.
 					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}
@@ -1144,7 +1140,7 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.ZAxis));
-					// This is read directly and wrapped without a null check, as for Origin.
+					// This is read directly, as for Origin.
 					var v_ = Impl.ZAxis; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}

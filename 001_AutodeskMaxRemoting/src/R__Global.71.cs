@@ -757,8 +757,7 @@ namespace Autodesk.Max.Remoting
 
                     {
                 // The interface id is read from Impl on the calling thread, with no marshalling,
-                // and is then wrapped with this sync. The read is not checked for null before the
-                // wrap.
+                // and is then wrapped with this sync.
                 get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.MKEffect8InterfaceId)); var v_ = Impl.MKEffect8InterfaceId; return v_ == null ? null : (Autodesk.Max.IInterface_ID)new RInterface_ID(v_, __Sync); }
             }
             private delegate IEffect8 GetEffect8Handler(Autodesk.Max.IEffect effect);

@@ -313,8 +313,7 @@ namespace Autodesk.Max.Remoting
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       /// <summary>
-      /// EditOb is read on the caller's thread without marshalling, and the result is always
-      /// wrapped, even when it is null, so a null EditOb still yields a non-null wrapper.
+      /// EditOb is read on the caller's thread without marshalling.
       /// </summary>
       public override IGizmoObject EditOb
       {

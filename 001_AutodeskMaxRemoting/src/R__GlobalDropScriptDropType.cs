@@ -89,8 +89,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IMacroEntry)Invoke(new System.Func<Autodesk.Max.IMacroEntry>(() => this.CurrentDropscript));
-                    // Wraps whatever the property returns, including null, in a new RMacroEntry on
-                    // every read.
+                    // Wraps a non-null result in a new RMacroEntry on every read.
                     var v_ = Impl.CurrentDropscript; return v_ == null ? null : new RMacroEntry(v_, __Sync);
                 }
             }

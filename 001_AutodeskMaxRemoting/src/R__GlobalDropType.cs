@@ -89,8 +89,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IIDataObject)Invoke(new System.Func<Autodesk.Max.IIDataObject>(() => this.CurrentDataobject));
-                    // Wraps whatever the property returns, including null, in a new RIDataObject
-                    // on every read.
+                    // Wraps a non-null result in a new RIDataObject on every read.
                     var v_ = Impl.CurrentDataobject; return v_ == null ? null : new RIDataObject(v_, __Sync);
                 }
             }

@@ -46,8 +46,7 @@ public partial class R__Global {
     }
 
     /// <summary>
-    /// A new wrapper is built on every read. Unlike Create elsewhere, a null inner value still gets
-    /// wrapped here rather than returned as null.
+    /// A new wrapper is built on every read.
     /// </summary>
     public override Autodesk.Max.IFPInterfaceDesc NullInterface
     {

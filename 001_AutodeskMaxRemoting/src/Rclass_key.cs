@@ -54,7 +54,6 @@ namespace Autodesk.Max.Remoting
 		
 	public IClass_ID Cid {
 		get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.Cid));
-			// Wraps whatever the record holds, null included; nothing here checks for null.
 			var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }

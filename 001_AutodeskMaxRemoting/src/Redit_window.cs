@@ -54,8 +54,8 @@ namespace Autodesk.Max.Remoting
 		
 	public Iedit_window Next {
 		get { if (InvokeRequired) return (Iedit_window)Invoke(new System.Func<Iedit_window>(() => this.Next));
-			// A fresh wrapper is built even for a missing neighbour. Check Implementation, not the
-			// wrapper, for an end of list.
+			// A fresh wrapper is built on every read. A missing neighbour gives null, which marks
+			// the end of the list.
 			var v_ = Impl.Next; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }

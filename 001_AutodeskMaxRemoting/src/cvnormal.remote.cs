@@ -25,10 +25,6 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(ICollisionVNormal other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 		public IPoint3 Norm { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Norm)); var v_ = Impl.Norm; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Norm = value)); return; } Impl.Norm = (IPoint3)(((RPoint3)value).Implementation); } }
 		public uint Smooth { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Smooth)); return Impl.Smooth; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Smooth = value)); return; } Impl.Smooth = value; } }
-		/// <summary>
-		/// Next is wrapped without a null check, so the end of the chain still yields a wrapper,
-		/// around null, whose Implementation access will throw.
-		/// </summary>
 		public ICollisionVNormal Next { get { if (InvokeRequired) return (ICollisionVNormal)Invoke(new System.Func<ICollisionVNormal>(() => this.Next)); var v_ = Impl.Next; return v_ == null ? null : new RCollisionVNormal(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = (ICollisionVNormal)(((RCollisionVNormal)value).Implementation); } }
 		public bool Init { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Init)); return Impl.Init; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Init = value)); return; } Impl.Init = value; } }
 	}

@@ -62,8 +62,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		//——属性区
 		#region Properties
 		public Autodesk.Max.IMatrix3 ParentMatrix {
-			// The getter reads the real object directly and always wraps, even a null matrix, so
-			// the result is never null.
+			// The getter reads the real object directly.
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.ParentMatrix)); var v_ = Impl.ParentMatrix; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
 			// The setter only takes an RMatrix3; any other IMatrix3, or null, throws
 			// NullReferenceException at the cast.
@@ -71,7 +70,6 @@ namespace Autodesk.Max.Remoting.IKSys {
 		}
 
 		public Autodesk.Max.IKSys.IRootLink RootLink {
-			// Wrapped without a null check, so a chain with no root link still yields a proxy.
 			get{ if (InvokeRequired) return (Autodesk.Max.IKSys.IRootLink)Invoke(new System.Func<Autodesk.Max.IKSys.IRootLink>(() => this.RootLink)); var v_ = Impl.RootLink; return v_ == null ? null : new RRootLink(v_, this.__Sync); }
 			// The same rule applies here: only an RRootLink is accepted.
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootLink = value)); return; } Impl.RootLink = (value as RRootLink).Implementation as Autodesk.Max.IKSys.IRootLink; }

@@ -671,8 +671,7 @@ namespace Autodesk.Max {
       }
       
       /// <summary>
-      /// FltList is read without marshalling and always wrapped, even when the returned list is
-      /// null.
+      /// FltList is read without marshalling.
       /// </summary>
       public  IFLT_FilterList FltList {
         get { if (InvokeRequired) return (IFLT_FilterList)Invoke(new System.Func<IFLT_FilterList>(() => this.FltList)); var v_ = Impl.FltList; return v_ == null ? null : new RFLT_FilterList(v_, __Sync); }
@@ -859,7 +858,6 @@ namespace Autodesk.Max {
       public RFindCustAttribOwnerDEP(IFindCustAttribOwnerDEP impl, ISynchronizeInvoke sync) : base(impl, sync) {}
       
       public  IReferenceMaker Rm {
-        // The getter always wraps, so a null Rm still yields a wrapper.
         get { if (InvokeRequired) return (IReferenceMaker)Invoke(new System.Func<IReferenceMaker>(() => this.Rm)); var v_ = Impl.Rm; return v_ == null ? null : new RReferenceMaker(v_, __Sync); }
         // Setting requires an RReferenceMaker; other implementations fail the cast.
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rm = value)); return; } Impl.Rm = (IReferenceMaker) ((RReferenceMaker) value).Implementation; }

@@ -48,8 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 		}
 
 		/// <summary>
-		/// Wraps even a null position, so callers never get null here; each read makes a new
-		/// wrapper.
+		/// Each read makes a new wrapper.
 		/// </summary>
 		public Autodesk.Max.IPoint3 MInitialPos
 		{
