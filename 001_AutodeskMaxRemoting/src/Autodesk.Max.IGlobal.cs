@@ -19,9 +19,6 @@ namespace Autodesk.Max.Remoting
                 {
                     get
                     {
-                        // Each wrapper is given this object's synchronizer, so the whole tree of
-                        // wrappers marshals to one owning thread. The Impl member is read on the
-                        // calling thread without going through Invoke.
                         return new R__Global.R__GlobalMaxSDK.R__GlobalGraphics.R__GlobalRenderItemHandleArray(this.Impl.RenderItemHandleArray, __Sync);
                     }
                 }

@@ -118,11 +118,6 @@ namespace Autodesk.Max.Remoting
 
         private delegate void SetEmptyHandler();
 
-        /// <summary>
-        /// Property access here is not marshalled; the getter and setter run on the caller's
-        /// thread. Each get returns a new RPoint2 wrapper, so compare results with Equals rather
-        /// than by reference.
-        /// </summary>
         public IPoint2 Pmin
         {
             get
@@ -340,9 +335,6 @@ namespace Autodesk.Max.Remoting
             return false;
         }
 
-        /// <summary>
-        /// Not marshalled: the array the wrapped edge returns is handed straight to the caller.
-        /// </summary>
         public uint[] F
         {
             get
@@ -516,10 +508,6 @@ namespace Autodesk.Max.Remoting
             return false;
         }
 
-        /// <summary>
-        /// All soft-selection fields forward directly on the caller's thread; no value is checked
-        /// or clamped here.
-        /// </summary>
         public bool UseSoftSel
         {
             get
@@ -1463,10 +1451,6 @@ namespace Autodesk.Max.Remoting
             return false;
         }
 
-        /// <summary>
-        /// Hit fields are forwarded directly, with no marshalling, so reads and writes happen on
-        /// the caller's thread.
-        /// </summary>
         public int GotHit
         {
             get

@@ -637,8 +637,6 @@ namespace Autodesk.Max.Remoting{
 			#endregion // IImplementable impl
 			/// <inheritdoc/>
 			public override IGlobalControllerHolder ControllerHolder { get { if (InvokeRequired) return (IGlobalControllerHolder)Invoke(new System.Func<IGlobalControllerHolder>(() => this.ControllerHolder));
-				// Like EnumAnimList, this returns a fresh wrapper on each read, and
-				// Impl.ControllerHolder is read on the calling thread without marshalling.
 				return new R__GlobalAnimatableRolloutControl.R__GlobalControllerHolder(Impl.ControllerHolder, __Sync);
 			}}
 		}

@@ -683,18 +683,11 @@ namespace Autodesk.Max.Remoting
                 get { return sync.InvokeRequired; }
             }
 
-            /// <summary>
-            /// Unlike Find, this getter reads from Impl on the calling thread and does not go
-            /// through Invoke.
-            /// </summary>
             public override Autodesk.Max.MSCustAttribDef.version_handling_behavior SceneLoadVersionHandling
             {
                 get { if (InvokeRequired) return (Autodesk.Max.MSCustAttribDef.version_handling_behavior)Invoke(new System.Func<Autodesk.Max.MSCustAttribDef.version_handling_behavior>(() => this.SceneLoadVersionHandling)); return Impl.SceneLoadVersionHandling; }
             }
 
-            /// <summary>
-            /// This getter is also read on the calling thread without going through Invoke.
-            /// </summary>
             public override Autodesk.Max.MSCustAttribDef.version_handling_behavior SceneMergeVersionHandling
             {
                 get { if (InvokeRequired) return (Autodesk.Max.MSCustAttribDef.version_handling_behavior)Invoke(new System.Func<Autodesk.Max.MSCustAttribDef.version_handling_behavior>(() => this.SceneMergeVersionHandling)); return Impl.SceneMergeVersionHandling; }

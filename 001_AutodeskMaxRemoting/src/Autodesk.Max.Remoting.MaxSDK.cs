@@ -230,12 +230,6 @@ namespace Autodesk.Max.Remoting
 					return Impl.IsGpuPresent;
 				}
 				
-				/// <summary>
-				/// Unlike the members above, these nested-global getters read Impl directly on the
-				/// calling thread without checking InvokeRequired. Each access allocates a new
-				/// wrapper, so two reads never return the same instance. Unlike IDisplayManager,
-				/// there is no null check: a null Impl member is still wrapped.
-				/// </summary>
 				public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities Utilities
 				{
 					get

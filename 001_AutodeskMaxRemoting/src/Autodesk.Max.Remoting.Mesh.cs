@@ -2490,10 +2490,6 @@ namespace Autodesk.Max.Remoting {
 		private delegate System.IntPtr SpaceAccelHandleHandler();
 
 
-		/// <summary>
-		/// The fields from here down read and write Impl directly on the calling thread, without
-		/// the InvokeRequired check used above.
-		/// </summary>
 		public int NumVerts_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumVerts_)); return Impl.NumVerts_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumVerts_ = value)); return; } Impl.NumVerts_ = value; } }
 
 		public int NumFaces_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumFaces_)); return Impl.NumFaces_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumFaces_ = value)); return; } Impl.NumFaces_ = value; } }

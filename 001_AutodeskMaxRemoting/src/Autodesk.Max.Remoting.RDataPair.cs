@@ -17,11 +17,6 @@ namespace Autodesk.Max.Remoting{
 		
 		public RDataPair(IDataPair  impl, ISynchronizeInvoke sync):base(impl, sync){ }
 		
-		/// <summary>
-		/// Unlike the methods below, the paired properties touch the real object on the calling
-		/// thread without marshalling. Each read returns a fresh wrapper, so reference equality
-		/// between reads never holds.
-		/// </summary>
 		public  IValue V1{
 
 			get{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.V1));

@@ -19,9 +19,6 @@ namespace Autodesk.Max.Remoting{
 		public RDebuggerRuntimeError(IDebuggerRuntimeError  impl, ISynchronizeInvoke sync):base(impl, sync){ }
 		
 
-		/// <summary>
-		/// The string fields are read and written directly on the calling thread, without Invoke.
-		/// </summary>
 		public string  Desc1{
 
 			get{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Desc1));

@@ -17,10 +17,6 @@ namespace Autodesk.Max.Remoting{
 		public RDefNoteTrack(IDefNoteTrack  impl, ISynchronizeInvoke sync):base(impl, sync){ }
 		
 
-		/// <summary>
-		/// Key table and name are accessed directly on the calling thread; only the methods
-		/// marshal.
-		/// </summary>
 		public  INoteKeyTab Keys{
 
 			get{ if (InvokeRequired) return (INoteKeyTab)Invoke(new System.Func<INoteKeyTab>(() => this.Keys));

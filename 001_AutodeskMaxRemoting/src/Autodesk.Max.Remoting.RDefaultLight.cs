@@ -54,10 +54,6 @@ namespace Autodesk.Max.Remoting{
 			);
 		}
 
-		/// <summary>
-		/// The property accessors run on the calling thread without Invoke, and each read builds a
-		/// new wrapper.
-		/// </summary>
 		public  ILightState Ls{
 
 			get{ if (InvokeRequired) return (ILightState)Invoke(new System.Func<ILightState>(() => this.Ls));

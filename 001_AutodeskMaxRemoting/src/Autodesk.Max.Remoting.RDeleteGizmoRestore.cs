@@ -31,7 +31,6 @@ namespace Autodesk.Max.Remoting{
 		public  IINode Node{
 
 			get{ if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node));
-				// Read directly on the calling thread; each read returns a new RINode.
 				var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync);
 			}
 

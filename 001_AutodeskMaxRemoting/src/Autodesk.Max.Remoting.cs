@@ -413,9 +413,6 @@ namespace Autodesk.Max.Remoting
       }
     }
 
-    /// <summary>
-    /// This reads and writes Impl directly, without Invoke.
-    /// </summary>
     public uint Distance {
       get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Distance));
         return Impl.Distance;

@@ -477,11 +477,6 @@ namespace Autodesk.Max.Remoting
 					public bool InvokeRequired {
 						get { return sync.InvokeRequired; }
 					}
-						/// <summary>
-						/// Unlike the Create methods, this getter reads
-						/// Impl.SuspendSceneRedrawGuard on the calling thread, without checking
-						/// InvokeRequired.
-						/// </summary>
 						public override Autodesk.Max.IGlobal.IGlobalInterface.IGlobalSuspendSceneRedrawGuard SuspendSceneRedrawGuard
 					{
 						get 

@@ -265,12 +265,6 @@ namespace Autodesk.Max.Remoting
 						public object Invoke(Delegate method, params object[] args) { return this.sync.Invoke(method, args); }
 						public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 					}
-					/// <summary>
-					/// Builds a new wrapper around the current notifier on every read, so two reads
-					/// never return the same reference. Compare them with Implementation rather
-					/// than by reference. The getter reads Impl.IChangeNotifier on the calling
-					/// thread, without marshalling.
-					/// </summary>
 					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier IChangeNotifier { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalICameraContainer.IGlobalIChangeNotifier>(() => this.IChangeNotifier)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalICameraContainer.R__GlobalIChangeNotifier(this.Impl.IChangeNotifier, this.__Sync);} }
 				}
 				/// <summary>
@@ -350,11 +344,6 @@ if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.Rende
 						public object Invoke(Delegate method, params object[] args) { return this.sync.Invoke(method, args); }
 						public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 					}
-					/// <summary>
-					/// Returns a fresh reader proxy on each access, and reference equality between
-					/// reads is never guaranteed. The underlying IFrameBufferReader is fetched on
-					/// the calling thread.
-					/// </summary>
 					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader IFrameBufferReader { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIFrameBufferProcessor.IGlobalIFrameBufferReader>(() => this.IFrameBufferReader)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIFrameBufferProcessor.R__GlobalIFrameBufferReader(this.Impl.IFrameBufferReader, this.__Sync);} }
 				}
 				/// <summary>
@@ -494,10 +483,6 @@ if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.MaxSDK.Rende
 						/// </summary>
 						public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
 					}
-					/// <summary>
-					/// Creates a new job proxy per access, bound to this process's sync object. The
-					/// getter itself does not marshal.
-					/// </summary>
 					public override IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob IMainThreadJob { get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalIRenderingProcess.IGlobalIMainThreadJob>(() => this.IMainThreadJob)); return new R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalIRenderingProcess.R__GlobalIMainThreadJob(this.Impl.IMainThreadJob, this.__Sync);} }
 					/// <summary>
 					/// Creates a new timer-guard proxy per access. Because Dispose on the proxy is

@@ -27,9 +27,6 @@ public class RActionItem : RFPMixinInterface, IActionItem {
 
     #region public IActionTable mpTable
 
-    /// <summary>
-    /// The one member here that is not marshalled: it reads and writes Impl on the calling thread.
-    /// </summary>
     public IActionTable MpTable {
         get { if (InvokeRequired) return (IActionTable)Invoke(new System.Func<IActionTable>(() => this.MpTable));
             // Wraps even a null table, unlike Table, which returns null instead.

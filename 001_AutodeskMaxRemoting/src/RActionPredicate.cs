@@ -24,9 +24,6 @@ public class RActionPredicate : RInterfaceFunction, IActionPredicate {
 
     #region public Int16 pred
 
-    /// <summary>
-    /// Read and written directly on the calling thread, with no marshalling.
-    /// </summary>
     public Int16 Pred {
         get { if (InvokeRequired) return (Int16)Invoke(new System.Func<Int16>(() => this.Pred));
             

@@ -84,9 +84,6 @@ namespace Autodesk.Max.Remoting
     }
     #endregion
     #region Angle
-    /// <summary>
-    /// Plain float, forwarded without marshalling.
-    /// </summary>
     public float Angle {
       get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Angle));
         return Impl.Angle;

@@ -18,10 +18,6 @@ namespace Autodesk.Max.Remoting {
 		internal new IArray Impl { get { return (IArray)Implementation; } }
 
 		public RArray(IArray impl, ISynchronizeInvoke sync) : base(impl, sync) {}
-		/// <summary>
-		/// Unlike the methods below, Size, DataSize and Data touch Impl directly on the calling
-		/// thread without marshalling.
-		/// </summary>
 		public int Size { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Size));
 				return Impl.Size;
 			}

@@ -1043,10 +1043,6 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	/// </summary>
 	public IArray<IbindShape> BindList => new MaxSDK.RArray<IbindShape>(Impl.BindList, base.__Sync);
 
-	/// <summary>
-	/// This accessor and the ones after it, down to MUseSoftSelections, read and write Impl on the
-	/// calling thread. They never check InvokeRequired.
-	/// </summary>
 	public IPatchCapInfo PatchCap
 	{
 		get

@@ -9,10 +9,6 @@ namespace Autodesk.Max.Remoting {
 		public RBezierShapeInterface_Ex41(IBezierShapeInterface_Ex41 impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		/// <summary>
-		/// This getter and setter run directly on the calling thread. They are not sent through
-		/// Invoke.
-		/// </summary>
 		public bool MUseAreaSelect
 		{
 			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MUseAreaSelect));

@@ -83,9 +83,6 @@ namespace Autodesk.Max.Remoting
 		#endregion
 
 		#region Properties
-		/// <summary>
-		/// M, N and Val are not routed through Invoke, so they run on the calling thread.
-		/// </summary>
 		public  int M
 		{
 			get

@@ -13,10 +13,6 @@ namespace Autodesk.Max.Remoting
    {
       internal new IBitArrayValue Impl { get { return (IBitArrayValue)Implementation; } }
       public RBitArrayValue(IBitArrayValue impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-      /// <summary>
-      /// Unlike the other members, Bits is not marshalled, so it reads and writes on the calling
-      /// thread. The setter accepts only an RBitArray; any other IBitArray, or null, throws.
-      /// </summary>
       public IBitArray Bits { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Bits)); var v_ = Impl.Bits; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bits = value)); return; } Impl.Bits = (IBitArray)((RBitArray)value).Implementation; } }
       /// <summary>
       /// arg_list is unwrapped before the call, and the result is wrapped as a plain RValue.

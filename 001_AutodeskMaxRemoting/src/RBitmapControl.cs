@@ -39,9 +39,6 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconName = value)); return; } Impl.IconName = (IValue)((RValue)value).Implementation; }
         }
 
-        /// <summary>
-        /// Plain properties here call Impl directly on the caller's thread, with no Invoke.
-        /// </summary>
         public Bitmap Bitmap
         {
             get { if (InvokeRequired) return (Bitmap)Invoke(new System.Func<Bitmap>(() => this.Bitmap)); return Impl.Bitmap; }

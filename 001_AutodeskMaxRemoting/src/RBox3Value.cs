@@ -19,11 +19,6 @@ namespace Autodesk.Max.Remoting
 
 		public RBox3Value(IBox3Value impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) {}
 
-		/// <summary>
-		/// Reads and writes go straight to the wrapped object without marshalling. The setter
-		/// accepts only an RBox3; any other IBox3 fails the cast, and null fails when
-		/// Implementation is read.
-		/// </summary>
 		public IBox3 B
 		{
 			get

@@ -63,10 +63,6 @@ namespace Autodesk.Max.Remoting
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}
 	
-		/// <summary>
-		/// These field accessors run on the calling thread with no Invoke. Each read makes a new
-		/// wrapper, and each write throws unless the value is an RValue; a null value throws too.
-		/// </summary>
 		public IValue Fn 
 		{ 
 			get 

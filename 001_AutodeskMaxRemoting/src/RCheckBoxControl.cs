@@ -24,8 +24,6 @@ namespace Autodesk.Max.Remoting
 
         public int Checked
         {
-            // Reads and writes here are not marshalled, so they run on whatever thread the caller
-            // is on.
             get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Checked)); return Impl.Checked; }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Checked = value)); return; } Impl.Checked = value; }
         }

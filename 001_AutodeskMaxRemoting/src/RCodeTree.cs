@@ -5,9 +5,6 @@ using Autodesk.Max;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Direct field access with no marshalling. Callers must be on the owning thread.
-    /// </summary>
     public class RCodeTree : RValue, ICodeTree
     {
         internal new ICodeTree Impl { get { return (ICodeTree)Implementation; } }

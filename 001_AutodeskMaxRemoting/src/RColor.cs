@@ -104,10 +104,6 @@ namespace Autodesk.Max.Remoting
 
     #region IColor R
 
-    /// <summary>
-    /// The channel accessors read and write the wrapped colour directly on the calling thread,
-    /// without marshalling, unlike the other members.
-    /// </summary>
     public float R
     {
       get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.R)); return Impl.R; }

@@ -23,8 +23,6 @@ public class RCompileError : RMAXScriptException, ICompileError {
 
 	public string Description {
 	  get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Description));
-	    // The string properties call the wrapped object directly on the caller's thread; only
-	    // SetFile is marshalled.
 	    return Impl.Description;
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Description = value)); return; }

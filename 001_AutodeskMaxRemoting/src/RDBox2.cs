@@ -75,8 +75,6 @@ using Object = System.Object;
 
 		public IDPoint2 Pmin
 		{
-			// These accessors run on the calling thread without marshalling, unlike the other
-			// members. A new wrapper is built on every get.
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmin)); return new RDPoint2(impl.Pmin, __Sync); }
 			// The setter only accepts an RDPoint2; any other IDPoint2 throws an
 			// InvalidCastException, and null throws a NullReferenceException.

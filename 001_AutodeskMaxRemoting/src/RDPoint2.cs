@@ -73,9 +73,6 @@ namespace Autodesk.Max.Remoting
 
 
 
-		/// <summary>
-		/// X and Y are read and written on the calling thread, with no Invoke.
-		/// </summary>
 		public double X {
 			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.X));
 				return Impl.X;

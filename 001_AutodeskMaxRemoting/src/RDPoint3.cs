@@ -72,9 +72,6 @@ namespace Autodesk.Max.Remoting
 
 
 
-		/// <summary>
-		/// X, Y and Z are read and written on the calling thread without Invoke.
-		/// </summary>
 		public double X {
 			get { if (InvokeRequired) return (double)Invoke(new System.Func<double>(() => this.X));
 				return Impl.X;

@@ -71,7 +71,6 @@ namespace Autodesk.Max.Remoting
 
 		public IDPoint2 P {
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.P));
-				// Each read creates a new proxy over P on the calling thread.
 				var v_ = Impl.P; return v_ == null ? null : new RDPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }

@@ -19,9 +19,6 @@ namespace Autodesk.Max.Remoting
 
         public IValue Bold { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Bold)); var v_ = Impl.Bold; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bold = value)); return; } Impl.Bold = (IValue)((RValue)value).Implementation; } }
 
-        /// <summary>
-        /// Flag forwarded directly on the calling thread.
-        /// </summary>
         public bool InSetvalue { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.InSetvalue)); return Impl.InSetvalue; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InSetvalue = value)); return; } Impl.InSetvalue = value; } }
     }
 

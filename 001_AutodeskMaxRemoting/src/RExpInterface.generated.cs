@@ -43,9 +43,6 @@ namespace Autodesk.Max.Remoting
         public IIScene TheScene {
             get
             { if (InvokeRequired) return (IIScene)Invoke(new System.Func<IIScene>(() => this.TheScene));
-                // A new wrapper is created on every read, so reference equality between reads does
-                // not hold; Equals compares the implementations instead. The getter runs on the
-                // caller's thread.
                 var v_ = this.Impl.TheScene; return v_ == null ? null : new RIScene(v_, this.__Sync);
             }
             set

@@ -53,10 +53,6 @@ namespace Autodesk.Max.Remoting
             return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// Not marshalled: Impl.Vars is read on the calling thread, and only the returned array is
-        /// wrapped so that element access goes through the sync object.
-        /// </summary>
         public Autodesk.Max.MaxSDK.IArray<IExprVar> Vars { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<IExprVar>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<IExprVar>>(() => this.Vars));return new MaxSDK.RArray<Autodesk.Max.IExprVar>(this.Impl.Vars, this.__Sync);} }
         public int Load(string s)
         {

@@ -42,9 +42,6 @@ namespace Autodesk.Max.Remoting
             return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// Not marshalled: reads and writes run on whichever thread calls them.
-        /// </summary>
         public string Name
         {get
             { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name));

@@ -41,9 +41,6 @@ namespace Autodesk.Max.Remoting
             return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// The integer fields are forwarded without marshalling.
-        /// </summary>
         public int U
         {get
             { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.U));

@@ -25,9 +25,6 @@ namespace Autodesk.Max.Remoting
 			// Every get builds a fresh wrapper, so two reads are never the same reference; compare
 			// them with Equals.
 			get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.Id_)); var v_ = Impl.Id_; return v_ == null ? null : new RInterface_ID(v_, __Sync); }
-			// Property setters here are not marshalled, and they cast the value to the matching
-			// wrapper type, so passing a raw object or another wrapper throws
-			// InvalidCastException.
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id_ = value)); return; } Impl.Id_ = (Autodesk.Max.IInterface_ID)((RInterface_ID)value).Implementation; }
 		}
 

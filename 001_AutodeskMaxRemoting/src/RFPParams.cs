@@ -48,8 +48,6 @@ namespace Autodesk.Max.Remoting
 
 		public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue> Params
 		{
-			// Not marshalled: the array is read on the caller's thread, and the wrapper marshals
-			// later element access.
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>)Invoke(new System.Func<Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue>>(() => this.Params)); return new Autodesk.Max.Remoting.MaxSDK.RArray<Autodesk.Max.IFPValue>(Impl.Params, __Sync); }
 		}
 

@@ -72,8 +72,6 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IFPValue.Type" />
 		public ParamType2 Type {
-			// Property accessors call Impl directly on the caller's thread; only the method
-			// wrappers further down check InvokeRequired and marshal.
 			get { return Impl.Type; }
 			set { Impl.Type = value; }
 		}

@@ -103,7 +103,6 @@ namespace Autodesk.Max.Remoting {
         /// face belongs to. A face may belong to multiple smoothing groups.</para>
         /// </summary>
         public uint SmGroup {
-            // Reads directly on the calling thread, with no marshalling.
             get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.SmGroup)) : Impl.SmGroup;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.SmGroup = value)); else Impl.SmGroup = value; }
         }
@@ -173,8 +172,6 @@ namespace Autodesk.Max.Remoting {
         /// </list>
         /// </summary>
         public uint Flags {
-            // Flag bits are read and written on the calling thread without marshalling, unlike
-            // MatID.
             get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.Flags)) : Impl.Flags;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
@@ -710,9 +707,6 @@ namespace Autodesk.Max.Remoting {
 
         #region Properties
 
-        /// <summary>
-        /// Read and written on the calling thread.
-        /// </summary>
         public uint F {
             get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.F)) : Impl.F;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.F = value)); else Impl.F = value; }
@@ -1029,9 +1023,6 @@ namespace Autodesk.Max.Remoting {
 
         #region Properties
 
-        /// <summary>
-        /// OwningPatch is forwarded directly on the calling thread.
-        /// </summary>
         public int OwningPatch {
             get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.OwningPatch)) : Impl.OwningPatch;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.OwningPatch = value)); else Impl.OwningPatch = value; }
@@ -1216,9 +1207,6 @@ namespace Autodesk.Max.Remoting {
             set { if (InvokeRequired) Invoke(new System.Action(() => this.Flags = value)); else Impl.Flags = value; }
         }
 
-        /// <summary>
-        /// Read and written without marshalling.
-        /// </summary>
         public int MeshFaceIndex {
             get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.MeshFaceIndex)) : Impl.MeshFaceIndex;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.MeshFaceIndex = value)); else Impl.MeshFaceIndex = value; }
@@ -1285,9 +1273,6 @@ namespace Autodesk.Max.Remoting {
 
         #region Properties
 
-        /// <summary>
-        /// F and Flags pass straight through on the calling thread.
-        /// </summary>
         public uint F {
             get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.F)) : Impl.F;
             set { if (InvokeRequired) Invoke(new System.Action(() => this.F = value)); else Impl.F = value; }

@@ -24,10 +24,6 @@ namespace Autodesk.Max.Remoting
         {
         }
         
-        /// <summary>
-        /// Unlike the method proxies, this accessor calls the wrapped object directly on the
-        /// calling thread, with no marshalling.
-        /// </summary>
         public float Value
         {
             get

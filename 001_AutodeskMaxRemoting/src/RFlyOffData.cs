@@ -69,9 +69,6 @@ namespace Autodesk.Max.Remoting
             return this.Implementation.Equals(((object)(((Autodesk.Max.IImplementable)(other)).Implementation)));
         }
         
-        /// <summary>
-        /// Plain int fields are read and written straight through on the caller's thread.
-        /// </summary>
         public int IOutEn
         {
             get

@@ -106,8 +106,6 @@ namespace Autodesk.Max.Remoting
         ///           Read-Write: 
         ///          </summary>
         public float MFNearClip  {
-            // Property reads and writes on value types are not marshalled through Invoke and run
-            // on the caller's thread.
             get { return Impl.MFNearClip;}
             set { Impl.MFNearClip = value;}
         }

@@ -22,9 +22,6 @@ namespace Autodesk.Max.Remoting
         {
         }
         
-        /// <summary>
-        /// Name and StructName are read without marshalling, unlike the methods below.
-        /// </summary>
         public string Name
         {
             get

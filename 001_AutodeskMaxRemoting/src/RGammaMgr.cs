@@ -59,8 +59,6 @@ namespace Autodesk.Max.Remoting {
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.Enable" />
 		public bool Enable {
-			// The plain fields are read and written on the caller's thread without marshalling,
-			// unlike IsEnabled, DisplayGamma and the FileIn/FileOut accessors below.
 			get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Enable)); return Impl.Enable; }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enable = value)); return; } Impl.Enable = value; }
 		}

@@ -17,11 +17,6 @@ namespace Autodesk.Max.Remoting
 	{
 		internal IGizmoClass Impl { get { return (IGizmoClass)Implementation; } }
 		public RGizmoClass(IGizmoClass impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-		/// <summary>
-		/// The BonesMod and PblockGizmoData accessors are not marshalled. Each get creates a new
-		/// wrapper. Each set accepts only the matching R wrapper type and throws
-		/// InvalidCastException for anything else.
-		/// </summary>
 		public IISkin BonesMod { get { if (InvokeRequired) return (IISkin)Invoke(new System.Func<IISkin>(() => this.BonesMod)); var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = (IISkin)((RISkin)value).Implementation; }
 		}

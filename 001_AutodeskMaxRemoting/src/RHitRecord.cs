@@ -35,9 +35,6 @@ namespace Autodesk.Max.Remoting
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitRecord); }
     public bool Equals(IHitRecord other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
 
-    /// <summary>
-    /// Unlike Next, these accessors run on the calling thread without Invoke.
-    /// </summary>
     public IINode NodeRef
     {
       get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.NodeRef)); var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }

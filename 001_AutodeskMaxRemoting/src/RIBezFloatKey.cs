@@ -15,9 +15,6 @@ namespace Autodesk.Max.Remoting
 		{
 		}
 
-		/// <summary>
-		/// Plain pass-through to the wrapped key, with no InvokeRequired check.
-		/// </summary>
 		public float Intan
 		{
 			get

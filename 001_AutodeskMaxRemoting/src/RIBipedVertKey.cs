@@ -29,8 +29,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public float Z
         {
-            // Unlike the footstep proxy, these accessors call the wrapped key directly on the
-            // calling thread, with no InvokeRequired check.
             get { return Impl.Z; }
             set { Impl.Z = value; }
         }

@@ -60,8 +60,6 @@ namespace Autodesk.Max.Remoting
 		/// <returns> Returns The tension coefficient (defaults to 0.0). </returns>
 		public float Tens
 		{
-			// Unlike the other proxies, these accessors do not marshal to the main thread, so they
-			// run on whichever thread calls them.
 			get{ if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Tens));return Impl.Tens;}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tens = value)); return; }Impl.Tens = value;}
 		}

@@ -8,10 +8,6 @@ namespace Autodesk.Max.Remoting
     internal new Autodesk.Max.IIMCParamDlg Impl { get { return (Autodesk.Max.IIMCParamDlg)this.Implementation; } }
     public RIMCParamDlg( Autodesk.Max.IIMCParamDlg impl, ISynchronizeInvoke sync): base(impl, sync) {}
   
-    /// <summary>
-    /// These accessors never check InvokeRequired and call the wrapped object directly on the
-    /// current thread.
-    /// </summary>
     public Autodesk.Max.IMCDeviceBinding Binding
     {
       get

@@ -206,9 +206,6 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 	}
 
-	/// <summary>
-	/// Read without marshalling, like the other property accessors in this class.
-	/// </summary>
 	public string UserIllumNames => Impl.UserIllumNames;
 
 	public IColor UserIllumOut

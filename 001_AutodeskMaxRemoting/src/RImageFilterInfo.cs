@@ -105,10 +105,6 @@ namespace Autodesk.Max.Remoting
         #endregion
 
         #region IImageFilterInfo Members
-        /// <summary>
-        /// This accessor and the ones down to FilterRange call Impl directly, with no
-        /// InvokeRequired check. They run on the caller's thread.
-        /// </summary>
         public bool Maskenabled {
             get
             { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Maskenabled));

@@ -17,18 +17,8 @@ namespace Autodesk.Max.Remoting {
 		/// returns.
 		/// </summary>
 		public RInterface(Autodesk.Max.IInterface impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
-		/// <summary>
-		/// These two lists are read on the calling thread without marshalling. The list objects
-		/// come straight from the wrapped interface and are not wrapped.
-		/// </summary>
 		public System.Collections.Generic.IList<Autodesk.Max.IAtmospheric> Atmospherics { get { if (InvokeRequired) return (System.Collections.Generic.IList<Autodesk.Max.IAtmospheric>)Invoke(new System.Func<System.Collections.Generic.IList<Autodesk.Max.IAtmospheric>>(() => this.Atmospherics)); return Impl.Atmospherics; } }
 		public System.Collections.Generic.IList<Autodesk.Max.IEffect> Effects { get { if (InvokeRequired) return (System.Collections.Generic.IList<Autodesk.Max.IEffect>)Invoke(new System.Func<System.Collections.Generic.IList<Autodesk.Max.IEffect>>(() => this.Effects)); return Impl.Effects; } }
-		/// <summary>
-		/// Every member below uses the same pattern. When the caller is off the owning thread,
-		/// Invoke runs the private _ImplInterface twin there and blocks until it finishes. An
-		/// exception thrown on that thread comes back to the caller. A value return comes back
-		/// boxed and is unboxed by the cast.
-		/// </summary>
 		public IntPtr AppHFont { get {
 			if (InvokeRequired)
 				return (IntPtr) Invoke(new AppHFontHandler(AppHFont_ImplInterface), new object[]{});

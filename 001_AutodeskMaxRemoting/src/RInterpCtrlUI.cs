@@ -5,10 +5,6 @@ using Autodesk.Max;
 
 
 namespace Autodesk.Max.Remoting {
-/// <summary>
-/// Unlike the plain proxies, this class reads and writes its fields directly on the calling thread,
-/// with no Invoke.
-/// </summary>
 public class RInterpCtrlUI :  RAnimProperty, IInterpCtrlUI{
 internal new IInterpCtrlUI Impl{
 		get {return (IInterpCtrlUI) Implementation;}

@@ -24,10 +24,6 @@ namespace Autodesk.Max.Remoting
                 Impl.Jp = (IJointParams)((RJointParams)value).Implementation;
             }
         }
-        /// <summary>
-        /// Umin and the other limit arrays return the implementation's array reference as it is and
-        /// do not go through Invoke.
-        /// </summary>
         public float[] Umin {
             get { if (InvokeRequired) return (float[])Invoke(new System.Func<float[]>(() => this.Umin));
                 return Impl.Umin;

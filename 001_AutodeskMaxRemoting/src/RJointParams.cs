@@ -66,9 +66,6 @@ namespace Autodesk.Max.Remoting
                 Impl.Stens = value;
             }
         }
-        /// <summary>
-        /// Scale, Flags and Dofs read and write Impl directly and do not go through Invoke.
-        /// </summary>
         public float Scale {
             get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Scale));
                 return Impl.Scale;

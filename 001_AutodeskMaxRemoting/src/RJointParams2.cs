@@ -20,10 +20,6 @@ namespace Autodesk.Max.Remoting
         public RJointParams2(IJointParams2 impl, ISynchronizeInvoke sync)
             : base(impl, sync) {
         }
-        /// <summary>
-        /// Like the inherited pointer fields, PreferredAngle reads and writes Impl directly as
-        /// IntPtr without Invoke.
-        /// </summary>
         public IntPtr PreferredAngle {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.PreferredAngle));
                 return (IntPtr)Impl.PreferredAngle;

@@ -23,8 +23,6 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public int Id {
-			// Unlike RKeyReduceStatus, these members do not check InvokeRequired, so they reach
-			// Impl on the calling thread.
 			get { return Impl.Id; }
 			set { Impl.Id = value; }
 		}

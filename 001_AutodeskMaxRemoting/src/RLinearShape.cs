@@ -29,8 +29,6 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Shape; return v_ == null ? null : new RPolyShape(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-					// The setter only accepts an RPolyShape; any other IPolyShape fails the cast.
-					// Unlike the methods, it runs on the calling thread without switching.
 					Impl.Shape = (IPolyShape)((RPolyShape)value).Implementation;
 			}
 		}

@@ -27,9 +27,6 @@ namespace Autodesk.Max.Remoting{
 			}
 		}
 
-		/// <summary>
-		/// Forwarded on the calling thread.
-		/// </summary>
 		public Int32 Selection {
 			get { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.Selection));
 				return Impl.Selection;

@@ -29,7 +29,6 @@ namespace Autodesk.Max.Remoting {
         /// Message describing the reason that the exception was thrown
         /// </summary>
         public string Message {
-            // Message and ErrorCode reach the wrapped object directly, without Invoke.
             get { return this.Impl.Message; }
             set { this.Impl.Message = value; }
         }

@@ -11,10 +11,6 @@ namespace Autodesk.Max.Remoting{
         public RMAXKey(global::Autodesk.Max.IMAXKey impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
 
-        /// <summary>
-        /// Property reads and writes go straight to the wrapped object without marshaling, unlike
-        /// the methods below.
-        /// </summary>
         public int KeyIndex { 
             get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyIndex)); return Impl.KeyIndex; } 
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyIndex = value)); return; } Impl.KeyIndex = value; } 

@@ -10,10 +10,6 @@ namespace Autodesk.Max.Remoting{
         public RMAXMaterial(global::Autodesk.Max.IMAXMaterial impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
 
-        /// <summary>
-        /// The getter returns a new RMtl on each read without marshaling; the setter accepts only
-        /// an RMtl and throws InvalidCastException for anything else.
-        /// </summary>
         public new IMtl Mat { 
             get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mat)); var v_ = Impl.Mat; return v_ == null ? null : new RMtl(v_, __Sync); } 
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; } Impl.Mat = (global::Autodesk.Max.IMtl)((RMtl)value).Implementation; } 

@@ -10,10 +10,6 @@ namespace Autodesk.Max.Remoting{
         public RMAXModifierArray(global::Autodesk.Max.IMAXModifierArray impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
 
-        /// <summary>
-        /// Not marshaled. Every read returns a new RMAXNode; the setter throws InvalidCastException
-        /// unless given an RMAXNode.
-        /// </summary>
         public IMAXNode Node { 
             get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RMAXNode(v_, __Sync); } 
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = (global::Autodesk.Max.IMAXNode)((RMAXNode)value).Implementation; } 

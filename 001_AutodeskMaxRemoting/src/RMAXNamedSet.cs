@@ -14,10 +14,6 @@ namespace Autodesk.Max.Remoting
         internal new IMAXNamedSet Impl { get { return (IMAXNamedSet)Implementation; } }
         public RMAXNamedSet(IMAXNamedSet impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
-        /// <summary>
-        /// This property is not marshalled through Invoke. It reads and writes the underlying
-        /// object directly on the calling thread.
-        /// </summary>
         public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
         
         /// <summary>

@@ -12,10 +12,6 @@ namespace Autodesk.Max.Remoting
         internal new IMAXScriptFunction Impl { get { return (IMAXScriptFunction)Implementation; } }
         public RMAXScriptFunction(IMAXScriptFunction impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
-        /// <summary>
-        /// These counts and flags are read and written directly on the calling thread, without
-        /// Invoke.
-        /// </summary>
         public short ParameterCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.ParameterCount)); return Impl.ParameterCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParameterCount = value)); return; } Impl.ParameterCount = value; } }
         public short LocalCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.LocalCount)); return Impl.LocalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; } }
         public short KeyparmCount { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }

@@ -33,10 +33,6 @@ namespace Autodesk.Max.Remoting
 
         #region IMAXScriptPrefs Members
 
-        /// <summary>
-        /// Preference properties are forwarded on the calling thread, not through Invoke. Only
-        /// Reset below is marshalled.
-        /// </summary>
         public int LoadStartupScripts { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LoadStartupScripts)); return Impl.LoadStartupScripts; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LoadStartupScripts = value)); return; } Impl.LoadStartupScripts = value; } }
 
         public int LoadSaveSceneScripts { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LoadSaveSceneScripts)); return Impl.LoadSaveSceneScripts; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LoadSaveSceneScripts = value)); return; } Impl.LoadSaveSceneScripts = value; } }

@@ -33,10 +33,6 @@ namespace Autodesk.Max.Remoting
 		/// Same wrapping rule as Name: the setter only accepts an RValue proxy.
 		/// </summary>
 		public IValue Superclass { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Superclass)); var v_ = Impl.Superclass; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; }Impl.Superclass = (IValue)((RValue)value).Implementation;}}
-		/// <summary>
-		/// Property accessors read and write the native object directly on the calling thread; only
-		/// NumSuperclasses and the methods below are marshalled.
-		/// </summary>
 		public GlobalDelegates.Delegate24 Maker { get { if (InvokeRequired) return (GlobalDelegates.Delegate24)Invoke(new System.Func<GlobalDelegates.Delegate24>(() => this.Maker)); return Impl.Maker; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maker = value)); return; }Impl.Maker = value;}}
 		public short NParms { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.NParms)); return Impl.NParms; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NParms = value)); return; }Impl.NParms = value;}}
 		public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }Impl.Flags_ = value;}}

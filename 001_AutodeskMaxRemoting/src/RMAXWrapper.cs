@@ -22,16 +22,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
     /// marshal to the same thread as their parent.
     /// </summary>
     public RMAXWrapper(IMAXWrapper impl, ISynchronizeInvoke sync):base(impl, sync) {}
-    /// <summary>
-    /// Unlike most members, Refs is not marshalled: both accessors touch Impl on the calling
-    /// thread. The getter builds a new RTab on every read, so two reads never return the same
-    /// reference. The setter needs an RTab produced by this layer: any other ITab fails the cast
-    /// with InvalidCastException, and null fails on the Implementation access.
-    /// </summary>
     public ITab<IReferenceTarget> Refs { get { if (InvokeRequired) return (ITab<IReferenceTarget>)Invoke(new System.Func<ITab<IReferenceTarget>>(() => this.Refs)); return new RTab<IReferenceTarget>(Impl.Refs, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Refs = value)); return; } Impl.Refs = (ITab<IReferenceTarget>)((RTab<IReferenceTarget>)value).Implementation; } }
-    /// <summary>
-    /// This property is also read and written on the caller's thread without going through Invoke.
-    /// </summary>
     public Int16 RefDeleted_ { get { if (InvokeRequired) return (Int16)Invoke(new System.Func<Int16>(() => this.RefDeleted_)); return Impl.RefDeleted_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefDeleted_ = value)); return; } Impl.RefDeleted_ = value; } }
     /// <summary>
     /// Every IValue member follows one pattern. When InvokeRequired is true, the call is posted

@@ -48,9 +48,6 @@ namespace Autodesk.Max.Remoting {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// F and V are read directly on the calling thread without marshalling.
-        /// </summary>
         public uint[] F { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.F)); return Impl.F; } }
 
         public uint[] V { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.V)); return Impl.V; } }

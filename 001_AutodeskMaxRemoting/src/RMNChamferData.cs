@@ -36,10 +36,6 @@ namespace Autodesk.Max.Remoting {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// These property accessors run on the calling thread without marshalling, and each get
-        /// returns a new RTab wrapper; there is no null check, so a null table is still wrapped.
-        /// </summary>
         public ITab<IPoint3> Vdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vdir));
             return new RTab<IPoint3>(Impl.Vdir, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
             // The setter casts straight to RTab, so assigning any other ITab implementation or

@@ -16,9 +16,6 @@ namespace Autodesk.Max.Remoting {
         public RMNDiagonalHitData(IMNDiagonalHitData impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
 
-        /// <summary>
-        /// MFace and MDiag are read and written on the calling thread without marshalling.
-        /// </summary>
         public int MFace { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MFace)); return Impl.MFace; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MFace = value)); return; } Impl.MFace = value; } }
 
         public int MDiag { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MDiag)); return Impl.MDiag; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDiag = value)); return; } Impl.MDiag = value; } }

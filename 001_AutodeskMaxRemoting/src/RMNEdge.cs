@@ -13,10 +13,6 @@ namespace Autodesk.Max.Remoting {
         public RMNEdge(IMNEdge impl, ISynchronizeInvoke sync) : base(impl, sync) {
         }
 
-        /// <summary>
-        /// Field accessors are not marshalled and touch the implementation from whatever thread
-        /// calls them.
-        /// </summary>
         public int V1 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V1)); return Impl.V1; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; } Impl.V1 = value; } }
 
         public int V2 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V2)); return Impl.V2; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; } Impl.V2 = value; } }

@@ -36,18 +36,10 @@ namespace Autodesk.Max.Remoting {
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// Clust is not marshalled; its setter accepts only an RTab and throws on any other ITab or
-        /// null.
-        /// </summary>
         public ITab<int> Clust { get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Clust));
             return new RTab<int>(Impl.Clust, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; }
             Impl.Clust = (ITab<int>)((RTab<int>)value).Implementation; } }
 
-        /// <summary>
-        /// Count is read and written directly, not marshalled, and is not tied to the length of
-        /// Clust by this code.
-        /// </summary>
         public int Count { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
 
         public int this[int i] {

@@ -26,8 +26,6 @@ public class RMNFace : RFlagUser, IMNFace
    { 
       get 
       { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Deg));
-         // This getter and setter, like the other plain fields here, run on the calling thread
-         // with no marshalling to the owning thread.
          return Impl.Deg;
       }
       set

@@ -74,7 +74,6 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    { 
       get 
       { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count));
-         // Count is read and written on the calling thread without marshalling.
          return Impl.Count;
       }
       set

@@ -198,10 +198,6 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private delegate IMNMap IncreaseByHandler_(IMNMesh from);
 
-		/// <summary>
-		/// Unlike the methods above, these field accessors (F_, V_, Numv, Numf) reach Impl directly
-		/// on the calling thread, with no InvokeRequired check.
-		/// </summary>
 		public IMNMapFace F_
 		{
 			get

@@ -39,9 +39,6 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override bool Equals(object obj) { if (obj == null) return false; return this.Equals((obj as IMNMapFace)); }
 		public bool Equals(IMNMapFace other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
-		/// <summary>
-		/// Deg and Tv read and write Impl on the calling thread, without the InvokeRequired check.
-		/// </summary>
 		public int Deg
 		{
 			get

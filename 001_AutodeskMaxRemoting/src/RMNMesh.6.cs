@@ -409,10 +409,6 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        /// <summary>
-        /// Counts are plain ints, read and written directly on the native mesh without marshalling
-        /// or range checks.
-        /// </summary>
         public int Numv
         {
             get

@@ -114,9 +114,6 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 	
-		/// <summary>
-		/// The raw window handle is passed through unchanged on the calling thread.
-		/// </summary>
 		public IntPtr Hwmedit { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Hwmedit)); return Impl.Hwmedit; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hwmedit = value)); return; } Impl.Hwmedit = value; } } 
 	}
 }

@@ -20,11 +20,6 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     public RMSCustAttrib(IMSCustAttrib impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    /// <summary>
-    /// Property accessors here call the implementation directly with no InvokeRequired check. The
-    /// setter expects an RIObjParam wrapper and throws InvalidCastException for any other
-    /// IIObjParam; passing null throws NullReferenceException.
-    /// </summary>
     public IIObjParam Cip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Cip)); var v_ = Impl.Cip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cip = value)); return; } Impl.Cip = (IIObjParam)((RIObjParam)(object)value).Implementation; } }
 
     /// <summary>

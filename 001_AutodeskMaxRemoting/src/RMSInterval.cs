@@ -3,10 +3,6 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
-/// <summary>
-/// Interval wrapper. Interval is read and written without marshalling, while the three Vf calls are
-/// marshalled.
-/// </summary>
 public class RMSInterval : RValue, IMSInterval, IValue, ICollectable, System.IEquatable<ICollectable>, System.IDisposable, INativeObject
 {
     internal IMSInterval Impl { get { return (IMSInterval)Implementation; } }

@@ -24,8 +24,6 @@ namespace Autodesk.Max.Remoting
 	
 		public IModifier Delegate { 
 	        get { if (InvokeRequired) return (IModifier)Invoke(new System.Func<IModifier>(() => this.Delegate)); 
-					// Read without marshalling, and wrapped as a plain RModifier whatever its
-					// runtime type.
 					var v_ = Impl.Delegate; return v_ == null ? null : new RModifier(v_, __Sync);
 			} 
 			

@@ -24,7 +24,6 @@ namespace Autodesk.Max.Remoting
 	
 		public IMtl Delegate { 
 	        get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Delegate)); 
-					// Read on the calling thread, and wrapped as RMtl.
 					var v_ = Impl.Delegate; return v_ == null ? null : new RMtl(v_, __Sync);
 			} 
 			

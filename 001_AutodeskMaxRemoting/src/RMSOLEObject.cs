@@ -41,9 +41,6 @@ public class RMSOLEObject : Proxy, IImplementable, IMSOLEObject, System.IEquatab
         return Implementation.Equals(((IImplementable)(object)other).Implementation);
     }
 
-    /// <summary>
-    /// MRefs is read and written directly on the calling thread, with no Invoke.
-    /// </summary>
     public uint MRefs { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MRefs)); return Impl.MRefs; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRefs = value)); return; } Impl.MRefs = value; } }
 }
 }

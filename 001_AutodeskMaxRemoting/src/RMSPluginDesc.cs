@@ -51,10 +51,6 @@ namespace Autodesk.Max.Remoting {
             }
         }
 
-        /// <summary>
-        /// Like Plugin, each get returns a new RReferenceTarget bound to __Sync. The set requires
-        /// an RReferenceTarget and runs on the calling thread.
-        /// </summary>
         public IReferenceTarget BaseObj {
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.BaseObj));
                 var v_ = Impl.BaseObj; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);

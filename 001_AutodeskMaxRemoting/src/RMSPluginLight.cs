@@ -20,11 +20,6 @@ namespace Autodesk.Max.Remoting {
 		/// graph marshals to one thread.
 		/// </summary>
 		public RMSPluginLight(root.IMSPluginLight impl,ISynchronizeInvoke sync) : base(impl,sync) {}
-		/// <summary>
-		/// Unlike the other members, this property runs directly on the calling thread, not through
-		/// Invoke. The setter accepts only an RExclList, since any other IExclList fails the cast
-		/// before the native call.
-		/// </summary>
 		public root.IExclList ExclusionList {get{ if (InvokeRequired) return (root.IExclList)Invoke(new System.Func<root.IExclList>(() => this.ExclusionList)); var v_ = Impl.ExclusionList; return v_ == null ? null : new RExclList(v_, __Sync);}set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExclusionList = value)); return; }Impl.ExclusionList = (root.IExclList)((RExclList)value).Implementation;}}
 		/// <summary>
 		/// The IInterval and ILightState arguments are passed to the native call as their

@@ -20,11 +20,6 @@ namespace Autodesk.Max.Remoting
         internal new IMSPluginObject<TYPE> Impl { get { return (IMSPluginObject<TYPE>)Implementation; } }
 
         public RMSPluginObject(IMSPluginObject<TYPE> impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-        /// <summary>
-        /// The getter reads Impl.Ip on the calling thread without marshalling and returns a new
-        /// wrapper, or null when the result is null. The setter throws unless value is an
-        /// RIObjParam, including when it is null.
-        /// </summary>
         public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (IIObjParam)((RIObjParam)value).Implementation; } }
         public void GetClassName(ref string s)
         {

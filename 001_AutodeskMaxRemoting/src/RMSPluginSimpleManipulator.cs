@@ -27,10 +27,6 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
     }
     
-     /// <summary>
-     /// Unlike the methods below, this accessor does not check InvokeRequired and reads or writes
-     /// the wrapped object on the calling thread.
-     /// </summary>
      public  IIObjParam Ip {
     
                 

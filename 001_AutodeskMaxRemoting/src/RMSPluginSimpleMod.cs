@@ -268,11 +268,6 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		internal new IMSPluginSimpleMod Impl => (IMSPluginSimpleMod)Implementation;
 
-		/// <summary>
-		/// The plain properties below read and write Impl directly on the calling thread, without
-		/// InvokeRequired or Invoke. Only the members further down that check InvokeRequired are
-		/// marshalled.
-		/// </summary>
 		public IIObjParam Ip
 		{
 			get
@@ -354,10 +349,6 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 
-		/// <summary>
-		/// Value-typed members such as Busy and LastTime pass through unchanged, with no wrapping
-		/// and no marshalling.
-		/// </summary>
 		public bool Busy
 		{
 			get

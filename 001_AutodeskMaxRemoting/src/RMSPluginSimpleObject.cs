@@ -33,12 +33,6 @@ namespace Autodesk.Max.Remoting
       {
       }
 
-      /// <summary>
-      /// Unlike the method members, this property is not marshalled: both accessors run on the
-      /// caller's thread. The getter returns a new proxy, or null when the native value is null.
-      /// The setter only accepts an RIObjParam; any other implementation of the interface fails the
-      /// cast with InvalidCastException.
-      /// </summary>
       public Autodesk.Max.IIObjParam Ip
       {
          get

@@ -28,17 +28,7 @@ namespace Autodesk.Max.Remoting
         /// marshal to the same thread.
         /// </summary>
         public RMSPluginTrackViewUtility(Autodesk.Max.IMSPluginTrackViewUtility impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
-        /// <summary>
-        /// This accessor reads and writes Impl directly, with no InvokeRequired check. The getter
-        /// builds a new RInterface on each read, so two reads give two distinct proxy objects. The
-        /// setter casts the value to RInterface, so it accepts only a remoting proxy, not a raw
-        /// native interface.
-        /// </summary>
         public Autodesk.Max.IInterface Ip { get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = (Autodesk.Max.IInterface)((Autodesk.Max.Remoting.RInterface)value).Implementation; } }
-        /// <summary>
-        /// Same shape as Ip: direct access with no marshalling, a fresh RITVUtility on each read,
-        /// and a setter that requires an RITVUtility proxy.
-        /// </summary>
         public Autodesk.Max.IITVUtility Iu { get { if (InvokeRequired) return (Autodesk.Max.IITVUtility)Invoke(new System.Func<Autodesk.Max.IITVUtility>(() => this.Iu)); var v_ = Impl.Iu; return v_ == null ? null : new Autodesk.Max.Remoting.RITVUtility(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iu = value)); return; } Impl.Iu = (Autodesk.Max.IITVUtility)((Autodesk.Max.Remoting.RITVUtility)value).Implementation; } }
 
         //

@@ -10,9 +10,6 @@ public class RMSRightClickMenu : RRightClickMenu, IMSRightClickMenu, IRightClick
     public RMSRightClickMenu(IMSRightClickMenu impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync)
     {}
 
-    /// <summary>
-    /// The setter accepts only an RRCMenu wrapper and is not marshalled.
-    /// </summary>
     public IRCMenu Menu { get { if (InvokeRequired) return (IRCMenu)Invoke(new System.Func<IRCMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRCMenu(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = (IRCMenu)((RRCMenu)(object)value).Implementation; } }
 }
 }

@@ -3,10 +3,6 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
-/// <summary>
-/// Same shape as the display-filter wrapper: Dname is returned directly, and the function value is
-/// not marshalled.
-/// </summary>
 public class RMSSelectFilterCallback : RSelectFilterCallback, IMSSelectFilterCallback, ISelectFilterCallback, IInterfaceServer, System.IEquatable<IInterfaceServer>, System.IDisposable, INativeObject
 {
 

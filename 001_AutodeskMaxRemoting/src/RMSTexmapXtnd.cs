@@ -18,9 +18,6 @@ namespace Autodesk.Max.Remoting {
 		/// Legacy version only exists to maintain binary compatibility. Use class RMSPluginTexmap instead of this class.
 		/// </summary>
 		public RMSTexmapXtnd(IMSTexmapXtnd impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
-		/// <summary>
-		/// Passes the wrapped texmap delegate through without any marshalling of its own.
-		/// </summary>
 		public ITexmap Delegate {
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Delegate)); var v_ = Impl.Delegate; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The value must be an RTexmap, since its Implementation is what gets stored natively.

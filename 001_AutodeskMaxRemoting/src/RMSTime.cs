@@ -3,9 +3,6 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
-/// <summary>
-/// Time is a plain int accessed without marshalling; only the Vf calls go through Invoke.
-/// </summary>
 public class RMSTime : RValue, IMSTime, IValue, ICollectable, System.IEquatable<ICollectable>, System.IDisposable, INativeObject
 {
     internal IMSTime Impl { get { return (IMSTime)Implementation; } }

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
-/// <summary>
-/// Every property here reads or writes the implementation directly on the calling thread.
-/// </summary>
 public class RMSZipPackage : RValue, IMSZipPackage, IValue, ICollectable, System.IEquatable<ICollectable>, System.IDisposable, INativeObject
 {
     internal IMSZipPackage Impl { get { return (IMSZipPackage)Implementation; } }

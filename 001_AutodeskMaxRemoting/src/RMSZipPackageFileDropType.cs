@@ -3,9 +3,6 @@ using System.ComponentModel;
 using Autodesk.Max.MaxSDK.Util;
 namespace Autodesk.Max.Remoting
 {
-/// <summary>
-/// Drop type wrapper. Its properties are not marshalled, but CheckDropType is.
-/// </summary>
 public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileDropType, IFileDropType, IDropType, System.IEquatable<IDropType>, System.IDisposable, INativeObject, IDropScriptDropType
 {
     internal IMSZipPackageFileDropType Impl { get { return (IMSZipPackageFileDropType)Implementation; } }
@@ -17,9 +14,6 @@ public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileD
 
     public string DropFile { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.DropFile)); return Impl.DropFile; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFile = value)); return; } Impl.DropFile = value; } }
 
-    /// <summary>
-    /// The setter accepts only an RDropType wrapper and is not marshalled.
-    /// </summary>
     public IDropType DropFileType { get { if (InvokeRequired) return (IDropType)Invoke(new System.Func<IDropType>(() => this.DropFileType)); var v_ = Impl.DropFileType; return v_ == null ? null : new RDropType(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DropFileType = value)); return; } Impl.DropFileType = (IDropType)((RDropType)(object)value).Implementation; } }
 
     bool Autodesk.Max.IFileDropType.CheckDropType(string filename)

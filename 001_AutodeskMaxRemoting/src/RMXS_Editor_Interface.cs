@@ -91,9 +91,6 @@ namespace Autodesk.Max.Remoting
             return this.Implementation.Equals(((global::Autodesk.Max.IImplementable)(other)).Implementation);
         }
         
-        /// <summary>
-        /// The getter and setter call Impl directly, without going through Invoke.
-        /// </summary>
         public Autodesk.Max.IEditor_Interface EditorInterfaceInstance
         {
             get

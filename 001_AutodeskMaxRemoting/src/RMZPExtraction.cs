@@ -71,10 +71,6 @@ namespace Autodesk.Max.Remoting
             return this.Implementation.Equals(((global::Autodesk.Max.IImplementable)(other)).Implementation);
         }
         
-        /// <summary>
-        /// Both name properties read and write Impl directly, without Invoke, whatever the calling
-        /// thread.
-        /// </summary>
         public string ZipName
         {
             get

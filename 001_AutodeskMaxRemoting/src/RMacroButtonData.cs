@@ -25,10 +25,6 @@ namespace Autodesk.Max.Remoting
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { if(obj == null) {return false;} return Equals(obj as IMacroButtonData); }
 		public bool Equals(IMacroButtonData other) { if(other == null) {return false;} return Implementation.Equals(((IImplementable)other).Implementation); }
-		/// <summary>
-		/// These plain accessors run without Invoke. Call them only from the owning thread if the
-		/// wrapped object needs thread affinity.
-		/// </summary>
 		public int MacroType
 		{
 			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MacroType)); return Impl.MacroType; }

@@ -206,7 +206,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Int32)Invoke(new System.Func<Int32>(() => this.MShapeIndex));
-                // Read and written directly on the calling thread, with no marshalling.
                 return this.Impl.MShapeIndex;
             }
             set
@@ -763,7 +762,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Map));
-                // Read directly on the calling thread; each read makes a new RValue.
                 var v_ = this.Impl.Map; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
             set

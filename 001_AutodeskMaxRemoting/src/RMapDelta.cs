@@ -437,10 +437,6 @@ namespace Autodesk.Max.Remoting
     {
       Impl.MyDebugPrint();
     }
-    /// <summary>
-    /// Unlike the methods, these properties call Impl directly without checking InvokeRequired, so
-    /// they run on the caller's thread.
-    /// </summary>
     public uint Vnum
     {
         get

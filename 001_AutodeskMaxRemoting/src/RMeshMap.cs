@@ -23,9 +23,6 @@ namespace Autodesk.Max.Remoting
       return Equals(obj as IMeshMap);
     }
     public bool Equals(IMeshMap other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
-    /// <summary>
-    /// No marshalling here: this is read and written on whatever thread calls it.
-    /// </summary>
     public System.UInt32 Flags{
       get { if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Flags));
         return Impl.Flags;

@@ -12,11 +12,6 @@ namespace Autodesk.Max.Remoting
 	{
 		internal Autodesk.Max.IMeshSelection Impl { get { return (IMeshSelection)Implementation; } }
 		public RMeshSelection(Autodesk.Max.IMeshSelection impl, ISynchronizeInvoke sync) : base (impl,sync) { }
-		/// <summary>
-		/// Plain property accessors here are not marshalled and touch the wrapped object on the
-		/// calling thread. The Owner setter requires an RMAXWrapper; any other implementation
-		/// throws on the cast.
-		/// </summary>
 		public Autodesk.Max.IMAXWrapper Owner { get { if (InvokeRequired) return (Autodesk.Max.IMAXWrapper)Invoke(new System.Func<Autodesk.Max.IMAXWrapper>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = (IMAXWrapper)((RMAXWrapper)value).Implementation; } }
 		public byte SelType { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.SelType)); return Impl.SelType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelType = value)); return; } Impl.SelType = value; } }
 		/// <summary>

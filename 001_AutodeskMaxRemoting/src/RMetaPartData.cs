@@ -14,10 +14,6 @@ namespace Autodesk.Max.Remoting
     {
     }
 
-    /// <summary>
-    /// These accessors call Impl directly with no InvokeRequired check, so they run on the caller's
-    /// thread.
-    /// </summary>
     public Single Mass
     {
       get

@@ -50,8 +50,6 @@ namespace Autodesk.Max.Remoting {
         /// Multi-Footprint parameters.
         /// </summary>
         public int Numnewfprints {
-            // Property accessors read and write the wrapped object directly, without going through
-            // Invoke.
             get { return this.Impl.Numnewfprints; }
             set { this.Impl.Numnewfprints = value; }
         }

@@ -51,10 +51,6 @@ namespace Autodesk.Max.Remoting
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}
 		
-		/// <summary>
-		/// These delegate properties read and write the implementation on the calling thread, with
-		/// no Invoke.
-		/// </summary>
 		public GlobalDelegates.Delegate10 MParamProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate10)Invoke(new System.Func<GlobalDelegates.Delegate10>(() => this.MParamProc)); return Impl.MParamProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamProc = value)); return; } Impl.MParamProc = value; } }
 		
 		public GlobalDelegates.Delegate11 MEvalProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate11)Invoke(new System.Func<GlobalDelegates.Delegate11>(() => this.MEvalProc)); return Impl.MEvalProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalProc = value)); return; } Impl.MEvalProc = value; } }

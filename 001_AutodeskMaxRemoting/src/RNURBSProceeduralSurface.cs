@@ -51,9 +51,6 @@ namespace Autodesk.Max.Remoting
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}
 		
-		/// <summary>
-		/// Get and set go straight to the implementation on the caller's thread.
-		/// </summary>
 		public GlobalDelegates.Delegate7 MParamProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate7)Invoke(new System.Func<GlobalDelegates.Delegate7>(() => this.MParamProc)); return Impl.MParamProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamProc = value)); return; } Impl.MParamProc = value; } }
 		
 		public GlobalDelegates.Delegate8 MEvalProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate8)Invoke(new System.Func<GlobalDelegates.Delegate8>(() => this.MEvalProc)); return Impl.MEvalProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MEvalProc = value)); return; } Impl.MEvalProc = value; } }

@@ -61,9 +61,6 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		return Implementation.Equals(((IImplementable)(object)other).Implementation);
 	}
 
-	/// <summary>
-	/// These fuse tables are read and written directly, without marshalling to the owning thread.
-	/// </summary>
 	public ITab<INURBSFuseSurfaceCV> MSurfFuse
 	{
 		get

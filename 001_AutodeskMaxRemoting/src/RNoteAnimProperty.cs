@@ -22,7 +22,6 @@ namespace Autodesk.Max.Remoting  {
 
 		public Autodesk.Max.INoteTrack Note {
 			get { if (InvokeRequired) return (Autodesk.Max.INoteTrack)Invoke(new System.Func<Autodesk.Max.INoteTrack>(() => this.Note));
-				// Unlike the other members, this runs on the calling thread with no marshalling.
 				var v_ = Impl.Note; return v_ == null ? null : new RNoteTrack(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }

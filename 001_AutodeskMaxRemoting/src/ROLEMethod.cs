@@ -10,9 +10,6 @@ namespace Autodesk.Max.Remoting {
     public ROLEMethod(IOLEMethod impl, ISynchronizeInvoke sync):base(impl,  sync) {
     }
 
-    /// <summary>
-    /// Read and written on the calling thread.
-    /// </summary>
     public IOLEObject OleObj {
       get { if (InvokeRequired) return (IOLEObject)Invoke(new System.Func<IOLEObject>(() => this.OleObj));
         var v_ = Impl.OleObj; return v_ == null ? null : new ROLEObject(v_, this.__Sync); 

@@ -15,9 +15,6 @@ namespace Autodesk.Max.Remoting {
     public ROLEObject(IOLEObject impl, ISynchronizeInvoke sync):base(impl,  sync) {
     }
 
-    /// <summary>
-    /// Read and written without Invoke; the setter requires an RValue.
-    /// </summary>
     public IValue ProgID {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ProgID));
         var v_ = Impl.ProgID; return v_ == null ? null : new RValue(v_, this.__Sync); 
@@ -27,9 +24,6 @@ namespace Autodesk.Max.Remoting {
       }
     }
 
-    /// <summary>
-    /// The dispatch pointer is passed through raw, on the calling thread.
-    /// </summary>
     public IntPtr Pdisp {
       get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Pdisp));
           return Impl.Pdisp;

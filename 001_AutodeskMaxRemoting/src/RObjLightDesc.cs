@@ -20,10 +20,6 @@ namespace Autodesk.Max.Remoting
     }
 
     #region IObjLightDesc Implementation
-    /// <summary>
-    /// These property accessors call Impl directly without checking InvokeRequired, so they run on
-    /// whatever thread the caller is on.
-    /// </summary>
     public ILightState Ls
     {
       get

@@ -13,10 +13,6 @@ namespace Autodesk.Max.Remoting
         public RObjectSet(Impl.IObjectSet impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
         #region IObjectSet implementation
-		/// <summary>
-		/// SetName and SelectorArg touch the implementation directly on the calling thread, unlike
-		/// Name below, which hops threads when required.
-		/// </summary>
 		public string SetName 
         {
 			get

@@ -61,10 +61,6 @@ namespace Autodesk.Max.Remoting
     }
 
     #region IOpenBezFont Implementation
-    /// <summary>
-    /// These font properties read and write Impl directly, with no marshalling to the owning
-    /// thread.
-    /// </summary>
     public int Index
     {
       get

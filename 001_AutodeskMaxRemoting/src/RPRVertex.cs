@@ -71,8 +71,6 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
      public uint RFlags {
          get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.RFlags));
-             // Unlike most members here, the flags are read and written on the calling thread with
-             // no switch to the owning thread.
              return Impl.RFlags;
          }
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.RFlags = value)); return; }

@@ -22,13 +22,6 @@ namespace Autodesk.Max.Remoting
 
         public RParser(IParser impl, ISynchronizeInvoke sync) : base(impl, sync) {}
 
-        /// <summary>
-        /// Every property on this class reads and writes Impl directly on the calling thread,
-        /// without the InvokeRequired check the Compile methods use. Getters build a fresh
-        /// RCharStream on each read, so two reads give two different wrapper objects. The setter
-        /// only accepts an RCharStream; any other ICharStream throws InvalidCastException, and null
-        /// throws NullReferenceException.
-        /// </summary>
         public ICharStream Source { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = (ICharStream)((RCharStream)value).Implementation; } }
         public lex_token Token { get { if (InvokeRequired) return (lex_token)Invoke(new System.Func<lex_token>(() => this.Token)); return Impl.Token; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Token = value)); return; } Impl.Token = value; } }
         public IValue TokenValue { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.TokenValue)); var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokenValue = value)); return; } Impl.TokenValue = (IValue)((RValue)value).Implementation; } }

@@ -29,10 +29,6 @@ namespace Autodesk.Max.Remoting
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// The value is read and written on the calling thread, with no marshalling through the
-        /// invoker.
-        /// </summary>
         public ushort Mtltbl
         {
             get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Mtltbl)); return Impl.Mtltbl; }

@@ -87,7 +87,6 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumPolys));
-                // Properties are not marshalled. They touch Impl on the calling thread.
                 return this.Impl.NumPolys;
             }
             set

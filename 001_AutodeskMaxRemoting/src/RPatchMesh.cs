@@ -1998,10 +1998,6 @@ namespace Autodesk.Max.Remoting
 			Impl.SupportVSelectionWeights();
 		}
 
-		/// <summary>
-		/// Unlike the members above, this accessor and every following one up to MUseSoftSelections
-		/// call Impl on the caller's thread without checking InvokeRequired.
-		/// </summary>
 		public int NumVerts_
 		{
 			get

@@ -447,10 +447,6 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
     }
 
-    /// <summary>
-    /// The plain field-like properties from here to Mtlref read and write Impl directly on the
-    /// calling thread, with no InvokeRequired check.
-    /// </summary>
     public int LoadRefVersion
     {
         get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.LoadRefVersion)) : Impl.LoadRefVersion;

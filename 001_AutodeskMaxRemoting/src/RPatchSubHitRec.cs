@@ -77,8 +77,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch));
-					// Plain properties read and write on the calling thread; only members with a
-					// handler delegate are marshalled.
 					var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, __Sync); 
 			}
 			set

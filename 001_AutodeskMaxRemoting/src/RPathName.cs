@@ -46,7 +46,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.PathLevels));
-					// Read only; the string is returned directly, not marshalled.
 					return Impl.PathLevels; 
 			}
 		}

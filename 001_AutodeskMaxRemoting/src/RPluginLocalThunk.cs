@@ -16,9 +16,6 @@ namespace Autodesk.Max.Remoting {
 		public RPluginLocalThunk(IPluginLocalThunk impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		/// <summary>
-		/// Index and ReInit are read and written on the calling thread, without Invoke.
-		/// </summary>
 		public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
 
 		public bool ReInit { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ReInit)); return Impl.ReInit; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReInit = value)); return; } Impl.ReInit = value; } }

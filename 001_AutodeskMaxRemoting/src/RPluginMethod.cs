@@ -15,10 +15,6 @@ namespace Autodesk.Max.Remoting {
 		public RPluginMethod(IPluginMethod impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		/// <summary>
-		/// Fn is accessed without Invoke. The setter requires an RValue and throws on null or any
-		/// other IValue type.
-		/// </summary>
 		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = (IValue)(((RValue)(value)).Implementation); } }
 
 		/// <summary>

@@ -58,9 +58,6 @@ namespace Autodesk.Max.Remoting {
 			// other must be IImplementable, or the cast throws.
 			return Implementation.Equals(((IImplementable)(other)).Implementation);
 		}
-		/// <summary>
-		/// X and Y are read and written on the calling thread, without Invoke.
-		/// </summary>
 		public float X { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; } }
 
 		public float Y { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y)); return Impl.Y; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y = value; } }

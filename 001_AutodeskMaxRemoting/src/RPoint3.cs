@@ -62,10 +62,6 @@ namespace Autodesk.Max.Remoting
 
         // IPoint3 inherited interfaces 			
 		public float		X		{ get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X=value; } }
-		/// <summary>
-		/// Unlike the other members, the X, Y and Z accessors are never marshalled and always touch
-		/// the implementation on the calling thread.
-		/// </summary>
 		public float		Y		{ get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y)); return Impl.Y; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y=value; } }
 		public float		Z		{ get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z)); return Impl.Z; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; } Impl.Z=value; } }
 	

@@ -26,8 +26,6 @@ namespace Autodesk.Max.Remoting
         // IPoint3Value inherited interfaces
         public IPoint3 P
         {
-            // Not marshalled: Impl.P is read on the calling thread, and a new RPoint3 is made on
-            // every read.
             get
             { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P));
                 var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, __Sync);

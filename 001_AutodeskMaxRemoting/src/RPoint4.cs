@@ -50,10 +50,6 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable)other).Implementation);
     }
 
-    /// <summary>
-    /// The component accessors call Impl directly on the caller's thread, unlike the rest of the
-    /// members, which marshal through Invoke.
-    /// </summary>
     public float X {
       get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X));
         return Impl.X;

@@ -418,10 +418,6 @@ namespace Autodesk.Max.Remoting
             return Impl.TangentCurve3D((u), (ptype));
         }
 
-        /// <summary>
-        /// Unlike the methods above, this and the other field-like properties below skip
-        /// InvokeRequired and touch Impl directly on the calling thread.
-        /// </summary>
         public int NumPts
         {
             get
@@ -485,10 +481,6 @@ namespace Autodesk.Max.Remoting
             }
         }
 
-        /// <summary>
-        /// A raw native pointer passed through unchanged. No marshalling or thread hop is done, so
-        /// its target belongs to the native side.
-        /// </summary>
         public IntPtr Lengths
         {
             get

@@ -743,9 +743,6 @@ namespace Autodesk.Max.Remoting
             this.Impl.FreeChannels(channels, zeroOthers);
         }
         
-        /// <summary>
-        /// A plain pass-through on the caller's thread. Setting it does not go through SetNumLines.
-        /// </summary>
         public int NumLines
         {
             get

@@ -48,10 +48,6 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
     }
     #region IPreciseTimeValue Impl
-    /// <summary>
-    /// Tick and Fraction read and write the wrapped object directly on the calling thread, unlike
-    /// the methods below that marshal.
-    /// </summary>
     public int Tick { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Tick)); return Impl.Tick; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tick = value)); return; } Impl.Tick = value; } }
 
     public float Fraction { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Fraction)); return Impl.Fraction; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fraction = value)); return; } Impl.Fraction = value; } }

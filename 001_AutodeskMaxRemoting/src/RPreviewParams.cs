@@ -33,10 +33,6 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
     }
     #region IPreviewParams Impl
-    /// <summary>
-    /// Every property here gets and sets the wrapped object on the calling thread with no
-    /// marshalling, so callers on other threads reach it directly.
-    /// </summary>
     public bool OutputType { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.OutputType)); return Impl.OutputType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.OutputType = value)); return; } Impl.OutputType = value; } }
 
     public int PctSize { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PctSize)); return Impl.PctSize; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PctSize = value)); return; } Impl.PctSize = value; } }

@@ -10,10 +10,6 @@ namespace Autodesk.Max.Remoting {
     internal new Autodesk.Max.IPrimitive Impl { get { return (Autodesk.Max.IPrimitive) Implementation; } }
     public RPrimitive(Autodesk.Max.IPrimitive impl, ISynchronizeInvoke sync) : base(impl, sync) {}
     #region IPrimitive Impl
-    /// <summary>
-    /// Flags_ and FnPtr are read and written on the calling thread; the delegate is handed over as
-    /// is, without wrapping.
-    /// </summary>
     public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
 
     public Autodesk.Max.GlobalDelegates.Delegate20 FnPtr { get { if (InvokeRequired) return (Autodesk.Max.GlobalDelegates.Delegate20)Invoke(new System.Func<Autodesk.Max.GlobalDelegates.Delegate20>(() => this.FnPtr)); return Impl.FnPtr; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FnPtr = value)); return; } Impl.FnPtr = value; } }

@@ -68,9 +68,6 @@ namespace Autodesk.Max.Remoting {
            return Implementation.Equals((other as IImplementable).Implementation);
 
        }
-     /// <summary>
-     /// The components are read and written on the calling thread, unlike the rest of the class.
-     /// </summary>
      public float X { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X= value; } }
      public float Y { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Y)); return Impl.Y; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Y = value)); return; } Impl.Y= value; } }
      public float Z { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Z)); return Impl.Z; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Z = value)); return; } Impl.Z= value; } }

@@ -40,9 +40,6 @@ namespace Autodesk.Max.Remoting {
 				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = (Autodesk.Max.IRightClickMenu)((Autodesk.Max.Remoting.RRightClickMenu)value).Implementation; }
 			}
 
-			/// <summary>
-			/// Ids are copied through unchanged with no marshalling.
-			/// </summary>
 			public UInt32 MenuId {
 				get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.MenuId)); return Impl.MenuId; }
 				set { if (InvokeRequired) { Invoke(new System.Action(() => this.MenuId = value)); return; } Impl.MenuId = value; }

@@ -30,7 +30,6 @@ namespace Autodesk.Max.Remoting
 
     public IRay R
     {
-      // Reads are not marshalled, unlike the Vf methods below.
       get { if (InvokeRequired) return (IRay)Invoke(new System.Func<IRay>(() => this.R)); var v_ = Impl.R; return v_ == null ? null : new RRay(v_, this.__Sync); }
       // Only an RRay is accepted; null or other IRay types throw.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = (IRay)((RRay)value).Implementation; }

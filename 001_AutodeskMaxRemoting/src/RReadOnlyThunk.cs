@@ -26,7 +26,6 @@ namespace Autodesk.Max.Remoting
 
     public IValue Value
     {
-      // Unmarshalled read.
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Value)); var v_ = Impl.Value; return v_ == null ? null : new RValue(v_, this.__Sync); }
       // Only an RValue (or subclass) is accepted; null or other IValue types throw.
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; } Impl.Value = (IValue)((RValue)value).Implementation; }

@@ -27,12 +27,6 @@ namespace Autodesk.Max.Remoting
     {
     }
 
-    /// <summary>
-    /// These get/set properties go straight to Impl on the calling thread, with no InvokeRequired
-    /// check. Getters build a new RValue, or return null when the native value is null. Setters
-    /// require an RValue: any other IValue fails the cast, and null throws when Implementation is
-    /// read.
-    /// </summary>
     public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = (IValue)((RValue)value).Implementation; } }
 
     public IValue Caption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption)); var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; } Impl.Caption = (IValue)((RValue)value).Implementation; } }

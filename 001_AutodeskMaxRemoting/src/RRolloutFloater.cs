@@ -25,10 +25,6 @@ namespace Autodesk.Max.Remoting {
 		public RRolloutFloater(Autodesk.Max.IRolloutFloater impl,System.ComponentModel.ISynchronizeInvoke sync) : base(impl,sync) {
 		}
 
-		/// <summary>
-		/// The plain field-style properties from here through Options read and write Impl directly
-		/// on the calling thread, without going through Invoke.
-		/// </summary>
 		public nint Window { 
 			get { if (InvokeRequired) return (nint)Invoke(new System.Func<nint>(() => this.Window)); return Impl.Window; }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Window = value)); return; } Impl.Window = value; }

@@ -9,9 +9,6 @@ namespace Autodesk.Max.Remoting {
 			get { return (Autodesk.Max.IRuntimeError)Implementation; }
 		}
 		public RRuntimeError(Autodesk.Max.IRuntimeError impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
-			/// <summary>
-			/// Desc1, Desc2 and Info go straight to Impl without marshalling, unlike Init.
-			/// </summary>
 			public String Desc1 {
 				get { if (InvokeRequired) return (String)Invoke(new System.Func<String>(() => this.Desc1)); return Impl.Desc1; }
 				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Desc1 = value)); return; } Impl.Desc1 = value; }

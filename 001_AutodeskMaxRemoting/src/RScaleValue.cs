@@ -61,20 +61,12 @@ namespace Autodesk.Max.Remoting
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
         
-        /// <summary>
-        /// Unlike the other members, the S and Q accessors are not marshalled and run on the
-        /// calling thread. The setter requires an RPoint3: any other IPoint3 throws
-        /// InvalidCastException, and a null value throws NullReferenceException.
-        /// </summary>
         public IPoint3 S
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.S)); var v_ = Impl.S; return v_ == null ? null : new RPoint3(v_, __Sync); }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.S = value)); return; } Impl.S = (IPoint3)((RPoint3)value).Implementation; }
         }
         
-        /// <summary>
-        /// Same rules as S: not marshalled, and the setter accepts only an RQuat.
-        /// </summary>
         public IQuat Q
         {
             get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }

@@ -98,10 +98,6 @@ namespace Autodesk.Max.Remoting
 		
 		
 		
-		/// <summary>
-		/// Unlike the marshalled members further down, these field-style accessors (Startpos
-		/// through Next) call Impl on the caller's thread without checking InvokeRequired.
-		/// </summary>
 		public  Autodesk.Max.IPoint3 Startpos
 		{
 		    get

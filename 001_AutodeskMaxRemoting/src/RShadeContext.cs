@@ -18,10 +18,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         internal IShadeContext Impl { get { return (IShadeContext)Implementation; } }
         public RShadeContext(IShadeContext impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-        /// <summary>
-        /// These plain pass-through properties call Impl directly on the calling thread, with no
-        /// InvokeRequired check.
-        /// </summary>
         public SCMode Mode { get { if (InvokeRequired) return (SCMode)Invoke(new System.Func<SCMode>(() => this.Mode)); return Impl.Mode; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mode = value)); return; } Impl.Mode = value; } }
         public bool DoMaps { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DoMaps)); return Impl.DoMaps; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DoMaps = value)); return; } Impl.DoMaps = value; } }
         public bool FilterMaps { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.FilterMaps)); return Impl.FilterMaps; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterMaps = value)); return; } Impl.FilterMaps = value; } }
@@ -52,11 +48,6 @@ namespace Autodesk.Max.Remoting
         /// so two reads never give reference-equal objects.
         /// </summary>
         public IShadeOutput Out { get { if (InvokeRequired) return (IShadeOutput)Invoke(new System.Func<IShadeOutput>(() => this.Out)); var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; } Impl.Out = (Autodesk.Max.IShadeOutput)((RShadeOutput)value).Implementation; } }
-        /// <summary>
-        /// The void-call pattern used throughout: when the caller is off the owning thread, the
-        /// call is sent through Invoke, which blocks until it completes, and the method returns at
-        /// once so the body does not run a second time locally.
-        /// </summary>
         public void ResetOutput ( int n) 
         { 
             if ( InvokeRequired)

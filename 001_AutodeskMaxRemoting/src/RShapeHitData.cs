@@ -10,15 +10,8 @@ namespace Autodesk.Max.Remoting {
     internal new IShapeHitData Impl { get { return (IShapeHitData)Implementation; } }
     public RShapeHitData(IShapeHitData impl, ISynchronizeInvoke sync) : base(impl, sync) {
     }
-    /// <summary>
-    /// Not marshalled. The setter accepts only an RBezierShape, and each read returns a fresh
-    /// wrapper.
-    /// </summary>
     public IBezierShape Shape { get { if (InvokeRequired) return (IBezierShape)Invoke(new System.Func<IBezierShape>(() => this.Shape)); var v_ = Impl.Shape; return v_ == null ? null : new RBezierShape(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; } Impl.Shape = (IBezierShape)((RBezierShape)(object)value).Implementation; } }
 
-    /// <summary>
-    /// Plain value, read and written on the calling thread.
-    /// </summary>
     public int Poly { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Poly)); return Impl.Poly; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Poly = value)); return; } Impl.Poly = value; } }
 
     public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }

@@ -21,10 +21,6 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeNamedPolySelClip); }
     public bool Equals(IShapeNamedPolySelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
-    /// <summary>
-    /// Accessed on the calling thread without Invoke, unlike the marshalled methods in other
-    /// proxies.
-    /// </summary>
     public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
     /// <summary>

@@ -23,10 +23,6 @@ namespace Autodesk.Max.Remoting {
     #endregion
     public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
-    /// <summary>
-    /// Not marshalled. Each read returns a new RTab wrapper, and the setter casts to RTab, so only
-    /// tables from this layer can be assigned.
-    /// </summary>
     public ITab<IShapeSSel> Sets { get { if (InvokeRequired) return (ITab<IShapeSSel>)Invoke(new System.Func<ITab<IShapeSSel>>(() => this.Sets)); return new RTab<IShapeSSel>(Impl.Sets,__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = (ITab<IShapeSSel>)((RTab<IShapeSSel>)(object)value).Implementation; } }
 
   }

@@ -21,9 +21,6 @@ namespace Autodesk.Max.Remoting {
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeNamedVertSelClip); }
     public bool Equals(IShapeNamedVertSelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
-    /// <summary>
-    /// Read and written directly on the calling thread; no thread check is made.
-    /// </summary>
     public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 
     /// <summary>

@@ -4,10 +4,6 @@ namespace Autodesk.Max.Remoting
     using System.ComponentModel;
     using Autodesk.Max;
 
-    /// <summary>
-    /// Adds the simple-data fields to the base simple-data proxy; the fields are not marshalled
-    /// through the invoker.
-    /// </summary>
     public class RSimpleData : RBaseSimpleData, ISimpleData, IBaseSimpleData, IParticleData, IEquatable<IParticleData>, IDisposable, INativeObject
     {
         internal ISimpleData Impl { get { return (ISimpleData)Implementation; } }

@@ -16,10 +16,6 @@ namespace Autodesk.Max.Remoting {
 
 
 		#endregion Conversion methods		
-        /// <summary>
-        /// Like the other accessors, these read and write Impl without marshalling. Setter values
-        /// must be RMesh and RInterval proxies, because their Implementation is assigned directly.
-        /// </summary>
         public IMesh Mesh { get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = (IMesh)((RMesh)value).Implementation; } }
         public IInterval Ivalid { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Ivalid)); var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; } Impl.Ivalid = (IInterval)((RInterval)value).Implementation; } }
         /// <summary>

@@ -24,10 +24,6 @@ namespace Autodesk.Max.Remoting
             : base(impl, sync)
         {
         }
-        /// <summary>
-        /// Property accessors here run on the calling thread without Invoke, unlike the methods
-        /// below; callers on other threads must marshal themselves.
-        /// </summary>
         public Autodesk.Max.IIParamBlock Pblock
         {
             get

@@ -59,9 +59,6 @@ namespace Autodesk.Max.Remoting
                 Impl.Ivalid = (Autodesk.Max.IInterval)((Autodesk.Max.Remoting.RInterval)value).Implementation;
             }
         }
-        /// <summary>
-        /// Plain value, forwarded without marshalling.
-        /// </summary>
         public bool SuspendSnap
         {
             get

@@ -27,8 +27,6 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IWSMObject)Invoke(new System.Func<IWSMObject>(() => this.ObRef));
-				// Property accessors are not marshalled, so they touch the native object on the
-				// calling thread.
 				var v_ = Impl.ObRef; return v_ == null ? null : new RWSMObject(v_, __Sync);
 			}
 

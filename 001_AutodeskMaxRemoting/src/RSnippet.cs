@@ -97,10 +97,6 @@ namespace Autodesk.Max.Remoting {
 			// they wrap equal native objects, even if they are different proxy instances.
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}
-		/// <summary>
-		/// The members from here down to A read and write the native object on the caller's thread,
-		/// with no InvokeRequired check.
-		/// </summary>
 		public int Visited
 		{
 			get

@@ -63,9 +63,6 @@ namespace Autodesk.Max.Remoting {
 				Impl.Package = (Autodesk.Max.IMSZipPackage)((Autodesk.Max.Remoting.RMSZipPackage)value).Implementation;
 			}
 		}
-		/// <summary>
-		/// Pos, Line and Flags_ are unsigned values forwarded without marshalling or range checks.
-		/// </summary>
 		public uint Pos
 		{
 			get

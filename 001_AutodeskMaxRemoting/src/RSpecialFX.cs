@@ -29,10 +29,6 @@ namespace Autodesk.Max.Remoting
                 base(impl, sync)
         {
         }
-        /// <summary>
-        /// Name reads and writes Impl directly without marshalling, while Name_ below goes through
-        /// Invoke.
-        /// </summary>
         public string Name
         {
             get => InvokeRequired ? (string)Invoke(new System.Func<string>(() => this.Name)) : Impl.Name; set { if (InvokeRequired) Invoke(new System.Action(() => this.Name = value)); else Impl.Name = value; }

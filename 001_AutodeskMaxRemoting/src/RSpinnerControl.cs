@@ -10,9 +10,6 @@ namespace Autodesk.Max.Remoting
                 base(impl, sync)
         {
         }
-        /// <summary>
-        /// These properties skip InvokeRequired and touch Impl on the calling thread.
-        /// </summary>
         public float Fvalue
         {
             get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Fvalue)) : Impl.Fvalue; set { if (InvokeRequired) Invoke(new System.Action(() => this.Fvalue = value)); else Impl.Fvalue = value; }

@@ -75,8 +75,6 @@ namespace Autodesk.Max.Remoting
 		///Steps
 		///</summary>
 		public int Steps {
-			// Plain value properties like this one go straight to Impl on the calling thread, with
-			// no InvokeRequired check.
 			get { return Impl.Steps; }
 			set { Impl.Steps = value; }
 		}
@@ -254,7 +252,6 @@ namespace Autodesk.Max.Remoting
 		///</summary>
 		public ISplineKnot KnotPoint1 {
 			get { if (InvokeRequired) return (ISplineKnot)Invoke(new System.Func<ISplineKnot>(() => this.KnotPoint1));
-				// The snap knot is wrapped fresh on each read, so it is not marshalled.
 				var v_ = Impl.KnotPoint1; return v_ == null ? null : new RSplineKnot(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.KnotPoint1 = value)); return; }

@@ -14,9 +14,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         internal new IStructMethod Impl { get { return (IStructMethod) this.Implementation; } }
 
-        /// <summary>
-        /// Property accessors run on the caller's thread; only the three Vf methods marshal.
-        /// </summary>
         public RStructMethod(IStructMethod impl, ISynchronizeInvoke sync):base( impl, sync) { }
 
 

@@ -18,10 +18,6 @@ public class RTCBGraphParams : Proxy, IImplementable, ITCBGraphParams
     #endregion
 
     #region Properties
-    /// <summary>
-    /// These spline values are read and written on the calling thread, without checking
-    /// InvokeRequired.
-    /// </summary>
     public float Tens {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Tens)) : Impl.Tens; set { if (InvokeRequired) Invoke(new System.Action(() => this.Tens = value)); else Impl.Tens = value; }}
     public float Cont {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Cont)) : Impl.Cont; set { if (InvokeRequired) Invoke(new System.Action(() => this.Cont = value)); else Impl.Cont = value; }}
     public float Bias {get => InvokeRequired ? (float)Invoke(new System.Func<float>(() => this.Bias)) : Impl.Bias; set { if (InvokeRequired) Invoke(new System.Action(() => this.Bias = value)); else Impl.Bias = value; }}

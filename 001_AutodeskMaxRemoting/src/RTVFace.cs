@@ -18,9 +18,6 @@ public class RTVFace : Proxy, IImplementable, ITVFace
     #endregion
 
     #region Properties
-    /// <summary>
-    /// Returns the implementation's array as is, read on the calling thread.
-    /// </summary>
     public uint[] T{get => InvokeRequired ? (uint[])Invoke(new System.Func<uint[]>(() => this.T)) : Impl.T;}
     #endregion
 

@@ -39,17 +39,9 @@ namespace Autodesk.Max.Remoting {
     			return false;
     		return Implementation.Equals(((IImplementable)other).Implementation);  
     	}
-        /// <summary>
-        /// These three array getters read Impl directly on the calling thread, without marshalling.
-        /// </summary>
         public  int[] Tv { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Tv)); return Impl.Tv; } }
         public  int[] Handles { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Handles)); return Impl.Handles; } }
         public  int[] Interiors { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Interiors)); return Impl.Interiors; } }
-        /// <summary>
-        /// Each public method follows the same pattern. Off the owning thread it calls Invoke and
-        /// blocks until the private twin has run there. On the owning thread it calls the twin
-        /// directly.
-        /// </summary>
         public  void Init() {
             if(InvokeRequired) {
                 Invoke(new InitHandler(Init_ImplTVPatch)); 

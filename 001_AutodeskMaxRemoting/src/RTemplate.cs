@@ -48,10 +48,6 @@ namespace Autodesk.Max.Remoting {
       return Implementation.Equals(((IImplementable) other).Implementation);
     }
 
-    /// <summary>
-    /// Points, Closed and Pts forward directly without marshalling, while Points_ below is
-    /// marshalled.
-    /// </summary>
     public int Points {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Points));
         return Impl.Points;

@@ -60,10 +60,6 @@ namespace Autodesk.Max.Remoting {
 		#endregion
 
 		#region ITessApprox implementation
-		/// <summary>
-		/// Plain properties read and write the wrapped object directly on the calling thread, with
-		/// no marshalling.
-		/// </summary>
 		public TessType Type {
 			get { if (InvokeRequired) return (TessType)Invoke(new System.Func<TessType>(() => this.Type)); return Impl.Type; }
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; } Impl.Type = value; }

@@ -14,8 +14,6 @@ namespace Autodesk.Max.Remoting {
 		}
 		public Autodesk.Max.IValue Name {
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name));
-				// Unlike the methods below, this getter does not marshal to the owning thread. It
-				// also wraps the value even when it is null.
 				return new Autodesk.Max.Remoting.RValue(Impl.@Name, __Sync);
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }

@@ -2,10 +2,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Wraps a toolbar button item; every property reads or writes the wrapped item directly on the
-    /// calling thread, with no marshalling onto the sync object's thread.
-    /// </summary>
     public class RToolButtonItem : RToolItem, IToolButtonItem
     {
         internal IToolButtonItem Impl => (IToolButtonItem)Implementation;

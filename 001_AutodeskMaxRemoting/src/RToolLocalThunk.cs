@@ -3,9 +3,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Wraps a local thunk for a mouse tool; Index and Tool are passed through without marshalling.
-    /// </summary>
     public class RToolLocalThunk : RThunk, IToolLocalThunk
     {
         internal IToolLocalThunk Impl => (IToolLocalThunk)Implementation;

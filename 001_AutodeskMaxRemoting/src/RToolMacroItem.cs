@@ -2,9 +2,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Wraps a macro toolbar item; Md is passed through without marshalling.
-    /// </summary>
     public class RToolMacroItem : RToolItem, IToolMacroItem
     {
         internal IToolMacroItem Impl => (IToolMacroItem)Implementation;

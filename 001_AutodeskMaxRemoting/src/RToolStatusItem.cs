@@ -2,9 +2,6 @@ using System.ComponentModel;
 
 namespace Autodesk.Max.Remoting
 {
-    /// <summary>
-    /// Wraps a status toolbar item; Fixed is passed through without marshalling.
-    /// </summary>
     public class RToolStatusItem : RToolItem, IToolStatusItem
     {
         internal IToolStatusItem Impl => (IToolStatusItem)Implementation;

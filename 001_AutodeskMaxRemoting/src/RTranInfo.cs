@@ -285,10 +285,6 @@ namespace Autodesk.Max.Remoting
         }
         #endregion
 
-        /// <summary>
-        /// Start1 down to Note call Impl directly with no InvokeRequired check, so they run on the
-        /// caller's thread.
-        /// </summary>
         public int Start1
         {
             get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Start1)); return Impl.Start1; }

@@ -311,10 +311,6 @@ namespace Autodesk.Max.Remoting
         }
         #endregion
 
-        /// <summary>
-        /// From down to Hwnd access Impl directly without checking InvokeRequired, so they run on
-        /// the calling thread.
-        /// </summary>
         public ISnippet From
         {
             get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.From)); var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }

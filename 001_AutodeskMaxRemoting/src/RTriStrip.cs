@@ -20,10 +20,6 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     #endregion
 
     #region Properties
-    /// <summary>
-    /// The plain properties below read and write the implementation on the calling thread, without
-    /// checking InvokeRequired.
-    /// </summary>
     public uint RndMode {get => InvokeRequired ? (uint)Invoke(new System.Func<uint>(() => this.RndMode)) : Impl.RndMode; set { if (InvokeRequired) Invoke(new System.Action(() => this.RndMode = value)); else Impl.RndMode = value; }}
     public ushort MID { get => InvokeRequired ? (ushort)Invoke(new System.Func<ushort>(() => this.MID)) : Impl.MID; set { if (InvokeRequired) Invoke(new System.Action(() => this.MID = value)); else Impl.MID = value; } }
     public ushort MaxID { get => InvokeRequired ? (ushort)Invoke(new System.Func<ushort>(() => this.MaxID)) : Impl.MaxID; set { if (InvokeRequired) Invoke(new System.Action(() => this.MaxID = value)); else Impl.MaxID = value; } }

@@ -4,10 +4,6 @@ using Autodesk.Max.MaxSDK.Remoting;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting {
-    /// <summary>
-    /// A string table proxy. The Downloaded flag is read and written without marshalling. Add,
-    /// Change and Clear run on the owning thread.
-    /// </summary>
     public class RURLTab : RTab<string>, IURLTab {
         internal new IURLTab Impl { get { return (IURLTab)Implementation; } }
         public RURLTab(IURLTab impl, ISynchronizeInvoke sync) : base(impl, sync) {

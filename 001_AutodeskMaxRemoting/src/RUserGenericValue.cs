@@ -4,9 +4,6 @@ using Autodesk.Max.MaxSDK.Remoting;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting {
-    /// <summary>
-    /// FnName and OldFn are not marshalled, and the setters need an RValue.
-    /// </summary>
     public class RUserGenericValue : RFunction, IUserGenericValue {
         internal new IUserGenericValue Impl { get { return (IUserGenericValue)Implementation; } }
         public RUserGenericValue(IUserGenericValue impl, ISynchronizeInvoke sync) : base(impl, sync) {

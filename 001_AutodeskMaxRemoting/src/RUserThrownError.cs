@@ -4,10 +4,6 @@ using Autodesk.Max.MaxSDK.Remoting;
 using Autodesk.Max.MaxSDK.Util;
 
 namespace Autodesk.Max.Remoting {
-    /// <summary>
-    /// Desc, Info and DebugBreak are read and written on the calling thread. Only Init is
-    /// marshalled.
-    /// </summary>
     public class RUserThrownError : RMAXScriptRuntimeErrorException, IUserThrownError {
         internal new IUserThrownError Impl { get { return (IUserThrownError)Implementation; } }
         public RUserThrownError(IUserThrownError impl, ISynchronizeInvoke sync) : base(impl, sync) {

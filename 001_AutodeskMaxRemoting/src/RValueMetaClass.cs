@@ -1,10 +1,6 @@
 using Autodesk.Max;
 using Autodesk.Max.Remoting;
 namespace Autodesk.Max.Remoting{
-/// <summary>
-/// Meta class wrapper; unlike the methods, the properties below read and write Impl directly on the
-/// calling thread without marshaling.
-/// </summary>
 public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 	internal new Autodesk.Max.IValueMetaClass Impl { get { return (Autodesk.Max.IValueMetaClass)Implementation; } }
 		public RValueMetaClass(Autodesk.Max.IValueMetaClass impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }

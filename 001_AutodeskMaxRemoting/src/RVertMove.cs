@@ -51,7 +51,6 @@ namespace Autodesk.Max.Remoting {
                 
                         public uint Vid  { 
                                 get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Vid));
-                                // Not marshalled, unlike Assign below.
                                 return Impl.Vid;
                                 }
                                 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vid = value)); return; }

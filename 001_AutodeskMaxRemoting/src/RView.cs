@@ -19,7 +19,6 @@ namespace Autodesk.Max.Remoting {
                 private delegate Autodesk.Max.IPoint2 ViewToScreenHandler( Autodesk.Max.IPoint3 p);
                         public float ScreenW  { 
                                 get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.ScreenW));
-                                // Not marshalled, so this runs on whatever thread reads it.
                                 return Impl.ScreenW;
                                 }
                                 set { if (InvokeRequired) { Invoke(new System.Action(() => this.ScreenW = value)); return; }

@@ -432,11 +432,6 @@ namespace Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 			public bool InvokeRequired => sync.InvokeRequired;
-			/// <summary>
-			/// Each get builds a new wrapper around the host's ProjectionResult factory, so two
-			/// reads are not reference-equal. The getter reads Impl.ProjectionResult on the calling
-			/// thread without marshalling.
-			/// </summary>
 			public override IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult ProjectionResult { get => InvokeRequired ? (IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult)Invoke(new System.Func<IGlobal.IGlobalIProjectionRenderHandler.IGlobalProjectionResult>(() => this.ProjectionResult)) : new R__GlobalProjectionResult(Impl.ProjectionResult, __Sync); }
 			/// <summary>
 			/// This is a nested factory wrapper reached only through the ProjectionResult property.

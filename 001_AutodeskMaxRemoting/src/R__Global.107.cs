@@ -606,11 +606,6 @@ namespace Autodesk.Max.Remoting {
 			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 			#endregion
 
-			/// <summary>
-			/// Each read of the property makes a new wrapper around Impl.FaceColor, so two reads
-			/// return different wrapper objects, and comparing them by reference does not work.
-			/// Impl.FaceColor is read on the calling thread, not marshalled.
-			/// </summary>
 			public override IGlobal.IGlobalIVertexPaint.IGlobalFaceColor FaceColor { get { if (InvokeRequired) return (IGlobal.IGlobalIVertexPaint.IGlobalFaceColor)Invoke(new System.Func<IGlobal.IGlobalIVertexPaint.IGlobalFaceColor>(() => this.FaceColor)); return new R__GlobalIVertexPaint.R__GlobalFaceColor(Impl.FaceColor, this.__Sync); } }
 			public partial class R__GlobalFaceColor : IGlobal.IGlobalIVertexPaint.IGlobalFaceColor, IImplementable {
 				private IGlobal.IGlobalIVertexPaint.IGlobalFaceColor impl;

@@ -77,10 +77,6 @@ namespace Autodesk.Max.Remoting
                 return Impl.Create(pText, ((position != null) ? (Autodesk.Max.IPoint3)(position as IImplementable).Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null));
             }
 
-            /// <summary>
-            /// These flag and size properties read the native value directly on the calling thread,
-            /// with no marshalling through Invoke.
-            /// </summary>
             public override uint KGizmoDontDisplay
             {
                 get

@@ -461,10 +461,6 @@ public partial class R__GlobalRandom : IGlobal.IGlobalRandom, IImplementable
       return Impl.Create();
     }
     
-    /// <summary>
-    /// This value is read directly from Impl on the calling thread, unlike Create, which goes
-    /// through Invoke.
-    /// </summary>
     public override int SRandMax {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.SRandMax));
             return Impl.SRandMax;

@@ -454,10 +454,6 @@ namespace Autodesk.Max.Remoting
             public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
             #endregion
-            /// <summary>
-            /// Read straight from the wrapped object on the caller's thread, without going through
-            /// Invoke.
-            /// </summary>
             public override int KNoneSelected { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KNoneSelected)); return Impl.KNoneSelected; } }
         }
 
@@ -624,10 +620,6 @@ namespace Autodesk.Max.Remoting
                 Impl.CreateUnmanagedWrapper( pluggableClass);
             }
 
-            /// <summary>
-            /// Each read builds a new RIObjParam around the current value, so two reads give
-            /// distinct proxy objects; the read itself is not marshalled.
-            /// </summary>
             public override IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } }
             #endregion
         }

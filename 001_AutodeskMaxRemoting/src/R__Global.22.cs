@@ -718,11 +718,6 @@ namespace Autodesk.Max.Remoting
 				return Impl.NewDefaultXYZGen;
 		}
 
-		/// <summary>
-		/// The namespace properties from here on read Impl directly, with no InvokeRequired branch.
-		/// Each read builds a new R__Global* wrapper sharing __Sync, so the result is never null
-		/// and is a different instance every time.
-		/// </summary>
 		public override	Autodesk.Max.IGlobal.IGlobalMFL_IOProcessor MFL_IOProcessor {
 			get{ if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMFL_IOProcessor)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMFL_IOProcessor>(() => this.MFL_IOProcessor));
 				return new Autodesk.Max.Remoting.R__Global.R__GlobalMFL_IOProcessor( Impl.MFL_IOProcessor,__Sync);

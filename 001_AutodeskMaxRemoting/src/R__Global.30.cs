@@ -16,11 +16,6 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override IGlobal.IGlobalMappedPrimitiveClass MappedPrimitiveClassNS
 		{
-			// Impl.MappedPrimitiveClassNS is read on the calling thread before the proxy exists,
-			// so this lookup itself does not pass through __Sync; only calls made later through
-			// the proxy do. If Impl is null, the read throws NullReferenceException here rather
-			// than inside the proxy. The property name carries the NS suffix but the proxy type
-			// does not, and new entries of that kind have to keep the same pairing.
 			get { if (InvokeRequired) return (IGlobal.IGlobalMappedPrimitiveClass)Invoke(new System.Func<IGlobal.IGlobalMappedPrimitiveClass>(() => this.MappedPrimitiveClassNS)); return new R__GlobalMappedPrimitiveClass(Impl.MappedPrimitiveClassNS, __Sync); }
 		}
 

@@ -253,11 +253,6 @@ private int DefaultToolTipMaxWidth_Impl(){
   
 
 
-/// <summary>
-/// Sub-object getters do not check InvokeRequired. They read Impl on the calling thread and wrap
-/// each result in a new proxy that shares __Sync. Every read allocates a new wrapper, so comparing
-/// two reads by reference gives false.
-/// </summary>
 public override IGlobal.IGlobalMaxSDK.IGlobalAssetManagement AssetManagement{
     get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalAssetManagement)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalAssetManagement>(() => this.AssetManagement));
       // The result of Impl is wrapped without a null check, so a null from the host becomes a
@@ -494,9 +489,6 @@ public partial class R__GlobalAssetManagement : IGlobal.IGlobalMaxSDK.IGlobalAss
 	public bool InvokeRequired => sync.InvokeRequired;
  
 
-    	/// <summary>
-    	/// Like the getters above, these run on the calling thread with no InvokeRequired check.
-    	/// </summary>
     	public override IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser AssetUser{
     get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalAssetManagement.IGlobalAssetUser>(() => this.AssetUser));
 

@@ -209,28 +209,16 @@ public partial class R__Global : IGlobal, IImplementable {
 			public bool InvokeRequired { get { return sync.InvokeRequired; } }
 
 
-			/// <summary>
-			/// Reads Impl.IDataChannelEngine on the calling thread without marshalling, and always
-			/// wraps the value, even when it is null.
-			/// </summary>
 			public override IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine IDataChannelEngine {
 				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine)Invoke(new System.Func<IGlobalMaxSDK.IGlobalChannelData.IGlobalIDataChannelEngine>(() => this.IDataChannelEngine)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIDataChannelEngine(Impl.IDataChannelEngine, __Sync); }
 			}
 			
 
-			/// <summary>
-			/// Reads Impl.IInputData without marshalling and always returns a new wrapper, so a
-			/// null inner value yields a non-null wrapper.
-			/// </summary>
 			public override IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData IInputData {
 				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData)Invoke(new System.Func<IGlobalMaxSDK.IGlobalChannelData.IGlobalIInputData>(() => this.IInputData)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIInputData(Impl.IInputData, __Sync); }
 			}
 			
 
-			/// <summary>
-			/// Reads Impl.IOutputData without marshalling and always returns a new wrapper, so a
-			/// null inner value yields a non-null wrapper.
-			/// </summary>
 			public override IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData IOutputData {
 				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData)Invoke(new System.Func<IGlobalMaxSDK.IGlobalChannelData.IGlobalIOutputData>(() => this.IOutputData)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalChannelData.R__GlobalIOutputData(Impl.IOutputData, __Sync); }
 			}
@@ -505,10 +493,6 @@ public partial class R__Global : IGlobal, IImplementable {
 			}
 			
 
-			/// <summary>
-			/// Reads Impl directly on the caller's thread and wraps the result unconditionally,
-			/// including null.
-			/// </summary>
 			public override IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader CustomFileStreamHeader {
 				get { if (InvokeRequired) return (IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader)Invoke(new System.Func<IGlobalMaxSDK.IGlobalCustomFileStreamAPI.IGlobalCustomFileStreamHeader>(() => this.CustomFileStreamHeader)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalCustomFileStreamAPI.R__GlobalCustomFileStreamHeader(Impl.CustomFileStreamHeader, __Sync); }
 			}

@@ -85,9 +85,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager IMouseConfigManagerNS
         {
-          // Each read builds a new wrapper that shares this object's synchronizer, so nested calls
-          // marshal to the same thread. The inner IMouseConfigManagerNS is itself read directly on
-          // the calling thread.
           get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalCUI.IGlobalIMouseConfigManager>(() => this.IMouseConfigManagerNS)); return new R__GlobalIMouseConfigManager(Impl.IMouseConfigManagerNS, this.__Sync); }
         }
 
@@ -333,8 +330,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext IContext
         {
-          // The inner IContext is read without marshalling. Only members called on the returned
-          // wrapper are routed through __Sync.
           get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIContext>(() => this.IContext)); return new R__GlobalIContext(Impl.IContext, __Sync); }
         }
 
@@ -470,8 +465,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh IMesh
         {
-          // Each read returns a new wrapper over Impl.IMesh that shares this synchronizer; the
-          // inner read itself is not marshalled.
           get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGeomBind.IGlobalIMesh>(() => this.IMesh)); return new R__GlobalIMesh(Impl.IMesh, __Sync); }
         }
 
@@ -1039,8 +1032,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override IClass_ID TypeIdChar
         {
-          // Each type identifier read makes a new RClass_ID that shares the synchronizer. The
-          // inner value is fetched on the calling thread and is not marshalled.
           get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.TypeIdChar)); var v_ = Impl.TypeIdChar; return v_ == null ? null : new RClass_ID(v_, __Sync); }
         }
 

@@ -753,12 +753,6 @@ namespace Autodesk.Max.Remoting {
 						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle)((from as IImplementable).Implementation)) : (null)));
 					}
 					
-					/// <summary>
-					/// This getter reads Impl.ParameterDesc on the calling thread without checking
-					/// InvokeRequired. Each read builds a new wrapper, so two reads are not the
-					/// same object. A null value from the SDK is wrapped as it is, with no null
-					/// check.
-					/// </summary>
 					public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc ParameterDesc {
 						get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc>(() => this.ParameterDesc));
 							return new R__GlobalParameterDesc(this.Impl.ParameterDesc, this.__Sync);

@@ -946,11 +946,6 @@ namespace Autodesk.Max.Remoting
                         }
                     }
                     
-                    /// <summary>
-                    /// This getter reads Impl.ContainerTypeAndIndex directly on the calling thread
-                    /// and wraps whatever comes back, including null, with no null check; other
-                    /// members first marshal to the owning thread.
-                    /// </summary>
                     public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalNotificationAPI.IGlobalParamBlockData.IGlobalContainerTypeAndIndex ContainerTypeAndIndex
                     {
                         get

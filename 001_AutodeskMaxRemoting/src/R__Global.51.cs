@@ -292,10 +292,6 @@ namespace Autodesk.Max.Remoting
                     }
                 }
                 
-                /// <summary>
-                /// This reads Impl on the calling thread and builds a fresh wrapper each time,
-                /// passing the shared synchronizer on.
-                /// </summary>
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx IPointCloudEx {
                     get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPointCloud.IGlobalIPointCloudEx>(() => this.IPointCloudEx));
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPointCloud.R__GlobalIPointCloudEx(this.Impl.IPointCloudEx, this.__Sync);
@@ -816,8 +812,6 @@ namespace Autodesk.Max.Remoting
                 
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalPopulate.IGlobalIPopulate IPopulate {
                     get {
-                        // Impl is read on the calling thread with no marshalling. Only the calls
-                        // made through the returned wrapper check InvokeRequired.
                         return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalPopulate.R__GlobalIPopulate(this.Impl.IPopulate, this.__Sync);
                     }
                 }

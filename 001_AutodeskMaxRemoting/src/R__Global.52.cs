@@ -107,12 +107,6 @@ namespace Autodesk.Max.Remoting
     public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); }
     public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
     public bool InvokeRequired { get { return sync.InvokeRequired; } }
-    /// <summary>
-    /// These getters read the Impl property on the calling thread without going through Invoke.
-    /// Only the returned wrapper marshals later calls. Each read builds a new wrapper, so two reads
-    /// never return the same reference. The wrapper is created even when the underlying property is
-    /// null, so callers cannot test the result against null.
-    /// </summary>
     public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers TranslationHelpers {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers>(() => this.TranslationHelpers)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalTranslationHelpers(Impl.TranslationHelpers, __Sync); }}
     public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Camera BaseTranslator_Camera {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Camera)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Camera>(() => this.BaseTranslator_Camera)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalBaseTranslator_Camera(Impl.BaseTranslator_Camera, __Sync); }}
     public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Environment BaseTranslator_Environment {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Environment)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalBaseTranslator_Environment>(() => this.BaseTranslator_Environment)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalBaseTranslator_Environment(Impl.BaseTranslator_Environment, __Sync); }}
@@ -159,10 +153,6 @@ namespace Autodesk.Max.Remoting
      public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); }
      public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
      public bool InvokeRequired { get { return sync.InvokeRequired; } }
-     /// <summary>
-     /// This getter reads INodeInstancingPool on the calling thread and returns a new wrapper on
-     /// every access, just like the rendering API getters. The wrapper shares this instance's sync.
-     /// </summary>
      public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool INodeInstancingPool {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool>(() => this.INodeInstancingPool)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalTranslationHelpers.R__GlobalINodeInstancingPool(Impl.INodeInstancingPool, __Sync); }}
      public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2 INodeInstancingPool2 {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool2>(() => this.INodeInstancingPool2)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalTranslationHelpers.R__GlobalINodeInstancingPool2(Impl.INodeInstancingPool2, __Sync); }}
      
@@ -183,10 +173,6 @@ namespace Autodesk.Max.Remoting
       public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); }
       public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); }
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
-      /// <summary>
-      /// This getter reads IManager without marshalling and wraps the result in a new object each
-      /// time. That object passes the same sync down.
-      /// </summary>
       public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalIManager IManager {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalIManager)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalIManager>(() => this.IManager)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalTranslationHelpers.R__GlobalINodeInstancingPool.R__GlobalIManager(Impl.IManager, __Sync); }}
       public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalINotifier INotifier {get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalINotifier)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalRenderingAPI.IGlobalTranslationHelpers.IGlobalINodeInstancingPool.IGlobalINotifier>(() => this.INotifier)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalRenderingAPI.R__GlobalTranslationHelpers.R__GlobalINodeInstancingPool.R__GlobalINotifier(Impl.INotifier, __Sync); }}
       

@@ -188,8 +188,6 @@ namespace Autodesk.Max.Remoting
                 private delegate Autodesk.Max.MaxSDK.IIPhysicalCamera_BitmapApertureSampler CreateHandler(Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess aperture_bitmap_access, System.Single center_bias, System.Boolean bitmap_affects_exposure);
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess IApertureBitmapAccess
                 {
-                    // A new proxy is built on every read. Impl.IApertureBitmapAccess is read on
-                    // the calling thread, and the result is wrapped even when it is null.
                     get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalIApertureBitmapAccess>(() => this.IApertureBitmapAccess)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalIPhysicalCamera_BitmapApertureSampler.R__GlobalIApertureBitmapAccess(Impl.IApertureBitmapAccess, __Sync); }
                 }
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalIPhysicalCamera_BitmapApertureSampler.IGlobalRGBValue RGBValue
@@ -393,8 +391,6 @@ namespace Autodesk.Max.Remoting
                 private delegate Autodesk.Max.IClass_ID ClassIDHandler();
                 public override Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements WeatherMeasurements
                 {
-                    // Impl.WeatherMeasurements is read on the current thread and wrapped with no
-                    // null check, so a null impl is turned into a proxy whose Impl is null.
                     get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements>(() => this.WeatherMeasurements)); return new Autodesk.Max.Remoting.R__Global.R__GlobalMaxSDK.R__GlobalISunPositioner.R__GlobalWeatherMeasurements(Impl.WeatherMeasurements, __Sync); }
                 }
                 public partial class R__GlobalWeatherMeasurements : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalISunPositioner.IGlobalWeatherMeasurements, Autodesk.Max.IImplementable
@@ -734,8 +730,6 @@ namespace Autodesk.Max.Remoting
                 private delegate Autodesk.Max.MaxSDK.ISingleWeakRefMaker CreateHandler(Autodesk.Max.IReferenceTarget refTarg);
                 public override uint SuperClassId
                 {
-                    // SuperClassId is read directly on the calling thread. Its uint value is
-                    // returned as is and needs no wrapping.
                     get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.SuperClassId)); return Impl.SuperClassId; }
                 }
 

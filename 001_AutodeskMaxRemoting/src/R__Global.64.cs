@@ -693,8 +693,6 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalBitArray.IGlobalNumberSetProxy)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalBitArray.IGlobalNumberSetProxy>(() => this.NumberSetProxy));
-                    // Reads the host property on the calling thread and wraps the result without a
-                    // null check.
                     return new R__GlobalNumberSetProxy(this.Impl.NumberSetProxy, this.__Sync);
                 }
             }

@@ -29,10 +29,6 @@ namespace  Autodesk.Max.Remoting
 				return sync.Invoke(method, args);
 			}
 
-			/// <summary>
-			/// True when the calling thread is not the one that owns the native objects; every
-			/// forwarded member checks it before touching Impl.
-			/// </summary>
 			public new bool InvokeRequired { get { return sync.InvokeRequired; } }
 
 			public override collectable_state State {

@@ -191,11 +191,6 @@ namespace Autodesk.Max.Remoting
 				// null.
 				return Impl.Create((src == null) ? null : ((Autodesk.Max.IDelayedMatrix3) (src as IImplementable).Implementation));
 			}
-			/// <summary>
-			/// Each get reads Impl.DelayedOp on the calling thread without marshalling and returns
-			/// a new wrapper. Two reads therefore give distinct objects, and reference equality
-			/// between them does not hold.
-			/// </summary>
 			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp DelayedOp { get => InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp>(() => this.DelayedOp)) : new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalDelayedOp(Impl.DelayedOp, __Sync); }
 			/// <summary>
 			/// Like DelayedOp, each read allocates a fresh wrapper with the same sync. Nothing is

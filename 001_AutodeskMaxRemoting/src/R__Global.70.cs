@@ -909,7 +909,6 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{
-					// This property reads Impl on the calling thread, not through Invoke.
 					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
@@ -918,7 +917,6 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.XAxis));
-					// This is read on the calling thread, as for Origin.
 					var v_ = Impl.XAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
@@ -927,7 +925,6 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.YAxis));
-					// This is read on the calling thread, as for Origin.
 					var v_ = Impl.YAxis; return v_ == null ? null : new RDPoint2(v_, __Sync);
 				}
 			}
@@ -1113,7 +1110,6 @@ namespace Autodesk.Max.Remoting
 			{
 				get
 				{ if (InvokeRequired) return (IDPoint3)Invoke(new System.Func<IDPoint3>(() => this.Origin));
-					// This property reads Impl directly on the calling thread.
 					var v_ = Impl.Origin; return v_ == null ? null : new RDPoint3(v_, __Sync);
 				}
 			}

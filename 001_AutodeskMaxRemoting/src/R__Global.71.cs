@@ -756,8 +756,6 @@ namespace Autodesk.Max.Remoting
             public override Autodesk.Max.IInterface_ID MKEffect8InterfaceId
 
                     {
-                // The interface id is read from Impl on the calling thread, with no marshalling,
-                // and is then wrapped with this sync.
                 get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.MKEffect8InterfaceId)); var v_ = Impl.MKEffect8InterfaceId; return v_ == null ? null : (Autodesk.Max.IInterface_ID)new RInterface_ID(v_, __Sync); }
             }
             private delegate IEffect8 GetEffect8Handler(Autodesk.Max.IEffect effect);

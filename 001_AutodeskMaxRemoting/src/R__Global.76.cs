@@ -312,9 +312,6 @@ namespace Autodesk.Max.Remoting
         if (InvokeRequired) { Invoke(new System.Action<Autodesk.Max.Plugins.GizmoObject>(CreateUnmanagedWrapper), pluggableClass); return; }
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
-      /// <summary>
-      /// EditOb is read on the caller's thread without marshalling.
-      /// </summary>
       public override IGizmoObject EditOb
       {
         get { if (InvokeRequired) return (IGizmoObject)Invoke(new System.Func<IGizmoObject>(() => this.EditOb)); var v_ = Impl.EditOb; return v_ == null ? null : new RGizmoObject(v_, __Sync); }

@@ -84,10 +84,6 @@ namespace Autodesk.Max.Remoting
                     return this.sync.InvokeRequired;
                 }
             }
-            /// <summary>
-            /// Reads the native id on the calling thread without marshalling. Each read returns a
-            /// new RInterface_ID, so two reads give different wrapper objects.
-            /// </summary>
             public override IInterface_ID KInterface7InterfaceID
             {
                 get

@@ -542,12 +542,6 @@ namespace Autodesk.Max.Remoting
       }
       #region IIActionManager10 API
 
-      /// <summary>
-      /// Each read builds a new wrapper around the current value of Impl.KActionMgr10InterfaceID,
-      /// so two reads never give the same reference. This getter does not check InvokeRequired, so
-      /// the real property is read on the caller's thread. Unlike the factory methods, there is no
-      /// null check, so a null value still gets a wrapper.
-      /// </summary>
       public override Autodesk.Max.IInterface_ID KActionMgr10InterfaceID { get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.KActionMgr10InterfaceID)); return new global::Autodesk.Max.Remoting.RInterface_ID(Impl.KActionMgr10InterfaceID, __Sync); } }
       #endregion //IIActionManager10 API
     }
@@ -1040,10 +1034,6 @@ namespace Autodesk.Max.Remoting
         public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
       }
 
-      /// <summary>
-      /// Each read makes a new R__GlobalOptions wrapper around the current Impl.Options, with this
-      /// class's synchroniser. The read is not marshalled and has no null check.
-      /// </summary>
       public override Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions Options { get { if (InvokeRequired) return (Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalIAssignVertexColors.IGlobalOptions>(() => this.Options)); return new global::Autodesk.Max.Remoting.R__Global.R__GlobalIAssignVertexColors.R__GlobalOptions(Impl.Options, __Sync); } }
     }
     #endregion //IIAssignVertexColors API 

@@ -482,8 +482,6 @@ public partial class R__Global :  IGlobal, IImplementable
 		{
 			get
 			{ if (InvokeRequired) return (IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback)Invoke(new System.Func<IGlobal.IGlobalIImageViewer.IGlobalPostDisplayCallback>(() => this.PostDisplayCallback));
-				// The inner callback is read on the calling thread and wrapped unconditionally. A
-				// null inner value yields a wrapper around null, not null.
 				return new R__Global.R__GlobalIImageViewer.R__GlobalPostDisplayCallback(Impl.PostDisplayCallback, __Sync);
 			}
 		}
@@ -546,8 +544,6 @@ public partial class R__Global :  IGlobal, IImplementable
 		{
 			get
 			{ if (InvokeRequired) return (IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback)Invoke(new System.Func<IGlobal.IGlobalIImageViewer.IGlobalPreEventHandlerCallback>(() => this.PreEventHandlerCallback));
-				// The inner callback is read on the calling thread and wrapped unconditionally, so
-				// a null inner value still produces a wrapper.
 				return new R__Global.R__GlobalIImageViewer.R__GlobalPreEventHandlerCallback(Impl.PreEventHandlerCallback, __Sync);
 			}
 		}
@@ -879,8 +875,6 @@ public partial class R__Global :  IGlobal, IImplementable
 		{
 			get
 			{ if (InvokeRequired) return (IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback)Invoke(new System.Func<IGlobal.IGlobalIInteractiveRender.IGlobalIProgressCallback>(() => this.IProgressCallback));
-				// Read on the calling thread and always wrapped, even when the inner value is
-				// null.
 				return new R__Global.R__GlobalIInteractiveRender.R__GlobalIProgressCallback(Impl.IProgressCallback, __Sync);
 			}
 		}

@@ -512,11 +512,6 @@ namespace Autodesk.Max.Remoting {
       private IIMetaDataManager Instance_ImplIMetaDataManager() {
         return this.Impl.Instance;
       }
-      /// <summary>
-      /// Unlike Instance, this getter reads Impl.ParamDescriptor on the calling thread with no
-      /// InvokeRequired check. It also builds a new wrapper on every read, even when Impl returns
-      /// null, so two reads never give the same reference.
-      /// </summary>
       public override IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor ParamDescriptor {
         get { if (InvokeRequired) return (IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor)Invoke(new System.Func<IGlobal.IGlobalIMetaDataManager.IGlobalParamDescriptor>(() => this.ParamDescriptor));
           return new R__GlobalParamDescriptor(this.Impl.ParamDescriptor, this.__Sync);

@@ -83,16 +83,12 @@ namespace Autodesk.Max.Remoting {
           /// </summary>
           public bool InvokeRequired{
             get{
-              // True when the calling thread is not the one sync dispatches to. Every forwarding
-              // method checks this before it chooses a direct call or Invoke.
               return sync.InvokeRequired;
             }
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager INodePropertyManager {
             get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalOSL.IGlobalINodePropertyManager>(() => this.INodePropertyManager));
-              // The inner property is read on the calling thread, not through sync. A new proxy is
-              // built on every access, so two reads never return the same reference.
               return new R__GlobalINodePropertyManager(this.Impl.INodePropertyManager, __Sync);
             }
           }
@@ -602,8 +598,6 @@ namespace Autodesk.Max.Remoting {
 
           public override IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper SlateModelWrapper {
             get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalParticleFlow.IGlobalSlateModelWrapper>(() => this.SlateModelWrapper));
-              // The inner factory is read on the calling thread and wrapped with this proxy's
-              // sync. A new wrapper is made on each read.
               return new R__GlobalSlateModelWrapper(this.Impl.SlateModelWrapper, __Sync);
             }
           }
@@ -784,24 +778,18 @@ namespace Autodesk.Max.Remoting {
 
           public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools ThreadTools {
             get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalThreadTools>(() => this.ThreadTools));
-              // The inner factory is read on the calling thread and wrapped with the shared sync.
-              // A new wrapper is made on each read.
               return new R__GlobalThreadTools(this.Impl.ThreadTools, __Sync);
             }
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer Timer {
             get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimer>(() => this.Timer));
-              // The inner factory is read on the calling thread and wrapped with the shared sync.
-              // A new wrapper is made on each read.
               return new R__GlobalTimer(this.Impl.Timer, __Sync);
             }
           }
 
           public override IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock TimeBlock {
             get{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalPerformanceTools.IGlobalTimeBlock>(() => this.TimeBlock));
-              // The inner factory is read on the calling thread and wrapped with the shared sync.
-              // A new wrapper is made on each read.
               return new R__GlobalTimeBlock(this.Impl.TimeBlock, __Sync);
             }
           }

@@ -15,8 +15,6 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public override Autodesk.Max.IIObjParam   Ip {
 				get { if (InvokeRequired) return (Autodesk.Max.IIObjParam)Invoke(new System.Func<Autodesk.Max.IIObjParam>(() => this.Ip));
-					// Reads Ip on the calling thread without marshalling. Each read builds a new
-					// RIObjParam, so two reads give different wrapper objects.
 					var v_ = this.Impl.Ip; return v_ == null ? null : new Remoting.RIObjParam(v_, this.__Sync);
 				}
 			}

@@ -161,20 +161,11 @@ namespace Autodesk.Max.Remoting
         public override global::Autodesk.Max.IMSZipPackageFileDropType MsZipPackageFileDropType { get { return new global::Autodesk.Max.Remoting.RMSZipPackageFileDropType(this.Impl.MsZipPackageFileDropType, this.__Sync); } }
         public override global::Autodesk.Max.IPathConfigDropType PathConfigDropType { get { return new global::Autodesk.Max.Remoting.RPathConfigDropType(this.Impl.PathConfigDropType, this.__Sync); } }
         public override global::Autodesk.Max.IMCGFileDropType McgConfigDropType { get { return new global::Autodesk.Max.Remoting.RMCGFileDropType(this.Impl.McgConfigDropType, this.__Sync); } }
-        /// <summary>
-        /// Arrays, strings, bools, ints and IntPtr values are returned as the wrapped instance
-        /// gives them, with no wrapper and no marshalling. Whether an array is shared with the
-        /// wrapped instance depends on that instance.
-        /// </summary>
         public override char[] TexmapCat2d { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCat2d)); return this.Impl.TexmapCat2d; } }
         public override char[] TexmapCat3d { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCat3d)); return this.Impl.TexmapCat3d; } }
         public override char[] TexmapCatComp { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatComp)); return this.Impl.TexmapCatComp; } }
         public override char[] TexmapCatColmod { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatColmod)); return this.Impl.TexmapCatColmod; } }
         public override char[] TexmapCatEnv { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.TexmapCatEnv)); return this.Impl.TexmapCatEnv; } }
-        /// <summary>
-        /// This value is read on the calling thread. It can differ from what the owning thread
-        /// would see at the same moment.
-        /// </summary>
         public override bool CheckMaxscriptInterrupt { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.CheckMaxscriptInterrupt)); return this.Impl.CheckMaxscriptInterrupt; } }
         public override int MAXScriptSignals { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MAXScriptSignals)); return this.Impl.MAXScriptSignals; } }
         public override global::Autodesk.Max.IParamDimension DefaultDim { get { return new global::Autodesk.Max.Remoting.RParamDimension(this.Impl.DefaultDim, this.__Sync); } }
@@ -248,10 +239,6 @@ namespace Autodesk.Max.Remoting
         public override bool EscapeEnabled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EscapeEnabled)); return this.Impl.EscapeEnabled; } }
         public override bool MAXScriptDetaching { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MAXScriptDetaching)); return this.Impl.MAXScriptDetaching; } }
         public override bool MAXScriptRunning { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.MAXScriptRunning)); return this.Impl.MAXScriptRunning; } }
-        /// <summary>
-        /// The window handle is returned as a raw IntPtr. Window APIs called with it from another
-        /// thread are not routed through sync.
-        /// </summary>
         public override System.IntPtr MainThreadWindow { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.MainThreadWindow)); return this.Impl.MainThreadWindow; } }
         public override bool ProgressBarUp { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ProgressBarUp)); return this.Impl.ProgressBarUp; } }
         public override global::Autodesk.Max.IIMXSDebugger TheMXSDebugger { get { return new global::Autodesk.Max.Remoting.RIMXSDebugger(this.Impl.TheMXSDebugger, this.__Sync); } }
@@ -325,9 +312,6 @@ namespace Autodesk.Max.Remoting
         public override global::Autodesk.Max.IMocapManager TheMocapManager { get { return new global::Autodesk.Max.Remoting.RMocapManager(this.Impl.TheMocapManager, this.__Sync); } }
         public override global::Autodesk.Max.IMixerManager TheMixerManager { get { return new global::Autodesk.Max.Remoting.RMixerManager(this.Impl.TheMixerManager, this.__Sync); } }
         public override global::Autodesk.Max.IMaxMixerManager TheMaxMixerManager { get { return new global::Autodesk.Max.Remoting.RMaxMixerManager(this.Impl.TheMaxMixerManager, this.__Sync); } }
-        /// <summary>
-        /// This index is read on the calling thread and returned unchanged.
-        /// </summary>
         public override int ThreadLocalsIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ThreadLocalsIndex)); return this.Impl.ThreadLocalsIndex; } }
         public override global::Autodesk.Max.IMXS_Editor_Interface TheMxsEditorInterface { get { return new global::Autodesk.Max.Remoting.RMXS_Editor_Interface(this.Impl.TheMxsEditorInterface, this.__Sync); } }
         public override global::Autodesk.Max.IOLEObjectClass OLEObjectClass { get { return new global::Autodesk.Max.Remoting.ROLEObjectClass(this.Impl.OLEObjectClass, this.__Sync); } }

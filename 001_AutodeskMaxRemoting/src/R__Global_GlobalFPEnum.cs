@@ -20,10 +20,6 @@ public partial class R__Global {
     }
     private delegate Autodesk.Max.IFPEnum CreateHandler();
 
-    /// <summary>
-    /// A new wrapper is built on every read, so two reads never return the same instance. The inner
-    /// getter is read on the calling thread without a thread switch.
-    /// </summary>
     public override IGlobal.IGlobalFPEnum.IGlobalenum_code enum_code
     {
       get{ if (InvokeRequired) return (IGlobal.IGlobalFPEnum.IGlobalenum_code)Invoke(new System.Func<IGlobal.IGlobalFPEnum.IGlobalenum_code>(() => this.enum_code)); return new R__Globalenum_code(Impl.enum_code, __Sync);}

@@ -517,10 +517,6 @@ namespace Autodesk.Max.Remoting
 				get
 				{return sync.InvokeRequired;}
 			}
-			/// <summary>
-			/// The inner factory is read from Impl on the calling thread, without going through the
-			/// invoker, and a new wrapper is built on every access.
-			/// </summary>
 			public override Autodesk.Max.IGlobal.IGlobalPF.IGlobalCreatedChannelLinker CreatedChannelLinker
 			{
 				get

@@ -74,30 +74,21 @@ namespace Autodesk.Max.Remoting
 
 				public override IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass CBoneDataClass
 				{
-					// This getter reads Impl.CBoneDataClass on the calling thread without
-					// marshalling, and every read builds a new wrapper, so two reads are never the
-					// same reference.
 					get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCBoneDataClass>(() => this.CBoneDataClass)); return new R__Global.R__GlobalMaxSDK.R__GlobalSkinEngine.R__GlobalCBoneDataClass(Impl.CBoneDataClass,__Sync); }
 				}
 
 				public override IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine CSkinEngine
 				{
-					// Not marshalled; a fresh wrapper is built on every read, sharing this
-					// object's sync.
 					get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalCSkinEngine>(() => this.CSkinEngine)); return new R__Global.R__GlobalMaxSDK.R__GlobalSkinEngine.R__GlobalCSkinEngine(Impl.CSkinEngine,__Sync); }
 				}
 
 				public override IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass PointDataClass
 				{
-					// Not marshalled; a fresh wrapper is built on every read, sharing this
-					// object's sync.
 					get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalPointDataClass>(() => this.PointDataClass)); return new R__Global.R__GlobalMaxSDK.R__GlobalSkinEngine.R__GlobalPointDataClass(Impl.PointDataClass,__Sync); }
 				}
 
 				public override IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalStrideArray StrideArray
 				{
-					// Not marshalled; a fresh wrapper is built on every read, sharing this
-					// object's sync.
 					get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalStrideArray)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalSkinEngine.IGlobalStrideArray>(() => this.StrideArray)); return new R__Global.R__GlobalMaxSDK.R__GlobalSkinEngine.R__GlobalStrideArray(Impl.StrideArray,__Sync); }
 				}
 
@@ -514,8 +505,6 @@ namespace Autodesk.Max.Remoting
 
 				public override IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet WorkerThreadSet
 				{
-					// Not marshalled; each read returns a new wrapper over Impl.WorkerThreadSet
-					// that shares this object's sync.
 					get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalThreadingDebuggingTools.IGlobalWorkerThreadSet>(() => this.WorkerThreadSet)); return new R__Global.R__GlobalMaxSDK.R__GlobalThreadingDebuggingTools.R__GlobalWorkerThreadSet(Impl.WorkerThreadSet,__Sync); }
 				}
 

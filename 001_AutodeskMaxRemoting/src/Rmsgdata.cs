@@ -34,8 +34,6 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
         }
 
         public int Recipient {
-            // Reads and writes go directly to the implementation on the calling thread, with no
-            // Invoke.
             get { return Impl.Recipient; }
             set { Impl.Recipient = value; }
         }

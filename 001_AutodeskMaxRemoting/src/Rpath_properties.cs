@@ -34,8 +34,6 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
         }
 
         public float TurnAngle {
-            // Float fields are read and written directly on the calling thread, with no
-            // marshalling.
             get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.TurnAngle)); return Impl.TurnAngle; }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TurnAngle = value)); return; } Impl.TurnAngle = value; }
         }

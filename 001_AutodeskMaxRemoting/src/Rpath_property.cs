@@ -61,10 +61,6 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
 
     #region public float val
 
-    /// <summary>
-    /// Unlike the marshalled members in other proxies, these field accessors read and write Impl
-    /// directly on the calling thread, with no Invoke.
-    /// </summary>
     public float Val {
         get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Val));
             

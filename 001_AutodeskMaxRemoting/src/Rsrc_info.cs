@@ -56,9 +56,6 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
 
     #region public Isrc_info next
 
-    /// <summary>
-    /// Accessed on the calling thread without marshalling.
-    /// </summary>
     public Isrc_info Next {
         get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.Next));
             

@@ -56,9 +56,6 @@ public class Rvector : Proxy, IImplementable, Ivector {
 
     #region public float x
 
-    /// <summary>
-    /// Not marshalled, so reads and writes happen on whichever thread calls.
-    /// </summary>
     public float X {
         get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X));
             

@@ -12,11 +12,6 @@ namespace Autodesk.Max.Remoting
 		internal ICollisionPlane Impl { get { return (ICollisionPlane)Implementation; } }
 		public RCollisionPlane(ICollisionPlane impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
-		/// <summary>
-		/// Property accessors are not marshalled to the owning thread, unlike the methods below,
-		/// and each get returns a new wrapper, so two reads are distinct proxies over the same
-		/// native object.
-		/// </summary>
 		public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
 		public IInterval Validity { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Validity)); var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
 		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }

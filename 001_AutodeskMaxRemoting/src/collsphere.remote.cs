@@ -12,10 +12,6 @@ namespace Autodesk.Max.Remoting
 		internal ICollisionSphere Impl { get { return (ICollisionSphere)Implementation; } }
 		public RCollisionSphere(ICollisionSphere impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
-		/// <summary>
-		/// Accessors run on the calling thread without marshalling, and each get creates a fresh
-		/// wrapper around the native value.
-		/// </summary>
 		public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = (IIParamBlock2)(((RIParamBlock2)value).Implementation); } }
 		public IInterval Validity { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Validity)); var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = (IInterval)(((RInterval)value).Implementation); } }
 		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = (IMatrix3)(((RMatrix3)value).Implementation); } }

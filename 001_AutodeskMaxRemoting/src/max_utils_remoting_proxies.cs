@@ -223,8 +223,6 @@ namespace Autodesk.Max.Remoting
 
 					public override IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO THREADNAME_INFO
 					{
-						// A new wrapper is built on every read and shares this object's
-						// synchronizer; Impl.THREADNAME_INFO is read on the calling thread.
 						get { if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalDebugHelpers.IGlobalTHREADNAME_INFO>(() => this.THREADNAME_INFO)); return new R__GlobalTHREADNAME_INFO(Impl.THREADNAME_INFO, this.__Sync); }
 					}
 				}
@@ -244,9 +242,6 @@ namespace Autodesk.Max.Remoting
 				{
 					get
 					{ if (InvokeRequired) return (IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalITipSystem)Invoke(new System.Func<IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalITipSystem>(() => this.ITipSystem));
-						// Plain nested-group accessors read Impl directly, without marshalling,
-						// and build a new wrapper on every access, so two reads never return the
-						// same instance.
 						return new R__GlobalITipSystem(Impl.ITipSystem, this.__Sync);
 					}
 				}

@@ -357,10 +357,6 @@ namespace Autodesk .Max .Remoting
         }
       }
       
-      /// <summary>
-      /// Each read builds a new RIObjParam sharing this factory's synchronizer. The getter reads
-      /// Impl.Ip on the calling thread.
-      /// </summary>
       public override Autodesk.Max.IIObjParam Ip
       {
         get
@@ -749,10 +745,6 @@ namespace Autodesk .Max .Remoting
         Impl.CreateUnmanagedWrapper(pluggableClass);
       }
       
-      /// <summary>
-      /// Each read builds a new RIObjParam with this factory's synchronizer. Impl.Ip is read on the
-      /// calling thread.
-      /// </summary>
       public override Autodesk.Max.IIObjParam Ip
       {
         get

@@ -12,10 +12,6 @@ namespace Autodesk.Max.Remoting {
 	/// </summary>
 	public RIDerivedObject(IIDerivedObject impl, System.ComponentModel.ISynchronizeInvoke sync):base(impl, sync) { }
 		
-	/// <summary>
-	/// This list is read on the calling thread without going through Invoke, and the list is
-	/// returned as it is, not wrapped.
-	/// </summary>
 	public IList<IModifier> Modifiers { 
 			get { if (InvokeRequired) return (IList<IModifier>)Invoke(new System.Func<IList<IModifier>>(() => this.Modifiers));
 		return Impl.Modifiers;

@@ -27,8 +27,6 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors_R7
         {
             get
             { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.ReuseIllumination));
-                // This is read directly on the calling thread, in the same way as the base class's
-                // option members.
                 return Impl.ReuseIllumination;
             }
             set

@@ -67,11 +67,6 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
             return Implementation.Equals(((IImplementable)other).Implementation);
         }
 
-        /// <summary>
-        /// This and the other float members pass values straight through to the wrapped object on
-        /// the calling thread. No range is checked, so negative, NaN or infinite values reach it
-        /// unchanged.
-        /// </summary>
         public float MDryBulbTemperature
         {
             get

@@ -65,7 +65,6 @@ namespace Autodesk.Max.Remoting.IKSys {
 		#region Properties
 		public uint Bits {
 			
-			// Bits is read and written directly, with no marshalling, unlike the methods below.
 			get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Bits));
 				return this.Impl.Bits;
 			}

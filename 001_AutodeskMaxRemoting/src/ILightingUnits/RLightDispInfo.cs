@@ -85,8 +85,6 @@ namespace Autodesk.Max.Remoting.ILightingUnits
             }
             set
             {
-                // This accessor and the unit strings below read and write the wrapped object
-                // directly, on the calling thread, without going through Invoke.
                 Impl.LightingSystem = (LightingSystems)value;
             }
         }

@@ -24,10 +24,6 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
 		public bool Equals(Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
 		
 		        #region Public Properties & Indexers
-        /// <summary>
-        /// Unlike the other proxies, these accessors call impl directly on the caller's thread;
-        /// nothing is marshalled through __Sync.
-        /// </summary>
         public Autodesk.Max.IPoint3 SunDirection
         {
             // Each get builds a new RPoint3 around the current value and passes this proxy's

@@ -50,10 +50,6 @@ namespace Autodesk.Max.Remoting.INode
 				return false;
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}
-		/// <summary>
-		/// Unlike the methods below, the key and value accessors are not marshalled and run on the
-		/// calling thread.
-		/// </summary>
 		public string MKey {
 			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MKey));
 				return Impl.MKey;

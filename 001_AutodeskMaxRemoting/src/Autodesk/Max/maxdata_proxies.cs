@@ -114,10 +114,6 @@ namespace Autodesk.Max {
         return Implementation.Equals(((IImplementable) other).Implementation);
       }
       
-      /// <summary>
-      /// These field accessors read and write the wrapped object directly without marshalling to
-      /// the owning thread.
-      /// </summary>
       public uint F {
         get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.F)); return Impl.F; }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.F = value)); return; } Impl.F = value; }
@@ -670,9 +666,6 @@ namespace Autodesk.Max {
         return Implementation.Equals(((IImplementable) other).Implementation);
       }
       
-      /// <summary>
-      /// FltList is read without marshalling.
-      /// </summary>
       public  IFLT_FilterList FltList {
         get { if (InvokeRequired) return (IFLT_FilterList)Invoke(new System.Func<IFLT_FilterList>(() => this.FltList)); var v_ = Impl.FltList; return v_ == null ? null : new RFLT_FilterList(v_, __Sync); }
       }

@@ -59,10 +59,6 @@ namespace Autodesk.Max.Remoting.IKSys.IterJoint {
 			return this.Implementation.Equals(((IImplementable)other).Implementation);
 		}
 
-		/// <summary>
-		/// Reads the real object straight away with no marshalling, so this is only sound on the
-		/// owning thread.
-		/// </summary>
 		public char[] MAxes {
 			get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.MAxes));
 				return Impl.MAxes;

@@ -87,10 +87,6 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 
 
-        /// <summary>
-        /// Unlike the Make* members, element reads and writes are not routed through Invoke. They
-        /// run on the calling thread.
-        /// </summary>
         public float _11
         {
             get

@@ -62,9 +62,6 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
             } }
 			
 
-	/// <summary>
-	/// Like ShutterDuration, this is read and written on the calling thread.
-	/// </summary>
 	public	int  ShutterOffset { 
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ShutterOffset)); 
             return Impl.ShutterOffset; } 

@@ -32,9 +32,6 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 
 		#region Implementing IPointDataClass
 
-		/// <summary>
-		/// Read and written straight through, with no marshalling.
-		/// </summary>
 		public int MNumBones
 		{
 			get
