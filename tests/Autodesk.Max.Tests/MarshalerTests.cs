@@ -53,7 +53,7 @@ namespace Autodesk.Max.Tests
 
             var detached = new Autodesk.Max.Wrappers.DialogResizer(null, false);
             Assert.False(detached.Equals(null));
-            Assert.Throws<InvalidCastException>(() => detached.Equals("not a dialog resizer"));
+            Assert.False(detached.Equals("not a dialog resizer"));
         }
 
         [Fact]
