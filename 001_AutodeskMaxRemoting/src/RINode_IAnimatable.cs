@@ -283,7 +283,11 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return (int) Invoke(new GetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(GetSelKeyCoords_ImplAnimatable), new object[] { t, val, flags });
+                object[] args = new object[] { t, val, flags };
+                int result = (int) Invoke(new GetSelKeyCoordsHandlerAutodesk_Max_IAnimatable(GetSelKeyCoords_ImplAnimatable), args);
+                t = (int)args[0];
+                val = (float)args[1];
+                return result;
             }
             else
             {
@@ -763,7 +767,11 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return (bool) Invoke(new GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetFCurveExtents_ImplAnimatable), new object[] { dim, min, max, flags });
+                object[] args = new object[] { dim, min, max, flags };
+                bool result = (bool) Invoke(new GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(GetFCurveExtents_ImplAnimatable), args);
+                min = (float)args[1];
+                max = (float)args[2];
+                return result;
             }
             else
             {
