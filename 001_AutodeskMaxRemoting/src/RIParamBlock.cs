@@ -300,20 +300,26 @@ namespace Autodesk.Max.Remoting {
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.GetValue(System.Int32,System.Int32,System.Single,Autodesk.Max.IInterval)"/>
 		bool IIParamArray.GetValue(int i, int t, ref float v, IInterval ivalid) {
-			return InvokeRequired ?
-				(bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray(GetValue_ImplIParamArray), 
-					new object[]{i,t,v,ivalid})
-				: GetValue_ImplIParamArray(i,t,ref v,ivalid);
+			if (InvokeRequired) {
+				object[] __args = new object[]{i,t,v,ivalid};
+				bool __result = (bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray(GetValue_ImplIParamArray), __args);
+				v = (float)__args[2];
+				return __result;
+			}
+			return GetValue_ImplIParamArray(i,t,ref v,ivalid);
 		}
 		private bool GetValue_ImplIParamArray(int i, int t, ref float v, IInterval ivalid) {
 			return ((IIParamArray)Impl).GetValue(i,t,ref v, (ivalid == null) ? null : ((IInterval)((IImplementable)ivalid).Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.GetValue(System.Int32,System.Int32,System.Int32,Autodesk.Max.IInterval)"/>
 		bool IIParamArray.GetValue(int i, int t, ref int v, IInterval ivalid) {
-			return InvokeRequired ?
-				(bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray_(GetValue_ImplIParamArray), 
-					new object[]{i,t,v,ivalid})
-				: GetValue_ImplIParamArray(i,t,ref v,ivalid);
+			if (InvokeRequired) {
+				object[] __args = new object[]{i,t,v,ivalid};
+				bool __result = (bool)Invoke(new GetValueHandlerAutodesk_Max_IIParamArray_(GetValue_ImplIParamArray), __args);
+				v = (int)__args[2];
+				return __result;
+			}
+			return GetValue_ImplIParamArray(i,t,ref v,ivalid);
 		}
 		private bool GetValue_ImplIParamArray(int i, int t, ref int v, IInterval ivalid) {
 			return ((IIParamArray)Impl).GetValue(i,t,ref v, (ivalid == null) ? null : ((IInterval)((IImplementable)ivalid).Implementation));
