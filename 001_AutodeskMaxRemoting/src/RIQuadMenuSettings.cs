@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
 		/// The token is passed by reference. On the direct path the wrapped object's change reaches
 		/// the caller's variable.
 		/// </summary>
-		void Autodesk.Max.IIMenuSettings.UpdateValidityToken(ref System.UInt32 token) { if(InvokeRequired) {Invoke(new UpdateValidityTokenHandlerAutodesk_Max_IIMenuSettings(UpdateValidityToken_ImplIMenuSettings), token);return;}UpdateValidityToken_ImplIMenuSettings(ref token);}
+		void Autodesk.Max.IIMenuSettings.UpdateValidityToken(ref System.UInt32 token) { if(InvokeRequired) {object[] args = new object[] { token };Invoke(new UpdateValidityTokenHandlerAutodesk_Max_IIMenuSettings(UpdateValidityToken_ImplIMenuSettings), args);token = (System.UInt32)args[0];return;}UpdateValidityToken_ImplIMenuSettings(ref token);}
 		private void UpdateValidityToken_ImplIMenuSettings(ref System.UInt32 token) { (Impl as Autodesk.Max.IIMenuSettings).UpdateValidityToken(ref token); }
 		/// <summary>
 		/// Runs ResetDefaults on the owning thread. Colour wrappers handed out earlier keep
