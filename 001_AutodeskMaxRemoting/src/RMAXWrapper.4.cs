@@ -24,13 +24,15 @@ namespace Autodesk.Max.Remoting
 			return Impl.AddPluginRolloutsVf(arglist == null? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arglist as Autodesk.Max.IImplementable).Implementation), arg_count);
 		}
 		/// <summary>
-		/// Unlike every other member here, Tag calls Impl directly on the calling thread and never
-		/// goes through Invoke. The getter builds a new RValueMetaClass on each read and does not
-		/// check for null. The setter hard-casts value to RValueMetaClass, so it only accepts an
+		/// Like the other members here, Tag marshals both accessors to the owning thread through
+		/// Invoke. The getter builds a new RValueMetaClass on each read, and a null tag stays
+		/// null. The setter hard-casts value to RValueMetaClass, so it only accepts an
 		/// RValueMetaClass, and passing one wraps nothing new: it stores that wrapper's
 		/// Implementation.
 		/// </summary>
-		Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { return new Autodesk.Max.Remoting.RValueMetaClass(((Autodesk.Max.IValue)this.Impl).Tag, __Sync); } set { ((Autodesk.Max.IValue)this.Impl).Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; } }
+		Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { Autodesk.Max.IValueMetaClass result = this.InvokeRequired ? (IValueMetaClass)this.Invoke(new Func<Autodesk.Max.IValueMetaClass>(this.Tag_ImplValue), new object[]{ }) : this.Tag_ImplValue(); return result == null? null: new Autodesk.Max.Remoting.RValueMetaClass(result, __Sync); } set { if (this.InvokeRequired) { this.Invoke(new Action<Autodesk.Max.IValueMetaClass>(this.SetTag_ImplValue), new object[]{ value}); return; } this.SetTag_ImplValue(value); } }
+		private Autodesk.Max.IValueMetaClass Tag_ImplValue() { return ((Autodesk.Max.IValue)(this.Impl)).Tag; }
+		private void SetTag_ImplValue(Autodesk.Max.IValueMetaClass value) { ((Autodesk.Max.IValue)this.Impl).Tag = (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)value).Implementation; }
 		/// <summary>
 		/// Value results such as this bool come back from Invoke boxed as object and are unboxed by
 		/// the cast.
