@@ -220,10 +220,17 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult)
   {
-    // With InvokeRequired, specialCaseCompareResult goes into Invoke as a boxed copy. Whatever the
-    // impl writes to it on the owning thread is not copied back into the caller's ref variable.
-    // Only the direct path updates it.
-    return (!InvokeRequired) ? SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult) : ((bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), arg, specialCaseCompareResult));
+    // With InvokeRequired, specialCaseCompareResult goes into Invoke inside an argument array.
+    // Whatever the impl writes to it on the owning thread is read back from that array into the
+    // caller's ref variable.
+    if (!InvokeRequired)
+    {
+      return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
+    }
+    object[] invokeArgs = new object[] { arg, specialCaseCompareResult };
+    bool invokeResult = (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), invokeArgs);
+    specialCaseCompareResult = (bool)invokeArgs[1];
+    return invokeResult;
   }
   private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult)
   {
