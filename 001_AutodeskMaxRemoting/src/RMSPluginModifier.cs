@@ -458,12 +458,15 @@ namespace Autodesk.Max.Remoting
         {
             if (InvokeRequired)
             {
-                return (RefResult)this.Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(this.NotifyRefChanged_ImplMSPlugin), new object[] {
+                object[] args = new object[] {
                         changeInt,
                         hTarget,
                         partID,
                         message,
-                        propagate});
+                        propagate};
+                RefResult result = (RefResult)this.Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(this.NotifyRefChanged_ImplMSPlugin), args);
+                partID = (UIntPtr)args[2];
+                return result;
             }
             else
             {
@@ -2069,9 +2072,12 @@ namespace Autodesk.Max.Remoting
             // by reference when not. The bool return is separate from it.
             if (InvokeRequired)
             {
-                return (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(this.SpecialCaseCompare_ImplValue), new object[] {
+                object[] args = new object[] {
                         arg,
-                        specialCaseCompareResult});
+                        specialCaseCompareResult};
+                bool result = (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(this.SpecialCaseCompare_ImplValue), args);
+                specialCaseCompareResult = (bool)args[1];
+                return result;
             }
             else
             {
