@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
         /// On the owning thread the ref flag goes straight through. When marshalled, the flag is
         /// boxed into Invoke's argument array.
         /// </summary>
-        bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult) { if (!InvokeRequired) { return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult); } return (bool) Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), new object[] { arg, specialCaseCompareResult }); }
+        bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult) { if (!InvokeRequired) { return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult); } var __Args = new object[] { arg, specialCaseCompareResult }; var __Result = (bool) Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), __Args); specialCaseCompareResult = (bool) __Args[1]; return __Result; }
         private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult) { var __Result = ((IValue)Impl).SpecialCaseCompare(arg != null ? (IValue) (arg as IImplementable).Implementation : null, ref specialCaseCompareResult); return __Result; }
         /// <summary>
         /// remapper must be null or an IImplementable wrapper. The copy that comes back is wrapped
