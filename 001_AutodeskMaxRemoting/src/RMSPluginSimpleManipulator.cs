@@ -2761,7 +2761,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
      /// <summary>
      /// On the owning thread the ref flag reaches the caller. Through Invoke it is boxed in the
-     /// argument array, and the caller's variable is not reassigned from it.
+     /// argument array, and the caller's variable is reassigned from it after the call.
      /// </summary>
      bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult)    
         
@@ -2771,7 +2771,10 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         if ( !InvokeRequired ){
             return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
         }
-        return (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), new object[] { arg, specialCaseCompareResult});
+        object[] _args = new object[] { arg, specialCaseCompareResult};
+        bool _ret = (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), _args);
+        specialCaseCompareResult = (bool)_args[1];
+        return _ret;
             
     }       
         
