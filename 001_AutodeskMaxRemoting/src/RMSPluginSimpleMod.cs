@@ -190,8 +190,8 @@ namespace Autodesk.Max.Remoting
 		private delegate bool ComparableHandlerAutodesk_Max_IValue(IValue arg);
 
 		/// <summary>
-		/// As with partID, a value written to specialCaseCompareResult on the owning thread is not
-		/// copied back when the call goes through Invoke.
+		/// As with partID, specialCaseCompareResult is declared ref to match the _Impl signature. The
+		/// caller reads the value written on the owning thread back from the argument array.
 		/// </summary>
 		private delegate bool SpecialCaseCompareHandlerAutodesk_Max_IValue(IValue arg, ref bool specialCaseCompareResult);
 
@@ -1818,9 +1818,12 @@ namespace Autodesk.Max.Remoting
 		{
 			if (InvokeRequired)
 			{
-				// On the Invoke path, specialCaseCompareResult is boxed. Any result the native
-				// call writes is not returned to the caller, unlike the direct path.
-				return (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), arg, specialCaseCompareResult);
+				// On the Invoke path, specialCaseCompareResult is boxed into the argument array.
+				// The value the native call writes there is copied back to the caller.
+				object[] args = new object[] { arg, specialCaseCompareResult };
+				bool result = (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), args);
+				specialCaseCompareResult = (bool)args[1];
+				return result;
 			}
 			return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
 		}
