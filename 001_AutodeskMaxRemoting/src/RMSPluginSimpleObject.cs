@@ -1850,9 +1850,12 @@ namespace Autodesk.Max.Remoting
          }
          else
          {
-            return (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), new object[] {
+            var args = new object[] {
                         arg,
-                        specialCaseCompareResult});
+                        specialCaseCompareResult};
+            var result = (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), args);
+            specialCaseCompareResult = (bool)args[1];
+            return result;
          }
       }
 
@@ -2249,18 +2252,19 @@ namespace Autodesk.Max.Remoting
       }
 
       /// <summary>
-      /// Runs on the caller's thread. The getter always wraps, with no null check, and the setter
-      /// only accepts an RCollectable proxy.
+      /// Runs on the caller's thread. The getter returns null when the underlying value is null, and
+      /// the setter accepts null or an RCollectable proxy.
       /// </summary>
       Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next
       {
          get
          {
-            return new Autodesk.Max.Remoting.RCollectable(((Autodesk.Max.ICollectable)Impl).Next, __Sync);
+            var next = ((Autodesk.Max.ICollectable)Impl).Next;
+            return next == null ? null : new Autodesk.Max.Remoting.RCollectable(next, __Sync);
          }
          set
          {
-            ((Autodesk.Max.ICollectable)Impl).Next = (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
+            ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
          }
       }
 
