@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 		IReferenceTarget IMSPlugin.Ref
 		{
 			get { return new RReferenceTarget(((IMSPlugin)Impl).Ref, this.__Sync); }
-			set { ((IMSPlugin)Impl).Ref = (IReferenceTarget)((RReferenceTarget)value).Implementation; }
+			set { ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((RReferenceTarget)value).Implementation : null; }
 		}
 
 		/// <summary>
@@ -1232,7 +1232,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult)
 		{
-			return this.InvokeRequired ? (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(this.SpecialCaseCompare_ImplValue), new object[] { arg, specialCaseCompareResult }) : this.SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
+			if (this.InvokeRequired)
+			{
+				object[] args = new object[] { arg, specialCaseCompareResult };
+				bool invokeRetVal = (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(this.SpecialCaseCompare_ImplValue), args);
+				specialCaseCompareResult = (bool)args[1];
+				return invokeRetVal;
+			}
+			return this.SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
 		}
 		
 		private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult)
@@ -1483,7 +1490,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		ICollectable ICollectable.Next
 		{
-			get { return new RCollectable(((ICollectable)Impl).Next, this.__Sync); }
+			get { ICollectable next = ((ICollectable)Impl).Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
 			set { ((ICollectable)Impl).Next = (ICollectable)((RCollectable)value).Implementation; }
 		}
 
