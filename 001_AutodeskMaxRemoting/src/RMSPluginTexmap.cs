@@ -388,7 +388,12 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		RefResult IMSPlugin.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate) {
 			if (InvokeRequired)
-				return (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), changeInt, hTarget, partID, message, propagate);
+			{
+				object[] __args = new object[] { changeInt, hTarget, partID, message, propagate };
+				RefResult __r = (RefResult)Invoke(new NotifyRefChangedHandlerAutodesk_Max_IMSPlugin(NotifyRefChanged_ImplMSPlugin), __args);
+				partID = (UIntPtr)__args[2];
+				return __r;
+			}
 			return NotifyRefChanged_ImplMSPlugin(changeInt, hTarget, ref partID, message, propagate);
 		}
 		
@@ -1438,7 +1443,12 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult) {
 			if (InvokeRequired)
-				return (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), arg, specialCaseCompareResult);
+			{
+				object[] __args = new object[] { arg, specialCaseCompareResult };
+				bool __r = (bool)Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue), __args);
+				specialCaseCompareResult = (bool)__args[1];
+				return __r;
+			}
 			return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
 		}
 		
@@ -1717,12 +1727,13 @@ namespace Autodesk.Max.Remoting {
     #region Next_111 get
     
 		/// <summary>
-		/// Each read makes a new RCollectable. The setter needs an RCollectable and stores only its
+		/// Each non-null read makes a new RCollectable. The setter needs an RCollectable and stores only its
 		/// implementation.
 		/// </summary>
 		ICollectable ICollectable.Next {
 			get {
-        return new RCollectable(((ICollectable)Impl).Next, __Sync);
+        ICollectable __next = ((ICollectable)Impl).Next;
+        return __next == null ? null : new RCollectable(__next, __Sync);
 			}
 	    #endregion 
 
@@ -1741,7 +1752,8 @@ namespace Autodesk.Max.Remoting {
     
 		ICollectable ICollectable.Prev {
 			get {
-        return new RCollectable(((ICollectable)Impl).Prev, __Sync);
+        ICollectable __prev = ((ICollectable)Impl).Prev;
+        return __prev == null ? null : new RCollectable(__prev, __Sync);
 			}
 	    #endregion 
 
