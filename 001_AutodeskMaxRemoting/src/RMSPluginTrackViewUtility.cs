@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting
         /// specialCaseCompareResult is a ref parameter. On the Invoke path its current value is
         /// boxed into the argument array. On the inline path it is passed by reference.
         /// </summary>
-        bool Autodesk.Max.IValue.SpecialCaseCompare(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult) { if(this.InvokeRequired) return (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(this.SpecialCaseCompare_ImplValue), new object[] { arg, specialCaseCompareResult}); else return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult); }
+        bool Autodesk.Max.IValue.SpecialCaseCompare(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult) { if(this.InvokeRequired) { object[] _args_ = new object[] { arg, specialCaseCompareResult}; bool _result_ = (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(this.SpecialCaseCompare_ImplValue), _args_); specialCaseCompareResult = (bool)_args_[1]; return _result_; } else return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult); }
         private bool SpecialCaseCompare_ImplValue(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult)
         {
             // The return value and the ref result are separate outputs of the native call.
@@ -1091,7 +1091,7 @@ namespace Autodesk.Max.Remoting
         /// s is a ref string. On the inline path the native call receives it by reference. On the
         /// Invoke path its current value is boxed into the argument array.
         /// </summary>
-        void Autodesk.Max.ITrackViewUtility.GetClassName(ref string s) { if (this.InvokeRequired) this.Invoke(new GetClassNameHandlerAutodesk_Max_ITrackViewUtility(this.GetClassName_ImplTrackViewUtility), new object[] { s }); else this.GetClassName_ImplTrackViewUtility(ref s); }
+        void Autodesk.Max.ITrackViewUtility.GetClassName(ref string s) { if (this.InvokeRequired) { object[] _args_ = new object[] { s }; this.Invoke(new GetClassNameHandlerAutodesk_Max_ITrackViewUtility(this.GetClassName_ImplTrackViewUtility), _args_); s = (string)_args_[0]; } else this.GetClassName_ImplTrackViewUtility(ref s); }
         private void GetClassName_ImplTrackViewUtility(ref string s)
         {
             ((ITrackViewUtility)Impl).GetClassName(ref s);
