@@ -52,11 +52,10 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
 #pragma warning disable 0114
 
       /// <summary>
-      /// The element array is read straight from the target, without marshalling to the owning
-      /// thread.
+      /// The element array is read on the owning thread, marshalled like every other member.
       /// </summary>
       public System.Single[,] M { 
-         get { return (Impl).M; } 
+         get { return InvokeRequired ? (System.Single[,])Invoke(new Func<System.Single[,]>(() => (Impl).M), new object[] {  } ) : (Impl).M; } 
       }
 #pragma warning restore 0114
 
