@@ -152,14 +152,17 @@ namespace Autodesk.Max.Remoting {
             if ((this.InvokeRequired == false)) {
                 return this.Proceed_ImplIPFOperator(pCont, timeStart, ref timeEnd, pSystem, pNode, actionNode, integrator);
             }
-            return ((bool)(this.Invoke(new ProceedHandlerAutodesk_Max_IIPFOperator_(this.Proceed_ImplIPFOperator), new object[] {
+            object[] args = new object[] {
                         pCont,
                         timeStart,
                         timeEnd,
                         pSystem,
                         pNode,
                         actionNode,
-                        integrator})));
+                        integrator};
+            bool result = ((bool)(this.Invoke(new ProceedHandlerAutodesk_Max_IIPFOperator_(this.Proceed_ImplIPFOperator), args)));
+            timeEnd = ((int)(args[2]));
+            return result;
         }
         
         /// <summary>
