@@ -154,13 +154,17 @@ namespace Autodesk.Max.Remoting {
             if ((this.InvokeRequired == false)) {
                 return this.ProceedStep2_ImplIPFTest(timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, testResult, testTime);
             }
-            return ((bool)(this.Invoke(new ProceedStep2HandlerAutodesk_Max_IIPFTest(this.ProceedStep2_ImplIPFTest), new object[] {
+            object[] args = new object[] {
                         timeStartTick,
                         timeStartFraction,
                         timeEndTick,
                         timeEndFraction,
                         testResult,
-                        testTime})));
+                        testTime};
+            bool result = ((bool)(this.Invoke(new ProceedStep2HandlerAutodesk_Max_IIPFTest(this.ProceedStep2_ImplIPFTest), args)));
+            timeEndTick = ((int)(args[2]));
+            timeEndFraction = ((float)(args[3]));
+            return result;
         }
         
         /// <summary>
