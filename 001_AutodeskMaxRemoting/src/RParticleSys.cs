@@ -96,16 +96,14 @@ namespace Autodesk.Max.Remoting
         /// <summary>Positions of particles</summary>
         public ITab<IPoint3> Points
         {
-            // Unlike the methods below, the property accessors do not check InvokeRequired. They
-            // reach Impl on the calling thread.
             get
-            {
+            { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Points));
                 // Each read builds a new RTab, so two reads are different wrappers around the same
                 // table.
                 return new RTab<IPoint3>(this.Impl.Points, this.__Sync);
             }
             set
-            {
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
                 // Only an RTab is accepted. Any other ITab throws InvalidCastException, and null
                 // throws NullReferenceException before the assignment.
                 this.Impl.Points = ((ITab<IPoint3>)(((RTab<IPoint3>)(value)).Implementation));
