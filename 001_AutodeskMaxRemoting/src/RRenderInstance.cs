@@ -46,9 +46,8 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
             return false;
         }
 
-        // A non-null object that is not an IRenderInstance makes this cast throw instead of
-        // returning false.
-        return Equals((IRenderInstance)obj);
+        // A non-null object that is not an IRenderInstance compares unequal.
+        return obj is IRenderInstance other && Equals(other);
     }
     public bool Equals(IRenderInstance? other)
     {
