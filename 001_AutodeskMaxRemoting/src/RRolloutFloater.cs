@@ -973,7 +973,13 @@ namespace Autodesk.Max.Remoting {
 				// The argument array is built from the current value of specialCaseCompareResult.
 				// When the call is marshalled, the callee receives a boxed copy of that value
 				// rather than the caller's variable.
-				return InvokeRequired? (bool) (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue),new object[] { arg,specialCaseCompareResult}): SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
+				if (InvokeRequired) {
+						object[] _args = new object[] { arg,specialCaseCompareResult};
+						bool _result = (bool)this.Invoke(new SpecialCaseCompareHandlerAutodesk_Max_IValue(SpecialCaseCompare_ImplValue),_args);
+						specialCaseCompareResult = (bool)_args[1];
+						return _result;
+				}
+				return SpecialCaseCompare_ImplValue(arg, ref specialCaseCompareResult);
 		}
 
 		private bool SpecialCaseCompare_ImplValue(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult) {	
