@@ -275,9 +275,10 @@ namespace Autodesk.Max.Remoting
 		{
 		    get
 		    { if (InvokeRequired) return (Autodesk.Max.IScript)Invoke(new System.Func<Autodesk.Max.IScript>(() => this.Next)); 
-		         // A new RScript is built on each read, even when there is no next script, so a
-		         // loop ending on null will never see null here.
+		         // A new RScript is built on each read when there is a next script; otherwise
+		         // null is returned, so a loop can end on null.
 		         Autodesk.Max.IScript  result = Impl.Next;
+		         if(result != null)
 		         {
 		         	Autodesk.Max.IScript resultR = new RScript(result, this.__Sync);
 		         	result = resultR;
