@@ -604,9 +604,10 @@ namespace Autodesk.Max.Remoting
 			if (InvokeRequired)
 			{
 				// When marshalled, nextTexIndex is boxed into the argument array. Any change the
-				// shader makes to it stays in that array and is not copied back to the caller. The
-				// caller's value is updated only on the direct path below.
-				this.Invoke(new PostShadeHandlerAutodesk_Max_IIReshading(PostShade_ImplIReshading),sc,pFrag,nextTexIndex,ip);
+				// shader makes to it is read back from that array and copied to the caller.
+				object[] args = new object[] { sc, pFrag, nextTexIndex, ip };
+				this.Invoke(new PostShadeHandlerAutodesk_Max_IIReshading(PostShade_ImplIReshading),args);
+				nextTexIndex = (int)args[2];
 				return;
 			}
 			PostShade_ImplIReshading(sc,pFrag,ref nextTexIndex,ip);
