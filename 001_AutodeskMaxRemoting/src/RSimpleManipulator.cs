@@ -652,10 +652,11 @@ namespace Autodesk.Max.Remoting
       if (InvokeRequired)
       {
             // The ref argument goes into the object array, so a tooltip written by the wrapped
-            // call on the owning thread is left in that array and never copied back; toolTip keeps
-            // its old value on this path, unlike the direct call below, which writes through the
-            // ref.
-            Invoke(new UpdateShapesHandlerAutodesk_Max_IISimpleManipulator(UpdateShapes_ImplISimpleManipulator), new object[] { t, toolTip });
+            // call on the owning thread is left in that array and is copied back into toolTip
+            // after Invoke returns, matching the direct call below, which writes through the ref.
+            object[] updateShapesArgs = new object[] { t, toolTip };
+            Invoke(new UpdateShapesHandlerAutodesk_Max_IISimpleManipulator(UpdateShapes_ImplISimpleManipulator), updateShapesArgs);
+            toolTip = (string)updateShapesArgs[1];
           return;
       }
       UpdateShapes_ImplISimpleManipulator(t, ref toolTip);
